@@ -1,0 +1,1994 @@
+using System;
+using System.Runtime.CompilerServices;
+
+namespace dramevel.db.jdbc.trace
+{
+	[global::IKVM.Attributes.Implements(new string[] { "java.sql.CallableStatement", "dramevel.db.jdbc.trace.TraceEventListener" })]
+	public class CallableStatement : global::java.lang.Object, global::java.util.EventListener, global::java.sql.PreparedStatement, global::java.sql.Statement, global::java.sql.CallableStatement, global::java.sql.Wrapper, TraceEventListener
+	{
+		// May return the logging wrapper while trace is on. Use getInnermost to get past it.
+		public virtual global::java.sql.CallableStatement getInner()
+		{
+			return this._inner;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 11, 232, 17, 236, 75, 231, 101, 103, 103, 103, 113 })]
+		public CallableStatement(global::java.sql.CallableStatement _innerP, object _createrP, TraceControl m_trcCtlP)
+		{
+			// The trace control is given a weak reference, never this object itself. Its listener
+			// list therefore does not keep the statement alive, so the finalizer can still run.
+			this.weakRef = new global::java.lang.@ref.WeakReference((object)this);
+			this.wrapped = false;
+			this._inner = _innerP;
+			this._creater = _createrP;
+			this.m_trcCtl = m_trcCtlP;
+			// Registering makes this object receive the traceOn and traceOff events. The
+			// registration is undone in close and again in finalize, so a statement that is never
+			// closed is still removed once it is collected.
+			this.m_trcCtl.addTraceEventListener(this.weakRef);
+			// Keeps this object reachable until registration has finished, so it cannot be
+			// finalized (and unregistered) before it was ever registered.
+			System.GC.KeepAlive((object)this);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 183, 103, 104, 140 })]
+		public virtual global::java.sql.CallableStatement getInnermost()
+		{
+			global::java.sql.CallableStatement callableStatement = this.getInner();
+			// Only one layer is removed. This is enough while traceOn is the only place that adds
+			// a logging wrapper, because the wrapped flag lets it add one at most.
+			if (callableStatement is global::dramevel.db.jdbc.trace.log.CallableStatement)
+				callableStatement = ((global::dramevel.db.jdbc.trace.log.CallableStatement)callableStatement).getInner();
+			return callableStatement;
+		}
+
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 161, 107, 130, 103 })]
+		internal static global::java.sql.CallableStatement getInner(global::java.sql.CallableStatement a)
+		{
+			// Returns null for null or for any statement that is not this tracing type. Callers
+			// must handle null.
+			if (a == null || !(a is CallableStatement))
+				return null;
+			CallableStatement callableStatement = (CallableStatement)a;
+			return callableStatement._inner;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 169, 104, 156, 103 })]
+		public virtual void traceOn()
+		{
+			// The wrapped flag makes repeated traceOn calls idempotent. Without it, each call
+			// would stack another logging layer, every call would be logged more than once, and
+			// traceOff could remove only one layer.
+			if (!this.wrapped)
+				this._inner = global::dramevel.db.jdbc.trace.log.CallableStatement.createNew(this._inner, this.m_trcCtl.tracer);
+			this.wrapped = true;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 176, 104, 150, 103 })]
+		public virtual void traceOff()
+		{
+			// The cast relies on _inner having been replaced by a logging wrapper in traceOn while
+			// wrapped was true. Setting _inner from anywhere else would break this.
+			if (this.wrapped)
+				this._inner = ((global::dramevel.db.jdbc.trace.log.CallableStatement)this._inner).getInner();
+			this.wrapped = false;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 191, 113, 102 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.lang.Throwable" })]
+		protected internal override void finalize()
+		{
+			// Removes the weak reference registered in the constructor. close does the same thing,
+			// so the control can receive this removal a second time.
+			this.m_trcCtl.removeTraceEventListener(this.weakRef);
+			base.finalize();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 4, 105 })]
+		public static global::java.sql.CallableStatement createNew(global::java.sql.CallableStatement obj, object _creater, TraceControl m_trcCtlP)
+		{
+			// This is the factory used to create the wrapper. It registers the new object with the
+			// trace control at once.
+			CallableStatement callableStatement = new CallableStatement(obj, _creater, m_trcCtlP);
+			return (global::java.sql.CallableStatement)callableStatement;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 23, 142 })]
+		public virtual object getObject(string arg0, global::java.util.Map arg1)
+		{
+			object obj = this._inner.getObject(arg0, arg1);
+			return obj;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 32, 141 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual object getObject(string arg0)
+		{
+			object obj = this._inner.getObject(arg0);
+			return obj;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 42, 142 })]
+		public virtual object getObject(int arg0, global::java.util.Map arg1)
+		{
+			object obj = this._inner.getObject(arg0, arg1);
+			return obj;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 51, 141 })]
+		public virtual object getObject(int arg0)
+		{
+			object obj = this._inner.getObject(arg0);
+			return obj;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 60, 141 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual bool getBoolean(int arg0)
+		{
+			bool b = this._inner.getBoolean(arg0);
+			return b;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 69, 141 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual bool getBoolean(string arg0)
+		{
+			bool b = this._inner.getBoolean(arg0);
+			return b;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 78, 142 })]
+		public virtual byte getByte(string arg0)
+		{
+			byte b = this._inner.getByte(arg0);
+			return b;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 87, 142 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual byte getByte(int arg0)
+		{
+			byte b = this._inner.getByte(arg0);
+			return b;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 96, 141 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual short getShort(string arg0)
+		{
+			short s = this._inner.getShort(arg0);
+			return s;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 105, 141 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual short getShort(int arg0)
+		{
+			short s = this._inner.getShort(arg0);
+			return s;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 114, 141 })]
+		public virtual int getInt(string arg0)
+		{
+			int i = this._inner.getInt(arg0);
+			return i;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 123, 141 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual int getInt(int arg0)
+		{
+			int i = this._inner.getInt(arg0);
+			return i;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 68, 141 })]
+		public virtual long getLong(string arg0)
+		{
+			long l = this._inner.getLong(arg0);
+			return l;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 77, 141 })]
+		public virtual long getLong(int arg0)
+		{
+			long l = this._inner.getLong(arg0);
+			return l;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 86, 141 })]
+		public virtual float getFloat(string arg0)
+		{
+			float f = this._inner.getFloat(arg0);
+			return f;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 95, 141 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual float getFloat(int arg0)
+		{
+			float f = this._inner.getFloat(arg0);
+			return f;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 104, 142 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual double getDouble(int arg0)
+		{
+			double d = this._inner.getDouble(arg0);
+			return d;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 113, 142 })]
+		public virtual double getDouble(string arg0)
+		{
+			double d = this._inner.getDouble(arg0);
+			return d;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 122, 141 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual byte[] getBytes(string arg0)
+		{
+			byte[] array = this._inner.getBytes(arg0);
+			return array;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 131, 141 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual byte[] getBytes(int arg0)
+		{
+			byte[] array = this._inner.getBytes(arg0);
+			return array;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 140, 141 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual global::java.sql.Array getArray(string arg0)
+		{
+			global::java.sql.Array array = this._inner.getArray(arg0);
+			return array;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 149, 141 })]
+		public virtual global::java.sql.Array getArray(int arg0)
+		{
+			global::java.sql.Array array = this._inner.getArray(arg0);
+			return array;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 158, 141 })]
+		public virtual global::java.net.URL getURL(int arg0)
+		{
+			global::java.net.URL uRL = this._inner.getURL(arg0);
+			return uRL;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 167, 141 })]
+		public virtual global::java.net.URL getURL(string arg0)
+		{
+			global::java.net.URL uRL = this._inner.getURL(arg0);
+			return uRL;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 70, 163, 109 })]
+		public virtual void setBoolean(string arg0, bool arg1)
+		{
+			this._inner.setBoolean(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 68, 164, 109 })]
+		public virtual void setByte(string arg0, byte arg1)
+		{
+			this._inner.setByte(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 193, 110 })]
+		public virtual void setDouble(string arg0, double arg1)
+		{
+			this._inner.setDouble(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 201, 110 })]
+		public virtual void setFloat(string arg0, float arg1)
+		{
+			this._inner.setFloat(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 209, 109 })]
+		public virtual void setInt(string arg0, int arg1)
+		{
+			this._inner.setInt(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 217, 109 })]
+		public virtual void setLong(string arg0, long arg1)
+		{
+			this._inner.setLong(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 58, 163, 109 })]
+		public virtual void setShort(string arg0, short arg1)
+		{
+			this._inner.setShort(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 233, 109 })]
+		public virtual void setTimestamp(string arg0, global::java.sql.Timestamp arg1)
+		{
+			this._inner.setTimestamp(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 242, 110 })]
+		public virtual void setTimestamp(string arg0, global::java.sql.Timestamp arg1, global::java.util.Calendar arg2)
+		{
+			this._inner.setTimestamp(arg0, arg1, arg2);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 249, 141 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual string getString(int arg0)
+		{
+			string str = this._inner.getString(arg0);
+			return str;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 2, 141 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual string getString(string arg0)
+		{
+			string str = this._inner.getString(arg0);
+			return str;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 11, 141 })]
+		public virtual global::java.sql.Ref getRef(string arg0)
+		{
+			global::java.sql.Ref r = this._inner.getRef(arg0);
+			return r;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 20, 141 })]
+		public virtual global::java.sql.Ref getRef(int arg0)
+		{
+			global::java.sql.Ref r = this._inner.getRef(arg0);
+			return r;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 30, 109 })]
+		public virtual void setURL(string arg0, global::java.net.URL arg1)
+		{
+			this._inner.setURL(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 38, 142 })]
+		public virtual global::java.sql.Date getDate(int arg0, global::java.util.Calendar arg1)
+		{
+			global::java.sql.Date date = this._inner.getDate(arg0, arg1);
+			return date;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 47, 141 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual global::java.sql.Date getDate(int arg0)
+		{
+			global::java.sql.Date date = this._inner.getDate(arg0);
+			return date;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 57, 142 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual global::java.sql.Date getDate(string arg0, global::java.util.Calendar arg1)
+		{
+			global::java.sql.Date date = this._inner.getDate(arg0, arg1);
+			return date;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 66, 141 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual global::java.sql.Date getDate(string arg0)
+		{
+			global::java.sql.Date date = this._inner.getDate(arg0);
+			return date;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 75, 141 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual global::java.math.BigDecimal getBigDecimal(int arg0)
+		{
+			global::java.math.BigDecimal bigDecimal = this._inner.getBigDecimal(arg0);
+			return bigDecimal;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 85, 142 })]
+		public virtual global::java.math.BigDecimal getBigDecimal(int arg0, int arg1)
+		{
+			global::java.math.BigDecimal bigDecimal = this._inner.getBigDecimal(arg0, arg1);
+			return bigDecimal;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 94, 141 })]
+		public virtual global::java.math.BigDecimal getBigDecimal(string arg0)
+		{
+			global::java.math.BigDecimal bigDecimal = this._inner.getBigDecimal(arg0);
+			return bigDecimal;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 103, 141, 99, 142 })]
+		public virtual global::java.sql.Blob getBlob(string arg0)
+		{
+			global::java.sql.Blob blob = this._inner.getBlob(arg0);
+			// A null LOB is returned as it is. Only real values are wrapped, with this statement
+			// as their creator.
+			if (blob != null)
+				blob = Blob.createNew(blob, this, this.m_trcCtl);
+			return blob;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 115, 141, 99, 142 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual global::java.sql.Blob getBlob(int arg0)
+		{
+			global::java.sql.Blob blob = this._inner.getBlob(arg0);
+			if (blob != null)
+				blob = Blob.createNew(blob, this, this.m_trcCtl);
+			return blob;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 127, 141 })]
+		public virtual global::java.io.Reader getCharacterStream(string arg0)
+		{
+			global::java.io.Reader reader = this._inner.getCharacterStream(arg0);
+			return reader;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 136, 141 })]
+		public virtual global::java.io.Reader getCharacterStream(int arg0)
+		{
+			global::java.io.Reader reader = this._inner.getCharacterStream(arg0);
+			return reader;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 145, 141, 99, 142 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual global::java.sql.Clob getClob(int arg0)
+		{
+			global::java.sql.Clob clob = this._inner.getClob(arg0);
+			// A null Clob is returned as it is. Non-null values are wrapped so that calls on them
+			// can be traced too.
+			if (clob != null)
+				clob = Clob.createNew(clob, this, this.m_trcCtl);
+			return clob;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 157, 141, 99, 142 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual global::java.sql.Clob getClob(string arg0)
+		{
+			global::java.sql.Clob clob = this._inner.getClob(arg0);
+			if (clob != null)
+				clob = Clob.createNew(clob, this, this.m_trcCtl);
+			return clob;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 169, 141 })]
+		public virtual global::java.io.Reader getNCharacterStream(string arg0)
+		{
+			global::java.io.Reader reader = this._inner.getNCharacterStream(arg0);
+			return reader;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 178, 141 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual global::java.io.Reader getNCharacterStream(int arg0)
+		{
+			global::java.io.Reader reader = this._inner.getNCharacterStream(arg0);
+			return reader;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 187, 141 })]
+		public virtual global::java.sql.NClob getNClob(string arg0)
+		{
+			global::java.sql.NClob nClob = this._inner.getNClob(arg0);
+			return nClob;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 196, 141 })]
+		public virtual global::java.sql.NClob getNClob(int arg0)
+		{
+			global::java.sql.NClob nClob = this._inner.getNClob(arg0);
+			return nClob;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 205, 141 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual string getNString(string arg0)
+		{
+			string str = this._inner.getNString(arg0);
+			return str;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 214, 141 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual string getNString(int arg0)
+		{
+			string str = this._inner.getNString(arg0);
+			return str;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 223, 141 })]
+		public virtual global::java.sql.RowId getRowId(int arg0)
+		{
+			global::java.sql.RowId rowId = this._inner.getRowId(arg0);
+			return rowId;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 232, 141 })]
+		public virtual global::java.sql.RowId getRowId(string arg0)
+		{
+			global::java.sql.RowId rowId = this._inner.getRowId(arg0);
+			return rowId;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 241, 141 })]
+		public virtual global::java.sql.SQLXML getSQLXML(int arg0)
+		{
+			global::java.sql.SQLXML xML = this._inner.getSQLXML(arg0);
+			return xML;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 250, 141 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual global::java.sql.SQLXML getSQLXML(string arg0)
+		{
+			global::java.sql.SQLXML xML = this._inner.getSQLXML(arg0);
+			return xML;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 4, 142 })]
+		public virtual global::java.sql.Time getTime(int arg0, global::java.util.Calendar arg1)
+		{
+			global::java.sql.Time time = this._inner.getTime(arg0, arg1);
+			return time;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 13, 141 })]
+		public virtual global::java.sql.Time getTime(string arg0)
+		{
+			global::java.sql.Time time = this._inner.getTime(arg0);
+			return time;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 23, 142 })]
+		public virtual global::java.sql.Time getTime(string arg0, global::java.util.Calendar arg1)
+		{
+			global::java.sql.Time time = this._inner.getTime(arg0, arg1);
+			return time;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 32, 141 })]
+		public virtual global::java.sql.Time getTime(int arg0)
+		{
+			global::java.sql.Time time = this._inner.getTime(arg0);
+			return time;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 42, 142 })]
+		public virtual global::java.sql.Timestamp getTimestamp(string arg0, global::java.util.Calendar arg1)
+		{
+			global::java.sql.Timestamp timestamp = this._inner.getTimestamp(arg0, arg1);
+			return timestamp;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 51, 141 })]
+		public virtual global::java.sql.Timestamp getTimestamp(string arg0)
+		{
+			global::java.sql.Timestamp timestamp = this._inner.getTimestamp(arg0);
+			return timestamp;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 61, 142 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual global::java.sql.Timestamp getTimestamp(int arg0, global::java.util.Calendar arg1)
+		{
+			global::java.sql.Timestamp timestamp = this._inner.getTimestamp(arg0, arg1);
+			return timestamp;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 70, 141 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual global::java.sql.Timestamp getTimestamp(int arg0)
+		{
+			global::java.sql.Timestamp timestamp = this._inner.getTimestamp(arg0);
+			return timestamp;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 81, 110 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void registerOutParameter(int arg0, int arg1, int arg2)
+		{
+			this._inner.registerOutParameter(arg0, arg1, arg2);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 90, 110 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void registerOutParameter(int arg0, int arg1, string arg2)
+		{
+			this._inner.registerOutParameter(arg0, arg1, arg2);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 98, 109 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void registerOutParameter(string arg0, int arg1)
+		{
+			this._inner.registerOutParameter(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 107, 110 })]
+		public virtual void registerOutParameter(string arg0, int arg1, int arg2)
+		{
+			this._inner.registerOutParameter(arg0, arg1, arg2);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 116, 110 })]
+		public virtual void registerOutParameter(string arg0, int arg1, string arg2)
+		{
+			this._inner.registerOutParameter(arg0, arg1, arg2);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 124, 109 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void registerOutParameter(int arg0, int arg1)
+		{
+			this._inner.registerOutParameter(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 133, 110 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setAsciiStream(string arg0, global::java.io.InputStream arg1, long arg2)
+		{
+			this._inner.setAsciiStream(arg0, arg1, arg2);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 142, 110 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setAsciiStream(string arg0, global::java.io.InputStream arg1, int arg2)
+		{
+			this._inner.setAsciiStream(arg0, arg1, arg2);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 150, 109 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setAsciiStream(string arg0, global::java.io.InputStream arg1)
+		{
+			this._inner.setAsciiStream(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 158, 109 })]
+		public virtual void setBigDecimal(string arg0, global::java.math.BigDecimal arg1)
+		{
+			this._inner.setBigDecimal(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 166, 109 })]
+		public virtual void setBinaryStream(string arg0, global::java.io.InputStream arg1)
+		{
+			this._inner.setBinaryStream(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 175, 110 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setBinaryStream(string arg0, global::java.io.InputStream arg1, int arg2)
+		{
+			this._inner.setBinaryStream(arg0, arg1, arg2);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 184, 110 })]
+		public virtual void setBinaryStream(string arg0, global::java.io.InputStream arg1, long arg2)
+		{
+			this._inner.setBinaryStream(arg0, arg1, arg2);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 192, 114 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setBlob(string arg0, global::java.sql.Blob arg1)
+		{
+			// Blob.getInner removes this layer's tracing wrapper, so the inner statement receives
+			// its own kind of object. It returns null for a null or foreign Blob, and that null is
+			// passed on.
+			this._inner.setBlob(arg0, Blob.getInner(arg1));
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 201, 110 })]
+		public virtual void setBlob(string arg0, global::java.io.InputStream arg1, long arg2)
+		{
+			this._inner.setBlob(arg0, arg1, arg2);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 209, 109 })]
+		public virtual void setBlob(string arg0, global::java.io.InputStream arg1)
+		{
+			this._inner.setBlob(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 217, 109 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setBytes(string arg0, byte[] arg1)
+		{
+			this._inner.setBytes(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 225, 109 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setCharacterStream(string arg0, global::java.io.Reader arg1)
+		{
+			this._inner.setCharacterStream(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 234, 110 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setCharacterStream(string arg0, global::java.io.Reader arg1, int arg2)
+		{
+			this._inner.setCharacterStream(arg0, arg1, arg2);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 243, 110 })]
+		public virtual void setCharacterStream(string arg0, global::java.io.Reader arg1, long arg2)
+		{
+			this._inner.setCharacterStream(arg0, arg1, arg2);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 251, 114 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setClob(string arg0, global::java.sql.Clob arg1)
+		{
+			// Clob.getInner removes this layer's tracing wrapper before the value is handed on.
+			this._inner.setClob(arg0, Clob.getInner(arg1));
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 3, 109 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setClob(string arg0, global::java.io.Reader arg1)
+		{
+			this._inner.setClob(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 12, 110 })]
+		public virtual void setClob(string arg0, global::java.io.Reader arg1, long arg2)
+		{
+			this._inner.setClob(arg0, arg1, arg2);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 21, 110 })]
+		public virtual void setDate(string arg0, global::java.sql.Date arg1, global::java.util.Calendar arg2)
+		{
+			this._inner.setDate(arg0, arg1, arg2);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 29, 109 })]
+		public virtual void setDate(string arg0, global::java.sql.Date arg1)
+		{
+			this._inner.setDate(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 37, 109 })]
+		public virtual void setNCharacterStream(string arg0, global::java.io.Reader arg1)
+		{
+			this._inner.setNCharacterStream(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 46, 110 })]
+		public virtual void setNCharacterStream(string arg0, global::java.io.Reader arg1, long arg2)
+		{
+			this._inner.setNCharacterStream(arg0, arg1, arg2);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 54, 109 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setNClob(string arg0, global::java.sql.NClob arg1)
+		{
+			this._inner.setNClob(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 63, 110 })]
+		public virtual void setNClob(string arg0, global::java.io.Reader arg1, long arg2)
+		{
+			this._inner.setNClob(arg0, arg1, arg2);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 71, 109 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setNClob(string arg0, global::java.io.Reader arg1)
+		{
+			this._inner.setNClob(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 79, 109 })]
+		public virtual void setNString(string arg0, string arg1)
+		{
+			this._inner.setNString(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 87, 109 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setNull(string arg0, int arg1)
+		{
+			this._inner.setNull(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 96, 110 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setNull(string arg0, int arg1, string arg2)
+		{
+			this._inner.setNull(arg0, arg1, arg2);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 106, 112 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setObject(string arg0, object arg1, int arg2, int arg3)
+		{
+			this._inner.setObject(arg0, arg1, arg2, arg3);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 114, 109 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setObject(string arg0, object arg1)
+		{
+			this._inner.setObject(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 123, 110 })]
+		public virtual void setObject(string arg0, object arg1, int arg2)
+		{
+			this._inner.setObject(arg0, arg1, arg2);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 131, 109 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setRowId(string arg0, global::java.sql.RowId arg1)
+		{
+			this._inner.setRowId(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 139, 109 })]
+		public virtual void setSQLXML(string arg0, global::java.sql.SQLXML arg1)
+		{
+			this._inner.setSQLXML(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 147, 109 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setString(string arg0, string arg1)
+		{
+			this._inner.setString(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 155, 109 })]
+		public virtual void setTime(string arg0, global::java.sql.Time arg1)
+		{
+			this._inner.setTime(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 164, 110 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setTime(string arg0, global::java.sql.Time arg1, global::java.util.Calendar arg2)
+		{
+			this._inner.setTime(arg0, arg1, arg2);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 170, 140 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual bool wasNull()
+		{
+			bool b = this._inner.wasNull();
+			return b;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 158, 133, 131, 109 })]
+		public virtual void setBoolean(int arg0, bool arg1)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setBoolean(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 158, 131, 132, 109 })]
+		public virtual void setByte(int arg0, byte arg1)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setByte(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 196, 110 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setDouble(int arg0, double arg1)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setDouble(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 204, 110 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setFloat(int arg0, float arg1)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setFloat(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 212, 109 })]
+		public virtual void setInt(int arg0, int arg1)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setInt(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 220, 109 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setLong(int arg0, long arg1)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setLong(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 158, 121, 131, 109 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setShort(int arg0, short arg1)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setShort(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 237, 110 })]
+		public virtual void setTimestamp(int arg0, global::java.sql.Timestamp arg1, global::java.util.Calendar arg2)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setTimestamp(arg0, arg1, arg2);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 245, 109 })]
+		public virtual void setTimestamp(int arg0, global::java.sql.Timestamp arg1)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setTimestamp(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 253, 109 })]
+		public virtual void setURL(int arg0, global::java.net.URL arg1)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setURL(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 3, 103, 108 })]
+		public virtual bool execute()
+		{
+			// Every execute variant clears the cached result set first. Without this, getResultSet
+			// would keep returning the wrapper of the previous result.
+			this._wrapped_ResultSet = null;
+			bool b = ((global::java.sql.PreparedStatement)this._inner).execute();
+			return b;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 11, 103, 108, 99, 142, 135 })]
+		public virtual global::java.sql.ResultSet executeQuery()
+		{
+			// The cache is cleared before the inner call. If that call throws, no result set from
+			// an earlier execution is left behind.
+			this._wrapped_ResultSet = null;
+			global::java.sql.ResultSet resultSet = ((global::java.sql.PreparedStatement)this._inner).executeQuery();
+			if (resultSet != null)
+				resultSet = ResultSet.createNew(resultSet, this, this.m_trcCtl);
+			// The wrapped result is stored so that a later getResultSet returns this same wrapper
+			// and does not build a second one.
+			this._wrapped_ResultSet = resultSet;
+			return resultSet;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 24, 103, 108 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual int executeUpdate()
+		{
+			this._wrapped_ResultSet = null;
+			int i = ((global::java.sql.PreparedStatement)this._inner).executeUpdate();
+			return i;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 32, 104, 113, 104, 184, 103 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual global::java.sql.ResultSetMetaData getMetaData()
+		{
+			// The metadata is fetched and wrapped once, on first use, and then cached. No execute
+			// or getMoreResults call clears this cache, so later calls always return the first
+			// wrapper.
+			if (this._wrapped_ResultSetMetaData == null)
+			{
+				this._wrapped_ResultSetMetaData = ((global::java.sql.PreparedStatement)this._inner).getMetaData();
+				// A null from the inner statement is left unwrapped and stays in the cache as
+				// null. The next call therefore asks the inner statement again.
+				if (this._wrapped_ResultSetMetaData != null)
+					this._wrapped_ResultSetMetaData = ResultSetMetaData.createNew(this._wrapped_ResultSetMetaData, this, this.m_trcCtl);
+			}
+			global::java.sql.ResultSetMetaData resultSetMetaData = this._wrapped_ResultSetMetaData;
+			return resultSetMetaData;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 45, 104, 113, 104, 184, 103 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual global::java.sql.ParameterMetaData getParameterMetaData()
+		{
+			// This follows the same rule as getMetaData: it is fetched once, wrapped, and cached
+			// for the life of this object. A null result is not cached, so it is fetched again
+			// next time.
+			if (this._wrapped_ParameterMetaData == null)
+			{
+				this._wrapped_ParameterMetaData = ((global::java.sql.PreparedStatement)this._inner).getParameterMetaData();
+				if (this._wrapped_ParameterMetaData != null)
+					this._wrapped_ParameterMetaData = ParameterMetaData.createNew(this._wrapped_ParameterMetaData, this, this.m_trcCtl);
+			}
+			global::java.sql.ParameterMetaData parameterMetaData = this._wrapped_ParameterMetaData;
+			return parameterMetaData;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 61, 110 })]
+		public virtual void setAsciiStream(int arg0, global::java.io.InputStream arg1, int arg2)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setAsciiStream(arg0, arg1, arg2);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 69, 109 })]
+		public virtual void setAsciiStream(int arg0, global::java.io.InputStream arg1)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setAsciiStream(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 78, 110 })]
+		public virtual void setAsciiStream(int arg0, global::java.io.InputStream arg1, long arg2)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setAsciiStream(arg0, arg1, arg2);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 86, 109 })]
+		public virtual void setBigDecimal(int arg0, global::java.math.BigDecimal arg1)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setBigDecimal(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 95, 110 })]
+		public virtual void setBinaryStream(int arg0, global::java.io.InputStream arg1, long arg2)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setBinaryStream(arg0, arg1, arg2);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 103, 109 })]
+		public virtual void setBinaryStream(int arg0, global::java.io.InputStream arg1)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setBinaryStream(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 112, 110 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setBinaryStream(int arg0, global::java.io.InputStream arg1, int arg2)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setBinaryStream(arg0, arg1, arg2);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 120, 109 })]
+		public virtual void setBlob(int arg0, global::java.io.InputStream arg1)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setBlob(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 129, 110 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setBlob(int arg0, global::java.io.InputStream arg1, long arg2)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setBlob(arg0, arg1, arg2);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 137, 114 })]
+		public virtual void setBlob(int arg0, global::java.sql.Blob arg1)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setBlob(arg0, Blob.getInner(arg1));
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 145, 109 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setBytes(int arg0, byte[] arg1)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setBytes(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 153, 109 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setCharacterStream(int arg0, global::java.io.Reader arg1)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setCharacterStream(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 162, 110 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setCharacterStream(int arg0, global::java.io.Reader arg1, long arg2)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setCharacterStream(arg0, arg1, arg2);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 171, 110 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setCharacterStream(int arg0, global::java.io.Reader arg1, int arg2)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setCharacterStream(arg0, arg1, arg2);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 179, 109 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setClob(int arg0, global::java.io.Reader arg1)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setClob(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 187, 114 })]
+		public virtual void setClob(int arg0, global::java.sql.Clob arg1)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setClob(arg0, Clob.getInner(arg1));
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 196, 110 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setClob(int arg0, global::java.io.Reader arg1, long arg2)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setClob(arg0, arg1, arg2);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 205, 110 })]
+		public virtual void setDate(int arg0, global::java.sql.Date arg1, global::java.util.Calendar arg2)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setDate(arg0, arg1, arg2);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 213, 109 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setDate(int arg0, global::java.sql.Date arg1)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setDate(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 221, 109 })]
+		public virtual void setNCharacterStream(int arg0, global::java.io.Reader arg1)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setNCharacterStream(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 230, 110 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setNCharacterStream(int arg0, global::java.io.Reader arg1, long arg2)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setNCharacterStream(arg0, arg1, arg2);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 238, 109 })]
+		public virtual void setNClob(int arg0, global::java.sql.NClob arg1)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setNClob(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 247, 110 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setNClob(int arg0, global::java.io.Reader arg1, long arg2)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setNClob(arg0, arg1, arg2);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 255, 109 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setNClob(int arg0, global::java.io.Reader arg1)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setNClob(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 7, 109 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setNString(int arg0, string arg1)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setNString(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 15, 109 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setNull(int arg0, int arg1)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setNull(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 24, 110 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setNull(int arg0, int arg1, string arg2)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setNull(arg0, arg1, arg2);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 33, 110 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setObject(int arg0, object arg1, int arg2)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setObject(arg0, arg1, arg2);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 43, 112 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setObject(int arg0, object arg1, int arg2, int arg3)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setObject(arg0, arg1, arg2, arg3);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 51, 109 })]
+		public virtual void setObject(int arg0, object arg1)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setObject(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 59, 109 })]
+		public virtual void setRowId(int arg0, global::java.sql.RowId arg1)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setRowId(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 67, 109 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setSQLXML(int arg0, global::java.sql.SQLXML arg1)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setSQLXML(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 75, 109 })]
+		public virtual void setString(int arg0, string arg1)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setString(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 83, 109 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setTime(int arg0, global::java.sql.Time arg1)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setTime(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 92, 110 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setTime(int arg0, global::java.sql.Time arg1, global::java.util.Calendar arg2)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setTime(arg0, arg1, arg2);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 98, 107 })]
+		public virtual void addBatch()
+		{
+			((global::java.sql.PreparedStatement)this._inner).addBatch();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 104, 107 })]
+		public virtual void clearParameters()
+		{
+			((global::java.sql.PreparedStatement)this._inner).clearParameters();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 112, 109 })]
+		public virtual void setArray(int arg0, global::java.sql.Array arg1)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setArray(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 120, 109 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setRef(int arg0, global::java.sql.Ref arg1)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setRef(arg0, arg1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 129, 110 })]
+		public virtual void setUnicodeStream(int arg0, global::java.io.InputStream arg1, int arg2)
+		{
+			((global::java.sql.PreparedStatement)this._inner).setUnicodeStream(arg0, arg1, arg2);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 135, 113, 103, 107 })]
+		public virtual void close()
+		{
+			// The listener is removed before the inner close. A statement that is already closed
+			// then receives no further trace switching, even if the inner close throws.
+			this.m_trcCtl.removeTraceEventListener(this.weakRef);
+			this._wrapped_ResultSet = null;
+			((global::java.sql.Statement)this._inner).close();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 144, 103, 109 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual bool execute(string arg0)
+		{
+			this._wrapped_ResultSet = null;
+			bool b = ((global::java.sql.Statement)this._inner).execute(arg0);
+			return b;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 154, 103, 110 })]
+		public virtual bool execute(string arg0, int[] arg1)
+		{
+			this._wrapped_ResultSet = null;
+			bool b = ((global::java.sql.Statement)this._inner).execute(arg0, arg1);
+			return b;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 164, 103, 110 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual bool execute(string arg0, string[] arg1)
+		{
+			this._wrapped_ResultSet = null;
+			bool b = ((global::java.sql.Statement)this._inner).execute(arg0, arg1);
+			return b;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 174, 103, 110 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual bool execute(string arg0, int arg1)
+		{
+			this._wrapped_ResultSet = null;
+			bool b = ((global::java.sql.Statement)this._inner).execute(arg0, arg1);
+			return b;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 182, 104, 113, 104, 184, 103 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual global::java.sql.ResultSet getResultSet()
+		{
+			// The cached result set is reused until an execute, getMoreResults or close resets it
+			// to null. Repeated calls then return the same tracing wrapper instead of wrapping the
+			// inner result again.
+			if (this._wrapped_ResultSet == null)
+			{
+				this._wrapped_ResultSet = ((global::java.sql.Statement)this._inner).getResultSet();
+				if (this._wrapped_ResultSet != null)
+					this._wrapped_ResultSet = ResultSet.createNew(this._wrapped_ResultSet, this, this.m_trcCtl);
+			}
+			global::java.sql.ResultSet resultSet = this._wrapped_ResultSet;
+			return resultSet;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 196, 103, 109, 99, 142, 135 })]
+		public virtual global::java.sql.ResultSet executeQuery(string arg0)
+		{
+			this._wrapped_ResultSet = null;
+			// The cast to Statement selects the plain-SQL overload, which takes the statement
+			// text. The parameterless executeQuery runs the prepared call itself.
+			global::java.sql.ResultSet resultSet = ((global::java.sql.Statement)this._inner).executeQuery(arg0);
+			if (resultSet != null)
+				resultSet = ResultSet.createNew(resultSet, this, this.m_trcCtl);
+			this._wrapped_ResultSet = resultSet;
+			return resultSet;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 209, 103, 108 })]
+		public virtual int[] executeBatch()
+		{
+			this._wrapped_ResultSet = null;
+			int[] ints = ((global::java.sql.Statement)this._inner).executeBatch();
+			return ints;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 219, 103, 110 })]
+		public virtual int executeUpdate(string arg0, int arg1)
+		{
+			this._wrapped_ResultSet = null;
+			int i = ((global::java.sql.Statement)this._inner).executeUpdate(arg0, arg1);
+			return i;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 228, 103, 109 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual int executeUpdate(string arg0)
+		{
+			this._wrapped_ResultSet = null;
+			int i = ((global::java.sql.Statement)this._inner).executeUpdate(arg0);
+			return i;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 238, 103, 110 })]
+		public virtual int executeUpdate(string arg0, int[] arg1)
+		{
+			this._wrapped_ResultSet = null;
+			int i = ((global::java.sql.Statement)this._inner).executeUpdate(arg0, arg1);
+			return i;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 248, 103, 110 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual int executeUpdate(string arg0, string[] arg1)
+		{
+			this._wrapped_ResultSet = null;
+			int i = ((global::java.sql.Statement)this._inner).executeUpdate(arg0, arg1);
+			return i;
+		}
+
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 0, 108 })]
+		public virtual global::java.sql.Connection getConnection()
+		{
+			// The creator given at construction is returned as the connection. If that creator is
+			// not a java.sql.Connection, this cast throws.
+			global::java.sql.Connection connection = (global::java.sql.Connection)this._creater;
+			return connection;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 8, 108 })]
+		public virtual void addBatch(string arg0)
+		{
+			((global::java.sql.Statement)this._inner).addBatch(arg0);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 14, 107 })]
+		public virtual void cancel()
+		{
+			((global::java.sql.Statement)this._inner).cancel();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 20, 107 })]
+		public virtual void clearBatch()
+		{
+			((global::java.sql.Statement)this._inner).clearBatch();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 26, 107 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void clearWarnings()
+		{
+			((global::java.sql.Statement)this._inner).clearWarnings();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 32, 140 })]
+		public virtual int getFetchDirection()
+		{
+			int i = ((global::java.sql.Statement)this._inner).getFetchDirection();
+			return i;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 40, 140 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual int getFetchSize()
+		{
+			int i = ((global::java.sql.Statement)this._inner).getFetchSize();
+			return i;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 48, 140, 99, 142 })]
+		public virtual global::java.sql.ResultSet getGeneratedKeys()
+		{
+			// Generated keys are wrapped on every call and never cached, unlike getResultSet.
+			global::java.sql.ResultSet resultSet = ((global::java.sql.Statement)this._inner).getGeneratedKeys();
+			if (resultSet != null)
+				resultSet = ResultSet.createNew(resultSet, this, this.m_trcCtl);
+			return resultSet;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 59, 140 })]
+		public virtual int getMaxFieldSize()
+		{
+			int i = ((global::java.sql.Statement)this._inner).getMaxFieldSize();
+			return i;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 67, 140 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual int getMaxRows()
+		{
+			int i = ((global::java.sql.Statement)this._inner).getMaxRows();
+			return i;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 75, 103, 140 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual bool getMoreResults()
+		{
+			// Moving to the next result makes the cached wrapper stale, so the cache is cleared
+			// and getResultSet fetches and wraps the new one.
+			this._wrapped_ResultSet = null;
+			bool b = ((global::java.sql.Statement)this._inner).getMoreResults();
+			return b;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 85, 103, 141 })]
+		public virtual bool getMoreResults(int arg0)
+		{
+			this._wrapped_ResultSet = null;
+			bool b = ((global::java.sql.Statement)this._inner).getMoreResults(arg0);
+			return b;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 94, 140 })]
+		public virtual int getQueryTimeout()
+		{
+			int i = ((global::java.sql.Statement)this._inner).getQueryTimeout();
+			return i;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 102, 140 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual int getResultSetConcurrency()
+		{
+			int i = ((global::java.sql.Statement)this._inner).getResultSetConcurrency();
+			return i;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 110, 140 })]
+		public virtual int getResultSetHoldability()
+		{
+			int i = ((global::java.sql.Statement)this._inner).getResultSetHoldability();
+			return i;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 118, 140 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual int getResultSetType()
+		{
+			int i = ((global::java.sql.Statement)this._inner).getResultSetType();
+			return i;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 126, 140 })]
+		public virtual int getUpdateCount()
+		{
+			int i = ((global::java.sql.Statement)this._inner).getUpdateCount();
+			return i;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 134, 140 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual global::java.sql.SQLWarning getWarnings()
+		{
+			global::java.sql.SQLWarning warnings = ((global::java.sql.Statement)this._inner).getWarnings();
+			return warnings;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 142, 140 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual bool isClosed()
+		{
+			bool b = this._inner.isClosed();
+			return b;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 150, 140 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual bool isPoolable()
+		{
+			bool b = this._inner.isPoolable();
+			return b;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 159, 108 })]
+		public virtual void setCursorName(string arg0)
+		{
+			((global::java.sql.Statement)this._inner).setCursorName(arg0);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 157, 200, 67, 108 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setEscapeProcessing(bool arg0)
+		{
+			((global::java.sql.Statement)this._inner).setEscapeProcessing(arg0);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 173, 108 })]
+		public virtual void setFetchDirection(int arg0)
+		{
+			((global::java.sql.Statement)this._inner).setFetchDirection(arg0);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 180, 108 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setFetchSize(int arg0)
+		{
+			((global::java.sql.Statement)this._inner).setFetchSize(arg0);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 187, 108 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setMaxFieldSize(int arg0)
+		{
+			((global::java.sql.Statement)this._inner).setMaxFieldSize(arg0);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 194, 108 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setMaxRows(int arg0)
+		{
+			((global::java.sql.Statement)this._inner).setMaxRows(arg0);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 157, 192, 163, 108 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setPoolable(bool arg0)
+		{
+			((global::java.sql.Statement)this._inner).setPoolable(arg0);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 208, 108 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual void setQueryTimeout(int arg0)
+		{
+			((global::java.sql.Statement)this._inner).setQueryTimeout(arg0);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 215, 104 })]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual bool isWrapperFor(global::java.lang.Class arg0)
+		{
+			// The check is made against this wrapper alone. The inner statement is never
+			// consulted, so only interfaces implemented here count.
+			bool b = arg0.isInstance((object)this);
+			return b;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 225, 189, 2, 97, 145 })]
+		public virtual object unwrap(global::java.lang.Class arg0)
+		{
+			object obj;
+			try
+			{
+				// A failed cast is turned into null, so it is reported through the SQLException
+				// below and not as a ClassCastException.
+				obj = arg0.cast((object)this);
+			}
+			catch (global::java.lang.ClassCastException)
+			{
+				obj = null;
+			}
+			// Any failed unwrap becomes the driver's own SQLException with key "error.wrapperfor".
+			if (obj == null)
+				throw global::dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.wrapperfor", (object)this);
+			return obj;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable((ushort)1883)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public virtual long getServerProcessingTime()
+		{
+			// getInnermost peels off at most one logging layer. The result is then cast straight
+			// to CallableStatementWelriMex, so this call throws InvalidCastException if the object
+			// underneath is any other CallableStatement.
+			long num = ((CallableStatementWelriMex)(object)this.getInnermost()).getServerProcessingTime();
+			return num;
+		}
+
+		// True while _inner is a logging wrapper created by traceOn.
+		internal bool wrapped;
+
+		// This is either the real statement or, while tracing is on, a logging wrapper around it.
+		private global::java.sql.CallableStatement _inner;
+
+		private TraceControl m_trcCtl;
+
+		// This same object is used for both adding and removing the listener, so removal matches
+		// by identity.
+		private global::java.lang.@ref.WeakReference weakRef;
+
+		private object _creater;
+
+		// This caches the current result set's wrapper for getResultSet. It is null after an
+		// execute call, getMoreResults or close.
+		private global::java.sql.ResultSet _wrapped_ResultSet;
+
+		// This caches the wrapped metadata once it has been fetched, and is never reset.
+		private global::java.sql.ResultSetMetaData _wrapped_ResultSetMetaData;
+
+		private global::java.sql.ParameterMetaData _wrapped_ParameterMetaData;
+	}
+}

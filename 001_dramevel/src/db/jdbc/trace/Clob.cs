@@ -1,0 +1,203 @@
+using System;
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+using java.io;
+using dramevel.db.jdbc;
+using dramevel.db.jdbc.trace;
+
+namespace dramevel.db.jdbc.trace
+{
+	[Implements(new string[]{"java.sql.Clob", "dramevel.db.jdbc.trace.TraceEventListener"})]
+	public class Clob : java.lang.Object, java.util.EventListener, java.sql.Clob, TraceEventListener
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static java.sql.Clob createNew(java.sql.Clob obj, object _creater, TraceControl m_trcCtlP)
+		{
+			Clob clob = new Clob(obj, _creater, m_trcCtlP);
+			return clob;
+		}
+
+		// Returns the value the wrapper currently forwards to, which is the logging layer while
+		// tracing is on.
+		internal static java.sql.Clob getInner(java.sql.Clob a)
+		{
+			// Gives null rather than the argument for anything that is not this wrapper.
+			if (a == null || !(a is Clob))
+			{
+				return null;
+			}
+			Clob clob = (Clob)a;
+			return clob._inner;
+		}
+
+		public virtual java.sql.Clob getInner()
+		{
+			return _inner;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public Clob(java.sql.Clob _innerP, object _createrP, TraceControl m_trcCtlP)
+		{
+			// The control holds this weak reference, not the wrapper itself, so signing up for
+			// trace notices does not keep the wrapper from being collected.
+			this.weakRef = new java.lang.@ref.WeakReference(this);
+			this.wrapped = false;
+			this._inner = _innerP;
+			this._creater = _createrP;
+			this.m_trcCtl = m_trcCtlP;
+			this.m_trcCtl.addTraceEventListener(this.weakRef);
+			// Keeps the wrapper reachable until the sign-up has finished, so finalize cannot run
+			// and sign off before it.
+			GC.KeepAlive(this);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual void traceOn()
+		{
+			// The flag makes repeated traceOn calls add only one logging layer.
+			bool flag = !this.wrapped;
+			if (flag)
+			{
+				this._inner = dramevel.db.jdbc.trace.log.Clob.createNew(this._inner, this.m_trcCtl.tracer);
+			}
+			this.wrapped = true;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual void traceOff()
+		{
+			bool flag = this.wrapped;
+			if (flag)
+			{
+				// While wrapped is true, _inner is always the logging wrapper made in traceOn, so
+				// the cast holds.
+				object inner = this._inner;
+				this._inner = ((dramevel.db.jdbc.trace.log.Clob)inner).getInner();
+			}
+			this.wrapped = false;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual java.sql.Clob getInnermost()
+		{
+			// Strips at most one logging layer, which is all traceOn ever adds.
+			java.sql.Clob sql = this.getInner();
+			bool flag = sql is dramevel.db.jdbc.trace.log.Clob;
+			if (flag)
+			{
+				sql = ((dramevel.db.jdbc.trace.log.Clob)sql).getInner();
+			}
+			return sql;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected internal override void finalize()
+		{
+			// Signs off with the same weak reference that was signed up, so the control stops
+			// sending notices to a dead wrapper.
+			this.m_trcCtl.removeTraceEventListener(this.weakRef);
+			base.finalize();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual long length()
+		{
+			long result = this._inner.length();
+			return result;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual long position(java.sql.Clob arg0, long arg1)
+		{
+			// Only this wrapper type is unwrapped here; any other Clob argument, and null, reaches
+			// the inner search as null.
+			long result = this._inner.position(Clob.getInner(arg0), arg1);
+			return result;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual long position(string arg0, long arg1)
+		{
+			long result = this._inner.position(arg0, arg1);
+			return result;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual Reader getCharacterStream()
+		{
+			Reader result = this._inner.getCharacterStream();
+			return result;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual Reader getCharacterStream(long arg0, long arg1)
+		{
+			Reader result = this._inner.getCharacterStream(arg0, arg1);
+			return result;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual OutputStream setAsciiStream(long arg0)
+		{
+			OutputStream result = this._inner.setAsciiStream(arg0);
+			return result;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual Writer setCharacterStream(long arg0)
+		{
+			Writer result = this._inner.setCharacterStream(arg0);
+			return result;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual int setString(long arg0, string arg1, int arg2, int arg3)
+		{
+			int result = this._inner.setString(arg0, arg1, arg2, arg3);
+			return result;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual int setString(long arg0, string arg1)
+		{
+			int result = this._inner.setString(arg0, arg1);
+			return result;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual java.io.InputStream getAsciiStream()
+		{
+			java.io.InputStream result = this._inner.getAsciiStream();
+			return result;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual void free()
+		{
+			this._inner.free();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual void truncate(long arg0)
+		{
+			this._inner.truncate(arg0);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual string getSubString(long arg0, int arg1)
+		{
+			string result = this._inner.getSubString(arg0, arg1);
+			return result;
+		}
+
+		private java.sql.Clob _inner;
+
+		internal bool wrapped;
+
+		private TraceControl m_trcCtl;
+
+		private java.lang.@ref.WeakReference weakRef;
+
+		private object _creater;
+	}
+}

@@ -1,0 +1,1089 @@
+namespace dramevel.db.jdbc.trace
+{
+    using System.Runtime.CompilerServices;
+
+    using IKVM.Attributes;
+
+    using java.lang;
+    using java.math;
+    using java.io;
+    using java.net;
+    using java.sql;
+    using java.util;
+
+    using ikvm.@internal;
+    using IKVM.Runtime;
+
+    /// <summary>
+    /// This is a pass-through wrapper around a prepared statement, and it is registered with a
+    /// TraceControl. Every JDBC call is forwarded to _inner. Tracing is switched by replacing
+    /// _inner, not by changing the forwarding code. Because of that, _inner is either the statement
+    /// it was created with or a trace.log.PreparedStatement layered over it, and never more than
+    /// one such layer. Result sets, metadata and generated keys pass through this class too, so
+    /// callers only ever hold trace-layer objects.
+    /// </summary>
+    [IKVM.Attributes.ImplementsAttribute(new string[] { "java.sql.PreparedStatement", "dramevel.db.jdbc.trace.TraceEventListener" })]
+    public class PreparedStatement : global::java.lang.Object, global::java.util.EventListener, global::java.sql.PreparedStatement, global::java.sql.Statement, global::java.sql.Wrapper, global::dramevel.db.jdbc.trace.TraceEventListener
+    {
+        // This field is swapped by traceOn and traceOff, so every method must read it at call time
+        // and must not hold a copy of it.
+        private global::java.sql.PreparedStatement _inner;
+        // This is true exactly while _inner is a trace.log.PreparedStatement created by traceOn.
+        // traceOff casts on that basis, so anything else that assigns _inner must keep this flag
+        // in step.
+        internal bool wrapped;
+        private global::dramevel.db.jdbc.trace.TraceControl m_trcCtl;
+        // The TraceControl is given this weak reference rather than the wrapper itself. Being
+        // registered therefore never keeps an otherwise unused statement alive, and finalize can
+        // still run and unregister it.
+        private global::java.lang.@ref.WeakReference weakRef;
+        // This holds the object that created the statement. getConnection hands it back as the
+        // statement's Connection.
+        private object _creater;
+        // This caches the wrapped result set of the current execution. Every execute,
+        // executeUpdate, executeBatch and getMoreResults variant resets it to null, so the next
+        // getResultSet fetches a fresh one from _inner.
+        private global::java.sql.ResultSet _wrapped_ResultSet;
+        // Once this is non-null it is returned by every later getMetaData call. Nothing in this
+        // class resets it, not even a new execution.
+        private global::java.sql.ResultSetMetaData _wrapped_ResultSetMetaData;
+        // Once this is non-null it is returned by every later getParameterMetaData call. Nothing
+        // in this class resets it.
+        private global::java.sql.ParameterMetaData _wrapped_ParameterMetaData;
+        
+        // This is a factory that only calls the constructor, so the new wrapper registers itself
+        // with m_trcCtlP before it is returned.
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 4, 105 })]
+        public static global::java.sql.PreparedStatement createNew(global::java.sql.PreparedStatement obj, object _creater, global::dramevel.db.jdbc.trace.TraceControl m_trcCtlP)
+        {
+            global::dramevel.db.jdbc.trace.PreparedStatement preparedStatement = new global::dramevel.db.jdbc.trace.PreparedStatement(obj, _creater, m_trcCtlP);
+            return preparedStatement;
+        }
+        
+        // This returns whatever _inner is right now. While tracing is on, that is the trace.log
+        // layer and not the underlying statement.
+        public virtual global::java.sql.PreparedStatement getInner()
+        {
+            return _inner;
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 11, 232, 17, 236, 75, 231, 101, 103, 103, 103, 113 })]
+        public PreparedStatement(global::java.sql.PreparedStatement _innerP, object _createrP, global::dramevel.db.jdbc.trace.TraceControl m_trcCtlP)
+        {
+            // The weak reference must exist before the listener is added, because the same
+            // instance is later passed to removeTraceEventListener in close and finalize. A
+            // different reference would not match the registration.
+            weakRef = new global::java.lang.@ref.WeakReference(this);
+            // A new wrapper always starts with tracing off and _inner set to the unwrapped
+            // statement, even when the control is already tracing. Wrapping only happens when
+            // traceOn is called.
+            wrapped = false;
+            _inner = _innerP;
+            _creater = _createrP;
+            m_trcCtl = m_trcCtlP;
+            // This is the last step of the constructor, so a trace notification can only reach a
+            // wrapper whose fields are all assigned. m_trcCtlP must not be null, or this line
+            // throws.
+            m_trcCtl.addTraceEventListener(weakRef);
+            // This keeps the object reachable until registration has finished. Without it, a
+            // wrapper that nothing else references could be collected and finalized while it is
+            // still being constructed.
+            global::System.GC.KeepAlive(this);
+        }
+        
+        // This returns the wrapped statement of a trace-layer PreparedStatement. For null, or for
+        // any other implementation, it returns null rather than the argument itself.
+        [LineNumberTable(new byte[] { 159, 161, 107, 130, 103 })]
+        internal static global::java.sql.PreparedStatement getInner(global::java.sql.PreparedStatement statement)
+        {
+            if (statement == null || !(statement is global::dramevel.db.jdbc.trace.PreparedStatement))
+            {
+                return null;
+            }
+            global::dramevel.db.jdbc.trace.PreparedStatement preparedStatement = (global::dramevel.db.jdbc.trace.PreparedStatement)statement;
+            return preparedStatement._inner;
+        }
+        
+        // This is called by the TraceControl. Because of the wrapped check, a second traceOn
+        // leaves the existing log layer as it is instead of stacking another one on top. For
+        // example, traceOn, traceOn, traceOff leaves _inner unwrapped.
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 159, 169, 104, 156, 103 })]
+        public virtual void traceOn()
+        {
+            if (!wrapped)
+            {
+                // The log layer is built from the tracer the control holds right now. A later
+                // change of tracer only takes effect after traceOff and then traceOn again.
+                _inner = global::dramevel.db.jdbc.trace.log.PreparedStatement.createNew(_inner, m_trcCtl.tracer);
+            }
+            wrapped = true;
+        }
+        
+        // This is the reverse of traceOn. Calling it when tracing is already off does nothing. The
+        // cast depends on wrapped being true only while _inner is a trace.log.PreparedStatement.
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 159, 176, 104, 150, 103 })]
+        public virtual void traceOff()
+        {
+            if (wrapped)
+            {
+                // This strips exactly one log layer. traceOn never adds more than one.
+                _inner = ((global::dramevel.db.jdbc.trace.log.PreparedStatement)_inner).getInner();
+            }
+            wrapped = false;
+        }
+        
+        // This returns the statement underneath any log layer. It is the same object whether
+        // tracing is on or off, because at most one layer is ever present.
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 159, 183, 103, 104, 140 })]
+        public virtual global::java.sql.PreparedStatement getInnermost()
+        {
+            global::java.sql.PreparedStatement innermost = getInner();
+            if (innermost is global::dramevel.db.jdbc.trace.log.PreparedStatement)
+            {
+                innermost = ((global::dramevel.db.jdbc.trace.log.PreparedStatement)innermost).getInner();
+            }
+            return innermost;
+        }
+        
+        // This is the fallback deregistration for wrappers that were never closed. If close
+        // already removed the listener, this removes it a second time.
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.lang.Throwable" })]
+        [LineNumberTable(new byte[] { 159, 191, 113, 102 })]
+        protected override void finalize()
+        {
+            m_trcCtl.removeTraceEventListener(weakRef);
+            base.finalize();
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 159, 124, 99, 109 })]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        public virtual void setBoolean(int arg0, bool arg1)
+        {
+            // The bool is turned into an int and compared back, so the value passed on is always
+            // the original arg1.
+            int num = arg1 ? 1 : 0;
+            _inner.setBoolean(arg0, num != 0);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 159, 122, 100, 109 })]
+        public virtual void setByte(int arg0, byte arg1)
+        {
+            // The cast to sbyte and back keeps the bit pattern, so the inner statement gets the
+            // same byte. For example, 200 becomes -56 and then 200 again.
+            sbyte b = (sbyte)arg1;
+            _inner.setByte(arg0, (byte)b);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 39, 110 })]
+        public virtual void setDouble(int arg0, double arg1)
+        {
+            _inner.setDouble(arg0, (double)arg1);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 47, 110 })]
+        public virtual void setFloat(int arg0, float arg1)
+        {
+            _inner.setFloat(arg0, (float)arg1);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 55, 109 })]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        public virtual void setInt(int arg0, int arg1)
+        {
+            _inner.setInt(arg0, arg1);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 63, 109 })]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        public virtual void setLong(int arg0, long arg1)
+        {
+            _inner.setLong(arg0, arg1);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 159, 112, 99, 109 })]
+        public virtual void setShort(int arg0, short arg1)
+        {
+            // Widening to int and narrowing back gives the original short for every input.
+            int num = arg1;
+            _inner.setShort(arg0, (short)num);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 80, 110 })]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        public virtual void setTimestamp(int arg0, global::java.sql.Timestamp arg1, global::java.util.Calendar arg2)
+        {
+            _inner.setTimestamp(arg0, arg1, arg2);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 88, 109 })]
+        public virtual void setTimestamp(int arg0, global::java.sql.Timestamp arg1)
+        {
+            _inner.setTimestamp(arg0, arg1);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 96, 109 })]
+        public virtual void setURL(int arg0, global::java.net.URL arg1)
+        {
+            _inner.setURL(arg0, arg1);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 102, 103, 108 })]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        public virtual bool execute()
+        {
+            // The cached result set is cleared before delegating. If the inner execute throws, the
+            // cache stays empty, so getResultSet never returns a result from the previous
+            // execution.
+            _wrapped_ResultSet = null;
+            int num = (_inner.execute()) ? 1 : 0;
+            return num != 0;
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 110, 103, 108, 99, 142, 135 })]
+        public virtual global::java.sql.ResultSet executeQuery()
+        {
+            // The old cache is cleared first. If _inner.executeQuery throws, no stale result set
+            // remains.
+            _wrapped_ResultSet = null;
+            global::java.sql.ResultSet resultSet = _inner.executeQuery();
+            if (resultSet != null)
+            {
+                // The result set is wrapped with this statement as its creator, so it reports back
+                // through the trace layer.
+                resultSet = global::dramevel.db.jdbc.trace.ResultSet.createNew(resultSet, this, m_trcCtl);
+            }
+            // When the inner call returns null, the cache stays null. A later getResultSet then
+            // asks _inner again instead of returning a cached value.
+            _wrapped_ResultSet = resultSet;
+            return resultSet;
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 123, 103, 108 })]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        public virtual int executeUpdate()
+        {
+            _wrapped_ResultSet = null;
+            int result = _inner.executeUpdate();
+            return result;
+        }
+        
+        // This is built and wrapped on first use only. If _inner returns null, nothing is cached,
+        // and every call asks _inner again until a non-null value appears.
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 160, 67, 104, 113, 104, 184, 103 })]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        public virtual global::java.sql.ResultSetMetaData getMetaData()
+        {
+            if (_wrapped_ResultSetMetaData == null)
+            {
+                _wrapped_ResultSetMetaData = _inner.getMetaData();
+                if (_wrapped_ResultSetMetaData != null)
+                {
+                    _wrapped_ResultSetMetaData = global::dramevel.db.jdbc.trace.ResultSetMetaData.createNew(_wrapped_ResultSetMetaData, this, m_trcCtl);
+                }
+            }
+            global::java.sql.ResultSetMetaData result = _wrapped_ResultSetMetaData;
+            return result;
+        }
+
+        // This works the same way as getMetaData: the first non-null value is wrapped once and
+        // then reused, and a null is not cached.
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 160, 80, 104, 113, 104, 184, 103 })]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        public virtual global::java.sql.ParameterMetaData getParameterMetaData()
+        {
+            if (_wrapped_ParameterMetaData == null)
+            {
+                _wrapped_ParameterMetaData = _inner.getParameterMetaData();
+                if (_wrapped_ParameterMetaData != null)
+                {
+                    _wrapped_ParameterMetaData = global::dramevel.db.jdbc.trace.ParameterMetaData.createNew(_wrapped_ParameterMetaData, this, m_trcCtl);
+                }
+            }
+            global::java.sql.ParameterMetaData result = _wrapped_ParameterMetaData;
+            return result;
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 160, 96, 110 })]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        public virtual void setAsciiStream(int arg0, global::java.io.InputStream arg1, int arg2)
+        {
+            _inner.setAsciiStream(arg0, arg1, arg2);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 160, 104, 109 })]
+        public virtual void setAsciiStream(int arg0, global::java.io.InputStream arg1)
+        {
+            _inner.setAsciiStream(arg0, arg1);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 160, 113, 110 })]
+        public virtual void setAsciiStream(int arg0, global::java.io.InputStream arg1, long arg2)
+        {
+            _inner.setAsciiStream(arg0, arg1, arg2);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 160, 121, 109 })]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        public virtual void setBigDecimal(int arg0, global::java.math.BigDecimal arg1)
+        {
+            _inner.setBigDecimal(arg0, arg1);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 160, 130, 110 })]
+        public virtual void setBinaryStream(int arg0, global::java.io.InputStream arg1, long arg2)
+        {
+            _inner.setBinaryStream(arg0, arg1, arg2);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 160, 138, 109 })]
+        public virtual void setBinaryStream(int arg0, global::java.io.InputStream arg1)
+        {
+            _inner.setBinaryStream(arg0, arg1);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 160, 147, 110 })]
+        public virtual void setBinaryStream(int arg0, global::java.io.InputStream arg1, int arg2)
+        {
+            _inner.setBinaryStream(arg0, arg1, arg2);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 160, 155, 109 })]
+        public virtual void setBlob(int arg0, global::java.io.InputStream arg1)
+        {
+            _inner.setBlob(arg0, arg1);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 160, 164, 110 })]
+        public virtual void setBlob(int arg0, global::java.io.InputStream arg1, long arg2)
+        {
+            _inner.setBlob(arg0, arg1, arg2);
+        }
+        
+        // The Blob goes through trace.Blob.getInner before it is passed on. This differs from
+        // setNClob, setArray, setRef and setSQLXML, which forward their argument unchanged.
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 160, 172, 114 })]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        public virtual void setBlob(int arg0, global::java.sql.Blob arg1)
+        {
+            _inner.setBlob(arg0, dramevel.db.jdbc.trace.Blob.getInner(arg1));
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 160, 180, 109 })]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        public virtual void setBytes(int arg0, byte[] arg1)
+        {
+            _inner.setBytes(arg0, arg1);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 160, 188, 109 })]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        public virtual void setCharacterStream(int arg0, global::java.io.Reader arg1)
+        {
+            _inner.setCharacterStream(arg0, arg1);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 160, 197, 110 })]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        public virtual void setCharacterStream(int arg0, global::java.io.Reader arg1, long arg2)
+        {
+            _inner.setCharacterStream(arg0, arg1, arg2);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 160, 206, 110 })]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        public virtual void setCharacterStream(int arg0, global::java.io.Reader arg1, int arg2)
+        {
+            _inner.setCharacterStream(arg0, arg1, arg2);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 160, 214, 109 })]
+        public virtual void setClob(int arg0, global::java.io.Reader arg1)
+        {
+            _inner.setClob(arg0, arg1);
+        }
+        
+        // The Clob goes through trace.Clob.getInner before it is passed on. The NClob overloads do
+        // not do this.
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 160, 222, 114 })]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        public virtual void setClob(int arg0, global::java.sql.Clob arg1)
+        {
+            _inner.setClob(arg0, dramevel.db.jdbc.trace.Clob.getInner(arg1));
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 160, 231, 110 })]
+        public virtual void setClob(int arg0, global::java.io.Reader arg1, long arg2)
+        {
+            _inner.setClob(arg0, arg1, arg2);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 160, 240, 110 })]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        public virtual void setDate(int arg0, global::java.sql.Date arg1, global::java.util.Calendar arg2)
+        {
+            _inner.setDate(arg0, arg1, arg2);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 160, 248, 109 })]
+        public virtual void setDate(int arg0, global::java.sql.Date arg1)
+        {
+            _inner.setDate(arg0, arg1);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 161, 0, 109 })]
+        public virtual void setNCharacterStream(int arg0, global::java.io.Reader arg1)
+        {
+            _inner.setNCharacterStream(arg0, arg1);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 161, 9, 110 })]
+        public virtual void setNCharacterStream(int arg0, global::java.io.Reader arg1, long arg2)
+        {
+            _inner.setNCharacterStream(arg0, arg1, arg2);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 161, 17, 109 })]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        public virtual void setNClob(int arg0, global::java.sql.NClob arg1)
+        {
+            _inner.setNClob(arg0, arg1);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 161, 26, 110 })]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        public virtual void setNClob(int arg0, global::java.io.Reader arg1, long arg2)
+        {
+            _inner.setNClob(arg0, arg1, arg2);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 161, 34, 109 })]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        public virtual void setNClob(int arg0, global::java.io.Reader arg1)
+        {
+            _inner.setNClob(arg0, arg1);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 161, 42, 109 })]
+        public virtual void setNString(int arg0, string arg1)
+        {
+            _inner.setNString(arg0, arg1);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 161, 50, 109 })]
+        public virtual void setNull(int arg0, int arg1)
+        {
+            _inner.setNull(arg0, arg1);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 161, 59, 110 })]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        public virtual void setNull(int arg0, int arg1, string arg2)
+        {
+            _inner.setNull(arg0, arg1, arg2);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 161, 68, 110 })]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        public virtual void setObject(int arg0, object arg1, int arg2)
+        {
+            _inner.setObject(arg0, arg1, arg2);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 161, 78, 112 })]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        public virtual void setObject(int arg0, object arg1, int arg2, int arg3)
+        {
+            _inner.setObject(arg0, arg1, arg2, arg3);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 161, 86, 109 })]
+        public virtual void setObject(int arg0, object arg1)
+        {
+            _inner.setObject(arg0, arg1);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 161, 94, 109 })]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        public virtual void setRowId(int arg0, global::java.sql.RowId arg1)
+        {
+            _inner.setRowId(arg0, arg1);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 161, 102, 109 })]
+        public virtual void setSQLXML(int arg0, global::java.sql.SQLXML arg1)
+        {
+            _inner.setSQLXML(arg0, arg1);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 161, 110, 109 })]
+        public virtual void setString(int arg0, string arg1)
+        {
+            _inner.setString(arg0, arg1);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 161, 118, 109 })]
+        public virtual void setTime(int arg0, global::java.sql.Time arg1)
+        {
+            _inner.setTime(arg0, arg1);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 161, 127, 110 })]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        public virtual void setTime(int arg0, global::java.sql.Time arg1, global::java.util.Calendar arg2)
+        {
+            _inner.setTime(arg0, arg1, arg2);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 161, 133, 107 })]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        public virtual void addBatch()
+        {
+            _inner.addBatch();
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 161, 139, 107 })]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        public virtual void clearParameters()
+        {
+            _inner.clearParameters();
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 161, 147, 109 })]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        public virtual void setArray(int arg0, global::java.sql.Array arg1)
+        {
+            _inner.setArray(arg0, arg1);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 161, 155, 109 })]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        public virtual void setRef(int arg0, global::java.sql.Ref arg1)
+        {
+            _inner.setRef(arg0, arg1);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 161, 164, 110 })]
+        public virtual void setUnicodeStream(int arg0, global::java.io.InputStream arg1, int arg2)
+        {
+            _inner.setUnicodeStream(arg0, arg1, arg2);
+        }
+        
+        // The listener is removed before _inner.close. Even if the inner close throws, this
+        // wrapper no longer receives trace notifications, so it cannot rewrap a closed statement.
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 161, 170, 113, 103, 107 })]
+        public virtual void close()
+        {
+            m_trcCtl.removeTraceEventListener(weakRef);
+            // Only the result set cache is dropped here. The cached metadata wrappers stay
+            // referenced.
+            _wrapped_ResultSet = null;
+            // While tracing is on, this closes the log layer, which is what receives the call.
+            _inner.close();
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 161, 179, 103, 109 })]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        public virtual bool execute(string arg0)
+        {
+            _wrapped_ResultSet = null;
+            int num = (_inner.execute(arg0)) ? 1 : 0;
+            return num != 0;
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 161, 189, 103, 110 })]
+        public virtual bool execute(string arg0, int[] arg1)
+        {
+            _wrapped_ResultSet = null;
+            int num = (_inner.execute(arg0, arg1)) ? 1 : 0;
+            return num != 0;
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 161, 199, 103, 110 })]
+        public virtual bool execute(string arg0, string[] arg1)
+        {
+            _wrapped_ResultSet = null;
+            int num = (_inner.execute(arg0, arg1)) ? 1 : 0;
+            return num != 0;
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 161, 209, 103, 110 })]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        public virtual bool execute(string arg0, int arg1)
+        {
+            _wrapped_ResultSet = null;
+            int num = (_inner.execute(arg0, arg1)) ? 1 : 0;
+            return num != 0;
+        }
+        
+        // This returns the result set of the current execution, wrapped once and then cached.
+        // Repeated calls give the same wrapper until the next execute or getMoreResults. A null
+        // from _inner is not cached.
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 161, 217, 104, 113, 104, 184, 103 })]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        public virtual global::java.sql.ResultSet getResultSet()
+        {
+            if (_wrapped_ResultSet == null)
+            {
+                _wrapped_ResultSet = _inner.getResultSet();
+                if (_wrapped_ResultSet != null)
+                {
+                    _wrapped_ResultSet = global::dramevel.db.jdbc.trace.ResultSet.createNew(_wrapped_ResultSet, this, m_trcCtl);
+                }
+            }
+            global::java.sql.ResultSet result = _wrapped_ResultSet;
+            return result;
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 161, 231, 103, 109, 99, 142, 135 })]
+        public virtual global::java.sql.ResultSet executeQuery(string arg0)
+        {
+            // This clears the cache before delegating, in the same way as the parameterless
+            // executeQuery.
+            _wrapped_ResultSet = null;
+            global::java.sql.ResultSet resultSet = _inner.executeQuery(arg0);
+            if (resultSet != null)
+            {
+                resultSet = global::dramevel.db.jdbc.trace.ResultSet.createNew(resultSet, this, m_trcCtl);
+            }
+            _wrapped_ResultSet = resultSet;
+            return resultSet;
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 161, 244, 103, 108 })]
+        public virtual int[] executeBatch()
+        {
+            // A batch can change what the current result is, so the cache is reset here as for the
+            // other execute methods.
+            _wrapped_ResultSet = null;
+            int[] result = _inner.executeBatch();
+            return result;
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 161, 254, 103, 110 })]
+        public virtual int executeUpdate(string arg0, int arg1)
+        {
+            _wrapped_ResultSet = null;
+            int result = _inner.executeUpdate(arg0, arg1);
+            return result;
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 162, 7, 103, 109 })]
+        public virtual int executeUpdate(string arg0)
+        {
+            _wrapped_ResultSet = null;
+            int result = _inner.executeUpdate(arg0);
+            return result;
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 162, 17, 103, 110 })]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        public virtual int executeUpdate(string arg0, int[] arg1)
+        {
+            _wrapped_ResultSet = null;
+            int result = _inner.executeUpdate(arg0, arg1);
+            return result;
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 162, 27, 103, 110 })]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        public virtual int executeUpdate(string arg0, string[] arg1)
+        {
+            _wrapped_ResultSet = null;
+            int result = _inner.executeUpdate(arg0, arg1);
+            return result;
+        }
+        
+        // This never asks _inner. It returns the creator that was passed in at construction, which
+        // is presumably the trace-layer connection, so callers stay inside the wrapper. If the
+        // creator is not a java.sql.Connection, the cast throws InvalidCastException.
+        [LineNumberTable(new byte[] { 162, 35, 108 })]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        public virtual global::java.sql.Connection getConnection()
+        {
+            global::java.sql.Connection result = (global::java.sql.Connection)_creater;
+            return result;
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 162, 43, 108 })]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        public virtual void addBatch(string arg0)
+        {
+            _inner.addBatch(arg0);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 162, 49, 107 })]
+        public virtual void cancel()
+        {
+            _inner.cancel();
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 162, 55, 107 })]
+        public virtual void clearBatch()
+        {
+            _inner.clearBatch();
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 162, 61, 107 })]
+        public virtual void clearWarnings()
+        {
+            _inner.clearWarnings();
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 162, 67, 140 })]
+        public virtual int getFetchDirection()
+        {
+            int result = _inner.getFetchDirection();
+            return result;
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 162, 75, 140 })]
+        public virtual int getFetchSize()
+        {
+            int result = _inner.getFetchSize();
+            return result;
+        }
+        
+        // This is not cached. Each call wraps whatever _inner returns in a new trace ResultSet,
+        // and a null result stays null.
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 162, 83, 140, 99, 142 })]
+        public virtual global::java.sql.ResultSet getGeneratedKeys()
+        {
+            global::java.sql.ResultSet resultSet = _inner.getGeneratedKeys();
+            if (resultSet != null)
+            {
+                resultSet = global::dramevel.db.jdbc.trace.ResultSet.createNew(resultSet, this, m_trcCtl);
+            }
+            return resultSet;
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 162, 94, 140 })]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        public virtual int getMaxFieldSize()
+        {
+            int result = _inner.getMaxFieldSize();
+            return result;
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 162, 102, 140 })]
+        public virtual int getMaxRows()
+        {
+            int result = _inner.getMaxRows();
+            return result;
+        }
+        
+        // Moving to the next result makes the cached one stale, so it is dropped before the inner
+        // call.
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 162, 110, 103, 140 })]
+        public virtual bool getMoreResults()
+        {
+            _wrapped_ResultSet = null;
+            int num = (_inner.getMoreResults()) ? 1 : 0;
+            return num != 0;
+        }
+        
+        // This clears the cache for the same reason as the overload without arguments, whatever
+        // the arg0 mode.
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 162, 120, 103, 141 })]
+        public virtual bool getMoreResults(int arg0)
+        {
+            _wrapped_ResultSet = null;
+            int num = (_inner.getMoreResults(arg0)) ? 1 : 0;
+            return num != 0;
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 162, 129, 140 })]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        public virtual int getQueryTimeout()
+        {
+            int result = _inner.getQueryTimeout();
+            return result;
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 162, 137, 140 })]
+        public virtual int getResultSetConcurrency()
+        {
+            int result = _inner.getResultSetConcurrency();
+            return result;
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 162, 145, 140 })]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        public virtual int getResultSetHoldability()
+        {
+            int result = _inner.getResultSetHoldability();
+            return result;
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 162, 153, 140 })]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        public virtual int getResultSetType()
+        {
+            int result = _inner.getResultSetType();
+            return result;
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 162, 161, 140 })]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        public virtual int getUpdateCount()
+        {
+            int result = _inner.getUpdateCount();
+            return result;
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 162, 169, 140 })]
+        public virtual global::java.sql.SQLWarning getWarnings()
+        {
+            global::java.sql.SQLWarning result = _inner.getWarnings();
+            return result;
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 162, 177, 140 })]
+        public virtual bool isClosed()
+        {
+            int num = (_inner.isClosed()) ? 1 : 0;
+            return num != 0;
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 162, 185, 140 })]
+        public virtual bool isPoolable()
+        {
+            int num = (_inner.isPoolable()) ? 1 : 0;
+            return num != 0;
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 162, 194, 108 })]
+        public virtual void setCursorName(string arg0)
+        {
+            _inner.setCursorName(arg0);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 158, 192, 163, 108 })]
+        public virtual void setEscapeProcessing(bool arg0)
+        {
+            int num = arg0 ? 1 : 0;
+            _inner.setEscapeProcessing(num != 0);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 162, 208, 108 })]
+        public virtual void setFetchDirection(int arg0)
+        {
+            _inner.setFetchDirection(arg0);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 162, 215, 108 })]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        public virtual void setFetchSize(int arg0)
+        {
+            _inner.setFetchSize(arg0);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 162, 222, 108 })]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        public virtual void setMaxFieldSize(int arg0)
+        {
+            _inner.setMaxFieldSize(arg0);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 162, 229, 108 })]
+        public virtual void setMaxRows(int arg0)
+        {
+            _inner.setMaxRows(arg0);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 158, 183, 131, 108 })]
+        public virtual void setPoolable(bool arg0)
+        {
+            int num = arg0 ? 1 : 0;
+            _inner.setPoolable(num != 0);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 162, 243, 108 })]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        public virtual void setQueryTimeout(int arg0)
+        {
+            _inner.setQueryTimeout(arg0);
+        }
+        
+        // This only tests this wrapper's own type. It never asks _inner, so it answers false for
+        // interfaces that only the underlying statement implements. arg0 must not be null.
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 162, 250, 104 })]
+        public virtual bool isWrapperFor(global::java.lang.Class arg0)
+        {
+            int num = (arg0.isInstance(this)) ? 1 : 0;
+            return num != 0;
+        }
+        
+        // This casts only this wrapper and never returns _inner. Asking for any type the wrapper
+        // does not implement fails, even if the underlying statement implements it.
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        [LineNumberTable(new byte[] { 163, 4, 189, 2, 97, 145 })]
+        public virtual object unwrap(global::java.lang.Class arg0)
+        {
+            try
+            {
+                object result = arg0.cast(this);
+                return result;
+            }
+            catch (global::java.lang.ClassCastException)
+            {
+                // The ClassCastException from Class.cast is turned into an SQLException with the
+                // "error.wrapperfor" key, because JDBC unwrap declares only SQLException.
+                throw global::dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.wrapperfor", this);
+            }
+        }
+    }
+}

@@ -1,0 +1,576 @@
+using System;
+using IKVM.Attributes;
+using System.Runtime.CompilerServices;
+
+namespace dramevel.db.jdbc.trace.log
+{
+	public partial class DatabaseMetaData : java.lang.Object, java.sql.DatabaseMetaData, java.sql.Wrapper
+	{
+        [MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(new byte[]{162, 206, 159, 21, 108, 255, 58, 80, 229, 50, 98, 112, 109, 136, 98, 112, 109, 136, 98, 112, 109, 136})]
+        [Throws(new string[]{"java.sql.SQLException"})]
+		public virtual string getDriverVersion()
+		{
+			// The call line is traced before the inner call, so a failing call still leaves its
+			// name and arguments in the trace ahead of the " <-!" marker.
+			m_tracer.println(new java.lang.StringBuffer().append((object) _inner).append(".getDriverVersion (").append(")").toString());
+
+            // Assigned only on the success path. Every catch path ends in a throw, so the return
+            // below only runs after the inner call has returned.
+            string result;
+			try
+			{
+				try
+				{
+					try
+					{
+						result = _inner.getDriverVersion();
+						m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
+					}
+					catch (global::System.Exception e)
+					{
+						// A mapping result of null means the exception is not a java.lang.Error,
+						// so the bare rethrow keeps the original object and stack and lets the
+						// next handler out try it as a RuntimeException.
+						java.lang.Error e2 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, (IKVM.Runtime.ByteCodeHelper.MapFlags) 0);
+						if (e2 == null)
+						{
+							throw;
+						}
+						java.lang.Error e3 = e2;
+						// " <-!" marks the failure in the trace right after the call line, and the
+						// exception details follow it. The exception is then rethrown unchanged,
+						// so callers see the same error as without tracing.
+						m_tracer.println(" <-!");
+						m_tracer.traceException(e3);
+						throw e3;
+					}
+				}
+				catch (global::System.Exception e4)
+				{
+					// Second layer: the exception is only traced here if it maps to a
+					// RuntimeException. Anything that maps to neither is rethrown untouched and
+					// never reaches the trace.
+					java.lang.RuntimeException e5 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e4, (IKVM.Runtime.ByteCodeHelper.MapFlags) 0);
+					if (e5 == null)
+					{
+						throw;
+					}
+					java.lang.RuntimeException e6 = e5;
+					m_tracer.println(" <-!");
+					m_tracer.traceException(e6);
+					throw e6;
+				}
+			}
+			catch (global::java.sql.SQLException sqlException)
+			{
+				// Flag 1 is passed here while the inner layers pass 0. The catch type already
+				// guarantees a SQLException, so there is no null check. It is traced and rethrown
+				// as the same kind, matching the declared Throws.
+				java.sql.SQLException e7 = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(sqlException, (IKVM.Runtime.ByteCodeHelper.MapFlags) 1);
+				java.sql.SQLException e8 = e7;
+				m_tracer.println(" <-!");
+				m_tracer.traceException(e8);
+                throw e8;
+			}
+			return result;
+		}
+
+        /// <summary>
+        /// Traces the call and its three arguments, then wraps a non-null result set so reads from
+        /// it go into the same trace.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+		[Throws(new string[]{"java.sql.SQLException"})]
+		[LineNumberTable(new byte[]{162, 236, 159, 59, 111, 127, 6, 99, 255, 34, 81, 229, 50, 98, 112, 109, 136, 98, 112, 109, 136, 98, 112, 109, 136})]
+		public virtual java.sql.ResultSet getExportedKeys(string arg0, string arg1, string arg2)
+		{
+			m_tracer.println(new java.lang.StringBuffer().append((object) _inner).append(".getExportedKeys (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(")").toString());
+
+			java.sql.ResultSet result;
+			try
+			{
+				try
+				{
+					try
+					{
+						result = _inner.getExportedKeys(arg0, arg1, arg2);
+						// The object is appended through its string form, so a null result prints
+						// as "null" and does not fail.
+						m_tracer.println(new java.lang.StringBuffer().append("=> ").append((object) result).toString());
+						// A null result is traced and returned as is. Only non-null sets are
+						// wrapped, so callers can still test for null.
+						if (result != null)
+						{
+							// Wrapping happens after the "=>" line, so the trace shows the
+							// driver's own result set object, not the wrapper.
+							result = global::dramevel.db.jdbc.trace.log.ResultSet.createNew(result, m_tracer);
+						}
+					}
+					catch (global::System.Exception e)
+					{
+						java.lang.Error e2 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, (IKVM.Runtime.ByteCodeHelper.MapFlags) 0);
+						if (e2 == null)
+						{
+							throw;
+						}
+						java.lang.Error e3 = e2;
+						m_tracer.println(" <-!");
+						m_tracer.traceException(e3);
+						throw e3;
+					}
+				}
+				catch (global::System.Exception e4)
+				{
+					java.lang.RuntimeException e5 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e4, (IKVM.Runtime.ByteCodeHelper.MapFlags) 0);
+					if (e5 == null)
+					{
+						throw;
+					}
+					java.lang.RuntimeException e6 = e5;
+					m_tracer.println(" <-!");
+					m_tracer.traceException(e6);
+					throw e6;
+				}
+			}
+			catch (global::java.sql.SQLException sqlException)
+			{
+				java.sql.SQLException e7 = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(sqlException, (IKVM.Runtime.ByteCodeHelper.MapFlags) 1);
+				java.sql.SQLException e8 = e7;
+				m_tracer.println(" <-!");
+				m_tracer.traceException(e8);
+				throw e8;
+			}
+			return result;
+		}
+
+        /// <summary>
+        /// Same trace-and-forward pattern as the other string getters. The returned string is
+        /// logged and passed back unchanged.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(new byte[]{163, 10, 159, 21, 108, 255, 58, 80, 229, 50, 98, 112, 109, 136, 98, 112, 109, 136, 98, 112, 109, 136})]
+		[Throws(new string[]{"java.sql.SQLException"})]
+		public virtual string getExtraNameCharacters()
+		{
+			m_tracer.println(new java.lang.StringBuffer().append((object) _inner).append(".getExtraNameCharacters (").append(")").toString());
+            string result;
+			try
+			{
+				try
+				{
+					try
+					{
+						result = _inner.getExtraNameCharacters();
+						m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
+					}
+					catch (global::System.Exception e)
+					{
+						java.lang.Error e2 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, (IKVM.Runtime.ByteCodeHelper.MapFlags) 0);
+						if (e2 == null)
+						{
+							throw;
+						}
+						java.lang.Error e3 = e2;
+						m_tracer.println(" <-!");
+						m_tracer.traceException(e3);
+						throw e3;
+					}
+				}
+				catch (global::System.Exception e4)
+				{
+					java.lang.RuntimeException e5 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e4, (IKVM.Runtime.ByteCodeHelper.MapFlags) 0);
+					if (e5 == null)
+					{
+						throw;
+					}
+					java.lang.RuntimeException e6 = e5;
+					m_tracer.println(" <-!");
+					m_tracer.traceException(e6);
+					throw e6;
+				}
+			}
+			catch (global::java.sql.SQLException sqlException)
+			{
+				java.sql.SQLException e7 = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(sqlException, (IKVM.Runtime.ByteCodeHelper.MapFlags) 1);
+				java.sql.SQLException e8 = e7;
+				m_tracer.println(" <-!");
+				m_tracer.traceException(e8);
+				throw e8;
+			}
+            return result;
+		}
+        
+        /// <summary>
+        /// Four-argument form. All four arguments go into the call line in order, separated by ",
+        /// ". Null arguments are printed as "null" and are passed on to the driver unchanged.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(new byte[]{163, 41, 159, 76, 113, 127, 6, 99, 255, 34, 81, 229, 50, 98, 112, 109, 136, 98, 112, 109, 136, 98, 112, 109, 136})]
+		[Throws(new string[]{"java.sql.SQLException"})]
+		public virtual java.sql.ResultSet getFunctionColumns(string arg0, string arg1, string arg2, string arg3)
+		{
+			m_tracer.println(new java.lang.StringBuffer().append((object) _inner).append(".getFunctionColumns (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(", ").append(arg3).append(")").toString());
+
+			java.sql.ResultSet result;
+			try
+			{
+				try
+				{
+					try
+					{
+						result = _inner.getFunctionColumns(arg0, arg1, arg2, arg3);
+						m_tracer.println(new java.lang.StringBuffer().append("=> ").append((object) result).toString());
+						if (result != null)
+						{
+							// Wrapped with the same tracer, so calls on the returned set are
+							// logged to the same place as this metadata call.
+							result = dramevel.db.jdbc.trace.log.ResultSet.createNew(result, m_tracer);
+						}
+					}
+					catch (global::System.Exception e)
+					{
+						java.lang.Error e2 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, (IKVM.Runtime.ByteCodeHelper.MapFlags) 0);
+						if (e2 == null)
+						{
+							throw;
+						}
+						java.lang.Error e3 = e2;
+						m_tracer.println(" <-!");
+						m_tracer.traceException(e3);
+						throw e3;
+					}
+				}
+				catch (global::System.Exception e4)
+				{
+					java.lang.RuntimeException e5 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e4, (IKVM.Runtime.ByteCodeHelper.MapFlags) 0);
+					if (e5 == null)
+					{
+						throw;
+					}
+					java.lang.RuntimeException e6 = e5;
+					m_tracer.println(" <-!");
+					m_tracer.traceException(e6);
+					throw e6;
+				}
+			}
+			catch (global::java.sql.SQLException sqlException)
+			{
+				java.sql.SQLException e7 = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(sqlException, (IKVM.Runtime.ByteCodeHelper.MapFlags) 1);
+				java.sql.SQLException e8 = e7;
+				m_tracer.println(" <-!");
+				m_tracer.traceException(e8);
+                throw e8;
+			}
+			return result;
+		}
+        
+        /// <summary>
+        /// Same pattern as getExportedKeys: trace the call line, forward it, trace the result, wrap
+        /// it if it is non-null.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+		[Throws(new string[]{"java.sql.SQLException"})]
+		[LineNumberTable(new byte[]{163, 74, 159, 59, 111, 127, 6, 99, 255, 34, 81, 229, 50, 98, 112, 109, 136, 98, 112, 109, 136, 98, 112, 109, 136})]
+		public virtual java.sql.ResultSet getFunctions(string arg0, string arg1, string arg2)
+		{
+			m_tracer.println(new java.lang.StringBuffer().append((object) _inner).append(".getFunctions (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(")").toString());
+
+			java.sql.ResultSet result;
+			try
+			{
+				try
+				{
+					try
+					{
+						result = _inner.getFunctions(arg0, arg1, arg2);
+						m_tracer.println(new java.lang.StringBuffer().append("=> ").append((object) result).toString());
+						if (result != null)
+						{
+							result = dramevel.db.jdbc.trace.log.ResultSet.createNew(result, m_tracer);
+						}
+					}
+					catch (global::System.Exception e)
+					{
+						java.lang.Error e2 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, (IKVM.Runtime.ByteCodeHelper.MapFlags) 0);
+						if (e2 == null)
+						{
+							throw;
+						}
+						java.lang.Error e3 = e2;
+						m_tracer.println(" <-!");
+						m_tracer.traceException(e3);
+						throw e3;
+					}
+				}
+				catch (global::System.Exception e4)
+				{
+					java.lang.RuntimeException e5 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e4, (IKVM.Runtime.ByteCodeHelper.MapFlags) 0);
+					if (e5 == null)
+					{
+						throw;
+					}
+					java.lang.RuntimeException e6 = e5;
+					m_tracer.println(" <-!");
+					m_tracer.traceException(e6);
+					throw e6;
+				}
+			}
+			catch (global::java.sql.SQLException sqlException)
+			{
+				java.sql.SQLException e7 = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(sqlException, (IKVM.Runtime.ByteCodeHelper.MapFlags) 1);
+				java.sql.SQLException e8 = e7;
+				m_tracer.println(" <-!");
+				m_tracer.traceException(e8);
+                throw e8;
+			}
+			return result;
+		}
+
+        /// <summary>
+        /// The quote string is logged exactly as returned. The trace does not mark an empty string
+        /// or a space, so neither stands out in it.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+		[Throws(new string[]{"java.sql.SQLException"})]
+		[LineNumberTable(new byte[]{163, 104, 159, 21, 108, 255, 58, 80, 229, 50, 98, 112, 109, 136, 98, 112, 109, 136, 98, 112, 109, 136})]
+		public virtual string getIdentifierQuoteString()
+		{
+			m_tracer.println(new java.lang.StringBuffer().append((object) _inner).append(".getIdentifierQuoteString (").append(")").toString());
+
+            string result;
+			try
+			{
+				try
+				{
+					try
+					{
+						result = _inner.getIdentifierQuoteString();
+						m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
+					}
+					catch (global::System.Exception e)
+					{
+						java.lang.Error e2 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, (IKVM.Runtime.ByteCodeHelper.MapFlags) 0);
+						if (e2 == null)
+						{
+							throw;
+						}
+						java.lang.Error e3 = e2;
+						m_tracer.println(" <-!");
+						m_tracer.traceException(e3);
+						throw e3;
+					}
+				}
+				catch (global::System.Exception e4)
+				{
+					java.lang.RuntimeException e5 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e4, (IKVM.Runtime.ByteCodeHelper.MapFlags) 0);
+					if (e5 == null)
+					{
+						throw;
+					}
+					java.lang.RuntimeException e6 = e5;
+					m_tracer.println(" <-!");
+					m_tracer.traceException(e6);
+					throw e6;
+				}
+			}
+			catch (global::java.sql.SQLException sqlException)
+			{
+				java.sql.SQLException e7 = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(sqlException, (IKVM.Runtime.ByteCodeHelper.MapFlags) 1);
+				java.sql.SQLException e8 = e7;
+				m_tracer.println(" <-!");
+				m_tracer.traceException(e8);
+				throw e8;
+			}
+			return result;
+		}
+
+        /// <summary>
+        /// Same pattern as getExportedKeys. The three arguments are traced in the order they are
+        /// passed to the driver.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(new byte[]{163, 134, 159, 59, 111, 127, 6, 99, 255, 34, 81, 229, 50, 98, 112, 109, 136, 98, 112, 109, 136, 98, 112, 109, 136})]
+		[Throws(new string[]{"java.sql.SQLException"})]
+		public virtual java.sql.ResultSet getImportedKeys(string arg0, string arg1, string arg2)
+		{
+			m_tracer.println(new java.lang.StringBuffer().append((object) _inner).append(".getImportedKeys (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(")").toString());
+
+			java.sql.ResultSet result;
+			try
+			{
+				try
+				{
+					try
+					{
+						result = _inner.getImportedKeys(arg0, arg1, arg2);
+						m_tracer.println(new java.lang.StringBuffer().append("=> ").append((object) result).toString());
+						if (result != null)
+						{
+							result = dramevel.db.jdbc.trace.log.ResultSet.createNew(result, m_tracer);
+						}
+					}
+					catch (global::System.Exception e)
+					{
+						java.lang.Error e2 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, (IKVM.Runtime.ByteCodeHelper.MapFlags) 0);
+						if (e2 == null)
+						{
+							throw;
+						}
+						java.lang.Error e3 = e2;
+						m_tracer.println(" <-!");
+						m_tracer.traceException(e3);
+						throw e3;
+					}
+				}
+				catch (global::System.Exception e4)
+				{
+					java.lang.RuntimeException e5 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e4, (IKVM.Runtime.ByteCodeHelper.MapFlags) 0);
+					if (e5 == null)
+					{
+						throw;
+					}
+					java.lang.RuntimeException e6 = e5;
+					m_tracer.println(" <-!");
+					m_tracer.traceException(e6);
+					throw e6;
+				}
+			}
+			catch (global::java.sql.SQLException sqlException)
+			{
+				java.sql.SQLException e7 = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(sqlException, (IKVM.Runtime.ByteCodeHelper.MapFlags) 1);
+				java.sql.SQLException e8 = e7;
+				m_tracer.println(" <-!");
+				m_tracer.traceException(e8);
+				throw e8;
+			}
+			return result;
+		}
+
+        /// <summary>
+        /// The two flags are held as 0/1 ints and turned back into booleans both for the trace and
+        /// for the inner call, so the trace shows true/false and the driver gets the values the
+        /// caller passed.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(new byte[]{158, 136, 166, 159, 91, 113, 127, 6, 99, 255, 38, 81, 229, 50, 98, 112, 109, 136, 98, 112, 109, 136, 98, 112, 109, 136})]
+		[Throws(new string[]{"java.sql.SQLException"})]
+		public virtual java.sql.ResultSet getIndexInfo(string arg0, string arg1, string arg2, bool arg3, bool arg4)
+		{
+			// 1 when arg3 is true, otherwise 0. "unique != 0" below restores the original boolean,
+			// for example arg3 true gives 1, which gives true.
+			int unique = arg3 ? 1 : 0;
+            int approximate = arg4 ? 1 : 0;
+			m_tracer.println(new java.lang.StringBuffer().append((object) _inner).append(".getIndexInfo (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(", ").append(unique != 0).append(", ").append(approximate != 0).append(")").toString());
+
+			java.sql.ResultSet result;
+			try
+			{
+				try
+				{
+					try
+					{
+						// Same flag order as the call line traced above, so the trace matches the
+						// arguments actually forwarded.
+						result = _inner.getIndexInfo(arg0, arg1, arg2, unique != 0, approximate != 0);
+						m_tracer.println(new java.lang.StringBuffer().append("=> ").append((object) result).toString());
+						if (result != null)
+						{
+							result = dramevel.db.jdbc.trace.log.ResultSet.createNew(result, m_tracer);
+						}
+					}
+					catch (global::System.Exception e)
+					{
+						java.lang.Error e2 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, (IKVM.Runtime.ByteCodeHelper.MapFlags) 0);
+						if (e2 == null)
+						{
+							throw;
+						}
+						java.lang.Error e3 = e2;
+						m_tracer.println(" <-!");
+						m_tracer.traceException(e3);
+						throw e3;
+					}
+				}
+				catch (global::System.Exception e4)
+				{
+					java.lang.RuntimeException e5 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e4, (IKVM.Runtime.ByteCodeHelper.MapFlags) 0);
+					if (e5 == null)
+					{
+						throw;
+					}
+					java.lang.RuntimeException e6 = e5;
+					m_tracer.println(" <-!");
+					m_tracer.traceException(e6);
+					throw e6;
+				}
+			}
+			catch (global::java.sql.SQLException sqlException)
+			{
+				java.sql.SQLException e7 = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(sqlException, (IKVM.Runtime.ByteCodeHelper.MapFlags) 1);
+				java.sql.SQLException e8 = e7;
+				m_tracer.println(" <-!");
+				m_tracer.traceException(e8);
+				throw e8;
+			}
+			return result;
+		}
+
+        /// <summary>
+        /// An int result is appended as decimal text after "=&gt; ". There is no result set here,
+        /// so nothing is wrapped.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[]{163, 199, 159, 21, 108, 255, 58, 80, 229, 50, 98, 112, 109, 136, 98, 112, 109, 136, 98, 112, 109, 136})]
+		[Throws(new string[]{"java.sql.SQLException"})]
+		public virtual int getJDBCMajorVersion()
+		{
+			m_tracer.println(new java.lang.StringBuffer().append((object) _inner).append(".getJDBCMajorVersion (").append(")").toString());
+			int result;
+			try
+			{
+				try
+				{
+					try
+					{
+						result = _inner.getJDBCMajorVersion();
+						m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
+					}
+					catch (global::System.Exception e)
+					{
+						java.lang.Error e2 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, (IKVM.Runtime.ByteCodeHelper.MapFlags) 0);
+						if (e2 == null)
+						{
+							throw;
+						}
+						java.lang.Error e3 = e2;
+						m_tracer.println(" <-!");
+						m_tracer.traceException(e3);
+						throw e3;
+					}
+				}
+				catch (global::System.Exception e4)
+				{
+					java.lang.RuntimeException e5 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e4, (IKVM.Runtime.ByteCodeHelper.MapFlags) 0);
+					if (e5 == null)
+					{
+						throw;
+					}
+					java.lang.RuntimeException e6 = e5;
+					m_tracer.println(" <-!");
+					m_tracer.traceException(e6);
+					throw e6;
+				}
+			}
+			catch (global::java.sql.SQLException sqlException)
+			{
+				java.sql.SQLException e7 = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(sqlException, (IKVM.Runtime.ByteCodeHelper.MapFlags) 1);
+				java.sql.SQLException e8 = e7;
+				m_tracer.println(" <-!");
+				m_tracer.traceException(e8);
+				throw e8;
+			}
+			return result;
+		}
+    }
+}

@@ -1,0 +1,609 @@
+using System;
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+using IKVM.Runtime;
+
+namespace dramevel.db.jdbc.trace.log
+{
+	public partial class ResultSet : global::java.lang.Object, global::java.sql.ResultSet, global::java.sql.Wrapper
+	{
+		/// <summary>
+		/// Traces getTime by column label with a calendar. The call line is written before
+		/// forwarding, so the log shows the request even when the inner call throws.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining), Throws(new string[] { "java.sql.SQLException" }), LineNumberTable(new byte[]
+		{
+			166, 82, 159, 43, 110, byte.MaxValue, 58, 80, 229, 50,
+			98, 112, 109, 136, 98, 112, 109, 136, 98, 112,
+			109, 136
+		})]
+		public virtual global::java.sql.Time getTime(string arg0, global::java.util.Calendar arg1)
+		{
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getTime (").append(arg0).append(", ").append(arg1).append(")").toString());
+			global::java.sql.Time time;
+			try
+			{
+				try
+				{
+					time = _inner.getTime(arg0, arg1);
+					// A null result is still logged, as "=> null", so a null time is visible in
+					// the trace.
+					m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(time).toString());
+				}
+				catch (global::System.Exception ex)
+				{
+					// Only a java.lang.Error is handled at this level. Any other exception gets
+					// null here and is rethrown unchanged, so the outer handlers deal with it.
+					global::java.lang.Error ex2 = ByteCodeHelper.MapException<global::java.lang.Error>(ex, ByteCodeHelper.MapFlags.None);
+					if (ex2 == null)
+					{
+						// A bare rethrow keeps the original exception object and stack. An
+						// SQLException passing through here therefore reaches the SQLException
+						// handler below.
+						throw;
+					}
+					global::java.lang.Error ex3 = ex2;
+					m_tracer.println(" <-!");
+					m_tracer.traceException(ex3);
+					// This Error also leaves through the outer general handler. There it maps to
+					// null as a RuntimeException and is rethrown without a second trace, so an
+					// Error is logged once.
+					throw ex3;
+				}
+			}
+			catch (global::java.sql.SQLException ex4)
+			{
+				// NoRemapping keeps the SQLException as thrown, so the caller receives the same
+				// object that was traced.
+				global::java.sql.SQLException ex5 = ByteCodeHelper.MapException<global::java.sql.SQLException>(ex4, ByteCodeHelper.MapFlags.NoRemapping);
+				global::java.sql.SQLException ex6 = ex5;
+				// The " <-!" marker sits between the call line and the exception trace. It tells a
+				// failed call apart from a returned result in the log.
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex6);
+				throw ex6;
+			}
+			catch (global::System.Exception ex7)
+			{
+				// This catches what the inner level let through other than SQLException. Only
+				// RuntimeExceptions are traced and rethrown as mapped; anything else maps to null.
+				global::java.lang.RuntimeException ex8 = ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex7, ByteCodeHelper.MapFlags.None);
+				if (ex8 == null)
+				{
+					// Exceptions that are neither Error, SQLException nor RuntimeException leave
+					// untraced, as the original object.
+					throw;
+				}
+				global::java.lang.RuntimeException ex9 = ex8;
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex9);
+				throw ex9;
+			}
+			// Every handler rethrows, so this is reached only after a successful call whose result
+			// was already logged.
+			return time;
+		}
+
+		/// <summary>
+		/// Same tracing pattern as the label overload, keyed by column index. The index is logged
+		/// as given, without range checks; the inner result set decides what is valid.
+		/// </summary>
+		[Throws(new string[] { "java.sql.SQLException" }), MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[]
+		{
+			166, 111, 159, 43, 110, byte.MaxValue, 58, 80, 229, 50,
+			98, 112, 109, 136, 98, 112, 109, 136, 98, 112,
+			109, 136
+		})]
+		public virtual global::java.sql.Time getTime(int arg0, global::java.util.Calendar arg1)
+		{
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getTime (").append(arg0).append(", ").append(arg1).append(")").toString());
+			global::java.sql.Time time;
+			try
+			{
+				try
+				{
+					time = _inner.getTime(arg0, arg1);
+					m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(time).toString());
+				}
+				catch (global::System.Exception ex)
+				{
+					global::java.lang.Error ex2 = ByteCodeHelper.MapException<global::java.lang.Error>(ex, ByteCodeHelper.MapFlags.None);
+					if (ex2 == null)
+					{
+						throw;
+					}
+					global::java.lang.Error ex3 = ex2;
+					m_tracer.println(" <-!");
+					m_tracer.traceException(ex3);
+					throw ex3;
+				}
+			}
+			catch (global::java.sql.SQLException ex4)
+			{
+				global::java.sql.SQLException ex5 = ByteCodeHelper.MapException<global::java.sql.SQLException>(ex4, ByteCodeHelper.MapFlags.NoRemapping);
+				global::java.sql.SQLException ex6 = ex5;
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex6);
+				throw ex6;
+			}
+			catch (global::System.Exception ex7)
+			{
+				global::java.lang.RuntimeException ex8 = ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex7, ByteCodeHelper.MapFlags.None);
+				if (ex8 == null)
+				{
+					throw;
+				}
+				global::java.lang.RuntimeException ex9 = ex8;
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex9);
+				throw ex9;
+			}
+			return time;
+		}
+
+		/// <summary>
+		/// The overload without a calendar. The log line has one argument, so it differs from the
+		/// calendar form only in the argument list.
+		/// </summary>
+		[LineNumberTable(new byte[]
+		{
+			166, 139, 159, 27, 109, byte.MaxValue, 58, 80, 229, 50,
+			98, 112, 109, 136, 98, 112, 109, 136, 98, 112,
+			109, 136
+		}), Throws(new string[] { "java.sql.SQLException" }), MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual global::java.sql.Time getTime(string arg0)
+		{
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getTime (").append(arg0).append(")").toString());
+			global::java.sql.Time time;
+			try
+			{
+				try
+				{
+					time = _inner.getTime(arg0);
+					m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(time).toString());
+				}
+				catch (global::System.Exception ex)
+				{
+					global::java.lang.Error ex2 = ByteCodeHelper.MapException<global::java.lang.Error>(ex, ByteCodeHelper.MapFlags.None);
+					if (ex2 == null)
+					{
+						throw;
+					}
+					global::java.lang.Error ex3 = ex2;
+					m_tracer.println(" <-!");
+					m_tracer.traceException(ex3);
+					throw ex3;
+				}
+			}
+			catch (global::java.sql.SQLException ex4)
+			{
+				global::java.sql.SQLException ex5 = ByteCodeHelper.MapException<global::java.sql.SQLException>(ex4, ByteCodeHelper.MapFlags.NoRemapping);
+				global::java.sql.SQLException ex6 = ex5;
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex6);
+				throw ex6;
+			}
+			catch (global::System.Exception ex7)
+			{
+				global::java.lang.RuntimeException ex8 = ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex7, ByteCodeHelper.MapFlags.None);
+				if (ex8 == null)
+				{
+					throw;
+				}
+				global::java.lang.RuntimeException ex9 = ex8;
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex9);
+				throw ex9;
+			}
+			return time;
+		}
+
+		/// <summary>
+		/// Traces getTimestamp by label with a calendar. Logging and exception handling follow
+		/// getTime exactly, so a change to one pattern should be made to all of them.
+		/// </summary>
+		[Throws(new string[] { "java.sql.SQLException" }), MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[]
+		{
+			166, 168, 159, 43, 110, byte.MaxValue, 58, 80, 229, 50,
+			98, 112, 109, 136, 98, 112, 109, 136, 98, 112,
+			109, 136
+		})]
+		public virtual global::java.sql.Timestamp getTimestamp(string arg0, global::java.util.Calendar arg1)
+		{
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getTimestamp (").append(arg0).append(", ").append(arg1).append(")").toString());
+			global::java.sql.Timestamp timestamp;
+			try
+			{
+				try
+				{
+					timestamp = _inner.getTimestamp(arg0, arg1);
+					m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(timestamp).toString());
+				}
+				catch (global::System.Exception ex)
+				{
+					global::java.lang.Error ex2 = ByteCodeHelper.MapException<global::java.lang.Error>(ex, ByteCodeHelper.MapFlags.None);
+					if (ex2 == null)
+					{
+						throw;
+					}
+					global::java.lang.Error ex3 = ex2;
+					m_tracer.println(" <-!");
+					m_tracer.traceException(ex3);
+					throw ex3;
+				}
+			}
+			catch (global::java.sql.SQLException ex4)
+			{
+				global::java.sql.SQLException ex5 = ByteCodeHelper.MapException<global::java.sql.SQLException>(ex4, ByteCodeHelper.MapFlags.NoRemapping);
+				global::java.sql.SQLException ex6 = ex5;
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex6);
+				throw ex6;
+			}
+			catch (global::System.Exception ex7)
+			{
+				global::java.lang.RuntimeException ex8 = ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex7, ByteCodeHelper.MapFlags.None);
+				if (ex8 == null)
+				{
+					throw;
+				}
+				global::java.lang.RuntimeException ex9 = ex8;
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex9);
+				throw ex9;
+			}
+			return timestamp;
+		}
+
+		/// <summary>
+		/// Index form of getTimestamp with a calendar; the index is logged unchanged.
+		/// </summary>
+		[Throws(new string[] { "java.sql.SQLException" }), MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[]
+		{
+			166, 197, 159, 43, 110, byte.MaxValue, 58, 80, 229, 50,
+			98, 112, 109, 136, 98, 112, 109, 136, 98, 112,
+			109, 136
+		})]
+		public virtual global::java.sql.Timestamp getTimestamp(int arg0, global::java.util.Calendar arg1)
+		{
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getTimestamp (").append(arg0).append(", ").append(arg1).append(")").toString());
+			global::java.sql.Timestamp timestamp;
+			try
+			{
+				try
+				{
+					timestamp = _inner.getTimestamp(arg0, arg1);
+					m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(timestamp).toString());
+				}
+				catch (global::System.Exception ex)
+				{
+					global::java.lang.Error ex2 = ByteCodeHelper.MapException<global::java.lang.Error>(ex, ByteCodeHelper.MapFlags.None);
+					if (ex2 == null)
+					{
+						throw;
+					}
+					global::java.lang.Error ex3 = ex2;
+					m_tracer.println(" <-!");
+					m_tracer.traceException(ex3);
+					throw ex3;
+				}
+			}
+			catch (global::java.sql.SQLException ex4)
+			{
+				global::java.sql.SQLException ex5 = ByteCodeHelper.MapException<global::java.sql.SQLException>(ex4, ByteCodeHelper.MapFlags.NoRemapping);
+				global::java.sql.SQLException ex6 = ex5;
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex6);
+				throw ex6;
+			}
+			catch (global::System.Exception ex7)
+			{
+				global::java.lang.RuntimeException ex8 = ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex7, ByteCodeHelper.MapFlags.None);
+				if (ex8 == null)
+				{
+					throw;
+				}
+				global::java.lang.RuntimeException ex9 = ex8;
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex9);
+				throw ex9;
+			}
+			return timestamp;
+		}
+
+		/// <summary>
+		/// Label form of getTimestamp without a calendar.
+		/// </summary>
+		[Throws(new string[] { "java.sql.SQLException" }), MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[]
+		{
+			166, 225, 159, 27, 109, byte.MaxValue, 58, 80, 229, 50,
+			98, 112, 109, 136, 98, 112, 109, 136, 98, 112,
+			109, 136
+		})]
+		public virtual global::java.sql.Timestamp getTimestamp(string arg0)
+		{
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getTimestamp (").append(arg0).append(")").toString());
+			global::java.sql.Timestamp timestamp;
+			try
+			{
+				try
+				{
+					timestamp = _inner.getTimestamp(arg0);
+					m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(timestamp).toString());
+				}
+				catch (global::System.Exception ex)
+				{
+					global::java.lang.Error ex2 = ByteCodeHelper.MapException<global::java.lang.Error>(ex, ByteCodeHelper.MapFlags.None);
+					if (ex2 == null)
+					{
+						throw;
+					}
+					global::java.lang.Error ex3 = ex2;
+					m_tracer.println(" <-!");
+					m_tracer.traceException(ex3);
+					throw ex3;
+				}
+			}
+			catch (global::java.sql.SQLException ex4)
+			{
+				global::java.sql.SQLException ex5 = ByteCodeHelper.MapException<global::java.sql.SQLException>(ex4, ByteCodeHelper.MapFlags.NoRemapping);
+				global::java.sql.SQLException ex6 = ex5;
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex6);
+				throw ex6;
+			}
+			catch (global::System.Exception ex7)
+			{
+				global::java.lang.RuntimeException ex8 = ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex7, ByteCodeHelper.MapFlags.None);
+				if (ex8 == null)
+				{
+					throw;
+				}
+				global::java.lang.RuntimeException ex9 = ex8;
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex9);
+				throw ex9;
+			}
+			return timestamp;
+		}
+
+		/// <summary>
+		/// Index form of getTimestamp without a calendar.
+		/// </summary>
+		[Throws(new string[] { "java.sql.SQLException" }), LineNumberTable(new byte[]
+		{
+			166, 253, 159, 27, 109, byte.MaxValue, 58, 80, 229, 50,
+			98, 112, 109, 136, 98, 112, 109, 136, 98, 112,
+			109, 136
+		}), MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual global::java.sql.Timestamp getTimestamp(int arg0)
+		{
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getTimestamp (").append(arg0).append(")").toString());
+			global::java.sql.Timestamp timestamp;
+			try
+			{
+				try
+				{
+					timestamp = _inner.getTimestamp(arg0);
+					m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(timestamp).toString());
+				}
+				catch (global::System.Exception ex)
+				{
+					global::java.lang.Error ex2 = ByteCodeHelper.MapException<global::java.lang.Error>(ex, ByteCodeHelper.MapFlags.None);
+					if (ex2 == null)
+					{
+						throw;
+					}
+					global::java.lang.Error ex3 = ex2;
+					m_tracer.println(" <-!");
+					m_tracer.traceException(ex3);
+					throw ex3;
+				}
+			}
+			catch (global::java.sql.SQLException ex4)
+			{
+				global::java.sql.SQLException ex5 = ByteCodeHelper.MapException<global::java.sql.SQLException>(ex4, ByteCodeHelper.MapFlags.NoRemapping);
+				global::java.sql.SQLException ex6 = ex5;
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex6);
+				throw ex6;
+			}
+			catch (global::System.Exception ex7)
+			{
+				global::java.lang.RuntimeException ex8 = ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex7, ByteCodeHelper.MapFlags.None);
+				if (ex8 == null)
+				{
+					throw;
+				}
+				global::java.lang.RuntimeException ex9 = ex8;
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex9);
+				throw ex9;
+			}
+			return timestamp;
+		}
+
+		/// <summary>
+		/// wasNull refers to the last column read on the inner result set. Because every read here
+		/// forwards straight to the inner object, the answer matches the most recent traced getter.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining), Throws(new string[] { "java.sql.SQLException" }), LineNumberTable(new byte[]
+		{
+			167, 24, 159, 21, 108, byte.MaxValue, 58, 80, 229, 50,
+			98, 112, 109, 136, 98, 112, 109, 136, 98, 112,
+			109, 136
+		})]
+		public virtual bool wasNull()
+		{
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".wasNull (").append(")").toString());
+			bool flag;
+			try
+			{
+				try
+				{
+					// The inner boolean is passed through as is. The result is logged as "=> true"
+					// or "=> false".
+					int num = (_inner.wasNull() ? 1 : 0);
+					flag = num != 0;
+					m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(flag).toString());
+				}
+				catch (global::System.Exception ex)
+				{
+					global::java.lang.Error ex2 = ByteCodeHelper.MapException<global::java.lang.Error>(ex, ByteCodeHelper.MapFlags.None);
+					if (ex2 == null)
+					{
+						throw;
+					}
+					global::java.lang.Error ex3 = ex2;
+					m_tracer.println(" <-!");
+					m_tracer.traceException(ex3);
+					throw ex3;
+				}
+			}
+			catch (global::java.sql.SQLException ex4)
+			{
+				global::java.sql.SQLException ex5 = ByteCodeHelper.MapException<global::java.sql.SQLException>(ex4, ByteCodeHelper.MapFlags.NoRemapping);
+				global::java.sql.SQLException ex6 = ex5;
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex6);
+				throw ex6;
+			}
+			catch (global::System.Exception ex7)
+			{
+				global::java.lang.RuntimeException ex8 = ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex7, ByteCodeHelper.MapFlags.None);
+				if (ex8 == null)
+				{
+					throw;
+				}
+				global::java.lang.RuntimeException ex9 = ex8;
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex9);
+				throw ex9;
+			}
+			return flag;
+		}
+
+		/// <summary>
+		/// The returned metadata is wrapped so that calls on it are traced with the same tracer.
+		/// </summary>
+		[LineNumberTable(new byte[]
+		{
+			167, 51, 159, 21, 108, 127, 6, 99, byte.MaxValue, 34,
+			81, 229, 50, 98, 112, 109, 136, 98, 112, 109,
+			136, 98, 112, 109, 136
+		}), MethodImpl(MethodImplOptions.NoInlining), Throws(new string[] { "java.sql.SQLException" })]
+		public virtual global::java.sql.ResultSetMetaData getMetaData()
+		{
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getMetaData (").append(")").toString());
+			global::java.sql.ResultSetMetaData result;
+			try
+			{
+				try
+				{
+					global::java.sql.ResultSetMetaData metaData = _inner.getMetaData();
+					// The raw inner metadata is logged before wrapping. The trace shows the
+					// driver's object, not the wrapper.
+					m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(metaData).toString());
+					result = metaData;
+					// A null metadata result is returned as null, not wrapped, so callers still
+					// see that no metadata exists.
+					if (metaData != null)
+					{
+						// Wrapping happens inside the try, so a failure in createNew is traced and
+						// rethrown like a failure of the inner call.
+						result = ResultSetMetaData.createNew(metaData, m_tracer);
+					}
+				}
+				catch (global::System.Exception ex)
+				{
+					global::java.lang.Error ex2 = ByteCodeHelper.MapException<global::java.lang.Error>(ex, ByteCodeHelper.MapFlags.None);
+					if (ex2 == null)
+					{
+						throw;
+					}
+					global::java.lang.Error ex3 = ex2;
+					m_tracer.println(" <-!");
+					m_tracer.traceException(ex3);
+					throw ex3;
+				}
+			}
+			catch (global::java.sql.SQLException ex4)
+			{
+				global::java.sql.SQLException ex5 = ByteCodeHelper.MapException<global::java.sql.SQLException>(ex4, ByteCodeHelper.MapFlags.NoRemapping);
+				global::java.sql.SQLException ex6 = ex5;
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex6);
+				throw ex6;
+			}
+			catch (global::System.Exception ex7)
+			{
+				global::java.lang.RuntimeException ex8 = ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex7, ByteCodeHelper.MapFlags.None);
+				if (ex8 == null)
+				{
+					throw;
+				}
+				global::java.lang.RuntimeException ex9 = ex8;
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex9);
+				throw ex9;
+			}
+			return result;
+		}
+
+		/// <summary>
+		/// clearWarnings returns nothing, so a successful call leaves only the call line in the log
+		/// and no "=&gt; " line.
+		/// </summary>
+		[Throws(new string[] { "java.sql.SQLException" }), LineNumberTable(new byte[]
+		{
+			167, 80, 159, 21, 255, 32, 80, 229, 50, 97,
+			112, 108, 135, 98, 112, 109, 136, 98, 112, 109,
+			136
+		}), MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual void clearWarnings()
+		{
+			// The call line comes first here too. A failure therefore appears as the call line
+			// followed directly by " <-!" and the exception trace.
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".clearWarnings (").append(")").toString());
+			try
+			{
+				try
+				{
+					_inner.clearWarnings();
+				}
+				catch (global::System.Exception ex)
+				{
+					global::java.lang.Error ex2 = ByteCodeHelper.MapException<global::java.lang.Error>(ex, ByteCodeHelper.MapFlags.None);
+					if (ex2 == null)
+					{
+						throw;
+					}
+					global::java.lang.Error ex3 = ex2;
+					m_tracer.println(" <-!");
+					m_tracer.traceException(ex3);
+					throw ex3;
+				}
+			}
+			catch (global::java.sql.SQLException ex4)
+			{
+				global::java.sql.SQLException ex5 = ByteCodeHelper.MapException<global::java.sql.SQLException>(ex4, ByteCodeHelper.MapFlags.NoRemapping);
+				global::java.sql.SQLException ex6 = ex5;
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex6);
+				throw ex6;
+			}
+			catch (global::System.Exception ex7)
+			{
+				global::java.lang.RuntimeException ex8 = ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex7, ByteCodeHelper.MapFlags.None);
+				if (ex8 == null)
+				{
+					throw;
+				}
+				global::java.lang.RuntimeException ex9 = ex8;
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex9);
+				throw ex9;
+			}
+		}
+	}
+}

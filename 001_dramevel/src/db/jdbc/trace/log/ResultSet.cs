@@ -1,0 +1,393 @@
+using System;
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+using IKVM.Runtime;
+using j = IKVM.Runtime.ByteCodeHelper;
+
+namespace dramevel.db.jdbc.trace.log
+{
+	[ImplementsAttribute(new string[] {"java.sql.ResultSet"})]
+	public partial class ResultSet : System.Object, java.sql.ResultSet, java.sql.Wrapper
+	{
+		private java.sql.ResultSet _inner = (java.sql.ResultSet)null;
+		private dramevel.db.util.Tracer m_tracer = (dramevel.db.util.Tracer)null;
+		
+		/* factory methods */
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(new byte[]
+		                 	{
+		                 		159, 166, 104
+		                 	})]
+		public static java.sql.ResultSet createNew(java.sql.ResultSet obj, dramevel.db.util.Tracer m_tracerP)
+		{
+			// Neither argument is checked. A null tracer only fails when the first traced call is
+			// made.
+			dramevel.db.jdbc.trace.log.ResultSet result = new dramevel.db.jdbc.trace.log.ResultSet(obj, m_tracerP);
+			return result;
+		}
+		
+		// Exposes the wrapped result so callers can bypass tracing, for example to reach
+		// driver-specific methods.
+		public virtual java.sql.ResultSet getInner()
+		{
+			return _inner;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(new byte[]
+		                 	{
+		                 		159, 173, 104, 103, 
+		                 		103
+		                 	})]
+		public ResultSet(java.sql.ResultSet _innerP, dramevel.db.util.Tracer m_tracerP)
+		{
+			_inner = _innerP;
+			m_tracer = m_tracerP;
+		}
+
+		[LineNumberTable(new byte[]
+		                 	{
+		                 		159, 158, 107, 130, 
+		                 		103
+		                 	})]
+		internal static java.sql.ResultSet getInner(java.sql.ResultSet resultSet)
+		{
+			// This returns the wrapped result for a tracing wrapper and null for anything else,
+			// including a plain driver result. It unwraps one level only.
+			if (resultSet == null || !(resultSet is dramevel.db.jdbc.trace.log.ResultSet)) {
+				return null;
+			}
+			 else {
+				dramevel.db.jdbc.trace.log.ResultSet wrapper = (dramevel.db.jdbc.trace.log.ResultSet)resultSet;
+				return wrapper._inner;
+			}
+		}
+
+		private void traceFailure(System.Exception ex)
+		{
+			// Map the caught .NET exception to its Java form, so a runtime fault raised by the CLR
+			// is tested as the Java exception type it corresponds to.
+			System.Exception thrown = j.MapException<System.Exception>(ex, j.MapFlags.None);
+			// Only Java errors, unchecked exceptions and SQL exceptions are written to the trace.
+			// Any other failure is rethrown by the caller without a trace line.
+			if (thrown is java.lang.Error || thrown is java.lang.RuntimeException || thrown is java.sql.SQLException) {
+				// The " <-!" marker sets a failure apart from a normal "=> value" result line.
+				m_tracer.println(" <-!");
+				m_tracer.traceException(thrown);
+			}
+		}
+		
+		[LineNumberTable(new byte[]
+		                 	{
+		                 		159, 184, 159, 43, 
+		                 		110, 255, 58, 80, 
+		                 		229, 50, 98, 112, 
+		                 		109, 136, 98, 112, 
+		                 		109, 136, 98, 112, 
+		                 		109, 136
+		                 	}), MethodImpl(MethodImplOptions.NoInlining)]
+		[Throws(new string[] {"java.sql.SQLException"})]
+		public virtual System.Object getObject(int arg0, java.util.Map arg1)
+		{
+			// The call is logged before it is passed on, so the trace shows the attempt even if
+			// the inner call throws. The receiver is printed through the inner result's own
+			// toString. A null map argument is written as "null".
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getObject (")
+				.append(arg0)
+				.append(", ")
+				.append(arg1)
+				.append(")")
+				.toString());
+			System.Object t;
+			try {
+				// The inner result is called with the same arguments, unchanged.
+				t = _inner.getObject(arg0, arg1);
+				// The value is formatted through its own toString, so a large value is written out
+				// in full and a null value appears as "=> null".
+				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(t)
+					.toString());
+			}
+			catch (System.Exception ex) {
+				// The trace is written first, and the bare rethrow that follows passes the
+				// original exception object and its stack on to the caller, not the mapped one.
+				traceFailure(ex);
+				throw;
+			}
+			// The value is returned exactly as the inner result produced it. Tracing never alters
+			// it.
+			return t;
+		}
+		
+		[LineNumberTable(new byte[]
+		                 	{
+		                 		20, 159, 27, 109, 
+		                 		255, 58, 80, 229, 
+		                 		50, 98, 112, 109, 
+		                 		136, 98, 112, 109, 
+		                 		136, 98, 112, 109, 
+		                 		136
+		                 	}), MethodImpl(MethodImplOptions.NoInlining)]
+		[Throws(new string[] {"java.sql.SQLException"})]
+		public virtual System.Object getObject(string arg0)
+		{
+			// This overload works the same way as the index overload: it traces, delegates, then
+			// traces the outcome. Only the column label is logged.
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getObject (")
+				.append(arg0)
+				.append(")")
+				.toString());
+			System.Object t;
+			try {
+				t = _inner.getObject(arg0);
+				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(t)
+					.toString());
+			}
+			catch (System.Exception ex) {
+				traceFailure(ex);
+				throw;
+			}
+			return t;
+		}
+		
+		[LineNumberTable(new byte[]
+		                 	{
+		                 		48, 159, 27, 109, 
+		                 		255, 58, 80, 229, 
+		                 		50, 98, 112, 109, 
+		                 		136, 98, 112, 109, 
+		                 		136, 98, 112, 109, 
+		                 		136
+		                 	}), MethodImpl(MethodImplOptions.NoInlining)]
+		[Throws(new string[] {"java.sql.SQLException"})]
+		public virtual System.Object getObject(int arg0)
+		{
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getObject (")
+				.append(arg0)
+				.append(")")
+				.toString());
+			System.Object t;
+			try {
+				t = _inner.getObject(arg0);
+				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(t)
+					.toString());
+			}
+			catch (System.Exception ex) {
+				traceFailure(ex);
+				throw;
+			}
+			return t;
+		}
+		
+		[LineNumberTable(new byte[]
+		                 	{
+		                 		77, 159, 43, 110, 
+		                 		255, 58, 80, 229, 
+		                 		50, 98, 112, 109, 
+		                 		136, 98, 112, 109, 
+		                 		136, 98, 112, 109, 
+		                 		136
+		                 	}), MethodImpl(MethodImplOptions.NoInlining)]
+		[Throws(new string[] {"java.sql.SQLException"})]
+		public virtual System.Object getObject(string arg0, java.util.Map arg1)
+		{
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getObject (")
+				.append(arg0)
+				.append(", ")
+				.append(arg1)
+				.append(")")
+				.toString());
+			System.Object t;
+			try {
+				t = _inner.getObject(arg0, arg1);
+				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(t)
+					.toString());
+			}
+			catch (System.Exception ex) {
+				traceFailure(ex);
+				throw;
+			}
+			return t;
+		}
+		
+		[LineNumberTable(new byte[]
+		                 	{
+		                 		105, 159, 27, 109, 
+		                 		255, 58, 80, 229, 
+		                 		50, 98, 112, 109, 
+		                 		136, 98, 112, 109, 
+		                 		136, 98, 112, 109, 
+		                 		136
+		                 	}), MethodImpl(MethodImplOptions.NoInlining), Throws(new string[] {"java.sql.SQLException"})]
+		public virtual bool getBoolean(int arg0)
+		{
+			// Booleans are traced as "true" or "false" after the "=>" marker.
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getBoolean (")
+				.append(arg0)
+				.append(")")
+				.toString());
+			int i;
+			try {
+				// The flag is kept as 1 or 0 and turned back into a bool for both the trace and
+				// the return, so both show what the inner result gave.
+				i = _inner.getBoolean(arg0) ? 1 : 0;
+				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(i != 0)
+					.toString());
+			}
+			catch (System.Exception ex) {
+				traceFailure(ex);
+				throw;
+			}
+			return i != 0;
+		}
+		
+		[LineNumberTable(new byte[]
+		                 	{
+		                 		160, 69, 159, 27, 
+		                 		109, 255, 58, 80, 
+		                 		229, 50, 98, 112, 
+		                 		109, 136, 98, 112, 
+		                 		109, 136, 98, 112, 
+		                 		109, 136
+		                 	}), MethodImpl(MethodImplOptions.NoInlining), Throws(new string[] {"java.sql.SQLException"})]
+		public virtual bool getBoolean(string arg0)
+		{
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getBoolean (")
+				.append(arg0)
+				.append(")")
+				.toString());
+			int i;
+			try {
+				i = _inner.getBoolean(arg0) ? 1 : 0;
+				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(i != 0)
+					.toString());
+			}
+			catch (System.Exception ex) {
+				traceFailure(ex);
+				throw;
+			}
+			return i != 0;
+		}
+		
+		[LineNumberTable(new byte[]
+		                 	{
+		                 		160, 97, 159, 27, 
+		                 		110, 255, 58, 80, 
+		                 		229, 50, 98, 112, 
+		                 		109, 136, 98, 112, 
+		                 		109, 136, 98, 112, 
+		                 		109, 136
+		                 	}), MethodImpl(MethodImplOptions.NoInlining), Throws(new string[] {"java.sql.SQLException"})]
+		public virtual byte getByte(int arg0)
+		{
+			// This is logged before the read, so a bad column index still shows up in the trace
+			// before the failure line.
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getByte (")
+				.append(arg0)
+				.append(")")
+				.toString());
+			int value;
+			try {
+				// The Java byte is held as an unsigned .NET byte. Casting it to sbyte makes the
+				// trace show the signed Java value, so a stored 200 is logged as -56.
+				value = (sbyte)_inner.getByte(arg0);
+				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(value)
+					.toString());
+			}
+			catch (System.Exception ex) {
+				traceFailure(ex);
+				throw;
+			}
+			// Casting back to byte gives the same bit pattern the inner result returned, so -56 is
+			// returned as 200 and the caller sees the value unchanged.
+			return (byte)value;
+		}
+		
+		[LineNumberTable(new byte[]
+		                 	{
+		                 		160, 125, 159, 27, 
+		                 		110, 255, 58, 80, 
+		                 		229, 50, 98, 112, 
+		                 		109, 136, 98, 112, 
+		                 		109, 136, 98, 112, 
+		                 		109, 136
+		                 	}), MethodImpl(MethodImplOptions.NoInlining), Throws(new string[] {"java.sql.SQLException"})]
+		public virtual byte getByte(string arg0)
+		{
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getByte (")
+				.append(arg0)
+				.append(")")
+				.toString());
+			int value;
+			try {
+				value = (sbyte)_inner.getByte(arg0);
+				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(value)
+					.toString());
+			}
+			catch (System.Exception ex) {
+				traceFailure(ex);
+				throw;
+			}
+			return (byte)value;
+		}
+		
+		[LineNumberTable(new byte[]
+		                 	{
+		                 		160, 153, 159, 27, 
+		                 		109, 255, 58, 80, 
+		                 		229, 50, 98, 112, 
+		                 		109, 136, 98, 112, 
+		                 		109, 136, 98, 112, 
+		                 		109, 136
+		                 	}), MethodImpl(MethodImplOptions.NoInlining), Throws(new string[] {"java.sql.SQLException"})]
+		public virtual short getShort(int arg0)
+		{
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getShort (")
+				.append(arg0)
+				.append(")")
+				.toString());
+			int value;
+			try {
+				// Every short fits in an int, so widening here and narrowing on return loses
+				// nothing.
+				value = _inner.getShort(arg0);
+				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(value)
+					.toString());
+			}
+			catch (System.Exception ex) {
+				traceFailure(ex);
+				throw;
+			}
+			// This narrows back to the same value the inner result returned.
+			return (short)value;
+		}
+		
+		[LineNumberTable(new byte[]
+		                 	{
+		                 		160, 181, 159, 27, 
+		                 		109, 255, 58, 80, 
+		                 		229, 50, 98, 112, 
+		                 		109, 136, 98, 112, 
+		                 		109, 136, 98, 112, 
+		                 		109, 136
+		                 	}), MethodImpl(MethodImplOptions.NoInlining), Throws(new string[] {"java.sql.SQLException"})]
+		public virtual short getShort(string arg0)
+		{
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getShort (")
+				.append(arg0)
+				.append(")")
+				.toString());
+			int value;
+			try {
+				value = _inner.getShort(arg0);
+				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(value)
+					.toString());
+			}
+			catch (System.Exception ex) {
+				traceFailure(ex);
+				throw;
+			}
+			return (short)value;
+		}
+	}
+}

@@ -1,0 +1,332 @@
+namespace dramevel.db.jdbc.trace.log
+{
+	public partial class ResultSet
+	{
+		/// <summary>
+		/// Each getter logs the call with its arguments, forwards it to the wrapped result set,
+		/// then logs the returned value after "=&gt; ".
+		/// </summary>
+		public virtual global::java.math.BigDecimal getBigDecimal(string arg0)
+		{
+			// The call line goes out before the inner call runs, so a failure still leaves the
+			// call and its arguments in the log, followed by the " <-!" marker.
+			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".getBigDecimal (").append(arg0).append(")").ToString());
+			try
+			{
+				// A null result, as for SQL NULL, is logged through the object append rather than
+				// being skipped, so the line still shows the call returned.
+				global::java.math.BigDecimal result = _inner.getBigDecimal(arg0);
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append((object)result).ToString());
+				return result;
+			}
+			catch (global::java.lang.Error ex)
+			{
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex);
+				throw;
+			}
+			catch (global::java.lang.RuntimeException ex)
+			{
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex);
+				throw;
+			}
+			catch (global::java.sql.SQLException ex)
+			{
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex);
+				throw;
+			}
+		}
+		
+		/// <summary>
+		/// The two-int overload takes a second int, arg1, which is handed to the inner result set
+		/// unchanged and logged after arg0, separated by ", ".
+		/// </summary>
+		public virtual global::java.math.BigDecimal getBigDecimal(int arg0, int arg1)
+		{
+			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".getBigDecimal (").append(arg0).append(", ").append(arg1).append(")").ToString());
+			try
+			{
+				global::java.math.BigDecimal result = _inner.getBigDecimal(arg0, arg1);
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append((object)result).ToString());
+				return result;
+			}
+			catch (global::java.lang.Error ex)
+			{
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex);
+				throw;
+			}
+			catch (global::java.lang.RuntimeException ex)
+			{
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex);
+				throw;
+			}
+			catch (global::java.sql.SQLException ex)
+			{
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex);
+				throw;
+			}
+		}
+		
+		public virtual global::java.math.BigDecimal getBigDecimal(int arg0)
+		{
+			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".getBigDecimal (").append(arg0).append(")").ToString());
+			try
+			{
+				global::java.math.BigDecimal result = _inner.getBigDecimal(arg0);
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append((object)result).ToString());
+				return result;
+			}
+			catch (global::java.lang.Error ex)
+			{
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex);
+				throw;
+			}
+			catch (global::java.lang.RuntimeException ex)
+			{
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex);
+				throw;
+			}
+			catch (global::java.sql.SQLException ex)
+			{
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex);
+				throw;
+			}
+		}
+		
+		public virtual global::java.sql.Blob getBlob(int arg0)
+		{
+			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".getBlob (").append(arg0).append(")").ToString());
+			try
+			{
+				global::java.sql.Blob result = _inner.getBlob(arg0);
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append((object)result).ToString());
+				// The result is logged before wrapping, so the trace shows the driver's own Blob;
+				// a null result is returned as is, unwrapped, so callers still see null for SQL
+				// NULL.
+				if (result != null)
+				{
+					// Reads done through the returned Blob are traced to the same tracer as this
+					// result set.
+					result = Blob.createNew(result, m_tracer);
+				}
+				return result;
+			}
+			catch (global::java.lang.Error ex)
+			{
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex);
+				throw;
+			}
+			catch (global::java.lang.RuntimeException ex)
+			{
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex);
+				throw;
+			}
+			catch (global::java.sql.SQLException ex)
+			{
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex);
+				throw;
+			}
+		}
+		
+		public virtual global::java.sql.Blob getBlob(string arg0)
+		{
+			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".getBlob (").append(arg0).append(")").ToString());
+			try
+			{
+				global::java.sql.Blob result = _inner.getBlob(arg0);
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append((object)result).ToString());
+				if (result != null)
+				{
+					result = Blob.createNew(result, m_tracer);
+				}
+				return result;
+			}
+			catch (global::java.lang.Error ex)
+			{
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex);
+				throw;
+			}
+			catch (global::java.lang.RuntimeException ex)
+			{
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex);
+				throw;
+			}
+			catch (global::java.sql.SQLException ex)
+			{
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex);
+				throw;
+			}
+		}
+		
+		public virtual global::java.io.Reader getCharacterStream(string arg0)
+		{
+			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".getCharacterStream (").append(arg0).append(")").ToString());
+			try
+			{
+				// The Reader is passed back unwrapped, so reads from the stream itself leave no
+				// trace; only the call and the Reader object are logged.
+				global::java.io.Reader result = _inner.getCharacterStream(arg0);
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append((object)result).ToString());
+				return result;
+			}
+			catch (global::java.lang.Error ex)
+			{
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex);
+				throw;
+			}
+			catch (global::java.lang.RuntimeException ex)
+			{
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex);
+				throw;
+			}
+			catch (global::java.sql.SQLException ex)
+			{
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex);
+				throw;
+			}
+		}
+		
+		public virtual global::java.io.Reader getCharacterStream(int arg0)
+		{
+			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".getCharacterStream (").append(arg0).append(")").ToString());
+			try
+			{
+				global::java.io.Reader result = _inner.getCharacterStream(arg0);
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append((object)result).ToString());
+				return result;
+			}
+			catch (global::java.lang.Error ex)
+			{
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex);
+				throw;
+			}
+			catch (global::java.lang.RuntimeException ex)
+			{
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex);
+				throw;
+			}
+			catch (global::java.sql.SQLException ex)
+			{
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex);
+				throw;
+			}
+		}
+		
+		public virtual global::java.sql.Clob getClob(int arg0)
+		{
+			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".getClob (").append(arg0).append(")").ToString());
+			try
+			{
+				global::java.sql.Clob result = _inner.getClob(arg0);
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append((object)result).ToString());
+				if (result != null)
+				{
+					// The Clob is wrapped so that its later reads are traced too; unlike the
+					// character-stream methods, which return the driver's Reader unwrapped.
+					result = Clob.createNew(result, m_tracer);
+				}
+				return result;
+			}
+			catch (global::java.lang.Error ex)
+			{
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex);
+				throw;
+			}
+			catch (global::java.lang.RuntimeException ex)
+			{
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex);
+				throw;
+			}
+			catch (global::java.sql.SQLException ex)
+			{
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex);
+				throw;
+			}
+		}
+		
+		public virtual global::java.sql.Clob getClob(string arg0)
+		{
+			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".getClob (").append(arg0).append(")").ToString());
+			try
+			{
+				global::java.sql.Clob result = _inner.getClob(arg0);
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append((object)result).ToString());
+				if (result != null)
+				{
+					result = Clob.createNew(result, m_tracer);
+				}
+				return result;
+			}
+			catch (global::java.lang.Error ex)
+			{
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex);
+				throw;
+			}
+			catch (global::java.lang.RuntimeException ex)
+			{
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex);
+				throw;
+			}
+			catch (global::java.sql.SQLException ex)
+			{
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex);
+				throw;
+			}
+		}
+		
+		public virtual global::java.io.Reader getNCharacterStream(int arg0)
+		{
+			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".getNCharacterStream (").append(arg0).append(")").ToString());
+			try
+			{
+				global::java.io.Reader result = _inner.getNCharacterStream(arg0);
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append((object)result).ToString());
+				return result;
+			}
+			catch (global::java.lang.Error ex)
+			{
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex);
+				throw;
+			}
+			catch (global::java.lang.RuntimeException ex)
+			{
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex);
+				throw;
+			}
+			catch (global::java.sql.SQLException ex)
+			{
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex);
+				throw;
+			}
+		}
+	}
+}

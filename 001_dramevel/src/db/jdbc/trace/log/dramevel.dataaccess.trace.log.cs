@@ -1,0 +1,818 @@
+#pragma warning disable 1591
+
+namespace dramevel.db.jdbc.trace.log
+{
+	public partial class DatabaseMetaData : global::java.lang.Object, global::java.sql.DatabaseMetaData, global::java.sql.Wrapper
+	{
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.ThrowsAttribute(new string[]
+		{
+			"java.sql.SQLException"
+		})]
+		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[]
+		{
+			173,
+			149,
+			159,
+			21,
+			108,
+			255,
+			58,
+			80,
+			229,
+			50,
+			98,
+			112,
+			109,
+			136,
+			98,
+			112,
+			109,
+			136,
+			98,
+			112,
+			109,
+			136
+		})]
+		public virtual bool supportsGroupByBeyondSelect()
+		{
+			// Every method in this wrapper follows one pattern. It writes "<inner>.<method> ()" to
+			// the trace, forwards the call to _inner, then writes "=> true" or "=> false". On
+			// failure it writes " <-!", traces the exception and rethrows it unchanged. The answer
+			// is never altered or cached, so each call reaches the inner metadata object.
+			global::dramevel.db.util.Tracer tracer = m_tracer;
+			object obj = _inner;
+			global::java.lang.StringBuffer sb = new global::java.lang.StringBuffer();
+			// The prefix uses the inner object's own string form, so trace lines identify which
+			// wrapped metadata instance answered. With two connections traced at once, the lines
+			// can be told apart by that prefix.
+			global::java.lang.StringBuffer prefix = sb.append(obj).append(".supportsGroupByBeyondSelect (");
+			string str = ")";
+			// The call line is written before the inner call, so it still appears when the inner
+			// call throws. That lets every " <-!" line be matched to the call that failed.
+			tracer.println(prefix.append(str).toString());
+			int result;
+			try
+			{
+				// The boolean is held as 0 or 1 and converted back on return. This does not change
+				// the result: true from the inner object is returned as true.
+				int flag = _inner.supportsGroupByBeyondSelect() ? 1 : 0;
+				// The answer is traced only after the inner call returns normally, so an "=> "
+				// line never appears for a failed call.
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(flag != 0).toString());
+				result = flag;
+			}
+			catch (global::java.sql.SQLException ex)
+			{
+				// " <-!" marks a failed call in the trace. It is written before the exception
+				// details so that the failure is tied to the call line printed above it.
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex);
+				throw;
+			}
+			catch (global::System.Exception ex2)
+			{
+				// Errors reach this generic catch as CLR exceptions, so java.lang.Error and
+				// java.lang.RuntimeException are recovered by mapping. Error is tested first, and
+				// anything mapping to neither is rethrown untraced.
+				bool flag2 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
+				if (flag2)
+				{
+					global::java.lang.Error ex3 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+					global::java.lang.Error e = ex3;
+					m_tracer.println(" <-!");
+					m_tracer.traceException(e);
+					// A bare throw rethrows the original CLR exception with its stack intact. The
+					// mapped Error is used only for tracing and is never what the caller receives.
+					throw;
+				}
+				bool flag3 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
+				if (!flag3)
+				{
+					// Exceptions that map to neither Error nor RuntimeException are rethrown
+					// without a " <-!" line, so the trace shows the call opened but no outcome
+					// logged.
+					throw;
+				}
+				global::java.lang.RuntimeException ex4 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+				global::java.lang.RuntimeException e2 = ex4;
+				m_tracer.println(" <-!");
+				m_tracer.traceException(e2);
+				throw;
+			}
+			return result != 0;
+		}
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.ThrowsAttribute(new string[]
+		{
+			"java.sql.SQLException"
+		})]
+		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[]
+		{
+			173,
+			176,
+			159,
+			21,
+			108,
+			255,
+			58,
+			80,
+			229,
+			50,
+			98,
+			112,
+			109,
+			136,
+			98,
+			112,
+			109,
+			136,
+			98,
+			112,
+			109,
+			136
+		})]
+		public virtual bool supportsGroupByUnrelated()
+		{
+			// Same trace-forward-rethrow pattern as supportsGroupByBeyondSelect: call line first,
+			// then the result line or " <-!" with the exception, and the original exception always
+			// propagates.
+			global::dramevel.db.util.Tracer tracer = m_tracer;
+			object obj = _inner;
+			global::java.lang.StringBuffer sb = new global::java.lang.StringBuffer();
+			global::java.lang.StringBuffer prefix = sb.append(obj).append(".supportsGroupByUnrelated (");
+			string str = ")";
+			tracer.println(prefix.append(str).toString());
+			int result;
+			try
+			{
+				int flag = _inner.supportsGroupByUnrelated() ? 1 : 0;
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(flag != 0).toString());
+				result = flag;
+			}
+			catch (global::java.sql.SQLException ex)
+			{
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex);
+				throw;
+			}
+			catch (global::System.Exception ex2)
+			{
+				// Error is checked before RuntimeException here too. Unmapped exceptions pass
+				// through without any failure line in the trace.
+				bool flag2 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
+				if (flag2)
+				{
+					global::java.lang.Error ex3 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+					global::java.lang.Error e = ex3;
+					m_tracer.println(" <-!");
+					m_tracer.traceException(e);
+					throw;
+				}
+				bool flag3 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
+				if (!flag3)
+				{
+					throw;
+				}
+				global::java.lang.RuntimeException ex4 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+				global::java.lang.RuntimeException e2 = ex4;
+				m_tracer.println(" <-!");
+				m_tracer.traceException(e2);
+				throw;
+			}
+			return result != 0;
+		}
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.ThrowsAttribute(new string[]
+		{
+			"java.sql.SQLException"
+		})]
+		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[]
+		{
+			173,
+			203,
+			159,
+			21,
+			108,
+			255,
+			58,
+			80,
+			229,
+			50,
+			98,
+			112,
+			109,
+			136,
+			98,
+			112,
+			109,
+			136,
+			98,
+			112,
+			109,
+			136
+		})]
+		public virtual bool supportsIntegrityEnhancementFacility()
+		{
+			// Same pattern: the call is logged, forwarded to _inner, and the answer logged as "=>
+			// true" or "=> false". Any SQLException, Error or RuntimeException is traced and then
+			// rethrown unchanged.
+			global::dramevel.db.util.Tracer tracer = m_tracer;
+			object obj = _inner;
+			global::java.lang.StringBuffer sb = new global::java.lang.StringBuffer();
+			global::java.lang.StringBuffer prefix = sb.append(obj).append(".supportsIntegrityEnhancementFacility (");
+			string str = ")";
+			tracer.println(prefix.append(str).toString());
+			int result;
+			try
+			{
+				int flag = _inner.supportsIntegrityEnhancementFacility() ? 1 : 0;
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(flag != 0).toString());
+				result = flag;
+			}
+			catch (global::java.sql.SQLException ex)
+			{
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex);
+				throw;
+			}
+			catch (global::System.Exception ex2)
+			{
+				// Mapping is tried for Error and then RuntimeException. Only those two families,
+				// plus SQLException above, get a failure trace.
+				bool flag2 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
+				if (flag2)
+				{
+					global::java.lang.Error ex3 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+					global::java.lang.Error e = ex3;
+					m_tracer.println(" <-!");
+					m_tracer.traceException(e);
+					throw;
+				}
+				bool flag3 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
+				if (!flag3)
+				{
+					throw;
+				}
+				global::java.lang.RuntimeException ex4 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+				global::java.lang.RuntimeException e2 = ex4;
+				m_tracer.println(" <-!");
+				m_tracer.traceException(e2);
+				throw;
+			}
+			return result != 0;
+		}
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.ThrowsAttribute(new string[]
+		{
+			"java.sql.SQLException"
+		})]
+		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[]
+		{
+			173,
+			230,
+			159,
+			21,
+			108,
+			255,
+			58,
+			80,
+			229,
+			50,
+			98,
+			112,
+			109,
+			136,
+			98,
+			112,
+			109,
+			136,
+			98,
+			112,
+			109,
+			136
+		})]
+		public virtual bool supportsLikeEscapeClause()
+		{
+			// Same pattern: the trace records the call, then either the inner object's answer or
+			// the failure, and the caller always sees the inner result or exception.
+			global::dramevel.db.util.Tracer tracer = m_tracer;
+			object obj = _inner;
+			global::java.lang.StringBuffer sb = new global::java.lang.StringBuffer();
+			global::java.lang.StringBuffer prefix = sb.append(obj).append(".supportsLikeEscapeClause (");
+			string str = ")";
+			tracer.println(prefix.append(str).toString());
+			int result;
+			try
+			{
+				int flag = _inner.supportsLikeEscapeClause() ? 1 : 0;
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(flag != 0).toString());
+				result = flag;
+			}
+			catch (global::java.sql.SQLException ex)
+			{
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex);
+				throw;
+			}
+			catch (global::System.Exception ex2)
+			{
+				// Error first, then RuntimeException, and anything else is rethrown with no " <-!"
+				// trace line.
+				bool flag2 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
+				if (flag2)
+				{
+					global::java.lang.Error ex3 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+					global::java.lang.Error e = ex3;
+					m_tracer.println(" <-!");
+					m_tracer.traceException(e);
+					throw;
+				}
+				bool flag3 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
+				if (!flag3)
+				{
+					throw;
+				}
+				global::java.lang.RuntimeException ex4 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+				global::java.lang.RuntimeException e2 = ex4;
+				m_tracer.println(" <-!");
+				m_tracer.traceException(e2);
+				throw;
+			}
+			return result != 0;
+		}
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[]
+		{
+			174,
+			1,
+			159,
+			21,
+			108,
+			255,
+			58,
+			80,
+			229,
+			50,
+			98,
+			112,
+			109,
+			136,
+			98,
+			112,
+			109,
+			136,
+			98,
+			112,
+			109,
+			136
+		})]
+		[global::IKVM.Attributes.ThrowsAttribute(new string[]
+		{
+			"java.sql.SQLException"
+		})]
+		public virtual bool supportsLimitedOuterJoins()
+		{
+			// Same pattern: logged call, forwarded answer, and traced-then-rethrown failures. The
+			// return value is exactly what _inner reported.
+			global::dramevel.db.util.Tracer tracer = m_tracer;
+			object obj = _inner;
+			global::java.lang.StringBuffer sb = new global::java.lang.StringBuffer();
+			global::java.lang.StringBuffer prefix = sb.append(obj).append(".supportsLimitedOuterJoins (");
+			string str = ")";
+			tracer.println(prefix.append(str).toString());
+			int result;
+			try
+			{
+				int flag = _inner.supportsLimitedOuterJoins() ? 1 : 0;
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(flag != 0).toString());
+				result = flag;
+			}
+			catch (global::java.sql.SQLException ex)
+			{
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex);
+				throw;
+			}
+			catch (global::System.Exception ex2)
+			{
+				// Same error mapping order as the other methods, and exceptions that map to
+				// neither type skip the failure trace.
+				bool flag2 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
+				if (flag2)
+				{
+					global::java.lang.Error ex3 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+					global::java.lang.Error e = ex3;
+					m_tracer.println(" <-!");
+					m_tracer.traceException(e);
+					throw;
+				}
+				bool flag3 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
+				if (!flag3)
+				{
+					throw;
+				}
+				global::java.lang.RuntimeException ex4 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+				global::java.lang.RuntimeException e2 = ex4;
+				m_tracer.println(" <-!");
+				m_tracer.traceException(e2);
+				throw;
+			}
+			return result != 0;
+		}
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.ThrowsAttribute(new string[]
+		{
+			"java.sql.SQLException"
+		})]
+		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[]
+		{
+			174,
+			28,
+			159,
+			21,
+			108,
+			255,
+			58,
+			80,
+			229,
+			50,
+			98,
+			112,
+			109,
+			136,
+			98,
+			112,
+			109,
+			136,
+			98,
+			112,
+			109,
+			136
+		})]
+		public virtual bool supportsMinimumSQLGrammar()
+		{
+			// Same pattern: call line, then "=> " with the inner answer, or " <-!" with the traced
+			// exception before rethrowing.
+			global::dramevel.db.util.Tracer tracer = m_tracer;
+			object obj = _inner;
+			global::java.lang.StringBuffer sb = new global::java.lang.StringBuffer();
+			global::java.lang.StringBuffer prefix = sb.append(obj).append(".supportsMinimumSQLGrammar (");
+			string str = ")";
+			tracer.println(prefix.append(str).toString());
+			int result;
+			try
+			{
+				int flag = _inner.supportsMinimumSQLGrammar() ? 1 : 0;
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(flag != 0).toString());
+				result = flag;
+			}
+			catch (global::java.sql.SQLException ex)
+			{
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex);
+				throw;
+			}
+			catch (global::System.Exception ex2)
+			{
+				// Error is matched before RuntimeException, and unmapped exceptions propagate
+				// untraced.
+				bool flag2 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
+				if (flag2)
+				{
+					global::java.lang.Error ex3 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+					global::java.lang.Error e = ex3;
+					m_tracer.println(" <-!");
+					m_tracer.traceException(e);
+					throw;
+				}
+				bool flag3 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
+				if (!flag3)
+				{
+					throw;
+				}
+				global::java.lang.RuntimeException ex4 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+				global::java.lang.RuntimeException e2 = ex4;
+				m_tracer.println(" <-!");
+				m_tracer.traceException(e2);
+				throw;
+			}
+			return result != 0;
+		}
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[]
+		{
+			174,
+			55,
+			159,
+			21,
+			108,
+			255,
+			58,
+			80,
+			229,
+			50,
+			98,
+			112,
+			109,
+			136,
+			98,
+			112,
+			109,
+			136,
+			98,
+			112,
+			109,
+			136
+		})]
+		[global::IKVM.Attributes.ThrowsAttribute(new string[]
+		{
+			"java.sql.SQLException"
+		})]
+		public virtual bool supportsMixedCaseIdentifiers()
+		{
+			// Same pattern: the inner answer passes through unchanged and is echoed to the trace.
+			// Failures are traced and rethrown.
+			global::dramevel.db.util.Tracer tracer = m_tracer;
+			object obj = _inner;
+			global::java.lang.StringBuffer sb = new global::java.lang.StringBuffer();
+			global::java.lang.StringBuffer prefix = sb.append(obj).append(".supportsMixedCaseIdentifiers (");
+			string str = ")";
+			tracer.println(prefix.append(str).toString());
+			int result;
+			try
+			{
+				int flag = _inner.supportsMixedCaseIdentifiers() ? 1 : 0;
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(flag != 0).toString());
+				result = flag;
+			}
+			catch (global::java.sql.SQLException ex)
+			{
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex);
+				throw;
+			}
+			catch (global::System.Exception ex2)
+			{
+				// Same mapping order: Error, then RuntimeException, and otherwise a rethrow with
+				// no failure line.
+				bool flag2 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
+				if (flag2)
+				{
+					global::java.lang.Error ex3 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+					global::java.lang.Error e = ex3;
+					m_tracer.println(" <-!");
+					m_tracer.traceException(e);
+					throw;
+				}
+				bool flag3 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
+				if (!flag3)
+				{
+					throw;
+				}
+				global::java.lang.RuntimeException ex4 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+				global::java.lang.RuntimeException e2 = ex4;
+				m_tracer.println(" <-!");
+				m_tracer.traceException(e2);
+				throw;
+			}
+			return result != 0;
+		}
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.ThrowsAttribute(new string[]
+		{
+			"java.sql.SQLException"
+		})]
+		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[]
+		{
+			174,
+			82,
+			159,
+			21,
+			108,
+			255,
+			58,
+			80,
+			229,
+			50,
+			98,
+			112,
+			109,
+			136,
+			98,
+			112,
+			109,
+			136,
+			98,
+			112,
+			109,
+			136
+		})]
+		public virtual bool supportsMixedCaseQuotedIdentifiers()
+		{
+			// Same pattern: the call, then the result or failure, goes to m_tracer, and the inner
+			// result or exception reaches the caller unchanged.
+			global::dramevel.db.util.Tracer tracer = m_tracer;
+			object obj = _inner;
+			global::java.lang.StringBuffer sb = new global::java.lang.StringBuffer();
+			global::java.lang.StringBuffer prefix = sb.append(obj).append(".supportsMixedCaseQuotedIdentifiers (");
+			string str = ")";
+			tracer.println(prefix.append(str).toString());
+			int result;
+			try
+			{
+				int flag = _inner.supportsMixedCaseQuotedIdentifiers() ? 1 : 0;
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(flag != 0).toString());
+				result = flag;
+			}
+			catch (global::java.sql.SQLException ex)
+			{
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex);
+				throw;
+			}
+			catch (global::System.Exception ex2)
+			{
+				// Error first, then RuntimeException. Other exceptions leave no " <-!" entry.
+				bool flag2 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
+				if (flag2)
+				{
+					global::java.lang.Error ex3 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+					global::java.lang.Error e = ex3;
+					m_tracer.println(" <-!");
+					m_tracer.traceException(e);
+					throw;
+				}
+				bool flag3 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
+				if (!flag3)
+				{
+					throw;
+				}
+				global::java.lang.RuntimeException ex4 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+				global::java.lang.RuntimeException e2 = ex4;
+				m_tracer.println(" <-!");
+				m_tracer.traceException(e2);
+				throw;
+			}
+			return result != 0;
+		}
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.ThrowsAttribute(new string[]
+		{
+			"java.sql.SQLException"
+		})]
+		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[]
+		{
+			174,
+			109,
+			159,
+			21,
+			108,
+			255,
+			58,
+			80,
+			229,
+			50,
+			98,
+			112,
+			109,
+			136,
+			98,
+			112,
+			109,
+			136,
+			98,
+			112,
+			109,
+			136
+		})]
+		public virtual bool supportsMultipleOpenResults()
+		{
+			// Same pattern: logged call forwarded to _inner, the answer echoed as "=> true" or "=>
+			// false", and failures traced then rethrown.
+			global::dramevel.db.util.Tracer tracer = m_tracer;
+			object obj = _inner;
+			global::java.lang.StringBuffer sb = new global::java.lang.StringBuffer();
+			global::java.lang.StringBuffer prefix = sb.append(obj).append(".supportsMultipleOpenResults (");
+			string str = ")";
+			tracer.println(prefix.append(str).toString());
+			int result;
+			try
+			{
+				int flag = _inner.supportsMultipleOpenResults() ? 1 : 0;
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(flag != 0).toString());
+				result = flag;
+			}
+			catch (global::java.sql.SQLException ex)
+			{
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex);
+				throw;
+			}
+			catch (global::System.Exception ex2)
+			{
+				// Same mapping order as above, and unmapped exceptions are rethrown without
+				// tracing.
+				bool flag2 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
+				if (flag2)
+				{
+					global::java.lang.Error ex3 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+					global::java.lang.Error e = ex3;
+					m_tracer.println(" <-!");
+					m_tracer.traceException(e);
+					throw;
+				}
+				bool flag3 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
+				if (!flag3)
+				{
+					throw;
+				}
+				global::java.lang.RuntimeException ex4 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+				global::java.lang.RuntimeException e2 = ex4;
+				m_tracer.println(" <-!");
+				m_tracer.traceException(e2);
+				throw;
+			}
+			return result != 0;
+		}
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.ThrowsAttribute(new string[]
+		{
+			"java.sql.SQLException"
+		})]
+		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[]
+		{
+			174,
+			136,
+			159,
+			21,
+			108,
+			255,
+			58,
+			80,
+			229,
+			50,
+			98,
+			112,
+			109,
+			136,
+			98,
+			112,
+			109,
+			136,
+			98,
+			112,
+			109,
+			136
+		})]
+		public virtual bool supportsMultipleResultSets()
+		{
+			// Same pattern: call line first, then the inner answer or the traced failure. Nothing
+			// is cached, so every call reaches _inner.
+			global::dramevel.db.util.Tracer tracer = m_tracer;
+			object obj = _inner;
+			global::java.lang.StringBuffer sb = new global::java.lang.StringBuffer();
+			global::java.lang.StringBuffer prefix = sb.append(obj).append(".supportsMultipleResultSets (");
+			string str = ")";
+			tracer.println(prefix.append(str).toString());
+			int result;
+			try
+			{
+				int flag = _inner.supportsMultipleResultSets() ? 1 : 0;
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(flag != 0).toString());
+				result = flag;
+			}
+			catch (global::java.sql.SQLException ex)
+			{
+				m_tracer.println(" <-!");
+				m_tracer.traceException(ex);
+				throw;
+			}
+			catch (global::System.Exception ex2)
+			{
+				// Error is matched before RuntimeException, and anything else propagates with no
+				// failure trace.
+				bool flag2 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
+				if (flag2)
+				{
+					global::java.lang.Error ex3 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+					global::java.lang.Error e = ex3;
+					m_tracer.println(" <-!");
+					m_tracer.traceException(e);
+					throw;
+				}
+				bool flag3 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
+				if (!flag3)
+				{
+					throw;
+				}
+				global::java.lang.RuntimeException ex4 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+				global::java.lang.RuntimeException e2 = ex4;
+				m_tracer.println(" <-!");
+				m_tracer.traceException(e2);
+				throw;
+			}
+			return result != 0;
+		}
+	}
+}

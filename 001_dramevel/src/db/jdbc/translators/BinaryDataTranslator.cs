@@ -1,0 +1,39 @@
+namespace dramevel.db.jdbc.translators
+{
+	public abstract class BinaryDataTranslator : LegacyTranslator
+	{
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.SpecialName]
+		protected internal static void fnd()
+		{
+		}
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[]
+		{
+			159,
+			191,
+			108
+		})]
+		[global::IKVM.Attributes.Throws("java.sql.SQLException")]
+		protected internal override int putSpecific(dramevel.db.jdbc.packet.DataPart paramDataPart, object paramObject)
+		{
+			byte[] paramArrayOfByte = (byte[])paramObject;
+			return paramDataPart.putBytes(paramArrayOfByte, this.bufpos_input, this.physicalLength - 1);
+		}
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(54)]
+		[global::IKVM.Attributes.Throws("java.sql.SQLException")]
+		public virtual int getFieldLength(dramevel.db.jdbc.packet.DataPart paramDataPart)
+		{
+			throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", "getFieldLength", this.getClass().toString());
+		}
+
+		[global::IKVM.Attributes.HideFromJava]
+		static BinaryDataTranslator()
+		{
+			LegacyTranslator.fla();
+		}
+	}
+}

@@ -1,0 +1,127 @@
+using System;
+
+namespace dramevel.db.jdbc.translators
+{
+    using DataPart = dramevel.db.jdbc.packet.DataPart;
+    using SQLExceptionWelriMex = dramevel.db.jdbc.exceptions.SQLExceptionWelriMex;
+    using StreamIOException = dramevel.db.jdbc.exceptions.StreamIOException;
+    using StructuredMem = dramevel.db.util.StructuredMem;
+    using InputStream = java.io.InputStream;
+
+    /// <summary>
+    /// Reads and writes binary columns whose data arrives as a stream, backed by the reply's
+    /// long-data area.
+    /// </summary>
+    public class BinaryStreamTranslator : StreamTranslator
+    {
+        public override byte[] getBytes(SQLParamController controller, DataPart mem)
+        {
+            InputStream binaryStream = getBinaryStream(controller, mem, (StructuredMem)controller.getReplyData());
+            if (binaryStream == null)
+            {
+                return null;
+            }
+            java.io.ByteArrayOutputStream byteArrayOutputStream;
+            try
+            {
+                // Reads in 4096-byte chunks. A short read is treated as the end of the data, so
+                // the loop stops without waiting for read to return -1 or 0.
+                byte[] array = new byte[4096];
+                byteArrayOutputStream = new java.io.ByteArrayOutputStream();
+                for (int num = binaryStream.read(array); num > 0; num = binaryStream.read(array))
+                {
+                    byteArrayOutputStream.write(array, 0, num);
+                    if (num < 4096)
+                    {
+                        break;
+                    }
+                }
+            }
+            catch (StreamIOException ex)
+            {
+                throw ex.getSqlException();
+            }
+            catch (java.io.IOException ex)
+            {
+                throw SQLExceptionWelriMex.generateSQLException("error.stream.ioexception", ex.getMessage());
+            }
+            return byteArrayOutputStream.toByteArray();
+        }
+
+        public override InputStream getBinaryStream(SQLParamController controller, DataPart mem, StructuredMem longData)
+        {
+            return getStream(controller, mem, longData);
+        }
+
+        public override Object transBytesForInput(byte[] val)
+        {
+            if (val == null)
+            {
+                return null;
+            }
+            // The trailing 1 is the same value that transBinaryStreamForInput passes to
+            // transStreamForInput, so array and stream input carry the same code.
+            return new Putval(val, this.bufpos_input, 1);
+        }
+
+        public override Object transBinaryStreamForInput(InputStream stream, long length)
+        {
+            return transStreamForInput(stream, length, 1);
+        }
+
+        /// <summary>
+        /// Returns the first byte of the value. NULL gives 0, but an empty non-null value would
+        /// make bytes[0] throw IndexOutOfRange.
+        /// </summary>
+        public override byte getByte(SQLParamController controller, DataPart mem)
+        {
+            if (isNull(controller, mem))
+            {
+                return 0;
+            }
+            byte[] bytes = getBytes(controller, mem);
+            return bytes[0];
+        }
+
+        public override Object getObject(SQLParamController controller, DataPart mem)
+        {
+            byte[] bytes = getBytes(controller, mem);
+            if (bytes == null)
+            {
+                bytes = null;
+            }
+            return bytes;
+        }
+
+        /// <summary>
+        /// A single byte is sent as a one-element binary value.
+        /// </summary>
+        public override Object transByteForInput(byte val)
+        {
+            int num = (int)val;
+            byte[] value = new byte[1];
+            value[0] = (byte)num;
+            return transBytesForInput(value);
+        }
+
+        /// <summary>
+        /// Only InputStream is handled here, with an unknown length of -1. Every other type gives
+        /// null.
+        /// </summary>
+        protected internal override Object transSpecificForInput(Object obj)
+        {
+            Object result = null;
+            if (obj is InputStream)
+            {
+                result = transBinaryStreamForInput((InputStream)obj, -1L);
+            }
+            return result;
+        }
+
+        internal override bool isPackectEncodingUnicode()
+        {
+            return false;
+        }
+    }
+
+}

@@ -1,0 +1,161 @@
+namespace dramevel.db.jdbc.translators
+{
+    using dramevel.db.jdbc.packet;
+    using dramevel.db.jdbc.exceptions;
+    using dramevel.db.jdbc;
+    
+    
+    internal abstract class CharDataTranslator : dramevel.db.jdbc.translators.LegacyTranslator
+    {
+        
+        protected internal static byte[] HighTime_C;
+        
+        protected internal static byte[] LowTime_C;
+        
+        public override bool isCaseSensitive()
+        {
+            return true;
+        }
+        
+        protected internal override int putSpecific(DataPart datapart, object value)
+        {
+            byte[] bytValue = dramevel.db.util.StringUtil.bytes_iso8859_1(value.ToString());
+            this.checkFieldLimits(bytValue.Length);
+            return datapart.putStringBytes(bytValue, this.bufpos_input, this.physicalLength-1);
+        }
+
+        public override java.sql.Date getDate(SQLParamController controller, DataPart datapart, java.util.Calendar cal)
+        {
+            string strValue = this.getString(controller, datapart);
+            if (strValue == null)
+            {
+                return null;
+            }
+
+            try
+            {
+                java.sql.Date dateValue = java.sql.Date.valueOf(strValue);
+                if (cal == null)
+                {
+                    return dateValue;
+                }
+                cal.setTime(dateValue);
+                return DBTechTranslator.CalendarUtil.getDateFromCalendar(cal);
+            }
+            catch (java.lang.IllegalArgumentException)
+            {
+                // not a date, try a timestamp
+            }
+
+            try
+            {
+                java.sql.Timestamp tsValue = java.sql.Timestamp.valueOf(strValue);
+                if (cal == null)
+                {
+                    return new java.sql.Date(tsValue.getTime());
+                }
+                cal.setTime(tsValue);
+                return DBTechTranslator.CalendarUtil.getDateFromCalendar(cal);
+            }
+            catch (java.lang.IllegalArgumentException)
+            {
+                // fall through to the parse error
+            }
+
+            throw newParseException(strValue, "Date");
+        }
+
+        public override java.sql.Time getTime(SQLParamController controller, DataPart datapart, java.util.Calendar cal)
+        {
+            string strValue = this.getString(controller, datapart);
+            if (strValue == null)
+            {
+                return null;
+            }
+
+            try
+            {
+                java.sql.Time timeValue = java.sql.Time.valueOf(strValue);
+                if (cal == null)
+                {
+                    return timeValue;
+                }
+                cal.setTime(timeValue);
+                return DBTechTranslator.CalendarUtil.getTimeFromCalendar(cal);
+            }
+            catch (java.lang.IllegalArgumentException)
+            {
+                // not a time, try a timestamp
+            }
+
+            try
+            {
+                java.sql.Timestamp tsValue = java.sql.Timestamp.valueOf(strValue);
+                if (cal == null)
+                {
+                    return new java.sql.Time(tsValue.getTime());
+                }
+                cal.setTime(tsValue);
+                return DBTechTranslator.CalendarUtil.getTimeFromCalendar(cal);
+            }
+            catch (java.lang.IllegalArgumentException)
+            {
+                // fall through to the parse error
+            }
+
+            throw newParseException(strValue, "Time");
+        }
+
+        public override java.sql.Timestamp getTimestamp(SQLParamController controller, DataPart datapart, java.util.Calendar cal)
+        {
+            string strValue = this.getString(controller, datapart);
+            if (strValue == null)
+            {
+                return null;
+            }
+
+            try
+            {
+                java.sql.Timestamp tsValue = java.sql.Timestamp.valueOf(strValue);
+                if (cal == null)
+                {
+                    return tsValue;
+                }
+                cal.setTime(tsValue);
+                return DBTechTranslator.CalendarUtil.getTimestampFromCalendar(cal, tsValue.getNanos());
+            }
+            catch (java.lang.IllegalArgumentException)
+            {
+                // not a timestamp, try a date
+            }
+
+            try
+            {
+                java.sql.Date dateValue = java.sql.Date.valueOf(strValue);
+                if (cal == null)
+                {
+                    return new java.sql.Timestamp(dateValue.getTime());
+                }
+                cal.setTime(dateValue);
+                return DBTechTranslator.CalendarUtil.getTimestampFromCalendar(cal, 0);
+            }
+            catch (java.lang.IllegalArgumentException)
+            {
+                // fall through to the parse error
+            }
+
+            throw newParseException(strValue, "Timestamp");
+        }
+
+        public virtual int getFieldLength(DataPart datapart)
+        {
+            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", "getFieldLength", this.getClass().toString());
+        }
+        
+        static CharDataTranslator()
+        {
+            CharDataTranslator.HighTime_C = new byte[] {48, 48, 48, 48, 48, 48, 48, 48, 48, 48, 49, 49, 49, 49, 49, 49, 49, 49, 49, 49, 50, 50, 50, 50, 50, 50, 50, 50, 50, 50, 51, 51};
+            CharDataTranslator.LowTime_C = new byte[] {48, 49, 50, 51, 52, 53, 54, 55, 56, 57, 48, 49, 50, 51, 52, 53, 54, 55, 56, 57, 48, 49, 50, 51, 52, 53, 54, 55, 56, 57, 48, 49};
+        }
+    }
+}

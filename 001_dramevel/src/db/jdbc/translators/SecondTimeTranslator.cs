@@ -1,0 +1,188 @@
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+using IKVM.Internal;
+using IKVM.Runtime;
+using dramevel.db.jdbc.exceptions;
+using dramevel.db.jdbc.packet;
+using dramevel.db.util;
+using java.io;
+using java.lang;
+using java.math;
+using java.sql;
+using java.text;
+using java.util;
+
+namespace dramevel.db.jdbc.translators
+{
+	[HideFromJava]
+	[Implements(new string[] { })]
+	[Signature("Lcom/sap/db/jdbc/translators/TimeTranslator;")]
+	public class SecondTimeTranslator : TimeTranslator
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[SpecialName]
+		public static void fof()
+		{
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			159, 165, 147
+		})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public SecondTimeTranslator(int mode, int ioType, int dataType, int len, int ioLen, int bufpos_in, int bufpos_out) : base(mode, ioType, dataType, len, ioLen, bufpos_in, bufpos_out, false, false)
+		{
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			159, 171, 99, 130, 103, 103, 101, 105,
+			105, 105, 124
+		})]
+		[Throws(new string[] { "java.sql.SQLException" })]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override object transTimeForInput(Time val, Calendar cal)
+		{
+			// A null time gives a null input value, not an encoded buffer.
+			if (val == null)
+			{
+				return null;
+			}
+			// Only hour, minute and second are read from the calendar, so the date part of the
+			// value is dropped.
+			cal.setTime((java.util.Date)val);
+			// The buffer is five bytes: one leading byte and then a four-byte integer at offset 1.
+			int num = 5;
+			byte[] array = new byte[num];
+			array[num - num] = 64;
+			int num2 = cal.get(11);
+			int num3 = cal.get(12);
+			int num4 = cal.get(13);
+			// Seconds since midnight plus one go into the four bytes after the leading byte, e.g.
+			// 01:02:03 is 3723 seconds, so 3724 is written.
+			DBTechTranslator.dataFormat.putInt4(array, num2 * 60 * 60 + num3 * 60 + num4 + 1, num - 4);
+			return array;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(new byte[]
+		{
+			159, 188, 98, 141, 111, 110, 101, 110,
+			134, 117, 104, 104, 103, 103, 99, 102,
+			108, 168
+		})]
+		[Throws(new string[] { "java.sql.SQLException" })]
+		public override Timestamp getTimestamp(SQLParamController controller, DataPart mem, Calendar cal)
+		{
+			Timestamp timestamp = null;
+			if (!isNull(controller, mem))
+			{
+				// The stored value is seconds plus one, so one is taken off first, e.g. 3724
+				// becomes 3723, which is 1 h 2 min 3 s.
+				int num = mem.getInt4(this.bufpos_output) - 1;
+				int number = num;
+				int divisor = 60;
+				int num2;
+				if (divisor == -1)
+				{
+					num2 = 0;
+				}
+				else
+				{
+					num2 = number % divisor;
+				}
+				int num3 = num2;
+				num /= 60;
+				int number2 = num;
+				int divisor2 = 60;
+				int num4;
+				if (divisor2 == -1)
+				{
+					num4 = 0;
+				}
+				else
+				{
+					num4 = number2 % divisor2;
+				}
+				int num5 = num4;
+				int num6 = num / 60;
+				// The date part is the current time rounded down to a whole number of days. The
+				// time read from the buffer then replaces its hours, minutes and seconds.
+				long num7 = java.lang.System.currentTimeMillis() / 86400000L * 86400000L;
+				timestamp = new Timestamp(num7);
+				((java.util.Date)timestamp).setHours(num6);
+				((java.util.Date)timestamp).setMinutes(num5);
+				((java.util.Date)timestamp).setSeconds(num3);
+				if (cal != null)
+				{
+					// The calendar is cleared so that no earlier field settings are mixed into the
+					// result. The value is then read back in that calendar's time zone.
+					cal.clear();
+					cal.setTimeInMillis(timestamp.getTime());
+					timestamp = DBTechTranslator.CalendarUtil.getTimestampFromCalendar(cal, 0);
+				}
+			}
+			return timestamp;
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			24, 98, 141, 111, 110, 101, 110, 134,
+			106, 99, 102, 108, 167
+		})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[Throws(new string[] { "java.sql.SQLException" })]
+		public override Time getTime(SQLParamController controller, DataPart mem, Calendar cal)
+		{
+			Time time = null;
+			if (!isNull(controller, mem))
+			{
+				// The stored value is seconds plus one, e.g. 3724 becomes 3723, which gives
+				// Time(1, 2, 3).
+				int num = mem.getInt4(this.bufpos_output) - 1;
+				int number = num;
+				int divisor = 60;
+				int num2;
+				if (divisor == -1)
+				{
+					num2 = 0;
+				}
+				else
+				{
+					num2 = number % divisor;
+				}
+				int num3 = num2;
+				num /= 60;
+				int number2 = num;
+				int divisor2 = 60;
+				int num4;
+				if (divisor2 == -1)
+				{
+					num4 = 0;
+				}
+				else
+				{
+					num4 = number2 % divisor2;
+				}
+				int num5 = num4;
+				int num6 = num / 60;
+				time = new Time(num6, num5, num3);
+				if (cal != null)
+				{
+					// The calendar is cleared before it is reused, so only the decoded time is
+					// interpreted in its zone.
+					cal.clear();
+					cal.setTimeInMillis(((java.util.Date)time).getTime());
+					time = DBTechTranslator.CalendarUtil.getTimeFromCalendar(cal);
+				}
+			}
+			return time;
+		}
+
+		[HideFromJava]
+		static SecondTimeTranslator()
+		{
+			TimeTranslator.foe();
+		}
+	}
+}

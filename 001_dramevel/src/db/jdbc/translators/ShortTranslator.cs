@@ -1,0 +1,82 @@
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+using IKVM.Internal;
+using IKVM.Runtime;
+using dramevel.db.jdbc.exceptions;
+using dramevel.db.jdbc.packet;
+using dramevel.db.util;
+using java.io;
+using java.lang;
+using java.math;
+using java.sql;
+using java.text;
+using java.util;
+
+namespace dramevel.db.jdbc.translators
+{
+	[HideFromJava]
+	[Signature("Lcom/sap/db/jdbc/translators/BigIntegerTranslator;")]
+	public class ShortTranslator : BigIntegerTranslator
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[SpecialName]
+		public static void fog()
+		{
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			159, 163, 98, 153, 162, 176, 110, 103
+		})]
+		[Throws(new string[] { "java.sql.SQLException" })]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override BigDecimal getBigDecimal(SQLParamController controller, DataPart mem)
+		{
+			// A define byte of 1 means SQL NULL. A value of 2 is a special null that cannot be
+			// converted, so it raises an error.
+			int num = checkDefineByte(controller, mem);
+			if (num == 1)
+			{
+				return null;
+			}
+			if (num == 2)
+			{
+				throw SQLExceptionWelriMex.generateSQLException("error.conversion.SpecialNullValue");
+			}
+			// The two-byte integer is widened with its sign kept, so negative small integers stay
+			// negative.
+			long num2 = (long)((int)mem.getInt2(this.bufpos_output));
+			return BigDecimal.valueOf(num2);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[Throws(new string[] { "java.sql.SQLException" })]
+		[LineNumberTable(new byte[]
+		{
+			159, 179, 131, 153, 162, 176, 110
+		})]
+		public override long getLong(SQLParamController controller, DataPart mem)
+		{
+			long num = 0L;
+			// SQL NULL reads as 0, which matches the JDBC getLong convention. The special null is
+			// an error.
+			int num2 = checkDefineByte(controller, mem);
+			if (num2 == 1)
+			{
+				return num;
+			}
+			if (num2 == 2)
+			{
+				throw SQLExceptionWelriMex.generateSQLException("error.conversion.SpecialNullValue");
+			}
+			num = (long)((int)mem.getInt2(this.bufpos_output));
+			return num;
+		}
+
+		[HideFromJava]
+		static ShortTranslator()
+		{
+			BigIntegerTranslator.fni();
+		}
+	}
+}

@@ -1,0 +1,237 @@
+using System;
+using System.Runtime.CompilerServices;
+using dramevel.db.comunication.protocol;
+using dramevel.db.jdbc.exceptions;
+using IKVM.Attributes;
+using IKVM.Runtime;
+namespace dramevel.db.jdbc.translators
+{
+	/// <summary>
+	/// Chooses a value converter from a numeric column type code; an unknown code raises
+	/// "error.notranslator".
+	/// </summary>
+	public abstract class TranslatorFactory : java.lang.Object
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(new byte[]
+		{
+			159, 77, 169, 98, 130, 
+			131, 116, 163, 191, 160, 
+			174, 116, 165, 116, 165, 
+			116, 165, 116, 229, 76, 
+			115, 229, 69, 115, 165, 
+			115, 133, 115, 133, 115, 
+			133, 115, 133, 115, 165, 
+			115, 165, 115, 197, 115, 
+			229, 71, 115, 197, 116, 
+			197, 116, 194, 116, 226, 
+			69, 255, 28, 71
+		})]
+		[Throws(new string[]
+		{
+			"java.sql.SQLException"
+		})]
+		public static dramevel.db.jdbc.translators.DBTechTranslator createCompleteDataTypes(int mode, int ioType, int dataType, int frac, int len, int bufpos_in, int bufpos_out, bool isDBProcedure, dramevel.db.jdbc.packet.DBProcParameterInfo procParamInfo, bool readOnly, bool autoIncre, bool directRecordPassing)
+		{
+			// Direct record passing ignores the type code entirely and always yields a
+			// DirectRecordInsertTranslator.
+			int direct = directRecordPassing ? 1 : 0;
+			int readOnlyFlag = readOnly ? 1 : 0;
+			int autoIncreFlag = autoIncre ? 1 : 0;
+			// The index passed to every translator is always 0 here.
+			int index = 0;
+			dramevel.db.jdbc.translators.DBTechTranslator result;
+			if (direct != 0)
+			{
+				result = new dramevel.db.jdbc.translators.DirectRecordInsertTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+			}
+			else
+			{
+				switch (dataType)
+				{
+				// Unlike create, each integer width gets its own translator here instead of
+				// sharing BigIntegerTranslator.
+				case 1:
+					result = new dramevel.db.jdbc.translators.TinyIntegerTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					break;
+				case 2:
+					result = new dramevel.db.jdbc.translators.ShortTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					break;
+				case 3:
+					result = new dramevel.db.jdbc.translators.IntegerTranslater(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					break;
+				case 4:
+					result = new dramevel.db.jdbc.translators.BigIntegerTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					break;
+				// Codes 52 and 55 are accepted only by this factory; create rejects them.
+				case 8:
+				case 9:
+				case 10:
+				case 11:
+				case 29:
+				case 30:
+				case 35:
+				case 52:
+				case 55:
+					result = new dramevel.db.jdbc.translators.StringTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					break;
+				case 12:
+				case 13:
+				case 33:
+					result = new dramevel.db.jdbc.translators.BytesTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					break;
+				// Codes 14, 15, 61, 62, 63 and 64 map to the newer date and time translators;
+				// create maps only 14, 15 and 16.
+				case 14:
+					result = new dramevel.db.jdbc.translators.Date2Translator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					break;
+				case 63:
+					result = new dramevel.db.jdbc.translators.DayDateTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					break;
+				case 15:
+					result = new dramevel.db.jdbc.translators.Time2Translator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					break;
+				case 64:
+					result = new dramevel.db.jdbc.translators.SecondTimeTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					break;
+				case 16:
+					result = new dramevel.db.jdbc.translators.TimestampTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					break;
+				case 61:
+					result = new dramevel.db.jdbc.translators.LongDateTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					break;
+				case 62:
+					result = new dramevel.db.jdbc.translators.SecondDateTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					break;
+				case 27:
+				case 31:
+					result = new dramevel.db.jdbc.translators.LOBTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					break;
+				// Code 51 is NCLOB only in this factory.
+				case 25:
+				case 26:
+				case 32:
+				case 51:
+					result = new dramevel.db.jdbc.translators.NCLOBTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					break;
+				case 7:
+					result = new dramevel.db.jdbc.translators.DoubleTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					break;
+				case 6:
+					result = new dramevel.db.jdbc.translators.RealTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					break;
+				case 5:
+					result = new dramevel.db.jdbc.translators.DecimalTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					break;
+				default:
+					// Codes within the DataType.stringValuesC table are reported by name; codes at
+					// or past its end report "unknown type code N". A negative code would index
+					// the table out of range.
+					throw SQLExceptionWelriMex.generateSQLException("error.notranslator", new object[]
+					{
+						java.lang.Integer.toString(dataType) + " " + ((global::dramevel.db.comunication.protocol.DataType.stringValuesC.Length <= dataType) ? ("unknown type code " + dataType) : global::dramevel.db.comunication.protocol.DataType.stringValuesC[dataType])
+					});
+				}
+			}
+			return result;
+		}
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(new byte[]
+		{
+			159, 127, 73, 98, 130, 
+			131, 116, 163, 255, 122, 
+			70, 116, 229, 73, 115, 229, 
+			69, 115, 165, 115, 133, 115, 
+			133, 115, 197, 115, 229, 69, 
+			115, 197, 116, 197, 116, 197, 
+			116, 226, 160, 96, 255, 65, 
+			72
+		})]
+		[Throws(new string[]
+		{
+			"java.sql.SQLException"
+		})]
+		public static dramevel.db.jdbc.translators.DBTechTranslator create(int mode, int ioType, int dataType, int frac, int len, int bufpos_in, int bufpos_out, bool isDBProcedure, dramevel.db.jdbc.packet.DBProcParameterInfo procParamInfo, bool readOnly, bool autoIncre, bool directRecordPassing)
+		{
+			// Same flow as createCompleteDataTypes but over a smaller set of type codes.
+			int direct = directRecordPassing ? 1 : 0;
+			int readOnlyFlag = readOnly ? 1 : 0;
+			int autoIncreFlag = autoIncre ? 1 : 0;
+			int index = 0;
+			dramevel.db.jdbc.translators.DBTechTranslator result;
+			if (direct != 0)
+			{
+				result = new dramevel.db.jdbc.translators.DirectRecordInsertTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+			}
+			else
+			{
+				switch (dataType)
+				{
+				// Codes 1 to 4 all share BigIntegerTranslator here.
+				case 1:
+				case 2:
+				case 3:
+				case 4:
+					result = new dramevel.db.jdbc.translators.BigIntegerTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					break;
+				case 8:
+				case 9:
+				case 10:
+				case 11:
+				case 29:
+				case 30:
+				case 35:
+					result = new dramevel.db.jdbc.translators.StringTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					break;
+				case 12:
+				case 13:
+				case 33:
+					result = new dramevel.db.jdbc.translators.BytesTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					break;
+				// Dates and times use the older Date, Time and Timestamp translators; codes 61 to
+				// 64 are rejected.
+				case 14:
+					result = new dramevel.db.jdbc.translators.DateTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					break;
+				case 15:
+					result = new dramevel.db.jdbc.translators.TimeTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					break;
+				case 16:
+					result = new dramevel.db.jdbc.translators.TimestampTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					break;
+				case 27:
+				case 31:
+					result = new dramevel.db.jdbc.translators.LOBTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					break;
+				case 25:
+				case 26:
+				case 32:
+					result = new dramevel.db.jdbc.translators.NCLOBTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					break;
+				case 7:
+					result = new dramevel.db.jdbc.translators.DoubleTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					break;
+				case 6:
+					result = new dramevel.db.jdbc.translators.RealTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					break;
+				case 5:
+					result = new dramevel.db.jdbc.translators.DecimalTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					break;
+				default:
+					throw SQLExceptionWelriMex.generateSQLException("error.notranslator", new object[]
+					{
+						java.lang.Integer.toString(dataType) + " " + ((global::dramevel.db.comunication.protocol.DataType.stringValuesC.Length <= dataType) ? ("unknown type code " + dataType) : global::dramevel.db.comunication.protocol.DataType.stringValuesC[dataType])
+					});
+				}
+			}
+			return result;
+		}
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(30)]
+		public TranslatorFactory() : base()
+		{
+		}
+	}
+}

@@ -1,0 +1,251 @@
+using System;
+using System.Runtime.CompilerServices;
+
+namespace dramevel.db.util.printf
+{
+	using MessageTranslator = dramevel.db.util.MessageTranslator;
+	using StringUtil = dramevel.db.util.StringUtil;
+	using java.lang;
+	using IKVM.Attributes;
+	using IKVM.Runtime;
+
+	internal abstract class DataFormatter : Formatter
+	{
+		protected internal int width;
+
+		protected internal int precision;
+
+		protected internal bool alignRight;
+
+		protected internal char padChar;
+
+		protected internal char kind;
+
+		protected internal const int defaultValue_C = -1;
+
+		protected internal const int dynamicValue_C = -2;
+
+		/// <summary>
+		/// Parses a single specifier such as "%-08.3d": flags first, then width, optional
+		/// precision, and the final character becomes kind.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(new byte[]
+		{
+			62, 98, 98, 162, 107, 245, 69, 102, 100, 104, 
+			159, 13, 103, 162, 162, 162, 130, 104, 133, 98, 
+			229, 70, 101, 104, 100, 170, 98, 106, 101, 103, 
+			100, 138, 99, 231, 70, 104, 100, 104, 101, 104, 
+			100, 170, 98, 106, 101, 103, 100, 138, 99, 231, 
+			71, 103
+		})]
+		[Throws(new string[] { "dramevel.db.util.printf.FormatException" })]
+		private void parseFormatString(string s)
+		{
+			var flag = true;
+			var c = '\x0001';
+			var i = 0;
+			
+			// The specifier must start with '%'; an empty string fails in charAt before this
+			// check.
+			if (String.instancehelper_charAt(s, 0) != '%')
+			{
+				var text = MessageTranslator.translate("error.format.percent");
+				throw new FormatException(text);
+			}
+
+			for (;;)
+			{
+				if (!flag)
+				{
+					break;
+				}
+				// Stops at the first character that is not a flag; that character starts the
+				// width.
+				i++;
+				c = (char)String.instancehelper_charAt(s, i);
+				switch (c)
+				{
+					case ' ':
+					case '#':
+					case '+':
+						break;
+
+					case '-':
+					{
+						alignRight = true;
+						break;
+					}
+
+					case '0':
+					{
+						padChar = '0';
+						break;
+					}
+
+					default:
+						flag = false;
+						break;
+				}
+			}
+
+			// A '*' width means the value is taken from the next argument at format time.
+			if (c == '*')
+			{
+				width = -2;
+				i++;
+				c = String.instancehelper_charAt(s, i);
+			}
+			else
+			{
+				// Digits accumulate left to right, so "12" gives 1*10+2 = 12; a zero width keeps
+				// the default of -1.
+				var num = 0;
+				while (c >= '0' && c <= '9')
+				{
+					num *= 10;
+					num += c - '0';
+					i++;
+					c = String.instancehelper_charAt(s, i);
+				}
+
+				if (num != 0)
+				{
+					width = num;
+				}
+			}
+
+			// Precision follows '.', with the same '*' and digit rules as width; ".0" leaves
+			// precision at -1.
+			if (c == '.')
+			{
+				i++;
+				c = String.instancehelper_charAt(s, i);
+				if (c == '*')
+				{
+					precision = -2;
+					i++;
+					c = String.instancehelper_charAt(s, i);
+				}
+				else
+				{
+					var num2 = 0;
+					while (c >= '0' && c <= '9')
+					{
+						num2 *= 10;
+						num2 += c - '0';
+						i++;
+						c = String.instancehelper_charAt(s, i);
+					}
+
+					if (num2 != 0)
+					{
+						precision = num2;
+					}
+				}
+			}
+
+			kind = c;
+		}
+
+		/// <summary>
+		/// Width and precision start at -1 (unset) and padding at space before parsing may override
+		/// them.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[Throws(new string[] { "dramevel.db.util.printf.FormatException" })]
+		[LineNumberTable(new byte[] { 159, 177, 232, 53, 103, 103, 103, 232, 73, 103 })]
+		protected internal DataFormatter(string formatString)
+		{
+			width = -1;
+			precision = -1;
+			alignRight = false;
+			padChar = ' ';
+			parseFormatString(formatString);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[Throws(new string[] { "dramevel.db.util.printf.PrintfArgumentMismatch" })]
+		[LineNumberTable(new byte[]
+		{
+			159, 187, 103, 231, 70, 106, 108, 135, 106, 108,
+			135, 220, 2, 97, 149, 157
+		})]
+		internal override string format(OArrayEnumeration params2)
+		{
+			// Locals hold the resolved sizes so a '*' value from one call never overwrites the
+			// parsed fields.
+			var num = width;
+			var num2 = precision;
+			object obj;
+			try
+			{
+				// Order matters: a '*' width argument comes before a '*' precision argument, and
+				// both before the value.
+				if (width == -2)
+				{
+					var number = (Number)params2.nextElement();
+
+					num = number.intValue();
+				}
+
+				if (precision == -2)
+				{
+					var number2 = (Number)params2.nextElement();
+
+					num2 = number2.intValue();
+				}
+
+				obj = params2.nextElement();
+			}
+			catch (IndexOutOfRangeException)
+			{
+				// Running past the argument array surfaces as IndexOutOfRangeException and is
+				// reported as too few arguments.
+				var text = MessageTranslator.translate("error.format.toofewargs");
+				throw new PrintfArgumentMismatch(text);
+			}
+
+			var result = formatObject(obj, kind, num, num2, alignRight, padChar);
+
+			return result;
+		}
+
+		/// <summary>
+		/// Pads to testWidth when the text is shorter; otherwise truncates to testPrecision when
+		/// that is set and smaller. Example: "abc" with width 5 pads to "  abc" or "abc  ".
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(new byte[]
+		{
+			159, 119, 102, 105, 99, 172, 172, 111, 139
+		})]
+		protected internal virtual string formatString(string what, int forceWidth, int testWidth, int testPrecision, bool alignRight, char padChar)
+		{
+			var flag = alignRight;
+			var c = padChar;
+
+			if (testWidth > String.instancehelper_length(what))
+			{
+				if (flag)
+				{
+					what = StringUtil.padLeft(what, testWidth, c);
+				}
+				else
+				{
+					what = StringUtil.padRight(what, testWidth, c);
+				}
+			}
+			else if (testPrecision >= 0 && testPrecision < String.instancehelper_length(what))
+			{
+				what = String.instancehelper_substring(what, 0, testPrecision);
+			}
+
+			return what;
+		}
+
+		[Throws(new string[] { "dramevel.db.util.printf.PrintfArgumentMismatch" })]
+		protected internal abstract string formatObject(object toFormat, int forceKind, int forceWidth,
+			int forcePrecision, bool alignRight, char fillChar);
+	}
+}

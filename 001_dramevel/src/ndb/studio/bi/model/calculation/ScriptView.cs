@@ -1,0 +1,13 @@
+using dramevel.ndb.studio.bi.model.datafoundation;
+using dramevel.ndb.studio.core.model.common;
+using dramevel.ndb.studio.repository.model.resource;
+
+namespace dramevel.ndb.studio.bi.model.calculation
+{
+	public interface ScriptView : CalculationView, dramevel.ndb.studio.bi.model.variable.IMultiVariableEnabled
+	{
+		string getDefinition();
+		
+		void setDefinition(string value);
+	}
+}

@@ -1,0 +1,956 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+
+
+namespace dramevel.ndb.studio.bi.model.calculation.impl
+{
+    public class CalculationScenarioImpl : ndb.studio.bi.model.datafoundation.impl.InformationModelImpl, global::org.eclipse.emf.common.notify.Notifier, global::org.eclipse.emf.ecore.EObject, ndb.studio.repository.model.resource.ILifeTimeEvents, ndb.studio.model.@base.INamedObject, ndb.studio.repository.model.resource.IRepositoryObject, ndb.studio.repository.model.resource.AbstractRepositoryObject, ndb.studio.model.@base.IObjectWithDescription, ndb.studio.repository.model.resource.IObjectWithInnerDescriptions, ndb.studio.repository.model.resource.IResourceObject, ndb.studio.repository.model.resource.ResourceObject, ndb.studio.bi.model.datafoundation.IConsumableObject, ndb.studio.bi.model.datafoundation.BIResource, ndb.studio.bi.model.datafoundation.InformationModel, ndb.studio.repository.model.resource.ISchemaDependentContainer, CalculationScenario{
+		protected internal static readonly global::dramevel.ndb.studio.bi.model.calculation.CalculationScenarioType CALCULATION_SCENARIO_TYPE_EDEFAULT;
+		
+		protected internal static readonly string COUNT_STAR_ATTRIBUTE_NAME_EDEFAULT;
+		
+		protected internal static readonly global::dramevel.ndb.studio.model.@base.ExecutionSemantic EXECUTION_SEMANTIC_EDEFAULT;
+		
+		protected internal global::dramevel.ndb.studio.bi.model.calculation.CalculationScenarioType calculationScenarioType;
+			
+		protected internal string countStarAttributeName;
+			
+		protected internal const bool ENFORCE_SQL_EXECUTION_EDEFAULT = false;
+		
+		protected internal bool enforceSqlExecution;
+			
+		protected internal global::dramevel.ndb.studio.model.@base.ExecutionSemantic executionSemantic;
+			
+		protected internal static readonly global::dramevel.ndb.studio.bi.model.calculation.CalculationViewType OUTPUT_VIEW_TYPE_EDEFAULT;
+		
+		protected internal global::dramevel.ndb.studio.bi.model.calculation.CalculationViewType outputViewType;
+			
+		protected internal const bool RUN_WITH_INVOKER_PRIVILEGES_EDEFAULT = false;
+		
+		protected internal bool runWithInvokerPrivileges;
+			
+		protected internal const bool SCRIPT_PARAMETERS_CASE_SENSITIVE_EDEFAULT = false;
+		
+		protected internal bool scriptParametersCaseSensitive;
+			
+		protected internal global::dramevel.ndb.studio.bi.model.calculation.DataSources dataSources;
+			
+		protected internal global::dramevel.ndb.studio.bi.model.calculation.CalculationViews calculationViews;
+			
+		protected internal global::dramevel.ndb.studio.bi.model.cube.MeasureGroup logicalModel;
+			
+		protected internal global::dramevel.ndb.studio.bi.model.datafoundation.Layout layout;
+		
+        protected internal bool calculationScenarioTypeESet;
+			
+        protected internal bool enforceSqlExecutionESet;
+			
+        protected internal bool executionSemanticESet;
+			
+        protected internal bool outputViewTypeESet;
+			
+        protected internal bool runWithInvokerPrivilegesESet;
+			
+        protected internal bool scriptParametersCaseSensitiveESet;
+
+        protected internal CalculationScenarioImpl()
+        {
+            this.calculationScenarioType = CALCULATION_SCENARIO_TYPE_EDEFAULT;
+            this.countStarAttributeName = COUNT_STAR_ATTRIBUTE_NAME_EDEFAULT;
+            this.enforceSqlExecution = false;
+            this.executionSemantic = EXECUTION_SEMANTIC_EDEFAULT;
+            this.outputViewType = OUTPUT_VIEW_TYPE_EDEFAULT;
+            this.runWithInvokerPrivileges = false;
+            this.scriptParametersCaseSensitive = false;
+        }
+
+        /// <summary>
+        /// Defaults: script based scenario type, no count star attribute name, undefined execution
+        /// semantic and system derived output view type.
+        /// </summary>
+        static CalculationScenarioImpl()
+        {
+            CALCULATION_SCENARIO_TYPE_EDEFAULT = global::dramevel.ndb.studio.bi.model.calculation.CalculationScenarioType.SCRIPT_BASED;
+            COUNT_STAR_ATTRIBUTE_NAME_EDEFAULT = (String) null;
+            EXECUTION_SEMANTIC_EDEFAULT = global::dramevel.ndb.studio.model.@base.ExecutionSemantic.UNDEFINED;
+            OUTPUT_VIEW_TYPE_EDEFAULT = global::dramevel.ndb.studio.bi.model.calculation.CalculationViewType.SYSTEM_DERIVED;
+        }
+
+        protected internal override global::org.eclipse.emf.ecore.EClass eStaticClass()
+        {
+            return CalculationPackage.Literals.CALCULATION_SCENARIO;
+        }
+
+        /// <summary>
+        /// Writes the field and appends a notification to the chain without touching the child's
+        /// container link; callers that need the link kept consistent use setDataSources instead.
+        /// </summary>
+        public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetDataSources(DataSources newDataSources, global::org.eclipse.emf.common.notify.NotificationChain msgs)
+        {
+            DataSources oldDataSources = this.dataSources;
+            this.dataSources = newDataSources;
+            if (this.eNotificationRequired())
+            {
+                global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 1, 16, (object) oldDataSources, (object) newDataSources);
+                // A null chain is replaced by this notification, so the caller receives a usable
+                // chain even when none was passed in.
+                if (msgs == null)
+                    msgs = notification;
+                else
+                    msgs.add(notification);
+            }
+            return msgs;
+        }
+
+        public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetCalculationViews(CalculationViews newCalculationViews, global::org.eclipse.emf.common.notify.NotificationChain msgs)
+        {
+            CalculationViews oldCalculationViews = this.calculationViews;
+            this.calculationViews = newCalculationViews;
+            if (this.eNotificationRequired())
+            {
+                global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 1, 17, (object) oldCalculationViews, (object) newCalculationViews);
+                if (msgs == null)
+                    msgs = notification;
+                else
+                    msgs.add(notification);
+            }
+            return msgs;
+        }
+
+        public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetLogicalModel(ndb.studio.bi.model.cube.MeasureGroup newLogicalModel, global::org.eclipse.emf.common.notify.NotificationChain msgs)
+        {
+            global::dramevel.ndb.studio.bi.model.cube.MeasureGroup oldLogicalModel = this.logicalModel;
+            this.logicalModel = newLogicalModel;
+            if (this.eNotificationRequired())
+            {
+                global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 1, 18, (object) oldLogicalModel, (object) newLogicalModel);
+                if (msgs == null)
+                    msgs = notification;
+                else
+                    msgs.add(notification);
+            }
+            return msgs;
+        }
+
+        public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetLayout(global::dramevel.ndb.studio.bi.model.datafoundation.Layout newLayout, global::org.eclipse.emf.common.notify.NotificationChain msgs)
+        {
+            global::dramevel.ndb.studio.bi.model.datafoundation.Layout oldLayout = this.layout;
+            this.layout = newLayout;
+            if (this.eNotificationRequired())
+            {
+                global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 1, 19, (object) oldLayout, (object) newLayout);
+                if (msgs == null)
+                    msgs = notification;
+                else
+                    msgs.add(notification);
+            }
+            return msgs;
+        }
+
+        public virtual DataSources getDataSources()
+        {
+            return (DataSources) ((CalculationScenarioImpl) this).dataSources;
+        }
+
+		public virtual CalculationViews getCalculationViews()
+		{
+			return (CalculationViews) ((CalculationScenarioImpl) this).calculationViews;
+		}
+
+		public virtual ndb.studio.bi.model.cube.MeasureGroup getLogicalModel()
+		{
+			return (ndb.studio.bi.model.cube.MeasureGroup) ((CalculationScenarioImpl) this).logicalModel;
+		}
+
+		public virtual global::dramevel.ndb.studio.bi.model.datafoundation.Layout getLayout()
+		{
+			return (ndb.studio.bi.model.datafoundation.Layout) ((CalculationScenarioImpl) this).layout;
+		}
+
+		public virtual global::dramevel.ndb.studio.bi.model.calculation.CalculationScenarioType getCalculationScenarioType()
+		{
+			return (dramevel.ndb.studio.bi.model.calculation.CalculationScenarioType) ((CalculationScenarioImpl) this).calculationScenarioType;
+		}
+
+		public virtual string getCountStarAttributeName()
+		{
+			return (string) ((CalculationScenarioImpl) this).countStarAttributeName;
+		}
+
+		public virtual bool isEnforceSqlExecution()
+		{
+			return (bool) ((CalculationScenarioImpl) this).enforceSqlExecution;
+		}
+
+		public virtual global::dramevel.ndb.studio.model.@base.ExecutionSemantic getExecutionSemantic()
+		{
+			return (global::dramevel.ndb.studio.model.@base.ExecutionSemantic) ((CalculationScenarioImpl) this).executionSemantic;
+		}
+
+		public virtual global::dramevel.ndb.studio.bi.model.calculation.CalculationViewType getOutputViewType()
+		{
+			return (dramevel.ndb.studio.bi.model.calculation.CalculationViewType) ((CalculationScenarioImpl) this).outputViewType;
+		}
+
+		public virtual bool isRunWithInvokerPrivileges()
+		{
+			return (bool) ((CalculationScenarioImpl) this).runWithInvokerPrivileges;
+		}
+
+		public virtual bool isScriptParametersCaseSensitive()
+		{
+			return (bool) ((CalculationScenarioImpl) this).scriptParametersCaseSensitive;
+		}
+
+        /// <summary>
+        /// Setting the containment reference first detaches the old child and attaches the new one
+        /// through the inverse calls, then records the change; all notifications are collected in
+        /// one chain and dispatched together at the end.
+        /// </summary>
+        public virtual void setDataSources(DataSources newDataSources)
+        {
+            // Reference comparison, so assigning the same object again skips the inverse calls and
+            // only sends a touch notification whose old and new values are equal.
+            if ((object) newDataSources != (object) this.dataSources)
+            {
+                global::org.eclipse.emf.common.notify.NotificationChain msgs = null;
+                // The old child's inverse remove is called with a negative feature id, which in
+                // EMF marks the opposite end of a containment link on this object (-17 for feature
+                // 16).
+                if (this.dataSources != null)
+                    msgs = ((global::org.eclipse.emf.ecore.InternalEObject) (object) this.dataSources).eInverseRemove(this, -17, null, null);
+                if (newDataSources != null)
+                    msgs = ((global::org.eclipse.emf.ecore.InternalEObject) (object) newDataSources).eInverseAdd(this, -17, null, msgs);
+                // The field is written after the inverse calls so that their notifications come
+                // before this one in the chain.
+                msgs = this.basicSetDataSources(newDataSources, msgs);
+                if (msgs != null)
+                    msgs.dispatch();
+            }
+            else if (this.eNotificationRequired())
+            {
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 1, 16, (object) newDataSources, (object) newDataSources));
+            }
+        }
+
+		public virtual void setCalculationViews(CalculationViews newCalculationViews)
+		{
+			if ((object) newCalculationViews != (object) this.calculationViews)
+			{
+				global::org.eclipse.emf.common.notify.NotificationChain msgs = null;
+				if (this.calculationViews != null)
+					msgs = ((global::org.eclipse.emf.ecore.InternalEObject) (object) this.calculationViews).eInverseRemove(this, -18, null, null);
+				if (newCalculationViews != null)
+					msgs = ((global::org.eclipse.emf.ecore.InternalEObject) (object) newCalculationViews).eInverseAdd(this, -18, null, msgs);
+				msgs = this.basicSetCalculationViews(newCalculationViews, msgs);
+				if (msgs != null)
+					msgs.dispatch();
+			}
+			else if (this.eNotificationRequired())
+			{
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 1, 17, (object) newCalculationViews, (object) newCalculationViews));
+			}
+		}
+
+		public virtual void setLogicalModel(ndb.studio.bi.model.cube.MeasureGroup newLogicalModel)
+		{
+			if ((object) newLogicalModel != (object) this.logicalModel)
+			{
+				global::org.eclipse.emf.common.notify.NotificationChain msgs = null;
+				if (this.logicalModel != null)
+					msgs = ((global::org.eclipse.emf.ecore.InternalEObject) (object) this.logicalModel).eInverseRemove(this, -19, null, null);
+				if (newLogicalModel != null)
+					msgs = ((global::org.eclipse.emf.ecore.InternalEObject) (object) newLogicalModel).eInverseAdd(this, -19, null, msgs);
+				msgs = this.basicSetLogicalModel(newLogicalModel, msgs);
+				if (msgs != null)
+					msgs.dispatch();
+			}
+			else if (this.eNotificationRequired())
+			{
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 1, 18, (object) newLogicalModel, (object) newLogicalModel));
+			}
+		}
+
+		public virtual void setLayout(global::dramevel.ndb.studio.bi.model.datafoundation.Layout newLayout)
+		{
+			if ((object) newLayout != (object) this.layout)
+			{
+				global::org.eclipse.emf.common.notify.NotificationChain msgs = null;
+				if (this.layout != null)
+					msgs = ((global::org.eclipse.emf.ecore.InternalEObject) (object) this.layout).eInverseRemove(this, -20, null, null);
+				if (newLayout != null)
+					msgs = ((global::org.eclipse.emf.ecore.InternalEObject) (object) newLayout).eInverseAdd(this, -20, null, msgs);
+				msgs = this.basicSetLayout(newLayout, msgs);
+				if (msgs != null)
+					msgs.dispatch();
+			}
+			else if (this.eNotificationRequired())
+			{
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 1, 19, (object) newLayout, (object) newLayout));
+			}
+		}
+
+        /// <summary>
+        /// A null enum value falls back to the default, so the field never holds null; the set flag
+        /// becomes true even when the default is passed in, which is how isSet tells an explicit
+        /// choice from the default.
+        /// </summary>
+        public virtual void setCalculationScenarioType(global::dramevel.ndb.studio.bi.model.calculation.CalculationScenarioType newCalculationScenarioType)
+        {
+            global::dramevel.ndb.studio.bi.model.calculation.CalculationScenarioType oldCalculationScenarioType = this.calculationScenarioType;
+            this.calculationScenarioType = (object) newCalculationScenarioType != null ? newCalculationScenarioType : CALCULATION_SCENARIO_TYPE_EDEFAULT;
+            bool oldCalculationScenarioTypeESet = this.calculationScenarioTypeESet;
+            this.calculationScenarioTypeESet = true;
+            if (this.eNotificationRequired())
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 1, 20, (object) oldCalculationScenarioType, (object) this.calculationScenarioType, !oldCalculationScenarioTypeESet));
+        }
+
+        /// <summary>
+        /// This attribute has no set flag; being set is judged only by comparing it with the
+        /// default, which is null.
+        /// </summary>
+        public virtual void setCountStarAttributeName(string newCountStarAttributeName)
+        {
+            string oldCountStarAttributeName = this.countStarAttributeName;
+            this.countStarAttributeName = newCountStarAttributeName;
+            if (this.eNotificationRequired())
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 1, 21, (object) oldCountStarAttributeName, (object) this.countStarAttributeName));
+        }
+
+        public virtual void setEnforceSqlExecution(bool newEnforceSqlExecution)
+        {
+            bool oldEnforceSqlExecution = this.enforceSqlExecution;
+            this.enforceSqlExecution = newEnforceSqlExecution;
+            bool oldEnforceSqlExecutionESet = this.enforceSqlExecutionESet;
+            this.enforceSqlExecutionESet = true;
+            if (this.eNotificationRequired())
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 1, 22, oldEnforceSqlExecution, this.enforceSqlExecution, !oldEnforceSqlExecutionESet));
+        }
+
+        public virtual void setExecutionSemantic(global::dramevel.ndb.studio.model.@base.ExecutionSemantic newExecutionSemantic)
+        {
+            global::dramevel.ndb.studio.model.@base.ExecutionSemantic oldExecutionSemantic = this.executionSemantic;
+            this.executionSemantic = (object) newExecutionSemantic != null ? newExecutionSemantic : EXECUTION_SEMANTIC_EDEFAULT;
+            bool oldExecutionSemanticESet = this.executionSemanticESet;
+            this.executionSemanticESet = true;
+            if (this.eNotificationRequired())
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 1, 23, (object) oldExecutionSemantic, (object) this.executionSemantic, !oldExecutionSemanticESet));
+        }
+
+        public virtual void setOutputViewType(global::dramevel.ndb.studio.bi.model.calculation.CalculationViewType newOutputViewType)
+        {
+            global::dramevel.ndb.studio.bi.model.calculation.CalculationViewType oldOutputViewType = this.outputViewType;
+            this.outputViewType = (object) newOutputViewType != null ? newOutputViewType : OUTPUT_VIEW_TYPE_EDEFAULT;
+            bool oldOutputViewTypeESet = this.outputViewTypeESet;
+            this.outputViewTypeESet = true;
+            if (this.eNotificationRequired())
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 1, 24, (object) oldOutputViewType, (object) this.outputViewType, !oldOutputViewTypeESet));
+        }
+
+		public virtual void setRunWithInvokerPrivileges(bool newRunWithInvokerPrivileges)
+		{
+			bool oldRunWithInvokerPrivileges = this.runWithInvokerPrivileges;
+			this.runWithInvokerPrivileges = newRunWithInvokerPrivileges;
+			bool oldRunWithInvokerPrivilegesESet = this.runWithInvokerPrivilegesESet;
+			this.runWithInvokerPrivilegesESet = true;
+			if (this.eNotificationRequired())
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 1, 25, oldRunWithInvokerPrivileges, this.runWithInvokerPrivileges, !oldRunWithInvokerPrivilegesESet));
+		}
+
+		public virtual void setScriptParametersCaseSensitive(bool newScriptParametersCaseSensitive)
+		{
+			bool oldScriptParametersCaseSensitive = this.scriptParametersCaseSensitive;
+			this.scriptParametersCaseSensitive = newScriptParametersCaseSensitive;
+			bool oldScriptParametersCaseSensitiveESet = this.scriptParametersCaseSensitiveESet;
+			this.scriptParametersCaseSensitiveESet = true;
+			if (this.eNotificationRequired())
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 1, 26, oldScriptParametersCaseSensitive, this.scriptParametersCaseSensitive, !oldScriptParametersCaseSensitiveESet));
+		}
+
+        /// <summary>
+        /// Restores the default and clears the set flag; the notification carries the previous flag
+        /// so listeners know whether the feature had been set before.
+        /// </summary>
+        public virtual void unsetCalculationScenarioType()
+        {
+            global::dramevel.ndb.studio.bi.model.calculation.CalculationScenarioType oldCalculationScenarioType = this.calculationScenarioType;
+            bool oldCalculationScenarioTypeESet = this.calculationScenarioTypeESet;
+            this.calculationScenarioType = CALCULATION_SCENARIO_TYPE_EDEFAULT;
+            this.calculationScenarioTypeESet = false;
+            if (this.eNotificationRequired())
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 2, 20, (object) oldCalculationScenarioType, (object) CALCULATION_SCENARIO_TYPE_EDEFAULT, oldCalculationScenarioTypeESet));
+        }
+
+        public virtual void unsetEnforceSqlExecution()
+        {
+            bool oldEnforceSqlExecution = this.enforceSqlExecution;
+            bool oldEnforceSqlExecutionESet = this.enforceSqlExecutionESet;
+            this.enforceSqlExecution = false;
+            this.enforceSqlExecutionESet = false;
+            if (this.eNotificationRequired())
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 2, 22, oldEnforceSqlExecution, false, oldEnforceSqlExecutionESet));
+        }
+
+        public virtual void unsetExecutionSemantic()
+        {
+            global::dramevel.ndb.studio.model.@base.ExecutionSemantic oldExecutionSemantic = this.executionSemantic;
+            bool oldExecutionSemanticESet = this.executionSemanticESet;
+            this.executionSemantic = EXECUTION_SEMANTIC_EDEFAULT;
+            this.executionSemanticESet = false;
+            if (this.eNotificationRequired())
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 2, 23, (object) oldExecutionSemantic, (object) EXECUTION_SEMANTIC_EDEFAULT, oldExecutionSemanticESet));
+        }
+
+        public virtual void unsetOutputViewType()
+        {
+            global::dramevel.ndb.studio.bi.model.calculation.CalculationViewType oldOutputViewType = this.outputViewType;
+            bool oldOutputViewTypeESet = this.outputViewTypeESet;
+            this.outputViewType = OUTPUT_VIEW_TYPE_EDEFAULT;
+            this.outputViewTypeESet = false;
+            if (this.eNotificationRequired())
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 2, 24, (object) oldOutputViewType, (object) OUTPUT_VIEW_TYPE_EDEFAULT, oldOutputViewTypeESet));
+        }
+
+        public virtual void unsetRunWithInvokerPrivileges()
+        {
+            bool oldRunWithInvokerPrivileges = this.runWithInvokerPrivileges;
+            bool oldRunWithInvokerPrivilegesESet = this.runWithInvokerPrivilegesESet;
+            this.runWithInvokerPrivileges = false;
+            this.runWithInvokerPrivilegesESet = false;
+            if (this.eNotificationRequired())
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 2, 25, oldRunWithInvokerPrivileges, false, oldRunWithInvokerPrivilegesESet));
+        }
+
+        public virtual void unsetScriptParametersCaseSensitive()
+        {
+            bool oldScriptParametersCaseSensitive = this.scriptParametersCaseSensitive;
+            bool oldScriptParametersCaseSensitiveESet = this.scriptParametersCaseSensitiveESet;
+            this.scriptParametersCaseSensitive = false;
+            this.scriptParametersCaseSensitiveESet = false;
+            if (this.eNotificationRequired())
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 2, 26, oldScriptParametersCaseSensitive, false, oldScriptParametersCaseSensitiveESet));
+        }
+
+        public virtual bool isSetCalculationScenarioType()
+        {
+            return (bool) ((CalculationScenarioImpl) this).calculationScenarioTypeESet;
+        }
+
+        public virtual bool isSetEnforceSqlExecution()
+        {
+            return (bool) ((CalculationScenarioImpl) this).enforceSqlExecutionESet;
+        }
+
+        public virtual bool isSetExecutionSemantic()
+        {
+            return (bool) ((CalculationScenarioImpl) this).executionSemanticESet;
+        }
+
+        public virtual bool isSetOutputViewType()
+        {
+            return (bool) ((CalculationScenarioImpl) this).outputViewTypeESet;
+        }
+
+        public virtual bool isSetRunWithInvokerPrivileges()
+        {
+            return (bool) ((CalculationScenarioImpl) this).runWithInvokerPrivilegesESet;
+        }
+
+        public virtual bool isSetScriptParametersCaseSensitive()
+        {
+            return (bool) ((CalculationScenarioImpl) this).scriptParametersCaseSensitiveESet;
+        }
+
+        /// <summary>
+        /// The schema operations are not supported by this model type and always throw.
+        /// </summary>
+        public virtual void setPhysicalSchema()
+        {
+            throw new java.lang.UnsupportedOperationException();
+        }
+
+        public virtual void setAuthoringSchema()
+        {
+            throw new java.lang.UnsupportedOperationException();
+        }
+
+        public virtual void renameAuthoringSchema(string oldAuthoringSchemaName, string newAuthoringSchemaName)
+        {
+            throw new java.lang.UnsupportedOperationException();
+        }
+
+        /// <summary>
+        /// Called from the child side when a contained object is removed; only the field is
+        /// cleared, because the child has already handled its own end of the link.
+        /// </summary>
+        public override global::org.eclipse.emf.common.notify.NotificationChain eInverseRemove(global::org.eclipse.emf.ecore.InternalEObject otherEnd, int featureID, global::org.eclipse.emf.common.notify.NotificationChain msgs)
+        {
+            switch (featureID)
+            {
+                case 16:
+                    return ((CalculationScenarioImpl) this).basicSetDataSources((DataSources) null, msgs);
+                case 17:
+                    return ((CalculationScenarioImpl) this).basicSetCalculationViews((CalculationViews) null, msgs);
+                case 18:
+                    return ((CalculationScenarioImpl) this).basicSetLogicalModel((ndb.studio.bi.model.cube.MeasureGroup) null, msgs);
+                case 19:
+                    return ((CalculationScenarioImpl) this).basicSetLayout((ndb.studio.bi.model.datafoundation.Layout) null, msgs);
+                default:
+                    return base.eInverseRemove(otherEnd, featureID, msgs);
+            }
+        }
+
+		/// <summary>
+		/// Feature ids 16 to 26 belong to this class; any other id goes to the base class, so the
+		/// numbering here must match the package metadata.
+		/// </summary>
+		public override object eGet(int featureID, bool resolve, bool coreType) {
+			switch (featureID)
+			{
+				case 16:
+                    return ((CalculationScenarioImpl)this).getDataSources();
+				case 17:
+                    return ((CalculationScenarioImpl)this).getCalculationViews();
+				case 18:
+                    return ((CalculationScenarioImpl)this).getLogicalModel();
+				case 19:
+                    return ((CalculationScenarioImpl)this).getLayout();
+				case 20:
+                    return ((CalculationScenarioImpl)this).getCalculationScenarioType();
+				case 21:
+                    return ((CalculationScenarioImpl)this).getCountStarAttributeName();
+				case 22:
+                    // Boolean features are boxed as Java booleans, and eSet unboxes the same type,
+                    // so callers passing a .NET bool to eSet would fail the cast.
+                    return java.lang.Boolean.valueOf(((CalculationScenarioImpl)this).isEnforceSqlExecution());
+				case 23:
+                    return ((CalculationScenarioImpl)this).getExecutionSemantic();
+				case 24:
+                    return ((CalculationScenarioImpl)this).getOutputViewType();
+				case 25:
+                    return java.lang.Boolean.valueOf(((CalculationScenarioImpl)this).isRunWithInvokerPrivileges());
+				case 26:
+                    return java.lang.Boolean.valueOf(((CalculationScenarioImpl)this).isScriptParametersCaseSensitive());
+			}
+			return base.eGet(featureID, resolve, coreType);
+		}
+
+        public override void eSet(int featureID, object newValue)
+        {
+            switch (featureID)
+            {
+                case 16:
+                    this.setDataSources((DataSources)newValue);
+                    break;
+                case 17:
+                    this.setCalculationViews((CalculationViews)newValue);
+                    break;
+                case 18:
+                    this.setLogicalModel((ndb.studio.bi.model.cube.MeasureGroup)newValue);
+                    break;
+                case 19:
+                    this.setLayout((ndb.studio.bi.model.datafoundation.Layout)newValue);
+                    break;
+                case 20:
+                    this.setCalculationScenarioType((CalculationScenarioType)newValue);
+                    break;
+                case 21:
+                    this.setCountStarAttributeName((string)newValue);
+                    break;
+                case 22:
+                    this.setEnforceSqlExecution(((java.lang.Boolean)newValue).booleanValue());
+                    break;
+                case 23:
+                    this.setExecutionSemantic((global::dramevel.ndb.studio.model.@base.ExecutionSemantic)newValue);
+                    break;
+                case 24:
+                    this.setOutputViewType((CalculationViewType)newValue);
+                    break;
+                case 25:
+                    this.setRunWithInvokerPrivileges(((java.lang.Boolean)newValue).booleanValue());
+                    break;
+                case 26:
+                    this.setScriptParametersCaseSensitive(((java.lang.Boolean)newValue).booleanValue());
+                    break;
+                default:
+                    base.eSet(featureID, newValue);
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// Containment features are unset by assigning null, which also detaches the child;
+        /// attributes with a set flag go through their unset methods.
+        /// </summary>
+        public override void eUnset(int featureID)
+        {
+            switch (featureID)
+            {
+                case 16:
+                    ((CalculationScenarioImpl)this).setDataSources((DataSources)null);
+                    break;
+                case 17:
+                    ((CalculationScenarioImpl)this).setCalculationViews((CalculationViews)null);
+                    break;
+                case 18:
+                    ((CalculationScenarioImpl)this).setLogicalModel((ndb.studio.bi.model.cube.MeasureGroup)null);
+                    break;
+                case 19:
+                    ((CalculationScenarioImpl)this).setLayout((ndb.studio.bi.model.datafoundation.Layout)null);
+                    break;
+                case 20:
+                    ((CalculationScenarioImpl)this).unsetCalculationScenarioType();
+                    break;
+                case 21:
+                    ((CalculationScenarioImpl)this).setCountStarAttributeName(CalculationScenarioImpl.COUNT_STAR_ATTRIBUTE_NAME_EDEFAULT);
+                    break;
+                case 22:
+                    ((CalculationScenarioImpl)this).unsetEnforceSqlExecution();
+                    break;
+                case 23:
+                    ((CalculationScenarioImpl)this).unsetExecutionSemantic();
+                    break;
+                case 24:
+                    ((CalculationScenarioImpl)this).unsetOutputViewType();
+                    break;
+                case 25:
+                    ((CalculationScenarioImpl)this).unsetRunWithInvokerPrivileges();
+                    break;
+                case 26:
+                    ((CalculationScenarioImpl)this).unsetScriptParametersCaseSensitive();
+                    break;
+				default:
+					base.eUnset(featureID);
+					break;
+			}
+		}
+
+		public override bool eIsSet(int featureID) {
+			switch (featureID)
+			{
+				case 16:
+					return ((CalculationScenarioImpl)this).dataSources != null;
+				case 17:
+					return ((CalculationScenarioImpl)this).calculationViews != null;
+				case 18:
+					return ((CalculationScenarioImpl)this).logicalModel != null;
+				case 19:
+					return ((CalculationScenarioImpl)this).layout != null;
+				case 20:
+					return ((CalculationScenarioImpl)this).isSetCalculationScenarioType();
+				case 21:
+					// With a null default, any non-null name counts as set, including an empty
+					// string.
+					if (COUNT_STAR_ATTRIBUTE_NAME_EDEFAULT == null) {
+						return this.countStarAttributeName != null;
+					}
+					return !COUNT_STAR_ATTRIBUTE_NAME_EDEFAULT.Equals(this.countStarAttributeName);
+				case 22:
+					return ((CalculationScenarioImpl)this).isSetEnforceSqlExecution();
+				case 23:
+					return ((CalculationScenarioImpl)this).isSetExecutionSemantic();
+				case 24:
+					return ((CalculationScenarioImpl)this).isSetOutputViewType();
+				case 25:
+					return ((CalculationScenarioImpl)this).isSetRunWithInvokerPrivileges();
+				case 26:
+					return ((CalculationScenarioImpl)this).isSetScriptParametersCaseSensitive();
+			}
+			return base.eIsSet(featureID);
+		}
+
+		/// <summary>
+		/// Attributes with a set flag print "&lt;unset&gt;" when they were never set explicitly,
+		/// even though the field still holds a default value.
+		/// </summary>
+		public override string toString() {
+            if (((global::org.eclipse.emf.ecore.impl.EObjectImpl)this).eIsProxy())
+            {
+                return base.toString();
+            }
+            java.lang.StringBuffer result = new java.lang.StringBuffer(base.toString());
+            result.append(" (calculationScenarioType: ");
+            if (this.calculationScenarioTypeESet)
+                result.append((object)this.calculationScenarioType);
+            else
+                result.append("<unset>");
+            result.append(", countStarAttributeName: ");
+            result.append(this.countStarAttributeName);
+            result.append(", enforceSqlExecution: ");
+            if (this.enforceSqlExecutionESet)
+                result.append(this.enforceSqlExecution);
+            else
+                result.append("<unset>");
+            result.append(", executionSemantic: ");
+            if (this.executionSemanticESet)
+                result.append((object)this.executionSemantic);
+            else
+                result.append("<unset>");
+            result.append(", outputViewType: ");
+            if (this.outputViewTypeESet)
+                result.append((object)this.outputViewType);
+            else
+                result.append("<unset>");
+            result.append(", runWithInvokerPrivileges: ");
+            if (this.runWithInvokerPrivilegesESet)
+                result.append(this.runWithInvokerPrivileges);
+            else
+                result.append("<unset>");
+            result.append(", scriptParametersCaseSensitive: ");
+            if (this.scriptParametersCaseSensitiveESet)
+                result.append(this.scriptParametersCaseSensitive);
+            else
+                result.append("<unset>");
+            result.append(')');
+            return result.toString();
+        }
+
+		/// <summary>
+		/// Adds the resource URIs of data sources that are analytic, attribute or calculation views
+		/// to the set from the base class; null and empty URIs are skipped, and duplicates merge
+		/// because the result is a set.
+		/// </summary>
+		public override global::java.util.Set getRequiredResourcesAsSet() {
+            global::java.util.Set requiredResources = base.getRequiredResourcesAsSet();
+			// Assumes data sources exist; calling this before the default elements are created
+			// fails on a null reference.
+			global::org.eclipse.emf.common.util.EList dataSourceList = this.getDataSources().getDataSource();
+			global::java.util.Iterator iterator = ((global::java.util.List) dataSourceList).iterator();
+			while (iterator.hasNext())
+			{
+				DataSource dataSource = (DataSource) iterator.next();
+                if ((object) dataSource.getType() == (object) DataSourceType.ANALYTIC_VIEW || (object) dataSource.getType() == (object) DataSourceType.ATTRIBUTE_VIEW || (object) dataSource.getType() == (object) DataSourceType.CALCULATION_VIEW)
+				{
+					string resourceUri = dataSource.getResourceUri();
+					if (resourceUri != null && !"".Equals(resourceUri))
+					{
+						requiredResources.add((object) resourceUri);
+					}
+				}
+			}
+			return requiredResources;
+        }
+
+		/// <summary>
+		/// Runs the base refactoring first, then rewrites the URIs of view data sources; a null
+		/// result from the parameterization leaves the URI as it was.
+		/// </summary>
+		public override void refactor(global::dramevel.ndb.studio.repository.model.resource.IRefactoringParameterization refactoringParameterization) {
+            base.refactor(refactoringParameterization);
+			global::org.eclipse.emf.common.util.EList dataSourceList = this.getDataSources().getDataSource();
+			global::java.util.Iterator iterator = ((global::java.util.List) dataSourceList).iterator();
+			while (iterator.hasNext())
+			{
+				DataSource dataSource = (DataSource) iterator.next();
+                if ((object) dataSource.getType() == (object) DataSourceType.ANALYTIC_VIEW || (object) dataSource.getType() == (object) DataSourceType.ATTRIBUTE_VIEW || (object) dataSource.getType() == (object) DataSourceType.CALCULATION_VIEW)
+				{
+					string refactoredUri = refactoringParameterization.getRefactoredUri(dataSource.getResourceUri());
+					if (refactoredUri != null)
+					{
+						dataSource.setResourceUri(refactoredUri);
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Adds the column object of each table or view data source to the list from the base
+		/// class, skipping null and entries already present, so each object appears once.
+		/// </summary>
+		public override global::org.eclipse.emf.common.util.EList getRequiredSQLObjects() {
+			global::org.eclipse.emf.common.util.EList requiredObjects = base.getRequiredSQLObjects();
+			global::org.eclipse.emf.common.util.EList dataSourceList = this.getDataSources().getDataSource();
+			global::java.util.Iterator iterator = ((global::java.util.List) dataSourceList).iterator();
+			while (iterator.hasNext())
+			{
+				DataSource dataSource = (DataSource) iterator.next();
+				if ((object) dataSource.getType() == (object) DataSourceType.DATA_BASE_TABLE || (object) dataSource.getType() == (object) DataSourceType.DATA_BASE_VIEW)
+				{
+					global::dramevel.ndb.studio.model.@base.QualifiedColumnObjectName columnObject = dataSource.getColumnObject();
+					if (columnObject != null && !((global::java.util.List) requiredObjects).contains((object) columnObject))
+					{
+						((global::java.util.List) requiredObjects).add((object) columnObject);
+					}
+				}
+			}
+			return requiredObjects;
+		}
+
+		/// <summary>
+		/// Data sources get no text ID; all other described objects use the base rule.
+		/// </summary>
+		public override string getTextID(global::dramevel.ndb.studio.model.@base.IObjectWithDescription objectWithDescription) {
+			if ((object) objectWithDescription is DataSource) {
+				return (string) null;
+			} else {
+				return base.getTextID(objectWithDescription);
+			}
+		}
+
+		/// <summary>
+		/// Only the information model data usage yields a consumption resource; every other usage
+		/// returns null.
+		/// </summary>
+		protected internal override global::dramevel.ndb.studio.model.@base.QualifiedColumnObjectName getConsumptionResourceInternal(global::dramevel.ndb.studio.bi.model.datafoundation.ConsumptionUsage usage) {
+			if ((object) usage == (object) global::dramevel.ndb.studio.bi.model.datafoundation.ConsumptionUsage.INFORMATION_MODEL_DATA) {
+				return ((CalculationScenarioImpl) this).hlpGetConsumptionResource(global::dramevel.ndb.studio.bi.model.datafoundation.ConsumptionUsage.INFORMATION_MODEL_DATA);
+			} else {
+				return (global::dramevel.ndb.studio.model.@base.QualifiedColumnObjectName) null;
+			}
+		}
+
+        public override void setDefaultModelElements()
+        {
+            base.setDefaultModelElements();
+            if (((CalculationScenarioImpl)this).getLogicalModel() == null)
+            {
+                ndb.studio.bi.model.cube.MeasureGroup measureGroup = ndb.studio.bi.model.cube.CubeFactory.eINSTANCE.createMeasureGroup();
+                measureGroup.setDefaultModelElements();
+                ((CalculationScenarioImpl)this).setLogicalModel(measureGroup);
+            }
+            else
+            {
+                ((CalculationScenarioImpl)this).logicalModel.setDefaultModelElements();
+            }
+            // Runs after the block above, so the logical model is never null here; local
+            // dimensions are filled only when missing, leaving existing ones untouched.
+            if (((CalculationScenarioImpl)this).getLogicalModel().getLocalDimensions() == null)
+            {
+                ((CalculationScenarioImpl)this).getLogicalModel().setLocalDimensions(ndb.studio.bi.model.cube.CubeFactory.eINSTANCE.createLocalDimensions());
+            }
+            if (((CalculationScenarioImpl)this).getCalculationViews() == null)
+            {
+                ((CalculationScenarioImpl)this).setCalculationViews(dramevel.ndb.studio.bi.model.calculation.CalculationFactory.eINSTANCE.createCalculationViews());
+            }
+            if (((CalculationScenarioImpl)this).getDataSources() == null)
+            {
+                ((CalculationScenarioImpl)this).setDataSources(dramevel.ndb.studio.bi.model.calculation.CalculationFactory.eINSTANCE.createDataSources());
+            }
+            if (((CalculationScenarioImpl)this).getVariableMappings() == null)
+            {
+                ((CalculationScenarioImpl)this).setVariableMappings(dramevel.ndb.studio.bi.model.variable.VariableFactory.eINSTANCE.createVariableMappings());
+            }
+            // The layout is created only when none exists, so calling this again never adds a
+            // second "Output" shape or moves the existing one.
+            if (((CalculationScenarioImpl)this).getLayout() == null)
+            {
+                // The layout is attached before it is named and filled, so the shapes and the
+                // first shape are added to a layout that already belongs to this scenario.
+                ndb.studio.bi.model.datafoundation.Layout newLayout = ndb.studio.bi.model.datafoundation.DatafoundationFactory.eINSTANCE.createLayout();
+                ((CalculationScenarioImpl)this).setLayout(newLayout);
+                // The layout takes the scenario's name at creation time only; a later rename of
+                // the scenario is not copied here.
+                newLayout.setName(this.getName());
+                newLayout.setShapes(ndb.studio.bi.model.datafoundation.DatafoundationFactory.eINSTANCE.createShapes());
+                ndb.studio.bi.model.datafoundation.Shape shape = ndb.studio.bi.model.datafoundation.DatafoundationFactory.eINSTANCE.createShape();
+                // The default diagram holds one shape for the output node, placed with its upper
+                // left corner at x 70, y 35.
+                shape.setModelObjectName("Output");
+                shape.setNameSpace("MeasureGroup");
+                ndb.studio.bi.model.datafoundation.Coordinates coordinates = ndb.studio.bi.model.datafoundation.DatafoundationFactory.eINSTANCE.createCoordinates();
+                coordinates.setX(70);
+                coordinates.setY(35);
+                shape.setUpperLeftCorner(coordinates);
+                ((global::java.util.List)newLayout.getShapes().getShape()).add((object)shape);
+            }
+        }
+
+        /// <summary>
+        /// Gathers the names of variables used as parameters: the base set, then local variables of
+        /// the first script view for script-based scenarios, then variables of every calculation
+        /// view and its calculated attributes, then the logical model and the mapped local
+        /// variables.
+        /// </summary>
+        protected internal override global::java.util.Set hlpGetVariablesUsedAsParameter()
+        {
+            global::java.util.Set variables = base.hlpGetVariablesUsedAsParameter();
+            if ((object)this.getCalculationScenarioType() == (object)global::dramevel.ndb.studio.bi.model.calculation.CalculationScenarioType.SCRIPT_BASED)
+            {
+                // Only the first script view found is read; any further script views are ignored.
+                ScriptView scriptView = (ScriptView)null;
+                if (this.getCalculationViews() != null)
+                {
+                    global::java.util.Iterator iterator1 = ((global::java.util.List)this.getCalculationViews().getCalculationView()).iterator();
+                    while (iterator1.hasNext())
+                    {
+                        CalculationView calculationView1 = (CalculationView)iterator1.next();
+                        if ((object)calculationView1 is ScriptView)
+                        {
+                            scriptView = (ScriptView)(object)calculationView1;
+                            break;
+                        }
+                    }
+                }
+                if (scriptView != null)
+                {
+                    global::java.util.Iterator iterator1 = ((global::java.util.List)scriptView.getLocalVariable()).iterator();
+                    while (iterator1.hasNext())
+                    {
+                        ndb.studio.bi.model.variable.LocalVariable localVariable = (ndb.studio.bi.model.variable.LocalVariable)iterator1.next();
+                        variables.add((object)localVariable.getName());
+                    }
+                }
+            }
+            if (this.getCalculationViews() != null)
+            {
+                global::java.util.Iterator iterator2 = ((global::java.util.List)this.getCalculationViews().getCalculationView()).iterator();
+                while (iterator2.hasNext())
+                {
+                    CalculationView calculationView = (CalculationView)iterator2.next();
+                    if (calculationView.getCalculatedViewAttributes() != null)
+                    {
+                        global::java.util.Iterator iterator3 = ((global::java.util.List)calculationView.getCalculatedViewAttributes().getCalculatedViewAttribute()).iterator();
+                        while (iterator3.hasNext())
+                        {
+                            CalculatedViewAttribute calculatedViewAttribute = (CalculatedViewAttribute)iterator3.next();
+                            variables.addAll((global::java.util.Collection)calculatedViewAttribute.getVariables());
+                        }
+                    }
+                    variables.addAll((global::java.util.Collection)calculationView.getVariables());
+                }
+            }
+            this.hlpGetVariablesUsedAsParameter(variables, this.getLogicalModel());
+            // The mappings list may be missing, in which case this step is skipped; only plain
+            // variable mappings with a local variable add a name.
+            global::org.eclipse.emf.common.util.EList eList = this.getVariableMappings() != null ? (global::org.eclipse.emf.common.util.EList)this.getVariableMappings().getMapping() : (global::org.eclipse.emf.common.util.EList)null;
+            if (eList != null)
+            {
+                global::java.util.Iterator iterator3 = ((global::java.util.List)eList).iterator();
+                while (iterator3.hasNext())
+                {
+                    dramevel.ndb.studio.bi.model.variable.AbstractVariableMapping abstractVariableMapping = (dramevel.ndb.studio.bi.model.variable.AbstractVariableMapping)iterator3.next();
+                    if ((object)abstractVariableMapping is global::dramevel.ndb.studio.bi.model.variable.VariableMapping)
+                    {
+                        ndb.studio.bi.model.variable.LocalVariable localVariable = ((global::dramevel.ndb.studio.bi.model.variable.VariableMapping)(object)abstractVariableMapping).getLocalVariable();
+                        if (localVariable != null)
+                        {
+                            variables.add((object)localVariable.getName());
+                        }
+                    }
+                }
+            }
+            return variables;
+        }
+
+        /// <summary>
+        /// Clears the local variable on each attribute of the logical model whose variable name is
+        /// in the given set; nothing happens when there is no logical model.
+        /// </summary>
+        protected internal override void hlpRemoveParameterAssignment(global::java.util.Set parameterNames)
+        {
+            if (this.getLogicalModel() == null)
+                return;
+            global::java.util.Iterator iterator = ((global::java.util.List)this.getLogicalModel().getAllAttributes()).iterator();
+            while (iterator.hasNext())
+            {
+                global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute abstractAttribute = (global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute)iterator.next();
+                global::dramevel.ndb.studio.bi.model.variable.LocalVariable localVariable = abstractAttribute.getLocalVariable();
+                if (localVariable != null && parameterNames.contains((object)localVariable.getName()))
+                {
+                    abstractAttribute.setLocalVariable((global::dramevel.ndb.studio.bi.model.variable.LocalVariable)null);
+                }
+            }
+        }
+    }
+}

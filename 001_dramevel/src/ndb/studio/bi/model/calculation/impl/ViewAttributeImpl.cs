@@ -1,0 +1,729 @@
+namespace dramevel.ndb.studio.bi.model.calculation.impl
+{
+	using System;
+	using System.Runtime.CompilerServices;
+	using org.eclipse.emf.common.notify;
+	using org.eclipse.emf.common.util;
+	using org.eclipse.emf.ecore;
+	using org.eclipse.emf.ecore.util;
+	using System.Collections.Generic;
+	using dramevel.ndb.studio.bi.model.cube;
+	using dramevel.ndb.studio.bi.model.datafoundation;
+	using dramevel.ndb.studio.sql.model.accesscontrol;
+	using dramevel.ndb.studio.sql.model.datatypes;
+	using ikvm.@internal;
+	using IKVM.Attributes;
+	
+	[global::IKVM.Attributes.ImplementsAttribute(new string[] {"dramevel.ndb.studio.bi.model.calculation.ViewAttribute"})]
+	public class ViewAttributeImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.emf.common.notify.Notifier, org.eclipse.emf.ecore.EObject, dramevel.ndb.studio.model.@base.INamedObject, dramevel.ndb.studio.bi.model.datafoundation.IDatatyped, dramevel.ndb.studio.bi.model.calculation.ViewAttribute
+	{
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Protected | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
+		protected internal static dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeNative COLUMN_STORE_DATATYPE_EDEFAULT;
+		
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Protected | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
+		protected internal static dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL DATATYPE_EDEFAULT;
+		
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Protected | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
+		protected internal static dramevel.ndb.studio.bi.model.cube.AggregationType AGGREGATION_TYPE_EDEFAULT;
+		
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Protected | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
+		protected internal static string ID_EDEFAULT;
+		
+		protected internal dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeNative columnStoreDatatype;
+		
+		protected internal dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL datatype;
+		
+		protected internal short length;
+		
+		protected internal short scale;
+		
+		protected internal dramevel.ndb.studio.bi.model.cube.AggregationType aggregationType;
+		
+		protected internal string id;
+		
+		protected internal bool keepFlag;
+		
+		protected internal int order;
+		
+		[global::IKVM.Attributes.SignatureAttribute("Lorg/eclipse/emf/common/util/EList<Lcom/sap/ndb/studio/sql/model/accesscontrol/ValueFi" +
+			"lter;>;")]
+		protected internal org.eclipse.emf.common.util.EList filter;
+		
+		protected internal bool aggregationTypeESet;
+		
+		protected internal bool columnStoreDatatypeESet;
+		
+		protected internal bool datatypeESet;
+		
+		protected internal bool keepFlagESet;
+		
+		protected internal bool lengthESet;
+		
+		protected internal bool orderESet;
+		
+		protected internal bool scaleESet;
+		
+		protected internal const short LENGTH_EDEFAULT = 0;
+		
+		protected internal const short SCALE_EDEFAULT = 0;
+		
+		protected internal const bool IS_MEASURE_EDEFAULT = false;
+		
+		protected internal const bool KEEP_FLAG_EDEFAULT = false;
+		
+		protected internal const int ORDER_EDEFAULT = 0;
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.SpecialName]
+		public static void dxn()
+		{
+		}
+		
+		public virtual bool isSetAggregationType()
+		{
+			return aggregationTypeESet;
+		}
+		
+		public virtual string getId()
+		{
+			return id;
+		}
+		
+		[LineNumberTable(new byte[] {161, 110, 103, 103, 104, 117})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual void setId(string newId)
+		{
+			// id has no set-flag. Whether it is set is judged by comparing against ID_EDEFAULT
+			// (null) in eIsSet, so a set to null counts as unset.
+			string val = id;
+			id = newId;
+			if (this.eNotificationRequired())
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 1, 6, (object) val, (object) id));
+		}
+		
+		[LineNumberTable(new byte[] {160, 207, 104, 146})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.SignatureAttribute("()Lorg/eclipse/emf/common/util/EList<Lcom/sap/ndb/studio/sql/model/accesscontrol/Va" +
+			"lueFilter;>;")]
+		public virtual org.eclipse.emf.common.util.EList getFilter()
+		{
+			// The filter list is created lazily on first access. It is a containment list for
+			// feature 4, so added ValueFilter objects become owned by this attribute, and removing
+			// them from the list detaches them.
+			if (this.filter == null)
+				this.filter = (org.eclipse.emf.common.util.EList) new org.eclipse.emf.ecore.util.EObjectContainmentEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.accesscontrol.ValueFilter>.Value, (org.eclipse.emf.ecore.InternalEObject) this, 4);
+			return this.filter;
+		}
+		
+		public virtual dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeNative getColumnStoreDatatype()
+		{
+			return this.columnStoreDatatype;
+		}
+		
+		public virtual dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL getDatatype()
+		{
+			return this.datatype;
+		}
+		
+		public virtual short getLength()
+		{
+			return this.length;
+		}
+		
+		public virtual short getScale()
+		{
+			return this.scale;
+		}
+		
+		public virtual dramevel.ndb.studio.bi.model.cube.AggregationType getAggregationType()
+		{
+			return aggregationType;
+		}
+		
+		[LineNumberTable((ushort) 492)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual bool isIsMeasure()
+		{
+			// Because of this, unsetAggregationType also turns the attribute back into a
+			// non-measure, and setAggregationType turns it into one.
+			return this.isSetAggregationType();
+		}
+		
+		public virtual bool isKeepFlag()
+		{
+			return this.keepFlag;
+		}
+		
+		public virtual int getOrder()
+		{
+			return this.order;
+		}
+		
+		[LineNumberTable(new byte[] {161, 18, 103, 113, 103, 103, 104, 124})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual void setColumnStoreDatatype(dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeNative newColumnStoreDatatype)
+		{
+			// A null argument is stored as the default (ALPHANUM), so the field never holds null
+			// after a set. It is still marked as explicitly set.
+			dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeNative val = this.columnStoreDatatype;
+			this.columnStoreDatatype = (newColumnStoreDatatype == null ? COLUMN_STORE_DATATYPE_EDEFAULT : newColumnStoreDatatype);
+			// The old set-flag is captured before being overwritten. The notification's last
+			// argument is true only when this call moves the feature from unset to set, for
+			// example on the first set after construction or after an unset.
+			int num = this.columnStoreDatatypeESet ? 1 : 0;
+			this.columnStoreDatatypeESet = true;
+			if (this.eNotificationRequired())
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 1, 0, (object) val, (object) this.columnStoreDatatype, num == 0));
+		}
+		
+		[LineNumberTable(new byte[] {161, 64, 103, 113, 103, 103, 104, 124})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual void setDatatype(dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL newDatatype)
+		{
+			dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL val = this.datatype;
+			// A null argument falls back to the CHAR default, and the feature still counts as set.
+			this.datatype = (newDatatype == null ? DATATYPE_EDEFAULT : newDatatype);
+			int num = this.datatypeESet ? 1 : 0;
+			this.datatypeESet = true;
+			if (this.eNotificationRequired())
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 1, 1, (object) val, (object) this.datatype, num == 0));
+		}
+		
+		[LineNumberTable(new byte[] {159, 1, 163, 103, 103, 103, 103, 104, 124})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual void setLength(short newLength)
+		{
+			// Length is a short, so callers must narrow wider values themselves. No range check is
+			// made here.
+			int num1 = (int) newLength;
+			int num2 = (int) this.length;
+			this.length = (short) num1;
+			int num3 = this.lengthESet ? 1 : 0;
+			this.lengthESet = true;
+			if (this.eNotificationRequired())
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 1, 2, (short) num2, this.length, num3 == 0));
+		}
+		
+		[LineNumberTable(new byte[] {158, 234, 163, 103, 103, 103, 103, 104, 124})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual void setScale(short newScale)
+		{
+			int num1 = (int) newScale;
+			int num2 = (int) this.scale;
+			this.scale = (short) num1;
+			int num3 = this.scaleESet ? 1 : 0;
+			this.scaleESet = true;
+			if (this.eNotificationRequired())
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 1, 3, (short) num2, this.scale, num3 == 0));
+		}
+		
+		[LineNumberTable(new byte[] {160, 228, 103, 113, 103, 103, 104, 124})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual void setAggregationType(dramevel.ndb.studio.bi.model.cube.AggregationType newAggregationType)
+		{
+			dramevel.ndb.studio.bi.model.cube.AggregationType val = this.aggregationType;
+			// A null argument falls back to SUM, but the set-flag still becomes true. As a result
+			// the attribute is reported as a measure.
+			this.aggregationType = (newAggregationType == null ? AGGREGATION_TYPE_EDEFAULT : newAggregationType);
+			int num = this.aggregationTypeESet ? 1 : 0;
+			this.aggregationTypeESet = true;
+			if (this.eNotificationRequired())
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 1, 5, (object) val, (object) this.aggregationType, num == 0));
+		}
+		
+		[LineNumberTable((ushort) 503)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual void setIsMeasure(bool newIsMeasure)
+		{
+			java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			throw new java.lang.UnsupportedOperationException();
+		}
+		
+		[LineNumberTable(new byte[] {159, 12, 99, 103, 103, 103, 103, 104, 124})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual void setKeepFlag(bool newKeepFlag)
+		{
+			// Setting false is different from unsetting. The value matches the default, but
+			// isSetKeepFlag then returns true and toString shows the value instead of "<unset>".
+			int num1 = newKeepFlag ? 1 : 0;
+			int num2 = this.keepFlag ? 1 : 0;
+			this.keepFlag = num1 != 0;
+			int num3 = this.keepFlagESet ? 1 : 0;
+			this.keepFlagESet = true;
+			if (this.eNotificationRequired())
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 1, 8, num2 != 0, this.keepFlag, num3 == 0));
+		}
+		
+		[LineNumberTable(new byte[] {161, 243, 103, 103, 103, 103, 104, 125})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual void setOrder(int newOrder)
+		{
+			int num1 = this.order;
+			this.order = newOrder;
+			int num2 = this.orderESet ? 1 : 0;
+			this.orderESet = true;
+			if (this.eNotificationRequired())
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 1, 9, num1, this.order, num2 == 0));
+		}
+		
+		[LineNumberTable(new byte[] {161, 32, 103, 103, 107, 103, 104, 117})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual void unsetColumnStoreDatatype()
+		{
+			dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeNative val = this.columnStoreDatatype;
+			// For unset the order is: capture the old value and flag, reset to the default, then
+			// clear the flag. The notification's last argument is true only if the feature had
+			// been set before, so a repeated unset reports no change of set-state.
+			int num = this.columnStoreDatatypeESet ? 1 : 0;
+			this.columnStoreDatatype = COLUMN_STORE_DATATYPE_EDEFAULT;
+			this.columnStoreDatatypeESet = false;
+			if (this.eNotificationRequired())
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 2, 0, (object) val, (object) COLUMN_STORE_DATATYPE_EDEFAULT, num != 0));
+		}
+		
+		[LineNumberTable(new byte[] {161, 78, 103, 103, 107, 103, 104, 117})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual void unsetDatatype()
+		{
+			dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL val = this.datatype;
+			int num = this.datatypeESet ? 1 : 0;
+			this.datatype = DATATYPE_EDEFAULT;
+			this.datatypeESet = false;
+			if (this.eNotificationRequired())
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 2, 1, (object) val, (object) DATATYPE_EDEFAULT, num != 0));
+		}
+		
+		[LineNumberTable(new byte[] {161, 211, 103, 103, 103, 103, 104, 113})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual void unsetLength()
+		{
+			int num1 = (int) this.length;
+			int num2 = this.lengthESet ? 1 : 0;
+			// 0 is LENGTH_EDEFAULT, and the unset value must stay equal to the constructor's
+			// initial value.
+			this.length = (short) 0;
+			this.lengthESet = false;
+			if (this.eNotificationRequired())
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 2, 2, (short) num1, (short) 0, num2 != 0));
+		}
+		
+		[LineNumberTable(new byte[] {162, 47, 103, 103, 103, 103, 104, 113})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual void unsetScale()
+		{
+			int num1 = (int) this.scale;
+			int num2 = this.scaleESet ? 1 : 0;
+			// 0 is SCALE_EDEFAULT.
+			this.scale = (short) 0;
+			this.scaleESet = false;
+			if (this.eNotificationRequired())
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 2, 3, (short) num1, (short) 0, num2 != 0));
+		}
+		
+		[LineNumberTable(new byte[] {160, 242, 103, 103, 107, 103, 104, 117})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual void unsetAggregationType()
+		{
+			dramevel.ndb.studio.bi.model.cube.AggregationType val = this.aggregationType;
+			int num = this.aggregationTypeESet ? 1 : 0;
+			this.aggregationType = AGGREGATION_TYPE_EDEFAULT;
+			this.aggregationTypeESet = false;
+			if (this.eNotificationRequired())
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 2, 5, (object) val, (object) AGGREGATION_TYPE_EDEFAULT, num != 0));
+		}
+		
+		[LineNumberTable(new byte[] {161, 165, 103, 103, 103, 103, 104, 113})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual void unsetKeepFlag()
+		{
+			int num1 = this.keepFlag ? 1 : 0;
+			int num2 = this.keepFlagESet ? 1 : 0;
+			// false is KEEP_FLAG_EDEFAULT.
+			this.keepFlag = false;
+			this.keepFlagESet = false;
+			if (this.eNotificationRequired())
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 2, 8, num1 != 0, false, num2 != 0));
+		}
+		
+		[LineNumberTable(new byte[] {162, 1, 103, 103, 103, 103, 104, 114})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual void unsetOrder()
+		{
+			int num1 = this.order;
+			int num2 = this.orderESet ? 1 : 0;
+			// 0 is ORDER_EDEFAULT.
+			this.order = 0;
+			this.orderESet = false;
+			if (this.eNotificationRequired())
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 2, 9, num1, 0, num2 != 0));
+		}
+		
+		public virtual bool isSetColumnStoreDatatype()
+		{
+			return this.columnStoreDatatypeESet;
+		}
+		
+		public virtual bool isSetDatatype()
+		{
+			return this.datatypeESet;
+		}
+		
+		public virtual bool isSetLength()
+		{
+			return this.lengthESet;
+		}
+		
+		public virtual bool isSetScale()
+		{
+			return this.scaleESet;
+		}
+		
+		public virtual bool isSetKeepFlag()
+		{
+			return this.keepFlagESet;
+		}
+		
+		public virtual bool isSetOrder()
+		{
+			return this.orderESet;
+		}
+		
+		[LineNumberTable(new byte[] {159, 127, 101, 234, 93, 234, 160, 97, 234, 93, 230, 159, 92})]
+		static ViewAttributeImpl()
+		{
+			org.eclipse.emf.ecore.impl.EObjectImpl.bhl();
+			// These defaults must agree with the values the unset methods restore and with the
+			// fallback used when a setter receives null.
+			COLUMN_STORE_DATATYPE_EDEFAULT = dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeNative.ALPHANUM;
+			DATATYPE_EDEFAULT = dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL.CHAR;
+			AGGREGATION_TYPE_EDEFAULT = dramevel.ndb.studio.bi.model.cube.AggregationType.SUM;
+			ID_EDEFAULT = (string) null;
+		}
+		
+		[LineNumberTable(new byte[] {160, 188, 232, 159, 25, 235, 93, 235, 93, 231, 93, 231, 103, 235, 93, 235, 94, 231, 93, 231, 82})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected internal ViewAttributeImpl()
+		{
+			// The fields start at their defaults with every set-flag false, so a new attribute is
+			// not a measure, and isSet reports false for every feature.
+			this.columnStoreDatatype = COLUMN_STORE_DATATYPE_EDEFAULT;
+			this.datatype = DATATYPE_EDEFAULT;
+			this.length = (short) 0;
+			this.scale = (short) 0;
+			this.aggregationType = AGGREGATION_TYPE_EDEFAULT;
+			this.id = ID_EDEFAULT;
+			this.keepFlag = false;
+			this.order = 0;
+		}
+		
+		[LineNumberTable((ushort) 312)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected internal override org.eclipse.emf.ecore.EClass eStaticClass()
+		{
+			return (org.eclipse.emf.ecore.EClass) CalculationPackage.Literals.VIEW_ATTRIBUTE;
+		}
+		
+		[LineNumberTable((ushort) 696)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual string getName()
+		{
+			// The name is stored in id. Renaming goes through setId and raises a notification for
+			// feature 6.
+			return this.getId();
+		}
+		
+		[LineNumberTable(new byte[] {162, 79, 103})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual void setName(string name)
+		{
+			this.setId(name);
+		}
+		
+		[LineNumberTable(new byte[] {162, 89, 142, 149})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override org.eclipse.emf.common.notify.NotificationChain eInverseRemove(org.eclipse.emf.ecore.InternalEObject otherEnd, int featureID, org.eclipse.emf.common.notify.NotificationChain msgs)
+		{
+			switch (featureID)
+			{
+				case 4:
+					// Called when a contained filter is moved elsewhere or removed. The filter is
+					// dropped from this list without a second inverse call.
+					return ((org.eclipse.emf.ecore.util.InternalEList) this.getFilter()).basicRemove(otherEnd, msgs);
+				default:
+					return base.eInverseRemove(otherEnd, featureID, msgs);
+			}
+		}
+		
+		[LineNumberTable(new byte[] {158, 216, 102, 159, 17, 137, 137, 142, 142, 137, 137, 137, 142, 142, 142})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override object eGet(int featureID, bool resolve, bool coreType)
+		{
+			int num1 = resolve ? 1 : 0;
+			int num2 = coreType ? 1 : 0;
+			switch (featureID)
+			{
+				case 0:
+					return (object) this.getColumnStoreDatatype();
+				case 1:
+					return (object) this.getDatatype();
+				case 2:
+					// Primitive values are boxed as Java wrapper objects, because reflective EMF
+					// callers expect java.lang.Short, Boolean and Integer.
+					return (object) java.lang.Short.valueOf(this.getLength());
+				case 3:
+					return (object) java.lang.Short.valueOf(this.getScale());
+				case 4:
+					return (object) this.getFilter();
+				case 5:
+					return (object) this.getAggregationType();
+				case 6:
+					return (object) this.getId();
+				case 7:
+					return (object) java.lang.Boolean.valueOf(this.isIsMeasure());
+				case 8:
+					return (object) java.lang.Boolean.valueOf(this.isKeepFlag());
+				case 9:
+					return (object) java.lang.Integer.valueOf(this.getOrder());
+				default:
+					return base.eGet(featureID, num1 != 0, num2 != 0);
+			}
+		}
+		
+		[LineNumberTable(new byte[] {162, 136, 159, 20, 108, 131, 108, 131, 113, 131, 113, 131, 107, 114, 129, 108, 131, 108, 131, 113, 131, 113, 131, 113, 131, 104})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override void eSet(int featureID, object newValue)
+		{
+			switch (featureID)
+			{
+				case 0:
+					this.setColumnStoreDatatype((dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeNative) newValue);
+					return;
+				case 1:
+					this.setDatatype((dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL) newValue);
+					return;
+				case 2:
+					// newValue must be a java.lang.Short. A null or a different box type fails on
+					// the cast or the unboxing.
+					this.setLength(((java.lang.Short) newValue).shortValue());
+					return;
+				case 3:
+					this.setScale(((java.lang.Short) newValue).shortValue());
+					return;
+				// Filter assignment replaces the whole contents. Passing the list returned by
+				// getFilter itself would empty it before the addAll.
+				case 4:
+					((java.util.List) this.getFilter()).clear();
+					((java.util.List) this.getFilter()).addAll((java.util.Collection) newValue);
+					return;
+				case 5:
+					this.setAggregationType((dramevel.ndb.studio.bi.model.cube.AggregationType) newValue);
+					return;
+				case 6:
+					this.setId((string) newValue);
+					return;
+				case 7:
+					this.setIsMeasure(((java.lang.Boolean) newValue).booleanValue());
+					return;
+				case 8:
+					this.setKeepFlag(((java.lang.Boolean) newValue).booleanValue());
+					return;
+				case 9:
+					this.setOrder(((java.lang.Integer) newValue).intValue());
+					return;
+				default:
+					base.eSet(featureID, newValue);
+					return;
+			}
+		}
+		
+		[LineNumberTable(new byte[] {162, 179, 159, 17, 102, 131, 102, 131, 102, 131, 102, 131, 107, 131, 102, 131, 107, 131, 103, 131, 102, 131, 102, 131, 103})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override void eUnset(int featureID)
+		{
+			switch (featureID)
+			{
+				case 0:
+					this.unsetColumnStoreDatatype();
+					return;
+				case 1:
+					this.unsetDatatype();
+					return;
+				case 2:
+					this.unsetLength();
+					return;
+				case 3:
+					this.unsetScale();
+					return;
+				case 4:
+					((java.util.List) this.getFilter()).clear();
+					return;
+				case 5:
+					this.unsetAggregationType();
+					return;
+				case 6:
+					// id has no unset method, so it is reset by setting the default. This raises a
+					// SET notification, not an UNSET.
+					this.setId(ID_EDEFAULT);
+					return;
+				case 7:
+					this.setIsMeasure(false);
+					return;
+				case 8:
+					this.unsetKeepFlag();
+					return;
+				case 9:
+					this.unsetOrder();
+					return;
+				default:
+					base.eUnset(featureID);
+					return;
+			}
+		}
+		
+		[LineNumberTable(new byte[] {162, 221, 159, 20, 137, 137, 137, 137, 153, 137, 159, 13, 137, 137, 137})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override bool eIsSet(int featureID)
+		{
+			switch (featureID)
+			{
+				case 0:
+					return this.isSetColumnStoreDatatype();
+				case 1:
+					return this.isSetDatatype();
+				case 2:
+					return this.isSetLength();
+				case 3:
+					return this.isSetScale();
+				case 4:
+					// An empty filter list counts as not set, and so does a list that was never
+					// created. Reading here does not force the list to be created.
+					if (this.filter != null && !((java.util.List) this.filter).isEmpty())
+						return true;
+					return false;
+				case 5:
+					return this.isSetAggregationType();
+				case 6:
+					// ID_EDEFAULT is null, so the first branch applies: id counts as set whenever
+					// it is non-null, including when it is an empty string.
+					bool flag = ID_EDEFAULT == null ? this.id != null : !java.lang.String.instancehelper_equals(ID_EDEFAULT, (object) this.id);
+					return flag;
+				case 7:
+					return this.isIsMeasure();
+				case 8:
+					return this.isSetKeepFlag();
+				case 9:
+					return this.isSetOrder();
+				default:
+					return base.eIsSet(featureID);
+			}
+		}
+		
+		[LineNumberTable(new byte[] {162, 253, 104, 120, 98, 98, 98, 98, 162})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.SignatureAttribute("(ILjava/lang/Class<*>;)I")]
+		public override int eBaseStructuralFeatureID(int derivedFeatureID, java.lang.Class baseClass)
+		{
+			// Maps this class's feature IDs onto those of the IDatatyped interface. Only features
+			// 0 to 3 (column store datatype, datatype, length, scale) belong to it, with the same
+			// numbers on both sides. Anything else gives -1.
+			if ((object) baseClass == (object) ikvm.@internal.ClassLiteral<dramevel.ndb.studio.bi.model.datafoundation.IDatatyped>.Value)
+			{
+				switch (derivedFeatureID)
+				{
+					case 0:
+						return 0;
+					case 1:
+						return 1;
+					case 2:
+						return 2;
+					case 3:
+						return 3;
+					default:
+						return -1;
+				}
+			}
+			else
+				return base.eBaseStructuralFeatureID(derivedFeatureID, baseClass);
+		}
+		
+		[LineNumberTable(new byte[] {163, 16, 104, 120, 98, 98, 98, 98, 162})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.SignatureAttribute("(ILjava/lang/Class<*>;)I")]
+		public override int eDerivedStructuralFeatureID(int baseFeatureID, java.lang.Class baseClass)
+		{
+			// This is the inverse of eBaseStructuralFeatureID. Both mappings must change together
+			// if the feature order changes.
+			if ((object) baseClass == (object) ikvm.@internal.ClassLiteral<dramevel.ndb.studio.bi.model.datafoundation.IDatatyped>.Value)
+			{
+				switch (baseFeatureID)
+				{
+					case 0:
+						return 0;
+					case 1:
+						return 1;
+					case 2:
+						return 2;
+					case 3:
+						return 3;
+					default:
+						return -1;
+				}
+			}
+			else
+				return base.eDerivedStructuralFeatureID(baseFeatureID, baseClass);
+		}
+		
+		[LineNumberTable(new byte[] {163, 35, 145, 113, 108, 127, 4, 108, 127, 4, 108, 127, 4, 108, 127, 4, 108, 127, 4, 108, 109, 108, 127, 4, 108, 127, 4, 105})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override string toString()
+		{
+			// For a proxy only the base text is returned, because its own fields hold no loaded
+			// data.
+			if (this.eIsProxy())
+				return base.toString();
+			java.lang.StringBuffer.__n3f1040d18b54b1c2cd1e4b5e();
+			java.lang.StringBuffer stringBuffer = new java.lang.StringBuffer(base.toString());
+			stringBuffer.append(" (columnStoreDatatype: ");
+			// Unset features print "<unset>" rather than their default value. id has no flag and
+			// is always printed, possibly as null.
+			if (this.columnStoreDatatypeESet)
+				stringBuffer.append((object) this.columnStoreDatatype);
+			else
+				stringBuffer.append("<unset>");
+			stringBuffer.append(", datatype: ");
+			if (this.datatypeESet)
+				stringBuffer.append((object) this.datatype);
+			else
+				stringBuffer.append("<unset>");
+			stringBuffer.append(", length: ");
+			if (this.lengthESet)
+				stringBuffer.append((int) this.length);
+			else
+				stringBuffer.append("<unset>");
+			stringBuffer.append(", scale: ");
+			if (this.scaleESet)
+				stringBuffer.append((int) this.scale);
+			else
+				stringBuffer.append("<unset>");
+			stringBuffer.append(", aggregationType: ");
+			if (this.aggregationTypeESet)
+				stringBuffer.append((object) this.aggregationType);
+			else
+				stringBuffer.append("<unset>");
+			stringBuffer.append(", id: ");
+			stringBuffer.append(this.id);
+			stringBuffer.append(", keepFlag: ");
+			if (this.keepFlagESet)
+				stringBuffer.append(this.keepFlag);
+			else
+				stringBuffer.append("<unset>");
+			stringBuffer.append(", order: ");
+			if (this.orderESet)
+				stringBuffer.append(this.order);
+			else
+				stringBuffer.append("<unset>");
+			stringBuffer.append(')');
+			return stringBuffer.toString();
+		}
+	}
+}

@@ -1,0 +1,19 @@
+using dramevel.ndb.studio.core.model.common;
+using org.eclipse.emf.ecore.util;
+using org.eclipse.emf.common.util;
+
+namespace dramevel.ndb.studio.bi.model.composite
+{
+	public interface RootComposite : org.eclipse.emf.ecore.EObject
+	{
+		FeatureMap getMixed();
+		
+		EMap getXMLNSPrefixMap();
+		
+		EMap getXSISchemaLocation();
+
+		composite.Scenario getScenario();
+		
+		void setScenario(composite.Scenario value);
+	}
+}

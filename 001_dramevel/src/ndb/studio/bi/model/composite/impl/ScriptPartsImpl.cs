@@ -1,0 +1,102 @@
+using java.lang;
+namespace dramevel.ndb.studio.bi.model.composite.impl {
+
+    /// <summary>
+    /// EMF object holding the ordered list of SQL script strings that deploy executes in list
+    /// order.
+    /// </summary>
+    public class ScriptPartsImpl : global::org.eclipse.emf.ecore.impl.EObjectImpl, global::org.eclipse.emf.common.notify.Notifier, global::org.eclipse.emf.ecore.EObject, ScriptParts
+    {
+        protected internal global::org.eclipse.emf.common.util.EList scriptPart;
+
+        protected internal ScriptPartsImpl()
+        {
+        }
+
+        /// <summary>
+        /// Creates the list lazily, so this getter never returns null. The list holds strings for
+        /// feature 0, with this object as owner.
+        /// </summary>
+        public virtual global::org.eclipse.emf.common.util.EList getScriptPart()
+        {
+            if (this.scriptPart == null)
+                this.scriptPart = (global::org.eclipse.emf.common.util.EList) new global::org.eclipse.emf.ecore.util.EDataTypeEList(global::ikvm.@internal.ClassLiteral<string>.Value, (global::org.eclipse.emf.ecore.InternalEObject) this, 0);
+            return this.scriptPart;
+        }
+
+        protected internal override global::org.eclipse.emf.ecore.EClass eStaticClass()
+        {
+            return CompositePackage.Literals.SCRIPT_PARTS;
+        }
+
+        public override object eGet(int featureID, bool resolve, bool coreType)
+        {
+            switch (featureID)
+            {
+                case 0:
+                    return (object) this.getScriptPart();
+                default:
+                    return base.eGet(featureID, resolve, coreType);
+            }
+        }
+
+        public override void eSet(int featureID, object newValue)
+        {
+            switch (featureID)
+            {
+                case 0:
+                    // Replaces the whole content: clear, then add all. newValue must be a
+                    // java.util.Collection of strings, and a null value fails at addAll after the
+                    // list has already been cleared.
+                    this.getScriptPart().clear();
+                    this.getScriptPart().addAll((global::java.util.Collection) newValue);
+                    return;
+                default:
+                    base.eSet(featureID, newValue);
+                    return;
+            }
+        }
+
+        public override void eUnset(int featureID)
+        {
+            switch (featureID)
+            {
+                case 0:
+                    this.getScriptPart().clear();
+                    return;
+                default:
+                    base.eUnset(featureID);
+                    return;
+            }
+        }
+
+        public override bool eIsSet(int featureID)
+        {
+            switch (featureID)
+            {
+                case 0:
+                    // Counts as set only when the list exists and holds at least one part, so an
+                    // empty list is treated the same as unset.
+                    if (this.scriptPart != null && !this.scriptPart.isEmpty())
+                        return true;
+                    else
+                        return false;
+                default:
+                    return base.eIsSet(featureID);
+            }
+        }
+
+        public override string toString()
+        {
+            // Proxies print only the base form, since their own features are not loaded.
+            if (this.eIsProxy())
+                return base.toString();
+            StringBuffer stringBuffer1 = new StringBuffer(base.toString());
+            stringBuffer1.append(" (scriptPart: ");
+            // Appends the raw field, which prints null if getScriptPart was never called.
+            stringBuffer1.append((object) this.scriptPart);
+            stringBuffer1.append(')');
+            return stringBuffer1.toString();
+        }
+    }
+}

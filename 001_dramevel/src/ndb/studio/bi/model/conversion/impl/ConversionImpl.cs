@@ -1,0 +1,263 @@
+using System;
+using IKVM.Attributes;
+using dramevel.ndb.studio.bi.model.conversion;
+using dramevel.ndb.studio.model.@base;
+using org.eclipse.emf.common.notify;
+using org.eclipse.emf.ecore;
+using org.eclipse.emf.ecore.impl;
+
+namespace dramevel.ndb.studio.bi.model.conversion.impl
+{
+	[ImplementsAttribute(new string[] {
+		"dramevel.ndb.studio.bi.model.conversion.Conversion"})]
+	public abstract class ConversionImpl : EObjectImpl, Conversion
+	{
+		[Modifiers(Modifiers.Protected | Modifiers.Static | Modifiers.Final)]
+		protected internal static ErrorHandling ERROR_HANDLING_EDEFAULT;
+
+		protected internal ErrorHandling errorHandling;
+        
+        protected internal Parameterization client;
+
+        protected internal SchemaMappingBasedObject schema;
+
+        protected internal bool errorHandlingESet;
+
+        // Assigns the field without touching the inverse end and appends its notification to msgs,
+        // or starts a chain when msgs is null. Callers must dispatch the returned chain.
+        public virtual NotificationChain basicSetClient(Parameterization newClient, NotificationChain msgs)
+        {
+            Parameterization oldClient = client;
+            client = newClient;
+            if (eNotificationRequired())
+            {
+                ENotificationImpl notification = new ENotificationImpl(this, 1, 0, oldClient, newClient);
+                if (msgs == null)
+                    msgs = notification;
+                else 
+                    msgs.add(notification);
+            }
+            return (NotificationChain) msgs;
+        }
+        
+        public virtual NotificationChain basicSetSchema(SchemaMappingBasedObject newSchema, NotificationChain msgs)
+        {
+            SchemaMappingBasedObject oldSchema = schema;
+            schema = newSchema;
+            if (eNotificationRequired())
+            {
+                ENotificationImpl notification = new ENotificationImpl(this, 1, 1, oldSchema, newSchema);
+                if (msgs == null)
+                    msgs = notification;
+                else 
+                    msgs.add(notification);
+            }
+            return (NotificationChain) msgs;
+        }
+        
+		public virtual Parameterization getClient()
+		{
+			return client;
+		}
+
+		public virtual SchemaMappingBasedObject getSchema()
+		{
+			return schema;
+		}
+        
+		public virtual ErrorHandling getErrorHandling()
+		{
+			return errorHandling;
+		}
+        
+        public virtual void setClient(Parameterization newClient)
+		{
+			if ((object) newClient != (object) this.client)
+			{
+				NotificationChain msgs = null;
+				if (this.client != null)
+					msgs = ((InternalEObject) this.client).eInverseRemove(this, - 1, null, null);
+				if (newClient != null)
+					msgs = ((InternalEObject) newClient).eInverseAdd(this, - 1, null, msgs);
+				// The field is assigned only after both inverse updates, and all notifications are
+				// gathered in one chain and dispatched together at the end.
+				msgs = basicSetClient(newClient, msgs);
+				if (msgs != null)
+					msgs.dispatch();
+			}
+			else if (eNotificationRequired())
+				eNotify(new ENotificationImpl(this, 1, 0, newClient, newClient));
+		}
+        
+		public virtual void setSchema(SchemaMappingBasedObject newSchema)
+		{
+			if ((object) newSchema != (object) this.schema)
+			{
+				NotificationChain msgs = null;
+				if (this.schema != null)
+					msgs = ((InternalEObject) this.schema).eInverseRemove(this, - 2, null, null);
+				if (newSchema != null)
+					msgs = ((InternalEObject) newSchema).eInverseAdd(this, - 2, null, msgs);
+				msgs = basicSetSchema(newSchema, msgs);
+				if (msgs != null)
+					msgs.dispatch();
+			}
+			else if (eNotificationRequired())
+				eNotify(new ENotificationImpl(this, 1, 1, newSchema, newSchema));
+		}
+
+		public virtual void setErrorHandling(ErrorHandling newErrorHandling)
+		{
+			ErrorHandling oldErrorHandling = errorHandling;
+			// Null is never stored: a null argument falls back to FAIL_ON_ERROR, yet the value
+			// still counts as set.
+			errorHandling = newErrorHandling == null?ERROR_HANDLING_EDEFAULT:newErrorHandling;
+			bool oldErrorHandlingESet = errorHandlingESet;
+			errorHandlingESet = true;
+			if (eNotificationRequired())
+				eNotify(new ENotificationImpl(this, 1, 2, oldErrorHandling, errorHandling, ! oldErrorHandlingESet));
+		}
+
+		public virtual void unsetErrorHandling()
+		{
+			ErrorHandling oldErrorHandling = errorHandling;
+			bool oldErrorHandlingESet = errorHandlingESet;
+			errorHandling = ERROR_HANDLING_EDEFAULT;
+			errorHandlingESet = false;
+			if (eNotificationRequired())
+				eNotify(new ENotificationImpl(this, 2, 2, oldErrorHandling, ERROR_HANDLING_EDEFAULT, oldErrorHandlingESet));
+        }
+
+		public virtual bool isSetErrorHandling()
+		{
+			return errorHandlingESet;
+		}
+
+        static ConversionImpl()
+		{
+			ERROR_HANDLING_EDEFAULT = ErrorHandling.FAIL_ON_ERROR;
+		}
+
+		// Starts with FAIL_ON_ERROR while isSetErrorHandling stays false.
+		protected internal ConversionImpl()
+		{
+			errorHandling = ERROR_HANDLING_EDEFAULT;
+		}
+
+		protected override EClass eStaticClass()
+		{
+			return ConversionPackage.Literals.CONVERSION;
+		}
+
+		public override NotificationChain eInverseRemove(InternalEObject otherEnd, int featureID, NotificationChain msgs)
+		{
+			switch (featureID)
+			{
+				// Only clears the local field, because the other end is already removing its own
+				// reference.
+				case 0:
+					return basicSetClient(null, msgs);
+				case 1:
+					return basicSetSchema(null, msgs);
+				default:
+					return base.eInverseRemove(otherEnd, featureID, msgs);
+			}
+        }
+
+		public override System.Object eGet(int featureID, bool resolve, bool coreType)
+		{
+			switch (featureID)
+			{
+				case 0:
+					return getClient();
+				case 1:
+					return getSchema();
+				case 2:
+					return getErrorHandling();
+				default:
+					return base.eGet(featureID, resolve, coreType);
+			}
+		}
+
+		public override void eSet(int featureID, System.Object newValue)
+		{
+			switch (featureID)
+			{
+				case 0:
+					setClient((Parameterization) newValue);
+					return ;
+
+				case 1:
+					setSchema((SchemaMappingBasedObject) newValue);
+					return ;
+
+				case 2:
+					setErrorHandling((ErrorHandling) newValue);
+					return ;
+
+				default:
+					base.eSet(featureID, newValue);
+					return ;
+
+			}
+		}
+
+		public override void eUnset(int featureID)
+		{
+			switch (featureID)
+			{
+				// Unsetting a reference means setting it to null, so eIsSet then reports false for
+				// it.
+				case 0:
+					setClient(null);
+					return ;
+
+				case 1:
+					setSchema(null);
+					return ;
+
+				case 2:
+					unsetErrorHandling();
+					return ;
+
+				default:
+					base.eUnset(featureID);
+					return ;
+
+			}
+		}
+
+		public override bool eIsSet(int featureID)
+		{
+			switch (featureID)
+			{
+				case 0:
+					// References count as set whenever they are not null. Error handling keeps a
+					// separate flag, since its default is a real value.
+					return client != null;
+				case 1:
+					return schema != null;
+				case 2:
+					return isSetErrorHandling();
+				default:
+					return base.eIsSet(featureID);
+			}
+		}
+
+		public override System.String toString()
+		{
+			if (eIsProxy())
+				return base.toString();
+
+			System.Text.StringBuilder result = new System.Text.StringBuilder(base.toString());
+			result.Append(" (errorHandling: ");
+			// A value equal to the default still prints when it was set explicitly.
+			if (errorHandlingESet)
+				result.Append(errorHandling);
+			else
+				result.Append("<unset>");
+			result.Append(')');
+			return result.ToString();
+		}
+	}
+}

@@ -1,0 +1,666 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+using IKVM.Runtime;
+using ikvm.@internal;
+using java.lang;
+using java.text;
+using java.util;
+using org.eclipse.emf.common.notify;
+using org.eclipse.emf.common.util;
+using org.eclipse.emf.ecore;
+using org.eclipse.emf.ecore.impl;
+using org.eclipse.emf.ecore.util;
+
+
+using dramevel.ndb.studio.bi.model.conversion;
+
+using dramevel.ndb.studio.bi.model.cube;
+
+using dramevel.ndb.studio.bi.model.datafoundation;
+
+using dramevel.ndb.studio.bi.model.datafoundation.impl;
+
+using dramevel.ndb.studio.bi.model.query;
+
+using dramevel.ndb.studio.bi.model.query.expression;
+
+using dramevel.ndb.studio.model.@base;
+
+using dramevel.ndb.studio.repository.model.resource;
+
+namespace dramevel.ndb.studio.bi.model.cube.impl
+{
+	[Implements(new string[] { "dramevel.ndb.studio.bi.model.cube.Measure" })]
+	public class MeasureImpl : LogicalColumnImpl, Notifier, EObject, INamedObject, IObjectWithDescription, EcoreIDObject, EcoreIDObjectWithDescription, LogicalColumn, Measure
+	{
+
+		[Modifiers(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Static)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[SpecialName]
+		public static void ebo()
+		{
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(new byte[]
+		{
+			159, 87, 131, 103,
+			103, 104, 107, 153
+		})]
+		public virtual NotificationChain basicSetUnitCurrencyAttribute(QualifiedAttributeReference newUnitCurrencyAttribute, NotificationChain msgs)
+		{
+			NotificationChain notificationChain = msgs;
+			QualifiedAttributeReference qualifiedAttributeReference = this.unitCurrencyAttribute;
+			this.unitCurrencyAttribute = newUnitCurrencyAttribute;
+			ENotificationImpl eNotificationImpl;
+			if (this.eNotificationRequired())
+			{
+				eNotificationImpl = new ENotificationImpl(this, 1, 5, qualifiedAttributeReference, newUnitCurrencyAttribute);
+				if (notificationChain == null)
+				{
+					notificationChain = eNotificationImpl;
+				}
+				else
+				{
+					notificationChain.add(eNotificationImpl);
+				}
+			}
+			return notificationChain;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(new byte[]
+		{
+			159, 66, 163, 103,
+			103, 104, 107, 153
+		})]
+		public virtual NotificationChain basicSetCurrencyConversion(CurrencyConversion newCurrencyConversion, NotificationChain msgs)
+		{
+			NotificationChain notificationChain = msgs;
+			CurrencyConversion currencyConversion = this.currencyConversion;
+			this.currencyConversion = newCurrencyConversion;
+			ENotificationImpl eNotificationImpl;
+			if (this.eNotificationRequired())
+			{
+				eNotificationImpl = new ENotificationImpl(this, 1, 8, currencyConversion, newCurrencyConversion);
+				if (notificationChain == null)
+				{
+					notificationChain = eNotificationImpl;
+				}
+				else
+				{
+					notificationChain.add(eNotificationImpl);
+				}
+			}
+			return notificationChain;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(new byte[]
+		{
+			159, 55, 131, 103,
+			103, 104, 108, 153
+		})]
+		public virtual NotificationChain basicSetUnitConversion(UnitConversion newUnitConversion, NotificationChain msgs)
+		{
+			NotificationChain notificationChain = msgs;
+			UnitConversion unitConversion = this.unitConversion;
+			this.unitConversion = newUnitConversion;
+			ENotificationImpl eNotificationImpl;
+			if (this.eNotificationRequired())
+			{
+				eNotificationImpl = new ENotificationImpl(this, 1, 9, unitConversion, newUnitConversion);
+				if (notificationChain == null)
+				{
+					notificationChain = eNotificationImpl;
+				}
+				else
+				{
+					notificationChain.add(eNotificationImpl);
+				}
+			}
+			return notificationChain;
+		}
+
+		[Signature("()Lorg/eclipse/emf/common/util/EList<Lcom/sap/ndb/studio/bi/model/cube/MeasureDimensionality;>;")]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(new byte[]
+		{
+			161, 14, 104, 147
+		})]
+		public virtual EList getExceptionAggregation()
+		{
+			if (this.exceptionAggregation == null)
+			{
+				this.exceptionAggregation = new EObjectContainmentEList(ClassLiteral<MeasureDimensionality>.Value, this, 10);
+			}
+			return this.exceptionAggregation;
+		}
+
+		public virtual QualifiedAttributeReference getUnitCurrencyAttribute()
+		{
+			return this.unitCurrencyAttribute;
+		}
+
+		public virtual string getFixedCurrency()
+		{
+			return this.fixedCurrency;
+		}
+
+		public virtual string getFixedUnit()
+		{
+			return this.fixedUnit;
+		}
+
+		public virtual CurrencyConversion getCurrencyConversion()
+		{
+			return this.currencyConversion;
+		}
+
+		public virtual UnitConversion getUnitConversion()
+		{
+			return this.unitConversion;
+		}
+
+		public virtual AggregationType getAggregationType()
+		{
+			return this.aggregationType;
+		}
+
+		public virtual MeasureType getMeasureType()
+		{
+			return this.measureType;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(new byte[]
+		{
+			160, 123, 105, 98,
+			104, 118, 99, 113,
+			105, 139, 104, 112
+		})]
+		public virtual void setUnitCurrencyAttribute(QualifiedAttributeReference newUnitCurrencyAttribute)
+		{
+			if (newUnitCurrencyAttribute != this.unitCurrencyAttribute)
+			{
+				NotificationChain notificationChain = null;
+				if (this.unitCurrencyAttribute != null)
+				{
+					notificationChain = ((InternalEObject)this.unitCurrencyAttribute).eInverseRemove(this, -6, null, null);
+				}
+				if (newUnitCurrencyAttribute != null)
+				{
+					notificationChain = ((InternalEObject)newUnitCurrencyAttribute).eInverseAdd(this, -6, null, notificationChain);
+				}
+				notificationChain = this.basicSetUnitCurrencyAttribute(newUnitCurrencyAttribute, notificationChain);
+				if (notificationChain != null)
+				{
+					notificationChain.dispatch();
+				}
+			}
+			else if (this.eNotificationRequired())
+			{
+				this.eNotify(new ENotificationImpl(this, 1, 5, newUnitCurrencyAttribute, newUnitCurrencyAttribute));
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(new byte[]
+		{
+			160, 151, 103, 103,
+			104, 117
+		})]
+		public virtual void setFixedCurrency(string newFixedCurrency)
+		{
+			string text = this.fixedCurrency;
+			this.fixedCurrency = newFixedCurrency;
+			if (this.eNotificationRequired())
+			{
+				this.eNotify(new ENotificationImpl(this, 1, 6, text, this.fixedCurrency));
+			}
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			160, 172, 103, 103,
+			104, 117
+		})]
+		public virtual void setFixedUnit(string newFixedUnit)
+		{
+			string text = this.fixedUnit;
+			this.fixedUnit = newFixedUnit;
+			if (this.eNotificationRequired())
+			{
+				this.eNotify(new ENotificationImpl(this, 1, 7, text, this.fixedUnit));
+			}
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			160, 208, 105, 98,
+			104, 118, 99, 113,
+			105, 139, 104, 112
+		})]
+		public virtual void setCurrencyConversion(CurrencyConversion newCurrencyConversion)
+		{
+			if (newCurrencyConversion != this.currencyConversion)
+			{
+				NotificationChain notificationChain = null;
+				if (this.currencyConversion != null)
+				{
+					notificationChain = ((InternalEObject)this.currencyConversion).eInverseRemove(this, -9, null, null);
+				}
+				if (newCurrencyConversion != null)
+				{
+					notificationChain = ((InternalEObject)newCurrencyConversion).eInverseAdd(this, -9, null, notificationChain);
+				}
+				notificationChain = this.basicSetCurrencyConversion(newCurrencyConversion, notificationChain);
+				if (notificationChain != null)
+				{
+					notificationChain.dispatch();
+				}
+			}
+			else if (this.eNotificationRequired())
+			{
+				this.eNotify(new ENotificationImpl(this, 1, 8, newCurrencyConversion, newCurrencyConversion));
+			}
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			160, 251, 105, 98,
+			104, 118, 99, 113,
+			105, 139, 104, 113
+		})]
+		public virtual void setUnitConversion(UnitConversion newUnitConversion)
+		{
+			if (newUnitConversion != this.unitConversion)
+			{
+				NotificationChain notificationChain = null;
+				if (this.unitConversion != null)
+				{
+					notificationChain = ((InternalEObject)this.unitConversion).eInverseRemove(this, -10, null, null);
+				}
+				if (newUnitConversion != null)
+				{
+					notificationChain = ((InternalEObject)newUnitConversion).eInverseAdd(this, -10, null, notificationChain);
+				}
+				notificationChain = this.basicSetUnitConversion(newUnitConversion, notificationChain);
+				if (notificationChain != null)
+				{
+					notificationChain.dispatch();
+				}
+			}
+			else if (this.eNotificationRequired())
+			{
+				this.eNotify(new ENotificationImpl(this, 1, 9, newUnitConversion, newUnitConversion));
+			}
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			161, 35, 103, 113,
+			103, 103, 104, 125
+		})]
+		public virtual void setAggregationType(AggregationType newAggregationType)
+		{
+			AggregationType aggregationType = this.aggregationType;
+			this.aggregationType = ((newAggregationType != null) ? newAggregationType : MeasureImpl.AGGREGATION_TYPE_EDEFAULT);
+			bool flag = this.aggregationTypeESet;
+			this.aggregationTypeESet = true;
+			if (this.eNotificationRequired())
+			{
+				this.eNotify(new ENotificationImpl(this, 1, 11, aggregationType, this.aggregationType, !flag));
+			}
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			161, 81, 103, 113,
+			103, 103, 104, 125
+		})]
+		public virtual void setMeasureType(MeasureType newMeasureType)
+		{
+			MeasureType measureType = this.measureType;
+			this.measureType = ((newMeasureType != null) ? newMeasureType : MeasureImpl.MEASURE_TYPE_EDEFAULT);
+			bool flag = this.measureTypeESet;
+			this.measureTypeESet = true;
+			if (this.eNotificationRequired())
+			{
+				this.eNotify(new ENotificationImpl(this, 1, 12, measureType, this.measureType, !flag));
+			}
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			161, 49, 103, 103,
+			107, 103, 104, 118
+		})]
+		public virtual void unsetAggregationType()
+		{
+			AggregationType aggregationType = this.aggregationType;
+			bool flag = this.aggregationTypeESet;
+			this.aggregationType = MeasureImpl.AGGREGATION_TYPE_EDEFAULT;
+			this.aggregationTypeESet = false;
+			if (this.eNotificationRequired())
+			{
+				this.eNotify(new ENotificationImpl(this, 2, 11, aggregationType, MeasureImpl.AGGREGATION_TYPE_EDEFAULT, flag));
+			}
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			161, 95, 103, 103,
+			107, 103, 104, 118
+		})]
+		public virtual void unsetMeasureType()
+		{
+			MeasureType measureType = this.measureType;
+			bool flag = this.measureTypeESet;
+			this.measureType = MeasureImpl.MEASURE_TYPE_EDEFAULT;
+			this.measureTypeESet = false;
+			if (this.eNotificationRequired())
+			{
+				this.eNotify(new ENotificationImpl(this, 2, 12, measureType, MeasureImpl.MEASURE_TYPE_EDEFAULT, flag));
+			}
+		}
+
+		public virtual bool isSetAggregationType()
+		{
+			return this.aggregationTypeESet;
+		}
+
+		public virtual bool isSetMeasureType()
+		{
+			return this.measureTypeESet;
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			159, 125, 69, 230,
+			84, 230, 114, 234,
+			93, 234, 159, 138
+		})]
+		static MeasureImpl()
+		{
+			LogicalColumnImpl.ebn();
+			MeasureImpl.FIXED_CURRENCY_EDEFAULT = null;
+			MeasureImpl.FIXED_UNIT_EDEFAULT = null;
+			MeasureImpl.AGGREGATION_TYPE_EDEFAULT = AggregationType.SUM;
+			MeasureImpl.MEASURE_TYPE_EDEFAULT = MeasureType.AMOUNT;
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			160, 80, 232, 159,
+			140, 235, 84, 235,
+			114, 235, 93, 235,
+			82
+		})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected internal MeasureImpl()
+		{
+			this.fixedCurrency = MeasureImpl.FIXED_CURRENCY_EDEFAULT;
+			this.fixedUnit = MeasureImpl.FIXED_UNIT_EDEFAULT;
+			this.aggregationType = MeasureImpl.AGGREGATION_TYPE_EDEFAULT;
+			this.measureType = MeasureImpl.MEASURE_TYPE_EDEFAULT;
+		}
+
+		[LineNumberTable(204)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected internal override EClass eStaticClass()
+		{
+			return CubePackage.Literals.MEASURE;
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			161, 119, 159, 3,
+			139, 139, 139, 149
+		})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override NotificationChain eInverseRemove(InternalEObject otherEnd, int featureID, NotificationChain msgs)
+		{
+			switch (featureID)
+			{
+			case 5:
+				return this.basicSetUnitCurrencyAttribute(null, msgs);
+			case 8:
+				return this.basicSetCurrencyConversion(null, msgs);
+			case 9:
+				return this.basicSetUnitConversion(null, msgs);
+			case 10:
+				return ((InternalEList)this.getExceptionAggregation()).basicRemove(otherEnd, msgs);
+			default:
+				return base.eInverseRemove(otherEnd, featureID, msgs);
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(new byte[]
+		{
+			159, 15, 102, 159,
+			11, 137, 137, 137,
+			137, 137, 137, 137,
+			137
+		})]
+		public override object eGet(int featureID, bool resolve, bool coreType)
+		{
+			switch (featureID)
+			{
+			case 5:
+				return this.getUnitCurrencyAttribute();
+			case 6:
+				return this.getFixedCurrency();
+			case 7:
+				return this.getFixedUnit();
+			case 8:
+				return this.getCurrencyConversion();
+			case 9:
+				return this.getUnitConversion();
+			case 10:
+				return this.getExceptionAggregation();
+			case 11:
+				return this.getAggregationType();
+			case 12:
+				return this.getMeasureType();
+			default:
+				return base.eGet(featureID, resolve, coreType);
+			}
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			161, 168, 159, 14,
+			108, 131, 108, 131,
+			108, 131, 108, 131,
+			108, 131, 107, 114,
+			129, 108, 131, 108,
+			131, 104
+		})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override void eSet(int featureID, object newValue)
+		{
+			switch (featureID)
+			{
+			case 5:
+				this.setUnitCurrencyAttribute((QualifiedAttributeReference)newValue);
+				return;
+			case 6:
+				this.setFixedCurrency((string)newValue);
+				return;
+			case 7:
+				this.setFixedUnit((string)newValue);
+				return;
+			case 8:
+				this.setCurrencyConversion((CurrencyConversion)newValue);
+				return;
+			case 9:
+				this.setUnitConversion((UnitConversion)newValue);
+				return;
+			case 10:
+				((List)this.getExceptionAggregation()).clear();
+				((List)this.getExceptionAggregation()).addAll((Collection)newValue);
+				return;
+			case 11:
+				this.setAggregationType((AggregationType)newValue);
+				return;
+			case 12:
+				this.setMeasureType((MeasureType)newValue);
+				return;
+			default:
+				base.eSet(featureID, newValue);
+				return;
+			}
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			161, 205, 159, 11,
+			103, 131, 107, 131,
+			107, 131, 103, 131,
+			103, 131, 107, 131,
+			102, 131, 102, 131,
+			103
+		})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override void eUnset(int featureID)
+		{
+			switch (featureID)
+			{
+			case 5:
+				this.setUnitCurrencyAttribute(null);
+				return;
+			case 6:
+				this.setFixedCurrency(MeasureImpl.FIXED_CURRENCY_EDEFAULT);
+				return;
+			case 7:
+				this.setFixedUnit(MeasureImpl.FIXED_UNIT_EDEFAULT);
+				return;
+			case 8:
+				this.setCurrencyConversion(null);
+				return;
+			case 9:
+				this.setUnitConversion(null);
+				return;
+			case 10:
+				((List)this.getExceptionAggregation()).clear();
+				return;
+			case 11:
+				this.unsetAggregationType();
+				return;
+			case 12:
+				this.unsetMeasureType();
+				return;
+			default:
+				base.eUnset(featureID);
+				return;
+			}
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			161, 241, 159, 14,
+			140, 159, 13, 159,
+			13, 140, 140, 153,
+			137, 137
+		})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override bool eIsSet(int featureID)
+		{
+			switch (featureID)
+			{
+			case 5:
+				return this.unitCurrencyAttribute != null;
+			case 6:
+				return (MeasureImpl.FIXED_CURRENCY_EDEFAULT == null) ? (this.fixedCurrency != null) : !java.lang.String.instancehelper_equals(MeasureImpl.FIXED_CURRENCY_EDEFAULT, this.fixedCurrency);
+			case 7:
+				return (MeasureImpl.FIXED_UNIT_EDEFAULT == null) ? (this.fixedUnit != null) : !java.lang.String.instancehelper_equals(MeasureImpl.FIXED_UNIT_EDEFAULT, this.fixedUnit);
+			case 8:
+				return this.currencyConversion != null;
+			case 9:
+				return this.unitConversion != null;
+			case 10:
+				return this.exceptionAggregation != null && !((List)this.exceptionAggregation).isEmpty();
+			case 11:
+				return this.isSetAggregationType();
+			case 12:
+				return this.isSetMeasureType();
+			default:
+				return base.eIsSet(featureID);
+			}
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			162, 13, 145, 113,
+			108, 109, 108, 109,
+			108, 127, 4, 108,
+			127, 4, 105
+		})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override string toString()
+		{
+			if (((EObjectImpl)this).eIsProxy())
+			{
+				return base.toString();
+			}
+			StringBuffer stringBuffer = new StringBuffer(base.toString());
+			stringBuffer.append(" (fixedCurrency: ");
+			stringBuffer.append(this.fixedCurrency);
+			stringBuffer.append(", fixedUnit: ");
+			stringBuffer.append(this.fixedUnit);
+			stringBuffer.append(", aggregationType: ");
+			if (this.aggregationTypeESet)
+			{
+				stringBuffer.append((object)this.aggregationType);
+			}
+			else
+			{
+				stringBuffer.append("<unset>");
+			}
+			stringBuffer.append(", measureType: ");
+			if (this.measureTypeESet)
+			{
+				stringBuffer.append((object)this.measureType);
+			}
+			else
+			{
+				stringBuffer.append("<unset>");
+			}
+			stringBuffer.append(')');
+			return stringBuffer.toString();
+		}
+
+		protected internal static string FIXED_CURRENCY_EDEFAULT;
+
+		protected internal static string FIXED_UNIT_EDEFAULT;
+
+		protected internal static AggregationType AGGREGATION_TYPE_EDEFAULT;
+
+		protected internal static MeasureType MEASURE_TYPE_EDEFAULT;
+
+		protected internal string fixedCurrency;
+
+		protected internal string fixedUnit;
+
+		protected internal AggregationType aggregationType;
+
+		protected internal MeasureType measureType;
+
+		protected internal QualifiedAttributeReference unitCurrencyAttribute;
+
+		protected internal CurrencyConversion currencyConversion;
+
+		protected internal UnitConversion unitConversion;
+
+		[Signature("Lorg/eclipse/emf/common/util/EList<Lcom/sap/ndb/studio/bi/model/cube/MeasureDimensionality;>;")]
+		protected internal EList exceptionAggregation;
+
+		protected internal bool aggregationTypeESet;
+
+		protected internal bool measureTypeESet;
+	}
+}

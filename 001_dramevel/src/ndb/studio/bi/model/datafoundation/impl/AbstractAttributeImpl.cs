@@ -1,0 +1,995 @@
+using System;
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+using IKVM.Runtime;
+
+namespace dramevel.ndb.studio.bi.model.datafoundation.impl
+{
+	[Implements(new string[] { "dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute" })]
+	public abstract class AbstractAttributeImpl : dramevel.ndb.studio.bi.model.datafoundation.impl.LogicalColumnImpl, org.eclipse.emf.common.notify.Notifier, org.eclipse.emf.ecore.EObject, dramevel.ndb.studio.model.@base.INamedObject, dramevel.ndb.studio.model.@base.IObjectWithDescription, dramevel.ndb.studio.repository.model.resource.EcoreIDObject, dramevel.ndb.studio.repository.model.resource.EcoreIDObjectWithDescription, dramevel.ndb.studio.bi.model.datafoundation.LogicalColumn, dramevel.ndb.studio.bi.model.variable.IVariableEnabled, dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute
+	{
+		static AbstractAttributeImpl()
+		{
+			ATTRIBUTE_HIERARCHY_DEFAULT_MEMBER_EDEFAULT = null;
+			DESCRIPTION_COLUMN_NAME_EDEFAULT = null;
+			FLAT_HIERARCHY_DEFAULT_MEMBER_EDEFAULT = null;
+		}
+
+		[Modifiers(Modifiers.Protected | Modifiers.Static | Modifiers.Final)]
+		protected internal static string ATTRIBUTE_HIERARCHY_DEFAULT_MEMBER_EDEFAULT;
+
+		[Modifiers(Modifiers.Protected | Modifiers.Static | Modifiers.Final)]
+		protected internal static string DESCRIPTION_COLUMN_NAME_EDEFAULT;
+
+		[Modifiers(Modifiers.Protected | Modifiers.Static | Modifiers.Final)]
+		protected internal static string FLAT_HIERARCHY_DEFAULT_MEMBER_EDEFAULT;
+
+		protected internal bool attributeHierarchyActive;
+
+		protected internal string attributeHierarchyDefaultMember;
+
+		protected internal bool currency;
+
+		protected internal string descriptionColumnName;
+
+		protected internal bool displayAttribute;
+
+		protected internal string flatHierarchyDefaultMember;
+
+		protected internal bool unitOfMeasure;
+
+		protected internal dramevel.ndb.studio.bi.model.variable.LocalVariable localVariable;
+
+		[Signature("Lorg/eclipse/emf/common/util/EList<Lcom/sap/ndb/studio/bi/model/datafoundation/AttributeRelationship;>;")]
+		protected internal org.eclipse.emf.common.util.EList attributeRelationship;
+
+		protected internal dramevel.ndb.studio.bi.model.search.SearchableAttributeProperties searchProperties;
+
+		protected internal dramevel.ndb.studio.bi.model.conversion.CurrencyConversion currencyConversion;
+
+		protected internal dramevel.ndb.studio.bi.model.conversion.UnitConversion unitConversion;
+
+		protected internal bool attributeHierarchyActiveESet;
+
+		protected internal bool currencyESet;
+
+		protected internal bool displayAttributeESet;
+
+		protected internal bool unitOfMeasureESet;
+
+		protected internal const bool ATTRIBUTE_HIERARCHY_ACTIVE_EDEFAULT = false;
+
+		protected internal const bool CURRENCY_EDEFAULT = false;
+
+		protected internal const bool DISPLAY_ATTRIBUTE_EDEFAULT = false;
+
+		protected internal const bool UNIT_OF_MEASURE_EDEFAULT = false;
+
+		/// <summary>
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @generated
+		/// </summary>
+		[LineNumberTable(new byte[]
+		{
+			159, 51, 99, 103, 103, 104, 107, 153
+		})]
+		public virtual org.eclipse.emf.common.notify.NotificationChain basicSetSearchProperties(dramevel.ndb.studio.bi.model.search.SearchableAttributeProperties newSearchProperties, org.eclipse.emf.common.notify.NotificationChain msgs)
+		{
+			dramevel.ndb.studio.bi.model.search.SearchableAttributeProperties searchableAttributeProperties = searchProperties;
+			searchProperties = newSearchProperties;
+			if (eNotificationRequired())
+			{
+				org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 7, searchableAttributeProperties, newSearchProperties);
+				if (msgs == null)
+				{
+					msgs = eNotificationImpl;
+				}
+				else
+				{
+					msgs.add(eNotificationImpl);
+				}
+			}
+			return msgs;
+		}
+
+		/// <summary>
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @generated
+		/// </summary>
+		[LineNumberTable(new byte[]
+		{
+			159, 40, 67, 103, 103, 104, 107, 153
+		})]
+		public virtual org.eclipse.emf.common.notify.NotificationChain basicSetCurrencyConversion(dramevel.ndb.studio.bi.model.conversion.CurrencyConversion newCurrencyConversion, org.eclipse.emf.common.notify.NotificationChain msgs)
+		{
+			dramevel.ndb.studio.bi.model.conversion.CurrencyConversion currencyConversion = this.currencyConversion;
+			this.currencyConversion = newCurrencyConversion;
+			if (eNotificationRequired())
+			{
+				org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 8, currencyConversion, newCurrencyConversion);
+				if (msgs == null)
+				{
+					msgs = eNotificationImpl;
+				}
+				else
+				{
+					msgs.add(eNotificationImpl);
+				}
+			}
+			return msgs;
+		}
+
+		/// <summary>
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @generated
+		/// </summary>
+		[LineNumberTable(new byte[]
+		{
+			159, 30, 163, 103, 103, 104, 108, 153
+		})]
+		public virtual org.eclipse.emf.common.notify.NotificationChain basicSetUnitConversion(dramevel.ndb.studio.bi.model.conversion.UnitConversion newUnitConversion, org.eclipse.emf.common.notify.NotificationChain msgs)
+		{
+			dramevel.ndb.studio.bi.model.conversion.UnitConversion unitConversion = this.unitConversion;
+			this.unitConversion = newUnitConversion;
+			if (eNotificationRequired())
+			{
+				org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 9, unitConversion, newUnitConversion);
+				if (msgs == null)
+				{
+					msgs = eNotificationImpl;
+				}
+				else
+				{
+					msgs.add(eNotificationImpl);
+				}
+			}
+			return msgs;
+		}
+
+		/// <summary>
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @generated
+		/// </summary>
+		[Signature("()Lorg/eclipse/emf/common/util/EList<Lcom/sap/ndb/studio/bi/model/datafoundation/AttributeRelationship;>;")]
+		[LineNumberTable(new byte[]
+		{
+			160, 230, 104, 146
+		})]
+		public virtual org.eclipse.emf.common.util.EList getAttributeRelationship()
+		{
+			if (attributeRelationship == null)
+			{
+				attributeRelationship = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.bi.model.datafoundation.AttributeRelationship>.Value, this, 6);
+			}
+			return attributeRelationship;
+		}
+
+		/// <summary>
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @generated
+		/// </summary>
+		[LineNumberTable(new byte[]
+		{
+			160, 192, 117, 108, 114, 105, 104, 182
+		})]
+		public virtual dramevel.ndb.studio.bi.model.variable.LocalVariable getLocalVariable()
+		{
+			if (localVariable != null && localVariable.eIsProxy())
+			{
+				org.eclipse.emf.ecore.InternalEObject internalEObject = (org.eclipse.emf.ecore.InternalEObject)localVariable;
+				localVariable = (dramevel.ndb.studio.bi.model.variable.LocalVariable)eResolveProxy(internalEObject);
+				if (localVariable != internalEObject && eNotificationRequired())
+				{
+					eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 9, 5, (object)internalEObject, (object)localVariable));
+				}
+			}
+			return localVariable;
+		}
+
+		public virtual dramevel.ndb.studio.bi.model.variable.LocalVariable basicGetLocalVariable()
+		{
+			return localVariable;
+		}
+
+		public virtual dramevel.ndb.studio.bi.model.search.SearchableAttributeProperties getSearchProperties()
+		{
+			return searchProperties;
+		}
+
+		public virtual dramevel.ndb.studio.bi.model.conversion.CurrencyConversion getCurrencyConversion()
+		{
+			return currencyConversion;
+		}
+
+		public virtual dramevel.ndb.studio.bi.model.conversion.UnitConversion getUnitConversion()
+		{
+			return unitConversion;
+		}
+
+		public virtual bool isAttributeHierarchyActive()
+		{
+			return attributeHierarchyActive;
+		}
+
+		public virtual string getAttributeHierarchyDefaultMember()
+		{
+			return attributeHierarchyDefaultMember;
+		}
+
+		public virtual bool isCurrency()
+		{
+			return currency;
+		}
+
+		public virtual string getDescriptionColumnName()
+		{
+			return descriptionColumnName;
+		}
+
+		public virtual bool isDisplayAttribute()
+		{
+			return displayAttribute;
+		}
+
+		public virtual string getFlatHierarchyDefaultMember()
+		{
+			return flatHierarchyDefaultMember;
+		}
+
+		public virtual bool isUnitOfMeasure()
+		{
+			return unitOfMeasure;
+		}
+
+		/// <summary>
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @generated
+		/// </summary>
+		[LineNumberTable(new byte[]
+		{
+			160, 218, 103, 103, 104, 117
+		})]
+		public virtual void setLocalVariable(dramevel.ndb.studio.bi.model.variable.LocalVariable newLocalVariable)
+		{
+			dramevel.ndb.studio.bi.model.variable.LocalVariable localVariable = this.localVariable;
+			this.localVariable = newLocalVariable;
+			if (eNotificationRequired())
+			{
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 5, (object)localVariable, (object)this.localVariable));
+			}
+		}
+
+		/// <summary>
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @generated
+		/// </summary>
+		[LineNumberTable(new byte[]
+		{
+			161, 10, 105, 98, 104, 118, 99, 113, 105, 139, 104, 112
+		})]
+		public virtual void setSearchProperties(dramevel.ndb.studio.bi.model.search.SearchableAttributeProperties newSearchProperties)
+		{
+			if (newSearchProperties != searchProperties)
+			{
+				org.eclipse.emf.common.notify.NotificationChain notificationChain = null;
+				if (searchProperties != null)
+				{
+					notificationChain = ((org.eclipse.emf.ecore.InternalEObject)searchProperties).eInverseRemove(this, -8, null, null);
+				}
+				if (newSearchProperties != null)
+				{
+					notificationChain = ((org.eclipse.emf.ecore.InternalEObject)newSearchProperties).eInverseAdd(this, -8, null, notificationChain);
+				}
+				notificationChain = basicSetSearchProperties(newSearchProperties, notificationChain);
+				if (notificationChain != null)
+				{
+					notificationChain.dispatch();
+				}
+			}
+			else if (eNotificationRequired())
+			{
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 7, (object)newSearchProperties, (object)newSearchProperties));
+			}
+		}
+
+		/// <summary>
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @generated
+		/// </summary>
+		[LineNumberTable(new byte[]
+		{
+			161, 53, 105, 98, 104, 118, 99, 113, 105, 139, 104, 112
+		})]
+		public virtual void setCurrencyConversion(dramevel.ndb.studio.bi.model.conversion.CurrencyConversion newCurrencyConversion)
+		{
+			if (newCurrencyConversion != currencyConversion)
+			{
+				org.eclipse.emf.common.notify.NotificationChain notificationChain = null;
+				if (currencyConversion != null)
+				{
+					notificationChain = ((org.eclipse.emf.ecore.InternalEObject)currencyConversion).eInverseRemove(this, -9, null, null);
+				}
+				if (newCurrencyConversion != null)
+				{
+					notificationChain = ((org.eclipse.emf.ecore.InternalEObject)newCurrencyConversion).eInverseAdd(this, -9, null, notificationChain);
+				}
+				notificationChain = basicSetCurrencyConversion(newCurrencyConversion, notificationChain);
+				if (notificationChain != null)
+				{
+					notificationChain.dispatch();
+				}
+			}
+			else if (eNotificationRequired())
+			{
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 8, (object)newCurrencyConversion, (object)newCurrencyConversion));
+			}
+		}
+
+		/// <summary>
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @generated
+		/// </summary>
+		[LineNumberTable(new byte[]
+		{
+			161, 96, 105, 98, 104, 118, 99, 113, 105, 139, 104, 113
+		})]
+		public virtual void setUnitConversion(dramevel.ndb.studio.bi.model.conversion.UnitConversion newUnitConversion)
+		{
+			if (newUnitConversion != unitConversion)
+			{
+				org.eclipse.emf.common.notify.NotificationChain notificationChain = null;
+				if (unitConversion != null)
+				{
+					notificationChain = ((org.eclipse.emf.ecore.InternalEObject)unitConversion).eInverseRemove(this, -10, null, null);
+				}
+				if (newUnitConversion != null)
+				{
+					notificationChain = ((org.eclipse.emf.ecore.InternalEObject)newUnitConversion).eInverseAdd(this, -10, null, notificationChain);
+				}
+				notificationChain = basicSetUnitConversion(newUnitConversion, notificationChain);
+				if (notificationChain != null)
+				{
+					notificationChain.dispatch();
+				}
+			}
+			else if (eNotificationRequired())
+			{
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 9, (object)newUnitConversion, (object)newUnitConversion));
+			}
+		}
+
+		/// <summary>
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @generated
+		/// </summary>
+		[LineNumberTable(new byte[]
+		{
+			159, 19, 131, 103, 103, 103, 103, 104, 125
+		})]
+		public virtual void setAttributeHierarchyActive(bool newAttributeHierarchyActive)
+		{
+			bool oldAttributeHierarchyActive = attributeHierarchyActive;
+			attributeHierarchyActive = newAttributeHierarchyActive;
+			bool oldAttributeHierarchyActiveESet = attributeHierarchyActiveESet;
+			attributeHierarchyActiveESet = true;
+			if (eNotificationRequired())
+			{
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 10, oldAttributeHierarchyActive, attributeHierarchyActive, !oldAttributeHierarchyActiveESet));
+			}
+		}
+
+		/// <summary>
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @generated
+		/// </summary>
+		[LineNumberTable(new byte[]
+		{
+			161, 170, 103, 103, 104, 118
+		})]
+		public virtual void setAttributeHierarchyDefaultMember(string newAttributeHierarchyDefaultMember)
+		{
+			string text = this.attributeHierarchyDefaultMember;
+			this.attributeHierarchyDefaultMember = newAttributeHierarchyDefaultMember;
+			if (eNotificationRequired())
+			{
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 11, (object)text, (object)this.attributeHierarchyDefaultMember));
+			}
+		}
+
+		/// <summary>
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @generated
+		/// </summary>
+		[LineNumberTable(new byte[]
+		{
+			159, 2, 99, 103, 103, 103, 103, 104, 125
+		})]
+		public virtual void setCurrency(bool newCurrency)
+		{
+			bool oldCurrency = currency;
+			currency = newCurrency;
+			bool oldCurrencyESet = currencyESet;
+			currencyESet = true;
+			if (eNotificationRequired())
+			{
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 12, oldCurrency, currency, !oldCurrencyESet));
+			}
+		}
+
+		/// <summary>
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @generated
+		/// </summary>
+		[LineNumberTable(new byte[]
+		{
+			161, 237, 103, 103, 104, 118
+		})]
+		public virtual void setDescriptionColumnName(string newDescriptionColumnName)
+		{
+			string text = descriptionColumnName;
+			descriptionColumnName = newDescriptionColumnName;
+			if (eNotificationRequired())
+			{
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 13, (object)text, (object)descriptionColumnName));
+			}
+		}
+
+		/// <summary>
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @generated
+		/// </summary>
+		[LineNumberTable(new byte[]
+		{
+			158, 241, 67, 103, 103, 103, 103, 104, 125
+		})]
+		public virtual void setDisplayAttribute(bool newDisplayAttribute)
+		{
+			bool oldDisplayAttribute = displayAttribute;
+			displayAttribute = newDisplayAttribute;
+			bool oldDisplayAttributeESet = displayAttributeESet;
+			displayAttributeESet = true;
+			if (eNotificationRequired())
+			{
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 14, oldDisplayAttribute, displayAttribute, !oldDisplayAttributeESet));
+			}
+		}
+
+		/// <summary>
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @generated
+		/// </summary>
+		[LineNumberTable(new byte[]
+		{
+			162, 48, 103, 103, 104, 118
+		})]
+		public virtual void setFlatHierarchyDefaultMember(string newFlatHierarchyDefaultMember)
+		{
+			string text = flatHierarchyDefaultMember;
+			flatHierarchyDefaultMember = newFlatHierarchyDefaultMember;
+			if (eNotificationRequired())
+			{
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 15, (object)text, (object)flatHierarchyDefaultMember));
+			}
+		}
+
+		/// <summary>
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @generated
+		/// </summary>
+		[LineNumberTable(new byte[]
+		{
+			158, 225, 163, 103, 103, 103, 103, 104, 125
+		})]
+		public virtual void setUnitOfMeasure(bool newUnitOfMeasure)
+		{
+			bool oldUnitOfMeasure = unitOfMeasure;
+			unitOfMeasure = newUnitOfMeasure;
+			bool oldUnitOfMeasureESet = unitOfMeasureESet;
+			unitOfMeasureESet = true;
+			if (eNotificationRequired())
+			{
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 16, oldUnitOfMeasure, unitOfMeasure, !oldUnitOfMeasureESet));
+			}
+		}
+
+		/// <summary>
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @generated
+		/// </summary>
+		[LineNumberTable(new byte[]
+		{
+			161, 138, 103, 103, 103, 103, 104, 114
+		})]
+		public virtual void unsetAttributeHierarchyActive()
+		{
+			bool oldAttributeHierarchyActive = attributeHierarchyActive;
+			bool oldAttributeHierarchyActiveESet = attributeHierarchyActiveESet;
+			attributeHierarchyActive = false;
+			attributeHierarchyActiveESet = false;
+			if (eNotificationRequired())
+			{
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 2, 10, oldAttributeHierarchyActive, false, oldAttributeHierarchyActiveESet));
+			}
+		}
+
+		/// <summary>
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @generated
+		/// </summary>
+		[LineNumberTable(new byte[]
+		{
+			161, 205, 103, 103, 103, 103, 104, 114
+		})]
+		public virtual void unsetCurrency()
+		{
+			bool oldCurrency = currency;
+			bool oldCurrencyESet = currencyESet;
+			currency = false;
+			currencyESet = false;
+			if (eNotificationRequired())
+			{
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 2, 12, oldCurrency, false, oldCurrencyESet));
+			}
+		}
+
+		/// <summary>
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @generated
+		/// </summary>
+		[LineNumberTable(new byte[]
+		{
+			162, 16, 103, 103, 103, 103, 104, 114
+		})]
+		public virtual void unsetDisplayAttribute()
+		{
+			bool oldDisplayAttribute = displayAttribute;
+			bool oldDisplayAttributeESet = displayAttributeESet;
+			displayAttribute = false;
+			displayAttributeESet = false;
+			if (eNotificationRequired())
+			{
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 2, 14, oldDisplayAttribute, false, oldDisplayAttributeESet));
+			}
+		}
+
+		/// <summary>
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @generated
+		/// </summary>
+		[LineNumberTable(new byte[]
+		{
+			162, 83, 103, 103, 103, 103, 104, 114
+		})]
+		public virtual void unsetUnitOfMeasure()
+		{
+			bool oldUnitOfMeasure = unitOfMeasure;
+			bool oldUnitOfMeasureESet = unitOfMeasureESet;
+			unitOfMeasure = false;
+			unitOfMeasureESet = false;
+			if (eNotificationRequired())
+			{
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 2, 16, oldUnitOfMeasure, false, oldUnitOfMeasureESet));
+			}
+		}
+
+		public virtual bool isSetAttributeHierarchyActive()
+		{
+			return attributeHierarchyActiveESet;
+		}
+
+		public virtual bool isSetCurrency()
+		{
+			return currencyESet;
+		}
+
+		public virtual bool isSetDisplayAttribute()
+		{
+			return displayAttributeESet;
+		}
+
+		public virtual bool isSetUnitOfMeasure()
+		{
+			return unitOfMeasureESet;
+		}
+
+		/// <summary>
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @generated
+		/// </summary>
+		[LineNumberTable(new byte[]
+		{
+			160, 173, 232, 159, 92, 231, 93, 235, 84, 231,
+			93, 235, 84, 231, 93, 235, 84, 231, 82
+		})]
+		protected internal AbstractAttributeImpl()
+		{
+			attributeHierarchyActive = false;
+			attributeHierarchyDefaultMember = ATTRIBUTE_HIERARCHY_DEFAULT_MEMBER_EDEFAULT;
+			currency = false;
+			descriptionColumnName = DESCRIPTION_COLUMN_NAME_EDEFAULT;
+			displayAttribute = false;
+			flatHierarchyDefaultMember = FLAT_HIERARCHY_DEFAULT_MEMBER_EDEFAULT;
+			unitOfMeasure = false;
+		}
+
+		/// <summary>
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @generated
+		/// </summary>
+		[LineNumberTable(297)]
+		protected internal override org.eclipse.emf.ecore.EClass eStaticClass()
+		{
+			return dramevel.ndb.studio.bi.model.datafoundation.DatafoundationPackage.Literals.ABSTRACT_ATTRIBUTE;
+		}
+
+		/// <summary>
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @generated
+		/// </summary>
+		[LineNumberTable(new byte[]
+		{
+			162, 107, 154, 149, 139, 139, 139
+		})]
+		public override org.eclipse.emf.common.notify.NotificationChain eInverseRemove(org.eclipse.emf.ecore.InternalEObject otherEnd, int featureID, org.eclipse.emf.common.notify.NotificationChain msgs)
+		{
+			switch (featureID)
+			{
+			case 6:
+				return ((org.eclipse.emf.ecore.util.InternalEList)getAttributeRelationship()).basicRemove(otherEnd, msgs);
+			case 7:
+				return basicSetSearchProperties(null, msgs);
+			case 8:
+				return basicSetCurrencyConversion(null, msgs);
+			case 9:
+				return basicSetUnitConversion(null, msgs);
+			default:
+				return base.eInverseRemove(otherEnd, featureID, msgs);
+			}
+		}
+
+		/// <summary>
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @generated
+		/// </summary>
+		[LineNumberTable(new byte[]
+		{
+			158, 210, 102, 159, 30, 108, 137, 137, 137, 137,
+			137, 142, 137, 142, 137, 142, 137, 142
+		})]
+		public override object eGet(int featureID, bool resolve, bool coreType)
+		{
+			switch (featureID)
+			{
+			case 5:
+				if (resolve)
+				{
+					return getLocalVariable();
+				}
+				return basicGetLocalVariable();
+			case 6:
+				return getAttributeRelationship();
+			case 7:
+				return getSearchProperties();
+			case 8:
+				return getCurrencyConversion();
+			case 9:
+				return getUnitConversion();
+			case 10:
+				return java.lang.Boolean.valueOf(isAttributeHierarchyActive());
+			case 11:
+				return getAttributeHierarchyDefaultMember();
+			case 12:
+				return java.lang.Boolean.valueOf(isCurrency());
+			case 13:
+				return getDescriptionColumnName();
+			case 14:
+				return java.lang.Boolean.valueOf(isDisplayAttribute());
+			case 15:
+				return getFlatHierarchyDefaultMember();
+			case 16:
+				return java.lang.Boolean.valueOf(isUnitOfMeasure());
+			default:
+				return base.eGet(featureID, resolve, coreType);
+			}
+		}
+
+		/// <summary>
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @generated
+		/// </summary>
+		[LineNumberTable(new byte[]
+		{
+			162, 165, 159, 30, 108, 131, 107, 114, 129,
+			108, 131, 108, 131, 108, 131, 113, 131, 108, 131, 113, 131, 108, 131, 113,
+			131, 108, 131, 113, 131, 104
+		})]
+		public override void eSet(int featureID, object newValue)
+		{
+			switch (featureID)
+			{
+			case 5:
+				setLocalVariable((dramevel.ndb.studio.bi.model.variable.LocalVariable)newValue);
+				break;
+			case 6:
+				((java.util.List)getAttributeRelationship()).clear();
+				((java.util.List)getAttributeRelationship()).addAll((java.util.Collection)newValue);
+				break;
+			case 7:
+				setSearchProperties((dramevel.ndb.studio.bi.model.search.SearchableAttributeProperties)newValue);
+				break;
+			case 8:
+				setCurrencyConversion((dramevel.ndb.studio.bi.model.conversion.CurrencyConversion)newValue);
+				break;
+			case 9:
+				setUnitConversion((dramevel.ndb.studio.bi.model.conversion.UnitConversion)newValue);
+				break;
+			case 10:
+				setAttributeHierarchyActive(((java.lang.Boolean)newValue).booleanValue());
+				break;
+			case 11:
+				setAttributeHierarchyDefaultMember((string)newValue);
+				break;
+			case 12:
+				setCurrency(((java.lang.Boolean)newValue).booleanValue());
+				break;
+			case 13:
+				setDescriptionColumnName((string)newValue);
+				break;
+			case 14:
+				setDisplayAttribute(((java.lang.Boolean)newValue).booleanValue());
+				break;
+			case 15:
+				setFlatHierarchyDefaultMember((string)newValue);
+				break;
+			case 16:
+				setUnitOfMeasure(((java.lang.Boolean)newValue).booleanValue());
+				break;
+			default:
+				base.eSet(featureID, newValue);
+				break;
+			}
+		}
+
+		/// <summary>
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @generated
+		/// </summary>
+		[LineNumberTable(new byte[]
+		{
+			162, 214, 159, 30, 103, 131, 107, 131, 103, 131,
+			103, 131, 103, 131, 102, 131, 107, 131, 102, 131, 107, 131, 102, 131, 107,
+			131, 102, 131, 103
+		})]
+		public override void eUnset(int featureID)
+		{
+			switch (featureID)
+			{
+			case 5:
+				setLocalVariable(null);
+				break;
+			case 6:
+				((java.util.List)getAttributeRelationship()).clear();
+				break;
+			case 7:
+				setSearchProperties(null);
+				break;
+			case 8:
+				setCurrencyConversion(null);
+				break;
+			case 9:
+				setUnitConversion(null);
+				break;
+			case 10:
+				unsetAttributeHierarchyActive();
+				break;
+			case 11:
+				setAttributeHierarchyDefaultMember(ATTRIBUTE_HIERARCHY_DEFAULT_MEMBER_EDEFAULT);
+				break;
+			case 12:
+				unsetCurrency();
+				break;
+			case 13:
+				setDescriptionColumnName(DESCRIPTION_COLUMN_NAME_EDEFAULT);
+				break;
+			case 14:
+				unsetDisplayAttribute();
+				break;
+			case 15:
+				setFlatHierarchyDefaultMember(FLAT_HIERARCHY_DEFAULT_MEMBER_EDEFAULT);
+				break;
+			case 16:
+				unsetUnitOfMeasure();
+				break;
+			default:
+				base.eUnset(featureID);
+				break;
+			}
+		}
+
+		/// <summary>
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @generated
+		/// </summary>
+		[LineNumberTable(new byte[]
+		{
+			163, 6, 159, 30, 140, 153, 140, 140, 140, 137,
+			159, 13, 137, 159, 13, 137, 159, 13, 137
+		})]
+		public override bool eIsSet(int featureID)
+		{
+			switch (featureID)
+			{
+			case 5:
+				return localVariable != null;
+			case 6:
+				return attributeRelationship != null && !((java.util.List)attributeRelationship).isEmpty();
+			case 7:
+				return searchProperties != null;
+			case 8:
+				return currencyConversion != null;
+			case 9:
+				return unitConversion != null;
+			case 10:
+				return isSetAttributeHierarchyActive();
+			case 11:
+				return ATTRIBUTE_HIERARCHY_DEFAULT_MEMBER_EDEFAULT == null
+					? attributeHierarchyDefaultMember != null
+					: !java.lang.String.instancehelper_equals(ATTRIBUTE_HIERARCHY_DEFAULT_MEMBER_EDEFAULT, attributeHierarchyDefaultMember);
+			case 12:
+				return isSetCurrency();
+			case 13:
+				return DESCRIPTION_COLUMN_NAME_EDEFAULT == null
+					? descriptionColumnName != null
+					: !java.lang.String.instancehelper_equals(DESCRIPTION_COLUMN_NAME_EDEFAULT, descriptionColumnName);
+			case 14:
+				return isSetDisplayAttribute();
+			case 15:
+				return FLAT_HIERARCHY_DEFAULT_MEMBER_EDEFAULT == null
+					? flatHierarchyDefaultMember != null
+					: !java.lang.String.instancehelper_equals(FLAT_HIERARCHY_DEFAULT_MEMBER_EDEFAULT, flatHierarchyDefaultMember);
+			case 16:
+				return isSetUnitOfMeasure();
+			default:
+				return base.eIsSet(featureID);
+			}
+		}
+
+		/// <summary>
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @generated
+		/// </summary>
+		[Signature("(ILjava/lang/Class<*>;)I")]
+		[LineNumberTable(new byte[]
+		{
+			163, 42, 104, 110, 98, 162
+		})]
+		public override int eBaseStructuralFeatureID(int derivedFeatureID, java.lang.Class baseClass)
+		{
+			if ((object)baseClass == (object)ikvm.@internal.ClassLiteral<dramevel.ndb.studio.bi.model.variable.IVariableEnabled>.Value)
+			{
+				switch (derivedFeatureID)
+				{
+				case 5:
+					return 0;
+				}
+				return -1;
+			}
+			return base.eBaseStructuralFeatureID(derivedFeatureID, baseClass);
+		}
+
+		/// <summary>
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @generated
+		/// </summary>
+		[Signature("(ILjava/lang/Class<*>;)I")]
+		[LineNumberTable(new byte[]
+		{
+			163, 58, 104, 108, 98, 162
+		})]
+		public override int eDerivedStructuralFeatureID(int baseFeatureID, java.lang.Class baseClass)
+		{
+			if ((object)baseClass == (object)ikvm.@internal.ClassLiteral<dramevel.ndb.studio.bi.model.variable.IVariableEnabled>.Value)
+			{
+				switch (baseFeatureID)
+				{
+				case 0:
+					return 5;
+				}
+				return -1;
+			}
+			return base.eDerivedStructuralFeatureID(baseFeatureID, baseClass);
+		}
+
+		/// <summary>
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @generated
+		/// </summary>
+		[LineNumberTable(new byte[]
+		{
+			163, 74, 145, 113, 108, 127, 4, 108, 109, 108,
+			127, 4, 108, 109, 108, 127, 4, 108, 109, 108, 127, 4, 105
+		})]
+		public override string toString()
+		{
+			if (eIsProxy())
+			{
+				return base.toString();
+			}
+			java.lang.StringBuffer stringBuffer = new java.lang.StringBuffer(base.toString());
+			stringBuffer.append(" (attributeHierarchyActive: ");
+			if (attributeHierarchyActiveESet)
+			{
+				stringBuffer.append(attributeHierarchyActive);
+			}
+			else
+			{
+				stringBuffer.append("<unset>");
+			}
+			stringBuffer.append(", attributeHierarchyDefaultMember: ");
+			stringBuffer.append(attributeHierarchyDefaultMember);
+			stringBuffer.append(", currency: ");
+			if (currencyESet)
+			{
+				stringBuffer.append(currency);
+			}
+			else
+			{
+				stringBuffer.append("<unset>");
+			}
+			stringBuffer.append(", descriptionColumnName: ");
+			stringBuffer.append(descriptionColumnName);
+			stringBuffer.append(", displayAttribute: ");
+			if (displayAttributeESet)
+			{
+				stringBuffer.append(displayAttribute);
+			}
+			else
+			{
+				stringBuffer.append("<unset>");
+			}
+			stringBuffer.append(", flatHierarchyDefaultMember: ");
+			stringBuffer.append(flatHierarchyDefaultMember);
+			stringBuffer.append(", unitOfMeasure: ");
+			if (unitOfMeasureESet)
+			{
+				stringBuffer.append(unitOfMeasure);
+			}
+			else
+			{
+				stringBuffer.append("<unset>");
+			}
+			stringBuffer.append(')');
+			return stringBuffer.toString();
+		}
+	}
+}

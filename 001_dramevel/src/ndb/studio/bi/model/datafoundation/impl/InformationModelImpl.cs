@@ -1,0 +1,802 @@
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+
+namespace dramevel.ndb.studio.bi.model.datafoundation.impl
+{
+    [Implements(new string[] { "dramevel.ndb.studio.bi.model.datafoundation.InformationModel" })]
+    public abstract class InformationModelImpl : BIResourceImpl, global::org.eclipse.emf.common.notify.Notifier, global::org.eclipse.emf.ecore.EObject, global::dramevel.ndb.studio.repository.model.resource.ILifeTimeEvents, global::dramevel.ndb.studio.model.@base.INamedObject, global::dramevel.ndb.studio.repository.model.resource.IRepositoryObject, global::dramevel.ndb.studio.repository.model.resource.AbstractRepositoryObject, global::dramevel.ndb.studio.model.@base.IObjectWithDescription, global::dramevel.ndb.studio.repository.model.resource.IObjectWithInnerDescriptions, global::dramevel.ndb.studio.repository.model.resource.IResourceObject, global::dramevel.ndb.studio.repository.model.resource.ResourceObject, global::dramevel.ndb.studio.repository.model.resource.IConsumableObject, global::dramevel.ndb.studio.bi.model.datafoundation.BIResource, global::dramevel.ndb.studio.bi.model.datafoundation.InformationModel
+    {
+        [Modifiers(Modifiers.Protected | Modifiers.Static | Modifiers.Final)]
+        protected internal static string DEFAULT_CLIENT_EDEFAULT;
+
+        [Modifiers(Modifiers.Protected | Modifiers.Static | Modifiers.Final)]
+        protected internal static global::dramevel.ndb.studio.bi.model.datafoundation.Language DEFAULT_LANGUAGE_EDEFAULT;
+
+        [Modifiers(Modifiers.Protected | Modifiers.Static | Modifiers.Final)]
+        protected internal static global::dramevel.ndb.studio.bi.model.datafoundation.Visibility VISIBILITY_EDEFAULT;
+        protected internal string defaultClient;
+
+        protected internal global::dramevel.ndb.studio.bi.model.datafoundation.Language defaultLanguage;
+
+        protected internal bool hidden;
+
+        protected internal global::dramevel.ndb.studio.bi.model.datafoundation.Visibility visibility;
+        protected internal global::dramevel.ndb.studio.model.@base.SchemaMappingBasedObject defaultSchema;
+        protected internal global::dramevel.ndb.studio.bi.model.search.SearchableObjectProperties searchProperties;
+        protected internal global::dramevel.ndb.studio.bi.model.variable.LocalVariables localVariables;
+        protected internal global::dramevel.ndb.studio.bi.model.variable.VariableMappings variableMappings;
+        protected internal bool defaultLanguageESet;
+        protected internal bool hiddenESet;
+        protected internal bool visibilityESet;
+
+        protected internal const bool HIDDEN_EDEFAULT = false;
+
+        // Swaps the containment reference without touching the inverse side. The caller must
+        // already have detached the old child and attached the new one; a notification is appended
+        // to msgs, or returned alone when msgs is null.
+        [LineNumberTable(new byte[] { 159, 79, 99, 103, 103, 104, 107, 153 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetDefaultSchema(global::dramevel.ndb.studio.model.@base.SchemaMappingBasedObject newDefaultSchema, global::org.eclipse.emf.common.notify.NotificationChain msgs)
+        {
+            object obj = msgs;
+            global::dramevel.ndb.studio.model.@base.SchemaMappingBasedObject objSchemaMappingBasedObject = this.defaultSchema;
+            this.defaultSchema = newDefaultSchema;
+            if (this.eNotificationRequired())
+            {
+                // Event type 1 is SET and 8 is this feature's id; the same id is used by eGet,
+                // eSet, eUnset, eIsSet and eInverseRemove, so they must stay in step.
+                var ennotify = new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 8, objSchemaMappingBasedObject, newDefaultSchema);
+                // With no chain passed in, the single notification itself serves as the chain, so
+                // one event needs no list.
+                if (((global::org.eclipse.emf.common.notify.NotificationChain)obj) == null)
+                    obj = ennotify;
+                else
+                    ((global::org.eclipse.emf.common.notify.NotificationChain)obj).add(ennotify);
+            }
+            var result = obj;
+            var chain = (result as global::org.eclipse.emf.common.notify.NotificationChain);
+            // Guards the cast back to a chain; a non-null object that is not a chain is reported
+            // as a class-change error instead of being returned.
+            if (!(result is global::org.eclipse.emf.common.notify.NotificationChain) && result != null)
+                throw new global::java.lang.IncompatibleClassChangeError();
+            return chain;
+        }
+
+        [LineNumberTable(new byte[] { 159, 68, 67, 103, 103, 104, 108, 153 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetSearchProperties(global::dramevel.ndb.studio.bi.model.search.SearchableObjectProperties newSearchProperties, global::org.eclipse.emf.common.notify.NotificationChain msgs)
+        {
+            object obj = msgs;
+            global::dramevel.ndb.studio.bi.model.search.SearchableObjectProperties objSearchableObjectProperties = searchProperties;
+            searchProperties = newSearchProperties;
+            // The notification is built only when listeners are attached, so with none attached
+            // the field changes and the caller's chain comes back untouched.
+            if (eNotificationRequired())
+            {
+                var ennotify = new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 9, objSearchableObjectProperties, newSearchProperties);
+                if (((global::org.eclipse.emf.common.notify.NotificationChain)obj) == null)
+                    obj = ennotify;
+                else
+                    ((global::org.eclipse.emf.common.notify.NotificationChain)obj).add(ennotify);
+            }
+            var result = obj;
+            var chain = (result as global::org.eclipse.emf.common.notify.NotificationChain);
+            if (!(result is global::org.eclipse.emf.common.notify.NotificationChain) && result != null)
+                throw new global::java.lang.IncompatibleClassChangeError();
+            return chain;
+        }
+
+        [LineNumberTable(new byte[] { 159, 58, 163, 103, 103, 104, 108, 153 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetLocalVariables(global::dramevel.ndb.studio.bi.model.variable.LocalVariables newLocalVariables, global::org.eclipse.emf.common.notify.NotificationChain msgs)
+        {
+            object obj = msgs;
+            global::dramevel.ndb.studio.bi.model.variable.LocalVariables objLocalVariables = localVariables;
+            localVariables = newLocalVariables;
+            if (eNotificationRequired())
+            {
+                var ennotify = new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 10, objLocalVariables, newLocalVariables);
+                if (((global::org.eclipse.emf.common.notify.NotificationChain)obj) == null)
+                    obj = ennotify;
+                else
+                    ((global::org.eclipse.emf.common.notify.NotificationChain)obj).add(ennotify);
+            }
+            var result = obj;
+            var chain = (result as global::org.eclipse.emf.common.notify.NotificationChain);
+            if (!(result is global::org.eclipse.emf.common.notify.NotificationChain) && result != null)
+                throw new global::java.lang.IncompatibleClassChangeError();
+            return chain;
+        }
+
+        [LineNumberTable(new byte[] { 159, 47, 131, 103, 103, 104, 108, 153 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetVariableMappings(global::dramevel.ndb.studio.bi.model.variable.VariableMappings newVariableMappings, global::org.eclipse.emf.common.notify.NotificationChain msgs)
+        {
+            object obj = msgs;
+            global::dramevel.ndb.studio.bi.model.variable.VariableMappings objVariableMappings = variableMappings;
+            variableMappings = newVariableMappings;
+            if (eNotificationRequired())
+            {
+                var ennotify = new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 11, objVariableMappings, newVariableMappings);
+                if (((global::org.eclipse.emf.common.notify.NotificationChain)obj) == null)
+                    obj = ennotify;
+                else
+                    ((global::org.eclipse.emf.common.notify.NotificationChain)obj).add(ennotify);
+            }
+            var result = obj;
+            var chain = (result as global::org.eclipse.emf.common.notify.NotificationChain);
+            if (!(result is global::org.eclipse.emf.common.notify.NotificationChain) && result != null)
+                throw new global::java.lang.IncompatibleClassChangeError();
+            return chain;
+        }
+
+        public virtual global::dramevel.ndb.studio.model.@base.SchemaMappingBasedObject getDefaultSchema()
+        {
+            return defaultSchema;
+        }
+
+        public virtual global::dramevel.ndb.studio.bi.model.search.SearchableObjectProperties getSearchProperties()
+        {
+            return searchProperties;
+        }
+
+        public virtual global::dramevel.ndb.studio.bi.model.variable.LocalVariables getLocalVariables()
+        {
+            return localVariables;
+        }
+
+        public virtual global::dramevel.ndb.studio.bi.model.variable.VariableMappings getVariableMappings()
+        {
+            return variableMappings;
+        }
+
+        public virtual string getDefaultClient()
+        {
+            return defaultClient;
+        }
+
+        public virtual global::dramevel.ndb.studio.bi.model.datafoundation.Language getDefaultLanguage()
+        {
+            return defaultLanguage;
+        }
+
+        public virtual bool isHidden()
+        {
+            return hidden;
+        }
+
+        public virtual global::dramevel.ndb.studio.bi.model.datafoundation.Visibility getVisibility()
+        {
+            return visibility;
+        }
+
+        // Public setter for the containment reference: detaches the old child, attaches the new
+        // one, then stores and notifies, collecting every event into one chain so listeners see
+        // them dispatched together.
+        [LineNumberTable(new byte[] { 160, 154, 105, 98, 104, 118, 99, 113, 105, 139, 104, 112 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual void setDefaultSchema(global::dramevel.ndb.studio.model.@base.SchemaMappingBasedObject newDefaultSchema)
+        {
+            // Only a change of identity triggers the detach/attach; setting the same object again
+            // skips both.
+            if (newDefaultSchema != defaultSchema)
+            {
+                global::org.eclipse.emf.common.notify.NotificationChain notificationChain1 = (global::org.eclipse.emf.common.notify.NotificationChain)null;
+                // The old child is detached first so its container link is cleared before the new
+                // child claims this feature.
+                if (defaultSchema != null)
+                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)defaultSchema).eInverseRemove((global::org.eclipse.emf.ecore.InternalEObject)this, -9, (global::org.eclipse.emf.ecore.EClass)null, (global::org.eclipse.emf.common.notify.NotificationChain)null);
+                if (newDefaultSchema != null)
+                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)newDefaultSchema).eInverseAdd((global::org.eclipse.emf.ecore.InternalEObject)this, -9, (global::org.eclipse.emf.ecore.EClass)null, notificationChain1);
+                // Stores the value and appends this object's own SET event to the chain built by
+                // the detach and attach.
+                global::org.eclipse.emf.common.notify.NotificationChain notificationChain2 = this.basicSetDefaultSchema(newDefaultSchema, notificationChain1);
+                // A null chain means no listener needed any event, so there is nothing to
+                // dispatch.
+                if (notificationChain2 == null)
+                    return;
+                notificationChain2.dispatch();
+            }
+            else
+            {
+                // Setting the same value still sends a SET event with equal old and new values, so
+                // listeners that count touches see it.
+                if (!this.eNotificationRequired())
+                    return;
+                this.eNotify((global::org.eclipse.emf.common.notify.Notification)new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 8, (object)newDefaultSchema, (object)newDefaultSchema));
+            }
+        }
+
+        [LineNumberTable(new byte[] { 160, 197, 105, 98, 104, 118, 99, 113, 105, 139, 104, 113 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual void setSearchProperties(global::dramevel.ndb.studio.bi.model.search.SearchableObjectProperties newSearchProperties)
+        {
+            if (newSearchProperties != searchProperties)
+            {
+                global::org.eclipse.emf.common.notify.NotificationChain notificationChain1 = (global::org.eclipse.emf.common.notify.NotificationChain)null;
+                if (searchProperties != null)
+                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)searchProperties).eInverseRemove((global::org.eclipse.emf.ecore.InternalEObject)this, -10, (global::org.eclipse.emf.ecore.EClass)null, (global::org.eclipse.emf.common.notify.NotificationChain)null);
+                if (newSearchProperties != null)
+                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)newSearchProperties).eInverseAdd((global::org.eclipse.emf.ecore.InternalEObject)this, -10, (global::org.eclipse.emf.ecore.EClass)null, notificationChain1);
+                global::org.eclipse.emf.common.notify.NotificationChain notificationChain2 = this.basicSetSearchProperties(newSearchProperties, notificationChain1);
+                if (notificationChain2 == null)
+                    return;
+                notificationChain2.dispatch();
+            }
+            else
+            {
+                if (!this.eNotificationRequired())
+                    return;
+                this.eNotify((global::org.eclipse.emf.common.notify.Notification)new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 9, (object)newSearchProperties, (object)newSearchProperties));
+            }
+        }
+
+        [LineNumberTable(new byte[] { 160, 240, 105, 98, 104, 118, 99, 113, 105, 139, 104, 113 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual void setLocalVariables(global::dramevel.ndb.studio.bi.model.variable.LocalVariables newLocalVariables)
+        {
+            if (newLocalVariables != localVariables)
+            {
+                global::org.eclipse.emf.common.notify.NotificationChain notificationChain1 = (global::org.eclipse.emf.common.notify.NotificationChain)null;
+                if (localVariables != null)
+                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)localVariables).eInverseRemove((global::org.eclipse.emf.ecore.InternalEObject)this, -11, (global::org.eclipse.emf.ecore.EClass)null, (global::org.eclipse.emf.common.notify.NotificationChain)null);
+                if (newLocalVariables != null)
+                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)newLocalVariables).eInverseAdd((global::org.eclipse.emf.ecore.InternalEObject)this, -11, (global::org.eclipse.emf.ecore.EClass)null, notificationChain1);
+                global::org.eclipse.emf.common.notify.NotificationChain notificationChain2 = this.basicSetLocalVariables(newLocalVariables, notificationChain1);
+                if (notificationChain2 == null)
+                    return;
+                notificationChain2.dispatch();
+            }
+            else
+            {
+                if (!this.eNotificationRequired())
+                    return;
+                this.eNotify((global::org.eclipse.emf.common.notify.Notification)new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 10, (object)newLocalVariables, (object)newLocalVariables));
+            }
+        }
+
+        [LineNumberTable(new byte[] { 161, 27, 105, 98, 104, 118, 99, 113, 105, 139, 104, 113 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual void setVariableMappings(global::dramevel.ndb.studio.bi.model.variable.VariableMappings newVariableMappings)
+        {
+            if (newVariableMappings != variableMappings)
+            {
+                global::org.eclipse.emf.common.notify.NotificationChain notificationChain1 = (global::org.eclipse.emf.common.notify.NotificationChain)null;
+                if (variableMappings != null)
+                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)variableMappings).eInverseRemove((global::org.eclipse.emf.ecore.InternalEObject)this, -12, (global::org.eclipse.emf.ecore.EClass)null, (global::org.eclipse.emf.common.notify.NotificationChain)null);
+                if (newVariableMappings != null)
+                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)newVariableMappings).eInverseAdd((global::org.eclipse.emf.ecore.InternalEObject)this, -12, (global::org.eclipse.emf.ecore.EClass)null, notificationChain1);
+                global::org.eclipse.emf.common.notify.NotificationChain notificationChain2 = this.basicSetVariableMappings(newVariableMappings, notificationChain1);
+                if (notificationChain2 == null)
+                    return;
+                notificationChain2.dispatch();
+            }
+            else
+            {
+                if (!this.eNotificationRequired())
+                    return;
+                this.eNotify((global::org.eclipse.emf.common.notify.Notification)new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 11, (object)newVariableMappings, (object)newVariableMappings));
+            }
+        }
+
+        // Plain attribute with no unset state: null is accepted and stored as given, and eIsSet
+        // reports set whenever the value differs from the null default.
+        [LineNumberTable(new byte[] { 161, 55, 103, 103, 104, 118 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual void setDefaultClient(string newDefaultClient)
+        {
+            string str = this.defaultClient;
+            this.defaultClient = newDefaultClient;
+            if (!this.eNotificationRequired())
+                return;
+            this.eNotify((global::org.eclipse.emf.common.notify.Notification)new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 12, (object)str, (object)this.defaultClient));
+        }
+
+        // A null argument falls back to the default language (DYNAMIC) instead of being stored, so
+        // getDefaultLanguage never returns null after this call.
+        [LineNumberTable(new byte[] { 161, 76, 103, 113, 103, 103, 104, 125 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual void setDefaultLanguage(global::dramevel.ndb.studio.bi.model.datafoundation.Language newDefaultLanguage)
+        {
+            global::dramevel.ndb.studio.bi.model.datafoundation.Language language = this.defaultLanguage;
+            this.defaultLanguage = newDefaultLanguage != null ? newDefaultLanguage : global::dramevel.ndb.studio.bi.model.datafoundation.impl.InformationModelImpl.DEFAULT_LANGUAGE_EDEFAULT;
+            // The previous set-state is kept so the event can say whether this call is the first
+            // time the feature was set.
+            int oldLanguageESet = this.defaultLanguageESet ? 1 : 0;
+            this.defaultLanguageESet = true;
+            if (!this.eNotificationRequired())
+                return;
+            // The last argument is true when the feature was unset before, letting listeners tell
+            // a first set from an ordinary change.
+            this.eNotify((global::org.eclipse.emf.common.notify.Notification)new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 13, (object)language, (object)this.defaultLanguage, oldLanguageESet == 0));
+        }
+
+        // Marks hidden as explicitly set even when the value stays false, so isSetHidden can
+        // differ from the plain flag.
+        [LineNumberTable(new byte[] { 159, 19, 67, 103, 103, 103, 103, 104, 125 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual void setHidden(bool newHidden)
+        {
+            int oldHidden = this.hidden ? 1 : 0;
+            this.hidden = newHidden;
+            int oldHiddenESet = this.hiddenESet ? 1 : 0;
+            this.hiddenESet = true;
+            if (!this.eNotificationRequired())
+                return;
+            this.eNotify((global::org.eclipse.emf.common.notify.Notification)new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 14, oldHidden != 0, this.hidden, oldHiddenESet == 0));
+        }
+
+        // As with language, a null visibility falls back to the default, REPORTING_ENABLED.
+        [LineNumberTable(new byte[] { 161, 168, 103, 113, 103, 103, 104, 125 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual void setVisibility(global::dramevel.ndb.studio.bi.model.datafoundation.Visibility newVisibility)
+        {
+            global::dramevel.ndb.studio.bi.model.datafoundation.Visibility visibility = this.visibility;
+            this.visibility = newVisibility != null ? newVisibility : global::dramevel.ndb.studio.bi.model.datafoundation.impl.InformationModelImpl.VISIBILITY_EDEFAULT;
+            int oldVisibilityESet = this.visibilityESet ? 1 : 0;
+            this.visibilityESet = true;
+            if (!this.eNotificationRequired())
+                return;
+            this.eNotify((global::org.eclipse.emf.common.notify.Notification)new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 15, (object)visibility, (object)this.visibility, oldVisibilityESet == 0));
+        }
+
+        // Restores the default language and clears the set flag; event type 2 is UNSET and carries
+        // whether the feature was set before.
+        [LineNumberTable(new byte[] { 161, 90, 103, 103, 107, 103, 104, 118 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual void unsetDefaultLanguage()
+        {
+            global::dramevel.ndb.studio.bi.model.datafoundation.Language language = this.defaultLanguage;
+            int oldLanguageESet = this.defaultLanguageESet ? 1 : 0;
+            this.defaultLanguage = global::dramevel.ndb.studio.bi.model.datafoundation.impl.InformationModelImpl.DEFAULT_LANGUAGE_EDEFAULT;
+            this.defaultLanguageESet = false;
+            if (!this.eNotificationRequired())
+                return;
+            this.eNotify((global::org.eclipse.emf.common.notify.Notification)new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 2, 13, (object)language, (object)global::dramevel.ndb.studio.bi.model.datafoundation.impl.InformationModelImpl.DEFAULT_LANGUAGE_EDEFAULT, oldLanguageESet != 0));
+        }
+
+        // Resets hidden to false and clears its set flag, notifying with the previous set-state.
+        [LineNumberTable(new byte[] { 161, 136, 103, 103, 103, 103, 104, 114 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual void unsetHidden()
+        {
+            int oldHidden = this.hidden ? 1 : 0;
+            int oldHiddenESet = this.hiddenESet ? 1 : 0;
+            this.hidden = false;
+            this.hiddenESet = false;
+            if (!this.eNotificationRequired())
+                return;
+            this.eNotify((global::org.eclipse.emf.common.notify.Notification)new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 2, 14, oldHidden != 0, false, oldHiddenESet != 0));
+        }
+
+        // Restores the default visibility and clears its set flag, so later defaulting treats the
+        // feature as never chosen.
+        [LineNumberTable(new byte[] { 161, 182, 103, 103, 107, 103, 104, 118 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual void unsetVisibility()
+        {
+            global::dramevel.ndb.studio.bi.model.datafoundation.Visibility visibility = this.visibility;
+            int oldVisibilityESet = this.visibilityESet ? 1 : 0;
+            this.visibility = global::dramevel.ndb.studio.bi.model.datafoundation.impl.InformationModelImpl.VISIBILITY_EDEFAULT;
+            this.visibilityESet = false;
+            if (!this.eNotificationRequired())
+                return;
+            this.eNotify((global::org.eclipse.emf.common.notify.Notification)new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 2, 15, (object)visibility, (object)global::dramevel.ndb.studio.bi.model.datafoundation.impl.InformationModelImpl.VISIBILITY_EDEFAULT, oldVisibilityESet != 0));
+        }
+
+        public virtual bool isSetDefaultLanguage()
+        {
+            return this.defaultLanguageESet;
+        }
+
+        public virtual bool isSetHidden()
+        {
+            return this.hiddenESet;
+        }
+
+        public virtual bool isSetVisibility()
+        {
+            return this.visibilityESet;
+        }
+
+        // Base hook returning an empty, modifiable set, so loadPostProcessing stops early unless a
+        // subclass supplies names.
+        [Signature("()Ljava/util/Set<Ljava/lang/String;>;")]
+        [LineNumberTable(884)]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected internal virtual global::java.util.Set hlpGetVariablesUsedAsParameter()
+        {
+            return (global::java.util.Set)new global::java.util.HashSet();
+        }
+
+        // Hook run after parameter conversion with the same names; the base version does nothing.
+        [Signature("(Ljava/util/Set<Ljava/lang/String;>;)V")]
+        protected internal virtual void hlpRemoveParameterAssignment(global::java.util.Set parameterNames)
+        {
+        }
+
+        // Defaults for the attribute features: no client, DYNAMIC language and REPORTING_ENABLED
+        // visibility. The constructor and the unset methods rely on these values.
+        [LineNumberTable(new byte[] { 159, 112, 69, 230, 84, 234, 122, 234, 159, 129 })]
+        static InformationModelImpl()
+        {
+            global::dramevel.ndb.studio.bi.model.datafoundation.impl.InformationModelImpl.DEFAULT_CLIENT_EDEFAULT = (string)null;
+            global::dramevel.ndb.studio.bi.model.datafoundation.impl.InformationModelImpl.DEFAULT_LANGUAGE_EDEFAULT = global::dramevel.ndb.studio.bi.model.datafoundation.Language.DYNAMIC;
+            global::dramevel.ndb.studio.bi.model.datafoundation.impl.InformationModelImpl.VISIBILITY_EDEFAULT = global::dramevel.ndb.studio.bi.model.datafoundation.Visibility.REPORTING_ENABLED;
+        }
+
+        // Starts every attribute at its default with all set flags false, so a new object reports
+        // each unsettable feature as unset.
+        [LineNumberTable(new byte[] { 160, 111, 232, 159, 161, 235, 84, 235, 93, 231, 93, 235, 82 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected internal InformationModelImpl()
+          : base()
+        {
+            this.defaultClient = global::dramevel.ndb.studio.bi.model.datafoundation.impl.InformationModelImpl.DEFAULT_CLIENT_EDEFAULT;
+            this.defaultLanguage = global::dramevel.ndb.studio.bi.model.datafoundation.impl.InformationModelImpl.DEFAULT_LANGUAGE_EDEFAULT;
+            this.hidden = false;
+            this.visibility = global::dramevel.ndb.studio.bi.model.datafoundation.impl.InformationModelImpl.VISIBILITY_EDEFAULT;
+        }
+
+        [LineNumberTable(235)]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected internal override global::org.eclipse.emf.ecore.EClass eStaticClass()
+        {
+            return (global::org.eclipse.emf.ecore.EClass)global::dramevel.ndb.studio.bi.model.datafoundation.DatafoundationPackage.Literals.INFORMATION_MODEL;
+        }
+
+        // This base version always throws; callers need a subtype that supplies the physical
+        // schema name.
+        [LineNumberTable(577)]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual string derivePhysicalDefaultSchemaName(global::java.sql.Connection connection)
+        {
+            throw new global::java.lang.UnsupportedOperationException();
+        }
+
+        // Called when a contained child is removed from the other end; clears the matching
+        // containment field without another inverse call, which would loop back here.
+        [LineNumberTable(new byte[] { 161, 217, 154, 139, 139, 139, 139 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override global::org.eclipse.emf.common.notify.NotificationChain eInverseRemove(global::org.eclipse.emf.ecore.InternalEObject otherEnd, int featureID, global::org.eclipse.emf.common.notify.NotificationChain msgs)
+        {
+            switch (featureID)
+            {
+                case 8:
+                    return this.basicSetDefaultSchema((global::dramevel.ndb.studio.model.@base.SchemaMappingBasedObject)null, msgs);
+                case 9:
+                    return this.basicSetSearchProperties((global::dramevel.ndb.studio.bi.model.search.SearchableObjectProperties)null, msgs);
+                case 10:
+                    return this.basicSetLocalVariables((global::dramevel.ndb.studio.bi.model.variable.LocalVariables)null, msgs);
+                case 11:
+                    return this.basicSetVariableMappings((global::dramevel.ndb.studio.bi.model.variable.VariableMappings)null, msgs);
+                // Feature ids below 8 belong to the base class, so unknown ids are passed up.
+                default:
+                    return base.eInverseRemove(otherEnd, featureID, msgs);
+            }
+        }
+
+        // Reflective getter by feature id; hidden is boxed as a Java Boolean to match what eSet
+        // expects.
+        [LineNumberTable(new byte[] { 158, 247, 166, 159, 11, 137, 137, 137, 137, 137, 137, 142, 137 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override object eGet(int featureID, bool resolve, bool coreType)
+        {
+            switch (featureID)
+            {
+                case 8:
+                    return (object)this.getDefaultSchema();
+                case 9:
+                    return (object)this.getSearchProperties();
+                case 10:
+                    return (object)this.getLocalVariables();
+                case 11:
+                    return (object)this.getVariableMappings();
+                case 12:
+                    return (object)this.getDefaultClient();
+                case 13:
+                    return (object)this.getDefaultLanguage();
+                case 14:
+                    return (object)global::java.lang.Boolean.valueOf(this.isHidden());
+                case 15:
+                    return (object)this.getVisibility();
+                default:
+                    return base.eGet(featureID, resolve, coreType);
+            }
+        }
+
+        // Reflective setter by feature id. newValue must already have the feature's type; hidden
+        // must be a Java Boolean, or the cast fails.
+        [LineNumberTable(new byte[] { 162, 9, 159, 14, 108, 131, 108, 131, 108, 131, 108, 131, 108, 131, 108, 131, 113, 131, 108, 131, 104 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override void eSet(int featureID, object newValue)
+        {
+            switch (featureID)
+            {
+                case 8:
+                    this.setDefaultSchema((global::dramevel.ndb.studio.model.@base.SchemaMappingBasedObject)newValue);
+                    break;
+                case 9:
+                    this.setSearchProperties((global::dramevel.ndb.studio.bi.model.search.SearchableObjectProperties)newValue);
+                    break;
+                case 10:
+                    this.setLocalVariables((global::dramevel.ndb.studio.bi.model.variable.LocalVariables)newValue);
+                    break;
+                case 11:
+                    this.setVariableMappings((global::dramevel.ndb.studio.bi.model.variable.VariableMappings)newValue);
+                    break;
+                case 12:
+                    this.setDefaultClient((string)newValue);
+                    break;
+                case 13:
+                    this.setDefaultLanguage((global::dramevel.ndb.studio.bi.model.datafoundation.Language)newValue);
+                    break;
+                case 14:
+                    this.setHidden(((global::java.lang.Boolean)newValue).booleanValue());
+                    break;
+                case 15:
+                    this.setVisibility((global::dramevel.ndb.studio.bi.model.datafoundation.Visibility)newValue);
+                    break;
+                default:
+                    base.eSet(featureID, newValue);
+                    break;
+            }
+        }
+
+        // Reference features and the client unset by setting null or the default; the three
+        // unsettable attributes call their unset methods so the set flags are cleared too.
+        [LineNumberTable(new byte[] { 162, 45, 159, 11, 103, 131, 103, 131, 103, 131, 103, 131, 107, 131, 102, 131, 102, 131, 102, 131, 103 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override void eUnset(int featureID)
+        {
+            switch (featureID)
+            {
+                case 8:
+                    this.setDefaultSchema((global::dramevel.ndb.studio.model.@base.SchemaMappingBasedObject)null);
+                    break;
+                case 9:
+                    this.setSearchProperties((global::dramevel.ndb.studio.bi.model.search.SearchableObjectProperties)null);
+                    break;
+                case 10:
+                    this.setLocalVariables((global::dramevel.ndb.studio.bi.model.variable.LocalVariables)null);
+                    break;
+                case 11:
+                    this.setVariableMappings((global::dramevel.ndb.studio.bi.model.variable.VariableMappings)null);
+                    break;
+                case 12:
+                    this.setDefaultClient(global::dramevel.ndb.studio.bi.model.datafoundation.impl.InformationModelImpl.DEFAULT_CLIENT_EDEFAULT);
+                    break;
+                case 13:
+                    this.unsetDefaultLanguage();
+                    break;
+                case 14:
+                    this.unsetHidden();
+                    break;
+                case 15:
+                    this.unsetVisibility();
+                    break;
+                default:
+                    base.eUnset(featureID);
+                    break;
+            }
+        }
+
+        // For references and the client, set means differs from the default; for language, hidden
+        // and visibility it means the set flag, even when the value equals the default.
+        [LineNumberTable(new byte[] { 162, 81, 159, 14, 140, 140, 140, 140, 159, 13, 137, 137, 137 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override bool eIsSet(int featureID)
+        {
+            switch (featureID)
+            {
+                case 8:
+                    return this.defaultSchema != null;
+                case 9:
+                    return this.searchProperties != null;
+                case 10:
+                    return this.localVariables != null;
+                case 11:
+                    return this.variableMappings != null;
+                case 12:
+                    int clientSet;
+                    // Both branches handle a default that may or may not be null; with the null
+                    // default, any non-null client counts as set.
+                    if (global::dramevel.ndb.studio.bi.model.datafoundation.impl.InformationModelImpl.DEFAULT_CLIENT_EDEFAULT == null)
+                        clientSet = this.defaultClient == null ? 0 : 1;
+                    else if (global::java.lang.String.instancehelper_equals(global::dramevel.ndb.studio.bi.model.datafoundation.impl.InformationModelImpl.DEFAULT_CLIENT_EDEFAULT, (object)this.defaultClient))
+                        clientSet = 0;
+                    else
+                        clientSet = 1;
+                    return clientSet != 0;
+                case 13:
+                    return this.isSetDefaultLanguage();
+                case 14:
+                    return this.isSetHidden();
+                case 15:
+                    return this.isSetVisibility();
+                default:
+                    return base.eIsSet(featureID);
+            }
+        }
+
+        // A proxy prints only the base text, since its attributes are not loaded; unset features
+        // print as <unset> instead of their default value.
+        [LineNumberTable(new byte[] { 162, 109, 145, 113, 108, 109, 108, 127, 4, 108, 127, 4, 108, 127, 4, 105 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override string toString()
+        {
+            if (this.eIsProxy())
+                return base.toString();
+            global::java.lang.StringBuffer stringBuffer = new global::java.lang.StringBuffer(base.toString());
+            stringBuffer.append(" (defaultClient: ");
+            stringBuffer.append(this.defaultClient);
+            stringBuffer.append(", defaultLanguage: ");
+            if (this.defaultLanguageESet)
+                stringBuffer.append((object)this.defaultLanguage);
+            else
+                stringBuffer.append("<unset>");
+            stringBuffer.append(", hidden: ");
+            if (this.hiddenESet)
+                stringBuffer.append(this.hidden);
+            else
+                stringBuffer.append("<unset>");
+            stringBuffer.append(", visibility: ");
+            if (this.visibilityESet)
+                stringBuffer.append((object)this.visibility);
+            else
+                stringBuffer.append("<unset>");
+            stringBuffer.append(')');
+            return stringBuffer.toString();
+        }
+
+        // After the base refactoring, rewrites the resource URI of each local variable's
+        // value-domain attribute when the refactoring maps it to a new URI; a null result leaves
+        // the URI unchanged.
+        [LineNumberTable(new byte[] { 162, 131, 103, 105, 127, 3, 108, 107, 103, 104, 110, 100, 232, 57, 235, 76 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override void refactor(global::dramevel.ndb.studio.repository.model.resource.IRefactoringParameterization refactoringParameterization)
+        {
+            base.refactor(refactoringParameterization);
+            if (this.getLocalVariables() == null)
+                return;
+            global::java.util.Iterator iterator = ((global::java.util.List)this.getLocalVariables().getVariable()).iterator();
+            while (((global::java.util.Iterator)iterator).hasNext())
+            {
+                global::dramevel.ndb.studio.bi.model.variable.LocalVariable localVariable = (global::dramevel.ndb.studio.bi.model.variable.LocalVariable)iterator.next();
+                // getVariableProperties is called without a null check, so every local variable is
+                // expected to have properties here.
+                global::dramevel.ndb.studio.bi.model.variable.ValueDomain valueDomain = localVariable.getVariableProperties().getValueDomain();
+                if (valueDomain != null && valueDomain.getAttribute() != null)
+                {
+                    global::dramevel.ndb.studio.repository.model.resource.QualifiedNameReference attribute = valueDomain.getAttribute();
+                    if (attribute.getResourceUri() != null)
+                    {
+                        string refactoredUri = refactoringParameterization.getRefactoredUri(attribute.getResourceUri());
+                        if (refactoredUri != null)
+                            attribute.setResourceUri(refactoredUri);
+                    }
+                }
+            }
+        }
+
+        // Fills in defaults for a freshly made model. Measure groups and derived dimensions are
+        // skipped entirely, including the base defaults.
+        [LineNumberTable(new byte[] { 162, 155, 145, 166, 104, 208, 112, 203, 104, 104, 173, 235, 69, 112, 104, 176 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override void setDefaultModelElements()
+        {
+            if (this is global::dramevel.ndb.studio.bi.model.cube.MeasureGroup || this is global::dramevel.ndb.studio.bi.model.dimension.DerivedDimension)
+                return;
+            base.setDefaultModelElements();
+            // An empty client is replaced by the literal of the DYNAMIC constant.
+            if (this.getDefaultClient() == null)
+                this.setDefaultClient(global::dramevel.ndb.studio.bi.model.datafoundation.Constants.DYNAMIC.getLiteral());
+            // The language is also forced to DYNAMIC when it holds the default value but was never
+            // set explicitly, which marks it as set.
+            if (this.getDefaultLanguage() == null || !this.isSetDefaultLanguage())
+                this.setDefaultLanguage(global::dramevel.ndb.studio.bi.model.datafoundation.Language.DYNAMIC);
+            // Only an unset visibility is defaulted: dimensions become INTERNAL, everything else
+            // REPORTING_ENABLED.
+            if (!this.isSetVisibility())
+            {
+                if (this is global::dramevel.ndb.studio.bi.model.dimension.Dimension)
+                    this.setVisibility(global::dramevel.ndb.studio.bi.model.datafoundation.Visibility.INTERNAL);
+                else
+                    this.setVisibility(global::dramevel.ndb.studio.bi.model.datafoundation.Visibility.REPORTING_ENABLED);
+            }
+            // Only cubes and calculation scenarios get an empty local-variables container, and
+            // only when they have none.
+            if (!(this is global::dramevel.ndb.studio.bi.model.cube.Cube) && !(this is global::dramevel.ndb.studio.bi.model.calculation.CalculationScenario) || this.getLocalVariables() != null)
+                return;
+            this.setLocalVariables(global::dramevel.ndb.studio.bi.model.variable.VariableFactory.eINSTANCE.createLocalVariables());
+        }
+
+        // Text ids for value-list entries owned three levels down by a local variable take the
+        // form %V_<variable>%<entry>; for example, variable V1 and entry A give "%V_V1%A". An
+        // entry placed anywhere else gets null.
+        [LineNumberTable(new byte[] { 162, 194, 139, 103, 109, 109, 136, 122, 58, 168, 162 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override string getTextID(global::dramevel.ndb.studio.model.@base.IObjectWithDescription objectWithDescription)
+        {
+            if (!(objectWithDescription is global::dramevel.ndb.studio.bi.model.variable.ValueListEntry))
+                return base.getTextID(objectWithDescription);
+            global::org.eclipse.emf.ecore.EObject @object = objectWithDescription.eContainer();
+            global::org.eclipse.emf.ecore.EObject container1 = @object != null ? @object.eContainer() : (global::org.eclipse.emf.ecore.EObject)null;
+            global::org.eclipse.emf.ecore.EObject container2 = container1 != null ? container1.eContainer() : (global::org.eclipse.emf.ecore.EObject)null;
+            return !(container2 is global::dramevel.ndb.studio.bi.model.variable.LocalVariable) ? (string)null : new global::java.lang.StringBuilder("%V_").append(((global::dramevel.ndb.studio.bi.model.variable.LocalVariable)container2).getName()).append("%").append(((global::dramevel.ndb.studio.bi.model.variable.ValueListEntry)objectWithDescription).getName()).toString();
+        }
+
+        // After load, every local variable whose name appears among the variables used as
+        // parameters becomes a parameter with a single-line, single-value selection; the names are
+        // then handed to hlpRemoveParameterAssignment.
+        [LineNumberTable(new byte[] { 162, 216, 134, 103, 169, 107, 127, 3, 231, 76, 142, 103, 110, 100, 104, 236, 45, 235, 91, 103 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override void loadPostProcessing()
+        {
+            base.loadPostProcessing();
+            global::java.util.Set set = this.hlpGetVariablesUsedAsParameter();
+            // An empty set returns early, so the removal hook is not called at all.
+            if (set.size() == 0)
+                return;
+            // Without local variables no variable is changed, but the removal hook still runs with
+            // the collected names.
+            if (this.getLocalVariables() != null)
+            {
+                global::java.util.Iterator iterator = ((global::java.util.List)this.getLocalVariables().getVariable()).iterator();
+                while (((global::java.util.Iterator)iterator).hasNext())
+                {
+                    global::dramevel.ndb.studio.bi.model.variable.LocalVariable localVariable = (global::dramevel.ndb.studio.bi.model.variable.LocalVariable)iterator.next();
+                    global::dramevel.ndb.studio.bi.model.variable.VariableProperties variableProperties = localVariable.getVariableProperties();
+                    if (set.contains((object)localVariable.getName()))
+                    {
+                        localVariable.setParameter(true);
+                        // A variable without properties or a selection is still flagged as a
+                        // parameter; only the selection change is skipped.
+                        global::dramevel.ndb.studio.bi.model.variable.Selection selection = variableProperties != null ? variableProperties.getSelection() : (global::dramevel.ndb.studio.bi.model.variable.Selection)null;
+                        if (selection != null)
+                        {
+                            selection.setMultiLine(false);
+                            selection.setType(global::dramevel.ndb.studio.bi.model.variable.SelectionType.SINGLE_VALUE);
+                        }
+                    }
+                }
+            }
+            this.hlpRemoveParameterAssignment(set);
+        }
+
+        // Adds to parameterNames the variable names used by the group's calculated measures and by
+        // the key and description calculations of its calculated attributes. A null group adds
+        // nothing; duplicates merge because the target is a set.
+        [Signature("(Ljava/util/Set<Ljava/lang/String;>;Lcom/sap/ndb/studio/bi/model/cube/MeasureGroup;)V")]
+        [LineNumberTable(new byte[] { 163, 16, 164, 103, 99, 122, 45, 232, 70, 167, 102, 125, 105, 147, 105, 243, 59, 233, 74 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected internal virtual void hlpGetVariablesUsedAsParameter(global::java.util.Set parameterNames, global::dramevel.ndb.studio.bi.model.cube.MeasureGroup measureGroup)
+        {
+            if (measureGroup == null)
+                return;
+            global::dramevel.ndb.studio.bi.model.cube.CalculatedMeasures calculatedMeasures = measureGroup.getCalculatedMeasures();
+            if (calculatedMeasures != null)
+            {
+                global::java.util.Iterator iterator = ((global::java.util.List)calculatedMeasures.getMeasure()).iterator();
+                while (((global::java.util.Iterator)iterator).hasNext())
+                {
+                    global::dramevel.ndb.studio.bi.model.cube.CalculatedMeasure calculatedMeasure = (global::dramevel.ndb.studio.bi.model.cube.CalculatedMeasure)iterator.next();
+                    parameterNames.addAll((global::java.util.Collection)calculatedMeasure.getVariables());
+                }
+            }
+            // Attributes are gathered even when the group has no calculated measures.
+            global::dramevel.ndb.studio.bi.model.datafoundation.CalculatedAttributes calculatedAttributes = measureGroup.getCalculatedAttributes();
+            if (calculatedAttributes == null)
+                return;
+            global::java.util.Iterator iterator1 = ((global::java.util.List)calculatedAttributes.getCalculatedAttribute()).iterator();
+            while (((global::java.util.Iterator)iterator1).hasNext())
+            {
+                global::dramevel.ndb.studio.bi.model.datafoundation.CalculatedAttribute calculatedAttribute = (global::dramevel.ndb.studio.bi.model.datafoundation.CalculatedAttribute)iterator1.next();
+                if (calculatedAttribute.getKeyCalculation() != null)
+                    parameterNames.addAll((global::java.util.Collection)calculatedAttribute.getKeyCalculation().getVariables());
+                if (calculatedAttribute.getDescriptionCalculation() != null)
+                    parameterNames.addAll((global::java.util.Collection)calculatedAttribute.getDescriptionCalculation().getVariables());
+            }
+        }
+    }
+}

@@ -1,0 +1,473 @@
+namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
+	using dramevel.ndb.studio.model.@base;
+	using org.eclipse.emf.common.notify;
+	using org.eclipse.emf.ecore;
+	using org.eclipse.emf.ecore.impl;
+
+	[IKVM.Attributes.Implements(new string[] {"dramevel.ndb.studio.bi.model.datafoundation.Join"})]
+	public class JoinImpl : EObjectImpl, org.eclipse.emf.common.notify.Notifier, org.eclipse.emf.ecore.EObject, dramevel.ndb.studio.bi.model.datafoundation.Join {
+		
+		[IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Protected | IKVM.Attributes.Modifiers.Static | IKVM.Attributes.Modifiers.Final)]
+		protected internal static string LANGUAGE_COLUMN_EDEFAULT;
+		
+		protected internal string languageColumn;
+		
+		protected internal Columns rightColumns;
+		
+		protected internal JoinProperties properties;
+		
+		protected internal TemporalJoinProperties temporalJoinProperties;
+		
+		protected internal Columns leftColumns;
+		
+		protected internal dramevel.ndb.studio.model.@base.QualifiedColumnObjectName leftTable;
+
+		protected internal dramevel.ndb.studio.model.@base.QualifiedColumnObjectName rightTable;
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), System.Runtime.CompilerServices.SpecialName]
+		public static void edn() {
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[]{79, 232, 56, 235, 73})]
+		protected internal JoinImpl() : base() {
+			// A new join starts with every reference null and the language column at its default,
+			// so eIsSet reports nothing as set.
+			this.languageColumn = LANGUAGE_COLUMN_EDEFAULT;
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[]{159, 103, 99, 103, 103, 104, 107, 153})]
+		public virtual org.eclipse.emf.common.notify.NotificationChain basicSetRightColumns(Columns newRightColumns, NotificationChain msgs) {
+			NotificationChain _msgs = msgs;
+			Columns oldRightColumns = this.rightColumns;
+			this.rightColumns = newRightColumns;
+			if (!this.eNotificationRequired()) {
+				return (NotificationChain)_msgs;
+			}
+			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 3, (object)oldRightColumns, (object)newRightColumns);
+			// With no chain yet, this notification becomes the chain itself, so later
+			// notifications are added to it.
+			if (_msgs == null) {
+				_msgs = (NotificationChain)notification;
+			} else {
+				((NotificationChain)_msgs).add((org.eclipse.emf.common.notify.Notification)notification);
+			}
+			return (NotificationChain)_msgs;
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[]{159, 92, 67, 103, 103, 104, 107, 153})]
+		public virtual org.eclipse.emf.common.notify.NotificationChain basicSetProperties(JoinProperties newProperties, NotificationChain msgs) {
+			NotificationChain _msgs = msgs;
+			JoinProperties oldProperties = this.properties;
+			this.properties = newProperties;
+			if (!this.eNotificationRequired()) {
+				return (NotificationChain)_msgs;
+			}
+			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 4, (object)oldProperties, (object)newProperties);
+			if (_msgs == null) {
+				_msgs = (NotificationChain)notification;
+			} else {
+				((NotificationChain)_msgs).add((org.eclipse.emf.common.notify.Notification)notification);
+			}
+			return (NotificationChain)_msgs;
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[]{159, 82, 163, 103, 103, 104, 107, 153})]
+		public virtual org.eclipse.emf.common.notify.NotificationChain basicSetTemporalJoinProperties(TemporalJoinProperties newTemporalJoinProperties, NotificationChain msgs) {
+			NotificationChain _msgs = msgs;
+			TemporalJoinProperties oldTemporalJoinProperties = this.temporalJoinProperties;
+			this.temporalJoinProperties = newTemporalJoinProperties;
+			if (!this.eNotificationRequired()) {
+				return (NotificationChain)_msgs;
+			}
+			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 5, (object)oldTemporalJoinProperties, (object)newTemporalJoinProperties);
+			if (_msgs == null) {
+				_msgs = (NotificationChain)notification;
+			} else {
+				((NotificationChain)_msgs).add((org.eclipse.emf.common.notify.Notification)notification);
+			}
+			return (NotificationChain)_msgs;
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[]{159, 66, 163, 103, 103, 104, 107, 153})]
+		public virtual org.eclipse.emf.common.notify.NotificationChain basicSetLeftColumns(Columns newLeftColumns, NotificationChain msgs) {
+			NotificationChain _msgs = msgs;
+			Columns oldLeftColumns = this.leftColumns;
+			this.leftColumns = newLeftColumns;
+			if (!this.eNotificationRequired()) {
+				return (NotificationChain)_msgs;
+			}
+			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 2, (object)oldLeftColumns, (object)newLeftColumns);
+			if (_msgs == null) {
+				_msgs = (NotificationChain)notification;
+			} else {
+				((NotificationChain)_msgs).add((org.eclipse.emf.common.notify.Notification)notification);
+			}
+			return (NotificationChain)_msgs;
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[]{159, 55, 131, 103, 103, 104, 107, 153})]
+		public virtual org.eclipse.emf.common.notify.NotificationChain basicSetLeftTable(QualifiedColumnObjectName newLeftTable, NotificationChain msgs) {
+			NotificationChain _msgs = msgs;
+			QualifiedColumnObjectName oldLeftTable = this.leftTable;
+			this.leftTable = newLeftTable;
+			if (!this.eNotificationRequired()) {
+				return (NotificationChain)_msgs;
+			}
+			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 0, (object)oldLeftTable, (object)newLeftTable);
+			if (_msgs == null) {
+				_msgs = (NotificationChain)notification;
+			} else {
+				((NotificationChain)_msgs).add((org.eclipse.emf.common.notify.Notification)notification);
+			}
+			return (NotificationChain)_msgs;
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[]{159, 44, 99, 103, 103, 104, 107, 153})]
+		public virtual org.eclipse.emf.common.notify.NotificationChain basicSetRightTable(dramevel.ndb.studio.model.@base.QualifiedColumnObjectName newRightTable, NotificationChain msgs) {
+			NotificationChain _msgs = msgs;
+			dramevel.ndb.studio.model.@base.QualifiedColumnObjectName oldRightTable = this.rightTable;
+			this.rightTable = newRightTable;
+			if (!this.eNotificationRequired()) {
+				return (NotificationChain)_msgs;
+			}
+			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 1, (object)oldRightTable, (object)newRightTable);
+			if (_msgs == null) {
+				_msgs = (NotificationChain)notification;
+			} else {
+				((NotificationChain)_msgs).add((org.eclipse.emf.common.notify.Notification)notification);
+			}
+			return (NotificationChain)_msgs;
+		}
+
+		public virtual dramevel.ndb.studio.model.@base.QualifiedColumnObjectName getLeftTable() {
+			return this.leftTable;
+		}
+
+		public virtual dramevel.ndb.studio.model.@base.QualifiedColumnObjectName getRightTable() {
+			return this.rightTable;
+		}
+
+		public virtual Columns getLeftColumns() {
+			return this.leftColumns;
+		}
+
+		public virtual Columns getRightColumns() {
+			return this.rightColumns;
+		}
+
+		public virtual JoinProperties getProperties() {
+			return this.properties;
+		}
+
+		public virtual TemporalJoinProperties getTemporalJoinProperties() {
+			return this.temporalJoinProperties;
+		}
+
+		public virtual string getLanguageColumn() {
+			return this.languageColumn;
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[]{160, 251, 105, 98, 104, 117, 99, 112, 105, 139, 104, 112})]
+		public virtual void setLeftTable(dramevel.ndb.studio.model.@base.QualifiedColumnObjectName newLeftTable) {
+			// Reference comparison: passing the same instance again skips the inverse bookkeeping.
+			// It sends a "touch" notification whose old and new values are equal.
+			if (newLeftTable != this.leftTable) {
+				org.eclipse.emf.common.notify.NotificationChain msgs = (org.eclipse.emf.common.notify.NotificationChain)null;
+				// The old child is detached before the new one is attached. Both steps and the
+				// field change feed one notification chain, so listeners see a single dispatch
+				// only after the field already holds the new value.
+				if (this.leftTable != null) {
+					// In EMF's convention, -1 addresses feature 0 (left table) as a containment
+					// without an opposite. The other setters use -2 through -6 for features 1
+					// through 5 in the same way.
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)this.leftTable).eInverseRemove((org.eclipse.emf.ecore.InternalEObject)this, -1, null, null);
+				}
+				if (newLeftTable != null) {
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)newLeftTable).eInverseAdd((org.eclipse.emf.ecore.InternalEObject)this, -1, null, msgs);
+				}
+				// The field is assigned only here, after the inverse calls, so a failure in
+				// eInverseRemove or eInverseAdd leaves the old value in place.
+				msgs = this.basicSetLeftTable(newLeftTable, msgs);
+				// The chain stays null when there was no old or new child and no listener needs
+				// notifying. In that case there is nothing to dispatch.
+				if (msgs != null) {
+					msgs.dispatch();
+				}
+			} else if (this.eNotificationRequired()) {
+				// The old and new values are both the current value here. Listeners still learn
+				// that a set happened even though nothing changed.
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 0, (object)newLeftTable, (object)newLeftTable));
+			}
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[]{161, 38, 105, 98, 104, 118, 99, 113, 105, 139, 104, 112})]
+		public virtual void setRightTable(dramevel.ndb.studio.model.@base.QualifiedColumnObjectName newRightTable) {
+			if (newRightTable != this.rightTable) {
+				org.eclipse.emf.common.notify.NotificationChain msgs = (org.eclipse.emf.common.notify.NotificationChain)null;
+				if (this.rightTable != null) {
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)this.rightTable).eInverseRemove((org.eclipse.emf.ecore.InternalEObject)this, -2, null, null);
+				}
+				if (newRightTable != null) {
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)newRightTable).eInverseAdd((org.eclipse.emf.ecore.InternalEObject)this, -2, null, msgs);
+				}
+				msgs = this.basicSetRightTable(newRightTable, msgs);
+				if (msgs != null) {
+					msgs.dispatch();
+				}
+			} else if (this.eNotificationRequired()) {
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 1, (object)newRightTable, (object)newRightTable));
+			}
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[]{160, 208, 105, 98, 104, 118, 99, 113, 105, 139, 104, 112})]
+		public virtual void setLeftColumns(Columns newLeftColumns) {
+			if (newLeftColumns != this.leftColumns) {
+				org.eclipse.emf.common.notify.NotificationChain msgs = (org.eclipse.emf.common.notify.NotificationChain)null;
+				if (this.leftColumns != null) {
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)this.leftColumns).eInverseRemove((org.eclipse.emf.ecore.InternalEObject)this, -3, null, null);
+				}
+				if (newLeftColumns != null) {
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)newLeftColumns).eInverseAdd((org.eclipse.emf.ecore.InternalEObject)this, -3, null, msgs);
+				}
+				msgs = this.basicSetLeftColumns(newLeftColumns, msgs);
+				if (msgs != null) {
+					msgs.dispatch();
+				}
+			} else if (this.eNotificationRequired()) {
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 2, (object)newLeftColumns, (object)newLeftColumns));
+			}
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[]{122, 105, 98, 104, 118, 99, 113, 105, 139, 104, 112})]
+		public virtual void setRightColumns(Columns newRightColumns) {
+			if (newRightColumns != this.rightColumns) {
+				org.eclipse.emf.common.notify.NotificationChain msgs = (org.eclipse.emf.common.notify.NotificationChain)null;
+				if (this.rightColumns != null) {
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)this.rightColumns).eInverseRemove((org.eclipse.emf.ecore.InternalEObject)this, -4, null, null);
+				}
+				if (newRightColumns != null) {
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)newRightColumns).eInverseAdd((org.eclipse.emf.ecore.InternalEObject)this, -4, null, msgs);
+				}
+				msgs = this.basicSetRightColumns(newRightColumns, msgs);
+				if (msgs != null) {
+					msgs.dispatch();
+				}
+			} else if (this.eNotificationRequired()) {
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 3, (object)newRightColumns, (object)newRightColumns));
+			}
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[]{160, 101, 105, 98, 104, 118, 99, 113, 105, 139, 104, 112})]
+		public virtual void setProperties(JoinProperties newProperties) {
+			if (newProperties != this.properties) {
+				org.eclipse.emf.common.notify.NotificationChain msgs = (org.eclipse.emf.common.notify.NotificationChain)null;
+				if (this.properties != null) {
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)this.properties).eInverseRemove((org.eclipse.emf.ecore.InternalEObject)this, -5, null, null);
+				}
+				if (newProperties != null) {
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)newProperties).eInverseAdd((org.eclipse.emf.ecore.InternalEObject)this, -5, null, msgs);
+				}
+				msgs = this.basicSetProperties(newProperties, msgs);
+				if (msgs != null) {
+					msgs.dispatch();
+				}
+			} else if (this.eNotificationRequired()) {
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 4, (object)newProperties, (object)newProperties));
+			}
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[]{160, 144, 105, 98, 104, 118, 99, 113, 105, 139, 104, 112})]
+		public virtual void setTemporalJoinProperties(TemporalJoinProperties newTemporalJoinProperties) {
+			if (newTemporalJoinProperties != this.temporalJoinProperties) {
+				org.eclipse.emf.common.notify.NotificationChain msgs = (org.eclipse.emf.common.notify.NotificationChain)null;
+				if (this.temporalJoinProperties != null) {
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)this.temporalJoinProperties).eInverseRemove((org.eclipse.emf.ecore.InternalEObject)this, -6, null, null);
+				}
+				if (newTemporalJoinProperties != null) {
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)newTemporalJoinProperties).eInverseAdd((org.eclipse.emf.ecore.InternalEObject)this, -6, null, msgs);
+				}
+				msgs = this.basicSetTemporalJoinProperties(newTemporalJoinProperties, msgs);
+				if (msgs != null) {
+					msgs.dispatch();
+				}
+			} else if (this.eNotificationRequired()) {
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 5, (object)newTemporalJoinProperties, (object)newTemporalJoinProperties));
+			}
+		}
+
+		// Unlike the reference setters, this always notifies, even when the value is unchanged.
+		// The notification carries the old and new strings as feature 6.
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[]{160, 172, 103, 103, 104, 117})]
+		public virtual void setLanguageColumn(string newLanguageColumn) {
+			string oldLanguageColumn = this.languageColumn;
+			this.languageColumn = newLanguageColumn;
+			if (this.eNotificationRequired()) {
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 6, (object)oldLanguageColumn, (object)this.languageColumn));
+			}
+		}
+
+	    static JoinImpl() {
+			EObjectImpl.bhl();
+			LANGUAGE_COLUMN_EDEFAULT = null;
+		}
+ 
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(139)]
+		protected internal override EClass eStaticClass() {
+			return DatafoundationPackage.Literals.JOIN;
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[]{161, 58, 159, 1, 139, 139, 139, 139, 139, 139})]
+		public override org.eclipse.emf.common.notify.NotificationChain eInverseRemove(InternalEObject otherEnd, int featureID, NotificationChain msgs) {
+			switch (featureID) {
+				case 0: {
+					return this.basicSetLeftTable((dramevel.ndb.studio.model.@base.QualifiedColumnObjectName)null, msgs);
+				}
+				case 1: {
+					return this.basicSetRightTable((dramevel.ndb.studio.model.@base.QualifiedColumnObjectName)null, msgs);
+				}
+				case 2: {
+					return this.basicSetLeftColumns((Columns)null, msgs);
+				}
+				case 3: {
+					return this.basicSetRightColumns((Columns)null, msgs);
+				}
+				case 4: {
+					return this.basicSetProperties((JoinProperties)null, msgs);
+				}
+				case 5: {
+					return this.basicSetTemporalJoinProperties((dramevel.ndb.studio.model.@base.TemporalJoinProperties)null, msgs);
+				}
+			}
+			return base.eInverseRemove((org.eclipse.emf.ecore.InternalEObject)otherEnd, featureID, msgs);
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[]{159, 29, 70, 159, 5, 137, 137, 137, 137, 137, 137, 137})]
+		public override object eGet(int featureID, bool resolve, bool coreType) {
+			switch (featureID) {
+				case 0:
+				return (object)this.getLeftTable();
+				case 1:
+				return (object)this.getRightTable();
+				case 2:
+				return (object)this.getLeftColumns();
+				case 3:
+				return (object)this.getRightColumns();
+				case 4:
+				return (object)this.getProperties();
+				case 5:
+				return (object)this.getTemporalJoinProperties();
+				case 6:
+				return (object)this.getLanguageColumn();
+			}
+			return base.eGet(featureID, resolve, coreType);
+		}
+ 
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[]{161, 108, 159, 5, 108, 131, 108, 131, 108, 131, 108, 131, 108, 131, 108, 131, 108, 131, 104})]
+		public override void eSet(int featureID, object newValue) {
+			switch (featureID) {
+				case 0: {
+					this.setLeftTable((dramevel.ndb.studio.model.@base.QualifiedColumnObjectName)newValue);
+					break;
+				}
+				case 1: {
+					this.setRightTable((dramevel.ndb.studio.model.@base.QualifiedColumnObjectName)newValue);
+					break;
+				}
+				case 2: {
+					this.setLeftColumns((Columns)newValue);
+					break;
+				}
+				case 3: {
+					this.setRightColumns((Columns)newValue);
+					break;
+				}
+				case 4: {
+					this.setProperties((JoinProperties)newValue);
+					break;
+				}
+				case 5: {
+					this.setTemporalJoinProperties((TemporalJoinProperties)newValue);
+					break;
+				}
+				case 6: {
+					this.setLanguageColumn((string)newValue);
+					break;
+				}
+				default: {
+					base.eSet(featureID, newValue);
+					break;
+				}
+			}
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[]{161, 141, 159, 5, 103, 131, 103, 131, 103, 131, 103, 131, 103, 131, 103, 131, 107, 131, 103})]
+		public override void eUnset(int featureID) {
+			switch (featureID) {
+				case 0: {
+					this.setLeftTable((dramevel.ndb.studio.model.@base.QualifiedColumnObjectName)null);
+					break;
+				}
+				case 1: {
+					this.setRightTable((dramevel.ndb.studio.model.@base.QualifiedColumnObjectName)null);
+					break;
+				}
+				case 2: {
+					this.setLeftColumns((Columns)null);
+					break;
+				}
+				case 3: {
+					this.setRightColumns((Columns)null);
+					break;
+				}
+				case 4: {
+					this.setProperties((JoinProperties)null);
+					break;
+				}
+				case 5: {
+					this.setTemporalJoinProperties((TemporalJoinProperties)null);
+					break;
+				}
+				case 6: {
+					this.setLanguageColumn(LANGUAGE_COLUMN_EDEFAULT);
+					break;
+				}
+				default: {
+					base.eUnset(featureID);
+					break;
+				}
+			}
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[]{161, 174, 159, 8, 140, 140, 140, 140, 140, 140, 159, 13})]
+		public override bool eIsSet(int featureID) {
+			switch (featureID) {
+				case 0:
+				return this.leftTable != null;
+				case 1:
+				return this.rightTable != null;
+				case 2:
+				return this.leftColumns != null;
+				case 3:
+				return this.rightColumns != null;
+				case 4:
+				return this.properties != null;
+				case 5:
+				return this.temporalJoinProperties != null;
+				case 6:
+				// The language column defaults to null, so it counts as set whenever it holds any
+				// non-null string, the empty string included. The equals branch only matters if
+				// the default is ever changed to a non-null value.
+				return LANGUAGE_COLUMN_EDEFAULT == null ? this.languageColumn != null : !java.lang.String.instancehelper_equals(LANGUAGE_COLUMN_EDEFAULT, (object)this.languageColumn);
+			}
+			return base.eIsSet(featureID);
+		}
+ 
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[]{161, 200, 241, 70, 127, 13, 55})]
+		public override string toString() {
+			if (this.eIsProxy()) {
+				return base.toString();
+			}
+			return new java.lang.StringBuilder(java.lang.String.valueOf(java.lang.Object.instancehelper_toString((object)this.getLeftTable()))).append(' ').append((object)this.getProperties().getCardinality()).append(' ').append(java.lang.Object.instancehelper_toString((object)this.getRightTable())).toString();
+		}
+	}
+}

@@ -1,0 +1,256 @@
+using System;
+using org.eclipse.emf.common.notify;
+using org.eclipse.emf.common.notify.impl;
+using org.eclipse.emf.common.util;
+using org.eclipse.emf.ecore;
+using org.eclipse.emf.ecore.impl;
+using org.eclipse.emf.ecore.util;
+using dramevel.ndb.studio.bi.model.dimension;
+using ikvm.@internal;
+
+
+namespace dramevel.ndb.studio.bi.model.dimension.impl {
+	/**
+	 * <!-- begin-user-doc -->
+	 * An implementation of the model object '<em><b>Parent Child Hierarchy</b></em>'.
+	 * <!-- end-user-doc -->
+	 * <p>
+	 * The following features are implemented:
+	 * <ul>
+	 *   <li>{@link dramevel.ndb.studio.bi.model.dimension.impl.ParentChildHierarchyImpl#getAttributeParentPair <em>Attribute Parent Pair</em>}</li>
+	 *   <li>{@link dramevel.ndb.studio.bi.model.dimension.impl.ParentChildHierarchyImpl#getParentAttribute <em>Parent Attribute</em>}</li>
+	 * </ul>
+	 * </p>
+	 *
+	 * @generated
+	 */
+	[global::IKVM.Attributes.Implements(new global::System.String[] {
+		"dramevel.ndb.studio.bi.model.dimension.ParentChildHierarchy"})]
+	public class ParentChildHierarchyImpl : HierarchyImpl, org.eclipse.emf.common.notify.Notifier, org.eclipse.emf.ecore.EObject, dramevel.ndb.studio.model.@base.INamedObject, dramevel.ndb.studio.model.@base.IObjectWithDescription, dramevel.ndb.studio.bi.model.datafoundation.IConsumableObject, dramevel.ndb.studio.repository.model.resource.EcoreIDObject, dramevel.ndb.studio.repository.model.resource.EcoreIDObjectWithDescription, Hierarchy, ParentChildHierarchy {
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.SpecialName]
+		public static void efi
+		(){
+		}
+		
+		/**
+		 * The cached value of the '{@link #getAttributeParentPair() <em>Attribute Parent Pair</em>}' containment reference list.
+		 * <!-- begin-user-doc -->
+		 * <!-- end-user-doc -->
+		 * @see #getAttributeParentPair()
+		 * @generated
+		 * @ordered
+		 */
+		[global::IKVM.Attributes.SignatureAttribute("Lorg/eclipse/emf/common/util/EList<Lcom/sap/ndb/studio/bi/model/dimension/AttributeParentPair;>;")]
+		protected internal EList attributeParentPair;
+		
+		/**
+		 * The cached value of the '{@link #getParentAttribute() <em>Parent Attribute</em>}' reference.
+		 * <!-- begin-user-doc -->
+		 * <!-- end-user-doc -->
+		 * @see #getParentAttribute()
+		 * @generated
+		 * @ordered
+		 */
+		protected internal dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute parentAttribute;
+		
+		/**
+		 * <!-- begin-user-doc -->
+		 * <!-- end-user-doc -->
+		 * @generated
+		 */
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 15, 102 })]
+		protected internal ParentChildHierarchyImpl(): base()
+		{
+		}
+		
+		/**
+		 * <!-- begin-user-doc -->
+		 * <!-- end-user-doc -->
+		 * @generated
+		 */
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.SignatureAttribute("()Lorg/eclipse/emf/common/util/EList<Lcom/sap/ndb/studio/bi/model/dimension/AttributeParentPair;>;")]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 34, 104, 146 })]
+		public virtual EList getAttributeParentPair(
+		)
+		{
+			if (attributeParentPair == null) {
+				attributeParentPair = (EList)new EObjectContainmentEList(ClassLiteral<AttributeParentPair>.Value, (InternalEObject)this, 6);
+			}
+			return attributeParentPair;
+		}
+		
+		/**
+		 * <!-- begin-user-doc -->
+		 * <!-- end-user-doc -->
+		 * @generated
+		 */
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 46, 117, 108, 114, 105, 104, 182 })]
+		public virtual dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute getParentAttribute(
+		)
+		{
+			if (this.parentAttribute != null && ((EObject)this.parentAttribute).eIsProxy())
+			{
+				InternalEObject oldParentAttribute = (InternalEObject)this.parentAttribute;
+				this.parentAttribute = (dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute)this.eResolveProxy(oldParentAttribute);
+				if ((object)this.parentAttribute != (object)oldParentAttribute && this.eNotificationRequired())
+					((EObjectImpl)this).eNotify((Notification)new ENotificationImpl((InternalEObject)this, 9, 7, (object)oldParentAttribute, (object)this.parentAttribute));
+			}
+			return this.parentAttribute;
+		}
+		
+		/**
+		 * <!-- begin-user-doc -->
+		 * <!-- end-user-doc -->
+		 * @generated
+		 */
+		public virtual dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute basicGetParentAttribute(
+		)
+		{
+			return this.parentAttribute;
+		}
+		
+		/**
+		 * <!-- begin-user-doc -->
+		 * <!-- end-user-doc -->
+		 * @generated
+		 */
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 72, 103, 103, 104, 117 })]
+		public virtual void setParentAttribute(
+					dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute newParentAttribute)
+		{
+			dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute oldParentAttribute = this.parentAttribute;
+			this.parentAttribute = newParentAttribute;
+			if ((eNotificationRequired()))
+			{
+				((EObjectImpl)this).eNotify((Notification)new ENotificationImpl((InternalEObject)this, 1, 7, (object)oldParentAttribute, (object)this.parentAttribute));
+			}
+		}
+		
+		/**
+		 * <!-- begin-user-doc -->
+		 * <!-- end-user-doc -->
+		 * @generated
+		 */
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(75)]
+		protected internal override EClass eStaticClass(){
+			return DimensionPackage.Literals.PARENT_CHILD_HIERARCHY;
+		}
+		
+		/**
+		 * <!-- begin-user-doc -->
+		 * <!-- end-user-doc -->
+		 * @generated
+		 */
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 85, 142, 149 })]
+		public override NotificationChain eInverseRemove(
+					InternalEObject otherEnd, 
+					int featureID, 
+					NotificationChain msgs)
+		{
+			switch (featureID) {
+				case 6:
+					return ((InternalEList)getAttributeParentPair()).basicRemove(otherEnd, msgs);
+			}
+			return base.eInverseRemove(otherEnd, featureID, msgs);
+		}
+		
+		/**
+		 * <!-- begin-user-doc -->
+		 * <!-- end-user-doc -->
+		 * @generated
+		 */
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 105, 102, 146, 137, 108, 137 })]
+		public override System.Object eGet(
+					int featureID, 
+					bool resolve, 
+					bool coreType)
+		{
+			switch (featureID) {
+				case 6:
+					return this.getAttributeParentPair();
+				case 7:
+					if (resolve) return this.getParentAttribute();
+					return this.basicGetParentAttribute();
+			}
+			return base.eGet(featureID, resolve, coreType);
+		}
+		
+		/**
+		 * <!-- begin-user-doc -->
+		 * <!-- end-user-doc -->
+		 * @generated
+		 */
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 117, 146, 107, 114, 129, 108, 131, 104 })]
+		public override void eSet(
+					int featureID, 
+					System.Object newValue)
+		{
+			switch (featureID) {
+				case 6:
+					((global::java.util.List)this.getAttributeParentPair()).clear();
+					((global::java.util.List)this.getAttributeParentPair()).addAll((global::java.util.Collection)newValue);
+					return;
+				case 7:
+					this.setParentAttribute((dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute)newValue);
+					return;
+			}
+			base.eSet(featureID, newValue);
+		}
+		
+		/**
+		 * <!-- begin-user-doc -->
+		 * <!-- end-user-doc -->
+		 * @generated
+		 */
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 72, 146, 107, 131, 103, 131, 103 })]
+		public override void eUnset(
+					int featureID)
+		{
+			switch (featureID) {
+				case 6:
+					((global::java.util.List)this.getAttributeParentPair()).clear();
+					return;
+				case 7:
+					this.setParentAttribute(null);
+					return;
+			}
+			base.eUnset(featureID);
+		}
+		
+		/**
+		 * <!-- begin-user-doc -->
+		 * <!-- end-user-doc -->
+		 * @generated
+		 */
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 90, 146, 153, 140 })]
+		public override bool eIsSet(
+					int featureID)
+		{
+			switch (featureID) {
+				case 6:
+					return this.attributeParentPair != null && !((global::java.util.List)this.attributeParentPair).isEmpty();
+				case 7:
+					return this.parentAttribute != null;
+			}
+			return base.eIsSet(featureID);
+		}
+
+		[global::IKVM.Attributes.HideFromJavaAttribute]
+		static ParentChildHierarchyImpl() {
+			HierarchyImpl.efb();
+		}
+
+	}
+
+}

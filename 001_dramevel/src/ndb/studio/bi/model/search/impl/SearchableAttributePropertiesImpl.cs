@@ -1,0 +1,1211 @@
+using System;
+using System.Runtime.CompilerServices;
+using ikvm;
+using ikvm.@internal;
+using IKVM.Attributes;
+using IKVM.Runtime;
+using com;
+using dramevel;
+using dramevel.ndb;
+using dramevel.ndb.studio;
+using dramevel.ndb.studio.bi;
+using dramevel.ndb.studio.bi.model;
+using dramevel.ndb.studio.bi.model.search;
+using dramevel.ndb.studio.bi.model.search.impl;
+using java;
+using java.lang;
+using org.eclipse;
+using org.eclipse.emf;
+using org.eclipse.emf.ecore;
+using org.eclipse.emf.ecore.impl;
+
+
+namespace dramevel.ndb.studio.bi.model.search.impl
+{
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// An implementation of the model object '<em><b>Searchable Attribute Properties</b></em>'.
+	/// <!-- end-user-doc -->
+	/// <p>
+	/// The following features are implemented:
+	/// <ul>
+	///   <li>{@link dramevel.ndb.studio.bi.model.search.impl.SearchableAttributePropertiesImpl#getRankingWeight <em>Ranking Weight</em>}</li>
+	///   <li>{@link dramevel.ndb.studio.bi.model.search.impl.SearchableAttributePropertiesImpl#isFreestyleSearch <em>Freestyle Search</em>}</li>
+	///   <li>{@link dramevel.ndb.studio.bi.model.search.impl.SearchableAttributePropertiesImpl#getFuzzinessThreshold <em>Fuzziness Threshold</em>}</li>
+	///   <li>{@link dramevel.ndb.studio.bi.model.search.impl.SearchableAttributePropertiesImpl#isAttributeSearch <em>Attribute Search</em>}</li>
+	///   <li>{@link dramevel.ndb.studio.bi.model.search.impl.SearchableAttributePropertiesImpl#isInteractiveNavigation <em>Interactive Navigation</em>}</li>
+	///   <li>{@link dramevel.ndb.studio.bi.model.search.impl.SearchableAttributePropertiesImpl#isValueHelp <em>Value Help</em>}</li>
+	///   <li>{@link dramevel.ndb.studio.bi.model.search.impl.SearchableAttributePropertiesImpl#isSearchResponse <em>Search Response</em>}</li>
+	///   <li>{@link dramevel.ndb.studio.bi.model.search.impl.SearchableAttributePropertiesImpl#isExternalIdentifier <em>External Identifier</em>}</li>
+	///   <li>{@link dramevel.ndb.studio.bi.model.search.impl.SearchableAttributePropertiesImpl#getDefaultFuzziness <em>Default Fuzziness</em>}</li>
+	///   <li>{@link dramevel.ndb.studio.bi.model.search.impl.SearchableAttributePropertiesImpl#getUsedSynonymList <em>Used Synonym List</em>}</li>
+	/// </ul>
+	/// </p>
+	/// </summary>
+	/// <generated/>
+	[Implements(new string[] { "dramevel.ndb.studio.bi.model.search.SearchableAttributeProperties" })]
+public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.common.notify.Notifier, org.eclipse.emf.ecore.EObject, dramevel.ndb.studio.bi.model.search.SearchableAttributeProperties
+{
+		/// <summary>
+		/// The default value of the '{@link #getUsedSynonymList() <em>Used Synonym List</em>}' attribute.
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @see #getUsedSynonymList()
+		/// @generated
+		/// @ordered
+		/// </summary>
+		[Modifiers(Modifiers.Protected | Modifiers.Static | Modifiers.Final)]
+		protected internal static string USED_SYNONYM_LIST_EDEFAULT ;
+
+		/// <summary>
+		/// The cached value of the '{@link #getRankingWeight() <em>Ranking Weight</em>}' attribute.
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @see #getRankingWeight()
+		/// @generated
+		/// @ordered
+		/// </summary>
+		protected internal float rankingWeight ;
+
+		/// <summary>
+		/// The cached value of the '{@link #isFreestyleSearch() <em>Freestyle Search</em>}' attribute.
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @see #isFreestyleSearch()
+		/// @generated
+		/// @ordered
+		/// </summary>
+		protected internal bool freestyleSearch ;
+
+		/// <summary>
+		/// The cached value of the '{@link #getFuzzinessThreshold() <em>Fuzziness Threshold</em>}' attribute.
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @see #getFuzzinessThreshold()
+		/// @generated
+		/// @ordered
+		/// </summary>
+		protected internal float fuzzinessThreshold ;
+
+		/// <summary>
+		/// The cached value of the '{@link #isAttributeSearch() <em>Attribute Search</em>}' attribute.
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @see #isAttributeSearch()
+		/// @generated
+		/// @ordered
+		/// </summary>
+		protected internal bool attributeSearch ;
+
+		/// <summary>
+		/// The cached value of the '{@link #isInteractiveNavigation() <em>Interactive Navigation</em>}' attribute.
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @see #isInteractiveNavigation()
+		/// @generated
+		/// @ordered
+		/// </summary>
+		protected internal bool interactiveNavigation ;
+
+		/// <summary>
+		/// The cached value of the '{@link #isValueHelp() <em>Value Help</em>}' attribute.
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @see #isValueHelp()
+		/// @generated
+		/// @ordered
+		/// </summary>
+		protected internal bool valueHelp ;
+
+		/// <summary>
+		/// The cached value of the '{@link #isSearchResponse() <em>Search Response</em>}' attribute.
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @see #isSearchResponse()
+		/// @generated
+		/// @ordered
+		/// </summary>
+		protected internal bool searchResponse ;
+
+		/// <summary>
+		/// The cached value of the '{@link #isExternalIdentifier() <em>External Identifier</em>}' attribute.
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @see #isExternalIdentifier()
+		/// @generated
+		/// @ordered
+		/// </summary>
+		protected internal bool externalIdentifier ;
+
+		/// <summary>
+		/// The cached value of the '{@link #getDefaultFuzziness() <em>Default Fuzziness</em>}' attribute.
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @see #getDefaultFuzziness()
+		/// @generated
+		/// @ordered
+		/// </summary>
+		protected internal int defaultFuzziness ;
+
+		/// <summary>
+		/// The cached value of the '{@link #getUsedSynonymList() <em>Used Synonym List</em>}' attribute.
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @see #getUsedSynonymList()
+		/// @generated
+		/// @ordered
+		/// </summary>
+		protected internal string usedSynonymList ;
+
+		/// <summary>
+		/// The flag representing whether the Ranking Weight attribute has been set.
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @generated
+		/// @ordered
+		/// </summary>
+		protected internal bool rankingWeightESet ;
+
+		/// <summary>
+		/// The flag representing whether the Freestyle Search attribute has been set.
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @generated
+		/// @ordered
+		/// </summary>
+		protected internal bool freestyleSearchESet ;
+
+		/// <summary>
+		/// The flag representing whether the Fuzziness Threshold attribute has been set.
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @generated
+		/// @ordered
+		/// </summary>
+		protected internal bool fuzzinessThresholdESet ;
+
+		/// <summary>
+		/// The flag representing whether the Attribute Search attribute has been set.
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @generated
+		/// @ordered
+		/// </summary>
+		protected internal bool attributeSearchESet ;
+
+		/// <summary>
+		/// The flag representing whether the Interactive Navigation attribute has been set.
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @generated
+		/// @ordered
+		/// </summary>
+		protected internal bool interactiveNavigationESet ;
+
+		/// <summary>
+		/// The flag representing whether the Value Help attribute has been set.
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @generated
+		/// @ordered
+		/// </summary>
+		protected internal bool valueHelpESet ;
+
+		/// <summary>
+		/// The flag representing whether the Search Response attribute has been set.
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @generated
+		/// @ordered
+		/// </summary>
+		protected internal bool searchResponseESet ;
+
+		/// <summary>
+		/// The flag representing whether the External Identifier attribute has been set.
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @generated
+		/// @ordered
+		/// </summary>
+		protected internal bool externalIdentifierESet ;
+
+		/// <summary>
+		/// The flag representing whether the Default Fuzziness attribute has been set.
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @generated
+		/// @ordered
+		/// </summary>
+		protected internal bool defaultFuzzinessESet ;
+
+		/// <summary>
+		/// The default value of the '{@link #getRankingWeight() <em>Ranking Weight</em>}' attribute.
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @see #getRankingWeight()
+		/// @generated
+		/// @ordered
+		/// </summary>
+		protected internal const float RANKING_WEIGHT_EDEFAULT = 0.5f;
+
+		/// <summary>
+		/// The default value of the '{@link #isFreestyleSearch() <em>Freestyle Search</em>}' attribute.
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @see #isFreestyleSearch()
+		/// @generated
+		/// @ordered
+		/// </summary>
+		protected internal const bool FREESTYLE_SEARCH_EDEFAULT = false;
+
+		/// <summary>
+		/// The default value of the '{@link #getFuzzinessThreshold() <em>Fuzziness Threshold</em>}' attribute.
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @see #getFuzzinessThreshold()
+		/// @generated
+		/// @ordered
+		/// </summary>
+		protected internal const float FUZZINESS_THRESHOLD_EDEFAULT = 0f;
+
+		/// <summary>
+		/// The default value of the '{@link #isAttributeSearch() <em>Attribute Search</em>}' attribute.
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @see #isAttributeSearch()
+		/// @generated
+		/// @ordered
+		/// </summary>
+		protected internal const bool ATTRIBUTE_SEARCH_EDEFAULT = false;
+
+		/// <summary>
+		/// The default value of the '{@link #isInteractiveNavigation() <em>Interactive Navigation</em>}' attribute.
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @see #isInteractiveNavigation()
+		/// @generated
+		/// @ordered
+		/// </summary>
+		protected internal const bool INTERACTIVE_NAVIGATION_EDEFAULT = false;
+
+		/// <summary>
+		/// The default value of the '{@link #isValueHelp() <em>Value Help</em>}' attribute.
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @see #isValueHelp()
+		/// @generated
+		/// @ordered
+		/// </summary>
+		protected internal const bool VALUE_HELP_EDEFAULT = false;
+
+		/// <summary>
+		/// The default value of the '{@link #isSearchResponse() <em>Search Response</em>}' attribute.
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @see #isSearchResponse()
+		/// @generated
+		/// @ordered
+		/// </summary>
+		protected internal const bool SEARCH_RESPONSE_EDEFAULT = false;
+
+		/// <summary>
+		/// The default value of the '{@link #isExternalIdentifier() <em>External Identifier</em>}' attribute.
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @see #isExternalIdentifier()
+		/// @generated
+		/// @ordered
+		/// </summary>
+		protected internal const bool EXTERNAL_IDENTIFIER_EDEFAULT = false;
+
+		/// <summary>
+		/// The default value of the '{@link #getDefaultFuzziness() <em>Default Fuzziness</em>}' attribute.
+		/// <!-- begin-user-doc -->
+		/// <!-- end-user-doc -->
+		/// @see #getDefaultFuzziness()
+		/// @generated
+		/// @ordered
+		/// </summary>
+		protected internal const int DEFAULT_FUZZINESS_EDEFAULT = 0;
+
+	[SpecialName]
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public static void ego(){}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	[LineNumberTable(new byte[] { 160, 213, 232, 158, 243, 235, 93, 231, 93, 235, 93, 231, 93, 231, 93, 
+231, 93, 231, 93, 231, 93, 231, 93, 235, 73 })]
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	protected internal SearchableAttributePropertiesImpl()
+	{
+		this.rankingWeight = 0.5f;
+		this.freestyleSearch = false;
+		this.fuzzinessThreshold = 0.0f;
+		this.attributeSearch = false;
+		this.interactiveNavigation = false;
+		this.valueHelp = false;
+		this.searchResponse = false;
+		this.externalIdentifier = false;
+		this.defaultFuzziness = 0;
+		this.usedSynonymList = USED_SYNONYM_LIST_EDEFAULT;
+	}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	public virtual float getRankingWeight()
+	{
+		return this.rankingWeight;
+	}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	public virtual bool isFreestyleSearch()
+	{
+		return this.freestyleSearch;
+	}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	public virtual float getFuzzinessThreshold()
+	{
+		return this.fuzzinessThreshold;
+	}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	public virtual bool isAttributeSearch()
+	{
+		return this.attributeSearch;
+	}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	public virtual bool isInteractiveNavigation()
+	{
+		return this.interactiveNavigation;
+	}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	public virtual bool isValueHelp()
+	{
+		return this.valueHelp;
+	}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	public virtual bool isSearchResponse()
+	{
+		return this.searchResponse;
+	}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	public virtual bool isExternalIdentifier()
+	{
+		return this.externalIdentifier;
+	}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	public virtual int getDefaultFuzziness()
+	{
+		return this.defaultFuzziness;
+	}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	public virtual string getUsedSynonymList()
+	{
+		return this.usedSynonymList;
+	}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	[LineNumberTable(new byte[] { 160, 241, 103, 104, 103, 103, 104, 124 })]
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public virtual void setRankingWeight(float newRankingWeight)
+	{
+		float num = this.rankingWeight;
+		this.rankingWeight = newRankingWeight;
+		int num2 = (this.rankingWeightESet ? 1 : 0);
+		this.rankingWeightESet = true;
+		if (eNotificationRequired())
+		{
+			eNotify(new ENotificationImpl((InternalEObject)this, 1, 0, num, this.rankingWeight, (num2 == 0) ? true : false));
+		}
+	}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	[LineNumberTable(new byte[] { 159, 42, 99, 103, 103, 103, 103, 104, 124 })]
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public virtual void setFreestyleSearch(bool newFreestyleSearch)
+	{
+		int num = (newFreestyleSearch ? 1 : 0);
+		int num2 = (this.freestyleSearch ? 1 : 0);
+		this.freestyleSearch = (num != 0);
+		int num3 = (this.freestyleSearchESet ? 1 : 0);
+		this.freestyleSearchESet = true;
+		if (eNotificationRequired())
+		{
+			eNotify(new ENotificationImpl((InternalEObject)this, 1, 1, num2 != 0, this.freestyleSearch, (num3 == 0) ? true : false));
+		}
+	}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	[LineNumberTable(new byte[] { 161, 77, 103, 104, 103, 103, 104, 124 })]
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public virtual void setFuzzinessThreshold(float newFuzzinessThreshold)
+	{
+		float num = this.fuzzinessThreshold;
+		this.fuzzinessThreshold = newFuzzinessThreshold;
+		int num2 = (this.fuzzinessThresholdESet ? 1 : 0);
+		this.fuzzinessThresholdESet = true;
+		if (eNotificationRequired())
+		{
+			eNotify(new ENotificationImpl((InternalEObject)this, 1, 2, num, this.fuzzinessThreshold, (num2 == 0) ? true : false));
+		}
+	}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	[LineNumberTable(new byte[] { 159, 19, 99, 103, 103, 103, 103, 104, 124 })]
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public virtual void setAttributeSearch(bool newAttributeSearch)
+	{
+		int num = (newAttributeSearch ? 1 : 0);
+		int num2 = (this.attributeSearch ? 1 : 0);
+		this.attributeSearch = (num != 0);
+		int num3 = (this.attributeSearchESet ? 1 : 0);
+		this.attributeSearchESet = true;
+		if (eNotificationRequired())
+		{
+			eNotify(new ENotificationImpl((InternalEObject)this, 1, 3, num2 != 0, this.attributeSearch, (num3 == 0) ? true : false));
+		}
+	}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	[LineNumberTable(new byte[] { 159, 8, 163, 103, 103, 103, 103, 104, 124 })]
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public virtual void setInteractiveNavigation(bool newInteractiveNavigation)
+	{
+		int num = (newInteractiveNavigation ? 1 : 0);
+		int num2 = (this.interactiveNavigation ? 1 : 0);
+		this.interactiveNavigation = (num != 0);
+		int num3 = (this.interactiveNavigationESet ? 1 : 0);
+		this.interactiveNavigationESet = true;
+		if (eNotificationRequired())
+		{
+			eNotify(new ENotificationImpl((InternalEObject)this, 1, 4, num2 != 0, this.interactiveNavigation, (num3 == 0) ? true : false));
+		}
+	}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	[LineNumberTable(new byte[] { 158, 252, 99, 103, 103, 103, 103, 104, 124 })]
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public virtual void setValueHelp(bool newValueHelp)
+	{
+		int num = (newValueHelp ? 1 : 0);
+		int num2 = (this.valueHelp ? 1 : 0);
+		this.valueHelp = (num != 0);
+		int num3 = (this.valueHelpESet ? 1 : 0);
+		this.valueHelpESet = true;
+		if (eNotificationRequired())
+		{
+			eNotify(new ENotificationImpl((InternalEObject)this, 1, 5, num2 != 0, this.valueHelp, (num3 == 0) ? true : false));
+		}
+	}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	[LineNumberTable(new byte[] { 158, 241, 163, 103, 103, 103, 103, 104, 124 })]
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public virtual void setSearchResponse(bool newSearchResponse)
+	{
+		int num = (newSearchResponse ? 1 : 0);
+		int num2 = (this.searchResponse ? 1 : 0);
+		this.searchResponse = (num != 0);
+		int num3 = (this.searchResponseESet ? 1 : 0);
+		this.searchResponseESet = true;
+		if (eNotificationRequired())
+		{
+			eNotify(new ENotificationImpl((InternalEObject)this, 1, 6, num2 != 0, this.searchResponse, (num3 == 0) ? true : false));
+		}
+	}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	[LineNumberTable(new byte[] { 158, 229, 99, 103, 103, 103, 103, 104, 124 })]
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public virtual void setExternalIdentifier(bool newExternalIdentifier)
+	{
+		int num = (newExternalIdentifier ? 1 : 0);
+		int num2 = (this.externalIdentifier ? 1 : 0);
+		this.externalIdentifier = (num != 0);
+		int num3 = (this.externalIdentifierESet ? 1 : 0);
+		this.externalIdentifierESet = true;
+		if (eNotificationRequired())
+		{
+			eNotify(new ENotificationImpl((InternalEObject)this, 1, 7, num2 != 0, this.externalIdentifier, (num3 == 0) ? true : false));
+		}
+	}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	[LineNumberTable(new byte[] { 162, 97, 103, 103, 103, 103, 104, 124 })]
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public virtual void setDefaultFuzziness(int newDefaultFuzziness)
+	{
+		int num = this.defaultFuzziness;
+		this.defaultFuzziness = newDefaultFuzziness;
+		int num2 = (this.defaultFuzzinessESet ? 1 : 0);
+		this.defaultFuzzinessESet = true;
+		if (eNotificationRequired())
+		{
+			eNotify(new ENotificationImpl((InternalEObject)this, 1, 8, num, this.defaultFuzziness, (num2 == 0) ? true : false));
+		}
+	}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	[LineNumberTable(new byte[] { 162, 143, 103, 103, 104, 118 })]
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public virtual void setUsedSynonymList(string newUsedSynonymList)
+	{
+		string @string = this.usedSynonymList;
+		this.usedSynonymList = newUsedSynonymList;
+		if (eNotificationRequired())
+		{
+			eNotify(new ENotificationImpl((InternalEObject)this, 1, 9, (object)@string, (object)this.usedSynonymList));
+		}
+	}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	[LineNumberTable(new byte[] { 160, 255, 103, 103, 107, 103, 104, 117 })]
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public virtual void unsetRankingWeight()
+	{
+		float num = this.rankingWeight;
+		int num2 = (this.rankingWeightESet ? 1 : 0);
+		this.rankingWeight = 0.5f;
+		this.rankingWeightESet = false;
+		if (eNotificationRequired())
+		{
+			eNotify(new ENotificationImpl((InternalEObject)this, 2, 0, num, 0.5f, num2 != 0));
+		}
+	}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	[LineNumberTable(new byte[] { 161, 45, 103, 103, 103, 103, 104, 113 })]
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public virtual void unsetFreestyleSearch()
+	{
+		int num = (this.freestyleSearch ? 1 : 0);
+		int num2 = (this.freestyleSearchESet ? 1 : 0);
+		this.freestyleSearch = false;
+		this.freestyleSearchESet = false;
+		if (eNotificationRequired())
+		{
+			eNotify(new ENotificationImpl((InternalEObject)this, 2, 1, num != 0, false, num2 != 0));
+		}
+	}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	[LineNumberTable(new byte[] { 161, 91, 103, 103, 107, 103, 104, 117 })]
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public virtual void unsetFuzzinessThreshold()
+	{
+		float num = this.fuzzinessThreshold;
+		int num2 = (this.fuzzinessThresholdESet ? 1 : 0);
+		this.fuzzinessThreshold = (0f);
+		this.fuzzinessThresholdESet = false;
+		if (eNotificationRequired())
+		{
+			eNotify(new ENotificationImpl((InternalEObject)this, 2, 2, num, 0f, num2 != 0));
+		}
+	}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	[LineNumberTable(new byte[] { 161, 137, 103, 103, 103, 103, 104, 113 })]
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public virtual void unsetAttributeSearch()
+	{
+		int num = (this.attributeSearch ? 1 : 0);
+		int num2 = (this.attributeSearchESet ? 1 : 0);
+		this.attributeSearch = false;
+		this.attributeSearchESet = false;
+		if (eNotificationRequired())
+		{
+			eNotify(new ENotificationImpl((InternalEObject)this, 2, 3, num != 0, false, num2 != 0));
+		}
+	}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	[LineNumberTable(new byte[] { 161, 183, 103, 103, 103, 103, 104, 113 })]
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public virtual void unsetInteractiveNavigation()
+	{
+		int num = (this.interactiveNavigation ? 1 : 0);
+		int num2 = (this.interactiveNavigationESet ? 1 : 0);
+		this.interactiveNavigation = false;
+		this.interactiveNavigationESet = false;
+		if (eNotificationRequired())
+		{
+			eNotify(new ENotificationImpl((InternalEObject)this, 2, 4, num != 0, false, num2 != 0));
+		}
+	}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	[LineNumberTable(new byte[] { 161, 229, 103, 103, 103, 103, 104, 113 })]
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public virtual void unsetValueHelp()
+	{
+		int num = (this.valueHelp ? 1 : 0);
+		int num2 = (this.valueHelpESet ? 1 : 0);
+		this.valueHelp = false;
+		this.valueHelpESet = false;
+		if (eNotificationRequired())
+		{
+			eNotify(new ENotificationImpl((InternalEObject)this, 2, 5, num != 0, false, num2 != 0));
+		}
+	}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	[LineNumberTable(new byte[] { 162, 19, 103, 103, 103, 103, 104, 113 })]
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public virtual void unsetSearchResponse()
+	{
+		int num = (this.searchResponse ? 1 : 0);
+		int num2 = (this.searchResponseESet ? 1 : 0);
+		this.searchResponse = false;
+		this.searchResponseESet = false;
+		if (eNotificationRequired())
+		{
+			eNotify(new ENotificationImpl((InternalEObject)this, 2, 6, num != 0, false, num2 != 0));
+		}
+	}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	[LineNumberTable(new byte[] { 162, 65, 103, 103, 103, 103, 104, 113 })]
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public virtual void unsetExternalIdentifier()
+	{
+		int num = (this.externalIdentifier ? 1 : 0);
+		int num2 = (this.externalIdentifierESet ? 1 : 0);
+		this.externalIdentifier = false;
+		this.externalIdentifierESet = false;
+		if (eNotificationRequired())
+		{
+			eNotify(new ENotificationImpl((InternalEObject)this, 2, 7, num != 0, false, num2 != 0));
+		}
+	}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	[LineNumberTable(new byte[] { 162, 111, 103, 103, 103, 103, 104, 113 })]
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public virtual void unsetDefaultFuzziness()
+	{
+		int num = this.defaultFuzziness;
+		int num2 = (this.defaultFuzzinessESet ? 1 : 0);
+		this.defaultFuzziness = 0;
+		this.defaultFuzzinessESet = false;
+		if (eNotificationRequired())
+		{
+			eNotify(new ENotificationImpl((InternalEObject)this, 2, 8, num, 0, num2 != 0));
+		}
+	}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	public virtual bool isSetRankingWeight()
+	{
+		return this.rankingWeightESet;
+	}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	public virtual bool isSetFreestyleSearch()
+	{
+		return this.freestyleSearchESet;
+	}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	public virtual bool isSetFuzzinessThreshold()
+	{
+		return this.fuzzinessThresholdESet;
+	}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	public virtual bool isSetAttributeSearch()
+	{
+		return this.attributeSearchESet;
+	}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	public virtual bool isSetInteractiveNavigation()
+	{
+		return this.interactiveNavigationESet;
+	}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	public virtual bool isSetValueHelp()
+	{
+		return this.valueHelpESet;
+	}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	public virtual bool isSetSearchResponse()
+	{
+		return this.searchResponseESet;
+	}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	public virtual bool isSetExternalIdentifier()
+	{
+		return this.externalIdentifierESet;
+	}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	public virtual bool isSetDefaultFuzziness()
+	{
+		return this.defaultFuzzinessESet;
+	}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	[LineNumberTable(337)]
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	protected internal override EClass eStaticClass()
+	{
+		return SearchPackage.Literals.SEARCHABLE_ATTRIBUTE_PROPERTIES;
+	}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	[LineNumberTable(new byte[] { 158, 203, 134, 159, 20, 142, 142, 142, 142, 142, 142, 142, 142, 142, 137 })]
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public override object eGet(int featureID, bool resolve, bool coreType)
+	{
+		int num = (resolve ? 1 : 0);
+		int num2 = (coreType ? 1 : 0);
+		switch (featureID)
+		{
+		case 0:
+			return (object)java.lang.Float.valueOf(getRankingWeight());
+		case 1:
+			return (object)java.lang.Boolean.valueOf(isFreestyleSearch());
+		case 2:
+			return (object)java.lang.Float.valueOf(getFuzzinessThreshold());
+		case 3:
+			return (object)java.lang.Boolean.valueOf(isAttributeSearch());
+		case 4:
+			return (object)java.lang.Boolean.valueOf(isInteractiveNavigation());
+		case 5:
+			return (object)java.lang.Boolean.valueOf(isValueHelp());
+		case 6:
+			return (object)java.lang.Boolean.valueOf(isSearchResponse());
+		case 7:
+			return (object)java.lang.Boolean.valueOf(isExternalIdentifier());
+		case 8:
+			return (object)java.lang.Integer.valueOf(getDefaultFuzziness());
+		case 9:
+			return (object)getUsedSynonymList();
+		default:
+			return (object)base.eGet(featureID, num != 0, num2 != 0);
+		}
+	}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	[LineNumberTable(new byte[] { 162, 188, 159, 20, 113, 131, 113, 131, 113, 131, 113, 131, 113, 131, 113, 131, 113, 131, 113, 131, 113, 131, 108, 131, 104 })]
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public override void eSet(int featureID, object newValue)
+	{
+		switch (featureID)
+		{
+		case 0:
+			setRankingWeight(((java.lang.Float)newValue).floatValue());
+			break;
+		case 1:
+			setFreestyleSearch(((java.lang.Boolean)newValue).booleanValue());
+			break;
+		case 2:
+			setFuzzinessThreshold(((java.lang.Float)newValue).floatValue());
+			break;
+		case 3:
+			setAttributeSearch(((java.lang.Boolean)newValue).booleanValue());
+			break;
+		case 4:
+			setInteractiveNavigation(((java.lang.Boolean)newValue).booleanValue());
+			break;
+		case 5:
+			setValueHelp(((java.lang.Boolean)newValue).booleanValue());
+			break;
+		case 6:
+			setSearchResponse(((java.lang.Boolean)newValue).booleanValue());
+			break;
+		case 7:
+			setExternalIdentifier(((java.lang.Boolean)newValue).booleanValue());
+			break;
+		case 8:
+			setDefaultFuzziness(((java.lang.Integer)newValue).intValue());
+			break;
+		case 9:
+			setUsedSynonymList((string)newValue);
+			break;
+		default:
+			base.eSet(featureID, newValue);
+			break;
+		}
+	}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	[LineNumberTable(new byte[] { 162, 230, 159, 17, 102, 131, 102, 131, 102, 131, 102, 131, 102, 131, 102, 131, 102, 131, 102, 131, 102, 131, 107, 131, 103 })]
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public override void eUnset(int featureID)
+	{
+		switch (featureID)
+		{
+		case 0:
+			unsetRankingWeight();
+			break;
+		case 1:
+			unsetFreestyleSearch();
+			break;
+		case 2:
+			unsetFuzzinessThreshold();
+			break;
+		case 3:
+			unsetAttributeSearch();
+			break;
+		case 4:
+			unsetInteractiveNavigation();
+			break;
+		case 5:
+			unsetValueHelp();
+			break;
+		case 6:
+			unsetSearchResponse();
+			break;
+		case 7:
+			unsetExternalIdentifier();
+			break;
+		case 8:
+			unsetDefaultFuzziness();
+			break;
+		case 9:
+			setUsedSynonymList(USED_SYNONYM_LIST_EDEFAULT);
+			break;
+		default:
+			base.eUnset(featureID);
+			break;
+		}
+	}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	[LineNumberTable(new byte[] { 163, 16, 159, 20, 137, 137, 137, 137, 137, 137, 137, 137, 137, 159, 13 })]
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public override bool eIsSet(int featureID)
+	{
+		switch (featureID)
+		{
+		case 0:
+			return isSetRankingWeight();
+		case 1:
+			return isSetFreestyleSearch();
+		case 2:
+			return isSetFuzzinessThreshold();
+		case 3:
+			return isSetAttributeSearch();
+		case 4:
+			return isSetInteractiveNavigation();
+		case 5:
+			return isSetValueHelp();
+		case 6:
+			return isSetSearchResponse();
+		case 7:
+			return isSetExternalIdentifier();
+		case 8:
+			return isSetDefaultFuzziness();
+		case 9:
+		{
+			int num;
+			if (USED_SYNONYM_LIST_EDEFAULT == null)
+			{
+				num = ((usedSynonymList != null) ? 1 : 0);
+			}
+			else
+			{
+				num = (java.lang.String.instancehelper_equals(USED_SYNONYM_LIST_EDEFAULT, (object)usedSynonymList) ? 0 : 1);
+			}
+			return num != 0;
+		}
+		default:
+			return base.eIsSet(featureID);
+		}
+	}
+
+	/// <summary>
+	/// <!-- begin-user-doc -->
+	/// <!-- end-user-doc -->
+	/// @generated
+	/// </summary>
+	[LineNumberTable(new byte[] { 163, 48, 145, 113, 108, 127, 4, 108, 127, 4, 108, 127, 4, 108, 127, 4, 108, 127, 4, 108, 127, 4, 108, 127, 4, 108, 127, 4, 108, 127, 4, 108, 109, 105 })]
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public override string toString()
+	{
+		if (eIsProxy())
+		{
+			return base.toString();
+		}
+		java.lang.StringBuffer stringBuffer = new java.lang.StringBuffer(base.toString());
+		stringBuffer.append(" (rankingWeight: ");
+		if (rankingWeightESet)
+		{
+			stringBuffer.append(rankingWeight);
+		}
+		else
+		{
+			stringBuffer.append("<unset>");
+		}
+		stringBuffer.append(", freestyleSearch: ");
+		if (freestyleSearchESet)
+		{
+			stringBuffer.append(freestyleSearch);
+		}
+		else
+		{
+			stringBuffer.append("<unset>");
+		}
+		stringBuffer.append(", fuzzinessThreshold: ");
+		if (fuzzinessThresholdESet)
+		{
+			stringBuffer.append(fuzzinessThreshold);
+		}
+		else
+		{
+			stringBuffer.append("<unset>");
+		}
+		stringBuffer.append(", attributeSearch: ");
+		if (attributeSearchESet)
+		{
+			stringBuffer.append(attributeSearch);
+		}
+		else
+		{
+			stringBuffer.append("<unset>");
+		}
+		stringBuffer.append(", interactiveNavigation: ");
+		if (interactiveNavigationESet)
+		{
+			stringBuffer.append(interactiveNavigation);
+		}
+		else
+		{
+			stringBuffer.append("<unset>");
+		}
+		stringBuffer.append(", valueHelp: ");
+		if (valueHelpESet)
+		{
+			stringBuffer.append(valueHelp);
+		}
+		else
+		{
+			stringBuffer.append("<unset>");
+		}
+		stringBuffer.append(", searchResponse: ");
+		if (searchResponseESet)
+		{
+			stringBuffer.append(searchResponse);
+		}
+		else
+		{
+			stringBuffer.append("<unset>");
+		}
+		stringBuffer.append(", externalIdentifier: ");
+		if (externalIdentifierESet)
+		{
+			stringBuffer.append(externalIdentifier);
+		}
+		else
+		{
+			stringBuffer.append("<unset>");
+		}
+		stringBuffer.append(", defaultFuzziness: ");
+		if (defaultFuzzinessESet)
+		{
+			stringBuffer.append(defaultFuzziness);
+		}
+		else
+		{
+			stringBuffer.append("<unset>");
+		}
+		stringBuffer.append(", usedSynonymList: ");
+		stringBuffer.append(usedSynonymList);
+		stringBuffer.append(')');
+		return stringBuffer.toString();
+	}
+
+	static SearchableAttributePropertiesImpl()
+	{
+		bhl();
+		USED_SYNONYM_LIST_EDEFAULT = null;
+	}
+}
+
+}

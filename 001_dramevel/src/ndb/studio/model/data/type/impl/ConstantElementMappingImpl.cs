@@ -1,0 +1,282 @@
+namespace dramevel.ndb.studio.model.data.type.impl {
+	
+	
+	/// <summary>
+	/// A mapping that assigns a constant; it keeps a string value and a separate null flag. The
+	/// flag is unsettable, so "false" is different from "never set".
+	/// </summary>
+	[global::IKVM.Attributes.ImplementsAttribute(new string[] {
+            "dramevel.ndb.studio.model.data.type.ConstantElementMapping"})]
+	public class ConstantElementMappingImpl : AbstractElementMappingImpl, org.eclipse.emf.common.notify.Notifier, org.eclipse.emf.ecore.EObject, AbstractElementMapping, ConstantElementMapping {
+		
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Protected | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
+		protected internal static string VALUE_EDEFAULT;
+		
+		protected internal bool null_;
+		
+		protected internal string value;
+		
+		// This records whether the null flag was set explicitly; it is the only way to tell an
+		// explicit false from the default.
+		protected internal bool nullESet;
+		
+		protected internal const bool NULL_EDEFAULT = false;
+		
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.SpecialName()]
+		public static void eny() {
+		}
+		
+		public virtual bool isNull() {
+			return this.null_;
+		}
+		
+		public virtual string getValue() {
+			return this.value;
+		}
+		
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
+                159,
+                114,
+                67,
+                103,
+                103,
+                103,
+                103,
+                104,
+                124})]
+		public virtual void setNull(bool newNull) {
+			int newNullFlag = newNull ? 1 : 0;
+			int wasNull = this.null_ ? 1 : 0;
+			this.null_ = (newNullFlag != 0);
+			int wasNullESet = this.nullESet ? 1 : 0;
+			// Any call to setNull, including with false, marks the flag as explicitly set.
+			this.nullESet = true;
+			if (this.eNotificationRequired()) {
+				// The last argument is true when the flag was unset before, so observers can tell
+				// a first set from a change.
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(((org.eclipse.emf.ecore.InternalEObject)(this)), 1, 1, wasNull != 0, this.null_, wasNullESet == 0));
+			}
+		}
+		
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
+                108,
+                103,
+                103,
+                104,
+                117})]
+		public virtual void setValue(string newValue) {
+			string oldValue = this.value;
+			this.value = newValue;
+			if (this.eNotificationRequired()) {
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(((org.eclipse.emf.ecore.InternalEObject)(this)), 1, 2, oldValue, this.value));
+			}
+		}
+		
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
+                76,
+                103,
+                103,
+                103,
+                103,
+                104,
+                113})]
+		public virtual void unsetNull() {
+			int wasNull = this.null_ ? 1 : 0;
+			int wasNullESet = this.nullESet ? 1 : 0;
+			// Both the value and the set-marker go back to their defaults, so isSetNull turns
+			// false again.
+			this.null_ = (bool.Parse("false"));
+			this.nullESet = false;
+			if (this.eNotificationRequired()) {
+				// Event type 2 is an unset; the last argument reports whether the flag had been
+				// set before this call.
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(((org.eclipse.emf.ecore.InternalEObject)(this)), 2, 1, wasNull != 0, (bool.Parse("false")), wasNullESet != 0));
+			}
+		}
+		
+		public virtual bool isSetNull() {
+			return this.nullESet;
+		}
+		
+		static ConstantElementMappingImpl() {
+			// Makes sure the base class's static state, including its default, is set up before
+			// this class uses it.
+			AbstractElementMappingImpl.enw();
+			ConstantElementMappingImpl.VALUE_EDEFAULT = null;
+		}
+		
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
+                34,
+                232,
+                27,
+                231,
+                93,
+                235,
+                73})]
+		protected internal ConstantElementMappingImpl() : 
+				base() {
+			this.null_ = (bool.Parse("false"));
+			this.value = ConstantElementMappingImpl.VALUE_EDEFAULT;
+		}
+		
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTableAttribute(94)]
+		protected internal override org.eclipse.emf.ecore.EClass eStaticClass() {
+			return TypePackage.Literals.CONSTANT_ELEMENT_MAPPING;
+		}
+		
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
+                159,
+                100,
+                166,
+                146,
+                142,
+                137})]
+		public override object eGet(int featureID, bool resolve, bool coreType) {
+			int eGet_boolConversionTemp = resolve ? 1 : 0;
+			int eGet_boolConversionTemp2 = coreType ? 1 : 0;
+			switch (featureID) {
+				case 1:
+				{
+					return java.lang.Boolean.valueOf(this.isNull());
+				}
+				case 2:
+				{
+					return this.getValue();
+				}
+				default:
+				{
+					return base.eGet(featureID, eGet_boolConversionTemp != 0, eGet_boolConversionTemp2 != 0);
+				}
+			}
+		}
+		
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
+                160,
+                73,
+                146,
+                113,
+                131,
+                108,
+                131,
+                104})]
+		public override void eSet(int featureID, object newValue) {
+			switch (featureID) {
+				case 1:
+				{
+					// The value must be a java.lang.Boolean; a null or another type fails on the
+					// cast or on unboxing.
+					this.setNull(((java.lang.Boolean)(newValue)).booleanValue());
+					break;
+				}
+				case 2:
+				{
+					this.setValue(((string)(newValue)));
+					break;
+				}
+				default:
+				{
+					base.eSet(featureID, newValue);
+					break;
+				}
+			}
+		}
+		
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
+                160,
+                91,
+                146,
+                102,
+                131,
+                107,
+                131,
+                103})]
+		public override void eUnset(int featureID) {
+			switch (featureID) {
+				case 1:
+				{
+					this.unsetNull();
+					break;
+				}
+				case 2:
+				{
+					this.setValue(ConstantElementMappingImpl.VALUE_EDEFAULT);
+					break;
+				}
+				default:
+				{
+					base.eUnset(featureID);
+					break;
+				}
+			}
+		}
+		
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
+                160,
+                109,
+                146,
+                137,
+                159,
+                13})]
+		public override bool eIsSet(int featureID) {
+			switch (featureID) {
+				case 1:
+				{
+					// For the null flag, "set" comes from the explicit marker and not from the
+					// value, so an explicit false still counts as set.
+					return this.isSetNull();
+				}
+				case 2:
+				{
+					// With a null default, any non-null value counts as set, including an empty
+					// string.
+					return ((ConstantElementMappingImpl.VALUE_EDEFAULT == null) ? (this.value != null) : !java.lang.String.instancehelper_equals(ConstantElementMappingImpl.VALUE_EDEFAULT, ((object)(this.value))));
+				}
+				default:
+				{
+					return base.eIsSet(featureID);
+				}
+			}
+		}
+		
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
+                160,
+                125,
+                145,
+                113,
+                108,
+                127,
+                4,
+                108,
+                109,
+                105})]
+		public override string toString() {
+			if (((org.eclipse.emf.ecore.impl.EObjectImpl)(this)).eIsProxy()) {
+				return base.toString();
+			}
+			java.lang.StringBuffer result = new java.lang.StringBuffer(base.toString());
+			result.append(" (null: ");
+			// An unset flag prints as "<unset>" rather than false, so the two states can be told
+			// apart in the output; for example " (null: <unset>, value: x)".
+			if (this.nullESet) {
+				result.append(this.null_);
+			} else {
+				result.append("<unset>");
+			}
+			result.append(", value: ");
+			result.append(this.value);
+			result.append(')');
+			return result.toString();
+		}
+	}
+}

@@ -1,0 +1,172 @@
+using System;
+using dramevel.ndb.studio.model.data.filter;
+using java.lang;
+using java.util;
+using org.eclipse.emf.common.notify;
+using org.eclipse.emf.common.util;
+using org.eclipse.emf.ecore;
+using org.eclipse.emf.ecore.impl;
+using org.eclipse.emf.ecore.util;
+
+namespace dramevel.ndb.studio.model.data.type.impl
+{
+	/// <summary>
+	/// A filter on one named element, holding the value filters that belong to it.
+	/// </summary>
+	public class ElementFilterImpl : EObjectImpl, ElementFilter
+	{
+		public virtual EList getValueFilters()
+		{
+			if (this.valueFilters == null)
+			{
+				// The value filters are contained in this object, so removing one from this list
+				// detaches it from this object.
+				valueFilters = new EObjectContainmentEList(typeof(ValueFilter), this, 0);
+			}
+			return this.valueFilters;
+		}
+
+		public virtual string getElementName()
+		{
+			return this.elementName;
+		}
+
+		public virtual void setElementName(string newElementName)
+		{
+			string oldElementName = this.elementName;
+			elementName = newElementName;
+			if (eNotificationRequired())
+			{
+				// Notification uses feature 1 and event type 1, carrying both the old and the new
+				// name.
+				eNotify(new ENotificationImpl(this, 1, 1, oldElementName, elementName));
+			}
+		}
+
+		static ElementFilterImpl()
+		{
+			ELEMENT_NAME_EDEFAULT = null;
+		}
+
+		protected internal ElementFilterImpl()
+		{
+			elementName = ELEMENT_NAME_EDEFAULT;
+		}
+
+		protected internal override EClass eStaticClass()
+		{
+			return TypePackage.Literals.ELEMENT_FILTER;
+		}
+
+		public override NotificationChain eInverseRemove(InternalEObject otherEnd, int featureID, NotificationChain msgs)
+		{
+			if (featureID == 0)
+			{
+				return ((InternalEList)getValueFilters()).basicRemove(otherEnd, msgs);
+			}
+			return base.eInverseRemove(otherEnd, featureID, msgs);
+		}
+
+		public override object eGet(int featureID, bool resolve, bool coreType)
+		{
+			int num = resolve ? 1 : 0;
+			int num2 = coreType ? 1 : 0;
+			switch (featureID)
+			{
+			case 0:
+				return getValueFilters();
+			case 1:
+				return getElementName();
+			default:
+				return base.eGet(featureID, num != 0, num2 != 0);
+			}
+		}
+
+		public override void eSet(int featureID, object newValue)
+		{
+			switch (featureID)
+			{
+			// Replaces the whole list: it is cleared first, then every value from the given
+			// collection is added in order.
+			case 0:
+				((EList)getValueFilters()).clear();
+				((EList)getValueFilters()).addAll((Collection)newValue);
+				return;
+			case 1:
+				setElementName((string)newValue);
+				return;
+			default:
+				base.eSet(featureID, newValue);
+				return;
+			}
+		}
+
+		public override void eUnset(int featureID)
+		{
+			switch (featureID)
+			{
+			case 0:
+				((EList)getValueFilters()).clear();
+				return;
+			case 1:
+				setElementName(ELEMENT_NAME_EDEFAULT);
+				return;
+			default:
+				base.eUnset(featureID);
+				return;
+			}
+		}
+
+		public override bool eIsSet(int featureID)
+		{
+			if (featureID == 0)
+			{
+				if (this.valueFilters != null && !this.valueFilters.isEmpty())
+				{
+					return true;
+				}
+				return false;
+			}
+			// Any ID other than 0 or 1 is passed on to the base class.
+			if (featureID != 1)
+			{
+				return base.eIsSet(featureID);
+			}
+			int num;
+			// Because the default is null, the name counts as set whenever it is non-null,
+			// including an empty string.
+			if (ELEMENT_NAME_EDEFAULT == null)
+			{
+				num = ((this.elementName == null) ? 0 : 1);
+			}
+			else if (ELEMENT_NAME_EDEFAULT.Equals(this.elementName))
+			{
+				num = 0;
+			}
+			else
+			{
+				num = 1;
+			}
+			return num != 0;
+		}
+
+		public override string toString()
+		{
+			if (((EObjectImpl)this).eIsProxy())
+			{
+				return base.toString();
+			}
+			StringBuffer stringBuffer = new StringBuffer(base.toString());
+			stringBuffer.append(" (elementName: ");
+			stringBuffer.append(this.elementName);
+			stringBuffer.append(')');
+			return stringBuffer.ToString();
+		}
+
+		protected internal EList valueFilters;
+
+		protected internal string elementName;
+
+		protected internal static string ELEMENT_NAME_EDEFAULT;
+	}
+}

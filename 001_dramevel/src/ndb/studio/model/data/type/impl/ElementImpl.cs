@@ -1,0 +1,1237 @@
+namespace dramevel.ndb.studio.model.data.type.impl
+{
+    using IKVM.Attributes;
+
+    using NamedObject = dramevel.ndb.studio.repository.model.resource.NamedObject;
+    using NamedObjectWithEndUserTexts = dramevel.ndb.studio.repository.model.resource.NamedObjectWithEndUserTexts;
+	using EList = org.eclipse.emf.common.util.EList;
+	using NotificationChain = org.eclipse.emf.common.notify.NotificationChain;
+	using Notifier = org.eclipse.emf.common.notify.Notifier;
+	using EClass = org.eclipse.emf.ecore.EClass;
+	using EObject = org.eclipse.emf.ecore.EObject;
+	using InternalEObject = org.eclipse.emf.ecore.InternalEObject;
+	using ENotificationImpl = org.eclipse.emf.ecore.impl.ENotificationImpl;
+	using EObjectContainmentEList = org.eclipse.emf.ecore.util.EObjectContainmentEList;
+	using InternalEList = org.eclipse.emf.ecore.util.InternalEList;
+    using TypePackage = dramevel.ndb.studio.model.data.type.TypePackage;
+    using Element = dramevel.ndb.studio.model.data.type.Element;
+
+    /// <summary>
+    /// Model object for one element, built on the EMF notification pattern. Every setter records
+    /// the old value, stores the new one and notifies listeners only when eNotificationRequired()
+    /// is true, so a change made with no adapters attached produces no events at all.
+    /// </summary>
+    [ImplementsAttribute(new string[] { "dramevel.ndb.studio.model.data.type.Element" })]
+    public class ElementImpl : dramevel.ndb.studio.model.data.type.impl.TypedObjectImpl, org.eclipse.emf.common.notify.Notifier, org.eclipse.emf.ecore.EObject, dramevel.ndb.studio.model.@base.INamedObject, dramevel.ndb.studio.model.@base.IObjectWithEndUserTexts, dramevel.ndb.studio.repository.model.resource.NamedObject, dramevel.ndb.studio.repository.model.resource.NamedObjectWithEndUserTexts, dramevel.ndb.studio.model.data.type.TypedObject, dramevel.ndb.studio.view.model.intf.IExpressionBased, dramevel.ndb.studio.model.data.type.Element {
+		// The static constructor fills the EDEFAULT fields before any instance exists. The
+		// instance constructor copies them into the cached fields, so they must be assigned here
+		// and not left to their type defaults.
+		static ElementImpl()
+		{
+			// The base type's eod() is called before this class's defaults are assigned, so
+			// whatever it sets up is in place first. Keep it as the first statement.
+			dramevel.ndb.studio.model.data.type.impl.TypedObjectImpl.eod();
+			// This is the value unsetAggregationBehavior restores, and the value that
+			// setAggregationBehavior substitutes when it is passed null. The aggregation behavior
+			// therefore never holds null through these setters.
+			AGGREGATION_BEHAVIOR_EDEFAULT = dramevel.ndb.studio.model.data.type.AggregationBehavior.NONE;
+			// A null default means eIsSet reports this attribute as set exactly when the cached
+			// string is non-null.
+			ATTRIBUTE_HIERARCHY_DEFAULT_MEMBER_EDEFAULT = null;
+			FLAT_HIERARCHY_DEFAULT_MEMBER_EDEFAULT = null;
+			INFO_OBJECT_NAME_EDEFAULT = null;
+		}
+		/// <summary> The default value of the '{@link #getAggregationBehavior() <em>Aggregation Behavior</em>}' attribute. </summary>
+		/// <seealso cref="#getAggregationBehavior() </seealso>
+		/// <generated> </generated>
+		[ModifiersAttribute(Modifiers.Protected | Modifiers.Static | Modifiers.Final)]
+		protected internal static AggregationBehavior AGGREGATION_BEHAVIOR_EDEFAULT;
+
+		/// <summary> The default value of the '{@link #getAttributeHierarchyDefaultMember() <em>Attribute Hierarchy Default Member</em>}' attribute. </summary>
+		/// <seealso cref="#getAttributeHierarchyDefaultMember() </seealso>
+		/// <generated> </generated>
+		[ModifiersAttribute(Modifiers.Protected | Modifiers.Static | Modifiers.Final)]
+		protected internal static string ATTRIBUTE_HIERARCHY_DEFAULT_MEMBER_EDEFAULT;
+
+		/// <summary> The default value of the '{@link #getFlatHierarchyDefaultMember() <em>Flat Hierarchy Default Member</em>}' attribute. </summary>
+		/// <seealso cref="#getFlatHierarchyDefaultMember() </seealso>
+		/// <generated> </generated>
+		[ModifiersAttribute(Modifiers.Protected | Modifiers.Static | Modifiers.Final)]
+		protected internal static string FLAT_HIERARCHY_DEFAULT_MEMBER_EDEFAULT;
+
+		/// <summary> The default value of the '{@link #getInfoObjectName() <em>Info Object Name</em>}' attribute. </summary>
+		/// <seealso cref="#getInfoObjectName() </seealso>
+		/// <generated> </generated>
+		[ModifiersAttribute(Modifiers.Protected | Modifiers.Static | Modifiers.Final)]
+		protected internal static string INFO_OBJECT_NAME_EDEFAULT;
+
+		/// <summary> The cached value of the '{@link #getAggregationBehavior() <em>Aggregation Behavior</em>}' attribute. </summary>
+		/// <seealso cref="#getAggregationBehavior() </seealso>
+        protected internal AggregationBehavior aggregationBehavior;
+
+		/// <summary> The default value of the '{@link #isAttributeHierarchyActive() <em>Attribute Hierarchy Active</em>}' attribute. </summary>
+		/// <seealso cref="#isAttributeHierarchyActive() </seealso>
+		/// <generated> </generated>
+		protected internal const bool ATTRIBUTE_HIERARCHY_ACTIVE_EDEFAULT = false;
+
+		/// <summary> The cached value of the '{@link #isAttributeHierarchyActive() <em>Attribute Hierarchy Active</em>}' attribute. </summary>
+		/// <seealso cref="#isAttributeHierarchyActive() </seealso>
+        protected internal bool attributeHierarchyActive;
+
+		/// <summary> The cached value of the '{@link #getAttributeHierarchyDefaultMember() <em>Attribute Hierarchy Default Member</em>}' attribute. </summary>
+		/// <seealso cref="#getAttributeHierarchyDefaultMember() </seealso>
+        protected internal string attributeHierarchyDefaultMember;
+
+		/// <summary> The default value of the '{@link #isCalculateBeforeAggregation() <em>Calculate Before Aggregation</em>}' attribute. </summary>
+		/// <seealso cref="#isCalculateBeforeAggregation() </seealso>
+		/// <generated> </generated>
+		protected internal const bool CALCULATE_BEFORE_AGGREGATION_EDEFAULT = false;
+
+		/// <summary> The cached value of the '{@link #isCalculateBeforeAggregation() <em>Calculate Before Aggregation</em>}' attribute. </summary>
+		/// <seealso cref="#isCalculateBeforeAggregation() </seealso>
+        protected internal bool calculateBeforeAggregation;
+
+		/// <summary> The default value of the '{@link #isDisplayAttribute() <em>Display Attribute</em>}' attribute. </summary>
+		/// <seealso cref="#isDisplayAttribute() </seealso>
+		/// <generated> </generated>
+		protected internal const bool DISPLAY_ATTRIBUTE_EDEFAULT = false;
+
+		/// <summary> The cached value of the '{@link #isDisplayAttribute() <em>Display Attribute</em>}' attribute. </summary>
+		/// <seealso cref="#isDisplayAttribute() </seealso>
+        protected internal bool displayAttribute;
+
+		/// <summary> The cached value of the '{@link #getFlatHierarchyDefaultMember() <em>Flat Hierarchy Default Member</em>}' attribute. </summary>
+		/// <seealso cref="#getFlatHierarchyDefaultMember() </seealso>
+        protected internal string flatHierarchyDefaultMember;
+
+		/// <summary> The default value of the '{@link #isHidden() <em>Hidden</em>}' attribute. </summary>
+		/// <seealso cref="#isHidden() </seealso>
+		/// <generated> </generated>
+		protected internal const bool HIDDEN_EDEFAULT = false;
+
+		/// <summary> The cached value of the '{@link #isHidden() <em>Hidden</em>}' attribute. </summary>
+		/// <seealso cref="#isHidden() </seealso>
+        protected internal bool hidden;
+
+		/// <summary> The cached value of the '{@link #getInfoObjectName() <em>Info Object Name</em>}' attribute. </summary>
+		/// <seealso cref="#getInfoObjectName() </seealso>
+        protected internal string infoObjectName;
+
+		/// <summary> The default value of the '{@link #isKeep() <em>Keep</em>}' attribute. </summary>
+		/// <seealso cref="#isKeep() </seealso>
+		/// <generated> </generated>
+		protected internal const bool KEEP_EDEFAULT = false;
+
+		/// <summary> The cached value of the '{@link #isKeep() <em>Keep</em>}' attribute. </summary>
+		/// <seealso cref="#isKeep() </seealso>
+        protected internal bool keep;
+
+		/// <summary> The default value of the '{@link #isNullable() <em>Nullable</em>}' attribute. </summary>
+		/// <seealso cref="#isNullable() </seealso>
+		/// <generated> </generated>
+		protected internal const bool NULLABLE_EDEFAULT = false;
+
+		/// <summary> The cached value of the '{@link #isNullable() <em>Nullable</em>}' attribute. </summary>
+		/// <seealso cref="#isNullable() </seealso>
+        protected internal bool nullable;
+
+		/// <summary> The default value of the '{@link #isTransient() <em>Transient</em>}' attribute. </summary>
+		/// <seealso cref="#isTransient() </seealso>
+		/// <generated> </generated>
+		protected internal const bool TRANSIENT_EDEFAULT = false;
+
+		/// <summary> The cached value of the '{@link #isTransient() <em>Transient</em>}' attribute. </summary>
+		/// <seealso cref="#isTransient() </seealso>
+        protected internal bool transient_;
+
+		/// <summary> The cached value of the '{@link #getCalculationDefinition() <em>Calculation Definition</em>}' containment reference.
+		/// </summary>
+		/// <seealso cref="#getCalculationDefinition() </seealso>
+        protected internal Expression calculationDefinition;
+
+		/// <summary> The cached value of the '{@link #getLabelElement() <em>Label Element</em>}' reference.
+		/// </summary>
+		/// <seealso cref="#getLabelElement() </seealso>
+        protected internal Element labelElement;
+
+		/// <summary> The cached value of the '{@link #getQuickInfoElement() <em>Quick Info Element</em>}' reference.
+		/// </summary>
+		/// <seealso cref="#getQuickInfoElement() </seealso>
+        protected internal Element quickInfoElement;
+
+		/// <summary> The cached value of the '{@link #getUnitCurrencyElement() <em>Unit Currency Element</em>}' reference.
+		/// </summary>
+		/// <seealso cref="#getUnitCurrencyElement() </seealso>
+        protected internal Element unitCurrencyElement;
+
+		/// <summary> The cached value of the '{@link #getCurrencyConversion() <em>Currency Conversion</em>}' containment reference.
+		/// </summary>
+		/// <seealso cref="#getCurrencyConversion() </seealso>
+        protected internal CurrencyConversion currencyConversion;
+
+		/// <summary> The cached value of the '{@link #getUnitConversion() <em>Unit Conversion</em>}' containment reference.
+		/// </summary>
+		/// <seealso cref="#getUnitConversion() </seealso>
+        protected internal UnitConversion unitConversion;
+
+		/// <summary> The cached value of the '{@link #getElementRelationships() <em>Element Relationship</em>}' containment reference list.
+		/// </summary>
+		/// <seealso cref="#getElementRelationships() </seealso>
+		[SignatureAttribute("Lorg/eclipse/emf/common/util/EList<Lcom/sap/ndb/studio/model/data/type/ElementRelationship;>;")]
+        protected internal EList elementRelationships;
+
+		/// <summary> The cached value of the '{@link #getRestrictions() <em>Restriction</em>}' containment reference list.
+		/// </summary>
+		/// <seealso cref="#getRestrictions() </seealso>
+		[SignatureAttribute("Lorg/eclipse/emf/common/util/EList<Lcom/sap/ndb/studio/model/data/type/ElementFilter;>;")]
+        protected internal EList restrictions;
+
+		/// <summary> The cached value of the '{@link #getExceptionAggregationSteps() <em>Exception Aggregation Steps</em>}' containment reference list.
+		/// </summary>
+		/// <seealso cref="#getExceptionAggregationSteps() </seealso>
+		[SignatureAttribute("Lorg/eclipse/emf/common/util/EList<Lcom/sap/ndb/studio/model/data/type/ExceptionAggregationStep;>;")]
+        protected internal EList exceptionAggregationSteps;
+
+        /// <summary> The cached value of the '{@link #getSearchProperties() <em>Search Properties</em>}' reference.
+		/// </summary>
+		/// <seealso cref="#getSearchProperties() </seealso>
+        [ModifiersAttribute(Modifiers.Protected)]
+		[NameSigAttribute("searchProperties", "Ldramevel.ndb.studio.search.model.search.SearchableElementProperties;")]
+		protected internal System.Object searchProperties;
+		/// <summary> This is true if the AggregationBehavior attribute has been set.
+		/// </summary>
+		/// <seealso cref="#unsetAggregationBehavior() </seealso>
+		/// <seealso cref="#setAggregationBehavior(AggregationBehavior) </seealso>
+		/// <seealso cref="#getAggregationBehavior() </seealso>
+        protected internal bool aggregationBehaviorESet;
+
+		/// <summary> This is true if the AttributeHierarchyActive attribute has been set.
+		/// </summary>
+		/// <seealso cref="#isSetAttributeHierarchyActive() </seealso>
+		/// <seealso cref="#unsetAttributeHierarchyActive() </seealso>
+		/// <seealso cref="#setAttributeHierarchyActive(bool) </seealso>
+		/// <seealso cref="#isAttributeHierarchyActive() </seealso>
+        protected internal bool attributeHierarchyActiveESet;
+
+		/// <summary> This is true if the CalculateBeforeAggregation attribute has been set.
+		/// </summary>
+		/// <seealso cref="#isSetCalculateBeforeAggregation() </seealso>
+		/// <seealso cref="#unsetCalculateBeforeAggregation() </seealso>
+		/// <seealso cref="#setCalculateBeforeAggregation(bool) </seealso>
+		/// <seealso cref="#isSetCalculateBeforeAggregation() </seealso>
+        protected internal bool calculateBeforeAggregationESet;
+
+		/// <summary> This is true if the DisplayAttribute attribute has been set.
+		/// </summary>
+		/// <seealso cref="#isSetDisplayAttribute() </seealso>
+		/// <seealso cref="#unsetDisplayAttribute() </seealso>
+		/// <seealso cref="#setDisplayAttribute(bool) </seealso>
+		/// <seealso cref="#isSetDisplayAttribute() </seealso>
+        protected internal bool displayAttributeESet;
+
+		/// <summary> This is true if the Hidden attribute has been set.
+		/// </summary>
+		/// <seealso cref="#isSetHidden() </seealso>
+		/// <seealso cref="#unsetHidden() </seealso>
+		/// <seealso cref="#setHidden(bool) </seealso>
+		/// <seealso cref="#isSetHidden() </seealso>
+        protected internal bool hiddenESet;
+
+		/// <summary> This is true if the Keep attribute has been set.
+		/// </summary>
+		/// <seealso cref="#isSetKeep() </seealso>
+		/// <seealso cref="#unsetKeep() </seealso>
+		/// <seealso cref="#setKeep(bool) </seealso>
+		/// <seealso cref="#isSetKeep() </seealso>
+        protected internal bool keepESet;
+
+		/// <summary> This is true if the Nullable attribute has been set.
+		/// </summary>
+		/// <seealso cref="#isSetNullable() </seealso>
+		/// <seealso cref="#unsetNullable() </seealso>
+		/// <seealso cref="#setNullable(bool) </seealso>
+		/// <seealso cref="#isSetNullable() </seealso>
+        protected internal bool nullableESet;
+
+		/// <summary> This is true if the Transient attribute has been set.
+		/// </summary>
+		/// <seealso cref="#isSetTransient() </seealso>
+		/// <seealso cref="#unsetTransient() </seealso>
+		/// <seealso cref="#setTransient(bool) </seealso>
+		/// <seealso cref="#isSetTransient() </seealso>
+        protected internal bool transientESet;
+
+		/// <summary>Dispatch notification regarding the new calculation definition value  </summary>
+		/// <param name="newCalculationDefinition">New value of the calculation definition property  </param>
+		/// <param name="msgs">                   Notification chain. This may be <code>NULL</code> if there are no listeners interested in this notification  </param>
+		/// <returns> Last notification calculated by cascading events starting from this notification or <code>null</code> if none  </returns>
+		public virtual NotificationChain basicSetCalculationDefinition(Expression newCalculationDefinition, NotificationChain msgs)
+		{
+			// The chain is held as Object because, when no chain is passed in, a single
+			// ENotificationImpl itself serves as the returned chain.
+			System.Object msgsWrapper = msgs;
+			Expression oldCalculationDefinition = this.calculationDefinition;
+			this.calculationDefinition = newCalculationDefinition;
+			// When no notification is required, the caller's chain is returned unchanged, and that
+			// may be null.
+			if (eNotificationRequired())
+			{
+				// Event type 1 is a plain set. Feature 6 is the calculation definition, and both
+				// values are recorded so listeners can see the replaced expression.
+				ENotificationImpl notification = new ENotificationImpl((InternalEObject) this, 1, /*CALCULATION_DEFINITION*/6, oldCalculationDefinition, newCalculationDefinition);
+				// With no chain yet, this notification starts one. Otherwise it is appended, so
+				// that one dispatch delivers every event in order.
+				if (msgsWrapper == null)
+					msgsWrapper = notification;
+				else
+					((NotificationChain) msgsWrapper).add(notification);
+			}
+            // The returned chain must be dispatched by the caller. This basic setter never
+            // dispatches on its own, so the inverse bookkeeping and this event can be sent
+            // together.
+            return (NotificationChain) msgsWrapper;
+		}
+		/// <summary> Dispatch notification regarding the new currency conversion value  </summary>
+		/// <param name="newCurrencyConversion"> New value of the currency conversion property  </param>
+		/// <param name="msgs">                  Notification chain. This may be <code>NULL</code> if there are no listeners interested in this notification  </param>
+		/// <returns> Last notification calculated by cascading events starting from this notification or <code>null</code> if none  </returns>
+		public virtual NotificationChain basicSetCurrencyConversion(CurrencyConversion newCurrencyConversion, NotificationChain msgs)
+		{
+			System.Object msgsWrapper = msgs;
+			CurrencyConversion oldCurrencyConversion = this.currencyConversion;
+			this.currencyConversion = newCurrencyConversion;
+			if (eNotificationRequired())
+			{
+				// Feature 7 is the currency conversion. The chaining rules are the same as for the
+				// calculation definition.
+				ENotificationImpl notification = new ENotificationImpl((InternalEObject) this, 1, /*CURRENCY_CONVERSION*/7, oldCurrencyConversion, newCurrencyConversion);
+				if (msgsWrapper == null)
+					msgsWrapper = notification;
+				else
+					((NotificationChain) msgsWrapper).add(notification);
+			}
+            return (NotificationChain) msgsWrapper;
+		}
+		/// <summary> Dispatch notification regarding the new unit conversion value  </summary>
+		/// <param name="newUnitConversion"> New value of the unit conversion property  </param>
+		/// <param name="msgs">              Notification chain. This may be <code>NULL</code> if there are no listeners interested in this notification  </param>
+		/// <returns> Last notification calculated by cascading events starting from this notification or <code>null</code> if none  </returns>
+		public virtual NotificationChain basicSetUnitConversion(UnitConversion newUnitConversion, NotificationChain msgs)
+		{
+			System.Object msgsWrapper = msgs;
+			UnitConversion oldUnitConversion = this.unitConversion;
+			this.unitConversion = newUnitConversion;
+			if (eNotificationRequired())
+			{
+				// Feature 8 is the unit conversion. The caller dispatches the returned chain.
+				ENotificationImpl notification = new ENotificationImpl((InternalEObject) this, 1, /*UNIT_CONVERSION*/8, oldUnitConversion, newUnitConversion);
+				if (msgsWrapper == null)
+					msgsWrapper = notification;
+				else
+					((NotificationChain) msgsWrapper).add(notification);
+			}
+            return (NotificationChain) msgsWrapper;
+		}
+		/// <summary> Dispatch notification regarding the new search properties value  </summary>
+		/// <param name="newSearchProperties"> New value of the search properties property  </param>
+		/// <param name="msgs">               Notification chain. This may be <code>NULL</code> if there are no listeners interested in this notification  </param>
+		/// <returns> Last notification calculated by cascading events starting from this notification or <code>null</code> if none  </returns>
+		[NameSigAttribute("basicSetSearchProperties", "(Ldramevel.ndb.studio.search.model.search.SearchableElementProperties;Lorg.eclipse.emf.common.notify.NotificationChain;)Lorg.eclipse.emf.common.notify.NotificationChain;")]
+		public virtual NotificationChain basicSetSearchProperties(System.Object newSearchProperties, NotificationChain msgs)
+		{
+			System.Object msgsWrapper = msgs;
+			System.Object oldSearchProperties = this.searchProperties;
+			// The value is stored as Object, and its type is not checked here. setSearchProperties
+			// casts it to InternalEObject when it is non-null.
+			searchProperties = newSearchProperties;
+			if (eNotificationRequired())
+			{
+				// Feature 15 is the search properties, handled the same way as the other single
+				// containment features.
+				ENotificationImpl notification = new ENotificationImpl((InternalEObject) this, 1, /*SEARCH_PROPERTIES*/15, oldSearchProperties, (System.Object) newSearchProperties);
+				if (msgsWrapper == null)
+					msgsWrapper = notification;
+				else
+					((NotificationChain) msgsWrapper).add(notification);
+			}
+            return (NotificationChain) msgsWrapper;
+		}
+		public virtual Expression getCalculationDefinition()
+		{
+			return calculationDefinition;
+		}
+		[SignatureAttribute("()Lorg/eclipse/emf/common/util/EList<Lcom/sap/ndb/studio/model/data/type/ElementRelationship;>;")]
+		public virtual EList getElementRelationships()
+		{
+			// The list is created lazily on first access. eIsSet reads the field directly, so a
+			// list that was never created counts as not set.
+			if (elementRelationships == null)
+			{
+				// A containment list with feature ID 12. Adding an object makes this element its
+				// container, and eInverseRemove with 12 removes it from the list again.
+				elementRelationships = new EObjectContainmentEList(typeof(ElementRelationship), (InternalEObject) this, 12);
+			}
+			return elementRelationships;
+		}
+		[SignatureAttribute("()Lorg/eclipse/emf/common/util/EList<Lcom/sap/ndb/studio/model/data/type/ElementFilter;>;")]
+		public virtual EList getRestrictions()
+		{
+			if (restrictions == null)
+			{
+				// The containment list of restriction filters uses feature ID 13, and
+				// eInverseRemove maps 13 back to it.
+				restrictions = new EObjectContainmentEList(typeof(ElementFilter), (InternalEObject) this, 13);
+			}
+			return restrictions;
+		}
+		[SignatureAttribute("()Lorg/eclipse/emf/common/util/EList<Lcom/sap/ndb/studio/model/data/type/ExceptionAggregationStep;>;")]
+		public virtual EList getExceptionAggregationSteps()
+		{
+			if (exceptionAggregationSteps == null)
+			{
+				// The containment list of exception aggregation steps uses feature ID 14.
+				exceptionAggregationSteps = new EObjectContainmentEList(typeof(ExceptionAggregationStep), (InternalEObject) this, 14);
+			}
+			return exceptionAggregationSteps;
+		}
+		public virtual CurrencyConversion getCurrencyConversion()
+		{
+			return currencyConversion;
+		}
+		public virtual UnitConversion getUnitConversion()
+		{
+			return unitConversion;
+		}
+		public virtual Element getLabelElement()
+		{
+			// A proxy is resolved the first time it is read. The resolved object replaces the
+			// proxy in the field, so later reads skip the resolution.
+			if (labelElement != null && labelElement.eIsProxy())
+			{
+				InternalEObject oldLabelElement = (InternalEObject) labelElement;
+				// eResolveProxy may return the same proxy when resolution fails. The field is
+				// still assigned, but no event is sent in that case.
+				labelElement = (Element) eResolveProxy(oldLabelElement);
+				// Event type 9 is a proxy resolution, sent only when the reference actually
+				// changed, so that editors can refresh without treating it as a user edit.
+				if (labelElement != oldLabelElement)
+				{
+					if (eNotificationRequired())
+						eNotify(new ENotificationImpl((InternalEObject) this, 9, /*LABEL_ELEMENT*/9, oldLabelElement, labelElement));
+				}
+			}
+			return labelElement;
+		}
+		// Returns the reference without resolving it, so the result may still be a proxy. eGet
+		// uses this when resolve is false.
+		public virtual Element basicGetLabelElement()
+		{
+			return labelElement;
+		}
+		public virtual Element getQuickInfoElement()
+		{
+			// Same lazy proxy resolution as for the label element, using feature 10.
+			if (quickInfoElement != null && quickInfoElement.eIsProxy())
+			{
+				InternalEObject oldQuickInfoElement = (InternalEObject) quickInfoElement;
+				quickInfoElement = (Element) eResolveProxy(oldQuickInfoElement);
+				if (quickInfoElement != oldQuickInfoElement)
+				{
+					if (eNotificationRequired())
+						eNotify(new ENotificationImpl((InternalEObject) this, 9, /*QUICK_INFO_ELEMENT*/10, oldQuickInfoElement, quickInfoElement));
+				}
+			}
+			return quickInfoElement;
+		}
+		public virtual Element basicGetQuickInfoElement()
+		{
+			return quickInfoElement;
+		}
+		public virtual Element getUnitCurrencyElement()
+		{
+			// Same lazy proxy resolution as for the label element, using feature 11.
+			if (unitCurrencyElement != null && unitCurrencyElement.eIsProxy())
+			{
+				InternalEObject oldUnitCurrencyElement = (InternalEObject) unitCurrencyElement;
+				unitCurrencyElement = (Element) eResolveProxy(oldUnitCurrencyElement);
+				if (unitCurrencyElement != oldUnitCurrencyElement)
+				{
+					if (eNotificationRequired())
+						eNotify(new ENotificationImpl((InternalEObject) this, 9, /*UNIT_CURRENCY_ELEMENT*/11, oldUnitCurrencyElement, unitCurrencyElement));
+				}
+			}
+			return unitCurrencyElement;
+		}
+		public virtual Element basicGetUnitCurrencyElement()
+		{
+			return unitCurrencyElement;
+		}
+
+		[NameSigAttribute("getSearchProperties", "()Ldramevel.ndb.studio.search.model.search.SearchableElementProperties;")]
+		public virtual System.Object getSearchProperties()
+		{
+			return searchProperties;
+		}
+		public virtual AggregationBehavior getAggregationBehavior()
+		{
+			return aggregationBehavior;
+		}
+		public virtual bool isAttributeHierarchyActive()
+		{
+			return attributeHierarchyActive;
+		}
+		public virtual string getAttributeHierarchyDefaultMember()
+		{
+			return attributeHierarchyDefaultMember;
+		}
+		public virtual bool isCalculateBeforeAggregation()
+		{
+			return calculateBeforeAggregation;
+		}
+		public virtual bool isDisplayAttribute()
+		{
+			return displayAttribute;
+		}
+		public virtual string getFlatHierarchyDefaultMember()
+		{
+			return flatHierarchyDefaultMember;
+		}
+		public virtual bool isHidden()
+		{
+			return hidden;
+		}
+		public virtual string getInfoObjectName()
+		{
+			return infoObjectName;
+		}
+		public virtual bool isKeep()
+		{
+			return keep;
+		}
+		public virtual bool isNullable()
+		{
+			return nullable;
+		}
+		public virtual bool isTransient()
+		{
+			return transient_;
+		}
+		public virtual void setCalculationDefinition(Expression newCalculationDefinition)
+		{
+			// Reference comparison: assigning the same instance skips all containment work but
+			// still sends a touch event with equal old and new values.
+			if (newCalculationDefinition != calculationDefinition)
+			{
+                org.eclipse.emf.common.notify.NotificationChain tmp = null;
+				// The old child is detached first, with its chain starting from null. The new
+				// child is then attached onto that same chain, so both events are dispatched
+				// together.
+				if (calculationDefinition != null)
+					tmp = ((InternalEObject) calculationDefinition).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - /*CALCULATION_DEFINITION*/6, null, null);
+				if (newCalculationDefinition != null)
+					tmp = ((InternalEObject) newCalculationDefinition).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - /*CALCULATION_DEFINITION*/6, null, tmp);
+                
+                // The field is stored only after the inverse calls, and its notification is
+                // appended last.
+                tmp = basicSetCalculationDefinition(newCalculationDefinition, tmp);
+                
+                // The chain stays null when nothing needed notifying, so dispatch is guarded.
+                if (tmp != null)
+                    tmp.dispatch();
+			}
+			else if (eNotificationRequired())
+				eNotify(new ENotificationImpl((InternalEObject) this, 1, /*CALCULATION_DEFINITION*/6, newCalculationDefinition, newCalculationDefinition));
+		}
+		public virtual void setCurrencyConversion(CurrencyConversion newCurrencyConversion)
+		{
+			if (newCurrencyConversion != currencyConversion)
+			{
+                org.eclipse.emf.common.notify.NotificationChain tmp = null;
+				// Same detach-then-attach order as setCalculationDefinition, with feature 7.
+				if (currencyConversion != null)
+                    tmp = ((InternalEObject)currencyConversion).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - /*CURRENCY_CONVERSION*/7, null, null);
+				if (newCurrencyConversion != null)
+                    tmp = ((InternalEObject)newCurrencyConversion).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - /*CURRENCY_CONVERSION*/7, null, tmp);
+                
+                tmp = basicSetCurrencyConversion(newCurrencyConversion, tmp);
+                
+                if (tmp != null)
+					tmp.dispatch();
+			}
+			else if (eNotificationRequired())
+				eNotify(new ENotificationImpl((InternalEObject) this, 1, /*CURRENCY_CONVERSION*/7, newCurrencyConversion, newCurrencyConversion));
+		}
+		public virtual void setUnitConversion(UnitConversion newUnitConversion)
+		{
+			if (newUnitConversion != unitConversion)
+			{
+                org.eclipse.emf.common.notify.NotificationChain tmp = null;
+                
+                // Same detach-then-attach order as setCalculationDefinition, with feature 8.
+                if (unitConversion != null)
+                    tmp = ((InternalEObject)unitConversion).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - /*UNIT_CONVERSION*/8, null, null);
+				if (newUnitConversion != null)
+                    tmp = ((InternalEObject)newUnitConversion).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - /*UNIT_CONVERSION*/8, null, tmp);
+                
+                tmp = basicSetUnitConversion(newUnitConversion, tmp);
+                
+                if (tmp != null)
+					tmp.dispatch();
+			}
+			else if (eNotificationRequired())
+				eNotify(new ENotificationImpl((InternalEObject) this, 1, /*UNIT_CONVERSION*/8, newUnitConversion, newUnitConversion));
+		}
+		// A non-containment reference: no inverse calls and no identity check, so setting the same
+		// value still sends a set event.
+		public virtual void setLabelElement(Element newLabelElement)
+		{
+			Element oldLabelElement = labelElement;
+			labelElement = newLabelElement;
+			if (eNotificationRequired())
+				eNotify(new ENotificationImpl((InternalEObject) this, 1, /*LABEL_ELEMENT*/9, oldLabelElement, labelElement));
+		}
+		public virtual void setQuickInfoElement(Element newQuickInfoElement)
+		{
+			Element oldQuickInfoElement = quickInfoElement;
+			quickInfoElement = newQuickInfoElement;
+			if (eNotificationRequired())
+				eNotify(new ENotificationImpl((InternalEObject) this, 1, /*QUICK_INFO_ELEMENT*/10, oldQuickInfoElement, quickInfoElement));
+		}
+		public virtual void setUnitCurrencyElement(Element newUnitCurrencyElement)
+		{
+			Element oldUnitCurrencyElement = unitCurrencyElement;
+			unitCurrencyElement = newUnitCurrencyElement;
+			if (eNotificationRequired())
+				eNotify(new ENotificationImpl((InternalEObject) this, 1, /*UNIT_CURRENCY_ELEMENT*/11, oldUnitCurrencyElement, unitCurrencyElement));
+		}
+
+		[NameSigAttribute("setSearchProperties", "(Ldramevel.ndb.studio.search.model.search.SearchableElementProperties;)V")]
+		public virtual void setSearchProperties(System.Object newSearchProperties)
+		{
+			// The search properties are treated as a containment. Both values are cast to
+			// InternalEObject, so any non-null value passed in must be an EMF object, or the cast
+			// throws.
+			if (newSearchProperties != searchProperties)
+			{
+                org.eclipse.emf.common.notify.NotificationChain tmp = null;
+                if (searchProperties != null)
+                    tmp = ((InternalEObject)searchProperties).eInverseRemove(this,  EOPPOSITE_FEATURE_BASE - /*SEARCH_PROPERTIES*/15, null, null);
+                if (newSearchProperties != null)
+                    tmp = ((InternalEObject)newSearchProperties).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - /*SEARCH_PROPERTIES*/15, null, tmp);
+                
+                tmp = basicSetSearchProperties(newSearchProperties, tmp);
+                
+                if (tmp != null)
+					tmp.dispatch();
+			}
+			else if (eNotificationRequired())
+				eNotify(new ENotificationImpl((InternalEObject) this, 1, /*SEARCH_PROPERTIES*/15, newSearchProperties, newSearchProperties));
+		}
+		public virtual void setAggregationBehavior(AggregationBehavior newAggregationBehavior)
+		{
+			AggregationBehavior oldAggregationBehavior = aggregationBehavior;
+			// Null is mapped to the default, so it is stored as NONE while still marking the
+			// attribute as set.
+			aggregationBehavior = newAggregationBehavior == null?AGGREGATION_BEHAVIOR_EDEFAULT:newAggregationBehavior;
+			bool oldAggregationBehaviorESet = aggregationBehaviorESet;
+			// The set flag is raised even when the value equals the default. This separates an
+			// explicit NONE from an unset one in eIsSet and toString.
+			aggregationBehaviorESet = true;
+			if (eNotificationRequired())
+				eNotify(new ENotificationImpl((InternalEObject) this, 1, /*AGGREGATION_BEHAVIOR*/16, oldAggregationBehavior, aggregationBehavior, !oldAggregationBehaviorESet));
+		}
+		public virtual void setAttributeHierarchyActive(bool newAttributeHierarchyActive)
+		{
+			bool oldAttributeHierarchyActive = attributeHierarchyActive;
+			attributeHierarchyActive = newAttributeHierarchyActive;
+			bool oldAttributeHierarchyActiveESet = attributeHierarchyActiveESet;
+			// The set flag is raised on every call, including false, so an explicit false is
+			// reported as set.
+			attributeHierarchyActiveESet = true;
+			if (eNotificationRequired())
+				eNotify(new ENotificationImpl((InternalEObject) this, 1, /*ATTRIBUTE_HIERARCHY_ACTIVE*/17, oldAttributeHierarchyActive, attributeHierarchyActive, !oldAttributeHierarchyActiveESet));
+		}
+		public virtual void setAttributeHierarchyDefaultMember(string newAttributeHierarchyDefaultMember)
+		{
+			string oldAttributeHierarchyDefaultMember = attributeHierarchyDefaultMember;
+			// There is no set flag for this string. It counts as set whenever it differs from the
+			// default, which is null.
+			attributeHierarchyDefaultMember = newAttributeHierarchyDefaultMember;
+			if (eNotificationRequired())
+				eNotify(new ENotificationImpl((InternalEObject) this, 1, /*ATTRIBUTE_HIERARCHY_DEFAULT_MEMBER*/18, oldAttributeHierarchyDefaultMember, attributeHierarchyDefaultMember));
+		}
+		public virtual void setCalculateBeforeAggregation(bool newCalculateBeforeAggregation)
+		{
+			bool oldCalculateBeforeAggregation = calculateBeforeAggregation;
+			calculateBeforeAggregation = newCalculateBeforeAggregation;
+			bool oldCalculateBeforeAggregationESet = calculateBeforeAggregationESet;
+			calculateBeforeAggregationESet = true;
+			if (eNotificationRequired())
+				eNotify(new ENotificationImpl((InternalEObject) this, 1, /*CALCULATE_BEFORE_AGGREGATION*/19, oldCalculateBeforeAggregation, calculateBeforeAggregation, !oldCalculateBeforeAggregationESet));
+		}
+		public virtual void setDisplayAttribute(bool newDisplayAttribute)
+		{
+			bool oldDisplayAttribute = displayAttribute;
+			displayAttribute = newDisplayAttribute;
+			bool oldDisplayAttributeESet = displayAttributeESet;
+			displayAttributeESet = true;
+			if (eNotificationRequired())
+				eNotify(new ENotificationImpl((InternalEObject) this, 1, /*DISPLAY_ATTRIBUTE*/20, oldDisplayAttribute, displayAttribute, !oldDisplayAttributeESet));
+		}
+		public virtual void setFlatHierarchyDefaultMember(string newFlatHierarchyDefaultMember)
+		{
+			string oldFlatHierarchyDefaultMember = flatHierarchyDefaultMember;
+			flatHierarchyDefaultMember = newFlatHierarchyDefaultMember;
+			if (eNotificationRequired())
+				eNotify(new ENotificationImpl((InternalEObject) this, 1, /*FLAT_HIERARCHY_DEFAULT_MEMBER*/21, oldFlatHierarchyDefaultMember, flatHierarchyDefaultMember));
+		}
+		public virtual void setHidden(bool newHidden)
+		{
+			bool oldHidden = hidden;
+			hidden = newHidden;
+			bool oldHiddenESet = hiddenESet;
+			hiddenESet = true;
+			if (eNotificationRequired())
+				eNotify(new ENotificationImpl((InternalEObject) this, 1, /*HIDDEN*/22, oldHidden, hidden, !oldHiddenESet));
+		}
+		public virtual void setInfoObjectName(string newInfoObjectName)
+		{
+			string oldInfoObjectName = infoObjectName;
+			infoObjectName = newInfoObjectName;
+			if (eNotificationRequired())
+				eNotify(new ENotificationImpl((InternalEObject) this, 1, /*INFO_OBJECT_NAME*/23, oldInfoObjectName, infoObjectName));
+		}
+		public virtual void setKeep(bool newKeep)
+		{
+			bool oldKeep = keep;
+			keep = newKeep;
+			bool oldKeepESet = keepESet;
+			keepESet = true;
+			if (eNotificationRequired())
+				eNotify(new ENotificationImpl((InternalEObject) this, 1, /*KEEP*/24, oldKeep, keep, !oldKeepESet));
+		}
+		public virtual void setNullable(bool newNullable)
+		{
+			bool oldNullable = nullable;
+			nullable = newNullable;
+			bool oldNullableESet = nullableESet;
+			nullableESet = true;
+			if (eNotificationRequired())
+				eNotify(new ENotificationImpl((InternalEObject) this, 1, /*NULLABLE*/25, oldNullable, nullable, !oldNullableESet));
+		}
+		public virtual void setTransient(bool newTransient)
+		{
+			bool oldTransient = transient_;
+			transient_ = newTransient;
+			bool oldTransientESet = transientESet;
+			transientESet = true;
+			if (eNotificationRequired())
+				eNotify(new ENotificationImpl((InternalEObject) this, 1, /*TRANSIENT*/26, oldTransient, transient_, !oldTransientESet));
+		}
+		// Restores the default and clears the set flag. Event type 2 is an unset, and the old set
+		// state is passed along.
+		public virtual void unsetAggregationBehavior()
+		{
+			AggregationBehavior oldAggregationBehavior = aggregationBehavior;
+			bool oldAggregationBehaviorESet = aggregationBehaviorESet;
+			aggregationBehavior = AGGREGATION_BEHAVIOR_EDEFAULT;
+			aggregationBehaviorESet = false;
+			if (eNotificationRequired())
+				eNotify(new ENotificationImpl((InternalEObject) this, 2, /*AGGREGATION_BEHAVIOR*/16, oldAggregationBehavior, AGGREGATION_BEHAVIOR_EDEFAULT, oldAggregationBehaviorESet));
+		}
+		public virtual void unsetAttributeHierarchyActive()
+		{
+			bool oldAttributeHierarchyActive = attributeHierarchyActive;
+			bool oldAttributeHierarchyActiveESet = attributeHierarchyActiveESet;
+			// false restores the default; this is the same value as
+			// ATTRIBUTE_HIERARCHY_ACTIVE_EDEFAULT.
+			attributeHierarchyActive = false;
+			attributeHierarchyActiveESet = false;
+			if (eNotificationRequired())
+                eNotify(new ENotificationImpl((InternalEObject)this, 2, /*ATTRIBUTE_HIERARCHY_ACTIVE*/17, oldAttributeHierarchyActive, false, oldAttributeHierarchyActiveESet));
+		}
+		public virtual void unsetCalculateBeforeAggregation()
+		{
+			bool oldCalculateBeforeAggregation = calculateBeforeAggregation;
+			bool oldCalculateBeforeAggregationESet = calculateBeforeAggregationESet;
+			calculateBeforeAggregation = false;
+			calculateBeforeAggregationESet = false;
+			if (eNotificationRequired())
+                eNotify(new ENotificationImpl((InternalEObject)this, 2, /*CALCULATE_BEFORE_AGGREGATION*/19, oldCalculateBeforeAggregation, false, oldCalculateBeforeAggregationESet));
+		}
+		public virtual void unsetDisplayAttribute()
+		{
+			bool oldDisplayAttribute = displayAttribute;
+			bool oldDisplayAttributeESet = displayAttributeESet;
+			displayAttribute = false;
+			displayAttributeESet = false;
+			if (eNotificationRequired())
+                eNotify(new ENotificationImpl((InternalEObject)this, 2, /*DISPLAY_ATTRIBUTE*/20, oldDisplayAttribute, false, oldDisplayAttributeESet));
+		}
+		public virtual void unsetHidden()
+		{
+			bool oldHidden = hidden;
+			bool oldHiddenESet = hiddenESet;
+			hidden = false;
+			hiddenESet = false;
+			if (eNotificationRequired())
+                eNotify(new ENotificationImpl((InternalEObject)this, 2, /*HIDDEN*/22, oldHidden, false, oldHiddenESet));
+		}
+		public virtual void unsetKeep()
+		{
+			bool oldKeep = keep;
+			bool oldKeepESet = keepESet;
+			keep = false;
+			keepESet = false;
+			if (eNotificationRequired())
+                eNotify(new ENotificationImpl((InternalEObject)this, 2, /*KEEP*/24, oldKeep, false, oldKeepESet));
+		}
+		public virtual void unsetNullable()
+		{
+			bool oldNullable = nullable;
+			bool oldNullableESet = nullableESet;
+			nullable = false;
+			nullableESet = false;
+			if (eNotificationRequired())
+                eNotify(new ENotificationImpl((InternalEObject)this, 2, /*NULLABLE*/25, oldNullable, false, oldNullableESet));
+		}
+		public virtual void unsetTransient()
+		{
+			bool oldTransient = transient_;
+			bool oldTransientESet = transientESet;
+			transient_ = false;
+			transientESet = false;
+			if (eNotificationRequired())
+                eNotify(new ENotificationImpl((InternalEObject)this, 2, /*TRANSIENT*/26, oldTransient, false, oldTransientESet));
+		}
+		public virtual bool isSetAggregationBehavior()
+		{
+			return aggregationBehaviorESet;
+		}
+		public virtual bool isSetAttributeHierarchyActive()
+		{
+			return attributeHierarchyActiveESet;
+		}
+		public virtual bool isSetCalculateBeforeAggregation()
+		{
+			return calculateBeforeAggregationESet;
+		}
+		public virtual bool isSetDisplayAttribute()
+		{
+			return displayAttributeESet;
+		}
+		public virtual bool isSetHidden()
+		{
+			return hiddenESet;
+		}
+		public virtual bool isSetKeep()
+		{
+			return keepESet;
+		}
+		public virtual bool isSetNullable()
+		{
+			return nullableESet;
+		}
+		public virtual bool isSetTransient()
+		{
+			return transientESet;
+		}
+
+		// Each cached field starts at its default, with every set flag false. A new element
+		// therefore reports all unsettable attributes as unset.
+		protected internal ElementImpl()
+            : base()
+		{
+            aggregationBehavior = AGGREGATION_BEHAVIOR_EDEFAULT;
+			attributeHierarchyActive = ATTRIBUTE_HIERARCHY_ACTIVE_EDEFAULT;
+			attributeHierarchyDefaultMember = ATTRIBUTE_HIERARCHY_DEFAULT_MEMBER_EDEFAULT;
+			calculateBeforeAggregation = CALCULATE_BEFORE_AGGREGATION_EDEFAULT;
+			displayAttribute = DISPLAY_ATTRIBUTE_EDEFAULT;
+			flatHierarchyDefaultMember = FLAT_HIERARCHY_DEFAULT_MEMBER_EDEFAULT;
+			hidden = HIDDEN_EDEFAULT;
+			infoObjectName = INFO_OBJECT_NAME_EDEFAULT;
+			keep = KEEP_EDEFAULT;
+			nullable = NULLABLE_EDEFAULT;
+			transient_ = TRANSIENT_EDEFAULT;
+		}
+
+		protected internal override EClass eStaticClass()
+		{
+			return TypePackage.Literals.ELEMENT;
+		}
+        /// <summary> <!-- begin-user-doc -->
+        /// Override for renaming operands
+        /// <!-- end-user-doc -->  </summary>
+        public virtual void renameOperand(string oldOperandName, string newOperandName)
+        {
+            // These operations work on the resolved calculation definition. What happens when it
+            // is null is decided by ExpressionHelper.
+            ExpressionHelper.renameOperand(getCalculationDefinition(), oldOperandName, newOperandName);
+        }
+        /// <summary> <!-- begin-user-doc -->
+        /// Override for getting the operands in the expression
+        /// <!-- end-user-doc -->  </summary>
+        [SignatureAttribute("()Lorg/eclipse/emf/common/util/EList<Ljava/lang/String;>;")]
+        public virtual EList getOperands()
+        {
+            return ExpressionHelper.getOperands(getCalculationDefinition());
+        }
+        /// <summary> <!-- begin-user-doc -->
+        /// Override for renaming parameters
+        /// <!-- end-user-doc -->  </summary>
+        public virtual void renameParameter(string oldParameterName, string newParameterName)
+        {
+            ExpressionHelper.renameParameter(getCalculationDefinition(), oldParameterName, newParameterName);
+        }
+        /// <summary> <!-- begin-user-doc -->
+        /// Override for gettings the parameters in the expression
+        /// <!-- end-user-doc -->  </summary>
+        [SignatureAttribute("()Lorg/eclipse/emf/common/util/EList<Ljava/lang/String;>;")]
+        public virtual EList getParameters()
+        {
+            return ExpressionHelper.getParameters(getCalculationDefinition());
+        }
+
+		// Called when a contained child leaves this element. Single containments are cleared to
+		// null, and list containments drop that child without sending inverse calls again.
+		public override NotificationChain eInverseRemove(InternalEObject otherEnd, int featureID, NotificationChain msgs)
+		{
+			switch (featureID)
+			{
+				case /*CALCULATION_DEFINITION*/6:
+					return basicSetCalculationDefinition(null, msgs);
+				case /*CURRENCY_CONVERSION*/7:
+					return basicSetCurrencyConversion(null, msgs);
+				case /*UNIT_CONVERSION*/8:
+					return basicSetUnitConversion(null, msgs);
+				case /*ELEMENT_RELATIONSHIPS*/12:
+					// basicRemove is used here, rather than remove, because the child already
+					// knows it is leaving. A full remove would call back into the child again.
+					return ((InternalEList) getElementRelationships()).basicRemove(otherEnd, msgs);
+				case /*RESTRICTIONS*/13:
+					return ((InternalEList) getRestrictions()).basicRemove(otherEnd, msgs);
+				case /*EXCEPTION_AGGREGATION_STEPS*/14:
+					return ((InternalEList) getExceptionAggregationSteps()).basicRemove(otherEnd, msgs);
+				case /*SEARCH_PROPERTIES*/15:
+                    return basicSetSearchProperties(null, msgs);
+			}
+			// Feature IDs below 6 belong to the base type and are passed up.
+			return base.eInverseRemove(otherEnd, featureID, msgs);
+		}
+		public override System.Object eGet(int featureID, bool resolve, bool coreType)
+		{
+			switch (featureID)
+			{
+				case /*CALCULATION_DEFINITION*/6:
+					return getCalculationDefinition();
+				case /*CURRENCY_CONVERSION*/7:
+					return getCurrencyConversion();
+				case /*UNIT_CONVERSION*/8:
+					return getUnitConversion();
+				case /*LABEL_ELEMENT*/9:
+					// With resolve false the reference is returned without resolution, so a proxy
+					// is left untouched.
+					if (resolve)
+						return getLabelElement();
+					return basicGetLabelElement();
+				case /*QUICK_INFO_ELEMENT*/10:
+					if (resolve)
+						return getQuickInfoElement();
+					return basicGetQuickInfoElement();
+				case /*UNIT_CURRENCY_ELEMENT*/11:
+					if (resolve)
+						return getUnitCurrencyElement();
+					return basicGetUnitCurrencyElement();
+				case /*ELEMENT_RELATIONSHIPS*/12:
+					return getElementRelationships();
+				case /*RESTRICTIONS*/13:
+					return getRestrictions();
+				case /*EXCEPTION_AGGREGATION_STEPS*/14:
+					return getExceptionAggregationSteps();
+				case /*SEARCH_PROPERTIES*/15:
+					return getSearchProperties();
+				case /*AGGREGATION_BEHAVIOR*/16:
+					return getAggregationBehavior();
+				case /*ATTRIBUTE_HIERARCHY_ACTIVE*/17:
+					// Primitive booleans are boxed as java.lang.Boolean, because eSet casts them
+					// back to that type.
+					return java.lang.Boolean.valueOf(isAttributeHierarchyActive());
+				case /*ATTRIBUTE_HIERARCHY_DEFAULT_MEMBER*/18:
+					return getAttributeHierarchyDefaultMember();
+				case /*CALCULATE_BEFORE_AGGREGATION*/19:
+					return java.lang.Boolean.valueOf(isCalculateBeforeAggregation());
+				case /*DISPLAY_ATTRIBUTE*/20:
+					return java.lang.Boolean.valueOf(isDisplayAttribute());
+				case /*FLAT_HIERARCHY_DEFAULT_MEMBER*/21:
+					return getFlatHierarchyDefaultMember();
+				case /*HIDDEN*/22:
+					return java.lang.Boolean.valueOf(isHidden());
+				case /*INFO_OBJECT_NAME*/23:
+					return getInfoObjectName();
+				case /*KEEP*/24:
+					return java.lang.Boolean.valueOf(isKeep());
+				case /*NULLABLE*/25:
+					return java.lang.Boolean.valueOf(isNullable());
+				case /*TRANSIENT*/26:
+					return java.lang.Boolean.valueOf(isTransient());
+			}
+			return base.eGet(featureID, resolve, coreType);
+		}
+		public override void eSet(int featureID, System.Object newValue)
+		{
+			switch (featureID)
+			{
+				case /*CALCULATION_DEFINITION*/6:
+					setCalculationDefinition((Expression) newValue);
+					return ;
+				case /*CURRENCY_CONVERSION*/7:
+					setCurrencyConversion((CurrencyConversion) newValue);
+					return ;
+				case /*UNIT_CONVERSION*/8:
+					setUnitConversion((UnitConversion) newValue);
+					return ;
+				case /*LABEL_ELEMENT*/9:
+					setLabelElement((Element) newValue);
+					return ;
+				case /*QUICK_INFO_ELEMENT*/10:
+					setQuickInfoElement((Element) newValue);
+					return ;
+				case /*UNIT_CURRENCY_ELEMENT*/11:
+					setUnitCurrencyElement((Element) newValue);
+					return ;
+				case /*ELEMENT_RELATIONSHIPS*/12:
+					((EList) getElementRelationships()).clear();
+					((EList) getElementRelationships()).addAll((java.util.Collection) newValue);
+					return ;
+				case /*RESTRICTIONS*/13:
+					((EList) getRestrictions()).clear();
+					((EList) getRestrictions()).addAll((java.util.Collection) newValue);
+					return ;
+				case /*EXCEPTION_AGGREGATION_STEPS*/14:
+					((EList) getExceptionAggregationSteps()).clear();
+					((EList) getExceptionAggregationSteps()).addAll((java.util.Collection) newValue);
+					return ;
+				case /*SEARCH_PROPERTIES*/15:
+                    setSearchProperties(newValue);
+					return ;
+				case /*AGGREGATION_BEHAVIOR*/16:
+					setAggregationBehavior((AggregationBehavior) newValue);
+					return ;
+				case /*ATTRIBUTE_HIERARCHY_ACTIVE*/17:
+					// A null or non-Boolean value throws here before any change is made.
+					setAttributeHierarchyActive(((java.lang.Boolean) newValue).booleanValue());
+					return ;
+				case /*ATTRIBUTE_HIERARCHY_DEFAULT_MEMBER*/18:
+					setAttributeHierarchyDefaultMember((string) newValue);
+					return ;
+				case /*CALCULATE_BEFORE_AGGREGATION*/19:
+					setCalculateBeforeAggregation(((java.lang.Boolean) newValue).booleanValue());
+					return ;
+				case /*DISPLAY_ATTRIBUTE*/20:
+					setDisplayAttribute(((java.lang.Boolean) newValue).booleanValue());
+					return ;
+				case /*FLAT_HIERARCHY_DEFAULT_MEMBER*/21:
+					setFlatHierarchyDefaultMember((string) newValue);
+					return ;
+				case /*HIDDEN*/22:
+					setHidden(((java.lang.Boolean) newValue).booleanValue());
+					return ;
+				case /*INFO_OBJECT_NAME*/23:
+					setInfoObjectName((string) newValue);
+					return ;
+				case /*KEEP*/24:
+					setKeep(((java.lang.Boolean) newValue).booleanValue());
+					return ;
+				case /*NULLABLE*/25:
+					setNullable(((java.lang.Boolean) newValue).booleanValue());
+					return ;
+				case /*TRANSIENT*/26:
+					setTransient(((java.lang.Boolean) newValue).booleanValue());
+					return ;
+			}
+			base.eSet(featureID, newValue);
+		}
+		public override void eUnset(int featureID)
+		{
+			switch (featureID)
+			{
+				case /*CALCULATION_DEFINITION*/6:
+					setCalculationDefinition((Expression) null);
+					return ;
+				case /*CURRENCY_CONVERSION*/7:
+					setCurrencyConversion((CurrencyConversion) null);
+					return ;
+				case /*UNIT_CONVERSION*/8:
+					setUnitConversion((UnitConversion) null);
+					return ;
+				case /*LABEL_ELEMENT*/9:
+					setLabelElement((Element) null);
+					return ;
+				case /*QUICK_INFO_ELEMENT*/10:
+					setQuickInfoElement((Element) null);
+					return ;
+				case /*UNIT_CURRENCY_ELEMENT*/11:
+					setUnitCurrencyElement((Element) null);
+					return ;
+				case /*ELEMENT_RELATIONSHIPS*/12:
+					((EList) getElementRelationships()).clear();
+					return ;
+				case /*RESTRICTIONS*/13:
+					((EList) getRestrictions()).clear();
+					return ;
+				case /*EXCEPTION_AGGREGATION_STEPS*/14:
+					((EList) getExceptionAggregationSteps()).clear();
+					return ;
+				case /*SEARCH_PROPERTIES*/15:
+					setSearchProperties(null);
+					return ;
+				case /*AGGREGATION_BEHAVIOR*/16:
+					unsetAggregationBehavior();
+					return ;
+				case /*ATTRIBUTE_HIERARCHY_ACTIVE*/17:
+					unsetAttributeHierarchyActive();
+					return ;
+				case /*ATTRIBUTE_HIERARCHY_DEFAULT_MEMBER*/18:
+					// These attributes have no set flag, so unsetting one means assigning the null
+					// default. A set event is sent, not an unset event.
+					setAttributeHierarchyDefaultMember(ATTRIBUTE_HIERARCHY_DEFAULT_MEMBER_EDEFAULT);
+					return ;
+				case /*CALCULATE_BEFORE_AGGREGATION*/19:
+					unsetCalculateBeforeAggregation();
+					return ;
+				case /*DISPLAY_ATTRIBUTE*/20:
+					unsetDisplayAttribute();
+					return ;
+				case /*FLAT_HIERARCHY_DEFAULT_MEMBER*/21:
+					setFlatHierarchyDefaultMember(FLAT_HIERARCHY_DEFAULT_MEMBER_EDEFAULT);
+					return ;
+				case /*HIDDEN*/22:
+					unsetHidden();
+					return ;
+				case /*INFO_OBJECT_NAME*/23:
+					setInfoObjectName(INFO_OBJECT_NAME_EDEFAULT);
+					return ;
+				case /*KEEP*/24:
+					unsetKeep();
+					return ;
+				case /*NULLABLE*/25:
+					unsetNullable();
+					return ;
+				case /*TRANSIENT*/26:
+					unsetTransient();
+					return ;
+			}
+			base.eUnset(featureID);
+		}
+		public override bool eIsSet(int featureID)
+		{
+			switch (featureID)
+			{
+				case /*CALCULATION_DEFINITION*/6:
+					return calculationDefinition != null;
+				case /*CURRENCY_CONVERSION*/7:
+					return currencyConversion != null;
+				case /*UNIT_CONVERSION*/8:
+					return unitConversion != null;
+				case /*LABEL_ELEMENT*/9:
+					return labelElement != null;
+				case /*QUICK_INFO_ELEMENT*/10:
+					return quickInfoElement != null;
+				case /*UNIT_CURRENCY_ELEMENT*/11:
+					return unitCurrencyElement != null;
+				case /*ELEMENT_RELATIONSHIPS*/12:
+					// An empty list counts as not set, whether or not it was ever created.
+					return elementRelationships != null && !elementRelationships.isEmpty();
+				case /*RESTRICTIONS*/13:
+					return restrictions != null && !restrictions.isEmpty();
+				case /*EXCEPTION_AGGREGATION_STEPS*/14:
+					return exceptionAggregationSteps != null && !exceptionAggregationSteps.isEmpty();
+				case /*SEARCH_PROPERTIES*/15:
+					return searchProperties != null;
+				case /*AGGREGATION_BEHAVIOR*/16:
+					return isSetAggregationBehavior();
+				case /*ATTRIBUTE_HIERARCHY_ACTIVE*/17:
+					return isSetAttributeHierarchyActive();
+				case /*ATTRIBUTE_HIERARCHY_DEFAULT_MEMBER*/18:
+					// The default is null, so this comes down to checking that the cached string
+					// is non-null. The Equals branch covers a non-null default.
+					return ATTRIBUTE_HIERARCHY_DEFAULT_MEMBER_EDEFAULT == null ? attributeHierarchyDefaultMember != null : !ATTRIBUTE_HIERARCHY_DEFAULT_MEMBER_EDEFAULT.Equals(attributeHierarchyDefaultMember);
+				case /*CALCULATE_BEFORE_AGGREGATION*/19:
+					return isSetCalculateBeforeAggregation();
+				case /*DISPLAY_ATTRIBUTE*/20:
+					return isSetDisplayAttribute();
+				case /*FLAT_HIERARCHY_DEFAULT_MEMBER*/21:
+					return FLAT_HIERARCHY_DEFAULT_MEMBER_EDEFAULT == null ? flatHierarchyDefaultMember != null : !FLAT_HIERARCHY_DEFAULT_MEMBER_EDEFAULT.Equals(flatHierarchyDefaultMember);
+				case /*HIDDEN*/22:
+					return isSetHidden();
+				case /*INFO_OBJECT_NAME*/23:
+					return INFO_OBJECT_NAME_EDEFAULT == null ? infoObjectName != null : !INFO_OBJECT_NAME_EDEFAULT.Equals(infoObjectName);
+				case /*KEEP*/24:
+					return isSetKeep();
+				case /*NULLABLE*/25:
+					return isSetNullable();
+				case /*TRANSIENT*/26:
+					return isSetTransient();
+			}
+			return base.eIsSet(featureID);
+		}
+		public override string toString()
+		{
+			// A proxy prints only its base text, without reading attribute values.
+			if (eIsProxy())
+				return base.toString();
+			
+            java.lang.StringBuffer result = new java.lang.StringBuffer(base.toString());
+			result.append(" (aggregationBehavior: ");
+			// Unsettable attributes print <unset> when their flag is false, so an explicit default
+			// value can be told apart from an unset one.
+			if (aggregationBehaviorESet)
+				result.append(aggregationBehavior);
+			else
+				result.append("<unset>");
+			result.append(", attributeHierarchyActive: ");
+			if (attributeHierarchyActiveESet)
+				result.append(attributeHierarchyActive);
+			else
+				result.append("<unset>");
+			result.append(", attributeHierarchyDefaultMember: ");
+			result.append(attributeHierarchyDefaultMember);
+			result.append(", calculateBeforeAggregation: ");
+			if (calculateBeforeAggregationESet)
+				result.append(calculateBeforeAggregation);
+			else
+				result.append("<unset>");
+			result.append(", displayAttribute: ");
+			if (displayAttributeESet)
+				result.append(displayAttribute);
+			else
+				result.append("<unset>");
+			result.append(", flatHierarchyDefaultMember: ");
+			result.append(flatHierarchyDefaultMember);
+			result.append(", hidden: ");
+			if (hiddenESet)
+				result.append(hidden);
+			else
+				result.append("<unset>");
+			result.append(", infoObjectName: ");
+			result.append(infoObjectName);
+			result.append(", keep: ");
+			if (keepESet)
+				result.append(keep);
+			else
+				result.append("<unset>");
+			result.append(", nullable: ");
+			if (nullableESet)
+				result.append(nullable);
+			else
+				result.append("<unset>");
+			result.append(", transient: ");
+			if (transientESet)
+				result.append(transient_);
+			else
+				result.append("<unset>");
+			result.append(')');
+			return result.toString();
+		}
+	}
+}

@@ -1,0 +1,371 @@
+#if !FXCOPCOMPLIANT
+using System.Runtime.CompilerServices;
+using global::dramevel.ndb.studio.repository.model.resource.impl;
+using global::IKVM.Attributes;
+using global::IKVM.Runtime;
+using global::java.lang;
+using global::org.eclipse.emf.common.notify;
+using global::org.eclipse.emf.ecore;
+using global::org.eclipse.emf.ecore.impl;
+
+namespace dramevel.ndb.studio.model.data.type.impl
+{
+	[Implements(new string[] { "dramevel.ndb.studio.model.data.type.TypedObject" })]
+	public abstract class TypedObjectImpl : NamedObjectWithEndUserTextsImpl, TypedObject
+	{
+		protected internal DataType type;
+
+		protected internal SimpleType inlineType;
+
+		protected internal Element likeElement;
+
+		protected internal StructureType likeStructureType;
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(new byte[] { 37, 102 })]
+		protected internal TypedObjectImpl()
+		{
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(97)]
+		protected internal override EClass eStaticClass()
+		{
+			return TypePackage.Literals.TYPED_OBJECT;
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			159, 104, 99, 103, 103, 
+			104, 107, 153
+		})]
+		public virtual NotificationChain basicSetInlineType(SimpleType newInlineType, NotificationChain msgs)
+		{
+			NotificationChain notificationChain = msgs;
+			SimpleType inlineType = this.inlineType;
+			this.inlineType = newInlineType;
+			if (eNotificationRequired())
+			{
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, 1, 3, inlineType, newInlineType);
+				if (notificationChain == null)
+				{
+					notificationChain = eNotificationImpl;
+				}
+				else
+				{
+					notificationChain.add(eNotificationImpl);
+				}
+			}
+			return notificationChain;
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			56, 117, 108, 114, 105, 
+			104, 182
+		})]
+		public virtual DataType getType()
+		{
+			if (type != null && ((InternalEObject)type).eIsProxy())
+			{
+				InternalEObject internalEObject = (InternalEObject)type;
+				type = (DataType)eResolveProxy(internalEObject);
+				if (type != internalEObject)
+				{
+					if (eNotificationRequired())
+					{
+						eNotify(new ENotificationImpl(this, 9, 2, internalEObject, type));
+					}
+				}
+			}
+			return type;
+		}
+
+		public virtual DataType basicGetType()
+		{
+			return type;
+		}
+
+		public virtual SimpleType getInlineType()
+		{
+			return inlineType;
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			160, 73, 117, 108, 114, 
+			105, 104, 182
+		})]
+		public virtual Element getLikeElement()
+		{
+			if (likeElement != null && ((InternalEObject)likeElement).eIsProxy())
+			{
+				InternalEObject internalEObject = (InternalEObject)likeElement;
+				likeElement = (Element)eResolveProxy(internalEObject);
+				if (likeElement != internalEObject)
+				{
+					if (eNotificationRequired())
+					{
+						eNotify(new ENotificationImpl(this, 9, 4, internalEObject, likeElement));
+					}
+				}
+			}
+			return likeElement;
+		}
+
+		public virtual Element basicGetLikeElement()
+		{
+			return likeElement;
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			160, 111, 117, 108, 114, 
+			105, 104, 182
+		})]
+		public virtual StructureType getLikeStructureType()
+		{
+			if (likeStructureType != null && ((InternalEObject)likeStructureType).eIsProxy())
+			{
+				InternalEObject internalEObject = (InternalEObject)likeStructureType;
+				likeStructureType = (StructureType)eResolveProxy(internalEObject);
+				if (likeStructureType != internalEObject)
+				{
+					if (eNotificationRequired())
+					{
+						eNotify(new ENotificationImpl(this, 9, 5, internalEObject, likeStructureType));
+					}
+				}
+			}
+			return likeStructureType;
+		}
+
+		public virtual StructureType basicGetLikeStructureType()
+		{
+			return likeStructureType;
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			82, 103, 103, 104, 117
+		})]
+		public virtual void setType(DataType newType)
+		{
+			DataType dataType = type;
+			type = newType;
+			if (eNotificationRequired())
+			{
+				eNotify(new ENotificationImpl(this, 1, 2, dataType, type));
+			}
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			118, 105, 98, 104, 118, 
+			99, 113, 105, 139, 104, 
+			112
+		})]
+		public virtual void setInlineType(SimpleType newInlineType)
+		{
+			if (newInlineType != inlineType)
+			{
+				NotificationChain notificationChain = null;
+				if (inlineType != null)
+				{
+					notificationChain = ((InternalEObject)inlineType).eInverseRemove(this, -4, null, null);
+				}
+				if (newInlineType != null)
+				{
+					notificationChain = ((InternalEObject)newInlineType).eInverseAdd(this, -4, null, notificationChain);
+				}
+				notificationChain = basicSetInlineType(newInlineType, notificationChain);
+				if (notificationChain != null)
+				{
+					notificationChain.dispatch();
+				}
+			}
+			else if (eNotificationRequired())
+			{
+				eNotify(new ENotificationImpl(this, 1, 3, newInlineType, newInlineType));
+			}
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			160, 99, 103, 103, 104, 
+			117
+		})]
+		public virtual void setLikeElement(Element newLikeElement)
+		{
+			Element element = likeElement;
+			likeElement = newLikeElement;
+			if (eNotificationRequired())
+			{
+				eNotify(new ENotificationImpl(this, 1, 4, element, likeElement));
+			}
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			160, 137, 103, 103, 104, 
+			117
+		})]
+		public virtual void setLikeStructureType(StructureType newLikeStructureType)
+		{
+			StructureType structureType = likeStructureType;
+			likeStructureType = newLikeStructureType;
+			if (eNotificationRequired())
+			{
+				eNotify(new ENotificationImpl(this, 1, 5, structureType, likeStructureType));
+			}
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			160, 150, 142, 139
+		})]
+		public override NotificationChain eInverseRemove(InternalEObject otherEnd, int featureID, NotificationChain msgs)
+		{
+			switch (featureID)
+			{
+			case 3:
+				return basicSetInlineType(null, msgs);
+			default:
+				return base.eInverseRemove(otherEnd, featureID, msgs);
+			}
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			159, 73, 134, 154, 108, 
+			137, 137, 108, 137, 108, 
+			137
+		})]
+		public override object eGet(int featureID, bool resolve, bool coreType)
+		{
+			int num = resolve ? 1 : 0;
+			int num2 = coreType ? 1 : 0;
+			switch (featureID)
+			{
+			case 2:
+				if (num != 0)
+				{
+					return getType();
+				}
+				return basicGetType();
+			case 3:
+				return getInlineType();
+			case 4:
+				if (num != 0)
+				{
+					return getLikeElement();
+				}
+				return basicGetLikeElement();
+			case 5:
+				if (num != 0)
+				{
+					return getLikeStructureType();
+				}
+				return basicGetLikeStructureType();
+			default:
+				return base.eGet(featureID, num != 0, num2 != 0);
+			}
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			160, 187, 154, 108, 131, 
+			108, 131, 108, 131, 108, 
+			131, 104
+		})]
+		public override void eSet(int featureID, object newValue)
+		{
+			switch (featureID)
+			{
+			case 2:
+				setType((DataType)newValue);
+				break;
+			case 3:
+				setInlineType((SimpleType)newValue);
+				break;
+			case 4:
+				setLikeElement((Element)newValue);
+				break;
+			case 5:
+				setLikeStructureType((StructureType)newValue);
+				break;
+			default:
+				base.eSet(featureID, newValue);
+				break;
+			}
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			160, 211, 154, 103, 131, 
+			103, 131, 103, 131, 103, 
+			131, 103
+		})]
+		public override void eUnset(int featureID)
+		{
+			switch (featureID)
+			{
+			case 2:
+				setType(null);
+				break;
+			case 3:
+				setInlineType(null);
+				break;
+			case 4:
+				setLikeElement(null);
+				break;
+			case 5:
+				setLikeStructureType(null);
+				break;
+			default:
+				base.eUnset(featureID);
+				break;
+			}
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			160, 235, 154, 140, 140, 
+			140, 140
+		})]
+		public override bool eIsSet(int featureID)
+		{
+			bool result;
+			switch (featureID)
+			{
+			case 2:
+				result = type != null;
+				break;
+			case 3:
+				result = (inlineType != null);
+				break;
+			case 4:
+				result = (likeElement != null);
+				break;
+			case 5:
+				result = (likeStructureType != null);
+				break;
+			default:
+				result = base.eIsSet(featureID);
+				break;
+			}
+			return result;
+		}
+
+		[HideFromJava]
+		static TypedObjectImpl()
+		{
+			NamedObjectWithEndUserTextsImpl.eoc();
+		}
+
+		protected internal static void eod()
+		{
+		}
+	}
+}
+#endif

@@ -1,0 +1,49 @@
+using System;
+
+namespace dramevel.ndb.studio.sdk.@base.emf
+{
+	public class EMFUtility : java.lang.Object
+	{
+		/// <summary>
+		/// Reads the documentation detail of the gen-model annotation; null if the annotation or
+		/// the detail is absent.
+		/// </summary>
+		public static string getDocumentation(org.eclipse.emf.ecore.EModelElement eModelElement)
+		{
+			org.eclipse.emf.ecore.EAnnotation eAnnotation = eModelElement.getEAnnotation(dramevel.ndb.studio.repository.model.resource.AnnotationConstants.SOURCE_GEN_MODEL.getLiteral());
+			string value = (eAnnotation != null) ? ((string)eAnnotation.getDetails().get(dramevel.ndb.studio.repository.model.resource.AnnotationConstants.DETAIL_KEY_DOCUMENTATION.getLiteral())) : null;
+			return value;
+		}
+		public EMFUtility()
+		{
+		}
+		/// <summary>
+		/// Null when the feature ID is unknown or neither level has documentation. Feature text
+		/// comes first, then class text, each under a bold heading; the class is the feature's own
+		/// eClass, not the eClass argument.
+		/// </summary>
+		public static string getFeatureDocumentation(org.eclipse.emf.ecore.EClass eClass, int featureID)
+		{
+			org.eclipse.emf.ecore.EStructuralFeature eStructuralFeature = eClass.getEStructuralFeature(featureID);
+			if (eStructuralFeature == null)
+			{
+				return null;
+			}
+			string text = getDocumentation(eStructuralFeature);
+			if (text != null)
+			{
+				text = new java.lang.StringBuilder().append("<b> Feature / Property documentation</b>: \r").append(text).toString();
+			}
+			string text2 = getDocumentation(eStructuralFeature.eClass());
+			if (text2 != null)
+			{
+				text2 = new java.lang.StringBuilder().append("<b> Class documentation</b>: \r").append(text2).toString();
+			}
+			if (text == null && text2 == null)
+			{
+				return null;
+			}
+			return new java.lang.StringBuilder().append(text != null ? text : "").append(text2 != null ? text2 : "").toString();
+		}
+	}
+}

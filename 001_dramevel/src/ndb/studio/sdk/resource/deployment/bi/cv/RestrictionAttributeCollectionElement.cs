@@ -1,0 +1,190 @@
+using System.Runtime.CompilerServices;
+using dramevel.ndb.studio.bi.model.cube;
+using dramevel.ndb.studio.bi.model.datafoundation;
+using dramevel.ndb.studio.bi.model.privilege;
+using dramevel.ndb.studio.sdk.resource.deployment.bi.calcview;
+using dramevel.ndb.studio.sql.model.accesscontrol;
+using IKVM.Attributes;
+using org.eclipse.emf.common.util;
+
+namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
+{
+
+	/// <summary>
+	/// Turns each attribute filter of each restriction into an attribute element with its value
+	/// selections.
+	/// </summary>
+	public class RestrictionAttributeCollectionElement : dramevel.ndb.studio.sdk.resource.deployment.bi.xml.CollectionElementImpl
+	{
+		private DeploymentType deploymentType = null;
+
+		[Signature("Lorg/eclipse/emf/common/util/EList<Lcom/sap/ndb/studio/bi/model/privilege/Restriction;>;")]
+		private EList restrictionList = null;
+
+		private LogicalObject logicalObject = null;
+
+		[LineNumberTable(new byte[]
+		{
+			55, 235, 159, 185,
+			231, 160, 72, 103,
+			103, 104
+		})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[Signature("(Ljava/lang/String;Lcom/sap/ndb/studio/bi/model/datafoundation/LogicalObject;Lorg/eclipse/emf/common/util/EList<Lcom/sap/ndb/studio/bi/model/privilege/Restriction;>;Lcom/sap/ndb/studio/bi/model/datafoundation/DeploymentType;Lcom/sap/ndb/studio/sdk/resource/deployment/bi/DeploymentContext;)V")]
+		public RestrictionAttributeCollectionElement(string elementName, LogicalObject logicalObject, EList restrictionList, DeploymentType deploymentType, DeploymentContext context) :
+			base(elementName, context)
+		{
+			this.deploymentType = null;
+			this.restrictionList = restrictionList;
+			this.logicalObject = logicalObject;
+			this.deploymentType = deploymentType;
+		}
+
+		[Throws("dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException")]
+		[LineNumberTable(new byte[]
+		{
+			64, 189, 98, 103,
+			112, 127, 13, 111,
+			99, 226, 61, 233,
+			71, 127, 1, 105,
+			103, 109, 140, 126,
+			103, 232, 56, 236,
+			51, 235, 90
+		})]
+		public override void initialize()
+		{
+			// Filters that are not attribute filters are ignored. An empty restriction list gives
+			// an empty collection.
+			java.util.Iterator iterator = ((java.util.List)restrictionList).iterator();
+			while (iterator.hasNext())
+			{
+				Restriction restriction = (Restriction)(object)((java.util.Iterator)iterator).next();
+				LogicalJoin logicalJoin = null;
+				string dimensionUri = restriction.getDimensionUri();
+				java.util.Iterator iterator2;
+				// A shared dimension join is looked up only for measure groups and only when the
+				// restriction names a dimension; the first join whose associated URI matches is
+				// used, and if none matches it stays null.
+				if (dimensionUri != null && logicalObject is MeasureGroup)
+				{
+					iterator2 = ((java.util.List)((MeasureGroup)logicalObject).getSharedDimensions().getLogicalJoin()).iterator();
+					while (iterator2.hasNext())
+					{
+						LogicalJoin logicalJoin2 = (LogicalJoin)(object)((java.util.Iterator)iterator2).next();
+						// Throws if a join has a null associated URI.
+						if (((string)logicalJoin2.getAssociatedObjectUri()).Equals((object)dimensionUri))
+						{
+							logicalJoin = logicalJoin2;
+							break;
+						}
+					}
+				}
+				iterator2 = ((java.util.List)restriction.getFilter()).iterator();
+				while (iterator2.hasNext())
+				{
+					Filter filter = (Filter)(object)((java.util.Iterator)iterator2).next();
+					if (filter is AttributeFilter)
+					{
+						string elementName = "dimensionAttribute";
+						if (deploymentType == DeploymentType.JOIN_VIEW)
+						{
+							// Join views use the view attribute element name instead of
+							// dimensionAttribute.
+							elementName = AttributeCollectionElement.AttributeType.VIEW_ATTRIBUTE.getElementName();
+						}
+						AttributeElement element = new AttributeElement(this, elementName, logicalObject, logicalJoin, (AttributeFilter)(object)filter, context);
+						element.initialize();
+						addElement(element);
+					}
+				}
+			}
+		}
+
+		[SourceFile("RestrictionAttributeCollectionElement.java")]
+		[InnerClass(null, Modifiers.Public)]
+		public class AttributeElement : dramevel.ndb.studio.sdk.resource.deployment.bi.xml.ElementWithDescriptionImpl
+		{
+            [Modifiers(Modifiers.Synthetic | Modifiers.Final)]
+            internal RestrictionAttributeCollectionElement outerCollection;
+
+			private AttributeFilter filter = null;
+
+			private LogicalObject logicalObject = null;
+
+			private LogicalJoin logicalJoin = null;
+
+			private SelectionCollectionElement selectionCollectionElement = null;
+
+			[LineNumberTable(new byte[]
+			{
+				6, 135, 235, 47,
+				231, 82, 104, 103,
+				136
+			})]
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public AttributeElement(RestrictionAttributeCollectionElement race, string elementName, LogicalObject logicalObject, LogicalJoin logicalJoin, AttributeFilter filter, DeploymentContext context) :
+				base(elementName, context)
+			{
+				outerCollection = race;
+				this.filter = null;
+				this.filter = filter;
+				this.logicalObject = logicalObject;
+				this.logicalJoin = logicalJoin;
+			}
+
+			[LineNumberTable(new byte[]
+			{
+				22, 98, 168, 191,
+				16, 140, 108, 104,
+				159, 9, 120, 113,
+				127, 0, 111, 103,
+				237, 61, 232, 69
+			})]
+			[Throws("dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException")]
+			public override void initialize()
+			{
+				string text;
+				// With a logical object the name is resolved as a key consumption column, which
+				// uses the JDBC connection; without one the raw attribute name is used.
+				if (logicalObject != null)
+				{
+					text = logicalObject.getConsumptionColumnName(ColumnType.KEY, logicalJoin, filter.getAttributeName(), context.getJdbcConnection());
+				}
+				else
+				{
+					text = filter.getAttributeName();
+				}
+				string text2 = filter.getAttributeName();
+				// The selections get the attribute qualified by the dimension URI, for example
+				// "dim.attr", while the name attribute gets the consumption name.
+				if (logicalJoin != null)
+				{
+					text2 = new java.lang.StringBuilder().append(logicalJoin.getAssociatedObjectUri()).append('.').append(text2).toString();
+				}
+				attributes.addAttribute(null, "name", null, TYPE_STRING, text);
+				selectionCollectionElement = new SelectionCollectionElement(context);
+				java.util.Iterator iterator = ((java.util.List)filter.getValueFilter()).iterator();
+				while (iterator.hasNext())
+				{
+					ValueFilter valueFilter = (ValueFilter)(object)((java.util.Iterator)iterator).next();
+					SelectionElement selectionElement = new SelectionElement(valueFilter, text2, context);
+					selectionElement.initialize();
+					selectionCollectionElement.addElement(selectionElement);
+				}
+			}
+
+			[LineNumberTable(new byte[]
+			{
+				16, 102, 109
+			})]
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			[Signature("()Ljava/util/List<Lcom/sap/ndb/studio/sdk/resource/deployment/bi/xml/Element;>;")]
+			public override java.util.List getElements()
+			{
+				java.util.ArrayList val = new java.util.ArrayList();
+				((java.util.List)val).add((object)selectionCollectionElement);
+				return val;
+			}
+		}
+	}
+}

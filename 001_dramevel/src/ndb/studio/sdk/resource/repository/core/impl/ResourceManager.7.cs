@@ -1,0 +1,303 @@
+namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
+{
+	using global::dramevel.ndb.studio.sdk.@base;
+	using global::dramevel.ndb.studio.sdk.@base.compatibility;
+	using global::dramevel.ndb.studio.sdk.@base.exceptions;
+	using global::dramevel.ndb.studio.sdk.@base.schemamapping;
+	using global::dramevel.ndb.studio.sdk.repository;
+	using global::dramevel.ndb.studio.sdk.repository.capability;
+	using global::dramevel.ndb.studio.sdk.repository.exception;
+	using global::dramevel.ndb.studio.sdk.repository.model;
+	using global::dramevel.ndb.studio.sdk.resource.@base.core;
+	using global::dramevel.ndb.studio.sdk.resource.repository.i18n;
+	using global::IKVM.Attributes;
+	using global::java.lang;
+	using global::java.net;
+	using global::java.util;
+	using global::org.eclipse.osgi.util;
+	using global::System.Runtime.CompilerServices;
+
+	public partial class ResourceManager : global::java.lang.Object, global::dramevel.ndb.studio.sdk.resource.@base.core.IResourceManager
+	{
+		[Signature("(Ljava/util/List<Ljava/net/URI;>;Z)Lcom/sap/ndb/studio/sdk/base/IStatusMessage;")]
+		[LineNumberTable(new byte[] { 159, 100, 99, 98, 137, 101, 37, 198, 98, 98, 105, 112, 112, 109, 173, 123, 98, 99, 131, 105, 118, 97, 101, 127, 11, 5, 198, 101, 63, 13, 167, 103, 174, 99, 131, 138, 
+			98, 38, 130, 105, 103, 254, 85, 100, 103, 19, 100, 231, 42, 131, 99, 255, 9, 82, 100, 103, 252, 45, 130, 44, 135, 105, 234, 77, 100, 103, 5, 100, 
+			231, 50, 131, 242, 75, 100, 103, 3, 103, 240, 54, 130, 120, 105, 234, 69, 100, 103, 5, 100, 231, 58, 131, 178, 100, 103, 3, 100, 41, 100, 167, 
+			107, 243, 10, 236, 120 })]
+		[global::System.Obsolete]
+		[DeprecatedAttribute(new object[] { (byte)64, "Ljava/lang/Deprecated;" })]
+		private global::dramevel.ndb.studio.sdk.@base.IStatusMessage activateAll(global::java.util.List uriList, bool activationFlag)
+		{
+			global::dramevel.ndb.studio.sdk.@base.StatusMessage rootMessage = null;
+			// The root message only exists when more than one URI is given. A single URI returns
+			// that object's own status instead, and an empty list falls through to return null.
+			bool flag = uriList.size() > 1;
+			if (flag)
+			{
+				rootMessage = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.NONE, global::dramevel.ndb.studio.sdk.resource.repository.i18n.Messages.ACTIVATION_OF_MULTIPLE_OBJECTS);
+			}
+			global::dramevel.ndb.studio.sdk.@base.StatusMessage summaryMessage = null;
+			global::dramevel.ndb.studio.sdk.@base.StatusMessage detailMessage = null;
+			// The summary and detail messages exist only in the multi-object case. Later steps
+			// check them for null to tell the two modes apart.
+			bool flag2 = uriList.size() > 1;
+			if (flag2)
+			{
+				summaryMessage = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.NONE, global::dramevel.ndb.studio.sdk.resource.repository.i18n.Messages.SUMMARY_OF_ACTIVATION);
+				detailMessage = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.NONE, global::dramevel.ndb.studio.sdk.resource.repository.i18n.Messages.DETAILED_ACTIVATION_RESULT);
+				((global::dramevel.ndb.studio.sdk.@base.IStatusMessage)rootMessage).getChildren().add((object)summaryMessage);
+				((global::dramevel.ndb.studio.sdk.@base.IStatusMessage)rootMessage).getChildren().add((object)detailMessage);
+			}
+			global::java.util.Iterator iterator = uriList.iterator();
+			while (((global::java.util.Iterator)iterator).hasNext())
+			{
+				URI uRI = (URI)((Iterator)iterator).next();
+				string text = null;
+				string text2 = null;
+				try
+				{
+					// If the URI cannot be parsed, the package and object names stay null, and the
+					// per-object message below is still built with them.
+					text = global::dramevel.ndb.studio.sdk.@base.URIToolKit.getPackageNameFromURI(uRI);
+					text2 = global::dramevel.ndb.studio.sdk.@base.URIToolKit.getObjectNameFromURI(uRI);
+				}
+				catch (global::dramevel.ndb.studio.sdk.@base.exceptions.InvalidURIException)
+				{
+					new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, global::dramevel.ndb.studio.sdk.resource.repository.i18n.Messages.INVALID_URI + ":" + ((global::java.lang.Object)uRI).ToString(), (global::java.lang.Exception)new global::dramevel.ndb.studio.sdk.@base.exceptions.InvalidURIException());
+				}
+				// This message is listed under the summary before activation runs. Its status is
+				// filled in afterwards from the activation result.
+				global::dramevel.ndb.studio.sdk.@base.StatusMessage objectMessage = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.NONE, global::dramevel.ndb.studio.sdk.resource.repository.i18n.Messages.ACTIVATION_YMSG + text + "." + text2);
+				bool flag3 = objectMessage != null && summaryMessage != null;
+				if (flag3)
+				{
+					((global::dramevel.ndb.studio.sdk.@base.IStatusMessage)summaryMessage).getChildren().add((object)objectMessage);
+				}
+				global::dramevel.ndb.studio.sdk.resource.@base.core.IResourceController resourceController = null;
+				global::dramevel.ndb.studio.sdk.@base.IStatusMessage statusMessage = null;
+				try
+				{
+					resourceController = this.get(uRI);
+					statusMessage = resourceController.activate(activationFlag);
+					// With exactly one URI, the controller's own status is returned as is, with no
+					// root, summary or detail wrapping.
+					bool flag4 = uriList.size() == 1;
+					if (flag4)
+					{
+						resourceController.dispose();
+						return statusMessage;
+					}
+					bool flag5 = detailMessage != null;
+					if (flag5)
+					{
+						((global::dramevel.ndb.studio.sdk.@base.IStatusMessage)detailMessage).getChildren().add((object)statusMessage);
+					}
+				}
+				catch (UnsupportedOperationException ex)
+				{
+					// With one URI, the error itself becomes the result. With several, it is
+					// recorded under the detail message, and the loop goes on to the next URI.
+					global::dramevel.ndb.studio.sdk.@base.StatusMessage statusMessage2 = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, global::dramevel.ndb.studio.sdk.resource.repository.i18n.Messages.UNSUPPORTED_OP, (global::java.lang.Exception)ex);
+					bool flag6 = uriList.size() == 1;
+					if (flag6)
+					{
+						return statusMessage2;
+					}
+					((global::dramevel.ndb.studio.sdk.@base.IStatusMessage)detailMessage).getChildren().add((object)statusMessage2);
+				}
+				catch (global::dramevel.ndb.studio.sdk.@base.exceptions.InformationModelException ex3)
+				{
+					// The error text is taken from the cause's message, not from the outer
+					// exception.
+					global::dramevel.ndb.studio.sdk.@base.StatusMessage statusMessage2 = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, Throwable.instancehelper_getMessage(Throwable.instancehelper_getCause(ex3)));
+					bool flag7 = uriList.size() == 1;
+					if (flag7)
+					{
+						return statusMessage2;
+					}
+					((global::dramevel.ndb.studio.sdk.@base.IStatusMessage)detailMessage).getChildren().add((object)statusMessage2);
+				}
+				finally
+				{
+					// The controller is released on every path out of the try, including the early
+					// returns and caught errors.
+					if (resourceController != null)
+					{
+						resourceController.dispose();
+					}
+				}
+				// This is true only in the multi-object case after a successful activate call. An
+				// object whose activation threw keeps the NONE status in the summary.
+				bool flag9 = objectMessage != null && detailMessage != null && statusMessage != null;
+				if (flag9)
+				{
+					((global::dramevel.ndb.studio.sdk.@base.StatusMessage)objectMessage).setStatus(((global::dramevel.ndb.studio.sdk.@base.IStatusMessage)statusMessage).getStatus());
+				}
+			}
+			return rootMessage;
+		}
+
+		[LineNumberTable(new byte[] { 48, 232, 50, 139, 103, 103, 103, 235, 71, 167, 112, 135, 97, 103, 10, 170, 104, 97, 106, 
+			7, 165, 97, 43, 165, 107 })]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public ResourceManager(global::dramevel.ndb.studio.sdk.resource.@base.core.IResourceManagerInput resourceManagerInput)
+		{
+			global::dramevel.ndb.studio.sdk.resource.repository.core.impl.ResourceManager resourceManager = this;
+			resourceManager.resourceControllerList = new ArrayList();
+			// Schema mapping is read first. It is initialized only if nothing is mapped yet for
+			// this system.
+			resourceManager.schemaMapping = null;
+			resourceManager.disposed = false;
+			this.repository = null;
+			this.objectsToBeDeleted = new HashMap();
+			// A null value means server-side activation support has not been determined yet. The
+			// redeploy step fills it in lazily.
+			resourceManager.fullServerSideActivationEnabled = null;
+			// The timing covers schema mapping setup. This is the part of construction that talks
+			// to the connection.
+			long startLog = PerformanceLogger.getInstance().startLog(Messages.PERF_INITIALIZE_NOTR);
+			this.resourceManagerInput = resourceManagerInput;
+			resourceManager.schemaMapping = SchemaMappingService.getSchemaMapping(resourceManagerInput.getSystemURI(), resourceManagerInput.getConnectionProvider().getConnection());
+			bool flag = resourceManager.schemaMapping == null;
+			if (flag)
+			{
+				// After initialization, the mapping is fetched again by system URI only, without
+				// passing the connection.
+				SchemaMappingService.initializeSchemaMapping(resourceManagerInput.getConnectionProvider().getConnection(), resourceManagerInput.getSystemURI(), false);
+				resourceManager.schemaMapping = SchemaMappingService.getSchemaMapping(resourceManagerInput.getSystemURI());
+			}
+			PerformanceLogger.getInstance().endLog(startLog);
+		}
+
+		[Signature("(Ljava/util/List<Ljava/net/URI;>;Ljava/util/List<Ljava/net/URI;>;)Lcom/sap/ndb/studio/sdk/base/IStatusMessage;")]
+		public virtual IStatusMessage activateAll(List uriListToActivate, List uriListToDelete)
+		{
+			// Delegates with the trailing flag set to false.
+			return this.activateAll(uriListToActivate, uriListToDelete, false);
+		}
+
+		[Signature("(Ljava/util/List<Ljava/net/URI;>;)Lcom/sap/ndb/studio/sdk/base/IStatusMessage;")]
+		[LineNumberTable(new byte[] { 162, 58, 112, 112, 102, 112, 173, 136, 102, 59, 156, 225, 70, 118, 113, 142, 143, 219, 127, 24, 98, 127, 15, 110, 110, 
+			127, 5, 133, 111, 105, 142, 120, 110, 110, 127, 16, 165, 120, 110, 110, 127, 2, 133, 127, 0, 98, 115, 110, 110, 237, 30, 236, 103, 107, 
+			100, 206, 104, 121, 103, 53, 140, 238, 61, 233, 70, 107 })]
+		public virtual IStatusMessage redeployAll(List urilist)
+		{
+			long startLog = PerformanceLogger.getInstance().startLog(Messages.PERF_REDEPLOY_NOTR);
+			SummaryStatusMessage summaryStatusMessage = new SummaryStatusMessage(IStatusMessage.StatusType.NONE, Messages.SUMMARY_ACTIVATION_STATUS);
+			ArrayList arrayList = new ArrayList();
+			StatusMessage statusMessage = new StatusMessage(IStatusMessage.StatusType.NONE, Messages.ACTIVATION_XMSG);
+			statusMessage.getChildren().add((object)summaryStatusMessage);
+			// The compatibility check runs at most once per manager once it succeeds. If a
+			// ConnectionException occurs, the value stays null, so the next call retries, and this
+			// call takes the per-file path.
+			bool flag = this.fullServerSideActivationEnabled == null;
+			if (flag)
+			{
+				try
+				{
+					this.fullServerSideActivationEnabled = Boolean.valueOf(CompatibilityCheckerService.getInstance().isSupportServerActivation(this.getInput().getSystemURI(), this.getInput().getConnectionProvider().getConnection()));
+				}
+				catch (ConnectionException)
+				{
+				}
+			}
+			// Server-side redeployment is used only when it is known to be supported and the list
+			// is non-empty. An empty list always goes through the per-file path and hands an empty
+			// list to activateAllFiles.
+			bool flag2 = this.fullServerSideActivationEnabled != null && this.fullServerSideActivationEnabled.booleanValue() && urilist.size() > 0;
+			if (flag2)
+			{
+				StatusMessage statusMessage2 = new StatusMessage(IStatusMessage.StatusType.NONE, Messages.DETAIL_ACTIVATION_STATUS);
+				statusMessage.getChildren().add((object)statusMessage2);
+				this.redeployAllAtServer(urilist, statusMessage2, summaryStatusMessage);
+			}
+			else
+			{
+				// In the per-file path, every URI gets exactly one outcome. It is either queued
+				// for activation, or recorded as a warning or error in both the message tree and
+				// the summary.
+				global::java.util.Iterator iterator = urilist.iterator();
+				while (((Iterator)iterator).hasNext())
+				{
+					URI uRI = (URI)((Iterator)iterator).next();
+					try
+					{
+						string objectNameFromURI;
+						try
+						{
+							objectNameFromURI = URIToolKit.getObjectNameFromURI(uRI);
+						}
+						catch (global::dramevel.ndb.studio.sdk.@base.exceptions.InvalidURIException ex)
+						{
+							StatusMessage statusMessage3 = new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.INVALID_URI + ((Object)uRI).ToString(), (Exception)ex);
+							statusMessage.getChildren().add((object)statusMessage3);
+							ObjectStatus objectStatus = new ObjectStatus(uRI, IStatusMessage.StatusType.ERROR);
+							((SummaryStatusMessage)summaryStatusMessage).addObjectStatus(objectStatus);
+							// Without a parseable object name, no messages can be bound for this
+							// URI, so it is skipped after being marked as an error.
+							continue;
+						}
+						IRepositoryFile file = this.getRepository().getFile(uRI);
+						bool flag3 = file is IActivable;
+						if (flag3)
+						{
+							// Only files that are already active are redeployed. Inactive ones are
+							// skipped with a warning rather than an error.
+							bool flag4 = ((IActivable)file).isActive();
+							if (flag4)
+							{
+								((List)arrayList).add(file);
+							}
+							else
+							{
+								StatusMessage statusMessage4 = new StatusMessage(IStatusMessage.StatusType.WARNING, NLS.bind(Messages.REDEPLOYMENT_SKIPPED_MSG, (object)objectNameFromURI));
+								statusMessage.getChildren().add((object)statusMessage4);
+								ObjectStatus objectStatus2 = new ObjectStatus(uRI, IStatusMessage.StatusType.WARNING);
+								((SummaryStatusMessage)summaryStatusMessage).addObjectStatus(objectStatus2);
+							}
+						}
+						else
+						{
+							// Files that do not implement IActivable cannot be redeployed at all
+							// and are reported as errors.
+							StatusMessage statusMessage4 = new StatusMessage(IStatusMessage.StatusType.ERROR, NLS.bind(Messages.CANNOT_BE_REDEPLOYED, (object)objectNameFromURI));
+							statusMessage.getChildren().add((object)statusMessage4);
+							ObjectStatus objectStatus3 = new ObjectStatus(uRI, IStatusMessage.StatusType.ERROR);
+							((SummaryStatusMessage)summaryStatusMessage).addObjectStatus(objectStatus3);
+						}
+					}
+					catch (FileDoesNotExistException ex2)
+					{
+						StatusMessage statusMessage5 = new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.INVALID_OBJECT, (Exception)ex2);
+						statusMessage.getChildren().add((object)statusMessage5);
+						ObjectStatus objectStatus4 = new ObjectStatus(uRI, IStatusMessage.StatusType.ERROR);
+						((SummaryStatusMessage)summaryStatusMessage).addObjectStatus(objectStatus4);
+					}
+				}
+				// All collected active files are activated in one call, sharing the same summary.
+				// The trailing true is passed through to activateAllFiles.
+				IStatusMessage statusMessage6 = this.activateAllFiles(arrayList, summaryStatusMessage, true);
+				bool flag5 = statusMessage6 != null;
+				if (flag5)
+				{
+					statusMessage.getChildren().add((object)statusMessage6);
+				}
+			}
+			// This runs after both paths, so it lists statuses added by the server-side call or by
+			// activateAllFiles as well as the ones recorded in the loop above. Each entry becomes
+			// one child line under the summary.
+			List objectStatusList = ((SummaryStatusMessage)summaryStatusMessage).getObjectStatusList();
+			global::java.util.Iterator iterator2 = ((List)objectStatusList).iterator();
+			while (((Iterator)iterator2).hasNext())
+			{
+				global::dramevel.ndb.studio.sdk.resource.@base.core.IObjectStatus objectStatus5 = (global::dramevel.ndb.studio.sdk.resource.@base.core.IObjectStatus)((global::java.util.Iterator)iterator2).next();
+				StatusMessage statusMessage7 = new StatusMessage(objectStatus5.getStatusType(), NLS.bind(Messages.OBJECT_SUMMARY_MESSAGE_REDEPLOYMENT_XMSG, new object[] { objectStatus5.getObjectName() }));
+				((SummaryStatusMessage)summaryStatusMessage).getChildren().add((object)statusMessage7);
+			}
+			PerformanceLogger.getInstance().endLog(startLog);
+			// The returned message always has the summary as its first child. In the server path,
+			// the detail message follows it.
+			return statusMessage;
+		}
+	}
+}

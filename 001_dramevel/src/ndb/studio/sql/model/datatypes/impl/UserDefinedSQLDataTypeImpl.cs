@@ -1,0 +1,57 @@
+using System;
+using System.Runtime.InteropServices.ComTypes;
+using System.Runtime.Versioning;
+
+using global::dramevel.ndb.studio.model.@base;
+using global::dramevel.ndb.studio.repository.model.resource;
+using global::dramevel.ndb.studio.sql.model.datatypes;
+using global::dramevel.ndb.studio.sql.model.datatypes.impl;
+using global::dramevel.ndb.studio.sql.model.sqlbase;
+using global::org.eclipse.emf.common.notify;
+using global::org.eclipse.emf.ecore;
+
+using Exception = System.Exception;
+
+namespace dramevel.ndb.studio.sql.model.datatypes.impl {
+    /// <summary>
+    /// Abstract model class for user-defined SQL types; adds no state and only names its metamodel
+    /// class on top of SQLDataTypeImpl.
+    /// </summary>
+    [global::IKVM.Attributes.Implements(new string[] {
+        "dramevel.ndb.studio.sql.model.datatypes.UserDefinedSQLDataType"})]
+    public abstract class UserDefinedSQLDataTypeImpl : dramevel.ndb.studio.sql.model.datatypes.impl.SQLDataTypeImpl, org.eclipse.emf.common.notify.Notifier, global::org.eclipse.emf.ecore.EObject, global::dramevel.ndb.studio.repository.model.resource.ILifeTimeEvents, global::dramevel.ndb.studio.model.@base.INamedObject, global::dramevel.ndb.studio.repository.model.resource.IRepositoryObject, global::dramevel.ndb.studio.repository.model.resource.AbstractRepositoryObject, global::dramevel.ndb.studio.model.@base.IObjectWithDescription, global::dramevel.ndb.studio.repository.model.resource.IObjectWithInnerDescriptions, global::dramevel.ndb.studio.repository.model.resource.IResourceObject, global::dramevel.ndb.studio.repository.model.resource.ResourceObject, global::dramevel.ndb.studio.sql.model.sqlbase.NamedResourceObject, global::dramevel.ndb.studio.sql.model.sqlbase.SQLObject, DataType, SQLDataType, UserDefinedSQLDataType {
+
+        
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.SpecialName]
+        protected internal static void classInit()
+        {
+        }
+
+        
+        [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 172, 102 })]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public UserDefinedSQLDataTypeImpl()
+        {
+        }
+
+        
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [IKVM.Attributes.LineNumberTable((ushort) 40)]
+        protected internal override global::org.eclipse.emf.ecore.EClass eStaticClass()
+        {
+            // Reports the user-defined SQL data type entry of the datatypes package as this
+            // object's metamodel class, which reflective model access and serialization rely on.
+            return DatatypesPackage.Literals.USER_DEFINED_SQL_DATA_TYPE;
+        }
+
+        
+        [IKVM.Attributes.HideFromJava]
+        static UserDefinedSQLDataTypeImpl()
+        {
+            // Runs the base class static step before this class is used, keeping the base
+            // initialized first.
+            SQLDataTypeImpl.exe();
+        }
+    }
+}

@@ -1,0 +1,760 @@
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+using java.lang;
+using java.sql;
+using java.util;
+using dramevel.ndb.studio.model.@base;
+using dramevel.ndb.studio.sql.model.constraints;
+using dramevel.ndb.studio.sql.model.datatypes;
+using dramevel.ndb.studio.sql.model.interfaces;
+using dramevel.ndb.studio.sql.model.sqlbase.impl;
+using org.eclipse.emf.@ecore;
+using org.eclipse.emf.@ecore.impl;
+
+namespace dramevel.ndb.studio.sql.model.tables.impl
+{
+	[Implements(new string[] { "dramevel.ndb.studio.sql.model.tables.Column" })]
+	public class ColumnImpl : TypedElementImpl, Column
+	{
+		[Modifiers(Modifiers.Protected | Modifiers.Static | Modifiers.Final)]
+		protected internal static string DEFAULT_VALUE_EDEFAULT;
+
+		protected internal bool nullable;
+
+		protected internal string defaultValue;
+
+		protected internal int position;
+
+		protected internal ColumnBasedObject columnBasedObject;
+
+		protected internal Column originalColumn;
+
+		static ColumnImpl()
+		{
+			TypedElementImpl.fdv();
+			DEFAULT_VALUE_EDEFAULT = null;
+		}
+
+		protected internal const bool NULLABLE_EDEFAULT = true;
+
+		protected internal const int POSITION_EDEFAULT = 0;
+
+		[Signature("Ljava/util/Vector<Ljava/lang/String;>;")]
+		internal Vector m_sqlCmds;
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(new byte[] { 94, 232, 159, 188, 231, 84, 235, 104, 231, 73 })]
+		public ColumnImpl()
+		{
+			// These assignments mirror NULLABLE_EDEFAULT, DEFAULT_VALUE_EDEFAULT and
+			// POSITION_EDEFAULT, which eIsSet and eUnset treat as the unset state.
+			nullable = true;
+			defaultValue = DEFAULT_VALUE_EDEFAULT;
+			position = 0;
+		}
+
+		[SpecialName]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static void feo()
+		{
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(154)]
+		protected internal override EClass eStaticClass()
+		{
+			return TablesPackage.Literals.COLUMN;
+		}
+
+		public virtual bool isForeignKeyPart()
+		{
+			return false;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(304)]
+		public virtual bool isUniqueConstraintPart()
+		{
+			throw new UnsupportedOperationException();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(new byte[]
+				{
+					160, 91, 117, 108, 114, 105, 104, 102, 44, 197
+				})]
+		public virtual ColumnBasedObject getColumnBasedObject()
+		{
+			// A proxy reference is resolved lazily and cached in the field, so later calls return
+			// the resolved object.
+			if (columnBasedObject != null && columnBasedObject.eIsProxy())
+			{
+				InternalEObject internalEObject = (InternalEObject) columnBasedObject;
+				columnBasedObject = (ColumnBasedObject) eResolveProxy(internalEObject);
+				if (columnBasedObject != internalEObject && eNotificationRequired())
+				{
+					// Type 9 is an EMF RESOLVE notification. It is sent only when proxy resolution
+					// actually replaced the object.
+					eNotify(new ENotificationImpl(this, 9, 14, internalEObject, columnBasedObject));
+				}
+			}
+			return columnBasedObject;
+		}
+
+		public virtual bool isNullable()
+		{
+			return nullable;
+		}
+
+		public virtual string getDefaultValue()
+		{
+			return defaultValue;
+		}
+
+		public virtual ColumnBasedObject basicGetColumnBasedObject()
+		{
+			return columnBasedObject;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(new byte[]
+				{
+					160, 131, 117, 108, 114, 105, 104, 103, 43, 197
+				})]
+		public virtual Column getOriginalColumn()
+		{
+			// Same lazy proxy resolution as for the column based object, reported under feature
+			// 15.
+			if (originalColumn != null && originalColumn.eIsProxy())
+			{
+				InternalEObject internalEObject = (InternalEObject) originalColumn;
+				originalColumn = (Column) eResolveProxy(internalEObject);
+				if (originalColumn != internalEObject && eNotificationRequired())
+				{
+					eNotify(new ENotificationImpl(this, 9, 15, internalEObject, originalColumn));
+				}
+			}
+			return originalColumn;
+		}
+
+		public virtual Column basicGetOriginalColumn()
+		{
+			return originalColumn;
+		}
+
+		public virtual int getPosition()
+		{
+			return position;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(new byte[]
+				{
+					159, 99, 67, 103, 103, 104, 118
+				})]
+		public virtual void setNullable(bool newNullable)
+		{
+			// The old value is captured before the assignment so that the notification carries
+			// both old and new values.
+			int i = (newNullable?1:0);
+			int i2 = (nullable?1:0);
+			nullable = i != 0;
+			if (eNotificationRequired())
+			{
+				// Type 1 is an EMF SET notification for feature 12. The feature ids 12 to 16 used
+				// here must match those in eGet, eSet, eUnset and eIsSet.
+				eNotify(new ENotificationImpl(this, 1, 12, i2 != 0, nullable));
+			}
+		}
+
+		[LineNumberTable(new byte[]
+				{
+					160, 79, 103, 103, 104, 118
+				})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual void setDefaultValue(string newDefaultValue)
+		{
+			string text = defaultValue;
+			defaultValue = newDefaultValue;
+			if (eNotificationRequired())
+			{
+				eNotify(new ENotificationImpl(this, 1, 13, text, defaultValue));
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(new byte[]
+				{
+					160, 118, 103, 103, 104, 102, 43, 133
+				})]
+		public virtual void setColumnBasedObject(ColumnBasedObject newColumnBasedObject)
+		{
+			ColumnBasedObject columnBasedObject = this.columnBasedObject;
+			this.columnBasedObject = newColumnBasedObject;
+			if (eNotificationRequired())
+			{
+				eNotify(new ENotificationImpl(this, 1, 14, columnBasedObject, this.columnBasedObject));
+			}
+		}
+
+		[LineNumberTable(new byte[]
+				{
+					160, 167, 103, 103, 104, 118
+				})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual void setPosition(int newPosition)
+		{
+			int num = position;
+			position = newPosition;
+			if (eNotificationRequired())
+			{
+				eNotify(new ENotificationImpl(this, 1, 16, num, position));
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(new byte[]
+				{
+					161, 179, 198, 109, 113, 103, 223, 17, 109, 113,
+					103, 223, 17, 112, 113, 103, 127, 2, 113, 100,
+					191, 2, 219
+				})]
+		private string getSQLCodeType()
+		{
+			// Returns only the size suffix, or an empty string when the type has no positive size.
+			// A length of 10 gives " (10)". Precision 10 with scale 2 gives " (10,2)", and a scale
+			// of 0 is left out, giving " (10)".
+			string text = "";
+			if (datatypeSQL is CharacterStringSQLDataType)
+			{
+				int length = ((CharacterStringSQLDataType) datatypeSQL).getLength();
+				if (length > 0)
+				{
+					text = "" + text + " (" + length + ")";
+				}
+			}
+			else if (datatypeSQL is BinaryStringSQLDataType)
+			{
+				int length2 = ((BinaryStringSQLDataType) datatypeSQL).getLength();
+				if (length2 > 0)
+				{
+					text = "" + text + " (" + length2 + ")";
+				}
+			}
+			else if (datatypeSQL is NumericalSQLDataType)
+			{
+				int precision = ((NumericalSQLDataType) datatypeSQL).getPrecision();
+				if (precision > 0)
+				{
+					text = "" + text + " (" + precision;
+					int scale = ((ExactNumericalSQLDataType) datatypeSQL).getScale();
+					if (scale > 0)
+					{
+						text = "" + text + "," + scale;
+					}
+					text = "" + text + ")";
+				}
+			}
+			return text;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(new byte[]
+				{
+					161, 215, 102, 107, 134, 172, 134, 122, 154, 166,
+					123, 119, 119, 183
+				})]
+		private string getDefaultSQL()
+		{
+			string text = "";
+			// A null default value emits no default clause at all.
+			if (defaultValue != null)
+			{
+				string text2 = SQLCoreModelPlugin.escapeQualifier(defaultValue);
+				string text3 = "";
+				// Character, time/date, BLOB and CLOB defaults are wrapped in single quotes, and
+				// all other types are written bare. A string default abc gives " default 'abc'",
+				// and a numeric 5 gives " default 5".
+				if (datatypeSQL is CharacterStringSQLDataType || datatypeSQL is TimeDateSQLDataType || datatypeSQL is BLOBSQLDataType || datatypeSQL is CLOBSQLDataType)
+				{
+					text3 = "'";
+				}
+				text = "" + text + " default ";
+				text = "" + text + text3;
+				text = "" + text + text2;
+				text = "" + text + text3;
+			}
+			return text;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(new byte[]
+				{
+					161, 159, 118, 134, 106, 58, 166, 127, 13, 104,
+					157, 187, 156
+				})]
+		public virtual string getCreateDDL()
+		{
+			// Returns an empty string for a missing or empty name, and getModifyDDL relies on
+			// that.
+			if (getName() == null || getName().Length < 1)
+			{
+				return "";
+			}
+			// Yields a clause like "\"ID\" INTEGER not null default 0". The name is always quoted,
+			// so its case is kept.
+			string text = "\"" + SQLCoreModelPlugin.escapeIdentifier(getName()) + "\" ";
+			text = "" + text + datatypeSQL.getName() + getSQLCodeType();
+			if (!isNullable())
+			{
+				text = "" + text + " not null";
+			}
+			else
+			{
+				text = "" + text + " null";
+			}
+			text = "" + text + getDefaultSQL();
+			return text;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(new byte[]
+				{
+					162, 84, 198, 155, 155
+				})]
+		private static string getCMDSeparatorWithNewLine()
+		{
+			string text = SQLCoreModelPlugin.LINE_SEP;
+			text = "" + text + "//";
+			return text + SQLCoreModelPlugin.LINE_SEP;
+		}
+
+		[LineNumberTable(new byte[]
+				{
+					159, 56, 102, 159, 0, 142, 137, 99, 105, 137,
+					99, 105, 137, 142
+				})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override object eGet(int featureID, bool resolve, bool coreType)
+		{
+			int i = (resolve?1:0);
+			int i2 = (coreType?1:0);
+			switch (featureID)
+			{
+				case 12:
+					return java.lang.Boolean.valueOf(isNullable());
+				case 13:
+					return getDefaultValue();
+				// With resolve false the raw reference is returned, which may still be an
+				// unresolved proxy.
+				case 14:
+					if (i != 0)
+					{
+						return getColumnBasedObject();
+					}
+					return basicGetColumnBasedObject();
+				case 15:
+					if (i != 0)
+					{
+						return getOriginalColumn();
+					}
+					return basicGetOriginalColumn();
+				case 16:
+					return java.lang.Integer.valueOf(getPosition());
+				default:
+					return base.eGet(featureID, i != 0, i2 != 0);
+			}
+		}
+
+		[LineNumberTable(new byte[]
+				{
+					161, 2, 159, 0, 113, 131, 108, 131, 108, 131,
+					113, 131, 104
+				})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override void eSet(int featureID, object newValue)
+		{
+			switch (featureID)
+			{
+				// Feature 15, the original column, has no case here and goes to the base class.
+				case 12:
+					setNullable(((java.lang.Boolean) newValue).booleanValue());
+					break;
+				case 13:
+					setDefaultValue((string) newValue);
+					break;
+				case 14:
+					setColumnBasedObject((ColumnBasedObject) newValue);
+					break;
+				case 16:
+					setPosition(((java.lang.Integer) newValue).intValue());
+					break;
+				default:
+					base.eSet(featureID, newValue);
+					break;
+			}
+		}
+
+		[LineNumberTable(new byte[]
+				{
+					161, 26, 159, 0, 103, 131, 107, 131, 103, 131,
+					103, 131, 103
+				})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override void eUnset(int featureID)
+		{
+			switch (featureID)
+			{
+				// Unsetting restores the same defaults the constructor assigns.
+				case 12:
+					setNullable(true);
+					break;
+				case 13:
+					setDefaultValue(DEFAULT_VALUE_EDEFAULT);
+					break;
+				case 14:
+					setColumnBasedObject(null);
+					break;
+				case 16:
+					setPosition(0);
+					break;
+				default:
+					base.eUnset(featureID);
+					break;
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(new byte[]
+				{
+					161, 50, 159, 0, 140, 159, 13, 140, 140, 140
+				})]
+		public override bool eIsSet(int featureID)
+		{
+			switch (featureID)
+			{
+				case 12:
+					if (nullable)
+					{
+						return false;
+					}
+					return true;
+				case 13:
+					// The default value is null, so a set default value is any non-null string,
+					// including an empty one.
+					if (DEFAULT_VALUE_EDEFAULT == null)
+					{
+						return defaultValue != null;
+					}
+					return !DEFAULT_VALUE_EDEFAULT.Equals(defaultValue);
+				case 14:
+					if (columnBasedObject != null)
+					{
+						return true;
+					}
+					return false;
+				case 15:
+					if (originalColumn != null)
+					{
+						return true;
+					}
+					return false;
+				// Position 0 is the default, so it reads as unset.
+				case 16:
+					if (position != 0)
+					{
+						return true;
+					}
+					return false;
+				default:
+					return base.eIsSet(featureID);
+			}
+		}
+
+		[LineNumberTable(new byte[]
+				{
+					161, 72, 104, 137, 113, 108, 109, 108, 109, 108,
+					109, 105
+				})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override string toString()
+		{
+			if (eIsProxy())
+			{
+				return base.toString();
+			}
+			StringBuffer stringBuffer = new StringBuffer(base.toString());
+			stringBuffer.append(" (nullable: ");
+			stringBuffer.append(nullable);
+			stringBuffer.append(", defaultValue: ");
+			stringBuffer.append(defaultValue);
+			stringBuffer.append(", position: ");
+			stringBuffer.append(position);
+			stringBuffer.append(')');
+			return stringBuffer.ToString();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual string getCreateCommentDDL()
+		{
+			string text = "";
+			// Only tables get a schema prefix; other column based objects are named as
+			// "object"."column".
+			if (getColumnBasedObject() is TableImpl)
+			{
+				string text2 = SQLCoreModelPlugin.escapeIdentifier(((TableImpl) getColumnBasedObject()).getSchema().getName());
+				text = "" + text + "\"" + text2 + "\".";
+			}
+			string text3 = SQLCoreModelPlugin.escapeIdentifier(getColumnBasedObject().getName());
+			string text4 = SQLCoreModelPlugin.escapeIdentifier(getName());
+			text = "" + text + "\"" + text3 + "\".\"" + text4 + "\"";
+			Descriptions descriptions = getDescriptions();
+			// Without a non-empty default description the result is null, not an empty string.
+			if (descriptions != null && descriptions.getDefaultDescription() != null && descriptions.getDefaultDescription().Length > 0)
+			{
+				string description = descriptions.getDefaultDescription();
+				return "comment on column " + text + " is '" + SQLCoreModelPlugin.escapeQualifier(description) + "'";
+			}
+			return null;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual string getModifyCommentDDL()
+		{
+			// Without an original snapshot there is nothing to compare, so no comment command is
+			// produced.
+			if (originalColumn == null)
+			{
+				return null;
+			}
+			string text = "";
+			if (getColumnBasedObject() is TableImpl)
+			{
+				string text2 = SQLCoreModelPlugin.escapeIdentifier(((TableImpl) getColumnBasedObject()).getSchema().getName());
+				text = "" + text + "\"" + text2 + "\".";
+			}
+			string text3 = SQLCoreModelPlugin.escapeIdentifier(getColumnBasedObject().getName());
+			string text4 = SQLCoreModelPlugin.escapeIdentifier(getName());
+			text = "" + text + "\"" + text3 + "\".\"" + text4 + "\"";
+			string newDescription = null;
+			Descriptions descriptions = getDescriptions();
+			if (descriptions != null && descriptions.getDefaultDescription() != null && descriptions.getDefaultDescription().Length > 0)
+			{
+				newDescription = descriptions.getDefaultDescription();
+			}
+			string oldDescription = null;
+			Descriptions originalDescriptions = originalColumn.getDescriptions();
+			if (originalDescriptions != null && originalDescriptions.getDefaultDescription() != null && originalDescriptions.getDefaultDescription().Length > 0)
+			{
+				oldDescription = originalDescriptions.getDefaultDescription();
+			}
+			// A comment is emitted only when the new description is non-empty and differs from the
+			// old one. Clearing a description therefore produces no command.
+			if (newDescription != null && (oldDescription == null || !newDescription.Equals(oldDescription)))
+			{
+				return "comment on column " + text + " is '" + SQLCoreModelPlugin.escapeQualifier(newDescription) + "'";
+			}
+			return null;
+		}
+
+		[LineNumberTable(new byte[]
+				{
+					160, 200, 112, 108, 103, 99, 162, 110, 162, 100,
+					114, 115, 226, 61, 244, 72, 139
+				})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual bool isPrimaryKeyPart()
+		{
+			// Membership is decided by comparing constraint column names with this column's name.
+			// Object identity is not used.
+			if (getColumnBasedObject() is BaseTable)
+			{
+				BaseTable baseTable = (BaseTable) getColumnBasedObject();
+				PrimaryKey primaryKey = baseTable.getPrimaryKey();
+				if (primaryKey == null)
+				{
+					return false;
+				}
+				if (primaryKey.getConstraintColumns().size() < 1)
+				{
+					return false;
+				}
+				for (int i = 0; i < primaryKey.getConstraintColumns().size(); i++)
+				{
+					ConstraintColumn constraintColumn = (ConstraintColumn) primaryKey.getConstraintColumns().get(i);
+					if (constraintColumn.getName().Equals(getName()))
+					{
+						return true;
+					}
+				}
+			}
+			else
+			{
+				// Only base tables have a primary key here; any other owner throws.
+				throw new UnsupportedOperationException();
+			}
+			return false;
+		}
+
+		[LineNumberTable(new byte[]
+				{
+					161, 241, 107, 118, 134, 108, 145, 102, 98, 109,
+					123, 191, 12, 223, 12, 139, 155, 127, 1, 122,
+					127, 0, 255, 10, 61, 230, 70, 163, 168, 118,
+					150, 109, 123, 187, 107, 163, 103, 223, 30, 191,
+					28, 103, 101, 127, 16, 113, 253, 61, 248, 69
+				})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual string getModifyDDL()
+		{
+			// The command list is rebuilt on every call, so commands from an earlier call never
+			// leak into this result.
+			m_sqlCmds = new Vector();
+			// A column without a name yields no DDL at all, not even an add command.
+			if (getName() == null || getName().Length < 1)
+			{
+				return "";
+			}
+			string text = SQLCoreModelPlugin.escapeIdentifier(getName());
+			string text2 = SQLCoreModelPlugin.escapeIdentifier(getColumnBasedObject().getName());
+			string text3 = "alter table ";
+			string text4 = null;
+			if (getColumnBasedObject() is TableImpl)
+			{
+				text4 = SQLCoreModelPlugin.escapeIdentifier(((TableImpl) getColumnBasedObject()).getSchema().getName());
+				text3 = "" + text3 + "\"" + text4 + "\".";
+			}
+			text3 = "" + text3 + "\"" + text2 + "\"";
+			// With an original snapshot the column already exists and is altered in place; without
+			// one it is new and gets an add command.
+			if (originalColumn != null)
+			{
+				if (!getName().Equals(originalColumn.getName()))
+				{
+					// The rename goes first so that it comes before any alter in the joined
+					// script.
+					m_sqlCmds.add(new StringBuilder().append("rename column \"").append(text4).append("\".").append("\"").append(text2)
+						.append("\".")
+						.append("\"")
+						.append(SQLCoreModelPlugin.escapeIdentifier(originalColumn.getName()))
+						.append("\" to ")
+						.append("\"")
+						.append(text)
+						.append("\"")
+						.ToString());
+				}
+				// Both create clauses are compared with their leading quoted name cut off, so a
+				// pure rename does not also cause an alter. The cut uses the unescaped name length
+				// plus the two quotes. For a column ID, "\"ID\" INTEGER null" becomes " INTEGER
+				// null".
+				int num = 0;
+				string text5 = getCreateDDL();
+				if (text5.Length > getName().Length + 2)
+				{
+					text5 = text5.Substring(getName().Length + 2);
+				}
+				string text6 = originalColumn.getCreateDDL();
+				if (text6.Length > originalColumn.getName().Length + 2)
+				{
+					text6 = text6.Substring(originalColumn.getName().Length + 2);
+				}
+				if (!text5.Equals(text6))
+				{
+					num = 1;
+				}
+				if (num != 0)
+				{
+					// The alter carries the full create clause, new name included, which fits with
+					// the rename being emitted first.
+					m_sqlCmds.add("" + text3 + " alter (" + getCreateDDL() + ")");
+				}
+			}
+			else
+			{
+				m_sqlCmds.add("" + text3 + " add (" + getCreateDDL() + ")");
+			}
+			string text7 = "";
+			// Commands are joined with the separator only between them: one command gives no
+			// separator, and two give one separator with no trailing one.
+			for (int i = 0; i < m_sqlCmds.size(); i++)
+			{
+				text7 = "" + text7 + ((string) m_sqlCmds.get(i));
+				if (i < m_sqlCmds.size() - 1)
+				{
+					text7 = "" + text7 + getCMDSeparatorWithNewLine();
+				}
+			}
+			return text7;
+		}
+
+		[LineNumberTable(new byte[]
+				{
+					162, 97, 134, 108, 145, 98, 109, 123, 191, 12,
+					159, 28
+				})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual string getFullEscapedName()
+		{
+			string text = "";
+			string text2 = SQLCoreModelPlugin.escapeIdentifier(getName());
+			string text3 = SQLCoreModelPlugin.escapeIdentifier(getColumnBasedObject().getName());
+			if (getColumnBasedObject() is TableImpl)
+			{
+				string text4 = SQLCoreModelPlugin.escapeIdentifier(((TableImpl) getColumnBasedObject()).getSchema().getName());
+				text = "" + text + "\"" + text4 + "\".";
+			}
+			return "" + text + "\"" + text3 + "\".\"" + text2 + "\"";
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(new byte[]
+				{
+					162, 115, 108
+				})]
+		public virtual string getEscapedName()
+		{
+			string name = SQLCoreModelPlugin.escapeIdentifier(getName());
+			return "\"" + name + "\"";
+		}
+
+		[LineNumberTable(682)]
+		[Throws(new string[] { "java.sql.SQLException" })]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual DeployResult deployModifications(Connection connection)
+		{
+			throw new UnsupportedOperationException();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(new byte[]
+				{
+					162, 65, 144, 109, 157, 177, 113, 113, 113, 113,
+					113, 113, 113
+				})]
+		public virtual void prepareForModify()
+		{
+			// Snapshots the current state as the baseline that getModifyDDL and
+			// getModifyCommentDDL compare against. It must run before edits begin, and calling it
+			// again replaces the baseline.
+			originalColumn = TablesFactory.eINSTANCE.createColumn();
+			if (getColumnBasedObject() is TableImpl)
+			{
+				// For a table, the snapshot is attached to the table's original table, so its
+				// create clause reflects the pre-edit owner.
+				originalColumn.setColumnBasedObject(((TableImpl) getColumnBasedObject()).getOriginalTable());
+			}
+			else
+			{
+				originalColumn.setColumnBasedObject(getColumnBasedObject());
+			}
+			originalColumn.setDatatypeABAP(getDatatypeABAP());
+			originalColumn.setDatatypeSQL(getDatatypeSQL());
+			originalColumn.setNativeDatatype(getNativeDatatype());
+			originalColumn.setDefaultValue(getDefaultValue());
+			originalColumn.setDescriptions(getDescriptions());
+			originalColumn.setName(getName());
+			// Position is not copied, so it never takes part in the comparison.
+			originalColumn.setNullable(isNullable());
+		}
+	}
+}

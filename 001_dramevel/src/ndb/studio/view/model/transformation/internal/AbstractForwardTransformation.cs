@@ -1,0 +1,735 @@
+using dramevel.ndb.studio.bi.model.calculation;
+using dramevel.ndb.studio.bi.model.cube;
+using dramevel.ndb.studio.bi.model.datafoundation;
+using dramevel.ndb.studio.bi.model.dimension;
+using dramevel.ndb.studio.model.@base;
+using dramevel.ndb.studio.model.data;
+using dramevel.ndb.studio.model.data.entity;
+using dramevel.ndb.studio.model.data.type;
+using dramevel.ndb.studio.repository.model.resource;
+using dramevel.ndb.studio.sdk.@base;
+using dramevel.ndb.studio.sdk.resource.@base.core;
+using dramevel.ndb.studio.view.model.transformation.i18n;
+using dramevel.ndb.studio.view.model.view;
+using org.eclipse.emf.ecore.util;
+using org.eclipse.osgi.util;
+namespace dramevel.ndb.studio.view.model.transformation.@internal
+{
+	/// <summary>
+	/// Base for turning an analytic model (dimension or cube) into a column view. It adds layout
+	/// copying and the handling of elements whose source columns no longer exist.
+	/// </summary>
+	public abstract class AbstractForwardTransformation : AbstractTransformation
+	{
+		/// <summary>
+		/// Holds the same literal that transform checks with
+		/// Configuration.existsCommandLineParameter.
+		/// </summary>
+		private readonly string COMMANDLINE_ADJUST_DELETED_ELEMENTS;
+		private IResourceController resController;
+		private TransformationHelper helper;
+
+		/// <summary>
+		/// Copies each diagram shape's upper-left corner into the layout of the matching Input of
+		/// the column view. A dimension's data-foundation tables go on the default node. A cube's
+		/// tables go on the first view node that is not the default node. Shared dimensions and the
+		/// measure group also go on the default node. Sources that are neither Dimension nor Cube
+		/// are left untouched.
+		/// </summary>
+		private void processLayout(InformationModel informationModel, ColumnView node)
+		{
+			M2MLogManager.getLogger().fine("Processing layout...");
+			bool flag = informationModel is Dimension || informationModel is Cube;
+			if (flag)
+			{
+				DataFoundation dataFoundation = null;
+				ViewNode viewNode = null;
+				java.util.Iterator enumerator;
+				if (informationModel is Dimension)
+				{
+					dataFoundation = ((Dimension)informationModel).getPrivateDataFoundation();
+					viewNode = node.getDefaultNode();
+				}
+				else if (informationModel is Cube)
+				{
+					dataFoundation = ((Cube)informationModel).getPrivateMeasureGroup().getPrivateDataFoundation();
+					// For a cube, viewNode stays null if every view node is the default node. The
+					// helper lookup then receives null.
+					java.util.List viewNodes = (java.util.List)node.getViewNodes();
+					enumerator = viewNodes.iterator();
+					while (enumerator.hasNext())
+					{
+						ViewNode viewNode2 = (ViewNode)enumerator.next();
+						bool flag2 = viewNode2 != node.getDefaultNode();
+						if (flag2)
+						{
+							viewNode = viewNode2;
+							break;
+						}
+					}
+				}
+				java.util.Iterator enumerator2 = ((java.util.List)dataFoundation.getTableProxies().getTableProxy()).iterator();
+				while (enumerator2.hasNext())
+				{
+					TableProxy tableProxy = (TableProxy)enumerator2.next();
+					QualifiedColumnObjectName table = tableProxy.getTable();
+					Shape shape = null;
+					// A table with no alias (null or empty) is matched by its object name. An
+					// aliased table is matched by its alias, with the prefixed flag set so a shape
+					// lacking a namespace can still match.
+					bool flag3 = table.getAlias() == null || table.getAlias().Length == 0;
+					if (flag3)
+					{
+						shape = getShape(informationModel, table.getColumnObjectName(), table.getPhysicalSchemaName(), ModelObjectType.CATALOG);
+					}
+					else
+					{
+						shape = getShape(informationModel, table.getAlias(), table.getPhysicalSchemaName(), ModelObjectType.CATALOG, true);
+					}
+					bool flag4 = shape != null;
+					if (flag4)
+					{
+						// A shape without a matching Input is skipped. No new Input is created
+						// just to hold a position.
+						Input inputByQualifiedColumnObjectName = getHelper().getInputByQualifiedColumnObjectName(table, viewNode);
+						ShapeLayoutProperties shapeLayoutProperties = ViewFactory.eINSTANCE.createShapeLayoutProperties();
+						shapeLayoutProperties.setXCoordinate(shape.getUpperLeftCorner().getX());
+						shapeLayoutProperties.setYCoordinate(shape.getUpperLeftCorner().getY());
+						bool flag5 = inputByQualifiedColumnObjectName != null;
+						if (flag5)
+						{
+							inputByQualifiedColumnObjectName.setLayout(shapeLayoutProperties);
+						}
+					}
+				}
+				bool flag6 = informationModel is Cube;
+				if (flag6)
+				{
+					LogicalJoins sharedDimensions = ((Cube)informationModel).getPrivateMeasureGroup().getSharedDimensions();
+					enumerator = ((java.util.List)sharedDimensions.getLogicalJoin()).iterator();
+					while (enumerator.hasNext())
+					{
+						LogicalJoin logicalJoin = (LogicalJoin)enumerator.next();
+						string associatedObjectUri = logicalJoin.getAssociatedObjectUri();
+						// The namespace is null here, so getShape searches the measure group's own
+						// layout rather than the data foundation's. Shapes in that layout are
+						// keyed by the relative URI with suffix.
+						Shape shape2 = getShape(informationModel, getRelativeUriWithSuffix(associatedObjectUri), null, ModelObjectType.REPOSITORY);
+						bool flag7 = shape2 != null;
+						if (flag7)
+						{
+							Input inputForEntityURI = getHelper().getInputForEntityURI(logicalJoin.getAssociatedObjectUri(), node.getDefaultNode());
+							ShapeLayoutProperties shapeLayoutProperties2 = ViewFactory.eINSTANCE.createShapeLayoutProperties();
+							shapeLayoutProperties2.setXCoordinate(shape2.getUpperLeftCorner().getX());
+							shapeLayoutProperties2.setYCoordinate(shape2.getUpperLeftCorner().getY());
+							bool flag8 = inputForEntityURI != null;
+							if (flag8)
+							{
+								inputForEntityURI.setLayout(shapeLayoutProperties2);
+							}
+						}
+					}
+					// The measure group shape is placed on the first default-node input that wraps
+					// another view node. If no input does, its position is dropped.
+					Shape shape3 = getShape(informationModel, "MEASURE_GROUP", null, ModelObjectType.REPOSITORY);
+					bool flag9 = shape3 != null;
+					if (flag9)
+					{
+						Input input = null;
+						enumerator = ((java.util.List)node.getDefaultNode().getInputs()).iterator();
+						while (enumerator.hasNext())
+						{
+							Input input2 = (Input)enumerator.next();
+							bool flag10 = input2.getViewNode() != null;
+							if (flag10)
+							{
+								input = input2;
+								break;
+							}
+						}
+						bool flag11 = input != null;
+						if (flag11)
+						{
+							ShapeLayoutProperties shapeLayoutProperties3 = ViewFactory.eINSTANCE.createShapeLayoutProperties();
+							shapeLayoutProperties3.setXCoordinate(shape3.getUpperLeftCorner().getX());
+							shapeLayoutProperties3.setYCoordinate(shape3.getUpperLeftCorner().getY());
+							input.setLayout(shapeLayoutProperties3);
+						}
+					}
+				}
+				// A cube with no shared dimensions simply ends here after the table shapes.
+				return;
+			}
+
+		}
+
+		/// <summary>
+		/// Creates the helper lazily on first use and reuses it afterwards. Its collected
+		/// deleted-element proxies are read later in transform, so the same instance has to serve
+		/// the whole transformation.
+		/// </summary>
+		protected internal virtual TransformationHelper getHelper()
+		{
+			bool flag = helper == null;
+			if (flag)
+			{
+				helper = new TransformationHelper(resController);
+			}
+			return helper;
+		}
+
+		/// <summary>
+		/// Looks only at the join node named JOIN_NODE_DATA_FOUNDATION. It drops joins whose left
+		/// or right columns, text-join language column or temporal columns resolve to an
+		/// ElementDeletedProxy. Each drop adds an ERROR child to the result. The result keeps
+		/// status NONE even when children are added. With no such join node, or no joins, it
+		/// returns an empty NONE message.
+		/// </summary>
+		protected internal virtual IStatusMessage removeDeletedElementReferences(ColumnView view)
+		{
+			StatusMessage statusMessage = new StatusMessage(IStatusMessage.StatusType.NONE);
+			JoinNode joinNode = null;
+			java.util.Iterator enumerator = ((java.util.List)view.getViewNodes()).iterator();
+			while (enumerator.hasNext())
+			{
+				ViewNode viewNode = (ViewNode)enumerator.next();
+				bool flag = viewNode is JoinNode && viewNode.getName().Equals(AbstractTransformation.JOIN_NODE_DATA_FOUNDATION);
+				if (flag)
+				{
+					joinNode = (JoinNode)viewNode;
+					break;
+				}
+			}
+			bool flag2 = joinNode != null && joinNode.getJoins() != null;
+			if (flag2)
+			{
+				// Joins are first gathered here and removed after the scan. Removing them from the
+				// list while its iterator is still running would make the iterator fail.
+				java.util.ArrayList arrayList = new java.util.ArrayList(3);
+				java.util.Iterator enumerator2 = ((java.util.List)joinNode.getJoins()).iterator();
+				java.util.Iterator enumerator3;
+				while (enumerator2.hasNext())
+				{
+					Join join = (Join)enumerator2.next();
+					bool removed = false;
+					// Left columns are checked before right columns. The first deleted column
+					// found decides which input the message names.
+					enumerator3 = ((java.util.List)join.getLeftElementNames()).iterator();
+					while (enumerator3.hasNext())
+					{
+						string text = (string)enumerator3.next();
+						Element elementByName = join.getLeftInput().getStructure().getElementByName(text);
+						bool flag3 = elementByName != null && elementByName is ElementDeletedProxy;
+						if (flag3)
+						{
+							arrayList.add(join);
+							string text2 = NLS.bind(Messages.JOIN_REMOVED_JOIN_COLUMN_MISSING_YMSG, new string[]
+                {
+                    join.getLeftInput().getName(),
+                    join.getRightInput().getName(),
+                    text,
+                    join.getLeftInput().getName()
+                });
+							statusMessage.getChildren().add(new MissingElementStatusMessage(IStatusMessage.StatusType.ERROR, text2, text, join.getLeftInput().getEntity().getName(), join.getLeftInput().getEntity().getNameQualifier(), true));
+							removed = true;
+							break;
+						}
+					}
+					bool flag4 = removed;
+					if (flag4)
+					{
+						break;
+					}
+					enumerator3 = ((java.util.List)join.getRightElementNames()).iterator();
+					while (enumerator3.hasNext())
+					{
+						string text = (string)enumerator3.next();
+						Element elementByName2 = join.getRightInput().getStructure().getElementByName(text);
+						bool flag5 = elementByName2 != null && elementByName2 is ElementDeletedProxy;
+						if (flag5)
+						{
+							arrayList.add(join);
+							string text2 = NLS.bind(Messages.JOIN_REMOVED_JOIN_COLUMN_MISSING_YMSG, new string[]
+                {
+                    join.getLeftInput().getName(),
+                    join.getRightInput().getName(),
+                    text,
+                    join.getRightInput().getName()
+                });
+							statusMessage.getChildren().add(new MissingElementStatusMessage(IStatusMessage.StatusType.ERROR, text2, text, join.getRightInput().getEntity().getName(), join.getRightInput().getEntity().getNameQualifier(), true));
+							removed = true;
+							break;
+						}
+					}
+					bool flag6 = removed;
+					if (flag6)
+					{
+						break;
+					}
+					// Only text-table joins carry a language column. It is looked up on the right
+					// input.
+					bool flag7 = join.getJoinType() == JoinType.TEXT_TABLE;
+					if (flag7)
+					{
+						string textJoinLanguageElementName = join.getTextJoinLanguageElementName();
+						Element elementByName3 = join.getRightInput().getStructure().getElementByName(textJoinLanguageElementName);
+						bool flag8 = elementByName3 != null && elementByName3 is ElementDeletedProxy;
+						if (flag8)
+						{
+							arrayList.add(join);
+							string text3 = NLS.bind(Messages.JOIN_REMOVED_LANGU_COLUMN_MISSING_YMSG, new string[]
+                {
+                    join.getLeftInput().getName(),
+                    join.getRightInput().getName(),
+                    textJoinLanguageElementName,
+                    join.getRightInput().getName()
+                });
+							statusMessage.getChildren().add(new MissingElementStatusMessage(IStatusMessage.StatusType.ERROR, text3, textJoinLanguageElementName, join.getRightInput().getEntity().getName(), join.getRightInput().getEntity().getNameQualifier(), true));
+							break;
+						}
+					}
+					// Temporal checks run in a fixed order: temporal element on the left input,
+					// then the from-element on the right, then the to-element on the right. Only
+					// the first missing one is reported.
+					TemporalJoinProperties temporalJoinProperties = join.getTemporalJoinProperties();
+					bool flag9 = temporalJoinProperties != null;
+					if (flag9)
+					{
+						string temporalElementName = temporalJoinProperties.getTemporalElementName();
+						Element elementByName2 = join.getLeftInput().getStructure().getElementByName(temporalElementName);
+						bool flag10 = elementByName2 != null && elementByName2 is ElementDeletedProxy;
+						if (flag10)
+						{
+							arrayList.add(join);
+							string text4 = NLS.bind(Messages.JOIN_REMOVED_TEMPORAL_COLUMN_MISSING_YMSG, new string[]
+                {
+                    join.getLeftInput().getName(),
+                    join.getRightInput().getName(),
+                    temporalElementName,
+                    join.getLeftInput().getName()
+                });
+							statusMessage.getChildren().add(new MissingElementStatusMessage(IStatusMessage.StatusType.ERROR, text4, temporalElementName, join.getLeftInput().getEntity().getName(), join.getLeftInput().getEntity().getNameQualifier(), true));
+							break;
+						}
+						else
+						{
+							temporalElementName = temporalJoinProperties.getFromElementName();
+							elementByName2 = join.getRightInput().getStructure().getElementByName(temporalElementName);
+							bool flag11 = elementByName2 != null && elementByName2 is ElementDeletedProxy;
+							if (flag11)
+							{
+								arrayList.add(join);
+								string text5 = NLS.bind(Messages.JOIN_REMOVED_TEMPORAL_COLUMN_MISSING_YMSG, new string[]
+                    {
+                        join.getLeftInput().getName(),
+                        join.getRightInput().getName(),
+                        temporalElementName,
+                        join.getRightInput().getName()
+                    });
+								statusMessage.getChildren().add(new MissingElementStatusMessage(IStatusMessage.StatusType.ERROR, text5, temporalElementName, join.getRightInput().getEntity().getName(), join.getRightInput().getEntity().getNameQualifier(), true));
+								break;
+							}
+							else
+							{
+								temporalElementName = temporalJoinProperties.getToElementName();
+								elementByName2 = join.getRightInput().getStructure().getElementByName(temporalElementName);
+								bool flag12 = elementByName2 != null && elementByName2 is ElementDeletedProxy;
+								if (flag12)
+								{
+									arrayList.add(join);
+									string text6 = NLS.bind(Messages.JOIN_REMOVED_TEMPORAL_COLUMN_MISSING_YMSG, new string[]
+                        {
+                            join.getLeftInput().getName(),
+                            join.getRightInput().getName(),
+                            temporalElementName,
+                            join.getRightInput().getName()
+                        });
+									statusMessage.getChildren().add(new MissingElementStatusMessage(IStatusMessage.StatusType.ERROR, text6, temporalElementName, join.getRightInput().getEntity().getName(), join.getRightInput().getEntity().getNameQualifier(), true));
+									break;
+								}
+							}
+						}
+					}
+				}
+				enumerator3 = arrayList.iterator();
+				while (enumerator3.hasNext())
+				{
+					Join join2 = (Join)enumerator3.next();
+					((java.util.List)joinNode.getJoins()).remove(join2);
+				}
+				// Clearing the list does not affect the removals already made.
+				arrayList.clear();
+			}
+			return statusMessage;
+		}
+
+		/// <summary>
+		/// Picks the layout from the model type. A dimension uses its data foundation. A cube uses
+		/// the measure group when no namespace is given and the data foundation otherwise. A
+		/// calculation scenario uses its own layout. A shape must match on object name and model
+		/// object type. When isShapeConceptPrefixed is set and the shape has no namespace, the
+		/// namespace is not compared. Otherwise it must match too. The first matching shape wins,
+		/// and null means none matched.
+		/// </summary>
+		private Shape getShape(InformationModel informationModel, string objectName, string nameSpace, ModelObjectType objectType, bool isShapeConceptPrefixed)
+		{
+			Layout layout = null;
+			bool flag = informationModel is Dimension;
+			if (flag)
+			{
+				layout = ((Dimension)informationModel).getPrivateDataFoundation().getLayout();
+			}
+			else
+			{
+				bool flag2 = informationModel is Cube;
+				if (flag2)
+				{
+					bool flag3 = nameSpace == null || nameSpace.Length == 0;
+					if (flag3)
+					{
+						layout = ((Cube)informationModel).getPrivateMeasureGroup().getLayout();
+					}
+					else
+					{
+						layout = ((Cube)informationModel).getPrivateMeasureGroup().getPrivateDataFoundation().getLayout();
+					}
+				}
+				else
+				{
+					bool flag4 = informationModel is CalculationScenario;
+					if (flag4)
+					{
+						layout = ((CalculationScenario)informationModel).getLayout();
+					}
+				}
+			}
+			java.util.Iterator enumerator = ((java.util.List)layout.getShapes().getShape()).iterator();
+			while (enumerator.hasNext())
+			{
+				Shape shape = (Shape)enumerator.next();
+				bool flag5 = objectName == null && shape.getModelObjectName() == null || objectName.Equals(shape.getModelObjectName());
+				if (flag5)
+				{
+					bool flag6 = isShapeConceptPrefixed && shape.getNameSpace() == null;
+					if (!flag6)
+					{
+						bool flag7 = nameSpace == null && shape.getNameSpace() == null || nameSpace.Equals(shape.getNameSpace());
+						if (flag7)
+						{
+							bool flag8 = objectType == null && shape.getModelObjectType() == null || objectType.Equals(shape.getModelObjectType());
+							if (flag8)
+							{
+								return shape;
+							}
+						}
+					}
+					else
+					{
+						bool flag9 = objectType == null && shape.getModelObjectType() == null || objectType.Equals(shape.getModelObjectType());
+						if (flag9)
+						{
+							return shape;
+						}
+					}
+				}
+			}
+			return null;
+		}
+
+		/// <summary>
+		/// Convenience overload for unprefixed lookups, where the namespace always takes part in
+		/// the match.
+		/// </summary>
+		private Shape getShape(InformationModel informationModel, string objectName, string nameSpace, ModelObjectType objectType)
+		{
+			return getShape(informationModel, objectName, nameSpace, objectType, false);
+		}
+
+		/// <summary>
+		/// The true flag is passed through to AbstractTransformation unchanged.
+		/// </summary>
+		protected internal AbstractForwardTransformation(IResourceController resourceController) : base(resourceController, true)
+		{
+			COMMANDLINE_ADJUST_DELETED_ELEMENTS = "adjustdeletedelements";
+			resController = resourceController;
+		}
+
+		/// <summary>
+		/// Copies header data from the source model. Name comes from the model id, qualifier from
+		/// the package name, plus label, data category, hidden flag, origin, default schema and
+		/// client settings. If the types are not InformationModel and ColumnView, nothing changes
+		/// and OK is still returned.
+		/// </summary>
+		protected internal override IStatusMessage transformInternal(object sourceModel, object targetModel)
+		{
+			bool flag = sourceModel is InformationModel && targetModel is ColumnView;
+			if (flag)
+			{
+				InformationModel informationModel = (InformationModel)sourceModel;
+				ColumnView columnView = (ColumnView)targetModel;
+				columnView.setName(informationModel.getId());
+				columnView.setNameQualifier(informationModel.getMetadata().getPackageName());
+				bool flag2 = informationModel.getDescriptions() != null && informationModel.getDescriptions().getDefaultDescription() != null;
+				if (flag2)
+				{
+					// End-user texts are created only when a default description exists. A view
+					// without a description keeps whatever texts it already has.
+					bool flag3 = columnView.getEndUserTexts() == null;
+					if (flag3)
+					{
+						columnView.setEndUserTexts(BaseFactory.eINSTANCE.createEndUserTexts());
+					}
+					columnView.getEndUserTexts().setLabel(informationModel.getDescriptions().getDefaultDescription());
+				}
+				// Only REPORTING_ENABLED yields a visible DIMENSION or CUBE view. Every other
+				// visibility gives a hidden DEFAULT view.
+				bool flag4 = informationModel.getVisibility() == dramevel.ndb.studio.bi.model.datafoundation.Visibility.REPORTING_ENABLED;
+				if (flag4)
+				{
+					bool flag5 = informationModel is Dimension;
+					if (flag5)
+					{
+						columnView.setDataCategory(DataCategory.DIMENSION);
+					}
+					else
+					{
+						columnView.setDataCategory(DataCategory.CUBE);
+					}
+					columnView.setHidden(false);
+				}
+				else
+				{
+					columnView.setDataCategory(DataCategory.DEFAULT);
+					columnView.setHidden(true);
+				}
+				bool flag6 = ((AbstractRepositoryObject)informationModel).getOrigin() != null;
+				if (flag6)
+				{
+					// The origin is deep-copied so the source model keeps its own instance. An EMF
+					// object can have only one container.
+					columnView.setOrigin((Origin)EcoreUtil.copy(((AbstractRepositoryObject)informationModel).getOrigin()));
+				}
+				// Derived dimensions keep the schema and client settings of the view they derive
+				// from, so this block is skipped for them.
+				bool flag7 = !(informationModel is DerivedDimension);
+				if (flag7)
+				{
+					bool flag8 = informationModel.getDefaultSchema() != null;
+					if (flag8)
+					{
+						columnView.setDefaultSchema((SchemaMappingBasedObject)EcoreUtil.copy(informationModel.getDefaultSchema()));
+					}
+					bool flag9 = informationModel.getDefaultClient() != null && informationModel.getDefaultClient().Length != 0;
+					if (flag9)
+					{
+						columnView.setClientDependent(true);
+						// The literal $$client$$ makes the view client dependent without setting a
+						// fixed client.
+						bool flag10 = !informationModel.getDefaultClient().Equals("$$client$$");
+						if (flag10)
+						{
+							string text = informationModel.getDefaultClient();
+							try
+							{
+								// The client must fit a short. For example, "800" becomes 800,
+								// while "70000" or "abc" throws. The view then stays client
+								// dependent with no fixed client, and only a log line records it.
+								columnView.setFixedClient(java.lang.Short.parseShort(text));
+							}
+							catch (java.lang.NumberFormatException)
+							{
+								M2MLogManager.getLogger().severe("Default client " + text + " is incompatible, hence ignored");
+							}
+
+						}
+					}
+					else
+					{
+						columnView.setClientDependent(false);
+					}
+				}
+			}
+            return new StatusMessage(IStatusMessage.StatusType.OK);
+		}
+
+		public override IStatusMessage transform(object sourceModel, object targetModel)
+		{
+			// The base transformation runs first, so the view nodes and inputs exist before
+			// processLayout looks them up.
+			IStatusMessage statusMessage = base.transform(sourceModel, targetModel);
+			bool flag = sourceModel is InformationModel && targetModel is ColumnView && !(sourceModel is DerivedDimension);
+			if (flag)
+			{
+				processLayout((InformationModel)sourceModel, (ColumnView)targetModel);
+			}
+			// Maps each ElementDeletedProxy to the entity or column view that owns it.
+			java.util.Map elementDeletedProxies = getHelper().getElementDeletedProxies();
+			bool flag2 = targetModel is ColumnView && elementDeletedProxies != null && elementDeletedProxies.size() > 0;
+			if (flag2)
+			{
+				// With the option set, references are repaired. Without it, each missing column is
+				// only reported.
+				bool flag3 = Configuration.existsCommandLineParameter("adjustdeletedelements");
+				if (flag3)
+				{
+					M2MLogManager.getLogger().info("Removing references to missing elements if any");
+					// Joins are removed before the proxies are taken out of their owners. The join
+					// check finds missing columns by resolving names to ElementDeletedProxy, which
+					// needs the proxies still in place.
+					IStatusMessage statusMessage2 = removeDeletedElementReferences((ColumnView)targetModel);
+					bool flag4 = elementDeletedProxies != null && elementDeletedProxies.size() > 0;
+					if (flag4)
+					{
+						java.util.Iterator enumerator = elementDeletedProxies.entrySet().iterator();
+						while (enumerator.hasNext())
+						{
+							java.util.Map.Entry dictionaryEntry = (java.util.Map.Entry)enumerator.next();
+							bool flag5 = dictionaryEntry.getKey() != null && dictionaryEntry.getValue() != null;
+							if (flag5)
+							{
+								// Proxies are removed from a column view's default node, or from a
+								// catalog-only entity. Proxies owned by other entities stay where
+								// they are.
+								bool flag6 = dictionaryEntry.getValue() is ColumnView;
+								if (flag6)
+								{
+									ViewNode defaultNode = ((ColumnView)dictionaryEntry.getValue()).getDefaultNode();
+									bool flag7 = defaultNode != null;
+									if (flag7)
+									{
+										((java.util.List)defaultNode.getElements()).remove(dictionaryEntry.getKey());
+									}
+								}
+								else
+								{
+									bool catalogOnly = ((Entity)dictionaryEntry.getValue()).isCatalogOnly();
+									if (catalogOnly)
+									{
+										((java.util.List)((Entity)dictionaryEntry.getValue()).getElements()).remove(dictionaryEntry.getKey());
+									}
+								}
+							}
+						}
+					}
+					// Join-removal messages are merged whenever their status is not OK.
+					// removeDeletedElementReferences always returns NONE, so this check always
+					// passes.
+					bool flag8 = statusMessage2.getStatus() != IStatusMessage.StatusType.OK;
+					if (flag8)
+					{
+						statusMessage.getChildren().addAll((java.util.Collection)statusMessage2.getChildren());
+					}
+				}
+				else
+				{
+					// The text stays null unless the owner is catalog-only, or is a column view
+					// whose execution engine is JOIN. A child message is still added for every
+					// entry.
+					java.util.Iterator enumerator2 = elementDeletedProxies.entrySet().iterator();
+					while (enumerator2.hasNext())
+					{
+						java.util.Map.Entry dictionaryEntry2 = (java.util.Map.Entry)enumerator2.next();
+						string text = null;
+						// valueOf keeps a null qualifier or name readable as "null" instead of
+						// throwing.
+						string text2 = java.lang.String.valueOf((object)((Entity)dictionaryEntry2.getValue()).getNameQualifier()) + "." + java.lang.String.valueOf((object)((Entity)dictionaryEntry2.getValue()).getName());
+						bool catalogOnly2 = ((Entity)dictionaryEntry2.getValue()).isCatalogOnly();
+						if (catalogOnly2)
+						{
+							text = NLS.bind(Messages.TABLE_COLUMN_MISSING_YMSG, new string[]
+                {
+                    ((ElementDeletedProxy)dictionaryEntry2.getKey()).getName(),
+                    text2
+                });
+						}
+						else
+						{
+							bool flag9 = dictionaryEntry2.getValue() is ColumnView;
+							if (flag9)
+							{
+								ExecutionHints executionHints = ((ColumnView)dictionaryEntry2.getValue()).getExecutionHints();
+								bool flag10 = executionHints.getEngine() == ColumnEngine.JOIN;
+								if (flag10)
+								{
+									text = NLS.bind(Messages.ATV_COLUMN_MISSING_YMSG, new string[]
+                    {
+                        ((ElementDeletedProxy)dictionaryEntry2.getKey()).getName(),
+                        text2
+                    });
+								}
+							}
+						}
+						MissingElementStatusMessage child = new MissingElementStatusMessage(IStatusMessage.StatusType.ERROR, text, ((ElementDeletedProxy)dictionaryEntry2.getKey()).getName(), ((Entity)dictionaryEntry2.getValue()).getName(), ((Entity)dictionaryEntry2.getValue()).getNameQualifier(), ((Entity)dictionaryEntry2.getValue()).isCatalogOnly());
+						statusMessage.getChildren().add(child);
+					}
+				}
+			}
+			// Logged once here, after all children are added, so the log shows the full result.
+			logStatusMessage(statusMessage);
+			return statusMessage;
+		}
+
+		protected internal override void cleanupTargetBeforeTransformation(object targetModel)
+		{
+			// Resets a target that already exists before it is filled again, so values left over
+			// from an earlier run do not mix with the new ones. Derived column views are left
+			// untouched.
+			bool flag = targetModel is ColumnView && !(targetModel is DerivedColumnView);
+			if (flag)
+			{
+				ColumnView columnView = (ColumnView)targetModel;
+				columnView.unsetDataCategory();
+				columnView.unsetCatalogOnly();
+				columnView.unsetClientDependent();
+				columnView.unsetDimensionType();
+				columnView.unsetFixedClient();
+				columnView.unsetReadOnly();
+				columnView.unsetReplicationEnabled();
+				columnView.unsetTableType();
+				columnView.setDefaultNode(null);
+				columnView.setExecutionHints(null);
+				columnView.setPhysicalSchemaName(null);
+				columnView.setQueryExpression(null);
+				columnView.setSchemaVersion(null);
+				bool flag2 = columnView.getElements() != null;
+				if (flag2)
+				{
+					((java.util.List)columnView.getElements()).clear();
+				}
+				bool flag3 = columnView.getInlineHierarchies() != null;
+				if (flag3)
+				{
+					((java.util.List)columnView.getInlineHierarchies()).clear();
+				}
+				bool flag4 = columnView.getKeyElements() != null;
+				if (flag4)
+				{
+					((java.util.List)columnView.getKeyElements()).clear();
+				}
+				bool flag5 = columnView.getParameters() != null;
+				if (flag5)
+				{
+					((java.util.List)columnView.getParameters()).clear();
+				}
+				bool flag6 = columnView.getRequiredObjects() != null;
+				if (flag6)
+				{
+					((java.util.List)columnView.getRequiredObjects()).clear();
+				}
+				bool flag7 = columnView.getVariables() != null;
+				if (flag7)
+				{
+					((java.util.List)columnView.getVariables()).clear();
+				}
+				bool flag8 = columnView.getViewNodes() != null;
+				if (flag8)
+				{
+					((java.util.List)columnView.getViewNodes()).clear();
+				}
+				// Runs last, after every list has been cleared, so the defaults it sets are not
+				// wiped.
+				columnView.setDefaultModelElements();
+			}
+		}
+	}
+}

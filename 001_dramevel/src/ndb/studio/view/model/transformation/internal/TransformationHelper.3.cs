@@ -1,0 +1,622 @@
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+using java.lang;
+using java.util;
+using dramevel.ndb.studio.bi.model.calculation;
+using dramevel.ndb.studio.bi.model.datafoundation;
+using dramevel.ndb.studio.bi.model.dimension;
+using dramevel.ndb.studio.bi.model.variable;
+using dramevel.ndb.studio.model.@base;
+using dramevel.ndb.studio.model.data.entity;
+using dramevel.ndb.studio.model.data.hier;
+using dramevel.ndb.studio.model.data.type;
+using dramevel.ndb.studio.repository.model.resource;
+using dramevel.ndb.studio.sdk.@base;
+using dramevel.ndb.studio.sdk.resource.@base.core;
+using dramevel.ndb.studio.view.model.param;
+using dramevel.ndb.studio.view.model.transformation;
+using dramevel.ndb.studio.view.model.view;
+using Attribute = dramevel.ndb.studio.bi.model.datafoundation.Attribute;
+using Hierarchy = dramevel.ndb.studio.bi.model.dimension.Hierarchy;
+using Input = dramevel.ndb.studio.view.model.view.Input;
+using Join = dramevel.ndb.studio.view.model.view.Join;
+using Level = dramevel.ndb.studio.bi.model.dimension.Level;
+using LeveledHierarchy = dramevel.ndb.studio.bi.model.dimension.LeveledHierarchy;
+using ParentChildHierarchy = dramevel.ndb.studio.bi.model.dimension.ParentChildHierarchy;
+using ResourceType = dramevel.ndb.studio.sdk.@base.ResourceType;
+namespace dramevel.ndb.studio.view.model.transformation.@internal
+{
+    public sealed partial class TransformationHelper : AbstractTransformationHelper
+    {
+        /// <summary>
+        /// Converts a table proxy into an input on the given node. An ERROR status throws before
+        /// the node is changed; any other status lets the input be added and remembered.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 160, 142, 139, 108, 130, 105, 109, 188, 130, 200, 173, 135 })]
+        [Throws(new string[] { "dramevel.ndb.studio.view.model.transformation.InvalidModelTypeException" })]
+        public Input createInputFromTableProxy(TableProxy tableProxy, ViewNode viewNode)
+        {
+            Input input = ViewFactory.eINSTANCE.createInput();
+            TableProxyToInput tableProxyToInput = new TableProxyToInput(resController);
+            IStatusMessage status = ((ITransformation)tableProxyToInput).transform((object)tableProxy, (object)input);
+            if (object.ReferenceEquals(status.getStatus(), dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR))
+            {
+                throw new InvalidModelTypeException(status);
+            }
+            ((List)viewNode.getInputs()).add((object)input);
+            // Registers the input after it is added so that later lookups by table name, such as
+            // those made for data foundation joins, can find it.
+            rememberInput(input);
+            return input;
+        }
+
+        /// <summary>
+        /// Builds a view-model join from a data foundation join. Each table reference is resolved
+        /// to an input that already exists on the join node, and each column is mapped to the name
+        /// of the entity element it refers to.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 161, 93, 98, 98, 103, 203, 104, 110, 167, 104, 110, 199, 103, 104, 155, 168, 153, 107, 100, 211, 121, 108, 100, 243, 50, 253, 84, 113, 209, 120, 104, 117, 104, 108, 173 })]
+        public Join createJoinFromDFJoin(dramevel.ndb.studio.bi.model.datafoundation.Join dfJoin, JoinNode joinNode)
+        {
+            Input input = null;
+            Input input2 = null;
+            // Clears the status of any earlier operation so it does not carry over into this
+            // conversion.
+            lastOperationStatus = null;
+            Join join = ViewFactory.eINSTANCE.createJoin();
+            if (dfJoin.getLeftTable() != null)
+            {
+                input = getInputByQualifiedColumnObjectName(dfJoin.getLeftTable(), joinNode);
+                join.setLeftInput(input);
+            }
+            if (dfJoin.getRightTable() != null)
+            {
+                input2 = getInputByQualifiedColumnObjectName(dfJoin.getRightTable(), joinNode);
+                join.setRightInput(input2);
+            }
+            Entity entity = input.getEntity();
+            Entity entity2 = input2.getEntity();
+            if (dfJoin.getLeftColumns() != null && dfJoin.getLeftColumns().getColumnName() != null)
+            {
+                // Left and right columns are paired by position. The right column list has to be
+                // at least as long as the left one, or get(i) throws. A column that cannot be
+                // resolved adds no name for its side.
+                for (int i = 0; i < ((List)dfJoin.getLeftColumns().getColumnName()).size(); i++)
+                {
+                    string text = (string)((List)dfJoin.getLeftColumns().getColumnName()).get(i);
+                    Element elementByColumnName = getElementByColumnName(entity, text);
+                    if (elementByColumnName != null)
+                    {
+                        ((List)join.getLeftElementNames()).add((object)elementByColumnName.getName());
+                    }
+                    string text2 = (string)((List)dfJoin.getRightColumns().getColumnName()).get(i);
+                    Element elementByColumnName2 = getElementByColumnName(entity2, text2);
+                    if (elementByColumnName2 != null)
+                    {
+                        ((List)join.getRightElementNames()).add((object)elementByColumnName2.getName());
+                    }
+                }
+            }
+            join.setCardinality(dfJoin.getProperties().getCardinality());
+            join.setJoinType(dfJoin.getProperties().getJoinType());
+            // A text join is recognised only by the join type TEXT_TABLE. The language column is
+            // only read in that case, and it is resolved against the right table's entity.
+            join.setTextJoin(object.ReferenceEquals(JoinType.TEXT_TABLE, dfJoin.getProperties().getJoinType()));
+            if (join.isTextJoin() && dfJoin.getLanguageColumn() != null && !String.instancehelper_isEmpty(dfJoin.getLanguageColumn()))
+            {
+                string text3 = dfJoin.getLanguageColumn();
+                Element elementByColumnName3 = getElementByColumnName(entity2, text3);
+                join.setTextJoinLanguageElementName(elementByColumnName3.getName());
+            }
+            return join;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [Throws(new string[] { "dramevel.ndb.studio.view.model.transformation.TransformationException" })]
+        [LineNumberTable(new byte[] { 162, 103, 105 })]
+        public void maintainLabelMapping(Attribute attr, JoinNode joinNode)
+        {
+            // Passes no second join node. This overload covers the case where the label mapping
+            // concerns a single join node only.
+            maintainLabelMapping(attr, joinNode, (JoinNode)null);
+        }
+
+        /// <summary>
+        /// Creates an inline hierarchy from a leveled or parent-child hierarchy and adds it to the
+        /// view. Any other hierarchy type returns null and adds nothing.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[]
+        {
+            169, 63, 130, 107, 103, 107, 130, 104, 140, 104,
+            172, 103, 113, 125, 140, 201, 147, 105, 142, 238,
+            52, 236, 80, 107, 145, 107, 136, 108, 131, 105,
+            142, 105, 238, 72, 125, 127, 2, 172, 105, 147,
+            105, 179, 239, 53, 241, 78, 172, 105, 211, 99,
+            104, 127, 3, 114, 4, 233, 70, 100, 142, 175,
+            131, 127, 7, 159, 3, 174
+        })]
+        public InlineHierarchy createInlineHierarchyForHierarchy(Hierarchy hier, Dimension dime, ViewNode viewNode, ColumnView view)
+        {
+            object obj = null;
+            if (hier is LeveledHierarchy)
+            {
+                LeveledHierarchy leveledHierarchy = (LeveledHierarchy)hier;
+                dramevel.ndb.studio.model.data.hier.LeveledHierarchy leveledHierarchy2 = HierFactory.eINSTANCE.createLeveledHierarchy();
+                obj = leveledHierarchy2;
+                // Optional flags are copied only when set on the source, so unset flags keep the
+                // target's defaults.
+                if (leveledHierarchy.isSetAggregateAllNodes())
+                {
+                    leveledHierarchy2.setAggregateAllNodes(leveledHierarchy.isSetAggregateAllNodes());
+                }
+                if (leveledHierarchy.isSetWithRootNode())
+                {
+                    leveledHierarchy2.setAddUniqueRootNode(leveledHierarchy.isSetWithRootNode());
+                }
+                Levels levels = leveledHierarchy.getLevels();
+                if (levels != null && levels.getLevel() != null)
+                {
+                    Iterator iterator = ((List)levels.getLevel()).iterator();
+                    while (iterator.hasNext())
+                    {
+                        Level level = (Level)iterator.next();
+                        dramevel.ndb.studio.model.data.hier.Level level2 = HierFactory.eINSTANCE.createLevel();
+                        // A level without a level attribute is still added, but with no element
+                        // name. Level order follows the source order.
+                        if (level.getLevelAttribute() != null)
+                        {
+                            level2.setElementName(level.getLevelAttribute().getName());
+                        }
+                        if (level.isSetLevelType())
+                        {
+                            level2.setLevelType(level.getLevelType());
+                        }
+                        ((List)leveledHierarchy2.getLevels()).add((object)level2);
+                    }
+                }
+                if (leveledHierarchy.isSetNodeStyle())
+                {
+                    leveledHierarchy2.setNodeStyle(leveledHierarchy.getNodeStyle());
+                }
+            }
+            else if (hier is ParentChildHierarchy)
+            {
+                ParentChildHierarchy parentChildHierarchy = (ParentChildHierarchy)hier;
+                dramevel.ndb.studio.model.data.hier.ParentChildHierarchy parentChildHierarchy2 = HierFactory.eINSTANCE.createParentChildHierarchy();
+                obj = parentChildHierarchy2;
+                if (parentChildHierarchy.isSetAggregateAllNodes())
+                {
+                    parentChildHierarchy2.setAggregateAllNodes(parentChildHierarchy.isAggregateAllNodes());
+                }
+                if (parentChildHierarchy.isSetWithRootNode())
+                {
+                    parentChildHierarchy2.setAddUniqueRootNode(parentChildHierarchy.isSetWithRootNode());
+                }
+                // Explicit attribute/parent pairs take precedence. The single parent attribute and
+                // the dimension key are only used when no pairs are given.
+                if (parentChildHierarchy.getAttributeParentPair() != null && !((Collection)parentChildHierarchy.getAttributeParentPair()).isEmpty())
+                {
+                    Iterator iterator2 = ((List)parentChildHierarchy.getAttributeParentPair()).iterator();
+                    while (iterator2.hasNext())
+                    {
+                        AttributeParentPair attributeParentPair = (AttributeParentPair)iterator2.next();
+                        dramevel.ndb.studio.model.data.hier.ParentDefinition parentDefinition = HierFactory.eINSTANCE.createParentDefinition();
+                        if (attributeParentPair.getParentAttribute() != null)
+                        {
+                            parentDefinition.setParentName(attributeParentPair.getParentAttribute().getName());
+                        }
+                        if (attributeParentPair.getAttribute() != null)
+                        {
+                            parentDefinition.setElementName(attributeParentPair.getAttribute().getName());
+                        }
+                        ((List)parentChildHierarchy2.getParentDefinitions()).add((object)parentDefinition);
+                    }
+                }
+                else
+                {
+                    dramevel.ndb.studio.model.data.hier.ParentDefinition parentDefinition2 = HierFactory.eINSTANCE.createParentDefinition();
+                    if (parentChildHierarchy.getParentAttribute() != null)
+                    {
+                        parentDefinition2.setParentName(parentChildHierarchy.getParentAttribute().getName());
+                    }
+                    Attribute attribute = null;
+                    if (dime.getAttributes() != null)
+                    {
+                        Iterator iterator3 = ((List)dime.getAttributes().getAttribute()).iterator();
+                        while (iterator3.hasNext())
+                        {
+                            Attribute attribute2 = (Attribute)iterator3.next();
+                            // The child element is the attribute that is both the principal key
+                            // and a key. If several qualify, the last one in the list wins. If
+                            // none does, the parent definition has no element name.
+                            if (attribute2.isPrincipalKey() && attribute2.isKey())
+                            {
+                                attribute = attribute2;
+                            }
+                        }
+                    }
+                    if (attribute != null)
+                    {
+                        parentDefinition2.setElementName(attribute.getName());
+                    }
+                    ((List)parentChildHierarchy2.getParentDefinitions()).add((object)parentDefinition2);
+                }
+            }
+            // The name and description are applied only when a hierarchy was created, so an
+            // unsupported type leaves the view unchanged.
+            if (obj != null)
+            {
+                string name = hier.getName();
+                ((InlineHierarchy)obj).setName(name);
+                EcoreIDObjectWithDescription hierarchy = hier;
+                base.setDescription((IObjectWithDescription)obj, hierarchy);
+                ((List)view.getInlineHierarchies()).add((object)obj);
+            }
+            return (InlineHierarchy)obj;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [Throws(new string[] { "dramevel.ndb.studio.view.model.transformation.TransformationException" })]
+        [LineNumberTable(new byte[] { 169, 41, 139, 108, 135, 107, 98, 104, 104, 135, 104, 109, 135, 141, 109 })]
+        public Projection createProjectionForHangingDataSource(DataSource cvDataSource, ColumnView view)
+        {
+            // Wraps a data source that feeds no other node in its own projection so it still
+            // appears as a node of the view. The projection gets exactly one input and is added to
+            // the view's node list.
+            Projection projection = ViewFactory.eINSTANCE.createProjection();
+            projection.setName(cvDataSource.getName());
+            projection.setDataSource(true);
+            Input input = ViewFactory.eINSTANCE.createInput();
+            if (cvDataSource.getColumnObject() != null)
+            {
+                Entity entity = createEntityForDataSource(cvDataSource);
+                input.setEntity(entity);
+            }
+            // When both a column object and a resource URI are present, the entity resolved from
+            // the URI replaces the one built from the column object, because it is set second.
+            // When neither is present, the input is added with no entity.
+            if (cvDataSource.getResourceUri() != null)
+            {
+                Entity entity2 = getEntityByURI(cvDataSource.getResourceUri());
+                input.setEntity(entity2);
+            }
+            ((List)projection.getInputs()).add((object)input);
+            ((List)view.getViewNodes()).add((object)projection);
+            return projection;
+        }
+
+        /// <summary>
+        /// Returns the first node whose name equals the given name exactly (case-sensitive). It
+        /// throws instead of returning null, so callers need no null check.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [Throws(new string[] { "dramevel.ndb.studio.view.model.transformation.TransformationException" })]
+        [LineNumberTable(new byte[] { 167, 205, 122, 110, 2, 232, 69 })]
+        public ViewNode getViewNodeByName(ColumnView view, string name)
+        {
+            Iterator iterator = ((List)view.getViewNodes()).iterator();
+            while (iterator.hasNext())
+            {
+                ViewNode viewNode = (ViewNode)iterator.next();
+                if (String.instancehelper_equals(viewNode.getName(), (object)name))
+                {
+                    return viewNode;
+                }
+            }
+            string message = new StringBuilder().append("ViewNode with name ").append(name).append(" not found")
+                .toString();
+            throw new TransformationException(message);
+        }
+
+        /// <summary>
+        /// Builds a parameter mapping from a variable mapping: either a named parameter or a
+        /// constant value. It then looks for the input whose column view matches the target's
+        /// resource URI and attaches the mapping there.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[]
+        {
+            170, 102, 130, 104, 103, 107, 130, 104, 179, 103,
+            108, 131, 104, 205, 107, 136, 127, 8, 108, 115,
+            102, 107, 198, 99, 127, 1, 108, 127, 2, 122,
+            110, 112, 118, 112, 100, 226, 57, 12, 236, 79,
+            100, 144, 208, 144
+        })]
+        [Throws(new string[] { "dramevel.ndb.studio.view.model.transformation.TransformationException" })]
+        public AbstractParameterMapping createAbstractParameterMapping(AbstractVariableMapping absVarMapping, ColumnView view)
+        {
+            object obj2;
+            if (absVarMapping is VariableMapping)
+            {
+                VariableMapping variableMapping = (VariableMapping)(object)absVarMapping;
+                ParameterMapping parameterMapping = ParamFactory.eINSTANCE.createParameterMapping();
+                obj2 = parameterMapping;
+                if (variableMapping.getLocalVariable() != null)
+                {
+                    parameterMapping.setParameterName(variableMapping.getLocalVariable().getName());
+                }
+            }
+            else
+            {
+                // Any mapping that is not a VariableMapping is treated as a constant mapping.
+                // Another subtype would fail this cast.
+                ConstantVariableMapping constantVariableMapping = (ConstantVariableMapping)(object)absVarMapping;
+                ConstantParameterMapping constantParameterMapping = ParamFactory.eINSTANCE.createConstantParameterMapping();
+                obj2 = constantParameterMapping;
+                if (constantVariableMapping.getValue() != null)
+                {
+                    constantParameterMapping.setValue(constantVariableMapping.getValue());
+                }
+            }
+            // A mapping without a target variable is rejected. A target that has no resource URI
+            // still sets the input parameter name, but the mapping is returned without being
+            // attached to any input.
+            if (absVarMapping.getTargetVariable() != null)
+            {
+                QualifiedNameReference targetVariable = absVarMapping.getTargetVariable();
+                string name = targetVariable.getName();
+                ((AbstractParameterMapping)obj2).setParameterNameOfInput(name);
+                if (targetVariable.getResourceUri() != null)
+                {
+                    // The URI is split on "/" and read by position: segment 1 is the name
+                    // qualifier, segment 2 the server object type and segment 3 the object name.
+                    // With a leading slash, "/a/b/c" splits into "", "a", "b", "c". A URI with
+                    // fewer than four segments throws an index exception here.
+                    string[] array = String.instancehelper_split(targetVariable.getResourceUri(), "/");
+                    string text = array[1];
+                    ResourceType byServerObjectType = ResourceType.getByServerObjectType(array[2]);
+                    string text2 = array[3];
+                    Input input = null;
+                    Iterator iterator = ((List)view.getViewNodes()).iterator();
+                    while (iterator.hasNext())
+                    {
+                        ViewNode viewNode = (ViewNode)iterator.next();
+                        if (viewNode.getInputs() != null)
+                        {
+                            Iterator iterator2 = ((List)viewNode.getInputs()).iterator();
+                            while (iterator2.hasNext())
+                            {
+                                Input input2 = (Input)iterator2.next();
+                                if (input2.getEntity() != null && input2.getEntity() is ColumnView)
+                                {
+                                    ColumnView columnView = (ColumnView)input2.getEntity();
+                                    // An input matches only if the column view's name, its
+                                    // resource type (taken from its execution hints) and its name
+                                    // qualifier all equal the URI's segments. A name match alone
+                                    // is not enough.
+                                    if (String.instancehelper_equals(columnView.getName(), (object)text2) && Object.instancehelper_equals(getResourceTypeByExecutionHint(columnView.getExecutionHints()), (object)byServerObjectType) && String.instancehelper_equals(columnView.getNameQualifier(), (object)text))
+                                    {
+                                        input = input2;
+                                        // The break leaves only the inner loop over this node's
+                                        // inputs. The scan of the remaining view nodes continues,
+                                        // and a later match replaces this one.
+                                        break;
+                                    }
+                                }
+                            }
+                        }
+                    }
+                    // The mapping is attached to the matched input's parameter mappings. Without a
+                    // match the whole conversion fails rather than leaving the mapping unattached.
+                    if (input != null)
+                    {
+                        ((List)input.getParameterMappings()).add(obj2);
+                    }
+                    else
+                    {
+                        string detailMessage = "No input found with the given resource URI";
+                        throw new TransformationException(detailMessage);
+                    }
+                }
+            }
+            else
+            {
+                string detailMessage2 = "Variable Mapping does not have URI of target resource";
+                throw new TransformationException(detailMessage2);
+            }
+            return (AbstractParameterMapping)obj2;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [Throws(new string[] { "dramevel.ndb.studio.view.model.transformation.TransformationException" })]
+        [LineNumberTable(new byte[] { 168, 15, 130, 110, 148, 139, 122, 42, 232, 69, 233, 70, 174 })]
+        public Projection createProjectionForCVProjectionView(ProjectionView cvProjectionView, ColumnView view)
+        {
+            // Returns the cached projection if this source view was already converted. Otherwise
+            // it creates one input per source input, in order, and caches the result.
+            Projection projection;
+            if (mapCVToViewNode.containsKey(cvProjectionView))
+            {
+                projection = (Projection)mapCVToViewNode.get(cvProjectionView);
+            }
+            else
+            {
+                projection = ViewFactory.eINSTANCE.createProjection();
+                Iterator iterator = ((List)cvProjectionView.getInput()).iterator();
+                while (iterator.hasNext())
+                {
+                    dramevel.ndb.studio.bi.model.calculation.Input input = (dramevel.ndb.studio.bi.model.calculation.Input)iterator.next();
+                    createInputForCVInput(input, projection, view);
+                }
+                setViewNodeFromCalculationView(view, projection, cvProjectionView);
+                mapCVToViewNode.put((object)cvProjectionView, (object)projection);
+            }
+            return projection;
+        }
+
+        /// <summary>
+        /// Converts a join view into a join node with a single join, creating one input per side.
+        /// Results are cached per source view: repeated calls return the same node instead of
+        /// creating duplicate nodes and inputs.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [Throws(new string[] { "dramevel.ndb.studio.view.model.transformation.TransformationException" })]
+        [LineNumberTable(new byte[]
+        {
+            168, 65, 98, 98, 98, 98, 130, 110, 152, 140,
+            136, 114, 99, 203, 114, 99, 235, 69, 108, 99,
+            136, 99, 136, 104, 141, 104, 141, 117, 130, 104,
+            149, 144, 100, 238, 69, 107, 191, 1, 112, 201,
+            111, 180, 112, 169, 111, 244, 47, 236, 92, 100,
+            207, 234, 70, 175
+        })]
+        public JoinNode createJoinNodeForCVJoinView(JoinView cvJoinView, ColumnView view)
+        {
+            Input input = null;
+            Input input2 = null;
+            dramevel.ndb.studio.bi.model.calculation.Input input3 = null;
+            dramevel.ndb.studio.bi.model.calculation.Input input4 = null;
+            JoinNode joinNode;
+            // A cached node is returned as it is. Its inputs and join are not rebuilt.
+            if (mapCVToViewNode.containsKey(cvJoinView))
+            {
+                joinNode = (JoinNode)mapCVToViewNode.get(cvJoinView);
+            }
+            else
+            {
+                joinNode = ViewFactory.eINSTANCE.createJoinNode();
+                if (cvJoinView.getInput() != null)
+                {
+                    // The join view's first input becomes the left side and its second input
+                    // becomes the right side. The list must hold at least two entries, or get(1)
+                    // throws.
+                    input3 = (dramevel.ndb.studio.bi.model.calculation.Input)((List)cvJoinView.getInput()).get(0);
+                    if (input3 != null)
+                    {
+                        input2 = createInputForCVInput(input3, joinNode, view);
+                    }
+                    input4 = (dramevel.ndb.studio.bi.model.calculation.Input)((List)cvJoinView.getInput()).get(1);
+                    if (input4 != null)
+                    {
+                        input = createInputForCVInput(input4, joinNode, view);
+                    }
+                }
+                Join join = ViewFactory.eINSTANCE.createJoin();
+                if (input2 != null)
+                {
+                    join.setLeftInput(input2);
+                }
+                if (input != null)
+                {
+                    join.setRightInput(input);
+                }
+                if (cvJoinView.isSetCardinality())
+                {
+                    join.setCardinality(cvJoinView.getCardinality());
+                }
+                if (cvJoinView.isSetJoinType())
+                {
+                    join.setJoinType(cvJoinView.getJoinType());
+                }
+                // The language column of a text join is looked up in the right input's structure.
+                // An input without a structure fails the conversion. A column name that is not
+                // found leaves the language element unset.
+                if (cvJoinView.getLanguageColumn() != null && !String.instancehelper_isEmpty(cvJoinView.getLanguageColumn()))
+                {
+                    Element element;
+                    if (input.getStructure() != null)
+                    {
+                        element = input.getStructure().getElementByName(cvJoinView.getLanguageColumn());
+                    }
+                    else
+                    {
+                        string detailMessage = "Input has no Entity or ViewNode";
+                        throw new TransformationException(detailMessage);
+                    }
+                    if (element != null)
+                    {
+                        join.setTextJoinLanguageElementName(element.getName());
+                    }
+                }
+                if (cvJoinView.getJoinAttribute() != null)
+                {
+                    Iterator iterator = ((List)cvJoinView.getJoinAttribute()).iterator();
+                    while (iterator.hasNext())
+                    {
+                        JoinAttribute joinAttribute = (JoinAttribute)iterator.next();
+                        // Each join attribute is resolved through the attribute mapping of the
+                        // matching source input. The mapping's source name then selects the
+                        // element in that input's structure. Left and right names are added in
+                        // pairs, so both lists keep the same order.
+                        CalculationAttribute calculationAttribute = getCVAttributeMappingForJoinAttr(joinAttribute, input3);
+                        AttributeMapping attributeMapping = (AttributeMapping)calculationAttribute;
+                        string source = attributeMapping.getSource();
+                        Element elementByName = input2.getStructure().getElementByName(source);
+                        ((List)join.getLeftElementNames()).add((object)elementByName.getName());
+                        CalculationAttribute cVAttributeMappingForJoinAttr = getCVAttributeMappingForJoinAttr(joinAttribute, input4);
+                        AttributeMapping attributeMapping2 = (AttributeMapping)cVAttributeMappingForJoinAttr;
+                        string source2 = attributeMapping2.getSource();
+                        Element elementByName2 = input.getStructure().getElementByName(source2);
+                        ((List)join.getRightElementNames()).add((object)elementByName2.getName());
+                    }
+                }
+                if (join != null)
+                {
+                    ((List)joinNode.getJoins()).add((object)join);
+                }
+                // The node is filled from the source view and cached before returning, so a later
+                // request for the same source view reuses this node.
+                setViewNodeFromCalculationView(view, joinNode, cvJoinView);
+                mapCVToViewNode.put((object)cvJoinView, (object)joinNode);
+            }
+            return joinNode;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [Throws(new string[] { "dramevel.ndb.studio.view.model.transformation.TransformationException" })]
+        [LineNumberTable(new byte[] { 168, 40, 130, 110, 148, 139, 122, 42, 232, 69, 233, 70, 174 })]
+        public Aggregation createAggregationForCVAggregationView(AggregationView cvAggrView, ColumnView view)
+        {
+            // Uses the same once-only caching as the projection: inputs are created in source
+            // order, the node is filled from the source view, and it is cached before returning.
+            Aggregation aggregation;
+            if (mapCVToViewNode.containsKey(cvAggrView))
+            {
+                aggregation = (Aggregation)mapCVToViewNode.get(cvAggrView);
+            }
+            else
+            {
+                aggregation = ViewFactory.eINSTANCE.createAggregation();
+                Iterator iterator = ((List)cvAggrView.getInput()).iterator();
+                while (iterator.hasNext())
+                {
+                    dramevel.ndb.studio.bi.model.calculation.Input input = (dramevel.ndb.studio.bi.model.calculation.Input)iterator.next();
+                    createInputForCVInput(input, aggregation, view);
+                }
+                setViewNodeFromCalculationView(view, aggregation, cvAggrView);
+                mapCVToViewNode.put((object)cvAggrView, (object)aggregation);
+            }
+            return aggregation;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [Throws(new string[] { "dramevel.ndb.studio.view.model.transformation.TransformationException" })]
+        [LineNumberTable(new byte[] { 167, 214, 130, 110, 148, 139, 122, 42, 232, 69, 233, 70, 174 })]
+        public Union createUnionForCVUnionView(UnionView cvUnionView, ColumnView view)
+        {
+            // Uses the same once-only caching. A source view with no inputs gives a union with no
+            // inputs.
+            Union union;
+            if (mapCVToViewNode.containsKey(cvUnionView))
+            {
+                union = (Union)mapCVToViewNode.get(cvUnionView);
+            }
+            else
+            {
+                union = ViewFactory.eINSTANCE.createUnion();
+                Iterator iterator = ((List)cvUnionView.getInput()).iterator();
+                while (iterator.hasNext())
+                {
+                    dramevel.ndb.studio.bi.model.calculation.Input input = (dramevel.ndb.studio.bi.model.calculation.Input)iterator.next();
+                    createInputForCVInput(input, union, view);
+                }
+                setViewNodeFromCalculationView(view, union, cvUnionView);
+                mapCVToViewNode.put((object)cvUnionView, (object)union);
+            }
+            return union;
+        }
+    }
+}

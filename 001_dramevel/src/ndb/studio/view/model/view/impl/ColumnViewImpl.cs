@@ -1,0 +1,1256 @@
+using System;
+namespace dramevel.ndb.studio.view.model.view.impl
+{
+	/// An implementation of the model object 'Column View'.
+	[global::IKVM.Attributes.Implements(new string[] { "dramevel.ndb.studio.view.model.view.ColumnView" })]
+	public class ColumnViewImpl : global::dramevel.ndb.studio.model.data.entity.impl.EntityImpl, global::dramevel.ndb.studio.view.model.view.ColumnView
+	{
+		/// The default value of the 'Principal Key Element Name' attribute.
+		protected internal static readonly string PRINCIPAL_KEY_ELEMENT_NAME_EDEFAULT = null;
+		
+		/// The default value of the 'Client Dependent' attribute.
+		protected internal const bool CLIENT_DEPENDENT_EDEFAULT = true;
+		
+		/// The default value of the 'Fixed Client' attribute.
+		protected internal const short FIXED_CLIENT_EDEFAULT = 0;
+		
+		/// The default value of the 'Script Parameters Case Sensitive' attribute.
+		protected internal const bool SCRIPT_PARAMETERS_CASE_SENSITIVE_EDEFAULT = false;
+		
+		/// The cached value of the 'Client Dependent' attribute.
+		protected internal bool clientDependent = true;
+		
+		/// The cached value of the 'Fixed Client' attribute.
+		protected internal short fixedClient = 0;
+		
+		/// The cached value of the 'Principal Key Element Name' attribute
+		protected internal string principalKeyElementName = PRINCIPAL_KEY_ELEMENT_NAME_EDEFAULT;
+		
+		/// The cached value of the 'Script Parameters Case Sensitive' attribute
+		protected internal bool scriptParametersCaseSensitive = false;
+		
+		/// The cached value of the '{@link #getQueryExpression() <em>Query Expression</em>}' containment reference
+		protected internal dramevel.ndb.studio.model.data.type.Expression queryExpression;
+		
+		/// The cached value of the '{@link #getViewNodes() <em>View Nodes</em>}' containment reference list
+		[global::IKVM.Attributes.Signature("Lorg/eclipse/emf/common/util/EList<Lcom/sap/ndb/studio/view/model/view/ViewNode;>;")]
+		protected internal global::org.eclipse.emf.common.util.EList viewNodes;
+		
+		/// The cached value of the '{@link #getParameters() <em>Parameters</em>}' containment reference list
+		[global::IKVM.Attributes.Signature("Lorg/eclipse/emf/common/util/EList<Lcom/sap/ndb/studio/view/model/param/Parameter;>;")]
+		protected internal global::org.eclipse.emf.common.util.EList parameters;
+		
+		/// The cached value of the '{@link #getVariables() <em>Variables</em>}' containment reference list
+		[global::IKVM.Attributes.Signature("Lorg/eclipse/emf/common/util/EList<Lcom/sap/ndb/studio/view/model/param/Variable;>;")]
+		protected internal global::org.eclipse.emf.common.util.EList variables;
+		
+		/// The cached value of the '{@link #getDefaultSchema() <em>Default Schema</em>}' reference
+		protected internal dramevel.ndb.studio.model.@base.SchemaMappingBasedObject defaultSchema;
+		
+		/// The cached value of the '{@link #getExecutionHints() <em>Execution Hints</em>}' containment reference
+		protected internal ExecutionHints executionHints;
+		
+		/// The flag representing whether the Client Dependent attribute has been set or not.
+		protected internal bool clientDependentESet;
+		
+		/// The cached value of the '{@link #getDefaultNode() <em>Default Node</em>}' reference
+		protected internal ViewNode defaultNode;
+		
+		/// The flag representing whether the Fixed Client attribute has been set or not.
+		protected internal bool fixedClientESet;
+		
+		/// The flag representing whether the Script Parameters Case Sensitive attribute has been set or not.
+		protected internal bool scriptParametersCaseSensitiveESet;
+		public static void fhw()
+		{
+		}
+		
+		// This sets the containment field and records the change in the given chain without
+		// touching the inverse side. setQueryExpression and eInverseRemove handle that.
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetQueryExpression(global::dramevel.ndb.studio.model.data.type.Expression newQueryExpression, global::org.eclipse.emf.common.notify.NotificationChain msgs)
+		{
+			object obj = msgs;
+			dramevel.ndb.studio.model.data.type.Expression expression = queryExpression;
+			queryExpression = newQueryExpression;
+			global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl;
+			// A notification is only built when listeners exist. With none, the incoming chain is
+			// returned unchanged, and it may be null.
+			if (eNotificationRequired())
+			{
+				eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 22, expression, newQueryExpression);
+
+				// When the caller passed no chain, this single notification becomes the chain.
+				// Whoever receives the return value must dispatch it.
+				if ((global::org.eclipse.emf.common.notify.NotificationChain)obj == null)
+				{
+					obj = eNotificationImpl;
+				}
+				else
+				{
+					((global::org.eclipse.emf.common.notify.NotificationChain)obj).add(eNotificationImpl);
+				}
+			}
+			object o2 = obj;
+			global::org.eclipse.emf.common.notify.NotificationChain notificationChain = o2 as global::org.eclipse.emf.common.notify.NotificationChain;
+			// The value here is either the caller's chain or a notification that also acts as a
+			// chain. Any other type is treated as a class mismatch.
+			if (!(o2 is global::org.eclipse.emf.common.notify.NotificationChain) && o2 != null)
+			{
+				throw new global::java.lang.IncompatibleClassChangeError();
+			}
+			return notificationChain;
+		}
+		
+		// Same pattern as basicSetQueryExpression, for feature 18.
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetDefaultSchema(global::dramevel.ndb.studio.model.@base.SchemaMappingBasedObject newDefaultSchema, global::org.eclipse.emf.common.notify.NotificationChain msgs)
+		{
+			object obj = msgs;
+			dramevel.ndb.studio.model.@base.SchemaMappingBasedObject schemaMappingBasedObject = defaultSchema;
+			defaultSchema = newDefaultSchema;
+			global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl;
+			if (eNotificationRequired())
+			{
+				eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 18, schemaMappingBasedObject, newDefaultSchema);
+
+				if ((global::org.eclipse.emf.common.notify.NotificationChain)obj == null)
+				{
+					obj = eNotificationImpl;
+				}
+				else
+				{
+					((global::org.eclipse.emf.common.notify.NotificationChain)obj).add(eNotificationImpl);
+				}
+			}
+			object o2 = obj;
+			global::org.eclipse.emf.common.notify.NotificationChain notificationChain = o2 as global::org.eclipse.emf.common.notify.NotificationChain;
+			if (!(o2 is global::org.eclipse.emf.common.notify.NotificationChain) && o2 != null)
+			{
+				throw new global::java.lang.IncompatibleClassChangeError();
+			}
+			return notificationChain;
+		}
+		
+		// Same pattern as basicSetQueryExpression, for feature 19.
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetExecutionHints(ExecutionHints newExecutionHints, global::org.eclipse.emf.common.notify.NotificationChain msgs)
+		{
+			object obj = msgs;
+			ExecutionHints executionHints = this.executionHints;
+			this.executionHints = newExecutionHints;
+			global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl;
+			if (eNotificationRequired())
+			{
+				eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 19, executionHints, newExecutionHints);
+
+				if ((global::org.eclipse.emf.common.notify.NotificationChain)obj == null)
+				{
+					obj = eNotificationImpl;
+				}
+				else
+				{
+					((global::org.eclipse.emf.common.notify.NotificationChain)obj).add(eNotificationImpl);
+				}
+			}
+			object o2 = obj;
+			global::org.eclipse.emf.common.notify.NotificationChain notificationChain = o2 as global::org.eclipse.emf.common.notify.NotificationChain;
+			if (!(o2 is global::org.eclipse.emf.common.notify.NotificationChain) && o2 != null)
+			{
+				throw new global::java.lang.IncompatibleClassChangeError();
+			}
+			return notificationChain;
+		}
+		
+		// The list is created on first access and owns its contents. Feature 20 is the containment
+		// feature, so adding a parameter here sets this view as its container.
+		[global::IKVM.Attributes.Signature("()Lorg/eclipse/emf/common/util/EList<Lcom/sap/ndb/studio/view/model/param/Parameter;>;")]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public virtual global::org.eclipse.emf.common.util.EList getParameters()
+		{
+			if (parameters == null)
+			{
+				parameters = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.view.model.param.Parameter>.Value, this, 20);
+			}
+			return parameters;
+		}
+		
+		
+		// Created lazily as the containment list for feature 21.
+		[global::IKVM.Attributes.Signature("()Lorg/eclipse/emf/common/util/EList<Lcom/sap/ndb/studio/view/model/param/Variable;>;")]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public virtual global::org.eclipse.emf.common.util.EList getVariables()
+		{
+			if (variables == null)
+			{
+				variables = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.view.model.param.Variable>.Value, this, 21);
+			}
+			return variables;
+		}
+		
+		
+		// Created lazily as the containment list for feature 23.
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Signature("()Lorg/eclipse/emf/common/util/EList<Lcom/sap/ndb/studio/view/model/view/ViewNode;>;")]
+		public virtual global::org.eclipse.emf.common.util.EList getViewNodes()
+		{
+			if (viewNodes == null)
+			{
+				viewNodes = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<ViewNode>.Value, this, 23);
+			}
+			return viewNodes;
+		}
+		
+		public virtual global::dramevel.ndb.studio.model.@base.SchemaMappingBasedObject getDefaultSchema()
+		{
+			return defaultSchema;
+		}
+		
+		public virtual ExecutionHints getExecutionHints()
+		{
+			return executionHints;
+		}
+		
+		public virtual dramevel.ndb.studio.model.data.type.Expression getQueryExpression()
+		{
+			return queryExpression;
+		}
+		
+		public virtual bool isClientDependent()
+		{
+			return clientDependent;
+		}
+		
+		// A proxy default node is resolved on read and cached in the field. Listeners get a
+		// resolve notification only if resolution actually produced a different object.
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public virtual ViewNode getDefaultNode()
+		{
+			if (defaultNode != null && defaultNode.eIsProxy())
+			{
+				global::org.eclipse.emf.ecore.InternalEObject internalEObject = (global::org.eclipse.emf.ecore.InternalEObject)defaultNode;
+			defaultNode = (ViewNode)(this.eResolveProxy((global::org.eclipse.emf.ecore.InternalEObject)(object)defaultNode));
+				if ((object)defaultNode != (object)internalEObject && this.eNotificationRequired())
+				{
+					this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 25, internalEObject, defaultNode));
+				}
+			}
+			return defaultNode;
+		}
+		
+		// Returns the stored reference without resolving, and it may be a proxy. eGet uses this
+		// when resolve is false.
+		public virtual ViewNode basicGetDefaultNode()
+		{
+			return defaultNode;
+		}
+
+		public virtual short getFixedClient()
+		{
+			return fixedClient;
+		}
+		
+
+		public virtual string getPrincipalKeyElementName()
+		{
+			return principalKeyElementName;
+		}
+		
+		public virtual bool isScriptParametersCaseSensitive()
+		{
+			return scriptParametersCaseSensitive;
+		}
+
+		
+		// A new schema is detached from its old owner and attached here. The old one is detached
+		// from this view, then the field is set, and all notifications go out in one dispatch.
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public virtual void setDefaultSchema(dramevel.ndb.studio.model.@base.SchemaMappingBasedObject newDefaultSchema)
+		{
+			// Assigning the same object skips the inverse handshake. Listeners still receive a
+			// touch notification with identical old and new values.
+			if ((object)newDefaultSchema != (object)defaultSchema)
+			{
+				global::org.eclipse.emf.common.notify.NotificationChain notificationChain = null;
+				if (defaultSchema != null)
+				{
+				// The negative feature ID means the other end has no opposite feature and only
+				// sees this view as its container.
+				notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject)(object)defaultSchema).eInverseRemove(this, -19, null, null);
+				}
+				if (newDefaultSchema != null)
+				{
+				notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject)(object)newDefaultSchema).eInverseAdd(this, -19, null, notificationChain);
+				}
+			notificationChain = basicSetDefaultSchema(newDefaultSchema, notificationChain);
+			if (notificationChain != null)
+				{
+					notificationChain.dispatch();
+				}
+			}
+		else if (eNotificationRequired())
+
+			{
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 18, newDefaultSchema, newDefaultSchema));
+			}
+		}
+		
+		// Same containment handshake as setDefaultSchema, for feature 19.
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public virtual void setExecutionHints(ExecutionHints newExecutionHints)
+		{
+			if ((object)newExecutionHints != (object)executionHints)
+			{
+				global::org.eclipse.emf.common.notify.NotificationChain notificationChain = null;
+				if (executionHints != null)
+				{
+				notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject)(object)executionHints).eInverseRemove(this, -20, null, null);
+				}
+				if (newExecutionHints != null)
+				{
+				notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject)(object)newExecutionHints).eInverseAdd(this, -20, null, notificationChain);
+				}
+			notificationChain = basicSetExecutionHints(newExecutionHints, notificationChain);
+			if (notificationChain != null)
+				{
+					notificationChain.dispatch();
+				}
+			}
+		else if (eNotificationRequired())
+
+			{
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 19, newExecutionHints, newExecutionHints));
+			}
+		}
+		
+		// Same containment handshake as setDefaultSchema, for feature 22.
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public virtual void setQueryExpression(dramevel.ndb.studio.model.data.type.Expression newQueryExpression)
+		{
+			if ((object)newQueryExpression != (object)queryExpression)
+			{
+				global::org.eclipse.emf.common.notify.NotificationChain notificationChain = null;
+				if (queryExpression != null)
+				{
+				notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject)(object)queryExpression).eInverseRemove(this, -23, null, null);
+				}
+				if (newQueryExpression != null)
+				{
+				notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject)(object)newQueryExpression).eInverseAdd(this, -23, null, notificationChain);
+				}
+			notificationChain = basicSetQueryExpression(newQueryExpression, notificationChain);
+			if (notificationChain != null)
+				{
+					notificationChain.dispatch();
+				}
+			}
+		else if (eNotificationRequired())
+
+			{
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 22, newQueryExpression, newQueryExpression));
+			}
+		}
+		
+		// Setting always marks the attribute as explicitly set, even if the value is unchanged.
+		// The notification's last argument reports whether it was unset before.
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public virtual void setClientDependent(bool newClientDependent)
+		{
+			bool flag = newClientDependent;
+			bool flag2 = clientDependent;
+			clientDependent = flag;
+			bool flag3 = clientDependentESet;
+			clientDependentESet = true;
+			if (eNotificationRequired())
+			{
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 24, flag2, clientDependent, !flag3));
+			}
+		}
+		
+		// A plain reference with no inverse. Assigning the same node still notifies.
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public virtual void setDefaultNode(ViewNode newDefaultNode)
+		{
+			ViewNode viewNode = defaultNode;
+			defaultNode = newDefaultNode;
+			if (this.eNotificationRequired())
+			{
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 25, viewNode, defaultNode));
+			}
+		}
+		
+		// Stores a short. Zero is both the default and a valid explicit value, and the set flag
+		// tells the two apart.
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public virtual void setFixedClient(short newFixedClient)
+		{
+			int num = newFixedClient;
+			int num2 = fixedClient;
+			fixedClient = (short)num;
+			bool flag = fixedClientESet;
+			fixedClientESet = true;
+			if (eNotificationRequired())
+			{
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 26, (short)num2, fixedClient, !flag));
+			}
+		}
+		
+		// This attribute has no set flag, so its "set" state is judged by comparing against the
+		// default of null.
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public virtual void setPrincipalKeyElementName(string newPrincipalKeyElementName)
+		{
+			string pke = principalKeyElementName;
+			principalKeyElementName = newPrincipalKeyElementName;
+			if (this.eNotificationRequired())
+			{
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 27, pke, principalKeyElementName));
+			}
+		}
+		
+		// Like setClientDependent, for feature 28.
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public virtual void setScriptParametersCaseSensitive(bool newScriptParametersCaseSensitive)
+		{
+			bool flag = newScriptParametersCaseSensitive;
+			bool flag2 = scriptParametersCaseSensitive;
+			scriptParametersCaseSensitive = flag;
+			bool flag3 = scriptParametersCaseSensitiveESet;
+			scriptParametersCaseSensitiveESet = true;
+			if (this.eNotificationRequired())
+			{
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 28, flag2, scriptParametersCaseSensitive, !flag3));
+			}
+		}
+		
+		// Restores the default of true and clears the set flag. The notification reports whether
+		// the attribute was set before.
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public virtual void unsetClientDependent()
+		{
+			bool flag = clientDependent;
+			bool flag2 = clientDependentESet;
+			clientDependent = true;
+			clientDependentESet = false;
+			if (this.eNotificationRequired())
+			{
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 24, flag, true, flag2));
+			}
+		}
+		
+		// Restores zero and clears the set flag.
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public virtual void unsetFixedClient()
+		{
+			int num = (int)fixedClient;
+			bool flag = fixedClientESet;
+			fixedClient = 0;
+			fixedClientESet = false;
+			if (eNotificationRequired())
+			{
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 26, (short)num, (short)0, flag));
+			}
+		}
+		
+		// Restores false and clears the set flag.
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public virtual void unsetScriptParametersCaseSensitive()
+		{
+			bool flag = scriptParametersCaseSensitive;
+			bool flag2 = scriptParametersCaseSensitiveESet;
+			scriptParametersCaseSensitive = false;
+			scriptParametersCaseSensitiveESet = false;
+			if (this.eNotificationRequired())
+			{
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 28, flag, false, flag2));
+			}
+		}
+		
+		public virtual bool isSetClientDependent()
+		{
+			return clientDependentESet;
+		}
+		
+
+		public virtual bool isSetFixedClient()
+		{
+			return fixedClientESet;
+		}
+		
+		
+		public virtual bool isSetScriptParametersCaseSensitive()
+		{
+			return scriptParametersCaseSensitiveESet;
+		}
+		
+		// Parameters are searched before variables, so a parameter shadows a variable with the
+		// same name. Matching is exact and case sensitive. A null name matches nothing, and null
+		// is returned when there is no match.
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public virtual dramevel.ndb.studio.view.model.param.AbstractParameter getParameterByName(string name)
+		{
+	var enumerator = ((global::java.util.List)getParameters()).iterator();
+	while (enumerator.hasNext())
+			{
+				dramevel.ndb.studio.view.model.param.Parameter parameter = (dramevel.ndb.studio.view.model.param.Parameter)enumerator.next();
+				if (parameter.getName() != null && global::java.lang.String.instancehelper_equals(parameter.getName(), name))
+				{
+					return parameter;
+				}
+			}
+		enumerator = ((global::java.util.List)getVariables()).iterator();
+		while (enumerator.hasNext())
+			{
+				dramevel.ndb.studio.view.model.param.Variable variable = (dramevel.ndb.studio.view.model.param.Variable)enumerator.next();
+				if (variable.getName() != null && global::java.lang.String.instancehelper_equals(variable.getName(), name))
+				{
+					return variable;
+				}
+			}
+			return null;
+		}
+		
+		// A column view exposes the elements of its default node. If there is no default node, or
+		// the node gives a null list, a new empty list is returned. Additions to that empty list
+		// are not stored anywhere.
+		[global::IKVM.Attributes.Signature("()Lorg/eclipse/emf/common/util/EList<Lcom/sap/ndb/studio/model/data/type/Element;>;")]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public override global::org.eclipse.emf.common.util.EList getElements()
+		{
+			object obj = null;
+			if (getDefaultNode() != null)
+			{
+				obj = getDefaultNode().getElements();
+			}
+			if ((global::org.eclipse.emf.common.util.EList)obj == null)
+			{
+				obj = new global::org.eclipse.emf.ecore.util.BasicInternalEList(global::ikvm.@internal.ClassLiteral<dramevel.ndb.studio.model.data.type.Element>.Value);
+			}
+			object obj2 = obj;
+			global::org.eclipse.emf.common.util.EList eList = obj2 as global::org.eclipse.emf.common.util.EList;
+			if (!(obj2 is global::org.eclipse.emf.common.util.EList) && obj2 != null)
+			{
+				throw new global::java.lang.IncompatibleClassChangeError();
+			}
+			return eList;
+		}
+		
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.Signature("(Lcom/sap/ndb/studio/view/model/param/AbstractParameter;ZLorg/eclipse/emf/common/util/EList<Ljava/lang/String;>;)V")]
+		[global::IKVM.Attributes.Throws(new string[] { "dramevel.ndb.studio.model.data.DataModelException" })]
+		private void hlpDeleteParameter(dramevel.ndb.studio.view.model.param.AbstractParameter param, bool searchForReference, global::org.eclipse.emf.common.util.EList messages)
+		{
+			// A nonzero value means the caller only wants references reported, as from
+			// getReferencesOfParameter. Zero means a real delete is in progress, and the "not
+			// deleted" message variants are chosen.
+			int num = searchForReference ? 1 : 0;
+		// Variables are never searched for usages, so no message is produced for them.
+		if ((object)param is dramevel.ndb.studio.view.model.param.Variable)
+			{
+				return;
+			}
+			// Filter values refer to a parameter through this placeholder form. For a parameter
+			// named P the placeholder is "$$P$$", and only exact matches of that text count.
+			string placeholder = "$$" + param.getName() + "$$";
+
+		var enumerator = ((global::java.util.List)getViewNodes()).iterator();
+		while (enumerator.hasNext())
+			{
+				ViewNode viewNode = (ViewNode)enumerator.next();
+			// The element list comes from the view's default node (see getElements), not from the
+			// current view node. Each element is therefore examined once for every view node.
+			var enumerator2 = ((global::java.util.List)getElements()).iterator();
+			while (enumerator2.hasNext())
+				{
+					dramevel.ndb.studio.model.data.type.Element element = (dramevel.ndb.studio.model.data.type.Element)enumerator2.next();
+					var eList = element.getParameters();
+					if (((global::java.util.List)eList).contains(param.getName()))
+					{
+						if (num != 0)
+						{
+							((global::java.util.List)messages).add(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.USAGE_PARAM_IN_EXPRESSION_CALC_COLUMN_YINF, new string[]
+							{
+								param.getName(),
+								element.getName(),
+								viewNode.getName()
+							}));
+						}
+						else
+						{
+							((global::java.util.List)messages).add(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.USAGE_PARAM_IN_EXPRESSION_CALC_COLUMN_NOT_DELETED_YINF, new string[]
+							{
+								param.getName(),
+								element.getName(),
+								viewNode.getName()
+							}));
+						}
+					}
+				// This runs for every element, whether or not the element's parameter list named
+				// the parameter.
+				hlpRemoveTypeObjectFromConversionOfElement(element, param, param.getName(), num != 0, messages);
+				}
+		enumerator2 = ((global::java.util.List)viewNode.getElementFilters()).iterator();
+		while (enumerator2.hasNext())
+				{
+					dramevel.ndb.studio.model.data.type.ElementFilter elementFilter = (dramevel.ndb.studio.model.data.type.ElementFilter)enumerator2.next();
+					// This is set when any value filter of this element filter uses the
+					// placeholder, so one message is produced per element filter, not per match.
+					int num2 = 0;
+				var enumerator3 = ((global::java.util.List)elementFilter.getValueFilters()).iterator();
+				while (enumerator3.hasNext())
+					{
+						dramevel.ndb.studio.model.data.filter.ValueFilter valueFilter = (dramevel.ndb.studio.model.data.filter.ValueFilter)enumerator3.next();
+						// A value filter is tested against every filter kind rather than stopping
+						// at the first type that matches.
+						if ((object)valueFilter is dramevel.ndb.studio.model.data.filter.SingleValueFilter)
+						{
+							dramevel.ndb.studio.model.data.filter.SingleValueFilter singleValueFilter = (dramevel.ndb.studio.model.data.filter.SingleValueFilter)valueFilter;
+							if (global::java.lang.String.instancehelper_equals(singleValueFilter.getValue(), placeholder))
+							{
+								num2 = 1;
+							}
+						}
+						if ((object)valueFilter is dramevel.ndb.studio.model.data.filter.RangeValueFilter)
+						{
+							dramevel.ndb.studio.model.data.filter.RangeValueFilter rangeValueFilter = (dramevel.ndb.studio.model.data.filter.RangeValueFilter)valueFilter;
+							if (global::java.lang.String.instancehelper_equals(rangeValueFilter.getHighValue(), placeholder))
+							{
+								num2 = 1;
+							}
+							if (global::java.lang.String.instancehelper_equals(rangeValueFilter.getLowValue(), placeholder))
+							{
+								num2 = 1;
+							}
+						}
+						if ((object)valueFilter is dramevel.ndb.studio.model.data.filter.ListValueFilter)
+						{
+							dramevel.ndb.studio.model.data.filter.ListValueFilter listValueFilter = (dramevel.ndb.studio.model.data.filter.ListValueFilter)valueFilter;
+						var enumerator4 = ((global::java.util.List)listValueFilter.getOperands()).iterator();
+						while (enumerator4.hasNext())
+							{
+								dramevel.ndb.studio.model.data.filter.ValueFilterOperand valueFilterOperand = (dramevel.ndb.studio.model.data.filter.ValueFilterOperand)enumerator4.next();
+								if (global::java.lang.String.instancehelper_equals(placeholder, valueFilterOperand.getValue()))
+								{
+									num2 = 1;
+								}
+							}
+						}
+					}
+					if (num2 != 0)
+					{
+						if (num != 0)
+						{
+							((global::java.util.List)messages).add(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.USAGE_EXPRESSION_COLUMN_FILTER_YINF, new string[]
+							{
+								param.getName(),
+								elementFilter.getElementName(),
+								getName()
+							}));
+						}
+						else
+						{
+							((global::java.util.List)messages).add(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.USAGE_EXPRESSION_COLUMN_FILTER_NOT_DELETED_YINF, new string[]
+							{
+								param.getName(),
+								elementFilter.getElementName(),
+								getName()
+							}));
+						}
+					}
+				}
+				// The node's own parameter list is searched by plain name, not by placeholder.
+				var eList2 = viewNode.getParameters();
+				if (((global::java.util.List)eList2).contains(param.getName()))
+				{
+					if (num != 0)
+					{
+						((global::java.util.List)messages).add(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.USAGE_EXPRESSION_FILTER_YINF, new string[]
+						{
+							dramevel.ndb.studio.view.model.i18n.Messages.PARAMETER,
+							param.getName(),
+							getName()
+						}));
+					}
+					else
+					{
+						((global::java.util.List)messages).add(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.USAGE_EXPRESSION_FILTER_NOT_DELETED_YINF, new string[]
+						{
+							dramevel.ndb.studio.view.model.i18n.Messages.PARAMETER,
+							param.getName(),
+							getName()
+						}));
+					}
+				}
+			}
+		}
+		
+		// Field initializers already set these defaults. This repeats them explicitly.
+		protected internal ColumnViewImpl()
+		{
+			clientDependent = true;
+
+			fixedClient = (short)0;
+			principalKeyElementName = ColumnViewImpl.PRINCIPAL_KEY_ELEMENT_NAME_EDEFAULT;
+			scriptParametersCaseSensitive = false;
+		}
+		
+		protected internal override global::org.eclipse.emf.ecore.EClass eStaticClass()
+		{
+			return ViewPackage.Literals.COLUMN_VIEW;
+		}
+		
+		/// Not supported for column views.
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public virtual void setPhysicalSchema()
+		{
+		throw new global::java.lang.UnsupportedOperationException();
+		}
+		
+		/// Not supported for column views.
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public virtual void setAuthoringSchema()
+		{
+		throw new global::java.lang.UnsupportedOperationException();
+		}
+		
+		
+		// Always throws UnsupportedOperationException.
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public virtual void renameAuthoringSchema(string oldAuthoringSchemaName, string newAuthoringSchemaName)
+		{
+		throw new global::java.lang.UnsupportedOperationException();
+		}
+		
+		// Containment features 18 to 23 are released here when a child moves to another owner.
+		// Single references are cleared without notifying the child back, and list members are
+		// removed without inverse calls.
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public override global::org.eclipse.emf.common.notify.NotificationChain eInverseRemove(global::org.eclipse.emf.ecore.InternalEObject otherEnd, int featureID, global::org.eclipse.emf.common.notify.NotificationChain msgs)
+		{
+			switch (featureID)
+			{
+				case 18:
+					return basicSetDefaultSchema(null, msgs);
+				case 19:
+					return basicSetExecutionHints(null, msgs);
+				case 20:
+					return ((global::org.eclipse.emf.ecore.util.InternalEList)(object)getParameters()).basicRemove(otherEnd, msgs);
+				case 21:
+					return ((global::org.eclipse.emf.ecore.util.InternalEList)(object)getVariables()).basicRemove(otherEnd, msgs);
+				case 22:
+					return basicSetQueryExpression(null, msgs);
+				case 23:
+					return ((global::org.eclipse.emf.ecore.util.InternalEList)(object)getViewNodes()).basicRemove(otherEnd, msgs);
+			}
+			return base.eInverseRemove(otherEnd, featureID, msgs);
+		}
+		
+		// Feature IDs 18 to 28 belong to this class. Anything else is passed to the entity base
+		// class. Primitive attributes are returned boxed.
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public override object eGet(int featureID, bool resolve, bool coreType)
+		{
+			int resolve2 = resolve ? 1 : 0;
+			int coreType2 = coreType ? 1 : 0;
+			switch (featureID)
+			{
+				case 18:
+					return getDefaultSchema();
+				case 19:
+					return getExecutionHints();
+				case 20:
+					return getParameters();
+				case 21:
+					return getVariables();
+				case 22:
+					return getQueryExpression();
+				case 23:
+					return getViewNodes();
+				case 24:
+					return global::java.lang.Boolean.valueOf(isClientDependent());
+				// Resolving a proxy happens only when the caller asks for it.
+				case 25:
+					if (resolve2 != 0)
+				{
+					return getDefaultNode();
+				}
+					return basicGetDefaultNode();
+				case 26:
+					return global::java.lang.Short.valueOf(getFixedClient());
+				case 27:
+					return getPrincipalKeyElementName();
+				case 28:
+					return global::java.lang.Boolean.valueOf(isScriptParametersCaseSensitive());
+			}
+			return base.eGet(featureID, resolve2 != 0, coreType2 != 0);
+		}
+		
+		// List features replace their contents: the list is cleared, then everything from the
+		// given collection is added. That collection must contain only items of the list's element
+		// type.
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public override void eSet(int featureID, object newValue)
+		{
+			switch (featureID)
+			{
+			case 18:
+				setDefaultSchema((dramevel.ndb.studio.model.@base.SchemaMappingBasedObject)newValue);
+				
+				break;
+			case 19:
+				setExecutionHints((ExecutionHints)newValue);
+				
+				break;
+			case 20:
+				((global::java.util.List)getParameters()).clear();
+				((global::java.util.List)getParameters()).addAll((global::java.util.Collection)newValue);
+				return;
+			case 21:
+				((global::java.util.List)getVariables()).clear();
+				((global::java.util.List)getVariables()).addAll((global::java.util.Collection)newValue);
+				return;
+			case 22:
+				setQueryExpression((dramevel.ndb.studio.model.data.type.Expression)newValue);
+				
+				break;
+			case 23:
+				((global::java.util.List)getViewNodes()).clear();
+				((global::java.util.List)getViewNodes()).addAll((global::java.util.Collection)newValue);
+				return;
+			case 24:
+				setClientDependent(((global::java.lang.Boolean)newValue).booleanValue());
+				
+				break;
+			case 25:
+				setDefaultNode((ViewNode)newValue);
+				
+				break;
+			case 26:
+				setFixedClient(((global::java.lang.Short)newValue).shortValue());
+				
+				break;
+			case 27:
+				setPrincipalKeyElementName((string)newValue);
+				
+				break;
+			case 28:
+				setScriptParametersCaseSensitive(((global::java.lang.Boolean)newValue).booleanValue());
+				
+				break;
+			default:
+				
+				base.eSet(featureID, newValue);
+				break;
+			}
+		}
+		
+		// Attributes with set flags use their unset methods. References and lists are cleared
+		// instead.
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public override void eUnset(int featureID)
+		{
+			switch (featureID)
+			{
+			case 18:
+				setDefaultSchema(null);
+				
+				break;
+			case 19:
+				setExecutionHints((ExecutionHints)null);
+				break;
+			case 20:
+				((global::java.util.List)getParameters()).clear();
+				return;
+			case 21:
+				((global::java.util.List)getVariables()).clear();
+				return;
+			case 22:
+				setQueryExpression((dramevel.ndb.studio.model.data.type.Expression)null);
+				break;
+			case 23:
+				((global::java.util.List)getViewNodes()).clear();
+				
+				return;
+			case 24:
+				unsetClientDependent();
+				break;
+			case 25:
+				setDefaultNode(null);
+				
+				break;
+			case 26:
+				unsetFixedClient();
+				
+				break;
+			case 27:
+				setPrincipalKeyElementName(ColumnViewImpl.PRINCIPAL_KEY_ELEMENT_NAME_EDEFAULT);
+				
+				break;
+			case 28:
+				unsetScriptParametersCaseSensitive();
+				
+				break;
+			default:
+				base.eUnset(featureID);
+				break;
+			}
+		}
+
+		// Lists count as set only when non-empty. Attributes with set flags report the flag, not
+		// whether the value equals the default.
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public override bool eIsSet(int featureID)
+		{
+			switch (featureID)
+			{
+				case 18:
+					if ((object)defaultSchema != null)
+					{
+						return true;
+					}
+					return false;
+				case 19:
+					if ((object)executionHints != null)
+					{
+						return true;
+					}
+					return false;
+				case 20:
+					if ((global::org.eclipse.emf.common.util.EList)parameters != null && !((global::java.util.List)parameters).isEmpty())
+					{
+						return true;
+					}
+					return false;
+				case 21:
+					if ((global::org.eclipse.emf.common.util.EList)variables != null && !((global::java.util.List)variables).isEmpty())
+					{
+						return true;
+					}
+					return false;
+				case 22:
+					if ((object)queryExpression != null)
+					{
+						return true;
+					}
+					return false;
+				case 23:
+					if ((global::org.eclipse.emf.common.util.EList)viewNodes != null && !((global::java.util.List)viewNodes).isEmpty())
+					{
+						return true;
+					}
+					return false;
+				case 24:
+					return isSetClientDependent();
+				case 25:
+					if ((object)defaultNode != null)
+					{
+						return true;
+					}
+					return false;
+				case 26:
+					return isSetFixedClient();
+				case 27:
+				{
+					bool flag;
+					// The default is null, so this branch decides: the attribute counts as set
+					// exactly when the name is non-null.
+					if (PRINCIPAL_KEY_ELEMENT_NAME_EDEFAULT == null)
+					{
+						flag = !((object)principalKeyElementName == null);
+					}
+					else if (global::java.lang.String.instancehelper_equals(PRINCIPAL_KEY_ELEMENT_NAME_EDEFAULT, principalKeyElementName))
+					{
+						flag = false;
+					}
+					else
+					{
+						flag = true;
+					}
+					return flag;
+				}
+				case 28:
+					return isSetScriptParametersCaseSensitive();
+			}
+			return base.eIsSet(featureID);
+		}
+		
+		// Unset attributes print as "<unset>", so an explicit default can be told apart from no
+		// value. Proxies print only the base text.
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public override string toString()
+		{
+			if (((global::org.eclipse.emf.ecore.impl.EObjectImpl)this).eIsProxy())
+			{
+				return base.toString();
+			}
+			global::java.lang.StringBuffer stringBuffer = new global::java.lang.StringBuffer(base.toString());
+			stringBuffer.append(" (clientDependent: ");
+			if (clientDependentESet)
+			{
+				stringBuffer.append(clientDependent);
+			}
+			else
+			{
+				stringBuffer.append("<unset>");
+			}
+			stringBuffer.append(", fixedClient: ");
+			if (fixedClientESet)
+			{
+				stringBuffer.append((int)fixedClient);
+			}
+			else
+			{
+				stringBuffer.append("<unset>");
+			}
+			stringBuffer.append(", principalKeyElementName: ");
+			stringBuffer.append(principalKeyElementName);
+			stringBuffer.append(", scriptParametersCaseSensitive: ");
+			if (scriptParametersCaseSensitiveESet)
+			{
+				stringBuffer.append(scriptParametersCaseSensitive);
+			}
+			else
+			{
+				stringBuffer.append("<unset>");
+			}
+			stringBuffer.append(')');
+			return stringBuffer.toString();
+		}
+		
+		// Throws if either name is null, if no parameter or variable has the old name, or if the
+		// new name already belongs to a parameter, variable or element. All checks run before
+		// anything is changed, so a rejected rename leaves the model untouched.
+		[global::IKVM.Attributes.Throws(new string[] { "dramevel.ndb.studio.model.data.DataModelException" })]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public virtual void renameParameter(string parameterName, string newParameterName)
+		{
+			if (parameterName == null || newParameterName == null)
+			{
+				string text = global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.PARAMETER_MUST_NOT_BE_NULL_YINF, (object[])null);
+				throw new dramevel.ndb.studio.model.data.DataModelException(text);
+			}
+			dramevel.ndb.studio.view.model.param.AbstractParameter parameterByName = getParameterByName(parameterName);
+			if (parameterByName == null)
+			{
+				string text2 = global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.PARAMETER_NOT_FOUND_YINF, parameterName, getName());
+				throw new dramevel.ndb.studio.model.data.DataModelException(text2);
+			}
+			dramevel.ndb.studio.view.model.param.AbstractParameter parameterByName2 = getParameterByName(newParameterName);
+			dramevel.ndb.studio.model.data.type.Element elementByName = getElementByName(newParameterName);
+			if (parameterByName2 != null || elementByName != null)
+			{
+				string text3 = global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.PARAMETER_ALREADY_THERE_YINF, newParameterName);
+				throw new dramevel.ndb.studio.model.data.DataModelException(text3);
+			}
+			// A variable passes the checks above but is returned unchanged. None of its usages are
+			// rewritten.
+			if ((object)parameterByName is dramevel.ndb.studio.view.model.param.Variable)
+			{
+				return;
+			}
+			// Filter values hold the placeholder form, so a rename from A to B replaces the exact
+			// text "$$A$$" with "$$B$$". Values that merely contain the text are left alone.
+			string oldPlaceholder = "$$" + parameterName + "$$";
+			string newPlaceholder = "$$" + newParameterName + "$$";
+
+			var enumerator = ((global::java.util.List)getViewNodes()).iterator();
+			while (enumerator.hasNext())
+			{
+				ViewNode viewNode = (ViewNode)enumerator.next();
+				// Elements come from the default node (see getElements) and are renamed once for
+				// every view node. Calling rename again after the first pass has nothing left to
+				// match.
+				var enumerator2 = ((global::java.util.List)getElements()).iterator();
+				while (enumerator2.hasNext())
+				{
+					dramevel.ndb.studio.model.data.type.Element element = (dramevel.ndb.studio.model.data.type.Element)enumerator2.next();
+					element.renameParameter(parameterName, newParameterName);
+				}
+			enumerator2 = ((global::java.util.List)viewNode.getElementFilters()).iterator();
+			while (enumerator2.hasNext())
+				{
+					dramevel.ndb.studio.model.data.type.ElementFilter elementFilter = (dramevel.ndb.studio.model.data.type.ElementFilter)enumerator2.next();
+				var enumerator3 = ((global::java.util.List)elementFilter.getValueFilters()).iterator();
+				while (enumerator3.hasNext())
+					{
+						dramevel.ndb.studio.model.data.filter.ValueFilter valueFilter = (dramevel.ndb.studio.model.data.filter.ValueFilter)enumerator3.next();
+						if ((object)valueFilter is dramevel.ndb.studio.model.data.filter.SingleValueFilter)
+						{
+							dramevel.ndb.studio.model.data.filter.SingleValueFilter singleValueFilter = (dramevel.ndb.studio.model.data.filter.SingleValueFilter)valueFilter;
+							if (global::java.lang.String.instancehelper_equals(singleValueFilter.getValue(), oldPlaceholder))
+							{
+								singleValueFilter.setValue(newPlaceholder);
+							}
+						}
+						if ((object)valueFilter is dramevel.ndb.studio.model.data.filter.RangeValueFilter)
+						{
+							dramevel.ndb.studio.model.data.filter.RangeValueFilter rangeValueFilter = (dramevel.ndb.studio.model.data.filter.RangeValueFilter)valueFilter;
+							if (global::java.lang.String.instancehelper_equals(rangeValueFilter.getHighValue(), oldPlaceholder))
+							{
+								rangeValueFilter.setHighValue(newPlaceholder);
+							}
+							if (global::java.lang.String.instancehelper_equals(rangeValueFilter.getLowValue(), oldPlaceholder))
+							{
+								rangeValueFilter.setLowValue(newPlaceholder);
+							}
+						}
+						if ((object)valueFilter is dramevel.ndb.studio.model.data.filter.ListValueFilter)
+						{
+							dramevel.ndb.studio.model.data.filter.ListValueFilter listValueFilter = (dramevel.ndb.studio.model.data.filter.ListValueFilter)valueFilter;
+						var enumerator4 = ((global::java.util.List)listValueFilter.getOperands()).iterator();
+						while (enumerator4.hasNext())
+							{
+								dramevel.ndb.studio.model.data.filter.ValueFilterOperand valueFilterOperand = (dramevel.ndb.studio.model.data.filter.ValueFilterOperand)enumerator4.next();
+								if (global::java.lang.String.instancehelper_equals(oldPlaceholder, valueFilterOperand.getValue()))
+								{
+									valueFilterOperand.setValue(newPlaceholder);
+								}
+							}
+						}
+					}
+				}
+				// Operand renaming is only asked of nodes that have a filter expression.
+				if (viewNode.getFilterExpression() != null)
+				{
+					viewNode.renameOperand(parameterName, newParameterName);
+				}
+			}
+		}
+		
+		// The name may match a parameter or a variable. Usage messages for parameters are added to
+		// the given list, which is replaced by a fresh local list when null. The removed object is
+		// returned in a new one-element list.
+		[global::IKVM.Attributes.Throws(new string[] { "dramevel.ndb.studio.model.data.DataModelException" })]
+		[global::IKVM.Attributes.Signature("(Ljava/lang/String;Lorg/eclipse/emf/common/util/EList<Ljava/lang/String;>;)Lorg/eclipse/emf/common/util/EList<Lcom/sap/ndb/studio/view/model/param/AbstractParameter;>;")]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public virtual global::org.eclipse.emf.common.util.EList deleteParameter(string parameterName, global::org.eclipse.emf.common.util.EList messages)
+		{
+			object obj = messages;
+			if ((global::org.eclipse.emf.common.util.EList)obj == null)
+			{
+				obj = new global::org.eclipse.emf.ecore.util.BasicInternalEList(global::ikvm.@internal.ClassLiteral<string>.Value);
+			}
+		global::org.eclipse.emf.ecore.util.BasicInternalEList basicInternalEList = new global::org.eclipse.emf.ecore.util.BasicInternalEList(global::ikvm.@internal.ClassLiteral<dramevel.ndb.studio.view.model.param.AbstractParameter>.Value);
+			dramevel.ndb.studio.view.model.param.AbstractParameter abstractParameter = getParameterByName(parameterName);
+			dramevel.ndb.studio.view.model.param.AbstractParameter param = abstractParameter;
+			object messages2 = obj;
+			// Usages are collected before removal, while the parameter is still in the view.
+			// Messages go to the local list when the caller passed null, and are then discarded.
+			hlpDeleteParameter(param, false, messages2 as global::org.eclipse.emf.common.util.EList);
+			// Variables and parameters are kept in separate containment lists, so removal must
+			// target the list that holds the object.
+			if ((object)abstractParameter is dramevel.ndb.studio.view.model.param.Variable)
+			{
+				((global::java.util.List)getVariables()).remove(abstractParameter);
+			}
+			else
+			{
+				((global::java.util.List)getParameters()).remove(abstractParameter);
+			}
+			((global::java.util.List)basicInternalEList).add(abstractParameter);
+			return basicInternalEList;
+		}
+		
+		// This reports usages in the same way as deleteParameter but changes nothing. A null
+		// message list is replaced by a local one, so the messages are lost.
+		[global::IKVM.Attributes.Signature("(Ljava/lang/String;Lorg/eclipse/emf/common/util/EList<Ljava/lang/String;>;)V")]
+		[global::IKVM.Attributes.Throws(new string[] { "dramevel.ndb.studio.model.data.DataModelException" })]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public virtual void getReferencesOfParameter(string parameterName, global::org.eclipse.emf.common.util.EList messages)
+		{
+			object obj = messages;
+			if ((global::org.eclipse.emf.common.util.EList)obj == null)
+			{
+				obj = new global::org.eclipse.emf.ecore.util.BasicInternalEList(global::ikvm.@internal.ClassLiteral<string>.Value);
+			}
+			dramevel.ndb.studio.view.model.param.AbstractParameter abstractParameter = getParameterByName(parameterName);
+			dramevel.ndb.studio.view.model.param.AbstractParameter param = abstractParameter;
+			object messages2 = obj;
+			hlpDeleteParameter(param, true, messages2 as global::org.eclipse.emf.common.util.EList);
+		}
+		
+		// Returns a new proxy named by the given id that points back to this view.
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public override global::dramevel.ndb.studio.model.@base.INamedObject getProxy(string id)
+		{
+			ViewModelProxy viewModelProxy = new ViewModelProxy();
+			viewModelProxy.setName(id);
+			viewModelProxy.setEntity(this);
+			return viewModelProxy;
+		}
+		
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public override void fillReferences()
+		{
+			base.fillReferences();
+			if (getDefaultNode() != null)
+			{
+				// After loading, the stored default node may be only a placeholder. It is swapped
+				// for the node with the same identity in this view's own node list, so the default
+				// always points at a contained node.
+				setDefaultNode((ViewNode)dramevel.ndb.studio.model.data.PersistencyHelper.getObjectForProxyFromList(getViewNodes(), getDefaultNode()));
+			}
+		// Each node resolves its own references before this loop re-points its orders, inputs,
+		// mappings and joins. The lookups below rely on the node's element and input lists being
+		// in their final form.
+		var enumerator = ((global::java.util.List)getViewNodes()).iterator();
+		while (enumerator.hasNext())
+			{
+				ViewNode viewNode = (ViewNode)enumerator.next();
+				viewNode.fillReferences();
+				int num2;
+				// The loop uses indexed access and re-reads the orders list on every pass. Each
+				// order's element is replaced by the matching element from the same node's element
+				// list.
+				for (int num = 0; num < ((global::java.util.List)viewNode.getOrders()).size(); num = num2 + 1)
+				{
+					((Order)((global::java.util.List)viewNode.getOrders()).get(num)).setElement((dramevel.ndb.studio.model.data.type.Element)dramevel.ndb.studio.model.data.PersistencyHelper.getObjectForProxyFromList(viewNode.getElements(), ((Order)((global::java.util.List)viewNode.getOrders()).get(num)).getElement()));
+					num2 = num;
+				}
+			var enumerator2 = ((global::java.util.List)viewNode.getInputs()).iterator();
+			while (enumerator2.hasNext())
+				{
+					Input input = (Input)enumerator2.next();
+					if (input.getViewNode() != null)
+					{
+						// An input that reads from another node is re-pointed at the node with
+						// that identity in this view's node list, not at a copy.
+						input.setViewNode((ViewNode)dramevel.ndb.studio.model.data.PersistencyHelper.getObjectForProxyFromList(getViewNodes(), input.getViewNode()));
+					}
+					// An input whose entity is a data-model proxy is given the real entity that
+					// the proxy wraps. Entities that are not proxies are left as they are.
+					if (input.getEntity() != null && (object)input.getEntity() is global::dramevel.ndb.studio.model.data.DataModelProxy)
+					{
+						input.setEntity(((global::dramevel.ndb.studio.model.data.DataModelProxy)input.getEntity()).getEntity());
+					}
+				var enumerator3 = ((global::java.util.List)input.getMappings()).iterator();
+				while (enumerator3.hasNext())
+					{
+						dramevel.ndb.studio.model.data.type.AbstractElementMapping abstractElementMapping = (dramevel.ndb.studio.model.data.type.AbstractElementMapping)enumerator3.next();
+						// Only input mappings carry a source input. Other mapping kinds are
+						// skipped.
+						if ((object)abstractElementMapping is InputMapping)
+						{
+							InputMapping inputMapping = (InputMapping)abstractElementMapping;
+							inputMapping.setSourceInput((Input)dramevel.ndb.studio.model.data.PersistencyHelper.getObjectForProxyFromList(viewNode.getInputs(), inputMapping.getSourceInput()));
+						}
+					}
+				}
+				// Join nodes also hold a central entity and the left and right inputs of each
+				// join. All of these must resolve to inputs of the same node.
+				if ((object)viewNode is JoinNode)
+				{
+					JoinNode joinNode = (JoinNode)viewNode;
+					joinNode.setCentralEntity((Input)dramevel.ndb.studio.model.data.PersistencyHelper.getObjectForProxyFromList(viewNode.getInputs(), joinNode.getCentralEntity()));
+				var enumerator4 = ((global::java.util.List)joinNode.getJoins()).iterator();
+				while (enumerator4.hasNext())
+					{
+						Join join = (Join)enumerator4.next();
+						join.setLeftInput((Input)dramevel.ndb.studio.model.data.PersistencyHelper.getObjectForProxyFromList(viewNode.getInputs(), join.getLeftInput()));
+						join.setRightInput((Input)dramevel.ndb.studio.model.data.PersistencyHelper.getObjectForProxyFromList(viewNode.getInputs(), join.getRightInput()));
+					}
+				}
+			}
+		}
+	}
+}

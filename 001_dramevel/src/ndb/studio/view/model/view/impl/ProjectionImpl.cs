@@ -1,0 +1,195 @@
+using IKVM.Attributes;
+using ikvm.@internal;
+using ikvm.lang;
+using System;
+
+namespace dramevel.ndb.studio.view.model.view.impl
+{
+	/// <summary>
+	/// View node that can be marked as a data source; feature 12 is that flag.
+	/// </summary>
+	[Implements(new string[] { "dramevel.ndb.studio.view.model.view.Projection" })]
+	public class ProjectionImpl : ViewNodeImpl, org.eclipse.emf.common.notify.Notifier, org.eclipse.emf.ecore.EObject, dramevel.ndb.studio.repository.model.resource.ILifeTimeEvents, dramevel.ndb.studio.model.@base.INamedObject, dramevel.ndb.studio.repository.model.resource.IRepositoryObject, dramevel.ndb.studio.repository.model.resource.AbstractRepositoryObject, dramevel.ndb.studio.view.model.intf.IExpressionBased, dramevel.ndb.studio.repository.model.resource.RepositoryObject, dramevel.ndb.studio.model.data.type.DataType, dramevel.ndb.studio.view.model.intf.IProxyEnabled, dramevel.ndb.studio.model.data.type.StructureType, ViewNode, Projection
+	{
+		protected internal bool dataSource;
+
+		// Distinguishes an explicit false from the default false, which the boolean alone cannot.
+		protected internal bool dataSourceESet;
+
+		protected internal const bool DATA_SOURCE_EDEFAULT = false;
+
+		[HideFromJava]
+		public static void fie()
+		{
+		}
+
+		public virtual bool isDataSource()
+		{
+			return dataSource;
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			159, 120, 163, 103, 103, 103, 103, 104, 125
+		})]
+		public virtual void setDataSource(bool newDataSource)
+		{
+			unchecked
+			{
+				int num = newDataSource ? 1 : 0;
+				// Old value and old flag are read before either field changes so the notification
+				// carries the prior state.
+				int num2 = dataSource ? 1 : 0;
+				dataSource = (num != 0);
+				int num3 = dataSourceESet ? 1 : 0;
+				dataSourceESet = true;
+				if (eNotificationRequired())
+				{
+					// The final argument marks whether this call moved the flag from unset to set.
+					eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 12, num2 != 0, dataSource, num3 == 0));
+				}
+			}
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			55, 103, 103, 103, 103, 104, 114
+		})]
+		public virtual void unsetDataSource()
+		{
+			int num = dataSource ? 1 : 0;
+			int num2 = dataSourceESet ? 1 : 0;
+			// Unsetting always restores false and clears the flag, even if the value was already
+			// false.
+			dataSource = false;
+			dataSourceESet = false;
+			if (eNotificationRequired())
+			{
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 12, num != 0, false, num2 != 0));
+			}
+		}
+
+		public virtual bool isSetDataSource()
+		{
+			return dataSourceESet;
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			13, 232, 48, 231, 81
+		})]
+		protected internal ProjectionImpl()
+		{
+			unchecked
+			{
+				dataSource = false;
+			}
+		}
+
+		[LineNumberTable(73)]
+		protected internal override org.eclipse.emf.ecore.EClass eStaticClass()
+		{
+			return ViewPackage.Literals.PROJECTION;
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			159, 110, 102, 143, 142
+		})]
+		public override object eGet(int featureID, bool resolve, bool coreType)
+		{
+			switch (featureID)
+			{
+			case 12:
+				// Boxed as a Java Boolean, which is also the type eSet expects back.
+				return (object)java.lang.Boolean.valueOf(isDataSource());
+			default:
+				return base.eGet(featureID, resolve, coreType);
+			}
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			93, 143, 113, 131, 104
+		})]
+		public override void eSet(int featureID, object newValue)
+		{
+			unchecked
+			{
+				switch (featureID)
+				{
+				case 12:
+					// A null or non-Boolean value fails at this cast or unboxing.
+					setDataSource(((java.lang.Boolean)newValue).booleanValue());
+					break;
+				default:
+					base.eSet(featureID, newValue);
+					break;
+				}
+			}
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			108, 143, 102, 131, 103
+		})]
+		public override void eUnset(int featureID)
+		{
+			switch (featureID)
+			{
+			case 12:
+				unsetDataSource();
+				break;
+			default:
+				base.eUnset(featureID);
+				break;
+			}
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			123, 143, 137
+		})]
+		public override bool eIsSet(int featureID)
+		{
+			switch (featureID)
+			{
+			case 12:
+				// Set-ness follows the flag, so an explicit false is reported as set.
+				return isSetDataSource();
+			default:
+				return base.eIsSet(featureID);
+			}
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			160, 73, 145, 113, 108, 127, 4, 105
+		})]
+		public override string toString()
+		{
+			if (((org.eclipse.emf.ecore.impl.EObjectImpl)this).eIsProxy())
+			{
+				return base.toString();
+			}
+			java.lang.StringBuffer stringBuffer = new java.lang.StringBuffer(base.toString());
+			stringBuffer.append(" (dataSource: ");
+			if (dataSourceESet)
+			{
+				stringBuffer.append(dataSource);
+			}
+			else
+			{
+				stringBuffer.append("<unset>");
+			}
+			stringBuffer.append(')');
+			return stringBuffer.toString();
+		}
+
+		[HideFromJava]
+		static ProjectionImpl()
+		{
+			ViewNodeImpl.fhu();
+		}
+	}
+}

@@ -1,0 +1,12 @@
+using garmeno;
+using Sybase.Modeling.NMap.Runtime;
+
+namespace garmeno.uml
+{
+  /// <summary>
+  /// Adds no members; all behaviour comes from the central buffer node wrapper.
+  /// </summary>
+  public class DataStoreNode__1605043094 : CentralBufferNode_251751731, IDataStoreNode
+  {
+  }
+}

@@ -1,0 +1,19 @@
+namespace garmeno.uml 
+{
+    using Sybase.Modeling.NMap.Runtime;
+    using garmeno.uml;
+
+    /// <summary>
+    /// Every accessor here reads through Reader and throws NotSupportedException when no reader is
+    /// attached, rather than returning an empty collection.
+    /// </summary>
+    public class DeploymentTarget : NamedElement, IDeploymentTarget 
+    {
+        /// <summary>
+        /// The collection comes from the repository by the key "deployment"; this class does no
+        /// caching of it.
+        /// </summary>
+        public System.Collections.Generic.ICollection<IModelElement> deployment { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetCollection<IModelElement>(this, "deployment"); } }
+        public System.Collections.Generic.ICollection<IModelElement> deployedElement { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetCollection<IModelElement>(this, "deployedElement"); } }
+    }
+}

@@ -1,0 +1,12 @@
+using Sybase.Modeling.NMap.Runtime;
+namespace garmeno.uml {
+/// <summary>
+/// Declares no members; it reuses the body and language lists of the opaque behaviour.
+/// </summary>
+public class
+FunctionBehavior_1860613944
+:
+@OpaqueBehavior__1931963632
+,
+IFunctionBehavior {
+}}

@@ -1,0 +1,48 @@
+using Sybase.Modeling.NMap.Runtime;
+
+
+namespace pd.PdCommon
+{
+	/// <summary>
+	/// Contract for a connection to an external model. It matches the extended-object members plus
+	/// ExternalObjectURIs.
+	/// </summary>
+	public interface IExternalModelConnection  
+	{
+		//Attribute corresponding to fields in the meta-model
+
+		string ObjectID {get;set;}
+		string Name {get;set;}
+		string Code {get;set;}
+		string DisplayName {get;set;}
+		string ObjectType {get;set;}
+		string CreationDate {get;set;}
+		string Creator {get;set;}
+		string ModificationDate {get;set;}
+		string Modifier {get;set;}
+		string OverallModificationDate {get;set;}
+		string ClassName {get;set;}
+		string ShortDescription {get;set;}
+		string ClassKind {get;set;}
+		string ObjectLocation {get;set;}
+		string UOL {get;set;}
+		string IconPicture {get;set;}
+		string DependenciesText {get;set;}
+		string Preview {get;set;}
+		string KeywordList {get;set;}
+		string Comment {get;set;}
+		string History {get;set;}
+		string Stereotype {get;set;}
+		string MetaClassStereotype {get;set;}
+		/// <summary>
+		/// ExternalObjectURIs is a single string, not a collection, so any list must be packed into
+		/// it.
+		/// </summary>
+		string ExternalObjectURIs {get;set;}
+		string Description {get;set;}
+		string Annotation {get;set;}
+		bool Annotated {get;set;}
+		bool Replica {get;set;}
+		string ExtendedAttributesText {get;set;}
+	}
+}

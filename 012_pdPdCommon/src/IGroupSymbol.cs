@@ -1,0 +1,33 @@
+using Sybase.Modeling.NMap.Runtime;
+
+
+namespace pd.PdCommon
+{
+	/// <summary>
+	/// Contract for a group symbol, holding only its size, flags and the hidden, protected and
+	/// manually-resized states.
+	/// </summary>
+	public interface IGroupSymbol  
+	{
+		//Attribute corresponding to fields in the meta-model
+
+		string Name {get;set;}
+		string Code {get;set;}
+		string DisplayName {get;set;}
+		string ObjectType {get;set;}
+		string CreationDate {get;set;}
+		string ModificationDate {get;set;}
+		string ClassName {get;set;}
+		string ShortDescription {get;set;}
+		string ClassKind {get;set;}
+		string ObjectLocation {get;set;}
+		string UOL {get;set;}
+		string IconPicture {get;set;}
+		int Height {get;set;}
+		int Width {get;set;}
+		string Flags {get;set;}
+		bool Hidden {get;set;}
+		bool Protected {get;set;}
+		bool ManuallyResized {get;set;}
+	}
+}

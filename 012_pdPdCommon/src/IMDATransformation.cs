@@ -1,0 +1,35 @@
+using Sybase.Modeling.NMap.Runtime;
+
+
+namespace pd.PdCommon
+{
+	/// <summary>
+	/// Contract for an MDA transformation. TransformationList is a single string, so any list of
+	/// transformations is held in one value.
+	/// </summary>
+	public interface IMDATransformation  
+	{
+		//Attribute corresponding to fields in the meta-model
+
+		string ObjectID {get;set;}
+		string Name {get;set;}
+		string Code {get;set;}
+		string DisplayName {get;set;}
+		string ObjectType {get;set;}
+		string CreationDate {get;set;}
+		string Creator {get;set;}
+		string ModificationDate {get;set;}
+		string Modifier {get;set;}
+		string OverallModificationDate {get;set;}
+		string ClassName {get;set;}
+		string ShortDescription {get;set;}
+		string ClassKind {get;set;}
+		string ObjectLocation {get;set;}
+		string UOL {get;set;}
+		string IconPicture {get;set;}
+		string DependenciesText {get;set;}
+		string Comment {get;set;}
+		string TransformationList {get;set;}
+		bool Replica {get;set;}
+	}
+}

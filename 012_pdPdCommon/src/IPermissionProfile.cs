@@ -1,0 +1,55 @@
+namespace pd.PdCommon
+{
+	using Sybase.Modeling.NMap.Runtime;
+
+	/// <summary>
+	/// Same member set as the category set interface, with no shared base type, so changes must be
+	/// mirrored by hand.
+	/// </summary>
+	public interface IPermissionProfile
+	{
+		string ObjectID { get; set; }
+		string Name { get; set; }
+		string Code { get; set; }
+		string DisplayName { get; set; }
+		string ObjectType { get; set; }
+		string RepositoryID { get; set; }
+		int ExtractionVersionID { get; set; }
+		int ExtractionBranchID { get; set; }
+		string CreationDate { get; set; }
+		string Creator { get; set; }
+		string ModificationDate { get; set; }
+		string Modifier { get; set; }
+		string OverallModificationDate { get; set; }
+		string ExtractionVersion { get; set; }
+		string ClassName { get; set; }
+		string ShortDescription { get; set; }
+		string ClassKind { get; set; }
+		string ObjectLocation { get; set; }
+		string UOL { get; set; }
+		string IconPicture { get; set; }
+		string DependenciesText { get; set; }
+		string ExtractionBranchName { get; set; }
+		string ExtractionFullVersion { get; set; }
+		int ExtractionOriginalID { get; set; }
+		string ExtractionDateOriginal { get; set; }
+		int ExtractionOriginalBranchID { get; set; }
+		/// <summary>
+		/// Extraction dates are strings, so range checks depend on a format this interface does not
+		/// define.
+		/// </summary>
+		string ExtractionDate { get; set; }
+		string ExtractionEndDate { get; set; }
+		string Comment { get; set; }
+		string RepositoryInformation { get; set; }
+		string ApplicationVersion { get; set; }
+		string UpToDateStatus { get; set; }
+		string Filename { get; set; }
+		string Family { get; set; }
+		string SubFamily { get; set; }
+		string LibraryID { get; set; }
+		bool HasExtendedMetaClass { get; set; }
+		string ExcludedDiagrams { get; set; }
+		bool Replica { get; set; }
+	}
+}

@@ -1,0 +1,61 @@
+using System;
+
+namespace pd.PdCommon
+{
+    /// <summary>
+    /// Contract for a title symbol on a diagram. Every member is a read-write property with no
+    /// behaviour, so an implementer decides how values are stored. Dates are typed as strings and
+    /// colours, styles and modes as plain ints, so nothing here checks their format or range.
+    /// </summary>
+    public interface ITitleSymbol
+    {
+        string Name { get; set; }
+        string Code { get; set; }
+        string Text { get; set; }
+        string DisplayName { get; set; }
+        string ObjectType { get; set; }
+        string CreationDate { get; set; }
+        string ModificationDate { get; set; }
+        string ClassName { get; set; }
+        string ShortDescription { get; set; }
+        string ClassKind { get; set; }
+        string ObjectLocation { get; set; }
+        string UOL { get; set; }
+        string IconPicture { get; set; }
+        /// <summary>
+        /// Size and style values are ints with no unit or range fixed by this contract.
+        /// </summary>
+        int Height { get; set; }
+        int Width { get; set; }
+        bool Shadow { get; set; }
+        int FontColor { get; set; }
+        int TextStyle { get; set; }
+        bool AutoAdjustToText { get; set; }
+        string Flags { get; set; }
+        bool Hidden { get; set; }
+        bool Protected { get; set; }
+        int ShadowStyle { get; set; }
+        int LineColor { get; set; }
+        int DashStyle { get; set; }
+        int LineWidth { get; set; }
+        int FillColor { get; set; }
+        int ShadowColor { get; set; }
+        string FontName { get; set; }
+        int BrushStyle { get; set; }
+        int GradientFillMode { get; set; }
+        int CustomPictureType { get; set; }
+        int CustomTextMode { get; set; }
+        string BackgroundPictureID { get; set; }
+        string CustomPictureID { get; set; }
+        string BackgroundPictureFile { get; set; }
+        string CustomPictureFile { get; set; }
+        int CustomShapeType { get; set; }
+        int GradientEndColor { get; set; }
+        int PictureFillMode { get; set; }
+        bool Transparent { get; set; }
+        bool KeepAspect { get; set; }
+        bool KeepCenter { get; set; }
+        bool KeepSize { get; set; }
+        bool ManuallyResized { get; set; }
+    }
+}

@@ -1,0 +1,50 @@
+using System;
+
+namespace pd.PdCommon
+{
+    /// <summary>
+    /// Contract for a transition symbol. Unlike ITitleSymbol it has separate text widths for the
+    /// centre, source and destination, along with corner and arrow styles and routing state. It
+    /// also holds its font settings in one FontList string instead of FontName and FontColor.
+    /// </summary>
+    public interface ITransitionSymbol
+    {
+        string Name { get; set; }
+        string Code { get; set; }
+        string DisplayName { get; set; }
+        string ObjectType { get; set; }
+        string CreationDate { get; set; }
+        string ModificationDate { get; set; }
+        string ClassName { get; set; }
+        string ShortDescription { get; set; }
+        string ClassKind { get; set; }
+        string ObjectLocation { get; set; }
+        string UOL { get; set; }
+        string IconPicture { get; set; }
+        int CenterTextWidth { get; set; }
+        int SourceTextWidth { get; set; }
+        int DestinationTextWidth { get; set; }
+        int Height { get; set; }
+        int Width { get; set; }
+        bool Shadow { get; set; }
+        int CornerStyle { get; set; }
+        int ArrowStyle { get; set; }
+        string Flags { get; set; }
+        bool Hidden { get; set; }
+        bool Protected { get; set; }
+        int ShadowStyle { get; set; }
+        int LineColor { get; set; }
+        int DashStyle { get; set; }
+        int LineWidth { get; set; }
+        int ShadowColor { get; set; }
+        string FontList { get; set; }
+        /// <summary>
+        /// AutomaticRoutingState and IsAutomaticRoutingSupported are set independently, so this
+        /// contract does not tie one to the other.
+        /// </summary>
+        int AutomaticRoutingState { get; set; }
+        bool IsAutomaticRoutingSupported { get; set; }
+        string SymbolContent { get; set; }
+        string SubSymbolsLayout { get; set; }
+    }
+}

@@ -1,0 +1,49 @@
+namespace pd.PdOOM
+{
+  using Sybase.Modeling.NMap.Runtime;
+
+  /// <summary>
+  /// Property contract for an input parameter of an activity, holding its data type, states and
+  /// whether it is an instance.
+  /// </summary>
+  public interface IInputActivityParameter {
+    string ObjectID {get ; set ; }
+    string Name {get ; set ; }
+    string Code {get ; set ; }
+    string DisplayName {get ; set ; }
+    string ObjectType {get ; set ; }
+    string CreationDate {get ; set ; }
+    string Creator {get ; set ; }
+    string ModificationDate {get ; set ; }
+    string Modifier {get ; set ; }
+    string OverallModificationDate {get ; set ; }
+    string ClassName {get ; set ; }
+    string ShortDescription {get ; set ; }
+    string ClassKind {get ; set ; }
+    string ObjectLocation {get ; set ; }
+    string UOL {get ; set ; }
+    string IconPicture {get ; set ; }
+    string DependenciesText {get ; set ; }
+    string Preview {get ; set ; }
+    string KeywordList {get ; set ; }
+    string Comment {get ; set ; }
+    string History {get ; set ; }
+    string Stereotype {get ; set ; }
+    /// <summary>
+    /// The data type is held as free text; nothing here checks it.
+    /// </summary>
+    string DataType {get ; set ; }
+    string MetaClassStereotype {get ; set ; }
+    string States {get ; set ; }
+    /// <summary>
+    /// This flag marks the parameter as an instance, not a type.
+    /// </summary>
+    bool IsInstance {get ; set ; }
+    string Description {get ; set ; }
+    string Annotation {get ; set ; }
+    bool Annotated {get ; set ; }
+    bool Replica {get ; set ; }
+    string ExtendedAttributesText {get ; set ; }
+
+  }//interface IInputActivityParameter
+} //namespace

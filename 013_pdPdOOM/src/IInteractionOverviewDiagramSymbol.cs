@@ -1,0 +1,68 @@
+namespace pd.PdOOM
+{
+  using System;
+  using Sybase.Modeling.NMap.Runtime;
+
+  /// <summary>
+  /// Property contract for a symbol drawn on an interaction overview diagram. It mirrors the
+  /// interaction activity symbol member for member, so a change to one usually belongs in both.
+  /// </summary>
+  public interface IInteractionOverviewDiagramSymbol {
+    string Name {get ; set ; }
+    string Code {get ; set ; }
+    string DisplayName {get ; set ; }
+    string ObjectType {get ; set ; }
+    string CreationDate {get ; set ; }
+    string ModificationDate {get ; set ; }
+    string ClassName {get ; set ; }
+    string ShortDescription {get ; set ; }
+    string ClassKind {get ; set ; }
+    string ObjectLocation {get ; set ; }
+    string UOL {get ; set ; }
+    string IconPicture {get ; set ; }
+    /// <summary>
+    /// Height and width are plain integers; this contract does not keep them positive.
+    /// </summary>
+    int Height {get ; set ; }
+    int Width {get ; set ; }
+    int IconMode {get ; set ; }
+    string InteractionArguments {get ; set ; }
+    string InteractionReturnValue {get ; set ; }
+    bool Shadow {get ; set ; }
+    bool AutoAdjustToText {get ; set ; }
+    bool CompositeView {get ; set ; }
+    string Flags {get ; set ; }
+    bool Hidden {get ; set ; }
+    bool Protected {get ; set ; }
+    int ShadowStyle {get ; set ; }
+    /// <summary>
+    /// Colours are held as integers, so the colour encoding is up to the implementing class.
+    /// </summary>
+    int LineColor {get ; set ; }
+    int DashStyle {get ; set ; }
+    int LineWidth {get ; set ; }
+    int FillColor {get ; set ; }
+    int ShadowColor {get ; set ; }
+    string FontList {get ; set ; }
+    int BrushStyle {get ; set ; }
+    int GradientFillMode {get ; set ; }
+    int CustomPictureType {get ; set ; }
+    int CustomTextMode {get ; set ; }
+    string BackgroundPictureID {get ; set ; }
+    string CustomPictureID {get ; set ; }
+    string BackgroundPictureFile {get ; set ; }
+    string CustomPictureFile {get ; set ; }
+    int CustomShapeType {get ; set ; }
+    string SubObjects {get ; set ; }
+    int GradientEndColor {get ; set ; }
+    int PictureFillMode {get ; set ; }
+    bool Transparent {get ; set ; }
+    bool KeepAspect {get ; set ; }
+    bool KeepCenter {get ; set ; }
+    bool KeepSize {get ; set ; }
+    bool ManuallyResized {get ; set ; }
+    string SymbolContent {get ; set ; }
+    string SubSymbolsLayout {get ; set ; }
+
+  }//interface IInteractionOverviewDiagramSymbol
+} //namespace

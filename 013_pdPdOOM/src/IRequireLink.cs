@@ -1,0 +1,74 @@
+namespace pd.PdOOM
+{
+    /// <summary>
+    /// Contract for a require link. It has the same members as IRealization, so keep the two in
+    /// step when adding members.
+    /// </summary>
+    public interface IRequireLink 
+    {
+		string ObjectID { get; set; }
+
+        string Name { get; set; }
+
+        string Code { get; set; }
+
+        string DisplayName { get; set; }
+
+        string ObjectType { get; set; }
+
+        string CreationDate { get; set; }
+
+        string Creator { get; set; }
+
+        string ModificationDate { get; set; }
+
+        string Modifier { get; set; }
+
+        string OverallModificationDate { get; set; }
+
+        string ClassName { get; set; }
+
+        string ShortDescription { get; set; }
+
+        string ClassKind { get; set; }
+
+        string ObjectLocation { get; set; }
+
+        string UOL { get; set; }
+
+        string IconPicture { get; set; }
+
+        string DependenciesText { get; set; }
+
+        string Preview { get; set; }
+
+        string KeywordList { get; set; }
+
+        string Comment { get; set; }
+
+        string History { get; set; }
+
+        string Stereotype { get; set; }
+
+        string MetaClassStereotype { get; set; }
+
+        /// <summary>
+        /// Display strings kept separately from Stereotype and the link's rules.
+        /// </summary>
+        string DisplayedStereotype { get; set; }
+
+        string DisplayedRules { get; set; }
+
+        string Description { get; set; }
+
+        string Annotation { get; set; }
+
+        bool Annotated { get; set; }
+
+        bool SymbolDisplayed { get; set; }
+
+        bool Replica { get; set; }
+
+        string ExtendedAttributesText { get; set; }
+    }
+}

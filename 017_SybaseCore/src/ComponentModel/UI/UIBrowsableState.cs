@@ -1,0 +1,23 @@
+namespace Sybase.Core.ComponentModel.UI
+{
+    /// <summary>
+    /// Enumeration of UI browsable states.
+    /// </summary>
+    public enum UIBrowsableState
+    {
+        /// <summary>
+        /// Always browsable.
+        /// </summary>
+        Always,
+
+        /// <summary>
+        /// Never browsable.
+        /// </summary>
+        Never,
+
+        /// <summary>
+        /// can skip it for performance
+        /// </summary>
+        Skip
+    }
+}

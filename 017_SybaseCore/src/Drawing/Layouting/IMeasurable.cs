@@ -1,0 +1,16 @@
+namespace Sybase.Core.Drawing.Layouting
+{
+    using System.Drawing;
+
+
+    /// <summary>
+    /// Interface for objects that can measure their sizes.
+    /// </summary>
+    public interface IMeasurable
+    {
+        /// <summary>
+        /// Returns the size needed when given at most bounds.
+        /// </summary>
+        Size Measure(Size bounds);
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+namespace Sybase.Core.Util.Graph
+{
+    /// <summary>
+    /// Depth-first traversal flags.
+    /// </summary>
+    [Flags]
+    public enum DfsFlags
+    {
+        /// <summary>
+        /// No flags.
+        /// </summary>
+        None = 0,
+
+        /// <summary>
+        /// Exclude the root from resulting list.
+        /// </summary>
+        ExcludeRoot = 1,
+
+        /// <summary>
+        /// Add after neighbours traversal, rather than immediately.
+        /// </summary>
+        PostOrder = 2,
+    }
+}

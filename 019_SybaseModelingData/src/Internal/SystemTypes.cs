@@ -1,0 +1,2 @@
+namespace Sybase.Modeling.Data.Internal {
+}

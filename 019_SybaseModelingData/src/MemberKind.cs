@@ -1,0 +1,10 @@
+namespace Sybase.Modeling.Data
+{
+	/// <summary>
+	/// Values reported by IMemberDefinition.Kind.
+	/// </summary>
+	public enum MemberKind
+	{
+		Property, Reference, Method, Containment, Variable
+	}
+}

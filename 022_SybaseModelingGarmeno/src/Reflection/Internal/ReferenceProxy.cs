@@ -1,0 +1,59 @@
+using Sybase.Modeling.Garmeno.Notifications;
+using Sybase.Modeling.Garmeno.Reflection.Core;
+
+namespace Sybase.Modeling.Garmeno.Reflection.Internal
+{
+  internal class ReferenceProxy : StructuralFeatureProxy, IReference
+  {
+    internal ReferenceProxy(IReference reference, IProxyFactory proxyFactory)
+      : base(reference, proxyFactory)
+    { }
+
+    protected internal new IReference InnerObject
+    {
+      get { return ((IReference)base.InnerObject); }
+    }
+
+    /// <summary>
+    /// Browsable only when the reference itself and its content type are both browsable; either
+    /// false hides it.
+    /// </summary>
+    public override bool IsBrowsable
+    {
+      get
+      {
+        return (base.IsBrowsable && ((IType)(ContentType)).IsBrowsable);
+      }
+    }
+
+    public bool IsOrdered
+    {
+      get { return (InnerObject.IsOrdered); }
+    }
+
+    public bool IsReadOnly
+    {
+      get { return (InnerObject.IsReadOnly); }
+    }
+
+    public IRelationshipRole Role
+    {
+      get
+      {
+        return ((IRelationshipRole)Sybase.Modeling.Garmeno.Reflection.Internal.ProxyFactory.CreateProxy(
+          InnerObject.Role, ProxyFactory));
+      }
+    }
+
+    public IStructure ContentType
+    {
+      get
+      {
+        // Wraps the content type with this proxy's factory; IsBrowsable reads it through this
+        // property.
+        return ((IStructure)Sybase.Modeling.Garmeno.Reflection.Internal.ProxyFactory.CreateProxy(
+          InnerObject.ContentType, ProxyFactory));
+      }
+    }
+  }
+}

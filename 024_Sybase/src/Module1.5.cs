@@ -1,0 +1,1399 @@
+using System;
+using System.Runtime.CompilerServices;
+using Microsoft.VisualC;
+using System.Diagnostics;
+using Sybase.Core;
+using System.Runtime.InteropServices;
+using System.Security;
+using Sybase.Core.Collections;
+using Sybase.Core.Collections.MileLia;
+using Sybase.Modeling.Garmeno;
+using Sybase.Modeling.Garmeno.MileLia;
+using Sybase.Core.Platform;
+using Sybase.Core.Util;
+
+
+internal unsafe partial class Module1
+{
+  internal static void CopyElement(asv* a, void* pTo, void* pFrom)
+  {
+    Module1.gks((alx*) pTo, (alx*) pFrom);
+  }
+
+  internal static void DestroyElement(asv* a, void* p)
+  {
+    Module1.gkt((alx*) p);
+  }
+
+  [SpecialName]
+  internal static asw* AssignStructure(asw* a, asw* rhs)
+  {
+    Module1.gwv((__STableDumb*) a, (__STableDumb*) rhs);
+    return a;
+  }
+
+  internal static void CopyInt(att* a, void* pTo, void* pFrom)
+  {
+    // A null target is skipped; the source must still be readable whenever the target is not null.
+    if (pTo != (void*) null)
+      *(int*) pTo = *(int*) pFrom;
+  }
+
+  internal static void ReleaseInt(att* a, void* p)
+  {
+  }
+
+  internal static int PointerToInt(att* a, void* pv)
+  {
+    // The entry's address itself serves as its integer key, narrowed to 32 bits.
+    return (int) pv;
+  }
+
+  internal static void CopyIntPair(AttrDefMap* a, void* pTo, void* pFrom)
+  {
+    // The pair is two 32-bit fields copied one by one; with a null target nothing is copied and
+    // the call still counts as a success.
+    DispidAttrDefPair* pairPtr1 = (DispidAttrDefPair*) pTo;
+    bool flag = false;
+    try
+    {
+      if (pTo != null)
+      {
+        *(int*) pTo = *(int*) pFrom;
+        *(int*) ((void*) ((nint) pTo + (nint) 4)) = *(int*) ((void*) ((nint) pFrom + (nint) 4));
+      }
+      flag = true;
+    }
+    finally
+    {
+      // The cleanup only runs if the copy throws, which then frees the target slot so a half-built
+      // entry is not left in the table.
+      if (!flag)
+        Module1.delete((void*) pairPtr1, pTo);
+    }
+  }
+
+  internal static void ReleaseIntPair(AttrDefMap* a, void* p)
+  {
+  }
+
+  internal static int PointerToIntPair(AttrDefMap* a, void* pv)
+  {
+    return (int) pv;
+  }
+
+  internal static void CopyColumnDefPair(ColDefMap* a, void* pTo, void* pFrom)
+  {
+    DispidColDefPair* pairPtr1 = (DispidColDefPair*) pTo;
+    bool flag = false;
+    try
+    {
+      // Same two-field copy as CopyIntPair; a null target is skipped without error.
+      if (pTo != null)
+      {
+        *(int*) pTo = *(int*) pFrom;
+        *(int*) ((void*) ((nint) pTo + (nint) 4)) = *(int*) ((void*) ((nint) pFrom + (nint) 4));
+      }
+      flag = true;
+    }
+    finally
+    {
+      if (!flag)
+        Module1.delete((void*) pairPtr1, pTo);
+    }
+  }
+
+  internal static void ReleaseColumnDefPair(ColDefMap* a, void* p)
+  {
+  }
+
+  internal static int ColumnDefPairToInt(ColDefMap* a, void* pv)
+  {
+    return (int) pv;
+  }
+
+  internal static void ReleaseSlot(atu* a, void* p)
+  {
+  }
+
+  internal static int SlotToInt(atu* a, void* pv)
+  {
+    return (int) pv;
+  }
+
+  internal static void ReleaseStringSlot(atv* a, void* p)
+  {
+    Module1.gyq((SString*) p);
+  }
+
+  internal static int CompareStringKeys(atv* a, int k1, int k2)
+  {
+    // The first key is passed as is and the second is first converted with gyp before comparison.
+    return Module1.gyc(k1, Module1.gyp(k2));
+  }
+
+  internal static int StringSlotToInt(atv* a, void* pv)
+  {
+    return (int) pv;
+  }
+
+  internal static SRepObjectPtr* AssignRepObjectPtr(SRepObjectPtr* a, SObjRlshSymPtr* pI)
+  {
+    Module1.gko((ObjectHandle*) a, pI);
+    return a;
+  }
+
+  internal static void ReleaseRepObjectPointer(ISRepObject** _P)
+  {
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static bool HasValue(ContentFlag* a, int @null)
+  {
+    sbyte num;
+    // Only the first field is tested; any nonzero value counts as holding a value, whatever the
+    // second argument is.
+    if (*(int*) a == 0)
+      num = (sbyte) 0;
+    else
+      num = (sbyte) 1;
+    return num != (sbyte) 0;
+  }
+
+  internal static auf* InitPointerPair(auf* a, ISRepObject** t1, ISRepObject** t2)
+  {
+    *(int*) a = *(int*) t1;
+    *(int*) ((nint) a + (nint) 4) = *(int*) t2;
+    return a;
+  }
+
+  internal static IUnknown** AllocatePointerArray(int _N)
+  {
+    // A negative count is clamped to zero; each pointer takes 4 bytes, so 10 entries need 40
+    // bytes.
+    if (_N < 0)
+      _N = 0;
+    IUnknown** unknownPtr1 = (IUnknown**) Module1.malloc((uint) (_N << 2));
+    return unknownPtr1;
+  }
+
+  internal static aug* GetAugAddress(aug* a)
+  {
+    return a;
+  }
+
+  internal static auj* GetAujAddress(auj* a)
+  {
+    return a;
+  }
+
+  internal static auh* GetAuhAddress(auh* a)
+  {
+    return a;
+  }
+
+  internal static auk* GetAukAddress(auk* a)
+  {
+    return a;
+  }
+
+  internal static void ResetSpBuffer(asp* a)
+  {
+    // A zero first field means the buffer is already reset, so nothing is freed twice.
+    if (*(int*) a != (nint) 0)
+    {
+      Module1.gmu(a);
+      // The old buffer is freed after gmu, then the pointer at offset 12 is reset from offset 4
+      // when that is positive, otherwise from the first field, which is then zeroed.
+      Module1.free(*(int*) ((nint) a + (nint) 12));
+      nint num1 = *(int*) ((nint) a + (nint) 4);
+      nint num2;
+      if (num1 > (nint) 0)
+        num2 = num1;
+      else
+        num2 = *(int*) a;
+      *(int*) ((nint) a + (nint) 12) = (int) num2;
+      *(int*) a = 0;
+    }
+  }
+
+  internal static int PointerToIndex(ISRepObject** k)
+  {
+    return (int) k;
+  }
+
+  internal static int PointerToIndexAlt(ISRepObject** k)
+  {
+    return (int) k;
+  }
+
+  internal static int SRepOidToInt(SRepOID_* k)
+  {
+    return (int) k;
+  }
+
+  internal static void* AllocateEntry(awt* a)
+  {
+    // Each entry block is 36 bytes, the size CopyEntry and ReleaseEntryContents work on.
+    return Module1.malloc((uint) 36);
+  }
+
+  internal static void FreeEntry(awt* a, void* pEntry)
+  {
+    Module1.free(pEntry);
+  }
+
+  internal static void CopyEntry(awt* a, void* pTo, void* pFrom)
+  {
+    awy* awyPtr1 = (awy*) pTo;
+    bool flag = false;
+    try
+    {
+      // The entry copy is delegated to gnd; a null target leaves the table entry untouched.
+      if (pTo != null)
+      {
+        Module1.gnd((awy*) pTo, (awy*) pFrom);
+      }
+      flag = true;
+    }
+    finally
+    {
+      if (!flag)
+        Module1.delete((void*) awyPtr1, pTo);
+    }
+  }
+
+  internal static void ReleaseEntryContents(awt* a, void* p)
+  {
+    // Passing 0 to gnb releases the entry's contents but leaves the 36-byte block itself to
+    // FreeEntry.
+    Module1.gnb((awy*) p, 0U);
+  }
+
+  internal static int EntryToInt(awt* a, void* pv)
+  {
+    return (int) pv;
+  }
+
+  internal static void CopyIntValue(awu* a, void* pTo, void* pFrom)
+  {
+    if (pTo != (void*) null)
+      *(int*) pTo = *(int*) pFrom;
+  }
+
+  internal static void ReleaseIntValue(awu* a, void* p)
+  {
+  }
+
+  internal static void* AllocateIntArray(awu* a, int nCount)
+  {
+    nint num1 = (nint) nCount;
+    // A negative count is clamped to zero before sizing; 5 ints take 20 bytes.
+    if (num1 < (nint) 0)
+      num1 = (nint) 0;
+    void* voidPtr = Module1.malloc((uint) num1 << 2);
+    return voidPtr;
+  }
+
+  internal static void FreeIntArray(awu* a, void* pArray)
+  {
+    Module1.free(pArray);
+  }
+
+  internal static void* AllocateNode24(awv* a)
+  {
+    // Nodes are 24 bytes; string nodes are freed through gyq before the block is returned with
+    // FreeNode.
+    return Module1.malloc((uint) 24);
+  }
+
+  internal static void FreeNode(awv* a, void* pEntry)
+  {
+    Module1.free(pEntry);
+  }
+
+  internal static void ReleaseStringNode(awv* a, void* p)
+  {
+    Module1.gyq((SString*) p);
+  }
+
+  internal static int CompareStringNodes(awv* a, int k1, int k2)
+  {
+    return Module1.gyc(k1, Module1.gyp(k2));
+  }
+
+  internal static int NodeToInt(awv* a, void* pv)
+  {
+    return (int) pv;
+  }
+
+  internal static void ReleaseClassDefPointer(ISRepClassDef** _P)
+  {
+  }
+
+  [SpecialName]
+  internal static SRepCollPathItem* AssignCollPathItem(SRepCollPathItem* a, SRepCollPathItem* b)
+  {
+    *(int*) a = *(int*) b;
+    *(int*) ((nint) a + (nint) 4) = *(int*) ((nint) b + (nint) 4);
+    *(int*) ((nint) a + (nint) 8) = *(int*) ((nint) b + (nint) 8);
+    // The first three 32-bit fields are copied as plain values; the string at offset 12 goes
+    // through gxh so it is assigned rather than bit-copied.
+    Module1.gxh((SString*) ((nint) a + (nint) 12), (SString*) ((nint) b + (nint) 12));
+    return a;
+  }
+
+  [SpecialName]
+  internal static auf* AssignPointerPair(auf* a, auf* p)
+  {
+    *(int*) a = *(int*) p;
+    *(int*) ((nint) a + (nint) 4) = *(int*) ((nint) p + (nint) 4);
+    return a;
+  }
+
+  internal static void FreeBuffer(void* _P, int __unnamed001)
+  {
+    Module1.free(_P);
+  }
+
+  [SpecialName]
+  internal static avo* AssignIntPair(avo* a, avo* p)
+  {
+    *(int*) a = *(int*) p;
+    *(int*) ((nint) a + (nint) 4) = *(int*) ((nint) p + (nint) 4);
+    return a;
+  }
+
+  [SpecialName]
+  internal static awd* AssignTreeHandle(awd* a, awd* p)
+  {
+    *(int*) a = *(int*) p;
+    // Only the first field is a plain value; the table at offset 4 is copied through gmx.
+    Module1.gmx((awu*) ((nint) a + (nint) 4), (awu*) ((nint) p + (nint) 4));
+    return a;
+  }
+
+  [SpecialName]
+  internal static awg* AssignAwgPair(awg* a, awg* p)
+  {
+    *(int*) a = *(int*) p;
+    *(int*) ((nint) a + (nint) 4) = *(int*) ((nint) p + (nint) 4);
+    return a;
+  }
+
+  [SpecialName]
+  internal static ant* AssignAntHandle(ant* a, ant* p)
+  {
+    *(int*) a = *(int*) p;
+    // The string-map entry at offset 4 is assigned through fxn; a plain copy would share its
+    // contents.
+    fxn((StringMapEntry*)((nint) a + 4), (StringMapEntry*)((nint) p + 4));
+    return a;
+  }
+
+  [SpecialName]
+  internal static avw* AssignAvwPair(avw* a, avw* p)
+  {
+    *(int*) a = *(int*) p;
+    *(int*) ((nint) a + (nint) 4) = *(int*) ((nint) p + (nint) 4);
+    return a;
+  }
+
+  internal static auv* GetAuvAddress(auv* a)
+  {
+    return a;
+  }
+
+  internal static ava* GetAvaAddress(ava* a)
+  {
+    return a;
+  }
+
+  internal static avd* GetAvdAddress(avd* a)
+  {
+    return a;
+  }
+
+  internal static avg* GetAvgAddress(avg* a)
+  {
+    return a;
+  }
+
+  internal static avj* GetAvjAddress(avj* a)
+  {
+    return a;
+  }
+
+  internal static avm* GetAvmAddress(avm* a)
+  {
+    return a;
+  }
+
+  internal static avp* GetAvpAddress(avp* a)
+  {
+    return a;
+  }
+
+  internal static avs* GetAvsAddress(avs* a)
+  {
+    return a;
+  }
+
+  internal static axe* GetAxeAddress(axe* a)
+  {
+    return a;
+  }
+
+  internal static awb* GetAwbAddress(awb* a)
+  {
+    return a;
+  }
+
+  internal static awe* GetAweAddress(awe* a)
+  {
+    return a;
+  }
+
+  internal static awh* GetAwhAddress(awh* a)
+  {
+    return a;
+  }
+
+  internal static awl* GetAwlAddress(awl* a)
+  {
+    return a;
+  }
+
+  internal static awo* GetAwoAddress(awo* a)
+  {
+    return a;
+  }
+
+  internal static auw* GetAuwAddress(auw* a)
+  {
+    return a;
+  }
+
+  internal static avb* GetAvbAddress(avb* a)
+  {
+    return a;
+  }
+
+  internal static ave* GetAveAddress(ave* a)
+  {
+    return a;
+  }
+
+  internal static avh* GetAvhAddress(avh* a)
+  {
+    return a;
+  }
+
+  internal static avk* GetAvkAddress(avk* a)
+  {
+    return a;
+  }
+
+  internal static avn* GetAvnAddress(avn* a)
+  {
+    return a;
+  }
+
+  internal static avq* GetAvqAddress(avq* a)
+  {
+    return a;
+  }
+
+  internal static avt* GetAvtAddress(avt* a)
+  {
+    return a;
+  }
+
+  internal static avv* GetAvvAddress(avv* a)
+  {
+    return a;
+  }
+
+  internal static awc* GetAwcAddress(awc* a)
+  {
+    return a;
+  }
+
+  internal static awf* GetAwfAddress(awf* a)
+  {
+    return a;
+  }
+
+  internal static awi* GetAwiAddress(awi* a)
+  {
+    return a;
+  }
+
+  internal static awm* GetAwmAddress(awm* a)
+  {
+    return a;
+  }
+
+  internal static awp* GetAwpAddress(awp* a)
+  {
+    return a;
+  }
+
+  internal static int GetHsKey(ObjectHandle* k)
+  {
+    return (int) k;
+  }
+
+  internal static int GetStringKey(SString* k)
+  {
+    return (int) k;
+  }
+
+  internal static awt.const_iterator* InitTreeConstIterator(awt.const_iterator* a, awt* map)
+  {
+    *(int*) a = (int) map;
+    *(int*) ((nint) a + (nint) 4) = Module1.gxf((__STree*) map);
+    *(int*) ((nint) a + (nint) 8) = 0;
+    return a;
+  }
+
+  internal static awv.const_iterator* InitTreeConstIteratorAlt(awv.const_iterator* a, awv* map)
+  {
+    *(int*) a = (int) map;
+    *(int*) ((nint) a + (nint) 4) = Module1.gxf((__STree*) map);
+    *(int*) ((nint) a + (nint) 8) = 0;
+    return a;
+  }
+
+  [SpecialName]
+  internal static BagHeader* AssignPxHandle(BagHeader* a, BagHeader* rhs)
+  {
+    Module1.eap((GrowArrayHeader*) a, (GrowArrayHeader*) rhs);
+    return a;
+  }
+
+  internal static aww* GetAwwAddress(aww* a)
+  {
+    return a;
+  }
+
+  internal static axb* GetAxbAddress(axb* a)
+  {
+    return a;
+  }
+
+  [SpecialName]
+  internal static ArrayHeader* AssignQaHandle(ArrayHeader* a, ArrayHeader* rhs)
+  {
+    Module1.eap((GrowArrayHeader*) a, (GrowArrayHeader*) rhs);
+    return a;
+  }
+
+  internal static awx* GetAwxAddress(awx* a)
+  {
+    return a;
+  }
+
+  internal static axc* GetAxcAddress(axc* a)
+  {
+    return a;
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static bool IsInRange(axf* a)
+  {
+    sbyte num;
+    // Valid only while the position is at least zero and below the table's count from gzh; a
+    // negative position set by a removal counts as not valid.
+    if (*(int*) ((nint) a + (nint) 4) >= 0 && *(int*) ((nint) a + (nint) 4) < Module1.gzh(*(int*) a))
+      num = (sbyte) 1;
+    else
+      num = (sbyte) 0;
+    return num != (sbyte) 0;
+  }
+
+  internal static axg* InitTableIterator(axg* a, awu* table)
+  {
+    *(int*) a = (int) table;
+    *(int*) ((nint) a + (nint) 4) = 0;
+    return a;
+  }
+
+  internal static ISRepContext** GetCurrentContext(axg* a)
+  {
+    nint num1 = *(int*) ((nint) a + (nint) 4);
+    ISRepContext** repContextPtr1 = (ISRepContext**) Module1.gze(*(int*) a, (int) num1);
+    return repContextPtr1;
+  }
+
+  internal static axg* AdvanceIterator(axg* a)
+  {
+    // A negative position p means "step onto index -1 - p", so -1 goes to 0 and -3 goes to 2; a
+    // position of zero or more simply moves to the next index.
+    nint num1 = *(int*) ((nint) a + (nint) 4);
+    if (num1 < (nint) 0)
+      *(int*) ((nint) a + (nint) 4) = (int) (-(nint) 1 - num1);
+    else
+      *(int*) ((nint) a + (nint) 4) = (int) (num1 + (nint) 1);
+    return a;
+  }
+
+  internal static void ReleaseQc(BagHeader* _P)
+  {
+    Module1.ReleaseBag(_P);
+  }
+
+  internal static axf* InitTableIteratorAlt(axf* a, awu* table)
+  {
+    *(int*) a = (int) table;
+    *(int*) ((nint) a + (nint) 4) = 0;
+    return a;
+  }
+
+  internal static ISRepContext** GetCurrentContextAlt(axf* a)
+  {
+    nint num1 = *(int*) ((nint) a + (nint) 4);
+    ISRepContext** repContextPtr1 = (ISRepContext**) Module1.gze(*(int*) a, (int) num1);
+    return repContextPtr1;
+  }
+
+  internal static axf* AdvanceIteratorAlt(axf* a)
+  {
+    nint num1 = *(int*) ((nint) a + (nint) 4);
+    if (num1 < (nint) 0)
+      *(int*) ((nint) a + (nint) 4) = (int) (-(nint) 1 - num1);
+    else
+      *(int*) ((nint) a + (nint) 4) = (int) (num1 + (nint) 1);
+    return a;
+  }
+
+  internal static void* DisposeQc(BagHeader* a, uint b)
+  {
+    Module1.ReleaseBag(a);
+    // Bit 0 of b decides deletion, as in the other dispose helpers: the bag is always released,
+    // but its storage is deleted only when the bit is set.
+    if (((int) b & 1) != 0)
+      Module1.delete((void*) a);
+    return (void*) a;
+  }
+
+  internal static ISRepContext** GetContextAt(awu* a, int nPos)
+  {
+    nint num1 = (nint) nPos;
+    ISRepContext** repContextPtr1 = (ISRepContext**) Module1.gze((__STable*) a, (int) num1);
+    return repContextPtr1;
+  }
+
+  internal static FlagHandle* ResetFf(FlagHandle* a)
+  {
+    *(int*) a = 0;
+    return a;
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static bool HasFfValue(FlagHandle* a)
+  {
+    sbyte num;
+    if (*(int*) a == (nint) 0)
+      num = (sbyte) 0;
+    else
+      num = (sbyte) 1;
+    return num != (sbyte) 0;
+  }
+
+  internal static SortedTableHandle.const_iterator* InitFhIterator(SortedTableHandle.const_iterator* a, SortedTableHandle* t)
+  {
+    *(int*) a = (int) t;
+    *(int*) ((nint) a + (nint) 4) = 0;
+    return a;
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static bool IsBfhIteratorValid(bfh* a)
+  {
+    sbyte num;
+    // Same range test as IsInRange, but the count comes from gwt on the table stored in the first
+    // field.
+    if (*(int*) ((nint) a + (nint) 4) >= 0 && *(int*) ((nint) a + (nint) 4) < Module1.gwt(*(int*) a))
+      num = (sbyte) 1;
+    else
+      num = (sbyte) 0;
+    return num != (sbyte) 0;
+  }
+
+  internal static bfi* InitBfiIterator(bfi* a, TypeLibTable* table)
+  {
+    *(int*) a = (int) table;
+    *(int*) ((nint) a + (nint) 4) = 0;
+    return a;
+  }
+
+  internal static bfi* AdvanceBfi(bfi* a)
+  {
+    nint num1 = *(int*) ((nint) a + (nint) 4);
+    if (num1 < (nint) 0)
+      *(int*) ((nint) a + (nint) 4) = (int) (-(nint) 1 - num1);
+    else
+      *(int*) ((nint) a + (nint) 4) = (int) (num1 + (nint) 1);
+    return a;
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static bool IsBfjIteratorValid(bfj* a)
+  {
+    sbyte num;
+    if (*(int*) ((nint) a + (nint) 4) >= 0 && *(int*) ((nint) a + (nint) 4) < Module1.gwt(*(int*) a))
+      num = (sbyte) 1;
+    else
+      num = (sbyte) 0;
+    return num != (sbyte) 0;
+  }
+
+  internal static bfk* InitBfkIterator(bfk* a, IntSortedTable* table)
+  {
+    *(int*) a = (int) table;
+    *(int*) ((nint) a + (nint) 4) = 0;
+    return a;
+  }
+
+  internal static bfk* AdvanceBfk(bfk* a)
+  {
+    nint num1 = *(int*) ((nint) a + (nint) 4);
+    if (num1 < (nint) 0)
+      *(int*) ((nint) a + (nint) 4) = (int) (-(nint) 1 - num1);
+    else
+      *(int*) ((nint) a + (nint) 4) = (int) (num1 + (nint) 1);
+    return a;
+  }
+
+  internal static bfh* InitBfhIterator(bfh* a, TypeLibTable* table)
+  {
+    *(int*) a = (int) table;
+    *(int*) ((nint) a + (nint) 4) = 0;
+    return a;
+  }
+
+  internal static bfh* AdvanceBfh(bfh* a)
+  {
+    nint num1 = *(int*) ((nint) a + (nint) 4);
+    if (num1 < (nint) 0)
+      *(int*) ((nint) a + (nint) 4) = (int) (-(nint) 1 - num1);
+    else
+      *(int*) ((nint) a + (nint) 4) = (int) (num1 + (nint) 1);
+    return a;
+  }
+
+  internal static ISRepTypeLib** GetTypeLibAt(TypeLibTable* a, int nPos)
+  {
+    nint num1 = (nint) nPos;
+    // hja and hbd both look up a slot by position; the Base variants use hbd.
+    ISRepTypeLib** repTypeLibPtr1 = (ISRepTypeLib**) Module1.hja((__STableDumb*) a, (int) num1);
+    return repTypeLibPtr1;
+  }
+
+  internal static ISRepTypeLib** GetTypeLibAtBase(TypeLibTable* a, int nPos)
+  {
+    nint num1 = (nint) nPos;
+    ISRepTypeLib** repTypeLibPtr1 = (ISRepTypeLib**) Module1.hbd((__STableDumb*) a, (int) num1);
+    return repTypeLibPtr1;
+  }
+
+  internal static int* GetIntAt(IntSortedTable* a, int nPos)
+  {
+    nint num1 = (nint) nPos;
+    int* numPtr1 = (int*) Module1.hja((__STableDumb*) a, (int) num1);
+    return numPtr1;
+  }
+
+  internal static int* GetIntAtBase(IntSortedTable* a, int nPos)
+  {
+    nint num1 = (nint) nPos;
+    int* numPtr1 = (int*) Module1.hbd((__STableDumb*) a, (int) num1);
+    return numPtr1;
+  }
+
+  internal static bfj* InitBfjIterator(bfj* a, IntSortedTable* table)
+  {
+    *(int*) a = (int) table;
+    *(int*) ((nint) a + (nint) 4) = 0;
+    return a;
+  }
+
+  internal static bfj* AdvanceBfj(bfj* a)
+  {
+    nint num1 = *(int*) ((nint) a + (nint) 4);
+    if (num1 < (nint) 0)
+      *(int*) ((nint) a + (nint) 4) = (int) (-(nint) 1 - num1);
+    else
+      *(int*) ((nint) a + (nint) 4) = (int) (num1 + (nint) 1);
+    return a;
+  }
+
+  internal static RefHandle* ResetHa(RefHandle* a)
+  {
+    *(int*) a = 0;
+    return a;
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static bool HasHaValue(RefHandle* a, int @null)
+  {
+    sbyte num;
+    if (*(int*) a == (nint) 0)
+      num = (sbyte) 0;
+    else
+      num = (sbyte) 1;
+    return num != (sbyte) 0;
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static bool ContainsAttrDef(RefHandle* a, ISRepClassAttrDef* p)
+  {
+    sbyte num;
+    if (Module1.goy(a, p) == 0)
+      num = (sbyte) 0;
+    else
+      num = (sbyte) 1;
+    return num != (sbyte) 0;
+  }
+
+  internal static ISRepClassMemberDef* GetFirstMemberDef(RefHandle* a)
+  {
+    return (ISRepClassMemberDef*) *(int*) a;
+  }
+
+  internal static ISRepClassAttrDef* GetAttrColInfoKey(SObjExtCollDefaultColFilterHelper.SAttrColInfo* a)
+  {
+    return (ISRepClassAttrDef*) *(int*) a;
+  }
+
+  internal static ISRepObject* GetAttrColInfoObject(SObjExtCollDefaultColFilterHelper.SAttrColInfo* a)
+  {
+    return (ISRepObject*) *(int*) ((nint) a + (nint) 4);
+  }
+
+  internal static int GetAttrColInfoFlags(SObjExtCollDefaultColFilterHelper.SAttrColInfo* a)
+  {
+    // The flags word lies at byte offset 80 of the 92-byte record; the key is at offset 0 and the
+    // object at offset 4.
+    return *(int*) ((nint) a + (nint) 80);
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static bool HasBfwValue(bfw* a)
+  {
+    sbyte num;
+    if (*(int*) a == (nint) 0)
+      num = (sbyte) 0;
+    else
+      num = (sbyte) 1;
+    return num != (sbyte) 0;
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static bool ContainsKey(ObjectMap* a, SString* k)
+  {
+    return Module1.gww((__STree*) a, k);
+  }
+
+  internal static ISRepClassMemberDef* GetFirstMemberDefAlt(RefHandle* a)
+  {
+    return (ISRepClassMemberDef*) *(int*) a;
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static bool ContainsColDef(RefHandle* a, ISRepClassColDef* p)
+  {
+    sbyte num;
+    if (Module1.gqu(a, p) == 0)
+      num = (sbyte) 0;
+    else
+      num = (sbyte) 1;
+    return num != (sbyte) 0;
+  }
+
+  internal static void CopyAttrColInfo(bfx* a, void* pTo, void* pFrom)
+  {
+    SObjExtCollDefaultColFilterHelper.SAttrColInfo* saAttrColInfoPtr1 = (SObjExtCollDefaultColFilterHelper.SAttrColInfo*) pTo;
+    bool flag = false;
+    try
+    {
+      if (pTo != null)
+      {
+        Module1.gqx((SObjExtCollDefaultColFilterHelper.SAttrColInfo*) pTo, (SObjExtCollDefaultColFilterHelper.SAttrColInfo*) pFrom);
+      }
+      flag = true;
+    }
+    finally
+    {
+      if (!flag)
+        Module1.delete((void*) saAttrColInfoPtr1, pTo);
+    }
+  }
+
+  internal static void ReleaseAttrColInfo(bfx* a, void* p)
+  {
+    Module1.gqy((SObjExtCollDefaultColFilterHelper.SAttrColInfo*) p, 0U);
+  }
+
+  internal static void* AllocateAttrColInfoArray(bfx* a, int nCount)
+  {
+    nint num1 = (nint) nCount;
+    // A negative count is clamped to zero; each record takes 92 bytes, so 3 records need 276
+    // bytes.
+    if (num1 < (nint) 0)
+      num1 = (nint) 0;
+    void* voidPtr1 = Module1.malloc((uint) (num1 * (nint) 92));
+    return voidPtr1;
+  }
+
+  internal static void FreeAttrColInfoArray(bfx* a, void* pArray)
+  {
+    Module1.free(pArray);
+  }
+
+  internal static bfy* InitBfyIterator(bfy* a, bfx* table)
+  {
+    *(int*) a = (int) table;
+    *(int*) ((nint) a + (nint) 4) = 0;
+    return a;
+  }
+
+  internal static SObjExtCollDefaultColFilterHelper.SAttrColInfo* GetCurrentAttrColInfo(bfy* a)
+  {
+    nint num1 = *(int*) ((nint) a + (nint) 4);
+    SObjExtCollDefaultColFilterHelper.SAttrColInfo* saAttrColInfoPtr1 = (SObjExtCollDefaultColFilterHelper.SAttrColInfo*) Module1.gze(*(int*) a, (int) num1);
+    return saAttrColInfoPtr1;
+  }
+
+  internal static bfy* AdvanceBfy(bfy* a)
+  {
+    nint num1 = *(int*) ((nint) a + (nint) 4);
+    if (num1 < (nint) 0)
+      *(int*) ((nint) a + (nint) 4) = (int) (-(nint) 1 - num1);
+    else
+      *(int*) ((nint) a + (nint) 4) = (int) (num1 + (nint) 1);
+    return a;
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static bool IsBfyIteratorValid(bfy* a)
+  {
+    sbyte num;
+    if (*(int*) ((nint) a + (nint) 4) >= 0 && *(int*) ((nint) a + (nint) 4) < Module1.gzh(*(int*) a))
+      num = (sbyte) 1;
+    else
+      num = (sbyte) 0;
+    return num != (sbyte) 0;
+  }
+
+  internal static SObjExtCollDefaultColFilterHelper.SAttrColInfo* GetAttrColInfoAtPos(bfx* a, int nPos)
+  {
+    nint num1 = (nint) nPos;
+    SObjExtCollDefaultColFilterHelper.SAttrColInfo* saAttrColInfoPtr1 = (SObjExtCollDefaultColFilterHelper.SAttrColInfo*) Module1.gze((__STable*) a, (int) num1);
+    return saAttrColInfoPtr1;
+  }
+
+  internal static void* AllocateNy(ClassColDefsTable* a)
+  {
+    // Each column-definition node is 24 bytes, the block CopyNy and ReleaseNy work on.
+    return Module1.malloc((uint) 24);
+  }
+
+  internal static void FreeNy(ClassColDefsTable* a, void* pEntry)
+  {
+    Module1.free(pEntry);
+  }
+
+  internal static void CopyNy(ClassColDefsTable* a, void* pTo, void* pFrom)
+  {
+    nx* nxPtr1;
+    bgf* k = (bgf*) pTo;
+    bool flag = false;
+    try
+    {
+      // The key at offset 0 is copied as a value, while the table at offset 4 is copied through
+      // gwv so each entry keeps its own table.
+      if (pTo != null)
+      {
+        *(int*) pTo = *(int*) pFrom;
+        nxPtr1 = (nx*) ((void*) ((nint) pTo + (nint) 4));
+        Module1.gwv((__STableDumb*) nxPtr1, (__STableDumb*) ((void*) ((nint) pFrom + (nint) 4)));
+      }
+      flag = true;
+    }
+    finally
+    {
+      if (!flag)
+        Module1.delete((void*) k, pTo);
+    }
+  }
+
+  internal static void ReleaseNy(ClassColDefsTable* a, void* p)
+  {
+    Module1.gsw((bgf*) p);
+  }
+
+  internal static int NyToInt(ClassColDefsTable* a, void* pv)
+  {
+    return (int) pv;
+  }
+
+  internal static int AddColDef(acu* a, ISRepClassColDef** t)
+  {
+    // The column is appended at the current count, so the new entry's index is the count minus
+    // one; for an empty list the result is 0.
+    Module1.gwu((__STableDumb*) a, Module1.gwt((__STableDumb*) a), (void*) t);
+    return Module1.gwt((__STableDumb*) a) - 1;
+  }
+
+  internal static void* AllocateOa(ObjAttrDefsTable* a)
+  {
+    return Module1.malloc((uint) 24);
+  }
+
+  internal static void FreeOa(ObjAttrDefsTable* a, void* pEntry)
+  {
+    Module1.free(pEntry);
+  }
+
+  internal static void CopyOa(ObjAttrDefsTable* a, void* pTo, void* pFrom)
+  {
+    nz* nzPtr1;
+    bgi* k = (bgi*) pTo;
+    bool flag = false;
+    try
+    {
+      // Same layout as CopyNy: a key at offset 0 followed by a table at offset 4.
+      if (pTo != null)
+      {
+        *(int*) pTo = *(int*) pFrom;
+        nzPtr1 = (nz*) ((void*) ((nint) pTo + (nint) 4));
+        Module1.gwv((__STableDumb*) nzPtr1, (__STableDumb*) ((void*) ((nint) pFrom + (nint) 4)));
+      }
+      flag = true;
+    }
+    finally
+    {
+      if (!flag)
+        Module1.delete((void*) k, pTo);
+    }
+  }
+
+  internal static void ReleaseOa(ObjAttrDefsTable* a, void* p)
+  {
+    Module1.gsx((bgi*) p);
+  }
+
+  internal static int OaToInt(ObjAttrDefsTable* a, void* pv)
+  {
+    return (int) pv;
+  }
+
+  internal static int AddAttrDef(bgc* a, ISRepClassAttrDef** t)
+  {
+    // Appends at the end, just like AddColDef, and returns the index of the new attribute.
+    Module1.gwu((__STableDumb*) a, Module1.gwt((__STableDumb*) a), (void*) t);
+    return Module1.gwt((__STableDumb*) a) - 1;
+  }
+
+  internal static ISRepClassAttrDef** GetAttrDefAt(bgc* a, int nPos)
+  {
+    nint num1 = (nint) nPos;
+    ISRepClassAttrDef** repClassAttrDefPtr1 = (ISRepClassAttrDef**) Module1.hja((__STableDumb*) a, (int) num1);
+    return repClassAttrDefPtr1;
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static bool IsBgdValid(bgd* a)
+  {
+    sbyte num;
+    if (*(int*) ((nint) a + (nint) 4) >= 0 && *(int*) ((nint) a + (nint) 4) < Module1.gwt(*(int*) a))
+      num = (sbyte) 1;
+    else
+      num = (sbyte) 0;
+    return num != (sbyte) 0;
+  }
+
+  internal static bge* InitBgeIterator(bge* a, bgc* table)
+  {
+    *(int*) a = (int) table;
+    *(int*) ((nint) a + (nint) 4) = 0;
+    return a;
+  }
+
+  internal static bge* AdvanceBge(bge* a)
+  {
+    nint num1 = *(int*) ((nint) a + (nint) 4);
+    if (num1 < (nint) 0)
+      *(int*) ((nint) a + (nint) 4) = (int) (-(nint) 1 - num1);
+    else
+      *(int*) ((nint) a + (nint) 4) = (int) (num1 + (nint) 1);
+    return a;
+  }
+
+  internal static nx* InitColDefTable(nx* a)
+  {
+    // Here gwv is given 4 rather than a source table, which sets the table up for 4-byte elements.
+    Module1.gwv((__STableDumb*) a, 4);
+    return a;
+  }
+
+  internal static nz* InitAttrDefTable(nz* a)
+  {
+    Module1.gwv((__STableDumb*) a, 4);
+    return a;
+  }
+
+  /// <summary>
+  /// Builds an entry from a key and a copied table; the table is copied, so the source t2 stays
+  /// owned by the caller.
+  /// </summary>
+  internal static bgf* InitColDefEntry(bgf* a, int* t1, nx* t2)
+  {
+    *(int*) a = *t1;
+    nx* nxPtr1 = (nx*) ((nint) a + (nint) 4);
+    Module1.gwv((__STableDumb*) nxPtr1, (__STableDumb*) t2);
+    return a;
+  }
+
+  internal static bgi* InitAttrDefEntry(bgi* a, int* t1, nz* t2)
+  {
+    *(int*) a = *t1;
+    nz* nzPtr1 = (nz*) ((nint) a + (nint) 4);
+    Module1.gwv((__STableDumb*) nzPtr1, (__STableDumb*) t2);
+    return a;
+  }
+
+  [SpecialName]
+  internal static nx* AssignColDefTable(nx* a, nx* B)
+  {
+    Module1.gwv((__STableDumb*) a, (__STableDumb*) B);
+    return a;
+  }
+
+  [SpecialName]
+  internal static nz* AssignAttrDefTable(nz* a, nz* B)
+  {
+    Module1.gwv((__STableDumb*) a, (__STableDumb*) B);
+    return a;
+  }
+
+  internal static bgg* GetBggAddress(bgg* a)
+  {
+    return a;
+  }
+
+  internal static bgj* GetBgjAddress(bgj* a)
+  {
+    return a;
+  }
+
+  internal static bgh* GetBghAddress(bgh* a)
+  {
+    return a;
+  }
+
+  internal static bgk* GetBgkAddress(bgk* a)
+  {
+    return a;
+  }
+
+  internal static int GetIntKey(int* k)
+  {
+    return (int) k;
+  }
+
+  [SpecialName]
+  internal static acu* AssignColDefList(acu* a, acu* rhs)
+  {
+    Module1.gwv((__STableDumb*) a, (__STableDumb*) rhs);
+    return a;
+  }
+
+  internal static acu* InitColDefList(acu* a)
+  {
+    Module1.gwv((__STableDumb*) a, 4);
+    return a;
+  }
+
+  internal static int GetIntKeyAlt(int* k)
+  {
+    return (int) k;
+  }
+
+  [SpecialName]
+  internal static bgc* AssignAttrDefList(bgc* a, bgc* rhs)
+  {
+    Module1.gwv((__STableDumb*) a, (__STableDumb*) rhs);
+    return a;
+  }
+
+  internal static bgc* InitAttrDefList(bgc* a)
+  {
+    Module1.gwv((__STableDumb*) a, 4);
+    return a;
+  }
+
+  internal static ISRepClassAttrDef** GetAttrDefAtBase(bgc* a, int nPos)
+  {
+    nint num1 = (nint) nPos;
+    ISRepClassAttrDef** repClassAttrDefPtr1 = (ISRepClassAttrDef**) Module1.hbd((__STableDumb*) a, (int) num1);
+    return repClassAttrDefPtr1;
+  }
+
+  internal static bgd* InitBgdIterator(bgd* a, bgc* table)
+  {
+    *(int*) a = (int) table;
+    *(int*) ((nint) a + (nint) 4) = 0;
+    return a;
+  }
+
+  internal static bgd* AdvanceBgd(bgd* a)
+  {
+    nint num1 = *(int*) ((nint) a + (nint) 4);
+    if (num1 < (nint) 0)
+      *(int*) ((nint) a + (nint) 4) = (int) (-(nint) 1 - num1);
+    else
+      *(int*) ((nint) a + (nint) 4) = (int) (num1 + (nint) 1);
+    return a;
+  }
+
+  [SpecialName]
+  internal static bgf* AssignColDefEntry(bgf* a, bgf* p)
+  {
+    *(int*) a = *(int*) p;
+    nx* nxPtr1 = (nx*) ((nint) a + (nint) 4);
+    Module1.gwv((__STableDumb*) nxPtr1, (__STableDumb*) ((nint) p + (nint) 4));
+    return a;
+  }
+
+  [SpecialName]
+  internal static bgi* AssignAttrDefEntry(bgi* a, bgi* p)
+  {
+    *(int*) a = *(int*) p;
+    nz* nzPtr1 = (nz*) ((nint) a + (nint) 4);
+    Module1.gwv((__STableDumb*) nzPtr1, (__STableDumb*) ((nint) p + (nint) 4));
+    return a;
+  }
+
+  internal static void* GetReadOnlyLockHandle(SBlobReadOnlyLock* a)
+  {
+    void* voidPtr1 = (void*) *(int*) ((nint) a + (nint) 4);
+    return voidPtr1;
+  }
+
+  internal static void ReleaseReadOnlyLock(SBlobReadOnlyLock* a)
+  {
+    // The lock handle at offset 4 is zero when nothing is held; release runs only for a live
+    // handle, and the field is always cleared so a second release does nothing.
+    if (*(int*) ((nint) a + (nint) 4) != (nint) 0)
+      Module1.hfa((SBlob*) a);
+    *(int*) ((nint) a + (nint) 4) = 0;
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static bool BlobEquals(SBlob* a, SBlob* blob)
+  {
+    int num1 = Module1.hez(a, blob);
+    // hez returns zero for equal blobs, as in a three-way compare.
+    return num1 == 0;
+  }
+
+  internal static void* GetBlobLockHandle(SBlobLock* a)
+  {
+    void* voidPtr1 = (void*) *(int*) ((nint) a + (nint) 4);
+    return voidPtr1;
+  }
+
+  internal static void ReleaseBlobLock(SBlobLock* a)
+  {
+    // Unlike the read-only lock, this one passes the blob stored in the first field rather than
+    // the lock itself to hfa.
+    if (*(int*) ((nint) a + (nint) 4) != (nint) 0)
+      Module1.hfa(*(int*) a);
+    *(int*) ((nint) a + (nint) 4) = 0;
+  }
+
+  internal static void ReleaseBlobLockAlt(SBlobLock* a)
+  {
+    if (*(int*) ((nint) a + (nint) 4) != (nint) 0)
+      Module1.hfa(*(int*) a);
+    *(int*) ((nint) a + (nint) 4) = 0;
+  }
+
+  internal static SBlobLock* InitBlobLock(SBlobLock* a, SBlob* blob)
+  {
+    *(int*) a = (int) blob;
+    *(int*) ((nint) a + (nint) 4) = Module1.hfb(blob);
+    return a;
+  }
+
+  internal static void ReleaseControllerEventSink(PdControllerEventSink* a)
+  {
+    // The controller handle sits at byte offset 12 in the sink, so releasing the sink frees only
+    // that handle.
+    Module1.FreeControllerHandle((EventControllerHandle*) ((nint) a + (nint) 12));
+  }
+
+  internal static EventControllerHandle* InitControllerHandle(EventControllerHandle* a, PdEventController t)
+  {
+    // The GCHandle keeps the controller reachable from native code until FreeControllerHandle
+    // runs; the pointer is narrowed to 32 bits, so this layout assumes a 32-bit process.
+    IntPtr num1 = (IntPtr) GCHandle.Alloc((object) t);
+    void* voidPtr1 = num1.ToPointer();
+    *(int*) a = (int) voidPtr1;
+    return a;
+  }
+
+  [SecurityCritical]
+  [DebuggerStepThrough]
+  internal static void FreeControllerHandle(EventControllerHandle* a)
+  {
+    // The slot holds the GCHandle made by InitControllerHandle; freeing it drops the pin on the
+    // controller, and zeroing the slot keeps a stale handle from being freed a second time.
+    IntPtr num1 = new IntPtr(*(int*) a);
+    GCHandle num2 = (GCHandle) num1;
+    num2.Free();
+    *(int*) a = 0;
+  }
+
+  internal static void* DisposeStringMapNotificationHelper(StringMapKeyValueSetNotificationHelper* a, uint b)
+  {
+    // The handle is freed before the object's own memory, because deleting first would leave the
+    // handle unreadable.
+    Module1.FreeStringMapHandle((NativeHandleRef*) a);
+    // Bit 0 of b asks for the memory to be freed too; with b clear only the contained handle is
+    // released, as for an object embedded in another.
+    if (((int) b & 1) != 0)
+      Module1.delete((void*) a);
+    return (void*) a;
+  }
+
+  internal static void ReleaseStringMapNotificationHelper(StringMapKeyValueSetNotificationHelper* a)
+  {
+    Module1.FreeStringMapHandle((NativeHandleRef*) a);
+  }
+
+  internal static NativeHandleRef* InitStringMapHandle(NativeHandleRef* a, StringMapKeyValueSet t)
+  {
+    // Same pinning rule as the controller handle: the set stays reachable until
+    // FreeStringMapHandle frees the handle and clears the slot.
+    IntPtr num1 = (IntPtr) GCHandle.Alloc((object) t);
+    void* voidPtr1 = num1.ToPointer();
+    *(int*) a = (int) voidPtr1;
+    return a;
+  }
+
+  [SecurityCritical]
+  [DebuggerStepThrough]
+  internal static void FreeStringMapHandle(NativeHandleRef* a)
+  {
+    // The slot must hold a handle made by InitStringMapHandle and not yet freed; freeing an
+    // already freed or zeroed handle throws, so the slot is cleared right after.
+    IntPtr num1 = new IntPtr(*(int*) a);
+    GCHandle num2 = (GCHandle) num1;
+    num2.Free();
+    *(int*) a = 0;
+  }
+}

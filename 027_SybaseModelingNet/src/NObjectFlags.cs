@@ -1,0 +1,21 @@
+using System;
+
+namespace Sybase.Modeling.Net
+{
+	/// <summary>
+	/// Single-bit values that are combined, for example Proxy | Loading = 12.
+	/// </summary>
+	[Flags]
+	internal enum NObjectFlags : short
+	{
+		None = 0,
+		AddOn = 1,
+		Poco = 2,
+		Proxy = 4,
+		Loading = 8,
+		Deleted = 16,
+		ValueMapLoaded = 32,
+		UnmonitoredState = 64,
+		FrozenStyle = 128
+	}
+}

@@ -1,0 +1,7 @@
+namespace Sybase.Modeling.Net
+{
+	/// <summary>
+	/// Event for when an object is removed within a Collection property.
+	/// </summary>
+	public delegate void NObjectRemovedEventHandler(object sender, NObjectRemovedEventArgs e);
+}

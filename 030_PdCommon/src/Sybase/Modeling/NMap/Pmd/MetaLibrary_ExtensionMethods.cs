@@ -1,0 +1,28 @@
+using PdCommon;
+
+namespace Sybase.Modeling.NMap.Pmd
+{
+	public static class MetaLibrary_ExtensionMethods
+	{
+		/// <summary>
+		/// Returns the first class with a matching kind, or null when there is none or the library
+		/// is null.
+		/// </summary>
+		public static MetaClass FindMetaClassByKind(this MetaLibrary @this, int kind)
+		{
+			MetaClass metaclass = null;
+			if (@this != null)
+			{
+				foreach (MetaClass mc in @this.Classes)
+				{
+					if (mc.kind == kind)
+					{
+						metaclass = mc;
+						break;
+					}
+				}
+			}
+			return metaclass;
+		}
+	}
+}

@@ -1,0 +1,11 @@
+namespace Sybase.Modeling.NMap.Runtime {
+
+	/// <summary>
+	/// Which write raised a PropertyChangingEventArgs.
+	/// </summary>
+	public enum PropertyChangingEventType {
+		SetProperty,
+		AddReference
+	}
+
+}

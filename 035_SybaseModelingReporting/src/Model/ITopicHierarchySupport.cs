@@ -1,0 +1,12 @@
+namespace Sybase.Modeling.Reporting.Model {
+
+	public interface ITopicHierarchySupport {
+		/// <summary>
+		/// Role in the topic hierarchy.
+		/// </summary>
+		TopicHierarchyItemKind TopicItemKind {
+			get;
+		}
+	}
+
+}

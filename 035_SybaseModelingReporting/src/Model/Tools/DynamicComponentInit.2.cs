@@ -1,0 +1,4 @@
+namespace Sybase.Modeling.Reporting.Model.Tools
+{
+
+}

@@ -1,0 +1,23 @@
+using Sybase.Core;
+using Sybase.Modeling.Data;
+using Sybase.Modeling.Reporting.Model;
+using Sybase.Modeling.Reporting.Model.Columns;
+using Sybase.Modeling.Reporting.Model.Components;
+using Sybase.Modeling.Reporting.Model.Specialized;
+
+namespace Sybase.Modeling.Reporting.Runtime {
+	public interface IHeaderInstance : IComponentInstance {
+		/// <summary>
+		/// Narrows the component type to a header.
+		/// </summary>
+		Header Component {
+			get;
+		}
+
+		Header VirtualComponent {
+			get;
+		}
+
+	}
+
+}

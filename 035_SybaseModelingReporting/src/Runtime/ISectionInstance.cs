@@ -1,0 +1,42 @@
+using System;
+using Sybase.Core;
+using Sybase.Modeling.Reporting.Data;
+using Sybase.Modeling.Reporting.Model.Components;
+using Sybase.Modeling.Reporting.Runtime.Generation;
+using Sybase.Modeling.Reporting.Runtime.Tables;
+
+namespace Sybase.Modeling.Reporting.Runtime
+{
+    /// <summary>
+    /// This interface is implemented by logical instances of <see cref="Section"/>.
+    /// </summary>
+    public interface ISectionInstance : IComponentInstance
+    {
+        /// <summary>
+        /// Gets the component for which the instance has been created.
+        /// </summary>
+        /// <exception cref="InvalidOperationException">
+        /// <para>
+        /// The property value cannot be determined from this instance. The property
+        /// can be determined if the instance was created by a generator.
+        /// </para>
+        /// </exception>
+        new Section Component
+        {
+            // Narrows the base Component to Section; it throws InvalidOperationException unless a
+            // generator created the instance.
+            get;
+        }
+
+        /// <summary>
+        /// Gets the component from which this instance was (directly)
+        /// created.
+        /// </summary>
+        /// <remarks>
+        /// If this instance was (directly) created from a virtual representation of a <see cref="Component"/>, then this
+        /// property returns that virtual representation. This is different from the <see cref="Component" /> property
+        /// which returns the actual underlying component.
+        /// </remarks>
+        new Section VirtualComponent { get; }
+    }
+}

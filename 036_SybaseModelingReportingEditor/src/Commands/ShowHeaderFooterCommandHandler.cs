@@ -1,0 +1,48 @@
+namespace Sybase.Modeling.Reporting.Editor.Commands
+{
+	using System.Windows;
+	using System.Windows.Controls;
+
+	using Sybase.Core.Platform;
+	using Sybase.Core.Platform.Presentation;
+	using Sybase.Core.Platform.Presentation.Shell;
+	using Sybase.Core.Platform.Shell;
+	using Sybase.Core.Shell;
+	using Sybase.Core.Shell.Commands;
+	using Sybase.Core.Windows;
+	using Sybase.Core.Windows.Presentation.Shell;
+	using Sybase.Modeling.Reporting.Editor.Widgets;
+
+	public class ShowHeaderFooterCommandHandler : CommandHandler
+	{
+		public override bool CanExecute(object parameter)
+		{
+			return true;
+		}
+
+		public override void Execute(object parameter)
+		{
+			IEditorViewService viewService = ApplicationRegistry.GetGlobalService<IEditorViewService>();
+			if (viewService != null)
+			{
+				VisualEditor view = viewService.GetActiveViewModel() as VisualEditor;
+				if (view != null)
+				{
+					WidgetSurface designer = view.ActiveDesigner;
+					if (designer != null)
+					{
+						DocumentWidget document = designer.RootObject as DocumentWidget;
+						if (document != null)
+						{
+							// Header and footer are each flipped on their own, so if one is
+							// visible and the other hidden, they swap states instead of both
+							// changing together.
+							document.IsHeaderVisible = !document.IsHeaderVisible;
+							document.IsFooterVisible = !document.IsFooterVisible;
+						}
+					}
+				}
+			}
+		}
+	}
+}

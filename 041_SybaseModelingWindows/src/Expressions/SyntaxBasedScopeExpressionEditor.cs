@@ -1,0 +1,68 @@
+using Sybase.Modeling.Language.Templating;
+using Sybase.Core.Windows;
+using Sybase.Core.ComponentModel;
+using Sybase.Modeling.Net;
+
+namespace Sybase.Modeling.Windows.Expressions
+{
+    public class SyntaxBasedScopeExpressionEditor : ValueDataTemplateProvider<SyntaxBasedScopeExpression>
+    {
+        /// <summary>
+        /// Gives no inline editor for expressions outside a session, because EditingContext throws
+        /// when the instance has no session.
+        /// </summary>
+        protected override BindableObject GetInlineEditorContext(SyntaxBasedScopeExpression value)
+        {
+            if (value.GetSession(false) == null)
+            {
+                return null;
+            }
+            return new EditingContext(value);
+        }
+
+        private class EditingContext : NEditingContext<SyntaxBasedScopeExpression>
+        {
+            public EditingContext(SyntaxBasedScopeExpression value)
+                : base(value)
+            {
+            }
+
+            protected override ManagedStateObject.Metadata ObjectMetadata
+            {
+                get { return Metadata.instance; }
+            }
+
+            public string Value
+            {
+                get
+                {
+                    return GetDerivedValue(
+                        ((Metadata)ObjectMetadata).Value,
+                            () =>
+                            {
+                                return Instance.ScopeString;
+                            });
+                }
+                set
+                {
+                    // The write runs as one undoable action in the session, so an inline edit can
+                    // be undone.
+                    RunUndoableAction(() =>
+                    {
+                        Instance.ScopeString = value;
+                    });
+                }
+            }
+
+            /// <summary>
+            /// One shared metadata instance holds the handle that GetDerivedValue uses for Value.
+            /// </summary>
+            protected class Metadata : ManagedStateObject.Metadata
+            {
+                public readonly ManagedStateObject.PropertyHandle Value = new ManagedStateObject.PropertyHandle("Value");
+
+                protected internal static readonly Metadata instance = new Metadata();
+            }
+        }
+    }
+}

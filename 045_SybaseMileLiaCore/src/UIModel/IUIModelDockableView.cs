@@ -1,0 +1,22 @@
+using System.Windows.Forms;
+using Sybase.MileLia.Core.InteropServices.Debug;
+using Sybase.MileLia.Core.Util;
+
+namespace Sybase.MileLia.Core.UIModel {
+	public interface IUIModelDockableView : IUIModelModuleWindow, IUIModelNamedElement {
+		#region synchronous
+		string DockReference {
+			get;
+		}
+		UIModelDockSide DockSide {
+			get;
+		}
+		/// <summary>
+		/// DockSize is unsigned, so a negative size cannot be expressed.
+		/// </summary>
+		uint DockSize {
+			get;
+		}
+		#endregion synchronous
+	}
+}

@@ -1,0 +1,11 @@
+using Sybase.MileLia.Core.Callback;
+using Sybase.MileLia.Core.Modules;
+using Sybase.MileLia.Core.Util;
+
+namespace Sybase.MileLia.Core.UIModel {
+	/// <summary>
+	/// interface to manage commands and the moduleTree
+	/// </summary>
+	public interface IUIModelTree : IUIModelCollection, IUIModelNamedElement, IContextDependentElement {
+	}
+}

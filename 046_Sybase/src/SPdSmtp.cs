@@ -1,0 +1,183 @@
+using System;
+using System.Collections.Generic;
+
+using System.Net;
+using System.Net.Mail;
+
+internal class SPdSmtp : IDisposable
+{
+    /// <summary>
+    /// Instances live here for the life of the domain; there is no removal path, so each new key
+    /// stays registered.
+    /// </summary>
+    private static readonly Dictionary<int, SPdSmtp> instances = new Dictionary<int, SPdSmtp>();
+
+    private SmtpClient client;
+    private MailMessage message;
+    private string sErrorMessage;
+
+    internal static SPdSmtp Instance(int iKey, bool fCreate)
+    {
+        if (!instances.ContainsKey(iKey))
+        {
+            if (fCreate)
+            {
+                // The constructor leaves client and message null, so Initialize and
+                // MessageInitialize must run before any setter that checks them.
+                instances.Add(iKey, new SPdSmtp());
+            }
+            else
+            {
+
+                return null;
+            }
+        }
+        return instances[iKey];
+    }
+
+    private SPdSmtp()
+    {
+        client  = null;
+        message = null;
+    }
+
+    private void ClearState()
+    {
+        client = null;
+        message = null;
+    }
+
+    internal void Initialize(string sServer, int iPort)
+    {
+        SmtpClient obj;
+        obj = new SmtpClient(sServer, iPort);
+        client = obj;
+        
+        // By default, we expect to use the current windows user's credentials
+        obj.UseDefaultCredentials = true;
+    }
+
+    internal void EnableSSL(bool fEnableSSL)
+    {
+        SmtpClient myClient = client;
+        if (myClient == null)
+        {
+            throw new NullReferenceException();
+        }
+        myClient.EnableSsl = fEnableSSL;
+    }
+
+    /// <summary>
+    /// If anonymous access is turned off on the server (disabled by default) then we need to credential our STMP connection.  This trick is to prevent mail bombings from
+    /// anonymous mail relay servers.  If you are using a server you control, and anonymous access is turned off as a result, this can help us.
+    /// </summary>
+    internal void SetCredentials(string sUser, string sPassword)
+    {
+        if (client == null)
+        {
+            throw new NullReferenceException();
+        }
+
+        NetworkCredential smtpCreds    = new NetworkCredential(sUser, sPassword);
+        client.Credentials = smtpCreds;
+    }
+
+    /// <summary>
+    /// Each call replaces any earlier message, dropping its recipients, attachments, subject and
+    /// body.
+    /// </summary>
+    internal void MessageInitialize(string sFrom, string sTo)
+    {
+        MailMessage obj;
+        obj = new MailMessage(sFrom, sTo);
+        message = obj;
+        if (obj == null)
+        {
+            throw new NullReferenceException();
+        }
+    }
+
+    internal void MessageAddTo(string sTo)
+    {
+        MailMessage myMessage = message;
+
+        if (myMessage == null)
+        {
+            throw new NullReferenceException();
+        }
+        // The string may hold several addresses separated by commas, which
+        // MailAddressCollection.Add parses; a malformed address throws FormatException.
+        myMessage.To.Add(sTo);
+    }
+
+    internal void MessageAddCC(string sCC)
+    {
+        MailMessage myMessage = message;
+
+        if (myMessage == null)
+        {
+            throw new NullReferenceException();
+        }
+        myMessage.CC.Add(sCC);
+    }
+
+    internal void MessageAddBcc(string sBcc)
+    {
+        MailMessage myMessage = message;
+
+        if (myMessage == null)
+        {
+            throw new NullReferenceException();
+        }
+        myMessage.Bcc.Add(sBcc);
+    }
+
+    internal void MessageAddAttachment(string sFileName)
+    {
+        if (message == null)
+        {
+            throw new NullReferenceException();
+        }
+        Attachment obj;
+        // The file is opened when the attachment is built, so a missing path throws here rather
+        // than at send time.
+        obj = new Attachment(sFileName);
+        message.Attachments.Add(obj);
+    }
+
+    internal void MessageSetSubject(string sSubject)
+    {
+        MailMessage myMessage = message;
+        if (myMessage == null)
+        {
+            throw new NullReferenceException();
+        }
+        myMessage.Subject = sSubject;
+    }
+
+    internal void MessageSetBody(string sBody)
+    {
+        MailMessage myMessage = message;
+        if (myMessage == null)
+        {
+            throw new NullReferenceException();
+        }
+        myMessage.Body = sBody;
+    }
+
+    protected virtual void Dispose(bool disposing)
+    {
+        if (disposing)
+        {
+            // Only the references are dropped; the SmtpClient and MailMessage are not disposed,
+            // and the instance stays in the static dictionary.
+            client = null;
+            message = null;
+        }
+    }
+    public void Dispose()
+    {
+        Dispose(disposing: true);
+        GC.SuppressFinalize(this);
+    }
+}

@@ -1,0 +1,241 @@
+using System;
+using System.DirectoryServices;
+using System.DirectoryServices.Protocols;
+using System.Net;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using System.Security.Cryptography.X509Certificates;
+
+namespace Sybase.MileLia.LdapServer
+{
+    /// <summary>
+    /// Standard Ldap Server
+    /// </summary>
+    public class StandardLdapServer : LdapServer
+    {
+        /// <summary>
+        /// The Connection
+        /// </summary>
+        private LdapConnection connection;
+
+        /// <summary>
+        /// Gets or sets the Directory Searcher Connection.
+        /// </summary>
+        public LdapConnection Connection
+        {
+            get
+            {
+                return this.connection;
+            }
+
+            set
+            {
+                this.connection = value;
+            }
+        }
+
+        /// <summary>
+        /// Gets the Host Name and Port.
+        /// </summary>
+        public string HostNameAndPort
+        {
+            get
+            {
+                Uri serverUri;
+                try
+                {
+                    serverUri = new Uri(this.HostURL);
+                    int portNumber = serverUri.Port;
+                    string hostNameAndPort = serverUri.Host + ":" + portNumber.ToString();
+                    return hostNameAndPort;
+                }
+                catch (Exception)
+                {
+                    string hostNameAndPort = this.HostURL;
+                    return hostNameAndPort;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Bind to Ldap server
+        /// </summary>
+        /// <param name="bindUserName">
+        /// The Bind User Name.
+        /// </param>
+        /// <param name="bindPassword">
+        /// The Bind Password.
+        /// </param>
+        /// <returns>
+        /// The return value is an HRESULT value.
+        /// </returns>
+        public override int Bind(string bindUserName, string bindPassword)
+        {
+            LdapException ldapException = null;
+            DirectoryOperationException prleException = null;
+
+            this.BindUserName = bindUserName;
+            this.BindPassword = bindPassword;
+
+            if (String.IsNullOrEmpty(this.BindUserName) || String.IsNullOrEmpty(this.BindPassword))
+            {
+                this.BindUserName = string.Empty;
+                this.BindPassword = string.Empty;
+            }
+
+            LdapConnection ldapConnection = new LdapConnection(this.HostNameAndPort);
+            this.connection = ldapConnection;
+
+            LdapSessionOptions options = ldapConnection.SessionOptions;
+            options.ProtocolVersion = 3;
+            options.VerifyServerCertificate = new VerifyServerCertificateCallback(ServerDelegateCallback);
+            options.SecureSocketLayer = this.UseSSL;
+
+            this.connection.AuthType = AuthType.Basic;
+
+            if (String.IsNullOrEmpty(this.BindUserName))
+            {
+                this.connection.Credential = new NetworkCredential();
+            }
+            else
+            {
+                this.connection.Credential = new NetworkCredential(this.BindUserName, this.BindPassword);
+            }
+
+            try
+            {
+                this.connection.Bind();
+                return 0;
+            }
+            catch (LdapException ex)
+            {
+                ldapException = ex;
+                this.LastErrorMessage = ldapException.Message;
+                return unchecked((int)0x90000003);
+            }
+            catch (DirectoryOperationException ex)
+            {
+                prleException = ex;
+                this.LastErrorMessage = prleException.Message;
+                return unchecked((int)0x90000003);
+            }
+        }
+
+        /// <summary>
+        /// Authenticate the user.
+        /// </summary>
+        /// <param name="userName">
+        /// User Name.
+        /// </param>
+        /// <param name="password">
+        /// Password.
+        /// </param>
+        /// <returns>
+        /// The return value is an HRESULT value.
+        /// </returns>
+        public override int AuthenticateUser(string userName, string password)
+        {
+            int hr;
+            string distinguishedName;
+            List<SearchSubjectResult> good = null;
+            if (!String.IsNullOrEmpty(userName) && !String.IsNullOrEmpty(password))
+            {
+                string[] attributeNames = new string[] { "cn" };
+                hr = this.GetUserProperties(userName, ref good, attributeNames);
+                if (hr != 0)
+                {
+                    if (String.IsNullOrEmpty(this.BindUserName))
+                    {
+                        try
+                        {
+                            NetworkCredential networkCredential = new NetworkCredential(userName, password);
+                            this.connection.AuthType = AuthType.Basic;
+                            this.connection.Bind(networkCredential);
+                            attributeNames = new string[] { "cn" };
+                            hr = this.GetUserProperties(userName, ref good, attributeNames);
+                        }
+                        catch (Exception)
+                        {
+                        }
+                    }
+
+                    if (hr != 0)
+                    {
+                        return hr;
+                    }
+                }
+
+                if (good != null && good.Count == 1)
+                {
+                    distinguishedName = good[0].DistinguishedName;
+                    if (distinguishedName == null)
+                    {
+                        distinguishedName = userName;
+                    }
+
+                    try
+                    {
+                        NetworkCredential networkCredential = new NetworkCredential(distinguishedName, password);
+                        this.connection.AuthType = AuthType.Basic;
+                        this.connection.Bind(networkCredential);
+
+                        return 0;
+                    }
+                    catch (LdapException ex)
+                    {
+                        this.LastErrorMessage = ex.Message;
+                        return unchecked((int)0x90000007);
+                    }
+                    catch (DirectoryOperationException ex)
+                    {
+                        this.LastErrorMessage = ex.Message;
+                        return unchecked((int)0x90000007);
+                    }
+                    finally
+                    {
+                        if (String.IsNullOrEmpty(this.BindUserName))
+                        {
+                            this.connection.Credential = new NetworkCredential();
+                        }
+                        else
+                        {
+                            this.connection.Credential = new NetworkCredential(this.BindUserName, this.BindPassword);
+                        }
+                    }
+                }
+
+                return unchecked((int)0x90000007);
+            }
+
+            return unchecked((int)0x90000007);
+        }
+
+        /// <summary>
+        /// Verifies the Server's Certificate.
+        /// </summary>
+        /// <param name="connection">
+        /// The Ldap Connection.
+        /// </param>
+        /// <param name="certificate">
+        /// The X509 Certificate.
+        /// </param>
+        /// <returns>
+        /// True if the certificate chains to a trusted root; otherwise false.
+        /// </returns>
+        [return: MarshalAs(UnmanagedType.U1)]
+        public static bool ServerDelegateCallback(LdapConnection connection, X509Certificate certificate)
+        {
+            try
+            {
+                X509Chain chain = new X509Chain();
+                chain.ChainPolicy.RevocationMode = X509RevocationMode.NoCheck;
+                return chain.Build(new X509Certificate2(certificate));
+            }
+            catch (Exception)
+            {
+            }
+
+            return false;
+        }
+    }
+}

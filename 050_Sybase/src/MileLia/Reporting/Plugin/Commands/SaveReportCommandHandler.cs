@@ -1,0 +1,57 @@
+using System.Windows.Forms;
+
+using Sybase.Modeling.Reporting.Model;
+using Sybase.Modeling.Reporting.Model.Components;
+using Sybase.Modeling.Reporting.Editor;
+using Sybase.Modeling.Reporting.Editor.Controls.ViewModel.Commands;
+
+using Sybase.Core.Shell.Commands;
+using Sybase.Core.Windows.Command;
+
+using Sybase.Modeling.Reporting.Editor.Commands;
+using Sybase.Modeling.Net;
+
+using Sybase.MileLia.Reporting.Plugin.Document;
+using Sybase.MileLia.Core;
+
+namespace Sybase.MileLia.Reporting.Plugin.Commands
+{
+    /// <summary>
+    /// Handles the shell's Save command for reports.
+    /// </summary>
+    internal class SaveReportCommandHandler : ReportCommandHandler
+    {
+        /// <summary>
+        /// Determines whether this command handler can execute a command with the specified parameter.
+        /// </summary>
+        /// <param name="parameter">The command parameter.</param>
+        /// <returns>
+        /// A boolean value indicating whether this command handler can execute the command with the specified parameter.
+        /// </returns>
+        public override bool CanExecute(object parameter)
+        {
+            // Enabled only when the active session has unsaved changes; the Safe call is used here
+            // without a prior null check on the session.
+            return GetActiveSession().SafeIsModified();
+        }
+
+        /// <summary>
+        /// Executes a command with the specified parameter.
+        /// </summary>
+        /// <param name="parameter">The command parameter.</param>
+        public override void Execute(object parameter)
+        {
+            Report report = GetActiveReport();
+
+            if (report != null)
+            {
+                ReportDocumentAdapter reportAdapter = ReportDocumentAdapter.FromNReport(report);
+                if (reportAdapter != null)
+                {
+                    // false saves to the existing location.
+                    reportAdapter.Save(false);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using Sybase.Core.Util.WPFPropertyGrid;
+using Sybase.MileLia.Shell.Commands;
+using PdPlugout;
+namespace Sybase.MileLia.Shell.Services
+{
+	public interface ISettingsService
+	{
+		/// <summary>
+		/// Loads settings; SaveSettings persists them.
+		/// </summary>
+		void LoadSettings();
+		void SaveSettings();
+	}
+}

@@ -1,0 +1,13 @@
+namespace Sybase.MileLia.Shell.Plugin.ShellServices
+{
+  /// <summary>
+  /// Lifecycle order of a document: Opening, Opened, Closing, Closed.
+  /// </summary>
+  public enum DocumentStatus
+  {
+    Opening,
+    Opened,
+    Closing,
+    Closed
+  }
+}
