@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Sybase.MileLia.LdapServer;
 
 /// <summary>
 /// LDAP server variants

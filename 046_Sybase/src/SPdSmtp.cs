@@ -165,6 +165,28 @@ internal class SPdSmtp : IDisposable
         myMessage.Body = sBody;
     }
 
+    /// <summary>
+    /// Sends the message through the server; on failure keeps the error text and returns false.
+    /// </summary>
+    internal bool Send()
+    {
+        if (client == null || message == null)
+        {
+            throw new NullReferenceException();
+        }
+        try
+        {
+            client.Send(message);
+            sErrorMessage = null;
+            return true;
+        }
+        catch (SmtpException e)
+        {
+            sErrorMessage = e.Message;
+            return false;
+        }
+    }
+
     protected virtual void Dispose(bool disposing)
     {
         if (disposing)

@@ -211,6 +211,80 @@ namespace Sybase.MileLia.LdapServer
         }
 
         /// <summary>
+        /// Find Subjects
+        /// </summary>
+        /// <param name="searchFilter">
+        /// The Search filter.
+        /// </param>
+        /// <param name="sizeLimit">
+        /// The Size Limit.
+        /// </param>
+        /// <param name="searchSubjectResults">
+        /// The Search User List.
+        /// </param>
+        /// <param name="attributeNames">
+        /// The Attribute Names.
+        /// </param>
+        /// <returns>
+        /// The return value is an HRESULT value.
+        /// </returns>
+        public override int FindSubjects(string searchFilter, int sizeLimit, ref List<SearchSubjectResult> searchSubjectResults, params string[] attributeNames)
+        {
+            searchSubjectResults = null;
+            if (this.connection == null)
+            {
+                return unchecked((int)0x90000004);
+            }
+
+            if (sizeLimit <= 0)
+            {
+                sizeLimit = 20;
+            }
+
+            System.DirectoryServices.Protocols.SearchScope scope = (!this.SearchSubtree) ? System.DirectoryServices.Protocols.SearchScope.OneLevel : System.DirectoryServices.Protocols.SearchScope.Subtree;
+            SearchRequest request = new SearchRequest(this.AuthenticationSearchBase, searchFilter, scope, attributeNames);
+            request.SizeLimit = sizeLimit;
+
+            try
+            {
+                SearchResponse response = (SearchResponse)this.connection.SendRequest(request);
+                if (response.Entries.Count >= 1)
+                {
+                    List<SearchSubjectResult> resSearchList = new List<SearchSubjectResult>();
+                    foreach (SearchResultEntry entry in response.Entries)
+                    {
+                        List<DirectoryAttribute> ldapList = new List<DirectoryAttribute>();
+                        foreach (DirectoryAttribute attr in entry.Attributes.Values)
+                        {
+                            if (attr.Count > 0)
+                            {
+                                ldapList.Add(attr);
+                            }
+                        }
+
+                        SearchSubjectResult searchSubjectResult = new SearchSubjectResult();
+                        string name = entry.DistinguishedName.Split(',')[0];
+                        searchSubjectResult.Name = name.StartsWith("CN=", StringComparison.OrdinalIgnoreCase) ? name.Substring(3) : name;
+                        searchSubjectResult.DistinguishedName = entry.DistinguishedName;
+                        searchSubjectResult.Properties = ldapList;
+                        resSearchList.Add(searchSubjectResult);
+                    }
+
+                    searchSubjectResults = resSearchList;
+                    return 0;
+                }
+
+                return unchecked((int)0x90000006);
+            }
+            catch (Exception ex)
+            {
+                this.LastErrorMessage = ex.Message;
+            }
+
+            return unchecked((int)0x90000005);
+        }
+
+        /// <summary>
         /// Verifies the Server's Certificate.
         /// </summary>
         /// <param name="connection">

@@ -1,0 +1,10 @@
+// Part of the TX Text Control stand-in: a piece of paragraph text with one formatting, or a picture.
+namespace TXTextControl
+{
+    internal class Run
+    {
+        public string Text = "";
+        public bool Bold, Italic, Underline;
+        public Image Image;
+    }
+}

@@ -1,0 +1,7 @@
+// Stands in for TXTextControl.Table (a TX Text Control table, not served).
+namespace TXTextControl
+{
+    public class Table
+    {
+    }
+}
