@@ -41,7 +41,7 @@ namespace Sybase.Core
 			{
 				// Each enabled scope opens its own deferring region; nested scopes stack regions
 				// and notifications wait until the outermost closes.
-				this.observableStateChangeRegion = new ObservableStateAtomicChangeRegion(deferNotifications: true);
+				this.observableStateChangeRegion = new ObservableStateAtomicChangeRegion(enable: true);
 				if (AtomicOperationScope.scopeStack == null)
 				{
 					AtomicOperationScope.scopeStack = new Stack<AtomicOperationScope>();

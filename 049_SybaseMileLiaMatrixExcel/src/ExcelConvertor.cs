@@ -260,8 +260,9 @@ namespace Sybase.MileLia.Matrix.Excel
             if (excelApp != null)
             {
                 // The COM reference is released and the collector is run twice around the
-                // finalizers so that the application process can end.
-                System.Runtime.InteropServices.Marshal.FinalReleaseComObject(excelApp);
+                // finalizers so that the application process can end (a managed stand-in has none).
+                if (System.Runtime.InteropServices.Marshal.IsComObject(excelApp))
+                    System.Runtime.InteropServices.Marshal.FinalReleaseComObject(excelApp);
                 excelApp = null;
                 GC.Collect();
                 GC.WaitForPendingFinalizers();

@@ -1,5 +1,4 @@
 using System;
-using Sybase.Core.Platform.Extensions;
 using Sybase.Core.Platform.Internal;
 
 namespace Sybase.Core.Platform

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
-using Sybase.Core.Logging;
 using Sybase.Core.Platform.Internal;
 
 namespace Sybase.Core.Platform

@@ -1,5 +1,4 @@
 using System.Diagnostics.CodeAnalysis;
-using Sybase.Core.Logging;
 using Sybase.Core.Platform.Internal;
 
 namespace Sybase.Core.Platform

@@ -1,6 +1,5 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
-using Sybase.Core.Logging;
 using Sybase.Core.Platform;
 using Sybase.Core.Platform.Internal;
 

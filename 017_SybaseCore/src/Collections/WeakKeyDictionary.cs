@@ -3,8 +3,7 @@ namespace Sybase.Core.Collections
     using System.Collections.Generic;
     using System.Linq;
 
-    using Sybase.Core.Shared;
-    using Sybase.Core.Threading;
+    using System;
 
     /// <summary>
     /// A thread safe dictionary. Each key definition represents a weak reference to the key. The entry will

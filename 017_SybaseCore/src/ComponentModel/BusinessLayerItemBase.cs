@@ -5,7 +5,6 @@ namespace Sybase.Core.ComponentModel
     using System.Reflection;
 
     using Sybase.Core.Collections;
-    using Sybase.Core.Spawning;
 
     using WeakReference = System.WeakReference;
 

@@ -7,7 +7,6 @@ using System.Threading;
 
 using Sybase.Core.Collections;
 using Sybase.Core.Collections.ObjectModel;
-using Sybase.Core.Threading;
 
 namespace Sybase.Core.ComponentModel
 {

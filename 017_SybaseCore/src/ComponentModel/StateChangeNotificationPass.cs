@@ -16,6 +16,10 @@ namespace Sybase.Core.ComponentModel
         /// Standard priority data consumer.
         /// </summary>
         StandardPriority = 2,
+
+        // Other names of the first and second pass.
+        First = HighPriority, Notify = HighPriority, Initial = HighPriority, BeforeMemberChange = HighPriority, IncomingNotification = HighPriority,
+        Second = StandardPriority, Finish = StandardPriority, AfterMemberChange = StandardPriority, OutgoingNotification = StandardPriority,
     }
 
     /// <summary>

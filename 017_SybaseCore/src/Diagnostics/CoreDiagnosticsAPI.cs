@@ -1,6 +1,5 @@
 namespace Sybase.Core.Diagnostics
 {
-    using Sybase.Core.Extensions;
     using System;
     using System.ComponentModel;
     using System.Diagnostics;

@@ -72,3 +72,48 @@ namespace Sybase.Core.Drawing
 		}
 	}
 }
+
+namespace Sybase.Core.Drawing
+{
+	/// <summary>
+	/// Font weight on the 1 to 999 scale (400 normal, 700 bold). Written as its name when it has
+	/// one in <see cref="FontWeights"/>, otherwise as its number.
+	/// </summary>
+	[System.ComponentModel.TypeConverter(typeof(FontWeightTypeConverter))]
+	public struct FontWeight
+	{
+		private readonly int weight;
+
+		public FontWeight(int weight)
+		{
+			this.weight = weight;
+		}
+
+		public static bool TryConvertFromString(string value, out FontWeight result)
+		{
+			var field = value == null ? null : typeof(FontWeights).GetField(value.Trim(), System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.IgnoreCase);
+			int weight;
+			if (field != null)
+			{
+				result = (FontWeight)field.GetValue(null);
+				return true;
+			}
+
+			result = default(FontWeight);
+			if (int.TryParse(value, System.Globalization.NumberStyles.None, System.Globalization.CultureInfo.InvariantCulture, out weight) && weight > 0 && weight < 1000)
+			{
+				result = new FontWeight(weight);
+				return true;
+			}
+
+			return false;
+		}
+
+		public override string ToString()
+		{
+			var weight = this.weight;
+			var field = typeof(FontWeights).GetFields().FirstOrDefault(f => ((FontWeight)f.GetValue(null)).weight == weight);
+			return field != null ? field.Name : weight.ToString(System.Globalization.CultureInfo.InvariantCulture);
+		}
+	}
+}

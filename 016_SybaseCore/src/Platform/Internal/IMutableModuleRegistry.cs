@@ -1,5 +1,4 @@
 using Sybase.Core.Diagnostics;
-using Sybase.Core.Platform.Extensions;
 using Sybase.Core.Platform.Resources;
 
 namespace Sybase.Core.Platform.Internal

@@ -2,7 +2,6 @@ using System;
 using System.IO.IsolatedStorage;
 using Sybase.Core.Platform;
 using Sybase.Core.Platform.Resources;
-using Sybase.Core.Security;
 
 namespace Sybase.Core.Platform.Shell
 {

@@ -1,4 +1,7 @@
+using System.Collections;
 using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.ComponentModel;
 
 namespace Sybase.Core.Collections.ObjectModel
 {
@@ -28,5 +31,12 @@ namespace Sybase.Core.Collections.ObjectModel
         {
             get;
         }
+    }
+
+    /// <summary>
+    /// Enumerable that reports changes of its content and properties.
+    /// </summary>
+    public interface IObservableEnumerable : IEnumerable, INotifyPropertyChanged, INotifyCollectionChanged
+    {
     }
 }

@@ -13,6 +13,11 @@ namespace Sybase.Core.Collections.ObjectModel
 		where T : class, IChildOf<TOwner>
 		where TOwner : class
 	{
+		public ObservableEnumerableWithOwner(TOwner owner, Func<IEnumerable<T>> content, ObjectComparison comparisonType)
+			: base(new ContentCollectionWithOwner<T, TOwner>(owner), content, false, comparisonType)
+		{
+		}
+
 		/// <summary>
 		/// The owner comes from the content collection, so this only works while that collection is
 		/// a ContentCollectionWithOwner for the same T and TOwner; any other kind makes the cast

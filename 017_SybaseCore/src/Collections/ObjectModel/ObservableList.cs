@@ -13,7 +13,7 @@ namespace Sybase.Core.Collections.ObjectModel
     /// Keeps a plain List while nobody listens and switches to an ObservableCollection once a
     /// handler subscribes, so unobserved lists carry no notification cost.
     /// </summary>
-    public class ObservableList<T> : IObservableCollection<T>
+    public class ObservableList<T> : IObservableCollection<T>, ICollection2
     {
         private IList<T> storage;
 

@@ -18,6 +18,13 @@ namespace Sybase.Core.ComponentModel.UI
         /// <summary>
         /// can skip it for performance
         /// </summary>
-        Skip
+        Skip,
+
+        /// <summary>
+        /// Shown only at run time.
+        /// </summary>
+        ShowAtRuntime,
+
+        Browsable = Always,
     }
 }

@@ -1,6 +1,5 @@
 namespace Sybase.Core.Drawing.Layouting
 {
-    using System.Drawing;
 
 
     /// <summary>

@@ -21,5 +21,10 @@ namespace Sybase.Core.Util.Graph
         /// Add after neighbours traversal, rather than immediately.
         /// </summary>
         PostOrder = 2,
+
+        /// <summary>
+        /// Root first, each node before its neighbours (the default).
+        /// </summary>
+        VisitPreOrder = None,
     }
 }

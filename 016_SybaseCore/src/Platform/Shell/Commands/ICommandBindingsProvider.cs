@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Sybase.Core.Platform.Extensions;
 using Sybase.Core.Shell.Commands;
 
 namespace Sybase.Core.Platform.Shell.Commands

@@ -1,0 +1,9 @@
+namespace Sybase.MileLia.Matrix
+{
+    public enum Alignment
+    {
+        Near,
+        Middle,
+        Far,
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for Microsoft.Office.Interop.Excel (Excel automation): writes real workbooks through ClosedXML.
+namespace Microsoft.Office.Interop.Excel
+{
+    public enum XlColorIndex
+    {
+        xlColorIndexNone = -4142
+    }
+}
