@@ -411,7 +411,7 @@ namespace Sybase.Modeling.NMap.Language {
                         break;
                     }
                     base.PushFollow(NMapParser.Follow._rule_in_rules2109);
-                    rule = rule();
+                    rule = this.rule();
                     base.PopFollow();
                     ruleCollection.Add(rule);
                 }

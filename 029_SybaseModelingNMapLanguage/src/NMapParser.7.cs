@@ -252,6 +252,8 @@ namespace Sybase.Modeling.NMap.Language {
 
         public NMapParser(ITokenStream input, RecognizerSharedState state)
             : base(input, state) {
+            // The 3.5 runtime reports errors to TraceDestination (3.4 wrote them to standard error).
+            TraceDestination = Console.Error;
         }
 
 
@@ -269,6 +271,7 @@ namespace Sybase.Modeling.NMap.Language {
 
         public NMapParser(string text, bool createPlaceholders)
             : base(null) {
+            TraceDestination = Console.Error;
             charStream = new ANTLRStringStream(text);
             defaultTokenStream = new Util.Antlr.TokenStream(new NMapLexer(charStream));
             TokenStream = defaultTokenStream;

@@ -59,7 +59,15 @@ namespace Sybase.Core.Collections
 
         public int Count
         {
-            get { return System.Linq.Enumerable.Count(this); }
+            get
+            {
+                int count = 0;
+                foreach (var item in this)
+                {
+                    count++;
+                }
+                return count;
+            }
         }
 
         public bool IsReadOnly
@@ -69,18 +77,35 @@ namespace Sybase.Core.Collections
 
         public T this[int index]
         {
-            get { return System.Linq.Enumerable.ElementAt(this, index); }
+            get
+            {
+                foreach (var item in this)
+                {
+                    if (index-- == 0)
+                    {
+                        return item;
+                    }
+                }
+                throw new ArgumentOutOfRangeException("index");
+            }
             set { throw new NotSupportedException(); }
         }
 
         public int IndexOf(T item)
         {
-            return this.IndexOf(item, null);
+            return this.IndexOf(item, EqualityComparer<T>.Default);
         }
 
         public bool Contains(T item)
         {
-            return System.Linq.Enumerable.Contains(this, item);
+            foreach (var element in this)
+            {
+                if (EqualityComparer<T>.Default.Equals(element, item))
+                {
+                    return true;
+                }
+            }
+            return false;
         }
 
         public void CopyTo(T[] array, int arrayIndex)

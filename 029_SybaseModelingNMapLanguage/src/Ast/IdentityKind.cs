@@ -23,5 +23,17 @@ namespace Sybase.Modeling.NMap.Language.Ast
         /// (?&lt;=x)
         /// </summary>
         Contains,
+
+        /// <summary>'=': the property is set.</summary>
+        Simple = Equals,
+
+        /// <summary>'?=': the property is set and validated.</summary>
+        Try = TryEquals,
+
+        /// <summary>'+=': the value is appended to the property.</summary>
+        Assignment = Contains,
+
+        /// <summary>'=' in a target initializer: the value is read as a target argument.</summary>
+        RValue = Equals,
     }
 }

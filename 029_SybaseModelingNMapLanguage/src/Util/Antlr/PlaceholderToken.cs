@@ -34,7 +34,7 @@ namespace Sybase.Modeling.NMap.Language.Util.Antlr
 			{
 				// Otherwise the text is the source lying between the two neighbouring tokens.
 				this.Text = this.InputStream.Substring(
-					((CommonToken)precedingToken).StopIndex + 1, ((CommonToken)followingToken).StartIndex - 1);
+					((CommonToken)precedingToken).StopIndex + 1, ((CommonToken)followingToken).StartIndex - ((CommonToken)precedingToken).StopIndex - 1);
 			}
 		}
 	}
