@@ -8,6 +8,17 @@ namespace Sybase.Core
     /// </summary>
     public static class Lambda
     {
+        /// <summary>
+        /// True for a static method, and for a lambda that captures nothing: newer compilers emit
+        /// those as instance methods of a shared closure class that has no instance fields.
+        /// </summary>
+        internal static bool IsStatic(Delegate d)
+        {
+            var target = d.Target;
+            return d.Method.IsStatic || (target != null && target.GetType().IsDefined(typeof(System.Runtime.CompilerServices.CompilerGeneratedAttribute), false)
+                && target.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).Length == 0);
+        }
+
         #region Closures
 
         /// <summary>
@@ -76,7 +87,7 @@ namespace Sybase.Core
             // A non-static delegate holds its target strongly, which may keep the argument
             // reachable through the closure. For that reason instance methods are refused unless
             // the caller opts in.
-            if (!allowNonStatic && !action.Method.IsStatic)
+            if (!allowNonStatic && !IsStatic(action))
                 throw new ArgumentException("Expecting static lambda", "action");
 
             // Value types are stored by copy because a weak reference to a boxed copy could be
@@ -109,7 +120,7 @@ namespace Sybase.Core
             if ((object) arg2 == null)
                 throw new ArgumentNullException("Expecting non-null argument", "arg2");
 
-            if (!allowNonStatic && !action.Method.IsStatic)
+            if (!allowNonStatic && !IsStatic(action))
                 throw new ArgumentException("Expecting static lambda", "action");
 
             WeakReference weakArg1 = (arg1.GetType().IsValueType) ? null : arg1.GetWeakReference();
@@ -139,7 +150,7 @@ namespace Sybase.Core
             if ((object) arg == null)
                 throw new ArgumentNullException("Expecting non-null argument", "arg");
 
-            if (!allowNonStatic && !func.Method.IsStatic)
+            if (!allowNonStatic && !IsStatic(func))
                 throw new ArgumentException("Expecting static lambda", "func");
 
             WeakReference weakArg = (arg.GetType().IsValueType) ? null : arg.GetWeakReference();
@@ -166,7 +177,7 @@ namespace Sybase.Core
             if ((object) arg1 == null)
                 throw new ArgumentNullException("Expecting non-null argument", "arg1");
 
-            if (!allowNonStatic && !action.Method.IsStatic)
+            if (!allowNonStatic && !IsStatic(action))
                 throw new ArgumentException("Expecting static lambda", "action");
 
             WeakReference weakArg1 = (arg1.GetType().IsValueType) ? null : arg1.GetWeakReference();
@@ -191,7 +202,7 @@ namespace Sybase.Core
             if ((object) arg1 == null)
                 throw new ArgumentNullException("Expecting non-null argument", "arg");
 
-            if (!allowNonStatic && !func.Method.IsStatic)
+            if (!allowNonStatic && !IsStatic(func))
                 throw new ArgumentException("Expecting static lambda", "func");
 
             WeakReference weakArg1 = (arg1.GetType().IsValueType) ? null : arg1.GetWeakReference();
@@ -215,7 +226,7 @@ namespace Sybase.Core
             if ((object) arg1 == null)
                 throw new ArgumentNullException("Expecting non-null argument", "arg1");
 
-            if (!allowNonStatic && !action.Method.IsStatic)
+            if (!allowNonStatic && !IsStatic(action))
                 throw new ArgumentException("Expecting static lambda", "action");
 
             WeakReference weakArg1 = (arg1.GetType().IsValueType) ? null : arg1.GetWeakReference();
@@ -244,7 +255,7 @@ namespace Sybase.Core
             if ((object) arg2 == null)
                 throw new ArgumentNullException("Expecting non-null argument", "arg2");
 
-            if (!allowNonStatic && !action.Method.IsStatic)
+            if (!allowNonStatic && !IsStatic(action))
                 throw new ArgumentException("Expecting static lambda", "action");
 
             WeakReference weakArg1 = (arg1.GetType().IsValueType) ? null : arg1.GetWeakReference();
@@ -270,7 +281,7 @@ namespace Sybase.Core
             if ((object) arg1 == null)
                 throw new ArgumentNullException("Expecting non-null argument", "arg1");
 
-            if (!allowNonStatic && !action.Method.IsStatic)
+            if (!allowNonStatic && !IsStatic(action))
                 throw new ArgumentException("Expecting static lambda", "action");
 
             WeakReference weakArg1 = (arg1.GetType().IsValueType) ? null : arg1.GetWeakReference();
@@ -299,7 +310,7 @@ namespace Sybase.Core
             if ((object) arg2 == null)
                 throw new ArgumentNullException("Expecting non-null argument", "arg2");
 
-            if (!allowNonStatic && !action.Method.IsStatic)
+            if (!allowNonStatic && !IsStatic(action))
                 throw new ArgumentException("Expecting static lambda", "action");
 
             WeakReference weakArg1 = (arg1.GetType().IsValueType) ? null : arg1.GetWeakReference();

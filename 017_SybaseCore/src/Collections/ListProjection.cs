@@ -82,7 +82,7 @@ namespace Sybase.Core.Collections
 
 		public bool Contains(TTarget item)
 		{
-			return System.Linq.Enumerable.Contains<TTarget>(this, item);
+			return this.IndexOf(item) >= 0;
 		}
 
 		/// <summary>

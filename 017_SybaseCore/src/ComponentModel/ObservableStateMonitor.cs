@@ -63,7 +63,7 @@ namespace Sybase.Core.ComponentModel
             if (invalidateCache == null) throw new ArgumentNullException("invalidateCache");
             // The static-method rule keeps the delegate's target from holding a strong reference
             // to the holder next to the weak one.
-            if(!invalidateCache.Method.IsStatic) throw new ArgumentException("invalidateCache action should be static!", "invalidateCache");
+            if(!Lambda.IsStatic(invalidateCache)) throw new ArgumentException("invalidateCache action should be static!", "invalidateCache");
 
             var onStateChange = new Action<THolder, ObservableStateChangedEventArgs>((g, e) =>
             {
@@ -83,7 +83,7 @@ namespace Sybase.Core.ComponentModel
         public static ObservableStateMonitor Create<THolder>(THolder holder, Action<THolder> invalidateCache, ObservableObject.MemberHandle cachedMember) where THolder : ObservableObject
         {
             if (invalidateCache == null) throw new ArgumentNullException("invalidateCache");
-            if (!invalidateCache.Method.IsStatic) throw new ArgumentException("invalidateCache action should be static!", "invalidateCache");
+            if (!Lambda.IsStatic(invalidateCache)) throw new ArgumentException("invalidateCache action should be static!", "invalidateCache");
             if (cachedMember == null) throw new ArgumentNullException("cachedMember");
 
             var onStateChange = new Action<THolder, ObservableStateChangedEventArgs>((g, e) =>

@@ -477,7 +477,7 @@ namespace Sybase.Core.IO.Compression {
           n += len;
         } while (len > 0);
       }
-      output.Close ();
+      if (output != input) output.Close ();
       output = null;
       
       this._UncompressedSize = n;
