@@ -8,19 +8,6 @@ using System.Windows.Forms;
 
 namespace Sybase.MileLia.VisualStudio.BPM
 {
-    [PackageRegistration(UseManagedResourcesOnly = true)]
-    [ProvideMenuResource(1000, 1)]
-    [Guid("E6F19427-0DCC-4B52-AEBA-8E494CFAE421")]
-    [DefaultRegistryRoot("Software\\Microsoft\\VisualStudio\\8.0")]
-    [ProvideEditorExtension(typeof(BpmPackage.ModelEditorFactory), ".BPM", 42, NameResourceID = 202, DefaultName = "Business Process Model Editor (MileLia)")]
-    [ProvideEditorFactory(typeof(BpmPackage.ModelEditorFactory), 202)]
-    [ProvideEditorFactory(typeof(BpmPackage.BPMBpmEditorFactory), 500)]
-    [ProvideEditorFactory(typeof(BpmPackage.BPMBpmMtxEditorFactory), 501)]
-    [ProvideEditorFactory(typeof(BpmPackage.BPMCodEditorFactory), 502)]
-    [ProvideEditorFactory(typeof(BpmPackage.BPMCvdEditorFactory), 503)]
-    [ProvideEditorFactory(typeof(BpmPackage.BPMPhdEditorFactory), 504)]
-    [ProvideEditorFactory(typeof(BpmPackage.BPMSpdEditorFactory), 505)]
-    [ProvideLoadKey("Standard", "16.5", "Sybase.MileLia.VisualStudio.BPM", "Sybase, Inc.", 3000)]
     public sealed partial class BpmPackage : ModulePackage
     {
         /// <summary>

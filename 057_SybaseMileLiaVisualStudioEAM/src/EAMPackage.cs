@@ -4,6 +4,7 @@ using Microsoft.VisualStudio.Shell;
 using Microsoft.VisualStudio.Shell.Interop;
 using System.Globalization;
 using System.Runtime.InteropServices;
+using Sybase.MileLia.VisualStudio.Common;
 
 namespace Sybase.MileLia.VisualStudio.EAM
 {

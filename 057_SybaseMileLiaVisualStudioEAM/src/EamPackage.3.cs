@@ -2,6 +2,7 @@ namespace Sybase.MileLia.VisualStudio.EAM {
     using System.ComponentModel.Design;
     using Microsoft.VisualStudio.Shell;
     using Microsoft.VisualStudio.Shell.Interop;
+    using Sybase.MileLia.VisualStudio.Common;
 
     public sealed partial class EamPackage : Sybase.MileLia.VisualStudio.Common.ModulePackage {
         /// <summary>

@@ -14,7 +14,6 @@ namespace Sybase.MileLia.VisualStudio.EAM {
 	// editors that claim the same extension. The diagram factories have no extension entry, so
 	// they are opened by factory guid. NameResourceID 202 is the same resource id that
 	// ProvideEditorFactory gives this factory, so both registrations show one name.
-	[ProvideEditorExtension(typeof(EamPackage.ModelEditorFactory), ".EAM", 42, NameResourceID = 202, DefaultName= "Enterprise Architecture Model Editor (MileLia)") ]
 	/// <summary>
 	/// This is the class that implements the package exposed by this assembly.
 	///
@@ -29,23 +28,7 @@ namespace Sybase.MileLia.VisualStudio.EAM {
 	///   implementing the IVsPackage, and if that assembly has an GuidAttribute which contains
 	///   a guid that is also part of the PackageRegistration entry (that is defined in the *.pkgdef file)
 	/// </summary>
-	[ProvideEditorFactory(typeof(EamPackage.ModelEditorFactory), 202)]
-	[ProvideEditorFactory(typeof(EamPackage.EAMAppEditorFactory), 500)]
-    [ProvideEditorFactory(typeof(EamPackage.EAMBcmEditorFactory), 501)]
-    [ProvideEditorFactory(typeof(EamPackage.EAMCtpEditorFactory), 502)]
-    [ProvideEditorFactory(typeof(EamPackage.EAMEamMtxEditorFactory), 503)]
-    [ProvideEditorFactory(typeof(EamPackage.EAMOcdEditorFactory), 504)]
-    [ProvideEditorFactory(typeof(EamPackage.EAMPmdEditorFactory), 505)]
-    [ProvideEditorFactory(typeof(EamPackage.EAMSvcEditorFactory), 506)]
-    [ProvideEditorFactory(typeof(EamPackage.EAMTidEditorFactory), 507)]
-    [ProvideMenuResource(1000, 1)]
-    [PackageRegistration(UseManagedResourcesOnly = true)]
-#pragma warning disable 1591
-	[Guid("56D4266E-1631-4D56-96D9-A0C36DD1D715")]
-    [ProvideLoadKey("Standard", "16.5", "Sybase.MileLia.VisualStudio.EAM", "Sybase, Inc.", 3000)]
-#pragma warning restore 1591
-	[DefaultRegistryRoot("Software\\Microsoft\\VisualStudio\\8.0")]
-    public sealed class EamPackage : ModulePackage {
+    public sealed partial class EamPackage : ModulePackage {
 
         /// <summary>Registers job handlers.</summary>
         protected override void RegisterJobHandlers() {

@@ -1,4 +1,4 @@
-using Package = Sybase.MileLia.VisualStudio.OOM.OOMPackage;
+using Package = Sybase.MileLia.VisualStudio.OOM.OomPackage;
 using System.ComponentModel.Design;
 
 namespace Sybase.MileLia.VisualStudio.OOM

@@ -594,7 +594,7 @@ namespace Sybase.MileLia.VisualStudio.XSM
     /// </summary>
     protected override void RegisterJobHandlers()
     {
-      Manager<JobManager>.Instance.AddHandler(CmdIdList.XSMXsm_XSMXsm_Language_GenerateFile, CodeGenerationHandler.Instance);
+      JobManager.Instance.AddHandler(CmdIdList.XSMXsm_XSMXsm_Language_GenerateFile, CodeGenerationHandler.Instance);
     }
 
     /// <summary>
@@ -603,7 +603,7 @@ namespace Sybase.MileLia.VisualStudio.XSM
     /// </summary>
     protected override void UnregisterJobHandlers()
     {
-      Manager<JobManager>.Instance.RemoveHandler(CmdIdList.XSMXsm_XSMXsm_Language_GenerateFile, CodeGenerationHandler.Instance);
+      JobManager.Instance.RemoveHandler(CmdIdList.XSMXsm_XSMXsm_Language_GenerateFile, CodeGenerationHandler.Instance);
     }
 
     #endregion

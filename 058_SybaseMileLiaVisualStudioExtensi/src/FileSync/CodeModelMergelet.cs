@@ -1,0 +1,19 @@
+namespace Sybase.MileLia.VisualStudio.Extensibility.FileSync
+{
+    /// <summary>
+    /// A Mergelet for the source files of one project kind, built by the given MSBuild targets
+    /// file.
+    /// </summary>
+    public abstract class CodeModelMergelet : Mergelet
+    {
+        protected CodeModelMergelet(string projectKind, string targetsFile)
+        {
+            ProjectKind = projectKind;
+            TargetsFile = targetsFile;
+        }
+
+        public string ProjectKind { get; private set; }
+
+        public string TargetsFile { get; private set; }
+    }
+}
