@@ -58,7 +58,7 @@ namespace Sybase.Core.Windows
             // Searches root by root and returns the first match; roots are searched lazily, so
             // later roots are not visited once a node is found.
             return Roots.Select(
-                root => root.FindDescendant((node) => node.Element == element, false))
+                root => root.FindDescendant<BrowserNodeBase>((node) => node.Element == element, false))
                 .FirstOrDefault(node => node != null);
         }
 

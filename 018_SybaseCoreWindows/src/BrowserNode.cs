@@ -1,6 +1,6 @@
 using System.Collections.ObjectModel;
 using Sybase.Core.Collections.ObjectModel;
-using Sybase.Core.ComponentModel.ManagedStateObject;
+using Sybase.Core.ComponentModel;
 
 #if WIN
 using System.Windows.Media;
@@ -64,7 +64,7 @@ namespace Sybase.Core.Windows
 		{
 			get
 			{
-				return base.GetStateValue<string>(((Metadata)this.ObjectMetadata).DisplayName, null);
+				return base.GetStateValue<string>(((Metadata)this.ObjectMetadata).DisplayName, (string)null);
 			}
 			set
 			{
@@ -76,7 +76,7 @@ namespace Sybase.Core.Windows
         {
             get
             {
-                return base.GetStateValue<ImageSource>(((Metadata)this.ObjectMetadata).Image, null);
+                return base.GetStateValue<ImageSource>(((Metadata)this.ObjectMetadata).Image, (ImageSource)null);
             }
             set
             {

@@ -113,7 +113,7 @@ namespace Sybase.Core.Windows
         {
             get
             {
-                return GetStateValue<object>(((Metadata)ObjectMetadata).ContentRoot, null);
+                return GetStateValue<object>(((Metadata)ObjectMetadata).ContentRoot, (object)null);
             }
             set
             {

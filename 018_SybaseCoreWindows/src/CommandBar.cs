@@ -6,7 +6,6 @@ namespace Sybase.Core.Windows
     using Sybase.Core.Collections.ObjectModel;
     using Sybase.Core.ComponentModel;
     using Sybase.Core.Shell.Commands;
-    using Sybase.Core.Validations;
     using ShellCommand = Sybase.Core.Shell.Commands.Command;
 
     /// <summary>
@@ -49,7 +48,7 @@ namespace Sybase.Core.Windows
             get
             {
                 Metadata metadata = (Metadata)this.ObjectMetadata;
-                return GetStateValue<ViewModel>(metadata.Target, null);
+                return GetStateValue<ViewModel>(metadata.Target, (ViewModel)null);
             }
             set
             {
@@ -117,7 +116,7 @@ namespace Sybase.Core.Windows
                         return commands;
                     },
                     false,
-                    ObjectComparison.Reference
+                    ObjectComparison.ReferenceEquals
                 );
             }
         }

@@ -34,7 +34,7 @@ namespace Sybase.Core.Windows
                 () =>
                {
                    return EnumerateRoots();
-               });
+               }, ObjectComparison.ReferenceEquals);
         }
 
         /// <summary>

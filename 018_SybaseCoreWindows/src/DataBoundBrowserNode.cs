@@ -41,7 +41,7 @@ namespace Sybase.Core.Windows
         /// </summary>
         protected sealed override IObservableEnumerable<BrowserNodeBase> GetChildren()
         {
-            return new ObservableEnumerableWithOwner<BrowserNodeBase, IViewModelContainer<BrowserNodeBase>>(this, () => this.EnumerateChildren(), ObjectComparison.Default);
+            return new ObservableEnumerableWithOwner<BrowserNodeBase, IViewModelContainer<BrowserNodeBase>>(this, () => this.EnumerateChildren(), ObjectComparison.ReferenceEquals);
         }
 
         #endregion

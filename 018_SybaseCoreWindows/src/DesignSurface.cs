@@ -102,7 +102,7 @@ namespace Sybase.Core.Windows {
                 // Commands from every selected object come first, followed by the surface's own
                 // entries; with an empty selection only the surface's entries appear. The group is
                 // rebuilt on each read, so it always reflects the current selection.
-                return new CommandGroup(contents: // it is necessary to cast to ICommandProvider because
+                return new CommandGroup(null, children: // it is necessary to cast to ICommandProvider because
                     // the design surface objects **add** to the context menu (and do not replace it)
                     Selection.OfType<ICommandProvider>().SelectMany(icp => icp.GetCommands("ContextMenu"))
                     .Concat(GetContextMenuContents()));
@@ -115,7 +115,7 @@ namespace Sybase.Core.Windows {
             get {
                 // Same ordering as the context menu: selection commands first, then the surface's
                 // own context bar entries.
-                return new CommandGroup(contents: // it is necessary to cast to ICommandProvider because
+                return new CommandGroup(null, children: // it is necessary to cast to ICommandProvider because
                     // the design surface objects **add** to the context bar (and do not replace it)
                     Selection.OfType<ICommandProvider>().SelectMany(icp => icp.GetCommands("ContextBar"))
                     .Concat(GetContextBarContents()));

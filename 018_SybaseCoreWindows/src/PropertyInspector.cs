@@ -177,9 +177,8 @@ namespace Sybase.Core.Windows
                                         () =>
 
                                             from selection in BrowsingHistory.Reverse()
-                                            select new PropertyInspectorPane(this, selection),
+                                            select new PropertyInspectorPane(this, selection));
 
-                                        requiresEventsOnContentsChange:true);
             }
         }
 

@@ -82,7 +82,7 @@ namespace Sybase.Core.Windows
                             select catg
                     ),
 
-                    false, ObjectComparison.ValueEquality);
+                    false, ObjectComparison.ObjectEquals);
             }
         }
 
@@ -108,7 +108,7 @@ namespace Sybase.Core.Windows
                             select new PropertyInspectorElement(this, desc)
                         ),
 
-                        false, ObjectComparison.ValueEquality);
+                        false, ObjectComparison.ObjectEquals);
             }
         }
     }

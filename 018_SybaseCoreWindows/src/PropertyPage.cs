@@ -61,7 +61,7 @@ namespace Sybase.Core.Windows
           return
             GetStateValue< IPropertyPageElement >(
               ( ( Metadata )( ObjectMetadata ) ).Content,
-              null
+              ( IPropertyPageElement )null
             );
         }
         else
@@ -133,7 +133,7 @@ namespace Sybase.Core.Windows
           return
             GetStateValue< string >(
               ( ( Metadata )( ObjectMetadata ) ).CategoryName,
-              null
+              ( string )null
             );
         }
         set

@@ -23,7 +23,7 @@ namespace Sybase.Core.Windows
       {
         return GetStateValue< PropertyContainer >(
                  ( ( Metadata )( ObjectMetadata ) ).Parent,
-                 null
+                 ( PropertyContainer )null
                );
       }
       set
@@ -41,7 +41,7 @@ namespace Sybase.Core.Windows
         return
           GetDerivedValue< Orientation >(
             ( ( Metadata )( ObjectMetadata ) ).Orientation,
-            () => Parent != null ? Parent.Orientation == Sybase.Core.Windows.Model.PropertyContainerOrientation.Vertical ? Orientation.Vertical : Orientation.Horizontal : Orientation.Horizontal
+            () => Parent != null ? Parent.Orientation == Orientation.Vertical ? Orientation.Vertical : Orientation.Horizontal : Orientation.Horizontal
           );
       }
     }

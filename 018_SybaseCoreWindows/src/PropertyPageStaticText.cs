@@ -23,7 +23,7 @@ namespace Sybase.Core.Windows
       {
         return GetStateValue< PropertyContainer >(
                  ( ( Metadata )( ObjectMetadata ) ).Parent,
-                 null
+                 ( PropertyContainer )null
                );
       }
       set
@@ -38,7 +38,7 @@ namespace Sybase.Core.Windows
       {
         return GetStateValue< string >(
                  ( ( Metadata )( ObjectMetadata ) ).Text,
-                 null
+                 ( string )null
                );
       }
       set

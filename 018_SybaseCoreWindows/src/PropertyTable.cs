@@ -42,7 +42,7 @@ namespace Sybase.Core.Windows
       {
         return GetStateValue< PropertyContainer >(
                  ( ( Metadata )( ObjectMetadata ) ).Parent,
-                 null
+                 ( PropertyContainer )null
                );
       }
       set

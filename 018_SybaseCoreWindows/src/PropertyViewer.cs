@@ -477,7 +477,7 @@ namespace Sybase.Core.Windows
 				throw new ArgumentNullException("descriptor");
 			}
 
-			using (var region = new ObservableStateAtomicChangeRegion(observe: true, verify: false))
+			using (var region = new ObservableStateAtomicChangeRegion(true, false))
 			{
 				foreach (object instance in this.objectSource.Contents)
 				{
@@ -493,7 +493,7 @@ namespace Sybase.Core.Windows
 				throw new ArgumentNullException("descriptor");
 			}
 			
-			using (var region = new ObservableStateAtomicChangeRegion(observe: true, verify: false))
+			using (var region = new ObservableStateAtomicChangeRegion(true, false))
 			{
 				foreach (object instance in this.objectSource.Contents)
 				{
@@ -510,7 +510,7 @@ namespace Sybase.Core.Windows
 				throw new ArgumentNullException("descriptor");
 			}
 
-			using (var region = new ObservableStateAtomicChangeRegion(observe: true, verify: false))
+			using (var region = new ObservableStateAtomicChangeRegion(true, false))
 			{
 				foreach (object instance in this.objectSource.Contents)
 				{

@@ -254,7 +254,7 @@ namespace Sybase.Core.Windows
 
         public string StyleKey
         {
-            get { return GetStateValue<string>(((Metadata)ObjectMetadata).StyleKey, null); }
+            get { return GetStateValue<string>(((Metadata)ObjectMetadata).StyleKey, (string)null); }
             // The predicate stops the store and the change notice when the new key equals the
             // current one.
             set { SetStateValue(((Metadata)ObjectMetadata).StyleKey, value, () => value != StyleKey); }

@@ -188,7 +188,7 @@ namespace Sybase.Core.Windows
 
                 // The set gives constant-time duplicate checks; it is kept in step with
                 // internalSelection in the loop below.
-                HashSet<T> selectionSet = internalSelection.ToHashSet();
+                HashSet<T> selectionSet = new HashSet<T>(internalSelection);
 
                 foreach (T i in selectables)
                 {

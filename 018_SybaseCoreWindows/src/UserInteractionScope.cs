@@ -23,7 +23,7 @@ namespace Sybase.Core.Windows
         /// Initializes a new instance of the UserInteractionScope class.
         /// </summary>
         public UserInteractionScope()
-            : base(allowMultipleInstances: true)
+            : base(true)
         {
         }
     }

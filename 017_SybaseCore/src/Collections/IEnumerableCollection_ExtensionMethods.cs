@@ -44,7 +44,12 @@ namespace Sybase.Core.Collections
         public static int Count(this IEnumerable @this)
         {
             var collection = @this as ICollection;
-            return collection != null ? collection.Count : @this.Cast<object>().Count();
+            if (collection != null)
+                return collection.Count;
+            var count = 0;
+            foreach (var item in @this)
+                count++;
+            return count;
         }
     }
 }

@@ -89,6 +89,11 @@ namespace Sybase.Core.Drawing
 			this.weight = weight;
 		}
 
+		public int Weight
+		{
+			get { return this.weight; }
+		}
+
 		public static bool TryConvertFromString(string value, out FontWeight result)
 		{
 			var field = value == null ? null : typeof(FontWeights).GetField(value.Trim(), System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.IgnoreCase);

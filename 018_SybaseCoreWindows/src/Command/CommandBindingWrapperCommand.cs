@@ -2,6 +2,7 @@ using System;
 using Sybase.Core.Shell.Commands;
 using Windows = System.Windows;
 using System.Windows.Input;
+using ICommand = System.Windows.Input.ICommand;
 
 namespace Sybase.Core.Windows.Command
 {

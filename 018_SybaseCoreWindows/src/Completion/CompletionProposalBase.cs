@@ -70,7 +70,7 @@ namespace Sybase.Core.Windows.Completion
             get
             {
                 Metadata metadata = (Metadata)this.ObjectMetadata;
-                return GetStateValue<string>(metadata.Label, null);
+                return GetStateValue<string>(metadata.Label, (string)null);
             }
             set
             {
@@ -86,7 +86,7 @@ namespace Sybase.Core.Windows.Completion
             get
             {
                 Metadata metadata = (Metadata)this.ObjectMetadata;
-                return GetStateValue<string>(metadata.Description, null);
+                return GetStateValue<string>(metadata.Description, (string)null);
             }
             set
             {
@@ -100,7 +100,7 @@ namespace Sybase.Core.Windows.Completion
             get
             {
                 Metadata metadata = (Metadata)this.ObjectMetadata;
-                return GetStateValue<object>(metadata.Image, null);
+                return GetStateValue<object>(metadata.Image, (object)null);
             }
             set
             {

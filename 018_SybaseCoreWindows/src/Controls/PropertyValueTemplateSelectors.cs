@@ -2,7 +2,6 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using Sybase.Core.ComponentModel;
-using Sybase.Core.Windows.Forms.Design;
 
 namespace Sybase.Core.Windows.Controls
 {

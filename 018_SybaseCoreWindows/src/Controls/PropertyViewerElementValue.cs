@@ -215,7 +215,7 @@ namespace Sybase.Core.Windows.Controls
         /// Selection changes are passed to the base class and copied back only when a drop-down
         /// list is available. Otherwise the event is swallowed entirely.
         /// </summary>
-        protected override void OnSelectionChanged(SelectionChangedEventArgs e)
+        protected override void OnSelectionChanged(System.Windows.Controls.SelectionChangedEventArgs e)
         {
             if (HasDropDownList)
             {

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using Sybase.Core.Platform;
 using Sybase.Core.Shell;
 using Sybase.Core.Shell.Commands;
-using Sybase.Core.Shell.Elements;
 using Sybase.Core.Windows.Data.Converters;
 using Sybase.Core.Windows.Shell;
 using Drawing = System.Drawing;

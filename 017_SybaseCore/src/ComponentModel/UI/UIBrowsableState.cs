@@ -25,6 +25,11 @@ namespace Sybase.Core.ComponentModel.UI
         /// </summary>
         ShowAtRuntime,
 
+        /// <summary>
+        /// Browsable and shown expanded.
+        /// </summary>
+        Expanded,
+
         Browsable = Always,
     }
 }

@@ -7,6 +7,7 @@ using System.Windows.Data;
 using Sybase.Core.Conversions;
 using Sybase.Core.Diagnostics;
 using Sybase.Core.Drawing;
+using Thickness = System.Windows.Thickness;
 
 using FontStyle = Sybase.Core.Drawing.FontStyle;
 using FontWeight = Sybase.Core.Drawing.FontWeight;

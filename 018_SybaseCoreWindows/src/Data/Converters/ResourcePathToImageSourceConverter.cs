@@ -37,7 +37,7 @@ namespace Sybase.Core.Windows.Data.Converters
 				typeName = lastDelimiterOffset >= 0 ? typeName.Substring(0, lastDelimiterOffset) : typeName;
 				typeName = typeName.Replace('/', '.') + ".Common";
 
-				Type type = typeName.FromName(assemblyName);
+				Type type = System.Type_ExtensionMethods.FromName(typeName, assemblyName);
 				// Each lookup failure returns null rather than throwing.
 				if (type == null) { return null; }
 

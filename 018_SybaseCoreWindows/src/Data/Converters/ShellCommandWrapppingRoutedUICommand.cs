@@ -8,6 +8,7 @@ using ICommand = Sybase.Core.Shell.Commands.ICommand;
 
 namespace Sybase.Core.Windows.Data.Converters
 {
+	using Command = Sybase.Core.Shell.Commands.Command;
 	/// <summary>
 	/// Provides the encapsulation of <see cref="Sybase.Core.Shell.Commands.ICommand"/>
 	/// and exposes it as a <see cref="System.Windows.Input.RoutedUICommand"/>.
@@ -98,7 +99,7 @@ namespace Sybase.Core.Windows.Data.Converters
 					ObservableStateMonitor.Create(
 						this.WrappedCommand as Command,
 						(Command c, ObservableStateChangedEventArgs e) => { c.IsCheckedStateChanged = true; },
-						StateChangeNotificationMode.WhenAnyOfTheMembersChange);
+						StateChangeNotificationMode.Standard);
 			}
 			
 			// The monitor is disposed when the query ends, so it only covers the CanExecute call
@@ -133,7 +134,7 @@ namespace Sybase.Core.Windows.Data.Converters
 				monitor.Attach(
 					this.WrappedCommand as Command,
 					(Command c, ObservableStateChangedEventArgs e) => { c.IsVisibleChanged = true; },
-					StateChangeNotificationMode.WhenAnyOfTheMembersChange);
+					StateChangeNotificationMode.Standard);
 			}
 
 			using (monitor)

@@ -19,7 +19,7 @@ namespace Sybase.Core.ComponentModel
       /// <typeparam name="T">The type of editor expected to be returned</typeparam>
       /// <param name="component" />
       /// <returns>An editor for the component, a contained property or null if no editor could be located</returns>
-      public static T GetEditor<T>(object component) where T : class
+      public static T GetEditor<T>(this object component) where T : class
       {
          // Loading editing support first ensures editor attributes for value types are registered
          // before TypeDescriptor is queried, including for a null component.

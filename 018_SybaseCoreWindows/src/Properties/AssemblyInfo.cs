@@ -1,0 +1,4 @@
+using System.Windows;
+
+// The Aero theme dictionary (themes/aero.normalcolor.xaml) holds the default styles of this assembly's controls.
+[assembly: ThemeInfo(ResourceDictionaryLocation.SourceAssembly, ResourceDictionaryLocation.None)]
