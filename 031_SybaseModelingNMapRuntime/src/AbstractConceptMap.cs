@@ -60,7 +60,7 @@ namespace Sybase.Modeling.NMap.Runtime
                 if (superConceptMap.TryGetValue(monikerString, out monikers))
                 {
                     // Returns a new array each call; order follows the set's enumeration.
-                    return monikers.ToArray();
+                    return monikers.ToArray<string>();
                 }
             }
 

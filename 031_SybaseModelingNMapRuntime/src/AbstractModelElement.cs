@@ -257,14 +257,14 @@ namespace Sybase.Modeling.NMap.Runtime
 				{
 					// Fallback chain: raw value, then its string form (null becomes empty), then
 					// the writer's generic SetProperty; if all fail the result is false.
-					result = (bool) propertyDelegate(this, value, validate);
+					result = (bool) propertyDelegate(this, new Object[] { value, validate });
 				}
 				catch
 				{
 					String s = value == null ? String.Empty : value.ToString();
 					try
 					{
-						result = (bool) propertyDelegate(this, s, validate);
+						result = (bool) propertyDelegate(this, new Object[] { s, validate });
 					}
 					catch
 					{
@@ -342,7 +342,7 @@ namespace Sybase.Modeling.NMap.Runtime
 								var propertyDelegate2 = Dynamic.CreateDelegate(propertyInfo, MemberAccessor.Set);
 								propertyDelegate = delegate(Object instance, Object[] parameters)
 								{
-									propertyDelegate2(instance, parameters[0]);
+									propertyDelegate2(instance, new Object[] { parameters[0] });
 									return true;
 								};
 							}

@@ -18,6 +18,7 @@ using Sybase.Modeling.NMap.Language;
 using Sybase.Modeling.NMap.Language.Ast;
 using Ast = Sybase.Modeling.NMap.Language.Ast;
 using Sybase.Core.Diagnostics;
+using Sybase.Modeling.NMap.Engine;
 
 #endregion
 

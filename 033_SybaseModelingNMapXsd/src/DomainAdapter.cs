@@ -12,7 +12,7 @@ namespace Sybase.Modeling.NMap.Xsd
     /// <summary>
     /// Represents an XSD model adapter
     /// </summary>
-    [DomainAdapter("xsd")]
+    [Sybase.Modeling.NMap.Runtime.DomainAdapter("xsd")]
     public class DomainAdapter : AbstractDomainAdapter
     {
         #region Fields

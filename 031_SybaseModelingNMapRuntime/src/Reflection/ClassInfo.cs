@@ -12,6 +12,9 @@ namespace Sybase.Modeling.NMap.Runtime.Reflection
         private IEnumerable<IPropertyInfo> properties;
         private IEnumerable<IPropertyInfo> namedArguments;
 
+        public ClassInfo(string name, IEnumerable<IPropertyInfo> properties)
+            : this(name, properties, null) { }
+
         public ClassInfo(string name, IEnumerable<IPropertyInfo> properties, IEnumerable<IPropertyInfo> namedArguments)
         {
             this.name = name;

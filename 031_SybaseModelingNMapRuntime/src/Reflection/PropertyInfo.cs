@@ -11,12 +11,18 @@ namespace Sybase.Modeling.NMap.Runtime.Reflection
         public PropertyInfo(string name, IType type)
             : this(name, type, false) { }
 
-        public PropertyInfo(string name, IType type, bool mandatory)
+        /// <summary>
+        /// isNavigable marks a value (such as a file path) that a user can open.
+        /// </summary>
+        public PropertyInfo(string name, IType type, bool mandatory = false, bool isNavigable = false)
         {
             Name = name;
             Type = type;
             Mandatory = mandatory;
+            IsNavigable = isNavigable;
         }
+
+        public bool IsNavigable { get; private set; }
 
         #region IPropertyInfo Members
 
