@@ -20,6 +20,16 @@ namespace Sybase.Modeling.Net
       private NObjectFlags collectionOwnerFlags;
       private NObject.ObservableState.MemberHandle member;
 
+      private CollectionProxy(NCollectionHandler handler, object collectionOwner, NObjectFlags collectionOwnerFlags,
+         ICollection<TElement> wrappedCollection, NObject.ObservableState.MemberHandle member)
+         : base(wrappedCollection, null, null, null, null)
+      {
+         this.handler = handler;
+         this.collectionOwner = collectionOwner;
+         this.collectionOwnerFlags = collectionOwnerFlags;
+         this.member = member;
+      }
+
       /// <summary>
       /// Builds a collection proxy.
       /// </summary>

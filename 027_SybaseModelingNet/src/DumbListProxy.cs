@@ -21,6 +21,15 @@ namespace Sybase.Modeling.Net
 		private object collectionOwner;
 		private NObject.ObservableState.MemberHandle member;
 
+		private DumbListProxy(NCollectionHandler handler, object collectionOwner, IList<TElement> wrappedList,
+			NObject.ObservableState.MemberHandle member)
+			: base(wrappedList, null, null, null, null)
+		{
+			this.handler = handler;
+			this.collectionOwner = collectionOwner;
+			this.member = member;
+		}
+
 		/// <summary>
 		/// Builds a collection proxy.
 		/// </summary>

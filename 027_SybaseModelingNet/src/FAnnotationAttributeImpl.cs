@@ -37,7 +37,7 @@ namespace Sybase.Modeling.Net
         /// The annotation class is the type that derives directly from AnnotationAttribute or
         /// implements FAnnotationAttribute, excluding AnnotationAttribute itself.
         /// </summary>
-        internal static Type GetAnnotationAttributeClass(Type annotationAttributeType) {
+        internal static Type GetAnnotationAttributeClass(this Type annotationAttributeType) {
             const bool inherit= true;
             return annotationAttributeType.GetGreaterAncestorType(type => 
                 !typeof(AnnotationAttribute).Equals(type) &&

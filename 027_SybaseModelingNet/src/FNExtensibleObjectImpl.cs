@@ -32,7 +32,7 @@ namespace Sybase.Modeling.Net
 
         #region Internal Extension Services
 
-        internal static void AddExtension(FNExtensibleObject @this, FNObjectExtension @extension)
+        internal static void AddExtension(this FNExtensibleObject @this, FNObjectExtension @extension)
         {
             var extensibleObject = @this as INExtensibleObject;
 

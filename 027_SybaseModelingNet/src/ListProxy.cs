@@ -15,6 +15,16 @@ namespace Sybase.Modeling.Net
 		private NObjectFlags collectionOwnerFlags;
 		private NObject.ObservableState.MemberHandle member;
 
+		private ListProxy(NCollectionHandler handler, object collectionOwner, NObjectFlags collectionOwnerFlags,
+			IList<TElement> wrappedList, NObject.ObservableState.MemberHandle member)
+			: base(wrappedList, null, null, null, null)
+		{
+			this.handler = handler;
+			this.collectionOwner = collectionOwner;
+			this.collectionOwnerFlags = collectionOwnerFlags;
+			this.member = member;
+		}
+
 		#region Initialization
 
 		/// <summary>

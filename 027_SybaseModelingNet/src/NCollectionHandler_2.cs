@@ -154,6 +154,14 @@ namespace Sybase.Modeling.Net
         private object collectionOwner;
         private NObject.ObservableState.MemberHandle member;
 
+        private DumbCollectionProxy(NCollectionHandler handler, object collectionOwner, System.Collections.Generic.ICollection<TElement> wrappedCollection, NObject.ObservableState.MemberHandle member)
+            : base(wrappedCollection, null, null, null, null)
+        {
+            this.handler = handler;
+            this.collectionOwner = collectionOwner;
+            this.member = member;
+        }
+
         internal static DumbCollectionProxy<TElement> Create(NCollectionHandler handler, object collectionOwner, System.Collections.Generic.ICollection<TElement> wrappedCollection, NObject.ObservableState.MemberHandle member)
         {
             DumbCollectionProxy<TElement> result = null;

@@ -248,7 +248,7 @@ namespace Sybase.Modeling.Net
         /// take over the whole copy; otherwise a fresh instance of the same runtime type is filled
         /// in handler by handler.
         /// </summary>
-        internal static object Clone(object objectPart, CloneKind kind)
+        internal static object Clone(this object objectPart, CloneKind kind)
         {
             NStructure structure = NUtils.GetStructure(objectPart);
             if (structure == null)
@@ -461,7 +461,7 @@ namespace Sybase.Modeling.Net
         /// Untyped counterpart of the generic overload: the class is taken from the target's
         /// runtime NClass, and the fallback instance is created without a session.
         /// </summary>
-        internal static object CreateProxy(object targetObject, object virtualContainer = null,
+        internal static object CreateProxy(this object targetObject, object virtualContainer = null,
                                            NObject virtualContainerNObject = null)
         {
             #region Check Validity
@@ -519,7 +519,7 @@ namespace Sybase.Modeling.Net
 
         #region Working with NTraversable and NObjectTraversable
 
-        internal static IEnumerable<object> GetObjectParts(object instanceOrPart, bool isCoreInstance)
+        internal static IEnumerable<object> GetObjectParts(this object instanceOrPart, bool isCoreInstance)
         {
             #region Reckon the Core Instance:
 
@@ -716,7 +716,7 @@ namespace Sybase.Modeling.Net
 
         #region NObject Add-On Pool:
 
-        internal static NObjectAddon GetAddOn(object coreInstance)
+        internal static NObjectAddon GetAddOn(this object coreInstance)
         {
             return AddOnPool.GetSatellite<NObjectAddon>(coreInstance);
         }

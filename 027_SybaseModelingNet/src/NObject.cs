@@ -70,6 +70,13 @@ namespace Sybase.Modeling.Net
 			private readonly NObject instance;
 			private readonly bool isLoading;
 
+			public LoadContextHelper( NObject instance )
+			{
+				this.instance = instance;
+				this.isLoading = instance.IsLoading;
+				instance.IsLoading = true;
+			}
+
 			/// <summary>
 			/// Restores the loading flag captured on creation, so nested loading contexts unwind
 			/// correctly.

@@ -13,7 +13,7 @@ namespace Sybase.Modeling.Net {
     /// To access an extension for a given instance, the class <see cref="ExtendedObject"/>
     /// provides a number of methods that act as a context for the extensions for the given instance.
     /// </summary>
-    public class NObjectExtension<TExtendedClass>: INObjectExtension<TExtendedClass> 
+    public class NObjectExtension<TExtendedClass>: INObjectExtension, FNObjectExtension<TExtendedClass> 
         where TExtendedClass: class, FNExtensibleObject {
 
         /// <summary>

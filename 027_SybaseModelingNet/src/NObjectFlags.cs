@@ -14,8 +14,11 @@ namespace Sybase.Modeling.Net
 		Proxy = 4,
 		Loading = 8,
 		Deleted = 16,
-		ValueMapLoaded = 32,
-		UnmonitoredState = 64,
-		FrozenStyle = 128
+		HasLoadedValueMap = 32,
+		HasUnmonitoredState = 64,
+		HasFrozenStyle = 128,
+		Native = 256,
+		Weak = 512,
+		Constructing = 1024
 	}
 }

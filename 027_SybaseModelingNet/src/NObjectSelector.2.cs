@@ -2,7 +2,6 @@ using System;
 using System.Linq.Expressions;
 using Sybase.Modeling.Net.ComponentModel;
 using Sybase.Modeling.Net.Metamodel;
-using Sybase.Modeling.Net.Utilities;
 
 namespace Sybase.Modeling.Net {
   [NClass]

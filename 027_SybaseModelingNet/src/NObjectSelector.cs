@@ -5,7 +5,6 @@ using System.Text;
 using System.Linq.Expressions;
 using Sybase.Modeling.Net.ComponentModel;
 using Sybase.Modeling.Net.Metamodel;
-using Sybase.Modeling.Net.Utilities;
 
 namespace Sybase.Modeling.Net {
   [NClass]

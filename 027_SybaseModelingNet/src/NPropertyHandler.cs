@@ -7,7 +7,6 @@ using System.Reflection.Emit;
 using Sybase.Core;
 using Sybase.Core.Collections.ObjectModel;
 using Sybase.Core.ComponentModel;
-using Sybase.Core.Utilities;
 using Sybase.Core.Reflection.Emit;
 using Sybase.Modeling.Net.Constraints;
 using NConstraints = Sybase.Modeling.Net.Constraints;

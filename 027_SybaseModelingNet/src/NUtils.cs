@@ -72,7 +72,7 @@ namespace Sybase.Modeling.Net
         {
             // Created without session or initializer so the flags below are set before user code
             // sees the object.
-            var result = NInternalUtils.Create<T>(null, null, true);
+            var result = NInternalUtils.Create<T>((NSession)null, null, true);
             var nObject = NInternalUtils.GetNObject(result);
             nObject.IsPoco = true;
             nObject.HasUnmonitoredState = unmonitoredState;
@@ -122,7 +122,7 @@ namespace Sybase.Modeling.Net
             return result;
         }
 
-        public static NSession GetSession(object instanceOrPart, bool create = false)
+        public static NSession GetSession(this object instanceOrPart, bool create = false)
         {
             var nobject = NInternalUtils.GetNObject(instanceOrPart);
             if (nobject == null) {
@@ -169,7 +169,7 @@ namespace Sybase.Modeling.Net
             return result;
         }
 
-        public static object GetContainer(object instanceOrPart)
+        public static object GetContainer(this object instanceOrPart)
         {
             var nobject = NInternalUtils.GetNObject(instanceOrPart);
             if (nobject == null) {
@@ -200,7 +200,7 @@ namespace Sybase.Modeling.Net
         /// Recurses up the container chain; an object with no container is its own root, and null
         /// returns null.
         /// </summary>
-        public static object GetHierarchyRoot(object instanceOrPart)
+        public static object GetHierarchyRoot(this object instanceOrPart)
         {
             var result = instanceOrPart;
             var parent = GetContainer(instanceOrPart);
@@ -222,7 +222,7 @@ namespace Sybase.Modeling.Net
         /// The order of the checks matters: fast reflection first, then the NObject's core
         /// instance, then the extension's extensible owner, and plain type lookup last.
         /// </summary>
-        public static NClass GetClass(object instanceOrPart)
+        public static NClass GetClass(this object instanceOrPart)
         {
             var f_rcls = instanceOrPart as IFastReflection2;
             if (f_rcls != null) {
@@ -244,7 +244,7 @@ namespace Sybase.Modeling.Net
             return instanceOrPart.GetType().AsNClass();
         }
 
-        public static NLibrary GetLibrary(object instanceOrPart)
+        public static NLibrary GetLibrary(this object instanceOrPart)
         {
             var nStruct = GetStructure(instanceOrPart);
             if (nStruct == null) {
@@ -253,7 +253,7 @@ namespace Sybase.Modeling.Net
             return nStruct.Library;
         }
 
-        public static NStructure GetStructure(object instanceOrPart)
+        public static NStructure GetStructure(this object instanceOrPart)
         {
             // Objects that expose their structure directly skip type-based lookup.
             var f_rintf = instanceOrPart as IFastReflection;
@@ -266,7 +266,7 @@ namespace Sybase.Modeling.Net
             return instanceOrPart.GetType().AsNStructure();
         }
 
-        public static NCompositeStructure GetCompositeStructure(object instanceOrPart)
+        public static NCompositeStructure GetCompositeStructure(this object instanceOrPart)
         {
             var nextensible = instanceOrPart as NExtensibleObject;
             if (nextensible != null) {
@@ -303,7 +303,7 @@ namespace Sybase.Modeling.Net
             return nobject.GetApplicableStyles();
         }
 
-        public static string GetStyleClass(object instanceOrPart)
+        public static string GetStyleClass(this object instanceOrPart)
         {
             var nobject = NInternalUtils.GetNObject(instanceOrPart);
             if (nobject == null) {
@@ -346,7 +346,7 @@ namespace Sybase.Modeling.Net
             return nobject.Delete();
         }
 
-        public static bool IsInstanceOrPart(object @object)
+        public static bool IsInstanceOrPart(this object @object)
         {
             // Null is checked first so GetStructure is never consulted for it.
             return @object != null && GetStructure(@object) != null;
@@ -361,7 +361,7 @@ namespace Sybase.Modeling.Net
             return nobject.IsLoading;
         }
 
-        public static bool IsPoco(object instanceOrPart)
+        public static bool IsPoco(this object instanceOrPart)
         {
             bool result = false;
             if (instanceOrPart != null) {
@@ -385,7 +385,7 @@ namespace Sybase.Modeling.Net
         /// Follows proxy targets recursively until a non-proxy object is reached; non-proxies and
         /// null come back unchanged.
         /// </summary>
-        public static T Unproxify<T>(T instanceOrPart) where T:class
+        public static T Unproxify<T>(this T instanceOrPart) where T:class
         {
             T result = default(T);
             var nObject = NInternalUtils.GetNObject(instanceOrPart);

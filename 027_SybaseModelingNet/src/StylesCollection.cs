@@ -29,7 +29,7 @@ namespace Sybase.Modeling.Net
                 throw new ArgumentNullException("style");
             }
             // A deep clone, so the imported style shares no contained objects with the source.
-            NStyle clone = style.Clone(CloneKind.Deep);
+            NStyle clone = (NStyle)style.Clone(CloneKind.Deep);
             // A null or empty id keeps the cloned id.
             if (!String.IsNullOrEmpty(id)) {
                 clone.Id = id;

@@ -190,7 +190,7 @@ namespace Sybase.Modeling.Net.Serialization {
 
         private static Dictionary<NLibrary, ProxyAssembly> _cache = new Dictionary<NLibrary, ProxyAssembly>();
         private static bool IsProxyAssembly(Assembly assembly) {
-            return _cache.Values.Select(pa => pa.assembly).ToHashSet().Contains(assembly);
+            return new HashSet<Assembly>(_cache.Values.Select(pa => pa.assembly)).Contains(assembly);
         }
         private static Dictionary<NStructure, NStructure> _boundToKindBound = new Dictionary<NStructure, NStructure>();
         private static Dictionary<NStructure, ConstructorDelegate> _structureToProxyCtorDelegate = new Dictionary<NStructure, ConstructorDelegate>();

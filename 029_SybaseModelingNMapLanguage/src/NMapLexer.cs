@@ -92,7 +92,10 @@ namespace Sybase.Modeling.NMap.Language
             }
             else if (c == '[')
             {
-                Until("]");
+                Match(c);
+                int start = input.Index;
+                int length = Until("]");
+                Text = input.Substring(start, length);
                 state.type = P.SquareBracketBlock;
             }
             else if (IsDigit(c) || (c == '-' && IsDigit(input.LA(2))))

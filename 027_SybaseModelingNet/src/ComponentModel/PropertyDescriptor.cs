@@ -369,7 +369,7 @@ namespace Sybase.Modeling.Net.ComponentModel
                 {
                     if (item.Item1(member))
                     {
-                        descriptor = (PropertyDescriptor)item.Item2(member, componentType, declaringType);
+                        descriptor = (PropertyDescriptor)item.Item2(new object[] { member, componentType, declaringType });
                         break;
                     }
                 }
@@ -481,7 +481,7 @@ namespace Sybase.Modeling.Net.ComponentModel
                     {
                         if (fi.IsLiteral)
                         {
-                            var localizedDisplay = fi.GetCustomAttribute<Sybase.Core.ComponentModel.LocalizedDisplayNameAttribute>(false);
+                            var localizedDisplay = MemberInfo_ExtensionMethods.GetCustomAttribute<Sybase.Core.ComponentModel.LocalizedDisplayNameAttribute>(fi, false);
                             var localizedDisplayName = localizedDisplay != null ? localizedDisplay.GetLocalizedDisplayName(contextResourceClassType) : fi.Name;
                             // Exact, case-sensitive comparison.
                             if (localizedDisplayName.Equals(value))
@@ -534,7 +534,7 @@ namespace Sybase.Modeling.Net.ComponentModel
                                 }
                                 // Looks up the field named by ToString; for a value with no single
                                 // named member, such as combined flags, the lookup has no entry.
-                                var localizedDisplay = value.GetType().GetMember(value.ToString())[0].GetCustomAttribute<Sybase.Core.ComponentModel.LocalizedDisplayNameAttribute>(false);
+                                var localizedDisplay = MemberInfo_ExtensionMethods.GetCustomAttribute<Sybase.Core.ComponentModel.LocalizedDisplayNameAttribute>(value.GetType().GetMember(value.ToString())[0], false);
                                 if (localizedDisplay != null)
                                 {
                                     var attr = instanceType.GetCustomAttribute<ResourceClassAttribute>(false);
@@ -588,7 +588,7 @@ namespace Sybase.Modeling.Net.ComponentModel
                         {
                             if (this.descriptor.PropertyType.IsEnum)
                             {
-                                values = Enum.GetValues(descriptor.PropertyType);
+                                values = Enum.GetValues(descriptor.PropertyType).Cast<object>().ToArray();
                             }
                             else
                             {

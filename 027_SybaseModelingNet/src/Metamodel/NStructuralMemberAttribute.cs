@@ -1,7 +1,5 @@
 namespace Sybase.Modeling.Net.Metamodel {
 	using System;
-	using dev = Sybase.Core.Util.DevHelper;
-	using uit = Sybase.Core.Util.InternalUseAttribute;
 
 	/// <summary>
 	/// Provides the base class for attributes (aka annotations) that are applied to properties representing

@@ -11,6 +11,8 @@ namespace Sybase.Modeling.Net.Metamodel {
         /// <summary>
         /// Properties are always serialized, even when they do not contain a value.
         /// </summary>
-        Always
+        Always,
+
+        NeverSerialize
     }
 }

@@ -57,7 +57,7 @@ namespace Sybase.Modeling.Net.Reflection
       {
         // The Id depends only on the attribute type, so every instance of one closed type shares
         // it.
-        return Sybase.Modeling.Net.Reflection.FAnnotationAttributeImpl.GetAnnotationId(typeof(TAnnotationAttribute));
+        return Sybase.Modeling.Net.FAnnotationAttributeImpl.GetAnnotationId(typeof(TAnnotationAttribute));
       }
     }
 

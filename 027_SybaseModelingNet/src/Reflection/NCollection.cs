@@ -12,7 +12,6 @@ namespace Sybase.Modeling.Net.Reflection
   using Sybase.Modeling.Net.Metamodel;
   using Sybase.Modeling.Net.Reflection.Internal;
   using Sybase.Modeling.Net.Reflection.Utils;
-  using Sybase.Modeling.Net.Runtime;
 
   /// <summary>
   /// Represents a class's collection (<b><i>N</i></b><see cref="NCollectionAttribute"/>) or a .NET <see cref="ICollection{T}"/>

@@ -178,7 +178,7 @@ namespace Sybase.Modeling.Net.Reflection
 
     public override NAnnotation<TAnnotationAttribute>[] GetAnnotations<TAnnotationAttribute>()
     {
-      Type annotationByIdType = Sybase.Modeling.Net.Reflection.FAnnotationAttributeImpl.GetAnnotationAttributeClass(typeof(TAnnotationAttribute));
+      Type annotationByIdType = Sybase.Modeling.Net.FAnnotationAttributeImpl.GetAnnotationAttributeClass(typeof(TAnnotationAttribute));
       // Only the annotation attribute class itself is accepted, not a subtype of it.
       if (typeof(TAnnotationAttribute) != annotationByIdType)
       {
@@ -299,7 +299,7 @@ namespace Sybase.Modeling.Net.Reflection
       }
     }
 
-    void INCollectionDecl.SetInverseCollection(Action<NCollection> inverseCollectionGetterAndSetter)
+    void SetInverseCollection(Action<NCollection> inverseCollectionGetterAndSetter)
     {
       throw new NotSupportedException();
     }

@@ -4,6 +4,10 @@ namespace Sybase.Modeling.Net.Reflection.Internal {
     /// </summary>
     internal enum GenericArgumentKind {
         Structure,
-        Value
+        Value,
+        Entity = Structure,
+        Type = Structure,
+        UserType = Structure,
+        SystemObject = Value
     }
 }

@@ -6,6 +6,7 @@ using System.Reflection;
 
 namespace Sybase.Modeling.Net.Reflection.Internal
 {
+  using Sybase.Core;
   [System.Diagnostics.DebuggerDisplay("NCollectionCodeDecl {Name}")]
   internal class NCollectionCodeDecl : NStructuralMemberCodeDecl, INCollectionDecl
   {

@@ -8,6 +8,7 @@ using Sybase.Modeling.Net.Metamodel;
 
 namespace Sybase.Modeling.Net.Reflection.Internal
 {
+  using Sybase.Core;
 	internal abstract class NMemberCodeDecl : INMemberDecl
 	{
 		private enum BitProperty

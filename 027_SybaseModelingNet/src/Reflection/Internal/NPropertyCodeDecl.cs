@@ -6,6 +6,7 @@ using Sybase.Modeling.Net.Reflection.Utils;
 
 namespace Sybase.Modeling.Net.Reflection.Internal
 {
+  using Sybase.Core;
   [System.Diagnostics.DebuggerDisplay("NPropertyCodeDecl {Name}")]
   internal class NPropertyCodeDecl : NStructuralMemberCodeDecl, INPropertyDecl
   {

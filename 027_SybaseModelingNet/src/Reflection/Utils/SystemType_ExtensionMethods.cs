@@ -310,7 +310,7 @@ namespace Sybase.Modeling.Net.Reflection.Utils
 		/// for public types only, declared model members. With cachedAndExplicitOnly set, no new
 		/// structure is built from scratch.
 		/// </summary>
-		internal static bool IsNClassType(Type type, bool cachedAndExplicitOnly)
+		internal static bool IsNClassType(this Type type, bool cachedAndExplicitOnly)
 		{
 			// Nested types and non-classes are never model classes.
 			if (type == null || !type.IsClass || type.IsNested)

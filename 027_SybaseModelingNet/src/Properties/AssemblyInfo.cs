@@ -1,0 +1,5 @@
+using System.Runtime.CompilerServices;
+using Sybase.Modeling.Net.Metamodel;
+
+[assembly: NLibrary(NLibraryFlags.TypeDeclExplicit)]
+[assembly: InternalsVisibleTo("Sybase.Modeling.Net.Serialization")]

@@ -1,0 +1,4 @@
+namespace Sybase.Modeling.Net.Reflection.Internal {
+    internal interface INInterfaceDecl : INStructureDecl {
+    }
+}

@@ -1,0 +1,8 @@
+using System;
+
+namespace Sybase.Modeling.Net
+{
+	internal class SatelliteCreatedEventArgs : EventArgs
+	{
+	}
+}
