@@ -164,7 +164,7 @@ namespace Sybase.Modeling.Garmeno
 								// throwing. An exception is rethrown on explicit disposal but
 								// swallowed in the finalizer, where it would otherwise end the
 								// process.
-								disposingHandlers(this, new DisposeEventArgs(inFinalizer: !disposing));
+								disposingHandlers(this, new DisposeEventArgs(finalizing: !disposing));
 								Disposing = null;
 							}
 							catch(Exception)
@@ -183,7 +183,7 @@ namespace Sybase.Modeling.Garmeno
 							CompoundSession[] sessionsArray = sessions.ToArray();
 							foreach(CompoundSession session in sessionsArray)
 							{
-								session.Dispose(disposing, reportDisposedEvent: true);
+								session.Dispose(disposing, true);
 							}
 							sessions.Clear();
 							sessions = null;
@@ -207,7 +207,7 @@ namespace Sybase.Modeling.Garmeno
 						{
 							try
 							{
-								disposedHandlers(this, new DisposeEventArgs(inFinalizer: !disposing));
+								disposedHandlers(this, new DisposeEventArgs(finalizing: !disposing));
 								Disposed = null;
 							}
 							catch(Exception)

@@ -10,7 +10,7 @@ namespace Sybase.Modeling.Garmeno
     /// <summary>
     /// Represents a collection of extension methods for <see cref="IMetamodel"/> instances.
     /// </summary>
-    public static class IMetamodel_ExtensionMethods
+    public static partial class IMetamodel_ExtensionMethods
     {
 
         /// <summary>

@@ -1,3 +1,4 @@
+using System;
 using Sybase.Core;
 using Sybase.Modeling.Garmeno.Notifications;
 using Sybase.Modeling.Garmeno.Reflection;

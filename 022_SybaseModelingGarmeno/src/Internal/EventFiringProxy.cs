@@ -26,7 +26,7 @@ namespace Sybase.Modeling.Garmeno.Internal
     static EventFiringProxy()
     {
       // Hook into the m3almetamodel facility shutdown so that we can remove our hook into events that it fires.
-      Sybase.Modeling.Garmeno.Internal.GarmenoFacility.Disposing += OnGarmenoFacilityDisposing;
+      Sybase.Modeling.Garmeno.GarmenoFacility.Disposing += OnGarmenoFacilityDisposing;
     }
 
     #endregion

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using Sybase.Core.Platform;
@@ -32,6 +33,14 @@ namespace Sybase.Modeling.Garmeno.Internal
             {
                 return instance;
             }
+        }
+
+        /// <summary>
+        /// Gets the descriptors of every module's extensions to the given extension point.
+        /// </summary>
+        public IEnumerable<T> GetExtensionDescriptors<T>() where T : ExtensionDescriptor
+        {
+            return ExtensionRegistry.GetDescriptors<T>();
         }
     }
 }

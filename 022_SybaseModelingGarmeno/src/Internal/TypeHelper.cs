@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 
 using Sybase.Modeling.Garmeno.Reflection;
-using Sybase.Modeling.Garmeno.Traversal;
 
 namespace Sybase.Modeling.Garmeno.Internal
 {

@@ -16,7 +16,7 @@ namespace Sybase.Modeling.Garmeno.Internal {
 
         // Convert from value of a type defined by M3alc wrappers to types that can be used
         // with M3ac - we don't return proxies, for example.
-        public static object FromM3alcWrapperValue(object value) {
+        public static object FromM3alcWrapperValue(this object value) {
             if (value == null) {
                 return null;
             }
@@ -82,7 +82,7 @@ namespace Sybase.Modeling.Garmeno.Internal {
 
         // Convert from values of types that can be used with M3ac to types defined
         // by M3alc wrappers - e.g. wrap proxy instances
-        public static T ToM3alcWrapperValue<T>(object value) {
+        public static T ToM3alcWrapperValue<T>(this object value) {
             if (value == null) {
                 return (T)(object)null;
             }

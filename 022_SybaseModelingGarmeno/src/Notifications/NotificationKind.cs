@@ -18,6 +18,8 @@ namespace Sybase.Modeling.Garmeno.Notifications
         /// <summary>
         ///   Transaction event notification.
         /// </summary>
-        TransactionEvent
+        TransactionEvent,
+
+        Progress
     }
 }

@@ -45,6 +45,14 @@ namespace Sybase.Modeling.Garmeno.Reflection
         /// <summary>
         ///   Represents a reference relationship.
         /// </summary>
-        Reference
+        Reference,
+
+        Composite,
+
+        Aggregation,
+
+        Association,
+
+        Composition
     }
 }

@@ -1,5 +1,4 @@
 using Sybase.Modeling.Garmeno.Notifications;
-using Sybase.Modeling.Garmeno.Reflection.Core;
 
 namespace Sybase.Modeling.Garmeno.Reflection.Internal
 {

@@ -15,7 +15,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
     /// <summary>Provides a related proxy for a feature.</summary>
     [DebuggerDisplay("{DisplayName}")]
     internal abstract class FeatureProxy:EventFiringProxy<IFeature>,
-      IFeature,INamed,MaySupport<INotifyInvalidated>,IQueryInterface<IFeatureMetadata>
+      IFeature,INamed,MaySupport<INotifyInvalidated>,IQueryInterface<IFeatureMetadata>,IQueryInterface<INotifyInvalidated>
     {
       /// <summary>
       /// Returns null when the wrapped feature has no metadata support; otherwise the support is

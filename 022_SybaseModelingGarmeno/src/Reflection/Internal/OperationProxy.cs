@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using Sybase.Modeling.Garmeno.Notifications;
-using Sybase.Modeling.Garmeno.Reflection.Core;
 
 namespace Sybase.Modeling.Garmeno.Reflection.Internal
 {

@@ -12,7 +12,8 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
     /// other element it returns is passed through ProxyFactory first.
     /// </summary>
     internal class PackageProxy : EventFiringProxy<IPackage>, IPackage,
-                                  MaySupport<INotifyInvalidated>, MaySupport<IFastLookup>
+                                  MaySupport<INotifyInvalidated>, MaySupport<IFastLookup>,
+                                  IQueryInterface<INotifyInvalidated>, IQueryInterface<IFastLookup>
     {
         internal PackageProxy(IPackage package)
             : base(package)

@@ -1,6 +1,5 @@
 using System;
 using Sybase.Modeling.Garmeno.Notifications;
-using Sybase.Modeling.Garmeno.Reflection.Core;
 
 namespace Sybase.Modeling.Garmeno.Reflection.Internal
 {

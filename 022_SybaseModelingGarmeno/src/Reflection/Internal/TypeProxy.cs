@@ -15,7 +15,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 	/// caller directly.
 	/// </summary>
 	internal abstract class TypeProxy: EventFiringProxy<IType>, 
-		IType
+		IType, IQueryInterface<INotifyInvalidated>, IQueryInterface<ITypeMetadata>
 	{
 		#region Constructors
 		internal TypeProxy(IType type)

@@ -5,7 +5,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using Sybase.Core.ComponentModel;
 using Sybase.Modeling.Garmeno.Reflection;
-using Sybase.Modeling.Garmeno.Serialization;
 using Sybase.Modeling.Garmeno.ServiceProvider;
 
 namespace Sybase.Modeling.Garmeno.ServiceProvider.Reflection

@@ -5,7 +5,6 @@ using Sybase.Core.Collections;
 using Sybase.Core.ComponentModel;
 using Sybase.Modeling.Garmeno.Internal;
 using Sybase.Modeling.Garmeno.Reflection;
-using Sybase.Modeling.Garmeno.Serialization;
 using Sybase.Modeling.Garmeno.ServiceProvider;
 using Sybase.Modeling.Garmeno.ServiceProvider.Reflection;
 

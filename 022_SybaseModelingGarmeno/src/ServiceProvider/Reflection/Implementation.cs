@@ -4,13 +4,12 @@ using System.Linq;
 using Sybase.Core;
 using Sybase.Core.Collections;
 using Sybase.Core.ComponentModel;
-using Sybase.Core.Compiler;
 using Sybase.Modeling.Garmeno.Notifications;
 using Sybase.Modeling.Garmeno.Reflection;
-using Sybase.Modeling.Garmeno.Serialization;
 using Sybase.Modeling.Garmeno.ServiceProvider.Notifications;
 using Sybase.Modeling.Garmeno.ServiceProvider.Reflection.Internal;
 using Sybase.Modeling.Garmeno.ServiceProvider.Reflection.Utils;
+using FeatureAvailabilities = Sybase.Modeling.Garmeno.Reflection.FeatureAvailabilityFlags;
 
 namespace Sybase.Modeling.Garmeno.ServiceProvider.Reflection
 {

@@ -5,14 +5,12 @@ using System.Linq;
 using Sybase.Core;
 using Sybase.Modeling.Garmeno.Notifications;
 using Sybase.Modeling.Garmeno.Reflection;
-using Sybase.Modeling.Garmeno.Reflection.Probe;
-using Sybase.Modeling.Garmeno.Reflection.Utils;
 
 namespace Sybase.Modeling.Garmeno.ServiceProvider.Reflection {
 	/// <summary>
 	/// This class partially implements the <see cref="IPackage"/> interface.
 	/// </summary>
-	public abstract class Package : global::Sybase.Modeling.Garmeno.ServiceProvider.Reflection.EventFiringWrapper, global::Sybase.Modeling.Garmeno.Reflection.IPackage, INotifyInvalidated, IQueryInterface<INotifyInvalidated> {
+	public abstract class Package : global::Sybase.Modeling.Garmeno.ServiceProvider.EventFiringWrapper, global::Sybase.Modeling.Garmeno.Reflection.IPackage, INotifyInvalidated, IQueryInterface<INotifyInvalidated> {
 
 		#region IPackage Members
 

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using Sybase.Core;
+using Sybase.Core.ComponentModel;
 using Sybase.Modeling.Garmeno.Notifications;
 using Sybase.Modeling.Garmeno.Reflection;
 
@@ -11,7 +12,7 @@ namespace Sybase.Modeling.Garmeno.ServiceProvider.Reflection {
 	/// This class partially implements the <see cref="IProperty"/> interface.
 	/// </summary>
 	[DebuggerDisplay("{DisplayName}")]
-	public abstract class Property : global::Sybase.Modeling.Garmeno.ServiceProvider.Reflection.EventFiringWrapper, global::Sybase.Modeling.Garmeno.Reflection.IProperty, INotifyInvalidated, IQueryInterface<INotifyInvalidated> {
+	public abstract class Property : global::Sybase.Modeling.Garmeno.ServiceProvider.EventFiringWrapper, global::Sybase.Modeling.Garmeno.Reflection.IProperty, INotifyInvalidated, IQueryInterface<INotifyInvalidated> {
 
         /// <inheritdoc />
 		public abstract bool CanGet { get; }

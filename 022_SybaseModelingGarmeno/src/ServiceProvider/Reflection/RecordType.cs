@@ -34,7 +34,7 @@ namespace Sybase.Modeling.Garmeno.ServiceProvider.Reflection {
         public object DefaultValue {
             // Every read creates a new Record for this type, so default values are never shared
             // between callers.
-            get { return new Record(this); }
+            get { return new Record(this, new Dictionary<string, object>()); }
         }
 
         public System.Type CLRType {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using Sybase.Core;
+using Sybase.Core.ComponentModel;
 using Sybase.Modeling.Garmeno.Notifications;
 using Sybase.Modeling.Garmeno.Reflection;
 
@@ -12,7 +13,7 @@ namespace Sybase.Modeling.Garmeno.ServiceProvider.Reflection {
 	/// This class partially implements the <see cref="IReference"/> interface.
 	/// </summary>
 	[DebuggerDisplay("{DisplayName}")]
-	public abstract class Reference : global::Sybase.Modeling.Garmeno.ServiceProvider.Reflection.EventFiringWrapper, global::Sybase.Modeling.Garmeno.Reflection.IReference, INotifyInvalidated, IQueryInterface<INotifyInvalidated> {
+	public abstract class Reference : global::Sybase.Modeling.Garmeno.ServiceProvider.EventFiringWrapper, global::Sybase.Modeling.Garmeno.Reflection.IReference, INotifyInvalidated, IQueryInterface<INotifyInvalidated> {
 
 		/// <inheritdoc />
 		public abstract Boolean IsReadOnly { get; }

@@ -5,15 +5,11 @@ using System.Diagnostics;
 using System.Linq;
 using Sybase.Core;
 using Sybase.Core.Collections;
-using Sybase.Core.Compiler;
 using Sybase.Modeling.Garmeno.Internal;
 using Sybase.Modeling.Garmeno.Notifications;
 using Sybase.Modeling.Garmeno.Notifications.Internal;
 using Sybase.Modeling.Garmeno.Reflection;
 using Sybase.Modeling.Garmeno.Reflection.Internal;
-using Sybase.Modeling.Garmeno.Reflection.Compiler;
-using Sybase.Modeling.Garmeno.Reflection.Compiler.Build;
-using Sybase.Modeling.Garmeno.Serialization;
 using Sybase.Modeling.Garmeno.ServiceProvider.Reflection.Internal;
 using Sybase.Modeling.Garmeno.ServiceProvider.Reflection.Utils;
 

@@ -7,10 +7,7 @@ using Sybase.Modeling.Garmeno.Internal;
 using Sybase.Core;
 using Sybase.Core.Collections;
 using Sybase.Core.ComponentModel;
-using Sybase.Core.Compiler;
 using Sybase.Modeling.Garmeno.Notifications;
-using Sybase.Modeling.Garmeno.Reflection.Compiler;
-using Sybase.Modeling.Garmeno.Serialization;
 using M3N = Sybase.Modeling.Garmeno.Notifications;
 
 namespace Sybase.Modeling.Garmeno.ServiceProvider.Reflection

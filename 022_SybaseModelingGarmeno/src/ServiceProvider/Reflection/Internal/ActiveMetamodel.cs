@@ -16,7 +16,7 @@ namespace Sybase.Modeling.Garmeno.ServiceProvider.Reflection.Internal {
   using Sybase.Core.Diagnostics;
   using Reflection;
   using Reflection.Internal;
-  using IMetamodelSet = Reflection.IMetamodelSet;
+  using IMetamodelSet = Sybase.Modeling.Garmeno.IMetamodelSet;
 
 
   /// <summary>
@@ -106,10 +106,10 @@ namespace Sybase.Modeling.Garmeno.ServiceProvider.Reflection.Internal {
             foreach (var activeMetamodel in activeMetamodels) {
               // Drops the cached compound first so the Clear pass cannot hand out stale parts.
               activeMetamodel.compoundMetamodel = null;
-              activeMetamodel.Invalidate(new InvalidatedEventArgs(NotificationPass.Clear, invalidateGARMENO: true));
+              activeMetamodel.Invalidate(new InvalidatedEventArgs(NotificationPass.Clear, true));
             }
             foreach (var activeMetamodel in activeMetamodels) {
-              activeMetamodel.Invalidate(new InvalidatedEventArgs(NotificationPass.Update, invalidateGARMENO: true));
+              activeMetamodel.Invalidate(new InvalidatedEventArgs(NotificationPass.Update, true));
             }
 
             activeMetamodels.Clear();

@@ -9,6 +9,7 @@ namespace Sybase.Modeling.Garmeno.ServiceProvider.Reflection.Internal
 {
   using Sybase.Modeling.Garmeno.Reflection;
   using Sybase.Modeling.Garmeno.Reflection.Internal;
+  using Notifications = Sybase.Modeling.Garmeno.Notifications;
 
   #region Active Model API
   /// <summary>
@@ -228,7 +229,7 @@ namespace Sybase.Modeling.Garmeno.ServiceProvider.Reflection.Internal
     {
       // Caches are cleared only on the first pass, so a later pass does not rebuild and then
       // discard them.
-      if (e.Pass == Notifications.InvalidatedPass.First)
+      if (e.Pass == Notifications.NotificationPass.Clear)
       {
         this.compoundPackage = null;
         this.uniqueIdToActiveStructure = null;

@@ -10,6 +10,7 @@ namespace Sybase.Modeling.Garmeno.ServiceProvider.Reflection.Internal
     using System.Collections.ObjectModel;
     using System.Diagnostics;
     using System.Linq;
+    using InternalAvailability = Sybase.Modeling.Garmeno.Reflection.FeatureAvailabilityFlags;
 
     /// <summary>
     /// Combines a primary implementation with zero or more extensions into one type view. The

@@ -133,7 +133,7 @@ namespace Sybase.Modeling.Garmeno.ServiceProvider.Reflection.Internal
                 if (package != null && (leaf = package as IMetamodel) != null)
                 {
                     // We pivot on the actual metamodel parts, not the extensions
-                    var partsOnly = this.Parts.Where(part => !(part is IMetamodelExtension)).ToHashSet();
+                    var partsOnly = new HashSet<IMetamodel>(this.Parts.Where(part => !(part is IMetamodelExtension)));
 
                     var metamodelExt = leaf as IMetamodelExtension;
 
@@ -224,7 +224,7 @@ namespace Sybase.Modeling.Garmeno.ServiceProvider.Reflection.Internal
 
         private void OnExtensionInvalidated(object sender, InvalidatedEventArgs e)
         {
-            this.FireInvalidated(new InvalidatedEventArgs(e.Pass, forceForwarding: false));
+            this.FireInvalidated(new InvalidatedEventArgs(e.Pass, false));
         }
 
         /// <summary>
@@ -284,13 +284,13 @@ namespace Sybase.Modeling.Garmeno.ServiceProvider.Reflection.Internal
                 if (compoundDependencies == null)
                 {
                     var deps         = new List<IMetamodel>();
-                    var metamodelPts = Parts.ToHashSet();
+                    var metamodelPts = new HashSet<IMetamodel>(Parts);
                     var extensionPts = Parts.OfType<IMetamodelExtension>().ToArray();
 
                     // Dependencies already among the parts are removed, and duplicates are
                     // collapsed before the split.
                     var allDeps = Parts.SelectMany(p => p.Dependencies)
-                                       .ToHashSet()
+                                       .Distinct()
                                        .Where(d => !metamodelPts.Contains(d))
                                        .ToArray();
 

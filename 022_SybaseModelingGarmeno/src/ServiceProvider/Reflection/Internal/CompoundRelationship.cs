@@ -20,6 +20,10 @@ namespace Sybase.Modeling.Garmeno.ServiceProvider.Reflection.Internal
         /// </summary>
         public RelationshipKind Kind { get { return PrimaryImplementation.Kind; } }
 
+        public IRelationshipRole Source { get { return PrimaryImplementation.Source; } }
+
+        public IRelationshipRole Target { get { return PrimaryImplementation.Target; } }
+
         public ReadOnlyCollection<IRelationship> Parents
         {
             get

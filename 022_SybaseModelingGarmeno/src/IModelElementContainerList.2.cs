@@ -1,0 +1,6 @@
+namespace Sybase.Modeling.Garmeno
+{
+    public interface IModelElementContainerList : IModelElementContainerList<IModelElement>, IModelElementList, IModelElementContainerCollection
+    {
+    }
+}

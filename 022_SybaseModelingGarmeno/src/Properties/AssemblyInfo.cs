@@ -1,0 +1,4 @@
+using Sybase.Core.Platform;
+
+// Declares the MetaObjectFacility, ExternalProxyAssembly and ExternalProxyFactory extension points.
+[assembly: PlatformModule]

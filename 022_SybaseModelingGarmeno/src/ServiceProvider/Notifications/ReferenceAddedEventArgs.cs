@@ -1,0 +1,10 @@
+namespace Sybase.Modeling.Garmeno.ServiceProvider.Notifications
+{
+    public class ReferenceAddedEventArgs : Sybase.Modeling.Garmeno.Notifications.ElementFeatureEventArgs<ModelElement>
+    {
+        public ReferenceAddedEventArgs(ModelElement element, int featureId)
+            : base(element, featureId)
+        {
+        }
+    }
+}

@@ -1,0 +1,8 @@
+using System;
+
+namespace Sybase.Modeling.Garmeno.ServiceProvider.Notifications
+{
+    public class TransactionCommitEventArgs : EventArgs
+    {
+    }
+}

@@ -1,0 +1,103 @@
+using System;
+using System.Collections.Generic;
+using Sybase.Core.Platform;
+using Sybase.Modeling.Garmeno;
+using Sybase.Modeling.Garmeno.ExtensionPoints;
+using Sybase.Modeling.Garmeno.Reflection;
+using Sybase.Modeling.Garmeno.ServiceProvider;
+using Sybase.Modeling.Garmeno.ServiceProvider.Notifications;
+using Sybase.Modeling.Garmeno.ServiceProvider.Transactions;
+
+// The test assembly is a module contributing an in-memory platform driver: a model file of type
+// ".fake" loads as one root element whose features hold values by id.
+[assembly: PlatformModule]
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Sybase.Modeling.Garmeno.Tests
+{
+    [MetaObjectFacility("Fake", Version = "1.0")]
+    public sealed class FakeFacility : Facility<FakeSession, FakeModelType, IMetamodel, FakeModel, FakeElement>
+    {
+        public static readonly FakeFacility Instance = new FakeFacility();
+        internal readonly FakeModelType ModelType = new FakeModelType();
+
+        public override FakeSession CreateSession() { return new FakeSession(); }
+        public override FakeSession WrapSession(object nativeSession) { throw new NotSupportedException(); }
+        public override FakeModel WrapModel(object nativeModel) { throw new NotSupportedException(); }
+        public override IEnumerable<FakeModelType> GetSupportedModelTypes() { return new[] { ModelType }; }
+        protected override void CoreDispose(bool disposing) { }
+    }
+
+    public sealed class FakeModelType : ModelType<IMetamodel>
+    {
+        public override IMetamodel Metamodel { get { return FakeMetamodel.Instance; } }
+        public override IEnumerable<string> FileExtensions { get { return new[] { ".fake" }; } }
+        public override bool IsMOFModel { get { return false; } }
+    }
+
+    public sealed class FakeSession : Session<FakeFacility, FakeModel, FakeModelType>
+    {
+        private readonly List<FakeModel> models = new List<FakeModel>();
+
+        public override FakeFacility Facility { get { return FakeFacility.Instance; } }
+        public override IEnumerable<FakeModel> Models { get { return models; } }
+        public override EventController EventController { get { return null; } }
+        public override TransactionController TransactionController { get { return null; } }
+        public override UndoRedoController UndoRedoController { get { return null; } }
+        public override bool IsShareable { get { return true; } }
+        public override FakeModel CreateModel(FakeModelType modelType) { throw new NotSupportedException(); }
+        protected override void CoreDispose(bool disposing, bool garmenoWrappersOnly) { }
+
+        public override FakeModel LoadModel(string path, FakeModelType modelType)
+        {
+            var model = new FakeModel(this, modelType, path);
+            models.Add(model);
+            return model;
+        }
+    }
+
+    public sealed class FakeModel : Model<FakeSession, FakeModelType, FakeElement>
+    {
+        private readonly FakeSession session;
+        private readonly FakeModelType modelType;
+        private readonly FakeElement root;
+        private readonly string location;
+
+        public FakeModel(FakeSession session, FakeModelType modelType, string location)
+        {
+            this.session = session;
+            this.modelType = modelType;
+            this.location = location;
+            this.root = new FakeElement(this);
+        }
+
+        public override FakeSession Session { get { return session; } }
+        public override FakeModelType ModelType { get { return modelType; } }
+        public override FakeElement RootElement { get { return root; } }
+        public override string Location { get { return location; } }
+        public override ModelElementFactory ElementFactory { get { throw new NotSupportedException(); } }
+    }
+
+    public sealed class FakeElement : ModelElement<FakeSession, FakeModel, IClass, FakeElement>
+    {
+        private readonly FakeModel model;
+        private readonly Dictionary<int, object> values = new Dictionary<int, object>();
+
+        public FakeElement(FakeModel model) { this.model = model; }
+
+        public override FakeSession Session { get { return model.Session; } }
+        public override FakeModel Model { get { return model; } }
+        public override FakeElement ContainerElement { get { return null; } }
+        public override FakeElement RootElement { get { return this; } }
+        public override IClass Class { get { return FakeMetamodel.Instance.Element; } }
+        public override FakeElement Create(int embeddingReferenceId, IClass metaClass) { throw new NotSupportedException(); }
+
+        protected override object CoreGet(int featureId)
+        {
+            object value;
+            return values.TryGetValue(featureId, out value) ? value : null;
+        }
+
+        protected override void CoreSet(int featureId, object value) { values[featureId] = value; }
+    }
+}
