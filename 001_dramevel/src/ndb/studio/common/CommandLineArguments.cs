@@ -4,7 +4,7 @@ namespace dramevel.ndb.studio.common
 	using System.Runtime.CompilerServices;
 	using IKVM.Attributes;
 	using ByteCodeHelper = IKVM.Runtime.ByteCodeHelper;
-	using ClassLiteral = ikvm.@internal.ClassLiteral;
+	using ikvm.@internal;
 	using Modifiers = IKVM.Attributes.Modifiers;
 	using LineNumberTableAttribute = IKVM.Attributes.LineNumberTableAttribute;
 

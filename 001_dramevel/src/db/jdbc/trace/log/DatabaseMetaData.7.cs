@@ -1,4 +1,3 @@
-using java = global::java;
 namespace dramevel.db.jdbc.trace.log
 {
 	public partial class DatabaseMetaData : java.lang.Object, global::java.sql.DatabaseMetaData, global::java.sql.Wrapper

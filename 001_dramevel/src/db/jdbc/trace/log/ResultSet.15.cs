@@ -2,6 +2,7 @@ namespace dramevel.db.jdbc.trace.log
 {
 	using System;
 	using java.lang;
+	using System = global::System;
 	
 	public partial class ResultSet : global::java.lang.Object, global::java.sql.ResultSet, global::java.sql.Wrapper
 	{

@@ -12,7 +12,7 @@ using Array = System.Array;
 using Console = System.Console;
 using StringBuilder = System.Text.StringBuilder;
 
-using Object = java.lang.Object;
+using Object = System.Object;
 using String = java.lang.String;
 using Enum = java.lang.Enum;
 using java.util;

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using IKVM.Attributes;
 using IKVM.Runtime;
-using java = global::java;
 
 namespace dramevel.ndb.studio.view.model.transformation
 {

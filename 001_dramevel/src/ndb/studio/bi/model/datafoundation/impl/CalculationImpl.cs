@@ -7,6 +7,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 	using IKVM.Runtime;
 
 	using Modifiers = IKVM.Attributes.Modifiers;
+	using ModifiersAttribute = IKVM.Attributes.ModifiersAttribute;
 
 	using LineNumberTable = IKVM.Attributes.LineNumberTableAttribute;
 

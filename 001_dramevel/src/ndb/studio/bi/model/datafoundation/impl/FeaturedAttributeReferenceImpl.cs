@@ -6,7 +6,6 @@ using IKVM.Runtime;
 
 using dramevel.ndb.studio.bi.model.datafoundation;
 using dramevel.ndb.studio.bi.model.variable;
-using Signature = IKVM.Attributes.SignatureAttribute;
 
 
 namespace dramevel.ndb.studio.bi.model.datafoundation.impl

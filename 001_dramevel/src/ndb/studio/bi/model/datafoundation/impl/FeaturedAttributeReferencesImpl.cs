@@ -4,7 +4,6 @@ using IKVM.Attributes;
 using IKVM.Runtime;
 
 using dramevel.ndb.studio.bi.model.datafoundation;
-using Signature = IKVM.Attributes.SignatureAttribute;
 
 namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 {

@@ -5,6 +5,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
     using dramevel.ndb.studio.model.@base;
     using global::IKVM.Attributes;
     using global::java.lang;
+    using System = global::System;
     using global::org.eclipse.emf.common.notify;
     using global::org.eclipse.emf.ecore;
     using global::org.eclipse.emf.ecore.impl;

@@ -2,6 +2,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 {
 
 	using java.lang;
+	using System = global::System;
 	using java.util;
 
 	using System.Runtime.CompilerServices;

@@ -2,6 +2,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 {
 	using System;
 	using java.lang;
+	using System = global::System;
 	using java.sql;
 	using java.util;
 	

@@ -4,6 +4,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
     using IKVM.Attributes;
     using IKVM.Runtime;
     using java.lang;
+    using System = global::System;
     using java.sql;
 
     using dramevel.ndb.studio.sql.model.accesscontrol;

@@ -2,6 +2,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
   using System;
   using System.Runtime.CompilerServices;
   using global::java.lang;
+  using System = global::System;
   using global::java.sql;
   using global::java.util;
   using global::ikvm.@internal;

@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using IKVM.Attributes;
-using java = global::java;
 namespace dramevel.ndb.studio.sql.model.ude.impl
 {
 	/// <summary>

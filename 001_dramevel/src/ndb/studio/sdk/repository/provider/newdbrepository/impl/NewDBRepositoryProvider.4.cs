@@ -7,6 +7,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 	using IKVM.Runtime;
 	using ikvm.@internal;
 	using java.lang;
+	using System = global::System;
 
 	using InvalidURIException = dramevel.ndb.studio.sdk.@base.exceptions.InvalidURIException;
 	using JSONParsingException = dramevel.ndb.studio.sdk.@base.json.JSONParsingException;

@@ -8,6 +8,7 @@ using java.nio;
 using java.util;
 using java.io;
 using java.lang;
+using Array = System.Array;
 using dramevel.ndb.studio.sdk.repository.impl;
 
 namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl

@@ -11,6 +11,7 @@ using IKVM.Attributes;
 using IKVM.Runtime;
 using java.lang;
 using java.util;
+using ArrayList = java.util.ArrayList;
 using org.eclipse.osgi.util;
 
 namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv

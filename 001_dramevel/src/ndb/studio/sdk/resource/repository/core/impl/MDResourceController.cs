@@ -1,6 +1,7 @@
 namespace dramevel.ndb.studio.sdk.resource.repository.core.impl {
     using dramevel.ndb.studio.sql.model.tables;
     using java.lang;
+    using System = global::System;
     using java.net;
     using java.sql;
     using java.util;
