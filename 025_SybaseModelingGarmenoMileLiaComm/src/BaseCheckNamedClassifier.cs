@@ -43,7 +43,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         {
             get
             {
-                global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection coll = (global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection)(base.Get(Features.Mappings));
+                global::Sybase.Modeling.Garmeno.IModelElementCollection coll = (global::Sybase.Modeling.Garmeno.IModelElementCollection)(base.Get(Features.Mappings));
                 return new ModelElementCollectionProxy<BaseObjectMapping>(coll);
             }
         }
@@ -52,7 +52,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         {
             get
             {
-                global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection coll = (global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection)(base.Get(Features.MappingClassifiers));
+                global::Sybase.Modeling.Garmeno.IModelElementCollection coll = (global::Sybase.Modeling.Garmeno.IModelElementCollection)(base.Get(Features.MappingClassifiers));
                 return new ModelElementCollectionProxy<MappingClassifier>(coll);
             }
         }
@@ -61,7 +61,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         {
             get
             {
-                global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection coll = (global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection)(base.Get(Features.TargetMaps));
+                global::Sybase.Modeling.Garmeno.IModelElementCollection coll = (global::Sybase.Modeling.Garmeno.IModelElementCollection)(base.Get(Features.TargetMaps));
                 return new ModelElementCollectionProxy<BaseClassifierMapping>(coll);
             }
         }
@@ -70,7 +70,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         {
             get
             {
-                global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection coll = (global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection)(base.Get(Features.ClassifierSources));
+                global::Sybase.Modeling.Garmeno.IModelElementCollection coll = (global::Sybase.Modeling.Garmeno.IModelElementCollection)(base.Get(Features.ClassifierSources));
                 return new ModelElementCollectionProxy<BaseObject>(coll);
             }
         }

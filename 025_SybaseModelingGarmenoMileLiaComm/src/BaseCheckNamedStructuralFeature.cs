@@ -24,7 +24,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         {
             get
             {
-                global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection coll = (global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection)(base.Get(Features.Mappings));
+                global::Sybase.Modeling.Garmeno.IModelElementCollection coll = (global::Sybase.Modeling.Garmeno.IModelElementCollection)(base.Get(Features.Mappings));
                 return new ModelElementCollectionProxy<BaseStructuralFeatureMapping>(coll);
             }
         }
@@ -37,7 +37,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         {
             get
             {
-                global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection coll = (global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection)(base.Get(Features.TargetMaps));
+                global::Sybase.Modeling.Garmeno.IModelElementCollection coll = (global::Sybase.Modeling.Garmeno.IModelElementCollection)(base.Get(Features.TargetMaps));
                 return new ModelElementCollectionProxy<BaseStructuralFeatureMapping>(coll);
             }
         }
@@ -46,7 +46,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         {
             get
             {
-                global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection coll = (global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection)(base.Get(Features.TargetClassifierMaps));
+                global::Sybase.Modeling.Garmeno.IModelElementCollection coll = (global::Sybase.Modeling.Garmeno.IModelElementCollection)(base.Get(Features.TargetClassifierMaps));
                 return new ModelElementCollectionProxy<BaseObjectMapping>(coll);
             }
         }

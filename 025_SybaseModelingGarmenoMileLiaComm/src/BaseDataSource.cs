@@ -294,13 +294,13 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         /// <summary>
         /// <p>Gets DataStore.</p>
         /// </summary>
-        public global::Sybase.Modeling.Garmeno.MileLia.Common.IModelElementCollection<global::Sybase.Modeling.Garmeno.MileLia.Common.NamedObject> DataStore
+        public global::Sybase.Modeling.Garmeno.IModelElementCollection<global::Sybase.Modeling.Garmeno.MileLia.Common.NamedObject> DataStore
         {
             get
             {
                 // DataStore is a collection, so it is cast to IModelElementCollection, not to a
                 // list interface.
-                global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection raw = (global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection)Get(Features.DataStore);
+                global::Sybase.Modeling.Garmeno.IModelElementCollection raw = (global::Sybase.Modeling.Garmeno.IModelElementCollection)Get(Features.DataStore);
 
                 // A new collection proxy typed to NamedObject is built on every read.
                 return new global::Sybase.Modeling.Garmeno.Internal.ModelElementCollectionProxy<global::Sybase.Modeling.Garmeno.MileLia.Common.NamedObject>(raw);
@@ -311,11 +311,11 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         /// <summary>
         /// <p>Gets SourceModels.</p>
         /// </summary>
-        public global::Sybase.Modeling.Garmeno.MileLia.Common.IModelElementCollection<global::Sybase.Modeling.Garmeno.MileLia.Common.BaseModel> SourceModels
+        public global::Sybase.Modeling.Garmeno.IModelElementCollection<global::Sybase.Modeling.Garmeno.MileLia.Common.BaseModel> SourceModels
         {
             get
             {
-                global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection raw = (global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection)Get(Features.SourceModels);
+                global::Sybase.Modeling.Garmeno.IModelElementCollection raw = (global::Sybase.Modeling.Garmeno.IModelElementCollection)Get(Features.SourceModels);
 
                 // Same pattern, typed to BaseModel.
                 return new global::Sybase.Modeling.Garmeno.Internal.ModelElementCollectionProxy<global::Sybase.Modeling.Garmeno.MileLia.Common.BaseModel>(raw);
@@ -326,11 +326,11 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         /// <summary>
         /// <p>Gets ClassifierMaps.</p>
         /// </summary>
-        public global::Sybase.Modeling.Garmeno.MileLia.Common.IModelElementCollection<global::Sybase.Modeling.Garmeno.MileLia.Common.BaseObjectMapping> ClassifierMaps
+        public global::Sybase.Modeling.Garmeno.IModelElementCollection<global::Sybase.Modeling.Garmeno.MileLia.Common.BaseObjectMapping> ClassifierMaps
         {
             get
             {
-                global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection raw = (global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection)Get(Features.ClassifierMaps);
+                global::Sybase.Modeling.Garmeno.IModelElementCollection raw = (global::Sybase.Modeling.Garmeno.IModelElementCollection)Get(Features.ClassifierMaps);
 
                 // Same pattern, typed to BaseObjectMapping.
                 return new global::Sybase.Modeling.Garmeno.Internal.ModelElementCollectionProxy<global::Sybase.Modeling.Garmeno.MileLia.Common.BaseObjectMapping>(raw);

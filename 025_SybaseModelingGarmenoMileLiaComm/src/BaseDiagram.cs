@@ -254,14 +254,14 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 
         ///<summary> teBlob Common.BaseDiagram.GetPageBitmap(in teInt pageNum) </summary>
         /// <param name="pageNum"> Parameter of type teInt </param>
-        public Sybase.Modeling.Garmeno.MileLia.Common.Blob GetPageBitmap(int pageNum)
+        public Sybase.Modeling.Garmeno.Blob GetPageBitmap(int pageNum)
         {
             object result = null;
             object[] args = new object[] { ValueHelper.FromM3alcWrapperValue(pageNum) };
             // The page number is sent as given, with no check against GetPagesCount.
             result = Invoke(Features.GetPageBitmap, args);
 
-            return (Sybase.Modeling.Garmeno.MileLia.Common.Blob)ValueHelper.ToM3alcWrapperValue<Sybase.Modeling.Garmeno.MileLia.Common.Blob>(result);
+            return (Sybase.Modeling.Garmeno.Blob)ValueHelper.ToM3alcWrapperValue<Sybase.Modeling.Garmeno.Blob>(result);
         }
         #endregion
 
@@ -407,9 +407,9 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         }
 
         ///<summary> teBlob Common.BaseDiagram.Content </summary>
-        public Sybase.Modeling.Garmeno.MileLia.Common.Blob Content
+        public Sybase.Modeling.Garmeno.Blob Content
         {
-            get { return (Sybase.Modeling.Garmeno.MileLia.Common.Blob)ValueHelper.ToM3alcWrapperValue<Sybase.Modeling.Garmeno.MileLia.Common.Blob>(Get(Features.Content)); }
+            get { return (Sybase.Modeling.Garmeno.Blob)ValueHelper.ToM3alcWrapperValue<Sybase.Modeling.Garmeno.Blob>(Get(Features.Content)); }
             set { Set(Features.Content, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
@@ -421,11 +421,11 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         }
 
         ///<summary> [readonly] teBlob Common.BaseDiagram.Bitmap </summary>
-        public Sybase.Modeling.Garmeno.MileLia.Common.Blob Bitmap
+        public Sybase.Modeling.Garmeno.Blob Bitmap
         {
             // The summary marks Bitmap as read-only, so there is no setter. Content is the
             // writable blob.
-            get { return (Sybase.Modeling.Garmeno.MileLia.Common.Blob)ValueHelper.ToM3alcWrapperValue<Sybase.Modeling.Garmeno.MileLia.Common.Blob>(Get(Features.Bitmap)); }
+            get { return (Sybase.Modeling.Garmeno.Blob)ValueHelper.ToM3alcWrapperValue<Sybase.Modeling.Garmeno.Blob>(Get(Features.Bitmap)); }
         }
 
         ///<summary> [readonly] teString Common.BaseDiagram.HtmlMap </summary>

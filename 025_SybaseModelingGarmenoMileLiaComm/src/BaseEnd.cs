@@ -1,4 +1,3 @@
-using Sybase.Modeling.Garmeno.Collections;
 using Sybase.Modeling.Garmeno.Internal;
 using Sybase.Modeling.Garmeno.Reflection;
 using Sybase.Modeling.Garmeno.ServiceProvider;

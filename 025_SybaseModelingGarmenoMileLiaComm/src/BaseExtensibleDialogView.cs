@@ -2,10 +2,6 @@ using System;
 using Sybase.Modeling.Garmeno.Reflection;
 using Sybase.Modeling.Garmeno.Internal;
 using Sybase.Modeling.Garmeno.ServiceProvider;
-using Sybase.MileLia.Core;
-using Sybase.MileLia.Core.Collections;
-using Sybase.Modeling.Garmeno.MileLia.Common.Scripting;
-using Sybase.Modeling.Garmeno.MileLia.Common.Reflection.Features;
 
 namespace Sybase.Modeling.Garmeno.MileLia.Common
 {

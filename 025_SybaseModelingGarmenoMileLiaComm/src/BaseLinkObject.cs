@@ -1,9 +1,7 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
-using Sybase.Modeling.Garmeno.Core;
 using Sybase.Modeling.Garmeno.Internal;
-using Sybase.Modeling.Garmeno.MileLia.Common.Exceptions;
 using Sybase.Modeling.Garmeno.MileLia.Common.Reflection;
 using Sybase.Modeling.Garmeno.Reflection;
 using Sybase.Modeling.Garmeno.ServiceProvider;

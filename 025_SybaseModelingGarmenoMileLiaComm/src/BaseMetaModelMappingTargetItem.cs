@@ -29,28 +29,28 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         /// Arguments go in the order qualifiedName, then source, matching the model operation's
         /// parameter order. Reordering them changes which argument the model receives.
         /// </summary>
-        public Sybase.Modeling.Garmeno.ServiceProvider.BaseObject GetClassObject(string qualifiedName, bool source)
+        public Sybase.Modeling.Garmeno.MileLia.Common.BaseObject GetClassObject(string qualifiedName, bool source)
         {
              object result = default(object);
              object[] args = new object[2];
             args[0] = Sybase.Modeling.Garmeno.Internal.ValueHelper.FromM3alcWrapperValue(qualifiedName);
             args[1] = Sybase.Modeling.Garmeno.Internal.ValueHelper.FromM3alcWrapperValue(source);
             result = this.Invoke(Features.GetClassObject, args);
-            return Sybase.Modeling.Garmeno.Internal.ValueHelper.ToM3alcWrapperValue<Sybase.Modeling.Garmeno.ServiceProvider.BaseObject>(result);
+            return Sybase.Modeling.Garmeno.Internal.ValueHelper.ToM3alcWrapperValue<Sybase.Modeling.Garmeno.MileLia.Common.BaseObject>(result);
         }
 
         /// <summary>
         /// Source name first, then target name. Swapping them asks the model for the reverse
         /// mapping.
         /// </summary>
-        public Sybase.Modeling.Garmeno.ServiceProvider.BaseObject GetClassifierMapping(string sourcePubName, string targetPubName)
+        public Sybase.Modeling.Garmeno.MileLia.Common.BaseObject GetClassifierMapping(string sourcePubName, string targetPubName)
         {
              object result = default(object);
              object[] args = new object[2];
             args[0] = Sybase.Modeling.Garmeno.Internal.ValueHelper.FromM3alcWrapperValue(sourcePubName);
             args[1] = Sybase.Modeling.Garmeno.Internal.ValueHelper.FromM3alcWrapperValue(targetPubName);
             result = this.Invoke(Features.GetClassifierMapping, args);
-            return Sybase.Modeling.Garmeno.Internal.ValueHelper.ToM3alcWrapperValue<Sybase.Modeling.Garmeno.ServiceProvider.BaseObject>(result);
+            return Sybase.Modeling.Garmeno.Internal.ValueHelper.ToM3alcWrapperValue<Sybase.Modeling.Garmeno.MileLia.Common.BaseObject>(result);
         }
 
         /// <summary>
@@ -70,7 +70,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         /// There are three arguments in a fixed order: source, destination, then
         /// createDefaultMapping. All are converted through ValueHelper before the Invoke call.
         /// </summary>
-        public Sybase.Modeling.Garmeno.ServiceProvider.BaseObject CreateMainMapping(Sybase.Modeling.Garmeno.ServiceProvider.BaseObject source, Sybase.Modeling.Garmeno.ServiceProvider.BaseObject destination, bool createDefaultMapping)
+        public Sybase.Modeling.Garmeno.MileLia.Common.BaseObject CreateMainMapping(Sybase.Modeling.Garmeno.MileLia.Common.BaseObject source, Sybase.Modeling.Garmeno.MileLia.Common.BaseObject destination, bool createDefaultMapping)
         {
              object result = default(object);
              object[] args = new object[3];
@@ -78,7 +78,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             args[1] = Sybase.Modeling.Garmeno.Internal.ValueHelper.FromM3alcWrapperValue(destination);
             args[2] = Sybase.Modeling.Garmeno.Internal.ValueHelper.FromM3alcWrapperValue(createDefaultMapping);
             result = this.Invoke(Features.CreateMainMapping, args);
-            return Sybase.Modeling.Garmeno.Internal.ValueHelper.ToM3alcWrapperValue<Sybase.Modeling.Garmeno.ServiceProvider.BaseObject>(result);
+            return Sybase.Modeling.Garmeno.Internal.ValueHelper.ToM3alcWrapperValue<Sybase.Modeling.Garmeno.MileLia.Common.BaseObject>(result);
         }
 
         /// <summary>
@@ -185,19 +185,19 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             }
         }
 
-        public Sybase.Modeling.Garmeno.ServiceProvider.IModelElementContainerCollection<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableBaseMetaClass> MappableSourceMetaClasses
+        public Sybase.Modeling.Garmeno.IModelElementContainerCollection<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableBaseMetaClass> MappableSourceMetaClasses
         {
             get
             {
-                 return new Sybase.Modeling.Garmeno.Internal.ModelElementContainerCollectionProxy<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableBaseMetaClass>(((Sybase.Modeling.Garmeno.ServiceProvider.IModelElementContainerCollection)(this.Get(Features.MappableSourceMetaClasses))));
+                 return new Sybase.Modeling.Garmeno.Internal.ModelElementContainerCollectionProxy<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableBaseMetaClass>(((Sybase.Modeling.Garmeno.IModelElementContainerCollection)(this.Get(Features.MappableSourceMetaClasses))));
             }
         }
 
-        public Sybase.Modeling.Garmeno.ServiceProvider.IModelElementContainerCollection<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableBaseMetaClass> MappableTargetMetaClasses
+        public Sybase.Modeling.Garmeno.IModelElementContainerCollection<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableBaseMetaClass> MappableTargetMetaClasses
         {
             get
             {
-                 return new Sybase.Modeling.Garmeno.Internal.ModelElementContainerCollectionProxy<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableBaseMetaClass>(((Sybase.Modeling.Garmeno.ServiceProvider.IModelElementContainerCollection)(this.Get(Features.MappableTargetMetaClasses))));
+                 return new Sybase.Modeling.Garmeno.Internal.ModelElementContainerCollectionProxy<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableBaseMetaClass>(((Sybase.Modeling.Garmeno.IModelElementContainerCollection)(this.Get(Features.MappableTargetMetaClasses))));
             }
         }
 
@@ -205,27 +205,27 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         /// Descriptor lists use the list proxy rather than the collection proxy, so their order is
         /// significant.
         /// </summary>
-        public Sybase.Modeling.Garmeno.ServiceProvider.IModelElementContainerList<Sybase.Modeling.Garmeno.MileLia.Common.TargetDescriptor> SourceExtendedModelDefinitionDescriptors
+        public Sybase.Modeling.Garmeno.IModelElementContainerList<Sybase.Modeling.Garmeno.MileLia.Common.TargetDescriptor> SourceExtendedModelDefinitionDescriptors
         {
             get
             {
-                 return new Sybase.Modeling.Garmeno.Internal.ModelElementContainerListProxy<Sybase.Modeling.Garmeno.MileLia.Common.TargetDescriptor>(((Sybase.Modeling.Garmeno.ServiceProvider.IModelElementContainerList)(this.Get(Features.SourceExtendedModelDefinitionDescriptors))));
+                 return new Sybase.Modeling.Garmeno.Internal.ModelElementContainerListProxy<Sybase.Modeling.Garmeno.MileLia.Common.TargetDescriptor>(((Sybase.Modeling.Garmeno.IModelElementContainerList)(this.Get(Features.SourceExtendedModelDefinitionDescriptors))));
             }
         }
 
-        public Sybase.Modeling.Garmeno.ServiceProvider.IModelElementContainerList<Sybase.Modeling.Garmeno.MileLia.Common.TargetDescriptor> TargetExtendedModelDefinitionDescriptors
+        public Sybase.Modeling.Garmeno.IModelElementContainerList<Sybase.Modeling.Garmeno.MileLia.Common.TargetDescriptor> TargetExtendedModelDefinitionDescriptors
         {
             get
             {
-                 return new Sybase.Modeling.Garmeno.Internal.ModelElementContainerListProxy<Sybase.Modeling.Garmeno.MileLia.Common.TargetDescriptor>(((Sybase.Modeling.Garmeno.ServiceProvider.IModelElementContainerList)(this.Get(Features.TargetExtendedModelDefinitionDescriptors))));
+                 return new Sybase.Modeling.Garmeno.Internal.ModelElementContainerListProxy<Sybase.Modeling.Garmeno.MileLia.Common.TargetDescriptor>(((Sybase.Modeling.Garmeno.IModelElementContainerList)(this.Get(Features.TargetExtendedModelDefinitionDescriptors))));
             }
         }
 
-        public Sybase.Modeling.Garmeno.ServiceProvider.IModelElementContainerList<Sybase.Modeling.Garmeno.MileLia.Common.BaseMetaclassMappingTargetItem> ClassMappings
+        public Sybase.Modeling.Garmeno.IModelElementContainerList<Sybase.Modeling.Garmeno.MileLia.Common.BaseMetaclassMappingTargetItem> ClassMappings
         {
             get
             {
-                 return new Sybase.Modeling.Garmeno.Internal.ModelElementContainerListProxy<Sybase.Modeling.Garmeno.MileLia.Common.BaseMetaclassMappingTargetItem>(((Sybase.Modeling.Garmeno.ServiceProvider.IModelElementContainerList)(this.Get(Features.ClassMappings))));
+                 return new Sybase.Modeling.Garmeno.Internal.ModelElementContainerListProxy<Sybase.Modeling.Garmeno.MileLia.Common.BaseMetaclassMappingTargetItem>(((Sybase.Modeling.Garmeno.IModelElementContainerList)(this.Get(Features.ClassMappings))));
             }
         }
 

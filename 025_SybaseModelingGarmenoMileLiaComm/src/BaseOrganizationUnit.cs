@@ -73,7 +73,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 			get {
 				// The list has no setter; members are added from the activity side through its
 				// opposite end.
-				Sybase.Modeling.Garmeno.Internal.IModelElementCollection aux = (Sybase.Modeling.Garmeno.Internal.IModelElementCollection)Get(BaseOrganizationUnit.Features.AttachedObjects);
+				Sybase.Modeling.Garmeno.IModelElementCollection aux = (Sybase.Modeling.Garmeno.IModelElementCollection)Get(BaseOrganizationUnit.Features.AttachedObjects);
 				// Each read returns a new proxy over the same live collection in the model.
 				return new Sybase.Modeling.Garmeno.Internal.ModelElementCollectionProxy<BaseActivity>(aux);
 			}
@@ -88,7 +88,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 			get {
 				// There is no setter, so this collection is changed only through the start's own
 				// end of the link.
-				Sybase.Modeling.Garmeno.Internal.IModelElementCollection aux = (Sybase.Modeling.Garmeno.Internal.IModelElementCollection)Get(BaseOrganizationUnit.Features.AttachedStarts);
+				Sybase.Modeling.Garmeno.IModelElementCollection aux = (Sybase.Modeling.Garmeno.IModelElementCollection)Get(BaseOrganizationUnit.Features.AttachedStarts);
 				return new Sybase.Modeling.Garmeno.Internal.ModelElementCollectionProxy<BaseStart>(aux);
 			}
 		}
@@ -102,7 +102,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 			get {
 				// There is no setter, so this collection is changed only through the end's own end
 				// of the link.
-				Sybase.Modeling.Garmeno.Internal.IModelElementCollection aux = (Sybase.Modeling.Garmeno.Internal.IModelElementCollection)Get(BaseOrganizationUnit.Features.AttachedEnds);
+				Sybase.Modeling.Garmeno.IModelElementCollection aux = (Sybase.Modeling.Garmeno.IModelElementCollection)Get(BaseOrganizationUnit.Features.AttachedEnds);
 				return new Sybase.Modeling.Garmeno.Internal.ModelElementCollectionProxy<BaseEnd>(aux);
 			}
 		}
@@ -116,7 +116,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 			get {
 				// There is no setter, so this collection is changed only through the decision's
 				// own end of the link.
-				Sybase.Modeling.Garmeno.Internal.IModelElementCollection aux = (Sybase.Modeling.Garmeno.Internal.IModelElementCollection)Get(BaseOrganizationUnit.Features.AttachedDecisions);
+				Sybase.Modeling.Garmeno.IModelElementCollection aux = (Sybase.Modeling.Garmeno.IModelElementCollection)Get(BaseOrganizationUnit.Features.AttachedDecisions);
 				return new Sybase.Modeling.Garmeno.Internal.ModelElementCollectionProxy<BaseDecision>(aux);
 			}
 		}
@@ -130,7 +130,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 			get {
 				// This collection is the opposite end of ParentOrganization, so setting a parent
 				// is what adds a unit here.
-				Sybase.Modeling.Garmeno.Internal.IModelElementCollection aux = (Sybase.Modeling.Garmeno.Internal.IModelElementCollection)Get(BaseOrganizationUnit.Features.ChildOrganizations);
+				Sybase.Modeling.Garmeno.IModelElementCollection aux = (Sybase.Modeling.Garmeno.IModelElementCollection)Get(BaseOrganizationUnit.Features.ChildOrganizations);
 				return new Sybase.Modeling.Garmeno.Internal.ModelElementCollectionProxy<BaseOrganizationUnit>(aux);
 			}
 		}

@@ -1,5 +1,4 @@
 using Sybase.Modeling.Garmeno;
-using Sybase.Modeling.Garmeno.Collections;
 using Sybase.Modeling.Garmeno.Internal;
 using Sybase.Modeling.Garmeno.Reflection;
 using System;

@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Sybase.Modeling.Garmeno.Internal;
-using Sybase.Modeling.Garmeno.Internal.IO;
-using Sybase.Modeling.Garmeno.IO;
 using Sybase.Modeling.Garmeno.Reflection;
 using Sybase.Modeling.Garmeno.ServiceProvider;
 using Sybase.Modeling.Garmeno.MileLia.Common.Reflection;

@@ -114,7 +114,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         {
             get
             {
-                global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection coll = (global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection)(base.Get(Features.Objects));
+                global::Sybase.Modeling.Garmeno.IModelElementCollection coll = (global::Sybase.Modeling.Garmeno.IModelElementCollection)(base.Get(Features.Objects));
                 return new ModelElementCollectionProxy<IdentifiedObject>(coll);
             }
         }

@@ -228,13 +228,13 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         /// <summary>
         /// <p>Gets Objects.</p>
         /// </summary>
-        public global::Sybase.Modeling.Garmeno.MileLia.Common.IModelElementList<global::Sybase.Modeling.Garmeno.MileLia.Common.IdentifiedObject> Objects
+        public global::Sybase.Modeling.Garmeno.IModelElementList<global::Sybase.Modeling.Garmeno.MileLia.Common.IdentifiedObject> Objects
         {
             get
             {
                 // The raw list is cast to the service-provider list interface. If the stored value
                 // is not that interface, the cast throws.
-                global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementList raw = (global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementList)Get(Features.Objects);
+                global::Sybase.Modeling.Garmeno.IModelElementList raw = (global::Sybase.Modeling.Garmeno.IModelElementList)Get(Features.Objects);
 
                 // Builds a new typed proxy on every read, so two reads return different proxy
                 // instances over the same raw list.

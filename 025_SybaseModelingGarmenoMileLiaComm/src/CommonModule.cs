@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Sybase.Modeling.Garmeno.Reflection;
-using Sybase.Modeling.Garmeno.Reflection.Serializables;
 using Sybase.Modeling.Garmeno.ServiceProvider;
 
 

@@ -199,7 +199,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 			get {
 				// Each read builds a new typed proxy over the model's list, so two reads give two
 				// different wrapper objects over the same list.
-				Sybase.Modeling.Garmeno.Internal.IModelElementList aux = (Sybase.Modeling.Garmeno.Internal.IModelElementList)Get(ConditionalLink.Features.AttachedRules);
+				Sybase.Modeling.Garmeno.IModelElementList aux = (Sybase.Modeling.Garmeno.IModelElementList)Get(ConditionalLink.Features.AttachedRules);
 				return new Sybase.Modeling.Garmeno.Internal.ModelElementListProxy<BusinessRule>(aux);
 			}
 		}
@@ -214,7 +214,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 			get {
 				// The key is the Shortcuts id from IdentifiedObject, not from ConditionalLink,
 				// because this property only retypes the inherited member.
-				Sybase.Modeling.Garmeno.Internal.IModelElementCollection aux = (Sybase.Modeling.Garmeno.Internal.IModelElementCollection)Get(IdentifiedObject.Features.Shortcuts);
+				Sybase.Modeling.Garmeno.IModelElementCollection aux = (Sybase.Modeling.Garmeno.IModelElementCollection)Get(IdentifiedObject.Features.Shortcuts);
 				return new Sybase.Modeling.Garmeno.Internal.ModelElementCollectionProxy<Shortcut>(aux);
 			}
 		}

@@ -1,11 +1,9 @@
 using System;
 
-using Sybase.Modeling.Garmeno.DotNetLanguage;
 using Sybase.Modeling.Garmeno.Reflection;
 using Sybase.Modeling.Garmeno.ServiceProvider;
 using Sybase.Modeling.Garmeno.Internal;
 using System.Runtime.InteropServices;
-using Platform.Interfaces;
 
 namespace Sybase.Modeling.Garmeno.MileLia.Common
 {

@@ -1,7 +1,6 @@
 namespace Sybase.Modeling.Garmeno.MileLia.Common
 {
     using Sybase.Modeling.Garmeno.Internal;
-    using Sybase.Modeling.Garmeno.Platform.Core.Asserters;
     using Sybase.Modeling.Garmeno.MileLia.Common.Reflection;
     using Sybase.Modeling.Garmeno.Reflection;
     using Sybase.Modeling.Garmeno.ServiceProvider;

@@ -85,12 +85,12 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         /// Content is converted in both directions through the value helper, just as the primitive
         /// values are, and is not cast directly like the object references below.
         /// </summary>
-        public Sybase.Modeling.Garmeno.MileLia.Common.Blob Content
+        public Sybase.Modeling.Garmeno.Blob Content
         {
             get
             {
                 return 
-                ValueHelper.ToM3alcWrapperValue<Sybase.Modeling.Garmeno.MileLia.Common.Blob>(base.Get(Features.Content));
+                ValueHelper.ToM3alcWrapperValue<Sybase.Modeling.Garmeno.Blob>(base.Get(Features.Content));
             }
             set
             {
@@ -149,7 +149,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
                 // The access layer returns an untyped collection, and it is cast to
                 // IModelElementCollection before wrapping; if the feature returns some other type,
                 // the cast throws.
-                global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection coll = (global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection)(base.Get(Features.Symbols));
+                global::Sybase.Modeling.Garmeno.IModelElementCollection coll = (global::Sybase.Modeling.Garmeno.IModelElementCollection)(base.Get(Features.Symbols));
                 // A new proxy is made on every read, so two reads give two different proxy objects
                 // over the same underlying collection; compare the contents rather than the
                 // proxies.
@@ -161,7 +161,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         {
             get
             {
-                global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection coll = (global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection)(base.Get(Features.ReferencingObjects));
+                global::Sybase.Modeling.Garmeno.IModelElementCollection coll = (global::Sybase.Modeling.Garmeno.IModelElementCollection)(base.Get(Features.ReferencingObjects));
                 return new ModelElementCollectionProxy<Sybase.Modeling.Garmeno.MileLia.Common.NamedObject>(coll);
             }
         }
@@ -170,7 +170,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         {
             get
             {
-                global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection coll = (global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection)(base.Get(Features.InfluentRequirementLinks));
+                global::Sybase.Modeling.Garmeno.IModelElementCollection coll = (global::Sybase.Modeling.Garmeno.IModelElementCollection)(base.Get(Features.InfluentRequirementLinks));
                 return new ModelElementCollectionProxy<Sybase.Modeling.Garmeno.MileLia.Common.CompositionLink>(coll);
             }
         }
@@ -181,7 +181,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             {
                 // Shortcuts is read through the index declared on IdentifiedObject, not through an
                 // index from this class.
-                global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection coll = (global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection)(base.Get(Sybase.Modeling.Garmeno.MileLia.Common.IdentifiedObject.Features.Shortcuts));
+                global::Sybase.Modeling.Garmeno.IModelElementCollection coll = (global::Sybase.Modeling.Garmeno.IModelElementCollection)(base.Get(Sybase.Modeling.Garmeno.MileLia.Common.IdentifiedObject.Features.Shortcuts));
                 return new ModelElementCollectionProxy<Sybase.Modeling.Garmeno.MileLia.Common.Shortcut>(coll);
             }
         }
@@ -190,7 +190,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         {
             get
             {
-                global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection coll = (global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection)(base.Get(Features.AreaObject));
+                global::Sybase.Modeling.Garmeno.IModelElementCollection coll = (global::Sybase.Modeling.Garmeno.IModelElementCollection)(base.Get(Features.AreaObject));
                 return new ModelElementCollectionProxy<Sybase.Modeling.Garmeno.MileLia.Common.BaseArea>(coll);
             }
         }

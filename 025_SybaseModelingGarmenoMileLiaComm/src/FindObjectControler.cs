@@ -19,7 +19,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         /// <summary>
         /// <p>Gets Messages.</p>
         /// </summary>
-        public global::Sybase.Modeling.Garmeno.MileLia.Common.IModelElementContainerList<global::Sybase.Modeling.Garmeno.MileLia.Common.FindObjectMessage> Messages
+        public global::Sybase.Modeling.Garmeno.IModelElementContainerList<global::Sybase.Modeling.Garmeno.MileLia.Common.FindObjectMessage> Messages
         {
             // Messages is read-only and has no setter. Callers change the contents through the
             // returned container list.
@@ -28,7 +28,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
                 // This is a container list, not a plain list, so it is cast to
                 // IModelElementContainerList. Casting to IModelElementList instead would not match
                 // the proxy type below.
-                global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementContainerList raw = (global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementContainerList)Get(Features.Messages);
+                global::Sybase.Modeling.Garmeno.IModelElementContainerList raw = (global::Sybase.Modeling.Garmeno.IModelElementContainerList)Get(Features.Messages);
 
                 // A new container proxy typed to FindObjectMessage is built on every access.
                 return new global::Sybase.Modeling.Garmeno.Internal.ModelElementContainerListProxy<global::Sybase.Modeling.Garmeno.MileLia.Common.FindObjectMessage>(raw);

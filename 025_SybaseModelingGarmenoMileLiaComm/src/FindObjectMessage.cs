@@ -127,13 +127,13 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         /// <summary>
         /// <p>Gets Objects.</p>
         /// </summary>
-        public global::Sybase.Modeling.Garmeno.MileLia.Common.IModelElementList<global::Sybase.Modeling.Garmeno.MileLia.Common.IdentifiedObject> Objects
+        public global::Sybase.Modeling.Garmeno.IModelElementList<global::Sybase.Modeling.Garmeno.MileLia.Common.IdentifiedObject> Objects
         {
             get
             {
                 // Objects is a plain list, unlike the controller's container list, so it is cast
                 // to IModelElementList.
-                global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementList raw = (global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementList)Get(Features.Objects);
+                global::Sybase.Modeling.Garmeno.IModelElementList raw = (global::Sybase.Modeling.Garmeno.IModelElementList)Get(Features.Objects);
 
                 // A new proxy is built on each read.
                 return new global::Sybase.Modeling.Garmeno.Internal.ModelElementListProxy<global::Sybase.Modeling.Garmeno.MileLia.Common.IdentifiedObject>(raw);

@@ -23,7 +23,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         {
             get
             {
-                global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection coll = (global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection)(base.Get(Features.RelatedObjects));
+                global::Sybase.Modeling.Garmeno.IModelElementCollection coll = (global::Sybase.Modeling.Garmeno.IModelElementCollection)(base.Get(Features.RelatedObjects));
                 return new ModelElementCollectionProxy<NamedObject>(coll);
             }
         }

@@ -94,12 +94,12 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         /// <summary>
         /// <p>Gets ClassifierParents.</p>
         /// </summary>
-        public global::Sybase.Modeling.Garmeno.MileLia.Common.IModelElementList<global::Sybase.Modeling.Garmeno.MileLia.Common.IdentifiedObject> ClassifierParents
+        public global::Sybase.Modeling.Garmeno.IModelElementList<global::Sybase.Modeling.Garmeno.MileLia.Common.IdentifiedObject> ClassifierParents
         {
             get
             {
                 // ClassifierParents is a list, cast to IModelElementList.
-                global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementList raw = (global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementList)Get(Features.ClassifierParents);
+                global::Sybase.Modeling.Garmeno.IModelElementList raw = (global::Sybase.Modeling.Garmeno.IModelElementList)Get(Features.ClassifierParents);
 
                 // A new list proxy is built on each access.
                 return new global::Sybase.Modeling.Garmeno.Internal.ModelElementListProxy<global::Sybase.Modeling.Garmeno.MileLia.Common.IdentifiedObject>(raw);
@@ -110,12 +110,12 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         /// <summary>
         /// <p>Gets TargetMaps.</p>
         /// </summary>
-        public global::Sybase.Modeling.Garmeno.MileLia.Common.IModelElementCollection<global::Sybase.Modeling.Garmeno.MileLia.Common.BaseClassifierMapping> TargetMaps
+        public global::Sybase.Modeling.Garmeno.IModelElementCollection<global::Sybase.Modeling.Garmeno.MileLia.Common.BaseClassifierMapping> TargetMaps
         {
             get
             {
                 // TargetMaps is a collection, cast to IModelElementCollection.
-                global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection raw = (global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection)Get(Features.TargetMaps);
+                global::Sybase.Modeling.Garmeno.IModelElementCollection raw = (global::Sybase.Modeling.Garmeno.IModelElementCollection)Get(Features.TargetMaps);
 
                 return new global::Sybase.Modeling.Garmeno.Internal.ModelElementCollectionProxy<global::Sybase.Modeling.Garmeno.MileLia.Common.BaseClassifierMapping>(raw);
 
@@ -125,12 +125,12 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         /// <summary>
         /// <p>Gets Mappings.</p>
         /// </summary>
-        public global::Sybase.Modeling.Garmeno.MileLia.Common.IModelElementCollection<global::Sybase.Modeling.Garmeno.MileLia.Common.BaseObjectMapping> Mappings
+        public global::Sybase.Modeling.Garmeno.IModelElementCollection<global::Sybase.Modeling.Garmeno.MileLia.Common.BaseObjectMapping> Mappings
         {
             get
             {
                 // Same collection pattern, typed to BaseObjectMapping.
-                global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection raw = (global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection)Get(Features.Mappings);
+                global::Sybase.Modeling.Garmeno.IModelElementCollection raw = (global::Sybase.Modeling.Garmeno.IModelElementCollection)Get(Features.Mappings);
 
                 return new global::Sybase.Modeling.Garmeno.Internal.ModelElementCollectionProxy<global::Sybase.Modeling.Garmeno.MileLia.Common.BaseObjectMapping>(raw);
 
@@ -140,11 +140,11 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         /// <summary>
         /// <p>Gets TargetSFMaps.</p>
         /// </summary>
-        public global::Sybase.Modeling.Garmeno.MileLia.Common.IModelElementCollection<global::Sybase.Modeling.Garmeno.MileLia.Common.BaseStructuralFeatureMapping> TargetSFMaps
+        public global::Sybase.Modeling.Garmeno.IModelElementCollection<global::Sybase.Modeling.Garmeno.MileLia.Common.BaseStructuralFeatureMapping> TargetSFMaps
         {
             get
             {
-                global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection raw = (global::Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection)Get(Features.TargetSFMaps);
+                global::Sybase.Modeling.Garmeno.IModelElementCollection raw = (global::Sybase.Modeling.Garmeno.IModelElementCollection)Get(Features.TargetSFMaps);
 
                 // Same pattern, typed to BaseStructuralFeatureMapping.
                 return new global::Sybase.Modeling.Garmeno.Internal.ModelElementCollectionProxy<global::Sybase.Modeling.Garmeno.MileLia.Common.BaseStructuralFeatureMapping>(raw);

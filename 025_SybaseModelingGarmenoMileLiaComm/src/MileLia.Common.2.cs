@@ -4,9 +4,7 @@ using System.Runtime.InteropServices;
 using Sybase.Modeling.Garmeno;
 using Sybase.Modeling.Garmeno.ServiceProvider;
 using Sybase.Modeling.Garmeno.Reflection;
-using Sybase.Modeling.Garmeno.Collections;
 using Sybase.Modeling.Garmeno.Internal;
-using Sybase.Collections;
 using Sybase.Modeling.Garmeno.MileLia.Common.Reflection;
 
 
@@ -365,11 +363,11 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         /// This features is used to menu tool if different from symbol.
         /// Use the "ApplicationIconFile" Resource set of file (in /Resources directory) to customize the Icon associated to this metaclass.
         /// </summary>
-        public Sybase.Collections.Blob ToolIcon {
+        public Sybase.Modeling.Garmeno.Blob ToolIcon {
             get {
                 // The blob goes through the same ValueHelper conversion as the strings in both
                 // directions.
-                return ((Sybase.Collections.Blob)(ValueHelper.ToM3alcWrapperValue<Sybase.Collections.Blob>(base.Get(Features.ToolIcon))));
+                return ((Sybase.Modeling.Garmeno.Blob)(ValueHelper.ToM3alcWrapperValue<Sybase.Modeling.Garmeno.Blob>(base.Get(Features.ToolIcon))));
             }
             set {
                // The blob is converted before storing, mirroring the getter.

@@ -35,7 +35,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             // array must stay empty because Generate declares no parameters. The raw result is
             // converted back to a wrapper value before it is returned as object.
             result = Invoke( Artifact.Features.Generate, parameters );
-            return (object)ValueHelper.ToM3alcWrapperValue( result );
+            return (object)ValueHelper.ToM3alcWrapperValue<object>( result );
         }
         #endregion
         #endregion
@@ -215,7 +215,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             // This invokes the folder-level Generate, which is a separate operation id from
             // Artifact.Generate. It must not be swapped for Artifact.Features.Generate.
             result = Invoke( ArtifactFolder.Features.Generate, parameters );
-            return (object)ValueHelper.ToM3alcWrapperValue( result );
+            return (object)ValueHelper.ToM3alcWrapperValue<object>( result );
         }
         #endregion
         #endregion
@@ -419,7 +419,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             object []parameters = { ValueHelper.FromM3alcWrapperValue( @object ) };
             // The array holds exactly one entry, in the position Load expects.
             result = Invoke( Settings.Features.Load, parameters );
-            return (object)ValueHelper.ToM3alcWrapperValue( result );
+            return (object)ValueHelper.ToM3alcWrapperValue<object>( result );
         }
         #endregion
         #endregion
@@ -506,7 +506,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             object []parameters = { };
             // This takes no arguments. What it returns is passed back as a converted object.
             result = Invoke( ListReport.Features.CreateResultSet, parameters );
-            return (object)ValueHelper.ToM3alcWrapperValue( result );
+            return (object)ValueHelper.ToM3alcWrapperValue<object>( result );
         }
 
         /// <summary>
@@ -535,7 +535,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             // Invoke the actual operation
             object []parameters = { ValueHelper.FromM3alcWrapperValue( @file ), ValueHelper.FromM3alcWrapperValue( format ) };
             result = Invoke( ListReport.Features.GenerateFile, parameters );
-            return (object)ValueHelper.ToM3alcWrapperValue( result );
+            return (object)ValueHelper.ToM3alcWrapperValue<object>( result );
         }
 
         /// <summary>
@@ -548,7 +548,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             object []parameters = { };
             // Print takes no arguments, so the array stays empty.
             result = Invoke( ListReport.Features.Print, parameters );
-            return (object)ValueHelper.ToM3alcWrapperValue( result );
+            return (object)ValueHelper.ToM3alcWrapperValue<object>( result );
         }
         #endregion
         #endregion
@@ -739,7 +739,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             // Invoke the actual operation
             object []parameters = { ValueHelper.FromM3alcWrapperValue( @file ), ValueHelper.FromM3alcWrapperValue( format ) };
             result = Invoke( ListReportResultSet.Features.GenerateFile, parameters );
-            return (object)ValueHelper.ToM3alcWrapperValue( result );
+            return (object)ValueHelper.ToM3alcWrapperValue<object>( result );
         }
 
         /// <summary>
@@ -751,7 +751,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             // Invoke the actual operation
             object []parameters = { };
             result = Invoke( ListReportResultSet.Features.Print, parameters );
-            return (object)ValueHelper.ToM3alcWrapperValue( result );
+            return (object)ValueHelper.ToM3alcWrapperValue<object>( result );
         }
         #endregion
         #endregion

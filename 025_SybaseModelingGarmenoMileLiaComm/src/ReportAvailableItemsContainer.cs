@@ -69,7 +69,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 			{
 				// The cast throws InvalidCastException if the feature does not return an
 				// IModelElementCollection.
-				Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection wrapped = (Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection)Get(Features.Report);
+				Sybase.Modeling.Garmeno.IModelElementCollection wrapped = (Sybase.Modeling.Garmeno.IModelElementCollection)Get(Features.Report);
 				return new ModelElementCollectionProxy<BaseReport>(wrapped);
 			}
 			
@@ -85,7 +85,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 			{
 				// The cast throws InvalidCastException if the feature returns a plain collection
 				// rather than a container collection.
-				Sybase.Modeling.Garmeno.ServiceProvider.IModelElementContainerCollection wrapped = (Sybase.Modeling.Garmeno.ServiceProvider.IModelElementContainerCollection)Get(Features.TargetModels);
+				Sybase.Modeling.Garmeno.IModelElementContainerCollection wrapped = (Sybase.Modeling.Garmeno.IModelElementContainerCollection)Get(Features.TargetModels);
 				return new ModelElementContainerCollectionProxy<TargetModel>(wrapped);
 			}
 			

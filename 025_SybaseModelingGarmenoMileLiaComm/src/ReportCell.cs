@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Sybase.Modeling.Garmeno;
-using Sybase.Modeling.Garmeno.Bootstrap;
 using Sybase.Modeling.Garmeno.Internal;
 using Sybase.Modeling.Garmeno.Reflection;
 using Sybase.Modeling.Garmeno.ServiceProvider;

@@ -54,29 +54,29 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         /// The property AllMetaclasses.
         /// </summary>
         /// <value>The property value read</value>
-        public global::Sybase.Modeling.Garmeno.Collections.IModelElementCollection<global::Sybase.Modeling.Garmeno.MileLia.Common.LanguageMetaClassTargetItem> AllMetaclasses
+        public global::Sybase.Modeling.Garmeno.IModelElementCollection<global::Sybase.Modeling.Garmeno.MileLia.Common.LanguageMetaClassTargetItem> AllMetaclasses
         {
             // A new collection proxy is built on each read; the cast to IModelElementCollection
             // fails if the feature returns another kind of value.
-            get { return new global::Sybase.Modeling.Garmeno.Internal.ModelElementCollectionProxy<global::Sybase.Modeling.Garmeno.MileLia.Common.LanguageMetaClassTargetItem>((global::Sybase.Modeling.Garmeno.Collections.IModelElementCollection)this.Get(global::Sybase.Modeling.Garmeno.MileLia.Common.ReportLanguage.Features.AllMetaclasses)); }
+            get { return new global::Sybase.Modeling.Garmeno.Internal.ModelElementCollectionProxy<global::Sybase.Modeling.Garmeno.MileLia.Common.LanguageMetaClassTargetItem>((global::Sybase.Modeling.Garmeno.IModelElementCollection)this.Get(global::Sybase.Modeling.Garmeno.MileLia.Common.ReportLanguage.Features.AllMetaclasses)); }
         }
 
         /// <summary>
         /// The property AllMetaproperties.
         /// </summary>
         /// <value>The property value read</value>
-        public global::Sybase.Modeling.Garmeno.Collections.IModelElementCollection<global::Sybase.Modeling.Garmeno.MileLia.Common.RptLanguageStringTargetItem> AllMetaproperties
+        public global::Sybase.Modeling.Garmeno.IModelElementCollection<global::Sybase.Modeling.Garmeno.MileLia.Common.RptLanguageStringTargetItem> AllMetaproperties
         {
-            get { return new global::Sybase.Modeling.Garmeno.Internal.ModelElementCollectionProxy<global::Sybase.Modeling.Garmeno.MileLia.Common.RptLanguageStringTargetItem>((global::Sybase.Modeling.Garmeno.Collections.IModelElementCollection)this.Get(global::Sybase.Modeling.Garmeno.MileLia.Common.ReportLanguage.Features.AllMetaproperties)); }
+            get { return new global::Sybase.Modeling.Garmeno.Internal.ModelElementCollectionProxy<global::Sybase.Modeling.Garmeno.MileLia.Common.RptLanguageStringTargetItem>((global::Sybase.Modeling.Garmeno.IModelElementCollection)this.Get(global::Sybase.Modeling.Garmeno.MileLia.Common.ReportLanguage.Features.AllMetaproperties)); }
         }
 
         /// <summary>
         /// The property AllReportTitles.
         /// </summary>
         /// <value>The property value read</value>
-        public global::Sybase.Modeling.Garmeno.Collections.IModelElementCollection<global::Sybase.Modeling.Garmeno.MileLia.Common.ReportTitleTargetItem> AllReportTitles
+        public global::Sybase.Modeling.Garmeno.IModelElementCollection<global::Sybase.Modeling.Garmeno.MileLia.Common.ReportTitleTargetItem> AllReportTitles
         {
-            get { return new global::Sybase.Modeling.Garmeno.Internal.ModelElementCollectionProxy<global::Sybase.Modeling.Garmeno.MileLia.Common.ReportTitleTargetItem>((global::Sybase.Modeling.Garmeno.Collections.IModelElementCollection)this.Get(global::Sybase.Modeling.Garmeno.MileLia.Common.ReportLanguage.Features.AllReportTitles)); }
+            get { return new global::Sybase.Modeling.Garmeno.Internal.ModelElementCollectionProxy<global::Sybase.Modeling.Garmeno.MileLia.Common.ReportTitleTargetItem>((global::Sybase.Modeling.Garmeno.IModelElementCollection)this.Get(global::Sybase.Modeling.Garmeno.MileLia.Common.ReportLanguage.Features.AllReportTitles)); }
         }
    
         #endregion Component Properties

@@ -3,8 +3,6 @@ using System.Runtime.InteropServices;
 using Sybase.Modeling.Garmeno;
 using Sybase.Modeling.Garmeno.Reflection;
 using Sybase.Modeling.Garmeno.ServiceProvider;
-using Sybase.Modeling.Garmeno.Collections;
-using Sybase.Modeling.Garmeno.Primitives;
 using Sybase.Modeling.Garmeno.Internal;
 
 namespace Sybase.Modeling.Garmeno.MileLia.Common

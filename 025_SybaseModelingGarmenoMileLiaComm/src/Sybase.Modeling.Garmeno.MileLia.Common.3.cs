@@ -516,7 +516,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         /// <summary>
         /// The features of the ExternalFileDescriptor class.
         /// </summary>
-        public new abstract class Features : global::Sybase.Modeling.Garmeno.IdentifiedObject.Features
+        public new abstract class Features : global::Sybase.Modeling.Garmeno.MileLia.Common.IdentifiedObject.Features
         {
             
             protected Features() : 

@@ -76,12 +76,12 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         /// </summary>
         /// <value>The property value read</value>
         /// <returns>Returns the transformations found in the profile.</returns>
-        public new global::Sybase.Modeling.Garmeno.Collections.IModelElementList<global::Sybase.Modeling.Garmeno.MileLia.Common.TransformationTargetItem> TransformationListFromModel
+        public new global::Sybase.Modeling.Garmeno.IModelElementList<global::Sybase.Modeling.Garmeno.MileLia.Common.TransformationTargetItem> TransformationListFromModel
         {
             // Hides the base member with new so callers get a list typed as
             // TransformationTargetItem; each read wraps the same underlying list in a fresh proxy,
             // so the result should not be cached across model changes.
-            get { return new global::Sybase.Modeling.Garmeno.Internal.ModelElementListProxy<global::Sybase.Modeling.Garmeno.MileLia.Common.TransformationTargetItem>((global::Sybase.Modeling.Garmeno.Collections.IModelElementList)this.Get(global::Sybase.Modeling.Garmeno.MileLia.Common.TransformationTargetItemProfile.Features.TransformationListFromModel)); }
+            get { return new global::Sybase.Modeling.Garmeno.Internal.ModelElementListProxy<global::Sybase.Modeling.Garmeno.MileLia.Common.TransformationTargetItem>((global::Sybase.Modeling.Garmeno.IModelElementList)this.Get(global::Sybase.Modeling.Garmeno.MileLia.Common.TransformationTargetItemProfile.Features.TransformationListFromModel)); }
         }
 
    

@@ -44,27 +44,27 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         /// The cast to IModelElementContainerCollection throws InvalidCastException if the feature
         /// returns some other type. Subclasses reuse this feature id with a narrower element type.
         /// </summary>
-        public Sybase.Modeling.Garmeno.ServiceProvider.IModelElementContainerCollection<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableBaseMetaClass> MappableSubClasses
+        public Sybase.Modeling.Garmeno.IModelElementContainerCollection<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableBaseMetaClass> MappableSubClasses
         {
             get
             {
-                 return new Sybase.Modeling.Garmeno.Internal.ModelElementContainerCollectionProxy<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableBaseMetaClass>(((Sybase.Modeling.Garmeno.ServiceProvider.IModelElementContainerCollection)(this.Get(Features.MappableSubClasses))));
+                 return new Sybase.Modeling.Garmeno.Internal.ModelElementContainerCollectionProxy<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableBaseMetaClass>(((Sybase.Modeling.Garmeno.IModelElementContainerCollection)(this.Get(Features.MappableSubClasses))));
             }
         }
 
-        public Sybase.Modeling.Garmeno.ServiceProvider.IModelElementContainerCollection<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableBaseMetaAttribute> MappableMetaAttributes
+        public Sybase.Modeling.Garmeno.IModelElementContainerCollection<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableBaseMetaAttribute> MappableMetaAttributes
         {
             get
             {
-                 return new Sybase.Modeling.Garmeno.Internal.ModelElementContainerCollectionProxy<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableBaseMetaAttribute>(((Sybase.Modeling.Garmeno.ServiceProvider.IModelElementContainerCollection)(this.Get(Features.MappableMetaAttributes))));
+                 return new Sybase.Modeling.Garmeno.Internal.ModelElementContainerCollectionProxy<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableBaseMetaAttribute>(((Sybase.Modeling.Garmeno.IModelElementContainerCollection)(this.Get(Features.MappableMetaAttributes))));
             }
         }
 
-        public Sybase.Modeling.Garmeno.ServiceProvider.IModelElementContainerCollection<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableBaseMetaCollection> MappableMetaCollections
+        public Sybase.Modeling.Garmeno.IModelElementContainerCollection<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableBaseMetaCollection> MappableMetaCollections
         {
             get
             {
-                 return new Sybase.Modeling.Garmeno.Internal.ModelElementContainerCollectionProxy<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableBaseMetaCollection>(((Sybase.Modeling.Garmeno.ServiceProvider.IModelElementContainerCollection)(this.Get(Features.MappableMetaCollections))));
+                 return new Sybase.Modeling.Garmeno.Internal.ModelElementContainerCollectionProxy<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableBaseMetaCollection>(((Sybase.Modeling.Garmeno.IModelElementContainerCollection)(this.Get(Features.MappableMetaCollections))));
             }
         }
 
@@ -72,11 +72,11 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         /// Uses the non-container collection interface, unlike the Mappable collections, so it is
         /// built with ModelElementCollectionProxy rather than the container proxy.
         /// </summary>
-        public Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableBaseMetaAttribute> DisplayAttributes
+        public Sybase.Modeling.Garmeno.IModelElementCollection<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableBaseMetaAttribute> DisplayAttributes
         {
             get
             {
-                 return new Sybase.Modeling.Garmeno.Internal.ModelElementCollectionProxy<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableBaseMetaAttribute>(((Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection)(this.Get(Features.DisplayAttributes))));
+                 return new Sybase.Modeling.Garmeno.Internal.ModelElementCollectionProxy<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableBaseMetaAttribute>(((Sybase.Modeling.Garmeno.IModelElementCollection)(this.Get(Features.DisplayAttributes))));
             }
         }
 

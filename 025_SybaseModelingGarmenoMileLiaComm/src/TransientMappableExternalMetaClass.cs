@@ -17,13 +17,13 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         /// Sends the condition string through ValueHelper and returns the model object the
         /// operation creates or returns. The result is converted, not cast.
         /// </summary>
-        public Sybase.Modeling.Garmeno.ServiceProvider.BaseObject AddCondition(string condition)
+        public Sybase.Modeling.Garmeno.MileLia.Common.BaseObject AddCondition(string condition)
         {
              object result = default(object);
              object[] args = new object[1];
             args[0] = Sybase.Modeling.Garmeno.Internal.ValueHelper.FromM3alcWrapperValue(condition);
             result = this.Invoke(Features.AddCondition, args);
-            return Sybase.Modeling.Garmeno.Internal.ValueHelper.ToM3alcWrapperValue<Sybase.Modeling.Garmeno.ServiceProvider.BaseObject>(result);
+            return Sybase.Modeling.Garmeno.Internal.ValueHelper.ToM3alcWrapperValue<Sybase.Modeling.Garmeno.MileLia.Common.BaseObject>(result);
         }
 
         /// <summary>
@@ -150,27 +150,27 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         /// Reuses the base class feature id and changes only the element type to the external
         /// subtype.
         /// </summary>
-        public new Sybase.Modeling.Garmeno.ServiceProvider.IModelElementContainerCollection<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableExternalMetaClass> MappableSubClasses
+        public new Sybase.Modeling.Garmeno.IModelElementContainerCollection<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableExternalMetaClass> MappableSubClasses
         {
             get
             {
-                 return new Sybase.Modeling.Garmeno.Internal.ModelElementContainerCollectionProxy<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableExternalMetaClass>(((Sybase.Modeling.Garmeno.ServiceProvider.IModelElementContainerCollection)(this.Get(Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableBaseMetaClass.Features.MappableSubClasses))));
+                 return new Sybase.Modeling.Garmeno.Internal.ModelElementContainerCollectionProxy<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableExternalMetaClass>(((Sybase.Modeling.Garmeno.IModelElementContainerCollection)(this.Get(Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableBaseMetaClass.Features.MappableSubClasses))));
             }
         }
 
-        public new Sybase.Modeling.Garmeno.ServiceProvider.IModelElementContainerCollection<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableExternalMetaAttribute> MappableMetaAttributes
+        public new Sybase.Modeling.Garmeno.IModelElementContainerCollection<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableExternalMetaAttribute> MappableMetaAttributes
         {
             get
             {
-                 return new Sybase.Modeling.Garmeno.Internal.ModelElementContainerCollectionProxy<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableExternalMetaAttribute>(((Sybase.Modeling.Garmeno.ServiceProvider.IModelElementContainerCollection)(this.Get(Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableBaseMetaClass.Features.MappableMetaAttributes))));
+                 return new Sybase.Modeling.Garmeno.Internal.ModelElementContainerCollectionProxy<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableExternalMetaAttribute>(((Sybase.Modeling.Garmeno.IModelElementContainerCollection)(this.Get(Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableBaseMetaClass.Features.MappableMetaAttributes))));
             }
         }
 
-        public new Sybase.Modeling.Garmeno.ServiceProvider.IModelElementContainerCollection<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableExternalMetaCollection> MappableMetaCollections
+        public new Sybase.Modeling.Garmeno.IModelElementContainerCollection<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableExternalMetaCollection> MappableMetaCollections
         {
             get
             {
-                 return new Sybase.Modeling.Garmeno.Internal.ModelElementContainerCollectionProxy<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableExternalMetaCollection>(((Sybase.Modeling.Garmeno.ServiceProvider.IModelElementContainerCollection)(this.Get(Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableBaseMetaClass.Features.MappableMetaCollections))));
+                 return new Sybase.Modeling.Garmeno.Internal.ModelElementContainerCollectionProxy<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableExternalMetaCollection>(((Sybase.Modeling.Garmeno.IModelElementContainerCollection)(this.Get(Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableBaseMetaClass.Features.MappableMetaCollections))));
             }
         }
 
@@ -178,19 +178,19 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         /// These are plain element collections rather than containers, so they are built with
         /// ModelElementCollectionProxy.
         /// </summary>
-        public Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableExternalMetaAttribute> ReferenceAttributes
+        public Sybase.Modeling.Garmeno.IModelElementCollection<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableExternalMetaAttribute> ReferenceAttributes
         {
             get
             {
-                 return new Sybase.Modeling.Garmeno.Internal.ModelElementCollectionProxy<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableExternalMetaAttribute>(((Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection)(this.Get(Features.ReferenceAttributes))));
+                 return new Sybase.Modeling.Garmeno.Internal.ModelElementCollectionProxy<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableExternalMetaAttribute>(((Sybase.Modeling.Garmeno.IModelElementCollection)(this.Get(Features.ReferenceAttributes))));
             }
         }
 
-        public Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableExternalMetaClass> GroupSecondaryClasses
+        public Sybase.Modeling.Garmeno.IModelElementCollection<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableExternalMetaClass> GroupSecondaryClasses
         {
             get
             {
-                 return new Sybase.Modeling.Garmeno.Internal.ModelElementCollectionProxy<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableExternalMetaClass>(((Sybase.Modeling.Garmeno.ServiceProvider.IModelElementCollection)(this.Get(Features.GroupSecondaryClasses))));
+                 return new Sybase.Modeling.Garmeno.Internal.ModelElementCollectionProxy<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableExternalMetaClass>(((Sybase.Modeling.Garmeno.IModelElementCollection)(this.Get(Features.GroupSecondaryClasses))));
             }
         }
 

@@ -29,11 +29,11 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         /// Set passes the value through without ValueHelper conversion, unlike the string
         /// properties. Get uses a direct cast, which throws if the model returns another type.
         /// </summary>
-        public Sybase.Modeling.Garmeno.ServiceProvider.BaseObject WrappedMetaClass
+        public Sybase.Modeling.Garmeno.MileLia.Common.BaseObject WrappedMetaClass
         {
             get
             {
-                 return ((Sybase.Modeling.Garmeno.ServiceProvider.BaseObject)(this.Get(Features.WrappedMetaClass)));
+                 return ((Sybase.Modeling.Garmeno.MileLia.Common.BaseObject)(this.Get(Features.WrappedMetaClass)));
             }
             set
             {
@@ -45,27 +45,27 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         /// Reads the same feature id as the base MappableSubClasses, so only the proxy's element
         /// type differs. Elements of another subtype could fail when cast through this view.
         /// </summary>
-        public new Sybase.Modeling.Garmeno.ServiceProvider.IModelElementContainerCollection<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableMetaClass> MappableSubClasses
+        public new Sybase.Modeling.Garmeno.IModelElementContainerCollection<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableMetaClass> MappableSubClasses
         {
             get
             {
-                 return new Sybase.Modeling.Garmeno.Internal.ModelElementContainerCollectionProxy<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableMetaClass>(((Sybase.Modeling.Garmeno.ServiceProvider.IModelElementContainerCollection)(this.Get(Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableBaseMetaClass.Features.MappableSubClasses))));
+                 return new Sybase.Modeling.Garmeno.Internal.ModelElementContainerCollectionProxy<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableMetaClass>(((Sybase.Modeling.Garmeno.IModelElementContainerCollection)(this.Get(Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableBaseMetaClass.Features.MappableSubClasses))));
             }
         }
 
-        public new Sybase.Modeling.Garmeno.ServiceProvider.IModelElementContainerCollection<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableMetaAttribute> MappableMetaAttributes
+        public new Sybase.Modeling.Garmeno.IModelElementContainerCollection<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableMetaAttribute> MappableMetaAttributes
         {
             get
             {
-                 return new Sybase.Modeling.Garmeno.Internal.ModelElementContainerCollectionProxy<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableMetaAttribute>(((Sybase.Modeling.Garmeno.ServiceProvider.IModelElementContainerCollection)(this.Get(Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableBaseMetaClass.Features.MappableMetaAttributes))));
+                 return new Sybase.Modeling.Garmeno.Internal.ModelElementContainerCollectionProxy<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableMetaAttribute>(((Sybase.Modeling.Garmeno.IModelElementContainerCollection)(this.Get(Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableBaseMetaClass.Features.MappableMetaAttributes))));
             }
         }
 
-        public new Sybase.Modeling.Garmeno.ServiceProvider.IModelElementContainerCollection<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableMetaCollection> MappableMetaCollections
+        public new Sybase.Modeling.Garmeno.IModelElementContainerCollection<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableMetaCollection> MappableMetaCollections
         {
             get
             {
-                 return new Sybase.Modeling.Garmeno.Internal.ModelElementContainerCollectionProxy<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableMetaCollection>(((Sybase.Modeling.Garmeno.ServiceProvider.IModelElementContainerCollection)(this.Get(Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableBaseMetaClass.Features.MappableMetaCollections))));
+                 return new Sybase.Modeling.Garmeno.Internal.ModelElementContainerCollectionProxy<Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableMetaCollection>(((Sybase.Modeling.Garmeno.IModelElementContainerCollection)(this.Get(Sybase.Modeling.Garmeno.MileLia.Common.TransientMappableBaseMetaClass.Features.MappableMetaCollections))));
             }
         }
 

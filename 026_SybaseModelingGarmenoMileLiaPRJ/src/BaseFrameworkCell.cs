@@ -3,7 +3,6 @@ namespace Sybase.Modeling.Garmeno.MileLia.PRJ {
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.InteropServices;
     using Sybase.Modeling.Garmeno;
-    using Sybase.Modeling.Garmeno.Extensibility;
     using Sybase.Modeling.Garmeno.Internal;
     using Sybase.Modeling.Garmeno.Reflection;
     using Sybase.Modeling.Garmeno.ServiceProvider;

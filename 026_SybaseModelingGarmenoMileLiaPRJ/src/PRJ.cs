@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Sybase.Collections;
 using Sybase.Modeling.Garmeno.Internal;
 using Sybase.Modeling.Garmeno.MileLia.Common;
 using Sybase.Modeling.Garmeno.Reflection;
