@@ -737,7 +737,7 @@ namespace Sybase.Modeling.Data
 
             if (type != null)
             {
-                if (e.Pass == NotificationPass.IncomingNotification)
+                if (e.Pass == NotificationPass.Clear)
                 {
                     GarmenoScopeDescriptor descriptor = null;
 
@@ -752,7 +752,7 @@ namespace Sybase.Modeling.Data
                         }
                     }
                 }
-                else if (e.Pass == NotificationPass.OutgoingNotification)
+                else if (e.Pass == NotificationPass.Update)
                 {
                     GarmenoScopeDescriptor descriptor = null;
 

@@ -135,7 +135,7 @@ namespace Sybase.Modeling.Data {
 
 			// The first pass clears the cache and marks deletion; the handler is detached only in
 			// the second pass, after observers have been told in both passes.
-			if (e.Pass == M3.Notifications.NotificationPass.First) {
+			if (e.Pass == M3.Notifications.NotificationPass.Clear) {
 				ClearMetamodelCache();
 
 				if (e.IsDeleting) {

@@ -32,8 +32,8 @@ namespace Sybase.Modeling.Data {
 			// scope provider instance.
 			return object.Equals(this.ScopeId, tp.ScopeId)
 				&& object.ReferenceEquals(
-					(NUtils.GetContainer(this) as NObject).SafeGetService<IScopeProvider>(),
-					(NUtils.GetContainer(tp) as NObject).SafeGetService<IScopeProvider>());
+					(NUtils.GetContainer(this) as FServiceConsumer)?.GetService<IScopeProvider>(),
+					(NUtils.GetContainer(tp) as FServiceConsumer)?.GetService<IScopeProvider>());
 		}
 
 		#endregion

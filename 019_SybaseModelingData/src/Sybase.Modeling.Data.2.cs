@@ -11,7 +11,6 @@ using Sybase.Core.Reflection;
 using Sybase.Modeling.Garmeno;
 using Sybase.Modeling.Net;
 using Sybase.Modeling.Net.Constraints;
-using Sybase.Modeling.Net.Knowledge;
 using Sybase.Modeling.Net.Metamodel;
 using Sybase.Modeling.Net.Reflection;
 using Sybase.Modeling.Net.UI;

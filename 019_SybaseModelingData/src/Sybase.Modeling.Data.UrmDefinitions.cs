@@ -5,7 +5,6 @@ namespace Sybase.Modeling.Data {
     using Sybase.Core;
     using Sybase.Modeling.Data;
     using Sybase.Modeling.Data.Extensions;
-    using Sybase.Modeling.Data.Query;
     using Sybase.Modeling.Net;
     using Sybase.Modeling.Net.Facilities;
     using Sybase.Modeling.Net.Metamodel;

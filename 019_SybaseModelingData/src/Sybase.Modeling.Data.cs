@@ -104,7 +104,6 @@ namespace Sybase.Modeling.Data.Expressions {
     using Sybase.Modeling.Net.Constraints;
     using Sybase.Modeling.Net.Metamodel;
     using Sybase.Modeling.Net.Reflection;
-    using Sybase.Modeling.Net.Utilities;
     
     
     public abstract class ListExpressionProxy<T> : Sybase.Modeling.Data.Expressions.ListExpression<T> {
@@ -135,7 +134,7 @@ namespace Sybase.Modeling.Data.Expressions {
             Target = target;
         }
         
-        [ObjectProvider(typeof(ListExpressionProxyTargetProvider))]
+        [Constraints.ExpressionProvider(typeof(ListExpressionProxyTargetProvider))]
         [NContainment(NCollectionFlags.None)]
         public Sybase.Modeling.Data.Expressions.ListExpression<T> Target {
             get {
@@ -380,11 +379,9 @@ namespace Sybase.Modeling.Data.Expressions.Constrained {
     using System.Linq.Expressions;
     using Sybase.Core;
     using Sybase.Core.Collections;
-    using Sybase.Modeling.Data.Observers;
     using Sybase.Modeling.Net.Constraints;
     using Sybase.Modeling.Net.Metamodel;
     using Sybase.Modeling.Net.UI;
-    using Sybase.Modeling.Net.Utilities;
     
     
     /// <summary>
@@ -392,7 +389,7 @@ namespace Sybase.Modeling.Data.Expressions.Constrained {
     /// attached, and creates new items through an optional factory. Items outside the allowed set
     /// are dropped when the list is read, and writes that would add them are refused.
     /// </summary>
-    [UIBrowsableAttribute(Sybase.Core.ComponentModel.UI.UIBrowsableState.Hide)]
+    [UIBrowsableAttribute(Sybase.Core.ComponentModel.UI.UIBrowsableState.Never)]
     public class ListExpressionContentHandler<T> : Sybase.Modeling.Data.Expressions.ListExpressionProxy<T>, IConstrainedExpression, IExpression, INCustomCloneable, INCustomProxyable, INCustomSerializable {
         
         private Func<T> itemCreationHandler;

@@ -23,6 +23,7 @@ namespace Sybase.Modeling.Language.Templating
         return (TemplateExpression)TemplateAsStringExpression.TemplateExpressionHandler
           .GetObject(this);
       }
+      set { TemplateAsStringExpression.TemplateExpressionHandler.SetObject(this, value); }
     }
 
     /// <NProperty Kind="Persistent" Direction="None" Subsets="None" 

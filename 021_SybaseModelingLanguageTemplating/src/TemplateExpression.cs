@@ -1,7 +1,7 @@
 namespace Sybase.Modeling.Language.Templating
 {
   /// <NClass Kind="Class" Abstract="false"/>
-  [Sybase.Modeling.Net.UI.UIBrowsableAttribute(Sybase.Core.ComponentModel.UI.UIBrowsableState.NeverReset)]
+  [Sybase.Modeling.Net.UI.UIBrowsableAttribute(Sybase.Core.ComponentModel.UI.UIBrowsableState.Never)]
   [Sybase.Modeling.Net.Metamodel.SerializationMarkupAttribute("T")]
   [Sybase.Modeling.Net.Metamodel.NClassAttribute]
   public partial class TemplateExpression : Sybase.Modeling.Data.Expressions.ObjectExpression

@@ -17,7 +17,7 @@ namespace Sybase.Modeling.Net
 		HasLoadedValueMap = 32,
 		HasUnmonitoredState = 64,
 		HasFrozenStyle = 128,
-		Native = 256,
+		Native = Poco,
 		Weak = 512,
 		Constructing = 1024
 	}

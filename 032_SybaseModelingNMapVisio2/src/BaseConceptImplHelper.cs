@@ -65,7 +65,7 @@ namespace Sybase.Modeling.NMap.Visio2
 				// Keys get the "vso_" prefix so they match the names published by
 				// NameToPropertyMap.
 				foreach (var prop in typeof(T).GetProperties(BindingFlags.Instance | BindingFlags.Public).Where(p => p.CanRead)) {
-					propertyNameToDelegateMap.Add(VisioPropertyPrefix + prop.Name, Dynamic.CreateDelegate(prop, MemberAccessor.Default));
+					propertyNameToDelegateMap.Add(VisioPropertyPrefix + prop.Name, Dynamic.CreateDelegate(prop, MemberAccessor.Get));
 				}
 			}
 			DynamicDelegate d = null;

@@ -12,11 +12,12 @@ using Sybase.Core.IO;
 using Sybase.Modeling.NMap.Runtime;
 using Sybase.Modeling.NMap.Runtime.Reflection;
 using Tuple = Sybase.Modeling.NMap.Runtime.Tuple;
+using Path = System.IO.Path;
 
 namespace Sybase.Modeling.NMap.Visio2
 {
-    [DomainAdapter("visio2", IsConst = false)]
-    public class DomainAdapter : AbstractDomainAdapter<DomainAdapter>
+    [Sybase.Modeling.NMap.Runtime.DomainAdapter("visio2", IsConst = false)]
+    public class DomainAdapter : AbstractDomainAdapter<DomainAdapter>, IDomainAdapter2
     {
         #region NamedArguments Class
 

@@ -7,6 +7,7 @@ namespace Sybase.Modeling.NMap.Visio2
     using System.IO;
     using System.Linq;
     using Tuple = Sybase.Modeling.NMap.Runtime.Tuple;
+    using Path = System.IO.Path;
 
     internal enum FontStyle
     {

@@ -5,7 +5,6 @@ using Sybase.Core;
 using Sybase.Core.Collections;
 using Sybase.Core.Collections.ObjectModel;
 using Sybase.Modeling.Data.Expressions;
-using Sybase.Modeling.Data.Tuple;
 
 namespace Sybase.Modeling.Data.Collections
 {
@@ -30,7 +29,7 @@ namespace Sybase.Modeling.Data.Collections
         /// <param name="scopeDescriptor">Optional descriptor of the scope.</param>
         /// <param name="disposeItemOnRemoval">If true, when an item is removed from the list, try dispose the item first.</param>
         /// <param name="comparisonType">The type of comparison to perform in IndexOf(T item)</param>
-        public ObservableListExpressionList(ListExpression<T> listExpression, IScope scope = null, IScopeDescriptor scopeDescriptor = null, bool disposeItemOnRemoval = false, ObjectComparison comparisonType = ObjectComparison.Equals)
+        public ObservableListExpressionList(ListExpression<T> listExpression, IScope scope = null, IScopeDescriptor scopeDescriptor = null, bool disposeItemOnRemoval = false, ObjectComparison comparisonType = ObjectComparison.ObjectEquals)
             :this(new ContentCollection(), listExpression, scope, scopeDescriptor, disposeItemOnRemoval, comparisonType)
         {
         }
@@ -128,7 +127,7 @@ namespace Sybase.Modeling.Data.Collections
             // Copies from the expression, passing null as the third argument, not from the cached
             // items the indexer reads.
             if(listExpression != null)
-                listExpression.CopyTo(array, arrayIndex, null);
+                listExpression.CopyTo(array, arrayIndex, (IScopeDescriptor)null);
         }
 
         /// <summary>
@@ -179,7 +178,7 @@ namespace Sybase.Modeling.Data.Collections
                     // cache.
                     if(IsReadOnly)
                         throw new NotSupportedException();
-                    if(index < 0 || index >= listExpression.Count(null)) 
+                    if(index < 0 || index >= listExpression.Count((IScopeDescriptor)null)) 
                         throw new ArgumentOutOfRangeException("index");
                     if(!listExpression.CanSet(index, value))
                         throw new ArgumentException("value");

@@ -11,7 +11,7 @@ namespace Sybase.Modeling.Data.Collections
 		/// The owner is handed to a new ContentCollectionWithOwner that becomes this list's content
 		/// collection, and the Owner property below reads it back from there.
 		/// </summary>
-		public ObservableListExpressionListWithOwner(TOwner owner, Expressions.ListExpression<T> listExpression, IScope scope = null, IScopeDescriptor scopeDescriptor = null, bool disposeItemOnRemoval = false, ObjectComparison comparisonType = ObjectComparison.SameReference)
+		public ObservableListExpressionListWithOwner(TOwner owner, Expressions.ListExpression<T> listExpression, IScope scope = null, IScopeDescriptor scopeDescriptor = null, bool disposeItemOnRemoval = false, ObjectComparison comparisonType = ObjectComparison.ReferenceEquals)
 			: base(new ContentCollectionWithOwner<T, TOwner>(owner), listExpression, scope, scopeDescriptor, disposeItemOnRemoval, comparisonType)
 		{
 		}

@@ -10,7 +10,7 @@ namespace Sybase.Modeling.Data.Constraints
 	public class ExpressionProviderAttribute : ObjectProviderAttribute
 	{
 		public ExpressionProviderAttribute(Type expressionProvider)
-			: base(expressionProvider)
+			: base(expressionProvider, null, null)
 		{
 		}
 	}

@@ -1,7 +1,6 @@
 using Sybase.Modeling.Net;
 using Sybase.Modeling.Net.Metamodel;
 using Sybase.Modeling.Net.Reflection;
-using Sybase.Modeling.Net.Validation;
 
 namespace Sybase.Modeling.Data.Expressions
 {
@@ -11,6 +10,9 @@ namespace Sybase.Modeling.Data.Expressions
 	public class FloatValue
 		: FloatExpression
 	{
+		private static readonly NPropertyHandler<FloatValue, float> valueHandler = new NPropertyHandler<FloatValue, float>(_ => _.Value, _ => _.value);
+		private float value;
+
 		/// <summary>Returns the <see cref="float"/> value represented by this <see cref="FloatValue"/>.</summary>
 		[NProperty]
 		public float Value
@@ -19,12 +21,12 @@ namespace Sybase.Modeling.Data.Expressions
 			// handle keyed by this instance, not in a field of this class.
 			get
 			{
-				return ObjectState.Value.GetValue(this);
+				return valueHandler.FastGetValue(this, ObjectState.Instance.Value);
 			}
 
 			set
 			{
-				ObjectState.Value.SetValue(this, value);
+				valueHandler.FastSetValue(this, ObjectState.Instance.Value, value);
 			}
 		}
 
@@ -109,12 +111,7 @@ namespace Sybase.Modeling.Data.Expressions
 			/// <summary>Initializes a new <see cref="ObjectState"/> instance.</summary>
 			protected ObjectState()
 			{
-				Value = new NObject.ObservableState.MemberHandle(
-					this,
-					NOnDemandPropertyHandler.FastGetValue,
-					NOnDemandPropertyHandler.FastSetValue,
-					NOnDemandPropertyHandler.CanGetValue,
-					NOnDemandPropertyHandler.CanSetValue);
+				Value = new NObject.ObservableState.MemberHandle(this, valueHandler);
 			}
 		}
 		#endregion

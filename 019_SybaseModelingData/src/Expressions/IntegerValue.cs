@@ -1,7 +1,6 @@
 using Sybase.Modeling.Net;
 using Sybase.Modeling.Net.Metamodel;
 using Sybase.Modeling.Net.Reflection;
-using Sybase.Modeling.Net.Validation;
 
 namespace Sybase.Modeling.Data.Expressions
 {
@@ -11,6 +10,9 @@ namespace Sybase.Modeling.Data.Expressions
 	public class IntegerValue
 		: IntegerExpression
 	{
+		private static readonly NPropertyHandler<IntegerValue, int> valueHandler = new NPropertyHandler<IntegerValue, int>(_ => _.Value, _ => _.value);
+		private int value;
+
 		/// <summary>Returns the <see cref="int"/> value represented by this <see cref="IntegerValue"/>.</summary>
 		[NProperty]
 		public int Value
@@ -19,12 +21,12 @@ namespace Sybase.Modeling.Data.Expressions
 			// handle keyed by this instance, not in a field of this class.
 			get
 			{
-				return ObjectState.Value.GetValue(this);
+				return valueHandler.FastGetValue(this, ObjectState.Instance.Value);
 			}
 
 			set
 			{
-				ObjectState.Value.SetValue(this, value);
+				valueHandler.FastSetValue(this, ObjectState.Instance.Value, value);
 			}
 		}
 
@@ -108,12 +110,7 @@ namespace Sybase.Modeling.Data.Expressions
 			/// <summary>Initializes a new <see cref="ObjectState"/> instance.</summary>
 			protected ObjectState()
 			{
-				Value = new NObject.ObservableState.MemberHandle(
-					this,
-					NOnDemandPropertyHandler.FastGetValue,
-					NOnDemandPropertyHandler.FastSetValue,
-					NOnDemandPropertyHandler.CanGetValue,
-					NOnDemandPropertyHandler.CanSetValue);
+				Value = new NObject.ObservableState.MemberHandle(this, valueHandler);
 			}
 		}
 		#endregion

@@ -85,7 +85,7 @@ namespace Sybase.Modeling.Data.Expressions
             IList<T> result = null;
             // A null scope descriptor is passed; a subclass that cannot evaluate without a scope
             // makes TryEval fail and the text ends in "{...}" instead of the items.
-            if (TryEval(null, out result))
+            if (TryEval((IScopeDescriptor)null, out result))
             {
                 if (result == null)
                 {
@@ -144,7 +144,7 @@ namespace Sybase.Modeling.Data.Expressions
                 IList<T> result = null;
                 // A list that cannot be evaluated without a scope, or evaluates to null, counts as
                 // read-only, so every Can* check built on IsReadOnly returns false.
-                if (!TryEval(null, out result) || result == null)
+                if (!TryEval((IScopeDescriptor)null, out result) || result == null)
                 {
                     return true;
                 }

@@ -4,14 +4,13 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Linq;
 using Sybase.Core;
-using Sybase.Core.Collections.Generic;
 using Sybase.Core.Collections.ObjectModel;
 using Sybase.Core.ComponentModel;
 using Sybase.Core.ComponentModel.UI;
 using Sybase.Modeling.Data.Expressions.Lists;
 using Sybase.Modeling.Net;
 using Sybase.Modeling.Net.Metamodel;
-using Sybase.Modeling.Net.NObject;
+using static Sybase.Modeling.Net.NObject;
 using Sybase.Modeling.Net.Reflection;
 using Sybase.Modeling.Net.Reflection.Utils;
 using Sybase.Modeling.Net.UI;
@@ -91,7 +90,7 @@ namespace Sybase.Modeling.Data.Expressions
       return GetContents().ToList().AsReadOnly();
     }
 
-    public override bool TryEval(Net.Reflection.IScopeDescriptor scopeDescriptor, out IList<T> result)
+    public override bool TryEval(Data.IScopeDescriptor scopeDescriptor, out IList<T> result)
     {
       // A value needs no scope, so evaluation always succeeds.
       result = Eval(null);
@@ -103,7 +102,7 @@ namespace Sybase.Modeling.Data.Expressions
       return () => GetContents();
     }
 
-    public override bool TryLazyEval(Net.Reflection.IScopeDescriptor scopeDescriptor, out Func<IEnumerable<T>> result)
+    public override bool TryLazyEval(Data.IScopeDescriptor scopeDescriptor, out Func<IEnumerable<T>> result)
     {
       result = () => GetContents();
       return true;

@@ -2,7 +2,7 @@ using System;
 using Sybase.Modeling.Net.Metamodel;
 using Sybase.Core;
 using Sybase.Modeling.Net;
-using Sybase.Modeling.Net.NObject;
+using static Sybase.Modeling.Net.NObject;
 using Sybase.Modeling.Net.Reflection;
 using Sybase.Core.ComponentModel;
 
@@ -28,6 +28,7 @@ namespace Sybase.Modeling.Data.Expressions
     public ObjectExpression ObjectExpression
     {
       get { return (ObjectExpression)_objectExpression_Handler.GetObject(this); }
+      set { _objectExpression_Handler.SetObject(this, value); }
     }
 
     [BasicCLRProperty]
@@ -56,7 +57,7 @@ namespace Sybase.Modeling.Data.Expressions
     /// Unlike Eval, this reports failure when the inner value cannot be evaluated or converted, and
     /// then leaves result at 0.
     /// </summary>
-    public override bool TryEval(Net.Reflection.IScopeDescriptor scopeDescriptor, out int result)
+    public override bool TryEval(Data.IScopeDescriptor scopeDescriptor, out int result)
     {
       bool calculated = false;
       result = 0;

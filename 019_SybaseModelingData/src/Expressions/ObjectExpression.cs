@@ -2,12 +2,9 @@ using Sybase.Modeling.Net.Metamodel;
 using Sybase.Core;
 using Sybase.Core.Reflection;
 using Sybase.Modeling.Net;
-using Sybase.Modeling.Net.Operations;
 using Sybase.Modeling.Net.Reflection;
-using Sybase.Modeling.Net.NObject;
+using static Sybase.Modeling.Net.NObject;
 using System.Diagnostics.CodeAnalysis;
-using Sybase.Modeling.Net.Execution;
-using Sybase.Core.Collections.Generic;
 
 namespace Sybase.Modeling.Data.Expressions
 {

@@ -31,6 +31,7 @@ namespace Sybase.Modeling.Data.Expressions
             {
                 return (ObjectExpression)((NCollectionHandler)ObjectExpressionHandler).GetObject(this);
             }
+            set { ObjectExpressionHandler.SetObject(this, value); }
         }
 
         [BasicCLRProperty]
@@ -183,6 +184,7 @@ namespace Sybase.Modeling.Data.Expressions
             {
                 return (ObjectExpression)((NCollectionHandler)ObjectExpressionHandler).GetObject(this);
             }
+            set { ObjectExpressionHandler.SetObject(this, value); }
         }
 
         [BasicCLRProperty]
@@ -331,6 +333,7 @@ namespace Sybase.Modeling.Data.Expressions
             {
                 return (ObjectExpression)((NCollectionHandler)ObjectExpressionHandler).GetObject(this);
             }
+            set { ObjectExpressionHandler.SetObject(this, value); }
         }
 
         [BasicCLRProperty]
@@ -433,7 +436,7 @@ namespace Sybase.Modeling.Data.Expressions
                         {
                             // Clones from the built scope's descriptor against the caller's
                             // descriptor, so the result describes the inner value.
-                            result = scope.GetScopeDescriptor().CloneScopeDescriptor(scopeDescriptor);
+                            result = scope.GetScopeDescriptor().CloneScopeDescriptor(scopeDescriptor, false);
                         }
                     }
                     bOK = true;

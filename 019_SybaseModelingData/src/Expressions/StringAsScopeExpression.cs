@@ -29,6 +29,7 @@ namespace Sybase.Modeling.Data.Expressions
 			// The handler owns storage of the embedded child; the value field is not read directly
 			// here.
 			get { return (StringExpression)stringExpressionHandler.GetObject(this); }
+			set { stringExpressionHandler.SetObject(this, value); }
 		}
 
 		#endregion

@@ -27,6 +27,7 @@ namespace Sybase.Modeling.Data.Expressions
 		public StringExpression StringExpression
 		{
 			get { return (StringExpression)stringExpressionHandler.GetObject(this); }
+			set { stringExpressionHandler.SetObject(this, value); }
 		}
 
 		[NProperty(Implementation = ImplementationKind.Embedded)]

@@ -15,7 +15,7 @@ using Sybase.Modeling.Net.Constraints;
 namespace Sybase.Modeling.Data.Expressions
 {
 	[NClass(NClassFlags.Composite)]
-	[ObjectProvider(typeof(DefaultStringExpressionProvider))]
+	[Constraints.ExpressionProvider(typeof(DefaultStringExpressionProvider))]
 	public abstract class StringExpression : Expression<String, StringExpression>, IExpression
 	{
 		/// <summary>

@@ -28,6 +28,7 @@ namespace Sybase.Modeling.Data.Expressions
             {
                 return (StringExpression)((NCollectionHandler)StringExpressionHandler).GetObject(this);
             }
+            set { StringExpressionHandler.SetObject(this, value); }
         }
 
         [BasicCLRProperty]
@@ -157,6 +158,7 @@ namespace Sybase.Modeling.Data.Expressions
             {
                 return (StringExpression)((NCollectionHandler)StringExpressionHandler).GetObject(this);
             }
+            set { StringExpressionHandler.SetObject(this, value); }
         }
 
         [BasicCLRProperty]
@@ -289,6 +291,7 @@ namespace Sybase.Modeling.Data.Expressions
             {
                 return (StringExpression)((NCollectionHandler)StringExpressionHandler).GetObject(this);
             }
+            set { StringExpressionHandler.SetObject(this, value); }
         }
 
         [BasicCLRProperty]

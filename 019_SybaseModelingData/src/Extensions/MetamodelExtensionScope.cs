@@ -9,10 +9,6 @@ using Sybase.Modeling.Garmeno;
 using Sybase.Modeling.Net.Serialization;
 using Sybase.Modeling.Net.Constraints;
 using Sybase.Modeling.Net.UI;
-using Sybase.Modeling.IO;
-using Sybase.Core.Platform.ServiceManagement;
-using Sybase.Core.MetaData;
-using Sybase.Core.MetaData.Garmeno;
 using System.Diagnostics.Contracts;
 using Sybase.Core.Util;
 #endregion

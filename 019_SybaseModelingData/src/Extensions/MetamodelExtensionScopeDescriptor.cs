@@ -10,8 +10,6 @@ namespace Sybase.Modeling.Data.Extensions
     using Sybase.Core.ComponentModel;
     using Sybase.Core.ComponentModel.UI;
     using System.Diagnostics.CodeAnalysis;
-    using Sybase.Core.Platform.ServiceManagement;
-    using Sybase.Modeling.IO;
     #endregion
 
     public class MetamodelExtensionScopeDescriptor : ScopeDescriptorProxyBase {

@@ -7,7 +7,6 @@ namespace Sybase.Modeling.Data.Extensions {
     using Sybase.Modeling.Net;
     using Sybase.Modeling.Net.Facilities;
     using Sybase.Modeling.Net.Metamodel;
-    using Sybase.Modeling.Net.TextUtilities;
     using Sybase.Modeling.Net.UI;
 
 
@@ -93,7 +92,7 @@ namespace Sybase.Modeling.Data.Extensions {
 			if(ourMetamodelExtension!=null){
 				// A feature with no extension root gives null rather than resolving its definition
 				// scope on its own.
-				scopeDescriptor=ourMetamodelExtension.GetExtendedScopeDescriptor(DefinitionScope, null);
+				scopeDescriptor=ourMetamodelExtension.GetExtendedScopeDescriptor(DefinitionScope, (IScopeDescriptor)null);
 			}
 			return scopeDescriptor;
 		}

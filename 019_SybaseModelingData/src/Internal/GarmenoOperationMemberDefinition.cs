@@ -70,7 +70,7 @@ namespace Sybase.Modeling.Data.Internal
                     var cardinality = seqType.Cardinality;
 					// The lower bound is always 0 here, whatever the sequence declares; only the
 					// upper bound is kept.
-					return new Cardinality(lower: 0, upper: cardinality.Max);
+					return new Cardinality(min: 0, max: cardinality.Max);
 				}
 				else
 				{
@@ -79,7 +79,7 @@ namespace Sybase.Modeling.Data.Internal
 			}
 		}
 
-		public override IScopeDescriptor TypeDescriptor
+		public override Data.IScopeDescriptor TypeDescriptor
 		{
 			get
 			{
@@ -88,7 +88,7 @@ namespace Sybase.Modeling.Data.Internal
 				if(this.Operation.ReturnType is ICLRWrapperType)
 				{
 					Type t = (this.Operation.ReturnType as ICLRWrapperType).CLRType;
-					return new PocoScopeDescriptor(t, parentScopeDesc: null, scope: null);
+					return new PocoScopeDescriptor(t, outer: null, outerMember: null);
 				}
 				else
 				{
@@ -99,7 +99,7 @@ namespace Sybase.Modeling.Data.Internal
                     }
 					else 
                     {
-                        return new PocoScopeDescriptor(typeof(void), parentScopeDesc: null, scope: null);
+                        return new PocoScopeDescriptor(typeof(void), outer: null, outerMember: null);
                     }
 				}
 			}

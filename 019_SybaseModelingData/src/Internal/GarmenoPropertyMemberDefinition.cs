@@ -54,7 +54,7 @@ namespace Sybase.Modeling.Data.Internal {
       }
 
       /// <summary>Returns the descriptor of the property type</summary>
-      public override IScopeDescriptor TypeDescriptor {
+      public override Data.IScopeDescriptor TypeDescriptor {
         get {
           var propType = Property.Type as ICLRWrapperType;
           // Only wrapped CLR types get a descriptor; every other type yields null.

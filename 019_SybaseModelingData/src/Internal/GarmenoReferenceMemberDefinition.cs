@@ -52,7 +52,7 @@ namespace Sybase.Modeling.Data.Internal {
       }
 
       /// <summary>Returns the descriptor of the property type</summary>
-      public override IScopeDescriptor TypeDescriptor {
+      public override Data.IScopeDescriptor TypeDescriptor {
         get {
           return GarmenoScopeDescriptor.FromType(Reference.ContentType);
         }

@@ -11,6 +11,9 @@ namespace Sybase.Modeling.Data.Internal
 		None = 0x00,
 		Skip = 0x01,
 		SkipUnresolved = 0x02,
-		AutoResolve = 0x04
+		AutoResolve = 0x04,
+		RemoveShortcuts = Skip,
+		RemoveUnresolvedShortcuts = SkipUnresolved,
+		ResolveShortcuts = AutoResolve
 	}
 }

@@ -68,6 +68,8 @@ public class NTemplateParser : Parser
         public NTemplateParser( ITokenStream input, RecognizerSharedState state )
     	: base( input, state )
     {
+        // The 3.5 runtime reports errors to TraceDestination (3.4 wrote them to standard error).
+        TraceDestination = Console.Error;
     }
 
     public NTemplateParser(string text, bool createPlaceholders)
@@ -77,6 +79,7 @@ public class NTemplateParser : Parser
         NTemplateLexer lexer = new NTemplateLexer(stream);
         input = new CommonTokenStream(lexer);
         CreatePlaceholders = createPlaceholders;
+        TraceDestination = Console.Error;
     }
 
     public override string[] TokenNames {

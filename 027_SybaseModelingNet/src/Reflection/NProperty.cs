@@ -306,7 +306,7 @@ namespace Sybase.Modeling.Net.Reflection
             NPropertyHandler handler = null;
             if (isAttached)
             {
-                handler = structure.GetAttachedPropertyHandler(propertyName);
+                handler = structure.GetAttachedPropertyHandler(propertyName, true);
             }
             else
             {

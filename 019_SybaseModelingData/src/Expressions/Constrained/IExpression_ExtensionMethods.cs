@@ -1,5 +1,4 @@
 #region Using Directives
-using Sybase.Modeling.IO;
 using Sybase.Modeling.Net;
 using Sybase.Modeling.Net.UI;
 using Sybase.Modeling.Net.Metamodel;

@@ -1,6 +1,5 @@
 #region Using Directives
 using System;
-using Sybase.Modeling.IO;
 using Sybase.Modeling.Net;
 using Sybase.Modeling.Net.Constraints;
 using Sybase.Modeling.Net.Serialization;

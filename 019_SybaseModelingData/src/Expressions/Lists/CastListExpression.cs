@@ -1,13 +1,7 @@
 using System;
-using Sybase.Modeling.Data.Expressions.Implementations;
-using Sybase.Modeling.Data.Expressions.Linq;
-using Sybase.Modeling.Data.Expressions.Queries;
 using Sybase.Core.Collections;
-using Sybase.Modeling.Data.Expressions.Scalars;
-using Sybase.Modeling.Data.Expressions.Scopes;
 using Sybase.Core.Util;
 using Sybase.Modeling.Net;
-using Sybase.Modeling.Data.Expressions.Mappings;
 
 #pragma warning disable 1591
 

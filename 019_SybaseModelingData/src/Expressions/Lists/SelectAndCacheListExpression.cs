@@ -45,8 +45,8 @@ namespace Sybase.Modeling.Data.Expressions.Lists
             // again. Otherwise each evaluation scope gets its own PartialProjection, created the
             // first time that scope is seen.
             using (IEnumerator<Tuple<T, TScope>> sourceEnumerator = this.partialProjections != null
-                        ? this.partialProjections.GetOrCreateValue(evalScope, _ => new PartialProjection()).Run(source, x => this.selector(x)).GetEnumerator()
-                        : source().Select(x => Tuple.Create(this.selector(x), evalScope)).GetEnumerator())
+                        ? this.partialProjections.GetOrCreateValue(evalScope, _ => new PartialProjection()).Run(source, x => this.Select(x)).GetEnumerator()
+                        : source().Select(x => Tuple.Create(this.Select(x), evalScope)).GetEnumerator())
             {
                 while (sourceEnumerator.MoveNext()) {
                     yield return sourceEnumerator.Current;

@@ -1,10 +1,9 @@
 using System;
 using Sybase.Core;
 using System.Linq.Expressions;
-using Sybase.Modeling.Net.NObject;
+using static Sybase.Modeling.Net.NObject;
 using System.Diagnostics.CodeAnalysis;
 using Sybase.Modeling.Net;
-using Sybase.Modeling.Net.Operations;
 using Sybase.Modeling.Net.Reflection;
 using Sybase.Modeling.Net.Metamodel;
 

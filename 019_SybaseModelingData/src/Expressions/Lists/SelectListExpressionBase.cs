@@ -3,14 +3,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Linq;
-using Sybase.Modeling.Data.Expressions.Implementations;
-using Sybase.Modeling.Data.Expressions.Linq;
-using Sybase.Modeling.Data.Expressions.Queries;
 using Sybase.Core.Collections;
-using Sybase.Modeling.Data.Expressions.Scopes;
-using Sybase.Modeling.Data.Expressions.Scalars;
 using Sybase.Core.Util;
-using Sybase.Modeling.Data.Expressions.Mappings;
 
 #pragma warning disable 1591
 

@@ -509,26 +509,26 @@ namespace Sybase.Modeling.Data.Expressions.Lists
                 notifyCollectionChangedEventArgsFieldSetters = new DynamicDelegate[]
                     {
                         Dynamic.CreateDelegate(typeof(NotifyCollectionChangedEventArgs).GetField("_action", BindingFlags.Instance | BindingFlags.NonPublic),
-                            MemberAccessor.Write),
+                            MemberAccessor.Set),
                         Dynamic.CreateDelegate(typeof(NotifyCollectionChangedEventArgs).GetField("_newItems", BindingFlags.Instance | BindingFlags.NonPublic),
-                            MemberAccessor.Write),
+                            MemberAccessor.Set),
                         Dynamic.CreateDelegate(typeof(NotifyCollectionChangedEventArgs).GetField("_oldItems", BindingFlags.Instance | BindingFlags.NonPublic),
-                            MemberAccessor.Write),
+                            MemberAccessor.Set),
                         Dynamic.CreateDelegate(typeof(NotifyCollectionChangedEventArgs).GetField("_newStartingIndex", BindingFlags.Instance | BindingFlags.NonPublic),
-                            MemberAccessor.Write),
+                            MemberAccessor.Set),
                         Dynamic.CreateDelegate(typeof(NotifyCollectionChangedEventArgs).GetField("_oldStartingIndex", BindingFlags.Instance | BindingFlags.NonPublic),
-                            MemberAccessor.Write)
+                            MemberAccessor.Set)
                     };
             }
 
             // The setters are indexed in the order they were created: 0 action, 1 new items, 2 old
             // items, 3 new starting index, 4 old starting index. Reordering the array initializer
             // without changing these indices writes values into the wrong fields.
-            notifyCollectionChangedEventArgsFieldSetters[0](notifyCollectionChangedEventArgs, action);
-            notifyCollectionChangedEventArgsFieldSetters[1](notifyCollectionChangedEventArgs, newItems);
-            notifyCollectionChangedEventArgsFieldSetters[2](notifyCollectionChangedEventArgs, oldItems);
-            notifyCollectionChangedEventArgsFieldSetters[3](notifyCollectionChangedEventArgs, newStartingIndex);
-            notifyCollectionChangedEventArgsFieldSetters[4](notifyCollectionChangedEventArgs, oldStartingIndex);
+            notifyCollectionChangedEventArgsFieldSetters[0](notifyCollectionChangedEventArgs, new object[] { action });
+            notifyCollectionChangedEventArgsFieldSetters[1](notifyCollectionChangedEventArgs, new object[] { newItems });
+            notifyCollectionChangedEventArgsFieldSetters[2](notifyCollectionChangedEventArgs, new object[] { oldItems });
+            notifyCollectionChangedEventArgsFieldSetters[3](notifyCollectionChangedEventArgs, new object[] { newStartingIndex });
+            notifyCollectionChangedEventArgsFieldSetters[4](notifyCollectionChangedEventArgs, new object[] { oldStartingIndex });
 
             return notifyCollectionChangedEventArgs;
         }

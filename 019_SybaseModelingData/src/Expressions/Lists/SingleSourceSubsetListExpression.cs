@@ -20,7 +20,7 @@ namespace Sybase.Modeling.Data.Expressions.Lists
     /// A subset view cannot create new elements of its own, so adding or inserting new items is
     /// always refused.
     /// </summary>
-    public override bool CanAddNew(Net.Reflection.IScopeDescriptor scopeDescriptor)
+    public override bool CanAddNew(Data.IScopeDescriptor scopeDescriptor)
     {
       return false;
     }
@@ -68,7 +68,7 @@ namespace Sybase.Modeling.Data.Expressions.Lists
         // sequence being iterated.
         foreach (var item in lazyEval().ToArray())
         {
-          DoRemove(item);
+          DoRemove(item, null);
         }
       }
     }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Collections.Specialized;
 using Sybase.Modeling.Net;
-using Sybase.Modeling.Net.Operations;
 using Sybase.Core;
 using Sybase.Modeling.Net.Reflection;
 using Sybase.Modeling.Net.Metamodel;
@@ -55,7 +54,7 @@ namespace Sybase.Modeling.Data.Expressions.Lists
       return source().Skip(skipCount);
     }
 
-    public override bool CanAddNew(Net.Reflection.IScopeDescriptor scopeDescriptor)
+    public override bool CanAddNew(Data.IScopeDescriptor scopeDescriptor)
     {
       return false;
     }

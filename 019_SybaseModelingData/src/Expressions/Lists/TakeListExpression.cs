@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Collections.Specialized;
 using Sybase.Modeling.Net;
-using Sybase.Modeling.Net.Operations;
 using Sybase.Core;
 using Sybase.Modeling.Net.Reflection;
 using Sybase.Modeling.Net.Metamodel;
@@ -54,7 +53,7 @@ namespace Sybase.Modeling.Data.Expressions.Lists
       return Source.CanInsert(takeCount, item);
     }
 
-    public override bool CanAddNew(Net.Reflection.IScopeDescriptor scopeDescriptor)
+    public override bool CanAddNew(Data.IScopeDescriptor scopeDescriptor)
     {
       return false;
     }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Collections.Specialized;
-using Sybase.Modeling.Net.Operations;
 using Sybase.Core;
 using Sybase.Modeling.Net;
 using Sybase.Modeling.Net.Reflection;

@@ -7,15 +7,14 @@ using Sybase.Core;
 using Sybase.Core.ComponentModel;
 using Sybase.Core.ComponentModel.UI;
 using System.Diagnostics.CodeAnalysis;
-using Sybase.Core.Platform.ServiceManagement;
 using Sybase.Modeling.Data.Expressions;
 using Sybase.Modeling.Net.Constraints;
 #endregion
 
 namespace Sybase.Modeling.Data.Expressions.Specialized
 {
-	[UIBrowsable(UIBrowsableState.NotBrowsable)]
-	[ObjectProvider(typeof(Provider))]
+	[UIBrowsable(UIBrowsableState.Never)]
+	[Constraints.ExpressionProvider(typeof(Provider))]
 	[NClass]
 	public partial class PersistentSelection : ScopeExpression, IFastReflection2, IFastReflection
 	{

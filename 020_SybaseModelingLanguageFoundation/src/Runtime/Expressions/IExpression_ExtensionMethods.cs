@@ -20,7 +20,7 @@ namespace Sybase.Modeling.Language.Foundation.Runtime.Expressions
         return string.Empty;
       }
 
-      return @this.GetAttachedValue(".code") as string;
+      return NProperty.GetAttachedValue(@this, ".code") as string;
     }
     
     public static T SetCode<T>(this T @this, string code)
@@ -33,7 +33,7 @@ namespace Sybase.Modeling.Language.Foundation.Runtime.Expressions
         throw new InvalidOperationException();
       }
 
-      @this.SetAttachedValue(".code", code);
+      NProperty.SetAttachedValue(@this, ".code", code);
       // Returns the same expression so the call can be chained on creation.
       return @this;
     }

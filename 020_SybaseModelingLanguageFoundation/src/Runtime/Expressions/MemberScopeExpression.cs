@@ -13,7 +13,7 @@ namespace Sybase.Modeling.Language.Foundation.Runtime.Expressions
   [NClass(NClassFlags.PlainOldCSharpObject)]
   public class MemberScopeExpression : ScopeExpression, IScopingExpression
   {
-    public static MemberScopeExpression Create(MemberExpression[] members)
+    public static MemberScopeExpression Create(params MemberExpression[] members)
     {
       return NUtils.CreateAsPoco<MemberScopeExpression>(() => new MemberScopeExpression(members), null);
     }

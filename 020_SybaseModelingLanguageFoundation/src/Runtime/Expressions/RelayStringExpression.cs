@@ -1,5 +1,6 @@
 namespace Sybase.Modeling.Language.Foundation.Runtime.Expressions
 {
+  using Sybase.Modeling.Data;
   using Sybase.Modeling.Data.Expressions;
   using Sybase.Modeling.Net;
   using Sybase.Modeling.Net.Metamodel;

@@ -1,0 +1,3 @@
+using Sybase.Modeling.Net.Metamodel;
+
+[assembly: NLibrary(NLibraryFlags.TypeDeclExplicit)]

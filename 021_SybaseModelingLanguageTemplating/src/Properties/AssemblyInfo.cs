@@ -1,0 +1,5 @@
+using Sybase.Core.Platform;
+using Sybase.Modeling.Net.Metamodel;
+
+[assembly: PlatformModule]
+[assembly: NLibrary(NLibraryFlags.TypeDeclExplicit)]

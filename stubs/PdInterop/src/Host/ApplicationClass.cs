@@ -1,0 +1,102 @@
+// Stands in for the host application (coclass Application): a plain in-memory host that creates, opens, saves and
+// closes models, keeps the open models, the output lines and the transactions (a cancelled transaction restores the
+// open models), and hands out points, rectangles, point lists, progress objects and the metamodel.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using PdInterop;
+
+namespace PdCommon
+{
+    public class ApplicationClass : Application
+    {
+        internal readonly List<PdObject> Open = new List<PdObject>();
+        readonly List<Action> undo = new List<Action>();
+        int depth;
+
+        /// <summary>Lines written to the output window.</summary>
+        public readonly List<string> OutputLines = new List<string>();
+
+        public string Version => "16.7.0.0";
+        public string HomeDirectory { get; set; } = AppDomain.CurrentDomain.BaseDirectory;
+        public string RegistryHome { get; set; } = @"Software\PdInterop\Host";
+        public bool ValidationMode { get; set; } = true;
+        public InteractiveModeValue InteractiveMode { get; set; } = InteractiveModeValue.im_Batch;
+        public int MainWindowHandle => 0;
+        public BaseObject MetaModel => PdCommon_MetaModel.Instance;
+        public BaseObject ActiveDiagram => Open.LastOrDefault()?.DefaultDiagram;
+        public ObjectSet Models => PdObject.New(Meta.ByName("PdWSP.WorkspaceFolder"), null, this).Set(Open);
+        public BaseObject ActiveWorkspace => PdObject.New(Meta.ByName("PdWSP.WorkspaceFolder"), null, this);
+
+        public void Output(string Text)
+        {
+            OutputLines.Add(Text);
+            Console.WriteLine(Text);
+        }
+
+        public void ShowHelp(int helpID) { }
+        public APoint newPoint(int X = 0, int Y = 0) => new PdInterop.Point { X = X, Y = Y };
+        public ARect NewRect(int Left = 0, int Bottom = 0, int Right = 0, int Top = 0) => new Rect { Left = Left, Bottom = Bottom, Right = Right, Top = Top };
+        public PtList NewPtList() => new Points();
+        public BaseObject Progress(string uniquename, bool inStatusbar = true) => PdObject.New(Meta.ByName("PdCommon.Progress"), null, this);
+
+        public void BeginTransaction()
+        {
+            if (depth++ == 0) undo.AddRange(Open.SelectMany(m => m.Reg.ToList()).Select(o => o.Memento()));
+        }
+
+        public void EndTransaction()
+        {
+            if (depth > 0 && --depth == 0) undo.Clear();
+        }
+
+        public void CancelTransaction()
+        {
+            if (depth == 0) return;
+            var known = new HashSet<PdObject>(Open.SelectMany(m => m.Reg));
+            undo.ForEach(u => u());
+            foreach (var o in known.Except(Open.SelectMany(m => m.Reg))) o.Forget();
+            undo.Clear();
+            depth = 0;
+        }
+
+        /// <summary>Creates a model of the class kind; filename is "file|KEY=value|...": NAME, the module's target
+        /// (DBMS, Language or TARGET) and Diagram (class name of the first diagram, or None).</summary>
+        public BaseObject CreateModel(int modelkind, string filename = "", OpenModelFlags flags = OpenModelFlags.omf_Default)
+        {
+            var cls = Meta.Get(modelkind) ?? throw new ArgumentException("Unknown model kind " + modelkind);
+            var module = Meta.Modules.FirstOrDefault(m => m[2] == cls.Lib) ?? throw new ArgumentException(cls.Name + " is not a model class");
+            var args = (filename ?? "").Split('|');
+            var opts = args.Skip(1).Select(a => a.Split(new[] { '=' }, 2)).Where(a => a.Length == 2).ToDictionary(a => a[0], a => a[1], StringComparer.OrdinalIgnoreCase);
+            var m = PdObject.New(cls, null, this);
+            m.ModelFile = args[0].Length > 0 ? Path.GetFullPath(args[0]) : null;
+            m.Name = m.Code = opts.TryGetValue("NAME", out var n) ? n : args[0].Length > 0 ? Path.GetFileNameWithoutExtension(args[0]) : cls.Name + "_" + (Open.Count + 1);
+            var target = module[4].Split(':');
+            var tv = opts.FirstOrDefault(kv => Meta.Eq(kv.Key, target[0]) || Meta.Eq(kv.Key, "TARGET") || Meta.Eq(kv.Key, "Language")).Value;
+            if (target.Length == 2 && tv != null)
+            {
+                var t = Meta.Targets.FirstOrDefault(x => x[0] == cls.Lib && (Meta.Eq(x[1], tv) || Meta.Eq(x[2], tv)));
+                var d = m.Coll("Targets").New(-1, Meta.ByName(target[1]).Kind, false);
+                d.Name = t?[2] ?? tv;
+                d.Code = t?[1] ?? tv;
+                m.Put(target[0], d);
+            }
+            var diagram = opts.TryGetValue("Diagram", out var dg) ? dg : module[5];
+            if (!Meta.Eq(diagram, "None") && (Meta.ByName(diagram) ?? Meta.ByName(cls.Lib + "." + diagram)) is MClass dc)
+                m.DefaultDiagram = (BaseDiagram)m.CreateObject(dc.Kind);
+            Open.Add(m);
+            return m;
+        }
+
+        public BaseObject OpenModel(string filename, OpenModelFlags flags = OpenModelFlags.omf_Default)
+        {
+            var path = Path.GetFullPath(filename);
+            var m = Open.FirstOrDefault(x => x.ModelFile != null && Meta.Eq(x.ModelFile, path)) ?? ModelXml.Load(this, path);
+            if (!Open.Contains(m)) Open.Add(m);
+            return m;
+        }
+
+        internal void Close(PdObject model) => Open.Remove(model);
+    }
+}

@@ -1,0 +1,162 @@
+// Stands in for the host's model comparison and merge: objects of the source model are matched to the target model
+// (same object id, else same class and identifier attribute under matched parents); unmatched source objects give
+// create actions, unmatched target objects delete actions, differing attributes modify actions; merging applies the
+// selected actions to the target model.
+using System.Collections.Generic;
+using System.Linq;
+using C = PdCommon;
+
+namespace PdInterop
+{
+    partial class PdObject
+    {
+        public C.BaseObject CreateComparisonHelper(C.BaseModel Source, C.BaseModel Base = null)
+        {
+            var h = (PdCommon_ComparisonHelper)New(Meta.ByName("PdCommon.ComparisonHelper"), null, App);
+            h.Target = Root;
+            h.Source = ((PdObject)Source).Root;
+            return h;
+        }
+
+        public bool Merge(C.BaseModel Source, int Options = 0) => ((PdCommon_ComparisonHelper)CreateComparisonHelper(Source)).ExecuteMerge(Options);
+    }
+
+    sealed class PdCommon_ComparisonHelper : PdObject, C.ComparisonHelper
+    {
+        internal PdObject Target, Source;
+        readonly Dictionary<PdObject, PdObject> map = new Dictionary<PdObject, PdObject>();
+        readonly HashSet<PdObject> hidden = new HashSet<PdObject>();
+        readonly Dictionary<string, bool> classes = new Dictionary<string, bool>(System.StringComparer.OrdinalIgnoreCase);
+        readonly Dictionary<string, bool> properties = new Dictionary<string, bool>(System.StringComparer.OrdinalIgnoreCase);
+        readonly Dictionary<string, string> ids = new Dictionary<string, string>(System.StringComparer.OrdinalIgnoreCase);
+        PdCollection actions;
+
+        public C.ObjectCol ComparisonActions => actions ?? (actions = Compare());
+        public void SetClassComparable(string ClassName, bool Comparable) => classes[ClassName] = Comparable;
+        public void SetPropertyComparable(string ClassName, string PropertyName, bool Comparable) => properties[ClassName + "." + PropertyName] = Comparable;
+        public void SetIdentifierAttribute(string ClassName, string AttributeName) => ids[ClassName] = AttributeName;
+        public void SetDialogTitle(string Title) => Put("Title", Title);
+        public void SetLabels(string SourceLabel, string TargetLabel) => Put("Labels", SourceLabel + "|" + TargetLabel);
+        public void HideObject(C.BaseObject Obj) => hidden.Add((PdObject)Obj);
+        public bool IsObjectHidden(C.BaseObject Obj) => Obj is PdObject o && (hidden.Contains(o) || o.Owners().Any(hidden.Contains));
+        public void SelectAll(bool Select) { foreach (PdObject a in ComparisonActions) a.Put("Selected", Select); }
+
+        public C.BaseObject GetMatchingObject(C.NamedObject Obj)
+        {
+            _ = ComparisonActions;
+            var o = (PdObject)Obj;
+            return map.TryGetValue(o, out var t) ? t : map.FirstOrDefault(kv => kv.Value == o).Key;
+        }
+
+        bool Comparable(PdObject o) => !IsObjectHidden(o) && (o.Cls.Lineage().Select(c => classes.TryGetValue(c.Name, out var b) ? (bool?)b : null).FirstOrDefault(b => b != null)
+            ?? (classes.TryGetValue("*", out var all) ? all : true));
+        bool Comparable(PdObject o, string member) => !o.Cls.Lineage().Any(c => properties.TryGetValue(c.Name + "." + member, out var b) && !b);
+
+        void Match(PdObject s, PdObject t)
+        {
+            map[s] = t;
+            foreach (var c in s.Cs.Values.Where(c => c.Comp))
+                foreach (var x in c.L)
+                {
+                    var id = x.Cls.Lineage().Select(k => ids.TryGetValue(k.Name, out var a) ? a : null).FirstOrDefault(a => a != null) ?? "Code";
+                    var tc = t.Coll(c.Name)?.L ?? new List<PdObject>();
+                    var y = tc.FirstOrDefault(o => o.ObjectID == x.ObjectID && !map.ContainsValue(o))
+                        ?? tc.FirstOrDefault(o => o.Cls == x.Cls && !map.ContainsValue(o) && x.A.TryGetValue(id, out var v) && Equals(o.A.TryGetValue(id, out var w) ? w : null, v));
+                    if (y != null) Match(x, y);
+                }
+        }
+
+        PdCollection Compare()
+        {
+            Match(Source, Target);
+            var r = new PdCollection(this, null, "ComparisonActions");
+            PdObject Act(int type, PdObject s, PdObject t, string p = "")
+            {
+                var a = New(Meta.ByName("PdCommon.ComparisonAction"), this, App);
+                a.A["ActionType"] = type;
+                a.Put("SourceObject", s);
+                a.Put("TargetObject", t);
+                a.A["PropertyName"] = p;
+                a.A["Selected"] = true;
+                if (type == C.ComparisonActionType.pdCreated && map.TryGetValue(s.Up, out var up))
+                {
+                    a.Put("CollectionTargetObject", up);
+                    a.A["CollectionTargetPosition"] = s.UpCol.L.IndexOf(s);
+                }
+                r.L.Add(a);
+                return a;
+            }
+            foreach (var s in Source.Tree().Skip(1).Where(s => !map.ContainsKey(s) && map.ContainsKey(s.Up) && Comparable(s) && Comparable(s.Up, s.UpCol.Name)))
+                Act(C.ComparisonActionType.pdCreated, s, null);
+            foreach (var t in Target.Tree().Skip(1).Where(t => !map.ContainsValue(t) && map.ContainsValue(t.Up) && Comparable(t) && Comparable(t.Up, t.UpCol.Name)))
+                Act(C.ComparisonActionType.pdDeleted, null, t);
+            foreach (var kv in map.Where(kv => kv.Key != Source && Comparable(kv.Key)))
+                foreach (var k in kv.Key.A.Keys.Union(kv.Value.A.Keys, System.StringComparer.OrdinalIgnoreCase).Where(k => k != "ObjectID" && Comparable(kv.Key, k)).ToList())
+                    if (!Equals(Tr(kv.Key.A.TryGetValue(k, out var v) ? v : null), kv.Value.A.TryGetValue(k, out var w) ? w : null) && !(v is C.ARect || v is C.PtList || v is C.APoint))
+                        Act(C.ComparisonActionType.pdChanged, kv.Key, kv.Value, k);
+            return r;
+        }
+
+        object Tr(object v) => v is PdObject o && map.TryGetValue(o, out var t) ? t : v;
+
+        public bool ExecuteMerge(int Options = 0)
+        {
+            const int kinds = (int)(C.MergeOptions.moCreate | C.MergeOptions.moDelete | C.MergeOptions.moModify | C.MergeOptions.moUpdate);
+            bool Allowed(int type) => (Options & kinds) == 0 || type switch
+            {
+                C.ComparisonActionType.pdCreated => (Options & (int)C.MergeOptions.moCreate) != 0,
+                C.ComparisonActionType.pdDeleted => (Options & (int)C.MergeOptions.moDelete) != 0,
+                _ => (Options & (int)(C.MergeOptions.moModify | C.MergeOptions.moUpdate)) != 0
+            };
+            var copies = new List<PdObject>();
+            foreach (var a in ComparisonActions.Cast<PdObject>().Where(a => a.G<bool>("Selected") && Allowed(a.G<int>("ActionType"))).ToList())
+            {
+                PdObject s = a.G<PdObject>("SourceObject"), t = a.G<PdObject>("TargetObject");
+                switch (a.G<int>("ActionType"))
+                {
+                    case C.ComparisonActionType.pdCreated:
+                        if (a.G<PdObject>("CollectionTargetObject") is PdObject up) copies.AddRange(Copy(s, up.Coll(s.UpCol.Name)));
+                        break;
+                    case C.ComparisonActionType.pdDeleted:
+                        t.delete();
+                        break;
+                    default:
+                        var k = a.G<string>("PropertyName");
+                        t.Put(k, Tr(s.A.TryGetValue(k, out var v) ? v : null));
+                        break;
+                }
+            }
+            foreach (var c in copies)
+            {
+                foreach (var k in c.A.Keys.ToList()) c.A[k] = Tr(c.A[k]);
+                foreach (var col in c.Cs.Values.Where(x => !x.Comp))
+                    for (int i = 0; i < col.L.Count; i++) col.L[i] = (PdObject)Tr(col.L[i]);
+            }
+            return true;
+        }
+
+        IEnumerable<PdObject> Copy(PdObject s, PdCollection into)
+        {
+            var c = New(s.Cls, into.Owner.Root, into.Owner.App, s.ObjectID);
+            foreach (var kv in s.A) c.A[kv.Key] = kv.Value;
+            into.Add(c);
+            map[s] = c;
+            var all = new List<PdObject> { c };
+            foreach (var col in s.Cs.Values)
+                if (col.Comp) foreach (var x in col.L) all.AddRange(Copy(x, c.Coll(col.Name)));
+                else c.Coll(col.Name).L.AddRange(col.L);
+            return all;
+        }
+    }
+
+    sealed class PdCommon_ComparisonAction : PdObject, C.ComparisonAction
+    {
+        public int ActionType => G<int>();
+        public string PropertyName => G<string>();
+        public bool Selected { get => G<bool>(); set => S(value); }
+        public C.BaseObject SourceObject => G<C.BaseObject>();
+        public C.BaseObject TargetObject => G<C.BaseObject>();
+        public C.BaseObject CollectionTargetObject => G<C.BaseObject>();
+        public int CollectionTargetPosition => G<int>();
+    }
+}

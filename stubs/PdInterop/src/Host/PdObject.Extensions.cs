@@ -1,0 +1,143 @@
+// Stands in for the host's extension mechanism: an extended model definition holds, per metaclass
+// (MetaClassTargetItem) and per stereotype, the extended attribute, collection and composition definitions; an
+// object keeps its extended attribute values under their qualified names ("XEMCODE.Name") and its extended
+// collections and compositions as ExtendedCollection/ExtendedComposition objects.
+using System.Collections.Generic;
+using System.Linq;
+using C = PdCommon;
+
+namespace PdInterop
+{
+    partial class PdObject
+    {
+        /// <summary>The target items that extend this object: for every metaclass item of the model's extended
+        /// model definitions that this object's class is, its items, and the items of its stereotype when it matches.</summary>
+        internal IEnumerable<PdObject> MetaExtensions(string stereotype = null, MClass cls = null)
+        {
+            stereotype = stereotype ?? (A.TryGetValue("Stereotype", out var st) ? (string)st : "");
+            foreach (var mc in MetaClassItems(cls))
+                foreach (var e in mc.Categories.Cast<PdObject>())
+                    if (!(e is C.StereotypeTargetItem)) yield return e;
+                    else if (e.Name == stereotype)
+                        foreach (var s in e.Tree()) yield return s;
+        }
+
+        internal IEnumerable<PdObject> MetaClassItems(MClass cls = null) =>
+            (Root?.Cs.TryGetValue("ExtendedModelDefinitions", out var x) == true ? x.L : new List<PdObject>()).SelectMany(m => m.Tree())
+            .Where(o => o is C.MetaClassTargetItem && Meta.Get(o.G<int>("MetaClassKind")) is MClass k && (cls ?? Cls).IsA(k));
+
+        PdObject XDef(string q, bool coll = false)
+        {
+            var i = q.IndexOf('.');
+            string xem = i < 0 ? null : q.Substring(0, i), n = q.Substring(i + 1);
+            return MetaExtensions().FirstOrDefault(e => (coll ? e is C.ExtendedBaseCollectionTargetItem : e is C.ExtendedAttributeTargetItem)
+                && Meta.Eq(e.Name, n) && (xem == null || Meta.Eq(((PdObject)e.Target)?.Code, xem)));
+        }
+
+        static string Q(PdObject def) => ((PdObject)def.Target)?.Code + "." + def.Name;
+
+        public bool HasExtendedAttribute(string QualifiedMemberName, int AvailabilityMode = 0) => XDef(QualifiedMemberName) != null;
+
+        public object GetExtendedAttribute(string QualifiedMemberName, int AvailabilityMode = 0)
+        {
+            var d = XDef(QualifiedMemberName);
+            var key = d != null ? Q(d) : QualifiedMemberName;
+            if (A.TryGetValue(key, out var v)) return v;
+            if (d == null) throw NoMember(QualifiedMemberName);
+            return Default(XType(d));
+        }
+
+        public void SetExtendedAttribute(string QualifiedMemberName, object Value)
+        {
+            var d = XDef(QualifiedMemberName);
+            Put(d != null ? Q(d) : QualifiedMemberName, d == null || Value == null ? Value : To(Value, XType(d)));
+        }
+
+        public string GetExtendedAttributeText(string QualifiedMemberName) => TextOf(GetExtendedAttribute(QualifiedMemberName));
+        public void SetExtendedAttributeText(string QualifiedMemberName, string Text) => SetExtendedAttribute(QualifiedMemberName, Text);
+
+        static System.Type XType(PdObject d) => (C.ExtendedAttributeDataType)((C.ExtendedAttributeTargetItem)d).DataType switch
+        {
+            C.ExtendedAttributeDataType.EAT_BOOL => typeof(bool),
+            C.ExtendedAttributeDataType.EAT_NUMERIC => typeof(int),
+            C.ExtendedAttributeDataType.EAT_DECIMAL => typeof(double),
+            C.ExtendedAttributeDataType.EAT_OBJECT => typeof(C.BaseObject),
+            _ => typeof(string)
+        };
+
+        /// <summary>The extended attribute values as "qualified name=text" lines.</summary>
+        public string ExtendedAttributesText
+        {
+            get => string.Join("\r\n", A.Where(kv => kv.Key.Contains(".")).Select(kv => kv.Key + "=" + TextOf(kv.Value)));
+            set
+            {
+                foreach (var l in (value ?? "").Split(new[] { '\r', '\n' }, System.StringSplitOptions.RemoveEmptyEntries).Select(l => l.Split(new[] { '=' }, 2)).Where(l => l.Length == 2))
+                    SetExtendedAttributeText(l[0], l[1]);
+            }
+        }
+
+        public C.ObjectCol ExtendedCollections => XColls(false);
+        public C.ObjectCol ExtendedCompositions => XColls(true);
+
+        /// <summary>The extended collections (or compositions) of this object, one object per definition that applies.</summary>
+        PdCollection XColls(bool comp)
+        {
+            foreach (var d in MetaExtensions().Where(e => comp ? e is C.ExtendedCompositionTargetItem : e is C.ExtendedCollectionTargetItem))
+                XColl(Q(d), true);
+            return Col(comp ? "ExtendedCompositions" : "ExtendedCollections");
+        }
+
+        PdCollection XColl(string q, bool create)
+        {
+            var d = XDef(q, true);
+            var key = d != null ? Q(d) : q;
+            var comp = d is C.ExtendedCompositionTargetItem;
+            var col = Col(comp ? "ExtendedCompositions" : "ExtendedCollections");
+            var x = col.L.FirstOrDefault(o => Meta.Eq(o.G<string>("Qualified"), key));
+            if (x == null && (d != null || create))
+            {
+                x = col.New(-1, 0, false);
+                x.A["Qualified"] = key;
+                x.Name = x.Code = d?.Name ?? q;
+            }
+            return x?.Col("Content");
+        }
+
+        public C.ObjectCol Content => Col();
+        public C.ObjectBag GetExtendedCollection(string QualifiedName, bool Create = false) => XColl(QualifiedName, Create);
+        public C.ObjectBag GetCalculatedCollection(string QualifiedName) => new PdCollection(this, null, QualifiedName);
+        public C.ObjectBag GetMetaExtensions(int Flags = 0) => Snapshot(MetaExtensions());
+
+        public C.ObjectBag GetCollectionByName(string Name) => HasCollection(Name) ? Coll(Name) : XDef(Name, true) is PdObject d ? XColl(Q(d), false) : null;
+
+        public C.ObjectBag GetMetaExtensionsForInstance(C.BaseObject Instance, int MetaExtensionClassKind) =>
+            Snapshot(((PdObject)Instance).MetaExtensions().Where(e => e.IsKindOf(MetaExtensionClassKind)));
+
+        public C.ObjectBag GetMetaExtensionsForStereotype(int ClassKind, string Stereotype, int MetaExtensionClassKind) =>
+            Snapshot(MetaExtensions(Stereotype, Meta.Get(ClassKind)).Where(e => e.IsKindOf(MetaExtensionClassKind) && (e.Up as PdObject)?.Name == Stereotype));
+
+        PdCollection Snapshot(IEnumerable<PdObject> l)
+        {
+            var c = new PdCollection(this, null, "");
+            c.L.AddRange(l.Distinct());
+            return c;
+        }
+
+        // target items: a definition adds its metaclass items, a metaclass item or stereotype adds extensions
+        public C.BaseObject AddMetaExtension(int ClassKind, int MetaExtensionClassKind)
+        {
+            var profile = Categories.Cast<PdObject>().FirstOrDefault(c => c.Name == "Profile") ?? Col("Categories").New(-1, Meta.ByName("PdCommon.TargetCategory").Kind, false);
+            profile.Name = "Profile";
+            var mc = profile.Categories.Cast<PdObject>().FirstOrDefault(c => c is C.MetaClassTargetItem && c.G<int>("MetaClassKind") == ClassKind);
+            if (mc == null)
+            {
+                mc = profile.Col("Categories").New(-1, Meta.ByName("PdCommon.MetaClassTargetItem").Kind, false);
+                mc.A["MetaClassKind"] = ClassKind;
+                mc.Name = Meta.Get(ClassKind)?.Name ?? "";
+            }
+            return mc.AddMetaExtension(MetaExtensionClassKind);
+        }
+
+        public C.BaseObject AddMetaExtension(int MetaExtensionClassKind) => Col("Categories").New(-1, MetaExtensionClassKind, true);
+    }
+}

@@ -1,0 +1,243 @@
+// Stands in for the host's model objects: one generic object with typed attributes in a dictionary and ordered
+// collections; its metaclass (Meta) gives the kind, the attributes, the compositions and the calculated collections.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using C = PdCommon;
+
+namespace PdInterop
+{
+    partial class PdObject : C.BaseObject, PdPDM.BaseObject, PdBPM.BaseObject
+    {
+        internal MClass Cls;
+        internal PdObject Up, Root;
+        internal PdCollection UpCol;
+        internal C.ApplicationClass App;
+        internal readonly Dictionary<string, object> A = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+        internal readonly Dictionary<string, PdCollection> Cs = new Dictionary<string, PdCollection>(StringComparer.OrdinalIgnoreCase);
+        internal List<PdObject> Reg;
+        internal string ModelFile;
+        bool deleted, deleting;
+        static readonly Dictionary<Type, PropertyInfo[]> props = new Dictionary<Type, PropertyInfo[]>();
+
+        internal static PdObject New(MClass c, PdObject root, C.ApplicationClass app, string id = null)
+        {
+            var o = (PdObject)Activator.CreateInstance(c.Impl, true);
+            o.Cls = c;
+            o.App = app;
+            o.Root = root ?? o;
+            if (root == null) o.Reg = new List<PdObject>();
+            o.Root.Reg.Add(o);
+            o.A["ObjectID"] = id ?? Guid.NewGuid().ToString().ToUpperInvariant();
+            return o;
+        }
+
+        internal T G<T>([CallerMemberName] string n = null) => A.TryGetValue(n, out var v) && v is T t ? t : (T)Default(typeof(T));
+        internal void S(object v, [CallerMemberName] string n = null) => Put(n, v);
+        internal PdCollection Col([CallerMemberName] string n = null) => Coll(n);
+        internal void Put(string n, object v)
+        {
+            if (v == null) A.Remove(n);
+            else A[n] = v;
+        }
+
+        static object Default(Type t) => t == typeof(string) ? "" : t.IsValueType ? Activator.CreateInstance(t) : null;
+        internal IEnumerable<PdObject> Owners() { for (var o = Up; o != null; o = o.Up) yield return o; }
+        internal PdObject Above<T>() => Owners().FirstOrDefault(o => o is T);
+        internal bool Is(string cls) => Cls.IsA(Meta.ByName(cls));
+        Exception NoMember(string m) => new ArgumentException(Cls.Name + " has no member " + m);
+        public override string ToString() => Cls.Name + " " + (A.TryGetValue("Name", out var n) ? n : ObjectID);
+
+        // --- BaseObject ---
+        public string ObjectID => G<string>();
+        public int ClassKind => Cls.Kind;
+        public string ClassName => Cls.Name;
+        public string ObjectType => Cls.Name;
+        public C.MetaClass MetaClass => (C.MetaClass)Cls.Public;
+        public C.BaseObject Parent => Up;
+        public C.BaseObject Folder => Above<C.BaseFolder>();
+
+        PropertyInfo Prop(string n, bool coll = false)
+        {
+            PropertyInfo[] ps;
+            lock (props)
+                if (!props.TryGetValue(GetType(), out ps))
+                    props[GetType()] = ps = GetType().GetInterfaces().SelectMany(i => i.GetProperties()).Where(p => p.GetIndexParameters().Length == 0).ToArray();
+            return ps.FirstOrDefault(p => Meta.Eq(p.Name, n) && typeof(C.ObjectSet).IsAssignableFrom(p.PropertyType) == coll);
+        }
+
+        public object GetAttribute(string Member)
+        {
+            var p = Prop(Member);
+            if (p != null) return p.GetValue(this, null);
+            var a = Cls.Attr(Member) ?? throw NoMember(Member);
+            return A.TryGetValue(a.Name, out var v) ? v : Default(ClrType(a.T));
+        }
+
+        public void SetAttribute(string Member, object Value)
+        {
+            string reason;
+            if (!CanSetAttribute(Member, Value, out reason)) throw new ArgumentException(reason);
+            var p = Prop(Member);
+            if (p != null) p.SetValue(this, To(Value, p.PropertyType), null);
+            else Put(Cls.Attr(Member).Name, To(Value, ClrType(Cls.Attr(Member).T)));
+        }
+
+        public bool HasAttribute(string Member) => Prop(Member) != null || Cls.Attr(Member) != null;
+
+        public bool CanSetAttribute(string Member, object Value, out string Reason)
+        {
+            var p = Prop(Member);
+            var t = p != null ? (p.CanWrite ? p.PropertyType : null) : Cls.Attr(Member) is MAttr a ? ClrType(a.T) : null;
+            Reason = t == null ? Cls.Name + " has no writable attribute " + Member : "";
+            if (t != null && Value != null && !t.IsInstanceOfType(Value))
+                try { To(Value, t); }
+                catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException) { Reason = e.Message; }
+            return Reason.Length == 0;
+        }
+
+        public string GetAttributeText(string Member) => TextOf(GetAttribute(Member));
+
+        public void SetAttributeText(string Member, string Text)
+        {
+            var p = Prop(Member);
+            var t = p != null ? p.PropertyType : Cls.Attr(Member) is MAttr a ? ClrType(a.T) : throw NoMember(Member);
+            SetAttribute(Member, t == typeof(bool) ? Text == "1" || Meta.Eq(Text, "true") || Meta.Eq(Text, "yes") : t.IsPrimitive ? (object)Text : t == typeof(string) ? Text : throw new InvalidCastException(Member + " cannot be set from text"));
+        }
+
+        internal static string TextOf(object v) => v is PdObject o ? (o.A.TryGetValue("Name", out var n) ? (string)n : o.ObjectID) : v is bool b ? (b ? "true" : "false")
+            : v is IFormattable f ? f.ToString(null, CultureInfo.InvariantCulture) : v?.ToString() ?? "";
+
+        internal static Type ClrType(char t) => t switch
+        {
+            'i' => typeof(int), 'b' => typeof(bool), 'f' => typeof(double), 'd' => typeof(DateTime), 'o' => typeof(C.BaseObject),
+            'p' => typeof(C.APoint), 'r' => typeof(C.ARect), 'l' => typeof(C.PtList), _ => typeof(string)
+        };
+
+        internal static object To(object v, Type t)
+        {
+            if (v == null || t.IsInstanceOfType(v)) return v;
+            if (t.IsEnum) return Enum.ToObject(t, Convert.ToInt32(v, CultureInfo.InvariantCulture));
+            if (t == typeof(string)) return TextOf(v);
+            if (t == typeof(bool) && v is string s) return s == "1" || Meta.Eq(s, "true") || Meta.Eq(s, "yes");
+            if (t.IsPrimitive || t == typeof(DateTime)) return Convert.ChangeType(v, t, CultureInfo.InvariantCulture);
+            throw new InvalidCastException("Cannot convert " + v.GetType().Name + " to " + t.Name);
+        }
+
+        // --- collections ---
+        public C.ObjectBag GetCollection(string Member) => Coll(Member) ?? throw NoMember(Member);
+        public bool HasCollection(string Member) => Cls.Coll(Member) != null || Prop(Member, true) != null;
+        public bool IsCollectionEmpty(string Member) => GetCollection(Member).Count == 0;
+
+        internal PdCollection Coll(string n)
+        {
+            var d = Cls.Coll(n);
+            if (d == null && Prop(n, true) == null && !Cs.ContainsKey(n)) return null;
+            if (d?.Calc == null && d?.Inverse == null)
+                return Cs.TryGetValue(n, out var c) ? c : Cs[d?.Name ?? n] = new PdCollection(this, d, d?.Name ?? n);
+            var r = new PdCollection(this, d, d.Name);
+            if (d.Inverse != null)
+                r.L.AddRange(Root.Reg.Where(o => o.Cls.IsA(d.Content) && o.Refers(d.Inverse, this)));
+            else if (d.Calc.StartsWith("*"))
+                r.L.AddRange(Cs.Values.Where(x => x.Comp).SelectMany(x => x.L).Where(o => d.Calc.Length == 1 || o.Is(d.Calc.Substring(1))));
+            else
+                r.L.AddRange(d.Calc.Split('|').SelectMany(x => Coll(x)?.L ?? new List<PdObject>()).Distinct());
+            return r;
+        }
+
+        internal bool Refers(string member, PdObject o) =>
+            A.TryGetValue(member, out var v) ? v == o : Cs.TryGetValue(member, out var c) && c.L.Contains(o);
+
+        internal PdCollection CompositionFor(MClass c)
+        {
+            var d = Cls.AllColls.Where(x => x.Comp && c.IsA(x.Content)).OrderByDescending(x => x.Content.Lineage().Count()).FirstOrDefault();
+            return d == null ? null : Coll(d.Name);
+        }
+
+        public C.BaseObject CreateObject(int Kind, string ParentCol = "", int Pos = -1, bool Init = true)
+        {
+            string reason;
+            if (!CanCreateObject(Kind, out reason, ParentCol, Pos)) throw new InvalidOperationException(reason);
+            return (string.IsNullOrEmpty(ParentCol) ? CompositionFor(Meta.Get(Kind)) : Coll(ParentCol)).New(Pos, Kind, Init);
+        }
+
+        public bool CanCreateObject(int Kind, out string Reason, string ParentCol = "", int Pos = -1)
+        {
+            var c = Meta.Get(Kind);
+            var col = c == null || c.Abstract ? null : string.IsNullOrEmpty(ParentCol) ? CompositionFor(c) : Coll(ParentCol);
+            var ok = col != null && (col.Comp ? c.IsA(col.Def.Content) : CompositionFor(c) != null);
+            Reason = ok ? "" : Cls.Name + " cannot hold a " + (c?.Name ?? "class of kind " + Kind);
+            return ok;
+        }
+
+        internal void Named(bool init)
+        {
+            if (!init || Cls.Attr("Name") == null || A.ContainsKey("Name")) return;
+            var n = Cls.Name + "_" + Root.Reg.Count(o => o.Cls == Cls);
+            A["Name"] = n;
+            if (Cls.Attr("Code") != null) A["Code"] = n;
+        }
+
+        public bool IsKindOf(int Kind) => Meta.Get(Kind) is MClass c && Cls.IsA(c);
+        public bool IsShortcut() => this is C.Shortcut;
+        public bool IsDeleted() => deleted;
+        public bool IsDeleting() => deleting;
+        public int ShowPropertySheet() => 0;
+        public int ShowReadOnlyPropertySheet() => 0;
+
+        /// <summary>Captures the state of this object; the returned action puts it back (for cancelled transactions).</summary>
+        internal Action Memento()
+        {
+            var a = A.ToList();
+            var cs = Cs.ToDictionary(kv => kv.Key, kv => kv.Value.L.ToList());
+            var reg = Reg?.ToList();
+            PdObject up = Up, root = Root;
+            var upCol = UpCol;
+            var del = deleted;
+            return () =>
+            {
+                A.Clear();
+                foreach (var kv in a) A[kv.Key] = kv.Value;
+                foreach (var k in Cs.Keys.Except(cs.Keys).ToList()) Cs.Remove(k);
+                foreach (var kv in cs)
+                {
+                    Cs[kv.Key].L.Clear();
+                    Cs[kv.Key].L.AddRange(kv.Value);
+                }
+                if (reg != null)
+                {
+                    Reg.Clear();
+                    Reg.AddRange(reg);
+                }
+                Up = up;
+                Root = root;
+                UpCol = upCol;
+                deleted = del;
+            };
+        }
+
+        internal void Forget() => deleted = true;
+
+        public void delete()
+        {
+            if (deleted || deleting) return;
+            deleting = true;
+            foreach (var c in Cs.Values.Where(c => c.Comp).ToList())
+                foreach (var o in c.L.ToList()) o.delete();
+            foreach (var o in Root.Reg.Where(o => (o is C.BaseSymbol || o is C.Shortcut) && (o.Refers("Object", this) || o.Refers("TargetObject", this))).ToList())
+                o.delete();
+            UpCol?.L.Remove(this);
+            foreach (var o in Root.Reg)
+            {
+                foreach (var k in o.A.Where(kv => kv.Value == this).Select(kv => kv.Key).ToList()) o.A.Remove(k);
+                foreach (var c in o.Cs.Values) c.L.Remove(this);
+            }
+            Root.Reg.Remove(this);
+            deleting = false;
+            deleted = true;
+        }
+    }
+}
