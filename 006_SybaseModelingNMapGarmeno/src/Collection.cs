@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Sybase.Modeling.NMap.Runtime;
-using Sybase.Modeling.NMap.Runtime.ComponentModel;
 using Sybase.Modeling.Garmeno;
 
 namespace Sybase.Modeling.NMap.Garmeno

@@ -10,10 +10,11 @@ using Sybase.Modeling.NMap.Runtime;
 using Sybase.Modeling.NMap.Runtime.Reflection;
 
 using StringSelector = System.Func<string,string>;
+using IType = Sybase.Modeling.NMap.Runtime.Reflection.IType;
 
 namespace Sybase.Modeling.NMap.Garmeno
 {
-  [DomainAdapter("garmeno")]
+  [Sybase.Modeling.NMap.Runtime.DomainAdapter("garmeno")]
   public class DomainAdapter : AbstractDomainAdapter<DomainAdapter>, IDomainAdapter2
   {
     public override void Dispose()
@@ -102,7 +103,7 @@ namespace Sybase.Modeling.NMap.Garmeno
           throw new DomainAdapterInitFailedException("invalid domain model moniker: " + metamodelPathOrUrn);
         }
 
-        urm = new Sybase.Core.Url("file://" + path);
+        urm = Sybase.Core.Url.Create("file://" + path);
       }
 
       return urm;

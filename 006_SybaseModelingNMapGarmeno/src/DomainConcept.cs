@@ -262,7 +262,7 @@ namespace Sybase.Modeling.NMap.Garmeno
 							// Every reference on the opposite role whose structure is a class
 							// yields a child concept; the same feature may be listed under several
 							// children.
-							foreach (var embedding in IRelationshipHelper.GetOppositeRole(feature.Role).References.Where(r => r.Structure is IClass))
+							foreach (var embedding in IRelationshipRole_ExtensionMethods.GetOppositeRole(feature.Role).References.Where(r => r.Structure is IClass))
 							{
 								DomainConcept childConcept = FromIClass(DomainAdapter, (IClass)embedding.Structure);
 								List<IReference> embeddings = null;

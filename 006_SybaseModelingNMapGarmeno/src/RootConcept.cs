@@ -1,5 +1,4 @@
 using Sybase.Modeling.NMap.Runtime;
-using Sybase.Modeling.NMap.Runtime.ComponentModel;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -34,6 +34,20 @@ namespace Sybase.Core
             return (text != null && text.StartsWith("urn:", StringComparison.OrdinalIgnoreCase)) ? (Urm)Urn.Create(text) : Url.Create(text);
         }
 
+        public static bool TryCreate(string text, out Urm urm)
+        {
+            try
+            {
+                urm = Create(text);
+                return true;
+            }
+            catch (Exception e) when (e is FormatException || e is ArgumentNullException)
+            {
+                urm = null;
+                return false;
+            }
+        }
+
         public override string ToString()
         {
             return this.text;

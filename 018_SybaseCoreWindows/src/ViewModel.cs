@@ -8,7 +8,7 @@ namespace Sybase.Core.Windows
     /// <summary>
     /// Represents the base class for view models whose state is kept by <see cref="ManagedStateObject"/>.
     /// </summary>
-    public abstract class ViewModel : ManagedStateObject, IViewModel
+    public abstract class ViewModel : BindableObject, IViewModel
     {
         protected new class Metadata : ManagedStateObject.Metadata
         {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 
-using Sybase.Modeling.Garmeno.Exceptions;
 using Sybase.Modeling.Garmeno.ServiceProvider;
 
 namespace Sybase.Modeling.Garmeno.Emf
@@ -166,12 +165,22 @@ namespace Sybase.Modeling.Garmeno.Emf
 		public override void Save( string path, Encoding encoding )
 		{
             // use resource.save(), instead of CreateStream()
-			var uri = org.eclipse.emf.common.util.URI.createFileURI( path );
+			var uri = path == null ? resource.getURI() : org.eclipse.emf.common.util.URI.createFileURI( path );
 			var converter = new org.eclipse.emf.ecore.resource.impl.URIConverterImpl();
 			var outputStream = converter.createOutputStream( uri );
 
-			// Null options means the resource's default save options are used.
-			resource.save( outputStream, null );
+			// The options carry the encoding; the resource's defaults apply to the rest.
+			var options = new java.util.HashMap();
+			if( encoding != null )
+				options.put( org.eclipse.emf.ecore.xmi.XMLResource.OPTION_ENCODING, encoding.WebName );
+			try
+			{
+				resource.save( outputStream, options );
+			}
+			finally
+			{
+				outputStream.close();
+			}
 		}
 		#endregion GarmenoEmf_Model
 

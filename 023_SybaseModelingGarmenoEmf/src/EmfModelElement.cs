@@ -8,6 +8,7 @@ using Sybase.Core.ComponentModel;
 using Sybase.Modeling.Garmeno.Emf.Ecore;
 using Sybase.Modeling.Garmeno.Reflection;
 using Sybase.Modeling.Garmeno.ServiceProvider;
+using Enum = System.Enum;
 
 namespace Sybase.Modeling.Garmeno.Emf
 {

@@ -5,13 +5,11 @@ namespace Sybase.Modeling.Garmeno.Emf
     using System.Security.Cryptography;
     using Sybase.Core.Collections;
     using Sybase.Core.Diagnostics;
-    using Sybase.Core.Environment;
     using Sybase.Core.Text;
     using Sybase.Core.Util;
     using Sybase.Modeling.Garmeno.Emf.Ecore;
     using Sybase.Modeling.Garmeno.Reflection;
     using Sybase.Modeling.Garmeno.ServiceProvider;
-    using Sybase.Modeling.Garmeno.Serialization;
 
     public sealed partial class EmfModelType : ModelType<IEcoreModel>
     {
@@ -32,7 +30,7 @@ namespace Sybase.Modeling.Garmeno.Emf
         {
         }
 
-        internal EmfModelType(string modelFileExtension, Type factoryType, IEcoreModel ecoreModel, bool isMOFModel)
+        internal EmfModelType(string modelFileExtension, Type factoryType, IEcoreModel ecoreModel, bool isMOFModel = false)
         {
             // A null or empty extension is skipped, so a type can start with none; more come from
             // AddFileExtension.

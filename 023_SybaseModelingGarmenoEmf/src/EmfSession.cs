@@ -9,6 +9,7 @@ using Sybase.Modeling.Garmeno.ServiceProvider.Notifications;
 using Sybase.Modeling.Garmeno.ServiceProvider.Transactions;
 using EObject = org.eclipse.emf.ecore.EObject;
 using EPackage = org.eclipse.emf.ecore.EPackage;
+using Resource = org.eclipse.emf.ecore.resource.Resource;
 
 namespace Sybase.Modeling.Garmeno.Emf {
   /// <summary>

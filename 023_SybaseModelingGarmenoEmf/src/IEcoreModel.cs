@@ -2,16 +2,12 @@ using System;
 using org.eclipse.emf.common.util;
 using org.eclipse.emf.ecore;
 using org.eclipse.emf.ecore.resource;
-using Sybase.Collections;
 using Sybase.Core;
 using Sybase.Core.ComponentModel;
-using Sybase.Modeling.Garmeno.Constraints;
-using Sybase.Modeling.Garmeno.Expressions;
 using Sybase.Modeling.Garmeno.Notifications;
 using Sybase.Modeling.Garmeno.ServiceProvider;
 using Sybase.Modeling.Garmeno.ServiceProvider.Notifications;
 using Sybase.Modeling.Garmeno.ServiceProvider.Transactions;
-using Sybase.Modeling.Garmeno.Statements;
 using Type = System.Type;
 namespace Sybase.Modeling.Garmeno.Emf {
   /// <summary>

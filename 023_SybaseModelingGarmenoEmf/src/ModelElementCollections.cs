@@ -148,7 +148,7 @@ namespace Sybase.Modeling.Garmeno.Emf
         }
     }
 
-    public class EmfModelElementContainerCollection : EmfModelElementCollection, IModelElementContainerCollection
+    public class EmfModelElementContainerCollection : EmfModelElementCollection, IModelElementContainerCollection_
     {
         public EmfModelElementContainerCollection(EmfModelElement element, Reference reference, int featureId)
             : base(element, reference, featureId)

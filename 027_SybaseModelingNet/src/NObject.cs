@@ -139,6 +139,7 @@ namespace Sybase.Modeling.Net
 				{
 				}
 
+				public MemberHandle( ObservableState owner, NProperty property ) : this( owner, property.Handler ) { }
 				public MemberHandle( ObservableState owner, NMemberHandler handler )
 					: base( handler.MemberName )
 				{

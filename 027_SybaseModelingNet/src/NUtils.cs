@@ -177,7 +177,7 @@ namespace Sybase.Modeling.Net
             }
             return nobject.GetContainer();
         }
-        public static object GetContainer(object instanceOrPart, out NCollection containment)
+        public static object GetContainer(this object instanceOrPart, out NCollection containment)
         {
             containment = null;
             var nobject = NInternalUtils.GetNObject(instanceOrPart);

@@ -469,6 +469,7 @@ namespace Sybase.Modeling.Net.Constraints {
 		/// that supply a fixed argument type. A null argumentType requires a parameterless
 		/// constructor. Otherwise it requires a one-argument constructor of exactly that type.
 		/// </summary>
+		public ValueProviderAttribute(Type valueProvider) : this(valueProvider, null, null) { }
 		protected ValueProviderAttribute(Type valueProvider, Type argumentType, object argument) {
 			if(valueProvider == null)
 				throw new ArgumentNullException("valueProvider");

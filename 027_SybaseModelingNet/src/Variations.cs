@@ -442,6 +442,7 @@ namespace Sybase.Modeling.Net.Constraints {
 		/// Validation mirrors ValueProviderAttribute. A null argumentType needs a parameterless
 		/// constructor, and typeof(Enum) accepts any single-enum-parameter constructor.
 		/// </summary>
+		public ObjectProviderAttribute(Type objectProvider) : this(objectProvider, null, null) { }
 		protected ObjectProviderAttribute(Type objectProvider, Type argumentType, object argument) {
 			if(objectProvider == null)
 				throw new ArgumentNullException("objectProvider");

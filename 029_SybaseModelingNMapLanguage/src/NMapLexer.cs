@@ -113,6 +113,8 @@ namespace Sybase.Modeling.NMap.Language
             {
                 int start = input.Index;
                 while (input.LA(1) == '_' || IsDigit(input.LA(1)) || (input.LA(1) > 0 && char.IsLetter((char)input.LA(1)))) input.Consume();
+                // "Name+" (extended property, created collection) keeps its '+'; "Name+=" does not.
+                if (input.LA(1) == '+' && input.LA(2) != '=') input.Consume();
                 int type;
                 state.type = Keywords.TryGetValue(input.Substring(start, input.Index - start), out type) ? type : P.Identifier;
             }

@@ -11,5 +11,10 @@ namespace Sybase.Modeling.NMap.Runtime {
 		Create = 0x1,
 		Validate = 0x2,
 		Label = 0x4,
+		// the names the pd adapter's writer reads the same bits by; ReuseOnly marks a nested call
+		Add = Create,
+		Assert = Validate,
+		Shortcut = Label,
+		ReuseOnly = 0x8,
 	}
 }

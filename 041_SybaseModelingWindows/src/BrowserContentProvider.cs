@@ -29,16 +29,16 @@ namespace Sybase.Modeling.Windows
                 {
                     bool skipChildren = false;
 
-                    switch (childObject.GetUIBrowsableState())
+                    switch (UIUtils.GetUIBrowsableState(childObject))
                     {
                         // Only Default children become nodes. DontExpand hides the child and its
                         // subtree. Any other state hides the child but still lets traversal reach
                         // its descendants, which can then appear here.
-                        case UIBrowsableState.Default:
+                        case UIBrowsableState.Browsable:
                             children.Add(GetChildElement(childObject, element, collection));
                             break;
 
-                        case UIBrowsableState.DontExpand:
+                        case UIBrowsableState.Skip:
                             skipChildren = true;
                             break;
 
@@ -48,7 +48,7 @@ namespace Sybase.Modeling.Windows
                     return skipChildren;
                 };
 
-            GetObject(element).TraverseSubtree(traverseMemberCallback);
+            NUtils.TraverseSubtree(GetObject(element), traverseMemberCallback);
             return children;
         }
 
@@ -61,17 +61,17 @@ namespace Sybase.Modeling.Windows
             bool hasChildren = false;
             // The condition is checked before each visit, so traversal ends once one visible child
             // is found.
-            return GetObject(element).TraverseSubtreeWhile(
+            return NUtils.TraverseSubtreeWhile(GetObject(element),
                 () => { return !hasChildren; },
                 child =>
                 {
                     bool skipChildren = false;
-                    switch (child.GetUIBrowsableState())
+                    switch (UIUtils.GetUIBrowsableState(child))
                     {
-                        case UIBrowsableState.Default:
+                        case UIBrowsableState.Browsable:
                             hasChildren = true;
                             break;
-                        case UIBrowsableState.DontExpand:
+                        case UIBrowsableState.Skip:
                             skipChildren = true;
                             break;
                         default:
@@ -110,7 +110,7 @@ namespace Sybase.Modeling.Windows
                     // transaction is disposed without a commit.
                     if (success)
                     {
-                        transaction.SafeCommit();
+                        transaction?.Commit();
                     }
                 }
             }
@@ -130,7 +130,7 @@ namespace Sybase.Modeling.Windows
             var contentProvider = this;
             object obj = contentProvider.GetObject(element);
 
-            return ImageToImageSourceConverter.Convert(obj.GetImage());
+            return ImageToImageSourceConverter.Convert(UIUtils.GetImage(obj));
         }
 
         public virtual string GetText(object element)

@@ -1,10 +1,7 @@
 using Sybase.Core;
 using Sybase.Core.Windows;
-using Sybase.Core.Resources.Platform.Commands;
 using Sybase.Core.Resources;
 using Sybase.Core.Windows.Model;
-using Sybase.Modeling.ComponentModel;
-using Sybase.Modeling.ComponentModel.Resources;
 using Sybase.Core.ComponentModel;
 using Sybase.Modeling.Net.Reflection;
 using Sybase.Modeling.Net;

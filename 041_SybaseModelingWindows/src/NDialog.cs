@@ -5,7 +5,6 @@ using System.Windows.Controls;
 using System.Resources;
 using Sybase.Core;
 using Sybase.Core.Windows;
-using Sybase.Core.Windows.CLRBinding;
 using Sybase.Core.Windows.Model;
 using Sybase.Core.Windows.Resources;
 using Sybase.Core.Resources;
@@ -14,7 +13,6 @@ using Sybase.Core.Platform.Shell;
 using Sybase.Core.Text;
 using Sybase.Modeling.Net;
 using Sybase.Modeling.Net.Reflection;
-using Sybase.Modeling.ComponentModel;
 using Sybase.Modeling.Data.Expressions;
 using Sybase.Modeling.Windows.Resources;
 
@@ -132,7 +130,7 @@ namespace Sybase.Modeling.Windows
         {
             switch (button)
             {
-                case DialogButton.OK:
+                case DialogButton.Ok:
                     try
                     {
                         // The transaction commits even if OnOk throws, so changes made before the

@@ -4,8 +4,6 @@ using Sybase.Core.ComponentModel;
 using Sybase.Modeling.Net;
 using Sybase.Core.Platform;
 using Sybase.Core.Util;
-using Sybase.Core.Windows.Platform;
-using Sybase.Core.Windows.Platform.Shell;
 
 namespace Sybase.Modeling.Windows
 {

@@ -3,6 +3,7 @@ using Sybase.Core;
 using Sybase.Core.Windows;
 using Sybase.Core.ComponentModel;
 using Sybase.Core.Resources;
+using Sybase.Modeling.Net;
 
 namespace Sybase.Modeling.Windows
 {

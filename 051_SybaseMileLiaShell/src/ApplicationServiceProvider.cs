@@ -21,6 +21,9 @@ using Sybase.MileLia.Shell.UI.Customization;
 
 using Sybase.Core.Diagnostics;
 using Sybase.MileLia.Core.Settings;
+using Sybase.MileLia.Core;
+using Sybase.MileLia.Shell.ApplicationPlugin;
+using Sybase.Core.Shell.Services;
 
 namespace Sybase.MileLia.Shell
 {
@@ -51,6 +54,7 @@ namespace Sybase.MileLia.Shell
 		private OutputLogService outputLogService;
 		private ProgressService progressService;
 		private DialogsService dialogsService;
+		private DialogService dialogService;
 		private ShellCommandManager commandManager;
 		private ShellCommandLineProcessor commandLineProcessor;
 
@@ -151,7 +155,35 @@ namespace Sybase.MileLia.Shell
 
 			// instantiate all services
 			commandManager = new ShellCommandManager();
+			jobService = new JobService();
+			shellDocumentService = new DocumentManager();
+			shellMenuService = new MenuService();
+			outputLogService = new OutputLogService();
+			progressService = new ProgressService(this);
+			dialogService = new DialogService();
         }
+
+		/// <summary>
+		/// The shell's own services, the docking adapter of the main window, then those taken from
+		/// the started plugins; other requests go to the base handler.
+		/// </summary>
+		public override object GetService(Type serviceType)
+		{
+			if (serviceType == typeof(IShellServiceProvider))
+				return this;
+			var adapter = MainWindowCommandWrapper.DockManagerAdapter;
+			if (shellSelectionService == null && adapter != null)
+				shellSelectionService = new SelectionService(adapter);
+			foreach (var service in new object[] { jobService, shellDocumentService, shellSelectionService, shellMenuService,
+				outputLogService, progressService, dialogService, DialogsService, adapter, commandManager, commandLineProcessor,
+				WithdrawableSingleton<PluggedStatusIndicatorService>.Instance, ToolBoxView.Instance, persistenceService,
+				uiUpdateService, helpService, rbuiService, lockIdleService })
+			{
+				if (service != null && serviceType.IsInstanceOfType(service))
+					return service;
+			}
+			return base.GetService(serviceType);
+		}
         #endregion
 
         #region Shell services

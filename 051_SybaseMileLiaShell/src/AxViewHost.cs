@@ -1,5 +1,5 @@
 using PdPlugout;
-using Plugout;
+using static Sybase.MileLia.Shell.Plugout;
 using Sybase.Core.Diagnostics;
 using Sybase.MileLia.Core;
 using Sybase.MileLia.Core.InteropServices.Ole;

@@ -5,7 +5,6 @@ using System.Windows;
 using System.Linq;
 using Sybase.MileLia.Core;
 using Sybase.Core.Windows;
-using Sybase.Core.Windows.Forms;
 using Sybase.MileLia.Shell.Plugin.Legacy;
 using Sybase.Core.Platform.Shell;
 using Sybase.Core.Diagnostics;

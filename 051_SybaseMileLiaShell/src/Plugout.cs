@@ -104,7 +104,7 @@ namespace Sybase.MileLia.Shell
 					// and only once. Otherwise a new ShellApplication is created whose main window
 					// is a hidden window owned by the host's top window.
 					if (Check.IsNull (ApplicationServiceProvider.Instance))
-						new ApplicationServiceProvider (OwnedByExternalApp: true);
+						new ApplicationServiceProvider (isRunningInProc: true);
 				}
 				else
 				{
@@ -1477,7 +1477,7 @@ namespace Sybase.MileLia.Shell
 				// The wrapper is released without destroying the native window. The view's entry
 				// stays in the map, so it can be added again.
 				if (dockInfo.ActiveX != null)
-					dockInfo.ActiveX.Dispose (destroyWindow: false);
+					dockInfo.ActiveX.Dispose (isDisposing: false);
 
 				dockInfo.ActiveX = null;
 				dockInfo.View = null;

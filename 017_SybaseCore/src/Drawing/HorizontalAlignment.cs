@@ -30,6 +30,7 @@ namespace Sybase.Core.Drawing
         /// Aligns text to the sides of the text box.
         /// </summary>
         [LocalizedDisplayName("alignment_value_Stretch", typeof(Localized))]
-        Stretch = 3
+        Stretch = 3,
+        Start = Left, None = 4
     }
 }

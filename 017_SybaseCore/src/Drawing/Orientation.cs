@@ -18,6 +18,7 @@ namespace Sybase.Core.Drawing
         /// Page is oriented horizontally.
         /// </summary>
         [LocalizedDisplayName("orientation_value_Horizontal", typeof(Localized))]
-        Horizontal = 1
+        Horizontal = 1,
+        Portrait = Vertical, Landscape = Horizontal
     }
 }

@@ -32,6 +32,7 @@ namespace Sybase.Core.Drawing
         /// Justifies the text in the text box.
         /// </summary>
         [LocalizedDisplayName("textalignment_value_Justify", typeof(Localized))]
-        Justify = 3
+        Justify = 3,
+        Start = Left, End = Right
     }
 }

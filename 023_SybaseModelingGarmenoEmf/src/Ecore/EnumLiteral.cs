@@ -2,12 +2,9 @@ namespace Sybase.Modeling.Garmeno.Emf.Ecore
 {
     using Sybase.Core.Collections;
     using Sybase.Core.ComponentModel;
-    using Sybase.Core.EventDispatching;
     using Sybase.Core.Util;
-    using Sybase.Modeling.Garmeno.Initializer;
     using Sybase.Modeling.Garmeno.Notifications;
     using Sybase.Modeling.Garmeno.Reflection;
-    using Sybase.Modeling.Garmeno.Serialization;
     using Sybase.Modeling.Garmeno.ServiceProvider;
 
     /// <summary>

@@ -6,8 +6,6 @@ namespace Sybase.Modeling.Garmeno.Emf.Ecore
     using System.Linq;
     using Sybase.Core.ComponentModel;
     using Sybase.Core.Diagnostics;
-    using Sybase.Core.Environment;
-    using Sybase.Modeling.Garmeno.Internal.Reflection;
     using Sybase.Modeling.Garmeno.Notifications;
     using Sybase.Modeling.Garmeno.Reflection;
 

@@ -11,10 +11,9 @@ using Sybase.Modeling.Net;
 using Sybase.Core;
 using Sybase.Core.ComponentModel;
 using Sybase.Core.ComponentModel.UI;
-using Sybase.Core.ComponentModel.ManagedStateObject;
 using Sybase.Core.Collections.ObjectModel;
-using Sybase.Core.Collections.Specialized;
 using Sybase.Core.Windows;
+using ObjectComparison = Sybase.Core.ObjectComparison;
 
 namespace Sybase.Modeling.Windows.Expressions
 {
@@ -121,7 +120,7 @@ namespace Sybase.Modeling.Windows.Expressions
                             // Items missing from the list sort after every real index. For
                             // example, with 3 checked items, a missing one gets key 3, past
                             // indices 0 to 2.
-                            var index = unconstrainedListExpression.IndexOf(i.Value, null);
+                            var index = unconstrainedListExpression.IndexOf(i.Value, (IScopeDescriptor)null);
                             // Items that are not in the list item go to the end.
                             return index == -1 ? count : index;
                         }
@@ -129,7 +128,7 @@ namespace Sybase.Modeling.Windows.Expressions
                 }
 
                 return items;
-            }, false, ObjectComparison.Equality);
+            }, false, ObjectComparison.ObjectEquals);
 
         /// <summary>
         /// Gets the list of unselected items.
@@ -142,7 +141,7 @@ namespace Sybase.Modeling.Windows.Expressions
                 return AvailableItems
                         .OrderBy(e => e.DisplayName)
                         .Where(e => !e.IsChecked);
-            }, false, ObjectComparison.Equality);
+            }, false, ObjectComparison.ObjectEquals);
 
         /// <summary>
         /// Gets the list of available items.
@@ -187,7 +186,7 @@ namespace Sybase.Modeling.Windows.Expressions
                                     DisplayName = displayName,
                                     Description = description ?? String.Empty,
                                     Value = value,
-                                    IsChecked = this.unconstrainedListExpression.Contains(value, null),
+                                    IsChecked = this.unconstrainedListExpression.Contains(value, (IScopeDescriptor)null),
                                     // Handle the one to one case.
                                     IsEnabled = this.unconstrainedListExpression.
                                         Cast<object>().

@@ -3,8 +3,6 @@ using Sybase.Core.ComponentModel;
 using Sybase.Core.Windows;
 using Sybase.Modeling.Net.Reflection;
 using Sybase.Modeling.Net;
-using Sybase.Core.ComponentModel.ManagedStateObject;
-using Sybase.Modeling.ComponentModel;
 
 namespace Sybase.Modeling.Windows.Expressions
 {
@@ -13,6 +11,14 @@ namespace Sybase.Modeling.Windows.Expressions
     /// </summary>
     public class StringValueEditor : ValueDataTemplateProvider<StringValue>
     {
+        /// <summary>
+        /// The inline editor edits the context's Value with the template of this assembly's theme.
+        /// </summary>
+        public StringValueEditor()
+            : base("/Sybase.Modeling.Windows;component/themes/aero.normalcolor.xaml", inlineEditorTemplateKey: "ValueInlineEditorTemplate")
+        {
+        }
+
         /// <summary>
         /// When overridden by a derived class, gets the inline editor context.
         /// </summary>

@@ -15,6 +15,14 @@ namespace Sybase.Modeling.Windows.Expressions
     public class TemplateExpressionEditor : ValueDataTemplateProvider<TemplateExpression>
     {
         /// <summary>
+        /// The inline editor edits the context's Value with the template of this assembly's theme.
+        /// </summary>
+        public TemplateExpressionEditor()
+            : base("/Sybase.Modeling.Windows;component/themes/aero.normalcolor.xaml", inlineEditorTemplateKey: "ValueInlineEditorTemplate")
+        {
+        }
+
+        /// <summary>
         /// Gives no inline editor for expressions outside a session, because EditingContext throws
         /// when the instance has no session.
         /// </summary>

@@ -168,7 +168,7 @@ namespace Sybase.MileLia.Core.Settings {
           return applicatioMajorVersion;
 
         // The first token of the version, e.g. "16.5.2" gives "16".
-        applicatioMajorVersion = AppDomain.CurrentDomain.GetApplicationVersion().GetFirstPart(delims: new char[] { ' ', ',', ';', '.' });
+        applicatioMajorVersion = AppDomain.CurrentDomain.GetApplicationVersion().GetFirstPart(separator: new char[] { ' ', ',', ';', '.' });
         return applicatioMajorVersion;
       }
     }
@@ -185,7 +185,7 @@ namespace Sybase.MileLia.Core.Settings {
         // version without delimiter throws here.
         version = version.Substring(ApplicationMajorVersion.Length + 1); // retrieve 1v<.5.2.4>
         if (!string.IsNullOrEmpty(version))
-          applicatioMinorVersion = version.GetFirstPart(delims: new char[] { ' ', ',', ';', '.' });
+          applicatioMinorVersion = version.GetFirstPart(separator: new char[] { ' ', ',', ';', '.' });
         // Defaults to "0" so folder names always have a minor part.
         if (string.IsNullOrEmpty(applicatioMinorVersion))
           applicatioMinorVersion = "0";
@@ -258,7 +258,7 @@ namespace Sybase.MileLia.Core.Settings {
         if (applicationProductNameWithoutVersion != null)
           return applicationProductNameWithoutVersion;
 
-        applicationProductNameWithoutVersion = AppDomain.CurrentDomain.GetApplicationProductName().GetFirstPart(delims: new char[] { ' ', ',', ';', '.' });
+        applicationProductNameWithoutVersion = AppDomain.CurrentDomain.GetApplicationProductName().GetFirstPart(separator: new char[] { ' ', ',', ';', '.' });
         return applicationProductNameWithoutVersion;
       }
     }
@@ -321,7 +321,7 @@ namespace Sybase.MileLia.Core.Settings {
         if (applicationRootKey != null)
           return applicationRootKey;
 
-        var appName = AppDomain.CurrentDomain.GetApplicationCompanyName().GetFirstPart(delims: new char[] { ' ', ',', ';', '.' });
+        var appName = AppDomain.CurrentDomain.GetApplicationCompanyName().GetFirstPart(separator: new char[] { ' ', ',', ';', '.' });
         applicationRootKey = @"Software\" + appName + @"\" + ApplicationProductName;
         return applicationRootKey;
       }

@@ -1,5 +1,3 @@
-using Sybase.MileLia.Core.Modules;
-using Sybase.MileLia.Core.ProductCommands;
 using Sybase.MileLia.Core.UIModel;
 
 namespace Sybase.MileLia.Core.UIModel {
@@ -9,7 +7,9 @@ namespace Sybase.MileLia.Core.UIModel {
 	public enum CommandDisplayModeEnum {
 		ImageAndText,
 		TextOnly,
-		ImageOnly
+		ImageOnly,
+		None,
+		IconLabelOrIconOnlyIfNoLabel
 	}
 
 

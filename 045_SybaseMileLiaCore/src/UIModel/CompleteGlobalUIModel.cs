@@ -9,12 +9,12 @@ using Sybase.Core;
 using Sybase.Core.Diagnostics;
 using Sybase.Core.IO.Compression;
 using Sybase.MileLia.Core.Commands;
-using Sybase.MileLia.Core.Resources.Localized;
+using Sybase.MileLia.Core.Resources;
 using Sybase.MileLia.Core.Settings;
 
 namespace Sybase.MileLia.Core.UIModel
 {
-    public class CompleteGlobalUIModel : UIModelCollection, IUIModelFactory
+    public class CompleteGlobalUIModel : UIModelCollection, IUIModelCollection, IUIModelFactory
     {
         private int newMenusCounter = 0;
         private CustomArchiveFile compressedCommandModel = null;

@@ -1,6 +1,5 @@
 using System.Windows;
 using Sybase.Core.Collections.ObjectModel;
-using Sybase.Core.Logging;
 using Sybase.Core.Windows;
 using Sybase.MileLia.Core.Commands;
 using Sybase.MileLia.Core.Resources;

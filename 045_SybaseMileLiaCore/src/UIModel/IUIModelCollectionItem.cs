@@ -1,7 +1,4 @@
 using System.ComponentModel;
-using Sybase.MileLia.Core.UITools;
-using Sybase.MileLia.Core.UMEstimation;
-using Sybase.MileLia.Core.Util;
 namespace Sybase.MileLia.Core.UIModel
 {
     /// <summary>

@@ -1,8 +1,4 @@
 using System.Windows.Input;
-using Sybase.MileLia.Core.Util;
-using Sybase.MileLia.Core.UMEstimation;
-using Sybase.MileLia.Core.UITools;
-using Sybase.MileLia.Core.UIModel.Obsolete;
 
 namespace Sybase.MileLia.Core.UIModel
 {

@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using Sybase.MileLia.Core.InteropServices.Debug;
-using Sybase.MileLia.Core.Util;
 
 namespace Sybase.MileLia.Core.UIModel {
 	public interface IUIModelDockableView : IUIModelModuleWindow, IUIModelNamedElement {

@@ -1,6 +1,3 @@
-using Sybase.MileLia.Core.Callback;
-using Sybase.MileLia.Core.Modules;
-using Sybase.MileLia.Core.Util;
 
 namespace Sybase.MileLia.Core.UIModel {
 	/// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Diagnostics;
-using Sybase.MileLia.Core.Util;
 
 namespace Sybase.MileLia.Core.UIModel
 {

@@ -84,7 +84,15 @@ namespace Sybase.MileLia.Core.UIModel
         /// <summary>
         /// CreatedbyUser is a separate bit from Created (4); setting one does not set the other.
         /// </summary>
-        CreatedbyUser = 0x1000
+        CreatedbyUser = 0x1000,
+
+        NewItem = CreatedbyUser,
+        Hidden = Visibility,
+        NotRemovable = 0x2000,
+        GotFocusHandler = 0x4000,
+        UICustomization = 0x8000,
+        Removed = 0x20000,
+        Empty = 0x40000
     }
 
     public enum UIModelDockSide
@@ -139,9 +147,9 @@ namespace Sybase.MileLia.Core.UIModel
         /// case.
         /// </summary>
         Object CreateTreeNode(Object container, string name, string text, String optionalAvailabiltyOverride = null);
-        Object CreateGroup(Object container, string name, string text, Boolean isSorted);
+        Object CreateGroup(Object container, string name, string text, Boolean isSorted = false);
         Object CreateBar(Object container, string name, Boolean isDefaultVisible, string text);
-        Object CreateCommand(Object container, string name, string userData, string text, string tooltip, string keyBinding, string keyCaption, string availability, string iconFile, string dynamicCmndsGrouping, Boolean hasDynamicCaption, Boolean isCheckable);
+        Object CreateCommand(Object container, string name, string userData, string text, string tooltip, string keyBinding, string keyCaption, string availability, string iconFile, string dynamicCmndsGrouping = "", Boolean hasDynamicCaption = false, Boolean isCheckable = false);
         Object CreateInsertionPoint(Object container, string name, String insertionPointName);
         Object CreateDocumentFileFormat(Object module, string fileExtension, bool canCreateNew, bool canCreateFromMainMenu, bool canCreateFromContextualMenu, bool creationIsConditonal, bool hasListOfFirstEditorType);
         /// <summary>

@@ -3,12 +3,6 @@ using System.Windows;
 using System.Xml.Serialization;
 using Sybase.MileLia.Core.Commands;
 using Sybase.MileLia.Core.Contexts;
-using Sybase.MileLia.Core.ModelCollections;
-using Sybase.MileLia.Core.RepositoryCommands;
-using Sybase.MileLia.Core.TestUtil;
-using Sybase.MileLia.Core.UITools;
-using Sybase.MileLia.Core.UMEstimation;
-using Sybase.MileLia.Core.Util;
 
 namespace Sybase.MileLia.Core.UIModel {
 	/// <summary>

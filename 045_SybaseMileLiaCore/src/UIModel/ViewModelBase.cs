@@ -78,9 +78,9 @@ namespace Sybase.MileLia.Core.UIModel {
       #region Metadata externalization
       protected class Metadata : ManagedStateObject.Metadata {
          public readonly ManagedStateObject.PropertyHandle Text =
-            new ManagedStateObject.PropertyHandle("Text", ManagedStateObject.PropertyFlags.Default);
+            new ManagedStateObject.PropertyHandle("Text", ManagedStateObject.PropertyFlags.None);
          public readonly ManagedStateObject.PropertyHandle Visible =
-            new ManagedStateObject.PropertyHandle("Visible", ManagedStateObject.PropertyFlags.Default);
+            new ManagedStateObject.PropertyHandle("Visible", ManagedStateObject.PropertyFlags.None);
          protected internal readonly static Metadata instance = new Metadata();
       }
       protected override ManagedStateObject.Metadata ObjectMetadata {
@@ -220,9 +220,9 @@ namespace Sybase.MileLia.Core.UIModel {
       #region Metadata externalization
       protected class Metadata : ModelViewModel<IUIModelCollection>.Metadata {
          public readonly ManagedStateObject.PropertyHandle Children =
-            new ManagedStateObject.PropertyHandle("Children", ManagedStateObject.PropertyFlags.Default);
+            new ManagedStateObject.PropertyHandle("Children", ManagedStateObject.PropertyFlags.None);
          public readonly ManagedStateObject.PropertyHandle CoreChildren =
-            new ManagedStateObject.PropertyHandle("CoreChildren", ManagedStateObject.PropertyFlags.Default);
+            new ManagedStateObject.PropertyHandle("CoreChildren", ManagedStateObject.PropertyFlags.None);
          protected internal readonly static new Metadata instance = new Metadata();
       }
       protected override ManagedStateObject.Metadata ObjectMetadata {
@@ -243,7 +243,7 @@ namespace Sybase.MileLia.Core.UIModel {
                ((Metadata)ObjectMetadata).Children,
                this,
 					() => (CoreChildren),
-               ObjectComparison.Reference);
+               ObjectComparison.ReferenceEquals);
          }
       }
 
@@ -372,6 +372,21 @@ namespace Sybase.MileLia.Core.UIModel {
          List<ICommandOrCommandCollectionViewModel> children = new List<ICommandOrCommandCollectionViewModel>();
          ViewModelFactory<F>.ComputeViewModelList(children, model);
          return children;
+      }
+
+      protected static F Filter {
+         get { return ViewModelFactory<F>.Filter; }
+      }
+
+      /// <summary>
+      /// Fills the list with the view models of the model's items; with append, they follow the
+      /// items already in the list.
+      /// </summary>
+      protected static void ComputeViewModelList(List<ICommandOrCommandCollectionViewModel> list, IUIModelCollection model, bool append) {
+         if ( !append ) {
+            list.Clear();
+         }
+         ViewModelFactory<F>.ComputeViewModelList(list, model);
       }
 
       /// <summary>

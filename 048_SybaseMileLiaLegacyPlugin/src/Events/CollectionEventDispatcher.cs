@@ -33,7 +33,7 @@ namespace Sybase.MileLia.LegacyPlugin.Events
 
             // Listeners are looked up by dispid here, while the ByName overloads look them up by
             // collection name.
-            foreach (var listener in GetListeners(ownerObject, collectionDispid))
+            foreach (var listener in GetListeners<ICollectionEventListener>(ownerObject, collectionDispid))
                 listener.OnCollectionInsert(ownerObject, collectionDispid, insertedObject, position);
         }
         public void OnCollectionInsertByName(Object ownerBaseObject, String collectionName, Object insertedBaseObject, Int32 position)
@@ -41,7 +41,7 @@ namespace Sybase.MileLia.LegacyPlugin.Events
             var ownerObject = ownerBaseObject as PdCommon.BaseObject;
             var insertedObject = insertedBaseObject as PdCommon.BaseObject;
 
-            foreach (var listener in GetListeners(ownerObject, collectionName))
+            foreach (var listener in GetListeners<ICollectionEventListener>(ownerObject, collectionName))
                 listener.OnCollectionInsert(ownerObject, collectionName, insertedObject, position);
         }
         public void OnCollectionRemove(Object ownerBaseObject, Int32 collectionDispid, Object removedBaseObject)
@@ -49,7 +49,7 @@ namespace Sybase.MileLia.LegacyPlugin.Events
             var ownerObject = ownerBaseObject as PdCommon.BaseObject;
             var removedObject = removedBaseObject as PdCommon.BaseObject;
 
-            foreach (var listener in GetListeners(ownerObject, collectionDispid))
+            foreach (var listener in GetListeners<ICollectionEventListener>(ownerObject, collectionDispid))
                 listener.OnCollectionRemove(ownerObject, collectionDispid, removedObject);
         }
         public void OnCollectionRemoveByName(Object ownerBaseObject, String collectionName, Object removedBaseObject)
@@ -57,7 +57,7 @@ namespace Sybase.MileLia.LegacyPlugin.Events
             var ownerObject = ownerBaseObject as PdCommon.BaseObject;
             var removedObject = removedBaseObject as PdCommon.BaseObject;
 
-            foreach (var listener in GetListeners(ownerObject, collectionName))
+            foreach (var listener in GetListeners<ICollectionEventListener>(ownerObject, collectionName))
                 listener.OnCollectionRemove(ownerObject, collectionName, removedObject);
         }
 

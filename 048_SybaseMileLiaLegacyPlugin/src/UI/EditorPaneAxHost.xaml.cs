@@ -71,7 +71,7 @@ namespace Sybase.MileLia.LegacyPlugin.UI
             {
                 Sybase.Core.Diagnostics.Local.TraceEnter();
 
-                axHostControl = Sybase.MileLia.Shell.Plugin.Legacy.CustomAxHost.GetAxHostFor(value);
+                axHostControl = CustomAxHost.GetAxHostFor(value);
                 if (axHostControl != null)
                     axHostControl.OuterDisposable = this;
 

@@ -19,7 +19,6 @@ using System.Windows.Forms;
 using Sybase.MileLia.Shell.ApplicationPlugin;
 using Sybase.MileLia.Shell.Properties;
 using Sybase.MileLia.Shell.Plugin;
-using Sybase.MileLia.Shell.Plugin.ModelServices;
 using Sybase.MileLia.Shell.Plugin.ShellServices;
 using Sybase.Core.Platform;
 using System.Windows.Media.Effects;

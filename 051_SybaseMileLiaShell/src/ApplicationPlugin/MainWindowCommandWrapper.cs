@@ -781,7 +781,7 @@ namespace Sybase.MileLia.Shell.ApplicationPlugin
 						{
 							// Saving and applying run as one atomic state change with idle locked,
 							// so the UI does not observe a half-applied customization.
-							using (new ObservableStateAtomicChangeRegion(lockIdle: true, handleIdle: false))
+							using (new ObservableStateAtomicChangeRegion(enable: true, flush: false))
 							{
                                 // now the current possibly dirty customization is transfered to the Shell
                                 persistence.Save(customizationDataFromFile, "");

@@ -17,7 +17,6 @@ using Sybase.MileLia.Shell.Properties;
 using Sybase.Core.Windows.Command;
 using System.IO.IsolatedStorage;
 using System.Windows.Media;
-using Sybase.MileLia.Core.UI;
 using System.Xaml;
 using Sybase.MileLia.Shell.Contexts;
 using Sybase.MileLia.Shell.UI;
@@ -206,7 +205,7 @@ namespace Sybase.MileLia.Shell.Commands
 			get
 			{
 				// Compose store directory name with application name and major version
-				String dirName = Resources.AppName;
+				String dirName = Properties.Resources.AppName;
 				// Only the major version is appended, so minor and build upgrades keep the same
 				// file, e.g. AppName "X" with version 16.5 gives folder "X16".
 				dirName += Assembly.GetExecutingAssembly().GetName().Version.Major.ToString();
@@ -220,7 +219,7 @@ namespace Sybase.MileLia.Shell.Commands
 			if (CompleteGlobalUIModel.Instance == null)
 				return false;
 
-			Sybase.MileLia.Core.UIModel.UIModelCommandInstance commandInstance = CompleteGlobalUIModel.Instance.CreateCommand(container, commandDefinition, executableCommand);
+			Sybase.MileLia.Core.UIModel.UIModelCommandInstance commandInstance = CompleteGlobalUIModel.Instance.CreateCommand(container, commandDefinition, executableCommand) as Sybase.MileLia.Core.UIModel.UIModelCommandInstance;
 			return commandInstance != null;
 		}
 

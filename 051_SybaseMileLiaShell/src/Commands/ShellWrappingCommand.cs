@@ -2,7 +2,6 @@ using System;
 using System.Windows.Input;
 using Sybase.Core;
 using Sybase.MileLia.Core.Commands;
-using Sybase.MileLia.Core.Common;
 using Sybase.MileLia.Core.Contexts;
 using Sybase.MileLia.Core.UIModel;
 using Sybase.MileLia.Shell.ApplicationPlugin;

@@ -11,7 +11,6 @@ using Sybase.Core;
 using Sybase.Core.ComponentModel;
 using Sybase.Core.Util;
 using Sybase.MileLia.Core;
-using Sybase.MileLia.Core.Common;
 using Sybase.MileLia.Core.Contexts;
 using Sybase.MileLia.Core.UIModel;
 using Sybase.MileLia.Shell.ApplicationPlugin;

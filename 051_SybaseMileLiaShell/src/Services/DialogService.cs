@@ -12,7 +12,7 @@ namespace Sybase.MileLia.Shell.Services
 		/// A width or height of zero or less is left to size to content, and the other side is
 		/// fixed with a matching minimum so the window cannot shrink below it.
 		/// </summary>
-		public void ShowDialog(Sybase.Core.Platform.Shell.IDialog dialog, Sybase.Core.Drawing.Size size, string title = null, Sybase.Core.Platform.Shell.WindowStyle windowStyle = Sybase.Core.Platform.Shell.WindowStyle.ThreeDBorderWindow)
+		public void ShowDialog(Sybase.Core.Platform.Shell.IDialog dialog, Sybase.Core.Drawing.Size size, string title = null, Sybase.Core.Platform.Shell.WindowStyle windowStyle = Sybase.Core.Platform.Shell.WindowStyle.Default)
 		{
 			if (dialog == null)
 			{
@@ -58,10 +58,10 @@ namespace Sybase.MileLia.Shell.Services
 			// is shown.
 			switch (windowStyle)
 			{
-			case Sybase.Core.Platform.Shell.WindowStyle.ThreeDBorderWindow:
+			case Sybase.Core.Platform.Shell.WindowStyle.Default:
 				dialogWindow.WindowStyle = System.Windows.WindowStyle.ThreeDBorderWindow;
 				break;
-			case Sybase.Core.Platform.Shell.WindowStyle.SingleBorderWindow:
+			case Sybase.Core.Platform.Shell.WindowStyle.SingleBorder:
 				dialogWindow.WindowStyle = System.Windows.WindowStyle.SingleBorderWindow;
 				break;
 			case Sybase.Core.Platform.Shell.WindowStyle.ToolWindow:
@@ -97,15 +97,15 @@ namespace Sybase.MileLia.Shell.Services
 			return openFileDialogResult;
 		}
 
-		public Sybase.Core.Platform.Shell.MessageBoxResult ShowMessage(string text, string title = null, Sybase.Core.Platform.Shell.MessageBoxButtons buttons = Sybase.Core.Platform.Shell.MessageBoxButtons.OK, Sybase.Core.Platform.Shell.MessageBoxIcon icon = Sybase.Core.Platform.Shell.MessageBoxIcon.None)
+		public Sybase.Core.Platform.Shell.MessageBoxResult ShowMessage(string text, string title = null, Sybase.Core.Platform.Shell.MessageBoxButtons buttons = Sybase.Core.Platform.Shell.MessageBoxButtons.Ok, Sybase.Core.Platform.Shell.MessageBoxIcon icon = Sybase.Core.Platform.Shell.MessageBoxIcon.None)
 		{
 			System.Windows.MessageBoxButton buttons2;
 			switch (buttons)
 			{
-			case Sybase.Core.Platform.Shell.MessageBoxButtons.OK:
+			case Sybase.Core.Platform.Shell.MessageBoxButtons.Ok:
 				buttons2 = System.Windows.MessageBoxButton.OK;
 				break;
-			case Sybase.Core.Platform.Shell.MessageBoxButtons.OKCancel:
+			case Sybase.Core.Platform.Shell.MessageBoxButtons.OkCancel:
 				buttons2 = System.Windows.MessageBoxButton.OKCancel;
 				break;
 			case Sybase.Core.Platform.Shell.MessageBoxButtons.YesNo:
@@ -123,16 +123,16 @@ namespace Sybase.MileLia.Shell.Services
 			case Sybase.Core.Platform.Shell.MessageBoxIcon.None:
 				icon2 = System.Windows.MessageBoxImage.None;
 				break;
-			case Sybase.Core.Platform.Shell.MessageBoxIcon.Asterisk:
+			case Sybase.Core.Platform.Shell.MessageBoxIcon.Information:
 				icon2 = System.Windows.MessageBoxImage.Asterisk;
 				break;
 			case Sybase.Core.Platform.Shell.MessageBoxIcon.Question:
 				icon2 = System.Windows.MessageBoxImage.Question;
 				break;
-			case Sybase.Core.Platform.Shell.MessageBoxIcon.Exclamation:
+			case Sybase.Core.Platform.Shell.MessageBoxIcon.Warning:
 				icon2 = System.Windows.MessageBoxImage.Exclamation;
 				break;
-			case Sybase.Core.Platform.Shell.MessageBoxIcon.Hand:
+			case Sybase.Core.Platform.Shell.MessageBoxIcon.Error:
 				icon2 = System.Windows.MessageBoxImage.Hand;
 				break;
 			default:
@@ -143,7 +143,7 @@ namespace Sybase.MileLia.Shell.Services
 			switch (messageBoxResult)
 			{
 			case System.Windows.MessageBoxResult.OK:
-				return Sybase.Core.Platform.Shell.MessageBoxResult.OK;
+				return Sybase.Core.Platform.Shell.MessageBoxResult.Ok;
 			case System.Windows.MessageBoxResult.Cancel:
 				return Sybase.Core.Platform.Shell.MessageBoxResult.Cancel;
 			case System.Windows.MessageBoxResult.Yes:
@@ -152,7 +152,7 @@ namespace Sybase.MileLia.Shell.Services
 				return Sybase.Core.Platform.Shell.MessageBoxResult.No;
 			// Any result other than OK, Cancel, Yes or No is reported as OK.
 			default:
-				return Sybase.Core.Platform.Shell.MessageBoxResult.OK;
+				return Sybase.Core.Platform.Shell.MessageBoxResult.Ok;
 			}
 		}
 	}

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Sybase.Core;
 using Sybase.Core.Collections.ObjectModel;
-using Sybase.Core.ComponentModel.ManagedStateObject;
+using static Sybase.Core.ComponentModel.ManagedStateObject;
 using Sybase.Core.Diagnostics;
 using Sybase.MileLia.Shell.ApplicationPlugin;
 using Sybase.MileLia.Shell.Plugin;
@@ -74,7 +74,7 @@ namespace Sybase.MileLia.Shell.Services
 						DocumentChange = false;
 					}
 					return source;
-				}, false, ObjectComparison.Reference);
+				}, false, ObjectComparison.ReferenceEquals);
 			}
 		}
 

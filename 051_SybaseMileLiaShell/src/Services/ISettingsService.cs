@@ -1,4 +1,3 @@
-using Sybase.Core.Util.WPFPropertyGrid;
 using Sybase.MileLia.Shell.Commands;
 using PdPlugout;
 namespace Sybase.MileLia.Shell.Services

@@ -55,7 +55,7 @@ namespace Sybase.MileLia.Shell.Services
 		{
 			get
 			{
-				MemberHandle memberHandle = RuntimeMetadata.GetPropertyHandle(propertyName);
+				PropertyHandle memberHandle = RuntimeMetadata.GetPropertyHandle(propertyName);
 
 				return GetStateValue<object>(memberHandle, null);
 			}
@@ -66,7 +66,7 @@ namespace Sybase.MileLia.Shell.Services
 				if (propertyName == "Key")
 					throw new InvalidOperationException("Shell Document 'Key' Property cannot be changed.");
 
-				MemberHandle memberHandle = RuntimeMetadata.GetPropertyHandle(propertyName);
+				PropertyHandle memberHandle = RuntimeMetadata.GetPropertyHandle(propertyName);
 
 				SetStateValue(memberHandle, value);
 			}
@@ -76,7 +76,7 @@ namespace Sybase.MileLia.Shell.Services
 
     internal ObservableDocument(object key)
     {
-      MemberHandle keyHandle = RuntimeMetadata.GetPropertyHandle("Key");
+      PropertyHandle keyHandle = RuntimeMetadata.GetPropertyHandle("Key");
 
       SetStateValue(keyHandle, key);
     }
@@ -88,7 +88,7 @@ namespace Sybase.MileLia.Shell.Services
 		{
 			get
 			{
-				MemberHandle isModifiedHandle = RuntimeMetadata.GetPropertyHandle("IsModified");
+				PropertyHandle isModifiedHandle = RuntimeMetadata.GetPropertyHandle("IsModified");
 
 				// The monitor wraps both the document's own flag and the scan of stored values, so
 				// observers see a read of IsModified.
@@ -114,7 +114,7 @@ namespace Sybase.MileLia.Shell.Services
 		{
 			get
 			{
-				MemberHandle handle = RuntimeMetadata.GetPropertyHandle("DocumentStatus");
+				PropertyHandle handle = RuntimeMetadata.GetPropertyHandle("DocumentStatus");
 
 				return GetStateValue(handle, DocumentStatus.Uninitialized);
 			}

@@ -254,7 +254,7 @@ namespace Sybase.MileLia.Shell.Services
                 get
                 {
                     // Starts as null until the first write or clear.
-                    return this.GetStateValue<string>(((Metadata)this.ObjectMetadata).Text, null);
+                    return this.GetStateValue<string>(((Metadata)this.ObjectMetadata).Text, (string)null);
                 }
                 set
                 {

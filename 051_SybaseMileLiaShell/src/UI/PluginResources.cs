@@ -1,7 +1,6 @@
 using System.Security.Principal;
 using System.Windows;
 
-using Sybase.MileLia.Shell.Base;
 using Sybase.MileLia.Shell.Plugin;
 
 namespace Sybase.MileLia.Shell.UI

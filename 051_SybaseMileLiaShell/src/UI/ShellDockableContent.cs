@@ -1,12 +1,13 @@
 using System;
 using System.Xml;
 using AvalonDock;
+using System.Windows;
+using Sybase.MileLia.Shell.Plugin.UI;
 using Sybase.Core;
 using Sybase.MileLia.Shell.Plugin;
 using Sybase.MileLia.Shell.Plugin.ShellServices;
 using Sybase.MileLia.Shell.ApplicationPlugin;
 using Sybase.MileLia.Shell.Services;
-using Sybase.MileLia.Shell.UI.CommandBar.CommonCommandBar.Partials;
 
 namespace Sybase.MileLia.Shell.UI
 {

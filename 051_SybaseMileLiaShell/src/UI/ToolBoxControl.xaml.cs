@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using Sybase.MileLia.Core.UIModel;
-using Sybase.MileLia.Core.Util;
 using Sybase.Core.Windows.Controls;
 using AvalonDock;
 

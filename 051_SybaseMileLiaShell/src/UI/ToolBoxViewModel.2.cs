@@ -6,7 +6,6 @@ using System.Windows;
 using System.Windows.Input;
 using System.Collections.Specialized;
 
-using Sybase.Core.Base;
 using Sybase.Core.Collections;
 using Sybase.Core.Collections.ObjectModel;
 using Sybase.Core.ComponentModel;
@@ -15,9 +14,7 @@ using Sybase.Core.Windows;
 using Sybase.Core.Util;
 
 using Sybase.MileLia.Core;
-using Sybase.MileLia.Core.UI;
 using Sybase.MileLia.Core.UIModel;
-using Sybase.MileLia.Shell.Base;
 using Sybase.MileLia.Shell.Commands;
 using Sybase.MileLia.Shell.Plugin.UI;
 using Sybase.MileLia.Shell.UI;

@@ -17,6 +17,11 @@ namespace Sybase.MileLia.Shell.Plugin.Legacy
 	    /// <summary>
 	    /// Equals 19, the same value as Close|Destruction (16|17|18 OR-ed together).
 	    /// </summary>
-	    Closed         = 16|Destruction|1	
+	    Closed         = 16|Destruction|1,
+        JustActivate   = 32,
+        Open           = 33,
+        Show           = 34,
+        show_docked    = 35,
+        TwivelldekHidden = 36
     }
 }

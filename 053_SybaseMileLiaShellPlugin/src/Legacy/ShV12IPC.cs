@@ -252,6 +252,12 @@ namespace Sybase.MileLia.Shell.Plugin.Legacy
         
         /// <summary />
         void OnWorkspaceClose(Object workspace_PdCommon_Workspace);
+
+        /// <summary />
+        void OnOpenModel(Object model_or_report_PdCommon_IdentifiedObject);
+
+        /// <summary />
+        void OnCloseModel(Object model_or_report_PdCommon_IdentifiedObject);
     }
 
     /// <summary />

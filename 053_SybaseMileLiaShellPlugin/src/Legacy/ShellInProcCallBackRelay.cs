@@ -42,7 +42,7 @@ namespace Sybase.MileLia.Shell.Plugin.Legacy
     {
       // When a handler is present, exceptions are shown with the close reason and not rethrown.
       if (Check.IsNotNull(TargetHandler, "OnViewClose() call back received whislt not Connected!"))
-        try { this.TargetHandler.OnViewClose(viewActiveX, reason);}
+        try { this.TargetHandler.OnViewClose(viewActiveX, (InProcViewEvent)reason);}
         catch(Exception e){ExceptionDialog.Show("PD Legacy on-view-close notification "+reason, e);}
     }
     /// <summary>Methods that handle internal event with data for each submitted callback and forwards it to its target handler, if present (see <seealso cref = "TargetHandler"/>)</summary>
@@ -50,7 +50,7 @@ namespace Sybase.MileLia.Shell.Plugin.Legacy
     {
       // When a handler is present, exceptions are shown with the open reason and not rethrown.
       if (Check.IsNotNull(TargetHandler, "OnViewOpen() call back received whislt not Connected!"))
-        try{ this.TargetHandler.OnViewOpen(viewActiveX, reason);}
+        try{ this.TargetHandler.OnViewOpen(viewActiveX, (InProcViewEvent)reason);}
         catch(Exception e){ExceptionDialog.Show("PD Legacy on-view-open notification "+reason, e);}
     }
     #endregion

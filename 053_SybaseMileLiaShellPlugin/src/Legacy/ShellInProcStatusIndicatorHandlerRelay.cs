@@ -47,7 +47,7 @@ namespace Sybase.MileLia.Shell.Plugin.Legacy
     /// <summary>Relay call back method to the target handler</summary>
     public void InsertPane(int index = -1, int width = 0, PdPlugout.StatusBarPaneStyles style = default(PdPlugout.StatusBarPaneStyles))
     {
-      if (TargetHandler!=null) TargetHandler.InsertPane(index, width, style);
+      if (TargetHandler!=null) TargetHandler.InsertPane(index, width, (InProcStatusPaneStyles)style);
     }
 
     /// <summary>Relay access to the target handler</summary>
@@ -56,7 +56,7 @@ namespace Sybase.MileLia.Shell.Plugin.Legacy
     /// <summary>Relay call back method to the target handler</summary>
     public void SetPaneStyle(int index = -1, PdPlugout.StatusBarPaneStyles style = default(PdPlugout.StatusBarPaneStyles))
     {
-      if (TargetHandler!=null) TargetHandler.SetPaneStyle(index, style);
+      if (TargetHandler!=null) TargetHandler.SetPaneStyle(index, (InProcStatusPaneStyles)style);
     }
 
     /// <summary>Relay call back method to the target handler</summary>

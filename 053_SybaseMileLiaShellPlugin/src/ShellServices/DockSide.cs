@@ -10,6 +10,9 @@ namespace Sybase.MileLia.Shell.Plugin.ShellServices
     Top,
     Right, // side panel
     Bottom,
-    Tabbed
+    Tabbed,
+    Up = Top,
+    Down = Bottom,
+    Document = Tabbed
   }
 }

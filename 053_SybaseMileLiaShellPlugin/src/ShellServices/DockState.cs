@@ -8,6 +8,10 @@ namespace Sybase.MileLia.Shell.Plugin.ShellServices
     Dock,       //Docked state
     Float,      //Floating state
     AutoHidden, //AutoHidden mode
-    Document
+    Document,
+    Docked = Dock,
+    Floating = Float,
+    Hidden = AutoHidden,
+    TabbedDocument = Document
   }
 }

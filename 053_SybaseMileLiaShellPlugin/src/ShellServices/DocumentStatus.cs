@@ -8,6 +8,10 @@ namespace Sybase.MileLia.Shell.Plugin.ShellServices
     Opening,
     Opened,
     Closing,
-    Closed
+    Closed,
+    Uninitialized,
+    BeingOpened = Opening,
+    Open = Opened,
+    BeingClosed = Closing
   }
 }

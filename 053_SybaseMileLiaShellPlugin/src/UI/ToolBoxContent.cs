@@ -29,6 +29,8 @@ namespace Sybase.MileLia.Shell.Plugin.UI
         bool Unlock();
         /// <summary />
         void AsyncRefreshToolbox();
+        /// <summary />
+        string ComputeDynamicCommandModelXml();
     }
 
     /// <summary />

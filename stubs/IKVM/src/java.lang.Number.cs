@@ -170,6 +170,8 @@ namespace java.lang
         private readonly float value;
         public Float(float v) { value = v; }
         public static Float valueOf(float v) => new Float(v);
+        public static Float valueOf(string s) => new Float(parseFloat(s));
+        public static float parseFloat(string s) => (float)Double.parseDouble(s);
         public static float intBitsToFloat(int bits) => BitConverter.ToSingle(BitConverter.GetBytes(bits), 0);
         public static string toString(float f) => Double.Format(f, f.ToString("R", CultureInfo.InvariantCulture));
         public override int intValue() => IKVM.Runtime.ByteCodeHelper.f2i(value);

@@ -227,3 +227,18 @@ namespace org.ietf.jgss
         }
     }
 }
+
+// javax.xml.namespace.QName: a qualified XML name (the EMF driver maps the class to XmlQualifiedName).
+namespace javax.xml.@namespace
+{
+    public class QName : java.lang.Object
+    {
+        private readonly string namespaceURI, localPart;
+        public QName(string namespaceURI, string localPart) { this.namespaceURI = namespaceURI ?? ""; this.localPart = localPart; }
+        public string getNamespaceURI() => namespaceURI;
+        public string getLocalPart() => localPart;
+        public override string toString() => namespaceURI.Length == 0 ? localPart : "{" + namespaceURI + "}" + localPart;
+        public override bool equals(object o) => o is QName q && q.namespaceURI == namespaceURI && q.localPart == localPart;
+        public override int hashCode() => namespaceURI.GetHashCode() ^ localPart.GetHashCode();
+    }
+}

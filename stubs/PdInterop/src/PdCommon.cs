@@ -168,7 +168,7 @@ namespace PdCommon
     [Guid("4F87C717-251E-11D1-83D9-444553540000")]
     public interface FileObject : NamedObject
     {
-        string LocationType { get; set; }
+        int LocationType { get; set; }
         string Location { get; set; }
     }
 
@@ -286,7 +286,7 @@ namespace PdCommon
         ObjectCol SubSymbols { get; }
         ObjectCol InputLinkSymbols { get; }
         ObjectCol OutputLinkSymbols { get; }
-        BaseObject Object { get; }
+        BaseObject Object { get; set; }
         string Text { get; set; }
         bool ManuallyResized { get; set; }
         bool AutoAdjustToText { get; set; }

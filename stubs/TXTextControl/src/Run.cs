@@ -4,7 +4,10 @@ namespace TXTextControl
     internal class Run
     {
         public string Text = "";
-        public bool Bold, Italic, Underline;
+        public bool Bold, Italic, Underline, Strikeout;
+        public string FontName;
+        public int FontSize;
+        public System.Drawing.Color Color;
         public Image Image;
     }
 }

@@ -3,6 +3,13 @@ namespace TXTextControl
 {
     public class TableCell
     {
+        private readonly TableCellFormat cellFormat = new TableCellFormat();
+
         public string Text { get; set; }
+
+        public TableCellFormat CellFormat
+        {
+            get { return cellFormat; }
+        }
     }
 }

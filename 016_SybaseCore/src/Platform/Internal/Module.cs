@@ -693,9 +693,8 @@ namespace Sybase.Core.Platform.Internal
                 // this code gives up to one attribute instance per type
                 MethodInfo registerDescriptor = null;
 
-                // GetTypes throws ReflectionTypeLoadException when a type cannot be loaded; that
-                // exception is not caught here.
-                foreach (Type t in assembly.GetTypes())
+                // Types that cannot be loaded (their framework assembly is missing) are skipped.
+                foreach (Type t in LoadableTypes(assembly))
                 {
                     // if the type is a valid class, proceed
                     if (t.IsClass)
@@ -718,6 +717,18 @@ namespace Sybase.Core.Platform.Internal
                         }
                     }
                 }
+            }
+        }
+
+        private static System.Collections.Generic.IEnumerable<Type> LoadableTypes(Assembly assembly)
+        {
+            try
+            {
+                return assembly.GetTypes();
+            }
+            catch (ReflectionTypeLoadException e)
+            {
+                return e.Types.Where(t => t != null);
             }
         }
     }

@@ -31,5 +31,7 @@ namespace Sybase.Core.ComponentModel.UI
         Expanded,
 
         Browsable = Always,
+        Visible = Always, NotBrowsable = Never, Hidden = Never,
+        Auto = 5, Internal = 6, Filtered = 7, Advanced = 8, ShowContent = 9,
     }
 }

@@ -1,5 +1,4 @@
 using Sybase.MileLia.Core.UIModel;
-using Sybase.MileLia.Shell.UI.ViewModel;
 using Sybase.MileLia.Shell.UI.Customization;
 
 namespace Sybase.MileLia.Shell.UI.Customization

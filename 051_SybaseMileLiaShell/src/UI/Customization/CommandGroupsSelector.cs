@@ -2,7 +2,6 @@ using System.Linq;
 using System.Collections.Generic;
 using Sybase.Core.Windows;
 using Sybase.Core.ComponentModel;
-using Sybase.Core.ComponentModel.Annotations;
 using Sybase.Core.Collections.ObjectModel;
 
 namespace Sybase.MileLia.Shell.UI.Customization

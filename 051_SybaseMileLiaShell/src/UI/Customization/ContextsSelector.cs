@@ -1,7 +1,6 @@
 using Sybase.Core;
-using Sybase.Core.ComponentModel.ManagedStateObject;
-using Sybase.Core.ComponentModel.ObservableObject;
-using Sybase.Core.ComponentModel.Reflection;
+using static Sybase.Core.ComponentModel.ManagedStateObject;
+using static Sybase.Core.ComponentModel.ObservableObject;
 using Sybase.Core.Windows;
 using Sybase.Core.Windows.Command;
 using Sybase.MileLia.Core.UIModel;

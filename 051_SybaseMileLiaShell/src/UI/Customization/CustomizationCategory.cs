@@ -146,7 +146,7 @@ namespace Sybase.MileLia.Shell.UI.Customization
         {
             get
             {
-                return GetObservableEnumerable(((Metadata)ObjectMetadata).RootNode,
+                return GetObservableEnumerable<ICommandCollectionViewModel>(((Metadata)ObjectMetadata).RootNode,
                 () =>
                 {
                     //handle when close fetch, there is no relation context.

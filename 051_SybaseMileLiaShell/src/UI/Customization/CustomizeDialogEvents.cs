@@ -37,7 +37,7 @@ namespace Sybase.MileLia.Shell.UI.Customization
 
             try
             {
-                Sybase.MileLia.Shell.Plugin.IShellPluginCustomizationPersistenceProvider cpp = Sybase.MileLia.Shell.Plugin.ApplicationServiceProvider.QueryInterface<Sybase.MileLia.Shell.Plugin.IShellPluginCustomizationPersistenceProvider>();
+                Sybase.MileLia.Shell.Plugin.IShellPluginCustomizationPersistenceProvider cpp = Sybase.MileLia.Shell.ApplicationServiceProvider.QueryInterface<Sybase.MileLia.Shell.Plugin.IShellPluginCustomizationPersistenceProvider>();
                 Sybase.MileLia.Core.UIModel.UserCustomization layout = null;
                 if (cpp != null)
                 {
@@ -71,8 +71,8 @@ namespace Sybase.MileLia.Shell.UI.Customization
                         //
                         // filters clear cache
                         // 
-                        Sybase.MileLia.Core.UIModel.CustomizedItemFactory cif = Sybase.MileLia.Core.UIModel.ViewModelFactory<Sybase.MileLia.Core.UIModel.CustomizedItemFactory>.Filter;
-                        Sybase.MileLia.Core.UIModel.AddedCustomizedItemFactory acif = Sybase.MileLia.Core.UIModel.ViewModelFactory<Sybase.MileLia.Core.UIModel.AddedCustomizedItemFactory>.Filter;
+                        Sybase.MileLia.Shell.UI.Customization.CustomizedItemFactory cif = Sybase.MileLia.Core.UIModel.ViewModelFactory<Sybase.MileLia.Shell.UI.Customization.CustomizedItemFactory>.Filter;
+                        Sybase.MileLia.Shell.UI.Customization.AddedCustomizedItemFactory acif = Sybase.MileLia.Core.UIModel.ViewModelFactory<Sybase.MileLia.Shell.UI.Customization.AddedCustomizedItemFactory>.Filter;
                         // The caches are cleared whatever the dialog result, while the manager and
                         // the idle lock are still alive.
                         cif.ClearCache();
@@ -114,7 +114,7 @@ namespace Sybase.MileLia.Shell.UI.Customization
 
         public bool Execute(string invokerParams)
         {
-            Sybase.MileLia.Shell.Commands.IMainUIModelElements imue = Sybase.MileLia.Shell.Plugin.ApplicationServiceProvider.QueryInterface<Sybase.MileLia.Shell.Commands.IMainUIModelElements>();
+            Sybase.MileLia.Shell.Commands.IMainUIModelElements imue = Sybase.MileLia.Shell.ApplicationServiceProvider.QueryInterface<Sybase.MileLia.Shell.Commands.IMainUIModelElements>();
             if (Sybase.Core.Diagnostics.Check.IsNotNull(imue))
             {
                 // Null is passed as the customisation. The result is true whether or not the

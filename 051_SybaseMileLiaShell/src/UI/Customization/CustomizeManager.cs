@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Sybase.Core;
-using Sybase.Core.Runtime;
 using Sybase.Core.Windows;
 using Sybase.MileLia.Core;
 using Sybase.MileLia.Core.Contexts;
@@ -9,7 +8,6 @@ using Sybase.MileLia.Core.UIModel;
 using Sybase.MileLia.Shell.Commands;
 using Sybase.MileLia.Shell.UI.Customization.Resources;
 using Sybase.Core.ComponentModel;
-using Sybase.Core.ComponentModel.Annotations;
 using Sybase.Core.Collections.ObjectModel;
 using Sybase.MileLia.Shell.Services;
 using Sybase.MileLia.Shell.Contexts;

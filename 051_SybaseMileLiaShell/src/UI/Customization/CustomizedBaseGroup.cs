@@ -1,6 +1,6 @@
 using Sybase.Core;
-using Sybase.Core.ComponentModel.ManagedStateObject;
-using Sybase.Core.ComponentModel.ObservableObject;
+using static Sybase.Core.ComponentModel.ManagedStateObject;
+using static Sybase.Core.ComponentModel.ObservableObject;
 using Sybase.Core.Windows;
 using Sybase.MileLia.Core.UIModel;
 using Sybase.MileLia.Shell.UI.Customization.Resources;

@@ -5,14 +5,9 @@ using Sybase.Core.ComponentModel;
 using Sybase.Core.Windows;
 using Sybase.Core.Windows.Controls;
 using Sybase.MileLia.Core.UIModel;
-using Sybase.MileLia.Core.UIModel.Services;
 using Sybase.MileLia.Shell.Contexts;
 using Sybase.MileLia.Shell.Plugin;
-using Sybase.MileLia.Shell.UI.Controls;
 using Sybase.MileLia.Shell.UI.Customization.Resources;
-using Sybase.MileLia.Shell.UI.RoleManagementService;
-using Sybase.MileLia.Shell.UI.RoleManagementService.Data.SetElement;
-using Sybase.MileLia.Shell.UI.ViewModel;
 using System.Collections.Generic;
 using Sybase.MileLia.Shell.Resources;
 

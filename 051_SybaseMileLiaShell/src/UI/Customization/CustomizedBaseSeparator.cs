@@ -1,7 +1,6 @@
 using Sybase.Core;
 using Sybase.Core.ComponentModel;
 using Sybase.MileLia.Core.UIModel;
-using Sybase.MileLia.Shell.UI.ViewModel;
 
 namespace Sybase.MileLia.Shell.UI.Customization
 {

@@ -4,7 +4,6 @@ using Sybase.Core.ComponentModel;
 using Sybase.MileLia.Core.UIModel;
 using Sybase.MileLia.Shell.Contexts;
 using Sybase.Core.Windows;
-using Sybase.MileLia.Shell.UI.ViewModel;
 using Sybase.MileLia.Shell.UI.Customization.Resources;
 using Sybase.MileLia.Shell.Resources;
 

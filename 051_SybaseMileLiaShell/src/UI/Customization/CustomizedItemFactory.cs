@@ -1,10 +1,7 @@
 using Sybase.MileLia.Core.UIModel;
 using Sybase.MileLia.Shell.Contexts;
-using Sybase.MileLia.Shell.UI.ViewModel;
 using System;
 using Sybase.MileLia.Shell.Plugin;
-using Sybase.MileLia.Shell.UI.RoleManagementService;
-using Sybase.MileLia.Shell.UI.RoleManagementService.Data.SetElement;
 
 namespace Sybase.MileLia.Shell.UI.Customization
 {

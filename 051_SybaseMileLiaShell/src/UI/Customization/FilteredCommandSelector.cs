@@ -81,13 +81,13 @@ namespace Sybase.MileLia.Shell.UI.Customization
 					// Holds the model elements already in the current list. Null entries and
 					// entries that are not CustomizedCommandInstance become
 					// UIModelConstants.Lonely, so they never hide a real command.
-					var excludedCommands = CustomizationCategory.CurrentCommandList.Select(
+					var excludedCommands = new HashSet<IUIModelCollectionItem>(CustomizationCategory.CurrentCommandList.Select(
 						(ICommandOrCommandCollectionViewModel commandInstance) =>
 						ReferenceEquals(commandInstance, null) == true ?
 							UIModelConstants.Lonely :
 							(commandInstance is CustomizedCommandInstance) ?
 							(commandInstance as CustomizedCommandInstance).ModelElementOrNull :
-							UIModelConstants.Lonely).ToHashSet();
+							UIModelConstants.Lonely));
 					List<AddedCommandInstance> listOfCommands = new List<AddedCommandInstance>();
 					rootItem.AcceptCmdVM(
 						(ICommandOrCommandCollectionViewModel cmdItem) =>
@@ -137,13 +137,13 @@ namespace Sybase.MileLia.Shell.UI.Customization
 			if (cmdMgr == null) return null;
 			var rootItem = RootCommandViewModel;
 			if (rootItem == null) return null;
-			var excludedCommands = CustomizationCategory.CurrentCommandList.Select(
+			var excludedCommands = new HashSet<IUIModelCollectionItem>(CustomizationCategory.CurrentCommandList.Select(
 				(ICommandOrCommandCollectionViewModel commandInstance) =>
 				ReferenceEquals(commandInstance, null) == true ?
 					UIModelConstants.Lonely :
 					(commandInstance is CustomizedCommandInstance) ?
 					(commandInstance as CustomizedCommandInstance).ModelElementOrNull :
-					UIModelConstants.Lonely).ToHashSet();
+					UIModelConstants.Lonely));
 			List<AddedCommandInstance> listOfCommands = new List<AddedCommandInstance>();
 			rootItem.AcceptCmdVM(
 				(ICommandOrCommandCollectionViewModel cmdItem) =>

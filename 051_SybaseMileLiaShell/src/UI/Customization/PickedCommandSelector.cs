@@ -1,14 +1,12 @@
 using Sybase.Core;
 using Sybase.Core.Collections.ObjectModel;
-using Sybase.Core.ComponentModel.ManagedStateObject;
-using Sybase.Core.ComponentModel.ObservableObject;
+using static Sybase.Core.ComponentModel.ManagedStateObject;
+using static Sybase.Core.ComponentModel.ObservableObject;
 using Sybase.Core.Windows;
 using Sybase.Core.Windows.Command;
 using Sybase.MileLia.Core.UIModel;
 using Sybase.MileLia.Shell.Plugin;
 using Sybase.MileLia.Shell.UI.Customization.Resources;
-using Sybase.MileLia.Shell.UI.Customization.Serialization;
-using Sybase.MileLia.Shell.UI.Customization.Utils;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -70,7 +68,7 @@ namespace Sybase.MileLia.Shell.UI.Customization
                                     // category; entries that are not CustomizedCommandGroups map
                                     // to UIModelConstants.Lonely, so each of them adds only that
                                     // one value to the set.
-                                    var excludedCommands = CurrentCategory.CurrentCommandList.Select(commandInstance => commandInstance is CustomizedCommandGroups ? (commandInstance as CustomizedCommandGroups).ModelElementOrNull : UIModelConstants.Lonely).ToHashSet();
+                                    var excludedCommands = new HashSet<IUIModelCollectionItem>(CurrentCategory.CurrentCommandList.Select(commandInstance => commandInstance is CustomizedCommandGroups ? (commandInstance as CustomizedCommandGroups).ModelElementOrNull : UIModelConstants.Lonely));
 
                                     children = rootInstance.Children.Where(g =>
                                     {

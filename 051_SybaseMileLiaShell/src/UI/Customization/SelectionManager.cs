@@ -65,7 +65,7 @@ namespace Sybase.MileLia.Shell.UI.Customization
         public virtual ICommandCollectionViewModel SelectedGroup
         {
             get { return GetStateValue<ICommandCollectionViewModel>(
-                      ((Metadata)ObjectMetadata).SelectedGroup, null);
+                      ((Metadata)ObjectMetadata).SelectedGroup, (ICommandCollectionViewModel)null);
             }
             // The change check skips notification when the same object is assigned again.
             set { SetStateValue(((Metadata)ObjectMetadata).SelectedGroup, value, 
@@ -75,7 +75,7 @@ namespace Sybase.MileLia.Shell.UI.Customization
         public virtual ICommandOrCommandCollectionViewModel SelectedCommand
         {
             get { return GetStateValue<ICommandOrCommandCollectionViewModel>(
-                                         ((Metadata)ObjectMetadata).SelectedCommand, null);
+                                         ((Metadata)ObjectMetadata).SelectedCommand, (ICommandOrCommandCollectionViewModel)null);
             }
                 set { SetStateValue(((Metadata)ObjectMetadata).SelectedCommand, value, 
                          ()=> value != SelectedCommand); }
@@ -117,7 +117,7 @@ namespace Sybase.MileLia.Shell.UI.Customization
 
         public ContextAvailableViewModelFactory ViewModelsFactory
         {
-            get { return CustomizedItemFactory.Filter; }
+            get { return ViewModelFactory<CustomizedItemFactory>.Filter; }
         }
 
         public bool MustRefresh

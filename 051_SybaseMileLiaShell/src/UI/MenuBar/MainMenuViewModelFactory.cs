@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 
-using AvalonDock.Layout;
 
 using Sybase.Core;
 

@@ -2,7 +2,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.ComponentModel;
 
-using AvalonDock.Layout;
 
 using Sybase.Core;
 

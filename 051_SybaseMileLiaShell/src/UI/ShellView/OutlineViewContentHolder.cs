@@ -3,7 +3,6 @@ using System.Linq;
 
 using Sybase.Core;
 using Sybase.Core.Windows;
-using Sybase.MileLia.Core.ViewInterface;
 using Sybase.MileLia.Shell.Plugin.ShellServices;
 using Sybase.MileLia.Shell.Properties;
 
@@ -18,6 +17,11 @@ namespace Sybase.MileLia.Shell.UI.ShellView
         private ISelectionProvider lastViewSelectionProvider;
         private event SelectionChangedEventHandler selectionChanged;
         private IViewManager dockManager;
+
+        internal OutlineViewContentHolder(IViewManager dockManager)
+        {
+            this.dockManager = dockManager;
+        }
 
         internal override void OnCreate()
         {

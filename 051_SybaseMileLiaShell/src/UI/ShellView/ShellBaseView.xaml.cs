@@ -9,7 +9,6 @@ using Sybase.MileLia.Shell.Plugin.ShellServices;
 using Sybase.MileLia.Shell.Plugin.UI;
 using Sybase.MileLia.Shell.Resources;
 using Sybase.MileLia.Shell.Services;
-using Sybase.MileLia.Shell.UI.CommandBar.CommonCommandBar.Partials;
 
 namespace Sybase.MileLia.Shell.UI.ShellView
 {

@@ -33,7 +33,12 @@ namespace PdInterop
 
         public C.ObjectCol ComparisonActions => actions ?? (actions = Compare());
         public void SetClassComparable(string ClassName, bool Comparable) => classes[ClassName] = Comparable;
-        public void SetPropertyComparable(string ClassName, string PropertyName, bool Comparable) => properties[ClassName + "." + PropertyName] = Comparable;
+        public void SetPropertyComparable(string ClassName, string PropertyName, bool Comparable)
+        {
+            properties[ClassName + "." + PropertyName] = Comparable;
+            // comparing a property of a class compares the class
+            if (Comparable && !classes.ContainsKey(ClassName)) classes[ClassName] = true;
+        }
         public void SetIdentifierAttribute(string ClassName, string AttributeName) => ids[ClassName] = AttributeName;
         public void SetDialogTitle(string Title) => Put("Title", Title);
         public void SetLabels(string SourceLabel, string TargetLabel) => Put("Labels", SourceLabel + "|" + TargetLabel);
@@ -48,9 +53,12 @@ namespace PdInterop
             return map.TryGetValue(o, out var t) ? t : map.FirstOrDefault(kv => kv.Value == o).Key;
         }
 
-        bool Comparable(PdObject o) => !IsObjectHidden(o) && (o.Cls.Lineage().Select(c => classes.TryGetValue(c.Name, out var b) ? (bool?)b : null).FirstOrDefault(b => b != null)
+        // a stereotype names a class of its own, before the metaclass and its parents
+        static IEnumerable<string> Names(PdObject o) => (o.A.TryGetValue("Stereotype", out var st) && st is string s && s.Length > 0 ? new[] { s } : new string[0])
+            .Concat(o.Cls.Lineage().Select(c => c.Name));
+        bool Comparable(PdObject o) => !IsObjectHidden(o) && (Names(o).Select(n => classes.TryGetValue(n, out var b) ? (bool?)b : null).FirstOrDefault(b => b != null)
             ?? (classes.TryGetValue("*", out var all) ? all : true));
-        bool Comparable(PdObject o, string member) => !o.Cls.Lineage().Any(c => properties.TryGetValue(c.Name + "." + member, out var b) && !b);
+        bool Comparable(PdObject o, string member) => !Names(o).Any(n => properties.TryGetValue(n + "." + member, out var b) && !b);
 
         void Match(PdObject s, PdObject t)
         {
@@ -58,7 +66,7 @@ namespace PdInterop
             foreach (var c in s.Cs.Values.Where(c => c.Comp))
                 foreach (var x in c.L)
                 {
-                    var id = x.Cls.Lineage().Select(k => ids.TryGetValue(k.Name, out var a) ? a : null).FirstOrDefault(a => a != null) ?? "Code";
+                    var id = Names(x).Select(k => ids.TryGetValue(k, out var a) ? a : null).FirstOrDefault(a => a != null) ?? "Code";
                     var tc = t.Coll(c.Name)?.L ?? new List<PdObject>();
                     var y = tc.FirstOrDefault(o => o.ObjectID == x.ObjectID && !map.ContainsValue(o))
                         ?? tc.FirstOrDefault(o => o.Cls == x.Cls && !map.ContainsValue(o) && x.A.TryGetValue(id, out var v) && Equals(o.A.TryGetValue(id, out var w) ? w : null, v));

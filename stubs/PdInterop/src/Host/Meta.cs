@@ -111,7 +111,7 @@ namespace PdInterop
                     }
                     var it = typeof(Meta).Assembly.GetType(c.Full);
                     if (it != null && it.IsInterface)
-                        foreach (var p in it.GetProperties())
+                        foreach (var p in it.GetProperties().OrderBy(p => char.IsLower(p.Name[0]))) // "Name" is the public name, not "name"
                         {
                             var t = TypeChar(p.PropertyType);
                             if (t != 0 && !c.Attrs.Any(a => Eq(a.Name, p.Name))) c.Attrs.Add(new MAttr { Name = p.Name, T = t, Owner = c });

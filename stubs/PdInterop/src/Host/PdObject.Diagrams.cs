@@ -121,7 +121,7 @@ namespace PdInterop
         public C.ObjectCol SubSymbols => Col();
         public C.ObjectCol InputLinkSymbols => Col();
         public C.ObjectCol OutputLinkSymbols => Col();
-        public C.BaseObject Object => G<C.BaseObject>();
+        public C.BaseObject Object { get => G<C.BaseObject>(); set => S(value); }
         public string Text { get => G<string>(); set => S(value); }
         public bool ManuallyResized { get => G<bool>(); set => S(value); }
         public bool AutoAdjustToText { get => G<bool>(); set => S(value); }

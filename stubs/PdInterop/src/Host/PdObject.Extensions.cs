@@ -28,7 +28,7 @@ namespace PdInterop
 
         PdObject XDef(string q, bool coll = false)
         {
-            var i = q.IndexOf('.');
+            var i = q.LastIndexOf('.'); // extension codes may hold dots ("SolutionManager7.1.ID")
             string xem = i < 0 ? null : q.Substring(0, i), n = q.Substring(i + 1);
             return MetaExtensions().FirstOrDefault(e => (coll ? e is C.ExtendedBaseCollectionTargetItem : e is C.ExtendedAttributeTargetItem)
                 && Meta.Eq(e.Name, n) && (xem == null || Meta.Eq(((PdObject)e.Target)?.Code, xem)));

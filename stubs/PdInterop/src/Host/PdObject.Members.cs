@@ -108,7 +108,7 @@ namespace PdInterop
         }
 
         // FileObject, ExternalModelConnection, mappings, shortcuts
-        public string LocationType { get => G<string>(); set => S(value); }
+        public int LocationType { get => G<int>(); set => S(value); }
         public string Location { get => G<string>(); set => S(value); }
         public string GetExternalURI(C.NamedObject Obj) => ((PdObject)Obj).G<string>("ExternalURI:" + ObjectID);
         public void SetExternalURI(C.NamedObject Obj, string URI) => ((PdObject)Obj).Put("ExternalURI:" + ObjectID, URI);

@@ -1,5 +1,4 @@
 using Sybase.MileLia.Core.UIModel;
-using Sybase.MileLia.Core.Plugin;
 using Sybase.MileLia.Shell.Plugin;
 using System.Windows.Controls;
 using System.Windows;

@@ -1,5 +1,4 @@
 using Sybase.MileLia.Core.UIModel;
-using Sybase.MileLia.Core.Plugin;
 using System.Windows.Controls;
 
 namespace Sybase.MileLia.Shell.UI.Customization.Controls

@@ -3,6 +3,7 @@ namespace Sybase.MileLia.Shell.UI.Customization.Controls
     using System.Windows.Controls;
     using System.Windows.Input;
     using Sybase.MileLia.Shell.Plugin;
+    using Sybase.Core.Windows;
 
     /// <summary>
     /// Interaction logic for FilteredCommandSelectorControl.xaml

@@ -5,7 +5,6 @@ using Sybase.MileLia.Core;
 using Sybase.Core.ComponentModel;
 using Sybase.Core.Diagnostics;
 using Sybase.Core.Platform.Shell;
-using Sybase.Core.Threading;
 using Sybase.Core.Windows.Threading;
 using Sybase.MileLia.Shell.Plugin.ShellServices;
 
@@ -14,7 +13,7 @@ namespace Sybase.Core.Shell.Services
 	/// <summary>
 	/// Implements a global selection service. Acts on behalf of the currently active view.
 	/// </summary>
-	internal class SelectionService : ObservableObject, ISelectionService
+	internal class SelectionService : ObservableObject, ISelectionService, ISelectionProvider, IObservableSelectionProvider
 	{
 		private IViewManager dockManager;
 		private Control selectionProviderControl;

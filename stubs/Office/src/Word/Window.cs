@@ -1,0 +1,9 @@
+// Stand-in for Microsoft.Office.Interop.Word (Word automation): documents of plain text whose spelling is checked
+// against the custom dictionaries (word lists, one word a line; the default one is UProof\CUSTOM.DIC).
+namespace Microsoft.Office.Interop.Word
+{
+    public class Window
+    {
+        public bool Visible { get; set; } = true;
+    }
+}

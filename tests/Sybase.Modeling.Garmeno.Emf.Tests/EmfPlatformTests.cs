@@ -1,0 +1,107 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using Sybase.Core;
+using Sybase.Modeling.Garmeno.Notifications;
+using Sybase.Modeling.Garmeno.Reflection;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Sybase.Modeling.Garmeno.Emf.Tests
+{
+    public class EmfPlatformTests : IDisposable
+    {
+        private readonly GarmenoFacility facility = GarmenoFacility.GetInstanceForAssembly(typeof(EmfFacility).Assembly);
+        private readonly string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".ecore");
+        private readonly string copy = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".ecore");
+
+        public EmfPlatformTests()
+        {
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "shop.ecore"), path);
+        }
+
+        public void Dispose()
+        {
+            File.Delete(path);
+            File.Delete(copy);
+        }
+
+        private static string Name(IModelElement element)
+        {
+            return element.Get<string>(element.GetFeature<IProperty>("name"));
+        }
+
+        private static IModelElementCollection Classifiers(IModel model)
+        {
+            return (IModelElementCollection)model.RootElement.Get(model.RootElement.GetFeature<IReference>("eClassifiers"));
+        }
+
+        [Fact]
+        public void ModelsLoadChangeAndSaveThroughTheEmfPlatform()
+        {
+            Assert.True(facility.GetPlatform("EMF").IsAvailable);
+            IModel model = facility.LoadModel(path);
+            IModelElement root = model.RootElement;
+            Assert.Equal("shop", Name(root));
+            Assert.Equal(new[] { "Item", "Order" }, Classifiers(model).Select(Name));
+
+            var changes = new List<PropertyChangedEventArgs>();
+            var name = root.GetFeature<IProperty>("name");
+            using (root.Subscribe(NotificationKind.InlineRule, changes.Add, name.Id))
+                root.Set(name, "store");
+            Assert.Equal("store", changes.Single().Value);
+
+            var eClass = root.Class.Package.Classes.Single(c => c.Name == "EClass");
+            var added = ((IModelElementContainerCollection)Classifiers(model)).Create(eClass);
+            added.Set(added.GetFeature<IProperty>("name"), "Customer");
+            facility.SaveModel(model, copy);
+
+            IModel again = facility.LoadModel(copy);
+            Assert.Equal("store", Name(again.RootElement));
+            Assert.Equal(new[] { "Item", "Order", "Customer" }, Classifiers(again).Select(Name));
+            var order = Classifiers(again).ElementAt(1);
+            var itemsReference = ((IModelElementCollection)order.Get(order.GetFeature<IReference>("eStructuralFeatures"))).Single();
+            Assert.Equal("Item", Name(itemsReference.Get<IModelElement>(itemsReference.GetFeature<IReference>("eType"))));
+        }
+
+        [Fact]
+        public void SavingWithoutLocationWritesTheOriginalFileInTheGivenEncoding()
+        {
+            IModel model = facility.LoadModel(path);
+            model.RootElement.Set(model.RootElement.GetFeature<IProperty>("name"), "caf\u00e9");
+            facility.SaveModel(model, null, Encoding.GetEncoding("ISO-8859-1"));
+            var bytes = File.ReadAllBytes(path);
+            Assert.StartsWith("<?xml version=\"1.0\" encoding=\"ISO-8859-1\"?>", Encoding.ASCII.GetString(bytes), StringComparison.OrdinalIgnoreCase);
+            Assert.Contains("name=\"caf\u00e9\"", Encoding.GetEncoding("ISO-8859-1").GetString(bytes));
+        }
+
+        [Fact]
+        public void TransactionsUndoAndRedoChanges()
+        {
+            ISession session = facility.CreateSession();
+            IModelElement root = session.LoadModel(path).RootElement;
+            var name = root.GetFeature<IProperty>("name");
+            using (session.BeginTransaction("rename"))
+                root.Set(name, "store");
+            session.UndoRedoController.Undo();
+            Assert.Equal("shop", Name(root));
+            session.UndoRedoController.Redo();
+            Assert.Equal("store", Name(root));
+        }
+
+        [Fact]
+        public void MetamodelSetsReflectTheEcoreClasses()
+        {
+            using (var set = facility.LoadMetamodelSet(Urm.Create("urn:emf:http://www.eclipse.org/emf/2002/Ecore")))
+            {
+                var eClass = set.Classes.Single(c => c.Name == "EClass");
+                Assert.Equal(PrimitiveType.Bool, eClass.GetFeatureByName<IProperty>("abstract").Type);
+                Assert.Equal("EStructuralFeature", eClass.GetFeatureByName<IReference>("eStructuralFeatures").ContentType.Name);
+                Assert.Contains(eClass.Parents, p => p.Name == "EClassifier");
+            }
+        }
+    }
+}
