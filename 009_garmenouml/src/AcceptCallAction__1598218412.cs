@@ -8,6 +8,7 @@ namespace garmeno.uml
   /// Extends the accept-event wrapper with a returnInformation reference; a null Reader or Writer
   /// throws NotSupportedException.
   /// </summary>
+  [DomainClass(Name="AcceptCallAction", FullName="garmeno.uml.AcceptCallAction")]
   public class AcceptCallAction__1598218412 : AcceptEventAction_1497821509, IAcceptCallAction
   {
     public IModelElement returnInformation

@@ -9,6 +9,7 @@ namespace garmeno.uml
   /// Wrapper for an accept-event action; result and trigger are live collections from the Reader
   /// and have no setters.
   /// </summary>
+  [DomainClass(Name="AcceptEventAction", FullName="garmeno.uml.AcceptEventAction")]
   public class AcceptEventAction_1497821509 : Action__1929068494, IAcceptEventAction
   {
     public bool isUnmarshall

@@ -2,11 +2,11 @@ using Sybase.Modeling.NMap.Runtime;
 using System;
 namespace garmeno.uml {
     using Sybase.Modeling.NMap.Runtime;
-    using Sybase.Modeling.NMap.Diagnostics;
 
     /// <summary>
     /// An ActionExecutionSpecification is an ExecutionSpecification that represents the execution of an Action. As an InteractionFragment, it may be covered by one Lifeline.
     /// </summary>
+    [DomainClass(Name="ActionExecutionSpecification", FullName="garmeno.uml.ActionExecutionSpecification")]
     public class ActionExecutionSpecification_968041933 : ExecutionSpecification__1848784289, IActionExecutionSpecification {
     #region Properties
 		/// <summary>

@@ -4,6 +4,7 @@ using System.Collections;
 using Sybase.Modeling.NMap.Runtime;
 
 namespace garmeno.uml {
+	[DomainClass(Name="Action", FullName="garmeno.uml.Action")]
 	public class Action__1929068494
 			: garmeno.uml.ExecutableNode_1153924311, IAction {
 
@@ -47,7 +48,7 @@ namespace garmeno.uml {
 				if (Reader == null) {
 					throw new NotSupportedException();
 				}
-				return Reader.GetCollection<IModelElement>(this, "output");
+				return Reader.GetCollection(this, "output");
 			}
 		}
 
@@ -56,7 +57,7 @@ namespace garmeno.uml {
 				if (Reader == null) {
 					throw new NotSupportedException();
 				}
-				return Reader.GetCollection<IModelElement>(this, "input");
+				return Reader.GetCollection(this, "input");
 			}
 		}
 
@@ -65,7 +66,7 @@ namespace garmeno.uml {
 				if (Reader == null) {
 					throw new NotSupportedException();
 				}
-				return Reader.GetCollection<IModelElement>(this, "localPrecondition");
+				return Reader.GetCollection(this, "localPrecondition");
 			}
 		}
 
@@ -74,7 +75,7 @@ namespace garmeno.uml {
 				if (Reader == null) {
 					throw new NotSupportedException();
 				}
-				return Reader.GetCollection<IModelElement>(this, "localPostcondition");
+				return Reader.GetCollection(this, "localPostcondition");
 			}
 		}
 

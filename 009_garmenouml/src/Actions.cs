@@ -9,6 +9,7 @@ namespace garmeno.uml
    /// <summary>
    /// A StructuralFeatureAction is an abstract base class for all Actions that operate on a StructuralFeature.
    /// </summary>
+   [DomainClass(Name="StructuralFeatureAction", FullName="garmeno.uml.StructuralFeatureAction")]
    public class StructuralFeatureAction_189125826 : Action__1929068494, IStructuralFeatureAction
    {
       /// <summary>
@@ -49,6 +50,7 @@ namespace garmeno.uml
    /// <summary>
    /// A ReadStructuralFeatureAction is an Action that retrieves the values of a StructuralFeature.
    /// </summary>
+   [DomainClass(Name="ReadStructuralFeatureAction", FullName="garmeno.uml.ReadStructuralFeatureAction")]
    public class ReadStructuralFeatureAction__331921890 : StructuralFeatureAction_189125826, IReadStructuralFeatureAction
    {
       /// <summary>
@@ -68,6 +70,7 @@ namespace garmeno.uml
    /// <summary>
    /// A WriteStructuralFeatureAction is an Action base class that modifies the values of a StructuralFeature.
    /// </summary>
+   [DomainClass(Name="WriteStructuralFeatureAction", FullName="garmeno.uml.WriteStructuralFeatureAction")]
    public class WriteStructuralFeatureAction__479471741 : StructuralFeatureAction_189125826, IWriteStructuralFeatureAction
    {
       /// <summary>
@@ -88,6 +91,7 @@ namespace garmeno.uml
    /// <summary>
    /// A ClearStructuralFeatureAction is a StructuralFeatureAction that removes the values of a StructuralFeature.
    /// </summary>
+   [DomainClass(Name="ClearStructuralFeatureAction", FullName="garmeno.uml.ClearStructuralFeatureAction")]
    public class ClearStructuralFeatureAction_1584655978 : StructuralFeatureAction_189125826, IClearStructuralFeatureAction
    {
    }
@@ -95,6 +99,7 @@ namespace garmeno.uml
    /// <summary>
    /// A RemoveStructuralFeatureValueAction is a WriteStructuralFeatureAction that removes a value from a StructuralFeature.
    /// </summary>
+   [DomainClass(Name="RemoveStructuralFeatureValueAction", FullName="garmeno.uml.RemoveStructuralFeatureValueAction")]
    public class RemoveStructuralFeatureValueAction_1585735225 : WriteStructuralFeatureAction__479471741, IRemoveStructuralFeatureValueAction
    {
       /// <summary>
@@ -128,6 +133,7 @@ namespace garmeno.uml
    /// <summary>
    /// An AddStructuralFeatureValueAction is a WriteStructuralFeatureAction that adds a value to a StructuralFeature.
    /// </summary>
+   [DomainClass(Name="AddStructuralFeatureValueAction", FullName="garmeno.uml.AddStructuralFeatureValueAction")]
    public class AddStructuralFeatureValueAction_463689387 : WriteStructuralFeatureAction__479471741, IAddStructuralFeatureValueAction
    {
       /// <summary>
@@ -161,6 +167,7 @@ namespace garmeno.uml
    /// <summary>
    /// A LinkAction is an abstract base class for LinkActions.
    /// </summary>
+   [DomainClass(Name="LinkAction", FullName="garmeno.uml.LinkAction")]
    public class LinkAction_200758745 : Action__1929068494, ILinkAction
    {
       /// <summary>
@@ -186,6 +193,7 @@ namespace garmeno.uml
    /// <summary>
    /// A LinkEndData is used to identify an end of a link to be accessed with a LinkAction and situate input pins in the action. The specified endis the Association end reached through the link.
    /// </summary>
+   [DomainClass(Name="LinkEndData", FullName="garmeno.uml.LinkEndData")]
    public class LinkEndData__789302851 : Element__235426119, ILinkEndData
    {
       /// <summary>
@@ -223,6 +231,7 @@ namespace garmeno.uml
    /// <summary>
    /// QualifierValue provides a qualifier value for a specific end of a link to be accessed with a LinkAction. QualifierValues are local to a LinkEndData.
    /// </summary>
+   [DomainClass(Name="QualifierValue", FullName="garmeno.uml.QualifierValue")]
    public class QualifierValue__682795372 : Element__235426119, IQualifierValue
    {
       /// <summary>
@@ -250,6 +259,7 @@ namespace garmeno.uml
    /// <summary>
    /// ReadLinkAction provides the read link action.
    /// </summary>
+   [DomainClass(Name="ReadLinkAction", FullName="garmeno.uml.ReadLinkAction")]
    public class ReadLinkAction_446965482 : LinkAction_200758745, IReadLinkAction
    {
       /// <summary>
@@ -268,6 +278,7 @@ namespace garmeno.uml
    /// <summary>
    /// A LinkEndCreationData is a LinkEndData used to identify an end of a link to be created and to provide the value for this end if it is a reference.
    /// </summary>
+   [DomainClass(Name="LinkEndCreationData", FullName="garmeno.uml.LinkEndCreationData")]
    public class LinkEndCreationData__1808806861 : LinkEndData__789302851, ILinkEndCreationData
    {
       /// <summary>
@@ -299,6 +310,7 @@ namespace garmeno.uml
    /// <summary>
    /// WriteLinkAction is a kind of LinkAction in which links are created or destroyed.
    /// </summary>
+   [DomainClass(Name="WriteLinkAction", FullName="garmeno.uml.WriteLinkAction")]
    public class WriteLinkAction__826230614 : LinkAction_200758745, IWriteLinkAction
    {
    }
@@ -306,6 +318,7 @@ namespace garmeno.uml
    /// <summary>
    /// CreateLinkAction provides the createlink action.
    /// </summary>
+   [DomainClass(Name="CreateLinkAction", FullName="garmeno.uml.CreateLinkAction")]
    public class CreateLinkAction_2118510581 : WriteLinkAction__826230614, ICreateLinkAction
    {
    }
@@ -313,6 +326,7 @@ namespace garmeno.uml
    /// <summary>
    /// DestroyLinkAction provides the destroy link action.
    /// </summary>
+   [DomainClass(Name="DestroyLinkAction", FullName="garmeno.uml.DestroyLinkAction")]
    public class DestroyLinkAction_978911278 : WriteLinkAction__826230614, IDestroyLinkAction
    {
    }
@@ -320,6 +334,7 @@ namespace garmeno.uml
    /// <summary>
    /// A LinkEndDestructionData is a LinkEndData used to identify an end of a link to be destroyed and to provide the value for this end if it is a reference.
    /// </summary>
+   [DomainClass(Name="LinkEndDestructionData", FullName="garmeno.uml.LinkEndDestructionData")]
    public class LinkEndDestructionData__1496422972 : LinkEndData__789302851, ILinkEndDestructionData
    {
       /// <summary>
@@ -350,6 +365,7 @@ namespace garmeno.uml
    /// <summary>
    /// ClearAssociationAction is an Action that destroys all links of an Association in which a given object participates.
    /// </summary>
+   [DomainClass(Name="ClearAssociationAction", FullName="garmeno.uml.ClearAssociationAction")]
    public class ClearAssociationAction_685660487 : Action__1929068494, IClearAssociationAction
    {
       /// <summary>
@@ -378,6 +394,7 @@ namespace garmeno.uml
    /// <summary>
    /// A BroadcastSignalAction is an action that transmits a Signal instance to all potential target objects, where it may cause the firing of a state machine transition or the execution of an activity.
    /// </summary>
+   [DomainClass(Name="BroadcastSignalAction", FullName="garmeno.uml.BroadcastSignalAction")]
    public class BroadcastSignalAction__1954964897 : InvocationAction__2002002288, IBroadcastSignalAction
    {
       /// <summary>
@@ -396,6 +413,7 @@ namespace garmeno.uml
    /// <summary>
    /// A SendObjectAction is an InvocationAction that transmits an input object to the target object, where it may be received by a state machine or invoke the execution of a method.
    /// </summary>
+   [DomainClass(Name="SendObjectAction", FullName="garmeno.uml.SendObjectAction")]
    public class SendObjectAction__415257339 : InvocationAction__2002002288, ISendObjectAction
    {
       /// <summary>
@@ -426,6 +444,7 @@ namespace garmeno.uml
    /// <summary>
    /// ValueSpecificationAction is an action that has a result of a ValueSpecification.
    /// </summary>
+   [DomainClass(Name="ValueSpecificationAction", FullName="garmeno.uml.ValueSpecificationAction")]
    public class ValueSpecificationAction_515047163 : Action__1929068494, IValueSpecificationAction
    {
       /// <summary>
@@ -457,6 +476,7 @@ namespace garmeno.uml
    /// <summary>
    /// A TimeExpression is a ValueSpecification that represents a time value, which may be obtained by observation.
    /// </summary>
+   [DomainClass(Name="TimeExpression", FullName="garmeno.uml.TimeExpression")]
    public class TimeExpression_1298466412 : ValueSpecification_1242495257, ITimeExpression
    {
       /// <summary>
@@ -486,6 +506,7 @@ namespace garmeno.uml
    /// <summary>
    /// An Observation models of a point in time during an execution when the model element storing this Observation is evaluated.  The point in time is unspecified within the scope of the evaluation of the model element.
    /// </summary>
+   [DomainClass(Name="Observation", FullName="garmeno.uml.Observation")]
    public class Observation__1180048290 : PackageableElement__888638561, IObservation
    {
    }

@@ -6,6 +6,7 @@ namespace garmeno.uml {
     /// Edge wrapper that holds no state of its own. Every member reads from or writes to the model
     /// store through Reader or Writer, keyed by the property name string.
     /// </summary>
+    [DomainClass(Name="ActivityEdge", FullName="garmeno.uml.ActivityEdge")]
     public class ActivityEdge_956831347 : RedefinableElement_734619325, IActivityEdge
     {
         public IModelElement source

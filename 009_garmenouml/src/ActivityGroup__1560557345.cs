@@ -8,6 +8,7 @@ namespace garmeno.uml {
 	/// All members go through Reader or Writer; either one missing makes the matching get or set
 	/// throw NotSupportedException.
 	/// </summary>
+	[DomainClass(Name="ActivityGroup", FullName="garmeno.uml.ActivityGroup")]
 	public class ActivityGroup__1560557345
 			: garmeno.uml.Element__235426119, IActivityGroup {
 
@@ -76,7 +77,7 @@ namespace garmeno.uml {
 				if (Reader == null) {
 					throw new NotSupportedException();
 				}
-				return Reader.GetCollection<IModelElement>(this, "subgroup");
+				return Reader.GetCollection(this, "subgroup");
 			}
 		}
 
@@ -85,7 +86,7 @@ namespace garmeno.uml {
 				if (Reader == null) {
 					throw new NotSupportedException();
 				}
-				return Reader.GetCollection<IModelElement>(this, "containedEdge");
+				return Reader.GetCollection(this, "containedEdge");
 			}
 		}
 
@@ -94,7 +95,7 @@ namespace garmeno.uml {
 				if (Reader == null) {
 					throw new NotSupportedException();
 				}
-				return Reader.GetCollection<IModelElement>(this, "containedNode");
+				return Reader.GetCollection(this, "containedNode");
 			}
 		}
 

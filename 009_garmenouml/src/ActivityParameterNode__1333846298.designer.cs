@@ -3,6 +3,7 @@ namespace garmeno.uml
     using System;
     using Sybase.Modeling.NMap.Runtime;
     
+    [DomainClass(Name="ActivityParameterNode", FullName="garmeno.uml.ActivityParameterNode")]
     public class ActivityParameterNode__1333846298 : garmeno.uml.ObjectNode__1560078897, garmeno.uml.IActivityParameterNode, garmeno.uml.IObjectNode, garmeno.uml.IActivityNode, garmeno.uml.IRedefinableElement, garmeno.uml.ITypedElement, garmeno.uml.INamedElement, garmeno.uml.IElement
     {
         public Sybase.Modeling.NMap.Runtime.IModelElement parameter

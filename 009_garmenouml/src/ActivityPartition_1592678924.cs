@@ -7,6 +7,7 @@ namespace garmeno.uml {
     /// subgroup and the contained collections sit beside the partition-specific members and are
     /// read under their own keys.
     /// </summary>
+    [DomainClass(Name="ActivityPartition", FullName="garmeno.uml.ActivityPartition")]
     public class ActivityPartition_1592678924 : NamedElement_1015827192, IActivityPartition, IActivityGroup
     {
         public bool isDimension

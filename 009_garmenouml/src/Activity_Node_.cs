@@ -1,6 +1,7 @@
 using System;
 using Sybase.Modeling.NMap.Runtime;
 namespace garmeno.uml {
+[DomainClass(Name="ActivityNode", FullName="garmeno.uml.ActivityNode")]
 public class
 ActivityNode__1771331105
 :

@@ -8,6 +8,7 @@ namespace garmeno.uml {
 	/// Properties read through Reader and write through Writer, and each throws
 	/// NotSupportedException when that accessor is absent.
 	/// </summary>
+	[DomainClass(Name="Activity", FullName="garmeno.uml.Activity")]
 	public class Activity__1440397669
 			: garmeno.uml.Behavior_67779263, IActivity {
 
@@ -77,7 +78,7 @@ namespace garmeno.uml {
 				if (Reader == null) {
 					throw new NotSupportedException();
 				}
-				return Reader.GetCollection<IModelElement>(this, "structuredNode");
+				return Reader.GetCollection(this, "structuredNode");
 			}
 		}
 
@@ -86,7 +87,7 @@ namespace garmeno.uml {
 				if (Reader == null) {
 					throw new NotSupportedException();
 				}
-				return Reader.GetCollection<IModelElement>(this, "variable");
+				return Reader.GetCollection(this, "variable");
 			}
 		}
 
@@ -95,7 +96,7 @@ namespace garmeno.uml {
 				if (Reader == null) {
 					throw new NotSupportedException();
 				}
-				return Reader.GetCollection<IModelElement>(this, "node");
+				return Reader.GetCollection(this, "node");
 			}
 		}
 
@@ -104,7 +105,7 @@ namespace garmeno.uml {
 				if (Reader == null) {
 					throw new NotSupportedException();
 				}
-				return Reader.GetCollection<IModelElement>(this, "edge");
+				return Reader.GetCollection(this, "edge");
 			}
 		}
 
@@ -113,7 +114,7 @@ namespace garmeno.uml {
 				if (Reader == null) {
 					throw new NotSupportedException();
 				}
-				return Reader.GetCollection<IModelElement>(this, "partition");
+				return Reader.GetCollection(this, "partition");
 			}
 		}
 
@@ -122,7 +123,7 @@ namespace garmeno.uml {
 				if (Reader == null) {
 					throw new NotSupportedException();
 				}
-				return Reader.GetCollection<IModelElement>(this, "group");
+				return Reader.GetCollection(this, "group");
 			}
 		}
 

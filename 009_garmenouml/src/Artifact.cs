@@ -7,7 +7,8 @@ namespace garmeno.uml
     /// Property names passed to Reader and Writer must match the repository's keys exactly,
     /// including case, since they are plain strings.
     /// </summary>
-    public class Artifact : Classifier, IArtifact 
+    [DomainClass(Name="Artifact", FullName="garmeno.uml.Artifact")]
+    public class Artifact : Classifier_580470133, IArtifact 
     {
         /// <summary>
         /// A null Reader makes this getter throw NotSupportedException; the setter needs a Writer
@@ -23,9 +24,9 @@ namespace garmeno.uml
         /// Collection members have no setters; callers change them only through the collection the
         /// reader returns.
         /// </summary>
-        public System.Collections.Generic.ICollection<IModelElement> nestedArtifact { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetCollection<IModelElement>(this, "nestedArtifact"); } }
-        public System.Collections.Generic.ICollection<IModelElement> manifestation { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetCollection<IModelElement>(this, "manifestation"); } }
-        public System.Collections.Generic.ICollection<IModelElement> ownedOperation { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetCollection<IModelElement>(this, "ownedOperation"); } }
-        public System.Collections.Generic.ICollection<IModelElement> ownedAttribute { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetCollection<IModelElement>(this, "ownedAttribute"); } }
+        public System.Collections.Generic.ICollection<IModelElement> nestedArtifact { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetCollection(this, "nestedArtifact"); } }
+        public System.Collections.Generic.ICollection<IModelElement> manifestation { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetCollection(this, "manifestation"); } }
+        public System.Collections.Generic.ICollection<IModelElement> ownedOperation { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetCollection(this, "ownedOperation"); } }
+        public System.Collections.Generic.ICollection<IModelElement> ownedAttribute { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetCollection(this, "ownedAttribute"); } }
     }
 }

@@ -6,6 +6,7 @@ namespace garmeno.uml {
     
     /// <summary>An association class is an association that is also a class. It can therefore be seen as an association that has properties, or alternatively as a class that has association behavior.</summary>
 
+    [DomainClass(Name="AssociationClass", FullName="garmeno.uml.AssociationClass")]
     public class AssociationClass__1818933409 : garmeno.uml.Class_351316807, garmeno.uml.IAssociationClass {
         
         /// <summary>Specifies if the Association is derived from other Associations.

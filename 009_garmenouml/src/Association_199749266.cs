@@ -8,6 +8,7 @@ namespace garmeno.uml
     /// Adds association members on top of the classifier members it inherits, using the same Reader
     /// and Writer pattern.
     /// </summary>
+    [DomainClass(Name="Association", FullName="garmeno.uml.Association")]
     public class Association_199749266 : Classifier_580470133, global::garmeno.uml.IAssociation
     {
         public bool isDerived

@@ -2,11 +2,11 @@ using Sybase.Modeling.NMap.Runtime;
 using System;
 namespace garmeno.uml {
     using Sybase.Modeling.NMap.Runtime;
-    using Sybase.Modeling.NMap.Diagnostics;
 
     /// <summary>
     /// A BehaviorExecutionSpecification is an ExecutionSpecification that represents the execution of a Behavior. The event for the start OccurrenceSpecification may be a Call event.
     /// </summary>
+    [DomainClass(Name="BehaviorExecutionSpecification", FullName="garmeno.uml.BehaviorExecutionSpecification")]
     public class BehaviorExecutionSpecification__1513569677 : ExecutionSpecification__1848784289, IBehaviorExecutionSpecification {
     #region Properties
 		/// <summary>

@@ -8,6 +8,7 @@ namespace garmeno.uml {
 	/// Behavior extends Class_351316807, so every Class property is also available here under the
 	/// same keys.
 	/// </summary>
+	[DomainClass(Name="Behavior", FullName="garmeno.uml.Behavior")]
 	public class Behavior_67779263 : Class_351316807, IBehavior {
 
 		//// NMap properties

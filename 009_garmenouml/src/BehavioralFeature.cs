@@ -7,7 +7,8 @@ namespace garmeno.uml
     /// Each scalar property has a paired set_ method; the property setter calls it with validate
     /// false, so only a direct call can request validation.
     /// </summary>
-    public class BehavioralFeature : Namespace, IBehavioralFeature 
+    [DomainClass(Name="BehavioralFeature", FullName="garmeno.uml.BehavioralFeature")]
+    public class BehavioralFeature_103890186 : Namespace__474259263, IBehavioralFeature 
     {
         /// <summary>
         /// Read as bool from the repository; the value comes back from Reader.GetProperty as
@@ -27,10 +28,10 @@ namespace garmeno.uml
         /// Collections such as ownedParameter, method and raisedException are exposed read-only;
         /// there is no setter to replace them.
         /// </summary>
-        public System.Collections.Generic.ICollection<IModelElement> ownedParameter { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetCollection<IModelElement>(this, "ownedParameter"); } }
-        public System.Collections.Generic.ICollection<IModelElement> method { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetCollection<IModelElement>(this, "method"); } }
-        public System.Collections.Generic.ICollection<IModelElement> raisedException { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetCollection<IModelElement>(this, "raisedException"); } }
-        public System.Collections.Generic.ICollection<IModelElement> ownedParameterSet { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetCollection<IModelElement>(this, "ownedParameterSet"); } }
+        public System.Collections.Generic.ICollection<IModelElement> ownedParameter { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetCollection(this, "ownedParameter"); } }
+        public System.Collections.Generic.ICollection<IModelElement> method { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetCollection(this, "method"); } }
+        public System.Collections.Generic.ICollection<IModelElement> raisedException { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetCollection(this, "raisedException"); } }
+        public System.Collections.Generic.ICollection<IModelElement> ownedParameterSet { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetCollection(this, "ownedParameterSet"); } }
         /// <summary>
         /// isStatic, isLeaf and isAbstract are independent keys; setting one leaves the others
         /// unchanged.
@@ -40,10 +41,10 @@ namespace garmeno.uml
         /// <summary>
         /// Read-only collections, each read from the repository by its own string key.
         /// </summary>
-        public System.Collections.Generic.ICollection<IModelElement> featuringClassifier { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetCollection<IModelElement>(this, "featuringClassifier"); } }
+        public System.Collections.Generic.ICollection<IModelElement> featuringClassifier { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetCollection(this, "featuringClassifier"); } }
         public bool isLeaf { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<bool>(this, "isLeaf"); } set { bool validate = false; set_isLeaf(value, validate); }}
         public bool set_isLeaf(bool value, bool validate) { if (Writer == null) throw new System.NotSupportedException(); bool ret = Writer.SetProperty<bool>(this, "isLeaf", value, validate); if (validate) return ret; return true;}
-        public System.Collections.Generic.ICollection<IModelElement> redefinedElement { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetCollection<IModelElement>(this, "redefinedElement"); } }
-        public System.Collections.Generic.ICollection<IModelElement> redefinitionContext { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetCollection<IModelElement>(this, "redefinitionContext"); } }
+        public System.Collections.Generic.ICollection<IModelElement> redefinedElement { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetCollection(this, "redefinedElement"); } }
+        public System.Collections.Generic.ICollection<IModelElement> redefinitionContext { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetCollection(this, "redefinitionContext"); } }
     }
 }

@@ -9,6 +9,7 @@ namespace garmeno.uml {
 	/// strings in both places must stay identical, or the two classes will read different
 	/// repository slots.
 	/// </summary>
+	[DomainClass(Name="BehavioredClassifier", FullName="garmeno.uml.BehavioredClassifier")]
 	public class BehavioredClassifier_1315953667 : Classifier_580470133, IBehavioredClassifier {
 
 		//// NMap properties

@@ -7,6 +7,7 @@ namespace garmeno.uml
     using System.Collections.Generic;
     using Sybase.Modeling.NMap.Runtime;
     
+    [DomainClass(Name="CallAction", FullName="garmeno.uml.CallAction")]
     public class CallAction__428816016 : garmeno.uml.InvocationAction__2002002288, garmeno.uml.ICallAction, garmeno.uml.IInvocationAction, garmeno.uml.IAction, garmeno.uml.IExecutableNode, garmeno.uml.IActivityNode, garmeno.uml.IRedefinableElement, garmeno.uml.INamedElement, garmeno.uml.IElement
     {
         public bool isSynchronous

@@ -3,6 +3,7 @@ namespace garmeno.uml
     using System;
     using Sybase.Modeling.NMap.Runtime;
     
+    [DomainClass(Name="CallOperationAction", FullName="garmeno.uml.CallOperationAction")]
     public class CallOperationAction__1580491108 : garmeno.uml.CallAction__428816016, garmeno.uml.ICallOperationAction, garmeno.uml.ICallAction, garmeno.uml.IInvocationAction, garmeno.uml.IAction, garmeno.uml.IExecutableNode, garmeno.uml.IActivityNode, garmeno.uml.IRedefinableElement, garmeno.uml.INamedElement, garmeno.uml.IElement
     {
         public Sybase.Modeling.NMap.Runtime.IModelElement operation

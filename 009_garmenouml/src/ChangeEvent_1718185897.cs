@@ -6,6 +6,7 @@ namespace garmeno.uml
     /// <summary>
     /// Wraps a change event whose change expression is stored in the shared model.
     /// </summary>
+    [DomainClass(Name="ChangeEvent", FullName="garmeno.uml.ChangeEvent")]
     public class ChangeEvent_1718185897 : global::garmeno.uml.Event__1560445450, global::garmeno.uml.IChangeEvent, global::garmeno.uml.IEvent, global::garmeno.uml.IPackageableElement, global::garmeno.uml.INamedElement, global::garmeno.uml.IParameterableElement, global::garmeno.uml.IElement
     {
         public IModelElement changeExpression {get{if (Reader==null) throw new NotSupportedException();

@@ -9,6 +9,7 @@ namespace garmeno.uml {
 	/// in the repository, not in fields, so each member goes through Reader or Writer under a
 	/// string key that must match the property name exactly.
 	/// </summary>
+	[DomainClass(Name="Class", FullName="garmeno.uml.Class")]
 	public class Class_351316807 : EncapsulatedClassifier_1824120030, IClass {
 
 		//// NMap properties

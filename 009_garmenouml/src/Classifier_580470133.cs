@@ -9,6 +9,7 @@ namespace garmeno.uml
     /// throws NotSupportedException when the needed one is null, so an element bound only for
     /// reading cannot be written and one bound only for writing cannot be read.
     /// </summary>
+    [DomainClass(Name="Classifier", FullName="garmeno.uml.Classifier")]
     public class Classifier_580470133 : Namespace__474259263, global::garmeno.uml.IClassifier
     {
         public bool isAbstract

@@ -6,6 +6,7 @@ namespace garmeno.uml {
     
     /// <summary>A clause represents an alternative branch of a conditional node. A clause shares with other clauses in its conditional node its predecessors and successors. The body and test may have input/output relationships to preceding and succeeding clauses. Different clauses on the same conditional node may share nested nodes, incoming edges, outgoing edges, and output pins, in which case the clause that whose body is executed determines the routing for these elements. It is possible for different clauses to share the test section.</summary>
 
+    [DomainClass(Name="Clause", FullName="garmeno.uml.Clause")]
     public class Clause__32789689 : garmeno.uml.Element__235426119, garmeno.uml.IClause {
         
         /// <summary>

@@ -8,6 +8,7 @@ namespace garmeno.uml
     /// Base for the consider/ignore fragment; holds the operator as a string plus operand and gate
     /// collections.
     /// </summary>
+    [DomainClass(Name="CombinedFragment", FullName="garmeno.uml.CombinedFragment")]
     public class CombinedFragment__1305490186 : global::garmeno.uml.InteractionFragment_769096, global::garmeno.uml.ICombinedFragment, global::garmeno.uml.IInteractionFragment, global::garmeno.uml.INamedElement, global::garmeno.uml.IElement
     {
         /// <summary>

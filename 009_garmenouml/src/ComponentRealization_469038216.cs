@@ -6,6 +6,7 @@ namespace garmeno.uml
     /// <summary>
     /// Wraps a component realization with two element references held in the shared model.
     /// </summary>
+    [DomainClass(Name="ComponentRealization", FullName="garmeno.uml.ComponentRealization")]
     public class ComponentRealization_469038216 : global::garmeno.uml.Realization_364425978, global::garmeno.uml.IComponentRealization, global::garmeno.uml.IRealization, global::garmeno.uml.IAbstraction, global::garmeno.uml.IDependency, global::garmeno.uml.IPackageableElement, global::garmeno.uml.INamedElement, global::garmeno.uml.IParameterableElement, global::garmeno.uml.IDirectedRelationship, global::garmeno.uml.IRelationship, global::garmeno.uml.IElement
     {
         /// <summary>

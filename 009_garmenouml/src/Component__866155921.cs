@@ -8,6 +8,7 @@ namespace garmeno.uml
     /// Wraps a component; every property here goes through Reader or Writer by name, and a missing
     /// one raises NotSupportedException.
     /// </summary>
+    [DomainClass(Name="Component", FullName="garmeno.uml.Component")]
     public class Component__866155921 : global::garmeno.uml.Class_351316807, global::garmeno.uml.IComponent, global::garmeno.uml.IClass, global::garmeno.uml.IEncapsulatedClassifier, global::garmeno.uml.IStructuredClassifier, global::garmeno.uml.IBehavioredClassifier, global::garmeno.uml.IClassifier, global::garmeno.uml.IRedefinableElement, global::garmeno.uml.IType, global::garmeno.uml.IPackageableElement, global::garmeno.uml.IParameterableElement, global::garmeno.uml.ITemplateableElement, global::garmeno.uml.INamespace, global::garmeno.uml.INamedElement, global::garmeno.uml.IElement
     {
         /// <summary>

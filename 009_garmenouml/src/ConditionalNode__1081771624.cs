@@ -6,6 +6,7 @@ namespace garmeno.uml {
     
     /// <summary>A conditional node is a structured activity node that represents an exclusive choice among some number of alternatives. A conditional node is composed of clauses. Each clause has a test section and a body section. Tokens present on input pins of the clause may be offered to the test section. If the test section yields true, then the tokens may be accepted and passed to the body section and possibly to an output pin of the conditional node if the body section allows the onward passage of the tokens. When the execution of all the nested actions in the body section is complete, then any tokens in its output pins are offered to the output pins of the conditional node. If no test for any clause succeeds, then no tokens are offered to any output pin of the conditional node.</summary>
 
+    [DomainClass(Name="ConditionalNode", FullName="garmeno.uml.ConditionalNode")]
     public class ConditionalNode__1081771624 : garmeno.uml.StructuredActivityNode_1462768475, garmeno.uml.IConditionalNode {
         
         /// <summary>An optional constraint that if true requires that at most one test will succeed at runtime.</summary>

@@ -7,6 +7,7 @@ namespace garmeno.uml {
    /// State element reference; entry and exit here are collections, unlike the single-valued entry
    /// and exit on the State class.
    /// </summary>
+   [DomainClass(Name="ConnectionPointReference", FullName="garmeno.uml.ConnectionPointReference")]
    public class ConnectionPointReference__1085996953 : Vertex_14342251, IConnectionPointReference {
       public IModelElement state {
          get { 

@@ -6,6 +6,7 @@ namespace garmeno.uml {
    /// <summary>
    /// Connector element whose kind is a free string and whose ends are read through a collection.
    /// </summary>
+   [DomainClass(Name="Connector", FullName="garmeno.uml.Connector")]
    public class Connector__400540459 : Feature_321418335, IConnector {
       public String kind {
          get { 

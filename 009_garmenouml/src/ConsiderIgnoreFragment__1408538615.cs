@@ -7,6 +7,7 @@ namespace garmeno.uml
     /// <summary>
     /// Adds the message collection on top of the combined fragment base.
     /// </summary>
+    [DomainClass(Name="ConsiderIgnoreFragment", FullName="garmeno.uml.ConsiderIgnoreFragment")]
     public class ConsiderIgnoreFragment__1408538615 : global::garmeno.uml.CombinedFragment__1305490186, global::garmeno.uml.IConsiderIgnoreFragment, global::garmeno.uml.ICombinedFragment, global::garmeno.uml.IInteractionFragment, global::garmeno.uml.INamedElement, global::garmeno.uml.IElement
     {
         /// <summary>

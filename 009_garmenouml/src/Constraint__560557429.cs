@@ -9,6 +9,7 @@ namespace garmeno.uml
     /// <summary>
     /// A Constraint is a condition or restriction expressed in natural language text or in a machine readable language for the purpose of declaring some of the semantics of an Element.
     /// </summary>
+    [DomainClass(Name="Constraint", FullName="garmeno.uml.Constraint")]
     public class Constraint__560557429 : PackageableElement__888638561, IConstraint
     {
         /// <summary>

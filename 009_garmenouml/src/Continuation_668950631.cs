@@ -6,6 +6,7 @@ namespace garmeno.uml
     /// <summary>
     /// Wraps a continuation fragment with one Boolean property, setting.
     /// </summary>
+    [DomainClass(Name="Continuation", FullName="garmeno.uml.Continuation")]
     public class Continuation_668950631 : global::garmeno.uml.InteractionFragment_769096, global::garmeno.uml.IContinuation, global::garmeno.uml.IInteractionFragment, global::garmeno.uml.INamedElement, global::garmeno.uml.IElement
     {
         /// <summary>

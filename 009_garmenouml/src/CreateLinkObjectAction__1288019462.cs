@@ -8,6 +8,7 @@ namespace garmeno.uml
   /// Adds a result reference to the inherited create-link action; a null Reader or Writer throws
   /// NotSupportedException.
   /// </summary>
+  [DomainClass(Name="CreateLinkObjectAction", FullName="garmeno.uml.CreateLinkObjectAction")]
   public class CreateLinkObjectAction__1288019462 : CreateLinkAction_2118510581, ICreateLinkObjectAction
   {
     public IModelElement result

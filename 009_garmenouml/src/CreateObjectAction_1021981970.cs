@@ -6,6 +6,7 @@ namespace garmeno.uml
     /// <summary>
     /// Wraps a create-object action with a classifier and a result reference.
     /// </summary>
+    [DomainClass(Name="CreateObjectAction", FullName="garmeno.uml.CreateObjectAction")]
     public class CreateObjectAction_1021981970 : global::garmeno.uml.Action__1929068494, global::garmeno.uml.ICreateObjectAction, global::garmeno.uml.IAction, global::garmeno.uml.IExecutableNode, global::garmeno.uml.IActivityNode, global::garmeno.uml.IRedefinableElement, global::garmeno.uml.INamedElement, global::garmeno.uml.IElement
     {
         /// <summary>

@@ -6,6 +6,7 @@ namespace garmeno.uml
     /// <summary>
     /// Wraps a decision node whose decision input is held in the shared model.
     /// </summary>
+    [DomainClass(Name="DecisionNode", FullName="garmeno.uml.DecisionNode")]
     public class DecisionNode__1448164585 : global::garmeno.uml.ControlNode__1651771602, global::garmeno.uml.IDecisionNode, global::garmeno.uml.IControlNode, global::garmeno.uml.IActivityNode, global::garmeno.uml.IRedefinableElement, global::garmeno.uml.INamedElement, global::garmeno.uml.IElement
     {
         public IModelElement decisionInput {get{if (Reader==null) throw new NotSupportedException();

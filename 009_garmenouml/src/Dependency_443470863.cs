@@ -10,6 +10,7 @@ namespace garmeno.uml
     /// Dependency derives from PackageableElement, not from DirectedRelationship. It declares
     /// source, target and relatedElement itself, reading the same attribute names.
     /// </summary>
+    [DomainClass(Name="Dependency", FullName="garmeno.uml.Dependency")]
     public class Dependency_443470863 : PackageableElement__888638561, IDependency
     {
 

@@ -6,7 +6,8 @@ namespace garmeno.uml
     /// <summary>
     /// Adds no members, so everything it exposes is inherited from NamedElement.
     /// </summary>
-    public class DeployedArtifact : NamedElement, IDeployedArtifact 
+    [DomainClass(Name="DeployedArtifact", FullName="garmeno.uml.DeployedArtifact")]
+    public class DeployedArtifact : NamedElement_1015827192, IDeployedArtifact 
     {
     }
 }

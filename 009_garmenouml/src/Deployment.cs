@@ -3,7 +3,8 @@ namespace garmeno.uml
     using Sybase.Modeling.NMap.Runtime;
     using garmeno.uml;
 
-    public class Deployment : Dependency, IDeployment 
+    [DomainClass(Name="Deployment", FullName="garmeno.uml.Deployment")]
+    public class Deployment : Dependency_443470863, IDeployment 
     {
         /// <summary>
         /// The property setter always passes validate as false, so a write through it is never
@@ -19,7 +20,7 @@ namespace garmeno.uml
         /// Read-only here; the collection comes from the repository under the key
         /// "deployedArtifact".
         /// </summary>
-        public System.Collections.Generic.ICollection<IModelElement> deployedArtifact { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetCollection<IModelElement>(this, "deployedArtifact"); } }
-        public System.Collections.Generic.ICollection<IModelElement> configuration { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetCollection<IModelElement>(this, "configuration"); } }
+        public System.Collections.Generic.ICollection<IModelElement> deployedArtifact { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetCollection(this, "deployedArtifact"); } }
+        public System.Collections.Generic.ICollection<IModelElement> configuration { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetCollection(this, "configuration"); } }
     }
 }

@@ -3,6 +3,7 @@ namespace garmeno.uml
     using Sybase.Modeling.NMap.Runtime;
     using garmeno.uml;
 
+    [DomainClass(Name="DeploymentSpecification", FullName="garmeno.uml.DeploymentSpecification")]
     public class DeploymentSpecification : Artifact, IDeploymentSpecification 
     {
         /// <summary>

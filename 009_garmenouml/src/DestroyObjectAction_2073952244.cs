@@ -6,6 +6,7 @@ namespace garmeno.uml
     /// <summary>
     /// Wraps a destroy-object action with two Boolean flags and a target reference.
     /// </summary>
+    [DomainClass(Name="DestroyObjectAction", FullName="garmeno.uml.DestroyObjectAction")]
     public class DestroyObjectAction_2073952244 : global::garmeno.uml.Action__1929068494, global::garmeno.uml.IDestroyObjectAction, global::garmeno.uml.IAction, global::garmeno.uml.IExecutableNode, global::garmeno.uml.IActivityNode, global::garmeno.uml.IRedefinableElement, global::garmeno.uml.INamedElement, global::garmeno.uml.IElement
     {
         /// <summary>

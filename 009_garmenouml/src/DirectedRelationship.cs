@@ -10,6 +10,7 @@ namespace garmeno.uml
     /// <summary>
     /// DirectedRelationship is an abstract concept that specifies a relationship that has a source and one or more targets.
     /// </summary>
+    [DomainClass(Name="DirectedRelationship", FullName="garmeno.uml.DirectedRelationship")]
     public class DirectedRelationship__150539694 : Relationship_951075993, IDirectedRelationship
     {
 
@@ -43,6 +44,7 @@ namespace garmeno.uml
     /// <summary>
     /// An ElementImport allows the Element identified in the ElementImport to be referenced without qualification by a name of given Namespace.
     /// </summary>
+    [DomainClass(Name="ElementImport", FullName="garmeno.uml.ElementImport")]
     public class ElementImport_661161683 : DirectedRelationship__150539694, IElementImport
     {
 
@@ -160,6 +162,7 @@ namespace garmeno.uml
     /// <summary>
     /// A package import is a relationship that imports the public package contents (types and packages) of a package into the namespace of another package.
     /// </summary>
+    [DomainClass(Name="PackageImport", FullName="garmeno.uml.PackageImport")]
     public class PackageImport_2113684856 : DirectedRelationship__150539694, IPackageImport
     {
 

@@ -15,6 +15,7 @@ namespace garmeno.uml
     /// EModelElement_1874388638, so an instance with neither attached cannot be read or written at
     /// all.
     /// </summary>
+    [DomainClass(Name="Element", FullName="garmeno.uml.Element")]
     public class Element__235426119 : EModelElement_1874388638, IElement
     {
 
@@ -79,6 +80,7 @@ namespace garmeno.uml
     /// Comment wraps the body text and the elements it annotates, using the same reader and writer
     /// pattern as Element.
     /// </summary>
+    [DomainClass(Name="Comment", FullName="garmeno.uml.Comment")]
     public class Comment__498702589 : Element__235426119, IComment, IElement
     {
     
@@ -127,6 +129,7 @@ namespace garmeno.uml
     /// NamedElement adds the name-related properties on top of Element; each one maps to a runtime
     /// property of the same text key.
     /// </summary>
+    [DomainClass(Name="NamedElement", FullName="garmeno.uml.NamedElement")]
     public class NamedElement_1015827192 : Element__235426119, INamedElement, IElement
     {
         public string name

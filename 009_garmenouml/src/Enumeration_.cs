@@ -1,6 +1,7 @@
 using System;
 using Sybase.Modeling.NMap.Runtime;
 namespace garmeno.uml {
+[DomainClass(Name="Enumeration", FullName="garmeno.uml.Enumeration")]
 public class
 Enumeration_733355291
 :

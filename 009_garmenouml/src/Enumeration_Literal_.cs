@@ -1,6 +1,7 @@
 using System;
 using Sybase.Modeling.NMap.Runtime;
 namespace garmeno.uml {
+[DomainClass(Name="EnumerationLiteral", FullName="garmeno.uml.EnumerationLiteral")]
 public class
 EnumerationLiteral_2064711430
 :

@@ -8,6 +8,7 @@ namespace garmeno.uml {
 	/// Every member reads through Reader and throws NotSupportedException when no reader is
 	/// attached, even for empty collections.
 	/// </summary>
+	[DomainClass(Name="ExecutableNode", FullName="garmeno.uml.ExecutableNode")]
 	public class ExecutableNode_1153924311
 			: garmeno.uml.ActivityNode__1771331105, IExecutableNode {
 
@@ -16,7 +17,7 @@ namespace garmeno.uml {
 				if (Reader == null) {
 					throw new NotSupportedException();
 				}
-				return Reader.GetCollection<IModelElement>(this, "handler");
+				return Reader.GetCollection(this, "handler");
 			}
 		}
 

@@ -2,11 +2,11 @@ using Sybase.Modeling.NMap.Runtime;
 using System;
 namespace garmeno.uml {
     using Sybase.Modeling.NMap.Runtime;
-    using Sybase.Modeling.NMap.Diagnostics;
 
     /// <summary>
     /// An ExecutionOccurrenceSpecification is an OccurrenceSpecification representing the start or finish of the execution of a Behavior on a Lifeline.
     /// </summary>
+    [DomainClass(Name="ExecutionOccurrenceSpecification", FullName="garmeno.uml.ExecutionOccurrenceSpecification")]
     public class ExecutionOccurrenceSpecification_515224761 : OccurrenceSpecification_953059411, IExecutionOccurrenceSpecification {
     #region Properties
 		/// <summary>

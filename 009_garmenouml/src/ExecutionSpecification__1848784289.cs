@@ -2,11 +2,11 @@ using Sybase.Modeling.NMap.Runtime;
 using System;
 namespace garmeno.uml {
     using Sybase.Modeling.NMap.Runtime;
-    using Sybase.Modeling.NMap.Diagnostics;
 
     /// <summary>
     /// An ExecutionSpecification is a specification of the execution of some unit of Behavior within an actual instance of an InteractionFragment. The duration of an ExecutionSpecification is represented by two OccurrenceSpecifications, the start OccurrenceSpecification and the finish OccurrenceSpecification.
     /// </summary>
+    [DomainClass(Name="ExecutionSpecification", FullName="garmeno.uml.ExecutionSpecification")]
     public class ExecutionSpecification__1848784289 : InteractionFragment_769096, IExecutionSpecification {
     #region Properties
 		/// <summary>

@@ -5,6 +5,7 @@ namespace garmeno.uml {
     
     /// <summary>An ExpansionNode is an ObjectNode that is part of the boundary of an ExpansionRegion. An ExpansionNode is an input if it is the source of an edge entering the owning ExpansionRegion.  It is an output if it is the target of an edge exiting the owning ExpansionRegion.</summary>
 
+    [DomainClass(Name="ExpansionNode", FullName="garmeno.uml.ExpansionNode")]
     public class ExpansionNode_1662301617 : garmeno.uml.ObjectNode__1560078897, garmeno.uml.IExpansionNode {
         
         /// <summary>

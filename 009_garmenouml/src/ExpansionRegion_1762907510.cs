@@ -6,6 +6,7 @@ namespace garmeno.uml {
     
     /// <summary>An ExpansionRegion is a kind of StructuredActivityNode that executes its content once for each element of an input collection.  The elements of the input collections are considered to be independent of each other, allowing concurrent or streaming execution of tokens.  The content of an ExpansionRegion is isolated, so that actions within it can only receive input from and produce output to other elements within the region.</summary>
 
+    [DomainClass(Name="ExpansionRegion", FullName="garmeno.uml.ExpansionRegion")]
     public class ExpansionRegion_1762907510 : garmeno.uml.StructuredActivityNode_1462768475, garmeno.uml.IExpansionRegion {
         
         /// <summary>

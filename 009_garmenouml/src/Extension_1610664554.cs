@@ -6,6 +6,7 @@ namespace garmeno.uml {
    /// Extension element; isRequired and metaclass are separate store properties, written one at a
    /// time.
    /// </summary>
+   [DomainClass(Name="Extension", FullName="garmeno.uml.Extension")]
    public class Extension_1610664554 : Association_199749266, IExtension {
       public bool isRequired {
          get { 

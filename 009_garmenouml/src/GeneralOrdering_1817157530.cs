@@ -2,11 +2,11 @@ using Sybase.Modeling.NMap.Runtime;
 using System;
 namespace garmeno.uml {
     using Sybase.Modeling.NMap.Runtime;
-    using Sybase.Modeling.NMap.Diagnostics;
 
     /// <summary>
     /// A GeneralOrdering, which is a NamedElement, is used to specify additional ordering information for InteractionFragments in an Interaction. When combined with the default ordering, this creates a partial order between the InteractionFragments in the Interaction.  The default ordering is that InteractionFragments are ordered according to the outermost Interaction operand. GeneralOrdering can also be used to relate different operands of a ConsiderIgnoreFragment.
     /// </summary>
+    [DomainClass(Name="GeneralOrdering", FullName="garmeno.uml.GeneralOrdering")]
     public class GeneralOrdering_1817157530 : NamedElement_1015827192, IGeneralOrdering {
     #region Properties
 		/// <summary>

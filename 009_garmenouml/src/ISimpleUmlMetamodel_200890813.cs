@@ -8,6 +8,7 @@ namespace garmeno.uml {
   /// Every accessor in this file follows the same pattern. A getter needs a reader and a setter
   /// needs a writer, and each looks up its value by a string feature key.
   /// </summary>
+  [DomainClass(Name="ParameterSet", FullName="garmeno.uml.ParameterSet")]
   public class ParameterSet__1882654388 : NamedElement_1015827192, IParameterSet {
     public ICollection<IModelElement> parameter {
       get {
@@ -34,6 +35,7 @@ namespace garmeno.uml {
       }
     }
   }
+  [DomainClass(Name="DataType", FullName="garmeno.uml.DataType")]
   public class DataType_260118666 : Classifier_580470133, IDataType {
     public ICollection<IModelElement> ownedAttribute {
       get {
@@ -56,8 +58,10 @@ namespace garmeno.uml {
   /// This class adds no features of its own. It inherits every accessor from
   /// TemplateParameter__630694603 and only adds the IOperationTemplateParameter interface.
   /// </summary>
+  [DomainClass(Name="OperationTemplateParameter", FullName="garmeno.uml.OperationTemplateParameter")]
   public class OperationTemplateParameter__289268685 : TemplateParameter__630694603, IOperationTemplateParameter {
   }
+  [DomainClass(Name="CollaborationUse", FullName="garmeno.uml.CollaborationUse")]
   public class CollaborationUse_1849420874 : NamedElement_1015827192, ICollaborationUse {
     public IModelElement type {
       get {
@@ -101,6 +105,7 @@ namespace garmeno.uml {
       }
     }
   }
+  [DomainClass(Name="Collaboration", FullName="garmeno.uml.Collaboration")]
   public class Collaboration_133178009 : BehavioredClassifier_1315953667, ICollaboration {
     public ICollection<IModelElement> collaborationRole {
       get {
@@ -303,6 +308,7 @@ namespace garmeno.uml {
       }
     }
   }
+  [DomainClass(Name="UseCase", FullName="garmeno.uml.UseCase")]
   public class UseCase_1447490106 : BehavioredClassifier_1315953667, IUseCase {
     public ICollection<IModelElement> include {
       get {
@@ -337,6 +343,7 @@ namespace garmeno.uml {
       }
     }
   }
+  [DomainClass(Name="Include", FullName="garmeno.uml.Include")]
   public class Include__634416052 : NamedElement_1015827192, IInclude {
     public IModelElement addition {
       get {
@@ -420,6 +427,7 @@ namespace garmeno.uml {
       }
     }
   }
+  [DomainClass(Name="Extend", FullName="garmeno.uml.Extend")]
   public class Extend_130400181 : NamedElement_1015827192, IExtend {
     public IModelElement extendedCase {
       get {
@@ -540,6 +548,7 @@ namespace garmeno.uml {
       }
     }
   }
+  [DomainClass(Name="ExtensionPoint", FullName="garmeno.uml.ExtensionPoint")]
   public class ExtensionPoint__555040358 : RedefinableElement_734619325, IExtensionPoint {
     public IModelElement useCase {
       get {
@@ -568,6 +577,7 @@ namespace garmeno.uml {
       }
     }
   }
+  [DomainClass(Name="RedefinableTemplateSignature", FullName="garmeno.uml.RedefinableTemplateSignature")]
   public class RedefinableTemplateSignature__1968120782 : RedefinableElement_734619325, IRedefinableTemplateSignature {
     public IModelElement classifier {
       get {
@@ -658,6 +668,7 @@ namespace garmeno.uml {
       }
     }
   }
+  [DomainClass(Name="ClassifierTemplateParameter", FullName="garmeno.uml.ClassifierTemplateParameter")]
   public class ClassifierTemplateParameter__467546479 : TemplateParameter__630694603, IClassifierTemplateParameter {
     public bool allowSubstitutable {
       get {
@@ -739,6 +750,7 @@ namespace garmeno.uml {
       }
     }
   }
+  [DomainClass(Name="Expression", FullName="garmeno.uml.Expression")]
   public class Expression_928764890 : ValueSpecification_1242495257, IExpression {
     public string symbol {
       get {

@@ -6,6 +6,7 @@ namespace garmeno.uml {
    /// Image element; content, location and format are independent strings, none derived from
    /// another here.
    /// </summary>
+   [DomainClass(Name="Image", FullName="garmeno.uml.Image")]
    public class Image_820751583 : Element__235426119, IImage {
       public String content {
          get { 

@@ -4,6 +4,7 @@ namespace garmeno.uml {
     /// <summary>
     /// Adds no members and inherits every property from Pin.
     /// </summary>
+    [DomainClass(Name="InputPin", FullName="garmeno.uml.InputPin")]
     public class InputPin_2098879780 : Pin__221933244, IInputPin
     {
     }

@@ -1,6 +1,7 @@
 using System;
 using Sybase.Modeling.NMap.Runtime;
 namespace garmeno.uml {
+[DomainClass(Name="InstanceSpecification", FullName="garmeno.uml.InstanceSpecification")]
 public class
 InstanceSpecification__228344375
 :

@@ -1,6 +1,7 @@
 using System;
 using Sybase.Modeling.NMap.Runtime;
 namespace garmeno.uml {
+[DomainClass(Name="InstanceValue", FullName="garmeno.uml.InstanceValue")]
 public class
 InstanceValue_859879953
 :

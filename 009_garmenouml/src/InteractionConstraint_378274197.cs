@@ -2,11 +2,11 @@ using Sybase.Modeling.NMap.Runtime;
 using System;
 namespace garmeno.uml {
     using Sybase.Modeling.NMap.Runtime;
-    using Sybase.Modeling.NMap.Diagnostics;
 
     /// <summary>
     /// An InteractionConstraint is a Boolean expression that guards an InteractionOperand. The intended semantics of opt, break, assert, and loop operands depend on such guards. For a loop operand, the InteractionConstraint can be an iteration clause, which must evaluate to a non-negative integer.
     /// </summary>
+    [DomainClass(Name="InteractionConstraint", FullName="garmeno.uml.InteractionConstraint")]
     public class InteractionConstraint_378274197 : Constraint__560557429, IInteractionConstraint {
     #region Properties
 		/// <summary>

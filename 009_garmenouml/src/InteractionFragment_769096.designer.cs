@@ -7,6 +7,7 @@ namespace garmeno.uml
     using System.Collections.Generic;
     using Sybase.Modeling.NMap.Runtime;
     
+    [DomainClass(Name="InteractionFragment", FullName="garmeno.uml.InteractionFragment")]
     public class InteractionFragment_769096 : garmeno.uml.NamedElement_1015827192, garmeno.uml.IInteractionFragment, garmeno.uml.INamedElement, garmeno.uml.IElement
     {
         public Sybase.Modeling.NMap.Runtime.IModelElement enclosingInteraction

@@ -4,11 +4,11 @@ namespace garmeno.uml {
     using System.Collections;
     using System.Collections.Generic;
     using Sybase.Modeling.NMap.Runtime;
-    using Sybase.Modeling.NMap.Diagnostics;
 
     /// <summary>
     /// An InteractionOperand is contained in a CombinedFragment. An InteractionOperand represents one operand of the expression given by the enclosing CombinedFragment.
     /// </summary>
+    [DomainClass(Name="InteractionOperand", FullName="garmeno.uml.InteractionOperand")]
     public class InteractionOperand__1781303317 : Namespace__474259263, IInteractionOperand {
     #region Properties
 		/// <summary>

@@ -4,11 +4,11 @@ namespace garmeno.uml {
     using System.Collections;
     using System.Collections.Generic;
     using Sybase.Modeling.NMap.Runtime;
-    using Sybase.Modeling.NMap.Diagnostics;
 
     /// <summary>
     /// An InteractionUse refers to an Interaction.  The InteractionUse is a shorthand for copying the Interaction where the InteractionUse is used. The InteractionUse is considered to be a Message of the same name as the referenced Interaction referes with the same parameters as the InteractionUse.  The actual parameters are the arguments of the InteractionUse.  The formal parameter is the parameters as defined for the referenced Interaction.
     /// </summary>
+    [DomainClass(Name="InteractionUse", FullName="garmeno.uml.InteractionUse")]
     public class InteractionUse__1587275101 : InteractionFragment_769096, IInteractionUse {
     #region Properties
 		/// <summary>

@@ -7,6 +7,7 @@ namespace garmeno.uml
     using System.Collections.Generic;
     using Sybase.Modeling.NMap.Runtime;
     
+    [DomainClass(Name="Interaction", FullName="garmeno.uml.Interaction")]
     public class Interaction_1619673351 : garmeno.uml.Behavior_67779263, garmeno.uml.IInteraction, garmeno.uml.IBehavior, garmeno.uml.IClass, garmeno.uml.IEncapsulatedClassifier, garmeno.uml.IStructuredClassifier, garmeno.uml.IBehavioredClassifier, garmeno.uml.IClassifier, garmeno.uml.INamespace, garmeno.uml.IRedefinableElement, garmeno.uml.IType, garmeno.uml.IPackageableElement, garmeno.uml.IParameterableElement, garmeno.uml.ITemplateableElement, garmeno.uml.IInteractionFragment, garmeno.uml.INamedElement, garmeno.uml.IElement
     {
         public System.Collections.Generic.ICollection<Sybase.Modeling.NMap.Runtime.IModelElement> lifeline

@@ -7,6 +7,7 @@ namespace garmeno.uml {
 	/// Both members are single references. Each setter follows the same pattern: it throws without
 	/// a Writer, and returns Writer's result only when validating.
 	/// </summary>
+	[DomainClass(Name="InterfaceRealization", FullName="garmeno.uml.InterfaceRealization")]
 	public class InterfaceRealization_1542737922 : Realization_364425978, IInterfaceRealization {
 
 		//// NMap properties

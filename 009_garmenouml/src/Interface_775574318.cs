@@ -8,6 +8,7 @@ namespace garmeno.uml {
 	/// Interface derives from Classifier_580470133 directly. Its ownedOperation, nestedClassifier
 	/// and ownedReception reuse the same key strings as Class_351316807 but are separate members.
 	/// </summary>
+	[DomainClass(Name="Interface", FullName="garmeno.uml.Interface")]
 	public class Interface_775574318 : Classifier_580470133, IInterface {
 
 		//// NMap properties

@@ -6,6 +6,7 @@ namespace garmeno.uml {
     /// Region wrapper with only read-only collections. Membership changes go through the returned
     /// collections, and a missing reader throws NotSupportedException.
     /// </summary>
+    [DomainClass(Name="InterruptibleActivityRegion", FullName="garmeno.uml.InterruptibleActivityRegion")]
     public class InterruptibleActivityRegion__1459758585 : ActivityGroup__1560557345, IInterruptibleActivityRegion
     {
         public ICollection<IModelElement> node
@@ -39,6 +40,7 @@ namespace garmeno.uml {
     /// Exception handler wrapper. Each reference is stored under its own key, and this class never
     /// checks that the references are consistent with each other.
     /// </summary>
+    [DomainClass(Name="ExceptionHandler", FullName="garmeno.uml.ExceptionHandler")]
     public class ExceptionHandler__2027695703 : Element__235426119, IExceptionHandler
     {
         public IModelElement handlerBody

@@ -7,6 +7,7 @@ namespace garmeno.uml
     using System.Collections.Generic;
     using Sybase.Modeling.NMap.Runtime;
     
+    [DomainClass(Name="InvocationAction", FullName="garmeno.uml.InvocationAction")]
     public class InvocationAction__2002002288 : garmeno.uml.Action__1929068494, garmeno.uml.IInvocationAction, garmeno.uml.IAction, garmeno.uml.IExecutableNode, garmeno.uml.IActivityNode, garmeno.uml.IRedefinableElement, garmeno.uml.INamedElement, garmeno.uml.IElement
     {
         public Sybase.Modeling.NMap.Runtime.IModelElement onPort

@@ -8,6 +8,7 @@ namespace garmeno.uml
   /// Wrapper for a join node with a duplicate-combining flag and a joinSpec reference. With no
   /// Reader or Writer, access throws NotSupportedException.
   /// </summary>
+  [DomainClass(Name="JoinNode", FullName="garmeno.uml.JoinNode")]
   public class JoinNode_1249130285 : ControlNode__1651771602, IJoinNode
   {
     public bool isCombineDuplicate

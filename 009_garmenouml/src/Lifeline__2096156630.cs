@@ -4,11 +4,11 @@ namespace garmeno.uml {
     using System.Collections;
     using System.Collections.Generic;
     using Sybase.Modeling.NMap.Runtime;
-    using Sybase.Modeling.NMap.Diagnostics;
 
     /// <summary>
     /// A Lifeline represents a participant in an Interaction.
     /// </summary>
+    [DomainClass(Name="Lifeline", FullName="garmeno.uml.Lifeline")]
     public class Lifeline__2096156630 : NamedElement_1015827192, ILifeline {
     #region Properties
 		/// <summary>

@@ -1,6 +1,7 @@
 using System;
 using Sybase.Modeling.NMap.Runtime;
 namespace garmeno.uml {
+[DomainClass(Name="LiteralBoolean", FullName="garmeno.uml.LiteralBoolean")]
 public class
 LiteralBoolean__1301253069
 :

@@ -1,6 +1,7 @@
 using System;
 using Sybase.Modeling.NMap.Runtime;
 namespace garmeno.uml {
+[DomainClass(Name="LiteralInteger", FullName="garmeno.uml.LiteralInteger")]
 public class
 LiteralInteger_528393361
 :

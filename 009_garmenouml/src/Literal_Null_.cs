@@ -3,6 +3,7 @@ namespace garmeno.uml {
 /// <summary>
 /// Declares no members; it carries no value property.
 /// </summary>
+[DomainClass(Name="LiteralNull", FullName="garmeno.uml.LiteralNull")]
 public class
 LiteralNull__1787479509
 :

@@ -1,6 +1,7 @@
 using System;
 using Sybase.Modeling.NMap.Runtime;
 namespace garmeno.uml {
+[DomainClass(Name="LiteralString", FullName="garmeno.uml.LiteralString")]
 public class
 LiteralString_406704685
 :

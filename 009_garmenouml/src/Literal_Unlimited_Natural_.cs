@@ -1,6 +1,7 @@
 using System;
 using Sybase.Modeling.NMap.Runtime;
 namespace garmeno.uml {
+[DomainClass(Name="LiteralUnlimitedNatural", FullName="garmeno.uml.LiteralUnlimitedNatural")]
 public class
 LiteralUnlimitedNatural__923776348
 :

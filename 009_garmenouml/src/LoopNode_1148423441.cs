@@ -6,6 +6,7 @@ namespace garmeno.uml {
     
     /// <summary>A loop node is a structured activity node that represents a loop with test and body sections and a set of loop variables.  On execution, a loop node first executes its setupPart. Then it runs the test, repeating its body part until either the test fails or a loop exit condition become true.</summary>
 
+    [DomainClass(Name="LoopNode", FullName="garmeno.uml.LoopNode")]
     public class LoopNode_1148423441 : garmeno.uml.StructuredActivityNode_1462768475, garmeno.uml.ILoopNode {
         
         /// <summary>If true, the test is performed before the first iteration, in which case the loop never executes if the test initially fails.</summary>

@@ -6,7 +6,8 @@ namespace garmeno.uml
     /// <summary>
     /// A single settable reference, stored under the key "utilizedElement".
     /// </summary>
-    public class Manifestation : Abstraction, IManifestation 
+    [DomainClass(Name="Manifestation", FullName="garmeno.uml.Manifestation")]
+    public class Manifestation : Abstraction_1389167439, IManifestation 
     {
         /// <summary>
         /// Getter needs Reader and setter needs Writer; either one missing throws

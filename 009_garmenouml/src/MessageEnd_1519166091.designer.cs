@@ -3,6 +3,7 @@ namespace garmeno.uml
     using System;
     using Sybase.Modeling.NMap.Runtime;
     
+    [DomainClass(Name="MessageEnd", FullName="garmeno.uml.MessageEnd")]
     public class MessageEnd_1519166091 : garmeno.uml.NamedElement_1015827192, garmeno.uml.IMessageEnd, garmeno.uml.INamedElement, garmeno.uml.IElement
     {
         public Sybase.Modeling.NMap.Runtime.IModelElement message

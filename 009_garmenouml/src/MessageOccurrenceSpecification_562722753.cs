@@ -2,11 +2,11 @@ using Sybase.Modeling.NMap.Runtime;
 using System;
 namespace garmeno.uml {
     using Sybase.Modeling.NMap.Runtime;
-    using Sybase.Modeling.NMap.Diagnostics;
 
     /// <summary>
     /// A MessageOccurrenceSpecification is an OccurrenceSpecification representing the sending or receiving of a Message. As such, it may only appear on certain Lifelines in an Interaction, that which cover both the sender and receiver of the Message being specified.
     /// </summary>
+    [DomainClass(Name="MessageOccurrenceSpecification", FullName="garmeno.uml.MessageOccurrenceSpecification")]
     public class MessageOccurrenceSpecification_562722753 : OccurrenceSpecification_953059411, IMessageOccurrenceSpecification, IMessageEnd {
     #region Properties
 		/// <summary>

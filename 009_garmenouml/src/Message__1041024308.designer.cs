@@ -7,6 +7,7 @@ namespace garmeno.uml
     using System.Collections.Generic;
     using Sybase.Modeling.NMap.Runtime;
     
+    [DomainClass(Name="Message", FullName="garmeno.uml.Message")]
     public class Message__1041024308 : garmeno.uml.NamedElement_1015827192, garmeno.uml.IMessage, garmeno.uml.INamedElement, garmeno.uml.IElement
     {
         public string messageKind

@@ -5,6 +5,7 @@ namespace garmeno.uml {
    /// <summary>
    /// Model element adding only a viewpoint string to the inherited members.
    /// </summary>
+   [DomainClass(Name="Model", FullName="garmeno.uml.Model")]
    public class Model_795478587 : Package__775252697, IModel {
       public String viewpoint {
          get { 

@@ -10,6 +10,7 @@ namespace garmeno.uml
     /// Reader under the attribute name given, so renaming a string breaks lookups without any
     /// compile error.
     /// </summary>
+    [DomainClass(Name="Namespace", FullName="garmeno.uml.Namespace")]
     public class Namespace__474259263 : NamedElement_1015827192, INamespace
     {
         public ICollection<IModelElement> elementImport

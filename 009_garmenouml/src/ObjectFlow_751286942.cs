@@ -5,6 +5,7 @@ namespace garmeno.uml {
     
     /// <summary>A kind of activity edge that may have objects or data passing along it.</summary>
 
+    [DomainClass(Name="ObjectFlow", FullName="garmeno.uml.ObjectFlow")]
     public class ObjectFlow_751286942 : garmeno.uml.ActivityEdge_956831347, garmeno.uml.IObjectFlow {
         
         /// <summary>

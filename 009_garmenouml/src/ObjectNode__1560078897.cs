@@ -6,6 +6,7 @@ namespace garmeno.uml {
     /// Object-node wrapper that also serves as a typed element through type. Pins inherit every
     /// member here.
     /// </summary>
+    [DomainClass(Name="ObjectNode", FullName="garmeno.uml.ObjectNode")]
     public class ObjectNode__1560078897 : ActivityNode__1771331105, IObjectNode, ITypedElement
     {
         /// <summary>

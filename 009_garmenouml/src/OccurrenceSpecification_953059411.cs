@@ -4,11 +4,11 @@ namespace garmeno.uml {
     using System.Collections;
     using System.Collections.Generic;
     using Sybase.Modeling.NMap.Runtime;
-    using Sybase.Modeling.NMap.Diagnostics;
 
     /// <summary>
     /// An OccurrenceSpecification is the basic semantic unit of an Interaction.  The sequences of occurrences specified by OccurrenceSpecifications are the meanings of Interactions.
     /// </summary>
+    [DomainClass(Name="OccurrenceSpecification", FullName="garmeno.uml.OccurrenceSpecification")]
     public class OccurrenceSpecification_953059411 : InteractionFragment_769096, IOccurrenceSpecification {
     #region Properties
 		/// <summary>

@@ -4,6 +4,7 @@ using System.Collections;
 using Sybase.Modeling.NMap.Runtime;
 
 namespace garmeno.uml {
+	[DomainClass(Name="OpaqueAction", FullName="garmeno.uml.OpaqueAction")]
 	public class OpaqueAction_879661441
 			: garmeno.uml.Action__1929068494, IOpaqueAction {
 
@@ -73,7 +74,7 @@ namespace garmeno.uml {
 				if (Reader == null) {
 					throw new NotSupportedException();
 				}
-				return Reader.GetCollection<IModelElement>(this, "inputValue");
+				return Reader.GetCollection(this, "inputValue");
 			}
 		}
 
@@ -82,7 +83,7 @@ namespace garmeno.uml {
 				if (Reader == null) {
 					throw new NotSupportedException();
 				}
-				return Reader.GetCollection<IModelElement>(this, "outputValue");
+				return Reader.GetCollection(this, "outputValue");
 			}
 		}
 

@@ -1,6 +1,7 @@
 using System;
 using Sybase.Modeling.NMap.Runtime;
 namespace garmeno.uml {
+[DomainClass(Name="OpaqueBehavior", FullName="garmeno.uml.OpaqueBehavior")]
 public class
 OpaqueBehavior__1931963632
 :

@@ -3,7 +3,8 @@ namespace garmeno.uml
     using Sybase.Modeling.NMap.Runtime;
     using garmeno.uml;
 
-    public class Operation : BehavioralFeature, IOperation 
+    [DomainClass(Name="Operation", FullName="garmeno.uml.Operation")]
+    public class Operation : BehavioralFeature_103890186, IOperation 
     {
         /// <summary>
         /// Every write goes through Writer.SetProperty with the same name used to read, so renaming
@@ -55,9 +56,9 @@ namespace garmeno.uml
         /// precondition, postcondition and redefinedOperation are exposed only as collections from
         /// the reader, with no setters.
         /// </summary>
-        public System.Collections.Generic.ICollection<IModelElement> precondition { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetCollection<IModelElement>(this, "precondition"); } }
-        public System.Collections.Generic.ICollection<IModelElement> postcondition { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetCollection<IModelElement>(this, "postcondition"); } }
-        public System.Collections.Generic.ICollection<IModelElement> redefinedOperation { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetCollection<IModelElement>(this, "redefinedOperation"); } }
+        public System.Collections.Generic.ICollection<IModelElement> precondition { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetCollection(this, "precondition"); } }
+        public System.Collections.Generic.ICollection<IModelElement> postcondition { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetCollection(this, "postcondition"); } }
+        public System.Collections.Generic.ICollection<IModelElement> redefinedOperation { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetCollection(this, "redefinedOperation"); } }
         /// <summary>
         /// owningTemplateParameter and templateParameter are separate keys; setting one does not
         /// update the other here.
@@ -72,6 +73,6 @@ namespace garmeno.uml
         /// </summary>
         public IModelElement ownedTemplateSignature { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<IModelElement>(this, "ownedTemplateSignature"); } set { bool validate = false; set_ownedTemplateSignature(value, validate); }}
         public bool set_ownedTemplateSignature(IModelElement value, bool validate) { if (Writer == null) throw new System.NotSupportedException(); bool ret = Writer.SetProperty<IModelElement>(this, "ownedTemplateSignature", value, validate); if (validate) return ret; return true;}
-        public System.Collections.Generic.ICollection<IModelElement> templateBinding { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetCollection<IModelElement>(this, "templateBinding"); } }
+        public System.Collections.Generic.ICollection<IModelElement> templateBinding { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetCollection(this, "templateBinding"); } }
     }
 }

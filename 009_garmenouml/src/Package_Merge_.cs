@@ -1,6 +1,7 @@
 using System;
 using Sybase.Modeling.NMap.Runtime;
 namespace garmeno.uml {
+[DomainClass(Name="PackageMerge", FullName="garmeno.uml.PackageMerge")]
 public class
 PackageMerge_2131514963
 :

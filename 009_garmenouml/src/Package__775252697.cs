@@ -10,6 +10,7 @@ namespace garmeno.uml
     /// Package extends Namespace, so it inherits the import, rule and member collections and adds
     /// package and template slots.
     /// </summary>
+    [DomainClass(Name="Package", FullName="garmeno.uml.Package")]
     public class Package__775252697 : Namespace__474259263, IPackage
     {
 

@@ -7,6 +7,7 @@ namespace garmeno.uml
     /// Base for elements that can sit in a package. It adds the two template-parameter slots over
     /// NamedElement.
     /// </summary>
+    [DomainClass(Name="PackageableElement", FullName="garmeno.uml.PackageableElement")]
     public class PackageableElement__888638561 : NamedElement_1015827192, IPackageableElement
     {
 

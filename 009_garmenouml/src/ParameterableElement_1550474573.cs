@@ -7,6 +7,7 @@ namespace garmeno.uml
     /// Links an element to a template parameter; owningTemplateParameter and templateParameter are
     /// separate properties, written independently.
     /// </summary>
+    [DomainClass(Name="ParameterableElement", FullName="garmeno.uml.ParameterableElement")]
     public class ParameterableElement_1550474573 : Element__235426119, global::garmeno.uml.IParameterableElement
     {
         public IModelElement owningTemplateParameter

@@ -6,6 +6,7 @@ namespace garmeno.uml {
     /// apart from the upperValue and lowerValue elements, and nothing here keeps the two pairs in
     /// step.
     /// </summary>
+    [DomainClass(Name="Pin", FullName="garmeno.uml.Pin")]
     public class Pin__221933244 : ObjectNode__1560078897, IPin, IMultiplicityElement
     {
         public bool isControl

@@ -9,6 +9,7 @@ namespace garmeno.uml
   /// <summary>
   /// A port is a property of an encapsulating classifier that specifies a distinct interaction point between the classifier and its environment, or between the (behavior of the) classifier and its internal parts. Ports are connected to properties of the encapsulating classifier and/or its parts via Connector%26apos;s. Ports may specify the services a classifier provides (offers) to its environment as well as the services that a classifier expects (requires) of its environment. Ports can be used to decouple the rest of a system from the internals of a classifier. Ports can also simplify changes to a classifier specification, as the ports used by a classifier may remain constant even if the classifier itself changes in various ways.  A classifier can have any number of ports, and each port is modeled by an instance of class Port. A port can specify the services the classifier offers from a port as well as services that the classifier expects. The former are supported by the classifier itself or by one or more of its internal parts; the latter are required by the classifier internally.
   /// </summary>
+  [DomainClass(Name="Port", FullName="garmeno.uml.Port")]
   public class Port_1212291584 : garmeno.uml.Property__101394342, garmeno.uml.IPort
   {
 

@@ -7,6 +7,7 @@ namespace garmeno.uml {
    /// Profile element exposing three read-only collections, each fetched again from the Reader on
    /// every access.
    /// </summary>
+   [DomainClass(Name="Profile", FullName="garmeno.uml.Profile")]
    public class Profile_1650268683 : Package__775252697, IProfile {
       public ICollection<IModelElement> ownedStereotype {
          get { 

@@ -1,6 +1,7 @@
 using System;
 using Sybase.Modeling.NMap.Runtime;
 namespace garmeno.uml {
+[DomainClass(Name="ProfileApplication", FullName="garmeno.uml.ProfileApplication")]
 public class
 ProfileApplication_591995975
 :

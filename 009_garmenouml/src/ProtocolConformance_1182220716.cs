@@ -6,6 +6,7 @@ namespace garmeno.uml {
    /// Links two machine elements; each end is set on its own, so one can be set while the other is
    /// still unset.
    /// </summary>
+   [DomainClass(Name="ProtocolConformance", FullName="garmeno.uml.ProtocolConformance")]
    public class ProtocolConformance_1182220716 : DirectedRelationship__150539694, IProtocolConformance {
       public IModelElement generalMachine {
          get { 

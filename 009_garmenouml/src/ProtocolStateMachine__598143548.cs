@@ -8,6 +8,7 @@ namespace garmeno.uml {
 	/// ProtocolStateMachine adds only the conformance collection. It throws NotSupportedException
 	/// when no Reader is attached.
 	/// </summary>
+	[DomainClass(Name="ProtocolStateMachine", FullName="garmeno.uml.ProtocolStateMachine")]
 	public class ProtocolStateMachine__598143548 : StateMachine__266919250, IProtocolStateMachine {
 
 		//// NMap properties

@@ -6,6 +6,7 @@ namespace garmeno.uml {
     
     /// <summary>A ProtocolTransition is a kind of Transition used in a ProtocolStateMachine and represents an available change from one ProtocolState to another.</summary>
 
+    [DomainClass(Name="ProtocolTransition", FullName="garmeno.uml.ProtocolTransition")]
     public class ProtocolTransition_1719740373 : garmeno.uml.Transition_2081733903, garmeno.uml.IProtocolTransition {
         
         /// <summary>The Constraint that must be satisfied by the post state when this transition is completed.

@@ -6,6 +6,7 @@ namespace garmeno.uml {
    /// Pseudostate element; kind is stored as a plain string, so any value reaching the Writer
    /// passes through unchecked here.
    /// </summary>
+   [DomainClass(Name="Pseudostate", FullName="garmeno.uml.Pseudostate")]
    public class Pseudostate__1668755134 : Vertex_14342251, IPseudostate {
       public String kind {
          get { 

@@ -8,6 +8,7 @@ namespace garmeno.uml
   /// Wrapper for a read-is-classified action. With no Reader, getters throw NotSupportedException;
   /// with no Writer, setters throw it too.
   /// </summary>
+  [DomainClass(Name="ReadIsClassifiedObjectAction", FullName="garmeno.uml.ReadIsClassifiedObjectAction")]
   public class ReadIsClassifiedObjectAction__1832672185 : Action__1929068494, IReadIsClassifiedObjectAction
   {
     public bool isDirect

@@ -8,6 +8,7 @@ namespace garmeno.uml
   /// Wrapper for a read-link-object-end action. Access throws NotSupportedException when the
   /// matching Reader or Writer is null.
   /// </summary>
+  [DomainClass(Name="ReadLinkObjectEndAction", FullName="garmeno.uml.ReadLinkObjectEndAction")]
   public class ReadLinkObjectEndAction__19926638 : Action__1929068494, IReadLinkObjectEndAction
   {
     public IModelElement @object

@@ -8,6 +8,7 @@ namespace garmeno.uml
   /// Wrapper for a read-link-object-end-qualifier action. A null Reader or Writer makes the getters
   /// or setters throw NotSupportedException.
   /// </summary>
+  [DomainClass(Name="ReadLinkObjectEndQualifierAction", FullName="garmeno.uml.ReadLinkObjectEndQualifierAction")]
   public class ReadLinkObjectEndQualifierAction__373924954 : Action__1929068494, IReadLinkObjectEndQualifierAction
   {
     public IModelElement @object

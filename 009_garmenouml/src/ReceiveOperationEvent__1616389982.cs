@@ -2,11 +2,11 @@ using Sybase.Modeling.NMap.Runtime;
 using System;
 namespace garmeno.uml {
     using Sybase.Modeling.NMap.Runtime;
-    using Sybase.Modeling.NMap.Diagnostics;
 
     /// <summary>
     /// A ReceiveOperationEvent is an Event corresponding to the receipt of a Message that requests execution of an Operation.
     /// </summary>
+    [DomainClass(Name="ReceiveOperationEvent", FullName="garmeno.uml.ReceiveOperationEvent")]
     public class ReceiveOperationEvent__1616389982 : MessageEvent_869861239, IReceiveOperationEvent {
     #region Properties
 		/// <summary>

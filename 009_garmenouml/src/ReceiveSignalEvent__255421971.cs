@@ -7,6 +7,7 @@ namespace garmeno.uml
     /// Declares its own signal property, separate from the one in the signal event class, though
     /// both use the name "signal".
     /// </summary>
+    [DomainClass(Name="ReceiveSignalEvent", FullName="garmeno.uml.ReceiveSignalEvent")]
     public class ReceiveSignalEvent__255421971 : global::garmeno.uml.MessageEvent_869861239, global::garmeno.uml.IReceiveSignalEvent, global::garmeno.uml.IMessageEvent, global::garmeno.uml.IEvent, global::garmeno.uml.IPackageableElement, global::garmeno.uml.INamedElement, global::garmeno.uml.IParameterableElement, global::garmeno.uml.IElement
     {
         public IModelElement signal {get{if (Reader==null) throw new NotSupportedException();

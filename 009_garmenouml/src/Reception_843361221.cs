@@ -7,6 +7,7 @@ namespace garmeno.uml {
 	/// Reception exposes one reference, signal, read and written through the repository under the
 	/// key "signal".
 	/// </summary>
+	[DomainClass(Name="Reception", FullName="garmeno.uml.Reception")]
 	public class Reception_843361221 : BehavioralFeature_103890186, IReception {
 
 		//// NMap properties

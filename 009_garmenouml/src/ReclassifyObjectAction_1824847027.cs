@@ -9,6 +9,7 @@ namespace garmeno.uml
   /// Wrapper for a reclassify-object action. Every member reads or writes through the runtime
   /// Reader or Writer and throws NotSupportedException when that one is null.
   /// </summary>
+  [DomainClass(Name="ReclassifyObjectAction", FullName="garmeno.uml.ReclassifyObjectAction")]
   public class ReclassifyObjectAction_1824847027 : Action__1929068494, IReclassifyObjectAction
   {
     public bool isReplaceAll

@@ -8,6 +8,7 @@ namespace garmeno.uml
     /// Gives redefinable elements the isLeaf flag and the redefinition collections, throwing
     /// NotSupportedException when no Reader or Writer is attached.
     /// </summary>
+    [DomainClass(Name="RedefinableElement", FullName="garmeno.uml.RedefinableElement")]
     public class RedefinableElement_734619325 : NamedElement_1015827192, global::garmeno.uml.IRedefinableElement
     {
         public bool isLeaf

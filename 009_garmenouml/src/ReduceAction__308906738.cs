@@ -9,6 +9,7 @@ namespace garmeno.uml
   /// references. Each member throws NotSupportedException when the matching Reader or Writer is
   /// null.
   /// </summary>
+  [DomainClass(Name="ReduceAction", FullName="garmeno.uml.ReduceAction")]
   public class ReduceAction__308906738 : Action__1929068494, IReduceAction
   {
     public bool isOrdered

@@ -9,6 +9,7 @@ namespace garmeno.uml
   /// <summary>
   /// A Region within a CompositeState or StateMachine. Regions may contain State%26apos;s and may have Transition%26apos;s.
   /// </summary>
+  [DomainClass(Name="Region", FullName="garmeno.uml.Region")]
   public class Region__1615566428 : garmeno.uml.Namespace__474259263, garmeno.uml.IRegion
   {
 

@@ -9,6 +9,7 @@ namespace garmeno.uml
     /// <summary>
     /// Relationship is an abstract concept that specifies some kind of relationship between Elements.
     /// </summary>
+    [DomainClass(Name="Relationship", FullName="garmeno.uml.Relationship")]
     public class Relationship_951075993 : Element__235426119, IRelationship
     {
 

@@ -9,6 +9,7 @@ namespace garmeno.uml
   /// Wrapper for a reply action. References are set one by one; replyValue is only reachable as a
   /// collection from the Reader.
   /// </summary>
+  [DomainClass(Name="ReplyAction", FullName="garmeno.uml.ReplyAction")]
   public class ReplyAction_1702751487 : Action__1929068494, IReplyAction
   {
     public IModelElement replyToCall

@@ -2,11 +2,11 @@ using Sybase.Modeling.NMap.Runtime;
 using System;
 namespace garmeno.uml {
     using Sybase.Modeling.NMap.Runtime;
-    using Sybase.Modeling.NMap.Diagnostics;
 
     /// <summary>
     /// A SendOperationEvent is an Event corresponding to the generation of a Message that requests execution of an Operation. No Operation may be necessary if the receiver decides to ignore or reject the request.
     /// </summary>
+    [DomainClass(Name="SendOperationEvent", FullName="garmeno.uml.SendOperationEvent")]
     public class SendOperationEvent_1578029455 : MessageEvent_869861239, ISendOperationEvent {
     #region Properties
 		/// <summary>

@@ -3,6 +3,7 @@ namespace garmeno.uml
     using System;
     using Sybase.Modeling.NMap.Runtime;
     
+    [DomainClass(Name="SendSignalAction", FullName="garmeno.uml.SendSignalAction")]
     public class SendSignalAction_237493518 : garmeno.uml.InvocationAction__2002002288, garmeno.uml.ISendSignalAction, garmeno.uml.IInvocationAction, garmeno.uml.IAction, garmeno.uml.IExecutableNode, garmeno.uml.IActivityNode, garmeno.uml.IRedefinableElement, garmeno.uml.INamedElement, garmeno.uml.IElement
     {
         public Sybase.Modeling.NMap.Runtime.IModelElement target

@@ -2,11 +2,11 @@ using Sybase.Modeling.NMap.Runtime;
 using System;
 namespace garmeno.uml {
     using Sybase.Modeling.NMap.Runtime;
-    using Sybase.Modeling.NMap.Diagnostics;
 
     /// <summary>
     /// A SendSignalEvent is an Event corresponding to the generation of a Message that causes the creation and initiation of classifier behavior of a Signal at the target.
     /// </summary>
+    [DomainClass(Name="SendSignalEvent", FullName="garmeno.uml.SendSignalEvent")]
     public class SendSignalEvent__325298838 : MessageEvent_869861239, ISendSignalEvent {
     #region Properties
 		/// <summary>

@@ -7,6 +7,7 @@ namespace garmeno.uml
     /// Wraps a signal event in the model; the signal it names lives in the shared model, not in
     /// this object, so two wrappers over one element see the same value.
     /// </summary>
+    [DomainClass(Name="SignalEvent", FullName="garmeno.uml.SignalEvent")]
     public class SignalEvent_139343105 : global::garmeno.uml.MessageEvent_869861239, global::garmeno.uml.ISignalEvent, global::garmeno.uml.IMessageEvent, global::garmeno.uml.IEvent, global::garmeno.uml.IPackageableElement, global::garmeno.uml.INamedElement, global::garmeno.uml.IParameterableElement, global::garmeno.uml.IElement
     {
         /// <summary>

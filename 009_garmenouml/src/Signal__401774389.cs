@@ -8,6 +8,7 @@ namespace garmeno.uml {
 	/// Signal adds only ownedAttribute. Accessing it throws NotSupportedException when no Reader is
 	/// attached.
 	/// </summary>
+	[DomainClass(Name="Signal", FullName="garmeno.uml.Signal")]
 	public class Signal__401774389 : Classifier_580470133, ISignal {
 
 		//// NMap properties

@@ -1,6 +1,7 @@
 using System;
 using Sybase.Modeling.NMap.Runtime;
 namespace garmeno.uml {
+[DomainClass(Name="Slot", FullName="garmeno.uml.Slot")]
 public class
 Slot__1966733860
 :

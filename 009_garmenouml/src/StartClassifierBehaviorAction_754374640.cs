@@ -8,6 +8,7 @@ namespace garmeno.uml
   /// Wrapper with a single object reference; a null Reader or Writer makes access throw
   /// NotSupportedException.
   /// </summary>
+  [DomainClass(Name="StartClassifierBehaviorAction", FullName="garmeno.uml.StartClassifierBehaviorAction")]
   public class StartClassifierBehaviorAction_754374640 : Action__1929068494, IStartClassifierBehaviorAction
   {
     public IModelElement @object

@@ -2,11 +2,11 @@ using Sybase.Modeling.NMap.Runtime;
 using System;
 namespace garmeno.uml {
     using Sybase.Modeling.NMap.Runtime;
-    using Sybase.Modeling.NMap.Diagnostics;
 
     /// <summary>
     /// A StateInvariant represents Constraints about the values of an InstanceSpecification. As such, these Constraints may only be placed over a certain Lifeline.
     /// </summary>
+    [DomainClass(Name="StateInvariant", FullName="garmeno.uml.StateInvariant")]
     public class StateInvariant_1655537617 : InteractionFragment_769096, IStateInvariant {
     #region Properties
 		/// <summary>

@@ -8,6 +8,7 @@ namespace garmeno.uml {
 	/// StateMachine inherits every Behavior and Class property. The members here are read-only
 	/// collections keyed by name.
 	/// </summary>
+	[DomainClass(Name="StateMachine", FullName="garmeno.uml.StateMachine")]
 	public class StateMachine__266919250 : Behavior_67779263, IStateMachine {
 
 		//// NMap properties

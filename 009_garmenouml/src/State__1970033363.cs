@@ -8,6 +8,7 @@ namespace garmeno.uml {
    /// written through the attached Reader or Writer, and each accessor throws NotSupportedException
    /// when the matching one is null.
    /// </summary>
+   [DomainClass(Name="State", FullName="garmeno.uml.State")]
    public class State__1970033363 : Namespace__474259263, IState {
       public bool isComposite {
          get { 

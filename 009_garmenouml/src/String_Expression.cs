@@ -5,6 +5,7 @@ namespace garmeno.uml {
 /// Wraps a string expression element; every read goes through Reader and every write through
 /// Writer, and either throws NotSupportedException when that accessor is null.
 /// </summary>
+[DomainClass(Name="StringExpression", FullName="garmeno.uml.StringExpression")]
 public class
 StringExpression__1314657321
 :

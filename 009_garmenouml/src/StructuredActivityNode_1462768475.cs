@@ -9,6 +9,7 @@ namespace garmeno.uml {
 	/// ActivityGroup__1560557345 because it derives from Action__1929068494 rather than from that
 	/// class, so a change to either copy must be repeated in the other.
 	/// </summary>
+	[DomainClass(Name="StructuredActivityNode", FullName="garmeno.uml.StructuredActivityNode")]
 	public class StructuredActivityNode_1462768475
 			: garmeno.uml.Action__1929068494, IStructuredActivityNode {
 
@@ -50,7 +51,7 @@ namespace garmeno.uml {
 				if (Reader == null) {
 					throw new NotSupportedException();
 				}
-				return Reader.GetCollection<IModelElement>(this, "variable");
+				return Reader.GetCollection(this, "variable");
 			}
 		}
 
@@ -59,7 +60,7 @@ namespace garmeno.uml {
 				if (Reader == null) {
 					throw new NotSupportedException();
 				}
-				return Reader.GetCollection<IModelElement>(this, "edge");
+				return Reader.GetCollection(this, "edge");
 			}
 		}
 
@@ -68,7 +69,7 @@ namespace garmeno.uml {
 				if (Reader == null) {
 					throw new NotSupportedException();
 				}
-				return Reader.GetCollection<IModelElement>(this, "node");
+				return Reader.GetCollection(this, "node");
 			}
 		}
 
@@ -77,7 +78,7 @@ namespace garmeno.uml {
 				if (Reader == null) {
 					throw new NotSupportedException();
 				}
-				return Reader.GetCollection<IModelElement>(this, "elementImport");
+				return Reader.GetCollection(this, "elementImport");
 			}
 		}
 
@@ -86,7 +87,7 @@ namespace garmeno.uml {
 				if (Reader == null) {
 					throw new NotSupportedException();
 				}
-				return Reader.GetCollection<IModelElement>(this, "packageImport");
+				return Reader.GetCollection(this, "packageImport");
 			}
 		}
 
@@ -95,7 +96,7 @@ namespace garmeno.uml {
 				if (Reader == null) {
 					throw new NotSupportedException();
 				}
-				return Reader.GetCollection<IModelElement>(this, "ownedRule");
+				return Reader.GetCollection(this, "ownedRule");
 			}
 		}
 
@@ -104,7 +105,7 @@ namespace garmeno.uml {
 				if (Reader == null) {
 					throw new NotSupportedException();
 				}
-				return Reader.GetCollection<IModelElement>(this, "member");
+				return Reader.GetCollection(this, "member");
 			}
 		}
 
@@ -113,7 +114,7 @@ namespace garmeno.uml {
 				if (Reader == null) {
 					throw new NotSupportedException();
 				}
-				return Reader.GetCollection<IModelElement>(this, "importedMember");
+				return Reader.GetCollection(this, "importedMember");
 			}
 		}
 
@@ -122,7 +123,7 @@ namespace garmeno.uml {
 				if (Reader == null) {
 					throw new NotSupportedException();
 				}
-				return Reader.GetCollection<IModelElement>(this, "ownedMember");
+				return Reader.GetCollection(this, "ownedMember");
 			}
 		}
 
@@ -190,7 +191,7 @@ namespace garmeno.uml {
 				if (Reader == null) {
 					throw new NotSupportedException();
 				}
-				return Reader.GetCollection<IModelElement>(this, "subgroup");
+				return Reader.GetCollection(this, "subgroup");
 			}
 		}
 
@@ -199,7 +200,7 @@ namespace garmeno.uml {
 				if (Reader == null) {
 					throw new NotSupportedException();
 				}
-				return Reader.GetCollection<IModelElement>(this, "containedEdge");
+				return Reader.GetCollection(this, "containedEdge");
 			}
 		}
 
@@ -208,7 +209,7 @@ namespace garmeno.uml {
 				if (Reader == null) {
 					throw new NotSupportedException();
 				}
-				return Reader.GetCollection<IModelElement>(this, "containedNode");
+				return Reader.GetCollection(this, "containedNode");
 			}
 		}
 

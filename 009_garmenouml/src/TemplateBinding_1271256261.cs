@@ -8,6 +8,7 @@ namespace garmeno.uml
     /// Links a bound element to a signature and lists the parameter substitutions; both references
     /// are set separately, and no consistency between them is enforced here.
     /// </summary>
+    [DomainClass(Name="TemplateBinding", FullName="garmeno.uml.TemplateBinding")]
     public class TemplateBinding_1271256261 : DirectedRelationship__150539694, global::garmeno.uml.ITemplateBinding
     {
         public IModelElement signature

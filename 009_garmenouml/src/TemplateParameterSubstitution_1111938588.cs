@@ -8,6 +8,7 @@ namespace garmeno.uml
     /// Pairs a formal parameter with its actual values inside one template binding; the actual
     /// values are read-only collections here.
     /// </summary>
+    [DomainClass(Name="TemplateParameterSubstitution", FullName="garmeno.uml.TemplateParameterSubstitution")]
     public class TemplateParameterSubstitution_1111938588 : Element__235426119, global::garmeno.uml.ITemplateParameterSubstitution
     {
         public IModelElement formal

@@ -7,6 +7,7 @@ namespace garmeno.uml
     /// Reads and writes the signature, parametered element and default of a template parameter;
     /// each plain property and its owned form are separate properties, set independently.
     /// </summary>
+    [DomainClass(Name="TemplateParameter", FullName="garmeno.uml.TemplateParameter")]
     public class TemplateParameter__630694603 : Element__235426119, global::garmeno.uml.ITemplateParameter
     {
         public IModelElement signature

@@ -7,6 +7,7 @@ namespace garmeno.uml
     /// <summary>
     /// Holds the template and its parameter lists; both collections are read-only here.
     /// </summary>
+    [DomainClass(Name="TemplateSignature", FullName="garmeno.uml.TemplateSignature")]
     public class TemplateSignature_1825924621 : Element__235426119, global::garmeno.uml.ITemplateSignature
     {
         public IModelElement template

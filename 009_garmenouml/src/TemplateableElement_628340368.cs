@@ -8,6 +8,7 @@ namespace garmeno.uml
     /// Holds the template signature and template bindings of a templateable element;
     /// Classifier_580470133 repeats these members rather than inheriting them.
     /// </summary>
+    [DomainClass(Name="TemplateableElement", FullName="garmeno.uml.TemplateableElement")]
     public class TemplateableElement_628340368 : Element__235426119, global::garmeno.uml.ITemplateableElement
     {
         public IModelElement ownedTemplateSignature

@@ -6,6 +6,7 @@ namespace garmeno.uml
     /// <summary>
     /// Wraps a test identity action with three element references, each read and written by name.
     /// </summary>
+    [DomainClass(Name="TestIdentityAction", FullName="garmeno.uml.TestIdentityAction")]
     public class TestIdentityAction__1992619523 : global::garmeno.uml.Action__1929068494, global::garmeno.uml.ITestIdentityAction, global::garmeno.uml.IAction, global::garmeno.uml.IExecutableNode, global::garmeno.uml.IActivityNode, global::garmeno.uml.IRedefinableElement, global::garmeno.uml.INamedElement, global::garmeno.uml.IElement
     {
         /// <summary>

@@ -9,6 +9,7 @@ namespace garmeno.uml
   /// <summary>
   /// An abstraction of an arc between two Vertice%26apos;s in a State Machine graph. Transitions are triggered by certain named Event%26apos;s, and upon success result in a change of active State.
   /// </summary>
+  [DomainClass(Name="Transition", FullName="garmeno.uml.Transition")]
   public class Transition_2081733903 : garmeno.uml.Namespace__474259263, garmeno.uml.ITransition
   {
 

@@ -9,6 +9,7 @@ namespace garmeno.uml
   /// <summary>
   /// The specification of a signal reception for a particular BehavioralFeature.
   /// </summary>
+  [DomainClass(Name="Trigger", FullName="garmeno.uml.Trigger")]
   public class Trigger__1690095044 : garmeno.uml.NamedElement_1015827192, garmeno.uml.ITrigger
   {
 

@@ -6,6 +6,7 @@ namespace garmeno.uml
     /// <summary>
     /// A Type constrains the values represented by a typed element.
     /// </summary>
+    [DomainClass(Name="Type", FullName="garmeno.uml.Type")]
     public class Type__1051447098 : PackageableElement__888638561, IType
     {
         /// <summary>

@@ -7,6 +7,7 @@ namespace garmeno.uml
     /// Adds a single type reference to a named element. The getter and setter go through Reader and
     /// Writer with no caching.
     /// </summary>
+    [DomainClass(Name="TypedElement", FullName="garmeno.uml.TypedElement")]
     public class TypedElement_2007323702 : NamedElement_1015827192, ITypedElement
     {
         public IModelElement type

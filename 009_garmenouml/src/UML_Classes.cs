@@ -9,6 +9,7 @@ namespace garmeno.uml {
 	/// Duration holds one expression and a set of observations, both stored in the repository under
 	/// the property names used below.
 	/// </summary>
+	[DomainClass(Name="Duration", FullName="garmeno.uml.Duration")]
 	public class Duration_1501417441 : ValueSpecification_1242495257, IDuration {
 		// Properties of the association end of Duration
 		public IModelElement expr {
@@ -53,6 +54,7 @@ namespace garmeno.uml {
 	/// Interval keeps min and max as separate model elements; nothing here checks that min is not
 	/// greater than max.
 	/// </summary>
+	[DomainClass(Name="Interval", FullName="garmeno.uml.Interval")]
 	public class Interval__2004690882 : ValueSpecification_1242495257, IInterval {
 		// Properties of the association end of Interval
 		public IModelElement min {
@@ -95,9 +97,11 @@ namespace garmeno.uml {
 	/// DurationInterval takes min and max unchanged from Interval and adds no properties of its
 	/// own.
 	/// </summary>
+	[DomainClass(Name="DurationInterval", FullName="garmeno.uml.DurationInterval")]
 	public class DurationInterval_905246398 : garmeno.uml.Interval__2004690882, IDurationInterval {
 	}
 	
+	[DomainClass(Name="IntervalConstraint", FullName="garmeno.uml.IntervalConstraint")]
 	public class IntervalConstraint__1694470948 : Constraint__560557429, IIntervalConstraint {
 	}
 	
@@ -105,6 +109,7 @@ namespace garmeno.uml {
 	/// TimeConstraint and DurationConstraint each declare their own firstEvent, both stored under
 	/// the same property name.
 	/// </summary>
+	[DomainClass(Name="TimeConstraint", FullName="garmeno.uml.TimeConstraint")]
 	public class TimeConstraint__1493742464 : IntervalConstraint__1694470948, ITimeConstraint {
 		// Properties of the association end of TimeConstraint
 		public bool firstEvent {
@@ -126,9 +131,11 @@ namespace garmeno.uml {
 		}
 	}
 	
+	[DomainClass(Name="TimeInterval", FullName="garmeno.uml.TimeInterval")]
 	public class TimeInterval__302952353 : garmeno.uml.Interval__2004690882, ITimeInterval {
 	}
 	
+	[DomainClass(Name="DurationConstraint", FullName="garmeno.uml.DurationConstraint")]
 	public class DurationConstraint__163712423 : IntervalConstraint__1694470948, IDurationConstraint {
 		// Properties of the association end of DurationConstraint
 		public bool firstEvent {
@@ -154,6 +161,7 @@ namespace garmeno.uml {
 	/// TimeObservation refers to a single event, while DurationObservation below holds a collection
 	/// of events under the same name.
 	/// </summary>
+	[DomainClass(Name="TimeObservation", FullName="garmeno.uml.TimeObservation")]
 	public class TimeObservation_66025925 : Observation__1180048290, ITimeObservation {
 		// Properties of the association end of TimeObservation
 		public bool firstEvent {
@@ -196,6 +204,7 @@ namespace garmeno.uml {
 		}
 	}
 	
+	[DomainClass(Name="DurationObservation", FullName="garmeno.uml.DurationObservation")]
 	public class DurationObservation_422421750 : Observation__1180048290, IDurationObservation {
 		// Properties of the association end of DurationObservation
 		public bool firstEvent {
@@ -224,6 +233,7 @@ namespace garmeno.uml {
 		}
 	}
 	
+	[DomainClass(Name="FinalState", FullName="garmeno.uml.FinalState")]
 	public class FinalState_1914185715 : garmeno.uml.State__1970033363, IFinalState {
 	}
 	
@@ -231,6 +241,7 @@ namespace garmeno.uml {
 	/// TimeEvent pairs a relative flag with a when element; the two are written separately, so they
 	/// can be left out of step.
 	/// </summary>
+	[DomainClass(Name="TimeEvent", FullName="garmeno.uml.TimeEvent")]
 	public class TimeEvent__728449082 : Event__1560445450, ITimeEvent {
 		// Properties of the association end of TimeEvent
 		public bool isRelative {
@@ -276,6 +287,7 @@ namespace garmeno.uml {
 	/// VariableAction is the base for the read, write and clear variable actions, which all share
 	/// its variable property.
 	/// </summary>
+	[DomainClass(Name="VariableAction", FullName="garmeno.uml.VariableAction")]
 	public class VariableAction_459805268 : Action__1929068494, IVariableAction {
 		// Properties of the association end of VariableAction
 		public IModelElement variable {
@@ -301,6 +313,7 @@ namespace garmeno.uml {
 	/// The result property here is separate from the one on ReadExtentAction, even though both use
 	/// the same property name.
 	/// </summary>
+	[DomainClass(Name="ReadVariableAction", FullName="garmeno.uml.ReadVariableAction")]
 	public class ReadVariableAction__1424533393 : garmeno.uml.VariableAction_459805268, IReadVariableAction {
 		// Properties of the association end of ReadVariableAction
 		public IModelElement result {
@@ -322,6 +335,7 @@ namespace garmeno.uml {
 		}
 	}
 	
+	[DomainClass(Name="WriteVariableAction", FullName="garmeno.uml.WriteVariableAction")]
 	public class WriteVariableAction__1698109580 : garmeno.uml.VariableAction_459805268, IWriteVariableAction {
 		// Properties of the association end of WriteVariableAction
 		public IModelElement value {
@@ -345,6 +359,7 @@ namespace garmeno.uml {
 		}
 	}
 	
+	[DomainClass(Name="ClearVariableAction", FullName="garmeno.uml.ClearVariableAction")]
 	public class ClearVariableAction_453468465 : garmeno.uml.VariableAction_459805268, IClearVariableAction {
 	}
 	
@@ -352,6 +367,7 @@ namespace garmeno.uml {
 	/// The replace-all flag and insertAt are written separately, so setting one never clears or
 	/// checks the other.
 	/// </summary>
+	[DomainClass(Name="AddVariableValueAction", FullName="garmeno.uml.AddVariableValueAction")]
 	public class AddVariableValueAction__1913309968 : garmeno.uml.WriteVariableAction__1698109580, IAddVariableValueAction {
 		// Properties of the association end of AddVariableValueAction
 		public bool isReplaceAll {
@@ -394,6 +410,7 @@ namespace garmeno.uml {
 	/// The duplicate-removal flag and removeAt are written separately, so setting one never clears
 	/// or checks the other.
 	/// </summary>
+	[DomainClass(Name="RemoveVariableValueAction", FullName="garmeno.uml.RemoveVariableValueAction")]
 	public class RemoveVariableValueAction__1810984836 : garmeno.uml.WriteVariableAction__1698109580, IRemoveVariableValueAction {
 		// Properties of the association end of RemoveVariableValueAction
 		public bool isRemoveDuplicates {
@@ -432,6 +449,7 @@ namespace garmeno.uml {
 		}
 	}
 	
+	[DomainClass(Name="RaiseExceptionAction", FullName="garmeno.uml.RaiseExceptionAction")]
 	public class RaiseExceptionAction_1936852329 : Action__1929068494, IRaiseExceptionAction {
 		// Properties of the association end of RaiseExceptionAction
 		public IModelElement exception {
@@ -456,6 +474,7 @@ namespace garmeno.uml {
 	/// <summary>
 	/// ActionInputPin links to the action that supplies its value through fromAction.
 	/// </summary>
+	[DomainClass(Name="ActionInputPin", FullName="garmeno.uml.ActionInputPin")]
 	public class ActionInputPin_1639349340 : InputPin_2098879780, IActionInputPin {
 		// Properties of the association end of ActionInputPin
 		public IModelElement fromAction {
@@ -481,6 +500,7 @@ namespace garmeno.uml {
 	/// The represented collection can only be read here; membership is managed through the returned
 	/// collection.
 	/// </summary>
+	[DomainClass(Name="InformationItem", FullName="garmeno.uml.InformationItem")]
 	public class InformationItem__1761256391 : global::garmeno.uml.Classifier_580470133, IInformationItem {
 		// Properties of the association end of InformationItem
 		public ICollection<IModelElement> represented {
@@ -495,6 +515,7 @@ namespace garmeno.uml {
 	/// Every relation of an information flow is exposed only as a collection from the reader, and
 	/// none of them has a setter.
 	/// </summary>
+	[DomainClass(Name="InformationFlow", FullName="garmeno.uml.InformationFlow")]
 	public class InformationFlow_431645091 : PackageableElement__888638561, IInformationFlow {
 		// Properties of the association end of InformationFlow
 		public ICollection<IModelElement> realization {
@@ -567,6 +588,7 @@ namespace garmeno.uml {
 	/// ReadExtentAction reads and writes result and classifier separately, with no check that they
 	/// match.
 	/// </summary>
+	[DomainClass(Name="ReadExtentAction", FullName="garmeno.uml.ReadExtentAction")]
 	public class ReadExtentAction__726807060 : Action__1929068494, IReadExtentAction {
 		// Properties of the association end of ReadExtentAction
 		public IModelElement result {

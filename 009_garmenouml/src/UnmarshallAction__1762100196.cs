@@ -9,6 +9,7 @@ namespace garmeno.uml
   /// Wrapper for an unmarshall action. A null Reader or Writer makes access throw
   /// NotSupportedException; result is read-only as a collection.
   /// </summary>
+  [DomainClass(Name="UnmarshallAction", FullName="garmeno.uml.UnmarshallAction")]
   public class UnmarshallAction__1762100196 : Action__1929068494, IUnmarshallAction
   {
     public IModelElement unmarshallType

@@ -3,6 +3,7 @@ namespace garmeno.uml
     using System;
     using Sybase.Modeling.NMap.Runtime;
     
+    [DomainClass(Name="ValuePin", FullName="garmeno.uml.ValuePin")]
     public class ValuePin__316116022 : garmeno.uml.InputPin_2098879780, garmeno.uml.IValuePin, garmeno.uml.IInputPin, garmeno.uml.IPin, garmeno.uml.IObjectNode, garmeno.uml.IActivityNode, garmeno.uml.IRedefinableElement, garmeno.uml.ITypedElement, garmeno.uml.INamedElement, garmeno.uml.IMultiplicityElement, garmeno.uml.IElement
     {
         public Sybase.Modeling.NMap.Runtime.IModelElement value

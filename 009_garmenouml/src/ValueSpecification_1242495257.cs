@@ -6,6 +6,7 @@ namespace garmeno.uml
     /// <summary>
     /// A ValueSpecification is the specification of a (possibly empty) set of values. A Value Specification is a ParameterableElement that may be used wherever a constant modeling construct is needed. (For example, in the definition of a Property.)
     /// </summary>
+    [DomainClass(Name="ValueSpecification", FullName="garmeno.uml.ValueSpecification")]
     public class ValueSpecification_1242495257 : PackageableElement__888638561, IValueSpecification
     {
         /// <summary>

@@ -6,6 +6,7 @@ namespace garmeno.uml {
 	/// Each get throws NotSupportedException without a Reader, and each set_ method throws it
 	/// without a Writer.
 	/// </summary>
+	[DomainClass(Name="Variable", FullName="garmeno.uml.Variable")]
 	public class Variable_271021097
 			: garmeno.uml.ConnectableElement__1362114034, IVariable {
 

@@ -9,6 +9,7 @@ namespace garmeno.uml
   /// <summary>
   /// A Vertex is an abstraction of a node in a State Machine graph. It can be the source or destination of any number of Transition%26apos;s.
   /// </summary>
+  [DomainClass(Name="Vertex", FullName="garmeno.uml.Vertex")]
   public class Vertex_14342251 : garmeno.uml.NamedElement_1015827192, garmeno.uml.IVertex
   {
 

@@ -5,6 +5,7 @@ using Sybase.Modeling.NMap.Runtime;
 using garmeno.ecore;
 
 namespace garmeno.uml {
+	[DomainClass(Name="Generalization", FullName="garmeno.uml.Generalization")]
 	/* unsealed */ public class Generalization__1419418111 : DirectedRelationship__150539694, IGeneralization
 	{
 		public bool isSubstitutable
@@ -121,6 +122,7 @@ namespace garmeno.uml {
 
 	}
 
+	[DomainClass(Name="GeneralizationSet", FullName="garmeno.uml.GeneralizationSet")]
 	/* unsealed */ public class GeneralizationSet_1659880368 : PackageableElement__888638561, IGeneralizationSet
 	{
 		public bool isCovering
@@ -224,6 +226,7 @@ namespace garmeno.uml {
 
 	}
 
+	[DomainClass(Name="Feature", FullName="garmeno.uml.Feature")]
 	/* unsealed */ public class Feature_321418335 : RedefinableElement_734619325, IFeature
 	{
 		public bool isStatic
@@ -267,6 +270,7 @@ namespace garmeno.uml {
 
 	}
 
+	[DomainClass(Name="Abstraction", FullName="garmeno.uml.Abstraction")]
 	/* unsealed */ public class Abstraction_1389167439 : Dependency_443470863, IAbstraction
 	{
 		public IModelElement mapping
@@ -299,10 +303,12 @@ namespace garmeno.uml {
 
 	}
 
+	[DomainClass(Name="Realization", FullName="garmeno.uml.Realization")]
 	/* unsealed */ public class Realization_364425978 : Abstraction_1389167439, IRealization
 	{
 	}
 
+	[DomainClass(Name="Substitution", FullName="garmeno.uml.Substitution")]
 	/* unsealed */ public class Substitution_774934162 : Realization_364425978, ISubstitution
 	{
 		public IModelElement contract
@@ -363,6 +369,7 @@ namespace garmeno.uml {
 
 	}
 
+	[DomainClass(Name="OpaqueExpression", FullName="garmeno.uml.OpaqueExpression")]
 	/* unsealed */ public class OpaqueExpression__598542762 : ValueSpecification_1242495257, IOpaqueExpression
 	{
 		/// <summary>
@@ -487,6 +494,7 @@ namespace garmeno.uml {
 
 	}
 
+	[DomainClass(Name="ConnectableElement", FullName="garmeno.uml.ConnectableElement")]
 	/* unsealed */ public class ConnectableElement__1362114034 : TypedElement_2007323702, IConnectableElement
 	{
 		public ICollection<IModelElement> end
@@ -558,6 +566,7 @@ namespace garmeno.uml {
 
 	}
 
+	[DomainClass(Name="Parameter", FullName="garmeno.uml.Parameter")]
 	/* unsealed */ public class Parameter__929818086 : ConnectableElement__1362114034, IParameter
 	{
 		public string direction

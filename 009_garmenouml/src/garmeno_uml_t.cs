@@ -8,6 +8,7 @@ namespace garmeno.uml
 	/// name of the attribute, so renaming a C# member is safe but changing a quoted name changes
 	/// which model attribute is read or written.
 	/// </summary>
+	[DomainClass(Name="MultiplicityElement", FullName="garmeno.uml.MultiplicityElement")]
 	public class MultiplicityElement__1668128218 : Element__235426119, IMultiplicityElement
 	{
 		public bool isOrdered
@@ -172,6 +173,7 @@ namespace garmeno.uml
 	/// IConnectableElementTemplateParameter interface on top of the base template parameter
 	/// behaviour.
 	/// </summary>
+	[DomainClass(Name="ConnectableElementTemplateParameter", FullName="garmeno.uml.ConnectableElementTemplateParameter")]
 	public class ConnectableElementTemplateParameter__449673586 : TemplateParameter__630694603, IConnectableElementTemplateParameter
 	{
 	}
@@ -179,6 +181,7 @@ namespace garmeno.uml
 	/// Inherits the multiplicity members from MultiplicityElement__1668128218, so a connector end
 	/// reads and writes isOrdered, upper and the others under the same attribute names.
 	/// </summary>
+	[DomainClass(Name="ConnectorEnd", FullName="garmeno.uml.ConnectorEnd")]
 	public class ConnectorEnd__1939616020 : MultiplicityElement__1668128218, IConnectorEnd
 	{
 		public IModelElement definingEnd
@@ -252,6 +255,7 @@ namespace garmeno.uml
 	/// declares its own copies of isOrdered, isUnique, upper, lower, upperValue and lowerValue.
 	/// They use the same attribute names, so edits to one set should be mirrored in the other.
 	/// </summary>
+	[DomainClass(Name="StructuralFeature", FullName="garmeno.uml.StructuralFeature")]
 	public class StructuralFeature__1717081075 : Feature_321418335, IStructuralFeature
 	{
 		public bool isReadOnly
@@ -438,6 +442,7 @@ namespace garmeno.uml
 	/// Builds on StructuralFeature__1717081075 and adds property-specific attributes and
 	/// references. Several collection members are read-only here.
 	/// </summary>
+	[DomainClass(Name="Property", FullName="garmeno.uml.Property")]
 	public class Property__101394342 : StructuralFeature__1717081075, IProperty
 	{
 		public bool isDerived

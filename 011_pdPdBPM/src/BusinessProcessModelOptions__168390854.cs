@@ -9,6 +9,7 @@ namespace pd.PdBPM
 	/// name strings must match the runtime's property names exactly, because a mistyped string
 	/// still compiles and fails only at run time.
 	/// </summary>
+	[DomainClass(Name="BusinessProcessModelOptions", FullName="pd.PdBPM.BusinessProcessModelOptions")]
 	public class BusinessProcessModelOptions__168390854 : AbstractModelElement, IBusinessProcessModelOptions
 	{
 		public IModelElement MetaClass

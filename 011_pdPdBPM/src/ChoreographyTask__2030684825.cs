@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Collections;
-using Sybase.Modeling.NMap.Runtime.ComponentModel;
 using Sybase.Modeling.NMap.Runtime;
 using pd.PdBPM;
 
@@ -15,6 +14,7 @@ namespace pd.PdBPM
 		/// only works when the matching reader or writer exists, so one instance can be read-only,
 		/// write-only, both or neither.
 		/// </summary>
+		[DomainClass(Name="ChoreographyTask", FullName="pd.PdBPM.ChoreographyTask")]
 		public class ChoreographyTask__2030684825 : AbstractModelElement,  IChoreographyTask
 		{
 

@@ -11,6 +11,7 @@ namespace pd.PdBPM {
 	/// getter throws NotSupportedException; if no Writer is attached, every setter and set_ method
 	/// throws the same, before any value is checked.
 	/// </summary>
+	[DomainClass(Name="DataAccess", FullName="pd.PdBPM.DataAccess")]
 	public class DataAccess_1999387944 : AbstractModelElement , IDataAccess {
 		
 		public string ObjectID {

@@ -10,6 +10,7 @@ namespace pd.PdBPM {
     /// straight through the Reader or Writer inherited from AbstractModelElement, keyed by property
     /// name, so two reads can differ if the model changed in between.
     /// </summary>
+    [DomainClass(Name="FaultMessage", FullName="pd.PdBPM.FaultMessage")]
     public class FaultMessage__1887868972 : AbstractModelElement, IFaultMessage {
         #region Properties
         

@@ -4,6 +4,7 @@ namespace pd.PdBPM
   using System;
 
   /// <summary>Flow</summary>
+  [DomainClass(Name="Flow", FullName="pd.PdBPM.Flow")]
   public class Flow__392755767: AbstractModelElement, IFlow
   {
     /// <summary>GetProperty</summary>

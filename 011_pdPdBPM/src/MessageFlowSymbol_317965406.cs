@@ -10,6 +10,7 @@ namespace pd.PdBPM
 	/// property X has a plain setter that never validates, and a set_X(value, validate) method for
 	/// callers who want the validation outcome.
 	/// </summary>
+	[DomainClass(Name="MessageFlowSymbol", FullName="pd.PdBPM.MessageFlowSymbol")]
 	public class MessageFlowSymbol_317965406 : AbstractModelElement, IMessageFlowSymbol
 	{
 		#region Name property

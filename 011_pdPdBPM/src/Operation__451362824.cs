@@ -9,6 +9,7 @@ namespace pd.PdBPM
     /// and write goes to the object store through the inherited Reader and Writer. Two reads of the
     /// same property can therefore differ if the model changed in between.
     /// </summary>
+    [DomainClass(Name="Operation", FullName="pd.PdBPM.Operation")]
     public class Operation__451362824 : AbstractModelElement, pd.PdBPM.IOperation
     {
         #region Properties

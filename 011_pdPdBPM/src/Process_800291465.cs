@@ -8,6 +8,7 @@ namespace pd.PdBPM
   /// Each property and collection forwards to the attached Reader or Writer by a string key equal
   /// to the member name, and this class holds no property values of its own.
   /// </summary>
+  [DomainClass(Name="Process", FullName="pd.PdBPM.Process")]
   public class Process_800291465 : AbstractModelElement, IProcess
   {
     #region Getter/Setter Methods

@@ -10,6 +10,7 @@ namespace pd.PdBPM
     /// attribute has a property and a set_ method: the property writes unvalidated, and set_ lets
     /// the caller choose validation.
     /// </summary>
+    [DomainClass(Name="ResourceFlow", FullName="pd.PdBPM.ResourceFlow")]
     public class ResourceFlow_1094534922 : AbstractModelElement, IResourceFlow
     {
         public System.String ObjectID

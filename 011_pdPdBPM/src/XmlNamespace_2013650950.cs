@@ -8,6 +8,7 @@ namespace  pd.PdBPM
 	/// collection goes through base.Reader or base.Writer, keyed by the property name string, so
 	/// nothing is cached here and each read reflects the repository at the time of the call.
 	/// </summary>
+	[DomainClass(Name="XmlNamespace", FullName="pd.PdBPM.XmlNamespace")]
 	public  class XmlNamespace_2013650950 : AbstractModelElement, IXmlNamespace
 	{
 

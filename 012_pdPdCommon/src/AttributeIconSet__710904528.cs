@@ -9,6 +9,7 @@ namespace pd.PdCommon
 	/// goes through Reader and every setter through Writer, keyed by a string name. A wrapper with
 	/// neither attached throws on any member access.
 	/// </summary>
+	[DomainClass(Name="AttributeIconSet", FullName="pd.PdCommon.AttributeIconSet")]
 	public class AttributeIconSet__710904528 : AbstractModelElement, IAttributeIconSet
 	{
 		/// <summary>

@@ -11,6 +11,7 @@ namespace pd.PdCommon
 	/// up, so renaming a C# member leaves its key unchanged, but editing a string changes which
 	/// stored property is read or written.
 	/// </summary>
+	[Sybase.Modeling.NMap.Runtime.DomainClass(Name="AttributeValueIcon", FullName="pd.PdCommon.AttributeValueIcon")]
 	public class AttributeValueIcon__2124080690 : global::Sybase.Modeling.NMap.Runtime.AbstractModelElement, global::pd.PdCommon.IAttributeValueIcon
 	{
 	    /// <summary>

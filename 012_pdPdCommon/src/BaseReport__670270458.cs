@@ -12,6 +12,7 @@ namespace pd.PdCommon
 	/// fixed property key, so this object holds no copy of any value. A value written here is seen
 	/// by any other view of the same element, and the reverse is also true.
 	/// </summary>
+	[DomainClass(Name="BaseReport", FullName="pd.PdCommon.BaseReport")]
 	public class BaseReport__670270458 : AbstractModelElement, IBaseReport 
 	{
 		#region IBaseReport Members

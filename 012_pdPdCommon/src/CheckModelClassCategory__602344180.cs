@@ -6,6 +6,7 @@ namespace pd.PdCommon {
 	/// All access goes through the inherited Reader and Writer by property name. A missing reader
 	/// or writer raises NotSupportedException instead of returning a default.
 	/// </summary>
+	[DomainClass(Name="CheckModelClassCategory", FullName="pd.PdCommon.CheckModelClassCategory")]
 	public class CheckModelClassCategory__602344180 : AbstractModelElement, ICheckModelClassCategory {
 		public string Name {
 			get {

@@ -10,6 +10,7 @@ namespace pd.PdCommon
     /// read-only message collection. It declares no fields, so every access goes to base.Reader or
     /// base.Writer.
     /// </summary>
+    [DomainClass(Name="CheckModelItem", FullName="pd.PdCommon.CheckModelItem")]
     public class CheckModelItem_143851427 : AbstractModelElement, ICheckModelItem
     {
         public string Name

@@ -11,6 +11,7 @@ namespace pd.PdCommon {
     /// or Writer is null, every getter and setter throws NotSupportedException instead of returning
     /// a default, so a read-only view fails on any assignment.
     /// </summary>
+    [DomainClass(Name="CheckModelMessage", FullName="pd.PdCommon.CheckModelMessage")]
     public class CheckModelMessage_1582663949 : AbstractModelElement, ICheckModelMessage {
         
         public IModelElement MetaClass {

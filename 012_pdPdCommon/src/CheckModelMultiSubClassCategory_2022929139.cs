@@ -8,6 +8,7 @@ namespace pd.PdCommon
     /// every getter reads through base.Reader and every setter writes through base.Writer on each
     /// call, so two reads of the same property can differ if the model changed in between.
     /// </summary>
+    [DomainClass(Name="CheckModelMultiSubClassCategory", FullName="pd.PdCommon.CheckModelMultiSubClassCategory")]
     public class CheckModelMultiSubClassCategory_2022929139 : AbstractModelElement, ICheckModelMultiSubClassCategory
     {
         public string Name

@@ -1,13 +1,13 @@
 using System;
 using System.Runtime.CompilerServices;
 using Sybase.Modeling.NMap.Runtime;
-using Sybase.Modeling.NMap.Runtime.Validation;
 namespace pd.PdCommon {
     /// <summary>
     /// Every member delegates to the runtime Reader or Writer under a fixed property name, so
     /// renaming a member does not change the name stored in the model. The name strings must stay
     /// in step with the runtime's metamodel.
     /// </summary>
+    [DomainClass(Name="ComparisonAction", FullName="pd.PdCommon.ComparisonAction")]
     public class ComparisonAction__292308637 : AbstractModelElement, IComparisonAction {
         public IModelElement MetaClass { get {
                 // Reading without an attached Reader throws rather than returning a default, so a

@@ -1,12 +1,12 @@
 using System;
 using System.Runtime.CompilerServices;
 using Sybase.Modeling.NMap.Runtime;
-using Sybase.Modeling.NMap.Runtime.Validation;
 namespace pd.PdCommon {
     /// <summary>
     /// Carries the same object-detail properties as ComparisonAction, from MetaClass through
     /// Package, with the same names, but none of the action, position or selection fields.
     /// </summary>
+    [DomainClass(Name="ComparisonHelper", FullName="pd.PdCommon.ComparisonHelper")]
     public class ComparisonHelper_1707722188 : AbstractModelElement, IComparisonHelper {
         /// <summary>
         /// Throws NotSupportedException when no Reader is attached, matching ComparisonAction.

@@ -6,6 +6,7 @@ namespace pd.PdCommon {
 	/// and written by name through the Reader and Writer inherited from AbstractModelElement, so
 	/// each call sees the model as it is at that moment.
 	/// </summary>
+	[DomainClass(Name="CustomDialog", FullName="pd.PdCommon.CustomDialog")]
 	public class CustomDialog__1975663327 : AbstractModelElement, ICustomDialog {
 		public string Name {
 			get {

@@ -11,6 +11,7 @@ namespace pd.PdCommon
     /// without a Writer, every setter throws. No value is cached here, so two reads may differ if
     /// the store changes in between.
     /// </summary>
+    [DomainClass(Name="DependencyMatrixDefinition", FullName="pd.PdCommon.DependencyMatrixDefinition")]
     public class DependencyMatrixDefinition_311980806 : AbstractModelElement,IDependencyMatrixDefinition
     {
         

@@ -12,6 +12,7 @@ namespace pd.PdCommon
 	/// using the property name as a string key. A property name that does not match a name the
 	/// runtime knows fails only at run time.
 	/// </summary>
+	[DomainClass(Name="DependencyMatrix", FullName="pd.PdCommon.DependencyMatrix")]
 	public class DependencyMatrix__3309176 : AbstractModelElement, IDependencyMatrix
 	{
 

@@ -8,6 +8,7 @@ namespace pd.PdCommon {
   /// absent, so a wrapper can be read-only, write-only, both, or neither. A missing side throws on
   /// use rather than failing quietly.
   /// </summary>
+  [DomainClass(Name="ExtendedCollection", FullName="pd.PdCommon.ExtendedCollection")]
   public class ExtendedCollection_1777684584 : AbstractModelElement, pd.PdCommon.IExtendedCollection {
     public string ObjectID {
       get {

@@ -5,6 +5,7 @@ namespace pd.PdCommon
   /// through the Reader and Writer inherited from AbstractModelElement. Reading needs only Reader
   /// and writing needs only Writer, so an instance can support one direction and not the other.
   /// </summary>
+  [Sybase.Modeling.NMap.Runtime.DomainClass(Name="ExtendedComposition", FullName="pd.PdCommon.ExtendedComposition")]
   public class ExtendedComposition_1242250545 : Sybase.Modeling.NMap.Runtime.AbstractModelElement, pd.PdCommon.IExtendedComposition
   {
     /// <summary>

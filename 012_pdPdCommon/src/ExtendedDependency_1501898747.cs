@@ -12,6 +12,7 @@ namespace pd.PdCommon
     /// NotSupportedException. With no Writer attached, every setter throws it. No getter or setter
     /// falls back to a default value.
     /// </summary>
+    [DomainClass(Name="ExtendedDependency", FullName="pd.PdCommon.ExtendedDependency")]
     public class ExtendedDependency_1501898747 : AbstractModelElement, IExtendedDependency
     {
 

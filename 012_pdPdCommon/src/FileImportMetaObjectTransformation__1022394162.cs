@@ -7,6 +7,7 @@ namespace pd.PdCommon
 	/// <summary>
 	/// Class File Import Meta Object Transformation
 	/// </summary>
+	[DomainClass(Name="FileImportMetaObjectTransformation", FullName="pd.PdCommon.FileImportMetaObjectTransformation")]
 	public class FileImportMetaObjectTransformation__1022394162
 		: AbstractModelElement, IFileImportMetaObjectTransformation
 	{

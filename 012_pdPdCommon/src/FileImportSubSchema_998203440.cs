@@ -11,6 +11,7 @@ namespace pd.PdCommon
     /// stored in this object, so each get is a fresh runtime lookup and two reads of the same
     /// property may differ if the model changes between them.
     /// </summary>
+    [DomainClass(Name="FileImportSubSchema", FullName="pd.PdCommon.FileImportSubSchema")]
     public class FileImportSubSchema_998203440 : AbstractModelElement, pd.PdCommon.IFileImportSubSchema
     {
         public string ObjectID

@@ -10,6 +10,7 @@ namespace pd.PdCommon {
     /// property name. A property name must match the storage's name for it exactly, since a typo
     /// here compiles and only shows up when the storage is asked for it.
     /// </summary>
+    [DomainClass(Name="GraphicalConstraint", FullName="pd.PdCommon.GraphicalConstraint")]
     public class GraphicalConstraint__1214455941 : AbstractModelElement, IGraphicalConstraint {
         public string Name {
             get {

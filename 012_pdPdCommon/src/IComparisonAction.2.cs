@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using Sybase.Modeling.NMap.Runtime;
-using Sybase.Modeling.NMap.Runtime.Validation;
 namespace pd.PdCommon {
     /// <summary>
     /// Contract for a comparison action. Each property has a plain setter and a set_X(value,

@@ -7,6 +7,7 @@ namespace pd.PdCommon
     // <summary>
     // Class IntraModelReport_456351723 wraps a NMap element.
     // </summary>
+    [Sybase.Modeling.NMap.Runtime.DomainClass(Name="IntraModelReport", FullName="pd.PdCommon.IntraModelReport")]
     public class IntraModelReport_456351723
         : Sybase.Modeling.NMap.Runtime.AbstractModelElement, pd.PdCommon.IIntraModelReport
     {

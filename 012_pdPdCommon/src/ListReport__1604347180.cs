@@ -9,6 +9,7 @@ namespace pd.PdCommon
 	/// <summary>
 	/// ListReport() represents the Core::Diagram::Report class.
 	/// </summary>
+	[DomainClass(Name="ListReport", FullName="pd.PdCommon.ListReport")]
 	public class ListReport__1604347180 : AbstractModelElement, IListReport
 	{
 		//----------------------------------------------------------------------

@@ -9,6 +9,7 @@ namespace pd.PdCommon
     /// getter, a setter that writes without validation, and a set_ method that takes the validate
     /// flag and reports the writer's result only when validation is requested.
     /// </summary>
+    [DomainClass(Name="ModelFileDescriptor", FullName="pd.PdCommon.ModelFileDescriptor")]
     public class ModelFileDescriptor__2056161119 : AbstractModelElement, IModelFileDescriptor
     {
         public string ObjectID

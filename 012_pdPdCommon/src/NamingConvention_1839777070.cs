@@ -9,6 +9,7 @@ namespace pd.PdCommon
     /// strings must match the runtime's names exactly, since renaming a C# member does not rename
     /// its key.
     /// </summary>
+    [DomainClass(Name="NamingConvention", FullName="pd.PdCommon.NamingConvention")]
     public class NamingConvention_1839777070 : AbstractModelElement, INamingConvention
     {
         public string Name

@@ -11,6 +11,7 @@ namespace pd.PdCommon
 	/// has a plain setter that never validates, plus a set_ method that can request validation and
 	/// report the outcome. Collection properties expose only a getter.
 	/// </summary>
+	[DomainClass(Name="ObjectGenerationCommand", FullName="pd.PdCommon.ObjectGenerationCommand")]
 	public class ObjectGenerationCommand__1203429192 : global::Sybase.Modeling.NMap.Runtime.AbstractModelElement, global::pd.PdCommon.IObjectGenerationCommand
 	{
 		public global::System.String ObjectID

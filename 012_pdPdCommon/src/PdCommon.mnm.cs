@@ -5,6 +5,7 @@ namespace pd.PdCommon
   /// setters through Writer, keyed by a string name that must match the metamodel name exactly. A
   /// typo in a key compiles and fails only at run time.
   /// </summary>
+  [Sybase.Modeling.NMap.Runtime.DomainClass(Name="SubReplication", FullName="pd.PdCommon.SubReplication")]
   public class SubReplication_533572855 : Sybase.Modeling.NMap.Runtime.AbstractModelElement, pd.PdCommon.ISubReplication
   {
     public string ObjectID

@@ -11,6 +11,7 @@ namespace pd.PdCommon
 	/// checks Reader and then reads by name. A setter checks Writer and then writes by name, with
 	/// an optional validate flag.
 	/// </summary>
+	[DomainClass(Name="TargetModel", FullName="pd.PdCommon.TargetModel")]
 	public class TargetModel_1773752728 : AbstractModelElement , ITargetModel
 	{
 		public string ObjectID

@@ -12,6 +12,7 @@ namespace pd.PdCommon
 	/// NotSupportedException when Reader is null, writes when Writer is null, so read-only or
 	/// write-only access fails at the first call rather than returning a default.
 	/// </summary>
+	[DomainClass(Name="PersistentSelection", FullName="pd.PdCommon.PersistentSelection")]
 	public class PersistentSelection_842340155 : AbstractModelElement, IPersistentSelection
 	{
 		

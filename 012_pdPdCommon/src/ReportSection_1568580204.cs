@@ -11,6 +11,7 @@ namespace pd.PdCommon
 	/// <p>This class can be used to deal with ReportSection instances.</p>
 	/// </summary>
 	/// <generatedCode>True</generatedCode>
+	[DomainClass(Name="ReportSection", FullName="pd.PdCommon.ReportSection")]
 	public class ReportSection_1568580204 : AbstractModelElement, IReportSection
 	{
 		///<summary>

@@ -11,6 +11,7 @@ namespace pd.PdCommon {
     /// string keys passed to them must match the runtime's names exactly, so renaming a C# member
     /// must leave its string key unchanged.
     /// </summary>
+    [DomainClass(Name="ReportSelection", FullName="pd.PdCommon.ReportSelection")]
     public class ReportSelection_505125006 : AbstractModelElement, IReportSelection {
 
         /// <summary>

@@ -12,6 +12,7 @@ namespace pd.PdCommon
 	/// When the matching one is null, the member throws NotSupportedException instead of returning
 	/// a default.
 	/// </summary>
+	[DomainClass(Name="ReportTemplate", FullName="pd.PdCommon.ReportTemplate")]
 	public class ReportTemplate_1576646904 : AbstractModelElement, IReportTemplate
 	{
 		public System.String ObjectID

@@ -5,6 +5,7 @@ namespace pd.PdCommon {
 /// wrapper with no Reader fails on every read, and one with no Writer fails on every write, so a
 /// read-only wrapper still allows all getters.
 /// </summary>
+[Sybase.Modeling.NMap.Runtime.DomainClass(Name="Shortcut", FullName="pd.PdCommon.Shortcut")]
 public class Shortcut__1164352715 : Sybase.Modeling.NMap.Runtime.AbstractModelElement, pd.PdCommon.IShortcut {
 public string ObjectID {
 get {

@@ -13,6 +13,7 @@ namespace pd.PdCommon
   /// Reader or Writer inherited from AbstractModelElement, keyed by a property name string. Each
   /// scalar property has a paired set_ method with the same write rules.
   /// </summary>
+  [DomainClass(Name="TargetDescriptor", FullName="pd.PdCommon.TargetDescriptor")]
   public class TargetDescriptor__1998345452 : AbstractModelElement, ITargetDescriptor
   {
     

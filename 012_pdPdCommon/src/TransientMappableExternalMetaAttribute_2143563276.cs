@@ -10,6 +10,7 @@ namespace pd.PdCommon
     /// AbstractModelElement, keyed by a property name string. Those strings must match the store's
     /// property names exactly, because a mismatch shows up only at run time, not at compile time.
     /// </summary>
+    [DomainClass(Name="TransientMappableExternalMetaAttribute", FullName="pd.PdCommon.TransientMappableExternalMetaAttribute")]
     public class TransientMappableExternalMetaAttribute_2143563276 : AbstractModelElement, ITransientMappableExternalMetaAttribute
     {
         /// <summary>

@@ -7,6 +7,7 @@ namespace pd.PdCommon {
   /// class holds no values of its own. A name string must match the model's property exactly, since
   /// a misspelling compiles but fails only when the model is accessed.
   /// </summary>
+  [DomainClass(Name="TransientMappableExternalMetaClass", FullName="pd.PdCommon.TransientMappableExternalMetaClass")]
   public class TransientMappableExternalMetaClass_204886459 : AbstractModelElement, ITransientMappableExternalMetaClass {
 
     public string LocalizedName {

@@ -11,6 +11,7 @@ namespace pd.PdCommon
     /// changed between them. Setters follow one pattern: the property setter calls set_X with
     /// validate false, and set_X returns true unless validation was asked for.
     /// </summary>
+    [DomainClass(Name="TransientMappableExternalMetaCollection", FullName="pd.PdCommon.TransientMappableExternalMetaCollection")]
     public class TransientMappableExternalMetaCollection__1450727764 : AbstractModelElement, ITransientMappableExternalMetaCollection
     {
         public string LocalizedName

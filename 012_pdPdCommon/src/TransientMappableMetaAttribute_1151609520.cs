@@ -11,6 +11,7 @@ namespace pd.PdCommon
     /// AbstractModelElement. No property value is stored in this class, so every get and set goes
     /// to the runtime and reflects its current state.
     /// </summary>
+    [DomainClass(Name="TransientMappableMetaAttribute", FullName="pd.PdCommon.TransientMappableMetaAttribute")]
     public class TransientMappableMetaAttribute_1151609520 : AbstractModelElement, ITransientMappableMetaAttribute
     {
         public string LocalizedName

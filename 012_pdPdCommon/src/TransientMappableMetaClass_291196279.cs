@@ -6,6 +6,7 @@ namespace pd.PdCommon {
     /// property name, so the class itself holds no state and each read reflects the model as it
     /// stands at call time.
     /// </summary>
+    [Sybase.Modeling.NMap.Runtime.DomainClass(Name="TransientMappableMetaClass", FullName="pd.PdCommon.TransientMappableMetaClass")]
     public class TransientMappableMetaClass_291196279 : global::Sybase.Modeling.NMap.Runtime.AbstractModelElement, global::pd.PdCommon.ITransientMappableMetaClass {
         public string LocalizedName {
             get {

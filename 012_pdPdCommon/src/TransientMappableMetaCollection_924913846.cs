@@ -5,6 +5,7 @@ namespace pd.PdCommon
     /// pass-through to the base class's Reader or Writer, keyed by a string name. Each settable
     /// property has a matching set_X method that can ask the writer to validate.
     /// </summary>
+    [Sybase.Modeling.NMap.Runtime.DomainClass(Name="TransientMappableMetaCollection", FullName="pd.PdCommon.TransientMappableMetaCollection")]
     public class TransientMappableMetaCollection_924913846 : Sybase.Modeling.NMap.Runtime.AbstractModelElement, pd.PdCommon.ITransientMappableMetaCollection
     {
         public string LocalizedName

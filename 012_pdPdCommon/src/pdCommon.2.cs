@@ -13,6 +13,7 @@ namespace pd.PdCommon
 	/// MetaClass MultiModelReport. Extends Sybase.Modeling.NMap.Runtime.AbstractModelElement, implements pd.PdCommon.IMultiModelReport.
 	/// </summary>
 	
+	[DomainClass(Name="MultiModelReport", FullName="pd.PdCommon.MultiModelReport")]
 	public class MultiModelReport_417722999 : AbstractModelElement, IMultiModelReport
 	{
 		#region IMultiModelReport Members

@@ -13,6 +13,7 @@ namespace pd.PdOOM
     /// attribute value is cached here, so each get asks the runtime again. If either accessor is
     /// null, the matching access throws NotSupportedException and nothing is read or written.
     /// </summary>
+    [DomainClass(Name="Action", FullName="pd.PdOOM.Action")]
     public class Action__1929068494 : AbstractModelElement, IAction
     {
         

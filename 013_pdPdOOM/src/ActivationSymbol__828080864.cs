@@ -10,6 +10,7 @@ namespace pd.PdOOM
 	/// The C# member name and that string are separate, so renaming a member here does not change
 	/// which runtime property it reads or writes.
 	/// </summary>
+	[DomainClass(Name="ActivationSymbol", FullName="pd.PdOOM.ActivationSymbol")]
 	public class ActivationSymbol__828080864 : AbstractModelElement, IActivationSymbol
 	{
 		public string Name

@@ -12,6 +12,7 @@ namespace pd.PdOOM
 	/// set_ method that returns a bool and takes a validate flag. Collection properties only have
 	/// getters.
 	/// </summary>
+	[DomainClass(Name="ActivityDiagram", FullName="pd.PdOOM.ActivityDiagram")]
 	public class ActivityDiagram_1414855188 : AbstractModelElement, IActivityDiagram
 	{
 		public string ObjectID

@@ -8,6 +8,7 @@ namespace pd.PdOOM
 	/// <summary>
 	/// A ActivityFlow.
 	/// </summary>
+	[DomainClass(Name="ActivityFlow", FullName="pd.PdOOM.ActivityFlow")]
 	public class ActivityFlow__305022134 : AbstractModelElement, IActivityFlow
 	{
 		#region IActivityFlow Members

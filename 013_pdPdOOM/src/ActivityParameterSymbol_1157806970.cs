@@ -12,6 +12,7 @@ namespace pd.PdOOM
 	/// property-name string. Without a Reader every getter throws NotSupportedException; without a
 	/// Writer every setter and set_ method throws.
 	/// </summary>
+	[DomainClass(Name="ActivityParameterSymbol", FullName="pd.PdOOM.ActivityParameterSymbol")]
 	public class ActivityParameterSymbol_1157806970 : AbstractModelElement, IActivityParameterSymbol
 	{
 		/// <summary>

@@ -12,6 +12,7 @@ namespace pd.PdOOM {
   /// handles the call, not at compile time. Reading needs a Reader and writing needs a Writer. Each
   /// is checked separately, so an instance may be readable but not writable, or the reverse.
   /// </summary>
+  [DomainClass(Name="ActivitySymbol", FullName="pd.PdOOM.ActivitySymbol")]
   public class ActivitySymbol__659759576 : AbstractModelElement, IActivitySymbol
   {
     /// <summary>

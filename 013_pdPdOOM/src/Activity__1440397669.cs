@@ -9,6 +9,7 @@ namespace pd.PdOOM
     /// goes through the Reader and Writer inherited from AbstractModelElement. A getter or setter
     /// throws NotSupportedException when the matching Reader or Writer is null.
     /// </summary>
+    [DomainClass(Name="Activity", FullName="pd.PdOOM.Activity")]
     public class Activity__1440397669 : AbstractModelElement, IActivity
     {
         /// <summary>

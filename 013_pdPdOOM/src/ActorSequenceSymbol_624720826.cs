@@ -4,15 +4,8 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Sybase.Modeling.SharedUtil;
 
 using Sybase.Modeling.NMap.Runtime;
-using Sybase.Modeling.NMap.Runtime.UserRole;
-using Sybase.Modeling.NMap.Runtime.JIT;
-using Sybase.Modeling.NMap.Runtime.Transaction;
-using Sybase.Modeling.Infra;
-using Sybase.Modeling.Transaction;
-using Sybase.Modeling.Context;
 using Tuple = Sybase.Modeling.NMap.Runtime.Tuple;
 
 
@@ -21,6 +14,7 @@ namespace pd.PdOOM
 {
 	#region Class ActorSequenceSymbol_624720826
 	
+	[DomainClass(Name="ActorSequenceSymbol", FullName="pd.PdOOM.ActorSequenceSymbol")]
 	public class ActorSequenceSymbol_624720826 : AbstractModelElement , IActorSequenceSymbol
 	{
 		#region Class properties

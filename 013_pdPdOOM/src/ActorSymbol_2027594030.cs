@@ -11,6 +11,7 @@ namespace pd.PdOOM
     /// The instance holds none of these values, so a read always reflects what the runtime returns
     /// at that moment, and a value written and then read back comes from the runtime.
     /// </summary>
+    [DomainClass(Name="ActorSymbol", FullName="pd.PdOOM.ActorSymbol")]
     public class ActorSymbol_2027594030 : AbstractModelElement, IActorSymbol
     {
         #region IModelApi Members

@@ -7,6 +7,7 @@ namespace pd.PdOOM
 	/// through Reader and writes through Writer; the class holds no state of its own and two
 	/// wrappers over the same element see the same values.
 	/// </summary>
+	[DomainClass(Name="Actor", FullName="pd.PdOOM.Actor")]
 	public class Actor_1221378093: AbstractModelElement, global::pd.PdOOM.IActor
 	{
 		/// <summary>Get the value of attribute ObjectID on the current element.</summary>

@@ -10,6 +10,7 @@ namespace pd.PdOOM {
 	/// names must stay in step. A key typo still compiles and only fails when the property is
 	/// accessed.
 	/// </summary>
+	[DomainClass(Name="AssemblyConnector", FullName="pd.PdOOM.AssemblyConnector")]
 	public class AssemblyConnector__886646528 : AbstractModelElement, IAssemblyConnector {
         /// <summary>
         /// The ObjectID key is handled like every other key here; this class does not make it

@@ -13,6 +13,7 @@ namespace pd.PdOOM
     /// null Writer does the same for every setter and set_ method, so an element bound only for
     /// reading can still serve reads.
     /// </summary>
+    [DomainClass(Name="AssociationClassLinkSymbol", FullName="pd.PdOOM.AssociationClassLinkSymbol")]
     public class AssociationClassLinkSymbol_597136778 : AbstractModelElement, IAssociationClassLinkSymbol
     {
         // Name

@@ -7,6 +7,7 @@ namespace pd.PdOOM {
 /// or Writer, keyed by a property or collection name string; the wrapper itself holds no values, so
 /// each read reflects whatever the runtime currently stores for this element.
 /// </summary>
+[DomainClass(Name="AssociationClassLink", FullName="pd.PdOOM.AssociationClassLink")]
 public class AssociationClassLink__1671613399 : AbstractModelElement, IAssociationClassLink {
   public string ObjectID {
     get {

@@ -13,6 +13,7 @@ namespace pd.PdOOM
 	/// separately, so an instance with only a Reader can be read but throws on every assignment,
 	/// and the reverse also holds.
 	/// </summary>
+	[DomainClass(Name="AssociationMapping", FullName="pd.PdOOM.AssociationMapping")]
 	public class AssociationMapping_99369170 : AbstractModelElement, IAssociationMapping
 	{
 		public String ObjectID {

@@ -10,6 +10,7 @@ namespace pd.PdOOM
     /// throws NotSupportedException. The name strings must match the stored property names exactly,
     /// because nothing here checks them.
     /// </summary>
+    [DomainClass(Name="AssociationSymbol", FullName="pd.PdOOM.AssociationSymbol")]
     public class AssociationSymbol__1951277182 : AbstractModelElement, IAssociationSymbol
     {
         public string Name

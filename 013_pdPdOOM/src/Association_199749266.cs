@@ -10,6 +10,7 @@ namespace pd.PdOOM
 	/// <summary>
 	/// Association
 	/// </summary>
+	[DomainClass(Name="Association", FullName="pd.PdOOM.Association")]
 	public class Association_199749266 : AbstractModelElement, IAssociation
 	{
 	

@@ -9,6 +9,7 @@ namespace pd.PdOOM
 	/// and Writer. The string passed as the property name must match the store's name exactly,
 	/// because nothing here checks it and a typo compiles.
 	/// </summary>
+	[DomainClass(Name="AttributeMapping", FullName="pd.PdOOM.AttributeMapping")]
 	public class AttributeMapping_1215536771 : AbstractModelElement, global::pd.PdOOM.IAttributeMapping
 	{
 		public string ObjectID

@@ -8,6 +8,7 @@ namespace pd.PdOOM {
     /// property goes through the base class Reader and Writer, keyed by the property name as a
     /// string.
     /// </summary>
+    [DomainClass(Name="AttributeValue", FullName="pd.PdOOM.AttributeValue")]
     public class AttributeValue__486719048 : AbstractModelElement, IAttributeValue {
         
         /// <summary>

@@ -15,6 +15,7 @@ namespace pd.PdOOM
 	/// writes through the base Reader and Writer. Each access calls the runtime again, so two reads
 	/// of the same property can return different values if the model changed in between.
 	/// </summary>
+	[DomainClass(Name="Attribute", FullName="pd.PdOOM.Attribute")]
 	public class Attribute__136504814 : AbstractModelElement, IAttribute
 	{
 

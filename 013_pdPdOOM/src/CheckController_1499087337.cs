@@ -5,6 +5,7 @@ using Sybase.Modeling.NMap.Runtime;
 namespace pd.PdOOM
 {
 	/** Implements CheckController interface operations. */
+	[DomainClass(Name="CheckController", FullName="pd.PdOOM.CheckController")]
 	public class CheckController_1499087337 : AbstractModelElement , ICheckController
 	{
 		/// <summary>

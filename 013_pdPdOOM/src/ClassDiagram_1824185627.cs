@@ -12,6 +12,7 @@ namespace pd.PdOOM {
     /// instance with only a reader can be read but throws on every write, and one with only a
     /// writer throws on every read.
     /// </summary>
+    [DomainClass(Name="ClassDiagram", FullName="pd.PdOOM.ClassDiagram")]
     public class ClassDiagram_1824185627 : AbstractModelElement, IClassDiagram {
         public string ObjectID {
             get {

@@ -12,6 +12,7 @@ namespace pd.PdOOM
   /// each access and never cached, so the outcome can differ from one call to the next if either is
   /// set or cleared in between.
   /// </summary>
+  [DomainClass(Name="ClassMapping", FullName="pd.PdOOM.ClassMapping")]
   public class ClassMapping_1681581119 : AbstractModelElement, IClassMapping
   {
     /// <summary>

@@ -3,10 +3,12 @@ using System.Resources;
 using System.Collections;
 using System.Collections.Generic;
 using Sybase.Modeling.NMap.Runtime;
+using Tuple = Sybase.Modeling.NMap.Runtime.Tuple;
 namespace pd.PdOOM {
 	/// <summary>
 	/// Defines strongly typed base class 'ClassSymbol'
 	/// </summary>
+	[DomainClass(Name="ClassSymbol", FullName="pd.PdOOM.ClassSymbol")]
 	public class ClassSymbol_706890287 : AbstractModelElement, IClassSymbol {
 		/// <summary>
 		/// Strongly typed property: 'Name'

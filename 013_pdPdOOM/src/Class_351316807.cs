@@ -11,6 +11,7 @@ namespace pd.PdOOM
 	/// store uses. Renaming a C# member without its key keeps the lookup unchanged, and editing
 	/// only the key redirects it to a different store property.
 	/// </summary>
+	[DomainClass(Name="Class", FullName="pd.PdOOM.Class")]
 	public class Class_351316807 : AbstractModelElement, IClass
 	{
 		public string ObjectID

@@ -12,6 +12,7 @@ namespace pd.PdOOM
 	/// must match the runtime's property name exactly. Renaming a C# property here does not rename
 	/// the stored property, and a misspelled literal is not caught at compile time.
 	/// </summary>
+	[DomainClass(Name="CmpiSymbol", FullName="pd.PdOOM.CmpiSymbol")]
 	public class CmpiSymbol_1072852761 : AbstractModelElement, ICmpiSymbol
 	{
 		public string Name

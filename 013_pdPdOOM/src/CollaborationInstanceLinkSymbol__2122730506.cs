@@ -12,6 +12,7 @@ namespace pd.PdOOM
     /// The set_ method lets the caller ask for validation and see its result. The three collections
     /// have getters only.
     /// </summary>
+    [DomainClass(Name="CollaborationInstanceLinkSymbol", FullName="pd.PdOOM.CollaborationInstanceLinkSymbol")]
     public class CollaborationInstanceLinkSymbol__2122730506 : AbstractModelElement, ICollaborationInstanceLinkSymbol
     {
         

@@ -8,6 +8,7 @@ namespace pd.PdOOM
     /// <summary>
     /// Represents a model element of the PdOOM model.
     /// </summary>
+    [DomainClass(Name="CollaborationMessageSymbol", FullName="pd.PdOOM.CollaborationMessageSymbol")]
     public class CollaborationMessageSymbol_360918862 : AbstractModelElement, ICollaborationMessageSymbol
     {
         /// <summary>

@@ -11,6 +11,7 @@ namespace pd.PdOOM {
     /// and set_ method throws. An instance can therefore be readable but not writable, or the
     /// reverse, depending on which of the two the base class provides.
     /// </summary>
+    [DomainClass(Name="ColumnMapping", FullName="pd.PdOOM.ColumnMapping")]
     public class ColumnMapping__2119222598 : global::Sybase.Modeling.NMap.Runtime.AbstractModelElement, global::pd.PdOOM.IColumnMapping {
         public string ObjectID {
             get {

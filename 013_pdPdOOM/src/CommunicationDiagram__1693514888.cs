@@ -13,6 +13,7 @@ namespace pd.PdOOM
     /// member forwards to the Reader or Writer inherited from AbstractModelElement, keyed by the
     /// property's name as a string.
     /// </summary>
+    [DomainClass(Name="CommunicationDiagram", FullName="pd.PdOOM.CommunicationDiagram")]
     public class CommunicationDiagram__1693514888 : AbstractModelElement, pd.PdOOM.ICommunicationDiagram {
         // structural members
         public string ObjectID {

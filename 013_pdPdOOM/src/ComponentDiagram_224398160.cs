@@ -8,6 +8,7 @@ namespace pd.PdOOM
     /// returning a default. A read-only binding can therefore serve every getter while every setter
     /// throws, and the reverse holds for a write-only binding.
     /// </summary>
+    [DomainClass(Name="ComponentDiagram", FullName="pd.PdOOM.ComponentDiagram")]
     public class ComponentDiagram_224398160 : AbstractModelElement, IComponentDiagram
     {
         public string ObjectID

@@ -9,6 +9,7 @@ namespace pd.PdOOM
     /// whatever the runtime holds at each moment, including changes made in between through other
     /// references.
     /// </summary>
+    [DomainClass(Name="ComponentInstance", FullName="pd.PdOOM.ComponentInstance")]
     public class ComponentInstance_136066064: AbstractModelElement, IComponentInstance
     {
         public string ObjectID

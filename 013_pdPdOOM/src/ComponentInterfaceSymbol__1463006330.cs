@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using Sybase.Modeling.NMap.Runtime;
+using Tuple = Sybase.Modeling.NMap.Runtime.Tuple;
 
 
 using System.Collections.Generic;
@@ -12,6 +13,7 @@ namespace pd.PdOOM
   /// and Writer, keyed by a property name string. Two wrappers over the same element therefore see
   /// the same values, and nothing is cached between calls.
   /// </summary>
+  [DomainClass(Name="ComponentInterfaceSymbol", FullName="pd.PdOOM.ComponentInterfaceSymbol")]
   public class ComponentInterfaceSymbol__1463006330 : AbstractModelElement, IComponentInterfaceSymbol
   {
     public string Name

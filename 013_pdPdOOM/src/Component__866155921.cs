@@ -8,6 +8,7 @@ namespace pd.PdOOM {
     /// Writer using a fixed property key and keeps no state of its own. Read members need Reader;
     /// write members need Writer.
     /// </summary>
+    [DomainClass(Name="Component", FullName="pd.PdOOM.Component")]
     public class Component__866155921 : AbstractModelElement, global::pd.PdOOM.IComponent {
         
         // Object instantiated from PdCOM20.xml for MetaClass(g13.69):''

@@ -12,6 +12,7 @@ namespace pd.PdOOM
     /// while Writer is null, so an instance can be read-only, write-only or fully detached
     /// depending on what the base class supplies.
     /// </summary>
+    [DomainClass(Name="CompositeDiagram", FullName="pd.PdOOM.CompositeDiagram")]
     public class CompositeDiagram_2027708494 : AbstractModelElement, ICompositeDiagram
     {
 		/// <summary>

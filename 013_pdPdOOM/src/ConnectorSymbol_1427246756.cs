@@ -13,6 +13,7 @@ namespace pd.PdOOM
 /// Reader or Writer is absent throws NotSupportedException rather than returning a default, so a
 /// read-only or write-only view fails loudly on the unsupported side.
 /// </summary>
+[DomainClass(Name="ConnectorSymbol", FullName="pd.PdOOM.ConnectorSymbol")]
 public class ConnectorSymbol_1427246756 : AbstractModelElement, pd.PdOOM.IConnectorSymbol
 {
     #region meta properties

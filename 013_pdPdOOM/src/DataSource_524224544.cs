@@ -7,6 +7,7 @@ namespace pd.PdOOM {
 /// A data source describes the logical view of a data store and how applications can connect
 /// to a data source.
 /// </summary>
+	[DomainClass(Name="DataSource", FullName="pd.PdOOM.DataSource")]
 	public class DataSource_524224544 : AbstractModelElement, IDataSource {
 
     /// <summary>

@@ -11,6 +11,7 @@ namespace pd.PdOOM {
     /// but throws on any write, and the reverse also holds. Every setter method below keeps the
     /// same rule for its return value as set_ObjectID.
     /// </summary>
+    [DomainClass(Name="Decision", FullName="pd.PdOOM.Decision")]
     public class Decision__858578733 : AbstractModelElement, IDecision {
         
         public string ObjectID {

@@ -12,6 +12,7 @@ namespace pd.PdOOM {
     /// attribute. The class holds no state of its own, so every read goes back to the runtime and
     /// no value is cached here.
     /// </summary>
+    [DomainClass(Name="DelegationConnector", FullName="pd.PdOOM.DelegationConnector")]
     public class DelegationConnector__1733398370 : AbstractModelElement, IDelegationConnector {
         
  /// <summary>

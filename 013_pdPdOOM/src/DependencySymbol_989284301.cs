@@ -12,6 +12,7 @@ namespace pd.PdOOM
 	/// class's Reader or Writer using a fixed property name string, and no value is cached in the
 	/// object.
 	/// </summary>
+	[DomainClass(Name="DependencySymbol", FullName="pd.PdOOM.DependencySymbol")]
 	public class DependencySymbol_989284301 : AbstractModelElement, IDependencySymbol
 	{
 		public string Name

@@ -7,6 +7,7 @@ namespace pd.PdOOM
   /// <summary>
   /// A dependency represents a semantic relationship between two or more classifiers or other dependents.
   /// </summary>
+  [DomainClass(Name="Dependency", FullName="pd.PdOOM.Dependency")]
   public class Dependency_443470863 : AbstractModelElement, IDependency
   {
     #region Properties

@@ -10,6 +10,7 @@ namespace pd.PdOOM {
 /// key. Reading needs a reader and writing needs a writer, and each throws NotSupportedException
 /// when its side is missing, so a read-only element can still be read.
 /// </summary>
+[DomainClass(Name="DeploymentDiagram", FullName="pd.PdOOM.DeploymentDiagram")]
 public class DeploymentDiagram_762228046 : AbstractModelElement, IDeploymentDiagram
 {
     

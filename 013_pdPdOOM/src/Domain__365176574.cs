@@ -11,6 +11,7 @@ namespace pd.PdOOM {
     /// one of them null is therefore read-only or write-only, and the other direction throws
     /// NotSupportedException instead of returning a default.
     /// </summary>
+    [DomainClass(Name="Domain", FullName="pd.PdOOM.Domain")]
     public class Domain__365176574 : AbstractModelElement, IDomain {
 
     public string ObjectID {

@@ -15,6 +15,7 @@ namespace pd.PdOOM
     /// setter throws. An instance built for read-only access can therefore still be read, and
     /// throws only once something tries to write.
     /// </summary>
+    [DomainClass(Name="End", FullName="pd.PdOOM.End")]
     public class End__1028829999 : AbstractModelElement, pd.PdOOM.IEnd
     {
         public string ObjectID

@@ -9,6 +9,7 @@ namespace pd.PdOOM
 	/// of its own: every property forwards to Reader or Writer by name. Any of them can throw
 	/// NotSupportedException when the matching accessor is absent.
 	/// </summary>
+	[DomainClass(Name="FlowMappingParameter", FullName="pd.PdOOM.FlowMappingParameter")]
 	public class FlowMappingParameter__1317691665 : AbstractModelElement, IFlowMappingParameter
 	{
 		public string ObjectID

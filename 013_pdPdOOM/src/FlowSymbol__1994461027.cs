@@ -4,6 +4,7 @@ namespace pd.PdOOM
 	using System.Collections;
 	using System.Collections.Generic;
 	using Sybase.Modeling.NMap.Runtime;
+	using Tuple = Sybase.Modeling.NMap.Runtime.Tuple;
 
 	/// <summary>
 	/// Typed view of one flow symbol. It holds no state of its own: every property reads through
@@ -11,6 +12,7 @@ namespace pd.PdOOM
 	/// the model at that moment and nothing is cached. An instance with a Reader but no Writer
 	/// works as read-only, since getters succeed and every setter throws NotSupportedException.
 	/// </summary>
+	[DomainClass(Name="FlowSymbol", FullName="pd.PdOOM.FlowSymbol")]
 	public class FlowSymbol__1994461027 : AbstractModelElement, IFlowSymbol
 	{
 		/// <summary>

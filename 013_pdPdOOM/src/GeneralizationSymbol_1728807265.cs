@@ -13,6 +13,7 @@ namespace pd.PdOOM {
 	/// the stored key unchanged, and a typo in a key string compiles but addresses a different
 	/// attribute.
 	/// </summary>
+	[DomainClass(Name="GeneralizationSymbol", FullName="pd.PdOOM.GeneralizationSymbol")]
 	public class GeneralizationSymbol_1728807265 : AbstractModelElement, pd.PdOOM.IGeneralizationSymbol
 	{
 		public string Name {

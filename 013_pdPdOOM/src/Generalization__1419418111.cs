@@ -11,6 +11,7 @@ namespace pd.PdOOM
 	/// string. Each attribute has a property, whose setter never validates, and a set_ method that
 	/// lets the caller choose validation and see its result.
 	/// </summary>
+	[DomainClass(Name="Generalization", FullName="pd.PdOOM.Generalization")]
 	public class Generalization__1419418111 : AbstractModelElement, IGeneralization
 	{
 		/// <summary>

@@ -7,7 +7,7 @@ namespace pd.PdOOM
   /// Property contract for an interaction symbol. It has the fill and picture settings of the other
   /// node symbols but no icon mode, interaction arguments or symbol content.
   /// </summary>
-  public interface IInteractionSymbol {
+  public partial interface IInteractionSymbol {
     string Name {get ; set ; }
     string Code {get ; set ; }
     string DisplayName {get ; set ; }

@@ -9,6 +9,7 @@ namespace pd.PdOOM
 	/// Reader and Writer inherited from AbstractModelElement, keyed by the name string passed with
 	/// each call.
 	/// </summary>
+	[DomainClass(Name="Identifier", FullName="pd.PdOOM.Identifier")]
 	public class Identifier : AbstractModelElement, IIdentifier
 	{
 		#region Properties

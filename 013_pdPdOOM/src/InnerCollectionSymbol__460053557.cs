@@ -9,6 +9,7 @@ namespace pd.PdOOM {
    /// property names exactly; renaming a C# property without keeping its key would read or write a
    /// different or unknown property.
    /// </summary>
+   [DomainClass(Name="InnerCollectionSymbol", FullName="pd.PdOOM.InnerCollectionSymbol")]
    public class InnerCollectionSymbol__460053557 : AbstractModelElement , pd.PdOOM.IInnerCollectionSymbol 
    {
       #region Properties

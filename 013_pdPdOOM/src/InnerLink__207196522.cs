@@ -9,6 +9,7 @@ namespace pd.PdOOM
   /// property name string. This class holds no values of its own, so each read goes back to the
   /// runtime.
   /// </summary>
+  [DomainClass(Name="InnerLink", FullName="pd.PdOOM.InnerLink")]
   public class InnerLink__207196522 : AbstractModelElement, IInnerLink
   {
     public string ObjectID // (attribute)

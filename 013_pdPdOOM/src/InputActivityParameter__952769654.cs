@@ -5,9 +5,7 @@ namespace pd.PdOOM
 	using System.Collections.Generic;
 	using System.ComponentModel;
 	using Sybase.Modeling.NMap;
-	using Sybase.Modeling.NMap.Metadata;
 	using Sybase.Modeling.NMap.Runtime;
-	using Sybase.Modeling.NMap.Tools;
 	using pd;
 	using pd.PdOOM;
 
@@ -19,6 +17,7 @@ namespace pd.PdOOM
 	/// writer and returns the writer's result only when validate is true. The relation lists at the
 	/// end are read-only and have no setters.
 	/// </summary>
+	[DomainClass(Name="InputActivityParameter", FullName="pd.PdOOM.InputActivityParameter")]
 	public class InputActivityParameter__952769654 : global::Sybase.Modeling.NMap.Runtime.AbstractModelElement, pd.PdOOM.IInputActivityParameter
 	{
 		public string ObjectID {

@@ -13,6 +13,7 @@ namespace pd.PdOOM
     /// fetched again on every access, so two reads in a row can differ if the model changed in
     /// between.
     /// </summary>
+    [DomainClass(Name="InstanceLinkSymbol", FullName="pd.PdOOM.InstanceLinkSymbol")]
     public class InstanceLinkSymbol__538149402 : AbstractModelElement, IInstanceLinkSymbol
     {
 

@@ -13,6 +13,7 @@ namespace pd.PdOOM
 /// Writer is null. An instance can therefore be readable but not writable, or the reverse, and each
 /// side has to be checked on its own.
 /// </summary>
+[DomainClass(Name="InstanceLink", FullName="pd.PdOOM.InstanceLink")]
 public class InstanceLink_1817190075 : AbstractModelElement, IInstanceLink
 {	public string ObjectID
 {get {if (this.Reader == null) {throw new NotSupportedException();} return this.Reader.GetProperty<string>(this, "ObjectID");}

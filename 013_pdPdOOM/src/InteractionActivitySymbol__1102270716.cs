@@ -9,6 +9,7 @@ namespace pd.PdOOM {
 	/// match the runtime's property names exactly: a misspelt name still compiles and only fails,
 	/// or reads the wrong thing, at run time.
 	/// </summary>
+	[DomainClass(Name="InteractionActivitySymbol", FullName="pd.PdOOM.InteractionActivitySymbol")]
 	public class InteractionActivitySymbol__1102270716 :  AbstractModelElement, IInteractionActivitySymbol {
 		public String Name
 		{

@@ -12,6 +12,7 @@ namespace pd.PdOOM
     /// instance with only one of the two attached can therefore read but not write, or write but
     /// not read. Values come back as the repository holds them at the time of the call.
     /// </summary>
+    [DomainClass(Name="InteractionActivity", FullName="pd.PdOOM.InteractionActivity")]
     public class InteractionActivity_694293201 : AbstractModelElement, IInteractionActivity
     {    
         public string ObjectID

@@ -12,6 +12,7 @@ namespace pd.PdOOM
     /// and throws NotSupportedException if it is null, so an instance with only a Reader can read
     /// but not write, and the reverse.
     /// </summary>
+    [DomainClass(Name="InteractionFragmentSymbol", FullName="pd.PdOOM.InteractionFragmentSymbol")]
     public class InteractionFragmentSymbol_874625501 : AbstractModelElement, IInteractionFragmentSymbol
     {
         public string Name

@@ -10,6 +10,7 @@ namespace pd.PdOOM
 	/// members come in pairs: a property whose setter never validates, and a set_ method that lets
 	/// the caller choose validation.
 	/// </summary>
+	[DomainClass(Name="InteractionFragment", FullName="pd.PdOOM.InteractionFragment")]
 	public  class InteractionFragment_769096 : AbstractModelElement, IInteractionFragment
 	{
 		public System.String ObjectID

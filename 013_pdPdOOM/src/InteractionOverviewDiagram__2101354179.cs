@@ -12,6 +12,7 @@ namespace pd.PdOOM
 	/// keyed by the property name string. Each string key must match the runtime's name exactly, or
 	/// the read or write targets a different property or none.
 	/// </summary>
+	[DomainClass(Name="InteractionOverviewDiagram", FullName="pd.PdOOM.InteractionOverviewDiagram")]
 	public class InteractionOverviewDiagram__2101354179 : AbstractModelElement, IInteractionOverviewDiagram
 	{
 		 #region 'ObjectID' property

@@ -12,6 +12,7 @@ namespace pd.PdOOM
 	/// property name as a string key. A missing Reader makes every getter and collection throw, and
 	/// a missing Writer makes every setter throw.
 	/// </summary>
+	[DomainClass(Name="InteractionReferenceSymbol", FullName="pd.PdOOM.InteractionReferenceSymbol")]
 	public class InteractionReferenceSymbol_132920467: AbstractModelElement, IInteractionReferenceSymbol
 	{
 		#region IMileLiaObject Members

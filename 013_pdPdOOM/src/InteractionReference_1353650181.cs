@@ -10,6 +10,7 @@ namespace pd.PdOOM
 	/// cached value. Getters need only Reader and set_ methods need only Writer. Either one being
 	/// null makes exactly the members that use it throw NotSupportedException.
 	/// </summary>
+	[DomainClass(Name="InteractionReference", FullName="pd.PdOOM.InteractionReference")]
 	public class InteractionReference_1353650181 : AbstractModelElement, IInteractionReference
 	{
 		/// <summary>

@@ -10,6 +10,7 @@ namespace pd.PdOOM
 	/// names its property-store key as a literal string, so renaming a C# member leaves its key
 	/// unchanged. Renaming a key breaks the lookup, and the compiler does not catch it.
 	/// </summary>
+	[DomainClass(Name="InterfaceSymbol", FullName="pd.PdOOM.InterfaceSymbol")]
 	public class InterfaceSymbol_374901486 : AbstractModelElement,
 	IInterfaceSymbol
 	{

@@ -4,6 +4,7 @@ namespace pd.PdOOM {
     /// declare, on each access. No value is held in a field here, so two reads in a row may differ
     /// if the model changed between them, and nothing is cached.
     /// </summary>
+    [Sybase.Modeling.NMap.Runtime.DomainClass(Name="Interface", FullName="pd.PdOOM.Interface")]
     public class Interface_775574318: global::Sybase.Modeling.NMap.Runtime.AbstractModelElement, global::pd.PdOOM.IInterface {
         /// <summary>
         /// A value read here is whatever the reader returns for the key "ObjectID". This class

@@ -9,6 +9,7 @@ namespace pd.PdOOM
    /// Typed view of a junction point symbol. It holds no values of its own: every member forwards
    /// to the Reader or Writer of the base element using the property name as a string key.
    /// </summary>
+   [DomainClass(Name="JunctionPointSymbol", FullName="pd.PdOOM.JunctionPointSymbol")]
    public class JunctionPointSymbol : Sybase.Modeling.NMap.Runtime.AbstractModelElement, IJunctionPointSymbol
    {
       public string Name

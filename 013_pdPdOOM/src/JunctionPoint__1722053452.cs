@@ -11,6 +11,7 @@ namespace pd.PdOOM
 	/// model reads or writes. Renaming a member here leaves the model key unchanged. Changing a
 	/// literal silently points the member at a different property.
 	/// </summary>
+	[DomainClass(Name="JunctionPoint", FullName="pd.PdOOM.JunctionPoint")]
 	public class JunctionPoint__1722053452 : AbstractModelElement, IJunctionPoint
 	{
 //############################################################################

@@ -13,6 +13,7 @@ namespace pd.PdOOM
     /// the reader and writer, so renaming a C# property does not rename the string. The string also
     /// has to stay in step with the ILifelineSymbol member it backs.
     /// </summary>
+    [DomainClass(Name="LifelineSymbol", FullName="pd.PdOOM.LifelineSymbol")]
     public class LifelineSymbol__945238608: AbstractModelElement, ILifelineSymbol
     {
         /// <summary>

@@ -12,6 +12,7 @@ namespace pd.PdOOM
     /// string key. A renamed member must keep its string key unchanged, because the host resolves
     /// the key, not the C# name.
     /// </summary>
+    [DomainClass(Name="MessageSymbol", FullName="pd.PdOOM.MessageSymbol")]
     public class MessageSymbol_1740108461 : AbstractModelElement, IMessageSymbol
     {
         public string Name

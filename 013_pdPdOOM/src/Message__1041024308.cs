@@ -16,6 +16,7 @@ namespace pd.PdOOM
   /// value is cached between calls. Without a Reader every getter throws, and without a Writer
   /// every setter throws. An element may be readable but not writable, or the reverse.
   /// </summary>
+  [DomainClass(Name="Message", FullName="pd.PdOOM.Message")]
   public class Message__1041024308: AbstractModelElement, IMessage
 
   {

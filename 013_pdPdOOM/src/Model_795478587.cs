@@ -9,6 +9,7 @@ namespace pd.PdOOM
 	/// goes through Writer, keyed by a fixed property name string. An instance missing either one
 	/// is read-only or write-only, and any use of the missing side throws NotSupportedException.
 	/// </summary>
+	[DomainClass(Name="Model", FullName="pd.PdOOM.Model")]
 	public class Model_795478587 : global::Sybase.Modeling.NMap.Runtime.AbstractModelElement, global::pd.PdOOM.IModel
 	{
 		/// <summary>

@@ -9,6 +9,7 @@ namespace pd.PdOOM
     /// reads of the same property can return different values if the model changes in between. With
     /// no reader or writer attached, every member throws NotSupportedException.
     /// </summary>
+    [DomainClass(Name="NodeAssociationSymbol", FullName="pd.PdOOM.NodeAssociationSymbol")]
     public class NodeAssociationSymbol__1495024076 : AbstractModelElement, INodeAssociationSymbol
     {
         public string Name

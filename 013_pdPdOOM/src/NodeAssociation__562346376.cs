@@ -9,6 +9,7 @@ namespace pd.PdOOM
 	/// <summary>
 	/// Represents the class 'NodeAssociation'.
 	/// </summary>
+	[DomainClass(Name="NodeAssociation", FullName="pd.PdOOM.NodeAssociation")]
 	public class NodeAssociation__562346376 : AbstractModelElement, INodeAssociation
 	{
 		

@@ -8,6 +8,7 @@ namespace pd.PdOOM
 	/// with no Reader throws NotSupportedException on every get, and one with no Writer throws on
 	/// every set. The type holds no values of its own.
 	/// </summary>
+	[DomainClass(Name="NodeSymbol", FullName="pd.PdOOM.NodeSymbol")]
 	public class NodeSymbol__89892838 : AbstractModelElement, INodeSymbol
 	{
 		/// <summary>

@@ -8,6 +8,7 @@ namespace pd.PdOOM
 	/// <summary>
 	/// Represents an instance of the Node class.
 	/// </summary>
+	[DomainClass(Name="Node", FullName="pd.PdOOM.Node")]
 	public class Node_1985170648 : AbstractModelElement, INode
 	{
 		#region Properties

@@ -9,6 +9,7 @@ namespace pd.PdOOM
 	/// This class represents the .NET implementation of the OOM ObjectDiagram metaclass.
 	/// The ObjectDiagram__370493093 class provides the .NET implementation of the IObjectDiagram interface.
 	/// </summary>
+	[DomainClass(Name="ObjectDiagram", FullName="pd.PdOOM.ObjectDiagram")]
 	public class ObjectDiagram__370493093 : AbstractModelElement, IObjectDiagram
 	{
 		/// <summary>

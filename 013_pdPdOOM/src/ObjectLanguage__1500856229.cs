@@ -11,6 +11,7 @@ namespace pd.PdOOM
     /// runtime returns at the moment of the call. Two reads of the same property can differ if the
     /// model changed in between.
     /// </summary>
+    [DomainClass(Name="ObjectLanguage", FullName="pd.PdOOM.ObjectLanguage")]
     public class ObjectLanguage__1500856229 : AbstractModelElement, IObjectLanguage
 	{
 

@@ -13,6 +13,7 @@ namespace pd.PdOOM
     /// NotSupportedException. Nothing is checked at construction. Tuple in this class is the
     /// runtime's Tuple type, pinned by the alias among the usings, not System.Tuple.
     /// </summary>
+    [DomainClass(Name="ObjectNodeSymbol", FullName="pd.PdOOM.ObjectNodeSymbol")]
     public class ObjectNodeSymbol_1178128825 : AbstractModelElement, IObjectNodeSymbol
     {
         public string Name

@@ -8,6 +8,7 @@ namespace pd.PdOOM {
   /// Reader.GetProperty and Writer.SetProperty under a fixed property key. The class holds no state
   /// of its own, so every read returns what the runtime holds at that moment.
   /// </summary>
+  [DomainClass(Name="ObjectNode", FullName="pd.PdOOM.ObjectNode")]
   public class ObjectNode__1560078897 : AbstractModelElement, IObjectNode {
 
     /// <summary>

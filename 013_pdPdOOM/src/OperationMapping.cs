@@ -9,6 +9,7 @@ namespace pd.PdOOM
     /// the host's property name and must match it exactly. Renaming a C# member does not rename the
     /// host property, and a typo only shows up at run time.
     /// </summary>
+    [DomainClass(Name="OperationMapping", FullName="pd.PdOOM.OperationMapping")]
     public class OperationMapping : AbstractModelElement, IOperationMapping
     {
         /// <summary>

@@ -13,6 +13,7 @@ namespace pd.PdOOM
     /// only the getter or only the setter splits one attribute into two: the getter reads one key
     /// while the setter writes another.
     /// </summary>
+    [DomainClass(Name="Operation", FullName="pd.PdOOM.Operation")]
     public class Operation__451362824: AbstractModelElement,
         IOperation
     {

@@ -9,6 +9,7 @@ namespace pd.PdOOM
 	/// AbstractModelElement. The string passed to them is the property key and must match the
 	/// member name exactly, so renaming a member must leave its key string unchanged.
 	/// </summary>
+	[DomainClass(Name="OrganizationUnit", FullName="pd.PdOOM.OrganizationUnit")]
 	public class OrganizationUnit_1067757532 : AbstractModelElement, IOrganizationUnit
 	{
 		/// <summary>

@@ -9,6 +9,7 @@ namespace pd.PdOOM {
    /// string. Those strings must match the model's property names exactly, so renaming a C# member
    /// is safe but editing a string literal changes which model value is read or written.
    /// </summary>
+   [DomainClass(Name="OutputActivityParameter", FullName="pd.PdOOM.OutputActivityParameter")]
    public class OutputActivityParameter__538503126 : AbstractModelElement, IOutputActivityParameter {
       /// <summary>
       /// The suppression covers the word "object" inside the member name and only silences a naming

@@ -5,6 +5,7 @@ using global::pd.PdOOM;
 using global::System.Collections.Generic;
 
 /// <summary>An implementation.</summary>
+[DomainClass(Name="PackageOptions", FullName="pd.PdOOM.PackageOptions")]
 public class PackageOptions__1038656843 : AbstractModelElement, IPackageOptions  {
 
 /// <summary>

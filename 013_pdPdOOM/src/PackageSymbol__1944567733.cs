@@ -16,6 +16,7 @@ namespace pd.PdOOM
 	/// is attached. The property names passed to the store are literal strings that must match the
 	/// names the store knows, and renaming a C# property does not rename the key it uses.
 	/// </summary>
+	[DomainClass(Name="PackageSymbol", FullName="pd.PdOOM.PackageSymbol")]
 	public class PackageSymbol__1944567733 : AbstractModelElement, IPackageSymbol
 	{
 		public string Name

@@ -11,6 +11,7 @@ namespace pd.PdOOM
     /// reached by name through the inherited Reader and Writer, so this class holds no state of its
     /// own and each access goes back to the runtime.
     /// </summary>
+    [DomainClass(Name="Package", FullName="pd.PdOOM.Package")]
     public class Package__775252697 : AbstractModelElement, IPackage
     {
 

@@ -6,7 +6,6 @@ namespace pd.PdOOM {
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Drawing.Drawing2D;
-    using System.Windows.Forms;
     
     
     /// <summary>
@@ -16,6 +15,7 @@ namespace pd.PdOOM {
     /// with a Reader but no Writer can still be read, but every write throws NotSupportedException,
     /// and the reverse holds for reads.
     /// </summary>
+    [DomainClass(Name="Parameter", FullName="pd.PdOOM.Parameter")]
     public class Parameter__929818086 : AbstractModelElement, IParameter {
         
         public string ObjectID {

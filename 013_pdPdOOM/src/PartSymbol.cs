@@ -9,6 +9,7 @@ namespace pd.PdOOM
 	/// <summary>
 	///  Use this type to identify the class of a symbol representing an object in a MileLia diagram.
 	/// </summary>
+	[DomainClass(Name="PartSymbol", FullName="pd.PdOOM.PartSymbol")]
 	public class PartSymbol : global::Sybase.Modeling.NMap.Runtime.AbstractModelElement, pd.PdOOM.IPartSymbol
 	{
 		/// <summary>

@@ -13,6 +13,7 @@ namespace pd.PdOOM {
 /// string literal. Renaming a property here does not rename the key, and a typo in a key compiles
 /// fine but only fails when the runtime resolves it.
 /// </summary>
+[DomainClass(Name="Part", FullName="pd.PdOOM.Part")]
 public class Part_1212160512 : global::Sybase.Modeling.NMap.Runtime.AbstractModelElement, global::pd.PdOOM.IPart
 {
   #region Properties

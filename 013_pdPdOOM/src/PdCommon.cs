@@ -14,7 +14,7 @@ namespace pd.PdOOM
     /// return the writer's result only when validate is true and return true otherwise, so callers
     /// that need to detect rejection must pass true.
     /// </summary>
-    public interface IInteractionSymbol : IModelElement
+    public partial interface IInteractionSymbol : IModelElement
     {
       bool set_Name(string value, bool validate);
       bool set_Code(string value, bool validate);
@@ -88,6 +88,7 @@ namespace pd.PdOOM
     /// NotSupportedException. Property setters never validate; the set_ methods let the caller
     /// choose.
     /// </summary>
+    [DomainClass(Name="InteractionSymbol", FullName="pd.PdOOM.InteractionSymbol")]
     public class InteractionSymbol_246727316 : AbstractModelElement, IInteractionSymbol
     {
       public string Name

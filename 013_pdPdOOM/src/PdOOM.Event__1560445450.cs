@@ -12,6 +12,7 @@ namespace pd.PdOOM
     /// a string or bool property with a set_ method, an element reference with a set_ method, or a
     /// read-only collection.
     /// </summary>
+    [DomainClass(Name="Event", FullName="pd.PdOOM.Event")]
     public class Event__1560445450 : AbstractModelElement, IEvent
     {
         

@@ -8,6 +8,7 @@ namespace pd.PdOOM {
 /// or writes through Writer, using the property name as a string key. When the needed accessor is
 /// missing, a member throws NotSupportedException instead of returning a default.
 /// </summary>
+[DomainClass(Name="PortSymbol", FullName="pd.PdOOM.PortSymbol")]
 public class PortSymbol_670071906 : AbstractModelElement, IPortSymbol {
 
         public string Name {

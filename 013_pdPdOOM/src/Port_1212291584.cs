@@ -9,6 +9,7 @@ namespace pd.PdOOM
 ///<remarks>
 ///You can use a port to define the behavior required to use a component. Ports can host connectors. 
 ///</remarks>
+[Sybase.Modeling.NMap.Runtime.DomainClass(Name="Port", FullName="pd.PdOOM.Port")]
 public class Port_1212291584 : global::Sybase.Modeling.NMap.Runtime.AbstractModelElement, global::pd.PdOOM.IPort
 {
 	/// <summary>

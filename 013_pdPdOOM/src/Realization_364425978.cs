@@ -10,6 +10,7 @@ namespace pd.PdOOM
 	/// a string key. Nothing is cached here, so two reads in a row ask the host twice and can see
 	/// different values if the model changed between them.
 	/// </summary>
+	[DomainClass(Name="Realization", FullName="pd.PdOOM.Realization")]
 	public class Realization_364425978 : AbstractModelElement, IRealization
 	{
 		public string ObjectID

@@ -9,6 +9,7 @@ namespace pd.PdOOM{
   /// get reads the current value again. Reading needs a Reader and writing needs a Writer; either
   /// one missing makes that direction throw NotSupportedException.
   /// </summary>
+  [DomainClass(Name="RequireLinkSymbol", FullName="pd.PdOOM.RequireLinkSymbol")]
   public class RequireLinkSymbol__1705784589 : AbstractModelElement, IRequireLinkSymbol{
       public String Name{
         get{

@@ -9,6 +9,7 @@ namespace pd.PdOOM {
     /// needs Writer; when either is missing the call throws NotSupportedException instead of
     /// returning a default.
     /// </summary>
+    [DomainClass(Name="RequireLink", FullName="pd.PdOOM.RequireLink")]
     public class RequireLink_963157042: AbstractModelElement, IRequireLink {
         /// <summary>
         /// Leaves Reader and Writer unset. Any property access before they are attached throws

@@ -9,6 +9,7 @@ namespace pd.PdOOM
 	/// a Reader and writing needs a Writer. Either may be missing on its own, so an instance can be
 	/// readable but not writable, or the reverse.
 	/// </summary>
+	[DomainClass(Name="SequenceDiagram", FullName="pd.PdOOM.SequenceDiagram")]
 	public class SequenceDiagram_1195678667 : AbstractModelElement, ISequenceDiagram
 	{
 		/// <summary>

@@ -11,6 +11,7 @@ namespace pd.PdOOM
     /// needed Reader or Writer is absent, the member throws NotSupportedException rather than
     /// returning a default.
     /// </summary>
+    [DomainClass(Name="Start", FullName="pd.PdOOM.Start")]
     public class Start__1587696324 : AbstractModelElement, IStart
     {
 		#region Attributes

@@ -15,6 +15,7 @@ namespace pd.PdOOM
 /// throws NotSupportedException while Reader is null, and any write throws it while Writer is null,
 /// so an instance with only a Reader attached is read-only in practice.
 /// </summary>
+[DomainClass(Name="StateSymbol", FullName="pd.PdOOM.StateSymbol")]
 public class StateSymbol_1151305882 : AbstractModelElement, IStateSymbol
 {
 

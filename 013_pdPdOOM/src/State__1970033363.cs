@@ -12,6 +12,7 @@ namespace pd.PdOOM
 	/// Renaming a C# member is harmless, but changing the literal silently points the member at a
 	/// different or missing runtime property.
 	/// </summary>
+	[DomainClass(Name="State", FullName="pd.PdOOM.State")]
 	public class State__1970033363 : AbstractModelElement, IState
 	{
 		/// <summary>

@@ -5,6 +5,7 @@ namespace pd.PdOOM
     /// or Writer inherited from AbstractModelElement, using the member's name as the key. No value
     /// is cached here, so every get asks the reader again.
     /// </summary>
+    [Sybase.Modeling.NMap.Runtime.DomainClass(Name="StatechartDiagram", FullName="pd.PdOOM.StatechartDiagram")]
     public  class StatechartDiagram_2121710608
     	: global::Sybase.Modeling.NMap.Runtime.AbstractModelElement, global::pd.PdOOM.IStatechartDiagram
     {

@@ -11,6 +11,7 @@ using Sybase.Modeling.NMap.Runtime;
 /// must change together. If Reader is set but Writer is null, the element can be read but every
 /// assignment throws.
 /// </summary>
+[DomainClass(Name="SubRegionLineSymbol", FullName="pd.PdOOM.SubRegionLineSymbol")]
 public class SubRegionLineSymbol__167462693 : AbstractModelElement, global::pd.PdOOM.ISubRegionLineSymbol {
     
     /// <summary>

@@ -8,6 +8,7 @@ namespace pd.PdOOM
 	/// cached here, so each get and set goes to the model. The key text must match the property's
 	/// name exactly, so renaming a property here does not rename the key it reads or writes.
 	/// </summary>
+	[DomainClass(Name="SwimlaneSymbol", FullName="pd.PdOOM.SwimlaneSymbol")]
 	public class SwimlaneSymbol_309036901 : AbstractModelElement, pd.PdOOM.ISwimlaneSymbol
 	{
 		public string Name {

@@ -2,15 +2,8 @@ using System;
 using System.Collections.Generic;
 using Sybase;
 using Sybase.Modeling;
-using Sybase.Modeling.COM;
-using Sybase.Modeling.Globalization;
 using Sybase.Modeling.NMap;
-using Sybase.Modeling.NMap.Metamodel;
 using Sybase.Modeling.NMap.Runtime;
-using Sybase.Modeling.NMap.Runtime.Globalization;
-using Sybase.Modeling.NMap.Validation;
-using Sybase.Modeling.NMap.Metamodel.PropertyGrid;
-using Sybase.Modeling.NMap.Metamodel.Runtime;
 
 namespace pd.PdOOM
 {
@@ -22,6 +15,7 @@ namespace pd.PdOOM
 /// missing Writer makes every setter throw. The checks are made on each call, so an object can be
 /// readable but not writable.
 /// </summary>
+[DomainClass(Name="Synchronization", FullName="pd.PdOOM.Synchronization")]
 public class Synchronization__1998887965 : AbstractModelElement, pd.PdOOM.ISynchronization {
   public System.String ObjectID
   {

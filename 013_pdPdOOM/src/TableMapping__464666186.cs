@@ -8,6 +8,7 @@ namespace pd.PdOOM {
   /// values itself: each get and set is forwarded by key, so state lives only in the model. Scalar
   /// members are readable and writable, while collection members have getters only.
   /// </summary>
+  [DomainClass(Name="TableMapping", FullName="pd.PdOOM.TableMapping")]
   public class TableMapping__464666186 : AbstractModelElement, ITableMapping {
   
     public string ObjectID {

@@ -11,6 +11,7 @@ namespace pd.PdOOM
     /// Nothing is cached in this object: every get goes through Reader and every set goes through
     /// Writer.
     /// </summary>
+    [DomainClass(Name="Transition", FullName="pd.PdOOM.Transition")]
     public class Transition_2081733903 : AbstractModelElement, ITransition
 	{
         public string ObjectID

@@ -7,6 +7,7 @@ namespace pd.PdOOM
 	/// property without keeping the key string unchanged would read or write a different runtime
 	/// property.
 	/// </summary>
+	[DomainClass(Name="TypeParameterValue", FullName="pd.PdOOM.TypeParameterValue")]
 	public class TypeParameterValue__1872883139 : AbstractModelElement, ITypeParameterValue
 	{
 		public string ObjectID

@@ -14,6 +14,7 @@ namespace pd.PdOOM
 		/// Reader or Writer. Each scalar attribute follows the same pattern, a property plus a set_
 		/// method that takes the validate flag. Each related-object list is a get-only collection.
 		/// </summary>
+		[DomainClass(Name="TypeParameter", FullName="pd.PdOOM.TypeParameter")]
 		public class TypeParameter_1551190213 : AbstractModelElement, pd.PdOOM.ITypeParameter
 		{
 			//

@@ -10,6 +10,7 @@ namespace pd.PdOOM
   /// Writer, keyed by a string property name. A missing Reader or Writer shows up only when a
   /// member is used, never at construction.
   /// </summary>
+  [DomainClass(Name="UMLObject", FullName="pd.PdOOM.UMLObject")]
   public class UMLObject : AbstractModelElement, IUMLObject
   {
     public string ObjectID

@@ -12,6 +12,7 @@ namespace pd.PdOOM
     /// null, and any write throws it when Writer is null, so a view that lacks one side is
     /// read-only or write-only rather than silently empty.
     /// </summary>
+    [DomainClass(Name="UMLObjectSequenceSymbol", FullName="pd.PdOOM.UMLObjectSequenceSymbol")]
     public class UMLObjectSequenceSymbol : AbstractModelElement, IUMLObjectSequenceSymbol
     {
         /// <summary>

@@ -9,6 +9,7 @@ namespace pd.PdOOM
 	/// <summary>
 	/// Representation of an object in a class diagram.
 	/// </summary>
+	[DomainClass(Name="UMLObjectStandardSymbol", FullName="pd.PdOOM.UMLObjectStandardSymbol")]
 	public class UMLObjectStandardSymbol__527310735 : AbstractModelElement, IUMLObjectStandardSymbol
 	{
 		#region Properties

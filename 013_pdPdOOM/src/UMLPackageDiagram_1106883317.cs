@@ -14,6 +14,7 @@ namespace pd.PdOOM
 	/// at the moment of the call. Nothing is cached here, so two reads of the same property may
 	/// differ if the model changes in between.
 	/// </summary>
+	[DomainClass(Name="UMLPackageDiagram", FullName="pd.PdOOM.UMLPackageDiagram")]
 	public  class UMLPackageDiagram_1106883317 : AbstractModelElement, IUMLPackageDiagram
 	{
 		#region implemented properties

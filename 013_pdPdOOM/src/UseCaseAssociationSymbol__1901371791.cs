@@ -9,6 +9,7 @@ namespace pd.PdOOM
     /// validate flag. The Reader and Writer come from AbstractModelElement, and either may be
     /// absent, which makes the matching half of every member throw.
     /// </summary>
+    [DomainClass(Name="UseCaseAssociationSymbol", FullName="pd.PdOOM.UseCaseAssociationSymbol")]
     public class UseCaseAssociationSymbol__1901371791 : AbstractModelElement, IUseCaseAssociationSymbol
     {
         public string Name

@@ -7,6 +7,7 @@ namespace pd.PdOOM
     /// matching the model's attribute name, or the runtime is asked for an attribute this class
     /// does not have.
     /// </summary>
+    [Sybase.Modeling.NMap.Runtime.DomainClass(Name="UseCaseAssociation", FullName="pd.PdOOM.UseCaseAssociation")]
     public class UseCaseAssociation__727664252: Sybase.Modeling.NMap.Runtime.AbstractModelElement, pd.PdOOM.IUseCaseAssociation
     {
 

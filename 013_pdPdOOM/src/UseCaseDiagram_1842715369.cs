@@ -13,6 +13,7 @@ namespace pd.PdOOM
     /// misreads when the call is made. Reading needs only Reader and writing needs only Writer, so
     /// an element with a reader but no writer can be read while every write throws.
     /// </summary>
+    [DomainClass(Name="UseCaseDiagram", FullName="pd.PdOOM.UseCaseDiagram")]
     public class UseCaseDiagram_1842715369 : AbstractModelElement, IUseCaseDiagram
     {
         public String ObjectID

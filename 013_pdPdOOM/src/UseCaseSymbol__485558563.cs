@@ -1,6 +1,8 @@
 using System;
 using Sybase.Modeling.NMap.Runtime;
 using Tuple = Sybase.Modeling.NMap.Runtime.Tuple;
+using IModelReader = Sybase.Modeling.NMap.Runtime.IAbstractModelReader;
+using IModelWriter = Sybase.Modeling.NMap.Runtime.IAbstractModelWriter;
 
 namespace pd.PdOOM
 {
@@ -9,6 +11,7 @@ namespace pd.PdOOM
 	/// writes a named property through the Reader or Writer supplied by AbstractModelElement, so
 	/// each get or set goes to the modelling runtime.
 	/// </summary>
+	[DomainClass(Name="UseCaseSymbol", FullName="pd.PdOOM.UseCaseSymbol")]
 	public class UseCaseSymbol__485558563 : Sybase.Modeling.NMap.Runtime.AbstractModelElement, pd.PdOOM.IUseCaseSymbol
 	{
 		public string Name

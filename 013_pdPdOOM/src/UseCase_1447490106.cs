@@ -7,6 +7,7 @@ namespace pd.PdOOM {
     /// class holds no field of its own. Each get is a fresh read through Reader, and each set takes
     /// effect only through Writer.
     /// </summary>
+    [DomainClass(Name="UseCase", FullName="pd.PdOOM.UseCase")]
     public class UseCase_1447490106 : AbstractModelElement, global::pd.PdOOM.IUseCase {
         #region Properties
         

@@ -9,6 +9,7 @@ namespace pd.PdOOM
 	/// the runtime's name exactly, because a typo compiles and only fails when the runtime is
 	/// called.
 	/// </summary>
+	[DomainClass(Name="VariableSymbol", FullName="pd.PdOOM.VariableSymbol")]
 	public class VariableSymbol__220287901 : AbstractModelElement, IVariableSymbol
 	{
 		public string Name

@@ -13,6 +13,7 @@ namespace pd.PdOOM {
     /// each call. An instance with only a reader therefore serves every getter and collection but
     /// throws on every setter.
     /// </summary>
+    [DomainClass(Name="Variable", FullName="pd.PdOOM.Variable")]
     public class Variable_271021097 : AbstractModelElement, IVariable {
         
         /// <summary>

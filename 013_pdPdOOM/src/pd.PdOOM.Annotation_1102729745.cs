@@ -10,6 +10,7 @@ namespace pd.PdOOM
 	/// time and keeps no field values of its own, so two reads of the same property can differ if
 	/// the model changed in between.
 	/// </summary>
+	[DomainClass(Name="Annotation", FullName="pd.PdOOM.Annotation")]
 	public class Annotation_1102729745 : AbstractModelElement, pd.PdOOM.IAnnotation
 	{
 

@@ -533,7 +533,7 @@ namespace pd.PdOOM
 	/// Contract for a class symbol. Its picture and fill members match ICmpiSymbol. On top of those
 	/// it adds IconMode, CompositeView, SymbolContent and SubSymbolsLayout.
 	/// </summary>
-	public interface IClassSymbol
+	public partial interface IClassSymbol
 	{
 		string Name {get;set;}
 		string Code {get;set;}
@@ -763,6 +763,7 @@ namespace pd.PdOOM
 	}
 }
 
+#if false // repeat of ICommunicationDiagram.cs, the built copy, which holds all these members
 namespace pd.PdOOM
 {
 	/// <summary>
@@ -813,3 +814,4 @@ namespace pd.PdOOM
 		string ExtendedAttributesText {get;set;}
 	}
 }
+#endif

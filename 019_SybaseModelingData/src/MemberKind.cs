@@ -5,6 +5,7 @@ namespace Sybase.Modeling.Data
 	/// </summary>
 	public enum MemberKind
 	{
-		Property, Reference, Method, Containment, Variable
+		Property, Reference, Method, Containment, Variable,
+		Collection, Many, KeyRefProperty, AggregationReference, CompositionReference, Quantity, ConstrainedQuantity, ExtensionFunction
 	}
 }

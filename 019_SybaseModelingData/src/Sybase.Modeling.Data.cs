@@ -106,6 +106,7 @@ namespace Sybase.Modeling.Data.Expressions {
     using Sybase.Modeling.Net.Reflection;
     
     
+    [NClass]
     public abstract class ListExpressionProxy<T> : Sybase.Modeling.Data.Expressions.ListExpression<T> {
         
         private ListExpression<T> target;
@@ -390,6 +391,7 @@ namespace Sybase.Modeling.Data.Expressions.Constrained {
     /// are dropped when the list is read, and writes that would add them are refused.
     /// </summary>
     [UIBrowsableAttribute(Sybase.Core.ComponentModel.UI.UIBrowsableState.Never)]
+    [NClass]
     public class ListExpressionContentHandler<T> : Sybase.Modeling.Data.Expressions.ListExpressionProxy<T>, IConstrainedExpression, IExpression, INCustomCloneable, INCustomProxyable, INCustomSerializable {
         
         private Func<T> itemCreationHandler;

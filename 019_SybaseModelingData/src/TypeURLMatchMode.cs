@@ -15,5 +15,6 @@ namespace Sybase.Modeling.Data
         AllowEarlierVersions = 1,
         // a view would match a table type as the type of the view is a compound type including the table's type.
         AllowCompoundPart = 2,
+        ConsiderDerivations = 4, ConsiderImplementations = 8,
     }
 }

@@ -10,7 +10,7 @@ namespace Sybase.Modeling.Reporting {
 		/// Builds a node typed by the component's runtime type, with children mapped lazily through
 		/// the expression.
 		/// </summary>
-		internal static VirtualNode Create( Component component, ListExpression<Component> childrenExpression ) {
+		internal static VirtualNode Create( Component component, ListExpression<Component> childrenExpression = null ) {
 			if( component == null ) {
 				throw new ArgumentNullException( "component" );
 			}

@@ -23,6 +23,9 @@ using Sybase.Modeling.Reporting.Model.Components;
 using Sybase.Modeling.Reporting.Runtime;
 using Sybase.Modeling.Reporting.Runtime.Generation;
 using Rectangle = System.Windows.Shapes.Rectangle;
+using VerticalAlignment = System.Windows.VerticalAlignment;
+using Section = System.Windows.Documents.Section;
+using HorizontalAlignment = System.Windows.HorizontalAlignment;
 
 #endregion
 

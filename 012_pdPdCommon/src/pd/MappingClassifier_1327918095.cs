@@ -673,6 +673,7 @@ namespace pd {
 		
 		// ClassifierMap: MappingClassifier
 		// user-extensible part of MappingClassifier_1327918095 class
+		[Sybase.Modeling.NMap.Runtime.DomainClass(Name="MappingClassifier", FullName="pd.PdCommon.MappingClassifier")]
 		public partial class MappingClassifier_1327918095 : Sybase.Modeling.NMap.Runtime.AbstractModelElement, pd.PdCommon.IMappingClassifier {
 		}
 	}

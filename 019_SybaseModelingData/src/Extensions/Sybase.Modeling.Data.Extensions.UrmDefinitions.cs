@@ -42,7 +42,7 @@ namespace Sybase.Modeling.Data.Extensions {
 	/// A user defined extension of an M2 metamodel.
 	/// </summary>
 	[NClass]
-	public abstract class ExtensionFeature : NExtensibleObject {
+	public abstract partial class ExtensionFeature : NExtensibleObject {
 
 		/// <summary>
 		/// Gets the scope definition.

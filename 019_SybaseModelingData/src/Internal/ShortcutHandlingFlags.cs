@@ -14,6 +14,7 @@ namespace Sybase.Modeling.Data.Internal
 		AutoResolve = 0x04,
 		RemoveShortcuts = Skip,
 		RemoveUnresolvedShortcuts = SkipUnresolved,
-		ResolveShortcuts = AutoResolve
+		ResolveShortcuts = AutoResolve,
+		NoMultiplicityChecks = 0x08, HandleInnerShortcuts = 0x10, Default = None
 	}
 }

@@ -472,7 +472,7 @@ namespace Sybase.Modeling.Reporting.Commands
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         public static ResourceManager ResourceManager
         {
-            get { return Common.ResourceManager; }
+            get { return Localized.ResourceManager; }
         }
     }
 }

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using Sybase.Core;
 using Sybase.Modeling.Data;
 using Sybase.Modeling.Reporting.Model;
-using Sybase.Modeling.Reporting.Model.Columns;
-using Sybase.Modeling.Reporting.Model.Css.Selectors;
 using Sybase.Modeling.Reporting.Runtime;
 
 namespace Sybase.Modeling.Reporting.Data {

@@ -5,6 +5,7 @@ using Sybase.Modeling.Net;
 using Sybase.Modeling.Net.ComponentModel;
 using Sybase.Modeling.Net.Metamodel;
 using Sybase.Modeling.Reporting.Resources;
+using Sybase.Modeling.Reporting.Model.Tools;
 
 namespace Sybase.Modeling.Reporting.Model
 {

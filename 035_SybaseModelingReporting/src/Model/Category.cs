@@ -6,6 +6,8 @@ using Sybase.Modeling.Net.ComponentModel;
 using Sybase.Modeling.Net.Metamodel;
 using Sybase.Modeling.Reporting.Resources;
 using System.Collections.Generic;
+using Sybase.Modeling.Reporting.Model.Tools;
+using ResourceClassAttribute = Sybase.Modeling.Net.ComponentModel.ResourceClassAttribute;
 
 namespace Sybase.Modeling.Reporting.Model
 {

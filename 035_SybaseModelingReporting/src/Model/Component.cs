@@ -350,7 +350,7 @@ namespace Sybase.Modeling.Reporting.Model {
 				return new IValueFactory[] {
 				new RelayValueFactory<Shade>(
 					(container) => new SolidShade(),
-					isDefault: false)
+					editOnCreate: false)
 			} ??
 			new IValueFactory[0];
 			}
@@ -385,7 +385,7 @@ namespace Sybase.Modeling.Reporting.Model {
 
 		[DisplayName("property_displayname_BorderThickness")]
 		[Category("property_category_Format")]
-		[NProperty(NPropertyFlags.Optional | NPropertyFlags.Persistent, Implementation = ImplementationKind.Automatic)]
+		[NProperty(NPropertyFlags.Styled | NPropertyFlags.Optional | NPropertyFlags.Persistent, Implementation = ImplementationKind.Automatic)]
 		public Thickness BorderThickness {
 			get { return (Thickness)BorderThicknessProperty.GetValue(this, ObservableState.Instance.BorderThickness); }
 			set { BorderThicknessProperty.SetValue(this, ObservableState.Instance.BorderThickness, value); }
@@ -393,7 +393,7 @@ namespace Sybase.Modeling.Reporting.Model {
 
 		[DisplayName("property_displayname_BorderShade")]
 		[Category("property_category_Format")]
-		[NProperty(NPropertyFlags.Optional | NPropertyFlags.Persistent, Implementation = ImplementationKind.Automatic)]
+		[NProperty(NPropertyFlags.Styled | NPropertyFlags.Optional | NPropertyFlags.Persistent, Implementation = ImplementationKind.Automatic)]
 		[ValueProvider(typeof(ShadeProvider))]
 		public Shade BorderShade {
 			get { return (Shade)BorderShadeProperty.GetValue(this, ObservableState.Instance.BorderShade); }
@@ -402,7 +402,7 @@ namespace Sybase.Modeling.Reporting.Model {
 
 		[DisplayName("property_displayname_Background")]
 		[Category("property_category_Format")]
-		[NProperty(NPropertyFlags.Optional | NPropertyFlags.Persistent, Implementation = ImplementationKind.Automatic)]
+		[NProperty(NPropertyFlags.Styled | NPropertyFlags.Optional | NPropertyFlags.Persistent, Implementation = ImplementationKind.Automatic)]
 		[ValueProvider(typeof(ShadeProvider))]
 		public Shade Background {
 			get { return (Shade)BackgroundProperty.GetValue(this, ObservableState.Instance.Background); }
@@ -411,7 +411,7 @@ namespace Sybase.Modeling.Reporting.Model {
 
 		[DisplayName("property_displayname_Margin")]
 		[Category("property_category_Layout")]
-		[NProperty(NPropertyFlags.Optional | NPropertyFlags.Persistent, Implementation = ImplementationKind.Automatic)]
+		[NProperty(NPropertyFlags.Styled | NPropertyFlags.Optional | NPropertyFlags.Persistent, Implementation = ImplementationKind.Automatic)]
 		public Thickness Margin {
 			get { return (Thickness)MarginProperty.GetValue(this, ObservableState.Instance.Margin); }
 			set { MarginProperty.SetValue(this, ObservableState.Instance.Margin, value); }
@@ -419,7 +419,7 @@ namespace Sybase.Modeling.Reporting.Model {
 
 		[DisplayName("property_displayname_Padding")]
 		[Category("property_category_Layout")]
-		[NProperty(NPropertyFlags.Optional | NPropertyFlags.Persistent, Implementation = ImplementationKind.Automatic)]
+		[NProperty(NPropertyFlags.Styled | NPropertyFlags.Optional | NPropertyFlags.Persistent, Implementation = ImplementationKind.Automatic)]
 		public Thickness Padding {
 			get { return (Thickness)PaddingProperty.GetValue(this, ObservableState.Instance.Padding); }
 			set { PaddingProperty.SetValue(this, ObservableState.Instance.Padding, value); }
@@ -427,7 +427,7 @@ namespace Sybase.Modeling.Reporting.Model {
 
 		[DisplayName("property_displayname_HorizontalAlignment")]
 		[Category("property_category_Layout")]
-		[NProperty(NPropertyFlags.Optional | NPropertyFlags.Persistent, Implementation = ImplementationKind.Automatic)]
+		[NProperty(NPropertyFlags.Styled | NPropertyFlags.Optional | NPropertyFlags.Persistent, Implementation = ImplementationKind.Automatic)]
 		public HorizontalAlignment HorizontalAlignment {
 			get { return (HorizontalAlignment)HorizontalAlignmentProperty.GetValue(this, ObservableState.Instance.HorizontalAlignment); }
 			set { HorizontalAlignmentProperty.SetValue(this, ObservableState.Instance.HorizontalAlignment, value); }
@@ -435,7 +435,7 @@ namespace Sybase.Modeling.Reporting.Model {
 
 		[DisplayName("property_displayname_VerticalAlignment")]
 		[Category("property_category_Layout")]
-		[NProperty(NPropertyFlags.Optional | NPropertyFlags.Persistent, Implementation = ImplementationKind.Automatic)]
+		[NProperty(NPropertyFlags.Styled | NPropertyFlags.Optional | NPropertyFlags.Persistent, Implementation = ImplementationKind.Automatic)]
 		public VerticalAlignment VerticalAlignment {
 			get { return (VerticalAlignment)VerticalAlignmentProperty.GetValue(this, ObservableState.Instance.VerticalAlignment); }
 			set { VerticalAlignmentProperty.SetValue(this, ObservableState.Instance.VerticalAlignment, value); }
@@ -443,7 +443,7 @@ namespace Sybase.Modeling.Reporting.Model {
 
 		[DisplayName("property_displayname_IsResizable")]
 		[Category("property_category_Layout")]
-		[NProperty(NPropertyFlags.Optional | NPropertyFlags.Persistent, Implementation = ImplementationKind.Automatic)]
+		[NProperty(NPropertyFlags.Styled | NPropertyFlags.Optional | NPropertyFlags.Persistent, Implementation = ImplementationKind.Automatic)]
 		[UIBrowsable(Core.ComponentModel.UI.UIBrowsableState.Always)]
 		public bool IsResizable {
 			get { return (bool)IsResizableProperty.GetValue(this, ObservableState.Instance.IsResizable); }

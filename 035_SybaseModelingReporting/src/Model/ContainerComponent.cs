@@ -4,23 +4,18 @@ namespace Sybase.Modeling.Reporting.Model
 	using Sybase.Core;
 	using Sybase.Core.ComponentModel;
 	using Sybase.Core.ComponentModel.UI;
-	using Sybase.Core.Extensions;
 	using Sybase.Modeling;
-	using Sybase.Modeling.Expressions;
-	using Sybase.Modeling.ObjectRelational;
-	using Sybase.Modeling.Indication;
 	using Sybase.Modeling.Net;
 	using Sybase.Modeling.Net.ComponentModel;
 	using Sybase.Modeling.Net.Constraints;
 	using Sybase.Modeling.Net.UI;
-	using Sybase.Modeling.Net.Behavioral;
 	using Sybase.Modeling.Net.Metamodel;
 	using Sybase.Modeling.Net.Reflection;
 	using Sybase.Modeling.Net.Serialization;
 	using Sybase.Modeling.Data;
 	using Sybase.Modeling.Data.Expressions;
-	using Sybase.Modeling.Language.Templating.OutputGeneration;
 	using Resources = Sybase.Modeling.Reporting.Resources.ModelResources;
+	using ResourceClassAttribute = Sybase.Modeling.Net.ComponentModel.ResourceClassAttribute;
 
 	/// <summary>Represents a component that contains other components.</summary>
 	[NClass]
@@ -103,6 +98,7 @@ namespace Sybase.Modeling.Reporting.Model
 			{
 				return (ListExpression<Component>)PersistentChildrenCollectionHandler.GetObject(this);
 			}
+			set { PersistentChildrenCollectionHandler.SetObject(this, value); }
 		}
 
 		#endregion

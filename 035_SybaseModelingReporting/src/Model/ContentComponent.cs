@@ -2,21 +2,17 @@ using System.Drawing;
 using Sybase.Core;
 using Sybase.Core.ComponentModel;
 using Sybase.Modeling.Data;
-using Sybase.Modeling.Data.NClasses;
 using Sybase.Modeling.Data.Expressions;
 using Sybase.Modeling.Reporting.Model.Expressions;
 using Sybase.Modeling.Reporting.Model.Styles;
 using Sybase.Modeling.Reporting.Resources;
 using Sybase.Modeling.Reporting.Runtime.Generation;
-using Sybase.Modeling.Reporting.Session;
 using Sybase.Modeling.Net;
-using Sybase.Modeling.Reporting.Runtime.Tables.Rendering;
 using Sybase.Modeling.Net.Metamodel;
 using Sybase.Modeling.Net.ComponentModel;
 using Sybase.Modeling.Reporting.Runtime;
 using Sybase.Modeling.Reporting.Data;
-using Sybase.Modeling.Reporting.Runtime.Tables;
-using Sybase.Modeling.Reporting.Runtime.Tables.Page;
+using ResourceClassAttribute = Sybase.Modeling.Net.ComponentModel.ResourceClassAttribute;
 
 namespace Sybase.Modeling.Reporting.Model
 {
@@ -53,6 +49,7 @@ namespace Sybase.Modeling.Reporting.Model
         public ComponentExpression Content
         {
             get { return (ComponentExpression)fx.GetObject(this); }
+            set { fx.SetObject(this, value); }
         }
         
         /// <summary>

@@ -5,7 +5,6 @@ using System.ComponentModel.Design;
 using Sybase.Core;
 using Sybase.Core.Collections;
 using Sybase.Core.ComponentModel;
-using Sybase.Core.Expressions;
 using Sybase.Modeling.Data;
 using Sybase.Modeling.Net;
 using Sybase.Modeling.Net.ComponentModel;

@@ -7,10 +7,8 @@ using Sybase.Core;
 using Sybase.Core.Collections;
 using Sybase.Core.Platform;
 using Sybase.Modeling.Data;
-using Sybase.Modeling.Data.DslPackage.Foundation.Graph;
 using Sybase.Modeling.Data.Extensions;
 using Sybase.Modeling.Net;
-using Sybase.Modeling.Net.ComponentModel.Attributes;
 using Sybase.Modeling.Net.ComponentModel;
 using Sybase.Modeling.Net.Constraints;
 using Sybase.Modeling.Net.Metamodel;
@@ -18,12 +16,8 @@ using Sybase.Modeling.Net.Reflection;
 using Sybase.Modeling.Net.Serialization;
 using Sybase.Modeling.Reporting.ExtensionPoints;
 using Sybase.Modeling.Reporting.Model;
-using Sybase.Modeling.Reporting.Model.Sites;
 using Sybase.Modeling.Reporting.Model.Styles;
-using Sybase.Modeling.Reporting.Model.Views;
-using Sybase.Modeling.Reporting.Properties;
 using Sybase.Modeling.Reporting.Resources;
-using AppResources = Sybase.Modeling.Reporting.Resources.ApplicationResources;
 
 using Sybase.Modeling.Language.Templating;
 
@@ -94,7 +88,7 @@ namespace Sybase.Modeling.Reporting.Model
 										{
 											// A clone, so the chosen theme never shares a selector
 											// object with the default theme.
-											n.Selector = NUtils.Clone<NObjectSelector>(defaultSelector);
+											n.Selector = NUtils.Clone<NObjectSelector>(defaultSelector, CloneKind.Deep);
 										}
 									}
 
@@ -153,7 +147,7 @@ namespace Sybase.Modeling.Reporting.Model
 		/// <summary>
 		/// Defines the runtime metamodel for Sybase.Modeling.Reporting.Model.Report.
 		/// </summary>
-		protected partial class ReportObservableState : MetamodelExtension.MetamodelExtensionObservableState
+		protected partial class ReportObservableState : MetamodelExtension.ObservableState
 		{
 			/// <summary>
 			/// Initializes a new instance of the <see cref="T:Sybase.Modeling.Reporting.Model.Report.ReportObservableState" /> class.

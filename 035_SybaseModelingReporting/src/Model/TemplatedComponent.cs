@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Sybase.Core;
 using Sybase.Modeling.Data.Expressions;
-using Sybase.Modeling.Language.Metamodel;
 using Sybase.Modeling.Net;
 using Sybase.Modeling.Net.ComponentModel;
 using Sybase.Modeling.Net.Metamodel;
@@ -128,6 +127,7 @@ namespace Sybase.Modeling.Reporting.Model
     public ListExpression<Component> Children
     {
       get { return (ListExpression<Component>)ChildrenHandler.GetObject(this); }
+      set { ChildrenHandler.SetObject(this, value); }
     }
 
     [DisplayName("property_displayname_GenerateTopicRefs")]

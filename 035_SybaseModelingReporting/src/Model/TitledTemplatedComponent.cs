@@ -68,6 +68,7 @@ namespace Sybase.Modeling.Reporting.Model
 		public virtual RepExpressions.ComponentExpression Title
 		{
 			get { return base.GetObject(TitleMeta); }
+			set { base.SetComponentObject(TitleMeta, value); }
 		}
 
 		/// <summary>
@@ -79,8 +80,8 @@ namespace Sybase.Modeling.Reporting.Model
 		[NProperty(Sybase.Modeling.Net.Metamodel.NPropertyFlags.None, Implementation = ImplementationKind.Concrete)]
 		public bool ShowTitle
 		{
-			get { return ((ObservableState)ObjectObservableState).GetValue(ShowTitleMeta); }
-			set { ((ObservableState)ObjectObservableState).SetValue(ShowTitleMeta, value); }
+			get { return ShowTitleMeta.FastGetValue(this); }
+			set { ShowTitleMeta.FastSetValue(this, value); }
 		}
 
 		/// <summary>

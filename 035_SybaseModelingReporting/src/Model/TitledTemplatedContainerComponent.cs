@@ -26,6 +26,7 @@ namespace Sybase.Modeling.Reporting.Model
       // Children is a composition, so removing a child from this list removes it from the model
       // rather than just unlinking it.
       get { return (ListExpression<Component>)ChildrenContainmentHandler.GetObject(this); }
+      set { ChildrenContainmentHandler.SetObject(this, value); }
     }
 
     [DisplayName("property_displayname_GenerateTopicRefs")]

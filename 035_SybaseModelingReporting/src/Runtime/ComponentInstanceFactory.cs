@@ -27,6 +27,7 @@ namespace Sybase.Modeling.Reporting.Runtime
 		/// its ancestors; never null after construction.
 		/// </summary>
 		private ConstructorDelegate defaultCIConstructor;
+		private Type defaultCIType;
 		/// <summary>
 		/// Built lazily on the first Create call and keyed by the component type argument of each
 		/// instance class's generic base.
@@ -41,7 +42,9 @@ namespace Sybase.Modeling.Reporting.Runtime
 			}
 
 			// Fails fast here so that Create can always fall back to a usable constructor.
-			this.defaultCIConstructor = this.GetConstructor(defaultCIType);
+			// A generic default is closed over the component type of each node it is used for.
+			this.defaultCIType = defaultCIType;
+			this.defaultCIConstructor = this.GetConstructor(defaultCIType.IsGenericTypeDefinition ? defaultCIType.MakeGenericType(typeof(Component)) : defaultCIType);
 			if(this.defaultCIConstructor == null)
 			{
 				throw new ArgumentException("defaultCIType does not define a public constructor with the expected signature", "defaultCIType");
@@ -70,6 +73,7 @@ namespace Sybase.Modeling.Reporting.Runtime
 			}
 			
 			Type nodeComponentType = nodeType.GetGenericArguments()[0];
+			Type componentType = nodeComponentType;
 			if(!typeof(Component).IsAssignableFrom(nodeComponentType))
 			{
 				throw new ArgumentException("Expecting a component type", "nodeComponentType");
@@ -117,12 +121,12 @@ namespace Sybase.Modeling.Reporting.Runtime
 			// default.
 			if (constructor == null)
 			{
-				constructor = this.defaultCIConstructor;
+				constructor = this.defaultCIType.IsGenericTypeDefinition ? this.GetConstructor(this.defaultCIType.MakeGenericType(componentType)) : this.defaultCIConstructor;
 			}
 
 			TComponentInstance returnValue = null;
 			// The result is null if the constructed object is not a TComponentInstance.
-			returnValue = constructor.Invoke(node, parent) as TComponentInstance;
+			returnValue = constructor.Invoke(new object[] { node, parent }) as TComponentInstance;
 
 			return returnValue;
 		}
@@ -135,6 +139,11 @@ namespace Sybase.Modeling.Reporting.Runtime
 		private ConstructorDelegate GetConstructor(Type ciType)
 		{
 			ConstructorDelegate returnValue = null;
+			// Open generic instance types are only closed as the default.
+			if (ciType.ContainsGenericParameters)
+			{
+				return null;
+			}
 			// The second parameter must be exactly TComponentInstance, not a subtype or supertype;
 			// the first may be any VirtualNode type.
 			var ctor = ciType.GetConstructors().FirstOrDefault

@@ -5,11 +5,8 @@ using Sybase.Core;
 using Sybase.Modeling.Data;
 using Sybase.Modeling.Reporting.Data;
 using Sybase.Modeling.Reporting.Model;
-using Sybase.Modeling.Reporting.Model.Columns;
 using Sybase.Modeling.Reporting.Model.Components;
-using Sybase.Modeling.Reporting.Model.Components.Configuration;
 using Sybase.Modeling.Reporting.Model.Integration;
-using Sybase.Modeling.Reporting.Model.Specialized;
 
 namespace Sybase.Modeling.Reporting.Runtime {
 	/// <summary>

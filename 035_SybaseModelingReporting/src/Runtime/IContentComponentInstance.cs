@@ -2,7 +2,6 @@ using Sybase.Core;
 using Sybase.Modeling.Data;
 using Sybase.Modeling.Reporting.Model;
 using Sybase.Modeling.Reporting.Model.Components;
-using Sybase.Modeling.Reporting.Model.Css;
 
 namespace Sybase.Modeling.Reporting.Runtime {
 	public interface IContentComponentInstance : IComponentInstance {
@@ -10,6 +9,14 @@ namespace Sybase.Modeling.Reporting.Runtime {
 		/// The single child that this instance wraps.
 		/// </summary>
 		IComponentInstance Content {
+			get;
+		}
+
+		new ContentComponent Component {
+			get;
+		}
+
+		new ContentComponent VirtualComponent {
 			get;
 		}
 	}

@@ -1,5 +1,4 @@
 #region usings
-using Sybase.Data.Modeling;
 using Sybase.Modeling.Reporting.Model;
 using Sybase.Modeling.Reporting.Runtime.Internal;
 #endregion

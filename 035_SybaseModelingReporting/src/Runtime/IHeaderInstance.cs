@@ -1,9 +1,7 @@
 using Sybase.Core;
 using Sybase.Modeling.Data;
 using Sybase.Modeling.Reporting.Model;
-using Sybase.Modeling.Reporting.Model.Columns;
 using Sybase.Modeling.Reporting.Model.Components;
-using Sybase.Modeling.Reporting.Model.Specialized;
 
 namespace Sybase.Modeling.Reporting.Runtime {
 	public interface IHeaderInstance : IComponentInstance {

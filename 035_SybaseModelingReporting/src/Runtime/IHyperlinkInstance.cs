@@ -2,7 +2,6 @@ using Sybase.Core;
 using Sybase.Modeling.Data;
 using Sybase.Modeling.Reporting.Model;
 using Sybase.Modeling.Reporting.Model.Components;
-using Sybase.Modeling.Reporting.Model.Css;
 
 namespace Sybase.Modeling.Reporting.Runtime {
 	/// <summary>

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using Sybase.Modeling.Reporting.Model.Components;
 using Sybase.Modeling.Reporting.Model.Expressions;
-using Sybase.Modeling.Reporting.Runtime.Tables;
-using Sybase.Modeling.Reporting.Runtime.Tables.Rendering;
 using Sybase.Modeling.Reporting.Runtime.Generation;
 using Sybase.Core;
 

@@ -1,7 +1,6 @@
 using Sybase.Modeling.Reporting.Model.Components;
 using Sybase.Modeling.Reporting.Runtime.Generation;
 using Sybase.Core;
-using Sybase.Modeling.Reporting.Runtime.Tables;
 
 namespace Sybase.Modeling.Reporting.Runtime
 {

@@ -1,6 +1,5 @@
 using Sybase.Core;
 using Sybase.Modeling.Reporting.Runtime.Generation;
-using Sybase.Modeling.Reporting.Runtime.Tables.Rendering;
 
 namespace Sybase.Modeling.Reporting.Runtime
 {

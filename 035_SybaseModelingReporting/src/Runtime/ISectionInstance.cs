@@ -3,7 +3,6 @@ using Sybase.Core;
 using Sybase.Modeling.Reporting.Data;
 using Sybase.Modeling.Reporting.Model.Components;
 using Sybase.Modeling.Reporting.Runtime.Generation;
-using Sybase.Modeling.Reporting.Runtime.Tables;
 
 namespace Sybase.Modeling.Reporting.Runtime
 {

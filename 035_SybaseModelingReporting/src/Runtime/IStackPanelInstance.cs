@@ -1,6 +1,5 @@
 using System;
 using Sybase.Modeling.Reporting.Model.Components;
-using Sybase.Modeling.Reporting.Runtime.Tables;
 using Sybase.Modeling.Reporting.Runtime.Generation;
 using Sybase.Core;
 

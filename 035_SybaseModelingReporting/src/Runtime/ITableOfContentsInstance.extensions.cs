@@ -7,8 +7,6 @@ using Sybase.Modeling.Data.Expressions;
 using Sybase.Modeling.Net;
 using Sybase.Modeling.Reporting.Model.Components;
 using Sybase.Modeling.Reporting.Runtime.Internal;
-using Sybase.Modeling.Reporting.Runtime.Serialization;
-using Sybase.Modeling.Reporting.Runtime.Utility;
 
 namespace Sybase.Modeling.Reporting.Runtime
 {
@@ -117,7 +115,7 @@ namespace Sybase.Modeling.Reporting.Runtime
         /// <returns>If exists <see cref="FontStyle"/> else a normal style.</returns>
         public static FontStyle GetFontStyle(this ITableOfContentsInstance @this)
         {
-            FontStyle ret = FontStyles.Normal;
+            FontStyle ret = FontStyle.Normal;
             var styleSetProvider = @this.GetReport();
             //Check if Stylesheet is not defined for Report
             if (styleSetProvider == null)

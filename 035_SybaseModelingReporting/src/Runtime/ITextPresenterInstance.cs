@@ -1,6 +1,6 @@
 using Sybase.Core;
 using Sybase.Modeling.Reporting.Runtime.Generation;
-using Sybase.Modeling.Reporting.Runtime.Tables.Rendering;
+using Sybase.Modeling.Reporting.Model.Components;
 
 namespace Sybase.Modeling.Reporting.Runtime
 {
@@ -12,6 +12,10 @@ namespace Sybase.Modeling.Reporting.Runtime
         /// <summary>
         /// Gets the content that should be displayed.
         /// </summary>
-        string DisplayText { get; }        
+        string DisplayText { get; }
+
+        new TextPresenter Component { get; }
+
+        new TextPresenter VirtualComponent { get; }        
     }
 }

@@ -1,8 +1,6 @@
 using Sybase.Modeling.Reporting.Model.Components;
-using Sybase.Modeling.Reporting.Runtime.Tables.Rendering;
 using Sybase.Modeling.Reporting.Runtime.Generation;
 using Sybase.Core;
-using Sybase.Modeling.Reporting.Runtime.Tables;
 
 namespace Sybase.Modeling.Reporting.Runtime
 {
@@ -15,6 +13,10 @@ namespace Sybase.Modeling.Reporting.Runtime
         /// Gets the formatted number of this title instance.
         /// </summary>
         FormattedNumber[] TitleNumber { get; }
+
+        new Title Component { get; }
+
+        new Title VirtualComponent { get; }
 
         /// <summary>
         /// Gets a value indicating whether this title instance has an entry in

@@ -73,7 +73,26 @@ namespace org.eclipse.core.runtime
 namespace org.eclipse.core.runtime
 {
     public interface IAdaptable { object getAdapter(java.lang.Class adapter); }
-    public interface IPath { }
+    public interface IPath { bool isRoot(); int segmentCount(); string segment(int index); IPath append(string path); }
+
+    // A '/'-separated path: ROOT has no segments; append adds segments.
+    public sealed class Path : java.lang.Object, IPath
+    {
+        public static readonly IPath ROOT = new Path(new string[0]);
+        private readonly string[] segments;
+        private Path(string[] segments) { this.segments = segments; }
+        public bool isRoot() => segments.Length == 0;
+        public int segmentCount() => segments.Length;
+        public string segment(int index) => index < segments.Length ? segments[index] : null;
+        public IPath append(string path)
+        {
+            var more = path.Split(new[] { '/', '\\' }, StringSplitOptions.RemoveEmptyEntries);
+            var all = new string[segments.Length + more.Length];
+            segments.CopyTo(all, 0);
+            more.CopyTo(all, segments.Length);
+            return new Path(all);
+        }
+    }
     public interface IConfigurationElement { string getAttribute(string name); string getName(); }
     public interface IExtensionRegistry { }
     public interface ISafeRunnable { void run(); void handleException(Exception exception); }

@@ -2,7 +2,6 @@ namespace Sybase.Modeling.Reporting.Model.Components {
     using System.Collections;
     using Sybase.Core;
     using Sybase.Core.ComponentModel.UI;
-    using Sybase.Core.ComponentModel.UI.Controls;
     using System;
     using System.Collections.Generic;
     using System.Diagnostics.CodeAnalysis;
@@ -10,15 +9,9 @@ namespace Sybase.Modeling.Reporting.Model.Components {
     using Sybase.Core.Collections;
     using Sybase.Core.Shell;
     using Sybase.Core.Shell.Commands;
-    using Sybase.Core.String;
-    using Sybase.Core.Threading;
-    using Sybase.Core.Threading.Tasks;
     using Sybase.Core.Util;
-    using Sybase.Core.Util.Collections;
     using Sybase.Core.Util.Graph;
     using Sybase.Modeling.Data;
-    using Sybase.Modeling.Data.Algorithms;
-    using Sybase.Modeling.Data.IO;
     using Sybase.Modeling.Data.Expressions;
     using Sybase.Modeling.Data.Expressions.Specialized;
     using Sybase.Modeling.Language.Templating;
@@ -37,19 +30,8 @@ namespace Sybase.Modeling.Reporting.Model.Components {
     using Sybase.Modeling.Reporting.Model.Expressions;
     using Sybase.Modeling.Reporting.Model.Expressions.Specialized;
     using Sybase.Modeling.Reporting.Model.Tools;
-    using Sybase.Modeling.Reporting.Model.Writer;
     using Sybase.Modeling.Reporting.Runtime;
     using Sybase.Modeling.Reporting.Runtime.Generation;
-    using Sybase.Modeling.Reporting.Runtime.Transformation;
-    using Sybase.Modeling.Reporting.Runtime.Utils;
-    using Sybase.Modeling.Reporting.Services;
-    using Sybase.Modeling.Reporting.Services.Numbering;
-    using Sybase.Modeling.Reporting.Services.TOC;
-    using Sybase.Modeling.Reporting.Templating.Shell;
-    using Sybase.Modeling.Reporting.Templating.Emf;
-    using Sybase.Modeling.Reporting.Templating.Shell.Commands;
-    using Sybase.Modeling.Reporting.Workflow;
-    using Sybase.Modeling.Reporting.Xml;
     using ComponentModel = Sybase.Modeling.Net.ComponentModel;
     
     /// <summary>
@@ -326,7 +308,7 @@ namespace Sybase.Modeling.Reporting.Model.Components {
         /// <summary>
         /// Gets the member of this component, that is, its <see cref="Collection"/>.
         /// </summary>
-        Sybase.Modeling.Data.Expressions.ScopeExpression Sybase.Modeling.Reporting.Model.Components.IMemberComponent.Member {
+        Sybase.Modeling.Data.Expressions.ScopeExpression Sybase.Modeling.Reporting.Model.IMemberComponent.Member {
             get {
                 return this.Collection;
             }

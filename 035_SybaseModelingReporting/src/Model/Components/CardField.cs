@@ -1,5 +1,4 @@
 using System;
-using Sybase.Core.ComponentModel.Composition;
 using Sybase.Core.ComponentModel.UI;
 using Sybase.Modeling.Data.Expressions;
 using Sybase.Modeling.Net;
@@ -49,7 +48,7 @@ namespace Sybase.Modeling.Reporting.Model.Components {
             // Stored through the reflection member rather than the labelExpression field, so
             // observers of the Label handle see changes.
             get { return (ComponentExpression)LabelMember.GetObject(this); }
-            private set { LabelMember.SetObject(this, value); }
+            set { LabelMember.SetObject(this, value); }
         }
 
         /// <summary>
@@ -62,7 +61,7 @@ namespace Sybase.Modeling.Reporting.Model.Components {
             // Goes through ValueMember like Label, so the containment and its change notifications
             // stay in one place.
             get { return (ComponentExpression)ValueMember.GetObject(this); }
-            private set { ValueMember.SetObject(this, value); }
+            set { ValueMember.SetObject(this, value); }
         }
 
         #endregion

@@ -2,7 +2,6 @@ namespace Sybase.Modeling.Reporting.Model.Components {
     using Sybase.Core;
     using Sybase.Core.ComponentModel.UI;
     using Sybase.Core.Shell.Commands;
-    using Sybase.Core.String;
     using Sybase.Core.Util;
     using Sybase.Modeling.Data;
     using Sybase.Modeling.Data.Expressions;
@@ -21,14 +20,9 @@ namespace Sybase.Modeling.Reporting.Model.Components {
     using Sybase.Modeling.Reporting.Model.Expressions;
     using Sybase.Modeling.Reporting.Model.Expressions.Specialized;
     using Sybase.Modeling.Reporting.Model.Tools;
-    using Sybase.Modeling.Reporting.Model.Writer;
     using Sybase.Modeling.Reporting.Runtime;
     using Sybase.Modeling.Reporting.Runtime.Generation;
-    using Sybase.Modeling.Reporting.Runtime.Transformation;
-    using Sybase.Modeling.Reporting.Shell.Commands;
-    using Sybase.Modeling.Reporting.Workflow;
     using Sybase.Modeling.Reporting.Templating;
-    using Sybase.Modeling.Reporting.Templating.Shell;
 
     public partial class Book {
         

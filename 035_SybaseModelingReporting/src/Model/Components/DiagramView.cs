@@ -1,5 +1,4 @@
 using System;
-using Sybase.Core.ComponentModel.Composition;
 using Sybase.Core.ComponentModel.UI;
 using Sybase.Core.Drawing;
 using Sybase.Modeling.Data.Expressions;
@@ -10,7 +9,6 @@ using Sybase.Modeling.Net.Constraints;
 using Sybase.Modeling.Net.Metamodel;
 using Sybase.Modeling.Net.Reflection;
 using Sybase.Modeling.Net.UI;
-using Sybase.Modeling.Reporting.Model.DataSets;
 using Sybase.Modeling.Reporting.Model.Expressions;
 using Sybase.Modeling.Reporting.Resources;
 

@@ -8,7 +8,6 @@ using System.Runtime.Serialization.Formatters.Binary;
 using Sybase.Core.ComponentModel;
 using Sybase.Core.ComponentModel.UI;
 using System.Drawing.Printing;
-using Sybase.Core.Platform.Composition;
 using Sybase.Core.Shell.Commands;
 using Sybase.Modeling.Data;
 using Sybase.Modeling.Net;
@@ -17,7 +16,6 @@ using Sybase.Modeling.Net.ComponentModel;
 using Sybase.Modeling.Net.Metamodel;
 using Sybase.Modeling.Net.Serialization;
 using Sybase.Modeling.Reporting.Commands;
-using Sybase.Modeling.Reporting.Fonts;
 using Sybase.Modeling.Reporting.Model.Expressions;
 using Sybase.Modeling.Reporting.Resources;
 using Sybase.Modeling.Language.Templating;
@@ -26,6 +24,7 @@ using EngineeringUIBrowsableState = Sybase.Core.ComponentModel.UI.UIBrowsableSta
 using Sybase.Modeling.Data.Expressions;
 using Sybase.Core.Shell;
 using Sybase.Core.Platform.Shell.Commands;
+using ResourceClassAttribute = Sybase.Modeling.Net.ComponentModel.ResourceClassAttribute;
 
 
 namespace Sybase.Modeling.Reporting.Model.Components
@@ -40,7 +39,7 @@ namespace Sybase.Modeling.Reporting.Model.Components
     [DisplayName("object_displayname_Document")]
     [NClass]
     [Image("class_icon_Document")]
-    public class Document : ContainerComponent
+    public partial class Document : ContainerComponent
     {
         #region Constructor
         /// <summary>
@@ -140,7 +139,7 @@ namespace Sybase.Modeling.Reporting.Model.Components
             // appended after them, so the group order is the menu order.
             return new[]
             {
-            new CommandGroup(null, commands:new[]
+            new CommandGroup(null, children:new[]
                 {
                 Sybase.Modeling.Reporting.Commands.CommonCommands.QuickView,
                 Sybase.Core.Platform.Shell.Commands.CommonCommands.PageSetup,

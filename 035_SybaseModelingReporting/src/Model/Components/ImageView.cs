@@ -3,7 +3,6 @@
 namespace Sybase.Modeling.Reporting.Model.Components
 {
 	using System;
-	using Sybase.Core.ComponentModel.Undo;
 	using Sybase.Core.ComponentModel.UI;
 	using Sybase.Core.ComponentModel;
 	using Sybase.Core.Drawing;
@@ -12,17 +11,16 @@ namespace Sybase.Modeling.Reporting.Model.Components
 	using Sybase.Modeling.Data;
 	using Sybase.Modeling.Data.Expressions;
 	using Sybase.Modeling.Data.Expressions.Specialized;
-	using Sybase.Modeling.Data.Query;
 	using Sybase.Modeling.Net;
 	using Sybase.Modeling.Net.ComponentModel;
 	using Sybase.Modeling.Net.Constraints;
-	using Sybase.Modeling.Net.Linq;
 	using Sybase.Modeling.Net.Metamodel;
 	using Sybase.Modeling.Net.Reflection;
 	using Sybase.Modeling.Net.Serialization;
 	using Sybase.Modeling.Net.UI;
 	using Sybase.Modeling.Reporting.Model;
 	using Sybase.Modeling.Reporting.Model.Expressions;
+	using ResourceClassAttribute = Sybase.Modeling.Net.ComponentModel.ResourceClassAttribute;
 	
 	// Reporting.Model.Components Namespace
 	[ResourceClassAttribute(typeof(Resources.ModelResources))]

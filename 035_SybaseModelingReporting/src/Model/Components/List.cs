@@ -25,6 +25,9 @@ using Sybase.Core.Shell.Commands;
 using Sybase.Core.ComponentModel.UI;
 using ShortcutHandlingFlags = Sybase.Modeling.Data.Internal.ShortcutHandlingFlags;
 using InternalScope = Sybase.Modeling.Data.Internal.IScope;
+using ResourceClassAttribute = Sybase.Modeling.Net.ComponentModel.ResourceClassAttribute;
+using DataScopeDescriptor = Sybase.Modeling.Reporting.Data.DataScopeDescriptor;
+using DataScope = Sybase.Modeling.Reporting.Data.DataScope;
 
 namespace Sybase.Modeling.Reporting.Model.Components
 {
@@ -525,7 +528,7 @@ namespace Sybase.Modeling.Reporting.Model.Components
 					{
 						DynamicComponentTool<List> tool = new DynamicComponentTool<List>() { DisplayName = displayName };
 						tool.Inits.Add(new CollectionScopeMemberInit<List>(CollectionContainment, member, true, TitledTemplatedComponent.TitleContainment));
-						tool.Inits.Add(new MetadataBasedComponentInit<List>(ObjectPropertiesReference, addDefaultObjectProperties));
+						tool.Inits.Add(new MetadataBasedComponentInit<List>((NMember)ObjectPropertiesReference, addDefaultObjectProperties));
 						tools = new IDynamicComponentTool[] { tool };
 					}
 				}
@@ -538,7 +541,7 @@ namespace Sybase.Modeling.Reporting.Model.Components
 				{
 					DynamicComponentTool<List> tool = new DynamicComponentTool<List>() { DisplayName = toolDisplayName };
 					tool.Inits.Add(new DynamicComponentMemberInit<List>(CollectionContainment, collection.AsScopeExpression()));
-					tool.Inits.Add(new MetadataBasedComponentInit<List>(ObjectPropertiesReference, addDefaultObjectProperties));
+					tool.Inits.Add(new MetadataBasedComponentInit<List>((NMember)ObjectPropertiesReference, addDefaultObjectProperties));
 					tools = new IDynamicComponentTool[] { tool };
 				}
 

@@ -3,18 +3,15 @@
 namespace Sybase.Modeling.Reporting.Model.Components
 {
 	using System;
-	using Sybase.Core.ComponentModel.Undo;
 	using Sybase.Core.ComponentModel.UI;
 	using Sybase.Core.ComponentModel;
 	using Sybase.Core.Drawing;
 	using Sybase.Modeling.Data;
 	using Sybase.Modeling.Data.Expressions;
 	using Sybase.Modeling.Data.Expressions.Specialized;
-	using Sybase.Modeling.Data.Query;
 	using Sybase.Modeling.Net;
 	using Sybase.Modeling.Net.ComponentModel;
 	using Sybase.Modeling.Net.Constraints;
-	using Sybase.Modeling.Net.Linq;
 	using Sybase.Modeling.Net.Metamodel;
 	using Sybase.Modeling.Net.Reflection;
 	using Sybase.Modeling.Net.Serialization;
@@ -22,6 +19,8 @@ namespace Sybase.Modeling.Reporting.Model.Components
 	using Sybase.Modeling.Reporting.Model;
 	using Sybase.Modeling.Reporting.Model.Expressions;
 	using Sybase.Modeling.Reporting.Model.Expressions.Specialized;
+	using ResourceClassAttribute = Sybase.Modeling.Net.ComponentModel.ResourceClassAttribute;
+	using String_ExtensionMethods = Sybase.Modeling.Data.Expressions.String_ExtensionMethods;
 	
 	// Reporting.Model.Components Namespace
 	[ResourceClassAttribute(typeof(Resources.ModelResources))]
@@ -39,7 +38,7 @@ namespace Sybase.Modeling.Reporting.Model.Components
 			}
 		}
 		
-		protected new class ObservableState : Model.Components.Component.ObservableState
+		protected new class ObservableState : Model.Component.ObservableState
 		{
 			public readonly NObject.ObservableState.MemberHandle Header;
 			public readonly NObject.ObservableState.MemberHandle Content;

@@ -2,9 +2,7 @@ using Sybase.Core;
 using Sybase.Core.ComponentModel;
 using Sybase.Core.ComponentModel.UI;
 using Sybase.Core.Drawing;
-using Sybase.Core.VisualTree;
 using Sybase.Modeling.Data.Expressions;
-using Sybase.Modeling.LanguageServices;
 using Sybase.Modeling.Net;
 using Sybase.Modeling.Net.UI;
 using System.Drawing;
@@ -14,6 +12,7 @@ using Sybase.Modeling.Reporting.Resources;
 using Sybase.Modeling.Net.ComponentModel;
 using Sybase.Modeling.Net.Constraints;
 using Sybase.Modeling.Net.Metamodel;
+using ResourceClassAttribute = Sybase.Modeling.Net.ComponentModel.ResourceClassAttribute;
 
 namespace Sybase.Modeling.Reporting.Model.Components
 {
@@ -30,7 +29,7 @@ namespace Sybase.Modeling.Reporting.Model.Components
 		/// </summary>
 		[DisplayName("containment_displayname_Columns")]
 		[NContainment(NCollectionFlags.None, Implementation=ImplementationKind.LightWeight)]
-		public ListExpression<ListViewColumn> Columns { get { return LightWeightColumns; } }
+		public ListExpression<ListViewColumn> Columns { get { return LightWeightColumns; } set { LightWeightColumns = value; } }
 
 		[DisplayName("property_displayname_MinColumnWidth")]
 		[NProperty(NPropertyFlags.None, Implementation = ImplementationKind.LightWeight)]

@@ -4,7 +4,6 @@ using Sybase.Modeling.Net;
 using Sybase.Modeling.Net.Constraints;
 using Sybase.Modeling.Net.ComponentModel;
 using Sybase.Modeling.Net.Metamodel;
-using Sybase.Modeling.Net.Transactions;
 using Sybase.Modeling.Net.UI;
 using Sybase.Modeling.Reporting.Model.Expressions;
 using Sybase.Modeling.Reporting.Model.Expressions.Specialized;
@@ -40,6 +39,7 @@ namespace Sybase.Modeling.Reporting.Model.Components
 		public Component Component
 		{
 			get { return base.GetReference<Component>(ComponentMeta); }
+			set { base.SetComponentObject(ComponentMeta, value); }
 		}
 
 		/// <summary>
@@ -60,6 +60,7 @@ namespace Sybase.Modeling.Reporting.Model.Components
 		{
 			// Header has no setter here; the contained expression is obtained and edited in place.
 			get { return base.GetObject(HeaderMeta); }
+			set { base.SetComponentObject(HeaderMeta, value); }
 		}
 
 		/// <summary>

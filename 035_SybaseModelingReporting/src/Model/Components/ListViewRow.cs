@@ -2,7 +2,6 @@ using Sybase.Core;
 using Sybase.Core.ComponentModel;
 using Sybase.Core.ComponentModel.UI;
 using Sybase.Modeling.Data.Expressions;
-using Sybase.Modeling.LanguageServices;
 using Sybase.Modeling.Net;
 using Sybase.Modeling.Net.UI;
 using Sybase.Modeling.Reporting.Model.Expressions;
@@ -10,6 +9,7 @@ using Sybase.Modeling.Reporting.Resources;
 using Sybase.Modeling.Net.ComponentModel;
 using Sybase.Modeling.Net.Constraints;
 using Sybase.Modeling.Net.Metamodel;
+using ResourceClassAttribute = Sybase.Modeling.Net.ComponentModel.ResourceClassAttribute;
 
 namespace Sybase.Modeling.Reporting.Model.Components
 {
@@ -24,7 +24,7 @@ namespace Sybase.Modeling.Reporting.Model.Components
 		/// </summary>
 		[DisplayName("reference_displayname_Component")]
 		[NReference(NCollectionFlags.None, Implementation=ImplementationKind.LightWeight)]
-		public Component Component { get { return LightWeightComponent; } }
+		public Component Component { get { return LightWeightComponent; } set { LightWeightComponent = value; } }
 
 		/// <summary>
 		/// Explicit implementation so the derived-component contract sees the same element as
@@ -34,7 +34,7 @@ namespace Sybase.Modeling.Reporting.Model.Components
 
 		[DisplayName("containment_displayname_Header")]
 		[NContainment(NCollectionFlags.None, Implementation=ImplementationKind.LightWeight)]
-		public ComponentExpression Header { get { return LightWeightHeader; } }
+		public ComponentExpression Header { get { return LightWeightHeader; } set { LightWeightHeader = value; } }
 
 		[DisplayName("containment_displayname_Height")]
 		[NContainment(NCollectionFlags.None, Implementation=ImplementationKind.LightWeight)]

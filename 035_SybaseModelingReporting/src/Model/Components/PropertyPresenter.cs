@@ -18,6 +18,7 @@ using Sybase.Modeling.Reporting.Model.Expressions;
 using Sybase.Modeling.Reporting.Model.Tools;
 using Sybase.Modeling.Reporting.Resources;
 using Sybase.Modeling.Reporting.Runtime.Generation;
+using ResourceClassAttribute = Sybase.Modeling.Net.ComponentModel.ResourceClassAttribute;
 
 namespace Sybase.Modeling.Reporting.Model.Components
 {

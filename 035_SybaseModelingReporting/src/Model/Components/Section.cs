@@ -19,6 +19,7 @@ namespace Sybase.Modeling.Reporting.Model.Components
   using Sybase.Modeling.Reporting.Model.Expressions;
   using Sybase.Modeling.Reporting.Model.Integration;
   using Sybase.Modeling.Reporting.Resources;
+  using ResourceClassAttribute = Sybase.Modeling.Net.ComponentModel.ResourceClassAttribute;
 
   [ResourceClass(typeof(ModelResources))]
   [NClass]

@@ -15,6 +15,7 @@ namespace Sybase.Modeling.Reporting.Model.Components
   using Sybase.Modeling.Reporting.Commands;
   using Sybase.Modeling.Reporting.Model.Expressions;
   using Sybase.Modeling.Reporting.Resources;
+  using ResourceClassAttribute = Sybase.Modeling.Net.ComponentModel.ResourceClassAttribute;
 
   [Primitive]
   [ResourceClass(typeof(ModelResources))]

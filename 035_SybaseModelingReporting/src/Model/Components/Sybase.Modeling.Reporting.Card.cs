@@ -16,8 +16,6 @@ namespace Sybase.Modeling.Reporting.Model.Components
 
   using Sybase.Modeling.Net;
   using Sybase.Modeling.Net.ComponentModel;
-  using Sybase.Modeling.Net.ComponentModel.UI;
-  using Sybase.Modeling.Net.ComponentModel.UI.TypeConverters;
   using Sybase.Modeling.Net.Constraints;
   using Sybase.Modeling.Net.Metamodel;
   using Sybase.Modeling.Net.Reflection;
@@ -32,7 +30,6 @@ namespace Sybase.Modeling.Reporting.Model.Components
   using Sybase.Modeling.Data;
   using Sybase.Modeling.Data.Expressions;
   using Sybase.Modeling.Language.Foundation.Runtime.Expressions;
-  using Sybase.Modeling.Language.Foundation.Runtime.Statements;
   using Sybase.Modeling.Language.Foundation.Runtime;
   using Sybase.Modeling.Language.Templating;
 
@@ -284,7 +281,7 @@ namespace Sybase.Modeling.Reporting.Model.Components
     }
 
     /// <inheritdoc/>
-    protected override IEnumerable<Model.Components.Component> ApplyDefaultTemplate()
+    protected override IEnumerable<Model.Component> ApplyDefaultTemplate()
     {
       
       var anchor = CreateTransient<Anchor>();
@@ -325,16 +322,16 @@ namespace Sybase.Modeling.Reporting.Model.Components
         content.IsFocusable = true;
 
         var item = (ListViewRow)field.CreateTransient<ListViewRow>();
-        item.Children = new ListValue<Model.Components.Component>(new Model.Components.Component[] { label, content });
+        item.Children = new ListValue<Model.Component>(new Model.Component[] { label, content });
         // Required by the reverse selector above, which recovers the field from the row.
         item.Component = field;
 
         return item;
       },
-      lvw => lvw.Component as CardField).Cast<Model.Components.Component>();
+      lvw => lvw.Component as CardField).Cast<Model.Component>();
 
       // The anchor is emitted before the table's own components.
-      return new Model.Components.Component[] { anchor }.Concat(ApplyDefaultTemplate(card));
+      return new Model.Component[] { anchor }.Concat(ApplyDefaultTemplate(card));
     }
 
     /// <summary>
@@ -375,7 +372,7 @@ namespace Sybase.Modeling.Reporting.Model.Components
       return commands.Concat(new ICommandGroupElement[] 
       {
         new CommandGroup(
-          elements: new ICommandGroupElement[] {CommonCommands.EditPropertyDefinitions})
+          null, children: new ICommandGroupElement[] {CommonCommands.EditPropertyDefinitions})
       });
     }
 

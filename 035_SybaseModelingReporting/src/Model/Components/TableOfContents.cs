@@ -2,6 +2,7 @@ namespace Sybase.Modeling.Reporting.Model.Components
 {
   using Sybase.Core.ComponentModel.UI;
   using Sybase.Core.Drawing;
+  using Sybase.Modeling.Net;
   using Sybase.Modeling.Net.ComponentModel;
   using Sybase.Modeling.Net.Metamodel;
   using Sybase.Modeling.Net.UI;

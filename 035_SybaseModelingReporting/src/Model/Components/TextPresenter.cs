@@ -21,7 +21,7 @@ namespace Sybase.Modeling.Reporting.Model.Components
 	[DisplayName("object_displayname_" + nameof(TextPresenter))]
 	[Image("class_icon_" + nameof(Text))]
 	[UIBrowsable(Core.ComponentModel.UI.UIBrowsableState.Never)]
-	public class TextPresenter : Component
+	public partial class TextPresenter : Component
 	{
 		/// <summary>
 		/// Provides the value for the font size.
@@ -77,74 +77,74 @@ namespace Sybase.Modeling.Reporting.Model.Components
 		/// <summary>
 		/// Foreground colour
 		/// </summary>
-		[NProperty(Implementation = ImplementationKind.Partial, PropertyFlags = NPropertyFlags.EnableChangeTracking | NPropertyFlags.EnableObserverNotification)]
+		[NProperty(Implementation = ImplementationKind.Partial, PropertyFlags = NPropertyFlags.Styled | NPropertyFlags.EnableChangeTracking | NPropertyFlags.EnableObserverNotification)]
 		[DisplayName("property_displayname_" + nameof(Foreground))]
 		[Category("property_category_" + nameof(Format))]
-		public Shade Foreground { get; set; }
+		public Shade Foreground { get { return (Shade)ForegroundHandler.GetValue(this); } set { ForegroundHandler.SetValue(this, value); } }
 
 		/// <summary>
 		/// Font name
 		/// </summary>
-		[NProperty(Implementation = ImplementationKind.Partial, PropertyFlags = NPropertyFlags.EnableChangeTracking | NPropertyFlags.EnableObserverNotification)]
+		[NProperty(Implementation = ImplementationKind.Partial, PropertyFlags = NPropertyFlags.Styled | NPropertyFlags.EnableChangeTracking | NPropertyFlags.EnableObserverNotification)]
 		[DisplayName("property_displayname_" + nameof(FontName))]
 		[Category("property_category_" + nameof(Format))]
-		public FontName FontName { get; set; }
+		public FontName FontName { get { return (FontName)FontNameHandler.GetValue(this); } set { FontNameHandler.SetValue(this, value); } }
 
 		/// <summary>
 		/// Font size
 		/// </summary>
-		[NProperty(Implementation = ImplementationKind.Partial, PropertyFlags = NPropertyFlags.EnableChangeTracking | NPropertyFlags.EnableObserverNotification)]
+		[NProperty(Implementation = ImplementationKind.Partial, PropertyFlags = NPropertyFlags.Styled | NPropertyFlags.EnableChangeTracking | NPropertyFlags.EnableObserverNotification)]
 		[DisplayName("property_displayname_" + nameof(FontSize))]
 		[Category("property_category_" + nameof(Format))]
-		public int FontSize { get; set; }
+		public int FontSize { get { return (int)FontSizeHandler.GetValue(this); } set { FontSizeHandler.SetValue(this, value); } }
 
 		/// <summary>
 		/// Font weight
 		/// </summary>
-		[NProperty(Implementation = ImplementationKind.Partial, PropertyFlags = NPropertyFlags.EnableChangeTracking | NPropertyFlags.EnableObserverNotification)]
+		[NProperty(Implementation = ImplementationKind.Partial, PropertyFlags = NPropertyFlags.Styled | NPropertyFlags.EnableChangeTracking | NPropertyFlags.EnableObserverNotification)]
 		[DisplayName("property_displayname_" + nameof(FontWeight))]
 		[Category("property_category_" + nameof(Format))]
-		public FontWeight FontWeight { get; set; }
+		public FontWeight FontWeight { get { return (FontWeight)FontWeightHandler.GetValue(this); } set { FontWeightHandler.SetValue(this, value); } }
 
 		/// <summary>
 		/// Font style
 		/// </summary>
-		[NProperty(Implementation = ImplementationKind.Partial, PropertyFlags = NPropertyFlags.EnableChangeTracking | NPropertyFlags.EnableObserverNotification)]
+		[NProperty(Implementation = ImplementationKind.Partial, PropertyFlags = NPropertyFlags.Styled | NPropertyFlags.EnableChangeTracking | NPropertyFlags.EnableObserverNotification)]
 		[DisplayName("property_displayname_" + nameof(FontStyle))]
 		[Category("property_category_" + nameof(Format))]
-		public FontStyle FontStyle { get; set; }
+		public FontStyle FontStyle { get { return (FontStyle)FontStyleHandler.GetValue(this); } set { FontStyleHandler.SetValue(this, value); } }
 
 		/// <summary>
 		///  Text wrapping mode.
 		/// </summary>
-		[NProperty(Implementation = ImplementationKind.Partial, PropertyFlags = NPropertyFlags.EnableChangeTracking | NPropertyFlags.EnableObserverNotification)]
+		[NProperty(Implementation = ImplementationKind.Partial, PropertyFlags = NPropertyFlags.Styled | NPropertyFlags.EnableChangeTracking | NPropertyFlags.EnableObserverNotification)]
 		[DisplayName("property_displayname_" + nameof(TextWrapping))]
 		[Category("property_category_" + nameof(Layout))]
-		public TextWrapping TextWrapping { get; set; }
+		public TextWrapping TextWrapping { get { return (TextWrapping)TextWrappingHandler.GetValue(this); } set { TextWrappingHandler.SetValue(this, value); } }
 
 		/// <summary>
 		///  Text alignment mode.
 		/// </summary>
-		[NProperty(Implementation = ImplementationKind.Partial, PropertyFlags = NPropertyFlags.EnableChangeTracking | NPropertyFlags.EnableObserverNotification)]
+		[NProperty(Implementation = ImplementationKind.Partial, PropertyFlags = NPropertyFlags.Styled | NPropertyFlags.EnableChangeTracking | NPropertyFlags.EnableObserverNotification)]
 		[DisplayName("property_displayname_" + nameof(TextAlignment))]
 		[Category("property_category_" + nameof(Layout))]
-		public TextAlignment TextAlignment { get; set; }
+		public TextAlignment TextAlignment { get { return (TextAlignment)TextAlignmentHandler.GetValue(this); } set { TextAlignmentHandler.SetValue(this, value); } }
 
 		/// <summary>
 		/// Indicates whether the text will be underlined.
 		/// </summary>
-		[NProperty(Implementation = ImplementationKind.Partial, PropertyFlags = NPropertyFlags.EnableChangeTracking | NPropertyFlags.EnableObserverNotification)]
+		[NProperty(Implementation = ImplementationKind.Partial, PropertyFlags = NPropertyFlags.Styled | NPropertyFlags.EnableChangeTracking | NPropertyFlags.EnableObserverNotification)]
 		[DisplayName("property_displayname_" + nameof(Underlined))]
 		[Category("property_category_" + nameof(Format))]
-		public bool Underlined { get; set; }
+		public bool Underlined { get { return (bool)UnderlinedHandler.GetValue(this); } set { UnderlinedHandler.SetValue(this, value); } }
 
 		/// <summary>
 		/// Indicates whether the text will be striked through.
 		/// </summary>
-		[NProperty(Implementation = ImplementationKind.Partial, PropertyFlags = NPropertyFlags.EnableChangeTracking | NPropertyFlags.EnableObserverNotification)]
+		[NProperty(Implementation = ImplementationKind.Partial, PropertyFlags = NPropertyFlags.Styled | NPropertyFlags.EnableChangeTracking | NPropertyFlags.EnableObserverNotification)]
 		[DisplayName("property_displayname_" + nameof(StrikedThrough))]
 		[Category("property_category_" + nameof(Format))]
-		public bool StrikedThrough { get; set; }
+		public bool StrikedThrough { get { return (bool)StrikedThroughHandler.GetValue(this); } set { StrikedThroughHandler.SetValue(this, value); } }
 
 		/// <summary>
 		/// Gets or sets the indentation used for left-to-right first line.

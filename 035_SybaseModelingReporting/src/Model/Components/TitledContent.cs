@@ -23,6 +23,7 @@ namespace Sybase.Modeling.Reporting.Model.Components
 		public Component Content
 		{
             get { return GetValue(() => Content); }
+            set { ContentHandler.SetObject(this, value); }
 		}
         #endregion
 

@@ -35,7 +35,7 @@ namespace Sybase.Modeling.Reporting.Model.Expressions
 			// components and null use a regular ComponentValue.
 			if (component != null && component.IsTransient)
 			{
-				componentValue = NUtils.CreateAsPoco<ComponentValue>(null, null, false, false);
+				componentValue = NUtils.CreateAsPoco<ComponentValue>((Action<ComponentValue>)null, null, false, false);
 			}
 			else
 			{

@@ -4,7 +4,6 @@ using System;
 
 using Sybase.Core;
 using Sybase.Core.ComponentModel;
-using Sybase.Core.Expressions;
 using Sybase.Modeling.Data;
 using Sybase.Modeling.Data.Expressions;
 using Sybase.Modeling.Net;
@@ -13,6 +12,7 @@ using Sybase.Modeling.Net.Metamodel;
 using Sybase.Modeling.Net.Reflection;
 using Sybase.Modeling.Reporting.Model;
 using Sybase.Modeling.Reporting.Model.Components;
+using ResourceClassAttribute = Sybase.Modeling.Net.ComponentModel.ResourceClassAttribute;
 
 /// <summary>
 /// Expression that yields a component it refers to rather than owns; evaluation never depends on
@@ -22,7 +22,7 @@ using Sybase.Modeling.Reporting.Model.Components;
 [DisplayName("object_displayname_Reference")]
 [ResourceClass(typeof(Resources.ModelResources))]
 [Image("class_icon_Reference")]
-public class ComponentReference : ComponentExpression, IFastReflection2
+public class ComponentReference : ComponentExpression, IFastReflection2, IFastReflection
 {
 	public ComponentReference()
 	{
@@ -82,8 +82,9 @@ public class ComponentReference : ComponentExpression, IFastReflection2
 	/// Member metadata for the Component reference; the same instance is registered in the class
 	/// descriptor and used by the observable state handle.
 	/// </summary>
-	private static readonly NReference component = 
-	    new NReference(typeof(ComponentReference).Assembly, 0x0c0d1cc5, "Component", 0x0cb67c40, 0x09511ece);
+	private static readonly NCollectionHandler<ComponentReference, Component> component = 
+	    new NCollectionHandler<ComponentReference, Component>(_ => _.Component, _ => _.componentStorage);
+	private Component componentStorage;
 
 	[DisplayName("reference_displayname_Component")]
 	[NReference(NCollectionFlags.None, Implementation = ImplementationKind.UPRI)]
@@ -104,13 +105,7 @@ public class ComponentReference : ComponentExpression, IFastReflection2
 	/// </summary>
 	static ComponentReference()
 	{
-		Class = new NClass(
-			typeof(ComponentReference).Assembly, 
-			"Sybase.Modeling.Reporting.Model.Expressions.ComponentReference", 
-			new[]
-			{ 
-			    component,
-			});
+		Class = nclassof<ComponentReference>.Class;
 	}
 
 #region Fast Reflection

@@ -4,7 +4,6 @@ using System;
 
 using Sybase.Core;
 using Sybase.Core.ComponentModel;
-using Sybase.Core.Expressions;
 using Sybase.Modeling.Data;
 using Sybase.Modeling.Data.Expressions;
 using Sybase.Modeling.Net;
@@ -13,6 +12,7 @@ using Sybase.Modeling.Net.Metamodel;
 using Sybase.Modeling.Net.Reflection;
 using Sybase.Modeling.Reporting.Model;
 using Sybase.Modeling.Reporting.Model.Components;
+using ResourceClassAttribute = Sybase.Modeling.Net.ComponentModel.ResourceClassAttribute;
 
 /// <summary>
 /// Expression that owns its component as a contained value; like a reference, evaluation ignores
@@ -20,7 +20,7 @@ using Sybase.Modeling.Reporting.Model.Components;
 /// </summary>
 [NClass]
 [ResourceClass(typeof(Resources.ModelResources))]
-public class ComponentValue : ComponentExpression, IFastReflection2
+public class ComponentValue : ComponentExpression, IFastReflection2, IFastReflection
 {
 	public ComponentValue()
 	{
@@ -77,8 +77,9 @@ public class ComponentValue : ComponentExpression, IFastReflection2
 
 	#region Containment Value
 
-	private static readonly NContainment value = 
-	    new NContainment(typeof(ComponentValue).Assembly, 0x0c0d0b39, "Value", 0x0cb67c40, 0x09511ece);
+	private static readonly NCollectionHandler<ComponentValue, Component> value = 
+	    new NCollectionHandler<ComponentValue, Component>(_ => _.Value, _ => _.valueStorage);
+	private Component valueStorage;
 
 	[DisplayName("containment_displayname_Value")]
 	[NContainment(NCollectionFlags.None, Implementation = ImplementationKind.UPRI), SerializationBehaviour(SerializationFlags.Refer)]
@@ -99,13 +100,7 @@ public class ComponentValue : ComponentExpression, IFastReflection2
 	/// </summary>
 	static ComponentValue()
 	{
-		Class = new NClass(
-			typeof(ComponentValue).Assembly, 
-			"Sybase.Modeling.Reporting.Model.Expressions.ComponentValue", 
-			new[]
-			{ 
-			    value,
-			});
+		Class = nclassof<ComponentValue>.Class;
 	}
 
 #region Fast Reflection

@@ -6,23 +6,17 @@ using System.Reflection;
 
 using Sybase.Core;
 using Sybase.Core.Collections;
-using Sybase.Core.DataAccess;
 using Sybase.Core.Platform;
 using Sybase.Modeling.Net.ComponentModel;
 using Sybase.Modeling.Net.Metamodel;
 using Sybase.Modeling.Net;
 using Sybase.Modeling.Net.Reflection;
 using Sybase.Modeling.Net.Serialization;
-using Sybase.Modeling.Language.Foundation.Environment;
 using Sybase.Modeling.Language.Foundation;
-using Sybase.Modeling.Reporting.BindingObjectModel;
-using Sybase.Modeling.Reporting.Extensions;
 using Sybase.Modeling.Reporting.ExtensionPoints;
 using Sybase.Modeling.Reporting.Model;
 using Sybase.Modeling.Reporting.Model.Styles;
-using Sybase.Modeling.Reporting.Reporting;
 using Sybase.Modeling.Reporting.Resources;
-using AppResources = Sybase.Modeling.Reporting.Resources.ApplicationResources;
 
 namespace Sybase.Modeling.Reporting.Model.Styles
 {
@@ -40,7 +34,7 @@ namespace Sybase.Modeling.Reporting.Model.Styles
 			// backing fields breaks them.
 			styleSetsHandle = new NCollectionHandler<Theme, NStyleSet>(typeof(Theme).GetProperty("StyleSets"), typeof(Theme).GetField("ahp", BindingFlags.NonPublic | BindingFlags.Instance));
 			// The backing field name follows the form the compiler gives an auto-property.
-			nameHandle = new NPropertyHandler<Theme, string>(typeof(Theme).GetProperty("Name"), typeof(Theme).GetField("<Name>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance), typeof(Theme).GetField("aho", BindingFlags.NonPublic | BindingFlags.Instance), 0);
+			nameHandle = new NPropertyHandler<Theme, string>(typeof(Theme).GetProperty("Name"), typeof(Theme).GetField("name", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance), typeof(Theme).GetField("aho", BindingFlags.NonPublic | BindingFlags.Instance), 0);
 		}
 
 		/// <summary>

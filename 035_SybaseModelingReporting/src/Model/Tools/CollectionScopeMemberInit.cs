@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using Sybase.Core.Collections;
@@ -113,7 +114,7 @@ namespace Sybase.Modeling.Reporting.Model.Tools
 										// The collection is bound early so the title scope built
 										// below resolves against it.
 										ComponentInit.SetCollection(component, member, collectionName.AsScopeExpression());
-										IScopeDescriptor localScopeDescriptor = new DataScopeDescriptor(this.collection.DeclaringScopeDescriptor, null, context.Report, component);
+										IScopeDescriptor localScopeDescriptor = new DataScopeDescriptor(this.collection.DeclaringScopeDescriptor, (IScopeDescriptor)null, context.Report, component);
 										var innerScope = component as IScopingObject;
 										if (innerScope != null)
 										{

@@ -8,6 +8,7 @@ using Sybase.Modeling.Net.Metamodel;
 using Sybase.Modeling.Net.Reflection;
 using Sybase.Modeling.Reporting.Resources;
 using System.Collections.Generic;
+using ResourceClassAttribute = Sybase.Modeling.Net.ComponentModel.ResourceClassAttribute;
 
 namespace Sybase.Modeling.Reporting.Model.Tools
 {

@@ -13,6 +13,7 @@ using Sybase.Modeling.Language.Templating;
 using Sybase.Modeling.Net;
 using Sybase.Modeling.Net.Reflection;
 using Sybase.Modeling.Net.Serialization;
+using Type_ExtensionMethods = Sybase.Core.Type_ExtensionMethods;
   
 namespace Sybase.Modeling.Reporting.Model.Tools
 {
@@ -356,7 +357,7 @@ namespace Sybase.Modeling.Reporting.Model.Tools
                 //
                 // Order by member kind
                 var resultTools = scopeDescriptor
-                    .GetMemberDefinitions(includeDerived: false)
+                    .GetMemberDefinitions(declaredOnly: false)
                     .Where(m =>
                         m.IsBrowsable &&
                         ((m.Kind == MemberKind.Collection) ||
@@ -399,7 +400,7 @@ namespace Sybase.Modeling.Reporting.Model.Tools
                                 // Does the component tool's referenced type span a descriptor whose scope tree hasn't
                                 // already been considered?  If so, associate a scope to be isolated for that tool.
                                 //
-                                var innerScopeDescriptor = scopeDescriptor.GetInnerScopeDescriptor(m);
+                                var innerScopeDescriptor = scopeDescriptor.GetInnerScopeDescriptor(m, false);
                                 if (innerScopeDescriptor != null && innerScopeDescriptor.IsCollection)
                                 {
                                     var itemScopeDescriptor = innerScopeDescriptor.ItemScopeDescriptor;

@@ -18,7 +18,7 @@ namespace Sybase.Modeling.Reporting.Model.Tools
   /// Runs several member initializers that share one context object. The context is built at most
   /// once, and only if at least one member still needs initializing.
   /// </summary>
-  public class LazyComponentInit<TComponent, TLazyContext> : DynamicComponentInit<TComponent>
+  public class LazyComponentInit<TComponent, TLazyContext> : DynamicComponentInit<TComponent>, System.Collections.IEnumerable
     where TComponent : Component
     where TLazyContext : class
   {
@@ -65,6 +65,11 @@ namespace Sybase.Modeling.Reporting.Model.Tools
         memberInitializers = new List<LazyComponentInit<TComponent, TLazyContext>.MemberInit>();
 
       memberInitializers.Add(memberInitializer);
+    }
+
+    System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+    {
+      return memberInitializers.GetEnumerator();
     }
 
     #endregion // Public methods
@@ -172,6 +177,11 @@ namespace Sybase.Modeling.Reporting.Model.Tools
 
     #region Constructors
 
+    public MetadataBasedComponentInit(params LazyComponentInit<TComponent, IKeyValueSet>.MemberInit[] memberInitializers)
+      : base(GetMetadata, memberInitializers)
+    {
+    }
+
     public MetadataBasedComponentInit(NMember member, Action<TComponent, IKeyValueSet> initializer)
       : this(new LazyComponentInit<TComponent, IKeyValueSet>.MemberInit(member, initializer))
     {
@@ -181,7 +191,7 @@ namespace Sybase.Modeling.Reporting.Model.Tools
     /// Starts with no member initializers; the given values are only stored here.
     /// </summary>
     public MetadataBasedComponentInit(NCollection member, object initializer)
-      : base(new LazyComponentInit<TComponent, IKeyValueSet>.MemberInit[] { })
+      : this(new LazyComponentInit<TComponent, IKeyValueSet>.MemberInit[] { })
     {
       this.member = member;
       this.initializer = initializer;
@@ -220,11 +230,16 @@ namespace Sybase.Modeling.Reporting.Model.Tools
   public class LazyComponentInit<TComponent> : LazyComponentInit<TComponent, ComponentInitContext>
     where TComponent : Component
   {
+    public LazyComponentInit()
+      : base(GetContext)
+    {
+    }
+
     #region Public methods
 
     public void Add(NMember member, Action<TComponent> initializer)
     {
-      Add(new LazyComponentInit<TComponent, ComponentInitContext>.MemberInit(member, initializer));
+      Add(new LazyComponentInit<TComponent, ComponentInitContext>.MemberInit(member, (component, context) => initializer(component)));
     }
 
     #endregion // Public methods

@@ -3,6 +3,7 @@ using System.Linq;
 using Sybase.Core;
 using Sybase.Core.ComponentModel;
 using Sybase.Core.Util;
+using Sybase.Core.Util.Graph;
 using Sybase.Core.Collections;
 using Sybase.Modeling.Net;
 using Sybase.Modeling.Net.ComponentModel;
@@ -14,6 +15,7 @@ using Sybase.Modeling.Data.Expressions;
 using Sybase.Modeling.Reporting.Resources;
 using Sybase.Modeling.Reporting.Data;
 using Sybase.Modeling.Reporting.Model.Components;
+using ResourceClassAttribute = Sybase.Modeling.Net.ComponentModel.ResourceClassAttribute;
 
 
 namespace Sybase.Modeling.Reporting.Model.Tools

@@ -7,6 +7,7 @@ namespace Sybase.Modeling.Reporting.Model.Tools {
 		Auto = 0,
 		Generate = 1,
 		Exclude = 2,
+		GenerateDynamic = 3,
 	}
 
 }

@@ -34,7 +34,7 @@ namespace Sybase.Modeling.Reporting.Runtime.Generation
 				DiagramFormat = document.DiagramOutputFormat;
 				// The host setting maps onto two modes: true gives Always, and false gives
 				// SkipEmpty.
-				ItemTitleGeneration = document.Report.Host.SafeGetGenerateEmptyParagraphs() ? ItemTitleGenerationMode.Always : ItemTitleGenerationMode.SkipEmpty;
+				ItemTitleGeneration = document.Report.Host.SafeGetGenerateEmptyParagraphs() ? ItemTitleGenerationMode.GenerateAll : ItemTitleGenerationMode.SkipEmpty;
 				GenerateTitleNumbers = document.Report.Host.SafeGetGenerateTitleNumbers();
 			}
 		}

@@ -5,14 +5,10 @@ using System.Drawing.Imaging;
 using System.IO;
 
 using Sybase.Core;
-using Sybase.Core.DevTools.Diagnostics;
 using Sybase.Core.Platform;
 using Sybase.Core.Platform.Shell;
-using Sybase.Modeling.Reporting.Generator;
-using Sybase.Modeling.Reporting.IO;
 using Sybase.Modeling.Reporting.Model;
 using Sybase.Modeling.Reporting.Runtime;
-using Sybase.Modeling.Reporting.Runtime.Internal.Themes;
 
 namespace Sybase.Modeling.Reporting.Runtime.Generation
 {

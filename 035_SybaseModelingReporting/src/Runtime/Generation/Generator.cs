@@ -5,9 +5,7 @@ using Sybase.Core;
 using Sybase.Modeling.Data.Expressions;
 using Sybase.Modeling.Reporting.Data;
 using Sybase.Modeling.Reporting.Model;
-using Sybase.Modeling.Reporting.Model.Extensions;
 using Sybase.Modeling.Reporting.Runtime.Internal;
-using Sybase.Modeling.Reporting.Runtime.Utility;
 
 namespace Sybase.Modeling.Reporting.Runtime.Generation
 {
@@ -94,7 +92,7 @@ namespace Sybase.Modeling.Reporting.Runtime.Generation
                         // A separate task is only opened for two or more files, so a single file
                         // reports no per-file progress.
                         progressTask = (progressMonitor == null || files.Length <= 1) ? null :
-                          progressMonitor.BeginTask("ContentGeneration", null, files.Length);
+                          progressMonitor.BeginTask("ContentGeneration", null, files.Length, true);
 
                         string outputLocation = options.OutputLocation;
 

@@ -9,9 +9,7 @@ using Sybase.Modeling.Reporting.Model.Components;
 using Sybase.Modeling.Reporting.Model.Expressions;
 using Sybase.Modeling.Reporting.Runtime;
 using Sybase.Modeling.Reporting.Runtime.Internal;
-using Sybase.Modeling.Reporting.Generation;
 using Sybase.Modeling.Reporting.Runtime.Generation;
-using Sybase.Modeling.Reporting.Model.Util;
 
 namespace Sybase.Modeling.Reporting.Runtime.Internal
 {

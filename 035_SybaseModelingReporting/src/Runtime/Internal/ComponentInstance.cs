@@ -2,14 +2,9 @@ using System;
 using System.Collections.Generic;
 using Sybase.Core;
 using Sybase.Core.Collections;
-using Sybase.Core.Commands;
 using Sybase.Core.Drawing;
-using Sybase.Core.Observation;
-using Sybase.Core.CompilerServices;
-using Sybase.Core.Serialization;
 using Sybase.Modeling.Data;
 using Sybase.Modeling.Data.Expressions;
-using Sybase.Modeling.Data.Publishing;
 using Sybase.Modeling.Language.Templating;
 using Sybase.Modeling.Net;
 using Sybase.Modeling.Net.Serialization;
@@ -17,18 +12,10 @@ using Sybase.Modeling.Language.Foundation;
 using Sybase.Modeling.Reporting.Model;
 using Sybase.Modeling.Reporting.Data;
 using Sybase.Modeling.Reporting.Model.Expressions;
-using Sybase.Modeling.Reporting.Model.Prototypes;
 using Sybase.Modeling.Reporting.Runtime;
 using Sybase.Modeling.Reporting.Runtime.Internal;
-using Sybase.Modeling.Reporting.Generation;
 using Sybase.Modeling.Reporting.Runtime.Generation;
-using Sybase.Modeling.Reporting.Layout;
 using Sybase.Modeling.Reporting.Model.Components;
-using Sybase.Modeling.Reporting.Model.Components.Prototypes;
-using Sybase.Modeling.Reporting.Model.Gsm;
-using Sybase.Modeling.Reporting.Model.Util;
-using Sybase.Modeling.Reporting.Runtime.Internal.Themes;
-using Sybase.Modeling.Reporting.Themes;
 
 namespace Sybase.Modeling.Reporting.Runtime.Internal
 {
@@ -167,7 +154,7 @@ namespace Sybase.Modeling.Reporting.Runtime.Internal
 		/// Returns null when no progress monitor is given, or when the walk finds no non-transient
 		/// components; callers dispose the result to end the task.
 		/// </summary>
-		public IDisposable BeginProgress(IProgressMonitor progressMonitor, string kind, string name)
+		public IDisposable BeginProgress(IProgressMonitor progressMonitor, string kind, string name = null)
 		{
 			IProgressTask task = null;
 			if (progressMonitor != null)

@@ -1,15 +1,12 @@
 using Sybase.Core;
 using Sybase.Core.Collections;
-using Sybase.Core.CompilerServices;
 using Sybase.Modeling.Data;
 using Sybase.Modeling.Data.Expressions;
 using Sybase.Modeling.Reporting.Data;
 using Sybase.Modeling.Reporting.Model.Components;
 using Sybase.Modeling.Reporting.Model.Expressions;
-using Sybase.Modeling.Reporting.Model.Gsm;
 using Sybase.Modeling.Reporting.Runtime;
 using Sybase.Modeling.Reporting.Runtime.Internal;
-using Context = Sybase.Modeling.Reporting.Runtime.Internal.Context;
 
 namespace Sybase.Modeling.Reporting.Runtime.Internal
 {

@@ -7,7 +7,6 @@ using Sybase.Modeling.Reporting.Model.Components;
 using Sybase.Modeling.Reporting.Model.Expressions;
 using Sybase.Modeling.Reporting.Runtime;
 using Sybase.Modeling.Reporting.Runtime.Internal;
-using Sybase.Modeling.Reporting.Generation;
 
 namespace Sybase.Modeling.Reporting.Runtime.Internal
 {

@@ -8,7 +8,6 @@ using Sybase.Modeling.Reporting.Model.Components;
 using Sybase.Modeling.Reporting.Model.Expressions;
 using Sybase.Modeling.Reporting.Runtime;
 using Sybase.Modeling.Reporting.Runtime.Internal;
-using Sybase.Modeling.Reporting.Generation;
 using Sybase.Modeling.Reporting.Runtime.Generation;
 
 namespace Sybase.Modeling.Reporting.Runtime.Internal

@@ -29,6 +29,9 @@ using HorizontalAlignment = Sybase.Core.Drawing.HorizontalAlignment;
 using VerticalAlignment = Sybase.Core.Drawing.VerticalAlignment;
 using Orientation = Sybase.Core.Drawing.Orientation;
 using TextAlignment = Sybase.Core.Drawing.TextAlignment;
+using IScope = Sybase.Modeling.Data.IScope;
+using IScopeDescriptor = Sybase.Modeling.Data.Internal.IScopeDescriptor;
+using TextDirection = Sybase.Core.Globalization.TextDirection;
 
 namespace Sybase.Modeling.Reporting.Html.Runtime.Generation
 {
@@ -126,7 +129,7 @@ namespace Sybase.Modeling.Reporting.Html.Runtime.Generation
             // the hierarchical structure in case of document
             // and section instances and if TOC entry exists.
             if (ci is ITopicItemProvider &&
-                ((ITopicItemProvider)ci).TopicItemKind != TopicHierarchyItemKind.NoTopicItem &&
+                ((ITopicItemProvider)ci).TopicItemKind != TopicHierarchyItemKind.None &&
                 !inPageBreak)
             {
                 // Topic contents are created only outside page-break replay. This keeps a page
@@ -167,13 +170,13 @@ namespace Sybase.Modeling.Reporting.Html.Runtime.Generation
                 string name = topicItemProvider.TopicItemTitle;
                 HtmlContent parent = this.CurrentContent;
                 string fragmentIdToUse = fragmentId;
-                bool isHiddenInTOC = topicItemProvider.TopicItemKind == TopicHierarchyItemKind.TopicItemDisabled;
+                bool isHiddenInTOC = topicItemProvider.TopicItemKind == TopicHierarchyItemKind.HiddenTopic;
                 // Embeddability is passed as a delegate, so HtmlContent decides when to evaluate
                 // it.
                 Func<bool> isEmbeddable = () =>
                 {
                     IScopeDescriptor dataScopeDescriptor = ci.DataScopeDescriptor as IScopeDescriptor;
-                    return (dataScopeDescriptor != null && dataScopeDescriptor.IsNestedObjectType) || topicItemProvider.TopicItemKind == TopicHierarchyItemKind.SubsequentContainer;
+                    return (dataScopeDescriptor != null && dataScopeDescriptor.IsNestedObjectType) || topicItemProvider.TopicItemKind == TopicHierarchyItemKind.TopicRef;
                 };
                 HtmlContent content = new HtmlContent(name, fragmentIdToUse, parent, isHiddenInTOC, isEmbeddable);
                 this.contentStack.Push(content);
@@ -300,7 +303,7 @@ namespace Sybase.Modeling.Reporting.Html.Runtime.Generation
             contentBuffer.Append(hyperlinkCI.DisplayText.ToJsonString());
             contentBuffer.Append("\"");
             // A direction is emitted only when the text runs against the report's base direction.
-            if (hyperlinkCI.DisplayText.GetDirection() == (this.IsRTL ? TextDirection.LeftToRight : TextDirection.RightToLeft))
+            if (hyperlinkCI.DisplayText.GetDirection() == (this.IsRTL ? TextDirection.Left : TextDirection.Right))
             {
                 contentBuffer.Append(",");
                 contentBuffer.Append("direction:\"");
@@ -405,7 +408,7 @@ namespace Sybase.Modeling.Reporting.Html.Runtime.Generation
             // The header arrays end with "]," so that "cells" always follows with a valid
             // separator.
             buffer.Append(",");
-            if (listViewCI.GetHeadersVisibility() == ListViewHeadersVisibility.Column || listViewCI.GetHeadersVisibility() == ListViewHeadersVisibility.Both)
+            if (listViewCI.GetHeadersVisibility() == ListViewHeadersVisibility.Column || listViewCI.GetHeadersVisibility() == ListViewHeadersVisibility.All)
             {
                 buffer.Append("columnHeaders:[");
                 string rootComponentBranchBuffer;
@@ -427,7 +430,7 @@ namespace Sybase.Modeling.Reporting.Html.Runtime.Generation
                 buffer.Append("],");
             }
 
-            if (listViewCI.GetHeadersVisibility() == ListViewHeadersVisibility.Row || listViewCI.GetHeadersVisibility() == ListViewHeadersVisibility.Both)
+            if (listViewCI.GetHeadersVisibility() == ListViewHeadersVisibility.Row || listViewCI.GetHeadersVisibility() == ListViewHeadersVisibility.All)
             {
                 buffer.Append("rowHeaders:[");
                 string rootComponentBranchBuffer;
@@ -723,7 +726,7 @@ namespace Sybase.Modeling.Reporting.Html.Runtime.Generation
                 }
             }
 
-            if (text.GetDirection() == (this.IsRTL ? TextDirection.LeftToRight : TextDirection.RightToLeft))
+            if (text.GetDirection() == (this.IsRTL ? TextDirection.Left : TextDirection.Right))
             {
                 contentBuffer.Append(",");
                 contentBuffer.Append("direction:\"");
@@ -762,7 +765,7 @@ namespace Sybase.Modeling.Reporting.Html.Runtime.Generation
             {
                 FontWeight fontweight = textPresenterCI.GetFontWeight();
                 // Only non-default weights are emitted, as numeric weight values.
-                if (fontweight != FontWeights.Normal)
+                if (!fontweight.Equals(FontWeights.Normal))
                 {
                     contentBuffer.Append(",");
                     contentBuffer.Append("fontweight:");
@@ -1351,7 +1354,7 @@ namespace Sybase.Modeling.Reporting.Html.Runtime.Generation
             string diagramResourcePath;
             switch (format)
             {
-                case DiagramFormat.JPEG:
+                case DiagramFormat.JPG:
                     diagramResourcePath = "resources/" + diagramOid + ".jpg";
                     break;
                 case DiagramFormat.PNG:

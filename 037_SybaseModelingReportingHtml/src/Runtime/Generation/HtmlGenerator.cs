@@ -60,7 +60,7 @@ namespace Sybase.Modeling.Reporting.Html.Runtime.Generation {
             // Without an HtmlPresentation the resource path stays null, so every file below comes
             // from the built-in resources.
             HtmlPresentation htmlPresentation = run.RootPresentation.QueryImplementation<HtmlPresentation>();
-            if (htmlPresentation.IsNotNull())
+            if (Check.IsNotNull(htmlPresentation))
                 generatorResourcePath = htmlPresentation.GetGeneratorResourcePath();
 
             // Each call passes a file from the custom resource folder, or null when there is none,

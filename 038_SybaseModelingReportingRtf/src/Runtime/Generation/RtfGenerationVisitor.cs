@@ -225,8 +225,8 @@ namespace Sybase.Modeling.Reporting.Rtf.Runtime.Generation
 			{
 				ListViewHeadersVisibility headers = listViewCI.GetHeadersVisibility();
 				// Header declarations
-				bool hasColumnHeaders = (headers == ListViewHeadersVisibility.Both || headers == ListViewHeadersVisibility.Column);
-				bool hasRowHeaders = (headers == ListViewHeadersVisibility.Both || headers == ListViewHeadersVisibility.Row);
+				bool hasColumnHeaders = (headers == ListViewHeadersVisibility.All || headers == ListViewHeadersVisibility.Column);
+				bool hasRowHeaders = (headers == ListViewHeadersVisibility.All || headers == ListViewHeadersVisibility.Row);
 				int colCount = listViewCI.GetColumnCount() + (hasRowHeaders ? 1 : 0);
 				int rowCount = listViewCI.GetRowCount() + (hasColumnHeaders ? 1 : 0);
 				Thickness borderThickness = listViewCI.GetBorderThickness();

@@ -21,7 +21,8 @@ namespace PdInterop
         string C.ApplicationModule.Code => M[1];
         public C.BaseObject Library => Meta.Public(M[2], () => Meta.Make<PdCommon_MetaLibrary>(o => o.M = M));
         public int modelkind => Meta.ByName(M[3])?.Kind ?? 0;
-        public DateTime ModificationDate => new DateTime(2000, 1, 1);
+        // the metamodel changes with this assembly: cached domain assemblies older than it are rebuilt
+        public DateTime ModificationDate => System.IO.File.GetLastWriteTime(typeof(Meta).Assembly.Location);
     }
 
     sealed class PdCommon_MetaLibrary : PdObject, C.MetaLibrary

@@ -237,6 +237,71 @@ namespace Sybase.MileLia.Spellchecker
 
             return sPath;
         }
+        /// <summary>
+        /// Reads a REG_SZ or REG_DWORD value of an open key into vValue; returns the registry error code (-1 for
+        /// another type). Any failure leaves vValue as it was.
+        /// </summary>
+        public static int QueryValueEx(int lhKey, string szValueName, ref object vValue)
+        {
+            int cch = 0, lrc = -1, lType = 0, lValue = 0;
+            try
+            {
+                lrc = RegQueryValueExNULL(lhKey, ref szValueName, 0, ref lType, 0, ref cch);
+                if (lrc != ERROR_NONE)
+                {
+                    return lrc;
+                }
+                switch (lType)
+                {
+                    case REG_SZ:
+                        string sValue = new string('\0', cch);
+                        lrc = RegQueryValueExString(lhKey, ref szValueName, 0, ref lType, ref sValue, ref cch);
+                        vValue = lrc == ERROR_NONE ? Strings.Left(sValue, checked(cch - 1)) : null;
+                        break;
+                    case REG_DWORD:
+                        lrc = RegQueryValueExLong(lhKey, ref szValueName, 0, ref lType, ref lValue, ref cch);
+                        if (lrc == ERROR_NONE)
+                        {
+                            vValue = lValue;
+                        }
+                        break;
+                    default:
+                        lrc = -1;
+                        break;
+                }
+            }
+            catch (Exception)
+            {
+            }
+            return lrc;
+        }
+
+        /// <summary>
+        /// Sets the texts of a form and of its controls from the resource strings their Tags name.
+        /// </summary>
+        public static void LoadResStrings(ref Form frm)
+        {
+            Control ctl = frm;
+            LoadResString(ctl);
+        }
+
+        private static void LoadResString(Control ctl)
+        {
+            if (ctl.Tag is string && Information.IsNumeric(ctl.Tag))
+            {
+                int nRes = Conversions.ToInteger(ctl.Tag);
+                string sText = GetResString(ref nRes);
+                if (sText.Length > 0)
+                {
+                    ctl.Text = sText;
+                }
+            }
+            foreach (Control child in ctl.Controls)
+            {
+                LoadResString(child);
+            }
+        }
+
         public static string GetResString(ref int nRes)
         {
             string functionReturnValue;

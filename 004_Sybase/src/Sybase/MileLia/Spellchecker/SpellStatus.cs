@@ -9,6 +9,8 @@ using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic;
 using static System.Drawing.Color;
 using static Sybase.MileLia.Spellchecker.RegModule;
+using Dictionary = Scripting.Dictionary;
+using System.Linq;
 namespace Sybase.MileLia.Spellchecker
 {
     internal partial class SpellStatus : System.Windows.Forms.Form
@@ -612,6 +614,180 @@ namespace Sybase.MileLia.Spellchecker
                         }
                     }
                 }
+            }
+        }
+
+        // --- Checks the object (and its children when asked) with a hidden Word document, then tells the user how it ended.
+        public void CheckSelectedObject(ref BaseObject oObj)
+        {
+            ConstructAttrMap();
+            if (!HasSomethingToCheck())
+            {
+                return;
+            }
+            ConstructAttrArray(ref sAttributes, ref nAttributes);
+
+            if (WordApp == null)
+            {
+                WordApp = new Microsoft.Office.Interop.Word.ApplicationClass();
+                WordWasNotRunning = true;
+            }
+            WdLanguageID language = GetDefaultLanguage();
+
+            m_nbObjects = 0;
+            CountObjects(ref oObj);
+            StartProgress();
+
+            Microsoft.Office.Interop.Word.Document oDoc = WordApp.Documents.Add();
+            oDoc.ActiveWindow.Visible = false;
+            oDoc.Range().LanguageID = language;
+            ChangeArray = new Scripting.DictionaryClass();
+            IgnoreArray = new Scripting.DictionaryClass();
+            SD = new SpellDialog();
+            SD.Status = this;
+
+            CheckObjects(ref oDoc, ref oObj, ref sAttributes, ref nAttributes);
+
+            StopProgress();
+            ((_Document)oDoc).Close(WdSaveOptions.wdDoNotSaveChanges);
+            SD.Dispose();
+            SD = null;
+            if (WordWasNotRunning)
+            {
+                WordApp.Quit();
+            }
+
+            int msgId = bSpellCancel ? 40010 : 40009;
+            int msgStyle = 64;
+            int titleId = 40078;
+            string title = RegModule.GetResString(ref titleId);
+            RegModule.LocalMsgBox(ref msgId, ref msgStyle, ref title);
+        }
+
+        // --- Keeps the attributes of AttrMap whose option is on, in the map's order.
+        public void ConstructAttrArray(ref string[] sAttributes, ref short nAttributes)
+        {
+            object[] keys = (object[])AttrMap.Keys();
+            object[] items = (object[])AttrMap.Items();
+            nAttributes = 0;
+            for (int i = 0; i < keys.Length; i++)
+            {
+                if (Conversions.ToBoolean(items[i]))
+                {
+                    sAttributes[nAttributes] = Conversions.ToString(keys[i]);
+                    nAttributes = checked((short)(nAttributes + 1));
+                }
+            }
+        }
+
+        // --- Words the user chose to change everywhere (bad word -> replacement) or to ignore everywhere.
+        private Dictionary ChangeArray;
+        private Dictionary IgnoreArray;
+
+        // --- Checks the attributes of one object: each text goes into the Word document, every error Word reports is
+        //     shown in the spell dialog, and the corrected text is written back to the object.
+        public void CheckOneObject(ref Microsoft.Office.Interop.Word.Document oDoc, ref BaseObject oObj, ref string[] sAttributes, ref short nAttributes)
+        {
+            UpdateProgress(ref oObj);
+
+            for (short i = 0; i < nAttributes && !bSpellCancel && !bSpellRestart; i = checked((short)(i + 1)))
+            {
+                string sAttr = sAttributes[i];
+                if (!oObj.HasAttribute(sAttr))
+                {
+                    continue;
+                }
+                string sText = oObj.GetAttributeText(sAttr);
+                if (string.IsNullOrEmpty(sText))
+                {
+                    continue;
+                }
+                oDoc.Range().Text = sText;
+                ChangeAllInDocument(ref oDoc, ref ChangeArray);
+
+                int nStart = 0;
+                while (!bSpellCancel && !bSpellRestart)
+                {
+                    Microsoft.Office.Interop.Word.Range oBad = oDoc.SpellingErrors.Cast<Microsoft.Office.Interop.Word.Range>()
+                        .FirstOrDefault(r => { object word = r.Text; return r.Start >= nStart && !IgnoreArray.Exists(ref word); });
+                    if (oBad == null)
+                    {
+                        break;
+                    }
+                    string sBad = oBad.Text;
+
+                    int labelId = IsRepeatedWord(ref oDoc, ref oBad) ? 40022 : 40021;
+                    SD.BadTextLabel.Text = RegModule.GetResString(ref labelId);
+                    SD.CurrentText.Text = oDoc.Range().Text;
+                    SD.CurrentText.SelectionStart = oBad.Start;
+                    SD.CurrentText.SelectionLength = sBad.Length;
+                    SD.CurrentText.SelectionColor = Red;
+                    SD.Suggestions.Items.Clear();
+                    foreach (SpellingSuggestion suggestion in oBad.GetSpellingSuggestions())
+                    {
+                        SD.Suggestions.Items.Add(suggestion.Name);
+                    }
+                    SD.ReplaceText.Text = sBad;
+                    if (SD.Suggestions.Items.Count > 0)
+                    {
+                        SD.Suggestions.SelectedIndex = 0;
+                    }
+
+                    HideProgress();
+                    if (SD.ShowDialog(this) != DialogResult.OK)
+                    {
+                        SD.Action = SpellDialog.SpellAction.Cancel;
+                    }
+
+                    object oWord = sBad;
+                    object oReplace = SD.ReplaceText.Text;
+                    switch (SD.Action)
+                    {
+                        case SpellDialog.SpellAction.Ignore:
+                            nStart = oBad.End;
+                            break;
+                        case SpellDialog.SpellAction.IgnoreAll:
+                            IgnoreArray.Add(ref oWord, ref oWord);
+                            break;
+                        case SpellDialog.SpellAction.Change:
+                            oBad.Text = SD.ReplaceText.Text;
+                            nStart = oBad.End;
+                            break;
+                        case SpellDialog.SpellAction.ChangeAll:
+                            if (!ChangeArray.Exists(ref oWord))
+                            {
+                                ChangeArray.Add(ref oWord, ref oReplace);
+                            }
+                            short nbError = 0;
+                            ChangeAll(ref oDoc, sBad, SD.ReplaceText.Text, 0, ref nbError);
+                            break;
+                        case SpellDialog.SpellAction.Add:
+                            Microsoft.Office.Interop.Word.Dictionary oDic = WordApp.CustomDictionaries.ActiveCustomDictionary;
+                            System.IO.Directory.CreateDirectory(oDic.Path);
+                            System.IO.File.AppendAllText(oDic.FullName, sBad + "\r\n");
+                            break;
+                        case SpellDialog.SpellAction.Delete:
+                            // A repeated word goes with the space before it.
+                            oDoc.Range(oBad.Start > 0 ? oBad.Start - 1 : 0, oBad.End).Text = "";
+                            nStart = oBad.Start > 0 ? oBad.Start - 1 : 0;
+                            break;
+                        default:
+                            bSpellCancel = true;
+                            break;
+                    }
+                }
+
+                string sNewText = oDoc.Range().Text;
+                if (string.CompareOrdinal(sNewText, sText) != 0)
+                {
+                    oObj.SetAttributeText(sAttr, sNewText);
+                }
+            }
+
+            StepProgress();
+            if (IsCanceled())
+            {
+                bSpellCancel = true;
             }
         }
 

@@ -4,7 +4,6 @@ using System;
 
 using Sybase.Core;
 using Sybase.Core.ComponentModel;
-using Sybase.Core.Expressions;
 using Sybase.Modeling.Data;
 using Sybase.Modeling.Data.Expressions;
 using Sybase.Modeling.Net;
@@ -14,6 +13,7 @@ using Sybase.Modeling.Net.Reflection;
 using Sybase.Modeling.Reporting.Model;
 using Sybase.Modeling.Reporting.Model.Components;
 using Data = Sybase.Modeling.Data.Expressions;
+using ResourceClassAttribute = Sybase.Modeling.Net.ComponentModel.ResourceClassAttribute;
 
 /// <summary>
 /// Wraps a true/false expression so it can be shown as a text component: true prints "X" and false
@@ -23,7 +23,7 @@ using Data = Sybase.Modeling.Data.Expressions;
 [ResourceClass(typeof(Resources.ModelResources))]
 [SerializationMarkup("BCE")]
 public class BooleanAsComponentExpression : 
-    ComponentExpression, IConversionExpression,  ITypeConversionWrapper, IFastReflection2
+    ComponentExpression, IConversionExpression,  ITypeConversionWrapper, IFastReflection2, IFastReflection
 {
     public BooleanAsComponentExpression()
     {
@@ -36,8 +36,9 @@ public class BooleanAsComponentExpression :
     
 	#region Containment BooleanExpression
 
-	private static readonly NContainment booleanExpression = 
-        new NContainment(typeof(BooleanAsComponentExpression).Assembly, 0x0c0e06b2, "BooleanExpression", 0x0c0e065e, 0x09511ece);
+	private static readonly NCollectionHandler<BooleanAsComponentExpression, Sybase.Modeling.Data.Expressions.BooleanExpression> booleanExpression = 
+        new NCollectionHandler<BooleanAsComponentExpression, Sybase.Modeling.Data.Expressions.BooleanExpression>(_ => _.BooleanExpression, _ => _.booleanExpressionStorage);
+    private Sybase.Modeling.Data.Expressions.BooleanExpression booleanExpressionStorage;
 
 	[NContainment(NCollectionFlags.None, Implementation = ImplementationKind.UPRI)]
 	[SerializationBehaviourAttribute(SerializationFlags.Refer)]
@@ -159,13 +160,7 @@ public class BooleanAsComponentExpression :
 
 	static BooleanAsComponentExpression()
 	{
-		Class = new NClass(
-			typeof(BooleanAsComponentExpression).Assembly, 
-			"Sybase.Modeling.Reporting.Model.Expressions.Specialized.BooleanAsComponentExpression", 
-			new[]
-			{ 
-			    booleanExpression,
-			});
+		Class = nclassof<BooleanAsComponentExpression>.Class;
 	}
 }
 }

@@ -12,6 +12,7 @@ using Sybase.Core.Collections;
 using Sybase.Core.ComponentModel;
 using Sybase.Core.ComponentModel.UI;
 using Sybase.Core.Diagnostics;
+using ResourceClassAttribute = Sybase.Modeling.Net.ComponentModel.ResourceClassAttribute;
 
 namespace Sybase.Modeling.Reporting.Model.Expressions.Specialized
 {

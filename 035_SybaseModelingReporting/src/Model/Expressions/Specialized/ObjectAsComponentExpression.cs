@@ -4,7 +4,6 @@ using System;
 
 using Sybase.Core;
 using Sybase.Core.ComponentModel;
-using Sybase.Core.Expressions;
 using Sybase.Modeling.Data;
 using Sybase.Modeling.Data.Expressions;
 using Sybase.Modeling.Net;
@@ -15,6 +14,7 @@ using Sybase.Modeling.Reporting.Data;
 using Sybase.Modeling.Reporting.Model;
 using Sybase.Modeling.Reporting.Model.Components;
 using Data = Sybase.Modeling.Data.Expressions;
+using ResourceClassAttribute = Sybase.Modeling.Net.ComponentModel.ResourceClassAttribute;
 
 /// <summary>
 /// Wraps an object expression so its value is shown either as a hyperlink, when an id or resource
@@ -24,7 +24,7 @@ using Data = Sybase.Modeling.Data.Expressions;
 [ResourceClass(typeof(Resources.ModelResources))]
 [SerializationMarkup("OCE")]
 public class ObjectAsComponentExpression : 
-    ComponentExpression, IConversionExpression,  ITypeConversionWrapper, IFastReflection2
+    ComponentExpression, IConversionExpression,  ITypeConversionWrapper, IFastReflection2, IFastReflection
 {
     public ObjectAsComponentExpression()
     {
@@ -37,8 +37,9 @@ public class ObjectAsComponentExpression :
     
 	#region Containment ObjectExpression
 
-	private static readonly NContainment objectExpression = 
-        new NContainment(typeof(ObjectAsComponentExpression).Assembly, 0x0c0e06b3, "ObjectExpression", 0x0c0e0661, 0x09511ece);
+	private static readonly NCollectionHandler<ObjectAsComponentExpression, Sybase.Modeling.Data.Expressions.ObjectExpression> objectExpression = 
+        new NCollectionHandler<ObjectAsComponentExpression, Sybase.Modeling.Data.Expressions.ObjectExpression>(_ => _.ObjectExpression, _ => _.objectExpressionStorage);
+    private Sybase.Modeling.Data.Expressions.ObjectExpression objectExpressionStorage;
 
 	[NContainment(NCollectionFlags.None, Implementation = ImplementationKind.UPRI)]
 	[SerializationBehaviourAttribute(SerializationFlags.Refer)]
@@ -280,13 +281,7 @@ public class ObjectAsComponentExpression :
 	
 	static ObjectAsComponentExpression()
 	{
-		Class = new NClass(
-			typeof(ObjectAsComponentExpression).Assembly, 
-			"Sybase.Modeling.Reporting.Model.Expressions.Specialized.ObjectAsComponentExpression", 
-			new[]
-			{ 
-			    objectExpression,
-			});
+		Class = nclassof<ObjectAsComponentExpression>.Class;
 	}
 }
 }

@@ -4,7 +4,6 @@ using System;
 
 using Sybase.Core;
 using Sybase.Core.ComponentModel;
-using Sybase.Core.Expressions;
 using Sybase.Modeling.Data;
 using Sybase.Modeling.Data.Expressions;
 using Sybase.Modeling.Net;
@@ -14,6 +13,7 @@ using Sybase.Modeling.Net.Reflection;
 using Sybase.Modeling.Reporting.Model;
 using Sybase.Modeling.Reporting.Model.Components;
 using Data = Sybase.Modeling.Data.Expressions;
+using ResourceClassAttribute = Sybase.Modeling.Net.ComponentModel.ResourceClassAttribute;
 
 /// <summary>
 /// Wraps a string expression as a text component, choosing a rich text presenter for RTF content.
@@ -22,7 +22,7 @@ using Data = Sybase.Modeling.Data.Expressions;
 [ResourceClass(typeof(Resources.ModelResources))]
 [SerializationMarkup("SCE")]
 public class StringAsComponentExpression : 
-    ComponentExpression, IConversionExpression,  ITypeConversionWrapper, IFastReflection2
+    ComponentExpression, IConversionExpression,  ITypeConversionWrapper, IFastReflection2, IFastReflection
 {
     public StringAsComponentExpression()
     {
@@ -35,8 +35,9 @@ public class StringAsComponentExpression :
     
 	#region Containment StringExpression
 
-	private static readonly NContainment stringExpression = 
-        new NContainment(typeof(StringAsComponentExpression).Assembly, 0x0cae043a, "StringExpression", 0x0c0e05fd, 0x09511ece);
+	private static readonly NCollectionHandler<StringAsComponentExpression, StringExpression> stringExpression = 
+        new NCollectionHandler<StringAsComponentExpression, StringExpression>(_ => _.StringExpression, _ => _.stringExpressionStorage);
+    private StringExpression stringExpressionStorage;
 
 	[NContainment(NCollectionFlags.None, Implementation = ImplementationKind.UPRI)]
 	[SerializationBehaviourAttribute(SerializationFlags.Refer)]
@@ -188,13 +189,7 @@ public class StringAsComponentExpression :
 
 	static StringAsComponentExpression()
 	{
-		Class = new NClass(
-			typeof(StringAsComponentExpression).Assembly, 
-			"Sybase.Modeling.Reporting.Model.Expressions.Specialized.StringAsComponentExpression", 
-			new[]
-			{ 
-			    stringExpression,
-			});
+		Class = nclassof<StringAsComponentExpression>.Class;
 	}
 }
 }

@@ -5,9 +5,9 @@ namespace Sybase.Modeling.NMap.Pmd
 {
 	public static class ApplicationModule_ExtensionMethods
 	{
-		public static MetaLibrary GetLibrary(this ApplicationModule @this)
+		public static PdCommon.MetaLibrary GetLibrary(this ApplicationModule @this)
 		{
-			return (@this != null) ? (MetaLibrary)@this.Library : null;
+			return (@this != null) ? (PdCommon.MetaLibrary)@this.Library : null;
 		}
 
 		/// <summary>
@@ -37,7 +37,7 @@ namespace Sybase.Modeling.NMap.Pmd
 				classPublicNameToKind = new Dictionary<string, int>();
 				moduleNameToClassPublicNameToKind.Add(@this.name, classPublicNameToKind);
 
-				foreach (MetaClass mc in ((MetaLibrary)@this.Library).Classes)
+				foreach (PdCommon.MetaClass mc in ((PdCommon.MetaLibrary)@this.Library).Classes)
 				{
 					// Add throws if two classes in one library share a public name.
 					classPublicNameToKind.Add(mc.PublicName, mc.kind);

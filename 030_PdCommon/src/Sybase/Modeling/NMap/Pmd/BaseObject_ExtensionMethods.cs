@@ -4,9 +4,9 @@ namespace Sybase.Modeling.NMap.Pmd
 {
 	public static class BaseObject_ExtensionMethods
 	{
-		public static MetaClass GetMetaClass(this BaseObject @this)
+		public static PdCommon.MetaClass GetMetaClass(this BaseObject @this)
 		{
-			return (MetaClass)@this.MetaClass;
+			return (PdCommon.MetaClass)@this.MetaClass;
 		}
 
 		/// <summary>

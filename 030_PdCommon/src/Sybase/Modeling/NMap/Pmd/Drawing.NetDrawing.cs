@@ -9,7 +9,7 @@ using Tuple = Sybase.Modeling.NMap.Runtime.Tuple;
 
 namespace Sybase.Modeling.NMap.Pmd
 {
-	[DomainAdapter(Code = "pd")]
+	[Sybase.Modeling.NMap.Runtime.DomainAdapter(Code = "pd")]
 	public class DomainAdapter : AbstractDomainAdapter<DomainAdapter>, IDomainAdapter2
 	{
 		private int modelKind = default(int);
@@ -32,7 +32,7 @@ namespace Sybase.Modeling.NMap.Pmd
 					new PropertyInfo("Moniker",
 						new EnumeratedType(
 							from m in this.AllModules where !CommonModuleCode.Equals(m.Code, StringComparison.InvariantCultureIgnoreCase) select new EnumeratedTypeValue(m.GetLibrary().PublicName){ Description=m.GetLibrary().ShortDescription }
-							, true))
+							))
 				});
 			}
 		}

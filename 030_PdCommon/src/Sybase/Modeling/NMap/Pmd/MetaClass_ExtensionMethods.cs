@@ -12,24 +12,24 @@ namespace Sybase.Modeling.NMap.Pmd
 		/// </summary>
 		const int StaticClassFlag = 0x200000;
 
-		public static bool IsDiagramClass(this MetaClass @this)
+		public static bool IsDiagramClass(this PdCommon.MetaClass @this)
 		{
 			// Classification relies only on the public name suffix.
 			return @this.PublicName.EndsWith("Diagram");
 		}
 
-		public static bool IsSymbolClass(this MetaClass @this)
+		public static bool IsSymbolClass(this PdCommon.MetaClass @this)
 		{
 			// Any class with a "Rect" member counts as a symbol.
 			return @this.GetMetaMemberByPublicName("Rect") != null;
 		}
 
-		public static bool IsTargetItemClass(this MetaClass @this)
+		public static bool IsTargetItemClass(this PdCommon.MetaClass @this)
 		{
 			return @this.PublicName.EndsWith("TargetItem");
 		}
 
-		public static bool IsStaticClass(this MetaClass @this)
+		public static bool IsStaticClass(this PdCommon.MetaClass @this)
 		{
 			return (@this.flags & StaticClassFlag) == StaticClassFlag;
 		}
@@ -37,9 +37,9 @@ namespace Sybase.Modeling.NMap.Pmd
 		/// <summary>
 		/// Returns this class, if concrete, followed by all concrete descendants, depth first.
 		/// </summary>
-		public static IEnumerable<MetaClass> GetNonAbstractDescendants(this MetaClass metaclass)
+		public static IEnumerable<PdCommon.MetaClass> GetNonAbstractDescendants(this PdCommon.MetaClass metaclass)
 		{
-			var result = new List<MetaClass>();
+			var result = new List<PdCommon.MetaClass>();
 			GetNonAbstractDescendants(metaclass, result);
 			return result;
 		}
@@ -48,9 +48,9 @@ namespace Sybase.Modeling.NMap.Pmd
 		/// Maps a class kind, as a string, to its concrete descendants, excluding the class itself.
 		/// The map is dropped when a domain adapter is disposed.
 		/// </summary>
-		static IDictionary<string, List<MetaClass>> nonAbstractDescendantsCache = null;
+		static IDictionary<string, List<PdCommon.MetaClass>> nonAbstractDescendantsCache = null;
 
-		static void GetNonAbstractDescendants(MetaClass @this, List<MetaClass> descendants)
+		static void GetNonAbstractDescendants(PdCommon.MetaClass @this, List<PdCommon.MetaClass> descendants)
 		{
 			// IUAM129801: push the metaclass to the descendants list only if it is non-abstract
 			if (!@this.Abstract)
@@ -58,7 +58,7 @@ namespace Sybase.Modeling.NMap.Pmd
 				descendants.Add(@this);
 			}
 
-			List<MetaClass> childrenIfAny = null;
+			List<PdCommon.MetaClass> childrenIfAny = null;
 			if (nonAbstractDescendantsCache == null)
 			{
 				// The handler is registered each time the cache is recreated after a dispose
@@ -71,15 +71,15 @@ namespace Sybase.Modeling.NMap.Pmd
 						nonAbstractDescendantsCache = null;
 					}
 				};
-				nonAbstractDescendantsCache = new Dictionary<string, List<MetaClass>>();
+				nonAbstractDescendantsCache = new Dictionary<string, List<PdCommon.MetaClass>>();
 			}
 
 			var classKey = @this.kind.ToString();
 
 			if (!nonAbstractDescendantsCache.TryGetValue(classKey, out childrenIfAny))
 			{
-				childrenIfAny = new List<MetaClass>();
-				foreach (MetaClass mc in @this.Children)
+				childrenIfAny = new List<PdCommon.MetaClass>();
+				foreach (PdCommon.MetaClass mc in @this.Children)
 				{
 					GetNonAbstractDescendants(mc, childrenIfAny);
 				}

@@ -6,7 +6,7 @@ namespace Sybase.Modeling.NMap.Pmd
 	{
 		const int NoAggregationFlag = 0x1000;
 
-		public static bool IsManyReference(this MetaCollection @this)
+		public static bool IsManyReference(this PdCommon.MetaCollection @this)
 		{
 			// A non-composition collection counts as a many-reference only while flag 0x1000 is
 			// clear.

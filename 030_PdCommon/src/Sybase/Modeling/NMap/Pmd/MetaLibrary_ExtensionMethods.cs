@@ -8,12 +8,12 @@ namespace Sybase.Modeling.NMap.Pmd
 		/// Returns the first class with a matching kind, or null when there is none or the library
 		/// is null.
 		/// </summary>
-		public static MetaClass FindMetaClassByKind(this MetaLibrary @this, int kind)
+		public static PdCommon.MetaClass FindMetaClassByKind(this PdCommon.MetaLibrary @this, int kind)
 		{
-			MetaClass metaclass = null;
+			PdCommon.MetaClass metaclass = null;
 			if (@this != null)
 			{
-				foreach (MetaClass mc in @this.Classes)
+				foreach (PdCommon.MetaClass mc in @this.Classes)
 				{
 					if (mc.kind == kind)
 					{

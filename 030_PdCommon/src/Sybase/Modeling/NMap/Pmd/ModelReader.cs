@@ -70,7 +70,7 @@ namespace Sybase.Modeling.NMap.Pmd
             // Uses the collection named on the container when one is set, otherwise the default
             // collection of the requested concept; both name and metadata must come from the same
             // choice.
-            var metaCollection = string.IsNullOrEmpty(container.Collection) ? conceptType.Collection : ((PdCommon.MetaClass) baseObject.MetaClass).GetMetaMemberByPublicName(container.Collection) as MetaCollection;
+            var metaCollection = string.IsNullOrEmpty(container.Collection) ? conceptType.Collection : ((PdCommon.MetaClass) baseObject.MetaClass).GetMetaMemberByPublicName(container.Collection) as PdCommon.MetaCollection;
 			var objectBag = baseObject.GetCollection(collectionName);
 
 			if (objectBag != null)

@@ -4,7 +4,6 @@ using System.Linq;
 using System.IO;
 using System.Text;
 using System.Reflection;
-using Sybase.Core.Generics;
 using Sybase.Core.Collections;
 using Sybase.Modeling.NMap.Runtime;
 using PdCommon;
@@ -337,19 +336,19 @@ namespace Sybase.Modeling.NMap.Pmd
 						Tuple tuple = value as Tuple;
 						object objToFill = null;
 
-						MetaAttribute metaattr=  (MetaAttribute)baseObject.GetMetaClass().GetMetaMemberByPublicName(property);
+						PdCommon.MetaAttribute metaattr=  (PdCommon.MetaAttribute)baseObject.GetMetaClass().GetMetaMemberByPublicName(property);
 						// Only point, rectangle and point-list attributes can be filled from a
 						// Tuple. Any other type, or a tuple that does not convert, raises
 						// FormatException. That exception is handled by the outer catch.
 						switch (metaattr.Type)
 						{
-							case (uint)DataType.DT_POINT:
+							case (int)DataType.DT_POINT:
 								objToFill = tuple.TryGetAsPoint(this.DomainAdapter.Application);
 								break;
-							case (uint)DataType.DT_RECT:
+							case (int)DataType.DT_RECT:
 								objToFill = tuple.TryGetAsRect(this.DomainAdapter.Application);
 								break;
-							case (uint)DataType.DT_PT_LIST:
+							case (int)DataType.DT_PT_LIST:
 								objToFill = tuple.TryGetAsPtList(this.DomainAdapter.Application);
 								break;
 						}
@@ -383,7 +382,7 @@ namespace Sybase.Modeling.NMap.Pmd
 						// A non-string value of any other type becomes null here, because "as
 						// string" fails.
 						string valueInString = value == null ? string.Empty : value as string;
-						MetaAttribute metaattr = (MetaAttribute)baseObject.GetMetaClass().GetMetaMemberByPublicName(property);
+						PdCommon.MetaAttribute metaattr = (PdCommon.MetaAttribute)baseObject.GetMetaClass().GetMetaMemberByPublicName(property);
 						// For list-of-values attributes, each new value is recorded in the custom
 						// value map as a "value=value" line. For example, setting "Gold" appends
 						// "\r\nGold=Gold" unless "Gold=" is already present.
@@ -838,7 +837,7 @@ namespace Sybase.Modeling.NMap.Pmd
 
 				// Initialize the dictionary with the available stereotypes related to this class kind
 				PdCommon.MetaClass metaClass = (PdCommon.MetaClass)extensibleObject.MetaClass;
-				MetaAttribute metaAttribute = (MetaAttribute)metaClass.GetMetaMemberByPublicName("Stereotype");
+				PdCommon.MetaAttribute metaAttribute = (PdCommon.MetaAttribute)metaClass.GetMetaMemberByPublicName("Stereotype");
 				if (metaAttribute.HasListOfValues)
 				{
 					foreach (string strValue in metaAttribute.GetListOfValues(extensibleObject).Split(new char[] { '\n', '\r' }, StringSplitOptions.RemoveEmptyEntries))

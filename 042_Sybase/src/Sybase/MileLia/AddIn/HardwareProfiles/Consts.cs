@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace Sybase.MileLia.AddIn.HardwareProfiles
 {
-    public class Consts
+    public class Consts : ReferenceArchitecture.Common.Consts
     {
         public static readonly string PDHardwareProfileExtensionCode = "HP_LIBRARY";
 

@@ -75,6 +75,54 @@ namespace Sybase.MileLia.AddIn.HardwareProfiles.Core
         public string OperatingSystem { get; set; }        
 
         /// <summary>
+        /// Reads the profile from its object: the name, then the extended attributes of the
+        /// hardware profile extension; sizes are stored in the units of PDMeta.
+        /// </summary>
+        public void ImportFrom(PdCommon.BaseObject pdObject)
+        {
+            var helper = new PDImportExportHelper(pdObject, Consts.PDHardwareProfileExtensionCode);
+            PDProfile = pdObject;
+            Name = pdObject.GetAttributeText(ReferenceArchitecture.Common.Consts.PDNameAttribute);
+            Vendor = helper.GetPdExtendedAttributeText(PDMeta.VendorAttribute);
+            Benchmark = helper.GetPdExtendedAttributeDouble(PDMeta.BenchmarkAttribute);
+            BenchmarkType = helper.GetPdExtendedAttributeText(PDMeta.BenchmarkTypeAttribute);
+            Cost = helper.GetPdExtendedAttributeInteger(PDMeta.CostAttribute);
+            Currency = helper.GetPdExtendedAttributeText(PDMeta.CurrencyAttribute);
+            CpuCharacteristics = helper.GetPdExtendedAttributeText(PDMeta.CpuCharacteristicsAttribute);
+            CpuName = helper.GetPdExtendedAttributeText(PDMeta.CpuNameAttribute);
+            CpuFrequency = helper.GetPdExtendedAttributeInteger(PDMeta.CpuFrequencyAttribute);
+            CoresPerCpu = helper.GetPdExtendedAttributeInteger(PDMeta.CoresPerCpuAttribute);
+            ActiveCpuCount = helper.GetPdExtendedAttributeInteger(PDMeta.ActiveCpuCountAttribute);
+            ActiveMemorySize = new VolumeSize(helper.GetPdExtendedAttributeDouble(PDMeta.ActiveMemorySizeAttribute), PDMeta.ActiveMemorySizeAttributeUnit);
+            ActiveStorageSize = new VolumeSize(helper.GetPdExtendedAttributeDouble(PDMeta.ActiveStorageSizeAttribute), PDMeta.ActiveStorageSizeAttributeUnit);
+            FileSystem = helper.GetPdExtendedAttributeText(PDMeta.FileSystemAttribute);
+            OperatingSystem = helper.GetPdExtendedAttributeText(PDMeta.OperatingSystemAttribute);
+        }
+
+        /// <summary>
+        /// Writes the profile to its object, the reverse of ImportFrom (the currency is the library's).
+        /// </summary>
+        public void ExportTo(PdCommon.BaseObject pdObject)
+        {
+            var helper = new PDImportExportHelper(pdObject, Consts.PDHardwareProfileExtensionCode);
+            PDProfile = pdObject;
+            pdObject.SetAttributeText(ReferenceArchitecture.Common.Consts.PDNameAttribute, Name);
+            helper.SetPdExtendedAttributeText(PDMeta.VendorAttribute, Vendor);
+            helper.SetPdExtendedAttributeDouble(PDMeta.BenchmarkAttribute, Benchmark);
+            helper.SetPdExtendedAttributeText(PDMeta.BenchmarkTypeAttribute, BenchmarkType);
+            helper.SetPdExtendedAttributeInteger(PDMeta.CostAttribute, Cost);
+            helper.SetPdExtendedAttributeText(PDMeta.CpuCharacteristicsAttribute, CpuCharacteristics);
+            helper.SetPdExtendedAttributeText(PDMeta.CpuNameAttribute, CpuName);
+            helper.SetPdExtendedAttributeInteger(PDMeta.CpuFrequencyAttribute, CpuFrequency);
+            helper.SetPdExtendedAttributeInteger(PDMeta.CoresPerCpuAttribute, CoresPerCpu);
+            helper.SetPdExtendedAttributeInteger(PDMeta.ActiveCpuCountAttribute, ActiveCpuCount);
+            helper.SetPdExtendedAttributeDouble(PDMeta.ActiveMemorySizeAttribute, ActiveMemorySize.VolumeIn(PDMeta.ActiveMemorySizeAttributeUnit));
+            helper.SetPdExtendedAttributeDouble(PDMeta.ActiveStorageSizeAttribute, ActiveStorageSize.VolumeIn(PDMeta.ActiveStorageSizeAttributeUnit));
+            helper.SetPdExtendedAttributeText(PDMeta.FileSystemAttribute, FileSystem);
+            helper.SetPdExtendedAttributeText(PDMeta.OperatingSystemAttribute, OperatingSystem);
+        }
+
+        /// <summary>
         /// Names used to find profile objects and their extended attributes in the model; they must
         /// match the extension definition exactly.
         /// </summary>
@@ -102,6 +150,14 @@ namespace Sybase.MileLia.AddIn.HardwareProfiles.Core
             public static readonly string OperatingSystemAttribute = "Operating System";
             public static readonly string VendorAttribute = "Vendor";
             public static readonly string CurrencyAttribute = "Currency";
+
+            /// <summary>
+            /// Creates an empty profile object (kind and stereotype above) in the folder.
+            /// </summary>
+            public static PdCommon.BaseObject CreateNew(PdCommon.BaseFolder pdFolder)
+            {
+                return PDImportExportHelper.CreatePdObject(pdFolder, Kind, Stereotype);
+            }
         }
     }
 }

@@ -51,6 +51,18 @@ namespace Sybase.MileLia.AddIn.HardwareProfiles.Core
             set;
         }
 
+        /// <summary>
+        /// Reads the baseline from its object: name, comment and the concurrency range.
+        /// </summary>
+        public void ImportFrom(PdCommon.BaseObject pdObject)
+        {
+            var helper = new PDImportExportHelper(pdObject);
+            Name = pdObject.GetAttributeText(Consts.PDNameAttribute);
+            Comment = pdObject.GetAttributeText("Comment");
+            MinConcurrency = helper.GetPdExtendedAttributeInteger(PDMeta.MinimumConcurrencyAttribute);
+            MaxConcurrency = helper.GetPdExtendedAttributeInteger(PDMeta.MaximumConcurrencyAttribute);
+        }
+
         internal class PDMeta
         {
             /// <summary>

@@ -4,9 +4,7 @@ using System.Collections.ObjectModel;
 using System.IO;
 using System.Text;
 using Consts = Sybase.MileLia.AddIn.ReferenceArchitecture.Common.Consts;
-using Converters = Sybase.MileLia.AddIn.ReferenceArchitecture.Common.Converters;
 using HardwareProfile = Sybase.MileLia.AddIn.HardwareProfiles.Core.HardwareProfile;
-using PdCommon = Sybase.MileLia.AddIn.ReferenceArchitecture.Common.PdCommon;
 using VolumeSize = Sybase.MileLia.AddIn.ReferenceArchitecture.Common.VolumeSize;
 
 namespace Sybase.MileLia.AddIn.HardwareProfiles.Import

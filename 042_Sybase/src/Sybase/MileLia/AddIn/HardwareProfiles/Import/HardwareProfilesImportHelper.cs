@@ -1,5 +1,3 @@
-using Sybase.MileLia.AddIn.HardwareProfiles.Properties;
-using PdCommon = Sybase.MileLia.AddIn.ReferenceArchitecture.Common.PdCommon;
 
 namespace Sybase.MileLia.AddIn.HardwareProfiles.Import
 {

@@ -1,0 +1,9 @@
+using System;
+
+namespace Sybase.Modeling.NMap.Runtime
+{
+    [AttributeUsage(AttributeTargets.Property)]
+    public class OnDemandAttribute : Attribute
+    {
+    }
+}

@@ -1,0 +1,52 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using PdCommon;
+using Sybase.Modeling.NMap.Runtime;
+using Xunit;
+using PdAdapter = Sybase.Modeling.NMap.Pmd.DomainAdapter;
+
+public class PmdAdapterTests
+{
+    static string Data(string file)
+    {
+        return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", file);
+    }
+
+    static IEnumerable<IModelElement> Elements(IModelReader reader, IModelElement parent, string concept)
+    {
+        return reader.GetElements(new ModelElementContainer(parent, null), concept);
+    }
+
+    [Fact]
+    public void MappingWritesHostModelAndReadsItBack()
+    {
+        string file = Path.Combine(Path.GetTempPath(), "books.pdm");
+        using (var generator = new Generator(Data("books.nmap")))
+        {
+            IDomainAdapter xsd = DomainAdapterRegistry.Instance.CreateAdapter("xsd");
+            xsd.Initialize(Data("library.xsd"), generator, null);
+            IModelReader source = xsd.CreateModelReader(Data("library.xml"), true);
+
+            // no COM server here: the program hands the adapter the host
+            var pd = (PdAdapter)DomainAdapterRegistry.Instance.CreateAdapter("pd");
+            pd.Application = new ApplicationClass();
+            pd.Initialize("PdPDM", generator, new Dictionary<string, object>());
+            IModelWriter writer = pd.CreateModelWriter(file, name => name == "DefaultDiagram" ? "None" : null);
+            foreach (IModelWriter w in generator.ProcessModel(source, new[] { writer }))
+                w.Dispose();
+
+            IModelReader reader = pd.CreateModelReader(file, true);
+            List<IModelElement> tables = Elements(reader, reader.RootElement, "Table").ToList();
+            Assert.Equal(new[] { "Compilers", "Engines" }, tables.Select(t => t.GetProperty("Name")));
+            Assert.Equal("Grace", tables[0].GetProperty("Comment"));
+            Assert.Equal(120, tables[0].GetProperty("Pages+"));
+
+            IModelElement diagram = Elements(reader, reader.RootElement, "PhysicalDiagram").Single();
+            List<IModelElement> symbols = Elements(reader, diagram, "TableSymbol").ToList();
+            Assert.Equal(tables, symbols.Select(s => s.GetProperty("Object")));
+            reader.Dispose();
+        }
+    }
+}
