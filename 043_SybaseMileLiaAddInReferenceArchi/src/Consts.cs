@@ -9,6 +9,16 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ
         /// defines.
         /// </summary>
         public static readonly short PDAvailableMode = 1;
+        public static readonly string PDNameAttribute = "Name";
+        public static readonly string PDStereotypeAttribute = "Stereotype";
+        public static readonly string PDPackagesCollection = "Packages";
+        public static readonly string PDTablesCollection = "Tables";
+
+        /// <summary>
+        /// Property names a query type reports in its change notifications.
+        /// </summary>
+        public static readonly string PropertyName = "Name";
+        public static readonly string PropertyConcurrency = "Concurrency";
         public static readonly string PDLibraryNamedPath = "_LIBRARY";
         public static readonly string PDIqRefernceArchitectureExtensionCode = "ADAPTIVE_IQ_RA";
         public static readonly string PDIqDbmsFamily = "ADAPTIVE IQ";

@@ -9,6 +9,7 @@ using Sybase.MileLia.BusinessObjects.AddIn.Resource;
 using Sybase.MileLia.Shell.AddIn;
 using Sybase.MileLia.Shell.AddIn.Launcher;
 using Window = System.Windows.Window;
+using BaseObject = PdCommon.BaseObject;
 
 
 

@@ -11,6 +11,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using System.IO;
+using Object = System.Object;
 
 namespace Sybase.MileLia.BusinessObjects.AddIn.Launcher
 {
@@ -1514,7 +1515,7 @@ namespace Sybase.MileLia.BusinessObjects.AddIn.Launcher
             if (t != null)
             {
                 //restrict the set of key. There is no usage other than to recover a unique code...
-                if (PD2BOGenerationOptions.UsingPKForDImension == GenerateBusinessObjectsData.eUsingPKForDimension.ForceAsMain)
+                if (PD2BOGenerationOptions.UsingPKForDImension == GenerateBusinessObjectsData.eUsingPKForDimension.Force)
                 {
                     PdPDM.Key pk = t.PrimaryKey as PdPDM.Key;
                     if (pk != null)

@@ -7,6 +7,7 @@ using System.Windows.Input;
 using Syncfusion.Windows.Chart;
 using Sybase.MileLia.AddIn.ReferenceArchitecture.Common;
 using PrimitiveResource = Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Resource.Resources;
+using RelayParameterCommand = Sybase.MileLia.Shell.AddIn.RelayParameterCommand;
 
 namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Chart
 {

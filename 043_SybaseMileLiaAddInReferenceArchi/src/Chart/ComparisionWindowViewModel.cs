@@ -8,6 +8,7 @@ using System.Windows.Input;
 using System.Windows;
 using Sybase.MileLia.AddIn.ReferenceArchitecture.Common;
 using Microsoft.Win32;
+using RelayParameterCommand = Sybase.MileLia.Shell.AddIn.RelayParameterCommand;
 
 namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Chart
 {

@@ -1,6 +1,7 @@
 using System;
 using PdCommon;
 using PdPDM;
+using BaseObject = PdCommon.BaseObject;
 using Sybase.MileLia.AddIn.ReferenceArchitecture.Common;
 
 namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core

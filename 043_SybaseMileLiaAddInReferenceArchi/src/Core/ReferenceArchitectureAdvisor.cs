@@ -5,6 +5,7 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core
 
     using PdCommon;
     using PdPDM;
+    using BaseObject = PdCommon.BaseObject;
     using Common;
 
     using Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Resource;

@@ -5,6 +5,7 @@ using System.ComponentModel;
 
 using PdCommon;
 using PdPDM;
+using BaseObject = PdCommon.BaseObject;
 
 using Sybase.MileLia.AddIn.HardwareProfiles.Core;
 using Sybase.MileLia.AddIn.HardwareProfiles.View;

@@ -11,12 +11,13 @@ using System.Security.Cryptography;
 
 using PdCommon;
 using PdPDM;
+using BaseObject = PdCommon.BaseObject;
 using PdEAM;
 using Utils;
 
 using Sybase.MileLia.AddIn.HardwareProfiles.Core;
 using Sybase.MileLia.AddIn.HardwareProfiles.View;
-using Sybase.MileLia.AddIn.ReferenceArchitecture.Common.Launcher;
+using Sybase.MileLia.Shell.AddIn.Launcher;
 
 using Sybase.MileLia.AddIn.ReferenceArchitecture.Common;
 using Sybase.MileLia.AddIn.ReferenceArchitecture.IQ;
@@ -28,6 +29,7 @@ using System.Runtime.CompilerServices;
 
 using EAMModel = PdEAM.Model;
 using EAMPackage = PdEAM.Package;
+using BasePackage = PdCommon.BasePackage;
 
 
 /// <summary>

@@ -1,6 +1,6 @@
 using System.Windows;
 
-using Sybase.MileLia.AddIn.ReferenceArchitecture.Common.Launcher;
+using Sybase.MileLia.Shell.AddIn.Launcher;
 using Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core;
 using Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Resource;
 using Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.GUI;

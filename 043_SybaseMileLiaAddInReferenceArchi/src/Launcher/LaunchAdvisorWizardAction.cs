@@ -1,6 +1,6 @@
 using System;
 using PdCommon;
-using Sybase.MileLia.AddIn.ReferenceArchitecture.Common.Launcher;
+using Sybase.MileLia.Shell.AddIn.Launcher;
 using Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core;
 using Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Wizard;
 

@@ -1,4 +1,4 @@
-using Sybase.MileLia.AddIn.ReferenceArchitecture.Common.Launcher;
+using Sybase.MileLia.Shell.AddIn.Launcher;
 using PdCommon;
 using Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core;
 

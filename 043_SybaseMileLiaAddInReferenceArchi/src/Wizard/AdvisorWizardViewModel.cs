@@ -11,11 +11,9 @@ using System.Text;
 using Microsoft.Win32;
 using Syncfusion.Windows.Tools.Controls;
 using Syncfusion.Windows.Shared;
-using PdCommon = Sybase.MileLia.PdCommon;
-using PdPDM = Sybase.MileLia.PdPDM;
-using PdWSP = Sybase.MileLia.PdWSP;
 using Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core;
 using Sybase.MileLia.AddIn.ReferenceArchitecture.Common;
+using RelayParameterCommand = Sybase.MileLia.Shell.AddIn.RelayParameterCommand;
 
 namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Wizard
 {

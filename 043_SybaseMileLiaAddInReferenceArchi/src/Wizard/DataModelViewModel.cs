@@ -6,6 +6,7 @@ using System.Windows.Input;
 
 using PdCommon;
 using PdPDM;
+using BaseObject = PdCommon.BaseObject;
 
 using Sybase.MileLia.AddIn.ReferenceArchitecture.Common;
 

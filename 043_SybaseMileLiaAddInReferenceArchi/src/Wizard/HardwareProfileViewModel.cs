@@ -2,6 +2,7 @@ using System;
 
 using PdCommon;
 using PdPDM;
+using BaseObject = PdCommon.BaseObject;
 
 using Sybase.MileLia.AddIn.ReferenceArchitecture.Common;
 using Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core.Metadata;

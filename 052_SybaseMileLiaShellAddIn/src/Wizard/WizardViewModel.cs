@@ -2,6 +2,7 @@ using PdCommon;
 using Sybase.Core.Windows;
 using Sybase.MileLia.Shell.AddIn.Resource;
 using Syncfusion.Windows.Tools.Controls;
+using System;
 using System.ComponentModel;
 using System.Threading;
 using System.Threading.Tasks;

@@ -1,4 +1,3 @@
-using Sybase.MileLia.SolutionManager.AddIn.Core.Changables;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -8,6 +8,9 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core {
 	using System.Xml.Linq;
 	using PdBPM;
 	using PdCommon;
+	using BaseObject = PdCommon.BaseObject;
+	using ObjectBag = PdCommon.ObjectBag;
+	using ARect = PdCommon.ARect;
 
 	public class ChangeBuilder {
 		private const string ChangeIdFormat = "{0}_{1}"; // Type_ID

@@ -9,6 +9,7 @@ using System.Globalization;
 using System.Threading;
 using PdCommon;
 using PdBPM;
+using BaseObject = PdCommon.BaseObject;
 using System.IO;
 
 namespace Sybase.MileLia.SolutionManager.AddIn.Core

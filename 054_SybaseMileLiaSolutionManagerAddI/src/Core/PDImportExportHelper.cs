@@ -1,10 +1,8 @@
 using PdCommon;
 using System;
 using System.Globalization;
-using Sybase.MileLia.Shell.AddIns;
 using System.Windows.Forms;
 using Extension = Sybase.MileLia.SolutionManager.AddIn.Core;
-using Sybase.MileLia.Resources;
 
 namespace Sybase.MileLia.SolutionManager.AddIn.Core
 {

@@ -7,6 +7,7 @@ using System.Threading.Tasks;
 
 using PdCommon;
 using PdBPM;
+using BaseObject = PdCommon.BaseObject;
 
 using Sybase.MileLia.Shell.AddIn.Wizard;
 using Sybase.MileLia.SolutionManager.AddIn.Core;

@@ -1,12 +1,8 @@
 using System.Windows;
 using Sybase.MileLia.Shell.AddIn.Wizard;
 using Sybase.MileLia.SolutionManager.AddIn.Core.Rest;
-using Sybase.MileLia.SolutionManager.AddIn.Core.Nql;
-using Sybase.MileLia.SolutionManager.AddIn.Core.Entity;
 using Sybase.MileLia.SolutionManager.AddIn.Core;
 using PdCommon;
-using Sybase.MileLia.SolutionManager.AddIn.Core.Masterdata;
-using Syncfusion.Windows.Controls;
 using Sybase.MileLia.SolutionManager.AddIn.Resource;
 
 namespace Sybase.MileLia.SolutionManager.AddIn.Wizard

@@ -146,7 +146,7 @@ namespace PdPDM
     }
 
     [Guid("380BAA45-0042-11D2-BD28-00A02478ECC9")]
-    public interface Reference : C.NamedObject, BaseObject
+    public interface Reference : C.NamedLinkObject, BaseObject
     {
         C.BaseObject ParentTable { get; set; }
         C.BaseObject ChildTable { get; set; }
@@ -165,7 +165,7 @@ namespace PdPDM
     }
 
     [Guid("380BAA4A-0042-11D2-BD28-00A02478ECC9")]
-    public interface ViewReference : C.NamedObject, BaseObject
+    public interface ViewReference : C.NamedLinkObject, BaseObject
     {
         string JoinExpression { get; set; }
         C.ObjectCol Joins { get; }

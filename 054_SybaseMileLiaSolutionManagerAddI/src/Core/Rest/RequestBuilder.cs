@@ -57,10 +57,10 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core.Rest
                     WebRequest request = RestRequestHelper.BuildRequest(
                         uri: uri,
                         method: "GET",
-                        credential: _credential,
+                        credentials: _credential,
                         cookies: _cookies,
                         timeout: DefaultTimeOut,
-                        allowAutoRedirect: true);
+                        allowRedirect: true);
 
                     // Return the response.                
                     string response = RestRequestHelper.GetResponse(request, _cookies);
@@ -80,10 +80,10 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core.Rest
                         request = RestRequestHelper.BuildRequest(
                             uri: uri,
                             method: "POST",
-                            credential: _credential,
+                            credentials: _credential,
                             cookies: _cookies,
                             timeout: DefaultTimeOut,
-                            allowAutoRedirect: true);
+                            allowRedirect: true);
 
                         // Return the response.                
                         response = RestRequestHelper.GetResponse(request, _cookies);
@@ -270,10 +270,10 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core.Rest
             WebRequest request = RestRequestHelper.BuildRequest(
                 uri: uri,
                 method: "GET",
-                credential: _credential,
+                credentials: _credential,
                 cookies: _cookies,
                 timeout: DefaultTimeOut,
-                allowAutoRedirect: false);
+                allowRedirect: false);
 
 
             return new ReadRequest(request, this, _cookies);
@@ -291,10 +291,10 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core.Rest
             WebRequest request = RestRequestHelper.BuildRequest(
                 uri: uri,
                 method: "GET",
-                credential: _credential,
+                credentials: _credential,
                 cookies: _cookies,
                 timeout: DefaultTimeOut,
-                allowAutoRedirect: false);
+                allowRedirect: false);
 
 
             return new ReadJsonRequest(request, this, _cookies);
@@ -334,11 +334,11 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core.Rest
             WebRequest request = RestRequestHelper.BuildRequest(
                 uri: uri,
                 method: "POST",
-                credential: _credential,
+                credentials: _credential,
                 cookies: _cookies,
                 timeout: DefaultTimeOut,
-                allowAutoRedirect: false,
-                body: content);
+                allowRedirect: false,
+                content: content);
 
             return new LockRequest(request, this, _cookies);
         }
@@ -370,11 +370,11 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core.Rest
             WebRequest request = RestRequestHelper.BuildRequest(
                 uri: uri,
                 method: "POST",
-                credential: _credential,
+                credentials: _credential,
                 cookies: _cookies,
                 timeout: DefaultTimeOut,
-                allowAutoRedirect: false,
-                body: content);
+                allowRedirect: false,
+                content: content);
 
             return new SaveRequest(request, this, _cookies);
         }
@@ -406,11 +406,11 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core.Rest
             WebRequest request = RestRequestHelper.BuildRequest(
                 uri: uri,
                 method: "POST",
-                credential: _credential,
+                credentials: _credential,
                 cookies: _cookies,
                 timeout: DefaultTimeOut,
-                allowAutoRedirect: false,
-                body: content);
+                allowRedirect: false,
+                content: content);
 
             return new ClosureRequest(request, this, _cookies);
         }
@@ -442,11 +442,11 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core.Rest
             WebRequest request = RestRequestHelper.BuildRequest(
                 uri: uri,
                 method: "POST",
-                credential: _credential,
+                credentials: _credential,
                 cookies: _cookies,
                 timeout: DefaultTimeOut,
-                allowAutoRedirect: false,
-                body: content);
+                allowRedirect: false,
+                content: content);
 
             return new PublishRequest(request, this, _cookies);
         }
@@ -478,11 +478,11 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core.Rest
             WebRequest request = RestRequestHelper.BuildRequest(
                 uri: uri,
                 method: "POST",
-                credential: _credential,
+                credentials: _credential,
                 cookies: _cookies,
                 timeout: DefaultTimeOut,
-                allowAutoRedirect: false,
-                body: content);
+                allowRedirect: false,
+                content: content);
 
             return new RevertRequest(request, this, _cookies);
         }

@@ -1,0 +1,165 @@
+// Stands in for the remote process repository's REST pages on loopback: <base>/context.asp (working package lookup and
+// creation, begin-edit, before-publish, publish-changes, revert), <base>/read.asp (an object's XML by id) and
+// <base>/store.asp (element-change groups applied to the stored objects). The first request of a session authenticates
+// with Basic credentials and gets a session cookie, and every later page names a working package it got; objects are kept as XML by their bsc:ID, and every request is kept.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using System.Xml.Linq;
+
+namespace SolutionManagerServer
+{
+    public sealed class RepositoryServer : IDisposable
+    {
+        static readonly XNamespace Bsc = "http://sap.com/cpl/commonprocesslayer", Smc = "http://www.sap.com/slm/solutioncomposer";
+        readonly HttpListener listener = new HttpListener();
+        readonly string user, password;
+        readonly Dictionary<string, XElement> objects = new Dictionary<string, XElement>();
+        readonly HashSet<string> sessions = new HashSet<string>(), packages = new HashSet<string>();
+        readonly Thread thread;
+
+        /// <summary>Locked object ids.</summary>
+        public readonly HashSet<string> Locked = new HashSet<string>();
+
+        /// <summary>Every request as "page[/do] body".</summary>
+        public readonly List<string> Requests = new List<string>();
+
+        public int Port { get; }
+
+        public RepositoryServer(string user, string password, params XElement[] seed)
+        {
+            this.user = user;
+            this.password = password;
+            foreach (var o in seed) objects[(string)o.Attribute(Bsc + "ID")] = o;
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            Port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            listener.Prefixes.Add("http://127.0.0.1:" + Port + "/");
+            listener.AuthenticationSchemeSelectorDelegate = r => r.Cookies["session"] != null && sessions.Contains(r.Cookies["session"].Value)
+                ? AuthenticationSchemes.Anonymous : AuthenticationSchemes.Basic;
+            listener.Start();
+            thread = new Thread(Serve) { IsBackground = true };
+            thread.Start();
+        }
+
+        /// <summary>The stored XML of an object, or null.</summary>
+        public XElement Read(string id)
+        {
+            lock (objects) return objects.TryGetValue(id, out var o) ? new XElement(o) : null;
+        }
+
+        void Serve()
+        {
+            while (listener.IsListening)
+            {
+                HttpListenerContext c;
+                try { c = listener.GetContext(); } catch (Exception) { return; }
+                try { Answer(c); } catch (Exception e) { Send(c, 500, e.Message); }
+            }
+        }
+
+        void Answer(HttpListenerContext c)
+        {
+            if (c.User?.Identity is HttpListenerBasicIdentity id)
+            {
+                if (id.Name != user || id.Password != password) { Send(c, 401, "bad credentials"); return; }
+                var session = Guid.NewGuid().ToString("N");
+                lock (sessions) sessions.Add(session);
+                c.Response.Cookies.Add(new Cookie("session", session, "/"));
+            }
+            string page = c.Request.Url.Segments.Last(), act = c.Request.QueryString["do"], body;
+            using (var r = new StreamReader(c.Request.InputStream, Encoding.UTF8)) body = r.ReadToEnd();
+            lock (Requests) Requests.Add(page + (act != null ? "/" + act : "") + " " + body);
+            XElement doc = body.Length > 0 ? XElement.Parse(body) : null;
+            IEnumerable<string> Ids() => doc.Elements().Select(e => (string)e.Attribute(Bsc + "ID"));
+            string package = c.Request.QueryString["packageID"];
+            lock (objects)
+                switch (page + "/" + act)
+                {
+                    case "context.asp/":
+                    case "context.asp/create-working-package":
+                        packages.Add("WP_" + package);
+                        Send(c, 200, new XElement("context", new XElement("working-package", new XAttribute("ID", "WP_" + package))));
+                        break;
+                    case var _ when !packages.Contains(package):
+                        Send(c, 404, "no working package " + package);
+                        break;
+                    case "context.asp/begin-edit":
+                        foreach (var i in Ids()) Locked.Add(i);
+                        Send(c, 200, new XElement("begin-edit-response", new XAttribute("status", "OK")));
+                        break;
+                    case "context.asp/before-publish":
+                        Send(c, 200, new XElement(Smc + "closure-response", new XAttribute(XNamespace.Xmlns + "bsc", Bsc),
+                            Ids().Where(Locked.Contains).Select(i => new XElement(Bsc + (objects.TryGetValue(i, out var o) ? o.Name.LocalName : "Object"), new XAttribute(Bsc + "ID", i)))));
+                        break;
+                    case "context.asp/publish-changes":
+                    case "context.asp/revert":
+                        foreach (var i in Ids()) Locked.Remove(i);
+                        Send(c, 200, new XElement(Smc + (act == "revert" ? "revert-response" : "publish-response"), new XAttribute("status", "OK")));
+                        break;
+                    case "read.asp/":
+                        var read = c.Request.QueryString["id"];
+                        if (objects.TryGetValue(read, out var found)) Send(c, 200, found); else Send(c, 404, "no object " + read);
+                        break;
+                    case "store.asp/":
+                        foreach (var change in doc.Elements("element-change")) Apply((string)change.Attribute("changetype"), change.Elements().First());
+                        Send(c, 200, new XElement(Smc + "save-response", new XAttribute("status", "OK")));
+                        break;
+                    default:
+                        Send(c, 404, "unknown page " + page);
+                        break;
+                }
+        }
+
+        XElement Find(string id) => objects.TryGetValue(id, out var o) ? o
+            : objects.Values.SelectMany(x => x.Descendants()).FirstOrDefault(x => (string)x.Attribute(Bsc + "ID") == id);
+
+        void Apply(string type, XElement e)
+        {
+            string id = (string)e.Attribute(Bsc + "ID");
+            if (type == "delete")
+            {
+                objects.Remove(id);
+                foreach (var r in objects.Values.SelectMany(x => x.Descendants()).Where(x => (string)x.Attribute(Bsc + "ID") == id).ToList()) r.Remove();
+                return;
+            }
+            if (type == "add")
+            {
+                objects[id] = new XElement(e);
+                var parent = Find((string)e.Attribute(Bsc + "ParentID") ?? "");
+                if (parent != null && !parent.Elements().Any(x => (string)x.Attribute(Bsc + "ID") == id)) parent.Add(new XElement(e.Name, new XAttribute(Bsc + "ID", id)));
+                return;
+            }
+            var target = Find(id) ?? throw new InvalidOperationException("no object " + id);
+            foreach (var a in e.Attributes()) target.SetAttributeValue(a.Name, a.Value);
+            foreach (var child in e.Elements())
+            {
+                var childId = (string)child.Attribute(Bsc + "ID");
+                if (childId == null) { target.Element(child.Name)?.Remove(); target.Add(new XElement(child)); }
+                else if (!target.Elements().Any(x => (string)x.Attribute(Bsc + "ID") == childId)) target.Add(new XElement(child.Name, new XAttribute(Bsc + "ID", childId)));
+            }
+        }
+
+        static void Send(HttpListenerContext c, int status, object content)
+        {
+            var bytes = Encoding.UTF8.GetBytes(content.ToString());
+            c.Response.StatusCode = status;
+            c.Response.ContentType = "text/xml; charset=utf-8";
+            c.Response.ContentLength64 = bytes.Length;
+            c.Response.OutputStream.Write(bytes, 0, bytes.Length);
+            c.Response.Close();
+        }
+
+        public void Dispose()
+        {
+            listener.Close();
+            thread.Join(5000);
+        }
+    }
+}

@@ -1,0 +1,100 @@
+using System;
+using System.Linq;
+using System.Xml.Linq;
+using PdCommon;
+using SolutionManagerServer;
+using Sybase.MileLia.SolutionManager.AddIn.Core;
+using Sybase.MileLia.SolutionManager.AddIn.Core.Rest;
+using Sybase.MileLia.SolutionManager.AddIn.Launcher;
+using Xunit;
+
+public class SolutionManagerTests
+{
+    static readonly XNamespace Bsc = "http://sap.com/cpl/commonprocesslayer";
+    const int ProcessKind = unchecked((int)0xD26E3D74);
+
+    /// <summary>A business process model of the solution-manager language: a scenario BS1 with a process BP1.</summary>
+    internal static BaseModel Model(ApplicationClass app)
+    {
+        var model = (BaseModel)PDHelper.CreateEmptySolutionManagerBpm(app, "SolutionManager7.1");
+        var xem = (ExtendedModelDefinition)model.ExtendedModelDefinitions.CreateNew(0x186C8AC3);
+        xem.Code = "SolutionManager7.1";
+        foreach (int kind in new[] { 0x3D3C409D, ProcessKind })
+        {
+            var id = (ExtendedAttributeTargetItem)xem.AddMetaExtension(kind, 0x585CBB0D);
+            id.Name = "ID";
+            id.DataType = (short)ExtendedAttributeDataType.EAT_STRING;
+        }
+        var scenario = Add(model, 0x3D3C409D, "Business Scenario", "Sales", "BS1");
+        Add(scenario, ProcessKind, "Business Process", "Order to cash", "BP1");
+        return model;
+    }
+
+    internal static NamedObject Add(BaseObject parent, int kind, string stereotype, string name, string id)
+    {
+        var o = (NamedObject)PDImportExportHelper.CreatePdObject(parent, kind, stereotype);
+        o.SetNameAndCode(name, name);
+        o.SetExtendedAttributeText("SolutionManager7.1.ID", id);
+        return o;
+    }
+
+    internal static BaseObject Process(BaseModel model) => model.Packages.Cast<BaseFolder>().Single().GetCollection("Processes").Cast<BaseObject>().Single();
+
+    [Fact]
+    public void TheLauncherOffersExportAndImportOnSolutionManagerModels()
+    {
+        var app = new ApplicationClass();
+        var launcher = new AddInLauncher();
+        launcher.Initialize(app);
+        var model = Model(app);
+
+        string menu = launcher.ProvideMenuItems("Object", model);
+        Assert.Equal(new[] { "GenerateSolutionManager", "ReverseSolutionManager" },
+            XElement.Parse(menu).Elements("Command").Select(c => (string)c.Attribute("Name")));
+        Assert.Equal("", launcher.ProvideMenuItems("Object", app.CreateModel(0x3D3C409C)));
+
+        // the import wizard's window is WPF, which is not here: the command gets as far as creating it
+        var e = Assert.ThrowsAny<Exception>(() => launcher.DoCommand("Object", model, "ReverseSolutionManager"));
+        Assert.Contains("PresentationFramework", e.Message);
+    }
+
+    [Fact]
+    public void AnAddedStepIsPublishedAndReadBack()
+    {
+        var bp1 = new XElement(Bsc + "BusinessProcess", new XAttribute(Bsc + "ID", "BP1"), new XElement(Bsc + "Title", "Order to cash"),
+            new XElement(Bsc + "ProcessSteps", new XAttribute(Bsc + "ID", "ProcStps_BP1")));
+        using (var server = new RepositoryServer("alice", "secret", bp1))
+        {
+            var builder = new RequestBuilder("127.0.0.1", server.Port.ToString(), "alice", "secret", "CTX");
+            var app = new ApplicationClass();
+            var archive = Model(app);
+            var current = Model(app);
+            Add(Process(current), ProcessKind, "Process Step", "Approve order", "PS1");
+
+            var changes = new ChangeBuilder().BuildChanges(current, archive);
+            Assert.True(new ExportHelper(builder).Export(changes, (message, progress, disableCancel) => false));
+
+            Assert.Equal(new[] { "context.asp", "context.asp/begin-edit", "store.asp", "store.asp", "context.asp/before-publish", "context.asp/publish-changes" },
+                server.Requests.Select(r => r.Split(' ')[0]));
+            Assert.Empty(server.Locked);
+            Assert.Equal("PS1", (string)server.Read("BP1").Element(Bsc + "ProcessSteps").Element(Bsc + "ProcessStep").Attribute(Bsc + "ID"));
+
+            Assert.True(builder.TryGetReadResponseContent("PS1", out string xml));
+            var target = Process(Model(app));
+            Assert.True(new ImportHelper(builder, "PRJ").ImportOneProcessStep(target, XElement.Parse(xml), false));
+            var step = (NamedObject)target.GetCollection("Processes").Cast<BaseObject>().Single();
+            Assert.Equal("Approve order", step.Name);
+            Assert.Equal("PS1", step.GetExtendedAttributeText("SolutionManager7.1.ID"));
+        }
+    }
+
+    [Fact]
+    public void AWrongPasswordGetsNoWorkingPackage()
+    {
+        using (var server = new RepositoryServer("alice", "secret"))
+        {
+            var e = Assert.Throws<System.Net.WebException>(() => new RequestBuilder("127.0.0.1", server.Port.ToString(), "alice", "guess", "CTX"));
+            Assert.Equal(System.Net.HttpStatusCode.Unauthorized, ((System.Net.HttpWebResponse)e.Response).StatusCode);
+        }
+    }
+}
