@@ -297,7 +297,8 @@ namespace Sybase.Modeling.NMap.Garmeno
 
         public Version Version
         {
-            get { throw new NotImplementedException(this.GetType().ToString() + " Version getter not implemented."); }
+            // The newest version of the combined metamodels.
+            get { return this.Select(m => m.Version).Max(); }
         }
 
         #endregion
@@ -348,12 +349,14 @@ namespace Sybase.Modeling.NMap.Garmeno
     {
       get 
       {
-        IModel metamodel = null;
+        IMetamodel metamodel = null;
         // Reads only the cached composite and never triggers loading, so this is null until
         // Metamodel has been accessed, and it uses the first metamodel only.
         if (this.compositeMetamodel != null)
-          metamodel = this.compositeMetamodel.FirstOrDefault() as IModel;
-        return metamodel != null ? metamodel.ModelType : null;
+          metamodel = this.compositeMetamodel.FirstOrDefault();
+        // The type whose models are instances of the metamodel (a metamodel file's own ModelType is Ecore's).
+        return metamodel != null ? GarmenoFacility.GetInstanceForExecutingAssembly().GetRegisteredModelTypes()
+          .FirstOrDefault(mt => Equals(mt.Metamodel.Urn, metamodel.Urn)) : null;
       }
     }
 

@@ -59,6 +59,16 @@ namespace Sybase.Core
             return other != null && other.GetType() == this.GetType() && other.text == this.text;
         }
 
+        public static bool operator ==(Urm left, Urm right)
+        {
+            return object.Equals(left, right);
+        }
+
+        public static bool operator !=(Urm left, Urm right)
+        {
+            return !object.Equals(left, right);
+        }
+
         public override int GetHashCode()
         {
             return this.text.GetHashCode();

@@ -18,6 +18,10 @@ namespace Sybase.Modeling.Garmeno
             this.data = data;
         }
 
+        public int Length { get { return data.Length; } }
+
+        public System.IO.Stream GetReaderStream() { return new System.IO.MemoryStream(data, false); }
+
         public byte[] ToArray()
         {
             return (byte[])data.Clone();

@@ -199,6 +199,11 @@ namespace Sybase.Modeling.Garmeno.Emf
             {
                 yield return mt;
             }
+            // Models of a metamodel loaded from a file are XMI files of its classes.
+            foreach (var metamodel in EmfSession.LoadedMetamodels)
+            {
+                yield return metamodel.InstanceModelType;
+            }
 		}
 
 		/// <summary>

@@ -1,13 +1,17 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using org.eclipse.emf.common.util;
 using org.eclipse.emf.ecore.resource;
 using org.eclipse.emf.ecore.resource.impl;
 using Sybase.Core;
 using Sybase.Modeling.Garmeno.ServiceProvider.Notifications;
 using Sybase.Modeling.Garmeno.ServiceProvider.Transactions;
+using EClass = org.eclipse.emf.ecore.EClass;
+using EcorePackage = org.eclipse.emf.ecore.EcorePackage;
 using EObject = org.eclipse.emf.ecore.EObject;
+using EReference = org.eclipse.emf.ecore.EReference;
 using EPackage = org.eclipse.emf.ecore.EPackage;
 using Resource = org.eclipse.emf.ecore.resource.Resource;
 
@@ -64,7 +68,38 @@ namespace Sybase.Modeling.Garmeno.Emf {
     /// <param name="modelType"></param>
     /// <returns></returns>
     public override EmfModel CreateModel(EmfModelType modelType) {
-      throw new NotImplementedException(GetType().ToString() + " CreateModel not implemented.");
+      InitForModelType(modelType);
+
+      // A new resource in this ResourceSet, named after the type's first extension so the type's
+      // factory creates it, holding one root object.
+      string fileExtension = modelType.FileExtensions.FirstOrDefault() ?? string.Empty;
+      Resource resource = resourceSet.createResource(URI.createURI("model" + resourceSet.getResources().size() + "." + fileExtension.TrimStart('.')));
+      EClass rootClass = GetRootClass(modelType);
+      resource.getContents().add(rootClass.getEPackage().getEFactoryInstance().create(rootClass));
+
+      EmfModel retVal;
+      if (EmfFacility.Instance.EcoreModelType.Equals(modelType)) {
+        retVal = new ResourceBasedEcoreModel(resource, this, modelType);
+      } else {
+        retVal = new EmfModel(resource, this, modelType);
+      }
+
+      emfModels.Add(retVal);
+      return retVal;
+    }
+
+    /// <summary>
+    /// An Ecore model is a package; otherwise the root is the first concrete class of the
+    /// metamodel that no containment reference of another class holds.
+    /// </summary>
+    private static EClass GetRootClass(EmfModelType modelType) {
+      if (EmfFacility.Instance.EcoreModelType.Equals(modelType)) {
+        return EcorePackage.eINSTANCE.getEPackage();
+      }
+
+      var classes = modelType.Metamodel.Classes.OfType<Ecore.Class>().Select(c => c.EClass).ToList();
+      return classes.First(c => !c.isAbstract() && !c.isInterface()
+        && !classes.Any(o => o != c && o.getEAllContainments().toArray().Cast<EReference>().Any(r => r.getEReferenceType().isSuperTypeOf(c))));
     }
 
     /// <summary>
@@ -210,6 +245,13 @@ namespace Sybase.Modeling.Garmeno.Emf {
     }
 
     /// <summary>
+    /// The Ecore metamodels (packages with a namespace URI) in all live sessions.
+    /// </summary>
+    internal static IEnumerable<ResourceBasedEcoreModel> LoadedMetamodels {
+      get { return resourceSetToEmfSession.Values.SelectMany(s => s.emfModels.OfType<ResourceBasedEcoreModel>()).Where(m => m.RootElement != null && m.UniqueId != null).ToList(); }
+    }
+
+    /// <summary>
     /// Gets the Eclipse EMF ResourceSet that is wrapped by this Session.
     /// </summary>
     internal ResourceSet ResourceSet {
@@ -264,6 +306,14 @@ namespace Sybase.Modeling.Garmeno.Emf {
         // put replaces any factory already registered for that extension. The last model type
         // initialised on this ResourceSet therefore wins for a shared extension.
         registryMap.put(fileExtension, modelType.ResourceFactory);
+      }
+
+      // The metamodel's package joins the set's registry (an existing entry stays), so loading
+      // and creating elements find the model's classes by namespace URI.
+      var metamodel = modelType.Metamodel;
+      EPackage ePackage = metamodel is RuntimeEcoreModel ? ((RuntimeEcoreModel)metamodel).Package.EPackage : ((ResourceBasedEcoreModel)metamodel).Package.EPackage;
+      if (!resourceSet.getPackageRegistry().containsKey(ePackage.getNsURI())) {
+        resourceSet.getPackageRegistry().put(ePackage.getNsURI(), ePackage);
       }
 
       // Register the URI Map for the current model type

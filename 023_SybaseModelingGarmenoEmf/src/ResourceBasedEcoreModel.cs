@@ -46,7 +46,8 @@ namespace Sybase.Modeling.Garmeno.Emf
         {
             get
             {
-                throw new NotImplementedException(this.GetType().ToString() + " Version getter not implemented.");
+                // As for RuntimeEcoreModel: the version of the assembly holding the package type.
+                return this.Package.EPackage.GetType().Assembly.GetName().Version;
             }
         }
 
@@ -151,6 +152,16 @@ namespace Sybase.Modeling.Garmeno.Emf
         #endregion IEcoreModel
 
         #endregion Properties
+        private EmfModelType instanceModelType;
+
+        /// <summary>
+        /// The type of the models whose metamodel this is: XMI files of its classes.
+        /// </summary>
+        internal EmfModelType InstanceModelType
+        {
+            get { return instanceModelType ?? (instanceModelType = new EmfModelType(".xmi", typeof(org.eclipse.emf.ecore.xmi.impl.XMIResourceFactoryImpl), this)); }
+        }
+
         #region Methods
 
         public Sybase.Modeling.Garmeno.Reflection.IClass GetClass(org.eclipse.emf.ecore.EClass eClass)

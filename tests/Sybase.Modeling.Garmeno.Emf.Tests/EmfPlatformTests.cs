@@ -68,6 +68,13 @@ namespace Sybase.Modeling.Garmeno.Emf.Tests
         }
 
         [Fact]
+        public void CreatedEcoreModelsStartWithAPackage()
+        {
+            IModel model = facility.CreateModel(facility.GetRegisteredMetamodelModelTypes().Single());
+            Assert.Equal("EPackage", model.RootElement.Class.Name);
+        }
+
+        [Fact]
         public void SavingWithoutLocationWritesTheOriginalFileInTheGivenEncoding()
         {
             IModel model = facility.LoadModel(path);

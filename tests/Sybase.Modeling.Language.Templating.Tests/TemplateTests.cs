@@ -38,6 +38,15 @@ namespace Sybase.Modeling.Language.Templating.Tests
         }
 
         [Fact]
+        public void ExpressionsEvaluateOnGarmenoScopeOverEmfModel()
+        {
+            var facility = Sybase.Modeling.Garmeno.GarmenoFacility.GetInstanceForAssembly(typeof(Sybase.Modeling.Garmeno.Emf.EmfFacility).Assembly);
+            IScope shop = new GarmenoScope(facility.LoadModel(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "shop.ecore")).RootElement);
+            Assert.True("%(nsURI) ~= \"http://*/shop\"".AsConditionExpression().Eval(shop));
+            Assert.Equal("SHOP", "%(name:upper)".AsStringTemplateExpression().Eval(shop));
+        }
+
+        [Fact]
         public void StringTemplateEvaluates()
         {
             StringExpression template = "Hello %(Name:upper) from %(Address.City:lower)%(Name:lower(0))! ?(Address.City)".AsStringTemplateExpression();

@@ -27,6 +27,7 @@ public class WrapperCacheTests
             File.Copy(Bin("shipped/" + lib), file + ".tmp", true);
             File.Delete(file);
             File.Move(file + ".tmp", file);
+            File.SetLastWriteTimeUtc(file, DateTime.UtcNow); // installed after the host library it wraps
             shipped[file] = File.ReadAllBytes(file);
         }
 

@@ -696,6 +696,8 @@ namespace Sybase.Core.ComponentModel
 			/// The property's value is disposed when the owning object is disposed.
 			/// </summary>
 			DisposeValueOnObjectDisposal = 0x1,
+			DependsOnChildren = 0x2,
+			ListChild = 0x4,
 		}
 
 		#endregion

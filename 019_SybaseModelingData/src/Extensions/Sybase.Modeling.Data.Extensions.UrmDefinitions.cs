@@ -50,6 +50,7 @@ namespace Sybase.Modeling.Data.Extensions {
 		[NContainment(Implementation=Sybase.Modeling.Net.Metamodel.ImplementationKind.Symbol)]
 		public ScopeDefinition DefinitionScope {
 			get { return (ScopeDefinition)this.FastGetObject((StateDefinition x) => x.DefinitionScope);}
+			set { this.FastSetObject((StateDefinition x) => x.DefinitionScope, value);}
 		}
 
 		/// <summary>

@@ -20,5 +20,19 @@ namespace Sybase.Modeling.Garmeno.Internal
         {
             get { return innerObject; }
         }
+
+        /// <summary>
+        /// Proxies are made afresh on each access: two of one kind over equal objects are equal.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            var other = obj as Proxy;
+            return other != null && other.GetType() == GetType() && innerObject.Equals(other.innerObject);
+        }
+
+        public override int GetHashCode()
+        {
+            return innerObject.GetHashCode();
+        }
     }
 }

@@ -13,6 +13,9 @@ namespace Sybase.Modeling.Garmeno.Notifications
         /// <summary>
         ///   A notification on the update pass.
         /// </summary>
-        Update
+        Update,
+
+        // Other names of the two passes.
+        First = Clear, Second = Update, Internal = Clear, External = Update, BeforeChanged = Clear, AfterChanged = Update
     }
 }

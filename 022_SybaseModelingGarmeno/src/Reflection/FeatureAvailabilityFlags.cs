@@ -13,6 +13,7 @@ namespace Sybase.Modeling.Garmeno.Reflection
         ///   Represents no particular flags.
         /// </summary>
         Always = 0,
+        Available = Always,
         
         /// <summary>
         ///   Represents a feature that is only available if dynamic properties have been enabled.

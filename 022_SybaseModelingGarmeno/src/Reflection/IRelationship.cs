@@ -53,6 +53,10 @@ namespace Sybase.Modeling.Garmeno.Reflection
 
         Association,
 
-        Composition
+        Composition,
+
+        LocalAggregating = Composition,
+
+        LocalNonAggregating = Association
     }
 }

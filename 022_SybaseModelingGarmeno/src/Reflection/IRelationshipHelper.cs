@@ -9,7 +9,7 @@ namespace Sybase.Modeling.Garmeno.Reflection
         public static bool IsContainmentReference(this IReference reference)
         {
             IRelationship relationship = reference.Role == null ? null : reference.Role.Container;
-            return relationship != null && relationship.Source == reference.Role
+            return relationship != null && Equals(relationship.Source, reference.Role)
                 && (relationship.Kind == RelationshipKind.Containment || relationship.Kind == RelationshipKind.Composite || relationship.Kind == RelationshipKind.Composition);
         }
     }

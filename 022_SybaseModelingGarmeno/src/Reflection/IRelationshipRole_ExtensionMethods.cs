@@ -8,7 +8,7 @@ namespace Sybase.Modeling.Garmeno.Reflection
         public static IRelationshipRole GetOppositeRole(this IRelationshipRole @this)
         {
             var relationship = @this.Container;
-            return relationship.Source == @this ? relationship.Target : relationship.Source;
+            return Equals(relationship.Source, @this) ? relationship.Target : relationship.Source;
         }
     }
 }

@@ -83,7 +83,7 @@ namespace Sybase.Modeling.Reporting.Model
 		/// <summary>
 		/// The data scope over <paramref name="scope"/> that the report's components evaluate in.
 		/// </summary>
-		public IScope GetExtendedScope(IScope scope, string codeBase = null, Component component = null)
+		public IDataScope GetExtendedScope(IScope scope, string codeBase = null, Component component = null)
 		{
 			return scope == null ? null : new DataScope(scope, null, this, component);
 		}

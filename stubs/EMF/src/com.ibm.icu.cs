@@ -1,5 +1,6 @@
 // Stands in for the few com.ibm.icu types the translated parts call (lang.UCharacter, lang.UCharacterCategory,
-// text.UTF16, text.Normalizer, text.UnicodeSet): character properties, case mapping and normalization by
+// text.UTF16, text.Normalizer, text.UnicodeSet; util.ULocale, text.RuleBasedNumberFormat, text.NFRuleSet,
+// impl.duration.Period and TimeUnit, which only appear as types in interfaces): character properties, case mapping and normalization by
 // System.Globalization and System.String.
 using System.Globalization;
 
@@ -75,4 +76,21 @@ namespace com.ibm.icu.text
     public class UnicodeSet : java.lang.Object
     {
     }
+}
+
+namespace com.ibm.icu.text
+{
+    public class RuleBasedNumberFormat : java.lang.Object { }
+    public class NFRuleSet : java.lang.Object { }
+}
+
+namespace com.ibm.icu.util
+{
+    public class ULocale : java.lang.Object { }
+}
+
+namespace com.ibm.icu.impl.duration
+{
+    public class Period : java.lang.Object { }
+    public class TimeUnit : java.lang.Object { }
 }

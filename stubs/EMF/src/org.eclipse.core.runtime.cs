@@ -8,6 +8,26 @@ using System.Reflection;
 
 namespace org.eclipse.core.runtime
 {
+    // A property change listener of the (deprecated) plug-in preferences.
+    public class Preferences : java.lang.Object
+    {
+        public interface IPropertyChangeListener
+        {
+            void propertyChange(PropertyChangeEvent @event);
+        }
+
+        public class PropertyChangeEvent : java.lang.Object
+        {
+            private readonly object source, oldValue, newValue;
+            private readonly string property;
+            public PropertyChangeEvent(object source, string property, object oldValue, object newValue) { this.source = source; this.property = property; this.oldValue = oldValue; this.newValue = newValue; }
+            public virtual object getSource() => source;
+            public virtual string getProperty() => property;
+            public virtual object getOldValue() => oldValue;
+            public virtual object getNewValue() => newValue;
+        }
+    }
+
     public interface IStatus
     {
         public const int OK = 0, INFO = 1, WARNING = 2, ERROR = 4, CANCEL = 8;
@@ -62,8 +82,26 @@ namespace org.eclipse.core.runtime
         public virtual void setTaskName(string name) { }
     }
 
+    public interface ILog { void log(IStatus status); }
+
+    // Keeps the worst severity of its children.
+    public class MultiStatus : Status
+    {
+        private int severity;
+        public MultiStatus(string pluginId, int code, string message, Exception exception) : base(IStatus.OK, pluginId, code, message, exception) { }
+        public MultiStatus(string pluginId, int code, IStatus[] newChildren, string message, Exception exception) : this(pluginId, code, message, exception)
+        {
+            foreach (var child in newChildren) if (child.getSeverity() > severity) severity = child.getSeverity();
+        }
+        public override int getSeverity() => severity;
+    }
+
     public abstract class Plugin : java.lang.Object
     {
+        private sealed class ErrorLog : ILog { public void log(IStatus status) => Console.Error.WriteLine(status); }
+        private readonly ILog log = new ErrorLog();
+        // No platform log here: statuses go to standard error.
+        public virtual ILog getLog() => log;
         public virtual void start(org.osgi.framework.BundleContext context) { }
         public virtual void stop(org.osgi.framework.BundleContext context) { }
         public virtual org.osgi.framework.Bundle getBundle() => null;

@@ -186,6 +186,24 @@ namespace org.eclipse.emf.ecore.impl
             return java.lang.Object.instancehelper_toString(instanceValue);
         }
 
+        // The deprecated one-argument forms keep a serializable value as the hex text of its serialized form.
+        protected internal virtual object createFromString(string literalValue)
+        {
+            if (literalValue == null) return null;
+            var bytes = new byte[literalValue.Length / 2];
+            for (int i = 0; i < bytes.Length; i++) bytes[i] = System.Convert.ToByte(literalValue.Substring(2 * i, 2), 16);
+            using (var stream = new System.IO.MemoryStream(bytes)) return new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Deserialize(stream);
+        }
+        protected internal virtual string convertToString(object instanceValue)
+        {
+            if (instanceValue == null) return null;
+            using (var stream = new System.IO.MemoryStream())
+            {
+                new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(stream, instanceValue);
+                return System.BitConverter.ToString(stream.ToArray()).Replace("-", "");
+            }
+        }
+
         // The Java value of a primitive-typed data type from its text (the type's default when text is null).
         internal static object Primitive(string className, string s)
         {

@@ -42,6 +42,7 @@ namespace org.eclipse.emf.ecore.resource
                 Factory getFactory(URI uri);
                 java.util.Map getProtocolToFactoryMap();
                 java.util.Map getExtensionToFactoryMap();
+                java.util.Map getContentTypeToFactoryMap();
                 public static readonly Registry INSTANCE = new impl.ResourceFactoryRegistryImpl(null);
             }
         }
@@ -84,6 +85,7 @@ namespace org.eclipse.emf.ecore.resource
         java.util.Map getURIMap();
         java.io.InputStream createInputStream(URI uri);
         java.io.OutputStream createOutputStream(URI uri);
+        EList getContentHandlers();
 
         // An input stream over the UTF-8 bytes of a string.
         public class ReadableInputStream : java.io.ByteArrayInputStream
@@ -96,7 +98,7 @@ namespace org.eclipse.emf.ecore.resource
 
 namespace org.eclipse.emf.ecore.resource.impl
 {
-    public class ResourceImpl : BasicNotifierImpl, Resource.Internal
+    public class ResourceImpl : NotifierImpl, Resource.Internal
     {
         protected internal ResourceSet resourceSet;
         protected internal URI uri;
@@ -213,16 +215,43 @@ namespace org.eclipse.emf.ecore.resource.impl
         public ResourceFactoryRegistryImpl() { }
         public ResourceFactoryRegistryImpl(Resource.Factory.Registry delegateRegistry) { this.delegateRegistry = delegateRegistry; }
         public virtual java.util.Map getProtocolToFactoryMap() => protocolToFactoryMap;
+        protected internal java.util.Map contentTypeToFactoryMap = new java.util.HashMap();
         public virtual java.util.Map getExtensionToFactoryMap() => extensionToFactoryMap;
+        public virtual java.util.Map getContentTypeToFactoryMap() => contentTypeToFactoryMap;
+        // By protocol, then file extension, then content type (taken to be the file extension), then the default.
         public virtual Resource.Factory getFactory(URI uri)
             => (uri.scheme() != null ? protocolToFactoryMap.get(uri.scheme()) as Resource.Factory : null)
                ?? (uri.fileExtension() != null ? extensionToFactoryMap.get(uri.fileExtension()) as Resource.Factory : null)
+               ?? (uri.fileExtension() != null ? contentTypeToFactoryMap.get(uri.fileExtension()) as Resource.Factory : null)
                ?? extensionToFactoryMap.get(Resource.Factory.Registry.DEFAULT_EXTENSION) as Resource.Factory
                ?? delegateRegistry?.getFactory(uri);
     }
 
+    // Decides whether a URI's content is of a kind it knows.
+    public interface ContentHandler
+    {
+        bool canHandle(URI uri);
+    }
+
+    public class ContentHandlerImpl : java.lang.Object, ContentHandler
+    {
+        public virtual bool canHandle(URI uri) => false;
+    }
+
+    public class ExtensibleURIConverterImpl : URIConverterImpl
+    {
+        public ExtensibleURIConverterImpl() { }
+        public virtual void delete(URI uri, java.util.Map options)
+        {
+            var n = normalize(uri);
+            if (!n.isFile() || !new java.io.File(n.toFileString()).delete()) throw new java.io.IOException("Cannot delete " + uri);
+        }
+    }
+
     public class URIConverterImpl : java.lang.Object, URIConverter
     {
+        private EList contentHandlers;
+        public virtual EList getContentHandlers() => contentHandlers ?? (contentHandlers = new BasicEList());
         protected internal java.util.Map uriMap;
         public virtual java.util.Map getURIMap() => uriMap ?? (uriMap = new java.util.HashMap());
 

@@ -26,6 +26,7 @@ namespace org.eclipse.emf.ecore.util
         public BasicInternalEList() { }
         public BasicInternalEList(java.lang.Class dataClass) { }
         public BasicInternalEList(java.lang.Class dataClass, int initialCapacity) : base(initialCapacity) { }
+        public BasicInternalEList(java.lang.Class dataClass, java.util.Collection collection) : base(collection) { }
         public virtual NotificationChain basicAdd(object o, NotificationChain msgs) { data.Add(o); modCount++; return msgs; }
         public virtual NotificationChain basicRemove(object o, NotificationChain msgs) { int i = indexOf(o); if (i >= 0) { data.RemoveAt(i); modCount++; } return msgs; }
     }
@@ -264,6 +265,7 @@ namespace org.eclipse.emf.ecore.util
         public interface Internal : FeatureMap, InternalEList, EStructuralFeature.Setting
         {
             Internal getWrapper();
+            NotificationChain basicAdd(EStructuralFeature feature, object value, NotificationChain notifications);
         }
     }
 
@@ -295,6 +297,7 @@ namespace org.eclipse.emf.ecore.util
         }
         public virtual bool add(EStructuralFeature feature, object value) => add(new EntryImpl(feature, value));
         public virtual FeatureMap.Internal getWrapper() => this;
+        public virtual NotificationChain basicAdd(EStructuralFeature feature, object value, NotificationChain msgs) => basicAdd(new EntryImpl(feature, value), msgs);
     }
 
     public abstract class Switch : java.lang.Object
@@ -317,7 +320,12 @@ namespace org.eclipse.emf.ecore.util
         public static readonly EObjectValidator INSTANCE = new EObjectValidator();
         protected internal virtual EPackage getEPackage() => EcorePackage.eINSTANCE;
         public virtual bool validate(EObject eObject, DiagnosticChain diagnostics, java.util.Map context) => validate(eObject.eClass(), eObject, diagnostics, context);
-        public virtual bool validate(EClass eClass, EObject eObject, DiagnosticChain diagnostics, java.util.Map context) => validate_EveryDefaultConstraint(eObject, diagnostics, context);
+        // A class of this validator's package goes to the generated per-classifier check; others to their first supertype's.
+        public virtual bool validate(EClass eClass, EObject eObject, DiagnosticChain diagnostics, java.util.Map context)
+            => eClass.getEPackage() == getEPackage() ? validate(eClass.getClassifierID(), eObject, diagnostics, context)
+                : eClass.getESuperTypes().isEmpty() ? validate_EveryDefaultConstraint(eObject, diagnostics, context) : validate((EClass)eClass.getESuperTypes().get(0), eObject, diagnostics, context);
+        protected internal virtual bool validate(int classifierID, object value, DiagnosticChain diagnostics, java.util.Map context) => value is EObject o ? validate_EveryDefaultConstraint(o, diagnostics, context) : true;
+        protected internal virtual ResourceLocator getResourceLocator() => org.eclipse.emf.ecore.plugin.EcorePlugin.INSTANCE;
         public virtual bool validate(EDataType eDataType, object value, DiagnosticChain diagnostics, java.util.Map context) => eDataType.isInstance(value) || value == null;
         // Checks a value against the generated patterns of a data type; each array holds the alternatives of one level.
         protected internal virtual bool validatePattern(EDataType eDataType, object value, EValidator.PatternMatcher[][] patterns, DiagnosticChain diagnostics, java.util.Map context)
@@ -358,8 +366,42 @@ namespace org.eclipse.emf.ecore.util
         }
     }
 
+    // An adapter that also adapts everything the target contains, and keeps up as contents are added and removed.
+    public class EContentAdapter : org.eclipse.emf.common.notify.impl.AdapterImpl
+    {
+        public override void notifyChanged(Notification notification)
+        {
+            if (!(notification.getFeature() is EReference r) || !r.isContainment()) return;
+            switch (notification.getEventType())
+            {
+                case Notification_Fields.SET: case Notification_Fields.UNSET:
+                    if (notification.getOldValue() is Notifier o) removeAdapter(o);
+                    if (notification.getNewValue() is Notifier n) addAdapter(n);
+                    break;
+                case Notification_Fields.ADD: if (notification.getNewValue() is Notifier a) addAdapter(a); break;
+                case Notification_Fields.REMOVE: if (notification.getOldValue() is Notifier d) removeAdapter(d); break;
+            }
+        }
+
+        public override void setTarget(Notifier target)
+        {
+            base.setTarget(target);
+            var contents = target is EObject e ? e.eContents() : target is resource.Resource res ? res.getContents() : target is resource.ResourceSet set ? set.getResources() : null;
+            if (contents != null) foreach (var c in contents.toArray()) if (c is Notifier n) addAdapter(n);
+        }
+
+        protected internal virtual void addAdapter(Notifier notifier) { if (!notifier.eAdapters().contains(this)) notifier.eAdapters().add(this); }
+        protected internal virtual void removeAdapter(Notifier notifier) => notifier.eAdapters().remove(this);
+    }
+
     public class EcoreUtil : java.lang.Object
     {
+        public static bool isAncestor(EObject ancestorEObject, EObject eObject)
+        {
+            for (; eObject != null; eObject = eObject.eContainer()) if (eObject == ancestorEObject) return true;
+            return false;
+        }
+
         public static EObject copy(EObject eObject)
         {
             var copier = new Copier();

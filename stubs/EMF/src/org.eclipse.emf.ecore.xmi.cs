@@ -37,6 +37,16 @@ namespace org.eclipse.emf.ecore.xmi
     }
 }
 
+namespace org.eclipse.emf.ecore.xmi
+{
+    // A document names a feature the model does not have.
+    public class FeatureNotFoundException : java.lang.Exception
+    {
+        public FeatureNotFoundException(string name, EObject @object, string location, int line, int column)
+            : base("Feature '" + name + "' not found. (" + location + ", " + line + ", " + column + ")") { }
+    }
+}
+
 namespace org.eclipse.emf.ecore.xmi.impl
 {
     public class XMLResourceImpl : ResourceImpl, XMLResource
@@ -68,6 +78,19 @@ namespace org.eclipse.emf.ecore.xmi.impl
         protected internal virtual bool IsXmi => false;
 
         #region save
+        private java.util.Map eObjectToExtensionMap;
+        // Unknown content met while loading, by the object it was found in (kept empty here).
+        public virtual java.util.Map getEObjectToExtensionMap() => eObjectToExtensionMap ?? (eObjectToExtensionMap = new java.util.HashMap());
+
+        // The document as text, for a writer that does its own encoding.
+        public virtual void save(java.io.Writer writer, java.util.Map options)
+        {
+            var bytes = new java.io.ByteArrayOutputStream();
+            doSave(bytes, options);
+            writer.write(bytes.toString("UTF-8"));
+            writer.flush();
+        }
+
         protected internal override void doSave(java.io.OutputStream outputStream, java.util.Map options)
         {
             var enc = options?.get(XMLResource.OPTION_ENCODING) as string ?? getDefaultSaveOptions().get(XMLResource.OPTION_ENCODING) as string ?? encoding;

@@ -5,6 +5,14 @@ using org.eclipse.emf.ecore.impl;
 
 namespace org.eclipse.emf.ecore.xml.type
 {
+    // Content of an element the model does not know: its mixed text, child elements and attributes.
+    public interface AnyType : EObject
+    {
+        org.eclipse.emf.ecore.util.FeatureMap getMixed();
+        org.eclipse.emf.ecore.util.FeatureMap getAny();
+        org.eclipse.emf.ecore.util.FeatureMap getAnyAttribute();
+    }
+
     public interface XMLTypePackage : EPackage
     {
         public const string eNAME = "type", eNS_URI = "http://www.eclipse.org/emf/2003/XMLType", eNS_PREFIX = "xml.type";

@@ -48,5 +48,13 @@ namespace ikvm.extensions
     public static class ExtensionMethods
     {
         public static Exception getCause(this Exception e) => java.lang.Throwable.instancehelper_getCause(e);
+        // Java String methods called on .NET strings.
+        public static int indexOf(this string s, string t) => java.lang.String.instancehelper_indexOf(s, t);
+        public static int indexOf(this string s, int c) => java.lang.String.instancehelper_indexOf(s, c);
+        public static int lastIndexOf(this string s, string t) => java.lang.String.instancehelper_lastIndexOf(s, t);
+        public static int lastIndexOf(this string s, int c) => java.lang.String.instancehelper_lastIndexOf(s, c);
+        public static string substring(this string s, int b) => java.lang.String.instancehelper_substring(s, b);
+        public static string substring(this string s, int b, int e) => java.lang.String.instancehelper_substring(s, b, e);
+        public static string[] split(this string s, string regex) => java.lang.String.instancehelper_split(s, regex);
     }
 }

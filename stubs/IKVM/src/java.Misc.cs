@@ -218,6 +218,7 @@ namespace java.beans
         public void removePropertyChangeListener(PropertyChangeListener l) { lock (listeners) { int i = listeners.FindIndex(t => t.Item1 == null && t.Item2 == l); if (i >= 0) listeners.RemoveAt(i); } }
         public void removePropertyChangeListener(string name, PropertyChangeListener l) { lock (listeners) { int i = listeners.FindIndex(t => t.Item1 == name && t.Item2 == l); if (i >= 0) listeners.RemoveAt(i); } }
         public PropertyChangeListener[] getPropertyChangeListeners() { lock (listeners) return listeners.Select(t => t.Item2).ToArray(); }
+        public PropertyChangeListener[] getPropertyChangeListeners(string name) { lock (listeners) return listeners.Where(t => name != null && t.Item1 == name).Select(t => t.Item2).ToArray(); }
         public void firePropertyChange(PropertyChangeEvent e)
         {
             object o = e.getOldValue(), n = e.getNewValue();

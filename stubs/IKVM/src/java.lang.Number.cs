@@ -20,6 +20,7 @@ namespace java.lang
         public static readonly Class TYPE = Class.of(typeof(int));
         private readonly int value;
         public Integer(int v) { value = v; }
+        public Integer(string s) : this(parseInt(s)) { }
         public static Integer valueOf(int v) => new Integer(v);
         public static Integer valueOf(string s) => new Integer(parseInt(s));
         public static int parseInt(string s) => parseInt(s, 10);
@@ -47,6 +48,7 @@ namespace java.lang
         public const long MAX_VALUE = long.MaxValue, MIN_VALUE = long.MinValue;
         private readonly long value;
         public Long(long v) { value = v; }
+        public Long(string s) : this(parseLong(s)) { }
         public static Long valueOf(long v) => new Long(v);
         public static Long valueOf(string s) => new Long(parseLong(s));
         public static long parseLong(string s) => parseLong(s, 10);
@@ -68,6 +70,14 @@ namespace java.lang
             return (long)v;
         }
         public static string toString(long l) => l.ToString(CultureInfo.InvariantCulture);
+        public static string toString(long l, int radix)
+        {
+            if (radix < 2 || radix > 36) radix = 10;
+            ulong u = l < 0 ? (ulong)(-(l + 1)) + 1 : (ulong)l;
+            var sb = new global::System.Text.StringBuilder();
+            do { int d = (int)(u % (ulong)radix); sb.Insert(0, (char)(d < 10 ? '0' + d : 'a' + d - 10)); u /= (ulong)radix; } while (u > 0);
+            return (l < 0 ? "-" : "") + sb;
+        }
         public override int intValue() => (int)value;
         public override long longValue() => value;
         public override float floatValue() => value;
@@ -83,6 +93,7 @@ namespace java.lang
     {
         private readonly short value;
         public Short(short v) { value = v; }
+        public Short(string s) : this(parseShort(s)) { }
         public static Short valueOf(short v) => new Short(v);
         public static short parseShort(string s) { int v = Integer.parseInt(s); if (v < short.MinValue || v > short.MaxValue) throw new NumberFormatException("Value out of range. Value:\"" + s + "\" Radix:10"); return (short)v; }
         public static string toString(short s) => s.ToString(CultureInfo.InvariantCulture);
@@ -102,6 +113,7 @@ namespace java.lang
     {
         private readonly sbyte value;
         public Byte(byte v) { value = (sbyte)v; }
+        public Byte(string s) { int v = Integer.parseInt(s); if (v < sbyte.MinValue || v > sbyte.MaxValue) throw new NumberFormatException("Value out of range. Value:\"" + s + "\" Radix:10"); value = (sbyte)v; }
         public static Byte valueOf(byte v) => new Byte(v);
         public static string toString(byte b) => ((sbyte)b).ToString(CultureInfo.InvariantCulture);
         public override int intValue() => value;
@@ -120,6 +132,7 @@ namespace java.lang
     {
         private readonly double value;
         public Double(double v) { value = v; }
+        public Double(string s) : this(parseDouble(s)) { }
         public static Double valueOf(double v) => new Double(v);
         public static Double valueOf(string s) => new Double(parseDouble(s));
         public static double parseDouble(string s)
@@ -169,6 +182,7 @@ namespace java.lang
         public static readonly Class TYPE = Class.of(typeof(float));
         private readonly float value;
         public Float(float v) { value = v; }
+        public Float(string s) : this(parseFloat(s)) { }
         public static Float valueOf(float v) => new Float(v);
         public static Float valueOf(string s) => new Float(parseFloat(s));
         public static float parseFloat(string s) => (float)Double.parseDouble(s);
@@ -191,6 +205,7 @@ namespace java.lang
         public static readonly Class TYPE = Class.of(typeof(bool));
         private readonly bool value;
         public Boolean(bool v) { value = v; }
+        public Boolean(string s) : this(string.Equals(s, "true", global::System.StringComparison.OrdinalIgnoreCase)) { }
         public static Boolean valueOf(bool b) => b ? TRUE : FALSE;
         public static Boolean valueOf(string s) => valueOf(parseBoolean(s));
         public static bool parseBoolean(string s) => "true".Equals(s, StringComparison.OrdinalIgnoreCase);

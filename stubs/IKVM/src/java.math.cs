@@ -13,6 +13,8 @@ namespace java.math
         public static readonly BigInteger ZERO = new BigInteger(BI.Zero), ONE = new BigInteger(BI.One), TEN = new BigInteger(new BI(10));
         internal BigInteger(BI value) { v = value; }
         public BigInteger(string s) : this(s, 10) { }
+        // signum -1, 0 or 1 and the magnitude as big-endian unsigned bytes.
+        public BigInteger(int signum, byte[] magnitude) { var m = new BI(System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Concat(System.Linq.Enumerable.Reverse(magnitude), new byte[] { 0 }))); v = signum < 0 ? -m : m; }
         public BigInteger(string s, int radix)
         {
             if (string.IsNullOrEmpty(s)) throw new NumberFormatException("Zero length BigInteger");

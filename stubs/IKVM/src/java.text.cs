@@ -1,4 +1,4 @@
-// Stands in for java.text.DateFormat/SimpleDateFormat, MessageFormat and ParsePosition of the IKVM class library.
+// Stands in for java.text.DateFormat/SimpleDateFormat, NumberFormat, MessageFormat and ParsePosition of the IKVM class library.
 using System;
 using System.Globalization;
 using System.Text;
@@ -15,6 +15,14 @@ namespace java.text
     }
 
     public abstract class Format : java.lang.Object { }
+
+    // The default-locale number format: digits grouped in thousands.
+    public class NumberFormat : Format
+    {
+        protected NumberFormat() { }
+        public static NumberFormat getInstance() => new NumberFormat();
+        public string format(long number) => number.ToString("N0", CultureInfo.CurrentCulture);
+    }
 
     public abstract class DateFormat : Format
     {

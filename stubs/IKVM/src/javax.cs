@@ -155,6 +155,7 @@ namespace org.xml.sax.helpers
         public string getValue(int i) => At(i, 4);
         public string getValue(string qName) => list.Find(a => a[2] == qName)?[4];
         public int getIndex(string qName) => list.FindIndex(a => a[2] == qName);
+        public int getIndex(string uri, string localName) => list.FindIndex(a => a[0] == uri && a[1] == localName);
         public void addAttribute(string uri, string localName, string qName, string type, string value) => list.Add(new[] { uri, localName, qName, type, value });
         public void setValue(int i, string value) => list[i][4] = value;
         public void removeAttribute(int i) => list.RemoveAt(i);

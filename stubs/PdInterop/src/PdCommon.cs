@@ -390,7 +390,10 @@ namespace PdCommon
     // --- collections (they derive from the module ones, so that they convert to them) ---
 
     [Guid("640CEAB5-CA07-11D1-80A8-00600870004B")]
-    public interface ObjectSet : IEnumerable
+    /// <summary>Any collection of objects the host hands out (the common base of its collection interfaces).</summary>
+    public interface BaseObjectCollection : IEnumerable { }
+
+    public interface ObjectSet : BaseObjectCollection
     {
         int Count { get; }
         BaseObject Item(int Index);
@@ -645,7 +648,7 @@ namespace PdCommon
     public interface ObjectSelection : IdentifiedObject
     {
         ObjectCol Objects { get; }
-        void ShowAdvancedObjMultiSelection(BaseModel Model, int Kind = 0, string Path = "", bool IncludeSubPackages = true);
+        void ShowAdvancedObjMultiSelection(BaseObject SelectableColPrnt, int ClassKind = 0, string Stereotype = "", ObjectBag ExcludedObjects = null);
     }
 
     [Guid("271D3FA0-0000-0000-0000-000000000000")]

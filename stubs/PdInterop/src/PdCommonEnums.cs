@@ -19,6 +19,9 @@ namespace PdCommon
         moSourceSideTarget = 64, moTargetSideTarget = 128
     }
 
+    /// <summary>Class kinds of the metamodel's reflection objects.</summary>
+    public enum PZReflectionKind { BaseClass_Child_Extended_Attribute_Definition = 0x585CBB0D }
+
     public enum ClassKind { CK_NULL = 0, CK_XMODEL = 0x186C8AC3, CK_XATTRIBUTE = 0x585CBB0D }
 
     /// <summary>Attribute type codes reported by MetaAttribute.Type.</summary>

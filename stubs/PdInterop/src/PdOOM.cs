@@ -42,4 +42,6 @@ namespace PdOOM
 
     [Guid("18112921-0000-0000-0000-000000000000")]
     public interface UMLPackageDiagram : C.PackageDiagram { }
+
+    public enum ClassType { clsModel = 0x18112000 }
 }

@@ -15,6 +15,8 @@ namespace Sybase.Modeling.Garmeno.ServiceProvider.Notifications
   {
     SubscriptionMap<ModelElement> elementSubscriptionMap;
 
+    public virtual void Dispose() { }
+
     #region Abstract Members
     protected abstract void Subscribe(NotificationKind kind, System.Type eType, ModelElement element, params int[] features);
 

@@ -19,7 +19,7 @@ namespace Sybase.Modeling.Garmeno.ServiceProvider.Reflection {
 		public abstract Boolean IsReadOnly { get; }
 
 		/// <inheritdoc />
-		public abstract IRelationshipRole Role { get; }
+		public virtual IRelationshipRole Role { get { throw new NotSupportedException(); } set { throw new NotSupportedException(); } }
 
 		/// <inheritdoc />
 		public abstract IStructure Structure { get; }

@@ -286,6 +286,7 @@ namespace Sybase.Modeling.Reporting.Model.Components {
             get {
                 return (ComponentExpression)((NCollectionHandler)Book.containmentItemTitle).GetObject(this);
             }
+            set { ((NCollectionHandler)Book.containmentItemTitle).SetObject(this, value); }
         }
 
         

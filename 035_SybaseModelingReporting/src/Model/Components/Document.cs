@@ -102,7 +102,7 @@ namespace Sybase.Modeling.Reporting.Model.Components
         [DisplayName("containment_displayname_Header")]
         [NContainment]
         [ObjectProvider(typeof(HeaderObjectProvider))]
-        public Header Header { get; }
+        public Header Header { get; set; }
 
         /// <summary>
         /// Gets the document page footer.
@@ -110,7 +110,7 @@ namespace Sybase.Modeling.Reporting.Model.Components
         [NContainment]
         [DisplayName("containment_displayname_Footer")]
         [ObjectProvider(typeof(FooterObjectProvider))]
-        public Footer Footer { get; }
+        public Footer Footer { get; set; }
         #endregion Native
 
         #region Private Methods

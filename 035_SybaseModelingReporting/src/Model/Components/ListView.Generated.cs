@@ -41,6 +41,11 @@ namespace Sybase.Modeling.Reporting.Model.Components
 		private static readonly NPropertyHandler<ListView, IList<Shade>> alternateRowBackgroundBrushesHandler =
 			new NPropertyHandler<ListView, IList<Shade>>(_ => _.AlternateRowBackgroundBrushes, _ => _.alternateRowBackgroundBrushes);
 
+		public static readonly Sybase.Modeling.Net.Reflection.NProperty ShowColumnHeadersGridLineProperty = showColumnHeadersGridLineHandler.Property;
+		public static readonly Sybase.Modeling.Net.Reflection.NProperty ShowRowHeadersGridLineProperty = showRowHeadersGridLineHandler.Property;
+		public static readonly Sybase.Modeling.Net.Reflection.NProperty ShowHorizontalGridLinesProperty = showHorizontalGridLinesHandler.Property;
+		public static readonly Sybase.Modeling.Net.Reflection.NProperty ShowVerticalGridLinesProperty = showVerticalGridLinesHandler.Property;
+
 		private ListExpression<ListViewColumn> columns;
 		private double minColumnWidth;
 		private double minRowHeight;

@@ -48,7 +48,7 @@ namespace Sybase.Modeling.Reporting.Model.Components
         public ComponentExpression RowHeader
         {
             get { return (ComponentExpression) rowHeaderHandler.GetObject(this); }
-            private set { rowHeaderHandler.SetObject(this, value); }
+            set { rowHeaderHandler.SetObject(this, value); }
         }
 
         [DisplayName("containment_displayname_ColumnHeader"), Category("property_category_Presentation")]
@@ -56,7 +56,7 @@ namespace Sybase.Modeling.Reporting.Model.Components
         public ComponentExpression ColumnHeader
         {
             get { return (ComponentExpression) columnHeaderHandler.GetObject(this); }
-            private set { columnHeaderHandler.SetObject(this, value); }
+            set { columnHeaderHandler.SetObject(this, value); }
         }
 
         [DisplayName("containment_displayname_CellContent"), Category("property_category_Presentation")]
@@ -64,7 +64,7 @@ namespace Sybase.Modeling.Reporting.Model.Components
         public ComponentExpression CellContent
         {
             get { return (ComponentExpression) cellContentHandler.GetObject(this); }
-            private set { cellContentHandler.SetObject(this, value); }
+            set { cellContentHandler.SetObject(this, value); }
         }
 
         [DisplayName("property_displayname_CellWidth"), Category("property_category_Layout")]

@@ -9,6 +9,7 @@ namespace Sybase.Modeling.Reporting.Model.Styles {
 		Text = 2,
 		Table = 3,
 		TableTextCell = 4,
+		Builtin = 5,
 	}
 
 }

@@ -160,10 +160,12 @@ namespace PdInterop
             WarningCount = 0;
         }
 
-        /// <summary>Selects the objects of the given kind in the model (no dialog in this host).</summary>
-        public void ShowAdvancedObjMultiSelection(C.BaseModel Model, int Kind = 0, string Path = "", bool IncludeSubPackages = true)
+        /// <summary>Selects the objects of the given kind (and stereotype) under the parent, less the excluded ones (no dialog in this host).</summary>
+        public void ShowAdvancedObjMultiSelection(C.BaseObject SelectableColPrnt, int ClassKind = 0, string Stereotype = "", C.ObjectBag ExcludedObjects = null)
         {
-            foreach (var o in ((PdObject)Model).Tree().Where(o => Kind != 0 && o.IsKindOf(Kind) && !o.IsShortcut()))
+            var excluded = ExcludedObjects?.Cast<object>().ToList();
+            foreach (var o in ((PdObject)SelectableColPrnt).Tree().Where(o => ClassKind != 0 && o.IsKindOf(ClassKind) && !o.IsShortcut()
+                && (string.IsNullOrEmpty(Stereotype) || (o.A.TryGetValue("Stereotype", out var st) && (string)st == Stereotype)) && excluded?.Contains(o) != true))
                 Objects.Add(o);
         }
 

@@ -12,5 +12,16 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.Common
         public static readonly string PDNameAttribute = "Name";
 
         public static readonly string PDStereotypeAttribute = "Stereotype";
+
+        public static readonly string PDPackagesCollection = "Packages";
+
+        public static readonly string PDTablesCollection = "Tables";
+
+        /// <summary>
+        /// Found in the host's registry home when it runs in French; the add-ins then use FranchCulture.
+        /// </summary>
+        public static readonly string PowerAMC = "PowerAMC";
+
+        public static readonly string FranchCulture = "fr-FR";
     }
 }

@@ -38,6 +38,14 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.Common
             return new ProgressChangedEventArgs(percent, null);
         }
 
+        /// <summary>
+        /// Progress with a state (e.g. a log line) for the ProgressChanged handlers; the result is not used.
+        /// </summary>
+        public object ReportProgress(int percent, object userState, object result)
+        {
+            return new ProgressChangedEventArgs(percent, userState);
+        }
+
         void Step()
         {
             if (_job == null)

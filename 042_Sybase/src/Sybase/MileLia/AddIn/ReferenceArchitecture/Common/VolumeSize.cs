@@ -15,8 +15,11 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.Common
             KB,
             MB,
             GB,
-            TB
+            TB,
+            Byte = B,
+            GigaBytes = GB
         }
+        static readonly string[] UnitNames = { "B", "KB", "MB", "GB", "TB" };
 
         public VolumeSize()
             : this(0.0, UnitType.B)
@@ -41,6 +44,54 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.Common
         public static VolumeSize operator *(VolumeSize size, int count)
         {
             return new VolumeSize(size.Volume * count, size.Unit);
+        }
+
+        public static VolumeSize operator *(VolumeSize size, double factor)
+        {
+            return new VolumeSize(size.Volume * factor, size.Unit);
+        }
+
+        public static VolumeSize operator *(double factor, VolumeSize size)
+        {
+            return size * factor;
+        }
+
+        public static VolumeSize operator *(VolumeSize size, uint count)
+        {
+            return size * (double)count;
+        }
+
+        public static VolumeSize operator /(VolumeSize size, int divisor)
+        {
+            return new VolumeSize(size.Volume / divisor, size.Unit);
+        }
+
+        /// <summary>
+        /// Sums and differences are in the unit of the left operand.
+        /// </summary>
+        public static VolumeSize operator +(VolumeSize a, VolumeSize b)
+        {
+            return new VolumeSize(a.Volume + b.VolumeIn(a.Unit), a.Unit);
+        }
+
+        public static VolumeSize operator -(VolumeSize a, VolumeSize b)
+        {
+            return new VolumeSize(a.Volume - b.VolumeIn(a.Unit), a.Unit);
+        }
+
+        public static bool operator <(VolumeSize a, VolumeSize b)
+        {
+            return a.VolumeIn(UnitType.B) < b.VolumeIn(UnitType.B);
+        }
+
+        public static bool operator >(VolumeSize a, VolumeSize b)
+        {
+            return b < a;
+        }
+
+        public static VolumeSize Max(VolumeSize a, VolumeSize b)
+        {
+            return a < b ? b : a;
         }
 
         public static VolumeSize operator *(int count, VolumeSize size)
@@ -71,7 +122,7 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.Common
 
         public override string ToString()
         {
-            return Volume.ToString(CultureInfo.CurrentCulture) + " " + Unit;
+            return Volume.ToString(CultureInfo.CurrentCulture) + " " + UnitNames[(int)Unit];
         }
     }
 }
