@@ -88,6 +88,16 @@ namespace Sybase.Modeling.Language.Templating.Tests
         }
 
         [Fact]
+        public void SyntaxBasedScopeExpressionEvaluatesLikeParsedScope()
+        {
+            SyntaxBasedScopeExpression scope = new SyntaxBasedScopeExpression { ScopeString = "Address" };
+            Assert.Equal("Address".AsScopeExpression().Eval(Ann).GetMember("City"), scope.Eval(Ann).GetMember("City"));
+            scope.ScopeString = "Foo.Bar";
+            IScopeDescriptor descriptor;
+            Assert.False(scope.TryEval(Ann.GetScopeDescriptor(), out descriptor));
+        }
+
+        [Fact]
         public void TemplateListsItsVariables()
         {
             string[] variables = new TemplateExpression("Hi %(Name) %(Age:upper), %(Address.City) %(Name)").GetVariables();
