@@ -2,7 +2,7 @@ using System.Windows.Media;
 
 namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ
 {
-    class Consts
+    static class Consts
     {
         /// <summary>
         /// Values read by code elsewhere. Codes and paths must match what the modelling tool
@@ -65,7 +65,7 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ
         /// Depth-first search returning the first visual of type T in child order, checking each
         /// child before its own descendants. Returns null when there is none.
         /// </summary>
-        public static T GetVisualChild<T>(System.Windows.DependencyObject parent) where T : System.Windows.Media.Visual
+        public static T GetVisualChild<T>(this System.Windows.DependencyObject parent) where T : System.Windows.Media.Visual
         {
             T child = default(T);
 

@@ -13,7 +13,7 @@ namespace Sybase.MileLia.Shell.AddIn
         /// <summary>
         /// Found in the registry home of the French edition of the host.
         /// </summary>
-        public const string PowerAMC = "PowerAMC";
+        public const string PowerAMC = "AMC";
         public const string FrenchCulture = "fr-FR";
         public const string EnglishCulture = "en-US";
 

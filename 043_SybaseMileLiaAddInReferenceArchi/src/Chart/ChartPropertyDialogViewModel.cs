@@ -13,7 +13,7 @@ using System.Text;
 using Microsoft.Win32;
 
 using Sybase.MileLia.AddIn.ReferenceArchitecture.Common;
-using Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core.Scenario;
+using static Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core.Scenario;
 using Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Resource;
 
 namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Chart

@@ -1,6 +1,6 @@
 using PdCommon;
 using Sybase.MileLia.AddIn.ReferenceArchitecture.Common;
-using Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core.Scenario;
+using static Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core.Scenario;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 

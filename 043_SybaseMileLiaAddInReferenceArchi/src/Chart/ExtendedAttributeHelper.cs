@@ -93,6 +93,24 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Chart
             return value;
         }
 
+        /// <summary>
+        /// The object's value of the attribute definition, or null for an unknown oid.
+        /// </summary>
+        public object GetAttributeValue(BaseObject pdObject, string oid)
+        {
+            ExtendedAttribute attrDef = FindExtendedAttribute(oid);
+            return attrDef == null ? null : pdObject.GetExtendedAttribute(attrDef.QualifiedName);
+        }
+
+        /// <summary>
+        /// The value as a double; 0 when it is missing or not a number.
+        /// </summary>
+        public double GetAttributeValueDouble(BaseObject pdObject, string oid)
+        {
+            double value;
+            return double.TryParse(System.Convert.ToString(GetAttributeValue(pdObject, oid), Common.Consts.CLocaleCulture), System.Globalization.NumberStyles.Float, Common.Consts.CLocaleCulture, out value) ? value : 0.0;
+        }
+
         public static bool IsNumericDataType(System.Type type)
         {
             if (type == typeof(int) || type == typeof(double))

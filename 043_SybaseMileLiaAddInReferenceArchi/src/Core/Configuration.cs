@@ -221,6 +221,63 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core
         }
 
         /// <summary>
+        /// Resolves the hardware profile library named on the model and reads the sizing settings, the
+        /// reference profile and the reference query baselines of its IQ configuration extension.
+        /// </summary>
+        public void ImportFrom(BaseObject pdModel)
+        {
+            BaseObject pdLibrary = HardwareProfileLibraryHelper.ResolveHardwareProfileLibrary(_pdApplication,
+                new PDImportExportHelper(pdModel, IQ.Consts.PDIqRefernceArchitectureExtensionCode), PDMeta.HardwareProfileLibraryAttribute);
+            if (pdLibrary == null)
+                throw new HardwareProfileLibraryMissingException();
+
+            string code = HardwareProfiles.Consts.PDLibraryIQConfigurationExtensionCode;
+            var helper = new PDImportExportHelper(pdLibrary, code);
+            Currency = helper.GetPdExtendedAttributeText(PDMeta.CurrencyAttribute);
+            SanCostPerTB = helper.GetPdExtendedAttributeInteger(PDMeta.SanCostAttribute);
+            ReaderMainCacheRatio = helper.GetPdExtendedAttributeDouble(PDMeta.MainCacheRatioForReaderAttribute);
+            WriterMainCacheRatio = helper.GetPdExtendedAttributeDouble(PDMeta.MainCacheRatioForWriterAttribute);
+            MemoryMarginRatio = helper.GetPdExtendedAttributeDouble(PDMeta.MemoryMarginRatioAttribute);
+            ApplicationStorage = new VolumeSize(helper.GetPdExtendedAttributeDouble(PDMeta.ApplicationStorageAttribute), PDMeta.ApplicationStorageAttributeUnit);
+            IQTempStorePerUser = new VolumeSize(helper.GetPdExtendedAttributeDouble(PDMeta.IQTempStorePerUserAttribute), PDMeta.IQTempStorePerUserAttributeUnit);
+            BackupStorageRatio = helper.GetPdExtendedAttributeDouble(PDMeta.BackupStorageRatioAttribute);
+            MinIQSystemMain = new VolumeSize(helper.GetPdExtendedAttributeDouble(PDMeta.MinimumIqSystemMainSizeAttribute), PDMeta.IqSystemMainSizeAttributeUnit);
+            MaxIQSystemMain = new VolumeSize(helper.GetPdExtendedAttributeDouble(PDMeta.MaximumIqSystemMainSizeAttribute), PDMeta.IqSystemMainSizeAttributeUnit);
+            MinBandwidthPerCore = helper.GetPdExtendedAttributeDouble(PDMeta.IQMinimumBandwidthPerCoreAttribute);
+            MaxBandwidthPerCore = helper.GetPdExtendedAttributeDouble(PDMeta.IQMaximumBandwidthPerCoreAttribute);
+            MinMemoryPerCore = new VolumeSize(helper.GetPdExtendedAttributeDouble(PDMeta.MinimumMemoryPerCoreAttribute), PDMeta.MemoryPerCoreAttributeUnit);
+            MaxMemoryPerCore = new VolumeSize(helper.GetPdExtendedAttributeDouble(PDMeta.MaximumMemoryPerCoreAttribute), PDMeta.MemoryPerCoreAttributeUnit);
+            MinPagesForWriterMainCachePerIndex = helper.GetPdExtendedAttributeDouble(PDMeta.MinimumMainCachePerIndexForWriterAttribute);
+            MaxPagesForWriterMainCachePerIndex = helper.GetPdExtendedAttributeDouble(PDMeta.MaximumMainCachePerIndexForWriterAttribute);
+            MinDiskPerCore = helper.GetPdExtendedAttributeDouble(PDMeta.MinimumSanDiskPerCoreAttribute);
+            MaxDiskPerCore = helper.GetPdExtendedAttributeDouble(PDMeta.MaximumSanDiskPerCoreAttribute);
+            MinCoresPerColumn = helper.GetPdExtendedAttributeDouble(PDMeta.IQMinimumLoadCoresPerColumnAttribute);
+            MaxCoresPerColumn = helper.GetPdExtendedAttributeDouble(PDMeta.IQMaximumLoadCoresPerColumnAttribute);
+            MinCoresPerHgIndex = helper.GetPdExtendedAttributeDouble(PDMeta.IQMinimumLoadCoresPerHgIndexAttribute);
+            MaxCoresPerHgIndex = helper.GetPdExtendedAttributeDouble(PDMeta.IQMaximumLoadCoresPerHgIndexAttribute);
+            MinCoresPerWdIndex = helper.GetPdExtendedAttributeDouble(PDMeta.IQMinimumLoadCoresPerWdIndexAttribute);
+            MaxCoresPerWdIndex = helper.GetPdExtendedAttributeDouble(PDMeta.IQMaximumLoadCoresPerWdIndexAttribute);
+            MinCoresPerOtherIndex = helper.GetPdExtendedAttributeDouble(PDMeta.IQMinimumLoadCoresPerOtherIndexAttribute);
+            MaxCoresPerOtherIndex = helper.GetPdExtendedAttributeDouble(PDMeta.IQMaximumLoadCoresPerOtherIndexAttribute);
+
+            BaseObject pdReference = pdLibrary.GetExtendedAttribute(code + "." + PDMeta.IQReferenceProfileAttribute) as BaseObject;
+            if (pdReference != null)
+                ReferenceProfile.ImportFrom(pdReference);
+
+            ReferenceQueryBaselines.Clear();
+            ObjectBag pdBaselines = ((ExtensibleObject)pdLibrary).GetExtendedCollection(code + "." + PDMeta.IQReferenceQueryBaselinesCollection);
+            if (pdBaselines != null)
+            {
+                foreach (BaseObject pdBaseline in pdBaselines)
+                {
+                    var baseline = new QueryTypeBaseline();
+                    baseline.ImportFrom(pdBaseline);
+                    ReferenceQueryBaselines.Add(baseline);
+                }
+            }
+        }
+
+        /// <summary>
         /// Linear scan by exact, case-sensitive name; the first match wins when names repeat. Null
         /// entries are skipped, and null is returned when nothing matches or the list is empty.
         /// </summary>

@@ -135,5 +135,24 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core
             public static readonly string CostAttribute = "Cost";
             public static readonly string MultipleAttribute = "Multiple";
         }
-    }
+            /// <summary>
+        /// Writes the server, then its IQ server and stores as objects of the same package.
+        /// </summary>
+        public void ExportTo(BaseObject pdObject)
+        {
+            var helper = new PDImportExportHelper(pdObject, Consts.PDIqRefernceArchitectureExtensionCode);
+            pdObject.SetAttributeText(Common.Consts.PDNameAttribute, Name);
+            pdObject.SetExtendedAttribute(Consts.PDIqRefernceArchitectureExtensionCode + "." + PDMeta.HardwareProfileAttribute, PDHardwareProfile);
+            helper.SetPdExtendedAttributeInteger(PDMeta.InstancesAttribute, Instances);
+            helper.SetPdExtendedAttributeText(PDMeta.MultipleAttribute, (Instances > 1).ToString());
+            helper.SetPdExtendedAttributeInteger(PDMeta.ActiveCpuCountAttribute, ActiveCpuCount);
+            helper.SetPdExtendedAttributeDouble(PDMeta.ActiveMemorySizeAttribute, ActiveMemorySize.VolumeIn(PDMeta.ActiveMemorySizeAttributeUnit));
+            helper.SetPdExtendedAttributeDouble(PDMeta.ActiveStorageSizeAttribute, ActiveStorageSize.VolumeIn(PDMeta.ActiveStorageSizeAttributeUnit));
+            helper.SetPdExtendedAttributeInteger(PDMeta.CostAttribute, Cost);
+            if (IQServer != null)
+                IQServer.ExportTo(PDImportExportHelper.CreatePdObject(pdObject.Parent, IQServer.PDMeta.Kind, IQServer.PDMeta.Stereotype));
+            foreach (IQStore store in IQStores)
+                store.ExportTo(PDImportExportHelper.CreatePdObject(pdObject.Parent, IQStore.PDMeta.Kind, IQStore.PDMeta.Stereotype));
+        }
+}
 }

@@ -97,5 +97,18 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core
             public static readonly VolumeSize.UnitType IQCatalogPageSizeAttributeUnit = VolumeSize.UnitType.KB;
             public static readonly string CostAttribute = "Cost";
         }
-    }
+            public void ExportTo(BaseObject pdObject)
+        {
+            var helper = new PDImportExportHelper(pdObject, Consts.PDIqRefernceArchitectureExtensionCode);
+            pdObject.SetAttributeText(Common.Consts.PDNameAttribute, Name);
+            helper.SetPdExtendedAttributeText(PDMeta.ServerTypeAttribute, ServerType.ToString());
+            helper.SetPdExtendedAttributeDouble(PDMeta.IQPageSizeAttribute, IQPageSize.VolumeIn(PDMeta.IQPageSizeAttributeUnit));
+            helper.SetPdExtendedAttributeDouble(PDMeta.IQCatalogPageSizeAttribute, IQCatalogPageSize.VolumeIn(PDMeta.IQCatalogPageSizeAttributeUnit));
+            helper.SetPdExtendedAttributeDouble(PDMeta.CatalogCacheAttribute, CatalogCache.VolumeIn(PDMeta.CatalogCacheAttributeUnit));
+            helper.SetPdExtendedAttributeDouble(PDMeta.BitmapMemoryAttribute, BitmapMemory.VolumeIn(PDMeta.BitmapMemoryAttributeUnit));
+            helper.SetPdExtendedAttributeDouble(PDMeta.MainCacheAttribute, MainCache.VolumeIn(PDMeta.MainCacheAttributeUnit));
+            helper.SetPdExtendedAttributeDouble(PDMeta.TempCacheAttribute, TempCache.VolumeIn(PDMeta.TempCacheAttributeUnit));
+            helper.SetPdExtendedAttributeInteger(PDMeta.CostAttribute, Cost);
+        }
+}
 }

@@ -61,5 +61,14 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core
             public static readonly String StoreTypeAttribute = "Store Type";
             public static readonly VolumeSize.UnitType StorageSizeAttributeUnit = VolumeSize.UnitType.MB;
         }
-    }
+            public void ExportTo(BaseObject pdObject)
+        {
+            var helper = new PDImportExportHelper(pdObject, Consts.PDIqRefernceArchitectureExtensionCode);
+            PDIqStore = pdObject;
+            pdObject.SetAttributeText(Common.Consts.PDNameAttribute, Name);
+            helper.SetPdExtendedAttributeInteger(PDMeta.DbfilesAttribute, Dbfiles);
+            helper.SetPdExtendedAttributeDouble(PDMeta.DbfileSizeAttribute, DbfileSize.VolumeIn(PDMeta.StorageSizeAttributeUnit));
+            helper.SetPdExtendedAttributeText(PDMeta.StoreTypeAttribute, StoreType.ToString());
+        }
+}
 }

@@ -1,6 +1,5 @@
 using PdCommon;
 using PdPDM;
-using Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Common;
 
 namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core
 {

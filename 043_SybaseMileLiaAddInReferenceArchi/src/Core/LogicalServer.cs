@@ -52,5 +52,13 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core
             public static readonly string RequiredReadersAttribute = "Required Readers";
             public static readonly string RequiredWritersAttribute = "Required Writers";
         }
-    }
+            public void ExportTo(BaseObject pdObject)
+        {
+            var helper = new PDImportExportHelper(pdObject, Consts.PDIqRefernceArchitectureExtensionCode);
+            pdObject.SetAttributeText(Common.Consts.PDNameAttribute, Name);
+            helper.SetPdExtendedAttributeDouble(PDMeta.RequiredCoordinatorsAttribute, RequiredCoordinators);
+            helper.SetPdExtendedAttributeDouble(PDMeta.RequiredReadersAttribute, RequiredReaders);
+            helper.SetPdExtendedAttributeDouble(PDMeta.RequiredWritersAttribute, RequiredWriters);
+        }
+}
 }

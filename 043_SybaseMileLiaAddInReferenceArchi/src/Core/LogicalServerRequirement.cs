@@ -61,5 +61,36 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core
             public static readonly string Stereotype = "Logical Server Requirement";
             public static readonly string QueryRequirementsCollection = "Query Requirements";
         }
-    }
+            /// <summary>
+        /// Reads the name and the query types of the requirement's composition.
+        /// </summary>
+        public void ImportFrom(PdCommon.BaseObject pdObject)
+        {
+            Name = pdObject.GetAttributeText(Common.Consts.PDNameAttribute);
+            QueryRequirements.Clear();
+            foreach (PdCommon.BaseObject pdQuery in ScenarioCollection(pdObject, PDMeta.QueryRequirementsCollection))
+            {
+                var query = new QueryType();
+                query.ImportFrom(pdQuery);
+                QueryRequirements.Add(query);
+            }
+        }
+
+        public void ExportTo(PdCommon.BaseObject pdObject)
+        {
+            ((PdCommon.ExtensibleObject)pdObject).Stereotype = PDMeta.Stereotype;
+            pdObject.SetAttributeText(Common.Consts.PDNameAttribute, Name);
+            PdCommon.ObjectBag pdQueries = ScenarioCollection(pdObject, PDMeta.QueryRequirementsCollection);
+            foreach (QueryType query in QueryRequirements)
+                query.ExportTo(pdQueries.CreateNew(QueryType.PDMeta.Kind));
+        }
+
+        /// <summary>
+        /// The extended collection of the reference architecture extension with this name, created when missing.
+        /// </summary>
+        internal static PdCommon.ObjectBag ScenarioCollection(PdCommon.BaseObject pdObject, string name)
+        {
+            return ((PdCommon.ExtensibleObject)pdObject).GetExtendedCollection(Consts.PDIqRefernceArchitectureExtensionCode + "." + name, true);
+        }
+}
 }

@@ -60,5 +60,21 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core
             public static readonly String Stereotype = "Query Type";
             public static readonly String ConcurrencyAttribute = "Concurrency";
         }
-    }
+            public void ImportFrom(PdCommon.BaseObject pdObject)
+        {
+            var helper = new PDImportExportHelper(pdObject, Consts.PDIqRefernceArchitectureExtensionCode);
+            Name = pdObject.GetAttributeText(Common.Consts.PDNameAttribute);
+            Comment = pdObject.GetAttributeText("Comment");
+            Concurrency = (uint)helper.GetPdExtendedAttributeInteger(PDMeta.ConcurrencyAttribute);
+        }
+
+        public void ExportTo(PdCommon.BaseObject pdObject)
+        {
+            var helper = new PDImportExportHelper(pdObject, Consts.PDIqRefernceArchitectureExtensionCode);
+            ((PdCommon.ExtensibleObject)pdObject).Stereotype = PDMeta.Stereotype;
+            pdObject.SetAttributeText(Common.Consts.PDNameAttribute, Name);
+            pdObject.SetAttributeText("Comment", Comment);
+            helper.SetPdExtendedAttributeInteger(PDMeta.ConcurrencyAttribute, (int)Concurrency);
+        }
+}
 }

@@ -10,7 +10,6 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core
 
     using Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Resource;
     using Sybase.MileLia.AddIn.HardwareProfiles.Core;
-    using Sybase.MileLia.AddIn.HardwareProfiles.Core.Sample;
 
     internal class ReferenceArchitectureAdvisor
     {

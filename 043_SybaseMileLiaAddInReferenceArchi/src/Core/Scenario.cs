@@ -8,7 +8,6 @@ using PdPDM;
 using BaseObject = PdCommon.BaseObject;
 
 using Sybase.MileLia.AddIn.HardwareProfiles.Core;
-using Sybase.MileLia.AddIn.HardwareProfiles.View;
 
 using Sybase.MileLia.AddIn.ReferenceArchitecture.Common;
 using Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Resource;
@@ -68,6 +67,14 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core
             public static readonly string SanTotalCostAttribute = "SAN Total Cost";
             public static readonly string CurrencyAttribute = "Currency";
             public static readonly string SanStorageSizeAttribute = "SAN Storage Size";
+
+            /// <summary>
+            /// Creates an empty scenario package (kind and stereotype above) in the model.
+            /// </summary>
+            public static BaseObject CreateNew(BaseObject pdModel)
+            {
+                return PDImportExportHelper.CreatePdObject(pdModel, Kind, Stereotype);
+            }
         }
 
 
@@ -329,6 +336,98 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core
             }
 
             return profileDef;
+        }
+
+
+        /// <summary>
+        /// Writes the inputs onto the scenario package: values as extended attributes, models and tables as
+        /// extended collections, requirements as objects of extended compositions.
+        /// </summary>
+        public void ExportTo(BaseObject pdObject)
+        {
+            var helper = new PDImportExportHelper(pdObject, Consts.PDIqRefernceArchitectureExtensionCode);
+            pdObject.SetAttributeText(Common.Consts.PDNameAttribute, Name);
+            helper.SetPdExtendedAttributeInteger(PDMeta.MaintenanceYearsAttribute, (int)MaintenanceYears);
+            helper.SetPdExtendedAttributeDouble(PDMeta.DatabaseSizeAttribute, DatabaseSize.VolumeIn(PDMeta.DatabaseSizeAttributeUnit));
+            helper.SetPdExtendedAttributeDouble(PDMeta.CatalogSizeAttribute, CatalogSize.VolumeIn(PDMeta.CatalogSizeAttributeUnit));
+            helper.SetPdExtendedAttributeDouble(PDMeta.BulkLoadRowCountAttribute, BulkLoadRowCount);
+            helper.SetPdExtendedAttributeText(PDMeta.IsBulkLoadSimultaneousAttribute, IsBulkLoadSimultaneous.ToString());
+            helper.SetPdExtendedAttributeInteger(PDMeta.CoordinatorDbaWorkloadBalanceAttribute, CoordinatorDbaWorkload);
+            helper.SetPdExtendedAttributeInteger(PDMeta.CoordinatorWritingWorkloadBalanceAttribute, CoordinatorWriteWorkload);
+            helper.SetPdExtendedAttributeInteger(PDMeta.WriterWritingWorkloadBalanceAttribute, WriterWriteWrokload);
+            helper.SetPdExtendedAttributeInteger(PDMeta.SystemBalanceAttribute, SystemBalance);
+            SetProfile(pdObject, PDMeta.CoordinatorHardwareProfileAttribute, CoordinatorProfile);
+            SetProfile(pdObject, PDMeta.ReaderHardwareProfileAttribute, ReaderProfile);
+            SetProfile(pdObject, PDMeta.WriterHardwareProfileAttribute, WriterProfile);
+            PdCommon.ObjectBag pdModels = LogicalServerRequirement.ScenarioCollection(pdObject, PDMeta.SourceDataModelsCollection);
+            foreach (BaseObject pdModel in DataModels)
+                pdModels.Add(pdModel);
+            PdCommon.ObjectBag pdTables = LogicalServerRequirement.ScenarioCollection(pdObject, PDMeta.BulkLoadTablesCollection);
+            foreach (SourceTable table in BulkLoadTables)
+                pdTables.Add(table.PDTable as BaseObject);
+            PdCommon.ObjectBag pdQueries = LogicalServerRequirement.ScenarioCollection(pdObject, PDMeta.QueryRequirementsCollection);
+            foreach (QueryType query in QueryRequirements)
+                query.ExportTo(pdQueries.CreateNew(QueryType.PDMeta.Kind));
+            PdCommon.ObjectBag pdRequirements = LogicalServerRequirement.ScenarioCollection(pdObject, PDMeta.LogicalServerRequirementsCollection);
+            foreach (LogicalServerRequirement requirement in LogicalServerRequirements)
+                requirement.ExportTo(pdRequirements.CreateNew(LogicalServerRequirement.PDMeta.Kind));
+        }
+
+        /// <summary>
+        /// Reads back what ExportTo wrote; profiles given as shortcuts are resolved to their definitions.
+        /// </summary>
+        public void ImportFrom(BaseObject pdObject)
+        {
+            var helper = new PDImportExportHelper(pdObject, Consts.PDIqRefernceArchitectureExtensionCode);
+            Name = pdObject.GetAttributeText(Common.Consts.PDNameAttribute);
+            MaintenanceYears = (uint)helper.GetPdExtendedAttributeInteger(PDMeta.MaintenanceYearsAttribute);
+            DatabaseSize = new VolumeSize(helper.GetPdExtendedAttributeDouble(PDMeta.DatabaseSizeAttribute), PDMeta.DatabaseSizeAttributeUnit);
+            CatalogSize = new VolumeSize(helper.GetPdExtendedAttributeDouble(PDMeta.CatalogSizeAttribute), PDMeta.CatalogSizeAttributeUnit);
+            BulkLoadRowCount = helper.GetPdExtendedAttributeDouble(PDMeta.BulkLoadRowCountAttribute);
+            IsBulkLoadSimultaneous = bool.Parse(helper.GetPdExtendedAttributeText(PDMeta.IsBulkLoadSimultaneousAttribute));
+            CoordinatorDbaWorkload = helper.GetPdExtendedAttributeInteger(PDMeta.CoordinatorDbaWorkloadBalanceAttribute);
+            CoordinatorWriteWorkload = helper.GetPdExtendedAttributeInteger(PDMeta.CoordinatorWritingWorkloadBalanceAttribute);
+            WriterWriteWrokload = helper.GetPdExtendedAttributeInteger(PDMeta.WriterWritingWorkloadBalanceAttribute);
+            SystemBalance = helper.GetPdExtendedAttributeInteger(PDMeta.SystemBalanceAttribute);
+            CoordinatorProfile = GetProfile(pdObject, PDMeta.CoordinatorHardwareProfileAttribute);
+            ReaderProfile = GetProfile(pdObject, PDMeta.ReaderHardwareProfileAttribute);
+            WriterProfile = GetProfile(pdObject, PDMeta.WriterHardwareProfileAttribute);
+            DataModels.Clear();
+            foreach (BaseObject pdModel in LogicalServerRequirement.ScenarioCollection(pdObject, PDMeta.SourceDataModelsCollection))
+                DataModels.Add(pdModel);
+            BulkLoadTables.Clear();
+            LargestBulkLoadTable = null;
+            foreach (BaseObject pdTable in LogicalServerRequirement.ScenarioCollection(pdObject, PDMeta.BulkLoadTablesCollection))
+                AddBulkLoadTable(new SourceTable(pdTable as Table));
+            QueryRequirements.Clear();
+            foreach (BaseObject pdQuery in LogicalServerRequirement.ScenarioCollection(pdObject, PDMeta.QueryRequirementsCollection))
+            {
+                var query = new QueryType();
+                query.ImportFrom(pdQuery);
+                QueryRequirements.Add(query);
+            }
+            LogicalServerRequirements.Clear();
+            foreach (BaseObject pdRequirement in LogicalServerRequirement.ScenarioCollection(pdObject, PDMeta.LogicalServerRequirementsCollection))
+            {
+                var requirement = new LogicalServerRequirement(this);
+                requirement.ImportFrom(pdRequirement);
+                LogicalServerRequirements.Add(requirement);
+            }
+        }
+
+        static void SetProfile(BaseObject pdObject, string attribute, HardwareProfile profile)
+        {
+            pdObject.SetExtendedAttribute(Consts.PDIqRefernceArchitectureExtensionCode + "." + attribute, profile == null ? null : profile.PDProfile);
+        }
+
+        HardwareProfile GetProfile(BaseObject pdObject, string attribute)
+        {
+            var pdProfile = pdObject.GetExtendedAttribute(Consts.PDIqRefernceArchitectureExtensionCode + "." + attribute) as BaseObject;
+            if (pdProfile == null)
+                return null;
+            var profile = new HardwareProfile();
+            profile.ImportFrom(GetHardwareProfileDefinition(pdProfile));
+            return profile;
         }
 
         private Application _pdApplication;

@@ -4,7 +4,6 @@ using PdCommon;
 using PdPDM;
 
 using Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Resource;
-using Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.View;
 using Sybase.MileLia.AddIn.ReferenceArchitecture.Common;
 
 namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core

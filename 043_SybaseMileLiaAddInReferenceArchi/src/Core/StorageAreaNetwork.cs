@@ -111,5 +111,19 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core
         {
             IQStores.Clear();
         }
-    }
+            public void ExportTo(PdCommon.BaseObject pdObject)
+        {
+            var helper = new PDImportExportHelper(pdObject, Consts.PDIqRefernceArchitectureExtensionCode);
+            pdObject.SetAttributeText(Common.Consts.PDNameAttribute, Name);
+            helper.SetPdExtendedAttributeDouble(PDMeta.TotalBandwidthAttribute, TotalBandwidth);
+            helper.SetPdExtendedAttributeText(PDMeta.RaidLevelAttribute, RaidLevel.ToString());
+            helper.SetPdExtendedAttributeInteger(PDMeta.TotalCostAttribute, Cost);
+            helper.SetPdExtendedAttributeDouble(PDMeta.TotalStorageSizeAttribute, TotalStorageSize.VolumeIn(PDMeta.TotalStorageSizeAttributeUnit));
+            helper.SetPdExtendedAttributeDouble(PDMeta.IQStoreSizeAttribute, IQTotalStorageSize.VolumeIn(PDMeta.IQStoreSizeAttributeUnit));
+            helper.SetPdExtendedAttributeDouble(PDMeta.BackupStorageSizeAttribute, BackupStorageSize.VolumeIn(PDMeta.BackupStorageSizeAttributeUnit));
+            helper.SetPdExtendedAttributeInteger(PDMeta.NumberOfDiskAttribute, NumberDisk);
+            foreach (IQStore store in IQStores)
+                store.ExportTo(PDImportExportHelper.CreatePdObject(pdObject.Parent, IQStore.PDMeta.Kind, IQStore.PDMeta.Stereotype));
+        }
+}
 }

@@ -13,17 +13,14 @@ using PdCommon;
 using PdPDM;
 using BaseObject = PdCommon.BaseObject;
 using PdEAM;
-using Utils;
 
 using Sybase.MileLia.AddIn.HardwareProfiles.Core;
-using Sybase.MileLia.AddIn.HardwareProfiles.View;
 using Sybase.MileLia.Shell.AddIn.Launcher;
 
 using Sybase.MileLia.AddIn.ReferenceArchitecture.Common;
 using Sybase.MileLia.AddIn.ReferenceArchitecture.IQ;
 using Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Resource;
 using Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core;
-using Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.GUI;
 using System.Runtime.Remoting.Activation;
 using System.Runtime.CompilerServices;
 

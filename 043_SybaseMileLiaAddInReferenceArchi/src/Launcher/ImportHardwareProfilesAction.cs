@@ -3,9 +3,7 @@ using System.Windows;
 using Sybase.MileLia.Shell.AddIn.Launcher;
 using Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core;
 using Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Resource;
-using Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.GUI;
 using Sybase.MileLia.AddIn.HardwareProfiles.Core;
-using Sybase.MileLia.AddIn.HardwareProfiles.View;
 using System.IO.Packaging;
 using Sybase.MileLia.AddIn.ReferenceArchitecture.Common;
 
@@ -17,5 +15,14 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Launcher
     class ImportHardwareProfilesAction : IMenuItemAction
     {
         public ImportHardwareProfilesAction() { }
+
+        /// <summary>
+        /// Opens the hardware profile import dialog on the selected library model.
+        /// </summary>
+        public void Run(object sender, ActionEventArgs args)
+        {
+            var viewModel = new HardwareProfiles.Import.ImportHardwareProfilesDialogViewModel(args.PDApplicaton as PdCommon.Application, args.PDObject as PdCommon.BaseFolder);
+            viewModel.LaunchImportDialog();
+        }
     }
 }

@@ -30,6 +30,11 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Resource
         internal static string CannotOpenModelFormat => ResourceManager.GetString("CannotOpenModelFormat", Culture);
         internal static string CatalogCacheSummaryTextFormat => ResourceManager.GetString("CatalogCacheSummaryTextFormat", Culture);
         internal static string CatalogSizeSummaryTextFormat => ResourceManager.GetString("CatalogSizeSummaryTextFormat", Culture);
+        internal static string ColumnBarChartHeader => ResourceManager.GetString("ColumnBarChartHeader", Culture);
+        internal static string ColumnBarChartPrimaryAxisHeader => ResourceManager.GetString("ColumnBarChartPrimaryAxisHeader", Culture);
+        internal static string ColumnBarChartSecondaryAxisHeader => ResourceManager.GetString("ColumnBarChartSecondaryAxisHeader", Culture);
+        internal static string RadarChartHeader => ResourceManager.GetString("RadarChartHeader", Culture);
+        internal static string RadarChartSecondaryAxisHeader => ResourceManager.GetString("RadarChartSecondaryAxisHeader", Culture);
         internal static string ChartDefaultNameFormat => ResourceManager.GetString("ChartDefaultNameFormat", Culture);
         internal static string ChartDescBar => ResourceManager.GetString("ChartDescBar", Culture);
         internal static string ChartDescColumn => ResourceManager.GetString("ChartDescColumn", Culture);

@@ -1765,6 +1765,19 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Wizard
 			}
 		}
 
+		/// <summary>
+		/// Gives the coordinator, readers and writers one profile picked from the library.
+		/// </summary>
+		void OnQuickSetHardwareProfilesExecute()
+		{
+			Sybase.MileLia.AddIn.HardwareProfiles.Core.HardwareProfile profile = HardwareProfileViewModel.SelectHardwareProfile(_pdApplication, _pdModel);
+			if (profile == null)
+				return;
+			foreach (HardwareProfileViewModel i in _profiles)
+				i.HardwareProfile = profile;
+			RaisePropertyChanged(SAProperty.HardwareProfiles);
+		}
+
 		public void OnHardwareProfileSet(Object sender, EventArgs e)
 		{
 			RaisePropertyChanged(SAProperty.HardwareProfiles);

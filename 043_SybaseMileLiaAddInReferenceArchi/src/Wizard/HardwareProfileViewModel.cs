@@ -5,10 +5,8 @@ using PdPDM;
 using BaseObject = PdCommon.BaseObject;
 
 using Sybase.MileLia.AddIn.ReferenceArchitecture.Common;
-using Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core.Metadata;
 using Sybase.MileLia.AddIn.HardwareProfiles;
 using Sybase.MileLia.AddIn.HardwareProfiles.Core;
-using Sybase.MileLia.AddIn.HardwareProfiles.Filters;
 
 namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Wizard
 {
@@ -125,6 +123,36 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Wizard
                 }
                 return HardwareProfile.CostString;
             }
+        }
+
+        /// <summary>
+        /// Lets the user pick a profile of the hardware profile library; null when there is no library or
+        /// nothing was picked.
+        /// </summary>
+        internal static HardwareProfile SelectHardwareProfile(Application pdApplication, BaseObject pdModel)
+        {
+            BaseObject pdLibrary = HardwareProfileLibraryHelper.ResolveHardwareProfileLibrary(pdApplication, new PDImportExportHelper(pdModel), Core.Configuration.PDMeta.HardwareProfileLibraryAttribute);
+            if (pdLibrary == null)
+                return null;
+            ObjectSelection selection = ((BaseModel)pdLibrary).CreateSelection() as ObjectSelection;
+            selection.ShowAdvancedObjMultiSelection(pdLibrary, HardwareProfile.PDMeta.Kind, HardwareProfile.PDMeta.Stereotype, null);
+            foreach (BaseObject pdProfile in selection.Objects)
+            {
+                var profile = new HardwareProfile();
+                profile.ImportFrom(pdProfile);
+                return profile;
+            }
+            return null;
+        }
+
+        void OnSetHardwareProfileExecute()
+        {
+            HardwareProfile profile = SelectHardwareProfile(_pdApplication, _pdModel);
+            if (profile == null)
+                return;
+            HardwareProfile = profile;
+            if (HardwareProfileSet != null)
+                HardwareProfileSet(this, EventArgs.Empty);
         }
 
         public event EventHandler HardwareProfileSet;

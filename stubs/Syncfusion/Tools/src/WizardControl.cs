@@ -11,6 +11,7 @@ namespace Syncfusion.Windows.Tools.Controls
     public class WizardControl : ItemsControl
     {
         WizardPageSelectionChangeCause cause = WizardPageSelectionChangeCause.Other;
+        WizardPage shown;
 
         static WizardControl()
         {
@@ -27,7 +28,13 @@ namespace Syncfusion.Windows.Tools.Controls
         public WizardControl()
         {
             Items.CurrentChanging += OnCurrentChanging;
-            Items.CurrentChanged += (s, e) => SelectedPageChanged?.Invoke(this, new RoutedEventArgs());
+            Items.CurrentChanged += (s, e) =>
+            {
+                shown?.RaiseUnselected();
+                shown = SelectedWizardPage;
+                shown?.RaiseSelected();
+                SelectedPageChanged?.Invoke(this, new RoutedEventArgs());
+            };
         }
 
         public string HelpText { get; set; } = "Help";
@@ -69,7 +76,7 @@ namespace Syncfusion.Windows.Tools.Controls
             WizardPage next = cause != WizardPageSelectionChangeCause.Other && position >= 0 && position < Items.Count ? Items.GetItemAt(position) as WizardPage : null;
             var args = new WizardPageSelectionChangeEventArgs(SelectedWizardPage, next, cause);
             SelectedPageChanging?.Invoke(this, args);
-            e.Cancel = args.Cancel;
+            e.Cancel = args.Cancel || SelectedWizardPage?.RaiseUnselecting() == true;
         }
 
         internal void OnButton(int index, RoutedEventArgs e)

@@ -20,7 +20,7 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.Common
         /// <summary>
         /// Found in the host's registry home when it runs in French; the add-ins then use FranchCulture.
         /// </summary>
-        public static readonly string PowerAMC = "PowerAMC";
+        public static readonly string PowerAMC = "AMC";
 
         public static readonly string FranchCulture = "fr-FR";
     }
