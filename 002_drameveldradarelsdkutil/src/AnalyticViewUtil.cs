@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using dramevel.ndb.studio.bi.model.cube;
 using dramevel.ndb.studio.bi.model.datafoundation;
 using dramevel.ndb.studio.bi.model.privilege;
+using Restriction = dramevel.ndb.studio.bi.model.privilege.Restriction;
 using dramevel.ndb.studio.bi.model.search;
 using dramevel.ndb.studio.bi.model.variable;
 using dramevel.ndb.studio.bi.sdk.resource;

@@ -1,7 +1,6 @@
 using System;
 using javaString = java.lang.String;
 using dramevel.ndb.studio.sql.model.tables;
-using dramevel.ndb.studio.sql.model.views;
 using dramevel.dradarel.sdk;
 
 namespace dramevel.dradarel.sdk.util {

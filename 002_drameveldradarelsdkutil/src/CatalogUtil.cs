@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using javaString = java.lang.String;
 using dramevel.ndb.studio.sql.model.tables;
-using dramevel.ndb.studio.sql.model.views;
 using dramevel.dradarel.sdk;
 
 namespace dramevel.dradarel.sdk.util {

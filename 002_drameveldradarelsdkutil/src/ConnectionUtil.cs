@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using javaString = java.lang.String;
 using dramevel.ndb.studio.sql.model.tables;
-using dramevel.ndb.studio.sql.model.views;
 using dramevel.dradarel.sdk;
 using dramevel.ndb.studio.sdk.@base;
 

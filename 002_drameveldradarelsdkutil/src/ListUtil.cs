@@ -56,8 +56,8 @@ namespace dramevel.dradarel.sdk.util
             return new ListEnumerator<T>(m_list);
         }
     }
-    public class ListUtil {
-        public static EnumerableList<T> ToEnumerableList<T>(List javaList) {
+    public static class ListUtil {
+        public static EnumerableList<T> ToEnumerableList<T>(this List javaList) {
             return new EnumerableList<T>(javaList);
         }
     }

@@ -3,12 +3,9 @@ using System.Collections.Generic;
 using dramevel.ndb.studio.sdk.@base;
 using dramevel.ndb.studio.sdk.repository.model;
 using dramevel.ndb.studio.bi.sdk.resource;
-using dramevel.ndb.studio.bi.sdk.resource.repository.wrapper;
-using dramevel.ndb.studio.modeling.bi.semanticmodel.builder;
 using dramevel.ndb.studio.sql.model.datatypes;
 using dramevel.ndb.studio.sdk.repository.newdbrepository.impl;
 using java.util;
-using dramevel.ndb.studio.sdk.menu.commands;
 
 namespace dramevel.dradarel.sdk.util
 {

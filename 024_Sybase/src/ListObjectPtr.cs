@@ -51,7 +51,7 @@ internal unsafe class ListObjectPtr : ManagedPtrBase, IDisposable
         if (pTemp != null && pTemp != ptr)
         {
             // The list contents are destroyed before the object itself is deleted.
-            Module1.DestroyListObject(pTemp);
+            Module1.Destruct(pTemp);
             Module1.delete(pTemp);
         }
         m_ptr = ptr;
@@ -62,7 +62,7 @@ internal unsafe class ListObjectPtr : ManagedPtrBase, IDisposable
         SRepListObject* pTemp = m_ptr;
         if (pTemp != null)
         {
-            Module1.DestroyListObject(pTemp);
+            Module1.Destruct(pTemp);
             Module1.delete(pTemp);
             // Cleared so a second Destroy or Dispose does nothing.
             m_ptr = null;

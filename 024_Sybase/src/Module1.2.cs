@@ -5,6 +5,7 @@ using Sybase.Modeling.Garmeno.Notifications;
 using Sybase.Modeling.Garmeno.MileLia;
 using Sybase.Modeling.Garmeno.ServiceProvider;
 using Sybase.Modeling.Garmeno.ServiceProvider.Notifications;
+using PropertyChangedEventArgs = Sybase.Modeling.Garmeno.ServiceProvider.Notifications.PropertyChangedEventArgs;
 
 internal partial class Module1
 {

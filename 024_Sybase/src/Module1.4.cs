@@ -1062,7 +1062,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe int CompareGuidKeys(GuidKeyMap* map, int firstKey, int secondKey)
 	{
-		if (IsEqualGUID(firstKey, secondKey) != 0)
+		if (IsEqualGUID((_GUID*)firstKey, (_GUID*)secondKey) != 0)
 			return 0;
 		return CompareGuidBytes((_GUID*)firstKey, (_GUID*)secondKey) ? -1 : 1;
 	}

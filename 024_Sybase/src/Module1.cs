@@ -1487,6 +1487,6 @@ internal partial class Module1
     PdModelElement element;
 
     element = PdModelElement.FromRepObject(pObj);
-    dzc((EventHandlerHandle*)((nint)self + 12)).Invoke(element, new System.EventArgs());
+    GetEventHandler((EventHandlerHandle*)((nint)self + 12)).Invoke(element, new System.EventArgs());
   }
 }

@@ -11,7 +11,7 @@ using PdRecordType = Sybase.Modeling.Garmeno.MileLia.RecordType;
 /// Representation interoperability
 /// </summary>
 [SuppressUnmanagedCodeSecurity]
-static class RepInterop
+public static partial class RepInterop
 {
     /// <summary>
     /// Convert representation type to Garmeno type

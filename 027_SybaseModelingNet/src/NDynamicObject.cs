@@ -7,7 +7,7 @@ namespace Sybase.Modeling.Net
     /// <summary>
     /// An object whose class is supplied at run time instead of coming from its CLR type.
     /// </summary>
-    internal class NDynamicObject : NObject
+    internal class NDynamicObject : NObject, IFastReflection, IFastReflection2
     {
         public NDynamicObject(NDynamicClass @class)
         {
@@ -18,6 +18,16 @@ namespace Sybase.Modeling.Net
         {
             get;
             private set;
+        }
+
+        NClass IFastReflection2.GetClass()
+        {
+            return this.Class;
+        }
+
+        NStructure IFastReflection.GetStructure()
+        {
+            return this.Class;
         }
     }
 }

@@ -11,10 +11,8 @@ using Sybase.Core.Windows.Data;
 using Sybase.Core.Windows.Data.Converters;
 using Sybase.Core.Windows.Input;
 using Sybase.Core.ComponentModel;
-using Sybase.Core.Windows.Browsing;
 using Sybase.Modeling.Reporting.Model;
 using Sybase.Modeling.Reporting.Model.Tools;
-using Sybase.Core.ComponentModel.ManagedStateObject;
 
 namespace Sybase.Modeling.Reporting.Editor
 {

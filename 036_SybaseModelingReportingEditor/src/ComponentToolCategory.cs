@@ -6,9 +6,7 @@ using System.Collections.Generic;
 using Sybase.Core;
 using Sybase.Core.ComponentModel;
 using Sybase.Core.Windows;
-using Sybase.Core.Windows.Browsing;
 using Sybase.Modeling.Reporting.Model.Tools;
-using Sybase.Core.ComponentModel.ManagedStateObject;
 
 namespace Sybase.Modeling.Reporting.Editor
 {

@@ -1,8 +1,6 @@
 using Sybase.Modeling.Reporting.Model.Components;
-using Sybase.Core.ExtensionHosting;
 using System.ComponentModel;
 using System.Windows;
-using Sybase.Core.ComponentModel.ManagedStateObject;
 using Sybase.Modeling.Reporting.Runtime;
 
 namespace Sybase.Modeling.Reporting.Editor

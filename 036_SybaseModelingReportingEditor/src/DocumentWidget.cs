@@ -1,6 +1,5 @@
 using System;
 using Sybase.Core.ComponentModel;
-using Sybase.Core.ComponentModel.ManagedStateObject;
 using Sybase.Core.Drawing;
 using Sybase.Modeling.Reporting.Data;
 using Sybase.Modeling.Reporting.Model;
@@ -167,7 +166,7 @@ namespace Sybase.Modeling.Reporting.Editor
 				{ 
 					// Header and footer keep only the owner's horizontal margins; top and bottom
 					// are forced to 0 so they sit flush against the page edges.
-					Sybase.Core.Drawing.Thickness thickness = OwnerPageMargin;
+					Sybase.Core.Drawing.Thickness thickness = PageMargin;
 					return new System.Windows.Thickness(thickness.Left, 0, thickness.Right, 0);
 				});
 			}
@@ -175,7 +174,7 @@ namespace Sybase.Modeling.Reporting.Editor
 
 		public Size ActivePageFormat
 		{
-			get { return GetDerivedValue(((Metadata)ObjectMetadata).ActivePageFormat, delegate { return OwnerPageFormat; }); }
+			get { return GetDerivedValue(((Metadata)ObjectMetadata).ActivePageFormat, delegate { return Format; }); }
 		}
 
 		public Double ActiveAccessibleWidth

@@ -4,10 +4,8 @@ namespace Sybase.Modeling.Reporting.Editor
   using System.Collections.Generic;
   using System.Linq;
   using System.Windows;
-  using Sybase.Core.ComponentModel.ManagedStateObject;
   using Sybase.Core.Windows;
   using Sybase.Core.Windows.Data.Converters;
-  using Sybase.Core.Windows.Data.Controls;
   using Sybase.Modeling.Reporting.Editor.Converters;
   using Sybase.Modeling.Reporting.Model.Components;
   using Sybase.Modeling.Reporting.Runtime;

@@ -16,15 +16,11 @@ using Sybase.Core.Windows.Data.Converters;
 using Sybase.Modeling.Data;
 using Sybase.Modeling.Data.Collections;
 using Sybase.Modeling.Data.Expressions;
-using Sybase.Modeling.Data.Runtime;
 using Sybase.Modeling.Net;
 using Sybase.Modeling.Net.Reflection;
-using Sybase.Modeling.Net.Runtime;
 using Sybase.Modeling.Net.UI;
-using Sybase.Modeling.Net.Validation;
 using Sybase.Modeling.Reporting.Model;
 using Sybase.Modeling.Reporting.Model.Components;
-using Sybase.Modeling.Reporting.Model.Components.Text;
 
 namespace Sybase.Modeling.Reporting.Editor
 {

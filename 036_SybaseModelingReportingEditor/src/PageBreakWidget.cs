@@ -1,8 +1,6 @@
 using Sybase.Core.Platform.Shell.Commands;
-using Sybase.Modeling.Reporting.Editor.Widget.Text.Commands;
 using Sybase.Modeling.Reporting.Model;
 using Sybase.Modeling.Reporting.Model.Components;
-using Sybase.Modeling.Reporting.Model.Components.Text;
 using Sybase.Modeling.Reporting.Runtime;
 
 namespace Sybase.Modeling.Reporting.Editor

@@ -1,7 +1,6 @@
 namespace Sybase.Modeling.Reporting.Editor
 {
   using System;
-  using Sybase.Core.ComponentModel.ManagedStateObject;
   using Sybase.Core.Drawing;
   using Sybase.Core.Windows.Data.Converters;
   using Sybase.Modeling.Data.Expressions;

@@ -1,12 +1,10 @@
 namespace Sybase.Modeling.Reporting.Editor
 {
   using System;
-  using Sybase.Core.ComponentModel.ManagedStateObject;
   using Sybase.Core.Drawing;
   using Sybase.Modeling.Reporting.Model.Components;
   using Sybase.Modeling.Reporting.Runtime;
 
-  using PropertyHandle = Sybase.Core.ComponentModel.ManagedStateObject.PropertyHandle;
 
   /// <summary>
   /// Designer wrapper for a StackPanel whose children can be text presenters added or removed as
@@ -48,7 +46,7 @@ namespace Sybase.Modeling.Reporting.Editor
       
       // The presenter widget is created first so that CanAdd can check the actual instance before
       // the model is changed.
-      Widget presenter = Widget.Create(new TextPresenter().GetVirtualTree(), this);
+      Widget presenter = Widget.Create(new TextPresenter().GetVirtualTree(), this, (Sybase.Modeling.Reporting.Data.IDataScope)null);
       
       if (ChildrenExpression.CanAdd(presenter, DataScopeDescriptor))
         RunUndoableAction(() => ChildrenExpression.Add(presenter));

@@ -1,7 +1,6 @@
 using System;
 using System.Windows;
 using Sybase.Core.ComponentModel;
-using Sybase.Core.ComponentModel.ManagedStateObject;
 using Sybase.Core.Windows;
 using Sybase.Core.Windows.Data.Converters;
 using Sybase.Modeling.Data.Expressions;

@@ -7,7 +7,6 @@ namespace Sybase.Modeling.Reporting.Editor
   using System.Linq;
   using System.Threading;
   using Sybase.Core;
-  using Sybase.Core.ComponentModel.ManagedStateObject;
   using Sybase.Core.Collections.ObjectModel;
   using Sybase.Modeling.Data;
   using Sybase.Modeling.Reporting.Data;
@@ -216,7 +215,7 @@ namespace Sybase.Modeling.Reporting.Editor
               {
                   presentationToReportDesigner.Add(p, ret = new WidgetSurface(p, dataScope ==null?null:dataScope()));
                   // Subscribed once per new surface; cached surfaces are never subscribed twice.
-                  ret.SelectionChanged += OnWidgetSurfaceSelectionChanged;
+                  ((ISelectionProvider)ret).SelectionChanged += OnWidgetSurfaceSelectionChanged;
               }
           }
           return ret;

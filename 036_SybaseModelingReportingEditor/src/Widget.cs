@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Windows;
 using System.Windows.Media;
 using Sybase.Core;
-using Sybase.Core.ComponentModel.ManagedStateObject;
 using Sybase.Core.Drawing;
 using Sybase.Core.Platform.Shell.Commands;
 using Sybase.Core.Shell.Commands;
@@ -19,6 +18,10 @@ using Sybase.Modeling.Reporting.Model.Components;
 using Sybase.Modeling.Reporting.Model.Expressions;
 using Sybase.Modeling.Reporting.Runtime;
 using Sybase.Modeling.Net.UI;
+using Thickness = System.Windows.Thickness;
+using ThicknessConverter = Sybase.Core.Windows.Data.Converters.ThicknessConverter;
+using HorizontalAlignment = System.Windows.HorizontalAlignment;
+using VerticalAlignment = System.Windows.VerticalAlignment;
 
 namespace Sybase.Modeling.Reporting.Editor
 {

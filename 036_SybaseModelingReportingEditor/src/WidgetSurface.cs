@@ -7,7 +7,7 @@ namespace Sybase.Modeling.Reporting.Editor
 	using System.Windows;
 	using Sybase.Core;
 	using Sybase.Core.Collections;
-	using Sybase.Core.ComponentModel.ManagedStateObject;
+	using Sybase.Core.ComponentModel;
 	using Sybase.Core.Shell.Commands;
 	using Sybase.Core.Windows;
 	using Sybase.Core.Windows.Controls;
@@ -17,7 +17,6 @@ namespace Sybase.Modeling.Reporting.Editor
 	using Sybase.Modeling.Reporting.Editor.Commands;
 	using Sybase.Modeling.Reporting.Model;
 	using Sybase.Modeling.Reporting.Model.Integration;
-	using Sybase.Modeling.Runtime;
 	using Sybase.Modeling.Windows.Commands;
 
 	/// <summary>

@@ -7,6 +7,8 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
+using Tuple = Sybase.Modeling.NMap.Runtime.Tuple;
+using DomainAdapter = Sybase.Modeling.NMap.Pmd.DomainAdapter;
 using PdBPM;
 using PdCommon;
 using Sybase.Core;
@@ -18,7 +20,7 @@ using Sybase.Modeling.Transformation.Bpmn2.Resources;
 using Sybase.Modeling.Transformation.Bpmn2.Utils;
 using Sybase.Modeling.Transformation.ExtensionPoints;
 
-using Consts = Sybase.Modeling.Transformation.Bpmn2.Utils.Constants;
+using Consts = Sybase.Modeling.Transformation.Bpmn2.Consts;
 
 namespace Sybase.Modeling.Transformation.Bpmn2
 {

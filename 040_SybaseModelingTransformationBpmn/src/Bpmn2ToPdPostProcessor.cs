@@ -727,7 +727,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2
                             return;
                         }
                         // swap destination and source symbols.
-                        PdB.BaseObject destinationBaseObject = resFlowSym.SourceSymbol;
+                        PdB.BaseObject destinationBaseObject = (PdB.BaseObject)resFlowSym.SourceSymbol;
                         resFlowSym.SourceSymbol = destinationSymbol as PdB.BaseObject;
                         resFlowSym.DestinationSymbol = destinationBaseObject;
                         // reverse x and y points of ResourceFlow.
@@ -745,7 +745,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2
                             PdC.APoint point = (PdC.APoint)suspiciousPoint;
                             newPoints.Add(point);
                         }
-                        resFlowSym.ListOfPoints = newPoints as PdB.PtList;
+                        resFlowSym.ListOfPoints = (PdC.PtList)(newPoints as PdB.PtList);
                     }
                 }
             }

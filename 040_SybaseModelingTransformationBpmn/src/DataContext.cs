@@ -4,7 +4,6 @@ using System.Xml.Linq;
 using System.Globalization;
 
 using Sybase.Modeling.Transformation.Bpmn2.Utils;
-using Sybase.Modeling.Transformation.Bpmn2.Dialog;
 
 namespace Sybase.Modeling.Transformation.Bpmn2 {
 	internal class CancelBackgroundWorkException : System.Exception {
@@ -93,6 +92,9 @@ namespace Sybase.Modeling.Transformation.Bpmn2 {
 			public static readonly string BPMN2_LANGUAGE_NAME = "BPMN 2.0";
 			public static readonly string FR_NAME = "PowerAMC";
 			public static readonly string BPM_MODULE_NAME = "PdBPM";
+			public static readonly int ExtendedObjectClassKind = -1963867183;
+			public static readonly int ExtendedLinkClassKind = 868735579;
+			public static readonly string SYMBOL_CONTENT = "SymbolContent";
 
 			/// <summary>
 			/// Not readonly, unlike the surrounding fields, so these stereotype names can be

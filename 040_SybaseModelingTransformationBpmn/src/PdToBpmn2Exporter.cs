@@ -13,6 +13,8 @@ using Sybase.Modeling.Transformation.Bpmn2.Resources;
 using Sybase.Modeling.Transformation.Bpmn2.Utils;
 using Sybase.Modeling.Transformation.ExtensionPoints;
 using System.Windows.Forms;
+using Tuple = Sybase.Modeling.NMap.Runtime.Tuple;
+using DomainAdapter = Sybase.Modeling.NMap.Pmd.DomainAdapter;
 using System.Drawing;
 
 namespace Sybase.Modeling.Transformation.Bpmn2
@@ -200,7 +202,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2
             progressDialog.Owner = _backgroundForm;
 
             // Modify the progress dialog location
-            Screen screen = Screen.FromHandle(_pdApplication.MainWindowHandle);
+            Screen screen = Screen.FromHandle((IntPtr)_pdApplication.MainWindowHandle);
             progressDialog.StartPosition = FormStartPosition.Manual;
             progressDialog.TopMost = false;
             // This centres the dialog on the screen holding the main window. For example, a

@@ -4,11 +4,12 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Sybase.Modeling.Transformation.Bpmn2.Utils;
-using Sybase.Modeling.Transformation.Bpmn2.Utils.PdUtils;
 using PdBPM;
 using PdCommon;
 using APoint = PdCommon.APoint;
 using BaseObject = PdCommon.BaseObject;
+using ARect = PdCommon.ARect;
+using PtList = PdCommon.PtList;
 
 namespace Sybase.Modeling.Transformation.Bpmn2
 {
@@ -376,7 +377,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2
 			{
 				foreach (ResourceFlow flow in pdmodel.GetCollection(PROPNAME_RESOURCEFLOWS))
 				{
-					RecalculateExtremitiesPoint(flow);
+					RecalculateExtremitiesPoint(flow as MessageFlow);
 				}
 			}
 

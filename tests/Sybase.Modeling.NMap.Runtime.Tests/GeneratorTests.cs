@@ -1,8 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using PdCommon;
 using Sybase.Modeling.NMap.Runtime;
 using Xunit;
+using PdAdapter = Sybase.Modeling.NMap.Pmd.DomainAdapter;
 
 public class GeneratorTests
 {
@@ -12,23 +16,39 @@ public class GeneratorTests
     }
 
     [Fact]
-    public void ReadsXmlThroughXsdAdapterAndCompiledDomainClasses()
+    public void MapsXmlThroughXsdAdapterIntoHostModelAndReusesCachedWrapper()
     {
-        using (var generator = new Generator(Data("library.nmap")))
+        // a stale cached wrapper (older than the host library it wraps) is rebuilt by the first run
+        string cache = (string)typeof(AbstractDomainAdapter).GetProperty("CachePath", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+        string lib = Path.Combine(cache, "pd_PdPDM.dll");
+        DateTime stale = new DateTime(2000, 1, 1, 0, 0, 0, DateTimeKind.Utc), built = stale;
+        if (File.Exists(lib))
+            File.SetLastWriteTimeUtc(lib, stale);
+        string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pdm");
+        for (int run = 0; run < 2; run++)
         {
-            IDomainAdapter adapter = DomainAdapterRegistry.Instance.CreateAdapter("xsd");
-            adapter.Initialize(Data("library.xsd"), generator, null);
-            IModelReader reader = adapter.CreateModelReader(Data("library.xml"), true);
+            using (var generator = new Generator(Data("library.nmap")))
+            {
+                IDomainAdapter xsd = DomainAdapterRegistry.Instance.CreateAdapter("xsd");
+                xsd.Initialize(Data("library.xsd"), generator, null);
+                var pd = (PdAdapter)DomainAdapterRegistry.Instance.CreateAdapter("pd");
+                pd.Application = new ApplicationClass();
+                pd.Initialize("PdPDM", generator, new Dictionary<string, object>());
+                IModelWriter writer = generator.ProcessModel(xsd.CreateModelReader(Data("library.xml"), true),
+                    new[] { pd.CreateModelWriter(file, name => name == "DefaultDiagram" ? "None" : null) }).Single();
 
-            // the xsd domain has no writer, so the run stops where the target writer is made
-            Assert.Throws<NotSupportedException>(() => generator.ProcessModel(reader));
-
-            IModelElement library = reader.GetElements(new ModelElementContainer(reader.RootElement, null), "Library").Single();
-            IModelElement book = reader.GetElements(new ModelElementContainer(library, null), "Book").First();
-            Assert.Equal(120, book.GetProperty("pages"));
-            Assert.Equal("Grace", ((IModelElement)book.GetProperty("author")).GetProperty("name"));
-            Assert.Equal("Compilers by Grace", book.GetProperty("Label"));
+                // the try alternative fails on Number (a name is no number) and its tables are rolled back
+                var tables = ((PdPDM.BasePackage)writer.RootElement.GetHandle()).Tables.Cast<PdPDM.Table>().ToList();
+                Assert.Equal(new[] { "Compilers", "Engines" }, tables.Select(t => t.Name));
+                Assert.Equal("Compilers by Grace", tables[0].Comment); // class block over the IDREF
+                Assert.Equal(new[] { 240.0, 160.0 }, tables.Select(t => t.Number)); // static block
+                writer.Dispose();
+            }
+            if (run == 0)
+                Assert.NotEqual(stale, built = File.GetLastWriteTimeUtc(lib));
         }
+        Assert.Equal(built, File.GetLastWriteTimeUtc(lib)); // the second run loaded it from the cache
+        File.Delete(file);
     }
 
     [Fact]
@@ -36,7 +56,6 @@ public class GeneratorTests
     {
         using (var generator = new Generator(Data("library.nmap")))
         {
-            // a valid model would reach the target writer and throw (see above)
             Assert.Empty(generator.ProcessModel(Data("invalid.xml")));
         }
     }

@@ -32,6 +32,25 @@ namespace Sybase.Modeling.Net.Tests
         }
 
         [Fact]
+        public void ClassDefinedAtRunTimeHasInstancesInSession()
+        {
+            var library = new NDynamicLibrary { Name = "Shop" };
+            var order = new NDynamicClass { Name = "Order" };
+            library.Classes.Add(order);
+            order.Properties.Add(new NDynamicProperty { Name = "Total", CLRType = typeof(int), DeclaringStructure = order });
+            Assert.Equal("Shop", order.Namespace);
+            Assert.Same(order, library.Structures.Single());
+
+            var session = new NSession();
+            var instance = NUtils.Create(order, session);
+            Assert.Same(order, NUtils.GetClass(instance));
+            session.RunUndoableAction(() => order.GetProperty("Total").SetValue(instance, 7));
+            Assert.Equal(7, order.GetProperty("Total").GetValue(instance));
+            session.UndoRedoStack.Undo();
+            Assert.Equal(0, order.GetProperty("Total").GetValue(instance));
+        }
+
+        [Fact]
         public void ObjectsLiveInSessionAndCloneAndDelete()
         {
             var session = new NSession();

@@ -4,6 +4,7 @@ namespace Sybase.Modeling.Net.Reflection {
   using System.Runtime.CompilerServices;
 
   using Sybase.Core;
+  using Sybase.Core.Collections.ObjectModel;
   using Sybase.Modeling.Net;
   using Sybase.Modeling.Net.Metamodel;
   using Sybase.Modeling.Net.Reflection.Internal;
@@ -59,24 +60,35 @@ namespace Sybase.Modeling.Net.Reflection {
       set;
     }
 
-    /// <summary>
-    /// Bodies are placeholders that NPostCompiler replaces; the containment attributes describe
-    /// these lists as model collections.
-    /// </summary>
     [NContainment(NCollectionFlags.None)]
     public IList<NDynamicProperty> Properties {
-      get { return NPostCompiler.Generated<IList<NDynamicProperty>>(); }
+      get { return propertiesHandler.CreateList(this); }
     }
+
+    private static readonly NCollectionHandler<NDynamicClass, NDynamicProperty> propertiesHandler = new NCollectionHandler<NDynamicClass, NDynamicProperty>(
+      _ => _.Properties,
+      _ => _.properties);
+    private ObservableList<NDynamicProperty> properties;
 
     [NContainment(NCollectionFlags.None)]
     public IList<NDynamicCollection> Collections {
-      get { return NPostCompiler.Generated<IList<NDynamicCollection>>(); }
+      get { return collectionsHandler.CreateList(this); }
     }
+
+    private static readonly NCollectionHandler<NDynamicClass, NDynamicCollection> collectionsHandler = new NCollectionHandler<NDynamicClass, NDynamicCollection>(
+      _ => _.Collections,
+      _ => _.collections);
+    private ObservableList<NDynamicCollection> collections;
 
     [NContainment(NCollectionFlags.None)]
     public IList<NDynamicOperation> Operations {
-      get { return NPostCompiler.Generated<IList<NDynamicOperation>>(); }
+      get { return operationsHandler.CreateList(this); }
     }
+
+    private static readonly NCollectionHandler<NDynamicClass, NDynamicOperation> operationsHandler = new NCollectionHandler<NDynamicClass, NDynamicOperation>(
+      _ => _.Operations,
+      _ => _.operations);
+    private ObservableList<NDynamicOperation> operations;
 
     /// <summary>
     /// Owning library, set by the inverse containment; Namespace reads its Name, so a class not yet
@@ -84,7 +96,7 @@ namespace Sybase.Modeling.Net.Reflection {
     /// </summary>
     [NInverseContainment]
     public NLibrary Library {
-      get { return NPostCompiler.Generated<NLibrary>(); }
+      get { return NUtils.GetContainer(this) as NLibrary; }
     }
 
     #region INClassDecl

@@ -84,10 +84,12 @@ namespace Sybase.Modeling.Net.Reflection
         [NContainment]
         public IList<NDynamicClass> Classes
         {
-            // The body is filled in by the post-compiler; calling this before that step has
-            // rewritten the class does not yield a usable list.
-            get { return NPostCompiler.Generated<IList<NDynamicClass>>(); }
+            get { return classesHandler.CreateList(this); }
         }
+
+        private static readonly NCollectionHandler<NDynamicLibrary, NDynamicClass> classesHandler =
+            new NCollectionHandler<NDynamicLibrary, NDynamicClass>(_ => _.Classes, _ => _.classes);
+        private Sybase.Core.Collections.ObjectModel.ObservableList<NDynamicClass> classes;
 
         #endregion
 

@@ -5,8 +5,6 @@ using Sybase.Modeling.Windows.Commands;
 using Sybase.Modeling.Net;
 using Sybase.Modeling.Data;
 using Sybase.Modeling.Reporting.Model;
-using Sybase.Debugging;
-using Sybase.Reporting.Editor;
 using Sybase.Modeling.Reporting.Model.Components;
 using Sybase.Modeling.Windows.Expressions;
 using Sybase.Modeling.Data.Expressions;

@@ -61,7 +61,7 @@ namespace Sybase.Modeling.Reporting.Editor.Commands
 					CollectionEditionDialog dialog = new CollectionEditionDialog(owner);
 					
 					// The width is fixed at 400; -1 is passed as the height.
-					dialog.ShowDialog(new Size(400, -1), Resources.Localized.dialog_caption_EditCollection, WindowStyle.Dialog);
+					dialog.ShowDialog(new Size(400, -1), Resources.Localized.dialog_caption_EditCollection, WindowStyle.Default);
 				}
 			}
 		}

@@ -22,7 +22,7 @@ namespace Sybase.Modeling.Reporting.Editor.Commands
 
 		public override void Execute (object parameter)
 		{
-			new FormatDialog (this.GetActiveReport ()).ShowDialog (Localized.dialog_caption_EditFormat, WindowStyle.Modal);
+			new FormatDialog (this.GetActiveReport ()).ShowDialog (Localized.dialog_caption_EditFormat, WindowStyle.Default);
 		}
 	}
 }

@@ -5,7 +5,6 @@ using Sybase.Core.Platform;
 using Sybase.Core.Platform.Shell;
 using Sybase.Core.ComponentModel;
 using Sybase.Core.Windows;
-using Sybase.Core.Windows.Browsing;
 using Sybase.Modeling.Data;
 using Sybase.Modeling.Reporting.Model;
 using Sybase.Modeling.Reporting.Editor.Resources;

@@ -22,7 +22,7 @@ public class EditStylesCommandHandler : ReportCommandHandler
 	{
 		StyleDialog dialog = new StyleDialog (this.GetActiveReport ());
 		// Opens a modal dialog at a fixed size of 650 by 500.
-		dialog.ShowDialog (new Sybase.Core.Drawing.Size (650, 500), Localized.dialog_caption_EditStyles, WindowStyle.Modal);
+		dialog.ShowDialog (new Sybase.Core.Drawing.Size (650, 500), Localized.dialog_caption_EditStyles, WindowStyle.Default);
 	}
 }
 }

@@ -6,6 +6,12 @@ namespace Sybase.Modeling.Reporting.Editor.Commands
 
 public class GeneratePDFCommandHandler : ReportGenerationCommandHandler
 {
+	/// <summary>No generator is registered under "PDF": the command stays disabled.</summary>
+	public GeneratePDFCommandHandler()
+		: base("PDF")
+	{
+	}
+
 	/// <summary>
 	/// Exports to a PDF file through the shared save-and-open logic.
 	/// </summary>

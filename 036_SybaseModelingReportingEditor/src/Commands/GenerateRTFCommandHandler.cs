@@ -6,6 +6,11 @@ namespace Sybase.Modeling.Reporting.Editor.Commands
 
 public class GenerateRTFCommandHandler : ReportGenerationCommandHandler
 {
+	public GenerateRTFCommandHandler()
+		: base("RTF")
+	{
+	}
+
 	/// <summary>
 	/// Exports to an RTF file through the shared save-and-open logic.
 	/// </summary>

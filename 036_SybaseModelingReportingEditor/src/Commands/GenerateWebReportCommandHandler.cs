@@ -18,6 +18,11 @@ namespace Sybase.Modeling.Reporting.Editor.Commands
 {
 public class GenerateWebReportCommandHandler : ReportGenerationCommandHandler
 {
+	public GenerateWebReportCommandHandler()
+		: base("HTML")
+	{
+	}
+
 	/// <summary>
 	/// Writes the generated pages into a "&lt;name&gt;_files" folder beside the chosen file. The
 	/// chosen file becomes a small HTML page that redirects into that folder.

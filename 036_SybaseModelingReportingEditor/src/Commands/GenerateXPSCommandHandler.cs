@@ -1,10 +1,6 @@
 using Sybase.Core;
-using Sybase.Core.Windows.Controls.Wizards;
-using Sybase.Core.Windows.Media.Printing;
 using Sybase.Modeling.Reporting.Editor.Resources;
-using Sybase.Modeling.Reporting.Runtime.Configuration;
 using Sybase.Modeling.Reporting.Runtime.Generation;
-using Sybase.Modeling.Reporting.Runtime.Printing;
 
 namespace Sybase.Modeling.Reporting.Editor.Commands
 {
@@ -13,6 +9,11 @@ namespace Sybase.Modeling.Reporting.Editor.Commands
 	/// </summary>
 	public class GenerateXPSCommandHandler : ReportGenerationCommandHandler
 	{
+		public GenerateXPSCommandHandler()
+			: base("XPS")
+		{
+		}
+
 		#region Overrides
 
 		public override void Execute(object parameter)

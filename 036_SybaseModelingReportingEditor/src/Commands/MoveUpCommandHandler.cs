@@ -5,8 +5,6 @@ using Sybase.Modeling.Windows.Commands;
 using Sybase.Modeling.Net;
 using Sybase.Modeling.Data;
 using Sybase.Modeling.Reporting.Model;
-using Sybase.Debugging;
-using Sybase.Reporting.Editor;
 using Components = Sybase.Modeling.Reporting.Model.Components;
 
 namespace Sybase.Modeling.Reporting.Editor.Commands

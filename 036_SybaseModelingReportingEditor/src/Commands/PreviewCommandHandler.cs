@@ -4,10 +4,12 @@ using System.IO.Packaging;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Documents;
 using System.Windows.Input;
 using System.Windows.Xps.Packaging;
 using Sybase.Core;
 using Sybase.Core.Platform;
+using Sybase.Core.Platform.Shell;
 using Sybase.Core.Windows;
 using Sybase.Modeling.Reporting.Editor.Resources;
 using Sybase.Modeling.Reporting.Runtime.Generation;
@@ -16,6 +18,11 @@ namespace Sybase.Modeling.Reporting.Editor.Commands
 {
     public class PreviewCommandHandler : ReportGenerationCommandHandler
     {
+        public PreviewCommandHandler()
+            : base("XPS")
+        {
+        }
+
         /// <summary>
         /// Shows the first generated file as an XPS document in a modal viewer window. Escape
         /// closes the window.

@@ -10,6 +10,11 @@ namespace Sybase.Modeling.Reporting.Editor.Commands
 {
     public class PrintCommandHandler : ReportGenerationCommandHandler
     {
+        public PrintCommandHandler()
+            : base("XPS")
+        {
+        }
+
         public override void Execute(object parameter)
         {
             // Works like the preview, but sends the XPS pages to the print dialog and never checks

@@ -18,7 +18,7 @@ using Sybase.Modeling.Reporting.Runtime;
 using Sybase.Modeling.Reporting.Model.Components;
 using Sybase.Modeling.Reporting.Runtime.Generation;
 using Sybase.Modeling.Reporting.Editor.Resources;
-using Sybase.Modeling.Reporting.Runtime.Configuration;
+using Section = Sybase.Modeling.Reporting.Model.Components.Section;
 
 namespace Sybase.Modeling.Reporting.Editor.Commands
 {
@@ -27,6 +27,11 @@ namespace Sybase.Modeling.Reporting.Editor.Commands
 	/// </summary>
 	public class QuickViewCommandHandler : ReportGenerationCommandHandler
 	{
+		public QuickViewCommandHandler()
+			: base("XPS")
+		{
+		}
+
 		#region Overrides
 
 		public override Boolean CanExecute(Object parameter)

@@ -8,8 +8,6 @@ using Sybase.Modeling.Net;
 using Sybase.Modeling.Data;
 using Sybase.Modeling.Data.Expressions;
 using Sybase.Modeling.Reporting.Model;
-using Sybase.Debugging;
-using Sybase.Reporting.Editor;
 using Components = Sybase.Modeling.Reporting.Model.Components;
 
 namespace Sybase.Modeling.Reporting.Editor.Commands

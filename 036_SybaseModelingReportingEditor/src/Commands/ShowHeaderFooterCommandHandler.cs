@@ -4,14 +4,9 @@ namespace Sybase.Modeling.Reporting.Editor.Commands
 	using System.Windows.Controls;
 
 	using Sybase.Core.Platform;
-	using Sybase.Core.Platform.Presentation;
-	using Sybase.Core.Platform.Presentation.Shell;
 	using Sybase.Core.Platform.Shell;
-	using Sybase.Core.Shell;
 	using Sybase.Core.Shell.Commands;
 	using Sybase.Core.Windows;
-	using Sybase.Core.Windows.Presentation.Shell;
-	using Sybase.Modeling.Reporting.Editor.Widgets;
 
 	public class ShowHeaderFooterCommandHandler : CommandHandler
 	{

@@ -5,7 +5,6 @@ using Sybase.Modeling.Windows.Commands;
 using Sybase.Modeling.Net;
 using Sybase.Modeling.Data;
 using Sybase.Modeling.Reporting.Model;
-using Sybase.Debugging;
 
 namespace Sybase.Modeling.Reporting.Editor.Commands
 {

@@ -6,8 +6,6 @@ using Sybase.Modeling.Windows.Commands;
 using Sybase.Modeling.Net;
 using Sybase.Modeling.Data;
 using Sybase.Modeling.Reporting.Model;
-using Sybase.Debugging;
-using Sybase.Reporting.Editor;
 using Sybase.Modeling.Reporting.Model.Components;
 using Sybase.Modeling.Windows.Expressions;
 using Sybase.Modeling.Data.Expressions;
@@ -51,7 +49,7 @@ namespace Sybase.Modeling.Reporting.Editor.Commands
           {
             component = component.OwnerComponent as List;
             if (component == null
-                || ((List)component).ShortcutHandling == ShortcutHandlingFlags.ExactMatchOnly)
+                || ((List)component).ShortcutHandling == ShortcutHandlingFlags.None)
             {
               result = false;
             }
@@ -115,9 +113,9 @@ namespace Sybase.Modeling.Reporting.Editor.Commands
                                       // than the original value.
                                       component = component.OwnerComponent as List;
                                       ((List)component).ShortcutHandling
-                                        = ((List)component).ShortcutHandling == ShortcutHandlingFlags.ExactMatchOnly
-                                            ? ShortcutHandlingFlags.Enhanced
-                                            : ShortcutHandlingFlags.ExactMatchOnly;
+                                        = ((List)component).ShortcutHandling == ShortcutHandlingFlags.None
+                                            ? ShortcutHandlingFlags.HandleInnerShortcuts
+                                            : ShortcutHandlingFlags.None;
                                     }
                                   });
       }

@@ -5,7 +5,6 @@ using Sybase.Modeling.Net;
 using Sybase.Modeling.Data;
 using Sybase.Core;
 using Sybase.Core.ComponentModel;
-using Debug = Sybase.Debugging.Debug;
 using Sybase.Modeling.Reporting.Model;
 using Component=Sybase.Modeling.Reporting.Model.Component;
 using Components = Sybase.Modeling.Reporting.Model.Components;
@@ -39,7 +38,7 @@ namespace Sybase.Modeling.Reporting.Editor.Commands
           {
             Components.Book book = mainComponent.OwnerComponent as Components.Book;
             result = book != null
-                     && book.TopicItemDisplay == Components.TopicItemDisplay.Graphics;
+                     && book.TopicItemDisplay == Components.TopicItemDisplay.Detailed;
           }
         }
 
@@ -86,11 +85,11 @@ namespace Sybase.Modeling.Reporting.Editor.Commands
                                     // The book is dereferenced without a null check, so this
                                     // relies on CanExecute having confirmed a book owner.
                                     bool flag = book.TopicItemDisplay
-                                                == Components.TopicItemDisplay.Graphics;
+                                                == Components.TopicItemDisplay.Detailed;
                                     book.TopicItemDisplay = flag
-                                                            ? Components.TopicItemDisplay.Text
+                                                            ? Components.TopicItemDisplay.Simple
                                                             : Components.TopicItemDisplay.
-                                                                Graphics;
+                                                                Detailed;
                                   }
                                 });
       }

@@ -1,22 +1,14 @@
 using Sybase.Core;
-using Sybase.Core.Model;
 using Sybase.Core.Platform;
 using Sybase.Core.Platform.Shell;
 using Sybase.Core.Platform.Shell.Commands;
-using Sybase.Core.Shell;
 using Sybase.Core.Shell.Commands;
 using Sybase.Core.Windows;
 using Sybase.Core.Windows.Model;
-using Sybase.Core.Windows.Presentation;
 using Sybase.Modeling.Net;
 using Sybase.Modeling.Net.Reflection;
-using Sybase.Modeling.Reporting.Editor.Widget;
-using Sybase.Modeling.Reporting.Editor.Widget.PropertySheet.DataTemplate;
 using Sybase.Modeling.Reporting.Model;
 using Sybase.Modeling.Reporting.Model.Components;
-using Sybase.Modeling.Reporting.Model.Components.Text;
-using Sybase.Modeling.Reporting.Model.Text.Alignments;
-using Sybase.Modeling.Reporting.Model.Text.Fonts;
 using Sybase.Modeling.Windows;
 
 namespace Sybase.Modeling.Reporting.Editor.PropertySheets

@@ -4,7 +4,6 @@ using System.Linq;
 using Sybase.Core.ComponentModel;
 using Sybase.Core.Platform;
 using Sybase.Core.Platform.Shell;
-using Sybase.Core.Util.Concrete;
 using Sybase.Core.Windows;
 using Sybase.Modeling.Net;
 using Sybase.Modeling.Net.Reflection;

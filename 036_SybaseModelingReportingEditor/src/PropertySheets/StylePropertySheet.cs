@@ -8,7 +8,6 @@ using Sybase.Modeling.Net;
 using Sybase.Modeling.Reporting.Editor.Resources;
 using Sybase.Modeling.Reporting.Model;
 using Sybase.Modeling.Reporting.Model.Components;
-using Sybase.Modeling.Reporting.Model.Composition;
 using Sybase.Modeling.Reporting.Model.Styles;
 using Style = Sybase.Modeling.Reporting.Model.Styles.Style;
 using ListView = Sybase.Modeling.Reporting.Model.Components.ListView;
@@ -49,7 +48,7 @@ namespace Sybase.Modeling.Reporting.Editor.PropertySheets
                 // Each kind gets its own layout. Table text cell styles get no border group, other
                 // and table styles get no font or alignment group, and only table styles get
                 // grid-line options.
-                if (reportStyle.Kind == StyleKind.TextCell)
+                if (reportStyle.Kind == StyleKind.Text)
                 {
                     propertySheet = ForTextStyle (reportStyle);
                 }
@@ -61,7 +60,7 @@ namespace Sybase.Modeling.Reporting.Editor.PropertySheets
                 {
                     propertySheet = ForTableStyle (reportStyle);
                 }
-                else if (reportStyle.Kind == StyleKind.Other)
+                else if (reportStyle.Kind == StyleKind.Component)
                 {
                     propertySheet = ForComponentStyle (reportStyle);
                 }
@@ -73,7 +72,7 @@ namespace Sybase.Modeling.Reporting.Editor.PropertySheets
         /// <summary>
         ///   Returns the 
         ///   <see cref="PropertySheet"/> for a
-        ///   <see cref="StyleKind.Other">Other Style</see>
+        ///   <see cref="StyleKind.Component">Other Style</see>
         ///   with the specified <paramref name="reportStyle"/>.
         /// </summary>
         /// <param name="reportStyle">
@@ -117,9 +116,9 @@ namespace Sybase.Modeling.Reporting.Editor.PropertySheets
             borderContainer.Elements.Add (propertySheet, Component.BorderThicknessProperty.QualifiedName, ValueDataTemplateProviders.ThicknessPointValue, 150.0);
             // A caption width of 0.0 lets this editor sit directly beside the previous one in the
             // horizontal row without its own caption column.
-            borderContainer.Elements.Add (propertySheet, Component.BorderThicknessProperty.QualifiedName, ValueDataTemplateProviders.ThicknessBorderVisibility, editorStyle: PropertyElementStyleKeys.DropDownEditorButtonEmbeddedStyle, captionWidth: 0.0);
-            borderContainer.Elements.Add (propertySheet, Component.BorderShadeProperty.QualifiedName,     ValueDataTemplateProviders.BorderColor,              editorStyle: PropertyElementStyleKeys.DropDownEditorButtonEmbeddedStyle, captionWidth: 0.0);
-            borderContainer.Elements.Add (propertySheet, Component.BackgroundProperty.QualifiedName,      ValueDataTemplateProviders.BackgroundColor,          editorStyle: PropertyElementStyleKeys.DropDownEditorButtonEmbeddedStyle, captionWidth: 0.0);
+            borderContainer.Elements.Add (propertySheet, Component.BorderThicknessProperty.QualifiedName, ValueDataTemplateProviders.ThicknessBorderVisibility, styleKey: PropertyElementStyleKeys.DropDownEditorButtonEmbeddedStyle, valueWidth: 0.0);
+            borderContainer.Elements.Add (propertySheet, Component.BorderShadeProperty.QualifiedName,     ValueDataTemplateProviders.BorderColor,              styleKey: PropertyElementStyleKeys.DropDownEditorButtonEmbeddedStyle, valueWidth: 0.0);
+            borderContainer.Elements.Add (propertySheet, Component.BackgroundProperty.QualifiedName,      ValueDataTemplateProviders.BackgroundColor,          styleKey: PropertyElementStyleKeys.DropDownEditorButtonEmbeddedStyle, valueWidth: 0.0);
             
             propertyContainer.Elements.Add (borderContainer);
             #endregion
@@ -164,7 +163,7 @@ namespace Sybase.Modeling.Reporting.Editor.PropertySheets
         /// <summary>
         ///   Returns the 
         ///   <see cref="PropertySheet"/> for a
-        ///   <see cref="StyleKind.TextCell">Text Style</see>
+        ///   <see cref="StyleKind.Text">Text Style</see>
         ///   with the specified <paramref name="reportStyle"/>.
         /// </summary>
         /// <param name="reportStyle">
@@ -196,9 +195,9 @@ namespace Sybase.Modeling.Reporting.Editor.PropertySheets
             
             #region BorderContainer
             borderContainer.Elements.Add (propertySheet, Component.BorderThicknessProperty.QualifiedName, ValueDataTemplateProviders.ThicknessPointValue, 150.0);
-            borderContainer.Elements.Add (propertySheet, Component.BorderThicknessProperty.QualifiedName, ValueDataTemplateProviders.ThicknessBorderVisibility, editorStyle: PropertyElementStyleKeys.DropDownEditorButtonEmbeddedStyle, captionWidth: 0.0);
-            borderContainer.Elements.Add (propertySheet, Component.BorderShadeProperty.QualifiedName,     ValueDataTemplateProviders.BorderColor,              editorStyle: PropertyElementStyleKeys.DropDownEditorButtonEmbeddedStyle, captionWidth: 0.0);
-            borderContainer.Elements.Add (propertySheet, Component.BackgroundProperty.QualifiedName,      ValueDataTemplateProviders.BackgroundColor,          editorStyle: PropertyElementStyleKeys.DropDownEditorButtonEmbeddedStyle, captionWidth: 0.0);
+            borderContainer.Elements.Add (propertySheet, Component.BorderThicknessProperty.QualifiedName, ValueDataTemplateProviders.ThicknessBorderVisibility, styleKey: PropertyElementStyleKeys.DropDownEditorButtonEmbeddedStyle, valueWidth: 0.0);
+            borderContainer.Elements.Add (propertySheet, Component.BorderShadeProperty.QualifiedName,     ValueDataTemplateProviders.BorderColor,              styleKey: PropertyElementStyleKeys.DropDownEditorButtonEmbeddedStyle, valueWidth: 0.0);
+            borderContainer.Elements.Add (propertySheet, Component.BackgroundProperty.QualifiedName,      ValueDataTemplateProviders.BackgroundColor,          styleKey: PropertyElementStyleKeys.DropDownEditorButtonEmbeddedStyle, valueWidth: 0.0);
             
             propertyContainer.Elements.Add (borderContainer);
             #endregion
@@ -208,8 +207,8 @@ namespace Sybase.Modeling.Reporting.Editor.PropertySheets
             #region FontContainer
             // The caption widths, 170 for the font name and 50 for the size, keep the name and
             // size editors on one row.
-            fontContainer.Elements.Add (propertySheet, TextPresenter.FontNameProperty.QualifiedName,	 captionWidth: 170.0);
-            fontContainer.Elements.Add (propertySheet, TextPresenter.FontSizeProperty.QualifiedName, captionWidth: 50.0);
+            fontContainer.Elements.Add (propertySheet, TextPresenter.FontNameProperty.QualifiedName,	 valueWidth: 170.0);
+            fontContainer.Elements.Add (propertySheet, TextPresenter.FontSizeProperty.QualifiedName, valueWidth: 50.0);
             // The separators divide the font row into three groups: name and size, then weight,
             // style, underline and strike-through, then the text color.
             fontContainer.Elements.Add (new PropertyPageSeparator ());
@@ -224,7 +223,7 @@ namespace Sybase.Modeling.Reporting.Editor.PropertySheets
             
             // The foreground color uses the embedded drop-down button style, matching the border
             // and background color editors, but it keeps its caption width.
-            fontContainer.Elements.Add (propertySheet, TextPresenter.ForegroundProperty.QualifiedName,  ValueDataTemplateProviders.ForegroundColor, editorStyle: PropertyElementStyleKeys.DropDownEditorButtonEmbeddedStyle);
+            fontContainer.Elements.Add (propertySheet, TextPresenter.ForegroundProperty.QualifiedName,  ValueDataTemplateProviders.ForegroundColor, styleKey: PropertyElementStyleKeys.DropDownEditorButtonEmbeddedStyle);
             
             formattingContainer.Elements.Add (fontContainer);
             #endregion
@@ -296,9 +295,9 @@ namespace Sybase.Modeling.Reporting.Editor.PropertySheets
             
             #region BorderContainer
             borderContainer.Elements.Add (propertySheet, Component.BorderThicknessProperty.QualifiedName, ValueDataTemplateProviders.ThicknessPointValue, 150.0);
-            borderContainer.Elements.Add (propertySheet, Component.BorderThicknessProperty.QualifiedName, ValueDataTemplateProviders.ThicknessBorderVisibility, editorStyle: PropertyElementStyleKeys.DropDownEditorButtonEmbeddedStyle, captionWidth: 0.0);
-            borderContainer.Elements.Add (propertySheet, Component.BorderShadeProperty.QualifiedName,     ValueDataTemplateProviders.BorderColor,              editorStyle: PropertyElementStyleKeys.DropDownEditorButtonEmbeddedStyle, captionWidth: 0.0);
-            borderContainer.Elements.Add (propertySheet, Component.BackgroundProperty.QualifiedName,      ValueDataTemplateProviders.BackgroundColor,          editorStyle: PropertyElementStyleKeys.DropDownEditorButtonEmbeddedStyle, captionWidth: 0.0);
+            borderContainer.Elements.Add (propertySheet, Component.BorderThicknessProperty.QualifiedName, ValueDataTemplateProviders.ThicknessBorderVisibility, styleKey: PropertyElementStyleKeys.DropDownEditorButtonEmbeddedStyle, valueWidth: 0.0);
+            borderContainer.Elements.Add (propertySheet, Component.BorderShadeProperty.QualifiedName,     ValueDataTemplateProviders.BorderColor,              styleKey: PropertyElementStyleKeys.DropDownEditorButtonEmbeddedStyle, valueWidth: 0.0);
+            borderContainer.Elements.Add (propertySheet, Component.BackgroundProperty.QualifiedName,      ValueDataTemplateProviders.BackgroundColor,          styleKey: PropertyElementStyleKeys.DropDownEditorButtonEmbeddedStyle, valueWidth: 0.0);
             
             // The keys are snapshotted into an array once so that each grid-line check below tests
             // the same set. A grid-line editor appears only when the style itself holds a value
@@ -312,22 +311,22 @@ namespace Sybase.Modeling.Reporting.Editor.PropertySheets
             {
                 // Unlike the border and background editors above, the grid-line editors pass a
                 // null editor style, so they do not use the embedded drop-down button style.
-                borderContainer.Elements.Add (propertySheet, ListView.ShowRowHeadersGridLineProperty.QualifiedName, ValueDataTemplateProviders.ShowRowHeadersGridLine, editorStyle: null, captionWidth: 0.0);
+                borderContainer.Elements.Add (propertySheet, ListView.ShowRowHeadersGridLineProperty.QualifiedName, ValueDataTemplateProviders.ShowRowHeadersGridLine, styleKey: null, valueWidth: 0.0);
             }
             
             if (styleNames.Contains (ListView.ShowColumnHeadersGridLineProperty.QualifiedName))
             {
-                borderContainer.Elements.Add (propertySheet, ListView.ShowColumnHeadersGridLineProperty.QualifiedName, ValueDataTemplateProviders.ShowColumnHeadersGridLine, editorStyle: null, captionWidth: 0.0);
+                borderContainer.Elements.Add (propertySheet, ListView.ShowColumnHeadersGridLineProperty.QualifiedName, ValueDataTemplateProviders.ShowColumnHeadersGridLine, styleKey: null, valueWidth: 0.0);
             }
             
             if (styleNames.Contains (ListView.ShowHorizontalGridLinesProperty.QualifiedName))
             {
-                borderContainer.Elements.Add (propertySheet, ListView.ShowHorizontalGridLinesProperty.QualifiedName, ValueDataTemplateProviders.ShowHorizontalGridLines, editorStyle: null, captionWidth: 0.0);
+                borderContainer.Elements.Add (propertySheet, ListView.ShowHorizontalGridLinesProperty.QualifiedName, ValueDataTemplateProviders.ShowHorizontalGridLines, styleKey: null, valueWidth: 0.0);
             }
             
             if (styleNames.Contains (ListView.ShowVerticalGridLinesProperty.QualifiedName))
             {
-                borderContainer.Elements.Add (propertySheet, ListView.ShowVerticalGridLinesProperty.QualifiedName, ValueDataTemplateProviders.ShowVerticalGridLines, editorStyle: null, captionWidth: 0.0);
+                borderContainer.Elements.Add (propertySheet, ListView.ShowVerticalGridLinesProperty.QualifiedName, ValueDataTemplateProviders.ShowVerticalGridLines, styleKey: null, valueWidth: 0.0);
             }
             
             propertyContainer.Elements.Add (borderContainer);
@@ -402,8 +401,8 @@ namespace Sybase.Modeling.Reporting.Editor.PropertySheets
             #region FormattingContainer
             
             #region FontContainer
-            fontContainer.Elements.Add (propertySheet, TextPresenter.FontNameProperty.QualifiedName,	 captionWidth: 170.0);
-            fontContainer.Elements.Add (propertySheet, TextPresenter.FontSizeProperty.QualifiedName, captionWidth: 50.0);
+            fontContainer.Elements.Add (propertySheet, TextPresenter.FontNameProperty.QualifiedName,	 valueWidth: 170.0);
+            fontContainer.Elements.Add (propertySheet, TextPresenter.FontSizeProperty.QualifiedName, valueWidth: 50.0);
             fontContainer.Elements.Add (new PropertyPageSeparator ());
             
             fontContainer.Elements.Add (propertySheet, TextPresenter.FontWeightProperty.QualifiedName);
@@ -412,7 +411,7 @@ namespace Sybase.Modeling.Reporting.Editor.PropertySheets
             fontContainer.Elements.Add (propertySheet, TextPresenter.StrikedThroughProperty.QualifiedName, ValueDataTemplateProviders.StrikedThrough);
             fontContainer.Elements.Add (new PropertyPageSeparator ());
             
-            fontContainer.Elements.Add (propertySheet, TextPresenter.ForegroundProperty.QualifiedName,  ValueDataTemplateProviders.ForegroundColor, editorStyle: PropertyElementStyleKeys.DropDownEditorButtonEmbeddedStyle);
+            fontContainer.Elements.Add (propertySheet, TextPresenter.ForegroundProperty.QualifiedName,  ValueDataTemplateProviders.ForegroundColor, styleKey: PropertyElementStyleKeys.DropDownEditorButtonEmbeddedStyle);
             
             formattingContainer.Elements.Add (fontContainer);
             #endregion

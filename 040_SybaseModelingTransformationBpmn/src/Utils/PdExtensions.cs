@@ -39,7 +39,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2.Utils
         /// Returns null when folder is null, when creation is not allowed, or when the result is
         /// not an ExtendedObject. The detail message is discarded, so callers only see null.
         /// </summary>
-        public static PdCommon.ExtendedObject CreateExtendedObject(PdCommon.BaseObject folder)
+        public static PdCommon.ExtendedObject CreateExtendedObject(this PdCommon.BaseObject folder)
         {
             PdCommon.ExtendedObject extendedObj = null;
             String detailMessage = String.Empty;
@@ -54,7 +54,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2.Utils
         /// Returns null under the same conditions as CreateExtendedObject. Both ends are set only
         /// when the link was created.
         /// </summary>
-        public static PdCommon.ExtendedLink CreateExtendedLink(PdCommon.BaseFolder folder, PdCommon.BaseObject object1, PdCommon.BaseObject object2)
+        public static PdCommon.ExtendedLink CreateExtendedLink(this PdCommon.BaseFolder folder, PdCommon.BaseObject object1, PdCommon.BaseObject object2)
         {
             PdCommon.ExtendedLink extendedLink = null;
             String detailMessage = String.Empty;
@@ -85,7 +85,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2.Utils
             return result;
         }
 
-        public static Boolean IsIntermediateEvent(PdBPM.Process process)
+        public static Boolean IsIntermediateEvent(this PdBPM.Process process)
         {
             Boolean result = false;
             String stereotype = process.Stereotype;
@@ -121,14 +121,14 @@ namespace Sybase.Modeling.Transformation.Bpmn2.Utils
                 {
                     if (linkSymbol != null)
                     {
-                        yield return linkSymbol.SourceSymbol;
+                        yield return (PdCommon.BaseSymbol)linkSymbol.SourceSymbol;
                     }
                 }
                 foreach (PdCommon.LinkSymbolBase linkSymbol in solidSymbol.OutputLinkSymbols)
                 {
                     if (linkSymbol != null)
                     {
-                        yield return linkSymbol.DestinationSymbol;
+                        yield return (PdCommon.BaseSymbol)linkSymbol.DestinationSymbol;
                     }
                 }
             }

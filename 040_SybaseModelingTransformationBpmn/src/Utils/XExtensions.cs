@@ -73,7 +73,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2.Utils
         /// Tests only whether a direct BPMNShape child has an isHorizontal attribute, not the
         /// attribute's value.
         /// </summary>
-        public static Boolean IsHorizontal(XElement plane)
+        public static Boolean IsHorizontal(this XElement plane)
         {
             Boolean isHorizontal = false;
             var shapes = plane.Elements(Consts.Bpmn2.Namespace.BPMN2DI + "BPMNShape")

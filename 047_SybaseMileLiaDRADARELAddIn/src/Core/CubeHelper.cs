@@ -3,24 +3,17 @@ using System.Collections.Generic;
 using dramevel.ndb.studio.bi.model.cube;
 using dramevel.ndb.studio.bi.model.datafoundation;
 using dramevel.ndb.studio.bi.model.dimension;
-using dramevel.ndb.studio.bi.model.hierarchy;
-using dramevel.ndb.studio.bi.model.visibility;
 using dramevel.ndb.studio.bi.sdk.resource;
-using dramevel.ndb.studio.bi.sdk.resource.exception;
-using dramevel.ndb.studio.bi.ui;
 using dramevel.ndb.studio.bi.model.privilege;
 using dramevel.ndb.studio.bi.model.search;
 using dramevel.ndb.studio.model.@base;
 using dramevel.ndb.studio.repository.model.resource;
 using System.Windows.Forms;
-using dramevel.ndb.studio.bi.dependency;
-using dramevel.ndb.studio.bi.util;
-using dramevel.ndb.studio.bi.error;
-using dramevel.ndb.studio.common.@internal.util;
-using dramevel.ndb.studio.bi.model.attributegroup;
 using dramevel.ndb.studio.sql.model.accesscontrol;
 using dramevel.dradarel.sdk.util;
 using PdPDM;
+using Package = PdPDM.Package;
+using Restriction = dramevel.ndb.studio.bi.model.privilege.Restriction;
 
 namespace Sybase.MileLia.DRADAREL.AddIn.Core
 {
@@ -183,7 +176,7 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
 
 				// Each data foundation join becomes a reference on the fact, with the left and
 				// right column lists joined by commas, e.g. columns A and B give "A,B".
-				IEnumerable<dramevel.ndb.studio.bi.model.datafoundation.Join> attrs = ListUtil.ToEnumerableList<dramevel.ndb.studio.bi.model.datafoundation.Join>(df.getJoins().getJoin());
+				EnumerableList<dramevel.ndb.studio.bi.model.datafoundation.Join> attrs = ListUtil.ToEnumerableList<dramevel.ndb.studio.bi.model.datafoundation.Join>(df.getJoins().getJoin());
 				foreach (dramevel.ndb.studio.bi.model.datafoundation.Join join in attrs)
 				{
 					string strLeftTable = join.getLeftTable().getSqlName();
@@ -346,7 +339,7 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
                         }
                         else
                         {
-                            pdAssociation.Dimension = pdDimension.CreateShortcut(pdAssociation.Parent, "");
+                            pdAssociation.Dimension = (PdPDM.BaseObject)pdDimension.CreateShortcut(pdAssociation.Parent, "");
                         }
 
                         // Cube attribute names and dimension attribute names are paired by
@@ -504,7 +497,7 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
                 _factMeasure.Type = "CALC";
 
                 CalculatedMeasure cm = (CalculatedMeasure)dradarelMeasure;
-                int cmType = cm.getCalculatedMeasureType();
+                int cmType = cm.getCalculatedMeasureType().getValue();
 
                 _factMeasure.Formula = true;
                 _factMeasure.FormulaExpression = cm.getFormula();

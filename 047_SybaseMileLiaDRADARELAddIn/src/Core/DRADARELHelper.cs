@@ -1,18 +1,12 @@
 using System;
 using System.Threading;
 using System.Collections.Generic;
-using dramevel.ndb.studio.metadataModel.datatype;
 using dramevel.ndb.studio.bi.sdk.resource;
-using dramevel.ndb.studio.bi.model.attribute;
-using dramevel.ndb.studio.bi.model.constants;
 using dramevel.ndb.studio.bi.model.dimension;
 using dramevel.ndb.studio.bi.model.cube;
 using dramevel.ndb.studio.repository.model.resource;
 using dramevel.ndb.studio.sdk.repository.model;
-using dramevel.ndb.studio.model.connectmgr.common;
 using dramevel.dradarel.sdk.util;
-using Sybase.MileLia.DRADAREL.AddIn.Common;
-using Sybase.MileLia.DRADAREL.AddIn.Import;
 
 namespace Sybase.MileLia.DRADAREL.AddIn.Core
 {

@@ -15,7 +15,6 @@ using dramevel.ndb.studio.model.@base;
 using dramevel.dradarel.sdk.util;
 using dramevel.ndb.studio.bi.model.datafoundation;
 using dramevel.ndb.studio.bi.model.dimension;
-using dramevel.ndb.studio.repository.impl;
 
 namespace Sybase.MileLia.DRADAREL.AddIn.Core
 {
@@ -191,7 +190,7 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
                 }
             }
 
-            DescriptionList descriptions = dradarelObj.getDescriptions();
+            Descriptions descriptions = dradarelObj.getDescriptions();
             if (descriptions != null)
                 _dimension.Comment = descriptions.getDefaultDescription();
 
@@ -232,8 +231,8 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
             // Plain attributes are imported before calculated ones and hierarchies last, because
             // relationships and levels can only link attributes that are already in
             // PDDimensionAttributes.
-            AbstractAttributeList attributesList = dradarelObj.getAttributes();
-            AbstractAttributeList calculatedAttributesList = dradarelObj.getCalculatedAttributes();
+            Attributes attributesList = dradarelObj.getAttributes();
+            CalculatedAttributes calculatedAttributesList = dradarelObj.getCalculatedAttributes();
             if (attributesList != null)
             {
                 foreach (dramevel.ndb.studio.bi.model.datafoundation.Attribute srcattribute in ListUtil.ToEnumerableList<dramevel.ndb.studio.bi.model.datafoundation.Attribute>(attributesList.getAttribute()))
@@ -246,7 +245,7 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
                     ImportDimensionAttribute(srcattribute);
             }
 
-            HierarchyList hierarchies = dradarelObj.getHierarchies();
+            Hierarchies hierarchies = dradarelObj.getHierarchies();
             if (hierarchies != null)
             {
                 foreach (dramevel.ndb.studio.bi.model.dimension.Hierarchy hier in ListUtil.ToEnumerableList<dramevel.ndb.studio.bi.model.dimension.Hierarchy>(hierarchies.getHierarchy()))
@@ -283,7 +282,7 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
             string name = dradarelAttr.getName();
             _dimAttr.SetNameAndCode(name, name, true);
 
-            DescriptionList descriptions = ((dramevel.ndb.studio.repository.model.resource.EcoreIDObjectWithDescription)dradarelAttr).getDescriptions();
+            Descriptions descriptions = ((dramevel.ndb.studio.repository.model.resource.EcoreIDObjectWithDescription)dradarelAttr).getDescriptions();
             if (descriptions != null)
                 _dimAttr.Comment = descriptions.getDefaultDescription();
 
@@ -377,7 +376,7 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
             string name = dradarelHier.getName();
             _hierarchy.SetNameAndCode(name, name, true);
 
-            DescriptionList descriptions = ((dramevel.ndb.studio.repository.model.resource.EcoreIDObjectWithDescription)dradarelHier).getDescriptions();
+            Descriptions descriptions = ((dramevel.ndb.studio.repository.model.resource.EcoreIDObjectWithDescription)dradarelHier).getDescriptions();
             if (descriptions != null)
                 _hierarchy.Comment = descriptions.getDefaultDescription();
 

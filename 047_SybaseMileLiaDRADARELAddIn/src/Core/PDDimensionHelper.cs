@@ -14,6 +14,7 @@ using Dimension = PdPDM.Dimension;
 using DradarelDimension = dramevel.ndb.studio.bi.model.dimension.Dimension;
 using Attribute = dramevel.ndb.studio.bi.model.datafoundation.Attribute;
 using Hierarchy = dramevel.ndb.studio.bi.model.dimension.Hierarchy;
+using BaseObject = PdCommon.BaseObject;
 
 namespace Sybase.MileLia.DRADAREL.AddIn.Core
 {

@@ -9,12 +9,12 @@ using dramevel.ndb.studio.bi.sdk.resource;
 using dramevel.ndb.studio.model.@base;
 using dramevel.ndb.studio.repository.model.resource;
 using dramevel.ndb.studio.sdk.@base;
-using dramevel.ndb.studio.sdk.impl.resource.bi;
 using dramevel.ndb.studio.sql.model.accesscontrol;
 using PdCommon;
 using PdPDM;
 using Sybase.MileLia.DRADAREL.AddIn.Resource;
 using Attribute = dramevel.ndb.studio.bi.model.datafoundation.Attribute;
+using Restriction = dramevel.ndb.studio.bi.model.privilege.Restriction;
 
 namespace Sybase.MileLia.DRADAREL.AddIn.Core
 {

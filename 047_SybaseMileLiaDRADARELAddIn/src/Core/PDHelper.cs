@@ -7,6 +7,7 @@ using System.Collections.Specialized;
 using System.Collections.Generic;
 using System.Windows;
 using Sybase.MileLia.Core;
+using Settings = Sybase.MileLia.Core.Settings;
 using Sybase.MileLia.DRADAREL.AddIn.Wizard;
 using WizardConst = Sybase.MileLia.Shell.AddIn.Consts;
 using dramevel.dradarel.sdk.util;

@@ -13,6 +13,7 @@ using PdPDM;
 using PdCommon;
 using Sybase.MileLia.DRADAREL.AddIn.Resource;
 using System.IO;
+using Application = System.Windows.Application;
 
 namespace Sybase.MileLia.DRADAREL.AddIn.Wizard
 {

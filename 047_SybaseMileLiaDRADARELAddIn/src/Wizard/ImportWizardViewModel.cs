@@ -4,7 +4,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using Sybase.MileLia.Shell;
 using Sybase.MileLia.Shell.AddIn;
-using Sybase.Core.Wizard;
 using Sybase.MileLia.Shell.AddIn.Wizard;
 using Sybase.MileLia.DRADAREL.AddIn.Core;
 

@@ -2,23 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Windows;
-using dramevel.ndb.studio.bi.dao;
 using dramevel.ndb.studio.bi.model.impl;
 using dramevel.ndb.studio.bi.model.cube;
 using dramevel.ndb.studio.bi.model.dimension;
-using dramevel.ndb.studio.bi.model.cube.cubeElements;
 using dramevel.ndb.studio.bi.model;
-using dramevel.ndb.studio.bi.model.cube.cubeElements.impl;
-using dramevel.ndb.studio.bi.model.dimension.dimensionElements;
-using dramevel.ndb.studio.bi.model.dimension.dimensionElements.impl;
-using dramevel.ndb.studio.bi.model.attribute;
 using dramevel.dradarel.sdk.util;
 using dramevel.dradarel.sdk;
 using Sybase.Core.Util;
 using Sybase.MileLia.Shell.AddIn.Resource;
 using Sybase.MileLia.Shell.AddIn.Wizard;
-using Sybase.MileLia.Shell.AddIn.UI;
-using Sybase.MileLia.Shell.AddIn.UI.Command;
 
 namespace Sybase.MileLia.DRADAREL.AddIn.Wizard
 {

@@ -1,5 +1,5 @@
 using Sybase.Core.Windows;
-using Sybase.MileLia.DRADAREL.AddIn.Resources;
+using Sybase.MileLia.DRADAREL.AddIn.Resource;
 
 using PdCommon;
 

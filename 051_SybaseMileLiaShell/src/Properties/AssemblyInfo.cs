@@ -3,3 +3,4 @@ using Sybase.Core.Platform;
 
 [assembly: PlatformModule]
 [assembly: InternalsVisibleTo("Sybase.MileLia.Shell.Tests")]
+[assembly: InternalsVisibleTo("Sybase.MileLia.Reporting.Plugin.Tests")]

@@ -38,6 +38,7 @@ namespace java.nio
         private void PutN(int i, long v, int n) { for (int k = 0; k < n; k++) Put(i + (bo == ByteOrder.BIG_ENDIAN ? n - 1 - k : k), (byte)(v >> (8 * k))); }
         private long GetN(int i, int n) { long v = 0; for (int k = 0; k < n; k++) v |= (long)Get(i + (bo == ByteOrder.BIG_ENDIAN ? n - 1 - k : k)) << (8 * k); return v; }
         public ByteBuffer put(byte b) { Put(Next(1), b); return this; }
+        public ByteBuffer put(byte[] src) { foreach (var b in src) put(b); return this; }
         public ByteBuffer putInt(int v) { PutN(Next(4), v, 4); return this; }
         public ByteBuffer putInt(int i, int v) { PutN(i, v, 4); return this; }
         public ByteBuffer putLong(long v) { PutN(Next(8), v, 8); return this; }

@@ -281,6 +281,10 @@ namespace PdPDM
     [Guid("4BA9F67A-DAB1-11D1-9944-006097355D9B")]
     public interface AttributeMapping : C.BaseStructuralFeatureMapping, BaseObject { }
 
+    public interface FactAttributeMapping : C.BaseStructuralFeatureMapping, BaseObject { }
+
+    public interface MeasureMapping : C.BaseStructuralFeatureMapping, BaseObject { }
+
     [Guid("380BAA50-0042-11D2-BD28-00A02478ECC9")]
     public interface PhysicalDiagram : C.PackageDiagram, BaseObject { }
 

@@ -23,7 +23,7 @@ namespace dramevel.db.jdbc
         "java.sql.CallableStatement",
         "dramevel.db.jdbc.translators.SQLParamController"
     })]
-    public class CallableStatementWelriMex : StatementWelriMex, java.sql.PreparedStatement, java.sql.Statement, java.sql.CallableStatement, java.sql.Wrapper, SQLParamController
+    public partial class CallableStatementWelriMex : StatementWelriMex, java.sql.PreparedStatement, java.sql.Statement, java.sql.CallableStatement, java.sql.Wrapper, SQLParamController
     {
         [Modifiers(Modifiers.Private | Modifiers.Final)]
         private string initialParamValue;

@@ -38,7 +38,7 @@ namespace dramevel.db.jdbc
                 "java.lang.Throwable"
             })]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void  finalize()
+        protected override void  finalize()
         {
             try
             {

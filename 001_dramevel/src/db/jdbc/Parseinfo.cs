@@ -6,6 +6,7 @@ using java.sql;
 using java.util;
 using dramevel.db;
 using dramevel.db.jdbc.translators;
+using dramevel.db.jdbc.packet;
 using dramevel.db.rte.comm;
 using dramevel.db.util;
 using Object = java.lang.Object;

@@ -1393,7 +1393,7 @@ namespace dramevel.db.jdbc
 					// Statement_ServerProcessingTimeNotAvailable.
 					do
 					{
-						short optionName = options.getOptionName();
+						short optionName = (short)options.getOptionName();
 						if (optionName == 2)
 						{
 							this.serverProcessingTime = options.getOptionLongValue();

@@ -6,7 +6,7 @@ namespace dramevel.db.jdbc
 	/// Base that reports isWrapperFor and unwrap as unsupported, always throwing an SQLException
 	/// named after the runtime type.
 	/// </summary>
-	public abstract class WrapperDummy : Object
+	public abstract class WrapperDummy : java.lang.Object
 	{
 		public WrapperDummy()
 		{

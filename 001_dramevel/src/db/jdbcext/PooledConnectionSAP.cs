@@ -313,7 +313,7 @@ namespace dramevel.db.jdbcext
 				{
 					160, 77, 177, 2, 161
 				}), HideFromJava, MethodImpl(MethodImplOptions.NoInlining)]
-			public override void finalize()
+			protected override void finalize()
 			{
 				try
 				{

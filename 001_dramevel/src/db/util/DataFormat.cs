@@ -14,6 +14,7 @@ namespace dramevel.db.util
 		void putInt4(byte[] buffer, int value, int offset);
 		void putInt8(byte[] buffer, long value, int offset);
 		void putDouble(byte[] buffer, double value, int offset);
+		void putFloat(byte[] buffer, float value, int offset);
 		/// <summary>
 		/// Unlike the other puts, these return a new encoded array in place of writing into a
 		/// buffer.

@@ -16,7 +16,7 @@ namespace dramevel.db.util
 		"dramevel.db.util.StructuredMem",
 		"dramevel.db.util.Traceable"
 	})]
-	public class MemIndirection : object, StructuredMem, Traceable
+	public class MemIndirection : java.lang.Object, StructuredMem, Traceable
 	{
 		// Shared with whoever supplied it. Writes and moveBase through this wrapper change that
 		// same buffer.

@@ -2,7 +2,7 @@ namespace dramevel.db.util {
 	
 	
 	[System.Serializable()]
-	public class TraceTool : javax.swing.JFrame {
+	public partial class TraceTool : javax.swing.JFrame {
 		
 		private TraceConfiguration settings;
 		

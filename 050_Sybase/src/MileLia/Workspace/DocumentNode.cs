@@ -1,5 +1,7 @@
 using Sybase.Core.Collections;
 
+using System;
+
 using System.Collections.Generic;
 
 namespace Sybase.MileLia.Workspace

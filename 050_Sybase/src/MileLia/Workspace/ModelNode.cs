@@ -1,4 +1,3 @@
-using Sybase.Modeling.Garmeno.ExtensionMethods;
 using Sybase.Modeling.Garmeno.MileLia.Common;
 
 

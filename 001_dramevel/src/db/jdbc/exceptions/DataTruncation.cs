@@ -20,6 +20,10 @@ namespace dramevel.db.jdbc.exceptions
 			return new dramevel.db.jdbc.exceptions.DataTruncation(index, parameter, read, dataSize, transferSize);
 		}
 
+		public DataTruncation(int index, bool parameter, bool read, int dataSize, int transferSize) : base(index, parameter, read, dataSize, transferSize)
+		{
+		}
+
 		// The text is translated on every call rather than stored, with index, data size and
 		// transfer size filling the placeholders in that order.
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -29,6 +29,16 @@ namespace dramevel.db.jdbc.packet
 			argCount = 1;
 		}
 
+		// A reply's result set part: argCount rows, read after setDataFormatDescription.
+		public DataPartNGDB(StructuredMem rawMem, int argCount, bool lastPart, bool closed) : base(rawMem, argCount, lastPart, closed)
+		{
+		}
+
+		public DataPartNGDB(StructuredMem rawMem, int argCount, DataFormatDescription dfd, bool lastPart, bool closed) : base(rawMem, argCount, lastPart, closed)
+		{
+			setDataFormatDescription(dfd);
+		}
+
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void setDataFormatDescription(DataFormatDescription dfd)
 		{

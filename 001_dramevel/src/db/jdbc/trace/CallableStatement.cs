@@ -81,7 +81,7 @@ namespace dramevel.db.jdbc.trace
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 191, 113, 102 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.lang.Throwable" })]
-		protected internal override void finalize()
+		protected override void finalize()
 		{
 			// Removes the weak reference registered in the constructor. close does the same thing,
 			// so the control can receive this removal a second time.

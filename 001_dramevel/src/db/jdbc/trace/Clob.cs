@@ -91,7 +91,7 @@ namespace dramevel.db.jdbc.trace
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected internal override void finalize()
+		protected override void finalize()
 		{
 			// Signs off with the same weak reference that was signed up, so the control stops
 			// sending notices to a dead wrapper.

@@ -146,7 +146,7 @@ namespace dramevel.db.jdbc.trace
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.lang.Throwable" })]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 188, 113, 102 })]
-		protected internal override void finalize()
+		protected override void finalize()
 		{
 			// Removes the same weak reference instance that the constructor registered.
 			this.m_trcCtl.removeTraceEventListener(this.weakRef);

@@ -9,7 +9,7 @@ namespace dramevel.db.jdbc.trace
 	/// </summary>
 	public class ParameterMetaData : java.lang.Object, java.util.EventListener, java.sql.Wrapper, java.sql.ParameterMetaData, TraceEventListener
 	{
-		protected internal override void  finalize()
+		protected override void  finalize()
 		{
 			m_trcCtl.removeTraceEventListener(weakRef);
 			base.finalize();

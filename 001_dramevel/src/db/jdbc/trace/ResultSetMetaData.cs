@@ -9,7 +9,7 @@ namespace dramevel.db.jdbc.trace
 	/// </summary>
 	public class ResultSetMetaData : java.lang.Object, java.util.EventListener, java.sql.ResultSetMetaData, java.sql.Wrapper, TraceEventListener
 	{
-		protected internal override void  finalize()
+		protected override void  finalize()
 		{
 			// Unregisters the same weak reference that the constructor registered, so the
 			// controller stops notifying a collected wrapper.

@@ -90,7 +90,7 @@ namespace dramevel.db.jdbc.trace {
         [LineNumberTable(new byte[] { 159, 188, 113, 102 })]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new string[] { "java.lang.Throwable" })]
-        protected internal override void finalize() {
+        protected override void finalize() {
             // Removes the same weak reference the constructor registered, so the trace control
             // does not keep a dead entry.
             m_trcCtl.removeTraceEventListener(weakRef);

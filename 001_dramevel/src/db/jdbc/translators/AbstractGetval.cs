@@ -263,13 +263,13 @@ namespace dramevel.db.jdbc.translators
 		}
 
 		[IKVM.Attributes.ThrowsAttribute(new string[] {"java.sql.SQLException"})]
-		internal abstract java.io.InputStream getAsciiStream();
+		public abstract java.io.InputStream getAsciiStream();
 
 		[IKVM.Attributes.ThrowsAttribute(new string[] {"java.sql.SQLException"})]
-		internal abstract java.io.InputStream getBinaryStream();
+		public abstract java.io.InputStream getBinaryStream();
 
 		[IKVM.Attributes.ThrowsAttribute(new string[] {"java.sql.SQLException"})]
-		internal abstract java.io.Reader getCharacterStream();
+		public abstract java.io.Reader getCharacterStream();
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[IKVM.Attributes.ThrowsAttribute(new string[] {"java.sql.SQLException"})]

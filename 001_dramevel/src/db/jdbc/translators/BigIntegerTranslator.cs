@@ -13,6 +13,14 @@ namespace dramevel.db.jdbc.translators
     /// </summary>
     public class BigIntegerTranslator : NumericTranslator
     {
+		public BigIntegerTranslator(int mode, int ioType, int dataType, int len, int frac, int ioLen, int bufpos_in, int bufpos_out, bool readOnly, bool autoIncre) : base(mode, ioType, dataType, len, frac, ioLen, bufpos_in, bufpos_out, readOnly, autoIncre)
+		{
+		}
+
+		protected internal static void fni()
+		{
+		}
+
         public override BigDecimal getBigDecimal(SQLParamController controller, DataPart mem)
         {
             // NULL gives a null BigDecimal, while the special null value cannot be shown as a

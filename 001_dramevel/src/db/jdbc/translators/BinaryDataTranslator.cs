@@ -2,6 +2,10 @@ namespace dramevel.db.jdbc.translators
 {
 	public abstract class BinaryDataTranslator : LegacyTranslator
 	{
+		protected BinaryDataTranslator(int mode, int ioType, int dataType, int len, int ioLen, int bufpos_in, int bufpos_out, bool readOnly, bool autoIncre) : base(mode, ioType, dataType, len, ioLen, bufpos_in, bufpos_out, readOnly, autoIncre)
+		{
+		}
+
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialName]
 		protected internal static void fnd()

@@ -14,6 +14,10 @@ namespace dramevel.db.jdbc.translators
     /// </summary>
     public class BinaryStreamTranslator : StreamTranslator
     {
+		public BinaryStreamTranslator(int mode, int ioType, int dataType, int len, int ioLen, int bufpos_in, int bufpos_out, bool readOnly, bool autoIncre) : base(mode, ioType, dataType, len, ioLen, bufpos_in, bufpos_out, readOnly, autoIncre)
+		{
+		}
+
         public override byte[] getBytes(SQLParamController controller, DataPart mem)
         {
             InputStream binaryStream = getBinaryStream(controller, mem, (StructuredMem)controller.getReplyData());

@@ -11,6 +11,10 @@ namespace dramevel.db.jdbc.translators
     /// </summary>
     internal sealed class BooleanTranslator : BinaryDataTranslator
     {
+		public BooleanTranslator(int mode, int ioType, int dataType, int len, int ioLen, int bufpos_in, int bufpos_out, bool readOnly, bool autoIncre) : base(mode, ioType, dataType, len, ioLen, bufpos_in, bufpos_out, readOnly, autoIncre)
+		{
+		}
+
         public override bool getBoolean(SQLParamController controller, DataPart mem)
         {
             // NULL reads as false for the primitive getter. getObject and getBigDecimal return

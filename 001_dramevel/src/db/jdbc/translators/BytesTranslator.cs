@@ -7,6 +7,10 @@ namespace dramevel.db.jdbc.translators
     
     sealed class BytesTranslator : dramevel.db.jdbc.translators.VariableDataLengthTranslator
     {
+		public BytesTranslator(int mode, int ioType, int dataType, int len, int ioLen, int bufpos_in, int bufpos_out, bool readOnly, bool autoIncre) : base(mode, ioType, dataType, len, ioLen, bufpos_in, bufpos_out, readOnly, autoIncre)
+		{
+		}
+
         
         public override byte[] getBytes(SQLParamController controller, DataPart datapart)
         {

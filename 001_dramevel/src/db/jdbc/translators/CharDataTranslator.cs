@@ -7,6 +7,10 @@ namespace dramevel.db.jdbc.translators
     
     internal abstract class CharDataTranslator : dramevel.db.jdbc.translators.LegacyTranslator
     {
+		protected CharDataTranslator(int mode, int ioType, int dataType, int len, int ioLen, int bufpos_in, int bufpos_out, bool readOnly, bool autoIncre) : base(mode, ioType, dataType, len, ioLen, bufpos_in, bufpos_out, readOnly, autoIncre)
+		{
+		}
+
         
         protected internal static byte[] HighTime_C;
         

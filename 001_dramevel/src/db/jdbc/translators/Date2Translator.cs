@@ -15,6 +15,10 @@ namespace dramevel.db.jdbc.translators
 	[SourceFile("Date2Translator.java")]
 	public class Date2Translator:TimestampTranslator
 	{
+		public Date2Translator(int mode, int ioType, int dataType, int len, int ioLen, int bufpos_in, int bufpos_out, bool readOnly, bool autoIncre) : base(mode, ioType, dataType, len, ioLen, bufpos_in, bufpos_out, readOnly, autoIncre)
+		{
+		}
+
 		
 		///<seealso cref="IAbstractTranslator.getDate">
 		///</seealso>

@@ -16,6 +16,14 @@ namespace dramevel.db.jdbc.translators
 	[SourceFile("DateTranslator.java")]
 	public partial class DateTranslator:TimestampTranslator
 	{
+		public DateTranslator(int mode, int ioType, int dataType, int len, int ioLen, int bufpos_in, int bufpos_out, bool readOnly, bool autoIncre) : base(mode, ioType, dataType, len, ioLen, bufpos_in, bufpos_out, readOnly, autoIncre)
+		{
+		}
+
+		protected internal static void fnq()
+		{
+		}
+
 		/// <summary>
 		/// This constant is not read anywhere in this class.
 		/// </summary>

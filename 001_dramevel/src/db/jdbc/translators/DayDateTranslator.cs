@@ -5,10 +5,13 @@ using IKVM.Attributes;
 namespace dramevel.db.jdbc.translators
 {
     using CalendarUtil = dramevel.db.jdbc.translators.DBTechTranslator.CalendarUtil;
-    using dataFormat = dramevel.db.jdbc.translators.DBTechTranslator.dataFormat;
 
     public class DayDateTranslator : DateTranslator
     {
+		public DayDateTranslator(int mode, int ioType, int dataType, int len, int ioLen, int bufpos_in, int bufpos_out, bool readOnly, bool autoIncre) : base(mode, ioType, dataType, len, ioLen, bufpos_in, bufpos_out, readOnly, autoIncre)
+		{
+		}
+
         public static void fnr()
         {
         }

@@ -8,6 +8,10 @@ namespace dramevel.db.jdbc.translators
 {
     public class DecimalTranslator : NumericTranslator
     {
+		public DecimalTranslator(int mode, int ioType, int dataType, int len, int frac, int ioLen, int bufpos_in, int bufpos_out, bool readOnly, bool autoIncre) : base(mode, ioType, dataType, len, frac, ioLen, bufpos_in, bufpos_out, readOnly, autoIncre)
+		{
+		}
+
         protected internal const int D_SIZE = 2;
         protected internal const int D_BITS = 64;
         protected internal const int E_BITS = 14;
@@ -200,7 +204,7 @@ namespace dramevel.db.jdbc.translators
                 case 2:
                     {
                         // Single-precision quiet NaN, matching the double case.
-                        return BitConverter.Int32BitsToSingle(0x7fc00000);
+                        return BitConverter.ToSingle(BitConverter.GetBytes(0x7fc00000), 0);
                     }
             }
             return getBigDecimal(controller, mem).floatValue();

@@ -19,6 +19,11 @@ namespace dramevel.db.jdbc.translators
     /// </summary>
     public class DirectRecordInsertTranslator : DBTechTranslator
     {
+		public DirectRecordInsertTranslator(int mode, int ioType, int dataType, int len, int frac, int ioLen, int bufpos_in, int bufpos_out, bool readOnly, bool autoIncre) : base(mode, ioType, dataType, len, ioLen, bufpos_in, bufpos_out, readOnly, autoIncre)
+		{
+			fraction = frac;
+		}
+
         private int fraction;
 
         [LineNumberTable(new byte[]{ 163, 18, 133, 130, 255, 47, 69, 113, 147, 197, 113, 147, 165, 103, 103, 103, 104, 106, 124, 

@@ -14,6 +14,10 @@ namespace dramevel.db.jdbc.translators
 	/// </summary>
 	public class DoubleTranslator : NumericTranslator
 	{
+		public DoubleTranslator(int mode, int ioType, int dataType, int len, int frac, int ioLen, int bufpos_in, int bufpos_out, bool readOnly, bool autoIncre) : base(mode, ioType, dataType, len, frac, ioLen, bufpos_in, bufpos_out, readOnly, autoIncre)
+		{
+		}
+
 
 		/// <summary>
 		/// Return BigDecimal from a internal database format.

@@ -1,13 +1,10 @@
 using System;
-using dramevel.db.log;
 using dramevel.db.util;
 using dramevel.db.jdbc.exceptions;
-using sun.security.util;
 using dramevel.db.jdbc.packet;
 using java.io;
 using java.sql;
 using dramevel.db.rte.comm;
-using dramevel.db.util.stream;
 
 
 

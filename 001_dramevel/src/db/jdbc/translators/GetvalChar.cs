@@ -1,7 +1,5 @@
 using System;
-using dramevel.db.log;
 using dramevel.db.util;
-using dramevel.db.util.stream;
 using dramevel.db.jdbc.packet;
 using java.sql;
 using java.io;

@@ -1,8 +1,6 @@
 using java.io;
 using dramevel.db.jdbc.packet;
 using dramevel.db.util;
-using dramevel.db.util.stream;
-using dramevel.db.log;
 using java.sql;
 using dramevel.db.jdbc.exceptions;
 

@@ -11,6 +11,10 @@ namespace dramevel.db.jdbc.translators
 	/// </summary>
 	public class IntegerTranslater : BigIntegerTranslator
 	{
+		public IntegerTranslater(int mode, int ioType, int dataType, int len, int frac, int ioLen, int bufpos_in, int bufpos_out, bool readOnly, bool autoIncre) : base(mode, ioType, dataType, len, frac, ioLen, bufpos_in, bufpos_out, readOnly, autoIncre)
+		{
+		}
+
 		[MethodImpl(MethodImplOptions.NoInlining), SpecialName]
 		public static void fnx()
 		{

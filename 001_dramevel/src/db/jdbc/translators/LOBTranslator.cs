@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using dramevel.db.jdbc.exceptions;
 using dramevel.db.jdbc.packet;
-using dramevel.db.jdbc.util;
 using dramevel.db.util;
 using IKVM.Attributes;
 using IKVM.Runtime;
@@ -18,6 +17,10 @@ namespace dramevel.db.jdbc.translators
 	/// </summary>
 	public class LOBTranslator : DBTechTranslator
 	{
+		public LOBTranslator(int mode, int ioType, int dataType, int len, int ioLen, int bufpos_in, int bufpos_out, bool readOnly, bool autoIncre) : base(mode, ioType, dataType, len, ioLen, bufpos_in, bufpos_out, readOnly, autoIncre)
+		{
+		}
+
 		[MethodImpl(MethodImplOptions.NoInlining), SpecialName]
 		public static void fny()
 		{

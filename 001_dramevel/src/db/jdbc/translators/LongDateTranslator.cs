@@ -10,6 +10,10 @@ namespace dramevel.db.jdbc.translators
 {
 	public partial class LongDateTranslator : TimestampTranslator
 	{
+		public LongDateTranslator(int mode, int ioType, int dataType, int len, int ioLen, int bufpos_in, int bufpos_out, bool readOnly, bool autoIncre) : base(mode, ioType, dataType, len, ioLen, bufpos_in, bufpos_out, readOnly, autoIncre)
+		{
+		}
+
 		[LineNumberTable(new byte[] { 159, 164, 115 })]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public LongDateTranslator(int mode, int ioType, int dataType, int len, int ioLen, int bufpos_in, int bufpos_out) : this(mode, ioType, dataType, len, ioLen, bufpos_in, bufpos_out, false, false)

@@ -10,6 +10,10 @@ namespace dramevel.db.jdbc.translators
 {
 	public class NCLOBTranslator : dramevel.db.jdbc.translators.LOBTranslator
 	{
+		public NCLOBTranslator(int mode, int ioType, int dataType, int len, int ioLen, int bufpos_in, int bufpos_out, bool readOnly, bool autoIncre) : base(mode, ioType, dataType, len, ioLen, bufpos_in, bufpos_out, readOnly, autoIncre)
+		{
+		}
+
 		[LineNumberTable(new byte[] { 159, 166, 162, 106, 115, 109, 181 })]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[] { "java.sql.SQLException" })]

@@ -7,6 +7,11 @@ namespace dramevel.db.jdbc.translators
 {
 	public abstract class NumericTranslator : FixedDataLengthTranslator
 	{
+		protected NumericTranslator(int mode, int ioType, int dataType, int len, int frac, int ioLen, int bufpos_in, int bufpos_out, bool readOnly, bool autoIncre) : base(mode, ioType, dataType, len, ioLen, bufpos_in, bufpos_out, readOnly, autoIncre)
+		{
+			fraction = frac;
+		}
+
 		[LineNumberTable(20)]
 		protected internal static long parseLong(byte[] buffer, int offset)
 		{

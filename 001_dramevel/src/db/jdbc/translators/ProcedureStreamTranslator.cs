@@ -11,6 +11,10 @@ namespace dramevel.db.jdbc.translators
 {
 	public class ProcedureStreamTranslator : dramevel.db.jdbc.translators.LegacyTranslator
 	{
+		public ProcedureStreamTranslator(int mode, int ioType, int dataType, int len, int ioLen, int bufpos_in, int bufpos_out, bool readOnly, bool autoIncre) : base(mode, ioType, dataType, len, ioLen, bufpos_in, bufpos_out, readOnly, autoIncre)
+		{
+		}
+
 		[HideFromJava]
 		static ProcedureStreamTranslator()
 		{

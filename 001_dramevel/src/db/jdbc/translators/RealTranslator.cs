@@ -10,6 +10,10 @@ namespace dramevel.db.jdbc.translators
 
 	public class RealTranslator : NumericTranslator
 	{
+		public RealTranslator(int mode, int ioType, int dataType, int len, int frac, int ioLen, int bufpos_in, int bufpos_out, bool readOnly, bool autoIncre) : base(mode, ioType, dataType, len, frac, ioLen, bufpos_in, bufpos_out, readOnly, autoIncre)
+		{
+		}
+
 		public override BigDecimal getBigDecimal(SQLParamController controller, DataPart mem)
 		{
 			int is_null = checkDefineByte(controller, mem);

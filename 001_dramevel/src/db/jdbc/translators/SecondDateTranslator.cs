@@ -10,6 +10,10 @@ namespace dramevel.db.jdbc.translators
 
 	public partial class SecondDateTranslator : LongDateTranslator
 	{
+		public SecondDateTranslator(int mode, int ioType, int dataType, int len, int ioLen, int bufpos_in, int bufpos_out, bool readOnly, bool autoIncre) : base(mode, ioType, dataType, len, ioLen, bufpos_in, bufpos_out, readOnly, autoIncre)
+		{
+		}
+
 		/// <summary>
 		/// Constructor. Should only be called from PrtFactory
 		/// </summary>

@@ -19,6 +19,10 @@ namespace dramevel.db.jdbc.translators
 	[Signature("Lcom/sap/db/jdbc/translators/TimeTranslator;")]
 	public class SecondTimeTranslator : TimeTranslator
 	{
+		public SecondTimeTranslator(int mode, int ioType, int dataType, int len, int ioLen, int bufpos_in, int bufpos_out, bool readOnly, bool autoIncre) : base(mode, ioType, dataType, len, ioLen, bufpos_in, bufpos_out, readOnly, autoIncre)
+		{
+		}
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
 		public static void fof()

@@ -18,6 +18,10 @@ namespace dramevel.db.jdbc.translators
 	[Signature("Lcom/sap/db/jdbc/translators/StringTranslator;")]
 	public class SpaceoptionStringTranslator : StringTranslator
 	{
+		public SpaceoptionStringTranslator(int mode, int ioType, int dataType, int len, int ioLen, int bufpos_in, int bufpos_out, bool readOnly, bool autoIncre) : base(mode, ioType, dataType, len, ioLen, bufpos_in, bufpos_out, readOnly, autoIncre)
+		{
+		}
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
 		public static void foi()

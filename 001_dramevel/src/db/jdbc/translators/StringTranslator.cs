@@ -20,6 +20,10 @@ namespace dramevel.db.jdbc.translators
 	[Signature("Lcom/sap/db/jdbc/translators/VariableDataLengthTranslator;")]
 	public class StringTranslator : VariableDataLengthTranslator
 	{
+		public StringTranslator(int mode, int ioType, int dataType, int len, int ioLen, int bufpos_in, int bufpos_out, bool readOnly, bool autoIncre) : base(mode, ioType, dataType, len, ioLen, bufpos_in, bufpos_out, readOnly, autoIncre)
+		{
+		}
+
 		[SpecialName]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void foh()

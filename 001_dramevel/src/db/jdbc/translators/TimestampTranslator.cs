@@ -19,6 +19,10 @@ namespace dramevel.db.jdbc.translators
 	[SourceFile("TimestampTranslator.java")]
 	public partial class TimestampTranslator:VariableDataLengthTranslator
 	{
+		public TimestampTranslator(int mode, int ioType, int dataType, int len, int ioLen, int bufpos_in, int bufpos_out, bool readOnly, bool autoIncre) : base(mode, ioType, dataType, len, ioLen, bufpos_in, bufpos_out, readOnly, autoIncre)
+		{
+		}
+
 		/// <summary>
 		/// These type codes choose which string form getString produces and which Java type
 		/// getObject returns.

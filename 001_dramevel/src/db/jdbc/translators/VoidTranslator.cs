@@ -11,6 +11,10 @@ namespace dramevel.db.jdbc.translators
 	/// </summary>
 	public class VoidTranslator : global::dramevel.db.jdbc.translators.LegacyTranslator
 	{
+		public VoidTranslator(int mode, int ioType, int dataType, int len, int ioLen, int bufpos_in, int bufpos_out, bool readOnly, bool autoIncre) : base(mode, ioType, dataType, len, ioLen, bufpos_in, bufpos_out, readOnly, autoIncre)
+		{
+		}
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[System.Runtime.CompilerServices.SpecialName]
 		public static void foo()

@@ -4,7 +4,7 @@ using dramevel.db.vsp001;
 
 namespace dramevel.db.util.security
 {
-    using Tracer = dramevel.db.jdbc.Tracer;
+    using Tracer = dramevel.db.util.Tracer;
 
 	using System.Security.Cryptography;
 	

@@ -1,13 +1,13 @@
 namespace dramevel.db.util.security
 {
-	using Tracer = dramevel.db.jdbc.Tracer;
+	using Tracer = dramevel.db.util.Tracer;
 	using java.security;
 	using java.sql;
 	using SQLExceptionWelriMex = dramevel.db.jdbc.exceptions.SQLExceptionWelriMex;
 	using DataPartVariable = dramevel.db.jdbc.packet.DataPartVariable;
-	using FullswapMem = dramevel.db.jdbc.packet.FullswapMem;
-	using StructuredBytes = dramevel.db.jdbc.packet.StructuredBytes;
-	using StructuredMem = dramevel.db.jdbc.packet.StructuredMem;
+	using FullswapMem = dramevel.db.util.FullswapMem;
+	using StructuredBytes = dramevel.db.util.StructuredBytes;
+	using StructuredMem = dramevel.db.util.StructuredMem;
 	public class ScrammMD5AuthenticationV1 : ScrammMD5Authentication
 	{
 		private java.util.ArrayList salt;

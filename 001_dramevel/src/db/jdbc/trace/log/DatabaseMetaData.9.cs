@@ -7,35 +7,7 @@ namespace dramevel.db.jdbc.trace.log
 	public partial class DatabaseMetaData : java.lang.Object, java.sql.DatabaseMetaData, java.sql.Wrapper
 	{
 
-		/// <summary>
-		/// Logs a failure only when it maps to a Java Error, a RuntimeException or an SQLException;
-		/// any other exception is left untraced. It never rethrows, so each caller must rethrow
-		/// after calling it.
-		/// </summary>
-		private void traceFailure(System.Exception ex)
-		{
-			// Error is tried before RuntimeException, so an exception that maps to Error is traced
-			// as that Error.
-			java.lang.Throwable mapped = ByteCodeHelper.MapException<java.lang.Error>(ex, ByteCodeHelper.MapFlags.None);
-			if (object.ReferenceEquals(mapped, null))
-			{
-				mapped = ByteCodeHelper.MapException<java.lang.RuntimeException>(ex, ByteCodeHelper.MapFlags.None);
-			}
-			if (object.ReferenceEquals(mapped, null))
-			{
-				// SQLException is checked last and without mapping, as the checked exception these
-				// calls declare.
-				mapped = ex as java.sql.SQLException;
-			}
-			if (!object.ReferenceEquals(mapped, null))
-			{
-				// The " <-!" marker is printed before the exception, which sets failure traces
-				// apart from the "=> " lines of normal returns.
-				this.m_tracer.println(" <-!");
-				this.m_tracer.traceException(mapped);
-			}
-		}
-
+		// traceFailure is declared once, in DatabaseMetaData.cs.
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[] { "java.sql.SQLException" }), LineNumberTable(new byte[]

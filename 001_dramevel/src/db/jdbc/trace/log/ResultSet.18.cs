@@ -6,7 +6,7 @@ using java.sql;
 
 namespace dramevel.db.jdbc.trace.log
 {
-	public partial class ResultSet : object, java.sql.ResultSet, Wrapper
+	public partial class ResultSet : java.lang.Object, java.sql.ResultSet, java.sql.Wrapper
 	{
 		/// <summary>
 		/// Traces the call and its arguments before forwarding to the wrapped result; no return

@@ -6,7 +6,7 @@ namespace dramevel.db.jdbc.trace.log
 
 	using java.lang;
 
-	public partial class ResultSet : Object, java.sql.ResultSet, java.sql.Wrapper
+	public partial class ResultSet : java.lang.Object, java.sql.ResultSet, java.sql.Wrapper
 	{
 		/// <summary>
 		/// NoInlining keeps each traced call as its own frame, so traced exception stacks name this

@@ -7,7 +7,7 @@ using j = IKVM.Runtime.ByteCodeHelper;
 namespace dramevel.db.jdbc.trace.log
 {
 	[ImplementsAttribute(new string[] {"java.sql.ResultSet"})]
-	public partial class ResultSet : System.Object, java.sql.ResultSet, java.sql.Wrapper
+	public partial class ResultSet : java.lang.Object, java.sql.ResultSet, java.sql.Wrapper
 	{
 		private java.sql.ResultSet _inner = (java.sql.ResultSet)null;
 		private dramevel.db.util.Tracer m_tracer = (dramevel.db.util.Tracer)null;

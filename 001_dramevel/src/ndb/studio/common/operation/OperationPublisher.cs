@@ -50,7 +50,7 @@ namespace dramevel.ndb.studio.common.operation
 		private OperationPublisher()
 		{
 			this.listener = new global::java.util.ArrayList();
-			this.bundleContext = global::dramevel.ndb.studio.common.operation.CommonPlugin.getDefault().getBundle().getBundleContext();
+			this.bundleContext = global::dramevel.ndb.studio.common.CommonPlugin.getDefault().getBundle().getBundleContext();
 			global::org.osgi.framework.BundleContext context = this.bundleContext;
 			global::System.String className = global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.common.operation.IOperationPublisher>.Value.getName();
 			this.tracker = new global::org.osgi.util.tracker.ServiceTracker(context, className, this);
@@ -170,7 +170,7 @@ namespace dramevel.ndb.studio.common.operation
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public void handleException(global::System.Exception exception)
 			{
-				global::dramevel.ndb.studio.common.operation.CommonPlugin.getLogger().log(global::java.lang.Throwable.instancehelper_getMessage(exception), exception);
+				global::dramevel.ndb.studio.common.CommonPlugin.getLogger().log(global::java.lang.Throwable.instancehelper_getMessage(exception), exception);
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -17,6 +17,12 @@ namespace dramevel.ndb.studio.model.@base
 	[ImplementsAttribute(new string[] {"org.eclipse.emf.ecore.EFactory"})]
 	public interface BaseFactory : org.eclipse.emf.common.notify.Notifier, org.eclipse.emf.ecore.EObject, org.eclipse.emf.ecore.EModelElement, org.eclipse.emf.ecore.EFactory
 	{
+		// An explicit type initializer keeps the initialization precise: the package is built when
+		// eINSTANCE is first read, not when a method that names it is compiled.
+		static BaseFactory()
+		{
+		}
+
 		Descriptions createDescriptions();
 		QualifiedColumnObjectName createQualifiedColumnObjectName();
 		QualifiedSQLObjectName createQualifiedSQLObjectName();
@@ -27,7 +33,7 @@ namespace dramevel.ndb.studio.model.@base
 		Comment createComment();
 		BasePackage getBasePackage();
 		// Holds null as written here, so callers reaching the factory through this field get null.
-		public static readonly BaseFactory eINSTANCE = null;
+		public static readonly BaseFactory eINSTANCE = global::dramevel.ndb.studio.model.@base.impl.BaseFactoryImpl.init();
 		
 		[HideFromJavaAttribute]
 		public static class __Fields

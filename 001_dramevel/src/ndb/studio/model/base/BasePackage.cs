@@ -5,6 +5,12 @@ namespace dramevel.ndb.studio.model.@base
 	[global::IKVM.Attributes.Implements(new string[]{"org.eclipse.emf.ecore.EPackage"})]
 	public partial interface BasePackage : global::org.eclipse.emf.common.notify.Notifier, global::org.eclipse.emf.ecore.EObject, global::org.eclipse.emf.ecore.EModelElement, global::org.eclipse.emf.ecore.ENamedElement, global::org.eclipse.emf.ecore.EPackage
 	{
+		// An explicit type initializer keeps the initialization precise: the package is built when
+		// eINSTANCE is first read, not when a method that names it is compiled.
+		static BasePackage()
+		{
+		}
+
 		// Classes, enums and data types are each returned as their own Ecore kind, namely EClass,
 		// EEnum or EDataType. Callers can rely on this type without casting.
 		global::org.eclipse.emf.ecore.EClass getINamedObject();
@@ -155,7 +161,7 @@ namespace dramevel.ndb.studio.model.@base
 		
 		// This field is never assigned in the code shown, so eINSTANCE keeps its default value
 		// here. Any code that reads it depends on it being set somewhere else.
-		public static readonly dramevel.ndb.studio.model.@base.BasePackage eINSTANCE;
+		public static readonly dramevel.ndb.studio.model.@base.BasePackage eINSTANCE = global::dramevel.ndb.studio.model.@base.impl.BasePackageImpl.init();
 		
 		// Classifier IDs from 0 to 36 are this package's own index of its classifiers, in the
 		// order they are declared. Switch statements and the factory key on these numbers, so
@@ -548,136 +554,136 @@ namespace dramevel.ndb.studio.model.@base
 			/// These fields are never assigned in the code shown, so their values come from
 			/// elsewhere.
 			/// </summary>
-			public static readonly global::org.eclipse.emf.ecore.EClass TEMPORAL_JOIN_PROPERTIES;
+			public static readonly global::org.eclipse.emf.ecore.EClass TEMPORAL_JOIN_PROPERTIES = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getTemporalJoinProperties();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute TEMPORAL_JOIN_PROPERTIES__TEMPORAL_ELEMENT_NAME;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute TEMPORAL_JOIN_PROPERTIES__TEMPORAL_ELEMENT_NAME = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getTemporalJoinProperties_TemporalElementName();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute TEMPORAL_JOIN_PROPERTIES__FROM_ELEMENT_NAME;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute TEMPORAL_JOIN_PROPERTIES__FROM_ELEMENT_NAME = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getTemporalJoinProperties_FromElementName();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute TEMPORAL_JOIN_PROPERTIES__TO_ELEMENT_NAME;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute TEMPORAL_JOIN_PROPERTIES__TO_ELEMENT_NAME = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getTemporalJoinProperties_ToElementName();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute TEMPORAL_JOIN_PROPERTIES__TEMPORAL_CONDITION;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute TEMPORAL_JOIN_PROPERTIES__TEMPORAL_CONDITION = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getTemporalJoinProperties_TemporalCondition();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass INAMED_OBJECT;
+			public static readonly global::org.eclipse.emf.ecore.EClass INAMED_OBJECT = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getINamedObject();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass DESCRIPTIONS;
+			public static readonly global::org.eclipse.emf.ecore.EClass DESCRIPTIONS = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getDescriptions();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference DESCRIPTIONS__DESCRIPTION;
+			public static readonly global::org.eclipse.emf.ecore.EReference DESCRIPTIONS__DESCRIPTION = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getDescriptions_Description();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute DESCRIPTIONS__DEFAULT_DESCRIPTION;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute DESCRIPTIONS__DEFAULT_DESCRIPTION = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getDescriptions_DefaultDescription();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute DESCRIPTIONS__TEXT_TYPE;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute DESCRIPTIONS__TEXT_TYPE = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getDescriptions_TextType();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute DESCRIPTIONS__MAX_LENGTH;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute DESCRIPTIONS__MAX_LENGTH = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getDescriptions_MaxLength();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference DESCRIPTIONS__COMMENTS;
+			public static readonly global::org.eclipse.emf.ecore.EReference DESCRIPTIONS__COMMENTS = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getDescriptions_Comments();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass END_USER_TEXTS;
+			public static readonly global::org.eclipse.emf.ecore.EClass END_USER_TEXTS = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getEndUserTexts();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute END_USER_TEXTS__LABEL;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute END_USER_TEXTS__LABEL = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getEndUserTexts_Label();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute END_USER_TEXTS__LABEL_MAX_LENGTH;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute END_USER_TEXTS__LABEL_MAX_LENGTH = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getEndUserTexts_LabelMaxLength();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute END_USER_TEXTS__QUICK_INFO;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute END_USER_TEXTS__QUICK_INFO = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getEndUserTexts_QuickInfo();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute END_USER_TEXTS__QUICK_INFO_MAX_LENGTH;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute END_USER_TEXTS__QUICK_INFO_MAX_LENGTH = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getEndUserTexts_QuickInfoMaxLength();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute END_USER_TEXTS__DOCUMENTATION;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute END_USER_TEXTS__DOCUMENTATION = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getEndUserTexts_Documentation();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference END_USER_TEXTS__COMMENTS;
+			public static readonly global::org.eclipse.emf.ecore.EReference END_USER_TEXTS__COMMENTS = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getEndUserTexts_Comments();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass IOBJECT_WITH_END_USER_TEXTS;
+			public static readonly global::org.eclipse.emf.ecore.EClass IOBJECT_WITH_END_USER_TEXTS = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getIObjectWithEndUserTexts();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass COMMENT;
+			public static readonly global::org.eclipse.emf.ecore.EClass COMMENT = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getComment();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute COMMENT__CONTENT;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute COMMENT__CONTENT = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getComment_Content();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute COMMENT__USER;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute COMMENT__USER = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getComment_User();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute COMMENT__TIMESTAMP;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute COMMENT__TIMESTAMP = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getComment_Timestamp();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass IOBJECT_WITH_DESCRIPTION;
+			public static readonly global::org.eclipse.emf.ecore.EClass IOBJECT_WITH_DESCRIPTION = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getIObjectWithDescription();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass LOCALIZED_DESCRIPTION;
+			public static readonly global::org.eclipse.emf.ecore.EClass LOCALIZED_DESCRIPTION = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getLocalizedDescription();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute LOCALIZED_DESCRIPTION__DESCRIPTION;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute LOCALIZED_DESCRIPTION__DESCRIPTION = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getLocalizedDescription_Description();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute LOCALIZED_DESCRIPTION__LANGUAGE;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute LOCALIZED_DESCRIPTION__LANGUAGE = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getLocalizedDescription_Language();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass SCHEMA_MAPPING_BASED_OBJECT;
+			public static readonly global::org.eclipse.emf.ecore.EClass SCHEMA_MAPPING_BASED_OBJECT = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getSchemaMappingBasedObject();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute SCHEMA_MAPPING_BASED_OBJECT__PHYSICAL_SCHEMA_NAME;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute SCHEMA_MAPPING_BASED_OBJECT__PHYSICAL_SCHEMA_NAME = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getSchemaMappingBasedObject_PhysicalSchemaName();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute SCHEMA_MAPPING_BASED_OBJECT__SCHEMA_NAME;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute SCHEMA_MAPPING_BASED_OBJECT__SCHEMA_NAME = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getSchemaMappingBasedObject_SchemaName();
 			
 			/// <summary>
 			/// Only the features QUALIFIED_SQL_OBJECT_NAME declares itself appear here. The
 			/// inherited schema name features are reached through the SCHEMA_MAPPING_BASED_OBJECT__
 			/// literals.
 			/// </summary>
-			public static readonly global::org.eclipse.emf.ecore.EClass QUALIFIED_SQL_OBJECT_NAME;
+			public static readonly global::org.eclipse.emf.ecore.EClass QUALIFIED_SQL_OBJECT_NAME = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getQualifiedSQLObjectName();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute QUALIFIED_SQL_OBJECT_NAME__COLUMN_OBJECT_NAME;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute QUALIFIED_SQL_OBJECT_NAME__COLUMN_OBJECT_NAME = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getQualifiedSQLObjectName_ColumnObjectName();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute QUALIFIED_SQL_OBJECT_NAME__CONCATENATED_NAME;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute QUALIFIED_SQL_OBJECT_NAME__CONCATENATED_NAME = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getQualifiedSQLObjectName_ConcatenatedName();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute QUALIFIED_SQL_OBJECT_NAME__SQL_NAME;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute QUALIFIED_SQL_OBJECT_NAME__SQL_NAME = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getQualifiedSQLObjectName_SqlName();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass QUALIFIED_COLUMN_OBJECT_NAME;
+			public static readonly global::org.eclipse.emf.ecore.EClass QUALIFIED_COLUMN_OBJECT_NAME = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getQualifiedColumnObjectName();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute QUALIFIED_COLUMN_OBJECT_NAME__ALIAS;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute QUALIFIED_COLUMN_OBJECT_NAME__ALIAS = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getQualifiedColumnObjectName_Alias();
 			
-			public static readonly global::org.eclipse.emf.ecore.EEnum EXECUTION_SEMANTIC;
+			public static readonly global::org.eclipse.emf.ecore.EEnum EXECUTION_SEMANTIC = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getExecutionSemantic();
 			
-			public static readonly global::org.eclipse.emf.ecore.EEnum ERROR_HANDLING;
+			public static readonly global::org.eclipse.emf.ecore.EEnum ERROR_HANDLING = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getErrorHandling();
 			
-			public static readonly global::org.eclipse.emf.ecore.EEnum JOIN_TYPE;
+			public static readonly global::org.eclipse.emf.ecore.EEnum JOIN_TYPE = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getJoinType();
 			
-			public static readonly global::org.eclipse.emf.ecore.EEnum CARDINALITY;
+			public static readonly global::org.eclipse.emf.ecore.EEnum CARDINALITY = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getCardinality();
 			
-			public static readonly global::org.eclipse.emf.ecore.EEnum TEMPORAL_CONDITION;
+			public static readonly global::org.eclipse.emf.ecore.EEnum TEMPORAL_CONDITION = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getTemporalCondition();
 			
-			public static readonly global::org.eclipse.emf.ecore.EEnum LEVEL_TYPE;
+			public static readonly global::org.eclipse.emf.ecore.EEnum LEVEL_TYPE = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getLevelType();
 			
-			public static readonly global::org.eclipse.emf.ecore.EEnum NODE_STYLE;
+			public static readonly global::org.eclipse.emf.ecore.EEnum NODE_STYLE = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getNodeStyle();
 			
-			public static readonly global::org.eclipse.emf.ecore.EEnum CONVERSION_METHOD;
+			public static readonly global::org.eclipse.emf.ecore.EEnum CONVERSION_METHOD = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getConversionMethod();
 			
-			public static readonly global::org.eclipse.emf.ecore.EEnum TEXT_TYPE;
+			public static readonly global::org.eclipse.emf.ecore.EEnum TEXT_TYPE = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getTextType();
 			
-			public static readonly global::org.eclipse.emf.ecore.EEnum TEXT_ID;
+			public static readonly global::org.eclipse.emf.ecore.EEnum TEXT_ID = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getTextID();
 			
-			public static readonly global::org.eclipse.emf.ecore.EEnum TERMINOLOGY_DOMAIN;
+			public static readonly global::org.eclipse.emf.ecore.EEnum TERMINOLOGY_DOMAIN = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getTerminologyDomain();
 			
-			public static readonly global::org.eclipse.emf.ecore.EDataType BOOLEAN_ARRAY;
+			public static readonly global::org.eclipse.emf.ecore.EDataType BOOLEAN_ARRAY = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getBooleanArray();
 			
-			public static readonly global::org.eclipse.emf.ecore.EDataType LONG_ARRAY;
+			public static readonly global::org.eclipse.emf.ecore.EDataType LONG_ARRAY = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getLongArray();
 			
-			public static readonly global::org.eclipse.emf.ecore.EDataType STRING_ARRAY;
+			public static readonly global::org.eclipse.emf.ecore.EDataType STRING_ARRAY = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getStringArray();
 			
-			public static readonly global::org.eclipse.emf.ecore.EDataType ISO_LANGUAGE;
+			public static readonly global::org.eclipse.emf.ecore.EDataType ISO_LANGUAGE = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getIsoLanguage();
 			
-			public static readonly global::org.eclipse.emf.ecore.EDataType TIMESTAMP;
+			public static readonly global::org.eclipse.emf.ecore.EDataType TIMESTAMP = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getTimestamp();
 			
-			public static readonly global::org.eclipse.emf.ecore.EDataType CURRENCY;
+			public static readonly global::org.eclipse.emf.ecore.EDataType CURRENCY = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getCurrency();
 			
-			public static readonly global::org.eclipse.emf.ecore.EDataType EXCHANGE_RATE_TYPE;
+			public static readonly global::org.eclipse.emf.ecore.EDataType EXCHANGE_RATE_TYPE = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getExchangeRateType();
 			
-			public static readonly global::org.eclipse.emf.ecore.EDataType UNIT;
+			public static readonly global::org.eclipse.emf.ecore.EDataType UNIT = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getUnit();
 			
-			public static readonly global::org.eclipse.emf.ecore.EDataType ABAP_NAME;
+			public static readonly global::org.eclipse.emf.ecore.EDataType ABAP_NAME = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getAbapName();
 			
-			public static readonly global::org.eclipse.emf.ecore.EDataType SQL_TIMESTAMP;
+			public static readonly global::org.eclipse.emf.ecore.EDataType SQL_TIMESTAMP = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getSQLTimestamp();
 			
-			public static readonly global::org.eclipse.emf.ecore.EDataType CONNECTION;
+			public static readonly global::org.eclipse.emf.ecore.EDataType CONNECTION = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getConnection();
 			
-			public static readonly global::org.eclipse.emf.ecore.EDataType DB_NAME;
+			public static readonly global::org.eclipse.emf.ecore.EDataType DB_NAME = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getDbName();
 			
-			public static readonly global::org.eclipse.emf.ecore.EDataType ORDER;
+			public static readonly global::org.eclipse.emf.ecore.EDataType ORDER = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getOrder();
 			
-			public static readonly global::org.eclipse.emf.ecore.EDataType DEFAULT_MEMBER;
+			public static readonly global::org.eclipse.emf.ecore.EDataType DEFAULT_MEMBER = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getDefaultMember();
 			
-			public static readonly global::org.eclipse.emf.ecore.EDataType DESCRIPTION;
+			public static readonly global::org.eclipse.emf.ecore.EDataType DESCRIPTION = global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.getDescription();
 			
 			[global::IKVM.Attributes.HideFromJava]
 			public static partial class __Fields

@@ -264,6 +264,22 @@ namespace dramevel.ndb.studio.sdk.@base
 
 		internal sealed partial class LocalResourceType : ResourceType
 		{
+			internal LocalResourceType(string name, string lastPathFragment, string fileSuffix, string displayName, string lastPathFragmentDisplayName, bool @virtual, int serverObjectType, string currentSchemaVersion, string bundleName, string iconPath, object resourceFactory, string mimeType)
+				: base(name, lastPathFragment, fileSuffix, displayName, lastPathFragmentDisplayName, @virtual, serverObjectType, currentSchemaVersion, bundleName, iconPath, resourceFactory, mimeType)
+			{
+			}
+
+			// The last argument is the compiler's synthetic access marker and is always null.
+			internal LocalResourceType(string name, string lastPathFragment, string fileSuffix, string displayName, string lastPathFragmentDisplayName, bool @virtual, int serverObjectType, string currentSchemaVersion, string bundleName, string iconPath, object resourceFactory, string mimeType, object access)
+				: this(name, lastPathFragment, fileSuffix, displayName, lastPathFragmentDisplayName, @virtual, serverObjectType, currentSchemaVersion, bundleName, iconPath, resourceFactory, mimeType)
+			{
+			}
+
+			internal LocalResourceType(string name, string lastPathFragment, string fileSuffix, string displayName, string lastPathFragmentDisplayName, bool @virtual, string serverObjectType, string currentSchemaVersion, string bundleName, string iconPath, object resourceFactory, string mimeType)
+				: base(name, lastPathFragment, fileSuffix, displayName, lastPathFragmentDisplayName, @virtual, serverObjectType, currentSchemaVersion, bundleName, iconPath, resourceFactory)
+			{
+				this.mimeType = mimeType;
+			}
 		}
 
 		/// <summary>

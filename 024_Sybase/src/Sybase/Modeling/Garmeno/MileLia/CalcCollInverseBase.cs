@@ -11,7 +11,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 	/// reference it was built with.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	public abstract class CalcCollReferenceBase : Sybase.Modeling.Garmeno.ServiceProvider.Reflection.Reference, Sybase.Modeling.Garmeno.Reflection.IRelationshipRole
+	public abstract partial class CalcCollReferenceBase : Sybase.Modeling.Garmeno.ServiceProvider.Reflection.Reference, Sybase.Modeling.Garmeno.Reflection.IRelationshipRole
 	{
 		private readonly PdCalcCollRelationshipBase m_directReference;
 

@@ -11,7 +11,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 	/// was built with.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	public abstract class CollReferenceBase : Sybase.Modeling.Garmeno.ServiceProvider.Reflection.Reference, Sybase.Modeling.Garmeno.Reflection.IRelationshipRole
+	public abstract partial class CollReferenceBase : Sybase.Modeling.Garmeno.ServiceProvider.Reflection.Reference, Sybase.Modeling.Garmeno.Reflection.IRelationshipRole
 	{
 		private readonly RelationshipRoleBase m_directReference;
 

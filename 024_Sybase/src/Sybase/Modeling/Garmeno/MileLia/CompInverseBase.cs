@@ -11,7 +11,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 	/// it was built with.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	public abstract class CompReferenceBase : Sybase.Modeling.Garmeno.ServiceProvider.Reflection.Reference, Sybase.Modeling.Garmeno.Reflection.IRelationshipRole
+	public abstract partial class CompReferenceBase : Sybase.Modeling.Garmeno.ServiceProvider.Reflection.Reference, Sybase.Modeling.Garmeno.Reflection.IRelationshipRole
 	{
 		private readonly PdRelationshipReferenceBase m_directReference;
 

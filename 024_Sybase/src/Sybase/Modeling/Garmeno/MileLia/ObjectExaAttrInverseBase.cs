@@ -11,7 +11,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 	/// forward side is zero-or-one.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	public abstract class ObjectExaAttrInverseBase : Sybase.Modeling.Garmeno.ServiceProvider.Reflection.Reference, Sybase.Modeling.Garmeno.Reflection.IRelationshipRole
+	public abstract partial class ObjectExaAttrInverseBase : Sybase.Modeling.Garmeno.ServiceProvider.Reflection.Reference, Sybase.Modeling.Garmeno.Reflection.IRelationshipRole
 	{
 		private readonly PdRelationship m_directReference;
 

@@ -6,7 +6,6 @@ using Sybase.Core.ComponentModel;
 using Sybase.Core.Collections;
 using Sybase.Modeling.Garmeno.Reflection;
 using Sybase.Modeling.Garmeno.ServiceProvider.Reflection;
-using Sybase.Modeling.Garmeno.ServiceProvider.Storage;
 using System.Linq;
 
 namespace Sybase.Modeling.Garmeno.MileLia

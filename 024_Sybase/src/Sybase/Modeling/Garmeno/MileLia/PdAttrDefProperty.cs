@@ -9,7 +9,7 @@ using Sybase.Modeling.Garmeno.Reflection;
 namespace Sybase.Modeling.Garmeno.MileLia
 {
     [SuppressUnmanagedCodeSecurity]
-    public sealed class PdAttrDefProperty
+    public sealed partial class PdAttrDefProperty
     : Property,
         IFeatureMetadata,
         IQueryInterface<IFeatureMetadata>

@@ -13,7 +13,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
     /// from the same definition compare equal and hash alike.
     /// </summary>
     [SuppressUnmanagedCodeSecurityAttribute]
-    public sealed unsafe class PdClass
+    public sealed unsafe partial class PdClass
         : PdAClass
     {
         public static PdClass FromClassDef(ISRepClassDef* pClassDef)

@@ -4,7 +4,7 @@ using Sybase.Core.Collections;
 namespace Sybase.Modeling.Garmeno.MileLia
 {
     [System.Security.SuppressUnmanagedCodeSecurity]
-    public sealed class PdCollDefRelationship: PdRelationshipBase
+    public sealed partial class PdCollDefRelationship: PdRelationshipBase
     {
         private int m_dispid;
 

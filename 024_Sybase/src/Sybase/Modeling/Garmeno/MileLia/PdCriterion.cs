@@ -7,7 +7,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 {
     // Criterion that stores the corresponding item.
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    unsafe public class PdCriterion : PdImplementationExtension, ICriterion
+    unsafe public partial class PdCriterion : PdImplementationExtension, ICriterion
     {
         /// <summary>
         /// A null criterion yields null instead of a wrapper over nothing.

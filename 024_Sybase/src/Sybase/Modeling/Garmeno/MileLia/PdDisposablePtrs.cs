@@ -2,15 +2,11 @@ using System;
 using Sybase.Core;
 using Sybase.Core.Collections;
 using Sybase.Core.ComponentModel;
-using Sybase.Core.ServiceProvider;
 using Sybase.Core.Util;
-using Sybase.Modeling.Garmeno.Model.Accessors;
-using Sybase.Modeling.Garmeno.Model.Queries;
 using Sybase.Modeling.Garmeno.Notifications;
 using Sybase.Modeling.Garmeno.ServiceProvider.Reflection;
 using Sybase.Modeling.Garmeno.ServiceProvider.Reflection.Utils;
 using Sybase.Modeling.Garmeno.Reflection;
-using Sybase.Modeling.Garmeno.Util;
 namespace Sybase.Modeling.Garmeno.MileLia
 {
     /// <summary>

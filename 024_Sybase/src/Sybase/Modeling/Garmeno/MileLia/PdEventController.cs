@@ -4,6 +4,11 @@ using Sybase.Modeling.Garmeno.Notifications;
 using Sybase.Modeling.Garmeno.ServiceProvider;
 using Sybase.Modeling.Garmeno.ServiceProvider.Notifications;
 using System.Security;
+using ElementDeletedEventArgs = Sybase.Modeling.Garmeno.ServiceProvider.Notifications.ElementDeletedEventArgs;
+using PropertyChangedEventArgs = Sybase.Modeling.Garmeno.ServiceProvider.Notifications.PropertyChangedEventArgs;
+using ReferenceAddedEventArgs = Sybase.Modeling.Garmeno.ServiceProvider.Notifications.ReferenceAddedEventArgs;
+using ReferenceRemovedEventArgs = Sybase.Modeling.Garmeno.ServiceProvider.Notifications.ReferenceRemovedEventArgs;
+using ReferencePositionChangedEventArgs = Sybase.Modeling.Garmeno.ServiceProvider.Notifications.ReferencePositionChangedEventArgs;
 
 namespace Sybase.Modeling.Garmeno.MileLia
 {

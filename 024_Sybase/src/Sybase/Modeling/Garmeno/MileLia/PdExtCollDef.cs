@@ -19,7 +19,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 	/// relationship, source, container and only reference.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	public abstract unsafe class RelationshipRoleBase : PdRelationshipBase, IReference, IRelationshipRole, IFeatureMetadata, IQueryInterface<IFeatureMetadata>, IQueryInterface<INotifyInvalidated>, IDisposable
+	public abstract unsafe partial class RelationshipRoleBase : PdRelationshipBase, IReference, IRelationshipRole, IFeatureMetadata, IQueryInterface<IFeatureMetadata>, IQueryInterface<INotifyInvalidated>, IDisposable
 	{
 		private readonly CallbackComPtr m_pMetaExt;
 
@@ -288,7 +288,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 		}
 	}
 	[SuppressUnmanagedCodeSecurity]
-	public sealed class PdExtCollReference : ExtCollRoleBase
+	public sealed partial class PdExtCollReference : ExtCollRoleBase
 	{
 		public override RelationshipKind Kind
 		{

@@ -8,7 +8,7 @@ using Sybase.Core;
 using Sybase.Core.Platform.Shell;
 using Sybase.Modeling.Garmeno.ServiceProvider;
 using MetaObjectFacilityAttribute = Sybase.Modeling.Garmeno.ExtensionPoints.
-    MetaObjectFacilityAttribute;
+    MetaObjectFacility;
 
 namespace Sybase.Modeling.Garmeno.MileLia
 {

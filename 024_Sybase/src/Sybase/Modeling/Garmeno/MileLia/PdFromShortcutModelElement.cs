@@ -63,7 +63,7 @@ namespace Sybase.Modeling.Garmeno.MileLia {
   /// exists.
   /// </summary>
   [SuppressUnmanagedCodeSecurity]
-  public class PdUnresolvedShortcutModelElement : PdModelElement {
+  public partial class PdUnresolvedShortcutModelElement : PdModelElement {
 
     public static unsafe PdModelElement FromShortcut(ISRepObject* pShortcut) {
       return (pShortcut == null)
@@ -80,7 +80,7 @@ namespace Sybase.Modeling.Garmeno.MileLia {
     /// <summary>
     /// Falls back to the shortcut's own features when there is no local replica.
     /// </summary>
-    public override object CoreGet(Sybase.Modeling.Garmeno.Reflection.IStructuralFeature feature) {
+    protected override object CoreGet(Sybase.Modeling.Garmeno.Reflection.IStructuralFeature feature) {
       PdModelElement pLocalReplica = LocalReplica;       
 
       return (pLocalReplica != null) 
@@ -88,7 +88,7 @@ namespace Sybase.Modeling.Garmeno.MileLia {
         : base.CoreGet(feature);
     }
 
-    public override object CoreGet(int featureId) {
+    protected override object CoreGet(int featureId) {
       PdModelElement pLocalReplica = LocalReplica;
 
       return (pLocalReplica != null) 

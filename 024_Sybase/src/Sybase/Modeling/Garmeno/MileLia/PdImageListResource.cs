@@ -8,7 +8,7 @@ namespace Sybase.Modeling.Garmeno.MileLia {
   /// <summary>
   /// Refers to one entry of an image list by index; the format is always reported as Icon.
   /// </summary>
-  public class PdImageListResource : IImageResource {
+  public partial class PdImageListResource : IImageResource {
     public static ValueType SmallImages;
 
     public PdImageListResource(PdImageList imageList, int index) {

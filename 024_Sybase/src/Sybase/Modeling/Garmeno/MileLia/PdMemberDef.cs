@@ -18,7 +18,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 	/// so two wrappers over the same definition are equal.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	public abstract unsafe class CollDefReferenceBase : Reference, IFeatureMetadata, IQueryInterface<IFeatureMetadata>
+	public abstract unsafe partial class CollDefReferenceBase : Reference, IFeatureMetadata, IQueryInterface<IFeatureMetadata>
 	{
 		protected unsafe ISRepClassColDef* m_pMemberDef;
 
@@ -72,6 +72,10 @@ namespace Sybase.Modeling.Garmeno.MileLia
 
 		public override IRelationshipRole Role
 		{
+			get
+			{
+				return PdCollDefRelationshipRole.FromDispid(Id);
+			}
 			set
 			{
 				// The role of a definition-backed reference is fixed by the native definition and
@@ -129,7 +133,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 	/// Same contract as CollDefReferenceBase but over an attribute definition pointer.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	public abstract unsafe class AttrDefReferenceBase : Reference, IFeatureMetadata, IQueryInterface<IFeatureMetadata>
+	public abstract unsafe partial class AttrDefReferenceBase : Reference, IFeatureMetadata, IQueryInterface<IFeatureMetadata>
 	{
 		protected unsafe ISRepClassAttrDef* m_pMemberDef;
 
@@ -175,6 +179,10 @@ namespace Sybase.Modeling.Garmeno.MileLia
 
 		public override IRelationshipRole Role
 		{
+			get
+			{
+				return PdObjectAttrDefRelationshipRole.FromDispid(Id, true, false);
+			}
 			set
 			{
 				throw new NotSupportedException();
@@ -308,7 +316,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 	/// Containment feature over a native class handle plus a collection definition; it owns the
 	/// handle and releases it on Dispose.
 	/// </summary>
-	public sealed unsafe class PdSAMContainment : Reference, IFeatureMetadata, IQueryInterface<IFeatureMetadata>, IDisposable
+	public sealed unsafe partial class PdSAMContainment : Reference, IFeatureMetadata, IQueryInterface<IFeatureMetadata>, IDisposable
 	{
 		private readonly SttpHandle m_pSttp;
 

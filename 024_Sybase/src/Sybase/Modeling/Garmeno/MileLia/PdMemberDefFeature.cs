@@ -7,7 +7,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
     /// <summary>
     /// Declared with no members.
     /// </summary>
-    public sealed class PdMemberDefFeature
+    public sealed partial class PdMemberDefFeature
     {
     }
 

@@ -8,7 +8,7 @@ using Sybase.Modeling.Garmeno.Reflection;
 namespace Sybase.Modeling.Garmeno.MileLia
 {
 
-    public sealed class PdMetaExtFeature
+    public sealed partial class PdMetaExtFeature
     {
         #region Utilities
 

@@ -6,7 +6,6 @@ using Sybase.Core;
 using Sybase.Core.ComponentModel;
 using Sybase.Modeling.Garmeno.Reflection;
 using Sybase.Modeling.Garmeno.ServiceProvider.Reflection;
-using Sybase.Modeling.Garmeno.ServiceProvider.Storage;
 using Sybase.Modeling.Garmeno.ExtensionPoints;
 
 namespace Sybase.Modeling.Garmeno.MileLia
@@ -14,7 +13,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
     //  This class represents a MileLia metamodel package that contains metamodel elements. Each instance
     //  of this class corresponds to a single MileLia metamodel package.
     [SuppressUnmanagedCodeSecurity]
-    public sealed class PdMetamodel : Package, IMetamodel
+    public sealed partial class PdMetamodel : Package, IMetamodel
     {
         /// <summary>
         /// Every public name carries this prefix, and Name strips it; for example, "PdCommon" gives

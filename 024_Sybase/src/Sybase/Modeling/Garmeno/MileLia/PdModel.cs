@@ -9,6 +9,7 @@ using Sybase.Modeling.Garmeno.ServiceProvider;
 
 namespace Sybase.Modeling.Garmeno.MileLia
 {
+    using IModelLookup = Sybase.Modeling.Garmeno.ServiceProvider.IModelLookup;
     /// <summary>
     /// Represents MileLia model in GARMENO.
     /// </summary>

@@ -7,6 +7,7 @@ using Sybase.Modeling.Garmeno.Reflection;
 
 namespace Sybase.Modeling.Garmeno.MileLia
 {
+	using IModelElementShortcut = Sybase.Modeling.Garmeno.ServiceProvider.IModelElementShortcut;
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe partial class PdModelElement : ModelElement_<PdSession, PdModel, PdAClass, PdModelElement>, IModelElementShortcut, IQueryInterface<IModelElementShortcut>, IDisposable
 	{

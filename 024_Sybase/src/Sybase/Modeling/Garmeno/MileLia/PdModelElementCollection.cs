@@ -60,6 +60,15 @@ namespace Sybase.Modeling.Garmeno.MileLia
 
         public override PdModelElement this[Int32 index]
         {
+            get
+            {
+                Int32 physical = LogicalToPhysicalIndex(index);
+                if (physical < 0 || physical >= ClassCol->GetCount())
+                {
+                    throw new ArgumentOutOfRangeException("index");
+                }
+                return PdModelElement.FromRepObject(ClassCol->GetAt(physical));
+            }
             set
             {
                 // Replacing an item inserts the new one at the slot and then removes the old one,

@@ -10,7 +10,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
     /// <see cref="PdModel"/> model that was embedded in another model element.
     /// </summary>
     [DefaultMember("Item")]
-    public class PdModelElementContainerCollection :
+    public partial class PdModelElementContainerCollection :
         PdModelElementCollection, IModelElementContainerCollection_
     {
         #region Object Overrides

@@ -9,7 +9,7 @@ namespace Sybase.Modeling.Garmeno.MileLia {
   /// Read-only view over a native object collection; every mutating member throws
   /// InvalidOperationException.
   /// </summary>
-  public sealed class PdModelElementSequence : Sybase.Modeling.Garmeno.ServiceProvider.Sequence<Sybase.Modeling.Garmeno.ServiceProvider.ModelElement>, IDisposable {
+  public sealed partial class PdModelElementSequence : Sybase.Modeling.Garmeno.ServiceProvider.Sequence<Sybase.Modeling.Garmeno.ServiceProvider.ModelElement>, IDisposable {
 
     #region Private Members
     private readonly global::ManagedObjectColComPtr m_pObjectCol;
@@ -29,7 +29,10 @@ namespace Sybase.Modeling.Garmeno.MileLia {
     /// <summary>
     /// Only the setter is overridden here, and it always throws.
     /// </summary>
-    public override Sybase.Modeling.Garmeno.ServiceProvider.ModelElement this[int index] {
+    public override unsafe Sybase.Modeling.Garmeno.ServiceProvider.ModelElement this[int index] {
+      get {
+        return PdModelElement.FromRepObject(ObjectCol->GetAt(index));
+      }
       set { 
         throw new InvalidOperationException();
       }

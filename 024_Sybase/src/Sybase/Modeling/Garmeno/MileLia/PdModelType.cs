@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Security;
 using Sybase.Core.Collections;
+using Sybase.Modeling.Garmeno.ServiceProvider;
 
 namespace Sybase.Modeling.Garmeno.MileLia
 {
@@ -72,7 +73,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
                     {
                         // Each entry may list several patterns separated by ';' or spaces, for
                         // example "*.cdm;*.mcd" gives ".cdm" and ".mcd".
-                        String s = Marshal.ConvertString(&pArray->GetAt(i)->Ext);
+                        String s = Marshal.ConvertString((SString*)&pArray->GetAt(i)->Ext);
                         foreach (String sx in s.Split(new char[] { ';', ' ' }))
                         {
                             // Consecutive separators produce empty pieces, which are skipped.

@@ -9,7 +9,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 	/// Operation backed by a native method definition pointer that this class never releases.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	public sealed class PdMthdDefOperation : Sybase.Modeling.Garmeno.ServiceProvider.Reflection.Operation, Sybase.Modeling.Garmeno.Reflection.IFeatureMetadata, Sybase.Core.IQueryInterface<Sybase.Modeling.Garmeno.Reflection.IFeatureMetadata>
+	public sealed partial class PdMthdDefOperation : Sybase.Modeling.Garmeno.ServiceProvider.Reflection.Operation, Sybase.Modeling.Garmeno.Reflection.IFeatureMetadata, Sybase.Core.IQueryInterface<Sybase.Modeling.Garmeno.Reflection.IFeatureMetadata>
 	{
 		private readonly unsafe ISRepClassMthdDef* m_pMthdDef;
 

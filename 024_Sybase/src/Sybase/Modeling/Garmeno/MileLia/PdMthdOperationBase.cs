@@ -10,6 +10,7 @@ using Sybase.Modeling.Garmeno.ServiceProvider.Reflection.Utils;
 
 namespace Sybase.Modeling.Garmeno.MileLia
 {
+    using Operation = Sybase.Modeling.Garmeno.ServiceProvider.Reflection.Operation;
     // Feature that stores the corresponding metamodel method.
     [System.Security.SuppressUnmanagedCodeSecurity()]
     unsafe public abstract partial class PdMthdOperationBase : Operation, IFeatureMetadata, IQueryInterface<IFeatureMetadata>, IQueryInterface<INotifyInvalidated>, IDisposable

@@ -4,7 +4,7 @@ using Sybase.Core.Collections;
 namespace Sybase.Modeling.Garmeno.MileLia
 {
     [System.Security.SuppressUnmanagedCodeSecurity]
-    public sealed class PdObjectAttrDefRelationship: PdRelationshipBase
+    public sealed partial class PdObjectAttrDefRelationship: PdRelationshipBase
     {
         private int m_dispid;
 

@@ -1,10 +1,6 @@
 using System;
 using System.Collections.ObjectModel;
 using Sybase.Modeling.Garmeno.Reflection;
-using Sybase.Modeling.Garmeno.Interop.MileLia.ExaMetaModel;
-using Sybase.Modeling.Garmeno.Interop.MileLia.ExaMetaMetaExt;
-using Sybase.Modeling.Garmeno.Interop.MileLia.ExaRepObjMap;
-using Sybase.Modeling.Garmeno.MileLia.Internal;
 using Sybase.Core.Collections;
 using System.Diagnostics.CodeAnalysis;
 namespace Sybase.Modeling.Garmeno.MileLia

@@ -203,7 +203,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 	}
 
 	[SuppressUnmanagedCodeSecurity]
-	public sealed class PdObjectExaAttrReference : PdRelationship
+	public sealed partial class PdObjectExaAttrReference : PdRelationship
 	{
 		/// <summary>
 		/// Factory for an object-valued extended attribute seen as a zero-or-one association.

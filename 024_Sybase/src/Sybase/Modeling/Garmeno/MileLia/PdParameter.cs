@@ -5,7 +5,7 @@ using Sybase.Modeling.Garmeno.ServiceProvider.Reflection;
 namespace Sybase.Modeling.Garmeno.MileLia {
 
   [SuppressUnmanagedCodeSecurity]
-  public sealed class PdParameter : Sybase.Modeling.Garmeno.ServiceProvider.Reflection.Parameter {
+  public sealed partial class PdParameter : Sybase.Modeling.Garmeno.ServiceProvider.Reflection.Parameter {
  	  #region Construction
  		public static unsafe PdParameter FromParmDef(ISRepClassMthdParmDef* pParmDef) {
  			return new PdParameter(pParmDef);

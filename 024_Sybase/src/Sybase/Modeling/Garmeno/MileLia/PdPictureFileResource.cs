@@ -6,7 +6,7 @@ namespace Sybase.Modeling.Garmeno.MileLia {
   /// <summary>
   /// Resource over a picture file; disposing it releases the picture-file wrapper.
   /// </summary>
-  public  class PdPictureFileResource : IImageResource, IDisposable {
+  public partial class PdPictureFileResource : IImageResource, IDisposable {
     public virtual string Category {
       get {
         return null;

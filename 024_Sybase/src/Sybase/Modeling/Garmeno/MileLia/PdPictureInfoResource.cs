@@ -3,7 +3,7 @@ using System;
 using System.Drawing.Imaging;
 
 namespace Sybase.Modeling.Garmeno.MileLia {
-  public class PdPictureInfoResource : IImageResource {
+  public partial class PdPictureInfoResource : IImageResource {
     public unsafe PdPictureInfoResource(SPictureInfo* pPictureInfo) {
       m_pPictureInfo = pPictureInfo;
     }

@@ -9,7 +9,7 @@ namespace Sybase.Modeling.Garmeno.MileLia {
   /// Exposes a native point list as a sequence of Record values, converting each point on read;
   /// writes go straight to the native list and are then committed.
   /// </summary>
-  public sealed class PdPointSequence : Sybase.Modeling.Garmeno.ServiceProvider.Sequence<Record>, IDisposable {
+  public sealed partial class PdPointSequence : Sybase.Modeling.Garmeno.ServiceProvider.Sequence<Record>, IDisposable {
 
     #region Private Members
     private readonly global::RepObjectComHandle m_pObject;

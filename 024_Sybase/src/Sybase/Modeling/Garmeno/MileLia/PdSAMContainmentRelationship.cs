@@ -1,6 +1,5 @@
 using System;
 using System.Collections.ObjectModel;
-using Sybase.Modeling.Garmeno.Interop.MileLia;
 using Sybase.Modeling.Garmeno.Reflection;
 using Sybase.Core.Collections;
 namespace Sybase.Modeling.Garmeno.MileLia

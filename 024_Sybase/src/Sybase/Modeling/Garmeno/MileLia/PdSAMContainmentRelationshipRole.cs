@@ -1,9 +1,7 @@
 using System;
 using Sybase.Core.Util;
-using Sybase.Modeling.Garmeno.Interop.MileLia;
 using Sybase.Modeling.Garmeno.Reflection;
 using Sybase.Core.Collections;
-using Sybase.Modeling.Garmeno.Util;
 namespace Sybase.Modeling.Garmeno.MileLia
 {
     /// <summary>
@@ -45,6 +43,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 
         public RoleCardinality Cardinality
         {
+            get { return IsSource ? RoleCardinality.ZeroMany : RoleCardinality.ZeroOne; }
             // This property is write-only here and every set throws.
             set { throw new NotSupportedException(); }
         }

@@ -13,16 +13,7 @@ using Microsoft.Win32;
 using Sybase.Core;
 using Sybase.Core.Collections;
 using Sybase.Core.ComponentModel;
-using Sybase.Core.ServiceProvider;
 using Sybase.Core.Util;
-using Sybase.Modeling.Garmeno.ServiceProvider.Model;
-using Sybase.Modeling.Garmeno.Util;
-using Sybase.Modeling.Garmeno.Interop.MileLia;
-using Sybase.Modeling.Garmeno.Interop.MileLia.ExaMetaApplication;
-using Sybase.Modeling.Garmeno.Interop.MileLia.ExaMetaMetaExt;
-using Sybase.Modeling.Garmeno.Interop.MileLia.ExaMetaModel;
-using Sybase.Modeling.Garmeno.Interop.MileLia.ExaRepObjMap;
-using Sybase.Modeling.Garmeno.Interop.MileLia.ExaWsCmd;
 using Sybase.Modeling.Garmeno.Reflection;
 namespace Sybase.Modeling.Garmeno.MileLia
 {

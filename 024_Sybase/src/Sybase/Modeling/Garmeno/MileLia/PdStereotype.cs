@@ -4,7 +4,7 @@ using Sybase.Modeling.Garmeno.Reflection;
 namespace Sybase.Modeling.Garmeno.MileLia
 {
     [SuppressUnmanagedCodeSecurity]
-    public class PdStereotype : PdImplementationExtension, IStereotype
+    public partial class PdStereotype : PdImplementationExtension, IStereotype
     {
         #region Properties
 

@@ -9,7 +9,7 @@ namespace Sybase.Modeling.Garmeno.MileLia {
   /// Exposes a native string table as a sequence of strings, converting each entry on read; writes
   /// commit after changing the table.
   /// </summary>
-  public sealed class PdStringSequence : Sybase.Modeling.Garmeno.ServiceProvider.Sequence<string>, IDisposable {
+  public sealed partial class PdStringSequence : Sybase.Modeling.Garmeno.ServiceProvider.Sequence<string>, IDisposable {
 
     #region Private Members
     private readonly global::RepObjectComHandle m_pObject;
@@ -39,7 +39,7 @@ namespace Sybase.Modeling.Garmeno.MileLia {
     /// </summary>
     public override unsafe string this[int index] {
       get { 
-        return Marshal.ConvertString(VALLIST->GetAt(index));
+        return Marshal.ConvertString((SString*)VALLIST->GetAt(index));
       }
     }
     

@@ -10,6 +10,7 @@ using Sybase.Modeling.Garmeno.ServiceProvider.Reflection.Utils;
 
 namespace Sybase.Modeling.Garmeno.MileLia
 {
+    using Operation = Sybase.Modeling.Garmeno.ServiceProvider.Reflection.Operation;
     // Feature that stores the corresponding metamodel item.
     [System.Security.SuppressUnmanagedCodeSecurity()]
     unsafe public abstract partial class PdTmplOperationBase : Operation, IFeatureMetadata, IQueryInterface<IFeatureMetadata>, IQueryInterface<INotifyInvalidated>, IDisposable

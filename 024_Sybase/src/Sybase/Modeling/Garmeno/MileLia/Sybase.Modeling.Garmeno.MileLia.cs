@@ -570,7 +570,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 
 	// class PdExtCompReference
 	[SuppressUnmanagedCodeSecurity]
-	public sealed class PdExtCompReference : PdCompReferenceBase
+	public sealed partial class PdExtCompReference : PdCompReferenceBase
 	{
 		// Methods
 		public static unsafe PdExtCompReference FromExtComp(global::ISExtMetaComp* pExtComp)
@@ -1170,7 +1170,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 
 	// class PdCalcCollReference
 	[SuppressUnmanagedCodeSecurity]
-	public sealed class PdCalcCollReference : PdCalcCollReferenceBase
+	public sealed partial class PdCalcCollReference : PdCalcCollReferenceBase
 	{
 		// Methods
 		public static unsafe PdCalcCollReference FromCalcColl(global::ISExtMetaCalcColl* pCalcColl)

@@ -6,14 +6,11 @@ using Sybase.Modeling.Reporting.Editor.Commands;
 using Sybase.Core;
 using Sybase.Core.Drawing;
 using Sybase.Core.Platform.Shell;
-using Sybase.Core.Automation.Utility;
 using Sybase.Core.ComponentModel;
 
 using Sybase.Modeling.Language;
 
 using Sybase.MileLia.Core;
-using Sybase.MileLia.Core.Integration;
-using Sybase.MileLia.Core.IO;
 
 using Sybase.Modeling.Garmeno.MileLia.Common;
 
@@ -56,7 +53,7 @@ namespace Sybase.MileLia.Reporting.Plugin.Commands
                 if (reportAdapter.NReportHost is MultiModelReport)
                 {
                     var dialog = new AddModelSectionDialog(reportAdapter);
-                    dialog.ShowDialog(new Size(500, 200), Localized.dialog_title_AddSection, WindowStyle.Normal);
+                    dialog.ShowDialog(new Size(500, 200), Localized.dialog_title_AddSection, WindowStyle.Default);
                 }
                 else
                 {

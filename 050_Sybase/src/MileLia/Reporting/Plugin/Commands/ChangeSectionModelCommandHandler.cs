@@ -6,14 +6,11 @@ using Sybase.Modeling.Reporting.Editor.Commands;
 using Sybase.Core;
 using Sybase.Core.Drawing;
 using Sybase.Core.Platform.Shell;
-using Sybase.Core.Automation.Utility;
 using Sybase.Core.ComponentModel;
 
 using Sybase.Modeling.Language;
 
 using Sybase.MileLia.Core;
-using Sybase.MileLia.Core.Integration;
-using Sybase.MileLia.Core.IO;
 
 using Sybase.Modeling.Garmeno.MileLia.Common;
 
@@ -58,7 +55,7 @@ namespace Sybase.MileLia.Reporting.Plugin.Commands
                 var section = GetSingleSelectionObject() as Section;
 
                 var dialog = new ChangeSectionModelDialog(reportAdapter, section);
-                dialog.ShowDialog(new Size(500, 150), Localized.dialog_title_ChangeSection, WindowStyle.Normal);
+                dialog.ShowDialog(new Size(500, 150), Localized.dialog_title_ChangeSection, WindowStyle.Default);
             }
         }
     }

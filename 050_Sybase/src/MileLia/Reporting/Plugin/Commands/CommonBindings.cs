@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Sybase.Core.Shell.Commands;
 using Sybase.Core.Windows.Command;
-using Sybase.Modeling.Reporting.Editor.Controls.ViewModel.Commands;
 using Sybase.Modeling.Windows.Commands;
 using Sybase.Core.Platform.Shell.Commands;
 using Sybase.Modeling.Reporting.Editor.Commands;

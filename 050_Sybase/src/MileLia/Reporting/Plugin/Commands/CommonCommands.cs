@@ -1,10 +1,10 @@
 using System.ComponentModel;
 using Sybase.Core;
 using Sybase.Core.Resources;
-using Sybase.Core.InstanceIdentifiers;
 using Sybase.Core.Shell.Commands;
 using Sybase.Core.Platform.Shell.Commands;
 using Sybase.MileLia.Reporting.Plugin.Resources;
+using Localized = Sybase.MileLia.Reporting.Plugin.Resources.Localized;
 
 namespace Sybase.MileLia.Reporting.Plugin.Commands
 {
@@ -70,7 +70,7 @@ namespace Sybase.MileLia.Reporting.Plugin.Commands
         {
             get
             {
-                return Common.ResourceManager;
+                return Resources.Common.ResourceManager;
             }
         }
     }

@@ -13,9 +13,7 @@ using Sybase.Core.Platform.Shell.Commands;
 using Sybase.Modeling.Language;
 
 using Sybase.MileLia.Core;
-using Sybase.MileLia.Core.Integration;
 using Sybase.MileLia.Core.UIModel;
-using Sybase.MileLia.Core.IO;
 
 using Sybase.Modeling.Garmeno.MileLia.Common;
 

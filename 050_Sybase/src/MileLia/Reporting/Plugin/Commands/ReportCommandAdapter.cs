@@ -17,6 +17,7 @@ using Sybase.Modeling.Reporting.Editor;
 using Sybase.Modeling.Reporting.Editor.Commands;
 
 using Sybase.MileLia.Reporting.Plugin.Resources;
+using Localized = Sybase.MileLia.Reporting.Plugin.Resources.Localized;
 using Sybase.MileLia.Core.Settings;
 using Sybase.MileLia.Core.UIModel;
 

@@ -5,7 +5,6 @@ using System.Security;
 using System.Resources;
 
 using Sybase.Core;
-using Sybase.Core.Automation.Utility;
 using Sybase.Core.Platform.Shell.Commands;
 using Sybase.Core.Resources;
 using Sybase.Core.Shell.Commands;
@@ -13,13 +12,11 @@ using Sybase.Core.Shell;
 
 using Sybase.Modeling.Windows;
 using Sybase.Modeling.Language;
-using Sybase.Modeling.Windows.Controls;
 using Sybase.Modeling.Reporting.Editor.Commands;
 
 using Sybase.MileLia.Core;
 using Sybase.MileLia.Core.UIModel;
 using Sybase.MileLia.Core.Commands;
-using Sybase.MileLia.Core.Integration;
 using Sybase.MileLia.Shell.Plugin.Commands;
 
 using Sybase.MileLia.Reporting.Plugin.Commands;

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Sybase.Modeling.Reporting.Model;
 using Sybase.Modeling.Reporting.Model.Components;
 using Sybase.Modeling.Reporting.Editor;
-using Sybase.Modeling.Reporting.Editor.Controls.ViewModel.Commands;
 
 using Sybase.Core.Shell.Commands;
 using Sybase.Core.Windows.Command;

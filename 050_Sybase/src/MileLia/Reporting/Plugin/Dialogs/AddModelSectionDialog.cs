@@ -2,7 +2,6 @@ using Sybase.Core;
 using Sybase.Core.Platform.Shell;
 
 using Sybase.MileLia.Core;
-using Sybase.MileLia.Core.Integration;
 
 using Sybase.Modeling.Language;
 
@@ -26,6 +25,13 @@ namespace Sybase.MileLia.Reporting.Plugin.Dialogs
     public class AddModelSectionDialog : NDialog<ReportSectionDialogModel>
     {
         ReportDocumentAdapter documentAdapter;
+
+        /// <summary>The dialog edits the model and the template of the new section.</summary>
+        internal AddModelSectionDialog(ReportDocumentAdapter documentAdapter)
+            : base(new ReportSectionDialogModel(documentAdapter), ReportSectionDialogModel.SectionModelProperty, ReportSectionDialogModel.SectionTemplateProperty)
+        {
+            this.documentAdapter = documentAdapter;
+        }
 
         protected override void OnOk()
         {

@@ -17,6 +17,14 @@ namespace Sybase.MileLia.Reporting.Plugin.Dialogs
         ReportDocumentAdapter documentAdapter;
         Section section;
 
+        /// <summary>The dialog shows the section's current model and edits the new one.</summary>
+        internal ChangeSectionModelDialog(ReportDocumentAdapter documentAdapter, Section section)
+            : base(new ReportSectionDialogModel(documentAdapter, section), ReportSectionDialogModel.CurrentModelProperty, ReportSectionDialogModel.SectionModelProperty)
+        {
+            this.documentAdapter = documentAdapter;
+            this.section = section;
+        }
+
         protected override void OnOk()
         {
             // The section and the newly chosen model are handed to the adapter, which performs the

@@ -68,8 +68,8 @@ namespace Sybase.MileLia.Reporting.Plugin.Dialogs
         [DisplayName("property_displayname_SectionModel")]
         public Resource SectionModel
         {
-            get { return SectionModelProperty.FastGetValue<Resource>(this); }
-            set { SectionModelProperty.FastSetValue(this, value); }
+            get { return (Resource)SectionModelProperty.GetValue(this); }
+            set { SectionModelProperty.SetValue(this, value); }
         }
 
         /// <summary>Gets or sets the report section model template.</summary>
@@ -79,8 +79,8 @@ namespace Sybase.MileLia.Reporting.Plugin.Dialogs
         [DisplayName("property_displayname_ReportTemplate")]
         public FileResource SectionTemplate
         {
-            get { return SectionTemplateProperty.FastGetValue<FileResource>(this); }
-            set { SectionTemplateProperty.FastSetValue(this, value); }
+            get { return (FileResource)SectionTemplateProperty.GetValue(this); }
+            set { SectionTemplateProperty.SetValue(this, value); }
         }
 
         /// <summary>Gets the scope for the section model.</summary>
@@ -243,7 +243,7 @@ namespace Sybase.MileLia.Reporting.Plugin.Dialogs
             /// <summary>
             /// A report template model resource that means no template is to be used.
             /// </summary>
-            public static readonly FileResource EmptyTemplate = new FileResource(string.Empty, string.Empty, Resources.Localized.resource_name_ReportTemplate_None);
+            public static readonly FileResource EmptyTemplate = new FileResource(string.Empty, string.Empty, name: Resources.Localized.resource_name_ReportTemplate_None);
 
             /// <summary>
             /// Gets the default value for the report no template.

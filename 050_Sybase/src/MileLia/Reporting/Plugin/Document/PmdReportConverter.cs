@@ -4,12 +4,9 @@ using System.Text;
 using System.Collections.Generic;
 using Sybase.Core;
 using Sybase.Core.Drawing;
-using Sybase.Core.Model;
 using Sybase.Modeling.Data.Expressions;
 using Sybase.Modeling.Data.Expressions.Specialized;
 using Sybase.Modeling.Garmeno;
-using Sybase.Modeling.Garmeno.Compatibility;
-using Sybase.Modeling.Garmeno.Metamodels;
 using Sybase.Modeling.Garmeno.Reflection;
 using Sybase.Modeling.Net.Serialization;
 using Sybase.Modeling.Reporting.Model;
@@ -18,8 +15,6 @@ using Sybase.Modeling.Reporting.Model.Expressions;
 using Sybase.MileLia.Core;
 using Sybase.MileLia.Core.Settings;
 using Sybase.MileLia.Shell.Plugin;
-using Sybase.MileLia.Shell.Plugin.Document;
-using Sybase.Modeling.Reporting.Model.Expressions.Commands;
 using Sybase.Modeling.Garmeno.MileLia.Common;
 using Sybase.Modeling.Garmeno.MileLia.PRJ;
 using Sybase.Modeling.Net;
@@ -427,7 +422,7 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
             instance.Selection = ConvertPersistentSelection(packageBookItem.PersistentSelections);
 
             // Assign topic item display
-            instance.TopicItemDisplay = packageBookItem.ShowSubItemsInHTMLToc ? TopicItemDisplay.Structure : TopicItemDisplay.NoStructure;
+            instance.TopicItemDisplay = packageBookItem.ShowSubItemsInHTMLToc ? TopicItemDisplay.Detailed : TopicItemDisplay.Simple;
             instance.ShowItemTopicItem = packageBookItem.ShowGroupInHTMLToc;
 
             instance.HierarchicalDisplay  = packageBookItem.HierarchicalDisplay;
@@ -520,7 +515,7 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
             instance.Selection = ConvertPersistentSelection(bookItem.PersistentSelections);
 
             // Assign topic item display
-            instance.TopicItemDisplay = bookItem.ShowSubItemsInHTMLToc ? TopicItemDisplay.Structure : TopicItemDisplay.NoStructure;
+            instance.TopicItemDisplay = bookItem.ShowSubItemsInHTMLToc ? TopicItemDisplay.Detailed : TopicItemDisplay.Simple;
             instance.ShowItemTopicItem = bookItem.ShowGroupInHTMLToc;
 
             //convert caption of the Book
@@ -937,7 +932,7 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
             switch (userGraphicItem.ZoomMode)
             {
                 case RPTGRAPH_ONEPAGE_ZOOM: diagramView.Zoom = Sybase.Modeling.Reporting.Model.Components.ZoomMode.FitToPage; break;
-                case RPTGRAPH_CUSTOM_ZOOM: diagramView.Zoom = Sybase.Modeling.Reporting.Model.Components.ZoomMode.CustomZoomFactor; break;
+                case RPTGRAPH_CUSTOM_ZOOM: diagramView.Zoom = Sybase.Modeling.Reporting.Model.Components.ZoomMode.Custom; break;
             }
             // Zoom modes other than one-page and custom, such as the diagram-layout mode, keep the
             // default zoom mode, but the zoom factor is always copied.
@@ -1214,7 +1209,7 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
                     case RPT_PARA_ALIGN_LEFT: textPresenter.TextAlignment = Sybase.Core.Drawing.TextAlignment.Left; break;
                     case RPT_PARA_ALIGN_RIGHT: textPresenter.TextAlignment = Sybase.Core.Drawing.TextAlignment.Right; break;
                     case RPT_PARA_ALIGN_CENTERED: textPresenter.TextAlignment = Sybase.Core.Drawing.TextAlignment.Center; break;
-                    case RPT_PARA_ALIGN_JUSTIFIED: textPresenter.TextAlignment = Sybase.Core.Drawing.TextAlignment.Justified; break;
+                    case RPT_PARA_ALIGN_JUSTIFIED: textPresenter.TextAlignment = Sybase.Core.Drawing.TextAlignment.Justify; break;
                 }
 
                 // Set left, right, top, bottom padding of the converted component
@@ -1244,12 +1239,12 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
                 // Set Line spacing mode and value
                 if (paragraph.SpacingType == RPT_PARA_SPTYPE_EXACT)
                 {
-                    textPresenter.LineSpacingMode = LineSpacingMode.Fixed;
+                    textPresenter.LineSpacingMode = LineSpacingMode.Point;
                     textPresenter.LineSpacingValue = paragraph.SpaceBetween;
                 }
                 else if (paragraph.SpacingType == RPT_PARA_SPTYPE_MULTIPLE)
                 {
-                    textPresenter.LineSpacingMode = LineSpacingMode.Automatic;
+                    textPresenter.LineSpacingMode = LineSpacingMode.Line;
                     textPresenter.LineSpacingValue = 0.0;
                 }
 

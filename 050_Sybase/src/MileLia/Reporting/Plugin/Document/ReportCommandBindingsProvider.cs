@@ -4,7 +4,7 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
     using System.Collections.Generic;
     using System.Diagnostics.CodeAnalysis;
     using Commands;
-    using Core.Platform.Shell.Commands;
+    using Sybase.Core.Platform.Shell.Commands;
 
     internal class ReportCommandBindingsProvider : ICommandBindingsProvider
     {
@@ -23,7 +23,7 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
             this.adapter = documentAdapter;
         }
 
-        IEnumerable<Core.Shell.Commands.CommandGroupElementBinding> ICommandBindingsProvider.CommandGroupElementBindings
+        IEnumerable<Sybase.Core.Shell.Commands.CommandGroupElementBinding> ICommandBindingsProvider.CommandGroupElementBindings
         {
             // All reports share the same binding set, independent of the adapter.
             get { return CommonBindings.Instance; }

@@ -4,10 +4,10 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
     using System.Collections.Generic;
     using System.Diagnostics.CodeAnalysis;
     using Commands;
-    using Core;
-    using Core.Platform.Shell;
-    using Core.Platform.Shell.Commands;
-    using Core.Shell.Commands;
+    using Sybase.Core;
+    using Sybase.Core.Platform.Shell;
+    using Sybase.Core.Platform.Shell.Commands;
+    using Sybase.Core.Shell.Commands;
 
     internal class ReportContextualCommandProvider : ICommandProvider
     {
@@ -31,16 +31,16 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
 
             // Without a selection service, provider or selection, no commands are offered at all.
             if ((selectionService = adapter.QueryInterface<ISelectionService>()) != null &&
-                (selectionProvider = selectionService.GetSelectionProvider(null)) != null &&
-                (currentSelection = selectionProvider.GetSelection()) != null)
+                (selectionProvider = selectionService.GetGlobalSelectionProvider()) != null &&
+                (currentSelection = selectionProvider.GetCurrentSelection()) != null)
             {
                 bool anySectionSelected = false;
                 // An empty selection starts as not all sections selected, so removing values needs
                 // at least one section.
-                bool allSectionsSelected = currentSelection.Length > 0;
+                bool allSectionsSelected = currentSelection.Count > 0;
                 object mru = null;
 
-                foreach (var item in currentSelection)
+                foreach (var item in currentSelection.Contents)
                 {
                     if (adapter.IsFilterableSection(item))
                     {

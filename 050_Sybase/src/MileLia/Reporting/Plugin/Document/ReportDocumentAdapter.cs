@@ -53,9 +53,12 @@ using NPresentation = Sybase.Modeling.Reporting.Model.Presentation;
 using NSection = Sybase.Modeling.Reporting.Model.Components.Section;
 using SelectionChangedEventArgs = Sybase.Core.SelectionChangedEventArgs;
 using NScopeExpression = Sybase.Modeling.Data.Expressions.ScopeExpression;
+using PersistentSelection = Sybase.Modeling.Data.Expressions.Specialized.PersistentSelection;
 
 namespace Sybase.MileLia.Reporting.Plugin.Document
 {
+	using Node = Sybase.MileLia.Workspace.Node;
+
 	#region ReportDocumentAdapter
 
 	/// <summary>
@@ -387,7 +390,7 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
 						}
 						return descend;
 					}
-					nreport.TraverseSubtree(ProbeValidPersistentSelection);
+					NUtils.TraverseSubtree(nreport, ProbeValidPersistentSelection);
 
 					// Host selections whose id no report selection references are dangling and are
 					// deleted.
@@ -703,7 +706,7 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
 								// the theme with clones, so the template report is not shared or
 								// mutated.
 								reportPresentation.Content = templateDocument.Clone();
-								nreport.Theme = reportTemplate.Theme.Clone();
+								nreport.Theme = NUtils.Clone(reportTemplate.Theme, CloneKind.Deep);
 							}
 						});
 					return true;
@@ -736,11 +739,11 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
 								// copy content
 								foreach (var c in children)
 								{
-									if (nreportSection.Children.CanAdd(c))
+									if (nreportSection.Children.CanAdd(c, null))
 										nreportSection.Children.Add(c.Clone());
 								}
 
-								nreport.Theme = reportTemplate.Theme.Clone();
+								nreport.Theme = NUtils.Clone(reportTemplate.Theme, CloneKind.Deep);
 							}
 						});
 					return true;
@@ -824,7 +827,7 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
 						delegate
 						{
 						    reportTemplatePresentation.Content = reportPresentation.Content.Clone();
-							reportTemplate.Theme = nreport.Theme.Clone();
+							reportTemplate.Theme = NUtils.Clone(nreport.Theme, CloneKind.Deep);
 						});
 					return true;
 				}
@@ -843,10 +846,10 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
 					reportTemplate.GetSession().SafeRunUndoableAction(
 						delegate
 						{
-							reportTemplate.Theme = nreport.Theme.Clone();
+							reportTemplate.Theme = NUtils.Clone(nreport.Theme, CloneKind.Deep);
 							foreach (var c in children)
 							{
-								if (templateDocument.Children.CanAdd(c))
+								if (templateDocument.Children.CanAdd(c, null))
 									templateDocument.Children.Add(c.Clone());
 							}
 						});
@@ -946,6 +949,14 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
 			return sectionModelId;
 		}
 
+		/// <summary>
+		/// A section bound to a model of the report: its content can be filtered by model selections.
+		/// </summary>
+		internal bool IsFilterableSection(object item)
+		{
+			return !string.IsNullOrEmpty(GetSectionModelId(item as NSection));
+		}
+
 		internal string GetSectionModuleId(NSection section)
 		{
 			string sectionModuleId = string.Empty;
@@ -1017,7 +1028,7 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
 					if (node == activePresentation)
 					{
 						IEnumerable<string> validScopeIds = sections.Select(s => GetSectionModelId(s)).Where(id => !string.IsNullOrEmpty(id));
-						HashSet<string> validParameterNames = validScopeIds.Select(id => GetModelParameterName(id)).ToHashSet();
+						HashSet<string> validParameterNames = IEnumerableT_ExtensionMethods.ToHashSet(validScopeIds.Select(id => GetModelParameterName(id)));
 						ScopeDefinitionParameter[] invalidParams = activePresentation.DefinitionScope.Parameters.Where(p => !validParameterNames.Contains(p.Name)).ToArray();
 						foreach (ScopeDefinitionParameter param in invalidParams)
 							param.Delete();
@@ -1026,7 +1037,7 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
 					}
 				}
 
-				NReport.TraverseSubtree(EnumProbeValidModelScopeParams, CleanupOnDescentComplete);
+				NUtils.TraverseSubtree(NReport, EnumProbeValidModelScopeParams, CleanupOnDescentComplete);
 
 				// Usings with an empty ScopeId are kept.
 				GarmenoScopeProviderMetamodelReference[] invalidUsings = NReport.Usings.OfType<GarmenoScopeProviderMetamodelReference>().Where(r => !string.IsNullOrEmpty(r.ScopeId) && !validModelIds.Contains(r.ScopeId)).ToArray();
@@ -1294,7 +1305,7 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
 						PmdBaseObject modelElemToConvert = pmdSection == null ? (PmdBaseObject) pmdReport : pmdSection;
 						PmdReportConverter pmdReportConverter = new PmdReportConverter(modelElemToConvert, document);
 						pmdReportConverter.Run();
-					});
+					}, false);
 					pmdReport.ContentDirty = true;
 					// using the session to mark session as dirty
 					session = nreport.GetSession();

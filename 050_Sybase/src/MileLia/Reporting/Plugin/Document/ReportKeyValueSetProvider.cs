@@ -90,13 +90,13 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
                 switch (imageFormat)
                 {
                     case 0:
-                        value = DiagramFormat.Gif;
+                        value = DiagramFormat.PNG;
                         break;
                     case 1:
-                        value = DiagramFormat.Jpg;
+                        value = DiagramFormat.JPG;
                         break;
                     case 2:
-                        value = DiagramFormat.Png;
+                        value = DiagramFormat.PNG;
                         break;
                     default:
                         throw new NotSupportedException();

@@ -113,7 +113,7 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
             {
                 // Shortcut defaults must be applied before the sheet opens, so the dialog shows
                 // the derived IncludeShortcuts value.
-                InitializeSelection(selection, selectionScopeDescriptor is Modeling.Data.Internal.IScopeDescriptor ? ((Modeling.Data.Internal.IScopeDescriptor) selectionScopeDescriptor).DefaultShortcutHandlingFlags : Modeling.Data.Internal.ShortcutHandlingFlags.Off);
+                InitializeSelection(selection, selectionScopeDescriptor is Modeling.Data.Internal.IScopeDescriptor ? ((Modeling.Data.Internal.IScopeDescriptor) selectionScopeDescriptor).DefaultShortcutHandlingFlags : Modeling.Data.Internal.ShortcutHandlingFlags.None);
 
                 IScopeDescriptor listedClassScopeDescriptor = selectionScopeDescriptor;
                 // For a collection scope the listed class is the item type, not the collection
@@ -174,7 +174,7 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
 			Sybase.Modeling.Garmeno.MileLia.Common.ReportSelection persistentSelection = this.adapter.NReportHost.PersistentSelections.FirstOrDefault(s => s.GetIdAsString() == selectionId);
 			if (persistentSelection != null)
 			{
-                InitializeSelection(persistentSelection, selectionScope is Modeling.Data.Internal.IScope ? ((Modeling.Data.Internal.IScope) selectionScope).DefaultShortcutHandlingFlags : Modeling.Data.Internal.ShortcutHandlingFlags.Off);
+                InitializeSelection(persistentSelection, selectionScope is Modeling.Data.Internal.IScope ? ((Modeling.Data.Internal.IScope) selectionScope).DefaultShortcutHandlingFlags : Modeling.Data.Internal.ShortcutHandlingFlags.None);
 
 			    if (selectionScope != null)
 			    {
@@ -287,7 +287,7 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
 								// An empty current scope returns null rather than an empty scope.
 								// Otherwise only saved objects still present in the scope are
 								// kept.
-								var currentObjects = selectionScope.Items.ToHashSet();
+								var currentObjects = IEnumerableT_ExtensionMethods.ToHashSet(selectionScope.Items);
                                 if (currentObjects.Count > 0)
 								{
 									selection = selectionScope.CreateInnerScope(
@@ -349,7 +349,7 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
 			            {
 			                if (excludeChildIfParentSelected)
 			                {
-			                    var selectedObjectsAsHashSet = retrievedItems.ToHashSet();
+			                    var selectedObjectsAsHashSet = IEnumerableT_ExtensionMethods.ToHashSet(retrievedItems);
 			                    // In hierarchical display a child whose parent is also selected
 			                    // would appear twice, so only the topmost selected objects are
 			                    // kept.
@@ -383,8 +383,8 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
             // attempt to set it to a sensible value.
             if (selection.ManagerID == 0)
             {
-                if ((shortcutHandlingFlags & Modeling.Data.Internal.ShortcutHandlingFlags.Forbidden) ==
-                    Modeling.Data.Internal.ShortcutHandlingFlags.Forbidden)
+                if ((shortcutHandlingFlags & Modeling.Data.Internal.ShortcutHandlingFlags.RemoveShortcuts) ==
+                    Modeling.Data.Internal.ShortcutHandlingFlags.RemoveShortcuts)
                 {
                     selection.IncludeShortcuts = false;
                 }
@@ -399,8 +399,8 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
             {
                 collection = selectionScope is Modeling.Data.Internal.IScope
                     ? ((Modeling.Data.Internal.IScope) selectionScope).GetItems(includeShortcuts
-                        ? Modeling.Data.Internal.ShortcutHandlingFlags.InsideScope
-                        : Modeling.Data.Internal.ShortcutHandlingFlags.Off)
+                        ? Modeling.Data.Internal.ShortcutHandlingFlags.ResolveShortcuts
+                        : Modeling.Data.Internal.ShortcutHandlingFlags.None)
                     : selectionScope.Items;
             }
             else

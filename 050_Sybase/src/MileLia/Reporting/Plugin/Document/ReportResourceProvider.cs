@@ -9,6 +9,8 @@ using M3 = Sybase.Modeling.Garmeno;
 
 namespace Sybase.MileLia.Reporting.Plugin.Document
 {
+	using Node = Sybase.MileLia.Workspace.Node;
+
 	/// <summary>
 	/// Implements a <see cref="IResourceProvider"/> based on member content of a report.
 	/// </summary>
@@ -115,7 +117,7 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
 				// file is returned without being passed through the predicate.
 				if (!string.IsNullOrEmpty(externalFileLink))
 				{
-					var resourceService = ReportDocumentAdapter.MOP.QueryInterface<Core.Platform.Shell.IResourceService>();
+					var resourceService = ReportDocumentAdapter.MOP.QueryInterface<Sybase.Core.Platform.Shell.IResourceService>();
 					var resolvedExternalFileLink = resourceService.GetFullLocalPath(externalFileLink,fileCategory);
 					if (resolvedExternalFileLink != null)
 					{

@@ -66,13 +66,13 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
                             // A subscription to the report's TargetModels list catches models
                             // added later. Each existing target model is watched as well, so that
                             // loading its model object also raises ScopeAdded.
-                            IElementSubscription sub = mmr.Subscribe(NotificationKind.PropertyChanged, this.OnTargetModelAdded, BaseReport.Features.TargetModels);
+                            IElementSubscription sub = mmr.Subscribe(NotificationKind.TransactionEvent, this.OnTargetModelAdded, BaseReport.Features.TargetModels);
                             this.scopeAddedSubscriptions.Add(sub);
 
                             // for existing target models
                             foreach (TargetModel tm in mmr.TargetModels)
                             {
-                                sub = tm.Subscribe(NotificationKind.PropertyChanged, this.OnTargetModelObjectChanged_ScopeAdded, TargetModel.Features.TargetModelObject);
+                                sub = tm.Subscribe(NotificationKind.TransactionEvent, this.OnTargetModelObjectChanged_ScopeAdded, TargetModel.Features.TargetModelObject);
                                 this.scopeAddedSubscriptions.Add(sub);
                             }
                         }
@@ -122,13 +122,13 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
                         {
                             this.scopeRemovedSubscriptions = new HashSet<IElementSubscription>();
 
-                            IElementSubscription sub = mmr.Subscribe(NotificationKind.PropertyChanged, this.OnTargetModelRemoved, BaseReport.Features.TargetModels);
+                            IElementSubscription sub = mmr.Subscribe(NotificationKind.TransactionEvent, this.OnTargetModelRemoved, BaseReport.Features.TargetModels);
                             this.scopeRemovedSubscriptions.Add(sub);
 
                             // for existing target models
                             foreach (TargetModel tm in mmr.TargetModels)
                             {
-                                sub = tm.Subscribe(NotificationKind.PropertyChanged, this.OnTargetModelObjectChanged_ScopeRemoved, TargetModel.Features.TargetModelObject);
+                                sub = tm.Subscribe(NotificationKind.TransactionEvent, this.OnTargetModelObjectChanged_ScopeRemoved, TargetModel.Features.TargetModelObject);
                                 this.scopeRemovedSubscriptions.Add(sub);
                             }
                         }
@@ -172,14 +172,14 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
             if (this.scopeAddedSubscriptions != null)
             {
                 // for the new target model
-                IElementSubscription sub = e.Element.Subscribe(NotificationKind.PropertyChanged, this.OnTargetModelObjectChanged_ScopeAdded, TargetModel.Features.TargetModelObject);
+                IElementSubscription sub = e.Element.Subscribe(NotificationKind.TransactionEvent, this.OnTargetModelObjectChanged_ScopeAdded, TargetModel.Features.TargetModelObject);
                 this.scopeAddedSubscriptions.Add(sub);
             }
 
             if (this.scopeRemovedSubscriptions != null)
             {
                 // for the new target model
-                IElementSubscription sub = e.Element.Subscribe(NotificationKind.PropertyChanged, this.OnTargetModelObjectChanged_ScopeRemoved, TargetModel.Features.TargetModelObject);
+                IElementSubscription sub = e.Element.Subscribe(NotificationKind.TransactionEvent, this.OnTargetModelObjectChanged_ScopeRemoved, TargetModel.Features.TargetModelObject);
                 this.scopeRemovedSubscriptions.Add(sub);
             }
         }

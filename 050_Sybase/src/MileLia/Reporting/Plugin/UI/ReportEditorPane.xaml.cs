@@ -53,6 +53,25 @@ namespace Sybase.MileLia.Reporting.Plugin.UI
             return pane;
         }
 
+        /// <summary>
+        /// The pane shows the adapter's shell document in the shell's view manager; it closes when
+        /// the report host is deleted and follows the host's name in its tab.
+        /// </summary>
+        private ReportEditorPane( ReportDocumentAdapter documentAdapter )
+            : base( documentAdapter.Document, ApplicationRegistry.GetGlobalService<Sybase.MileLia.Shell.Plugin.ShellServices.IViewManager>(),
+                    GetTabIcon(), GetTabLabel( documentAdapter ), GetFullTabLabel( documentAdapter ) )
+        {
+            this.documentAdapter = documentAdapter;
+            InitializeComponent();
+
+            var host = documentAdapter.NReportHost;
+            subscriptions = new List<ISubscription>
+            {
+                host.Session.EventController.Subscribe( NotificationKind.TransactionEvent, OnNReportHostDeleted, host ),
+                host.Subscribe( NotificationKind.TransactionEvent, OnNReportHostNameChanged, Sybase.Modeling.Garmeno.MileLia.Common.BaseReport.Features.Name )
+            };
+        }
+
         protected override void Dispose( bool disposing )
         {
             if ( subscriptions != null )
@@ -205,7 +224,7 @@ namespace Sybase.MileLia.Reporting.Plugin.UI
         private static ImageSource GetTabIcon()
         {
             // The 16x16 icon is built once from the native icon handle and shared by all panes.
-            return tabIcon ?? ( tabIcon = Imaging.CreateBitmapSourceFromHIcon( Resources.Common.ReportEditor_Icon.Handle, new System.Windows.Int32Rect( 0, 0, 16, 16 ), BitmapSizeOptions.FromEmptyOptions() ) );
+            return tabIcon ?? ( tabIcon = Imaging.CreateBitmapSourceFromHIcon( Plugin.Resources.Common.ReportEditor_Icon.Handle, new System.Windows.Int32Rect( 0, 0, 16, 16 ), BitmapSizeOptions.FromEmptyOptions() ) );
         }
 
         /// <summary>

@@ -1,6 +1,5 @@
 using Sybase.Core.Collections;
 using Sybase.Modeling.Garmeno;
-using Sybase.Modeling.Garmeno.ExtensionMethods;
 using Sybase.Modeling.Garmeno.Internal;
 using Sybase.Modeling.Garmeno.MileLia.Common;
 using Sybase.Modeling.Garmeno.MileLia.PRJ;

@@ -1,4 +1,3 @@
-using Sybase.Modeling.Garmeno.ExtensionMethods;
 using System;
 
 namespace Sybase.Modeling.Garmeno.MileLia.WSP

@@ -19,7 +19,7 @@ namespace dramevel.ndb.studio.bi.model.calculation
 		/// <!-- end-user-doc -->
 		/// @generated
 		/// </summary>
-		public static readonly global::dramevel.ndb.studio.bi.model.calculation.CalculationFactory eINSTANCE;
+		public static readonly global::dramevel.ndb.studio.bi.model.calculation.CalculationFactory eINSTANCE = global::dramevel.ndb.studio.bi.model.calculation.impl.CalculationFactoryImpl.init();
 
 		/// <summary>
 		/// Returns a new object of class '<em>Aggregation View</em>'.

@@ -22,7 +22,12 @@ namespace dramevel.ndb.studio.bi.model.calculation
         // This is the single registered instance of the package. The Literals fields and the
         // __Fields mirror below read their values from it, so this instance must exist before any
         // of them are used.
-        static readonly dramevel.ndb.studio.bi.model.calculation.CalculationPackage eINSTANCE;
+        static readonly dramevel.ndb.studio.bi.model.calculation.CalculationPackage eINSTANCE = global::dramevel.ndb.studio.bi.model.calculation.impl.CalculationPackageImpl.init();
+
+        // An explicit static constructor: the package is built at first use of the interface, not earlier.
+        static CalculationPackage()
+        {
+        }
 
         const global::System.String eNAME = "calculation";
 
@@ -855,87 +860,87 @@ namespace dramevel.ndb.studio.bi.model.calculation
             /// Only classifiers and the features a class declares itself appear here. Inherited
             /// features, such as a view's ID, have no separate literal.
             /// </summary>
-            public static readonly global::org.eclipse.emf.ecore.EClass ABSTRACT_ATTRIBUTE_MAPPING;
-            public static readonly global::org.eclipse.emf.ecore.EAttribute ABSTRACT_ATTRIBUTE_MAPPING__TARGET;
-            public static readonly global::org.eclipse.emf.ecore.EClass AGGREGATION_VIEW;
-            public static readonly global::org.eclipse.emf.ecore.EClass ATTRIBUTE_MAPPING;
-            public static readonly global::org.eclipse.emf.ecore.EAttribute ATTRIBUTE_MAPPING__SOURCE;
-            public static readonly global::org.eclipse.emf.ecore.EClass CALCULATED_VIEW_ATTRIBUTE;
-            public static readonly global::org.eclipse.emf.ecore.EClass CALCULATED_VIEW_ATTRIBUTES;
-            public static readonly global::org.eclipse.emf.ecore.EReference CALCULATED_VIEW_ATTRIBUTES__CALCULATED_VIEW_ATTRIBUTE;
-            public static readonly global::org.eclipse.emf.ecore.EClass CALCULATION_SCENARIO;
-            public static readonly global::org.eclipse.emf.ecore.EReference CALCULATION_SCENARIO__DATA_SOURCES;
-            public static readonly global::org.eclipse.emf.ecore.EReference CALCULATION_SCENARIO__CALCULATION_VIEWS;
-            public static readonly global::org.eclipse.emf.ecore.EReference CALCULATION_SCENARIO__LOGICAL_MODEL;
-            public static readonly global::org.eclipse.emf.ecore.EReference CALCULATION_SCENARIO__LAYOUT;
-            public static readonly global::org.eclipse.emf.ecore.EAttribute CALCULATION_SCENARIO__CALCULATION_SCENARIO_TYPE;
-            public static readonly global::org.eclipse.emf.ecore.EAttribute CALCULATION_SCENARIO__COUNT_STAR_ATTRIBUTE_NAME;
-            public static readonly global::org.eclipse.emf.ecore.EAttribute CALCULATION_SCENARIO__ENFORCE_SQL_EXECUTION;
-            public static readonly global::org.eclipse.emf.ecore.EAttribute CALCULATION_SCENARIO__EXECUTION_SEMANTIC;
-            public static readonly global::org.eclipse.emf.ecore.EAttribute CALCULATION_SCENARIO__OUTPUT_VIEW_TYPE;
-            public static readonly global::org.eclipse.emf.ecore.EAttribute CALCULATION_SCENARIO__RUN_WITH_INVOKER_PRIVILEGES;
-            public static readonly global::org.eclipse.emf.ecore.EAttribute CALCULATION_SCENARIO__SCRIPT_PARAMETERS_CASE_SENSITIVE;
-            public static readonly global::org.eclipse.emf.ecore.EClass CALCULATION_VIEW;
-            public static readonly global::org.eclipse.emf.ecore.EReference CALCULATION_VIEW__INPUT;
-            public static readonly global::org.eclipse.emf.ecore.EAttribute CALCULATION_VIEW__FILTER;
-            public static readonly global::org.eclipse.emf.ecore.EAttribute CALCULATION_VIEW__DEFAULT_VIEW;
-            public static readonly global::org.eclipse.emf.ecore.EClass CALCULATION_VIEWS;
-            public static readonly global::org.eclipse.emf.ecore.EReference CALCULATION_VIEWS__CALCULATION_VIEW;
-            public static readonly global::org.eclipse.emf.ecore.EClass CONSTANT_ATTRIBUTE_MAPPING;
-            public static readonly global::org.eclipse.emf.ecore.EAttribute CONSTANT_ATTRIBUTE_MAPPING__NULL;
-            public static readonly global::org.eclipse.emf.ecore.EAttribute CONSTANT_ATTRIBUTE_MAPPING__VALUE;
-            public static readonly global::org.eclipse.emf.ecore.EClass DATA_SOURCE;
-            public static readonly global::org.eclipse.emf.ecore.EAttribute DATA_SOURCE__RESOURCE_URI;
-            public static readonly global::org.eclipse.emf.ecore.EReference DATA_SOURCE__COLUMN_OBJECT;
-            public static readonly global::org.eclipse.emf.ecore.EAttribute DATA_SOURCE__TYPE;
-            public static readonly global::org.eclipse.emf.ecore.EClass DATA_SOURCES;
-            public static readonly global::org.eclipse.emf.ecore.EReference DATA_SOURCES__DATA_SOURCE;
-            public static readonly global::org.eclipse.emf.ecore.EClass INPUT;
-            public static readonly global::org.eclipse.emf.ecore.EReference INPUT__MAPPING;
-            public static readonly global::org.eclipse.emf.ecore.EAttribute INPUT__MAP_ALL;
-            public static readonly global::org.eclipse.emf.ecore.EReference INPUT__NODE;
-            public static readonly global::org.eclipse.emf.ecore.EClass JOIN_ATTRIBUTE;
-            public static readonly global::org.eclipse.emf.ecore.EAttribute JOIN_ATTRIBUTE__NAME;
-            public static readonly global::org.eclipse.emf.ecore.EClass JOIN_VIEW;
-            public static readonly global::org.eclipse.emf.ecore.EReference JOIN_VIEW__JOIN_ATTRIBUTE;
-            public static readonly global::org.eclipse.emf.ecore.EAttribute JOIN_VIEW__CARDINALITY;
-            public static readonly global::org.eclipse.emf.ecore.EAttribute JOIN_VIEW__JOIN_TYPE;
-            public static readonly global::org.eclipse.emf.ecore.EAttribute JOIN_VIEW__LANGUAGE_COLUMN;
-            public static readonly global::org.eclipse.emf.ecore.EClass LSCRIPT_VIEW;
-            public static readonly global::org.eclipse.emf.ecore.EClass NODE;
-            public static readonly global::org.eclipse.emf.ecore.EReference NODE__VIEW_ATTRIBUTES;
-            public static readonly global::org.eclipse.emf.ecore.EReference NODE__CALCULATED_VIEW_ATTRIBUTES;
-            public static readonly global::org.eclipse.emf.ecore.EClass PROJECTION_VIEW;
-            public static readonly global::org.eclipse.emf.ecore.EClass ROOT_CALCULATION;
-            public static readonly global::org.eclipse.emf.ecore.EAttribute ROOT_CALCULATION__MIXED;
-            public static readonly global::org.eclipse.emf.ecore.EReference ROOT_CALCULATION__XMLNS_PREFIX_MAP;
-            public static readonly global::org.eclipse.emf.ecore.EReference ROOT_CALCULATION__XSI_SCHEMA_LOCATION;
-            public static readonly global::org.eclipse.emf.ecore.EReference ROOT_CALCULATION__SCENARIO;
-            public static readonly global::org.eclipse.emf.ecore.EClass SCRIPT_VIEW;
-            public static readonly global::org.eclipse.emf.ecore.EAttribute SCRIPT_VIEW__DEFINITION;
-            public static readonly global::org.eclipse.emf.ecore.EClass SQL_SCRIPT_VIEW;
-            public static readonly global::org.eclipse.emf.ecore.EClass UNION_VIEW;
-            public static readonly global::org.eclipse.emf.ecore.EClass VIEW_ATTRIBUTE;
+            public static readonly global::org.eclipse.emf.ecore.EClass ABSTRACT_ATTRIBUTE_MAPPING = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getAbstractAttributeMapping();
+            public static readonly global::org.eclipse.emf.ecore.EAttribute ABSTRACT_ATTRIBUTE_MAPPING__TARGET = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getAbstractAttributeMapping_Target();
+            public static readonly global::org.eclipse.emf.ecore.EClass AGGREGATION_VIEW = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getAggregationView();
+            public static readonly global::org.eclipse.emf.ecore.EClass ATTRIBUTE_MAPPING = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getAttributeMapping();
+            public static readonly global::org.eclipse.emf.ecore.EAttribute ATTRIBUTE_MAPPING__SOURCE = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getAttributeMapping_Source();
+            public static readonly global::org.eclipse.emf.ecore.EClass CALCULATED_VIEW_ATTRIBUTE = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getCalculatedViewAttribute();
+            public static readonly global::org.eclipse.emf.ecore.EClass CALCULATED_VIEW_ATTRIBUTES = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getCalculatedViewAttributes();
+            public static readonly global::org.eclipse.emf.ecore.EReference CALCULATED_VIEW_ATTRIBUTES__CALCULATED_VIEW_ATTRIBUTE = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getCalculatedViewAttributes_CalculatedViewAttribute();
+            public static readonly global::org.eclipse.emf.ecore.EClass CALCULATION_SCENARIO = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getCalculationScenario();
+            public static readonly global::org.eclipse.emf.ecore.EReference CALCULATION_SCENARIO__DATA_SOURCES = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getCalculationScenario_DataSources();
+            public static readonly global::org.eclipse.emf.ecore.EReference CALCULATION_SCENARIO__CALCULATION_VIEWS = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getCalculationScenario_CalculationViews();
+            public static readonly global::org.eclipse.emf.ecore.EReference CALCULATION_SCENARIO__LOGICAL_MODEL = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getCalculationScenario_LogicalModel();
+            public static readonly global::org.eclipse.emf.ecore.EReference CALCULATION_SCENARIO__LAYOUT = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getCalculationScenario_Layout();
+            public static readonly global::org.eclipse.emf.ecore.EAttribute CALCULATION_SCENARIO__CALCULATION_SCENARIO_TYPE = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getCalculationScenario_CalculationScenarioType();
+            public static readonly global::org.eclipse.emf.ecore.EAttribute CALCULATION_SCENARIO__COUNT_STAR_ATTRIBUTE_NAME = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getCalculationScenario_CountStarAttributeName();
+            public static readonly global::org.eclipse.emf.ecore.EAttribute CALCULATION_SCENARIO__ENFORCE_SQL_EXECUTION = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getCalculationScenario_EnforceSqlExecution();
+            public static readonly global::org.eclipse.emf.ecore.EAttribute CALCULATION_SCENARIO__EXECUTION_SEMANTIC = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getCalculationScenario_ExecutionSemantic();
+            public static readonly global::org.eclipse.emf.ecore.EAttribute CALCULATION_SCENARIO__OUTPUT_VIEW_TYPE = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getCalculationScenario_OutputViewType();
+            public static readonly global::org.eclipse.emf.ecore.EAttribute CALCULATION_SCENARIO__RUN_WITH_INVOKER_PRIVILEGES = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getCalculationScenario_RunWithInvokerPrivileges();
+            public static readonly global::org.eclipse.emf.ecore.EAttribute CALCULATION_SCENARIO__SCRIPT_PARAMETERS_CASE_SENSITIVE = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getCalculationScenario_ScriptParametersCaseSensitive();
+            public static readonly global::org.eclipse.emf.ecore.EClass CALCULATION_VIEW = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getCalculationView();
+            public static readonly global::org.eclipse.emf.ecore.EReference CALCULATION_VIEW__INPUT = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getCalculationView_Input();
+            public static readonly global::org.eclipse.emf.ecore.EAttribute CALCULATION_VIEW__FILTER = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getCalculationView_Filter();
+            public static readonly global::org.eclipse.emf.ecore.EAttribute CALCULATION_VIEW__DEFAULT_VIEW = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getCalculationView_DefaultView();
+            public static readonly global::org.eclipse.emf.ecore.EClass CALCULATION_VIEWS = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getCalculationViews();
+            public static readonly global::org.eclipse.emf.ecore.EReference CALCULATION_VIEWS__CALCULATION_VIEW = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getCalculationViews_CalculationView();
+            public static readonly global::org.eclipse.emf.ecore.EClass CONSTANT_ATTRIBUTE_MAPPING = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getConstantAttributeMapping();
+            public static readonly global::org.eclipse.emf.ecore.EAttribute CONSTANT_ATTRIBUTE_MAPPING__NULL = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getConstantAttributeMapping_Null();
+            public static readonly global::org.eclipse.emf.ecore.EAttribute CONSTANT_ATTRIBUTE_MAPPING__VALUE = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getConstantAttributeMapping_Value();
+            public static readonly global::org.eclipse.emf.ecore.EClass DATA_SOURCE = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getDataSource();
+            public static readonly global::org.eclipse.emf.ecore.EAttribute DATA_SOURCE__RESOURCE_URI = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getDataSource_ResourceUri();
+            public static readonly global::org.eclipse.emf.ecore.EReference DATA_SOURCE__COLUMN_OBJECT = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getDataSource_ColumnObject();
+            public static readonly global::org.eclipse.emf.ecore.EAttribute DATA_SOURCE__TYPE = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getDataSource_Type();
+            public static readonly global::org.eclipse.emf.ecore.EClass DATA_SOURCES = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getDataSources();
+            public static readonly global::org.eclipse.emf.ecore.EReference DATA_SOURCES__DATA_SOURCE = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getDataSources_DataSource();
+            public static readonly global::org.eclipse.emf.ecore.EClass INPUT = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getInput();
+            public static readonly global::org.eclipse.emf.ecore.EReference INPUT__MAPPING = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getInput_Mapping();
+            public static readonly global::org.eclipse.emf.ecore.EAttribute INPUT__MAP_ALL = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getInput_MapAll();
+            public static readonly global::org.eclipse.emf.ecore.EReference INPUT__NODE = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getInput_Node();
+            public static readonly global::org.eclipse.emf.ecore.EClass JOIN_ATTRIBUTE = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getJoinAttribute();
+            public static readonly global::org.eclipse.emf.ecore.EAttribute JOIN_ATTRIBUTE__NAME = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getJoinAttribute_Name();
+            public static readonly global::org.eclipse.emf.ecore.EClass JOIN_VIEW = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getJoinView();
+            public static readonly global::org.eclipse.emf.ecore.EReference JOIN_VIEW__JOIN_ATTRIBUTE = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getJoinView_JoinAttribute();
+            public static readonly global::org.eclipse.emf.ecore.EAttribute JOIN_VIEW__CARDINALITY = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getJoinView_Cardinality();
+            public static readonly global::org.eclipse.emf.ecore.EAttribute JOIN_VIEW__JOIN_TYPE = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getJoinView_JoinType();
+            public static readonly global::org.eclipse.emf.ecore.EAttribute JOIN_VIEW__LANGUAGE_COLUMN = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getJoinView_LanguageColumn();
+            public static readonly global::org.eclipse.emf.ecore.EClass LSCRIPT_VIEW = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getLScriptView();
+            public static readonly global::org.eclipse.emf.ecore.EClass NODE = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getNode();
+            public static readonly global::org.eclipse.emf.ecore.EReference NODE__VIEW_ATTRIBUTES = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getNode_ViewAttributes();
+            public static readonly global::org.eclipse.emf.ecore.EReference NODE__CALCULATED_VIEW_ATTRIBUTES = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getNode_CalculatedViewAttributes();
+            public static readonly global::org.eclipse.emf.ecore.EClass PROJECTION_VIEW = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getProjectionView();
+            public static readonly global::org.eclipse.emf.ecore.EClass ROOT_CALCULATION = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getRootCalculation();
+            public static readonly global::org.eclipse.emf.ecore.EAttribute ROOT_CALCULATION__MIXED = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getRootCalculation_Mixed();
+            public static readonly global::org.eclipse.emf.ecore.EReference ROOT_CALCULATION__XMLNS_PREFIX_MAP = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getRootCalculation_XMLNSPrefixMap();
+            public static readonly global::org.eclipse.emf.ecore.EReference ROOT_CALCULATION__XSI_SCHEMA_LOCATION = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getRootCalculation_XSISchemaLocation();
+            public static readonly global::org.eclipse.emf.ecore.EReference ROOT_CALCULATION__SCENARIO = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getRootCalculation_Scenario();
+            public static readonly global::org.eclipse.emf.ecore.EClass SCRIPT_VIEW = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getScriptView();
+            public static readonly global::org.eclipse.emf.ecore.EAttribute SCRIPT_VIEW__DEFINITION = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getScriptView_Definition();
+            public static readonly global::org.eclipse.emf.ecore.EClass SQL_SCRIPT_VIEW = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getSqlScriptView();
+            public static readonly global::org.eclipse.emf.ecore.EClass UNION_VIEW = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getUnionView();
+            public static readonly global::org.eclipse.emf.ecore.EClass VIEW_ATTRIBUTE = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getViewAttribute();
             /// <summary>
             /// FILTER is a reference on VIEW_ATTRIBUTE, but CALCULATION_VIEW__FILTER is an
             /// attribute, so the two filters are read differently.
             /// </summary>
-            public static readonly global::org.eclipse.emf.ecore.EReference VIEW_ATTRIBUTE__FILTER;
-            public static readonly global::org.eclipse.emf.ecore.EAttribute VIEW_ATTRIBUTE__AGGREGATION_TYPE;
-            public static readonly global::org.eclipse.emf.ecore.EAttribute VIEW_ATTRIBUTE__ID;
-            public static readonly global::org.eclipse.emf.ecore.EAttribute VIEW_ATTRIBUTE__IS_MEASURE;
-            public static readonly global::org.eclipse.emf.ecore.EAttribute VIEW_ATTRIBUTE__KEEP_FLAG;
-            public static readonly global::org.eclipse.emf.ecore.EAttribute VIEW_ATTRIBUTE__ORDER;
-            public static readonly global::org.eclipse.emf.ecore.EClass VIEW_ATTRIBUTES;
-            public static readonly global::org.eclipse.emf.ecore.EReference VIEW_ATTRIBUTES__VIEW_ATTRIBUTE;
-            public static readonly global::org.eclipse.emf.ecore.EAttribute VIEW_ATTRIBUTES__ALL_VIEW_ATTRIBUTES;
-            public static readonly global::org.eclipse.emf.ecore.EEnum CALCULATION_SCENARIO_TYPE;
-            public static readonly global::org.eclipse.emf.ecore.EEnum CALCULATION_VIEW_TYPE;
-            public static readonly global::org.eclipse.emf.ecore.EEnum DATA_SOURCE_TYPE;
-            public static readonly global::org.eclipse.emf.ecore.EDataType CALCULATION_SCENARIO_TYPE_OBJECT;
-            public static readonly global::org.eclipse.emf.ecore.EDataType CALCULATION_VIEW_TYPE_OBJECT;
-            public static readonly global::org.eclipse.emf.ecore.EDataType DATA_SOURCE_TYPE_OBJECT;
-            public static readonly global::org.eclipse.emf.ecore.EDataType VIEW_ATTRIBUTE_NAME;
+            public static readonly global::org.eclipse.emf.ecore.EReference VIEW_ATTRIBUTE__FILTER = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getViewAttribute_Filter();
+            public static readonly global::org.eclipse.emf.ecore.EAttribute VIEW_ATTRIBUTE__AGGREGATION_TYPE = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getViewAttribute_AggregationType();
+            public static readonly global::org.eclipse.emf.ecore.EAttribute VIEW_ATTRIBUTE__ID = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getViewAttribute_Id();
+            public static readonly global::org.eclipse.emf.ecore.EAttribute VIEW_ATTRIBUTE__IS_MEASURE = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getViewAttribute_IsMeasure();
+            public static readonly global::org.eclipse.emf.ecore.EAttribute VIEW_ATTRIBUTE__KEEP_FLAG = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getViewAttribute_KeepFlag();
+            public static readonly global::org.eclipse.emf.ecore.EAttribute VIEW_ATTRIBUTE__ORDER = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getViewAttribute_Order();
+            public static readonly global::org.eclipse.emf.ecore.EClass VIEW_ATTRIBUTES = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getViewAttributes();
+            public static readonly global::org.eclipse.emf.ecore.EReference VIEW_ATTRIBUTES__VIEW_ATTRIBUTE = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getViewAttributes_ViewAttribute();
+            public static readonly global::org.eclipse.emf.ecore.EAttribute VIEW_ATTRIBUTES__ALL_VIEW_ATTRIBUTES = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getViewAttributes_AllViewAttributes();
+            public static readonly global::org.eclipse.emf.ecore.EEnum CALCULATION_SCENARIO_TYPE = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getCalculationScenarioType();
+            public static readonly global::org.eclipse.emf.ecore.EEnum CALCULATION_VIEW_TYPE = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getCalculationViewType();
+            public static readonly global::org.eclipse.emf.ecore.EEnum DATA_SOURCE_TYPE = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getDataSourceType();
+            public static readonly global::org.eclipse.emf.ecore.EDataType CALCULATION_SCENARIO_TYPE_OBJECT = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getCalculationScenarioTypeObject();
+            public static readonly global::org.eclipse.emf.ecore.EDataType CALCULATION_VIEW_TYPE_OBJECT = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getCalculationViewTypeObject();
+            public static readonly global::org.eclipse.emf.ecore.EDataType DATA_SOURCE_TYPE_OBJECT = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getDataSourceTypeObject();
+            public static readonly global::org.eclipse.emf.ecore.EDataType VIEW_ATTRIBUTE_NAME = global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE.getViewAttributeName();
 
             /// <summary>
             /// This mirrors Literals for .NET callers. Each entry copies the interface field once,

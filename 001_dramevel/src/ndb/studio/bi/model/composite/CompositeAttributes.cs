@@ -1,5 +1,4 @@
 using dramevel.ndb.studio.bi.model.datafoundation;
-using dramevel.ndb.studio.core.model.common;
 using dramevel.ndb.studio.repository.model.resource;
 using dramevel.ndb.studio.bi.model.cube;
 using org.eclipse.emf.common.util;

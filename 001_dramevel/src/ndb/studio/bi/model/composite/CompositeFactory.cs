@@ -12,7 +12,7 @@ namespace dramevel.ndb.studio.bi.model.composite
 	[Implements(new string[] { "org.eclipse.emf.ecore.EFactory" })]
 	public interface CompositeFactory : Notifier, EObject, EModelElement, EFactory
 	{
-		public static readonly CompositeFactory eINSTANCE;
+		public static readonly CompositeFactory eINSTANCE = global::dramevel.ndb.studio.bi.model.composite.impl.CompositeFactoryImpl.init();
 
 		CompositeAttributes createCompositeAttributes();
 

@@ -1,12 +1,7 @@
 namespace dramevel.ndb.studio.bi.model.composite
 {
-	using global::dramevel.ndb.studio.bi.model.aggregate;
 	using global::dramevel.ndb.studio.bi.model.cube;
 	using global::dramevel.ndb.studio.bi.model.datafoundation;
-	using global::dramevel.ndb.studio.bi.model.datatypes;
-	using global::dramevel.ndb.studio.bi.model.generic;
-	using global::dramevel.ndb.studio.bi.model.join;
-	using global::dramevel.ndb.studio.bi.model.view;
 	using global::ikvm.@internal;
 	using global::org.eclipse.emf.common.notify;
 	using global::org.eclipse.emf.ecore;
@@ -23,7 +18,12 @@ namespace dramevel.ndb.studio.bi.model.composite
 	{
 		// Shared registered instance of this package; the nested __Fields class copies it so
 		// callers that cannot read interface fields still get the same object.
-		public static readonly global::dramevel.ndb.studio.bi.model.composite.CompositePackage eINSTANCE;
+		public static readonly global::dramevel.ndb.studio.bi.model.composite.CompositePackage eINSTANCE = global::dramevel.ndb.studio.bi.model.composite.impl.CompositePackageImpl.init();
+
+		// An explicit static constructor: the package is built at first use of the interface, not earlier.
+		static CompositePackage()
+		{
+		}
 
 		public const string eNAME = "composite";
 
@@ -372,57 +372,57 @@ namespace dramevel.ndb.studio.bi.model.composite
 		[global::IKVM.Attributes.SourceFileAttribute("CompositePackage.java"), global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Interface | global::IKVM.Attributes.Modifiers.Abstract | global::IKVM.Attributes.Modifiers.Static)]
 		public interface Literals
 		{
-			public static readonly global::org.eclipse.emf.ecore.EClass COMPOSITE_ATTRIBUTES;
+			public static readonly global::org.eclipse.emf.ecore.EClass COMPOSITE_ATTRIBUTES = global::dramevel.ndb.studio.bi.model.composite.CompositePackage.eINSTANCE.getCompositeAttributes();
 
-			public static readonly global::org.eclipse.emf.ecore.EReference COMPOSITE_ATTRIBUTES__ATTRIBUTE;
+			public static readonly global::org.eclipse.emf.ecore.EReference COMPOSITE_ATTRIBUTES__ATTRIBUTE = global::dramevel.ndb.studio.bi.model.composite.CompositePackage.eINSTANCE.getCompositeAttributes_Attribute();
 
-			public static readonly global::org.eclipse.emf.ecore.EReference COMPOSITE_ATTRIBUTES__MEASURE;
+			public static readonly global::org.eclipse.emf.ecore.EReference COMPOSITE_ATTRIBUTES__MEASURE = global::dramevel.ndb.studio.bi.model.composite.CompositePackage.eINSTANCE.getCompositeAttributes_Measure();
 
-			public static readonly global::org.eclipse.emf.ecore.EAttribute COMPOSITE_ATTRIBUTES__ALL_ATTRIBUTES;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute COMPOSITE_ATTRIBUTES__ALL_ATTRIBUTES = global::dramevel.ndb.studio.bi.model.composite.CompositePackage.eINSTANCE.getCompositeAttributes_AllAttributes();
 
-			public static readonly global::org.eclipse.emf.ecore.EClass COMPOSITE_VIEW;
+			public static readonly global::org.eclipse.emf.ecore.EClass COMPOSITE_VIEW = global::dramevel.ndb.studio.bi.model.composite.CompositePackage.eINSTANCE.getCompositeView();
 
-			public static readonly global::org.eclipse.emf.ecore.EAttribute COMPOSITE_VIEW__DEFAULT_VIEW;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute COMPOSITE_VIEW__DEFAULT_VIEW = global::dramevel.ndb.studio.bi.model.composite.CompositePackage.eINSTANCE.getCompositeView_DefaultView();
 
-			public static readonly global::org.eclipse.emf.ecore.EClass COMPOSITE_VIEWS;
+			public static readonly global::org.eclipse.emf.ecore.EClass COMPOSITE_VIEWS = global::dramevel.ndb.studio.bi.model.composite.CompositePackage.eINSTANCE.getCompositeViews();
 
-			public static readonly global::org.eclipse.emf.ecore.EReference COMPOSITE_VIEWS__COMPOSITE_VIEW;
+			public static readonly global::org.eclipse.emf.ecore.EReference COMPOSITE_VIEWS__COMPOSITE_VIEW = global::dramevel.ndb.studio.bi.model.composite.CompositePackage.eINSTANCE.getCompositeViews_CompositeView();
 
-			public static readonly global::org.eclipse.emf.ecore.EClass NODE;
+			public static readonly global::org.eclipse.emf.ecore.EClass NODE = global::dramevel.ndb.studio.bi.model.composite.CompositePackage.eINSTANCE.getNode();
 
-			public static readonly global::org.eclipse.emf.ecore.EReference NODE__COMPOSITE_ATTRIBUTES;
+			public static readonly global::org.eclipse.emf.ecore.EReference NODE__COMPOSITE_ATTRIBUTES = global::dramevel.ndb.studio.bi.model.composite.CompositePackage.eINSTANCE.getNode_CompositeAttributes();
 
-			public static readonly global::org.eclipse.emf.ecore.EClass ROOT_COMPOSITE;
+			public static readonly global::org.eclipse.emf.ecore.EClass ROOT_COMPOSITE = global::dramevel.ndb.studio.bi.model.composite.CompositePackage.eINSTANCE.getRootComposite();
 
-			public static readonly global::org.eclipse.emf.ecore.EAttribute ROOT_COMPOSITE__MIXED;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute ROOT_COMPOSITE__MIXED = global::dramevel.ndb.studio.bi.model.composite.CompositePackage.eINSTANCE.getRootComposite_Mixed();
 
-			public static readonly global::org.eclipse.emf.ecore.EReference ROOT_COMPOSITE__XMLNS_PREFIX_MAP;
+			public static readonly global::org.eclipse.emf.ecore.EReference ROOT_COMPOSITE__XMLNS_PREFIX_MAP = global::dramevel.ndb.studio.bi.model.composite.CompositePackage.eINSTANCE.getRootComposite_XMLNSPrefixMap();
 
-			public static readonly global::org.eclipse.emf.ecore.EReference ROOT_COMPOSITE__XSI_SCHEMA_LOCATION;
+			public static readonly global::org.eclipse.emf.ecore.EReference ROOT_COMPOSITE__XSI_SCHEMA_LOCATION = global::dramevel.ndb.studio.bi.model.composite.CompositePackage.eINSTANCE.getRootComposite_XSISchemaLocation();
 
-			public static readonly global::org.eclipse.emf.ecore.EReference ROOT_COMPOSITE__SCENARIO;
+			public static readonly global::org.eclipse.emf.ecore.EReference ROOT_COMPOSITE__SCENARIO = global::dramevel.ndb.studio.bi.model.composite.CompositePackage.eINSTANCE.getRootComposite_Scenario();
 
-			public static readonly global::org.eclipse.emf.ecore.EClass SCENARIO;
+			public static readonly global::org.eclipse.emf.ecore.EClass SCENARIO = global::dramevel.ndb.studio.bi.model.composite.CompositePackage.eINSTANCE.getScenario();
 
-			public static readonly global::org.eclipse.emf.ecore.EReference SCENARIO__COMPOSITE_VIEWS;
+			public static readonly global::org.eclipse.emf.ecore.EReference SCENARIO__COMPOSITE_VIEWS = global::dramevel.ndb.studio.bi.model.composite.CompositePackage.eINSTANCE.getScenario_CompositeViews();
 
-			public static readonly global::org.eclipse.emf.ecore.EClass SCRIPT_PARTS;
+			public static readonly global::org.eclipse.emf.ecore.EClass SCRIPT_PARTS = global::dramevel.ndb.studio.bi.model.composite.CompositePackage.eINSTANCE.getScriptParts();
 
-			public static readonly global::org.eclipse.emf.ecore.EAttribute SCRIPT_PARTS__SCRIPT_PART;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute SCRIPT_PARTS__SCRIPT_PART = global::dramevel.ndb.studio.bi.model.composite.CompositePackage.eINSTANCE.getScriptParts_ScriptPart();
 
-			public static readonly global::org.eclipse.emf.ecore.EClass SCRIPT_VIEW;
+			public static readonly global::org.eclipse.emf.ecore.EClass SCRIPT_VIEW = global::dramevel.ndb.studio.bi.model.composite.CompositePackage.eINSTANCE.getScriptView();
 
-			public static readonly global::org.eclipse.emf.ecore.EAttribute SCRIPT_VIEW__DEFINITION;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute SCRIPT_VIEW__DEFINITION = global::dramevel.ndb.studio.bi.model.composite.CompositePackage.eINSTANCE.getScriptView_Definition();
 
-			public static readonly global::org.eclipse.emf.ecore.EReference SCRIPT_VIEW__SCRIPT_PARTS;
+			public static readonly global::org.eclipse.emf.ecore.EReference SCRIPT_VIEW__SCRIPT_PARTS = global::dramevel.ndb.studio.bi.model.composite.CompositePackage.eINSTANCE.getScriptView_ScriptParts();
 
-			public static readonly global::org.eclipse.emf.ecore.EReference SCRIPT_VIEW__FUNCTION;
+			public static readonly global::org.eclipse.emf.ecore.EReference SCRIPT_VIEW__FUNCTION = global::dramevel.ndb.studio.bi.model.composite.CompositePackage.eINSTANCE.getScriptView_Function();
 
-			public static readonly global::org.eclipse.emf.ecore.EReference SCRIPT_VIEW__TABLE;
+			public static readonly global::org.eclipse.emf.ecore.EReference SCRIPT_VIEW__TABLE = global::dramevel.ndb.studio.bi.model.composite.CompositePackage.eINSTANCE.getScriptView_Table();
 
-			public static readonly global::org.eclipse.emf.ecore.EEnum COMPOSITE_OPERATION;
+			public static readonly global::org.eclipse.emf.ecore.EEnum COMPOSITE_OPERATION = global::dramevel.ndb.studio.bi.model.composite.CompositePackage.eINSTANCE.getCompositeOperation();
 
-			public static readonly global::org.eclipse.emf.ecore.EDataType COMPOSITE_OPERATION_OBJECT;
+			public static readonly global::org.eclipse.emf.ecore.EDataType COMPOSITE_OPERATION_OBJECT = global::dramevel.ndb.studio.bi.model.composite.CompositePackage.eINSTANCE.getCompositeOperationObject();
 
 			/// <summary>
 			/// Copy of the Literals fields, hidden from Java callers, for .NET code that reads them

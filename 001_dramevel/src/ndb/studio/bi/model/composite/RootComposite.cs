@@ -1,4 +1,3 @@
-using dramevel.ndb.studio.core.model.common;
 using org.eclipse.emf.ecore.util;
 using org.eclipse.emf.common.util;
 

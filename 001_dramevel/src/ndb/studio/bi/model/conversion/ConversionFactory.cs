@@ -13,7 +13,7 @@ namespace dramevel.ndb.studio.bi.model.conversion
   [Implements(new string[] {"org.eclipse.emf.ecore.EFactory"})]
   public interface ConversionFactory : Notifier, EObject, EModelElement, EFactory
   {
-    public static readonly ConversionFactory eINSTANCE;
+    public static readonly ConversionFactory eINSTANCE = global::dramevel.ndb.studio.bi.model.conversion.impl.ConversionFactoryImpl.init();
 
     CurrencyConversion createCurrencyConversion();
 

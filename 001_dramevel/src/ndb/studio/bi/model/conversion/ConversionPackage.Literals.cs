@@ -20,71 +20,71 @@ namespace dramevel.ndb.studio.bi.model.conversion
       /// <summary>
       /// The meta object for the '<em>Conversion</em>' class.
       /// </summary>
-      public static readonly EClass CONVERSION;
+      public static readonly EClass CONVERSION = global::dramevel.ndb.studio.bi.model.conversion.ConversionPackage.eINSTANCE.getConversion();
       /// <summary>
       /// The meta object literal for the '<em><b>Client</b></em>' container reference feature.
       /// </summary>
-      public static readonly EReference CONVERSION__CLIENT;
+      public static readonly EReference CONVERSION__CLIENT = global::dramevel.ndb.studio.bi.model.conversion.ConversionPackage.eINSTANCE.getConversion_Client();
       /// <summary>
       /// The meta object literal for the '<em><b>Schema</b></em>' container reference feature.
       /// </summary>
-      public static readonly EReference CONVERSION__SCHEMA;
+      public static readonly EReference CONVERSION__SCHEMA = global::dramevel.ndb.studio.bi.model.conversion.ConversionPackage.eINSTANCE.getConversion_Schema();
       /// <summary>
       /// The meta object literal for the '<em><b>Error Handling</b></em>' attribute feature.
       /// </summary>
-      public static readonly EAttribute CONVERSION__ERROR_HANDLING;
+      public static readonly EAttribute CONVERSION__ERROR_HANDLING = global::dramevel.ndb.studio.bi.model.conversion.ConversionPackage.eINSTANCE.getConversion_ErrorHandling();
       /// <summary>
       /// The meta object for the '{@link dramevel.ndb.studio.bi.model.conversion.impl.CurrencyConversionImpl <em>Currency Conversion</em>}' class.
       /// </summary>
-      public static readonly EClass CURRENCY_CONVERSION;
+      public static readonly EClass CURRENCY_CONVERSION = global::dramevel.ndb.studio.bi.model.conversion.ConversionPackage.eINSTANCE.getCurrencyConversion();
       /// <summary>
       /// The meta object literal for the '<em><b>Target Currency</b></em>' container reference feature.
       /// </summary>
-      public static readonly EReference CURRENCY_CONVERSION__TARGET_CURRENCY;
+      public static readonly EReference CURRENCY_CONVERSION__TARGET_CURRENCY = global::dramevel.ndb.studio.bi.model.conversion.ConversionPackage.eINSTANCE.getCurrencyConversion_TargetCurrency();
       /// <summary>
       /// The meta object literal for the '<em><b>Exchange Rate Type</b></em>' attribute feature.
       /// </summary>
-      public static readonly EAttribute CURRENCY_CONVERSION__EXCHANGE_RATE_TYPE;
+      public static readonly EAttribute CURRENCY_CONVERSION__EXCHANGE_RATE_TYPE = global::dramevel.ndb.studio.bi.model.conversion.ConversionPackage.eINSTANCE.getCurrencyConversion_ExchangeRateType();
       /// <summary>
       /// The meta object literal for the '<em><b>Reference Date</b></em>' container reference feature.
       /// </summary>
-      public static readonly EReference CURRENCY_CONVERSION__REFERENCE_DATE;
+      public static readonly EReference CURRENCY_CONVERSION__REFERENCE_DATE = global::dramevel.ndb.studio.bi.model.conversion.ConversionPackage.eINSTANCE.getCurrencyConversion_ReferenceDate();
       /// <summary>
       /// The meta object literal for the '<em><b>Source Currency</b></em>' container reference feature.
       /// </summary>
-      public static readonly EReference CURRENCY_CONVERSION__SOURCE_CURRENCY;
+      public static readonly EReference CURRENCY_CONVERSION__SOURCE_CURRENCY = global::dramevel.ndb.studio.bi.model.conversion.ConversionPackage.eINSTANCE.getCurrencyConversion_SourceCurrency();
       /// <summary>
       /// The meta object literal for the '<em><b>Erp Decimal Shift</b></em>' attribute feature.
       /// </summary>
-      public static readonly EAttribute CURRENCY_CONVERSION__ERP_DECIMAL_SHIFT;
+      public static readonly EAttribute CURRENCY_CONVERSION__ERP_DECIMAL_SHIFT = global::dramevel.ndb.studio.bi.model.conversion.ConversionPackage.eINSTANCE.getCurrencyConversion_ErpDecimalShift();
       /// <summary>
       /// The meta object literal for the '<em><b>Round</b></em>' attribute feature.
       /// </summary>
-      public static readonly EAttribute CURRENCY_CONVERSION__ROUND;
+      public static readonly EAttribute CURRENCY_CONVERSION__ROUND = global::dramevel.ndb.studio.bi.model.conversion.ConversionPackage.eINSTANCE.getCurrencyConversion_Round();
       /// <summary>
       /// The meta object for the '{@link dramevel.ndb.studio.bi.model.conversion.impl.ParameterizationImpl <em>Parameterization</em>}' class.
       /// </summary>
-      public static readonly EClass PARAMETERIZATION;
+      public static readonly EClass PARAMETERIZATION = global::dramevel.ndb.studio.bi.model.conversion.ConversionPackage.eINSTANCE.getParameterization();
       /// <summary>
       /// The meta object literal for the '<em><b>Value</b></em>' attribute feature.
       /// </summary>
-      public static readonly EAttribute PARAMETERIZATION__VALUE;
+      public static readonly EAttribute PARAMETERIZATION__VALUE = global::dramevel.ndb.studio.bi.model.conversion.ConversionPackage.eINSTANCE.getParameterization_Value();
       /// <summary>
       /// The meta object literal for the '<em><b>Attribute</b></em>' reference feature.
       /// </summary>
-      public static readonly EReference PARAMETERIZATION__ATTRIBUTE;
+      public static readonly EReference PARAMETERIZATION__ATTRIBUTE = global::dramevel.ndb.studio.bi.model.conversion.ConversionPackage.eINSTANCE.getParameterization_Attribute();
       /// <summary>
       /// The meta object for the '{@link dramevel.ndb.studio.bi.model.conversion.impl.UnitConversionImpl <em>Unit Conversion</em>}' class.
       /// </summary>
-      public static readonly EClass UNIT_CONVERSION;
+      public static readonly EClass UNIT_CONVERSION = global::dramevel.ndb.studio.bi.model.conversion.ConversionPackage.eINSTANCE.getUnitConversion();
       /// <summary>
       /// The meta object literal for the '<em><b>Source Unit</b></em>' container reference feature.
       /// </summary>
-      public static readonly EReference UNIT_CONVERSION__SOURCE_UNIT;
+      public static readonly EReference UNIT_CONVERSION__SOURCE_UNIT = global::dramevel.ndb.studio.bi.model.conversion.ConversionPackage.eINSTANCE.getUnitConversion_SourceUnit();
       /// <summary>
       /// The meta object literal for the '<em><b>Target Unit</b></em>' container reference feature.
       /// </summary>
-      public static readonly EReference UNIT_CONVERSION__TARGET_UNIT;
+      public static readonly EReference UNIT_CONVERSION__TARGET_UNIT = global::dramevel.ndb.studio.bi.model.conversion.ConversionPackage.eINSTANCE.getUnitConversion_TargetUnit();
 
       /// <summary>
       /// Mirror of the Literals fields for .NET callers; each field must be filled by a matching

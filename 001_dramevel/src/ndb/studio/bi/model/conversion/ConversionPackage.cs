@@ -26,7 +26,12 @@ namespace dramevel.ndb.studio.bi.model.conversion
     /// <summary>
     /// The singleton instance of the package.
     /// </summary>
-    public static readonly ConversionPackage eINSTANCE;
+    public static readonly ConversionPackage eINSTANCE = global::dramevel.ndb.studio.bi.model.conversion.impl.ConversionPackageImpl.init();
+
+    // An explicit static constructor: the package is built at first use of the interface, not earlier.
+    static ConversionPackage()
+    {
+    }
     /// <summary>
     /// The meta object id for the '<em>Conversion</em>' class.
     /// </summary>
@@ -253,7 +258,7 @@ namespace dramevel.ndb.studio.bi.model.conversion
       /// <summary>
       /// The singleton instance of the package.
       /// </summary>
-      public static readonly ConversionPackage eINSTANCE;
+      public static readonly ConversionPackage eINSTANCE = global::dramevel.ndb.studio.bi.model.conversion.impl.ConversionPackageImpl.init();
       /// <summary>
       /// The meta object id for the '<em>Conversion</em>' class.
       /// </summary>

@@ -1,4 +1,3 @@
-using dramevel.ndb.studio.core.model.common;
 using dramevel.ndb.studio.repository.model.resource;
 using dramevel.ndb.studio.model.@base;
 using org.eclipse.emf.common.util;

@@ -11,7 +11,7 @@ namespace dramevel.ndb.studio.bi.model.cube
 	{
 		// The shared factory instance. Going through it avoids building factories that are not
 		// registered with the package.
-		public static readonly CubeFactory eINSTANCE;
+		public static readonly CubeFactory eINSTANCE = global::dramevel.ndb.studio.bi.model.cube.impl.CubeFactoryImpl.init();
 
 		MeasureGroup createMeasureGroup();
 
@@ -38,5 +38,17 @@ namespace dramevel.ndb.studio.bi.model.cube
 		RootCube createRootCube();
 
 		CubePackage getCubePackage();
+
+		// Exposes eINSTANCE as a field of a class for .NET callers; it reads the interface field.
+		[HideFromJava]
+		public static class __Fields
+		{
+			public static readonly CubeFactory eINSTANCE;
+
+			static __Fields()
+			{
+				eINSTANCE = CubeFactory.eINSTANCE;
+			}
+		}
 	}
 }

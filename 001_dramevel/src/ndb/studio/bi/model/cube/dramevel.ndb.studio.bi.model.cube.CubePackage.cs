@@ -17,7 +17,12 @@ namespace dramevel.ndb.studio.bi.model.cube
 		// This is the one registered instance of the package. Descriptors obtained through it are
 		// compared by reference, so a second instance would produce classes that never equal those
 		// in loaded models.
-		public static readonly CubePackage eINSTANCE;
+		public static readonly CubePackage eINSTANCE = global::dramevel.ndb.studio.bi.model.cube.impl.CubePackageImpl.init();
+
+		// An explicit static constructor: the package is built at first use of the interface, not earlier.
+		static CubePackage()
+		{
+		}
 		
 		public const string eNAME = "cube";
 		
@@ -819,113 +824,113 @@ namespace dramevel.ndb.studio.bi.model.cube
 		public interface Literals
 		{
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass BASE_MEASURE;
+			public static readonly global::org.eclipse.emf.ecore.EClass BASE_MEASURE = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getBaseMeasure();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference BASE_MEASURE__MEASURE_MAPPING;
+			public static readonly global::org.eclipse.emf.ecore.EReference BASE_MEASURE__MEASURE_MAPPING = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getBaseMeasure_MeasureMapping();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass BASE_MEASURES;
+			public static readonly global::org.eclipse.emf.ecore.EClass BASE_MEASURES = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getBaseMeasures();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference BASE_MEASURES__MEASURE;
+			public static readonly global::org.eclipse.emf.ecore.EReference BASE_MEASURES__MEASURE = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getBaseMeasures_Measure();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass CALCULATED_MEASURE;
+			public static readonly global::org.eclipse.emf.ecore.EClass CALCULATED_MEASURE = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getCalculatedMeasure();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute CALCULATED_MEASURE__CALCULATE_BEFORE_AGGREGATION;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute CALCULATED_MEASURE__CALCULATE_BEFORE_AGGREGATION = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getCalculatedMeasure_CalculateBeforeAggregation();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute CALCULATED_MEASURE__CALCULATED_MEASURE_TYPE;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute CALCULATED_MEASURE__CALCULATED_MEASURE_TYPE = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getCalculatedMeasure_CalculatedMeasureType();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass CALCULATED_MEASURES;
+			public static readonly global::org.eclipse.emf.ecore.EClass CALCULATED_MEASURES = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getCalculatedMeasures();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference CALCULATED_MEASURES__MEASURE;
+			public static readonly global::org.eclipse.emf.ecore.EReference CALCULATED_MEASURES__MEASURE = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getCalculatedMeasures_Measure();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass CUBE;
+			public static readonly global::org.eclipse.emf.ecore.EClass CUBE = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getCube();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference CUBE__PRIVATE_MEASURE_GROUP;
+			public static readonly global::org.eclipse.emf.ecore.EReference CUBE__PRIVATE_MEASURE_GROUP = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getCube_PrivateMeasureGroup();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute CUBE__DEPLOYMENT_TYPE;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute CUBE__DEPLOYMENT_TYPE = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getCube_DeploymentType();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass LOCAL_DIMENSIONS;
+			public static readonly global::org.eclipse.emf.ecore.EClass LOCAL_DIMENSIONS = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getLocalDimensions();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference LOCAL_DIMENSIONS__LOCAL_DIMENSION;
+			public static readonly global::org.eclipse.emf.ecore.EReference LOCAL_DIMENSIONS__LOCAL_DIMENSION = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getLocalDimensions_LocalDimension();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass MEASURE;
+			public static readonly global::org.eclipse.emf.ecore.EClass MEASURE = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getMeasure();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference MEASURE__UNIT_CURRENCY_ATTRIBUTE;
+			public static readonly global::org.eclipse.emf.ecore.EReference MEASURE__UNIT_CURRENCY_ATTRIBUTE = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getMeasure_UnitCurrencyAttribute();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute MEASURE__FIXED_CURRENCY;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute MEASURE__FIXED_CURRENCY = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getMeasure_FixedCurrency();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute MEASURE__FIXED_UNIT;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute MEASURE__FIXED_UNIT = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getMeasure_FixedUnit();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference MEASURE__CURRENCY_CONVERSION;
+			public static readonly global::org.eclipse.emf.ecore.EReference MEASURE__CURRENCY_CONVERSION = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getMeasure_CurrencyConversion();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference MEASURE__UNIT_CONVERSION;
+			public static readonly global::org.eclipse.emf.ecore.EReference MEASURE__UNIT_CONVERSION = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getMeasure_UnitConversion();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference MEASURE__EXCEPTION_AGGREGATION;
+			public static readonly global::org.eclipse.emf.ecore.EReference MEASURE__EXCEPTION_AGGREGATION = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getMeasure_ExceptionAggregation();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute MEASURE__AGGREGATION_TYPE;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute MEASURE__AGGREGATION_TYPE = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getMeasure_AggregationType();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute MEASURE__MEASURE_TYPE;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute MEASURE__MEASURE_TYPE = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getMeasure_MeasureType();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass MEASURE_DIMENSIONALITY;
+			public static readonly global::org.eclipse.emf.ecore.EClass MEASURE_DIMENSIONALITY = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getMeasureDimensionality();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference MEASURE_DIMENSIONALITY__ATTRIBUTE;
+			public static readonly global::org.eclipse.emf.ecore.EReference MEASURE_DIMENSIONALITY__ATTRIBUTE = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getMeasureDimensionality_Attribute();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute MEASURE_DIMENSIONALITY__EXCEPTION_AGGREGATION_TYPE;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute MEASURE_DIMENSIONALITY__EXCEPTION_AGGREGATION_TYPE = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getMeasureDimensionality_ExceptionAggregationType();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass MEASURE_GROUP;
+			public static readonly global::org.eclipse.emf.ecore.EClass MEASURE_GROUP = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getMeasureGroup();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference MEASURE_GROUP__BASE_MEASURES;
+			public static readonly global::org.eclipse.emf.ecore.EReference MEASURE_GROUP__BASE_MEASURES = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getMeasureGroup_BaseMeasures();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference MEASURE_GROUP__CALCULATED_MEASURES;
+			public static readonly global::org.eclipse.emf.ecore.EReference MEASURE_GROUP__CALCULATED_MEASURES = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getMeasureGroup_CalculatedMeasures();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference MEASURE_GROUP__RESTRICTED_MEASURES;
+			public static readonly global::org.eclipse.emf.ecore.EReference MEASURE_GROUP__RESTRICTED_MEASURES = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getMeasureGroup_RestrictedMeasures();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference MEASURE_GROUP__MEASURES;
+			public static readonly global::org.eclipse.emf.ecore.EReference MEASURE_GROUP__MEASURES = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getMeasureGroup_Measures();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference MEASURE_GROUP__LOCAL_DIMENSIONS;
+			public static readonly global::org.eclipse.emf.ecore.EReference MEASURE_GROUP__LOCAL_DIMENSIONS = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getMeasureGroup_LocalDimensions();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference MEASURE_GROUP__SHARED_DIMENSIONS;
+			public static readonly global::org.eclipse.emf.ecore.EReference MEASURE_GROUP__SHARED_DIMENSIONS = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getMeasureGroup_SharedDimensions();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference MEASURE_GROUP__UNJOINED_ATTRIBUTES;
+			public static readonly global::org.eclipse.emf.ecore.EReference MEASURE_GROUP__UNJOINED_ATTRIBUTES = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getMeasureGroup_UnjoinedAttributes();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference MEASURE_GROUP__LAYOUT;
+			public static readonly global::org.eclipse.emf.ecore.EReference MEASURE_GROUP__LAYOUT = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getMeasureGroup_Layout();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass RESTRICTED_MEASURE;
+			public static readonly global::org.eclipse.emf.ecore.EClass RESTRICTED_MEASURE = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getRestrictedMeasure();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference RESTRICTED_MEASURE__RESTRICTION;
+			public static readonly global::org.eclipse.emf.ecore.EReference RESTRICTED_MEASURE__RESTRICTION = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getRestrictedMeasure_Restriction();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference RESTRICTED_MEASURE__BASE_ATTRIBUTE;
+			public static readonly global::org.eclipse.emf.ecore.EReference RESTRICTED_MEASURE__BASE_ATTRIBUTE = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getRestrictedMeasure_BaseAttribute();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference RESTRICTED_MEASURE__BASE_MEASURE;
+			public static readonly global::org.eclipse.emf.ecore.EReference RESTRICTED_MEASURE__BASE_MEASURE = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getRestrictedMeasure_BaseMeasure();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass RESTRICTED_MEASURES;
+			public static readonly global::org.eclipse.emf.ecore.EClass RESTRICTED_MEASURES = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getRestrictedMeasures();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference RESTRICTED_MEASURES__MEASURE;
+			public static readonly global::org.eclipse.emf.ecore.EReference RESTRICTED_MEASURES__MEASURE = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getRestrictedMeasures_Measure();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass ROOT_CUBE;
+			public static readonly global::org.eclipse.emf.ecore.EClass ROOT_CUBE = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getRootCube();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute ROOT_CUBE__MIXED;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute ROOT_CUBE__MIXED = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getRootCube_Mixed();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference ROOT_CUBE__XMLNS_PREFIX_MAP;
+			public static readonly global::org.eclipse.emf.ecore.EReference ROOT_CUBE__XMLNS_PREFIX_MAP = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getRootCube_XMLNSPrefixMap();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference ROOT_CUBE__XSI_SCHEMA_LOCATION;
+			public static readonly global::org.eclipse.emf.ecore.EReference ROOT_CUBE__XSI_SCHEMA_LOCATION = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getRootCube_XSISchemaLocation();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference ROOT_CUBE__CUBE;
+			public static readonly global::org.eclipse.emf.ecore.EReference ROOT_CUBE__CUBE = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getRootCube_Cube();
 			
-			public static readonly global::org.eclipse.emf.ecore.EEnum AGGREGATION_TYPE;
+			public static readonly global::org.eclipse.emf.ecore.EEnum AGGREGATION_TYPE = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getAggregationType();
 			
-			public static readonly global::org.eclipse.emf.ecore.EEnum CALCULATED_MEASURE_TYPE;
+			public static readonly global::org.eclipse.emf.ecore.EEnum CALCULATED_MEASURE_TYPE = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getCalculatedMeasureType();
 			
-			public static readonly global::org.eclipse.emf.ecore.EEnum EXCEPTION_AGGREGATION_TYPE;
+			public static readonly global::org.eclipse.emf.ecore.EEnum EXCEPTION_AGGREGATION_TYPE = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getExceptionAggregationType();
 			
-			public static readonly global::org.eclipse.emf.ecore.EEnum MEASURE_TYPE;
+			public static readonly global::org.eclipse.emf.ecore.EEnum MEASURE_TYPE = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getMeasureType();
 			
-			public static readonly global::org.eclipse.emf.ecore.EDataType AGGREGATION_TYPE_OBJECT;
+			public static readonly global::org.eclipse.emf.ecore.EDataType AGGREGATION_TYPE_OBJECT = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getAggregationTypeObject();
 			
-			public static readonly global::org.eclipse.emf.ecore.EDataType CALCULATED_MEASURE_TYPE_OBJECT;
+			public static readonly global::org.eclipse.emf.ecore.EDataType CALCULATED_MEASURE_TYPE_OBJECT = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getCalculatedMeasureTypeObject();
 			
-			public static readonly global::org.eclipse.emf.ecore.EDataType EXCEPTION_AGGREGATION_TYPE_OBJECT;
+			public static readonly global::org.eclipse.emf.ecore.EDataType EXCEPTION_AGGREGATION_TYPE_OBJECT = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getExceptionAggregationTypeObject();
 			
-			public static readonly global::org.eclipse.emf.ecore.EDataType MEASURE_TYPE_OBJECT;
+			public static readonly global::org.eclipse.emf.ecore.EDataType MEASURE_TYPE_OBJECT = global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE.getMeasureTypeObject();
 			
 			[global::IKVM.Attributes.HideFromJavaAttribute()]
 			public static class __Fields

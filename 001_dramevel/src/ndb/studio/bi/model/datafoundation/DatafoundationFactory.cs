@@ -9,7 +9,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation
     {
 // Shared factory for the model. Creating elements through this one instance keeps every element
 // tied to the same package metadata.
-public static readonly global::dramevel.ndb.studio.bi.model.datafoundation.DatafoundationFactory eINSTANCE;
+public static readonly global::dramevel.ndb.studio.bi.model.datafoundation.DatafoundationFactory eINSTANCE = global::dramevel.ndb.studio.bi.model.datafoundation.impl.DatafoundationFactoryImpl.init();
 // Each create method returns a new element of the named type. The caller owns it until it is added
 // to a containing element.
 global::dramevel.ndb.studio.bi.model.datafoundation.Layout createLayout();

@@ -12,7 +12,7 @@ namespace dramevel.ndb.studio.bi.model.dimension
     {
         
         #line 104
-        public static readonly global::dramevel.ndb.studio.bi.model.dimension.DimensionFactory eINSTANCE;
+        public static readonly global::dramevel.ndb.studio.bi.model.dimension.DimensionFactory eINSTANCE = global::dramevel.ndb.studio.bi.model.dimension.impl.DimensionFactoryImpl.init();
         
         global::dramevel.ndb.studio.bi.model.dimension.AttributeParentPair createAttributeParentPair();
         

@@ -23,7 +23,12 @@ namespace dramevel.ndb.studio.bi.model.dimension
 		/// <!-- begin-user-doc --> A constant holding the singleton instance of the package.
 		/// <!-- end-user-doc -->
 		/// </summary>
-		public static readonly DimensionPackage eINSTANCE;
+		public static readonly DimensionPackage eINSTANCE = global::dramevel.ndb.studio.bi.model.dimension.impl.DimensionPackageImpl.init();
+
+		// An explicit static constructor: the package is built at first use of the interface, not earlier.
+		static DimensionPackage()
+		{
+		}
 
 		/// <summary>
 		/// The package name.
@@ -1547,20 +1552,20 @@ namespace dramevel.ndb.studio.bi.model.dimension
 			/// </summary>
 			/// <seealso cref="dramevel.ndb.studio.bi.model.dimension.impl.AttributeParentPairImpl"/>
 			/// <seealso cref="dramevel.ndb.studio.bi.model.dimension.impl.DimensionPackageImpl.getAttributeParentPair()"/>
-			public static readonly EClass ATTRIBUTE_PARENT_PAIR;
+			public static readonly EClass ATTRIBUTE_PARENT_PAIR = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getAttributeParentPair();
 
 			/// <summary>
 			/// The meta object literal for the '<em><b>Attribute</b></em>' reference feature. <!-- begin-user-doc -->
 			/// <!-- end-user-doc -->
 			/// </summary>
-			public static readonly EReference ATTRIBUTE_PARENT_PAIR__ATTRIBUTE;
+			public static readonly EReference ATTRIBUTE_PARENT_PAIR__ATTRIBUTE = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getAttributeParentPair_Attribute();
 
 			/// <summary>
 			/// The meta object literal for the '<em><b>Parent Attribute</b></em>' reference feature. <!--
 			/// begin-user-doc -->
 			/// <!-- end-user-doc -->
 			/// </summary>
-			public static readonly EReference ATTRIBUTE_PARENT_PAIR__PARENT_ATTRIBUTE;
+			public static readonly EReference ATTRIBUTE_PARENT_PAIR__PARENT_ATTRIBUTE = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getAttributeParentPair_ParentAttribute();
 
 			/// <summary>
 			/// The meta object literal for the '{@link dramevel.ndb.studio.bi.model.dimension.impl.DerivedDimensionImpl <em>Derived Dimension</em>}' class. <!--
@@ -1569,21 +1574,21 @@ namespace dramevel.ndb.studio.bi.model.dimension
 			/// </summary>
 			/// <seealso cref="dramevel.ndb.studio.bi.model.dimension.impl.DerivedDimensionImpl"/>
 			/// <seealso cref="dramevel.ndb.studio.bi.model.dimension.impl.DimensionPackageImpl.getDerivedDimension()"/>
-			public static readonly EClass DERIVED_DIMENSION;
+			public static readonly EClass DERIVED_DIMENSION = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getDerivedDimension();
 
 			/// <summary>
 			/// The meta object literal for the '<em><b>Base Dimension Uri</b></em>' attribute feature. <!--
 			/// begin-user-doc -->
 			/// <!-- end-user-doc -->
 			/// </summary>
-			public static readonly EAttribute DERIVED_DIMENSION__BASE_DIMENSION_URI;
+			public static readonly EAttribute DERIVED_DIMENSION__BASE_DIMENSION_URI = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getDerivedDimension_BaseDimensionUri();
 
 			/// <summary>
 			/// The meta object literal for the '<em><b>Base Dimension</b></em>' reference feature. <!--
 			/// begin-user-doc -->
 			/// <!-- end-user-doc -->
 			/// </summary>
-			public static readonly EReference DERIVED_DIMENSION__BASE_DIMENSION;
+			public static readonly EReference DERIVED_DIMENSION__BASE_DIMENSION = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getDerivedDimension_BaseDimension();
 
 			/// <summary>
 			/// The meta object literal for the '{@link dramevel.ndb.studio.bi.model.dimension.impl.DimensionImpl <em>Dimension</em>}' class. <!--
@@ -1592,34 +1597,34 @@ namespace dramevel.ndb.studio.bi.model.dimension
 			/// </summary>
 			/// <seealso cref="dramevel.ndb.studio.bi.model.dimension.impl.DimensionImpl"/>
 			/// <seealso cref="dramevel.ndb.studio.bi.model.dimension.impl.DimensionPackageImpl.getDimension()"/>
-			public static readonly EClass DIMENSION;
+			public static readonly EClass DIMENSION = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getDimension();
 
 			/// <summary>
 			/// The meta object literal for the '<em><b>Hierarchies</b></em>' containment reference feature. <!-- begin-user-doc -->
 			/// <!-- end-user-doc -->
 			/// </summary>
-			public static readonly EReference DIMENSION__HIERARCHIES;
+			public static readonly EReference DIMENSION__HIERARCHIES = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getDimension_Hierarchies();
 
 			/// <summary>
 			/// The meta object literal for the '<em><b>Default Member</b></em>' attribute feature. <!--
 			/// begin-user-doc -->
 			/// <!-- end-user-doc -->
 			/// </summary>
-			public static readonly EAttribute DIMENSION__DEFAULT_MEMBER;
+			public static readonly EAttribute DIMENSION__DEFAULT_MEMBER = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getDimension_DefaultMember();
 
 			/// <summary>
 			/// The meta object literal for the '<em><b>Derived</b></em>' attribute feature. <!--
 			/// begin-user-doc -->
 			/// <!-- end-user-doc -->
 			/// </summary>
-			public static readonly EAttribute DIMENSION__DERIVED;
+			public static readonly EAttribute DIMENSION__DERIVED = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getDimension_Derived();
 
 			/// <summary>
 			/// The meta object literal for the '<em><b>Dimension Type</b></em>' attribute feature. <!--
 			/// begin-user-doc -->
 			/// <!-- end-user-doc -->
 			/// </summary>
-			public static readonly EAttribute DIMENSION__DIMENSION_TYPE;
+			public static readonly EAttribute DIMENSION__DIMENSION_TYPE = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getDimension_DimensionType();
 
 			/// <summary>
 			/// The meta object literal for the '{@link dramevel.ndb.studio.bi.model.dimension.impl.ExternalHierarchyImpl <em>External Hierarchy</em>}' class. <!--
@@ -1628,14 +1633,14 @@ namespace dramevel.ndb.studio.bi.model.dimension
 			/// </summary>
 			/// <seealso cref="dramevel.ndb.studio.bi.model.dimension.impl.ExternalHierarchyImpl"/>
 			/// <seealso cref="dramevel.ndb.studio.bi.model.dimension.impl.DimensionPackageImpl.getExternalHierarchy()"/>
-			public static readonly EClass EXTERNAL_HIERARCHY;
+			public static readonly EClass EXTERNAL_HIERARCHY = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getExternalHierarchy();
 
 			/// <summary>
 			/// The meta object literal for the '<em><b>Hierarchy Table Name</b></em>' containment reference feature. <!--
 			/// begin-user-doc -->
 			/// <!-- end-user-doc -->
 			/// </summary>
-			public static readonly EReference EXTERNAL_HIERARCHY__HIERARCHY_TABLE_NAME;
+			public static readonly EReference EXTERNAL_HIERARCHY__HIERARCHY_TABLE_NAME = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getExternalHierarchy_HierarchyTableName();
 
 			/// <summary>
 			/// The meta object literal for the '{@link dramevel.ndb.studio.bi.model.dimension.impl.HierarchiesImpl <em>Hierarchies</em>}' class. <!--
@@ -1644,13 +1649,13 @@ namespace dramevel.ndb.studio.bi.model.dimension
 			/// </summary>
 			/// <seealso cref="dramevel.ndb.studio.bi.model.dimension.impl.HierarchiesImpl"/>
 			/// <seealso cref="dramevel.ndb.studio.bi.model.dimension.impl.DimensionPackageImpl.getHierarchies()"/>
-			public static readonly EClass HIERARCHIES;
+			public static readonly EClass HIERARCHIES = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getHierarchies();
 
 			/// <summary>
 			/// The meta object literal for the '<em><b>Hierarchy</b></em>' containment reference feature. <!-- begin-user-doc -->
 			/// <!-- end-user-doc -->
 			/// </summary>
-			public static readonly EReference HIERARCHIES__HIERARCHY;
+			public static readonly EReference HIERARCHIES__HIERARCHY = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getHierarchies_Hierarchy();
 
 			/// <summary>
 			/// The meta object literal for the '{@link dramevel.ndb.studio.bi.model.dimension.impl.HierarchyImpl <em>Hierarchy</em>}' class. <!-- begin-user-doc -->
@@ -1658,27 +1663,27 @@ namespace dramevel.ndb.studio.bi.model.dimension
 			/// </summary>
 			/// <seealso cref="dramevel.ndb.studio.bi.model.dimension.impl.HierarchyImpl"/>
 			/// <seealso cref="dramevel.ndb.studio.bi.model.dimension.impl.DimensionPackageImpl.getHierarchy()"/>
-			public static readonly EClass HIERARCHY;
+			public static readonly EClass HIERARCHY = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getHierarchy();
 
 			/// <summary>
 			/// The meta object literal for the '<em><b>Aggregate All Nodes</b></em>' attribute feature. <!-- begin-user-doc -->
 			/// <!-- end-user-doc -->
 			/// </summary>
-			public static readonly EAttribute HIERARCHY__AGGREGATE_ALL_NODES;
+			public static readonly EAttribute HIERARCHY__AGGREGATE_ALL_NODES = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getHierarchy_AggregateAllNodes();
 
 			/// <summary>
 			/// The meta object literal for the '<em><b>Default Member</b></em>' attribute feature. <!--
 			/// begin-user-doc -->
 			/// <!-- end-user-doc -->
 			/// </summary>
-			public static readonly EAttribute HIERARCHY__DEFAULT_MEMBER;
+			public static readonly EAttribute HIERARCHY__DEFAULT_MEMBER = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getHierarchy_DefaultMember();
 
 			/// <summary>
 			/// The meta object literal for the '<em><b>With Root Node</b></em>' attribute feature. <!--
 			/// begin-user-doc -->
 			/// <!-- end-user-doc -->
 			/// </summary>
-			public static readonly EAttribute HIERARCHY__WITH_ROOT_NODE;
+			public static readonly EAttribute HIERARCHY__WITH_ROOT_NODE = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getHierarchy_WithRootNode();
 
 			/// <summary>
 			/// The meta object literal for the '{@link dramevel.ndb.studio.bi.model.dimension.impl.IDimensionImpl <em>IDimension</em>}' class. <!-- begin-user-doc
@@ -1687,7 +1692,7 @@ namespace dramevel.ndb.studio.bi.model.dimension
 			/// </summary>
 			/// <seealso cref="dramevel.ndb.studio.bi.model.dimension.impl.IDimensionImpl"/>
 			/// <seealso cref="dramevel.ndb.studio.bi.model.dimension.impl.DimensionPackageImpl.getIDimension()"/>
-			public static readonly EClass IDIMENSION;
+			public static readonly EClass IDIMENSION = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getIDimension();
 
 			/// <summary>
 			/// The meta object literal for the '{@link dramevel.ndb.studio.bi.model.dimension.impl.LevelImpl <em>Level</em>}' class. <!--
@@ -1696,40 +1701,40 @@ namespace dramevel.ndb.studio.bi.model.dimension
 			/// </summary>
 			/// <seealso cref="dramevel.ndb.studio.bi.model.dimension.impl.LevelImpl"/>
 			/// <seealso cref="dramevel.ndb.studio.bi.model.dimension.impl.DimensionPackageImpl.getLevel()"/>
-			public static readonly EClass LEVEL;
+			public static readonly EClass LEVEL = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getLevel();
 
 			/// <summary>
 			/// The meta object literal for the '<em><b>Descriptions</b></em>' containment reference feature. <!--
 			/// begin-user-doc -->
 			/// <!-- end-user-doc -->
 			/// </summary>
-			public static readonly EReference LEVEL__DESCRIPTIONS;
+			public static readonly EReference LEVEL__DESCRIPTIONS = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getLevel_Descriptions();
 
 			/// <summary>
 			/// The meta object literal for the '<em><b>Id</b></em>' attribute feature. <!-- begin-user-doc --> <!--
 			/// end-user-doc -->
 			/// </summary>
-			public static readonly EAttribute LEVEL__ID;
+			public static readonly EAttribute LEVEL__ID = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getLevel_Id();
 
 			/// <summary>
 			/// The meta object literal for the '<em><b>Level Attribute</b></em>' reference feature. <!--
 			/// begin-user-doc -->
 			/// <!-- end-user-doc -->
 			/// </summary>
-			public static readonly EReference LEVEL__LEVEL_ATTRIBUTE;
+			public static readonly EReference LEVEL__LEVEL_ATTRIBUTE = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getLevel_LevelAttribute();
 
 			/// <summary>
 			/// The meta object literal for the '<em><b>Level Type</b></em>' attribute feature. <!--
 			/// begin-user-doc -->
 			/// <!-- end-user-doc -->
 			/// </summary>
-			public static readonly EAttribute LEVEL__LEVEL_TYPE;
+			public static readonly EAttribute LEVEL__LEVEL_TYPE = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getLevel_LevelType();
 
 			/// <summary>
 			/// The meta object literal for the '<em><b>Order</b></em>' attribute feature. <!-- begin-user-doc --> <!--
 			/// end-user-doc -->
 			/// </summary>
-			public static readonly EAttribute LEVEL__ORDER;
+			public static readonly EAttribute LEVEL__ORDER = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getLevel_Order();
 
 			/// <summary>
 			/// The meta object literal for the '{@link dramevel.ndb.studio.bi.model.dimension.impl.LeveledHierarchyImpl <em>Leveled Hierarchy</em>}' class. <!--
@@ -1738,20 +1743,20 @@ namespace dramevel.ndb.studio.bi.model.dimension
 			/// </summary>
 			/// <seealso cref="dramevel.ndb.studio.bi.model.dimension.impl.LeveledHierarchyImpl"/>
 			/// <seealso cref="dramevel.ndb.studio.bi.model.dimension.impl.DimensionPackageImpl.getLeveledHierarchy()"/>
-			public static readonly EClass LEVELED_HIERARCHY;
+			public static readonly EClass LEVELED_HIERARCHY = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getLeveledHierarchy();
 
 			/// <summary>
 			/// The meta object literal for the '<em><b>Levels</b></em>' containment reference feature. <!-- begin-user-doc -->
 			/// <!-- end-user-doc -->
 			/// </summary>
-			public static readonly EReference LEVELED_HIERARCHY__LEVELS;
+			public static readonly EReference LEVELED_HIERARCHY__LEVELS = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getLeveledHierarchy_Levels();
 
 			/// <summary>
 			/// The meta object literal for the '<em><b>Node Style</b></em>' attribute feature. <!--
 			/// begin-user-doc -->
 			/// <!-- end-user-doc -->
 			/// </summary>
-			public static readonly EAttribute LEVELED_HIERARCHY__NODE_STYLE;
+			public static readonly EAttribute LEVELED_HIERARCHY__NODE_STYLE = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getLeveledHierarchy_NodeStyle();
 
 			/// <summary>
 			/// The meta object literal for the '{@link dramevel.ndb.studio.bi.model.dimension.impl.LevelsImpl <em>Levels</em>}' class. <!-- begin-user-doc --> <!--
@@ -1759,13 +1764,13 @@ namespace dramevel.ndb.studio.bi.model.dimension
 			/// </summary>
 			/// <seealso cref="dramevel.ndb.studio.bi.model.dimension.impl.LevelsImpl"/>
 			/// <seealso cref="dramevel.ndb.studio.bi.model.dimension.impl.DimensionPackageImpl.getLevels()"/>
-			public static readonly EClass LEVELS;
+			public static readonly EClass LEVELS = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getLevels();
 
 			/// <summary>
 			/// The meta object literal for the '<em><b>Level</b></em>' containment reference list feature. <!-- begin-user-doc --> <!--
 			/// end-user-doc -->
 			/// </summary>
-			public static readonly EReference LEVELS__LEVEL;
+			public static readonly EReference LEVELS__LEVEL = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getLevels_Level();
 
 			/// <summary>
 			/// The meta object literal for the '{@link dramevel.ndb.studio.bi.model.dimension.LocalDimension <em>Local Dimension</em>}' class. <!--
@@ -1774,34 +1779,34 @@ namespace dramevel.ndb.studio.bi.model.dimension
 			/// </summary>
 			/// <seealso cref="dramevel.ndb.studio.bi.model.dimension.LocalDimension"/>
 			/// <seealso cref="dramevel.ndb.studio.bi.model.dimension.impl.DimensionPackageImpl.getLocalDimension()"/>
-			public static readonly EClass LOCAL_DIMENSION;
+			public static readonly EClass LOCAL_DIMENSION = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getLocalDimension();
 
 			/// <summary>
 			/// The meta object literal for the '<em><b>Attribute Ref</b></em>' reference feature. <!--
 			/// begin-user-doc -->
 			/// <!-- end-user-doc -->
 			/// </summary>
-			public static readonly EReference LOCAL_DIMENSION__ATTRIBUTE_REF;
+			public static readonly EReference LOCAL_DIMENSION__ATTRIBUTE_REF = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getLocalDimension_AttributeRef();
 
 			/// <summary>
 			/// The meta object literal for the '<em><b>Hierarchies</b></em>' containment reference feature. <!-- begin-user-doc -->
 			/// <!-- end-user-doc -->
 			/// </summary>
-			public static readonly EReference LOCAL_DIMENSION__HIERARCHIES;
+			public static readonly EReference LOCAL_DIMENSION__HIERARCHIES = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getLocalDimension_Hierarchies();
 
 			/// <summary>
 			/// The meta object literal for the '<em><b>Default Member</b></em>' attribute feature. <!--
 			/// begin-user-doc -->
 			/// <!-- end-user-doc -->
 			/// </summary>
-			public static readonly EAttribute LOCAL_DIMENSION__DEFAULT_MEMBER;
+			public static readonly EAttribute LOCAL_DIMENSION__DEFAULT_MEMBER = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getLocalDimension_DefaultMember();
 
 			/// <summary>
 			/// The meta object literal for the '<em><b>Dimension Type</b></em>' attribute feature. <!--
 			/// begin-user-doc -->
 			/// <!-- end-user-doc -->
 			/// </summary>
-			public static readonly EAttribute LOCAL_DIMENSION__DIMENSION_TYPE;
+			public static readonly EAttribute LOCAL_DIMENSION__DIMENSION_TYPE = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getLocalDimension_DimensionType();
 
 			/// <summary>
 			/// The meta object literal for the '{@link dramevel.ndb.studio.bi.model.dimension.impl.ParentChildHierarchyImpl <em>Parent Child Hierarchy</em>}' class. <!--
@@ -1810,21 +1815,21 @@ namespace dramevel.ndb.studio.bi.model.dimension
 			/// </summary>
 			/// <seealso cref="dramevel.ndb.studio.bi.model.dimension.impl.ParentChildHierarchyImpl"/>
 			/// <seealso cref="dramevel.ndb.studio.bi.model.dimension.impl.DimensionPackageImpl.getParentChildHierarchy()"/>
-			public static readonly EClass PARENT_CHILD_HIERARCHY;
+			public static readonly EClass PARENT_CHILD_HIERARCHY = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getParentChildHierarchy();
 
 			/// <summary>
 			/// The meta object literal for the '<em><b>Attribute Parent Pair</b></em>' containment reference feature. <!--
 			/// begin-user-doc -->
 			/// <!-- end-user-doc -->
 			/// </summary>
-			public static readonly EReference PARENT_CHILD_HIERARCHY__ATTRIBUTE_PARENT_PAIR;
+			public static readonly EReference PARENT_CHILD_HIERARCHY__ATTRIBUTE_PARENT_PAIR = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getParentChildHierarchy_AttributeParentPair();
 
 			/// <summary>
 			/// The meta object literal for the '<em><b>Parent Attribute</b></em>' reference feature. <!--
 			/// begin-user-doc -->
 			/// <!-- end-user-doc -->
 			/// </summary>
-			public static readonly EReference PARENT_CHILD_HIERARCHY__PARENT_ATTRIBUTE;
+			public static readonly EReference PARENT_CHILD_HIERARCHY__PARENT_ATTRIBUTE = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getParentChildHierarchy_ParentAttribute();
 
 			/// <summary>
 			/// The meta object literal for the '{@link dramevel.ndb.studio.bi.model.dimension.impl.RootDimensionImpl <em>Root Dimension</em>}' class. <!--
@@ -1833,34 +1838,34 @@ namespace dramevel.ndb.studio.bi.model.dimension
 			/// </summary>
 			/// <seealso cref="dramevel.ndb.studio.bi.model.dimension.impl.RootDimensionImpl"/>
 			/// <seealso cref="dramevel.ndb.studio.bi.model.dimension.impl.DimensionPackageImpl.getRootDimension()"/>
-			public static readonly EClass ROOT_DIMENSION;
+			public static readonly EClass ROOT_DIMENSION = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getRootDimension();
 
 			/// <summary>
 			/// The meta object literal for the '<em><b>Mixed</b></em>' attribute feature. <!-- begin-user-doc -->
 			/// <!-- end-user-doc -->
 			/// </summary>
-			public static readonly EAttribute ROOT_DIMENSION__MIXED;
+			public static readonly EAttribute ROOT_DIMENSION__MIXED = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getRootDimension_Mixed();
 
 			/// <summary>
 			/// The meta object literal for the '<em><b>XMLNS Prefix Map</b></em>' map feature. <!--
 			/// begin-user-doc -->
 			/// <!-- end-user-doc -->
 			/// </summary>
-			public static readonly EReference ROOT_DIMENSION__XMLNS_PREFIX_MAP;
+			public static readonly EReference ROOT_DIMENSION__XMLNS_PREFIX_MAP = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getRootDimension_XMLNSPrefixMap();
 
 			/// <summary>
 			/// The meta object literal for the '<em><b>XSI Schema Location</b></em>' map feature. <!--
 			/// begin-user-doc -->
 			/// <!-- end-user-doc -->
 			/// </summary>
-			public static readonly EReference ROOT_DIMENSION__XSI_SCHEMA_LOCATION;
+			public static readonly EReference ROOT_DIMENSION__XSI_SCHEMA_LOCATION = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getRootDimension_XSISchemaLocation();
 
 			/// <summary>
 			/// The meta object literal for the '<em><b>Dimension</b></em>' containment reference feature. <!--
 			/// begin-user-doc -->
 			/// <!-- end-user-doc -->
 			/// </summary>
-			public static readonly EReference ROOT_DIMENSION__DIMENSION;
+			public static readonly EReference ROOT_DIMENSION__DIMENSION = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getRootDimension_Dimension();
 
 			/// <summary>
 			/// The meta object literal for the '{@link dramevel.ndb.studio.bi.model.dimension.DimensionType <em>Dimension Type</em>}' enum. <!--
@@ -1869,7 +1874,7 @@ namespace dramevel.ndb.studio.bi.model.dimension
 			/// </summary>
 			/// <seealso cref="dramevel.ndb.studio.bi.model.dimension.DimensionType"/>
 			/// <seealso cref="dramevel.ndb.studio.bi.model.dimension.impl.DimensionPackageImpl.getDimensionType()"/>
-			public static readonly EEnum DIMENSION_TYPE;
+			public static readonly EEnum DIMENSION_TYPE = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getDimensionType();
 
 			/// <summary>
 			/// The meta object literal for the '{@link dramevel.ndb.studio.bi.model.dimension.HierarchyType <em>Hierarchy Type</em>}' enum. <!--
@@ -1878,7 +1883,7 @@ namespace dramevel.ndb.studio.bi.model.dimension
 			/// </summary>
 			/// <seealso cref="dramevel.ndb.studio.bi.model.dimension.HierarchyType"/>
 			/// <seealso cref="dramevel.ndb.studio.bi.model.dimension.impl.DimensionPackageImpl.getHierarchyType()"/>
-			public static readonly EEnum HIERARCHY_TYPE;
+			public static readonly EEnum HIERARCHY_TYPE = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getHierarchyType();
 
 			/// <summary>
 			/// The meta object literal for the '<em>Dimension Type Object</em>' data type. <!--
@@ -1887,7 +1892,7 @@ namespace dramevel.ndb.studio.bi.model.dimension
 			/// </summary>
 			/// <seealso cref="dramevel.ndb.studio.bi.model.dimension.DimensionType"/>
 			/// <seealso cref="dramevel.ndb.studio.bi.model.dimension.impl.DimensionPackageImpl.getDimensionTypeObject()"/>
-			public static readonly EDataType DIMENSION_TYPE_OBJECT;
+			public static readonly EDataType DIMENSION_TYPE_OBJECT = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getDimensionTypeObject();
 
 			/// <summary>
 			/// The meta object literal for the '<em>Hierarchy Type Object</em>' data type. <!--
@@ -1896,7 +1901,7 @@ namespace dramevel.ndb.studio.bi.model.dimension
 			/// </summary>
 			/// <seealso cref="dramevel.ndb.studio.bi.model.dimension.HierarchyType"/>
 			/// <seealso cref="dramevel.ndb.studio.bi.model.dimension.impl.DimensionPackageImpl.getHierarchyTypeObject()"/>
-			public static readonly EDataType HIERARCHY_TYPE_OBJECT;
+			public static readonly EDataType HIERARCHY_TYPE_OBJECT = global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE.getHierarchyTypeObject();
 
             [IKVM.Attributes.HideFromJavaAttribute()]
             public static class __Fields

@@ -12,7 +12,7 @@ namespace dramevel.ndb.studio.bi.model.privilege
 	public interface PrivilegeFactory : org.eclipse.emf.common.notify.Notifier, org.eclipse.emf.ecore.EObject,
 	                                    org.eclipse.emf.ecore.EModelElement, org.eclipse.emf.ecore.EFactory
 	{
-		public static readonly PrivilegeFactory eINSTANCE;
+		public static readonly PrivilegeFactory eINSTANCE = global::dramevel.ndb.studio.bi.model.privilege.impl.PrivilegeFactoryImpl.init();
 
 		AnalyticPrivilege createAnalyticPrivilege();
 

@@ -9,7 +9,12 @@ namespace dramevel.ndb.studio.bi.model.privilege
 	{
 		// Shared instance of this package; the __Fields copy below reads it, so both always refer
 		// to the same object.
-		public static readonly PrivilegePackage eINSTANCE;
+		public static readonly PrivilegePackage eINSTANCE = global::dramevel.ndb.studio.bi.model.privilege.impl.PrivilegePackageImpl.init();
+
+		// An explicit static constructor: the package is built at first use of the interface, not earlier.
+		static PrivilegePackage()
+		{
+		}
 		
 		public const string eNAME = @"privilege";
 		
@@ -362,55 +367,55 @@ namespace dramevel.ndb.studio.bi.model.privilege
 			/// Metadata objects keyed by name, one for each class, feature, enum and data type that
 			/// has an accessor above.
 			/// </summary>
-			public static readonly global::org.eclipse.emf.ecore.EClass ANALYTIC_PRIVILEGE;
+			public static readonly global::org.eclipse.emf.ecore.EClass ANALYTIC_PRIVILEGE = global::dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.eINSTANCE.getAnalyticPrivilege();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference ANALYTIC_PRIVILEGE__SECURED_MODELS;
+			public static readonly global::org.eclipse.emf.ecore.EReference ANALYTIC_PRIVILEGE__SECURED_MODELS = global::dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.eINSTANCE.getAnalyticPrivilege_SecuredModels();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference ANALYTIC_PRIVILEGE__VALIDITY;
+			public static readonly global::org.eclipse.emf.ecore.EReference ANALYTIC_PRIVILEGE__VALIDITY = global::dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.eINSTANCE.getAnalyticPrivilege_Validity();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference ANALYTIC_PRIVILEGE__RESTRICTION;
+			public static readonly global::org.eclipse.emf.ecore.EReference ANALYTIC_PRIVILEGE__RESTRICTION = global::dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.eINSTANCE.getAnalyticPrivilege_Restriction();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass ATTRIBUTE_FILTER;
+			public static readonly global::org.eclipse.emf.ecore.EClass ATTRIBUTE_FILTER = global::dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.eINSTANCE.getAttributeFilter();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference ATTRIBUTE_FILTER__VALUE_FILTER;
+			public static readonly global::org.eclipse.emf.ecore.EReference ATTRIBUTE_FILTER__VALUE_FILTER = global::dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.eINSTANCE.getAttributeFilter_ValueFilter();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute ATTRIBUTE_FILTER__ATTRIBUTE_NAME;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute ATTRIBUTE_FILTER__ATTRIBUTE_NAME = global::dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.eINSTANCE.getAttributeFilter_AttributeName();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass FILTER;
+			public static readonly global::org.eclipse.emf.ecore.EClass FILTER = global::dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.eINSTANCE.getFilter();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass RESTRICTION;
+			public static readonly global::org.eclipse.emf.ecore.EClass RESTRICTION = global::dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.eINSTANCE.getRestriction();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute RESTRICTION__DIMENSION_URI;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute RESTRICTION__DIMENSION_URI = global::dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.eINSTANCE.getRestriction_DimensionUri();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute RESTRICTION__ATTRIBUTE_NAME;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute RESTRICTION__ATTRIBUTE_NAME = global::dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.eINSTANCE.getRestriction_AttributeName();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute RESTRICTION__ORIGIN_INFORMATION_MODEL_URI;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute RESTRICTION__ORIGIN_INFORMATION_MODEL_URI = global::dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.eINSTANCE.getRestriction_OriginInformationModelUri();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass RESTRICTION_NODE;
+			public static readonly global::org.eclipse.emf.ecore.EClass RESTRICTION_NODE = global::dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.eINSTANCE.getRestrictionNode();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference RESTRICTION_NODE__FILTER;
+			public static readonly global::org.eclipse.emf.ecore.EReference RESTRICTION_NODE__FILTER = global::dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.eINSTANCE.getRestrictionNode_Filter();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute RESTRICTION_NODE__LOGICAL_OPERATOR;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute RESTRICTION_NODE__LOGICAL_OPERATOR = global::dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.eINSTANCE.getRestrictionNode_LogicalOperator();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass ROOT_PRIVILEGE;
+			public static readonly global::org.eclipse.emf.ecore.EClass ROOT_PRIVILEGE = global::dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.eINSTANCE.getRootPrivilege();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute ROOT_PRIVILEGE__MIXED;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute ROOT_PRIVILEGE__MIXED = global::dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.eINSTANCE.getRootPrivilege_Mixed();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference ROOT_PRIVILEGE__XMLNS_PREFIX_MAP;
+			public static readonly global::org.eclipse.emf.ecore.EReference ROOT_PRIVILEGE__XMLNS_PREFIX_MAP = global::dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.eINSTANCE.getRootPrivilege_XMLNSPrefixMap();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference ROOT_PRIVILEGE__XSI_SCHEMA_LOCATION;
+			public static readonly global::org.eclipse.emf.ecore.EReference ROOT_PRIVILEGE__XSI_SCHEMA_LOCATION = global::dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.eINSTANCE.getRootPrivilege_XSISchemaLocation();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference ROOT_PRIVILEGE__ANALYTIC_PRIVILEGE;
+			public static readonly global::org.eclipse.emf.ecore.EReference ROOT_PRIVILEGE__ANALYTIC_PRIVILEGE = global::dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.eINSTANCE.getRootPrivilege_AnalyticPrivilege();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass SECURED_MODELS;
+			public static readonly global::org.eclipse.emf.ecore.EClass SECURED_MODELS = global::dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.eINSTANCE.getSecuredModels();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute SECURED_MODELS__MODEL_URI;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute SECURED_MODELS__MODEL_URI = global::dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.eINSTANCE.getSecuredModels_ModelUri();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute SECURED_MODELS__ALL_INFORMATION_MODELS;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute SECURED_MODELS__ALL_INFORMATION_MODELS = global::dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.eINSTANCE.getSecuredModels_AllInformationModels();
 			
-			public static readonly global::org.eclipse.emf.ecore.EEnum LOGICAL_OPERATOR;
+			public static readonly global::org.eclipse.emf.ecore.EEnum LOGICAL_OPERATOR = global::dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.eINSTANCE.getLogicalOperator();
 			
-			public static readonly global::org.eclipse.emf.ecore.EDataType LOGICAL_OPERATOR_OBJECT;
+			public static readonly global::org.eclipse.emf.ecore.EDataType LOGICAL_OPERATOR_OBJECT = global::dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.eINSTANCE.getLogicalOperatorObject();
 			
 			/// <summary>
 			/// Each field copies the matching Literals field, so the two always hold the same

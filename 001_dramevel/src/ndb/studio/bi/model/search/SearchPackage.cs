@@ -1,13 +1,5 @@
 using java = global::java;
 using ikvm.@internal;
-using global::dramevel.ndb.studio.bi.model.inputparameters;
-using global::dramevel.ndb.studio.bi.model.datasource;
-using global::dramevel.ndb.studio.bi.model.analyticalmeasures;
-using global::dramevel.ndb.studio.bi.model.localDataCacheSettings;
-using global::dramevel.ndb.studio.bi.model.querydesign;
-using global::dramevel.ndb.studio.bi.model.calculatedmeasures;
-using global::dramevel.ndb.studio.bi.model.virtualMeasureGroup;
-using global::dramevel.ndb.studio.bi.model.governance;
 using global::dramevel.ndb.studio.bi.model;
 namespace dramevel.ndb.studio.bi.model.search
 {
@@ -16,7 +8,12 @@ namespace dramevel.ndb.studio.bi.model.search
 	{
 		// The single registered package object for the namespace in eNS_URI. All the Literals
 		// fields and all the classifier ids resolve against this one instance.
-		public static readonly global::dramevel.ndb.studio.bi.model.search.SearchPackage eINSTANCE;
+		public static readonly global::dramevel.ndb.studio.bi.model.search.SearchPackage eINSTANCE = global::dramevel.ndb.studio.bi.model.search.impl.SearchPackageImpl.init();
+
+		// An explicit static constructor: the package is built at first use of the interface, not earlier.
+		static SearchPackage()
+		{
+		}
 		public const string eNAME = "search";
 		// This URI names the namespace that saved models are tied to. Changing it stops models
 		// stored under the old value from resolving to this package.
@@ -232,53 +229,53 @@ namespace dramevel.ndb.studio.bi.model.search
 			/// These fields are filled when the package is initialised. Reading them before then
 			/// returns null.
 			/// </summary>
-			public static readonly global::org.eclipse.emf.ecore.EClass ATTRIBUTE_REFERENCE;
-			public static readonly global::org.eclipse.emf.ecore.EReference ATTRIBUTE_REFERENCE__ATTRIBUTE;
-			public static readonly global::org.eclipse.emf.ecore.EClass ATTRIBUTE_REFERENCE_ORDERED;
-			public static readonly global::org.eclipse.emf.ecore.EAttribute ATTRIBUTE_REFERENCE_ORDERED__ORDER;
-			public static readonly global::org.eclipse.emf.ecore.EClass SEARCHABLE_ATTRIBUTE_PROPERTIES;
-			public static readonly global::org.eclipse.emf.ecore.EAttribute SEARCHABLE_ATTRIBUTE_PROPERTIES__RANKING_WEIGHT;
-			public static readonly global::org.eclipse.emf.ecore.EAttribute SEARCHABLE_ATTRIBUTE_PROPERTIES__FREESTYLE_SEARCH;
-			public static readonly global::org.eclipse.emf.ecore.EAttribute SEARCHABLE_ATTRIBUTE_PROPERTIES__FUZZINESS_THRESHOLD;
-			public static readonly global::org.eclipse.emf.ecore.EAttribute SEARCHABLE_ATTRIBUTE_PROPERTIES__ATTRIBUTE_SEARCH;
-			public static readonly global::org.eclipse.emf.ecore.EAttribute SEARCHABLE_ATTRIBUTE_PROPERTIES__INTERACTIVE_NAVIGATION;
-			public static readonly global::org.eclipse.emf.ecore.EAttribute SEARCHABLE_ATTRIBUTE_PROPERTIES__VALUE_HELP;
-			public static readonly global::org.eclipse.emf.ecore.EAttribute SEARCHABLE_ATTRIBUTE_PROPERTIES__SEARCH_RESPONSE;
-			public static readonly global::org.eclipse.emf.ecore.EAttribute SEARCHABLE_ATTRIBUTE_PROPERTIES__EXTERNAL_IDENTIFIER;
-			public static readonly global::org.eclipse.emf.ecore.EAttribute SEARCHABLE_ATTRIBUTE_PROPERTIES__DEFAULT_FUZZINESS;
-			public static readonly global::org.eclipse.emf.ecore.EAttribute SEARCHABLE_ATTRIBUTE_PROPERTIES__USED_SYNONYM_LIST;
-			public static readonly global::org.eclipse.emf.ecore.EClass SEARCHABLE_OBJECT_PROPERTIES;
-			public static readonly global::org.eclipse.emf.ecore.EReference SEARCHABLE_OBJECT_PROPERTIES__UI_AREAS;
-			public static readonly global::org.eclipse.emf.ecore.EClass UI_AREA_ATTRIBUTE_REFERENCE;
-			public static readonly global::org.eclipse.emf.ecore.EReference UI_AREA_ATTRIBUTE_REFERENCE__ATTRIBUTE_REFERENCE;
-			public static readonly global::org.eclipse.emf.ecore.EClass UI_AREA_ATTRIBUTE_REFERENCES;
-			public static readonly global::org.eclipse.emf.ecore.EReference UI_AREA_ATTRIBUTE_REFERENCES__ATTRIBUTE_REFERENCE;
-			public static readonly global::org.eclipse.emf.ecore.EClass UI_AREAS;
-			public static readonly global::org.eclipse.emf.ecore.EReference UI_AREAS__TITLE;
-			public static readonly global::org.eclipse.emf.ecore.EReference UI_AREAS__SUMMARY;
-			public static readonly global::org.eclipse.emf.ecore.EReference UI_AREAS__DETAILS;
-			public static readonly global::org.eclipse.emf.ecore.EReference UI_AREAS__DETAIL_IMAGE;
-			public static readonly global::org.eclipse.emf.ecore.EReference UI_AREAS__THUMBNAIL;
-			public static readonly global::org.eclipse.emf.ecore.EReference UI_AREAS__ICON;
-			public static readonly global::org.eclipse.emf.ecore.EDataType ATTRIBUTE_SEARCH;
-			public static readonly global::org.eclipse.emf.ecore.EDataType ATTRIBUTE_SEARCH_OBJECT;
-			public static readonly global::org.eclipse.emf.ecore.EDataType DEFAULT_FUZZINESS;
-			public static readonly global::org.eclipse.emf.ecore.EDataType DEFAULT_FUZZINESS_OBJECT;
-			public static readonly global::org.eclipse.emf.ecore.EDataType EXTERNAL_IDENTIFIER;
-			public static readonly global::org.eclipse.emf.ecore.EDataType EXTERNAL_IDENTIFIER_OBJECT;
-			public static readonly global::org.eclipse.emf.ecore.EDataType FREESTYLE_SEARCH;
-			public static readonly global::org.eclipse.emf.ecore.EDataType FREESTYLE_SEARCH_OBJECT;
-			public static readonly global::org.eclipse.emf.ecore.EDataType FUZZINESS_FACTOR;
-			public static readonly global::org.eclipse.emf.ecore.EDataType FUZZINESS_FACTOR_OBJECT;
-			public static readonly global::org.eclipse.emf.ecore.EDataType INTERACTIVE_NAVIGATION;
-			public static readonly global::org.eclipse.emf.ecore.EDataType INTERACTIVE_NAVIGATION_OBJECT;
-			public static readonly global::org.eclipse.emf.ecore.EDataType RANKING_WEIGHT;
-			public static readonly global::org.eclipse.emf.ecore.EDataType RANKING_WEIGHT_OBJECT;
-			public static readonly global::org.eclipse.emf.ecore.EDataType SEARCH_RESPONSE;
-			public static readonly global::org.eclipse.emf.ecore.EDataType SEARCH_RESPONSE_OBJECT;
-			public static readonly global::org.eclipse.emf.ecore.EDataType USED_SYNONYM_LIST;
-			public static readonly global::org.eclipse.emf.ecore.EDataType VALUE_HELP;
-			public static readonly global::org.eclipse.emf.ecore.EDataType VALUE_HELP_OBJECT;
+			public static readonly global::org.eclipse.emf.ecore.EClass ATTRIBUTE_REFERENCE = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getAttributeReference();
+			public static readonly global::org.eclipse.emf.ecore.EReference ATTRIBUTE_REFERENCE__ATTRIBUTE = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getAttributeReference_Attribute();
+			public static readonly global::org.eclipse.emf.ecore.EClass ATTRIBUTE_REFERENCE_ORDERED = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getAttributeReferenceOrdered();
+			public static readonly global::org.eclipse.emf.ecore.EAttribute ATTRIBUTE_REFERENCE_ORDERED__ORDER = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getAttributeReferenceOrdered_Order();
+			public static readonly global::org.eclipse.emf.ecore.EClass SEARCHABLE_ATTRIBUTE_PROPERTIES = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getSearchableAttributeProperties();
+			public static readonly global::org.eclipse.emf.ecore.EAttribute SEARCHABLE_ATTRIBUTE_PROPERTIES__RANKING_WEIGHT = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getSearchableAttributeProperties_RankingWeight();
+			public static readonly global::org.eclipse.emf.ecore.EAttribute SEARCHABLE_ATTRIBUTE_PROPERTIES__FREESTYLE_SEARCH = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getSearchableAttributeProperties_FreestyleSearch();
+			public static readonly global::org.eclipse.emf.ecore.EAttribute SEARCHABLE_ATTRIBUTE_PROPERTIES__FUZZINESS_THRESHOLD = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getSearchableAttributeProperties_FuzzinessThreshold();
+			public static readonly global::org.eclipse.emf.ecore.EAttribute SEARCHABLE_ATTRIBUTE_PROPERTIES__ATTRIBUTE_SEARCH = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getSearchableAttributeProperties_AttributeSearch();
+			public static readonly global::org.eclipse.emf.ecore.EAttribute SEARCHABLE_ATTRIBUTE_PROPERTIES__INTERACTIVE_NAVIGATION = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getSearchableAttributeProperties_InteractiveNavigation();
+			public static readonly global::org.eclipse.emf.ecore.EAttribute SEARCHABLE_ATTRIBUTE_PROPERTIES__VALUE_HELP = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getSearchableAttributeProperties_ValueHelp();
+			public static readonly global::org.eclipse.emf.ecore.EAttribute SEARCHABLE_ATTRIBUTE_PROPERTIES__SEARCH_RESPONSE = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getSearchableAttributeProperties_SearchResponse();
+			public static readonly global::org.eclipse.emf.ecore.EAttribute SEARCHABLE_ATTRIBUTE_PROPERTIES__EXTERNAL_IDENTIFIER = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getSearchableAttributeProperties_ExternalIdentifier();
+			public static readonly global::org.eclipse.emf.ecore.EAttribute SEARCHABLE_ATTRIBUTE_PROPERTIES__DEFAULT_FUZZINESS = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getSearchableAttributeProperties_DefaultFuzziness();
+			public static readonly global::org.eclipse.emf.ecore.EAttribute SEARCHABLE_ATTRIBUTE_PROPERTIES__USED_SYNONYM_LIST = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getSearchableAttributeProperties_UsedSynonymList();
+			public static readonly global::org.eclipse.emf.ecore.EClass SEARCHABLE_OBJECT_PROPERTIES = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getSearchableObjectProperties();
+			public static readonly global::org.eclipse.emf.ecore.EReference SEARCHABLE_OBJECT_PROPERTIES__UI_AREAS = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getSearchableObjectProperties_UiAreas();
+			public static readonly global::org.eclipse.emf.ecore.EClass UI_AREA_ATTRIBUTE_REFERENCE = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getUiAreaAttributeReference();
+			public static readonly global::org.eclipse.emf.ecore.EReference UI_AREA_ATTRIBUTE_REFERENCE__ATTRIBUTE_REFERENCE = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getUiAreaAttributeReference_AttributeReference();
+			public static readonly global::org.eclipse.emf.ecore.EClass UI_AREA_ATTRIBUTE_REFERENCES = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getUiAreaAttributeReferences();
+			public static readonly global::org.eclipse.emf.ecore.EReference UI_AREA_ATTRIBUTE_REFERENCES__ATTRIBUTE_REFERENCE = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getUiAreaAttributeReferences_AttributeReference();
+			public static readonly global::org.eclipse.emf.ecore.EClass UI_AREAS = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getUiAreas();
+			public static readonly global::org.eclipse.emf.ecore.EReference UI_AREAS__TITLE = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getUiAreas_Title();
+			public static readonly global::org.eclipse.emf.ecore.EReference UI_AREAS__SUMMARY = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getUiAreas_Summary();
+			public static readonly global::org.eclipse.emf.ecore.EReference UI_AREAS__DETAILS = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getUiAreas_Details();
+			public static readonly global::org.eclipse.emf.ecore.EReference UI_AREAS__DETAIL_IMAGE = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getUiAreas_DetailImage();
+			public static readonly global::org.eclipse.emf.ecore.EReference UI_AREAS__THUMBNAIL = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getUiAreas_Thumbnail();
+			public static readonly global::org.eclipse.emf.ecore.EReference UI_AREAS__ICON = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getUiAreas_Icon();
+			public static readonly global::org.eclipse.emf.ecore.EDataType ATTRIBUTE_SEARCH = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getAttributeSearch();
+			public static readonly global::org.eclipse.emf.ecore.EDataType ATTRIBUTE_SEARCH_OBJECT = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getAttributeSearchObject();
+			public static readonly global::org.eclipse.emf.ecore.EDataType DEFAULT_FUZZINESS = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getDefaultFuzziness();
+			public static readonly global::org.eclipse.emf.ecore.EDataType DEFAULT_FUZZINESS_OBJECT = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getDefaultFuzzinessObject();
+			public static readonly global::org.eclipse.emf.ecore.EDataType EXTERNAL_IDENTIFIER = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getExternalIdentifier();
+			public static readonly global::org.eclipse.emf.ecore.EDataType EXTERNAL_IDENTIFIER_OBJECT = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getExternalIdentifierObject();
+			public static readonly global::org.eclipse.emf.ecore.EDataType FREESTYLE_SEARCH = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getFreestyleSearch();
+			public static readonly global::org.eclipse.emf.ecore.EDataType FREESTYLE_SEARCH_OBJECT = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getFreestyleSearchObject();
+			public static readonly global::org.eclipse.emf.ecore.EDataType FUZZINESS_FACTOR = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getFuzzinessFactor();
+			public static readonly global::org.eclipse.emf.ecore.EDataType FUZZINESS_FACTOR_OBJECT = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getFuzzinessFactorObject();
+			public static readonly global::org.eclipse.emf.ecore.EDataType INTERACTIVE_NAVIGATION = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getInteractiveNavigation();
+			public static readonly global::org.eclipse.emf.ecore.EDataType INTERACTIVE_NAVIGATION_OBJECT = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getInteractiveNavigationObject();
+			public static readonly global::org.eclipse.emf.ecore.EDataType RANKING_WEIGHT = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getRankingWeight();
+			public static readonly global::org.eclipse.emf.ecore.EDataType RANKING_WEIGHT_OBJECT = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getRankingWeightObject();
+			public static readonly global::org.eclipse.emf.ecore.EDataType SEARCH_RESPONSE = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getSearchResponse();
+			public static readonly global::org.eclipse.emf.ecore.EDataType SEARCH_RESPONSE_OBJECT = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getSearchResponseObject();
+			public static readonly global::org.eclipse.emf.ecore.EDataType USED_SYNONYM_LIST = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getUsedSynonymList();
+			public static readonly global::org.eclipse.emf.ecore.EDataType VALUE_HELP = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getValueHelp();
+			public static readonly global::org.eclipse.emf.ecore.EDataType VALUE_HELP_OBJECT = global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE.getValueHelpObject();
 
 			[global::IKVM.Attributes.HideFromJavaAttribute()]
 			public static class __Fields

@@ -104,6 +104,6 @@ namespace dramevel.ndb.studio.bi.model.variable
 		///   </summary>
 		/// <returns>the singleton instance.
 		///   </returns>
-		public static readonly global::dramevel.ndb.studio.bi.model.variable.VariableFactory eINSTANCE;
+		public static readonly global::dramevel.ndb.studio.bi.model.variable.VariableFactory eINSTANCE = global::dramevel.ndb.studio.bi.model.variable.impl.VariableFactoryImpl.init();
 	}
 }

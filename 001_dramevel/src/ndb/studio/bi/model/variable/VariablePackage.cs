@@ -97,81 +97,81 @@ namespace dramevel.ndb.studio.bi.model.variable
 		[SourceFile("VariablePackage.java")]
 		public interface Literals
 		{
-			public static readonly org.eclipse.emf.ecore.EClass ABSTRACT_VARIABLE_MAPPING;
+			public static readonly org.eclipse.emf.ecore.EClass ABSTRACT_VARIABLE_MAPPING = global::dramevel.ndb.studio.bi.model.variable.VariablePackage.eINSTANCE.getAbstractVariableMapping();
 			
-			public static readonly org.eclipse.emf.ecore.EReference ABSTRACT_VARIABLE_MAPPING__TARGET_VARIABLE;
+			public static readonly org.eclipse.emf.ecore.EReference ABSTRACT_VARIABLE_MAPPING__TARGET_VARIABLE = global::dramevel.ndb.studio.bi.model.variable.VariablePackage.eINSTANCE.getAbstractVariableMapping_TargetVariable();
 			
-			public static readonly org.eclipse.emf.ecore.EReference ABSTRACT_VARIABLE_MAPPING__DATA_SOURCE;
+			public static readonly org.eclipse.emf.ecore.EReference ABSTRACT_VARIABLE_MAPPING__DATA_SOURCE = global::dramevel.ndb.studio.bi.model.variable.VariablePackage.eINSTANCE.getAbstractVariableMapping_DataSource();
 			
-			public static readonly org.eclipse.emf.ecore.EClass CONSTANT_VARIABLE_MAPPING;
+			public static readonly org.eclipse.emf.ecore.EClass CONSTANT_VARIABLE_MAPPING = global::dramevel.ndb.studio.bi.model.variable.VariablePackage.eINSTANCE.getConstantVariableMapping();
 			
-			public static readonly org.eclipse.emf.ecore.EAttribute CONSTANT_VARIABLE_MAPPING__VALUE;
+			public static readonly org.eclipse.emf.ecore.EAttribute CONSTANT_VARIABLE_MAPPING__VALUE = global::dramevel.ndb.studio.bi.model.variable.VariablePackage.eINSTANCE.getConstantVariableMapping_Value();
 			
-			public static readonly org.eclipse.emf.ecore.EClass DERIVATION_RULE;
+			public static readonly org.eclipse.emf.ecore.EClass DERIVATION_RULE = global::dramevel.ndb.studio.bi.model.variable.VariablePackage.eINSTANCE.getDerivationRule();
 			
-			public static readonly org.eclipse.emf.ecore.EReference DERIVATION_RULE__RESULT_COLUMN;
+			public static readonly org.eclipse.emf.ecore.EReference DERIVATION_RULE__RESULT_COLUMN = global::dramevel.ndb.studio.bi.model.variable.VariablePackage.eINSTANCE.getDerivationRule_ResultColumn();
 			
-			public static readonly org.eclipse.emf.ecore.EReference DERIVATION_RULE__COLUMN_FILTER;
+			public static readonly org.eclipse.emf.ecore.EReference DERIVATION_RULE__COLUMN_FILTER = global::dramevel.ndb.studio.bi.model.variable.VariablePackage.eINSTANCE.getDerivationRule_ColumnFilter();
 			
-			public static readonly org.eclipse.emf.ecore.EClass IMULTI_VARIABLE_ENABLED;
+			public static readonly org.eclipse.emf.ecore.EClass IMULTI_VARIABLE_ENABLED = global::dramevel.ndb.studio.bi.model.variable.VariablePackage.eINSTANCE.getIMultiVariableEnabled();
 			
-			public static readonly org.eclipse.emf.ecore.EReference IMULTI_VARIABLE_ENABLED__LOCAL_VARIABLE;
+			public static readonly org.eclipse.emf.ecore.EReference IMULTI_VARIABLE_ENABLED__LOCAL_VARIABLE = global::dramevel.ndb.studio.bi.model.variable.VariablePackage.eINSTANCE.getIMultiVariableEnabled_LocalVariable();
 			
-			public static readonly org.eclipse.emf.ecore.EClass IVARIABLE_ENABLED;
+			public static readonly org.eclipse.emf.ecore.EClass IVARIABLE_ENABLED = global::dramevel.ndb.studio.bi.model.variable.VariablePackage.eINSTANCE.getIVariableEnabled();
 			
-			public static readonly org.eclipse.emf.ecore.EReference IVARIABLE_ENABLED__LOCAL_VARIABLE;
+			public static readonly org.eclipse.emf.ecore.EReference IVARIABLE_ENABLED__LOCAL_VARIABLE = global::dramevel.ndb.studio.bi.model.variable.VariablePackage.eINSTANCE.getIVariableEnabled_LocalVariable();
 			
-			public static readonly org.eclipse.emf.ecore.EClass LOCAL_VARIABLE;
+			public static readonly org.eclipse.emf.ecore.EClass LOCAL_VARIABLE = global::dramevel.ndb.studio.bi.model.variable.VariablePackage.eINSTANCE.getLocalVariable();
 			
-			public static readonly org.eclipse.emf.ecore.EReference LOCAL_VARIABLE__VARIABLE_PROPERTIES;
+			public static readonly org.eclipse.emf.ecore.EReference LOCAL_VARIABLE__VARIABLE_PROPERTIES = global::dramevel.ndb.studio.bi.model.variable.VariablePackage.eINSTANCE.getLocalVariable_VariableProperties();
 			
-			public static readonly org.eclipse.emf.ecore.EAttribute LOCAL_VARIABLE__PARAMETER;
+			public static readonly org.eclipse.emf.ecore.EAttribute LOCAL_VARIABLE__PARAMETER = global::dramevel.ndb.studio.bi.model.variable.VariablePackage.eINSTANCE.getLocalVariable_Parameter();
 			
-			public static readonly org.eclipse.emf.ecore.EClass LOCAL_VARIABLES;
+			public static readonly org.eclipse.emf.ecore.EClass LOCAL_VARIABLES = global::dramevel.ndb.studio.bi.model.variable.VariablePackage.eINSTANCE.getLocalVariables();
 			
-			public static readonly org.eclipse.emf.ecore.EReference LOCAL_VARIABLES__VARIABLE;
+			public static readonly org.eclipse.emf.ecore.EReference LOCAL_VARIABLES__VARIABLE = global::dramevel.ndb.studio.bi.model.variable.VariablePackage.eINSTANCE.getLocalVariables_Variable();
 			
-			public static readonly org.eclipse.emf.ecore.EClass SELECTION;
+			public static readonly org.eclipse.emf.ecore.EClass SELECTION = global::dramevel.ndb.studio.bi.model.variable.VariablePackage.eINSTANCE.getSelection();
 			
-			public static readonly org.eclipse.emf.ecore.EAttribute SELECTION__MULTI_LINE;
+			public static readonly org.eclipse.emf.ecore.EAttribute SELECTION__MULTI_LINE = global::dramevel.ndb.studio.bi.model.variable.VariablePackage.eINSTANCE.getSelection_MultiLine();
 			
-			public static readonly org.eclipse.emf.ecore.EAttribute SELECTION__TYPE;
+			public static readonly org.eclipse.emf.ecore.EAttribute SELECTION__TYPE = global::dramevel.ndb.studio.bi.model.variable.VariablePackage.eINSTANCE.getSelection_Type();
 			
-			public static readonly org.eclipse.emf.ecore.EClass VALUE_DOMAIN;
+			public static readonly org.eclipse.emf.ecore.EClass VALUE_DOMAIN = global::dramevel.ndb.studio.bi.model.variable.VariablePackage.eINSTANCE.getValueDomain();
 			
-			public static readonly org.eclipse.emf.ecore.EReference VALUE_DOMAIN__ATTRIBUTE;
+			public static readonly org.eclipse.emf.ecore.EReference VALUE_DOMAIN__ATTRIBUTE = global::dramevel.ndb.studio.bi.model.variable.VariablePackage.eINSTANCE.getValueDomain_Attribute();
 			
-			public static readonly org.eclipse.emf.ecore.EReference VALUE_DOMAIN__LIST_ENTRY;
+			public static readonly org.eclipse.emf.ecore.EReference VALUE_DOMAIN__LIST_ENTRY = global::dramevel.ndb.studio.bi.model.variable.VariablePackage.eINSTANCE.getValueDomain_ListEntry();
 			
-			public static readonly org.eclipse.emf.ecore.EAttribute VALUE_DOMAIN__TYPE;
+			public static readonly org.eclipse.emf.ecore.EAttribute VALUE_DOMAIN__TYPE = global::dramevel.ndb.studio.bi.model.variable.VariablePackage.eINSTANCE.getValueDomain_Type();
 			
-			public static readonly org.eclipse.emf.ecore.EClass VALUE_LIST_ENTRY;
+			public static readonly org.eclipse.emf.ecore.EClass VALUE_LIST_ENTRY = global::dramevel.ndb.studio.bi.model.variable.VariablePackage.eINSTANCE.getValueListEntry();
 			
-			public static readonly org.eclipse.emf.ecore.EClass VARIABLE_MAPPING;
+			public static readonly org.eclipse.emf.ecore.EClass VARIABLE_MAPPING = global::dramevel.ndb.studio.bi.model.variable.VariablePackage.eINSTANCE.getVariableMapping();
 			
-			public static readonly org.eclipse.emf.ecore.EClass VARIABLE_MAPPINGS;
+			public static readonly org.eclipse.emf.ecore.EClass VARIABLE_MAPPINGS = global::dramevel.ndb.studio.bi.model.variable.VariablePackage.eINSTANCE.getVariableMappings();
 			
-			public static readonly org.eclipse.emf.ecore.EReference VARIABLE_MAPPINGS__MAPPING;
+			public static readonly org.eclipse.emf.ecore.EReference VARIABLE_MAPPINGS__MAPPING = global::dramevel.ndb.studio.bi.model.variable.VariablePackage.eINSTANCE.getVariableMappings_Mapping();
 			
-			public static readonly org.eclipse.emf.ecore.EClass VARIABLE_PROPERTIES;
+			public static readonly org.eclipse.emf.ecore.EClass VARIABLE_PROPERTIES = global::dramevel.ndb.studio.bi.model.variable.VariablePackage.eINSTANCE.getVariableProperties();
 			
-			public static readonly org.eclipse.emf.ecore.EReference VARIABLE_PROPERTIES__VALUE_DOMAIN;
+			public static readonly org.eclipse.emf.ecore.EReference VARIABLE_PROPERTIES__VALUE_DOMAIN = global::dramevel.ndb.studio.bi.model.variable.VariablePackage.eINSTANCE.getVariableProperties_ValueDomain();
 			
-			public static readonly org.eclipse.emf.ecore.EReference VARIABLE_PROPERTIES__SELECTION;
+			public static readonly org.eclipse.emf.ecore.EReference VARIABLE_PROPERTIES__SELECTION = global::dramevel.ndb.studio.bi.model.variable.VariablePackage.eINSTANCE.getVariableProperties_Selection();
 			
-			public static readonly org.eclipse.emf.ecore.EReference VARIABLE_PROPERTIES__DERIVATION_RULE;
+			public static readonly org.eclipse.emf.ecore.EReference VARIABLE_PROPERTIES__DERIVATION_RULE = global::dramevel.ndb.studio.bi.model.variable.VariablePackage.eINSTANCE.getVariableProperties_DerivationRule();
 			
-			public static readonly org.eclipse.emf.ecore.EAttribute VARIABLE_PROPERTIES__DEFAULT_VALUE;
+			public static readonly org.eclipse.emf.ecore.EAttribute VARIABLE_PROPERTIES__DEFAULT_VALUE = global::dramevel.ndb.studio.bi.model.variable.VariablePackage.eINSTANCE.getVariableProperties_DefaultValue();
 			
-			public static readonly org.eclipse.emf.ecore.EAttribute VARIABLE_PROPERTIES__MANDATORY;
+			public static readonly org.eclipse.emf.ecore.EAttribute VARIABLE_PROPERTIES__MANDATORY = global::dramevel.ndb.studio.bi.model.variable.VariablePackage.eINSTANCE.getVariableProperties_Mandatory();
 			
-			public static readonly org.eclipse.emf.ecore.EEnum SELECTION_TYPE;
+			public static readonly org.eclipse.emf.ecore.EEnum SELECTION_TYPE = global::dramevel.ndb.studio.bi.model.variable.VariablePackage.eINSTANCE.getSelectionType();
 			
-			public static readonly org.eclipse.emf.ecore.EEnum VALUE_TYPE;
+			public static readonly org.eclipse.emf.ecore.EEnum VALUE_TYPE = global::dramevel.ndb.studio.bi.model.variable.VariablePackage.eINSTANCE.getValueType();
 			
-			public static readonly org.eclipse.emf.ecore.EDataType SELECTION_TYPE_OBJECT;
+			public static readonly org.eclipse.emf.ecore.EDataType SELECTION_TYPE_OBJECT = global::dramevel.ndb.studio.bi.model.variable.VariablePackage.eINSTANCE.getSelectionTypeObject();
 			
-			public static readonly org.eclipse.emf.ecore.EDataType VALUE_TYPE_OBJECT;
+			public static readonly org.eclipse.emf.ecore.EDataType VALUE_TYPE_OBJECT = global::dramevel.ndb.studio.bi.model.variable.VariablePackage.eINSTANCE.getValueTypeObject();
 			
 			/// <summary>
 			/// This is a .NET mirror of the interface's static fields, hidden from the Java side.
@@ -307,7 +307,12 @@ namespace dramevel.ndb.studio.bi.model.variable
 		
 		// This is the single package instance through which all classifiers and features are
 		// reached. The Literals fields and the __Fields mirrors below all read from it.
-		public static readonly VariablePackage eINSTANCE;
+		public static readonly VariablePackage eINSTANCE = global::dramevel.ndb.studio.bi.model.variable.impl.VariablePackageImpl.init();
+
+		// An explicit static constructor: the package is built at first use of the interface, not earlier.
+		static VariablePackage()
+		{
+		}
 		
 		// eNAME, eNS_URI and eNS_PREFIX identify the package in serialized models. Changing
 		// eNS_URI makes saved documents resolve to a different namespace.

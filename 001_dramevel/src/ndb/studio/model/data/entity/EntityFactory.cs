@@ -12,12 +12,18 @@ namespace dramevel.ndb.studio.model.data.entity
     /// @generated
     public interface EntityFactory : EFactory
 	{
+		// An explicit type initializer keeps the initialization precise: the package is built when
+		// eINSTANCE is first read, not when a method that names it is compiled.
+		static EntityFactory()
+		{
+		}
+
 		/// <summary> 
 		/// The singleton instance of the factory.
 		/// <!-- begin-user-doc -->
 		/// <!-- end-user-doc -->
 		/// </summary>
-		static readonly EntityFactory eINSTANCE;
+		static readonly EntityFactory eINSTANCE = global::dramevel.ndb.studio.model.data.entity.impl.EntityFactoryImpl.init();
 
 	    /// <summary>
 		/// Returns a new object of class '<em>Entity</em>'.

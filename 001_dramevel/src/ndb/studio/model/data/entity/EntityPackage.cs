@@ -10,9 +10,15 @@ namespace dramevel.ndb.studio.model.data.entity
 	[global::IKVM.Attributes.ImplementsAttribute(new string[]{"org.eclipse.emf.ecore.EPackage"})]
 	public interface EntityPackage : org.eclipse.emf.common.notify.Notifier, EObject, EModelElement, ENamedElement, EPackage
 {
+		// An explicit type initializer keeps the initialization precise: the package is built when
+		// eINSTANCE is first read, not when a method that names it is compiled.
+		static EntityPackage()
+		{
+		}
+
 		// Shared singleton for the package; all feature, classifier and literal lookups below go
 		// through this one instance.
-		public static readonly global::dramevel.ndb.studio.model.data.entity.EntityPackage eINSTANCE;
+		public static readonly global::dramevel.ndb.studio.model.data.entity.EntityPackage eINSTANCE = global::dramevel.ndb.studio.model.data.entity.impl.EntityPackageImpl.init();
 		
 		public const string eNAME = "entity";
 		
@@ -258,58 +264,58 @@ namespace dramevel.ndb.studio.model.data.entity
 			/// Entity lists only the features it adds itself; inherited ones such as name come from
 			/// their defining package.
 			/// </summary>
-			public static readonly global::org.eclipse.emf.ecore.EClass ENTITY;
+			public static readonly global::org.eclipse.emf.ecore.EClass ENTITY = global::dramevel.ndb.studio.model.data.entity.EntityPackage.eINSTANCE.getEntity();
 			
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference ENTITY__INLINE_HIERARCHIES;
+			public static readonly global::org.eclipse.emf.ecore.EReference ENTITY__INLINE_HIERARCHIES = global::dramevel.ndb.studio.model.data.entity.EntityPackage.eINSTANCE.getEntity_InlineHierarchies();
 			
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute ENTITY__AUTHORING_SCHEMA_NAME;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute ENTITY__AUTHORING_SCHEMA_NAME = global::dramevel.ndb.studio.model.data.entity.EntityPackage.eINSTANCE.getEntity_AuthoringSchemaName();
 			
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute ENTITY__CATALOG_ONLY;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute ENTITY__CATALOG_ONLY = global::dramevel.ndb.studio.model.data.entity.EntityPackage.eINSTANCE.getEntity_CatalogOnly();
 			
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute ENTITY__DATA_CATEGORY;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute ENTITY__DATA_CATEGORY = global::dramevel.ndb.studio.model.data.entity.EntityPackage.eINSTANCE.getEntity_DataCategory();
 			
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute ENTITY__DEFAULT_MEMBER;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute ENTITY__DEFAULT_MEMBER = global::dramevel.ndb.studio.model.data.entity.EntityPackage.eINSTANCE.getEntity_DefaultMember();
 			
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute ENTITY__DIMENSION_TYPE;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute ENTITY__DIMENSION_TYPE = global::dramevel.ndb.studio.model.data.entity.EntityPackage.eINSTANCE.getEntity_DimensionType();
 			
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute ENTITY__HIDDEN;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute ENTITY__HIDDEN = global::dramevel.ndb.studio.model.data.entity.EntityPackage.eINSTANCE.getEntity_Hidden();
 			
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute ENTITY__PHYSICAL_SCHEMA_NAME;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute ENTITY__PHYSICAL_SCHEMA_NAME = global::dramevel.ndb.studio.model.data.entity.EntityPackage.eINSTANCE.getEntity_PhysicalSchemaName();
 			
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute ENTITY__READ_ONLY;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute ENTITY__READ_ONLY = global::dramevel.ndb.studio.model.data.entity.EntityPackage.eINSTANCE.getEntity_ReadOnly();
 			
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute ENTITY__REPLICATION_ENABLED;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute ENTITY__REPLICATION_ENABLED = global::dramevel.ndb.studio.model.data.entity.EntityPackage.eINSTANCE.getEntity_ReplicationEnabled();
 			
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute ENTITY__TABLE_TYPE;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute ENTITY__TABLE_TYPE = global::dramevel.ndb.studio.model.data.entity.EntityPackage.eINSTANCE.getEntity_TableType();
 			
 			
-			public static readonly global::org.eclipse.emf.ecore.EEnum DATA_CATEGORY;
+			public static readonly global::org.eclipse.emf.ecore.EEnum DATA_CATEGORY = global::dramevel.ndb.studio.model.data.entity.EntityPackage.eINSTANCE.getDataCategory();
 			
 			
-			public static readonly global::org.eclipse.emf.ecore.EEnum DIMENSION_TYPE;
+			public static readonly global::org.eclipse.emf.ecore.EEnum DIMENSION_TYPE = global::dramevel.ndb.studio.model.data.entity.EntityPackage.eINSTANCE.getDimensionType();
 			
 			
-			public static readonly global::org.eclipse.emf.ecore.EEnum TABLE_TYPE;
+			public static readonly global::org.eclipse.emf.ecore.EEnum TABLE_TYPE = global::dramevel.ndb.studio.model.data.entity.EntityPackage.eINSTANCE.getTableType();
 			
 			
-			public static readonly global::org.eclipse.emf.ecore.EDataType DATA_CATEGORY_OBJECT;
+			public static readonly global::org.eclipse.emf.ecore.EDataType DATA_CATEGORY_OBJECT = global::dramevel.ndb.studio.model.data.entity.EntityPackage.eINSTANCE.getDataCategoryObject();
 			
 			
-			public static readonly global::org.eclipse.emf.ecore.EDataType DIMENSION_TYPE_OBJECT;
+			public static readonly global::org.eclipse.emf.ecore.EDataType DIMENSION_TYPE_OBJECT = global::dramevel.ndb.studio.model.data.entity.EntityPackage.eINSTANCE.getDimensionTypeObject();
 			
 			
-			public static readonly global::org.eclipse.emf.ecore.EDataType TABLE_TYPE_OBJECT;
+			public static readonly global::org.eclipse.emf.ecore.EDataType TABLE_TYPE_OBJECT = global::dramevel.ndb.studio.model.data.entity.EntityPackage.eINSTANCE.getTableTypeObject();
 			
 			/// <summary>
 			/// Class-based mirror of the Literals fields for .NET callers, filled by reading those

@@ -15,6 +15,12 @@ namespace dramevel.ndb.studio.model.data.filter
 	[Implements(new string[] { "org.eclipse.emf.ecore.EFactory" })]
 	public interface FilterFactory : Notifier, EObject, EModelElement, EFactory
 	{
+		// An explicit type initializer keeps the initialization precise: the package is built when
+		// eINSTANCE is first read, not when a method that names it is compiled.
+		static FilterFactory()
+		{
+		}
+
 		FilterPackage getFilterPackage();
 
 		RangeValueFilter createRangeValueFilter();

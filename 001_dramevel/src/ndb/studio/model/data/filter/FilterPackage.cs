@@ -15,6 +15,12 @@ namespace dramevel.ndb.studio.model.data.filter
 	[Implements(new string[] { "org.eclipse.emf.ecore.EPackage" })]
 	public interface FilterPackage : Notifier, EObject, EModelElement, ENamedElement, EPackage
 	{
+		// An explicit type initializer keeps the initialization precise: the package is built when
+		// eINSTANCE is first read, not when a method that names it is compiled.
+		static FilterPackage()
+		{
+		}
+
 		// Mirror of the interface constants, for callers that cannot read constants declared on an
 		// interface; each value must stay equal to its twin below.
 		[HideFromJava]
@@ -106,7 +112,7 @@ namespace dramevel.ndb.studio.model.data.filter
 			}
 		}
 
-		public static readonly FilterPackage eINSTANCE;
+		public static readonly FilterPackage eINSTANCE = global::dramevel.ndb.studio.model.data.filter.impl.FilterPackageImpl.init();
 
 		public const string eNAME = "filter";
 
@@ -200,33 +206,33 @@ namespace dramevel.ndb.studio.model.data.filter
 		[SourceFile("FilterPackage.java")]
 		public interface Literals
 		{
-			public static readonly EClass LIST_VALUE_FILTER;
+			public static readonly EClass LIST_VALUE_FILTER = global::dramevel.ndb.studio.model.data.filter.FilterPackage.eINSTANCE.getListValueFilter();
 
-			public static readonly EReference LIST_VALUE_FILTER__OPERANDS;
+			public static readonly EReference LIST_VALUE_FILTER__OPERANDS = global::dramevel.ndb.studio.model.data.filter.FilterPackage.eINSTANCE.getListValueFilter_Operands();
 
-			public static readonly EClass RANGE_VALUE_FILTER;
+			public static readonly EClass RANGE_VALUE_FILTER = global::dramevel.ndb.studio.model.data.filter.FilterPackage.eINSTANCE.getRangeValueFilter();
 
-			public static readonly EAttribute RANGE_VALUE_FILTER__HIGH_VALUE;
+			public static readonly EAttribute RANGE_VALUE_FILTER__HIGH_VALUE = global::dramevel.ndb.studio.model.data.filter.FilterPackage.eINSTANCE.getRangeValueFilter_HighValue();
 
-			public static readonly EAttribute RANGE_VALUE_FILTER__LOW_VALUE;
+			public static readonly EAttribute RANGE_VALUE_FILTER__LOW_VALUE = global::dramevel.ndb.studio.model.data.filter.FilterPackage.eINSTANCE.getRangeValueFilter_LowValue();
 
-			public static readonly EClass SINGLE_VALUE_FILTER;
+			public static readonly EClass SINGLE_VALUE_FILTER = global::dramevel.ndb.studio.model.data.filter.FilterPackage.eINSTANCE.getSingleValueFilter();
 
-			public static readonly EAttribute SINGLE_VALUE_FILTER__VALUE;
+			public static readonly EAttribute SINGLE_VALUE_FILTER__VALUE = global::dramevel.ndb.studio.model.data.filter.FilterPackage.eINSTANCE.getSingleValueFilter_Value();
 
-			public static readonly EClass VALUE_FILTER;
+			public static readonly EClass VALUE_FILTER = global::dramevel.ndb.studio.model.data.filter.FilterPackage.eINSTANCE.getValueFilter();
 
-			public static readonly EAttribute VALUE_FILTER__INCLUDING;
+			public static readonly EAttribute VALUE_FILTER__INCLUDING = global::dramevel.ndb.studio.model.data.filter.FilterPackage.eINSTANCE.getValueFilter_Including();
 
-			public static readonly EAttribute VALUE_FILTER__OPERATOR;
+			public static readonly EAttribute VALUE_FILTER__OPERATOR = global::dramevel.ndb.studio.model.data.filter.FilterPackage.eINSTANCE.getValueFilter_Operator();
 
-			public static readonly EClass VALUE_FILTER_OPERAND;
+			public static readonly EClass VALUE_FILTER_OPERAND = global::dramevel.ndb.studio.model.data.filter.FilterPackage.eINSTANCE.getValueFilterOperand();
 
-			public static readonly EAttribute VALUE_FILTER_OPERAND__VALUE;
+			public static readonly EAttribute VALUE_FILTER_OPERAND__VALUE = global::dramevel.ndb.studio.model.data.filter.FilterPackage.eINSTANCE.getValueFilterOperand_Value();
 
-			public static readonly EEnum VALUE_FILTER_OPERATOR;
+			public static readonly EEnum VALUE_FILTER_OPERATOR = global::dramevel.ndb.studio.model.data.filter.FilterPackage.eINSTANCE.getValueFilterOperator();
 
-			public static readonly EDataType VALUE_FILTER_OPERATOR_OBJECT;
+			public static readonly EDataType VALUE_FILTER_OPERATOR_OBJECT = global::dramevel.ndb.studio.model.data.filter.FilterPackage.eINSTANCE.getValueFilterOperatorObject();
 
 			[HideFromJava]
 			public static class __Fields

@@ -8,8 +8,14 @@ namespace dramevel.ndb.studio.model.data.hier
 	[global::IKVM.Attributes.Implements(new string[] { "org.eclipse.emf.ecore.EFactory" })]
 	public interface HierFactory : Notifier, EObject, EModelElement, EFactory
 	{
+		// An explicit type initializer keeps the initialization precise: the package is built when
+		// eINSTANCE is first read, not when a method that names it is compiled.
+		static HierFactory()
+		{
+		}
+
 		// Shared factory instance for creating hierarchy model objects.
-		public static readonly HierFactory eINSTANCE;
+		public static readonly HierFactory eINSTANCE = global::dramevel.ndb.studio.model.data.hier.impl.HierFactoryImpl.init();
 
 		Level createLevel();
 

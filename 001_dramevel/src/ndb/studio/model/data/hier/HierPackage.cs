@@ -28,6 +28,12 @@ namespace dramevel.ndb.studio.model.data.hier
 	[global::IKVM.Attributes.Implements(new string[]{"org.eclipse.emf.ecore.EPackage"})]
 	public interface HierPackage : EPackage, Notifier, EObject, EModelElement, ENamedElement
 	{
+		// An explicit type initializer keeps the initialization precise: the package is built when
+		// eINSTANCE is first read, not when a method that names it is compiled.
+		static HierPackage()
+		{
+		}
+
 		///**
 		// * The package name.
 		// * <!-- begin-user-doc -->
@@ -59,7 +65,7 @@ namespace dramevel.ndb.studio.model.data.hier
         // * <!-- end-user-doc -->
         // * @generated
         // */
-        public static readonly dramevel.ndb.studio.model.data.hier.HierPackage eINSTANCE;
+        public static readonly dramevel.ndb.studio.model.data.hier.HierPackage eINSTANCE = global::dramevel.ndb.studio.model.data.hier.impl.HierPackageImpl.init();
 
 
 
@@ -568,7 +574,7 @@ namespace dramevel.ndb.studio.model.data.hier
 			// * @see dramevel.ndb.studio.model.data.hier.impl.HierPackageImpl#getInlineHierarchy()
 			// * @generated
 			// */
-			public static readonly EClass INLINE_HIERARCHY;
+			public static readonly EClass INLINE_HIERARCHY = global::dramevel.ndb.studio.model.data.hier.HierPackage.eINSTANCE.getInlineHierarchy();
 
 			///**
 			// * The meta object literal for the '<em><b>Add Unique Root Node</b></em>' attribute feature.
@@ -576,7 +582,7 @@ namespace dramevel.ndb.studio.model.data.hier
 			// * <!-- end-user-doc -->
 			// * @generated
 			// */
-			public static readonly EAttribute INLINE_HIERARCHY__ADD_UNIQUE_ROOT_NODE;
+			public static readonly EAttribute INLINE_HIERARCHY__ADD_UNIQUE_ROOT_NODE = global::dramevel.ndb.studio.model.data.hier.HierPackage.eINSTANCE.getInlineHierarchy_AddUniqueRootNode();
 
 			///**
 			// * The meta object literal for the '<em><b>Aggregate All Nodes</b></em>' attribute feature.
@@ -584,7 +590,7 @@ namespace dramevel.ndb.studio.model.data.hier
 			// * <!-- end-user-doc -->
 			// * @generated
 			// */
-			public static readonly EAttribute INLINE_HIERARCHY__AGGREGATE_ALL_NODES;
+			public static readonly EAttribute INLINE_HIERARCHY__AGGREGATE_ALL_NODES = global::dramevel.ndb.studio.model.data.hier.HierPackage.eINSTANCE.getInlineHierarchy_AggregateAllNodes();
 
 			///**
 			// * The meta object literal for the '<em><b>Default Member</b></em>' attribute feature.
@@ -592,7 +598,7 @@ namespace dramevel.ndb.studio.model.data.hier
 			// * <!-- end-user-doc -->
 			// * @generated
 			// */
-			public static readonly EAttribute INLINE_HIERARCHY__DEFAULT_MEMBER;
+			public static readonly EAttribute INLINE_HIERARCHY__DEFAULT_MEMBER = global::dramevel.ndb.studio.model.data.hier.HierPackage.eINSTANCE.getInlineHierarchy_DefaultMember();
 
 			///**
 			// * The meta object literal for the '{@link dramevel.ndb.studio.model.data.hier.impl.LevelImpl <em>Level</em>}' class.
@@ -602,7 +608,7 @@ namespace dramevel.ndb.studio.model.data.hier
 			// * @see dramevel.ndb.studio.model.data.hier.impl.HierPackageImpl#getLevel()
 			// * @generated
 			// */
-			public static readonly EClass LEVEL;
+			public static readonly EClass LEVEL = global::dramevel.ndb.studio.model.data.hier.HierPackage.eINSTANCE.getLevel();
 
 			///**
 			// * The meta object literal for the '<em><b>Element Name</b></em>' attribute feature.
@@ -610,7 +616,7 @@ namespace dramevel.ndb.studio.model.data.hier
 			// * <!-- end-user-doc -->
 			// * @generated
 			// */
-			public static readonly EAttribute LEVEL__ELEMENT_NAME;
+			public static readonly EAttribute LEVEL__ELEMENT_NAME = global::dramevel.ndb.studio.model.data.hier.HierPackage.eINSTANCE.getLevel_ElementName();
 
 			///**
 			// * The meta object literal for the '<em><b>Level Type</b></em>' attribute feature.
@@ -618,7 +624,7 @@ namespace dramevel.ndb.studio.model.data.hier
 			// * <!-- end-user-doc -->
 			// * @generated
 			// */
-			public static readonly EAttribute LEVEL__LEVEL_TYPE;
+			public static readonly EAttribute LEVEL__LEVEL_TYPE = global::dramevel.ndb.studio.model.data.hier.HierPackage.eINSTANCE.getLevel_LevelType();
 
 			///**
 			// * The meta object literal for the '{@link dramevel.ndb.studio.model.data.hier.impl.LeveledHierarchyImpl <em>Leveled Hierarchy</em>}' class.
@@ -628,7 +634,7 @@ namespace dramevel.ndb.studio.model.data.hier
 			// * @see dramevel.ndb.studio.model.data.hier.impl.HierPackageImpl#getLeveledHierarchy()
 			// * @generated
 			// */
-			public static readonly EClass LEVELED_HIERARCHY;
+			public static readonly EClass LEVELED_HIERARCHY = global::dramevel.ndb.studio.model.data.hier.HierPackage.eINSTANCE.getLeveledHierarchy();
 
 			///**
 			// * The meta object literal for the '<em><b>Levels</b></em>' reference list feature.
@@ -636,7 +642,7 @@ namespace dramevel.ndb.studio.model.data.hier
 			// * <!-- end-user-doc -->
 			// * @generated
 			// */
-			public static readonly EReference LEVELED_HIERARCHY__LEVELS;
+			public static readonly EReference LEVELED_HIERARCHY__LEVELS = global::dramevel.ndb.studio.model.data.hier.HierPackage.eINSTANCE.getLeveledHierarchy_Levels();
 
 			///**
 			// * The meta object literal for the '<em><b>Node Style</b></em>' attribute feature.
@@ -644,7 +650,7 @@ namespace dramevel.ndb.studio.model.data.hier
 			// * <!-- end-user-doc -->
 			// * @generated
 			// */
-			public static readonly EAttribute LEVELED_HIERARCHY__NODE_STYLE;
+			public static readonly EAttribute LEVELED_HIERARCHY__NODE_STYLE = global::dramevel.ndb.studio.model.data.hier.HierPackage.eINSTANCE.getLeveledHierarchy_NodeStyle();
 
 			///**
 			// * The meta object literal for the '{@link dramevel.ndb.studio.model.data.hier.impl.ParentChildHierarchyImpl <em>Parent Child Hierarchy</em>}' class.
@@ -654,7 +660,7 @@ namespace dramevel.ndb.studio.model.data.hier
 			// * @see dramevel.ndb.studio.model.data.hier.impl.HierPackageImpl#getParentChildHierarchy()
 			// * @generated
 			// */
-			public static readonly EClass PARENT_CHILD_HIERARCHY;
+			public static readonly EClass PARENT_CHILD_HIERARCHY = global::dramevel.ndb.studio.model.data.hier.HierPackage.eINSTANCE.getParentChildHierarchy();
 
 			///**
 			// * The meta object literal for the '<em><b>Parent Definitions</b></em>' reference list feature.
@@ -662,7 +668,7 @@ namespace dramevel.ndb.studio.model.data.hier
 			// * <!-- end-user-doc -->
 			// * @generated
 			// */
-			public static readonly EReference PARENT_CHILD_HIERARCHY__PARENT_DEFINITIONS;
+			public static readonly EReference PARENT_CHILD_HIERARCHY__PARENT_DEFINITIONS = global::dramevel.ndb.studio.model.data.hier.HierPackage.eINSTANCE.getParentChildHierarchy_ParentDefinitions();
 
 			///**
 			// * The meta object literal for the '{@link dramevel.ndb.studio.model.data.hier.impl.ParentDefinitionImpl <em>Parent Definition</em>}' class.
@@ -672,7 +678,7 @@ namespace dramevel.ndb.studio.model.data.hier
 			// * @see dramevel.ndb.studio.model.data.hier.impl.HierPackageImpl#getParentDefinition()
 			// * @generated
 			// */
-			public static readonly EClass PARENT_DEFINITION;
+			public static readonly EClass PARENT_DEFINITION = global::dramevel.ndb.studio.model.data.hier.HierPackage.eINSTANCE.getParentDefinition();
 
 			///**
 			// * The meta object literal for the '<em><b>Element Name</b></em>' attribute feature.
@@ -680,7 +686,7 @@ namespace dramevel.ndb.studio.model.data.hier
 			// * <!-- end-user-doc -->
 			// * @generated
 			// */
-			public static readonly EAttribute PARENT_DEFINITION__ELEMENT_NAME;
+			public static readonly EAttribute PARENT_DEFINITION__ELEMENT_NAME = global::dramevel.ndb.studio.model.data.hier.HierPackage.eINSTANCE.getParentDefinition_ElementName();
 
 			///**
 			// * The meta object literal for the '<em><b>Next Name</b></em>' attribute feature.
@@ -688,7 +694,7 @@ namespace dramevel.ndb.studio.model.data.hier
 			// * <!-- end-user-doc -->
 			// * @generated
 			// */
-			public static readonly EAttribute PARENT_DEFINITION__NEXT_NAME;
+			public static readonly EAttribute PARENT_DEFINITION__NEXT_NAME = global::dramevel.ndb.studio.model.data.hier.HierPackage.eINSTANCE.getParentDefinition_NextName();
 
 			///**
 			// * The meta object literal for the '<em><b>Parent Name</b></em>' attribute feature.
@@ -696,7 +702,7 @@ namespace dramevel.ndb.studio.model.data.hier
 			// * <!-- end-user-doc -->
 			// * @generated
 			// */
-			public static readonly EAttribute PARENT_DEFINITION__PARENT_NAME;
+			public static readonly EAttribute PARENT_DEFINITION__PARENT_NAME = global::dramevel.ndb.studio.model.data.hier.HierPackage.eINSTANCE.getParentDefinition_ParentName();
 		}
 			
 	}

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using cli;
 using IKVM.Attributes;
 using ikvm.@internal;
 using org.eclipse.emf.ecore;
@@ -14,10 +13,16 @@ namespace dramevel.ndb.studio.model.data.type
 	[Implements(new string[] { "org.eclipse.emf.ecore.EPackage" })]
 	public interface TypePackage : org.eclipse.emf.common.notify.Notifier, org.eclipse.emf.ecore.EObject, org.eclipse.emf.ecore.EModelElement, org.eclipse.emf.ecore.ENamedElement, org.eclipse.emf.ecore.EPackage
 	{
+		// An explicit type initializer keeps the initialization precise: the package is built when
+		// eINSTANCE is first read, not when a method that names it is compiled.
+		static TypePackage()
+		{
+		}
+
 		// The single registered package object; every Literals entry and every accessor below
 		// resolves against this one instance. Code that compares meta-objects by reference relies
 		// on there being only one.
-		public static readonly TypePackage eINSTANCE;
+		public static readonly TypePackage eINSTANCE = global::dramevel.ndb.studio.model.data.type.impl.TypePackageImpl.init();
 
 		// Short package name. It must match the name the package is registered under, or lookups
 		// by name will not find it.
@@ -984,217 +989,217 @@ namespace dramevel.ndb.studio.model.data.type
 			/// DATA_TYPE and STRUCTURE_TYPE are listed first here, out of id order. Field order in
 			/// this interface does not follow the classifier ids.
 			/// </summary>
-			public static readonly EClass DATA_TYPE;
+			public static readonly EClass DATA_TYPE = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getDataType();
 
-			public static readonly EClass STRUCTURE_TYPE;
+			public static readonly EClass STRUCTURE_TYPE = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getStructureType();
 
-			public static readonly EClass ABSTRACT_ELEMENT_MAPPING;
+			public static readonly EClass ABSTRACT_ELEMENT_MAPPING = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getAbstractElementMapping();
 
-			public static readonly EAttribute ABSTRACT_ELEMENT_MAPPING__TARGET_NAME;
+			public static readonly EAttribute ABSTRACT_ELEMENT_MAPPING__TARGET_NAME = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getAbstractElementMapping_TargetName();
 
-			public static readonly EClass BASE_USER_DEFINED_FUNCTION;
+			public static readonly EClass BASE_USER_DEFINED_FUNCTION = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getBaseUserDefinedFunction();
 
-			public static readonly EReference BASE_USER_DEFINED_FUNCTION__CLIENT;
+			public static readonly EReference BASE_USER_DEFINED_FUNCTION__CLIENT = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getBaseUserDefinedFunction_Client();
 
-			public static readonly EReference BASE_USER_DEFINED_FUNCTION__SCHEMA;
+			public static readonly EReference BASE_USER_DEFINED_FUNCTION__SCHEMA = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getBaseUserDefinedFunction_Schema();
 
-			public static readonly EReference BASE_USER_DEFINED_FUNCTION__ERROR_HANDLING;
+			public static readonly EReference BASE_USER_DEFINED_FUNCTION__ERROR_HANDLING = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getBaseUserDefinedFunction_ErrorHandling();
 
-			public static readonly EClass CONSTANT_ELEMENT_MAPPING;
+			public static readonly EClass CONSTANT_ELEMENT_MAPPING = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getConstantElementMapping();
 
-			public static readonly EAttribute CONSTANT_ELEMENT_MAPPING__NULL;
+			public static readonly EAttribute CONSTANT_ELEMENT_MAPPING__NULL = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getConstantElementMapping_Null();
 
-			public static readonly EAttribute CONSTANT_ELEMENT_MAPPING__VALUE;
+			public static readonly EAttribute CONSTANT_ELEMENT_MAPPING__VALUE = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getConstantElementMapping_Value();
 
-			public static readonly EClass CURRENCY_CONVERSION;
+			public static readonly EClass CURRENCY_CONVERSION = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getCurrencyConversion();
 
-			public static readonly EReference CURRENCY_CONVERSION__SOURCE_CURRENCY;
+			public static readonly EReference CURRENCY_CONVERSION__SOURCE_CURRENCY = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getCurrencyConversion_SourceCurrency();
 
-			public static readonly EReference CURRENCY_CONVERSION__TARGET_CURRENCY;
+			public static readonly EReference CURRENCY_CONVERSION__TARGET_CURRENCY = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getCurrencyConversion_TargetCurrency();
 
-			public static readonly EReference CURRENCY_CONVERSION__REFERENCE_DATE;
+			public static readonly EReference CURRENCY_CONVERSION__REFERENCE_DATE = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getCurrencyConversion_ReferenceDate();
 
-			public static readonly EReference CURRENCY_CONVERSION__EXCHANGE_RATE_TYPE;
+			public static readonly EReference CURRENCY_CONVERSION__EXCHANGE_RATE_TYPE = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getCurrencyConversion_ExchangeRateType();
 
-			public static readonly EAttribute CURRENCY_CONVERSION__ERP_DECIMAL_SHIFT;
+			public static readonly EAttribute CURRENCY_CONVERSION__ERP_DECIMAL_SHIFT = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getCurrencyConversion_ErpDecimalShift();
 
-			public static readonly EAttribute CURRENCY_CONVERSION__ROUND;
+			public static readonly EAttribute CURRENCY_CONVERSION__ROUND = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getCurrencyConversion_Round();
 
-			public static readonly EClass DOCUMENT_ROOT;
+			public static readonly EClass DOCUMENT_ROOT = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getDocumentRoot();
 
-			public static readonly EAttribute DOCUMENT_ROOT__MIXED;
+			public static readonly EAttribute DOCUMENT_ROOT__MIXED = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getDocumentRoot_Mixed();
 
-			public static readonly EReference DOCUMENT_ROOT__XMLNS_PREFIX_MAP;
+			public static readonly EReference DOCUMENT_ROOT__XMLNS_PREFIX_MAP = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getDocumentRoot_XMLNSPrefixMap();
 
-			public static readonly EReference DOCUMENT_ROOT__XSI_SCHEMA_LOCATION;
+			public static readonly EReference DOCUMENT_ROOT__XSI_SCHEMA_LOCATION = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getDocumentRoot_XSISchemaLocation();
 
-			public static readonly EReference DOCUMENT_ROOT__SIMPLE_TYPE;
+			public static readonly EReference DOCUMENT_ROOT__SIMPLE_TYPE = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getDocumentRoot_SimpleType();
 
-			public static readonly EReference DOCUMENT_ROOT__STRUCTURE_TYPE;
+			public static readonly EReference DOCUMENT_ROOT__STRUCTURE_TYPE = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getDocumentRoot_StructureType();
 
-			public static readonly EClass ELEMENT;
+			public static readonly EClass ELEMENT = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getElement();
 
-			public static readonly EReference ELEMENT__CALCULATION_DEFINITION;
+			public static readonly EReference ELEMENT__CALCULATION_DEFINITION = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getElement_CalculationDefinition();
 
-			public static readonly EReference ELEMENT__LABEL_ELEMENT;
+			public static readonly EReference ELEMENT__LABEL_ELEMENT = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getElement_LabelElement();
 
-			public static readonly EReference ELEMENT__QUICK_INFO_ELEMENT;
+			public static readonly EReference ELEMENT__QUICK_INFO_ELEMENT = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getElement_QuickInfoElement();
 
-			public static readonly EReference ELEMENT__UNIT_CURRENCY_ELEMENT;
+			public static readonly EReference ELEMENT__UNIT_CURRENCY_ELEMENT = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getElement_UnitCurrencyElement();
 
-			public static readonly EReference ELEMENT__CURRENCY_CONVERSION;
+			public static readonly EReference ELEMENT__CURRENCY_CONVERSION = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getElement_CurrencyConversion();
 
-			public static readonly EReference ELEMENT__UNIT_CONVERSION;
+			public static readonly EReference ELEMENT__UNIT_CONVERSION = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getElement_UnitConversion();
 
-			public static readonly EReference ELEMENT__ELEMENT_RELATIONSHIPS;
+			public static readonly EReference ELEMENT__ELEMENT_RELATIONSHIPS = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getElement_ElementRelationships();
 
-			public static readonly EReference ELEMENT__RESTRICTIONS;
+			public static readonly EReference ELEMENT__RESTRICTIONS = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getElement_Restrictions();
 
-			public static readonly EReference ELEMENT__EXCEPTION_AGGREGATION_STEPS;
+			public static readonly EReference ELEMENT__EXCEPTION_AGGREGATION_STEPS = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getElement_ExceptionAggregationSteps();
 
-			public static readonly EReference ELEMENT__SEARCH_PROPERTIES;
+			public static readonly EReference ELEMENT__SEARCH_PROPERTIES = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getElement_SearchProperties();
 
-			public static readonly EAttribute ELEMENT__AGGREGATION_BEHAVIOR;
+			public static readonly EAttribute ELEMENT__AGGREGATION_BEHAVIOR = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getElement_AggregationBehavior();
 
-			public static readonly EAttribute ELEMENT__ATTRIBUTE_HIERARCHY_ACTIVE;
+			public static readonly EAttribute ELEMENT__ATTRIBUTE_HIERARCHY_ACTIVE = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getElement_AttributeHierarchyActive();
 
-			public static readonly EAttribute ELEMENT__ATTRIBUTE_HIERARCHY_DEFAULT_MEMBER;
+			public static readonly EAttribute ELEMENT__ATTRIBUTE_HIERARCHY_DEFAULT_MEMBER = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getElement_AttributeHierarchyDefaultMember();
 
-			public static readonly EAttribute ELEMENT__CALCULATE_BEFORE_AGGREGATION;
+			public static readonly EAttribute ELEMENT__CALCULATE_BEFORE_AGGREGATION = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getElement_CalculateBeforeAggregation();
 
-			public static readonly EAttribute ELEMENT__DISPLAY_ATTRIBUTE;
+			public static readonly EAttribute ELEMENT__DISPLAY_ATTRIBUTE = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getElement_DisplayAttribute();
 
-			public static readonly EAttribute ELEMENT__FLAT_HIERARCHY_DEFAULT_MEMBER;
+			public static readonly EAttribute ELEMENT__FLAT_HIERARCHY_DEFAULT_MEMBER = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getElement_FlatHierarchyDefaultMember();
 
-			public static readonly EAttribute ELEMENT__HIDDEN;
+			public static readonly EAttribute ELEMENT__HIDDEN = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getElement_Hidden();
 
-			public static readonly EAttribute ELEMENT__INFO_OBJECT_NAME;
+			public static readonly EAttribute ELEMENT__INFO_OBJECT_NAME = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getElement_InfoObjectName();
 
-			public static readonly EAttribute ELEMENT__KEEP;
+			public static readonly EAttribute ELEMENT__KEEP = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getElement_Keep();
 
-			public static readonly EAttribute ELEMENT__NULLABLE;
+			public static readonly EAttribute ELEMENT__NULLABLE = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getElement_Nullable();
 
-			public static readonly EAttribute ELEMENT__TRANSIENT;
+			public static readonly EAttribute ELEMENT__TRANSIENT = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getElement_Transient();
 
-			public static readonly EClass ELEMENT_FILTER;
+			public static readonly EClass ELEMENT_FILTER = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getElementFilter();
 
-			public static readonly EReference ELEMENT_FILTER__VALUE_FILTERS;
+			public static readonly EReference ELEMENT_FILTER__VALUE_FILTERS = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getElementFilter_ValueFilters();
 
-			public static readonly EAttribute ELEMENT_FILTER__ELEMENT_NAME;
+			public static readonly EAttribute ELEMENT_FILTER__ELEMENT_NAME = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getElementFilter_ElementName();
 
-			public static readonly EClass ELEMENT_MAPPING;
+			public static readonly EClass ELEMENT_MAPPING = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getElementMapping();
 
-			public static readonly EReference ELEMENT_MAPPING__TARGET_END_USER_TEXTS;
+			public static readonly EReference ELEMENT_MAPPING__TARGET_END_USER_TEXTS = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getElementMapping_TargetEndUserTexts();
 
-			public static readonly EAttribute ELEMENT_MAPPING__SOURCE_NAME;
+			public static readonly EAttribute ELEMENT_MAPPING__SOURCE_NAME = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getElementMapping_SourceName();
 
-			public static readonly EClass ELEMENT_RELATIONSHIP;
+			public static readonly EClass ELEMENT_RELATIONSHIP = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getElementRelationship();
 
-			public static readonly EReference ELEMENT_RELATIONSHIP__PARENT;
+			public static readonly EReference ELEMENT_RELATIONSHIP__PARENT = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getElementRelationship_Parent();
 
-			public static readonly EAttribute ELEMENT_RELATIONSHIP__TYPE;
+			public static readonly EAttribute ELEMENT_RELATIONSHIP__TYPE = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getElementRelationship_Type();
 
-			public static readonly EClass EXCEPTION_AGGREGATION_STEP;
+			public static readonly EClass EXCEPTION_AGGREGATION_STEP = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getExceptionAggregationStep();
 
-			public static readonly EReference EXCEPTION_AGGREGATION_STEP__REFERENCE_ELEMENTS;
+			public static readonly EReference EXCEPTION_AGGREGATION_STEP__REFERENCE_ELEMENTS = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getExceptionAggregationStep_ReferenceElements();
 
-			public static readonly EAttribute EXCEPTION_AGGREGATION_STEP__EXCEPTION_AGGREGATION_BEHAVIOR;
+			public static readonly EAttribute EXCEPTION_AGGREGATION_STEP__EXCEPTION_AGGREGATION_BEHAVIOR = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getExceptionAggregationStep_ExceptionAggregationBehavior();
 
-			public static readonly EClass EXPRESSION;
+			public static readonly EClass EXPRESSION = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getExpression();
 
-			public static readonly EAttribute EXPRESSION__FORMULA;
+			public static readonly EAttribute EXPRESSION__FORMULA = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getExpression_Formula();
 
-			public static readonly EAttribute EXPRESSION__LANGUAGE;
+			public static readonly EAttribute EXPRESSION__LANGUAGE = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getExpression_Language();
 
-			public static readonly EClass SIMPLE_TYPE;
+			public static readonly EClass SIMPLE_TYPE = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getSimpleType();
 
-			public static readonly EReference SIMPLE_TYPE__VALUE_RANGES;
+			public static readonly EReference SIMPLE_TYPE__VALUE_RANGES = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getSimpleType_ValueRanges();
 
-			public static readonly EAttribute SIMPLE_TYPE__DATA_ELEMENT_NAME;
+			public static readonly EAttribute SIMPLE_TYPE__DATA_ELEMENT_NAME = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getSimpleType_DataElementName();
 
-			public static readonly EReference SIMPLE_TYPE__CHECK_ENTITY;
+			public static readonly EReference SIMPLE_TYPE__CHECK_ENTITY = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getSimpleType_CheckEntity();
 
-			public static readonly EAttribute SIMPLE_TYPE__DEFAULT_AGGREGATION_BEHAVIOR;
+			public static readonly EAttribute SIMPLE_TYPE__DEFAULT_AGGREGATION_BEHAVIOR = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getSimpleType_DefaultAggregationBehavior();
 
-			public static readonly EAttribute SIMPLE_TYPE__GLOBAL_ELEMENT_NAME;
+			public static readonly EAttribute SIMPLE_TYPE__GLOBAL_ELEMENT_NAME = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getSimpleType_GlobalElementName();
 
-			public static readonly EAttribute SIMPLE_TYPE__LENGTH;
+			public static readonly EAttribute SIMPLE_TYPE__LENGTH = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getSimpleType_Length();
 
-			public static readonly EAttribute SIMPLE_TYPE__PRECISION;
+			public static readonly EAttribute SIMPLE_TYPE__PRECISION = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getSimpleType_Precision();
 
-			public static readonly EAttribute SIMPLE_TYPE__PRIMITIVE_TYPE;
+			public static readonly EAttribute SIMPLE_TYPE__PRIMITIVE_TYPE = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getSimpleType_PrimitiveType();
 
-			public static readonly EAttribute SIMPLE_TYPE__SCALE;
+			public static readonly EAttribute SIMPLE_TYPE__SCALE = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getSimpleType_Scale();
 
-			public static readonly EAttribute SIMPLE_TYPE__SEMANTIC_TYPE;
+			public static readonly EAttribute SIMPLE_TYPE__SEMANTIC_TYPE = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getSimpleType_SemanticType();
 
-			public static readonly EReference STRUCTURE_TYPE__ELEMENTS;
+			public static readonly EReference STRUCTURE_TYPE__ELEMENTS = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getStructureType_Elements();
 
-			public static readonly EReference STRUCTURE_TYPE__KEY_ELEMENTS;
+			public static readonly EReference STRUCTURE_TYPE__KEY_ELEMENTS = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getStructureType_KeyElements();
 
-			public static readonly EClass TYPED_OBJECT;
+			public static readonly EClass TYPED_OBJECT = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getTypedObject();
 
-			public static readonly EReference TYPED_OBJECT__TYPE;
+			public static readonly EReference TYPED_OBJECT__TYPE = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getTypedObject_Type();
 
-			public static readonly EReference TYPED_OBJECT__INLINE_TYPE;
+			public static readonly EReference TYPED_OBJECT__INLINE_TYPE = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getTypedObject_InlineType();
 
-			public static readonly EReference TYPED_OBJECT__LIKE_ELEMENT;
+			public static readonly EReference TYPED_OBJECT__LIKE_ELEMENT = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getTypedObject_LikeElement();
 
-			public static readonly EReference TYPED_OBJECT__LIKE_STRUCTURE_TYPE;
+			public static readonly EReference TYPED_OBJECT__LIKE_STRUCTURE_TYPE = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getTypedObject_LikeStructureType();
 
-			public static readonly EClass UDF_PARAMETER;
+			public static readonly EClass UDF_PARAMETER = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getUDFParameter();
 
-			public static readonly EAttribute UDF_PARAMETER__CONSTANT_VALUE;
+			public static readonly EAttribute UDF_PARAMETER__CONSTANT_VALUE = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getUDFParameter_ConstantValue();
 
-			public static readonly EReference UDF_PARAMETER__ELEMENT;
+			public static readonly EReference UDF_PARAMETER__ELEMENT = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getUDFParameter_Element();
 
-			public static readonly EReference UDF_PARAMETER__PARAMETER;
+			public static readonly EReference UDF_PARAMETER__PARAMETER = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getUDFParameter_Parameter();
 
-			public static readonly EClass UNIT_CONVERSION;
+			public static readonly EClass UNIT_CONVERSION = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getUnitConversion();
 
-			public static readonly EReference UNIT_CONVERSION__SOURCE_UNIT;
+			public static readonly EReference UNIT_CONVERSION__SOURCE_UNIT = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getUnitConversion_SourceUnit();
 
-			public static readonly EReference UNIT_CONVERSION__TARGET_UNIT;
+			public static readonly EReference UNIT_CONVERSION__TARGET_UNIT = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getUnitConversion_TargetUnit();
 
-			public static readonly EClass VALUE_RANGE;
+			public static readonly EClass VALUE_RANGE = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getValueRange();
 
-			public static readonly EAttribute VALUE_RANGE__VALUE;
+			public static readonly EAttribute VALUE_RANGE__VALUE = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getValueRange_Value();
 
-			public static readonly EAttribute VALUE_RANGE__HIGH_VALUE;
+			public static readonly EAttribute VALUE_RANGE__HIGH_VALUE = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getValueRange_HighValue();
 
-			public static readonly EReference VALUE_RANGE__END_USER_TEXTS1;
+			public static readonly EReference VALUE_RANGE__END_USER_TEXTS1 = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getValueRange_EndUserTexts1();
 
-			public static readonly EEnum AGGREGATION_BEHAVIOR;
+			public static readonly EEnum AGGREGATION_BEHAVIOR = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getAggregationBehavior();
 
-			public static readonly EEnum ELEMENT_RELATIONSHIP_TYPE;
+			public static readonly EEnum ELEMENT_RELATIONSHIP_TYPE = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getElementRelationshipType();
 
-			public static readonly EEnum EXCEPTION_AGGREGATION_BEHAVIOR;
+			public static readonly EEnum EXCEPTION_AGGREGATION_BEHAVIOR = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getExceptionAggregationBehavior();
 
-			public static readonly EEnum EXPRESSION_LANGUAGE;
+			public static readonly EEnum EXPRESSION_LANGUAGE = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getExpressionLanguage();
 
-			public static readonly EEnum PRIMITIVE_TYPE;
+			public static readonly EEnum PRIMITIVE_TYPE = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getPrimitiveType();
 
-			public static readonly EEnum PROCEDURE_LANGUAGE;
+			public static readonly EEnum PROCEDURE_LANGUAGE = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getProcedureLanguage();
 
-			public static readonly EEnum SEMANTIC_TYPE;
+			public static readonly EEnum SEMANTIC_TYPE = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getSemanticType();
 
-			public static readonly EEnum SORT_DIRECTION;
+			public static readonly EEnum SORT_DIRECTION = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getSortDirection();
 
-			public static readonly EDataType AGGREGATION_BEHAVIOR_OBJECT;
+			public static readonly EDataType AGGREGATION_BEHAVIOR_OBJECT = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getAggregationBehaviorObject();
 
-			public static readonly EDataType ELEMENT_RELATIONSHIP_TYPE_OBJECT;
+			public static readonly EDataType ELEMENT_RELATIONSHIP_TYPE_OBJECT = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getElementRelationshipTypeObject();
 
-			public static readonly EDataType EXCEPTION_AGGREGATION_BEHAVIOR_OBJECT;
+			public static readonly EDataType EXCEPTION_AGGREGATION_BEHAVIOR_OBJECT = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getExceptionAggregationBehaviorObject();
 
-			public static readonly EDataType EXPRESSION_LANGUAGE_OBJECT;
+			public static readonly EDataType EXPRESSION_LANGUAGE_OBJECT = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getExpressionLanguageObject();
 
-			public static readonly EDataType PRIMITIVE_TYPE_OBJECT;
+			public static readonly EDataType PRIMITIVE_TYPE_OBJECT = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getPrimitiveTypeObject();
 
-			public static readonly EDataType PROCEDURE_LANGUAGE_OBJECT;
+			public static readonly EDataType PROCEDURE_LANGUAGE_OBJECT = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getProcedureLanguageObject();
 
-			public static readonly EDataType SEMANTIC_TYPE_OBJECT;
+			public static readonly EDataType SEMANTIC_TYPE_OBJECT = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getSemanticTypeObject();
 
-			public static readonly EDataType SORT_DIRECTION_OBJECT;
+			public static readonly EDataType SORT_DIRECTION_OBJECT = global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.getSortDirectionObject();
 
 			[HideFromJava]
 			public static class __Fields

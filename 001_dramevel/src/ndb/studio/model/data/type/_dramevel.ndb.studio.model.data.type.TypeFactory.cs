@@ -9,10 +9,16 @@ namespace dramevel.ndb.studio.model.data.type
 		"org.eclipse.emf.ecore.EFactory"})]
 	public interface TypeFactory : global::org.eclipse.emf.common.notify.Notifier, global::org.eclipse.emf.ecore.EObject, global::org.eclipse.emf.ecore.EModelElement, global::org.eclipse.emf.ecore.EFactory
 	{
+		// An explicit type initializer keeps the initialization precise: the package is built when
+		// eINSTANCE is first read, not when a method that names it is compiled.
+		static TypeFactory()
+		{
+		}
+
 		
 		// The single shared factory; callers should create model objects through it rather than
 		// constructing classes directly, so each object is bound to the type package.
-		public static readonly global::dramevel.ndb.studio.model.data.type.TypeFactory eINSTANCE;
+		public static readonly global::dramevel.ndb.studio.model.data.type.TypeFactory eINSTANCE = global::dramevel.ndb.studio.model.data.type.impl.TypeFactoryImpl.init();
 		
 		global::dramevel.ndb.studio.model.data.type.BaseUserDefinedFunction createBaseUserDefinedFunction();
 		

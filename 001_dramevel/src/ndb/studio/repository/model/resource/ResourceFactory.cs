@@ -9,9 +9,15 @@ namespace dramevel.ndb.studio.repository.model.resource
 	})]
 	public interface ResourceFactory : global::org.eclipse.emf.common.notify.Notifier, global::org.eclipse.emf.ecore.EObject, global::org.eclipse.emf.ecore.EModelElement, global::org.eclipse.emf.ecore.EFactory
 	{
+		// An explicit type initializer keeps the initialization precise: the package is built when
+		// eINSTANCE is first read, not when a method that names it is compiled.
+		static ResourceFactory()
+		{
+		}
+
 		// No initializer is shown here, so the value of eINSTANCE depends on how the field is set
 		// elsewhere.
-		public static readonly global::dramevel.ndb.studio.repository.model.resource.ResourceFactory eINSTANCE;
+		public static readonly global::dramevel.ndb.studio.repository.model.resource.ResourceFactory eINSTANCE = global::dramevel.ndb.studio.repository.model.resource.impl.ResourceFactoryImpl.init();
 
 		global::dramevel.ndb.studio.repository.model.resource.Origin createOrigin();
 		global::dramevel.ndb.studio.repository.model.resource.Package createPackage();

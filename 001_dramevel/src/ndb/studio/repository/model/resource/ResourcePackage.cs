@@ -18,9 +18,15 @@ namespace dramevel.ndb.studio.repository.model.resource
 	[global::IKVM.Attributes.Implements(new string[]{"org.eclipse.emf.ecore.EPackage"})]
 	public interface ResourcePackage : global::org.eclipse.emf.common.notify.Notifier, global::org.eclipse.emf.ecore.EObject, global::org.eclipse.emf.ecore.EModelElement, global::org.eclipse.emf.ecore.ENamedElement, global::org.eclipse.emf.ecore.EPackage
 	{
+		// An explicit type initializer keeps the initialization precise: the package is built when
+		// eINSTANCE is first read, not when a method that names it is compiled.
+		static ResourcePackage()
+		{
+		}
+
 		// The single shared package instance. Every Literals field and both __Fields copies are
 		// read from it or from its members, so they are only usable once this is set.
-		public static readonly global::dramevel.ndb.studio.repository.model.resource.ResourcePackage eINSTANCE;
+		public static readonly global::dramevel.ndb.studio.repository.model.resource.ResourcePackage eINSTANCE = global::dramevel.ndb.studio.repository.model.resource.impl.ResourcePackageImpl.init();
 
 		// Package name. It must equal the value repeated in __Fields, because the two copies are
 		// kept by hand and not derived from each other.
@@ -703,159 +709,159 @@ namespace dramevel.ndb.studio.repository.model.resource
 			/// Each field is meant to refer to the same metaobject that the matching accessor on
 			/// eINSTANCE returns.
 			/// </summary>
-			public static readonly org.eclipse.emf.ecore.EClass ECORE_ID_OBJECT;
+			public static readonly org.eclipse.emf.ecore.EClass ECORE_ID_OBJECT = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getEcoreIDObject();
 
-			public static readonly org.eclipse.emf.ecore.EClass ECORE_ID_OBJECT_WITH_DESCRIPTION;
+			public static readonly org.eclipse.emf.ecore.EClass ECORE_ID_OBJECT_WITH_DESCRIPTION = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getEcoreIDObjectWithDescription();
 
-			public static readonly org.eclipse.emf.ecore.EClass ABSTRACT_REPOSITORY_OBJECT;
+			public static readonly org.eclipse.emf.ecore.EClass ABSTRACT_REPOSITORY_OBJECT = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getAbstractRepositoryObject();
 
-			public static readonly org.eclipse.emf.ecore.EClass RESOURCE_OBJECT;
+			public static readonly org.eclipse.emf.ecore.EClass RESOURCE_OBJECT = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getResourceObject();
 
-			public static readonly org.eclipse.emf.ecore.EDataType ALPHANUMERIC_NAME;
+			public static readonly org.eclipse.emf.ecore.EDataType ALPHANUMERIC_NAME = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getAlphanumericName();
 
-			public static readonly org.eclipse.emf.ecore.EClass ID_OBJECT;
+			public static readonly org.eclipse.emf.ecore.EClass ID_OBJECT = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getIDObject();
 
-			public static readonly org.eclipse.emf.ecore.EClass ID_OBJECT_WITH_DESCRIPTION;
+			public static readonly org.eclipse.emf.ecore.EClass ID_OBJECT_WITH_DESCRIPTION = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getIDObjectWithDescription();
 
-			public static readonly org.eclipse.emf.ecore.EClass REPOSITORY_OBJECT;
+			public static readonly org.eclipse.emf.ecore.EClass REPOSITORY_OBJECT = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getRepositoryObject();
 
-			public static readonly org.eclipse.emf.ecore.EClass NAMED_OBJECT;
+			public static readonly org.eclipse.emf.ecore.EClass NAMED_OBJECT = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getNamedObject();
 
-			public static readonly org.eclipse.emf.ecore.EClass NAMED_OBJECT_WITH_DESCRIPTION;
+			public static readonly org.eclipse.emf.ecore.EClass NAMED_OBJECT_WITH_DESCRIPTION = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getNamedObjectWithDescription();
 
-			public static readonly org.eclipse.emf.ecore.EClass NAMED_OBJECT_WITH_END_USER_TEXTS;
+			public static readonly org.eclipse.emf.ecore.EClass NAMED_OBJECT_WITH_END_USER_TEXTS = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getNamedObjectWithEndUserTexts();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute ECORE_ID_OBJECT__ID;
+			public static readonly org.eclipse.emf.ecore.EAttribute ECORE_ID_OBJECT__ID = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getEcoreIDObject_Id();
 
-			public static readonly org.eclipse.emf.ecore.EReference ECORE_ID_OBJECT_WITH_DESCRIPTION__DESCRIPTIONS;
+			public static readonly org.eclipse.emf.ecore.EReference ECORE_ID_OBJECT_WITH_DESCRIPTION__DESCRIPTIONS = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getEcoreIDObjectWithDescription_Descriptions();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute ID_OBJECT__ID;
+			public static readonly org.eclipse.emf.ecore.EAttribute ID_OBJECT__ID = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getIDObject_Id();
 
-			public static readonly org.eclipse.emf.ecore.EReference ID_OBJECT_WITH_DESCRIPTION__DESCRIPTIONS;
+			public static readonly org.eclipse.emf.ecore.EReference ID_OBJECT_WITH_DESCRIPTION__DESCRIPTIONS = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getIDObjectWithDescription_Descriptions();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute NAMED_OBJECT__NAME;
+			public static readonly org.eclipse.emf.ecore.EAttribute NAMED_OBJECT__NAME = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getNamedObject_Name();
 
-			public static readonly org.eclipse.emf.ecore.EReference NAMED_OBJECT_WITH_DESCRIPTION__DESCRIPTIONS;
+			public static readonly org.eclipse.emf.ecore.EReference NAMED_OBJECT_WITH_DESCRIPTION__DESCRIPTIONS = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getNamedObjectWithDescription_Descriptions();
 
-			public static readonly org.eclipse.emf.ecore.EReference NAMED_OBJECT_WITH_END_USER_TEXTS__END_USER_TEXTS;
+			public static readonly org.eclipse.emf.ecore.EReference NAMED_OBJECT_WITH_END_USER_TEXTS__END_USER_TEXTS = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getNamedObjectWithEndUserTexts_EndUserTexts();
 
-			public static readonly org.eclipse.emf.ecore.EClass ILIFE_TIME_EVENTS;
+			public static readonly org.eclipse.emf.ecore.EClass ILIFE_TIME_EVENTS = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getILifeTimeEvents();
 
-			public static readonly org.eclipse.emf.ecore.EClass IREFACTORING_PARAMETERIZATION;
+			public static readonly org.eclipse.emf.ecore.EClass IREFACTORING_PARAMETERIZATION = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getIRefactoringParameterization();
 
-			public static readonly org.eclipse.emf.ecore.EClass ORIGIN;
+			public static readonly org.eclipse.emf.ecore.EClass ORIGIN = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getOrigin();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute ORIGIN__ENTITY_NAME;
+			public static readonly org.eclipse.emf.ecore.EAttribute ORIGIN__ENTITY_NAME = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getOrigin_EntityName();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute ORIGIN__ENTITY_TYPE;
+			public static readonly org.eclipse.emf.ecore.EAttribute ORIGIN__ENTITY_TYPE = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getOrigin_EntityType();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute ORIGIN__SYSTEM;
+			public static readonly org.eclipse.emf.ecore.EAttribute ORIGIN__SYSTEM = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getOrigin_System();
 
-			public static readonly org.eclipse.emf.ecore.EClass PACKAGE;
+			public static readonly org.eclipse.emf.ecore.EClass PACKAGE = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getPackage();
 
-			public static readonly org.eclipse.emf.ecore.EReference PACKAGE__DESCRIPTIONS;
+			public static readonly org.eclipse.emf.ecore.EReference PACKAGE__DESCRIPTIONS = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getPackage_Descriptions();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute PACKAGE__ID;
+			public static readonly org.eclipse.emf.ecore.EAttribute PACKAGE__ID = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getPackage_Id();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute PACKAGE__ORIGINAL_LANGUAGE;
+			public static readonly org.eclipse.emf.ecore.EAttribute PACKAGE__ORIGINAL_LANGUAGE = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getPackage_OriginalLanguage();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute PACKAGE__RESPONSIBLE;
+			public static readonly org.eclipse.emf.ecore.EAttribute PACKAGE__RESPONSIBLE = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getPackage_Responsible();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute PACKAGE__SCHEMA_VERSION;
+			public static readonly org.eclipse.emf.ecore.EAttribute PACKAGE__SCHEMA_VERSION = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getPackage_SchemaVersion();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute PACKAGE__SOURCE_SYSTEM;
+			public static readonly org.eclipse.emf.ecore.EAttribute PACKAGE__SOURCE_SYSTEM = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getPackage_SourceSystem();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute PACKAGE__STRUCTURAL;
+			public static readonly org.eclipse.emf.ecore.EAttribute PACKAGE__STRUCTURAL = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getPackage_Structural();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute PACKAGE__TERMINOLOGY_DOMAIN;
+			public static readonly org.eclipse.emf.ecore.EAttribute PACKAGE__TERMINOLOGY_DOMAIN = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getPackage_TerminologyDomain();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute PACKAGE__HINTS_FOR_TRANSLATION;
+			public static readonly org.eclipse.emf.ecore.EAttribute PACKAGE__HINTS_FOR_TRANSLATION = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getPackage_HintsForTranslation();
 
-			public static readonly org.eclipse.emf.ecore.EClass SIMPLE_QUALIFIED_NAME;
+			public static readonly org.eclipse.emf.ecore.EClass SIMPLE_QUALIFIED_NAME = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getSimpleQualifiedName();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute SIMPLE_QUALIFIED_NAME__NAME;
+			public static readonly org.eclipse.emf.ecore.EAttribute SIMPLE_QUALIFIED_NAME__NAME = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getSimpleQualifiedName_Name();
 
-			public static readonly org.eclipse.emf.ecore.EClass RESOURCE_METADATA;
+			public static readonly org.eclipse.emf.ecore.EClass RESOURCE_METADATA = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getResourceMetadata();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute RESOURCE_METADATA__ACTIVATED_AT;
+			public static readonly org.eclipse.emf.ecore.EAttribute RESOURCE_METADATA__ACTIVATED_AT = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getResourceMetadata_ActivatedAt();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute RESOURCE_METADATA__ACTIVATED_BY;
+			public static readonly org.eclipse.emf.ecore.EAttribute RESOURCE_METADATA__ACTIVATED_BY = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getResourceMetadata_ActivatedBy();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute RESOURCE_METADATA__CHANGED_AT;
+			public static readonly org.eclipse.emf.ecore.EAttribute RESOURCE_METADATA__CHANGED_AT = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getResourceMetadata_ChangedAt();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute RESOURCE_METADATA__CHANGED_BY;
+			public static readonly org.eclipse.emf.ecore.EAttribute RESOURCE_METADATA__CHANGED_BY = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getResourceMetadata_ChangedBy();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute RESOURCE_METADATA__CREATED_AT;
+			public static readonly org.eclipse.emf.ecore.EAttribute RESOURCE_METADATA__CREATED_AT = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getResourceMetadata_CreatedAt();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute RESOURCE_METADATA__CREATED_BY;
+			public static readonly org.eclipse.emf.ecore.EAttribute RESOURCE_METADATA__CREATED_BY = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getResourceMetadata_CreatedBy();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute RESOURCE_METADATA__PACKAGE_NAME;
+			public static readonly org.eclipse.emf.ecore.EAttribute RESOURCE_METADATA__PACKAGE_NAME = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getResourceMetadata_PackageName();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute RESOURCE_METADATA__STATUS;
+			public static readonly org.eclipse.emf.ecore.EAttribute RESOURCE_METADATA__STATUS = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getResourceMetadata_Status();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute RESOURCE_METADATA__VERSION;
+			public static readonly org.eclipse.emf.ecore.EAttribute RESOURCE_METADATA__VERSION = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getResourceMetadata_Version();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute RESOURCE_METADATA__VERSION_NUMBER;
+			public static readonly org.eclipse.emf.ecore.EAttribute RESOURCE_METADATA__VERSION_NUMBER = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getResourceMetadata_VersionNumber();
 
-			public static readonly org.eclipse.emf.ecore.EClass IRESOURCE_OBJECT;
+			public static readonly org.eclipse.emf.ecore.EClass IRESOURCE_OBJECT = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getIResourceObject();
 
-			public static readonly org.eclipse.emf.ecore.EReference RESOURCE_OBJECT__DESCRIPTIONS;
+			public static readonly org.eclipse.emf.ecore.EReference RESOURCE_OBJECT__DESCRIPTIONS = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getResourceObject_Descriptions();
 
-			public static readonly org.eclipse.emf.ecore.EReference RESOURCE_OBJECT__METADATA;
+			public static readonly org.eclipse.emf.ecore.EReference RESOURCE_OBJECT__METADATA = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getResourceObject_Metadata();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute RESOURCE_OBJECT__REQUIRED_RESOURCES;
+			public static readonly org.eclipse.emf.ecore.EAttribute RESOURCE_OBJECT__REQUIRED_RESOURCES = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getResourceObject_RequiredResources();
 
-			public static readonly org.eclipse.emf.ecore.EReference RESOURCE_OBJECT__REQUIRED_SQL_OBJECTS;
+			public static readonly org.eclipse.emf.ecore.EReference RESOURCE_OBJECT__REQUIRED_SQL_OBJECTS = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getResourceObject_RequiredSQLObjects();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute RESOURCE_OBJECT__ID;
+			public static readonly org.eclipse.emf.ecore.EAttribute RESOURCE_OBJECT__ID = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getResourceObject_Id();
 
-			public static readonly org.eclipse.emf.ecore.EClass QUALIFIED_NAME_REFERENCE;
+			public static readonly org.eclipse.emf.ecore.EClass QUALIFIED_NAME_REFERENCE = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getQualifiedNameReference();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute QUALIFIED_NAME_REFERENCE__NAME;
+			public static readonly org.eclipse.emf.ecore.EAttribute QUALIFIED_NAME_REFERENCE__NAME = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getQualifiedNameReference_Name();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute QUALIFIED_NAME_REFERENCE__RESOURCE_URI;
+			public static readonly org.eclipse.emf.ecore.EAttribute QUALIFIED_NAME_REFERENCE__RESOURCE_URI = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getQualifiedNameReference_ResourceUri();
 
-			public static readonly org.eclipse.emf.ecore.EClass IREPOSITORY_OBJECT;
+			public static readonly org.eclipse.emf.ecore.EClass IREPOSITORY_OBJECT = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getIRepositoryObject();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute ABSTRACT_REPOSITORY_OBJECT__SCHEMA_VERSION;
+			public static readonly org.eclipse.emf.ecore.EAttribute ABSTRACT_REPOSITORY_OBJECT__SCHEMA_VERSION = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getAbstractRepositoryObject_SchemaVersion();
 
-			public static readonly org.eclipse.emf.ecore.EReference ABSTRACT_REPOSITORY_OBJECT__ORIGIN;
+			public static readonly org.eclipse.emf.ecore.EReference ABSTRACT_REPOSITORY_OBJECT__ORIGIN = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getAbstractRepositoryObject_Origin();
 			
-			public static readonly org.eclipse.emf.ecore.EAttribute REPOSITORY_OBJECT__NAME;
+			public static readonly org.eclipse.emf.ecore.EAttribute REPOSITORY_OBJECT__NAME = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getRepositoryObject_Name();
 
-			public static readonly org.eclipse.emf.ecore.EReference REPOSITORY_OBJECT__END_USER_TEXTS;
+			public static readonly org.eclipse.emf.ecore.EReference REPOSITORY_OBJECT__END_USER_TEXTS = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getRepositoryObject_EndUserTexts();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute REPOSITORY_OBJECT__NAME_QUALIFIER;
+			public static readonly org.eclipse.emf.ecore.EAttribute REPOSITORY_OBJECT__NAME_QUALIFIER = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getRepositoryObject_NameQualifier();
 
-			public static readonly org.eclipse.emf.ecore.EClass ISCHEMA_DEPENDENT_CONTAINER;
+			public static readonly org.eclipse.emf.ecore.EClass ISCHEMA_DEPENDENT_CONTAINER = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getISchemaDependentContainer();
 
-			public static readonly org.eclipse.emf.ecore.EClass IOBJECT_WITH_INNER_DESCRIPTIONS;
+			public static readonly org.eclipse.emf.ecore.EClass IOBJECT_WITH_INNER_DESCRIPTIONS = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getIObjectWithInnerDescriptions();
 
-			public static readonly org.eclipse.emf.ecore.EEnum STATUS;
+			public static readonly org.eclipse.emf.ecore.EEnum STATUS = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getStatus();
 
-			public static readonly org.eclipse.emf.ecore.EEnum VERSION;
+			public static readonly org.eclipse.emf.ecore.EEnum VERSION = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getVersion();
 
-			public static readonly org.eclipse.emf.ecore.EEnum ANNOTATION_CONSTANTS;
+			public static readonly org.eclipse.emf.ecore.EEnum ANNOTATION_CONSTANTS = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getAnnotationConstants();
 
-			public static readonly org.eclipse.emf.ecore.EDataType IDENTIFIER;
+			public static readonly org.eclipse.emf.ecore.EDataType IDENTIFIER = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getIdentifier();
 
-			public static readonly org.eclipse.emf.ecore.EDataType CAPITAL_ALPHANUMERIC_NAME;
+			public static readonly org.eclipse.emf.ecore.EDataType CAPITAL_ALPHANUMERIC_NAME = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getCapitalAlphanumericName();
 
-			public static readonly org.eclipse.emf.ecore.EDataType PACKAGE_NAME;
+			public static readonly org.eclipse.emf.ecore.EDataType PACKAGE_NAME = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getPackageName();
 
-			public static readonly org.eclipse.emf.ecore.EDataType REPOSITORY_URI;
+			public static readonly org.eclipse.emf.ecore.EDataType REPOSITORY_URI = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getRepositoryUri();
 
-			public static readonly org.eclipse.emf.ecore.EDataType CNAME;
+			public static readonly org.eclipse.emf.ecore.EDataType CNAME = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getCName();
 
-			public static readonly org.eclipse.emf.ecore.EDataType QUALIFIED_NAME;
+			public static readonly org.eclipse.emf.ecore.EDataType QUALIFIED_NAME = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getQualifiedName();
 
-			public static readonly org.eclipse.emf.ecore.EDataType OBJECT_ID;
+			public static readonly org.eclipse.emf.ecore.EDataType OBJECT_ID = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getObjectId();
 
-			public static readonly org.eclipse.emf.ecore.EDataType SCHEMA_VERSION;
+			public static readonly org.eclipse.emf.ecore.EDataType SCHEMA_VERSION = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getSchemaVersion();
 
-			public static readonly org.eclipse.emf.ecore.EDataType STATUS_OBJECT;
+			public static readonly org.eclipse.emf.ecore.EDataType STATUS_OBJECT = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getStatusObject();
 
-			public static readonly org.eclipse.emf.ecore.EDataType VERSION_OBJECT;
+			public static readonly org.eclipse.emf.ecore.EDataType VERSION_OBJECT = global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.getVersionObject();
 
 			/// <summary>
 			/// .NET-side mirror of Literals, hidden from Java. Its fields are assigned only in the

@@ -13,7 +13,13 @@ namespace dramevel.ndb.studio.repository.model.template
 	[Implements(new string[] { "org.eclipse.emf.ecore.EFactory" })]
 	public interface TemplateFactory : org.eclipse.emf.common.notify.Notifier, org.eclipse.emf.ecore.EObject, org.eclipse.emf.ecore.EModelElement, org.eclipse.emf.ecore.EFactory
 	{
-		public static readonly TemplateFactory eINSTANCE;
+		// An explicit type initializer keeps the initialization precise: the package is built when
+		// eINSTANCE is first read, not when a method that names it is compiled.
+		static TemplateFactory()
+		{
+		}
+
+		public static readonly TemplateFactory eINSTANCE = global::dramevel.ndb.studio.repository.model.template.impl.TemplateFactoryImpl.init();
 
 		TemplateInstance createTemplateInstance();
 

@@ -14,6 +14,12 @@ namespace dramevel.ndb.studio.repository.model.template
 	[Implements(new string[] { "org.eclipse.emf.ecore.EPackage" })]
 	public interface TemplatePackage : org.eclipse.emf.common.notify.Notifier, org.eclipse.emf.ecore.EObject, org.eclipse.emf.ecore.EModelElement, org.eclipse.emf.ecore.ENamedElement, org.eclipse.emf.ecore.EPackage
 	{
+		// An explicit type initializer keeps the initialization precise: the package is built when
+		// eINSTANCE is first read, not when a method that names it is compiled.
+		static TemplatePackage()
+		{
+		}
+
 		public const string eNAME = "template";
 
 		// This URI is also the registry key that TemplateFactoryImpl.init looks up. The two
@@ -22,7 +28,7 @@ namespace dramevel.ndb.studio.repository.model.template
 
 		public const string eNS_PREFIX = "Template";
 
-		public static readonly TemplatePackage eINSTANCE;
+		public static readonly TemplatePackage eINSTANCE = global::dramevel.ndb.studio.repository.model.template.impl.TemplatePackageImpl.init();
 
 		// Classifier IDs are 0, 1 and 2 in declaration order. TemplateFactoryImpl.create depends
 		// on these exact values.
@@ -141,27 +147,27 @@ namespace dramevel.ndb.studio.repository.model.template
 		[SourceFile("TemplatePackage.java")]
 		public interface Literals
 		{
-			public static readonly EClass TEMPLATE_INSTANCE;
+			public static readonly EClass TEMPLATE_INSTANCE = global::dramevel.ndb.studio.repository.model.template.TemplatePackage.eINSTANCE.getTemplateInstance();
 
-			public static readonly EReference TEMPLATE_INSTANCE__TEMPLATE_OBJECT;
+			public static readonly EReference TEMPLATE_INSTANCE__TEMPLATE_OBJECT = global::dramevel.ndb.studio.repository.model.template.TemplatePackage.eINSTANCE.getTemplateInstance_TemplateObject();
 
-			public static readonly EReference TEMPLATE_INSTANCE__PARAMETERS;
+			public static readonly EReference TEMPLATE_INSTANCE__PARAMETERS = global::dramevel.ndb.studio.repository.model.template.TemplatePackage.eINSTANCE.getTemplateInstance_Parameters();
 
-			public static readonly EAttribute TEMPLATE_INSTANCE__DEFAULT_SCHEMA;
+			public static readonly EAttribute TEMPLATE_INSTANCE__DEFAULT_SCHEMA = global::dramevel.ndb.studio.repository.model.template.TemplatePackage.eINSTANCE.getTemplateInstance_DefaultSchema();
 
-			public static readonly EClass TEMPLATE_OBJECT;
+			public static readonly EClass TEMPLATE_OBJECT = global::dramevel.ndb.studio.repository.model.template.TemplatePackage.eINSTANCE.getTemplateObject();
 
-			public static readonly EAttribute TEMPLATE_OBJECT__PACKAGE_ID;
+			public static readonly EAttribute TEMPLATE_OBJECT__PACKAGE_ID = global::dramevel.ndb.studio.repository.model.template.TemplatePackage.eINSTANCE.getTemplateObject_PackageId();
 
-			public static readonly EAttribute TEMPLATE_OBJECT__OBJECT_NAME;
+			public static readonly EAttribute TEMPLATE_OBJECT__OBJECT_NAME = global::dramevel.ndb.studio.repository.model.template.TemplatePackage.eINSTANCE.getTemplateObject_ObjectName();
 
-			public static readonly EAttribute TEMPLATE_OBJECT__OBJECT_TYPE;
+			public static readonly EAttribute TEMPLATE_OBJECT__OBJECT_TYPE = global::dramevel.ndb.studio.repository.model.template.TemplatePackage.eINSTANCE.getTemplateObject_ObjectType();
 
-			public static readonly EClass PARAMETER;
+			public static readonly EClass PARAMETER = global::dramevel.ndb.studio.repository.model.template.TemplatePackage.eINSTANCE.getParameter();
 
-			public static readonly EAttribute PARAMETER__KEY;
+			public static readonly EAttribute PARAMETER__KEY = global::dramevel.ndb.studio.repository.model.template.TemplatePackage.eINSTANCE.getParameter_Key();
 
-			public static readonly EAttribute PARAMETER__VALUE;
+			public static readonly EAttribute PARAMETER__VALUE = global::dramevel.ndb.studio.repository.model.template.TemplatePackage.eINSTANCE.getParameter_Value();
 
 			/// <summary>
 			/// Mirrors the Literals fields for .NET callers. Each field is copied from the

@@ -428,7 +428,6 @@ namespace dramevel.ndb.studio.sdk.@base.compatibility
 			159,
 			73
 		})]
-		[SpecialName]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		static FeatureCompatibilityCheckerService()
 		{

@@ -3,7 +3,7 @@ namespace dramevel.ndb.studio.sdk.@base.json
 	/// <summary>
 	/// Token strings for building JSON by hand.
 	/// </summary>
-	public interface IJSONConstants
+	public partial interface IJSONConstants
 	{
         public const string ARRAY_START = "[";
 

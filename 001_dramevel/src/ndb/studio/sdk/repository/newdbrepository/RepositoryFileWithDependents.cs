@@ -29,6 +29,8 @@ namespace dramevel.ndb.studio.sdk.repository.newdbrepository {
 		private java.util.List refObjects = null;
 
 		private java.net.URI mainFileURI = null;
+
+		private NewDBRepository repo;
 		
 		// The private constructor leaves the repo field unset, so the public constructor that
 		// takes a repository must be used.

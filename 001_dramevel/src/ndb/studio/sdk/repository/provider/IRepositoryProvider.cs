@@ -54,6 +54,6 @@ namespace dramevel.ndb.studio.sdk.repository.provider
 		global::dramevel.ndb.studio.sdk.@base.IStatusMessage deleteFile(string str1, global::dramevel.ndb.studio.sdk.@base.ResourceType rt, string str2);
 		bool fileExists(global::java.net.URI uri);
 		global::dramevel.ndb.studio.sdk.@base.IStatusMessage getFileMetadata(global::dramevel.ndb.studio.sdk.repository.model.IRepositoryFile irf);
-		global::dramevel.ndb.studio.sdk.repository.provider.IRepositoryInput getRepositoryInput();
+		global::dramevel.ndb.studio.sdk.repository.IRepositoryInput getRepositoryInput();
 	}
 }

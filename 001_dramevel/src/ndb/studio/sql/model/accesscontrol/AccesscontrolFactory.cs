@@ -12,6 +12,12 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
 	[Implements(new string[] { "org.eclipse.emf.ecore.EFactory" })]
 	public interface AccesscontrolFactory : org.eclipse.emf.common.notify.Notifier, org.eclipse.emf.ecore.EObject, org.eclipse.emf.ecore.EModelElement, org.eclipse.emf.ecore.EFactory
 	{
+		// An explicit type initializer keeps the initialization precise: the package is built when
+		// eINSTANCE is first read, not when a method that names it is compiled.
+		static AccesscontrolFactory()
+		{
+		}
+
 		// Nested holder hidden from Java that mirrors the interface's static field for languages
 		// that cannot read static fields declared on an interface.
 		[HideFromJava]
@@ -29,7 +35,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
 			}
 		}
 
-		public static readonly AccesscontrolFactory eINSTANCE;
+		public static readonly AccesscontrolFactory eINSTANCE = global::dramevel.ndb.studio.sql.model.accesscontrol.impl.AccesscontrolFactoryImpl.init();
 
 		AccesscontrolPackage getAccesscontrolPackage();
 

@@ -11,10 +11,16 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
 	[global::IKVM.Attributes.ImplementsAttribute(new string[]{"org.eclipse.emf.ecore.EPackage"})]
 	public interface AccesscontrolPackage : org.eclipse.emf.common.notify.Notifier, org.eclipse.emf.ecore.EObject, org.eclipse.emf.ecore.EModelElement, org.eclipse.emf.ecore.ENamedElement, org.eclipse.emf.ecore.EPackage
 	{
+		// An explicit type initializer keeps the initialization precise: the package is built when
+		// eINSTANCE is first read, not when a method that names it is compiled.
+		static AccesscontrolPackage()
+		{
+		}
+
 		
 		// Shared package singleton. Code that compares classes, references or attributes by
 		// identity assumes there is only this one instance.
-		public static readonly global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage eINSTANCE;
+		public static readonly global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage eINSTANCE = global::dramevel.ndb.studio.sql.model.accesscontrol.impl.AccesscontrolPackageImpl.init();
 		
 		// Must match the name in the model definition; it is used when the package is looked up by
 		// name.
@@ -2380,309 +2386,309 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
 		public interface Literals
 		{
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass AUTHORIZATION_OBJECT;
+			public static readonly global::org.eclipse.emf.ecore.EClass AUTHORIZATION_OBJECT = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getAuthorizationObject();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass PRINCIPAL;
+			public static readonly global::org.eclipse.emf.ecore.EClass PRINCIPAL = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getPrincipal();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference PRINCIPAL__ASSIGNED_ROLES;
+			public static readonly global::org.eclipse.emf.ecore.EReference PRINCIPAL__ASSIGNED_ROLES = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getPrincipal_AssignedRoles();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference PRINCIPAL__ORIGINAL_PRINCIPAL;
+			public static readonly global::org.eclipse.emf.ecore.EReference PRINCIPAL__ORIGINAL_PRINCIPAL = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getPrincipal_OriginalPrincipal();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute PRINCIPAL__CREATED_ON;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute PRINCIPAL__CREATED_ON = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getPrincipal_CreatedOn();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute PRINCIPAL__CREATED_BY;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute PRINCIPAL__CREATED_BY = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getPrincipal_CreatedBy();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute PRINCIPAL__CHANGED_ON;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute PRINCIPAL__CHANGED_ON = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getPrincipal_ChangedOn();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute PRINCIPAL__CHANGED_BY;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute PRINCIPAL__CHANGED_BY = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getPrincipal_ChangedBy();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference PRINCIPAL__GRANTED_PRIVILEGES;
+			public static readonly global::org.eclipse.emf.ecore.EReference PRINCIPAL__GRANTED_PRIVILEGES = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getPrincipal_GrantedPrivileges();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference PRINCIPAL__INDIRECT_PRIVILEGES;
+			public static readonly global::org.eclipse.emf.ecore.EReference PRINCIPAL__INDIRECT_PRIVILEGES = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getPrincipal_IndirectPrivileges();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute PRINCIPAL__QUOTED_ROLE_SUPPORT;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute PRINCIPAL__QUOTED_ROLE_SUPPORT = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getPrincipal_QuotedRoleSupport();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass PRIVILEGE;
+			public static readonly global::org.eclipse.emf.ecore.EClass PRIVILEGE = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getPrivilege();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference PRIVILEGE__GRANTOR;
+			public static readonly global::org.eclipse.emf.ecore.EReference PRIVILEGE__GRANTOR = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getPrivilege_Grantor();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference PRIVILEGE__GRANTEE;
+			public static readonly global::org.eclipse.emf.ecore.EReference PRIVILEGE__GRANTEE = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getPrivilege_Grantee();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute PRIVILEGE__GRANT_OPTION;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute PRIVILEGE__GRANT_OPTION = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getPrivilege_GrantOption();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute PRIVILEGE__QUOTED_ROLE_SUPPORT;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute PRIVILEGE__QUOTED_ROLE_SUPPORT = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getPrivilege_QuotedRoleSupport();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass FLAT_PRIVILEGE;
+			public static readonly global::org.eclipse.emf.ecore.EClass FLAT_PRIVILEGE = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getFlatPrivilege();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference FLAT_PRIVILEGE__OBJECT;
+			public static readonly global::org.eclipse.emf.ecore.EReference FLAT_PRIVILEGE__OBJECT = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getFlatPrivilege_Object();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass SYSTEM_PRIVILEGE;
+			public static readonly global::org.eclipse.emf.ecore.EClass SYSTEM_PRIVILEGE = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getSystemPrivilege();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute SYSTEM_PRIVILEGE__ACTION;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute SYSTEM_PRIVILEGE__ACTION = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getSystemPrivilege_Action();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass SCHEMA_PRIVILEGE;
+			public static readonly global::org.eclipse.emf.ecore.EClass SCHEMA_PRIVILEGE = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getSchemaPrivilege();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute SCHEMA_PRIVILEGE__ACTION;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute SCHEMA_PRIVILEGE__ACTION = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getSchemaPrivilege_Action();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass OBJECT_PRIVILEGE;
+			public static readonly global::org.eclipse.emf.ecore.EClass OBJECT_PRIVILEGE = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getObjectPrivilege();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute OBJECT_PRIVILEGE__ACTION;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute OBJECT_PRIVILEGE__ACTION = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getObjectPrivilege_Action();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass REPOSITORY_PRIVILEGE;
+			public static readonly global::org.eclipse.emf.ecore.EClass REPOSITORY_PRIVILEGE = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getRepositoryPrivilege();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass PACKAGE_PRIVILEGE;
+			public static readonly global::org.eclipse.emf.ecore.EClass PACKAGE_PRIVILEGE = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getPackagePrivilege();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute PACKAGE_PRIVILEGE__ACTION;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute PACKAGE_PRIVILEGE__ACTION = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getPackagePrivilege_Action();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass CUSTOM_PRIVILEGE;
+			public static readonly global::org.eclipse.emf.ecore.EClass CUSTOM_PRIVILEGE = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getCustomPrivilege();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute CUSTOM_PRIVILEGE__ACTION;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute CUSTOM_PRIVILEGE__ACTION = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getCustomPrivilege_Action();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass STRUCTURED_PRIVILEGE;
+			public static readonly global::org.eclipse.emf.ecore.EClass STRUCTURED_PRIVILEGE = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getStructuredPrivilege();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute STRUCTURED_PRIVILEGE__TYPE;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute STRUCTURED_PRIVILEGE__TYPE = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getStructuredPrivilege_Type();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference STRUCTURED_PRIVILEGE__RESTRICTIONS;
+			public static readonly global::org.eclipse.emf.ecore.EReference STRUCTURED_PRIVILEGE__RESTRICTIONS = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getStructuredPrivilege_Restrictions();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass RESTRICTION;
+			public static readonly global::org.eclipse.emf.ecore.EClass RESTRICTION = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getRestriction();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute RESTRICTION__TYPE;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute RESTRICTION__TYPE = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getRestriction_Type();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference RESTRICTION__OBJECT;
+			public static readonly global::org.eclipse.emf.ecore.EReference RESTRICTION__OBJECT = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getRestriction_Object();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference RESTRICTION__VALUE_FILTERS;
+			public static readonly global::org.eclipse.emf.ecore.EReference RESTRICTION__VALUE_FILTERS = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getRestriction_ValueFilters();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass VALUE_FILTER;
+			public static readonly global::org.eclipse.emf.ecore.EClass VALUE_FILTER = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getValueFilter();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute VALUE_FILTER__OPERATOR;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute VALUE_FILTER__OPERATOR = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getValueFilter_Operator();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute VALUE_FILTER__INCLUDING;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute VALUE_FILTER__INCLUDING = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getValueFilter_Including();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass VALUE_FILTER_OPERAND;
+			public static readonly global::org.eclipse.emf.ecore.EClass VALUE_FILTER_OPERAND = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getValueFilterOperand();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute VALUE_FILTER_OPERAND__VALUE;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute VALUE_FILTER_OPERAND__VALUE = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getValueFilterOperand_Value();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass SINGLE_VALUE_FILTER;
+			public static readonly global::org.eclipse.emf.ecore.EClass SINGLE_VALUE_FILTER = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getSingleValueFilter();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute SINGLE_VALUE_FILTER__VALUE;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute SINGLE_VALUE_FILTER__VALUE = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getSingleValueFilter_Value();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass RANGE_VALUE_FILTER;
+			public static readonly global::org.eclipse.emf.ecore.EClass RANGE_VALUE_FILTER = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getRangeValueFilter();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute RANGE_VALUE_FILTER__LOW_VALUE;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute RANGE_VALUE_FILTER__LOW_VALUE = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getRangeValueFilter_LowValue();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute RANGE_VALUE_FILTER__HIGH_VALUE;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute RANGE_VALUE_FILTER__HIGH_VALUE = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getRangeValueFilter_HighValue();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass LIST_VALUE_FILTER;
+			public static readonly global::org.eclipse.emf.ecore.EClass LIST_VALUE_FILTER = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getListValueFilter();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference LIST_VALUE_FILTER__OPERANDS;
+			public static readonly global::org.eclipse.emf.ecore.EReference LIST_VALUE_FILTER__OPERANDS = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getListValueFilter_Operands();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass USER;
+			public static readonly global::org.eclipse.emf.ecore.EClass USER = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getUser();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute USER__TYPE;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute USER__TYPE = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getUser_Type();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute USER__IDENTIFIED;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute USER__IDENTIFIED = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getUser_Identified();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute USER__DROP_CASCADING;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute USER__DROP_CASCADING = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getUser_DropCascading();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute USER__CLIENT_ID;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute USER__CLIENT_ID = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getUser_ClientId();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass CONNECTED_USER;
+			public static readonly global::org.eclipse.emf.ecore.EClass CONNECTED_USER = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getConnectedUser();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute CONNECTED_USER__ADMIN_PRIVILEGES;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute CONNECTED_USER__ADMIN_PRIVILEGES = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getConnectedUser_AdminPrivileges();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference CONNECTED_USER__USER;
+			public static readonly global::org.eclipse.emf.ecore.EReference CONNECTED_USER__USER = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getConnectedUser_User();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass INTERNAL_USER;
+			public static readonly global::org.eclipse.emf.ecore.EClass INTERNAL_USER = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getInternalUser();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute INTERNAL_USER__PASSWORD;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute INTERNAL_USER__PASSWORD = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getInternalUser_Password();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass EXTERNAL_USER;
+			public static readonly global::org.eclipse.emf.ecore.EClass EXTERNAL_USER = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getExternalUser();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute EXTERNAL_USER__EXTERNAL_ID;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute EXTERNAL_USER__EXTERNAL_ID = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getExternalUser_ExternalId();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass GLOBAL_USER;
+			public static readonly global::org.eclipse.emf.ecore.EClass GLOBAL_USER = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getGlobalUser();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass ROLE;
+			public static readonly global::org.eclipse.emf.ecore.EClass ROLE = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getRole();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute ROLE__VISIBILITY;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute ROLE__VISIBILITY = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getRole_Visibility();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute ROLE__GLOBAL_ID;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute ROLE__GLOBAL_ID = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getRole_GlobalId();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference ROLE__PART_OF_ROLES;
+			public static readonly global::org.eclipse.emf.ecore.EReference ROLE__PART_OF_ROLES = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getRole_PartOfRoles();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass AUTHORIZATION;
+			public static readonly global::org.eclipse.emf.ecore.EClass AUTHORIZATION = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getAuthorization();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference AUTHORIZATION__USER_LIST;
+			public static readonly global::org.eclipse.emf.ecore.EReference AUTHORIZATION__USER_LIST = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getAuthorization_UserList();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference AUTHORIZATION__ROLE_LIST;
+			public static readonly global::org.eclipse.emf.ecore.EReference AUTHORIZATION__ROLE_LIST = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getAuthorization_RoleList();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference AUTHORIZATION__PRIVILEGE_LIST;
+			public static readonly global::org.eclipse.emf.ecore.EReference AUTHORIZATION__PRIVILEGE_LIST = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getAuthorization_PrivilegeList();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference AUTHORIZATION__PRINCIPAL_NAMES;
+			public static readonly global::org.eclipse.emf.ecore.EReference AUTHORIZATION__PRINCIPAL_NAMES = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getAuthorization_PrincipalNames();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference AUTHORIZATION__STRUCTURED_PRIVILEGE_LIST;
+			public static readonly global::org.eclipse.emf.ecore.EReference AUTHORIZATION__STRUCTURED_PRIVILEGE_LIST = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getAuthorization_StructuredPrivilegeList();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass USERS;
+			public static readonly global::org.eclipse.emf.ecore.EClass USERS = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getUsers();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference USERS__USERS;
+			public static readonly global::org.eclipse.emf.ecore.EReference USERS__USERS = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getUsers_Users();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass ROLES;
+			public static readonly global::org.eclipse.emf.ecore.EClass ROLES = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getRoles();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference ROLES__ROLES;
+			public static readonly global::org.eclipse.emf.ecore.EReference ROLES__ROLES = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getRoles_Roles();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass PRIVILEGES;
+			public static readonly global::org.eclipse.emf.ecore.EClass PRIVILEGES = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getPrivileges();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference PRIVILEGES__OBJECT;
+			public static readonly global::org.eclipse.emf.ecore.EReference PRIVILEGES__OBJECT = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getPrivileges_Object();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference PRIVILEGES__PRIVILEGES;
+			public static readonly global::org.eclipse.emf.ecore.EReference PRIVILEGES__PRIVILEGES = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getPrivileges_Privileges();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference PRIVILEGES__ORIGINAL_PRIVILEGES;
+			public static readonly global::org.eclipse.emf.ecore.EReference PRIVILEGES__ORIGINAL_PRIVILEGES = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getPrivileges_OriginalPrivileges();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass FOUND_PRINCIPAL;
+			public static readonly global::org.eclipse.emf.ecore.EClass FOUND_PRINCIPAL = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getFoundPrincipal();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute FOUND_PRINCIPAL__NAME;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute FOUND_PRINCIPAL__NAME = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getFoundPrincipal_Name();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute FOUND_PRINCIPAL__TYPE;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute FOUND_PRINCIPAL__TYPE = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getFoundPrincipal_Type();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute FOUND_PRINCIPAL__MODE;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute FOUND_PRINCIPAL__MODE = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getFoundPrincipal_Mode();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute FOUND_PRINCIPAL__CREATOR;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute FOUND_PRINCIPAL__CREATOR = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getFoundPrincipal_Creator();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass GRANTED_ROLE;
+			public static readonly global::org.eclipse.emf.ecore.EClass GRANTED_ROLE = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getGrantedRole();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute GRANTED_ROLE__GRANTEE;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute GRANTED_ROLE__GRANTEE = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getGrantedRole_Grantee();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute GRANTED_ROLE__GRANTEE_TYPE;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute GRANTED_ROLE__GRANTEE_TYPE = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getGrantedRole_GranteeType();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference GRANTED_ROLE__ROLE;
+			public static readonly global::org.eclipse.emf.ecore.EReference GRANTED_ROLE__ROLE = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getGrantedRole_Role();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute GRANTED_ROLE__GRANTOR;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute GRANTED_ROLE__GRANTOR = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getGrantedRole_Grantor();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute GRANTED_ROLE__GRANTABLE;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute GRANTED_ROLE__GRANTABLE = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getGrantedRole_Grantable();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute GRANTED_ROLE__QUOTED_ROLE_SUPPORT;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute GRANTED_ROLE__QUOTED_ROLE_SUPPORT = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getGrantedRole_QuotedRoleSupport();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute GRANTED_ROLE__GRANT_AS_REPO;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute GRANTED_ROLE__GRANT_AS_REPO = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getGrantedRole_GrantAsRepo();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass GRANTED_ROLES;
+			public static readonly global::org.eclipse.emf.ecore.EClass GRANTED_ROLES = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getGrantedRoles();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference GRANTED_ROLES__ROLES;
+			public static readonly global::org.eclipse.emf.ecore.EReference GRANTED_ROLES__ROLES = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getGrantedRoles_Roles();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass IPRIVILEGED_OBJECT;
+			public static readonly global::org.eclipse.emf.ecore.EClass IPRIVILEGED_OBJECT = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getIPrivilegedObject();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass FOUND_PACKAGE;
+			public static readonly global::org.eclipse.emf.ecore.EClass FOUND_PACKAGE = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getFoundPackage();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute FOUND_PACKAGE__NAME;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute FOUND_PACKAGE__NAME = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getFoundPackage_Name();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute FOUND_PACKAGE__TYPE;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute FOUND_PACKAGE__TYPE = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getFoundPackage_Type();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass AUTHENTICATION_METHOD;
+			public static readonly global::org.eclipse.emf.ecore.EClass AUTHENTICATION_METHOD = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getAuthenticationMethod();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute AUTHENTICATION_METHOD__CREDENTIALS;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute AUTHENTICATION_METHOD__CREDENTIALS = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getAuthenticationMethod_Credentials();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference AUTHENTICATION_METHOD__USER;
+			public static readonly global::org.eclipse.emf.ecore.EReference AUTHENTICATION_METHOD__USER = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getAuthenticationMethod_User();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference AUTHENTICATION_METHOD__ORIGINAL_METHOD;
+			public static readonly global::org.eclipse.emf.ecore.EReference AUTHENTICATION_METHOD__ORIGINAL_METHOD = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getAuthenticationMethod_OriginalMethod();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass AUTHENTICATED_USER;
+			public static readonly global::org.eclipse.emf.ecore.EClass AUTHENTICATED_USER = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getAuthenticatedUser();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference AUTHENTICATED_USER__AUTHENTICATION_METHODS;
+			public static readonly global::org.eclipse.emf.ecore.EReference AUTHENTICATED_USER__AUTHENTICATION_METHODS = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getAuthenticatedUser_AuthenticationMethods();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute AUTHENTICATED_USER__PASSWORD_ACTIVE;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute AUTHENTICATED_USER__PASSWORD_ACTIVE = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getAuthenticatedUser_PasswordActive();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute AUTHENTICATED_USER__KERBEROS_ACTIVE;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute AUTHENTICATED_USER__KERBEROS_ACTIVE = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getAuthenticatedUser_KerberosActive();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute AUTHENTICATED_USER__SAML_ACTIVE;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute AUTHENTICATED_USER__SAML_ACTIVE = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getAuthenticatedUser_SamlActive();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass PASSWORD_AUTHENTICATION;
+			public static readonly global::org.eclipse.emf.ecore.EClass PASSWORD_AUTHENTICATION = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getPasswordAuthentication();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass KERBEROS_AUTHENTICATION;
+			public static readonly global::org.eclipse.emf.ecore.EClass KERBEROS_AUTHENTICATION = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getKerberosAuthentication();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass SAML_AUTHENTICATION;
+			public static readonly global::org.eclipse.emf.ecore.EClass SAML_AUTHENTICATION = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getSamlAuthentication();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass SAML_IDENTITY_PROVIDERS;
+			public static readonly global::org.eclipse.emf.ecore.EClass SAML_IDENTITY_PROVIDERS = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getSamlIdentityProviders();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference SAML_IDENTITY_PROVIDERS__IDENTITY_PROVIDERS;
+			public static readonly global::org.eclipse.emf.ecore.EReference SAML_IDENTITY_PROVIDERS__IDENTITY_PROVIDERS = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getSamlIdentityProviders_IdentityProviders();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass SAML_IDENTITY_PROVIDER;
+			public static readonly global::org.eclipse.emf.ecore.EClass SAML_IDENTITY_PROVIDER = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getSamlIdentityProvider();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute SAML_IDENTITY_PROVIDER__SAML_PROVIDER_NAME;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute SAML_IDENTITY_PROVIDER__SAML_PROVIDER_NAME = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getSamlIdentityProvider_SamlProviderName();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute SAML_IDENTITY_PROVIDER__SUBJECT_NAME;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute SAML_IDENTITY_PROVIDER__SUBJECT_NAME = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getSamlIdentityProvider_SubjectName();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute SAML_IDENTITY_PROVIDER__ISSUER_NAME;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute SAML_IDENTITY_PROVIDER__ISSUER_NAME = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getSamlIdentityProvider_IssuerName();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass AUDIT_POLICY;
+			public static readonly global::org.eclipse.emf.ecore.EClass AUDIT_POLICY = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getAuditPolicy();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute AUDIT_POLICY__AUDIT_ACTIONS;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute AUDIT_POLICY__AUDIT_ACTIONS = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getAuditPolicy_AuditActions();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute AUDIT_POLICY__ENABLED;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute AUDIT_POLICY__ENABLED = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getAuditPolicy_Enabled();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute AUDIT_POLICY__EVENT_STATE;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute AUDIT_POLICY__EVENT_STATE = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getAuditPolicy_EventState();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute AUDIT_POLICY__POLICY_NAME;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute AUDIT_POLICY__POLICY_NAME = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getAuditPolicy_PolicyName();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute AUDIT_POLICY__AUDIT_LEVEL;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute AUDIT_POLICY__AUDIT_LEVEL = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getAuditPolicy_AuditLevel();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute AUDIT_POLICY__SUBJECTS;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute AUDIT_POLICY__SUBJECTS = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getAuditPolicy_Subjects();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference AUDIT_POLICY__OBJECTS;
+			public static readonly global::org.eclipse.emf.ecore.EReference AUDIT_POLICY__OBJECTS = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getAuditPolicy_Objects();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute AUDIT_POLICY__VERSION;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute AUDIT_POLICY__VERSION = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getAuditPolicy_Version();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass AUDIT_POLICIES;
+			public static readonly global::org.eclipse.emf.ecore.EClass AUDIT_POLICIES = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getAuditPolicies();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference AUDIT_POLICIES__POLICIES;
+			public static readonly global::org.eclipse.emf.ecore.EReference AUDIT_POLICIES__POLICIES = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getAuditPolicies_Policies();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute AUDIT_POLICIES__VERSION;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute AUDIT_POLICIES__VERSION = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getAuditPolicies_Version();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass GLOBAL_AUDIT_SETTINGS;
+			public static readonly global::org.eclipse.emf.ecore.EClass GLOBAL_AUDIT_SETTINGS = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getGlobalAuditSettings();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute GLOBAL_AUDIT_SETTINGS__ENABLED;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute GLOBAL_AUDIT_SETTINGS__ENABLED = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getGlobalAuditSettings_Enabled();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute GLOBAL_AUDIT_SETTINGS__TARGET;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute GLOBAL_AUDIT_SETTINGS__TARGET = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getGlobalAuditSettings_Target();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute GLOBAL_AUDIT_SETTINGS__AUDIT_TRACE_DIRECTORY;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute GLOBAL_AUDIT_SETTINGS__AUDIT_TRACE_DIRECTORY = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getGlobalAuditSettings_AuditTraceDirectory();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass AUDIT_TARGET_OBJECT;
+			public static readonly global::org.eclipse.emf.ecore.EClass AUDIT_TARGET_OBJECT = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getAuditTargetObject();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute AUDIT_TARGET_OBJECT__NAME;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute AUDIT_TARGET_OBJECT__NAME = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getAuditTargetObject_Name();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute AUDIT_TARGET_OBJECT__SCHEMA;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute AUDIT_TARGET_OBJECT__SCHEMA = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getAuditTargetObject_Schema();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute AUDIT_TARGET_OBJECT__TYPE;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute AUDIT_TARGET_OBJECT__TYPE = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getAuditTargetObject_Type();
 			
-			public static readonly global::org.eclipse.emf.ecore.EEnum SYSTEM_ACTION;
+			public static readonly global::org.eclipse.emf.ecore.EEnum SYSTEM_ACTION = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getSystemAction();
 			
-			public static readonly global::org.eclipse.emf.ecore.EEnum SCHEMA_ACTION;
+			public static readonly global::org.eclipse.emf.ecore.EEnum SCHEMA_ACTION = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getSchemaAction();
 			
-			public static readonly global::org.eclipse.emf.ecore.EEnum OBJECT_ACTION;
+			public static readonly global::org.eclipse.emf.ecore.EEnum OBJECT_ACTION = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getObjectAction();
 			
-			public static readonly global::org.eclipse.emf.ecore.EEnum PACKAGE_ACTION;
+			public static readonly global::org.eclipse.emf.ecore.EEnum PACKAGE_ACTION = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getPackageAction();
 			
-			public static readonly global::org.eclipse.emf.ecore.EEnum PRINCIPAL_MODE;
+			public static readonly global::org.eclipse.emf.ecore.EEnum PRINCIPAL_MODE = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getPrincipalMode();
 			
-			public static readonly global::org.eclipse.emf.ecore.EEnum VALUE_FILTER_OPERATOR;
+			public static readonly global::org.eclipse.emf.ecore.EEnum VALUE_FILTER_OPERATOR = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getValueFilterOperator();
 			
-			public static readonly global::org.eclipse.emf.ecore.EEnum PRINCIPAL_TYPE;
+			public static readonly global::org.eclipse.emf.ecore.EEnum PRINCIPAL_TYPE = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getPrincipalType();
 			
-			public static readonly global::org.eclipse.emf.ecore.EEnum PACKAGE_TYPE;
+			public static readonly global::org.eclipse.emf.ecore.EEnum PACKAGE_TYPE = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getPackageType();
 			
-			public static readonly global::org.eclipse.emf.ecore.EEnum PREDEFINED_ROLES;
+			public static readonly global::org.eclipse.emf.ecore.EEnum PREDEFINED_ROLES = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getPredefinedRoles();
 			
-			public static readonly global::org.eclipse.emf.ecore.EEnum PREDEFINED_USERS;
+			public static readonly global::org.eclipse.emf.ecore.EEnum PREDEFINED_USERS = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getPredefinedUsers();
 			
-			public static readonly global::org.eclipse.emf.ecore.EEnum AUDIT_ACTION;
+			public static readonly global::org.eclipse.emf.ecore.EEnum AUDIT_ACTION = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getAuditAction();
 			
-			public static readonly global::org.eclipse.emf.ecore.EEnum AUDIT_LEVEL;
+			public static readonly global::org.eclipse.emf.ecore.EEnum AUDIT_LEVEL = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getAuditLevel();
 			
-			public static readonly global::org.eclipse.emf.ecore.EEnum AUDIT_EVENT_STATE;
+			public static readonly global::org.eclipse.emf.ecore.EEnum AUDIT_EVENT_STATE = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getAuditEventState();
 			
-			public static readonly global::org.eclipse.emf.ecore.EEnum AUDIT_TRAIL_TARGET;
+			public static readonly global::org.eclipse.emf.ecore.EEnum AUDIT_TRAIL_TARGET = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getAuditTrailTarget();
 			
-			public static readonly global::org.eclipse.emf.ecore.EDataType ADMIN_PRIVILEGES;
+			public static readonly global::org.eclipse.emf.ecore.EDataType ADMIN_PRIVILEGES = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getAdminPrivileges();
 			
-			public static readonly global::org.eclipse.emf.ecore.EDataType AUTHENTICATION_METHOD_CLASS;
+			public static readonly global::org.eclipse.emf.ecore.EDataType AUTHENTICATION_METHOD_CLASS = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE.getAuthenticationMethodClass();
 			
 			/// <summary>
 			/// .NET-visible mirror of the Literals fields. Each entry only copies the reference of

@@ -9,10 +9,16 @@ namespace dramevel.ndb.studio.sql.model.constraints
 	[Implements(new string[] { "org.eclipse.emf.ecore.EPackage" })]
 	public interface ConstraintsPackage : org.eclipse.emf.common.notify.Notifier, org.eclipse.emf.ecore.EObject, org.eclipse.emf.ecore.EModelElement, org.eclipse.emf.ecore.ENamedElement, org.eclipse.emf.ecore.EPackage
 	{
+		// An explicit type initializer keeps the initialization precise: the package is built when
+		// eINSTANCE is first read, not when a method that names it is compiled.
+		static ConstraintsPackage()
+		{
+		}
+
 		// Shared package instance that callers use to reach the metadata, rather than building a
 		// new package. This interface does not assign it. The value comes from whatever sets the
 		// interface field, and __Fields copies it from here.
-		public static readonly global::dramevel.ndb.studio.sql.model.constraints.ConstraintsPackage eINSTANCE;
+		public static readonly global::dramevel.ndb.studio.sql.model.constraints.ConstraintsPackage eINSTANCE = global::dramevel.ndb.studio.sql.model.constraints.impl.ConstraintsPackageImpl.init();
 		public const string eNAME = "constraints";
 		// Namespace URI of the package. Serialized models refer to the package by this string, so
 		// changing it would stop existing documents from resolving to these classes.
@@ -369,55 +375,55 @@ namespace dramevel.ndb.studio.sql.model.constraints
 		public interface Literals
 		{
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass CONSTRAINT;
+			public static readonly global::org.eclipse.emf.ecore.EClass CONSTRAINT = global::dramevel.ndb.studio.sql.model.constraints.ConstraintsPackage.eINSTANCE.getConstraint();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass TABLE_CONSTRAINT;
+			public static readonly global::org.eclipse.emf.ecore.EClass TABLE_CONSTRAINT = global::dramevel.ndb.studio.sql.model.constraints.ConstraintsPackage.eINSTANCE.getTableConstraint();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference TABLE_CONSTRAINT__BASE_TABLE;
+			public static readonly global::org.eclipse.emf.ecore.EReference TABLE_CONSTRAINT__BASE_TABLE = global::dramevel.ndb.studio.sql.model.constraints.ConstraintsPackage.eINSTANCE.getTableConstraint_BaseTable();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass REFERENTIAL_CONSTRAINT;
+			public static readonly global::org.eclipse.emf.ecore.EClass REFERENTIAL_CONSTRAINT = global::dramevel.ndb.studio.sql.model.constraints.ConstraintsPackage.eINSTANCE.getReferentialConstraint();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference REFERENTIAL_CONSTRAINT__CONSTRAINT_COLUMNS;
+			public static readonly global::org.eclipse.emf.ecore.EReference REFERENTIAL_CONSTRAINT__CONSTRAINT_COLUMNS = global::dramevel.ndb.studio.sql.model.constraints.ConstraintsPackage.eINSTANCE.getReferentialConstraint_ConstraintColumns();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass FOREIGN_KEY;
+			public static readonly global::org.eclipse.emf.ecore.EClass FOREIGN_KEY = global::dramevel.ndb.studio.sql.model.constraints.ConstraintsPackage.eINSTANCE.getForeignKey();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference FOREIGN_KEY__UNIQUE_CONSTRAINT;
+			public static readonly global::org.eclipse.emf.ecore.EReference FOREIGN_KEY__UNIQUE_CONSTRAINT = global::dramevel.ndb.studio.sql.model.constraints.ConstraintsPackage.eINSTANCE.getForeignKey_UniqueConstraint();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference FOREIGN_KEY__REFERENCED_COLUMNS;
+			public static readonly global::org.eclipse.emf.ecore.EReference FOREIGN_KEY__REFERENCED_COLUMNS = global::dramevel.ndb.studio.sql.model.constraints.ConstraintsPackage.eINSTANCE.getForeignKey_ReferencedColumns();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference FOREIGN_KEY__UNIQUE_INDEX;
+			public static readonly global::org.eclipse.emf.ecore.EReference FOREIGN_KEY__UNIQUE_INDEX = global::dramevel.ndb.studio.sql.model.constraints.ConstraintsPackage.eINSTANCE.getForeignKey_UniqueIndex();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass UNIQUE_CONSTRAINT;
+			public static readonly global::org.eclipse.emf.ecore.EClass UNIQUE_CONSTRAINT = global::dramevel.ndb.studio.sql.model.constraints.ConstraintsPackage.eINSTANCE.getUniqueConstraint();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass PRIMARY_KEY;
+			public static readonly global::org.eclipse.emf.ecore.EClass PRIMARY_KEY = global::dramevel.ndb.studio.sql.model.constraints.ConstraintsPackage.eINSTANCE.getPrimaryKey();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass CONSTRAINT_COLUMN;
+			public static readonly global::org.eclipse.emf.ecore.EClass CONSTRAINT_COLUMN = global::dramevel.ndb.studio.sql.model.constraints.ConstraintsPackage.eINSTANCE.getConstraintColumn();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference CONSTRAINT_COLUMN__COLUMN;
+			public static readonly global::org.eclipse.emf.ecore.EReference CONSTRAINT_COLUMN__COLUMN = global::dramevel.ndb.studio.sql.model.constraints.ConstraintsPackage.eINSTANCE.getConstraintColumn_Column();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass SQL_INDEX;
+			public static readonly global::org.eclipse.emf.ecore.EClass SQL_INDEX = global::dramevel.ndb.studio.sql.model.constraints.ConstraintsPackage.eINSTANCE.getSQLIndex();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute SQL_INDEX__UNIQUE;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute SQL_INDEX__UNIQUE = global::dramevel.ndb.studio.sql.model.constraints.ConstraintsPackage.eINSTANCE.getSQLIndex_Unique();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute SQL_INDEX__SYSTEM_INDEX;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute SQL_INDEX__SYSTEM_INDEX = global::dramevel.ndb.studio.sql.model.constraints.ConstraintsPackage.eINSTANCE.getSQLIndex_SystemIndex();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference SQL_INDEX__TABLE;
+			public static readonly global::org.eclipse.emf.ecore.EReference SQL_INDEX__TABLE = global::dramevel.ndb.studio.sql.model.constraints.ConstraintsPackage.eINSTANCE.getSQLIndex_Table();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference SQL_INDEX__INDEX_COLUMNS;
+			public static readonly global::org.eclipse.emf.ecore.EReference SQL_INDEX__INDEX_COLUMNS = global::dramevel.ndb.studio.sql.model.constraints.ConstraintsPackage.eINSTANCE.getSQLIndex_IndexColumns();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference SQL_INDEX__FOREIGN_KEY;
+			public static readonly global::org.eclipse.emf.ecore.EReference SQL_INDEX__FOREIGN_KEY = global::dramevel.ndb.studio.sql.model.constraints.ConstraintsPackage.eINSTANCE.getSQLIndex_ForeignKey();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference SQL_INDEX__SCHEMA;
+			public static readonly global::org.eclipse.emf.ecore.EReference SQL_INDEX__SCHEMA = global::dramevel.ndb.studio.sql.model.constraints.ConstraintsPackage.eINSTANCE.getSQLIndex_Schema();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference SQL_INDEX__ORIGINAL_INDEX;
+			public static readonly global::org.eclipse.emf.ecore.EReference SQL_INDEX__ORIGINAL_INDEX = global::dramevel.ndb.studio.sql.model.constraints.ConstraintsPackage.eINSTANCE.getSQLIndex_OriginalIndex();
 			
-			public static readonly global::org.eclipse.emf.ecore.EClass SQL_INDEX_COLUMN;
+			public static readonly global::org.eclipse.emf.ecore.EClass SQL_INDEX_COLUMN = global::dramevel.ndb.studio.sql.model.constraints.ConstraintsPackage.eINSTANCE.getSQLIndexColumn();
 			
-			public static readonly global::org.eclipse.emf.ecore.EReference SQL_INDEX_COLUMN__COLUMN;
+			public static readonly global::org.eclipse.emf.ecore.EReference SQL_INDEX_COLUMN__COLUMN = global::dramevel.ndb.studio.sql.model.constraints.ConstraintsPackage.eINSTANCE.getSQLIndexColumn_Column();
 			
-			public static readonly global::org.eclipse.emf.ecore.EAttribute SQL_INDEX_COLUMN__INCREMENT_TYPE;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute SQL_INDEX_COLUMN__INCREMENT_TYPE = global::dramevel.ndb.studio.sql.model.constraints.ConstraintsPackage.eINSTANCE.getSQLIndexColumn_IncrementType();
 			
-			public static readonly global::org.eclipse.emf.ecore.EEnum INCREMENT_TYPE;
+			public static readonly global::org.eclipse.emf.ecore.EEnum INCREMENT_TYPE = global::dramevel.ndb.studio.sql.model.constraints.ConstraintsPackage.eINSTANCE.getIncrementType();
 
 			[HideFromJava]
 			public static class __Fields

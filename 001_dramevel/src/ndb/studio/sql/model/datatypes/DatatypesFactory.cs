@@ -9,9 +9,15 @@ namespace dramevel.ndb.studio.sql.model.datatypes
 	[Implements(new string[] { "org.eclipse.emf.ecore.EFactory" })]
 	public interface DatatypesFactory : global::org.eclipse.emf.common.notify.Notifier, global::org.eclipse.emf.ecore.EObject, global::org.eclipse.emf.ecore.EModelElement, global::org.eclipse.emf.ecore.EFactory
 	{
+		// An explicit type initializer keeps the initialization precise: the package is built when
+		// eINSTANCE is first read, not when a method that names it is compiled.
+		static DatatypesFactory()
+		{
+		}
+
 		// Shared factory instance. No initializer is shown here, so its value comes from
 		// elsewhere.
-		public static readonly DatatypesFactory eINSTANCE;
+		public static readonly DatatypesFactory eINSTANCE = global::dramevel.ndb.studio.sql.model.datatypes.impl.DatatypesFactoryImpl.init();
 
 		CharacterStringSQLDataType createCharacterStringSQLDataType();
 

@@ -18,6 +18,12 @@ namespace dramevel.ndb.studio.sql.model.datatypes
 	[global::IKVM.Attributes.Implements(new string[] {"org.eclipse.emf.ecore.EPackage"})]
 	public interface DatatypesPackage : org.eclipse.emf.ecore.EPackage
 	{
+		// An explicit type initializer keeps the initialization precise: the package is built when
+		// eINSTANCE is first read, not when a method that names it is compiled.
+		static DatatypesPackage()
+		{
+		}
+
 		
 		// Mirror of every constant declared on the interface, plus eINSTANCE, exposed as a static
 		// class so .NET callers can reach interface fields. Each value here must equal its twin
@@ -354,7 +360,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes
 		// The singleton package object, set when the interface type is initialised. Take
 		// metaobjects from this instance or from Literals rather than building new ones, because
 		// EMF compares them by identity.
-		public static readonly dramevel.ndb.studio.sql.model.datatypes.DatatypesPackage eINSTANCE;
+		public static readonly dramevel.ndb.studio.sql.model.datatypes.DatatypesPackage eINSTANCE = global::dramevel.ndb.studio.sql.model.datatypes.impl.DatatypesPackageImpl.init();
 		// Primary copy of the constants mirrored in __Fields above. The IDs and counts follow the
 		// same rules: shared features 0 to 8, and subclass features numbered from the parent's
 		// count.
@@ -755,67 +761,67 @@ namespace dramevel.ndb.studio.sql.model.datatypes
 			/// Primary handles, assigned as the package initialises. Reading them before eINSTANCE
 			/// is set can give null.
 			/// </summary>
-			public static readonly org.eclipse.emf.ecore.EClass DATA_TYPE;
+			public static readonly org.eclipse.emf.ecore.EClass DATA_TYPE = global::dramevel.ndb.studio.sql.model.datatypes.DatatypesPackage.eINSTANCE.getDataType();
 			
-			public static readonly org.eclipse.emf.ecore.EClass SQL_DATA_TYPE;
+			public static readonly org.eclipse.emf.ecore.EClass SQL_DATA_TYPE = global::dramevel.ndb.studio.sql.model.datatypes.DatatypesPackage.eINSTANCE.getSQLDataType();
 			
-			public static readonly org.eclipse.emf.ecore.EClass NATIVE_DATA_TYPE;
+			public static readonly org.eclipse.emf.ecore.EClass NATIVE_DATA_TYPE = global::dramevel.ndb.studio.sql.model.datatypes.DatatypesPackage.eINSTANCE.getNativeDataType();
 			
-			public static readonly org.eclipse.emf.ecore.EClass ABAP_DATA_TYPE;
+			public static readonly org.eclipse.emf.ecore.EClass ABAP_DATA_TYPE = global::dramevel.ndb.studio.sql.model.datatypes.DatatypesPackage.eINSTANCE.getABAPDataType();
 			
-			public static readonly org.eclipse.emf.ecore.EClass PREDEFINED_SQL_DATA_TYPE;
+			public static readonly org.eclipse.emf.ecore.EClass PREDEFINED_SQL_DATA_TYPE = global::dramevel.ndb.studio.sql.model.datatypes.DatatypesPackage.eINSTANCE.getPredefinedSQLDataType();
 			
-			public static readonly org.eclipse.emf.ecore.EAttribute PREDEFINED_SQL_DATA_TYPE__PRIMITIVE_SQL_TYPE;
+			public static readonly org.eclipse.emf.ecore.EAttribute PREDEFINED_SQL_DATA_TYPE__PRIMITIVE_SQL_TYPE = global::dramevel.ndb.studio.sql.model.datatypes.DatatypesPackage.eINSTANCE.getPredefinedSQLDataType_PrimitiveSQLType();
 			
-			public static readonly org.eclipse.emf.ecore.EClass USER_DEFINED_SQL_DATA_TYPE;
+			public static readonly org.eclipse.emf.ecore.EClass USER_DEFINED_SQL_DATA_TYPE = global::dramevel.ndb.studio.sql.model.datatypes.DatatypesPackage.eINSTANCE.getUserDefinedSQLDataType();
 			
-			public static readonly org.eclipse.emf.ecore.EClass TABLE_DATA_TYPE;
+			public static readonly org.eclipse.emf.ecore.EClass TABLE_DATA_TYPE = global::dramevel.ndb.studio.sql.model.datatypes.DatatypesPackage.eINSTANCE.getTableDataType();
 			
-			public static readonly org.eclipse.emf.ecore.EReference TABLE_DATA_TYPE__SCHEMA;
+			public static readonly org.eclipse.emf.ecore.EReference TABLE_DATA_TYPE__SCHEMA = global::dramevel.ndb.studio.sql.model.datatypes.DatatypesPackage.eINSTANCE.getTableDataType_Schema();
 			
-			public static readonly org.eclipse.emf.ecore.EClass PREDEFINED_NATIVE_DATA_TYPE;
+			public static readonly org.eclipse.emf.ecore.EClass PREDEFINED_NATIVE_DATA_TYPE = global::dramevel.ndb.studio.sql.model.datatypes.DatatypesPackage.eINSTANCE.getPredefinedNativeDataType();
 			
-			public static readonly org.eclipse.emf.ecore.EAttribute PREDEFINED_NATIVE_DATA_TYPE__PRIMITIVE_NATIVE_TYPE;
+			public static readonly org.eclipse.emf.ecore.EAttribute PREDEFINED_NATIVE_DATA_TYPE__PRIMITIVE_NATIVE_TYPE = global::dramevel.ndb.studio.sql.model.datatypes.DatatypesPackage.eINSTANCE.getPredefinedNativeDataType_PrimitiveNativeType();
 			
-			public static readonly org.eclipse.emf.ecore.EClass PREDEFINED_ABAP_DATA_TYPE;
+			public static readonly org.eclipse.emf.ecore.EClass PREDEFINED_ABAP_DATA_TYPE = global::dramevel.ndb.studio.sql.model.datatypes.DatatypesPackage.eINSTANCE.getPredefinedABAPDataType();
 			
-			public static readonly org.eclipse.emf.ecore.EAttribute PREDEFINED_ABAP_DATA_TYPE__PRIMITIVE_ABAP_TYPE;
+			public static readonly org.eclipse.emf.ecore.EAttribute PREDEFINED_ABAP_DATA_TYPE__PRIMITIVE_ABAP_TYPE = global::dramevel.ndb.studio.sql.model.datatypes.DatatypesPackage.eINSTANCE.getPredefinedABAPDataType_PrimitiveABAPType();
 			
-			public static readonly org.eclipse.emf.ecore.EClass NUMERICAL_SQL_DATA_TYPE;
+			public static readonly org.eclipse.emf.ecore.EClass NUMERICAL_SQL_DATA_TYPE = global::dramevel.ndb.studio.sql.model.datatypes.DatatypesPackage.eINSTANCE.getNumericalSQLDataType();
 			
-			public static readonly org.eclipse.emf.ecore.EAttribute NUMERICAL_SQL_DATA_TYPE__PRECISION;
+			public static readonly org.eclipse.emf.ecore.EAttribute NUMERICAL_SQL_DATA_TYPE__PRECISION = global::dramevel.ndb.studio.sql.model.datatypes.DatatypesPackage.eINSTANCE.getNumericalSQLDataType_Precision();
 			
-			public static readonly org.eclipse.emf.ecore.EClass FLOATING_POINT_NUMERICAL_SQL_DATA_TYPE;
+			public static readonly org.eclipse.emf.ecore.EClass FLOATING_POINT_NUMERICAL_SQL_DATA_TYPE = global::dramevel.ndb.studio.sql.model.datatypes.DatatypesPackage.eINSTANCE.getFloatingPointNumericalSQLDataType();
 			
-			public static readonly org.eclipse.emf.ecore.EClass CHARACTER_STRING_SQL_DATA_TYPE;
+			public static readonly org.eclipse.emf.ecore.EClass CHARACTER_STRING_SQL_DATA_TYPE = global::dramevel.ndb.studio.sql.model.datatypes.DatatypesPackage.eINSTANCE.getCharacterStringSQLDataType();
 			
-			public static readonly org.eclipse.emf.ecore.EAttribute CHARACTER_STRING_SQL_DATA_TYPE__LENGTH;
+			public static readonly org.eclipse.emf.ecore.EAttribute CHARACTER_STRING_SQL_DATA_TYPE__LENGTH = global::dramevel.ndb.studio.sql.model.datatypes.DatatypesPackage.eINSTANCE.getCharacterStringSQLDataType_Length();
 			
-			public static readonly org.eclipse.emf.ecore.EClass EXACT_NUMERICAL_SQL_DATA_TYPE;
+			public static readonly org.eclipse.emf.ecore.EClass EXACT_NUMERICAL_SQL_DATA_TYPE = global::dramevel.ndb.studio.sql.model.datatypes.DatatypesPackage.eINSTANCE.getExactNumericalSQLDataType();
 			
-			public static readonly org.eclipse.emf.ecore.EAttribute EXACT_NUMERICAL_SQL_DATA_TYPE__SCALE;
+			public static readonly org.eclipse.emf.ecore.EAttribute EXACT_NUMERICAL_SQL_DATA_TYPE__SCALE = global::dramevel.ndb.studio.sql.model.datatypes.DatatypesPackage.eINSTANCE.getExactNumericalSQLDataType_Scale();
 			
-			public static readonly org.eclipse.emf.ecore.EClass FIXED_PRECISION_SQL_DATA_TYPE;
+			public static readonly org.eclipse.emf.ecore.EClass FIXED_PRECISION_SQL_DATA_TYPE = global::dramevel.ndb.studio.sql.model.datatypes.DatatypesPackage.eINSTANCE.getFixedPrecisionSQLDataType();
 			
-			public static readonly org.eclipse.emf.ecore.EClass INTEGER_SQL_DATA_TYPE;
+			public static readonly org.eclipse.emf.ecore.EClass INTEGER_SQL_DATA_TYPE = global::dramevel.ndb.studio.sql.model.datatypes.DatatypesPackage.eINSTANCE.getIntegerSQLDataType();
 			
-			public static readonly org.eclipse.emf.ecore.EClass BINARY_STRING_SQL_DATA_TYPE;
+			public static readonly org.eclipse.emf.ecore.EClass BINARY_STRING_SQL_DATA_TYPE = global::dramevel.ndb.studio.sql.model.datatypes.DatatypesPackage.eINSTANCE.getBinaryStringSQLDataType();
 			
-			public static readonly org.eclipse.emf.ecore.EAttribute BINARY_STRING_SQL_DATA_TYPE__LENGTH;
+			public static readonly org.eclipse.emf.ecore.EAttribute BINARY_STRING_SQL_DATA_TYPE__LENGTH = global::dramevel.ndb.studio.sql.model.datatypes.DatatypesPackage.eINSTANCE.getBinaryStringSQLDataType_Length();
 			
-			public static readonly org.eclipse.emf.ecore.EClass TIME_DATE_SQL_DATA_TYPE;
+			public static readonly org.eclipse.emf.ecore.EClass TIME_DATE_SQL_DATA_TYPE = global::dramevel.ndb.studio.sql.model.datatypes.DatatypesPackage.eINSTANCE.getTimeDateSQLDataType();
 			
-			public static readonly org.eclipse.emf.ecore.EClass CLOBSQL_DATA_TYPE;
+			public static readonly org.eclipse.emf.ecore.EClass CLOBSQL_DATA_TYPE = global::dramevel.ndb.studio.sql.model.datatypes.DatatypesPackage.eINSTANCE.getCLOBSQLDataType();
 			
-			public static readonly org.eclipse.emf.ecore.EClass NCLOBSQL_DATA_TYPE;
+			public static readonly org.eclipse.emf.ecore.EClass NCLOBSQL_DATA_TYPE = global::dramevel.ndb.studio.sql.model.datatypes.DatatypesPackage.eINSTANCE.getNCLOBSQLDataType();
 			
-			public static readonly org.eclipse.emf.ecore.EClass BLOBSQL_DATA_TYPE;
+			public static readonly org.eclipse.emf.ecore.EClass BLOBSQL_DATA_TYPE = global::dramevel.ndb.studio.sql.model.datatypes.DatatypesPackage.eINSTANCE.getBLOBSQLDataType();
 			
-			public static readonly org.eclipse.emf.ecore.EEnum PRIMITIVE_TYPE_SQL;
+			public static readonly org.eclipse.emf.ecore.EEnum PRIMITIVE_TYPE_SQL = global::dramevel.ndb.studio.sql.model.datatypes.DatatypesPackage.eINSTANCE.getPrimitiveTypeSQL();
 			
-			public static readonly org.eclipse.emf.ecore.EEnum PRIMITIVE_TYPE_ABAP;
+			public static readonly org.eclipse.emf.ecore.EEnum PRIMITIVE_TYPE_ABAP = global::dramevel.ndb.studio.sql.model.datatypes.DatatypesPackage.eINSTANCE.getPrimitiveTypeABAP();
 			
-			public static readonly org.eclipse.emf.ecore.EEnum PRIMITIVE_TYPE_NATIVE;
+			public static readonly org.eclipse.emf.ecore.EEnum PRIMITIVE_TYPE_NATIVE = global::dramevel.ndb.studio.sql.model.datatypes.DatatypesPackage.eINSTANCE.getPrimitiveTypeNative();
 		}
 		// Getters for the same metaobjects held in Literals. They must return the identical
 		// instance, since EMF compares classifiers and features by reference. The declaration

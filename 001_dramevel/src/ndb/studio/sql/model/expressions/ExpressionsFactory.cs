@@ -14,10 +14,16 @@ namespace dramevel.ndb.studio.sql.model.expressions
 	[Implements(new string[] {"org.eclipse.emf.ecore.EFactory"})]
 	public interface ExpressionsFactory : org.eclipse.emf.common.notify.Notifier, org.eclipse.emf.ecore.EObject, org.eclipse.emf.ecore.EModelElement, org.eclipse.emf.ecore.EFactory
 	{
+		// An explicit type initializer keeps the initialization precise: the package is built when
+		// eINSTANCE is first read, not when a method that names it is compiled.
+		static ExpressionsFactory()
+		{
+		}
+
 		/// <summary>
 		/// The singleton instance of the factory.
 		/// </summary>
-		public static readonly ExpressionsFactory eINSTANCE;
+		public static readonly ExpressionsFactory eINSTANCE = global::dramevel.ndb.studio.sql.model.expressions.impl.ExpressionsFactoryImpl.init();
 
 		[HideFromJava]
 		public static class __Fields

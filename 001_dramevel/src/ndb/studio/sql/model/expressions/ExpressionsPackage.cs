@@ -25,10 +25,16 @@ namespace dramevel.ndb.studio.sql.model.expressions
 	[Implements(new string[] {"org.eclipse.emf.ecore.EPackage"})]
 	public interface ExpressionsPackage : org.eclipse.emf.common.notify.Notifier, org.eclipse.emf.ecore.EObject, org.eclipse.emf.ecore.EModelElement, org.eclipse.emf.ecore.ENamedElement, org.eclipse.emf.ecore.EPackage
 	{
+		// An explicit type initializer keeps the initialization precise: the package is built when
+		// eINSTANCE is first read, not when a method that names it is compiled.
+		static ExpressionsPackage()
+		{
+		}
+
 		/// <summary>
 		/// The singleton instance of the package.
 		/// </summary>
-		public static readonly ExpressionsPackage eINSTANCE;
+		public static readonly ExpressionsPackage eINSTANCE = global::dramevel.ndb.studio.sql.model.expressions.impl.ExpressionsPackageImpl.init();
 
 		/// <summary>
 		/// The package name.
@@ -143,7 +149,7 @@ namespace dramevel.ndb.studio.sql.model.expressions
 			/// @see dramevel.ndb.studio.sql.model.expressions.impl.ExpressionsPackageImpl#getQueryExpression()
 			/// @generated
 			/// </summary>
-			public static readonly EClass QUERY_EXPRESSION;
+			public static readonly EClass QUERY_EXPRESSION = global::dramevel.ndb.studio.sql.model.expressions.ExpressionsPackage.eINSTANCE.getQueryExpression();
 
 			[HideFromJava]
 			public static class __Fields

@@ -18,8 +18,14 @@ namespace dramevel.ndb.studio.sql.model.interfaces
 	})]
 	public interface InterfacesFactory : EFactory
 	{
+		// An explicit type initializer keeps the initialization precise: the package is built when
+		// eINSTANCE is first read, not when a method that names it is compiled.
+		static InterfacesFactory()
+		{
+		}
+
 		// Shared factory instance for the package.
-		public static readonly InterfacesFactory eINSTANCE;
+		public static readonly InterfacesFactory eINSTANCE = global::dramevel.ndb.studio.sql.model.interfaces.impl.InterfacesFactoryImpl.init();
 
 		[HideFromJava]
 		public static class __Fields

@@ -18,7 +18,13 @@ namespace dramevel.ndb.studio.sql.model.interfaces
 	})]
 	public interface InterfacesPackage : org.eclipse.emf.ecore.EPackage
 	{
-		public static readonly InterfacesPackage eINSTANCE;
+		// An explicit type initializer keeps the initialization precise: the package is built when
+		// eINSTANCE is first read, not when a method that names it is compiled.
+		static InterfacesPackage()
+		{
+		}
+
+		public static readonly InterfacesPackage eINSTANCE = global::dramevel.ndb.studio.sql.model.interfaces.impl.InterfacesPackageImpl.init();
 
 		public const string eNAME = "interfaces";
 
@@ -94,41 +100,41 @@ namespace dramevel.ndb.studio.sql.model.interfaces
 		[SourceFile("InterfacesPackage.java")]
 		public interface Literals
 		{
-			public static readonly EClass IDEPLOYABLE;
+			public static readonly EClass IDEPLOYABLE = global::dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.eINSTANCE.getIDeployable();
 
-			public static readonly EClass IMODIFIABLE;
+			public static readonly EClass IMODIFIABLE = global::dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.eINSTANCE.getIModifiable();
 
-			public static readonly EClass IRETRIEVABLE;
+			public static readonly EClass IRETRIEVABLE = global::dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.eINSTANCE.getIRetrievable();
 
-			public static readonly EClass IDROPABLE;
+			public static readonly EClass IDROPABLE = global::dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.eINSTANCE.getIDropable();
 
-			public static readonly EClass DEPLOY_RESULT;
+			public static readonly EClass DEPLOY_RESULT = global::dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.eINSTANCE.getDeployResult();
 
-			public static readonly EAttribute DEPLOY_RESULT__RESULT_CODE;
+			public static readonly EAttribute DEPLOY_RESULT__RESULT_CODE = global::dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.eINSTANCE.getDeployResult_ResultCode();
 
-			public static readonly EReference DEPLOY_RESULT__DELETED_SQL_OBJECTS;
+			public static readonly EReference DEPLOY_RESULT__DELETED_SQL_OBJECTS = global::dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.eINSTANCE.getDeployResult_DeletedSQLObjects();
 
-			public static readonly EReference DEPLOY_RESULT__CHANGED_SQL_OBJECTS;
+			public static readonly EReference DEPLOY_RESULT__CHANGED_SQL_OBJECTS = global::dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.eINSTANCE.getDeployResult_ChangedSQLObjects();
 
-			public static readonly EReference DEPLOY_RESULT__ADDED_SQL_OBJECTS;
+			public static readonly EReference DEPLOY_RESULT__ADDED_SQL_OBJECTS = global::dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.eINSTANCE.getDeployResult_AddedSQLObjects();
 
-			public static readonly EReference DEPLOY_RESULT__ERRORS_ON_SQL_OBJECTS;
+			public static readonly EReference DEPLOY_RESULT__ERRORS_ON_SQL_OBJECTS = global::dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.eINSTANCE.getDeployResult_ErrorsOnSQLObjects();
 
-			public static readonly EClass DEPLOY_ERROR;
+			public static readonly EClass DEPLOY_ERROR = global::dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.eINSTANCE.getDeployError();
 
-			public static readonly EReference DEPLOY_ERROR__OBJECT;
+			public static readonly EReference DEPLOY_ERROR__OBJECT = global::dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.eINSTANCE.getDeployError_Object();
 
-			public static readonly EAttribute DEPLOY_ERROR__MESSAGE;
+			public static readonly EAttribute DEPLOY_ERROR__MESSAGE = global::dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.eINSTANCE.getDeployError_Message();
 
-			public static readonly EAttribute DEPLOY_ERROR__EXCEPTION;
+			public static readonly EAttribute DEPLOY_ERROR__EXCEPTION = global::dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.eINSTANCE.getDeployError_Exception();
 
-			public static readonly EClass IPASSWORD_CHANGEABLE;
+			public static readonly EClass IPASSWORD_CHANGEABLE = global::dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.eINSTANCE.getIPasswordChangeable();
 
-			public static readonly EClass IVALIDABLE;
+			public static readonly EClass IVALIDABLE = global::dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.eINSTANCE.getIValidable();
 
-			public static readonly EEnum DEPLOY_RESULT_CODE;
+			public static readonly EEnum DEPLOY_RESULT_CODE = global::dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.eINSTANCE.getDeployResultCode();
 
-			public static readonly EDataType SQL_EXCEPTION;
+			public static readonly EDataType SQL_EXCEPTION = global::dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.eINSTANCE.getSQLException();
 
 			[HideFromJava]
 			static class __Fields

@@ -10,6 +10,12 @@ namespace dramevel.ndb.studio.sql.model.sqlbase
 	/// </summary>
 	public interface SqlBaseFactory : Notifier, EObject, EModelElement, EFactory
 	{
+		// An explicit type initializer keeps the initialization precise: the package is built when
+		// eINSTANCE is first read, not when a method that names it is compiled.
+		static SqlBaseFactory()
+		{
+		}
+
 		/// <summary>
 		/// Mirror of the interface field for access from .NET code.
 		/// </summary>
@@ -24,7 +30,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase
 			}
 		}
 
-		public static readonly SqlBaseFactory eINSTANCE;
+		public static readonly SqlBaseFactory eINSTANCE = global::dramevel.ndb.studio.sql.model.sqlbase.impl.SqlBaseFactoryImpl.init();
 
 		SqlBasePackage getSqlBasePackage();
 	}

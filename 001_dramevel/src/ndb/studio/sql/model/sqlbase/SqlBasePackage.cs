@@ -11,22 +11,28 @@ namespace dramevel.ndb.studio.sql.model.sqlbase
 	[Implements(new string[] { "org.eclipse.emf.ecore.EPackage" })]
 	public interface SqlBasePackage : Notifier, EObject, EModelElement, ENamedElement, EPackage
 	{
+		// An explicit type initializer keeps the initialization precise: the package is built when
+		// eINSTANCE is first read, not when a method that names it is compiled.
+		static SqlBasePackage()
+		{
+		}
+
 		// Each field here refers to the same metadata object the matching package getter returns,
 		// for example LIST matches getList().
 		[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Abstract | Modifiers.Interface)]
 		[SourceFile("SqlBasePackage.java")]
 		public interface Literals
 		{
-			public static readonly EClass NAMED_RESOURCE_OBJECT;
-			public static readonly EClass SQL_OBJECT;
-			public static readonly EAttribute NAMED_RESOURCE_OBJECT__ACTIVATED;
-			public static readonly EAttribute NAMED_RESOURCE_OBJECT__OWNER;
-			public static readonly EClass TYPED_ELEMENT;
-			public static readonly EReference TYPED_ELEMENT__DATATYPE_SQL;
-			public static readonly EReference TYPED_ELEMENT__DATATYPE_ABAP;
-			public static readonly EReference TYPED_ELEMENT__NATIVE_DATATYPE;
-			public static readonly EDataType LIST;
-			public static readonly EDataType TOKEN;
+			public static readonly EClass NAMED_RESOURCE_OBJECT = global::dramevel.ndb.studio.sql.model.sqlbase.SqlBasePackage.eINSTANCE.getNamedResourceObject();
+			public static readonly EClass SQL_OBJECT = global::dramevel.ndb.studio.sql.model.sqlbase.SqlBasePackage.eINSTANCE.getSQLObject();
+			public static readonly EAttribute NAMED_RESOURCE_OBJECT__ACTIVATED = global::dramevel.ndb.studio.sql.model.sqlbase.SqlBasePackage.eINSTANCE.getNamedResourceObject_Activated();
+			public static readonly EAttribute NAMED_RESOURCE_OBJECT__OWNER = global::dramevel.ndb.studio.sql.model.sqlbase.SqlBasePackage.eINSTANCE.getNamedResourceObject_Owner();
+			public static readonly EClass TYPED_ELEMENT = global::dramevel.ndb.studio.sql.model.sqlbase.SqlBasePackage.eINSTANCE.getTypedElement();
+			public static readonly EReference TYPED_ELEMENT__DATATYPE_SQL = global::dramevel.ndb.studio.sql.model.sqlbase.SqlBasePackage.eINSTANCE.getTypedElement_DatatypeSQL();
+			public static readonly EReference TYPED_ELEMENT__DATATYPE_ABAP = global::dramevel.ndb.studio.sql.model.sqlbase.SqlBasePackage.eINSTANCE.getTypedElement_DatatypeABAP();
+			public static readonly EReference TYPED_ELEMENT__NATIVE_DATATYPE = global::dramevel.ndb.studio.sql.model.sqlbase.SqlBasePackage.eINSTANCE.getTypedElement_NativeDatatype();
+			public static readonly EDataType LIST = global::dramevel.ndb.studio.sql.model.sqlbase.SqlBasePackage.eINSTANCE.getList();
+			public static readonly EDataType TOKEN = global::dramevel.ndb.studio.sql.model.sqlbase.SqlBasePackage.eINSTANCE.getToken();
 
 			/// <summary>
 			/// Copies of the Literals fields for .NET code; each is read from Literals when this
@@ -138,7 +144,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase
 			}
 		}
 
-		public static readonly SqlBasePackage eINSTANCE;
+		public static readonly SqlBasePackage eINSTANCE = global::dramevel.ndb.studio.sql.model.sqlbase.impl.SqlBasePackageImpl.init();
 		public const string eNAME = "sqlbase";
 		public const string eNS_URI = "http://www.sap.com/ndb/SQLCoreModelSqlBase.ecore";
 		public const string eNS_PREFIX = "SqlBase";

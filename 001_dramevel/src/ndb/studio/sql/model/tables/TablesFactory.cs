@@ -12,7 +12,13 @@ namespace dramevel.ndb.studio.sql.model.tables
 	[Implements(new string[] { "org.eclipse.emf.ecore.EFactory" })]
 	public interface TablesFactory : global::org.eclipse.emf.common.notify.Notifier, global::org.eclipse.emf.ecore.EObject, global::org.eclipse.emf.ecore.EModelElement, global::org.eclipse.emf.ecore.EFactory
 	{
-		public static readonly TablesFactory eINSTANCE;
+		// An explicit type initializer keeps the initialization precise: the package is built when
+		// eINSTANCE is first read, not when a method that names it is compiled.
+		static TablesFactory()
+		{
+		}
+
+		public static readonly TablesFactory eINSTANCE = global::dramevel.ndb.studio.sql.model.tables.impl.TablesFactoryImpl.init();
 
 		global::dramevel.ndb.studio.sql.model.tables.Schema createSchema();
 

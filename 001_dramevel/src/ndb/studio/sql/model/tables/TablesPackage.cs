@@ -11,12 +11,18 @@ namespace dramevel.ndb.studio.sql.model.tables
 	/// </summary>
 	public interface TablesPackage : org.eclipse.emf.ecore.EPackage
 	{
+		// An explicit type initializer keeps the initialization precise: the package is built when
+		// eINSTANCE is first read, not when a method that names it is compiled.
+		static TablesPackage()
+		{
+		}
+
 
 		/// <summary>
 		/// The single package instance. Getters and Literals are all read from this object, so
 		/// there is one metadata object per classifier.
 		/// </summary>
-		public static readonly TablesPackage eINSTANCE;
+		public static readonly TablesPackage eINSTANCE = global::dramevel.ndb.studio.sql.model.tables.impl.TablesPackageImpl.init();
 
 		/// <summary>
 		/// The factory that creates instances of this package's classes.
@@ -462,119 +468,119 @@ namespace dramevel.ndb.studio.sql.model.tables
 			/// Each field here must be the same object the matching getter returns. Code that
 			/// compares features by reference depends on this.
 			/// </summary>
-			public static readonly org.eclipse.emf.ecore.EClass CATALOG;
+			public static readonly org.eclipse.emf.ecore.EClass CATALOG = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getCatalog();
 
-			public static readonly org.eclipse.emf.ecore.EReference CATALOG__SCHEMAS;
+			public static readonly org.eclipse.emf.ecore.EReference CATALOG__SCHEMAS = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getCatalog_Schemas();
 
-			public static readonly org.eclipse.emf.ecore.EReference CATALOG__AUTHORIZATION;
+			public static readonly org.eclipse.emf.ecore.EReference CATALOG__AUTHORIZATION = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getCatalog_Authorization();
 
-			public static readonly org.eclipse.emf.ecore.EReference CATALOG__CATALOG_OBJECTS;
+			public static readonly org.eclipse.emf.ecore.EReference CATALOG__CATALOG_OBJECTS = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getCatalog_CatalogObjects();
 
-			public static readonly org.eclipse.emf.ecore.EClass SCHEMA;
+			public static readonly org.eclipse.emf.ecore.EClass SCHEMA = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getSchema();
 
-			public static readonly org.eclipse.emf.ecore.EReference SCHEMA__TABLES;
+			public static readonly org.eclipse.emf.ecore.EReference SCHEMA__TABLES = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getSchema_Tables();
 
-			public static readonly org.eclipse.emf.ecore.EReference SCHEMA__INDICES;
+			public static readonly org.eclipse.emf.ecore.EReference SCHEMA__INDICES = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getSchema_Indices();
 
-			public static readonly org.eclipse.emf.ecore.EClass COLUMN_BASED_OBJECT;
+			public static readonly org.eclipse.emf.ecore.EClass COLUMN_BASED_OBJECT = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getColumnBasedObject();
 
-			public static readonly org.eclipse.emf.ecore.EReference COLUMN_BASED_OBJECT__COLUMNS;
+			public static readonly org.eclipse.emf.ecore.EReference COLUMN_BASED_OBJECT__COLUMNS = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getColumnBasedObject_Columns();
 
-			public static readonly org.eclipse.emf.ecore.EClass COLUMN;
+			public static readonly org.eclipse.emf.ecore.EClass COLUMN = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getColumn();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute COLUMN__NULLABLE;
+			public static readonly org.eclipse.emf.ecore.EAttribute COLUMN__NULLABLE = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getColumn_Nullable();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute COLUMN__DEFAULT_VALUE;
+			public static readonly org.eclipse.emf.ecore.EAttribute COLUMN__DEFAULT_VALUE = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getColumn_DefaultValue();
 
-			public static readonly org.eclipse.emf.ecore.EReference COLUMN__COLUMN_BASED_OBJECT;
+			public static readonly org.eclipse.emf.ecore.EReference COLUMN__COLUMN_BASED_OBJECT = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getColumn_ColumnBasedObject();
 
-			public static readonly org.eclipse.emf.ecore.EReference COLUMN__ORIGINAL_COLUMN;
+			public static readonly org.eclipse.emf.ecore.EReference COLUMN__ORIGINAL_COLUMN = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getColumn_OriginalColumn();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute COLUMN__POSITION;
+			public static readonly org.eclipse.emf.ecore.EAttribute COLUMN__POSITION = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getColumn_Position();
 
-			public static readonly org.eclipse.emf.ecore.EClass TABLE;
+			public static readonly org.eclipse.emf.ecore.EClass TABLE = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getTable();
 
-			public static readonly org.eclipse.emf.ecore.EReference TABLE__ORIGINAL_TABLE;
+			public static readonly org.eclipse.emf.ecore.EReference TABLE__ORIGINAL_TABLE = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getTable_OriginalTable();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute TABLE__TABLE_TYPE;
+			public static readonly org.eclipse.emf.ecore.EAttribute TABLE__TABLE_TYPE = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getTable_TableType();
 
-			public static readonly org.eclipse.emf.ecore.EReference TABLE__SCHEMA;
+			public static readonly org.eclipse.emf.ecore.EReference TABLE__SCHEMA = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getTable_Schema();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute TABLE__LOGGING_TYPE;
+			public static readonly org.eclipse.emf.ecore.EAttribute TABLE__LOGGING_TYPE = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getTable_LoggingType();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute TABLE__NO_LOGGING_RETENTION_PERIOD;
+			public static readonly org.eclipse.emf.ecore.EAttribute TABLE__NO_LOGGING_RETENTION_PERIOD = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getTable_NoLoggingRetentionPeriod();
 
-			public static readonly org.eclipse.emf.ecore.EClass DERIVED_TABLE;
+			public static readonly org.eclipse.emf.ecore.EClass DERIVED_TABLE = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getDerivedTable();
 
-			public static readonly org.eclipse.emf.ecore.EReference DERIVED_TABLE__QUERY_EXPRESSION;
+			public static readonly org.eclipse.emf.ecore.EReference DERIVED_TABLE__QUERY_EXPRESSION = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getDerivedTable_QueryExpression();
 
-			public static readonly org.eclipse.emf.ecore.EClass BASE_TABLE;
+			public static readonly org.eclipse.emf.ecore.EClass BASE_TABLE = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getBaseTable();
 
-			public static readonly org.eclipse.emf.ecore.EReference BASE_TABLE__CONSTRAINTS;
+			public static readonly org.eclipse.emf.ecore.EReference BASE_TABLE__CONSTRAINTS = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getBaseTable_Constraints();
 
-			public static readonly org.eclipse.emf.ecore.EReference BASE_TABLE__REFERENCING_FOREIGN_KEYS;
+			public static readonly org.eclipse.emf.ecore.EReference BASE_TABLE__REFERENCING_FOREIGN_KEYS = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getBaseTable_ReferencingForeignKeys();
 
-			public static readonly org.eclipse.emf.ecore.EReference BASE_TABLE__INDICES;
+			public static readonly org.eclipse.emf.ecore.EReference BASE_TABLE__INDICES = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getBaseTable_Indices();
 
-			public static readonly org.eclipse.emf.ecore.EClass SQL_TABLE;
+			public static readonly org.eclipse.emf.ecore.EClass SQL_TABLE = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getSQLTable();
 
-			public static readonly org.eclipse.emf.ecore.EClass SQL_VIEW;
+			public static readonly org.eclipse.emf.ecore.EClass SQL_VIEW = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getSQLView();
 
-			public static readonly org.eclipse.emf.ecore.EReference SQL_VIEW__BASE_TABLES;
+			public static readonly org.eclipse.emf.ecore.EReference SQL_VIEW__BASE_TABLES = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getSQLView_BaseTables();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute SQL_VIEW__READONLY;
+			public static readonly org.eclipse.emf.ecore.EAttribute SQL_VIEW__READONLY = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getSQLView_Readonly();
 
-			public static readonly org.eclipse.emf.ecore.EClass SYNONYM;
+			public static readonly org.eclipse.emf.ecore.EClass SYNONYM = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getSynonym();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute SYNONYM__TYPE;
+			public static readonly org.eclipse.emf.ecore.EAttribute SYNONYM__TYPE = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getSynonym_Type();
 
-			public static readonly org.eclipse.emf.ecore.EReference SYNONYM__SCHEMA;
+			public static readonly org.eclipse.emf.ecore.EReference SYNONYM__SCHEMA = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getSynonym_Schema();
 
-			public static readonly org.eclipse.emf.ecore.EReference SYNONYM__OBJECT;
+			public static readonly org.eclipse.emf.ecore.EReference SYNONYM__OBJECT = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getSynonym_Object();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute SYNONYM__PUBLIC;
+			public static readonly org.eclipse.emf.ecore.EAttribute SYNONYM__PUBLIC = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getSynonym_Public();
 
-			public static readonly org.eclipse.emf.ecore.EClass SEQUENCE;
+			public static readonly org.eclipse.emf.ecore.EClass SEQUENCE = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getSequence();
 
-			public static readonly org.eclipse.emf.ecore.EReference SEQUENCE__SCHEMA;
+			public static readonly org.eclipse.emf.ecore.EReference SEQUENCE__SCHEMA = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getSequence_Schema();
 
-			public static readonly org.eclipse.emf.ecore.EClass COLUMN_PARAMETERS;
+			public static readonly org.eclipse.emf.ecore.EClass COLUMN_PARAMETERS = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getColumnParameters();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute COLUMN_PARAMETERS__COMPRESSION;
+			public static readonly org.eclipse.emf.ecore.EAttribute COLUMN_PARAMETERS__COMPRESSION = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getColumnParameters_Compression();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute COLUMN_PARAMETERS__INVERTED_INDEX;
+			public static readonly org.eclipse.emf.ecore.EAttribute COLUMN_PARAMETERS__INVERTED_INDEX = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getColumnParameters_InvertedIndex();
 
-			public static readonly org.eclipse.emf.ecore.EClass FOUND_CATALOG_OBJECT;
+			public static readonly org.eclipse.emf.ecore.EClass FOUND_CATALOG_OBJECT = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getFoundCatalogObject();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute FOUND_CATALOG_OBJECT__TYPE;
+			public static readonly org.eclipse.emf.ecore.EAttribute FOUND_CATALOG_OBJECT__TYPE = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getFoundCatalogObject_Type();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute FOUND_CATALOG_OBJECT__SCHEMA_NAME;
+			public static readonly org.eclipse.emf.ecore.EAttribute FOUND_CATALOG_OBJECT__SCHEMA_NAME = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getFoundCatalogObject_SchemaName();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute FOUND_CATALOG_OBJECT__NAME;
+			public static readonly org.eclipse.emf.ecore.EAttribute FOUND_CATALOG_OBJECT__NAME = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getFoundCatalogObject_Name();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute FOUND_CATALOG_OBJECT__COLUMN_NAMES;
+			public static readonly org.eclipse.emf.ecore.EAttribute FOUND_CATALOG_OBJECT__COLUMN_NAMES = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getFoundCatalogObject_ColumnNames();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute FOUND_CATALOG_OBJECT__COMMENT;
+			public static readonly org.eclipse.emf.ecore.EAttribute FOUND_CATALOG_OBJECT__COMMENT = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getFoundCatalogObject_Comment();
 
-			public static readonly org.eclipse.emf.ecore.EAttribute FOUND_CATALOG_OBJECT__READONLY;
+			public static readonly org.eclipse.emf.ecore.EAttribute FOUND_CATALOG_OBJECT__READONLY = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getFoundCatalogObject_Readonly();
 
 			/// <summary>
 			/// Enum literals are listed after all class and feature literals, matching the order of
 			/// the classifier IDs.
 			/// </summary>
-			public static readonly org.eclipse.emf.ecore.EEnum TABLE_TYPE;
+			public static readonly org.eclipse.emf.ecore.EEnum TABLE_TYPE = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getTableType();
 
-			public static readonly org.eclipse.emf.ecore.EEnum SESSION_TYPE;
+			public static readonly org.eclipse.emf.ecore.EEnum SESSION_TYPE = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getSessionType();
 
-			public static readonly org.eclipse.emf.ecore.EEnum COMPRESSION_TYPE;
+			public static readonly org.eclipse.emf.ecore.EEnum COMPRESSION_TYPE = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getCompressionType();
 
-			public static readonly org.eclipse.emf.ecore.EEnum INVERTED_INDEX_TYPE;
+			public static readonly org.eclipse.emf.ecore.EEnum INVERTED_INDEX_TYPE = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getInvertedIndexType();
 
-			public static readonly org.eclipse.emf.ecore.EEnum OBJECT_TYPE;
+			public static readonly org.eclipse.emf.ecore.EEnum OBJECT_TYPE = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getObjectType();
 
-			public static readonly org.eclipse.emf.ecore.EEnum SYNONYM_TYPE;
+			public static readonly org.eclipse.emf.ecore.EEnum SYNONYM_TYPE = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getSynonymType();
 
-			public static readonly org.eclipse.emf.ecore.EEnum LOGGING_TYPE;
+			public static readonly org.eclipse.emf.ecore.EEnum LOGGING_TYPE = global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE.getLoggingType();
 
 			/// <summary>
 			/// C#-visible copies of the Literals fields, one per field, with the same names. Add a

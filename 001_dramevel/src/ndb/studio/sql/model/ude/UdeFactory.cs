@@ -11,6 +11,12 @@ namespace dramevel.ndb.studio.sql.model.ude
 	})]
 	public interface UdeFactory : org.eclipse.emf.common.notify.Notifier, org.eclipse.emf.ecore.EObject, org.eclipse.emf.ecore.EModelElement, org.eclipse.emf.ecore.EFactory
 	{
+		// An explicit type initializer keeps the initialization precise: the package is built when
+		// eINSTANCE is first read, not when a method that names it is compiled.
+		static UdeFactory()
+		{
+		}
+
 		[HideFromJava]
 		public static class __Fields
 		{
@@ -18,7 +24,7 @@ namespace dramevel.ndb.studio.sql.model.ude
 		}
 
 		// The shared factory instance; __Fields exposes the same reference.
-		public static readonly UdeFactory eINSTANCE;
+		public static readonly UdeFactory eINSTANCE = global::dramevel.ndb.studio.sql.model.ude.impl.UdeFactoryImpl.init();
 
 		Procedure createProcedure();
 

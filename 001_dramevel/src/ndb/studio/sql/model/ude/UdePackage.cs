@@ -10,10 +10,16 @@ namespace dramevel.ndb.studio.sql.model.ude
 	"org.eclipse.emf.ecore.EPackage"})]
 	public interface UdePackage : global::org.eclipse.emf.common.notify.Notifier, global::org.eclipse.emf.ecore.EObject, global::org.eclipse.emf.ecore.EModelElement, global::org.eclipse.emf.ecore.ENamedElement, global::org.eclipse.emf.ecore.EPackage
 	{
+		// An explicit type initializer keeps the initialization precise: the package is built when
+		// eINSTANCE is first read, not when a method that names it is compiled.
+		static UdePackage()
+		{
+		}
+
 		// Shared package instance. The __Fields copy at the end of this file is read from this
 		// value in a static constructor, so it only sees whatever this holds when that class is
 		// first initialised.
-		public readonly static global::dramevel.ndb.studio.sql.model.ude.UdePackage	eINSTANCE;
+		public readonly static global::dramevel.ndb.studio.sql.model.ude.UdePackage	eINSTANCE = global::dramevel.ndb.studio.sql.model.ude.impl.UdePackageImpl.init();
 
 		public const	string			eNAME	= "ude";
 
@@ -344,49 +350,49 @@ namespace dramevel.ndb.studio.sql.model.ude
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Interface | global::IKVM.Attributes.Modifiers.Abstract), global::IKVM.Attributes.SourceFile("UdePackage.java")]
 		public interface Literals
 		{
-			public readonly static global::org.eclipse.emf.ecore.EClass UDE;
+			public readonly static global::org.eclipse.emf.ecore.EClass UDE = global::dramevel.ndb.studio.sql.model.ude.UdePackage.eINSTANCE.getUDE();
 
-			public readonly static global::org.eclipse.emf.ecore.EReference UDE__SCHEMA;
+			public readonly static global::org.eclipse.emf.ecore.EReference UDE__SCHEMA = global::dramevel.ndb.studio.sql.model.ude.UdePackage.eINSTANCE.getUDE_Schema();
 
-			public readonly static global::org.eclipse.emf.ecore.EAttribute UDE__DEFINITION;
+			public readonly static global::org.eclipse.emf.ecore.EAttribute UDE__DEFINITION = global::dramevel.ndb.studio.sql.model.ude.UdePackage.eINSTANCE.getUDE_Definition();
 
-			public readonly static global::org.eclipse.emf.ecore.EReference UDE__DEFAULT_SCHEMA;
+			public readonly static global::org.eclipse.emf.ecore.EReference UDE__DEFAULT_SCHEMA = global::dramevel.ndb.studio.sql.model.ude.UdePackage.eINSTANCE.getUDE_DefaultSchema();
 
-			public readonly static global::org.eclipse.emf.ecore.EAttribute UDE__RUN_WITH_INVOKER_PRIVILEGES;
+			public readonly static global::org.eclipse.emf.ecore.EAttribute UDE__RUN_WITH_INVOKER_PRIVILEGES = global::dramevel.ndb.studio.sql.model.ude.UdePackage.eINSTANCE.getUDE_RunWithInvokerPrivileges();
 			
-			public readonly static global::org.eclipse.emf.ecore.EAttribute UDE__LANGUAGE;
+			public readonly static global::org.eclipse.emf.ecore.EAttribute UDE__LANGUAGE = global::dramevel.ndb.studio.sql.model.ude.UdePackage.eINSTANCE.getUDE_Language();
 			
-			public readonly static global::org.eclipse.emf.ecore.EAttribute UDE__ACCESS_MODE;
+			public readonly static global::org.eclipse.emf.ecore.EAttribute UDE__ACCESS_MODE = global::dramevel.ndb.studio.sql.model.ude.UdePackage.eINSTANCE.getUDE_AccessMode();
 			
-			public readonly static global::org.eclipse.emf.ecore.EClass FUNCTION;
+			public readonly static global::org.eclipse.emf.ecore.EClass FUNCTION = global::dramevel.ndb.studio.sql.model.ude.UdePackage.eINSTANCE.getFunction();
 			
-			public readonly static global::org.eclipse.emf.ecore.EReference FUNCTION__PARAMETERS;
+			public readonly static global::org.eclipse.emf.ecore.EReference FUNCTION__PARAMETERS = global::dramevel.ndb.studio.sql.model.ude.UdePackage.eINSTANCE.getFunction_Parameters();
 			
-			public readonly static global::org.eclipse.emf.ecore.EClass FUNCTION_PARAMETER;
+			public readonly static global::org.eclipse.emf.ecore.EClass FUNCTION_PARAMETER = global::dramevel.ndb.studio.sql.model.ude.UdePackage.eINSTANCE.getFunctionParameter();
 			
-			public readonly static global::org.eclipse.emf.ecore.EClass PROCEDURE;
+			public readonly static global::org.eclipse.emf.ecore.EClass PROCEDURE = global::dramevel.ndb.studio.sql.model.ude.UdePackage.eINSTANCE.getProcedure();
 			
-			public readonly static global::org.eclipse.emf.ecore.EReference PROCEDURE__PARAMETERS;
+			public readonly static global::org.eclipse.emf.ecore.EReference PROCEDURE__PARAMETERS = global::dramevel.ndb.studio.sql.model.ude.UdePackage.eINSTANCE.getProcedure_Parameters();
 			
-			public readonly static global::org.eclipse.emf.ecore.EReference PROCEDURE__TEMPLATE_PARAMETERS;
+			public readonly static global::org.eclipse.emf.ecore.EReference PROCEDURE__TEMPLATE_PARAMETERS = global::dramevel.ndb.studio.sql.model.ude.UdePackage.eINSTANCE.getProcedure_TemplateParameters();
 			
-			public readonly static global::org.eclipse.emf.ecore.EClass PROCEDURE_PARAMETER;
+			public readonly static global::org.eclipse.emf.ecore.EClass PROCEDURE_PARAMETER = global::dramevel.ndb.studio.sql.model.ude.UdePackage.eINSTANCE.getProcedureParameter();
 			
-			public readonly static global::org.eclipse.emf.ecore.EClass UDE_PARAMETER;
+			public readonly static global::org.eclipse.emf.ecore.EClass UDE_PARAMETER = global::dramevel.ndb.studio.sql.model.ude.UdePackage.eINSTANCE.getUDEParameter();
 			
-			public readonly static global::org.eclipse.emf.ecore.EReference UDE_PARAMETER__TYPE;
+			public readonly static global::org.eclipse.emf.ecore.EReference UDE_PARAMETER__TYPE = global::dramevel.ndb.studio.sql.model.ude.UdePackage.eINSTANCE.getUDEParameter_Type();
 			
-			public readonly static global::org.eclipse.emf.ecore.EReference UDE_PARAMETER__TYPE_REFERENCE;
+			public readonly static global::org.eclipse.emf.ecore.EReference UDE_PARAMETER__TYPE_REFERENCE = global::dramevel.ndb.studio.sql.model.ude.UdePackage.eINSTANCE.getUDEParameter_TypeReference();
 			
-			public readonly static global::org.eclipse.emf.ecore.EAttribute UDE_PARAMETER__PARAM_TYPE;
+			public readonly static global::org.eclipse.emf.ecore.EAttribute UDE_PARAMETER__PARAM_TYPE = global::dramevel.ndb.studio.sql.model.ude.UdePackage.eINSTANCE.getUDEParameter_ParamType();
 
-			public readonly static global::org.eclipse.emf.ecore.EClass TRIGGER;
+			public readonly static global::org.eclipse.emf.ecore.EClass TRIGGER = global::dramevel.ndb.studio.sql.model.ude.UdePackage.eINSTANCE.getTrigger();
 
-			public readonly static global::org.eclipse.emf.ecore.EEnum PARAM_TYPE;
+			public readonly static global::org.eclipse.emf.ecore.EEnum PARAM_TYPE = global::dramevel.ndb.studio.sql.model.ude.UdePackage.eINSTANCE.getParamType();
 			
-			public readonly static global::org.eclipse.emf.ecore.EEnum LANGUAGE;
+			public readonly static global::org.eclipse.emf.ecore.EEnum LANGUAGE = global::dramevel.ndb.studio.sql.model.ude.UdePackage.eINSTANCE.getLanguage();
 			
-			public readonly static global::org.eclipse.emf.ecore.EEnum ACCESS_MODE;
+			public readonly static global::org.eclipse.emf.ecore.EEnum ACCESS_MODE = global::dramevel.ndb.studio.sql.model.ude.UdePackage.eINSTANCE.getAccessMode();
 
 			/// <summary>
 			/// Mirror of Literals for .NET callers. The attribute hides it from the Java side.

@@ -16,7 +16,7 @@ namespace dramevel.ndb.studio.view.model.intf
 			public static readonly IntfFactory eINSTANCE = dramevel.ndb.studio.view.model.intf.IntfFactory.eINSTANCE;
 		}
 
-		public static readonly IntfFactory eINSTANCE;
+		public static readonly IntfFactory eINSTANCE = global::dramevel.ndb.studio.view.model.intf.impl.IntfFactoryImpl.init();
 
 		IntfPackage getIntfPackage();
 	}

@@ -93,7 +93,12 @@ namespace dramevel.ndb.studio.view.model.intf
 
 		public const int DATA_MODEL_EXCEPTION = 3;
 
-		public static readonly IntfPackage eINSTANCE;
+		public static readonly IntfPackage eINSTANCE = global::dramevel.ndb.studio.view.model.intf.impl.IntfPackageImpl.init();
+
+		// An explicit static constructor: the package is built at first use of the interface, not earlier.
+		static IntfPackage()
+		{
+		}
 
 		EClass getIExpressionBased();
 

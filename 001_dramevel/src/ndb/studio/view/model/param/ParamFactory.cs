@@ -17,7 +17,7 @@ namespace dramevel.ndb.studio.view.model.param
 		// these methods, so a class added to the package needs a method here and a case there.
 		// Only non-abstract classes get a create method, and abstract ones are rejected by the
 		// generic create.
-		public static readonly global::dramevel.ndb.studio.view.model.param.ParamFactory eINSTANCE;
+		public static readonly global::dramevel.ndb.studio.view.model.param.ParamFactory eINSTANCE = global::dramevel.ndb.studio.view.model.param.impl.ParamFactoryImpl.init();
 		
 		/// <summary>
 		/// Returns a new object of class '<em>Parameter</em>'.

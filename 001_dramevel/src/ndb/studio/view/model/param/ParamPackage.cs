@@ -9,7 +9,12 @@ namespace dramevel.ndb.studio.view.model.param
 	{
 		// Implementations index features through this instance, so it must be initialised before
 		// any model object in this package asks for its EClass.
-		public static readonly ParamPackage eINSTANCE;
+		public static readonly ParamPackage eINSTANCE = global::dramevel.ndb.studio.view.model.param.impl.ParamPackageImpl.init();
+
+		// An explicit static constructor: the package is built at first use of the interface, not earlier.
+		static ParamPackage()
+		{
+		}
 		
 		public const string eNAME = "param";
 		
@@ -320,47 +325,47 @@ namespace dramevel.ndb.studio.view.model.param
 		[global::IKVM.Attributes.SourceFile("ParamPackage.java")]
 		public interface Literals
 		{
-			public static readonly org.eclipse.emf.ecore.EClass ABSTRACT_PARAMETER;
+			public static readonly org.eclipse.emf.ecore.EClass ABSTRACT_PARAMETER = global::dramevel.ndb.studio.view.model.param.ParamPackage.eINSTANCE.getAbstractParameter();
 			
-			public static readonly org.eclipse.emf.ecore.EAttribute ABSTRACT_PARAMETER__DEFAULT_VALUE;
+			public static readonly org.eclipse.emf.ecore.EAttribute ABSTRACT_PARAMETER__DEFAULT_VALUE = global::dramevel.ndb.studio.view.model.param.ParamPackage.eINSTANCE.getAbstractParameter_DefaultValue();
 			
-			public static readonly org.eclipse.emf.ecore.EAttribute ABSTRACT_PARAMETER__MANDATORY;
+			public static readonly org.eclipse.emf.ecore.EAttribute ABSTRACT_PARAMETER__MANDATORY = global::dramevel.ndb.studio.view.model.param.ParamPackage.eINSTANCE.getAbstractParameter_Mandatory();
 			
-			public static readonly org.eclipse.emf.ecore.EClass ABSTRACT_PARAMETER_MAPPING;
+			public static readonly org.eclipse.emf.ecore.EClass ABSTRACT_PARAMETER_MAPPING = global::dramevel.ndb.studio.view.model.param.ParamPackage.eINSTANCE.getAbstractParameterMapping();
 			
-			public static readonly org.eclipse.emf.ecore.EAttribute ABSTRACT_PARAMETER_MAPPING__PARAMETER_NAME_OF_INPUT;
+			public static readonly org.eclipse.emf.ecore.EAttribute ABSTRACT_PARAMETER_MAPPING__PARAMETER_NAME_OF_INPUT = global::dramevel.ndb.studio.view.model.param.ParamPackage.eINSTANCE.getAbstractParameterMapping_ParameterNameOfInput();
 			
-			public static readonly org.eclipse.emf.ecore.EClass CONSTANT_PARAMETER_MAPPING;
+			public static readonly org.eclipse.emf.ecore.EClass CONSTANT_PARAMETER_MAPPING = global::dramevel.ndb.studio.view.model.param.ParamPackage.eINSTANCE.getConstantParameterMapping();
 			
-			public static readonly org.eclipse.emf.ecore.EAttribute CONSTANT_PARAMETER_MAPPING__VALUE;
+			public static readonly org.eclipse.emf.ecore.EAttribute CONSTANT_PARAMETER_MAPPING__VALUE = global::dramevel.ndb.studio.view.model.param.ParamPackage.eINSTANCE.getConstantParameterMapping_Value();
 			
-			public static readonly org.eclipse.emf.ecore.EClass DERIVATION_RULE;
+			public static readonly org.eclipse.emf.ecore.EClass DERIVATION_RULE = global::dramevel.ndb.studio.view.model.param.ParamPackage.eINSTANCE.getDerivationRule();
 			
-			public static readonly org.eclipse.emf.ecore.EReference DERIVATION_RULE__LOOKUP_ENTITY;
+			public static readonly org.eclipse.emf.ecore.EReference DERIVATION_RULE__LOOKUP_ENTITY = global::dramevel.ndb.studio.view.model.param.ParamPackage.eINSTANCE.getDerivationRule_LookupEntity();
 			
-			public static readonly org.eclipse.emf.ecore.EAttribute DERIVATION_RULE__RESULT_ELEMENT_NAME;
+			public static readonly org.eclipse.emf.ecore.EAttribute DERIVATION_RULE__RESULT_ELEMENT_NAME = global::dramevel.ndb.studio.view.model.param.ParamPackage.eINSTANCE.getDerivationRule_ResultElementName();
 			
-			public static readonly org.eclipse.emf.ecore.EReference DERIVATION_RULE__ELEMENT_FILTERS;
+			public static readonly org.eclipse.emf.ecore.EReference DERIVATION_RULE__ELEMENT_FILTERS = global::dramevel.ndb.studio.view.model.param.ParamPackage.eINSTANCE.getDerivationRule_ElementFilters();
 			
-			public static readonly org.eclipse.emf.ecore.EClass PARAMETER;
+			public static readonly org.eclipse.emf.ecore.EClass PARAMETER = global::dramevel.ndb.studio.view.model.param.ParamPackage.eINSTANCE.getParameter();
 			
-			public static readonly org.eclipse.emf.ecore.EReference PARAMETER__DERIVATION_RULE;
+			public static readonly org.eclipse.emf.ecore.EReference PARAMETER__DERIVATION_RULE = global::dramevel.ndb.studio.view.model.param.ParamPackage.eINSTANCE.getParameter_DerivationRule();
 			
-			public static readonly org.eclipse.emf.ecore.EClass PARAMETER_MAPPING;
+			public static readonly org.eclipse.emf.ecore.EClass PARAMETER_MAPPING = global::dramevel.ndb.studio.view.model.param.ParamPackage.eINSTANCE.getParameterMapping();
 			
-			public static readonly org.eclipse.emf.ecore.EAttribute PARAMETER_MAPPING__PARAMETER_NAME;
+			public static readonly org.eclipse.emf.ecore.EAttribute PARAMETER_MAPPING__PARAMETER_NAME = global::dramevel.ndb.studio.view.model.param.ParamPackage.eINSTANCE.getParameterMapping_ParameterName();
 			
-			public static readonly org.eclipse.emf.ecore.EClass VARIABLE;
+			public static readonly org.eclipse.emf.ecore.EClass VARIABLE = global::dramevel.ndb.studio.view.model.param.ParamPackage.eINSTANCE.getVariable();
 			
-			public static readonly org.eclipse.emf.ecore.EAttribute VARIABLE__ASSIGNED_ELEMENT_NAMES;
+			public static readonly org.eclipse.emf.ecore.EAttribute VARIABLE__ASSIGNED_ELEMENT_NAMES = global::dramevel.ndb.studio.view.model.param.ParamPackage.eINSTANCE.getVariable_AssignedElementNames();
 			
-			public static readonly org.eclipse.emf.ecore.EAttribute VARIABLE__MULTIPLE_SELECTIONS;
+			public static readonly org.eclipse.emf.ecore.EAttribute VARIABLE__MULTIPLE_SELECTIONS = global::dramevel.ndb.studio.view.model.param.ParamPackage.eINSTANCE.getVariable_MultipleSelections();
 			
-			public static readonly org.eclipse.emf.ecore.EAttribute VARIABLE__SELECTION_TYPE;
+			public static readonly org.eclipse.emf.ecore.EAttribute VARIABLE__SELECTION_TYPE = global::dramevel.ndb.studio.view.model.param.ParamPackage.eINSTANCE.getVariable_SelectionType();
 			
-			public static readonly org.eclipse.emf.ecore.EEnum SELECTION_TYPE;
+			public static readonly org.eclipse.emf.ecore.EEnum SELECTION_TYPE = global::dramevel.ndb.studio.view.model.param.ParamPackage.eINSTANCE.getSelectionType();
 			
-			public static readonly org.eclipse.emf.ecore.EDataType SELECTION_TYPE_OBJECT;
+			public static readonly org.eclipse.emf.ecore.EDataType SELECTION_TYPE_OBJECT = global::dramevel.ndb.studio.view.model.param.ParamPackage.eINSTANCE.getSelectionTypeObject();
 			
 			/// <summary>
 			/// This class mirrors Literals one field at a time. Every entry in Literals needs a

@@ -13,7 +13,7 @@ namespace dramevel.ndb.studio.view.model.transformation
 	[Serializable]
 	public class InvalidModelTypeException : java.lang.Exception
 	{
-		private sap.ndb.studio.sdk.@base.IStatusMessage status;
+		private dramevel.ndb.studio.sdk.@base.IStatusMessage status;
 
 		private const long serialVersionUID = 2246143960011717477L;
 
@@ -26,7 +26,7 @@ namespace dramevel.ndb.studio.view.model.transformation
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[] { 159, 165, 104, 103 })]
-		public InvalidModelTypeException(sap.ndb.studio.sdk.@base.IStatusMessage status)
+		public InvalidModelTypeException(dramevel.ndb.studio.sdk.@base.IStatusMessage status)
 			: base()
 		{
 			this.status = status;
@@ -36,7 +36,7 @@ namespace dramevel.ndb.studio.view.model.transformation
 		/// Returns null when the exception was built with the parameterless constructor, so callers
 		/// must check before reading the status.
 		/// </summary>
-		public virtual sap.ndb.studio.sdk.@base.IStatusMessage getStatusMessage()
+		public virtual dramevel.ndb.studio.sdk.@base.IStatusMessage getStatusMessage()
 		{
 			return this.status;
 		}

@@ -22,7 +22,7 @@ namespace dramevel.ndb.studio.view.model.view
             }
         }
 
-        public static readonly ViewFactory eINSTANCE;
+        public static readonly ViewFactory eINSTANCE = global::dramevel.ndb.studio.view.model.view.impl.ViewFactoryImpl.init();
 
         RootView createRootView();
 

@@ -171,7 +171,12 @@ namespace dramevel.ndb.studio.view.model.view
 		// freezes the package and registers it under eNS_URI. Holding only the integer constants
 		// compiles them inline and does not trigger that setup. Anything that needs the EClass
 		// objects must go through eINSTANCE or Literals.
-		public static readonly global::dramevel.ndb.studio.view.model.view.ViewPackage eINSTANCE = global::dramevel.ndb.studio.view.model.view.ViewPackageImpl.init();
+		public static readonly global::dramevel.ndb.studio.view.model.view.ViewPackage eINSTANCE = global::dramevel.ndb.studio.view.model.view.impl.ViewPackageImpl.init();
+
+		// An explicit static constructor: the package is built at first use of the interface, not earlier.
+		static ViewPackage()
+		{
+		}
 
 		public const string eNAME = "view";
 
@@ -647,157 +652,157 @@ namespace dramevel.ndb.studio.view.model.view
 		[global::IKVM.Attributes.SourceFile("ViewPackage.java")]
 		public interface Literals
 		{
-			public static readonly global::org.eclipse.emf.ecore.EClass AGGREGATION;
+			public static readonly global::org.eclipse.emf.ecore.EClass AGGREGATION = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getAggregation();
 
-			public static readonly global::org.eclipse.emf.ecore.EClass COLUMN_VIEW;
+			public static readonly global::org.eclipse.emf.ecore.EClass COLUMN_VIEW = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getColumnView();
 
-			public static readonly global::org.eclipse.emf.ecore.EReference COLUMN_VIEW__DEFAULT_SCHEMA;
+			public static readonly global::org.eclipse.emf.ecore.EReference COLUMN_VIEW__DEFAULT_SCHEMA = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getColumnView_DefaultSchema();
 
-			public static readonly global::org.eclipse.emf.ecore.EReference COLUMN_VIEW__EXECUTION_HINTS;
+			public static readonly global::org.eclipse.emf.ecore.EReference COLUMN_VIEW__EXECUTION_HINTS = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getColumnView_ExecutionHints();
 
-			public static readonly global::org.eclipse.emf.ecore.EReference COLUMN_VIEW__QUERY_EXPRESSION;
+			public static readonly global::org.eclipse.emf.ecore.EReference COLUMN_VIEW__QUERY_EXPRESSION = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getColumnView_QueryExpression();
 
-			public static readonly global::org.eclipse.emf.ecore.EReference COLUMN_VIEW__VIEW_NODES;
+			public static readonly global::org.eclipse.emf.ecore.EReference COLUMN_VIEW__VIEW_NODES = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getColumnView_ViewNodes();
 
-			public static readonly global::org.eclipse.emf.ecore.EReference COLUMN_VIEW__PARAMETERS;
+			public static readonly global::org.eclipse.emf.ecore.EReference COLUMN_VIEW__PARAMETERS = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getColumnView_Parameters();
 
-			public static readonly global::org.eclipse.emf.ecore.EReference COLUMN_VIEW__VARIABLES;
+			public static readonly global::org.eclipse.emf.ecore.EReference COLUMN_VIEW__VARIABLES = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getColumnView_Variables();
 
-			public static readonly global::org.eclipse.emf.ecore.EAttribute COLUMN_VIEW__CLIENT_DEPENDENT;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute COLUMN_VIEW__CLIENT_DEPENDENT = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getColumnView_ClientDependent();
 
-			public static readonly global::org.eclipse.emf.ecore.EReference COLUMN_VIEW__DEFAULT_NODE;
+			public static readonly global::org.eclipse.emf.ecore.EReference COLUMN_VIEW__DEFAULT_NODE = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getColumnView_DefaultNode();
 
-			public static readonly global::org.eclipse.emf.ecore.EAttribute COLUMN_VIEW__FIXED_CLIENT;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute COLUMN_VIEW__FIXED_CLIENT = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getColumnView_FixedClient();
 
-			public static readonly global::org.eclipse.emf.ecore.EAttribute COLUMN_VIEW__PRINCIPAL_KEY_ELEMENT_NAME;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute COLUMN_VIEW__PRINCIPAL_KEY_ELEMENT_NAME = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getColumnView_PrincipalKeyElementName();
 
-			public static readonly global::org.eclipse.emf.ecore.EAttribute COLUMN_VIEW__SCRIPT_PARAMETERS_CASE_SENSITIVE;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute COLUMN_VIEW__SCRIPT_PARAMETERS_CASE_SENSITIVE = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getColumnView_ScriptParametersCaseSensitive();
 
-			public static readonly global::org.eclipse.emf.ecore.EClass DERIVED_COLUMN_VIEW;
+			public static readonly global::org.eclipse.emf.ecore.EClass DERIVED_COLUMN_VIEW = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getDerivedColumnView();
 
-			public static readonly global::org.eclipse.emf.ecore.EReference DERIVED_COLUMN_VIEW__BASE_VIEW;
+			public static readonly global::org.eclipse.emf.ecore.EReference DERIVED_COLUMN_VIEW__BASE_VIEW = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getDerivedColumnView_BaseView();
 
-			public static readonly global::org.eclipse.emf.ecore.EClass EXECUTION_HINTS;
+			public static readonly global::org.eclipse.emf.ecore.EClass EXECUTION_HINTS = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getExecutionHints();
 
-			public static readonly global::org.eclipse.emf.ecore.EReference EXECUTION_HINTS__COUNT_STAR_ELEMENT;
+			public static readonly global::org.eclipse.emf.ecore.EReference EXECUTION_HINTS__COUNT_STAR_ELEMENT = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getExecutionHints_CountStarElement();
 
-			public static readonly global::org.eclipse.emf.ecore.EAttribute EXECUTION_HINTS__ENFORCE_SQL_EXECUTION;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute EXECUTION_HINTS__ENFORCE_SQL_EXECUTION = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getExecutionHints_EnforceSqlExecution();
 
-			public static readonly global::org.eclipse.emf.ecore.EAttribute EXECUTION_HINTS__ENGINE;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute EXECUTION_HINTS__ENGINE = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getExecutionHints_Engine();
 
-			public static readonly global::org.eclipse.emf.ecore.EAttribute EXECUTION_HINTS__PREFERRED_ENGINE;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute EXECUTION_HINTS__PREFERRED_ENGINE = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getExecutionHints_PreferredEngine();
 
-			public static readonly global::org.eclipse.emf.ecore.EAttribute EXECUTION_HINTS__RUN_WITH_INVOKER_PRIVILEGES;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute EXECUTION_HINTS__RUN_WITH_INVOKER_PRIVILEGES = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getExecutionHints_RunWithInvokerPrivileges();
 
-			public static readonly global::org.eclipse.emf.ecore.EAttribute EXECUTION_HINTS__SEMANTIC;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute EXECUTION_HINTS__SEMANTIC = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getExecutionHints_Semantic();
 
-			public static readonly global::org.eclipse.emf.ecore.EClass INPUT;
+			public static readonly global::org.eclipse.emf.ecore.EClass INPUT = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getInput();
 
-			public static readonly global::org.eclipse.emf.ecore.EReference INPUT__ENTITY;
+			public static readonly global::org.eclipse.emf.ecore.EReference INPUT__ENTITY = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getInput_Entity();
 
-			public static readonly global::org.eclipse.emf.ecore.EReference INPUT__VIEW_NODE;
+			public static readonly global::org.eclipse.emf.ecore.EReference INPUT__VIEW_NODE = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getInput_ViewNode();
 
-			public static readonly global::org.eclipse.emf.ecore.EReference INPUT__ELEMENT_FILTERS;
+			public static readonly global::org.eclipse.emf.ecore.EReference INPUT__ELEMENT_FILTERS = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getInput_ElementFilters();
 
-			public static readonly global::org.eclipse.emf.ecore.EReference INPUT__MAPPINGS;
+			public static readonly global::org.eclipse.emf.ecore.EReference INPUT__MAPPINGS = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getInput_Mappings();
 
-			public static readonly global::org.eclipse.emf.ecore.EAttribute INPUT__EXCLUDED_ELEMENT_NAMES;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute INPUT__EXCLUDED_ELEMENT_NAMES = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getInput_ExcludedElementNames();
 
-			public static readonly global::org.eclipse.emf.ecore.EReference INPUT__PARAMETER_MAPPINGS;
+			public static readonly global::org.eclipse.emf.ecore.EReference INPUT__PARAMETER_MAPPINGS = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getInput_ParameterMappings();
 
-			public static readonly global::org.eclipse.emf.ecore.EReference INPUT__LAYOUT;
+			public static readonly global::org.eclipse.emf.ecore.EReference INPUT__LAYOUT = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getInput_Layout();
 
-			public static readonly global::org.eclipse.emf.ecore.EAttribute INPUT__ALIAS;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute INPUT__ALIAS = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getInput_Alias();
 
-			public static readonly global::org.eclipse.emf.ecore.EAttribute INPUT__SELECT_ALL;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute INPUT__SELECT_ALL = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getInput_SelectAll();
 
-			public static readonly global::org.eclipse.emf.ecore.EClass INPUT_MAPPING;
+			public static readonly global::org.eclipse.emf.ecore.EClass INPUT_MAPPING = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getInputMapping();
 
-			public static readonly global::org.eclipse.emf.ecore.EReference INPUT_MAPPING__SOURCE_INPUT;
+			public static readonly global::org.eclipse.emf.ecore.EReference INPUT_MAPPING__SOURCE_INPUT = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getInputMapping_SourceInput();
 
-			public static readonly global::org.eclipse.emf.ecore.EClass JOIN;
+			public static readonly global::org.eclipse.emf.ecore.EClass JOIN = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getJoin();
 
-			public static readonly global::org.eclipse.emf.ecore.EAttribute JOIN__LEFT_ELEMENT_NAMES;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute JOIN__LEFT_ELEMENT_NAMES = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getJoin_LeftElementNames();
 
-			public static readonly global::org.eclipse.emf.ecore.EAttribute JOIN__RIGHT_ELEMENT_NAMES;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute JOIN__RIGHT_ELEMENT_NAMES = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getJoin_RightElementNames();
 
-			public static readonly global::org.eclipse.emf.ecore.EReference JOIN__TEMPORAL_JOIN_PROPERTIES;
+			public static readonly global::org.eclipse.emf.ecore.EReference JOIN__TEMPORAL_JOIN_PROPERTIES = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getJoin_TemporalJoinProperties();
 
-			public static readonly global::org.eclipse.emf.ecore.EAttribute JOIN__CARDINALITY;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute JOIN__CARDINALITY = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getJoin_Cardinality();
 
-			public static readonly global::org.eclipse.emf.ecore.EAttribute JOIN__DIMENSION_JOIN;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute JOIN__DIMENSION_JOIN = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getJoin_DimensionJoin();
 
-			public static readonly global::org.eclipse.emf.ecore.EAttribute JOIN__JOIN_TYPE;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute JOIN__JOIN_TYPE = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getJoin_JoinType();
 
-			public static readonly global::org.eclipse.emf.ecore.EReference JOIN__LEFT_INPUT;
+			public static readonly global::org.eclipse.emf.ecore.EReference JOIN__LEFT_INPUT = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getJoin_LeftInput();
 
-			public static readonly global::org.eclipse.emf.ecore.EReference JOIN__RIGHT_INPUT;
+			public static readonly global::org.eclipse.emf.ecore.EReference JOIN__RIGHT_INPUT = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getJoin_RightInput();
 
-			public static readonly global::org.eclipse.emf.ecore.EAttribute JOIN__TEXT_JOIN;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute JOIN__TEXT_JOIN = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getJoin_TextJoin();
 
-			public static readonly global::org.eclipse.emf.ecore.EAttribute JOIN__TEXT_JOIN_LANGUAGE_ELEMENT_NAME;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute JOIN__TEXT_JOIN_LANGUAGE_ELEMENT_NAME = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getJoin_TextJoinLanguageElementName();
 
-			public static readonly global::org.eclipse.emf.ecore.EClass JOIN_NODE;
+			public static readonly global::org.eclipse.emf.ecore.EClass JOIN_NODE = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getJoinNode();
 
-			public static readonly global::org.eclipse.emf.ecore.EReference JOIN_NODE__JOINS;
+			public static readonly global::org.eclipse.emf.ecore.EReference JOIN_NODE__JOINS = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getJoinNode_Joins();
 
-			public static readonly global::org.eclipse.emf.ecore.EReference JOIN_NODE__CENTRAL_ENTITY;
+			public static readonly global::org.eclipse.emf.ecore.EReference JOIN_NODE__CENTRAL_ENTITY = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getJoinNode_CentralEntity();
 
-			public static readonly global::org.eclipse.emf.ecore.EClass ORDER;
+			public static readonly global::org.eclipse.emf.ecore.EClass ORDER = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getOrder();
 
-			public static readonly global::org.eclipse.emf.ecore.EAttribute ORDER__DIRECTION;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute ORDER__DIRECTION = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getOrder_Direction();
 
-			public static readonly global::org.eclipse.emf.ecore.EReference ORDER__ELEMENT;
+			public static readonly global::org.eclipse.emf.ecore.EReference ORDER__ELEMENT = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getOrder_Element();
 
-			public static readonly global::org.eclipse.emf.ecore.EClass PROJECTION;
+			public static readonly global::org.eclipse.emf.ecore.EClass PROJECTION = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getProjection();
 
-			public static readonly global::org.eclipse.emf.ecore.EAttribute PROJECTION__DATA_SOURCE;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute PROJECTION__DATA_SOURCE = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getProjection_DataSource();
 
-			public static readonly global::org.eclipse.emf.ecore.EClass ROOT_VIEW;
+			public static readonly global::org.eclipse.emf.ecore.EClass ROOT_VIEW = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getRootView();
 
-			public static readonly global::org.eclipse.emf.ecore.EAttribute ROOT_VIEW__MIXED;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute ROOT_VIEW__MIXED = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getRootView_Mixed();
 
-			public static readonly global::org.eclipse.emf.ecore.EReference ROOT_VIEW__XMLNS_PREFIX_MAP;
+			public static readonly global::org.eclipse.emf.ecore.EReference ROOT_VIEW__XMLNS_PREFIX_MAP = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getRootView_XMLNSPrefixMap();
 
-			public static readonly global::org.eclipse.emf.ecore.EReference ROOT_VIEW__XSI_SCHEMA_LOCATION;
+			public static readonly global::org.eclipse.emf.ecore.EReference ROOT_VIEW__XSI_SCHEMA_LOCATION = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getRootView_XSISchemaLocation();
 
-			public static readonly global::org.eclipse.emf.ecore.EReference ROOT_VIEW__VIEW;
+			public static readonly global::org.eclipse.emf.ecore.EReference ROOT_VIEW__VIEW = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getRootView_View();
 
-			public static readonly global::org.eclipse.emf.ecore.EClass SCRIPT;
+			public static readonly global::org.eclipse.emf.ecore.EClass SCRIPT = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getScript();
 
-			public static readonly global::org.eclipse.emf.ecore.EAttribute SCRIPT__DEFINITION;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute SCRIPT__DEFINITION = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getScript_Definition();
 
-			public static readonly global::org.eclipse.emf.ecore.EAttribute SCRIPT__LANGUAGE;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute SCRIPT__LANGUAGE = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getScript_Language();
 
-			public static readonly global::org.eclipse.emf.ecore.EClass SHAPE_LAYOUT_PROPERTIES;
+			public static readonly global::org.eclipse.emf.ecore.EClass SHAPE_LAYOUT_PROPERTIES = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getShapeLayoutProperties();
 
-			public static readonly global::org.eclipse.emf.ecore.EAttribute SHAPE_LAYOUT_PROPERTIES__HEIGHT;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute SHAPE_LAYOUT_PROPERTIES__HEIGHT = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getShapeLayoutProperties_Height();
 
-			public static readonly global::org.eclipse.emf.ecore.EAttribute SHAPE_LAYOUT_PROPERTIES__VISIBLE_IN_DETAIL_PANE;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute SHAPE_LAYOUT_PROPERTIES__VISIBLE_IN_DETAIL_PANE = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getShapeLayoutProperties_VisibleInDetailPane();
 
-			public static readonly global::org.eclipse.emf.ecore.EAttribute SHAPE_LAYOUT_PROPERTIES__WIDTH;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute SHAPE_LAYOUT_PROPERTIES__WIDTH = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getShapeLayoutProperties_Width();
 
-			public static readonly global::org.eclipse.emf.ecore.EAttribute SHAPE_LAYOUT_PROPERTIES__XCOORDINATE;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute SHAPE_LAYOUT_PROPERTIES__XCOORDINATE = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getShapeLayoutProperties_XCoordinate();
 
-			public static readonly global::org.eclipse.emf.ecore.EAttribute SHAPE_LAYOUT_PROPERTIES__YCOORDINATE;
+			public static readonly global::org.eclipse.emf.ecore.EAttribute SHAPE_LAYOUT_PROPERTIES__YCOORDINATE = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getShapeLayoutProperties_YCoordinate();
 
-			public static readonly global::org.eclipse.emf.ecore.EClass UNION;
+			public static readonly global::org.eclipse.emf.ecore.EClass UNION = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getUnion();
 
-			public static readonly global::org.eclipse.emf.ecore.EClass VIEW_NODE;
+			public static readonly global::org.eclipse.emf.ecore.EClass VIEW_NODE = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getViewNode();
 
-			public static readonly global::org.eclipse.emf.ecore.EReference VIEW_NODE__FILTER_EXPRESSION;
+			public static readonly global::org.eclipse.emf.ecore.EReference VIEW_NODE__FILTER_EXPRESSION = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getViewNode_FilterExpression();
 
-			public static readonly global::org.eclipse.emf.ecore.EReference VIEW_NODE__ELEMENT_FILTERS;
+			public static readonly global::org.eclipse.emf.ecore.EReference VIEW_NODE__ELEMENT_FILTERS = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getViewNode_ElementFilters();
 
-			public static readonly global::org.eclipse.emf.ecore.EReference VIEW_NODE__INPUTS;
+			public static readonly global::org.eclipse.emf.ecore.EReference VIEW_NODE__INPUTS = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getViewNode_Inputs();
 
-			public static readonly global::org.eclipse.emf.ecore.EReference VIEW_NODE__ORDERS;
+			public static readonly global::org.eclipse.emf.ecore.EReference VIEW_NODE__ORDERS = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getViewNode_Orders();
 
-			public static readonly global::org.eclipse.emf.ecore.EReference VIEW_NODE__LAYOUT;
+			public static readonly global::org.eclipse.emf.ecore.EReference VIEW_NODE__LAYOUT = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getViewNode_Layout();
 
-			public static readonly global::org.eclipse.emf.ecore.EEnum COLUMN_ENGINE;
+			public static readonly global::org.eclipse.emf.ecore.EEnum COLUMN_ENGINE = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getColumnEngine();
 
-			public static readonly global::org.eclipse.emf.ecore.EDataType COLUMN_ENGINE_OBJECT;
+			public static readonly global::org.eclipse.emf.ecore.EDataType COLUMN_ENGINE_OBJECT = global::dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE.getColumnEngineObject();
 
 			/// <summary>
 			/// This is a .NET-side mirror that lets C# code reach the Literals interface's static

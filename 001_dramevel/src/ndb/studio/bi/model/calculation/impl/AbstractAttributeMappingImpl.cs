@@ -14,6 +14,11 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 	})]
 	public abstract class AbstractAttributeMappingImpl : EObjectImpl, AbstractAttributeMapping
 	{
+		// Class-initialisation hook that subclasses call from their static constructors.
+		public static void dxd()
+		{
+		}
+
 		[Modifiers(Modifiers.Protected | Modifiers.Static | Modifiers.Final)]
 		protected internal static string TARGET_EDEFAULT;
 

@@ -9,13 +9,13 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 	{
 		"dramevel.ndb.studio.bi.model.calculation.CalculatedViewAttribute"
 	})]
-	public class CalculatedViewAttributeImpl : dramevel.ndb.studio.bi.model.datafoundation.impl.ViewAttributeImpl, org.eclipse.emf.common.notify.Notifier, org.eclipse.emf.ecore.EObject, dramevel.ndb.studio.model.@base.INamedObject, dramevel.ndb.studio.bi.model.datafoundation.IExpressionBased, dramevel.ndb.studio.bi.model.datafoundation.IDatatyped, dramevel.ndb.studio.bi.model.datafoundation.ViewAttribute, dramevel.ndb.studio.bi.model.datafoundation.ICalculated, CalculatedViewAttribute
+	public class CalculatedViewAttributeImpl : dramevel.ndb.studio.bi.model.calculation.impl.ViewAttributeImpl, org.eclipse.emf.common.notify.Notifier, org.eclipse.emf.ecore.EObject, dramevel.ndb.studio.model.@base.INamedObject, dramevel.ndb.studio.bi.model.datafoundation.IExpressionBased, dramevel.ndb.studio.bi.model.datafoundation.IDatatyped, dramevel.ndb.studio.bi.model.calculation.ViewAttribute, dramevel.ndb.studio.bi.model.datafoundation.ICalculated, CalculatedViewAttribute
 	{
 		// Runs the base type's static hook before assigning the default, so base statics are set
 		// up before this class's own.
 		static CalculatedViewAttributeImpl()
 		{
-			dramevel.ndb.studio.bi.model.datafoundation.impl.ViewAttributeImpl.dxn();
+			dramevel.ndb.studio.bi.model.calculation.impl.ViewAttributeImpl.dxn();
 			FORMULA_EDEFAULT = null;
 		}
 		

@@ -22,6 +22,11 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 	[Implements(new string[] { "dramevel.ndb.studio.bi.model.calculation.CalculationView" })]
 	public class CalculationViewImpl : NodeImpl, Notifier, EObject, INamedObject, IObjectWithDescription, dramevel.ndb.studio.repository.model.resource.EcoreIDObject, dramevel.ndb.studio.repository.model.resource.EcoreIDObjectWithDescription, Node, IExpressionBased, CalculationView
 	{
+		// Class-initialisation hook that subclasses call from their static constructors.
+		public static void dxh()
+		{
+		}
+
 		// FILTER_EDEFAULT is null, so an unset filter and a null filter look the same.
 		[IKVM.Attributes.Modifiers(Modifiers.Protected | Modifiers.Static | Modifiers.Final)]
 		protected internal static string FILTER_EDEFAULT;

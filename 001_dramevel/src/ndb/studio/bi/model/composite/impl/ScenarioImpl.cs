@@ -2,7 +2,6 @@ using System;
 using java.lang;
 using java.sql;
 using java.util;
-[assembly: global::System.Reflection.AssemblyVersionAttribute("1.0.46.0")]
 namespace dramevel.ndb.studio.bi.model.composite.impl {
 
     /// <summary>
@@ -133,12 +132,12 @@ namespace dramevel.ndb.studio.bi.model.composite.impl {
                     global::org.eclipse.emf.ecore.InternalEObject internalEobject = (global::org.eclipse.emf.ecore.InternalEObject) this.compositeViews;
                     // Feature id -17 is the negated id 16 (-1 - 16), which marks the call as
                     // coming from the container side.
-                    notificationChain1 = internalEobject.eInverseRemove((global::org.eclipse.emf.ecore.InternalEObject) this, -17, (global::org.eclipse.emf.common.notify.NotificationChain) null, (global::org.eclipse.emf.common.notify.NotificationChain) null);
+                    notificationChain1 = internalEobject.eInverseRemove((global::org.eclipse.emf.ecore.InternalEObject) this, -17, (java.lang.Class)null, (global::org.eclipse.emf.common.notify.NotificationChain)null);
                 }
                 if (newCompositeViews != null)
                 {
                     global::org.eclipse.emf.ecore.InternalEObject internalEobject = (global::org.eclipse.emf.ecore.InternalEObject) newCompositeViews;
-                    notificationChain1 = internalEobject.eInverseAdd((global::org.eclipse.emf.ecore.InternalEObject) this, -17, (global::org.eclipse.emf.common.notify.NotificationChain) null, notificationChain1);
+                    notificationChain1 = internalEobject.eInverseAdd((global::org.eclipse.emf.ecore.InternalEObject) this, -17, (java.lang.Class)null, notificationChain1);
                 }
                 global::org.eclipse.emf.common.notify.NotificationChain notificationChain2 = this.basicSetCompositeViews(newCompositeViews, notificationChain1);
                 if (notificationChain2 == null)

@@ -12,6 +12,11 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 		"dramevel.ndb.studio.bi.model.conversion.Conversion"})]
 	public abstract class ConversionImpl : EObjectImpl, Conversion
 	{
+		// Class-initialisation hook that subclasses call from their static constructors.
+		public static void eas()
+		{
+		}
+
 		[Modifiers(Modifiers.Protected | Modifiers.Static | Modifiers.Final)]
 		protected internal static ErrorHandling ERROR_HANDLING_EDEFAULT;
 
@@ -144,7 +149,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			errorHandling = ERROR_HANDLING_EDEFAULT;
 		}
 
-		protected override EClass eStaticClass()
+		protected internal override EClass eStaticClass()
 		{
 			return ConversionPackage.Literals.CONVERSION;
 		}

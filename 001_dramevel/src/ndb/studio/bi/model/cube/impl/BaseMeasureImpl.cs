@@ -10,7 +10,6 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
     protected internal dramevel.ndb.studio.bi.model.datafoundation.ColumnMapping measureMapping;
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    [SpecialName]
     [HideFromJava]
     static BaseMeasureImpl()
     {

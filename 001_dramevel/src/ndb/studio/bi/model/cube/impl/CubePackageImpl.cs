@@ -18,7 +18,6 @@ using dramevel.ndb.studio.bi.model.search;
 using dramevel.ndb.studio.bi.model.search.impl;
 using dramevel.ndb.studio.bi.model.variable;
 using dramevel.ndb.studio.bi.model.variable.impl;
-using dramevel.ndb.studio.common.model.impl;
 using dramevel.ndb.studio.model.@base;
 using dramevel.ndb.studio.model.@base.impl;
 using dramevel.ndb.studio.repository.model.resource.impl;

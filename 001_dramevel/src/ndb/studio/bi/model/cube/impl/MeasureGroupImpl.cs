@@ -1369,7 +1369,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			if (columnType == ColumnType.DESCRIPTION)
 			{
 				CalculationScenario calculationScenario = null;
-				EObject eContainer = this.eContainer;
+				EObject eContainer = this.eContainer();
 				if (eContainer is CalculationScenario)
 				{
 					calculationScenario = (CalculationScenario)eContainer;

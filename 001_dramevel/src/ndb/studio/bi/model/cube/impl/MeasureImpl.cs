@@ -22,9 +22,7 @@ using dramevel.ndb.studio.bi.model.datafoundation;
 
 using dramevel.ndb.studio.bi.model.datafoundation.impl;
 
-using dramevel.ndb.studio.bi.model.query;
 
-using dramevel.ndb.studio.bi.model.query.expression;
 
 using dramevel.ndb.studio.model.@base;
 

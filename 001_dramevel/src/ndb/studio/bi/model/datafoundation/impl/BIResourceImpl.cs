@@ -6,6 +6,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 {
 	public abstract class BIResourceImpl : dramevel.ndb.studio.repository.model.resource.impl.ResourceObjectImpl, dramevel.ndb.studio.bi.model.datafoundation.BIResource
 	{
+		// Class-initialisation hook that subclasses call from their static constructors.
+		public static void dvz()
+		{
+		}
+
 		/// <summary>
 		/// The cached value of the Consumption Resource containment reference list.
 		/// </summary>

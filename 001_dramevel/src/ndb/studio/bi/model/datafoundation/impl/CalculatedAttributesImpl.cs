@@ -8,6 +8,7 @@ using ikvm.@internal;
 using java.lang;
 using java.util;
 using org.eclipse.emf.common.notify;
+using org.eclipse.emf.common.util;
 using org.eclipse.emf.ecore;
 using org.eclipse.emf.ecore.impl;
 using org.eclipse.emf.ecore.util;

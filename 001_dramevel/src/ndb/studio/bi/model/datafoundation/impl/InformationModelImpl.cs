@@ -4,7 +4,7 @@ using IKVM.Attributes;
 namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 {
     [Implements(new string[] { "dramevel.ndb.studio.bi.model.datafoundation.InformationModel" })]
-    public abstract class InformationModelImpl : BIResourceImpl, global::org.eclipse.emf.common.notify.Notifier, global::org.eclipse.emf.ecore.EObject, global::dramevel.ndb.studio.repository.model.resource.ILifeTimeEvents, global::dramevel.ndb.studio.model.@base.INamedObject, global::dramevel.ndb.studio.repository.model.resource.IRepositoryObject, global::dramevel.ndb.studio.repository.model.resource.AbstractRepositoryObject, global::dramevel.ndb.studio.model.@base.IObjectWithDescription, global::dramevel.ndb.studio.repository.model.resource.IObjectWithInnerDescriptions, global::dramevel.ndb.studio.repository.model.resource.IResourceObject, global::dramevel.ndb.studio.repository.model.resource.ResourceObject, global::dramevel.ndb.studio.repository.model.resource.IConsumableObject, global::dramevel.ndb.studio.bi.model.datafoundation.BIResource, global::dramevel.ndb.studio.bi.model.datafoundation.InformationModel
+    public abstract class InformationModelImpl : BIResourceImpl, global::org.eclipse.emf.common.notify.Notifier, global::org.eclipse.emf.ecore.EObject, global::dramevel.ndb.studio.repository.model.resource.ILifeTimeEvents, global::dramevel.ndb.studio.model.@base.INamedObject, global::dramevel.ndb.studio.repository.model.resource.IRepositoryObject, global::dramevel.ndb.studio.repository.model.resource.AbstractRepositoryObject, global::dramevel.ndb.studio.model.@base.IObjectWithDescription, global::dramevel.ndb.studio.repository.model.resource.IObjectWithInnerDescriptions, global::dramevel.ndb.studio.repository.model.resource.IResourceObject, global::dramevel.ndb.studio.repository.model.resource.ResourceObject, global::dramevel.ndb.studio.bi.model.datafoundation.IConsumableObject, global::dramevel.ndb.studio.bi.model.datafoundation.BIResource, global::dramevel.ndb.studio.bi.model.datafoundation.InformationModel
     {
         [Modifiers(Modifiers.Protected | Modifiers.Static | Modifiers.Final)]
         protected internal static string DEFAULT_CLIENT_EDEFAULT;
@@ -185,9 +185,9 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
                 // The old child is detached first so its container link is cleared before the new
                 // child claims this feature.
                 if (defaultSchema != null)
-                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)defaultSchema).eInverseRemove((global::org.eclipse.emf.ecore.InternalEObject)this, -9, (global::org.eclipse.emf.ecore.EClass)null, (global::org.eclipse.emf.common.notify.NotificationChain)null);
+                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)defaultSchema).eInverseRemove((global::org.eclipse.emf.ecore.InternalEObject)this, -9, (java.lang.Class)null, (global::org.eclipse.emf.common.notify.NotificationChain)null);
                 if (newDefaultSchema != null)
-                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)newDefaultSchema).eInverseAdd((global::org.eclipse.emf.ecore.InternalEObject)this, -9, (global::org.eclipse.emf.ecore.EClass)null, notificationChain1);
+                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)newDefaultSchema).eInverseAdd((global::org.eclipse.emf.ecore.InternalEObject)this, -9, (java.lang.Class)null, notificationChain1);
                 // Stores the value and appends this object's own SET event to the chain built by
                 // the detach and attach.
                 global::org.eclipse.emf.common.notify.NotificationChain notificationChain2 = this.basicSetDefaultSchema(newDefaultSchema, notificationChain1);
@@ -215,9 +215,9 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             {
                 global::org.eclipse.emf.common.notify.NotificationChain notificationChain1 = (global::org.eclipse.emf.common.notify.NotificationChain)null;
                 if (searchProperties != null)
-                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)searchProperties).eInverseRemove((global::org.eclipse.emf.ecore.InternalEObject)this, -10, (global::org.eclipse.emf.ecore.EClass)null, (global::org.eclipse.emf.common.notify.NotificationChain)null);
+                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)searchProperties).eInverseRemove((global::org.eclipse.emf.ecore.InternalEObject)this, -10, (java.lang.Class)null, (global::org.eclipse.emf.common.notify.NotificationChain)null);
                 if (newSearchProperties != null)
-                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)newSearchProperties).eInverseAdd((global::org.eclipse.emf.ecore.InternalEObject)this, -10, (global::org.eclipse.emf.ecore.EClass)null, notificationChain1);
+                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)newSearchProperties).eInverseAdd((global::org.eclipse.emf.ecore.InternalEObject)this, -10, (java.lang.Class)null, notificationChain1);
                 global::org.eclipse.emf.common.notify.NotificationChain notificationChain2 = this.basicSetSearchProperties(newSearchProperties, notificationChain1);
                 if (notificationChain2 == null)
                     return;
@@ -239,9 +239,9 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             {
                 global::org.eclipse.emf.common.notify.NotificationChain notificationChain1 = (global::org.eclipse.emf.common.notify.NotificationChain)null;
                 if (localVariables != null)
-                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)localVariables).eInverseRemove((global::org.eclipse.emf.ecore.InternalEObject)this, -11, (global::org.eclipse.emf.ecore.EClass)null, (global::org.eclipse.emf.common.notify.NotificationChain)null);
+                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)localVariables).eInverseRemove((global::org.eclipse.emf.ecore.InternalEObject)this, -11, (java.lang.Class)null, (global::org.eclipse.emf.common.notify.NotificationChain)null);
                 if (newLocalVariables != null)
-                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)newLocalVariables).eInverseAdd((global::org.eclipse.emf.ecore.InternalEObject)this, -11, (global::org.eclipse.emf.ecore.EClass)null, notificationChain1);
+                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)newLocalVariables).eInverseAdd((global::org.eclipse.emf.ecore.InternalEObject)this, -11, (java.lang.Class)null, notificationChain1);
                 global::org.eclipse.emf.common.notify.NotificationChain notificationChain2 = this.basicSetLocalVariables(newLocalVariables, notificationChain1);
                 if (notificationChain2 == null)
                     return;
@@ -263,9 +263,9 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             {
                 global::org.eclipse.emf.common.notify.NotificationChain notificationChain1 = (global::org.eclipse.emf.common.notify.NotificationChain)null;
                 if (variableMappings != null)
-                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)variableMappings).eInverseRemove((global::org.eclipse.emf.ecore.InternalEObject)this, -12, (global::org.eclipse.emf.ecore.EClass)null, (global::org.eclipse.emf.common.notify.NotificationChain)null);
+                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)variableMappings).eInverseRemove((global::org.eclipse.emf.ecore.InternalEObject)this, -12, (java.lang.Class)null, (global::org.eclipse.emf.common.notify.NotificationChain)null);
                 if (newVariableMappings != null)
-                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)newVariableMappings).eInverseAdd((global::org.eclipse.emf.ecore.InternalEObject)this, -12, (global::org.eclipse.emf.ecore.EClass)null, notificationChain1);
+                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)newVariableMappings).eInverseAdd((global::org.eclipse.emf.ecore.InternalEObject)this, -12, (java.lang.Class)null, notificationChain1);
                 global::org.eclipse.emf.common.notify.NotificationChain notificationChain2 = this.basicSetVariableMappings(newVariableMappings, notificationChain1);
                 if (notificationChain2 == null)
                     return;

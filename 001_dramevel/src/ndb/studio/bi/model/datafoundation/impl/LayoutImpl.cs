@@ -136,11 +136,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				// starting a new chain. The new child's inverse-add then extends that chain, so
 				// listeners see detach, attach and the feature change in one dispatch.
 				if (size != null)
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)size).eInverseRemove((org.eclipse.emf.ecore.InternalEObject)this, -2, (org.eclipse.emf.ecore.InternalEObject)null, (org.eclipse.emf.common.notify.NotificationChain)null);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)size).eInverseRemove((org.eclipse.emf.ecore.InternalEObject)this, -2, (java.lang.Class)null, (org.eclipse.emf.common.notify.NotificationChain)null);
 				// A negative feature id tells the child that this container holds it through a
 				// feature of its own. For example, -2 means container feature 1, which is size.
 				if (newSize != null)
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)newSize).eInverseAdd((org.eclipse.emf.ecore.InternalEObject)this, -2, (org.eclipse.emf.ecore.InternalEObject)null, (org.eclipse.emf.common.notify.NotificationChain)msgs);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)newSize).eInverseAdd((org.eclipse.emf.ecore.InternalEObject)this, -2, (java.lang.Class)null, (org.eclipse.emf.common.notify.NotificationChain)msgs);
 				// The field is written only after both inverse calls have run, and the queued
 				// notifications are dispatched once at the end.
 				msgs = basicSetSize(newSize, msgs);
@@ -159,9 +159,9 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				if (viewPaneUpperLeftCoordinates != null)
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)viewPaneUpperLeftCoordinates).eInverseRemove((org.eclipse.emf.ecore.InternalEObject)this, -3, (org.eclipse.emf.ecore.InternalEObject)null, (org.eclipse.emf.common.notify.NotificationChain)null);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)viewPaneUpperLeftCoordinates).eInverseRemove((org.eclipse.emf.ecore.InternalEObject)this, -3, (java.lang.Class)null, (org.eclipse.emf.common.notify.NotificationChain)null);
 				if (newViewPaneUpperLeftCoordinates != null)
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)newViewPaneUpperLeftCoordinates).eInverseAdd((org.eclipse.emf.ecore.InternalEObject)this, -3, (org.eclipse.emf.ecore.InternalEObject)null, (org.eclipse.emf.common.notify.NotificationChain)msgs);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)newViewPaneUpperLeftCoordinates).eInverseAdd((org.eclipse.emf.ecore.InternalEObject)this, -3, (java.lang.Class)null, (org.eclipse.emf.common.notify.NotificationChain)msgs);
 				msgs = basicSetViewPaneUpperLeftCoordinates(newViewPaneUpperLeftCoordinates, msgs);
 				if (msgs != null)
 					msgs.dispatch();
@@ -178,9 +178,9 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				if (shapes != null)
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)shapes).eInverseRemove((org.eclipse.emf.ecore.InternalEObject)this, -4, (org.eclipse.emf.ecore.InternalEObject)null, (org.eclipse.emf.common.notify.NotificationChain)null);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)shapes).eInverseRemove((org.eclipse.emf.ecore.InternalEObject)this, -4, (java.lang.Class)null, (org.eclipse.emf.common.notify.NotificationChain)null);
 				if (newShapes != null)
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)newShapes).eInverseAdd((org.eclipse.emf.ecore.InternalEObject)this, -4, (org.eclipse.emf.ecore.InternalEObject)null, (org.eclipse.emf.common.notify.NotificationChain)msgs);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)newShapes).eInverseAdd((org.eclipse.emf.ecore.InternalEObject)this, -4, (java.lang.Class)null, (org.eclipse.emf.common.notify.NotificationChain)msgs);
 				msgs = basicSetShapes(newShapes, msgs);
 				if (msgs != null)
 					msgs.dispatch();

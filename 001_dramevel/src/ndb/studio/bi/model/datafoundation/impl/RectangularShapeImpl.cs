@@ -48,7 +48,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				}
 				else
 				{
-					((global::org.eclipse.emf.common.notify.NotificationChain) msgs).add((object) notification);
+					((global::org.eclipse.emf.common.notify.NotificationChain) msgs).add(notification);
 				}
 			}
 			// May return null when nobody listens and no chain was passed in; callers must check

@@ -16,6 +16,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 	})]
 	public class ShapeImpl : EObjectImpl, Shape
 	{
+		// Class-initialisation hook that subclasses call from their static constructors.
+		public static void eea()
+		{
+		}
+
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[]

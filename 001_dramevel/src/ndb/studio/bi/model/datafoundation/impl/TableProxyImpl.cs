@@ -51,7 +51,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				}
 				else
 				{
-					((global::org.eclipse.emf.common.notify.NotificationChain) msgs).add((object) notification);
+					((global::org.eclipse.emf.common.notify.NotificationChain) msgs).add(notification);
 				}
 			}
 			

@@ -151,7 +151,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 		public virtual string getColumnName()
 		{
 			// The cast throws InvalidCastException when the container is not a Restriction.
-			Restriction restriction = (Restriction) eContainer;
+			Restriction restriction = (Restriction) eContainer();
 			if (restriction == null)
 			{
                 // Without a container there is no column to derive a name from.

@@ -294,7 +294,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			compositePackageImpl.initializePackageContents();
 			// The validator is registered before freeze and before publication. Anyone who finds
 			// the package in the registry then also finds its validator.
-			EValidator.Registry.INSTANCE.put(obj, new SearchValidator());
+			EValidator.Registry.INSTANCE.put(obj, new dramevel.ndb.studio.bi.model.search.util.SearchValidator());
 			// Freezing marks the metamodel as complete. No classifiers or features may be added
 			// after this point.
 			obj.freeze();

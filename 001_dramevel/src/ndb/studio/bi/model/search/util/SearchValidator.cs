@@ -460,7 +460,7 @@ namespace dramevel.ndb.studio.bi.model.search.util
 		protected internal override org.eclipse.emf.common.util.ResourceLocator getResourceLocator()
 		{
 			// Diagnostic messages are resolved through the plug-in's resource locator.
-			return dramevel.ndb.studio.bi.model.search.@internal.BiModelPlugin.INSTANCE;
+			return dramevel.ndb.studio.bi.model.BiModelPlugin.INSTANCE;
 		}
 	}
 }

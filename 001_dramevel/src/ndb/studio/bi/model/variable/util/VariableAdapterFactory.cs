@@ -117,7 +117,7 @@ namespace dramevel.ndb.studio.bi.model.variable.util {
                 0, 232, 95, 97, 235, 33, 103, 138})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         public VariableAdapterFactory() {
-            this.modelSwitch = new global::dramevel.ndb.studio.bi.model.variable.util.VariableAdapterFactory.ModelSwitchAnonymousInnerClassHelper(this);
+            this.modelSwitch = new VariableAdapterSwitch(this);
             // The package is filled in only when it is still null, so later instances reuse the
             // value and do not reassign it.
             if ((VariableAdapterFactory.modelPackage == null)) {

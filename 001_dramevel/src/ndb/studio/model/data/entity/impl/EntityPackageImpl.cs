@@ -58,9 +58,15 @@ namespace dramevel.ndb.studio.model.data.entity.impl
             EcorePackage.eINSTANCE.eClass();
             ResourcePackage.eINSTANCE.eClass();
             SearchPackage.eINSTANCE.eClass();
+            // The type and hierarchy packages belong to the same model; their classes must exist
+            // before this package's contents refer to them.
+            global::dramevel.ndb.studio.model.data.type.impl.TypePackageImpl typePackage = EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/DataModelType.ecore") as global::dramevel.ndb.studio.model.data.type.impl.TypePackageImpl ?? (global::dramevel.ndb.studio.model.data.type.impl.TypePackageImpl)global::dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE;
+            global::dramevel.ndb.studio.model.data.hier.impl.HierPackageImpl hierPackage = EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/DataModelHierarchy.ecore") as global::dramevel.ndb.studio.model.data.hier.impl.HierPackageImpl ?? (global::dramevel.ndb.studio.model.data.hier.impl.HierPackageImpl)global::dramevel.ndb.studio.model.data.hier.HierPackage.eINSTANCE;
             // The contents are created before they are initialised. initializePackageContents
             // reads the classifier and feature objects that this call creates.
             entityPackage.createPackageContents();
+            typePackage.createPackageContents();
+            hierPackage.createPackageContents();
             entityPackage.initializePackageContents();
             // Once frozen, the metadata is treated as read-only. This is why it is registered only
             // after it is fully built.

@@ -50,7 +50,7 @@ namespace dramevel.ndb.studio.model.data.entity.util
 		/// together with the id to resolve the final object.
 		/// </summary>
 		[LineNumberTable(new byte[] { 15, 104 }), MethodImpl(MethodImplOptions.NoInlining)]
-		protected internal override EObject getEObjectByID(string id)
+		public override EObject getEObjectByID(string id)
 		{
 			EObject eObject = base.getEObjectByID(id);
 			return PersistencyHelper.getEObjectByID(id, eObject, this);

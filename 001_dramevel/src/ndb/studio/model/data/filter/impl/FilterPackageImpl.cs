@@ -197,7 +197,12 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 			// Calling eClass forces the Ecore and resource packages to load first.
 			EcorePackage.eINSTANCE.eClass();
 			ResourcePackage.eINSTANCE.eClass();
-			throw new NoClassDefFoundError("dramevel.ndb.studio.search.model.search.SearchPackage");
+			global::dramevel.ndb.studio.search.model.search.SearchPackage.eINSTANCE.eClass();
+			filterPackageImpl.createPackageContents();
+			filterPackageImpl.initializePackageContents();
+			filterPackageImpl.freeze();
+			EPackage.Registry.INSTANCE.put("http://www.sap.com/ndb/DataModelFilter.ecore", filterPackageImpl);
+			return filterPackageImpl;
 		}
 
 		[LineNumberTable(new byte[]

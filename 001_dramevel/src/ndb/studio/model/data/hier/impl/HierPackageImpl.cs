@@ -143,7 +143,12 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			// refers to them.
 			org.eclipse.emf.ecore.EcorePackage.eINSTANCE.eClass();
 			dramevel.ndb.studio.repository.model.resource.ResourcePackage.eINSTANCE.eClass();
-			throw new java.lang.NoClassDefFoundError("dramevel.ndb.studio.search.model.search.SearchPackage");
+			global::dramevel.ndb.studio.search.model.search.SearchPackage.eINSTANCE.eClass();
+			hierPackage.createPackageContents();
+			hierPackage.initializePackageContents();
+			hierPackage.freeze();
+			org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.put("http://www.sap.com/ndb/DataModelHierarchy.ecore", hierPackage);
+			return hierPackage;
 		}
 		
 		[LineNumberTable(new byte[] {

@@ -1,7 +1,6 @@
 using dramevel.ndb.studio.common;
 using dramevel.ndb.studio.model.data.hier;
 using dramevel.ndb.studio.model.data.type;
-using dramevel.ndb.studio.model.data.impl;
 using java.lang;
 using org.eclipse.emf.ecore;
 using org.eclipse.emf.ecore.impl;
@@ -47,7 +46,7 @@ namespace dramevel.ndb.studio.model.data.hier.util
 	[LineNumberTable(new byte[] { 159, 191, 232, 95, 97, 235, 33, 103, 138 })]
 		public HierAdapterFactory()
 		{
-			modelSwitch = new dramevel.ndb.studio.model.data.hier.util.HierAdapterFactory.ModelSwitch(this);
+			modelSwitch = new dramevel.ndb.studio.model.data.hier.util.HierAdapterSwitch(this);
 			if (modelPackage == null)
 			{
 				modelPackage = dramevel.ndb.studio.model.data.hier.HierPackage.eINSTANCE;

@@ -1,6 +1,5 @@
 using dramevel.ndb.studio.model.data.hier;
 using dramevel.ndb.studio.model.data.type;
-using dramevel.ndb.studio.model.data.impl;
 using java.lang;
 using java.util;
 using org.eclipse.emf.ecore;

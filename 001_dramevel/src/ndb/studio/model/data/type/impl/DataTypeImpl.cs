@@ -4,10 +4,8 @@ using IKVM.Attributes;
 using ikvm.runtime;
 using dramevel.ndb.studio.model.@base;
 using dramevel.ndb.studio.model.data.type;
-using dramevel.ndb.studio.repository.model.meta;
 using dramevel.ndb.studio.repository.model.resource;
 using dramevel.ndb.studio.repository.model.resource.impl;
-using dramevel.ndb.type;
 using org.eclipse.emf.ecore;
 using org.eclipse.emf.ecore.impl;
 

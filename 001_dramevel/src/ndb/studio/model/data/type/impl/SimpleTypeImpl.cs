@@ -435,7 +435,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
                 159, 120, 165, 234, 93, 230, 160, 78, 234, 122, 234, 159, 52})]
         static SimpleTypeImpl()
         {
-            global::dramevel.ndb.studio.model.data.type.impl.DataTypeImpl.eln();
+            global::dramevel.ndb.studio.model.data.type.impl.DataTypeImpl.initDataTypeImpl();
             SimpleTypeImpl.DEFAULT_AGGREGATION_BEHAVIOR_EDEFAULT = global::dramevel.ndb.studio.model.data.type.AggregationBehavior.NONE;
             SimpleTypeImpl.GLOBAL_ELEMENT_NAME_EDEFAULT = null;
             SimpleTypeImpl.PRIMITIVE_TYPE_EDEFAULT = global::dramevel.ndb.studio.model.data.type.PrimitiveType.CHAR;

@@ -35,6 +35,11 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 	/// </remarks>
 	[Implements(new string[]{"dramevel.ndb.studio.model.data.type.StructureType"})]
 	public class StructureTypeImpl : DataTypeImpl, Notifier, EObject, ILifeTimeEvents, INamedObject, IRepositoryObject, AbstractRepositoryObject, RepositoryObject, DataType, IProxyEnabled, StructureType {
+		// Runs this class's static initialisation; subclasses call it from theirs.
+		public static void elo()
+		{
+		}
+
 		/// <remarks>
 		/// Elements to be deleted<br/>
 		/// </remarks>

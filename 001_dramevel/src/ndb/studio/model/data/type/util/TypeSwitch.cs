@@ -26,7 +26,7 @@ namespace dramevel.ndb.studio.model.data.type.util
 		/// <summary>
 		/// Queries whether <code>this</code> supports the given package.
 		/// </summary>
-		protected override bool isSwitchFor(EPackage ePackage)
+		protected internal override bool isSwitchFor(EPackage ePackage)
 		{
 			// The package is compared by reference. Only the single registered TypePackage
 			// instance counts as this switch's package, even if another object is equal to it.
@@ -60,7 +60,7 @@ namespace dramevel.ndb.studio.model.data.type.util
 		/// non null result; it yields that result.
 		/// </summary>
 		/// <returns> the first non-null result returned by a {@code caseXXX} call </returns>
-		protected override object doSwitch(int classifierID, EObject theEObject)
+		protected internal override object doSwitch(int classifierID, EObject theEObject)
 		{
 			// Each classifier ID maps to one model class, so this numbering has to match the one
 			// in TypePackage. If a class is added or reordered there without updating this switch,

@@ -1,11 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
 using dramevel.ndb.studio.model.@base;
-using dramevel.ndb.studio.repository.common.debug;
 using dramevel.ndb.studio.repository.model.resource;
 using dramevel.ndb.studio.repository.model.resource.impl;
-using dramevel.ndb.studio.repository.model.schema.authoring;
-using dramevel.ndb.studio.repository.model.schema.physical;
 using dramevel.ndb.studio.sdk.@base;
 using dramevel.ndb.studio.sdk.@base.exceptions;
 using dramevel.ndb.studio.sdk.@base.schemamapping;
@@ -24,6 +21,11 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 	[Implements(new string[]{"dramevel.ndb.studio.repository.model.resource.AbstractRepositoryObject"})]
 	public abstract class AbstractRepositoryObjectImpl : EObjectImpl, AbstractRepositoryObject
 	{
+		// Runs this class's static initialisation; subclasses call it from theirs.
+		public static void dvx()
+		{
+		}
+
 		protected internal static string SCHEMA_VERSION_EDEFAULT;
 
 		protected internal string schemaVersion;

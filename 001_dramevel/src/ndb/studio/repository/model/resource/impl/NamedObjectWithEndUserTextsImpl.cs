@@ -10,6 +10,11 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 	/// </summary>
 	public abstract class NamedObjectWithEndUserTextsImpl : NamedObjectImpl, NamedObjectWithEndUserTexts, NamedObject, INamedObject, IObjectWithEndUserTexts
 	{
+		// Runs this class's static initialisation; subclasses call it from theirs.
+		public static void eoc()
+		{
+		}
+
 		/// <summary>
 		/// Changes only the field and queues a notification in msgs; the inverse links and the
 		/// dispatch are left to the caller.

@@ -3,7 +3,6 @@ using java = global::java;
 using cli = global::System;
 using IKVM.Attributes;
 using ikvm.runtime;
-using dramevel.ndb.exp.ndbcompounds.modeliface;
 using dramevel.ndb.studio.model.data.entity;
 using dramevel.ndb.studio.model.@base;
 using org.eclipse.emf.common.notify;

@@ -5,7 +5,6 @@ using IKVM.Runtime;
 using dramevel.ndb.studio.sdk.@base;
 using dramevel.ndb.studio.sdk.@base.compatibility;
 using dramevel.ndb.studio.sdk.repository.cache;
-using dramevel.ndb.studio.sdk.repository.cache.fsdownloadcache;
 using dramevel.ndb.studio.sdk.repository.capability;
 using dramevel.ndb.studio.sdk.repository.capability.impl;
 using dramevel.ndb.studio.sdk.repository.exception;
@@ -16,7 +15,6 @@ using dramevel.ndb.studio.sdk.repository.provider;
 using dramevel.ndb.studio.sdk.repository.provider.newdbrepository;
 using dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl;
 using dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects;
-using dramevel.ndb.studio.sdk.repository.util.net;
 
 namespace dramevel.ndb.studio.sdk.repository.newdbrepository.impl
 {

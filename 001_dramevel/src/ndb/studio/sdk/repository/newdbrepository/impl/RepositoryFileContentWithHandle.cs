@@ -5,7 +5,7 @@ namespace dramevel.ndb.studio.sdk.repository.newdbrepository.impl
 	/// <summary>
 	/// File content that also carries a numeric handle.
 	/// </summary>
-	public class RepositoryFileContentWithHandle : global::dramevel.ndb.studio.sdk.repository.newdbrepository.impl.RepositoryFileContent, global::dramevel.ndb.studio.sdk.repository.newdbrepository.IRepositoryFileContentWithHandle
+	public class RepositoryFileContentWithHandle : global::dramevel.ndb.studio.sdk.repository.newdbrepository.RepositoryFileContent, global::dramevel.ndb.studio.sdk.repository.newdbrepository.IRepositoryFileContentWithHandle
 	{
 		
 		private int handleId;

@@ -47,7 +47,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository
 		// RepositoryException on failure.
 		[Throws(new string[] {"dramevel.ndb.studio.sdk.repository.exception.RepositoryException"})]
 		global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.ImportResults importFile(string str, bool b1, bool b2, global::dramevel.ndb.studio.sdk.repository.newdbrepository.INewDBRepository.ActivationMode indbram, bool b3, bool b4, byte[] barr);
-		string getConfigurationValue(global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.ConfigurationType ct);
+		string getConfigurationValue(global::dramevel.ndb.studio.sdk.repository.ConfigurationType ct);
 		[Signature("(Ljava/lang/String;)Ljava/util/List<Lcom/sap/ndb/studio/sdk/repository/newdbrepository/IDeliveryUnit;>;")]
 		global::java.util.List findDeliveryUnits(string str);
 		// May throw any java.lang.Exception, so callers cannot rely on a plain false result to

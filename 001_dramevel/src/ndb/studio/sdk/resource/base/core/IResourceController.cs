@@ -92,10 +92,15 @@ namespace dramevel.ndb.studio.sdk.resource.@base.core
 		global::dramevel.ndb.studio.sdk.repository.capability.IWorkspace getCurrentWorkspaceInfo();
 
 		// Returns a status object, not a bare bool, so that a refusal can carry its reason.
-		global::dramevel.ndb.studio.sdk.resource.@base.core.BooleanStatus isEditable();
+		global::dramevel.ndb.studio.sdk.resource.@base.BooleanStatus isEditable();
 
 		// A controller that has been disposed should not be used again.
 		bool isDisposed();
+
+		// Parameters of a bulk read (the handle of the dependents read with the main object).
+		global::java.util.Map getHandleParameters();
+
+		bool isBulkRead();
 
 		bool isModified();
 	}

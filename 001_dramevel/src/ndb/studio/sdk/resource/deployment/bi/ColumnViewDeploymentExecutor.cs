@@ -7,6 +7,11 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 {
 	public abstract class ColumnViewDeploymentExecutor : DeploymentExecutor
 	{
+		// Class-initialisation hook that subclasses call from their static constructors.
+		public static void eug()
+		{
+		}
+
 		protected internal readonly string SQL_ADD_SCENARIO;
 
 		protected internal List hierarchyList;

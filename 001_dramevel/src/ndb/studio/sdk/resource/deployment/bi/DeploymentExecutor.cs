@@ -8,6 +8,11 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 	/// </summary>
 	public abstract class DeploymentExecutor : global::java.lang.Object
 	{
+		// Class-initialisation hook that subclasses call from their static constructors.
+		public static void etu()
+		{
+		}
+
 		private static global::javax.xml.stream.XMLOutputFactory xmlOutputFactory;
 
 		protected internal global::dramevel.ndb.studio.sdk.resource.deployment.bi.xml.Root

@@ -717,7 +717,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			int num = 1;
 			// Only the policies list feeds the hash and version is left out, in line with equals.
-			num = 31 * num + ((this.policies != null) ? this.policies.hashCode() : 0);
+			num = 31 * num + ((this.policies != null) ? global::java.lang.Object.instancehelper_hashCode(this.policies) : 0);
 			return num;
 		}
 		

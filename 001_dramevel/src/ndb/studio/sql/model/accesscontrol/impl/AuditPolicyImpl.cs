@@ -266,7 +266,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			// Wraps the name in double quotes and doubles any embedded quote, so a"b becomes
 			// "a""b". A null name would fail in replace.
-			return new global::java.lang.StringBuilder("\"").append(global::java.lang.String.instancehelper_replace(name, "\"", "\"\"")).append("\"").toString();
+			return new global::java.lang.StringBuilder("\"").append(global::java.lang.String.instancehelper_replace(name, (global::java.lang.CharSequence)"\"", (global::java.lang.CharSequence)"\"\"")).append("\"").toString();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -14,6 +14,11 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
     [Implements(new string[] { "dramevel.ndb.studio.sql.model.accesscontrol.Privilege" })]
     public abstract class PrivilegeImpl : AuthorizationObjectImpl, org.eclipse.emf.common.notify.Notifier, org.eclipse.emf.ecore.EObject, dramevel.ndb.studio.repository.model.resource.ILifeTimeEvents, dramevel.ndb.studio.model.@base.INamedObject, dramevel.ndb.studio.repository.model.resource.IRepositoryObject, dramevel.ndb.studio.repository.model.resource.AbstractRepositoryObject, dramevel.ndb.studio.model.@base.IObjectWithDescription, dramevel.ndb.studio.repository.model.resource.IObjectWithInnerDescriptions, dramevel.ndb.studio.repository.model.resource.IResourceObject, dramevel.ndb.studio.repository.model.resource.ResourceObject, dramevel.ndb.studio.sql.model.interfaces.IDeployable, dramevel.ndb.studio.sql.model.sqlbase.NamedResourceObject, dramevel.ndb.studio.sql.model.interfaces.IRetrievable, dramevel.ndb.studio.sql.model.interfaces.IDropable, dramevel.ndb.studio.sql.model.sqlbase.SQLObject, IPrivilegedObject, AuthorizationObject, Privilege
     {
+        // Runs this class's static initialisation; subclasses call it from theirs.
+        public static void ezb()
+        {
+        }
+
         protected internal bool grantOption;
 
         protected internal bool quotedRoleSupport;
@@ -172,7 +177,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
             {
                 // Doubles every embedded double quote before wrapping the name in quotes, so a
                 // grantee named a"b becomes "a""b" and stays one identifier.
-                return new global::java.lang.StringBuilder("\"").append(global::java.lang.String.instancehelper_replace(getGrantee().getName(), "\"", "\"\"")).append("\"").toString();
+                return new global::java.lang.StringBuilder("\"").append(global::java.lang.String.instancehelper_replace(getGrantee().getName(), (global::java.lang.CharSequence)"\"", (global::java.lang.CharSequence)"\"\"")).append("\"").toString();
             }
             return getGrantee().getName();
         }

@@ -8,7 +8,6 @@ using org.eclipse.emf.ecore.util;
 using java.lang;
 using java.sql;
 using java.util;
-using dramevel.ndb.studio.sql.access.impl;
 using dramevel.ndb.studio.sql.model.interfaces;
 using dramevel.ndb.studio.sql.model.i18n;
 
@@ -174,7 +173,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
         }
 
         [LineNumberTable(119)]
-        protected override EClass eStaticClass()
+        protected internal override EClass eStaticClass()
         {
             return AccesscontrolPackage.Literals.SAML_IDENTITY_PROVIDER;
         }

@@ -45,7 +45,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public AccesscontrolAdapterFactory()
 		{
-			this.modelSwitch = new AccesscontrolAdapterFactory_1(this);
+			this.modelSwitch = new AccesscontrolAdapterSwitch(this);
 			if (modelPackage == null)
 			{
                 modelPackage = AccesscontrolPackage.eINSTANCE;

@@ -16,6 +16,11 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 	[Implements(new string[] { "dramevel.ndb.studio.sql.model.constraints.TableConstraint" })]
 	public abstract class TableConstraintImpl : ConstraintImpl, Notifier, EObject, ILifeTimeEvents, dramevel.ndb.studio.model.@base.INamedObject, IRepositoryObject, AbstractRepositoryObject, dramevel.ndb.studio.model.@base.IObjectWithDescription, IObjectWithInnerDescriptions, IResourceObject, ResourceObject, dramevel.ndb.studio.sql.model.sqlbase.NamedResourceObject, dramevel.ndb.studio.sql.model.sqlbase.SQLObject, Constraint, TableConstraint
 	{
+		// Runs this class's static initialisation; subclasses call it from theirs.
+		public static void fcg()
+		{
+		}
+
 		protected internal dramevel.ndb.studio.sql.model.tables.BaseTable baseTable;
 
 		[LineNumberTable(new byte[]

@@ -12,6 +12,11 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
     [IKVM.Attributes.Implements(new string[] { "dramevel.ndb.studio.sql.model.datatypes.PredefinedSQLDataType" })]
     public abstract class PredefinedSQLDataTypeImpl : SQLDataTypeImpl, org.eclipse.emf.common.notify.Notifier, org.eclipse.emf.ecore.EObject, dramevel.ndb.studio.repository.model.resource.ILifeTimeEvents, dramevel.ndb.studio.model.@base.INamedObject, dramevel.ndb.studio.repository.model.resource.IRepositoryObject, dramevel.ndb.studio.repository.model.resource.AbstractRepositoryObject, dramevel.ndb.studio.model.@base.IObjectWithDescription, dramevel.ndb.studio.repository.model.resource.IObjectWithInnerDescriptions, dramevel.ndb.studio.repository.model.resource.IResourceObject, dramevel.ndb.studio.repository.model.resource.ResourceObject, dramevel.ndb.studio.sql.model.sqlbase.NamedResourceObject, dramevel.ndb.studio.sql.model.sqlbase.SQLObject, DataType, SQLDataType, PredefinedSQLDataType
     {
+		// Runs this class's static initialisation; subclasses call it from theirs.
+		public static void exf()
+		{
+		}
+
 
         // Default primitive type, filled in by the static constructor.
         [IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Protected | IKVM.Attributes.Modifiers.Static | IKVM.Attributes.Modifiers.Final)]

@@ -2,7 +2,6 @@ namespace dramevel.ndb.studio.sql.model.datatypes.util
 {
 	using DataType = dramevel.ndb.studio.sql.model.datatypes.DataType;
 	using DatatypesPackage = dramevel.ndb.studio.sql.model.datatypes.DatatypesPackage;
-	using RepositoryObject = dramevel.ndb.studio.sql.model.objects.RepositoryObject;
 	using Adapter = org.eclipse.emf.common.notify.Adapter;
 	using Notifier = org.eclipse.emf.common.notify.Notifier;
 	using AdapterFactoryImpl = org.eclipse.emf.common.notify.impl.AdapterFactoryImpl;
@@ -596,7 +595,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.util
 		{
 			// The switch holds this factory so its cases call the createXXX methods here,
 			// including any overrides in a subclass.
-			modelSwitch = new adm(this);
+			modelSwitch = new DatatypesAdapterFactorySwitch(this);
 			// The package is static and shared by every instance, so only the first constructed
 			// factory reads DatatypesPackage.eINSTANCE.
 			if (modelPackage == null)

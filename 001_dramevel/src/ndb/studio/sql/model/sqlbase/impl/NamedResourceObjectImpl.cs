@@ -18,6 +18,11 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl
     [IKVM.Attributes.Implements(new string[] { "dramevel.ndb.studio.sql.model.sqlbase.NamedResourceObject" })]
     public abstract class NamedResourceObjectImpl : ResourceObjectImpl, Notifier, EObject, ILifeTimeEvents, INamedObject, IRepositoryObject, AbstractRepositoryObject, IObjectWithDescription, IObjectWithInnerDescriptions, IResourceObject, dramevel.ndb.studio.repository.model.resource.ResourceObject, NamedResourceObject
     {
+		// Runs this class's static initialisation; subclasses call it from theirs.
+		public static void exa()
+		{
+		}
+
 
         protected internal bool activated;
         protected internal string owner;

@@ -24,6 +24,11 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl {
     /// </ul>
     /// </summary>
     public abstract class TypedElementImpl : dramevel.ndb.studio.sql.model.sqlbase.impl.SQLObjectImpl, dramevel.ndb.studio.sql.model.sqlbase.TypedElement {
+        // Runs this class's static initialisation; subclasses call it from theirs.
+        public static void fdv()
+        {
+        }
+
         /// <summary>
         /// The cached value of the '{@link #getDatatypeSQL() <em>Datatype SQL</em>}' reference.
         /// <!-- begin-user-doc -->

@@ -15,7 +15,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.util
 		/// </summary>
 		[global::IKVM.Attributes.Signature("Lcom/sap/ndb/studio/sql/model/sqlbase/util/SqlBaseSwitch<Lorg/eclipse/emf/common/notify/Ad" +
 			"apter;>;")]
-		protected internal SqlBaseSwitch modelSwitch;
+		protected internal SqlBaseSwitch<object> modelSwitch;
 		/// <summary>
 		/// Static, so the first instance fills it and all later instances share it.
 		/// </summary>

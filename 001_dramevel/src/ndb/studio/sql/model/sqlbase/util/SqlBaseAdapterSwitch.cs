@@ -14,7 +14,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.util
 	[global::IKVM.Attributes.Signature("Lcom/sap/ndb/studio/sql/model/sqlbase/util/SqlBaseSwitch<Lorg/eclipse/emf/common/notify/Ad" +
 		"apter;>;")]
 	[global::IKVM.Attributes.InnerClass(null, default(global::IKVM.Attributes.Modifiers))]
-	internal sealed class SqlBaseAdapterSwitch : SqlBaseSwitch
+	internal sealed class SqlBaseAdapterSwitch : SqlBaseSwitch<object>
 	{
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Synthetic)]
 		internal SqlBaseAdapterFactory factory;

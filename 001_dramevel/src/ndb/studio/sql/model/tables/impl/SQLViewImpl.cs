@@ -15,7 +15,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 	/// </summary>
 	/// <generated/>
 	using DeployResult = dramevel.ndb.studio.sql.model.interfaces.DeployResult;
-	using SQLCoreModelPlugin = dramevel.ndb.studio.sql.model.dbutil.SQLCoreModelPlugin;
+	using SQLCoreModelPlugin = dramevel.ndb.studio.sql.model.SQLCoreModelPlugin;
 	using ResourceObjectImpl = dramevel.ndb.studio.repository.model.resource.impl.ResourceObjectImpl;
 	using JdbcExtended = dramevel.ndb.studio.sql.model.dbutil.JdbcExtended;
 	using InternalEList = org.eclipse.emf.ecore.util.InternalEList;
@@ -74,7 +74,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 					column.setName(column_name);
 					column.setNullable(is_nullable != 0);
 					column.setDefaultValue(col_default);
-					dramevel.ndb.studio.sql.model.datatypes.SQLDataType type_sql = dramevel.ndb.studio.sql.model.dbutil.SQLCoreModelPlugin.createSQLDataType(dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL.getByName(type_name), col_size, dec_dig);
+					dramevel.ndb.studio.sql.model.datatypes.SQLDataType type_sql = dramevel.ndb.studio.sql.model.SQLCoreModelPlugin.createSQLDataType(dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL.getByName(type_name), col_size, dec_dig);
 					column.setDatatypeSQL(type_sql);
 					
 					// start getting the remarks

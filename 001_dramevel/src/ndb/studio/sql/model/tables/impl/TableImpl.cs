@@ -1,7 +1,6 @@
 namespace dramevel.ndb.studio.sql.model.tables.impl
 {
 	using TablesPackage = dramevel.ndb.studio.sql.model.tables.TablesPackage;
-	using ColumnBasedObjectImpl = dramevel.ndb.studio.sql.model.tables.impl.ColumnBasedObjectImpl;
 	using EClass = org.eclipse.emf.ecore.EClass;
 	using NotificationChain = org.eclipse.emf.common.notify.NotificationChain;
 	using ENotificationImpl = org.eclipse.emf.ecore.impl.ENotificationImpl;
@@ -26,6 +25,11 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 	/// </summary>
 	public abstract class TableImpl:ColumnBasedObjectImpl, dramevel.ndb.studio.sql.model.tables.Table
 	{
+		// Runs this class's static initialisation; subclasses call it from theirs.
+		public static void fel()
+		{
+		}
+
 		/// <summary>
 		/// The default value of the '{@link #getTableType() <em>Table Type</em>}' attribute.
 		/// <!-- begin-user-doc -->

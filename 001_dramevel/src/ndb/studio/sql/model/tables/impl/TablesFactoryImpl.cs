@@ -327,23 +327,23 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		{
 			switch (eClass.getClassifierID())
 			{
-				case TablesPackage.CATALOG:
+				case TablesPackage.__Fields.CATALOG:
 					return createCatalog();
-				case TablesPackage.SCHEMA:
+				case TablesPackage.__Fields.SCHEMA:
 					return createSchema();
-				case TablesPackage.COLUMN:
+				case TablesPackage.__Fields.COLUMN:
 					return createColumn();
-				case TablesPackage.SQL_TABLE:
+				case TablesPackage.__Fields.SQL_TABLE:
 					return createSQLTable();
-				case TablesPackage.SQL_VIEW:
+				case TablesPackage.__Fields.SQL_VIEW:
 					return createSQLView();
-				case TablesPackage.SYNONYM:
+				case TablesPackage.__Fields.SYNONYM:
 					return createSynonym();
-				case TablesPackage.SEQUENCE:
+				case TablesPackage.__Fields.SEQUENCE:
 					return createSequence();
-				case TablesPackage.COLUMN_PARAMETERS:
+				case TablesPackage.__Fields.COLUMN_PARAMETERS:
 					return createColumnParameters();
-				case TablesPackage.FOUND_CATALOG_OBJECT:
+				case TablesPackage.__Fields.FOUND_CATALOG_OBJECT:
 					return createFoundCatalogObject();
 				default:
 					throw new System.ArgumentException("The class '" + eClass.getName() + "' is not a valid classifier");
@@ -359,19 +359,19 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		{
 			switch (eDataType.getClassifierID())
 			{
-				case TablesPackage.TABLE_TYPE:
+				case TablesPackage.__Fields.TABLE_TYPE:
 					return createTableTypeFromString(eDataType, initialValue);
-				case TablesPackage.SESSION_TYPE:
+				case TablesPackage.__Fields.SESSION_TYPE:
 					return createSessionTypeFromString(eDataType, initialValue);
-				case TablesPackage.COMPRESSION_TYPE:
+				case TablesPackage.__Fields.COMPRESSION_TYPE:
 					return createCompressionTypeFromString(eDataType, initialValue);
-				case TablesPackage.INVERTED_INDEX_TYPE:
+				case TablesPackage.__Fields.INVERTED_INDEX_TYPE:
 					return createInvertedIndexTypeFromString(eDataType, initialValue);
-				case TablesPackage.OBJECT_TYPE:
+				case TablesPackage.__Fields.OBJECT_TYPE:
 					return createObjectTypeFromString(eDataType, initialValue);
-				case TablesPackage.SYNONYM_TYPE:
+				case TablesPackage.__Fields.SYNONYM_TYPE:
 					return createSynonymTypeFromString(eDataType, initialValue);
-				case TablesPackage.LOGGING_TYPE:
+				case TablesPackage.__Fields.LOGGING_TYPE:
 					return createLoggingTypeFromString(eDataType, initialValue);
 				default:
 					throw new System.ArgumentException("The datatype '" + eDataType.getName() + "' is not a valid classifier");
@@ -387,19 +387,19 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		{
 			switch (eDataType.getClassifierID())
 			{
-				case TablesPackage.TABLE_TYPE:
+				case TablesPackage.__Fields.TABLE_TYPE:
 					return convertTableTypeToString(eDataType, instanceValue);
-				case TablesPackage.SESSION_TYPE:
+				case TablesPackage.__Fields.SESSION_TYPE:
 					return convertSessionTypeToString(eDataType, instanceValue);
-				case TablesPackage.COMPRESSION_TYPE:
+				case TablesPackage.__Fields.COMPRESSION_TYPE:
 					return convertCompressionTypeToString(eDataType, instanceValue);
-				case TablesPackage.INVERTED_INDEX_TYPE:
+				case TablesPackage.__Fields.INVERTED_INDEX_TYPE:
 					return convertInvertedIndexTypeToString(eDataType, instanceValue);
-				case TablesPackage.OBJECT_TYPE:
+				case TablesPackage.__Fields.OBJECT_TYPE:
 					return convertObjectTypeToString(eDataType, instanceValue);
-				case TablesPackage.SYNONYM_TYPE:
+				case TablesPackage.__Fields.SYNONYM_TYPE:
 					return convertSynonymTypeToString(eDataType, instanceValue);
-				case TablesPackage.LOGGING_TYPE:
+				case TablesPackage.__Fields.LOGGING_TYPE:
 					return convertLoggingTypeToString(eDataType, instanceValue);
 				default:
 					throw new System.ArgumentException("The datatype '" + eDataType.getName() + "' is not a valid classifier");

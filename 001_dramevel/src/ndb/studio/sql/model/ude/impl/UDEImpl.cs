@@ -16,6 +16,11 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 	/// </remarks>
 	public abstract class UDEImpl : global::dramevel.ndb.studio.sql.model.sqlbase.impl.NamedResourceObjectImpl, global::dramevel.ndb.studio.sql.model.ude.UDE
 	{
+		// Runs this class's static initialisation; subclasses call it from theirs.
+		public static void ffh()
+		{
+		}
+
 		/// <summary>
 		/// The default value of the '{@link #getDefinition() <em>Definition</em>}' attribute.
 		/// </summary>

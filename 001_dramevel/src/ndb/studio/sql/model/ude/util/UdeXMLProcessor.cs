@@ -16,7 +16,7 @@ namespace dramevel.ndb.studio.sql.model.ude.util
 		{
 			// Touching the package forces its initialisation and registration before any document
 			// is processed.
-			global::dramevel.ndb.studio.sql.model.ude.util.UdePackage.eINSTANCE.eClass();
+			global::dramevel.ndb.studio.sql.model.ude.UdePackage.eINSTANCE.eClass();
 		}
 
 		[LineNumberTable(new byte[] { 159, 186, 104, 103, 118, 150 }), Signature("()Ljava/util/Map<Ljava/lang/String;Lorg/eclipse/emf/ecore/resource/Resource$Factory;>;"), MethodImpl(MethodImplOptions.NoInlining)]

@@ -166,7 +166,12 @@ namespace dramevel.ndb.studio.view.model.intf.impl
 			// initialise before this one depends on them.
 			EcorePackage.eINSTANCE.eClass();
 			ResourcePackage.eINSTANCE.eClass();
-			throw new NoClassDefFoundError("dramevel.ndb.studio.search.model.search.SearchPackage");
+			global::dramevel.ndb.studio.search.model.search.SearchPackage.eINSTANCE.eClass();
+			intfPackageImpl.createPackageContents();
+			intfPackageImpl.initializePackageContents();
+			intfPackageImpl.freeze();
+			EPackage.Registry.INSTANCE.put("http://www.sap.com/ndb/DataModelInterfaces.ecore", intfPackageImpl);
+			return intfPackageImpl;
 		}
 
 		[LineNumberTable(new byte[]

@@ -10,6 +10,11 @@ namespace dramevel.ndb.studio.view.model.param.impl
 	[global::IKVM.Attributes.Implements(new string[] {"dramevel.ndb.studio.view.model.param.AbstractParameter"})]
 	public abstract class AbstractParameterImpl : dramevel.ndb.studio.model.data.type.impl.TypedObjectImpl, org.eclipse.emf.common.notify.Notifier, org.eclipse.emf.ecore.EObject, dramevel.ndb.studio.model.@base.INamedObject, dramevel.ndb.studio.model.@base.IObjectWithEndUserTexts, dramevel.ndb.studio.repository.model.resource.NamedObject, dramevel.ndb.studio.repository.model.resource.NamedObjectWithEndUserTexts, dramevel.ndb.studio.model.data.type.TypedObject, AbstractParameter
 	{
+		// Class-initialisation hook that subclasses call from their static constructors.
+		public static void fhg()
+		{
+		}
+
 		
 		// The unset default is null. unsetDefaultValue and the constructor both restore this
 		// value.

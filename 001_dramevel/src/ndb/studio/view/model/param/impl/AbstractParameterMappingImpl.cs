@@ -8,7 +8,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 	/// Model object for a mapping that carries the name of a parameter of an input; subclasses add
 	/// further features after feature 0.
 	/// </summary>
-	[Implements("dramevel.ndb.studio.view.model.param.AbstractParameterMapping")]
+	[Implements(new string[] { "dramevel.ndb.studio.view.model.param.AbstractParameterMapping" })]
 	public abstract class AbstractParameterMappingImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.emf.common.notify.Notifier, org.eclipse.emf.ecore.EObject, AbstractParameterMapping
 	{
 		[Modifiers(Modifiers.Protected | Modifiers.Static | Modifiers.Final)]

@@ -7,7 +7,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 	/// <summary>
 	/// A mapping that supplies a fixed string value; its feature 1 follows the inherited feature 0.
 	/// </summary>
-	[Implements("dramevel.ndb.studio.view.model.param.ConstantParameterMapping")]
+	[Implements(new string[] { "dramevel.ndb.studio.view.model.param.ConstantParameterMapping" })]
 	public class ConstantParameterMappingImpl : AbstractParameterMappingImpl, org.eclipse.emf.common.notify.Notifier, org.eclipse.emf.ecore.EObject, AbstractParameterMapping, ConstantParameterMapping
 	{
 		[Modifiers(Modifiers.Protected | Modifiers.Static | Modifiers.Final)]

@@ -8,7 +8,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 	/// A rule that derives a parameter value from a result element of a lookup entity, optionally
 	/// narrowed by element filters that this rule contains.
 	/// </summary>
-	[Implements("dramevel.ndb.studio.view.model.param.DerivationRule")]
+	[Implements(new string[] { "dramevel.ndb.studio.view.model.param.DerivationRule" })]
 	public class DerivationRuleImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.emf.common.notify.Notifier, org.eclipse.emf.ecore.EObject, DerivationRule
 	{
 		[Modifiers(Modifiers.Protected | Modifiers.Static | Modifiers.Final)]

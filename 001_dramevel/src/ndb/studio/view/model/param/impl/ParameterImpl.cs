@@ -7,7 +7,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 	/// A parameter that may own one derivation rule as feature 8; all other features come from the
 	/// base class.
 	/// </summary>
-	[Implements("dramevel.ndb.studio.view.model.param.Parameter")]
+	[Implements(new string[] { "dramevel.ndb.studio.view.model.param.Parameter" })]
 	public class ParameterImpl : AbstractParameterImpl, org.eclipse.emf.common.notify.Notifier, org.eclipse.emf.ecore.EObject, dramevel.ndb.studio.model.@base.INamedObject, dramevel.ndb.studio.model.@base.IObjectWithEndUserTexts, dramevel.ndb.studio.repository.model.resource.NamedObject, dramevel.ndb.studio.repository.model.resource.NamedObjectWithEndUserTexts, dramevel.ndb.studio.model.data.type.TypedObject, AbstractParameter, Parameter
 	{
 		protected internal DerivationRule derivationRule;

@@ -13,6 +13,8 @@ using dramevel.ndb.studio.view.model.transformation.i18n;
 using dramevel.ndb.studio.view.model.view;
 using org.eclipse.emf.ecore.util;
 using org.eclipse.osgi.util;
+using Input = dramevel.ndb.studio.view.model.view.Input;
+using Join = dramevel.ndb.studio.view.model.view.Join;
 namespace dramevel.ndb.studio.view.model.transformation.@internal
 {
 	/// <summary>

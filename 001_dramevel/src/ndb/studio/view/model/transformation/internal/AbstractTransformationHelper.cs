@@ -38,15 +38,15 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 
 			if (eObject is dramevel.ndb.studio.model.data.entity.Entity)
 			{
-				foreach (dramevel.ndb.studio.view.model.view.Input viewInput in viewNode.Inputs)
+				foreach (dramevel.ndb.studio.view.model.view.Input viewInput in viewNode.getInputs())
 				{
-					if (viewInput.Entity != null && viewInput.Entity == eObject)
+					if (viewInput.getEntity() != null && viewInput.getEntity() == eObject)
 					{
 						return viewInput;
 					}
 					// A derived view input also matches when its base view is the entity searched
 					// for.
-					if (viewInput.Entity is dramevel.ndb.studio.view.model.view.DerivedColumnView && ((dramevel.ndb.studio.view.model.view.DerivedColumnView)viewInput.Entity).BaseView == eObject)
+					if (viewInput.getEntity() is dramevel.ndb.studio.view.model.view.DerivedColumnView && ((dramevel.ndb.studio.view.model.view.DerivedColumnView)viewInput.getEntity()).getBaseView() == eObject)
 					{
 						return viewInput;
 					}
@@ -54,11 +54,11 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			}
 			else if (eObject is ViewNode)
 			{
-				foreach (dramevel.ndb.studio.view.model.view.Input viewInput in viewNode.Inputs)
+				foreach (dramevel.ndb.studio.view.model.view.Input viewInput in viewNode.getInputs())
 				{
 					// Nodes are compared with EcoreUtil.equals, which checks structural equality,
 					// not identity.
-					if (viewInput.ViewNode != null && EcoreUtil.equals(viewInput.ViewNode, eObject))
+					if (viewInput.getViewNode() != null && EcoreUtil.equals(viewInput.getViewNode(), eObject))
 					{
 						return viewInput;
 					}
@@ -77,11 +77,11 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 		public virtual AbstractElementMapping getMappingForElement(string elementName, Input input)
 		{
 			// A null mapping list yields null, the same as no match.
-			if (input.Mappings != null)
+			if (input.getMappings() != null)
 			{
-				foreach (AbstractElementMapping mapping in input.Mappings)
+				foreach (AbstractElementMapping mapping in input.getMappings())
 				{
-					if (mapping.TargetName != null && mapping.TargetName.Equals(elementName))
+					if (mapping.getTargetName() != null && mapping.getTargetName().Equals(elementName))
 					{
 						// Any match that is not an ElementMapping makes this cast throw.
 						return (ElementMapping)mapping;
@@ -93,6 +93,20 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 
 		protected internal AbstractTransformationHelper()
 		{
+		}
+
+		// Copies a non-empty default description of the source model object onto the target.
+		protected internal virtual void setDescription(dramevel.ndb.studio.model.@base.IObjectWithDescription toObject, dramevel.ndb.studio.repository.model.resource.EcoreIDObjectWithDescription fromObject)
+		{
+			dramevel.ndb.studio.model.@base.Descriptions descriptions = fromObject.getDescriptions();
+			if (descriptions != null && descriptions.getDefaultDescription() != null && descriptions.getDefaultDescription().Length != 0)
+			{
+				if (toObject.getDescriptions() == null)
+				{
+					toObject.setDescriptions(dramevel.ndb.studio.model.@base.BaseFactory.eINSTANCE.createDescriptions());
+				}
+				toObject.getDescriptions().setDefaultDescription(descriptions.getDefaultDescription());
+			}
 		}
 
 		/// <summary>
@@ -107,15 +121,15 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 		{
 			// Both branches return the element name, so the result does not depend on the
 			// structure.
-			foreach (Element structureElement in input.Structure.Elements)
+			foreach (Element structureElement in input.getStructure().getElements())
 			{
 				if (structureElement.Equals(element))
 				{
-					return element.Name;
+					return element.getName();
 				}
 			}
 
-			return element.Name;
+			return element.getName();
 		}
 
 
@@ -129,11 +143,11 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 		/// <returns> the input that contains the mapped structure element of the given element or <code>null</code> </returns>
 		public virtual dramevel.ndb.studio.view.model.view.Input getInputForElementInViewNode(dramevel.ndb.studio.model.data.type.Element sourceElem, dramevel.ndb.studio.view.model.view.ViewNode viewNode)
 		{
-			foreach (dramevel.ndb.studio.view.model.view.Input input in viewNode.Inputs)
+			foreach (dramevel.ndb.studio.view.model.view.Input input in viewNode.getInputs())
 			{
 				// Select-all inputs are resolved through the relative input of the element rather
 				// than through this input's mappings.
-				if (input.SelectAll && input.Structure != null)
+				if (input.isSelectAll() && input.getStructure() != null)
 				{
 					//this is the special case that is handled like that:
 					// - search for the element in the select all input elements list, if found continue with the entity in this
@@ -141,23 +155,23 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					// - continue on the found entity with the mappings of the
 					// element
 					dramevel.ndb.studio.view.model.view.Input inputForElement = getRelativeInput(sourceElem, viewNode);
-					if (inputForElement != null && inputForElement.Entity != null)
+					if (inputForElement != null && inputForElement.getEntity() != null)
 					{
-						foreach (dramevel.ndb.studio.model.data.type.AbstractElementMapping viewMapping in inputForElement.Mappings)
+						foreach (dramevel.ndb.studio.model.data.type.AbstractElementMapping viewMapping in inputForElement.getMappings())
 						{
 							if (viewMapping is ElementMapping && !(viewMapping is InputMapping))
 							{
 								ElementMapping elementMapping = (ElementMapping)viewMapping;
 								// The first mapping whose source name equals the element name
 								// wins, which relies on element names being unique.
-								if (elementMapping.SourceName.Equals(sourceElem.Name))
+								if (elementMapping.getSourceName().Equals(sourceElem.getName()))
 								{ //assuming that element name is unique in HEADER!
 									return inputForElement;
 								}
 							}
 						}
 
-						foreach (Element structElement in inputForElement.Entity.Elements)
+						foreach (Element structElement in inputForElement.getEntity().getElements())
 						{
 							if (structElement.Equals(sourceElem))
 							{
@@ -181,7 +195,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				else
 				{
 					//we do not have a select all input but the way is straight forward: search if mapping present in the input mapping
-					dramevel.ndb.studio.model.data.type.AbstractElementMapping elementNameMapping = getMappingForElement(sourceElem.Name, input);
+					dramevel.ndb.studio.model.data.type.AbstractElementMapping elementNameMapping = getMappingForElement(sourceElem.getName(), input);
 					// The first input with a mapping whose target name is the element name is
 					// returned; input order decides between several.
 					if (elementNameMapping != null)
@@ -203,15 +217,15 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 		{
 			string baseElementName = aliasName;
 
-			if (input.Mappings != null)
+			if (input.getMappings() != null)
 			{
-				foreach (AbstractElementMapping mapping in input.Mappings)
+				foreach (AbstractElementMapping mapping in input.getMappings())
 				{
 					// A mapping with a null target name throws here, unlike the null check in
 					// getMappingForElement.
-					if (mapping is ElementMapping && mapping.TargetName.Equals(aliasName))
+					if (mapping is ElementMapping && mapping.getTargetName().Equals(aliasName))
 					{
-						baseElementName = ((ElementMapping)mapping).SourceName;
+						baseElementName = ((ElementMapping)mapping).getSourceName();
 						// Only the first matching mapping counts; with no match the alias name
 						// itself is returned.
 						break;

@@ -9,16 +9,12 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
     using dramevel.ndb.studio.model.@base;
     using dramevel.ndb.studio.sdk.@base;
     using dramevel.ndb.studio.sdk.resource.@base.exception;
-    using dramevel.ndb.studio.sdk.view.services;
-    using dramevel.ndb.studio.view.model.transformation.e2getter;
-    using dramevel.ndb.studio.view.model.transformation.e2setter;
     using dramevel.ndb.studio.view.model.transformation.i18n;
     using dramevel.ndb.studio.model.data;
     using dramevel.ndb.studio.view.model.param;
     using dramevel.ndb.studio.view.model.view;
     using dramevel.ndb.studio.bi.model.variable;
     using org.eclipse.emf.common.util;
-    using org.eclipse.emf.ecore.sdo;
     using org.eclipse.emf.ecore.util;
     using org.eclipse.osgi.util;
     sealed public class AnalyticViewToOneModel : dramevel.ndb.studio.view.model.transformation.@internal.AbstractForwardTransformation {
@@ -122,7 +118,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
                     // because attributes and base measures below are created on it.
                     datafoundationJoinNode = base.getHelper().createJoinNodeForDataFoundation(cube.getPrivateMeasureGroup().getPrivateDataFoundation());
                     target.getViewNodes().add(datafoundationJoinNode);
-                } catch (dramevel.ndb.studio.view.model.transformation.@internal.InvalidModelTypeException ex) {
+                } catch (dramevel.ndb.studio.view.model.transformation.InvalidModelTypeException ex) {
                     InvalidModelTypeException exe = ex;
                     returnMessage.getChildren().add(new dramevel.ndb.studio.sdk.@base.StatusMessage(exe));
                 }
@@ -138,7 +134,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
                     dramevel.ndb.studio.bi.model.datafoundation.Attribute attribute = (dramevel.ndb.studio.bi.model.datafoundation.Attribute)i.next();
                     try {
                         base.getHelper().createElementForAttribute(attribute, datafoundationJoinNode);
-                    } catch (dramevel.ndb.studio.view.model.transformation.@internal.TransformationException ex) {
+                    } catch (dramevel.ndb.studio.view.model.transformation.TransformationException ex) {
                         TransformationException exe = ex;
                         returnMessage.getChildren().add(new dramevel.ndb.studio.sdk.@base.StatusMessage(exe));
                     }
@@ -154,7 +150,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
                         // logical join copies elements. That way they are picked up by
                         // mapAllElementsFromSource.
                         base.getHelper().createElementForBaseMeasure(measure, datafoundationJoinNode, false, target);
-                    } catch (dramevel.ndb.studio.view.model.transformation.@internal.TransformationException ex) {
+                    } catch (dramevel.ndb.studio.view.model.transformation.TransformationException ex) {
                         TransformationException exe = ex;
                         returnMessage.getChildren().add(new dramevel.ndb.studio.sdk.@base.StatusMessage(exe));
                     }
@@ -173,7 +169,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
             try {
                 M2MLogManager.getLogger().fine("Copying Elements from Data Foundation to Logical Join...");
                 base.getHelper().mapAllElementsFromSource(logicalJoinNode, logicalJoinNodeInput);
-            } catch (dramevel.ndb.studio.view.model.transformation.@internal.TransformationException ex) {
+            } catch (dramevel.ndb.studio.view.model.transformation.TransformationException ex) {
                 TransformationException exe = ex;
                 returnMessage.getChildren().add(new dramevel.ndb.studio.sdk.@base.StatusMessage(exe));
             }
@@ -207,7 +203,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
                             // skipped, and no Input or Join is added for it.
                             continue;
                         }
-                    } catch (dramevel.ndb.studio.view.model.transformation.@internal.TransformationException ex) {
+                    } catch (dramevel.ndb.studio.view.model.transformation.TransformationException ex) {
                         TransformationException exe = ex;
                         // When the cause carries its own status tree, its children are lifted
                         // under this exception's status, or the status itself when it has no
@@ -353,7 +349,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
                 // Pending analytic settings are applied only after all dimension joins exist,
                 // because they refer to elements in the logical join node.
                 base.getHelper().processPendingElementAnalyticSettings(logicalJoinNode);
-            } catch (dramevel.ndb.studio.view.model.transformation.@internal.TransformationException ex) {
+            } catch (dramevel.ndb.studio.view.model.transformation.TransformationException ex) {
                 TransformationException exe = ex;
                 if (java.lang.Throwable.instancehelper_getCause(exe) is dramevel.ndb.studio.sdk.resource.@base.exception.LegacyToViewModelException) {
                     dramevel.ndb.studio.sdk.@base.StatusMessage exceptionStatus = new dramevel.ndb.studio.sdk.@base.StatusMessage(exe);
@@ -380,7 +376,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
                         // Calculated measures and calculated attributes go on the logical join
                         // node, so they can reference dimension elements as well.
                         base.getHelper().createElementForCalculatedMeasure(measure, logicalJoinNode, target);
-                    } catch (dramevel.ndb.studio.view.model.transformation.@internal.TransformationException ex) {
+                    } catch (dramevel.ndb.studio.view.model.transformation.TransformationException ex) {
                         TransformationException exe = ex;
                         if (java.lang.Throwable.instancehelper_getCause(exe) is dramevel.ndb.studio.sdk.resource.@base.exception.LegacyToViewModelException) {
                             dramevel.ndb.studio.sdk.@base.StatusMessage exceptionStatus = new dramevel.ndb.studio.sdk.@base.StatusMessage(exe);
@@ -429,7 +425,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
                         // parameterizations, filters and exchange-rate settings referring to it
                         // are resolved in this order.
                         base.getHelper().processPendingXchangeRateTypeConversion(variableParameter);
-                    } catch (dramevel.ndb.studio.view.model.transformation.@internal.TransformationException ex) {
+                    } catch (dramevel.ndb.studio.view.model.transformation.TransformationException ex) {
                         TransformationException exe = ex;
                         returnMessage.getChildren().add(new dramevel.ndb.studio.sdk.@base.StatusMessage(exe));
                     }
@@ -443,7 +439,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
                     dramevel.ndb.studio.bi.model.cube.RestrictedMeasure measure = (dramevel.ndb.studio.bi.model.cube.RestrictedMeasure)i.next();
                     try {
                         base.getHelper().createElementForRestrictedMeasure(measure, logicalJoinNode, target);
-                    } catch (dramevel.ndb.studio.view.model.transformation.@internal.TransformationException ex) {
+                    } catch (dramevel.ndb.studio.view.model.transformation.TransformationException ex) {
                         TransformationException exe = ex;
                         returnMessage.getChildren().add(new dramevel.ndb.studio.sdk.@base.StatusMessage(exe));
                     }
@@ -457,7 +453,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
                 if (attr.getDescriptionMapping() != null || (!string.ReferenceEquals(attr.getDescriptionColumnName(), null) && !java.lang.String.instancehelper_isEmpty(attr.getDescriptionColumnName()))) {
                     try {
                         base.getHelper().maintainLabelMapping(attr, datafoundationJoinNode, logicalJoinNode);
-                    } catch (dramevel.ndb.studio.view.model.transformation.@internal.TransformationException ex) {
+                    } catch (dramevel.ndb.studio.view.model.transformation.TransformationException ex) {
                         TransformationException exe = ex;
                         returnMessage.getChildren().add(new dramevel.ndb.studio.sdk.@base.StatusMessage(exe));
                     }
@@ -472,7 +468,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
                     if (attr.getDescriptionCalculation() != null || (!string.ReferenceEquals(attr.getDescriptionColumnName(), null) && !java.lang.String.instancehelper_isEmpty(attr.getDescriptionColumnName()))) {
                         try {
                             base.getHelper().maintainLabelMapping(attr, logicalJoinNode);
-                        } catch (dramevel.ndb.studio.view.model.transformation.@internal.TransformationException ex) {
+                        } catch (dramevel.ndb.studio.view.model.transformation.TransformationException ex) {
                             TransformationException exe = ex;
                             returnMessage.getChildren().add(new dramevel.ndb.studio.sdk.@base.StatusMessage(exe));
                         }
@@ -487,7 +483,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
                     dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute attr = (dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute)i.next();
                     try {
                         base.getHelper().createVariableFilter(attr, target);
-                    } catch (dramevel.ndb.studio.view.model.transformation.@internal.TransformationException ex) {
+                    } catch (dramevel.ndb.studio.view.model.transformation.TransformationException ex) {
                         TransformationException exe = ex;
                         returnMessage.getChildren().add(new dramevel.ndb.studio.sdk.@base.StatusMessage(exe));
                     }

@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 namespace dramevel.ndb.studio.view.model.transformation.@internal
 {
 
-	using IEqualizer = dramevel.ndb.studio.bi.model.equalizer.IEqualizer;
 	using DataFoundation = dramevel.ndb.studio.bi.model.datafoundation.DataFoundation;
 	using DatafoundationFactory = dramevel.ndb.studio.bi.model.datafoundation.DatafoundationFactory;
 	using Input = dramevel.ndb.studio.view.model.view.Input;
@@ -18,13 +17,11 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 	using IStatusMessage = dramevel.ndb.studio.sdk.@base.IStatusMessage;
 	using StatusMessage = dramevel.ndb.studio.sdk.@base.StatusMessage;
 	using Messages = dramevel.ndb.studio.view.model.transformation.i18n.Messages;
-	using M2MLogManager = dramevel.ndb.studio.view.model.transformation.logging.M2MLogManager;
 	using Variable = dramevel.ndb.studio.view.model.param.Variable;
 	using ExceptionAggregationStep = dramevel.ndb.studio.model.data.type.ExceptionAggregationStep;
 	using LocalVariable = dramevel.ndb.studio.bi.model.variable.LocalVariable;
 	using Element = dramevel.ndb.studio.model.data.type.Element;
 	using ElementMapping = dramevel.ndb.studio.model.data.type.ElementMapping;
-	using StandardQuerySettings = dramevel.ndb.studio.bi.model.datafoundation.StandardQuerySettings;
 	using AbstractElementMapping = dramevel.ndb.studio.model.data.type.AbstractElementMapping;
 	using FeaturedAttributeReferences = dramevel.ndb.studio.bi.model.datafoundation.FeaturedAttributeReferences;
 	using AttributeRefs = dramevel.ndb.studio.bi.model.datafoundation.AttributeRefs;
@@ -37,7 +34,6 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 	using TemporalJoinProperties = dramevel.ndb.studio.model.@base.TemporalJoinProperties;
 	using Attribute = dramevel.ndb.studio.bi.model.datafoundation.Attribute;
 	using ColumnView = dramevel.ndb.studio.view.model.view.ColumnView;
-	using LocalVariableMapping = dramevel.ndb.studio.bi.model.variable.LocalVariableMapping;
 	using Measure = dramevel.ndb.studio.bi.model.cube.Measure;
 	using AggregationType = dramevel.ndb.studio.bi.model.cube.AggregationType;
 	using Parameter = dramevel.ndb.studio.view.model.param.Parameter;

@@ -121,7 +121,7 @@ protected internal override dramevel.ndb.studio.sdk.@base.IStatusMessage transfo
     dramevel.ndb.studio.sdk.@base.IStatusMessage baseStatus = base.transformInternal(sourceModel, targetModel);
     dramevel.ndb.studio.view.model.view.ColumnView columnView = (dramevel.ndb.studio.view.model.view.ColumnView)sourceModel;
     dramevel.ndb.studio.sdk.@base.StatusMessage statusResult = new dramevel.ndb.studio.sdk.@base.StatusMessage(dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.NONE, global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.transformation.i18n.Messages.PROCESSING_START_ATV_YMSG, (object)columnView.getName()));
-    dramevel.ndb.studio.view.model.transformation.common.M2MLogManager.getLogger().fine(statusResult.getMessage());
+    dramevel.ndb.studio.view.model.transformation.@internal.M2MLogManager.getLogger().fine(statusResult.getMessage());
     // The base result is kept only when it is not OK, so a plain success adds no child.
     if((object)baseStatus.getStatus() != (object)dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.OK) {
       statusResult.getChildren().add(baseStatus);

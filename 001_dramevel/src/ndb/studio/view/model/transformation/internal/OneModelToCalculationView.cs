@@ -66,27 +66,27 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			IStatusMessage rootMessage = base.transformInternal(sourceModel, targetModel);
 			ColumnView sourceColumnView = (ColumnView)sourceModel;
 
-			StatusMessage transformationMessage = new StatusMessage(IStatusMessage.StatusType.NONE, NLS.bind(Messages.PROCESSING_START_CALC_YMSG, sourceColumnView.Name));
+			StatusMessage transformationMessage = new StatusMessage(IStatusMessage.StatusType.NONE, NLS.bind(Messages.PROCESSING_START_CALC_YMSG, sourceColumnView.getName()));
 
-			if (rootMessage.Status != IStatusMessage.StatusType.OK)
+			if (rootMessage.getStatus() != IStatusMessage.StatusType.OK)
 			{
-				transformationMessage.Children.add(rootMessage);
+				transformationMessage.getChildren().add(rootMessage);
 			}
 
 			CalculationScenario calcScenario = (CalculationScenario)targetModel;
 			// The scenario is always marked tree based; SQL execution is enforced only when the
 			// source hints name the SQL engine, otherwise the flag is left as it is.
-			calcScenario.CalculationScenarioType = dramevel.ndb.studio.bi.model.calculation.CalculationScenarioType.TREE_BASED;
-			if (sourceColumnView.ExecutionHints != null && sourceColumnView.ExecutionHints.PreferredEngine == dramevel.ndb.studio.view.model.view.ColumnEngine.SQL)
+			calcScenario.setCalculationScenarioType(dramevel.ndb.studio.bi.model.calculation.CalculationScenarioType.TREE_BASED);
+			if (sourceColumnView.getExecutionHints() != null && sourceColumnView.getExecutionHints().getPreferredEngine() == dramevel.ndb.studio.view.model.view.ColumnEngine.SQL)
 			{
-				calcScenario.EnforceSqlExecution = true;
+				calcScenario.setEnforceSqlExecution(true);
 			}
 
-			foreach (ViewNode viewNode in sourceColumnView.ViewNodes)
+			foreach (ViewNode viewNode in sourceColumnView.getViewNodes())
 			{
 				//iterating over all nodes, because one of the nodes that is not the default one can be the
 				//top most node! (aka the default one)
-				if (viewNode == sourceColumnView.DefaultNode)
+				if (viewNode == sourceColumnView.getDefaultNode())
 				{
 					// the default node is transformed after all other nodes have been transformed
 					continue;
@@ -97,78 +97,78 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				try
 				{
 					getHelper().createCVCalcViewForViewNode(viewNode, calcScenario);
-					nodeMessage = new StatusMessage(IStatusMessage.StatusType.OK, NLS.bind(Messages.PROCESSING_START_CALC_YMSG, viewNode.Name));
+					nodeMessage = new StatusMessage(IStatusMessage.StatusType.OK, NLS.bind(Messages.PROCESSING_START_CALC_YMSG, viewNode.getName()));
 				}
 				catch (TransformationException tex)
 				{
-					transformationMessage.Children.add(new StatusMessage(tex));
+					transformationMessage.getChildren().add(new StatusMessage(tex));
 				}
 				finally
 				{
 					// Runs on success and failure alike, so every non-default node leaves exactly
 					// one child entry.
-					transformationMessage.Children.add(nodeMessage);
+					transformationMessage.getChildren().add(nodeMessage);
 				}
 
 			}
 
 			//now take care about the default node:
-			ViewNode defaultNode = sourceColumnView.DefaultNode;
+			ViewNode defaultNode = sourceColumnView.getDefaultNode();
 			// Without a default node no logical model, elements, variables or mappings are
 			// produced at all.
 			if (defaultNode != null)
 			{
 				if (defaultNode is dramevel.ndb.studio.view.model.view.Aggregation)
 				{
-					calcScenario.OutputViewType = CalculationViewType.AGGREGATION;
+					calcScenario.setOutputViewType(CalculationViewType.AGGREGATION);
 				}
 				else if (defaultNode is dramevel.ndb.studio.view.model.view.Projection)
 				{
-					calcScenario.OutputViewType = CalculationViewType.PROJECTION;
+					calcScenario.setOutputViewType(CalculationViewType.PROJECTION);
 				}
 				//else ignore in calcview default =  JOIN
 
 				//add elements
 				dramevel.ndb.studio.view.model.view.Input mainInput = null;
 				// Only the first input is used; its node name becomes the logical model name.
-				if (defaultNode.Inputs != null && defaultNode.Inputs.Count > 0)
+				if (defaultNode.getInputs() != null && defaultNode.getInputs().size() > 0)
 				{
-					mainInput = defaultNode.Inputs.get(0);
+					mainInput = (dramevel.ndb.studio.view.model.view.Input)defaultNode.getInputs().get(0);
 				}
 
-				if (mainInput != null && mainInput.ViewNode != null)
+				if (mainInput != null && mainInput.getViewNode() != null)
 				{
-					string nodeName = mainInput.ViewNode.Name;
+					string nodeName = mainInput.getViewNode().getName();
 
-					MeasureGroup logicalModel = calcScenario.LogicalModel;
+					MeasureGroup logicalModel = calcScenario.getLogicalModel();
 					// Everything below needs the logical model; when it is null, elements,
 					// variables and parameter mappings are all skipped.
 					if (logicalModel != null)
 					{
-						logicalModel.Name = nodeName;
+						logicalModel.setName(nodeName);
 
 						//copy over descriptions
-						dramevel.ndb.studio.model.@base.EndUserTexts endUserTexts = defaultNode.EndUserTexts;
-						if (endUserTexts != null && endUserTexts.Label != null)
+						dramevel.ndb.studio.model.@base.EndUserTexts endUserTexts = defaultNode.getEndUserTexts();
+						if (endUserTexts != null && endUserTexts.getLabel() != null)
 						{
-							if (logicalModel.Descriptions == null)
+							if (logicalModel.getDescriptions() == null)
 							{
-								logicalModel.Descriptions = BaseFactory.eINSTANCE.createDescriptions();
+								logicalModel.setDescriptions(BaseFactory.eINSTANCE.createDescriptions());
 							}
-							logicalModel.Descriptions.DefaultDescription = endUserTexts.Label;
+							logicalModel.getDescriptions().setDefaultDescription(endUserTexts.getLabel());
 						}
 
 						// create elements (either attributes or measures)
 
-						if (defaultNode.Elements != null)
+						if (defaultNode.getElements() != null)
 						{
-							foreach (dramevel.ndb.studio.model.data.type.Element element in defaultNode.Elements)
+							foreach (dramevel.ndb.studio.model.data.type.Element element in defaultNode.getElements())
 							{
 								bool isMeasure = false;
 								// An element counts as a measure only when its aggregation
 								// behavior is explicitly set and differs from NONE; an unset
 								// behavior always yields an attribute.
-								if (element.AggregationBehaviorSet && element.AggregationBehavior != dramevel.ndb.studio.model.data.type.AggregationBehavior.NONE)
+								if (element.isSetAggregationBehavior() && element.getAggregationBehavior() != dramevel.ndb.studio.model.data.type.AggregationBehavior.NONE)
 								{
 									isMeasure = true;
 								}
@@ -178,7 +178,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 									if (isMeasure)
 									{
 										//deal with measure
-										if (element.CalculationDefinition == null)
+										if (element.getCalculationDefinition() == null)
 										{
 											// base measure
 											getHelper().createBaseMeasureForElement(element, defaultNode, logicalModel);
@@ -194,9 +194,9 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 												// A calculated measure whose formula is exactly "1"
 												// and which has an exception aggregation is retyped
 												// as a counter.
-												if ("1".Equals(calculatedMeasure.Formula) && calculatedMeasure.ExceptionAggregation != null)
+												if ("1".Equals(calculatedMeasure.getFormula()) && calculatedMeasure.getExceptionAggregation() != null)
 												{
-													calculatedMeasure.CalculatedMeasureType = CalculatedMeasureType.COUNTER;
+													calculatedMeasure.setCalculatedMeasureType(CalculatedMeasureType.COUNTER);
 												}
 											}
 										}
@@ -211,11 +211,11 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 										// subtype would throw an InvalidCastException here.
 										if (attr is Attribute)
 										{
-											logicalModel.Attributes.Attribute.Add((dramevel.ndb.studio.bi.model.datafoundation.Attribute)attr);
+											logicalModel.getAttributes().getAttribute().add((dramevel.ndb.studio.bi.model.datafoundation.Attribute)attr);
 										}
 										else
 										{
-											logicalModel.CalculatedAttributes.CalculatedAttribute.Add((CalculatedAttribute)attr);
+											logicalModel.getCalculatedAttributes().getCalculatedAttribute().add((CalculatedAttribute)attr);
 										}
 									}
 								}
@@ -223,14 +223,14 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 								{
 									// A failing element is reported and the loop goes on, so one
 									// bad element does not stop the others.
-									transformationMessage.Children.add(new StatusMessage(tex));
+									transformationMessage.getChildren().add(new StatusMessage(tex));
 								}
 							}
 							// create relationships (has to be done separatly because all attributes have to be created
 							// beforhand, otherwise this will lead into problem!
-							foreach (Element element in defaultNode.Elements)
+							foreach (Element element in defaultNode.getElements())
 							{
-								if (element.ElementRelationships != null)
+								if (element.getElementRelationships() != null)
 								{
 									try
 									{
@@ -242,54 +242,54 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 									}
 									catch (TransformationException tex)
 									{
-										transformationMessage.Children.add(new StatusMessage(tex));
+										transformationMessage.getChildren().add(new StatusMessage(tex));
 									}
 								}
 							}
 						}
 
 						//variables
-						if (sourceColumnView.Variables != null)
+						if (sourceColumnView.getVariables() != null)
 						{
 							// This repeats the outer check; parameters are read only when
 							// variables are not null.
-							if (sourceColumnView.Variables != null)
+							if (sourceColumnView.getVariables() != null)
 							{
-								foreach (dramevel.ndb.studio.view.model.param.Variable cvVariable in sourceColumnView.Variables)
+								foreach (dramevel.ndb.studio.view.model.param.Variable cvVariable in sourceColumnView.getVariables())
 								{
 									// Variables and parameters both become local variables,
 									// variables first, so the list keeps that order.
-									LocalVariable localVariable = getHelper().createLocalVariableForAbstractParameter(cvVariable, sourceColumnView.DefaultNode, calcScenario, calcScenario.LogicalModel);
-									calcScenario.LocalVariables.Variable.Add(localVariable);
+									LocalVariable localVariable = getHelper().createLocalVariableForAbstractParameter(cvVariable, sourceColumnView.getDefaultNode(), calcScenario, calcScenario.getLogicalModel());
+									calcScenario.getLocalVariables().getVariable().add(localVariable);
 								}
 							}
 
-							if (sourceColumnView.Parameters != null)
+							if (sourceColumnView.getParameters() != null)
 							{
-								foreach (dramevel.ndb.studio.view.model.param.Parameter cvParam in sourceColumnView.Parameters)
+								foreach (dramevel.ndb.studio.view.model.param.Parameter cvParam in sourceColumnView.getParameters())
 								{
-									LocalVariable localVariable = getHelper().createLocalVariableForAbstractParameter(cvParam, sourceColumnView.DefaultNode, calcScenario, calcScenario.LogicalModel);
-									calcScenario.LocalVariables.Variable.Add(localVariable);
+									LocalVariable localVariable = getHelper().createLocalVariableForAbstractParameter(cvParam, sourceColumnView.getDefaultNode(), calcScenario, calcScenario.getLogicalModel());
+									calcScenario.getLocalVariables().getVariable().add(localVariable);
 								}
 							}
 						}
 
 						//variable and input parameter mappings
-						foreach (ViewNode node in sourceColumnView.ViewNodes)
+						foreach (ViewNode node in sourceColumnView.getViewNodes())
 						{
 							// Mappings are collected from every node, the default node included,
 							// and only for inputs whose entity is a ColumnView.
-							foreach (dramevel.ndb.studio.view.model.view.Input input in node.Inputs)
+							foreach (dramevel.ndb.studio.view.model.view.Input input in node.getInputs())
 							{
 								//check if input mapping available
-								if (input.ParameterMappings != null && input.Entity is ColumnView)
+								if (input.getParameterMappings() != null && input.getEntity() is ColumnView)
 								{
 									//is of form /packagename/columView/vartarget1.varname
-									ColumnView viewInInput = (ColumnView)input.Entity;
+									ColumnView viewInInput = (ColumnView)input.getEntity();
 									// For example, qualifier "pkg", suffix "calculationview" and
 									// name "V1" give "/pkg/calculationview/V1".
-									string inputName = "/" + input.Entity.NameQualifier + "/" + getHelper().getResourceTypeByExecutionHint(viewInInput.ExecutionHints).FileSuffix + "/" + viewInInput.Name;
-									foreach (dramevel.ndb.studio.view.model.param.AbstractParameterMapping cvMapping in input.ParameterMappings)
+									string inputName = "/" + input.getEntity().getNameQualifier() + "/" + getHelper().getResourceTypeByExecutionHint(viewInInput.getExecutionHints()).getFileSuffix() + "/" + viewInInput.getName();
+									foreach (dramevel.ndb.studio.view.model.param.AbstractParameterMapping cvMapping in input.getParameterMappings())
 									{
 										try
 										{
@@ -299,7 +299,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 										{
 											// A failing mapping is reported and the remaining
 											// mappings are still processed.
-											transformationMessage.Children.add(new StatusMessage(tex));
+											transformationMessage.getChildren().add(new StatusMessage(tex));
 										}
 									}
 								}
@@ -330,17 +330,17 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			targetCalcView.unsetRunWithInvokerPrivileges();
 			targetCalcView.unsetVisibility();
 
-			targetCalcView.CalculationViews = null;
-			targetCalcView.CountStarAttributeName = null;
-			targetCalcView.DataSources = null;
-			targetCalcView.DefaultClient = null;
-			targetCalcView.DefaultSchema = null;
-			targetCalcView.Descriptions = null;
-			targetCalcView.ExecutionSemantic = null;
-			targetCalcView.LocalVariables = null;
-			targetCalcView.LogicalModel = null;
-			targetCalcView.SearchProperties = null;
-			targetCalcView.VariableMappings = null;
+			targetCalcView.setCalculationViews(null);
+			targetCalcView.setCountStarAttributeName(null);
+			targetCalcView.setDataSources(null);
+			targetCalcView.setDefaultClient(null);
+			targetCalcView.setDefaultSchema(null);
+			targetCalcView.setDescriptions(null);
+			targetCalcView.setExecutionSemantic(null);
+			targetCalcView.setLocalVariables(null);
+			targetCalcView.setLogicalModel(null);
+			targetCalcView.setSearchProperties(null);
+			targetCalcView.setVariableMappings(null);
 			// Runs last so that default elements are rebuilt after every reference above has been
 			// cleared.
 			targetCalcView.setDefaultModelElements();

@@ -2008,7 +2008,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 		/// Copies a non-empty default description from a source object, creating the target
 		/// container when needed.
 		/// </summary>
-		public virtual void setDescription(global::dramevel.ndb.studio.model.@base.IObjectWithDescription fromObject, global::dramevel.ndb.studio.repository.model.resource.EcoreIDObjectWithDescription toObject) {
+		public new virtual void setDescription(global::dramevel.ndb.studio.model.@base.IObjectWithDescription fromObject, global::dramevel.ndb.studio.repository.model.resource.EcoreIDObjectWithDescription toObject) {
 			global::dramevel.ndb.studio.model.@base.Descriptions descriptions = fromObject.getDescriptions();
 			if (((descriptions != null) && (descriptions.getDefaultDescription() != null)) && !global::java.lang.String.instancehelper_isEmpty(descriptions.getDefaultDescription())) {
 				if (toObject.getDescriptions() == null) {

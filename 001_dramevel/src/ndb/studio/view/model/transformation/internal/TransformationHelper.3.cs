@@ -541,12 +541,12 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
                         // matching source input. The mapping's source name then selects the
                         // element in that input's structure. Left and right names are added in
                         // pairs, so both lists keep the same order.
-                        CalculationAttribute calculationAttribute = getCVAttributeMappingForJoinAttr(joinAttribute, input3);
+                        dramevel.ndb.studio.bi.model.calculation.AbstractAttributeMapping calculationAttribute = getCVAttributeMappingForJoinAttr(joinAttribute, input3);
                         AttributeMapping attributeMapping = (AttributeMapping)calculationAttribute;
                         string source = attributeMapping.getSource();
                         Element elementByName = input2.getStructure().getElementByName(source);
                         ((List)join.getLeftElementNames()).add((object)elementByName.getName());
-                        CalculationAttribute cVAttributeMappingForJoinAttr = getCVAttributeMappingForJoinAttr(joinAttribute, input4);
+                        dramevel.ndb.studio.bi.model.calculation.AbstractAttributeMapping cVAttributeMappingForJoinAttr = getCVAttributeMappingForJoinAttr(joinAttribute, input4);
                         AttributeMapping attributeMapping2 = (AttributeMapping)cVAttributeMappingForJoinAttr;
                         string source2 = attributeMapping2.getSource();
                         Element elementByName2 = input.getStructure().getElementByName(source2);

@@ -158,7 +158,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
                         // the whole measure transformation is aborted.
                         if (referenceElement == null) {
                             string message = org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.transformation.i18n.Messages.OPRN_COLUMN_NOT_FOUND_YMSG, attributeReference.getAttributeName(), viewNode.getName());
-                            dramevel.ndb.studio.view.model.transformation.M2MLogManager.getLogger().severe(message);
+                            dramevel.ndb.studio.view.model.transformation.@internal.M2MLogManager.getLogger().severe(message);
                             throw new dramevel.ndb.studio.view.model.transformation.TransformationException(message);
                         }
                         step.getReferenceElements().add(referenceElement);
@@ -239,7 +239,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
             // calculateBefore at 0, the count and sum cases both become FORMULA. MIN and MAX
             // ignore the flag. Any aggregation type with no map entry falls through to a null
             // result.
-            switch (dramevel.ndb.studio.view.model.transformation.@internal.TransformationHelper.fgj()[aggregationType.ordinal()]) {
+            switch (getAggregationTypeSwitchTable()[aggregationType.ordinal()]) {
                 case 4:
                 {
                     return calculateBefore == 0 ? dramevel.ndb.studio.model.data.type.AggregationBehavior.FORMULA : dramevel.ndb.studio.model.data.type.AggregationBehavior.COUNT;

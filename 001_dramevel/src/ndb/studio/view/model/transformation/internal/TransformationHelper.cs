@@ -28,6 +28,26 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 
 		private dramevel.ndb.studio.sdk.resource.@base.core.IResourceController resController;
 
+		// Cached enum switch maps (ordinal to case number) of the switch statements in the other parts.
+		private static int[] fgb, fgc, fgd, fge, fgf, valueTypeSwitchTable;
+
+		// Case numbers 1 to 5 stand for EMPTY, CURRENCY, DATE, ATTRIBUTE_VALUE and STATIC_LIST.
+		internal static int[] getValueTypeSwitchTable()
+		{
+			if (valueTypeSwitchTable == null)
+			{
+				dramevel.ndb.studio.bi.model.variable.ValueType[] values = dramevel.ndb.studio.bi.model.variable.ValueType.values();
+				int[] table = new int[values.Length];
+				table[dramevel.ndb.studio.bi.model.variable.ValueType.EMPTY.ordinal()] = 1;
+				table[dramevel.ndb.studio.bi.model.variable.ValueType.CURRENCY.ordinal()] = 2;
+				table[dramevel.ndb.studio.bi.model.variable.ValueType.DATE.ordinal()] = 3;
+				table[dramevel.ndb.studio.bi.model.variable.ValueType.ATTRIBUTE_VALUE.ordinal()] = 4;
+				table[dramevel.ndb.studio.bi.model.variable.ValueType.STATIC_LIST.ordinal()] = 5;
+				valueTypeSwitchTable = table;
+			}
+			return valueTypeSwitchTable;
+		}
+
 		public TransformationHelper(dramevel.ndb.studio.sdk.resource.@base.core.IResourceController resController)
 		{
 			{

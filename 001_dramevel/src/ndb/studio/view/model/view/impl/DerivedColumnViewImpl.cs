@@ -11,7 +11,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 	using AbstractRepositoryObject = dramevel.ndb.studio.repository.model.resource.AbstractRepositoryObject;
 	using Element = dramevel.ndb.studio.model.data.type.Element;
 	using Entity = dramevel.ndb.studio.model.data.entity.Entity;
-	using ExecutionHints = dramevel.ndb.studio.model.data.entity.ExecutionHints;
+	using ExecutionHints = dramevel.ndb.studio.view.model.view.ExecutionHints;
 	using ILifeTimeEvents = dramevel.ndb.studio.repository.model.resource.ILifeTimeEvents;
 	using InlineHierarchy = dramevel.ndb.studio.model.data.hier.InlineHierarchy;
 	using INamedObject = dramevel.ndb.studio.model.@base.INamedObject;

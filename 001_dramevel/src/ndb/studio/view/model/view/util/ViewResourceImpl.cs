@@ -69,7 +69,7 @@ namespace dramevel.ndb.studio.view.model.view.util
         /// </summary>
         [LineNumberTable(new byte[] {
                     18, 104})]
-        protected internal override org.eclipse.emf.ecore.EObject getEObjectByID(string id)
+        public override org.eclipse.emf.ecore.EObject getEObjectByID(string id)
         {
             org.eclipse.emf.ecore.EObject eo = base.getEObjectByID(id);
             return dramevel.ndb.studio.model.data.PersistencyHelper.getEObjectByID(id, eo, this);

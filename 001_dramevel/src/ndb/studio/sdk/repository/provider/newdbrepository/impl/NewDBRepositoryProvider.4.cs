@@ -14,13 +14,10 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 	using ReferenceInfo = dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.ReferenceInfo;
 	using ResourceType = dramevel.ndb.studio.sdk.@base.ResourceType;
 	using URIToolKit = dramevel.ndb.studio.sdk.@base.URIToolKit;
-	using AuthenticationException = dramevel.ndb.studio.sdk.repository.exception.AuthenticationException;
 	using AuthorizationException = dramevel.ndb.studio.sdk.repository.exception.AuthorizationException;
 	using JSONSerializationException = dramevel.ndb.studio.sdk.repository.exception.JSONSerializationException;
 	using RepositoryException = dramevel.ndb.studio.sdk.repository.exception.RepositoryException;
-	using RepositoryObjectLockedException = dramevel.ndb.studio.sdk.repository.exception.RepositoryObjectLockedException;
 	using RepositoryRuntimeException = dramevel.ndb.studio.sdk.repository.exception.RepositoryRuntimeException;
-	using XSServerCommunicationException = dramevel.ndb.studio.sdk.repository.exception.XSServerCommunicationException;
 	using IRepositoryFileContent = dramevel.ndb.studio.sdk.repository.newdbrepository.IRepositoryFileContent;
 	using IRepositoryFile = dramevel.ndb.studio.sdk.repository.model.IRepositoryFile;
 	using ValidateStatusMessage = dramevel.ndb.studio.sdk.repository.impl.ValidateStatusMessage;

@@ -34,7 +34,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 			[global::IKVM.Attributes.LineNumberTable(50)]
 			public static global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.NewDBRepositoryProvider.Severity[] values()
 			{
-				global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.NewDBRepositoryProvider.Severity[] arrayOfSeverity1 = dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.NewDBRepositoryProvider.Severity.esn;
+				global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.NewDBRepositoryProvider.Severity[] arrayOfSeverity1 = dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.NewDBRepositoryProvider.Severity.ENUM_VALUES;
 				global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.NewDBRepositoryProvider.Severity[] arrayOfSeverity2 = arrayOfSeverity1;
 				int i = 0;
 				int j;

@@ -8,7 +8,6 @@ using java.lang;
 using java.net;
 using java.util;
 using dramevel.ndb.studio.sdk.@base;
-using dramevel.ndb.studio.sdk.log;
 using dramevel.ndb.studio.sdk.repository.model;
 using dramevel.ndb.studio.sdk.repository.newdbrepository;
 

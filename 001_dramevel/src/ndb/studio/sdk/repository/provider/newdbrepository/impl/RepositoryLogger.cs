@@ -34,7 +34,7 @@ lock (ikvm.@internal.ClassLiteral<RepositoryLogger>.Value)
  try
  {
  buffer.append((string) lineSeparator);
- buffer.append(new java.lang.StringBuilder(java.lang.String.valueOf((object) dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.RepositoryUtility.formatDateTime(now))).append(": ").append(what).toString());
+ buffer.append(new java.lang.StringBuilder(java.lang.String.valueOf((object) dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.RepositoryUtility.formatDateTime(now))).append(": ").append(what).toString());
  buffer.append((string) lineSeparator);
  buffer.append("--------------------------------------------------------------------");
  buffer.append((string) lineSeparator);

@@ -11,6 +11,7 @@ using java.net;
 using java.sql;
 using org.eclipse.emf.common.util;
 using org.eclipse.emf.ecore;
+using URI = java.net.URI;
 
 namespace dramevel.ndb.studio.sdk.resource.bi.core.impl{
 

@@ -14,6 +14,7 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 	using global::java.util;
 	using global::org.eclipse.emf.common.util;
 	using global::org.eclipse.emf.ecore;
+	using URI = java.net.URI;
 
 
 	/// <summary>

@@ -59,6 +59,12 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
             :base(mainObjectURI,resourceVersion,resourceManager)
         {
         }
+
+        // A controller of a derived attribute view, based on the view at baseObjectURI.
+        public AttributeViewResourceController(URI mainObjectURI, ResourceVersion resourceVersion, IResourceManager resourceManager, bool isDerived, URI baseObjectURI)
+            :base(mainObjectURI, resourceVersion, resourceManager, isDerived, baseObjectURI)
+        {
+        }
 		/// <exception cref="dramevel.ndb.studio.sdk.resource.base.exception.ResourceException"/>
         public AttributeViewResourceController(IResourceController sourceResource, URI mainObjectURI)
             :base(sourceResource,mainObjectURI)

@@ -217,6 +217,14 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 			this.dependentsWithFailedActivationList = (global::java.util.List)new global::java.util.ArrayList();
 		}
 
+		// A controller of a derived object, based on the object at baseObjectURI.
+		public BIResourceController(global::java.net.URI mainObjectURI, global::dramevel.ndb.studio.sdk.resource.@base.core.ResourceVersion resourceVersion, global::dramevel.ndb.studio.sdk.resource.@base.core.IResourceManager resourceManager, bool isDerived, global::java.net.URI baseObjectURI)
+			: base(mainObjectURI, resourceVersion, resourceManager, isDerived, baseObjectURI)
+		{
+			this.deploymentExecutor = (global::dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentExecutor)null;
+			this.dependentsWithFailedActivationList = (global::java.util.List)new global::java.util.ArrayList();
+		}
+
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 			"dramevel.ndb.studio.sdk.resource.base.exception.ResourceException"

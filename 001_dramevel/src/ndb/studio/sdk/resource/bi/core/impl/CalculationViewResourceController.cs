@@ -9,6 +9,7 @@ using java.lang;
 using java.net;
 using org.eclipse.emf.common.util;
 using org.eclipse.emf.ecore;
+using URI = java.net.URI;
 namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 {
 	/// <summary>

@@ -1,10 +1,6 @@
-using dramevel.ndb.studio.historymodel.revisionableitem;
-using dramevel.ndb.studio.model.diagram;
 using dramevel.ndb.studio.repository.model.resource;
 using dramevel.ndb.studio.sdk.@base;
 using dramevel.ndb.studio.sdk.@base.emf;
-using dramevel.ndb.studio.sdk.@base.exception;
-using dramevel.ndb.studio.sdk.@base.preferences;
 using dramevel.ndb.studio.sdk.resource.@base.core;
 using dramevel.ndb.studio.sdk.resource.@base.exception;
 using dramevel.ndb.studio.sdk.resource.deployment;
@@ -35,6 +31,9 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 		protected internal IRepositoryObject mainOneViewObjectModel;
 
 		protected internal MDResource mainViewObjectResource;
+
+		// Set once the model object has been replaced.
+		private bool etj;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[] { 52, 103, 112, 119 })]

@@ -12,6 +12,7 @@ using dramevel.ndb.studio.sdk.@base;
 using dramevel.ndb.studio.sdk.@base.exceptions;
 using dramevel.ndb.studio.sdk.resource.deployment.bi.i18n;
 using dramevel.ndb.studio.sdk.resource.deployment.bi.xml;
+using URI = java.net.URI;
 
 namespace dramevel.ndb.studio.sdk.resource.deployment.bi.ap
 {

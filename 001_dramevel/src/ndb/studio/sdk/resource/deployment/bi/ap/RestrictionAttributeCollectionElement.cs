@@ -16,6 +16,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.ap
 	using Iterator = java.util.Iterator;
 	using List = java.util.List;
 	using ArrayList = java.util.ArrayList;
+	using Restriction = dramevel.ndb.studio.bi.model.privilege.Restriction;
 	
 	/// <summary>
 	/// Collects one dimensionAttribute child per attribute filter across all restrictions and

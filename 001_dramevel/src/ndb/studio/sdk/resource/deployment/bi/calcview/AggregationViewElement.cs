@@ -6,7 +6,6 @@ using java.lang;
 using java.util;
 using ikvm.runtime;
 using Enum = System.Enum;
-using Void = System.Void;
 
 namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview
 {
@@ -33,5 +32,9 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview
 		}
 
 		public const string NAME = "aggregation";
+
+		public AggregationViewElement(string name, bool defaultFlag, DeploymentContext context) : base(NAME, name, defaultFlag, context)
+		{
+		}
 	}
 }

@@ -5,7 +5,6 @@ using ikvm.@internal;
 using java.lang;
 using java.util;
 using ikvm.runtime;
-using Void = System.Void;
 
 namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview
 {

@@ -15,6 +15,22 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview {
         private String attributeName;
         public const String ATR_IS_VIEW_ATTRIBUTE = "isViewAttribute";
 
+        public const String ATR_AGGREGATION_TYPE = "aggregationType";
+
+        // The attribute is named by the column the logical object consumes for it; the formula,
+        // datatype, length and scale come from the calculation.
+        public CalculatedAttributeElement(AttributeCollectionElement.AttributeType attributeType, LogicalObject logicalObject, LogicalJoin logicalJoin, ICalculated calculation, String attributeName, ColumnType columnType, bool isViewAttribute, DeploymentContext context)
+            : base(attributeType.getCalculatedElementName(), context) {
+            this.attributeType = attributeType;
+            this.attributeName = logicalObject != null ? logicalObject.getConsumptionColumnName(columnType, logicalJoin, attributeName, context.getJdbcConnection()) : attributeName;
+            this.formula = calculation.getFormula();
+            attributes.addAttribute(null, "name", null, TYPE_STRING, this.attributeName);
+            dramevel.ndb.studio.sdk.resource.deployment.bi.cv.CalculatedMeasureElement.setDataTypeAttributes(attributes, calculation, context, true);
+            if (isViewAttribute) {
+                attributes.addAttribute(null, ATR_IS_VIEW_ATTRIBUTE, null, TYPE_BOOLEAN, BOOLEAN_TRUE);
+            }
+        }
+
         public override java.util.List getElements() {
             java.util.List elements = new java.util.ArrayList();
             elements.add(new CharacterElement("formula", formula, context));

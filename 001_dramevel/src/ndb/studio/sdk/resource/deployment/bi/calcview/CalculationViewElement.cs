@@ -6,7 +6,6 @@ using java.lang;
 using java.util;
 using ikvm.runtime;
 using Enum = System.Enum;
-using Void = System.Void;
 
 namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview
 {

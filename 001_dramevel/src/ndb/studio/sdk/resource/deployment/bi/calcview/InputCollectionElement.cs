@@ -40,7 +40,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview {
             {
                 this.enclosing = ice;
                 mappingElementList = new java.util.ArrayList();
-                attributes.addAttribute(null, ATR_NAME.ToString(), null, TYPE_STRING, nodeName);
+                attributes.addAttribute(null, dramevel.ndb.studio.sdk.resource.deployment.bi.cv.INames.ATR_NAME, null, TYPE_STRING, nodeName);
             }
 
             public override java.util.List getElements() {

@@ -47,7 +47,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview {
                 : base(elementName, null)
             {
                 this.enclosing = enclosing;
-                attributes.addAttribute(null, ATR_NAME.ToString(), null, TYPE_STRING, keyfigureName);
+                attributes.addAttribute(null, INames.ATR_NAME, null, TYPE_STRING, keyfigureName);
                 // The row-count flag takes precedence: COUNT replaces any given aggregation type.
                 // A null type without the flag becomes SUM, so aggregationType is never null when
                 // its name is read.
@@ -57,7 +57,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview {
                 else if (aggregationType == null) {
                     aggregationType = AggregationType.SUM;
                 }
-                attributes.addAttribute(null, ATR_AGGREGATION_TYPE, null, TYPE_STRING, aggregationType.getName());
+                attributes.addAttribute(null, MeasureElement.ATR_AGGREGATION_TYPE, null, TYPE_STRING, aggregationType.getName());
                 // A row count is typed as BIGINT through a throwaway Calculation.
                 // setDataTypeAttributes then emits length 18 and scale 0 for it.
                 if (addRowCountFirsttLevel) {

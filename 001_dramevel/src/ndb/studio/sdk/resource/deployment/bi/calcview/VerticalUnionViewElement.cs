@@ -14,6 +14,10 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview {
 		/// </summary>
 		public const string NAME = "verticalUnion ";
 
+		public VerticalUnionViewElement(string name, bool defaultFlag, DeploymentContext context) : base(NAME, name, defaultFlag, context)
+		{
+		}
+
 		[HideFromReflection]
 		public const string ATR_DEFAULT_FLAG = "defaultViewFlag";
 

@@ -6,7 +6,6 @@ using dramevel.ndb.studio.bi.model.datafoundation;
 using dramevel.ndb.studio.bi.model.cube;
 using dramevel.ndb.studio.sql.model.datatypes;
 using org.eclipse.osgi.util;
-using dramevel.ndb.studio.bi.core;
 using dramevel.ndb.studio.sdk.resource.deployment.bi.i18n;
 
 namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv {
@@ -102,11 +101,11 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv {
         }
 
         public override void initialize() {
-            attributes.addAttribute(null, ATR_NAME, null, TYPE_STRING, m_calculatedMeasure.getName());
+            attributes.addAttribute(null, INames.ATR_NAME, null, TYPE_STRING, m_calculatedMeasure.getName());
             // A missing aggregation type defaults to SUM.
             AggregationType aggregationType = m_calculatedMeasure.getAggregationType() != null ? m_calculatedMeasure.getAggregationType() : AggregationType.SUM;
-            attributes.addAttribute(null, ATR_AGGREGATION_TYPE, null, TYPE_STRING, aggregationType.getName());
-            attributes.addAttribute(null, ATR_IS_VISIBLE, null, TYPE_BOOLEAN, BOOLEAN_TRUE);
+            attributes.addAttribute(null, MeasureElement.ATR_AGGREGATION_TYPE, null, TYPE_STRING, aggregationType.getName());
+            attributes.addAttribute(null, INames.ATR_IS_VISIBLE, null, TYPE_BOOLEAN, BOOLEAN_TRUE);
             // The attribute is always written, set to either true or false.
             if (m_calculatedMeasure.isCalculateBeforeAggregation()) {
                 attributes.addAttribute(null, CalculatedMeasureElement.ATR_CALCULATE_BEFORE_AGGREGATION, null, TYPE_BOOLEAN, BOOLEAN_TRUE);

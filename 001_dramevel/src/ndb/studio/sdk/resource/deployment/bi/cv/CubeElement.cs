@@ -95,7 +95,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 		/// <returns> The CalculationViewFeatures object </returns>
 		public virtual dramevel.ndb.studio.sdk.resource.deployment.bi.calcview.CalculationViewFeatures getCalculationViewFeatures()
 		{
-			return modelAdapter.CalculationViewFeatures;
+			return modelAdapter.getCalculationViewFeatures();
 		}
 
 		/// 
@@ -146,7 +146,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 			measures = new MeasureCollectionElement(context);
 			( (CollectionElementImpl) measures).initialize();
 			dramevel.ndb.studio.bi.model.cube.BaseMeasures model;
-			model = modelAdapter.BaseMeasures;
+			model = modelAdapter.getBaseMeasures();
 			// Without base measures the method returns early, so calculated and restricted
 			// measures are then not processed either and the measure collection stays empty.
 			if (model == null)
@@ -156,21 +156,21 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 
 			//store basemeasures
 			BaseMeasure hlpMeasure;
-			foreach (BaseMeasure tempLoopVar_hlpMeasure in model.Measure)
+			foreach (BaseMeasure tempLoopVar_hlpMeasure in model.getMeasure())
 			{
 				hlpMeasure = tempLoopVar_hlpMeasure;
 				MeasureElement current = new MeasureElement(hlpMeasure, context);
 				current.initialize();
 				measures.addElement(current);
-				string hlpFactTableName = hlpMeasure.MeasureMapping.SqlName;
+				string hlpFactTableName = hlpMeasure.getMeasureMapping().getSqlName();
 				// The first base measure fixes the fact table; every later one is compared by
 				// SqlName. Example: measures on tables A, A, B fail at the third measure with an
 				// error naming A and B.
 				if (factTable == null)
 				{
-					factTable = hlpMeasure.MeasureMapping;
+					factTable = hlpMeasure.getMeasureMapping();
 				}
-				else if (!hlpFactTableName.Equals(factTable.SqlName))
+				else if (!hlpFactTableName.Equals(factTable.getSqlName()))
 				{
 					context.addItem(IApplicationLog.Severity.ERROR, NLS.bind(Messages.MORE_THAN_ONE_FACT_TABLE_XMSG, factTable, hlpFactTableName));
 					dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException.ety();
@@ -180,30 +180,30 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 
 				//Check occurence of measure with currency conversion. If currency
 				// conversion is used, the measure is added to the map.
-				if (hlpMeasure.CurrencyConversion != null)
+				if (hlpMeasure.getCurrencyConversion() != null)
 				{
-					getCalculationViewFeatures().MeasuresWithCurrencyConversion.put(hlpMeasure.Name, hlpMeasure);
+					getCalculationViewFeatures().getMeasuresWithCurrencyConversion().put(hlpMeasure.getName(), hlpMeasure);
 				}
 			}
 
 			//handle calculated measures
-			CalculatedMeasures calculatedMeasures = modelAdapter.CalculatedMeasures;
+			CalculatedMeasures calculatedMeasures = modelAdapter.getCalculatedMeasures();
 			// Looked up once for all calculated measures; a calculated measure without a detail of
 			// the same name aborts deployment.
 			dramevel.ndb.studio.bi.model.datafoundation.ICalculationDetails calculationDetails = getModelAdapter().getCalculationDetails(null);
 			CalculatedMeasure hlpCalcMeasure;
-			foreach (CalculatedMeasure tempLoopVar_hlpCalcMeasure in calculatedMeasures.Measure)
+			foreach (CalculatedMeasure tempLoopVar_hlpCalcMeasure in calculatedMeasures.getMeasure())
 			{
 				hlpCalcMeasure = tempLoopVar_hlpCalcMeasure;
-				if (hlpCalcMeasure.ExceptionAggregation.size() > 0)
+				if (hlpCalcMeasure.getExceptionAggregation().size() > 0)
 				{
-					context.addItem(IApplicationLog.Severity.WARNING, NLS.bind(Messages.EXCEPTION_AGGR_XMSG, hlpCalcMeasure.Name));
+					context.addItem(IApplicationLog.Severity.WARNING, NLS.bind(Messages.EXCEPTION_AGGR_XMSG, hlpCalcMeasure.getName()));
 				}
-				ICalculationDetail hlpCalculationDetail = calculationDetails.getByName(hlpCalcMeasure.Name);
+				ICalculationDetail hlpCalculationDetail = calculationDetails.getByName(hlpCalcMeasure.getName());
 
 				if (hlpCalculationDetail == null)
 				{
-					context.addItem(IApplicationLog.Severity.ERROR, "Calculation detail not found for calculated measure: " + hlpCalcMeasure.Name);
+					context.addItem(IApplicationLog.Severity.ERROR, "Calculation detail not found for calculated measure: " + hlpCalcMeasure.getName());
 					dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException.ety();
 					DeploymentContext dpContext = context;
 					throw new dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException(dpContext);
@@ -211,16 +211,16 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 				// A measure deployed in the calculation view is only recorded in the calculation
 				// view features and is not added to the cube measures; otherwise it becomes a cube
 				// measure computed in the calculation engine.
-				if (hlpCalculationDetail.DeployedInCalcView)
+				if (hlpCalculationDetail.isDeployedInCalcView())
 				{
 					CalculatedMeasureMapEntry calcMeasureEntry = getCalculationViewFeatures().createEmptyCalculatedMeasureMapEntry();
 					calcMeasureEntry.calculatedMeasure = hlpCalcMeasure;
 					calcMeasureEntry.calculationDetail = hlpCalculationDetail;
-					getCalculationViewFeatures().CalculatedMeasures.put(hlpCalcMeasure.Name, calcMeasureEntry);
-					context.addItem(IApplicationLog.Severity.SUCCESS, NLS.bind(Messages.CALC_MEASURE_IN_CALC_VIEW_XMSG, hlpCalcMeasure.Name));
-					if (hlpCalcMeasure.CalculateBeforeAggregation)
+					getCalculationViewFeatures().getCalculatedMeasures().put(hlpCalcMeasure.getName(), calcMeasureEntry);
+					context.addItem(IApplicationLog.Severity.SUCCESS, NLS.bind(Messages.CALC_MEASURE_IN_CALC_VIEW_XMSG, hlpCalcMeasure.getName()));
+					if (hlpCalcMeasure.isCalculateBeforeAggregation())
 					{
-						context.addItem(IApplicationLog.Severity.WARNING, NLS.bind(Messages.CALC_MEASURE_IN_CALC_VIEW_CALC_BEFORE_AGGR_XMSG, hlpCalcMeasure.Name));
+						context.addItem(IApplicationLog.Severity.WARNING, NLS.bind(Messages.CALC_MEASURE_IN_CALC_VIEW_CALC_BEFORE_AGGR_XMSG, hlpCalcMeasure.getName()));
 					}
 				}
 				else
@@ -232,24 +232,24 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 				}
 
 				//Check occurence of measure with currency conversion
-				if (hlpCalcMeasure.CurrencyConversion != null)
+				if (hlpCalcMeasure.getCurrencyConversion() != null)
 				{
 					//We need always the formula: the calcMeasure is the last we
 					// process, so transform here
-					if (hlpCalculationDetail.DeployedInCalcView)
+					if (hlpCalculationDetail.isDeployedInCalcView())
 					{
-						context.addItem(IApplicationLog.Severity.WARNING, NLS.bind(Messages.CURRENCY_CONVERSION_STACKING_XMSG, hlpCalcMeasure.Name));
+						context.addItem(IApplicationLog.Severity.WARNING, NLS.bind(Messages.CURRENCY_CONVERSION_STACKING_XMSG, hlpCalcMeasure.getName()));
 					}
 					else
 					{
-						getCalculationViewFeatures().MeasuresWithCurrencyConversion.put(hlpCalcMeasure.Name, hlpCalcMeasure);
+						getCalculationViewFeatures().getMeasuresWithCurrencyConversion().put(hlpCalcMeasure.getName(), hlpCalcMeasure);
 					}
 				}
 			}
 
 			//handle restricted measures
-			RestrictedMeasures restrictedMeasures = modelAdapter.RestrictedMeasures;
-			foreach (RestrictedMeasure hlpRestrictedMeasure in restrictedMeasures.Measure)
+			RestrictedMeasures restrictedMeasures = modelAdapter.getRestrictedMeasures();
+			foreach (RestrictedMeasure hlpRestrictedMeasure in restrictedMeasures.getMeasure())
 			{
 				DeploymentType hlpIntendedDeploymentType = null;
 				// The join-view mode for restricted measures applies only if the command line
@@ -257,12 +257,12 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 				// a Cube of deployment type JOIN_VIEW; in every other case the intended type stays
 				// null.
 				bool deployJVModeIsEnabled = "DEPLOY_RKF_IN_JOIN_VIEW".Equals(dramevel.ndb.studio.sdk.@base.Configuration.getValueOfCommandLineParameter("-EnableDeploymentType"));
-				if (deployJVModeIsEnabled && modelAdapter.isCube() && modelAdapter.modelObject is Cube && ( (Cube) modelAdapter.modelObject).DeploymentType == DeploymentType.JOIN_VIEW)
+				if (deployJVModeIsEnabled && modelAdapter.isCube() && modelAdapter.modelObject is Cube && ( (Cube) modelAdapter.modelObject).getDeploymentType() == DeploymentType.JOIN_VIEW)
 				{
 					hlpIntendedDeploymentType = DeploymentType.JOIN_VIEW;
 				}
 
-				RestrictedMeasureElement currentRestrictedMeasureElement = new RestrictedMeasureElement(modelAdapter.CentralLogicalObject, hlpRestrictedMeasure, hlpIntendedDeploymentType, context);
+				RestrictedMeasureElement currentRestrictedMeasureElement = new RestrictedMeasureElement(modelAdapter.getCentralLogicalObject(), hlpRestrictedMeasure, hlpIntendedDeploymentType, context);
 				currentRestrictedMeasureElement.initialize();
 
 				// Restricted measures in join-view mode go to the calculation view features keyed
@@ -270,10 +270,10 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 				// others join the cube measures.
 				if (hlpIntendedDeploymentType == DeploymentType.JOIN_VIEW) // Restricted measure shall not belong to cube measures!
 				{
-					RestrictedMeasureMapEntry hlpRestrictedMeasureMapEntry = modelAdapter.CalculationViewFeatures.createEmptyRestrictedMeasureMapEntry();
+					RestrictedMeasureMapEntry hlpRestrictedMeasureMapEntry = modelAdapter.getCalculationViewFeatures().createEmptyRestrictedMeasureMapEntry();
 					hlpRestrictedMeasureMapEntry.restrictedMeasure = hlpRestrictedMeasure;
 					hlpRestrictedMeasureMapEntry.restrictedMeasureElement = currentRestrictedMeasureElement;
-					modelAdapter.CalculationViewFeatures.RestrictedMeasures.put(hlpRestrictedMeasure.Name, hlpRestrictedMeasureMapEntry);
+					modelAdapter.getCalculationViewFeatures().getRestrictedMeasures().put(hlpRestrictedMeasure.getName(), hlpRestrictedMeasureMapEntry);
 				}
 				else
 				{
@@ -281,9 +281,9 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 				}
 				
 				//Check occurence of measure with currency conversion. If currency conversion is used, the measure is added to the map.
-				if (hlpRestrictedMeasure.CurrencyConversion != null)
+				if (hlpRestrictedMeasure.getCurrencyConversion() != null)
 				{
-					getCalculationViewFeatures().MeasuresWithCurrencyConversion.put(hlpRestrictedMeasure.Name, hlpRestrictedMeasure);
+					getCalculationViewFeatures().getMeasuresWithCurrencyConversion().put(hlpRestrictedMeasure.getName(), hlpRestrictedMeasure);
 				}
 			}
 		}
@@ -295,20 +295,20 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 		/// </summary>
 		private void loadDimensions()
 		{
-			dramevel.ndb.studio.bi.model.datafoundation.LogicalJoins logicalJoins = modelAdapter.LogicalJoins;
+			dramevel.ndb.studio.bi.model.datafoundation.LogicalJoins logicalJoins = modelAdapter.getLogicalJoins();
 			if (logicalJoins == null)
 			{
 				return;
 			}
-			if (logicalJoins.LogicalJoin.size() > 0)
+			if (logicalJoins.getLogicalJoin().size() > 0)
 			{
-				context.Log.addItem(IApplicationLog.Severity.INFO, "Reading and processing dependent Attribute Views");
+				context.getLog().addItem(IApplicationLog.Severity.INFO, "Reading and processing dependent Attribute Views");
 			}
-			foreach (LogicalJoin current in logicalJoins.LogicalJoin)
+			foreach (LogicalJoin current in logicalJoins.getLogicalJoin())
 			{
-				string associatedObjectUri = current.AssociatedObjectUri;
+				string associatedObjectUri = current.getAssociatedObjectUri();
 
-				context.Log.addItem(IApplicationLog.Severity.INFO, "Reading and processing Attribute View " + associatedObjectUri);
+				context.getLog().addItem(IApplicationLog.Severity.INFO, "Reading and processing Attribute View " + associatedObjectUri);
 
 				//get the referenced dimension, so build the URI and get the
 				// object using HTTP, if not found, stop deployment
@@ -327,7 +327,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 						hlpAssociatedObjectUri = associatedObjectUri.Substring(associatedObjectUri.LastIndexOf("/") + 1, ((int) associatedObjectUri.Length) - (associatedObjectUri.LastIndexOf("/") + 1));
 					}
 
-					string hlpObjectUri = hlpDirectoryName + dramevel.ndb.studio.sdk.@base.ResourceType.getByName("ATTRIBUTE_VIEW").LastPathFragment + '/' + hlpAssociatedObjectUri + '.' + dramevel.ndb.studio.sdk.@base.ResourceType.getByName("ATTRIBUTE_VIEW").FileSuffix;
+					string hlpObjectUri = hlpDirectoryName + dramevel.ndb.studio.sdk.@base.ResourceType.getByName("ATTRIBUTE_VIEW").getLastPathFragment() + '/' + hlpAssociatedObjectUri + '.' + dramevel.ndb.studio.sdk.@base.ResourceType.getByName("ATTRIBUTE_VIEW").getFileSuffix();
 
 					ResourceLoader res = new ResourceLoader(hlpObjectUri);
 
@@ -342,11 +342,11 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 					URI systemURI;
 					try
 					{
-						systemURI = dramevel.ndb.studio.sdk.@base.URIToolKit.getSystemURI(mainObjectResource.URI);
+						systemURI = dramevel.ndb.studio.sdk.@base.URIToolKit.getSystemURI(mainObjectResource.getURI());
 					}
 					catch (dramevel.ndb.studio.sdk.@base.exceptions.InvalidURIException e)
 					{
-						context.Log.addItem(IApplicationLog.Severity.ERROR, dramevel.ndb.studio.sdk.resource.deployment.bi.i18n.Messages.ERROR_RETRIEVING_URI + e.Message);
+						context.getLog().addItem(IApplicationLog.Severity.ERROR, dramevel.ndb.studio.sdk.resource.deployment.bi.i18n.Messages.ERROR_RETRIEVING_URI + e.Message);
 						dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException.ety();
 						DeploymentContext dpContext = context;
 						throw new dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException(dpContext, e);
@@ -361,7 +361,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 						}
 						catch (dramevel.ndb.studio.sdk.@base.exceptions.InvalidInputException e)
 						{
-							context.Log.addItem(IApplicationLog.Severity.ERROR, dramevel.ndb.studio.sdk.resource.deployment.bi.i18n.Messages.ERROR_RETRIEVING_URI + e.Message);
+							context.getLog().addItem(IApplicationLog.Severity.ERROR, dramevel.ndb.studio.sdk.resource.deployment.bi.i18n.Messages.ERROR_RETRIEVING_URI + e.Message);
 							dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException.ety();
 							DeploymentContext dpContext = context;
 							throw new dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException(dpContext, e);
@@ -378,7 +378,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 						}
 						catch (dramevel.ndb.studio.sdk.@base.exceptions.InformationModelException e)
 						{
-							context.Log.addItem(IApplicationLog.Severity.ERROR, dramevel.ndb.studio.sdk.resource.deployment.bi.i18n.Messages.ERROR_RETRIEVING_DEPENDENT_DIMENSION + uri + " : " + e.Message);
+							context.getLog().addItem(IApplicationLog.Severity.ERROR, dramevel.ndb.studio.sdk.resource.deployment.bi.i18n.Messages.ERROR_RETRIEVING_DEPENDENT_DIMENSION + uri + " : " + e.Message);
 							dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException.ety();
 							DeploymentContext dpContext = context;
 							throw new dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException(dpContext, e);
@@ -394,12 +394,12 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 					{
 						dimension = (Dimension) repositoryObject;
 						//check if retrieved object is active
-						dramevel.ndb.studio.sdk.resource.@base.MDResourceType resourceType = ( (MDResource) dimension.eResource()).ResourceController.Type;
+						dramevel.ndb.studio.sdk.resource.@base.MDResourceType resourceType = ( (MDResource) dimension.eResource()).getResourceController().getType();
 						// Only active repository versions may be joined; an inactive attribute
 						// view stops deployment.
-						if (!resourceType.RepositoryVersion.Equals(dramevel.ndb.studio.sdk.resource.@base.MDResourceType.REPOSITORY_ACTIVE))
+						if (!resourceType.getRepositoryVersion().Equals(dramevel.ndb.studio.sdk.resource.@base.MDResourceType.REPOSITORY_ACTIVE))
 						{
-							context.Log.addItem(IApplicationLog.Severity.ERROR, dramevel.ndb.studio.sdk.resource.deployment.bi.i18n.Messages.DIMENSION_NOT_ACTIVE + uri);
+							context.getLog().addItem(IApplicationLog.Severity.ERROR, dramevel.ndb.studio.sdk.resource.deployment.bi.i18n.Messages.DIMENSION_NOT_ACTIVE + uri);
 							dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException.ety();
 							DeploymentContext dpContext = context;
 							throw new dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException(dpContext);
@@ -418,7 +418,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 
 				if (dimension == null)
 				{
-					context.Log.addItem(IApplicationLog.Severity.ERROR, dramevel.ndb.studio.sdk.resource.deployment.bi.i18n.Messages.DIMENSION_COULDNT_BE_READ + associatedObjectUri);
+					context.getLog().addItem(IApplicationLog.Severity.ERROR, dramevel.ndb.studio.sdk.resource.deployment.bi.i18n.Messages.DIMENSION_COULDNT_BE_READ + associatedObjectUri);
 
 					dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException.ety();
 					DeploymentContext dpContext = context;
@@ -429,9 +429,9 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 				// reference the same attribute view.
 				hlpLogicalJoinDimensionMap.put(current, dimension);
 			} //foreach LogicalJoin join
-			if (logicalJoins.LogicalJoin.size() > 0)
+			if (logicalJoins.getLogicalJoin().size() > 0)
 			{
-				context.Log.addItem(IApplicationLog.Severity.INFO, "Finished reading and processing dependent Attribute Views");
+				context.getLog().addItem(IApplicationLog.Severity.INFO, "Finished reading and processing dependent Attribute Views");
 			}
 		}
 
@@ -446,17 +446,17 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 			// The HashSet removes tables used by more than one data foundation, so each table's
 			// metadata is fetched once.
 			System.Collections.Generic.HashSet<QualifiedColumnObjectName> set = new System.Collections.Generic.HashSet<QualifiedColumnObjectName>();
-			addTablesOfDataFoundation(set, modelAdapter.CentralLogicalObject.PrivateDataFoundation);
+			addTablesOfDataFoundation(set, modelAdapter.getCentralLogicalObject().getPrivateDataFoundation());
 			foreach (java.util.Map.Entry current in hlpLogicalJoinDimensionMap.entrySet())
 			{
-				addTablesOfDataFoundation(set, ((Dimension) current.getValue()).PrivateDataFoundation);
+				addTablesOfDataFoundation(set, ((Dimension) current.getValue()).getPrivateDataFoundation());
 			}
 
 			// read metadata
-			context.Log.addItem(IApplicationLog.Severity.INFO, "Reading SQL metadata of tables");
+			context.getLog().addItem(IApplicationLog.Severity.INFO, "Reading SQL metadata of tables");
 
 			//initialize table list inside context
-			object currentTableList = context.TableList;
+			object currentTableList = context.getTableList();
 
 
 			// Only schema and name are filled in here; fetchAllTablesList completes the entries
@@ -466,27 +466,27 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 			{
 				SQLTable sqlTable = TablesFactory.eINSTANCE.createSQLTable();
 				Schema schema = TablesFactory.eINSTANCE.createSchema();
-				schema.Name = current.PhysicalSchemaName;
-				sqlTable.Schema = schema;
-				sqlTable.Name = current.ColumnObjectName;
+				schema.setName(current.getPhysicalSchemaName());
+				sqlTable.setSchema(schema);
+				sqlTable.setName(current.getColumnObjectName());
 				tableList.add(sqlTable);
 			}
-			DBUtilService DBUtil = new DBUtilService(context.JdbcConnection);
+			DBUtilService DBUtil = new DBUtilService(context.getJdbcConnection());
 			try
 			{
 				DBUtil.fetchAllTablesList(tableList);
 			}
 			catch (dramevel.ndb.studio.sdk.resource.sql.service.dbutil.ConnectionErrorException e)
 			{
-				context.Log.addItem(IApplicationLog.Severity.ERROR, Messages.ERROR_READING_SQL_METADATA);
+				context.getLog().addItem(IApplicationLog.Severity.ERROR, Messages.ERROR_READING_SQL_METADATA);
 				dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException.ety();
 				DeploymentContext dpContext = context;
 				throw new dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException(dpContext, e);
 			}
 			// The context table list is replaced only after a successful fetch; a connection error
 			// aborts deployment and leaves the previous list in place.
-			context.TableList = tableList;
-			context.Log.addItem(IApplicationLog.Severity.INFO, Messages.FINISHED_READING_METADATA);
+			context.setTableList(tableList);
+			context.getLog().addItem(IApplicationLog.Severity.INFO, Messages.FINISHED_READING_METADATA);
 		}
 
 		/// 
@@ -497,12 +497,12 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 		/// 
 		private void processPrivateDimensions()
 		{
-			EList attributeList = modelAdapter.UnjoinedAttributes;
+			EList attributeList = modelAdapter.getUnjoinedAttributes();
 			if (attributeList == null)
 			{
 				return;
 			}
-			processAttributes(attributeList, modelAdapter.CentralLogicalObject, null);
+			processAttributes(attributeList, modelAdapter.getCentralLogicalObject(), null);
 		}
 
 		/// 
@@ -529,7 +529,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 		/// 
 		private void processDataFoundations()
 		{
-			processDatafoundation(modelAdapter.CentralLogicalObject, null);
+			processDatafoundation(modelAdapter.getCentralLogicalObject(), null);
 			foreach (java.util.Map.Entry current in hlpLogicalJoinDimensionMap.entrySet())
 			{
 				processDatafoundation((LogicalObject) current.getValue(), (LogicalJoin) current.getKey());
@@ -538,10 +538,10 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 
 		private void addTablesOfDataFoundation(System.Collections.Generic.HashSet<QualifiedColumnObjectName> set, DataFoundation dataFoundation)
 		{
-			EList tableProxies = dataFoundation.TableProxies.TableProxy;
+			EList tableProxies = dataFoundation.getTableProxies().getTableProxy();
 			foreach (TableProxy current in tableProxies)
 			{
-				set.Add(current.Table);
+				set.Add(current.getTable());
 			}
 		}
 
@@ -565,22 +565,22 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 				DimensionAttributeElement hlpMap = new DimensionAttributeElement(joinedObject, currentAttribute, context);
 				hlpMap.initialize();
 				dimensionAttributeCollection.addElement(hlpMap);
-				ColumnMapping keyMapping = currentAttribute.KeyMapping;
-				ColumnMappingElement keyElement = processColumnMapping(joinedObject, currentAttribute.Name, keyMapping, MappingType.KEY, join);
+				ColumnMapping keyMapping = currentAttribute.getKeyMapping();
+				ColumnMappingElement keyElement = processColumnMapping(joinedObject, currentAttribute.getName(), keyMapping, MappingType.KEY, join);
 				hlpMap.addColumnMapping(keyElement);
-				ColumnMapping textMapping = currentAttribute.DescriptionMapping;
+				ColumnMapping textMapping = currentAttribute.getDescriptionMapping();
 				if (textMapping != null)
 				{
-					ColumnMappingElement textElement = processColumnMapping(joinedObject, currentAttribute.Name, textMapping, MappingType.DESCRIPTION, join);
+					ColumnMappingElement textElement = processColumnMapping(joinedObject, currentAttribute.getName(), textMapping, MappingType.DESCRIPTION, join);
 					hlpMap.addColumnMapping(textElement);
 					checkDescriptionMapping(keyMapping, textMapping, joinedObject, join, currentAttribute);
 				}
 			} //for all attributes
 
 			// COrrecrt NULL issue for attribute views!!
-			if (joinedObject.CalculatedAttributes != null)
+			if (joinedObject.getCalculatedAttributes() != null)
 			{
-				foreach (CalculatedAttribute current in joinedObject.CalculatedAttributes.CalculatedAttribute)
+				foreach (CalculatedAttribute current in joinedObject.getCalculatedAttributes().getCalculatedAttribute())
 				{
 					// Just save and ignore. They are deployed in the calculation view anyway but are also selected in the data foundation!!
 					if (modelAdapter.isCube())
@@ -590,10 +590,10 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 						calculatedAttributeMap.logicalObject = joinedObject;
 						calculatedAttributeMap.logicalJoin = join;
 
-						string hlpQualifiedAliasName = (join != null) ? join.AssociatedObjectUri : null;
+						string hlpQualifiedAliasName = (join != null) ? join.getAssociatedObjectUri() : null;
 
-						string qualifiedAttributeName = CalculationScenarioElement.hlpBuildQualifiedAttributeName(current.Name,hlpQualifiedAliasName);
-						getCalculationViewFeatures().CalculatedAttributes.put(qualifiedAttributeName, calculatedAttributeMap);
+						string qualifiedAttributeName = CalculationScenarioElement.hlpBuildQualifiedAttributeName(current.getName(),hlpQualifiedAliasName);
+						getCalculationViewFeatures().getCalculatedAttributes().put(qualifiedAttributeName, calculatedAttributeMap);
 					}
 					else if (modelAdapter.isDimension())
 					{
@@ -603,10 +603,10 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 					  {
 						calculatedAttributeCollection = new CalculatedAttributeCollectionElement(context);
 					  }
-					  calculatedAttributeCollection.addElement(new CalculatedAttributeElement(AttributeCollectionElement.AttributeType.VIEW_ATTRIBUTE, modelAdapter.CentralLogicalObject, join, (ICalculated) current.KeyCalculation, current.Name, ColumnType.KEY, false, context));
-					  if (CalculatedAttributeElement.hlpHasCalculation(current.DescriptionCalculation))
+					  calculatedAttributeCollection.addElement(new CalculatedAttributeElement(AttributeCollectionElement.AttributeType.VIEW_ATTRIBUTE, modelAdapter.getCentralLogicalObject(), join, (ICalculated) current.getKeyCalculation(), current.getName(), ColumnType.KEY, false, context));
+					  if (CalculatedAttributeElement.hlpHasCalculation(current.getDescriptionCalculation()))
 					  {
-						calculatedAttributeCollection.addElement(new CalculatedAttributeElement(AttributeCollectionElement.AttributeType.VIEW_ATTRIBUTE, modelAdapter.CentralLogicalObject, join, (ICalculated) current.DescriptionCalculation, current.Name, ColumnType.DESCRIPTION, false, context));
+						calculatedAttributeCollection.addElement(new CalculatedAttributeElement(AttributeCollectionElement.AttributeType.VIEW_ATTRIBUTE, modelAdapter.getCentralLogicalObject(), join, (ICalculated) current.getDescriptionCalculation(), current.getName(), ColumnType.DESCRIPTION, false, context));
 					  }
 					}
 				}
@@ -633,23 +633,23 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 				// For a left outer join, a key attribute that the join associates with a central
 				// attribute takes the central attribute's key mapping and is resolved against the
 				// central object without a join; if several names match, the last one wins.
-				if (join != null && join.Properties.JoinType == JoinType.LEFT_OUTER)
+				if (join != null && join.getProperties().getJoinType() == JoinType.LEFT_OUTER)
 				{
 					//->then check if we have a mapping defined
-					EList associatedAttributeNames = join.AssociatedAttributeNames.AttributeName;
+					EList associatedAttributeNames = join.getAssociatedAttributeNames().getAttributeName();
 					Attribute associatedAttribute = null;
 					for (int counter = 0;counter < associatedAttributeNames.size();counter++)
 					{
 						string associatedAttributeName = (string) associatedAttributeNames.get(counter);
 						if (associatedAttributeName.Equals(attributeName))
 						{
-							associatedAttribute = (Attribute) join.Attributes.AttributeRef.get(counter);
+							associatedAttribute = (Attribute) join.getAttributes().getAttributeRef().get(counter);
 						}
 					}
 					if (associatedAttribute != null)
 					{
-						columnMapping = associatedAttribute.KeyMapping;
-						currentJoinedObject = modelAdapter.CentralLogicalObject;
+						columnMapping = associatedAttribute.getKeyMapping();
+						currentJoinedObject = modelAdapter.getCentralLogicalObject();
 						leftOuterJoin1 = null;
 					}
 				}
@@ -668,11 +668,11 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 
 			// The element is still built with the original join, even when the mapping was
 			// redirected to the central object above.
-			ColumnMappingElement columnMappingElement = new ColumnMappingElement(modelAdapter.CentralLogicalObject, join, attributeName, columnType, mappingKind, columnMapping, hlpColumnMappingJoinPath, joinManager, context);
+			ColumnMappingElement columnMappingElement = new ColumnMappingElement(modelAdapter.getCentralLogicalObject(), join, attributeName, columnType, mappingKind, columnMapping, hlpColumnMappingJoinPath, joinManager, context);
 			columnMappingElement.initialize();
 			// Keyed by mapping name, so a later mapping with the same name replaces the earlier
 			// one in the calculation view features.
-			modelAdapter.CalculationViewFeatures.ColumnMappings.put(columnMappingElement.ColumnMappingName, columnMappingElement);
+			modelAdapter.getCalculationViewFeatures().getColumnMappings().put(columnMappingElement.getColumnMappingName(), columnMappingElement);
 			return columnMappingElement;
 		}
 
@@ -683,7 +683,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 		/// </summary>
 		private void checkDescriptionMapping(ColumnMapping keyMapping, ColumnMapping descMapping, LogicalObject lObject, LogicalJoin join, Attribute attribute)
 		{
-			if (!keyMapping.SqlName.Equals(descMapping.SqlName))
+			if (!keyMapping.getSqlName().Equals(descMapping.getSqlName()))
 			{
 				return;
 			}
@@ -692,18 +692,18 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 			{
 				return;
 			}
-			JoinWrapper lastJoin = hlpJoinPath.LastJoinWrapper;
-			if (lastJoin == null || lastJoin.JoinType != JoinType.TEXT_TABLE)
+			JoinWrapper lastJoin = hlpJoinPath.getLastJoinWrapper();
+			if (lastJoin == null || lastJoin.getJoinType() != JoinType.TEXT_TABLE)
 			{
 				return;
 			}
-			System.Collections.IList cond = lastJoin.JoinConditions;
+			java.util.List cond = lastJoin.getJoinConditions();
 			JoinWrapper.JoinCondition condition = null;
-			for (int i = 0;i < cond.Count;i++)
+			for (int i = 0;i < cond.size();i++)
 			{
-				if (( (JoinWrapper.JoinCondition) cond[i]).OuterColumn.Equals(keyMapping.ColumnName))
+				if (( (JoinWrapper.JoinCondition) cond.get(i)).getOuterColumn().Equals(keyMapping.getColumnName()))
 				{
-					condition = (JoinWrapper.JoinCondition) cond[i];
+					condition = (JoinWrapper.JoinCondition) cond.get(i);
 				}
 			}
 
@@ -712,12 +712,12 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 				return;
 			}
 
-			context.addItem(IApplicationLog.Severity.WARNING, NLS.bind(Messages.KEY_MAPPING_ATTRIBUTE_XMSG, new string[]{attribute.Name, condition.innerColumn, lastJoin.InnerTable.SqlName, lastJoin.OuterTable.SqlName}));
+			context.addItem(IApplicationLog.Severity.WARNING, NLS.bind(Messages.KEY_MAPPING_ATTRIBUTE_XMSG, new string[]{attribute.getName(), condition.innerColumn, lastJoin.getInnerTable().getSqlName(), lastJoin.getOuterTable().getSqlName()}));
 		}
 
 		private void processDimension(Dimension dimension, LogicalJoin logicalJoin)
 		{
-			EList attributeList = dimension.Attributes.Attribute;
+			EList attributeList = dimension.getAttributes().getAttribute();
 			processAttributes(attributeList, dimension, logicalJoin);
 
 		} //end of processDimension
@@ -735,11 +735,11 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 		private void processDatafoundation(LogicalObject dataFoundation, LogicalJoin logicalJoin)
 		{
 			// get the model out of the xml file
-			EList tableProxies = dataFoundation.PrivateDataFoundation.TableProxies.TableProxy;
+			EList tableProxies = dataFoundation.getPrivateDataFoundation().getTableProxies().getTableProxy();
 			foreach (TableProxy current in tableProxies)
 			{
 				// Tables without a join path are skipped and get no constraints.
-				JoinPath joinPath = joinManager.getJoinPath(current.Table, dataFoundation, logicalJoin, false);
+				JoinPath joinPath = joinManager.getJoinPath(current.getTable(), dataFoundation, logicalJoin, false);
 				if (joinPath == null)
 				{
 					continue;
@@ -750,7 +750,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 
 				//tables joined have been created. Now deal with the constraints
 				// referenced
-				if (joinPath.Empty)
+				if (joinPath.isEmpty())
 				{
 					continue;
 				}
@@ -760,28 +760,28 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 					continue;
 				}
 				EList processedTablesList = tableProxies;
-				System.Collections.IList joinTables = joinPath.JoinList;
+				java.util.List joinTables = joinPath.getJoinList();
 				// Walks the join list from the end down to index 1; index 0 is not visited here.
 				// Once a logical join is met, later lookups use the central data foundation's
 				// tables, and that switch stays for the remaining steps.
-				for (int j = joinTables.Count - 1;j > 0;--j)
+				for (int j = joinTables.size() - 1;j > 0;--j)
 				{
-					JoinWrapper joinTable = (JoinWrapper) joinTables[j];
-					if (joinTable.Logical)
+					JoinWrapper joinTable = (JoinWrapper) joinTables.get(j);
+					if (joinTable.isLogical())
 					{
 						//Set set constraints and filter in the proper place!
 						if (logicalJoin == null)
 						{
 							throw new dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException("Logical join wrapper inside central data foundation");
 						}
-						processedTablesList = modelAdapter.CentralLogicalObject.PrivateDataFoundation.TableProxies.TableProxy;
+						processedTablesList = modelAdapter.getCentralLogicalObject().getPrivateDataFoundation().getTableProxies().getTableProxy();
 					}
 
 					//find the table
 					TableProxy currentProxy = null;
 					foreach (TableProxy tableProxy in processedTablesList)
 					{
-						if (tableProxy.Table.SqlName.Equals(joinTable.InnerTable.SqlName))
+						if (tableProxy.getTable().getSqlName().Equals(joinTable.getInnerTable().getSqlName()))
 						{
 							currentProxy = tableProxy;
 							break;
@@ -790,7 +790,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 					if (currentProxy == null)
 					{
 						dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException.ety();
-						throw new dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException("Inner Table " + joinTable.InnerTable + " not found in current table list");
+						throw new dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException("Inner Table " + joinTable.getInnerTable() + " not found in current table list");
 					}
 
 					//build up join table list and collect the table constraints in
@@ -812,65 +812,65 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 		{
 			// An empty join path gives a null join name, so constraints of tables reached without
 			// joins are not tied to a path.
-			string joinName = !joinPath.Empty ? joinPath.Name : null;
+			string joinName = !joinPath.isEmpty() ? joinPath.getName() : null;
 			bool hasFilter = false;
 			//generate constraint elements for constraint filters
-			EList columnFilters = tableProxy.ColumnFilter;
+			EList columnFilters = tableProxy.getColumnFilter();
 			foreach (dramevel.ndb.studio.bi.model.datafoundation.ColumnFilter loopVar_current in columnFilters)
 			{
 				dramevel.ndb.studio.bi.model.datafoundation.ColumnFilter current = loopVar_current;
-				dramevel.ndb.studio.sql.model.accesscontrol.ValueFilter valueFilter = current.ValueFilter;
+				dramevel.ndb.studio.sql.model.accesscontrol.ValueFilter valueFilter = current.getValueFilter();
 				// Only single-value EQUAL filters become equal constraints; other value filters
 				// become generic constraints, and a plain filter expression without a value filter
 				// is only warned about.
-				if ((valueFilter is dramevel.ndb.studio.sql.model.accesscontrol.SingleValueFilter) && (valueFilter.Operator == dramevel.ndb.studio.sql.model.accesscontrol.ValueFilterOperator.EQUAL))
+				if ((valueFilter is dramevel.ndb.studio.sql.model.accesscontrol.SingleValueFilter) && (valueFilter.getOperator() == dramevel.ndb.studio.sql.model.accesscontrol.ValueFilterOperator.EQUAL))
 				{
 					dramevel.ndb.studio.sql.model.accesscontrol.SingleValueFilter singleFilter = (dramevel.ndb.studio.sql.model.accesscontrol.SingleValueFilter) valueFilter;
-					constraints.addEqualConstraint(tableProxy.Table, current.ColumnName, singleFilter.Including, singleFilter.Value, null, joinName, true, false);
+					constraints.addEqualConstraint(tableProxy.getTable(), current.getColumnName(), singleFilter.isIncluding(), singleFilter.getValue(), null, joinName, true, false);
 					//set hasFilter = true to set a (possible) client constraint to
 					//  'true'
 					hasFilter = true;
 				}
 				else if (valueFilter != null)
 				{
-					constraints.addValueFilterConstraint(tableProxy.Table, current.ColumnName, valueFilter, joinName, true);
+					constraints.addValueFilterConstraint(tableProxy.getTable(), current.getColumnName(), valueFilter, joinName, true);
 					//set hasFilter = true to set a (possible) client constraint to
 					//  'true'
 					hasFilter = true;
 				}
 				else
 				{
-					string filter = current.FilterExpression;
+					string filter = current.getFilterExpression();
 					if (filter != null && valueFilter == null)
 					{
-						string warning = NLS.bind(Messages.FILTER_EXPRESSION_NOT_SUPPORTED_XMSG, new string[]{filter, tableProxy.Table.ToString(), current.ColumnName});
+						string warning = NLS.bind(Messages.FILTER_EXPRESSION_NOT_SUPPORTED_XMSG, new string[]{filter, tableProxy.getTable().ToString(), current.getColumnName()});
 						context.addItem(IApplicationLog.Severity.WARNING, warning);
 					}
 				}
 			}
 
 			//generate a constraint element for artificial client constraints
-			string defaultClient = modelAdapter.modelObject.DefaultClient;
+			string defaultClient = modelAdapter.modelObject.getDefaultClient();
 			// A client constraint is added only for a real default client: not null, not empty,
 			// not a single blank and not cross-client.
-			if (defaultClient != null && !"".Equals(defaultClient) && !" ".Equals(defaultClient) && !defaultClient.Equals(Constants.CROSS_CLIENT.Literal))
+			if (defaultClient != null && !"".Equals(defaultClient) && !" ".Equals(defaultClient) && !defaultClient.Equals(Constants.CROSS_CLIENT.getLiteral()))
 			{
-				string hlpClientColumnName = tableProxy.ClientColumn;
+				string hlpClientColumnName = tableProxy.getClientColumn();
 				// Without an explicit client column the table metadata is asked for one; if none
 				// is found, no client constraint is added.
 				if (hlpClientColumnName == null || "".Equals(hlpClientColumnName))
 				{
-					dramevel.ndb.studio.sql.model.tables.Column hlpClientColumnDescriptor = context.sqlUtilities.getClientColumn(tableProxy.Table);
+					dramevel.ndb.studio.sql.model.tables.Column hlpClientColumnDescriptor = context.sqlUtilities.getClientColumn(tableProxy.getTable());
 					if (hlpClientColumnDescriptor != null)
 					{
-						hlpClientColumnName = hlpClientColumnDescriptor.Name;
+						hlpClientColumnName = hlpClientColumnDescriptor.getName();
 					}
 				}
 				if (hlpClientColumnName != null && !"".Equals(hlpClientColumnName))
 				{
 					// hasFilter is passed on so that the client constraint is marked like the
 					// filters of the same table.
-					constraints.addEqualConstraint(tableProxy.Table, hlpClientColumnName, true, defaultClient, null, joinName, hasFilter, true);
+					constraints.addEqualConstraint(tableProxy.getTable(), hlpClientColumnName, true, defaultClient, null, joinName, hasFilter, true);
 				}
 			}
 		} //end of createTableConstraints
@@ -918,9 +918,9 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 		{
 			// the following order of list items is defined in the schema!!
 			java.util.List elements = new java.util.ArrayList();
-			elements.add(joinManager.CubeTableCollectionElement);
-			elements.add(joinManager.JoinConditionCollectionElement);
-			elements.add(joinManager.JoinPathCollectionElement);
+			elements.add(joinManager.getCubeTableCollectionElement());
+			elements.add(joinManager.getJoinConditionCollectionElement());
+			elements.add(joinManager.getJoinPathCollectionElement());
 			elements.add(dimensionAttributeCollection);
 			if (calculatedAttributeCollection != null)
 			{
@@ -945,19 +945,19 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 			// must be built before any attribute or data foundation is processed, because
 			// processColumnMapping and processDatafoundation call it.
 			privateTest();
-			setDescription(modelAdapter.modelObject.Descriptions);
+			setDescription(modelAdapter.modelObject.getDescriptions());
 
 			processMeasures();
 			// Constraints must exist before the JoinManager is created, since the manager receives
 			// this collection, and before processDataFoundations adds filter and client
 			// constraints to it.
 			constraints = new ConstraintCollectionElement(context);
-			dramevel.ndb.studio.model.@base.QualifiedColumnObjectName centralTable = modelAdapter.CentralTable;
+			dramevel.ndb.studio.model.@base.QualifiedColumnObjectName centralTable = modelAdapter.getCentralTable();
 			// An attribute view needs a central table; a cube may go on without one here, but
 			// renderJoinViewDdl later reads centralTable.ColumnObjectName and needs it then.
 			if (centralTable == null && modelAdapter.isDimension())
 			{
-				context.addItem(IApplicationLog.Severity.ERROR, NLS.bind(Messages.ATTRIBUTE_VIEW_MAPPED_TO_SAME_TABLE_XMSG, modelAdapter.modelObject.Name));
+				context.addItem(IApplicationLog.Severity.ERROR, NLS.bind(Messages.ATTRIBUTE_VIEW_MAPPED_TO_SAME_TABLE_XMSG, modelAdapter.modelObject.getName()));
 				dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException.ety();
 				DeploymentContext dpContext = context;
 				throw new dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException(dpContext);
@@ -967,7 +967,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 			populateTables();
 			//hier haben wir die Tabellen und jos in die context figuriert
 
-			joinManager = new JoinManager(centralTable, modelAdapter.CentralLogicalObject, context, constraints, this);
+			joinManager = new JoinManager(centralTable, modelAdapter.getCentralLogicalObject(), context, constraints, this);
 			joinManager.buildJoinPaths();
 
 			//-|check for filter columns
@@ -975,7 +975,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 			{
 				if (current is MeasureElement)
 				{
-					( (MeasureElement) current).JoinManager = joinManager;
+					( (MeasureElement) current).setJoinManager(joinManager);
 				}
 			}
 
@@ -987,14 +987,14 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 			processPrivateDimensions();
 			processDimensions();
 			processDataFoundations();
-			attributes.addAttribute(null, "name", null, TYPE_STRING, modelAdapter.ColumnView.ConcatenatedName);
+			attributes.addAttribute(null, "name", null, TYPE_STRING, modelAdapter.getColumnView().getConcatenatedName());
 			// Always written as true; the deploy-as-join-view flag below is added only for a Cube
 			// with deployment type JOIN_VIEW and otherwise omitted entirely.
 			attributes.addAttribute(null, ATR_REGISTER_CUBE_FOR_APS_FLAG, null, TYPE_BOOLEAN, BOOLEAN_TRUE);
 			if ((modelAdapter.isCube()) && (modelAdapter.modelObject is Cube))
 			{
 				Cube cube = (Cube) modelAdapter.modelObject;
-				if (cube.DeploymentType == DeploymentType.JOIN_VIEW)
+				if (cube.getDeploymentType() == DeploymentType.JOIN_VIEW)
 				{
 					attributes.addAttribute(null, ATR_DEPLOY_AS_JOIN_VIEW, null, TYPE_BOOLEAN, BOOLEAN_TRUE);
 				}
@@ -1004,7 +1004,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 		public override void renderJoinViewDdl(StringBuffer ddlWriter)
 		{
 			ddlWriter.append("CREATE COLUMN VIEW ");
-			ddlWriter.append(modelAdapter.ColumnView.SqlName);
+			ddlWriter.append(modelAdapter.getColumnView().getSqlName());
 			ddlWriter.append(" TYPE JOIN WITH PARAMETERS (");
 			ddlWriter.append('\r');
 
@@ -1012,15 +1012,15 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 			base.renderJoinViewDdl(ddlWriter);
 
 			//Build default view name
-			dramevel.ndb.studio.model.@base.QualifiedColumnObjectName centralTable = modelAdapter.CentralTable;
+			dramevel.ndb.studio.model.@base.QualifiedColumnObjectName centralTable = modelAdapter.getCentralTable();
 			// The default view name is "V_" plus the central table's object name. Example: table
 			// SALES gives V_SALES.
-			string attributeViewReference = "V_" + centralTable.ColumnObjectName;
+			string attributeViewReference = "V_" + centralTable.getColumnObjectName();
 			ddlWriter.append("view=('" + attributeViewReference + "', " + DdlUtil.getTableName(centralTable));
 
 			//check if join path occurs and write a hint - otherwise mulitple path
 			// error
-			if (getJoinManager().CentralPathCollection.joinPathMap.size() > 0)
+			if (getJoinManager().getCentralPathCollection().joinPathMap.size() > 0)
 			{
 				ddlWriter.append(", 'PATH'");
 			}

@@ -1,7 +1,6 @@
 using System;
 using dramevel.ndb.studio.model.@base;
 using dramevel.ndb.studio.sdk.resource.deployment.bi.xml;
-using dramevel.ndb.studio.env;
 using ikvm.@internal;
 namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 {

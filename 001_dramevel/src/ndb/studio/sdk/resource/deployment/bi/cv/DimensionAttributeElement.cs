@@ -4,7 +4,6 @@ using dramevel.ndb.studio.bi.model;
 using dramevel.ndb.studio.bi.model.datafoundation;
 using dramevel.ndb.studio.sdk.resource.deployment.bi;
 using dramevel.ndb.studio.sdk.resource.deployment.bi.xml;
-using dramevel.ndb.studio.env;
 using ikvm.@internal;
 #pragma warning disable 1720
 namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv

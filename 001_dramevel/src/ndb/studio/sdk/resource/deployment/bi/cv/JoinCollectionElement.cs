@@ -1,7 +1,6 @@
 using System.Collections;
 using dramevel.ndb.studio.sdk.resource.deployment.bi;
 using dramevel.ndb.studio.sdk.resource.deployment.bi.xml;
-using dramevel.ndb.studio.env;
 using ikvm.@internal;
 #pragma warning disable 1718
 namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv

@@ -1,7 +1,5 @@
 using dramevel.ndb.studio.bi.model.cube;
-using dramevel.ndb.studio.bi.model.@join;
 using dramevel.ndb.studio.sdk.resource.deployment.bi.xml;
-using dramevel.ndb.studio.env;
 using ikvm.@internal;
 namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 {

@@ -1,10 +1,8 @@
 using System.Collections.Generic;
 using dramevel.ndb.studio.bi.model.cube;
 using dramevel.ndb.studio.bi.model.datafoundation;
-using dramevel.ndb.studio.bi.model.@join;
 using dramevel.ndb.studio.sdk.resource.deployment.bi;
 using dramevel.ndb.studio.sdk.resource.deployment.bi.xml;
-using dramevel.ndb.studio.env;
 using ikvm.@internal;
 namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 {
@@ -84,7 +82,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 			ddlWriter.append(", '");
 			// With no fallback path the quotes stay empty, giving '' in that position instead of
 			// dropping the field.
-			dramevel.ndb.studio.bi.model.@join.JoinPath fallbackJoinPath = joinManager.getFallbackJoinPath(measure.getMeasureMapping());
+			JoinPath fallbackJoinPath = joinManager.getFallbackJoinPath(measure.getMeasureMapping());
 			if (fallbackJoinPath != null)
 			{
 				ddlWriter.append(fallbackJoinPath.getName());

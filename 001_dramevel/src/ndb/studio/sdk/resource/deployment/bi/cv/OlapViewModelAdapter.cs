@@ -153,7 +153,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 			{
 				// Consumption goes through the wrapped attribute, not through this hierarchy
 				// object.
-				return HierarchyImpl.hlpGetConsumptionSQLObject(this.attribute);
+				return hlpGetConsumptionSQLObject(this.attribute);
 			}
 
 			[HideFromJava]

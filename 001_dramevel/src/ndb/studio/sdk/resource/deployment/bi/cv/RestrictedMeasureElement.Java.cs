@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using dramevel.ndb.studio.sdk.resource.deployment.bi.xml;
 using dramevel.ndb.studio.bi.model.cube;
 using dramevel.ndb.studio.bi.model.datafoundation;
-using dramevel.ndb.studio.bi.core;
 using org.eclipse.osgi.util;
 using dramevel.ndb.studio.sdk.resource.deployment.bi.calcview;
 using dramevel.ndb.studio.sql.model.datatypes;
@@ -42,13 +41,13 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv {
         }
 
         public override void initialize() {
-            attributes.addAttribute(null, ATR_NAME, null, TYPE_STRING, restrictedtedMeasure.getName());
+            attributes.addAttribute(null, INames.ATR_NAME, null, TYPE_STRING, restrictedtedMeasure.getName());
             // The aggregation type comes from the restricted measure itself, then from its base
             // measure, then defaults to SUM. getBaseMeasure must not be null, because line 186
             // reads its name as well.
             AggregationType aggrType = restrictedtedMeasure.getAggregationType() != null ? restrictedtedMeasure.getAggregationType() : restrictedtedMeasure.getBaseMeasure().getAggregationType();
             aggrType = aggrType != null ? aggrType : AggregationType.SUM;
-            attributes.addAttribute(null, ATR_AGGREGATION_TYPE, null, TYPE_STRING, aggrType.getName());
+            attributes.addAttribute(null, MeasureElement.ATR_AGGREGATION_TYPE, null, TYPE_STRING, aggrType.getName());
             attributes.addAttribute(null, RestrictedMeasureElement.ATR_BASE_MEASURE, null, TYPE_STRING, restrictedtedMeasure.getBaseMeasure().getName());
             // Join views use the view-attribute collection name, and every other deployment type
             // uses "dimensionAttributes".

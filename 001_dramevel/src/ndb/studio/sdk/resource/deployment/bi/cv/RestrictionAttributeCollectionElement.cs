@@ -6,6 +6,7 @@ using dramevel.ndb.studio.sdk.resource.deployment.bi.calcview;
 using dramevel.ndb.studio.sql.model.accesscontrol;
 using IKVM.Attributes;
 using org.eclipse.emf.common.util;
+using Restriction = dramevel.ndb.studio.bi.model.privilege.Restriction;
 
 namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 {

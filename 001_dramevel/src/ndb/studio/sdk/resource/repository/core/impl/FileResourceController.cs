@@ -80,6 +80,13 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 			this.textContent = null;
 			this.binaryContent = null;
 		}
+
+		// A controller of a derived file, based on the file at baseObjectURI.
+		public FileResourceController(java.net.URI mainObjectURI, dramevel.ndb.studio.sdk.resource.@base.core.ResourceVersion resourceVersion, dramevel.ndb.studio.sdk.resource.@base.core.IResourceManager sourceResourceManager, bool isDerived, java.net.URI baseObjectURI):base(mainObjectURI, resourceVersion, sourceResourceManager, isDerived, baseObjectURI)
+		{
+			this.textContent = null;
+			this.binaryContent = null;
+		}
 		
 		/// <summary> FileResourceController constructor. Creates a new FileResourceController for extisting 
 		/// resource given by the passed URI, version and history version.

@@ -10,6 +10,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl {
     using org.eclipse.emf.ecore.resource;
     using System.Runtime.CompilerServices;
     using IKVM.Attributes;
+    using RequiredObjectEntry = dramevel.ndb.studio.sdk.resource.repository.core.impl.MDResourceController_QualifiedNameData;
     
     
     public class MDResourceController : AbstractResourceController {
@@ -78,7 +79,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl {
             else {
                 // Only a controller without an MDResourceController parent creates a new set, so
                 // each tree of controllers has one resource set.
-                this.resourceSet = dramevel.ndb.studio.sdk.resource.repository.core.impl.MDResourceSet.create(this);
+                this.resourceSet = dramevel.ndb.studio.sdk.resource.repository.MDResourceSet.create(this);
             }
         }
         
@@ -1119,6 +1120,13 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl {
                 54, 235, 52, 103, 231, 76})]
         public MDResourceController(java.net.URI mainObjectURI, dramevel.ndb.studio.sdk.resource.@base.core.ResourceVersion resourceVersion, dramevel.ndb.studio.sdk.resource.@base.core.IResourceManager resourceManager) : 
                 base(mainObjectURI, resourceVersion, resourceManager) {
+            this.contentAdapter = null;
+            this.localLoad = false;
+        }
+
+        // A controller of a derived object, based on the object at baseObjectURI.
+        public MDResourceController(java.net.URI mainObjectURI, dramevel.ndb.studio.sdk.resource.@base.core.ResourceVersion resourceVersion, dramevel.ndb.studio.sdk.resource.@base.core.IResourceManager resourceManager, bool isDerived, java.net.URI baseObjectURI) :
+                base(mainObjectURI, resourceVersion, resourceManager, isDerived, baseObjectURI) {
             this.contentAdapter = null;
             this.localLoad = false;
         }

@@ -5,17 +5,13 @@ using dramevel.ndb.studio.sdk.repository;
 using dramevel.ndb.studio.sdk.repository.newdbrepository;
 using dramevel.ndb.studio.sdk.resource.@base;
 using dramevel.ndb.studio.sdk.resource.@base.core.impl;
-using dramevel.ndb.studio.sdk.resource.@base.exceptions;
-using dramevel.ndb.studio.sdk.resource.@base.cs.parser;
-using dramevel.ndb.studio.sdk.resource.@base.cs.parser.jaxb;
 using dramevel.ndb.studio.sdk.resource.@base.core;
 using dramevel.ndb.studio.sdk.resource.repository.i18n;
-using dramevel.ndb.studio.sdk.resource.@base.status;
 using dramevel.ndb.studio.sdk.repository.capability;
-using CommonMessages = dramevel.ndb.studio.sdk.resource.repository.i18n.common.Messages;
 using dramevel.ndb.studio.sdk.repository.model;
 using dramevel.ndb.studio.sdk.repository.capability.impl;
 using org.eclipse.osgi.util;
+using dramevel.ndb.studio.sdk.@base.exceptions;
 
 
 namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
@@ -23,7 +19,6 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
     public partial class ResourceManager : java.lang.Object, IResourceManager
     {
 
-        private dramevel.ndb.studio.sdk.repository.IRepository repository;
 
         /// <summary>
         /// Activates the workspace files matching the given URIs and records one object status per

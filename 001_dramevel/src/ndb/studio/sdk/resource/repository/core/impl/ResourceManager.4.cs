@@ -6,9 +6,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 	public partial class ResourceManager : java.lang.Object, dramevel.ndb.studio.sdk.resource.@base.core.IResourceManager
 	{
 		
-		private dramevel.ndb.studio.sdk.repository.IRepository repository;
 		
-		private java.lang.Boolean fullServerSideActivationEnabled;
 		
 		// Activates or redeploys a batch and returns a nested report. The resource type and the
 		// activate-or-redeploy choice come from the first file only, so the batch is expected to

@@ -13,7 +13,6 @@ using dramevel.ndb.studio.sdk.repository.newdbrepository;
 using dramevel.ndb.studio.sdk.repository.model;
 using dramevel.ndb.studio.sdk.@base.exceptions;
 using dramevel.ndb.studio.sdk.resource.@base.exception;
-using dramevel.ndb.studio.sdk.resource.services;
 namespace dramevel.ndb.studio.sdk.resource.repository.core.impl{
 
 public partial class ResourceManager {

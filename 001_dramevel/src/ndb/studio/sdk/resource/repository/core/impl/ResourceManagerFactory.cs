@@ -130,7 +130,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[]{"java.lang.Throwable"})]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 56, 104, 154, 107, 230, 61, 232, 71, 139 })]
-		protected internal override void finalize()
+		protected override void finalize()
 		{
 			if (this.resourceManagerList != null)
 			{

@@ -21,6 +21,12 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
 
 		private TextWithLanguage textWithLang;
 
+		private MetadataObjectActive aMetadata;
+
+		private MetadataObjectHistorical hMetadata;
+
+		private MetadataObjectInactive iMetadata;
+
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Synthetic)]
 		private static int[] versionTypeMap;
 

@@ -4,7 +4,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
 	using JSONArray = dramevel.ndb.studio.sdk.@base.json.JSONArray;
 	using JSONDataStructure = dramevel.ndb.studio.sdk.@base.json.JSONDataStructure;
 	using JSONObject = dramevel.ndb.studio.sdk.@base.json.JSONObject;
-	using RepositoryUtility = dramevel.ndb.studio.sdk.repository.utils.RepositoryUtility;
+	using RepositoryUtility = dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.RepositoryUtility;
 
     /// <summary>
     /// Base for version-typed metadata. The type is fixed at construction, and the version id can
@@ -63,6 +63,8 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
 
         public abstract string toJSONString();
 
-        public abstract JSONDataStructure getJSONObject();
+        // The JSON form; each kind of metadata returns its JSONObject through this bridge.
+        public abstract JSONDataStructure __n1acba3735a37cc22b26d1880();
+        JSONDataStructure IRequestObject.getJSONObject() => __n1acba3735a37cc22b26d1880();
     }
 }

@@ -11,6 +11,14 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
 	
 	
 	public partial class MetadataObjectActive : MetadataObject {
+		private bool edit;
+
+		private string activatedBy;
+
+		private string activatedAt;
+
+		private string objectStatus;
+
 
 		/// <summary>
 		/// Builds an active-version record from known values; base(1) fixes the object type
@@ -167,7 +175,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
 		[NameSig("getJSONObject", "()Ldramevel.ndb.studio.sdk.base.json.JSONDataStructure;")]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public virtual JSONDataStructure __n1acba3735a37cc22b26d1880()
+		public override JSONDataStructure __n1acba3735a37cc22b26d1880()
 		{
 			return this.getJSONObject();
 		}

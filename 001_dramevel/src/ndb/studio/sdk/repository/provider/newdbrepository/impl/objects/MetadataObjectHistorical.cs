@@ -10,6 +10,18 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
 	
 	
 	public partial class MetadataObjectHistorical : MetadataObject {
+		private string activatedAt;
+
+		private string activatedBy;
+
+		private string diffStrategy;
+
+		private int diffId;
+
+		private string diffVers;
+
+		private bool isDel;
+
 
 		public virtual string getActivatedAt()
 		{
@@ -173,7 +185,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[NameSig("getJSONObject", "()Ldramevel.ndb.studio.sdk.base.json.JSONDataStructure;")]
 		[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-		public virtual JSONDataStructure __n1acba3735a37cc22b26d1880()
+		public override JSONDataStructure __n1acba3735a37cc22b26d1880()
 		{
 			return this.getJSONObject();
 		}

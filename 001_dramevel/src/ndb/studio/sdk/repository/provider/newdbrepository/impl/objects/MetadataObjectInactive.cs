@@ -10,6 +10,12 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
 	
 	
 	public partial class MetadataObjectInactive : MetadataObject {
+		private bool edit;
+
+		private bool deletion;
+
+		private string lastChangedAt;
+
 
 		/// <summary>
 		/// Builds an inactive-version record from known values, through the empty constructor so
@@ -153,7 +159,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
 		[LineNumberTable(1)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public virtual JSONDataStructure __n1acba3735a37cc22b26d1880()
+		public override JSONDataStructure __n1acba3735a37cc22b26d1880()
 		{
 			return this.getJSONObject();
 		}

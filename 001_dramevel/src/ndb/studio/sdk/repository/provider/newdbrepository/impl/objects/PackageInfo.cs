@@ -6,7 +6,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
 	using JSONObject = dramevel.ndb.studio.sdk.@base.json.JSONObject;
 	using InvalidResponseObjectException = dramevel.ndb.studio.sdk.repository.exception.InvalidResponseObjectException;
 	using JSONSerializationException = dramevel.ndb.studio.sdk.repository.exception.JSONSerializationException;
-	using RepositoryUtility = dramevel.ndb.studio.sdk.repository.utils.RepositoryUtility;
+	using RepositoryUtility = dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.RepositoryUtility;
 
     /// <summary>
     /// Package metadata sent to and read from the repository. Field names here differ from the JSON

@@ -6,7 +6,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
 	using JSONException = dramevel.ndb.studio.sdk.@base.json.JSONException;
 	using JSONObject = dramevel.ndb.studio.sdk.@base.json.JSONObject;
 	using JSONSerializationException = dramevel.ndb.studio.sdk.repository.exception.JSONSerializationException;
-	using RepositoryUtility = dramevel.ndb.studio.sdk.repository.utils.RepositoryUtility;
+	using RepositoryUtility = dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.RepositoryUtility;
 
     /// <summary>
     /// A reference to one target object together with the source paths that point to it.

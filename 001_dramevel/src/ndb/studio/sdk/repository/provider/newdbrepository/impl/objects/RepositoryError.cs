@@ -2,7 +2,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
 {
 	using System;
 	using InvalidResponseObjectException = dramevel.ndb.studio.sdk.repository.exception.InvalidResponseObjectException;
-	using RepositoryUtility = dramevel.ndb.studio.sdk.repository.utils.RepositoryUtility;
+	using RepositoryUtility = dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.RepositoryUtility;
 
     /// <summary>
     /// Error reply from the repository. It holds a numeric code, a message and an argument string.

@@ -1,0 +1,122 @@
+namespace dramevel.db.jdbc.trace.log
+{
+	/// <summary>Logs every call on a callable statement to the tracer and passes it on.</summary>
+	public class CallableStatement : PreparedStatement, java.sql.CallableStatement
+	{
+		public CallableStatement(java.sql.CallableStatement _innerP, dramevel.db.util.Tracer m_tracerP) : base(_innerP, m_tracerP) { }
+		public static java.sql.CallableStatement createNew(java.sql.CallableStatement obj, dramevel.db.util.Tracer m_tracerP) { return new CallableStatement(obj, m_tracerP); }
+		public new virtual java.sql.CallableStatement getInner() { return (java.sql.CallableStatement)_inner; }
+		internal static java.sql.CallableStatement getInner(java.sql.CallableStatement obj) { return obj is CallableStatement w ? w.getInner() : null; }
+		public virtual object getObject(string arg0, java.util.Map arg1) { return Log.call(m_tracer, _inner, "getObject", () => ((java.sql.CallableStatement)_inner).getObject(arg0, arg1), arg0, arg1); }
+		public virtual object getObject(string arg0) { return Log.call(m_tracer, _inner, "getObject", () => ((java.sql.CallableStatement)_inner).getObject(arg0), arg0); }
+		public virtual object getObject(int arg0, java.util.Map arg1) { return Log.call(m_tracer, _inner, "getObject", () => ((java.sql.CallableStatement)_inner).getObject(arg0, arg1), arg0, arg1); }
+		public virtual object getObject(int arg0) { return Log.call(m_tracer, _inner, "getObject", () => ((java.sql.CallableStatement)_inner).getObject(arg0), arg0); }
+		public virtual bool getBoolean(int arg0) { return Log.call(m_tracer, _inner, "getBoolean", () => ((java.sql.CallableStatement)_inner).getBoolean(arg0), arg0); }
+		public virtual bool getBoolean(string arg0) { return Log.call(m_tracer, _inner, "getBoolean", () => ((java.sql.CallableStatement)_inner).getBoolean(arg0), arg0); }
+		public virtual byte getByte(string arg0) { return Log.call(m_tracer, _inner, "getByte", () => ((java.sql.CallableStatement)_inner).getByte(arg0), arg0); }
+		public virtual byte getByte(int arg0) { return Log.call(m_tracer, _inner, "getByte", () => ((java.sql.CallableStatement)_inner).getByte(arg0), arg0); }
+		public virtual short getShort(string arg0) { return Log.call(m_tracer, _inner, "getShort", () => ((java.sql.CallableStatement)_inner).getShort(arg0), arg0); }
+		public virtual short getShort(int arg0) { return Log.call(m_tracer, _inner, "getShort", () => ((java.sql.CallableStatement)_inner).getShort(arg0), arg0); }
+		public virtual int getInt(string arg0) { return Log.call(m_tracer, _inner, "getInt", () => ((java.sql.CallableStatement)_inner).getInt(arg0), arg0); }
+		public virtual int getInt(int arg0) { return Log.call(m_tracer, _inner, "getInt", () => ((java.sql.CallableStatement)_inner).getInt(arg0), arg0); }
+		public virtual long getLong(string arg0) { return Log.call(m_tracer, _inner, "getLong", () => ((java.sql.CallableStatement)_inner).getLong(arg0), arg0); }
+		public virtual long getLong(int arg0) { return Log.call(m_tracer, _inner, "getLong", () => ((java.sql.CallableStatement)_inner).getLong(arg0), arg0); }
+		public virtual float getFloat(string arg0) { return Log.call(m_tracer, _inner, "getFloat", () => ((java.sql.CallableStatement)_inner).getFloat(arg0), arg0); }
+		public virtual float getFloat(int arg0) { return Log.call(m_tracer, _inner, "getFloat", () => ((java.sql.CallableStatement)_inner).getFloat(arg0), arg0); }
+		public virtual double getDouble(int arg0) { return Log.call(m_tracer, _inner, "getDouble", () => ((java.sql.CallableStatement)_inner).getDouble(arg0), arg0); }
+		public virtual double getDouble(string arg0) { return Log.call(m_tracer, _inner, "getDouble", () => ((java.sql.CallableStatement)_inner).getDouble(arg0), arg0); }
+		public virtual byte[] getBytes(string arg0) { return Log.call(m_tracer, _inner, "getBytes", () => ((java.sql.CallableStatement)_inner).getBytes(arg0), arg0); }
+		public virtual byte[] getBytes(int arg0) { return Log.call(m_tracer, _inner, "getBytes", () => ((java.sql.CallableStatement)_inner).getBytes(arg0), arg0); }
+		public virtual java.sql.Array getArray(string arg0) { return Log.call(m_tracer, _inner, "getArray", () => ((java.sql.CallableStatement)_inner).getArray(arg0), arg0); }
+		public virtual java.sql.Array getArray(int arg0) { return Log.call(m_tracer, _inner, "getArray", () => ((java.sql.CallableStatement)_inner).getArray(arg0), arg0); }
+		public virtual java.net.URL getURL(int arg0) { return Log.call(m_tracer, _inner, "getURL", () => ((java.sql.CallableStatement)_inner).getURL(arg0), arg0); }
+		public virtual java.net.URL getURL(string arg0) { return Log.call(m_tracer, _inner, "getURL", () => ((java.sql.CallableStatement)_inner).getURL(arg0), arg0); }
+		public virtual void setBoolean(string arg0, bool arg1) { Log.run(m_tracer, _inner, "setBoolean", () => ((java.sql.CallableStatement)_inner).setBoolean(arg0, arg1), arg0, arg1); }
+		public virtual void setByte(string arg0, byte arg1) { Log.run(m_tracer, _inner, "setByte", () => ((java.sql.CallableStatement)_inner).setByte(arg0, arg1), arg0, arg1); }
+		public virtual void setDouble(string arg0, double arg1) { Log.run(m_tracer, _inner, "setDouble", () => ((java.sql.CallableStatement)_inner).setDouble(arg0, arg1), arg0, arg1); }
+		public virtual void setFloat(string arg0, float arg1) { Log.run(m_tracer, _inner, "setFloat", () => ((java.sql.CallableStatement)_inner).setFloat(arg0, arg1), arg0, arg1); }
+		public virtual void setInt(string arg0, int arg1) { Log.run(m_tracer, _inner, "setInt", () => ((java.sql.CallableStatement)_inner).setInt(arg0, arg1), arg0, arg1); }
+		public virtual void setLong(string arg0, long arg1) { Log.run(m_tracer, _inner, "setLong", () => ((java.sql.CallableStatement)_inner).setLong(arg0, arg1), arg0, arg1); }
+		public virtual void setShort(string arg0, short arg1) { Log.run(m_tracer, _inner, "setShort", () => ((java.sql.CallableStatement)_inner).setShort(arg0, arg1), arg0, arg1); }
+		public virtual void setTimestamp(string arg0, java.sql.Timestamp arg1) { Log.run(m_tracer, _inner, "setTimestamp", () => ((java.sql.CallableStatement)_inner).setTimestamp(arg0, arg1), arg0, arg1); }
+		public virtual void setTimestamp(string arg0, java.sql.Timestamp arg1, java.util.Calendar arg2) { Log.run(m_tracer, _inner, "setTimestamp", () => ((java.sql.CallableStatement)_inner).setTimestamp(arg0, arg1, arg2), arg0, arg1, arg2); }
+		public virtual string getString(int arg0) { return Log.call(m_tracer, _inner, "getString", () => ((java.sql.CallableStatement)_inner).getString(arg0), arg0); }
+		public virtual string getString(string arg0) { return Log.call(m_tracer, _inner, "getString", () => ((java.sql.CallableStatement)_inner).getString(arg0), arg0); }
+		public virtual java.sql.Ref getRef(string arg0) { return Log.call(m_tracer, _inner, "getRef", () => ((java.sql.CallableStatement)_inner).getRef(arg0), arg0); }
+		public virtual java.sql.Ref getRef(int arg0) { return Log.call(m_tracer, _inner, "getRef", () => ((java.sql.CallableStatement)_inner).getRef(arg0), arg0); }
+		public virtual void setURL(string arg0, java.net.URL arg1) { Log.run(m_tracer, _inner, "setURL", () => ((java.sql.CallableStatement)_inner).setURL(arg0, arg1), arg0, arg1); }
+		public virtual java.sql.Date getDate(int arg0, java.util.Calendar arg1) { return Log.call(m_tracer, _inner, "getDate", () => ((java.sql.CallableStatement)_inner).getDate(arg0, arg1), arg0, arg1); }
+		public virtual java.sql.Date getDate(int arg0) { return Log.call(m_tracer, _inner, "getDate", () => ((java.sql.CallableStatement)_inner).getDate(arg0), arg0); }
+		public virtual java.sql.Date getDate(string arg0, java.util.Calendar arg1) { return Log.call(m_tracer, _inner, "getDate", () => ((java.sql.CallableStatement)_inner).getDate(arg0, arg1), arg0, arg1); }
+		public virtual java.sql.Date getDate(string arg0) { return Log.call(m_tracer, _inner, "getDate", () => ((java.sql.CallableStatement)_inner).getDate(arg0), arg0); }
+		public virtual java.math.BigDecimal getBigDecimal(int arg0) { return Log.call(m_tracer, _inner, "getBigDecimal", () => ((java.sql.CallableStatement)_inner).getBigDecimal(arg0), arg0); }
+		public virtual java.math.BigDecimal getBigDecimal(int arg0, int arg1) { return Log.call(m_tracer, _inner, "getBigDecimal", () => ((java.sql.CallableStatement)_inner).getBigDecimal(arg0, arg1), arg0, arg1); }
+		public virtual java.math.BigDecimal getBigDecimal(string arg0) { return Log.call(m_tracer, _inner, "getBigDecimal", () => ((java.sql.CallableStatement)_inner).getBigDecimal(arg0), arg0); }
+		public virtual java.sql.Blob getBlob(string arg0) { return Log.call(m_tracer, _inner, "getBlob", () => Blob.createNew(((java.sql.CallableStatement)_inner).getBlob(arg0), m_tracer), arg0); }
+		public virtual java.sql.Blob getBlob(int arg0) { return Log.call(m_tracer, _inner, "getBlob", () => Blob.createNew(((java.sql.CallableStatement)_inner).getBlob(arg0), m_tracer), arg0); }
+		public virtual java.io.Reader getCharacterStream(string arg0) { return Log.call(m_tracer, _inner, "getCharacterStream", () => ((java.sql.CallableStatement)_inner).getCharacterStream(arg0), arg0); }
+		public virtual java.io.Reader getCharacterStream(int arg0) { return Log.call(m_tracer, _inner, "getCharacterStream", () => ((java.sql.CallableStatement)_inner).getCharacterStream(arg0), arg0); }
+		public virtual java.sql.Clob getClob(int arg0) { return Log.call(m_tracer, _inner, "getClob", () => Clob.createNew(((java.sql.CallableStatement)_inner).getClob(arg0), m_tracer), arg0); }
+		public virtual java.sql.Clob getClob(string arg0) { return Log.call(m_tracer, _inner, "getClob", () => Clob.createNew(((java.sql.CallableStatement)_inner).getClob(arg0), m_tracer), arg0); }
+		public virtual java.io.Reader getNCharacterStream(string arg0) { return Log.call(m_tracer, _inner, "getNCharacterStream", () => ((java.sql.CallableStatement)_inner).getNCharacterStream(arg0), arg0); }
+		public virtual java.io.Reader getNCharacterStream(int arg0) { return Log.call(m_tracer, _inner, "getNCharacterStream", () => ((java.sql.CallableStatement)_inner).getNCharacterStream(arg0), arg0); }
+		public virtual java.sql.NClob getNClob(string arg0) { return Log.call(m_tracer, _inner, "getNClob", () => ((java.sql.CallableStatement)_inner).getNClob(arg0), arg0); }
+		public virtual java.sql.NClob getNClob(int arg0) { return Log.call(m_tracer, _inner, "getNClob", () => ((java.sql.CallableStatement)_inner).getNClob(arg0), arg0); }
+		public virtual string getNString(string arg0) { return Log.call(m_tracer, _inner, "getNString", () => ((java.sql.CallableStatement)_inner).getNString(arg0), arg0); }
+		public virtual string getNString(int arg0) { return Log.call(m_tracer, _inner, "getNString", () => ((java.sql.CallableStatement)_inner).getNString(arg0), arg0); }
+		public virtual java.sql.RowId getRowId(int arg0) { return Log.call(m_tracer, _inner, "getRowId", () => ((java.sql.CallableStatement)_inner).getRowId(arg0), arg0); }
+		public virtual java.sql.RowId getRowId(string arg0) { return Log.call(m_tracer, _inner, "getRowId", () => ((java.sql.CallableStatement)_inner).getRowId(arg0), arg0); }
+		public virtual java.sql.SQLXML getSQLXML(int arg0) { return Log.call(m_tracer, _inner, "getSQLXML", () => ((java.sql.CallableStatement)_inner).getSQLXML(arg0), arg0); }
+		public virtual java.sql.SQLXML getSQLXML(string arg0) { return Log.call(m_tracer, _inner, "getSQLXML", () => ((java.sql.CallableStatement)_inner).getSQLXML(arg0), arg0); }
+		public virtual java.sql.Time getTime(int arg0, java.util.Calendar arg1) { return Log.call(m_tracer, _inner, "getTime", () => ((java.sql.CallableStatement)_inner).getTime(arg0, arg1), arg0, arg1); }
+		public virtual java.sql.Time getTime(string arg0) { return Log.call(m_tracer, _inner, "getTime", () => ((java.sql.CallableStatement)_inner).getTime(arg0), arg0); }
+		public virtual java.sql.Time getTime(string arg0, java.util.Calendar arg1) { return Log.call(m_tracer, _inner, "getTime", () => ((java.sql.CallableStatement)_inner).getTime(arg0, arg1), arg0, arg1); }
+		public virtual java.sql.Time getTime(int arg0) { return Log.call(m_tracer, _inner, "getTime", () => ((java.sql.CallableStatement)_inner).getTime(arg0), arg0); }
+		public virtual java.sql.Timestamp getTimestamp(string arg0, java.util.Calendar arg1) { return Log.call(m_tracer, _inner, "getTimestamp", () => ((java.sql.CallableStatement)_inner).getTimestamp(arg0, arg1), arg0, arg1); }
+		public virtual java.sql.Timestamp getTimestamp(string arg0) { return Log.call(m_tracer, _inner, "getTimestamp", () => ((java.sql.CallableStatement)_inner).getTimestamp(arg0), arg0); }
+		public virtual java.sql.Timestamp getTimestamp(int arg0, java.util.Calendar arg1) { return Log.call(m_tracer, _inner, "getTimestamp", () => ((java.sql.CallableStatement)_inner).getTimestamp(arg0, arg1), arg0, arg1); }
+		public virtual java.sql.Timestamp getTimestamp(int arg0) { return Log.call(m_tracer, _inner, "getTimestamp", () => ((java.sql.CallableStatement)_inner).getTimestamp(arg0), arg0); }
+		public virtual void registerOutParameter(int arg0, int arg1, int arg2) { Log.run(m_tracer, _inner, "registerOutParameter", () => ((java.sql.CallableStatement)_inner).registerOutParameter(arg0, arg1, arg2), arg0, arg1, arg2); }
+		public virtual void registerOutParameter(int arg0, int arg1, string arg2) { Log.run(m_tracer, _inner, "registerOutParameter", () => ((java.sql.CallableStatement)_inner).registerOutParameter(arg0, arg1, arg2), arg0, arg1, arg2); }
+		public virtual void registerOutParameter(string arg0, int arg1) { Log.run(m_tracer, _inner, "registerOutParameter", () => ((java.sql.CallableStatement)_inner).registerOutParameter(arg0, arg1), arg0, arg1); }
+		public virtual void registerOutParameter(string arg0, int arg1, int arg2) { Log.run(m_tracer, _inner, "registerOutParameter", () => ((java.sql.CallableStatement)_inner).registerOutParameter(arg0, arg1, arg2), arg0, arg1, arg2); }
+		public virtual void registerOutParameter(string arg0, int arg1, string arg2) { Log.run(m_tracer, _inner, "registerOutParameter", () => ((java.sql.CallableStatement)_inner).registerOutParameter(arg0, arg1, arg2), arg0, arg1, arg2); }
+		public virtual void registerOutParameter(int arg0, int arg1) { Log.run(m_tracer, _inner, "registerOutParameter", () => ((java.sql.CallableStatement)_inner).registerOutParameter(arg0, arg1), arg0, arg1); }
+		public virtual void setAsciiStream(string arg0, java.io.InputStream arg1, long arg2) { Log.run(m_tracer, _inner, "setAsciiStream", () => ((java.sql.CallableStatement)_inner).setAsciiStream(arg0, arg1, arg2), arg0, arg1, arg2); }
+		public virtual void setAsciiStream(string arg0, java.io.InputStream arg1, int arg2) { Log.run(m_tracer, _inner, "setAsciiStream", () => ((java.sql.CallableStatement)_inner).setAsciiStream(arg0, arg1, arg2), arg0, arg1, arg2); }
+		public virtual void setAsciiStream(string arg0, java.io.InputStream arg1) { Log.run(m_tracer, _inner, "setAsciiStream", () => ((java.sql.CallableStatement)_inner).setAsciiStream(arg0, arg1), arg0, arg1); }
+		public virtual void setBigDecimal(string arg0, java.math.BigDecimal arg1) { Log.run(m_tracer, _inner, "setBigDecimal", () => ((java.sql.CallableStatement)_inner).setBigDecimal(arg0, arg1), arg0, arg1); }
+		public virtual void setBinaryStream(string arg0, java.io.InputStream arg1) { Log.run(m_tracer, _inner, "setBinaryStream", () => ((java.sql.CallableStatement)_inner).setBinaryStream(arg0, arg1), arg0, arg1); }
+		public virtual void setBinaryStream(string arg0, java.io.InputStream arg1, int arg2) { Log.run(m_tracer, _inner, "setBinaryStream", () => ((java.sql.CallableStatement)_inner).setBinaryStream(arg0, arg1, arg2), arg0, arg1, arg2); }
+		public virtual void setBinaryStream(string arg0, java.io.InputStream arg1, long arg2) { Log.run(m_tracer, _inner, "setBinaryStream", () => ((java.sql.CallableStatement)_inner).setBinaryStream(arg0, arg1, arg2), arg0, arg1, arg2); }
+		public virtual void setBlob(string arg0, java.sql.Blob arg1) { Log.run(m_tracer, _inner, "setBlob", () => ((java.sql.CallableStatement)_inner).setBlob(arg0, Blob.getInner(arg1)), arg0, arg1); }
+		public virtual void setBlob(string arg0, java.io.InputStream arg1, long arg2) { Log.run(m_tracer, _inner, "setBlob", () => ((java.sql.CallableStatement)_inner).setBlob(arg0, arg1, arg2), arg0, arg1, arg2); }
+		public virtual void setBlob(string arg0, java.io.InputStream arg1) { Log.run(m_tracer, _inner, "setBlob", () => ((java.sql.CallableStatement)_inner).setBlob(arg0, arg1), arg0, arg1); }
+		public virtual void setBytes(string arg0, byte[] arg1) { Log.run(m_tracer, _inner, "setBytes", () => ((java.sql.CallableStatement)_inner).setBytes(arg0, arg1), arg0, arg1); }
+		public virtual void setCharacterStream(string arg0, java.io.Reader arg1) { Log.run(m_tracer, _inner, "setCharacterStream", () => ((java.sql.CallableStatement)_inner).setCharacterStream(arg0, arg1), arg0, arg1); }
+		public virtual void setCharacterStream(string arg0, java.io.Reader arg1, int arg2) { Log.run(m_tracer, _inner, "setCharacterStream", () => ((java.sql.CallableStatement)_inner).setCharacterStream(arg0, arg1, arg2), arg0, arg1, arg2); }
+		public virtual void setCharacterStream(string arg0, java.io.Reader arg1, long arg2) { Log.run(m_tracer, _inner, "setCharacterStream", () => ((java.sql.CallableStatement)_inner).setCharacterStream(arg0, arg1, arg2), arg0, arg1, arg2); }
+		public virtual void setClob(string arg0, java.sql.Clob arg1) { Log.run(m_tracer, _inner, "setClob", () => ((java.sql.CallableStatement)_inner).setClob(arg0, Clob.getInner(arg1)), arg0, arg1); }
+		public virtual void setClob(string arg0, java.io.Reader arg1) { Log.run(m_tracer, _inner, "setClob", () => ((java.sql.CallableStatement)_inner).setClob(arg0, arg1), arg0, arg1); }
+		public virtual void setClob(string arg0, java.io.Reader arg1, long arg2) { Log.run(m_tracer, _inner, "setClob", () => ((java.sql.CallableStatement)_inner).setClob(arg0, arg1, arg2), arg0, arg1, arg2); }
+		public virtual void setDate(string arg0, java.sql.Date arg1, java.util.Calendar arg2) { Log.run(m_tracer, _inner, "setDate", () => ((java.sql.CallableStatement)_inner).setDate(arg0, arg1, arg2), arg0, arg1, arg2); }
+		public virtual void setDate(string arg0, java.sql.Date arg1) { Log.run(m_tracer, _inner, "setDate", () => ((java.sql.CallableStatement)_inner).setDate(arg0, arg1), arg0, arg1); }
+		public virtual void setNCharacterStream(string arg0, java.io.Reader arg1) { Log.run(m_tracer, _inner, "setNCharacterStream", () => ((java.sql.CallableStatement)_inner).setNCharacterStream(arg0, arg1), arg0, arg1); }
+		public virtual void setNCharacterStream(string arg0, java.io.Reader arg1, long arg2) { Log.run(m_tracer, _inner, "setNCharacterStream", () => ((java.sql.CallableStatement)_inner).setNCharacterStream(arg0, arg1, arg2), arg0, arg1, arg2); }
+		public virtual void setNClob(string arg0, java.sql.NClob arg1) { Log.run(m_tracer, _inner, "setNClob", () => ((java.sql.CallableStatement)_inner).setNClob(arg0, arg1), arg0, arg1); }
+		public virtual void setNClob(string arg0, java.io.Reader arg1, long arg2) { Log.run(m_tracer, _inner, "setNClob", () => ((java.sql.CallableStatement)_inner).setNClob(arg0, arg1, arg2), arg0, arg1, arg2); }
+		public virtual void setNClob(string arg0, java.io.Reader arg1) { Log.run(m_tracer, _inner, "setNClob", () => ((java.sql.CallableStatement)_inner).setNClob(arg0, arg1), arg0, arg1); }
+		public virtual void setNString(string arg0, string arg1) { Log.run(m_tracer, _inner, "setNString", () => ((java.sql.CallableStatement)_inner).setNString(arg0, arg1), arg0, arg1); }
+		public virtual void setNull(string arg0, int arg1) { Log.run(m_tracer, _inner, "setNull", () => ((java.sql.CallableStatement)_inner).setNull(arg0, arg1), arg0, arg1); }
+		public virtual void setNull(string arg0, int arg1, string arg2) { Log.run(m_tracer, _inner, "setNull", () => ((java.sql.CallableStatement)_inner).setNull(arg0, arg1, arg2), arg0, arg1, arg2); }
+		public virtual void setObject(string arg0, object arg1, int arg2, int arg3) { Log.run(m_tracer, _inner, "setObject", () => ((java.sql.CallableStatement)_inner).setObject(arg0, arg1, arg2, arg3), arg0, arg1, arg2, arg3); }
+		public virtual void setObject(string arg0, object arg1) { Log.run(m_tracer, _inner, "setObject", () => ((java.sql.CallableStatement)_inner).setObject(arg0, arg1), arg0, arg1); }
+		public virtual void setObject(string arg0, object arg1, int arg2) { Log.run(m_tracer, _inner, "setObject", () => ((java.sql.CallableStatement)_inner).setObject(arg0, arg1, arg2), arg0, arg1, arg2); }
+		public virtual void setRowId(string arg0, java.sql.RowId arg1) { Log.run(m_tracer, _inner, "setRowId", () => ((java.sql.CallableStatement)_inner).setRowId(arg0, arg1), arg0, arg1); }
+		public virtual void setSQLXML(string arg0, java.sql.SQLXML arg1) { Log.run(m_tracer, _inner, "setSQLXML", () => ((java.sql.CallableStatement)_inner).setSQLXML(arg0, arg1), arg0, arg1); }
+		public virtual void setString(string arg0, string arg1) { Log.run(m_tracer, _inner, "setString", () => ((java.sql.CallableStatement)_inner).setString(arg0, arg1), arg0, arg1); }
+		public virtual void setTime(string arg0, java.sql.Time arg1) { Log.run(m_tracer, _inner, "setTime", () => ((java.sql.CallableStatement)_inner).setTime(arg0, arg1), arg0, arg1); }
+		public virtual void setTime(string arg0, java.sql.Time arg1, java.util.Calendar arg2) { Log.run(m_tracer, _inner, "setTime", () => ((java.sql.CallableStatement)_inner).setTime(arg0, arg1, arg2), arg0, arg1, arg2); }
+		public virtual bool wasNull() { return Log.call(m_tracer, _inner, "wasNull", () => ((java.sql.CallableStatement)_inner).wasNull()); }
+	}
+}

@@ -1,0 +1,6 @@
+namespace dramevel.ndb.studio.bi.model.calculation
+{
+	public interface LScriptView : ScriptView
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace dramevel.ndb.studio.bi.model.datafoundation
+{
+	public interface BIResource : dramevel.ndb.studio.repository.model.resource.ResourceObject, IConsumableObject
+	{
+	}
+}

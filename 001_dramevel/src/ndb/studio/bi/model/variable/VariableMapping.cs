@@ -1,0 +1,6 @@
+namespace dramevel.ndb.studio.bi.model.variable
+{
+	public interface VariableMapping : AbstractVariableMapping, IVariableEnabled
+	{
+	}
+}

@@ -1,0 +1,10 @@
+namespace dramevel.ndb.studio.sql.model.datatypes
+{
+    /// <summary>
+    /// Predefined SQL type of this kind; its kind is the primitive SQL type.
+    /// </summary>
+    [global::IKVM.Attributes.ImplementsAttribute(new string[] { "dramevel.ndb.studio.sql.model.datatypes.PredefinedSQLDataType" })]
+    public interface CLOBSQLDataType : global::dramevel.ndb.studio.sql.model.datatypes.PredefinedSQLDataType
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace dramevel.ndb.studio.view.model.view
+{
+	public interface JoinNode : ViewNode
+	{
+		org.eclipse.emf.common.util.EList getJoins();
+
+		Input getCentralEntity();
+
+		void setCentralEntity(Input value);
+	}
+}

@@ -1,0 +1,6 @@
+namespace dramevel.ndb.studio.view.model.view
+{
+	public interface Union : ViewNode
+	{
+	}
+}

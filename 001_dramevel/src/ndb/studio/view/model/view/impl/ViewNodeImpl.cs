@@ -1,0 +1,287 @@
+using dramevel.ndb.studio.model.data;
+using dramevel.ndb.studio.model.data.type;
+using dramevel.ndb.studio.model.data.type.impl;
+using IKVM.Attributes;
+using ikvm.@internal;
+using org.eclipse.emf.common.notify;
+using org.eclipse.emf.common.util;
+using org.eclipse.emf.ecore;
+using org.eclipse.emf.ecore.impl;
+using org.eclipse.emf.ecore.util;
+
+namespace dramevel.ndb.studio.view.model.view.impl
+{
+	/// <summary>
+	/// Base of all view nodes: a structure type with a filter expression (feature 7), element filters (8),
+	/// inputs (9), orders (10) and a layout (11).
+	/// </summary>
+	[Implements(new string[] { "dramevel.ndb.studio.view.model.view.ViewNode" })]
+	public abstract class ViewNodeImpl : StructureTypeImpl, ViewNode
+	{
+		protected internal Expression filterExpression;
+
+		protected internal EList elementFilters;
+
+		protected internal EList inputs;
+
+		protected internal EList orders;
+
+		protected internal ShapeLayoutProperties layout;
+
+		public static void InitializeClass()
+		{
+		}
+
+		public static void fhu()
+		{
+		}
+
+		protected internal ViewNodeImpl()
+		{
+		}
+
+		protected internal override EClass eStaticClass()
+		{
+			return ViewPackage.Literals.VIEW_NODE;
+		}
+
+		public virtual Expression getFilterExpression()
+		{
+			return filterExpression;
+		}
+
+		public virtual NotificationChain basicSetFilterExpression(Expression newFilterExpression, NotificationChain msgs)
+		{
+			Expression old = filterExpression;
+			filterExpression = newFilterExpression;
+			if (eNotificationRequired())
+			{
+				ENotificationImpl notification = new ENotificationImpl(this, 1, 7, old, newFilterExpression);
+				if (msgs == null) msgs = notification; else msgs.add(notification);
+			}
+			return msgs;
+		}
+
+		public virtual void setFilterExpression(Expression newFilterExpression)
+		{
+			if (newFilterExpression != filterExpression)
+			{
+				NotificationChain msgs = null;
+				if (filterExpression != null)
+					msgs = ((InternalEObject)filterExpression).eInverseRemove(this, -8, null, msgs);
+				if (newFilterExpression != null)
+					msgs = ((InternalEObject)newFilterExpression).eInverseAdd(this, -8, null, msgs);
+				msgs = basicSetFilterExpression(newFilterExpression, msgs);
+				if (msgs != null) msgs.dispatch();
+			}
+			else if (eNotificationRequired())
+			{
+				eNotify(new ENotificationImpl(this, 1, 7, newFilterExpression, newFilterExpression));
+			}
+		}
+
+		public virtual EList getElementFilters()
+		{
+			if (elementFilters == null)
+				elementFilters = new EObjectContainmentEList(ClassLiteral<ElementFilter>.Value, this, 8);
+			return elementFilters;
+		}
+
+		public virtual EList getInputs()
+		{
+			if (inputs == null)
+				inputs = new EObjectContainmentEList(ClassLiteral<Input>.Value, this, 9);
+			return inputs;
+		}
+
+		public virtual EList getOrders()
+		{
+			if (orders == null)
+				orders = new EObjectContainmentEList(ClassLiteral<Order>.Value, this, 10);
+			return orders;
+		}
+
+		public virtual ShapeLayoutProperties getLayout()
+		{
+			return layout;
+		}
+
+		public virtual NotificationChain basicSetLayout(ShapeLayoutProperties newLayout, NotificationChain msgs)
+		{
+			ShapeLayoutProperties old = layout;
+			layout = newLayout;
+			if (eNotificationRequired())
+			{
+				ENotificationImpl notification = new ENotificationImpl(this, 1, 11, old, newLayout);
+				if (msgs == null) msgs = notification; else msgs.add(notification);
+			}
+			return msgs;
+		}
+
+		public virtual void setLayout(ShapeLayoutProperties newLayout)
+		{
+			if (newLayout != layout)
+			{
+				NotificationChain msgs = null;
+				if (layout != null)
+					msgs = ((InternalEObject)layout).eInverseRemove(this, -12, null, msgs);
+				if (newLayout != null)
+					msgs = ((InternalEObject)newLayout).eInverseAdd(this, -12, null, msgs);
+				msgs = basicSetLayout(newLayout, msgs);
+				if (msgs != null) msgs.dispatch();
+			}
+			else if (eNotificationRequired())
+			{
+				eNotify(new ENotificationImpl(this, 1, 11, newLayout, newLayout));
+			}
+		}
+
+		// Renames the alias of every input of this node that carries the given alias.
+		[Throws(new string[] { "dramevel.ndb.studio.model.data.DataModelException" })]
+		public virtual void renameAlias(string name, string newName)
+		{
+			java.util.Iterator iterator = getInputs().iterator();
+			while (iterator.hasNext())
+			{
+				Input input = (Input)iterator.next();
+				if (name != null && name.Equals(input.getAlias()))
+					input.setAlias(newName);
+			}
+		}
+
+		public virtual Element getElementByNameOrAlias(string name)
+		{
+			return getElementByName(name);
+		}
+
+		public virtual void renameOperand(string oldOperandName, string newOperandName)
+		{
+			ExpressionHelper.renameOperand(getFilterExpression(), oldOperandName, newOperandName);
+		}
+
+		public virtual EList getOperands()
+		{
+			return ExpressionHelper.getOperands(getFilterExpression());
+		}
+
+		public virtual void renameParameter(string oldParameterName, string newParameterName)
+		{
+			ExpressionHelper.renameParameter(getFilterExpression(), oldParameterName, newParameterName);
+		}
+
+		public virtual EList getParameters()
+		{
+			return ExpressionHelper.getParameters(getFilterExpression());
+		}
+
+		public override NotificationChain eInverseRemove(InternalEObject otherEnd, int featureID, NotificationChain msgs)
+		{
+			switch (featureID)
+			{
+			case 7:
+				return basicSetFilterExpression(null, msgs);
+			case 8:
+				return ((InternalEList)getElementFilters()).basicRemove(otherEnd, msgs);
+			case 9:
+				return ((InternalEList)getInputs()).basicRemove(otherEnd, msgs);
+			case 10:
+				return ((InternalEList)getOrders()).basicRemove(otherEnd, msgs);
+			case 11:
+				return basicSetLayout(null, msgs);
+			default:
+				return base.eInverseRemove(otherEnd, featureID, msgs);
+			}
+		}
+
+		public override object eGet(int featureID, bool resolve, bool coreType)
+		{
+			switch (featureID)
+			{
+			case 7:
+				return getFilterExpression();
+			case 8:
+				return getElementFilters();
+			case 9:
+				return getInputs();
+			case 10:
+				return getOrders();
+			case 11:
+				return getLayout();
+			default:
+				return base.eGet(featureID, resolve, coreType);
+			}
+		}
+
+		public override void eSet(int featureID, object newValue)
+		{
+			switch (featureID)
+			{
+			case 7:
+				setFilterExpression((Expression)newValue);
+				break;
+			case 8:
+				getElementFilters().clear();
+				getElementFilters().addAll((java.util.Collection)newValue);
+				break;
+			case 9:
+				getInputs().clear();
+				getInputs().addAll((java.util.Collection)newValue);
+				break;
+			case 10:
+				getOrders().clear();
+				getOrders().addAll((java.util.Collection)newValue);
+				break;
+			case 11:
+				setLayout((ShapeLayoutProperties)newValue);
+				break;
+			default:
+				base.eSet(featureID, newValue);
+				break;
+			}
+		}
+
+		public override void eUnset(int featureID)
+		{
+			switch (featureID)
+			{
+			case 7:
+				setFilterExpression(null);
+				break;
+			case 8:
+				getElementFilters().clear();
+				break;
+			case 9:
+				getInputs().clear();
+				break;
+			case 10:
+				getOrders().clear();
+				break;
+			case 11:
+				setLayout(null);
+				break;
+			default:
+				base.eUnset(featureID);
+				break;
+			}
+		}
+
+		public override bool eIsSet(int featureID)
+		{
+			switch (featureID)
+			{
+			case 7:
+				return filterExpression != null;
+			case 8:
+				return elementFilters != null && !elementFilters.isEmpty();
+			case 9:
+				return inputs != null && !inputs.isEmpty();
+			case 10:
+				return orders != null && !orders.isEmpty();
+			case 11:
+				return layout != null;
+			default:
+				return base.eIsSet(featureID);
+			}
+		}
+	}
+}

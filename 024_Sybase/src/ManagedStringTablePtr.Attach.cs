@@ -1,0 +1,27 @@
+using System;
+
+internal partial class ManagedStringTablePtr
+{
+	/// <summary>
+	/// A different pointer already held is deleted first; re-attaching the held pointer keeps it.
+	/// </summary>
+	public virtual unsafe void Attach(SStringTable* ptr)
+	{
+		SStringTable* current = m_ptr;
+		if (current != null && current != ptr)
+		{
+			Module1.delete(current);
+		}
+		m_ptr = ptr;
+	}
+
+	public virtual unsafe void Destroy(Boolean disposing)
+	{
+		SStringTable* current = m_ptr;
+		if (current != null)
+		{
+			Module1.delete(current);
+			m_ptr = null;
+		}
+	}
+}

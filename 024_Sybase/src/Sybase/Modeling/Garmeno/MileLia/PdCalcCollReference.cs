@@ -1,0 +1,17 @@
+using Sybase.Modeling.Garmeno.Reflection;
+
+namespace Sybase.Modeling.Garmeno.MileLia
+{
+    public sealed unsafe partial class PdCalcCollReference
+    {
+        public override IStructure ContentType
+        {
+            get { return PdMetaExtFeature.GetContentType((ISExtBaseItem*)MetaExt); }
+        }
+
+        public override IFeature GetOverriddenFeature()
+        {
+            return PdMetaExtFeature.GetOverriddenFeature((ISExtBaseItem*)MetaExt);
+        }
+    }
+}

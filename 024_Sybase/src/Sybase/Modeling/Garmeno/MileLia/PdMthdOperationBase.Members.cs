@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using Sybase.Modeling.Garmeno.Reflection;
+
+namespace Sybase.Modeling.Garmeno.MileLia
+{
+    unsafe public abstract partial class PdMthdOperationBase
+    {
+        protected PdMthdOperationBase(ISExtMetaMthd* pMetaExt)
+        {
+            m_pMetaExt = new ManagedMthdNotifyPtr(pMetaExt, true, OnPtrChange);
+        }
+
+        public override string Name
+        {
+            get { return ((ISExtBaseItem*)MetaExt)->GetName(); }
+        }
+
+        public override string DisplayName
+        {
+            get { return Name; }
+        }
+
+        public override IStructure Structure
+        {
+            get { return PdMetaExtFeature.GetStructure((ISExtBaseItem*)MetaExt); }
+        }
+
+        public override IFeature GetOverriddenFeature()
+        {
+            return PdMetaExtFeature.GetOverriddenFeature((ISExtBaseItem*)MetaExt);
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using Sybase.Modeling.Garmeno.Reflection;
+
+namespace Sybase.Modeling.Garmeno.MileLia
+{
+    public abstract unsafe partial class PdRelationshipReferenceBase
+    {
+        protected PdRelationshipReferenceBase(global::ISExtMetaComp* pMetaExt)
+        {
+            m_pMetaExt = new NotifyingMetaCompPtr(pMetaExt, true, OnPtrChange);
+        }
+
+        public override string Name
+        {
+            get { return ((ISExtBaseItem*)MetaExt)->GetName(); }
+        }
+
+        public override string DisplayName
+        {
+            get { return Name; }
+        }
+
+        public string Description
+        {
+            get { return ((ISExtBaseItem*)MetaExt)->GetComment(); }
+        }
+
+        public IStructure Structure
+        {
+            get { return PdMetaExtFeature.GetStructure((ISExtBaseItem*)MetaExt); }
+        }
+
+        public override IPackage Package
+        {
+            get { return PdMetaExtFeature.GetPackage((ISExtBaseItem*)MetaExt); }
+        }
+    }
+}

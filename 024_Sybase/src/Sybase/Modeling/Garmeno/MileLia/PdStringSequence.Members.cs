@@ -1,0 +1,41 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using Sybase.Modeling.Garmeno.Reflection;
+
+namespace Sybase.Modeling.Garmeno.MileLia
+{
+    public sealed partial class PdStringSequence
+    {
+        /// <summary>
+        /// A copy of the list value of the object's attribute (dispid); changes are written back unless read-only.
+        /// </summary>
+        internal unsafe PdStringSequence(ISRepObject* pObject, int dispid, SStringTable* pList, bool isReadOnly)
+        {
+            m_pObject = new RepObjectComHandle(pObject, true);
+            m_dispid = dispid;
+            m_isReadOnly = isReadOnly;
+            m_pvallist = new ManagedStringTablePtr(false);
+            m_pvallist.op_Assign(Module1.CopyList(pList));
+        }
+
+        /// <summary>
+        /// Writes the list back to the attribute.
+        /// </summary>
+        private unsafe void CommitChange()
+        {
+            SRepVariant v = default(SRepVariant);
+            try
+            {
+                Module1.SetStringList(&v, VALLIST);
+                ISRepObject* pObject = m_pObject;
+                pObject->SetAttribute(m_dispid, &v);
+            }
+            finally
+            {
+                Module1.gyy(&v);
+            }
+        }
+    }
+}

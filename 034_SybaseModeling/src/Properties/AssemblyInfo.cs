@@ -1,0 +1,3 @@
+using Sybase.Core.Platform;
+
+[assembly: PlatformModule]

@@ -1,0 +1,5 @@
+using System.Runtime.CompilerServices;
+using Sybase.Core.Platform;
+
+[assembly: PlatformModule]
+[assembly: InternalsVisibleTo("Sybase.MileLia.Reporting.Plugin.Tests")]

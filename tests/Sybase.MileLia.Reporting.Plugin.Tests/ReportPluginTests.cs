@@ -1,0 +1,96 @@
+using System;
+using System.IO;
+using System.Linq;
+using Sybase.Core.Platform;
+using Sybase.MileLia.Reporting.Plugin.Document;
+using Sybase.MileLia.Shell.Plugin;
+using Sybase.MileLia.Shell.Plugin.Legacy;
+using Sybase.MileLia.Shell.Services;
+using Sybase.Modeling.Garmeno;
+using Sybase.Modeling.Garmeno.MileLia.Common;
+using Sybase.Modeling.Net;
+using Sybase.Modeling.Reporting.Model.Components;
+using Xunit;
+using C = PdCommon;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+public class ReportPluginTests
+{
+    // The shell's services as the plug-ins see them through their start source.
+    private class Shell : IServiceProvider
+    {
+        internal readonly JobService Jobs = new JobService();
+
+        public object GetService(Type serviceType)
+        {
+            return serviceType.IsInstanceOfType(Jobs) ? Jobs : null;
+        }
+    }
+
+    [Fact]
+    public void TheShellStartsThePluginThatServesTheReportJobsUntilItStops()
+    {
+        var shell = new Shell();
+        var plugin = ApplicationRegistry.GetExtensionDescriptors<ShellPluginAttribute>()
+            .Single(d => d.ExtensionType.Name == "ReportShellPlugin").CreateInstance<IShellPlugin>();
+        plugin.Start(shell);
+        IShellInProcJobHandler host = shell.Jobs;
+        string[] jobs = { "OpenView", "CloseView", "OnDemandUpdate", "Import", "Generate", "AssignTemplate", "ExportToTemplate" };
+        Assert.All(jobs, job => Assert.True(host.PreProcessJob("SRpt_OnReport_" + job, "")));
+
+        // format;output;report: a missing field or an empty report fails before any report is looked up
+        Assert.False(host.ProcessJob("SRpt_OnReport_Generate", "HTML;out.html"));
+        Assert.False(host.ProcessJob("SRpt_OnReport_Generate", "HTML;out.html;"));
+        Assert.False(host.ProcessJob("SRpt_OnReport_AssignTemplate", "view;;template"));
+
+        plugin.Close(shell);
+        plugin.Stop(shell);
+        Assert.All(jobs, job => Assert.False(host.PreProcessJob("SRpt_OnReport_" + job, "")));
+    }
+}
+
+public class PmdReportConverterTests : IDisposable
+{
+    private readonly string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".oom");
+
+    public void Dispose()
+    {
+        File.Delete(path);
+    }
+
+    private static System.Collections.Generic.List<string> Texts(Sybase.Modeling.Data.Expressions.ListExpression<Sybase.Modeling.Reporting.Model.Component> children)
+    {
+        var texts = new System.Collections.Generic.List<string>();
+        foreach (var child in children)
+            texts.Add(child is TextPresenter ? ((TextPresenter)child).Text.ToString() : ((TitledContainer)child).Title.ToString());
+        return texts;
+    }
+
+    [Fact]
+    public void ALegacyReportOfTheHostBecomesADocument()
+    {
+        var app = new C.ApplicationClass();
+        int kind = ((C.MetaModel)app.MetaModel).Modules.Cast<C.ApplicationModule>().First(m => m.Code == "OOM").modelkind;
+        var model = (C.BaseModel)app.CreateModel(kind, "|NAME=Shop");
+        var report = model.GetCollection("Reports").CreateNew();
+        var section = report.GetCollection("Sections").CreateNew();
+        section.SetAttribute("Header", "%MODELNAME%\tShop report");
+        section.SetAttribute("Footer", "%PAGE%");
+        var title = section.GetCollection("Items").CreateNew(unchecked((int)0xA6BAC8F9));
+        title.SetAttribute("Text", "Classes of %MODELNAME%");
+        title.GetCollection("Items").CreateNew(unchecked((int)0xA6BAC8F7)).SetAttribute("Text", "Hello");
+        model.Save(path);
+        model.Close();
+
+        var root = (BaseModel)GarmenoFacility.GetInstanceForAssembly(typeof(PmdReportConverterTests).Assembly).LoadModel(path).RootElement;
+        var document = NUtils.Create<Document>(new NSession());
+        new PmdReportConverter(root.Reports.Single(), document).Run();
+
+        Assert.Equal(new[] { "%(Model.Name)", "", "Shop report" }, Texts(document.Header.Children));
+        Assert.Equal(new[] { "%(!PageNumber)" }, Texts(document.Footer.Children));
+        // variables are converted in headers and footers; item titles are taken as they are
+        Assert.Equal(new[] { "Classes of %MODELNAME%" }, Texts(document.Children));
+        Assert.Equal(new[] { "Hello" }, Texts(((TitledContainer)document.Children[0]).Children));
+    }
+}

@@ -1,0 +1,111 @@
+using System;
+using System.IO;
+using System.Linq;
+using Sybase.Modeling.Garmeno.Internal;
+using Sybase.Modeling.Garmeno.MileLia.Common;
+using Sybase.Modeling.Garmeno.Notifications;
+using Sybase.Modeling.Garmeno.Reflection;
+using Xunit;
+using C = PdCommon;
+using Features = Sybase.Modeling.Garmeno.MileLia.Common.Reflection.Features;
+
+namespace Sybase.Modeling.Garmeno.MileLia.Tests
+{
+    public class PdFacilityTests : IDisposable
+    {
+        private readonly GarmenoFacility facility = GarmenoFacility.GetInstanceForAssembly(typeof(PdFacilityTests).Assembly);
+        private readonly string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".oom");
+
+        /// <summary>
+        /// An object-oriented model saved by the host (through its COM view) for the facility to open; its extension
+        /// definition SHOP gives the model class a text attribute Owner.
+        /// </summary>
+        public PdFacilityTests()
+        {
+            var host = new C.ApplicationClass();
+            int kind = ((C.MetaModel)host.MetaModel).Modules.Cast<C.ApplicationModule>().First(m => m.Code == "OOM").modelkind;
+            var model = (C.BaseModel)host.CreateModel(kind, "|NAME=Shop");
+            var extension = (C.GenerationTargetDefinition)model.ExtendedModelDefinitions.CreateNew();
+            extension.Code = "SHOP";
+            var owner = (C.ExtendedAttributeTargetItem)extension.AddMetaExtension(kind, 0x585CBB0D); // an extended attribute
+            owner.Name = "Owner";
+            owner.DataType = (short)C.ExtendedAttributeDataType.EAT_STRING;
+            model.Save(path);
+            model.Close();
+        }
+
+        public void Dispose()
+        {
+            File.Delete(path);
+        }
+
+        [Fact]
+        public void PdFacilityIsFoundThroughTheRegistry()
+        {
+            IMetaObjectPlatform platform = facility.GetPlatform("MileLia");
+            Assert.Equal("pd", platform.UrnNamespace);
+            Assert.Equal(new Version(16, 5), platform.Version);
+            Assert.Equal("OOM", facility.GetModelTypeFromPath(path).Metamodel.Name);
+        }
+
+        [Fact]
+        public void ASessionOpensAHostModelReflectsItsMetamodelAndChangesItThroughTheTypedWrappers()
+        {
+            IModel model = facility.LoadModel(path);
+            var root = (BaseModel)model.RootElement;
+            Assert.Equal("Shop", root.Name);
+
+            IClass modelClass = model.RootElement.Class;
+            Assert.Equal("Model", modelClass.Name);
+            Assert.Equal("OOM", modelClass.Package.Name);
+            Assert.Equal(Features.NamedObject.Name, modelClass.GetFeatureByName<IProperty>("Name").Id);
+            Assert.Contains(model.ModelType.Metamodel.Classes, c => c.Name == "Class");
+
+            root.Name = "Store";
+            root.Code = "STORE";
+            Assert.Equal("Store", facility.LoadModel(path, model.Session, null, true).RootElement.Get<string>(Features.NamedObject.Name));
+            Assert.Equal("STORE", root.Code);
+            Assert.Throws<InvalidOperationException>(() => model.RootElement.Set(Features.IdentifiedObject.ObjectID, "X"));
+        }
+
+        [Fact]
+        public void ExtendedAttributesOfTheModelsExtensionsAreReadAndWritten()
+        {
+            var root = facility.LoadModel(path).RootElement.ProxyUnwrap<ServiceProvider.ModelElement>(true);
+            var owner = root.GetFeature<IProperty>("Owner");
+            Assert.Equal(PrimitiveType.String, owner.Type);
+            root.Set(owner, "Ann");
+            Assert.Equal("Ann", root.Get(owner));
+        }
+
+        [Fact]
+        public void ElementsAreCreatedInACompositionOfTheRoot()
+        {
+            IModel model = facility.LoadModel(path);
+            IModelElement root = model.RootElement;
+            var classes = root.GetFeature<IReference>("Classes");
+            IModelElement created = root.Create(classes.Id, model.ModelType.Metamodel.Classes.Single(c => c.Name == "Class"));
+
+            Assert.Equal("Class", created.Class.Name);
+            Assert.Equal(created, ((System.Collections.Generic.IEnumerable<IModelElement>)root.Get(classes)).Single());
+            Assert.Equal(root, created.ContainerElement);
+        }
+
+        [Fact]
+        public void TheEventControllerReportsChangesOfTheSubscribedFeature()
+        {
+            IModel model = facility.LoadModel(path);
+            var root = (BaseModel)model.RootElement;
+            var changes = new System.Collections.Generic.List<PropertyChangedEventArgs>();
+            using (model.RootElement.Subscribe(NotificationKind.InlineRule, changes.Add, Features.NamedObject.Name))
+            {
+                root.Code = "C1";
+                root.Name = "N1";
+            }
+            root.Name = "N2";
+
+            Assert.Equal("N1", changes.Single().Value);
+            Assert.Equal(Features.NamedObject.Name, changes.Single().FeatureId);
+        }
+    }
+}
