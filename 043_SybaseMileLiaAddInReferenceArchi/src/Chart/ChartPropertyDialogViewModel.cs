@@ -13,6 +13,8 @@ using System.Text;
 using Microsoft.Win32;
 
 using Sybase.MileLia.AddIn.ReferenceArchitecture.Common;
+using ObservableObject = Sybase.MileLia.Shell.AddIn.ObservableObject;
+using RelayCommand = Sybase.MileLia.Shell.AddIn.RelayCommand;
 using static Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core.Scenario;
 using Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Resource;
 

@@ -6,6 +6,8 @@ using System.Windows;
 using System.Windows.Input;
 using Syncfusion.Windows.Chart;
 using Sybase.MileLia.AddIn.ReferenceArchitecture.Common;
+using ObservableObject = Sybase.MileLia.Shell.AddIn.ObservableObject;
+using RelayCommand = Sybase.MileLia.Shell.AddIn.RelayCommand;
 using PrimitiveResource = Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Resource.Resources;
 using RelayParameterCommand = Sybase.MileLia.Shell.AddIn.RelayParameterCommand;
 

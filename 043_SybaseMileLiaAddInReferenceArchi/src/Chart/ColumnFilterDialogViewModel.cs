@@ -1,4 +1,6 @@
 using Sybase.MileLia.AddIn.ReferenceArchitecture.Common;
+using ObservableObject = Sybase.MileLia.Shell.AddIn.ObservableObject;
+using RelayCommand = Sybase.MileLia.Shell.AddIn.RelayCommand;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows;

@@ -7,6 +7,8 @@ using System.Text;
 using System.Windows.Input;
 using System.Windows;
 using Sybase.MileLia.AddIn.ReferenceArchitecture.Common;
+using ObservableObject = Sybase.MileLia.Shell.AddIn.ObservableObject;
+using RelayCommand = Sybase.MileLia.Shell.AddIn.RelayCommand;
 using Microsoft.Win32;
 using RelayParameterCommand = Sybase.MileLia.Shell.AddIn.RelayParameterCommand;
 

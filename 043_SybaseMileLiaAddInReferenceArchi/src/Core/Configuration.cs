@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Sybase.MileLia.AddIn.ReferenceArchitecture.Common;
+using PDImportExportHelper = Sybase.MileLia.Shell.AddIn.PDImportExportHelper;
 
 using PdCommon;
 using Sybase.MileLia.AddIn.HardwareProfiles.Core;

@@ -1,5 +1,7 @@
 using System;
 using Sybase.MileLia.AddIn.ReferenceArchitecture.Common;
+using IPdExportable = Sybase.MileLia.Shell.AddIn.IPdExportable;
+using PDImportExportHelper = Sybase.MileLia.Shell.AddIn.PDImportExportHelper;
 using PdCommon;
 
 namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core

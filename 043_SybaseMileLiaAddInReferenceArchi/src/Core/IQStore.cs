@@ -3,6 +3,8 @@ using PdCommon;
 using PdPDM;
 using BaseObject = PdCommon.BaseObject;
 using Sybase.MileLia.AddIn.ReferenceArchitecture.Common;
+using IPdExportable = Sybase.MileLia.Shell.AddIn.IPdExportable;
+using PDImportExportHelper = Sybase.MileLia.Shell.AddIn.PDImportExportHelper;
 
 namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core
 {

@@ -1,4 +1,6 @@
 using Sybase.MileLia.AddIn.ReferenceArchitecture.Common;
+using IPdExportable = Sybase.MileLia.Shell.AddIn.IPdExportable;
+using PDImportExportHelper = Sybase.MileLia.Shell.AddIn.PDImportExportHelper;
 using PdCommon;
 
 namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core

@@ -1,6 +1,9 @@
 using System;
 using System.Collections.ObjectModel;
 using Sybase.MileLia.AddIn.ReferenceArchitecture.Common;
+using IPdExportable = Sybase.MileLia.Shell.AddIn.IPdExportable;
+using IPdImportable = Sybase.MileLia.Shell.AddIn.IPdImportable;
+using ObservableObject = Sybase.MileLia.Shell.AddIn.ObservableObject;
 
 namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core
 {

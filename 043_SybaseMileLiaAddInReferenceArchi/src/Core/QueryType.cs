@@ -1,5 +1,9 @@
 using System;
 using Sybase.MileLia.AddIn.ReferenceArchitecture.Common;
+using IPdExportable = Sybase.MileLia.Shell.AddIn.IPdExportable;
+using IPdImportable = Sybase.MileLia.Shell.AddIn.IPdImportable;
+using ObservableObject = Sybase.MileLia.Shell.AddIn.ObservableObject;
+using PDImportExportHelper = Sybase.MileLia.Shell.AddIn.PDImportExportHelper;
 
 namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core
 {

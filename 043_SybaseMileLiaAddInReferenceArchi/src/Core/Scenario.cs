@@ -10,6 +10,9 @@ using BaseObject = PdCommon.BaseObject;
 using Sybase.MileLia.AddIn.HardwareProfiles.Core;
 
 using Sybase.MileLia.AddIn.ReferenceArchitecture.Common;
+using IPdExportable = Sybase.MileLia.Shell.AddIn.IPdExportable;
+using IPdImportable = Sybase.MileLia.Shell.AddIn.IPdImportable;
+using PDImportExportHelper = Sybase.MileLia.Shell.AddIn.PDImportExportHelper;
 using Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Resource;
 
 namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core

@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 
 using Sybase.MileLia.AddIn.ReferenceArchitecture.Common;
+using IPdExportable = Sybase.MileLia.Shell.AddIn.IPdExportable;
+using PDImportExportHelper = Sybase.MileLia.Shell.AddIn.PDImportExportHelper;
 
 namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core
 {

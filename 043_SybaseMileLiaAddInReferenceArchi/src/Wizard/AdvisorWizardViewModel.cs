@@ -13,6 +13,8 @@ using Syncfusion.Windows.Tools.Controls;
 using Syncfusion.Windows.Shared;
 using Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core;
 using Sybase.MileLia.AddIn.ReferenceArchitecture.Common;
+using ObservableObject = Sybase.MileLia.Shell.AddIn.ObservableObject;
+using RelayCommand = Sybase.MileLia.Shell.AddIn.RelayCommand;
 using RelayParameterCommand = Sybase.MileLia.Shell.AddIn.RelayParameterCommand;
 
 namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Wizard

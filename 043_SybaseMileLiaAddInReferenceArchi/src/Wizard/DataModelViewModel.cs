@@ -9,6 +9,8 @@ using PdPDM;
 using BaseObject = PdCommon.BaseObject;
 
 using Sybase.MileLia.AddIn.ReferenceArchitecture.Common;
+using ObservableObject = Sybase.MileLia.Shell.AddIn.ObservableObject;
+using RelayCommand = Sybase.MileLia.Shell.AddIn.RelayCommand;
 
 namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Wizard
 {

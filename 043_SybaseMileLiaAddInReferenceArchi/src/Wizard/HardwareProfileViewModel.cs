@@ -5,6 +5,9 @@ using PdPDM;
 using BaseObject = PdCommon.BaseObject;
 
 using Sybase.MileLia.AddIn.ReferenceArchitecture.Common;
+using ObservableObject = Sybase.MileLia.Shell.AddIn.ObservableObject;
+using PDImportExportHelper = Sybase.MileLia.Shell.AddIn.PDImportExportHelper;
+using RelayCommand = Sybase.MileLia.Shell.AddIn.RelayCommand;
 using Sybase.MileLia.AddIn.HardwareProfiles;
 using Sybase.MileLia.AddIn.HardwareProfiles.Core;
 

@@ -4,7 +4,7 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Wizard
     /// One row of the wizard summary; every setter raises change notification so bound views
     /// refresh whenever a field is reassigned.
     /// </summary>
-    class SummaryItem : Common.ObservableObject
+    class SummaryItem : Shell.AddIn.ObservableObject
     {
       
         string _name;

@@ -5,7 +5,7 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Wizard {
     /// Wraps a model table for the wizard, copying its name, owning model, row count and growth
     /// rate at construction.
     /// </summary>
-    class TableViewModel : Common.ObservableObject {
+    class TableViewModel : Shell.AddIn.ObservableObject {
 
         public TableViewModel(PdPDM.Table pdTable) {
             PDTable = pdTable;

@@ -193,8 +193,8 @@ namespace dramevel.ndb.studio.model.@base.impl
 			initEAttribute(getSchemaMappingBasedObject_SchemaName(), theEcorePackage.getEString(), "schemaName", null, 0, 1, ClassLiteral<SchemaMappingBasedObject>.Value, false, false, true, false, false, true, false, true);
 			initEClass(qualifiedSQLObjectNameEClass, ClassLiteral<QualifiedSQLObjectName>.Value, "QualifiedSQLObjectName", false, false, true);
 			initEAttribute(getQualifiedSQLObjectName_ColumnObjectName(), theEcorePackage.getEString(), "columnObjectName", null, 0, 1, ClassLiteral<QualifiedSQLObjectName>.Value, false, false, true, false, false, true, false, true);
-			initEAttribute(getQualifiedSQLObjectName_ConcatenatedName(), theEcorePackage.getEString(), "concatenatedName", null, 0, 1, ClassLiteral<QualifiedSQLObjectName>.Value, false, false, true, false, false, true, false, true);
-			initEAttribute(getQualifiedSQLObjectName_SqlName(), theEcorePackage.getEString(), "sqlName", null, 0, 1, ClassLiteral<QualifiedSQLObjectName>.Value, false, false, true, false, false, true, false, true);
+			initEAttribute(getQualifiedSQLObjectName_ConcatenatedName(), theEcorePackage.getEString(), "concatenatedName", null, 0, 1, ClassLiteral<QualifiedSQLObjectName>.Value, true, true, false, false, false, true, true, true);
+			initEAttribute(getQualifiedSQLObjectName_SqlName(), theEcorePackage.getEString(), "sqlName", null, 0, 1, ClassLiteral<QualifiedSQLObjectName>.Value, true, true, false, false, false, true, true, true);
 			initEClass(qualifiedColumnObjectNameEClass, ClassLiteral<QualifiedColumnObjectName>.Value, "QualifiedColumnObjectName", false, false, true);
 			initEAttribute(getQualifiedColumnObjectName_Alias(), theEcorePackage.getEString(), "alias", null, 0, 1, ClassLiteral<QualifiedColumnObjectName>.Value, false, false, true, true, false, true, false, true);
 			initEEnum(executionSemanticEEnum, ClassLiteral<ExecutionSemantic>.Value, "ExecutionSemantic");

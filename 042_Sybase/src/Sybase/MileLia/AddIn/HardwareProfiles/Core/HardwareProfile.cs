@@ -1,4 +1,7 @@
 using Sybase.MileLia.AddIn.ReferenceArchitecture.Common;
+using IPdExportable = Sybase.MileLia.Shell.AddIn.IPdExportable;
+using IPdImportable = Sybase.MileLia.Shell.AddIn.IPdImportable;
+using PDImportExportHelper = Sybase.MileLia.Shell.AddIn.PDImportExportHelper;
 
 namespace Sybase.MileLia.AddIn.HardwareProfiles.Core
 {

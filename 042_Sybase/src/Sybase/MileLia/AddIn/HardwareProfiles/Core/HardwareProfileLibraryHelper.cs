@@ -1,6 +1,7 @@
 using Microsoft.Win32;
 using Sybase.MileLia.AddIn.HardwareProfiles.Resource;
 using Sybase.MileLia.AddIn.ReferenceArchitecture.Common;
+using PDImportExportHelper = Sybase.MileLia.Shell.AddIn.PDImportExportHelper;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,7 @@
 using System;
 using Sybase.MileLia.AddIn.ReferenceArchitecture.Common;
+using IPdImportable = Sybase.MileLia.Shell.AddIn.IPdImportable;
+using PDImportExportHelper = Sybase.MileLia.Shell.AddIn.PDImportExportHelper;
 
 namespace Sybase.MileLia.AddIn.HardwareProfiles.Core
 {

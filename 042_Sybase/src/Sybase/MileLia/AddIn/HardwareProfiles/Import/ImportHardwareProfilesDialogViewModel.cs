@@ -8,6 +8,8 @@ using System.Windows.Input;
 using System.Windows.Interop;
 using Sybase.MileLia.AddIn.HardwareProfiles.Core;
 using Sybase.MileLia.AddIn.ReferenceArchitecture.Common;
+using ObservableObject = Sybase.MileLia.Shell.AddIn.ObservableObject;
+using RelayCommand = Sybase.MileLia.Shell.AddIn.RelayCommand;
 using PdCommon;
 using Sybase.MileLia.AddIn.HardwareProfiles.Resource;
 

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using Sybase.MileLia.AddIn.ReferenceArchitecture.Common;
+using ObservableObject = Sybase.MileLia.Shell.AddIn.ObservableObject;
 using PdCommon;
 
 namespace Sybase.MileLia.AddIn.HardwareProfiles.Import

@@ -1,0 +1,83 @@
+using dramevel.ndb.studio.bi.model.datafoundation;
+using dramevel.ndb.studio.bi.model.dimension;
+using dramevel.ndb.studio.sdk.resource.deployment.bi;
+using dramevel.ndb.studio.view.model.transformation;
+using dramevel.ndb.studio.view.model.view;
+using Xunit;
+
+public class DeploymentTests
+{
+	class Provider : IDeploymentResourceProvider
+	{
+		public Dimension getActiveDimension(java.net.URI uri) => null;
+		public void unloadAndRemoveActiveResource(org.eclipse.emf.ecore.resource.Resource r) { }
+		public java.net.URI getURI(org.eclipse.emf.ecore.resource.Resource r, string str) => null;
+	}
+
+	// An open connection to no server: every call fails as a missing table would.
+	class NoServer : System.Runtime.Remoting.Proxies.RealProxy
+	{
+		public NoServer() : base(typeof(java.sql.Connection)) { }
+		public override System.Runtime.Remoting.Messaging.IMessage Invoke(System.Runtime.Remoting.Messaging.IMessage msg)
+		{
+			var call = (System.Runtime.Remoting.Messaging.IMethodCallMessage)msg;
+			return call.MethodName == "isClosed"
+				? new System.Runtime.Remoting.Messaging.ReturnMessage(false, null, 0, null, call)
+				: new System.Runtime.Remoting.Messaging.ReturnMessage(new java.sql.SQLException("no server"), call);
+		}
+	}
+
+	class Exec : CubeDimensionDeploymentExecutor
+	{
+		public Exec(Dimension d) : base(new dramevel.ndb.studio.sdk.resource.deployment.bi.cv.OlapViewModelAdapter(d),
+			(java.sql.Connection)new NoServer().GetTransparentProxy(), null, new Provider()) { }
+		public java.util.List ddl() => templateBuildActivationDDl();
+	}
+
+	// An attribute view keyed on column ID of table S.T.
+	static Dimension AttributeView()
+	{
+		Dimension dim = DimensionFactory.eINSTANCE.createDimension();
+		dim.setName("DIM");
+		dim.setDefaultModelElements();
+		var meta = dramevel.ndb.studio.repository.model.resource.ResourceFactory.eINSTANCE.createResourceMetadata();
+		meta.setPackageName("p");
+		dim.setMetadata(meta);
+		ColumnMapping cm = DatafoundationFactory.eINSTANCE.createColumnMapping();
+		cm.setSchemaName("S");
+		cm.setPhysicalSchemaName("S");
+		cm.setColumnObjectName("T");
+		cm.setColumnName("ID");
+		Attribute attr = DatafoundationFactory.eINSTANCE.createAttribute();
+		attr.setName("ID");
+		attr.setKey(true);
+		attr.setKeyMapping(cm);
+		dim.getAttributes().getAttribute().add(attr);
+		return dim;
+	}
+
+	[Fact]
+	public void AttributeViewRendersXmlAndJoinViewDdl()
+	{
+		var exec = new Exec(AttributeView());
+		exec.initialize();
+		string xml = exec.getXML();
+		Assert.Contains("<cube name=\"_SYS_BIC:p/DIM\"", xml);
+		Assert.Contains("type=\"key\" table=\"S:T\" column=\"ID\"", xml);
+		string ddl = (string)exec.ddl().get(0);
+		Assert.StartsWith("CREATE COLUMN VIEW \"_SYS_BIC\".\"p/DIM\" TYPE JOIN", ddl);
+		Assert.Contains("view=('V_T', \"S\".\"T\")", ddl);
+	}
+
+	[Fact]
+	public void AttributeViewTransformsToColumnView()
+	{
+		ITransformation t = TransformationFactory.getTransformation(TransformationType.AttributeViewToOneModel, null);
+		ColumnView view = ViewFactory.eINSTANCE.createColumnView();
+		Assert.False(t.canTransform(view, view));
+		t.transform(AttributeView(), view);
+		Assert.Equal("DIM", view.getName());
+		Assert.Equal("p", view.getNameQualifier());
+		Assert.Equal(1, view.getViewNodes().size());
+	}
+}

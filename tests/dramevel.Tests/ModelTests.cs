@@ -1,0 +1,79 @@
+using dramevel.ndb.studio.bi.model.datafoundation;
+using dramevel.ndb.studio.model.@base;
+using dramevel.ndb.studio.sdk.@base.json;
+using dramevel.ndb.studio.sql.model.tables;
+using org.eclipse.emf.ecore;
+using org.eclipse.emf.ecore.util;
+using org.eclipse.emf.ecore.xmi.impl;
+using Xunit;
+
+public class ModelTests
+{
+    static EObject RoundTrip(EObject root)
+    {
+        var saved = new XMIResourceImpl();
+        saved.getContents().add(root);
+        var bytes = new java.io.ByteArrayOutputStream();
+        saved.save(bytes, null);
+        var loaded = new XMIResourceImpl();
+        loaded.load(new java.io.ByteArrayInputStream(bytes.toByteArray()), null);
+        return (EObject)loaded.getContents().get(0);
+    }
+
+    [Fact]
+    public void BiAndSqlModelsSaveAndLoadBackEqual()
+    {
+        var df = DatafoundationFactory.eINSTANCE.createDataFoundation();
+        df.setName("DF1");
+        df.setTableProxies(DatafoundationFactory.eINSTANCE.createTableProxies());
+        var proxy = DatafoundationFactory.eINSTANCE.createTableProxy();
+        var table = BaseFactory.eINSTANCE.createQualifiedColumnObjectName();
+        table.setPhysicalSchemaName("SCH");
+        table.setColumnObjectName("ORDERS");
+        proxy.setTable(table);
+        proxy.setCentralTable(true);
+        df.getTableProxies().getTableProxy().add(proxy);
+        var dfBack = (DataFoundation)RoundTrip(df);
+        Assert.True(EcoreUtil.equals(df, dfBack));
+        var tableBack = ((TableProxy)dfBack.getTableProxies().getTableProxy().get(0)).getTable();
+        Assert.Equal("\"SCH\".\"ORDERS\"", tableBack.getSqlName());
+
+        var schema = TablesFactory.eINSTANCE.createSchema();
+        schema.setName("SCH");
+        var sqlTable = TablesFactory.eINSTANCE.createSQLTable();
+        sqlTable.setName("ORDERS");
+        var column = TablesFactory.eINSTANCE.createColumn();
+        column.setName("ID");
+        column.setDefaultValue("0");
+        sqlTable.getColumns().add(column);
+        schema.getTables().add(sqlTable);
+        Assert.True(EcoreUtil.equals(schema, RoundTrip(schema)));
+    }
+
+    [Fact]
+    public void JsonParsesAndWritesBack()
+    {
+        var parsed = (java.util.Map)new JSONObjectParser("{\"name\" : \"T1\",\n \"cols\": [\"A\",\"B\"], \"opt\":\"null\", \"in\":{\"k\":\"v\"}}").getParsed().get(0);
+        Assert.Equal("T1", parsed.get("name"));
+        Assert.True(parsed.containsKey("opt"));
+        Assert.Null(parsed.get("opt"));
+        Assert.Equal("v", ((java.util.Map)parsed.get("in")).get("k"));
+
+        var json = new JSONObject();
+        json.put("name", (string)parsed.get("name"));
+        var cols = new JSONArray();
+        cols.put("A");
+        cols.put("B");
+        json.put("cols", cols);
+        var back = (java.util.Map)new JSONObjectParser(json.toJSONString()).getParsed().get(0);
+        Assert.Equal("T1", back.get("name"));
+        Assert.True(parsed.get("cols").Equals(back.get("cols")));
+    }
+
+    [Fact]
+    public void JsonMissingNameValueSeparatorIsRejected()
+    {
+        var e = Assert.Throws<JSONParsingException>(() => new JSONObjectParser("{\"a\" \"b\"}"));
+        Assert.Contains("name-value delimiter", e.Message);
+    }
+}
