@@ -10,6 +10,9 @@ using Sybase.Modeling.Garmeno;
 using Sybase.Modeling.Garmeno.MileLia.Common;
 using Sybase.Modeling.Net;
 using Sybase.Modeling.Reporting.Model.Components;
+using Sybase.Modeling.Data;
+using Sybase.Modeling.Reporting.Runtime.Generation;
+using ReportGenerator = Sybase.Modeling.Reporting.ExtensionPoints.ReportGenerator;
 using Xunit;
 using C = PdCommon;
 
@@ -21,10 +24,11 @@ public class ReportPluginTests
     private class Shell : IServiceProvider
     {
         internal readonly JobService Jobs = new JobService();
+        internal readonly DocumentManager Documents = new DocumentManager();
 
         public object GetService(Type serviceType)
         {
-            return serviceType.IsInstanceOfType(Jobs) ? Jobs : null;
+            return serviceType.IsInstanceOfType(Jobs) ? Jobs : serviceType.IsInstanceOfType(Documents) ? (object)Documents : null;
         }
     }
 
@@ -47,6 +51,45 @@ public class ReportPluginTests
         plugin.Close(shell);
         plugin.Stop(shell);
         Assert.All(jobs, job => Assert.False(host.PreProcessJob("SRpt_OnReport_" + job, "")));
+    }
+
+    [Fact]
+    public unsafe void TheGenerateJobsPathWritesTheHostReportAsHtml()
+    {
+        var app = new C.ApplicationClass();
+        int kind = ((C.MetaModel)app.MetaModel).Modules.Cast<C.ApplicationModule>().First(m => m.Code == "OOM").modelkind;
+        var model = (C.BaseModel)app.CreateModel(kind, "|NAME=Shop");
+        var report = model.GetCollection("Reports").CreateNew();
+        // "HTML;<output>;<report>": the host gives its report's native address in hexadecimal
+        string address = "0x" + ((long)PdKernel.Native.SRep_FromCCW(report)).ToString("X");
+        var shell = new Shell();
+        var plugin = ApplicationRegistry.GetExtensionDescriptors<ShellPluginAttribute>()
+            .Single(d => d.ExtensionType.Name == "ReportShellPlugin").CreateInstance<IShellPlugin>();
+        plugin.Start(shell);
+        try
+        {
+            var adapter = ReportDocumentAdapter.FromNReportHostAddress(address);
+            Assert.Equal("Shop", ((BaseModel)adapter.NReportHost.Parent).Name);
+            Assert.Same(adapter, ReportDocumentAdapter.FromNReportHostAddress(address));
+            // no content yet, so the legacy report is converted
+            Assert.Equal(0, adapter.NReportHost.Content.Length);
+            var nreport = adapter.NReport;
+            Assert.NotEmpty(nreport.Presentations);
+            // then as GenerateWebReportCommandHandler, whose wait cursor is WPF's: the "HTML" generator over the model's scope
+            var generator = ApplicationRegistry.GetExtensionDescriptors<ReportGenerator>().First(g => g.Code == "HTML").CreateInstance<IGenerator>();
+            var presentation = nreport.Presentations[0];
+            var data = nreport.GetExtendedScope(nreport.GetService<IScopeProvider>().GetScope(nreport), null, presentation.Content);
+            string dir = Path.Combine(Path.GetTempPath(), "report-" + Guid.NewGuid() + "_files");
+            Directory.CreateDirectory(dir);
+            Assert.True(generator.GenerateFiles(presentation, data, new GenerationOptions(presentation.Content as Document) { OutputLocation = dir }, null));
+            Assert.True(File.Exists(Path.Combine(dir, "index.html")));
+            Directory.Delete(dir, true);
+        }
+        finally
+        {
+            plugin.Stop(shell);
+            model.Close();
+        }
     }
 }
 

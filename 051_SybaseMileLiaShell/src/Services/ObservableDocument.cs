@@ -57,7 +57,7 @@ namespace Sybase.MileLia.Shell.Services
 			{
 				PropertyHandle memberHandle = RuntimeMetadata.GetPropertyHandle(propertyName);
 
-				return GetStateValue<object>(memberHandle, null);
+				return GetStateValue<object>(memberHandle, (object)null);
 			}
 			set
 			{

@@ -19,7 +19,7 @@ namespace PdKernel
         public int Dispid;
         public MemberKind Kind;
         public uint Type;
-        public bool ReadOnly, Composition, Calculated, Out;
+        public bool ReadOnly, Composition, Calculated, Out, Own;
         public KClass Content;
         public MethodInfo Method;
         public List<KMember> Parameters;
@@ -42,6 +42,8 @@ namespace PdKernel
         static readonly Dictionary<string, KClass> byName = new Dictionary<string, KClass>(StringComparer.OrdinalIgnoreCase);
         static readonly Dictionary<int, KClass> byKind = new Dictionary<int, KClass>();
         public static readonly List<(string Code, string Lib, int ModelKind)> Modules = new List<(string, string, int)>();
+        /// <summary>Attributes the kernel keeps itself (Kernel.Own), not the host's COM view: a report's content blob and its dirty flag.</summary>
+        static readonly (string Class, string Name, uint Type)[] Own = { ("PdCommon.BaseReport", "Content", SRepVariant.Blob), ("PdCommon.BaseReport", "ContentDirty", SRepVariant.Boolean) };
 
         public static KClass ByName(string full) => full != null && byName.TryGetValue(full, out var c) ? c : null;
         public static KClass Of(C.BaseObject o) => byKind[o.ClassKind];
@@ -103,6 +105,9 @@ namespace PdKernel
                     if (!inherited.Contains(a.PublicName))
                         c.Members.Add(new KMember { Owner = c, Name = a.PublicName, Dispid = Id(a.PublicName), Kind = MemberKind.Attribute, Type = TypeOf(a.Type),
                             ReadOnly = itf?.GetProperty(a.PublicName) is PropertyInfo p && !p.CanWrite });
+                foreach (var o in Own)
+                    if (o.Class == c.Lib + "." + c.Name && !inherited.Contains(o.Name))
+                        c.Members.Add(new KMember { Owner = c, Name = o.Name, Dispid = Id(o.Name), Kind = MemberKind.Attribute, Type = o.Type, Own = true });
                 foreach (C.MetaCollection col in mc.Collections)
                     if (!inherited.Contains(col.PublicName))
                         c.Members.Add(new KMember { Owner = c, Name = col.PublicName, Dispid = Id(col.PublicName), Kind = MemberKind.Collection, Composition = col.Composition,

@@ -27,6 +27,10 @@ namespace PdKernel
         static readonly Dictionary<IntPtr, object> objs = new Dictionary<IntPtr, object>();
         static readonly Dictionary<IntPtr, SinkVtbl> vtbls = new Dictionary<IntPtr, SinkVtbl>();
         static readonly List<(IntPtr Sink, int Code, object Item, int Dispid)> advised = new List<(IntPtr, int, object, int)>();
+        static readonly ConditionalWeakTable<object, Dictionary<string, object>> own = new ConditionalWeakTable<object, Dictionary<string, object>>();
+
+        /// <summary>The attributes the kernel keeps for an object itself (KMember.Own), by name.</summary>
+        internal static Dictionary<string, object> Own(object o) => own.GetOrCreateValue(o);
 
         /// <summary>The one native handle of a kernel object (a small block of the 32-bit arena).</summary>
         internal static T* Ptr<T>(object o) where T : unmanaged

@@ -80,7 +80,7 @@ public unsafe struct ISRepObject
     {
         var m = KClass.Of(O).Find(dispid);
         if (m == null || m.Kind != MemberKind.Attribute) return Native.E_INVALIDARG;
-        SRepVariant.Set(value, m.Type, O.GetAttribute(m.Name));
+        SRepVariant.Set(value, m.Type, !m.Own ? O.GetAttribute(m.Name) : K.Own(O).TryGetValue(m.Name, out var v) ? v : null);
         return 0;
     }
 
@@ -90,7 +90,8 @@ public unsafe struct ISRepObject
         var o = O;
         var m = KClass.Of(o).Find(dispid);
         if (m == null || m.Kind != MemberKind.Attribute || m.ReadOnly) return Native.E_INVALIDARG;
-        o.SetAttribute(m.Name, SRepVariant.Get(value));
+        if (m.Own) K.Own(o)[m.Name] = SRepVariant.Get(value);
+        else o.SetAttribute(m.Name, SRepVariant.Get(value));
         fixed (ISRepObject* self = &this) K.Fire(dispid, o, K.NotifyChanged, self, dispid, K.AllAttributes);
         return 0;
     }

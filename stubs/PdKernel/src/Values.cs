@@ -1,6 +1,6 @@
 // Stands in for the kernel's value types: SString (4 bytes: a 32-bit pointer to counted UTF-16 text in the arena),
-// SRepVariant (type code at 0, 32-bit value or pointer at 4, double at 8), SRep_Point, SRep_Rect and _GUID, with the
-// conversions between them and the host's values.
+// SRepVariant (type code at 0, 32-bit value or pointer at 4, double at 8; a blob points to its byte count and bytes),
+// SRep_Point, SRep_Rect and _GUID, with the conversions between them and the host's values.
 using System;
 using System.Runtime.InteropServices;
 using C = PdCommon;
@@ -132,7 +132,7 @@ public struct SRep_Rect
 public unsafe struct SRepVariant
 {
     public const uint Boolean = 0x40000, Double = 0x70000, DateTime = 0x80000, String = 0x90000, Text = 0xA0000, Point = 0xE0000,
-        Rect = 0xF0000, PointList = 0x100000, StringList = 0xD0000, Integer = 0x200000, UnsignedInt = 0x60000, Object = 0x80030000, Sequence = 0x80040000;
+        Rect = 0xF0000, PointList = 0x100000, StringList = 0xD0000, Integer = 0x200000, UnsignedInt = 0x60000, Object = 0x80030000, Sequence = 0x80040000, Blob = 0xB0000;
 
     static readonly System.DateTime Epoch = new System.DateTime(1970, 1, 1);
 
@@ -146,7 +146,7 @@ public unsafe struct SRepVariant
         switch (v->Type & 0xFFFF0000)
         {
             case String: case Text: Str.Release(&v->Value); break;
-            case Point: case Rect: case PointList: Arena.Free((void*)v->Value); break;
+            case Point: case Rect: case PointList: case Blob: Arena.Free((void*)v->Value); break;
             case StringList:
                 ((SStringTable*)v->Value)->RemoveAll();
                 Arena.Free((void*)v->Value);
@@ -183,6 +183,13 @@ public unsafe struct SRepVariant
                 if (value is C.ARect ar) *r = new SRep_Rect { x1 = ar.Left, y1 = ar.Top, x2 = ar.Right, y2 = ar.Bottom };
                 v->Value = (int)r;
                 break;
+            case Blob:
+                var bytes = value as byte[] ?? new byte[0];
+                var blob = (int*)Arena.Alloc(4 + bytes.Length);
+                *blob = bytes.Length;
+                Marshal.Copy(bytes, 0, (IntPtr)(blob + 1), bytes.Length);
+                v->Value = (int)blob;
+                break;
             case PointList:
                 var l = value as C.PtList;
                 var pl = (SRep_PtList*)Arena.Alloc(4 + (l?.Count ?? 0) * sizeof(SRep_Point));
@@ -211,6 +218,10 @@ public unsafe struct SRepVariant
             case Double: return v->Real;
             case DateTime: return Epoch.AddSeconds((uint)v->Value);
             case PointList: return PtList((SRep_PtList*)v->Value);
+            case Blob:
+                var data = new byte[*(int*)v->Value];
+                Marshal.Copy((IntPtr)((int*)v->Value + 1), data, 0, data.Length);
+                return data;
             case StringList:
                 var t = (SStringTable*)v->Value;
                 var a = new string[t->GetSize()];

@@ -47,7 +47,7 @@ namespace Sybase.MileLia.Shell.UI.ShellView
         {
             get
             {
-                return GetStateValue<object>(((Metadata)ObjectMetadata).Content, null);
+                return GetStateValue<object>(((Metadata)ObjectMetadata).Content, (object)null);
             }
             set
             {

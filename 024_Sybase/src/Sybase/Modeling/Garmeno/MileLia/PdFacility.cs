@@ -193,6 +193,19 @@ namespace Sybase.Modeling.Garmeno.MileLia
             throw new NotSupportedException();
         }
 
+        /// <summary>
+        /// Wraps a native object given by its address (an <see cref="IntPtr"/>); nothing else is supported.
+        /// </summary>
+        public override sealed PdModelElement WrapModelElement(Object nativeObject)
+        {
+            if (!(nativeObject is IntPtr))
+            {
+                throw new NotSupportedException();
+            }
+
+            return PdModelElement.FromRepObject((ISRepObject*)(IntPtr)nativeObject);
+        }
+
         public override sealed IEnumerable<PdMetamodel> GetRegisteredMetamodels()
         {
             // Copies the base list and then appends the workspace metamodel, on every call.

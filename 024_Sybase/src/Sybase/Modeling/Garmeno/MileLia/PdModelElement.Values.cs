@@ -295,6 +295,15 @@ namespace Sybase.Modeling.Garmeno.MileLia
 					return Marshal.ConvertPoint(Module1.GetPointValue(v));
 				case PdRepresentationDataType.enumRect:
 					return Marshal.ConvertRect(Module1.GetRectValue(v));
+				case PdRepresentationDataType.enumBlob:
+					// a 32-bit pointer to the byte count, then the bytes
+					int* pBlob = (int*)Module1.GetIntValue(v);
+					byte[] data = new byte[pBlob == null ? 0 : *pBlob];
+					if (data.Length > 0)
+					{
+						System.Runtime.InteropServices.Marshal.Copy((IntPtr)(pBlob + 1), data, 0, data.Length);
+					}
+					return new Blob(data);
 				case PdRepresentationDataType.enumPointList:
 					return new PdPointSequence(RepObject, featureId, (SRep_PtList*)Module1.GetIntValue(v), isReadOnly || featureId == 0);
 				case PdRepresentationDataType.enumStringList:
@@ -374,6 +383,14 @@ namespace Sybase.Modeling.Garmeno.MileLia
 				case PdRepresentationDataType.enumBaseObject:
 					*(uint*)pv = dwType;
 					*(int*)((byte*)pv + 4) = value == null ? 0 : (int)((PdModelElement)value).RepObject;
+					return;
+				case PdRepresentationDataType.enumBlob:
+					byte[] bytes = ((Blob)value ?? Blob.Empty).ToArray();
+					int* b = (int*)Module1.@new((uint)(4 + bytes.Length));
+					*b = bytes.Length;
+					System.Runtime.InteropServices.Marshal.Copy(bytes, 0, (IntPtr)(b + 1), bytes.Length);
+					*(uint*)pv = dwType;
+					*(int*)((byte*)pv + 4) = (int)b;
 					return;
 			}
 			throw new NotSupportedException(string.Format("Representation type 0x{0:X}", dwType));
