@@ -1,6 +1,5 @@
 using System;
 using System.Diagnostics;
-using System.Linq;
 using Sybase.Core.Platform;
 using Sybase.Core.Platform.Shell;
 
@@ -11,15 +10,6 @@ namespace Sybase.MileLia.Matrix
     /// </summary>
     public abstract class AbstractConvertor : IDisposable
     {
-        /// <summary>
-        /// Creates the convertor registered under the code, or returns null.
-        /// </summary>
-        public static AbstractConvertor Create(string code)
-        {
-            var extension = ApplicationRegistry.GetExtensionDescriptors<ConvertorAttribute>().FirstOrDefault(c => c.Code == code);
-            return extension == null ? null : extension.CreateInstance<AbstractConvertor>();
-        }
-
         public abstract void Convert(ITable table, string fileName, bool append);
 
         /// <summary>The file dialog filter of the written files.</summary>

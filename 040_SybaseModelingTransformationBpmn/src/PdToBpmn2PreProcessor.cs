@@ -377,7 +377,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2
 			{
 				foreach (ResourceFlow flow in pdmodel.GetCollection(PROPNAME_RESOURCEFLOWS))
 				{
-					RecalculateExtremitiesPoint(flow as MessageFlow);
+					RecalculateExtremitiesPoint(flow);
 				}
 			}
 

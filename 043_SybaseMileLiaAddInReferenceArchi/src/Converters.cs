@@ -3,6 +3,7 @@ using System.Globalization;
 using System.Windows.Data;
 
 using Sybase.MileLia.AddIn.ReferenceArchitecture.Common;
+using VisibilityConverter = Sybase.Core.Windows.Data.Converters.VisibilityConverter;
 
 namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ
 {

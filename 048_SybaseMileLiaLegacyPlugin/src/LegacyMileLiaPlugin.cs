@@ -13,6 +13,8 @@ using Sybase.MileLia.Shell.Plugin.UI;
 
 namespace Sybase.MileLia.LegacyPlugin
 {
+    using _IPlugout = PdPlugout._IPlugout;
+
     /// <summary>
     /// The legacy plugin: connects the shell to the host's in-process server (when one is
     /// registered), shows the host's views as editor panes, hands the host's jobs to the shell's

@@ -71,10 +71,6 @@ namespace Sybase.MileLia.VisualStudio.OOM
             { GuidList.guidCmdSetOOMFixed, CtxtBits.Permanent },
         };
 
-        private static OomPackage m_Instance;
-
-        public new static OomPackage Instance { get { return m_Instance; } }
-
         public override string ApplicationModuleCode { get { return "OOM"; } }
 
         public override string ModelFileExtension { get { return "OOM"; } }
@@ -95,21 +91,6 @@ namespace Sybase.MileLia.VisualStudio.OOM
             RegisterEditorFactory(OOMSqdEditorFactory.Instance);
             RegisterEditorFactory(OOMStdEditorFactory.Instance);
             RegisterEditorFactory(OOMUcdEditorFactory.Instance);
-        }
-
-        protected override void Initialize()
-        {
-            m_Instance = this;
-            base.Initialize();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing)
-            {
-                base.Dispose(disposing);
-                m_Instance = null;
-            }
         }
 
         private static ulong Mask(CommandID id)

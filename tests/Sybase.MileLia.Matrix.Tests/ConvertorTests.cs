@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using ClosedXML.Excel;
+using Sybase.Core.Platform;
 using Sybase.MileLia.Matrix;
 using Xunit;
 
@@ -30,13 +31,17 @@ public class ConvertorTests
         }
     }
 
+    // convertors are found by their code among the registered extensions
+    static AbstractConvertor Create(string code) =>
+        ApplicationRegistry.GetExtensionDescriptors<ConvertorAttribute>().Single(c => c.Code == code).CreateInstance<AbstractConvertor>();
+
     static string TempFile(string ext) => Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ext);
 
     [Fact]
     public void CsvExportQuotesFieldsSkipsHiddenRowsAndTurnsRtfIntoText()
     {
         string file = TempFile(".csv");
-        using (AbstractConvertor convertor = AbstractConvertor.Create("CSV"))
+        using (AbstractConvertor convertor = Create("CSV"))
             convertor.Convert(new Table(), file, false);
         Assert.Equal(new[] { "\"say \"\"hi\"\"\",,", ",\"plain bold\",\"x\"" }, File.ReadAllLines(file));
     }
@@ -46,7 +51,7 @@ public class ConvertorTests
     {
         string file = TempFile(".xlsx");
         var table = new Table { TableName = new string('m', 31) };
-        using (AbstractConvertor convertor = AbstractConvertor.Create("EXCEL"))
+        using (AbstractConvertor convertor = Create("EXCEL"))
         {
             Assert.True(convertor.SupportAppend);
             convertor.Convert(table, file, false);

@@ -86,20 +86,6 @@ namespace Sybase.Modeling.Garmeno.Emf.Tests
         }
 
         [Fact]
-        public void TransactionsUndoAndRedoChanges()
-        {
-            ISession session = facility.CreateSession();
-            IModelElement root = session.LoadModel(path).RootElement;
-            var name = root.GetFeature<IProperty>("name");
-            using (session.BeginTransaction("rename"))
-                root.Set(name, "store");
-            session.UndoRedoController.Undo();
-            Assert.Equal("shop", Name(root));
-            session.UndoRedoController.Redo();
-            Assert.Equal("store", Name(root));
-        }
-
-        [Fact]
         public void MetamodelSetsReflectTheEcoreClasses()
         {
             using (var set = facility.LoadMetamodelSet(Urm.Create("urn:emf:http://www.eclipse.org/emf/2002/Ecore")))

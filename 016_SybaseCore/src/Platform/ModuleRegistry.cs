@@ -116,7 +116,9 @@ namespace Sybase.Core.Platform
                 // A new or changed module may declare ports the others contribute to: probe them all.
                 foreach (Module module in cached)
                     assemblies[module.Assembly] = module.DescriptorPath;
-                foreach (Assembly assembly in InDependencyOrder(assemblies.Keys))
+                // each assembly after the module assemblies it references
+                var probed = assemblies.Keys.ToList();
+                foreach (Assembly assembly in probed.Dag(a => probed.Where(b => a.GetReferencedAssemblies().Any(r => r.Name == b.GetName().Name))))
                 {
                     Module module;
                     try
@@ -189,33 +191,6 @@ namespace Sybase.Core.Platform
         {
             return Modules.Where(m => m.ConfigurationRegistry != null)
                 .SelectMany(m => m.ConfigurationRegistry.GetConfigurations<T>());
-        }
-
-        /// <summary>Orders the assemblies so that each one follows the assemblies it references.</summary>
-        private static List<Assembly> InDependencyOrder(IEnumerable<Assembly> assemblies)
-        {
-            var byName = new Dictionary<string, Assembly>();
-            foreach (Assembly assembly in assemblies)
-                byName[assembly.GetName().Name] = assembly;
-
-            var visited = new HashSet<Assembly>();
-            var ordered = new List<Assembly>();
-            Action<Assembly> visit = null;
-            visit = assembly =>
-            {
-                if (!visited.Add(assembly))
-                    return;
-                foreach (AssemblyName reference in assembly.GetReferencedAssemblies())
-                {
-                    Assembly referenced;
-                    if (byName.TryGetValue(reference.Name, out referenced))
-                        visit(referenced);
-                }
-                ordered.Add(assembly);
-            };
-            foreach (Assembly assembly in byName.Values)
-                visit(assembly);
-            return ordered;
         }
     }
 }

@@ -100,21 +100,6 @@ namespace Sybase.Modeling.Reporting.Model {
 		[BasicCLRProperty]
 		public Shade Foreground { get { return GetStyleValue<Shade>(nameof(Foreground)); } }
 
-		[BasicCLRProperty]
-		public TextAlignment TextAlignment { get { return GetStyleValue<TextAlignment>(nameof(TextAlignment)); } }
-
-		[BasicCLRProperty]
-		public TextWrapping TextWrapping { get { return GetStyleValue<TextWrapping>(nameof(TextWrapping)); } }
-
-		[BasicCLRProperty]
-		public bool Underlined { get { return GetStyleValue<bool>(nameof(Underlined)); } }
-
-		[BasicCLRProperty]
-		public bool StrikedThrough { get { return GetStyleValue<bool>(nameof(StrikedThrough)); } }
-
-		[BasicCLRProperty]
-		public NumberFormat Numbering { get { return GetStyleValue<NumberFormat>(nameof(Numbering)); } }
-
 		/// <summary>
 		/// The value of the named (styled) property of the concrete component; the type default
 		/// where the component has no such property.

@@ -137,7 +137,7 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core
             public static readonly string CostAttribute = "Cost";
             public static readonly string MultipleAttribute = "Multiple";
         }
-            /// <summary>
+        /// <summary>
         /// Writes the server, then its IQ server and stores as objects of the same package.
         /// </summary>
         public void ExportTo(BaseObject pdObject)
@@ -156,5 +156,5 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core
             foreach (IQStore store in IQStores)
                 store.ExportTo(PDImportExportHelper.CreatePdObject(pdObject.Parent, IQStore.PDMeta.Kind, IQStore.PDMeta.Stereotype));
         }
-}
+    }
 }

@@ -99,7 +99,7 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core
             public static readonly VolumeSize.UnitType IQCatalogPageSizeAttributeUnit = VolumeSize.UnitType.KB;
             public static readonly string CostAttribute = "Cost";
         }
-            public void ExportTo(BaseObject pdObject)
+        public void ExportTo(BaseObject pdObject)
         {
             var helper = new PDImportExportHelper(pdObject, Consts.PDIqRefernceArchitectureExtensionCode);
             pdObject.SetAttributeText(Common.Consts.PDNameAttribute, Name);
@@ -112,5 +112,5 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core
             helper.SetPdExtendedAttributeDouble(PDMeta.TempCacheAttribute, TempCache.VolumeIn(PDMeta.TempCacheAttributeUnit));
             helper.SetPdExtendedAttributeInteger(PDMeta.CostAttribute, Cost);
         }
-}
+    }
 }

@@ -63,7 +63,7 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core
             public static readonly String StoreTypeAttribute = "Store Type";
             public static readonly VolumeSize.UnitType StorageSizeAttributeUnit = VolumeSize.UnitType.MB;
         }
-            public void ExportTo(BaseObject pdObject)
+        public void ExportTo(BaseObject pdObject)
         {
             var helper = new PDImportExportHelper(pdObject, Consts.PDIqRefernceArchitectureExtensionCode);
             PDIqStore = pdObject;
@@ -72,5 +72,5 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core
             helper.SetPdExtendedAttributeDouble(PDMeta.DbfileSizeAttribute, DbfileSize.VolumeIn(PDMeta.StorageSizeAttributeUnit));
             helper.SetPdExtendedAttributeText(PDMeta.StoreTypeAttribute, StoreType.ToString());
         }
-}
+    }
 }

@@ -54,7 +54,7 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core
             public static readonly string RequiredReadersAttribute = "Required Readers";
             public static readonly string RequiredWritersAttribute = "Required Writers";
         }
-            public void ExportTo(BaseObject pdObject)
+        public void ExportTo(BaseObject pdObject)
         {
             var helper = new PDImportExportHelper(pdObject, Consts.PDIqRefernceArchitectureExtensionCode);
             pdObject.SetAttributeText(Common.Consts.PDNameAttribute, Name);
@@ -62,5 +62,5 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core
             helper.SetPdExtendedAttributeDouble(PDMeta.RequiredReadersAttribute, RequiredReaders);
             helper.SetPdExtendedAttributeDouble(PDMeta.RequiredWritersAttribute, RequiredWriters);
         }
-}
+    }
 }

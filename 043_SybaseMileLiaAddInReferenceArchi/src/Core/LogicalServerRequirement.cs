@@ -64,7 +64,7 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core
             public static readonly string Stereotype = "Logical Server Requirement";
             public static readonly string QueryRequirementsCollection = "Query Requirements";
         }
-            /// <summary>
+        /// <summary>
         /// Reads the name and the query types of the requirement's composition.
         /// </summary>
         public void ImportFrom(PdCommon.BaseObject pdObject)
@@ -95,5 +95,5 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core
         {
             return ((PdCommon.ExtensibleObject)pdObject).GetExtendedCollection(Consts.PDIqRefernceArchitectureExtensionCode + "." + name, true);
         }
-}
+    }
 }

@@ -64,7 +64,7 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core
             public static readonly String Stereotype = "Query Type";
             public static readonly String ConcurrencyAttribute = "Concurrency";
         }
-            public void ImportFrom(PdCommon.BaseObject pdObject)
+        public void ImportFrom(PdCommon.BaseObject pdObject)
         {
             var helper = new PDImportExportHelper(pdObject, Consts.PDIqRefernceArchitectureExtensionCode);
             Name = pdObject.GetAttributeText(Common.Consts.PDNameAttribute);
@@ -80,5 +80,5 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core
             pdObject.SetAttributeText("Comment", Comment);
             helper.SetPdExtendedAttributeInteger(PDMeta.ConcurrencyAttribute, (int)Concurrency);
         }
-}
+    }
 }

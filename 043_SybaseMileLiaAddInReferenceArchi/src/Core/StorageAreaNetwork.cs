@@ -113,7 +113,7 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core
         {
             IQStores.Clear();
         }
-            public void ExportTo(PdCommon.BaseObject pdObject)
+        public void ExportTo(PdCommon.BaseObject pdObject)
         {
             var helper = new PDImportExportHelper(pdObject, Consts.PDIqRefernceArchitectureExtensionCode);
             pdObject.SetAttributeText(Common.Consts.PDNameAttribute, Name);
@@ -127,5 +127,5 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core
             foreach (IQStore store in IQStores)
                 store.ExportTo(PDImportExportHelper.CreatePdObject(pdObject.Parent, IQStore.PDMeta.Kind, IQStore.PDMeta.Stereotype));
         }
-}
+    }
 }

@@ -67,7 +67,7 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core
             get;
             set;
         }
-            /// <summary>
+        /// <summary>
         /// Writes the servers into the scenario's package (created by Scenario.PDMeta.CreateNew) and the
         /// node counts and costs onto the package.
         /// </summary>
@@ -105,5 +105,5 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core
             helper.SetPdExtendedAttributeInteger(Scenario.PDMeta.SanTotalCostAttribute, sanCost);
             helper.SetPdExtendedAttributeInteger(Scenario.PDMeta.TotalCostAttribute, hardwareCost + softwareCost + sanCost);
         }
-}
+    }
 }

@@ -13,11 +13,6 @@ namespace Sybase.MileLia.VisualStudio.Common
     /// </summary>
     public abstract class ModulePackage : Package
     {
-        private static ModulePackage m_Instance;
-
-        /// <summary>The module package loaded last.</summary>
-        public static ModulePackage Instance { get { return m_Instance; } }
-
         /// <summary>The module code the host knows the model type by (e.g. "BPM").</summary>
         public abstract string ApplicationModuleCode { get; }
 
@@ -45,7 +40,6 @@ namespace Sybase.MileLia.VisualStudio.Common
         protected override void Initialize()
         {
             base.Initialize();
-            m_Instance = this;
             if (EditorFactory != null)
                 RegisterEditorFactory(EditorFactory);
             RegisterDiagramEditorFactories();
@@ -59,8 +53,6 @@ namespace Sybase.MileLia.VisualStudio.Common
             {
                 UnregisterJobHandlers();
                 UnregisterCommands();
-                if (m_Instance == this)
-                    m_Instance = null;
             }
             base.Dispose(disposing);
         }

@@ -40,8 +40,7 @@ namespace Designer
         /// <summary>The repository folder; the stand-in has none unless one is set (a logon).</summary>
         public UniverseFolder UniverseRootFolder => RootFolder ?? throw new COMException("Not logged on to a repository");
         public UniverseFolder RootFolder { get; set; }
-        public bool Quitted { get; private set; }
-        public void Quit() => Quitted = true;
+        public void Quit() { }
         public void LogonDialog() { }
     }
 

@@ -237,7 +237,6 @@ namespace org.osgi.util.tracker
         public ServiceTracker(BundleContext context, string clazz, ServiceTrackerCustomizer customizer) { this.context = context; this.customizer = customizer ?? this; }
         public virtual void open() { }
         public virtual void close() { }
-        public virtual object getService() => null;
         public virtual object addingService(ServiceReference reference) => null;
         public virtual void modifiedService(ServiceReference reference, object service) { }
         public virtual void removedService(ServiceReference reference, object service) { }

@@ -163,8 +163,6 @@ namespace org.eclipse.emf.common.notify.impl
         public virtual bool isReset() => eventType == Notification.UNSET;
         public virtual int getPosition() => position;
         public virtual bool merge(Notification notification) => false;
-        public virtual bool getOldBooleanValue() => ((java.lang.Boolean)oldValue).booleanValue();
-        public virtual bool getNewBooleanValue() => ((java.lang.Boolean)newValue).booleanValue();
 
         public virtual bool add(Notification notification)
         {

@@ -80,7 +80,6 @@ namespace org.eclipse.emf.common.util
         protected internal virtual object resolve(int index, object o) => o;
         public virtual object basicGet(int index) { Check(index, data.Count); return data[index]; }
         public virtual java.util.List basicList() => new BasicEList { data = new List<object>(data) };
-        public virtual object[] data_() => data.ToArray();
         protected static void Check(int index, int size) { if (index < 0 || index >= size) throw new java.lang.IndexOutOfBoundsException("index=" + index + ", size=" + size); }
 
         public override int indexOf(object o) { for (int i = 0; i < data.Count; i++) if (useEquals() ? java.lang.Object.instancehelper_equals(o ?? NullKey, data[i] ?? NullKey) : ReferenceEquals(o, data[i])) return i; return -1; }
@@ -169,7 +168,6 @@ namespace org.eclipse.emf.common.util
             if (System.IO.Path.IsPathRooted(pathName)) p = "file:" + (p.StartsWith("/") ? "" : "/") + p;
             return new URI(string.Join("/", p.Split('/').Select(s => Uri.EscapeDataString(Uri.UnescapeDataString(s)).Replace("%3A", ":"))));
         }
-        public static URI createPlatformResourceURI(string path, bool encode) => new URI("platform:/resource" + (path.StartsWith("/") ? "" : "/") + path);
 
         private int Hash => text.IndexOf('#');
         private string NoFragment => Hash < 0 ? text : text.Substring(0, Hash);
@@ -177,22 +175,15 @@ namespace org.eclipse.emf.common.util
         public bool isRelative() => scheme() == null;
         public bool isHierarchical() => scheme() == null || NoFragment.Substring(scheme().Length + 1).StartsWith("/");
         public bool isFile() => isHierarchical() && (isRelative() || "file".Equals(scheme(), StringComparison.OrdinalIgnoreCase));
-        public bool isPlatform() => "platform".Equals(scheme());
-        public bool hasFragment() => Hash >= 0;
         public string fragment() => Hash < 0 ? null : text.Substring(Hash + 1);
         public URI trimFragment() => Hash < 0 ? this : new URI(NoFragment);
         public URI appendFragment(string fragment) => new URI(NoFragment + (fragment == null ? "" : "#" + fragment));
         public string path() { var s = scheme(); return s == null ? NoFragment : NoFragment.Substring(s.Length + 1); }
-        public string devicePath() => path();
         public string[] segments() => path().Split(new[] { '/' }, StringSplitOptions.RemoveEmptyEntries);
         public int segmentCount() => segments().Length;
         public string segment(int i) => segments()[i];
         public string lastSegment() { var s = segments(); return s.Length == 0 ? null : s[s.Length - 1]; }
         public string fileExtension() { var l = lastSegment(); int d = l == null ? -1 : l.LastIndexOf('.'); return d < 0 ? null : l.Substring(d + 1); }
-        public URI trimFileExtension() { var e = fileExtension(); return e == null ? this : new URI(NoFragment.Substring(0, NoFragment.Length - e.Length - 1) + (Hash < 0 ? "" : "#" + fragment())); }
-        public URI appendFileExtension(string ext) => new URI(NoFragment + "." + ext + (Hash < 0 ? "" : "#" + fragment()));
-        public URI trimSegments(int n) { var s = NoFragment; for (int i = 0; i < n; i++) { int k = s.TrimEnd('/').LastIndexOf('/'); if (k < 0) break; s = s.Substring(0, k); } return new URI(s); }
-        public URI appendSegment(string segment) => new URI(NoFragment.TrimEnd('/') + "/" + segment + (Hash < 0 ? "" : "#" + fragment()));
         public string toFileString() => isFile() ? Uri.UnescapeDataString(path()) : null;
         public URI resolve(URI @base) => isRelative() && !text.StartsWith("#") ? new URI(@base.NoFragment.Substring(0, @base.NoFragment.LastIndexOf('/') + 1) + text) : this;
         public URI deresolve(URI @base)
@@ -275,7 +266,6 @@ namespace org.eclipse.emf.common
         protected internal ResourceLocator[] delegateResourceLocators;
         protected EMFPlugin(ResourceLocator[] delegateResourceLocators) { this.delegateResourceLocators = delegateResourceLocators; }
         public static void axh() { }
-        public static bool IS_ECLIPSE_RUNNING => false;
         public abstract ResourceLocator getPluginResourceLocator();
         public virtual string getString(string key) => key;
         public virtual string getString(string key, object[] substitutions) => java.text.MessageFormat.format(getString(key), substitutions);

@@ -155,8 +155,6 @@ namespace org.eclipse.emf.ecore
         bool isRequired();
         EClassifier getEType();
         void setEType(EClassifier value);
-
-        public const int UNBOUNDED_MULTIPLICITY = -1, UNSPECIFIED_MULTIPLICITY = -2;
     }
 
     public interface EStructuralFeature : ETypedElement
@@ -296,18 +294,11 @@ namespace org.eclipse.emf.ecore
         public static readonly EcorePackage eINSTANCE = impl.EcorePackageImpl.init();
         EClass getEObject();
         EClass getEModelElement();
-        EClass getENamedElement();
         EClass getEClassifier();
-        EClass getEClass();
-        EClass getEDataType();
         EClass getEEnum();
         EClass getEEnumLiteral();
-        EClass getETypedElement();
         EClass getEStructuralFeature();
-        EClass getEAttribute();
-        EClass getEReference();
         EClass getEOperation();
-        EClass getEParameter();
         EClass getEPackage();
         EClass getEFactory();
         EClass getEAnnotation();
@@ -315,13 +306,8 @@ namespace org.eclipse.emf.ecore
         EDataType getEString();
         EDataType getEBoolean();
         EDataType getEInt();
-        EDataType getEFloat();
-        EDataType getEDouble();
-        EDataType getELong();
         EDataType getEJavaObject();
-        EDataType getEJavaClass();
         EDataType getEFeatureMapEntry();
-        EcoreFactory getEcoreFactory();
 
         public static class __Fields
         {
@@ -332,14 +318,7 @@ namespace org.eclipse.emf.ecore
         public interface Literals
         {
             public static readonly EClass EOBJECT = eINSTANCE.getEObject();
-            public static readonly EClass ECLASS = eINSTANCE.getEClass();
-            public static readonly EClass EPACKAGE = eINSTANCE.getEPackage();
-            public static readonly EClass EATTRIBUTE = eINSTANCE.getEAttribute();
-            public static readonly EClass EREFERENCE = eINSTANCE.getEReference();
             public static readonly EClass ESTRING_TO_STRING_MAP_ENTRY = eINSTANCE.getEStringToStringMapEntry();
-            public static readonly EDataType ESTRING = eINSTANCE.getEString();
-            public static readonly EDataType EBOOLEAN = eINSTANCE.getEBoolean();
-            public static readonly EDataType EINT = eINSTANCE.getEInt();
         }
     }
 }

@@ -96,18 +96,11 @@ namespace org.eclipse.emf.ecore.impl
 
         public virtual EClass getEObject() => EOBJECT_C;
         public virtual EClass getEModelElement() => EMODEL_ELEMENT_C;
-        public virtual EClass getENamedElement() => ENAMED_ELEMENT_C;
         public virtual EClass getEClassifier() => ECLASSIFIER_C;
-        public virtual EClass getEClass() => ECLASS_C;
-        public virtual EClass getEDataType() => EDATA_TYPE_C;
         public virtual EClass getEEnum() => EENUM_C;
         public virtual EClass getEEnumLiteral() => EENUM_LITERAL_C;
-        public virtual EClass getETypedElement() => ETYPED_ELEMENT_C;
         public virtual EClass getEStructuralFeature() => ESTRUCTURAL_FEATURE_C;
-        public virtual EClass getEAttribute() => EATTRIBUTE_C;
-        public virtual EClass getEReference() => EREFERENCE_C;
         public virtual EClass getEOperation() => EOPERATION_C;
-        public virtual EClass getEParameter() => EPARAMETER_C;
         public new virtual EClass getEPackage() => EPACKAGE_C;
         public virtual EClass getEFactory() => EFACTORY_C;
         public virtual EClass getEAnnotation() => EANNOTATION_C;
@@ -115,13 +108,8 @@ namespace org.eclipse.emf.ecore.impl
         public virtual EDataType getEString() => ESTRING_T;
         public virtual EDataType getEBoolean() => EBOOLEAN_T;
         public virtual EDataType getEInt() => EINT_T;
-        public virtual EDataType getEFloat() => EFLOAT_T;
-        public virtual EDataType getEDouble() => EDOUBLE_T;
-        public virtual EDataType getELong() => ELONG_T;
         public virtual EDataType getEJavaObject() => EJAVA_OBJECT_T;
-        public virtual EDataType getEJavaClass() => EJAVA_CLASS_T;
         public virtual EDataType getEFeatureMapEntry() => EFEATURE_MAP_ENTRY_T;
-        public virtual EcoreFactory getEcoreFactory() => (EcoreFactory)getEFactoryInstance();
     }
 
     public class EcoreFactoryImpl : EFactoryImpl, EcoreFactory

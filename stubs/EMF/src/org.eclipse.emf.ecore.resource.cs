@@ -13,7 +13,6 @@ namespace org.eclipse.emf.ecore.resource
 {
     public interface Resource : Notifier
     {
-        public const int RESOURCE__RESOURCE_SET = 0, RESOURCE__URI = 1, RESOURCE__CONTENTS = 2, RESOURCE__IS_LOADED = 4;
         ResourceSet getResourceSet();
         URI getURI();
         void setURI(URI uri);

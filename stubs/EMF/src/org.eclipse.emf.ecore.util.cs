@@ -410,15 +410,6 @@ namespace org.eclipse.emf.ecore.util
             return result;
         }
 
-        public static java.util.Collection copyAll(java.util.Collection eObjects)
-        {
-            var copier = new Copier();
-            var result = new java.util.ArrayList();
-            foreach (EObject o in eObjects.toArray()) result.add(copier.copy(o));
-            copier.copyReferences();
-            return result;
-        }
-
         // Copies a tree of objects; references into the tree are pointed at the copies afterwards.
         public class Copier : java.util.HashMap
         {
@@ -569,7 +560,5 @@ namespace org.eclipse.emf.ecore.util
             var id = eObject.eClass().getEIDAttribute();
             return id == null ? null : eObject.eGet(id)?.ToString();
         }
-
-        public static string generateUUID() => "_" + System.Convert.ToBase64String(System.Guid.NewGuid().ToByteArray()).TrimEnd('=').Replace('+', '-').Replace('/', '_');
     }
 }

@@ -15,7 +15,7 @@ namespace org.eclipse.emf.ecore.xmi
     public interface XMLResource : Resource
     {
         public const string OPTION_ENCODING = "ENCODING", OPTION_EXTENDED_META_DATA = "EXTENDED_META_DATA", OPTION_SCHEMA_LOCATION = "SCHEMA_LOCATION",
-            OPTION_USE_ENCODED_ATTRIBUTE_STYLE = "USE_ENCODED_ATTRIBUTE_STYLE", OPTION_USE_LEXICAL_HANDLER = "USE_LEXICAL_HANDLER", OPTION_DECLARE_XML = "DECLARE_XML";
+            OPTION_USE_ENCODED_ATTRIBUTE_STYLE = "USE_ENCODED_ATTRIBUTE_STYLE", OPTION_USE_LEXICAL_HANDLER = "USE_LEXICAL_HANDLER";
         java.util.Map getDefaultSaveOptions();
         java.util.Map getDefaultLoadOptions();
         string getEncoding();
@@ -74,7 +74,6 @@ namespace org.eclipse.emf.ecore.xmi.impl
         public virtual EObject getEObjectByID(string id) => objects.TryGetValue(id, out var o) ? o : null;
         public override string getURIFragment(EObject eObject) => getID(eObject) ?? base.getURIFragment(eObject);
         public override EObject getEObject(string uriFragment) => uriFragment != null && objects.TryGetValue(uriFragment, out var o) ? o : base.getEObject(uriFragment);
-        protected internal virtual bool useIDs() => false;
         protected internal virtual bool IsXmi => false;
 
         #region save
@@ -347,12 +346,5 @@ namespace org.eclipse.emf.ecore.xmi.util
         }
 
         public virtual void save(java.io.OutputStream outputStream, Resource resource, java.util.Map options) => resource.save(outputStream, options);
-
-        public virtual string saveToString(Resource resource, java.util.Map options)
-        {
-            var o = new java.io.ByteArrayOutputStream();
-            resource.save(o, options);
-            return System.Text.Encoding.UTF8.GetString(o.toByteArray());
-        }
     }
 }

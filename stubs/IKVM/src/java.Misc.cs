@@ -70,7 +70,7 @@ namespace java.util.concurrent
     public interface Callable { object call(); }
     public interface Future { bool cancel(bool mayInterrupt); bool isCancelled(); bool isDone(); object get(); }
     public interface Executor { void execute(Runnable command); }
-    public interface ExecutorService : Executor { Future submit(Callable task); void shutdown(); bool isShutdown(); }
+    public interface ExecutorService : Executor { Future submit(Callable task); void shutdown(); }
 
     public static class Executors
     {
@@ -94,7 +94,6 @@ namespace java.util.concurrent
                 }
             }
             public void shutdown() { lock (queue) queue.CompleteAdding(); }
-            public bool isShutdown() => queue.IsAddingCompleted;
         }
         private sealed class RunnableCallable : Callable { private readonly Runnable r; public RunnableCallable(Runnable x) { r = x; } public object call() { r.run(); return null; } }
 
@@ -239,7 +238,6 @@ namespace java.util.jar
     {
         internal readonly java.util.HashMap map = new java.util.HashMap();
         public string getValue(string name) { foreach (java.util.Map.Entry e in map.entrySet().toArray()) if (string.Equals((string)e.getKey(), name, StringComparison.OrdinalIgnoreCase)) return (string)e.getValue(); return null; }
-        public object putValue(string name, string value) => map.put(name, value);
     }
 
     // A JAR manifest: "Name: value" lines, continuation lines start with a space, sections are split by blank lines

@@ -247,29 +247,12 @@ namespace java.io
 
     public class BufferedReader : Reader
     {
-        private readonly Reader @in; private int peeked = -2;
+        private readonly Reader @in;
         public BufferedReader(Reader r) { @in = r; }
         public BufferedReader(Reader r, int size) { @in = r; }
-        public override int read() { if (peeked != -2) { int c = peeked; peeked = -2; return c; } return @in.read(); }
-        public override int read(char[] b, int off, int len)
-        {
-            if (len == 0) return 0;
-            if (peeked == -2) return @in.read(b, off, len);
-            if (peeked < 0) { peeked = -2; return -1; }
-            b[off] = (char)peeked; peeked = -2; return 1;
-        }
-        public string readLine()
-        {
-            var sb = new global::System.Text.StringBuilder(); int c;
-            while ((c = read()) >= 0)
-            {
-                if (c == '\n') return sb.ToString();
-                if (c == '\r') { peeked = @in.read(); if (peeked == '\n') peeked = -2; return sb.ToString(); }
-                sb.Append((char)c);
-            }
-            return sb.Length > 0 ? sb.ToString() : null;
-        }
-        public override bool ready() => peeked != -2 || @in.ready();
+        public override int read() => @in.read();
+        public override int read(char[] b, int off, int len) => @in.read(b, off, len);
+        public override bool ready() => @in.ready();
         public override void close() => @in.close();
     }
 

@@ -65,7 +65,6 @@ namespace java.lang.reflect
     {
         public InvocationTargetException(global::System.Exception target) : base((string)null, target) { }
         public InvocationTargetException(global::System.Exception target, string m) : base(m, target) { }
-        public global::System.Exception getTargetException() => getCause();
     }
 }
 

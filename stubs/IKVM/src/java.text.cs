@@ -32,7 +32,6 @@ namespace java.text
         public abstract java.util.Date parse(string s);
         public void setTimeZone(java.util.TimeZone z) => zone = z;
         public java.util.TimeZone getTimeZone() => zone;
-        public void setLenient(bool lenient) { }
         private static readonly string[] datePatterns = { "EEEE, MMMM d, yyyy", "MMMM d, yyyy", "MMM d, yyyy", "M/d/yy" };
         private static readonly string[] timePatterns = { "h:mm:ss a z", "h:mm:ss a z", "h:mm:ss a", "h:mm a" };
         public static DateFormat getDateTimeInstance() => getDateTimeInstance(MEDIUM, MEDIUM);

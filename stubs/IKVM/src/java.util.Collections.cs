@@ -18,7 +18,7 @@ namespace java.util
     {
         int size(); bool isEmpty(); bool contains(object o); object[] toArray(); object[] toArray(object[] a);
         bool add(object o); bool remove(object o); bool containsAll(Collection c); bool addAll(Collection c);
-        bool removeAll(Collection c); bool retainAll(Collection c); void clear();
+        bool removeAll(Collection c); void clear();
     }
     public interface List : Collection
     {
@@ -56,7 +56,6 @@ namespace java.util
         public virtual bool containsAll(Collection c) { for (var i = c.iterator(); i.hasNext();) if (!contains(i.next())) return false; return true; }
         public virtual bool addAll(Collection c) { bool m = false; foreach (var o in c.toArray()) m |= add(o); return m; }
         public virtual bool removeAll(Collection c) { bool m = false; for (var i = iterator(); i.hasNext();) if (c.contains(i.next())) { i.remove(); m = true; } return m; }
-        public virtual bool retainAll(Collection c) { bool m = false; for (var i = iterator(); i.hasNext();) if (!c.contains(i.next())) { i.remove(); m = true; } return m; }
         public virtual void clear() { for (var i = iterator(); i.hasNext();) { i.next(); i.remove(); } }
         public override string toString() => "[" + string.Join(", ", toArray().Select(o => ReferenceEquals(o, this) ? "(this Collection)" : java.lang.String.valueOf(o))) + "]";
     }

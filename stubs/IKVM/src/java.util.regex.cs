@@ -80,7 +80,6 @@ namespace java.util.regex
         public Matcher reset(string s) { input = s; return reset(); }
         private static string Repl(string r) => Regex.Replace(r, @"\\(.)|\$(\d+|\{\w+\})|(\$)", m => m.Groups[1].Success ? m.Groups[1].Value.Replace("$", "$$") : m.Groups[2].Success ? "${" + m.Groups[2].Value.Trim('{', '}') + "}" : "$$");
         public string replaceAll(string replacement) => pattern.regex.Replace(input, Repl(replacement));
-        public string replaceFirst(string replacement) => pattern.regex.Replace(input, Repl(replacement), 1);
     }
 
     public class PatternSyntaxException : IllegalArgumentException

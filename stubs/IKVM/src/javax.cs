@@ -137,7 +137,7 @@ namespace javax.xml.stream
 
 namespace org.xml.sax
 {
-    public interface Attributes { int getLength(); string getURI(int i); string getLocalName(int i); string getQName(int i); string getType(int i); string getValue(int i); string getValue(string qName); }
+    public interface Attributes { int getLength(); string getURI(int i); string getLocalName(int i); string getType(int i); string getValue(int i); string getValue(string qName); }
 }
 
 namespace org.xml.sax.helpers
@@ -150,7 +150,6 @@ namespace org.xml.sax.helpers
         private string At(int i, int k) => i >= 0 && i < list.Count ? list[i][k] : null;
         public string getURI(int i) => At(i, 0);
         public string getLocalName(int i) => At(i, 1);
-        public string getQName(int i) => At(i, 2);
         public string getType(int i) => At(i, 3);
         public string getValue(int i) => At(i, 4);
         public string getValue(string qName) => list.Find(a => a[2] == qName)?[4];
@@ -236,8 +235,6 @@ namespace javax.xml.@namespace
     {
         private readonly string namespaceURI, localPart;
         public QName(string namespaceURI, string localPart) { this.namespaceURI = namespaceURI ?? ""; this.localPart = localPart; }
-        public string getNamespaceURI() => namespaceURI;
-        public string getLocalPart() => localPart;
         public override string toString() => namespaceURI.Length == 0 ? localPart : "{" + namespaceURI + "}" + localPart;
         public override bool equals(object o) => o is QName q && q.namespaceURI == namespaceURI && q.localPart == localPart;
         public override int hashCode() => namespaceURI.GetHashCode() ^ localPart.GetHashCode();

@@ -83,7 +83,7 @@ namespace PdBPM
     }
 
     [Guid("D26E3D75-15C6-47FA-B2A6-47D6D330CECE")]
-    public interface Flow : C.NamedLinkObject, BaseObject
+    public interface Flow : C.NamedLinkObject, BaseObject, MessageFlow
     {
         BaseObject Source { get; set; }
         BaseObject Destination { get; set; }
@@ -101,7 +101,7 @@ namespace PdBPM
     public interface Resource : C.NamedObject, BaseObject { }
 
     [Guid("D26E3D7B-15C6-47FA-B2A6-47D6D330CECE")]
-    public interface ResourceFlow : C.NamedLinkObject, BaseObject
+    public interface ResourceFlow : C.NamedLinkObject, BaseObject, MessageFlow
     {
         C.BaseObject Process { get; set; }
         C.BaseObject Resource { get; set; }
@@ -140,7 +140,7 @@ namespace PdBPM
     }
 
     [Guid("D26E3D85-15C6-47FA-B2A6-47D6D330CECE")]
-    public interface ResourceFlowSymbol : C.BaseLinkObjectSymbol, BaseObject { }
+    public interface ResourceFlowSymbol : C.BaseLinkObjectSymbol, BaseObject, FlowSymbol { }
 
     [Guid("D26E3D86-15C6-47FA-B2A6-47D6D330CECE")]
     public interface MessageFlowSymbol : C.BaseLinkObjectSymbol, BaseObject { }

@@ -32,7 +32,6 @@ namespace PdKernel
         public bool Abstract;
         public readonly List<KClass> Parents = new List<KClass>();
         public readonly List<KMember> Members = new List<KMember>();
-        public Guid LibId => LibIdOf(Lib);
         public IEnumerable<KClass> Lineage => new[] { this }.Concat(Parents.SelectMany(p => p.Lineage)).Distinct();
         public KMember Find(int dispid) => Lineage.SelectMany(c => c.Members).FirstOrDefault(m => m.Dispid == dispid);
         public KMember Find(string name) => Lineage.SelectMany(c => c.Members).FirstOrDefault(m => string.Equals(m.Name, name, StringComparison.OrdinalIgnoreCase));

@@ -9,7 +9,6 @@ namespace Scripting
         int Count { get; }
         void Add(ref object Key, ref object Item);
         bool Exists(ref object Key);
-        object get_Item(ref object Key);
         object Keys();
         object Items();
         void RemoveAll();
@@ -31,12 +30,6 @@ namespace Scripting
         }
 
         public bool Exists(ref object Key) => keys.Contains(Key);
-
-        public object get_Item(ref object Key)
-        {
-            int i = keys.IndexOf(Key);
-            return i < 0 ? null : items[i];
-        }
 
         public object Keys() => keys.ToArray();
 

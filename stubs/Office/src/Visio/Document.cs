@@ -19,7 +19,7 @@ namespace Microsoft.Office.Interop.Visio
         public Masters Masters { get; private set; }
         public Fonts Fonts { get; private set; }
         public Colors Colors { get; private set; }
-        public string FullName { get; private set; }
+        internal string FullName { get; private set; }
 
         /// <summary>The folder of the document, with a closing separator, as Visio gives it.</summary>
         public string Path

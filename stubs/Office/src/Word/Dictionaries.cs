@@ -11,16 +11,9 @@ namespace Microsoft.Office.Interop.Word
     {
         internal Dictionaries()
         {
-            Add(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Microsoft", "UProof", "CUSTOM.DIC"));
+            Add(new Dictionary(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Microsoft", "UProof", "CUSTOM.DIC")));
         }
 
         public Dictionary ActiveCustomDictionary => this[0];
-
-        public Dictionary Add(string FileName)
-        {
-            var d = new Dictionary(FileName);
-            Add(d);
-            return d;
-        }
     }
 }

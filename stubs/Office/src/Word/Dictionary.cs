@@ -12,7 +12,5 @@ namespace Microsoft.Office.Interop.Word
         public string FullName { get; }
 
         public string Path => System.IO.Path.GetDirectoryName(FullName);
-
-        public string Name => System.IO.Path.GetFileName(FullName);
     }
 }

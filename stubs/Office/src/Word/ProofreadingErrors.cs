@@ -14,11 +14,6 @@ namespace Microsoft.Office.Interop.Word
             this.errors = errors.ToList();
         }
 
-        public int Count => errors.Count;
-
-        /// <summary>1-based, as in Word.</summary>
-        public Range this[int Index] => errors[Index - 1];
-
         public IEnumerator<Range> GetEnumerator() => errors.GetEnumerator();
 
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();

@@ -14,11 +14,6 @@ namespace Microsoft.Office.Interop.Word
             suggestions = words.Select(w => new SpellingSuggestion(w)).ToList();
         }
 
-        public int Count => suggestions.Count;
-
-        /// <summary>1-based, as in Word.</summary>
-        public SpellingSuggestion this[int Index] => suggestions[Index - 1];
-
         public IEnumerator<SpellingSuggestion> GetEnumerator() => suggestions.GetEnumerator();
 
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();

@@ -30,7 +30,7 @@ namespace Sybase.MileLia.Spellchecker
         public ListBox Suggestions = new ListBox { Location = new Point(8, 128), Size = new Size(150, 80) };
         public Label ReplaceLabel = new Label { Location = new Point(164, 110), Size = new Size(144, 16), Tag = "40024" };
         public TextBox ReplaceText = new TextBox { Location = new Point(164, 128), Size = new Size(144, 20) };
-        public Button IgnoreButton, IgnoreAllButton, ChangeButton, ChangeAllButton, AddButton, DeleteButton, OptionsButton, CancelButton_Renamed;
+        public Button ChangeButton, DeleteButton;
 
         public SpellDialog()
         {
@@ -43,16 +43,14 @@ namespace Sybase.MileLia.Spellchecker
             StartPosition = FormStartPosition.CenterScreen;
             ClientSize = new Size(410, 216);
             Controls.AddRange(new Control[] { BadTextLabel, CurrentText, SuggLabel, Suggestions, ReplaceLabel, ReplaceText });
-            IgnoreButton = NewButton("Ignore", 40025, 0, SpellAction.Ignore);
-            IgnoreAllButton = NewButton("Ignore All", 40026, 1, SpellAction.IgnoreAll);
+            NewButton("Ignore", 40025, 0, SpellAction.Ignore);
+            NewButton("Ignore All", 40026, 1, SpellAction.IgnoreAll);
             ChangeButton = NewButton("Change", 40027, 2, SpellAction.Change);
-            ChangeAllButton = NewButton("Change All", 40028, 3, SpellAction.ChangeAll);
-            AddButton = NewButton("Add", 40029, 4, SpellAction.Add);
+            NewButton("Change All", 40028, 3, SpellAction.ChangeAll);
+            NewButton("Add", 40029, 4, SpellAction.Add);
             DeleteButton = NewButton("Delete", 40030, 5, SpellAction.Delete);
-            CancelButton_Renamed = NewButton("Cancel", 40032, 7, SpellAction.Cancel);
-            OptionsButton = NewButton("Options...", 40031, 6, SpellAction.Ignore);
-            OptionsButton.Click += OptionsButton_Click;
-            CancelButton = CancelButton_Renamed;
+            CancelButton = NewButton("Cancel", 40032, 7, SpellAction.Cancel);
+            NewButton("Options...", 40031, 6, SpellAction.Ignore).Click += OptionsButton_Click;
             Suggestions.SelectedIndexChanged += (sender, e) => ReplaceText.Text = Convert.ToString(Suggestions.SelectedItem);
             Form frm = this;
             RegModule.LoadResStrings(ref frm);

@@ -1,4 +1,5 @@
 using Sybase.MileLia.AddIn.ReferenceArchitecture.Common;
+using VisibilityConverter = Sybase.Core.Windows.Data.Converters.VisibilityConverter;
 
 namespace Sybase.MileLia.AddIn.HardwareProfiles
 {

@@ -6,11 +6,8 @@ namespace com.businessobjects.mds.integrity.@internal
 	/// </summary>
 	internal sealed class RuleComparator : java.lang.Object, java.util.Comparator
 	{
-		private readonly RuleScheduler scheduler;
-
 		internal RuleComparator(RuleScheduler scheduler)
 		{
-			this.scheduler = scheduler;
 		}
 
 		public int compare(object a, object b)

@@ -132,13 +132,9 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 			return findFiles(token, types, null);
 		}
 
-		public virtual List findPackages(string token)
+		// The packages a request lists, skipping those that no longer exist.
+		private List listPackages(Request request)
 		{
-			Request request = new Request();
-			request.put("action", "find");
-			request.put("what", "packages");
-			request.put("name", token);
-			request.put("case_sensitive", "0");
 			PackageInfo[] packageInfos = (PackageInfo[])execute(request).getAttributeValues("packages", new PackageInfo());
 			ArrayList packages = new ArrayList();
 			if (packageInfos != null)
@@ -155,6 +151,16 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 				}
 			}
 			return packages;
+		}
+
+		public virtual List findPackages(string token)
+		{
+			Request request = new Request();
+			request.put("action", "find");
+			request.put("what", "packages");
+			request.put("name", token);
+			request.put("case_sensitive", "0");
+			return listPackages(request);
 		}
 
 		public virtual IStatusMessage createPackage(IRepositoryPackage repositoryPackage)
@@ -620,22 +626,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 			request.put("what", "packages");
 			request.put("delivery_unit", deliveryUnit.getName());
 			request.put("du_vendor", deliveryUnit.getVendor());
-			PackageInfo[] packageInfos = (PackageInfo[])execute(request).getAttributeValues("packages", new PackageInfo());
-			ArrayList packages = new ArrayList();
-			if (packageInfos != null)
-			{
-				foreach (PackageInfo packageInfo in packageInfos)
-				{
-					try
-					{
-						packages.add(getPackage(packageInfo.getPackage()));
-					}
-					catch (FolderDoesNotExistException)
-					{
-					}
-				}
-			}
-			return packages;
+			return listPackages(request);
 		}
 
 		public virtual List getFolders(IDeliveryUnit deliveryUnit)
