@@ -89,6 +89,28 @@ public class SolutionManagerTests
     }
 
     [Fact]
+    public void AnImportedProcessMergesIntoTheModelWithoutDuplicates()
+    {
+        var bp1 = new XElement(Bsc + "BusinessProcess", new XAttribute(Bsc + "ID", "BP1"), new XElement(Bsc + "Title", "Order to cash"), new XElement(Bsc + "Description"),
+            new XElement(Bsc + "ProcessSteps", new XAttribute(Bsc + "ID", "ProcStps_BP1")));
+        using (var server = new RepositoryServer("alice", "secret", bp1))
+        {
+            var builder = new RequestBuilder("127.0.0.1", server.Port.ToString(), "alice", "secret", "CTX");
+            var app = new ApplicationClass();
+            var model = Model(app);
+            // the import's temporary model (CreateTempModel); its scenario is made as ImportOneBusinessScenario makes it
+            // (that method's selection check names the wizard's WPF view model, which Mono cannot load), its process is imported
+            var temp = PDHelper.CreateEmptySolutionManagerBpm(app, "SolutionManager7.1", model.Name);
+            var scenario = Add(temp, 0x3D3C409D, "Business Scenario", "Sales", "BS1");
+            Assert.True(builder.TryGetReadResponseContent("BP1", out string xml));
+            Assert.True(new ImportHelper(builder, "PRJ").ImportOneProcess(scenario, XElement.Parse(xml), false));
+
+            Assert.True(PDHelper.MergeModelWithIDs(model, temp));
+            Assert.Equal("BP1", ((ExtensibleObject)Process(model)).GetExtendedAttributeText("SolutionManager7.1.ID"));
+        }
+    }
+
+    [Fact]
     public void AWrongPasswordGetsNoWorkingPackage()
     {
         using (var server = new RepositoryServer("alice", "secret"))

@@ -2,9 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using Microsoft.VisualBasic;
+using PdAddInTypLib;
 using PdCommon;
 using Sybase.MileLia.Spellchecker;
 using Sybase.MileLia.Spellchecker.Sybase.MileLia.Spellchecker;
@@ -15,7 +16,7 @@ using ApplicationClass = PdCommon.ApplicationClass;
 public class SpellCheckTests
 {
     [Fact]
-    public void ChecksObjectAndItsSubObjectsWithWord()
+    public void CheckSpellingFromTheObjectMenuCorrectsTheObjectAndItsSubObjects()
     {
         // Word's default custom dictionary lives under the application data folder
         string appData = Path.Combine(Path.GetTempPath(), "spellcheck-appdata");
@@ -53,13 +54,15 @@ public class SpellCheckTests
             }
         };
         user.Start();
+        string[] menu;
         try
         {
-            Shared_Renamed.PDApp = host;
-            Shared_Renamed.SS = new SpellStatus();
-            BaseObject selected = table;
-            typeof(SpellCheckerConnect).GetMethod("LaunchCheck", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(new SpellCheckerConnect(), new object[] { selected });
+            // the host loads the add-in as an IPdAddIn, opens the table's context menu and chooses the check
+            IPdAddIn addIn = new SpellCheckerConnect();
+            addIn.Initialize(host);
+            var commands = XElement.Parse(addIn.ProvideMenuItems("Object", table)).Elements("Command").ToList();
+            menu = commands.Select(c => (string)c.Attribute("Caption")).ToArray();
+            addIn.DoCommand("Object", table, (string)commands[0].Attribute("Name"));
         }
         finally
         {
@@ -67,6 +70,7 @@ public class SpellCheckTests
             Interaction.DeleteSetting("Spell Checker");
         }
 
+        Assert.Equal(new[] { "Check Spelling", "Spelling Options..." }, menu);
         Assert.Equal("Customer Order", table.Name);
         Assert.Equal("Placed by the client", table.Comment);
         Assert.Equal("Quantity", column.Name);

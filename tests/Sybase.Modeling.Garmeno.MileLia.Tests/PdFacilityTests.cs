@@ -61,8 +61,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Tests
             Assert.Equal(Features.NamedObject.Name, modelClass.GetFeatureByName<IProperty>("Name").Id);
             Assert.Contains(model.ModelType.Metamodel.Classes, c => c.Name == "Class");
 
-            root.Name = "Store";
-            root.Code = "STORE";
+            Assert.Equal(1, root.SetNameAndCode("Store", "STORE", false));
             Assert.Equal("Store", facility.LoadModel(path, model.Session, null, true).RootElement.Get<string>(Features.NamedObject.Name));
             Assert.Equal("STORE", root.Code);
             Assert.Throws<InvalidOperationException>(() => model.RootElement.Set(Features.IdentifiedObject.ObjectID, "X"));
@@ -76,6 +75,35 @@ namespace Sybase.Modeling.Garmeno.MileLia.Tests
             Assert.Equal(PrimitiveType.String, owner.Type);
             root.Set(owner, "Ann");
             Assert.Equal("Ann", root.Get(owner));
+        }
+
+        [Fact]
+        public void ExtendedAttributesAreSetAndReadThroughTheWrapperMethods()
+        {
+            var root = (BaseModel)facility.LoadModel(path).RootElement;
+            root.SetExtendedAttribute("SHOP.Owner", "Ann");
+            Assert.Equal("Ann", root.GetExtendedAttribute("SHOP.Owner", 0));
+        }
+
+        [Fact]
+        public void AnElementCreatedOrDeletedInATypedCollectionInATransactionIsUndoneAndRedone()
+        {
+            IModel model = facility.LoadModel(path);
+            var root = (BaseModel)model.RootElement;
+            var history = model.Session.UndoRedoController;
+            using (model.Session.BeginTransaction("create"))
+                root.ExtendedObjects.Create().Name = "Note";
+            Assert.Equal("Note", root.ExtendedObjects.Single().Name);
+            history.Undo();
+            Assert.Empty(root.ExtendedObjects);
+            history.Redo();
+            using (model.Session.BeginTransaction("delete"))
+                root.ExtendedObjects.Single().Delete();
+            Assert.Empty(root.ExtendedObjects);
+            history.Undo();
+            Assert.Equal("Note", root.ExtendedObjects.Single().Name);
+            history.Redo();
+            Assert.Empty(root.ExtendedObjects);
         }
 
         [Fact]

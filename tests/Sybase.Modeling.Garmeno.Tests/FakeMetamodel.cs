@@ -10,7 +10,7 @@ using Sybase.Modeling.Garmeno.ServiceProvider.Reflection;
 namespace Sybase.Modeling.Garmeno.Tests
 {
     /// <summary>
-    /// The metamodel of the fake platform: class Element with property Name (id 7).
+    /// The metamodel of the fake platform: class Element with property Name (id 7) and the elements it holds, Children (id 9).
     /// </summary>
     public sealed class FakeMetamodel : Package, IMetamodel
     {
@@ -39,7 +39,7 @@ namespace Sybase.Modeling.Garmeno.Tests
         public FakeClass(IPackage package)
         {
             this.package = package;
-            features = new IFeature[] { new FakeProperty(this) };
+            features = new IFeature[] { new FakeProperty(this), new FakeReference(this) };
         }
 
         public override IPackage Package { get { return package; } }
@@ -66,5 +66,19 @@ namespace Sybase.Modeling.Garmeno.Tests
         public override int Id { get { return 7; } }
         public override string Name { get { return "Name"; } }
         public override IType Type { get { return PrimitiveType.String; } }
+    }
+
+    public sealed class FakeReference : Reference
+    {
+        private readonly IStructure structure;
+
+        public FakeReference(IStructure structure) { this.structure = structure; }
+
+        public override bool IsReadOnly { get { return false; } }
+        public override IStructure Structure { get { return structure; } }
+        public override IStructure ContentType { get { return structure; } }
+        public override string DisplayName { get { return Name; } }
+        public override int Id { get { return 9; } }
+        public override string Name { get { return "Children"; } }
     }
 }

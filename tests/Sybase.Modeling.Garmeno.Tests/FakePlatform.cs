@@ -9,7 +9,7 @@ using Sybase.Modeling.Garmeno.ServiceProvider.Notifications;
 using Sybase.Modeling.Garmeno.ServiceProvider.Transactions;
 
 // The test assembly is a module contributing an in-memory platform driver: a model file of type
-// ".fake" loads as one root element whose features hold values by id.
+// ".fake" loads as one root element whose features hold values by id; elements create and delete their children (id 9).
 [assembly: PlatformModule]
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
@@ -81,16 +81,29 @@ namespace Sybase.Modeling.Garmeno.Tests
     public sealed class FakeElement : ModelElement<FakeSession, FakeModel, IClass, FakeElement>
     {
         private readonly FakeModel model;
+        private readonly FakeElement container;
         private readonly Dictionary<int, object> values = new Dictionary<int, object>();
 
-        public FakeElement(FakeModel model) { this.model = model; }
+        public FakeElement(FakeModel model, FakeElement container = null)
+        {
+            this.model = model;
+            this.container = container;
+            values[9] = new FakeCollection(this);
+        }
 
         public override FakeSession Session { get { return model.Session; } }
         public override FakeModel Model { get { return model; } }
-        public override FakeElement ContainerElement { get { return null; } }
-        public override FakeElement RootElement { get { return this; } }
+        public override FakeElement ContainerElement { get { return container; } }
+        public override FakeElement RootElement { get { return model.RootElement; } }
         public override IClass Class { get { return FakeMetamodel.Instance.Element; } }
-        public override FakeElement Create(int embeddingReferenceId, IClass metaClass) { throw new NotSupportedException(); }
+        public override void Delete() { ((FakeCollection)container.values[9]).Remove(this); }
+
+        public override FakeElement Create(int embeddingReferenceId, IClass metaClass)
+        {
+            var element = new FakeElement(model, this);
+            ((FakeCollection)values[embeddingReferenceId]).Add(element);
+            return element;
+        }
 
         protected override object CoreGet(int featureId)
         {
@@ -99,5 +112,21 @@ namespace Sybase.Modeling.Garmeno.Tests
         }
 
         protected override void CoreSet(int featureId, object value) { values[featureId] = value; }
+    }
+
+    public sealed class FakeCollection : ModelElementCollection<FakeElement, FakeElement>, IModelElementContainerCollection_
+    {
+        private readonly FakeElement owner;
+        private readonly List<FakeElement> elements = new List<FakeElement>();
+
+        public FakeCollection(FakeElement owner) : base(9) { this.owner = owner; }
+
+        public override FakeElement Owner { get { return owner; } }
+        public override int Count { get { return elements.Count; } }
+        public override FakeElement this[int index] { get { return elements[index]; } set { elements[index] = value; } }
+        public override void Insert(int index, FakeElement item) { elements.Insert(index, item); }
+        public override void RemoveAt(int index) { elements.RemoveAt(index); }
+        public override void Move(FakeElement item, int newIndex) { throw new NotSupportedException(); }
+        public ModelElement Create(IClass metaClass) { return owner.Create(FeatureId, metaClass); }
     }
 }

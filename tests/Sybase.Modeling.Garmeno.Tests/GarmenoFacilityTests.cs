@@ -118,5 +118,32 @@ namespace Sybase.Modeling.Garmeno.Tests
             Assert.Equal("second", root.Get(1));
             Assert.False(history.CanRedo);
         }
+
+        [Fact]
+        public void ElementsCreatedAndDeletedInATransactionAreUndoneAndNotified()
+        {
+            ISession session = facility.CreateSession();
+            IModelElement root = session.LoadModel(path).RootElement;
+            var children = (IEnumerable<IModelElement>)root.Get(9);
+            var added = new List<ReferenceAddedEventArgs>();
+            var removed = new List<ReferenceRemovedEventArgs>();
+            IModelElement child;
+            using (root.Subscribe(NotificationKind.InlineRule, added.Add, 9))
+            using (root.Subscribe(NotificationKind.InlineRule, removed.Add, 9))
+            {
+                using (session.BeginTransaction("create"))
+                    child = root.Create(9);
+                using (session.BeginTransaction("delete"))
+                    child.Delete();
+            }
+            Assert.Equal(child, added.Single().Element);
+            Assert.Equal(child, removed.Single().Element);
+
+            Assert.Empty(children);
+            session.UndoRedoController.Undo();
+            Assert.Equal(child, children.Single());
+            session.UndoRedoController.Undo();
+            Assert.Empty(children);
+        }
     }
 }

@@ -40,7 +40,7 @@ public class PmdAdapterTests
             IModelReader reader = pd.CreateModelReader(file, true);
             List<IModelElement> tables = Elements(reader, reader.RootElement, "Table").ToList();
             Assert.Equal(new[] { "Compilers", "Engines" }, tables.Select(t => t.GetProperty("Name")));
-            Assert.Equal("Grace", tables[0].GetProperty("Comment"));
+            Assert.Equal("Grace et al.", tables[0].GetProperty("Comment")); // += reads the value back from the pd writer
             Assert.Equal(120, tables[0].GetProperty("Pages+"));
 
             IModelElement diagram = Elements(reader, reader.RootElement, "PhysicalDiagram").Single();

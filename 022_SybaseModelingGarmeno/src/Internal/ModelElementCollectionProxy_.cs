@@ -237,7 +237,7 @@ namespace Sybase.Modeling.Garmeno.Internal
             var container = InnerObject as IModelElementContainerCollection_;
             if (container == null || elementSelector != null)
                 throw new NotSupportedException();
-            return ProxyFactory.CreateProxy(container.Create(ModelElementProxy.UnwrapClass(elementClass)));
+            return ModelElementProxy.Created(container, container.Create(ModelElementProxy.UnwrapClass(elementClass)));
         }
 
         #endregion

@@ -155,16 +155,43 @@ namespace Sybase.Modeling.Garmeno.Internal
 
         public IModelElement Create(int embeddingReferenceId, IClass metaClass)
         {
-            return ProxyFactory.CreateProxy(InnerObject.Create(embeddingReferenceId, UnwrapClass(metaClass)));
+            var element = InnerObject.Create(embeddingReferenceId, UnwrapClass(metaClass));
+            var collection = InnerObject.Get(embeddingReferenceId) as IModelElementCollection_;
+            return collection == null ? ProxyFactory.CreateProxy(element) : Created(collection, element);
         }
 
         /// <summary>
-        /// Deletes the element, then raises <see cref="ElementDeletedEventArgs"/>.
+        /// Records an element created in the collection (undo deletes it, redo puts it back), then raises
+        /// <see cref="ReferenceAddedEventArgs"/> on the collection's owner.
+        /// </summary>
+        internal static IModelElement Created(IModelElementCollection_ collection, ModelElement element)
+        {
+            var item = ProxyFactory.CreateProxy(element);
+            int index = collection.IndexOf(element);
+            TransactionController.Record(collection.Owner, () => element.Delete(), () => collection.Insert(index, element));
+            var owner = ProxyFactory.CreateProxy(collection.Owner);
+            Notify(owner.Session, owner, new ReferenceAddedEventArgs(item, collection.FeatureId));
+            return item;
+        }
+
+        /// <summary>
+        /// Deletes the element (recorded: undo puts it back in its container's collection, redo deletes it),
+        /// raises <see cref="ReferenceRemovedEventArgs"/> on its container, then <see cref="ElementDeletedEventArgs"/>.
         /// </summary>
         public void Delete()
         {
             var session = Session;
-            InnerObject.Delete();
+            var element = InnerObject;
+            var container = element.ContainerElement;
+            var collection = container == null ? null : container.Class.GetAllFeatures<IReference>().Where(r => !r.IsReadOnly)
+                .Select(r => container.Get(r.Id) as IModelElementContainerCollection_).FirstOrDefault(c => c != null && c.Contains(element));
+            int index = collection == null ? -1 : collection.IndexOf(element);
+            element.Delete();
+            if (collection != null)
+            {
+                TransactionController.Record(container, () => collection.Insert(index, element), () => element.Delete());
+                Notify(session, ProxyFactory.CreateProxy(container), new ReferenceRemovedEventArgs(this, collection.FeatureId));
+            }
             Notify(session, this, new ElementDeletedEventArgs(this));
         }
 

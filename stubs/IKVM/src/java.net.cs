@@ -99,7 +99,7 @@ namespace java.net
     {
         private readonly System.Net.IPAddress address; private readonly string host;
         private InetAddress(string host, System.Net.IPAddress a) { this.host = host; address = a; }
-        public static InetAddress getLocalHost() { string h = System.Net.Dns.GetHostName(); return new InetAddress(h, System.Net.IPAddress.Loopback); }
+        public static InetAddress getLocalHost() => getByName(System.Net.Dns.GetHostName());
         public static InetAddress getByName(string host)
         {
             if (System.Net.IPAddress.TryParse(host, out var ip)) return new InetAddress(host, ip);
@@ -108,7 +108,11 @@ namespace java.net
         }
         public string getHostName() => host;
         public string getHostAddress() => address.ToString();
-        public string getCanonicalHostName() => host;
+        public string getCanonicalHostName()
+        {
+            try { return System.Net.Dns.GetHostEntry(address).HostName; }
+            catch (global::System.Exception) { return getHostAddress(); }
+        }
         public override string toString() => host + "/" + getHostAddress();
     }
 }

@@ -44,6 +44,9 @@ namespace PdKernel
         /// <summary>Attributes the kernel keeps itself (Kernel.Own), not the host's COM view: a report's content blob and its dirty flag.</summary>
         static readonly (string Class, string Name, uint Type)[] Own = { ("PdCommon.BaseReport", "Content", SRepVariant.Blob), ("PdCommon.BaseReport", "ContentDirty", SRepVariant.Boolean) };
 
+        /// <summary>Methods whose result the kernel gives as an integer where the host's COM view gives a boolean.</summary>
+        static readonly string[] IntResults = { "SetNameAndCode", "GenerateHTML", "GenerateRTF", "InitializeSymbol", "Merge" };
+
         public static KClass ByName(string full) => full != null && byName.TryGetValue(full, out var c) ? c : null;
         public static KClass Of(C.BaseObject o) => byKind[o.ClassKind];
         public static Guid LibIdOf(string lib)
@@ -100,9 +103,12 @@ namespace PdKernel
                     .Select(k => ids.TryGetValue(k, out var d) && d.TryGetValue(n, out var i) ? i : 0).FirstOrDefault(i => i != 0) is int i && i != 0 ? i : next++;
                 var itf = typeof(C.ApplicationClass).Assembly.GetType(c.Lib + "." + c.Name);
                 var mc = metas[c];
+                // an attribute the class's own line of Dispids.txt gives another id than a parent's is the class's own (a report's Name)
+                bool Redeclared(string n) => ids.TryGetValue(c.Lib + "." + c.Name, out var d) && d.TryGetValue(n, out var i) && c.Parents.All(p => p.Find(n)?.Dispid != i);
+                // the kernel keeps object ids as GUIDs, the COM view gives their text
                 foreach (C.MetaAttribute a in mc.Attributes)
-                    if (!inherited.Contains(a.PublicName))
-                        c.Members.Add(new KMember { Owner = c, Name = a.PublicName, Dispid = Id(a.PublicName), Kind = MemberKind.Attribute, Type = TypeOf(a.Type),
+                    if (!inherited.Contains(a.PublicName) || Redeclared(a.PublicName))
+                        c.Members.Add(new KMember { Owner = c, Name = a.PublicName, Dispid = Id(a.PublicName), Kind = MemberKind.Attribute, Type = a.PublicName == "ObjectID" ? SRepVariant.UId : TypeOf(a.Type),
                             ReadOnly = itf?.GetProperty(a.PublicName) is PropertyInfo p && !p.CanWrite });
                 foreach (var o in Own)
                     if (o.Class == c.Lib + "." + c.Name && !inherited.Contains(o.Name))
@@ -114,7 +120,7 @@ namespace PdKernel
                 if (itf != null)
                     foreach (var mi in itf.GetMethods().Where(x => !x.IsSpecialName).GroupBy(x => x.Name).Select(g => g.First()))
                         if (!inherited.Contains(mi.Name) && !c.Members.Any(m => string.Equals(m.Name, mi.Name, StringComparison.OrdinalIgnoreCase)))
-                            c.Members.Add(new KMember { Owner = c, Name = mi.Name, Dispid = Id(mi.Name), Kind = MemberKind.Method, Method = mi, Type = TypeOf(mi.ReturnType),
+                            c.Members.Add(new KMember { Owner = c, Name = mi.Name, Dispid = Id(mi.Name), Kind = MemberKind.Method, Method = mi, Type = IntResults.Contains(mi.Name) ? SRepVariant.Integer : TypeOf(mi.ReturnType),
                                 Parameters = mi.GetParameters().Select(p => new KMember { Name = p.Name, Kind = MemberKind.Parameter, Type = TypeOf(p.ParameterType.IsByRef ? p.ParameterType.GetElementType() : p.ParameterType), Out = p.IsOut }).ToList() });
             }
             All.ForEach(Build);
@@ -130,6 +136,7 @@ namespace PdKernel
 
         static uint TypeOf(Type t) => t == typeof(void) ? 0 : t == typeof(int) || t == typeof(short) || t.IsEnum ? 0x200000 : t == typeof(bool) ? 0x40000
             : t == typeof(double) ? 0x70000 : t == typeof(DateTime) ? 0x80000 : t == typeof(string) ? 0xA0000
-            : typeof(C.BaseObject).IsAssignableFrom(t) ? 0x80030000 : typeof(C.ObjectSet).IsAssignableFrom(t) ? 0x80040000 : 0;
+            : typeof(C.BaseObject).IsAssignableFrom(t) ? 0x80030000 : typeof(C.ObjectSet).IsAssignableFrom(t) ? 0x80040000
+            : t == typeof(object) ? 0xA0000u : 0; // a variant goes as its text
     }
 }

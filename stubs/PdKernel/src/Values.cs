@@ -1,5 +1,5 @@
 // Stands in for the kernel's value types: SString (4 bytes: a 32-bit pointer to counted UTF-16 text in the arena),
-// SRepVariant (type code at 0, 32-bit value or pointer at 4, double at 8; a blob points to its byte count and bytes),
+// SRepVariant (type code at 0, 32-bit value or pointer at 4, double at 8; a blob points to its byte count and bytes, an object id to its _GUID),
 // SRep_Point, SRep_Rect and _GUID, with the conversions between them and the host's values.
 using System;
 using System.Runtime.InteropServices;
@@ -132,7 +132,7 @@ public struct SRep_Rect
 public unsafe struct SRepVariant
 {
     public const uint Boolean = 0x40000, Double = 0x70000, DateTime = 0x80000, String = 0x90000, Text = 0xA0000, Point = 0xE0000,
-        Rect = 0xF0000, PointList = 0x100000, StringList = 0xD0000, Integer = 0x200000, UnsignedInt = 0x60000, Object = 0x80030000, Sequence = 0x80040000, Blob = 0xB0000;
+        Rect = 0xF0000, PointList = 0x100000, StringList = 0xD0000, Integer = 0x200000, UnsignedInt = 0x60000, Object = 0x80030000, Sequence = 0x80040000, Blob = 0xB0000, UId = 0x10000;
 
     static readonly System.DateTime Epoch = new System.DateTime(1970, 1, 1);
 
@@ -146,7 +146,7 @@ public unsafe struct SRepVariant
         switch (v->Type & 0xFFFF0000)
         {
             case String: case Text: Str.Release(&v->Value); break;
-            case Point: case Rect: case PointList: case Blob: Arena.Free((void*)v->Value); break;
+            case Point: case Rect: case PointList: case Blob: case UId: Arena.Free((void*)v->Value); break;
             case StringList:
                 ((SStringTable*)v->Value)->RemoveAll();
                 Arena.Free((void*)v->Value);
@@ -182,6 +182,11 @@ public unsafe struct SRepVariant
                 var r = (SRep_Rect*)Arena.Alloc(sizeof(SRep_Rect));
                 if (value is C.ARect ar) *r = new SRep_Rect { x1 = ar.Left, y1 = ar.Top, x2 = ar.Right, y2 = ar.Bottom };
                 v->Value = (int)r;
+                break;
+            case UId:
+                var g = (_GUID*)Arena.Alloc(sizeof(_GUID));
+                _GUID.Set(g, value == null ? Guid.Empty : new Guid(value.ToString()));
+                v->Value = (int)g;
                 break;
             case Blob:
                 var bytes = value as byte[] ?? new byte[0];
@@ -228,6 +233,10 @@ public unsafe struct SRepVariant
                 for (int i = 0; i < a.Length; i++) a[i] = Str.Get(t->GetAt(i));
                 return a;
             case Object: return v->Value == 0 ? null : Kernel.Of((void*)v->Value);
+            case UId:
+                var g = new byte[16];
+                Marshal.Copy((IntPtr)v->Value, g, 0, 16);
+                return new Guid(g).ToString().ToUpperInvariant();
             case Point:
                 var p = (SRep_Point*)v->Value;
                 return Kernel.Host.newPoint(p->x, p->y);

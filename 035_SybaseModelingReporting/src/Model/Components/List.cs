@@ -479,8 +479,9 @@ namespace Sybase.Modeling.Reporting.Model.Components
 		{
 			public override ListExpression<ListColumn> GetDefaultObject(List instance)
 			{
-				return new ListValue<ListColumn>()
-					.Constrain()
+				// The new list is held, not weakly wrapped, so its columns reach this List as their
+				// ancestor (a column header's "Item." resolves against it).
+				return new ListExpressionContentHandler<ListColumn>(new ListValue<ListColumn>(), false)
 					.AttachItemCreationHandler(CreateColumn);
 			}
 

@@ -1,5 +1,6 @@
 // Stands in for the host's model comparison and merge: objects of the source model are matched to the target model
-// (same object id, else same class and identifier attribute under matched parents); unmatched source objects give
+// (same object id, else same class and identifier attribute under matched parents; an identifier names an attribute
+// or, by its own name, a unique extended attribute); unmatched source objects give
 // create actions, unmatched target objects delete actions, differing attributes modify actions; merging applies the
 // selected actions to the target model.
 using System.Collections.Generic;
@@ -19,6 +20,15 @@ namespace PdInterop
         }
 
         public bool Merge(C.BaseModel Source, int Options = 0) => ((PdCommon_ComparisonHelper)CreateComparisonHelper(Source)).ExecuteMerge(Options);
+
+        /// <summary>An identifier attribute's value: the attribute itself, else the one extended attribute whose own
+        /// name (after its extension code, as in "SolutionManager7.1.ID") is the given name.</summary>
+        internal object IdValue(string id)
+        {
+            if (A.TryGetValue(id, out var v) || HasAttribute(id)) return v;
+            var x = A.Keys.Where(k => k.Contains(".") && Meta.Eq(k.Substring(k.LastIndexOf('.') + 1), id)).ToList();
+            return x.Count == 1 ? A[x[0]] : null;
+        }
     }
 
     sealed class PdCommon_ComparisonHelper : PdObject, C.ComparisonHelper
@@ -69,7 +79,7 @@ namespace PdInterop
                     var id = Names(x).Select(k => ids.TryGetValue(k, out var a) ? a : null).FirstOrDefault(a => a != null) ?? "Code";
                     var tc = t.Coll(c.Name)?.L ?? new List<PdObject>();
                     var y = tc.FirstOrDefault(o => o.ObjectID == x.ObjectID && !map.ContainsValue(o))
-                        ?? tc.FirstOrDefault(o => o.Cls == x.Cls && !map.ContainsValue(o) && x.A.TryGetValue(id, out var v) && Equals(o.A.TryGetValue(id, out var w) ? w : null, v));
+                        ?? tc.FirstOrDefault(o => o.Cls == x.Cls && !map.ContainsValue(o) && x.IdValue(id) is object v && Equals(o.IdValue(id), v));
                     if (y != null) Match(x, y);
                 }
         }

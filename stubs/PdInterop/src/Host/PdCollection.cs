@@ -33,9 +33,10 @@ namespace PdInterop
         {
             var o = (PdObject)obj;
             if (Def?.Inverse != null) o.Link(Def.Inverse, Owner);
-            if (Def?.Inverse != null || Def?.Calc != null || (Comp ? o.UpCol == this : L.Contains(o))) return;
+            if (Def?.Inverse != null || Def?.Calc != null || (Comp ? o.UpCol == this && !o.IsDeleted() : L.Contains(o))) return;
             if (Comp)
             {
+                o.Restore();
                 o.UpCol?.L.Remove(o);
                 o.Adopt(Owner.Root);
                 o.Up = Owner;

@@ -86,17 +86,19 @@ namespace PdInterop
             }
         }
 
-        /// <summary>Estimated size in bytes: a column's length times its table's rows, a table's columns, a model's tables.</summary>
+        /// <summary>Estimated size as the callers read it: a column's width in bytes (one row, its length), a table's
+        /// column widths times its rows in bytes, a model's tables in GB.</summary>
         public double GetEstimatedSize(out string Message, bool Internal = false)
         {
             Message = "";
             if (this is PdPDM.BaseColumn)
             {
                 var d = new string(DataType.SkipWhile(ch => !char.IsDigit(ch)).TakeWhile(char.IsDigit).ToArray());
-                return (d.Length > 0 ? int.Parse(d) : 4) * Math.Max(1, (Table as PdObject)?.Number ?? 1);
+                return d.Length > 0 ? int.Parse(d) : 4;
             }
             string m;
-            return this is PdPDM.Table ? Columns.Cast<PdObject>().Sum(c => c.GetEstimatedSize(out m)) : Tree().OfType<PdPDM.Table>().Cast<PdObject>().Sum(t => t.GetEstimatedSize(out m));
+            return this is PdPDM.Table ? Columns.Cast<PdObject>().Sum(c => c.GetEstimatedSize(out m)) * Math.Max(1, Number)
+                : Tree().OfType<PdPDM.Table>().Cast<PdObject>().Sum(t => t.GetEstimatedSize(out m)) / (1024.0 * 1024 * 1024);
         }
 
         public void SetEstimatedRows(int Years) => Number = Math.Round(Number * Math.Pow(1 + RowGrowthRate / 100, Years));

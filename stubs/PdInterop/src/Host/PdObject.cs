@@ -221,12 +221,21 @@ namespace PdInterop
 
         internal void Forget() => deleted = true;
 
+        /// <summary>Takes back a deleted object put into a composition again, with the objects deleted under it.</summary>
+        internal void Restore()
+        {
+            if (deleted)
+                foreach (var o in Tree()) { o.deleted = false; o.Root.Reg.Add(o); }
+        }
+
+        /// <summary>Deletes the object, what it owns and its symbols and shortcuts; a deleted object keeps what it owned (Restore).</summary>
         public void delete()
         {
             if (deleted || deleting) return;
             deleting = true;
-            foreach (var c in Cs.Values.Where(c => c.Comp).ToList())
-                foreach (var o in c.L.ToList()) o.delete();
+            var owned = Cs.Values.Where(c => c.Comp).Select(c => (c, c.L.ToList())).ToList();
+            foreach (var (c, l) in owned)
+                foreach (var o in l) o.delete();
             foreach (var o in Root.Reg.Where(o => (o is C.BaseSymbol || o is C.Shortcut) && (o.Refers("Object", this) || o.Refers("TargetObject", this))).ToList())
                 o.delete();
             UpCol?.L.Remove(this);
@@ -236,6 +245,7 @@ namespace PdInterop
                 foreach (var c in o.Cs.Values) c.L.Remove(this);
             }
             Root.Reg.Remove(this);
+            foreach (var (c, l) in owned) c.L.AddRange(l);
             deleting = false;
             deleted = true;
         }

@@ -5,6 +5,7 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
+using System.Xml.Linq;
 
 namespace Sybase.MileLia.Spellchecker
 {
@@ -146,13 +147,75 @@ namespace Sybase.MileLia.Spellchecker.Sybase.MileLia.Spellchecker
         private bool g_bWordSupported;
 
 
+        //names of the menu commands the host calls back with
+        private const string sCommand_CheckSpelling = "CheckSpelling";
+        private const string sCommand_SpellingOptions = "SpellingOptions";
+
         public SpellCheckerConnect()
         {
             //nothing done by constructor
         }
 
+        public void Initialize(object pApplication)
+        {
+            //keep the host application for the checks and the paths
+            Shared_Renamed.PDApp = (PdCommon.Application)pApplication;
+        }
+
         public void Uninitialize()
         {
+        }
+
+        /// <summary>
+        /// Offers "Check Spelling" and "Spelling Options" in the context menu of an object; nothing elsewhere.
+        /// </summary>
+        public string ProvideMenuItems(string sMenu, object pObject)
+        {
+            string functionReturnValue = "";
+            if (IsSpellContext(sMenu, pObject))
+            {
+                functionReturnValue = "<Menu>" + MenuCommand(Shared_Renamed.sMenuItem_CheckSpelling, sCommand_CheckSpelling)
+                    + MenuCommand(Shared_Renamed.sMenuItem_SpellingOptions, sCommand_SpellingOptions) + "</Menu>";
+            }
+            return functionReturnValue;
+        }
+
+        public int IsCommandSupported(string sMenu, object pObject, string sCommandName)
+        {
+            int functionReturnValue = 0;
+            if (IsSpellContext(sMenu, pObject) && (string.Compare(sCommandName, sCommand_CheckSpelling, false) == 0
+                || string.Compare(sCommandName, sCommand_SpellingOptions, false) == 0))
+            {
+                functionReturnValue = 1;
+            }
+            return functionReturnValue;
+        }
+
+        public void DoCommand(string sMenu, object pObject, string sCommandName)
+        {
+            if (string.Compare(sCommandName, sCommand_CheckSpelling, false) == 0)
+            {
+                //the status window runs the check on the object and closes itself at the end
+                PdCommon.BaseObject oObject = (PdCommon.BaseObject)pObject;
+                Shared_Renamed.SS = new SpellStatus();
+                LaunchCheck(ref oObject);
+            }
+            else if (string.Compare(sCommandName, sCommand_SpellingOptions, false) == 0)
+            {
+                Shared_Renamed.SO = new SpellOptions();
+                Shared_Renamed.SO.ShowDialog();
+            }
+        }
+
+        private bool IsSpellContext(string sMenu, object pObject)
+        {
+            return string.Compare(sMenu, "Object", false) == 0 && pObject is PdCommon.BaseObject;
+        }
+
+        //one menu command: the host shows the caption and calls back with the name
+        private string MenuCommand(int nRes, string sName)
+        {
+            return new XElement("Command", new XAttribute("Name", sName), new XAttribute("Caption", RegModule.GetResString(ref nRes))).ToString();
         }
 
         /// <summary>
@@ -167,8 +230,8 @@ namespace Sybase.MileLia.Spellchecker.Sybase.MileLia.Spellchecker
 
         private void LaunchCheck(ref PdCommon.BaseObject oObject)
         {
-            // The status window is shown only after another part of the add-in creates it; while
-            // SS is null this call does nothing.
+            // The status window is shown only after DoCommand creates it; while SS is null this call
+            // does nothing.
             if (Shared_Renamed.SS != null)
             {
                 // The host application and the current object are handed to the status window

@@ -128,8 +128,10 @@ namespace Sybase.Modeling.Garmeno.MileLia
 			}
 			if (feature is PdCollDefReference)
 			{
-				ISRepClassCol* pCollection = RepObject->GetCollection(((ISRepClassMemberDef*)((PdCollDefReference)feature).CollDef)->GetDispid());
-				return new PdModelElementCollection(pCollection, (IReference)feature);
+				ISRepClassColDef* pCollDef = ((PdCollDefReference)feature).CollDef;
+				ISRepClassCol* pCollection = RepObject->GetCollection(((ISRepClassMemberDef*)pCollDef)->GetDispid());
+				// a composition's collection creates its elements
+				return pCollDef->IsComposition() ? new PdModelElementContainerCollection(pCollection, (IReference)feature) : new PdModelElementCollection(pCollection, (IReference)feature);
 			}
 			SRepVariant v = default(SRepVariant);
 			if (feature is PdExaAttrProperty)

@@ -16,7 +16,7 @@ namespace Sybase.Modeling.NMap.Pmd
 	/// symbol updates and some stereotype settings are queued, and the queue is only drained in
 	/// Dispose, after every element exists.
 	/// </summary>
-	public class ModelWriter : AbstractModelWriter, IAbstractModelWriter2, IModelReader
+	public class ModelWriter : AbstractModelWriter, IAbstractModelWriter2, IAbstractModelReader
 	{
         internal static class Properties
         {
