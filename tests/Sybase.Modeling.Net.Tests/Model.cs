@@ -33,8 +33,10 @@ namespace Sybase.Modeling.Net.Tests
     {
         static readonly NPropertyHandler<Item, string> colorHandler = new NPropertyHandler<Item, string>(typeof(Item).GetProperty("Color"), null);
         static readonly NPropertyHandler<Item, int> sizeHandler = new NPropertyHandler<Item, int>(_ => _.Size, _ => _.size);
+        static readonly NPropertyHandler<Item, Sybase.Core.Drawing.Orientation> orientationHandler = new NPropertyHandler<Item, Sybase.Core.Drawing.Orientation>(_ => _.Orientation, _ => _.orientation);
         static readonly NCollectionHandler<Item, Item> linkHandler = new NCollectionHandler<Item, Item>(_ => _.Link, _ => _.link);
         int size;
+        Sybase.Core.Drawing.Orientation orientation;
         Item link;
 
         [NProperty(NPropertyFlags.Styled)]
@@ -42,6 +44,9 @@ namespace Sybase.Modeling.Net.Tests
 
         [NProperty]
         public int Size { get { return sizeHandler.FastGetValue(this); } set { sizeHandler.FastSetValue(this, value); } }
+
+        [NProperty]
+        public Sybase.Core.Drawing.Orientation Orientation { get { return orientationHandler.FastGetValue(this); } set { orientationHandler.FastSetValue(this, value); } }
 
         [NReference]
         public Item Link { get { return link; } set { linkHandler.SetObject(this, value); } }

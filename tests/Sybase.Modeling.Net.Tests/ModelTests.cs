@@ -127,6 +127,10 @@ namespace Sybase.Modeling.Net.Tests
             Assert.Equal("B", folder.Name);
             Assert.True(session.UndoRedoStack.CanUndo);
             Assert.Equal("B", TypeDescriptor.GetComponentName(folder));
+
+            // an enum value typed in the grid is matched against its members' localized names (017's bundle)
+            var orientation = TypeDescriptor.GetProperties(NUtils.Create<Item>(session))["Orientation"];
+            Assert.Equal(Sybase.Core.Drawing.Orientation.Horizontal, orientation.Converter.ConvertFrom("Horizontal"));
         }
             [Fact]
         public void FailedUndoableActionRollsBack()
