@@ -10,6 +10,7 @@ using Sybase.Modeling.Garmeno;
 using Sybase.Modeling.Garmeno.MileLia.Common;
 using Sybase.Modeling.Net;
 using Sybase.Modeling.Reporting.Model.Components;
+using Sybase.Modeling.Reporting.Model.Integration;
 using Sybase.Modeling.Data;
 using Sybase.Modeling.Reporting.Runtime.Generation;
 using ReportGenerator = Sybase.Modeling.Reporting.ExtensionPoints.ReportGenerator;
@@ -84,6 +85,50 @@ public class ReportPluginTests
             Assert.True(generator.GenerateFiles(presentation, data, new GenerationOptions(presentation.Content as Document) { OutputLocation = dir }, null));
             Assert.True(File.Exists(Path.Combine(dir, "index.html")));
             Directory.Delete(dir, true);
+        }
+        finally
+        {
+            plugin.Stop(shell);
+            model.Close();
+        }
+    }
+
+    [Fact]
+    public unsafe void AReportOfTwoSectionsBecomesADocumentOfTwoSectionsWithTheReportsNameInTheHeader()
+    {
+        var app = new C.ApplicationClass();
+        int kind = ((C.MetaModel)app.MetaModel).Modules.Cast<C.ApplicationModule>().First(m => m.Code == "OOM").modelkind;
+        var model = (C.BaseModel)app.CreateModel(kind, "|NAME=Shop");
+        var report = model.GetCollection("Reports").CreateNew();
+        report.SetAttribute("Name", "Catalog");
+        var sections = new System.Collections.Generic.List<C.IdentifiedObject>();
+        foreach (var name in new[] { "Classes", "Packages" })
+        {
+            var section = report.GetCollection("Sections").CreateNew();
+            section.SetAttribute("Name", name);
+            section.SetAttribute("Header", "%REPORTNAME%");
+            sections.Add((C.IdentifiedObject)section);
+        }
+        var shell = new Shell();
+        var plugin = ApplicationRegistry.GetExtensionDescriptors<ShellPluginAttribute>()
+            .Single(d => d.ExtensionType.Name == "ReportShellPlugin").CreateInstance<IShellPlugin>();
+        plugin.Start(shell);
+        try
+        {
+            // the host gives its report's native address; the adapter converts the legacy report
+            var adapter = ReportDocumentAdapter.FromNReportHostAddress("0x" + ((long)PdKernel.Native.SRep_FromCCW(report)).ToString("X"));
+            var nreport = adapter.NReport;
+            var document = (Document)nreport.Presentations[0].Content;
+
+            var converted = new System.Collections.Generic.List<Section>();
+            foreach (var child in document.Children)
+                converted.Add((Section)child);
+            Assert.Equal(new[] { "Classes", "Packages" }, converted.Select(s => s.Title.ToString()));
+            Assert.Equal(sections.Select(s => "!Root.!" + s.ObjectID.ToLowerInvariant()), converted.Select(s => s.Scope.ToString()));
+            Assert.Equal("%REPORTNAME%", ((TextPresenter)document.Header.Children[0]).Text.ToString());
+            object name;
+            Assert.True(nreport.GetService<IReportHost>().TryGetValue("%REPORTNAME%", out name));
+            Assert.Equal("Catalog", name);
         }
         finally
         {

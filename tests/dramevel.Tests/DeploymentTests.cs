@@ -69,6 +69,20 @@ public class DeploymentTests
 		Assert.Contains("view=('V_T', \"S\".\"T\")", ddl);
 	}
 
+	// Deploying an attribute view without a mapped key attribute fails; the error and its log read as text (NLS bundles).
+	[Fact]
+	public void AttributeViewWithoutKeyTableReportsDeploymentError()
+	{
+		Dimension dim = AttributeView();
+		dim.getAttributes().getAttribute().clear();
+		var exec = new Exec(dim);
+		var e = Assert.Throws<DeploymentException>(() => exec.initialize());
+		Assert.Equal("Error during deployment", e.getMessage());
+		var item = (IApplicationLog.Item)exec.getContext().getItems().get(0);
+		Assert.Equal("Attribute view DIM: the key attributes must be mapped to one and the same table", item.getText());
+		Assert.Equal("Join column view", exec.getDeployedObjectDescription());
+	}
+
 	[Fact]
 	public void AttributeViewTransformsToColumnView()
 	{
