@@ -136,6 +136,46 @@ public class ReportPluginTests
             model.Close();
         }
     }
+
+    [Fact]
+    public unsafe void AMultiModelReportListsEachModelsClassesInTheSectionOfThatModel()
+    {
+        var app = new C.ApplicationClass();
+        int kind = ((C.MetaModel)app.MetaModel).Modules.Cast<C.ApplicationModule>().First(m => m.Code == "OOM").modelkind;
+        var report = (C.MultiModelReport)app.CreateModel(unchecked((int)0x585CBB28), "|NAME=Both");
+        foreach (var name in new[] { "Shop", "Store" })
+        {
+            var model = (C.BaseModel)app.CreateModel(kind, "|NAME=" + name);
+            model.GetCollection("Classes").CreateNew().SetAttribute("Name", name + "Class");
+            var list = report.AddSectionFromModel(model).GetCollection("Items").CreateNew(unchecked((int)0xA6BAC8E4));
+            list.SetAttribute("CollectionName", "Classes");
+            list.SetAttribute("Layout", "10 Name");
+        }
+        var shell = new Shell();
+        var plugin = ApplicationRegistry.GetExtensionDescriptors<ShellPluginAttribute>()
+            .Single(d => d.ExtensionType.Name == "ReportShellPlugin").CreateInstance<IShellPlugin>();
+        plugin.Start(shell);
+        string dir = Path.Combine(Path.GetTempPath(), "report-" + Guid.NewGuid() + "_files");
+        try
+        {
+            var nreport = ReportDocumentAdapter.FromNReportHostAddress("0x" + ((long)PdKernel.Native.SRep_FromCCW(report)).ToString("X")).NReport;
+            var generator = ApplicationRegistry.GetExtensionDescriptors<ReportGenerator>().First(g => g.Code == "HTML").CreateInstance<IGenerator>();
+            var presentation = nreport.Presentations[0];
+            var data = nreport.GetExtendedScope(nreport.GetService<IScopeProvider>().GetScope(nreport), null, presentation.Content);
+            Assert.True(generator.GenerateFiles(presentation, data, new GenerationOptions(presentation.Content as Document) { OutputLocation = dir }, null));
+            // each section ("!Root.!<model id>") lists its own model's classes under the column's header
+            string pages = string.Concat(Directory.GetFiles(Path.Combine(dir, "content"), "*.content.*.js").Select(File.ReadAllText));
+            Assert.Matches("text:\"Shop\".*columnHeaders:\\[\\{TextPresenter:\\{text:\"Name\".*text:\"ShopClass\".*text:\"Store\".*text:\"StoreClass\"", pages);
+            Assert.Equal(2, System.Text.RegularExpressions.Regex.Matches(pages, "Class\"").Count);
+        }
+        finally
+        {
+            plugin.Stop(shell);
+            report.Close();
+            if (Directory.Exists(dir))
+                Directory.Delete(dir, true);
+        }
+    }
 }
 
 public class PmdReportConverterTests : IDisposable

@@ -11,7 +11,7 @@ namespace Sybase.Modeling.Language.Templating.Compiler
     /// directive (closed by "]"), or a "." in the first column followed by a name or "//" a line
     /// directive or comment (closed by the end of the line). "\" before one of <c>% ? . [ \</c> gives
     /// that character, "%&lt;...&gt;%" is verbatim text and "%/*...*/" a comment. Inside variables,
-    /// parameters and directives: names (a leading "!" allowed), "strings", integers, true, false,
+    /// parameters and directives: names (a leading "!" allowed, "-" inside one, as in an id "!Root.!&lt;guid&gt;"), "strings", integers, true, false,
     /// null and the operators <c>. : , ( ) + == != ~= &lt; &lt;= &gt; &gt;= &amp;&amp; ||</c>;
     /// white space there is hidden.
     /// </summary>
@@ -219,7 +219,7 @@ namespace Sybase.Modeling.Language.Templating.Compiler
             {
                 int start = input.Index;
                 input.Consume();
-                while (input.LA(1) == '_' || IsDigit(input.LA(1)) || IsLetter(input.LA(1))) input.Consume();
+                while (input.LA(1) == '_' || input.LA(1) == '-' || IsDigit(input.LA(1)) || IsLetter(input.LA(1))) input.Consume();
                 int type;
                 state.type = Keywords.TryGetValue(input.Substring(start, input.Index - start), out type) ? type : P.Identifier;
             }

@@ -702,4 +702,13 @@ namespace PdCommon
         bool GenerateHTML(string FileName, bool OpenFile = false);
         bool GenerateRTF(string FileName, bool OpenFile = false);
     }
+
+    [Guid("585CBB28-C940-11D1-BD0D-00A02478ECC9")]
+    public interface MultiModelReport : BaseModelReport
+    {
+        string Filename { get; }
+        BaseObject AttachModel(BaseObject model, string modelFilename = "");
+        BaseObject AddSectionFromModel(BaseObject model);
+        BaseObject GetTargetModel(string objectID);
+    }
 }

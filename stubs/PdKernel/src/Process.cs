@@ -24,7 +24,9 @@ public unsafe struct _IPlugout
         var host = K.Host;
         if (host == null) return 0;
         K.Fire(Native.ShutDown, null, Native.ShutDown, null, 0);
-        foreach (C.BaseModel m in host.Models.Cast<C.BaseModel>().ToList()) m.Close(true);
+        foreach (C.BaseObject m in host.Models.Cast<C.BaseObject>().ToList())
+            if (m is C.BaseModel model) model.Close(true);
+            else ((C.BaseReport)m).Close(true);
         K.Host = null;
         return 0;
     }

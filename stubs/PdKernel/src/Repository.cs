@@ -9,11 +9,12 @@ using PdKernel;
 
 public unsafe struct ISRepSession
 {
-    internal C.BaseModel Model => (C.BaseModel)K.Of(ref this);
+    /// <summary>The session's document: a model or a multi-model report.</summary>
+    internal C.BaseObject Model => (C.BaseObject)K.Of(ref this);
 
     public ISRepObject* GetModel() => K.Ptr<ISRepObject>(Model);
 
-    public string GetFileName() => Model.Filename;
+    public string GetFileName() => Model is C.BaseModel m ? m.Filename : ((C.MultiModelReport)Model).Filename;
 
     public int Close()
     {
@@ -21,7 +22,8 @@ public unsafe struct ISRepSession
         fixed (ISRepSession* self = &this)
         {
             K.Fire(Native.SessionClosing, null, Native.SessionClosing, self, 0);
-            m.Close(true);
+            if (m is C.BaseModel model) model.Close(true);
+            else ((C.BaseReport)m).Close(true);
             K.Fire(Native.SessionClosed, null, Native.SessionClosed, self, 0);
         }
         return 0;
@@ -38,7 +40,7 @@ public unsafe struct ISRepObject
 
     public ISRepObject* GetModel() => K.Ptr<ISRepObject>(O is C.IdentifiedObject i ? i.Model ?? O : O);
 
-    public ISRepSession* GetSession() => GetModel()->O is C.BaseModel m ? K.Ptr<ISRepSession>(m) : null;
+    public ISRepSession* GetSession() => GetModel()->O is C.BaseModel || GetModel()->O is C.MultiModelReport ? K.Ptr<ISRepSession>(GetModel()->O) : null;
 
     public bool IsShortcut() => O.IsShortcut();
 

@@ -52,6 +52,37 @@ namespace PdInterop
         public new string Filename => ((PdObject)ModelObject).ModelFile ?? "";
     }
 
+    /// <summary>A report over several models: each attached model is a target model, each section reports on one.</summary>
+    sealed class PdCommon_MultiModelReport : PdObject, C.MultiModelReport
+    {
+        public C.BaseObject AttachModel(C.BaseObject model, string modelFilename = "")
+        {
+            var m = (PdObject)model;
+            var t = Col("TargetModels").L.FirstOrDefault(x => Meta.Eq(x.G<string>("TargetModelID"), m.ObjectID)) ?? Col("TargetModels").New(-1, 0, true);
+            t.Name = t.Code = m.Name;
+            t.Put("TargetModelID", m.ObjectID);
+            t.Put("TargetModelClassID", typeof(Meta).Assembly.GetType(m.Cls.Full)?.GUID.ToString());
+            t.Put("TargetModelObject", m);
+            t.TargetModelFileName = string.IsNullOrEmpty(modelFilename) ? m.ModelFile ?? "" : modelFilename;
+            return t;
+        }
+
+        /// <summary>Attaches the model and adds a section named after it that reports on it.</summary>
+        public C.BaseObject AddSectionFromModel(C.BaseObject model)
+        {
+            var m = (PdObject)model;
+            AttachModel(m);
+            var s = Col("Sections").New(-1, Meta.ByName("PdCommon.ReportSection").Kind, true);
+            s.Name = m.Name;
+            s.Put("ModelID", m.ObjectID);
+            s.Put("ItemModuleID", Meta.Modules.First(x => x[3] == m.Cls.Full)[1]);
+            return s;
+        }
+
+        /// <summary>The open model of the target model with the id, or null.</summary>
+        public C.BaseObject GetTargetModel(string objectID) => App?.Open.FirstOrDefault(o => Meta.Eq(o.ObjectID, objectID));
+    }
+
     sealed class PdCommon_BaseObject : PdObject, PdCommon.BaseObject { }
     sealed class PdCommon_IdentifiedObject : PdObject, PdCommon.IdentifiedObject { }
     sealed class PdCommon_ExtensibleObject : PdObject, PdCommon.ExtensibleObject { }

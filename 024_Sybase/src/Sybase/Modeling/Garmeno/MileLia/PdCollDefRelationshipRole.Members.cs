@@ -21,6 +21,20 @@ namespace Sybase.Modeling.Garmeno.MileLia
         }
 
         /// <summary>
+        /// The collection end holds many; the other end is the one owner of a composition's elements.
+        /// </summary>
+        public override unsafe RoleCardinality Cardinality
+        {
+            get
+            {
+                ISRepClassMemberDef* pMember = Module1.SRep_GetMemberDef(m_dispid & ~0x00800000, 0);
+                return (m_dispid & 0x00800000) != 0 && pMember != null && ((ISRepClassColDef*)pMember)->IsComposition()
+                    ? RoleCardinality.ZeroOne
+                    : RoleCardinality.ZeroMany;
+            }
+        }
+
+        /// <summary>
         /// The collection definitions with the dispid, one reference each, on the source end.
         /// </summary>
         public override unsafe ReadOnlyCollection<IReference> References
