@@ -32,9 +32,9 @@ internal unsafe partial class Module1
 				if (what == Kernel.NotifyDeleted)
 					events.Notify(kind, element, new ElementDeletedEventArgs(element));
 				else if (what == Kernel.NotifyAdded)
-					events.Notify(kind, element, new ReferenceAddedEventArgs(element, dispid));
+					events.Notify(kind, element, new ReferenceAddedEventArgs(PdModelElement.FromRepObject((ISRepObject*)arg), dispid));
 				else if (what == Kernel.NotifyRemoved)
-					events.Notify(kind, element, new ReferenceRemovedEventArgs(element, dispid));
+					events.Notify(kind, element, new ReferenceRemovedEventArgs(PdModelElement.FromRepObject((ISRepObject*)arg), dispid));
 			}
 		});
 		return sink;

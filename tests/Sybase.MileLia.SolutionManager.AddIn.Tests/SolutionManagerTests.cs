@@ -111,6 +111,20 @@ public class SolutionManagerTests
     }
 
     [Fact]
+    public void AnImportedProcessWithoutIdDoesNotReplaceALocalOneWithoutId()
+    {
+        var app = new ApplicationClass();
+        var model = Model(app);
+        var temp = Model(app);
+        var scenario = Process(model).Parent;
+        Add(scenario, ProcessKind, "Business Process", "Local", "");
+        Add(Process(temp).Parent, ProcessKind, "Business Process", "Imported", "");
+
+        Assert.True(PDHelper.MergeModelWithIDs(model, temp));
+        Assert.Equal(new[] { "Order to cash", "Local", "Imported" }, scenario.GetCollection("Processes").Cast<NamedObject>().Select(p => p.Name));
+    }
+
+    [Fact]
     public void AWrongPasswordGetsNoWorkingPackage()
     {
         using (var server = new RepositoryServer("alice", "secret"))

@@ -68,6 +68,20 @@ namespace Sybase.Modeling.Garmeno.Emf.Tests
         }
 
         [Fact]
+        public void AnUndoneDeleteGivesBackTheReferencesToTheElement()
+        {
+            IModel model = facility.LoadModel(path);
+            IModelElement item = Classifiers(model).First(), order = Classifiers(model).Last();
+            var items = ((IModelElementCollection)order.Get(order.GetFeature<IReference>("eStructuralFeatures"))).Single();
+            var eType = items.GetFeature<IReference>("eType");
+            using (model.Session.BeginTransaction("delete"))
+                item.Delete();
+            Assert.Null(items.Get(eType));
+            model.Session.UndoRedoController.Undo();
+            Assert.Equal(item, items.Get(eType));
+        }
+
+        [Fact]
         public void CreatedEcoreModelsStartWithAPackage()
         {
             IModel model = facility.CreateModel(facility.GetRegisteredMetamodelModelTypes().Single());

@@ -120,6 +120,34 @@ namespace Sybase.Modeling.Garmeno.MileLia.Tests
         }
 
         [Fact]
+        public void NotificationsCarryTheAddedRemovedOrDeletedElementAndAnUndoneDeleteGetsItsReferencesBack()
+        {
+            IModel model = facility.LoadModel(path);
+            IModelElement root = model.RootElement;
+            var classes = root.GetFeature<IReference>("Classes");
+            var added = new System.Collections.Generic.List<ReferenceAddedEventArgs>();
+            var removed = new System.Collections.Generic.List<ReferenceRemovedEventArgs>();
+            var deleted = new System.Collections.Generic.List<ElementDeletedEventArgs>();
+            IModelElement created;
+            using (root.Subscribe(NotificationKind.InlineRule, added.Add, classes.Id))
+                created = root.Create(classes.Id);
+            Assert.Equal(created, added.Single().Element);
+
+            var selection = root.Create(root.GetFeature<IReference>("Selections").Id);
+            var objects = (IModelElementCollection)selection.Get(selection.GetFeature<IReference>("Objects"));
+            objects.Add(created);
+            using (root.Subscribe(NotificationKind.InlineRule, removed.Add, classes.Id))
+            using (model.Session.EventController.Subscribe(NotificationKind.InlineRule, deleted.Add, created))
+            using (model.Session.BeginTransaction("delete"))
+                created.Delete();
+            Assert.Equal(created, removed.Single().Element);
+            Assert.Equal(created, deleted.Single().Element);
+            Assert.Empty(objects);
+            model.Session.UndoRedoController.Undo();
+            Assert.Equal(created, objects.Single());
+        }
+
+        [Fact]
         public void TheEventControllerReportsChangesOfTheSubscribedFeature()
         {
             IModel model = facility.LoadModel(path);

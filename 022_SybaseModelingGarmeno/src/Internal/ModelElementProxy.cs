@@ -175,8 +175,9 @@ namespace Sybase.Modeling.Garmeno.Internal
         }
 
         /// <summary>
-        /// Deletes the element (recorded: undo puts it back in its container's collection, redo deletes it),
-        /// raises <see cref="ReferenceRemovedEventArgs"/> on its container, then <see cref="ElementDeletedEventArgs"/>.
+        /// Deletes the element (recorded: undo puts it back in its container's collection and gives back the
+        /// references that the model's elements held to it, redo deletes it), raises
+        /// <see cref="ReferenceRemovedEventArgs"/> on its container, then <see cref="ElementDeletedEventArgs"/>.
         /// </summary>
         public void Delete()
         {
@@ -186,13 +187,41 @@ namespace Sybase.Modeling.Garmeno.Internal
             var collection = container == null ? null : container.Class.GetAllFeatures<IReference>().Where(r => !r.IsReadOnly)
                 .Select(r => container.Get(r.Id) as IModelElementContainerCollection_).FirstOrDefault(c => c != null && c.Contains(element));
             int index = collection == null ? -1 : collection.IndexOf(element);
+            var references = collection == null ? null : References(element.RootElement, element).ToList();
             element.Delete();
             if (collection != null)
             {
-                TransactionController.Record(container, () => collection.Insert(index, element), () => element.Delete());
+                TransactionController.Record(container, () => { collection.Insert(index, element); references.ForEach(r => r()); }, () => element.Delete());
                 Notify(session, ProxyFactory.CreateProxy(container), new ReferenceRemovedEventArgs(this, collection.FeatureId));
             }
             Notify(session, this, new ElementDeletedEventArgs(this));
+        }
+
+        /// <summary>
+        /// The references that <paramref name="owner"/> and the elements it contains hold to <paramref name="element"/>,
+        /// each as the change that puts it back.
+        /// </summary>
+        private static IEnumerable<Action> References(ModelElement owner, ModelElement element)
+        {
+            foreach (var reference in owner.Class.GetAllFeatures<IReference>().Where(r => !r.IsReadOnly))
+            {
+                int featureId = reference.Id;
+                var value = owner.Get(featureId);
+                var collection = value as IModelElementCollection_;
+                var items = collection != null ? collection.ToList() : new List<ModelElement> { value as ModelElement };
+                for (int i = 0; i < items.Count; i++)
+                {
+                    int index = i;
+                    if (items[i] == null)
+                        continue;
+                    if (Equals(items[i].ContainerElement, owner))
+                        foreach (var restore in References(items[i], element))
+                            yield return restore;
+                    else if (items[i].Equals(element))
+                        yield return collection == null ? (Action)(() => owner.Set(featureId, element))
+                            : () => { if (!collection.Contains(element)) collection.Insert(index, element); };
+                }
+            }
         }
 
         #endregion

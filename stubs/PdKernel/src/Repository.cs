@@ -145,11 +145,18 @@ public unsafe struct ISRepObject
         return K.Ptr<ISRepObject>(o);
     }
 
+    /// <summary>Deletes the object: tells the sinks advised for its deletion, then its container's collection that it left.</summary>
     public int Delete()
     {
         var o = O;
-        fixed (ISRepObject* self = &this) K.Fire(K.ObjectDeletion, o, K.NotifyDeleted, self, 0);
-        o.delete();
+        var parent = o.Parent;
+        var col = parent == null ? null : KClass.Of(parent).Lineage.SelectMany(c => c.Members).FirstOrDefault(m => m.Composition && parent.GetCollection(m.Name).Cast<C.BaseObject>().Contains(o));
+        fixed (ISRepObject* self = &this)
+        {
+            K.Fire(K.ObjectDeletion, o, K.NotifyDeleted, self, K.ObjectDeletion);
+            o.delete();
+            if (col != null) K.Fire(col.Dispid, parent, K.NotifyRemoved, self, col.Dispid);
+        }
         return 0;
     }
 

@@ -1,6 +1,6 @@
 // Stands in for the host's model comparison and merge: objects of the source model are matched to the target model
 // (same object id, else same class and identifier attribute under matched parents; an identifier names an attribute
-// or, by its own name, a unique extended attribute); unmatched source objects give
+// or, by its own name, a unique extended attribute; an empty identifier matches nothing); unmatched source objects give
 // create actions, unmatched target objects delete actions, differing attributes modify actions; merging applies the
 // selected actions to the target model.
 using System.Collections.Generic;
@@ -79,7 +79,7 @@ namespace PdInterop
                     var id = Names(x).Select(k => ids.TryGetValue(k, out var a) ? a : null).FirstOrDefault(a => a != null) ?? "Code";
                     var tc = t.Coll(c.Name)?.L ?? new List<PdObject>();
                     var y = tc.FirstOrDefault(o => o.ObjectID == x.ObjectID && !map.ContainsValue(o))
-                        ?? tc.FirstOrDefault(o => o.Cls == x.Cls && !map.ContainsValue(o) && x.IdValue(id) is object v && Equals(o.IdValue(id), v));
+                        ?? tc.FirstOrDefault(o => o.Cls == x.Cls && !map.ContainsValue(o) && x.IdValue(id) is object v && !Equals(v, "") && Equals(o.IdValue(id), v));
                     if (y != null) Match(x, y);
                 }
         }
