@@ -39,7 +39,7 @@ public class ReportTests : IDisposable
         File.Delete(output + ".rtf");
     }
 
-    /// <summary>A document with a section titled by the catalog and a list of its products.</summary>
+    /// <summary>A document with a section titled by the catalog and a list of its products, then a card of the catalog's name.</summary>
     private static Report BuildReport(out IDataScope scope, out TextPresenter text)
     {
         var session = new NSession();
@@ -57,6 +57,9 @@ public class ReportTests : IDisposable
         list.Columns.Add(new ListColumn("Name"));
         list.Columns.Add(new ListColumn("Price"));
         section.Children.Add(list);
+        var card = NUtils.Create<Card>(session);
+        card.Fields.Add(new CardField("Name"));
+        document.Children.Add(card);
 
         var catalog = new Catalog { Name = "Spring", Products = new List<Product> { new Product { Name = "Rake", Price = 12 }, new Product { Name = "Hoe", Price = 7 } } };
         scope = (IDataScope)report.GetExtendedScope(new PocoScope(catalog), null, document);
@@ -86,6 +89,16 @@ public class ReportTests : IDisposable
         Assert.Contains("Products of Spring", pages);
         Assert.Contains("Rake", pages);
         Assert.Contains("Hoe", pages);
+    }
+
+    [Fact]
+    public void HtmlCardShowsItsFieldLabelsAndValues()
+    {
+        Report report;
+        Assert.True(Generate("HTML", output, out report));
+        string pages = string.Concat(Directory.GetFiles(Path.Combine(output, "content"), "*.content.*.js").Select(File.ReadAllText));
+        Assert.Contains("{text:\"Name\",classes:[\"card-label\"]}", pages);
+        Assert.Contains("{text:\"Spring\",classes:[\"card-value\"]}", pages);
     }
 
     [Fact]

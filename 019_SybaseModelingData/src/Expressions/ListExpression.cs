@@ -44,6 +44,14 @@ namespace Sybase.Modeling.Data.Expressions
             // provider registration before any instance is used.
             ObjectProvider.RegisterDefaultProvider(typeof(ListExpression<T>), typeof(DefaultListExpressionProvider<T>));
         }
+
+        /// <summary>
+        /// The entry point by which <see cref="Type_ExtensionMethods.EnforceStaticInit"/> runs the static constructor above,
+        /// so a containment of this type finds its default provider.
+        /// </summary>
+        static void StaticInit()
+        {
+        }
         
         ListExpression<TElement> IExpression.AsListExpression<TElement>(bool transient)
         {

@@ -343,7 +343,9 @@ namespace Sybase.Modeling.Reporting.Model.Components
       public override ListExpression<CardField> GetDefaultObject(Card instance)
       {
         // New fields created through the list start with empty label and value, via CreateField.
-        return new ListValue<CardField>().Constrain().AttachItemCreationHandler(CreateField);
+        // The new list is held, not weakly wrapped, so its fields reach this Card as their
+        // ancestor (and the report's styles) also where the Card is not read through a proxy.
+        return new Sybase.Modeling.Data.Expressions.Constrained.ListExpressionContentHandler<CardField>(new ListValue<CardField>(), false).AttachItemCreationHandler(CreateField);
       }
 
       /// <inheritdoc/>
