@@ -33,13 +33,25 @@ public class ReportPluginTests
         }
     }
 
+    /// <summary>The report plug-in, found through the registry as the shell finds it, started on the shell.</summary>
+    private static IShellPlugin Start(Shell shell)
+    {
+        var plugin = ApplicationRegistry.GetExtensionDescriptors<ShellPluginAttribute>()
+            .Single(d => d.ExtensionType.Name == "ReportShellPlugin").CreateInstance<IShellPlugin>();
+        plugin.Start(shell);
+        return plugin;
+    }
+
+    internal static int OomKind(C.ApplicationClass app)
+    {
+        return ((C.MetaModel)app.MetaModel).Modules.Cast<C.ApplicationModule>().First(m => m.Code == "OOM").modelkind;
+    }
+
     [Fact]
     public void TheShellStartsThePluginThatServesTheReportJobsUntilItStops()
     {
         var shell = new Shell();
-        var plugin = ApplicationRegistry.GetExtensionDescriptors<ShellPluginAttribute>()
-            .Single(d => d.ExtensionType.Name == "ReportShellPlugin").CreateInstance<IShellPlugin>();
-        plugin.Start(shell);
+        var plugin = Start(shell);
         IShellInProcJobHandler host = shell.Jobs;
         string[] jobs = { "OpenView", "CloseView", "OnDemandUpdate", "Import", "Generate", "AssignTemplate", "ExportToTemplate" };
         Assert.All(jobs, job => Assert.True(host.PreProcessJob("SRpt_OnReport_" + job, "")));
@@ -58,15 +70,13 @@ public class ReportPluginTests
     public unsafe void TheGenerateJobsPathWritesTheHostReportAsHtml()
     {
         var app = new C.ApplicationClass();
-        int kind = ((C.MetaModel)app.MetaModel).Modules.Cast<C.ApplicationModule>().First(m => m.Code == "OOM").modelkind;
+        int kind = ReportPluginTests.OomKind(app);
         var model = (C.BaseModel)app.CreateModel(kind, "|NAME=Shop");
         var report = model.GetCollection("Reports").CreateNew();
         // "HTML;<output>;<report>": the host gives its report's native address in hexadecimal
         string address = "0x" + ((long)PdKernel.Native.SRep_FromCCW(report)).ToString("X");
         var shell = new Shell();
-        var plugin = ApplicationRegistry.GetExtensionDescriptors<ShellPluginAttribute>()
-            .Single(d => d.ExtensionType.Name == "ReportShellPlugin").CreateInstance<IShellPlugin>();
-        plugin.Start(shell);
+        var plugin = Start(shell);
         try
         {
             var adapter = ReportDocumentAdapter.FromNReportHostAddress(address);
@@ -97,7 +107,7 @@ public class ReportPluginTests
     public unsafe void AReportOfTwoSectionsBecomesADocumentOfTwoSectionsWithTheReportsNameInTheHeader()
     {
         var app = new C.ApplicationClass();
-        int kind = ((C.MetaModel)app.MetaModel).Modules.Cast<C.ApplicationModule>().First(m => m.Code == "OOM").modelkind;
+        int kind = ReportPluginTests.OomKind(app);
         var model = (C.BaseModel)app.CreateModel(kind, "|NAME=Shop");
         var report = model.GetCollection("Reports").CreateNew();
         report.SetAttribute("Name", "Catalog");
@@ -110,9 +120,7 @@ public class ReportPluginTests
             sections.Add((C.IdentifiedObject)section);
         }
         var shell = new Shell();
-        var plugin = ApplicationRegistry.GetExtensionDescriptors<ShellPluginAttribute>()
-            .Single(d => d.ExtensionType.Name == "ReportShellPlugin").CreateInstance<IShellPlugin>();
-        plugin.Start(shell);
+        var plugin = Start(shell);
         try
         {
             // the host gives its report's native address; the adapter converts the legacy report
@@ -141,7 +149,7 @@ public class ReportPluginTests
     public unsafe void AMultiModelReportListsEachModelsClassesInTheSectionOfThatModel()
     {
         var app = new C.ApplicationClass();
-        int kind = ((C.MetaModel)app.MetaModel).Modules.Cast<C.ApplicationModule>().First(m => m.Code == "OOM").modelkind;
+        int kind = ReportPluginTests.OomKind(app);
         var report = (C.MultiModelReport)app.CreateModel(unchecked((int)0x585CBB28), "|NAME=Both");
         foreach (var name in new[] { "Shop", "Store" })
         {
@@ -152,9 +160,7 @@ public class ReportPluginTests
             list.SetAttribute("Layout", "10 Name");
         }
         var shell = new Shell();
-        var plugin = ApplicationRegistry.GetExtensionDescriptors<ShellPluginAttribute>()
-            .Single(d => d.ExtensionType.Name == "ReportShellPlugin").CreateInstance<IShellPlugin>();
-        plugin.Start(shell);
+        var plugin = Start(shell);
         string dir = Path.Combine(Path.GetTempPath(), "report-" + Guid.NewGuid() + "_files");
         try
         {
@@ -199,7 +205,7 @@ public class PmdReportConverterTests : IDisposable
     public void ALegacyReportOfTheHostBecomesADocument()
     {
         var app = new C.ApplicationClass();
-        int kind = ((C.MetaModel)app.MetaModel).Modules.Cast<C.ApplicationModule>().First(m => m.Code == "OOM").modelkind;
+        int kind = ReportPluginTests.OomKind(app);
         var model = (C.BaseModel)app.CreateModel(kind, "|NAME=Shop");
         var report = model.GetCollection("Reports").CreateNew();
         var section = report.GetCollection("Sections").CreateNew();

@@ -32,6 +32,13 @@ namespace PdKernel
         /// <summary>The attributes the kernel keeps for an object itself (KMember.Own), by name.</summary>
         internal static Dictionary<string, object> Own(object o) => own.GetOrCreateValue(o);
 
+        /// <summary>Closes a session's document: a model or a multi-model report.</summary>
+        internal static void Close(C.BaseObject document)
+        {
+            if (document is C.BaseModel model) model.Close(true);
+            else ((C.BaseReport)document).Close(true);
+        }
+
         /// <summary>The one native handle of a kernel object (a small block of the 32-bit arena).</summary>
         internal static T* Ptr<T>(object o) where T : unmanaged
         {

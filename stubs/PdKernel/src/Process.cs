@@ -24,9 +24,7 @@ public unsafe struct _IPlugout
         var host = K.Host;
         if (host == null) return 0;
         K.Fire(Native.ShutDown, null, Native.ShutDown, null, 0);
-        foreach (C.BaseObject m in host.Models.Cast<C.BaseObject>().ToList())
-            if (m is C.BaseModel model) model.Close(true);
-            else ((C.BaseReport)m).Close(true);
+        foreach (C.BaseObject m in host.Models.Cast<C.BaseObject>().ToList()) K.Close(m);
         K.Host = null;
         return 0;
     }

@@ -22,8 +22,7 @@ public unsafe struct ISRepSession
         fixed (ISRepSession* self = &this)
         {
             K.Fire(Native.SessionClosing, null, Native.SessionClosing, self, 0);
-            if (m is C.BaseModel model) model.Close(true);
-            else ((C.BaseReport)m).Close(true);
+            K.Close(m);
             K.Fire(Native.SessionClosed, null, Native.SessionClosed, self, 0);
         }
         return 0;
@@ -40,7 +39,7 @@ public unsafe struct ISRepObject
 
     public ISRepObject* GetModel() => K.Ptr<ISRepObject>(O is C.IdentifiedObject i ? i.Model ?? O : O);
 
-    public ISRepSession* GetSession() => GetModel()->O is C.BaseModel || GetModel()->O is C.MultiModelReport ? K.Ptr<ISRepSession>(GetModel()->O) : null;
+    public ISRepSession* GetSession() => GetModel()->O is var d && (d is C.BaseModel || d is C.MultiModelReport) ? K.Ptr<ISRepSession>(d) : null;
 
     public bool IsShortcut() => O.IsShortcut();
 
