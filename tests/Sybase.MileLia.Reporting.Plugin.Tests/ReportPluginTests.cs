@@ -72,7 +72,14 @@ public class ReportPluginTests
         var app = new C.ApplicationClass();
         int kind = ReportPluginTests.OomKind(app);
         var model = (C.BaseModel)app.CreateModel(kind, "|NAME=Shop");
+        var customer = model.GetCollection("Classes").CreateNew();
+        customer.SetAttribute("Name", "Customer");
+        customer.SetAttribute("Code", "CUSTOMER");
         var report = model.GetCollection("Reports").CreateNew();
+        // a host list of the model's classes with two columns
+        var list = report.GetCollection("Sections").CreateNew().GetCollection("Items").CreateNew(unchecked((int)0xA6BAC8E4));
+        list.SetAttribute("CollectionName", "Classes");
+        list.SetAttribute("Layout", "10 Name\r\n10 Code");
         // "HTML;<output>;<report>": the host gives its report's native address in hexadecimal
         string address = "0x" + ((long)PdKernel.Native.SRep_FromCCW(report)).ToString("X");
         var shell = new Shell();
@@ -94,6 +101,8 @@ public class ReportPluginTests
             Directory.CreateDirectory(dir);
             Assert.True(generator.GenerateFiles(presentation, data, new GenerationOptions(presentation.Content as Document) { OutputLocation = dir }, null));
             Assert.True(File.Exists(Path.Combine(dir, "index.html")));
+            string pages = string.Concat(Directory.GetFiles(Path.Combine(dir, "content"), "*.content.*.js").Select(File.ReadAllText));
+            Assert.Matches("columnHeaders:\\[\\{TextPresenter:\\{text:\"Name\".*text:\"Code\".*text:\"Customer\".*text:\"CUSTOMER\"", pages);
             Directory.Delete(dir, true);
         }
         finally
@@ -151,13 +160,16 @@ public class ReportPluginTests
         var app = new C.ApplicationClass();
         int kind = ReportPluginTests.OomKind(app);
         var report = (C.MultiModelReport)app.CreateModel(unchecked((int)0x585CBB28), "|NAME=Both");
-        foreach (var name in new[] { "Shop", "Store" })
+        foreach (var name in new[] { "Shop", "Store", "Depot" })
         {
             var model = (C.BaseModel)app.CreateModel(kind, "|NAME=" + name);
             model.GetCollection("Classes").CreateNew().SetAttribute("Name", name + "Class");
             var list = report.AddSectionFromModel(model).GetCollection("Items").CreateNew(unchecked((int)0xA6BAC8E4));
             list.SetAttribute("CollectionName", "Classes");
             list.SetAttribute("Layout", "10 Name");
+            // a closed model's section lists nothing
+            if (name == "Depot")
+                model.Close();
         }
         var shell = new Shell();
         var plugin = Start(shell);

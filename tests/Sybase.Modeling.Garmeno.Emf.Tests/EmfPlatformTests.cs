@@ -71,14 +71,24 @@ namespace Sybase.Modeling.Garmeno.Emf.Tests
         public void AnUndoneDeleteGivesBackTheReferencesToTheElement()
         {
             IModel model = facility.LoadModel(path);
-            IModelElement item = Classifiers(model).First(), order = Classifiers(model).Last();
+            IModelElement root = model.RootElement, item = Classifiers(model).First(), order = Classifiers(model).Last();
             var items = ((IModelElementCollection)order.Get(order.GetFeature<IReference>("eStructuralFeatures"))).Single();
             var eType = items.GetFeature<IReference>("eType");
+            // an annotation that holds an object and refers to it
+            var annotation = ((IModelElementContainerCollection)root.Get(root.GetFeature<IReference>("eAnnotations"))).Create();
+            var note = ((IModelElementContainerCollection)annotation.Get(annotation.GetFeature<IReference>("contents"))).Create();
+            var references = (IModelElementCollection)annotation.Get(annotation.GetFeature<IReference>("references"));
+            references.Add(note);
             using (model.Session.BeginTransaction("delete"))
+            {
                 item.Delete();
+                note.Delete();
+            }
             Assert.Null(items.Get(eType));
+            Assert.Empty(references);
             model.Session.UndoRedoController.Undo();
             Assert.Equal(item, items.Get(eType));
+            Assert.Equal(note, references.Single());
         }
 
         [Fact]

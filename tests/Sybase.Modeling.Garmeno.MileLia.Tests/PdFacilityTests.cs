@@ -117,6 +117,9 @@ namespace Sybase.Modeling.Garmeno.MileLia.Tests
             Assert.Equal("Class", created.Class.Name);
             Assert.Equal(created, ((System.Collections.Generic.IEnumerable<IModelElement>)root.Get(classes)).Single());
             Assert.Equal(root, created.ContainerElement);
+            // a composition contains its elements, any other collection only refers to them
+            Assert.True(classes.IsContainmentReference());
+            Assert.False(root.Create(root.GetFeature<IReference>("Selections").Id).GetFeature<IReference>("Objects").IsContainmentReference());
         }
 
         [Fact]
@@ -133,18 +136,33 @@ namespace Sybase.Modeling.Garmeno.MileLia.Tests
                 created = root.Create(classes.Id);
             Assert.Equal(created, added.Single().Element);
 
+            var attribute = created.Create(created.GetFeature<IReference>("Attributes").Id);
             var selection = root.Create(root.GetFeature<IReference>("Selections").Id);
             var objects = (IModelElementCollection)selection.Get(selection.GetFeature<IReference>("Objects"));
             objects.Add(created);
+            objects.Add(attribute);
             using (root.Subscribe(NotificationKind.InlineRule, removed.Add, classes.Id))
             using (model.Session.EventController.Subscribe(NotificationKind.InlineRule, deleted.Add, created))
             using (model.Session.BeginTransaction("delete"))
+            {
                 created.Delete();
+                created.Delete();
+            }
             Assert.Equal(created, removed.Single().Element);
             Assert.Equal(created, deleted.Single().Element);
             Assert.Empty(objects);
             model.Session.UndoRedoController.Undo();
-            Assert.Equal(created, objects.Single());
+            Assert.Equal(new[] { created, attribute }, objects);
+
+            // the model's own reference to a diagram it holds
+            var defaultDiagram = root.GetFeature<IReference>("DefaultDiagram");
+            var diagram = root.Create(root.GetFeature<IReference>("Diagrams").Id, model.ModelType.Metamodel.Classes.Single(c => c.Name == "ClassDiagram"));
+            root.Set(defaultDiagram, diagram);
+            using (model.Session.BeginTransaction("delete"))
+                diagram.Delete();
+            Assert.NotEqual(diagram, root.Get(defaultDiagram));
+            model.Session.UndoRedoController.Undo();
+            Assert.Equal(diagram, root.Get(defaultDiagram));
         }
 
         [Fact]

@@ -176,7 +176,7 @@ namespace Sybase.Modeling.Garmeno.Internal
 
         /// <summary>
         /// Deletes the element (recorded: undo puts it back in its container's collection and gives back the
-        /// references that the model's elements held to it, redo deletes it), raises
+        /// references that the model's elements held to it and to what it contains, redo deletes it), raises
         /// <see cref="ReferenceRemovedEventArgs"/> on its container, then <see cref="ElementDeletedEventArgs"/>.
         /// </summary>
         public void Delete()
@@ -198,8 +198,9 @@ namespace Sybase.Modeling.Garmeno.Internal
         }
 
         /// <summary>
-        /// The references that <paramref name="owner"/> and the elements it contains hold to <paramref name="element"/>,
-        /// each as the change that puts it back.
+        /// The references that <paramref name="owner"/> and the elements it contains hold to <paramref name="element"/>
+        /// or to what it contains, each as the change that puts it back. The walk goes down containment references only:
+        /// container collections, and single references whose role is the container's end of a containment.
         /// </summary>
         private static IEnumerable<Action> References(ModelElement owner, ModelElement element)
         {
@@ -209,19 +210,29 @@ namespace Sybase.Modeling.Garmeno.Internal
                 var value = owner.Get(featureId);
                 var collection = value as IModelElementCollection_;
                 var items = collection != null ? collection.ToList() : new List<ModelElement> { value as ModelElement };
+                bool containment = collection != null ? collection is IModelElementContainerCollection_ : items[0] != null && reference.IsContainmentReference();
                 for (int i = 0; i < items.Count; i++)
                 {
                     int index = i;
-                    if (items[i] == null)
+                    var item = items[i];
+                    if (item == null)
                         continue;
-                    if (Equals(items[i].ContainerElement, owner))
-                        foreach (var restore in References(items[i], element))
+                    if (containment)
+                        foreach (var restore in References(item, element))
                             yield return restore;
-                    else if (items[i].Equals(element))
-                        yield return collection == null ? (Action)(() => owner.Set(featureId, element))
-                            : () => { if (!collection.Contains(element)) collection.Insert(index, element); };
+                    else if (IsWithin(item, element))
+                        yield return collection == null ? (Action)(() => owner.Set(featureId, item))
+                            : () => { if (!collection.Contains(item)) collection.Insert(index, item); };
                 }
             }
+        }
+
+        private static bool IsWithin(ModelElement item, ModelElement element)
+        {
+            for (var container = item; container != null; container = container.ContainerElement)
+                if (container.Equals(element))
+                    return true;
+            return false;
         }
 
         #endregion

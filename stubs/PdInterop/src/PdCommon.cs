@@ -245,6 +245,7 @@ namespace PdCommon
     public interface TargetModel : IdentifiedObject
     {
         string TargetModelFileName { get; set; }
+        BaseObject TargetModelObject { get; }
     }
 
     // --- diagrams and symbols ---
@@ -710,5 +711,17 @@ namespace PdCommon
         BaseObject AttachModel(BaseObject model, string modelFilename = "");
         BaseObject AddSectionFromModel(BaseObject model);
         BaseObject GetTargetModel(string objectID);
+    }
+
+    [Guid("A6BAC8E3-B730-11D1-8898-00A02455633B")]
+    public interface BaseReportItem : IdentifiedObject
+    {
+        string ParentBookKind { get; }
+    }
+
+    [Guid("A6BAC8D2-0000-0000-0000-000000000000")]
+    public interface ModuleReportItem : BaseReportItem
+    {
+        string ItemKind { get; }
     }
 }

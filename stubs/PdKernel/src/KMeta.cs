@@ -44,7 +44,7 @@ namespace PdKernel
         /// <summary>Attributes the kernel keeps itself (Kernel.Own), not the host's COM view: a report's content blob and its dirty flag.</summary>
         static readonly (string Class, string Name, uint Type)[] Own = { ("PdCommon.BaseReport", "Content", SRepVariant.Blob), ("PdCommon.BaseReport", "ContentDirty", SRepVariant.Boolean) };
 
-        static readonly string[] UIds = { "ObjectID", "TargetModelID", "TargetModelClassID", "ModelID" };
+        static readonly string[] UIds = { "ObjectID", "TargetModelID", "TargetModelClassID", "ModelID", "ParentBookKind", "ItemKind" };
 
         /// <summary>Methods whose result the kernel gives as an integer where the host's COM view gives a boolean.</summary>
         static readonly string[] IntResults = { "SetNameAndCode", "GenerateHTML", "GenerateRTF", "InitializeSymbol", "Merge" };
@@ -107,7 +107,7 @@ namespace PdKernel
                 var mc = metas[c];
                 // an attribute the class's own line of Dispids.txt gives another id than a parent's is the class's own (a report's Name)
                 bool Redeclared(string n) => ids.TryGetValue(c.Lib + "." + c.Name, out var d) && d.TryGetValue(n, out var i) && c.Parents.All(p => p.Find(n)?.Dispid != i);
-                // the kernel keeps object ids (and the ids of target models) as GUIDs, the COM view gives their text
+                // the kernel keeps object ids (and the ids of target models and of classes) as GUIDs, the COM view gives their text
                 foreach (C.MetaAttribute a in mc.Attributes)
                     if (!inherited.Contains(a.PublicName) || Redeclared(a.PublicName))
                         c.Members.Add(new KMember { Owner = c, Name = a.PublicName, Dispid = Id(a.PublicName), Kind = MemberKind.Attribute, Type = UIds.Contains(a.PublicName) ? SRepVariant.UId : TypeOf(a.Type),

@@ -146,10 +146,12 @@ public unsafe struct ISRepObject
         return K.Ptr<ISRepObject>(o);
     }
 
-    /// <summary>Deletes the object: tells the sinks advised for its deletion, then its container's collection that it left.</summary>
+    /// <summary>Deletes the object: tells the sinks advised for its deletion, then its container's collection that it left.
+    /// An object already deleted (or being deleted) is left as it is, unnotified.</summary>
     public int Delete()
     {
         var o = O;
+        if (o.IsDeleted() || o.IsDeleting()) return 0;
         var parent = o.Parent;
         var col = parent == null ? null : KClass.Of(parent).Lineage.SelectMany(c => c.Members).FirstOrDefault(m => m.Composition && parent.GetCollection(m.Name).Cast<C.BaseObject>().Contains(o));
         fixed (ISRepObject* self = &this)

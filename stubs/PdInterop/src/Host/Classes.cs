@@ -61,7 +61,7 @@ namespace PdInterop
             var t = Col("TargetModels").L.FirstOrDefault(x => Meta.Eq(x.G<string>("TargetModelID"), m.ObjectID)) ?? Col("TargetModels").New(-1, 0, true);
             t.Name = t.Code = m.Name;
             t.Put("TargetModelID", m.ObjectID);
-            t.Put("TargetModelClassID", typeof(Meta).Assembly.GetType(m.Cls.Full)?.GUID.ToString());
+            t.Put("TargetModelClassID", PdCommon_BaseReportItem.ClassId(m.Cls));
             t.Put("TargetModelObject", m);
             t.TargetModelFileName = string.IsNullOrEmpty(modelFilename) ? m.ModelFile ?? "" : modelFilename;
             return t;
@@ -81,6 +81,30 @@ namespace PdInterop
 
         /// <summary>The open model of the target model with the id, or null.</summary>
         public C.BaseObject GetTargetModel(string objectID) => App?.Open.FirstOrDefault(o => Meta.Eq(o.ObjectID, objectID));
+    }
+
+    /// <summary>A report item. The stand-in has no book items, so an item's book is the model that its report, or the
+    /// section of a multi-model report that holds it, reports on.</summary>
+    class PdCommon_BaseReportItem : PdObject, C.BaseReportItem
+    {
+        internal static string ClassId(MClass c) => c == null ? null : typeof(Meta).Assembly.GetType(c.Full)?.GUID.ToString();
+
+        internal MClass Book => Root is C.BaseModel ? Root.Cls
+            : Meta.ByName(Meta.Modules.FirstOrDefault(m => m[1] == new[] { this }.Concat(Owners()).Select(o => o.G<string>("ItemModuleID")).FirstOrDefault(id => id.Length > 0))?[3]);
+        public string ParentBookKind => ClassId(Book);
+    }
+
+    /// <summary>A report item over objects: its kind is the class of what its collection (CollectionName, else
+    /// DefaultCollectionName) holds in its book.</summary>
+    sealed class PdCommon_ModuleReportItem : PdCommon_BaseReportItem, C.ModuleReportItem
+    {
+        public string ItemKind => ClassId(Book?.Coll(G<string>("CollectionName") is string n && n.Length > 0 ? n : G<string>("DefaultCollectionName"))?.Content);
+    }
+
+    /// <summary>A model that a multi-model report reports on; its model object is the model while it is open.</summary>
+    sealed class PdCommon_TargetModel : PdObject, PdCommon.TargetModel
+    {
+        public C.BaseObject TargetModelObject => G<PdObject>() is PdObject m && App.Open.Contains(m) ? m : null;
     }
 
     sealed class PdCommon_BaseObject : PdObject, PdCommon.BaseObject { }
@@ -106,7 +130,6 @@ namespace PdInterop
     sealed class PdCommon_BaseStructuralFeatureMapping : PdObject, PdCommon.BaseStructuralFeatureMapping { }
     sealed class PdCommon_ShortcutBase : PdObject, PdCommon.ShortcutBase { }
     sealed class PdCommon_Shortcut : PdObject, PdCommon.Shortcut { }
-    sealed class PdCommon_TargetModel : PdObject, PdCommon.TargetModel { }
     sealed class PdCommon_BaseDiagram : PdObject, PdCommon.BaseDiagram { }
     sealed class PdCommon_PackageDiagram : PdObject, PdCommon.PackageDiagram { }
     sealed class PdCommon_BaseSymbol : PdObject, PdCommon.BaseSymbol { }

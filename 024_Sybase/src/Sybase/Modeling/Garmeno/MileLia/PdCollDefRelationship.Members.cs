@@ -7,9 +7,16 @@ namespace Sybase.Modeling.Garmeno.MileLia
 {
     public sealed partial class PdCollDefRelationship
     {
-        public override RelationshipKind Kind
+        /// <summary>
+        /// A composition collection owns its elements; any other collection only refers to them.
+        /// </summary>
+        public override unsafe RelationshipKind Kind
         {
-            get { return RelationshipKind.Composition; }
+            get
+            {
+                ISRepClassMemberDef* pMember = Module1.SRep_GetMemberDef(m_dispid, 0);
+                return pMember != null && ((ISRepClassColDef*)pMember)->IsComposition() ? RelationshipKind.Composition : RelationshipKind.Association;
+            }
         }
 
         /// <summary>
