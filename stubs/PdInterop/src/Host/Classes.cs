@@ -61,7 +61,7 @@ namespace PdInterop
             var t = Col("TargetModels").L.FirstOrDefault(x => Meta.Eq(x.G<string>("TargetModelID"), m.ObjectID)) ?? Col("TargetModels").New(-1, 0, true);
             t.Name = t.Code = m.Name;
             t.Put("TargetModelID", m.ObjectID);
-            t.Put("TargetModelClassID", PdCommon_BaseReportItem.ClassId(m.Cls));
+            t.Put("TargetModelClassID", m.Cls.ClassId);
             t.Put("TargetModelObject", m);
             t.TargetModelFileName = string.IsNullOrEmpty(modelFilename) ? m.ModelFile ?? "" : modelFilename;
             return t;
@@ -87,18 +87,24 @@ namespace PdInterop
     /// section of a multi-model report that holds it, reports on.</summary>
     class PdCommon_BaseReportItem : PdObject, C.BaseReportItem
     {
-        internal static string ClassId(MClass c) => c == null ? null : typeof(Meta).Assembly.GetType(c.Full)?.GUID.ToString();
+        internal MClass Book
+        {
+            get
+            {
+                if (Root is C.BaseModel) return Root.Cls;
+                var module = new[] { this }.Concat(Owners()).Select(o => o.G<string>("ItemModuleID")).FirstOrDefault(id => id.Length > 0);
+                return Meta.ByName(Meta.Modules.FirstOrDefault(m => m[1] == module)?[3]);
+            }
+        }
 
-        internal MClass Book => Root is C.BaseModel ? Root.Cls
-            : Meta.ByName(Meta.Modules.FirstOrDefault(m => m[1] == new[] { this }.Concat(Owners()).Select(o => o.G<string>("ItemModuleID")).FirstOrDefault(id => id.Length > 0))?[3]);
-        public string ParentBookKind => ClassId(Book);
+        public string ParentBookKind => Book?.ClassId;
     }
 
     /// <summary>A report item over objects: its kind is the class of what its collection (CollectionName, else
     /// DefaultCollectionName) holds in its book.</summary>
     sealed class PdCommon_ModuleReportItem : PdCommon_BaseReportItem, C.ModuleReportItem
     {
-        public string ItemKind => ClassId(Book?.Coll(G<string>("CollectionName") is string n && n.Length > 0 ? n : G<string>("DefaultCollectionName"))?.Content);
+        public string ItemKind => Book?.Coll(G<string>("CollectionName") is string n && n.Length > 0 ? n : G<string>("DefaultCollectionName"))?.Content?.ClassId;
     }
 
     /// <summary>A model that a multi-model report reports on; its model object is the model while it is open.</summary>

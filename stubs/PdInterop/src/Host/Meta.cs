@@ -39,6 +39,8 @@ namespace PdInterop
         public readonly List<MColl> Colls = new List<MColl>();
         Type impl;
         public string Full => Lib + "." + Name;
+        /// <summary>The class id: the GUID of the class's interface, if it has one.</summary>
+        public string ClassId => typeof(Meta).Assembly.GetType(Full)?.GUID.ToString();
         public bool IsA(MClass c) => c == this || Parents.Any(p => p.IsA(c));
         public IEnumerable<MClass> Lineage() => new[] { this }.Concat(Parents.SelectMany(p => p.Lineage()));
         public MAttr Attr(string n) => Lineage().SelectMany(c => c.Attrs).FirstOrDefault(a => Meta.Eq(a.Name, n));

@@ -23,12 +23,11 @@ namespace Sybase.Modeling.Garmeno.MileLia
         /// <summary>
         /// The collection end holds many; the other end is the one owner of a composition's elements.
         /// </summary>
-        public override unsafe RoleCardinality Cardinality
+        public override RoleCardinality Cardinality
         {
             get
             {
-                ISRepClassMemberDef* pMember = Module1.SRep_GetMemberDef(m_dispid & ~0x00800000, 0);
-                return (m_dispid & 0x00800000) != 0 && pMember != null && ((ISRepClassColDef*)pMember)->IsComposition()
+                return (m_dispid & 0x00800000) != 0 && Container.Kind == RelationshipKind.Composition
                     ? RoleCardinality.ZeroOne
                     : RoleCardinality.ZeroMany;
             }
