@@ -401,7 +401,7 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Wizard
             if (schema != null)
             {
                 //remove all tables of this schema
-                var schemaTables = Tables.Where(obj => obj.Schema != null && obj.Schema.ToUpper() == schema.Name).ToList();
+                var schemaTables = Tables.Where(obj => obj.Schema != null && obj.Schema == schema.Name).ToList();
                 foreach (TableViewModel table in schemaTables)
                 {
                     Tables.Remove(table);
