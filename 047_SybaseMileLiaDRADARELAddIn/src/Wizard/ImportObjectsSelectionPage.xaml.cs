@@ -92,6 +92,10 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Wizard
 				{
 					name = binding.Path.Path;
 				}
+				if (string.IsNullOrEmpty(name))
+				{
+					return;
+				}
 				// The direction has to be read before Clear, because it comes from the current
 				// sort entry for this column.
 				var direction = GetSortDirection(name, sorts);
