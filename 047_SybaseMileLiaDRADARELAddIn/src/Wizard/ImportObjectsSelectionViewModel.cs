@@ -665,15 +665,18 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Wizard
                                 var emfModel = resource.getEMFModel() as dramevel.ndb.studio.bi.model.cube.Cube;
                                 if (emfModel != null)
                                 {
-                                    // Unlike the attribute-view branch above, getMetadata() is not
+                                    // As in the attribute-view branch above, getMetadata() is
                                     // null-checked here.
-                                    if (emfModel.getMetadata().getChangedAt() != null)
+                                    if (emfModel.getMetadata() != null)
                                     {
-                                        view.LastUpdated = emfModel.getMetadata().getChangedAt().ToString();
-                                    }
-                                    else if (emfModel.getMetadata().getCreatedAt() != null)
-                                    {
-                                        view.LastUpdated = emfModel.getMetadata().getCreatedAt().ToString();
+                                        if (emfModel.getMetadata().getChangedAt() != null)
+                                        {
+                                            view.LastUpdated = emfModel.getMetadata().getChangedAt().ToString();
+                                        }
+                                        else if (emfModel.getMetadata().getCreatedAt() != null)
+                                        {
+                                            view.LastUpdated = emfModel.getMetadata().getCreatedAt().ToString();
+                                        }
                                     }
 
                                     if (emfModel.getDescriptions() != null)
