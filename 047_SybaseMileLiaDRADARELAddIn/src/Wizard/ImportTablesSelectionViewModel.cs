@@ -544,10 +544,10 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Wizard
                 List<TableViewModel> tables;
                 lock (Tables)
                 {
-                    // The schema name is compared upper-cased against the view model name, so it
-                    // matches only when schema.Name is stored in upper case.
+                    // The schema name is compared exactly against the view model name, as when
+                    // the tables were added.
                     tables = Tables.Where(t => (t.Schema != null) &&
-                        (t.Schema.ToUpper() == schema.Name)).ToList();
+                        (t.Schema == schema.Name)).ToList();
 
                     foreach (TableViewModel table in tables)
                     {
