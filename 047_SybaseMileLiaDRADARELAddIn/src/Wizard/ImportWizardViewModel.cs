@@ -81,6 +81,8 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Wizard
                             importParameters.ImportSummaryViewModel.IsComplete = true;
                             importParameters.ImportSummaryViewModel.ShowResultMode();
                         }
+                        else
+                            importParameters.ImportSummaryViewModel.IsComplete = true;
                         this.BackgroundTask = null;
                     }, CancellationToken.None, TaskContinuationOptions.OnlyOnRanToCompletion, TaskScheduler.FromCurrentSynchronizationContext());
 
