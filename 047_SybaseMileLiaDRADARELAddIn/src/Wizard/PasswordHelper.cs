@@ -30,7 +30,11 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Wizard
             // Only a PasswordBox can be attached; any other element makes passwordBox null and the
             // next line fails.
             var passwordBox = sender as PasswordBox;
-            OnPasswordChanged(passwordBox);
+            var newPassword = (string)e.NewValue ?? string.Empty;
+            if (passwordBox.Password != newPassword)
+            {
+                passwordBox.Password = newPassword;
+            }
 
             passwordBox.PasswordChanged += (p, o) =>
             {
