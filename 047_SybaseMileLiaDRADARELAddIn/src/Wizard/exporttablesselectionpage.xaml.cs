@@ -49,7 +49,7 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Wizard {
 
 		private void OnListView_HeaderClick(object sender, RoutedEventArgs e, ListView listView)
 		{
-			if (e.OriginalSource is GridViewColumnHeader header) {
+			if (e.OriginalSource is GridViewColumnHeader header && header.Column != null) {
 				SortDescriptionCollection sortDescriptions = listView.Items.SortDescriptions;
 				var columnName = header.Content as string;
 				
@@ -57,6 +57,8 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Wizard {
 				// column both are "Name".
 				if (header.Column.DisplayMemberBinding is Binding binding)				
 					columnName = binding.Path.Path;
+				if (string.IsNullOrEmpty(columnName))
+					return;
 				
 				// Read the current direction before clearing, or every click would sort ascending.
 				var sortDirection = GetSortDirection(columnName, sortDescriptions);
