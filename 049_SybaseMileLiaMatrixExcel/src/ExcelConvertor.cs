@@ -181,8 +181,8 @@ namespace Sybase.MileLia.Matrix.Excel
 
                 // Rows with zero height are deleted only after all cells are written, and in
                 // reverse order so that deleting a row does not shift the indexes of rows still to
-                // be checked. This loop uses the full table row count, not the clamped one.
-                for (i = table.RowCount - 1; i >= 0; i--)
+                // be checked. This loop uses the clamped row count, like the loops above.
+                for (i = rowCount - 1; i >= 0; i--)
                 {
                     range = (Excel.Range)worksheet.Rows[i + 1, misValue];
                     if (table.GetRowHeight(i) == 0)
@@ -359,6 +359,10 @@ namespace Sybase.MileLia.Matrix.Excel
                 }
                 catch
                 {
+                    // Once every suffix up to the sheet count has failed, the name itself is
+                    // invalid and the sheet keeps its default name.
+                    if (i > ((Excel.Workbook)sheet.Parent).Worksheets.Count)
+                        break;
                     string tempStr = string.Format("({0})", i++);
                     if (newName.Length + tempStr.Length <= SHEETNAME_MAX_LENGTH)
                         tempName = newName + tempStr;

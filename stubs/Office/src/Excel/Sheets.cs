@@ -6,10 +6,12 @@ namespace Microsoft.Office.Interop.Excel
     public class Sheets
     {
         private readonly XLWorkbook book;
+        private readonly Workbook parent;
 
-        internal Sheets(XLWorkbook book)
+        internal Sheets(XLWorkbook book, Workbook parent)
         {
             this.book = book;
+            this.parent = parent;
         }
 
         public int Count
@@ -19,7 +21,7 @@ namespace Microsoft.Office.Interop.Excel
 
         public object this[object Index]
         {
-            get { return new Worksheet(Index is string name ? book.Worksheet(name) : book.Worksheet((int)Index)); }
+            get { return new Worksheet(Index is string name ? book.Worksheet(name) : book.Worksheet((int)Index), parent); }
         }
 
         public object Add(object Before, object After, object Count, object Type)
@@ -29,7 +31,7 @@ namespace Microsoft.Office.Interop.Excel
             int n = book.Worksheets.Count + 1;
             while (book.Worksheets.Contains("Sheet" + n))
                 n++;
-            return new Worksheet(book.Worksheets.Add("Sheet" + n, position));
+            return new Worksheet(book.Worksheets.Add("Sheet" + n, position), parent);
         }
     }
 }

@@ -13,7 +13,7 @@ namespace Microsoft.Office.Interop.Excel
         {
             this.book = book;
             this.path = path;
-            Worksheets = new Sheets(book);
+            Worksheets = new Sheets(book, this);
         }
 
         public Sheets Worksheets { get; }

@@ -7,10 +7,14 @@ namespace Microsoft.Office.Interop.Excel
     {
         internal readonly IXLWorksheet Sheet;
 
-        internal Worksheet(IXLWorksheet sheet)
+        internal Worksheet(IXLWorksheet sheet, Workbook parent)
         {
             Sheet = sheet;
+            Parent = parent;
         }
+
+        // The workbook that holds the sheet.
+        public object Parent { get; }
 
         // Throws when the name is invalid or already used in the workbook.
         public string Name
