@@ -316,13 +316,14 @@ namespace Sybase.MileLia.Reporting.Plugin.Dialogs
             /// <remarks>The template display text consists of its name, followed by its location when the name is not unique.</remarks>
             public override string GetValueDisplayText(ReportSectionDialogModel instance, IResource value)
             {
-                // This text is overwritten by the out argument on line 292 whenever TaggedValues
-                // is not null, even when the lookup fails.
+                // This text is replaced by the tagged name only when the lookup succeeds.
                 string displayText = base.GetValueDisplayText(instance, value);
 
-                // When the lookup fails, the out argument leaves the display text at null.
-                if (value.TaggedValues != null && value.TaggedValues.TryGetValue("Name", out displayText))
+                // When the lookup fails, the base display text is kept.
+                string taggedName;
+                if (value.TaggedValues != null && value.TaggedValues.TryGetValue("Name", out taggedName))
                 {
+                    displayText = taggedName;
                     var modelResource = value as IFileResource;
                     if (modelResource != null && IsConflictingName(instance, value))
                     {
