@@ -245,7 +245,7 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
             sb.Append(NTemplateKeywords.True);
             sb.Append(") && ");
             string newOp = op;
-            // "||" means any listed value matches; negated and range operators switch to "&&" so
+            // "||" means any listed value matches; "Not In" and "Between" switch to "&&" so
             // every value test must hold.
             string separator = "||";
 
@@ -283,7 +283,7 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
                     newOp = ">=<=";
                     break;
                 case "Not Between":
-                    separator = "&&";
+                    separator = "||";
                     // A placeholder meaning "<" for the first value and ">" for the rest.
                     newOp = "<>";
                     break;
@@ -352,7 +352,7 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
                 {
                     sb.Append("<");
                     // From the second value on the operator becomes ">", so "Not Between 1,5"
-                    // gives <"1" && >"5".
+                    // gives <"1" || >"5".
                     newOp = ">";
                 }
                 else
