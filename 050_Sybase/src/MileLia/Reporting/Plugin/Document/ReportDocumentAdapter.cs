@@ -811,7 +811,7 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
 			if (baseModelReport is PmdMultiModelReport && section == null)
 				return false;
 
-			return baseModelReport.ExportSectionToTemplate(GetSectionRuntimeId(section), section.DisplayName, GetSectionModuleId(section)) != null;
+			return baseModelReport.ExportSectionToTemplate(GetSectionRuntimeId(section), section != null ? section.DisplayName : string.Empty, GetSectionModuleId(section)) != null;
 		}
 		
 		internal bool ExportToTemplate(string sectionId, NReport reportTemplate)
@@ -842,6 +842,8 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
 					Sybase.Modeling.Reporting.Model.Components.Document templateDocument = reportTemplatePresentation.Content as Sybase.Modeling.Reporting.Model.Components.Document;
 					// retrieve content of report
 					NSection nreportSection = GetNReportSection(sectionId);
+					if (nreportSection == null)
+						return false;
 					var children = nreportSection.Children.Eval(/*scope*/null);
 					reportTemplate.GetSession().SafeRunUndoableAction(
 						delegate
