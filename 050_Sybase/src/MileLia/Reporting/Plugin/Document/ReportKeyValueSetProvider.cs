@@ -60,9 +60,9 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
             }
             else if (key == "GenerateTitleNumbers")
             {
-                // The key asks whether to generate title numbers, but it reports the inverse of
-                // the section numbering flag.
-                value = !adapter.NReportHost.SectionNumbering;
+                // The key asks whether to generate title numbers, and it reports the section
+                // numbering flag.
+                value = adapter.NReportHost.SectionNumbering;
                 result = true;
             }
             else if (key == "Sybase.Modeling.Reporting.Html.Resources")
