@@ -142,8 +142,18 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
                     if (!string.IsNullOrEmpty(stereotype))
                     {
                         // Puts a stereotype line first in the criterion text, written as
-                        // "Stereotype 0 1 <name>" followed by CRLF and then the existing criteria.
-                        selection.SetCriterionValue(string.Empty, "Stereotype 0 1 " + stereotype + "\r\n" + selection.GetCriterionValue(string.Empty));
+                        // "Stereotype 0 1 <name>" followed by CRLF and then the existing criteria,
+                        // replacing any stereotype line already at the start.
+                        string existingCriteria = selection.GetCriterionValue(string.Empty);
+                        if (existingCriteria != null && existingCriteria.StartsWith("Stereotype 0 1"))
+                        {
+                            int lineEnd = existingCriteria.IndexOf("\r\n");
+                            if (lineEnd != -1)
+                            {
+                                existingCriteria = existingCriteria.Substring(lineEnd + "\r\n".Length);
+                            }
+                        }
+                        selection.SetCriterionValue(string.Empty, "Stereotype 0 1 " + stereotype + "\r\n" + existingCriteria);
                     }
                     else if (selection.SelectionType == 1) // note: only in the case of a ISelection below type not have stereotype
                     {
