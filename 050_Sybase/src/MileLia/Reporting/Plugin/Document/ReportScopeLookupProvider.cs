@@ -114,7 +114,7 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
                                 // targetModels is set only for the top scope of a multi-model
                                 // report, so the closed-model match never applies to a single
                                 // target model scope.
-                                if (!isAcceptable && targetModels != null)
+                                if (!isAcceptable && targetModels != null && sd != null)
                                 {
                                     var rootDescriptor = sd.GetRootScopeDescriptor();
                                     isAcceptable = targetModels.Any(tm => rootDescriptor.TypeGUID == tm.TargetModelClassID);
