@@ -180,10 +180,10 @@ namespace Sybase.MileLia.Reporting.Plugin
                         Report xr = adaptert.NReport;
                         if (xr != null)
                         {
-                            // Once the pane of the inserted view is found, the result is true
-                            // whatever ExportToTemplate returned.
+                            // Once the export succeeds, the pane of the inserted view is shown
+                            // if it is found.
                             ok = adapter.ExportToTemplate(templateId, xr);
-                            if (adaptert != null)
+                            if (ok && adaptert != null)
                             {
                                 ReportEditorPane pane = ReportEditorPane.FromDocumentAdapter(adaptert);
                                 if (pane != null)
