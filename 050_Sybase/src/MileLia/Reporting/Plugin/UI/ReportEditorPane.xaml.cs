@@ -237,6 +237,7 @@ namespace Sybase.MileLia.Reporting.Plugin.UI
             if ( toolboxContent != null )
             {
                 toolboxContent.Dispose();
+                toolboxContent = null;
             }
 
             bool shouldClose;
