@@ -50,7 +50,7 @@ namespace Sybase.MileLia.Workspace
             {
                 IModelNode modelNode = node as IModelNode;
                 // Invalid model nodes are left out even when the predicate would accept them.
-                if (modelNode != null && modelNode.IsValid() && predicate != null && predicate(modelNode))
+                if (modelNode != null && modelNode.IsValid() && (predicate == null || predicate(modelNode)))
                 {
                     result.Add(modelNode);
                 }
