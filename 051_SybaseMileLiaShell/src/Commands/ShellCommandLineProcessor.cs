@@ -210,8 +210,8 @@ namespace Sybase.MileLia.Shell.Commands
                 Console.WriteLine(ex.Message);
                 Console.WriteLine();
                 // If the constructor threw, commandLine is still null at this point, because it
-                // was reset above.
-                Console.WriteLine(commandLine.GetUsage(true, false));
+                // was reset above, so the usage comes from a non-strict reading.
+                Console.WriteLine(new CommandLine(arguments, false, false).GetUsage(true, false));
                 Environment.Exit(-2);
             }
 
