@@ -365,10 +365,12 @@ namespace Sybase.MileLia.Shell.Contexts
 
             internal IUIModelContext GetContextFromQualifiedNameOrCode(String nameOrCode)
             {
-                // Maps are built on first use; if the shell is not ready they stay null and the
-                // lookup below throws.
+                // Maps are built on first use; if the shell is not ready they stay null and no
+                // context is found.
                 if (mapCodeContext == null || mapNameContext == null)
                     BuildFromCompleteGlobalCommandModel();
+                if (mapCodeContext == null || mapNameContext == null)
+                    return null;
                 IUIModelContext ctxt = null;
                 // A dot selects qualified-name lookup; anything else is looked up as a code.
                 if (nameOrCode.Contains('.'))
@@ -500,9 +502,11 @@ namespace Sybase.MileLia.Shell.Contexts
             {
                 if (cascadedContextSet == null) // invalidated on context set change
                 {
-                    cascadedContextSet = new HashSet<IUIModelContext>(activeContextSet);
                     if (mapCodeContext == null || mapNameContext == null)
                         BuildFromCompleteGlobalCommandModel();
+                    if (mapCodeContext == null || mapNameContext == null) // too early - shell not loaded
+                        return new HashSet<IUIModelContext>(activeContextSet);
+                    cascadedContextSet = new HashSet<IUIModelContext>(activeContextSet);
                     IUserInterfaceModel uiModel = CompleteGlobalUIModel.Instance;
                     // A module's context becomes active only when the module code names a defined
                     // context and its DLL is loaded.
