@@ -342,10 +342,12 @@ namespace Sybase.MileLia.Shell.Contexts
 
             internal IUIModelContext GetContextFromQualifiedNameOrCode(string nameOrCode)
             {
-                // The maps are built lazily. If the shell is not ready they stay null, and the
-                // dictionary lookups below would then fail.
+                // The maps are built lazily. If the shell is not ready they stay null, and no
+                // context is found.
                 if (mapCodeContext == null || mapNameContext == null)
                     BuildFromCompleteGlobalCommandModel();
+                if (mapCodeContext == null || mapNameContext == null)
+                    return null;
 
                 IUIModelContext ctxt = null;
                 if (nameOrCode.Contains('.')) // is a qualified name containing at least 1 class "." character
@@ -490,6 +492,12 @@ namespace Sybase.MileLia.Shell.Contexts
                         BuildFromCompleteGlobalCommandModel();
 
                     IUserInterfaceModel uiModel = CompleteGlobalUIModel.Instance;
+                    if (mapCodeContext == null || mapNameContext == null || uiModel == null)
+                    {
+                        HashSet<IUIModelContext> uncascaded = cascadedContextSet;
+                        cascadedContextSet = null;
+                        return uncascaded;
+                    }
                     foreach (IUIModelModule defModule in uiModel.DefinedModules)
                     {
                         // ISSUE: ONLY available/enabled module will provide its contexts, that are
