@@ -124,7 +124,7 @@ namespace Sybase.MileLia.Shell
 				// When no running proxy exists after initialization, the plugins just started are
 				// stopped and the outer handlers are cleared before failing. The host then
 				// receives E_FAIL (0x80004005) as a COM error.
-				if (Catch.IsNull (proxy == null))
+				if (Catch.IsNull (proxy))
 				{
 					if (Check.IsNotNull (ApplicationServiceProvider.Instance))
 						ApplicationServiceProvider.Instance.AutoCloseAndStopPlugins ();
@@ -1205,7 +1205,7 @@ namespace Sybase.MileLia.Shell
 								if (optionalPopupID > 0)
 									xmlPopup = "<Popup Caption=\"" + xmlCaption + "\" ID=\"" + optionalPopupID.ToString () + "\">\n";
 								else
-									xmlPopup = "<Popup Caption=\"" + xmlCaption + ReplaceWpfPickLetterAndXMLEscape (menu.Text) + "\">\n";
+									xmlPopup = "<Popup Caption=\"" + xmlCaption + "\">\n";
 							}
 							else
 								if (hasSeparator)
