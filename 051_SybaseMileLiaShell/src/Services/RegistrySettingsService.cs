@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Reflection;
 using Sybase.MileLia.Core.Settings;
 using Sybase.Core;
@@ -163,14 +164,13 @@ namespace Sybase.MileLia.Shell.Services
 				hive = key + @"\" + name;
 				string value = GlobalSettings.GetValue(hive, info.Name, null);
 
+				// Properties with an empty default are not restored when no value is saved.
+				if (value == null && string.IsNullOrEmpty(defaultValue))
+					continue;
+
 				// not saved - take default
 				if (value == null)
 					value = defaultValue;
-
-				// Properties with an empty default are never restored, even when a saved value
-				// exists.
-				if (string.IsNullOrEmpty(defaultValue))
-					continue;
 
 				object valueToSet = null;
 
@@ -193,6 +193,20 @@ namespace Sybase.MileLia.Shell.Services
 					else
 					{
 						ExceptionDialog.Show("Could not convert settings string value " + value + " for " + info.Name, (string)null);
+						continue;
+					}
+				}
+				else
+				{
+					// Other property types, e.g. bool or enum, are read back from the ToString()
+					// form that SaveSettings writes.
+					try
+					{
+						valueToSet = TypeDescriptor.GetConverter(info.PropertyType).ConvertFromString(value);
+					}
+					catch (Exception ex)
+					{
+						ExceptionDialog.Show("Could not convert settings string value " + value + " for " + info.Name, ex);
 						continue;
 					}
 				}
