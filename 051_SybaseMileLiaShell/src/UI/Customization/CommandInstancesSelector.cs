@@ -394,11 +394,13 @@ namespace Sybase.MileLia.Shell.UI.Customization
         }
 
         /// <summary>
-        /// CustomizationCategory is not null-checked here, unlike in ExecuteDelete. Separators
+        /// A missing CustomizationCategory gives false, as in ExecuteDelete. Separators
         /// can't be hidden.
         /// </summary>
         private bool CanDelete(object o)
         {
+            if (this.CustomizationCategory == null)
+                return false;
             ICommandOrCommandCollectionViewModel currentCommand = this.CustomizationCategory.SelectedCommand;
             return (currentCommand != null) && !(currentCommand is CustomizedSeparator);
         }
@@ -426,6 +428,8 @@ namespace Sybase.MileLia.Shell.UI.Customization
 
         private bool CanResetList(object o)
         {
+            if (this.CustomizationCategory == null)
+                return false;
             CustomizedCommandGroups currentGroup = this.CustomizationCategory.SelectedGroup as CustomizedCommandGroups;
             return (currentGroup != null);
         }
