@@ -64,7 +64,10 @@ namespace Sybase.MileLia.Shell.UI.Customization
                             layout = manager.CurrentUserCustomization;
                             using (new Sybase.Core.Windows.Input.WaitCursor())
                             {
-                                cpp.Save(layout, path);
+                                if (cpp != null)
+                                {
+                                    cpp.Save(layout, path);
+                                }
                             }
                         }
 
