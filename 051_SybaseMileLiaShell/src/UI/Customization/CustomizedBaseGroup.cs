@@ -124,12 +124,12 @@ namespace Sybase.MileLia.Shell.UI.Customization
                 {
                     bool detach = false;
 
-                    // Hiding a NotRemovable or UICustomization group removes it from its parent
-                    // instead of only hiding it; showing a group never detaches it.
+                    // Hiding a UICustomization group that is not NotRemovable removes it from its
+                    // parent instead of only hiding it; showing a group never detaches it.
                     if (!value)
                     {
-                        if (this.model.Customized.HasFlag(UIModelCustomization.NotRemovable)
-                            || this.model.Customized.HasFlag(UIModelCustomization.UICustomization))
+                        if (!this.model.Customized.HasFlag(UIModelCustomization.NotRemovable)
+                            && this.model.Customized.HasFlag(UIModelCustomization.UICustomization))
                         {
                             detach = true;
                         }
