@@ -61,8 +61,8 @@ namespace Sybase.MileLia.Shell.UI.Customization
                                     children = rootInstance.Children;
                                 else
                                 {
-                                    // This value is overwritten by the filter below before it is
-                                    // returned.
+                                    // Only groups are kept; the filter below narrows them further
+                                    // before they are returned.
                                     children = rootInstance.Children.OfType<ICommandCollectionViewModel>();
                                     // Collects the model elements already present in the current
                                     // category; entries that are not CustomizedCommandGroups map
@@ -70,7 +70,7 @@ namespace Sybase.MileLia.Shell.UI.Customization
                                     // one value to the set.
                                     var excludedCommands = new HashSet<IUIModelCollectionItem>(CurrentCategory.CurrentCommandList.Select(commandInstance => commandInstance is CustomizedCommandGroups ? (commandInstance as CustomizedCommandGroups).ModelElementOrNull : UIModelConstants.Lonely));
 
-                                    children = rootInstance.Children.Where(g =>
+                                    children = children.Where(g =>
                                     {
                                         var available = true;
                                         available = g.IsAvailable();
