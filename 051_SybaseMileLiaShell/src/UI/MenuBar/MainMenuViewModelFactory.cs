@@ -300,6 +300,7 @@ namespace Sybase.MileLia.Shell.UI.MenuBar
 						foreach (var nameOfInsertionPoint in mapCommandInstances.Keys)
 						{
 							int index;
+							var found = false;
 							// The index is advanced before the test, so on a match it points just
 							// after the matching command and inserted commands follow it.
 							for (index = 0; index < result.Count; )
@@ -310,13 +311,14 @@ namespace Sybase.MileLia.Shell.UI.MenuBar
 									var insertionPoint = insertionPointViewModel.ModelElementOrNull as IUIModelCommandInstance;
 									if ((insertionPoint != null) && (nameOfInsertionPoint == insertionPoint.DynamicCommandsGroupingTag))
 									{
+										found = true;
 										break;
 									}
 								}
 							}
-							// Reaching the end means no command with this exact tag was found; a
-							// fallback position is computed, which may be -1 to skip insertion.
-							if (index == result.Count)
+							// When no command with this exact tag was found, a fallback position is
+							// computed, which may be -1 to skip insertion.
+							if (!found)
 							{
 								index = GetInsertionPointPosition(result, ModelElementOrNull as IUIModelTree, nameOfInsertionPoint);
 							}
