@@ -104,11 +104,12 @@ namespace Sybase.MileLia.Shell.UI
             dropIndex--;
             ICommandOrCommandCollectionViewModel dropBefore = null;
             // An index past the end is clamped to the last tool; with 3 tools an index of 5
-            // becomes 4 and targets the tool at position 2. An empty category with an index of 1
-            // or more would ask for position -1.
+            // becomes 4 and targets the tool at position 2. An empty category leaves dropBefore
+            // null.
             if (dropIndex >= toolCount)
             {
-                dropBefore = targetCategory.Children.ElementAt(toolCount - 1);
+                if (toolCount > 0)
+                    dropBefore = targetCategory.Children.ElementAt(toolCount - 1);
             }
             else if (dropIndex >= 0)
             {
