@@ -82,8 +82,8 @@ namespace Sybase.MileLia.Shell.Plugin.UI
                                 }
 
                                 bagExistingEditors.Clear();
-                                // After shell close the set is null, so a later construction or
-                                // Dispose would fail with a null reference.
+                                // After shell close the set is null, so a later construction
+                                // would fail with a null reference.
                                 bagExistingEditors = null;
                             }
                         }
@@ -107,7 +107,10 @@ namespace Sybase.MileLia.Shell.Plugin.UI
             {
                 // Once dockingManager is cleared, every member that checks it throws
                 // InvalidOperationException.
-                bagExistingEditors.Remove(this);
+                if (bagExistingEditors != null)
+                {
+                    bagExistingEditors.Remove(this);
+                }
                 this.dockingManager = null;
             }
         }
