@@ -141,7 +141,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core {
 				Func<BaseObject, bool> IsObjectExcludedCallBack = null, 
 				Action<ComparisonAction, bool> InspectActionCallBack = null, 
 				Action DetectCancelCallBack = null) {
-			_changes.Clear();
+			_changes = new List<IChange>();
 
 			var compareHelper = targetModel.CreateComparisonHelper(sourceModel, null) as ComparisonHelper;
 
@@ -160,7 +160,12 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core {
 				Func<BaseObject, bool> IsObjectExcludedCallBack = null, 
 				Action<ComparisonAction, bool> InspectActionCallBack = null, 
 				Action DetectCancelCallBack = null) {
-			_changes.Clear();
+			_changes = new List<IChange>();
+			_createdObjects.Clear();
+			_createdCollections.Clear();
+			_handledSourceObjects.Clear();
+			_handledDiagrams.Clear();
+			_createdChanges.Clear();
 			_changedRootObject = null;
 
 			_IsObjectExcludedCallBack = IsObjectExcludedCallBack;
