@@ -17,7 +17,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core.Diagnostic {
             RegistryKey pdGeneralKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(registryKey);
             // Only the exact string "Yes" switches logging on; a missing value or any other text
             // leaves the listener inactive.
-            string value = pdGeneralKey.GetValue("ExceptionDialog") as string;
+            string value = pdGeneralKey != null ? pdGeneralKey.GetValue("ExceptionDialog") as string : null;
             if(!string.IsNullOrEmpty(value) && value.Equals("Yes")) {
                _activated = true;
                _builder.AppendLine("----------------------------------------");
