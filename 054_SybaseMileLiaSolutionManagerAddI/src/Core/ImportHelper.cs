@@ -822,9 +822,9 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
                             bool getResponseValue;
                             getResponseValue = _requestBuilder.TryGetReadResponseContent(psId, out responseXml, Sybase.MileLia.SolutionManager.AddIn.Core.Rest.RequestBuilder.Format.Xml);
 
-                            // Parse runs before the success flag is checked, so a failed request
-                            // with empty content throws here and aborts the whole process.
-                            XElement psFullElements1 = XElement.Parse(responseXml);
+                            // The content is parsed only when the request succeeded. A failed
+                            // request marks the process steps as not fully imported.
+                            XElement psFullElements1 = getResponseValue ? XElement.Parse(responseXml) : null;
                             if (getResponseValue.Equals(false) || !ImportOneProcessStep(processObject as BaseObject, psFullElements1, true))
                             {
                                 getResultPS = false;
@@ -1886,9 +1886,8 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
                         {
                             XElement poolElement = pfFullElement.Element(_bsc + "Pool");
                             // jsonHelper is only created when the JSON text is not blank. With
-                            // blank JSON and at least one lane, this call throws and the diagram
-                            // import returns false.
-                            Shape poolShape = jsonHelper.GetShapes().Where(s => s.Type.Equals("Pool")).ToList().FirstOrDefault();
+                            // blank JSON no shapes are available, so only the XML geometry is used.
+                            Shape poolShape = (jsonHelper != null ? jsonHelper.GetShapes() : Enumerable.Empty<Shape>()).Where(s => s.Type == "Pool").ToList().FirstOrDefault();
                             ARect swimlaneGroupRect = null;
                             if (poolElement != null && poolShape != null)
                             {
@@ -1933,7 +1932,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
                                     });
                                 }
 
-                                List<Shape> lanesShapes = jsonHelper.GetShapes().Where(s => s.Type.Equals("Lane")).ToList();
+                                List<Shape> lanesShapes = (jsonHelper != null ? jsonHelper.GetShapes() : Enumerable.Empty<Shape>()).Where(s => s.Type == "Lane").ToList();
 
                                 foreach (XElement swimlane in lanes)
                                 {
@@ -1967,7 +1966,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
                                         }
                                         IEnumerable<XElement> pfActivitys = pfFullElement.Element(_bsc + "Pool").Elements().Where(e => (e.Name.LocalName == "Activity" || e.Name.LocalName == "Subprocess" || e.Name.LocalName == "HumanActivity" || e.Name.LocalName == "AutomatedActivity"));
 
-                                        List<Shape> activitiesShape = jsonHelper.GetShapes().Where(s => s.Type.Equals("Activity")).ToList();
+                                        List<Shape> activitiesShape = (jsonHelper != null ? jsonHelper.GetShapes() : Enumerable.Empty<Shape>()).Where(s => s.Type == "Activity").ToList();
 
                                         foreach (XElement psElement in pfActivitys)
                                         {
@@ -2673,12 +2672,11 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
                         //如果两边都有图形则创建Flowsymbol
                         if (proceSequenceObjFrom != null && proceSequenceObjTo != null && proceSequenceObjFrom.HasCollection("Symbols") && proceSequenceObjTo.HasCollection("Symbols"))
                         {
-                            // When either end of a flow has no symbol yet, the whole method
-                            // returns success at once, and any later flows of the process are left
-                            // without symbols.
+                            // When either end of a flow has no symbol yet, that flow is skipped
+                            // and the remaining flows of the process are still processed.
                             if (proceSequenceObjFrom.GetCollection("Symbols").Count <= 0 || proceSequenceObjTo.GetCollection("Symbols").Count <= 0)
                             {
-                                return true;
+                                continue;
                             }
 
                             PdBPM.FlowSymbol FromToSymbol = diagram.CreateObject(FlowSymbolKind, "Symbols", -1, true) as PdBPM.FlowSymbol;
