@@ -196,8 +196,8 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
         {
             var model = importParameters.PDModel;
 
-            // Does nothing when either model is null or both are the same object. It always
-            // returns true, whatever MergeModelWithIDs reports.
+            // Does nothing when either model is null or both are the same object, and returns
+            // true then. Otherwise it returns what MergeModelWithIDs reports.
             if (null != model && null != tempModel && model != tempModel)
             {
                 if (null != importParameters)
@@ -207,12 +207,13 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
 
                 importParameters.ImportSummaryViewModel.AddProgressText(Resources.ImportTaskMergeBPMBegin);
 
-                MergeModelWithIDs(model, tempModel);
+                var merged = MergeModelWithIDs(model, tempModel);
 
                 if (null != importParameters)
                     importParameters.ThrowIfCancellationRequested();
 
-                importParameters.ImportSummaryViewModel.CompleteTask(Resources.ImportTaskMergeBPM, false);
+                importParameters.ImportSummaryViewModel.CompleteTask(Resources.ImportTaskMergeBPM, !merged);
+                return merged;
             }
 
             return true;
@@ -371,7 +372,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
                     {
                         importParameters.PDApplication.InteractiveMode = PdCommon.InteractiveModeValue.im_Batch;
 
-                        MergeModelWithIDs(archiveModel, tempModel);
+                        isSuccess = MergeModelWithIDs(archiveModel, tempModel);
 
                         importParameters.PDApplication.InteractiveMode = PdCommon.InteractiveModeValue.im_Dialog;
 
@@ -588,7 +589,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
                     // tempModel is closed in finally without saving, while returnModel is handed
                     // to the caller.
                     importHelper.ImportProject(importParameters, tempModel, null);
-                    PDHelper.MergeModelWithIDs(returnModel, tempModel);
+                    if (!PDHelper.MergeModelWithIDs(returnModel, tempModel)) return null;
                 }
                 DiagnosticHelper.Log("Finish filtered import task...");
 
