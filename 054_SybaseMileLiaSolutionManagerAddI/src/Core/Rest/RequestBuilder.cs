@@ -502,6 +502,13 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core.Rest
             if (redirectResponse!=null && redirectResponse.StatusCode == HttpStatusCode.Found)
             {
                 string locationUri = redirectResponse.Headers[HttpResponseHeader.Location];
+                // An absolute Location contributes only its path, since scheme and host come from the URI builder.
+                Uri absoluteLocation;
+                if (Uri.TryCreate(locationUri, UriKind.Absolute, out absoluteLocation)
+                    && (absoluteLocation.Scheme == Uri.UriSchemeHttp || absoluteLocation.Scheme == Uri.UriSchemeHttps))
+                {
+                    locationUri = absoluteLocation.AbsolutePath;
+                }
                 // The prefix is everything before the final "/name.ext". For "/x/y/context.asp" it
                 // becomes "x/y".
                 Match m = Regex.Match(locationUri, @"/?(.*)/\w+\.\w+");
