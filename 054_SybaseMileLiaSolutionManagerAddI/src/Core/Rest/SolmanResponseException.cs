@@ -146,9 +146,9 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core.Rest
       get
       {
         CreateSummaryDelegate createer;
-        // Known error codes get a tailored message. TryGetValue throws if the code attribute was
-        // missing, because a dictionary key cannot be null.
-        if (GetSummaryDelegate.TryGetValue(_errorCode, out createer))
+        // Known error codes get a tailored message. A missing code attribute falls back to the
+        // generic message, because a dictionary key cannot be null.
+        if (_errorCode != null && GetSummaryDelegate.TryGetValue(_errorCode, out createer))
         {
           return createer(this);
         }
