@@ -89,42 +89,45 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Util
                         {
                             shape.Target = jsonItem.target;
                         }
-                        // Unlike the other members, attributes is not null-checked; an entry with
-                        // an id but no attributes fails on the next read.
+                        // Like the other members, attributes is null-checked; an entry with
+                        // an id but no attributes keeps its default stencil values.
                         var stencil = jsonItem.attributes;
-                        if (stencil.name != null)
+                        if (stencil != null)
                         {
-                            shape.Name = stencil.name.ToString();
-                        }
-                        if (stencil.type != null)
-                        {
-                            shape.Type = stencil.type.ToString();
-                        }
-                        if (stencil.flavor != null)
-                        {
-                            shape.Flavor = stencil.flavor.ToString();
-                        }
-                        if (stencil.x != null)
-                        {
-                            // The cast to int is bound at run time, so it works only when x holds
-                            // a value convertible to int.
-                            shape.X = (int)stencil.x;
-                        }
-                        if (stencil.y != null)
-                        {
-                            shape.Y = (int)stencil.y;
-                        }
-                        if (stencil.width != null)
-                        {
-                            shape.Width = (int)stencil.width;
-                        }
-                        if (stencil.height != null)
-                        {
-                            shape.Height = (int)stencil.height;
-                        }
-                        if (stencil.SocoModelId != null)
-                        {
-                            shape.SocoModelId = stencil.SocoModelId.ToString();
+                            if (stencil.name != null)
+                            {
+                                shape.Name = stencil.name.ToString();
+                            }
+                            if (stencil.type != null)
+                            {
+                                shape.Type = stencil.type.ToString();
+                            }
+                            if (stencil.flavor != null)
+                            {
+                                shape.Flavor = stencil.flavor.ToString();
+                            }
+                            if (stencil.x != null)
+                            {
+                                // The cast to int is bound at run time, so it works only when x holds
+                                // a value convertible to int.
+                                shape.X = (int)stencil.x;
+                            }
+                            if (stencil.y != null)
+                            {
+                                shape.Y = (int)stencil.y;
+                            }
+                            if (stencil.width != null)
+                            {
+                                shape.Width = (int)stencil.width;
+                            }
+                            if (stencil.height != null)
+                            {
+                                shape.Height = (int)stencil.height;
+                            }
+                            if (stencil.SocoModelId != null)
+                            {
+                                shape.SocoModelId = stencil.SocoModelId.ToString();
+                            }
                         }
                         shapes.Add(shape);
                     }
