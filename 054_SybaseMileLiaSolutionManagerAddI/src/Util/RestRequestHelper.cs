@@ -21,9 +21,9 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Util
             request.Proxy = null;
             request.AllowAutoRedirect = allowRedirect;
 
-            // Credentials are set only while the cookie jar is still empty, so later calls rely on
+            // When a cookie jar is given, credentials are set only while it is still empty, so later calls rely on
             // the session cookies instead of authenticating again.
-            if (cookies != null && cookies.Count == 0)
+            if (cookies == null ? credentials != null : cookies.Count == 0)
             {
                 request.Credentials = credentials ?? CredentialCache.DefaultCredentials;
             }
