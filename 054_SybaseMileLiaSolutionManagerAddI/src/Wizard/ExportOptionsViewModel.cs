@@ -542,6 +542,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Wizard
                                             // keys the root under the project ID.
                                             ObjectInfo modelObj = new ObjectInfo("ImplementationProject", CurrentModel.Property("ID"));
                                             _changedRootObject = modelObj;
+                                            _changes = new List<IChange>();
 
                                             foreach (BusinessScenarioViewModel scenarioVm in ScenariosTreeItems)
                                             {
@@ -582,6 +583,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Wizard
                                     catch (Exception)
                                     {
                                         HasError = true;
+                                        _selectedObjectsSnapshot = null;
                                         StatusMessage = Resources.DetectModelChangeFailed;
                                     }
                                 }
