@@ -142,6 +142,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Wizard
                 // Read on the UI thread before the task starts so the background code does not
                 // touch the page view model.
                 string prjID = wizardPage.SelectedID;
+                Dictionary<string, string> scenarioContents = new Dictionary<string, string>();
 
                 this.BackgroundTask = Task.Factory.StartNew(() =>
                 {
@@ -157,6 +158,19 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Wizard
                     {
                         XElement doc = XElement.Parse(resultContent);
                         businessScenarios = doc.Element(_bsc + "BusinessScenarios");
+                    }
+
+                    if (businessScenarios != null)
+                    {
+                        foreach (XElement item in businessScenarios.Elements())
+                        {
+                            string id = item.Attribute(_bsc + "ID").Value;
+                            string scenarioContent;
+                            if (connectionViewModel.RequestBuilder.TryGetReadResponseContent(id, out scenarioContent, RequestBuilder.Format.Xml))
+                            {
+                                scenarioContents[id] = scenarioContent;
+                            }
+                        }
                     }
 
                 }, this.CancelTaskToken);
@@ -176,9 +190,8 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Wizard
                             string id = item.Attribute(_bsc + "ID").Value;
 
                             string resultContent = string.Empty;
-                            // One further request per scenario, made from the UI thread, so the UI
-                            // stays blocked until all scenarios are read.
-                            if (connectionViewModel.RequestBuilder.TryGetReadResponseContent(id, out resultContent, RequestBuilder.Format.Xml))
+                            // The per-scenario content was read by the background task.
+                            if (scenarioContents.TryGetValue(id, out resultContent))
                             {
                                 XElement doc = XElement.Parse(resultContent);
                                 BusinessScenarioViewModel node = new BusinessScenarioViewModel(false)
@@ -406,7 +419,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Wizard
         {
             IsSelectedObjectInvalid = false;
 
-            if (this.SelectedObjects.Count == 0)
+            if (this.SelectedObjects.Count == 0 && this.ScenariosTreeItems.Count > 0)
             {
                 IsSelectedObjectInvalid = true;
             }
@@ -430,14 +443,14 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Wizard
         }
 
         /// <summary>
-        /// Only the archive folder is rechecked here; IsSelectedObjectInvalid keeps whatever value
-        /// it last had.
+        /// Rechecks both the archive folder and the selected objects.
         /// </summary>
         public override bool OnValidate()
         {
             ClearStatusMessage();
 
             ValidateArchiveFolder();
+            ValidateSelectedObject();
 
             // Assigned outright so an error left from an earlier run is cleared once both checks
             // pass.
