@@ -23,13 +23,14 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Wizard
 
         /// <summary>
         /// Each change of the attached value adds another PasswordChanged handler to the box. The
-        /// first step writes the box's current text back into the property, so the box's value wins
-        /// over the bound one.
+        /// first step copies the new attached value into the box when it differs from the box's text.
         /// </summary>
         static void OnPasswordPropertyChanged(DependencyObject sender, DependencyPropertyChangedEventArgs e)
         {
             PasswordBox passwordBox = sender as PasswordBox;
-            OnPasswordChanged(passwordBox);
+            string newPassword = (string)e.NewValue ?? string.Empty;
+            if (passwordBox.Password != newPassword)
+                passwordBox.Password = newPassword;
             passwordBox.PasswordChanged += (x, y) => OnPasswordChanged(passwordBox);
         }
 
