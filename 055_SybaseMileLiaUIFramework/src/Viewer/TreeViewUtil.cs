@@ -20,7 +20,7 @@ namespace Sybase.MileLia.UIFramework.Viewer
         public static TreeNode GetNodeByIdentity(TreeView view, object identity, NodeIdentityDelegate GetNodeIdentity)
         {
             // Passing a different view resets the cache, so alternating between two views rebuilds
-            // it each time. Nodes added or removed in the same view are not noticed by the cache.
+            // it each time. Nodes added in the same view are not noticed by the cache.
             if (!view.Equals(treeView))
             {
                 TreeViewUtil.Initialize(view);
@@ -41,11 +41,16 @@ namespace Sybase.MileLia.UIFramework.Viewer
         private static TreeNode GetNodeByIdentity(TreeNodeCollection nodes, object identity, NodeIdentityDelegate GetNodeIdentity)
         {
             TreeNode node = null;
-            // A cache hit returns at once, even if that node has since been removed from the tree.
+            // A cache hit returns at once while that node still belongs to the cached view;
+            // otherwise the cache is reset and the tree is searched again.
             object cachedNode = IdentityToNodeMap[identity];
             if (cachedNode != null)
             {
-                return (cachedNode as TreeNode);
+                if ((cachedNode as TreeNode).TreeView == treeView)
+                {
+                    return (cachedNode as TreeNode);
+                }
+                IdentityToNodeMap = new Hashtable();
             }
             foreach (TreeNode child in nodes)
             {
