@@ -31,7 +31,7 @@ namespace Sybase.MileLia.UIFramework.Wizard
                 // The Assembly and User scope gives each user and each assembly its own store, so
                 // this file is not shared between them.
                 IsolatedStorageFile file = IsolatedStorageFile.GetStore(IsolatedStorageScope.Assembly | IsolatedStorageScope.User, null, null);
-                IsolatedStorageFileStream stream = new IsolatedStorageFileStream(fileName, FileMode.OpenOrCreate, file);
+                IsolatedStorageFileStream stream = new IsolatedStorageFileStream(fileName, FileMode.Create, file);
                 StreamWriter writer = new StreamWriter(stream);
                 writer.WriteLine(content);
                 writer.Close();
@@ -52,10 +52,13 @@ namespace Sybase.MileLia.UIFramework.Wizard
                 // null instead of throwing.
                 IsolatedStorageFileStream stream = new IsolatedStorageFileStream(fileName, FileMode.OpenOrCreate, file);
                 StreamReader reader= new StreamReader(stream);
-               // Only the first line is read back, so content that contains line breaks returns
-               // cut at the first one.
-               string content= reader.ReadLine();
+               // The whole content is read back, without the line break added when it was written.
+               string content= reader.ReadToEnd();
                reader.Close();
+               if (content.Length == 0)
+                   return null;
+               if (content.EndsWith(Environment.NewLine))
+                   content = content.Substring(0, content.Length - Environment.NewLine.Length);
                return content;
                 
 
