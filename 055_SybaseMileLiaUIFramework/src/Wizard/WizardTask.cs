@@ -239,7 +239,7 @@ namespace Sybase.MileLia.UIFramework.Wizard
             this.name = name;
             TASKID++;//Add 1 whenever a WizardTask is instanted,And used to Get WizardTask ID.
             // The ID is read after the increment, so the first task gets 1.
-            id = GetTaskID();
+            id = TASKID;
         }
 
         /// <summary>
@@ -252,7 +252,7 @@ namespace Sybase.MileLia.UIFramework.Wizard
             this.name = name;
             this.message = message;
             TASKID++;
-            id = GetTaskID();
+            id = TASKID;
         }
 
 		/// <summary>
@@ -261,7 +261,7 @@ namespace Sybase.MileLia.UIFramework.Wizard
 		public WizardTask()
 		{
             TASKID++;
-            id = GetTaskID();
+            id = TASKID;
 		}
 
 		/// <summary>
@@ -270,9 +270,8 @@ namespace Sybase.MileLia.UIFramework.Wizard
 		/// <returns>WizardTask ID</returns>
         public int GetTaskID()
         {
-            // Returns the latest shared counter value, not this task's own ID, once other tasks
-            // have been created.
-            return TASKID;
+            // Returns this task's own ID.
+            return id;
         }
 
 		/// <summary>
@@ -408,6 +407,7 @@ namespace Sybase.MileLia.UIFramework.Wizard
                     this.result = null;
                     //Store caling thread
                     this.callThread = Thread.CurrentThread;
+                    this.workThread = null;
                     // The work is queued before the state becomes Running, so a very fast worker
                     // can reach EndWorkBack first and have its Success overwritten by Running.
                     worker.BeginInvoke(args, new AsyncCallback(this.EndWorkBack), worker);
@@ -456,7 +456,7 @@ namespace Sybase.MileLia.UIFramework.Wizard
                 // record its thread cannot be aborted.
                 if (taskState == WizardTaskStatus.Running && workThread != null)
                 {
-                    if (workThread.ThreadState != ThreadState.Stopped)
+                    if ((workThread.ThreadState & ThreadState.Stopped) == 0)
                     {
                         workThread.Abort();
                     }
@@ -464,7 +464,7 @@ namespace Sybase.MileLia.UIFramework.Wizard
                     //Wait for 2ms for aborting sub thread.
                     Thread.Sleep(2);
 
-                    if (workThread.ThreadState == ThreadState.Stopped)
+                    if ((workThread.ThreadState & ThreadState.Stopped) != 0)
                     {
                         taskState = WizardTaskStatus.Aborted;
                         pending = true;
