@@ -72,9 +72,11 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Wizard {
                 if (binding != null) {
                     // Sort by the bound property path rather than the header text, since
                     // SortDescription needs a property name. The checkbox column has no
-                    // DisplayMemberBinding and no string header, so clicking it sorts on a null
-                    // name.
+                    // DisplayMemberBinding and no string header, so clicking it is ignored.
                     columnName = binding.Path.Path;
+                }
+                if (string.IsNullOrEmpty(columnName)) {
+                    return;
                 }
                 // The direction has to be read before Clear, because Clear removes the previous
                 // sort that it is based on.

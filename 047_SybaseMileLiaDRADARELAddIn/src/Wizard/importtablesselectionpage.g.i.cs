@@ -48,6 +48,9 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Wizard {
                 if (binding != null) {
                     columnName = binding.Path.Path;
                 }
+                if (string.IsNullOrEmpty(columnName)) {
+                    return;
+                }
                 ListSortDirection direction = GetSortDirection(columnName, sorts);
                 sorts.Clear();
                 sorts.Add(new SortDescription(columnName, direction));
