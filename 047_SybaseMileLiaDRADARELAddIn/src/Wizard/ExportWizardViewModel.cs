@@ -71,6 +71,8 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Wizard
 
                         exportParameters.ExportSummaryViewModel.ShowResultMode();
                     }
+                    else
+                        exportParameters.ExportSummaryViewModel.IsComplete = true;
                     BackgroundTask = null;
                 }, System.Threading.CancellationToken.None, TaskContinuationOptions.OnlyOnRanToCompletion, TaskScheduler.FromCurrentSynchronizationContext());
 
