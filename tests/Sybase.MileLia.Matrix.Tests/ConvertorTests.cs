@@ -74,4 +74,18 @@ public class ConvertorTests
             Assert.Equal(XLAlignmentHorizontalValues.Center, sheet.Cell(2, 2).Style.Alignment.Horizontal);
         }
     }
+
+    [Fact]
+    public void ExcelExportOfATableNamedWithAForbiddenCharacterKeepsTheDefaultSheetName()
+    {
+        string file = TempFile(".xlsx");
+        using (AbstractConvertor convertor = Create("EXCEL"))
+        {
+            // ':' is not allowed in sheet names, and no "(n)" suffix makes the name valid
+            var export = System.Threading.Tasks.Task.Run(() => convertor.Convert(new Table { TableName = "Q1:Q2" }, file, false));
+            Assert.True(export.Wait(TimeSpan.FromSeconds(60)));
+        }
+        using (var book = new XLWorkbook(file))
+            Assert.Equal("Sheet1", book.Worksheets.Single().Name);
+    }
 }

@@ -120,6 +120,7 @@ public class ReportPluginTests
         var model = (C.BaseModel)app.CreateModel(kind, "|NAME=Shop");
         var report = model.GetCollection("Reports").CreateNew();
         report.SetAttribute("Name", "Catalog");
+        report.SetAttribute("SectionNumbering", true);
         var sections = new System.Collections.Generic.List<C.IdentifiedObject>();
         foreach (var name in new[] { "Classes", "Packages" })
         {
@@ -146,6 +147,8 @@ public class ReportPluginTests
             object name;
             Assert.True(nreport.GetService<IReportHost>().TryGetValue("%REPORTNAME%", out name));
             Assert.Equal("Catalog", name);
+            // numbered sections give numbered titles
+            Assert.True(new GenerationOptions(document).GenerateTitleNumbers);
         }
         finally
         {

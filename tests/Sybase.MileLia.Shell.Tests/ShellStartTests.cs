@@ -1,7 +1,9 @@
 using System;
 using System.Linq;
 using Sybase.Core.Platform;
+using Sybase.MileLia.Core.Contexts;
 using Sybase.MileLia.LegacyPlugin;
+using Sybase.MileLia.Shell.Contexts;
 using Sybase.MileLia.Shell.Plugin;
 using Sybase.MileLia.Shell.Plugin.Legacy;
 using Sybase.MileLia.Shell.Services;
@@ -47,5 +49,27 @@ public class ShellStartTests
         legacy.Stop(shell);
         Assert.True(legacy.IsClosed && legacy.IsStopped);
         Assert.NotSame(legacy, LegacyMileLiaPlugin.Instance);
+    }
+
+    // The context manager closes before the views that still name their contexts.
+    [Fact]
+    public void ContextsNamedOnceTheContextManagersAreClosedAreNotFound()
+    {
+        var plugins = ApplicationRegistry.GetExtensionDescriptors<ShellPluginAttribute>()
+            .Where(d => d.ExtensionType.Name == "ShellContextManagerPlugin").Select(d => d.CreateInstance<IShellPlugin>()).ToList();
+        Assert.Equal(2, plugins.Count);
+        plugins.ForEach(p => p.Start(new Shell()));
+        try
+        {
+            plugins.ForEach(p => p.Close(null));
+            Assert.False(CM.PushContext("AnyModel"));
+            Assert.False(CM.PopContext("AnyModel"));
+            Assert.False(CustomCM.IsAvailable("AnyModel", ""));
+            Assert.False(CustomCM.PushContext("AnyModel"));
+        }
+        finally
+        {
+            plugins.ForEach(p => p.Stop(null));
+        }
     }
 }

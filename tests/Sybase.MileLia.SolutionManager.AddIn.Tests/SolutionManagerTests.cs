@@ -125,6 +125,42 @@ public class SolutionManagerTests
     }
 
     [Fact]
+    public void FlowSymbolsAreDrawnAfterAFlowWhoseEndHasNoSymbol()
+    {
+        var process = (PdBPM.Process)Process(Model(new ApplicationClass()));
+        process.Composite = true;
+        BaseObject a = Add(process, ProcessKind, "Process Step", "A", "PSA"), b = Add(process, ProcessKind, "Process Step", "B", "PSB"), c = Add(process, ProcessKind, "Process Step", "C", "PSC");
+        var diagram = (PdBPM.BusinessProcessDiagram)process.GetCollection("BusinessProcessDiagrams").CreateNew();
+        diagram.AttachObject(a);
+        diagram.AttachObject(c);
+        var toB = (PdBPM.Flow)PDImportExportHelper.CreatePdObject(process, -764527243, "");
+        toB.Object1 = a;
+        toB.Object2 = b;
+        var toC = (PdBPM.Flow)PDImportExportHelper.CreatePdObject(process, -764527243, "");
+        toC.Object1 = a;
+        toC.Object2 = c;
+        Assert.True(new ImportHelper(null, "PRJ").ImportFlowSymbols(process, diagram));
+        Assert.Equal(1, toC.Symbols.Count);
+    }
+
+    // a failed or blank JSON read, and a shape without attributes
+    [Theory, InlineData(""), InlineData("{\"shapes\":[{\"socoId\":\"A1\"}]}")]
+    public void AFlowDiagramWithALaneImportsWithoutShapeGeometry(string json)
+    {
+        var process = (PdBPM.Process)Process(Model(new ApplicationClass()));
+        process.Composite = true;
+        ((PdBPM.BusinessProcessDiagram)process.GetCollection("BusinessProcessDiagrams").CreateNew()).DisplayPreferences = "SwimlaneVert=Yes";
+        XElement Box(string name) => new XElement(Bsc + name, new XElement(Bsc + "Position", new XAttribute(Bsc + "x", 0), new XAttribute(Bsc + "y", 0)),
+            new XElement(Bsc + "Size", new XAttribute(Bsc + "width", 100), new XAttribute(Bsc + "height", 50)));
+        var lane = Box("Lane");
+        lane.Add(new XAttribute(Bsc + "referenceID", "OU1"));
+        var pool = Box("Pool");
+        pool.Add(new XElement(Bsc + "Laneset", lane));
+        var flowModel = new XElement(Bsc + "ProcessFlowModel", new XAttribute(Bsc + "orientation", "Vertical"), pool);
+        Assert.True(new ImportHelper(null, "PRJ").ImportOneProcessFlowDiagram(flowModel, json, process));
+    }
+
+    [Fact]
     public void AWrongPasswordGetsNoWorkingPackage()
     {
         using (var server = new RepositoryServer("alice", "secret"))

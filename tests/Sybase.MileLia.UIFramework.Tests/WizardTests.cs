@@ -39,6 +39,10 @@ public class WizardTests
         Assert.Equal(WizardTaskStatus.Success, task.TaskState);
         Assert.Equal(21, task.Result);
         Assert.NotEqual(caller, worker);
+        // a task keeps its own id when another one is made
+        int id = task.GetTaskID();
+        Assert.NotEqual(id, new WizardTask("next").GetTaskID());
+        Assert.Equal(id, task.GetTaskID());
     }
 
     [Fact]
@@ -59,6 +63,12 @@ public class WizardTests
         IUserPerefencePersistent store = new IsolationStoragePersistent(name);
         store.Persistent("lastPage=3");
         Assert.Equal("lastPage=3", new IsolationStoragePersistent(name).Load());
+        // every line comes back, and a shorter content replaces a longer one
+        string two = "lastPage=3" + Environment.NewLine + "folder=C:\\Archive";
+        store.Persistent(two);
+        Assert.Equal(two, new IsolationStoragePersistent(name).Load());
+        store.Persistent("lastPage=4");
+        Assert.Equal("lastPage=4", new IsolationStoragePersistent(name).Load());
     }
 
     [DisplayFact]
@@ -82,6 +92,11 @@ public class WizardTests
         leaf.Checked = false;
         TreeViewUtil.SetParentNodesChecked(leaf, false);
         Assert.False(mid.Checked || root.Checked);
+        // a refilled tree gives its current node, not the removed one
+        mid.Nodes.Remove(leaf);
+        var current = mid.Nodes.Add("leaf");
+        current.Tag = 3;
+        Assert.Same(current, TreeViewUtil.GetNodeByIdentity(view, 3, id));
     }
 
     [DisplayFact]
