@@ -9,6 +9,9 @@ using Sybase.MileLia.Shell.Plugin.Legacy;
 using Sybase.MileLia.Shell.Services;
 using Xunit;
 
+// Under Mono, the context managers' start loading assemblies while ShellFolderTests creates a domain can crash the runtime.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 public class ShellStartTests
 {
     // The shell's services as the plugins see them through their start source.
