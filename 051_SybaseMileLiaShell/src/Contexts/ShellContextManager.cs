@@ -485,19 +485,15 @@ namespace Sybase.MileLia.Shell.Contexts
             {
                 if (cascadedContextSet == null)
                 {
-                    // The cascade starts as a copy, so adding derived contexts never changes the
-                    // set of explicitly pushed contexts.
-                    cascadedContextSet = new HashSet<IUIModelContext>(activeContextSet);
                     if (mapCodeContext == null || mapNameContext == null)
                         BuildFromCompleteGlobalCommandModel();
 
                     IUserInterfaceModel uiModel = CompleteGlobalUIModel.Instance;
-                    if (mapCodeContext == null || mapNameContext == null || uiModel == null)
-                    {
-                        HashSet<IUIModelContext> uncascaded = cascadedContextSet;
-                        cascadedContextSet = null;
-                        return uncascaded;
-                    }
+                    if (mapCodeContext == null || mapNameContext == null || uiModel == null) // too early - shell not loaded
+                        return new HashSet<IUIModelContext>(activeContextSet);
+                    // The cascade starts as a copy, so adding derived contexts never changes the
+                    // set of explicitly pushed contexts.
+                    cascadedContextSet = new HashSet<IUIModelContext>(activeContextSet);
                     foreach (IUIModelModule defModule in uiModel.DefinedModules)
                     {
                         // ISSUE: ONLY available/enabled module will provide its contexts, that are

@@ -1887,7 +1887,8 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
                             XElement poolElement = pfFullElement.Element(_bsc + "Pool");
                             // jsonHelper is only created when the JSON text is not blank. With
                             // blank JSON no shapes are available, so only the XML geometry is used.
-                            Shape poolShape = (jsonHelper != null ? jsonHelper.GetShapes() : Enumerable.Empty<Shape>()).Where(s => s.Type == "Pool").ToList().FirstOrDefault();
+                            IList<Shape> shapes = jsonHelper != null ? jsonHelper.GetShapes() : new List<Shape>();
+                            Shape poolShape = shapes.Where(s => s.Type == "Pool").ToList().FirstOrDefault();
                             ARect swimlaneGroupRect = null;
                             if (poolElement != null && poolShape != null)
                             {
@@ -1932,7 +1933,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
                                     });
                                 }
 
-                                List<Shape> lanesShapes = (jsonHelper != null ? jsonHelper.GetShapes() : Enumerable.Empty<Shape>()).Where(s => s.Type == "Lane").ToList();
+                                List<Shape> lanesShapes = shapes.Where(s => s.Type == "Lane").ToList();
 
                                 foreach (XElement swimlane in lanes)
                                 {
@@ -1966,7 +1967,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
                                         }
                                         IEnumerable<XElement> pfActivitys = pfFullElement.Element(_bsc + "Pool").Elements().Where(e => (e.Name.LocalName == "Activity" || e.Name.LocalName == "Subprocess" || e.Name.LocalName == "HumanActivity" || e.Name.LocalName == "AutomatedActivity"));
 
-                                        List<Shape> activitiesShape = (jsonHelper != null ? jsonHelper.GetShapes() : Enumerable.Empty<Shape>()).Where(s => s.Type == "Activity").ToList();
+                                        List<Shape> activitiesShape = shapes.Where(s => s.Type == "Activity").ToList();
 
                                         foreach (XElement psElement in pfActivitys)
                                         {

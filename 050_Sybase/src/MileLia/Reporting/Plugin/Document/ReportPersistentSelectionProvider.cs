@@ -139,32 +139,24 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
                     // must be in GUID format or the Guid constructor throws.
                     selection.ListedClassKind = clsid != null ? new Guid(clsid) : listedClassScopeDescriptor.TypeGUID;
 
+                    // A stereotype line already at the start of the criterion text is replaced
+                    // or, below, removed.
+                    string criteriaText = selection.GetCriterionValue(string.Empty);
+                    int index = criteriaText != null && criteriaText.StartsWith("Stereotype 0 1") ? criteriaText.IndexOf("\r\n") : -1;
+                    if (index != -1)
+                        criteriaText = criteriaText.Substring(index + "\r\n".Length);
+
                     if (!string.IsNullOrEmpty(stereotype))
                     {
                         // Puts a stereotype line first in the criterion text, written as
-                        // "Stereotype 0 1 <name>" followed by CRLF and then the existing criteria,
-                        // replacing any stereotype line already at the start.
-                        string existingCriteria = selection.GetCriterionValue(string.Empty);
-                        if (existingCriteria != null && existingCriteria.StartsWith("Stereotype 0 1"))
-                        {
-                            int lineEnd = existingCriteria.IndexOf("\r\n");
-                            if (lineEnd != -1)
-                            {
-                                existingCriteria = existingCriteria.Substring(lineEnd + "\r\n".Length);
-                            }
-                        }
-                        selection.SetCriterionValue(string.Empty, "Stereotype 0 1 " + stereotype + "\r\n" + existingCriteria);
+                        // "Stereotype 0 1 <name>" followed by CRLF and then the existing criteria.
+                        selection.SetCriterionValue(string.Empty, "Stereotype 0 1 " + stereotype + "\r\n" + criteriaText);
                     }
                     else if (selection.SelectionType == 1) // note: only in the case of a ISelection below type not have stereotype
                     {
-                        string criteriaText = selection.GetCriterionValue(string.Empty);
-                        if (criteriaText.StartsWith("Stereotype 0 1"))
+                        if (index != -1)
                         {
-                            int index = criteriaText.IndexOf("\r\n");
-                            if (index != -1)
-                            {
-                                selection.SetCriterionValue(string.Empty, criteriaText.Substring(index + "\r\n".Length));
-                            }
+                            selection.SetCriterionValue(string.Empty, criteriaText);
                         }
                     }
                 }
