@@ -112,6 +112,61 @@ public class ReportPluginTests
         }
     }
 
+    /// <summary>The names that a host list of the model's classes, whose selection the action sets, lists in its HTML report.</summary>
+    private static unsafe string[] Listed(Action<C.PersistentSelection> select)
+    {
+        var app = new C.ApplicationClass();
+        var model = (C.BaseModel)app.CreateModel(OomKind(app), "|NAME=Shop");
+        foreach (var name in new[] { "Zulu", "Delta", "Alpha10", "Mike", "Bravo", "Alpha9" })
+        {
+            var cls = model.GetCollection("Classes").CreateNew();
+            cls.SetAttribute("Name", name);
+            cls.SetAttribute("Code", name.Substring(0, 1));
+        }
+        var list = model.GetCollection("Reports").CreateNew().GetCollection("Sections").CreateNew().GetCollection("Items").CreateNew(unchecked((int)0xA6BAC8E4));
+        list.SetAttribute("CollectionName", "Classes");
+        list.SetAttribute("Layout", "10 Name");
+        select((C.PersistentSelection)list.GetCollection("PersistentSelections").CreateNew());
+        var shell = new Shell();
+        var plugin = Start(shell);
+        string dir = Path.Combine(Path.GetTempPath(), "report-" + Guid.NewGuid() + "_files");
+        try
+        {
+            var nreport = ReportDocumentAdapter.FromNReportHostAddress("0x" + ((long)PdKernel.Native.SRep_FromCCW((C.BaseObject)list.Parent.Parent)).ToString("X")).NReport;
+            var generator = ApplicationRegistry.GetExtensionDescriptors<ReportGenerator>().First(g => g.Code == "HTML").CreateInstance<IGenerator>();
+            var presentation = nreport.Presentations[0];
+            var data = nreport.GetExtendedScope(nreport.GetService<IScopeProvider>().GetScope(nreport), null, presentation.Content);
+            Assert.True(generator.GenerateFiles(presentation, data, new GenerationOptions(presentation.Content as Document) { OutputLocation = dir }, null));
+            string pages = string.Concat(Directory.GetFiles(Path.Combine(dir, "content"), "*.content.*.js").Select(File.ReadAllText));
+            return System.Text.RegularExpressions.Regex.Matches(pages, "text:\"([^\"]*)\"").Cast<System.Text.RegularExpressions.Match>().Select(m => m.Groups[1].Value).ToArray();
+        }
+        finally
+        {
+            plugin.Stop(shell);
+            model.Close();
+            if (Directory.Exists(dir))
+                Directory.Delete(dir, true);
+        }
+    }
+
+    [Fact]
+    public void AHostListListsWhatItsSelectionSelects()
+    {
+        // the host's criterion lines: <class>.<attribute>{n} <sorted> <used> [Oper(<operator>)]<values>; names in natural order
+        Assert.Equal(new[] { "Name", "Alpha9", "Alpha10", "Bravo", "Zulu" }, Listed(s =>
+            s.SetAttribute("CriterionInfo", "Class.Code{0} 0 1 Oper(Not Between)C,P\r\nClass.Name{0} 1 1 Oper(Not Empty)")));
+        // a list that lists nothing is left out (so is one whose evaluation fails)
+        Assert.Empty(Listed(s => s.SetAttribute("CriterionInfo", "Class.Colour{0} 0 1 Red")));
+        // picked objects
+        Assert.Equal(new[] { "Name", "Mike", "Delta" }, Listed(s =>
+        {
+            s.SetAttribute("SelectionType", 1);
+            var classes = ((C.BaseObject)s.Parent.Parent.Parent.Parent).GetCollection("Classes");
+            s.Add((C.BaseObject)classes.Item(3));
+            s.Add((C.BaseObject)classes.Item(1));
+        }));
+    }
+
     [Fact]
     public unsafe void AReportOfTwoSectionsBecomesADocumentOfTwoSectionsWithTheReportsNameInTheHeader()
     {

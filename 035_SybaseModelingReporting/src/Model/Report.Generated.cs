@@ -18,7 +18,7 @@ namespace Sybase.Modeling.Reporting.Model
 	/// The rest of Report: its presentations and theme, the services of its host, and the data
 	/// scopes it extends.
 	/// </summary>
-	public partial class Report
+	public partial class Report : IServiceProvider
 	{
 		private static readonly NCollectionHandler<Report, Presentation> presentationsHandle =
 			new NCollectionHandler<Report, Presentation>(_ => _.Presentations, _ => _.presentations);
@@ -78,6 +78,18 @@ namespace Sybase.Modeling.Reporting.Model
 					return service;
 			}
 			return this as T;
+		}
+
+		/// <summary>The first service of the type the providers serve, as its parts ask the report (FServiceConsumer).</summary>
+		object IServiceProvider.GetService(Type serviceType)
+		{
+			foreach (IServiceProvider provider in providers)
+			{
+				object service = provider.GetService(serviceType);
+				if (service != null)
+					return service;
+			}
+			return null;
 		}
 
 		/// <summary>

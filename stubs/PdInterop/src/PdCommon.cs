@@ -680,6 +680,14 @@ namespace PdCommon
         int CollectionTargetPosition { get; }
     }
 
+    public interface PersistentSelection : IdentifiedObject
+    {
+        string GetCriterionValue(string Stereotype);
+        bool SetCriterionValue(string Stereotype, string Criterion);
+        ObjectSet GetSelectedObjects(string Stereotype);
+        bool Add(BaseObject Object);
+    }
+
     [Guid("A6BAC8D1-0000-0000-0000-000000000000")]
     public interface BaseReport : NamedObject
     {

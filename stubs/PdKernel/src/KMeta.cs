@@ -44,10 +44,10 @@ namespace PdKernel
         /// <summary>Attributes the kernel keeps itself (Kernel.Own), not the host's COM view: a report's content blob and its dirty flag.</summary>
         static readonly (string Class, string Name, uint Type)[] Own = { ("PdCommon.BaseReport", "Content", SRepVariant.Blob), ("PdCommon.BaseReport", "ContentDirty", SRepVariant.Boolean) };
 
-        static readonly string[] UIds = { "ObjectID", "TargetModelID", "TargetModelClassID", "ModelID", "ParentBookKind", "ItemKind" };
+        static readonly string[] UIds = { "ObjectID", "TargetModelID", "TargetModelClassID", "ModelID", "ParentBookKind", "ItemKind", "ListedClassKind" };
 
         /// <summary>Methods whose result the kernel gives as an integer where the host's COM view gives a boolean.</summary>
-        static readonly string[] IntResults = { "SetNameAndCode", "GenerateHTML", "GenerateRTF", "InitializeSymbol", "Merge" };
+        static readonly string[] IntResults = { "SetNameAndCode", "GenerateHTML", "GenerateRTF", "InitializeSymbol", "Merge", "SetCriterionValue" };
 
         public static KClass ByName(string full) => full != null && byName.TryGetValue(full, out var c) ? c : null;
         public static KClass Of(C.BaseObject o) => byKind[o.ClassKind];

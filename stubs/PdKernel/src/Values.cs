@@ -185,7 +185,7 @@ public unsafe struct SRepVariant
                 break;
             case UId:
                 var g = (_GUID*)Arena.Alloc(sizeof(_GUID));
-                _GUID.Set(g, value == null ? Guid.Empty : new Guid(value.ToString()));
+                _GUID.Set(g, value == null || value as string == "" ? Guid.Empty : new Guid(value.ToString()));
                 v->Value = (int)g;
                 break;
             case Blob:

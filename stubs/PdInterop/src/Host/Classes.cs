@@ -107,6 +107,29 @@ namespace PdInterop
         public string ItemKind => Book?.Coll(G<string>("CollectionName") is string n && n.Length > 0 ? n : G<string>("DefaultCollectionName"))?.Content?.ClassId;
     }
 
+    /// <summary>A selection of objects: by criteria, one line a criterion in CriterionInfo, or by the objects picked into
+    /// it. The stand-in keeps one criterion text, whatever the stereotype.</summary>
+    sealed class PdCommon_PersistentSelection : PdObject, C.PersistentSelection
+    {
+        readonly System.Collections.Generic.List<PdObject> picked = new System.Collections.Generic.List<PdObject>();
+
+        public string GetCriterionValue(string Stereotype) => G<string>("CriterionInfo");
+
+        public bool SetCriterionValue(string Stereotype, string Criterion)
+        {
+            Put("CriterionInfo", Criterion);
+            return true;
+        }
+
+        public C.ObjectSet GetSelectedObjects(string Stereotype) => Set(picked);
+
+        public bool Add(C.BaseObject Object)
+        {
+            if (!picked.Contains(Object)) picked.Add((PdObject)Object);
+            return true;
+        }
+    }
+
     /// <summary>A model that a multi-model report reports on; its model object is the model while it is open.</summary>
     sealed class PdCommon_TargetModel : PdObject, PdCommon.TargetModel
     {

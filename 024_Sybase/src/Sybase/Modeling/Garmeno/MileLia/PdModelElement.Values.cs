@@ -320,7 +320,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 
 		/// <summary>
 		/// Fills a native variant of the representation type from a managed value (primitives, strings, dates,
-		/// point and rectangle records, elements).
+		/// point and rectangle records, elements, GUIDs).
 		/// </summary>
 		internal void ConvertValue(object value, uint dwType, SRepVariant* pv, bool bTrimToMaxLen)
 		{
@@ -385,6 +385,13 @@ namespace Sybase.Modeling.Garmeno.MileLia
 				case PdRepresentationDataType.enumBaseObject:
 					*(uint*)pv = dwType;
 					*(int*)((byte*)pv + 4) = value == null ? 0 : (int)((PdModelElement)value).RepObject;
+					return;
+				case PdRepresentationDataType.enumUId:
+				case PdRepresentationDataType.enumGUID:
+					_GUID* g = (_GUID*)Module1.@new((uint)sizeof(_GUID));
+					System.Runtime.InteropServices.Marshal.Copy(((Guid)value).ToByteArray(), 0, (IntPtr)g, 16);
+					*(uint*)pv = dwType;
+					*(int*)((byte*)pv + 4) = (int)g;
 					return;
 				case PdRepresentationDataType.enumBlob:
 					byte[] bytes = ((Blob)value ?? Blob.Empty).ToArray();
