@@ -71,13 +71,7 @@ namespace Sybase.Modeling.Reporting.Model
 		/// <summary>The first service of the type the providers serve, else the report itself if it is one.</summary>
 		public T GetService<T>() where T : class
 		{
-			foreach (IServiceProvider provider in providers)
-			{
-				T service = provider.GetService(typeof(T)) as T;
-				if (service != null)
-					return service;
-			}
-			return this as T;
+			return ((IServiceProvider)this).GetService(typeof(T)) as T ?? this as T;
 		}
 
 		/// <summary>The first service of the type the providers serve, as its parts ask the report (FServiceConsumer).</summary>
