@@ -51,4 +51,22 @@ namespace Sybase.Modeling.Net.Tests
         [NReference]
         public Item Link { get { return link; } set { linkHandler.SetObject(this, value); } }
     }
+
+    // Made only through Create, as 020's literals are: its proxy cannot name a constructor.
+    [NClass(NClassFlags.Poco)]
+    public sealed class Mark : NObject
+    {
+        public static Mark Create(string text)
+        {
+            return NUtils.CreateAsPoco(() => new Mark(text));
+        }
+
+        private Mark(string text)
+        {
+            Text = text;
+        }
+
+        [BasicCLRProperty]
+        public string Text { get; set; }
+    }
 }

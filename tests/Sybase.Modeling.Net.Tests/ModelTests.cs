@@ -13,7 +13,7 @@ namespace Sybase.Modeling.Net.Tests
         {
             var library = NLibrary.FromAssembly(typeof(Folder).Assembly);
             Assert.Equal("TestModel", library.Name);
-            Assert.Equal(new[] { "Folder", "Item" }, library.Classes.Select(c => c.Name).OrderBy(n => n));
+            Assert.Equal(new[] { "Folder", "Item", "Mark" }, library.Classes.Select(c => c.Name).OrderBy(n => n));
             var folder = typeof(Folder).AsNClass();
             var items = folder.GetCollection("Items");
             Assert.True(items.IsContainment && items.IsMany);

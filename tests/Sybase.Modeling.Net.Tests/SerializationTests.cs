@@ -15,6 +15,8 @@ namespace Sybase.Modeling.Net.Tests
             Assert.Equal("TestModel" + ProxyAssembly.NameSuffix, proxy.GetType().Assembly.GetName().Name);
             Assert.Same(folder, proxy.GetSerializedInstance());
             Assert.Equal("root", TypeDescriptor.GetProperties(proxy)["Name"].GetValue(proxy));
+            var mark = Mark.Create("m");
+            Assert.Same(mark, SerializationProxy.FromInstance(mark).GetSerializedInstance());
         }
     }
 }

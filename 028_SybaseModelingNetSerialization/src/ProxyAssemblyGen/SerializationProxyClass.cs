@@ -244,7 +244,7 @@ namespace Sybase.Modeling.Net.Serialization.ProxyAssemblyGen
 							proxyFileContent.Append(");");
 							proxyFileContent.AppendLine();
 						}
-						else if (!t.IsPublic)
+						else if (!t.IsPublic || t.GetConstructor(Type.EmptyTypes) == null)
 						{
 							proxyFileContent.AppendLine();
 							proxyFileContent.Append("            return CreateInstance(System.Type.GetType(\"");
