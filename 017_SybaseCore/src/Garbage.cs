@@ -39,7 +39,7 @@ namespace Sybase.Core
 		public static void FullCollect(bool finalComCleanup = false)
 		{
 			// The first 100 passes clean up unused COM objects in the current context. After that,
-			// eager COM cleanup may be disabled, and the loop continues while COM objects remain
+			// the loop continues only when eager COM cleanup is disabled, while COM objects remain
 			// available for cleanup.
 			int repeat = 100;
 
@@ -79,6 +79,10 @@ namespace Sybase.Core
 				{
 					// this option is very forceful, but effective for final cleanup
 					Thread.CurrentThread.DisableComObjectEagerCleanup();
+				}
+				else
+				{
+					break;
 				}
 			} 
 			while (Marshal.AreComObjectsAvailableForCleanup());
