@@ -105,8 +105,9 @@ namespace Sybase.Core.Graph
             state.visited = true;
 
             // on post-order, preprocess returns false if node does not need processing
-            bool succeeded = funcPreprocess == null || funcPreprocess(node);
-            if (succeeded) {
+            bool needed = funcPreprocess == null || funcPreprocess(node);
+            bool succeeded = true;
+            if (needed) {
                 var influents = influentSelector(node);
                 if (influents != null) {
                     // need to get rid of imported operators, we're only interested in local ops
