@@ -74,7 +74,7 @@ namespace Sybase.Core.IO {
         throw new ArgumentException ("not a rooted path", "basePath");
       
       if (pathRoot.Equals (basePathRoot, StringComparison.OrdinalIgnoreCase)) {
-        var basePathCandidate = basePath;
+        var basePathCandidate = basePath.TrimEnd (new char [] { Path.DirectorySeparatorChar });
         
         if (File.Exists (basePathCandidate))
           basePathCandidate = Path.GetDirectoryName (basePathCandidate);
