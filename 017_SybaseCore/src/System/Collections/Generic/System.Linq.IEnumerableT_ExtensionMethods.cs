@@ -159,11 +159,12 @@ namespace System.Collections.Generic
 			if (itemComparer == null)
 				itemComparer = EqualityComparer<T>.Default;
 
+			int index = 0;
 			foreach (T element in @this)
-				if (itemComparer.Equals(item, element))
-					return startIndex;
+				if (index >= startIndex && itemComparer.Equals(item, element))
+					return index;
 				else
-					startIndex++;
+					index++;
 			return -1;
 		}
 	}
