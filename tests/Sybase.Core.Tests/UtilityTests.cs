@@ -60,6 +60,20 @@ public class UtilityTests
         Assert.Equal("ab", tokenizer.Reset().GetNextToken().Value);
     }
 
+    private static class StaticallyInitialized
+    {
+        public static int Runs;
+        static StaticallyInitialized() { Runs++; }
+    }
+
+    [Fact]
+    public void EnforceStaticInitRunsAStaticConstructorOnce()
+    {
+        Assert.True(typeof(StaticallyInitialized).EnforceStaticInit());
+        Assert.True(typeof(StaticallyInitialized).EnforceStaticInit());
+        Assert.Equal(1, StaticallyInitialized.Runs);
+    }
+
     [Fact]
     public void ProgressMonitorRollsUpNestedTasks()
     {

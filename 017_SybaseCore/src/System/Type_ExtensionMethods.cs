@@ -13,8 +13,8 @@ namespace System
 	public static class Type_ExtensionMethods
 	{
 		/// <summary>
-		/// Returns false only when the type has a static initializer but neither a "&lt;cctor&gt;"
-		/// method nor a "StaticInit" method is found; a type with no initializer counts as success.
+		/// Runs the type's static initializer through its "StaticInit" method, or else through the
+		/// runtime, which runs a ".cctor" only once; a type with no initializer counts as success.
 		/// </summary>
 		public static bool EnforceStaticInit(this Type @this)
 		{
@@ -23,12 +23,11 @@ namespace System
 			if ((@this != null) && (@this.TypeInitializer != null))
 			{
 				// Entry point for our static init (alternative entry point is .cctor)
-				MethodInfo initialize = @this.GetMethod("<cctor>", BindingFlags.DeclaredOnly | BindingFlags.NonPublic | BindingFlags.Static) ??
-										@this.GetMethod("StaticInit", BindingFlags.DeclaredOnly | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
+				MethodInfo initialize = @this.GetMethod("StaticInit", BindingFlags.DeclaredOnly | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
 
 				if (initialize == null)
 				{
-					success = false;
+					System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(@this.TypeHandle);
 				}
 				else
 				{
