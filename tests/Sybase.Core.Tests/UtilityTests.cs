@@ -75,6 +75,20 @@ public class UtilityTests
     }
 
     [Fact]
+    public void RegexTokenizerPassesOverEmptyMatches()
+    {
+        var tokenizer = new RegexTokenizer<Tok>("ab 12", Tok.Any,
+            new RegexTokenizer<Tok>.TokenDef(Tok.Number) { RegexPattern = "[0-9]*" });
+        var tokens = new List<string>();
+        for (var t = tokenizer.GetNextToken(); t != null && tokens.Count < 5; t = tokenizer.GetNextToken())
+        {
+            tokens.Add(t.Type + ":" + t.Value);
+        }
+
+        Assert.Equal(new[] { "Any:ab ", "Number:12" }, tokens);
+    }
+
+    [Fact]
     public void ProgressMonitorRollsUpNestedTasks()
     {
         var monitor = new ProgressMonitor();

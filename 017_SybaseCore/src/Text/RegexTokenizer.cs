@@ -73,6 +73,7 @@ namespace Sybase.Core.Text {
 				// A compiled regex is built for every definition on every call.
 				var regex = new Regex( def.RegexPattern, RegexOptions.Compiled );
 				var match = regex.Match( ittyBittyInput );
+				while ( match.Success && match.Length == 0 ) match = match.NextMatch();
 				
 				if ( match.Success ) {
 				
