@@ -21,6 +21,7 @@ namespace Sybase.Core
 			ConstructorDelegate constructor = null;
 
 			// TryGetValue throws on a null key before the explicit null check below is reached.
+			lock (typeToConstructorDelegate)
 			if (typeToConstructorDelegate.TryGetValue(@this, out constructor) == false)
 			{
 				if (@this == null)
