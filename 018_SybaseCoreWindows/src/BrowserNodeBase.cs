@@ -110,7 +110,7 @@ namespace Sybase.Core.Windows
                     {
                         // Setting IsSelected to true replaces the current selection in the browser
                         // and does not bring the node into view.
-                        Select(true, false);
+                        Select(false, false);
                     }
                     else
                     {
