@@ -137,11 +137,11 @@ namespace Sybase.Core.Windows
                     else
                     {
                         // A leaf that is neither a group nor a shell command becomes null here,
-                        // and the ImagePath filter below then dereferences it.
+                        // and the filter below drops it.
                         return new[] { cge as ShellCommand };
                     }
                 }
-            ).Where(c => !string.IsNullOrEmpty(c.ImagePath));
+            ).Where(c => c != null && !string.IsNullOrEmpty(c.ImagePath));
 
             return returnCommands;
         }
