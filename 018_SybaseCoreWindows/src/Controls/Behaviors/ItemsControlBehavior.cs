@@ -56,6 +56,7 @@ namespace Sybase.Core.Windows.Controls.Behaviors
             // is not reset when disabling.
             if ((double)e.NewValue > 0)
             {
+               element.PreviewDragOver -= new DragEventHandler(OnDragOver);
                element.PreviewDragOver += new DragEventHandler(OnDragOver);
                element.AllowDrop = true;
             }
