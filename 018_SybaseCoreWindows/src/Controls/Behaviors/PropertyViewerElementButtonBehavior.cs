@@ -23,6 +23,11 @@ namespace Sybase.Core.Windows.Controls.Behaviors
          typeof(Thickness), typeof(Button),
          new UIPropertyMetadata(new Thickness(0), OnSetThicknessDeltaOnClick));
 
+      private static readonly DependencyProperty IsClickHookedProperty
+         = DependencyProperty.RegisterAttached("IsClickHooked",
+         typeof(bool), typeof(PropertyViewerElementButtonBehavior),
+         new PropertyMetadata(false));
+
       /// <summary>
       /// Reads the thickness delta on click dependency property from the specified dependency objec.
       /// </summary>
@@ -61,13 +66,16 @@ namespace Sybase.Core.Windows.Controls.Behaviors
             throw new InvalidOperationException();
          }
 
-         // A new Click handler is added on every value change and none is removed, so each later
-         // change stacks another handler that applies its own delta.
+         // The Click handler is added only once per button.
+         if ((bool)button.GetValue(IsClickHookedProperty))
+         {
+            return;
+         }
+         button.SetValue(IsClickHookedProperty, true);
          button.Click += (sender, ev) =>
          {
-            // The delta is captured from this change, not read from the current property value at
-            // click time.
-            Thickness delta = (Thickness)e.NewValue;
+            // The delta is read from the current property value at click time.
+            Thickness delta = GetThicknessDeltaOnClick(button);
 
             Thickness result;
             if (propertyElement.Value == null)
