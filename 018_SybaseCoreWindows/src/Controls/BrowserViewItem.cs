@@ -197,7 +197,7 @@ namespace Sybase.Core.Windows.Controls
             BrowserViewItem focused = Keyboard.FocusedElement as BrowserViewItem;
             // A focused item that was just removed is disconnected, so its recorded parent is the
             // only way to tell it belonged to this item.
-            BrowserViewItem focusedParent = focused != null ? focused.parentItemOnDisconnect : null;
+            BrowserViewItem focusedParent = focused != null && focused.IsDisconnected() ? focused.parentItemOnDisconnect : null;
 
             // Handle focus here because we would like to set the focus on the parent item
             // when there are no more children.
