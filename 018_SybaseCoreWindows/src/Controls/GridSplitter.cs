@@ -190,7 +190,7 @@ namespace Sybase.Core.Windows.Controls
 					if (newHeight >= minHeight)
 					{
 						// when shrinking, use only this.TargetGrid, or you won't be able to resize the first splitter
-						if (ptHeight.Y < 0 || this.ValidateRowDefinitions())
+						if (newHeight < this.TargetGrid.RowDefinitions[this.GridRow].ActualHeight || this.ValidateRowDefinitions())
 						{
 							this.TargetGrid.RowDefinitions[this.GridRow].Height = (GridLength)gridlengthConverter.ConvertFromString(newHeight.ToString());
 						}
@@ -216,7 +216,7 @@ namespace Sybase.Core.Windows.Controls
 					if (newWidth >= minWidth)
 					{
 						// when shrinking, use only this.TargetGrid, or you won't be able to resize the first splitter
-						if (ptWidth.X < 0 || this.ValidateColumnDefinitions())
+						if (newWidth < this.TargetGrid.ColumnDefinitions[this.GridColumn].ActualWidth || this.ValidateColumnDefinitions())
 						{
 							// As with rows, the column becomes a fixed pixel width.
 							this.TargetGrid.ColumnDefinitions[this.GridColumn].Width = (GridLength)gridlengthConverter.ConvertFromString(newWidth.ToString());
