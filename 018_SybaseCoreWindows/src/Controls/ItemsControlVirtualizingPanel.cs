@@ -362,13 +362,15 @@ namespace Sybase.Core.Windows.Controls
 
 			var elementIndex = -1;
 
-			foreach (var element in ItemsOwner.ItemsSource.OfType<IMeasurable>())
+			foreach (var item in ItemsOwner.Items)
 			{
 				elementIndex++;
 
+				var element = item as IMeasurable;
+
 				Drawing.Rect rect;
 
-				if (elementRectMap.TryGetValue(element, out rect))
+				if (element != null && elementRectMap.TryGetValue(element, out rect))
 				{
 					if (rect.Intersects(viewportRect))
 					{
