@@ -27,7 +27,7 @@ namespace Sybase.Core.Windows.Controls
         {
             PropertyViewerElementValue ctrl = o as PropertyViewerElementValue;
 
-            if (ctrl != null)
+            if (ctrl != null && e.NewValue != null)
             {
                 object style = ctrl.FindResource(e.NewValue);
 
@@ -70,8 +70,8 @@ namespace Sybase.Core.Windows.Controls
 
         /// <summary>
         /// The named buttons exist only after the template has been applied, so they are looked up
-        /// here and not in the constructor. A missing button is skipped. Each Loaded event adds
-        /// another Click handler, so a control loaded twice runs each click twice.
+        /// here and not in the constructor. A missing button is skipped. Each Loaded event removes
+        /// any earlier Click handler before adding it, so each click runs once.
         /// </summary>
         private void OnLoaded(object sender, RoutedEventArgs e)
         {
@@ -79,6 +79,7 @@ namespace Sybase.Core.Windows.Controls
 
             if (createButton != null)
             {
+                createButton.Click -= new RoutedEventHandler(OnCreateButtonClick);
                 createButton.Click += new RoutedEventHandler(OnCreateButtonClick);
             }
 
@@ -86,6 +87,7 @@ namespace Sybase.Core.Windows.Controls
 
             if (deleteButton != null)
             {
+                deleteButton.Click -= new RoutedEventHandler(OnDeleteButtonClick);
                 deleteButton.Click += new RoutedEventHandler(OnDeleteButtonClick);
             }
 
@@ -93,6 +95,7 @@ namespace Sybase.Core.Windows.Controls
 
             if (browseButton != null)
             {
+                browseButton.Click -= new RoutedEventHandler(OnBrowseButtonClick);
                 browseButton.Click += new RoutedEventHandler(OnBrowseButtonClick);
             }
 
@@ -100,6 +103,7 @@ namespace Sybase.Core.Windows.Controls
 
             if (editButton != null)
             {
+                editButton.Click -= new RoutedEventHandler(OnEditButtonClick);
                 editButton.Click += new RoutedEventHandler(OnEditButtonClick);
             }
             
