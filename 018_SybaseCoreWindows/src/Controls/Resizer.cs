@@ -126,9 +126,15 @@ namespace Sybase.Core.Windows.Controls
         private void DetachResizeGripHandlers(FrameworkElement resizableElement)
         {
             AdornerManager.Hide(AdornerRegistry.ResizeGripAdornerId, resizableElement, null);
+            resizableElement.Loaded -= new RoutedEventHandler(OnCurrentResizableElementLoaded);
             
             this.resizableElement = null;
             this.resizableElementOriginalSize = new Size();
+
+            if (this.resizeGrip == null)
+            {
+                return;
+            }
 
             this.resizeGrip.MouseLeftButtonDown -= new MouseButtonEventHandler(OnResizeGripMouseLeftButtonDown);
             this.resizeGrip.MouseLeftButtonUp -= new MouseButtonEventHandler(OnResizeGripMouseLeftButtonUp);
