@@ -283,8 +283,8 @@ namespace Sybase.Core.Windows.Controls
 			get
 			{
 				// The search runs again on every access until a descendant is found, since the
-				// template may not be applied yet. After a hit the result is cached for good, even
-				// if the content changes.
+				// template may not be applied yet. After a hit the result is cached until the
+				// content changes.
 				if (scrollableContent == null)
 				{
 					scrollableContent = this.FindDescendant(v => v is IScrollInfo) as IScrollInfo;
@@ -297,6 +297,12 @@ namespace Sybase.Core.Windows.Controls
 
 				return scrollableContent;
 			}
+		}
+
+		protected override void OnContentChanged(object oldContent, object newContent)
+		{
+			base.OnContentChanged(oldContent, newContent);
+			scrollableContent = null;
 		}
 	}
 }
