@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Reflection;
 using System.Resources;
+using System.Runtime.InteropServices;
 using System.Windows;
 using System.Windows.Data;
 using System.Windows.Interop;
@@ -15,6 +16,9 @@ namespace Sybase.Core.Windows.Data.Converters
 	/// </summary>
 	public class ResourcePathToImageSourceConverter : IValueConverter
 	{
+		[DllImport("gdi32.dll")]
+		[return: MarshalAs(UnmanagedType.Bool)]
+		private static extern bool DeleteObject(IntPtr hObject);
 		/// <summary>
 		/// Converts a resource path to an ImageSource.
 		/// </summary>
@@ -69,8 +73,13 @@ namespace Sybase.Core.Windows.Data.Converters
 				if (targetType == typeof(ImageSource) || targetType == typeof(BitmapSource))
 				{
 					BitmapSizeOptions bitmapSizeOptions = BitmapSizeOptions.FromEmptyOptions();
-					BitmapSource imageSource =
-						Imaging.CreateBitmapSourceFromHBitmap(hBitmap, IntPtr.Zero, Int32Rect.Empty, bitmapSizeOptions);
+					BitmapSource imageSource;
+					try
+					{
+						imageSource =
+							Imaging.CreateBitmapSourceFromHBitmap(hBitmap, IntPtr.Zero, Int32Rect.Empty, bitmapSizeOptions);
+					}
+					finally { DeleteObject(hBitmap); }
 					if (imageSource != null)
 					{
 						// Frozen so the image can be shared across threads and is no longer
