@@ -60,17 +60,17 @@ namespace Sybase.Core.Windows.DnD
 			// Determine correct drop position			
 			T droppedOverDataContext = null;
 			Point caretOffset;
-			// With no element, GetDropIndex returns -1 without hit testing. This check therefore
-			// always runs with index 0 and a null dropped-over context.
-			int dropIndex = this.GetDropIndex(dropTarget, dragSourceDataContext, null, dropPosition, out droppedOverDataContext, out caretOffset);
+			// The original event source is passed here, as in Drop, so the check uses the same
+			// index and dropped-over context.
+			int dropIndex = this.GetDropIndex(dropTarget, dragSourceDataContext, originalSource as FrameworkElement, dropPosition, out droppedOverDataContext, out caretOffset);
 
 			// If while dropping the insert position has become unavailable, default
 			// it to the first position as a courtesy
 			if (dropIndex == -1)
 			{
-				// -1 comes either from an unknown element or from hovering the dragged item's own
-				// slot; both become index 0.
-				dropIndex = 0;
+				// -1 comes either from an unknown element, which becomes index 0, or from hovering
+				// the dragged item's own slot, which keeps its current index.
+				dropIndex = droppedOverDataContext == dragSourceDataContext ? this.GetChildIndex(currentDropDataContext, dragSourceDataContext) : 0;
 			}
 
 			return this.CanDrop(
@@ -108,7 +108,7 @@ namespace Sybase.Core.Windows.DnD
 			// it to the first position as a courtesy
 			if (dropIndex == -1)
 			{
-				dropIndex = 0;
+				dropIndex = droppedOverDataContext == dragSourceDataContext ? this.GetChildIndex(currentDropTargetDataContext, dragSourceDataContext) : 0;
 			}
 
 			this.Drop(
