@@ -226,7 +226,7 @@ namespace Sybase.Core.Windows.DnD
 					// DragDrop.DoDragDrop blocks until the drop ends, so the context must stay set
 					// for the drop-target handlers during this call and is cleared only
 					// afterwards.
-					DoDragDrop( sender as UIElement, e );
+					DoDragDrop( context.DragSource, e );
 				}
 				finally
 				{
