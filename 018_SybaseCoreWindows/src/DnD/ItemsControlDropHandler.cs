@@ -617,9 +617,9 @@ namespace Sybase.Core.Windows.DnD
                 }
                 else
                 {
-                    // Throws a NullReferenceException if droppedOn is null, for example when no
+                    // No target control is found if droppedOn is null, for example when no
                     // container was found.
-                    ItemsControl knownDropTargetControl = droppedOn.FindOwningItemsControl(false);
+                    ItemsControl knownDropTargetControl = droppedOn != null ? droppedOn.FindOwningItemsControl(false) : null;
                     if (knownDropTargetControl != null)
                     {
                         object dropTargetDataContext;
