@@ -19,11 +19,11 @@ namespace Sybase.Core.Windows.DnD
                 throw new ArgumentNullException();
             }
             IList itemsList = GetItemsList(dragSource, draggedElement);
-            if (itemsList != null)
+            if (itemsList != null && effects == DragDropEffects.Move)
             {
 
-                // Unbound items are removed as elements, and only on Move. Any data-bound drag,
-                // whatever the effect, removes the DataContext from ItemsSource instead.
+                // Unbound items are removed as elements, and only on Move. A data-bound Move
+                // removes the DataContext from ItemsSource instead.
                 if (!GetIsDataBound(draggedElement) && effects == DragDropEffects.Move)
                 {
                     if (itemsList.Contains(draggedElement))
