@@ -43,11 +43,11 @@ namespace Sybase.Core.Windows
             {
                 if (visitor.Enter(t))
                 {
-                    foreach (T child in t.Children)
+                    foreach (object child in t.Children)
                     {
-                        if (child != null)
+                        if (child is IViewModelContainer)
                         {
-                            Accept(child, visitor);
+                            Accept((IViewModelContainer)child, visitor);
                         }
                     }
                 }
@@ -84,10 +84,10 @@ namespace Sybase.Core.Windows
             }
             else
 			{
-                foreach (T child in @this.Children)
+                foreach (object child in @this.Children)
 				{
 					const bool recursiveSelf = true;
-					t = child.FindDescendant(predicate, recursiveSelf);
+					t = child is T ? ((T)child).FindDescendant(predicate, recursiveSelf) : null;
 				    if (t != null) break;
 				}
 			}
@@ -108,14 +108,14 @@ namespace Sybase.Core.Windows
 
             if (t != null)
 			{
-			    TContext newContext = default(TContext);
+			    TContext newContext = context;
 				if ((enter == null) || (null != (newContext = enter(t, context)) ))
 				{
-					foreach (T child in @this.Children)
+					foreach (object child in @this.Children)
 					{
-                        if (child != null)
+                        if (child is T)
                         {
-                            child.AcceptWithContext(enter, leave, newContext);
+                            ((T)child).AcceptWithContext(enter, leave, newContext);
                         }
 					}
 				}

@@ -1,6 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.ComponentModel;
 using System.Linq;
+using Sybase.Core.Collections.ObjectModel;
+using Sybase.Core.Shell.Commands;
 using Sybase.Core.Windows.Completion;
 using Xunit;
 
@@ -53,6 +57,59 @@ namespace Sybase.Core.Windows.Tests
 
             Assert.Equal(1, controller.SelectedIndex);
             Assert.All(controller.Proposals, p => Assert.False(p.IsSelected));
+        }
+    }
+
+    // Walking a view model tree: the visitor meets only the containers of its own type.
+    public class ViewModelContainerTests
+    {
+        private sealed class Children : List<object>, IObservableEnumerable
+        {
+            public event PropertyChangedEventHandler PropertyChanged;
+            public event NotifyCollectionChangedEventHandler CollectionChanged;
+        }
+
+        private class Node : IViewModelContainer
+        {
+            public string Name;
+            public Children Kids = new Children();
+            public IObservableEnumerable Children { get { return Kids; } }
+        }
+
+        private sealed class Other : IViewModelContainer
+        {
+            public IObservableEnumerable Children { get { return new Children(); } }
+        }
+
+        private sealed class Leaf : IViewModel
+        {
+            public IEnumerable<CommandGroupElementBinding> CommandGroupElementBindings { get { return Enumerable.Empty<CommandGroupElementBinding>(); } }
+        }
+
+        [Fact]
+        public void AcceptSkipsChildrenOfAnotherType()
+        {
+            var root = new Node { Name = "root" };
+            root.Kids.Add(new Other());
+            root.Kids.Add(new Leaf());
+            root.Kids.Add(new Node { Name = "last" });
+            var names = new List<string>();
+
+            root.Accept<Node>(n => { names.Add(n.Name); return true; });
+
+            Assert.Equal(new[] { "root", "last" }, names);
+        }
+
+        [Fact]
+        public void AcceptWithContextHandsTheContextToChildrenWithoutEnter()
+        {
+            var root = new Node { Name = "root" };
+            root.Kids.Add(new Node { Name = "child" });
+            var seen = new List<string>();
+
+            root.AcceptWithContext<Node, string>(null, (n, c) => seen.Add(n.Name + ":" + c), "ctx");
+
+            Assert.Equal(new[] { "child:ctx", "root:ctx" }, seen);
         }
     }
 }
