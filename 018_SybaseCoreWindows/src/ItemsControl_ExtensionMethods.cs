@@ -35,14 +35,13 @@ namespace Sybase.Core.Windows
                 {
                     ItemsControl ancestorItemsControl = parentItemsControl.FindAncestor<ItemsControl>();
 
-                    if (ancestorItemsControl == null)
+                    if (ancestorItemsControl != null)
                     {
-                        throw new InvalidOperationException();
-                    }
-                    ItemContainerGenerator ancestorGenerator = ancestorItemsControl.ItemContainerGenerator;
-                    if (ancestorGenerator != null)
-                    {
-                        result = ancestorGenerator.ContainerFromItem(element.DataContext) as FrameworkElement;
+                        ItemContainerGenerator ancestorGenerator = ancestorItemsControl.ItemContainerGenerator;
+                        if (ancestorGenerator != null)
+                        {
+                            result = ancestorGenerator.ContainerFromItem(element.DataContext) as FrameworkElement;
+                        }
                     }
                 }
             }
