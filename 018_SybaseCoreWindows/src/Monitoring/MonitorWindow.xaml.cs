@@ -678,19 +678,18 @@ namespace Sybase.Core.Windows.Monitoring
         // GetIsFocusScope reads a dependency property owned by the main thread, so this filter
         // runs inside an Invoke on that dispatcher. Only entries that are no longer focus scopes
         // are removed, and the Win32 row is always kept.
-        mainWinDispatcher.Invoke( (ThreadStart) delegate
+        var stale = mainWinDispatcher.Invoke(new ListScopesDelegate(() =>
+          oldOnes.Where(p => p.Key != Win32FocusFakeScope && false == FocusManager.GetIsFocusScope(p.Key)).Select(p => p.Value).ToList())) as List<FocusScopeData>;
+        foreach (var fsd in stale)
         {
-          foreach (var fsd in oldOnes.Where(p => p.Key != Win32FocusFakeScope && false == FocusManager.GetIsFocusScope(p.Key)))
-          {
-            this._focusScopes.Remove(fsd.Value);
-          }
-        });
+          this._focusScopes.Remove(fsd);
+        }
 
         // OverrideMetadata may be called only once per type for a property and throws on a second
         // call, so the metadata is registered only while the field is still null.
         if (focusedElementMetaData == null)
         {
-          focusedElementMetaData = new PropertyMetadata(OnLogicalFocusChanged);
+          focusedElementMetaData = new PropertyMetadata((d, e) => { if (Instance != null) Instance.OnLogicalFocusChanged(d, e); });
           FocusManager.FocusedElementProperty.OverrideMetadata(typeof(FrameworkElement), focusedElementMetaData);
         }
 
@@ -735,9 +734,10 @@ namespace Sybase.Core.Windows.Monitoring
       {
         List<FocusScopeData> ret = new List<FocusScopeData>();
 
-        // Runs on the main dispatcher through Invoke and expects Application.Current.MainWindow to
-        // be set.
+        // Runs on the main dispatcher through Invoke. With no Application.Current.MainWindow set,
+        // no WPF scopes are listed.
         var mainUIDispatcher = Application.Current.MainWindow;
+        if (mainUIDispatcher == null) return ret;
 
         var mainWindows = mainUIDispatcher.EnumerateVisualTree();
 
@@ -756,7 +756,7 @@ namespace Sybase.Core.Windows.Monitoring
       }
 
       DispatcherTimer _timer;
-      PropertyMetadata focusedElementMetaData;
+      static PropertyMetadata focusedElementMetaData;
 
       /// <summary>
       /// Logical focus changes arrive through the metadata callback registered in Start. They are
