@@ -257,7 +257,7 @@ namespace Sybase.Core.Windows
 
             public Orientation Orientation
             {
-                get { return GetStateValue(((Metadata)this.ObjectMetadata).Orientation, Orientation.Horizontal); }
+                get { return GetStateValue(((Metadata)this.ObjectMetadata).Orientation, Orientation.Vertical); }
                 set { SetStateValue(((Metadata)this.ObjectMetadata).Orientation, value, () => value != this.Orientation); }
             }
 
