@@ -116,8 +116,18 @@ namespace Sybase.Core.Windows
         public bool IsResolved
         {
             // Reading Descriptor can throw InvalidOperationException when no matching descriptor
-            // exists, so this is not a side-effect-free check for an unmatched PropertyName.
-            get { return this.Descriptor != null; }
+            // exists; that case counts as not resolved.
+            get
+            {
+                try
+                {
+                    return this.Descriptor != null;
+                }
+                catch (InvalidOperationException)
+                {
+                    return false;
+                }
+            }
         }
 
         /// <summary>
