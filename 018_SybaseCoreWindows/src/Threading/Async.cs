@@ -122,6 +122,11 @@ namespace Sybase.Core.Windows.Threading
 					this.waitHandle.Set();
 				};
 
+				if (operation.Status == DispatcherOperationStatus.Completed)
+				{
+					this.waitHandle.Set();
+				}
+
 				this.waitHandle.WaitOne(millisecondsTimeout);
 			}
 
