@@ -6,6 +6,7 @@ using System.Linq;
 using Sybase.Core.Collections.ObjectModel;
 using Sybase.Core.Shell.Commands;
 using Sybase.Core.Windows.Completion;
+using Sybase.Core.Windows.Threading;
 using Xunit;
 
 namespace Sybase.Core.Windows.Tests
@@ -110,6 +111,20 @@ namespace Sybase.Core.Windows.Tests
             root.AcceptWithContext<Node, string>(null, (n, c) => seen.Add(n.Name + ":" + c), "ctx");
 
             Assert.Equal(new[] { "child:ctx", "root:ctx" }, seen);
+        }
+    }
+
+    // Deferring an action onto the dispatcher: a call already queued is not queued again.
+    public class AsyncActionTests
+    {
+        [Fact]
+        public void SecondInvokeWhileQueuedIsRefused()
+        {
+            var action = new AsyncAction(() => { });
+
+            Assert.True(action.Invoke());
+            Assert.True(action.IsPending);
+            Assert.False(action.Invoke());
         }
     }
 }

@@ -95,7 +95,13 @@ namespace Sybase.Core.Windows.Threading
             bool result = false;
             if (IsPending)
             {
-                pending.Abort();
+                if (timer != null)
+                {
+                    timer.Stop();
+                    timer = null;
+                }
+                if (pending != null)
+                    pending.Abort();
                 pending = null;
                 running = false;
                 result = true;
@@ -127,8 +133,8 @@ namespace Sybase.Core.Windows.Threading
 
         public bool IsPending
         {
-            // Pending requires both a live timer and a queued operation while not running.
-            get { return timer != null && pending != null && !running; }
+            // Pending means a live timer or a queued operation while not running.
+            get { return (timer != null || pending != null) && !running; }
         }
 
         private bool running = false;
