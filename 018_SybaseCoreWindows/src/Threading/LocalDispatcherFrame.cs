@@ -134,20 +134,22 @@ namespace Sybase.Core.Windows.Threading
         private void OnTimeout(object state)
         {
             // Change Operation's priority so that it gets processed
-            if (exitFrameOperation != null && exitFrameOperation.Status == DispatcherOperationStatus.Pending)
+            var operation = exitFrameOperation;
+            if (operation != null && operation.Status == DispatcherOperationStatus.Pending)
             {
                 // each time we timeout we spend more time to at a higher priority.
-                if (exitFrameOperation.Priority < DispatcherPriority.Loaded)
+                if (operation.Priority < DispatcherPriority.Loaded)
                 {
                     // once more to lease time for the UI Thread even if 
                     // we are still in a background priority ...
-                    if (waitTimer != null)
-                        waitTimer.Change(maxMilisec, 0);
+                    var timer = waitTimer;
+                    if (timer != null)
+                        timer.Change(maxMilisec, 0);
 
                     // Checked again because the operation may have completed while the timer was
                     // being reset.
-                    if (exitFrameOperation != null && exitFrameOperation.Status == DispatcherOperationStatus.Pending)
-                        exitFrameOperation.Priority = DispatcherPriority.Loaded;
+                    if (operation.Status == DispatcherOperationStatus.Pending)
+                        operation.Priority = DispatcherPriority.Loaded;
                 }
                 else
                     // we have reach a direct UI Priority end the lookup ...
