@@ -63,7 +63,7 @@ namespace Sybase.Core.Windows
 					if (ancestor == null)
 						break;
 					var visual = ancestor as Visual;
-					if (visual != null && predicate(visual))
+					if (visual != null && (predicate == null || predicate(visual)))
 						break;
 				}
 				return ancestor as Visual;
@@ -236,7 +236,7 @@ namespace Sybase.Core.Windows
                 return false;
 
             // walk the visual tree to find an hwnd host with the focused hwnd as a child of its children
-            var host = that.FindDescendant<HwndHost>(that_ => IsChild(that_.Handle, hwndFocus));
+            var host = that.FindDescendant<HwndHost>(that_ => that_.Handle == hwndFocus || IsChild(that_.Handle, hwndFocus));
 
             return host != null;
         }
