@@ -45,9 +45,9 @@ namespace Sybase.Modeling.Data
 		{
 			get
 			{
-				// A stored max of 0 is reported as -1 (unbounded), so Zero.Max returns -1 even
-				// though it was built as (0, 0).
-				return this.max != 0 ? max : -1;
+				// The stored max is reported as is, so Zero.Max returns 0 as it was built as
+				// (0, 0); only -1 means unbounded.
+				return this.max;
 			}
 		}
 		
