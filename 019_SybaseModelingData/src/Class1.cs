@@ -328,7 +328,15 @@ namespace Sybase.Modeling.Data
                     var metamodelpath = parts[0];
                     var typeid = parts[1];
 
-                    if (typeid == type.UniqueId)
+                    var metamodel = this.type.GetMetamodel();
+
+                    if ((typeid == type.UniqueId) && (metamodel == null))
+                    {
+                        // A type with no metamodel matches only the empty metamodel path that
+                        // TypeURL builds for it.
+                        result = metamodelpath.Length == 0;
+                    }
+                    else if (typeid == type.UniqueId)
                     {
                         var urn = Urn.Create("urn:" + metamodelpath);
                         var facility = GarmenoFacility.GetInstanceForExecutingAssembly();
@@ -349,9 +357,9 @@ namespace Sybase.Modeling.Data
                                 urnMatchMode |= UrnMatchMode.CompoundPart;
                             }
 
-                            // This URN comes from the type's own metamodel. A type with no
-                            // metamodel makes this call throw, while TypeURL copes with that case.
-                            result = facility.IsUrnSubstitute(this.type.GetMetamodel().Urn, urn, urnMatchMode);
+                            // This URN comes from the type's own metamodel, which is known to be
+                            // present here.
+                            result = facility.IsUrnSubstitute(metamodel.Urn, urn, urnMatchMode);
                         }
                     }
                 }
