@@ -37,6 +37,7 @@ namespace Sybase.Modeling.Data
       this.TypeDescriptor = typeDescriptor;
       this.TypeCardinality = typeCardinality;
       this.TypeDisplayName = typeDisplayName;
+      this.TypeName = typeDisplayName;
       this.Kind = kind;
       this.DeclaringScopeDescriptor = declaringScopeDescriptor;
     }
