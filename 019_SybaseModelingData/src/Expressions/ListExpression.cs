@@ -735,8 +735,8 @@ namespace Sybase.Modeling.Data.Expressions
         /// <returns><c>true</c> if <paramref name="value"/> value can be set by the current instance; otherwise, <c>false</c>.</returns>
         public bool TrySet(int index, T value)
         {
-            // Checks CanAdd, not CanSet, so an override of CanSet does not affect TrySet.
-            bool canAdd = CanAdd(value, null);
+            // Checks CanSet, so an override of CanSet also governs TrySet.
+            bool canAdd = CanSet(index, value);
             if (canAdd)
             {
                 DoSet(index, value);
