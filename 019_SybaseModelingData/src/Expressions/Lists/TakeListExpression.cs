@@ -172,12 +172,12 @@ namespace Sybase.Modeling.Data.Expressions.Lists
         case NotifyCollectionChangedAction.Remove:
         case NotifyCollectionChangedAction.Replace:
         case NotifyCollectionChangedAction.Move:
-          // Any change touching an index inside the first takeCount positions becomes a Reset;
-          // changes wholly beyond them, or with both indices unknown, yield null and no
-          // notification.
+          // Any change touching an index inside the first takeCount positions, or with both indices
+          // unknown, becomes a Reset; changes wholly beyond them yield null and no notification.
           shouldReset
             = (e.NewStartingIndex >= 0 && e.NewStartingIndex < takeCount)
-            || (e.OldStartingIndex >= 0 && e.OldStartingIndex < takeCount);
+            || (e.OldStartingIndex >= 0 && e.OldStartingIndex < takeCount)
+            || (e.NewStartingIndex < 0 && e.OldStartingIndex < 0);
           break;
         case NotifyCollectionChangedAction.Reset:
           shouldReset = true;
