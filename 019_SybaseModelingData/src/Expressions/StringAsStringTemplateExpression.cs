@@ -104,7 +104,7 @@ namespace Sybase.Modeling.Data.Expressions
 
 		StringExpression IExpression.AsStringExpression(bool transient)
 		{
-			return StringExpression;
+			return this;
 		}
 
 		[BasicCLRProperty]
