@@ -21,9 +21,10 @@ namespace Sybase.Modeling.Data.Internal {
          var success = false;
          result = null;
 
-         // Static field values are read, but success stays false either way.
+         // Static field values are read and reported as a success.
          if (FieldInfo.IsStatic) {
             result = FieldInfo.GetValue(null);
+            success = true;
             }  // if
 
          return success;
