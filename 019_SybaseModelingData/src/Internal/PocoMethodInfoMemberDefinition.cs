@@ -42,7 +42,7 @@ namespace Sybase.Modeling.Data.Internal
 
 		/// <summary>
 		/// Only static methods run here, since a descriptor has no instance. The return value is
-		/// always false, even after a static call.
+		/// true after a static call, and false otherwise.
 		/// </summary>
 		public override Boolean TryInvoke(PocoScopeDescriptor scopeDescriptor, Object[] parameters, out Object result)
 		{
@@ -51,6 +51,7 @@ namespace Sybase.Modeling.Data.Internal
 
 			if(this.MethodInfo.IsStatic) {
 				result = this.MethodInfo.Invoke(null, parameters);
+				isInvoked = true;
 			}
 
 			return isInvoked;
