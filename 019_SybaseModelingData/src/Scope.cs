@@ -639,9 +639,9 @@ namespace Sybase.Modeling.Data {
          var temp = scope.variables;
          if (temp != null) {
             IDictionary<String, Object> result = null;
-            // A non-empty VariableMap passes on its InheritedMap rather than itself; an empty one,
-            // or a plain dictionary, is wrapped directly.
-            if (temp is VariableMap<Object> && temp.Count > 0)
+            // An empty VariableMap with an InheritedMap passes on that map rather than itself; a
+            // non-empty one, or a plain dictionary, is wrapped directly.
+            if (temp is VariableMap<Object> && temp.Count == 0 && ((VariableMap<Object>)temp).InheritedMap != null)
                result = ((VariableMap<Object>)temp).InheritedMap;
             else
                result = temp;
