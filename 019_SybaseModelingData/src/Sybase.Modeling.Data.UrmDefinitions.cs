@@ -602,8 +602,8 @@ namespace Sybase.Modeling.Data {
 		public Sybase.Core.Urm Urm {
 			// Reads re-parse the stored string each time; only the string is kept as model state.
 			get { return Sybase.Core.Urm.Create(this.UrmString);}
-			// A null Urm throws on ToString, so clear the value through UrmString instead.
-			set { this.UrmString=value.ToString();}
+			// A null Urm clears the stored string.
+			set { this.UrmString=value==null ? null : value.ToString();}
 		}
 	}
 }
