@@ -21,12 +21,12 @@ namespace Sybase.Modeling.Language.Foundation.Compiler.Antlr
 				throw new ArgumentNullException();
 			}
 
-			// Position and channel are always taken from the preceding token, so a null preceding
-			// token fails below even when a following token is given.
+			// Position and channel are taken from the preceding token, or from the following token
+			// when no preceding token is given.
 			this.InputStream = (precedingToken != null) ? precedingToken.InputStream : followingToken.InputStream;
-			this.Channel = precedingToken.Channel;
-			this.Line = precedingToken.Line;
-			this.CharPositionInLine = precedingToken.CharPositionInLine + precedingToken.Text.Length;
+			this.Channel = (precedingToken != null) ? precedingToken.Channel : followingToken.Channel;
+			this.Line = (precedingToken != null) ? precedingToken.Line : followingToken.Line;
+			this.CharPositionInLine = (precedingToken != null) ? precedingToken.CharPositionInLine + precedingToken.Text.Length : followingToken.CharPositionInLine;
 
 			if (followingToken == null) {
 				// ugly, but prevent following token to be ignored during tree rewriting
@@ -34,8 +34,8 @@ namespace Sybase.Modeling.Language.Foundation.Compiler.Antlr
 			}
 			else {
 				// The text covers the characters between the two real tokens, so the placeholder
-				// spans the gap it fills.
-				this.Text = this.InputStream.Substring((precedingToken as CommonToken).StopIndex + 1, (followingToken as CommonToken).StartIndex - 1);
+				// spans the gap it fills; with no preceding token it sits at the following one, empty.
+				this.Text = (precedingToken != null) ? this.InputStream.Substring((precedingToken as CommonToken).StopIndex + 1, (followingToken as CommonToken).StartIndex - 1) : string.Empty;
 			}
 		}
 	}
