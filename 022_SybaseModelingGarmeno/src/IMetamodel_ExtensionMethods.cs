@@ -364,12 +364,14 @@ namespace Sybase.Modeling.Garmeno
             {
                 throw new ArgumentNullException(nameof(result));
             }
-            // A cycle among dependencies would recurse without end, because the set is filled but
-            // never checked before descending.
+            // A metamodel already in the set is not descended into again, so a cycle among
+            // dependencies ends the recursion.
             foreach (IMetamodel d in @this.Dependencies)
             {
-                result.Add(d);
-                GetAllDependencies(d, result);
+                if (result.Add(d))
+                {
+                    GetAllDependencies(d, result);
+                }
             }
         }
     }
