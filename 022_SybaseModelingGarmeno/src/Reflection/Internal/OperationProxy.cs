@@ -48,7 +48,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
     {
       get
       {
-        return ((IType)Sybase.Modeling.Garmeno.Reflection.Internal.ProxyFactory.CreateProxy(InnerObject.ReturnType, (IProxyFactory)null));
+        return ((IType)Sybase.Modeling.Garmeno.Reflection.Internal.ProxyFactory.CreateProxy(InnerObject.ReturnType, ProxyFactory));
       }
     }
   }
