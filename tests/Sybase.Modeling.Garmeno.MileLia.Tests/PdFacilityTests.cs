@@ -181,5 +181,20 @@ namespace Sybase.Modeling.Garmeno.MileLia.Tests
             Assert.Equal("N1", changes.Single().Value);
             Assert.Equal(Features.NamedObject.Name, changes.Single().FeatureId);
         }
+
+        [Fact]
+        public void ASubscriberIsStillNotifiedAfterAnotherOneOnTheSameFeatureUnsubscribes()
+        {
+            IModel model = facility.LoadModel(path);
+            IModelElement root = model.RootElement;
+            var classes = root.GetFeature<IReference>("Classes");
+            var added = new System.Collections.Generic.List<ReferenceAddedEventArgs>();
+            using (root.Subscribe(NotificationKind.InlineRule, added.Add, classes.Id))
+            {
+                root.Subscribe(NotificationKind.InlineRule, (ReferenceAddedEventArgs e) => { }, classes.Id).Dispose();
+                root.Create(classes.Id);
+            }
+            Assert.Single(added);
+        }
     }
 }

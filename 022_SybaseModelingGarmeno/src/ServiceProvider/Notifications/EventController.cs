@@ -157,22 +157,24 @@ namespace Sybase.Modeling.Garmeno.ServiceProvider.Notifications
       if (targetMap.TryGetValue(target, out featureMap))
       {
         int[] features = subscription.GetFeatures().ToArray();
+        var goneFeatures = new List<int>();
         foreach (int feature in features)
         {
           List<ISubscription_> subscriptions;
           if (featureMap.TryGetValue(feature, out subscriptions))
           {
             subscriptions.Remove(subscription);
+            if (!subscriptions.Any(s => s.Kind == subscription.Kind))
+              goneFeatures.Add(feature);
             if (subscriptions.Count == 0)
               featureMap.Remove(feature);
           }
         }
 
         var element = target as ModelElement;
-        // The hook is called for all of the subscription's features even when other subscribers on
-        // them remain.
-        if ((object)element != null)
-          Unsubscribe(subscription.Kind, eventArgsType, element, features);
+        // The hook is called only for features that have no subscription of this kind left.
+        if ((object)element != null && goneFeatures.Count > 0)
+          Unsubscribe(subscription.Kind, eventArgsType, element, goneFeatures.ToArray());
         if (featureMap.Count == 0)
         {
           targetMap.Remove(target);
