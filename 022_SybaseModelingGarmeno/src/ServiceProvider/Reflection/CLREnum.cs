@@ -115,9 +115,8 @@ namespace Sybase.Modeling.Garmeno.ServiceProvider.Reflection
 
       public int? Value
       {
-        // Unboxes the raw constant as int, which holds only for enums whose underlying type is
-        // int; other underlying types fail this cast.
-        get { return (int)literal.GetRawConstantValue(); }
+        // Converts the raw constant to int, whatever the enum's underlying integral type.
+        get { return Convert.ToInt32(literal.GetRawConstantValue()); }
         set { throw new NotSupportedException(); }
       }
       #endregion
