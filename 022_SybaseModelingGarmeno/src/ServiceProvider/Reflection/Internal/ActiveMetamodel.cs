@@ -105,6 +105,9 @@ namespace Sybase.Modeling.Garmeno.ServiceProvider.Reflection.Internal {
 
             foreach (var activeMetamodel in activeMetamodels) {
               // Drops the cached compound first so the Clear pass cannot hand out stale parts.
+              if (activeMetamodel.compoundMetamodel != null) {
+                activeMetamodel.compoundMetamodel.Invalidated -= activeMetamodel.OnCompoundMetamodelInvalidated;
+              }
               activeMetamodel.compoundMetamodel = null;
               activeMetamodel.Invalidate(new InvalidatedEventArgs(NotificationPass.Clear, true));
             }
@@ -460,7 +463,7 @@ namespace Sybase.Modeling.Garmeno.ServiceProvider.Reflection.Internal {
 
           if (compoundMetamodel != null) {
             // Subscribed once per cached compound; the handler is detached in the extension-change
-            // path before the compound is discarded.
+            // and model-unloading paths before the compound is discarded.
             compoundMetamodel.Invalidated += OnCompoundMetamodelInvalidated;
           }
         }
