@@ -123,8 +123,8 @@ namespace Sybase.Modeling.Garmeno.ServiceProvider.Reflection.Utils {
                         IFeature feature = kv.Value;
                         this.nameToFeature[kv.Key] = feature;
 
-                        // When an inherited feature is invalidated, its own structure's table is
-                        // evicted. This table is not evicted by that.
+                        // When an inherited feature is invalidated, every cached table that maps
+                        // it, this one included, is evicted.
                         INotifyInvalidated ni = feature.QueryINotifyInvalidated();
                         if (ni != null)
                             ni.Invalidated += OnFeatureInvalidated;
@@ -152,6 +152,11 @@ namespace Sybase.Modeling.Garmeno.ServiceProvider.Reflection.Utils {
                 IStructure s = f.Structure;
                 if (s != null)
                     structureUniqueIdToFeatureNameLookup.Remove(s.UniqueId);
+                var stale = structureUniqueIdToFeatureNameLookup
+                    .Where(kv => kv.Value.nameToFeature != null && kv.Value.nameToFeature.ContainsValue(f))
+                    .Select(kv => kv.Key).ToList();
+                foreach (string key in stale)
+                    structureUniqueIdToFeatureNameLookup.Remove(key);
             }
         }
 
