@@ -58,7 +58,7 @@ namespace Sybase.Modeling.Garmeno.Emf.Ecore
             // reference.
             string id = Class.GetUniqueId(eClass);
 
-            IClass c = this.Classes.Cast<Class>().Where(
+            IClass c = this.Classes.OfType<Class>().Where(
                 delegate(Class cc)
                 {
                     return id.Equals(cc.UniqueId);
