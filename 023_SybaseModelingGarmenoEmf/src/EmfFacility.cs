@@ -246,6 +246,14 @@ namespace Sybase.Modeling.Garmeno.Emf
 			model = EmfModel.FromResource(resource);
 			if (model == null && eObject != null)
 			{
+				if (resource == null)
+				{
+					// An EObject in no resource has its root put in a new resource of a new
+					// resource set, as a model is wrapped over a resource.
+					resource = new XMIResourceImpl();
+					new ResourceSetImpl().getResources().add(resource);
+					resource.getContents().add(org.eclipse.emf.ecore.util.EcoreUtil.getRootContainer(eObject));
+				}
 				EmfSession session = new EmfSession(resource.getResourceSet());
                 model = session.WrapModel(resource, eObject);
 			}

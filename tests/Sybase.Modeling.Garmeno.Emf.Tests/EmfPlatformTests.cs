@@ -99,6 +99,15 @@ namespace Sybase.Modeling.Garmeno.Emf.Tests
         }
 
         [Fact]
+        public void AnObjectInNoResourceIsWrappedAsAModel()
+        {
+            var ePackage = org.eclipse.emf.ecore.EcoreFactory.eINSTANCE.createEPackage();
+            ePackage.setName("detached");
+            IModel model = facility.WrapModel(ePackage);
+            Assert.Equal("detached", Name(model.RootElement));
+        }
+
+        [Fact]
         public void SavingWithoutLocationWritesTheOriginalFileInTheGivenEncoding()
         {
             IModel model = facility.LoadModel(path);
