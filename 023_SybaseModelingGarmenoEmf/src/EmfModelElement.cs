@@ -138,8 +138,12 @@ namespace Sybase.Modeling.Garmeno.Emf
 			// before returning the wrapper.
 			org.eclipse.emf.ecore.EObject eModelElement = eClass.getEPackage().getEFactoryInstance().create(eClass);
 
-			// eSet replaces the value of this reference with the new object.
-			eObject.eSet(eReference, eModelElement);
+			// A multi-valued reference gets the new object added to its list; a single-valued one
+			// has its value replaced by eSet.
+			if (eReference.isMany())
+				((java.util.List)eObject.eGet(eReference)).add(eModelElement);
+			else
+				eObject.eSet(eReference, eModelElement);
 
 			return new EmfModelElement(eModelElement);
 			

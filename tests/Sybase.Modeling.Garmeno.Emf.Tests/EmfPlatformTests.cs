@@ -129,5 +129,16 @@ namespace Sybase.Modeling.Garmeno.Emf.Tests
                 Assert.Contains(eClass.Parents, p => p.Name == "EClassifier");
             }
         }
+
+        [Fact]
+        public void AnElementCreatedThroughAManyValuedContainmentIsAddedToIt()
+        {
+            IModel model = facility.LoadModel(path);
+            IModelElement root = model.RootElement;
+            var eClass = root.Class.Package.Classes.Single(c => c.Name == "EClass");
+            var added = root.Create(root.GetFeature<IReference>("eClassifiers").Id, eClass);
+            added.Set(added.GetFeature<IProperty>("name"), "Customer");
+            Assert.Equal(new[] { "Item", "Order", "Customer" }, Classifiers(model).Select(Name));
+        }
     }
 }
