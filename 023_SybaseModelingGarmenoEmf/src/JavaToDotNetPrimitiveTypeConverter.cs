@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Reflection;
 using System.Reflection.Emit;
 using EDataTypeEList = org.eclipse.emf.ecore.util.EDataTypeEList;
@@ -68,14 +69,21 @@ namespace Sybase.Modeling.Garmeno.Emf {
       if (primitiveTypes.TryGetValue(javaType, out type)) {
         // Boxed Java primitives are converted through their string form and the target type's
         // Parse(string). For example, java.lang.Integer 42 becomes "42", which becomes int 42.
-        // String maps to string, which has no Parse(string), so parseMethod is null for it.
+        // String maps to string, which has no Parse(string), so it is returned as is.
         string unboxedJavaObject = javaObject.ToString();
-        MethodInfo parseMethod = type.GetMethod("Parse", new Type[] { typeof(string) });
+        if (type == typeof(string)) {
+          return unboxedJavaObject;
+        }
+        MethodInfo parseMethod = type.GetMethod("Parse", new Type[] { typeof(string), typeof(IFormatProvider) });
+        if (parseMethod != null) {
+          return parseMethod.Invoke(null, new object[] { unboxedJavaObject, CultureInfo.InvariantCulture });
+        }
+        parseMethod = type.GetMethod("Parse", new Type[] { typeof(string) });
         object castedObject = parseMethod.Invoke(null, new object[] { unboxedJavaObject });
         return castedObject;
       }
 
-      if (javaType.Equals(typeof(EDataTypeEList))) {
+      if (javaObject is EDataTypeEList) {
         ArrayList list = new ArrayList();
         EDataTypeEList edataTypeEList = javaObject as EDataTypeEList;
         for (int index = 0; index < edataTypeEList.size(); ++index) {
