@@ -350,7 +350,7 @@ internal static bool IsParamDefSet(EmptyFlag* self) { return *(int*)self != 0; }
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 internal static bool MatchesSession(BoolCell* self, ISRepSession* p) { return (((nint)(nuint)(uint)(*(int*)self)) == ((nint)p)) || (fvg(self, p) == 0); }
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-internal static bool DiffersFromSession(BoolCell* self, ISRepSession* p) { return ((*(int*)self) != ((nint)p)) || (fvg(self, p) != 0); }
+internal static bool DiffersFromSession(BoolCell* self, ISRepSession* p) { return ((*(int*)self) != ((nint)p)) && (fvg(self, p) != 0); }
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 internal static bool IsIndexSet(ClassDefHandle* self, int @null) { return *(int*)self != 0; }
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
