@@ -1288,7 +1288,7 @@ internal unsafe partial class Module1
     // The lock handle at offset 4 is zero when nothing is held; release runs only for a live
     // handle, and the field is always cleared so a second release does nothing.
     if (*(int*) ((nint) a + (nint) 4) != (nint) 0)
-      Module1.hfa((SBlob*) a);
+      Module1.hfa((SBlob*) *(int*) a);
     *(int*) ((nint) a + (nint) 4) = 0;
   }
 
@@ -1308,8 +1308,7 @@ internal unsafe partial class Module1
 
   internal static void ReleaseBlobLock(SBlobLock* a)
   {
-    // Unlike the read-only lock, this one passes the blob stored in the first field rather than
-    // the lock itself to hfa.
+    // Like the read-only lock, this one passes the blob stored in the first field to hfa.
     if (*(int*) ((nint) a + (nint) 4) != (nint) 0)
       Module1.hfa(*(int*) a);
     *(int*) ((nint) a + (nint) 4) = 0;
