@@ -114,13 +114,13 @@ namespace Sybase.Modeling.Garmeno.MileLia
                     UrnMatchMode.SelectorPathMatchesSupersetVersion)
                 {
                     String compVersion;
-                    if (-1 == index)
+                    if (-1 == compNsStr.IndexOf(":"))
                     {
                         compVersion = "";
                     }
                     else
                     {
-                        compVersion = compNsStr.Substring(index + 1);
+                        compVersion = compNsStr.Substring(compNsStr.IndexOf(":") + 1);
                     }
                     String targetVersion;
                     if (-1 == index)
@@ -143,13 +143,14 @@ namespace Sybase.Modeling.Garmeno.MileLia
                             String[] compStrings = compVersion.Split(
                                 new Char[] { '.' }, StringSplitOptions.None);
                             int n;
-                            for (n = 0; n < 2; ++n)
+                            for (n = 0; n < 2 && n < targetStrings.Length; ++n)
                             {
                                 int candidateVer;
                                 int targetVer;
                                 // A component that does not parse as an integer makes the match
                                 // fail.
-                                if (!(Int32.TryParse(compStrings[n], out candidateVer)
+                                if (!(n < compStrings.Length
+                                      && Int32.TryParse(compStrings[n], out candidateVer)
                                       && Int32.TryParse(targetStrings[n], out targetVer)))
                                 {
                                     result = false;
