@@ -138,7 +138,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
             get
             {
                 // This needs both a spy helper and a native state check to report true.
-                return !m_pSpyHelper && Module1.gyk(SpyHelperManagedPtr.op_MemberSelection(m_pSpyHelper));
+                return !!m_pSpyHelper && Module1.gyk(SpyHelperManagedPtr.op_MemberSelection(m_pSpyHelper));
             }
         }
 
@@ -147,6 +147,12 @@ namespace Sybase.Modeling.Garmeno.MileLia
         {
             if( a )
             {
+                // Native teardown and holder disposal both have to happen on the main thread.
+                if (Module1.GetCurrentThreadId() != Module1.GetMainThreadId())
+                {
+                    PdFacility.Instance.IdleExecute(new Action(() => this.Dispose(true)));
+                    return;
+                }
                 try
                 {
                     // Teardown runs first, and both holders are disposed even if it throws; the
