@@ -129,8 +129,8 @@ namespace Sybase.Modeling.Net
 				// The old element must be removed first so that inserting at the same index puts
 				// the new value at that position. In a list of 3, setting index 1 removes the
 				// element there, leaving 2, and then inserts the new one back at index 1.
-				base.RemoveAt(index);
-				base.Insert(index, value);
+				((IList<TElement>)this).RemoveAt(index);
+				((IList<TElement>)this).Insert(index, value);
 			}
 		}
 

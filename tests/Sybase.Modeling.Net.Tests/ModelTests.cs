@@ -163,5 +163,19 @@ namespace Sybase.Modeling.Net.Tests
             item.Size = 2;
             Assert.Equal(1, item.Size);
         }
+
+        [Fact]
+        public void ListIndexerReplacesContainedItem()
+        {
+            var session = new NSession();
+            var folder = NUtils.Create<Folder>(session);
+            var first = NUtils.Create<Item>(session);
+            var second = NUtils.Create<Item>(session);
+            folder.Items.Add(first);
+            folder.Items[0] = second;
+            Assert.Same(second, folder.Items.Single());
+            Assert.Same(folder, NUtils.GetContainer(second));
+            Assert.Null(NUtils.GetContainer(first));
+        }
     }
 }
