@@ -9,9 +9,9 @@ namespace Sybase.Modeling.Net.Metamodel {
     public enum NCollectionFlags {
         None = 0,
 
-        Stored = NStructuralMemberFlags.Stored,
+        Stored = (int)NStructuralMemberFlags.Stored,
 
-        Derived = NStructuralMemberFlags.Derived,
+        Derived = (int)NStructuralMemberFlags.Derived,
 
         /// <summary>
         /// Content starts at bit 8, above the shared structural member bits.
