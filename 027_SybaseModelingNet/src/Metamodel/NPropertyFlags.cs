@@ -9,9 +9,9 @@ namespace Sybase.Modeling.Net.Metamodel {
     public enum NPropertyFlags {
         None = 0,
 
-        Stored = NStructuralMemberFlags.Stored,
+        Stored = (int)NStructuralMemberFlags.Stored,
 
-        Derived = NStructuralMemberFlags.Derived,
+        Derived = (int)NStructuralMemberFlags.Derived,
 
         Blobbed = 0x00000100,
 
