@@ -307,14 +307,15 @@ namespace Sybase.Modeling.Net
                 return;
             }
 
-            // The virtual handler is invoked, but execution still continues into the physical path
-            // below, so both the virtual handler and the physical storage are updated.
+            // A virtual member defers to the handler registered on the owner's structure; when
+            // none is registered, the physical path below is used.
             if (this.isVirtual)
             {
                 NCollectionHandler handler = NUtils.GetStructure(collectionOwner).GetVirtualHandler(this.Collection);
                 if (handler != null)
                 {
                     handler.SetObject(collectionOwner, element);
+                    return;
                 }
             }
 
