@@ -269,7 +269,7 @@ namespace Sybase.Modeling.Net
                 }
 
                 // Retry with target as collection owner
-                return this.TryRemove( proxyTarget, element, throwOnFailure );
+                return this.TryRemove( proxyTarget, element, throwOnFailure, elementDeleting );
             }
 
             {
