@@ -644,8 +644,12 @@ namespace Sybase.Modeling.Net
             bool run = true;
             foreach (object objectPart in NUtils.GetObjectParts(instanceOrPart))
             {
-                // Unlike TraverseSubtree, parts without a structure are not skipped here.
+                // As in TraverseSubtree, parts without a structure are skipped here.
                 NStructure structure = NUtils.GetStructure(objectPart);
+                if (structure == null)
+                {
+                    continue;
+                }
 
                 #region Processes the Containment Collections of this object part:
 
