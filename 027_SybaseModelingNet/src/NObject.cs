@@ -577,6 +577,10 @@ namespace Sybase.Modeling.Net
 				if (this.extendedSupport.Object != null)
 				{
 					var container = this.extendedSupport.Object.container;
+					if (this.flags.HasFlag( NObjectFlags.Weak ) && container != null)
+					{
+						container = ((WeakReference)container).Target;
+					}
 					var containmentHandler = this.extendedSupport.Object.containmentHandler;
 					if (container != null && Check.IsNotNull( containmentHandler ))
 					{
@@ -879,6 +883,7 @@ namespace Sybase.Modeling.Net
 			set
 			{
 				this.valueMap = value;
+				if (this.valueMap != null)
 				foreach (var entry in this.valueMap)
 				{
 					if (entry.Value.GetClass() != null)
@@ -1143,9 +1148,10 @@ namespace Sybase.Modeling.Net
 		private StyleSupport GetStyleSupport()
 		{
 			this.FireMemberRead( ((ObservableState)this.ObjectObservableState).StyleSupport );
-			if (this.styleSupport == null)
+			var styleSupport = this.styleSupport;
+			if (styleSupport == null)
 			{
-				this.styleSupport = new StyleSupport();
+				styleSupport = this.styleSupport = new StyleSupport();
 				ObservableStateMonitor monitor = null;
 				if ((this.flags & NObjectFlags.HasFrozenStyle) == 0)
 				{
@@ -1225,7 +1231,7 @@ namespace Sybase.Modeling.Net
 					}
 				}
 			}
-			return this.styleSupport;
+			return styleSupport;
 		}
 
 		/// <summary>
@@ -1334,6 +1340,7 @@ namespace Sybase.Modeling.Net
 					else
 					{
 						this.extendedSupport.Object = null;
+						this.FireMemberChanged( ((ObservableState)this.ObjectObservableState).Container );
 					}
 				}
 				else
@@ -1576,7 +1583,8 @@ namespace Sybase.Modeling.Net
 
 		PropertyDescriptorCollection ICustomTypeDescriptor.GetProperties( Attribute[] attributes )
 		{
-			return TypeDescriptor.GetProperties( this, attributes );
+			var properties = ((ICustomTypeDescriptor)this).GetProperties();
+			return new PropertyDescriptorCollection( properties.Cast<PropertyDescriptor>().Where( p => p.Attributes.Contains( attributes ) ).ToArray(), true );
 		}
 
 		/// <summary>

@@ -177,5 +177,13 @@ namespace Sybase.Modeling.Net.Tests
             Assert.Same(folder, NUtils.GetContainer(second));
             Assert.Null(NUtils.GetContainer(first));
         }
+
+        [Fact]
+        public void PropertiesFilteredByAttributes()
+        {
+            var folder = NUtils.Create<Folder>(f => f.Name = "A");
+            var properties = TypeDescriptor.GetProperties(folder, new System.Attribute[] { BrowsableAttribute.Yes });
+            Assert.Equal("A", properties["Name"].GetValue(folder));
+        }
     }
 }
