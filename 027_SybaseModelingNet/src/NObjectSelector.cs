@@ -201,8 +201,8 @@ namespace Sybase.Modeling.Net {
       _ => _.allowSelfAsAncestor);
 
     /// <summary>
-    /// Number of ancestor matches required; with the default 1, exactly one matching ancestor is
-    /// needed.
+    /// Number of ancestor matches required; with the default 1, at least one matching ancestor is
+    /// needed, or exactly one when IsStrictAncestorCount is set.
     /// </summary>
     [DefaultValue(1)]
     [NProperty(NPropertyFlags.None)]
@@ -335,9 +335,9 @@ namespace Sybase.Modeling.Net {
                 break;
               }
             }
-            // Needs exactly AncestorCount matches; for example count 1 with two matching ancestors
-            // leaves -1 and fails.
-            isSelected = ancestorCount == 0;
+            // Strict mode needs exactly AncestorCount matches; for example count 1 with two matching
+            // ancestors leaves -1 and fails. Otherwise at least AncestorCount matches are needed.
+            isSelected = isStrictAncestorCount ? ancestorCount == 0 : ancestorCount <= 0;
           }
         }
       }
