@@ -705,7 +705,7 @@ namespace Sybase.Modeling.Net
                     result = true;
                 }            
             }
-            else if (isset != null && isset(instance))
+            else if (isset == null || isset(instance))
             {
                 value = getter(instance);
                 result = true;
