@@ -305,9 +305,9 @@ namespace Sybase.Modeling.Net.Reflection
 
     public static IList<T> GetList<T>(object instanceOrPart, string collectionName)
     {
-      // Goes through GetCollection, not GetList, and returns null when the result is not an
+      // Goes through GetList and returns null when the result is not an
       // IList<T>.
-      return NCollection.GetCollection(instanceOrPart, collectionName) as IList<T>;
+      return NCollection.GetList(instanceOrPart, collectionName) as IList<T>;
     }
 
     public static void SetObject(object instanceOrPart, string collectionName, object element)
