@@ -138,7 +138,7 @@ namespace Sybase.Modeling.Net.Reflection {
     }
 
     string INStructureDecl.Namespace {
-      get { return Library.Name; }
+      get { return Library == null ? null : Library.Name; }
     }
 
     Type INStructureDecl.RuntimeInstanceType {
