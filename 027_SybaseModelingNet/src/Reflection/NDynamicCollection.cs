@@ -54,7 +54,7 @@ namespace Sybase.Modeling.Net.Reflection {
     /// Inverse side held as another dynamic collection; the declaration exposes it only as a
     /// qualified name.
     /// </summary>
-    [NContainment(NCollectionFlags.None)]
+    [NReference(NCollectionFlags.None)]
     public NDynamicCollection InverseOf {
       get;
       set;
