@@ -204,7 +204,7 @@ namespace Sybase.Modeling.Net.Reflection
 
                 // Because later entries overwrite earlier ones, the last added annotation with a
                 // given id wins.
-                if (overridenAttributes.ContainsKey(id))
+                if (overridenAttributes.ContainsKey(id) || !annotation.AllowMultiple)
                 {
                     overridenAttributes[id] = annotation;
                 }
