@@ -15,6 +15,8 @@ namespace Sybase.Modeling.Net.Reflection.Utils
         /// </summary>
         private static Dictionary<Assembly, bool> _isDeclaredAsNLibraryCache = null;
 
+        private static readonly object _isDeclaredAsNLibraryCacheLock = new object();
+
         /// <summary>
         /// The declared-only lookup is tried first. A full lookup happens only when the assembly
         /// carries NLibraryAttribute. A null assembly gives null.
@@ -57,8 +59,10 @@ namespace Sybase.Modeling.Net.Reflection.Utils
                 return false;
 
             bool result = false;
-            // The cache is created lazily and has no locking. Results are kept for the lifetime of
+            // The cache is created lazily and is guarded by a lock. Results are kept for the lifetime of
             // the process.
+            lock (_isDeclaredAsNLibraryCacheLock)
+            {
             if (_isDeclaredAsNLibraryCache == null)
                 _isDeclaredAsNLibraryCache = new Dictionary<Assembly, bool>();
 
@@ -68,6 +72,7 @@ namespace Sybase.Modeling.Net.Reflection.Utils
                 // here.
                 result = @this.IsDefined(typeof(NLibraryAttribute), true);
                 _isDeclaredAsNLibraryCache.Add(@this, result);
+            }
             }
 
             return result;
