@@ -65,6 +65,7 @@ namespace Sybase.Modeling.Net
 				base.Add(item);
 				// Index -1 means the position is not known for a plain collection.
 				this.FirePropertyValueAdded(item, -1);
+				this.FireMemberChanged();
 			}
 		}
 
