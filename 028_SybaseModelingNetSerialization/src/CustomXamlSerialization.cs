@@ -383,7 +383,7 @@ namespace Sybase.Modeling.Net.Serialization {
 
         public override void WriteStartAttribute(String prefix, String localName, String ns) {
             if (writer == null) { throw new InvalidOperationException(); }
-            isWritingXmlns = "xmlns".Equals(prefix);
+            isWritingXmlns = "xmlns".Equals(prefix) || (String.IsNullOrEmpty(prefix) && "xmlns".Equals(localName));
             writer.WriteStartAttribute(prefix, localName, ns);
         }
 
