@@ -115,6 +115,9 @@ namespace Sybase.Modeling.Net.Serialization {
             cp.ReferencedAssemblies.AddRange(generatedInputReferenceFileNames.ToArray());
             var cr = csp.CompileAssemblyFromSource(cp, sources.ToArray());
             foreach (System.CodeDom.Compiler.CompilerError cr_err in cr.Errors) {
+                if (cr_err.IsWarning) {
+                    continue;
+                }
                 var s = new StringBuilder();
                 var fileName = cr_err.FileName.Substring(cr.TempFiles.BasePath.Length + 1);
                 fileName = fileName.Substring(0, fileName.Length - 3);
@@ -137,7 +140,7 @@ namespace Sybase.Modeling.Net.Serialization {
             foreach (var fn in generatedInputReferenceFileNames) {
                 File.Delete(fn);
             }
-            if (cr.Errors.Count == 0) {
+            if (!cr.Errors.HasErrors) {
                 var rf = Path.GetFullPath(cp.OutputAssembly);
                 if (_serializationAssemblyToBytes == null) {
                     _serializationAssemblyToBytes = new Dictionary<string, byte[]>();
