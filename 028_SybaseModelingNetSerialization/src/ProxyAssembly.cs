@@ -195,6 +195,9 @@ namespace Sybase.Modeling.Net.Serialization {
         private static bool IsProxyAssembly(Assembly assembly) {
             return new HashSet<Assembly>(_cache.Values.Select(pa => pa.assembly)).Contains(assembly);
         }
+        internal static NLibrary GetLibrary(Assembly assembly) {
+            return _cache.Values.First(pa => pa.assembly == assembly).library;
+        }
         private static Dictionary<NStructure, NStructure> _boundToKindBound = new Dictionary<NStructure, NStructure>();
         private static Dictionary<NStructure, ConstructorDelegate> _structureToProxyCtorDelegate = new Dictionary<NStructure, ConstructorDelegate>();
     }

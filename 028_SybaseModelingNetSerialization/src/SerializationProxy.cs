@@ -495,6 +495,15 @@ namespace Sybase.Modeling.Net.Serialization
         }
 
         /// <summary>
+        /// Creates an instance of a structure declared only in the model, found by name in the
+        /// library whose proxy assembly holds this proxy.
+        /// </summary>
+        protected Object CreateInstance(String structureName)
+        {
+            return ProxyAssembly.GetLibrary(this.GetType().Assembly).Classes.First(c => c.Name == structureName).CreateInstance();
+        }
+
+        /// <summary>
         /// True for proxies built around an existing instance when writing. The SerializedInstance
         /// getter sets it to false when it has to create the instance while loading.
         /// </summary>

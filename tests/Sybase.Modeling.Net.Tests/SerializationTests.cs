@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using Sybase.Modeling.Net.Reflection;
 using Sybase.Modeling.Net.Serialization;
 using Xunit;
 
@@ -17,6 +18,20 @@ namespace Sybase.Modeling.Net.Tests
             Assert.Equal("root", TypeDescriptor.GetProperties(proxy)["Name"].GetValue(proxy));
             var mark = Mark.Create("m");
             Assert.Same(mark, SerializationProxy.FromInstance(mark).GetSerializedInstance());
+        }
+
+        [Fact]
+        public void ProxyAssemblyCompilesProxiesOfClassDefinedAtRunTime()
+        {
+            var library = new NDynamicLibrary { Name = "Store" };
+            var order = new NDynamicClass { Name = "Order" };
+            library.Classes.Add(order);
+            var instance = NUtils.Create(order);
+            var proxy = SerializationProxy.FromInstance(instance);
+            Assert.Same(instance, proxy.GetSerializedInstance());
+            // the XAML reader creates the proxy first, and the proxy then creates the instance
+            var loaded = (SerializationProxy)System.Activator.CreateInstance(proxy.GetType());
+            Assert.Same(order, NUtils.GetClass(loaded.GetSerializedInstance()));
         }
     }
 }

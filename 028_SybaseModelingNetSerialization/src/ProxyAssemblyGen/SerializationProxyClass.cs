@@ -265,10 +265,11 @@ namespace Sybase.Modeling.Net.Serialization.ProxyAssemblyGen
 					else
 					{
 						proxyFileContent.AppendLine();
-						// structure.Name is emitted literally rather than as the structure's name.
-						// The generated code therefore refers to a member called structure in its
-						// own scope.
-						proxyFileContent.Append("            return CreateInstance(structure.Name);");
+						// The structure's name is emitted as a string literal, so the generated
+						// code creates the instance by name from the proxy assembly's library.
+						proxyFileContent.Append("            return CreateInstance(\"");
+						proxyFileContent.Append(structure.Name);
+						proxyFileContent.Append("\");");
 						proxyFileContent.AppendLine();
 					}
 
