@@ -47,8 +47,7 @@ namespace Sybase.Modeling.Net.Serialization
                 // consuming 'open' generic types, e.g. MList`1 or NAssociation`1, to appear as MList(x:Object) or NAssociation(x:Object) in the model file (XAML).                 
                 stringValue = stringValue.Replace(@"`1", @"(x:Object)");
                 // The context may be null when the wrapper sits inside a StaticResource property
-                // element; GetService then calls through a null provider, so this only works when
-                // WPF supplies a context.
+                // element; GetService then returns null, so the value falls to the base converter.
                 IXamlTypeResolver typeResolver = GetService<IXamlTypeResolver>(context);
                 if (typeResolver != null)
                 {
@@ -141,14 +140,19 @@ namespace Sybase.Modeling.Net.Serialization
                                             string currentNamespace = nsResolver.GetNamespace(sNamespace);
 
                                             // there IS a prefix
-                                            if (!string.IsNullOrEmpty(currentNamespace))
+                                            if (!string.IsNullOrEmpty(currentNamespace) && currentNamespace.StartsWith(nsClrNamespacePrefix, StringComparison.Ordinal))
                                             {
                                                 // Expects a mapping such as
                                                 // "clr-namespace:A.B;assembly=C" and keeps "A.B"; a
-                                                // mapping with no ';' or no clr-namespace prefix
-                                                // gives a bad length and throws.
+                                                // mapping with no ';' keeps everything after the
+                                                // prefix, and a non-clr mapping is left unqualified.
+                                                int iSemicolon = currentNamespace.IndexOf(";");
+                                                if (iSemicolon < 0)
+                                                {
+                                                    iSemicolon = currentNamespace.Length;
+                                                }
                                                 currentNamespace = currentNamespace.Substring(nsClrNamespacePrefix.Length,
-                                                            currentNamespace.IndexOf(";") - nsClrNamespacePrefix.Length);
+                                                            iSemicolon - nsClrNamespacePrefix.Length);
                                                 // Keys in the rename table are CLR full names, for
                                                 // example "A.B" plus "Foo" gives "A.B.Foo".
                                                 fullTypeName = currentNamespace + "." + sTypeName;
@@ -211,11 +215,11 @@ namespace Sybase.Modeling.Net.Serialization
         }
 
         /// <summary>
-        /// Callers must not pass a null provider; this helper does not check for one.
+        /// Returns null when the provider is null or does not offer the service.
         /// </summary>
         private T GetService<T>(IServiceProvider provider) where T : class
         {
-            return provider.GetService(typeof(T)) as T;
+            return provider != null ? provider.GetService(typeof(T)) as T : null;
         }
     }
 }
