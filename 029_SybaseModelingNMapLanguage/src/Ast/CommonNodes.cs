@@ -307,8 +307,8 @@ namespace Sybase.Modeling.NMap.Language.Ast
 		{
 			var value = this.Value;
 			return (value is int) ?
-				System.Convert.ToString((int)value) :
-				System.Convert.ToString((float)value);
+				System.Convert.ToString((int)value, CultureInfo.InvariantCulture) :
+				System.Convert.ToString((float)value, CultureInfo.InvariantCulture);
 		}
 	}
 
@@ -452,7 +452,7 @@ namespace Sybase.Modeling.NMap.Language.Ast
 				(this.Kind == IdentityKind.Contains) ? " += " :
 				(this.Kind == IdentityKind.TryEquals) ? " =? " :
 				" = ");
-			result.Append(this.Expression);
+			result.Append(this.Expression is StringLiteral ? "'" + this.Expression + "'" : (object)this.Expression);
 			return result.ToString();
 		}
 	}
