@@ -879,11 +879,13 @@ namespace Sybase.Modeling.NMap.Language {
                         break;
 
                 }
-                model_stack.Peek().ruleLevel--;
             }
             catch (RecognitionException ex) {
                 ReportError(ex);
                 Recover(input, ex);
+            }
+            finally {
+                model_stack.Peek().ruleLevel--;
             }
             return rule;
 
