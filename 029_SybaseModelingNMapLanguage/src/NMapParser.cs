@@ -95,10 +95,12 @@ public partial class NMapParser : Parser {
                     	// Case 2 covers the parenthesised form "(get|new|map
                     	// ...).ref[:transforms]". The reference and any transforms go on the inner
                     	// object expression. If basic_object_ref_expression recovered from an
-                    	// error and returned null, this assignment throws a
-                    	// NullReferenceException, which the RecognitionException handler does not
-                    	// catch.
-                    	result.Reference = r;
+                    	// error and returned null, the reference is not attached and result
+                    	// stays null.
+                    	if ( result != null )
+                    	{
+                    	    result.Reference = r;
+                    	}
                     	if ( s != null )
                     	{
                     	    // Transforms given after the colon are attached to the reference, not

@@ -54,6 +54,23 @@ public class CompilerTests
     }
 
     [Fact]
+    public void ReportsSyntaxErrorInParenthesisedObjectReference()
+    {
+        var error = new StringWriter();
+        TextWriter old = Console.Error;
+        Console.SetError(error);
+        try
+        {
+            Compiler.BuildASTFromText("Model -> Model(Name = (Name).Code)\n{\n}\n");
+        }
+        finally
+        {
+            Console.SetError(old);
+        }
+        Assert.Contains("line 1:24 no viable alternative", error.ToString());
+    }
+
+    [Fact]
     public void PlaceholderSpansEmptyArgumentSlot()
     {
         Model m = new NMapParser("using a = b(  );\n", true).model();
