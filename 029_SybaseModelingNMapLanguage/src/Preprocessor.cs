@@ -48,9 +48,9 @@ namespace Sybase.Modeling.NMap.Language
 				{
 					using (var reader = new StreamReader(file))
 					{
-						// Nested includes are resolved against the current directory rather than
-						// this file's directory or includeDirectory.
-						result.Append(Preprocessor.Run(reader.ReadToEnd()));
+						// Nested includes are resolved against includeDirectory rather than
+						// this file's directory.
+						result.Append(Preprocessor.Run(reader.ReadToEnd(), includeDirectory));
 					}
 				}
 				// The matched directive line is dropped from the output and replaced by the
