@@ -379,9 +379,8 @@ namespace Sybase.Modeling.NMap.Pmd
 					}
 					else
 					{
-						// A non-string value of any other type becomes null here, because "as
-						// string" fails.
-						string valueInString = value == null ? string.Empty : value as string;
+						// A non-string value of any other type is written as its ToString text.
+						string valueInString = value == null ? string.Empty : value.ToString();
 						PdCommon.MetaAttribute metaattr = (PdCommon.MetaAttribute)baseObject.GetMetaClass().GetMetaMemberByPublicName(property);
 						// For list-of-values attributes, each new value is recorded in the custom
 						// value map as a "value=value" line. For example, setting "Gold" appends
