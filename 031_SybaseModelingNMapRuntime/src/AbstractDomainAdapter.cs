@@ -59,7 +59,7 @@ namespace Sybase.Modeling.NMap.Runtime {
         public override int GetHashCode() {
             // Null and empty values are treated alike, matching Equals. namedArguments are left
             // out of the hash; equal adapters still hash the same.
-            return ((String.IsNullOrEmpty(domainCode) ? "" : domainCode) + (String.IsNullOrEmpty(modelMoniker) ? "" : modelMoniker)).GetHashCode();
+            return ((String.IsNullOrEmpty(DomainCode) ? "" : DomainCode) + (String.IsNullOrEmpty(modelMoniker) ? "" : modelMoniker)).GetHashCode();
         }
 
         public override bool Equals(object obj) {
@@ -396,7 +396,7 @@ namespace Sybase.Modeling.NMap.Runtime {
                     }
                     // On compiler errors the library is left out of assemblies, but processing of
                     // later libraries still continues.
-                    if (results.Errors.Count == 0 && assemblies != null) {
+                    if (!results.Errors.HasErrors && assemblies != null) {
                         assemblies.Add(results.CompiledAssembly);
                     }
                     return true;
