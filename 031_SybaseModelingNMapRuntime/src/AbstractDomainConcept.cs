@@ -223,9 +223,9 @@ namespace Sybase.Modeling.NMap.Runtime
                         foreach (var childConcept in baseConcept.Concepts)
                         {
                             // Keys are upper-cased, so the lookup ignores case. When two concepts
-                            // share a name, the one found later in the chain replaces the earlier
-                            // entry.
-                            this.mapMonikerConcept[childConcept.Name.ToUpper()] = childConcept;
+                            // share a name, the one found first in the chain is kept.
+                            string key = childConcept.Name.ToUpper();
+                            if (!this.mapMonikerConcept.ContainsKey(key)) this.mapMonikerConcept[key] = childConcept;
                         }
                     }
                 }
