@@ -30,6 +30,8 @@ namespace Sybase.Modeling.NMap.Runtime
 		/// </summary>
 		private static Dictionary<Type, Dictionary<string, DynamicDelegate>> typeToAccessorNameToDelegate;
 
+		private static readonly Object accessorCacheLock = new Object();
+
 		/// <summary>
 		/// Clears any static data used to cache model element instances. This is necessary
 		/// if the source models are no longer used after transformation.
@@ -156,7 +158,7 @@ namespace Sybase.Modeling.NMap.Runtime
 			// The root element first asks the reader itself; a reader result is always returned as
 			// a string, with null becoming an empty string. NotSupportedException falls through to
 			// the normal lookup.
-			if (this.Reader.RootElement == this)
+			if (this.Reader != null && this.Reader.RootElement == this)
 			{
 				try
 				{
@@ -180,7 +182,7 @@ namespace Sybase.Modeling.NMap.Runtime
 			{
 				// Maps the mapping-language name to the concept class property name before
 				// reflection; the adapter must be an AbstractDomainAdapter or the cast throws.
-				property = ((AbstractDomainAdapter)Reader.DomainAdapter).GetConceptClassPropertyName(property);
+				property = ((AbstractDomainAdapter)GetDomainAdapter()).GetConceptClassPropertyName(property);
 				DynamicDelegate propertyDelegate = GetAccessorDelegate(property, MemberAccessor.Get);
 				if (propertyDelegate != null)
 					return propertyDelegate(this, null);
@@ -291,9 +293,8 @@ namespace Sybase.Modeling.NMap.Runtime
 
 		private DynamicDelegate GetAccessorDelegate(String name, MemberAccessor accessor)
 		{
-			// Locks on this instance only, while the cache is static and shared across instances,
-			// so different instances can reach it at the same time.
-			lock (this)
+			// Locks on a static object, since the cache is static and shared across instances.
+			lock (accessorCacheLock)
 			{
 				DynamicDelegate propertyDelegate = null;
 				
@@ -456,7 +457,7 @@ namespace Sybase.Modeling.NMap.Runtime
 				this.isZombie = true;
 				if (this.Writer != null)
 					this.Writer.DeleteElement(this);
-				if (mapHandleModelElement != null)
+				if (mapHandleModelElement != null && this.handle != null)
 					mapHandleModelElement.Remove(this.handle);
 				this.container = null;
 				this.concept = null;
