@@ -496,6 +496,7 @@ namespace Sybase.Modeling.NMap.Runtime
                                         // Keys are never used in virtual mode or when the part has
                                         // no hash. In those cases a new element is always created.
                                         string key = context.IsVirtual || string.IsNullOrEmpty(part.Hash) ? null : this.EvaluateTemplate(part.Hash, context);
+                                        container = null;
 
                                         if (!string.IsNullOrEmpty(key))
                                         {

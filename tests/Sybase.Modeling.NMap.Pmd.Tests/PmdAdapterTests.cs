@@ -25,19 +25,7 @@ public class PmdAdapterTests
         string file = Path.Combine(Path.GetTempPath(), "books.pdm");
         using (var generator = new Generator(Data("books.nmap")))
         {
-            IDomainAdapter xsd = DomainAdapterRegistry.Instance.CreateAdapter("xsd");
-            xsd.Initialize(Data("library.xsd"), generator, null);
-            IModelReader source = xsd.CreateModelReader(Data("library.xml"), true);
-
-            // no COM server here: the program hands the adapter the host
-            var pd = (PdAdapter)DomainAdapterRegistry.Instance.CreateAdapter("pd");
-            pd.Application = new ApplicationClass();
-            pd.Initialize("PdPDM", generator, new Dictionary<string, object>());
-            IModelWriter writer = pd.CreateModelWriter(file, name => name == "DefaultDiagram" ? "None" : null);
-            foreach (IModelWriter w in generator.ProcessModel(source, new[] { writer }))
-                w.Dispose();
-
-            IModelReader reader = pd.CreateModelReader(file, true);
+            IModelReader reader = MapLibrary(generator, file);
             List<IModelElement> tables = Elements(reader, reader.RootElement, "Table").ToList();
             Assert.Equal(new[] { "Compilers", "Engines" }, tables.Select(t => t.GetProperty("Name")));
             Assert.Equal("Grace et al.", tables[0].GetProperty("Comment")); // += reads the value back from the pd writer
@@ -48,5 +36,39 @@ public class PmdAdapterTests
             Assert.Equal(tables, symbols.Select(s => s.GetProperty("Object")));
             reader.Dispose();
         }
+    }
+
+    [Fact]
+    public void LaterTargetPartIsCreatedInsideThePreviousOne()
+    {
+        string map = Path.Combine(Path.GetTempPath(), "columns.nmap");
+        File.WriteAllText(map, "using src = xsd::'library.xsd';\nusing dst = pd::PdPDM;\nsrc -> dst\n{\n    Library -> _\n    {\n        Book -> Table(Name = Title).Column(Name = 'Id');\n    }\n}\n");
+        string file = Path.Combine(Path.GetTempPath(), "columns.pdm");
+        using (var generator = new Generator(map))
+        {
+            IModelReader reader = MapLibrary(generator, file);
+            List<IModelElement> tables = Elements(reader, reader.RootElement, "Table").ToList();
+            Assert.Equal(new[] { "Compilers", "Engines" }, tables.Select(t => t.GetProperty("Name")));
+            Assert.Equal(new[] { "Id" }, Elements(reader, tables[0], "Column").Select(c => c.GetProperty("Name")));
+            reader.Dispose();
+        }
+    }
+
+    // Maps library.xml through the generator's program into a host model file, then reads the file back.
+    static IModelReader MapLibrary(Generator generator, string file)
+    {
+        IDomainAdapter xsd = DomainAdapterRegistry.Instance.CreateAdapter("xsd");
+        xsd.Initialize(Data("library.xsd"), generator, null);
+        IModelReader source = xsd.CreateModelReader(Data("library.xml"), true);
+
+        // no COM server here: the program hands the adapter the host
+        var pd = (PdAdapter)DomainAdapterRegistry.Instance.CreateAdapter("pd");
+        pd.Application = new ApplicationClass();
+        pd.Initialize("PdPDM", generator, new Dictionary<string, object>());
+        IModelWriter writer = pd.CreateModelWriter(file, name => name == "DefaultDiagram" ? "None" : null);
+        foreach (IModelWriter w in generator.ProcessModel(source, new[] { writer }))
+            w.Dispose();
+
+        return pd.CreateModelReader(file, true);
     }
 }
