@@ -38,6 +38,7 @@ namespace Sybase.Modeling.NMap.Visio2
         internal const string StencilFileExt = ".vss";
 
         private static List<string> stencilPaths;
+        private static string stencilPathsVersion;
         private static string domainApplicationVersion = "";
 
         private InvisibleApp application;
@@ -240,10 +241,8 @@ namespace Sybase.Modeling.NMap.Visio2
         public override string GetDomainApplicationVersion()
         {
             float majorVersion = 0;
-            // The version is parsed with the current culture's number format, so a decimal
-            // separator that differs from the culture's makes TryParse fail and the result falls
-            // back to "0".
-            float.TryParse(this.Application.Version, NumberStyles.Number, CultureInfo.CurrentCulture.NumberFormat, out majorVersion);
+            // The version is parsed with the invariant number format, whatever the culture.
+            float.TryParse(this.Application.Version, NumberStyles.Number, CultureInfo.InvariantCulture.NumberFormat, out majorVersion);
             return majorVersion.ToString();
         }
 
@@ -303,10 +302,11 @@ namespace Sybase.Modeling.NMap.Visio2
         {
             get
             {
-                // Stencil paths are computed once per process and cached statically; a version
-                // read later does not rebuild the list.
-                if (stencilPaths == null)
+                // Stencil paths are cached statically and rebuilt only when the application
+                // version they were computed for changes.
+                if (stencilPaths == null || stencilPathsVersion != DomainApplicationVersion)
                 {
+                    stencilPathsVersion = DomainApplicationVersion;
                     stencilPaths = new List<string>();
                     string path = null;
                     float version;
@@ -400,7 +400,7 @@ namespace Sybase.Modeling.NMap.Visio2
                 if (this.application != null)
                 {
                     float appMajorVersion = 0;
-                    float.TryParse(this.application.Version, NumberStyles.Number, CultureInfo.CurrentCulture.NumberFormat, out appMajorVersion);
+                    float.TryParse(this.application.Version, NumberStyles.Number, CultureInfo.InvariantCulture.NumberFormat, out appMajorVersion);
                     // Every read of Application refreshes the shared static version, so the cache
                     // paths and StencilPaths depend on Application having been read at least once
                     // beforehand.
