@@ -127,8 +127,8 @@ namespace Sybase.Modeling.NMap.Visio2
                 }
                 value = shape.ReadCustomProperty(property);
 		
-                // When the Optional flag is set this always throws, even if a value was found.
-                if ((flags & GetMemberFlags.Optional) == GetMemberFlags.Optional)
+                // When the Optional flag is not set, a missing value throws.
+                if (value == null && (flags & GetMemberFlags.Optional) != GetMemberFlags.Optional)
                 {
                     throw new NotImplementedException(GetType() + " GetExtendedProperty not implemented for " + property);
                 }
