@@ -51,9 +51,9 @@ namespace Sybase.Modeling.NMap.Xsd
             else if (typeof(T).Equals(typeof(global::System.Single)))
             {
                 global::System.Single val;
-                // Single.TryParse uses the current culture, so a decimal separator can be read
-                // differently depending on machine settings.
-                if (!global::System.Single.TryParse(value, out val))
+                // Single.TryParse uses the invariant culture, so a decimal separator is read
+                // the same regardless of machine settings.
+                if (!global::System.Single.TryParse(value, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.InvariantCulture, out val))
                 {
                     val = default(global::System.Single);
                 }
