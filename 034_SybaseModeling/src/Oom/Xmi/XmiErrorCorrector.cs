@@ -192,8 +192,8 @@ namespace Sybase.Modeling.Oom.Xmi
                     && element2.HasAttribute(XmiUmlConstants.NAME))
                 {
                     string name = element2.GetAttribute(XmiUmlConstants.NAME);
-                    // Two elements with the same name would make Add throw.
-                    name_stereotype.Add(name, id_stereotype[id]);
+                    // For two elements with the same name, the last one seen wins.
+                    name_stereotype[name] = id_stereotype[id];
                 }
             }
 
