@@ -60,6 +60,14 @@ public class XmiTests
     }
 
     [Fact]
+    public void ImportRunsWithoutNamedArguments()
+    {
+        Assert.True(PDTransformationRegistry.Instance.CreatePdImportAdapter("xmi").Import(Data("shop.xmi"), app, model));
+
+        Assert.Equal(new[] { "Order", "Item" }, Names(model.GetCollection("Classes")));
+    }
+
+    [Fact]
     public void ImportRepairsFaultyXmi()
     {
         Import("faulty.xmi");

@@ -39,10 +39,10 @@ namespace Sybase.Modeling.Oom.Xmi
             }
 
             // Each unboxing cast requires its entry to hold a boxed IntPtr. An absent key or a
-            // null namedArgs leaves that value null, and the cast throws before the import starts.
+            // null namedArgs leaves that value null, and it is passed on as IntPtr.Zero.
             // The engine receives the "PdModel" handle ahead of the output and post-process
             // callbacks.
-            transformer.ImportUML2PD(filePath, pdApplication, pdModel, (IntPtr)pdModelCallBack, (IntPtr)callBack, (IntPtr)postProcCallBack);
+            transformer.ImportUML2PD(filePath, pdApplication, pdModel, (IntPtr)(pdModelCallBack ?? IntPtr.Zero), (IntPtr)(callBack ?? IntPtr.Zero), (IntPtr)(postProcCallBack ?? IntPtr.Zero));
             return true;
         }
         #endregion
