@@ -31,7 +31,7 @@ namespace Sybase.Modeling.Pd.Oom.Xmi
 
         /// <summary>
         /// Shared static list of diagram class kinds to create; CreateDiagrams fills it only when
-        /// empty and removes kinds a package already has, so its contents carry over between calls.
+        /// empty and works on a copy per package, so kinds one package already has stay listed.
         /// </summary>
         public static ArrayList supportDiags = new ArrayList();
 
@@ -167,8 +167,8 @@ namespace Sybase.Modeling.Pd.Oom.Xmi
             {
                 return;
             }
-            // Seeded only when empty; kinds removed for an earlier package stay removed, so later
-            // packages are offered only the remaining kinds.
+            // Seeded only when empty; each package works on its own copy, so every package is
+            // offered all listed kinds.
             bool isEmpty = supportDiags.Count == 0;
             if (isEmpty)
             {
@@ -180,18 +180,19 @@ namespace Sybase.Modeling.Pd.Oom.Xmi
                 supportDiags.Add(403777792);
                 supportDiags.Add(403777818);
             }
+            ArrayList kinds = new ArrayList(supportDiags);
             foreach (PackageDiagram diagram in folder.AllDiagrams)
             {
                 int classKind = diagram.ClassKind;
-                bool isSupported = supportDiags.Contains(classKind);
+                bool isSupported = kinds.Contains(classKind);
                 if (isSupported)
                 {
-                    // A kind the package already has is removed from the shared list, so no
+                    // A kind the package already has is removed from this package's copy, so no
                     // duplicate of that kind is created here.
-                    supportDiags.Remove(classKind);
+                    kinds.Remove(classKind);
                 }
             }
-            foreach (int diagramKind in supportDiags)
+            foreach (int diagramKind in kinds)
             {
                 string text = "";
                 // The model decides whether this folder may hold the diagram kind; kinds it
