@@ -168,7 +168,7 @@ namespace Sybase.Modeling.Reporting.Data
           {
             scope = scope.OuterScope;
             // scopes with the same (parent) instance as this scope can't contain different member components
-            if (scope.Instance != instance)
+            if (scope == null || scope.Instance != instance)
               break;
           }
         }
