@@ -231,7 +231,7 @@ namespace Sybase.Modeling.Reporting.Data
           {
             scope = scope.OuterScopeDescriptor;
             // scopes with the same (parent) instance as this scope can't contain different member components
-            if (!typeName.Equals(scope.TypeName) || !cardinality.Equals(scope.Cardinality))
+            if (scope == null || !typeName.Equals(scope.TypeName) || !cardinality.Equals(scope.Cardinality))
               break;
           }
         }
