@@ -27,7 +27,7 @@ namespace Sybase.Modeling.Reporting.Data
         component = scope.Component;
       }
 
-      if (component == null)
+      if (component == null || scope == null)
         scope = null;
       else
         while (scope.OuterScope != null && scope.OuterScope.Component == component)
