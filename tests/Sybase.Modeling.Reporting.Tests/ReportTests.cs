@@ -39,15 +39,23 @@ public class ReportTests : IDisposable
         File.Delete(output + ".rtf");
     }
 
-    /// <summary>A document with a section titled by the catalog and a list of its products, then a card of the catalog's name.</summary>
-    private static Report BuildReport(out IDataScope scope, out TextPresenter text)
+    /// <summary>A report with one presentation whose content is an empty document.</summary>
+    private static Document NewDocument(NSession session, out Report report)
     {
-        var session = new NSession();
-        var report = NUtils.Create<Report>(session);
+        report = NUtils.Create<Report>(session);
         var presentation = NUtils.Create<Presentation>(session);
         report.Presentations.Add(presentation);
         var document = NUtils.Create<Document>(session);
         presentation.Content = document;
+        return document;
+    }
+
+    /// <summary>A document with a section titled by the catalog and a list of its products, then a card of the catalog's name.</summary>
+    private static Report BuildReport(out IDataScope scope, out TextPresenter text)
+    {
+        var session = new NSession();
+        Report report;
+        var document = NewDocument(session, out report);
 
         var section = NUtils.Create<Section>(session, s => s.Title = "Catalog %(Name)".ToExpression().AsStringTemplateExpression(false, true));
         document.Children.Add(section);
@@ -119,6 +127,27 @@ public class ReportTests : IDisposable
         Assert.Contains("\\s1", rtf);
         Assert.Contains("\\trowd", rtf);
         Assert.Contains("Rake\\cell", rtf);
+    }
+
+    [Fact]
+    public void HtmlBookListsOneItemForEachProduct()
+    {
+        var session = new NSession();
+        Report report;
+        var document = NewDocument(session, out report);
+        var book = NUtils.Create<Book>(session, b => b.Collection = "Products");
+        book.Children.Add(NUtils.Create<TextPresenter>(session, t => t.Text = "Item %(Name)".ToExpression().AsStringTemplateExpression(false, true)));
+        document.Children.Add(book);
+        var catalog = new Catalog { Name = "Spring", Products = new List<Product> { new Product { Name = "Rake" }, new Product { Name = "Hoe" } } };
+        var scope = (IDataScope)report.GetExtendedScope(new PocoScope(catalog), null, document);
+
+        var generator = ApplicationRegistry.GetExtensionDescriptors<ReportGenerator>().First(g => g.Code == "HTML").CreateInstance<IGenerator>();
+        Assert.True(generator.GenerateFiles(report.Presentations[0], scope, new GenerationOptions(document) { OutputLocation = output }, null));
+
+        string pages = string.Concat(Directory.GetFiles(Path.Combine(output, "content"), "*.content.*.js").Select(File.ReadAllText));
+        Assert.Contains("Item Rake", pages);
+        Assert.Contains("Item Hoe", pages);
+        Assert.DoesNotContain("Item Spring", pages);
     }
 
     [Fact]

@@ -450,8 +450,8 @@ namespace Sybase.Modeling.Reporting.Model.Components {
                         // bookScope. The successors of each node are the item scopes of the
                         // collection evaluated in that node, so nested levels are listed flat in
                         // document order. As an example, root items A and B, where A has child A1,
-                        // give bookScope, A, A1, B. The walk starts at bookScope itself, so
-                        // bookScope is also an element of itemScopes.
+                        // give A, A1, B. The walk starts at bookScope itself, which is skipped
+                        // so that only item scopes remain in itemScopes.
                         itemScopes = new Sybase.Core.Util.Graph.Dfs<IScope>(
                             bookScope,
                             delegate(IScope s) {
@@ -487,7 +487,7 @@ namespace Sybase.Modeling.Reporting.Model.Components {
                                 return new IScope[] { };
                             },
                             DfsFlags.VisitPreOrder
-                        );
+                        ).Skip(1);
                     }
 
                     if (itemScopes != null) {
