@@ -129,6 +129,7 @@ namespace Sybase.Modeling.Reporting.Model.Components
             DiagramView view = CreateTransient<DiagramView>(TemplatePart.Diagram);
             view.Zoom = this.Zoom;
             view.ZoomFactor = this.ZoomFactor;
+            view.HasOwnPage = this.HasOwnPage;
             return ApplyDefaultTemplate(view);
         }
 
