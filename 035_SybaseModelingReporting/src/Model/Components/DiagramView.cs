@@ -90,6 +90,7 @@ namespace Sybase.Modeling.Reporting.Model.Components {
         [NProperty(NPropertyFlags.Parameter | NPropertyFlags.Presettable, Implementation = ImplementationKind.ReadWrite)]
         [DefaultValue(100)]
         [DisplayName("property_displayname_ZoomFactor")]
+        [ValueProvider(typeof(ZoomFactorValueProvider))]
         public Int32 ZoomFactor
         {
             get { return (Int32)ZoomFactorMember.GetValue(this, ((DiagramViewObservableState)ObjectObservableState).ZoomFactor); }
@@ -146,10 +147,17 @@ namespace Sybase.Modeling.Reporting.Model.Components {
             public override ZoomMode GetDefaultValue(DiagramView instance) {
                 return ZoomMode.FitToPage;
             }
+        }
+
+        private class ZoomFactorValueProvider : ValueProvider<DiagramView, Int32>
+        {
+            public override Int32 GetDefaultValue(DiagramView instance) {
+                return 100;
+            }
 
             /// <summary>
-            /// A null instance is treated as editable. Any mode other than Custom locks the Zoom
-            /// property itself.
+            /// A null instance is treated as editable. Any mode other than Custom locks the
+            /// ZoomFactor property.
             /// </summary>
             public override bool IsReadOnly(DiagramView instance) {
                 return instance != null && instance.Zoom != ZoomMode.Custom;
