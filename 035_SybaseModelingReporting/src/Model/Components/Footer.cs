@@ -136,8 +136,12 @@ namespace Sybase.Modeling.Reporting.Model.Components
 
                     // convert position to width
                     result =
-                         from w in position
-                         select (previousSize = w - previousSize);
+                         position.Select(w =>
+                         {
+                             var width = w - previousSize;
+                             previousSize = w;
+                             return width;
+                         }).ToList();
                 }
 
                 // An unevaluable children list yields no widths instead of null, so callers can
