@@ -88,11 +88,10 @@ namespace Sybase.Modeling.Reporting.Model.Components
 					r = from ts in query
 					    select (ts != null) ? ((TabStop)ts).Position : double.NaN;
 					// Converts absolute tab positions into widths by subtracting the previous
-					// result, not the previous position; with positions 100, 250, 400 this gives
-					// 100, 150, 250. The query is lazy and captures previousSize, so each
-					// enumeration continues from the last value left by the one before.
-					r = from w in r
-					    select (previousSize = w - previousSize);
+					// position; with positions 100, 250, 400 this gives 100, 150, 150. The
+					// result is computed once, so every enumeration yields the same values.
+					r = r.Select(w => { double width = w - previousSize; previousSize = w; return width; })
+					     .ToList();
 				}
 				
 				// An empty sequence, never null, when the children cannot be evaluated in this
