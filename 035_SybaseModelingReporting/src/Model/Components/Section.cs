@@ -102,7 +102,9 @@ namespace Sybase.Modeling.Reporting.Model.Components
         var scopeExpr = Scope;
         if(scopeExpr != null)
         {
-          scopeExpr.TryEval(scopeDescriptor, out result);
+          IScopeDescriptor evaluated;
+          if (scopeExpr.TryEval(scopeDescriptor, out evaluated))
+            result = evaluated;
         }
       }
       return result;
