@@ -71,8 +71,8 @@ namespace Sybase.Modeling.Reporting.Model.Tools
 		protected override void CorePerform(TComponent component, ComponentInitContext context)
 		{
 			var member = (NCollection)this.Member;
-			// A null context reaches this point from the base class and throws here.
-			var scope = context.ScopeDescriptor;
+			// A null context reaches this point from the base class and leaves no scope.
+			var scope = context != null ? context.ScopeDescriptor : null;
 			string collectionName = this.collection.Name;
 
 			// Check: is collection defined in the scope
