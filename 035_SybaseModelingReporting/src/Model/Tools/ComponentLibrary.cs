@@ -489,9 +489,10 @@ namespace Sybase.Modeling.Reporting.Model.Tools
         //
         private IEnumerable<IComponentConfiguration> GetConfigurations(Type componentType, string scopeURL)
         {
-            // Every lookup key goes through NormalizeScopeURL, and that includes the null-scope
-            // placeholder.
-            scopeURL = NormalizeScopeURL(scopeURL);
+            // Every lookup key goes through NormalizeScopeURL, except the null-scope placeholder,
+            // which is stored as is.
+            if (scopeURL != NullScopeURL)
+                scopeURL = NormalizeScopeURL(scopeURL);
 
             var configurations = new IComponentConfiguration[0] as IEnumerable<IComponentConfiguration>;
                                     
@@ -978,10 +979,10 @@ namespace Sybase.Modeling.Reporting.Model.Tools
                 //
                 if (parent != null)
                 {
-                    // An index of -1 or past the second-to-last child appends; otherwise the
-                    // instance is inserted there. With 3 children, index 1 inserts at position 1
-                    // but index 2 appends, since 2 >= 3 - 1.
-                    if (insertionIndex < 0 || insertionIndex >= (parent.Children.Count() - 1))
+                    // An index of -1 or past the last child appends; otherwise the
+                    // instance is inserted there. With 3 children, index 2 inserts at position 2
+                    // but index 3 appends, since 3 >= 3.
+                    if (insertionIndex < 0 || insertionIndex >= parent.Children.Count())
                     {
                         parent.Children.Add(instance);
                     }
