@@ -26,7 +26,7 @@ namespace Sybase.Modeling.Reporting.Model.Tools
 
     protected override void CorePerform(Book book, ComponentInitContext context)
     {
-      if (book != null && book.GetCollectionForRecursion(context.ScopeDescriptor) != null)
+      if (book != null && context != null && book.GetCollectionForRecursion(context.ScopeDescriptor) != null)
         ComponentInit.SetMember(book, Member, true);
     }
 
