@@ -91,7 +91,8 @@ namespace Sybase.Modeling.Reporting.Runtime
 				// scan the assembly containing TComponentInstance for types derived from TComponentInstance 
 				foreach (var ciType in typeof(TComponentInstance).Assembly.GetTypes().Where(
 					t =>! t.IsAbstract
-						&& t.HasAncestor(a => a.IsGenericType && a.GetGenericTypeDefinition().BaseType == typeof(TComponentInstance))))			// <----- test for derived directly from base
+						&& t.HasAncestor(a => a.IsGenericType && a.GetGenericTypeDefinition().BaseType == typeof(TComponentInstance))
+						&& t.BaseType != null && t.BaseType.IsGenericType))			// <----- test for derived directly from base
 				{
 					// Taking the generic argument from the direct base type means a type registers
 					// under the component type of its immediate generic base. When two types share
@@ -111,6 +112,7 @@ namespace Sybase.Modeling.Reporting.Runtime
 				#endregion
 			}
 
+			constructor = null;
 			// Loop to see how much back up we must go up the inheritance tree to find an exact match...
 			while (nodeComponentType != null && !nodeComponentType.IsAbstract && !this.factory.TryGetValue(nodeComponentType, out constructor))
 			{
