@@ -147,7 +147,7 @@ namespace Sybase.Modeling.Reporting.Runtime
 
 			// Transient components carry no presentation, so the lookup uses the nearest
 			// non-transient component, which may be the instance itself.
-			IComponentInstance presentationOwner = @this.FindAncestor((Component c) => !c.IsTransient, false);
+			IComponentInstance presentationOwner = @this.FindAncestor((Component c) => !c.IsTransient, true);
 			if (presentationOwner != null)
 			{
 				presentation = presentationOwner.Component.Presentation;
@@ -308,10 +308,9 @@ namespace Sybase.Modeling.Reporting.Runtime
 					//Get the first child
 					var expr = parentContainer.Children;
 					IList<Component> children;
-					// The evaluation result is not checked, so children can be null when the
-					// evaluation fails, and FirstOrDefault then throws.
+					// When the evaluation fails, children can be null and no first child is found.
 					expr.TryEval(parent.DataScopeDescriptor, out children);
-					Component firstChild = children.FirstOrDefault();
+					Component firstChild = children?.FirstOrDefault();
 
 					//Check if the current node is pointing to that one child
 					if ((firstChild != null) && (firstChild != @this.Component))
