@@ -36,12 +36,9 @@ namespace Sybase.Modeling.Reporting.Editor.Commands
               && !(component is Components.Document))
           {
             Component ownerComponent = component.OwnerComponent;
-            // Header and footer content cannot be outdented. This check uses the owner before a
+            // Header and footer content cannot be outdented. This check uses the owner after a
             // field or column is resolved to its card or list.
-            if (ownerComponent != null
-                // cannot change header or footer content
-                && !(ownerComponent.ParentComponent is Components.Header)
-                && !(ownerComponent.ParentComponent is Components.Footer))
+            if (ownerComponent != null)
             {
               if (ownerComponent is Components.CardField || ownerComponent is Components.ListColumn)
               {
@@ -58,7 +55,10 @@ namespace Sybase.Modeling.Reporting.Editor.Commands
                 // A part whose parent is the document is already at top level and cannot be raised
                 // further.
                 if (parentComponent != null
-                    && !(parentComponent is Components.Document))
+                    && !(parentComponent is Components.Document)
+                    // cannot change header or footer content
+                    && !(parentComponent is Components.Header)
+                    && !(parentComponent is Components.Footer))
                 {
                   result = true;
                 }
