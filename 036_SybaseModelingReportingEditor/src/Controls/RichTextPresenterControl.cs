@@ -76,7 +76,7 @@ namespace Sybase.Modeling.Reporting.Editor.Controls {
 
         public string Content {
             get {
-                return new TextRange(this.Document.ContentStart, this.Document.ContentEnd).ToString();
+                return new TextRange(this.Document.ContentStart, this.Document.ContentEnd).Text;
             }
             set {
                 var selection = new TextRange(this.Document.ContentStart, this.Document.ContentEnd);
@@ -145,7 +145,7 @@ namespace Sybase.Modeling.Reporting.Editor.Controls {
         private void OnTextChanged(object sender, TextChangedEventArgs e) {
             var presenter = this.DataContext as RichTextPresenterWidget;
             if (presenter != null) {
-                (this.DataContext as RichTextPresenterWidget).Text = this.Text;
+                (this.DataContext as RichTextPresenterWidget).Text = this.Content;
             }
         }
 
