@@ -142,6 +142,7 @@ namespace Sybase.Modeling.Reporting.Editor.Themes.Aero.NormalColor
 						}
 					}
 
+					listview.UpdateLayout();
 					((DataGridViewTemplateColumn)currentColumn).ColumnDefinition.Width = currentColumn.ActualWidth.ToString();
 					listview.UpdateColumnWidths();
 				}
