@@ -191,9 +191,10 @@ namespace Sybase.Modeling.Reporting.Xps.Runtime.Generation
           foreach (XpsTocEntry entry in this.tocEntries) {
             if (entry.Level <= toc.GetShowLevelsTo()) {
               // An entry is listed only when it lies under the ToC's parent prefix and is not the
-              // parent title itself. With an empty prefix, StartsWith matches every entry.
+              // parent title itself. With an empty prefix, every entry matches.
               if (entry.NumberString == parentNumberString) continue;
-              if (!entry.NumberString.StartsWith(parentNumberString)) continue;
+              if (!string.IsNullOrEmpty(parentNumberString) &&
+                  !entry.NumberString.StartsWith(parentNumberString + ".")) continue;
 
               // Three columns: title (Auto), dotted leader filling the rest (*), and page number
               // (Auto).
