@@ -195,7 +195,12 @@ namespace Sybase.Modeling.Transformation.Bpmn2
                     {
                         _pdMainActiveDiagram = baseDiagram as PdC.PackageDiagram;
                     }
+                    var diagramSymbols = new List<PdC.BaseObject>();
                     foreach (PdC.BaseObject pdSymbol in baseDiagram.Symbols)
+                    {
+                        diagramSymbols.Add(pdSymbol);
+                    }
+                    foreach (PdC.BaseObject pdSymbol in diagramSymbols)
                     {
                         OnIterateSymbol(pdSymbol as PdC.BaseSymbol);
                     }
@@ -208,6 +213,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2
             // iterated, which is harmless because it has none.
             if (defaultPackageD != null && pdFolder.AllDiagrams.Count > 1 && defaultPackageD.Symbols.Count == 0)
             {
+                _diagrams.Remove(defaultPackageD as PdC.BaseObject);
                 defaultPackageD.delete();
             }
 
@@ -291,6 +297,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2
                 {
                     // remove it since it can't exist standalone.
                     link.delete();
+                    return;
                 }
             }
             CreateFlowForBoundaryEvents(pdObject);
@@ -833,7 +840,12 @@ namespace Sybase.Modeling.Transformation.Bpmn2
         private void ReAttachDataStoreSymbols(PdC.BaseFolder pdFolder)
         {
             // fixed #21535 & #21456
+            var extObjList = new List<PdC.BaseObject>();
             foreach (PdC.BaseObject extObj in pdFolder.ExtendedObjects)
+            {
+                extObjList.Add(extObj);
+            }
+            foreach (PdC.BaseObject extObj in extObjList)
             {
                 PdC.ExtendedObject extendObj = extObj as PdC.ExtendedObject;
                 if (extendObj != null && extendObj.Stereotype == "Data Store Reference")
@@ -843,7 +855,12 @@ namespace Sybase.Modeling.Transformation.Bpmn2
                                                         as PdB.Resource;
                     if (dataStoreResource != null)
                     {
+                        var refSymbols = new List<PdC.BaseObject>();
                         foreach (PdC.BaseObject objSym in extendObj.Symbols)
+                        {
+                            refSymbols.Add(objSym);
+                        }
+                        foreach (PdC.BaseObject objSym in refSymbols)
                         {
                             // only one data store resource of a data store reference is used.
                             PdC.PackageDiagram diagram = (objSym as PdC.BaseSymbol).diagram as PdC.PackageDiagram;
