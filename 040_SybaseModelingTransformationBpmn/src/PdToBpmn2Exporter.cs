@@ -65,7 +65,12 @@ namespace Sybase.Modeling.Transformation.Bpmn2
 
                     //Verify the model
                     this._config = new Bpmn2ExportConfig();
-                    VerifySourceModel(_pdApplication, _pdModel, this._config);
+                    if (!VerifySourceModel(_pdApplication, _pdModel, this._config))
+                    {
+                        pdApplication.CancelTransaction();
+                        this.transactionCancelled = true;
+                        return false;
+                    }
 
                     //Start the background worker thread to do the export
                     
@@ -173,7 +178,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2
                 return false;
             }
 
-            return false;
+            return true;
         }
 
         protected ProgressDialog CreateExportProgressDialog(String modelName)
@@ -225,6 +230,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2
 
             PdCommon.InteractiveModeValue originalInteractiveMode = this._pdApplication.InteractiveMode;
             CultureInfo OriginalCulture = Thread.CurrentThread.CurrentCulture;
+            bool exportCompleted = false;
             try
             {
                 if (_pdApplication.RegistryHome.Contains(Consts.PD.FR_NAME))
@@ -386,6 +392,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2
 
                 // This sets the bar to 100 once the mapping has completed without an exception.
                 this._worker.ReportProgress(100);
+                exportCompleted = true;
             }
 
             catch (CancelBackgroundWorkException)
@@ -417,11 +424,14 @@ namespace Sybase.Modeling.Transformation.Bpmn2
 
             finally
             {
-                // The target model is saved in the finally block, so it is written whenever it was
-                // loaded, and before the post processor below reads that file.
+                // The target model is saved in the finally block only when the mapping completed,
+                // and before the post processor below reads that file.
                 if (null != _targetModel)
                 {
-                    _targetModel.Save(this._bpmn2FilePath);
+                    if (exportCompleted)
+                    {
+                        _targetModel.Save(this._bpmn2FilePath);
+                    }
                     _targetModel.Dispose();
                 }
 
@@ -444,8 +454,11 @@ namespace Sybase.Modeling.Transformation.Bpmn2
 
                 // The post processor works on the file just saved, and its return value becomes
                 // the worker result that OnDoExportFinished copies into _result.
-                PdToBpmn2PostProcessor postProcessor = new PdToBpmn2PostProcessor(this._bpmn2FilePath);
-                e.Result = postProcessor.PostProcess();
+                if (exportCompleted)
+                {
+                    PdToBpmn2PostProcessor postProcessor = new PdToBpmn2PostProcessor(this._bpmn2FilePath);
+                    e.Result = postProcessor.PostProcess();
+                }
             }
         }
 
