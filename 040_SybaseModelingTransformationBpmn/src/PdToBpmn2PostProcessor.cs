@@ -4,6 +4,7 @@ using System.Linq;
 using System.Xml;
 using System.Xml.Linq;
 using System.IO;
+using System.Globalization;
 
 using Sybase.Modeling.Transformation.Bpmn2.Utils;
 
@@ -104,9 +105,9 @@ namespace Sybase.Modeling.Transformation.Bpmn2 {
 						if(bonds != null) {
 							var ys = bonds.Attribute("y");
 							if(ys != null) {
-								// Parses with the current culture, so a value like "12.5" may not
-								// parse where the decimal separator is a comma.
-								float.TryParse(ys.Value, out y);
+								// Parses with the invariant culture, so a value like "12.5" always
+								// uses the dot as the decimal separator.
+								float.TryParse(ys.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out y);
 							}
 						}
 
@@ -133,7 +134,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2 {
 						if(bonds != null) {
 							var xs = bonds.Attribute("x");
 							if(xs != null) {
-								float.TryParse(xs.Value, out x);
+								float.TryParse(xs.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out x);
 							}
 						}
 
