@@ -227,12 +227,12 @@ namespace Sybase.Modeling.Transformation.Bpmn2
 		/// <summary>
 		/// Returns true when the point lies inside the rectangle or on its border. Each axis is
 		/// tested against both bounds in either order, so a rectangle whose Top is below its Bottom
-		/// works the same way. A null point counts as inside, and a null rectangle as outside.
+		/// works the same way. A null point or a null rectangle counts as outside.
 		/// </summary>
 		private bool IsInRect(APoint oPoint, ARect rect)
 		{
 			if (oPoint == null)
-				return true;
+				return false;
 
 			if (rect == null)
 				return false;
@@ -1155,6 +1155,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2
 								Variable ds = null;
 								VariableSymbol dsSymbol = null;
 								var processes = new List<BaseFolder>();
+								var refsByFolder = new Dictionary<BaseFolder, KeyValuePair<Variable, VariableSymbol>>();
 
 								foreach (ResourceFlowSymbol inFlowSym in resSymbol.InputLinkSymbols)
 								{
@@ -1179,7 +1180,13 @@ namespace Sybase.Modeling.Transformation.Bpmn2
 													if (ds != null && dsSymbol != null)
 													{
 														processes.Add(proFolder);
+														refsByFolder[proFolder] = new KeyValuePair<Variable, VariableSymbol>(ds, dsSymbol);
 													}
+												}
+												else if (refsByFolder.ContainsKey(proFolder))
+												{
+													ds = refsByFolder[proFolder].Key;
+													dsSymbol = refsByFolder[proFolder].Value;
 												}
 
 												inFlowDup = DuplicateResourceFlow(proFolder, inFlow, pro, ds);
