@@ -27,7 +27,7 @@ namespace Sybase.Modeling.Windows
 
             // Searches each root's subtree in order. Returns the first match, or null when no root
             // contains the object.
-            return Roots.Select(root => root.FindDescendant<BrowserNodeBase>(node => node.Element == obj)).FirstOrDefault(node => node != null);
+            return Roots.Select(root => root.FindDescendant<BrowserNodeBase>(node => contentProvider.GetObject(node.Element) == obj)).FirstOrDefault(node => node != null);
         }
 
         protected TContentProvider ContentProvider
