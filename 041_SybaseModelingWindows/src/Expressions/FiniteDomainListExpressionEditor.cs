@@ -157,9 +157,11 @@ namespace Sybase.Modeling.Windows.Expressions
                     using (var ignore = new UnmonitoredObservableStateRegion(true))
                     {
                         IEnumerable values;
-                        // The result of TryGetAllowedValues is ignored, so values is used even
-                        // when the call reports failure.
-                        listExpression.TryGetAllowedValues(this.scopeDescriptor, out values);
+                        // When TryGetAllowedValues reports failure, no values are available.
+                        if (!listExpression.TryGetAllowedValues(this.scopeDescriptor, out values))
+                        {
+                            values = Enumerable.Empty<object>();
+                        }
                         // Null allowed values are dropped before elements are built, so
                         // value.Equals and value.ToString below never see null.
                         this.availableItems = values.
