@@ -351,8 +351,8 @@ namespace Sybase.MileLia.AddIn.HardwareProfiles.Import
             {
                 HardwareProfile profile = new HardwareProfile();
                 Collection<string> records = ReadOneRecord(_reader);
-                // A null record means the row had no cells. Nothing is written, and 0 is returned.
-                if (records != null)
+                // A null or empty record means the row had no cells. Nothing is written, and 0 is returned.
+                if (records != null && records.Count > 0)
                 {
                     int i = 0;
                     int j = 0;
