@@ -402,7 +402,7 @@ namespace Sybase.MileLia.AddIn.HardwareProfiles.Import
         {
             // On cancel the item being imported at that moment is marked Cancelled. Other items
             // keep their own status.
-            if (e.Cancelled) 
+            if (e.Cancelled && this._currentImportItem != null) 
                 this._currentImportItem.Status = ImportStatus.Cancelled;
             this._currentImportItem = null;
 
