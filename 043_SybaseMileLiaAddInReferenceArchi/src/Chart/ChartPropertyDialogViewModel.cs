@@ -167,7 +167,7 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Chart
 
                 foreach (ColumnFilterDefinition filter in _chart.ColumnFilters)
                 {
-                    if (filter.IsDisplayed)
+                    if (filter.IsDisplayed && _raTable.Columns.Contains(filter.Oid))
                     {
                         raRow[filter.Oid] = _pdAttributeHelper.GetFormattedAttributeValue(ra, filter.Oid);
                     }
@@ -203,7 +203,7 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Chart
 
         /// <summary>
         /// Copies the grid's current sort order into the chart's object list by matching each
-        /// sorted row to an object through the name attribute.
+        /// sorted row to its object through the row-to-object map.
         /// </summary>
         private void SynchronizeViewToObjects()
         {
@@ -216,19 +216,13 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Chart
             int oldListCount = _chart.PDRaObjects.Count;
             ObservableCollection<PdCommon.BaseObject> newList = new ObservableCollection<PdCommon.BaseObject>();
 
-            foreach (DataRow row in _raTable.Rows)
+            foreach (DataRowView rowView in _raTableView)
             {
-
-                foreach (PdCommon.BaseObject ra in _chart.PDRaObjects)
+                // Each sorted row is matched to its own object through the row map, so objects
+                // sharing a name stay distinct.
+                if (_rowToRaMap.ContainsKey(rowView.Row))
                 {
-                    if (ra.HasAttribute(Consts.PDNameAttribute)
-                            && ((ra.GetAttributeText(Consts.PDNameAttribute) as string) == (row[Consts.PDNameAttribute] as string)))
-                    {
-                        // The first object whose name matches is taken, so matching depends on the
-                        // name text alone.
-                        newList.Add(ra);
-                        break;
-                    }
+                    newList.Add(_rowToRaMap[rowView.Row]);
                 }
             }
 
