@@ -170,11 +170,10 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Chart
                 }
                 foreach (ColumnFilterDefinition filter in _chart.ColumnFilters)
                 {
-                    if (filter.IsDisplayed)
+                    if (filter.IsDisplayed && dataTable.Columns.Contains(filter.Oid))
                     {
-                        // This writes every displayed filter, but the column exists only if
-                        // FindExtendedAttribute succeeded above, so the two checks must stay in
-                        // step.
+                        // This writes every displayed filter whose column exists, since the column
+                        // is added only if FindExtendedAttribute succeeded above.
                         row[filter.Oid] = _pdAttributeHelper.GetAttributeValue(o, filter.Oid);
                     }
                 }
