@@ -365,6 +365,7 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Wizard
 			value = rootKey.GetValue("MaintenanceYears");
 			if (value != null) {
 				Years = UInt32.Parse(value as string);
+				scenario.MaintenanceYears = Years;
 			}
 
 			value = rootKey.GetValue("CatalogSize");
@@ -2406,8 +2407,11 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Wizard
 						Resource.Resources.ErrorMessageBoxCaption, System.Windows.MessageBoxButton.OK, MessageBoxImage.Error);
 				}
 
-				pdDiagram.AutoLayoutWithOptions(6, 7, false);
-				pdDiagram.CenterAndScaleView(null, 0);
+				if (pdDiagram != null)
+				{
+					pdDiagram.AutoLayoutWithOptions(6, 7, false);
+					pdDiagram.CenterAndScaleView(null, 0);
+				}
 			}
 			finally
 			{
@@ -2453,6 +2457,7 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Wizard
 			{
 				i.delete();
 			}
+			_generatedObjects.Clear();
 			_summaryItems.Clear();
 		}
 		#endregion
