@@ -20,7 +20,7 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Wizard {
             }
             _contentLoaded = true;
             System.Uri resourceLocater = new System.Uri("/Sybase.MileLia.AddIn.ReferenceArchitecture.IQ;component/wizard/databasesizedet" +
-                    "ailsdialog.xaml", System.UriKind.Relative);
+                    "aildialog.xaml", System.UriKind.Relative);
             
             #line 1 "..\..\Wizard\DatabaseSizeDetailDialog.xaml"
             System.Windows.Application.LoadComponent(this, resourceLocater);
