@@ -269,6 +269,8 @@ namespace Sybase.MileLia.BusinessObjects.AddIn.Launcher
             catch (Exception e)
             {
                 DbgHelper.Output(e.Message);
+                PostGenerationActions();
+                return Resources.UniverseCreationFailedMessage + " " + e.Message;
             }
 
 
@@ -313,7 +315,7 @@ namespace Sybase.MileLia.BusinessObjects.AddIn.Launcher
         /// <summary>
         /// For each fact, creates a class named after the fact holding its measures, one dimension
         /// object per dimension, its attributes as details and its hierarchies. A null class is
-        /// reported, but the next line then dereferences it.
+        /// reported and that fact is skipped.
         /// </summary>
         private void BuildBusinessLayerForMDD(Dictionary<PdPDM.Fact, Dictionary<PdPDM.Dimension, List<Designer.Join>>> GlobalFacts)
         {
@@ -321,7 +323,10 @@ namespace Sybase.MileLia.BusinessObjects.AddIn.Launcher
             {
                 Designer.Class globalClass = BoHelper.CreateClass(GlobalFact.Key.Name);
                 if (globalClass == null)
+                {
                     PdHelper.Output(Resources.CannotCreateClassMessage + GlobalFact.Key.ShortDescription);
+                    continue;
+                }
                 globalClass.Description = GlobalFact.Key.Comment;
 
                 foreach (object o in GlobalFact.Key.Measures)
@@ -335,6 +340,8 @@ namespace Sybase.MileLia.BusinessObjects.AddIn.Launcher
                     List<Designer.Join> pdJoins = kvp.Value;
 
                     Designer.Object dimove = FindOrCreateBODimension(globalClass, pdDim.Name);
+                    if (dimove == null)
+                        continue;
                     dimove.Description = pdDim.Comment;
 
                     List<Designer.Table> dimensionTables = new List<Designer.Table>(); 
@@ -577,6 +584,8 @@ namespace Sybase.MileLia.BusinessObjects.AddIn.Launcher
             catch (Exception ex)
             {
                 DbgHelper.Output(ex.Message);
+                PostGenerationActions();
+                return Resources.UniverseCreationFailedMessage + " " + ex.Message;
             }
 
             {
@@ -746,6 +755,11 @@ namespace Sybase.MileLia.BusinessObjects.AddIn.Launcher
                         List<NamedLinkObject> pathFromChildToParent = new List<NamedLinkObject>();
 
                         PdPDM.DimensionMapping mapping = pdDim.DefaultMapping as PdPDM.DimensionMapping;
+                        if (mapping == null)
+                        {
+                            PdHelper.Output(pdDim.ShortDescription + " is not associated to a mapping. Cannot create database objects for it");
+                            continue;
+                        }
                         foreach (Object o in mapping.DimensionSources)
                         {
                             PdPDM.BaseTable PDTable = o as PdPDM.BaseTable;
@@ -1317,8 +1331,7 @@ namespace Sybase.MileLia.BusinessObjects.AddIn.Launcher
         #region Methods that create objects in a universe
         /// <summary>
         /// Adds a subclass. If the name is taken, it retries with "name (2)", "name (3)" and so on.
-        /// The loop has no upper bound, so if Add keeps failing for a reason other than the name,
-        /// it never ends.
+        /// If Add fails for a name that is not already used, the failure is rethrown.
         /// </summary>
         private Designer.Class NewSubClass(Designer.Class parentclass, string clsname)
         {
@@ -1337,12 +1350,26 @@ namespace Sybase.MileLia.BusinessObjects.AddIn.Launcher
                         boClass = parentclass.Classes.Add(string.Format("{0} ({1})", clsname , var));
                         break;
                     }
-                    catch {}
+                    catch
+                    {
+                        if (!ClassNameExists(BoHelper.ActiveUniverse.Classes, string.Format("{0} ({1})", clsname, var)))
+                            throw;
+                    }
                     var++;
                 }
             }
             return boClass;
         }       
+
+        private bool ClassNameExists(IEnumerable classes, string clsname)
+        {
+            foreach (Designer.Class c in classes)
+            {
+                if (string.Equals(c.Name, clsname, StringComparison.OrdinalIgnoreCase) || ClassNameExists(c.Classes, clsname))
+                    return true;
+            }
+            return false;
+        }
 
         // Create dimension tables from list of tables
         private void CreateBLDimensionClasses(Designer.Class boFactClass, List<List<Designer.Join>> boJoinPathList)
