@@ -182,12 +182,12 @@ namespace Sybase.MileLia.BusinessObjects.AddIn.Launcher
                 return false;
             // The value 6 is the length of " from ". The select list is whatever comes before it.
             from = select.Substring(pos + 6).Trim();
-            select = select.Substring(0, select.Length-from.Length-6).Trim();
+            select = select.Substring(0, pos).Trim();
             pos = from.ToLower().IndexOf(" where ");
             if (pos >= 0)
             {
                 where = from.Substring(pos + 7).Trim();
-                from = from.Substring(0, from.Length-where.Length-7).Trim();
+                from = from.Substring(0, pos).Trim();
             }
             return true;
         }
