@@ -54,7 +54,7 @@ namespace Sybase.MileLia.BusinessObjects.AddIn.Launcher
 
                 PD2BOActiveDiagram = pdApplication.ActiveDiagram as PhysicalDiagram;
                 // If the diagram is not the default one, get the default one
-                if (PD2BOActiveDiagram.Model != PD2BOActiveModel)
+                if (PD2BOActiveDiagram == null || PD2BOActiveDiagram.Model != PD2BOActiveModel)
                 {
                     PD2BOActiveDiagram = PD2BOActiveModel.DefaultDiagram as PhysicalDiagram;
                 }
@@ -213,10 +213,13 @@ namespace Sybase.MileLia.BusinessObjects.AddIn.Launcher
             string select = boDetail.Select;
             foreach (Designer.Table boTable in boDetail.Tables)
             {
-                // This is a plain text replace. A table name that appears inside another
-                // identifier in the select clause is replaced there as well.
+                // Only whole occurrences of the table name are replaced. A table name that appears
+                // inside another identifier in the select clause is left as it is.
                 if (PD2BOGeneratedTables.ContainsKey(boTable.Name))
-                    select = select.Replace(boTable.Name, PD2BOGeneratedTables[boTable.Name].QualifiedCode);
+                {
+                    string qualifiedCode = PD2BOGeneratedTables[boTable.Name].QualifiedCode;
+                    select = Regex.Replace(select, @"(?<![\w.])" + Regex.Escape(boTable.Name) + @"(?!\w)", m => qualifiedCode);
+                }
             }
             return select;
         }
