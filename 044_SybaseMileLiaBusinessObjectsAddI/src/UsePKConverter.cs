@@ -22,7 +22,7 @@ namespace Sybase.MileLia.BusinessObjects.AddIn.Launcher
 			// choice made by its sibling.
 			if (!(bool)value) return Binding.DoNothing;
 
-			return parameter;
+			return parameter is string ? Enum.Parse(Nullable.GetUnderlyingType(targetType) ?? targetType, (string)parameter) : parameter;
 		}
 
 		#endregion
