@@ -722,20 +722,30 @@ namespace Sybase.MileLia.Core.UIModel
             }
             else if (newParentAsCollection != null)
             {
-                // The weight is compared with the last item that remains in the former parent and
+                // The weight is compared with the last item already in the new parent and
                 // raised 10 above it when it is not already higher.
-                var lastItem = parentMustNotBeNull.children.LastOrDefault();
+                var lastItem = newParentAsCollection.children.LastOrDefault();
                 newParentAsCollection.children.Add(item);
                 if (itemAsUIModelCollectionItem != null)
                 {
                     itemAsUIModelCollectionItem.parent = newParentAsCollection;
                     // The qualified name is rebuilt under the new parent, and the item is
                     // registered under that new key. Add throws if the key is already used.
+                    IUIModelCommandProperties oldCommand;
+                    if (this.commands.TryGetValue(itemAsUIModelCollectionItem.qualifiedName, out oldCommand) &&
+                      (object)oldCommand == (object)item)
+                        this.commands.Remove(itemAsUIModelCollectionItem.qualifiedName);
+                    IUIModelCollection oldGroup;
+                    if (this.groups.TryGetValue(itemAsUIModelCollectionItem.qualifiedName, out oldGroup) &&
+                      (object)oldGroup == (object)item)
+                        this.groups.Remove(itemAsUIModelCollectionItem.qualifiedName);
                     itemAsUIModelCollectionItem.qualifiedName = newParentAsCollection.qualifiedName + "." +
                       itemAsUIModelCollectionItem.name;
                     var commandProperties = itemAsUIModelCollectionItem as IUIModelCommandProperties;
                     if (commandProperties != null)
                         this.commands.Add(itemAsUIModelCollectionItem.qualifiedName, commandProperties);
+                    if (oldGroup != null && (object)oldGroup == (object)item)
+                        this.groups.Add(itemAsUIModelCollectionItem.qualifiedName, oldGroup);
                     if (lastItem != null && itemAsUIModelCollectionItem.Weight <= lastItem.Weight)
                         itemAsUIModelCollectionItem.weight = lastItem.Weight + 10; // shall be enough...
                 }
