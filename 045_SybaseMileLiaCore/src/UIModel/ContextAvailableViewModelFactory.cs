@@ -60,7 +60,8 @@ namespace Sybase.MileLia.Core.UIModel {
                return ( CM.IsAvailable(tree) == false );
             }
             foreach ( IUIModelCollectionItem child in collection.Children ) {
-               if ( !IsUIModelItemExcluded(child) ) {
+               IUIModelInsertionPoint insertionPoint = child as IUIModelInsertionPoint;
+               if ( !IsUIModelItemExcluded((insertionPoint == null) ? child : insertionPoint.Content) ) {
                   return false;
                }
             }
