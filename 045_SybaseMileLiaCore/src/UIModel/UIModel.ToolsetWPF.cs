@@ -154,7 +154,7 @@ namespace Sybase.MileLia.Core.UIModel
         }
 
         /// <summary>
-        /// Reads sibling elements until the end tag named stopMarkup, then consumes that end tag
+        /// Reads sibling elements until the end tag named stopMarkup, then stops on that end tag
         /// and returns. Items are placed in groups named "Group_1", "Group_2" and so on, per level.
         /// A new group starts at the first item and after each Separator.
         /// </summary>
@@ -189,16 +189,15 @@ namespace Sybase.MileLia.Core.UIModel
                 if (reader.NodeType == XmlNodeType.EndElement
                  && reader.LocalName == stopMarkup)
                 {
-                    // Steps past the closing tag so that the caller's loop resumes on the next
+                    // Stays on the closing tag so that the caller's loop read resumes on the next
                     // sibling of the popup.
-                    reader.Read();
                     return;
                 }
 
                 if (reader.LocalName.Equals("Popup", StringComparison.InvariantCultureIgnoreCase))
                 {
                     // In this case, item must be a group...
-                    string caption = reader["Caption"];
+                    string caption = reader["Caption"] ?? "???";
                     string name = NameForCaption(caption);
                     // Hops this does it!
                     string qualifiedName = parentQualifiedName + name;
