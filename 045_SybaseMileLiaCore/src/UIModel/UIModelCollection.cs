@@ -31,6 +31,7 @@ namespace Sybase.MileLia.Core.UIModel
                 {
                     IUIModelCollectionItem newItem;
                     UIModelCollectionItem newCollectionItem;
+                    double runningWeight = weight;
 
                     foreach (IUIModelCollectionItem collectionItem in source.Children)
                     {
@@ -44,17 +45,16 @@ namespace Sybase.MileLia.Core.UIModel
                         // end up as 0, 10 and 50, and the running weight finishes at 60.
                         if (double.IsNaN(newCollectionItem.weight))
                         {
-                            newCollectionItem.weight = weight;
+                            newCollectionItem.weight = runningWeight;
                         }
                         else
                         {
-                            weight = newCollectionItem.weight;
+                            runningWeight = newCollectionItem.weight;
                         }
-                        weight += 10;
+                        runningWeight += 10;
 
-                        // In this branch the source child is added to the list, not the duplicate
-                        // that was just weighted.
-                        children.Add(collectionItem);
+                        // In this branch the duplicate that was just weighted is added to the list.
+                        children.Add(newItem);
                     }
                 }
                 else
@@ -212,8 +212,8 @@ namespace Sybase.MileLia.Core.UIModel
                         else
                         {
                             target = parent.Duplicate(UIModelConstants.Local);
+                            (target as UIModelCollectionItem).weight = parent.parent.children.Count == 0 ? 10 : (parent.parent.children.Last().Weight + 10);
                             parent.parent.children.Add(target);
-                            (target as UIModelCollectionItem).weight = parent.parent.children.Count == 1 ? 10 : (parent.parent.children.Last().Weight + 10);
                             // The recursive call passes the copy as the target, so it takes the
                             // move-to-another-collection branch.
                             return MoveTo(ref parent, Item, UIModelConstants.Last, target as IUIModelCollection);
@@ -374,9 +374,9 @@ namespace Sybase.MileLia.Core.UIModel
                     {
 
                         target = targetCollection.Duplicate(UIModelConstants.Local);
-                        targetCollection.parent.children.Add(target);
+                        (target as UIModelCollectionItem).weight = targetCollection.parent.children.Count == 0 ? 10 : (targetCollection.parent.children.Last().Weight + 10);
 
-                        (target as UIModelCollectionItem).weight = targetCollection.parent.children.Count == 1 ? 10 : (targetCollection.parent.children.Last().Weight + 10);
+                        targetCollection.parent.children.Add(target);
                         targetCollection = target as UIModelCollection;
                         position = -1; //Need to go to the end of the List
                     }
@@ -470,8 +470,8 @@ namespace Sybase.MileLia.Core.UIModel
                 else
                 {
                     IUIModelCollectionItem newTarget = target.Duplicate(UIModelConstants.Local);
+                    (newTarget as UIModelCollectionItem).weight = target.parent.children.Count == 0 ? 10 : (target.parent.children.Last().Weight + 10);
                     target.parent.children.Add(newTarget);
-                    (newTarget as UIModelCollectionItem).weight = target.parent.children.Count == 1 ? 10 : (target.parent.children.Last().Weight + 10);
                     target = newTarget as UIModelCollection;
                     position = -1; //Need to go to the end of the List
                 }
@@ -731,8 +731,8 @@ namespace Sybase.MileLia.Core.UIModel
         /// <summary>
         /// The sort puts creation actions first, ordered from shorter item names to longer, so a
         /// parent group is created before its sub-groups. The other actions come afterwards,
-        /// ordered from longer names to shorter. The comparer never returns 0 and is not symmetric,
-        /// so the order of equal-length names is not fixed.
+        /// ordered from longer names to shorter. Names of equal length compare as equal, so their
+        /// relative order is not fixed.
         /// </summary>
         private static int CompareActionsBySetNew(Modify action1, Modify action2)
         {
@@ -743,9 +743,8 @@ namespace Sybase.MileLia.Core.UIModel
             {
                 if (action1.Item.Length == action2.Item.Length)
                 {
-                    // Equal lengths return 1 here as well, so the comparison is not consistent
-                    // both ways, and List.Sort may throw or give an unstable order.
-                    return 1;
+                    // Equal lengths compare as equal.
+                    return 0;
                 }
                 else if (action1.Item.Length < action2.Item.Length) 
                 {
@@ -760,11 +759,11 @@ namespace Sybase.MileLia.Core.UIModel
                 {
                     if (action1.Item == action2.Item)
                     {
-                        return 1;
+                        return 0;
                     }
                     else if (action1.Item.Length == action2.Item.Length)
                     {
-                        return 1;
+                        return 0;
                     }
                     
                     if (action1.Item.Length != action2.Item.Length)
