@@ -42,6 +42,41 @@ namespace Sybase.MileLia.Core.Tests
         }
 
         [Fact]
+        public void ModulesAfterAModuleWithOnlyPropertiesKeepTheirEditorsAndContexts()
+        {
+            const string xml = @"<?xml version=""1.0"" encoding=""utf-8""?>
+<UI>
+  <Module QualifiedName=""A"">
+    <Code>A</Code>
+  </Module>
+  <Module QualifiedName=""B"">
+    <Code>B</Code>
+    <Editors>
+      <Editor QualifiedName=""B.Editor"">
+        <DataClassID>BData</DataClassID>
+        <ViewGuid>{11111111-2222-3333-4444-555555555555}</ViewGuid>
+      </Editor>
+    </Editors>
+    <Contexts>
+      <Context QualifiedName=""B.Context"" Code=""BContext"">
+        <Guids>{11111111-2222-3333-4444-555555555555}</Guids>
+      </Context>
+    </Contexts>
+  </Module>
+</UI>";
+            var model = new Model();
+            using (var stream = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(xml)))
+                new UIModelReader(model).Read(model, stream);
+            IUserInterfaceModel ui = model;
+            Assert.NotNull(ui.GetModule("A"));
+            Assert.NotNull(ui.GetModule("B"));
+            var context = ui.GetContext("B.Context");
+            Assert.Equal("B", context.Parent.Code);
+            // the context's Guid names the editor's ViewGuid, so it gets the editor's DataClassID
+            Assert.Equal("BData", context.EditorID);
+        }
+
+        [Fact]
         public void GlobalSettingsStoreAndReadValuesInTheRegistry()
         {
             Assert.Equal("16", GlobalSettings.ApplicationMajorVersion);

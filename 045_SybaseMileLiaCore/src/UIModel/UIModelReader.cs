@@ -563,7 +563,7 @@ namespace Sybase.MileLia.Core.UIModel
                 return true;
             }
 
-            while (!reader.EOF)
+            while (cont && !reader.EOF)
             {
                 if (reader.NodeType == XmlNodeType.EndElement && reader.LocalName == "Module")
                 {
@@ -938,10 +938,10 @@ namespace Sybase.MileLia.Core.UIModel
                     }
                 } while (!reader.EOF);
 
-                // The key is the ViewGuid exactly as written, braces included, for example
-                // "{1234...}". ReadModuleContexts looks up the text without braces, so a lookup
-                // only succeeds if the stored key has no braces.
-                editorsContexts.Add(editorContext, DataClassID);
+                // The key is the ViewGuid with its surrounding braces removed, for example
+                // "1234...". ReadModuleContexts looks up the text without braces, so it matches
+                // the stored key.
+                editorsContexts.Add(editorContext.Trim('{', '}'), DataClassID);
             } while (!reader.EOF);
             return !reader.EOF;
         }
