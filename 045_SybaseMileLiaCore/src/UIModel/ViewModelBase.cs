@@ -180,6 +180,9 @@ namespace Sybase.MileLia.Core.UIModel {
                   // Goes after the previous item within that item's own parent; a parent supplied
                   // by the caller is ignored in this case.
                   model.MoveTo(modelElementOrNull, modelElementOrNull.Parent);
+                  if ( newParentViewModel == null ) {
+                     newParentViewModel = previous.Parent as CommandCollectionViewModelBase;
+                  }
                } else {
                   ViewModelBase parentVM = previous.Parent as ViewModelBase;
                   if ( parentVM != null ) {
