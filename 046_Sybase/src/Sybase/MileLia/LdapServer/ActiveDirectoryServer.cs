@@ -109,7 +109,7 @@ namespace Sybase.MileLia.LdapServer
             }
             else
             {
-                AuthenticationTypes authenticationTypes = (!this.UseSSL) ? AuthenticationTypes.None : AuthenticationTypes.Secure;
+                AuthenticationTypes authenticationTypes = (!this.UseSSL) ? AuthenticationTypes.None : AuthenticationTypes.Secure | AuthenticationTypes.SecureSocketsLayer;
                 directoryEntry = new DirectoryEntry(this.HostURL, this.BindUserName, this.BindPassword, authenticationTypes);
             }
 
@@ -163,7 +163,7 @@ namespace Sybase.MileLia.LdapServer
                         distinguishedName = userName;
                     }
 
-                    AuthenticationTypes authenticationTypes = (!this.UseSSL) ? AuthenticationTypes.None : AuthenticationTypes.Secure;
+                    AuthenticationTypes authenticationTypes = (!this.UseSSL) ? AuthenticationTypes.None : AuthenticationTypes.Secure | AuthenticationTypes.SecureSocketsLayer;
                     DirectoryEntry directoryEntry = new DirectoryEntry(this.HostURLAndUserAuthenticationSearchBase, distinguishedName, password, authenticationTypes);
 
                     try
@@ -218,7 +218,7 @@ namespace Sybase.MileLia.LdapServer
             }
             else
             {
-                AuthenticationTypes authenticationTypes = (!this.UseSSL) ? AuthenticationTypes.None : AuthenticationTypes.Secure;
+                AuthenticationTypes authenticationTypes = (!this.UseSSL) ? AuthenticationTypes.None : AuthenticationTypes.Secure | AuthenticationTypes.SecureSocketsLayer;
                 searcher.SearchRoot = new DirectoryEntry(this.HostURLAndUserAuthenticationSearchBase, this.BindUserName, this.BindPassword, authenticationTypes);
             }
 
@@ -244,9 +244,9 @@ namespace Sybase.MileLia.LdapServer
             searcher.SizeLimit = sizeLimit;
             searcher.ReferralChasing = ReferralChasingOption.None;
 
+            SearchResultCollection results = null;
             try
             {
-                SearchResultCollection results = null;
             
                 int index;
                 int propCount;
@@ -263,7 +263,7 @@ namespace Sybase.MileLia.LdapServer
 
                         DirectoryEntry adEntry = result.GetDirectoryEntry();
                         string strDistinguishedName = adEntry.Path;
-                        strDistinguishedName = new Uri(strDistinguishedName).PathAndQuery;
+                        strDistinguishedName = Uri.UnescapeDataString(new Uri(strDistinguishedName).PathAndQuery);
                         index = strDistinguishedName.IndexOf("/");
                         if (index != -1)
                         {
@@ -354,6 +354,15 @@ namespace Sybase.MileLia.LdapServer
             catch (Exception ex)
             {
                 this.LastErrorMessage = ex.Message;
+            }
+            finally
+            {
+                if (results != null)
+                {
+                    results.Dispose();
+                }
+
+                searcher.Dispose();
             }
 
             return unchecked((int)0x90000005);
