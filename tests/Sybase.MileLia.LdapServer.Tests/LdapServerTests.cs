@@ -16,4 +16,13 @@ public class LdapServerTests
         // Not bound yet: the search reports "no connection".
         Assert.Equal(unchecked((int)0x90000004), server.ExistUser("ann"));
     }
+
+    [Fact]
+    public void SearchBaseComesFromTheHostUrlPathWhenNoneIsGiven()
+    {
+        // No domain here, so no domain search base to fall back on.
+        LdapServer server = LdapServerFactory.Instance("openldap", "ldap://127.0.0.1:3890/ou=Sales Team,dc=example,dc=test", "", false);
+        Assert.Equal("LDAP://127.0.0.1:3890", server.HostURL);
+        Assert.Equal("ou=Sales Team,dc=example,dc=test", server.AuthenticationSearchBase);
+    }
 }

@@ -203,7 +203,7 @@ namespace Sybase.MileLia.LdapServer
                 scheme = url.Scheme;
                 host = url.DnsSafeHost;
                 port = url.Port;
-                searchBase = url.PathAndQuery;
+                searchBase = Uri.UnescapeDataString(url.PathAndQuery);
             }
             catch (Exception)
             {
@@ -274,7 +274,7 @@ namespace Sybase.MileLia.LdapServer
                     searchBase = searchBase.Substring(index, searchBase.Length - index);
                 }
 
-                if (String.IsNullOrEmpty(this.DefaultSearchBase))
+                if (String.IsNullOrEmpty(this._defaultSearchBase))
                 {
                     this._defaultSearchBase = searchBase;
                 }
@@ -354,7 +354,7 @@ namespace Sybase.MileLia.LdapServer
                 }
 
                 int index = 0;
-                index = this.DomainName.IndexOf(".");
+                index = String.IsNullOrEmpty(this.DomainName) ? -1 : this.DomainName.IndexOf(".");
                 if (index > 0)
                 {
                     return "DC=" + this.DomainName.Replace(".", ",DC=");
