@@ -201,6 +201,14 @@ namespace Sybase.MileLia.LdapServer
                         {
                             this.connection.Credential = new NetworkCredential(this.BindUserName, this.BindPassword);
                         }
+
+                        try
+                        {
+                            this.connection.Bind();
+                        }
+                        catch (Exception)
+                        {
+                        }
                     }
                 }
 
@@ -294,22 +302,130 @@ namespace Sybase.MileLia.LdapServer
         /// The X509 Certificate.
         /// </param>
         /// <returns>
-        /// True if the certificate chains to a trusted root; otherwise false.
+        /// True if the certificate chains to a trusted root and names the server host; otherwise false.
         /// </returns>
         [return: MarshalAs(UnmanagedType.U1)]
         public static bool ServerDelegateCallback(LdapConnection connection, X509Certificate certificate)
         {
             try
             {
+                X509Certificate2 serverCertificate = new X509Certificate2(certificate);
                 X509Chain chain = new X509Chain();
                 chain.ChainPolicy.RevocationMode = X509RevocationMode.NoCheck;
-                return chain.Build(new X509Certificate2(certificate));
+                if (!chain.Build(serverCertificate))
+                {
+                    return false;
+                }
+
+                return HostMatches(connection, serverCertificate);
             }
             catch (Exception)
             {
             }
 
             return false;
+        }
+
+        /// <summary>
+        /// Checks that the certificate names the host of the connection.
+        /// </summary>
+        private static bool HostMatches(LdapConnection connection, X509Certificate2 certificate)
+        {
+            LdapDirectoryIdentifier identifier = connection.Directory as LdapDirectoryIdentifier;
+            if (identifier == null || identifier.Servers == null || identifier.Servers.Length == 0 || String.IsNullOrEmpty(identifier.Servers[0]))
+            {
+                return false;
+            }
+
+            string host = identifier.Servers[0];
+            int colon = host.LastIndexOf(':');
+            if (colon > 0 && host.IndexOf(':') == colon)
+            {
+                host = host.Substring(0, colon);
+            }
+
+            // Every DNS name (tag 0x82) and IP address (tag 0x87) of the subject alternative
+            // names counts; the common name counts only when there is no such name.
+            List<string> names = new List<string>();
+            foreach (X509Extension extension in certificate.Extensions)
+            {
+                if (extension.Oid.Value != "2.5.29.17")
+                {
+                    continue;
+                }
+
+                byte[] data = extension.RawData;
+                int position = 0;
+                int length;
+                if (ReadTagAndLength(data, ref position, out length) != 0x30)
+                {
+                    continue;
+                }
+
+                int end = position + length;
+                while (position < end)
+                {
+                    int tag = ReadTagAndLength(data, ref position, out length);
+                    if (tag == 0x82)
+                    {
+                        names.Add(System.Text.Encoding.ASCII.GetString(data, position, length));
+                    }
+                    else if (tag == 0x87)
+                    {
+                        byte[] address = new byte[length];
+                        Array.Copy(data, position, address, 0, length);
+                        names.Add(new IPAddress(address).ToString());
+                    }
+
+                    position += length;
+                }
+            }
+
+            if (names.Count == 0)
+            {
+                names.Add(certificate.GetNameInfo(X509NameType.DnsName, false));
+            }
+
+            int dot = host.IndexOf('.');
+            foreach (string name in names)
+            {
+                if (String.IsNullOrEmpty(name))
+                {
+                    continue;
+                }
+
+                if (String.Equals(name, host, StringComparison.OrdinalIgnoreCase))
+                {
+                    return true;
+                }
+
+                if (name.StartsWith("*.") && dot > 0 && String.Equals(name.Substring(1), host.Substring(dot), StringComparison.OrdinalIgnoreCase))
+                {
+                    return true;
+                }
+            }
+
+            return false;
+        }
+
+        /// <summary>
+        /// Reads a DER tag and its length, leaving position on the value.
+        /// </summary>
+        private static int ReadTagAndLength(byte[] data, ref int position, out int length)
+        {
+            int tag = data[position++];
+            length = data[position++];
+            if (length > 0x80)
+            {
+                int count = length & 0x7F;
+                length = 0;
+                while (count-- > 0)
+                {
+                    length = (length << 8) | data[position++];
+                }
+            }
+
+            return tag;
         }
     }
 }
