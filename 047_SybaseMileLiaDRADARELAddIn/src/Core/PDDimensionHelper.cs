@@ -286,7 +286,10 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
             // view gets the complete set.
             m_dradarelDimension.setPrivateDataFoundation(dataFoundation);
             value = pdDimension.GetExtendedAttributeText("DimensionType");
-            m_dradarelDimension.setDimensionType(DimensionType.STANDARD);
+            if (String.IsNullOrEmpty(value))
+            {
+                m_dradarelDimension.setDimensionType(DimensionType.STANDARD);
+            }
 
             //clear Attribute/Calculated Attribute
             if (m_dradarelDimension.getCalculatedAttributes().getCalculatedAttribute() != null)
