@@ -505,6 +505,8 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
             if (WorkModel != null)
             {
                 string sArchivePath = ArchivePath(importParameters);
+                if (!string.IsNullOrEmpty(sArchivePath))
+                {
                 WorkModel.Save(sArchivePath, false,
                     "Binary Archive");
                 PdPDM.PackageOptions packageOptions =
@@ -514,6 +516,7 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
                     packageOptions.DatabaseSynchronizationArchive =
                         sArchivePath;
                     packageOptions.Save();
+                }
                 }
             }
             importParameters.ThrowIfCancellationRequested();
@@ -563,13 +566,17 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
 
         /// <summary>
         /// Creates the parent folder of the chosen path as a side effect. A null or empty path
-        /// makes the FileInfo constructor throw before the empty check below is reached.
+        /// gives back an empty string.
         /// </summary>
         static internal String ArchivePath(ImportParameters importParameters)
         {
             if (importParameters != null)
             {
                 string sArchivePath = importParameters.ImportObjectsSelectionViewModel.ArchiveModelPath;
+                if (string.IsNullOrEmpty(sArchivePath))
+                {
+                    return string.Empty;
+                }
                 FileInfo info = new FileInfo(sArchivePath);
                 string sDirPath = info.Directory.FullName;
                 if (!string.IsNullOrEmpty(sDirPath) && !Directory.Exists(sDirPath))
@@ -1442,8 +1449,8 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
         }
 
         /// <summary>
-        /// Walks a path such as "a.b.c" one segment at a time. When create is false it stops after
-        /// the first segment, so it can only find a top-level package. When create is true it
+        /// Walks a path such as "a.b.c" one segment at a time. When create is false it only
+        /// looks up existing packages and stops at the first missing level. When create is true it
         /// creates any missing levels, sets their database attributes, and caches the deepest
         /// package under the full path.
         /// </summary>
@@ -1470,11 +1477,14 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
                 }
                 sPath = sPath + sPackage;
                 result = FindOrCreatePackage(parentPackage, sPackage, create);
-                if (result == null || !create)
+                if (result == null)
                 {
                     break;
                 }
-                SetPackageAttributes(result, sPath);
+                if (create)
+                {
+                    SetPackageAttributes(result, sPath);
+                }
                 parentPackage = result;
             }
             if (create && (result != null))
@@ -1758,10 +1768,9 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
                         }
                     }
                 }
-                else
+                else if (anViewModel.SDKObject != null)
                 {
-                    // This branch is also reached for selected views. An unselected view whose SDK
-                    // object is null also lands here, and getPackage() then throws.
+                    // This branch is reached for selected views that have an SDK object.
                     UsedPackages.Add(anViewModel.SDKObject.getPackage());
                 }
             }
