@@ -218,6 +218,9 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Wizard
                 else
                 {
                     this.SelectedConnection = null;
+                    ConnectionProfile.SetDefaultConnection(null);
+                    FirePropertyChanged("SelectedConnection");
+                    FirePropertyChanged("HasCurrentConnection");
                 }               
             }
         }
