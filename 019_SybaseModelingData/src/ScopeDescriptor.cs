@@ -320,7 +320,7 @@ namespace Sybase.Modeling.Data
 
     /// <summary>
     /// Builds a new map over the source variables instead of sharing it, so later definitions here
-    /// leave the source unchanged. A non-empty VariableMap passes on its inherited map.
+    /// leave the source unchanged. An empty VariableMap with an inherited map passes that map on.
     /// </summary>
     private void InheritVariablesFrom(ScopeDescriptor scope)
     {
@@ -328,7 +328,7 @@ namespace Sybase.Modeling.Data
       if (scopeVariables != null)
       {
         IDictionary<string, VariableDefinition> inheritedMap = null;
-        if (scopeVariables is VariableMap<VariableDefinition> && scopeVariables.Count > 0)
+        if (scopeVariables is VariableMap<VariableDefinition> && scopeVariables.Count == 0 && ((VariableMap<VariableDefinition>)scopeVariables).InheritedMap != null)
           inheritedMap = ((VariableMap<VariableDefinition>)scopeVariables).InheritedMap;
         else
           inheritedMap = scopeVariables;
