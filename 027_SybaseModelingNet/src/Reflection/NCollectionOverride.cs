@@ -155,13 +155,13 @@ namespace Sybase.Modeling.Net.Reflection
       {
         var annot = FAnnotationAttributeImpl.GetAnnotation(annotAttrib);
         var id = FAnnotationAttributeImpl.GetAnnotationId(annotAttrib);
-        if (byIdAnnotations.ContainsKey(id))
+        if (byIdAnnotations.ContainsKey(id) || !annot.AllowMultiple)
         {
           byIdAnnotations[id] = annot;
         }
         else
         {
-          // Repeatable annotations, and single ones with no inherited counterpart, are appended.
+          // Repeatable annotations are appended.
           coll.Add(annot);
         }
       }
