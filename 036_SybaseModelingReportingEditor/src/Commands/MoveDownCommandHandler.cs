@@ -22,7 +22,7 @@ namespace Sybase.Modeling.Reporting.Editor.Commands
       Component component = base.GetElement () as Component;
       if (component != null)
       {
-        Component owner = component.OwnerComponent;
+        Component owner = this.GetElement () as Component;
         if (owner != null
             // cannot change header or footer content
             && (owner.ParentComponent is Components.Header
