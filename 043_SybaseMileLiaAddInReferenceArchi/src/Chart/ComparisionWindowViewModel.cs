@@ -111,10 +111,9 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Chart
                 }
                 foreach (ColumnFilterDefinition def in _comparision.ColumnFilters)
                 {
-                    if (def.IsDisplayed)
+                    if (def.IsDisplayed && _raTable.Columns.Contains(def.Oid))
                     {
-                        // Assumes every displayed Oid got a column above; a displayed filter that
-                        // did not resolve would not have a column here.
+                        // Only a displayed filter that resolved above has a column here.
                         row[def.Oid] = _pdAttributeHelper.GetFormattedAttributeValue(pdObject, def.Oid);
                     }
                 }
@@ -171,9 +170,9 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Chart
         }
 
         /// <summary>
-        /// Reorders PDRaObjects to the grid's sorted order by matching rows to objects by name. If
-        /// the match does not cover every object, for example because of duplicate or missing
-        /// names, the order is left unchanged and the flag stays false.
+        /// Reorders PDRaObjects to the grid's sorted order by matching each row to its object
+        /// through the row-to-object map. If the match does not cover every object, the order is
+        /// left unchanged and the flag stays false.
         /// </summary>
         private void SynchronizeViewToObjects()
         {
@@ -183,15 +182,11 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Chart
             int originalCount = _comparision.PDRaObjects.Count;
             ObservableCollection<PdCommon.BaseObject> adjustedObjects = new ObservableCollection<PdCommon.BaseObject>();
 
-            foreach (DataRow row in _raTable.Rows)
+            foreach (DataRowView rowView in _raTableView)
             {
-                foreach (PdCommon.BaseObject pdObject in _comparision.PDRaObjects)
+                if (_rowToRaMap.ContainsKey(rowView.Row))
                 {
-                    if (pdObject.HasAttribute(Common.Consts.PDNameAttribute) && pdObject.GetAttributeText(Common.Consts.PDNameAttribute) == row[Common.Consts.PDNameAttribute] as string)
-                    {
-                        adjustedObjects.Add(pdObject);
-                        break;
-                    }
+                    adjustedObjects.Add(_rowToRaMap[rowView.Row]);
                 }
             }
             if (originalCount == adjustedObjects.Count)
