@@ -19,11 +19,11 @@ namespace Sybase.Modeling.NMap.Language.Util.Antlr
 			}
 
 			this.InputStream = (precedingToken != null) ? precedingToken.InputStream : followingToken.InputStream;
-			// Position fields are read from precedingToken, so it must be non-null even when
-			// followingToken is given.
-			this.Channel = precedingToken.Channel;
-			this.Line = precedingToken.Line;
-			this.CharPositionInLine = precedingToken.CharPositionInLine + precedingToken.Text.Length;
+			// Position fields are read from precedingToken, or from followingToken when no
+			// preceding token is given.
+			this.Channel = (precedingToken != null) ? precedingToken.Channel : followingToken.Channel;
+			this.Line = (precedingToken != null) ? precedingToken.Line : followingToken.Line;
+			this.CharPositionInLine = (precedingToken != null) ? precedingToken.CharPositionInLine + precedingToken.Text.Length : followingToken.CharPositionInLine;
 
 			if (followingToken == null)
 			{
@@ -32,9 +32,10 @@ namespace Sybase.Modeling.NMap.Language.Util.Antlr
 			}
 			else
 			{
-				// Otherwise the text is the source lying between the two neighbouring tokens.
-				this.Text = this.InputStream.Substring(
-					((CommonToken)precedingToken).StopIndex + 1, ((CommonToken)followingToken).StartIndex - ((CommonToken)precedingToken).StopIndex - 1);
+				// Otherwise the text is the source lying between the two neighbouring tokens; with no
+				// preceding token it sits at the following one, empty.
+				this.Text = (precedingToken != null) ? this.InputStream.Substring(
+					((CommonToken)precedingToken).StopIndex + 1, ((CommonToken)followingToken).StartIndex - ((CommonToken)precedingToken).StopIndex - 1) : string.Empty;
 			}
 		}
 	}
