@@ -195,12 +195,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2
                     {
                         _pdMainActiveDiagram = baseDiagram as PdC.PackageDiagram;
                     }
-                    var diagramSymbols = new List<PdC.BaseObject>();
-                    foreach (PdC.BaseObject pdSymbol in baseDiagram.Symbols)
-                    {
-                        diagramSymbols.Add(pdSymbol);
-                    }
-                    foreach (PdC.BaseObject pdSymbol in diagramSymbols)
+                    foreach (PdC.BaseObject pdSymbol in baseDiagram.Symbols.Cast<PdC.BaseObject>().ToList())
                     {
                         OnIterateSymbol(pdSymbol as PdC.BaseSymbol);
                     }
@@ -840,12 +835,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2
         private void ReAttachDataStoreSymbols(PdC.BaseFolder pdFolder)
         {
             // fixed #21535 & #21456
-            var extObjList = new List<PdC.BaseObject>();
-            foreach (PdC.BaseObject extObj in pdFolder.ExtendedObjects)
-            {
-                extObjList.Add(extObj);
-            }
-            foreach (PdC.BaseObject extObj in extObjList)
+            foreach (PdC.BaseObject extObj in pdFolder.ExtendedObjects.Cast<PdC.BaseObject>().ToList())
             {
                 PdC.ExtendedObject extendObj = extObj as PdC.ExtendedObject;
                 if (extendObj != null && extendObj.Stereotype == "Data Store Reference")
@@ -855,12 +845,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2
                                                         as PdB.Resource;
                     if (dataStoreResource != null)
                     {
-                        var refSymbols = new List<PdC.BaseObject>();
-                        foreach (PdC.BaseObject objSym in extendObj.Symbols)
-                        {
-                            refSymbols.Add(objSym);
-                        }
-                        foreach (PdC.BaseObject objSym in refSymbols)
+                        foreach (PdC.BaseObject objSym in extendObj.Symbols.Cast<PdC.BaseObject>().ToList())
                         {
                             // only one data store resource of a data store reference is used.
                             PdC.PackageDiagram diagram = (objSym as PdC.BaseSymbol).diagram as PdC.PackageDiagram;

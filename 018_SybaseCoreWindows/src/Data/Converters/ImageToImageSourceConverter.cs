@@ -8,7 +8,6 @@ namespace Sybase.Core.Windows.Data.Converters
 	using System.Windows.Media;
 	using System.Windows.Media.Imaging;
 	using System.Windows.Interop;
-	using System.Runtime.InteropServices;
 
 	using Drawing = System.Drawing;
 	using Point = System.Windows.Point;
@@ -24,9 +23,6 @@ namespace Sybase.Core.Windows.Data.Converters
 		/// life of the process.
 		/// </summary>
 		private static Dictionary<object, ImageSource> imageToImageSource = new Dictionary<object, ImageSource>();
-
-		[DllImport("gdi32.dll")]
-		private static extern bool DeleteObject(IntPtr hObject);
 
 		/// <summary>
 		/// Converts a value.
@@ -60,12 +56,8 @@ namespace Sybase.Core.Windows.Data.Converters
 
 				if (bitmap != null)
 				{
-					IntPtr handle = bitmap.GetHbitmap();
-					imageSource = Imaging.CreateBitmapSourceFromHBitmap(handle, IntPtr.Zero, 
-                                       System.Windows.Int32Rect.Empty,
-                                       BitmapSizeOptions.FromEmptyOptions());
-
-					DeleteObject(handle);
+					// ToImageSource releases the GDI handle it creates.
+					imageSource = bitmap.ToImageSource();
 
 					// Freezing makes the cached source read-only, so one instance can be shared
 					// across bindings and threads.

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Reflection;
 using System.Resources;
-using System.Runtime.InteropServices;
 using System.Windows;
 using System.Windows.Data;
 using System.Windows.Interop;
@@ -16,9 +15,6 @@ namespace Sybase.Core.Windows.Data.Converters
 	/// </summary>
 	public class ResourcePathToImageSourceConverter : IValueConverter
 	{
-		[DllImport("gdi32.dll")]
-		[return: MarshalAs(UnmanagedType.Bool)]
-		private static extern bool DeleteObject(IntPtr hObject);
 		/// <summary>
 		/// Converts a resource path to an ImageSource.
 		/// </summary>
@@ -69,17 +65,10 @@ namespace Sybase.Core.Windows.Data.Converters
 				if (targetType == typeof(Bitmap) || targetType == typeof(System.Drawing.Image)) { return bitmap; }
 				if (bitmap == null) { return null; }
 
-				IntPtr hBitmap = bitmap.GetHbitmap();
 				if (targetType == typeof(ImageSource) || targetType == typeof(BitmapSource))
 				{
-					BitmapSizeOptions bitmapSizeOptions = BitmapSizeOptions.FromEmptyOptions();
-					BitmapSource imageSource;
-					try
-					{
-						imageSource =
-							Imaging.CreateBitmapSourceFromHBitmap(hBitmap, IntPtr.Zero, Int32Rect.Empty, bitmapSizeOptions);
-					}
-					finally { DeleteObject(hBitmap); }
+					// ToImageSource releases the GDI handle it creates.
+					BitmapSource imageSource = (BitmapSource)bitmap.ToImageSource();
 					if (imageSource != null)
 					{
 						// Frozen so the image can be shared across threads and is no longer
@@ -88,7 +77,7 @@ namespace Sybase.Core.Windows.Data.Converters
 						return imageSource;
 					}
 				}
-				else { return hBitmap; }
+				else { return bitmap.GetHbitmap(); }
 			}
 
 			return null;
