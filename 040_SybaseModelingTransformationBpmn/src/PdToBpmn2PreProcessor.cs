@@ -1183,7 +1183,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2
 														refsByFolder[proFolder] = new KeyValuePair<Variable, VariableSymbol>(ds, dsSymbol);
 													}
 												}
-												else if (refsByFolder.ContainsKey(proFolder))
+												else
 												{
 													ds = refsByFolder[proFolder].Key;
 													dsSymbol = refsByFolder[proFolder].Value;

@@ -736,15 +736,16 @@ namespace Sybase.MileLia.Core.UIModel
                       (object)oldCommand == (object)item)
                         this.commands.Remove(itemAsUIModelCollectionItem.qualifiedName);
                     IUIModelCollection oldGroup;
-                    if (this.groups.TryGetValue(itemAsUIModelCollectionItem.qualifiedName, out oldGroup) &&
-                      (object)oldGroup == (object)item)
+                    bool isGroup = this.groups.TryGetValue(itemAsUIModelCollectionItem.qualifiedName, out oldGroup) &&
+                      (object)oldGroup == (object)item;
+                    if (isGroup)
                         this.groups.Remove(itemAsUIModelCollectionItem.qualifiedName);
                     itemAsUIModelCollectionItem.qualifiedName = newParentAsCollection.qualifiedName + "." +
                       itemAsUIModelCollectionItem.name;
                     var commandProperties = itemAsUIModelCollectionItem as IUIModelCommandProperties;
                     if (commandProperties != null)
                         this.commands.Add(itemAsUIModelCollectionItem.qualifiedName, commandProperties);
-                    if (oldGroup != null && (object)oldGroup == (object)item)
+                    if (isGroup)
                         this.groups.Add(itemAsUIModelCollectionItem.qualifiedName, oldGroup);
                     if (lastItem != null && itemAsUIModelCollectionItem.Weight <= lastItem.Weight)
                         itemAsUIModelCollectionItem.weight = lastItem.Weight + 10; // shall be enough...

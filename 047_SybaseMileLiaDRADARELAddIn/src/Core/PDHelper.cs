@@ -502,11 +502,9 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
                 ImportParameters importParameters)
         {
             importParameters.ThrowIfCancellationRequested();
-            if (WorkModel != null)
+            string sArchivePath = (WorkModel != null) ? ArchivePath(importParameters) : null;
+            if (!string.IsNullOrEmpty(sArchivePath))
             {
-                string sArchivePath = ArchivePath(importParameters);
-                if (!string.IsNullOrEmpty(sArchivePath))
-                {
                 WorkModel.Save(sArchivePath, false,
                     "Binary Archive");
                 PdPDM.PackageOptions packageOptions =
@@ -516,7 +514,6 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
                     packageOptions.DatabaseSynchronizationArchive =
                         sArchivePath;
                     packageOptions.Save();
-                }
                 }
             }
             importParameters.ThrowIfCancellationRequested();

@@ -37,7 +37,7 @@ namespace Sybase.Modeling.Oom.Xmi
 
             // The unboxing cast requires the entry to hold a boxed IntPtr. If the key is absent or
             // namedArgs is null, callBack stays null and IntPtr.Zero is passed instead.
-            transformer.ExportPD2UML(pdApplication, pdModel, filePath, callBack != null ? (IntPtr)callBack : IntPtr.Zero);
+            transformer.ExportPD2UML(pdApplication, pdModel, filePath, (IntPtr)(callBack ?? IntPtr.Zero));
             return true;
         }
         #endregion
