@@ -210,8 +210,11 @@ namespace com.businessobjects.mds.integrity.@internal
             }
             // Listeners receive the merged status after the per-run state has been released.
             this.FireScheduleDone(result);
-            this.canceled = false;
-            this.running = false;
+            lock (@lock)
+            {
+                this.canceled = false;
+                this.running = false;
+            }
             return result;
         }
 
@@ -349,7 +352,7 @@ namespace com.businessobjects.mds.integrity.@internal
             }
             lock (@lock)
             {
-                if (canceled)
+                if (canceled || !running)
                 {
                     return;
                 }
