@@ -255,7 +255,10 @@ namespace dramevel.db.jdbc
             // A first parse resets every slot to the unset marker. A reparse leaves the bound
             // values alone.
             if (!isReparse)
+            {
+                this.inputArgs = new object[info.paramInfos.Length];
                 this.clearParameters();
+            }
             return info;
         }
 
