@@ -186,9 +186,9 @@ namespace dramevel.db.jdbc
 			{
 				return null;
 			}
-			// Yields null when the name is absent. The name must be given upper-cased to match a
+			// Yields null when the name is absent. The name is upper-cased to match a
 			// stored key.
-			return ((dramevel.db.jdbc.ClientInfo)ci).getProperties().getProperty(name, null);
+			return ((dramevel.db.jdbc.ClientInfo)ci).getProperties().getProperty(global::java.lang.String.instancehelper_toUpperCase(name), null);
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
