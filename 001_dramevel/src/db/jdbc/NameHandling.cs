@@ -127,7 +127,7 @@ namespace dramevel.db.jdbc
 			for (int i = 6; i >= 1; i += - 1)
 			{
 				int num8;
-				if (i < 5)
+				if (i < 6)
 				{
 					num8 = numArray[i];
 				}
