@@ -110,9 +110,10 @@ namespace dramevel.db.jdbc.exceptions
 		/// </seealso>
 		public override java.sql.SQLException getNextException()
 		{
-			// Returns the wrapped exception's successor, not the wrapped exception itself. This
-			// needs a constructor that took an SQLException; the others leave m_nextSQLException
-			// null.
+			// Returns the wrapped exception's successor, not the wrapped exception itself. Without
+			// a wrapped exception, this exception's own chain is used.
+			if (m_nextSQLException == null)
+				return base.getNextException();
 			return m_nextSQLException.getNextException();
 		}
 		
@@ -123,6 +124,11 @@ namespace dramevel.db.jdbc.exceptions
 		{
 			// The new exception is appended to the wrapped exception's chain, so getNextException
 			// can see it.
+			if (m_nextSQLException == null)
+			{
+				base.setNextException(ex);
+				return;
+			}
 			m_nextSQLException.setNextException(ex);
 		}
 		
