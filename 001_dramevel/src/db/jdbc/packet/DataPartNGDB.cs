@@ -593,9 +593,10 @@ namespace dramevel.db.jdbc.packet
 			}
 			catch (java.lang.Exception e)
 			{
-				// Any parse error is swallowed here, so the caller reads whatever position and
-				// length the cursor stopped at.
+				// Any parse error is printed and passed on to the caller, because the position and
+				// length the cursor stopped at cannot be trusted.
 				e.printStackTrace();
+				throw;
 			}
 		}
 

@@ -321,16 +321,11 @@ namespace dramevel.db.jdbc.packet
                 {
                 }
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
-                // Java exceptions, including the SQLException from an illegal length byte, are
-                // swallowed here, leaving the column pointer wherever it stopped. Other exceptions
-                // are rethrown.
-                if ((object)ByteCodeHelper.MapException<java.lang.Exception>(ex,
-                        ByteCodeHelper.MapFlags.Unused) == null)
-                {
-                    throw;
-                }
+                // Any exception, including the SQLException from an illegal length byte, is passed
+                // on, because the position the column pointer stopped at cannot be trusted.
+                throw;
             }
         }
 
