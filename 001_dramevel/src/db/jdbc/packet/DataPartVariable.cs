@@ -150,7 +150,7 @@ namespace dramevel.db.jdbc.packet
         })]
         public virtual int getFieldLength(int offset)
         {
-            // Values 0..245 are the length itself. 255 means a 2-byte length follows. 254, 251 and
+            // Values 0..245 are the length itself. 255 or 246 means a 2-byte length follows. 254, 251 and
             // 249 map to the -1, -2 and -3 indicators. Any other byte is rejected, so a misaligned
             // offset usually fails here rather than returning garbage.
             int num = mem.getUInt1(offset);
@@ -159,7 +159,7 @@ namespace dramevel.db.jdbc.packet
                 return num;
             }
 
-            if (num == 255)
+            if (num == 255 || num == 246)
             {
                 return mem.getInt2(offset + 1);
             }
