@@ -128,6 +128,17 @@ namespace dramevel.Tests
         }
 
         [Fact]
+        public void StatementContextGivesServerExecutionTimeSentAfterAnotherOption()
+        {
+            var context = new OptionsPart(new StructuredBytes(new byte[16]), 0);
+            context.addIntOption(dramevel.db.comunication.protocol.Packet.StatementContext_StatementSequenceInfo, 7);
+            context.addLongOption(dramevel.db.comunication.protocol.Packet.StatementContext_ServerExecutionTime, 1234L);
+            var request = new RequestPacket(new StructuredBytes(new byte[4096]));
+            request.initDbsCommand(true, "SELECT 1 FROM DUMMY", 1003, 2, context);
+            Assert.Equal(1234L, ReplyPacketFactory.getReplyPacket(request.getBase(), false, true).getServerExecutionTime(false));
+        }
+
+        [Fact]
         public void ConnectToClosedLoopbackPortFailsNamingHostAndPort()
         {
             var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);

@@ -87,6 +87,10 @@ namespace dramevel.db.jdbc.packet
 					optionValue = getOptionBinaryValue();
 					break;
 				
+				case TypeLong:
+					optionValue = new java.lang.Long(getOptionLongValue());
+					break;
+				
 				default: 
 					break;
 				
@@ -253,9 +257,9 @@ namespace dramevel.db.jdbc.packet
 		public virtual bool findOption(int option)
 		{
 			m_currentOffset = 0;
-			// Starts at 1 because nextOption counts the entry it leaves, which keeps m_currentArg
-			// one ahead of the number of entries already passed.
-			m_currentArg = 1;
+			// Starts at 0 because nextOption counts the entry it leaves, which keeps m_currentArg
+			// equal to the number of entries already passed.
+			m_currentArg = 0;
 			do 
 			{
 				if (getOptionName() == option)
