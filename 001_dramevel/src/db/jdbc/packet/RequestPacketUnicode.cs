@@ -32,8 +32,8 @@ namespace dramevel.db.jdbc.packet
 		public override int putString(string value, int offset, int len)
 		{
 			char[] charArray = java.lang.String.instancehelper_toCharArray(value);
-			// Always returns 2 whatever the string length.
-			int result = 2;
+			// Returns the number of bytes written: len, as putBigUnicode pads or cuts to it.
+			int result = len;
 			mem.putBigUnicode(charArray, offset, len);
 			return result;
 		}
@@ -78,8 +78,8 @@ namespace dramevel.db.jdbc.packet
 		[LineNumberTable(71)]
 		public override int putString(string value, int offset)
 		{
-			// Passes the character count as len.
-			return putString(value, offset, java.lang.String.instancehelper_length(value));
+			// Passes the byte count, two per character, as len.
+			return putString(value, offset, java.lang.String.instancehelper_length(value) * 2);
 		}
 		
 		public override bool isUnicodePacket()
