@@ -100,9 +100,9 @@ namespace dramevel.db.jdbc.topology {
             {
                 do
                 {
-                    // The volume ID defaults to 0 here, so the -1 check below fails only when a
-                    // line sends -1 explicitly.
-                    int volumeIDRead = 0;
+                    // The volume ID defaults to -1 here, so the -1 check below fires when a line
+                    // omits it.
+                    int volumeIDRead = -1;
                     string name = null;
                     int port = 0;
                     string tenant_name = null;
