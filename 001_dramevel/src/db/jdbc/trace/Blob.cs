@@ -19,7 +19,7 @@ namespace dramevel.db.jdbc.trace
 
 		internal static java.sql.Blob getInner(java.sql.Blob blob)
 		{
-			return blob is Blob b ? b._inner : null;
+			return blob is Blob b ? b._inner : blob;
 		}
 
 		public virtual java.sql.Blob getInner()

@@ -21,10 +21,10 @@ namespace dramevel.db.jdbc.trace
 		// tracing is on.
 		internal static java.sql.Clob getInner(java.sql.Clob a)
 		{
-			// Gives null rather than the argument for anything that is not this wrapper.
+			// Gives the argument itself for null and for anything that is not this wrapper.
 			if (a == null || !(a is Clob))
 			{
-				return null;
+				return a;
 			}
 			Clob clob = (Clob)a;
 			return clob._inner;
@@ -110,7 +110,7 @@ namespace dramevel.db.jdbc.trace
 		public virtual long position(java.sql.Clob arg0, long arg1)
 		{
 			// Only this wrapper type is unwrapped here; any other Clob argument, and null, reaches
-			// the inner search as null.
+			// the inner search as given.
 			long result = this._inner.position(Clob.getInner(arg0), arg1);
 			return result;
 		}
