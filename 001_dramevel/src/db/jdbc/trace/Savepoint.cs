@@ -15,10 +15,10 @@ namespace dramevel.db.jdbc.trace {
 
         [LineNumberTable(new byte[] { 159, 158, 107, 130, 103 })]
         internal static java.sql.Savepoint getInner(java.sql.Savepoint savepoint) {
-            // Returns null for null or for any savepoint not made by this class, so callers can
-            // pass in an unwrapped savepoint.
+            // Returns the argument itself for null or for any savepoint not made by this class,
+            // so callers can pass in an unwrapped savepoint.
             if (savepoint == null || !(savepoint is Savepoint)) {
-                return null;
+                return savepoint;
             }
             Savepoint traced = (Savepoint) savepoint;
             return traced._inner;

@@ -27,10 +27,10 @@ namespace dramevel.db.jdbc.trace.log {
                 159, 158, 107, 130, 103})]
         internal static java.sql.Savepoint getInner(java.sql.Savepoint savepoint) {
             // Only savepoints wrapped by this class yield an inner object; null or any other
-            // implementation gives null, not the argument itself.
+            // implementation gives the argument itself.
             if (((savepoint == null) 
                         || !(savepoint is Savepoint))) {
-                return null;
+                return savepoint;
             }
             Savepoint wrapper = ((Savepoint)(savepoint));
             return wrapper._inner;
