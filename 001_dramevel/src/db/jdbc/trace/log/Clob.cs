@@ -33,13 +33,13 @@ namespace dramevel.db.jdbc.trace.log
 		}
 		
 		// Unwraps a value only if it is one of these tracing wrappers. Null and any other
-		// implementation both give null rather than the value itself, so callers get back either
-		// an inner value or null.
+		// implementation are given back as they are, so callers get back either an inner value
+		// or the value itself.
 		internal static global::java.sql.Clob getInner(global::java.sql.Clob clob)
 		{
 			if ((object)clob == null || !((object)clob is global::dramevel.db.jdbc.trace.log.Clob))
 			{
-				return null;
+				return clob;
 			}
 			global::dramevel.db.jdbc.trace.log.Clob wrapper;
 			wrapper = (global::dramevel.db.jdbc.trace.log.Clob)(object)clob;
@@ -93,8 +93,8 @@ namespace dramevel.db.jdbc.trace.log
 			try
 			{
 				// The search value goes through the same unwrapping as the trace line above. The
-				// inner object therefore gets the unwrapped value, or null when searchStr is not a
-				// wrapper, and never this wrapper type.
+				// inner object therefore gets the unwrapped value, or searchStr itself when it is
+				// not a wrapper, and never this wrapper type.
 				long result = _inner.position(getInner(searchStr), start);
 				m_tracer.println((new global::java.lang.StringBuffer()).append("=> ").append(result).toString());
 				return result;
