@@ -40,14 +40,14 @@ namespace dramevel.db.jdbc.translators
             elements = new java.util.ArrayList();
             int size = rawData.size();
             int remainder;
-            if (elementCount == -1)
+            if (elementCount == -1 || elementCount == 0)
             {
                 remainder = 0;
             }
             else
             {
                 // A buffer must split evenly into records; for example 30 bytes over 4 elements
-                // leaves 2 and is rejected. An elementCount of 0 would divide by zero here.
+                // leaves 2 and is rejected. An elementCount of 0 is handled above and not divided.
                 remainder = size % elementCount;
             }
             if (remainder != 0)
@@ -65,7 +65,7 @@ namespace dramevel.db.jdbc.translators
             {
                 // Record size is the even share of the buffer, for example 30 bytes over 5
                 // elements gives 6 bytes each.
-                recordSize = totalSize / elementCount;
+                recordSize = elementCount == 0 ? 0 : totalSize / elementCount;
             }
             this.baseTypeName = baseTypeName;
             rawData.traceOn(java.lang.System.err);
