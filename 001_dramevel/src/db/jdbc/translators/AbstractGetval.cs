@@ -120,13 +120,17 @@ namespace dramevel.db.jdbc.translators
 			{
 				position = structuredDesc.getInt4(20);
 			}
-			// The reply reuses offsets 20 and 27 for the result, so the previous internal position
-			// and the byte at 27 are written back before the reply descriptor replaces the stored
-			// one; without this the next read would start from the match position.
-			int internPos = LongDesc.getInternPos(descriptor);
-			structuredDesc.putInt4(internPos, 20);
-			structuredDesc.putInt1((sbyte) descriptor[27], 27);
-			descriptor = structuredDesc.bytes();
+			// When a full descriptor is stored, the reply reuses offsets 20 and 27 for the result,
+			// so the previous internal position and the byte at 27 are written back before the reply
+			// descriptor replaces the stored one; without this the next read would start from the
+			// match position. An 8-byte locator is kept as it is.
+			if (descriptor.Length > 27)
+			{
+				int internPos = LongDesc.getInternPos(descriptor);
+				structuredDesc.putInt4(internPos, 20);
+				structuredDesc.putInt1((sbyte) descriptor[27], 27);
+				descriptor = structuredDesc.bytes();
+			}
 			return position;
 		}
 
