@@ -138,6 +138,34 @@ namespace dramevel.Tests
             Assert.Equal(1234L, ReplyPacketFactory.getReplyPacket(request.getBase(), false, true).getServerExecutionTime(false));
         }
 
+        // One DAYDATE column (type 63) for reading a value back as the server would send it.
+        private sealed class DayDateColumn : dramevel.db.jdbc.translators.DataFormatDescription
+        {
+            public int getDataTypeCode(int columnPosition) => 63;
+            public bool isCompleteDatatypeSupported() => true;
+            public int getNumberOfFields() => 1;
+        }
+
+        private sealed class NullController : RealProxy
+        {
+            public NullController() : base(typeof(dramevel.db.jdbc.translators.SQLParamController)) { }
+            public override IMessage Invoke(IMessage msg) => new ReturnMessage(null, null, 0, ((IMethodCallMessage)msg).LogicalCallContext, (IMethodCallMessage)msg);
+        }
+
+        [Fact]
+        public void DayDateReadsBackTheStoredDayWhateverTheCalendarsDaylightSaving()
+        {
+            var berlin = java.util.TimeZone.getTimeZone("Europe/Berlin");
+            var translator = new dramevel.db.jdbc.translators.DayDateTranslator(0, 0, 63, 4, 4, 1, 1);
+            var stored = (byte[])translator.transDateForInput(java.sql.Date.valueOf("2024-01-15"), java.util.Calendar.getInstance(berlin));
+            var column = new DataPartNGDB(new FullswapMem(System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Skip(stored, 1))), 1, new DayDateColumn(), true, false);
+            // The reading calendar stands at a summer instant, the stored day is in winter.
+            var summer = java.util.Calendar.getInstance(berlin);
+            summer.setTimeInMillis(1719792000000L);
+            var controller = (dramevel.db.jdbc.translators.SQLParamController)new NullController().GetTransparentProxy();
+            Assert.Equal("2024-01-15", translator.getDate(controller, column, summer).toString());
+        }
+
         [Fact]
         public void ConnectToClosedLoopbackPortFailsNamingHostAndPort()
         {
