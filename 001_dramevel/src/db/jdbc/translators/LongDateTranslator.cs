@@ -34,7 +34,7 @@ namespace dramevel.db.jdbc.translators
 				cal = java.util.Calendar.getInstance();
 			}
 			java.util.TimeZone timeZone = cal.getTimeZone();
-			int offset = timeZone.getOffset(cal.getTimeInMillis());
+			int offset;
 			// The stored value is one more than the count of 100-nanosecond ticks, so 1 is taken
 			// off first and added back on input, leaving 0 free.
 			long num = mem.getInt8(this.bufpos_output) - 1L;
@@ -54,7 +54,9 @@ namespace dramevel.db.jdbc.translators
 			long num4 = num3;
 			// Whole seconds become milliseconds, then the fixed epoch shift and the zone offset
 			// are taken off so the calendar gets local wall-clock time.
-			num = (num - num4) / 10000000L * 1000L - (62135769600000L + (long)offset);
+			num = (num - num4) / 10000000L * 1000L - 62135769600000L;
+			offset = timeZone.getOffset(num - (long)timeZone.getOffset(num));
+			num -= (long)offset;
 			cal.clear();
 			cal.setTimeInMillis(num);
 			// The remaining ticks are restored as nanoseconds; 2,345,678 ticks become 234,567,800
