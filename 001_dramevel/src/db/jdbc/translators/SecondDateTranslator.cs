@@ -41,12 +41,14 @@ namespace dramevel.db.jdbc.translators
 			}
 
 			TimeZone timeZone = cal.getTimeZone();
-			int offset = timeZone.getOffset(cal.getTimeInMillis());
+			int offset;
 			// The stored value counts seconds with one added, so 1 is subtracted before scaling to
 			// milliseconds.
 			long retval = mem.getInt8(bufpos_output) - 1;
 			// The constant moves the epoch, and the zone offset turns local wall-clock time into
 			// UTC. For example, an offset of 3600000 ms shifts the result back by one hour.
+			long localMillis = retval * 1000 - 62135769600000L;
+			offset = timeZone.getOffset(localMillis - timeZone.getOffset(localMillis));
 			retval = retval * 1000 - (62135769600000L + offset);
 			cal.clear();
 			// clear runs first so that no earlier calendar fields carry into the new time.
