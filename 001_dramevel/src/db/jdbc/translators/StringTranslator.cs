@@ -59,11 +59,10 @@ namespace dramevel.db.jdbc.translators
 		{
 			string text = this.getString(controller, mem);
 			BigDecimal result;
-			// A NULL column converts to zero rather than null, and every numeric getter below
-			// inherits that.
+			// A NULL column converts to null. The primitive numeric getters below read it as zero.
 			if (text == null)
 			{
-				result = BigDecimal.valueOf(0L);
+				result = null;
 			}
 			else
 			{
