@@ -33,17 +33,17 @@ namespace dramevel.db.jdbcext
             ConnectionEvent connectionEvent = new ConnectionEvent(pc);
             lock (connectionlisteners) 
         	{
-                // The count is taken once. A listener that adds or removes listeners during the
-                // callback would run in a nested call that waits on this same thread-held lock, so
-                // the size does not change unexpectedly within this loop except through such
-                // re-entrant calls.
-                int count = connectionlisteners.size();
+                // The listeners are copied once. A listener that adds or removes listeners during
+                // the callback runs re-entrantly on this thread, and such changes do not affect
+                // the listeners notified within this loop.
+                object[] snapshot = connectionlisteners.toArray();
+                int count = snapshot.Length;
                 int i = 0;
                 while (true)
                 {
                     if (i >= count)
                         return;
-                    ConnectionEventListener listener = (ConnectionEventListener) connectionlisteners.get(i);
+                    ConnectionEventListener listener = (ConnectionEventListener) snapshot[i];
                     // An exception from a listener ends the loop, and later listeners are not
                     // notified.
                     listener.connectionClosed(connectionEvent);
@@ -59,13 +59,14 @@ namespace dramevel.db.jdbcext
             ConnectionEvent connectionEvent = new ConnectionEvent(pc, sqlEx);
 		    lock(connectionlisteners) 
             {
-                int count = connectionlisteners.size();
+                object[] snapshot = connectionlisteners.toArray();
+                int count = snapshot.Length;
                 int i = 0;
                 while (true)
                 {
                     if (i >= count)
                         return;
-                    ConnectionEventListener listener = (ConnectionEventListener) connectionlisteners.get(i);
+                    ConnectionEventListener listener = (ConnectionEventListener) snapshot[i];
                     listener.connectionErrorOccurred(connectionEvent);
                     i++;
                 }
