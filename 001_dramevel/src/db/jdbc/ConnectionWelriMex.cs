@@ -224,9 +224,11 @@ namespace dramevel.db.jdbc
 			cancel(statement);
 		}
 
-		/// <summary>Makes a pooled connection fresh for its next user: open work is rolled back by the pool, autocommit is on again.</summary>
+		/// <summary>Makes a pooled connection fresh for its next user: open work is rolled back, as close does, and autocommit is on again.</summary>
 		public virtual void reinitialize()
 		{
+			if (!m_transaction.m_autocommit && m_transaction.isWriteTransaction())
+				rollback();
 			m_transaction.setAutocommit(true);
 			statementContext = null;
 		}

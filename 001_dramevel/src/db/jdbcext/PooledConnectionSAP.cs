@@ -89,6 +89,10 @@ namespace dramevel.db.jdbcext
 						// here; a wrapped one is left as is, unlike the handle's own close.
 						if (connectionWelriMex != null)
 							connectionWelriMex.reinitialize();
+						if (!pooledClientConnectionWelriMex.getAutoCommit())
+						{
+							pooledClientConnectionWelriMex.rollback();
+						}
 						// Marking the old handle closed makes its later close or finalize return
 						// at once, so listeners get no close event for a handle taken back this
 						// way.
