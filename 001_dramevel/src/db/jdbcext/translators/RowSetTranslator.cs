@@ -298,26 +298,24 @@ public RowSetTranslator(int dataType, string paramIndex, object value, object va
                             break;
                         
                         case CharacterStreamL:
-                            // The length is given as a Long but narrowed with intValue to the int
-                            // overload, so lengths above 2147483647 wrap. For example, 2147483648L
-                            // becomes -2147483648.
-                            ps.setCharacterStream(paramIndex, (java.io.Reader) value, ((java.lang.Long) value1).intValue());
+                            // The length is given as a Long and passed whole to the long overload.
+                            ps.setCharacterStream(paramIndex, (java.io.Reader) value, ((java.lang.Long) value1).longValue());
                             break;
                         
                         case AsciiStreamL: 
-                            ps.setAsciiStream(paramIndex, (java.io.InputStream) value, ((java.lang.Long) value1).intValue());
+                            ps.setAsciiStream(paramIndex, (java.io.InputStream) value, ((java.lang.Long) value1).longValue());
                             break;
                         
                         case BinaryStreamL: 
-                            ps.setBinaryStream(paramIndex, (java.io.InputStream) value, ((java.lang.Long) value1).intValue());
+                            ps.setBinaryStream(paramIndex, (java.io.InputStream) value, ((java.lang.Long) value1).longValue());
                             break;
                         
                         case BlobL: 
-                            ps.setBlob(paramIndex, (java.io.InputStream) value, ((java.lang.Long) value1).intValue());
+                            ps.setBlob(paramIndex, (java.io.InputStream) value, ((java.lang.Long) value1).longValue());
                             break;
                         
                         case ClobL: 
-                            ps.setClob(paramIndex, (java.io.Reader) value, ((java.lang.Long) value1).intValue());
+                            ps.setClob(paramIndex, (java.io.Reader) value, ((java.lang.Long) value1).longValue());
                             break;
                         
                         case UnicodeStreamL: 
@@ -328,7 +326,7 @@ public RowSetTranslator(int dataType, string paramIndex, object value, object va
                             if (value1 == null)
                                 ps.setNCharacterStream(paramIndex, (java.io.Reader) value);
                             else
-                                ps.setNCharacterStream(paramIndex, (java.io.Reader) value, ((java.lang.Long) value1).intValue());
+                                ps.setNCharacterStream(paramIndex, (java.io.Reader) value, ((java.lang.Long) value1).longValue());
                             break;
                         
                         case NClobN:
@@ -339,7 +337,7 @@ public RowSetTranslator(int dataType, string paramIndex, object value, object va
                             if (value1 == null)
                                 ps.setNClob(paramIndex, (java.io.Reader) value);
                             else
-                                ps.setNClob(paramIndex, (java.io.Reader) value, ((java.lang.Long) value1).intValue());
+                                ps.setNClob(paramIndex, (java.io.Reader) value, ((java.lang.Long) value1).longValue());
                             break;
                         
                         case NString:
@@ -490,30 +488,30 @@ public RowSetTranslator(int dataType, string paramIndex, object value, object va
                             break;
                         
                         case CharacterStreamL: 
-                            ps.setCharacterStream(paramName, (java.io.Reader) value, ((java.lang.Long) value1).intValue());
+                            ps.setCharacterStream(paramName, (java.io.Reader) value, ((java.lang.Long) value1).longValue());
                             break;
                         
                         case AsciiStreamL:
-                            ps.setAsciiStream(paramName, (java.io.InputStream) value, ((java.lang.Long) value1).intValue());
+                            ps.setAsciiStream(paramName, (java.io.InputStream) value, ((java.lang.Long) value1).longValue());
                             break;
                         
                         case BinaryStreamL:
-                            ps.setBinaryStream(paramName, (java.io.InputStream) value, ((java.lang.Long) value1).intValue());
+                            ps.setBinaryStream(paramName, (java.io.InputStream) value, ((java.lang.Long) value1).longValue());
                             break;
                         
                         case BlobL: 
-                            ps.setBlob(paramName, (java.io.InputStream) value, ((java.lang.Long) value1).intValue());
+                            ps.setBlob(paramName, (java.io.InputStream) value, ((java.lang.Long) value1).longValue());
                             break;
                         
                         case ClobL:
-                            ps.setClob(paramName, (java.io.Reader) value, ((java.lang.Long) value1).intValue());
+                            ps.setClob(paramName, (java.io.Reader) value, ((java.lang.Long) value1).longValue());
                             break;
                         
                         case NCharacterStream: 
                             if (value1 == null)
                                 ps.setNCharacterStream(paramName, (java.io.Reader) value);
                             else
-                                ps.setNCharacterStream(paramName, (java.io.Reader) value, ((java.lang.Long) value1).intValue());
+                                ps.setNCharacterStream(paramName, (java.io.Reader) value, ((java.lang.Long) value1).longValue());
                             break;
                         
                         case NClobN: 
@@ -524,7 +522,7 @@ public RowSetTranslator(int dataType, string paramIndex, object value, object va
                             if (value1 == null)
                                 ps.setNClob(paramName, (java.io.Reader) value);
                             else
-                                ps.setNClob(paramName, (java.io.Reader) value, ((java.lang.Long) value1).intValue());
+                                ps.setNClob(paramName, (java.io.Reader) value, ((java.lang.Long) value1).longValue());
                             break;
                         
                         case NString:
