@@ -65,8 +65,8 @@ namespace dramevel.db.util
 			}
 			this.currentEmptyRun = true;
 			this.objPending = false;
-			// A failed request does not stop the loop. The next pass builds a new packet for
-			// whatever is still queued.
+			// A failed request stops the loop. Whatever is still queued stays in the can for a
+			// later run.
 			while (this.getGarbageSize() > 0)
 			{
 				try
@@ -78,6 +78,7 @@ namespace dramevel.db.util
 				}
 				catch (global::java.sql.SQLException)
 				{
+					break;
 				}
 			}
 			this.currentEmptyRun = false;
