@@ -95,8 +95,17 @@ namespace dramevel.db.util
 				{
 					return -1;
 				}
-				// With two-byte characters, an odd byte count drops the last byte. For example, 5
-				// bytes give 2 chars and the fifth byte is lost.
+				while (num % this.characterSizeInByte != 0)
+				{
+					int num4 = this.stream.read(array, num, array.Length - num);
+					if (num4 == -1)
+					{
+						break;
+					}
+					num += num4;
+				}
+				// With two-byte characters, reading goes on until the byte count is even. Only a
+				// lone last byte at the end of the stream is dropped.
 				int num2 = num / this.characterSizeInByte;
 				int num3 = off;
 				if (this.characterSizeInByte == 1)
