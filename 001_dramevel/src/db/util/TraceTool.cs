@@ -543,6 +543,7 @@ namespace dramevel.db.util {
 			}
 			this.settings.setTraceFolder(folder);
 			this.settings.setTraceFileName(this.getJTextFieldTracefileName().getText());
+			try {
 			if (this.getJCheckBoxLimitFileSize().isSelected()) {
 				// The number and unit are passed separately, so the conversion to bytes happens in
 				// TraceConfiguration, not in this window.
@@ -560,6 +561,11 @@ namespace dramevel.db.util {
 				// Zero disables stop-on-error, and displayTraceSettings depends on that
 				// convention.
 				this.settings.setStopOnError(0);
+			}
+			}
+			catch (global::java.lang.NumberFormatException e) {
+				this.logError(((global::java.lang.Exception)(e)));
+				return false;
 			}
 			try {
 				this.settings.saveTraceSettings();
