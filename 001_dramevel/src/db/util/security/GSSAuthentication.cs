@@ -225,6 +225,14 @@ namespace dramevel.db.util.security
 				{
 					if (m_Token == null)
 					{
+						if (m_context == null || !m_context.isEstablished())
+						{
+							if (tracer != null)
+							{
+								tracer.println("Reject GSS Authentication - communocation type 6 but not established");
+							}
+							return reject();
+						}
 						m_finalData = pack(new byte[][]
 						{
 							String.instancehelper_getBytes(m_krb5Oid.toString()),
