@@ -66,7 +66,15 @@ namespace dramevel.ndb.studio.bi.model.composite.impl {
                 // Runs before any script part so that unqualified names in the parts resolve
                 // against the default schema. Reordering would run the first parts in the wrong
                 // schema.
-                connection.createStatement().execute(str2);
+                Statement statement1 = connection.createStatement();
+                try
+                {
+                    statement1.execute(str2);
+                }
+                finally
+                {
+                    statement1.close();
+                }
             }
             // Parts run one by one in list order. A failure in a non-drop part stops the loop, and
             // parts that already ran are not undone here.
@@ -90,6 +98,10 @@ namespace dramevel.ndb.studio.bi.model.composite.impl {
                     // caller.
                     if (upper.IndexOf("DROP", StringComparison.Ordinal) < 0)
                         throw;
+                }
+                finally
+                {
+                    preparedStatement1.close();
                 }
             }
             return (global::dramevel.ndb.studio.sql.model.interfaces.DeployResult) null;
