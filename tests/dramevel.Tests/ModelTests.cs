@@ -50,6 +50,16 @@ public class ModelTests
         Assert.True(EcoreUtil.equals(schema, RoundTrip(schema)));
     }
 
+    // Renaming an operand changes that operand only, not another one whose name contains it.
+    [Fact]
+    public void CalculatedMeasureRenamesOneOperand()
+    {
+        var measure = dramevel.ndb.studio.bi.model.cube.CubeFactory.eINSTANCE.createCalculatedMeasure();
+        measure.setFormula("\"PRICE\" * \"PRICE_RATE\"");
+        measure.renameOperand("PRICE", "COST");
+        Assert.Equal("\"COST\" * \"PRICE_RATE\"", measure.getFormula());
+    }
+
     [Fact]
     public void JsonParsesAndWritesBack()
     {

@@ -212,8 +212,8 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		[LineNumberTable(new byte[] { 160, 202, 137, 127, 7, 47 })]
 		public static string hlpRenameOperand(string formula, string oldOperandName, string newOperandName)
 		{
-			string renameFormula = Regex.Replace(formula, oldOperandName, newOperandName);
-			return Regex.Replace(renameFormula, oldOperandName + ".description", newOperandName + ".description");
+			string renameFormula = Regex.Replace(formula, "\"" + Regex.Escape(oldOperandName) + "\"", ("\"" + newOperandName + "\"").Replace("$", "$$"));
+			return Regex.Replace(renameFormula, "\"" + Regex.Escape(oldOperandName + ".description") + "\"", ("\"" + newOperandName + ".description\"").Replace("$", "$$"));
 		}
 
 		/// <summary>
