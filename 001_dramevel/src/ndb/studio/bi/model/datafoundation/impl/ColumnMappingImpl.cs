@@ -172,7 +172,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			// relation need not be symmetric.
 			if (obj is ColumnMapping)
 			{
-				if (base.equals(obj) && java.lang.String.instancehelper_equals(getColumnName(), ((ColumnMapping)obj).getColumnName()))
+				if (base.equals(obj) && ((getColumnName() == null) ? (((ColumnMapping)obj).getColumnName() == null) : java.lang.String.instancehelper_equals(getColumnName(), ((ColumnMapping)obj).getColumnName())))
 				{
 					return true;
 				}
