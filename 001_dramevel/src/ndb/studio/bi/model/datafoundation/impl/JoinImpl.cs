@@ -467,7 +467,8 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 			if (this.eIsProxy()) {
 				return base.toString();
 			}
-			return new java.lang.StringBuilder(java.lang.String.valueOf(java.lang.Object.instancehelper_toString((object)this.getLeftTable()))).append(' ').append((object)this.getProperties().getCardinality()).append(' ').append(java.lang.Object.instancehelper_toString((object)this.getRightTable())).toString();
+			JoinProperties props = this.getProperties();
+			return new java.lang.StringBuilder(java.lang.String.valueOf((object)this.getLeftTable())).append(' ').append(props == null ? null : (object)props.getCardinality()).append(' ').append(java.lang.String.valueOf((object)this.getRightTable())).toString();
 		}
 	}
 }
