@@ -568,7 +568,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
             // equals. Changing the URI while the object sits in a hash-based collection puts it in
             // the wrong bucket, so it should be taken out before the URI changes and put back
             // afterwards.
-            return global::java.lang.String.instancehelper_hashCode(this.getAssociatedObjectUri());
+            return this.getAssociatedObjectUri() == null ? 0 : global::java.lang.String.instancehelper_hashCode(this.getAssociatedObjectUri());
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -580,6 +580,9 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
             // collection keyed on these objects will merge such joins into one.
             if (obj is LogicalJoinImpl) {
                 LogicalJoinImpl other = (LogicalJoinImpl)obj;
+                if (this.getAssociatedObjectUri() == null) {
+                    return other.getAssociatedObjectUri() == null;
+                }
                 return global::java.lang.String.instancehelper_equals(this.getAssociatedObjectUri(), ((object)(other.getAssociatedObjectUri())));
             }
             return false;
