@@ -205,7 +205,7 @@ namespace dramevel.ndb.studio.bi.model.impl {
         
         // Creates and stores the detail for one name, then merges transitive operands both ways
         // with the existing entries. For example, with A using B already stored and B added now, A
-        // also gains B's direct operands and B gains A's full set when it uses A.
+        // also gains B's full set and B gains A's full set when it uses A.
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTable(new byte[] {
                 76,
@@ -238,10 +238,13 @@ namespace dramevel.ndb.studio.bi.model.impl {
                 if (source.getAllOperandSet().contains((object)(detail.getOperandName()))) {
                     source.getAllOperandSet().addAll((global::java.util.Collection)(detail.getAllOperandSet()));
                 }
+            }
+            i = this.calculationDetailMap.values().iterator();
+            while (i.hasNext()) {
+                global::dramevel.ndb.studio.bi.model.impl.CalculationDetailImpl detail = ((global::dramevel.ndb.studio.bi.model.impl.CalculationDetailImpl)(i.next()));
                 if (detail.getAllOperandSet().contains((object)(source.getOperandName()))) {
-                    // Only the new detail's direct operands are added to the other, not its full
-                    // set; deeper levels come in through later addDetail calls.
-                    detail.getAllOperandSet().addAll((global::java.util.Collection)(source.getOperandSet()));
+                    // The new detail's full set, already merged above, is added to the other.
+                    detail.getAllOperandSet().addAll((global::java.util.Collection)(source.getAllOperandSet()));
                 }
             }
             // put replaces any earlier detail with the same name, so re-adding a name drops the
