@@ -34,8 +34,8 @@ public class SDKDeliveryUnit : Object, ISDKResource, ISDKDeliveryUnit
     sysUri = systemUri;
     
     
-    // sysUri must be assigned first because getSDK reads it; an authorization failure there yields
-    // null and this line then fails.
+    // sysUri must be assigned first because getSDK reads it; an authorization failure there is
+    // propagated to the caller.
     IRepository repository = (IRepository)(object)this.getSDK().getRepository();
     
     
@@ -62,7 +62,7 @@ public class SDKDeliveryUnit : Object, ISDKResource, ISDKDeliveryUnit
   })]
   private SDK getSDK()
   {
-    // Cached after the first success; authorization failures are swallowed, leaving null and
+    // Cached after the first success; authorization failures propagate, leaving null and
     // retrying next time.
     if (sdkObject == null)
     {
@@ -73,6 +73,7 @@ public class SDKDeliveryUnit : Object, ISDKResource, ISDKDeliveryUnit
       }
       catch (AuthorizationException)
       {
+        throw;
       }
     }
     return sdkObject;

@@ -92,8 +92,8 @@ public class SDKPackage : Object, ISDKResource, dramevel.ndb.studio.bi.sdk.resou
   })]
   private SDK getSDK()
   {
-    // Created lazily and cached; an authorization failure is swallowed and leaves sdkObject null,
-    // so the next call retries and callers may receive null.
+    // Created lazily and cached; an authorization failure propagates and leaves sdkObject null,
+    // so the next call retries.
     if (sdkObject == null)
     {
       
@@ -103,6 +103,7 @@ public class SDKPackage : Object, ISDKResource, dramevel.ndb.studio.bi.sdk.resou
       }
       catch (AuthorizationException)
       {
+        throw;
       }
     }
     return sdkObject;
