@@ -254,10 +254,8 @@ namespace dramevel.ndb.studio.bi.sdk.resource.impl
         public virtual String getTenant()
         {
             String tenant = "";
-            // The check is on IWorkspaceAware but the cast is to ITenantAware. A file that is
-            // workspace-aware but not tenant-aware throws an InvalidCastException here. Returns an
-            // empty string when the check fails.
-            if (getFile() is IWorkspaceAware)
+            // Returns an empty string when the file is not tenant-aware.
+            if (getFile() is ITenantAware)
             {
                 tenant = ((ITenantAware)getFile()).getTenant();
             }
