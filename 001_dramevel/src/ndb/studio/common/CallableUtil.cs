@@ -28,11 +28,14 @@ namespace dramevel.ndb.studio.common
 			global::org.eclipse.core.runtime.IProgressMonitor localMonitor = monitor;
 			// Only the callable is required; a null executor or monitor gets a default.
 			global::org.eclipse.core.runtime.Assert.isNotNull((object) callable);
+			bool ownsExecutor = executor == null;
 			if (executor == null)
 				executor = global::java.util.concurrent.Executors.newSingleThreadExecutor();
 			if (localMonitor == null)
 				localMonitor = new global::org.eclipse.core.runtime.NullProgressMonitor();
 			global::java.util.concurrent.Future future = executor.submit(callable);
+			if (ownsExecutor)
+				executor.shutdown();
 			global::dramevel.ndb.studio.common.status.StatusUtil statusUtil = global::dramevel.ndb.studio.common.CommonPlugin.getStatusUtil();
 			// Polls every 10 ms until the task ends or the monitor is cancelled.
 			while (!localMonitor.isCanceled() && (!future.isDone() && !future.isCancelled()))
