@@ -52,8 +52,13 @@ namespace dramevel.ndb.studio.common
 					if (characterStream != null)
 					{
 						// A single read may return fewer than count characters even if more exist,
-						// so the result can be shortened.
-						int num = characterStream.read(array);
+						// so reads repeat until count characters are read or the stream ends.
+						int num = 0;
+						int n;
+						while (num < count && (n = characterStream.read(array, num, count - num)) > 0)
+						{
+							num += n;
+						}
 						if (num > 0)
 						{
 							return java.lang.@String.newhelper(array, 0, num);
