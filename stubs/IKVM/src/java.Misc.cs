@@ -206,6 +206,14 @@ namespace java.beans
         public object getNewValue() => newValue;
     }
 
+    // A listener registered for one property name, as PropertyChangeSupport.getPropertyChangeListeners() returns it.
+    public class PropertyChangeListenerProxy : java.lang.Object, PropertyChangeListener
+    {
+        private readonly PropertyChangeListener listener;
+        public PropertyChangeListenerProxy(string propertyName, PropertyChangeListener listener) { this.listener = listener; }
+        public void propertyChange(PropertyChangeEvent e) => listener.propertyChange(e);
+    }
+
     // Keeps the listeners (for all properties or for one name) and tells them of changes whose old and new values differ.
     public class PropertyChangeSupport : java.lang.Object, java.io.Serializable
     {
@@ -216,7 +224,8 @@ namespace java.beans
         public void addPropertyChangeListener(string name, PropertyChangeListener l) { if (l != null && name != null) lock (listeners) listeners.Add(Tuple.Create(name, l)); }
         public void removePropertyChangeListener(PropertyChangeListener l) { lock (listeners) { int i = listeners.FindIndex(t => t.Item1 == null && t.Item2 == l); if (i >= 0) listeners.RemoveAt(i); } }
         public void removePropertyChangeListener(string name, PropertyChangeListener l) { lock (listeners) { int i = listeners.FindIndex(t => t.Item1 == name && t.Item2 == l); if (i >= 0) listeners.RemoveAt(i); } }
-        public PropertyChangeListener[] getPropertyChangeListeners() { lock (listeners) return listeners.Select(t => t.Item2).ToArray(); }
+        // Listeners added for one name come back wrapped in a PropertyChangeListenerProxy, as in Java.
+        public PropertyChangeListener[] getPropertyChangeListeners() { lock (listeners) return listeners.Select(t => t.Item1 == null ? t.Item2 : new PropertyChangeListenerProxy(t.Item1, t.Item2)).ToArray(); }
         public PropertyChangeListener[] getPropertyChangeListeners(string name) { lock (listeners) return listeners.Where(t => name != null && t.Item1 == name).Select(t => t.Item2).ToArray(); }
         public void firePropertyChange(PropertyChangeEvent e)
         {

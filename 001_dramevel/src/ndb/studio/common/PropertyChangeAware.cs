@@ -100,8 +100,15 @@ namespace dramevel.ndb.studio.common
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void firePropertyChange(string propertyName, object oldValue, object newValue)
 		{
-			// Only listeners registered for this property name are called; listeners added without
-			// a name are not notified.
+			// Listeners added without a name are called first, then those registered for this
+			// property name.
+			foreach (java.beans.PropertyChangeListener generalListener in this.getPropertyChangeSupport().getPropertyChangeListeners())
+			{
+				if (!(generalListener is java.beans.PropertyChangeListenerProxy))
+				{
+					generalListener.propertyChange(new java.beans.PropertyChangeEvent(this, propertyName, oldValue, newValue));
+				}
+			}
 			java.beans.PropertyChangeListener[] propertyChangeListeners = this.getPropertyChangeSupport().getPropertyChangeListeners(propertyName);
 			java.beans.PropertyChangeListener[] array2 = propertyChangeListeners;
 			// Unlike PropertyChangeSupport.firePropertyChange, this fires even when the old and
@@ -124,6 +131,13 @@ namespace dramevel.ndb.studio.common
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void firePropertyChange(string propertyName, int oldValue, int newValue)
 		{
+			foreach (java.beans.PropertyChangeListener generalListener in this.getPropertyChangeSupport().getPropertyChangeListeners())
+			{
+				if (!(generalListener is java.beans.PropertyChangeListenerProxy))
+				{
+					generalListener.propertyChange(new java.beans.PropertyChangeEvent(this, propertyName, java.lang.Integer.valueOf(oldValue), java.lang.Integer.valueOf(newValue)));
+				}
+			}
 			java.beans.PropertyChangeListener[] propertyChangeListeners = this.getPropertyChangeSupport().getPropertyChangeListeners(propertyName);
 			java.beans.PropertyChangeListener[] array = propertyChangeListeners;
 			for (int i = 0; i < array.Length; i++)
