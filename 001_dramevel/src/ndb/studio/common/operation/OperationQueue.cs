@@ -203,14 +203,26 @@ namespace dramevel.ndb.studio.common.operation
 					}
 					// Notification and execution happen after the lock is released, so other
 					// workers can take operations meanwhile.
-					global::dramevel.ndb.studio.common.operation.OperationQueue.accessNotifyListeners(this.operationQueue, global::dramevel.ndb.studio.common.operation.OperationQueueEvent.EVENT_TYPE.ABOUT_TO_RUN, operation, global::org.eclipse.core.runtime.Status.OK_STATUS);
+					try
+					{
+						global::dramevel.ndb.studio.common.operation.OperationQueue.accessNotifyListeners(this.operationQueue, global::dramevel.ndb.studio.common.operation.OperationQueueEvent.EVENT_TYPE.ABOUT_TO_RUN, operation, global::org.eclipse.core.runtime.Status.OK_STATUS);
+					}
+					catch (global::System.Exception)
+					{
+					}
 					try
 					{
 						operation.execute();
 					}
 					finally
 					{
-						global::dramevel.ndb.studio.common.operation.OperationQueue.accessNotifyListeners(this.operationQueue, global::dramevel.ndb.studio.common.operation.OperationQueueEvent.EVENT_TYPE.DONE, operation, operation.getStatus());
+						try
+						{
+							global::dramevel.ndb.studio.common.operation.OperationQueue.accessNotifyListeners(this.operationQueue, global::dramevel.ndb.studio.common.operation.OperationQueueEvent.EVENT_TYPE.DONE, operation, operation.getStatus());
+						}
+						catch (global::System.Exception)
+						{
+						}
 					}
 				}
 			}
