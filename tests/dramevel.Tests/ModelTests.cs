@@ -86,4 +86,12 @@ public class ModelTests
         var e = Assert.Throws<JSONParsingException>(() => new JSONObjectParser("{\"a\" \"b\"}"));
         Assert.Contains("name-value delimiter", e.Message);
     }
+
+    [Fact]
+    public void PasswordLayoutWithRepeatedCharacterClassesAcceptsMatchingPassword()
+    {
+        // "Aa00": an upper case letter, a lower case letter and digits.
+        Assert.True(dramevel.ndb.studio.common.text.ParserUtil.checkPasswordLayout("Secret12", "Aa00"));
+        Assert.False(dramevel.ndb.studio.common.text.ParserUtil.checkPasswordLayout("secret12", "Aa00"));
+    }
 }

@@ -250,8 +250,8 @@ namespace dramevel.ndb.studio.common.text
 			int noo_of_rule = 0;
 			int count = 0;
 
-			// Every letter or digit in the layout adds one rule. Below, count rises at most once
-			// per class, so it only matches when each class appears once in the layout. For
+			// Each class of letter or digit in the layout adds one rule, however often it appears.
+			// Below, count rises at most once per class. For
 			// example, "aA1" needs an upper case letter, a lower case letter and a digit.
 			foreach (char ch in chars)
 			{
@@ -281,6 +281,8 @@ namespace dramevel.ndb.studio.common.text
 				}
 				
 			}		
+
+			noo_of_rule = upper + lower + digit;
 
 			// Coming to check password now
 			foreach (char ch2 in pass)
