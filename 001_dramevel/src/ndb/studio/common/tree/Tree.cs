@@ -77,7 +77,7 @@ namespace dramevel.ndb.studio.common.tree
 		}
 		
 		/// <summary>
-		/// Walks one segment at a time from the root; every segment, including the last, must name
+		/// Walks one segment at a time from the root; every segment but the last must name
 		/// a container, otherwise null is returned.
 		/// </summary>
 		public virtual IElement getElement (IPath path)
@@ -91,7 +91,7 @@ namespace dramevel.ndb.studio.common.tree
 				element= getChild(container, path.segment(i));
 				if (element is IContainer) {
 					container= (IContainer)element;
-				} else {
+				} else if (i < path.segmentCount() - 1) {
 					return null;
 				}
 			}
