@@ -173,7 +173,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 				{
 					result = true;
 				}
-				else if (obj2.isSetAlias() && isSetAlias() && obj2.getAlias() != null && java.lang.String.instancehelper_equals(obj2.getAlias(), getAlias()) && base.equals(obj2))
+				else if (obj2.isSetAlias() && isSetAlias() && (obj2.getAlias() == null ? getAlias() == null : java.lang.String.instancehelper_equals(obj2.getAlias(), getAlias())) && base.equals(obj2))
 				{
 					result = true;
 				}
