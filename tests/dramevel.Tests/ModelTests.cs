@@ -61,6 +61,20 @@ public class ModelTests
     }
 
     [Fact]
+    public void CalculatedElementListsAdjacentParameters()
+    {
+        var types = dramevel.ndb.studio.model.data.type.TypeFactory.eINSTANCE;
+        var formula = types.createExpression();
+        formula.setFormula("$$FROM$$$$TO$$");
+        var element = types.createElement();
+        element.setCalculationDefinition(formula);
+        var parameters = element.getParameters();
+        Assert.Equal(2, parameters.size());
+        Assert.Equal("FROM", parameters.get(0));
+        Assert.Equal("TO", parameters.get(1));
+    }
+
+    [Fact]
     public void JsonParsesAndWritesBack()
     {
         var parsed = (java.util.Map)new JSONObjectParser("{\"name\" : \"T1\",\n \"cols\": [\"A\",\"B\"], \"opt\":\"null\", \"in\":{\"k\":\"v\"}}").getParsed().get(0);

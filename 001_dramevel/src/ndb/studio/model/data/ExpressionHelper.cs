@@ -102,8 +102,8 @@ namespace dramevel.ndb.studio.model.data
 				for (int i = 0; i < expression.getFormula().Length - 1; i++)
 				{
 					int delimiterLength = "$$".Length;
-					// Overlapping matches count: "$$$" matches at two positions, so a run of three
-					// dollars both opens and closes a pair.
+					// Matches do not overlap: the second dollar of a match is skipped, so "$$$" matches
+					// once and "$$a$$$$b$$" gives [a, b].
 					if (java.lang.String.instancehelper_equals(java.lang.String.instancehelper_substring(expression.getFormula(), i, i + 2), "$$"))
 					{
 						if (start != -1 && end == -1)
@@ -122,6 +122,8 @@ namespace dramevel.ndb.studio.model.data
 							start = -1;
 							end = -1;
 						}
+						i++;
+						index++;
 					}
 					index++;
 				}
