@@ -75,6 +75,25 @@ public class ModelTests
     }
 
     [Fact]
+    public void RenamedElementIsFoundByTheNameItsCalculationsNowUse()
+    {
+        var types = dramevel.ndb.studio.model.data.type.TypeFactory.eINSTANCE;
+        var structure = types.createStructureType();
+        var price = types.createElement();
+        price.setName("PRICE");
+        var gross = types.createElement();
+        gross.setName("GROSS");
+        var formula = types.createExpression();
+        formula.setFormula("\"PRICE\" * 1.19");
+        gross.setCalculationDefinition(formula);
+        structure.getElements().add(price);
+        structure.getElements().add(gross);
+        structure.renameElement(price, "NET");
+        Assert.Equal("\"NET\" * 1.19", formula.getFormula());
+        Assert.Same(price, structure.getElementByName("NET"));
+    }
+
+    [Fact]
     public void JsonParsesAndWritesBack()
     {
         var parsed = (java.util.Map)new JSONObjectParser("{\"name\" : \"T1\",\n \"cols\": [\"A\",\"B\"], \"opt\":\"null\", \"in\":{\"k\":\"v\"}}").getParsed().get(0);

@@ -521,7 +521,14 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 				}
 				else
 				{
-					udfParameter.setElement(null);
+					if ( objectToBeDeleted is Element )
+					{
+						udfParameter.setElement(null);
+					}
+					else
+					{
+						udfParameter.setParameter(null);
+					}
 					messages.add(NLS.bind(Messages.USAGE_CONVERSION_COLUMN_DELETED_YINF, new string[]
 					{
 						str,
@@ -571,6 +578,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 				throw new DataModelException(NLS.bind(Messages.ELEMENT_ALREADY_THERE_YINF,newElementName));
 			}
 			hlpRenameElement(element.getName(), newElementName, isElementNameUnique(element.getName()), true);
+			element.setName(newElementName);
 		}
 		/// <summary>
 		/// <!-- begin-user-doc -->
