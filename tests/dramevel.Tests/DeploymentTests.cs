@@ -83,6 +83,19 @@ public class DeploymentTests
 		Assert.Equal("Join column view", exec.getDeployedObjectDescription());
 	}
 
+	// A deletion's status tree (as DeleteDeployment builds it) reads the same text each time, and keeps its children when handed back its own list.
+	[Fact]
+	public void DeletionStatusTreeReadsSameTextTwice()
+	{
+		var status = new dramevel.ndb.studio.sdk.@base.StatusMessage(dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, "not deleted");
+		status.getChildren().add(new dramevel.ndb.studio.sdk.@base.StatusMessage(dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.INFORMATION, "prepare"));
+		status.setChildren(status.getChildren());
+		Assert.Equal(1, status.getChildren().size());
+		string text = status.getMessages();
+		Assert.Equal("ERROR: not deleted\n  INFORMATION: prepare\n", text);
+		Assert.Equal(text, status.getMessages());
+	}
+
 	[Fact]
 	public void AttributeViewTransformsToColumnView()
 	{

@@ -272,9 +272,9 @@ namespace dramevel.ndb.studio.sdk.@base
 				105, 104, 107, 103})]
 		public virtual void setChildren(global::java.util.List statusMessages)
 		{
-			// Clears the old list in place, which also empties it for anyone else still holding
-			// it, before taking the caller's list by reference.
-			if (hasChildren())
+			// Clears the old list in place, unless it is the caller's own list, which also empties
+			// it for anyone else still holding it, before taking the caller's list by reference.
+			if (hasChildren() && this.children != statusMessages)
 				this.children.clear();
 
 			this.children = statusMessages;
@@ -284,6 +284,7 @@ namespace dramevel.ndb.studio.sdk.@base
 		[global::IKVM.Attributes.LineNumberTableAttribute((ushort)161)]
 		public virtual string getMessages()
 		{
+			this.messages.setLength(0);
 			return getMessages(this);
 		}
 		
