@@ -19,8 +19,8 @@ namespace dramevel.ndb.studio.sdk.@base.emf
 		}
 		/// <summary>
 		/// Null when the feature ID is unknown or neither level has documentation. Feature text
-		/// comes first, then class text, each under a bold heading; the class is the feature's own
-		/// eClass, not the eClass argument.
+		/// comes first, then class text, each under a bold heading; the class is the feature's
+		/// containing class, not the eClass argument.
 		/// </summary>
 		public static string getFeatureDocumentation(org.eclipse.emf.ecore.EClass eClass, int featureID)
 		{
@@ -34,7 +34,7 @@ namespace dramevel.ndb.studio.sdk.@base.emf
 			{
 				text = new java.lang.StringBuilder().append("<b> Feature / Property documentation</b>: \r").append(text).toString();
 			}
-			string text2 = getDocumentation(eStructuralFeature.eClass());
+			string text2 = getDocumentation(eStructuralFeature.getEContainingClass());
 			if (text2 != null)
 			{
 				text2 = new java.lang.StringBuilder().append("<b> Class documentation</b>: \r").append(text2).toString();
