@@ -114,6 +114,14 @@ public class ModelTests
     }
 
     [Fact]
+    public void JsonNameWithNullValueReadsAsNull()
+    {
+        var json = new JSONObject();
+        json.put("opt", (string)null);
+        Assert.Null(json.get("opt"));
+    }
+
+    [Fact]
     public void JsonMissingNameValueSeparatorIsRejected()
     {
         var e = Assert.Throws<JSONParsingException>(() => new JSONObjectParser("{\"a\" \"b\"}"));

@@ -145,11 +145,15 @@ namespace dramevel.ndb.studio.sdk.@base.json
 			// Returns the raw stored value as text, not its JSON form: strings come back
 			// unescaped, and nested structures give their toString output.
 			object value = this.elements.get(name);
+			if (value == null)
+			{
+				return null;
+			}
 			if (value is string)
 			{
 				return (string) value;
 			}
-			// A name stored with a null value reaches this line with null.
+			// A name stored with a null value has already returned null above.
 			return global::java.lang.Object.instancehelper_toString(value);
 		}
 	}
