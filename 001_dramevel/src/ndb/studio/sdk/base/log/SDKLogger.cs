@@ -132,19 +132,19 @@ namespace dramevel.ndb.studio.sdk.@base.log
             }
             // The checks are separate ifs, not else-ifs, so an argument matching none of the
             // strings leaves the current level unchanged.
-            if (newLevel.Equals((Object) "error"))
+            if (String.Equals(newLevel.ToString(), "error"))
             {
                 this.fLogger.setLevel(Level.SEVERE);
             }
-            if (newLevel.Equals((Object) "warning"))
+            if (String.Equals(newLevel.ToString(), "warning"))
             {
                 this.fLogger.setLevel(Level.WARNING);
             }
-            if (newLevel.Equals((Object) "info"))
+            if (String.Equals(newLevel.ToString(), "info"))
             {
                 this.fLogger.setLevel(Level.INFO);
             }
-            if (!newLevel.Equals((Object) "all"))
+            if (!String.Equals(newLevel.ToString(), "all"))
                 return;
             this.fLogger.setLevel(Level.ALL);
         }
