@@ -181,6 +181,8 @@ namespace dramevel.ndb.studio.sdk.@base.proposals.handlers
             string strMasters = stringBufferMasters.substring(0, stringBufferMasters.lastIndexOf(","));
             string query = new StringBuilder().append("SELECT TABNAME,FIELDNAME,CHECKTABLE,CARD,CARDLEFT FROM ").append(quoteSchema(schemaName)).append(".DD08L").append(" WHERE TABNAME IN(").append(strMasters).append(" )").toString();
             PreparedStatement stmt1 = connection.prepareStatement(query);
+            try
+            {
             this.setParameters(stmt1, masterTables, 0);
             ResultSet rs1 = stmt1.executeQuery();
             if (rs1 != null)
@@ -201,10 +203,17 @@ namespace dramevel.ndb.studio.sdk.@base.proposals.handlers
                 catch (SQLException ex)
                 {
                 }
+            }
+            finally
+            {
+                stmt1.close();
+            }
             // Second direction: tables whose check table is a master table. They are stored under
             // that master with isRight set, so the referencing table becomes the left table.
             query = new StringBuilder().append("SELECT TABNAME,FIELDNAME,CHECKTABLE,CARD,CARDLEFT FROM ").append(quoteSchema(schemaName)).append(".DD08L").append(" WHERE CHECKTABLE IN(").append(strMasters).append(" )").toString();
             PreparedStatement stmt2 = connection.prepareStatement(query);
+            try
+            {
             this.setParameters(stmt2, masterTables, 0);
             ResultSet rs2 = stmt2.executeQuery();
             if (rs2 != null)
@@ -224,6 +233,11 @@ namespace dramevel.ndb.studio.sdk.@base.proposals.handlers
                 catch (SQLException ex)
                 {
                 }
+            }
+            finally
+            {
+                stmt2.close();
+            }
             // Descriptions are only looked up when something was found; otherwise the empty map's
             // values are returned.
             if (outputHashMap.size() != 0)
@@ -249,12 +263,13 @@ namespace dramevel.ndb.studio.sdk.@base.proposals.handlers
                 // Only English texts ('E') are fetched.
                 string descQuery = new StringBuilder().append("SELECT TABNAME,DDTEXT FROM ").append(quoteSchema(schemaName)).append(".DD02T WHERE DDLANGUAGE = \'E\' AND TABNAME IN(").append(conTables).append(" )").toString();
                 ResultSet descResultSet = (ResultSet) null;
+                PreparedStatement stmt3 = (PreparedStatement) null;
 
                 // If preparing or running the query fails, descResultSet stays null and no
                 // descriptions are set.
                 try
                 {
-                    PreparedStatement stmt3 = connection.prepareStatement(descQuery);
+                    stmt3 = connection.prepareStatement(descQuery);
                     this.setParameters(stmt3, conTableNames, 0);
                     descResultSet = stmt3.executeQuery();
 
@@ -278,6 +293,8 @@ namespace dramevel.ndb.studio.sdk.@base.proposals.handlers
                     catch (SQLException ex)
                     {
                     }
+                if (stmt3 != null)
+                    stmt3.close();
 
                 java.util.Collection collection = outputHashMap.values();
                 java.util.Iterator iterator3 = collection.iterator();
@@ -316,6 +333,8 @@ namespace dramevel.ndb.studio.sdk.@base.proposals.handlers
             string strImput = stringBufImput.substring(0, stringBufImput.lastIndexOf(","));
             string query = new StringBuilder().append("SELECT TABNAME,FIELDNAME,CHECKTABLE,CARD,CARDLEFT FROM ").append(quoteSchema(schemaName)).append(".DD08L").append(" WHERE TABNAME IN(").append(strImput).append(" ) AND CHECKTABLE IN  (").append(strImput).append(")").toString();
             PreparedStatement statement = connection.prepareStatement(query);
+            try
+            {
             // The same names fill both IN lists: first at indexes 1 to n, then at n+1 to 2n.
             this.setParameters(statement, tables, 0);
             this.setParameters(statement, tables, tables.size());
@@ -337,6 +356,11 @@ namespace dramevel.ndb.studio.sdk.@base.proposals.handlers
                 catch (SQLException ex)
                 {
                 }
+            }
+            finally
+            {
+                statement.close();
+            }
             return (global::java.util.List) joinArrayList;
         }
     }
