@@ -144,7 +144,7 @@ namespace dramevel.ndb.studio.sdk.@base.schemamapping
 		})]
 		public virtual void initialize()
 		{
-			this.initialize((global::java.sql.Connection) null);
+			this.initialize(this.connection);
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -273,8 +273,8 @@ namespace dramevel.ndb.studio.sdk.@base.schemamapping
 		})]
 		public SchemaMapping(string host, int port, string user) : base()
 		{
-			// Does not load; the first lazy call initializes with a null connection and so reports
-			// mapping as unsupported.
+			// Does not load; the first lazy call initializes with the connection given by
+			// setConnection, and with none reports mapping as unsupported.
 			unchecked {
 				this.initialized = false;
 				this.mappingList = new global::java.util.ArrayList();
@@ -353,18 +353,29 @@ namespace dramevel.ndb.studio.sdk.@base.schemamapping
 		})]
 		public virtual bool addSchemaMapping(string authoringSchema, string physicalSchema)
 		{
-			// Compares stored authoring schemas against the physical schema argument, so a
-			// duplicate authoring name alone does not stop the add.
+			// Compares stored authoring schemas against the authoring schema argument, so a
+			// duplicate authoring name stops the add.
 			for (global::java.util.Iterator it = this.mappingList.iterator(); it.hasNext(); ) {
 				global::dramevel.ndb.studio.sdk.@base.schemamapping.MappingInfo mapping = (global::dramevel.ndb.studio.sdk.@base.schemamapping.MappingInfo) it.next();
-				if (global::java.lang.String.instancehelper_equals(mapping.getAuthoringSchema(), physicalSchema)) {
+				if (global::java.lang.String.instancehelper_equals(mapping.getAuthoringSchema(), authoringSchema)) {
 					return false;
 				}
 			}
-			// New entries take the list size as index, so after a removal two entries may share
-			// one index and only the first is found.
-			this.mappingList.add(new global::dramevel.ndb.studio.sdk.@base.schemamapping.MappingInfo(authoringSchema, physicalSchema, true, this.mappingList.size()));
+			// New entries take an index above every index in use, so each index stays unique.
+			this.mappingList.add(new global::dramevel.ndb.studio.sdk.@base.schemamapping.MappingInfo(authoringSchema, physicalSchema, true, this.nextIndex()));
 			return true;
+		}
+		
+		private int nextIndex()
+		{
+			int next = this.mappingList.size();
+			for (global::java.util.Iterator it = this.mappingList.iterator(); it.hasNext(); ) {
+				global::dramevel.ndb.studio.sdk.@base.schemamapping.MappingInfo mapping = (global::dramevel.ndb.studio.sdk.@base.schemamapping.MappingInfo) it.next();
+				if (mapping.getIndex() >= next) {
+					next = mapping.getIndex() + 1;
+				}
+			}
+			return next;
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -384,7 +395,7 @@ namespace dramevel.ndb.studio.sdk.@base.schemamapping
 				}
 			}
 			if (!alreadyContainsEmptyString.booleanValue()) {
-				this.mappingList.add(new global::dramevel.ndb.studio.sdk.@base.schemamapping.MappingInfo("", "", true, this.mappingList.size()));
+				this.mappingList.add(new global::dramevel.ndb.studio.sdk.@base.schemamapping.MappingInfo("", "", true, this.nextIndex()));
 				return true;
 			} else {
 				return false;
@@ -423,7 +434,7 @@ namespace dramevel.ndb.studio.sdk.@base.schemamapping
 		})]
 		public virtual global::System.Boolean isSchemaMappingSupported()
 		{
-			// Lazy loading here runs with a null connection.
+			// Lazy loading here runs with the stored connection.
 			if (!this.initialized) {
 				this.initialize();
 			}
