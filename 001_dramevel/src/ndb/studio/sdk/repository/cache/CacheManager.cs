@@ -464,6 +464,10 @@ namespace dramevel.ndb.studio.sdk.repository.cache
 			// The parent package branch is added first, so the file always has a cached package to
 			// go into. That package may be null if the branch could not be added.
 			dramevel.ndb.studio.sdk.repository.model.IRepositoryPackage cachedPackage = addPackageToSharedCacheIfNotPresent((dramevel.ndb.studio.sdk.repository.model.IRepositoryPackage)(object)repoFile.getParent());
+			if (cachedPackage == null)
+			{
+				return null;
+			}
 			if (((dramevel.ndb.studio.sdk.repository.model.IRepositoryFolder)cachedPackage).getChildFiles() != null)
 			{
 				java.util.Iterator iterator = ((dramevel.ndb.studio.sdk.repository.model.IRepositoryFolder)cachedPackage).getChildFiles().iterator();
