@@ -93,8 +93,8 @@ namespace dramevel.ndb.studio.sdk.repository.capability.impl
 		})]
 		public override bool equals(object target)
 		{
-			// Two nulls compare equal here. Equality crosses implementations but hashCode is not
-			// overridden, so equal workspaces can land in different hash buckets.
+			// Two nulls compare equal here. Equality crosses implementations; hashCode is built from
+			// the same two strings so equal workspaces land in the same hash bucket.
 			if (target is IWorkspace)
 			{
 				IWorkspace other = (IWorkspace)target;
@@ -104,6 +104,14 @@ namespace dramevel.ndb.studio.sdk.repository.capability.impl
 			// Non-IWorkspace targets fall back to identity comparison, which is always false for a
 			// different object.
 			return base.equals(target);
+		}
+
+		public override int hashCode()
+		{
+			string u = getUser();
+			string w = getWorkspace();
+			int result = u == null ? 0 : u.GetHashCode();
+			return result * 31 + (w == null ? 0 : w.GetHashCode());
 		}
 	}
 }
