@@ -273,9 +273,10 @@ namespace dramevel.ndb.studio.sdk.repository.impl
             }
             else if ( obj1 != null && cacheIsUsed.booleanValue() )
             {
-                ( ( NewDBRepositoryFile )obj1 ).setMetadataFromFile( fromCacheManager, ( IRepositoryFile )obj1 );
+                if ( obj1 is NewDBRepositoryFile )
+                    ( ( NewDBRepositoryFile )obj1 ).setMetadataFromFile( fromCacheManager, ( IRepositoryFile )obj1 );
             }
-            else if ( obj1 != null && !cacheIsUsed.booleanValue() && fromProvider != null )
+            else if ( obj1 != null && !cacheIsUsed.booleanValue() && fromProvider != null && obj1 is NewDBRepositoryFile )
                 ( ( NewDBRepositoryFile )obj1 ).setMetadataFromFile( fromProvider, ( IRepositoryFile )obj1 );
             if ( obj1 == null )
             {
