@@ -431,16 +431,19 @@ namespace dramevel.ndb.studio.sdk.repository.newdbrepository.impl
 			{
 			}
 			// Reached only when the provider cannot do bulk reads: the single file is read alone.
-			// If getContent finds no file it returns null, and the calls below would then fail.
+			// If getContent finds no file it returns null, and null is returned here as well.
 			IRepositoryFileContent content = getContent();
+			if (content == null)
+			{
+				return null;
+			}
 			RepositoryFileContentWithHandle repositoryFileContentWithHandle = new RepositoryFileContentWithHandle(handle);
 			if (content.getBinaryData() != null)
 			{
 				repositoryFileContentWithHandle.setBinaryData(content.getBinaryData());
 			}
-			// Text data is copied only when content text is present, so text data without content
-			// text is dropped.
-			if (content.getContentText() != null)
+			// Text data is copied only when text data is present.
+			if (content.getTextData() != null)
 			{
 				repositoryFileContentWithHandle.setTextData(content.getTextData());
 			}
@@ -861,12 +864,16 @@ namespace dramevel.ndb.studio.sdk.repository.newdbrepository.impl
 			// The fallback reads the inactive version from the given workspace, one file without
 			// dependents.
 			IRepositoryFileContent content = getContent(workspace);
+			if (content == null)
+			{
+				return null;
+			}
 			RepositoryFileContentWithHandle repositoryFileContentWithHandle = new RepositoryFileContentWithHandle(handle);
 			if (content.getBinaryData() != null)
 			{
 				repositoryFileContentWithHandle.setBinaryData(content.getBinaryData());
 			}
-			if (content.getContentText() != null)
+			if (content.getTextData() != null)
 			{
 				repositoryFileContentWithHandle.setTextData(content.getTextData());
 			}
