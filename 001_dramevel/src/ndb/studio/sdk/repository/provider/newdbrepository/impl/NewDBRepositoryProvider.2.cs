@@ -387,6 +387,10 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 					}
 					Response response = getInternal(name, type, folder, 
 						Session.SessionType.Active, null);
+					if ((object)response == null)
+					{
+						return null;
+					}
 					// The reply is read as active metadata because the session asked for the
 					// active version.
 					MetadataObjectActive metadata = (MetadataObjectActive)response.getAttributeValue

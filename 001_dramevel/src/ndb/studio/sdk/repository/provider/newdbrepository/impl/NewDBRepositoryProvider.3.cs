@@ -24,6 +24,10 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 		{
 			NewDBRepositoryFile output = null;
 			Response response = getInternal(name, type, folder, Session.SessionType.Inactive, null);
+			if (response == null)
+			{
+				return null;
+			}
 			// The same "metadata" attribute is tried as inactive first, then as active. Historical
 			// metadata is not considered here, unlike in getMetadataObjectFromResponse.
 			MetadataObjectInactive metadataObjectInactive = (MetadataObjectInactive)response.getAttributeValue("metadata", new MetadataObjectInactive());
@@ -101,6 +105,10 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 				sessionType = Session.SessionType.Active;
 			}
 			Response response = getInternal(name, type, folder, sessionType, workspace);
+			if (response == null)
+			{
+				return null;
+			}
 
 			RepositoryError repositoryError = (RepositoryError)response.get(new RepositoryError());
 			if (repositoryError != null)
