@@ -338,7 +338,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 		/// <summary>
 		/// Builds a read request that also asks for outgoing references, incoming references and
 		/// the referenced objects with their content. Any exception thrown by the proxy is
-		/// swallowed, and the method returns null.
+		/// passed on to the caller.
 		/// </summary>
 		private Response getFileWithDependentsDetails(string name, ResourceType type, string folder, Session.SessionType sessionType, ObjectVersion version, IWorkspace workspace)
 		{
@@ -375,7 +375,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 			}
 			catch (java.lang.Exception)
 			{
-				return null;
+				throw;
 			}
 
 			return response;
