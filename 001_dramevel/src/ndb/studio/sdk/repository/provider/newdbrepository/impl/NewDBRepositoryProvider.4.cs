@@ -361,6 +361,10 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 			{
 			}
 			
+			if (response == null)
+			{
+				throw new RepositoryException();
+			}
 			string msg = null;
 			object res;
 
@@ -452,6 +456,10 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 			{
 			}
 			
+			if (response == null)
+			{
+				return new ValidateStatusMessage(IStatusMessage.StatusType.ERROR, Messages.ERROR_XMSG);
+			}
 			RepositoryError error = (RepositoryError) response.get(new RepositoryError());
 			
 			ValidateStatusMessage status;
