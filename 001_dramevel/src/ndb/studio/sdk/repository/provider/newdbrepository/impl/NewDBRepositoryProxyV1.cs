@@ -77,7 +77,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 				System.Exception exception = ex.getCause();
 				throw new JSONSerializationException(exception);
 			}
-			CallableStatement callableStatement;
+			CallableStatement callableStatement = null;
 			ArrayList contentList;
 			int result;
 			try
@@ -130,6 +130,13 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 					throw new AuthorizationException(Messages.NO_EXECUTE_PRIVILEGE_ON_REPO_REST_YMSG);
 				}
 				throw sqlException;
+			}
+			finally
+			{
+				if(callableStatement != null)
+				{
+					callableStatement.close();
+				}
 			}
 			// Reaching here always means success; the method returns false only when no request
 			// was set.

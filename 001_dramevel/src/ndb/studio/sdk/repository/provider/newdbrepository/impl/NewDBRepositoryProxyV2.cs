@@ -74,12 +74,13 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
             }
 
             string Response_Str;
+            CallableStatement statement = null;
 
             try
             {
                 // Parameter 1 takes the encoded request frame, and parameter 2 returns the encoded
                 // response frame.
-                CallableStatement statement = this.conn.prepareCall("{ call SYS.REPOSITORY_REST (?,?) }");
+                statement = this.conn.prepareCall("{ call SYS.REPOSITORY_REST (?,?) }");
                 statement.setBytes(1, reqBytes);
                 if (RepositoryLogger.logProcessingTime())
                     RepositoryLogger.LogWrite("Calling Repository...", "");
@@ -118,6 +119,11 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
             catch (dramevel.ndb.studio.sdk.@base.json.JSONParsingException)
             {
                 throw;
+            }
+            finally
+            {
+                if (statement != null)
+                    statement.close();
             }
 
             return true;
