@@ -278,9 +278,9 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual byte[] toByteArray()
 		{
-			// Rebuilds the JSON text but returns reqAsByteArr, which nothing in this class
-			// assigns.
+			// Rebuilds the JSON text and returns it encoded as UTF-8 bytes.
 			this.getRequestAsJSON();
+			this.reqAsByteArr = java.lang.String.instancehelper_getBytes(this.reqAsJSONStr, "UTF-8");
 			return this.reqAsByteArr;
 		}
 
