@@ -37,7 +37,8 @@ namespace dramevel.ndb.studio.sdk.resource.@base
 
 		public override bool equals(object obj)
 		{
-			return this.isEditable;
+			BooleanStatus other = obj as BooleanStatus;
+			return other != null && this.isEditable == other.isEditable;
 		}
 
 		public virtual bool getStatus()
