@@ -89,6 +89,7 @@ namespace dramevel.ndb.studio.sdk.resource.@base
 					else if (parameters.containsKey((object)"HANDLEID"))
 					{
 						int value = ((Integer)parameters.get((object)"HANDLEID")).intValue();
+						this.fileContent = null;
 						try
 						{
 							this.fileContent = ((dramevel.ndb.studio.sdk.repository.newdbrepository.INewDBRepositoryFile)repositoryFile).getContentByBulkRead(value);
@@ -162,6 +163,7 @@ namespace dramevel.ndb.studio.sdk.resource.@base
 				else if (parameters.containsKey((object)"HANDLEID"))
 				{
 					int value = ((Integer)parameters.get((object)"HANDLEID")).intValue();
+					this.fileContent = null;
 					try
 					{
 						this.fileContent = ((dramevel.ndb.studio.sdk.repository.capability.IWorkspaceAware)repositoryFile).getContentByBulkRead(value, foreignWorkspace);
@@ -171,7 +173,7 @@ namespace dramevel.ndb.studio.sdk.resource.@base
 					}
 					if (this.fileContent == null)
 					{
-						this.fileContent = ((dramevel.ndb.studio.sdk.repository.newdbrepository.INewDBRepositoryFile)repositoryFile).getContent();
+						this.fileContent = ((dramevel.ndb.studio.sdk.repository.capability.IWorkspaceAware)repositoryFile).getContent(foreignWorkspace);
 					}
 					result = new ByteArrayInputStream(java.lang.String.instancehelper_getBytes(this.fileContent.getTextData(), "UTF-8"));
 					this.contentTexts = this.fileContent.getContentText();
@@ -207,14 +209,14 @@ namespace dramevel.ndb.studio.sdk.resource.@base
 			{
 				return null;
 			}
+			if (!(repository is dramevel.ndb.studio.sdk.repository.newdbrepository.INewDBRepository))
+			{
+				throw new dramevel.ndb.studio.sdk.repository.exception.FileDoesNotExistException();
+			}
 			// "latest" maps to the inactive object version.
 			if (java.lang.String.instancehelper_equals(MDResourceType.REPOSITORY_LATEST, (object)repositoryVersion))
 			{
 				return ((dramevel.ndb.studio.sdk.repository.newdbrepository.INewDBRepository)repository).getFile(uri, dramevel.ndb.studio.sdk.repository.capability.IActivable.ObjectVersion.Inactive);
-			}
-			if (!(repository is dramevel.ndb.studio.sdk.repository.newdbrepository.INewDBRepository))
-			{
-				throw new dramevel.ndb.studio.sdk.repository.exception.FileDoesNotExistException();
 			}
 			dramevel.ndb.studio.sdk.repository.newdbrepository.INewDBRepository repository2 = (dramevel.ndb.studio.sdk.repository.newdbrepository.INewDBRepository)repository;
 			dramevel.ndb.studio.sdk.repository.model.IRepositoryFile file = null;
