@@ -89,13 +89,12 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 			PreparedStatement preparedStatement;
 			try
 			{
-				// For privileges, only a lookup by name runs. Success here means the statement ran
-				// without an exception, not that a row was found.
+				// For privileges, the structured privilege is dropped by its quoted name. Success
+				// here means the statement ran without an exception.
 				if ((object)type == (object)ResourceType.getByName("ANALYTIC_PRIVILEGE"))
 				{
-					sql = "SELECT STRUCTURED_PRIVILEGE_NAME FROM SYS.STRUCTURED_PRIVILEGES WHERE STRUCTURED_PRIVILEGE_NAME = ?";
+					sql = new StringBuilder().append("DROP STRUCTURED PRIVILEGE \"").append(qualifiedColumnObjectName.getColumnObjectName().Replace("\"", "\"\"")).append("\"").toString();
 					preparedStatement = jdbcConnection.prepareStatement(sql);
-					preparedStatement.setString(1, qualifiedColumnObjectName.getColumnObjectName());
 				}
 				else
 				{
