@@ -137,6 +137,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 				column.setName(name);
 				dramevel.ndb.studio.sql.model.datatypes.CharacterStringSQLDataType dt = dramevel.ndb.studio.sql.model.datatypes.DatatypesFactory.eINSTANCE.createCharacterStringSQLDataType();
 				dt.setLength(1);
+				column.setDatatypeSQL(dt);
 				return column;
 			}
 
