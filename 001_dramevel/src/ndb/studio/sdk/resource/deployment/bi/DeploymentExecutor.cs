@@ -128,10 +128,11 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 					(); )
 				{
 					global::System.String sql = (global::System.String)iterator_1.next();
+					global::java.sql.PreparedStatement pstmt = null;
 					try
 					{
-						// The prepared statement is never closed in this method.
-						global::java.sql.PreparedStatement pstmt = jdbcConnection.prepareStatement(sql);
+						// The prepared statement is closed once it has run or failed.
+						pstmt = jdbcConnection.prepareStatement(sql);
 						pstmt.execute();
 					}
 					catch (global::java.sql.SQLException e)
@@ -148,6 +149,13 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 						else
 						{
 							throw;
+						}
+					}
+					finally
+					{
+						if (pstmt != null)
+						{
+							pstmt.close();
 						}
 					}
 				}
@@ -402,16 +410,32 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 		}
 
 		/// <summary>
-		/// The file stream is opened even when xmlDocument is null; this method neither flushes nor
-		/// closes the writer or the stream.
+		/// The file stream is opened even when xmlDocument is null; the writer is flushed and both
+		/// the writer and the stream are closed before this method returns.
 		/// </summary>
 		public virtual void writeXML(global::System.String fileName)
 		{
-			global::javax.xml.stream.XMLStreamWriter xmlWriter = dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentExecutor
-				.xmlOutputFactory.createXMLStreamWriter(new global::java.io.FileOutputStream(fileName));
-			if (xmlDocument != null)
+			global::java.io.FileOutputStream outputStream = new global::java.io.FileOutputStream(fileName);
+			try
 			{
-				xmlDocument.render(xmlWriter);
+				global::javax.xml.stream.XMLStreamWriter xmlWriter = dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentExecutor
+					.xmlOutputFactory.createXMLStreamWriter(outputStream);
+				try
+				{
+					if (xmlDocument != null)
+					{
+						xmlDocument.render(xmlWriter);
+					}
+					xmlWriter.flush();
+				}
+				finally
+				{
+					xmlWriter.close();
+				}
+			}
+			finally
+			{
+				outputStream.close();
 			}
 		}
 
