@@ -214,7 +214,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview
 					}
 					catch (IndexOutOfBoundsException l)
                     {
-						context.getLog().addItem(IApplicationLog.Severity.ERROR, l.getMessage());
+						owner.context.getLog().addItem(IApplicationLog.Severity.ERROR, l.getMessage());
                     }
 				}
 			}
