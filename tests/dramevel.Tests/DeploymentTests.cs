@@ -69,6 +69,22 @@ public class DeploymentTests
 		Assert.Contains("view=('V_T', \"S\".\"T\")", ddl);
 	}
 
+	// A calculated attribute whose formula compares with a string literal keeps the formula one quoted field of the DDL.
+	[Fact]
+	public void CalculatedAttributeFormulaWithStringLiteralRendersInJoinViewDdl()
+	{
+		Dimension dim = AttributeView();
+		Calculation calc = DatafoundationFactory.eINSTANCE.createCalculation();
+		calc.setFormula("if(\"ID\"='1','A','B')");
+		CalculatedAttribute ca = DatafoundationFactory.eINSTANCE.createCalculatedAttribute();
+		ca.setName("CA");
+		ca.setKeyCalculation(calc);
+		dim.getCalculatedAttributes().getCalculatedAttribute().add(ca);
+		var exec = new Exec(dim);
+		exec.initialize();
+		Assert.Contains("viewAttribute = ('CA',,, '', '', '', 'if(\"ID\"=''1'',''A'',''B'')'),", (string)exec.ddl().get(0));
+	}
+
 	// Deploying an attribute view without a mapped key attribute fails; the error and its log read as text (NLS bundles).
 	[Fact]
 	public void AttributeViewWithoutKeyTableReportsDeploymentError()

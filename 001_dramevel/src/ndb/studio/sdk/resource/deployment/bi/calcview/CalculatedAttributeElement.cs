@@ -46,9 +46,9 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview {
             ddlWriter.append("viewAttribute = ('");
             ddlWriter.append(attributeName);
             ddlWriter.append("',,, '', '', '', '");
-            // The formula is appended without escaping, so a single quote inside it ends the
-            // quoted literal.
-            ddlWriter.append(formula);
+            // Single quotes in the formula are doubled so that they stay inside the quoted
+            // literal.
+            ddlWriter.append(formula == null ? formula : formula.Replace("'", "''"));
             ddlWriter.append("'");
             ddlWriter.append("),\r");
         }
