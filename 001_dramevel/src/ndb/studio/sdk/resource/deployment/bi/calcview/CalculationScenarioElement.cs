@@ -398,7 +398,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview
 		{
 			QualifiedColumnObjectName additionalyColumnView = cubeElement.getModelAdapter().getAdditionalyColumnView();
 			attributes.addAttribute(null, "name", null, TYPE_STRING, additionalyColumnView.getColumnObjectName());
-			attributes.addAttribute(null, "schema", null, TYPE_BOOLEAN, additionalyColumnView.getPhysicalSchemaName());
+			attributes.addAttribute(null, "schema", null, TYPE_STRING, additionalyColumnView.getPhysicalSchemaName());
 			variableCollectionElement = new VariableCollectionElement(context);
 			dataSourceCollectionElement = new DataSourceCollectionElement(context);
 			NodeElement dataSourceElement = dataSourceCollectionElement.addOlapDataSource(cubeElement);
