@@ -332,9 +332,9 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 		}), MethodImpl(MethodImplOptions.NoInlining)]
 		private string hlpRenderConstraintValue(ConstraintCollectionElement.Operator operator_Renamed, string value, string defaultValue)
 		{
-			// The operator must not be null here; value-filter constraints are added with
-			// keepExisting false, so a duplicate of one reaches this call with a null operator.
-			string retStr = new StringBuilder().append(operator_Renamed.value()).append(':').append(value).ToString();
+			// Value-filter constraints are added with keepExisting false and no operator, so a
+			// duplicate of one reaches this call with a null operator, shown as an empty token.
+			string retStr = new StringBuilder().append(operator_Renamed != null ? operator_Renamed.value() : "").append(':').append(value).ToString();
 			// An empty default is left out, just like a null one.
 			if (defaultValue != null && !"".Equals(defaultValue))
 			{
