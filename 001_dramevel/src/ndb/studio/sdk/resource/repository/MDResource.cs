@@ -319,6 +319,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository
 			finally
 			{
 				PerformanceLogger.getInstance().endLog(perfmon02);
+				inStream.close();
 			}
 
 			// The version the converter actually served decides the version kept on the type. A
