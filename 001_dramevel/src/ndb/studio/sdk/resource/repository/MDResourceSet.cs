@@ -107,13 +107,13 @@ namespace dramevel.ndb.studio.sdk.resource.repository
 		[LineNumberTable(new byte[] {24, 97, 37, 193, 126, 102, 14, 200}), MethodImpl(MethodImplOptions.NoInlining)]
 		private static void fillFactoryRegistry(Resource.Factory.Registry reg)
 		{
-			Map map = reg.getContentTypeToFactoryMap();
+			Map map = reg.getExtensionToFactoryMap();
 			Iterator typeIter = ResourceType.Registry.getInstance().getAllTypes().iterator();
 			while (typeIter.hasNext())
 			{
 				ResourceType type = (ResourceType)typeIter.next();
 				MDResourceFactory resourceFactory = new MDResourceFactory();
-				// The content-type map is keyed by each type's file suffix. Each type gets its own
+				// The extension map is keyed by each type's file suffix. Each type gets its own
 				// factory. If two types share a suffix, the later one in registry order replaces
 				// the earlier.
 				map.put(type.getFileSuffix(), resourceFactory);
