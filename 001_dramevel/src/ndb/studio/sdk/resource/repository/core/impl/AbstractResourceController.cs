@@ -264,7 +264,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl{
 			if (input.getRequestedResourceVersion() == null)
 				throw new ResourceException(MessageBundle.VERSION_NOT_SUPPORTED);
 			
-			if (ResourceVersion.HISTORY.equals(input.getRequestedResourceVersion()))
+			if (ResourceVersion.HISTORY.equals(input.getRequestedResourceVersion()) && input.getMainObjectResourceController() != null)
 				throw new ResourceException(MessageBundle.UNSUPPORTED_OP);
 			
 			// A main controller in the input makes this a dependent object. Dependent objects may
