@@ -23,7 +23,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 		private System.String textContent;
 		/// <summary>
 		/// Byte form of the file, kept as a stream. Reading it for serialization moves its
-		/// position, so it can be drained only once.
+		/// position, so serialization resets it before reading.
 		/// </summary>
 		private java.io.ByteArrayInputStream binaryContent;
 		
@@ -180,7 +180,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 
 		{
 			// Returns the same stream object that serialization reads. If a caller has already
-			// consumed it, serialization finds no bytes left.
+			// consumed it, serialization resets it before reading.
 			load();
 			return this.binaryContent;
 		}
@@ -212,13 +212,13 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 				int data;
 				// read() returns -1 at the end of the stream. Each byte arrives as an int from 0
 				// to 255 and write() stores only its low 8 bits.
+				this.binaryContent.reset();
 				while ((data = this.binaryContent.read()) != - 1)
 				{
 					input_Renamed.write(data);
 				}
 				
-				// An empty stream is treated the same as having no binary content. Because the
-				// loop leaves the stream at its end, a second call also returns null.
+				// An empty stream is treated the same as having no binary content.
 				if (input_Renamed.size() == 0)
 				{
 					return null;
