@@ -65,7 +65,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
             dramevel.ndb.studio.sdk.resource.@base.core.IResourceManager resourceManager,
             java.net.URI baseObjectURI)
         {
-            return new FileResourceController(mainObjectURI, resourceVersion, resourceManager, true, null);
+            return new FileResourceController(mainObjectURI, resourceVersion, resourceManager, true, baseObjectURI);
         }
 
 
