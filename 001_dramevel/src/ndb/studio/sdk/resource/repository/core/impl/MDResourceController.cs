@@ -1822,10 +1822,18 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl {
                 int cnt = 0;
                 for (entryIter = dbObjUriList.iterator(); entryIter.hasNext(); ) {
                     RequiredObjectEntry mdrcNUri = ((RequiredObjectEntry)(entryIter.next()));
-                    // Results are matched to entries by position. This relies on
-                    // getRequiredSQLObjects returning exactly one object per URI in dbURIList, in
-                    // the same order.
-                    mdrcNUri.setResourceObject(((dramevel.ndb.studio.repository.model.resource.IRepositoryObject)(sqlDepdendents.get(cnt))));
+                    // Results are matched to entries by schema and table name, because
+                    // getRequiredSQLObjects leaves out names that were not found.
+                    java.util.Iterator sqlIter = sqlDepdendents.iterator();
+                    while (sqlIter.hasNext()) {
+                        object sqlObj = sqlIter.next();
+                        dramevel.ndb.studio.sql.model.tables.SQLTable sqlTable = ((dramevel.ndb.studio.sql.model.tables.SQLTable)(sqlObj));
+                        if ((String.instancehelper_equals(mdrcNUri.getQualifier(), sqlTable.getSchema().getName()) 
+                                    && String.instancehelper_equals(mdrcNUri.getObjectName(), sqlTable.getName()))) {
+                            mdrcNUri.setResourceObject(((dramevel.ndb.studio.repository.model.resource.IRepositoryObject)(sqlObj)));
+                            break;
+                        }
+                    }
                     cnt = (cnt + 1);
                 }
             }
@@ -1860,7 +1868,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl {
             // leave it to their parent.
             if (((this.getMainObjectResourceController() == null) 
                         && ((this.resourceSet != null) 
-                        && String.instancehelper_equals(dramevel.ndb.studio.sdk.resource.@base.MDResourceType.MAIN, this.getType())))) {
+                        && String.instancehelper_equals(dramevel.ndb.studio.sdk.resource.@base.MDResourceType.MAIN, this.getType().getType())))) {
                 java.util.Iterator resIter = this.resourceSet.getResources().iterator();
                 while (resIter.hasNext()) {
                     org.eclipse.emf.ecore.resource.Resource sdkpsRes = ((org.eclipse.emf.ecore.resource.Resource)(resIter.next()));
