@@ -282,6 +282,8 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
                 }
                 catch (java.lang.UnsupportedOperationException)
                 {
+                    serverValidation = new dramevel.ndb.studio.sdk.@base.StatusMessage(
+                        IStatusMessage.StatusType.NONE, ((AbstractResourceController)controller).getName());
                 }
                 catch (global::dramevel.ndb.studio.sdk.@base.exceptions.InformationModelException e)
                 {
@@ -289,8 +291,8 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
                     var objectstatus = new dramevel.ndb.studio.sdk.resource.@base.core.ObjectStatus(controller.getURI(), IStatusMessage.StatusType.ERROR);
                     ((dramevel.ndb.studio.sdk.resource.@base.core.SummaryStatusMessage)overallstatus).addObjectStatus(objectstatus);
                 }
-                // If validate throws UnsupportedOperationException, serverValidation stays null,
-                // so the getStatus call below fails for that controller.
+                // If validate throws UnsupportedOperationException, serverValidation holds a NONE
+                // status, so that controller is treated as having no server-side errors.
                 status.getChildren().add(serverValidation);
                 ((AbstractResourceController)controller).setServerSideValidation(true);
 
