@@ -44,9 +44,17 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 			Int64 activationLogIndex = PerformanceLogger.getInstance().startLog("ResourceManager.activateAllAtServer__Server call for Activation");
 			try
 			{
-				// getRepository returns null after an AuthorizationException; this cast and call
-				// then fail with a null reference rather than a status message.
-				statusMessage = ((INewDBRepository)getRepository()).activate(uriList, activationMode);
+				// getRepository returns null after an AuthorizationException; this is reported
+				// as an error status message.
+				INewDBRepository newDbRepository = (INewDBRepository)getRepository();
+				if (newDbRepository == null)
+				{
+					statusMessage = new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.ACTIVATION_XMSG);
+				}
+				else
+				{
+					statusMessage = newDbRepository.activate(uriList, activationMode);
+				}
 				detailStatusMessage.getChildren().add(statusMessage);
 			}
 			catch (java.lang.UnsupportedOperationException ex)
@@ -356,7 +364,15 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 			{
 				// If this call throws UnsupportedOperationException, statusMessage keeps the empty
 				// placeholder and no object statuses are updated.
-				statusMessage = ((INewDBRepository)getRepository()).redeploy(uriList);
+				INewDBRepository newDbRepository = (INewDBRepository)getRepository();
+				if (newDbRepository == null)
+				{
+					statusMessage = new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.REDEPLOYMENT_XMSG);
+				}
+				else
+				{
+					statusMessage = newDbRepository.redeploy(uriList);
+				}
 				detailStatusMessage.getChildren().add(statusMessage);
 			}
 			catch (java.lang.UnsupportedOperationException ex)
