@@ -161,8 +161,11 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 						{
 							success = false;
 						}
-						objectMessage.getChildren().add(clientStatus);
-						clientSideMessage.getChildren().add(objectMessage);
+						else
+						{
+							objectMessage.getChildren().add(clientStatus);
+							clientSideMessage.getChildren().add(objectMessage);
+						}
 					}
 					catch (java.lang.UnsupportedOperationException)
 					{
