@@ -243,7 +243,8 @@ INewDBRepositoryPackage pkg;
        URI target = URI.create(fileName); 
        		try {
        			File pFile = new File(target);
-        		prop.store(new FileOutputStream(pFile), Messages.PACKAGE_PROPERTIES); 
+        		FileOutputStream fos = new FileOutputStream(pFile);
+        		try { prop.store(fos, Messages.PACKAGE_PROPERTIES); } finally { fos.close(); }
        		} catch (FileNotFoundException) {
        			return;
        		} catch (IOException) {
@@ -267,13 +268,14 @@ int lastIndex = uripath.lastIndexOf('/');
         try {
         		// This opening is used only as an existence check; a missing file yields null.
         		fr = new FileReader(temp);
-        		new BufferedReader(fr);
+        		new BufferedReader(fr).close();
         } catch(FileNotFoundException) {
         		return null;
         } 
        Properties prop = new Properties();       
         try {
-        		prop.load(new FileInputStream(temp));             
+        		FileInputStream fis = new FileInputStream(temp);
+        		try { prop.load(fis); } finally { fis.close(); }
         } catch(FileNotFoundException) {
         } catch(IOException) {
       		return null;
