@@ -57,14 +57,13 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 				}
 				catch (global::dramevel.ndb.studio.sdk.@base.exceptions.InvalidURIException)
 				{
-					// Execution does not skip the object here: it goes on to the controller lookup
-					// below with packageName and objectName still null. Any fallback title built
-					// later then reads "null.null", because Java string appends write null as
-					// "null".
+					// The object is skipped here once its error is recorded, so the controller
+					// lookup below never runs for an unparseable URI.
 					global::dramevel.ndb.studio.sdk.@base.StatusMessage result = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, new global::java.lang.StringBuilder(global::java.lang.String.valueOf(global::dramevel.ndb.studio.sdk.resource.repository.i18n.Messages.INVALID_URI)).append(":").append(uri.toString()).ToString(), new global::dramevel.ndb.studio.sdk.@base.exceptions.InvalidURIException());
 					smDetail.getChildren().add(result);
 					global::dramevel.ndb.studio.sdk.resource.@base.core.ObjectStatus emStatus = new global::dramevel.ndb.studio.sdk.resource.@base.core.ObjectStatus(uri, global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR);
 					smSummary.addObjectStatus(emStatus);
+					continue;
 				}
 				
 				global::dramevel.ndb.studio.sdk.resource.@base.core.IResourceController modController = null;
@@ -159,8 +158,8 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 				}
 			}
 			// Summary lines are built only after the loop, so there is one line for each recorded
-			// object status, in the order they were added. An object can appear more than once if
-			// it was recorded both as an invalid URI and by the validation attempt.
+			// object status, in the order they were added. An invalid URI is recorded once and is
+			// not passed to the validation attempt.
 			global::java.util.List objectStatusList = smSummary.getObjectStatusList();
 			global::java.util.Iterator iterator2 = objectStatusList.iterator();
 			for (; iterator2.hasNext();)
