@@ -27,8 +27,9 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
             StatusMessage result = new StatusMessage(IStatusMessage.StatusType.NONE, Messages.DELETION_OF_MULTIPLE_OBJECTS);
             StatusMessage detailedResult = null;
             StatusMessage summary = null;
-            // Summary and detail containers exist only when more than one URI is passed. All the
-            // single-URI paths below depend on them being null.
+            // Summary and detail containers are created here when more than one URI is passed, and
+            // later when one URI pulls in dependents. The single-URI error paths depend on them
+            // being null.
             if (uriList.size() > 1)
             {
                 summary = new StatusMessage(IStatusMessage.StatusType.NONE, Messages.SUMMARY_OF_DELETION);
@@ -184,6 +185,13 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
                     }
                 }
             }
+            if (summary == null && urisToDelete.size() > 1)
+            {
+                summary = new StatusMessage(IStatusMessage.StatusType.NONE, Messages.SUMMARY_OF_DELETION);
+                detailedResult = new StatusMessage(IStatusMessage.StatusType.NONE, Messages.DETAILED_DELETION_RESULT);
+                result.getChildren().add(summary);
+                result.getChildren().add(detailedResult);
+            }
             if (urisToDelete.size() > 0)
             {
                 ArrayList filesToDelete = new ArrayList();
@@ -207,7 +215,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
                         filesToDelete.add(file);
                         // The single-object case needs both sizes to be 1. One requested URI that
                         // pulled in a dependent takes the multi-object path instead, and that path
-                        // writes to summary, which is null when only one URI was requested.
+                        // writes to summary, which was created above for that case.
                         if (urisToDelete.size() == 1 && uriList.size() == 1)
                         {
                             result = new StatusMessage(IStatusMessage.StatusType.NONE, new StringBuilder(Messages.DELETION_OF_OBJECT).append(qualifiedName).toString());
@@ -276,10 +284,8 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
                     ((INewDBRepositoryFile)deletedFile).activate();
                 }
                 detailedResult.getChildren().add(deletionStatus);
-                // Each summary entry whose text contains the object name of a deleted URI takes
-                // the overall deletion status. Matching is by substring, so a short name can also
-                // match longer names. Entries added earlier as errors can be overwritten the same
-                // way.
+                // Each summary entry whose text equals the deletion message of a deleted URI takes
+                // the overall deletion status. Entries added earlier as errors keep their status.
                 deletedIterator = summary.getChildren().iterator();
                 while (deletedIterator.hasNext())
                 {
@@ -291,14 +297,14 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
                         string deletedName = null;
                         try
                         {
-                            deletedName = URIToolKit.getObjectNameFromURI(deletedUri);
+                            deletedName = new StringBuilder(Messages.DELETION_OF_OBJECT).append(URIToolKit.getPackageNameFromURI(deletedUri)).append(".").append(URIToolKit.getObjectNameFromURI(deletedUri)).toString();
                         }
                         catch (InvalidURIException)
                         {
                         }
                         string message = summaryEntry.getMessage();
                         // If the name could not be parsed, deletedName is null here.
-                        if (message.Contains(deletedName))
+                        if (summaryEntry.getStatus() == IStatusMessage.StatusType.NONE && message.Equals(deletedName))
                         {
                             ((StatusMessage)summaryEntry).setStatus(deletionStatus.getStatus());
                             break;
