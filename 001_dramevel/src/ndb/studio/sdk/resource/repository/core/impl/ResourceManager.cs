@@ -109,19 +109,22 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 			StatusMessage parent = new StatusMessage(IStatusMessage.StatusType.NONE, Messages.ACTIVATION_XMSG);
 			parent.getChildren().add(summaryMessage);
 			// The server-activation capability is queried once and cached for the lifetime of this
-			// manager. If the connection fails the field stays null, so the unboxing below would
-			// fail and the check is retried on the next call.
+			// manager. If the connection fails the field stays null, the failure is returned as an
+			// error status and the check is retried on the next call.
 			if (this.fullServerSideActivationEnabled == null)
 			{
 				try
 				{
 					this.fullServerSideActivationEnabled = Boolean.valueOf(CompatibilityCheckerService.getInstance().isSupportServerActivation(this.getInput().getSystemURI(), this.getInput().getConnectionProvider().getConnection()));
 				}
-				catch (ConnectionException)
+				catch (ConnectionException exception)
 				{
+					parent.getChildren().add(new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.ACTIVATION_XMSG, exception));
+					PerformanceLogger.getInstance().endLog(startLog);
+					return parent;
 				}
 			}
-			// Throws if the capability could not be determined.
+			// The capability is known at this point.
 			if (this.fullServerSideActivationEnabled.booleanValue())
 			{
 				// With server-side activation, deletions are sent in the same batch as
