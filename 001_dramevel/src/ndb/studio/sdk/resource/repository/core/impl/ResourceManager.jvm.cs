@@ -46,8 +46,8 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 				PerformanceLogger.getInstance().endLog(l);
 				return statusMessage;
 			}
-			// Stays null if the root URI cannot be parsed; later steps then add to it, so an
-			// InvalidURIException here leads to a NullPointerException further down.
+			// If the root URI cannot be parsed, the error node takes its place and later steps
+			// add to it.
 			StatusMessage statusMessage3 = null;
 			try
 			{
@@ -56,7 +56,8 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 			}
 			catch (InvalidURIException ex)
 			{
-				statusMessage.getChildren().add((object)new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.EXCEPTION_MAIN_OBJECT_ACTIVATION, ex));
+				statusMessage3 = new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.EXCEPTION_MAIN_OBJECT_ACTIVATION, ex);
+				statusMessage.getChildren().add((object)statusMessage3);
 			}
 			IResourceController resourceController;
 			try
@@ -152,8 +153,8 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 				PerformanceLogger.getInstance().endLog(l);
 				return statusMessage;
 			}
-			// Stays null if the resource URI cannot be parsed, and the activation step below then
-			// dereferences it.
+			// If the resource URI cannot be parsed, the error node takes its place and the
+			// activation step below adds to it.
 			StatusMessage statusMessage3 = null;
 			try
 			{
@@ -162,7 +163,8 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 			}
 			catch (InvalidURIException ex4)
 			{
-				statusMessage.getChildren().add((object)new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.EXCEPTION_MAIN_OBJECT_ACTIVATION, ex4));
+				statusMessage3 = new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.EXCEPTION_MAIN_OBJECT_ACTIVATION, ex4);
+				statusMessage.getChildren().add((object)statusMessage3);
 			}
 			IStatusMessage statusMessage4;
 			try
