@@ -480,7 +480,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			// These checks mirror the throws in the create builders, so deploy can report them as
 			// errors before any SQL runs. All three checks are collected rather than stopping at
 			// the first.
-			if (getAuditActions().size() == 1 && (object)getAuditActions().get(0) == (object)AuditAction.ALL && getSubjects().isEmpty())
+			if (getAuditActions().size() == 1 && (object)getAuditActions().get(0) == (object)AuditAction.ALL && (getSubjects().isEmpty() || version == 0))
 			{
 				addObjectError(result, Messages.ERROR_AUDIT_POLICY_MISSING_USER_xmsg, null);
 			}
