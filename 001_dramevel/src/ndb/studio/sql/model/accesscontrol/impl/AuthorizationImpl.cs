@@ -63,6 +63,8 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		private bool hasNewUserMgt(global::java.sql.Connection connection)
 		{
 			java.sql.Statement stmtUser = connection.createStatement();
+			try
+			{
 			
 			// Only the result set metadata is read, so one row is enough. The query still needs
 			// the table to be readable.
@@ -82,6 +84,12 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				}
 			}
 			return false;
+			}
+			finally
+			{
+				// Closing the statement also closes its result set.
+				stmtUser.close();
+			}
 		}
 		private static readonly string SQL_GET_ROLE_NAMES = "select role_name, role_mode, creator from PUBLIC.ROLES where upper(role_name) like" +
 			" upper(?) order by 1 asc limit ?";
@@ -170,9 +178,8 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				((java.util.List) this.principalNames).add(fpPrincipal);
 			}
 			
-			// Only the result set is closed here. The prepared statement is not closed in this
-			// method.
 			rs.close();
+			pstmt.close();
 			
 			return this.principalNames;
 		}
@@ -268,6 +275,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			}
 			
 			rs.close();
+			pstmt.close();
 			
 			return this.principalNames;
 		}
@@ -474,6 +482,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			}
 			
 			rs.close();
+			pstmt.close();
 			
 			return this.structuredPrivilegeList.getPrivileges();
 		}
