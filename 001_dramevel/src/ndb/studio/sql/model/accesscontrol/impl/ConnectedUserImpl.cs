@@ -374,6 +374,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 					hashSet.remove(systemAction);
 				}
 			}
+			preparedStatement.close();
 			// Calling the setter marks the feature as set and fires one notification. If the set
 			// existed before, the old and new values are the same object.
 			setAdminPrivileges(hashSet);
