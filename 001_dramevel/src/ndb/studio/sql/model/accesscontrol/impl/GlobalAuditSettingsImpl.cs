@@ -158,10 +158,10 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 					deployResult.setResultCode(DeployResultCode.SUCCESS);
 				}
 				// *** Finally set the directory, when it has changed. *** 
-				if (alterIfExists || originalSettings == null || (originalSettings.getAuditTraceDirectory() != null && !java.lang.String.instancehelper_equalsIgnoreCase(originalSettings.getAuditTraceDirectory(), getAuditTraceDirectory())))
+				if (alterIfExists || originalSettings == null || !java.lang.String.instancehelper_equalsIgnoreCase(originalSettings.getAuditTraceDirectory() == null ? "" : originalSettings.getAuditTraceDirectory(), getAuditTraceDirectory() == null ? "" : getAuditTraceDirectory()))
 				{
 					command = new StringBuilder("ALTER SYSTEM ALTER CONFIGURATION ('global.ini','SYSTEM') set ('auditing configuration','default_audit_trail_path' ) =  '")
-							.append(getAuditTraceDirectory() == null ? null : getAuditTraceDirectory().Replace("'", "''")).append("' with reconfigure").toString();
+							.append(getAuditTraceDirectory() == null ? "" : getAuditTraceDirectory().Replace("'", "''")).append("' with reconfigure").toString();
 					closeSqlResource(pStatement, null);
 					pStatement = connection.prepareStatement(command);
 					pStatement.execute();
