@@ -246,9 +246,9 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
         public virtual DeployResult drop(Connection connection)
         {
             DeployResultImpl coDeployResult = new DeployResultImpl();
+            PreparedStatement coPreparedStmt = null;
             try
             {
-                PreparedStatement coPreparedStmt;
                 // Repository grants are revoked through the stored procedure, with the role name
                 // and grantee bound as parameters. Otherwise the revoke text from getDropDDL is
                 // prepared as a plain statement, and quotedRoleSupport decides whether names are
@@ -293,6 +293,11 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
                 coDeployResult.getErrorsOnSQLObjects().add(coDeployError);
                 coDeployResult.setResultCode(DeployResultCode.FAILURE);
             }
+            finally
+            {
+                if (coPreparedStmt != null)
+                    coPreparedStmt.close();
+            }
             return coDeployResult;
 
         }
@@ -308,9 +313,9 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
         public virtual DeployResult deploy(Connection connection, bool alterIfExists)
         {
             DeployResultImpl coDeployResult = new DeployResultImpl();
+            PreparedStatement coPreparedStmt = null;
             try
             {
-                PreparedStatement coPreparedStmt;
                 // Repository grants call the grant procedure with bound role name and grantee.
                 // Otherwise the grant text from getCreateDDL is sent. Only that path honours
                 // quotedRoleSupport and the admin option, because the procedure takes no grantable
@@ -352,6 +357,11 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
                     coDeployError.setMessage(e.getLocalizedMessage());
                 coDeployResult.getErrorsOnSQLObjects().add(coDeployError);
                 coDeployResult.setResultCode(DeployResultCode.FAILURE);
+            }
+            finally
+            {
+                if (coPreparedStmt != null)
+                    coPreparedStmt.close();
             }
             return coDeployResult;
 
