@@ -27,7 +27,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		[LineNumberTable(new byte[] { 159, 180, 109, 107, 109, 108, 137 })]
 		public override string getCreateDDL()
 		{
-			if (getUser().isPasswordActive())
+			if (getUser().isPasswordActive() && getCredentials() != null)
 			{
 				StringBuffer createDDLBuff = new StringBuffer(" password \"");//$NON-NLS-1$
 				createDDLBuff.append(escapeQuotedCredentials(getCredentials()));
