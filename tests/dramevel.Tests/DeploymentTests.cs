@@ -1,6 +1,8 @@
 using dramevel.ndb.studio.bi.model.datafoundation;
 using dramevel.ndb.studio.bi.model.dimension;
 using dramevel.ndb.studio.sdk.resource.deployment.bi;
+using dramevel.ndb.studio.sql.model.accesscontrol;
+using dramevel.ndb.studio.sql.model.interfaces;
 using dramevel.ndb.studio.view.model.transformation;
 using dramevel.ndb.studio.view.model.view;
 using Xunit;
@@ -25,6 +27,54 @@ public class DeploymentTests
 				? new System.Runtime.Remoting.Messaging.ReturnMessage(false, null, 0, null, call)
 				: new System.Runtime.Remoting.Messaging.ReturnMessage(new java.sql.SQLException("no server"), call);
 		}
+	}
+
+	// A server that runs every statement it is sent and keeps its text.
+	class Recorder : System.Runtime.Remoting.Proxies.RealProxy
+	{
+		public readonly System.Collections.Generic.List<string> Sql;
+		public Recorder() : this(typeof(java.sql.Connection), new System.Collections.Generic.List<string>()) { }
+		Recorder(System.Type type, System.Collections.Generic.List<string> sql) : base(type) { Sql = sql; }
+		public override System.Runtime.Remoting.Messaging.IMessage Invoke(System.Runtime.Remoting.Messaging.IMessage msg)
+		{
+			var call = (System.Runtime.Remoting.Messaging.IMethodCallMessage)msg;
+			object result = null;
+			if (call.MethodName == "prepareStatement")
+			{
+				Sql.Add((string)call.Args[0]);
+				result = new Recorder(typeof(java.sql.PreparedStatement), Sql).GetTransparentProxy();
+			}
+			else if (call.MethodName == "execute")
+				result = true;
+			return new System.Runtime.Remoting.Messaging.ReturnMessage(result, null, 0, call.LogicalCallContext, call);
+		}
+	}
+
+	static GrantedRole Grant(string role, string grantee)
+	{
+		GrantedRole granted = AccesscontrolFactory.eINSTANCE.createGrantedRole();
+		Role r = AccesscontrolFactory.eINSTANCE.createRole();
+		r.setName(role);
+		granted.setRole(r);
+		granted.setGrantee(grantee);
+		granted.setGrantor("SYSTEM");
+		return granted;
+	}
+
+	// A role granted to an existing role after its snapshot is granted on deploy; the role it held before stays.
+	[Fact]
+	public void RoleGrantedAfterSnapshotIsDeployed()
+	{
+		Role role = AccesscontrolFactory.eINSTANCE.createRole();
+		role.setName("R1");
+		role.getAssignedRoles().getRoles().add(Grant("R2", "R1"));
+		role.prepareForModify();
+		role.getAssignedRoles().getRoles().add(Grant("R3", "R1"));
+		var server = new Recorder();
+		DeployResult result = role.deploy((java.sql.Connection)server.GetTransparentProxy(), true);
+		Assert.Equal(new[] { "grant R3 to R1" }, server.Sql);
+		Assert.Equal(DeployResultCode.SUCCESS, result.getResultCode());
+		Assert.Equal("R3", ((Role)result.getAddedSQLObjects().get(0)).getName());
 	}
 
 	class Exec : CubeDimensionDeploymentExecutor

@@ -4,6 +4,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 	using InternalEObject = org.eclipse.emf.ecore.InternalEObject;
 
 	using ENotificationImpl = org.eclipse.emf.ecore.impl.ENotificationImpl;
+	using EcoreUtil = org.eclipse.emf.ecore.util.EcoreUtil;
 
 	using Connection = java.sql.Connection;
 	using PreparedStatement = java.sql.PreparedStatement;
@@ -281,8 +282,8 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			originalPrincipal.setName(getName());
 			originalPrincipal.setDescriptions(getDescriptions());
-			originalPrincipal.setAssignedRoles(getAssignedRoles());
-			originalPrincipal.setGrantedPrivileges(getGrantedPrivileges());
+			originalPrincipal.setAssignedRoles((GrantedRoles) EcoreUtil.copy(getAssignedRoles()));
+			originalPrincipal.setGrantedPrivileges((Privileges) EcoreUtil.copy(getGrantedPrivileges()));
 			originalPrincipal.setQuotedRoleSupport(isQuotedRoleSupport());
 		}
 
@@ -682,7 +683,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			{
 				if (intAlterIfExists != 0)
 				{
-					this.deployModifications(connection);
+					return this.deployModifications(connection);
 				}
 			}
 			return deployResult;

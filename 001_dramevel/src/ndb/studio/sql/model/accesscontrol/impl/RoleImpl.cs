@@ -251,7 +251,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		public override void prepareForModify()
 		{
 			// Snapshot of the current state that getModifyDDL and deployModifications compare
-			// against. It holds the same GrantedRoles instance, not a copy.
+			// against. It holds the same partOfRoles instance, not a copy.
 			originalPrincipal = AccesscontrolFactory.eINSTANCE.createRole();
 			RoleImpl otherRole = (RoleImpl)originalPrincipal;
 			otherRole.setGlobalId(getGlobalId());
