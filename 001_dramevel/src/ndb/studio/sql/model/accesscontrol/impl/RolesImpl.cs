@@ -40,6 +40,8 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			org.eclipse.emf.common.util.EList roles = getRoles();
 			roles.clear();
 			java.sql.PreparedStatement stmt = conn.prepareStatement(SQL_GET_ALL_ROLES);
+			try
+			{
 			java.sql.ResultSet rs = stmt.executeQuery();
 			// Rows are read only when a result set comes back; otherwise the list stays empty
 			// after the clear.
@@ -71,9 +73,14 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 						roles.add(role);
 					}
 				}
-				// The result set is closed only after every row was read without error. The
-				// statement is never closed here.
+				// The result set is closed here after every row was read without error. The
+				// statement is closed below in every case, which also releases the result set.
 				rs.close();
+			}
+			}
+			finally
+			{
+				stmt.close();
 			}
 		}
 
