@@ -403,13 +403,15 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			stringBuffer.append(" = '");
 			stringBuffer.append("minimal_password_length");
 			stringBuffer.append("'");
+			global::java.sql.PreparedStatement preparedStatement = null;
+			global::java.sql.ResultSet resultSet = null;
 			try
 			{
-				global::java.sql.PreparedStatement preparedStatement = connection.prepareStatement(stringBuffer.toString());
+				preparedStatement = connection.prepareStatement(stringBuffer.toString());
 				preparedStatement.execute();
 				try
 				{
-					global::java.sql.ResultSet resultSet = preparedStatement.getResultSet();
+					resultSet = preparedStatement.getResultSet();
 					// Every row is read and the last VALUE wins; with no rows the result stays
 					// null.
 					while (resultSet.next())
@@ -427,6 +429,10 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			{
 				global::dramevel.ndb.studio.sql.model.SQLCoreModelPlugin.getLogger().log(e2.getMessage(), e2);
 				throw;
+			}
+			finally
+			{
+				this.closeSqlResource(preparedStatement, resultSet);
 			}
 			// A missing policy row yields 0; a non-numeric VALUE makes parseInt throw
 			// NumberFormatException, which the SQLException handlers do not catch.
@@ -462,13 +468,15 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			stringBuffer.append(" = '");
 			stringBuffer.append("password_layout");
 			stringBuffer.append("'");
+			global::java.sql.PreparedStatement preparedStatement = null;
+			global::java.sql.ResultSet resultSet = null;
 			try
 			{
-				global::java.sql.PreparedStatement preparedStatement = connection.prepareStatement(stringBuffer.toString());
+				preparedStatement = connection.prepareStatement(stringBuffer.toString());
 				preparedStatement.execute();
 				try
 				{
-					global::java.sql.ResultSet resultSet = preparedStatement.getResultSet();
+					resultSet = preparedStatement.getResultSet();
 					while (resultSet.next())
 					{
 						text = resultSet.getString("VALUE");
@@ -484,6 +492,10 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			{
 				global::dramevel.ndb.studio.sql.model.SQLCoreModelPlugin.getLogger().log(e2.getMessage(), e2);
 				throw;
+			}
+			finally
+			{
+				this.closeSqlResource(preparedStatement, resultSet);
 			}
 			// Returns null when the policy has no password_layout row.
 			return text;
