@@ -120,6 +120,7 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 				{
 					resultSet.close();
 				}
+				preparedStatement.close();
 			}
 			// The left outer join keeps every column and adds constraint data only for primary-key
 			// columns, so T1.POSITION and T1.IS_PRIMARY_KEY are null for the rest. getInt returns
@@ -252,6 +253,7 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 				{
 					resultSet.close();
 				}
+				preparedStatement.close();
 			}
 			// Duplicate entries are filled after both queries, from the first entry of each group.
 			// Only the table type, the columns and the primary key are copied; descriptions set on
@@ -383,6 +385,7 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 				{
 					resultSet.close();
 				}
+				preparedStatement.close();
 			}
 			query = string.Concat(new string[]
 			{
@@ -457,6 +460,7 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 				{
 					resultSet.close();
 				}
+				preparedStatement.close();
 			}
 		}
 
@@ -589,6 +593,8 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 			string definition = "";
 			string query = "call GET_OBJECT_DEFINITION(?, ?)";
 			global::java.sql.ResultSet resultSet = null;
+			global::java.sql.CallableStatement callableStatement = null;
+			global::java.sql.PreparedStatement preparedStatement = null;
 			if (global::dramevel.ndb.studio.sql.model.debug.Debug.DEBUG)
 			{
 				global::org.eclipse.emf.ecore.plugin.EcorePlugin instance = global::org.eclipse.emf.ecore.plugin.EcorePlugin.INSTANCE;
@@ -596,7 +602,7 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 			}
 			try
 			{
-				global::java.sql.CallableStatement callableStatement = connection.prepareCall(query);
+				callableStatement = connection.prepareCall(query);
 				// The quotes are added only here; the fallback query below binds the plain names.
 				callableStatement.setString(1, string.Concat("\"", schema, "\""));
 				callableStatement.setString(2, string.Concat("\"", viewname, "\""));
@@ -622,6 +628,10 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 				{
 					resultSet.close();
 				}
+				if (callableStatement != null)
+				{
+					callableStatement.close();
+				}
 			}
 			try
 			{
@@ -636,7 +646,7 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 						global::org.eclipse.emf.ecore.plugin.EcorePlugin instance2 = global::org.eclipse.emf.ecore.plugin.EcorePlugin.INSTANCE;
 						instance2.log(string.Concat("getViewDefinition:", query));
 					}
-					global::java.sql.PreparedStatement preparedStatement = connection.prepareStatement(query);
+					preparedStatement = connection.prepareStatement(query);
 					preparedStatement.setString(1, schema);
 					preparedStatement.setString(2, viewname);
 					resultSet = preparedStatement.executeQuery();
@@ -652,6 +662,10 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 				{
 					resultSet.close();
 				}
+				if (preparedStatement != null)
+				{
+					preparedStatement.close();
+				}
 			}
 			return definition;
 		}
@@ -664,6 +678,7 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 			// found.
 			object[] array = new object[2];
 			global::java.sql.ResultSet resultSet = null;
+			global::java.sql.PreparedStatement preparedStatement = null;
 			try
 			{
 				string text = "SELECT COMMENTS,IS_COLUMN_TABLE,IS_USER_DEFINED_TYPE FROM SYS.TABLES WHERE schema_name = ? and table_name = ?";
@@ -672,7 +687,7 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 					global::org.eclipse.emf.ecore.plugin.EcorePlugin instance = global::org.eclipse.emf.ecore.plugin.EcorePlugin.INSTANCE;
 					instance.log(string.Concat("getTableCommentAndType:", text));
 				}
-				global::java.sql.PreparedStatement preparedStatement = connection.prepareStatement(text);
+				preparedStatement = connection.prepareStatement(text);
 				preparedStatement.setString(1, schema);
 				preparedStatement.setString(2, table);
 				resultSet = preparedStatement.executeQuery();
@@ -709,6 +724,10 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 				{
 					resultSet.close();
 				}
+				if (preparedStatement != null)
+				{
+					preparedStatement.close();
+				}
 			}
 			return array;
 		}
@@ -719,6 +738,7 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 		{
 			string result = null;
 			global::java.sql.ResultSet resultSet = null;
+			global::java.sql.PreparedStatement preparedStatement = null;
 			try
 			{
 				string text = "SELECT COMMENTS FROM SYS.VIEWS WHERE schema_name = ? and view_name = ?";
@@ -727,7 +747,7 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 					global::org.eclipse.emf.ecore.plugin.EcorePlugin instance = global::org.eclipse.emf.ecore.plugin.EcorePlugin.INSTANCE;
 					instance.log(string.Concat("getViewComment:", text));
 				}
-				global::java.sql.PreparedStatement preparedStatement = connection.prepareStatement(text);
+				preparedStatement = connection.prepareStatement(text);
 				preparedStatement.setString(1, schema);
 				preparedStatement.setString(2, table);
 				resultSet = preparedStatement.executeQuery();
@@ -741,6 +761,10 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 				if (resultSet != null)
 				{
 					resultSet.close();
+				}
+				if (preparedStatement != null)
+				{
+					preparedStatement.close();
 				}
 			}
 			return result;
