@@ -247,7 +247,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				if (precision > 0)
 				{
 					text = "" + text + " (" + precision;
-					int scale = ((ExactNumericalSQLDataType) datatypeSQL).getScale();
+					int scale = (datatypeSQL is ExactNumericalSQLDataType) ? ((ExactNumericalSQLDataType) datatypeSQL).getScale() : 0;
 					if (scale > 0)
 					{
 						text = "" + text + "," + scale;
@@ -633,7 +633,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				{
 					// The rename goes first so that it comes before any alter in the joined
 					// script.
-					m_sqlCmds.add(new StringBuilder().append("rename column \"").append(text4).append("\".").append("\"").append(text2)
+					m_sqlCmds.add(new StringBuilder().append("rename column ").append(text4 != null ? "\"" + text4 + "\"." : "").append("\"").append(text2)
 						.append("\".")
 						.append("\"")
 						.append(SQLCoreModelPlugin.escapeIdentifier(originalColumn.getName()))
