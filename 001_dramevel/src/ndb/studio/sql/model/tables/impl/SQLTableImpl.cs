@@ -1032,7 +1032,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				return;
 			}
 			SQLIndex sQLIndex = null;
-			for (int i = 0; i < this.getIndices().size(); i++)
+			for (int i = 0; i < this.getIndices().size() && sQLIndex == null; i++)
 			{
 				SQLIndex sQLIndex2 = (SQLIndex)this.getIndices().get(i);
 				if (sQLIndex2.isUnique() && sQLIndex2.getIndexColumns().size() == primaryKey.getConstraintColumns().size())
