@@ -184,7 +184,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 
 				// Two schemas are equal when their names match, regardless of tables or indexes.
 				// Objects that are not schemas fall back to the base comparison.
-				if (java.lang.String.instancehelper_equals(getName(), (object)schema.getName()))
+				if (string.Equals(getName(), schema.getName()))
 				{
 					return true;
 				}
