@@ -95,10 +95,10 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
                     if (definition == null || global::java.lang.String.instancehelper_length(definition) < 0) {
                         throw new global::java.sql.SQLException(global::dramevel.ndb.studio.sql.model.i18n.Messages.No_DDL_Available_YMSG);
                     }
-                    // Only a lowercase leading "create" is rewritten, so "CREATE FUNCTION ..."
-                    // runs unchanged. substring(6) drops exactly the six characters of "create".
+                    // A leading "create" is rewritten regardless of case, so "CREATE FUNCTION ..."
+                    // is rewritten too. substring(6) drops exactly the six characters of "create".
                     // For example, "create function F() ..." becomes "replace function F() ...".
-                    if (global::java.lang.String.instancehelper_startsWith(definition, "create")) {
+                    if (global::java.lang.String.instancehelper_regionMatches(definition, true, 0, "create", 0, 6)) {
                         definition = new global::java.lang.StringBuilder().append("replace").append(global::java.lang.String.instancehelper_substring(definition, 6)).ToString();
                     }
                     global::java.sql.PreparedStatement statement = connection.prepareStatement(definition);

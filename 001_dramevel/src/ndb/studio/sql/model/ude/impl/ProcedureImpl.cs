@@ -164,9 +164,8 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 					{
 						throw new global::java.sql.SQLException(global::dramevel.ndb.studio.sql.model.i18n.Messages.No_DDL_Available_YMSG);
 					}
-					// Only a lowercase "create" prefix is rewritten. Any other spelling is sent
-					// unchanged.
-					if (global::java.lang.String.instancehelper_startsWith(definition, "create"))
+					// A leading "create" is rewritten regardless of case.
+					if (global::java.lang.String.instancehelper_regionMatches(definition, true, 0, "create", 0, 6))
 					{
 						// The first 6 characters are exactly "create", so "create procedure p ..."
 						// becomes "replace procedure p ...".
