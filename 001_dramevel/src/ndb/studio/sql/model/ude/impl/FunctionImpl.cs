@@ -68,7 +68,11 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
                         throw new global::java.sql.SQLException(global::dramevel.ndb.studio.sql.model.i18n.Messages.No_DDL_Available_YMSG);
                     }
                     global::java.sql.PreparedStatement statement = connection.prepareStatement(definition);
-                    statement.execute();
+                    try {
+                        statement.execute();
+                    } finally {
+                        statement.close();
+                    }
                 }
                 ((global::java.util.List)result.getAddedSQLObjects()).add(this);
             }
@@ -78,7 +82,11 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
                     // characters are kept. Embedded quotes are doubled, so a name a"b is written
                     // as "a""b".
                     global::java.sql.PreparedStatement dropStatement = connection.prepareStatement(new global::java.lang.StringBuilder().append("drop function \"").append(escapeQuotedIdentifier(this.getSchema().getName())).append("\".\"").append(escapeQuotedIdentifier(this.getName())).append("\"").ToString());
-                    dropStatement.execute();
+                    try {
+                        dropStatement.execute();
+                    } finally {
+                        dropStatement.close();
+                    }
                 }
                 ((global::java.util.List)result.getDeletedSQLObjects()).add(this);
                 string definition = this.getDefinition();
@@ -86,7 +94,11 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
                     throw new global::java.sql.SQLException(global::dramevel.ndb.studio.sql.model.i18n.Messages.No_DDL_Available_YMSG);
                 }
                 global::java.sql.PreparedStatement createStatement = connection.prepareStatement(definition);
-                createStatement.execute();
+                try {
+                    createStatement.execute();
+                } finally {
+                    createStatement.close();
+                }
                 ((global::java.util.List)result.getAddedSQLObjects()).add(this);
             }
             else {
@@ -102,7 +114,11 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
                         definition = new global::java.lang.StringBuilder().append("replace").append(global::java.lang.String.instancehelper_substring(definition, 6)).ToString();
                     }
                     global::java.sql.PreparedStatement statement = connection.prepareStatement(definition);
-                    statement.execute();
+                    try {
+                        statement.execute();
+                    } finally {
+                        statement.close();
+                    }
                 }
                 ((global::java.util.List)result.getChangedSQLObjects()).add(this);
             }
@@ -125,8 +141,9 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
             // the schema must be set before populate is called.
             string sql = "select * from SYS.FUNCTIONS where SCHEMA_NAME=? and FUNCTION_NAME=?";
             global::java.sql.ResultSet resultSet = null;
+            global::java.sql.PreparedStatement functionStatement = null;
             try {
-                global::java.sql.PreparedStatement functionStatement = connection.prepareStatement(sql);
+                functionStatement = connection.prepareStatement(sql);
                 functionStatement.setString(1, this.getSchema().getName());
                 functionStatement.setString(2, this.getName());
                 resultSet = functionStatement.executeQuery();
@@ -139,17 +156,20 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
                 // The result set is closed in finally, so a failing query or row read does not
                 // leave it open before the parameter query starts.
                 if (resultSet != null) resultSet.close();
+                if (functionStatement != null) functionStatement.close();
             }
             // Parameters are joined to FUNCTIONS on FUNCTION_OID, so only parameters of a function
             // that has a catalog entry are returned.
             sql = "SELECT SYS.FUNCTION_PARAMETERS.* FROM SYS.FUNCTIONS,SYS.FUNCTION_PARAMETERS where SYS.FUNCTION_PARAMETERS.SCHEMA_NAME=? and SYS.FUNCTION_PARAMETERS.FUNCTION_NAME=? and SYS.FUNCTION_PARAMETERS.FUNCTION_OID = SYS.FUNCTIONS.FUNCTION_OID";
             resultSet = null;
+            global::java.sql.PreparedStatement parameterStatement = null;
             try {
-                global::java.sql.PreparedStatement parameterStatement = connection.prepareStatement(sql);
+                parameterStatement = connection.prepareStatement(sql);
                 parameterStatement.setString(1, this.getSchema().getName());
                 parameterStatement.setString(2, this.getName());
                 resultSet = parameterStatement.executeQuery();
-                // Each row is appended to whatever the parameter list already holds.
+                // The parameter list is cleared first, so each call leaves one copy of every parameter.
+                ((global::java.util.List)this.getParameters()).clear();
                 while (resultSet != null && resultSet.next()) {
                     dramevel.ndb.studio.sql.model.ude.FunctionParameter parameter = global::dramevel.ndb.studio.sql.model.ude.UdeFactory.eINSTANCE.createFunctionParameter();
                     parameter.setName(resultSet.getString("PARAMETER_NAME"));
@@ -203,6 +223,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
                 }
             } finally {
                 if (resultSet != null) resultSet.close();
+                if (parameterStatement != null) parameterStatement.close();
             }
         }
         

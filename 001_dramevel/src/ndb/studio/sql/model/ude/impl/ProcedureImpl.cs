@@ -131,7 +131,14 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 						throw new global::java.sql.SQLException(global::dramevel.ndb.studio.sql.model.i18n.Messages.No_DDL_Available_YMSG);
 					}
 					global::java.sql.PreparedStatement statement = connection.prepareStatement(definition);
-					statement.execute();
+					try
+					{
+						statement.execute();
+					}
+					finally
+					{
+						statement.close();
+					}
 				}
 				result.getAddedSQLObjects().add((object) this);
 			}
@@ -143,7 +150,14 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 					// The catalog stores them case-sensitively, so quoting keeps them from being
 					// case-folded.
 					global::java.sql.PreparedStatement dropStatement = connection.prepareStatement(new global::java.lang.StringBuilder().append("drop procedure \"").append(quoteIdentifierPart(getSchema().getName())).append("\".\"").append(quoteIdentifierPart(((global::dramevel.ndb.studio.repository.model.resource.impl.ResourceObjectImpl) this).getName())).append("\"").toString());
-					dropStatement.execute();
+					try
+					{
+						dropStatement.execute();
+					}
+					finally
+					{
+						dropStatement.close();
+					}
 				}
 				result.getDeletedSQLObjects().add((object) this);
 				string definition = getDefinition();
@@ -152,7 +166,14 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 					throw new global::java.sql.SQLException(global::dramevel.ndb.studio.sql.model.i18n.Messages.No_DDL_Available_YMSG);
 				}
 				global::java.sql.PreparedStatement statement = connection.prepareStatement(definition);
-				statement.execute();
+				try
+				{
+					statement.execute();
+				}
+				finally
+				{
+					statement.close();
+				}
 				result.getAddedSQLObjects().add((object) this);
 			}
 			else
@@ -172,7 +193,14 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 						definition = new global::java.lang.StringBuilder().append("replace").append(global::java.lang.String.instancehelper_substring(definition, 6)).toString();
 					}
 					global::java.sql.PreparedStatement statement = connection.prepareStatement(definition);
-					statement.execute();
+					try
+					{
+						statement.execute();
+					}
+					finally
+					{
+						statement.close();
+					}
 				}
 				result.getChangedSQLObjects().add((object) this);
 			}
@@ -203,9 +231,10 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 			// values are escaped before being placed inside single-quoted literals.
 			string sql = new global::java.lang.StringBuilder().append("select * from SYS.PROCEDURES where schema_name='").append(global::dramevel.ndb.studio.sql.model.SQLCoreModelPlugin.escapeIdentifier(getSchema().getName())).append("'").append(" and procedure_name=").append("'").append(global::dramevel.ndb.studio.sql.model.SQLCoreModelPlugin.escapeIdentifier(getName())).append("'").toString();
 			global::java.sql.ResultSet resultSet = null;
+			global::java.sql.PreparedStatement statement = null;
 			try
 			{
-				global::java.sql.PreparedStatement statement = connection.prepareStatement(sql);
+				statement = connection.prepareStatement(sql);
 				resultSet = statement.executeQuery();
 				// Only the first matching row is used. If there is no row, the current definition
 				// is left as it was.
@@ -220,16 +249,22 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 				{
 					resultSet.close();
 				}
+				if (statement != null)
+				{
+					statement.close();
+				}
 			}
 			// The join on PROCEDURE_OID ties each parameter row to its owning procedure entry.
 			sql = new global::java.lang.StringBuilder().append("SELECT SYS.PROCEDURE_PARAMETERS.* FROM SYS.PROCEDURES,SYS.PROCEDURE_PARAMETERS where SYS.PROCEDURE_PARAMETERS.schema_name='").append(global::dramevel.ndb.studio.sql.model.SQLCoreModelPlugin.escapeIdentifier(getSchema().getName())).append("'").append(" and SYS.PROCEDURE_PARAMETERS.procedure_name=").append("'").append(global::dramevel.ndb.studio.sql.model.SQLCoreModelPlugin.escapeIdentifier(getName())).append("'").append(" and SYS.PROCEDURE_PARAMETERS.PROCEDURE_OID = SYS.PROCEDURES.PROCEDURE_OID").toString();
 			resultSet = null;
+			statement = null;
 			try
 			{
-				global::java.sql.PreparedStatement statement = connection.prepareStatement(sql);
+				statement = connection.prepareStatement(sql);
 				resultSet = statement.executeQuery();
-				// Parameters are appended to the existing list. Each call to populate adds another
-				// copy of every parameter, because the list is not cleared first.
+				// The parameter list is cleared first, so each call to populate leaves exactly
+				// one copy of every parameter.
+				getParameters().clear();
 				while (resultSet != null && resultSet.next())
 				{
 					global::dramevel.ndb.studio.sql.model.ude.ProcedureParameter parameter = global::dramevel.ndb.studio.sql.model.ude.UdeFactory.eINSTANCE.createProcedureParameter();
@@ -298,6 +333,10 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 				if (resultSet != null)
 				{
 					resultSet.close();
+				}
+				if (statement != null)
+				{
+					statement.close();
 				}
 			}
 		}
