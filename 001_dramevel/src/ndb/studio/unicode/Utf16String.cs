@@ -491,7 +491,12 @@ namespace dramevel.ndb.studio.unicode
 		/// </returns>
 		public static string toUpperFirstChar(string str)
 		{
-			// An empty string throws here, because charAt reads index 0.
+			// An empty string is returned as it is, because charAt reads index 0.
+			if (str.Length == 0)
+			{
+				return str;
+			}
+
 			int ch = charAt(str, 0);
 			int UpperCaseCh = UCharacter.toUpperCase(ch);
 
@@ -536,6 +541,11 @@ namespace dramevel.ndb.studio.unicode
 		/// </returns>
 		public static string toLowerFirstChar(string str)
 		{
+			if (str.Length == 0)
+			{
+				return str;
+			}
+
 			int ch = charAt(str, 0);
 			int lowerCaseCh = UCharacter.toLowerCase(ch);
 
@@ -637,14 +647,15 @@ namespace dramevel.ndb.studio.unicode
 			char[] buffer = new char[size];
 			str.CopyTo(0, buffer, 0, size);
 
-			// The output buffer is only as large as the input. newSize is clamped to it below
-			// before the string is built.
+			// The output buffer starts as large as the input. If more room is needed, it is
+			// enlarged below and the normalization repeated before the string is built.
 			char[] outBuffer = new char[size];
 			int newSize = Normalizer.normalize(buffer, outBuffer, Normalizer.NFC, ICU_NORMALIZATION_DEFAULT_OPTION);
 
 			if (newSize > size)
 			{
-				newSize = size;
+				outBuffer = new char[newSize];
+				newSize = Normalizer.normalize(buffer, outBuffer, Normalizer.NFC, ICU_NORMALIZATION_DEFAULT_OPTION);
 			}
 
 			return new string(outBuffer, 0, newSize);
