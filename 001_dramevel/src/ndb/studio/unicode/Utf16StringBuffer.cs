@@ -348,13 +348,14 @@ namespace dramevel.ndb.studio.unicode
             int length = str.length();
             char[] source = new char[length];
             str.getChars(0, length, source, 0);
-            // dest is only as long as the input, and the result is cut to that size, so NFC output
-            // longer than the input is not kept in full.
+            // dest starts as long as the input. If the NFC output is longer, dest is enlarged and the
+            // normalization repeated, so the output is kept in full.
             char[] dest = new char[length];
             int resultLength = com.ibm.icu.text.Normalizer.normalize(source, dest, com.ibm.icu.text.Normalizer.NFC, 0);
             if (resultLength > length)
             {
-                resultLength = length;
+                dest = new char[resultLength];
+                resultLength = com.ibm.icu.text.Normalizer.normalize(source, dest, com.ibm.icu.text.Normalizer.NFC, 0);
             }
             str.setLength(0);
             str.append(dest, 0, resultLength);
