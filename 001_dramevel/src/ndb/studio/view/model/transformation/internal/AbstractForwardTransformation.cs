@@ -240,7 +240,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					bool flag4 = removed;
 					if (flag4)
 					{
-						break;
+						continue;
 					}
 					enumerator3 = ((java.util.List)join.getRightElementNames()).iterator();
 					while (enumerator3.hasNext())
@@ -266,7 +266,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					bool flag6 = removed;
 					if (flag6)
 					{
-						break;
+						continue;
 					}
 					// Only text-table joins carry a language column. It is looked up on the right
 					// input.
@@ -287,7 +287,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
                     join.getRightInput().getName()
                 });
 							statusMessage.getChildren().add(new MissingElementStatusMessage(IStatusMessage.StatusType.ERROR, text3, textJoinLanguageElementName, join.getRightInput().getEntity().getName(), join.getRightInput().getEntity().getNameQualifier(), true));
-							break;
+							continue;
 						}
 					}
 					// Temporal checks run in a fixed order: temporal element on the left input,
@@ -311,7 +311,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
                     join.getLeftInput().getName()
                 });
 							statusMessage.getChildren().add(new MissingElementStatusMessage(IStatusMessage.StatusType.ERROR, text4, temporalElementName, join.getLeftInput().getEntity().getName(), join.getLeftInput().getEntity().getNameQualifier(), true));
-							break;
+							continue;
 						}
 						else
 						{
@@ -329,7 +329,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
                         join.getRightInput().getName()
                     });
 								statusMessage.getChildren().add(new MissingElementStatusMessage(IStatusMessage.StatusType.ERROR, text5, temporalElementName, join.getRightInput().getEntity().getName(), join.getRightInput().getEntity().getNameQualifier(), true));
-								break;
+								continue;
 							}
 							else
 							{
@@ -347,7 +347,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
                             join.getRightInput().getName()
                         });
 									statusMessage.getChildren().add(new MissingElementStatusMessage(IStatusMessage.StatusType.ERROR, text6, temporalElementName, join.getRightInput().getEntity().getName(), join.getRightInput().getEntity().getNameQualifier(), true));
-									break;
+									continue;
 								}
 							}
 						}
@@ -415,7 +415,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					bool flag6 = isShapeConceptPrefixed && shape.getNameSpace() == null;
 					if (!flag6)
 					{
-						bool flag7 = nameSpace == null && shape.getNameSpace() == null || nameSpace.Equals(shape.getNameSpace());
+						bool flag7 = nameSpace == null && shape.getNameSpace() == null || nameSpace != null && nameSpace.Equals(shape.getNameSpace());
 						if (flag7)
 						{
 							bool flag8 = objectType == null && shape.getModelObjectType() == null || objectType.Equals(shape.getModelObjectType());
