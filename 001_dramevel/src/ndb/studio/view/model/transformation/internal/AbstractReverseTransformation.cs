@@ -153,7 +153,14 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 									shape.setModelObjectType(dramevel.ndb.studio.bi.model.datafoundation.ModelObjectType.REPOSITORY);
 									string tableName = getRelativeUriWithSuffix(getHelper().getAttributeViewURI(input));
 									shape.setModelObjectName(tableName);
-									addShapeToModel(shape, (dramevel.ndb.studio.bi.model.cube.Cube) informationModel);
+									if (informationModel is dramevel.ndb.studio.bi.model.cube.Cube)
+									{
+										addShapeToModel(shape, (dramevel.ndb.studio.bi.model.cube.Cube) informationModel);
+									}
+									else if (informationModel is dramevel.ndb.studio.bi.model.calculation.CalculationScenario)
+									{
+										addShapeToModel(shape, (dramevel.ndb.studio.bi.model.calculation.CalculationScenario) informationModel);
+									}
 								}
 							}
 							else if (((bool) (informationModel is dramevel.ndb.studio.bi.model.dimension.Dimension || informationModel is dramevel.ndb.studio.bi.model.cube.Cube)))
