@@ -447,7 +447,8 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
             }
             M2MLogManager.getLogger().fine("Maintaining description mapping...");
             // Description mappings are maintained last, once both join nodes hold their final
-            // elements. getAttributes() is dereferenced without a null check here.
+            // elements. A missing attributes container is skipped here, as above.
+            if (pdfAttributes != null && pdfAttributes.getAttribute() != null)
             for (Iterator i = ((List)cube.getPrivateMeasureGroup().getAttributes().getAttribute()).iterator(); i.hasNext();) {
                 dramevel.ndb.studio.bi.model.datafoundation.Attribute attr = (dramevel.ndb.studio.bi.model.datafoundation.Attribute)i.next();
                 if (attr.getDescriptionMapping() != null || (!string.ReferenceEquals(attr.getDescriptionColumnName(), null) && !java.lang.String.instancehelper_isEmpty(attr.getDescriptionColumnName()))) {
@@ -592,9 +593,11 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
                     if (defnElem.getCalculationDefinition() != null)
                         continue;
                     // Only elements without a calculation definition are checked. joinNode1 is the
-                    // first view node that is not the default node; if none exists, or no element
-                    // of that name exists there, these calls dereference null.
+                    // first view node that is not the default node; if none exists, these calls
+                    // dereference null. An element with no same-named element there is skipped.
                     dramevel.ndb.studio.model.data.type.Element innerElem = joinNode1.getElementByName(defnElem.getName());
+                    if (innerElem == null)
+                        continue;
                     dramevel.ndb.studio.view.model.view.Input innerInput = base.getHelper().getInputForElementInViewNode(innerElem, joinNode1);
                     dramevel.ndb.studio.model.data.type.AbstractElementMapping innerMapping = base.getHelper().getMappingForElement(innerElem.getName(), innerInput);
                     if (innerMapping is dramevel.ndb.studio.model.data.type.ElementMapping) {
