@@ -353,9 +353,13 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				{
 					continue;
 				}
-				// If the attribute failed to convert, element is null here and adding its
-				// relationship would throw.
+				// If the attribute failed to convert, element is null here and its
+				// relationships are skipped.
 				Element element = joinNode.getElementByName(abstractAttribute.getName());
+				if (element == null)
+				{
+					continue;
+				}
 				Iterator relationIterator = ((List)abstractAttribute.getAttributeRelationship()).iterator();
 				while (relationIterator.hasNext())
 				{
