@@ -401,9 +401,13 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
                 M2MLogManager.getLogger().fine("Processing Calculated Attributes...");
                 for (Iterator i = ((List)calcAttributes.getCalculatedAttribute()).iterator(); i.hasNext();) {
                     dramevel.ndb.studio.bi.model.datafoundation.CalculatedAttribute attribute = (dramevel.ndb.studio.bi.model.datafoundation.CalculatedAttribute)i.next();
-                    // Unlike the other steps, a TransformationException here is not caught and
-                    // aborts the whole transformation.
-                    base.getHelper().createElementForAttribute(attribute, logicalJoinNode);
+                    // As in the other steps, a TransformationException here is recorded as a status.
+                    try {
+                        base.getHelper().createElementForAttribute(attribute, logicalJoinNode);
+                    } catch (dramevel.ndb.studio.view.model.transformation.TransformationException ex) {
+                        TransformationException exe = ex;
+                        returnMessage.getChildren().add(new dramevel.ndb.studio.sdk.@base.StatusMessage(exe));
+                    }
                 }
             }
             if (cube.getLocalVariables() != null &&

@@ -291,9 +291,15 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				while (iterator.hasNext())
 				{
 					CalculatedAttribute calculatedAttribute = (CalculatedAttribute)iterator.next();
-					// Unlike plain attributes, a TransformationException here is not caught and
-					// stops the whole transformation.
-					getHelper().createElementForAttribute(calculatedAttribute, (ViewNode)joinNode);
+					// As for plain attributes, a failed calculated attribute is recorded and skipped.
+					try
+					{
+						getHelper().createElementForAttribute(calculatedAttribute, (ViewNode)joinNode);
+					}
+					catch (TransformationException ex)
+					{
+						sourceChildStatus.getChildren().add(new StatusMessage(ex));
+					}
 				}
 			}
 			// Label mappings need a second pass, because a description can refer to an element

@@ -363,10 +363,17 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					while (calculatedAttributeIterator.hasNext())
 					{
 						dramevel.ndb.studio.bi.model.datafoundation.CalculatedAttribute calculatedAttribute = (dramevel.ndb.studio.bi.model.datafoundation.CalculatedAttribute)calculatedAttributeIterator.next();
-						// Calculated attributes are added without a per-item catch, so a
-						// TransformationException here leaves the whole method instead of being
-						// recorded as a status.
-						this.getHelper().createElementForAttribute(calculatedAttribute, viewNode);
+						// Calculated attributes are added with a per-item catch, so a
+						// TransformationException here is recorded as a status.
+						try
+						{
+							this.getHelper().createElementForAttribute(calculatedAttribute, viewNode);
+						}
+						catch (TransformationException ex)
+						{
+							status.getChildren().add(new StatusMessage(ex));
+							ex.printStackTrace();
+						}
 					}
 				}
 				// This runs over all attributes, plain and calculated, after both kinds have
@@ -379,6 +386,10 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					if (abstractAttribute.getAttributeRelationship() != null)
 					{
 						dramevel.ndb.studio.model.data.type.Element element = viewNode.getElementByName(abstractAttribute.getName());
+						if (element == null)
+						{
+							continue;
+						}
 						Iterator relationshipIterator = ((java.util.List)abstractAttribute.getAttributeRelationship()).iterator();
 						while (relationshipIterator.hasNext())
 						{
