@@ -214,13 +214,14 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				
 				//For a calculated element we do not map all the input names.
 				//Hence calcualting and setting the previousOutput variable only once per iteration.
+				previousOutputNodeRef = null;
 				if (previousOutputNodeRef == null)
 				{
 					previousOutputNodeRef = getHelper().getInputForElementInViewNode(element.getName(), joinNode);
 				}
 				
 				//Bail out if no mapping is found that means the element is not available.
-				if (previousOutputNodeRef.getViewNode() == null)
+				if (previousOutputNodeRef == null || previousOutputNodeRef.getViewNode() == null)
 					continue;
 				
 				//Get the Element we need to map in the old model.
@@ -231,6 +232,9 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					String sourceElementName = ((ElementMapping)elementMapping).getSourceName();
 					mapToElement = previousOutputNodeRef.getViewNode().getElementByName(sourceElementName);
 				}
+				
+				if (mapToElement == null)
+					continue;
 				
 				//Figure out if the mapToElement needs to be supplied with the Key Element mapping or not.
 				//This is the case when the element is from a catalog table. We dont need this
