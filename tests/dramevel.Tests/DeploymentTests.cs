@@ -173,4 +173,68 @@ public class DeploymentTests
 		Assert.Equal("p", view.getNameQualifier());
 		Assert.Equal(1, view.getViewNodes().size());
 	}
+
+	static dramevel.ndb.studio.model.data.type.Element Elem(string name)
+	{
+		var e = dramevel.ndb.studio.model.data.type.TypeFactory.eINSTANCE.createElement();
+		e.setName(name);
+		return e;
+	}
+
+	// An input from the node, mapping each name onto itself.
+	static Input InputFrom(ViewNode node, params string[] names)
+	{
+		Input input = ViewFactory.eINSTANCE.createInput();
+		input.setViewNode(node);
+		foreach (string name in names)
+		{
+			var mapping = dramevel.ndb.studio.model.data.type.TypeFactory.eINSTANCE.createElementMapping();
+			mapping.setSourceName(name);
+			mapping.setTargetName(name);
+			input.getMappings().add(mapping);
+		}
+		return input;
+	}
+
+	// A union over a projection, and an aggregation with a summed measure, become one calculation view each.
+	[Fact]
+	public void ColumnViewTransformsToCalculationScenario()
+	{
+		ColumnView view = ViewFactory.eINSTANCE.createColumnView();
+		view.setName("CV");
+		Projection output = ViewFactory.eINSTANCE.createProjection();
+		output.setName("Output");
+		view.getViewNodes().add(output);
+		view.setDefaultNode(output);
+		Projection proj = ViewFactory.eINSTANCE.createProjection();
+		proj.setName("P");
+		view.getViewNodes().add(proj);
+		Union union = ViewFactory.eINSTANCE.createUnion();
+		union.setName("U");
+		union.getInputs().add(InputFrom(proj, "A", "B"));
+		union.getElements().add(Elem("A"));
+		union.getElements().add(Elem("B"));
+		view.getViewNodes().add(union);
+		Aggregation aggr = ViewFactory.eINSTANCE.createAggregation();
+		aggr.setName("AG");
+		aggr.getInputs().add(InputFrom(proj, "A"));
+		var measure = Elem("A");
+		measure.setAggregationBehavior(dramevel.ndb.studio.model.data.type.AggregationBehavior.SUM);
+		aggr.getElements().add(measure);
+		view.getViewNodes().add(aggr);
+		var scenario = dramevel.ndb.studio.bi.model.calculation.CalculationFactory.eINSTANCE.createCalculationScenario();
+		scenario.setDefaultModelElements();
+
+		TransformationFactory.getTransformation(TransformationType.OneModelToCalculationView, null).transform(view, scenario);
+		var views = new System.Collections.Generic.Dictionary<string, dramevel.ndb.studio.bi.model.calculation.CalculationView>();
+		foreach (dramevel.ndb.studio.bi.model.calculation.CalculationView cv in scenario.getCalculationViews().getCalculationView())
+			views[cv.getName()] = cv;
+		var unionView = views["U"];
+		Assert.Equal(1, unionView.getInput().size());
+		Assert.Equal(2, ((dramevel.ndb.studio.bi.model.calculation.Input)unionView.getInput().get(0)).getMapping().size());
+		Assert.Equal(2, unionView.getViewAttributes().getViewAttribute().size());
+		var sum = (dramevel.ndb.studio.bi.model.calculation.ViewAttribute)views["AG"].getViewAttributes().getViewAttribute().get(0);
+		Assert.Equal("A", sum.getName());
+		Assert.Equal(dramevel.ndb.studio.bi.model.cube.AggregationType.SUM, sum.getAggregationType());
+	}
 }

@@ -608,14 +608,14 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 					while (iterator2.hasNext()) {
 						global::dramevel.ndb.studio.view.model.view.Input input = (global::dramevel.ndb.studio.view.model.view.Input) iterator2.next();
 						global::dramevel.ndb.studio.model.data.entity.Entity entity = input.getEntity();
-						if (entity.getElementByName(element.getName()) != null) {
+						if ((entity != null) && (entity.getElementByName(element.getName()) != null)) {
 							global::dramevel.ndb.studio.bi.model.datafoundation.QualifiedAttributeReference QualifiedAttributeReference = global::dramevel.ndb.studio.bi.model.datafoundation.DatafoundationFactory.eINSTANCE.createQualifiedAttributeReference();
 							QualifiedAttributeReference.setAttributeName(element.getName());
 							// The input name is split on colons. The first part becomes the first
 							// path segment of the dimension URI, and the third part becomes the
 							// attribute-view name.
 							string[] array = global::java.lang.String.instancehelper_split(input.getName(), ":");
-							if (array != null) {
+							if ((array != null) && (array.Length > 2)) {
 								string text = array[0];
 								string text2 = array[2];
 								string text3 = new global::java.lang.StringBuilder("/").append(text).append("/").append("attributeview").append("/").append(text2).toString();
@@ -1795,7 +1795,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 				global::dramevel.ndb.studio.view.model.view.Input inputForElementInViewNode = this.getInputForElementInViewNode(element, proj);
 				this.getMappingForElement(element.getName(), inputForElementInViewNode);
 				global::dramevel.ndb.studio.bi.model.calculation.Input Input = (global::dramevel.ndb.studio.bi.model.calculation.Input) hashMap.get(inputForElementInViewNode);
-				if (element.getRestrictions() != null) {
+				if ((viewAttribute is global::dramevel.ndb.studio.bi.model.calculation.CalculatedViewAttribute) && (element.getRestrictions() != null)) {
 					this.createValueFiltersForElementFilters(element, viewAttribute);
 				}
 			}
@@ -1860,7 +1860,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 				if ((element.getAggregationBehavior() == null) || (element.getAggregationBehavior() == global::dramevel.ndb.studio.model.data.type.AggregationBehavior.NONE)) {
 					viewAttribute = this.createCVViewAttributeForElement(element, JoinView);
 				}
-				if (element.getRestrictions() != null) {
+				if ((viewAttribute is global::dramevel.ndb.studio.bi.model.calculation.CalculatedViewAttribute) && (element.getRestrictions() != null)) {
 					this.createValueFiltersForElementFilters(element, viewAttribute);
 				}
 				// Join attributes that also appear among the node's elements are removed from the
@@ -1901,7 +1901,8 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 			global::java.util.Iterator iterator = ((global::java.util.List) unionNode.getInputs()).iterator();
 			while (iterator.hasNext()) {
 				global::dramevel.ndb.studio.view.model.view.Input input = (global::dramevel.ndb.studio.view.model.view.Input) iterator.next();
-				global::dramevel.ndb.studio.bi.model.calculation.Input Input = this.createCVInputFromInput(input, UnionView, calcSc);
+				global::dramevel.ndb.studio.bi.model.calculation.Input Input = this.createCVInputFromInput(input, (global::dramevel.ndb.studio.bi.model.calculation.CalculationView) null, calcSc);
+				((global::java.util.List) Input.getMapping()).clear();
 				if (input.getMappings() != null) {
 					global::java.util.Iterator iterator2 = ((global::java.util.List) input.getMappings()).iterator();
 					while (iterator2.hasNext()) {
@@ -1922,16 +1923,15 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 							}
 							((global::java.util.List) Input.getMapping()).add(ConstantAttributeMapping);
 						}
-						((global::java.util.List) UnionView.getInput()).add(Input);
 					}
 				}
+				((global::java.util.List) UnionView.getInput()).add(Input);
 			}
 			iterator = ((global::java.util.List) unionNode.getElements()).iterator();
 			while (iterator.hasNext()) {
 				global::dramevel.ndb.studio.model.data.type.Element element = (global::dramevel.ndb.studio.model.data.type.Element) iterator.next();
 				global::dramevel.ndb.studio.bi.model.calculation.ViewAttribute ViewAttribute = this.createCVViewAttributeForElement(element, UnionView);
-				((global::java.util.List) UnionView.getViewAttributes().getViewAttribute()).add(ViewAttribute);
-				if (element.getRestrictions() != null) {
+				if ((ViewAttribute is global::dramevel.ndb.studio.bi.model.calculation.CalculatedViewAttribute) && (element.getRestrictions() != null)) {
 					this.createValueFiltersForElementFilters(element, ViewAttribute);
 				}
 			}
@@ -1943,7 +1943,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 		
 		/// <summary>
 		/// Converts an aggregation. Elements without aggregation become view attributes. An element
-		/// whose behaviour is set expects such a view attribute to receive its aggregation type.
+		/// whose behaviour is set becomes one too, and it receives its aggregation type.
 		/// </summary>
 		private global::dramevel.ndb.studio.bi.model.calculation.AggregationView createCVAggregationViewForAggregation(global::dramevel.ndb.studio.view.model.view.Aggregation aggrNode, global::dramevel.ndb.studio.bi.model.calculation.CalculationScenario calcSc) {
 			global::java.util.HashMap hashMap = new global::java.util.HashMap();
@@ -1966,12 +1966,15 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 					viewAttribute = this.createCVViewAttributeForElement(element, AggregationView);
 				}
 				if (element.isSetAggregationBehavior()) {
+					if (viewAttribute == null) {
+						viewAttribute = this.createCVViewAttributeForElement(element, AggregationView);
+					}
 					viewAttribute.setAggregationType(this.getAggregationType(element));
 				}
 				global::dramevel.ndb.studio.view.model.view.Input inputForElementInViewNode = this.getInputForElementInViewNode(element, aggrNode);
 				this.getMappingForElement(element.getName(), inputForElementInViewNode);
 				global::dramevel.ndb.studio.bi.model.calculation.Input Input = (global::dramevel.ndb.studio.bi.model.calculation.Input) hashMap.get(inputForElementInViewNode);
-				if (element.getRestrictions() != null) {
+				if ((viewAttribute is global::dramevel.ndb.studio.bi.model.calculation.CalculatedViewAttribute) && (element.getRestrictions() != null)) {
 					this.createValueFiltersForElementFilters(element, viewAttribute);
 				}
 			}
@@ -1996,8 +1999,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 			while (iterator.hasNext()) {
 				global::dramevel.ndb.studio.model.data.type.Element element = (global::dramevel.ndb.studio.model.data.type.Element) iterator.next();
 				global::dramevel.ndb.studio.bi.model.calculation.ViewAttribute viewAttribute = this.createCVViewAttributeForElement(element, (global::dramevel.ndb.studio.bi.model.calculation.CalculationView) obj);
-				((global::java.util.List) ((global::dramevel.ndb.studio.bi.model.calculation.ScriptView) obj).getViewAttributes().getViewAttribute()).add(viewAttribute);
-				if (element.getRestrictions() != null) {
+				if ((viewAttribute is global::dramevel.ndb.studio.bi.model.calculation.CalculatedViewAttribute) && (element.getRestrictions() != null)) {
 					this.createValueFiltersForElementFilters(element, viewAttribute);
 				}
 			}
