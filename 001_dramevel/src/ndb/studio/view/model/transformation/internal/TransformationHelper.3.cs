@@ -150,11 +150,11 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
                 // target's defaults.
                 if (leveledHierarchy.isSetAggregateAllNodes())
                 {
-                    leveledHierarchy2.setAggregateAllNodes(leveledHierarchy.isSetAggregateAllNodes());
+                    leveledHierarchy2.setAggregateAllNodes(leveledHierarchy.isAggregateAllNodes());
                 }
                 if (leveledHierarchy.isSetWithRootNode())
                 {
-                    leveledHierarchy2.setAddUniqueRootNode(leveledHierarchy.isSetWithRootNode());
+                    leveledHierarchy2.setAddUniqueRootNode(leveledHierarchy.isWithRootNode());
                 }
                 Levels levels = leveledHierarchy.getLevels();
                 if (levels != null && levels.getLevel() != null)
@@ -193,7 +193,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
                 }
                 if (parentChildHierarchy.isSetWithRootNode())
                 {
-                    parentChildHierarchy2.setAddUniqueRootNode(parentChildHierarchy.isSetWithRootNode());
+                    parentChildHierarchy2.setAddUniqueRootNode(parentChildHierarchy.isWithRootNode());
                 }
                 // Explicit attribute/parent pairs take precedence. The single parent attribute and
                 // the dimension key are only used when no pairs are given.
