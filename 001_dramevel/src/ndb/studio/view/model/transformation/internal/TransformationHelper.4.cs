@@ -335,9 +335,9 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			}
 			else
 			{
-				// This branch is also reached when the input has no entity, and then the entity
-				// lookup for the message fails.
-				string message = NLS.bind(Messages.TABLE_COLUMN_MISSING_YMSG, columnMapping.getColumnName(), input.getEntity().getName());
+				// This branch is also reached when the input has no entity, and then the input
+				// name is used in the message.
+				string message = NLS.bind(Messages.TABLE_COLUMN_MISSING_YMSG, columnMapping.getColumnName(), (input.getEntity() != null) ? input.getEntity().getName() : input.getName());
 				M2MLogManager.getLogger().severe(message);
 				throw new TransformationException(message);
 			}
