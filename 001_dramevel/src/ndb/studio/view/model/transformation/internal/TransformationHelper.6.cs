@@ -553,7 +553,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				// The element is remembered before its mapping is built, so later lookups find it
 				// even while the mapping is being created.
 				rememberElement(element);
-				string inputName = deriveInputName(columnMapping.getSchemaName(), columnMapping.getColumnName());
+				string inputName = deriveInputName(columnMapping.getSchemaName(), columnMapping.getColumnObjectName());
 				// The input for this schema and alias must already have been remembered; if
 				// recallInput returns null, adding the mapping throws.
 				global::dramevel.ndb.studio.view.model.view.Input input = recallInput(deriveKeyForInput(inputName, columnMapping.getAlias()));
