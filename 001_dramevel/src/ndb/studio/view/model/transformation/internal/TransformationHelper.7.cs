@@ -120,7 +120,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 						// The aliases must match, with two null aliases counting as equal. For
 						// example, input alias null and mapping alias null match, but null against
 						// "A" does not.
-						if (inputToCheck.getAlias() == null && columnMapping.getAlias() == null || java.lang.String.instancehelper_equals(inputToCheck.getAlias(), columnMapping.getAlias()))
+						if (inputToCheck.getAlias() == null && columnMapping.getAlias() == null || string.Equals(inputToCheck.getAlias(), columnMapping.getAlias()))
 						{
 							entityToReturn = inputToCheck.getEntity();
 							break;
