@@ -138,7 +138,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
             string uri = relUri;
             // Any dot anywhere in the path yields two or more parts, so a path that already has a
             // suffix, or a dot in any folder name, is returned unchanged.
-            if ((global::java.lang.String.instancehelper_split(relUri, ".").Length >= 2)) {
+            if ((global::java.lang.String.instancehelper_split(relUri, "\\.").Length >= 2)) {
                 return relUri;
             }
             string[] path = global::java.lang.String.instancehelper_split(relUri, "/");
