@@ -237,4 +237,28 @@ public class DeploymentTests
 		Assert.Equal("A", sum.getName());
 		Assert.Equal(dramevel.ndb.studio.bi.model.cube.AggregationType.SUM, sum.getAggregationType());
 	}
+
+	// Renaming a parameter rewrites the calculated columns of every view node, not only the default node's.
+	[Fact]
+	public void ParameterRenameReachesEveryViewNode()
+	{
+		ColumnView view = ViewFactory.eINSTANCE.createColumnView();
+		Projection output = ViewFactory.eINSTANCE.createProjection();
+		output.setName("Output");
+		view.getViewNodes().add(output);
+		view.setDefaultNode(output);
+		Projection proj = ViewFactory.eINSTANCE.createProjection();
+		proj.setName("P");
+		var calc = Elem("C");
+		var formula = dramevel.ndb.studio.model.data.type.TypeFactory.eINSTANCE.createExpression();
+		formula.setFormula("\"A\" * $$RATE$$");
+		calc.setCalculationDefinition(formula);
+		proj.getElements().add(calc);
+		view.getViewNodes().add(proj);
+		var rate = dramevel.ndb.studio.view.model.param.ParamFactory.eINSTANCE.createParameter();
+		rate.setName("RATE");
+		view.getParameters().add(rate);
+		view.renameParameter("RATE", "FACTOR");
+		Assert.Equal("\"A\" * $$FACTOR$$", formula.getFormula());
+	}
 }

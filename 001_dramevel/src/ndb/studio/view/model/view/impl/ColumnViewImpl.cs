@@ -545,7 +545,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			// deleted" message variants are chosen.
 			int num = searchForReference ? 1 : 0;
 		// Variables are never searched for usages, so no message is produced for them.
-		if ((object)param is dramevel.ndb.studio.view.model.param.Variable)
+		if (param == null || (object)param is dramevel.ndb.studio.view.model.param.Variable)
 			{
 				return;
 			}
@@ -557,9 +557,9 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		while (enumerator.hasNext())
 			{
 				ViewNode viewNode = (ViewNode)enumerator.next();
-			// The element list comes from the view's default node (see getElements), not from the
-			// current view node. Each element is therefore examined once for every view node.
-			var enumerator2 = ((global::java.util.List)getElements()).iterator();
+			// The element list comes from the current view node, so each node's elements are
+			// examined once.
+			var enumerator2 = ((global::java.util.List)viewNode.getElements()).iterator();
 			while (enumerator2.hasNext())
 				{
 					dramevel.ndb.studio.model.data.type.Element element = (dramevel.ndb.studio.model.data.type.Element)enumerator2.next();
@@ -1057,10 +1057,9 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			while (enumerator.hasNext())
 			{
 				ViewNode viewNode = (ViewNode)enumerator.next();
-				// Elements come from the default node (see getElements) and are renamed once for
-				// every view node. Calling rename again after the first pass has nothing left to
-				// match.
-				var enumerator2 = ((global::java.util.List)getElements()).iterator();
+				// Elements come from the current view node, so each node's elements are renamed
+				// once.
+				var enumerator2 = ((global::java.util.List)viewNode.getElements()).iterator();
 				while (enumerator2.hasNext())
 				{
 					dramevel.ndb.studio.model.data.type.Element element = (dramevel.ndb.studio.model.data.type.Element)enumerator2.next();
