@@ -200,9 +200,8 @@ namespace dramevel.dradarel.sdk.util {
         // passes wildcards.
         objectName = objectName.Replace("_", "\\_");
         objectName = objectName.Replace("\\\\", "\\\\\\\\");
-        // The text is bound as it is, not upper-cased, while the column is compared as
-        // upper(name). Only upper-case input can match letters.
-        sb.Append(" where upper(name) like ? ESCAPE ''");
+        // The text is bound upper-cased, as the column is compared as upper(name).
+        sb.Append(" where upper(name) like ? ESCAPE '\\'");
       }
       // Sorts by the third column, which is the name.
       sb.Append(" order by 3 asc");
@@ -225,7 +224,7 @@ namespace dramevel.dradarel.sdk.util {
         }
 
         if (!string.IsNullOrEmpty(objectName)) {
-          ps.setString(paramIdx++, objectName);
+          ps.setString(paramIdx++, objectName.ToUpper());
         }
 
         if (maxObjects > 0) {
@@ -288,7 +287,8 @@ namespace dramevel.dradarel.sdk.util {
       if ((connection != null) && (!string.IsNullOrEmpty(sSQL))) {
         try {
           java.sql.PreparedStatement ps = connection.prepareStatement(sSQL);
-          executed = ps.execute();
+          ps.execute();
+          executed = true;
         } catch (Exception ex) {
           sError = ex.Message;
           executed = false;
