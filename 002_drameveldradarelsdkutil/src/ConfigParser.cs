@@ -132,8 +132,8 @@ namespace dramevel.dradarel.sdk.util {
         if (String.Equals(c, OBJECT_START)) {
           return GetObjectValue();
         }
-        // An unquoted word is read up to a quote, =, or ;. Commas and closing brackets are not
-        // stop characters, so they end up inside the word.
+        // An unquoted word is read up to a quote, =, ;, a comma or a closing bracket or brace.
+        // Commas and closing brackets or braces are left for the caller.
         string sWord = GetStringValue();
         if (sWord != null) {
           sWord = sWord.Trim();
@@ -155,13 +155,17 @@ namespace dramevel.dradarel.sdk.util {
     }
     /// <summary>
     /// Reads an optionally quoted token. An escape character adds the following character
-    /// literally. The loop ends at a quote, =, or ;, and that stop character is consumed.
+    /// literally. A quoted token ends at the closing quote. An unquoted token ends at a quote, =,
+    /// ;, a comma or a closing bracket or brace. A comma or closing bracket or brace is not
+    /// consumed; any other stop character is.
     /// </summary>
     private string GetStringUnicode(bool bIgnoreSpace) {
       StringBuilder sb = new StringBuilder();
+      bool bQuoted = String.Equals(GetNextChar(), STRING_VALUE_START);
       MoveOverStringStart();
       for (string c = (GetNextChar(bIgnoreSpace));
-          (c != null) && (c != STRING_VALUE_END) && (c != OBJECT_NAME_VALUE_SEPARATOR) && (c != OBJECT_NAME_VALUE_DELIMITER); 
+          (c != null) && (c != STRING_VALUE_END) && (bQuoted || ((c != OBJECT_NAME_VALUE_SEPARATOR) && (c != OBJECT_NAME_VALUE_DELIMITER)
+            && (c != ARRAY_VALUE_DELIMITER) && (c != ARRAY_END) && (c != OBJECT_END))); 
           c = GetNextChar(bIgnoreSpace)) {
         if (String.Equals(c, ESCAPE_CHARACTER)) {
           MoveCurrIndexTo(_nextIdx);
@@ -172,9 +176,12 @@ namespace dramevel.dradarel.sdk.util {
         }
         MoveCurrIndexTo(_nextIdx);
       }
-      // Consumes the terminating character. When the input ended, this moves the index just past
-      // the end.
-      MoveCurrIndexTo(_nextIdx);
+      // Consumes the terminating character, unless it is a comma or closing bracket or brace of
+      // an unquoted token. When the input ended, this moves the index just past the end.
+      string sStop = GetNextChar(bIgnoreSpace);
+      if (bQuoted || !(String.Equals(sStop, ARRAY_VALUE_DELIMITER) || String.Equals(sStop, ARRAY_END) || String.Equals(sStop, OBJECT_END))) {
+        MoveCurrIndexTo(_nextIdx);
+      }
       return sb.ToString();
     }
     private string GetStringValue() {

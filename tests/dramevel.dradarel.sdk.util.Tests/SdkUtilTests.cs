@@ -23,6 +23,20 @@ public class SdkUtilTests
     }
 
     [Fact]
+    public void UnquotedWordsEndAtCommasAndBracketsAndQuotedTextKeepsSeparators()
+    {
+        IList parsed = new ConfigArrayParser("[a, {x=1; y=[2,3]; z=\"p=q;r\"}, b]").ParsedObjects;
+
+        Assert.Equal(3, parsed.Count);
+        Assert.Equal("a", parsed[0]);
+        var obj = (IDictionary<string, object>)parsed[1];
+        Assert.Equal("1", obj["x"]);
+        Assert.Equal(new object[] { "2", "3" }, ((IList)obj["y"]).Cast<object>());
+        Assert.Equal("p=q;r", obj["z"]);
+        Assert.Equal("b", parsed[2]);
+    }
+
+    [Fact]
     public void AnObjectNamingAValueTwiceIsRefused()
     {
         Assert.Throws<ArgumentException>(() => new ConfigObjectParser("{a=\"1\";a=\"2\"}"));
