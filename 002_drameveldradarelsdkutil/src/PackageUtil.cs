@@ -242,6 +242,7 @@ namespace dramevel.dradarel.sdk.util
 					}
 					catch (Exception tve) {
 						sm = new StatusMessage(IStatusMessage.StatusType.ERROR, tve.Message);
+						return sm;
 					}
 				}
 			}
@@ -271,6 +272,7 @@ namespace dramevel.dradarel.sdk.util
 					}
 					catch (Exception tve) {
 						sm = new StatusMessage(IStatusMessage.StatusType.ERROR, tve.Message);
+						return sm;
 					}
 				}
 				DisposePackageResources(listSubpackages);
