@@ -93,7 +93,7 @@ namespace Sybase.MileLia.Spellchecker
             object vRegData = null;
 
             // Open the key
-            lResult = RegOpenKeyEx(HKEY_CURRENT_USER, ref sKeyName, 0, -1, ref lKeyHandle);
+            lResult = RegOpenKeyEx(HKEY_CURRENT_USER, ref sKeyName, 0, KEY_QUERY_VALUE, ref lKeyHandle);
 
             // assign value 
             // TEXT KEY / VALUE 
