@@ -41,7 +41,10 @@ namespace Sybase.Modeling.NMap.Garmeno
 
 			DomainLibrary domainLibrary = null;
 			if (IPackageToDomainLibrary.TryGetValue(package, out domainLibrary))
+			{
+				domainLibrary.domainAdapter = domainAdapter;
 				return domainLibrary;
+			}
 
 			domainLibrary = new DomainLibrary(domainAdapter, package);
 
