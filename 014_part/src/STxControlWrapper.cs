@@ -27,9 +27,9 @@ class STxControlWrapper : IDisposable
     [return : MarshalAs(UnmanagedType.U1)]
     public bool Convert(String rtfContent, String currentPath, String cssFilename, Int32 imageFormat, ref String htmlResult)
     {
-        // Conversion needs a live window handle; without one the method fails instead of loading
-        // into an unusable control.
-        if (m_textControl == null || !m_textControl.IsHandleCreated)
+        // Conversion needs a live window handle; if one cannot be created the method fails instead
+        // of loading into an unusable control.
+        if (m_textControl == null)
         {
             return false;
         }
