@@ -137,7 +137,7 @@ namespace Sybase.Core.Platform.Internal
         public string CodeBase
         {
             // This is a file URI, not a plain path; RelativePath and AbsolutePath turn it into a
-            // path through Uri.AbsolutePath.
+            // path through Uri.LocalPath.
             get
             {
                 if (!string.IsNullOrEmpty(this.codeBase))
@@ -190,10 +190,9 @@ namespace Sybase.Core.Platform.Internal
                         this.relativePath = string.Empty;
 
                         Uri absCodeBase = new Uri(codeBase);
-                        codeBase = absCodeBase.AbsolutePath;
-                        // Uri.AbsolutePath uses forward slashes and escapes characters such as
-                        // spaces as %20; only the slashes are converted here, so an escaped path
-                        // will not match the descriptor directory.
+                        codeBase = absCodeBase.LocalPath;
+                        // Uri.LocalPath gives an unescaped local path; any forward slashes are
+                        // converted here so it can be compared with the descriptor directory.
                         codeBase = codeBase.Replace('/', Path.DirectorySeparatorChar);
 
                         // Paths on different roots cannot be made relative; relativePath then
@@ -264,7 +263,7 @@ namespace Sybase.Core.Platform.Internal
                         absolutePath = Path.Combine(Path.GetDirectoryName(this.DescriptorPath), this.RelativePath);
                 }
                 else if (!string.IsNullOrEmpty(this.CodeBase))
-                    absolutePath = new Uri(this.CodeBase).AbsolutePath;
+                    absolutePath = new Uri(this.CodeBase).LocalPath;
 
                 // Callers test for empty, never null.
                 return absolutePath ?? string.Empty;
@@ -443,9 +442,17 @@ namespace Sybase.Core.Platform.Internal
             // DescriptorPath is swapped in only while writing, so RelativePath is worked out
             // against the new file's folder, then put back even if the write throws.
             string oldDescriptorPath = this.descriptorPath;
+            string oldRelativePath = this.relativePath;
+            string oldCodeBase = this.codeBase;
             try
             {
+                string absolutePath = this.AbsolutePath;
                 this.descriptorPath = path;
+                if (!string.IsNullOrEmpty(absolutePath))
+                {
+                    this.codeBase = new Uri(absolutePath).AbsoluteUri;
+                    this.relativePath = null;
+                }
 
                 // create a settings object that will instruct the XmlWriter on how to format the descriptor
                 XmlWriterSettings settings = new XmlWriterSettings();
@@ -470,6 +477,8 @@ namespace Sybase.Core.Platform.Internal
             finally
             {
                 this.descriptorPath = oldDescriptorPath;
+                this.relativePath = oldRelativePath;
+                this.codeBase = oldCodeBase;
             }
         }
 
@@ -650,7 +659,7 @@ namespace Sybase.Core.Platform.Internal
                     // A match on either CodeBase or full name is enough; the first one in the
                     // domain's list is taken.
                     this.assembly = AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(a =>
-                        (hasCodeBase && this.CodeBase.Equals(a.CodeBase)) ||
+                        (hasCodeBase && !a.IsDynamic && this.CodeBase.Equals(a.CodeBase)) ||
                         (hasAssemblyName && this.AssemblyName.Equals(a.FullName))
                     );
                 }
