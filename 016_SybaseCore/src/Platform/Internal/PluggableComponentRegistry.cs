@@ -144,8 +144,10 @@ namespace Sybase.Core.Platform.Internal
                 nameToConfigType[name] = type;
             }
 
-            while (reader.Read())
+            bool advanced = false;
+            while (advanced || reader.Read())
             {
+                advanced = false;
                 if (reader.NodeType == XmlNodeType.Element &&
                     reader.Name == PortElementName)
                 {
@@ -183,6 +185,7 @@ namespace Sybase.Core.Platform.Internal
                         // ReadOuterXml moves the reader past the element. Entries for the same Id
                         // accumulate in document order.
                         string xml = reader.ReadOuterXml();
+                        advanced = true;
                         List<string> xmlList = null;
                         if (!serializedRegistries.TryGetValue(configName, out xmlList))
                             serializedRegistries.Add(configName, xmlList = new List<string>());
@@ -211,6 +214,15 @@ namespace Sybase.Core.Platform.Internal
 
                         writer.WriteEndElement();
                     }
+                }
+            }
+
+            if (serializedRegistries != null)
+            {
+                foreach (var pending in serializedRegistries)
+                {
+                    foreach (string xml in pending.Value)
+                        writer.WriteRaw(xml);
                 }
             }
         }
