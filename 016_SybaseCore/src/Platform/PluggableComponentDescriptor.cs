@@ -39,8 +39,10 @@ namespace Sybase.Core.Platform
 			Dictionary <string, PropertyInfo > serializedProperties
 				= GetSerializedProperties().ToDictionary <PropertyInfo, string >( p => p.Name );
 
-			while (reader.Read())
+			bool positioned = false;
+			while (positioned || reader.Read())
 			{
+				positioned = false;
 				PropertyInfo property;
 				if (reader.NodeType == XmlNodeType.Element
 					&& serializedProperties.TryGetValue( reader.Name, out property ))
@@ -52,10 +54,12 @@ namespace Sybase.Core.Platform
 					if (propertyType.IsPrimitive || typeof( string ).Equals( propertyType ))
 					{
 						property.SetValue( this, Convert.ChangeType( reader.ReadElementContentAsObject(), propertyType ), null );
+						positioned = true;
 					}
 					else if (propertyType.IsEnum)
 					{
 						property.SetValue( this, Enum.Parse( propertyType, reader.ReadElementContentAsString() ), null );
+						positioned = true;
 					}
 					else if (typeof( IList ).IsAssignableFrom( propertyType ) && propertyType.IsGenericType)
 					{
@@ -100,6 +104,7 @@ namespace Sybase.Core.Platform
 						object subtree = DeserializeElement( reader, propertyType );
 
 						property.SetValue( this, subtree, null );
+						positioned = !typeof( Type ).Equals( propertyType );
 					}
 				}
 			}
@@ -159,7 +164,7 @@ namespace Sybase.Core.Platform
 							if (null == elementType)
 								continue; // Skip serialization of such collections.
 
-							XmlSerializer serializer = new XmlSerializer( elementType );
+							XmlSerializer serializer = typeof( Type ).Equals( elementType ) ? null : new XmlSerializer( elementType );
 
 							foreach (object item in (IEnumerable)value)
 							{
