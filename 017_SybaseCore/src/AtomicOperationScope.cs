@@ -26,6 +26,12 @@ namespace Sybase.Core
 		private static EventHandler completed;
 
 		/// <summary>
+		/// Set while OperationCompleted handlers run, so scopes they open and close do not raise it again.
+		/// </summary>
+		[ThreadStatic]
+		private static bool raisingCompleted;
+
+		/// <summary>
 		/// Atomic observable state change region.
 		/// </summary>
 		private ObservableStateAtomicChangeRegion observableStateChangeRegion;
@@ -95,9 +101,20 @@ namespace Sybase.Core
 					// so the next scope starts fresh.
 					if (AtomicOperationScope.scopeStack.Count == 0)
 					{
-						var handler = AtomicOperationScope.completed;
-						handler?.Invoke(this, new EventArgs());
 						AtomicOperationScope.scopeStack = null;
+						if (!AtomicOperationScope.raisingCompleted)
+						{
+							AtomicOperationScope.raisingCompleted = true;
+							try
+							{
+								var handler = AtomicOperationScope.completed;
+								handler?.Invoke(this, new EventArgs());
+							}
+							finally
+							{
+								AtomicOperationScope.raisingCompleted = false;
+							}
+						}
 					}
 				}
 			}
