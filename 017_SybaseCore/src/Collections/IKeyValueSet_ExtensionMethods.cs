@@ -37,10 +37,12 @@ namespace Sybase.Core.Collections
         public static T SafeGetValue<T>(
             this IKeyValueSet @this, String key, T defaultValue = default(T))
         {
-            T value;
-            if ((@this == null) || !@this.TryGetValue<T>(key, out value))
+            T value = defaultValue;
+            Object valueObject;
+            if ((@this != null) && @this.TryGetValue(key, out valueObject) &&
+                ((valueObject is T) || ((valueObject == null) && !typeof(T).IsValueType)))
             {
-                value = defaultValue;
+                value = (T)valueObject;
             }
             return value;
         }
