@@ -19,9 +19,9 @@ namespace Sybase.Core.Collections
             get
             {
                 Object value;
-                // Checking the field rather than the property means an indexer read on a fresh
-                // instance throws without running LazyInitialize.
-                if ((this.valueMap == null) ||
+                // Checking the property rather than the field means an indexer read on a fresh
+                // instance runs LazyInitialize first.
+                if ((this.ValueMap == null) ||
                     !this.TryGetValue(key, out value))
                 {
                     throw new ArgumentOutOfRangeException("key");
