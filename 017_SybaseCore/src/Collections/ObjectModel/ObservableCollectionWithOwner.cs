@@ -34,6 +34,19 @@ namespace Sybase.Core.Collections.ObjectModel
         }
 
         /// <summary>
+        /// Clears the parent of every item before the collection is emptied.
+        /// </summary>
+        protected override void ClearItems()
+        {
+            foreach (T child in this.Items)
+            {
+                child.Parent = default(TOwner);
+            }
+
+            base.ClearItems();
+        }
+
+        /// <summary>
         /// Notifies all attached children about their new state within the collection.
         /// </summary>
         /// <param name="e">
@@ -45,8 +58,7 @@ namespace Sybase.Core.Collections.ObjectModel
             if (e.Action != NotifyCollectionChangedAction.Move)
             {
                 // A Replace carries both NewItems and OldItems; new items get the owner first and
-                // old ones are cleared afterwards, so an item that is in both lists ends up with
-                // no parent.
+                // old ones are cleared afterwards, skipping any item that is also in the new list.
                 if (e.NewItems != null)
                 {
                     foreach (T child in e.NewItems)
@@ -61,7 +73,10 @@ namespace Sybase.Core.Collections.ObjectModel
                     {
                         // Removed items have their parent cleared before subscribers are told
                         // about the change.
-                        child.Parent = default(TOwner);
+                        if (e.NewItems == null || !e.NewItems.Contains(child))
+                        {
+                            child.Parent = default(TOwner);
+                        }
                     }
                 }
             }
