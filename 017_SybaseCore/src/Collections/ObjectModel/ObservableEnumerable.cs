@@ -666,6 +666,9 @@ namespace Sybase.Core.Collections.ObjectModel
 							}
 
 							if (useDefaultNaive) {
+								if (itemsToRemove == null) {
+									itemsToRemove = currentContent.Items.Where (item => !newContent.Contains (item)).Distinct ().ToList ();
+								}
 								currentContent.Items.Clear ();
 								currentContent.Items.AddRange (newContent);
 								FireMemberChanged (((ObservableState)ObjectObservableState).CurrentContent);
