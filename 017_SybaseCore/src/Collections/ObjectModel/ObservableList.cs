@@ -42,8 +42,12 @@ namespace Sybase.Core.Collections.ObjectModel
             remove
             {
                 var collection = this.storage as ObservableCollection;
-                // Assumes the storage is observable; removing with no prior subscription throws
-                // NullReferenceException.
+                // With no prior subscription the storage is a plain List and there is nothing to
+                // remove.
+                if (collection == null)
+                {
+                    return;
+                }
                 collection.PropertyChanged_ -= value;
                 if (!collection.HasListeners)
                 {
@@ -71,6 +75,10 @@ namespace Sybase.Core.Collections.ObjectModel
             remove
             {
                 var collection = this.storage as ObservableCollection;
+                if (collection == null)
+                {
+                    return;
+                }
                 collection.CollectionChanged -= value;
                 if (!collection.HasListeners)
                 {
