@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Specialized;
+using System.Linq;
 using System.Runtime.CompilerServices;
 using Sybase.Core.Collections;
 using Sybase.Core.Collections.ObjectModel;
@@ -78,6 +79,19 @@ public class ObservableStateTests
         GC.Collect();
         Assert.Equal(new[] { alive }, list);
         GC.KeepAlive(alive);
+    }
+
+    [Fact]
+    public void ObservedHashSetReportsTheItemsItRemoved()
+    {
+        int[] removed = null;
+        var set = new ObservedHashSet<int>(added => { }, items => removed = items.OrderBy(i => i).ToArray());
+        set.UnionWith(new[] { 1, 2, 3, 4 });
+        Assert.Equal(2, set.RemoveWhere(i => i % 2 == 1));
+        Assert.Equal(new[] { 1, 3 }, removed);
+        set.IntersectWith(new[] { 4 });
+        Assert.Equal(new[] { 2 }, removed);
+        Assert.Equal(new[] { 4 }, set);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]

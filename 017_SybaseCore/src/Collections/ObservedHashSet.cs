@@ -107,7 +107,7 @@ namespace Sybase.Core.Collections
 					new HashSet<T>(InnerSet);
 
 				shouldBeRemoved.RemoveWhere(
-					t => { return !otherSet.Contains(t); }
+					t => { return otherSet.Contains(t); }
 				);
 
 				removed = shouldBeRemoved.ToArray();
@@ -176,7 +176,7 @@ namespace Sybase.Core.Collections
 
 			if (NotifyOnItemRemove)
 			{
-				removed.RemoveWhere(t => { return !InnerSet.Contains(t); });
+				removed.RemoveWhere(t => { return InnerSet.Contains(t); });
 				OnItemsRemoved(removed.ToArray());
 			}
 
