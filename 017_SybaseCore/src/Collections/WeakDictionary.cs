@@ -111,7 +111,10 @@ namespace Sybase.Core.Collections
             {
                 WeakReference keyRef = key.GetWeakReference();
                 WeakReference valueRef = value.GetWeakReference();
-                Content[keyRef] = valueRef;
+                lock (_content)
+                {
+                    Content[keyRef] = valueRef;
+                }
             }
         }
 
@@ -124,7 +127,10 @@ namespace Sybase.Core.Collections
         {
             WeakReference keyRef = key.GetWeakReference();
             WeakReference valueRef = value.GetWeakReference();
-            Content[keyRef] = valueRef;
+            lock (_content)
+            {
+                Content[keyRef] = valueRef;
+            }
         }
 
         /// <summary>
@@ -132,7 +138,10 @@ namespace Sybase.Core.Collections
         /// </summary>
         public void Clear()
         {
-            Content.Clear();
+            lock (_content)
+            {
+                Content.Clear();
+            }
         }
 
         /// <summary>
@@ -154,8 +163,8 @@ namespace Sybase.Core.Collections
         public bool ContainsValue(TValue value)
         {
             WeakReference valueRef = value.GetWeakReference();
-            // Looks the value up among the keys of the inner dictionary, not among its values.
-            return Content.ContainsKey(valueRef);
+            // Looks the value up among the values of the inner dictionary.
+            return Content.Values.Contains(valueRef, new WeakReferenceComparer());
         }
 
         /// <summary>
@@ -166,7 +175,10 @@ namespace Sybase.Core.Collections
         public bool Remove(TKey key)
         {
             WeakReference keyRef = key.GetWeakReference();
-            return Content.Remove(keyRef);
+            lock (_content)
+            {
+                return Content.Remove(keyRef);
+            }
         }
 
         /// <summary>
