@@ -219,8 +219,7 @@ namespace Sybase.Core.Collections
         /// <param name="force">True iff we should always cleanup.</param>
         private void Cleanup(bool force = false)
         {
-            // The countdown is read under the lock, but the scan and swap below are not done
-            // inside it.
+            // The countdown is read under the lock; the scan and compaction below take it again.
             bool performCompaction = false;
             lock (this.dictionary)
             {
@@ -229,6 +228,7 @@ namespace Sybase.Core.Collections
 
             // Only perform compaction every CompactionFrequency-th time.
             if (performCompaction || force)
+            lock (this.dictionary)
             {
                 int deadKeys = 0;
                 int total = 0;
@@ -280,9 +280,13 @@ namespace Sybase.Core.Collections
                         }
                     }
 
-                    // The old dictionary is dropped here, so locks taken on it earlier are no
-                    // longer the same object as the one locked below.
-                    this.dictionary = newDictionary;
+                    // The live entries are copied back into the same instance, so locks taken on
+                    // it stay valid for other threads.
+                    this.dictionary.Clear();
+                    foreach (KeyValuePair<object, TValue> liveEntry in newDictionary)
+                    {
+                        this.dictionary[liveEntry.Key] = liveEntry.Value;
+                    }
                 }
 
                 // The countdown is reset even if nothing was compacted, so the next scan waits for
@@ -311,6 +315,7 @@ namespace Sybase.Core.Collections
             // Without subscribers a single Remove is enough; with subscribers the value has to be
             // fetched first so it can be passed in the event.
             System.EventHandler<ValueRemovedEventArgs> removedHandler = this.valueRemoved;
+            lock (this.dictionary)
             if (removedHandler == null)
             {
                 success = dictionary.Remove(key);
