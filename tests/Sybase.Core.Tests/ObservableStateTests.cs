@@ -82,6 +82,16 @@ public class ObservableStateTests
     }
 
     [Fact]
+    public void WeakListInsertsAtTheGivenIndex()
+    {
+        object a = "a", b = "b", c = "c", d = "d";
+        var list = new WeakList<object> { a, b };
+        list.Insert(0, c);
+        list.Insert(3, d);
+        Assert.Equal(new[] { c, a, b, d }, list);
+    }
+
+    [Fact]
     public void ObservedHashSetReportsTheItemsItRemoved()
     {
         int[] removed = null;

@@ -95,10 +95,10 @@ namespace Sybase.Core.Collections
                     {
                         if (index == 0)
                         {
-                            // Inserts at i + 1, after the inner slot of the live item at the
+                            // Inserts at i, before the inner slot of the live item at the
                             // requested index.
-                            InnerList.Insert(i + 1, item.GetWeakReference());
-                            break;
+                            InnerList.Insert(i, item.GetWeakReference());
+                            return;
                         }
                         index--;
                     }
@@ -106,6 +106,7 @@ namespace Sybase.Core.Collections
                     if (index < 0) break;
                     i++;
                 }
+                if (index == 0) InnerList.Add(item.GetWeakReference());
             }
 
             // A negative index, whether passed in or reached during the walk, is reported as out
