@@ -421,7 +421,11 @@ namespace Sybase.Core.ComponentModel
                 {
                     foreach (var o in pausedObservers)
                     {
-                        o.Resume();
+                        // An observer stopped or attached to a monitor during the region keeps its mode.
+                        if (o.CurrentMode == ObjectObserverMode.ObservingReadPaused)
+                        {
+                            o.Resume();
+                        }
                     }
                     blindObservers.Remove(region);
                 }
