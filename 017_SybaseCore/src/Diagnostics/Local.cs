@@ -349,11 +349,11 @@ namespace Sybase.Core.Diagnostics
             // through to the field check or the type name.
             PropertyInfo pi = t.GetProperty("Name", typeof(string));
             if ( (pi != null) && pi.CanRead )
-                return pi.GetValue(o, null).ToString();
+                return Convert.ToString(pi.GetValue(o, null));
 
             FieldInfo fi = t.GetField("Name");
             if ( fi != null )
-                return fi.GetValue(o).ToString();
+                return Convert.ToString(fi.GetValue(o));
 
             string n = t.FullName;
 
@@ -710,6 +710,9 @@ namespace Sybase.Core.Diagnostics
                                     break;
                                 }
                             }
+                            previousFrameWithoutFileInformation = null;
+                            yetAnotherFrameWithoutFileInformation = null;
+                            skippedButCertainlyHadOne = false;
                         }
                         // Checked with ">" before the frame is written, so the frame that reaches
                         // the limit is still printed, and the trailing "..." below then marks the
@@ -803,6 +806,8 @@ namespace Sybase.Core.Diagnostics
                                 }
                             }
                             while ( notDequedOrShownNotEvenInAnEllipsisYet.Count > 0 );
+                            previousFrameWithoutFileInformation = null;
+                            skippedAtLeastOne = false;
                         }
                         if ( (++lineCounter) > maxStackTraceLines )
                         {
