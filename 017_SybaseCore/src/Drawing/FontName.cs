@@ -65,7 +65,7 @@ namespace Sybase.Core.Drawing
 				var fontEnum = from family in FontFamily.Families select family.Name;
 
 				// Filter the dupes (case-insensitive).
-				var fontDict = fontEnum.ToDictionary(name => name.ToLower(CultureInfo.InvariantCulture), name => name);
+				var fontDict = fontEnum.GroupBy(name => name.ToLower(CultureInfo.InvariantCulture)).ToDictionary(group => group.Key, group => group.First());
 				var fontList = fontDict.Values.ToArray();
 
 				// Sort the list.
