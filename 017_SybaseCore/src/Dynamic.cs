@@ -396,9 +396,9 @@ namespace Sybase.Core {
                 il.Emit(OpCodes.Ldloc, args[i]); // target: (cast: parameters [i])
             }
             if (@method != null) {
-                // The method is always invoked with Call and never Callvirt, so a virtual method
-                // runs the implementation given in the MethodInfo rather than an override.
-                il.EmitCall(OpCodes.Call, @method, null); // object: result
+                // Virtual methods are invoked with Callvirt so that the override on the target runs
+                // and abstract and interface methods resolve; other methods use Call.
+                il.EmitCall(@method.IsVirtual ? OpCodes.Callvirt : OpCodes.Call, @method, null); // object: result
                 if (@method.ReturnType == typeof(void)) {
                     // Void methods return null, so every DynamicDelegate result is an object.
                     il.Emit(OpCodes.Ldnull); // object: null
@@ -410,6 +410,7 @@ namespace Sybase.Core {
             else {
                 var @ctor = @this as ConstructorInfo;
                 il.Emit(OpCodes.Newobj, @ctor);
+                il.EmitBoxIfNeeded(@ctor.DeclaringType); // object: (object)instance
             }
             il.Emit(OpCodes.Ret);
 
@@ -487,7 +488,7 @@ namespace Sybase.Core {
             if (!@this.IsStatic) {
                 il.Emit(OpCodes.Ldarg_0); // target: (cast: this)
             }
-            il.EmitCall(OpCodes.Call, @this, null); // target: result
+            il.EmitCall(@this.IsVirtual ? OpCodes.Callvirt : OpCodes.Call, @this, null); // target: result
             il.EmitBoxIfNeeded(@this.ReturnType); // target: (object)result
             il.Emit(OpCodes.Ret);
             return (MemberGetDelegate)dm.CreateDelegate(typeof(MemberGetDelegate));
@@ -507,7 +508,7 @@ namespace Sybase.Core {
             // The parameter type is read from index 0 without checking, so callers must pass a
             // method that takes one parameter, as the public entry points ensure.
             il.EmitCastToReference(@this.GetParameters()[0].ParameterType); // target, (cast: member)
-            il.EmitCall(OpCodes.Call, @this, null); // -
+            il.EmitCall(@this.IsVirtual ? OpCodes.Callvirt : OpCodes.Call, @this, null); // -
             il.Emit(OpCodes.Ret);
             return (MemberSetDelegate)dm.CreateDelegate(typeof(MemberSetDelegate));
         }
@@ -537,8 +538,11 @@ namespace Sybase.Core {
                 il.Emit(OpCodes.Ldloc_1); // instance
                 il.MarkLabel(label); // instance
             }
-            // No box or cast is made before Ret. The field value is returned as T directly, which
-            // relies on the assignability check done by the caller.
+            // A value-type field read as a reference T is boxed before Ret. Otherwise the field
+            // value is returned as T directly, which relies on the assignability check done by the caller.
+            if (@this.FieldType.IsValueType && !typeof(T).IsValueType) {
+                il.Emit(OpCodes.Box, @this.FieldType);
+            }
             il.Emit(OpCodes.Ret);
             return (MemberGetDelegate<T>)dm.CreateDelegate(typeof(MemberGetDelegate<T>));
         }
@@ -551,8 +555,11 @@ namespace Sybase.Core {
             var il = dm.GetILGenerator();
             il.Emit(OpCodes.Ldarg_0); // target
             il.Emit(OpCodes.Ldarg_1); // target, member
-            // T is stored with no conversion, so T must match a field type that can take it
-            // without boxing. A value-type T stored into an object field would not be boxed.
+            // T is stored with no conversion other than boxing, so T must match a field type that
+            // can take it. A value-type T stored into a reference field is boxed first.
+            if (typeof(T).IsValueType && !@this.FieldType.IsValueType) {
+                il.Emit(OpCodes.Box, typeof(T));
+            }
             il.Emit(OpCodes.Stfld, @this);
             il.Emit(OpCodes.Ret);
             return (MemberSetDelegate<T>)dm.CreateDelegate(typeof(MemberSetDelegate<T>));
@@ -570,9 +577,12 @@ namespace Sybase.Core {
             if (!@this.IsStatic) {
                 il.Emit(OpCodes.Ldarg_0); // target: (cast: this)
             }
-            // The result is returned as T unchanged, so the same rule about matching value types
-            // applies as for fields.
-            il.EmitCall(OpCodes.Call, @this, null); // target: result
+            // The result is returned as T, boxed first when a value type is read as a reference T,
+            // as for fields.
+            il.EmitCall(@this.IsVirtual ? OpCodes.Callvirt : OpCodes.Call, @this, null); // target: result
+            if (@this.ReturnType.IsValueType && !typeof(T).IsValueType) {
+                il.Emit(OpCodes.Box, @this.ReturnType);
+            }
             il.Emit(OpCodes.Ret);
             return (MemberGetDelegate<T>)dm.CreateDelegate(typeof(MemberGetDelegate<T>));
         }
@@ -588,7 +598,10 @@ namespace Sybase.Core {
             var il = dm.GetILGenerator();
             il.Emit(OpCodes.Ldarg_0); // target
             il.Emit(OpCodes.Ldarg_1); // target, member
-            il.EmitCall(OpCodes.Call, @this, null); // -
+            if (typeof(T).IsValueType && !@this.GetParameters()[0].ParameterType.IsValueType) {
+                il.Emit(OpCodes.Box, typeof(T));
+            }
+            il.EmitCall(@this.IsVirtual ? OpCodes.Callvirt : OpCodes.Call, @this, null); // -
             il.Emit(OpCodes.Ret);
             return (MemberSetDelegate<T>)dm.CreateDelegate(typeof(MemberSetDelegate<T>));
         }

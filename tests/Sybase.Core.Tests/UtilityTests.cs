@@ -33,6 +33,18 @@ public class UtilityTests
     }
 
     [Fact]
+    public void DynamicDelegatesRunTheTargetsOverrideAndBoxValues()
+    {
+        object list = new List<string> { "a", "b" };
+        // members taken from an interface or a base type run the target's own implementation
+        Assert.Equal(2, typeof(ICollection<string>).GetProperty("Count").CreateGetDelegate()(list));
+        Assert.Equal(2, typeof(ICollection<string>).GetMethod("get_Count").CreateDelegate()(list, new object[0]));
+        Assert.Equal("x", typeof(object).GetMethod("ToString").CreateDelegate()("x", new object[0]));
+        // a value read as an object is boxed
+        Assert.Equal(2, typeof(List<string>).GetProperty("Count").CreateTypedGetDelegate<object>()(list));
+    }
+
+    [Fact]
     public void DagYieldsInfluentsFirstAndToleratesCycles()
     {
         var edges = new Dictionary<string, string[]> { { "app", new[] { "lib", "core" } }, { "lib", new[] { "core" } }, { "core", new string[0] } };
