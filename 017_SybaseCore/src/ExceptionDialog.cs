@@ -103,9 +103,8 @@ namespace Sybase.Core
         [DebuggerNonUserCode]
         public static void Show(string message, string moreDetails = null)
         {
-            // The details go through AppendFormat with no arguments, so braces in them are read as
-            // format items.
-            HandleExcept(Diagnostics.Local.CallerFileLineQualifiedSignature, null, message, moreDetails);
+            // The details are literal text, so braces must not be read as format items.
+            HandleExcept(Diagnostics.Local.CallerFileLineQualifiedSignature, null, message, moreDetails == null ? null : moreDetails.Replace("{", "{{").Replace("}", "}}"));
         }
         
         /// <summary>
