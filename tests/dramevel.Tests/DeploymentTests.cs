@@ -196,19 +196,26 @@ public class DeploymentTests
 		return input;
 	}
 
-	// A union over a projection, and an aggregation with a summed measure, become one calculation view each.
-	[Fact]
-	public void ColumnViewTransformsToCalculationScenario()
+	// A column view whose default node "Output" comes before a projection "P".
+	static ColumnView ViewWithProjection(out Projection proj)
 	{
 		ColumnView view = ViewFactory.eINSTANCE.createColumnView();
-		view.setName("CV");
 		Projection output = ViewFactory.eINSTANCE.createProjection();
 		output.setName("Output");
 		view.getViewNodes().add(output);
 		view.setDefaultNode(output);
-		Projection proj = ViewFactory.eINSTANCE.createProjection();
+		proj = ViewFactory.eINSTANCE.createProjection();
 		proj.setName("P");
 		view.getViewNodes().add(proj);
+		return view;
+	}
+
+	// A union over a projection, and an aggregation with a summed measure, become one calculation view each.
+	[Fact]
+	public void ColumnViewTransformsToCalculationScenario()
+	{
+		ColumnView view = ViewWithProjection(out Projection proj);
+		view.setName("CV");
 		Union union = ViewFactory.eINSTANCE.createUnion();
 		union.setName("U");
 		union.getInputs().add(InputFrom(proj, "A", "B"));
@@ -242,19 +249,12 @@ public class DeploymentTests
 	[Fact]
 	public void ParameterRenameReachesEveryViewNode()
 	{
-		ColumnView view = ViewFactory.eINSTANCE.createColumnView();
-		Projection output = ViewFactory.eINSTANCE.createProjection();
-		output.setName("Output");
-		view.getViewNodes().add(output);
-		view.setDefaultNode(output);
-		Projection proj = ViewFactory.eINSTANCE.createProjection();
-		proj.setName("P");
+		ColumnView view = ViewWithProjection(out Projection proj);
 		var calc = Elem("C");
 		var formula = dramevel.ndb.studio.model.data.type.TypeFactory.eINSTANCE.createExpression();
 		formula.setFormula("\"A\" * $$RATE$$");
 		calc.setCalculationDefinition(formula);
 		proj.getElements().add(calc);
-		view.getViewNodes().add(proj);
 		var rate = dramevel.ndb.studio.view.model.param.ParamFactory.eINSTANCE.createParameter();
 		rate.setName("RATE");
 		view.getParameters().add(rate);
