@@ -38,16 +38,15 @@ namespace dramevel.db.jdbc.translators
                 cal = java.util.Calendar.getInstance();
             }
             java.util.TimeZone timeZone = cal.getTimeZone();
-            // The offset is taken at the stored day itself, not at the calendar's current instant,
-            // so a daylight-saving change between the two does not shift the day.
             // The stored count is 1-based, so day 1 is the first day of the range.
             long millis = ((long)mem.getInt4(bufpos_output)) - 1;
             // 0x5265c00 is 86,400,000 ms per day, and 62135769600000 is exactly 719,164 days. For
             // example, a stored 719,165 with a zero offset gives 719,164 × 86,400,000 −
             // 62,135,769,600,000 = 0 ms.
             millis = (millis * 0x5265c00L) - 62135769600000L;
-            int offset = timeZone.getOffset(millis);
-            offset = timeZone.getOffset(millis - offset);
+            // The offset is taken at the stored day itself, not at the calendar's current instant,
+            // so a daylight-saving change between the two does not shift the day.
+            int offset = timeZone.getOffset(millis - timeZone.getOffset(millis));
             millis = millis - offset;
             // Clearing first keeps no leftover fields from the caller's calendar in the result.
             cal.clear();

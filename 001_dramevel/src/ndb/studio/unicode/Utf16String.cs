@@ -491,7 +491,7 @@ namespace dramevel.ndb.studio.unicode
 		/// </returns>
 		public static string toUpperFirstChar(string str)
 		{
-			// An empty string is returned as it is, because charAt reads index 0.
+			// An empty string is returned as it is; charAt below reads index 0.
 			if (str.Length == 0)
 			{
 				return str;
