@@ -1901,7 +1901,9 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 			global::java.util.Iterator iterator = ((global::java.util.List) unionNode.getInputs()).iterator();
 			while (iterator.hasNext()) {
 				global::dramevel.ndb.studio.view.model.view.Input input = (global::dramevel.ndb.studio.view.model.view.Input) iterator.next();
-				global::dramevel.ndb.studio.bi.model.calculation.Input Input = this.createCVInputFromInput(input, (global::dramevel.ndb.studio.bi.model.calculation.CalculationView) null, calcSc);
+				global::dramevel.ndb.studio.bi.model.calculation.Input Input = this.createCVInputFromInput(input, UnionView, calcSc);
+				// The helper has attached the input and converted its mappings; the loop below builds
+				// them again, so they are cleared first.
 				((global::java.util.List) Input.getMapping()).clear();
 				if (input.getMappings() != null) {
 					global::java.util.Iterator iterator2 = ((global::java.util.List) input.getMappings()).iterator();
@@ -1925,7 +1927,6 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 						}
 					}
 				}
-				((global::java.util.List) UnionView.getInput()).add(Input);
 			}
 			iterator = ((global::java.util.List) unionNode.getElements()).iterator();
 			while (iterator.hasNext()) {
