@@ -49,7 +49,7 @@ namespace dramevel.db.jdbc.translators
 			// UTC. For example, an offset of 3600000 ms shifts the result back by one hour.
 			long localMillis = retval * 1000 - 62135769600000L;
 			offset = timeZone.getOffset(localMillis - timeZone.getOffset(localMillis));
-			retval = retval * 1000 - (62135769600000L + offset);
+			retval = localMillis - offset;
 			cal.clear();
 			// clear runs first so that no earlier calendar fields carry into the new time.
 			cal.setTimeInMillis(retval);

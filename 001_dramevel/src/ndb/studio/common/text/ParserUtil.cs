@@ -250,27 +250,24 @@ namespace dramevel.ndb.studio.common.text
 			int noo_of_rule = 0;
 			int count = 0;
 
-			// Each class of letter or digit in the layout adds one rule, however often it appears.
-			// Below, count rises at most once per class. For
-			// example, "aA1" needs an upper case letter, a lower case letter and a digit.
+			// Each class of letter or digit in the layout adds one rule, however often it appears,
+			// and count below rises at most once per class. For example, "aA1" needs an upper case
+			// letter, a lower case letter and a digit.
 			foreach (char ch in chars)
 			{
 				if(  java.lang.Character.isUpperCase(ch) )
 				{
 					upper =1;
-					noo_of_rule++;
 				}
 			
 				if( java.lang.Character.isLowerCase(ch) )
 				{
 					lower =1;
-					noo_of_rule++;
 				}
 			
 				if( java.lang.Character.isDigit(ch) )
 				{
 					digit =1;
-					noo_of_rule++;
 				}
 			
 				// Anything but an ASCII letter or digit counts as special here, including spaces

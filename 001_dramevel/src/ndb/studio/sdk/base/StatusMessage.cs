@@ -272,8 +272,8 @@ namespace dramevel.ndb.studio.sdk.@base
 				105, 104, 107, 103})]
 		public virtual void setChildren(global::java.util.List statusMessages)
 		{
-			// Clears the old list in place, unless it is the caller's own list, which also empties
-			// it for anyone else still holding it, before taking the caller's list by reference.
+			// Clears the old list in place, which also empties it for anyone else still holding it,
+			// unless it is the caller's own list; then takes the caller's list by reference.
 			if (hasChildren() && this.children != statusMessages)
 				this.children.clear();
 

@@ -214,11 +214,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				
 				//For a calculated element we do not map all the input names.
 				//Hence calcualting and setting the previousOutput variable only once per iteration.
-				previousOutputNodeRef = null;
-				if (previousOutputNodeRef == null)
-				{
-					previousOutputNodeRef = getHelper().getInputForElementInViewNode(element.getName(), joinNode);
-				}
+				previousOutputNodeRef = getHelper().getInputForElementInViewNode(element.getName(), joinNode);
 				
 				//Bail out if no mapping is found that means the element is not available.
 				if (previousOutputNodeRef == null || previousOutputNodeRef.getViewNode() == null)

@@ -1819,7 +1819,6 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl {
             java.util.List sqlDepdendents;
             try {
                 sqlDepdendents = this.getRequiredSQLObjects(dbURIList, null);
-                int cnt = 0;
                 for (entryIter = dbObjUriList.iterator(); entryIter.hasNext(); ) {
                     RequiredObjectEntry mdrcNUri = ((RequiredObjectEntry)(entryIter.next()));
                     // Results are matched to entries by schema and table name, because
@@ -1834,7 +1833,6 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl {
                             break;
                         }
                     }
-                    cnt = (cnt + 1);
                 }
             }
             catch (dramevel.ndb.studio.sdk.@base.exceptions.InformationModelException iime) {
