@@ -38,7 +38,7 @@ namespace dramevel.db.jdbc
 				DBTechTranslator parameter = parseinfo.paramInfos[i];
 				if (!parameter.isInput())
 					continue;
-				if ((object)inputArgs[i] == (object)initialParamValue)
+				if (inputArgs[i] == (object)initialParamValue)
 					throw SQLExceptionWelriMex.generateSQLException("error.parameternotset", new java.lang.Integer(i + 1));
 				parameter.put(data, inputArgs[i]);
 			}

@@ -126,7 +126,7 @@ namespace dramevel.db.jdbc
                             if (!communication.isPartOfDistributedTransaction())
                                 transaction.joinDistributedTransaction(communication, this.connection);
                         }
-                        else if (Transaction.isWriteOperation((int)this.parseinfo.functionCode) && !transaction.isReadTransactionOrNothing())
+                        else if (Transaction.isWriteOperation(parseinfo.functionCode) && !transaction.isReadTransactionOrNothing())
                         {
                             this.connection.tracer.print("Start Distributed Transaction");
                             this.connection.tracer.whereAmI();
@@ -164,10 +164,10 @@ namespace dramevel.db.jdbc
         {
             if (sqlCmd == null)
                 throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.sqlstatement.null");
-            Parseinfo info = (Parseinfo)null;
+            Parseinfo info = null;
             ParseinfoCache cache = this.connection.parseCache;
-            ColumnInfo[] columnNames = (ColumnInfo[])null;
-            this.fetchInfo = (FetchInfo)null;
+            ColumnInfo[] columnNames = null;
+            this.fetchInfo = null;
             // A reparse always refreshes the existing Parseinfo with a new server round trip and
             // ignores the cache. A first parse takes a cached Parseinfo for the same SQL text when
             // one exists, and then sends nothing.
@@ -276,7 +276,7 @@ namespace dramevel.db.jdbc
                 // Every slot gets the same string instance. isParameterSet and unsetParameter
                 // compare against that instance by reference, so an equal string bound by the
                 // caller still counts as set.
-                this.inputArgs[index] = (object)this.initialParamValue;
+                this.inputArgs[index] = initialParamValue;
                 ++index;
             }
         }
@@ -319,7 +319,7 @@ namespace dramevel.db.jdbc
                     try
                     {
                         Putval p = (Putval)o;
-                        this.inputLongs.addElement((object)p);
+                        this.inputLongs.addElement(p);
                     }
                     catch (InvalidCastException)
                     {
@@ -331,7 +331,7 @@ namespace dramevel.db.jdbc
             // getChangedPutvalDescriptors rely on this order to pair server descriptors with
             // values by position.
             if (this.inputLongs.size() > 1)
-                global::java.util.Collections.sort((List)this.inputLongs, (Comparator)CallableStatementWelriMex.putvalComparator);
+                global::java.util.Collections.sort(inputLongs, putvalComparator);
             bool hasMoreData = false;
             Enumeration enumeration = this.inputLongs.elements();
             int val = 0;
@@ -382,7 +382,7 @@ namespace dramevel.db.jdbc
                     {
                         // The cast throws for values of any other type, and those are skipped.
                         // Only ABAP stream input values are collected here.
-                        this.inputOMSStreams.addElement((object)(AbstractABAPStreamPutval)this.inputArgs[index]);
+                        this.inputOMSStreams.addElement((AbstractABAPStreamPutval)this.inputArgs[index]);
                     }
                     catch (InvalidCastException)
                     {
@@ -432,7 +432,7 @@ namespace dramevel.db.jdbc
                     StreamInfo streamInfo = streamInfos[0];
                     int tabId = streamInfo.getTabId();
                     if (tabId < 0 || tabId > this.inputProcedureLongs.size())
-                        throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.unknown.procedurelong", (object)global::java.lang.Integer.toString(tabId));
+                        throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.unknown.procedurelong", global::java.lang.Integer.toString(tabId));
                     AbstractProcedurePutval procedurePutval = (AbstractProcedurePutval)this.inputProcedureLongs.elementAt(tabId);
                     RequestPacket request = this.connection.getRequestPacket(session);
                     DataPart dataPart = request.initStreamCommand(this.connection.m_transaction.m_autocommit);
@@ -440,7 +440,7 @@ namespace dramevel.db.jdbc
                     // carry.
                     procedurePutval.transferStream(dataPart, streamInfo.getRowCount());
                     dataPart.close();
-                    reply = this.connection.execute(request, false, false, (object)this, 3, session, false);
+                    reply = this.connection.execute(request, false, false, this, 3, session, false);
                 }
                 result = reply;
             }
@@ -485,12 +485,12 @@ namespace dramevel.db.jdbc
                     // The server asked for more data from a stream that is already finished. The
                     // call stops here rather than sending an empty chunk.
                     if (abapStreamPutval.atEnd())
-                        throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.stream.eof", (object)global::java.lang.Integer.toString(tabIdForInput));
+                        throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.stream.eof", global::java.lang.Integer.toString(tabIdForInput));
                     RequestPacket request = this.connection.getRequestPacket(session);
                     DataPart dataPart = request.initStreamCommand(this.connection.m_transaction.m_autocommit);
                     abapStreamPutval.transferStream(dataPart);
                     dataPart.close();
-                    reply = this.connection.execute(request, false, false, (object)this, 3, session, false);
+                    reply = this.connection.execute(request, false, false, this, 3, session, false);
                 }
                 else if (reply.existsPart(26))
                 {
@@ -506,7 +506,7 @@ namespace dramevel.db.jdbc
                     else
                         dataPart.fillWithOMSReturnCode(0);
                     dataPart.close();
-                    reply = this.connection.execute(request, false, false, (object)this, 3, session, false);
+                    reply = this.connection.execute(request, false, false, this, 3, session, false);
                 }
                 else
                     break;
@@ -564,7 +564,7 @@ namespace dramevel.db.jdbc
             // inputLongs was sorted by buffer position before sending, so its last element is the
             // value the request loop waits on. The loop runs until that value has reached its end.
             Putval lastPutval = (Putval)this.inputLongs.lastElement();
-            Putval lastSent = (Putval)null;
+            Putval lastSent = null;
             int firstOpen = 0;
             int size = this.inputLongs.size();
             bool needsLastMarker = false;
@@ -648,7 +648,7 @@ namespace dramevel.db.jdbc
                 // including any marked as error streams.
                 dataPart.closeArrayPart(sentCount);
                 dataPart.close();
-                reply = this.connection.execute(request, (object)this, 2, session, false);
+                reply = this.connection.execute(request, this, 2, session, false);
                 // This follow-up carries only the end marker. Its reply is not kept, so
                 // rowsAffected and the returned reply still come from the data request just before
                 // it.
@@ -658,7 +658,7 @@ namespace dramevel.db.jdbc
                     DataPart lastPart = lastRequest.initPutval(false, this.connection.getStatementContext());
                     lastPutval.markAsLast(lastPart);
                     lastPart.close();
-                    this.connection.execute(lastRequest, (object)this, 2, session, false);
+                    this.connection.execute(lastRequest, this, 2, session, false);
                 }
             }
             // The cancellation check comes after the loop so the error is raised only once every
@@ -737,7 +737,7 @@ namespace dramevel.db.jdbc
             }
             catch (IndexOutOfRangeException)
             {
-                throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.colindex.notfound", (object)global::java.lang.Integer.toString(parameterIndex));
+                throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.colindex.notfound", global::java.lang.Integer.toString(parameterIndex));
             }
         }
 
@@ -816,7 +816,7 @@ namespace dramevel.db.jdbc
             // This check covers only the upper end. An index of 0 is accepted and writes into the
             // unused slot 0, and a negative index raises the runtime's array-bounds exception.
             if (parameterIndex >= this.outPutTypes.Length)
-                throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.internal.unexpectedoutput", (object)new global::java.lang.Integer(parameterIndex));
+                throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.internal.unexpectedoutput", new global::java.lang.Integer(parameterIndex));
             this.outPutTypes[parameterIndex] = (short)sqlType;
             // Narrowing the scale to a byte keeps values from -128 to 127 exactly. getObject reads
             // it back as signed, so -1 survives the round trip.
@@ -850,7 +850,7 @@ namespace dramevel.db.jdbc
         {
             // sqlType is ignored. Null is stored in the slot with no check of the index against
             // the metadata.
-            this.inputArgs[parameterIndex - 1] = (object)null;
+            this.inputArgs[parameterIndex - 1] = null;
         }
 
         [LineNumberTable(new byte[] {
@@ -990,15 +990,15 @@ namespace dramevel.db.jdbc
             // The exact name is tried first, then the upper-case name. A hit on the upper-case
             // name is cached under the caller's spelling, so later lookups with that spelling find
             // it on the first try.
-            DBTechTranslator dbTechTranslator = (DBTechTranslator)this.columnMap.get((object)parameterName);
+            DBTechTranslator dbTechTranslator = (DBTechTranslator)this.columnMap.get(parameterName);
             if (dbTechTranslator == null)
             {
-                dbTechTranslator = (DBTechTranslator)this.columnMap.get((object)global::java.lang.String.instancehelper_toUpperCase(parameterName));
+                dbTechTranslator = (DBTechTranslator)this.columnMap.get(global::java.lang.String.instancehelper_toUpperCase(parameterName));
                 if (dbTechTranslator != null)
-                    this.columnMap.put((object)parameterName, (object)dbTechTranslator);
+                    this.columnMap.put(parameterName, dbTechTranslator);
             }
             if (dbTechTranslator == null)
-                throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.invalidcolumnindex", (object)parameterName);
+                throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.invalidcolumnindex", parameterName);
             return dbTechTranslator;
         }
 
@@ -1013,7 +1013,7 @@ namespace dramevel.db.jdbc
             // Binding this marker string puts a default value in the slot instead of real data. A
             // caller binding the same text through setString goes through the translator and is
             // stored as its converted value instead.
-            this.inputArgs[parameterIndex - 1] = (object)"DefaultValue";
+            this.inputArgs[parameterIndex - 1] = "DefaultValue";
         }
 
         [LineNumberTable(new byte[] {
@@ -1053,7 +1053,7 @@ namespace dramevel.db.jdbc
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void setShort(int parameterIndex, short x)
         {
-            int num = (int)x;
+            int num = x;
             object obj = this.findColInfo(parameterIndex).transShortForInput((short)num);
             this.inputArgs[parameterIndex - 1] = obj;
         }
@@ -1133,7 +1133,7 @@ namespace dramevel.db.jdbc
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void setDate(int parameterIndex, global::java.sql.Date x)
         {
-            this.setDate(parameterIndex, x, (global::java.util.Calendar)null);
+            this.setDate(parameterIndex, x, null);
         }
 
         [Throws(new string[] {
@@ -1145,7 +1145,7 @@ namespace dramevel.db.jdbc
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void setTime(int parameterIndex, global::java.sql.Time x)
         {
-            this.setTime(parameterIndex, x, (global::java.util.Calendar)null);
+            this.setTime(parameterIndex, x, null);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1157,7 +1157,7 @@ namespace dramevel.db.jdbc
         })]
         public virtual void setTimestamp(int parameterIndex, Timestamp x)
         {
-            this.setTimestamp(parameterIndex, x, (global::java.util.Calendar)null);
+            this.setTimestamp(parameterIndex, x, null);
         }
 
         [LineNumberTable(new byte[] {
@@ -1171,7 +1171,7 @@ namespace dramevel.db.jdbc
         {
             // The int length is widened to long. The overloads without a length pass -1, the same
             // as UNLIMITED_STREAM_LENGTH, for a stream of unknown length.
-            object obj = this.findColInfo(parameterIndex).transAsciiStreamForInput(x, (long)length);
+            object obj = this.findColInfo(parameterIndex).transAsciiStreamForInput(x, length);
             this.inputArgs[parameterIndex - 1] = obj;
         }
 
@@ -1184,7 +1184,7 @@ namespace dramevel.db.jdbc
         })]
         public virtual void setBinaryStream(int parameterIndex, InputStream x, int length)
         {
-            object obj = this.findColInfo(parameterIndex).transBinaryStreamForInput(x, (long)length);
+            object obj = this.findColInfo(parameterIndex).transBinaryStreamForInput(x, length);
             this.inputArgs[parameterIndex - 1] = obj;
         }
 
@@ -1209,7 +1209,7 @@ namespace dramevel.db.jdbc
         })]
         public virtual void setCharacterStream(int parameterIndex, Reader reader, int length)
         {
-            object obj = this.findColInfo(parameterIndex).transCharacterStreamForInput(reader, (long)length);
+            object obj = this.findColInfo(parameterIndex).transCharacterStreamForInput(reader, length);
             this.inputArgs[parameterIndex - 1] = obj;
         }
 
@@ -1400,7 +1400,7 @@ namespace dramevel.db.jdbc
             // takes its place. Later setXXX calls therefore do not change rows already queued.
             // Each new slot starts from the translator's batch clone of the previous value, so an
             // unchanged parameter carries over to the next row.
-            this.batchItems.addElement((object)this.inputArgs);
+            this.batchItems.addElement(inputArgs);
             object[] newArgs = new object[this.parseinfo.paramInfos.Length];
             DBTechTranslator[] dbTechTranslatorArray = this.parseinfo.paramInfos;
             int length = dbTechTranslatorArray.Length;
@@ -1450,14 +1450,14 @@ namespace dramevel.db.jdbc
             return recordLength;
         }
 
-        [LineNumberTable((ushort)333)]
+        [LineNumberTable(333)]
         protected internal override string getUpdTablename(string sqlCmd)
         {
             return this.parseinfo.updTableName;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        [LineNumberTable((ushort)551)]
+        [LineNumberTable(551)]
         [Throws(new string[] {
             "java.sql.SQLException"
         })]
@@ -1480,13 +1480,13 @@ namespace dramevel.db.jdbc
             if (this.parseinfo != null && !this.parseinfo.isSelect)
                 throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.sqlstatement.rowcount");
             this.execute();
-            return (ResultSet)this.currentResultSet;
+            return currentResultSet;
         }
 
         [Throws(new string[] {
             "java.sql.SQLException"
         })]
-        [LineNumberTable((ushort)834)]
+        [LineNumberTable(834)]
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override ResultSet executeQuery(string statement)
         {
@@ -1531,7 +1531,7 @@ namespace dramevel.db.jdbc
         [Throws(new string[] {
             "java.sql.SQLException"
         })]
-        [LineNumberTable((ushort)879)]
+        [LineNumberTable(879)]
         public override int executeUpdate(string statement)
         {
             throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.executeupdate.preparedstatement");
@@ -1541,7 +1541,7 @@ namespace dramevel.db.jdbc
             "java.sql.SQLException"
         })]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        [LineNumberTable((ushort)942)]
+        [LineNumberTable(942)]
         public virtual global::java.sql.Array getArray(int i)
         {
             throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.array.unsupported");
@@ -1557,7 +1557,7 @@ namespace dramevel.db.jdbc
         public virtual global::java.math.BigDecimal getBigDecimal(int parameterIndex)
         {
             this.assertOpen();
-            return this.findColInfo(parameterIndex).getBigDecimal((SQLParamController)this, this.getReplyData());
+            return this.findColInfo(parameterIndex).getBigDecimal(this, this.getReplyData());
         }
 
         [Throws(new string[] {
@@ -1570,7 +1570,7 @@ namespace dramevel.db.jdbc
         public virtual global::java.math.BigDecimal getBigDecimal(int parameterIndex, int scale)
         {
             this.assertOpen();
-            return this.findColInfo(parameterIndex).getBigDecimal(scale, (SQLParamController)this, this.getReplyData());
+            return this.findColInfo(parameterIndex).getBigDecimal(scale, this, this.getReplyData());
         }
 
         [Throws(new string[] {
@@ -1583,7 +1583,7 @@ namespace dramevel.db.jdbc
         public virtual Blob getBlob(int i)
         {
             this.assertOpen();
-            return this.findColInfo(i).getBlob((SQLParamController)this, this.getReplyData(), this.getReplyData());
+            return this.findColInfo(i).getBlob(this, this.getReplyData(), this.getReplyData());
         }
 
         [Throws(new string[] {
@@ -1596,7 +1596,7 @@ namespace dramevel.db.jdbc
         public virtual bool getBoolean(int parameterIndex)
         {
             this.assertOpen();
-            return this.findColInfo(parameterIndex).getBoolean((SQLParamController)this, this.getReplyData());
+            return this.findColInfo(parameterIndex).getBoolean(this, this.getReplyData());
         }
 
         [LineNumberTable(new byte[] {
@@ -1609,7 +1609,7 @@ namespace dramevel.db.jdbc
         public virtual byte getByte(int parameterIndex)
         {
             this.assertOpen();
-            return (byte)this.findColInfo(parameterIndex).getByte((SQLParamController)this, this.getReplyData());
+            return this.findColInfo(parameterIndex).getByte(this, this.getReplyData());
         }
 
         [LineNumberTable(new byte[] {
@@ -1622,7 +1622,7 @@ namespace dramevel.db.jdbc
         public virtual byte[] getBytes(int parameterIndex)
         {
             this.assertOpen();
-            return this.findColInfo(parameterIndex).getBytes((SQLParamController)this, this.getReplyData());
+            return this.findColInfo(parameterIndex).getBytes(this, this.getReplyData());
         }
 
         [Throws(new string[] {
@@ -1635,7 +1635,7 @@ namespace dramevel.db.jdbc
         public virtual Clob getClob(int i)
         {
             this.assertOpen();
-            return this.findColInfo(i).getClob((SQLParamController)this, this.getReplyData(), this.getReplyData());
+            return this.findColInfo(i).getClob(this, this.getReplyData(), this.getReplyData());
         }
 
         [Throws(new string[] {
@@ -1648,7 +1648,7 @@ namespace dramevel.db.jdbc
         public virtual global::java.sql.Date getDate(int parameterIndex)
         {
             this.assertOpen();
-            return this.findColInfo(parameterIndex).getDate((SQLParamController)this, this.getReplyData(), (global::java.util.Calendar)null);
+            return this.findColInfo(parameterIndex).getDate(this, this.getReplyData(), null);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1661,7 +1661,7 @@ namespace dramevel.db.jdbc
         public virtual global::java.sql.Date getDate(int parameterIndex, global::java.util.Calendar cal)
         {
             this.assertOpen();
-            return this.findColInfo(parameterIndex).getDate((SQLParamController)this, this.getReplyData(), cal);
+            return this.findColInfo(parameterIndex).getDate(this, this.getReplyData(), cal);
         }
 
         [LineNumberTable(new byte[] {
@@ -1674,7 +1674,7 @@ namespace dramevel.db.jdbc
         public virtual double getDouble(int parameterIndex)
         {
             this.assertOpen();
-            return this.findColInfo(parameterIndex).getDouble((SQLParamController)this, this.getReplyData());
+            return this.findColInfo(parameterIndex).getDouble(this, this.getReplyData());
         }
 
         [LineNumberTable(new byte[] {
@@ -1687,10 +1687,10 @@ namespace dramevel.db.jdbc
         public virtual float getFloat(int parameterIndex)
         {
             this.assertOpen();
-            return this.findColInfo(parameterIndex).getFloat((SQLParamController)this, this.getReplyData());
+            return this.findColInfo(parameterIndex).getFloat(this, this.getReplyData());
         }
 
-        [LineNumberTable((ushort)1108)]
+        [LineNumberTable(1108)]
         internal virtual object getInputParameter(int parameterIndex)
         {
             return this.inputArgs[parameterIndex - 1];
@@ -1706,7 +1706,7 @@ namespace dramevel.db.jdbc
         public virtual int getInt(int parameterIndex)
         {
             this.assertOpen();
-            return this.findColInfo(parameterIndex).getInt((SQLParamController)this, this.getReplyData());
+            return this.findColInfo(parameterIndex).getInt(this, this.getReplyData());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1719,7 +1719,7 @@ namespace dramevel.db.jdbc
         public virtual long getLong(int parameterIndex)
         {
             this.assertOpen();
-            return this.findColInfo(parameterIndex).getLong((SQLParamController)this, this.getReplyData());
+            return this.findColInfo(parameterIndex).getLong(this, this.getReplyData());
         }
 
         [LineNumberTable(new byte[] {
@@ -1735,19 +1735,19 @@ namespace dramevel.db.jdbc
             if (this.fetchInfo == null)
             {
                 if (this.parseinfo == null)
-                    return (ResultSetMetaData)null;
+                    return null;
                 // When nothing has been fetched yet, metadata exists only for queries and for the
                 // three function codes listed. For other statements null is returned before any
                 // column information is read.
-                if (!this.parseinfo.isSelect && this.parseinfo.functionCode != (short)5 && this.parseinfo.functionCode != (short)6 && this.parseinfo.functionCode != (short)9)
-                    return (ResultSetMetaData)null;
+                if (!this.parseinfo.isSelect && this.parseinfo.functionCode != 5 && this.parseinfo.functionCode != 6 && this.parseinfo.functionCode != 9)
+                    return null;
                 DBTechTranslator[] columnInfos = this.parseinfo.getColumnInfos();
                 if (columnInfos != null)
-                    return (ResultSetMetaData)new ResultSetMetaDataWelriMex(columnInfos, "");
+                    return new ResultSetMetaDataWelriMex(columnInfos, "");
             }
             // This line is reached whenever fetch info exists, or when a matching statement has no
             // column infos.
-            return (ResultSetMetaData)new ResultSetMetaDataWelriMex(this.fetchInfo.getColInfo(), "");
+            return new ResultSetMetaDataWelriMex(this.fetchInfo.getColInfo(), "");
         }
 
         [LineNumberTable(new byte[] {
@@ -1764,37 +1764,37 @@ namespace dramevel.db.jdbc
         public virtual object getObject(int parameterIndex)
         {
             this.assertOpen();
-            object obj = (object)null;
+            object obj = null;
             DBTechTranslator dbTechTranslator = this.findColInfo(parameterIndex);
             DataPart replyData = this.getReplyData();
             int num;
             if (this.outPutTypes == null)
                 num = 0;
             else
-                num = (int)this.outPutTypes[parameterIndex];
+                num = this.outPutTypes[parameterIndex];
             switch (num)
             {
                 case -7:
-                    if (!dbTechTranslator.isNull((SQLParamController)this, replyData))
-                        obj = (object)new global::java.lang.Boolean(dbTechTranslator.getBoolean((SQLParamController)this, replyData));
+                    if (!dbTechTranslator.isNull(this, replyData))
+                        obj = new global::java.lang.Boolean(dbTechTranslator.getBoolean(this, replyData));
                     break;
                 case -6:
-                    if (!dbTechTranslator.isNull((SQLParamController)this, replyData))
-                        obj = (object)new global::java.lang.Byte((byte)dbTechTranslator.getByte((SQLParamController)this, replyData));
+                    if (!dbTechTranslator.isNull(this, replyData))
+                        obj = new global::java.lang.Byte(dbTechTranslator.getByte(this, replyData));
                     break;
                 case -5:
-                    if (!dbTechTranslator.isNull((SQLParamController)this, replyData))
-                        obj = (object)new global::java.lang.Long(dbTechTranslator.getLong((SQLParamController)this, replyData));
+                    if (!dbTechTranslator.isNull(this, replyData))
+                        obj = new global::java.lang.Long(dbTechTranslator.getLong(this, replyData));
                     break;
                 case -4:
                 case -3:
                 case -2:
-                    obj = (object)dbTechTranslator.getBytes((SQLParamController)this, replyData);
+                    obj = dbTechTranslator.getBytes(this, replyData);
                     break;
                 case -1:
                 case 1:
                 case 12:
-                    obj = (object)dbTechTranslator.getString((SQLParamController)this, replyData);
+                    obj = dbTechTranslator.getString(this, replyData);
                     break;
                 case 2:
                 case 3:
@@ -1805,42 +1805,42 @@ namespace dramevel.db.jdbc
                     // registerOutParameter(3, NUMERIC, 2) stores 2, so getObject(3) returns a
                     // BigDecimal with scale 2.
                     int scale = (sbyte)this.outPutScale[parameterIndex];
-                    obj = scale != -1 ? (object)dbTechTranslator.getBigDecimal(scale, (SQLParamController)this, replyData) : (object)dbTechTranslator.getBigDecimal((SQLParamController)this, replyData);
+                    obj = scale != -1 ? dbTechTranslator.getBigDecimal(scale, this, replyData) : dbTechTranslator.getBigDecimal(this, replyData);
                     break;
                 case 4:
-                    if (!dbTechTranslator.isNull((SQLParamController)this, replyData))
-                        obj = (object)new global::java.lang.Integer(dbTechTranslator.getInt((SQLParamController)this, replyData));
+                    if (!dbTechTranslator.isNull(this, replyData))
+                        obj = new global::java.lang.Integer(dbTechTranslator.getInt(this, replyData));
                     break;
                 case 5:
-                    if (!dbTechTranslator.isNull((SQLParamController)this, replyData))
-                        obj = (object)new global::java.lang.Short(dbTechTranslator.getShort((SQLParamController)this, replyData));
+                    if (!dbTechTranslator.isNull(this, replyData))
+                        obj = new global::java.lang.Short(dbTechTranslator.getShort(this, replyData));
                     break;
                 case 6:
                 case 8:
-                    if (!dbTechTranslator.isNull((SQLParamController)this, replyData))
-                        obj = (object)new global::java.lang.Double(dbTechTranslator.getDouble((SQLParamController)this, replyData));
+                    if (!dbTechTranslator.isNull(this, replyData))
+                        obj = new global::java.lang.Double(dbTechTranslator.getDouble(this, replyData));
                     break;
                 case 7:
-                    if (!dbTechTranslator.isNull((SQLParamController)this, replyData))
-                        obj = (object)new global::java.lang.Float(dbTechTranslator.getFloat((SQLParamController)this, replyData));
+                    if (!dbTechTranslator.isNull(this, replyData))
+                        obj = new global::java.lang.Float(dbTechTranslator.getFloat(this, replyData));
                     break;
                 case 91:
-                    obj = (object)dbTechTranslator.getDate((SQLParamController)this, replyData, (global::java.util.Calendar)null);
+                    obj = dbTechTranslator.getDate(this, replyData, null);
                     break;
                 case 92:
-                    obj = (object)dbTechTranslator.getTime((SQLParamController)this, replyData, (global::java.util.Calendar)null);
+                    obj = dbTechTranslator.getTime(this, replyData, null);
                     break;
                 case 93:
-                    obj = (object)dbTechTranslator.getTimestamp((SQLParamController)this, replyData, (global::java.util.Calendar)null);
+                    obj = dbTechTranslator.getTimestamp(this, replyData, null);
                     break;
                 case 2004:
-                    obj = (object)dbTechTranslator.getBlob((SQLParamController)this, replyData, replyData);
+                    obj = dbTechTranslator.getBlob(this, replyData, replyData);
                     break;
                 case 2005:
-                    obj = (object)dbTechTranslator.getClob((SQLParamController)this, replyData, replyData);
+                    obj = dbTechTranslator.getClob(this, replyData, replyData);
                     break;
                 default:
-                    obj = dbTechTranslator.getObject((SQLParamController)this, replyData);
+                    obj = dbTechTranslator.getObject(this, replyData);
                     break;
             }
             return obj;
@@ -1849,14 +1849,14 @@ namespace dramevel.db.jdbc
         [Throws(new string[] {
             "java.sql.SQLException"
         })]
-        [LineNumberTable((ushort)1292)]
+        [LineNumberTable(1292)]
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual object getObject(int i, global::java.util.Map map)
         {
-            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", (object)"CallableStatement", (object)nameof(getObject));
+            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", "CallableStatement", nameof(getObject));
         }
 
-        [LineNumberTable((ushort)1312)]
+        [LineNumberTable(1312)]
         [Throws(new string[] {
             "java.sql.SQLException"
         })]
@@ -1870,60 +1870,60 @@ namespace dramevel.db.jdbc
             "java.sql.SQLException"
         })]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        [LineNumberTable((ushort)1337)]
+        [LineNumberTable(1337)]
         public virtual short getShort(int parameterIndex)
         {
-            return this.findColInfo(parameterIndex).getShort((SQLParamController)this, this.getReplyData());
+            return this.findColInfo(parameterIndex).getShort(this, this.getReplyData());
         }
 
-        [LineNumberTable((ushort)1346)]
+        [LineNumberTable(1346)]
         [Throws(new string[] {
             "java.sql.SQLException"
         })]
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual string getString(int parameterIndex)
         {
-            return this.findColInfo(parameterIndex).getString((SQLParamController)this, this.getReplyData());
+            return this.findColInfo(parameterIndex).getString(this, this.getReplyData());
         }
 
-        [LineNumberTable((ushort)1355)]
+        [LineNumberTable(1355)]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new string[] {
             "java.sql.SQLException"
         })]
         public virtual global::java.sql.Time getTime(int parameterIndex)
         {
-            return this.findColInfo(parameterIndex).getTime((SQLParamController)this, this.getReplyData(), (global::java.util.Calendar)null);
+            return this.findColInfo(parameterIndex).getTime(this, this.getReplyData(), null);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        [LineNumberTable((ushort)1380)]
+        [LineNumberTable(1380)]
         [Throws(new string[] {
             "java.sql.SQLException"
         })]
         public virtual global::java.sql.Time getTime(int parameterIndex, global::java.util.Calendar cal)
         {
-            return this.findColInfo(parameterIndex).getTime((SQLParamController)this, this.getReplyData(), cal);
+            return this.findColInfo(parameterIndex).getTime(this, this.getReplyData(), cal);
         }
 
-        [LineNumberTable((ushort)1387)]
+        [LineNumberTable(1387)]
         [Throws(new string[] {
             "java.sql.SQLException"
         })]
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual Timestamp getTimestamp(int parameterIndex)
         {
-            return this.findColInfo(parameterIndex).getTimestamp((SQLParamController)this, this.getReplyData(), (global::java.util.Calendar)null);
+            return this.findColInfo(parameterIndex).getTimestamp(this, this.getReplyData(), null);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new string[] {
             "java.sql.SQLException"
         })]
-        [LineNumberTable((ushort)1412)]
+        [LineNumberTable(1412)]
         public virtual Timestamp getTimestamp(int parameterIndex, global::java.util.Calendar cal)
         {
-            return this.findColInfo(parameterIndex).getTimestamp((SQLParamController)this, this.getReplyData(), cal);
+            return this.findColInfo(parameterIndex).getTimestamp(this, this.getReplyData(), cal);
         }
 
         [LineNumberTable(new byte[] {
@@ -1949,7 +1949,7 @@ namespace dramevel.db.jdbc
                     try
                     {
                         AbstractProcedurePutval procedurePutval = (AbstractProcedurePutval)obj;
-                        this.inputProcedureLongs.addElement((object)procedurePutval);
+                        this.inputProcedureLongs.addElement(procedurePutval);
                         procedurePutval.updateIndex(this.inputProcedureLongs.size() - 1);
                     }
                     catch (InvalidCastException)
@@ -1997,12 +1997,12 @@ namespace dramevel.db.jdbc
             // connection's current statement context. The parseAgain flag marks a reparse of a
             // known statement.
             request.initParseCommand(sqlCmd, true, parseAgain, this.resultSetType, this.resultSetHoldability, this.connection.getStatementContext());
-            ReplyPacket replyPacket = this.connection.execute(request, false, true, (object)this, mode, session, false);
+            ReplyPacket replyPacket = this.connection.execute(request, false, true, this, mode, session, false);
             return replyPacket;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        [LineNumberTable((ushort)1959)]
+        [LineNumberTable(1959)]
         [Throws(new string[] {
             "java.sql.SQLException"
         })]
@@ -2020,7 +2020,7 @@ namespace dramevel.db.jdbc
         [Throws(new string[] {
             "java.sql.SQLException"
         })]
-        [LineNumberTable((ushort)2302)]
+        [LineNumberTable(2302)]
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void setRef(int i, Ref x)
         {
@@ -2063,7 +2063,7 @@ namespace dramevel.db.jdbc
             // That way the metadata always describes the cursor being read.
             if (this.fetchInfo == null)
                 this.fetchInfo = new FetchInfo(this.connection, cursorName, infos, this.packetEncodingUnicode);
-            else if (!global::java.lang.Object.instancehelper_equals((object)this.fetchInfo.getCursorName(), (object)cursorName))
+            else if (!global::java.lang.Object.instancehelper_equals(this.fetchInfo.getCursorName(), cursorName))
                 this.fetchInfo = new FetchInfo(this.connection, cursorName, infos, this.packetEncodingUnicode);
             return this.fetchInfo;
         }
@@ -2079,7 +2079,7 @@ namespace dramevel.db.jdbc
         {
             // The reply data is cleared first, so later output getters fail even when there is no
             // connection.
-            this.replyMem = (DataPart)null;
+            this.replyMem = null;
             if (this.connection == null)
                 return;
             this.closeResultSet(false);
@@ -2133,20 +2133,20 @@ namespace dramevel.db.jdbc
         [Throws(new string[] {
             "java.sql.SQLException"
         })]
-        [LineNumberTable((ushort)2496)]
+        [LineNumberTable(2496)]
         public virtual global::java.net.URL getURL(int parm1)
         {
-            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", (object)nameof(getURL), (object)"CallableStatementWelriMex");
+            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", nameof(getURL), "CallableStatementWelriMex");
         }
 
         [Throws(new string[] {
             "java.sql.SQLException"
         })]
-        [LineNumberTable((ushort)2499)]
+        [LineNumberTable(2499)]
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void setURL(string parm1, global::java.net.URL parm2)
         {
-            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", (object)"setURL", (object)"CallableStatementWelriMex");
+            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", "setURL", "CallableStatementWelriMex");
         }
 
         [LineNumberTable(new byte[] {
@@ -2208,7 +2208,7 @@ namespace dramevel.db.jdbc
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void setShort(string parameterName, short x)
         {
-            int num = (int)x;
+            int num = x;
             this.setShort(this.findParamInfo(parameterName).getColIndex() + 1, (short)num);
         }
 
@@ -2462,7 +2462,7 @@ namespace dramevel.db.jdbc
         public virtual string getString(string parameterName)
         {
             this.assertOpen();
-            return this.findParamInfo(parameterName).getString((SQLParamController)this, this.getReplyData());
+            return this.findParamInfo(parameterName).getString(this, this.getReplyData());
         }
 
         [LineNumberTable(new byte[] {
@@ -2475,7 +2475,7 @@ namespace dramevel.db.jdbc
         public virtual bool getBoolean(string parameterName)
         {
             this.assertOpen();
-            return this.findParamInfo(parameterName).getBoolean((SQLParamController)this, this.getReplyData());
+            return this.findParamInfo(parameterName).getBoolean(this, this.getReplyData());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -2488,7 +2488,7 @@ namespace dramevel.db.jdbc
         public virtual byte getByte(string parameterName)
         {
             this.assertOpen();
-            return (byte)this.findParamInfo(parameterName).getByte((SQLParamController)this, this.getReplyData());
+            return this.findParamInfo(parameterName).getByte(this, this.getReplyData());
         }
 
         [LineNumberTable(new byte[] {
@@ -2501,7 +2501,7 @@ namespace dramevel.db.jdbc
         public virtual short getShort(string parameterName)
         {
             this.assertOpen();
-            return this.findParamInfo(parameterName).getShort((SQLParamController)this, this.getReplyData());
+            return this.findParamInfo(parameterName).getShort(this, this.getReplyData());
         }
 
         [LineNumberTable(new byte[] {
@@ -2514,7 +2514,7 @@ namespace dramevel.db.jdbc
         public virtual int getInt(string parameterName)
         {
             this.assertOpen();
-            return this.findParamInfo(parameterName).getInt((SQLParamController)this, this.getReplyData());
+            return this.findParamInfo(parameterName).getInt(this, this.getReplyData());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -2527,7 +2527,7 @@ namespace dramevel.db.jdbc
         public virtual long getLong(string parameterName)
         {
             this.assertOpen();
-            return this.findParamInfo(parameterName).getLong((SQLParamController)this, this.getReplyData());
+            return this.findParamInfo(parameterName).getLong(this, this.getReplyData());
         }
 
         [Throws(new string[] {
@@ -2540,7 +2540,7 @@ namespace dramevel.db.jdbc
         public virtual float getFloat(string parameterName)
         {
             this.assertOpen();
-            return this.findParamInfo(parameterName).getFloat((SQLParamController)this, this.getReplyData());
+            return this.findParamInfo(parameterName).getFloat(this, this.getReplyData());
         }
 
         [LineNumberTable(new byte[] {
@@ -2553,7 +2553,7 @@ namespace dramevel.db.jdbc
         public virtual double getDouble(string parameterName)
         {
             this.assertOpen();
-            return this.findParamInfo(parameterName).getDouble((SQLParamController)this, this.getReplyData());
+            return this.findParamInfo(parameterName).getDouble(this, this.getReplyData());
         }
 
         [LineNumberTable(new byte[] {
@@ -2566,7 +2566,7 @@ namespace dramevel.db.jdbc
         public virtual byte[] getBytes(string parameterName)
         {
             this.assertOpen();
-            return this.findParamInfo(parameterName).getBytes((SQLParamController)this, this.getReplyData());
+            return this.findParamInfo(parameterName).getBytes(this, this.getReplyData());
         }
 
         [LineNumberTable(new byte[] {
@@ -2579,7 +2579,7 @@ namespace dramevel.db.jdbc
         public virtual global::java.sql.Date getDate(string parameterName)
         {
             this.assertOpen();
-            return this.findParamInfo(parameterName).getDate((SQLParamController)this, this.getReplyData(), (global::java.util.Calendar)null);
+            return this.findParamInfo(parameterName).getDate(this, this.getReplyData(), null);
         }
 
         [Throws(new string[] {
@@ -2592,7 +2592,7 @@ namespace dramevel.db.jdbc
         public virtual global::java.sql.Time getTime(string parameterName)
         {
             this.assertOpen();
-            return this.findParamInfo(parameterName).getTime((SQLParamController)this, this.getReplyData(), (global::java.util.Calendar)null);
+            return this.findParamInfo(parameterName).getTime(this, this.getReplyData(), null);
         }
 
         [LineNumberTable(new byte[] {
@@ -2605,7 +2605,7 @@ namespace dramevel.db.jdbc
         public virtual Timestamp getTimestamp(string parameterName)
         {
             this.assertOpen();
-            return this.findParamInfo(parameterName).getTimestamp((SQLParamController)this, this.getReplyData(), (global::java.util.Calendar)null);
+            return this.findParamInfo(parameterName).getTimestamp(this, this.getReplyData(), null);
         }
 
         [LineNumberTable(new byte[] {
@@ -2618,7 +2618,7 @@ namespace dramevel.db.jdbc
         public virtual object getObject(string parameterName)
         {
             this.assertOpen();
-            return this.findParamInfo(parameterName).getObject((SQLParamController)this, this.getReplyData());
+            return this.findParamInfo(parameterName).getObject(this, this.getReplyData());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -2631,23 +2631,23 @@ namespace dramevel.db.jdbc
         public virtual global::java.math.BigDecimal getBigDecimal(string parameterName)
         {
             this.assertOpen();
-            return this.findParamInfo(parameterName).getBigDecimal((SQLParamController)this, this.getReplyData());
+            return this.findParamInfo(parameterName).getBigDecimal(this, this.getReplyData());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new string[] {
             "java.sql.SQLException"
         })]
-        [LineNumberTable((ushort)2634)]
+        [LineNumberTable(2634)]
         public virtual object getObject(string parameterName, global::java.util.Map map)
         {
-            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", (object)"CallableStatement", (object)nameof(getObject));
+            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", "CallableStatement", nameof(getObject));
         }
 
         [Throws(new string[] {
             "java.sql.SQLException"
         })]
-        [LineNumberTable((ushort)2638)]
+        [LineNumberTable(2638)]
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual Ref getRef(string parameterName)
         {
@@ -2664,7 +2664,7 @@ namespace dramevel.db.jdbc
         public virtual Blob getBlob(string parameterName)
         {
             this.assertOpen();
-            return this.findParamInfo(parameterName).getBlob((SQLParamController)this, this.getReplyData(), this.getReplyData());
+            return this.findParamInfo(parameterName).getBlob(this, this.getReplyData(), this.getReplyData());
         }
 
         [LineNumberTable(new byte[] {
@@ -2677,10 +2677,10 @@ namespace dramevel.db.jdbc
         public virtual Clob getClob(string parameterName)
         {
             this.assertOpen();
-            return this.findParamInfo(parameterName).getClob((SQLParamController)this, this.getReplyData(), this.getReplyData());
+            return this.findParamInfo(parameterName).getClob(this, this.getReplyData(), this.getReplyData());
         }
 
-        [LineNumberTable((ushort)2649)]
+        [LineNumberTable(2649)]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new string[] {
             "java.sql.SQLException"
@@ -2700,7 +2700,7 @@ namespace dramevel.db.jdbc
         public virtual global::java.sql.Date getDate(string parameterName, global::java.util.Calendar cal)
         {
             this.assertOpen();
-            return this.findParamInfo(parameterName).getDate((SQLParamController)this, this.getReplyData(), cal);
+            return this.findParamInfo(parameterName).getDate(this, this.getReplyData(), cal);
         }
 
         [LineNumberTable(new byte[] {
@@ -2713,7 +2713,7 @@ namespace dramevel.db.jdbc
         public virtual global::java.sql.Time getTime(string parameterName, global::java.util.Calendar cal)
         {
             this.assertOpen();
-            return this.findParamInfo(parameterName).getTime((SQLParamController)this, this.getReplyData(), cal);
+            return this.findParamInfo(parameterName).getTime(this, this.getReplyData(), cal);
         }
 
         [Throws(new string[] {
@@ -2726,11 +2726,11 @@ namespace dramevel.db.jdbc
         public virtual Timestamp getTimestamp(string parameterName, global::java.util.Calendar cal)
         {
             this.assertOpen();
-            return this.findParamInfo(parameterName).getTimestamp((SQLParamController)this, this.getReplyData(), cal);
+            return this.findParamInfo(parameterName).getTimestamp(this, this.getReplyData(), cal);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        [LineNumberTable((ushort)2664)]
+        [LineNumberTable(2664)]
         [Throws(new string[] {
             "java.sql.SQLException"
         })]
@@ -2739,7 +2739,7 @@ namespace dramevel.db.jdbc
             throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.url.unsupported");
         }
 
-        [LineNumberTable((ushort)2667)]
+        [LineNumberTable(2667)]
         [Throws(new string[] {
             "java.sql.SQLException"
         })]
@@ -2749,7 +2749,7 @@ namespace dramevel.db.jdbc
             throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.url.unsupported");
         }
 
-        [LineNumberTable((ushort)2670)]
+        [LineNumberTable(2670)]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new string[] {
             "java.sql.SQLException"
@@ -2772,17 +2772,17 @@ namespace dramevel.db.jdbc
             // Output streams are searched by the parameter's column index, not by list position.
             // With no streams null is returned, and with streams but no match the call fails.
             if (this.outputOMSStreams == null)
-                return (AbstractABAPStreamGetval)null;
+                return null;
             for (int streamIndex = 0; streamIndex < this.outputOMSStreams.size(); ++streamIndex)
             {
                 AbstractABAPStreamGetval abapStreamGetval = (AbstractABAPStreamGetval)this.outputOMSStreams.elementAt(streamIndex);
                 if (abapStreamGetval != null && index == abapStreamGetval.getColIndex())
                     return abapStreamGetval;
             }
-            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.colindex.notfound", (object)global::java.lang.Integer.toString(index));
+            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.colindex.notfound", global::java.lang.Integer.toString(index));
         }
 
-        [LineNumberTable((ushort)2690)]
+        [LineNumberTable(2690)]
         internal virtual bool isParameterSet(int parameterIndex)
         {
             // This is a reference comparison against the marker instance set by clearParameters. A
@@ -2795,7 +2795,7 @@ namespace dramevel.db.jdbc
         })]
         internal virtual void unsetParameter(int parameterIndex)
         {
-            this.inputArgs[parameterIndex - 1] = (object)this.initialParamValue;
+            this.inputArgs[parameterIndex - 1] = initialParamValue;
         }
 
         internal virtual object[] getInputArgs()
@@ -2803,11 +2803,11 @@ namespace dramevel.db.jdbc
             return this.inputArgs;
         }
 
-        [LineNumberTable((ushort)2702)]
+        [LineNumberTable(2702)]
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override string toString()
         {
-            return new global::java.lang.StringBuffer().append(base.toString()).append("[").append((object)this.parseinfo).append("]").toString();
+            return new global::java.lang.StringBuffer().append(base.toString()).append("[").append(parseinfo).append("]").toString();
         }
 
         public virtual Parseinfo getParseinfo()
@@ -2815,14 +2815,14 @@ namespace dramevel.db.jdbc
             return this.parseinfo;
         }
 
-        [LineNumberTable((ushort)2713)]
+        [LineNumberTable(2713)]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new string[] {
             "java.sql.SQLException"
         })]
         public virtual global::java.io.Reader getCharacterStream(int parameterIndex)
         {
-            return this.findColInfo(parameterIndex).getCharacterStream((SQLParamController)this, this.getReplyData(), this.getReplyData());
+            return this.findColInfo(parameterIndex).getCharacterStream(this, this.getReplyData(), this.getReplyData());
         }
 
         [Throws(new string[] {
@@ -2835,107 +2835,107 @@ namespace dramevel.db.jdbc
         public virtual global::java.io.Reader getCharacterStream(string parameterName)
         {
             this.assertOpen();
-            return this.findParamInfo(parameterName).getCharacterStream((SQLParamController)this, this.getReplyData(), this.getReplyData());
+            return this.findParamInfo(parameterName).getCharacterStream(this, this.getReplyData(), this.getReplyData());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new string[] {
             "java.sql.SQLException"
         })]
-        [LineNumberTable((ushort)2724)]
+        [LineNumberTable(2724)]
         public virtual global::java.io.Reader getNCharacterStream(int parameterIndex)
         {
-            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", (object)"getNCharacterStream", (object)"CallableStatementWelriMex");
+            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", "getNCharacterStream", "CallableStatementWelriMex");
         }
 
         [Throws(new string[] {
             "java.sql.SQLException"
         })]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        [LineNumberTable((ushort)2731)]
+        [LineNumberTable(2731)]
         public virtual global::java.io.Reader getNCharacterStream(string parameterName)
         {
-            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", (object)"getNCharacterStream", (object)"CallableStatementWelriMex");
+            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", "getNCharacterStream", "CallableStatementWelriMex");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new string[] {
             "java.sql.SQLException"
         })]
-        [LineNumberTable((ushort)2738)]
+        [LineNumberTable(2738)]
         public virtual NClob getNClob(int parameterIndex)
         {
-            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", (object)"getNClob", (object)"CallableStatementWelriMex");
+            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", "getNClob", "CallableStatementWelriMex");
         }
 
         [Throws(new string[] {
             "java.sql.SQLException"
         })]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        [LineNumberTable((ushort)2745)]
+        [LineNumberTable(2745)]
         public virtual NClob getNClob(string parameterName)
         {
-            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", (object)"getNClob", (object)"CallableStatementWelriMex");
+            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", "getNClob", "CallableStatementWelriMex");
         }
 
         [Throws(new string[] {
             "java.sql.SQLException"
         })]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        [LineNumberTable((ushort)2752)]
+        [LineNumberTable(2752)]
         public virtual string getNString(int parameterIndex)
         {
-            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", (object)"getNString", (object)"CallableStatementWelriMex");
+            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", "getNString", "CallableStatementWelriMex");
         }
 
         [Throws(new string[] {
             "java.sql.SQLException"
         })]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        [LineNumberTable((ushort)2759)]
+        [LineNumberTable(2759)]
         public virtual string getNString(string parameterName)
         {
-            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", (object)"getNString", (object)"CallableStatementWelriMex");
+            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", "getNString", "CallableStatementWelriMex");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new string[] {
             "java.sql.SQLException"
         })]
-        [LineNumberTable((ushort)2766)]
+        [LineNumberTable(2766)]
         public virtual RowId getRowId(int parameterIndex)
         {
-            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", (object)"getRowId", (object)"CallableStatementWelriMex");
+            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", "getRowId", "CallableStatementWelriMex");
         }
 
-        [LineNumberTable((ushort)2773)]
+        [LineNumberTable(2773)]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new string[] {
             "java.sql.SQLException"
         })]
         public virtual RowId getRowId(string parameterName)
         {
-            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", (object)"getRowId", (object)"CallableStatementWelriMex");
+            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", "getRowId", "CallableStatementWelriMex");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        [LineNumberTable((ushort)2780)]
+        [LineNumberTable(2780)]
         [Throws(new string[] {
             "java.sql.SQLException"
         })]
         public virtual SQLXML getSQLXML(int parameterIndex)
         {
-            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", (object)"getSQLXML", (object)"CallableStatementWelriMex");
+            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", "getSQLXML", "CallableStatementWelriMex");
         }
 
         [Throws(new string[] {
             "java.sql.SQLException"
         })]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        [LineNumberTable((ushort)2787)]
+        [LineNumberTable(2787)]
         public virtual SQLXML getSQLXML(string parameterName)
         {
-            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", (object)"getSQLXML", (object)"CallableStatementWelriMex");
+            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", "getSQLXML", "CallableStatementWelriMex");
         }
 
         [Throws(new string[] {
@@ -3086,80 +3086,80 @@ namespace dramevel.db.jdbc
         [Throws(new string[] {
             "java.sql.SQLException"
         })]
-        [LineNumberTable((ushort)2865)]
+        [LineNumberTable(2865)]
         public virtual void setNCharacterStream(string parameterName, Reader value)
         {
-            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", (object)"setNCharacterStream", (object)"CallableStatementWelriMex");
+            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", "setNCharacterStream", "CallableStatementWelriMex");
         }
 
         [Throws(new string[] {
             "java.sql.SQLException"
         })]
-        [LineNumberTable((ushort)2873)]
+        [LineNumberTable(2873)]
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void setNCharacterStream(string parameterName, Reader value, long length)
         {
-            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", (object)"setNCharacterStream", (object)"CallableStatementWelriMex");
+            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", "setNCharacterStream", "CallableStatementWelriMex");
         }
 
         [Throws(new string[] {
             "java.sql.SQLException"
         })]
-        [LineNumberTable((ushort)2880)]
+        [LineNumberTable(2880)]
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void setNClob(string parameterName, NClob value)
         {
-            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", (object)"setNClob", (object)"CallableStatementWelriMex");
+            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", "setNClob", "CallableStatementWelriMex");
         }
 
         [Throws(new string[] {
             "java.sql.SQLException"
         })]
-        [LineNumberTable((ushort)2888)]
+        [LineNumberTable(2888)]
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void setNClob(string parameterName, Reader reader)
         {
-            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", (object)"setNClob", (object)"CallableStatementWelriMex");
+            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", "setNClob", "CallableStatementWelriMex");
         }
 
-        [LineNumberTable((ushort)2896)]
+        [LineNumberTable(2896)]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new string[] {
             "java.sql.SQLException"
         })]
         public virtual void setNClob(string parameterName, Reader reader, long length)
         {
-            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", (object)"setNClob", (object)"CallableStatementWelriMex");
+            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", "setNClob", "CallableStatementWelriMex");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new string[] {
             "java.sql.SQLException"
         })]
-        [LineNumberTable((ushort)2904)]
+        [LineNumberTable(2904)]
         public virtual void setNString(string parameterName, string value)
         {
-            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", (object)"setNString", (object)"CallableStatementWelriMex");
+            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", "setNString", "CallableStatementWelriMex");
         }
 
-        [LineNumberTable((ushort)2911)]
+        [LineNumberTable(2911)]
         [Throws(new string[] {
             "java.sql.SQLException"
         })]
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void setRowId(string parameterName, RowId x)
         {
-            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", (object)"setRowId", (object)"CallableStatementWelriMex");
+            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", "setRowId", "CallableStatementWelriMex");
         }
 
-        [LineNumberTable((ushort)2919)]
+        [LineNumberTable(2919)]
         [Throws(new string[] {
             "java.sql.SQLException"
         })]
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void setSQLXML(string parameterName, SQLXML xmlObject)
         {
-            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", (object)"setSQLXML", (object)"CallableStatementWelriMex");
+            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", "setSQLXML", "CallableStatementWelriMex");
         }
 
         [LineNumberTable(new byte[] {
@@ -3197,7 +3197,7 @@ namespace dramevel.db.jdbc
         })]
         public virtual void setNCharacterStream(int parameterIndex, Reader reader, int length)
         {
-            object value = this.findColInfo(parameterIndex).transCharacterStreamForInput(reader, (long)length);
+            object value = this.findColInfo(parameterIndex).transCharacterStreamForInput(reader, length);
             this.inputArgs[parameterIndex - 1] = value;
         }
 
@@ -3218,10 +3218,10 @@ namespace dramevel.db.jdbc
         [Throws(new string[] {
             "java.sql.SQLException"
         })]
-        [LineNumberTable((ushort)3012)]
+        [LineNumberTable(3012)]
         public virtual void setNClob(int parameterIndex, NClob value)
         {
-            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", (object)"setNClob", (object)"CallableStatementWelriMex");
+            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", "setNClob", "CallableStatementWelriMex");
         }
 
         [Throws(new string[] {
@@ -3254,30 +3254,30 @@ namespace dramevel.db.jdbc
             "java.sql.SQLException"
         })]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        [LineNumberTable((ushort)3032)]
+        [LineNumberTable(3032)]
         public virtual void setNString(int parameterIndex, string value)
         {
-            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", (object)"setNString", (object)"CallableStatementWelriMex");
+            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", "setNString", "CallableStatementWelriMex");
         }
 
-        [LineNumberTable((ushort)3039)]
+        [LineNumberTable(3039)]
         [Throws(new string[] {
             "java.sql.SQLException"
         })]
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void setRowId(int parameterIndex, RowId x)
         {
-            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", (object)"setRowId", (object)"CallableStatementWelriMex");
+            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", "setRowId", "CallableStatementWelriMex");
         }
 
         [Throws(new string[] {
             "java.sql.SQLException"
         })]
-        [LineNumberTable((ushort)3047)]
+        [LineNumberTable(3047)]
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void setSQLXML(int parameterIndex, SQLXML xmlObject)
         {
-            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", (object)"setSQLXML", (object)"CallableStatementWelriMex");
+            throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", "setSQLXML", "CallableStatementWelriMex");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -3298,12 +3298,12 @@ namespace dramevel.db.jdbc
         {
         }
 
-        [LineNumberTable((ushort)1435)]
+        [LineNumberTable(1435)]
         static CallableStatementWelriMex()
         {
             // One comparator instance is shared by all statements. It holds no state, so sharing
             // it is possible.
-            CallableStatementWelriMex.putvalComparator = new CallableStatementWelriMex.PutvalComparator((CallableStatementWelriMex.adv)null);
+            CallableStatementWelriMex.putvalComparator = new CallableStatementWelriMex.PutvalComparator(null);
         }
 
         // Nested Types
@@ -3316,14 +3316,14 @@ namespace dramevel.db.jdbc
         internal sealed class PutvalComparator : global::java.lang.Object, Comparator
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            [LineNumberTable((ushort)1416)]
+            [LineNumberTable(1416)]
             internal PutvalComparator(CallableStatementWelriMex.adv a)
                 : this()
             {
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            [LineNumberTable((ushort)1416)]
+            [LineNumberTable(1416)]
             private PutvalComparator()
             {
             }
@@ -3345,7 +3345,7 @@ namespace dramevel.db.jdbc
 
             public override bool equals(object a)
             {
-                return (object)this == a;
+                return this == a;
             }
         }
 

@@ -44,15 +44,15 @@ namespace dramevel.db.jdbc
 		{
 			// A null or empty argument clears everything. Each name that was set moves into the
 			// unset set, e.g. stored {A=1,B=2} leaves no properties and unset {A,B}.
-			if (props == null || ((global::java.util.Hashtable)props).isEmpty())
+			if (props == null || props.isEmpty())
 			{
-				global::java.util.Enumeration enumeration = ((global::java.util.Hashtable)this.m_properties).keys();
+				global::java.util.Enumeration enumeration = m_properties.keys();
 				while (enumeration.hasMoreElements())
 				{
 					// Stored keys are already upper-case. Upper-casing again keeps the remove key
 					// identical to the stored one.
 					string text = global::java.lang.String.instancehelper_toUpperCase((string)enumeration.nextElement());
-					if (null != ((global::java.util.Hashtable)this.m_properties).remove(text))
+					if (null != m_properties.remove(text))
 					{
 						this.m_unsetProperties.add(text);
 					}
@@ -63,7 +63,7 @@ namespace dramevel.db.jdbc
 			}
 			// A non-empty argument merges rather than replaces. Names it does not mention keep
 			// their values, e.g. stored {A=1,B=2} plus {b=3} gives {A=1,B=3}.
-			global::java.util.Enumeration enumeration2 = ((global::java.util.Hashtable)props).keys();
+			global::java.util.Enumeration enumeration2 = props.keys();
 			global::java.util.HashMap hashMap = null;
 			while (enumeration2.hasMoreElements())
 			{
@@ -83,7 +83,7 @@ namespace dramevel.db.jdbc
 			}
 			if (hashMap != null)
 			{
-				throw (java.sql.SQLClientInfoException)global::dramevel.db.jdbc.exceptions.jdbc40.SQLClientInfoException.createException(hashMap);
+				throw global::dramevel.db.jdbc.exceptions.jdbc40.SQLClientInfoException.createException(hashMap);
 			}
 		}
 
@@ -97,12 +97,12 @@ namespace dramevel.db.jdbc
 		{
 			// Returns a copy, so callers can change it without touching the stored values.
 			global::java.util.Properties properties = new global::java.util.Properties();
-			global::java.util.Enumeration enumeration = ((global::java.util.Hashtable)this.m_properties).keys();
+			global::java.util.Enumeration enumeration = m_properties.keys();
 			while (enumeration.hasMoreElements())
 			{
 				string text = (string)enumeration.nextElement();
-				string value = (string)((global::java.util.Hashtable)this.m_properties).get(text);
-				((global::java.util.Hashtable)properties).put(text, value);
+				string value = (string)m_properties.get(text);
+                properties.put(text, value);
 			}
 			return properties;
 		}
@@ -120,14 +120,14 @@ namespace dramevel.db.jdbc
 			name = global::java.lang.String.instancehelper_toUpperCase(name);
 			if (val == null)
 			{
-				if (null != ((global::java.util.Hashtable)this.m_properties).remove(name))
+				if (null != m_properties.remove(name))
 				{
 					this.m_unsetProperties.add(name);
 				}
 			}
 			else
 			{
-				((global::java.util.Hashtable)this.m_properties).put(name, val);
+                m_properties.put(name, val);
 			}
 			// Set even when removing a name that was never stored.
 			this.m_hasChanged = true;
@@ -216,7 +216,7 @@ namespace dramevel.db.jdbc
 			{
 				global::java.util.HashMap failedProperties = new global::java.util.HashMap();
 				failedProperties.put(global::java.lang.String.instancehelper_toUpperCase(name), global::java.sql.ClientInfoStatus.REASON_UNKNOWN_PROPERTY);
-				throw (java.sql.SQLClientInfoException)global::dramevel.db.jdbc.exceptions.jdbc40.SQLClientInfoException.createException(failedProperties);
+				throw global::dramevel.db.jdbc.exceptions.jdbc40.SQLClientInfoException.createException(failedProperties);
 			}
 			return clientInfo;
 		}

@@ -911,7 +911,7 @@ namespace dramevel.db.jdbc
             callablestatement = connection.prepareCall(cmd, 1005, 1007);
             // The callable statement is run through the PreparedStatement interface, so
             // executeQuery takes no SQL text and runs the prepared command.
-            resultset = ((global::java.sql.PreparedStatement)callablestatement).executeQuery();
+            resultset = callablestatement.executeQuery();
             // As in internalQuery, only this driver's result set is flagged. Any other kind is
             // returned as is.
             try

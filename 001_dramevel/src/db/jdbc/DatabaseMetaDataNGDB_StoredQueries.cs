@@ -61,7 +61,7 @@ namespace dramevel.db.jdbc {
             global::java.sql.ResultSet resultSet = this.getTableTypes();
             for (; resultSet.next(); )
             {
-                arrayList.add((object) resultSet.getString(1));
+                arrayList.add(resultSet.getString(1));
             }
 
             // Closed before copying so the cursor is released even though only the collected
@@ -69,7 +69,7 @@ namespace dramevel.db.jdbc {
             resultSet.close();
             this.m_tableTypes = new string[arrayList.size()];
             // toArray fills the presized array, so the result has exactly one entry per row read.
-            this.m_tableTypes = (string[]) (object[]) arrayList.toArray((object[]) this.m_tableTypes);
+            this.m_tableTypes = (string[])arrayList.toArray(m_tableTypes);
         }
 
         /// <summary>

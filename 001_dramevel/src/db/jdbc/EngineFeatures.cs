@@ -38,7 +38,7 @@ namespace dramevel.db.jdbc
 			// on its first option. Option codes not handled here are skipped.
 			do
 			{
-				int optionName = (int)optionsPart.getOptionName();
+				int optionName = optionsPart.getOptionName();
 				if (optionName <= 15)
 				{
 					if (optionName <= 2)

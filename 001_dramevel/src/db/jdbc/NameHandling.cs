@@ -105,7 +105,7 @@ namespace dramevel.db.jdbc
 			{
 				structuredBytes.putString(str2, 0, 18);
 			}
-			int[] intArray = structuredBytes.getIntArray(0, (int) structuredBytes.size());
+			int[] intArray = structuredBytes.getIntArray(0, structuredBytes.size());
 			int[] numArray = new int[6];
 			for (int i = 1; i <= 6; i++)
 			{

@@ -545,7 +545,7 @@ namespace dramevel.db.jdbc
 				}
 				else
 				{
-					result = new UpdatableResultSetWelriMex(base.connection, fetchInfo, this, this.fetchSize, this.maxRows, tableName, this.cursorUsage, (DataPart)data);
+					result = new UpdatableResultSetWelriMex(base.connection, fetchInfo, this, this.fetchSize, this.maxRows, tableName, this.cursorUsage, data);
 				}
 			}
 			else if (Driver.getBooleanProperty(base.connection.getConnectProperties(), "closehandlesonfinalize", true))
@@ -554,7 +554,7 @@ namespace dramevel.db.jdbc
 			}
 			else
 			{
-				result = new ResultSetWelriMex(base.connection, fetchInfo, this, this.fetchSize, this.maxRows, this.cursorUsage, (DataPart)data);
+				result = new ResultSetWelriMex(base.connection, fetchInfo, this, this.fetchSize, this.maxRows, this.cursorUsage, data);
 			}
 			// Only FETCH_REVERSE is forwarded. Forward and unknown directions leave the result
 			// set's own default in place.
@@ -1460,9 +1460,9 @@ namespace dramevel.db.jdbc
 		{
 			throw SQLExceptionWelriMex.generateSQLException("error.method.unsupported", new object[]
 			{
-			    (object) "getUpdTablename", 
-			    (object) "StatementWelriMex"
-			});
+                 "getUpdTablename",
+                 "StatementWelriMex"
+            });
 		}
 
 		protected internal int rowsAffected;

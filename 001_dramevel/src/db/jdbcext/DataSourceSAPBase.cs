@@ -70,7 +70,7 @@ namespace dramevel.db.jdbcext
 							text7 = String.instancehelper_substring(text4, 0, num4);
 							text5 = String.instancehelper_substring(text4, num4 + 1);
 						}
-						((StringBuffer)stringBuffer.append((object)text2)).append(text7).append(":")
+                        stringBuffer.append((object)text2).append(text7).append(":")
 							.append(text5);
 						// The separator is empty before the first entry, so no leading ';' is
 						// written.
@@ -258,7 +258,7 @@ namespace dramevel.db.jdbcext
 			else
 			{
 				// The port comes from getPort, so a bad stored value shows up as 30115.
-				stringBuffer.append(((StringBuffer)((StringBuffer)((StringBuffer)new StringBuffer().append(getServerName())).append(":")).append(getPort())).toString());
+				stringBuffer.append(new StringBuffer().append(getServerName()).append(":").append(getPort()).toString());
 			}
 			stringBuffer.append("/");
 			return stringBuffer.toString();
@@ -320,7 +320,7 @@ namespace dramevel.db.jdbcext
 		/// </summary>
 		public virtual void setProperties(Properties p)
 		{
-			connectProperties = (Properties)((Hashtable)p).clone();
+			connectProperties = (Properties)p.clone();
 		}
 
 		/// <summary>
@@ -329,18 +329,18 @@ namespace dramevel.db.jdbcext
 		/// </summary>
 		public virtual global::java.sql.Connection openPhysicalConnection()
 		{
-			Properties properties = (Properties)((Hashtable)connectProperties).clone();
+			Properties properties = (Properties)connectProperties.clone();
 			string property = properties.getProperty("hostlist");
 			string text = "jdbc:sap://";
 			if (property != null)
 			{
-				text = ((StringBuffer)((StringBuffer)((StringBuffer)new StringBuffer().append(text)).append(property)).append("/")).toString();
+				text = new StringBuffer().append(text).append(property).append("/").toString();
 			}
 			else
 			{
 				// If serverName was cleared through setProperties, "localhost" is used instead.
 				string property2 = properties.getProperty("serverName", "localhost");
-				text = ((StringBuffer)((StringBuffer)((StringBuffer)((StringBuffer)((StringBuffer)new StringBuffer().append(text)).append(property2)).append(":")).append(getPort())).append("/")).toString();
+				text = new StringBuffer().append(text).append(property2).append(":").append(getPort()).append("/").toString();
 			}
 			return dramevel.db.jdbc.Driver.singleton().connect(text, properties);
 		}
@@ -351,19 +351,19 @@ namespace dramevel.db.jdbcext
 		/// </summary>
 		public virtual global::java.sql.Connection openPhysicalConnection(string username, string password)
 		{
-			Properties properties = (Properties)((Hashtable)connectProperties).clone();
+			Properties properties = (Properties)connectProperties.clone();
 			properties.setProperty("user", username);
 			properties.setProperty("password", password);
 			string property = properties.getProperty("hostlist");
 			string text = "jdbc:sap://";
 			if (property != null)
 			{
-				text = ((StringBuffer)((StringBuffer)((StringBuffer)new StringBuffer().append(text)).append(property)).append("/")).toString();
+				text = new StringBuffer().append(text).append(property).append("/").toString();
 			}
 			else
 			{
 				string property2 = properties.getProperty("serverName", "localhost");
-				text = ((StringBuffer)((StringBuffer)((StringBuffer)((StringBuffer)((StringBuffer)new StringBuffer().append(text)).append(property2)).append(":")).append(getPort())).append("/")).toString();
+				text = new StringBuffer().append(text).append(property2).append(":").append(getPort()).append("/").toString();
 			}
 			return dramevel.db.jdbc.Driver.singleton().connect(text, properties);
 		}
@@ -378,13 +378,13 @@ namespace dramevel.db.jdbcext
 			string text = "jdbc:sap://";
 			if (property != null)
 			{
-				text = ((StringBuffer)((StringBuffer)((StringBuffer)new StringBuffer().append(text)).append(property)).append("/")).toString();
+				text = new StringBuffer().append(text).append(property).append("/").toString();
 			}
 			else
 			{
 				string property2 = p.getProperty("serverName", "localhost");
 				// The port is read from connectProperties, not from p.
-				text = ((StringBuffer)((StringBuffer)((StringBuffer)((StringBuffer)((StringBuffer)new StringBuffer().append(text)).append(property2)).append(":")).append(getPort())).append("/")).toString();
+				text = new StringBuffer().append(text).append(property2).append(":").append(getPort()).append("/").toString();
 			}
 			return dramevel.db.jdbc.Driver.singleton().connect(text, p);
 		}

@@ -27,13 +27,13 @@ namespace dramevel.db.util
 			int[] array = computeFailure(pattern);
 			for (int i = start; i < data.Length; i++)
 			{
-				while (num > 0 && (int)pattern[num] != (int)data[i])
+				while (num > 0 && pattern[num] != data[i])
 				{
 					// Fall back to the next shorter prefix that can still match, instead of
 					// restarting at zero.
 					num = array[num - 1];
 				}
-				if ((int)pattern[num] == (int)data[i])
+				if (pattern[num] == data[i])
 				{
 					num++;
 				}
@@ -58,11 +58,11 @@ namespace dramevel.db.util
 			// Entry 0 stays zero because a single byte has no proper prefix.
 			for (int i = 1; i < pattern.Length; i++)
 			{
-				while (num > 0 && (int)pattern[num] != (int)pattern[i])
+				while (num > 0 && pattern[num] != pattern[i])
 				{
 					num = array[num - 1];
 				}
-				if ((int)pattern[num] == (int)pattern[i])
+				if (pattern[num] == pattern[i])
 				{
 					num++;
 				}

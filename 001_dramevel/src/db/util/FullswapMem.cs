@@ -118,7 +118,7 @@ namespace dramevel.db.util
 					current += 256;
 				}
 
-				result = result * 256L + (long)current;
+				result = result * 256L + current;
 				i += -1;
 			}
 

@@ -68,7 +68,7 @@ namespace dramevel.db.util
 			{
 				// The loop ends when the readers run out or the requested length is filled; a
 				// short read from one reader carries on into the next.
-				if (!((object)currentStream == null || len <= 0))
+				if (!(currentStream == null || len <= 0))
 				{
 					int count = currentStream.read(b, off, len);
 					if (count == -1)
@@ -93,7 +93,7 @@ namespace dramevel.db.util
 
 			// End of input is signalled only when nothing was copied and no reader remains, so a
 			// partial fill still returns its count.
-			if (returned == 0 && (object)currentStream == null)
+			if (returned == 0 && currentStream == null)
 			{
 				returned = -1;
 			}
@@ -111,7 +111,7 @@ namespace dramevel.db.util
 
 			while (true)
 			{
-				if ((object)currentStream != null)
+				if (currentStream != null)
 				{
 					c = currentStream.read();
 					if (c == -1)
@@ -125,7 +125,7 @@ namespace dramevel.db.util
 
 			// The loop also exits with a null current reader when the last one ends, so -1 is set
 			// here rather than keeping the last value read.
-			if ((object)currentStream == null)
+			if (currentStream == null)
 			{
 				c = -1;
 			}

@@ -70,7 +70,7 @@ namespace dramevel.db.util
 			{
 				// The loop ends when the streams run out or the requested length is filled; a
 				// short read from one stream carries on into the next.
-				if (!((object)currentStream == null || len <= 0))
+				if (!(currentStream == null || len <= 0))
 				{
 					int count = currentStream.read(b, off, len);
 					if (count == -1)
@@ -95,7 +95,7 @@ namespace dramevel.db.util
 
 			// End of input is signalled only when nothing was copied and no stream remains, so a
 			// partial fill still returns its count.
-			if (returned == 0 && (object)currentStream == null)
+			if (returned == 0 && currentStream == null)
 			{
 				returned = -1;
 			}
@@ -113,7 +113,7 @@ namespace dramevel.db.util
 
 			while (true)
 			{
-				if ((object)currentStream != null)
+				if (currentStream != null)
 				{
 					// A null array element is read as is here; only close skips null entries.
 					c = currentStream.read();
@@ -128,7 +128,7 @@ namespace dramevel.db.util
 
 			// The loop also exits with a null current stream when the last stream ends, so -1 is
 			// set here rather than keeping the last value read.
-			if ((object)currentStream == null)
+			if (currentStream == null)
 			{
 				c = -1;
 			}

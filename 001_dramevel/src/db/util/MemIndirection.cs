@@ -27,7 +27,7 @@ namespace dramevel.db.util
 		public virtual byte getInt1(int offset)
 		{
 			// The narrowing cast keeps only the low 8 bits of the underlying result.
-			return (byte)mem.getInt1(offset);
+			return mem.getInt1(offset);
 		}
 
 		// Returns the wrapped buffer itself, not a copy, so changes through it are visible here.

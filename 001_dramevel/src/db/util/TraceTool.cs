@@ -106,14 +106,14 @@ namespace dramevel.db.util {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void logError(global::java.lang.Exception exception) {
 			global::java.io.StringWriter writer = new global::java.io.StringWriter();
-			global::java.lang.Throwable.instancehelper_printStackTrace(exception, new global::java.io.PrintWriter(((global::java.io.Writer)(writer))));
+			global::java.lang.Throwable.instancehelper_printStackTrace(exception, new global::java.io.PrintWriter(writer));
 			this.logError(writer.toString());
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void logError(string message) {
 			// Message type 0 is JOptionPane's error icon.
-			global::javax.swing.JOptionPane.showMessageDialog(((global::java.awt.Component)(this)), ((object)(message)), ((string)("Error")), 0);
+			global::javax.swing.JOptionPane.showMessageDialog(this, message, "Error", 0);
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -124,19 +124,19 @@ namespace dramevel.db.util {
 			// A size of long.MaxValue is the value saveTraceSettings writes when the limit box is
 			// cleared, so it is read back as "no limit" rather than as a number to show.
 			if ((this.settings.getTraceSize() == long.MaxValue)) {
-				((global::javax.swing.JCheckBox)(this.getJCheckBoxLimitFileSize())).setSelected(false);
+                this.getJCheckBoxLimitFileSize().setSelected(false);
 			}
 			else {
-				((global::javax.swing.JCheckBox)(this.getJCheckBoxLimitFileSize())).setSelected(true);
+                this.getJCheckBoxLimitFileSize().setSelected(true);
 				this.setTracefileSize(this.settings.getTraceSize());
 			}
 			// Zero is the value saveTraceSettings writes when stop-on-error is cleared, so zero
 			// and "disabled" mean the same thing in both directions.
 			if ((this.settings.getStopOnError() == 0)) {
-				((global::javax.swing.JCheckBox)(this.getJCheckBoxStopOnError())).setSelected(false);
+                this.getJCheckBoxStopOnError().setSelected(false);
 			}
 			else {
-				((global::javax.swing.JCheckBox)(this.getJCheckBoxStopOnError())).setSelected(true);
+                this.getJCheckBoxStopOnError().setSelected(true);
 				this.getJTextFieldStopOnError().setText(global::java.lang.String.valueOf(this.settings.getStopOnError()));
 			}
 			// This runs after every box is filled in so the enabled state of each field matches
@@ -148,16 +148,16 @@ namespace dramevel.db.util {
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void initialize() {
-			((java.awt.Window)(this)).setSize(418, 269);
+            this.setSize(418, 269);
 			this.setContentPane(this.getJPanel());
-			((java.awt.Frame)(this)).setTitle(global::System.Convert.ToString("NGDB JDBC Trace  ") + dramevel.db.jdbc.Driver.getStaticShortVersion());
-			((java.awt.Window)(this)).addWindowListener(((java.awt.@event.WindowListener)(new TraceToolWindowListener(this))));
+            this.setTitle(global::System.Convert.ToString("NGDB JDBC Trace  ") + dramevel.db.jdbc.Driver.getStaticShortVersion());
+            this.addWindowListener(new TraceToolWindowListener(this));
 			// The configuration is created after the window is built but before
 			// displayTraceSettings reads it. Moving displayTraceSettings above this line would
 			// dereference a null settings field.
 			this.settings = new TraceConfiguration();
-			((java.awt.Window)(this)).pack();
-			((java.awt.Window)(this)).setVisible(true);
+            this.pack();
+            this.setVisible(true);
 			this.displayTraceSettings();
 		}
 		
@@ -167,10 +167,10 @@ namespace dramevel.db.util {
 				this.jPanelConfiguration = new javax.swing.JPanel();
 				this.jPanelConfiguration.setLayout(new java.awt.BorderLayout());
 				this.jPanelConfiguration.setName("Configuration");
-				this.jPanelConfiguration.setBorder(global::javax.swing.BorderFactory.createTitledBorder(((javax.swing.border.Border)(null)), ((string)("Configuration")), 0, 0, ((java.awt.Font)(null)), ((java.awt.Color)(null))));
-				((global::javax.swing.JComponent)(this.jPanelConfiguration)).setPreferredSize(new java.awt.Dimension(418, 269));
-				this.jPanelConfiguration.add(this.getJPanelSettings(), ((object)("Center")));
-				this.jPanelConfiguration.add(this.getJPanelButtons(), ((object)("South")));
+				this.jPanelConfiguration.setBorder(global::javax.swing.BorderFactory.createTitledBorder(null, "Configuration", 0, 0, null, null));
+                this.jPanelConfiguration.setPreferredSize(new java.awt.Dimension(418, 269));
+				this.jPanelConfiguration.add(this.getJPanelSettings(), "Center");
+				this.jPanelConfiguration.add(this.getJPanelButtons(), "South");
 			}
 			return this.jPanelConfiguration;
 		}
@@ -191,7 +191,7 @@ namespace dramevel.db.util {
 				shmFileNameConstraints.gridy = 5;
 				this.jLabelShmFileName = new javax.swing.JLabel();
 				this.jLabelShmFileName.setText("");
-				((global::javax.swing.JComponent)(this.jLabelShmFileName)).setFont(new java.awt.Font("Dialog", 0, 12));
+                this.jLabelShmFileName.setFont(new java.awt.Font("Dialog", 0, 12));
 				global::java.awt.GridBagConstraints shmPathConstraints = new java.awt.GridBagConstraints();
 				shmPathConstraints.gridx = 0;
 				shmPathConstraints.anchor = 17;
@@ -306,7 +306,7 @@ namespace dramevel.db.util {
 				this.jLabelTraceEnabled.setHorizontalTextPosition(10);
 				this.jPanelSettings = new javax.swing.JPanel();
 				this.jPanelSettings.setLayout(new java.awt.GridBagLayout());
-				((global::javax.swing.JComponent)(this.jPanelSettings)).setPreferredSize(new java.awt.Dimension(418, 269));
+                this.jPanelSettings.setPreferredSize(new java.awt.Dimension(418, 269));
 				this.jPanelSettings.add(this.jLabelTraceEnabled, traceEnabledLabelConstraints);
 				this.jPanelSettings.add(this.jLabelTracefileFolder, tracefileFolderLabelConstraints);
 				this.jPanelSettings.add(this.jLabelTracefileName, tracefileNameLabelConstraints);
@@ -338,7 +338,7 @@ namespace dramevel.db.util {
 				gridLayout.setColumns(3);
 				this.jPanelButtons = new javax.swing.JPanel();
 				this.jPanelButtons.setLayout(gridLayout);
-				((global::javax.swing.JComponent)(this.jPanelButtons)).setPreferredSize(new java.awt.Dimension(10, 25));
+                this.jPanelButtons.setPreferredSize(new java.awt.Dimension(10, 25));
 				this.jPanelButtons.add(this.getJButtonOkay(), null);
 				this.jPanelButtons.add(this.getJButtonCancel(), null);
 				this.jPanelButtons.add(this.getJButtonApply(), null);
@@ -350,9 +350,9 @@ namespace dramevel.db.util {
 		private javax.swing.JButton getJButtonChooseDirectory() {
 			if ((this.jButtonChooseDirectory == null)) {
 				this.jButtonChooseDirectory = new javax.swing.JButton();
-				((global::javax.swing.JComponent)(this.jButtonChooseDirectory)).setPreferredSize(new java.awt.Dimension(34, 20));
+                this.jButtonChooseDirectory.setPreferredSize(new java.awt.Dimension(34, 20));
 				this.jButtonChooseDirectory.setIcon(new javax.swing.ImageIcon(this.getClass().getResource("/com/sap/db/util/tracefolder.gif")));
-				this.jButtonChooseDirectory.addActionListener(((java.awt.@event.ActionListener)(new ChooseDirectoryListener(this))));
+				this.jButtonChooseDirectory.addActionListener(new ChooseDirectoryListener(this));
 			}
 			return this.jButtonChooseDirectory;
 		}
@@ -360,11 +360,11 @@ namespace dramevel.db.util {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private javax.swing.JComboBox getJComboBoxTracefileSize() {
 			if ((this.jComboBoxTracefileSize == null)) {
-				this.jComboBoxTracefileSize = new javax.swing.JComboBox(((object[])(new string[] {
-                                "KB", 
-                                "MB", 
-                                "GB"})));
-				((global::javax.swing.JComponent)(this.jComboBoxTracefileSize)).setPreferredSize(new java.awt.Dimension(30, 20));
+				this.jComboBoxTracefileSize = new javax.swing.JComboBox(new string[] {
+                                "KB",
+                                "MB",
+                                "GB"});
+                this.jComboBoxTracefileSize.setPreferredSize(new java.awt.Dimension(30, 20));
 				// Three rows matches the three units, so the list never scrolls.
 				this.jComboBoxTracefileSize.setMaximumRowCount(3);
 			}
@@ -376,7 +376,7 @@ namespace dramevel.db.util {
 			if ((this.jButtonApply == null)) {
 				this.jButtonApply = new javax.swing.JButton();
 				this.jButtonApply.setText("Apply");
-				this.jButtonApply.addActionListener(((java.awt.@event.ActionListener)(new ApplyButtonListener(this))));
+				this.jButtonApply.addActionListener(new ApplyButtonListener(this));
 			}
 			return this.jButtonApply;
 		}
@@ -409,7 +409,7 @@ namespace dramevel.db.util {
 		private javax.swing.JCheckBox getJCheckBoxLimitFileSize() {
 			if ((this.jCheckBoxLimitFileSize == null)) {
 				this.jCheckBoxLimitFileSize = new javax.swing.JCheckBox();
-				this.jCheckBoxLimitFileSize.addActionListener(((java.awt.@event.ActionListener)(new LimitFileSizeListener(this))));
+				this.jCheckBoxLimitFileSize.addActionListener(new LimitFileSizeListener(this));
 			}
 			return this.jCheckBoxLimitFileSize;
 		}
@@ -428,11 +428,11 @@ namespace dramevel.db.util {
 			global::javax.swing.JCheckBox checkBox = this.getJCheckBoxStopOnError();
 			// The text field is enabled only when the box is both ticked and enabled, so turning
 			// tracing off also locks the field without clearing the tick.
-			if ((checkBox.isSelected() & ((java.awt.Component)(checkBox)).isEnabled())) {
-				((global::javax.swing.JComponent)(this.getJTextFieldStopOnError())).setEnabled(true);
+			if ((checkBox.isSelected() & checkBox.isEnabled())) {
+                this.getJTextFieldStopOnError().setEnabled(true);
 			}
 			else {
-				((global::javax.swing.JComponent)(this.getJTextFieldStopOnError())).setEnabled(false);
+                this.getJTextFieldStopOnError().setEnabled(false);
 			}
 		}
 		
@@ -441,12 +441,12 @@ namespace dramevel.db.util {
 			global::javax.swing.JCheckBox checkBox = this.getJCheckBoxLimitFileSize();
 			// The same rule as stop-on-error applies here: the size field and unit box are
 			// editable only when the checkbox is ticked and enabled.
-			if ((checkBox.isSelected() & ((java.awt.Component)(checkBox)).isEnabled())) {
-				((global::javax.swing.JComponent)(this.getJTextFieldTracefileSize())).setEnabled(true);
+			if ((checkBox.isSelected() & checkBox.isEnabled())) {
+                this.getJTextFieldTracefileSize().setEnabled(true);
 				this.getJComboBoxTracefileSize().setEnabled(true);
 			}
 			else {
-				((global::javax.swing.JComponent)(this.getJTextFieldTracefileSize())).setEnabled(false);
+                this.getJTextFieldTracefileSize().setEnabled(false);
 				this.getJComboBoxTracefileSize().setEnabled(false);
 			}
 		}
@@ -457,8 +457,8 @@ namespace dramevel.db.util {
 				this.jButtonChooseTraceFile = new javax.swing.JButton();
 				this.jButtonChooseTraceFile.setText("");
 				this.jButtonChooseTraceFile.setIcon(new javax.swing.ImageIcon(this.getClass().getResource("/com/sap/db/util/tracefile.gif")));
-				((global::javax.swing.JComponent)(this.jButtonChooseTraceFile)).setPreferredSize(new java.awt.Dimension(34, 20));
-				this.jButtonChooseTraceFile.addActionListener(((java.awt.@event.ActionListener)(new ChooseTraceFileListener(this))));
+                this.jButtonChooseTraceFile.setPreferredSize(new java.awt.Dimension(34, 20));
+				this.jButtonChooseTraceFile.addActionListener(new ChooseTraceFileListener(this));
 			}
 			return this.jButtonChooseTraceFile;
 		}
@@ -471,7 +471,7 @@ namespace dramevel.db.util {
 			global::javax.swing.JFileChooser chooser = new javax.swing.JFileChooser(this.getJTextFieldTracefileFolder().getText());
 			// Zero is JFileChooser's approve option. A null parent means the dialog is not
 			// attached to this frame.
-			if ((0 == chooser.showDialog(((java.awt.Component)(null)), "Choose Trace File"))) {
+			if ((0 == chooser.showDialog(null, "Choose Trace File"))) {
 				global::java.io.File file = chooser.getSelectedFile();
 				this.getJTextFieldTracefileName().setText(file.getName());
 			}
@@ -482,7 +482,7 @@ namespace dramevel.db.util {
 			if ((this.jButtonOkay == null)) {
 				this.jButtonOkay = new javax.swing.JButton();
 				this.jButtonOkay.setText("OK");
-				this.jButtonOkay.addActionListener(((java.awt.@event.ActionListener)(new OkayButtonListener(this))));
+				this.jButtonOkay.addActionListener(new OkayButtonListener(this));
 			}
 			return this.jButtonOkay;
 		}
@@ -492,7 +492,7 @@ namespace dramevel.db.util {
 			if ((this.jButtonCancel == null)) {
 				this.jButtonCancel = new javax.swing.JButton();
 				this.jButtonCancel.setText("Cancel");
-				this.jButtonCancel.addActionListener(((java.awt.@event.ActionListener)(new CancelButtonListener(this))));
+				this.jButtonCancel.addActionListener(new CancelButtonListener(this));
 			}
 			return this.jButtonCancel;
 		}
@@ -510,7 +510,7 @@ namespace dramevel.db.util {
 		private javax.swing.JCheckBox getJCheckBoxTraceEnabled() {
 			if ((this.jCheckBoxTraceEnabled == null)) {
 				this.jCheckBoxTraceEnabled = new javax.swing.JCheckBox();
-				this.jCheckBoxTraceEnabled.addActionListener(((java.awt.@event.ActionListener)(new TraceEnabledListener(this))));
+				this.jCheckBoxTraceEnabled.addActionListener(new TraceEnabledListener(this));
 			}
 			return this.jCheckBoxTraceEnabled;
 		}
@@ -564,17 +564,17 @@ namespace dramevel.db.util {
 			}
 			}
 			catch (global::java.lang.NumberFormatException e) {
-				this.logError(((global::java.lang.Exception)(e)));
+				this.logError(e);
 				return false;
 			}
 			try {
 				this.settings.saveTraceSettings();
 			}
 			catch (global::java.io.FileNotFoundException e) {
-				this.logError(((global::java.lang.Exception)(e)));
+				this.logError(e);
 			}
 			catch (global::java.io.IOException e) {
-				this.logError(((global::java.lang.Exception)(e)));
+				this.logError(e);
 			}
 			// The flag is set even when writing the file failed and the user was shown the error.
 			this.settings.setTraceSettingsChangeFlag();
@@ -603,20 +603,20 @@ namespace dramevel.db.util {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void JCheckBoxTraceEnabled_actionPerformed() {
 			if (this.getJCheckBoxTraceEnabled().isSelected()) {
-				((global::javax.swing.JComponent)(this.getJTextFieldTracefileFolder())).setEnabled(true);
-				((global::javax.swing.JComponent)(this.getJButtonChooseDirectory())).setEnabled(true);
-				((global::javax.swing.JComponent)(this.getJButtonChooseTraceFile())).setEnabled(true);
-				((global::javax.swing.JComponent)(this.getJTextFieldTracefileName())).setEnabled(true);
-				((global::javax.swing.JComponent)(this.getJCheckBoxLimitFileSize())).setEnabled(true);
-				((global::javax.swing.JComponent)(this.getJCheckBoxStopOnError())).setEnabled(true);
+                this.getJTextFieldTracefileFolder().setEnabled(true);
+                this.getJButtonChooseDirectory().setEnabled(true);
+                this.getJButtonChooseTraceFile().setEnabled(true);
+                this.getJTextFieldTracefileName().setEnabled(true);
+                this.getJCheckBoxLimitFileSize().setEnabled(true);
+                this.getJCheckBoxStopOnError().setEnabled(true);
 			}
 			else {
-				((global::javax.swing.JComponent)(this.getJTextFieldTracefileFolder())).setEnabled(false);
-				((global::javax.swing.JComponent)(this.getJButtonChooseDirectory())).setEnabled(false);
-				((global::javax.swing.JComponent)(this.getJButtonChooseTraceFile())).setEnabled(false);
-				((global::javax.swing.JComponent)(this.getJTextFieldTracefileName())).setEnabled(false);
-				((global::javax.swing.JComponent)(this.getJCheckBoxLimitFileSize())).setEnabled(false);
-				((global::javax.swing.JComponent)(this.getJCheckBoxStopOnError())).setEnabled(false);
+                this.getJTextFieldTracefileFolder().setEnabled(false);
+                this.getJButtonChooseDirectory().setEnabled(false);
+                this.getJButtonChooseTraceFile().setEnabled(false);
+                this.getJTextFieldTracefileName().setEnabled(false);
+                this.getJCheckBoxLimitFileSize().setEnabled(false);
+                this.getJCheckBoxStopOnError().setEnabled(false);
 			}
 			// These two calls must come after the enable or disable above, because each one checks
 			// whether its checkbox is enabled. When tracing is off they disable the size and error
@@ -631,7 +631,7 @@ namespace dramevel.db.util {
 			// folder field. Selection mode 1 restricts it to directories only.
 			global::javax.swing.JFileChooser chooser = new javax.swing.JFileChooser(global::java.lang.System.getProperty("user.home"));
 			chooser.setFileSelectionMode(1);
-			if ((0 == chooser.showDialog(((java.awt.Component)(null)), "Choose Trace Folder"))) {
+			if ((0 == chooser.showDialog(null, "Choose Trace Folder"))) {
 				global::java.io.File file = chooser.getSelectedFile();
 				// The error is shown, but the path is still copied into the field. The directory
 				// is checked again when the settings are saved.
@@ -646,7 +646,7 @@ namespace dramevel.db.util {
 		private javax.swing.JCheckBox getJCheckBoxStopOnError() {
 			if ((this.jCheckBoxStopOnError == null)) {
 				this.jCheckBoxStopOnError = new javax.swing.JCheckBox();
-				this.jCheckBoxStopOnError.addActionListener(((java.awt.@event.ActionListener)(new StopOnErrorListener(this))));
+				this.jCheckBoxStopOnError.addActionListener(new StopOnErrorListener(this));
 			}
 			return this.jCheckBoxStopOnError;
 		}

@@ -10,12 +10,12 @@ namespace dramevel.db.vsp00
 		/// Single-byte markers. undefByte_C is 255, the largest byte value, so it never matches
 		/// another marker.
 		/// </summary>
-		public const byte definedBinary_C = (byte)0;
-		public const byte definedUnicode_C = (byte)1;
-		public const byte definedAscii_C = (byte)32;
-		public const byte undefByte_C = (byte)255;
-		public const byte normalSwap_C = (byte)1;
-		public const byte fullSwap_C = (byte)2;
+		public const byte definedBinary_C = 0;
+		public const byte definedUnicode_C = 1;
+		public const byte definedAscii_C = 32;
+		public const byte undefByte_C = 255;
+		public const byte normalSwap_C = 1;
+		public const byte fullSwap_C = 2;
 		/// <summary>
 		/// Encoding codes are plain enumerations, compared with equality.
 		/// </summary>

@@ -720,14 +720,14 @@ namespace dramevel.db.jdbc.packet
 		{
 			moveColumnPointer(offset);
 			// A zero-length field is read as false without touching the buffer.
-			return 0 == getCurrentFieldLen() ? (byte)0 : (byte)mem.getInt1(getCurrentOffset());
+			return 0 == getCurrentFieldLen() ? (byte)0 : mem.getInt1(getCurrentOffset());
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override byte getInt1(int offset)
 		{
 			moveColumnPointer(offset);
-			return (byte)mem.getInt1(getCurrentOffset());
+			return mem.getInt1(getCurrentOffset());
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -285,7 +285,7 @@ namespace dramevel.db.jdbc.packet
         {
             "java.sql.SQLException"
         })]
-        public DataPartVariable(StructuredMem rawMem, int argCount) : base(rawMem, (RequestPacket)null)
+        public DataPartVariable(StructuredMem rawMem, int argCount) : base(rawMem, null)
         {
             fieldCount = 0;
             currentArgCount = 0;
@@ -751,7 +751,7 @@ namespace dramevel.db.jdbc.packet
                 return 0;
             }
 
-            return (byte)mem.getInt1(getCurrentOffset());
+            return mem.getInt1(getCurrentOffset());
         }
 
         [LineNumberTable(new byte[]
@@ -761,7 +761,7 @@ namespace dramevel.db.jdbc.packet
         public override byte getInt1(int offset)
         {
             moveColumnPointer(offset);
-            return (byte)mem.getInt1(getCurrentOffset());
+            return mem.getInt1(getCurrentOffset());
         }
 
         [LineNumberTable(new byte[]

@@ -201,7 +201,7 @@ namespace dramevel.db.jdbc.topology
 		[LineNumberTable(65)]
 		public static System getSystem(string sid)
 		{
-			return (System) m_systems.get((object)sid);
+			return (System) m_systems.get(sid);
 		}
 
 		[LineNumberTable(new byte[]

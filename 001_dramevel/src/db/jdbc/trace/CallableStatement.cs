@@ -18,7 +18,7 @@ namespace dramevel.db.jdbc.trace
 		{
 			// The trace control is given a weak reference, never this object itself. Its listener
 			// list therefore does not keep the statement alive, so the finalizer can still run.
-			this.weakRef = new global::java.lang.@ref.WeakReference((object)this);
+			this.weakRef = new global::java.lang.@ref.WeakReference(this);
 			this.wrapped = false;
 			this._inner = _innerP;
 			this._creater = _createrP;
@@ -29,7 +29,7 @@ namespace dramevel.db.jdbc.trace
 			this.m_trcCtl.addTraceEventListener(this.weakRef);
 			// Keeps this object reachable until registration has finished, so it cannot be
 			// finalized (and unregistered) before it was ever registered.
-			System.GC.KeepAlive((object)this);
+			System.GC.KeepAlive(this);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -96,7 +96,7 @@ namespace dramevel.db.jdbc.trace
 			// This is the factory used to create the wrapper. It registers the new object with the
 			// trace control at once.
 			CallableStatement callableStatement = new CallableStatement(obj, _creater, m_trcCtlP);
-			return (global::java.sql.CallableStatement)callableStatement;
+			return callableStatement;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1068,7 +1068,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 158, 133, 131, 109 })]
 		public virtual void setBoolean(int arg0, bool arg1)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setBoolean(arg0, arg1);
+            _inner.setBoolean(arg0, arg1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1076,7 +1076,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 158, 131, 132, 109 })]
 		public virtual void setByte(int arg0, byte arg1)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setByte(arg0, arg1);
+            _inner.setByte(arg0, arg1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1084,7 +1084,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void setDouble(int arg0, double arg1)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setDouble(arg0, arg1);
+            _inner.setDouble(arg0, arg1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1092,7 +1092,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void setFloat(int arg0, float arg1)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setFloat(arg0, arg1);
+            _inner.setFloat(arg0, arg1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1100,7 +1100,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 212, 109 })]
 		public virtual void setInt(int arg0, int arg1)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setInt(arg0, arg1);
+            _inner.setInt(arg0, arg1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1108,7 +1108,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void setLong(int arg0, long arg1)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setLong(arg0, arg1);
+            _inner.setLong(arg0, arg1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1116,7 +1116,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void setShort(int arg0, short arg1)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setShort(arg0, arg1);
+            _inner.setShort(arg0, arg1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1124,7 +1124,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 237, 110 })]
 		public virtual void setTimestamp(int arg0, global::java.sql.Timestamp arg1, global::java.util.Calendar arg2)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setTimestamp(arg0, arg1, arg2);
+            _inner.setTimestamp(arg0, arg1, arg2);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1132,7 +1132,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 245, 109 })]
 		public virtual void setTimestamp(int arg0, global::java.sql.Timestamp arg1)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setTimestamp(arg0, arg1);
+            _inner.setTimestamp(arg0, arg1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1140,7 +1140,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 253, 109 })]
 		public virtual void setURL(int arg0, global::java.net.URL arg1)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setURL(arg0, arg1);
+            _inner.setURL(arg0, arg1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1151,7 +1151,7 @@ namespace dramevel.db.jdbc.trace
 			// Every execute variant clears the cached result set first. Without this, getResultSet
 			// would keep returning the wrapper of the previous result.
 			this._wrapped_ResultSet = null;
-			bool b = ((global::java.sql.PreparedStatement)this._inner).execute();
+			bool b = _inner.execute();
 			return b;
 		}
 
@@ -1163,7 +1163,7 @@ namespace dramevel.db.jdbc.trace
 			// The cache is cleared before the inner call. If that call throws, no result set from
 			// an earlier execution is left behind.
 			this._wrapped_ResultSet = null;
-			global::java.sql.ResultSet resultSet = ((global::java.sql.PreparedStatement)this._inner).executeQuery();
+			global::java.sql.ResultSet resultSet = _inner.executeQuery();
 			if (resultSet != null)
 				resultSet = ResultSet.createNew(resultSet, this, this.m_trcCtl);
 			// The wrapped result is stored so that a later getResultSet returns this same wrapper
@@ -1178,7 +1178,7 @@ namespace dramevel.db.jdbc.trace
 		public virtual int executeUpdate()
 		{
 			this._wrapped_ResultSet = null;
-			int i = ((global::java.sql.PreparedStatement)this._inner).executeUpdate();
+			int i = _inner.executeUpdate();
 			return i;
 		}
 
@@ -1192,7 +1192,7 @@ namespace dramevel.db.jdbc.trace
 			// wrapper.
 			if (this._wrapped_ResultSetMetaData == null)
 			{
-				this._wrapped_ResultSetMetaData = ((global::java.sql.PreparedStatement)this._inner).getMetaData();
+				this._wrapped_ResultSetMetaData = _inner.getMetaData();
 				// A null from the inner statement is left unwrapped and stays in the cache as
 				// null. The next call therefore asks the inner statement again.
 				if (this._wrapped_ResultSetMetaData != null)
@@ -1212,7 +1212,7 @@ namespace dramevel.db.jdbc.trace
 			// next time.
 			if (this._wrapped_ParameterMetaData == null)
 			{
-				this._wrapped_ParameterMetaData = ((global::java.sql.PreparedStatement)this._inner).getParameterMetaData();
+				this._wrapped_ParameterMetaData = _inner.getParameterMetaData();
 				if (this._wrapped_ParameterMetaData != null)
 					this._wrapped_ParameterMetaData = ParameterMetaData.createNew(this._wrapped_ParameterMetaData, this, this.m_trcCtl);
 			}
@@ -1225,7 +1225,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 61, 110 })]
 		public virtual void setAsciiStream(int arg0, global::java.io.InputStream arg1, int arg2)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setAsciiStream(arg0, arg1, arg2);
+            _inner.setAsciiStream(arg0, arg1, arg2);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1233,7 +1233,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 69, 109 })]
 		public virtual void setAsciiStream(int arg0, global::java.io.InputStream arg1)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setAsciiStream(arg0, arg1);
+            _inner.setAsciiStream(arg0, arg1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1241,7 +1241,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 78, 110 })]
 		public virtual void setAsciiStream(int arg0, global::java.io.InputStream arg1, long arg2)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setAsciiStream(arg0, arg1, arg2);
+            _inner.setAsciiStream(arg0, arg1, arg2);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1249,7 +1249,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 86, 109 })]
 		public virtual void setBigDecimal(int arg0, global::java.math.BigDecimal arg1)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setBigDecimal(arg0, arg1);
+            _inner.setBigDecimal(arg0, arg1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1257,7 +1257,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 95, 110 })]
 		public virtual void setBinaryStream(int arg0, global::java.io.InputStream arg1, long arg2)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setBinaryStream(arg0, arg1, arg2);
+            _inner.setBinaryStream(arg0, arg1, arg2);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1265,7 +1265,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 103, 109 })]
 		public virtual void setBinaryStream(int arg0, global::java.io.InputStream arg1)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setBinaryStream(arg0, arg1);
+            _inner.setBinaryStream(arg0, arg1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1273,7 +1273,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void setBinaryStream(int arg0, global::java.io.InputStream arg1, int arg2)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setBinaryStream(arg0, arg1, arg2);
+            _inner.setBinaryStream(arg0, arg1, arg2);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1281,7 +1281,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 120, 109 })]
 		public virtual void setBlob(int arg0, global::java.io.InputStream arg1)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setBlob(arg0, arg1);
+            _inner.setBlob(arg0, arg1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1289,7 +1289,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void setBlob(int arg0, global::java.io.InputStream arg1, long arg2)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setBlob(arg0, arg1, arg2);
+            _inner.setBlob(arg0, arg1, arg2);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1297,7 +1297,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 137, 114 })]
 		public virtual void setBlob(int arg0, global::java.sql.Blob arg1)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setBlob(arg0, Blob.getInner(arg1));
+            _inner.setBlob(arg0, Blob.getInner(arg1));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1305,7 +1305,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void setBytes(int arg0, byte[] arg1)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setBytes(arg0, arg1);
+            _inner.setBytes(arg0, arg1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1313,7 +1313,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void setCharacterStream(int arg0, global::java.io.Reader arg1)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setCharacterStream(arg0, arg1);
+            _inner.setCharacterStream(arg0, arg1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1321,7 +1321,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void setCharacterStream(int arg0, global::java.io.Reader arg1, long arg2)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setCharacterStream(arg0, arg1, arg2);
+            _inner.setCharacterStream(arg0, arg1, arg2);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1329,7 +1329,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void setCharacterStream(int arg0, global::java.io.Reader arg1, int arg2)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setCharacterStream(arg0, arg1, arg2);
+            _inner.setCharacterStream(arg0, arg1, arg2);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1337,7 +1337,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void setClob(int arg0, global::java.io.Reader arg1)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setClob(arg0, arg1);
+            _inner.setClob(arg0, arg1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1345,7 +1345,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 187, 114 })]
 		public virtual void setClob(int arg0, global::java.sql.Clob arg1)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setClob(arg0, Clob.getInner(arg1));
+            _inner.setClob(arg0, Clob.getInner(arg1));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1353,7 +1353,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void setClob(int arg0, global::java.io.Reader arg1, long arg2)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setClob(arg0, arg1, arg2);
+            _inner.setClob(arg0, arg1, arg2);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1361,7 +1361,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 205, 110 })]
 		public virtual void setDate(int arg0, global::java.sql.Date arg1, global::java.util.Calendar arg2)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setDate(arg0, arg1, arg2);
+            _inner.setDate(arg0, arg1, arg2);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1369,7 +1369,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void setDate(int arg0, global::java.sql.Date arg1)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setDate(arg0, arg1);
+            _inner.setDate(arg0, arg1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1377,7 +1377,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 221, 109 })]
 		public virtual void setNCharacterStream(int arg0, global::java.io.Reader arg1)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setNCharacterStream(arg0, arg1);
+            _inner.setNCharacterStream(arg0, arg1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1385,7 +1385,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void setNCharacterStream(int arg0, global::java.io.Reader arg1, long arg2)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setNCharacterStream(arg0, arg1, arg2);
+            _inner.setNCharacterStream(arg0, arg1, arg2);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1393,7 +1393,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 238, 109 })]
 		public virtual void setNClob(int arg0, global::java.sql.NClob arg1)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setNClob(arg0, arg1);
+            _inner.setNClob(arg0, arg1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1401,7 +1401,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void setNClob(int arg0, global::java.io.Reader arg1, long arg2)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setNClob(arg0, arg1, arg2);
+            _inner.setNClob(arg0, arg1, arg2);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1409,7 +1409,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void setNClob(int arg0, global::java.io.Reader arg1)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setNClob(arg0, arg1);
+            _inner.setNClob(arg0, arg1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1417,7 +1417,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void setNString(int arg0, string arg1)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setNString(arg0, arg1);
+            _inner.setNString(arg0, arg1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1425,7 +1425,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void setNull(int arg0, int arg1)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setNull(arg0, arg1);
+            _inner.setNull(arg0, arg1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1433,7 +1433,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void setNull(int arg0, int arg1, string arg2)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setNull(arg0, arg1, arg2);
+            _inner.setNull(arg0, arg1, arg2);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1441,7 +1441,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void setObject(int arg0, object arg1, int arg2)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setObject(arg0, arg1, arg2);
+            _inner.setObject(arg0, arg1, arg2);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1449,7 +1449,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void setObject(int arg0, object arg1, int arg2, int arg3)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setObject(arg0, arg1, arg2, arg3);
+            _inner.setObject(arg0, arg1, arg2, arg3);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1457,7 +1457,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 51, 109 })]
 		public virtual void setObject(int arg0, object arg1)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setObject(arg0, arg1);
+            _inner.setObject(arg0, arg1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1465,7 +1465,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 59, 109 })]
 		public virtual void setRowId(int arg0, global::java.sql.RowId arg1)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setRowId(arg0, arg1);
+            _inner.setRowId(arg0, arg1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1473,7 +1473,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void setSQLXML(int arg0, global::java.sql.SQLXML arg1)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setSQLXML(arg0, arg1);
+            _inner.setSQLXML(arg0, arg1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1481,7 +1481,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 75, 109 })]
 		public virtual void setString(int arg0, string arg1)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setString(arg0, arg1);
+            _inner.setString(arg0, arg1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1489,7 +1489,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void setTime(int arg0, global::java.sql.Time arg1)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setTime(arg0, arg1);
+            _inner.setTime(arg0, arg1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1497,7 +1497,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void setTime(int arg0, global::java.sql.Time arg1, global::java.util.Calendar arg2)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setTime(arg0, arg1, arg2);
+            _inner.setTime(arg0, arg1, arg2);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1505,7 +1505,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 98, 107 })]
 		public virtual void addBatch()
 		{
-			((global::java.sql.PreparedStatement)this._inner).addBatch();
+            _inner.addBatch();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1513,7 +1513,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 104, 107 })]
 		public virtual void clearParameters()
 		{
-			((global::java.sql.PreparedStatement)this._inner).clearParameters();
+            _inner.clearParameters();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1521,7 +1521,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 112, 109 })]
 		public virtual void setArray(int arg0, global::java.sql.Array arg1)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setArray(arg0, arg1);
+            _inner.setArray(arg0, arg1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1529,7 +1529,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void setRef(int arg0, global::java.sql.Ref arg1)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setRef(arg0, arg1);
+            _inner.setRef(arg0, arg1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1537,7 +1537,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 129, 110 })]
 		public virtual void setUnicodeStream(int arg0, global::java.io.InputStream arg1, int arg2)
 		{
-			((global::java.sql.PreparedStatement)this._inner).setUnicodeStream(arg0, arg1, arg2);
+            _inner.setUnicodeStream(arg0, arg1, arg2);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1549,7 +1549,7 @@ namespace dramevel.db.jdbc.trace
 			// then receives no further trace switching, even if the inner close throws.
 			this.m_trcCtl.removeTraceEventListener(this.weakRef);
 			this._wrapped_ResultSet = null;
-			((global::java.sql.Statement)this._inner).close();
+            _inner.close();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1558,7 +1558,7 @@ namespace dramevel.db.jdbc.trace
 		public virtual bool execute(string arg0)
 		{
 			this._wrapped_ResultSet = null;
-			bool b = ((global::java.sql.Statement)this._inner).execute(arg0);
+			bool b = _inner.execute(arg0);
 			return b;
 		}
 
@@ -1568,7 +1568,7 @@ namespace dramevel.db.jdbc.trace
 		public virtual bool execute(string arg0, int[] arg1)
 		{
 			this._wrapped_ResultSet = null;
-			bool b = ((global::java.sql.Statement)this._inner).execute(arg0, arg1);
+			bool b = _inner.execute(arg0, arg1);
 			return b;
 		}
 
@@ -1578,7 +1578,7 @@ namespace dramevel.db.jdbc.trace
 		public virtual bool execute(string arg0, string[] arg1)
 		{
 			this._wrapped_ResultSet = null;
-			bool b = ((global::java.sql.Statement)this._inner).execute(arg0, arg1);
+			bool b = _inner.execute(arg0, arg1);
 			return b;
 		}
 
@@ -1588,7 +1588,7 @@ namespace dramevel.db.jdbc.trace
 		public virtual bool execute(string arg0, int arg1)
 		{
 			this._wrapped_ResultSet = null;
-			bool b = ((global::java.sql.Statement)this._inner).execute(arg0, arg1);
+			bool b = _inner.execute(arg0, arg1);
 			return b;
 		}
 
@@ -1602,7 +1602,7 @@ namespace dramevel.db.jdbc.trace
 			// inner result again.
 			if (this._wrapped_ResultSet == null)
 			{
-				this._wrapped_ResultSet = ((global::java.sql.Statement)this._inner).getResultSet();
+				this._wrapped_ResultSet = _inner.getResultSet();
 				if (this._wrapped_ResultSet != null)
 					this._wrapped_ResultSet = ResultSet.createNew(this._wrapped_ResultSet, this, this.m_trcCtl);
 			}
@@ -1618,7 +1618,7 @@ namespace dramevel.db.jdbc.trace
 			this._wrapped_ResultSet = null;
 			// The cast to Statement selects the plain-SQL overload, which takes the statement
 			// text. The parameterless executeQuery runs the prepared call itself.
-			global::java.sql.ResultSet resultSet = ((global::java.sql.Statement)this._inner).executeQuery(arg0);
+			global::java.sql.ResultSet resultSet = _inner.executeQuery(arg0);
 			if (resultSet != null)
 				resultSet = ResultSet.createNew(resultSet, this, this.m_trcCtl);
 			this._wrapped_ResultSet = resultSet;
@@ -1641,7 +1641,7 @@ namespace dramevel.db.jdbc.trace
 		public virtual int executeUpdate(string arg0, int arg1)
 		{
 			this._wrapped_ResultSet = null;
-			int i = ((global::java.sql.Statement)this._inner).executeUpdate(arg0, arg1);
+			int i = _inner.executeUpdate(arg0, arg1);
 			return i;
 		}
 
@@ -1651,7 +1651,7 @@ namespace dramevel.db.jdbc.trace
 		public virtual int executeUpdate(string arg0)
 		{
 			this._wrapped_ResultSet = null;
-			int i = ((global::java.sql.Statement)this._inner).executeUpdate(arg0);
+			int i = _inner.executeUpdate(arg0);
 			return i;
 		}
 
@@ -1661,7 +1661,7 @@ namespace dramevel.db.jdbc.trace
 		public virtual int executeUpdate(string arg0, int[] arg1)
 		{
 			this._wrapped_ResultSet = null;
-			int i = ((global::java.sql.Statement)this._inner).executeUpdate(arg0, arg1);
+			int i = _inner.executeUpdate(arg0, arg1);
 			return i;
 		}
 
@@ -1671,7 +1671,7 @@ namespace dramevel.db.jdbc.trace
 		public virtual int executeUpdate(string arg0, string[] arg1)
 		{
 			this._wrapped_ResultSet = null;
-			int i = ((global::java.sql.Statement)this._inner).executeUpdate(arg0, arg1);
+			int i = _inner.executeUpdate(arg0, arg1);
 			return i;
 		}
 
@@ -1690,7 +1690,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 8, 108 })]
 		public virtual void addBatch(string arg0)
 		{
-			((global::java.sql.Statement)this._inner).addBatch(arg0);
+            _inner.addBatch(arg0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1698,7 +1698,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 14, 107 })]
 		public virtual void cancel()
 		{
-			((global::java.sql.Statement)this._inner).cancel();
+            _inner.cancel();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1706,7 +1706,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 20, 107 })]
 		public virtual void clearBatch()
 		{
-			((global::java.sql.Statement)this._inner).clearBatch();
+            _inner.clearBatch();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1714,7 +1714,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void clearWarnings()
 		{
-			((global::java.sql.Statement)this._inner).clearWarnings();
+            _inner.clearWarnings();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1722,7 +1722,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 32, 140 })]
 		public virtual int getFetchDirection()
 		{
-			int i = ((global::java.sql.Statement)this._inner).getFetchDirection();
+			int i = _inner.getFetchDirection();
 			return i;
 		}
 
@@ -1731,7 +1731,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual int getFetchSize()
 		{
-			int i = ((global::java.sql.Statement)this._inner).getFetchSize();
+			int i = _inner.getFetchSize();
 			return i;
 		}
 
@@ -1741,7 +1741,7 @@ namespace dramevel.db.jdbc.trace
 		public virtual global::java.sql.ResultSet getGeneratedKeys()
 		{
 			// Generated keys are wrapped on every call and never cached, unlike getResultSet.
-			global::java.sql.ResultSet resultSet = ((global::java.sql.Statement)this._inner).getGeneratedKeys();
+			global::java.sql.ResultSet resultSet = _inner.getGeneratedKeys();
 			if (resultSet != null)
 				resultSet = ResultSet.createNew(resultSet, this, this.m_trcCtl);
 			return resultSet;
@@ -1752,7 +1752,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 59, 140 })]
 		public virtual int getMaxFieldSize()
 		{
-			int i = ((global::java.sql.Statement)this._inner).getMaxFieldSize();
+			int i = _inner.getMaxFieldSize();
 			return i;
 		}
 
@@ -1761,7 +1761,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual int getMaxRows()
 		{
-			int i = ((global::java.sql.Statement)this._inner).getMaxRows();
+			int i = _inner.getMaxRows();
 			return i;
 		}
 
@@ -1773,7 +1773,7 @@ namespace dramevel.db.jdbc.trace
 			// Moving to the next result makes the cached wrapper stale, so the cache is cleared
 			// and getResultSet fetches and wraps the new one.
 			this._wrapped_ResultSet = null;
-			bool b = ((global::java.sql.Statement)this._inner).getMoreResults();
+			bool b = _inner.getMoreResults();
 			return b;
 		}
 
@@ -1783,7 +1783,7 @@ namespace dramevel.db.jdbc.trace
 		public virtual bool getMoreResults(int arg0)
 		{
 			this._wrapped_ResultSet = null;
-			bool b = ((global::java.sql.Statement)this._inner).getMoreResults(arg0);
+			bool b = _inner.getMoreResults(arg0);
 			return b;
 		}
 
@@ -1792,7 +1792,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 94, 140 })]
 		public virtual int getQueryTimeout()
 		{
-			int i = ((global::java.sql.Statement)this._inner).getQueryTimeout();
+			int i = _inner.getQueryTimeout();
 			return i;
 		}
 
@@ -1801,7 +1801,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual int getResultSetConcurrency()
 		{
-			int i = ((global::java.sql.Statement)this._inner).getResultSetConcurrency();
+			int i = _inner.getResultSetConcurrency();
 			return i;
 		}
 
@@ -1810,7 +1810,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 110, 140 })]
 		public virtual int getResultSetHoldability()
 		{
-			int i = ((global::java.sql.Statement)this._inner).getResultSetHoldability();
+			int i = _inner.getResultSetHoldability();
 			return i;
 		}
 
@@ -1819,7 +1819,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual int getResultSetType()
 		{
-			int i = ((global::java.sql.Statement)this._inner).getResultSetType();
+			int i = _inner.getResultSetType();
 			return i;
 		}
 
@@ -1828,7 +1828,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 126, 140 })]
 		public virtual int getUpdateCount()
 		{
-			int i = ((global::java.sql.Statement)this._inner).getUpdateCount();
+			int i = _inner.getUpdateCount();
 			return i;
 		}
 
@@ -1837,7 +1837,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual global::java.sql.SQLWarning getWarnings()
 		{
-			global::java.sql.SQLWarning warnings = ((global::java.sql.Statement)this._inner).getWarnings();
+			global::java.sql.SQLWarning warnings = _inner.getWarnings();
 			return warnings;
 		}
 
@@ -1864,7 +1864,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 159, 108 })]
 		public virtual void setCursorName(string arg0)
 		{
-			((global::java.sql.Statement)this._inner).setCursorName(arg0);
+            _inner.setCursorName(arg0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1872,7 +1872,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void setEscapeProcessing(bool arg0)
 		{
-			((global::java.sql.Statement)this._inner).setEscapeProcessing(arg0);
+            _inner.setEscapeProcessing(arg0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1880,7 +1880,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 173, 108 })]
 		public virtual void setFetchDirection(int arg0)
 		{
-			((global::java.sql.Statement)this._inner).setFetchDirection(arg0);
+            _inner.setFetchDirection(arg0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1888,7 +1888,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void setFetchSize(int arg0)
 		{
-			((global::java.sql.Statement)this._inner).setFetchSize(arg0);
+            _inner.setFetchSize(arg0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1896,7 +1896,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void setMaxFieldSize(int arg0)
 		{
-			((global::java.sql.Statement)this._inner).setMaxFieldSize(arg0);
+            _inner.setMaxFieldSize(arg0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1904,7 +1904,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void setMaxRows(int arg0)
 		{
-			((global::java.sql.Statement)this._inner).setMaxRows(arg0);
+            _inner.setMaxRows(arg0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1912,7 +1912,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void setPoolable(bool arg0)
 		{
-			((global::java.sql.Statement)this._inner).setPoolable(arg0);
+            _inner.setPoolable(arg0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1920,7 +1920,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void setQueryTimeout(int arg0)
 		{
-			((global::java.sql.Statement)this._inner).setQueryTimeout(arg0);
+            _inner.setQueryTimeout(arg0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1930,7 +1930,7 @@ namespace dramevel.db.jdbc.trace
 		{
 			// The check is made against this wrapper alone. The inner statement is never
 			// consulted, so only interfaces implemented here count.
-			bool b = arg0.isInstance((object)this);
+			bool b = arg0.isInstance(this);
 			return b;
 		}
 
@@ -1944,7 +1944,7 @@ namespace dramevel.db.jdbc.trace
 			{
 				// A failed cast is turned into null, so it is reported through the SQLException
 				// below and not as a ClassCastException.
-				obj = arg0.cast((object)this);
+				obj = arg0.cast(this);
 			}
 			catch (global::java.lang.ClassCastException)
 			{
@@ -1952,12 +1952,12 @@ namespace dramevel.db.jdbc.trace
 			}
 			// Any failed unwrap becomes the driver's own SQLException with key "error.wrapperfor".
 			if (obj == null)
-				throw global::dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.wrapperfor", (object)this);
+				throw global::dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.wrapperfor", this);
 			return obj;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTable((ushort)1883)]
+		[global::IKVM.Attributes.LineNumberTable(1883)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual long getServerProcessingTime()
 		{

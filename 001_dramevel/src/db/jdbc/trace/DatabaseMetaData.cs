@@ -38,7 +38,7 @@ namespace dramevel.db.jdbc.trace
 			// Always builds a new wrapper. Tracing starts off, with wrapped false, until the trace
 			// control calls traceOn.
 			global::dramevel.db.jdbc.trace.DatabaseMetaData dm = new global::dramevel.db.jdbc.trace.DatabaseMetaData(obj, _creater, m_trcCtlP);
-			return (global::java.sql.DatabaseMetaData) dm;
+			return dm;
 		}
 		
 		// Returns the current delegate. While tracing is on, this is the logging layer, not the
@@ -54,7 +54,7 @@ namespace dramevel.db.jdbc.trace
 		{
 			// The weak reference must exist before registration, because it is what gets
 			// registered.
-			this.weakRef = new global::java.lang.@ref.WeakReference((object) this);
+			this.weakRef = new global::java.lang.@ref.WeakReference(this);
 			// A new wrapper holds the object it was given, with no logging layer yet.
 			this.wrapped = false;
 			this._inner = _innerP;
@@ -1726,7 +1726,7 @@ namespace dramevel.db.jdbc.trace
 		public virtual bool isWrapperFor(global::java.lang.Class iface)
 		{
 			// Throws if iface is null, because the call is made on iface.
-			bool result = iface.isInstance((object) this);
+			bool result = iface.isInstance(this);
 			return result;
 		}
 		
@@ -1742,14 +1742,14 @@ namespace dramevel.db.jdbc.trace
 			{
 				// Class.cast returns null for a null object and throws ClassCastException when the
 				// object does not match the requested type.
-				o = iface.cast((object) this);
+				o = iface.cast(this);
 			}
 			catch (global::java.lang.ClassCastException)
 			{
 				// The cast failure is turned into an SQLException, as the JDBC unwrap contract
 				// requires, using the "error.wrapperfor" message key with this object as the
 				// argument.
-				throw global::dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.wrapperfor", (object) this);
+				throw global::dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.wrapperfor", this);
 			}
 			
 			return o;

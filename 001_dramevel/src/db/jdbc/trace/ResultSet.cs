@@ -35,7 +35,7 @@ namespace dramevel.db.jdbc.trace
         {
             // The weak reference must exist before registration, and the same instance is kept in
             // a field so that finalize can remove exactly the entry that was added.
-            weakRef = new java.lang.@ref.WeakReference((object)this);
+            weakRef = new java.lang.@ref.WeakReference(this);
             // A new wrapper always starts with tracing off. Its _inner is the object passed in,
             // not a logging layer.
             wrapped = false;
@@ -48,7 +48,7 @@ namespace dramevel.db.jdbc.trace
             m_trcCtl.addTraceEventListener(weakRef);
             // Keeps this object reachable until the constructor finishes, so it cannot be
             // finalized, and its listener removed, while registration is still in progress.
-            System.GC.KeepAlive((object)this);
+            System.GC.KeepAlive(this);
         }
 
         // Factory used in place of the constructor. It has the same preconditions, and m_trcCtlP
@@ -1892,7 +1892,7 @@ namespace dramevel.db.jdbc.trace
         public virtual void updateShort(int columnIndex, short x)
         {
             int tmp_90;
-            tmp_90 = ((int)x);
+            tmp_90 = x;
             _inner.updateShort(columnIndex, (short)tmp_90);
             return;
         }
@@ -1903,7 +1903,7 @@ namespace dramevel.db.jdbc.trace
         public virtual void updateShort(string columnLabel, short x)
         {
             int tmp_91;
-            tmp_91 = ((int)x);
+            tmp_91 = x;
             _inner.updateShort(columnLabel, (short)tmp_91);
             return;
         }

@@ -163,7 +163,7 @@ namespace dramevel.db.jdbc.translators
             // Decodes every element from 0 to elementCount before copying, so the returned array
             // always has elementCount entries.
             checkArray(0L, elementCount);
-            return (object[])elements.toArray();
+            return elements.toArray();
         }
 
         [Throws(new string[] {

@@ -54,7 +54,7 @@ namespace dramevel.db.jdbc.translators
 			// created, so its locator is no longer usable.
 			if (m_sessionContextCount != m_session.getSessionContextCount())
 			{
-				throw (Exception) dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.objectisclosed", (object) this);
+				throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.objectisclosed", this);
 			}
 		}
 
@@ -67,7 +67,7 @@ namespace dramevel.db.jdbc.translators
 		{
 			if (replyPacket.findPart(255) == -1)
 			{
-				throw (Exception) dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.longdata.expected");
+				throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.longdata.expected");
 			}
 			int start = replyPacket.getPartDataPos();
 			// Only the first 41 bytes of the reply part are taken as the descriptor.
@@ -86,17 +86,17 @@ namespace dramevel.db.jdbc.translators
 			// 1-based, so 0 and negatives are rejected.
 			if (start > 2147483647L || start < 1L)
 			{
-				throw (Exception) dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.illegalparam", (object) new java.lang.Integer(2), (object) new java.lang.Long(start));
+				throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.illegalparam", new java.lang.Integer(2), new java.lang.Long(start));
 			}
 			int patternLength;
 			// An empty pattern is rejected as parameter 1; the error reports the pattern length, 0
 			// for null.
 			if (pattern == null || (patternLength = pattern.Length) == 0)
 			{
-				throw (Exception) dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.illegalparam", (object) new java.lang.Integer(1), (object) new java.lang.Integer(pattern != null ? pattern.Length : 0));
+				throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.illegalparam", new java.lang.Integer(1), new java.lang.Integer(pattern != null ? pattern.Length : 0));
 			}
-			dramevel.db.jdbc.packet.RequestPacket requestPacket = connection.getRequestPacket((dramevel.db.rte.comm.JdbcCommunication) m_session);
-			dramevel.db.jdbc.packet.DataPart dataPart = requestPacket.initReadLOB((bool) connection.getAutoCommit(), connection.getStatementContext());
+			dramevel.db.jdbc.packet.RequestPacket requestPacket = connection.getRequestPacket(m_session);
+			dramevel.db.jdbc.packet.DataPart dataPart = requestPacket.initReadLOB(connection.getAutoCommit(), connection.getStatementContext());
 			// The search request is laid out by byte offset: descriptor at 1, start at 21, a mode
 			// byte at 28, pattern length at 37 and the pattern itself from 41.
 			dataPart.putInt1(0, 0);
@@ -110,7 +110,7 @@ namespace dramevel.db.jdbc.translators
 			// gives 46.
 			dataPart.addArg(1, 41 + patternLength);
 			dataPart.close();
-			dramevel.db.jdbc.packet.ReplyPacket replyPacket = connection.execute(requestPacket, (object) this, 2, (dramevel.db.rte.comm.JdbcCommunication) m_session, (bool) false);
+			dramevel.db.jdbc.packet.ReplyPacket replyPacket = connection.execute(requestPacket, this, 2, m_session, false);
 			StructuredBytes.fiu();
 			dramevel.db.util.StructuredBytes structuredDesc = new dramevel.db.util.StructuredBytes(getDescriptorFromReply(replyPacket));
 			long position = -1L;
@@ -197,8 +197,8 @@ namespace dramevel.db.jdbc.translators
 					return false;
 				}
 				firstChunk = false;
-				dramevel.db.jdbc.packet.RequestPacket requestPacket = connection.getRequestPacket((dramevel.db.rte.comm.JdbcCommunication) m_session);
-				dramevel.db.jdbc.packet.DataPart dataPart = requestPacket.initReadLOB((bool) connection.getAutoCommit(), connection.getStatementContext());
+				dramevel.db.jdbc.packet.RequestPacket requestPacket = connection.getRequestPacket(m_session);
+				dramevel.db.jdbc.packet.DataPart dataPart = requestPacket.initReadLOB(connection.getAutoCommit(), connection.getStatementContext());
 				dataPart.putBytes(descriptor, 0, descriptor.Length);
 				// Read positions sent to the server are 1-based, hence longPosition + 1.
 				dataPart.putInt8(longPosition + 1L, 8);
@@ -209,7 +209,7 @@ namespace dramevel.db.jdbc.translators
 				dramevel.db.jdbc.packet.ReplyPacket replyPacket;
 				try
 				{
-					replyPacket = connection.execute(requestPacket, (object) this, 2, (dramevel.db.rte.comm.JdbcCommunication) m_session, (bool) false);
+					replyPacket = connection.execute(requestPacket, this, 2, m_session, false);
 				}
 				catch (SQLExceptionWelriMex sqlExc)
 				{
@@ -217,7 +217,7 @@ namespace dramevel.db.jdbc.translators
 				}
 				if (replyPacket.findPart(18) == -1)
 				{
-					throw new StreamIOException((java.sql.SQLException) dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.longdata.expected"));
+					throw new StreamIOException(dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.longdata.expected"));
 				}
 				int partDataPos = replyPacket.getPartDataPos();
 				int newIndicator = (sbyte) replyPacket.getInt1(partDataPos + 8);
@@ -228,7 +228,7 @@ namespace dramevel.db.jdbc.translators
 				{
 					if (m_lastChunkWasEmpty)
 					{
-						throw new StreamIOException((java.sql.SQLException) dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.stream.emptyChunk"));
+						throw new StreamIOException(dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.stream.emptyChunk"));
 					}
 					m_lastChunkWasEmpty = true;
 				}
@@ -251,7 +251,7 @@ namespace dramevel.db.jdbc.translators
 				// StreamIOException.
 				throw new StreamIOException(sqle);
 			}
-			throw new StreamIOException((java.sql.SQLException) dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.objectisclosed", (object) this));
+			throw new StreamIOException(dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.objectisclosed", this));
 		}
 
 		[IKVM.Attributes.ThrowsAttribute(new string[] {"java.sql.SQLException"})]
@@ -277,14 +277,14 @@ namespace dramevel.db.jdbc.translators
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[IKVM.Attributes.ThrowsAttribute(new string[] {"java.sql.SQLException"})]
-		[IKVM.Attributes.LineNumberTableAttribute((ushort)283)]
+		[IKVM.Attributes.LineNumberTableAttribute(283)]
 		public int setBytes(long pos, byte[] bytes)
 		{
 			throw new java.lang.UnsupportedOperationException(dramevel.db.util.MessageTranslator.translate("error.setbytes.notimplemented"));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		[IKVM.Attributes.LineNumberTableAttribute((ushort)289)]
+		[IKVM.Attributes.LineNumberTableAttribute(289)]
 		[IKVM.Attributes.ThrowsAttribute(new string[] {"java.sql.SQLException"})]
 		public int setBytes(long pos, byte[] bytes, int offset, int len)
 		{
@@ -292,7 +292,7 @@ namespace dramevel.db.jdbc.translators
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		[IKVM.Attributes.LineNumberTableAttribute((ushort)296)]
+		[IKVM.Attributes.LineNumberTableAttribute(296)]
 		[IKVM.Attributes.ThrowsAttribute(new string[] {"java.sql.SQLException"})]
 		public java.io.OutputStream setBinaryStream(long pos)
 		{
@@ -301,14 +301,14 @@ namespace dramevel.db.jdbc.translators
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[IKVM.Attributes.ThrowsAttribute(new string[] {"java.sql.SQLException"})]
-		[IKVM.Attributes.LineNumberTableAttribute((ushort)302)]
+		[IKVM.Attributes.LineNumberTableAttribute(302)]
 		public void truncate(long len)
 		{
 			throw new java.lang.UnsupportedOperationException(dramevel.db.util.MessageTranslator.translate("error.truncate.notimplemented"));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		[IKVM.Attributes.LineNumberTableAttribute((ushort)309)]
+		[IKVM.Attributes.LineNumberTableAttribute(309)]
 		[IKVM.Attributes.ThrowsAttribute(new string[] {"java.sql.SQLException"})]
 		public int setString(long pos, string str)
 		{
@@ -316,7 +316,7 @@ namespace dramevel.db.jdbc.translators
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		[IKVM.Attributes.LineNumberTableAttribute((ushort)316)]
+		[IKVM.Attributes.LineNumberTableAttribute(316)]
 		[IKVM.Attributes.ThrowsAttribute(new string[] {"java.sql.SQLException"})]
 		public int setString(long pos, string str, int offset, int len)
 		{
@@ -324,7 +324,7 @@ namespace dramevel.db.jdbc.translators
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		[IKVM.Attributes.LineNumberTableAttribute((ushort)323)]
+		[IKVM.Attributes.LineNumberTableAttribute(323)]
 		[IKVM.Attributes.ThrowsAttribute(new string[] {"java.sql.SQLException"})]
 		public java.io.OutputStream setAsciiStream(long pos)
 		{
@@ -332,7 +332,7 @@ namespace dramevel.db.jdbc.translators
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		[IKVM.Attributes.LineNumberTableAttribute((ushort)330)]
+		[IKVM.Attributes.LineNumberTableAttribute(330)]
 		[IKVM.Attributes.ThrowsAttribute(new string[] {"java.sql.SQLException"})]
 		public java.io.Writer setCharacterStream(long pos)
 		{
@@ -349,7 +349,7 @@ namespace dramevel.db.jdbc.translators
 			isValid();
 			// The whole Clob is fetched as one string; its length is cast to int, so only the part
 			// that fits an int is used as the pattern.
-			string searchstr = lob.getSubString(unchecked((long)1), unchecked((int)lob.length()));
+			string searchstr = lob.getSubString(unchecked(1), unchecked((int)lob.length()));
 			return position(searchstr, start);
 		}
 
@@ -365,10 +365,10 @@ namespace dramevel.db.jdbc.translators
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[IKVM.Attributes.ThrowsAttribute(new string[] {"java.sql.SQLException"})]
-		[IKVM.Attributes.LineNumberTableAttribute((ushort)357)]
+		[IKVM.Attributes.LineNumberTableAttribute(357)]
 		public virtual void free()
 		{
-			throw (Exception) dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", (object) "GetvalLob", (object) "free");
+			throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", "GetvalLob", "free");
 		}
 
 		public virtual bool isUnicodeColumn()

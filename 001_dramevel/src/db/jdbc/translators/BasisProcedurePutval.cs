@@ -81,7 +81,7 @@ namespace dramevel.db.jdbc.translators
 		[global::IKVM.Attributes.Throws("java.sql.SQLException")]
 		public override void transferStream(dramevel.db.jdbc.packet.DataPart paramDataPart, short paramShort)
 		{
-			int num = (int)paramShort;
+			int num = paramShort;
 			if (num != -2)
 			{
 				if (this.atBegin && this.marksupported)

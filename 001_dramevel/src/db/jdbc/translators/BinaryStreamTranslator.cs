@@ -20,7 +20,7 @@ namespace dramevel.db.jdbc.translators
 
         public override byte[] getBytes(SQLParamController controller, DataPart mem)
         {
-            InputStream binaryStream = getBinaryStream(controller, mem, (StructuredMem)controller.getReplyData());
+            InputStream binaryStream = getBinaryStream(controller, mem, controller.getReplyData());
             if (binaryStream == null)
             {
                 return null;
@@ -102,7 +102,7 @@ namespace dramevel.db.jdbc.translators
         /// </summary>
         public override Object transByteForInput(byte val)
         {
-            int num = (int)val;
+            int num = val;
             byte[] value = new byte[1];
             value[0] = (byte)num;
             return transBytesForInput(value);

@@ -31,7 +31,7 @@ namespace dramevel.db.jdbc.translators
             {
                 return null;
             }
-            if ((object)cal == null)
+            if (cal == null)
             {
                 // Without a calendar, the default time zone decides which local day the stored
                 // count maps to.
@@ -72,19 +72,19 @@ namespace dramevel.db.jdbc.translators
         {
             // The calendar is only dereferenced after this check, and it must be non-null for any
             // non-null date.
-            if ((object)val == null)
+            if (val == null)
             {
                 return null;
             }
             // The caller's calendar is changed as a side effect.
-            cal.setTime((java.util.Date)val);
+            cal.setTime(val);
             java.util.TimeZone timeZone = cal.getTimeZone();
             long timeInMillis = cal.getTimeInMillis();
             int offset = timeZone.getOffset(timeInMillis);
             // This is the inverse of getDate: it shifts by the same day constant and the local
             // offset, then divides to whole days. Integer division truncates toward zero, so
             // instants before the range round up, not down.
-            long doff = ((timeInMillis + 62135769600000L) + offset) / (long)0x5265c00L;
+            long doff = ((timeInMillis + 62135769600000L) + offset) / 0x5265c00L;
             doff += 1L;
             // The value takes five bytes: one header byte (0x3f) followed by the 4-byte day count
             // at offset 1.
@@ -104,7 +104,7 @@ namespace dramevel.db.jdbc.translators
         {
             // The date from getDate is at local midnight, so the timestamp carries no time-of-day.
             java.sql.Date date = getDate(controller, mem, cal);
-            if ((object)date == null)
+            if (date == null)
             {
                 return null;
             }

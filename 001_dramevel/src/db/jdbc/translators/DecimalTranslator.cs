@@ -327,7 +327,7 @@ namespace dramevel.db.jdbc.translators
                         return "NaN";
                     }
             }
-            return java.lang.String.valueOf((object)getBigDecimal(controller, mem));
+            return java.lang.String.valueOf(getBigDecimal(controller, mem));
         }
 
         [HideFromJava]

@@ -93,7 +93,7 @@ namespace dramevel.db.jdbc.translators
             }
             default:
                 string str = "error.invalid.argumentvalue";
-                Integer type = new Integer((int)(sbyte)dataType);
+                Integer type = new Integer((sbyte)dataType);
                 throw SQLExceptionWelriMex.generateSQLException(str, type);
             }
             return array;
@@ -131,7 +131,7 @@ namespace dramevel.db.jdbc.translators
             }
             default:
                 string str = "error.invalid.argumentvalue";
-                Integer type = new Integer((int)(sbyte)dataType);
+                Integer type = new Integer((sbyte)dataType);
                 throw SQLExceptionWelriMex.generateSQLException(str, type);
             }
             return result;
@@ -153,7 +153,7 @@ namespace dramevel.db.jdbc.translators
             case 15:
             case 64:
             {
-                Time time = new Time(((Date)val).getTime());
+                Time time = new Time(val.getTime());
                 array = (byte[])transTimeForInput(time, cal);
                 break;
             }
@@ -163,7 +163,7 @@ namespace dramevel.db.jdbc.translators
             {
                 // The date is widened to a Timestamp at its millisecond instant and encoded as a
                 // timestamp, so the time part comes from the Date's own millis.
-                Timestamp timestamp = new Timestamp(((Date)val).getTime());
+                Timestamp timestamp = new Timestamp(val.getTime());
                 array = (byte[])transTimestampForInput(timestamp, cal);
                 break;
             }
@@ -184,7 +184,7 @@ namespace dramevel.db.jdbc.translators
             }
             default:
                 string str = "error.invalid.argumentvalue";
-                Integer type = new Integer((int)(sbyte)dataType);
+                Integer type = new Integer((sbyte)dataType);
                 throw SQLExceptionWelriMex.generateSQLException(str, type);
             }
             return array;
@@ -371,12 +371,12 @@ namespace dramevel.db.jdbc.translators
                     // Timestamp.valueOf needs the JDBC escape form yyyy-[m]m-[d]d hh:mm:ss[.f...].
                     // Other forms throw IllegalArgumentException, which is turned into
                     // SQLException carrying the input text. The default-zone Calendar is used.
-                    Timestamp timestamp = Timestamp.valueOf((string)val);
+                    Timestamp timestamp = Timestamp.valueOf(val);
                     array = (byte[])this.transTimestampForInput(timestamp, Calendar.getInstance());
                 }
                 catch (IllegalArgumentException)
                 {
-                    throw SQLExceptionWelriMex.generateSQLException("error.invalid.argumentvalue", (object)val);
+                    throw SQLExceptionWelriMex.generateSQLException("error.invalid.argumentvalue", val);
                 }
                 break;
             }
@@ -385,12 +385,12 @@ namespace dramevel.db.jdbc.translators
             {
                 try
                 {
-                    Time time = Time.valueOf((string)val);
+                    Time time = Time.valueOf(val);
                     array = (byte[])this.transTimeForInput(time, Calendar.getInstance());
                 }
                 catch (IllegalArgumentException)
                 {
-                    throw SQLExceptionWelriMex.generateSQLException("error.invalid.argumentvalue", (object)val);
+                    throw SQLExceptionWelriMex.generateSQLException("error.invalid.argumentvalue", val);
                 }
                 break;
             }
@@ -399,19 +399,19 @@ namespace dramevel.db.jdbc.translators
             {
                 try
                 {
-                    Date date = Date.valueOf((string)val);
+                    Date date = Date.valueOf(val);
                     array = (byte[])this.transDateForInput(date, Calendar.getInstance());
                 }
                 catch (IllegalArgumentException)
                 {
-                    throw SQLExceptionWelriMex.generateSQLException("error.invalid.argumentvalue", (object)val);
+                    throw SQLExceptionWelriMex.generateSQLException("error.invalid.argumentvalue", val);
                 }
                 break;
             }
             default:
             {
                 string str = "error.invalid.argumentvalue";
-                Integer type = new Integer((int)(sbyte)this.dataType);
+                Integer type = new Integer((sbyte)this.dataType);
                 throw SQLExceptionWelriMex.generateSQLException(str, type);
             }
             }
@@ -574,7 +574,7 @@ namespace dramevel.db.jdbc.translators
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual object transTinyIntForInput(byte val)
         {
-            int value = (int)((sbyte)val);
+            int value = (sbyte)val;
             byte[] result;
             switch ((sbyte)this.dataType)
             {
@@ -598,13 +598,13 @@ namespace dramevel.db.jdbc.translators
                 result = (byte[])this.transIntForInput(value);
                 break;
             case 4:
-                result = (byte[])this.transLongForInput((long)value);
+                result = (byte[])this.transLongForInput(value);
                 break;
             case 6:
-                result = (byte[])this.transFloatForInput((float)value);
+                result = (byte[])this.transFloatForInput(value);
                 break;
             case 7:
-                result = (byte[])this.transDoubleForInput((double)value);
+                result = (byte[])this.transDoubleForInput(value);
                 break;
             case 5:
             {
@@ -635,7 +635,7 @@ namespace dramevel.db.jdbc.translators
             default:
             {
                 string str = "error.invalid.argumentvalue";
-                Integer type = new Integer((int)(sbyte)this.dataType);
+                Integer type = new Integer((sbyte)this.dataType);
                 throw SQLExceptionWelriMex.generateSQLException(str, type);
             }
             }
@@ -647,7 +647,7 @@ namespace dramevel.db.jdbc.translators
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override object transShortForInput(short val)
         {
-            int value = (int)val;
+            int value = val;
             byte[] result;
             switch ((sbyte)this.dataType)
             {
@@ -671,13 +671,13 @@ namespace dramevel.db.jdbc.translators
                 result = (byte[])this.transIntForInput(value);
                 break;
             case 4:
-                result = (byte[])this.transLongForInput((long)value);
+                result = (byte[])this.transLongForInput(value);
                 break;
             case 6:
-                result = (byte[])this.transFloatForInput((float)value);
+                result = (byte[])this.transFloatForInput(value);
                 break;
             case 7:
-                result = (byte[])this.transDoubleForInput((double)value);
+                result = (byte[])this.transDoubleForInput(value);
                 break;
             case 5:
             {
@@ -706,7 +706,7 @@ namespace dramevel.db.jdbc.translators
             default:
             {
                 string str = "error.invalid.argumentvalue";
-                Integer type = new Integer((int)(sbyte)this.dataType);
+                Integer type = new Integer((sbyte)this.dataType);
                 throw SQLExceptionWelriMex.generateSQLException(str, type);
             }
             }
@@ -739,13 +739,13 @@ namespace dramevel.db.jdbc.translators
                 break;
             }
             case 4:
-                result = (byte[])this.transLongForInput((long)val);
+                result = (byte[])this.transLongForInput(val);
                 break;
             case 6:
-                result = (byte[])this.transFloatForInput((float)val);
+                result = (byte[])this.transFloatForInput(val);
                 break;
             case 7:
-                result = (byte[])this.transDoubleForInput((double)val);
+                result = (byte[])this.transDoubleForInput(val);
                 break;
             case 5:
             {
@@ -774,7 +774,7 @@ namespace dramevel.db.jdbc.translators
             default:
             {
                 string str = "error.invalid.argumentvalue";
-                Integer type = new Integer((int)(sbyte)this.dataType);
+                Integer type = new Integer((sbyte)this.dataType);
                 throw SQLExceptionWelriMex.generateSQLException(str, type);
             }
             }
@@ -810,10 +810,10 @@ namespace dramevel.db.jdbc.translators
                 break;
             }
             case 6:
-                result = (byte[])this.transFloatForInput((float)val);
+                result = (byte[])this.transFloatForInput(val);
                 break;
             case 7:
-                result = (byte[])this.transDoubleForInput((double)val);
+                result = (byte[])this.transDoubleForInput(val);
                 break;
             case 5:
             {
@@ -842,7 +842,7 @@ namespace dramevel.db.jdbc.translators
             default:
             {
                 string str = "error.invalid.argumentvalue";
-                Integer type = new Integer((int)(sbyte)this.dataType);
+                Integer type = new Integer((sbyte)this.dataType);
                 throw SQLExceptionWelriMex.generateSQLException(str, type);
             }
             }
@@ -860,13 +860,13 @@ namespace dramevel.db.jdbc.translators
             case 1:
                 // f2i and f2l use Java's cast rules: NaN becomes 0, and out-of-range values clamp
                 // to the int or long limits before any further narrowing wraps.
-                result = (byte[])this.transTinyIntForInput((byte)((int)ByteCodeHelper.f2i((float)val)));
+                result = (byte[])this.transTinyIntForInput((byte)ByteCodeHelper.f2i((float)val));
                 break;
             case 2:
-                result = (byte[])this.transShortForInput((short)((int)ByteCodeHelper.f2i((float)val)));
+                result = (byte[])this.transShortForInput((short)ByteCodeHelper.f2i((float)val));
                 break;
             case 3:
-                result = (byte[])this.transIntForInput((int)ByteCodeHelper.f2i((float)val));
+                result = (byte[])this.transIntForInput(ByteCodeHelper.f2i((float)val));
                 break;
             case 4:
                 result = (byte[])this.transLongForInput(ByteCodeHelper.f2l((float)val));
@@ -910,7 +910,7 @@ namespace dramevel.db.jdbc.translators
             default:
             {
                 string str = "error.invalid.argumentvalue";
-                Integer type = new Integer((int)(sbyte)this.dataType);
+                Integer type = new Integer((sbyte)this.dataType);
                 throw SQLExceptionWelriMex.generateSQLException(str, type);
             }
             }
@@ -926,13 +926,13 @@ namespace dramevel.db.jdbc.translators
             switch ((sbyte)this.dataType)
             {
             case 1:
-                result = (byte[])this.transTinyIntForInput((byte)((int)ByteCodeHelper.d2i((double)val)));
+                result = (byte[])this.transTinyIntForInput((byte)ByteCodeHelper.d2i((double)val));
                 break;
             case 2:
-                result = (byte[])this.transShortForInput((short)((int)ByteCodeHelper.d2i((double)val)));
+                result = (byte[])this.transShortForInput((short)ByteCodeHelper.d2i((double)val));
                 break;
             case 3:
-                result = (byte[])this.transIntForInput((int)ByteCodeHelper.d2i((double)val));
+                result = (byte[])this.transIntForInput(ByteCodeHelper.d2i((double)val));
                 break;
             case 4:
                 result = (byte[])this.transLongForInput(ByteCodeHelper.d2l((double)val));
@@ -976,7 +976,7 @@ namespace dramevel.db.jdbc.translators
             default:
             {
                 string str = "error.invalid.argumentvalue";
-                Integer type = new Integer((int)(sbyte)this.dataType);
+                Integer type = new Integer((sbyte)this.dataType);
                 throw SQLExceptionWelriMex.generateSQLException(str, type);
             }
             }
@@ -1019,7 +1019,7 @@ namespace dramevel.db.jdbc.translators
             default:
             {
                 string str = "error.invalid.argumentvalue";
-                Integer type = new Integer((int)(sbyte)this.dataType);
+                Integer type = new Integer((sbyte)this.dataType);
                 throw SQLExceptionWelriMex.generateSQLException(str, type);
             }
             }
@@ -1078,8 +1078,8 @@ namespace dramevel.db.jdbc.translators
                 })]
         protected internal override int putSpecific(DataPart dataPart, object data)
         {
-            throw SQLExceptionWelriMex.generateSQLException("error.method.unsupported", (object)"putSpecific",
-                                                         (object)"DirectRecordInsertTranslator");
+            throw SQLExceptionWelriMex.generateSQLException("error.method.unsupported", "putSpecific",
+                                                         "DirectRecordInsertTranslator");
         }
 
         [LineNumberTable(new byte[]
@@ -1131,7 +1131,7 @@ namespace dramevel.db.jdbc.translators
         public override object transBooleanForInput(bool val)
         {
             throw SQLExceptionWelriMex.generateSQLException("error.method.unsupported",
-                                                         (object)"transBooleanForInput", (object)"DirectRecordInsertTranslator");
+                                                         "transBooleanForInput", "DirectRecordInsertTranslator");
         }
 
         [LineNumberTable(new byte[]{ 159, 111, 132, 130, 191, 160, 64, 114, 133, 115, 133, 114, 133, 115, 133, 115, 133, 115, 133, 119, 
@@ -1143,7 +1143,7 @@ namespace dramevel.db.jdbc.translators
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override object transByteForInput(byte val)
         {
-            int value = (int)((sbyte)val);
+            int value = (sbyte)val;
             byte[] result;
             switch ((sbyte)this.dataType)
             {
@@ -1157,7 +1157,7 @@ namespace dramevel.db.jdbc.translators
                 result = (byte[])this.transIntForInput(value);
                 break;
             case 4:
-                result = (byte[])this.transLongForInput((long)value);
+                result = (byte[])this.transLongForInput(value);
                 break;
             case 5:
             {
@@ -1166,10 +1166,10 @@ namespace dramevel.db.jdbc.translators
                 break;
             }
             case 6:
-                result = (byte[])this.transFloatForInput((float)value);
+                result = (byte[])this.transFloatForInput(value);
                 break;
             case 7:
-                result = (byte[])this.transDoubleForInput((double)value);
+                result = (byte[])this.transDoubleForInput(value);
                 break;
             case 12:
             case 13:
@@ -1198,7 +1198,7 @@ namespace dramevel.db.jdbc.translators
             default:
             {
                 string str = "error.invalid.argumentvalue";
-                Integer type = new Integer((int)(sbyte)this.dataType);
+                Integer type = new Integer((sbyte)this.dataType);
                 throw SQLExceptionWelriMex.generateSQLException(str, type);
             }
             }
@@ -1243,7 +1243,7 @@ namespace dramevel.db.jdbc.translators
             default:
             {
                 string str = "error.invalid.argumentvalue";
-                Integer type = new Integer((int)(sbyte)this.dataType);
+                Integer type = new Integer((sbyte)this.dataType);
                 throw SQLExceptionWelriMex.generateSQLException(str, type);
             }
             }

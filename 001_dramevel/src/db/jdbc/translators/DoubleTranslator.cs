@@ -33,7 +33,7 @@ namespace dramevel.db.jdbc.translators
 				case 1:
 					return null;
 				case 2:
-					throw (java.sql.SQLException)SQLExceptionWelriMex.generateSQLException("error.conversion.SpecialNullValue");
+					throw SQLExceptionWelriMex.generateSQLException("error.conversion.SpecialNullValue");
 			}
 			// BigDecimal.valueOf goes through the shortest decimal string of the double, so 0.1
 			// yields 0.1 rather than the long binary expansion.
@@ -62,8 +62,8 @@ namespace dramevel.db.jdbc.translators
 			// The eight stored bytes are little-endian: byte 0 is the least significant, so bytes
 			// 00 00 00 00 00 00 F0 3F give bits 0x3FF0000000000000, which is 1.0.
 			byte[] descriptor = mem.getBytes(bufpos_output, 8);
-			long bits = (long)descriptor[0]
-				| (long)descriptor[1] << 8
+			long bits = descriptor[0]
+                | (long)descriptor[1] << 8
 				| (long)descriptor[2] << 16
 				| (long)descriptor[3] << 24
 				| (long)descriptor[4] << 32
@@ -154,7 +154,7 @@ namespace dramevel.db.jdbc.translators
 				case 1:
 					return l;
 				case 2:
-					throw (java.sql.SQLException)SQLExceptionWelriMex.generateSQLException("error.conversion.SpecialNullValue");
+					throw SQLExceptionWelriMex.generateSQLException("error.conversion.SpecialNullValue");
 			}
 			// This is a plain C# cast rather than a Java-style conversion; the special null value
 			// has already thrown above, so NaN does not reach it.

@@ -25,7 +25,7 @@ namespace dramevel.db.jdbc.translators
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected internal override int putSpecific(DataPart dataPart, object data)
 		{
-			byte[] bytes = (byte[])(byte[])data;
+			byte[] bytes = (byte[])data;
 			// The byte length is checked against the field limits before anything is written to
 			// the data part.
 			checkFieldLimits(bytes.Length);

@@ -53,8 +53,8 @@ namespace dramevel.db.jdbc.translators
 				{
 					// Restriction for inputStream and outputStream stream of Blob. Can't move
 					// backgward
-					throw (java.sql.SQLException)SQLExceptionWelriMex.generateSQLException("error.movebackwardinblob",
-						"getBytes", "GetvalLob");
+					throw SQLExceptionWelriMex.generateSQLException("error.movebackwardinblob",
+                        "getBytes", "GetvalLob");
 				}
 				java.io.Reader stream = getCharacterStream();
 				// Skipping advances longPosition through the shared reader, so later calls begin
@@ -84,7 +84,7 @@ namespace dramevel.db.jdbc.translators
 			}
 			catch (IOException e)
 			{
-				throw (java.sql.SQLException)SQLExceptionWelriMex.generateSQLException("error.stream.ioexception", e.getMessage());
+				throw SQLExceptionWelriMex.generateSQLException("error.stream.ioexception", e.getMessage());
 			}
 		}
 

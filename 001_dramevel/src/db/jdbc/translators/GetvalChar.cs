@@ -19,7 +19,7 @@ namespace dramevel.db.jdbc.translators
             // Positions are 1-based and must fit in an int; 0, negative values and values above
             // int.MaxValue are rejected.
             if (start > int.MaxValue || start < 1)
-                throw (SQLException)SQLExceptionWelriMex.generateSQLException("error.valueoverflow", new java.lang.Integer(2));
+                throw SQLExceptionWelriMex.generateSQLException("error.valueoverflow", new java.lang.Integer(2));
             // A start of exactly Length+1 searches from the end, where an empty pattern still
             // matches.
             long index = (int)start - 1 > data.Length ? -1 : data.IndexOf(searchstr, (int)start - 1, StringComparison.Ordinal);

@@ -30,7 +30,7 @@ namespace dramevel.db.jdbc.translators
             // The same rules as in the character version apply: start is 1-based and must be
             // between 1 and int.MaxValue.
             if (start > int.MaxValue || start < 1)
-                throw (SQLException)SQLExceptionWelriMex.generateSQLException("error.valueoverflow", new java.lang.Integer(2));
+                throw SQLExceptionWelriMex.generateSQLException("error.valueoverflow", new java.lang.Integer(2));
             long index = dramevel.db.util.ByteUtil.indexOf(data, pattern, (int)start - 1);
             // The result is converted to 1-based, with -1 still meaning not found.
             return index == -1 ? index : index + 1;

@@ -352,7 +352,7 @@ namespace dramevel.db.jdbc.translators
 				}
 				// The byte is read unsigned, so the value is 0 to 255 and never clashes with the
 				// -1 end marker.
-				int uInt = (int)this.lob.streamBuffer.getUInt1(0);
+				int uInt = this.lob.streamBuffer.getUInt1(0);
 				this.lob.streamBuffer.moveBase(1);
 				this.lob.itemsInBuffer--;
 				this.lob.longPosition++;

@@ -76,7 +76,7 @@ namespace dramevel.db.jdbc.translators
 			{
 				return -1;
 			}
-			if (this.readlength + (long)len > this.maxlength)
+			if (this.readlength + len > this.maxlength)
 			{
 				len = (int)(this.maxlength - this.readlength);
 			}
@@ -85,7 +85,7 @@ namespace dramevel.db.jdbc.translators
 				return 0;
 			}
 			len = this.ips.read(b, off, len);
-			this.readlength += (long)len;
+			this.readlength += len;
 			return len;
 		}
 

@@ -55,8 +55,8 @@ namespace dramevel.db.jdbc.translators
 			// Whole seconds become milliseconds, then the fixed epoch shift and the zone offset
 			// are taken off so the calendar gets local wall-clock time.
 			num = (num - num4) / 10000000L * 1000L - 62135769600000L;
-			offset = timeZone.getOffset(num - (long)timeZone.getOffset(num));
-			num -= (long)offset;
+			offset = timeZone.getOffset(num - timeZone.getOffset(num));
+			num -= offset;
 			cal.clear();
 			cal.setTimeInMillis(num);
 			// The remaining ticks are restored as nanoseconds; 2,345,678 ticks become 234,567,800
@@ -82,7 +82,7 @@ namespace dramevel.db.jdbc.translators
 			// Inverse of getTimestamp: sub-millisecond precision below 100 ns is dropped by the
 			// division, and the milliseconds of the calendar are dropped by dividing by 1000
 			// before nanos are added.
-			long num3 = (num + (62135769600000L + (long)offset)) / 1000L * 10000000L + (long)num2 + 1L;
+			long num3 = (num + (62135769600000L + offset)) / 1000L * 10000000L + num2 + 1L;
 			// One leading marker byte followed by the eight-byte tick value written at offset 1.
 			byte[] array = new byte[9];
 			array[0] = 61;

@@ -17,7 +17,7 @@ namespace dramevel.db.jdbc.translators
 		{
 			// Little-endian: byte 0 is the lowest byte. Example: bytes 01 02 00 00 00 00 00 00
 			// give 0x0201 = 513. Each mask removes the sign bits from the cast.
-			return (long)buffer[offset] | (long)(sbyte)buffer[offset + 1] << 8 & 65280L | (long)(sbyte)buffer[offset + 2] << 16 & 16711680L | (long)(sbyte)buffer[offset + 3] << 24 & 4278190080L | (long)(sbyte)buffer[offset + 4] << 32 & 1095216660480L | (long)(sbyte)buffer[offset + 5] << 40 & 280375465082880L | (long)(sbyte)buffer[offset + 6] << 48 & 71776119061217280L | (long)(sbyte)buffer[offset + 7] << 56 & -72057594037927936L;
+			return buffer[offset] | (long)(sbyte)buffer[offset + 1] << 8 & 65280L | (long)(sbyte)buffer[offset + 2] << 16 & 16711680L | (long)(sbyte)buffer[offset + 3] << 24 & 4278190080L | (long)(sbyte)buffer[offset + 4] << 32 & 1095216660480L | (long)(sbyte)buffer[offset + 5] << 40 & 280375465082880L | (long)(sbyte)buffer[offset + 6] << 48 & 71776119061217280L | (long)(sbyte)buffer[offset + 7] << 56 & -72057594037927936L;
 		}
 
 		[HideFromJava]
@@ -59,12 +59,12 @@ namespace dramevel.db.jdbc.translators
 			{
 				// Width is the character count of the type's maximum, so 127 gives 3, 32767 gives
 				// 5, and Long.MAX_VALUE gives 19.
-				string @string = new java.lang.Byte((byte)127).toString();
+				string @string = new java.lang.Byte(127).toString();
 				return java.lang.String.instancehelper_length(@string);
 			}
 			case 2:
 			{
-				string string2 = new java.lang.Short((short)32767).toString();
+				string string2 = new java.lang.Short(32767).toString();
 				return java.lang.String.instancehelper_length(string2);
 			}
 			case 3:

@@ -124,7 +124,7 @@ namespace dramevel.db.jdbc.translators
 		public override byte[] getBytes(dramevel.db.jdbc.translators.SQLParamController controller, dramevel.db.jdbc.packet.DataPart mem)
 		{
 			// Reply data from the controller holds the long values the descriptor points into.
-			java.io.InputStream binaryStream = this.getBinaryStream(controller, mem, (dramevel.db.util.StructuredMem)controller.getReplyData());
+			java.io.InputStream binaryStream = this.getBinaryStream(controller, mem, controller.getReplyData());
 			if (binaryStream == null)
 			{
 				return null;
@@ -303,7 +303,7 @@ namespace dramevel.db.jdbc.translators
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[] { "java.sql.SQLException" })]
-		[LineNumberTable((ushort)263)]
+		[LineNumberTable(263)]
 		public override java.sql.Clob getClob(dramevel.db.jdbc.translators.SQLParamController controller, dramevel.db.jdbc.packet.DataPart mem, dramevel.db.util.StructuredMem longData)
 		{
 			return this.getLob(controller, mem, longData);
@@ -315,7 +315,7 @@ namespace dramevel.db.jdbc.translators
 		public override string getString(dramevel.db.jdbc.translators.SQLParamController controller, dramevel.db.jdbc.packet.DataPart mem)
 		{
 			java.lang.StringBuffer stringBuffer = new java.lang.StringBuffer();
-			java.io.Reader characterStream = this.getCharacterStream(controller, mem, (dramevel.db.util.StructuredMem)controller.getReplyData());
+			java.io.Reader characterStream = this.getCharacterStream(controller, mem, controller.getReplyData());
 			if (characterStream == null)
 			{
 				return null;
@@ -356,7 +356,7 @@ namespace dramevel.db.jdbc.translators
 		}
 
 		[Throws(new string[] { "java.sql.SQLException" })]
-		[LineNumberTable((ushort)330)]
+		[LineNumberTable(330)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override object getObject(dramevel.db.jdbc.translators.SQLParamController controller, dramevel.db.jdbc.packet.DataPart mem)
 		{
@@ -364,7 +364,7 @@ namespace dramevel.db.jdbc.translators
 		}
 
 		[Throws(new string[] { "java.sql.SQLException" })]
-		[LineNumberTable((ushort)335)]
+		[LineNumberTable(335)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual int getFieldLength(dramevel.db.jdbc.packet.DataPart mem)
 		{

@@ -113,7 +113,7 @@ namespace dramevel.db.jdbc.translators
 
 		public override string toString()
 		{
-			return new java.lang.StringBuffer().append("<Putval ").append((object)stream).append(">").toString();
+			return new java.lang.StringBuffer().append("<Putval ").append(stream).append(">").toString();
 		}
 	}
 }

@@ -76,7 +76,7 @@ namespace dramevel.db.jdbc.translators
 			else if (is_null == 2)
 			{
 				// The bit pattern 0x7FF8000000000000 is the canonical quiet NaN for a double.
-				return System.BitConverter.Int64BitsToDouble(unchecked((long)0x7FF8000000000000L));
+				return System.BitConverter.Int64BitsToDouble(unchecked(0x7FF8000000000000L));
 			}
 			// The double is always obtained by widening the stored float.
 			return (double)getFloat(controller, mem);

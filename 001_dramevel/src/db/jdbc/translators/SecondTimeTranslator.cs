@@ -54,7 +54,7 @@ namespace dramevel.db.jdbc.translators
 			}
 			// Only hour, minute and second are read from the calendar, so the date part of the
 			// value is dropped.
-			cal.setTime((java.util.Date)val);
+			cal.setTime(val);
 			// The buffer is five bytes: one leading byte and then a four-byte integer at offset 1.
 			int num = 5;
 			byte[] array = new byte[num];
@@ -114,9 +114,9 @@ namespace dramevel.db.jdbc.translators
 				// time read from the buffer then replaces its hours, minutes and seconds.
 				long num7 = java.lang.System.currentTimeMillis() / 86400000L * 86400000L;
 				timestamp = new Timestamp(num7);
-				((java.util.Date)timestamp).setHours(num6);
-				((java.util.Date)timestamp).setMinutes(num5);
-				((java.util.Date)timestamp).setSeconds(num3);
+                timestamp.setHours(num6);
+                timestamp.setMinutes(num5);
+                timestamp.setSeconds(num3);
 				if (cal != null)
 				{
 					// The calendar is cleared so that no earlier field settings are mixed into the
@@ -176,7 +176,7 @@ namespace dramevel.db.jdbc.translators
 					// The calendar is cleared before it is reused, so only the decoded time is
 					// interpreted in its zone.
 					cal.clear();
-					cal.setTimeInMillis(((java.util.Date)time).getTime());
+					cal.setTimeInMillis(time.getTime());
 					time = DBTechTranslator.CalendarUtil.getTimeFromCalendar(cal);
 				}
 			}

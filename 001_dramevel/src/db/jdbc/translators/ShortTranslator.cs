@@ -49,7 +49,7 @@ namespace dramevel.db.jdbc.translators
 			}
 			// The two-byte integer is widened with its sign kept, so negative small integers stay
 			// negative.
-			long num2 = (long)((int)mem.getInt2(this.bufpos_output));
+			long num2 = mem.getInt2(this.bufpos_output);
 			return BigDecimal.valueOf(num2);
 		}
 
@@ -73,7 +73,7 @@ namespace dramevel.db.jdbc.translators
 			{
 				throw SQLExceptionWelriMex.generateSQLException("error.conversion.SpecialNullValue");
 			}
-			num = (long)((int)mem.getInt2(this.bufpos_output));
+			num = mem.getInt2(this.bufpos_output);
 			return num;
 		}
 

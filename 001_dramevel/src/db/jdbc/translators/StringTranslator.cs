@@ -151,7 +151,7 @@ namespace dramevel.db.jdbc.translators
 		{
 			// The text is first parsed as BigDecimal, so range checks and parse errors come from
 			// that conversion.
-			return (byte)this.bigDecimal2Byte(this.getBigDecimal(controller, mem));
+			return this.bigDecimal2Byte(this.getBigDecimal(controller, mem));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -194,7 +194,7 @@ public RowSetTranslator(int dataType, string paramIndex, object value, object va
                         
                         case Bytes: 
                             // The value must already be a byte array; no conversion is attempted.
-                            ps.setBytes(paramIndex, (System.Byte[]) (byte[]) value); 
+                            ps.setBytes(paramIndex, (byte[])value); 
                             break;
                         
                         case Byte:
@@ -395,13 +395,13 @@ public RowSetTranslator(int dataType, string paramIndex, object value, object va
                             break;
                         
                         case Bytes:
-                            ps.setBytes(paramName, (System.Byte[]) (byte[]) value);
+                            ps.setBytes(paramName, (byte[])value);
                             break;
                         
                         case Byte: 
                             // The cast is redundant, since byteValue already yields a byte; it
                             // matches the positional case.
-                            ps.setByte(paramName, (byte)(((java.lang.Byte)value).byteValue()));
+                            ps.setByte(paramName, ((java.lang.Byte)value).byteValue());
                             break;
                         
                         case CharacterStream: 

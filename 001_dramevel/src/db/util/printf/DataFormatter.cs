@@ -63,7 +63,7 @@ namespace dramevel.db.util.printf
 				// Stops at the first character that is not a flag; that character starts the
 				// width.
 				i++;
-				c = (char)String.instancehelper_charAt(s, i);
+				c = String.instancehelper_charAt(s, i);
 				switch (c)
 				{
 					case ' ':

@@ -17,7 +17,7 @@ namespace dramevel.ndb.studio.common
 		{
 			// Joins user and password with a colon; a null part becomes the text "null". Never
 			// null, so the null branches below are never taken.
-			return new global::java.lang.StringBuilder(global::java.lang.String.valueOf((object) this.username)).append(":").append(this.password).toString();
+			return new global::java.lang.StringBuilder(global::java.lang.String.valueOf(username)).append(":").append(this.password).toString();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -56,7 +56,7 @@ namespace dramevel.ndb.studio.common
 				104, 98, 115, 98})]
 		public override bool equals(object obj)
 		{
-			if ((object) this == obj)
+			if (this == obj)
 				return true;
 			if (obj == null)
 				return false;

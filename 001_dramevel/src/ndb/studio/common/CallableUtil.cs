@@ -27,7 +27,7 @@ namespace dramevel.ndb.studio.common
 		{
 			global::org.eclipse.core.runtime.IProgressMonitor localMonitor = monitor;
 			// Only the callable is required; a null executor or monitor gets a default.
-			global::org.eclipse.core.runtime.Assert.isNotNull((object) callable);
+			global::org.eclipse.core.runtime.Assert.isNotNull(callable);
 			bool ownsExecutor = executor == null;
 			if (executor == null)
 				executor = global::java.util.concurrent.Executors.newSingleThreadExecutor();

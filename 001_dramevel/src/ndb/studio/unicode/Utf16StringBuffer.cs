@@ -43,7 +43,7 @@ namespace dramevel.ndb.studio.unicode
             {
                 return false;
             }
-            int ch = (int)str.charAt(index);
+            int ch = str.charAt(index);
             if (ch > 127)
             {
                 // ICU general categories 6, 7 and 8 are the three mark classes (nonspacing,
@@ -92,7 +92,7 @@ namespace dramevel.ndb.studio.unicode
             }
             else
             {
-                int ch = (int)str.charAt(limit - 1);
+                int ch = str.charAt(limit - 1);
                 if (ch <= 127)
                 {
                     str.delete(limit, length);
@@ -144,7 +144,7 @@ namespace dramevel.ndb.studio.unicode
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static int charAt(java.lang.StringBuffer str, int index)
         {
-            int i = (int)str.charAt(index);
+            int i = str.charAt(index);
             if (i < 55296)
             {
                 return i;
@@ -153,7 +153,7 @@ namespace dramevel.ndb.studio.unicode
             {
                 if (index + 1 < str.length())
                 {
-                    int j = (int)str.charAt(index + 1);
+                    int j = str.charAt(index + 1);
                     if (j >= 56320 && j < 57344)
                     {
                         return com.ibm.icu.lang.UCharacter.getCodePoint((char)i, (char)j);

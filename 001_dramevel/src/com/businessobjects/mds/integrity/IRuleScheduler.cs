@@ -29,7 +29,7 @@ namespace com.businessobjects.mds.integrity {
 		void removeListener(IRuleSchedulerListener irsl);
 
 		[SourceFile("IRuleScheduler.java")]
-		[InnerClass((string)null, Modifiers.Public | Modifiers.Static)]
+		[InnerClass(null, Modifiers.Public | Modifiers.Static)]
 		public class Factory : java.lang.Object
 		{
 			[LineNumberTable(17), MethodImpl(MethodImplOptions.NoInlining)]

@@ -145,7 +145,7 @@ namespace com.businessobjects.mds.integrity {
         [LineNumberTable(224), MethodImpl(MethodImplOptions.NoInlining)]
         public sealed override string toString()
         {
-            return new java.lang.StringBuilder(java.lang.String.valueOf((object)id)).append(' ').append(name).toString();
+            return new java.lang.StringBuilder(java.lang.String.valueOf(id)).append(' ').append(name).toString();
         }
     }
 }

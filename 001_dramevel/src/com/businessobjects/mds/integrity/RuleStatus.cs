@@ -24,7 +24,7 @@ namespace com.businessobjects.mds.integrity {
 		// The message is taken from resourceId and messageId, with arguments substituted; a rule
 		// is always required, while cause and location may be null.
 		[LineNumberTable(new byte[] { 159, 177, 145, 99, 107, 104, 103 }), MethodImpl(MethodImplOptions.NoInlining)]
-		protected internal RuleStatus(com.businessobjects.dsl.commons.status.Severity severity, System.Exception cause, Rule rule, ObjectLocation location, string resourceId, string messageId, params object[] arguments) : base(severity, (string)null, cause, resourceId, messageId, arguments)
+		protected internal RuleStatus(com.businessobjects.dsl.commons.status.Severity severity, System.Exception cause, Rule rule, ObjectLocation location, string resourceId, string messageId, params object[] arguments) : base(severity, null, cause, resourceId, messageId, arguments)
 		{
 			if (rule == null)
 			{

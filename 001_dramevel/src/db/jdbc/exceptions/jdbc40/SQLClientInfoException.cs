@@ -34,7 +34,7 @@ namespace dramevel.db.jdbc.exceptions.jdbc40
 		{
 			159, 190, 255, 19, 72
 		})]
-		private SQLClientInfoException(global::java.util.HashMap hashMap) : base(global::dramevel.db.util.MessageTranslator.translate("error.connection.setclientinfopropertynotsupported", ((global::java.util.Collection)hashMap.keySet()).toArray()[0]), global::dramevel.db.util.MessageTranslator.getSQLState("error.connection.setclientinfopropertynotsupported"), global::dramevel.db.util.MessageTranslator.getMessageID("error.connection.setclientinfopropertynotsupported"), (global::java.util.Map)hashMap)
+		private SQLClientInfoException(global::java.util.HashMap hashMap) : base(global::dramevel.db.util.MessageTranslator.translate("error.connection.setclientinfopropertynotsupported", hashMap.keySet().toArray()[0]), global::dramevel.db.util.MessageTranslator.getSQLState("error.connection.setclientinfopropertynotsupported"), global::dramevel.db.util.MessageTranslator.getMessageID("error.connection.setclientinfopropertynotsupported"), hashMap)
 		{
 		}
 

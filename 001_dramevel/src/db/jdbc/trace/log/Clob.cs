@@ -37,7 +37,7 @@ namespace dramevel.db.jdbc.trace.log
 		// or the value itself.
 		internal static global::java.sql.Clob getInner(global::java.sql.Clob clob)
 		{
-			if ((object)clob == null || !((object)clob is global::dramevel.db.jdbc.trace.log.Clob))
+			if (clob == null || !(clob is global::dramevel.db.jdbc.trace.log.Clob))
 			{
 				return clob;
 			}
@@ -59,7 +59,7 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// The call line is written before the inner call. A failing call still leaves its
 			// arguments in the trace, followed by the failure marker.
-			m_tracer.println((new global::java.lang.StringBuffer()).append((object)_inner).append(".length (").append(")").toString());
+			m_tracer.println((new global::java.lang.StringBuffer()).append(_inner).append(".length (").append(")").toString());
 			try
 			{
 				long result = _inner.length();
@@ -89,7 +89,7 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// The logged argument is the unwrapped search value, so the trace shows exactly what
 			// is passed to the inner object.
-			m_tracer.println((new global::java.lang.StringBuffer()).append((object)_inner).append(".position (").append((object)getInner(searchStr)).append(", ").append(start).append(")").toString());
+			m_tracer.println((new global::java.lang.StringBuffer()).append(_inner).append(".position (").append(getInner(searchStr)).append(", ").append(start).append(")").toString());
 			try
 			{
 				// The search value goes through the same unwrapping as the trace line above. The
@@ -111,7 +111,7 @@ namespace dramevel.db.jdbc.trace.log
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
 		public virtual long position(string searchStr, long start)
 		{
-			m_tracer.println((new global::java.lang.StringBuffer()).append((object)_inner).append(".position (").append(searchStr).append(", ").append(start).append(")").toString());
+			m_tracer.println((new global::java.lang.StringBuffer()).append(_inner).append(".position (").append(searchStr).append(", ").append(start).append(")").toString());
 			try
 			{
 				long result = _inner.position(searchStr, start);
@@ -132,7 +132,7 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// Methods returning void log only the call line on success. No "=> " line follows, so
 			// the next trace entry starts right away.
-			m_tracer.println((new global::java.lang.StringBuffer()).append((object)_inner).append(".free (").append(")").toString());
+			m_tracer.println((new global::java.lang.StringBuffer()).append(_inner).append(".free (").append(")").toString());
 			try
 			{
 				_inner.free();
@@ -149,7 +149,7 @@ namespace dramevel.db.jdbc.trace.log
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
 		public virtual void truncate(long len)
 		{
-			m_tracer.println((new global::java.lang.StringBuffer()).append((object)_inner).append(".truncate (").append(len).append(")").toString());
+			m_tracer.println((new global::java.lang.StringBuffer()).append(_inner).append(".truncate (").append(len).append(")").toString());
 			try
 			{
 				_inner.truncate(len);
@@ -166,13 +166,13 @@ namespace dramevel.db.jdbc.trace.log
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
 		public virtual global::java.io.Reader getCharacterStream()
 		{
-			m_tracer.println((new global::java.lang.StringBuffer()).append((object)_inner).append(".getCharacterStream (").append(")").toString());
+			m_tracer.println((new global::java.lang.StringBuffer()).append(_inner).append(".getCharacterStream (").append(")").toString());
 			try
 			{
 				global::java.io.Reader result = _inner.getCharacterStream();
 				// Streams are logged through their own string form, not their content. Data read
 				// or written later through them is not traced.
-				m_tracer.println((new global::java.lang.StringBuffer()).append("=> ").append((object)result).toString());
+				m_tracer.println((new global::java.lang.StringBuffer()).append("=> ").append(result).toString());
 				return result;
 			}
 			catch (global::System.Exception ex)
@@ -187,11 +187,11 @@ namespace dramevel.db.jdbc.trace.log
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
 		public virtual global::java.io.Reader getCharacterStream(long pos, long length)
 		{
-			m_tracer.println((new global::java.lang.StringBuffer()).append((object)_inner).append(".getCharacterStream (").append(pos).append(", ").append(length).append(")").toString());
+			m_tracer.println((new global::java.lang.StringBuffer()).append(_inner).append(".getCharacterStream (").append(pos).append(", ").append(length).append(")").toString());
 			try
 			{
 				global::java.io.Reader result = _inner.getCharacterStream(pos, length);
-				m_tracer.println((new global::java.lang.StringBuffer()).append("=> ").append((object)result).toString());
+				m_tracer.println((new global::java.lang.StringBuffer()).append("=> ").append(result).toString());
 				return result;
 			}
 			catch (global::System.Exception ex)
@@ -206,11 +206,11 @@ namespace dramevel.db.jdbc.trace.log
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
 		public virtual global::java.io.OutputStream setAsciiStream(long pos)
 		{
-			m_tracer.println((new global::java.lang.StringBuffer()).append((object)_inner).append(".setAsciiStream (").append(pos).append(")").toString());
+			m_tracer.println((new global::java.lang.StringBuffer()).append(_inner).append(".setAsciiStream (").append(pos).append(")").toString());
 			try
 			{
 				global::java.io.OutputStream result = _inner.setAsciiStream(pos);
-				m_tracer.println((new global::java.lang.StringBuffer()).append("=> ").append((object)result).toString());
+				m_tracer.println((new global::java.lang.StringBuffer()).append("=> ").append(result).toString());
 				return result;
 			}
 			catch (global::System.Exception ex)
@@ -225,11 +225,11 @@ namespace dramevel.db.jdbc.trace.log
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
 		public virtual global::java.io.Writer setCharacterStream(long pos)
 		{
-			m_tracer.println((new global::java.lang.StringBuffer()).append((object)_inner).append(".setCharacterStream (").append(pos).append(")").toString());
+			m_tracer.println((new global::java.lang.StringBuffer()).append(_inner).append(".setCharacterStream (").append(pos).append(")").toString());
 			try
 			{
 				global::java.io.Writer result = _inner.setCharacterStream(pos);
-				m_tracer.println((new global::java.lang.StringBuffer()).append("=> ").append((object)result).toString());
+				m_tracer.println((new global::java.lang.StringBuffer()).append("=> ").append(result).toString());
 				return result;
 			}
 			catch (global::System.Exception ex)
@@ -246,7 +246,7 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// The whole string argument is written to the trace, so the trace grows with the size
 			// of the text being set.
-			m_tracer.println((new global::java.lang.StringBuffer()).append((object)_inner).append(".setString (").append(pos).append(", ").append(str).append(")").toString());
+			m_tracer.println((new global::java.lang.StringBuffer()).append(_inner).append(".setString (").append(pos).append(", ").append(str).append(")").toString());
 			try
 			{
 				int result = _inner.setString(pos, str);
@@ -267,7 +267,7 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// The offset and length are logged as received and range checks are left to the inner
 			// object, so a rejected call still leaves its arguments in the trace.
-			m_tracer.println((new global::java.lang.StringBuffer()).append((object)_inner).append(".setString (").append(pos).append(", ").append(str).append(", ").append(offset).append(", ").append(len).append(")").toString());
+			m_tracer.println((new global::java.lang.StringBuffer()).append(_inner).append(".setString (").append(pos).append(", ").append(str).append(", ").append(offset).append(", ").append(len).append(")").toString());
 			try
 			{
 				int result = _inner.setString(pos, str, offset, len);
@@ -286,11 +286,11 @@ namespace dramevel.db.jdbc.trace.log
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
 		public virtual global::java.io.InputStream getAsciiStream()
 		{
-			m_tracer.println((new global::java.lang.StringBuffer()).append((object)_inner).append(".getAsciiStream (").append(")").toString());
+			m_tracer.println((new global::java.lang.StringBuffer()).append(_inner).append(".getAsciiStream (").append(")").toString());
 			try
 			{
 				global::java.io.InputStream result = _inner.getAsciiStream();
-				m_tracer.println((new global::java.lang.StringBuffer()).append("=> ").append((object)result).toString());
+				m_tracer.println((new global::java.lang.StringBuffer()).append("=> ").append(result).toString());
 				return result;
 			}
 			catch (global::System.Exception ex)
@@ -305,7 +305,7 @@ namespace dramevel.db.jdbc.trace.log
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
 		public virtual string getSubString(long pos, int length)
 		{
-			m_tracer.println((new global::java.lang.StringBuffer()).append((object)_inner).append(".getSubString (").append(pos).append(", ").append(length).append(")").toString());
+			m_tracer.println((new global::java.lang.StringBuffer()).append(_inner).append(".getSubString (").append(pos).append(", ").append(length).append(")").toString());
 			try
 			{
 				string result = _inner.getSubString(pos, length);

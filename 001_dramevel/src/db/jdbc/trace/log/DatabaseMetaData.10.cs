@@ -17,7 +17,7 @@ namespace dramevel.db.jdbc.trace.log
 			// The call line is written before the inner call, so it appears in the trace even when
 			// the call throws. _inner is appended as an object, so its toString names the wrapped
 			// instance. A sample line reads "<inner>.nullsAreSortedAtEnd ()".
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".nullsAreSortedAtEnd (").append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".nullsAreSortedAtEnd (").append(")").toString());
 			try
 			{
 				// The result is passed through unchanged; this wrapper never alters what the inner
@@ -60,7 +60,7 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// The call line is written before the inner call, so a failing call still shows which
 			// method was entered.
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".nullsAreSortedAtStart (").append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".nullsAreSortedAtStart (").append(")").toString());
 			try
 			{
 				bool flag = _inner.nullsAreSortedAtStart();
@@ -91,7 +91,7 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// The call line is written before the inner call, so a failing call still shows which
 			// method was entered.
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".nullsAreSortedHigh (").append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".nullsAreSortedHigh (").append(")").toString());
 			try
 			{
 				bool flag = _inner.nullsAreSortedHigh();
@@ -122,7 +122,7 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// The call line is written before the inner call, so a failing call still shows which
 			// method was entered.
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".nullsAreSortedLow (").append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".nullsAreSortedLow (").append(")").toString());
 			try
 			{
 				bool flag = _inner.nullsAreSortedLow();
@@ -154,7 +154,7 @@ namespace dramevel.db.jdbc.trace.log
 			// The int argument is appended between the parentheses, so with arg0 = 1003 the line
 			// reads "<inner>.othersDeletesAreVisible (1003)". Any int is passed on unchecked; the
 			// inner object decides whether it is valid.
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".othersDeletesAreVisible (").append(arg0).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".othersDeletesAreVisible (").append(arg0).append(")").toString());
 			try
 			{
 				bool flag = _inner.othersDeletesAreVisible(arg0);
@@ -185,7 +185,7 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// The argument is traced as given, for example "(1004)", before the inner object sees
 			// it. An invalid value is still traced, and its failure then follows as " <-!".
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".othersInsertsAreVisible (").append(arg0).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".othersInsertsAreVisible (").append(arg0).append(")").toString());
 			try
 			{
 				bool flag = _inner.othersInsertsAreVisible(arg0);
@@ -216,7 +216,7 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// The argument is traced as given, for example "(1004)", before the inner object sees
 			// it. An invalid value is still traced, and its failure then follows as " <-!".
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".othersUpdatesAreVisible (").append(arg0).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".othersUpdatesAreVisible (").append(arg0).append(")").toString());
 			try
 			{
 				bool flag = _inner.othersUpdatesAreVisible(arg0);
@@ -247,7 +247,7 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// The argument is traced as given, for example "(1004)", before the inner object sees
 			// it. An invalid value is still traced, and its failure then follows as " <-!".
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".ownDeletesAreVisible (").append(arg0).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".ownDeletesAreVisible (").append(arg0).append(")").toString());
 			try
 			{
 				bool flag = _inner.ownDeletesAreVisible(arg0);
@@ -278,7 +278,7 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// The argument is traced as given, for example "(1004)", before the inner object sees
 			// it. An invalid value is still traced, and its failure then follows as " <-!".
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".ownInsertsAreVisible (").append(arg0).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".ownInsertsAreVisible (").append(arg0).append(")").toString());
 			try
 			{
 				bool flag = _inner.ownInsertsAreVisible(arg0);
@@ -309,7 +309,7 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// The argument is traced as given, for example "(1004)", before the inner object sees
 			// it. An invalid value is still traced, and its failure then follows as " <-!".
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".ownUpdatesAreVisible (").append(arg0).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".ownUpdatesAreVisible (").append(arg0).append(")").toString());
 			try
 			{
 				bool flag = _inner.ownUpdatesAreVisible(arg0);

@@ -25,7 +25,7 @@ namespace dramevel.db.jdbc.trace.log
             // The call line is written before the inner call, so it is logged even if that call
             // fails. The inner object's string form tags the line with the wrapped instance. The
             // trailing "()" mirrors a call with no arguments.
-            m_tracer.println(new StringBuffer().append((object) _inner).append(".storesLowerCaseIdentifiers (").append(")").toString());
+            m_tracer.println(new StringBuffer().append(_inner).append(".storesLowerCaseIdentifiers (").append(")").toString());
             // The local is assigned only inside the try block. It is read only after the block
             // ends normally, because every catch ends in a throw.
             bool flag;
@@ -73,7 +73,7 @@ namespace dramevel.db.jdbc.trace.log
             // This reports how quoted identifiers are stored, while the member above reports
             // unquoted ones. The two are traced separately so the log shows which one a caller
             // asked about.
-            m_tracer.println(new StringBuffer().append((object) _inner).append(".storesLowerCaseQuotedIdentifiers (").append(")").toString());
+            m_tracer.println(new StringBuffer().append(_inner).append(".storesLowerCaseQuotedIdentifiers (").append(")").toString());
             bool flag;
             try
             {
@@ -105,7 +105,7 @@ namespace dramevel.db.jdbc.trace.log
         [Throws("java.sql.SQLException")]
         public virtual bool storesMixedCaseIdentifiers()
         {
-            m_tracer.println(new StringBuffer().append((object) _inner).append(".storesMixedCaseIdentifiers (").append(")").toString());
+            m_tracer.println(new StringBuffer().append(_inner).append(".storesMixedCaseIdentifiers (").append(")").toString());
             bool flag;
             try
             {
@@ -137,7 +137,7 @@ namespace dramevel.db.jdbc.trace.log
         [Throws("java.sql.SQLException")]
         public virtual bool storesMixedCaseQuotedIdentifiers()
         {
-            m_tracer.println(new StringBuffer().append((object) _inner).append(".storesMixedCaseQuotedIdentifiers (").append(")").toString());
+            m_tracer.println(new StringBuffer().append(_inner).append(".storesMixedCaseQuotedIdentifiers (").append(")").toString());
             bool flag;
             try
             {
@@ -169,7 +169,7 @@ namespace dramevel.db.jdbc.trace.log
         [Throws("java.sql.SQLException")]
         public virtual bool storesUpperCaseIdentifiers()
         {
-            m_tracer.println(new StringBuffer().append((object) _inner).append(".storesUpperCaseIdentifiers (").append(")").toString());
+            m_tracer.println(new StringBuffer().append(_inner).append(".storesUpperCaseIdentifiers (").append(")").toString());
             bool flag;
             try
             {
@@ -201,7 +201,7 @@ namespace dramevel.db.jdbc.trace.log
         [Throws("java.sql.SQLException")]
         public virtual bool storesUpperCaseQuotedIdentifiers()
         {
-            m_tracer.println(new StringBuffer().append((object) _inner).append(".storesUpperCaseQuotedIdentifiers (").append(")").toString());
+            m_tracer.println(new StringBuffer().append(_inner).append(".storesUpperCaseQuotedIdentifiers (").append(")").toString());
             bool flag;
             try
             {
@@ -235,7 +235,7 @@ namespace dramevel.db.jdbc.trace.log
         {
             // This is the first of the SQL standard level queries. Entry, intermediate and full
             // level are each passed through separately, and none is derived from another here.
-            m_tracer.println(new StringBuffer().append((object) _inner).append(".supportsANSI92EntryLevelSQL (").append(")").toString());
+            m_tracer.println(new StringBuffer().append(_inner).append(".supportsANSI92EntryLevelSQL (").append(")").toString());
             bool flag;
             try
             {
@@ -267,7 +267,7 @@ namespace dramevel.db.jdbc.trace.log
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual bool supportsANSI92FullSQL()
         {
-            m_tracer.println(new StringBuffer().append((object) _inner).append(".supportsANSI92FullSQL (").append(")").toString());
+            m_tracer.println(new StringBuffer().append(_inner).append(".supportsANSI92FullSQL (").append(")").toString());
             bool flag;
             try
             {
@@ -299,7 +299,7 @@ namespace dramevel.db.jdbc.trace.log
         [Throws("java.sql.SQLException")]
         public virtual bool supportsANSI92IntermediateSQL()
         {
-            m_tracer.println(new StringBuffer().append((object) _inner).append(".supportsANSI92IntermediateSQL (").append(")").toString());
+            m_tracer.println(new StringBuffer().append(_inner).append(".supportsANSI92IntermediateSQL (").append(")").toString());
             bool flag;
             try
             {
@@ -332,7 +332,7 @@ namespace dramevel.db.jdbc.trace.log
         public virtual bool supportsAlterTableWithAddColumn()
         {
             // This follows the same pass-through shape as the identifier case queries.
-            m_tracer.println(new StringBuffer().append((object) _inner).append(".supportsAlterTableWithAddColumn (").append(")").toString());
+            m_tracer.println(new StringBuffer().append(_inner).append(".supportsAlterTableWithAddColumn (").append(")").toString());
             bool flag;
             try
             {

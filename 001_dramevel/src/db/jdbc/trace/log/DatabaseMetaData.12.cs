@@ -16,7 +16,7 @@ namespace dramevel.db.jdbc.trace.log
 			// fails. Because it sits outside the try, a failure while writing it gets no failure
 			// trace. For an inner object that prints as "md", the line reads
 			// "md.supportsAlterTableWithDropColumn ()".
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".supportsAlterTableWithDropColumn (").append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".supportsAlterTableWithDropColumn (").append(")").toString());
 			try
 			{
 				bool result = _inner.supportsAlterTableWithDropColumn();
@@ -57,7 +57,7 @@ namespace dramevel.db.jdbc.trace.log
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
 		public virtual bool supportsBatchUpdates()
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".supportsBatchUpdates (").append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".supportsBatchUpdates (").append(")").toString());
 			try
 			{
 				bool result = _inner.supportsBatchUpdates();
@@ -82,7 +82,7 @@ namespace dramevel.db.jdbc.trace.log
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
 		public virtual bool supportsCatalogsInDataManipulation()
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".supportsCatalogsInDataManipulation (").append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".supportsCatalogsInDataManipulation (").append(")").toString());
 			try
 			{
 				bool result = _inner.supportsCatalogsInDataManipulation();
@@ -107,7 +107,7 @@ namespace dramevel.db.jdbc.trace.log
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
 		public virtual bool supportsCatalogsInIndexDefinitions()
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".supportsCatalogsInIndexDefinitions (").append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".supportsCatalogsInIndexDefinitions (").append(")").toString());
 			try
 			{
 				bool result = _inner.supportsCatalogsInIndexDefinitions();
@@ -132,7 +132,7 @@ namespace dramevel.db.jdbc.trace.log
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
 		public virtual bool supportsCatalogsInPrivilegeDefinitions()
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".supportsCatalogsInPrivilegeDefinitions (").append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".supportsCatalogsInPrivilegeDefinitions (").append(")").toString());
 			try
 			{
 				bool result = _inner.supportsCatalogsInPrivilegeDefinitions();
@@ -157,7 +157,7 @@ namespace dramevel.db.jdbc.trace.log
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
 		public virtual bool supportsCatalogsInProcedureCalls()
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".supportsCatalogsInProcedureCalls (").append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".supportsCatalogsInProcedureCalls (").append(")").toString());
 			try
 			{
 				bool result = _inner.supportsCatalogsInProcedureCalls();
@@ -182,7 +182,7 @@ namespace dramevel.db.jdbc.trace.log
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
 		public virtual bool supportsCatalogsInTableDefinitions()
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".supportsCatalogsInTableDefinitions (").append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".supportsCatalogsInTableDefinitions (").append(")").toString());
 			try
 			{
 				bool result = _inner.supportsCatalogsInTableDefinitions();
@@ -207,7 +207,7 @@ namespace dramevel.db.jdbc.trace.log
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
 		public virtual bool supportsColumnAliasing()
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".supportsColumnAliasing (").append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".supportsColumnAliasing (").append(")").toString());
 			try
 			{
 				bool result = _inner.supportsColumnAliasing();
@@ -236,7 +236,7 @@ namespace dramevel.db.jdbc.trace.log
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
 		public virtual bool supportsConvert()
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".supportsConvert (").append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".supportsConvert (").append(")").toString());
 			try
 			{
 				bool result = _inner.supportsConvert();
@@ -263,7 +263,7 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// Unlike the other queries, both arguments go into the entry line, so arg0 = 4 and
 			// arg1 = 12 give "<inner>.supportsConvert (4, 12)".
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".supportsConvert (").append(arg0).append(", ").append(arg1).append(")")
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".supportsConvert (").append(arg0).append(", ").append(arg1).append(")")
 					.toString());
 			try
 			{

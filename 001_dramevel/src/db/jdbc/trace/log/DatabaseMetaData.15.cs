@@ -22,7 +22,7 @@ namespace dramevel.db.jdbc.trace.log
 			// The call line is written before the inner call, so it appears in the trace even when
 			// the inner call throws. For a call with no arguments, the text is the inner object's
 			// string form followed by ".supportsPositionedUpdate ()".
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".supportsPositionedUpdate (").append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".supportsPositionedUpdate (").append(")").toString());
 			bool result;
 			try
 			{
@@ -79,7 +79,7 @@ namespace dramevel.db.jdbc.trace.log
 			// The two int arguments are logged in call order, separated by ", ". For example,
 			// arguments 1003 and 1007 are written as "(1003, 1007)", so a trace line can be
 			// matched to the exact capability that was queried.
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".supportsResultSetConcurrency (").append(arg0).append(", ")
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".supportsResultSetConcurrency (").append(arg0).append(", ")
 				.append(arg1)
 				.append(")")
 				.toString());
@@ -127,7 +127,7 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// The single holdability argument is written as its raw int value, not as a constant
 			// name.
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".supportsResultSetHoldability (").append(arg0).append(")")
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".supportsResultSetHoldability (").append(arg0).append(")")
 				.toString());
 			bool result;
 			try
@@ -172,7 +172,7 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// The result set type argument is logged as its raw int value, so readers of the trace
 			// must map the number to a type themselves.
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".supportsResultSetType (").append(arg0).append(")")
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".supportsResultSetType (").append(arg0).append(")")
 				.toString());
 			bool result;
 			try
@@ -215,7 +215,7 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// Argument-free queries still log an empty "()" so that every trace line has the same
 			// shape.
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".supportsSavepoints (").append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".supportsSavepoints (").append(")").toString());
 			bool result;
 			try
 			{
@@ -258,7 +258,7 @@ namespace dramevel.db.jdbc.trace.log
 			// The call line is built in full before the inner call. If _inner's string form
 			// throws, that exception happens outside the try block, so nothing is traced and it
 			// propagates directly.
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".supportsSchemasInDataManipulation (").append(")")
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".supportsSchemasInDataManipulation (").append(")")
 				.toString());
 			bool result;
 			try
@@ -299,7 +299,7 @@ namespace dramevel.db.jdbc.trace.log
 		})]
 		public virtual bool supportsSchemasInIndexDefinitions()
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".supportsSchemasInIndexDefinitions (").append(")")
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".supportsSchemasInIndexDefinitions (").append(")")
 				.toString());
 			bool result;
 			try
@@ -342,7 +342,7 @@ namespace dramevel.db.jdbc.trace.log
 		})]
 		public virtual bool supportsSchemasInPrivilegeDefinitions()
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".supportsSchemasInPrivilegeDefinitions (").append(")")
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".supportsSchemasInPrivilegeDefinitions (").append(")")
 				.toString());
 			bool result;
 			try
@@ -383,7 +383,7 @@ namespace dramevel.db.jdbc.trace.log
 		})]
 		public virtual bool supportsSchemasInProcedureCalls()
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".supportsSchemasInProcedureCalls (").append(")")
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".supportsSchemasInProcedureCalls (").append(")")
 				.toString());
 			bool result;
 			try
@@ -424,7 +424,7 @@ namespace dramevel.db.jdbc.trace.log
 		})]
 		public virtual bool supportsSchemasInTableDefinitions()
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".supportsSchemasInTableDefinitions (").append(")")
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".supportsSchemasInTableDefinitions (").append(")")
 				.toString());
 			bool result;
 			try

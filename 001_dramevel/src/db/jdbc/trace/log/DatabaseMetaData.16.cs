@@ -20,7 +20,7 @@ namespace dramevel.db.jdbc.trace.log {
             // shows which query was attempted even if the inner call hangs or throws. The wrapped
             // object is appended by its own string form, which lets the trace tell several wrapped
             // metadata objects apart.
-            this.m_tracer.println(new global::java.lang.StringBuffer().append(((object)(this._inner))).append(".supportsSelectForUpdate (").append(")").toString());
+            this.m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".supportsSelectForUpdate (").append(")").toString());
             try {
                 // The answer is taken from the wrapped driver as is. This wrapper never changes or
                 // caches it, so each call reaches the inner driver again.
@@ -65,7 +65,7 @@ namespace dramevel.db.jdbc.trace.log {
                 176, 222, 159, 21, 108, 255, 58, 80, 229, 50, 98, 112, 109, 136, 98, 112, 
                 109, 136, 98, 112, 109, 136})]
         public virtual bool supportsStatementPooling() {
-            this.m_tracer.println(new global::java.lang.StringBuffer().append(((object)(this._inner))).append(".supportsStatementPooling (").append(")").toString());
+            this.m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".supportsStatementPooling (").append(")").toString());
             try {
                 bool retVal = this._inner.supportsStatementPooling();
                 this.m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(retVal).toString());
@@ -95,7 +95,7 @@ namespace dramevel.db.jdbc.trace.log {
                 176, 249, 159, 21, 108, 255, 58, 80, 229, 50, 98, 112, 109, 136, 98, 112, 
                 109, 136, 98, 112, 109, 136})]
         public virtual bool supportsStoredFunctionsUsingCallSyntax() {
-            this.m_tracer.println(new global::java.lang.StringBuffer().append(((object)(this._inner))).append(".supportsStoredFunctionsUsingCallSyntax (").append(")").toString());
+            this.m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".supportsStoredFunctionsUsingCallSyntax (").append(")").toString());
             try {
                 bool retVal = this._inner.supportsStoredFunctionsUsingCallSyntax();
                 this.m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(retVal).toString());
@@ -125,7 +125,7 @@ namespace dramevel.db.jdbc.trace.log {
                 177, 20, 159, 21, 108, 255, 58, 80, 229, 50, 98, 112, 109, 136, 98, 112, 
                 109, 136, 98, 112, 109, 136})]
         public virtual bool supportsStoredProcedures() {
-            this.m_tracer.println(new global::java.lang.StringBuffer().append(((object)(this._inner))).append(".supportsStoredProcedures (").append(")").toString());
+            this.m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".supportsStoredProcedures (").append(")").toString());
             try {
                 bool retVal = this._inner.supportsStoredProcedures();
                 this.m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(retVal).toString());
@@ -155,7 +155,7 @@ namespace dramevel.db.jdbc.trace.log {
                 177, 47, 159, 21, 108, 255, 58, 80, 229, 50, 98, 112, 109, 136, 98, 112, 
                 109, 136, 98, 112, 109, 136})]
         public virtual bool supportsSubqueriesInComparisons() {
-            this.m_tracer.println(new global::java.lang.StringBuffer().append(((object)(this._inner))).append(".supportsSubqueriesInComparisons (").append(")").toString());
+            this.m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".supportsSubqueriesInComparisons (").append(")").toString());
             try {
                 bool retVal = this._inner.supportsSubqueriesInComparisons();
                 this.m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(retVal).toString());
@@ -185,7 +185,7 @@ namespace dramevel.db.jdbc.trace.log {
                 177, 74, 159, 21, 108, 255, 58, 80, 229, 50, 98, 112, 109, 136, 98, 112, 
                 109, 136, 98, 112, 109, 136})]
         public virtual bool supportsSubqueriesInExists() {
-            this.m_tracer.println(new global::java.lang.StringBuffer().append(((object)(this._inner))).append(".supportsSubqueriesInExists (").append(")").toString());
+            this.m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".supportsSubqueriesInExists (").append(")").toString());
             try {
                 bool retVal = this._inner.supportsSubqueriesInExists();
                 this.m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(retVal).toString());
@@ -215,7 +215,7 @@ namespace dramevel.db.jdbc.trace.log {
                 177, 101, 159, 21, 108, 255, 58, 80, 229, 50, 98, 112, 109, 136, 98, 112, 
                 109, 136, 98, 112, 109, 136})]
         public virtual bool supportsSubqueriesInIns() {
-            this.m_tracer.println(new global::java.lang.StringBuffer().append(((object)(this._inner))).append(".supportsSubqueriesInIns (").append(")").toString());
+            this.m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".supportsSubqueriesInIns (").append(")").toString());
             try {
                 bool retVal = this._inner.supportsSubqueriesInIns();
                 this.m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(retVal).toString());
@@ -245,7 +245,7 @@ namespace dramevel.db.jdbc.trace.log {
                 177, 128, 159, 21, 108, 255, 58, 80, 229, 50, 98, 112, 109, 136, 98, 112, 
                 109, 136, 98, 112, 109, 136})]
         public virtual bool supportsSubqueriesInQuantifieds() {
-            this.m_tracer.println(new global::java.lang.StringBuffer().append(((object)(this._inner))).append(".supportsSubqueriesInQuantifieds (").append(")").toString());
+            this.m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".supportsSubqueriesInQuantifieds (").append(")").toString());
             try {
                 bool retVal = this._inner.supportsSubqueriesInQuantifieds();
                 this.m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(retVal).toString());
@@ -275,7 +275,7 @@ namespace dramevel.db.jdbc.trace.log {
                 177, 155, 159, 21, 108, 255, 58, 80, 229, 50, 98, 112, 109, 136, 98, 112, 
                 109, 136, 98, 112, 109, 136})]
         public virtual bool supportsTableCorrelationNames() {
-            this.m_tracer.println(new global::java.lang.StringBuffer().append(((object)(this._inner))).append(".supportsTableCorrelationNames (").append(")").toString());
+            this.m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".supportsTableCorrelationNames (").append(")").toString());
             try {
                 bool retVal = this._inner.supportsTableCorrelationNames();
                 this.m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(retVal).toString());
@@ -310,7 +310,7 @@ namespace dramevel.db.jdbc.trace.log {
             // logged as the raw number, exactly as the caller passed it, and this wrapper does not
             // check whether it is in range. Any level the inner driver rejects comes back through
             // the catch clauses below.
-            this.m_tracer.println(new global::java.lang.StringBuffer().append(((object)(this._inner))).append(".supportsTransactionIsolationLevel (").append(arg0).append(")").toString());
+            this.m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".supportsTransactionIsolationLevel (").append(arg0).append(")").toString());
             try {
                 // The level reaches the inner driver unchanged. Whether an unknown level gives
                 // false or an exception is decided by the inner driver, not here.

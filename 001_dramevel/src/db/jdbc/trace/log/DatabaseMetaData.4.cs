@@ -13,7 +13,7 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// The call line is traced before the inner call, so a failing call still leaves its
 			// name and arguments in the trace ahead of the " <-!" marker.
-			m_tracer.println(new java.lang.StringBuffer().append((object) _inner).append(".getDriverVersion (").append(")").toString());
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getDriverVersion (").append(")").toString());
 
             // Assigned only on the success path. Every catch path ends in a throw, so the return
             // below only runs after the inner call has returned.
@@ -32,7 +32,7 @@ namespace dramevel.db.jdbc.trace.log
 						// A mapping result of null means the exception is not a java.lang.Error,
 						// so the bare rethrow keeps the original object and stack and lets the
 						// next handler out try it as a RuntimeException.
-						java.lang.Error e2 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, (IKVM.Runtime.ByteCodeHelper.MapFlags) 0);
+						java.lang.Error e2 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, 0);
 						if (e2 == null)
 						{
 							throw;
@@ -51,7 +51,7 @@ namespace dramevel.db.jdbc.trace.log
 					// Second layer: the exception is only traced here if it maps to a
 					// RuntimeException. Anything that maps to neither is rethrown untouched and
 					// never reaches the trace.
-					java.lang.RuntimeException e5 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e4, (IKVM.Runtime.ByteCodeHelper.MapFlags) 0);
+					java.lang.RuntimeException e5 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e4, 0);
 					if (e5 == null)
 					{
 						throw;
@@ -85,7 +85,7 @@ namespace dramevel.db.jdbc.trace.log
 		[LineNumberTable(new byte[]{162, 236, 159, 59, 111, 127, 6, 99, 255, 34, 81, 229, 50, 98, 112, 109, 136, 98, 112, 109, 136, 98, 112, 109, 136})]
 		public virtual java.sql.ResultSet getExportedKeys(string arg0, string arg1, string arg2)
 		{
-			m_tracer.println(new java.lang.StringBuffer().append((object) _inner).append(".getExportedKeys (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(")").toString());
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getExportedKeys (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(")").toString());
 
 			java.sql.ResultSet result;
 			try
@@ -97,7 +97,7 @@ namespace dramevel.db.jdbc.trace.log
 						result = _inner.getExportedKeys(arg0, arg1, arg2);
 						// The object is appended through its string form, so a null result prints
 						// as "null" and does not fail.
-						m_tracer.println(new java.lang.StringBuffer().append("=> ").append((object) result).toString());
+						m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
 						// A null result is traced and returned as is. Only non-null sets are
 						// wrapped, so callers can still test for null.
 						if (result != null)
@@ -109,7 +109,7 @@ namespace dramevel.db.jdbc.trace.log
 					}
 					catch (global::System.Exception e)
 					{
-						java.lang.Error e2 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, (IKVM.Runtime.ByteCodeHelper.MapFlags) 0);
+						java.lang.Error e2 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, 0);
 						if (e2 == null)
 						{
 							throw;
@@ -122,7 +122,7 @@ namespace dramevel.db.jdbc.trace.log
 				}
 				catch (global::System.Exception e4)
 				{
-					java.lang.RuntimeException e5 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e4, (IKVM.Runtime.ByteCodeHelper.MapFlags) 0);
+					java.lang.RuntimeException e5 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e4, 0);
 					if (e5 == null)
 					{
 						throw;
@@ -153,7 +153,7 @@ namespace dramevel.db.jdbc.trace.log
 		[Throws(new string[]{"java.sql.SQLException"})]
 		public virtual string getExtraNameCharacters()
 		{
-			m_tracer.println(new java.lang.StringBuffer().append((object) _inner).append(".getExtraNameCharacters (").append(")").toString());
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getExtraNameCharacters (").append(")").toString());
             string result;
 			try
 			{
@@ -166,7 +166,7 @@ namespace dramevel.db.jdbc.trace.log
 					}
 					catch (global::System.Exception e)
 					{
-						java.lang.Error e2 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, (IKVM.Runtime.ByteCodeHelper.MapFlags) 0);
+						java.lang.Error e2 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, 0);
 						if (e2 == null)
 						{
 							throw;
@@ -179,7 +179,7 @@ namespace dramevel.db.jdbc.trace.log
 				}
 				catch (global::System.Exception e4)
 				{
-					java.lang.RuntimeException e5 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e4, (IKVM.Runtime.ByteCodeHelper.MapFlags) 0);
+					java.lang.RuntimeException e5 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e4, 0);
 					if (e5 == null)
 					{
 						throw;
@@ -210,7 +210,7 @@ namespace dramevel.db.jdbc.trace.log
 		[Throws(new string[]{"java.sql.SQLException"})]
 		public virtual java.sql.ResultSet getFunctionColumns(string arg0, string arg1, string arg2, string arg3)
 		{
-			m_tracer.println(new java.lang.StringBuffer().append((object) _inner).append(".getFunctionColumns (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(", ").append(arg3).append(")").toString());
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getFunctionColumns (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(", ").append(arg3).append(")").toString());
 
 			java.sql.ResultSet result;
 			try
@@ -220,7 +220,7 @@ namespace dramevel.db.jdbc.trace.log
 					try
 					{
 						result = _inner.getFunctionColumns(arg0, arg1, arg2, arg3);
-						m_tracer.println(new java.lang.StringBuffer().append("=> ").append((object) result).toString());
+						m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
 						if (result != null)
 						{
 							// Wrapped with the same tracer, so calls on the returned set are
@@ -230,7 +230,7 @@ namespace dramevel.db.jdbc.trace.log
 					}
 					catch (global::System.Exception e)
 					{
-						java.lang.Error e2 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, (IKVM.Runtime.ByteCodeHelper.MapFlags) 0);
+						java.lang.Error e2 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, 0);
 						if (e2 == null)
 						{
 							throw;
@@ -243,7 +243,7 @@ namespace dramevel.db.jdbc.trace.log
 				}
 				catch (global::System.Exception e4)
 				{
-					java.lang.RuntimeException e5 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e4, (IKVM.Runtime.ByteCodeHelper.MapFlags) 0);
+					java.lang.RuntimeException e5 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e4, 0);
 					if (e5 == null)
 					{
 						throw;
@@ -274,7 +274,7 @@ namespace dramevel.db.jdbc.trace.log
 		[LineNumberTable(new byte[]{163, 74, 159, 59, 111, 127, 6, 99, 255, 34, 81, 229, 50, 98, 112, 109, 136, 98, 112, 109, 136, 98, 112, 109, 136})]
 		public virtual java.sql.ResultSet getFunctions(string arg0, string arg1, string arg2)
 		{
-			m_tracer.println(new java.lang.StringBuffer().append((object) _inner).append(".getFunctions (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(")").toString());
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getFunctions (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(")").toString());
 
 			java.sql.ResultSet result;
 			try
@@ -284,7 +284,7 @@ namespace dramevel.db.jdbc.trace.log
 					try
 					{
 						result = _inner.getFunctions(arg0, arg1, arg2);
-						m_tracer.println(new java.lang.StringBuffer().append("=> ").append((object) result).toString());
+						m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
 						if (result != null)
 						{
 							result = dramevel.db.jdbc.trace.log.ResultSet.createNew(result, m_tracer);
@@ -292,7 +292,7 @@ namespace dramevel.db.jdbc.trace.log
 					}
 					catch (global::System.Exception e)
 					{
-						java.lang.Error e2 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, (IKVM.Runtime.ByteCodeHelper.MapFlags) 0);
+						java.lang.Error e2 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, 0);
 						if (e2 == null)
 						{
 							throw;
@@ -305,7 +305,7 @@ namespace dramevel.db.jdbc.trace.log
 				}
 				catch (global::System.Exception e4)
 				{
-					java.lang.RuntimeException e5 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e4, (IKVM.Runtime.ByteCodeHelper.MapFlags) 0);
+					java.lang.RuntimeException e5 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e4, 0);
 					if (e5 == null)
 					{
 						throw;
@@ -336,7 +336,7 @@ namespace dramevel.db.jdbc.trace.log
 		[LineNumberTable(new byte[]{163, 104, 159, 21, 108, 255, 58, 80, 229, 50, 98, 112, 109, 136, 98, 112, 109, 136, 98, 112, 109, 136})]
 		public virtual string getIdentifierQuoteString()
 		{
-			m_tracer.println(new java.lang.StringBuffer().append((object) _inner).append(".getIdentifierQuoteString (").append(")").toString());
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getIdentifierQuoteString (").append(")").toString());
 
             string result;
 			try
@@ -350,7 +350,7 @@ namespace dramevel.db.jdbc.trace.log
 					}
 					catch (global::System.Exception e)
 					{
-						java.lang.Error e2 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, (IKVM.Runtime.ByteCodeHelper.MapFlags) 0);
+						java.lang.Error e2 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, 0);
 						if (e2 == null)
 						{
 							throw;
@@ -363,7 +363,7 @@ namespace dramevel.db.jdbc.trace.log
 				}
 				catch (global::System.Exception e4)
 				{
-					java.lang.RuntimeException e5 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e4, (IKVM.Runtime.ByteCodeHelper.MapFlags) 0);
+					java.lang.RuntimeException e5 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e4, 0);
 					if (e5 == null)
 					{
 						throw;
@@ -394,7 +394,7 @@ namespace dramevel.db.jdbc.trace.log
 		[Throws(new string[]{"java.sql.SQLException"})]
 		public virtual java.sql.ResultSet getImportedKeys(string arg0, string arg1, string arg2)
 		{
-			m_tracer.println(new java.lang.StringBuffer().append((object) _inner).append(".getImportedKeys (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(")").toString());
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getImportedKeys (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(")").toString());
 
 			java.sql.ResultSet result;
 			try
@@ -404,7 +404,7 @@ namespace dramevel.db.jdbc.trace.log
 					try
 					{
 						result = _inner.getImportedKeys(arg0, arg1, arg2);
-						m_tracer.println(new java.lang.StringBuffer().append("=> ").append((object) result).toString());
+						m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
 						if (result != null)
 						{
 							result = dramevel.db.jdbc.trace.log.ResultSet.createNew(result, m_tracer);
@@ -412,7 +412,7 @@ namespace dramevel.db.jdbc.trace.log
 					}
 					catch (global::System.Exception e)
 					{
-						java.lang.Error e2 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, (IKVM.Runtime.ByteCodeHelper.MapFlags) 0);
+						java.lang.Error e2 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, 0);
 						if (e2 == null)
 						{
 							throw;
@@ -425,7 +425,7 @@ namespace dramevel.db.jdbc.trace.log
 				}
 				catch (global::System.Exception e4)
 				{
-					java.lang.RuntimeException e5 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e4, (IKVM.Runtime.ByteCodeHelper.MapFlags) 0);
+					java.lang.RuntimeException e5 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e4, 0);
 					if (e5 == null)
 					{
 						throw;
@@ -461,7 +461,7 @@ namespace dramevel.db.jdbc.trace.log
 			// for example arg3 true gives 1, which gives true.
 			int unique = arg3 ? 1 : 0;
             int approximate = arg4 ? 1 : 0;
-			m_tracer.println(new java.lang.StringBuffer().append((object) _inner).append(".getIndexInfo (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(", ").append(unique != 0).append(", ").append(approximate != 0).append(")").toString());
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getIndexInfo (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(", ").append(unique != 0).append(", ").append(approximate != 0).append(")").toString());
 
 			java.sql.ResultSet result;
 			try
@@ -473,7 +473,7 @@ namespace dramevel.db.jdbc.trace.log
 						// Same flag order as the call line traced above, so the trace matches the
 						// arguments actually forwarded.
 						result = _inner.getIndexInfo(arg0, arg1, arg2, unique != 0, approximate != 0);
-						m_tracer.println(new java.lang.StringBuffer().append("=> ").append((object) result).toString());
+						m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
 						if (result != null)
 						{
 							result = dramevel.db.jdbc.trace.log.ResultSet.createNew(result, m_tracer);
@@ -481,7 +481,7 @@ namespace dramevel.db.jdbc.trace.log
 					}
 					catch (global::System.Exception e)
 					{
-						java.lang.Error e2 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, (IKVM.Runtime.ByteCodeHelper.MapFlags) 0);
+						java.lang.Error e2 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, 0);
 						if (e2 == null)
 						{
 							throw;
@@ -494,7 +494,7 @@ namespace dramevel.db.jdbc.trace.log
 				}
 				catch (global::System.Exception e4)
 				{
-					java.lang.RuntimeException e5 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e4, (IKVM.Runtime.ByteCodeHelper.MapFlags) 0);
+					java.lang.RuntimeException e5 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e4, 0);
 					if (e5 == null)
 					{
 						throw;
@@ -525,7 +525,7 @@ namespace dramevel.db.jdbc.trace.log
 		[Throws(new string[]{"java.sql.SQLException"})]
 		public virtual int getJDBCMajorVersion()
 		{
-			m_tracer.println(new java.lang.StringBuffer().append((object) _inner).append(".getJDBCMajorVersion (").append(")").toString());
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getJDBCMajorVersion (").append(")").toString());
 			int result;
 			try
 			{
@@ -538,7 +538,7 @@ namespace dramevel.db.jdbc.trace.log
 					}
 					catch (global::System.Exception e)
 					{
-						java.lang.Error e2 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, (IKVM.Runtime.ByteCodeHelper.MapFlags) 0);
+						java.lang.Error e2 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, 0);
 						if (e2 == null)
 						{
 							throw;
@@ -551,7 +551,7 @@ namespace dramevel.db.jdbc.trace.log
 				}
 				catch (global::System.Exception e4)
 				{
-					java.lang.RuntimeException e5 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e4, (IKVM.Runtime.ByteCodeHelper.MapFlags) 0);
+					java.lang.RuntimeException e5 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e4, 0);
 					if (e5 == null)
 					{
 						throw;

@@ -15,7 +15,7 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// The entry line is written before any try block. If this println throws, no " <-!"
 			// line is written and the inner driver is never called.
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".getMaxUserNameLength (").append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getMaxUserNameLength (").append(")").toString());
 			int result;
 			try
 			{
@@ -47,10 +47,10 @@ namespace dramevel.db.jdbc.trace.log
 							// The marker is written before the exception details so that a reader
 							// can pair a failure with the entry line above it.
 							m_tracer.println(" <-!");
-							m_tracer.traceException((global::java.lang.Throwable)e);
+							m_tracer.traceException(e);
 							// The same exception object is thrown again, not a wrapped copy.
 							// Callers see the driver's original exception type.
-							throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20((global::System.Exception)e);
+							throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(e);
 						}
 					}
 				}
@@ -67,8 +67,8 @@ namespace dramevel.db.jdbc.trace.log
 					{
 						global::java.lang.RuntimeException e = ifex;
 						m_tracer.println(" <-!");
-						m_tracer.traceException((global::java.lang.Throwable)e);
-						throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20((global::System.Exception)e);
+						m_tracer.traceException(e);
+						throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(e);
 					}
 				}
 			}
@@ -77,7 +77,7 @@ namespace dramevel.db.jdbc.trace.log
 				// SQLException is caught by its own type, so this mapping uses NoRemapping. The
 				// middle handler passes on a RuntimeException unchanged, and an outer catch of
 				// SQLException never matches it.
-				global::java.sql.SQLException ifex = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>((global::System.Exception)ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
+				global::java.sql.SQLException ifex = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
 				if (ifex == null)
 				{
 					throw ;
@@ -85,8 +85,8 @@ namespace dramevel.db.jdbc.trace.log
 				{
 					global::java.sql.SQLException e = ifex;
 					m_tracer.println(" <-!");
-					m_tracer.traceException((global::java.lang.Throwable)e);
-					throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20((global::System.Exception)e);
+					m_tracer.traceException(e);
+					throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(e);
 				}
 			}
 			// This line is reached only when no handler threw, so the result is always assigned
@@ -102,7 +102,7 @@ namespace dramevel.db.jdbc.trace.log
 		[global::IKVM.Attributes.Throws("java.sql.SQLException")]
 		public virtual string getNumericFunctions()
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".getNumericFunctions (").append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getNumericFunctions (").append(")").toString());
 			string result;
 			try
 			{
@@ -125,8 +125,8 @@ namespace dramevel.db.jdbc.trace.log
 						{
 							global::java.lang.Error e = ifex;
 							m_tracer.println(" <-!");
-							m_tracer.traceException((global::java.lang.Throwable)e);
-							throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20((global::System.Exception)e);
+							m_tracer.traceException(e);
+							throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(e);
 						}
 					}
 				}
@@ -140,14 +140,14 @@ namespace dramevel.db.jdbc.trace.log
 					{
 						global::java.lang.RuntimeException e = ifex;
 						m_tracer.println(" <-!");
-						m_tracer.traceException((global::java.lang.Throwable)e);
-						throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20((global::System.Exception)e);
+						m_tracer.traceException(e);
+						throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(e);
 					}
 				}
 			}
 			catch (global::java.sql.SQLException ex)
 			{
-				global::java.sql.SQLException ifex = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>((global::System.Exception)ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
+				global::java.sql.SQLException ifex = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
 				if (ifex == null)
 				{
 					throw ;
@@ -155,8 +155,8 @@ namespace dramevel.db.jdbc.trace.log
 				{
 					global::java.sql.SQLException e = ifex;
 					m_tracer.println(" <-!");
-					m_tracer.traceException((global::java.lang.Throwable)e);
-					throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20((global::System.Exception)e);
+					m_tracer.traceException(e);
+					throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(e);
 				}
 			}
 			return result;
@@ -173,7 +173,7 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// Each argument is logged as given. A null catalog or pattern is written as "null", so
 			// it cannot be told apart from the string "null" in the trace.
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".getPrimaryKeys (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getPrimaryKeys (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(")").toString());
 			global::java.sql.ResultSet result;
 			try
 			{
@@ -184,7 +184,7 @@ namespace dramevel.db.jdbc.trace.log
 						result = _inner.getPrimaryKeys(arg0, arg1, arg2);
 						// The unwrapped driver result is logged before wrapping, so the trace
 						// names the inner result set object, not the wrapper.
-						m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append((object)result).toString());
+						m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 						// A null result is returned as null and not wrapped. Callers that check
 						// for null keep working.
 						if (result != null)
@@ -205,8 +205,8 @@ namespace dramevel.db.jdbc.trace.log
 						{
 							global::java.lang.Error e = ifex;
 							m_tracer.println(" <-!");
-							m_tracer.traceException((global::java.lang.Throwable)e);
-							throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20((global::System.Exception)e);
+							m_tracer.traceException(e);
+							throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(e);
 						}
 					}
 				}
@@ -220,14 +220,14 @@ namespace dramevel.db.jdbc.trace.log
 					{
 						global::java.lang.RuntimeException e = ifex;
 						m_tracer.println(" <-!");
-						m_tracer.traceException((global::java.lang.Throwable)e);
-						throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20((global::System.Exception)e);
+						m_tracer.traceException(e);
+						throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(e);
 					}
 				}
 			}
 			catch (global::java.sql.SQLException ex)
 			{
-				global::java.sql.SQLException ifex = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>((global::System.Exception)ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
+				global::java.sql.SQLException ifex = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
 				if (ifex == null)
 				{
 					throw ;
@@ -235,8 +235,8 @@ namespace dramevel.db.jdbc.trace.log
 				{
 					global::java.sql.SQLException e = ifex;
 					m_tracer.println(" <-!");
-					m_tracer.traceException((global::java.lang.Throwable)e);
-					throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20((global::System.Exception)e);
+					m_tracer.traceException(e);
+					throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(e);
 				}
 			}
 			// The caller gets the tracing wrapper, not the driver's own result set. Code that
@@ -254,7 +254,7 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// Arguments are logged in the order they are passed, separated by ", ". For example,
 			// (null, "S", "P", "%") is written as "null, S, P, %".
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".getProcedureColumns (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(", ").append(arg3).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getProcedureColumns (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(", ").append(arg3).append(")").toString());
 			global::java.sql.ResultSet result;
 			try
 			{
@@ -264,7 +264,7 @@ namespace dramevel.db.jdbc.trace.log
 					{
 						result = _inner.getProcedureColumns(arg0, arg1, arg2, arg3);
 						// The inner result set is logged before wrapping, as in getPrimaryKeys.
-						m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append((object)result).toString());
+						m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 						// A null result is passed through unwrapped.
 						if (result != null)
 						{
@@ -281,8 +281,8 @@ namespace dramevel.db.jdbc.trace.log
 						{
 							global::java.lang.Error e = ifex;
 							m_tracer.println(" <-!");
-							m_tracer.traceException((global::java.lang.Throwable)e);
-							throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20((global::System.Exception)e);
+							m_tracer.traceException(e);
+							throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(e);
 						}
 					}
 				}
@@ -296,14 +296,14 @@ namespace dramevel.db.jdbc.trace.log
 					{
 						global::java.lang.RuntimeException e = ifex;
 						m_tracer.println(" <-!");
-						m_tracer.traceException((global::java.lang.Throwable)e);
-						throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20((global::System.Exception)e);
+						m_tracer.traceException(e);
+						throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(e);
 					}
 				}
 			}
 			catch (global::java.sql.SQLException ex)
 			{
-				global::java.sql.SQLException ifex = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>((global::System.Exception)ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
+				global::java.sql.SQLException ifex = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
 				if (ifex == null)
 				{
 					throw ;
@@ -311,8 +311,8 @@ namespace dramevel.db.jdbc.trace.log
 				{
 					global::java.sql.SQLException e = ifex;
 					m_tracer.println(" <-!");
-					m_tracer.traceException((global::java.lang.Throwable)e);
-					throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20((global::System.Exception)e);
+					m_tracer.traceException(e);
+					throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(e);
 				}
 			}
 			return result;
@@ -326,7 +326,7 @@ namespace dramevel.db.jdbc.trace.log
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 119, 159, 21, 108, 255, 58, 80, 229, 50, 98, 112, 109, 136, 98, 112, 109, 136, 98, 112, 109, 136 })]
 		public virtual string getProcedureTerm()
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".getProcedureTerm (").append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getProcedureTerm (").append(")").toString());
 			string result;
 			try
 			{
@@ -347,8 +347,8 @@ namespace dramevel.db.jdbc.trace.log
 						{
 							global::java.lang.Error e = ifex;
 							m_tracer.println(" <-!");
-							m_tracer.traceException((global::java.lang.Throwable)e);
-							throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20((global::System.Exception)e);
+							m_tracer.traceException(e);
+							throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(e);
 						}
 					}
 				}
@@ -362,14 +362,14 @@ namespace dramevel.db.jdbc.trace.log
 					{
 						global::java.lang.RuntimeException e = ifex;
 						m_tracer.println(" <-!");
-						m_tracer.traceException((global::java.lang.Throwable)e);
-						throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20((global::System.Exception)e);
+						m_tracer.traceException(e);
+						throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(e);
 					}
 				}
 			}
 			catch (global::java.sql.SQLException ex)
 			{
-				global::java.sql.SQLException ifex = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>((global::System.Exception)ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
+				global::java.sql.SQLException ifex = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
 				if (ifex == null)
 				{
 					throw ;
@@ -377,8 +377,8 @@ namespace dramevel.db.jdbc.trace.log
 				{
 					global::java.sql.SQLException e = ifex;
 					m_tracer.println(" <-!");
-					m_tracer.traceException((global::java.lang.Throwable)e);
-					throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20((global::System.Exception)e);
+					m_tracer.traceException(e);
+					throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(e);
 				}
 			}
 			return result;
@@ -394,7 +394,7 @@ namespace dramevel.db.jdbc.trace.log
 		public virtual global::java.sql.ResultSet getProcedures(string arg0, string arg1, string arg2)
 		{
 			// Null arguments appear as "null" in the trace line.
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".getProcedures (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getProcedures (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(")").toString());
 			global::java.sql.ResultSet result;
 			try
 			{
@@ -403,7 +403,7 @@ namespace dramevel.db.jdbc.trace.log
 					try
 					{
 						result = _inner.getProcedures(arg0, arg1, arg2);
-						m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append((object)result).toString());
+						m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 						// A null result is passed through unwrapped.
 						if (result != null)
 						{
@@ -420,8 +420,8 @@ namespace dramevel.db.jdbc.trace.log
 						{
 							global::java.lang.Error e = ifex;
 							m_tracer.println(" <-!");
-							m_tracer.traceException((global::java.lang.Throwable)e);
-							throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20((global::System.Exception)e);
+							m_tracer.traceException(e);
+							throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(e);
 						}
 					}
 				}
@@ -435,14 +435,14 @@ namespace dramevel.db.jdbc.trace.log
 					{
 						global::java.lang.RuntimeException e = ifex;
 						m_tracer.println(" <-!");
-						m_tracer.traceException((global::java.lang.Throwable)e);
-						throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20((global::System.Exception)e);
+						m_tracer.traceException(e);
+						throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(e);
 					}
 				}
 			}
 			catch (global::java.sql.SQLException ex)
 			{
-				global::java.sql.SQLException ifex = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>((global::System.Exception)ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
+				global::java.sql.SQLException ifex = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
 				if (ifex == null)
 				{
 					throw ;
@@ -450,8 +450,8 @@ namespace dramevel.db.jdbc.trace.log
 				{
 					global::java.sql.SQLException e = ifex;
 					m_tracer.println(" <-!");
-					m_tracer.traceException((global::java.lang.Throwable)e);
-					throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20((global::System.Exception)e);
+					m_tracer.traceException(e);
+					throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(e);
 				}
 			}
 			return result;
@@ -466,7 +466,7 @@ namespace dramevel.db.jdbc.trace.log
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 179, 159, 21, 108, 255, 58, 80, 229, 50, 98, 112, 109, 136, 98, 112, 109, 136, 98, 112, 109, 136 })]
 		public virtual global::java.sql.RowIdLifetime getRowIdLifetime()
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".getRowIdLifetime (").append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getRowIdLifetime (").append(")").toString());
 			global::java.sql.RowIdLifetime result;
 			try
 			{
@@ -476,7 +476,7 @@ namespace dramevel.db.jdbc.trace.log
 					{
 						result = _inner.getRowIdLifetime();
 						// A null lifetime value is logged as "null" and returned as null.
-						m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append((object)result).toString());
+						m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 					}
 					catch (global::System.Exception ex)
 					{
@@ -488,8 +488,8 @@ namespace dramevel.db.jdbc.trace.log
 						{
 							global::java.lang.Error e = ifex;
 							m_tracer.println(" <-!");
-							m_tracer.traceException((global::java.lang.Throwable)e);
-							throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20((global::System.Exception)e);
+							m_tracer.traceException(e);
+							throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(e);
 						}
 					}
 				}
@@ -503,14 +503,14 @@ namespace dramevel.db.jdbc.trace.log
 					{
 						global::java.lang.RuntimeException e = ifex;
 						m_tracer.println(" <-!");
-						m_tracer.traceException((global::java.lang.Throwable)e);
-						throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20((global::System.Exception)e);
+						m_tracer.traceException(e);
+						throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(e);
 					}
 				}
 			}
 			catch (global::java.sql.SQLException ex)
 			{
-				global::java.sql.SQLException ifex = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>((global::System.Exception)ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
+				global::java.sql.SQLException ifex = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
 				if (ifex == null)
 				{
 					throw ;
@@ -518,8 +518,8 @@ namespace dramevel.db.jdbc.trace.log
 				{
 					global::java.sql.SQLException e = ifex;
 					m_tracer.println(" <-!");
-					m_tracer.traceException((global::java.lang.Throwable)e);
-					throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20((global::System.Exception)e);
+					m_tracer.traceException(e);
+					throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(e);
 				}
 			}
 			return result;
@@ -533,7 +533,7 @@ namespace dramevel.db.jdbc.trace.log
 		[global::IKVM.Attributes.Throws("java.sql.SQLException")]
 		public virtual string getSQLKeywords()
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".getSQLKeywords (").append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getSQLKeywords (").append(")").toString());
 			string result;
 			try
 			{
@@ -555,8 +555,8 @@ namespace dramevel.db.jdbc.trace.log
 						{
 							global::java.lang.Error e = ifex;
 							m_tracer.println(" <-!");
-							m_tracer.traceException((global::java.lang.Throwable)e);
-							throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20((global::System.Exception)e);
+							m_tracer.traceException(e);
+							throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(e);
 						}
 					}
 				}
@@ -570,14 +570,14 @@ namespace dramevel.db.jdbc.trace.log
 					{
 						global::java.lang.RuntimeException e = ifex;
 						m_tracer.println(" <-!");
-						m_tracer.traceException((global::java.lang.Throwable)e);
-						throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20((global::System.Exception)e);
+						m_tracer.traceException(e);
+						throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(e);
 					}
 				}
 			}
 			catch (global::java.sql.SQLException ex)
 			{
-				global::java.sql.SQLException ifex = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>((global::System.Exception)ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
+				global::java.sql.SQLException ifex = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
 				if (ifex == null)
 				{
 					throw ;
@@ -585,8 +585,8 @@ namespace dramevel.db.jdbc.trace.log
 				{
 					global::java.sql.SQLException e = ifex;
 					m_tracer.println(" <-!");
-					m_tracer.traceException((global::java.lang.Throwable)e);
-					throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20((global::System.Exception)e);
+					m_tracer.traceException(e);
+					throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(e);
 				}
 			}
 			return result;
@@ -600,7 +600,7 @@ namespace dramevel.db.jdbc.trace.log
 		[global::IKVM.Attributes.Throws("java.sql.SQLException")]
 		public virtual int getSQLStateType()
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".getSQLStateType (").append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getSQLStateType (").append(")").toString());
 			int result;
 			try
 			{
@@ -621,8 +621,8 @@ namespace dramevel.db.jdbc.trace.log
 						{
 							global::java.lang.Error e = ifex;
 							m_tracer.println(" <-!");
-							m_tracer.traceException((global::java.lang.Throwable)e);
-							throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20((global::System.Exception)e);
+							m_tracer.traceException(e);
+							throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(e);
 						}
 					}
 				}
@@ -636,14 +636,14 @@ namespace dramevel.db.jdbc.trace.log
 					{
 						global::java.lang.RuntimeException e = ifex;
 						m_tracer.println(" <-!");
-						m_tracer.traceException((global::java.lang.Throwable)e);
-						throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20((global::System.Exception)e);
+						m_tracer.traceException(e);
+						throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(e);
 					}
 				}
 			}
 			catch (global::java.sql.SQLException ex)
 			{
-				global::java.sql.SQLException ifex = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>((global::System.Exception)ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
+				global::java.sql.SQLException ifex = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
 				if (ifex == null)
 				{
 					throw ;
@@ -651,8 +651,8 @@ namespace dramevel.db.jdbc.trace.log
 				{
 					global::java.sql.SQLException e = ifex;
 					m_tracer.println(" <-!");
-					m_tracer.traceException((global::java.lang.Throwable)e);
-					throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20((global::System.Exception)e);
+					m_tracer.traceException(e);
+					throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(e);
 				}
 			}
 			return result;
@@ -666,7 +666,7 @@ namespace dramevel.db.jdbc.trace.log
 		[global::IKVM.Attributes.Throws("java.sql.SQLException")]
 		public virtual string getSchemaTerm()
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".getSchemaTerm (").append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getSchemaTerm (").append(")").toString());
 			string result;
 			try
 			{
@@ -687,8 +687,8 @@ namespace dramevel.db.jdbc.trace.log
 						{
 							global::java.lang.Error e = ifex;
 							m_tracer.println(" <-!");
-							m_tracer.traceException((global::java.lang.Throwable)e);
-							throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20((global::System.Exception)e);
+							m_tracer.traceException(e);
+							throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(e);
 						}
 					}
 				}
@@ -702,14 +702,14 @@ namespace dramevel.db.jdbc.trace.log
 					{
 						global::java.lang.RuntimeException e = ifex;
 						m_tracer.println(" <-!");
-						m_tracer.traceException((global::java.lang.Throwable)e);
-						throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20((global::System.Exception)e);
+						m_tracer.traceException(e);
+						throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(e);
 					}
 				}
 			}
 			catch (global::java.sql.SQLException ex)
 			{
-				global::java.sql.SQLException ifex = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>((global::System.Exception)ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
+				global::java.sql.SQLException ifex = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.sql.SQLException>(ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
 				if (ifex == null)
 				{
 					throw ;
@@ -717,8 +717,8 @@ namespace dramevel.db.jdbc.trace.log
 				{
 					global::java.sql.SQLException e = ifex;
 					m_tracer.println(" <-!");
-					m_tracer.traceException((global::java.lang.Throwable)e);
-					throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20((global::System.Exception)e);
+					m_tracer.traceException(e);
+					throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(e);
 				}
 			}
 			return result;

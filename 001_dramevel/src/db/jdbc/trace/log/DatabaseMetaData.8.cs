@@ -16,14 +16,14 @@ namespace dramevel.db.jdbc.trace.log
 			// The entry line is written before the inner call, so it appears even when that call
 			// throws. A null argument is appended by the Java StringBuffer as the text "null", so
 			// an empty pattern can be told apart from a missing one.
-			m_tracer.println(new StringBuffer().append((object)this._inner).append(".getSchemas (").append(arg0).append(", ").append(arg1).append(")").ToString());
+			m_tracer.println(new StringBuffer().append(_inner).append(".getSchemas (").append(arg0).append(", ").append(arg1).append(")").ToString());
 			java.sql.ResultSet result;
 			try
 			{
 				result = this._inner.getSchemas(arg0, arg1);
 				// The raw result is logged before it is wrapped, so the trace shows the inner
 				// driver's object and not the tracing wrapper handed to the caller.
-				m_tracer.println(new StringBuffer().append("=> ").append((object)result).ToString());
+				m_tracer.println(new StringBuffer().append("=> ").append(result).ToString());
 				// A null result is returned as null and is not wrapped; only a non-null result set
 				// gets a tracer.
 				if (result != null)
@@ -78,12 +78,12 @@ namespace dramevel.db.jdbc.trace.log
         /// </summary>
         public virtual java.sql.ResultSet getSchemas()
         {
-            m_tracer.println(new StringBuffer().append((object)this._inner).append(".getSchemas (").append(")").ToString());
+            m_tracer.println(new StringBuffer().append(_inner).append(".getSchemas (").append(")").ToString());
             java.sql.ResultSet result;
             try
             {
                 result = this._inner.getSchemas();
-                m_tracer.println(new StringBuffer().append("=> ").append((object)result).ToString());
+                m_tracer.println(new StringBuffer().append("=> ").append(result).ToString());
                 if (result != null)
                 {
                     result = ResultSet.createNew(result, m_tracer);
@@ -123,7 +123,7 @@ namespace dramevel.db.jdbc.trace.log
         /// </summary>
         public virtual string getSearchStringEscape()
         {
-            m_tracer.println(new StringBuffer().append((object)this._inner).append(".getSearchStringEscape (").append(")").ToString());
+            m_tracer.println(new StringBuffer().append(_inner).append(".getSearchStringEscape (").append(")").ToString());
             string result;
             try
             {
@@ -165,7 +165,7 @@ namespace dramevel.db.jdbc.trace.log
         /// </summary>
         public virtual string getStringFunctions()
         {
-            m_tracer.println(new StringBuffer().append((object)this._inner).append(".getStringFunctions (").append(")").ToString());
+            m_tracer.println(new StringBuffer().append(_inner).append(".getStringFunctions (").append(")").ToString());
             string result;
             try
             {
@@ -206,12 +206,12 @@ namespace dramevel.db.jdbc.trace.log
         /// </summary>
         public virtual java.sql.ResultSet getSuperTables(string arg0, string arg1, string arg2)
         {
-            m_tracer.println(new StringBuffer().append((object)this._inner).append(".getSuperTables (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(")").ToString());
+            m_tracer.println(new StringBuffer().append(_inner).append(".getSuperTables (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(")").ToString());
             java.sql.ResultSet result;
             try
             {
                 result = this._inner.getSuperTables(arg0, arg1, arg2);
-                m_tracer.println(new StringBuffer().append("=> ").append((object)result).ToString());
+                m_tracer.println(new StringBuffer().append("=> ").append(result).ToString());
                 if (result != null)
                 {
                     result = ResultSet.createNew(result, m_tracer);
@@ -251,12 +251,12 @@ namespace dramevel.db.jdbc.trace.log
         /// </summary>
         public virtual java.sql.ResultSet getSuperTypes(string arg0, string arg1, string arg2)
         {
-            m_tracer.println(new StringBuffer().append((object)this._inner).append(".getSuperTypes (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(")").ToString());
+            m_tracer.println(new StringBuffer().append(_inner).append(".getSuperTypes (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(")").ToString());
             java.sql.ResultSet result;
             try
             {
                 result = this._inner.getSuperTypes(arg0, arg1, arg2);
-                m_tracer.println(new StringBuffer().append("=> ").append((object)result).ToString());
+                m_tracer.println(new StringBuffer().append("=> ").append(result).ToString());
                 if (result != null)
                 {
                     result = ResultSet.createNew(result, m_tracer);
@@ -295,7 +295,7 @@ namespace dramevel.db.jdbc.trace.log
         /// </summary>
         public virtual string getSystemFunctions()
         {
-            m_tracer.println(new StringBuffer().append((object)this._inner).append(".getSystemFunctions (").append(")").ToString());
+            m_tracer.println(new StringBuffer().append(_inner).append(".getSystemFunctions (").append(")").ToString());
             string result;
             try
             {
@@ -336,12 +336,12 @@ namespace dramevel.db.jdbc.trace.log
         /// </summary>
         public virtual java.sql.ResultSet getTablePrivileges(string arg0, string arg1, string arg2)
         {
-            m_tracer.println(new StringBuffer().append((object)this._inner).append(".getTablePrivileges (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(")").ToString());
+            m_tracer.println(new StringBuffer().append(_inner).append(".getTablePrivileges (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(")").ToString());
             java.sql.ResultSet result;
             try
             {
                 result = this._inner.getTablePrivileges(arg0, arg1, arg2);
-                m_tracer.println(new StringBuffer().append("=> ").append((object)result).ToString());
+                m_tracer.println(new StringBuffer().append("=> ").append(result).ToString());
                 if (result != null)
                 {
                     result = ResultSet.createNew(result, m_tracer);
@@ -381,12 +381,12 @@ namespace dramevel.db.jdbc.trace.log
         /// </summary>
         public virtual java.sql.ResultSet getTableTypes()
         {
-            m_tracer.println(new StringBuffer().append((object)this._inner).append(".getTableTypes (").append(")").ToString());
+            m_tracer.println(new StringBuffer().append(_inner).append(".getTableTypes (").append(")").ToString());
             java.sql.ResultSet result;
             try
             {
                 result = this._inner.getTableTypes();
-                m_tracer.println(new StringBuffer().append("=> ").append((object)result).ToString());
+                m_tracer.println(new StringBuffer().append("=> ").append(result).ToString());
                 if (result != null)
                 {
                     result = ResultSet.createNew(result, m_tracer);

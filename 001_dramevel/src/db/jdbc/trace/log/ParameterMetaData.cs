@@ -452,7 +452,7 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// The cast to object makes the Class print through its Java string form instead of an
 			// overload chosen by the compiler.
-			this.m_tracer.println(new StringBuffer().append(this._inner).append(".isWrapperFor (").append((System.Object) arg0).append(")").toString());
+			this.m_tracer.println(new StringBuffer().append(this._inner).append(".isWrapperFor (").append(arg0).append(")").toString());
 			bool result;
 			Throwable failure;
 			try
@@ -464,7 +464,7 @@ namespace dramevel.db.jdbc.trace.log
 						// The cast assumes the inner metadata also implements Wrapper. An inner
 						// object that does not would fail here with an exception that none of the
 						// handlers below claim.
-						result = ((Wrapper_) this._inner).isWrapperFor(arg0);
+						result = _inner.isWrapperFor(arg0);
 						this.m_tracer.println(new StringBuffer().append("=> ").append(result).toString());
 						return result;
 					}
@@ -496,7 +496,7 @@ namespace dramevel.db.jdbc.trace.log
 		[Throws(new string[]{"java.sql.SQLException"})]
 		public virtual System.Object unwrap(Class arg0)
 		{
-			this.m_tracer.println(new StringBuffer().append(this._inner).append(".unwrap (").append((System.Object) arg0).append(")").toString());
+			this.m_tracer.println(new StringBuffer().append(this._inner).append(".unwrap (").append(arg0).append(")").toString());
 			System.Object result;
 			Throwable failure;
 			try
@@ -507,7 +507,7 @@ namespace dramevel.db.jdbc.trace.log
 					{
 						// The unwrap request goes to the inner object. Asking for this wrapper's
 						// own type is answered by the inner object's rules, not by this class.
-						result = ((Wrapper_) this._inner).unwrap(arg0);
+						result = _inner.unwrap(arg0);
 						// The unwrapped object is logged through its string form. Its own toString
 						// runs during tracing.
 						this.m_tracer.println(new StringBuffer().append("=> ").append(result).toString());

@@ -16,7 +16,7 @@ namespace dramevel.db.jdbc.trace.log
 			, 136, 98, 112, 109, 136 })]
 		public virtual void moveToInsertRow()
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".moveToInsertRow (").append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".moveToInsertRow (").append(")").toString());
 			try
 			{
 				try
@@ -81,7 +81,7 @@ namespace dramevel.db.jdbc.trace.log
 			, 136, 98, 112, 109, 136 })]
 		public virtual void refreshRow()
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".refreshRow (").append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".refreshRow (").append(")").toString());
 			try
 			{
 				try
@@ -132,7 +132,7 @@ namespace dramevel.db.jdbc.trace.log
 			, 109, 136, 98, 112, 109, 136 })]
 		public virtual bool relative(int rows)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".relative (").append(rows).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".relative (").append(rows).append(")").toString());
 			// The result is held as an int (1 or 0) across the try blocks. Every path that skips
 			// assigning it ends in a throw, so the return below only ever reads an assigned value.
 			int __ret;
@@ -190,7 +190,7 @@ namespace dramevel.db.jdbc.trace.log
 			, 109, 136, 98, 112, 109, 136 })]
 		public virtual bool rowDeleted()
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".rowDeleted (").append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".rowDeleted (").append(")").toString());
 			int __ret;
 			try
 			{
@@ -243,7 +243,7 @@ namespace dramevel.db.jdbc.trace.log
 			, 109, 136, 98, 112, 109, 136 })]
 		public virtual bool rowInserted()
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".rowInserted (").append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".rowInserted (").append(")").toString());
 			int __ret;
 			try
 			{
@@ -296,7 +296,7 @@ namespace dramevel.db.jdbc.trace.log
 			, 109, 136, 98, 112, 109, 136 })]
 		public virtual bool rowUpdated()
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".rowUpdated (").append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".rowUpdated (").append(")").toString());
 			int __ret;
 			try
 			{
@@ -352,7 +352,7 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// Appending value as an object calls its toString. A null array is written as "null"
 			// and is still passed on to the inner result set.
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".updateArray (").append(columnLabel).append(", ").append((object)value).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateArray (").append(columnLabel).append(", ").append(value).append(")").toString());
 			try
 			{
 				try
@@ -403,7 +403,7 @@ namespace dramevel.db.jdbc.trace.log
 			, 136, 98, 112, 109, 136 })]
 		public virtual void updateArray(int columnIndex, global::java.sql.Array value)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".updateArray (").append(columnIndex).append(", ").append((object)value).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateArray (").append(columnIndex).append(", ").append(value).append(")").toString());
 			try
 			{
 				try
@@ -457,7 +457,7 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// The call line lists the arguments in call order, for example "rs.updateAsciiStream
 			// (3, stream, 100)" for column 3 and length 100.
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".updateAsciiStream (").append(columnIndex).append(", ").append((object)stream).append(", ").append(length).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateAsciiStream (").append(columnIndex).append(", ").append(stream).append(", ").append(length).append(")").toString());
 			try
 			{
 				try
@@ -509,7 +509,7 @@ namespace dramevel.db.jdbc.trace.log
 			, 136, 98, 112, 109, 136 })]
 		public virtual void updateAsciiStream(string columnLabel, global::java.io.InputStream stream, long length)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".updateAsciiStream (").append(columnLabel).append(", ").append((object)stream).append(", ").append(length).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateAsciiStream (").append(columnLabel).append(", ").append(stream).append(", ").append(length).append(")").toString());
 			try
 			{
 				try

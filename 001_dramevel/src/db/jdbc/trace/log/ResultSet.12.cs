@@ -18,8 +18,8 @@ namespace dramevel.db.jdbc.trace.log
 			// The call is traced before it is forwarded, so the log line appears even when the
 			// inner call fails. Appending the wrapped result set as an object puts its own string
 			// form in the line, which names the target of the call.
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".updateBinaryStream (").append(
-			arg0).append(", ").append((object)arg1).append(", ").append(arg2).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateBinaryStream (").append(
+			arg0).append(", ").append(arg1).append(", ").append(arg2).append(")").toString());
 			try
 			{
 				// The stream and its length go through as given. Only their string forms are
@@ -63,8 +63,8 @@ namespace dramevel.db.jdbc.trace.log
 			"java.sql.SQLException"})]
 		public virtual void updateBinaryStream(int arg0, global::java.io.InputStream arg1)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".updateBinaryStream (").append(
-			arg0).append(", ").append((object)arg1).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateBinaryStream (").append(
+			arg0).append(", ").append(arg1).append(")").toString());
 			try
 			{
 				// This overload takes no length, and the trace line shows only the column index
@@ -103,8 +103,8 @@ namespace dramevel.db.jdbc.trace.log
 			// getInner is applied to the Blob both in the trace line and in the forwarded call.
 			// The log therefore names the object the inner result set actually receives, not the
 			// tracing wrapper.
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".updateBlob (").append(arg0).append(
-			", ").append((object)global::dramevel.db.jdbc.trace.log.Blob.getInner(arg1)).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateBlob (").append(arg0).append(
+			", ").append(global::dramevel.db.jdbc.trace.log.Blob.getInner(arg1)).append(")").toString());
 			try
 			{
 				// Passing the Blob through getInner keeps a trace-layer Blob wrapper from reaching
@@ -142,8 +142,8 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// The column-label variant follows the same rule as the index variant. getInner is
 			// used both when tracing and when forwarding, so the two always agree.
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".updateBlob (").append(arg0).append(
-			", ").append((object)global::dramevel.db.jdbc.trace.log.Blob.getInner(arg1)).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateBlob (").append(arg0).append(
+			", ").append(global::dramevel.db.jdbc.trace.log.Blob.getInner(arg1)).append(")").toString());
 			try
 			{
 				_inner.updateBlob(arg0, global::dramevel.db.jdbc.trace.log.Blob.getInner(arg1));
@@ -179,8 +179,8 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// The length is a long here, while updateBinaryStream with a length takes an int. In
 			// both cases it is appended to the trace exactly as received.
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".updateBlob (").append(arg0).append(
-			", ").append((object)arg1).append(", ").append(arg2).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateBlob (").append(arg0).append(
+			", ").append(arg1).append(", ").append(arg2).append(")").toString());
 			try
 			{
 				_inner.updateBlob(arg0, arg1, arg2);
@@ -216,8 +216,8 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// This is the label-addressed form of the stream update with a length. Its trace line
 			// keeps the same argument order as the call.
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".updateBlob (").append(arg0).append(
-			", ").append((object)arg1).append(", ").append(arg2).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateBlob (").append(arg0).append(
+			", ").append(arg1).append(", ").append(arg2).append(")").toString());
 			try
 			{
 				_inner.updateBlob(arg0, arg1, arg2);
@@ -253,8 +253,8 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// When no length is given, it is neither traced nor passed on, and the inner driver
 			// gets only the index and the stream.
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".updateBlob (").append(arg0).append(
-			", ").append((object)arg1).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateBlob (").append(arg0).append(
+			", ").append(arg1).append(")").toString());
 			try
 			{
 				_inner.updateBlob(arg0, arg1);
@@ -290,8 +290,8 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// This label form has no length. As elsewhere, only the label and the stream's string
 			// form are traced.
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".updateBlob (").append(arg0).append(
-			", ").append((object)arg1).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateBlob (").append(arg0).append(
+			", ").append(arg1).append(")").toString());
 			try
 			{
 				_inner.updateBlob(arg0, arg1);
@@ -330,7 +330,7 @@ namespace dramevel.db.jdbc.trace.log
 			// becomes 1 and then true again.
 			int flag = arg1 ? 1 : 0;
 			// The trace shows the value as true or false and not as the 0 or 1 held in flag.
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".updateBoolean (").append(arg0).append(
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateBoolean (").append(arg0).append(
 			", ").append(flag != 0).append(")").toString());
 			try
 			{
@@ -368,7 +368,7 @@ namespace dramevel.db.jdbc.trace.log
 			// This index variant uses the same 0/1 round trip as the label variant, so true
 			// becomes 1 and is forwarded as true.
 			int flag = arg1 ? 1 : 0;
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".updateBoolean (").append(arg0).append(
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateBoolean (").append(arg0).append(
 			", ").append(flag != 0).append(")").toString());
 			try
 			{

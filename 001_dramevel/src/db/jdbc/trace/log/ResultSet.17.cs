@@ -22,7 +22,7 @@ namespace dramevel.db.jdbc.trace.log
 			// several result sets can be told apart. A null value is appended as "null" by
 			// StringBuffer, so a null argument still produces a line; for example updateObject(3,
 			// null, 2) is logged as "<inner>.updateObject (3, null, 2)".
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".updateObject (").append(columnIndex).append(", ")
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateObject (").append(columnIndex).append(", ")
 					.append(value).append(", ")
 					.append(scaleOrLength)
 					.append(")")
@@ -82,7 +82,7 @@ namespace dramevel.db.jdbc.trace.log
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void updateObject(int columnIndex, object value)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".updateObject (").append(columnIndex).append(", ")
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateObject (").append(columnIndex).append(", ")
 					.append(value)
 					.append(")")
 					.toString());
@@ -129,7 +129,7 @@ namespace dramevel.db.jdbc.trace.log
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void updateObject(string columnLabel, object value, int scaleOrLength)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".updateObject (").append(columnLabel).append(", ")
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateObject (").append(columnLabel).append(", ")
 					.append(value).append(", ")
 					.append(scaleOrLength)
 					.append(")")
@@ -176,7 +176,7 @@ namespace dramevel.db.jdbc.trace.log
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void updateObject(string columnLabel, object value)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".updateObject (").append(columnLabel).append(", ")
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateObject (").append(columnLabel).append(", ")
 					.append(value)
 					.append(")")
 					.toString());
@@ -224,8 +224,8 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// The Ref is cast to object so StringBuffer.append(Object) is chosen; its toString or
 			// "null" is what appears in the log.
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".updateRef (").append(columnIndex).append(", ")
-					.append((object)value)
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateRef (").append(columnIndex).append(", ")
+					.append(value)
 					.append(")")
 					.toString());
 			try
@@ -270,8 +270,8 @@ namespace dramevel.db.jdbc.trace.log
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void updateRef(string columnLabel, global::java.sql.Ref value)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".updateRef (").append(columnLabel).append(", ")
-					.append((object)value)
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateRef (").append(columnLabel).append(", ")
+					.append(value)
 					.append(")")
 					.toString());
 			try
@@ -315,7 +315,7 @@ namespace dramevel.db.jdbc.trace.log
 			// updateRow takes no arguments, so the log line is just the inner result set followed
 			// by ".updateRow ()". Only this call commits the pending column updates, so a failure
 			// traced here is the one that reports a rejected row.
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".updateRow (").append(")")
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateRow (").append(")")
 					.toString());
 			try
 			{
@@ -358,8 +358,8 @@ namespace dramevel.db.jdbc.trace.log
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void updateRowId(int columnIndex, global::java.sql.RowId value)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".updateRowId (").append(columnIndex).append(", ")
-					.append((object)value)
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateRowId (").append(columnIndex).append(", ")
+					.append(value)
 					.append(")")
 					.toString());
 			try
@@ -403,8 +403,8 @@ namespace dramevel.db.jdbc.trace.log
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void updateRowId(string columnLabel, global::java.sql.RowId value)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".updateRowId (").append(columnLabel).append(", ")
-					.append((object)value)
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateRowId (").append(columnLabel).append(", ")
+					.append(value)
 					.append(")")
 					.toString());
 			try
@@ -449,8 +449,8 @@ namespace dramevel.db.jdbc.trace.log
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void updateSQLXML(string columnLabel, global::java.sql.SQLXML value)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".updateSQLXML (").append(columnLabel).append(", ")
-					.append((object)value)
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateSQLXML (").append(columnLabel).append(", ")
+					.append(value)
 					.append(")")
 					.toString());
 			try

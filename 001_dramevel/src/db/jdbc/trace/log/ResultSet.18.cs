@@ -17,7 +17,7 @@ namespace dramevel.db.jdbc.trace.log
 		[Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void updateSQLXML(int arg0, SQLXML arg1)
 		{
-			m_tracer.println(new StringBuffer().append((object)_inner).append(".updateSQLXML (").append(arg0).append(", ").append((object)arg1).append(")")
+			m_tracer.println(new StringBuffer().append(_inner).append(".updateSQLXML (").append(arg0).append(", ").append(arg1).append(")")
 				.toString());
 			try
 			{
@@ -49,7 +49,7 @@ namespace dramevel.db.jdbc.trace.log
 			// Widening to int makes the short go through the int append overload; a value of -5 is
 			// traced as "-5".
 			int num = arg1;
-			m_tracer.println(new StringBuffer().append((object)_inner).append(".updateShort (").append(arg0).append(", ").append(num)
+			m_tracer.println(new StringBuffer().append(_inner).append(".updateShort (").append(arg0).append(", ").append(num)
 				.append(")")
 				.toString());
 			try
@@ -74,7 +74,7 @@ namespace dramevel.db.jdbc.trace.log
 		public virtual void updateShort(int arg0, short arg1)
 		{
 			int num = arg1;
-			m_tracer.println(new StringBuffer().append((object)_inner).append(".updateShort (").append(arg0).append(", ").append(num)
+			m_tracer.println(new StringBuffer().append(_inner).append(".updateShort (").append(arg0).append(", ").append(num)
 				.append(")")
 				.toString());
 			try
@@ -98,7 +98,7 @@ namespace dramevel.db.jdbc.trace.log
 		[Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void updateString(string arg0, string arg1)
 		{
-			m_tracer.println(new StringBuffer().append((object)_inner).append(".updateString (").append(arg0).append(", ").append(arg1)
+			m_tracer.println(new StringBuffer().append(_inner).append(".updateString (").append(arg0).append(", ").append(arg1)
 				.append(")")
 				.toString());
 			try
@@ -122,7 +122,7 @@ namespace dramevel.db.jdbc.trace.log
 		[Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void updateString(int arg0, string arg1)
 		{
-			m_tracer.println(new StringBuffer().append((object)_inner).append(".updateString (").append(arg0).append(", ").append(arg1)
+			m_tracer.println(new StringBuffer().append(_inner).append(".updateString (").append(arg0).append(", ").append(arg1)
 				.append(")")
 				.toString());
 			try
@@ -146,7 +146,7 @@ namespace dramevel.db.jdbc.trace.log
 		[Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void updateTimestamp(string arg0, Timestamp arg1)
 		{
-			m_tracer.println(new StringBuffer().append((object)_inner).append(".updateTimestamp (").append(arg0).append(", ").append((object)arg1)
+			m_tracer.println(new StringBuffer().append(_inner).append(".updateTimestamp (").append(arg0).append(", ").append(arg1)
 				.append(")")
 				.toString());
 			try
@@ -170,7 +170,7 @@ namespace dramevel.db.jdbc.trace.log
 		[Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void updateTimestamp(int arg0, Timestamp arg1)
 		{
-			m_tracer.println(new StringBuffer().append((object)_inner).append(".updateTimestamp (").append(arg0).append(", ").append((object)arg1)
+			m_tracer.println(new StringBuffer().append(_inner).append(".updateTimestamp (").append(arg0).append(", ").append(arg1)
 				.append(")")
 				.toString());
 			try
@@ -194,7 +194,7 @@ namespace dramevel.db.jdbc.trace.log
 		[Throws(new string[] { "java.sql.SQLException" })]
 		public virtual bool isWrapperFor(Class arg0)
 		{
-			m_tracer.println(new StringBuffer().append((object)_inner).append(".isWrapperFor (").append((object)arg0)
+			m_tracer.println(new StringBuffer().append(_inner).append(".isWrapperFor (").append(arg0)
 				.append(")")
 				.toString());
 			// Declared outside the try so it can be returned after the catch, which always ends by
@@ -225,7 +225,7 @@ namespace dramevel.db.jdbc.trace.log
 		[Throws(new string[] { "java.sql.SQLException" })]
 		public virtual object unwrap(Class arg0)
 		{
-			m_tracer.println(new StringBuffer().append((object)_inner).append(".unwrap (").append((object)arg0)
+			m_tracer.println(new StringBuffer().append(_inner).append(".unwrap (").append(arg0)
 				.append(")")
 				.toString());
 			object obj;

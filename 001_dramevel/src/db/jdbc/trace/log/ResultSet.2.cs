@@ -12,7 +12,7 @@ public partial class ResultSet : global::java.lang.Object, java.sql.ResultSet, j
     {
         // The call is logged before the inner result set is touched. If the inner call fails, the
         // trace still shows which column was asked for, followed by the failure.
-        m_tracer.println(new java.lang.StringBuffer().append((object) this._inner).append(".getInt (").append(arg0).append(")").toString());
+        m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getInt (").append(arg0).append(")").toString());
         int result;
         try
         {
@@ -66,7 +66,7 @@ public partial class ResultSet : global::java.lang.Object, java.sql.ResultSet, j
     {
         // Logging the inner object first ties each trace line to the particular result set
         // instance being wrapped.
-        m_tracer.println(new java.lang.StringBuffer().append((object) this._inner).append(".getInt (").append(arg0).append(")").toString());
+        m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getInt (").append(arg0).append(")").toString());
         int result;
         try
         {
@@ -100,7 +100,7 @@ public partial class ResultSet : global::java.lang.Object, java.sql.ResultSet, j
     [global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
     public virtual long getLong(int arg0)
     {
-        m_tracer.println(new java.lang.StringBuffer().append((object) this._inner).append(".getLong (").append(arg0).append(")").toString());
+        m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getLong (").append(arg0).append(")").toString());
         long result;
         try
         {
@@ -134,7 +134,7 @@ public partial class ResultSet : global::java.lang.Object, java.sql.ResultSet, j
     [global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
     public virtual long getLong(string arg0)
     {
-        m_tracer.println(new java.lang.StringBuffer().append((object) this._inner).append(".getLong (").append(arg0).append(")").toString());
+        m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getLong (").append(arg0).append(")").toString());
         long result;
         try
         {
@@ -166,7 +166,7 @@ public partial class ResultSet : global::java.lang.Object, java.sql.ResultSet, j
     [global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
     public virtual float getFloat(int arg0)
     {
-        m_tracer.println(new java.lang.StringBuffer().append((object) this._inner).append(".getFloat (").append(arg0).append(")").toString());
+        m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getFloat (").append(arg0).append(")").toString());
         float result;
         try
         {
@@ -200,7 +200,7 @@ public partial class ResultSet : global::java.lang.Object, java.sql.ResultSet, j
     [global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
     public virtual float getFloat(string arg0)
     {
-        m_tracer.println(new java.lang.StringBuffer().append((object) this._inner).append(".getFloat (").append(arg0).append(")").toString());
+        m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getFloat (").append(arg0).append(")").toString());
         float result;
         try
         {
@@ -236,7 +236,7 @@ public partial class ResultSet : global::java.lang.Object, java.sql.ResultSet, j
     [global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
     public virtual double getDouble(int arg0)
     {
-        m_tracer.println(new java.lang.StringBuffer().append((object) this._inner).append(".getDouble (").append(arg0).append(")").toString());
+        m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getDouble (").append(arg0).append(")").toString());
         double result;
         try
         {
@@ -268,7 +268,7 @@ public partial class ResultSet : global::java.lang.Object, java.sql.ResultSet, j
     [global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
     public virtual double getDouble(string arg0)
     {
-        m_tracer.println(new java.lang.StringBuffer().append((object) this._inner).append(".getDouble (").append(arg0).append(")").toString());
+        m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getDouble (").append(arg0).append(")").toString());
         double result;
         try
         {
@@ -304,7 +304,7 @@ public partial class ResultSet : global::java.lang.Object, java.sql.ResultSet, j
     [global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
     public virtual byte[] getBytes(string arg0)
     {
-        m_tracer.println(new java.lang.StringBuffer().append((object) this._inner).append(".getBytes (").append(arg0).append(")").toString());
+        m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getBytes (").append(arg0).append(")").toString());
         byte[] result;
         try
         {
@@ -341,7 +341,7 @@ public partial class ResultSet : global::java.lang.Object, java.sql.ResultSet, j
     [global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
     public virtual byte[] getBytes(int arg0)
     {
-        m_tracer.println(new java.lang.StringBuffer().append((object) this._inner).append(".getBytes (").append(arg0).append(")").toString());
+        m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getBytes (").append(arg0).append(")").toString());
         byte[] result;
         try
         {

@@ -117,7 +117,7 @@ namespace dramevel.db.jdbc.trace.log
 			try
 			{
 				global::java.net.URL result = _inner.getURL(arg0);
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append((global::java.lang.Object) result).toString());
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 				return result;
 			}
 			catch (global::java.lang.Error e)
@@ -146,7 +146,7 @@ namespace dramevel.db.jdbc.trace.log
 			try
 			{
 				global::java.net.URL result = _inner.getURL(arg0);
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append((global::java.lang.Object) result).toString());
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 				return result;
 			}
 			catch (global::java.lang.Error e)

@@ -13,7 +13,7 @@ namespace dramevel.db.jdbc.trace.log
 			// The call line is written before delegating, so a call that hangs or fails still
 			// leaves its name and arguments in the trace. A line reads like "<inner>.isFirst ()",
 			// with the inner result set's own string form as the prefix.
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".isFirst (").append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".isFirst (").append(")").toString());
 			bool result;
 			try
 			{
@@ -54,14 +54,14 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// The column label is appended as given; a null label appears as "null" in the trace
 			// instead of failing, because StringBuffer.append writes null that way.
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".getRef (").append(arg0).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getRef (").append(arg0).append(")").toString());
 			global::java.sql.Ref result;
 			try
 			{
 				result = _inner.getRef(arg0);
 				// The result is cast to object so StringBuffer.append(Object) is used; a null Ref
 				// is logged as "=> null".
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append((object)result).toString());
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 			}
 			catch (global::java.lang.Error error)
 			{
@@ -86,12 +86,12 @@ namespace dramevel.db.jdbc.trace.log
 		
 		public virtual global::java.sql.Ref getRef(int arg0)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".getRef (").append(arg0).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getRef (").append(arg0).append(")").toString());
 			global::java.sql.Ref result;
 			try
 			{
 				result = _inner.getRef(arg0);
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append((object)result).toString());
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 			}
 			catch (global::java.lang.Error error)
 			{
@@ -116,12 +116,12 @@ namespace dramevel.db.jdbc.trace.log
 		
 		public virtual global::java.sql.Date getDate(string arg0)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".getDate (").append(arg0).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getDate (").append(arg0).append(")").toString());
 			global::java.sql.Date result;
 			try
 			{
 				result = _inner.getDate(arg0);
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append((object)result).toString());
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 			}
 			catch (global::java.lang.Error error)
 			{
@@ -146,12 +146,12 @@ namespace dramevel.db.jdbc.trace.log
 		
 		public virtual global::java.sql.Date getDate(int arg0)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".getDate (").append(arg0).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getDate (").append(arg0).append(")").toString());
 			global::java.sql.Date result;
 			try
 			{
 				result = _inner.getDate(arg0);
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append((object)result).toString());
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 			}
 			catch (global::java.lang.Error error)
 			{
@@ -178,12 +178,12 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// Both arguments are logged, separated by ", ", for example "getDate (3, <calendar>)";
 			// the calendar is written using its own string form.
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".getDate (").append(arg0).append(", ").append((object)arg1).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getDate (").append(arg0).append(", ").append(arg1).append(")").toString());
 			global::java.sql.Date result;
 			try
 			{
 				result = _inner.getDate(arg0, arg1);
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append((object)result).toString());
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 			}
 			catch (global::java.lang.Error error)
 			{
@@ -208,12 +208,12 @@ namespace dramevel.db.jdbc.trace.log
 		
 		public virtual global::java.sql.Date getDate(string arg0, global::java.util.Calendar arg1)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".getDate (").append(arg0).append(", ").append((object)arg1).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getDate (").append(arg0).append(", ").append(arg1).append(")").toString());
 			global::java.sql.Date result;
 			try
 			{
 				result = _inner.getDate(arg0, arg1);
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append((object)result).toString());
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 			}
 			catch (global::java.lang.Error error)
 			{
@@ -240,12 +240,12 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// Only the stream object itself is logged, not its contents, so tracing never reads
 			// bytes from the stream the caller will consume.
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".getBinaryStream (").append(arg0).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getBinaryStream (").append(arg0).append(")").toString());
 			global::java.io.InputStream result;
 			try
 			{
 				result = _inner.getBinaryStream(arg0);
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append((object)result).toString());
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 			}
 			catch (global::java.lang.Error error)
 			{
@@ -270,12 +270,12 @@ namespace dramevel.db.jdbc.trace.log
 		
 		public virtual global::java.io.InputStream getBinaryStream(string arg0)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".getBinaryStream (").append(arg0).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getBinaryStream (").append(arg0).append(")").toString());
 			global::java.io.InputStream result;
 			try
 			{
 				result = _inner.getBinaryStream(arg0);
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append((object)result).toString());
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 			}
 			catch (global::java.lang.Error error)
 			{
@@ -302,13 +302,13 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// The scale in arg1 is logged as a plain integer after the label, e.g. "getBigDecimal
 			// (PRICE, 2)".
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".getBigDecimal (").append(arg0).append(", ").append(arg1).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getBigDecimal (").append(arg0).append(", ").append(arg1).append(")").toString());
 			global::java.math.BigDecimal result;
 			try
 			{
 				result = _inner.getBigDecimal(arg0, arg1);
 				// A null BigDecimal, as returned for an SQL NULL, is logged as "=> null".
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append((object)result).toString());
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 			}
 			catch (global::java.lang.Error error)
 			{

@@ -19,7 +19,7 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// Every call writes its entry line before delegating, so a call that throws or hangs
 			// still leaves a trace of what was attempted and with which arguments.
-			m_tracer.println((new StringBuffer()).append((object)_inner).append(".getFetchDirection (").append(")").toString());
+			m_tracer.println((new StringBuffer()).append(_inner).append(".getFetchDirection (").append(")").toString());
 			try
 			{
 				int result = _inner.getFetchDirection();
@@ -58,7 +58,7 @@ namespace dramevel.db.jdbc.trace.log
 		[Throws(new string[]{"java.sql.SQLException"})]
 		public virtual int getFetchSize()
 		{
-			m_tracer.println((new StringBuffer()).append((object)_inner).append(".getFetchSize (").append(")").toString());
+			m_tracer.println((new StringBuffer()).append(_inner).append(".getFetchSize (").append(")").toString());
 			try
 			{
 				int result = _inner.getFetchSize();
@@ -90,13 +90,13 @@ namespace dramevel.db.jdbc.trace.log
 		[Throws(new string[]{"java.sql.SQLException"})]
 		public virtual java.sql.SQLWarning getWarnings()
 		{
-			m_tracer.println((new StringBuffer()).append((object)_inner).append(".getWarnings (").append(")").toString());
+			m_tracer.println((new StringBuffer()).append(_inner).append(".getWarnings (").append(")").toString());
 			try
 			{
 				java.sql.SQLWarning result = _inner.getWarnings();
 				// Appending as object means a null warning chain is written as the text "null"
 				// rather than failing, so a result set without warnings still traces cleanly.
-				m_tracer.println((new StringBuffer()).append("=> ").append((object)result).toString());
+				m_tracer.println((new StringBuffer()).append("=> ").append(result).toString());
 				return result;
 			}
 			catch(Error e)
@@ -124,7 +124,7 @@ namespace dramevel.db.jdbc.trace.log
 		[Throws(new string[]{"java.sql.SQLException"})]
 		public virtual bool isClosed()
 		{
-			m_tracer.println((new StringBuffer()).append((object)_inner).append(".isClosed (").append(")").toString());
+			m_tracer.println((new StringBuffer()).append(_inner).append(".isClosed (").append(")").toString());
 			try
 			{
 				bool result = _inner.isClosed();
@@ -158,7 +158,7 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// Setters have no "=>" line; a successful call is recognisable only by the absence of
 			// a following " <-!" marker.
-			m_tracer.println((new StringBuffer()).append((object)_inner).append(".setFetchDirection (").append(arg0).append(")").toString());
+			m_tracer.println((new StringBuffer()).append(_inner).append(".setFetchDirection (").append(arg0).append(")").toString());
 			try
 			{
 				// The argument is passed through unchecked; any rejection of an unsupported
@@ -191,7 +191,7 @@ namespace dramevel.db.jdbc.trace.log
 		[LineNumberTable(new byte[]{167, 238, 159, 27, 255, 33, 80, 229, 50, 97, 112, 108, 135, 98, 112, 109, 136, 98, 112, 109, 136})]
 		public virtual void setFetchSize(int arg0)
 		{
-			m_tracer.println((new StringBuffer()).append((object)_inner).append(".setFetchSize (").append(arg0).append(")").toString());
+			m_tracer.println((new StringBuffer()).append(_inner).append(".setFetchSize (").append(arg0).append(")").toString());
 			try
 			{
 				_inner.setFetchSize(arg0);
@@ -223,7 +223,7 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// The Time value is formatted through its own toString, so the log shows it in the
 			// inner value's rendering and a null time appears as "null".
-			m_tracer.println((new StringBuffer()).append((object)_inner).append(".updateTime (").append(arg0).append(", ").append((object)arg1).append(")").toString());
+			m_tracer.println((new StringBuffer()).append(_inner).append(".updateTime (").append(arg0).append(", ").append(arg1).append(")").toString());
 			try
 			{
 				_inner.updateTime(arg0, arg1);
@@ -257,7 +257,7 @@ namespace dramevel.db.jdbc.trace.log
 		[LineNumberTable(new byte[]{168, 34, 159, 43, 255, 34, 80, 229, 50, 97, 112, 108, 135, 98, 112, 109, 136, 98, 112, 109, 136})]
 		public virtual void updateTime(int arg0, java.sql.Time arg1)
 		{
-			m_tracer.println((new StringBuffer()).append((object)_inner).append(".updateTime (").append(arg0).append(", ").append((object)arg1).append(")").toString());
+			m_tracer.println((new StringBuffer()).append(_inner).append(".updateTime (").append(arg0).append(", ").append(arg1).append(")").toString());
 			try
 			{
 				_inner.updateTime(arg0, arg1);
@@ -287,13 +287,13 @@ namespace dramevel.db.jdbc.trace.log
 		[Throws(new string[]{"java.sql.SQLException"})]
 		public virtual java.io.InputStream getAsciiStream(string arg0)
 		{
-			m_tracer.println((new StringBuffer()).append((object)_inner).append(".getAsciiStream (").append(arg0).append(")").toString());
+			m_tracer.println((new StringBuffer()).append(_inner).append(".getAsciiStream (").append(arg0).append(")").toString());
 			try
 			{
 				java.io.InputStream result = _inner.getAsciiStream(arg0);
 				// Only the stream reference is logged, never its contents; reading the stream
 				// afterwards bypasses this wrapper and is not traced.
-				m_tracer.println((new StringBuffer()).append("=> ").append((object)result).toString());
+				m_tracer.println((new StringBuffer()).append("=> ").append(result).toString());
 				return result;
 			}
 			catch(Error e)
@@ -321,11 +321,11 @@ namespace dramevel.db.jdbc.trace.log
 		[LineNumberTable(new byte[]{168, 88, 159, 27, 109, 255, 58, 80, 229, 50, 98, 112, 109, 136, 98, 112, 109, 136, 98, 112, 109, 136})]
 		public virtual java.io.InputStream getAsciiStream(int arg0)
 		{
-			m_tracer.println((new StringBuffer()).append((object)_inner).append(".getAsciiStream (").append(arg0).append(")").toString());
+			m_tracer.println((new StringBuffer()).append(_inner).append(".getAsciiStream (").append(arg0).append(")").toString());
 			try
 			{
 				java.io.InputStream result = _inner.getAsciiStream(arg0);
-				m_tracer.println((new StringBuffer()).append("=> ").append((object)result).toString());
+				m_tracer.println((new StringBuffer()).append("=> ").append(result).toString());
 				return result;
 			}
 			catch(Error e)

@@ -9,8 +9,8 @@ namespace dramevel.db.jdbc.trace.log
 	[ImplementsAttribute(new string[] {"java.sql.ResultSet"})]
 	public partial class ResultSet : java.lang.Object, java.sql.ResultSet, java.sql.Wrapper
 	{
-		private java.sql.ResultSet _inner = (java.sql.ResultSet)null;
-		private dramevel.db.util.Tracer m_tracer = (dramevel.db.util.Tracer)null;
+		private java.sql.ResultSet _inner = null;
+		private dramevel.db.util.Tracer m_tracer = null;
 		
 		/* factory methods */
 

@@ -690,13 +690,13 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// The class argument is cast to object so that append takes the object overload and
 			// the class is written by its string form.
-			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".isWrapperFor (").append((object)arg0).append(")").toString());
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".isWrapperFor (").append(arg0).append(")").toString());
 			try
 			{
 				// The inner object is cast to java.sql.Wrapper, so if it does not implement that
 				// interface the cast throws; such a failure is raised outside the try and is not
 				// traced.
-				bool result = ((java.sql.Wrapper)_inner).isWrapperFor(arg0);
+				bool result = _inner.isWrapperFor(arg0);
 				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
 				return result;
 			}
@@ -722,12 +722,12 @@ namespace dramevel.db.jdbc.trace.log
 
 		public virtual object unwrap(java.lang.Class arg0)
 		{
-			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".unwrap (").append((object)arg0).append(")").toString());
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".unwrap (").append(arg0).append(")").toString());
 			try
 			{
 				// Same cast as in isWrapperFor, and the same rule applies: a failed cast happens
 				// outside the try and leaves no failure line in the trace.
-				object result = ((java.sql.Wrapper)_inner).unwrap(arg0);
+				object result = _inner.unwrap(arg0);
 				// The unwrapped object is written to the trace through its own string form, so
 				// whatever that object's toString produces shows up in the log.
 				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());

@@ -10,13 +10,13 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// The call line goes out before the inner call runs, so a failure still leaves the
 			// call and its arguments in the log, followed by the " <-!" marker.
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".getBigDecimal (").append(arg0).append(")").ToString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getBigDecimal (").append(arg0).append(")").ToString());
 			try
 			{
 				// A null result, as for SQL NULL, is logged through the object append rather than
 				// being skipped, so the line still shows the call returned.
 				global::java.math.BigDecimal result = _inner.getBigDecimal(arg0);
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append((object)result).ToString());
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).ToString());
 				return result;
 			}
 			catch (global::java.lang.Error ex)
@@ -45,11 +45,11 @@ namespace dramevel.db.jdbc.trace.log
 		/// </summary>
 		public virtual global::java.math.BigDecimal getBigDecimal(int arg0, int arg1)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".getBigDecimal (").append(arg0).append(", ").append(arg1).append(")").ToString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getBigDecimal (").append(arg0).append(", ").append(arg1).append(")").ToString());
 			try
 			{
 				global::java.math.BigDecimal result = _inner.getBigDecimal(arg0, arg1);
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append((object)result).ToString());
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).ToString());
 				return result;
 			}
 			catch (global::java.lang.Error ex)
@@ -74,11 +74,11 @@ namespace dramevel.db.jdbc.trace.log
 		
 		public virtual global::java.math.BigDecimal getBigDecimal(int arg0)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".getBigDecimal (").append(arg0).append(")").ToString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getBigDecimal (").append(arg0).append(")").ToString());
 			try
 			{
 				global::java.math.BigDecimal result = _inner.getBigDecimal(arg0);
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append((object)result).ToString());
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).ToString());
 				return result;
 			}
 			catch (global::java.lang.Error ex)
@@ -103,11 +103,11 @@ namespace dramevel.db.jdbc.trace.log
 		
 		public virtual global::java.sql.Blob getBlob(int arg0)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".getBlob (").append(arg0).append(")").ToString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getBlob (").append(arg0).append(")").ToString());
 			try
 			{
 				global::java.sql.Blob result = _inner.getBlob(arg0);
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append((object)result).ToString());
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).ToString());
 				// The result is logged before wrapping, so the trace shows the driver's own Blob;
 				// a null result is returned as is, unwrapped, so callers still see null for SQL
 				// NULL.
@@ -141,11 +141,11 @@ namespace dramevel.db.jdbc.trace.log
 		
 		public virtual global::java.sql.Blob getBlob(string arg0)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".getBlob (").append(arg0).append(")").ToString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getBlob (").append(arg0).append(")").ToString());
 			try
 			{
 				global::java.sql.Blob result = _inner.getBlob(arg0);
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append((object)result).ToString());
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).ToString());
 				if (result != null)
 				{
 					result = Blob.createNew(result, m_tracer);
@@ -174,13 +174,13 @@ namespace dramevel.db.jdbc.trace.log
 		
 		public virtual global::java.io.Reader getCharacterStream(string arg0)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".getCharacterStream (").append(arg0).append(")").ToString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getCharacterStream (").append(arg0).append(")").ToString());
 			try
 			{
 				// The Reader is passed back unwrapped, so reads from the stream itself leave no
 				// trace; only the call and the Reader object are logged.
 				global::java.io.Reader result = _inner.getCharacterStream(arg0);
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append((object)result).ToString());
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).ToString());
 				return result;
 			}
 			catch (global::java.lang.Error ex)
@@ -205,11 +205,11 @@ namespace dramevel.db.jdbc.trace.log
 		
 		public virtual global::java.io.Reader getCharacterStream(int arg0)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".getCharacterStream (").append(arg0).append(")").ToString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getCharacterStream (").append(arg0).append(")").ToString());
 			try
 			{
 				global::java.io.Reader result = _inner.getCharacterStream(arg0);
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append((object)result).ToString());
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).ToString());
 				return result;
 			}
 			catch (global::java.lang.Error ex)
@@ -234,11 +234,11 @@ namespace dramevel.db.jdbc.trace.log
 		
 		public virtual global::java.sql.Clob getClob(int arg0)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".getClob (").append(arg0).append(")").ToString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getClob (").append(arg0).append(")").ToString());
 			try
 			{
 				global::java.sql.Clob result = _inner.getClob(arg0);
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append((object)result).ToString());
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).ToString());
 				if (result != null)
 				{
 					// The Clob is wrapped so that its later reads are traced too; unlike the
@@ -269,11 +269,11 @@ namespace dramevel.db.jdbc.trace.log
 		
 		public virtual global::java.sql.Clob getClob(string arg0)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".getClob (").append(arg0).append(")").ToString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getClob (").append(arg0).append(")").ToString());
 			try
 			{
 				global::java.sql.Clob result = _inner.getClob(arg0);
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append((object)result).ToString());
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).ToString());
 				if (result != null)
 				{
 					result = Clob.createNew(result, m_tracer);
@@ -302,11 +302,11 @@ namespace dramevel.db.jdbc.trace.log
 		
 		public virtual global::java.io.Reader getNCharacterStream(int arg0)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((object)_inner).append(".getNCharacterStream (").append(arg0).append(")").ToString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getNCharacterStream (").append(arg0).append(")").ToString());
 			try
 			{
 				global::java.io.Reader result = _inner.getNCharacterStream(arg0);
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append((object)result).ToString());
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).ToString());
 				return result;
 			}
 			catch (global::java.lang.Error ex)

@@ -128,7 +128,7 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// The cast to object picks the append overload for objects, so the class prints
 			// through its string form; a null argument appends "null".
-			m_tracer.println(new StringBuffer().append(_inner).append(".isWrapperFor (").append((object)arg0).append(")").toString());
+			m_tracer.println(new StringBuffer().append(_inner).append(".isWrapperFor (").append(arg0).append(")").toString());
 			try
 			{
 				bool result = _inner.isWrapperFor(arg0);
@@ -146,7 +146,7 @@ namespace dramevel.db.jdbc.trace.log
 		[Throws(new string[] { "java.sql.SQLException" })]
 		public virtual object unwrap(java.lang.Class arg0)
 		{
-			m_tracer.println(new StringBuffer().append(_inner).append(".unwrap (").append((object)arg0).append(")").toString());
+			m_tracer.println(new StringBuffer().append(_inner).append(".unwrap (").append(arg0).append(")").toString());
 			try
 			{
 				object result = _inner.unwrap(arg0);

@@ -31,9 +31,9 @@ namespace dramevel.ndb.studio.bi.model
 			string text = "";
 			if (dimensionName != null)
 			{
-				text = new StringBuilder(String.valueOf((object)dimensionName)).append("$").toString();
+				text = new StringBuilder(String.valueOf(dimensionName)).append("$").toString();
 			}
-			text = new StringBuilder(String.valueOf((object)text)).append(dimensionAttributeName).toString();
+			text = new StringBuilder(String.valueOf(text)).append(dimensionAttributeName).toString();
 			return text;
 		}
 
@@ -50,7 +50,7 @@ namespace dramevel.ndb.studio.bi.model
 		[LineNumberTable(34), MethodImpl(MethodImplOptions.NoInlining)]
 		public static string buildTechnicalColumnName(string packageName, string dimensionName, string attributeName)
 		{
-			return new StringBuilder(String.valueOf((object)packageName)).append("/").append(dimensionName).append("$").append(attributeName).toString();
+			return new StringBuilder(String.valueOf(packageName)).append("/").append(dimensionName).append("$").append(attributeName).toString();
 		}
 
 		[LineNumberTable(57), MethodImpl(MethodImplOptions.NoInlining)]

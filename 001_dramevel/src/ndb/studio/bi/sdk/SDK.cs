@@ -31,7 +31,7 @@ namespace dramevel.ndb.studio.bi.sdk
 		{
 			this.disposed = false;
 			global::dramevel.ndb.studio.bi.sdk.resource.SDKResourceType.initialize();
-			global::System.GC.KeepAlive((object)this);
+			global::System.GC.KeepAlive(this);
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -101,11 +101,11 @@ namespace dramevel.ndb.studio.bi.sdk
 			global::java.util.Iterator iterator = list.iterator();
 			while (iterator.hasNext())
 			{
-				global::dramevel.ndb.studio.sdk.repository.newdbrepository.IDeliveryUnit deliveryUnit = (global::dramevel.ndb.studio.sdk.repository.newdbrepository.IDeliveryUnit)(object)iterator.next();
+				global::dramevel.ndb.studio.sdk.repository.newdbrepository.IDeliveryUnit deliveryUnit = (global::dramevel.ndb.studio.sdk.repository.newdbrepository.IDeliveryUnit)iterator.next();
 				if (global::java.lang.String.instancehelper_matches(deliveryUnit.getName(), pattern))
 				{
-					global::dramevel.ndb.studio.bi.sdk.resource.ISDKResource resource = (global::dramevel.ndb.studio.bi.sdk.resource.ISDKResource)global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.createDeliveryUnit(deliveryUnit, this.getSDKUniqueId());
-					((global::java.util.List)(object)arrayList).add((object)resource);
+					global::dramevel.ndb.studio.bi.sdk.resource.ISDKResource resource = global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.createDeliveryUnit(deliveryUnit, this.getSDKUniqueId());
+					((global::java.util.List)(object)arrayList).add(resource);
 				}
 			}
 			return (global::java.util.List)(object)arrayList;
@@ -124,9 +124,9 @@ namespace dramevel.ndb.studio.bi.sdk
 			global::java.util.Iterator iterator = list.iterator();
 			while (iterator.hasNext())
 			{
-				global::dramevel.ndb.studio.sdk.repository.model.IRepositoryPackage repositoryPackage = (global::dramevel.ndb.studio.sdk.repository.model.IRepositoryPackage)(object)iterator.next();
-				global::dramevel.ndb.studio.bi.sdk.resource.ISDKResource resource = (global::dramevel.ndb.studio.bi.sdk.resource.ISDKResource)global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.createPackage((global::dramevel.ndb.studio.sdk.repository.model.IRepositoryFolder)repositoryPackage, this.getSDKUniqueId());
-				((global::java.util.List)(object)arrayList).add((object)resource);
+				global::dramevel.ndb.studio.sdk.repository.model.IRepositoryPackage repositoryPackage = (global::dramevel.ndb.studio.sdk.repository.model.IRepositoryPackage)iterator.next();
+				global::dramevel.ndb.studio.bi.sdk.resource.ISDKResource resource = global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.createPackage(repositoryPackage, this.getSDKUniqueId());
+				((global::java.util.List)(object)arrayList).add(resource);
 			}
 			return (global::java.util.List)(object)arrayList;
 		}
@@ -143,9 +143,9 @@ namespace dramevel.ndb.studio.bi.sdk
 			global::java.util.Iterator iterator = files.iterator();
 			while (iterator.hasNext())
 			{
-				global::dramevel.ndb.studio.sdk.repository.model.IRepositoryFile file = (global::dramevel.ndb.studio.sdk.repository.model.IRepositoryFile)(object)iterator.next();
+				global::dramevel.ndb.studio.sdk.repository.model.IRepositoryFile file = (global::dramevel.ndb.studio.sdk.repository.model.IRepositoryFile)iterator.next();
 				global::dramevel.ndb.studio.bi.sdk.resource.ISDKResource resource = global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.createResource(file, this.getSDKUniqueId());
-				((global::java.util.List)(object)arrayList).add((object)resource);
+				((global::java.util.List)(object)arrayList).add(resource);
 			}
 			return (global::java.util.List)(object)arrayList;
 		}
@@ -192,7 +192,7 @@ namespace dramevel.ndb.studio.bi.sdk
 				global::java.util.Iterator iterator = ((global::java.lang.Iterable)arrayList).iterator();
 				while (iterator.hasNext())
 				{
-					global::dramevel.ndb.studio.bi.sdk.resource.ISDKResource resource = (global::dramevel.ndb.studio.bi.sdk.resource.ISDKResource)(object)iterator.next();
+					global::dramevel.ndb.studio.bi.sdk.resource.ISDKResource resource = (global::dramevel.ndb.studio.bi.sdk.resource.ISDKResource)iterator.next();
 					resource.dispose();
 				}
 				// Deregistration happens only when the factory had a list for this id.
@@ -220,7 +220,7 @@ namespace dramevel.ndb.studio.bi.sdk
 			this.resManager = global::dramevel.ndb.studio.sdk.resource.repository.core.impl.ResourceManagerFactory.getInstance().getResourceManager(resourceManagerInput);
 			// Fetched eagerly so that getRepository() does not need to reach the manager again.
 			this.repo = this.resManager.getRepository();
-			global::System.GC.KeepAlive((object)this);
+			global::System.GC.KeepAlive(this);
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -234,7 +234,7 @@ namespace dramevel.ndb.studio.bi.sdk
 			global::dramevel.ndb.studio.bi.sdk.resource.ISDKPackage iSDKPackage;
 			if (num != 0)
 			{
-				iSDKPackage = (global::dramevel.ndb.studio.bi.sdk.resource.ISDKPackage)global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.createPackage(name, this.sdkInput, this.getSDKUniqueId());
+				iSDKPackage = global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.createPackage(name, this.sdkInput, this.getSDKUniqueId());
 			}
 			else
 			{
@@ -260,7 +260,7 @@ namespace dramevel.ndb.studio.bi.sdk
 				{
 					throw new global::dramevel.ndb.studio.bi.sdk.exception.SDKResourceNotFoundException();
 				}
-				iSDKPackage = (global::dramevel.ndb.studio.bi.sdk.resource.ISDKPackage)(object)global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.createPackage((global::dramevel.ndb.studio.sdk.repository.model.IRepositoryFolder)@package, this.getSDKUniqueId());
+				iSDKPackage = (global::dramevel.ndb.studio.bi.sdk.resource.ISDKPackage)(object)global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.createPackage(@package, this.getSDKUniqueId());
 			}
 			return iSDKPackage;
 		}
@@ -275,7 +275,7 @@ namespace dramevel.ndb.studio.bi.sdk
 			global::dramevel.ndb.studio.bi.sdk.resource.ISDKObject iSDKObject;
 			if (num != 0)
 			{
-				iSDKObject = (global::dramevel.ndb.studio.bi.sdk.resource.ISDKObject)global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.createResource(resourceType, name, packageName, this.sdkInput, this.getSDKUniqueId());
+				iSDKObject = global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.createResource(resourceType, name, packageName, this.sdkInput, this.getSDKUniqueId());
 			}
 			else
 			{
@@ -327,7 +327,7 @@ namespace dramevel.ndb.studio.bi.sdk
 			global::java.util.Iterator iterator = resourceTypes.iterator();
 			while (iterator.hasNext())
 			{
-				global::dramevel.ndb.studio.bi.sdk.resource.SDKResourceType sDKResourceType = (global::dramevel.ndb.studio.bi.sdk.resource.SDKResourceType)(object)iterator.next();
+				global::dramevel.ndb.studio.bi.sdk.resource.SDKResourceType sDKResourceType = (global::dramevel.ndb.studio.bi.sdk.resource.SDKResourceType)iterator.next();
 				// Types with no case, including CalculationViewWeb (7) and Procedures (8), are
 				// silently skipped.
 				switch (global::dramevel.ndb.studio.bi.sdk.SDK.getResourceTypeSwitchTable()[sDKResourceType.ordinal()])
@@ -336,20 +336,20 @@ namespace dramevel.ndb.studio.bi.sdk
 					// The null checks keep a type listed twice from being searched twice.
 					if (list3 == null)
 					{
-						list3 = (global::java.util.List)this.findDeliveryUnits(token);
+						list3 = this.findDeliveryUnits(token);
 					}
 					break;
 				case 1:
 					if (list2 == null)
 					{
-						list2 = (global::java.util.List)this.findModelerPackages(token);
+						list2 = this.findModelerPackages(token);
 					}
 					break;
 				case 3:
 				case 4:
 				case 5:
 				case 6:
-					((global::java.util.List)(object)arrayList).add((object)sDKResourceType.getResourceType());
+					((global::java.util.List)(object)arrayList).add(sDKResourceType.getResourceType());
 					break;
 				}
 			}
@@ -357,21 +357,21 @@ namespace dramevel.ndb.studio.bi.sdk
 			if (arrayList != null && ((global::java.util.List)(object)arrayList).size() > 0)
 			{
 				global::java.util.List files = this.getRepository().findFiles((global::java.util.List)(object)arrayList, token);
-				list = (global::java.util.List)this.getModelerResourcesFromRepositoryFiles(files);
+				list = this.getModelerResourcesFromRepositoryFiles(files);
 			}
 			// Result order is always files first, then packages, then delivery units.
 			global::java.util.ArrayList arrayList2 = new global::java.util.ArrayList();
 			if (list != null)
 			{
-				((global::java.util.List)(object)arrayList2).addAll((global::java.util.Collection)list);
+				((global::java.util.List)(object)arrayList2).addAll(list);
 			}
 			if (list2 != null)
 			{
-				((global::java.util.List)(object)arrayList2).addAll((global::java.util.Collection)list2);
+				((global::java.util.List)(object)arrayList2).addAll(list2);
 			}
 			if (list3 != null)
 			{
-				((global::java.util.List)(object)arrayList2).addAll((global::java.util.Collection)list3);
+				((global::java.util.List)(object)arrayList2).addAll(list3);
 			}
 			return (global::java.util.List)(object)arrayList2;
 		}

@@ -8,12 +8,12 @@ namespace dramevel.ndb.studio.common.text
 	{
         public static string convertBytesToMB(long bytes)
         {
-            return convertBytes (bytes, (long)(1024 * 1024));
+            return convertBytes (bytes, 1024 * 1024);
         }
 		
 		public static string convertBytesToKB (long bytes)
 		{
-			return convertBytes(bytes, (long)1024);
+			return convertBytes(bytes, 1024);
 		}
 		
 		private static string convertBytes (long bytes, long factor)

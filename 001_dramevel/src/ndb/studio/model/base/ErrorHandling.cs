@@ -63,12 +63,12 @@ namespace dramevel.ndb.studio.model.@base
     [MethodImpl(MethodImplOptions.NoInlining)]
     [LineNumberTable(new byte[6]
     {
-      (byte) 160,
-      (byte) 92,
-      (byte) 106,
-      (byte) 103,
-      (byte) 104,
-      (byte) 104
+       160,
+       92,
+       106,
+       103,
+       104,
+       104
     })]
     private ErrorHandling(string enumName, int ordinal, int value, string name, string literal)
       : base(enumName, ordinal)
@@ -92,27 +92,27 @@ namespace dramevel.ndb.studio.model.@base
 
     [LineNumberTable(new byte[21]
     {
-      (byte) 159,
-      (byte) 178,
-      (byte) 230,
-      (byte) 72,
-      (byte) 245,
-      (byte) 74,
-      (byte) 251,
-      (byte) 74,
-      (byte) 255,
-      (byte) 31,
-      (byte) 118,
-      (byte) 104,
-      (byte) 104,
-      (byte) 104,
-      (byte) 230,
-      (byte) 60,
-      (byte) 229,
-      (byte) 77,
-      (byte) 244,
-      (byte) 159,
-      (byte) 161
+       159,
+       178,
+       230,
+       72,
+       245,
+       74,
+       251,
+       74,
+       255,
+       31,
+       118,
+       104,
+       104,
+       104,
+       230,
+       60,
+       229,
+       77,
+       244,
+       159,
+       161
     })]
     static ErrorHandling()
     {
@@ -135,21 +135,21 @@ namespace dramevel.ndb.studio.model.@base
       };
       // Arrays.asList wraps VALUES_ARRAY without copying, then unmodifiableList blocks writes
       // through the list.
-      ErrorHandling.VALUES = Collections.unmodifiableList(Arrays.asList((object[]) ErrorHandling.VALUES_ARRAY));
+      ErrorHandling.VALUES = Collections.unmodifiableList(Arrays.asList(VALUES_ARRAY));
     }
 
     // Finds the constant whose literal equals the argument exactly, case included; returns null
     // for an unknown or null literal instead of throwing.
     [LineNumberTable(new byte[8]
     {
-      (byte) 89,
-      (byte) 100,
-      (byte) 104,
-      (byte) 110,
-      (byte) 226,
-      (byte) 61,
-      (byte) 237,
-      (byte) 70
+       89,
+       100,
+       104,
+       110,
+       226,
+       61,
+       237,
+       70
     })]
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static ErrorHandling @get(string literal)
@@ -160,11 +160,11 @@ namespace dramevel.ndb.studio.model.@base
       while (index < ErrorHandling.VALUES_ARRAY.Length)
       {
         ErrorHandling errorHandling = ErrorHandling.VALUES_ARRAY[index];
-        if (java.lang.String.instancehelper_equals(errorHandling.toString(), (object) literal))
+        if (java.lang.String.instancehelper_equals(errorHandling.toString(), literal))
           return errorHandling;
         checked { ++index; }
       }
-      return (ErrorHandling) null;
+      return null;
     }
 
     // Same as get(string) but compares the name; both strings happen to be equal for every
@@ -172,14 +172,14 @@ namespace dramevel.ndb.studio.model.@base
     [MethodImpl(MethodImplOptions.NoInlining)]
     [LineNumberTable(new byte[8]
     {
-      (byte) 105,
-      (byte) 100,
-      (byte) 104,
-      (byte) 110,
-      (byte) 226,
-      (byte) 61,
-      (byte) 237,
-      (byte) 70
+       105,
+       100,
+       104,
+       110,
+       226,
+       61,
+       237,
+       70
     })]
     public static ErrorHandling getByName(string name)
     {
@@ -187,11 +187,11 @@ namespace dramevel.ndb.studio.model.@base
       while (index < ErrorHandling.VALUES_ARRAY.Length)
       {
         ErrorHandling errorHandling = ErrorHandling.VALUES_ARRAY[index];
-        if (java.lang.String.instancehelper_equals(errorHandling.getName(), (object) name))
+        if (java.lang.String.instancehelper_equals(errorHandling.getName(), name))
           return errorHandling;
         checked { ++index; }
       }
-      return (ErrorHandling) null;
+      return null;
     }
 
     // Maps a stored integer code back to its constant; any value other than 0, 1 or 2 gives null
@@ -207,7 +207,7 @@ namespace dramevel.ndb.studio.model.@base
         case 2:
           return ErrorHandling.KEEP_UNCONVERTED;
         default:
-          return (ErrorHandling) null;
+          return null;
       }
     }
 
@@ -226,7 +226,7 @@ namespace dramevel.ndb.studio.model.@base
     public static ErrorHandling[] values()
     {
       ErrorHandling[] copy = new ErrorHandling[ErrorHandling.enumValues.Length];
-      ByteCodeHelper.arraycopy_fast((Array) ErrorHandling.enumValues, 0, (Array) copy, 0, copy.Length);
+      ByteCodeHelper.arraycopy_fast(enumValues, 0, copy, 0, copy.Length);
       return copy;
     }
 
@@ -236,7 +236,7 @@ namespace dramevel.ndb.studio.model.@base
     [LineNumberTable((ushort) 1)]
     public static ErrorHandling valueOf(string name)
     {
-      return (ErrorHandling) java.lang.Enum.valueOf((Class) ClassLiteral<ErrorHandling>.Value, name);
+      return (ErrorHandling) java.lang.Enum.valueOf(ClassLiteral<ErrorHandling>.Value, name);
     }
 
     // .NET mirror of the constants; its numbers must match the *_VALUE codes.

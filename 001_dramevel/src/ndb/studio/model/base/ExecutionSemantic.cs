@@ -104,7 +104,7 @@ namespace dramevel.ndb.studio.model.@base
 			for (int i = 0; i < global::dramevel.ndb.studio.model.@base.ExecutionSemantic.VALUES_ARRAY.Length; i++)
 			{
 				global::dramevel.ndb.studio.model.@base.ExecutionSemantic result = global::dramevel.ndb.studio.model.@base.ExecutionSemantic.VALUES_ARRAY[i];
-				if (global::java.lang.String.instancehelper_equals(result.toString(), (object)literal))
+				if (global::java.lang.String.instancehelper_equals(result.toString(), literal))
 				{
 					return result;
 				}
@@ -118,7 +118,7 @@ namespace dramevel.ndb.studio.model.@base
 			for (int i = 0; i < global::dramevel.ndb.studio.model.@base.ExecutionSemantic.VALUES_ARRAY.Length; i++)
 			{
 				global::dramevel.ndb.studio.model.@base.ExecutionSemantic result = global::dramevel.ndb.studio.model.@base.ExecutionSemantic.VALUES_ARRAY[i];
-				if (global::java.lang.String.instancehelper_equals(result.getName(), (object)name))
+				if (global::java.lang.String.instancehelper_equals(result.getName(), name))
 				{
 					return result;
 				}
@@ -172,7 +172,7 @@ namespace dramevel.ndb.studio.model.@base
 		// name.
 		public new static global::dramevel.ndb.studio.model.@base.ExecutionSemantic valueOf(string str)
 		{
-			return (global::dramevel.ndb.studio.model.@base.ExecutionSemantic)global::java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.model.@base.ExecutionSemantic>.Value, (global::System.String)str);
+			return (global::dramevel.ndb.studio.model.@base.ExecutionSemantic)global::java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.model.@base.ExecutionSemantic>.Value, str);
 		}
 		
 		[global::IKVM.Attributes.HideFromJava]

@@ -213,7 +213,7 @@ namespace dramevel.ndb.studio.model.@base
 				global::dramevel.ndb.studio.model.@base.LevelType.UNKNOWN};
 			// VALUES is a read-only view, so changes through it throw. It still reflects
 			// VALUES_ARRAY because the list wraps that array without copying.
-			VALUES = Collections.unmodifiableList(Arrays.asList((object[])VALUES_ARRAY));
+			VALUES = Collections.unmodifiableList(Arrays.asList(VALUES_ARRAY));
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -224,7 +224,7 @@ namespace dramevel.ndb.studio.model.@base
 			for (int i = 0; i < VALUES_ARRAY.Length; i++)
 			{
 				global::dramevel.ndb.studio.model.@base.LevelType type = VALUES_ARRAY[i];
-				if (global::java.lang.String.instancehelper_equals(type.toString(), (object)literal))
+				if (global::java.lang.String.instancehelper_equals(type.toString(), literal))
 				{
 					return type;
 				}
@@ -240,7 +240,7 @@ namespace dramevel.ndb.studio.model.@base
 			for (int i = 0; i < VALUES_ARRAY.Length; i++)
 			{
 				global::dramevel.ndb.studio.model.@base.LevelType type = VALUES_ARRAY[i];
-				if (global::java.lang.String.instancehelper_equals(type.getName(), (object)name))
+				if (global::java.lang.String.instancehelper_equals(type.getName(), name))
 				{
 					return type;
 				}
@@ -355,7 +355,7 @@ namespace dramevel.ndb.studio.model.@base
 			int length = source.Length;
 			global::dramevel.ndb.studio.model.@base.LevelType[] copy = new global::dramevel.ndb.studio.model.@base.LevelType[
 					length];
-			ByteCodeHelper.arraycopy_fast((global::System.Array)source, 0, (global::System.Array)copy, 0, length);
+			ByteCodeHelper.arraycopy_fast(source, 0, copy, 0, length);
 			return copy;
 		}
 		

@@ -106,7 +106,7 @@ namespace dramevel.ndb.studio.model.@base
 				global::dramevel.ndb.studio.model.@base.NodeStyle.NAMEONLY,
 				global::dramevel.ndb.studio.model.@base.NodeStyle.NAMEPATH};
 			// Read-only list view; any attempt to change it through this list throws.
-			VALUES = Collections.unmodifiableList(Arrays.asList((object[])VALUES_ARRAY));
+			VALUES = Collections.unmodifiableList(Arrays.asList(VALUES_ARRAY));
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -117,7 +117,7 @@ namespace dramevel.ndb.studio.model.@base
 			for (int i = 0; i < VALUES_ARRAY.Length; i++)
 			{
 				global::dramevel.ndb.studio.model.@base.NodeStyle style = VALUES_ARRAY[i];
-				if (global::java.lang.String.instancehelper_equals(style.toString(), (object)literal))
+				if (global::java.lang.String.instancehelper_equals(style.toString(), literal))
 				{
 					return style;
 				}
@@ -133,7 +133,7 @@ namespace dramevel.ndb.studio.model.@base
 			for (int i = 0; i < VALUES_ARRAY.Length; i++)
 			{
 				global::dramevel.ndb.studio.model.@base.NodeStyle style = VALUES_ARRAY[i];
-				if (global::java.lang.String.instancehelper_equals(style.getName(), (object)name))
+				if (global::java.lang.String.instancehelper_equals(style.getName(), name))
 				{
 					return style;
 				}
@@ -187,7 +187,7 @@ namespace dramevel.ndb.studio.model.@base
 			global::dramevel.ndb.studio.model.@base.NodeStyle[] source = enumValues;
 			int length = source.Length;
 			global::dramevel.ndb.studio.model.@base.NodeStyle[] copy = new global::dramevel.ndb.studio.model.@base.NodeStyle[length];
-			ByteCodeHelper.arraycopy_fast((global::System.Array)source, 0, (global::System.Array)copy, 0, length);
+			ByteCodeHelper.arraycopy_fast(source, 0, copy, 0, length);
 			return copy;
 		}
 		

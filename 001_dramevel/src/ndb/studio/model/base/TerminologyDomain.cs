@@ -16,7 +16,7 @@ namespace dramevel.ndb.studio.model.@base
 
 		private static readonly TerminologyDomain[] VALUES_ARRAY = new TerminologyDomain[] { BUSINESS_BY_DESIGN };
 
-		public static readonly List VALUES = Collections.unmodifiableList(Arrays.asList((object[])VALUES_ARRAY));
+		public static readonly List VALUES = Collections.unmodifiableList(Arrays.asList(VALUES_ARRAY));
 
 		private readonly int value;
 

@@ -39,7 +39,7 @@ namespace dramevel.ndb.studio.model.@base
             this.value = value;
             this.name = name;
             this.literal = literal;
-            global::System.GC.KeepAlive((global::System.Object)this);
+            global::System.GC.KeepAlive(this);
         }
 
         public sealed override string toString()
@@ -64,7 +64,7 @@ namespace dramevel.ndb.studio.model.@base
         CAPTION};
             VALUES_ARRAY = new global::dramevel.ndb.studio.model.@base.TextID[] {
         CAPTION};
-            VALUES = global::java.util.Collections.unmodifiableList(global::java.util.Arrays.asList((global::System.Object[])VALUES_ARRAY));
+            VALUES = global::java.util.Collections.unmodifiableList(global::java.util.Arrays.asList(VALUES_ARRAY));
         }
 
         /// <summary>
@@ -76,7 +76,7 @@ namespace dramevel.ndb.studio.model.@base
             for (int i = 0; i < VALUES_ARRAY.Length; i++)
             {
                 global::dramevel.ndb.studio.model.@base.TextID candidate = VALUES_ARRAY[i];
-                if (global::java.lang.String.instancehelper_equals(candidate.toString(), (global::System.Object)literal))
+                if (global::java.lang.String.instancehelper_equals(candidate.toString(), literal))
                 {
                     return candidate;
                 }
@@ -90,7 +90,7 @@ namespace dramevel.ndb.studio.model.@base
             for (int i = 0; i < VALUES_ARRAY.Length; i++)
             {
                 global::dramevel.ndb.studio.model.@base.TextID candidate = VALUES_ARRAY[i];
-                if (global::java.lang.String.instancehelper_equals(candidate.getName(), (global::System.Object)name))
+                if (global::java.lang.String.instancehelper_equals(candidate.getName(), name))
                 {
                     return candidate;
                 }
@@ -128,7 +128,7 @@ namespace dramevel.ndb.studio.model.@base
         {
             global::dramevel.ndb.studio.model.@base.TextID[] source = enumValues;
             global::dramevel.ndb.studio.model.@base.TextID[] copy = new global::dramevel.ndb.studio.model.@base.TextID[source.Length];
-            global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast((global::System.Array)source, 0, (global::System.Array)copy, 0, source.Length);
+            global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(source, 0, copy, 0, source.Length);
             return copy;
         }
 

@@ -23,7 +23,7 @@ namespace dramevel.ndb.studio.sdk.@base
 		{
 			159, 156, 104
 		}), MethodImpl(MethodImplOptions.NoInlining)]
-		public HeaderStatusMessage(IStatusMessage.StatusType status) : base(status, (string)null)
+		public HeaderStatusMessage(IStatusMessage.StatusType status) : base(status, null)
 		{
 		}
 
@@ -31,7 +31,7 @@ namespace dramevel.ndb.studio.sdk.@base
 		{
 			159, 160, 105
 		}), MethodImpl(MethodImplOptions.NoInlining)]
-		public HeaderStatusMessage(IStatusMessage.StatusType status, string message) : base(status, message, (java.lang.Exception)null)
+		public HeaderStatusMessage(IStatusMessage.StatusType status, string message) : base(status, message, null)
 		{
 		}
 

@@ -103,7 +103,7 @@ namespace dramevel.ndb.studio.sdk.@base
 		{
 			// Created before performanceLogFile is set, but initializeLog is called after, so the
 			// file name is already known when it is read.
-			perfLogger = new PerformanceLogger(ClassLiteral<PerformanceLogger>.Value.getName(), (string)null);
+			perfLogger = new PerformanceLogger(ClassLiteral<PerformanceLogger>.Value.getName(), null);
 			performanceLogFile = "Performance.log";
 			// Switch presence is checked once here; if switches are registered after this class
 			// loads, no file handler is ever attached.
@@ -117,7 +117,7 @@ namespace dramevel.ndb.studio.sdk.@base
 		{
 			159, 164, 113
 		}), MethodImpl(MethodImplOptions.NoInlining)]
-		private PerformanceLogger() : base(ClassLiteral<PerformanceLogger>.Value.getName(), (string)null)
+		private PerformanceLogger() : base(ClassLiteral<PerformanceLogger>.Value.getName(), null)
 		{
 		}
 
@@ -146,7 +146,7 @@ namespace dramevel.ndb.studio.sdk.@base
 				string s = stackTrace[2].getClassName();
 				string s2 = stackTrace[2].getMethodName();
 				// An empty or null message logs an empty entry without the handle.
-				perfLogger.logp(Level.INFO, s ?? "", s2 ?? "", (message != null && message.Length != 0) ? new StringBuilder(java.lang.String.valueOf((object)message)).append(" Handle:").append(value.toString()).toString() : "");
+				perfLogger.logp(Level.INFO, s ?? "", s2 ?? "", (message != null && message.Length != 0) ? new StringBuilder(java.lang.String.valueOf(message)).append(" Handle:").append(value.toString()).toString() : "");
 			}
 			return num;
 		}

@@ -90,8 +90,8 @@ namespace dramevel.ndb.studio.sdk.@base
 		{
 			global::java.util.ArrayList result = new global::java.util.ArrayList();
 			
-			if (clazz.isInstance((object)parent))
-				((global::java.util.List)result).add((object)parent);
+			if (clazz.isInstance(parent))
+				((global::java.util.List)result).add(parent);
 
 			global::java.util.List list = parent.getChildren();
 			global::java.util.Iterator itr = list.iterator();
@@ -101,10 +101,10 @@ namespace dramevel.ndb.studio.sdk.@base
 				global::dramevel.ndb.studio.sdk.@base.IStatusMessage statusMessage = (global::dramevel.ndb.studio.sdk.@base.IStatusMessage)itr.next();
 
 				if (statusMessage.hasChildren())
-					((global::java.util.List)result).addAll((global::java.util.Collection)getStatusMessage(clazz,
-							statusMessage));
-				else if (clazz.isInstance((object)statusMessage))
-					((global::java.util.List)result).add((object)statusMessage);
+					((global::java.util.List)result).addAll(getStatusMessage(clazz,
+                            statusMessage));
+				else if (clazz.isInstance(statusMessage))
+					((global::java.util.List)result).add(statusMessage);
 			}
 
 			return result;
@@ -123,7 +123,7 @@ namespace dramevel.ndb.studio.sdk.@base
 			// deeper.
 			if (!global::java.lang.String.instancehelper_isEmpty(statusMessage.getMessage())) {
 				this.messages.append(new global::java.lang.StringBuilder (global::java.lang.String.valueOf (
-					(object) statusMessage.getStatus().name())).append (": ").toString());
+                     statusMessage.getStatus().name())).append (": ").toString());
 				this.messages.append(statusMessage.getMessage());
 				this.messages.append("\n");
 			}

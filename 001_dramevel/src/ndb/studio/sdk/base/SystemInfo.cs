@@ -209,7 +209,7 @@ namespace dramevel.ndb.studio.sdk.@base
 			public virtual ISystemInfo getSystemInfoByName(string name)
 			{
 				// Returns null when no system has this full name.
-				return (ISystemInfo)((global::java.util.Map)SystemInfo.Registry.systemsByName).get(name);
+				return (ISystemInfo)systemsByName.get(name);
 			}
 		}
 	}

@@ -76,7 +76,7 @@ namespace dramevel.ndb.studio.sdk.@base
 						fileSuffix = String.instancehelper_substring(components[2], String.instancehelper_lastIndexOf(components[2], ".") + 1);
 					// The name is decoded after the suffix is cut, so an escaped "." inside the
 					// name is not taken as the suffix separator.
-					return String.instancehelper_contains(components[2], (CharSequence)".") && fileSuffix != null && String.instancehelper_equals(type.getFileSuffix(), (object)fileSuffix) ? URIToolKit.decode(String.instancehelper_substring(components[2], 0, String.instancehelper_lastIndexOf(components[2], "."))) : URIToolKit.decode(components[2]);
+					return String.instancehelper_contains(components[2], (CharSequence)".") && fileSuffix != null && String.instancehelper_equals(type.getFileSuffix(), fileSuffix) ? URIToolKit.decode(String.instancehelper_substring(components[2], 0, String.instancehelper_lastIndexOf(components[2], "."))) : URIToolKit.decode(components[2]);
 				}
 				if (String.instancehelper_endsWith(preProcessingString, "/"))
 					return "";
@@ -109,7 +109,7 @@ namespace dramevel.ndb.studio.sdk.@base
 				return false;
 			if (uri.getScheme() != null)
 			{
-				if (String.instancehelper_equals(uri.getScheme(), (object)URIToolKit.NEWDB_SCHEME_FRAGMENT))
+				if (String.instancehelper_equals(uri.getScheme(), NEWDB_SCHEME_FRAGMENT))
 				{
 					scheme = 1;
 				}
@@ -139,7 +139,7 @@ namespace dramevel.ndb.studio.sdk.@base
 					while (iter.hasNext())
 					{
 						ResourceType type = (ResourceType)iter.next();
-						if (String.instancehelper_equals(type.getLastPathFragment(), (object)components[1]))
+						if (String.instancehelper_equals(type.getLastPathFragment(), components[1]))
 						{
 							fragmentType = 1;
 							break;
@@ -440,7 +440,7 @@ namespace dramevel.ndb.studio.sdk.@base
 				while (iter.hasNext())
 				{
 					ResourceType type = (ResourceType)iter.next();
-					if (String.instancehelper_equals(type.getLastPathFragment(), (object)components[1]))
+					if (String.instancehelper_equals(type.getLastPathFragment(), components[1]))
 						return type;
 				}
 				return null;
@@ -511,7 +511,7 @@ namespace dramevel.ndb.studio.sdk.@base
 			{
 				throw new InvalidURIException();
 			}
-			return String.instancehelper_equals(uri.toString(), (object)uri.getRawPath());
+			return String.instancehelper_equals(uri.toString(), uri.getRawPath());
 		}
 
 		public static URI getFolderURIofFile(URI fileUri)
@@ -612,7 +612,7 @@ namespace dramevel.ndb.studio.sdk.@base
 			{
 				return null;
 			}
-			return String.instancehelper_equals(type.getFileSuffix(), (object)suffix) ? suffix : null;
+			return String.instancehelper_equals(type.getFileSuffix(), suffix) ? suffix : null;
 		}
 
 		/// <summary>

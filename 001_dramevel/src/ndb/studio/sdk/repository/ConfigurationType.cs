@@ -30,7 +30,7 @@ namespace dramevel.ndb.studio.sdk.repository
 				this.type = type;
 				// Keeps the instance reachable until the constructor finishes; it has no effect on
 				// the stored value.
-				global::System.GC.KeepAlive((object) this);
+				global::System.GC.KeepAlive(this);
 			}
 		}
 		

@@ -25,7 +25,7 @@ namespace dramevel.ndb.studio.sdk.repository
 				global::dramevel.ndb.studio.sdk.repository.newdbrepository.impl.NewDBRepository newRepository = new global::dramevel.ndb.studio.sdk.repository.newdbrepository.impl.NewDBRepository(input);
 				// The access check applies only when the new object is a Repository. Any other
 				// kind is cached without a check.
-				if ((object)newRepository is global::dramevel.ndb.studio.sdk.repository.impl.Repository && !((global::dramevel.ndb.studio.sdk.repository.impl.Repository)(object)newRepository).canUseRepository())
+				if (newRepository is global::dramevel.ndb.studio.sdk.repository.impl.Repository && !((global::dramevel.ndb.studio.sdk.repository.impl.Repository)(object)newRepository).canUseRepository())
 				{
 					// This throws before addRepository, so a repository the user may not use is
 					// never cached, and the next call tries again.

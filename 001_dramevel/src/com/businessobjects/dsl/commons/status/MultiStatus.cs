@@ -81,7 +81,7 @@ namespace com.businessobjects.dsl.commons.status
 		/// <param name="message">a human-readable message, localized to the
 		/// current locale
 		/// </param>
-		public MultiStatus(java.util.Collection children, System.String message):base(getType(children), (Exception) null, message)
+		public MultiStatus(java.util.Collection children, System.String message):base(getType(children), null, message)
 		{
 			setChildren(children);
 		}
@@ -96,7 +96,7 @@ namespace com.businessobjects.dsl.commons.status
 		/// <param name="message">a human-readable message, localized to the
 		/// current locale
 		/// </param>
-		public MultiStatus(Severity type, java.util.Collection children, System.String message):base(type, (Exception) null, message)
+		public MultiStatus(Severity type, java.util.Collection children, System.String message):base(type, null, message)
 		{
 			setChildren(children);
 		}
@@ -105,7 +105,7 @@ namespace com.businessobjects.dsl.commons.status
 		/// Severity is merged from the children; the message is looked up by resource and message
 		/// identifiers with the given class loader.
 		/// </summary>
-		public MultiStatus(java.util.Collection children, System.String resourceId, java.lang.ClassLoader classLoader, System.String messageId, params System.Object[] arguments):base(getType(children), (Exception) null, resourceId, classLoader, messageId, arguments)
+		public MultiStatus(java.util.Collection children, System.String resourceId, java.lang.ClassLoader classLoader, System.String messageId, params System.Object[] arguments):base(getType(children), null, resourceId, classLoader, messageId, arguments)
 		{
 			setChildren(children);
 		}
@@ -145,7 +145,7 @@ namespace com.businessobjects.dsl.commons.status
 		/// </li>
 		/// </param>
 		protected internal MultiStatus(Severity statusType, java.util.Collection children, System.String resourceId, System.String messageId, params System.Object[] arguments
-		             						):base(statusType, (System.String) null, (Exception) null, resourceId, messageId, arguments)
+		             						):base(statusType, null, null, resourceId, messageId, arguments)
 		{
 			setChildren(children);
 		}

@@ -152,7 +152,7 @@ namespace com.businessobjects.dsl.commons.status
 			{
 				// Appends the code in parentheses only when non-empty, e.g. "Failed" and "E12"
 				// give "Failed (E12)".
-				message = new System.Text.StringBuilder((System.String) message).Append(" (").Append((System.String) errorCode).Append(")").ToString();
+				message = new System.Text.StringBuilder(message).Append(" (").Append(errorCode).Append(")").ToString();
 			}
 			
 			return message;

@@ -25,7 +25,7 @@ namespace com.businessobjects.mds.integrity.@internal
 			159, 173, 111, 99,
 			107, 103
 		})]
-		public InternalRuleStatus(Severity severity, System.Exception cause, Rule rule, string message, params object[] arguments) : base(severity, (string)null, cause, message, arguments)
+		public InternalRuleStatus(Severity severity, System.Exception cause, Rule rule, string message, params object[] arguments) : base(severity, null, cause, message, arguments)
 		{
 			// A status without its rule is rejected, so getRule never returns null.
 			if (rule == null)

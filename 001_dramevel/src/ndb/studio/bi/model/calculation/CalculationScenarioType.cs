@@ -93,7 +93,7 @@ namespace dramevel.ndb.studio.bi.model.calculation
 			for (int i = 0; i < global::dramevel.ndb.studio.bi.model.calculation.CalculationScenarioType.VALUES_ARRAY.Length; i++)
 			{
 				global::dramevel.ndb.studio.bi.model.calculation.CalculationScenarioType result = global::dramevel.ndb.studio.bi.model.calculation.CalculationScenarioType.VALUES_ARRAY[i];
-				if (global::java.lang.String.instancehelper_equals(result.toString(), (object)literal))
+				if (global::java.lang.String.instancehelper_equals(result.toString(), literal))
 				{
 					return result;
 				}
@@ -108,7 +108,7 @@ namespace dramevel.ndb.studio.bi.model.calculation
 			for (int i = 0; i < global::dramevel.ndb.studio.bi.model.calculation.CalculationScenarioType.VALUES_ARRAY.Length; i++)
 			{
 				global::dramevel.ndb.studio.bi.model.calculation.CalculationScenarioType result = global::dramevel.ndb.studio.bi.model.calculation.CalculationScenarioType.VALUES_ARRAY[i];
-				if (global::java.lang.String.instancehelper_equals(result.getName(), (object)name))
+				if (global::java.lang.String.instancehelper_equals(result.getName(), name))
 				{
 					return result;
 				}
@@ -154,7 +154,7 @@ namespace dramevel.ndb.studio.bi.model.calculation
 		// Unlike get(string), it throws instead of returning null when nothing matches.
 		public new static global::dramevel.ndb.studio.bi.model.calculation.CalculationScenarioType valueOf(string str)
 		{
-			return (global::dramevel.ndb.studio.bi.model.calculation.CalculationScenarioType)global::java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.bi.model.calculation.CalculationScenarioType>.Value, (global::System.String)str);
+			return (global::dramevel.ndb.studio.bi.model.calculation.CalculationScenarioType)global::java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.bi.model.calculation.CalculationScenarioType>.Value, str);
 		}
 		
 		[global::IKVM.Attributes.HideFromJava]

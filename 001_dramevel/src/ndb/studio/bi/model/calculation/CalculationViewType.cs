@@ -93,7 +93,7 @@ namespace dramevel.ndb.studio.bi.model.calculation
 			for (int i = 0; i < global::dramevel.ndb.studio.bi.model.calculation.CalculationViewType.VALUES_ARRAY.Length; i++)
 			{
 				global::dramevel.ndb.studio.bi.model.calculation.CalculationViewType result = global::dramevel.ndb.studio.bi.model.calculation.CalculationViewType.VALUES_ARRAY[i];
-				if (global::java.lang.String.instancehelper_equals(result.toString(), (object)literal))
+				if (global::java.lang.String.instancehelper_equals(result.toString(), literal))
 				{
 					return result;
 				}
@@ -108,7 +108,7 @@ namespace dramevel.ndb.studio.bi.model.calculation
 			for (int i = 0; i < global::dramevel.ndb.studio.bi.model.calculation.CalculationViewType.VALUES_ARRAY.Length; i++)
 			{
 				global::dramevel.ndb.studio.bi.model.calculation.CalculationViewType result = global::dramevel.ndb.studio.bi.model.calculation.CalculationViewType.VALUES_ARRAY[i];
-				if (global::java.lang.String.instancehelper_equals(result.getName(), (object)name))
+				if (global::java.lang.String.instancehelper_equals(result.getName(), name))
 				{
 					return result;
 				}
@@ -159,7 +159,7 @@ namespace dramevel.ndb.studio.bi.model.calculation
 		// unknown.
 		public new static global::dramevel.ndb.studio.bi.model.calculation.CalculationViewType valueOf(string str)
 		{
-			return (global::dramevel.ndb.studio.bi.model.calculation.CalculationViewType)global::java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.bi.model.calculation.CalculationViewType>.Value, (global::System.String)str);
+			return (global::dramevel.ndb.studio.bi.model.calculation.CalculationViewType)global::java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.bi.model.calculation.CalculationViewType>.Value, str);
 		}
 		
 		[global::IKVM.Attributes.HideFromJava]

@@ -107,7 +107,7 @@ namespace dramevel.ndb.studio.bi.model.calculation
 			for (int i = 0; i < global::dramevel.ndb.studio.bi.model.calculation.DataSourceType.VALUES_ARRAY.Length; i++)
 			{
 				global::dramevel.ndb.studio.bi.model.calculation.DataSourceType result = global::dramevel.ndb.studio.bi.model.calculation.DataSourceType.VALUES_ARRAY[i];
-				if (global::java.lang.String.instancehelper_equals(result.toString(), (object)literal))
+				if (global::java.lang.String.instancehelper_equals(result.toString(), literal))
 				{
 					return result;
 				}
@@ -122,7 +122,7 @@ namespace dramevel.ndb.studio.bi.model.calculation
 			for (int i = 0; i < global::dramevel.ndb.studio.bi.model.calculation.DataSourceType.VALUES_ARRAY.Length; i++)
 			{
 				global::dramevel.ndb.studio.bi.model.calculation.DataSourceType result = global::dramevel.ndb.studio.bi.model.calculation.DataSourceType.VALUES_ARRAY[i];
-				if (global::java.lang.String.instancehelper_equals(result.getName(), (object)name))
+				if (global::java.lang.String.instancehelper_equals(result.getName(), name))
 				{
 					return result;
 				}
@@ -182,7 +182,7 @@ namespace dramevel.ndb.studio.bi.model.calculation
 		// Throws instead of returning null when the constant name is unknown.
 		public new static global::dramevel.ndb.studio.bi.model.calculation.DataSourceType valueOf(string str)
 		{
-			return (global::dramevel.ndb.studio.bi.model.calculation.DataSourceType)global::java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.bi.model.calculation.DataSourceType>.Value, (global::System.String)str);
+			return (global::dramevel.ndb.studio.bi.model.calculation.DataSourceType)global::java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.bi.model.calculation.DataSourceType>.Value, str);
 		}
 		
 		[global::IKVM.Attributes.HideFromJava]

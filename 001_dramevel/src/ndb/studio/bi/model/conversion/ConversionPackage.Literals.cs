@@ -14,7 +14,7 @@ namespace dramevel.ndb.studio.bi.model.conversion
     /// meta-objects instead of on id numbers.
     /// </summary>
     [SourceFile("ConversionPackage.java")]
-    [InnerClass((string) null, Modifiers.Public | Modifiers.Static | Modifiers.Interface | Modifiers.Abstract)]
+    [InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Interface | Modifiers.Abstract)]
     public interface Literals
     {
       /// <summary>

@@ -101,7 +101,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation
                 if (columnType.toString().Equals(literal))
                     return columnType;
             }
-            return (ColumnType) null;
+            return null;
         }
 
         /// <summary>
@@ -128,7 +128,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation
                 if (columnType.getName().Equals(name))
                     return columnType;
             }
-            return (ColumnType) null;
+            return null;
         }
 
         [LineNumberTable(new byte[]
@@ -207,7 +207,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation
                 case TECHNICAL_NAME_VALUE:
                     return TECHNICAL_NAME;
                 default:
-                    return (ColumnType) null;
+                    return null;
             }
         }
 

@@ -403,7 +403,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation
             // constants as the VALUE constants above.
             _VALUES = new Language[] { DYNAMIC, EN, DE, FR, JA, ES, IT, AF, AR, BG, CA, CS, DA, EL, ET, FI, HE, HR, HU, ID, IS, KO, LT, LV, MS, NL, NO, PL, PT, RO, RU, SH, SK, SL, SR, SV, TH, TR, UK, ZF, ZH };
             VALUES_ARRAY = new Language[] { DYNAMIC, EN, DE, FR, JA, ES, IT, AF, AR, BG, CA, CS, DA, EL, ET, FI, HE, HR, HU, ID, IS, KO, LT, LV, MS, NL, NO, PL, PT, RO, RU, SH, SK, SL, SR, SV, TH, TR, UK, ZF, ZH };
-            VALUES = Collections.unmodifiableList(Arrays.asList((object[])VALUES_ARRAY));
+            VALUES = Collections.unmodifiableList(Arrays.asList(VALUES_ARRAY));
         }
     }
 }

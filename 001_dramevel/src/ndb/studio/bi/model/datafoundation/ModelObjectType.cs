@@ -99,15 +99,15 @@ namespace dramevel.ndb.studio.bi.model.datafoundation {
             // keys on value, the Java enum machinery on ordinal.
             CATALOG = new ModelObjectType("CATALOG", 0, 0, "catalog", "catalog");
             REPOSITORY = new ModelObjectType("REPOSITORY", 1, 1, "repository", "repository");
-            ENUM_VALUES = (global::dramevel.ndb.studio.bi.model.datafoundation.ModelObjectType[])(new global::dramevel.ndb.studio.bi.model.datafoundation.ModelObjectType[] {
+            ENUM_VALUES = (new global::dramevel.ndb.studio.bi.model.datafoundation.ModelObjectType[] {
                         CATALOG,
                         REPOSITORY});
-            VALUES_ARRAY = (global::dramevel.ndb.studio.bi.model.datafoundation.ModelObjectType[])(new global::dramevel.ndb.studio.bi.model.datafoundation.ModelObjectType[] {
+            VALUES_ARRAY = (new global::dramevel.ndb.studio.bi.model.datafoundation.ModelObjectType[] {
                         CATALOG,
                         REPOSITORY});
             // Arrays.asList wraps the array without copying, which is why VALUES_ARRAY is private
             // and never written after this point.
-            VALUES = global::java.util.Collections.unmodifiableList(global::java.util.Arrays.asList((object[])VALUES_ARRAY));
+            VALUES = global::java.util.Collections.unmodifiableList(global::java.util.Arrays.asList(VALUES_ARRAY));
         }
         
         // Looks a constant up by its literal, which toString() returns; a null or unknown literal
@@ -127,7 +127,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation {
                 ) {
                 global::dramevel.ndb.studio.bi.model.datafoundation.ModelObjectType result = VALUES_ARRAY[i];
                 // Comparison is exact and case-sensitive, so "Catalog" does not match.
-                if (global::java.lang.String.instancehelper_equals(result.toString(), (object)literal)) {
+                if (global::java.lang.String.instancehelper_equals(result.toString(), literal)) {
                     return result;
                 }
             }
@@ -149,7 +149,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation {
             for (int i = 0; (i < VALUES_ARRAY.Length); i++
                 ) {
                 global::dramevel.ndb.studio.bi.model.datafoundation.ModelObjectType result = VALUES_ARRAY[i];
-                if (global::java.lang.String.instancehelper_equals(result.getName(), (object)name)) {
+                if (global::java.lang.String.instancehelper_equals(result.getName(), name)) {
                     return result;
                 }
             }
@@ -182,7 +182,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation {
             global::dramevel.ndb.studio.bi.model.datafoundation.ModelObjectType[] source = ENUM_VALUES;
             int length;
             global::dramevel.ndb.studio.bi.model.datafoundation.ModelObjectType[] copy = new global::dramevel.ndb.studio.bi.model.datafoundation.ModelObjectType[length = source.Length];
-            global::System.Array.Copy(((global::System.Array)(source)), 0, ((global::System.Array)(copy)), 0, length);
+            global::System.Array.Copy(source, 0, copy, 0, length);
             return copy;
         }
         

@@ -134,7 +134,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation
             INTERNAL = new Visibility("INTERNAL", 1, 1, "internal", "internal");
             _VALUES = new Visibility[] { REPORTING_ENABLED, INTERNAL };
             VALUES_ARRAY = new Visibility[] { REPORTING_ENABLED, INTERNAL };
-            VALUES = Collections.unmodifiableList(Arrays.asList((object[])VALUES_ARRAY));
+            VALUES = Collections.unmodifiableList(Arrays.asList(VALUES_ARRAY));
         }
     }
 }

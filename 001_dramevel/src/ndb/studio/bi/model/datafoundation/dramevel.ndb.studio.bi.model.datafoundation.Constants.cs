@@ -131,7 +131,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation {
                 BASE_OLAP_COLUMNE_VIEW_SUFFIX = new Constants("BASE_OLAP_COLUMNE_VIEW_SUFFIX", 2, 2, "baseOlapColumneViewSuffix", "olap");
                 enumValues = new Constants[3]{DYNAMIC, CROSS_CLIENT, BASE_OLAP_COLUMNE_VIEW_SUFFIX};
                 VALUES_ARRAY = new Constants[3]{DYNAMIC, CROSS_CLIENT, BASE_OLAP_COLUMNE_VIEW_SUFFIX};
-                VALUES = Collections.unmodifiableList(Arrays.asList((Object[]) VALUES_ARRAY));
+                VALUES = Collections.unmodifiableList(Arrays.asList(VALUES_ARRAY));
             }
         }
 
@@ -147,7 +147,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation {
         {
             for (int index = 0; index < VALUES_ARRAY.Length; ++index) {
                 Constants constants = VALUES_ARRAY[index];
-                if (String.instancehelper_equals(constants.toString(), (Object) literal)) {
+                if (String.instancehelper_equals(constants.toString(), literal)) {
                     return constants;
                 }
             }
@@ -165,7 +165,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation {
         {
             for (int index = 0; index < VALUES_ARRAY.Length; ++index) {
                 Constants constants = VALUES_ARRAY[index];
-                if (String.instancehelper_equals(constants.getName(), (Object) name)) {
+                if (String.instancehelper_equals(constants.getName(), name)) {
                     return constants;
                 }
             }

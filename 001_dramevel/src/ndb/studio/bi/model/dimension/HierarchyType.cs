@@ -106,7 +106,7 @@ namespace dramevel.ndb.studio.bi.model.dimension
 				PARENT_CHILD};
 			// VALUES is a read-only view over VALUES_ARRAY, and callers get an exception if they
 			// try to add to it.
-			VALUES = Collections.unmodifiableList(Arrays.asList((object[])VALUES_ARRAY));
+			VALUES = Collections.unmodifiableList(Arrays.asList(VALUES_ARRAY));
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -119,7 +119,7 @@ namespace dramevel.ndb.studio.bi.model.dimension
 				global::dramevel.ndb.studio.bi.model.dimension.HierarchyType type = VALUES_ARRAY[i];
 				// The literal is compared through toString, which returns the literal, so changing
 				// toString would change which strings this lookup accepts.
-				if (global::java.lang.String.instancehelper_equals(type.toString(), (object)literal))
+				if (global::java.lang.String.instancehelper_equals(type.toString(), literal))
 				{
 					return type;
 				}
@@ -135,7 +135,7 @@ namespace dramevel.ndb.studio.bi.model.dimension
 			for (int i = 0; i < VALUES_ARRAY.Length; i++)
 			{
 				global::dramevel.ndb.studio.bi.model.dimension.HierarchyType type = VALUES_ARRAY[i];
-				if (global::java.lang.String.instancehelper_equals(type.getName(), (object)name))
+				if (global::java.lang.String.instancehelper_equals(type.getName(), name))
 				{
 					return type;
 				}
@@ -190,7 +190,7 @@ namespace dramevel.ndb.studio.bi.model.dimension
 			global::dramevel.ndb.studio.bi.model.dimension.HierarchyType[] source = enumValues;
 			int length = source.Length;
 			global::dramevel.ndb.studio.bi.model.dimension.HierarchyType[] copy = new global::dramevel.ndb.studio.bi.model.dimension.HierarchyType[length];
-			ByteCodeHelper.arraycopy_fast((global::System.Array)source, 0, (global::System.Array)copy, 0, length);
+			ByteCodeHelper.arraycopy_fast(source, 0, copy, 0, length);
 			return copy;
 		}
 		

@@ -246,7 +246,7 @@ namespace dramevel.ndb.studio.bi.model.impl
 			if (logicalColumn is ICalculated)
 			{
 				var calculated = (ICalculated)logicalColumn;
-				java.util.Iterator iterator = ((java.util.List)calculated.getOperands()).iterator();
+				java.util.Iterator iterator = calculated.getOperands().iterator();
 				while (iterator.hasNext())
 				{
 					var text = (string)iterator.next();
@@ -258,7 +258,7 @@ namespace dramevel.ndb.studio.bi.model.impl
 
 				// A calculated column always starts at nesting level 1; other columns stay at 0.
 				fomulaNestingLevel = 1;
-				if (((java.util.List)calculated.getVariables()).size() > 0)
+				if (calculated.getVariables().size() > 0)
 				{
 					formulaVariable = true;
 				}

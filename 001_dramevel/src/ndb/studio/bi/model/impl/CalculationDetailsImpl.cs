@@ -104,7 +104,7 @@ namespace dramevel.ndb.studio.bi.model.impl {
         private void initialize() {
             // Seeds the map with every calculated measure; operands that are plain columns are
             // pulled in afterwards.
-            global::java.util.Iterator i = ((global::java.util.List)(this.measureGroup.getCalculatedMeasures().getMeasure())).iterator();
+            global::java.util.Iterator i = this.measureGroup.getCalculatedMeasures().getMeasure().iterator();
             while (i.hasNext()) {
                 global::dramevel.ndb.studio.bi.model.cube.CalculatedMeasure measure = ((global::dramevel.ndb.studio.bi.model.cube.CalculatedMeasure)(i.next()));
                 this.addDetail(measure, measure.getName());
@@ -129,8 +129,8 @@ namespace dramevel.ndb.studio.bi.model.impl {
                         // The same missing name can be listed more than once in one pass; each
                         // listing calls addDetail again and replaces the earlier entry for that
                         // name.
-                        if (!this.calculationDetailMap.containsKey((object)(opName))) {
-                            notFoundlist.@add((object)(opName));
+                        if (!this.calculationDetailMap.containsKey(opName)) {
+                            notFoundlist.@add(opName);
                         }
                     }
                 }
@@ -157,16 +157,16 @@ namespace dramevel.ndb.studio.bi.model.impl {
                 global::java.util.Iterator allOperandIterator = calcDetail.getAllOperandSet().iterator();
                 while (allOperandIterator.hasNext()) {
                     string operandName = ((string)(allOperandIterator.next()));
-                    global::dramevel.ndb.studio.bi.model.impl.CalculationDetailImpl operand = ((global::dramevel.ndb.studio.bi.model.impl.CalculationDetailImpl)(this.calculationDetailMap.@get((object)(operandName))));
+                    global::dramevel.ndb.studio.bi.model.impl.CalculationDetailImpl operand = ((global::dramevel.ndb.studio.bi.model.impl.CalculationDetailImpl)(this.calculationDetailMap.@get(operandName)));
                     // Error code 1: a transitive operand has no entry, which can only remain after
                     // the 300-pass cap; further checks on this detail stop.
-                    if (((object)(operand) == null)) {
+                    if ((operand == null)) {
                         calcDetail.setErrorCode(1);
                         break;
                     }
                     // Error code 2: the formula reaches itself through its operands. The check
                     // runs in set order, so a missing operand seen first reports 1 instead.
-                    if (global::java.lang.String.instancehelper_equals(operand.getOperandName(), (object)(calcDetail.getOperandName()))) {
+                    if (global::java.lang.String.instancehelper_equals(operand.getOperandName(), calcDetail.getOperandName())) {
                         calcDetail.setErrorCode(2);
                         break;
                     }
@@ -175,14 +175,14 @@ namespace dramevel.ndb.studio.bi.model.impl {
                     } else {
                         // A null operand type is handled like an attribute, so unresolved columns
                         // also force calc-view deployment.
-                        if (((object)(operand.getOperandType()) == null) || ((object)(operand.getOperandType()) == (object)(global::dramevel.ndb.studio.bi.model.datafoundation.OperandType.ATTRIBUTE)) || ((object)(operand.getOperandType()) == (object)(global::dramevel.ndb.studio.bi.model.datafoundation.OperandType.CALCULATED_ATTRIBUTE))) {
+                        if ((operand.getOperandType() == null) || (operand.getOperandType() == datafoundation.OperandType.ATTRIBUTE) || (operand.getOperandType() == datafoundation.OperandType.CALCULATED_ATTRIBUTE)) {
                             calcDetail.setDeployedInCalcView(true);
                             calcDetail.setHasAttributeAsOperand(true);
                         } else {
                             global::org.eclipse.emf.ecore.EObject temp = this.measureGroup.eContainer();
                             // Restricted measures force calc-view deployment only when the group
                             // sits directly in a Cube whose deployment type is JOIN_VIEW.
-                            if (((object)(operand.getOperandType()) == (object)(global::dramevel.ndb.studio.bi.model.datafoundation.OperandType.RESTRICTED_MEASURE)) && (temp is global::dramevel.ndb.studio.bi.model.cube.Cube) && ((object)(((global::dramevel.ndb.studio.bi.model.cube.Cube)(temp)).getDeploymentType()) == (object)(global::dramevel.ndb.studio.bi.model.datafoundation.DeploymentType.JOIN_VIEW))) {
+                            if ((operand.getOperandType() == datafoundation.OperandType.RESTRICTED_MEASURE) && (temp is global::dramevel.ndb.studio.bi.model.cube.Cube) && (((global::dramevel.ndb.studio.bi.model.cube.Cube)(temp)).getDeploymentType() == datafoundation.DeploymentType.JOIN_VIEW)) {
                                 calcDetail.setDeployedInCalcView(true);
                             }
                         }
@@ -196,7 +196,7 @@ namespace dramevel.ndb.studio.bi.model.impl {
                         string operandName = ((string)(allOperandIterator.next()));
                         // Relies on every operand having an entry; a detail that broke out with
                         // error code 1 but had already found an attribute would get null here.
-                        global::dramevel.ndb.studio.bi.model.impl.CalculationDetailImpl operand = ((global::dramevel.ndb.studio.bi.model.impl.CalculationDetailImpl)(this.calculationDetailMap.@get((object)(operandName))));
+                        global::dramevel.ndb.studio.bi.model.impl.CalculationDetailImpl operand = ((global::dramevel.ndb.studio.bi.model.impl.CalculationDetailImpl)(this.calculationDetailMap.@get(operandName)));
                         operand.setOperandInFormulaWithAttributes(true);
                     }
                 }
@@ -235,21 +235,21 @@ namespace dramevel.ndb.studio.bi.model.impl {
             global::java.util.Iterator i = this.calculationDetailMap.values().iterator();
             while (i.hasNext()) {
                 global::dramevel.ndb.studio.bi.model.impl.CalculationDetailImpl detail = ((global::dramevel.ndb.studio.bi.model.impl.CalculationDetailImpl)(i.next()));
-                if (source.getAllOperandSet().contains((object)(detail.getOperandName()))) {
-                    source.getAllOperandSet().addAll((global::java.util.Collection)(detail.getAllOperandSet()));
+                if (source.getAllOperandSet().contains(detail.getOperandName())) {
+                    source.getAllOperandSet().addAll(detail.getAllOperandSet());
                 }
             }
             i = this.calculationDetailMap.values().iterator();
             while (i.hasNext()) {
                 global::dramevel.ndb.studio.bi.model.impl.CalculationDetailImpl detail = ((global::dramevel.ndb.studio.bi.model.impl.CalculationDetailImpl)(i.next()));
-                if (detail.getAllOperandSet().contains((object)(source.getOperandName()))) {
+                if (detail.getAllOperandSet().contains(source.getOperandName())) {
                     // The new detail's full set, already merged above, is added to the other.
-                    detail.getAllOperandSet().addAll((global::java.util.Collection)(source.getAllOperandSet()));
+                    detail.getAllOperandSet().addAll(source.getAllOperandSet());
                 }
             }
             // put replaces any earlier detail with the same name, so re-adding a name drops the
             // earlier entry.
-            this.calculationDetailMap.put((object)(name), (object)(source));
+            this.calculationDetailMap.put(name, source);
         }
         
         // Returns null for a name that is neither a calculated measure nor one of its resolved
@@ -257,13 +257,13 @@ namespace dramevel.ndb.studio.bi.model.impl {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTable(149)]
         public virtual global::dramevel.ndb.studio.bi.model.datafoundation.ICalculationDetail getByName(string name) {
-            return ((global::dramevel.ndb.studio.bi.model.datafoundation.ICalculationDetail)(this.calculationDetailMap.@get((object)(name))));
+            return ((global::dramevel.ndb.studio.bi.model.datafoundation.ICalculationDetail)(this.calculationDetailMap.@get(name)));
         }
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTable(154)]
         public override string toString() {
-            return global::java.lang.Object.instancehelper_toString((object)(this.calculationDetailMap));
+            return global::java.lang.Object.instancehelper_toString(this.calculationDetailMap);
         }
     }
 }

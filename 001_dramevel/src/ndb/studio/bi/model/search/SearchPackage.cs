@@ -222,7 +222,7 @@ namespace dramevel.ndb.studio.bi.model.search
 			}
 		}
 
-		[global::IKVM.Attributes.InnerClassAttribute((string)null, (global::IKVM.Attributes.Modifiers)1545), global::IKVM.Attributes.SourceFileAttribute("SearchPackage.java")]
+		[global::IKVM.Attributes.InnerClassAttribute(null, (global::IKVM.Attributes.Modifiers)1545), global::IKVM.Attributes.SourceFileAttribute("SearchPackage.java")]
 		public interface Literals
 		{
 			/// <summary>

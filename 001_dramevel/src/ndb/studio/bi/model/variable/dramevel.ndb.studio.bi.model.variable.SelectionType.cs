@@ -123,7 +123,7 @@ namespace dramevel.ndb.studio.bi.model.variable {
                 RANGE = new SelectionType("RANGE", 2, 2, "Range", "Range");
                 enumValues = new SelectionType[3]{SINGLE_VALUE, INTERVAL, RANGE};
                 VALUES_ARRAY = new SelectionType[3]{SINGLE_VALUE, INTERVAL, RANGE};
-                VALUES = Collections.unmodifiableList(Arrays.asList((Object[]) VALUES_ARRAY));
+                VALUES = Collections.unmodifiableList(Arrays.asList(VALUES_ARRAY));
             }
         }
 
@@ -138,7 +138,7 @@ namespace dramevel.ndb.studio.bi.model.variable {
         {
             for (int index = 0; index < VALUES_ARRAY.Length; ++index) {
                 SelectionType selectionType = VALUES_ARRAY[index];
-                if (String.instancehelper_equals(selectionType.toString(), (Object) literal)) {
+                if (String.instancehelper_equals(selectionType.toString(), literal)) {
                     return selectionType;
                 }
             }
@@ -156,7 +156,7 @@ namespace dramevel.ndb.studio.bi.model.variable {
         {
             for (int index = 0; index < VALUES_ARRAY.Length; ++index) {
                 SelectionType selectionType = VALUES_ARRAY[index];
-                if (String.instancehelper_equals(selectionType.getName(), (Object) name)) {
+                if (String.instancehelper_equals(selectionType.getName(), name)) {
                     return selectionType;
                 }
             }

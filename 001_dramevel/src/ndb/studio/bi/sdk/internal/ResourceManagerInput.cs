@@ -12,19 +12,19 @@ namespace dramevel.ndb.studio.bi.sdk.@internal
 			// Looks up by the input's equals and hashCode, so equal inputs share one
 			// ResourceManagerInput and one connection provider. The map is a plain HashMap with no
 			// locking.
-			if (!((global::java.util.HashMap)(object)global::dramevel.ndb.studio.bi.sdk.@internal.ResourceManagerInput.cache).containsKey((object)sdkInput))
+			if (!((global::java.util.HashMap)(object)global::dramevel.ndb.studio.bi.sdk.@internal.ResourceManagerInput.cache).containsKey(sdkInput))
 			{
-				((global::java.util.HashMap)(object)global::dramevel.ndb.studio.bi.sdk.@internal.ResourceManagerInput.cache).put((object)sdkInput, (object)new global::dramevel.ndb.studio.bi.sdk.@internal.ResourceManagerInput(sdkInput));
+				((global::java.util.HashMap)(object)global::dramevel.ndb.studio.bi.sdk.@internal.ResourceManagerInput.cache).put(sdkInput, new global::dramevel.ndb.studio.bi.sdk.@internal.ResourceManagerInput(sdkInput));
 			}
 			// Entries are never removed, so every input passed in stays reachable for the life of
 			// the process.
-			return (global::dramevel.ndb.studio.sdk.resource.@base.core.IResourceManagerInput)((global::java.util.HashMap)(object)global::dramevel.ndb.studio.bi.sdk.@internal.ResourceManagerInput.cache).get((object)sdkInput);
+			return (global::dramevel.ndb.studio.sdk.resource.@base.core.IResourceManagerInput)((global::java.util.HashMap)(object)global::dramevel.ndb.studio.bi.sdk.@internal.ResourceManagerInput.cache).get(sdkInput);
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 163, 120 })]
 		private ResourceManagerInput(global::dramevel.ndb.studio.bi.sdk.ISDKInput input)
-			: base((global::dramevel.ndb.studio.sdk.@base.IConnectionProvider)new global::dramevel.ndb.studio.bi.sdk.@internal.ConnectionProvider(input), input.getSystemURI(), (global::java.util.Locale)null, "")
+			: base(new global::dramevel.ndb.studio.bi.sdk.@internal.ConnectionProvider(input), input.getSystemURI(), null, "")
 		{
 		}
 

@@ -41,7 +41,7 @@ namespace dramevel.ndb.studio.model.@base.impl
                 // A lookup failure is only logged, never thrown. The caller still gets a working
                 // factory, so a broken registry shows up in the log and not as a crash.
                 global::org.eclipse.emf.ecore.plugin.EcorePlugin.
-                  INSTANCE.log((object) exception) ;
+                  INSTANCE.log(exception) ;
             }
             // Each call that reaches this line builds a separate instance, so two callers here do
             // not share a factory. That instance is never added to the registry.
@@ -397,7 +397,7 @@ namespace dramevel.ndb.studio.model.@base.impl
         // the base returns any other type.
         [global::System.Runtime.CompilerServices.MethodImplAttribute(
                                                 global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTableAttribute((ushort)572)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(572)]
         public virtual global::java.lang.Boolean[] createBooleanArrayFromString(org.eclipse.emf.ecore.EDataType eDataType, global::System.String initialValue)
         {
             return (global::java.lang.Boolean[]) base.createFromString(initialValue) ;
@@ -406,7 +406,7 @@ namespace dramevel.ndb.studio.model.@base.impl
         // The cast to a Long array throws if the base parser returns another type.
         [global::System.Runtime.CompilerServices.MethodImplAttribute(
                                                 global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTableAttribute((ushort)590)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(590)]
         public virtual global::java.lang.Long[] createLongArrayFromString(org.eclipse.emf.ecore.EDataType eDataType, global::System.String initialValue)
         {
             return (global::java.lang.Long[]) base.createFromString(initialValue) ;
@@ -415,7 +415,7 @@ namespace dramevel.ndb.studio.model.@base.impl
         // The cast to a string array throws if the base parser returns another type.
         [global::System.Runtime.CompilerServices.MethodImplAttribute(
                                                 global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTableAttribute((ushort)608)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(608)]
         public virtual string[] createStringArrayFromString(org.eclipse.emf.ecore.EDataType eDataType, global::System.String initialValue)
         {
             return (string[]) base.createFromString(initialValue) ;
@@ -424,7 +424,7 @@ namespace dramevel.ndb.studio.model.@base.impl
         // Parsed as an XML Schema NMTOKEN, so the value is held to that type's lexical rules.
         [global::System.Runtime.CompilerServices.MethodImplAttribute(
                                                 global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTableAttribute((ushort)626)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(626)]
         public virtual string createIsoLanguageFromString(org.eclipse.emf.ecore.EDataType eDataType, global::System.String initialValue)
         {
             return (string) org.eclipse.emf.ecore.xml.type.XMLTypeFactory.eINSTANCE.
@@ -437,7 +437,7 @@ namespace dramevel.ndb.studio.model.@base.impl
         // date or time type.
         [global::System.Runtime.CompilerServices.MethodImplAttribute(
                                                 global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTableAttribute((ushort)644)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(644)]
         public virtual string createTimestampFromString(org.eclipse.emf.ecore.EDataType eDataType, global::System.String initialValue)
         {
             return (string) org.eclipse.emf.ecore.xml.type.XMLTypeFactory.eINSTANCE.
@@ -449,7 +449,7 @@ namespace dramevel.ndb.studio.model.@base.impl
         // Parsed as an NMTOKEN, like the other code-like string types.
         [global::System.Runtime.CompilerServices.MethodImplAttribute(
                                                 global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTableAttribute((ushort)662)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(662)]
         public virtual string createCurrencyFromString(org.eclipse.emf.ecore.EDataType eDataType, global::System.String initialValue)
         {
             return (string) org.eclipse.emf.ecore.xml.type.XMLTypeFactory.eINSTANCE.
@@ -461,7 +461,7 @@ namespace dramevel.ndb.studio.model.@base.impl
         // Parsed as an NMTOKEN.
         [global::System.Runtime.CompilerServices.MethodImplAttribute(
                                                 global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTableAttribute((ushort)680)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(680)]
         public virtual string createExchangeRateTypeFromString(org.eclipse.emf.ecore.EDataType eDataType, global::System.String initialValue)
         {
             return (string) org.eclipse.emf.ecore.xml.type.XMLTypeFactory.eINSTANCE.
@@ -473,7 +473,7 @@ namespace dramevel.ndb.studio.model.@base.impl
         // Parsed as an NMTOKEN.
         [global::System.Runtime.CompilerServices.MethodImplAttribute(
                                                 global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTableAttribute((ushort)698)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(698)]
         public virtual string createUnitFromString(org.eclipse.emf.ecore.EDataType eDataType, global::System.String initialValue)
         {
             return (string) org.eclipse.emf.ecore.xml.type.XMLTypeFactory.eINSTANCE.
@@ -485,7 +485,7 @@ namespace dramevel.ndb.studio.model.@base.impl
         // Parsed as an NMTOKEN.
         [global::System.Runtime.CompilerServices.MethodImplAttribute(
                                                 global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTableAttribute((ushort)716)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(716)]
         public virtual string createAbapNameFromString(org.eclipse.emf.ecore.EDataType eDataType, global::System.String initialValue)
         {
             return (string) org.eclipse.emf.ecore.xml.type.XMLTypeFactory.eINSTANCE.
@@ -499,7 +499,7 @@ namespace dramevel.ndb.studio.model.@base.impl
         // java.sql.Timestamp.
         [global::System.Runtime.CompilerServices.MethodImplAttribute(
                                                 global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTableAttribute((ushort)734)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(734)]
         public virtual global::java.sql.Timestamp createSQLTimestampFromString(org.eclipse.emf.ecore.EDataType eDataType, global::System.String initialValue)
         {
             return (global::java.sql.Timestamp) base.createFromString(eDataType,
@@ -510,7 +510,7 @@ namespace dramevel.ndb.studio.model.@base.impl
         // java.sql.Connection.
         [global::System.Runtime.CompilerServices.MethodImplAttribute(
                                                 global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTableAttribute((ushort)518)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(518)]
         public virtual global::java.sql.Connection createConnectionFromString(org.eclipse.emf.ecore.EDataType eDataType, global::System.String initialValue)
         {
             return (global::java.sql.Connection) base.createFromString(eDataType,
@@ -521,7 +521,7 @@ namespace dramevel.ndb.studio.model.@base.impl
         // inner spaces.
         [global::System.Runtime.CompilerServices.MethodImplAttribute(
                                                 global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTableAttribute((ushort)536)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(536)]
         public virtual string createDbNameFromString(org.eclipse.emf.ecore.EDataType eDataType, global::System.String initialValue)
         {
             return (string) org.eclipse.emf.ecore.xml.type.XMLTypeFactory.eINSTANCE.
@@ -534,7 +534,7 @@ namespace dramevel.ndb.studio.model.@base.impl
         // limits the range to 32-bit signed values.
         [global::System.Runtime.CompilerServices.MethodImplAttribute(
                                                 global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTableAttribute((ushort)752)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(752)]
         public virtual global::java.lang.Integer createOrderFromString(org.eclipse.emf.ecore.EDataType eDataType, global::System.String initialValue)
         {
             return (global::java.lang.Integer) org.eclipse.emf.ecore.xml.type.XMLTypeFactory.eINSTANCE.
@@ -546,7 +546,7 @@ namespace dramevel.ndb.studio.model.@base.impl
         // Generic base conversion for the given data type, cast to string.
         [global::System.Runtime.CompilerServices.MethodImplAttribute(
                                                 global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTableAttribute((ushort)770)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(770)]
         public virtual string createDefaultMemberFromString(org.eclipse.emf.ecore.EDataType eDataType, global::System.String initialValue)
         {
             return (string) base.createFromString(eDataType,
@@ -556,7 +556,7 @@ namespace dramevel.ndb.studio.model.@base.impl
         // Parsed as a plain XML Schema string.
         [global::System.Runtime.CompilerServices.MethodImplAttribute(
                                                 global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTableAttribute((ushort)554)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(554)]
         public virtual string createDescriptionFromString(org.eclipse.emf.ecore.EDataType eDataType, global::System.String initialValue)
         {
             return (string) org.eclipse.emf.ecore.xml.type.XMLTypeFactory.eINSTANCE.
@@ -569,7 +569,7 @@ namespace dramevel.ndb.studio.model.@base.impl
         // written out.
         [global::System.Runtime.CompilerServices.MethodImplAttribute(
                                                 global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTableAttribute((ushort)309)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(309)]
         public virtual string convertExecutionSemanticToString(org.eclipse.emf.ecore.EDataType eDataType, object instanceValue)
         {
             return instanceValue == null ? null : 
@@ -579,7 +579,7 @@ namespace dramevel.ndb.studio.model.@base.impl
         // Null in, null out. Otherwise the enumerator's ToString gives the literal.
         [global::System.Runtime.CompilerServices.MethodImplAttribute(
                                                 global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTableAttribute((ushort)329)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(329)]
         public virtual string convertErrorHandlingToString(org.eclipse.emf.ecore.EDataType eDataType, object instanceValue)
         {
             return instanceValue == null ? null : 
@@ -589,7 +589,7 @@ namespace dramevel.ndb.studio.model.@base.impl
         // Null in, null out. Otherwise the enumerator's literal.
         [global::System.Runtime.CompilerServices.MethodImplAttribute(
                                                 global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTableAttribute((ushort)349)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(349)]
         public virtual string convertJoinTypeToString(org.eclipse.emf.ecore.EDataType eDataType, object instanceValue)
         {
             return instanceValue == null ? null : 
@@ -599,7 +599,7 @@ namespace dramevel.ndb.studio.model.@base.impl
         // Null in, null out. Otherwise the enumerator's literal.
         [global::System.Runtime.CompilerServices.MethodImplAttribute(
                                                 global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTableAttribute((ushort)369)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(369)]
         public virtual string convertCardinalityToString(org.eclipse.emf.ecore.EDataType eDataType, object instanceValue)
         {
             return instanceValue == null ? null : 
@@ -609,7 +609,7 @@ namespace dramevel.ndb.studio.model.@base.impl
         // Null in, null out. Otherwise the enumerator's literal.
         [global::System.Runtime.CompilerServices.MethodImplAttribute(
                                                 global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTableAttribute((ushort)389)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(389)]
         public virtual string convertTemporalConditionToString(org.eclipse.emf.ecore.EDataType eDataType, object instanceValue)
         {
             return instanceValue == null ? null : 
@@ -619,7 +619,7 @@ namespace dramevel.ndb.studio.model.@base.impl
         // Null in, null out. Otherwise the enumerator's literal.
         [global::System.Runtime.CompilerServices.MethodImplAttribute(
                                                 global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTableAttribute((ushort)409)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(409)]
         public virtual string convertLevelTypeToString(org.eclipse.emf.ecore.EDataType eDataType, object instanceValue)
         {
             return instanceValue == null ? null : 
@@ -629,7 +629,7 @@ namespace dramevel.ndb.studio.model.@base.impl
         // Null in, null out. Otherwise the enumerator's literal.
         [global::System.Runtime.CompilerServices.MethodImplAttribute(
                                                 global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTableAttribute((ushort)429)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(429)]
         public virtual string convertNodeStyleToString(org.eclipse.emf.ecore.EDataType eDataType, object instanceValue)
         {
             return instanceValue == null ? null : 
@@ -639,7 +639,7 @@ namespace dramevel.ndb.studio.model.@base.impl
         // Null in, null out. Otherwise the enumerator's literal.
         [global::System.Runtime.CompilerServices.MethodImplAttribute(
                                                 global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTableAttribute((ushort)449)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(449)]
         public virtual string convertConversionMethodToString(org.eclipse.emf.ecore.EDataType eDataType, object instanceValue)
         {
             return instanceValue == null ? null : 
@@ -649,7 +649,7 @@ namespace dramevel.ndb.studio.model.@base.impl
         // Null in, null out. Otherwise the enumerator's literal.
         [global::System.Runtime.CompilerServices.MethodImplAttribute(
                                                 global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTableAttribute((ushort)469)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(469)]
         public virtual string convertTextTypeToString(org.eclipse.emf.ecore.EDataType eDataType, object instanceValue)
         {
             return instanceValue == null ? null : 
@@ -659,7 +659,7 @@ namespace dramevel.ndb.studio.model.@base.impl
         // Null in, null out. Otherwise the enumerator's literal.
         [global::System.Runtime.CompilerServices.MethodImplAttribute(
                                                 global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTableAttribute((ushort)489)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(489)]
         public virtual string convertTextIDToString(org.eclipse.emf.ecore.EDataType eDataType, object instanceValue)
         {
             return instanceValue == null ? null : 
@@ -669,7 +669,7 @@ namespace dramevel.ndb.studio.model.@base.impl
         // Null in, null out. Otherwise the enumerator's literal.
         [global::System.Runtime.CompilerServices.MethodImplAttribute(
                                                 global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTableAttribute((ushort)509)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(509)]
         public virtual string convertTerminologyDomainToString(org.eclipse.emf.ecore.EDataType eDataType, object instanceValue)
         {
             return instanceValue == null ? null : 
@@ -680,7 +680,7 @@ namespace dramevel.ndb.studio.model.@base.impl
         // data type, and changing one side alone can break reading back.
         [global::System.Runtime.CompilerServices.MethodImplAttribute(
                                                 global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTableAttribute((ushort)581)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(581)]
         public virtual string convertBooleanArrayToString(org.eclipse.emf.ecore.EDataType eDataType, object instanceValue)
         {
             return base.convertToString(instanceValue) ;
@@ -689,7 +689,7 @@ namespace dramevel.ndb.studio.model.@base.impl
         // Pairs with createLongArrayFromString through the same single-argument base overload.
         [global::System.Runtime.CompilerServices.MethodImplAttribute(
                                                 global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTableAttribute((ushort)599)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(599)]
         public virtual string convertLongArrayToString(org.eclipse.emf.ecore.EDataType eDataType, object instanceValue)
         {
             return base.convertToString(instanceValue) ;
@@ -698,7 +698,7 @@ namespace dramevel.ndb.studio.model.@base.impl
         // Pairs with createStringArrayFromString through the same single-argument base overload.
         [global::System.Runtime.CompilerServices.MethodImplAttribute(
                                                 global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTableAttribute((ushort)617)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(617)]
         public virtual string convertStringArrayToString(org.eclipse.emf.ecore.EDataType eDataType, object instanceValue)
         {
             return base.convertToString(instanceValue) ;
@@ -707,7 +707,7 @@ namespace dramevel.ndb.studio.model.@base.impl
         // Written as an NMTOKEN, matching the parser.
         [global::System.Runtime.CompilerServices.MethodImplAttribute(
                                                 global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTableAttribute((ushort)635)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(635)]
         public virtual string convertIsoLanguageToString(org.eclipse.emf.ecore.EDataType eDataType, object instanceValue)
         {
             return org.eclipse.emf.ecore.xml.type.XMLTypeFactory.eINSTANCE.
@@ -719,7 +719,7 @@ namespace dramevel.ndb.studio.model.@base.impl
         // Written as a plain string, matching the parser.
         [global::System.Runtime.CompilerServices.MethodImplAttribute(
                                                 global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTableAttribute((ushort)653)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(653)]
         public virtual string convertTimestampToString(org.eclipse.emf.ecore.EDataType eDataType, object instanceValue)
         {
             return org.eclipse.emf.ecore.xml.type.XMLTypeFactory.eINSTANCE.
@@ -731,7 +731,7 @@ namespace dramevel.ndb.studio.model.@base.impl
         // Written as an NMTOKEN, matching the parser.
         [global::System.Runtime.CompilerServices.MethodImplAttribute(
                                                 global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTableAttribute((ushort)671)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(671)]
         public virtual string convertCurrencyToString(org.eclipse.emf.ecore.EDataType eDataType, object instanceValue)
         {
             return org.eclipse.emf.ecore.xml.type.XMLTypeFactory.eINSTANCE.
@@ -743,7 +743,7 @@ namespace dramevel.ndb.studio.model.@base.impl
         // Written as an NMTOKEN, matching the parser.
         [global::System.Runtime.CompilerServices.MethodImplAttribute(
                                                 global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTableAttribute((ushort)689)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(689)]
         public virtual string convertExchangeRateTypeToString(org.eclipse.emf.ecore.EDataType eDataType, object instanceValue)
         {
             return org.eclipse.emf.ecore.xml.type.XMLTypeFactory.eINSTANCE.
@@ -755,7 +755,7 @@ namespace dramevel.ndb.studio.model.@base.impl
         // Written as an NMTOKEN, matching the parser.
         [global::System.Runtime.CompilerServices.MethodImplAttribute(
                                                 global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTableAttribute((ushort)707)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(707)]
         public virtual string convertUnitToString(org.eclipse.emf.ecore.EDataType eDataType, object instanceValue)
         {
             return org.eclipse.emf.ecore.xml.type.XMLTypeFactory.eINSTANCE.
@@ -767,7 +767,7 @@ namespace dramevel.ndb.studio.model.@base.impl
         // Written as an NMTOKEN, matching the parser.
         [global::System.Runtime.CompilerServices.MethodImplAttribute(
                                                 global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTableAttribute((ushort)725)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(725)]
         public virtual string convertAbapNameToString(org.eclipse.emf.ecore.EDataType eDataType, object instanceValue)
         {
             return org.eclipse.emf.ecore.xml.type.XMLTypeFactory.eINSTANCE.
@@ -779,7 +779,7 @@ namespace dramevel.ndb.studio.model.@base.impl
         // Converted with the data type, like createSQLTimestampFromString.
         [global::System.Runtime.CompilerServices.MethodImplAttribute(
                                                 global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTableAttribute((ushort)743)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(743)]
         public virtual string convertSQLTimestampToString(org.eclipse.emf.ecore.EDataType eDataType, object instanceValue)
         {
             return base.convertToString(eDataType, instanceValue) ;
@@ -788,7 +788,7 @@ namespace dramevel.ndb.studio.model.@base.impl
         // Converted with the data type, like createConnectionFromString.
         [global::System.Runtime.CompilerServices.MethodImplAttribute(
                                                 global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTableAttribute((ushort)527)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(527)]
         public virtual string convertConnectionToString(org.eclipse.emf.ecore.EDataType eDataType, object instanceValue)
         {
             return base.convertToString(eDataType, instanceValue) ;
@@ -797,7 +797,7 @@ namespace dramevel.ndb.studio.model.@base.impl
         // Written as an XML Schema token, matching the parser.
         [global::System.Runtime.CompilerServices.MethodImplAttribute(
                                                 global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTableAttribute((ushort)545)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(545)]
         public virtual string convertDbNameToString(org.eclipse.emf.ecore.EDataType eDataType, object instanceValue)
         {
             return org.eclipse.emf.ecore.xml.type.XMLTypeFactory.eINSTANCE.
@@ -809,7 +809,7 @@ namespace dramevel.ndb.studio.model.@base.impl
         // Written as an XML Schema int, matching the parser.
         [global::System.Runtime.CompilerServices.MethodImplAttribute(
                                                 global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTableAttribute((ushort)761)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(761)]
         public virtual string convertOrderToString(org.eclipse.emf.ecore.EDataType eDataType, object instanceValue)
         {
             return org.eclipse.emf.ecore.xml.type.XMLTypeFactory.eINSTANCE.
@@ -821,7 +821,7 @@ namespace dramevel.ndb.studio.model.@base.impl
         // Converted with the data type, like the matching parser.
         [global::System.Runtime.CompilerServices.MethodImplAttribute(
                                                 global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTableAttribute((ushort)779)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(779)]
         public virtual string convertDefaultMemberToString(org.eclipse.emf.ecore.EDataType eDataType, object instanceValue)
         {
             return base.convertToString(eDataType, instanceValue) ;
@@ -830,7 +830,7 @@ namespace dramevel.ndb.studio.model.@base.impl
         // Written as a plain string, matching the parser.
         [global::System.Runtime.CompilerServices.MethodImplAttribute(
                                                 global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTableAttribute((ushort)563)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(563)]
         public virtual string convertDescriptionToString(org.eclipse.emf.ecore.EDataType eDataType, object instanceValue)
         {
             return org.eclipse.emf.ecore.xml.type.XMLTypeFactory.eINSTANCE.
@@ -1225,7 +1225,7 @@ namespace dramevel.ndb.studio.model.@base.impl
         // package makes it throw.
         [global::System.Runtime.CompilerServices.MethodImplAttribute(
                                                 global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTableAttribute((ushort)788)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(788)]
         public virtual pscal.BasePackage getBasePackage()
         {
             return (pscal.BasePackage) getEPackage() ;
@@ -1239,7 +1239,7 @@ namespace dramevel.ndb.studio.model.@base.impl
         [global::java.lang.DeprecatedAttribute(new object[] {
             (byte)64, "Ljava/lang/Deprecated;"})]
         [global::System.Obsolete]
-        [global::IKVM.Attributes.LineNumberTableAttribute((ushort)799)]
+        [global::IKVM.Attributes.LineNumberTableAttribute(799)]
         public static pscal.BasePackage getPackage()
         {
             return pscal.BasePackage.eINSTANCE;

@@ -81,7 +81,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 			// above.
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 0, (object)oldContent, (object)this.content));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 0, oldContent, content));
 			}
 		}
 
@@ -96,7 +96,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 			this.user = newUser;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 1, (object)oldUser, (object)this.user));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 1, oldUser, user));
 			}
 		}
 
@@ -111,7 +111,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 			this.timestamp = newTimestamp;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 2, (object)oldTimestamp, (object)this.timestamp));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 2, oldTimestamp, timestamp));
 			}
 		}
 
@@ -245,7 +245,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 				}
 				else
 				{
-					newValue = !java.lang.String.instancehelper_equals(CommentImpl.CONTENT_EDEFAULT, (object)this.content);
+					newValue = !java.lang.String.instancehelper_equals(CommentImpl.CONTENT_EDEFAULT, content);
 				}
 				return newValue;
 			}
@@ -259,7 +259,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 				}
 				else
 				{
-					newValue = !java.lang.String.instancehelper_equals(CommentImpl.USER_EDEFAULT, (object)this.user);
+					newValue = !java.lang.String.instancehelper_equals(CommentImpl.USER_EDEFAULT, user);
 				}
 				return newValue;
 			}
@@ -273,7 +273,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 				}
 				else
 				{
-					newValue = !java.lang.String.instancehelper_equals(CommentImpl.TIMESTAMP_EDEFAULT, (object)this.timestamp);
+					newValue = !java.lang.String.instancehelper_equals(CommentImpl.TIMESTAMP_EDEFAULT, timestamp);
 				}
 				return newValue;
 			}

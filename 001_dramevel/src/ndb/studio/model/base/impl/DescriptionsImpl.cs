@@ -48,7 +48,7 @@ namespace dramevel.ndb.studio.model.@base.impl
             {
                 // The last argument is the feature ID (0). It must match the eInverseRemove cases,
                 // or removing an item from the other side breaks.
-                description = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.model.@base.LocalizedDescription>.Value, (global::org.eclipse.emf.ecore.InternalEObject)this, 0);
+                description = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.model.@base.LocalizedDescription>.Value, this, 0);
             }
 
             return description;
@@ -60,7 +60,7 @@ namespace dramevel.ndb.studio.model.@base.impl
             if (comments == null)
             {
                 // Comments use feature ID 4, which matches eInverseRemove and eGet.
-                comments = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.model.@base.Comment>.Value, (global::org.eclipse.emf.ecore.InternalEObject)this, 4);
+                comments = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.model.@base.Comment>.Value, this, 4);
             }
 
             return comments;
@@ -87,7 +87,7 @@ namespace dramevel.ndb.studio.model.@base.impl
             defaultDescription = newDefaultDescription;
             if (eNotificationRequired())
             {
-                eNotify((global::org.eclipse.emf.common.notify.Notification)new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 1, (global::System.Object)oldDefaultDescription, (global::System.Object)defaultDescription));
+                eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, oldDefaultDescription, defaultDescription));
             }
         }
 
@@ -95,10 +95,10 @@ namespace dramevel.ndb.studio.model.@base.impl
         {
             global::dramevel.ndb.studio.model.@base.TextType oldTextType = textType;
             // Null is replaced by COLUMN_HEADING, so getTextType never returns null.
-            textType = (object)newTextType != null ? newTextType : TEXT_TYPE_EDEFAULT;
+            textType = newTextType != null ? newTextType : TEXT_TYPE_EDEFAULT;
             if (eNotificationRequired())
             {
-                eNotify((global::org.eclipse.emf.common.notify.Notification)new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 2, (global::System.Object)oldTextType, (global::System.Object)textType));
+                eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, oldTextType, textType));
             }
         }
 
@@ -110,7 +110,7 @@ namespace dramevel.ndb.studio.model.@base.impl
             maxLength = newMaxLength;
             if (eNotificationRequired())
             {
-                eNotify((global::org.eclipse.emf.common.notify.Notification)new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 3, oldMaxLength, maxLength));
+                eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 3, oldMaxLength, maxLength));
             }
         }
 
@@ -149,19 +149,19 @@ namespace dramevel.ndb.studio.model.@base.impl
             switch (featureID)
             {
                 case 0:
-                    return (global::System.Object)getDescription();
+                    return getDescription();
 
                 case 1:
                     return getDefaultDescription();
 
                 case 2:
-                    return (global::System.Object)getTextType();
+                    return getTextType();
 
                 case 3:
-                    return (global::System.Object)global::java.lang.Integer.valueOf(getMaxLength());
+                    return global::java.lang.Integer.valueOf(getMaxLength());
 
                 case 4:
-                    return (global::System.Object)getComments();
+                    return getComments();
             }
 
             return base.eGet(featureID, resolve, coreType);
@@ -179,8 +179,8 @@ namespace dramevel.ndb.studio.model.@base.impl
                 // Replaces the whole contents. Items already in the collection are removed and
                 // then added again, and each step sends its own notification.
                 case 0:
-                    ((global::java.util.List)getDescription()).clear();
-                    ((global::java.util.List)getDescription()).addAll((global::java.util.Collection)newValue);
+                    getDescription().clear();
+                    getDescription().addAll((global::java.util.Collection)newValue);
                     return;
 
                 case 1:
@@ -198,8 +198,8 @@ namespace dramevel.ndb.studio.model.@base.impl
                     return;
 
                 case 4:
-                    ((global::java.util.List)getComments()).clear();
-                    ((global::java.util.List)getComments()).addAll((global::java.util.Collection)newValue);
+                    getComments().clear();
+                    getComments().addAll((global::java.util.Collection)newValue);
                     return;
             }
 
@@ -216,7 +216,7 @@ namespace dramevel.ndb.studio.model.@base.impl
             switch (featureID)
             {
                 case 0:
-                    ((global::java.util.List)getDescription()).clear();
+                    getDescription().clear();
                     return;
 
                 case 1:
@@ -234,7 +234,7 @@ namespace dramevel.ndb.studio.model.@base.impl
                     return;
 
                 case 4:
-                    ((global::java.util.List)getComments()).clear();
+                    getComments().clear();
                     return;
             }
 
@@ -251,7 +251,7 @@ namespace dramevel.ndb.studio.model.@base.impl
             {
                 case 0:
                     // An empty or never-created list counts as unset.
-                    if (description != null && !((global::java.util.List)description).isEmpty())
+                    if (description != null && !description.isEmpty())
                     {
                         return true;
                     }
@@ -260,11 +260,11 @@ namespace dramevel.ndb.studio.model.@base.impl
 
                 case 1:
                     // Compares with the single-space default. A null description counts as set.
-                    return !global::java.lang.String.instancehelper_equals(DEFAULT_DESCRIPTION_EDEFAULT, (global::System.Object)defaultDescription);
+                    return !global::java.lang.String.instancehelper_equals(DEFAULT_DESCRIPTION_EDEFAULT, defaultDescription);
 
                 case 2:
                     // Reference comparison is enough because enum members are singletons.
-                    if ((object)textType != (object)TEXT_TYPE_EDEFAULT)
+                    if (textType != TEXT_TYPE_EDEFAULT)
                     {
                         return true;
                     }
@@ -280,7 +280,7 @@ namespace dramevel.ndb.studio.model.@base.impl
                     return false;
 
                 case 4:
-                    if (comments != null && !((global::java.util.List)comments).isEmpty())
+                    if (comments != null && !comments.isEmpty())
                     {
                         return true;
                     }
@@ -306,7 +306,7 @@ namespace dramevel.ndb.studio.model.@base.impl
             result.append(" (defaultDescription: ");
             result.append(defaultDescription);
             result.append(", textType: ");
-            result.append((object)textType);
+            result.append(textType);
             result.append(", maxLength: ");
             result.append(maxLength);
             result.append(')');

@@ -261,7 +261,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 			}
 			else
 			{
-				result = new StringBuilder(java.lang.String.valueOf((object)getPhysicalSchemaName())).append(":").append(this.columnObjectName).toString();
+				result = new StringBuilder(java.lang.String.valueOf(getPhysicalSchemaName())).append(":").append(this.columnObjectName).toString();
 			}
 			return result;
 		}

@@ -76,7 +76,7 @@ namespace dramevel.ndb.studio.model.@base.impl
             {
                 // Event type 1 is SET and feature 0 is the temporal element. Listeners get the old
                 // and new value even when both are the same.
-                eNotify((global::org.eclipse.emf.common.notify.Notification)new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 0, (global::System.Object)oldTemporalElementName, (global::System.Object)temporalElementName));
+                eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, oldTemporalElementName, temporalElementName));
             }
         }
 
@@ -89,7 +89,7 @@ namespace dramevel.ndb.studio.model.@base.impl
             fromElementName = newFromElementName;
             if (eNotificationRequired())
             {
-                eNotify((global::org.eclipse.emf.common.notify.Notification)new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 1, (global::System.Object)oldFromElementName, (global::System.Object)fromElementName));
+                eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, oldFromElementName, fromElementName));
             }
         }
 
@@ -102,7 +102,7 @@ namespace dramevel.ndb.studio.model.@base.impl
             toElementName = newToElementName;
             if (eNotificationRequired())
             {
-                eNotify((global::org.eclipse.emf.common.notify.Notification)new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 2, (global::System.Object)oldToElementName, (global::System.Object)toElementName));
+                eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, oldToElementName, toElementName));
             }
         }
 
@@ -115,14 +115,14 @@ namespace dramevel.ndb.studio.model.@base.impl
             global::dramevel.ndb.studio.model.@base.TemporalCondition oldTemporalCondition = temporalCondition;
             // Null is turned into the default, so the field never holds null. Passing null still
             // marks the feature as set.
-            temporalCondition = (object)newTemporalCondition != null ? newTemporalCondition : TEMPORAL_CONDITION_EDEFAULT;
+            temporalCondition = newTemporalCondition != null ? newTemporalCondition : TEMPORAL_CONDITION_EDEFAULT;
             bool oldTemporalConditionESet = temporalConditionESet;
             temporalConditionESet = true;
             if (eNotificationRequired())
             {
                 // The last argument tells listeners whether the feature was unset before this
                 // call. For example, the first set after construction passes true.
-                eNotify((global::org.eclipse.emf.common.notify.Notification)new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 3, (global::System.Object)oldTemporalCondition, (global::System.Object)temporalCondition, !oldTemporalConditionESet));
+                eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 3, oldTemporalCondition, temporalCondition, !oldTemporalConditionESet));
             }
         }
 
@@ -144,7 +144,7 @@ namespace dramevel.ndb.studio.model.@base.impl
             temporalConditionESet = false;
             if (eNotificationRequired())
             {
-                eNotify((global::org.eclipse.emf.common.notify.Notification)new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 2, 3, (global::System.Object)oldTemporalCondition, (global::System.Object)TEMPORAL_CONDITION_EDEFAULT, oldTemporalConditionESet));
+                eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 3, oldTemporalCondition, TEMPORAL_CONDITION_EDEFAULT, oldTemporalConditionESet));
             }
         }
 
@@ -178,7 +178,7 @@ namespace dramevel.ndb.studio.model.@base.impl
                     return getToElementName();
 
                 case 3:
-                    return (global::System.Object)getTemporalCondition();
+                    return getTemporalCondition();
             }
 
             // IDs it doesn't handle go to EObjectImpl, which handles the inherited features.
@@ -256,13 +256,13 @@ namespace dramevel.ndb.studio.model.@base.impl
                 case 0:
                     // With a null default this is just a null check. A name counts as set whenever
                     // it is non-null, even when it is empty.
-                    return TEMPORAL_ELEMENT_NAME_EDEFAULT == null ? temporalElementName != null : !global::java.lang.String.instancehelper_equals(TEMPORAL_ELEMENT_NAME_EDEFAULT, (global::System.Object)temporalElementName);
+                    return TEMPORAL_ELEMENT_NAME_EDEFAULT == null ? temporalElementName != null : !global::java.lang.String.instancehelper_equals(TEMPORAL_ELEMENT_NAME_EDEFAULT, temporalElementName);
 
                 case 1:
-                    return FROM_ELEMENT_NAME_EDEFAULT == null ? fromElementName != null : !global::java.lang.String.instancehelper_equals(FROM_ELEMENT_NAME_EDEFAULT, (global::System.Object)fromElementName);
+                    return FROM_ELEMENT_NAME_EDEFAULT == null ? fromElementName != null : !global::java.lang.String.instancehelper_equals(FROM_ELEMENT_NAME_EDEFAULT, fromElementName);
 
                 case 2:
-                    return TO_ELEMENT_NAME_EDEFAULT == null ? toElementName != null : !global::java.lang.String.instancehelper_equals(TO_ELEMENT_NAME_EDEFAULT, (global::System.Object)toElementName);
+                    return TO_ELEMENT_NAME_EDEFAULT == null ? toElementName != null : !global::java.lang.String.instancehelper_equals(TO_ELEMENT_NAME_EDEFAULT, toElementName);
 
                 case 3:
                     // Uses the explicit flag, not a comparison with the default. Setting the
@@ -297,7 +297,7 @@ namespace dramevel.ndb.studio.model.@base.impl
             // An unset condition prints "<unset>" even though the field holds the default.
             if (temporalConditionESet)
             {
-                result.append((object)temporalCondition);
+                result.append(temporalCondition);
             }
             else
             {

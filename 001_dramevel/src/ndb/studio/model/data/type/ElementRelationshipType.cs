@@ -123,7 +123,7 @@ namespace dramevel.ndb.studio.model.data.type
 				SYSTEMDERIVED
 			};
 
-			VALUES = java.util.Collections.unmodifiableList(java.util.Arrays.asList((object[])VALUES_ARRAY));
+			VALUES = java.util.Collections.unmodifiableList(java.util.Arrays.asList(VALUES_ARRAY));
 		}
 
 		/// <summary>
@@ -141,7 +141,7 @@ namespace dramevel.ndb.studio.model.data.type
 			for (int i = 0; i < VALUES_ARRAY.Length; i++)
 			{
 				ElementRelationshipType elementRelationshipType = VALUES_ARRAY[i];
-				if (java.lang.String.instancehelper_equals(elementRelationshipType.toString(), (object)literal))
+				if (java.lang.String.instancehelper_equals(elementRelationshipType.toString(), literal))
 				{
 					return elementRelationshipType;
 				}
@@ -164,7 +164,7 @@ namespace dramevel.ndb.studio.model.data.type
 			for (int i = 0; i < VALUES_ARRAY.Length; i++)
 			{
 				ElementRelationshipType elementRelationshipType = VALUES_ARRAY[i];
-				if (java.lang.String.instancehelper_equals(elementRelationshipType.getName(), (object)name))
+				if (java.lang.String.instancehelper_equals(elementRelationshipType.getName(), name))
 				{
 					return elementRelationshipType;
 				}

@@ -93,7 +93,7 @@ namespace dramevel.ndb.studio.model.data.type
 				COUNTDISTINCT
 			};
 
-			VALUES = java.util.Collections.unmodifiableList(java.util.Arrays.asList((object[])VALUES_ARRAY));
+			VALUES = java.util.Collections.unmodifiableList(java.util.Arrays.asList(VALUES_ARRAY));
 		}
 
 		/// <summary>
@@ -111,7 +111,7 @@ namespace dramevel.ndb.studio.model.data.type
 			for (int i = 0; i < VALUES_ARRAY.Length; i++)
 			{
 				ExceptionAggregationBehavior exceptionAggregationBehavior = VALUES_ARRAY[i];
-				if (java.lang.String.instancehelper_equals(exceptionAggregationBehavior.toString(), (object)literal))
+				if (java.lang.String.instancehelper_equals(exceptionAggregationBehavior.toString(), literal))
 				{
 					return exceptionAggregationBehavior;
 				}
@@ -134,7 +134,7 @@ namespace dramevel.ndb.studio.model.data.type
 			for (int i = 0; i < VALUES_ARRAY.Length; i++)
 			{
 				ExceptionAggregationBehavior exceptionAggregationBehavior = VALUES_ARRAY[i];
-				if (java.lang.String.instancehelper_equals(exceptionAggregationBehavior.getName(), (object)name))
+				if (java.lang.String.instancehelper_equals(exceptionAggregationBehavior.getName(), name))
 				{
 					return exceptionAggregationBehavior;
 				}

@@ -101,7 +101,7 @@ namespace dramevel.ndb.studio.model.data.type
             this.value = value;
             this.name = name;
             this.literal = literal;
-            GC.KeepAlive((object)this);
+            GC.KeepAlive(this);
         }
         
         // Returns the literal, not the Java constant name. So DATE_FROM.toString() is "dateFrom",
@@ -171,7 +171,7 @@ namespace dramevel.ndb.studio.model.data.type
             };
             // VALUES wraps VALUES_ARRAY without copying it and rejects changes, so callers cannot
             // reorder or add entries. The array itself must therefore never be modified.
-            VALUES = java.util.Collections.unmodifiableList(java.util.Arrays.asList((object[])VALUES_ARRAY));
+            VALUES = java.util.Collections.unmodifiableList(java.util.Arrays.asList(VALUES_ARRAY));
         }
         
         // Exact, case-sensitive match on the literal. "dateFrom" finds DATE_FROM, while
@@ -186,7 +186,7 @@ namespace dramevel.ndb.studio.model.data.type
             for (int index = 0; index < VALUES_ARRAY.Length; ++index)
             {
                 SemanticType type = VALUES_ARRAY[index];
-                if (java.lang.String.instancehelper_equals(type.toString(), (object)literal))
+                if (java.lang.String.instancehelper_equals(type.toString(), literal))
                     return type;
             }
             return null;
@@ -203,7 +203,7 @@ namespace dramevel.ndb.studio.model.data.type
             for (int index = 0; index < VALUES_ARRAY.Length; ++index)
             {
                 SemanticType type = VALUES_ARRAY[index];
-                if (java.lang.String.instancehelper_equals(type.getName(), (object)name))
+                if (java.lang.String.instancehelper_equals(type.getName(), name))
                     return type;
             }
             return null;
@@ -259,7 +259,7 @@ namespace dramevel.ndb.studio.model.data.type
             SemanticType[] source = enumValues;
             int length = source.Length;
             SemanticType[] copy = new SemanticType[length];
-            ByteCodeHelper.arraycopy_fast((Array)source, 0, (Array)copy, 0, length);
+            ByteCodeHelper.arraycopy_fast(source, 0, copy, 0, length);
             return copy;
         }
         

@@ -60,7 +60,7 @@ namespace dramevel.ndb.studio.model.data.type
             this.value = value;
             this.name = name;
             this.literal = literal;
-            GC.KeepAlive((object)this);
+            GC.KeepAlive(this);
         }
         
         // Returns the literal. For this type that is the same text as name(), so "ASC" works with
@@ -88,7 +88,7 @@ namespace dramevel.ndb.studio.model.data.type
             enumValues = new SortDirection[2] { ASC, DESC };
             VALUES_ARRAY = new SortDirection[2] { ASC, DESC };
             // Read-only view over VALUES_ARRAY without a copy, in ASC then DESC order.
-            VALUES = java.util.Collections.unmodifiableList(java.util.Arrays.asList((object[])VALUES_ARRAY));
+            VALUES = java.util.Collections.unmodifiableList(java.util.Arrays.asList(VALUES_ARRAY));
         }
         
         // Case-sensitive: "asc" and null both return null. Only the exact strings "ASC" and "DESC"
@@ -102,7 +102,7 @@ namespace dramevel.ndb.studio.model.data.type
             for (int index = 0; index < VALUES_ARRAY.Length; ++index)
             {
                 SortDirection type = VALUES_ARRAY[index];
-                if (java.lang.String.instancehelper_equals(type.toString(), (object)literal))
+                if (java.lang.String.instancehelper_equals(type.toString(), literal))
                     return type;
             }
             return null;
@@ -117,7 +117,7 @@ namespace dramevel.ndb.studio.model.data.type
             for (int index = 0; index < VALUES_ARRAY.Length; ++index)
             {
                 SortDirection type = VALUES_ARRAY[index];
-                if (java.lang.String.instancehelper_equals(type.getName(), (object)name))
+                if (java.lang.String.instancehelper_equals(type.getName(), name))
                     return type;
             }
             return null;
@@ -154,7 +154,7 @@ namespace dramevel.ndb.studio.model.data.type
             SortDirection[] source = enumValues;
             int length = source.Length;
             SortDirection[] copy = new SortDirection[length];
-            ByteCodeHelper.arraycopy_fast((Array)source, 0, (Array)copy, 0, length);
+            ByteCodeHelper.arraycopy_fast(source, 0, copy, 0, length);
             return copy;
         }
         

@@ -32,7 +32,7 @@ namespace dramevel.ndb.studio.repository.model.resource
 			VALUES_ARRAY = new global::dramevel.ndb.studio.repository.model.resource.AnnotationConstants[]{dramevel.ndb.studio.repository.model.resource.AnnotationConstants.SOURCE_NDB_MODEL, dramevel.ndb.studio.repository.model.resource.AnnotationConstants.DETAIL_KEY_RELEASE, dramevel.ndb.studio.repository.model.resource.AnnotationConstants.DETAIL_KEY_VERSION, dramevel.ndb.studio.repository.model.resource.AnnotationConstants.SOURCE_GEN_MODEL, dramevel.ndb.studio.repository.model.resource.AnnotationConstants.DETAIL_KEY_DOCUMENTATION};
 			// VALUES is a read-only list view over VALUES_ARRAY, so callers cannot add or remove
 			// entries through it.
-			VALUES = global::java.util.Collections.unmodifiableList(global::java.util.Arrays.asList((object[])global::dramevel.ndb.studio.repository.model.resource.AnnotationConstants.VALUES_ARRAY));
+			VALUES = global::java.util.Collections.unmodifiableList(global::java.util.Arrays.asList(VALUES_ARRAY));
 		}
 		#endregion
 		#region Fields
@@ -100,7 +100,7 @@ namespace dramevel.ndb.studio.repository.model.resource
 			for (int i = 0; i < dramevel.ndb.studio.repository.model.resource.AnnotationConstants.VALUES_ARRAY.Length; i++)
 			{
 				dramevel.ndb.studio.repository.model.resource.AnnotationConstants result = dramevel.ndb.studio.repository.model.resource.AnnotationConstants.VALUES_ARRAY[i];
-				if (global::java.lang.String.instancehelper_equals(result.toString(), ((object)literal)))
+				if (global::java.lang.String.instancehelper_equals(result.toString(), literal))
 				{
 					return result;
 				}
@@ -116,7 +116,7 @@ namespace dramevel.ndb.studio.repository.model.resource
 			for (int i = 0; i < dramevel.ndb.studio.repository.model.resource.AnnotationConstants.VALUES_ARRAY.Length; i++)
 			{
 				dramevel.ndb.studio.repository.model.resource.AnnotationConstants result = dramevel.ndb.studio.repository.model.resource.AnnotationConstants.VALUES_ARRAY[i];
-				if (global::java.lang.String.instancehelper_equals(result.getName(), ((object)name)))
+				if (global::java.lang.String.instancehelper_equals(result.getName(), name))
 				{
 					return result;
 				}

@@ -90,7 +90,7 @@ namespace dramevel.ndb.studio.repository.model.resource
 				global::dramevel.ndb.studio.repository.model.resource.Status.INCONSISTENT
 			};
 			// Wrapped read-only so callers cannot change the shared value list.
-			global::dramevel.ndb.studio.repository.model.resource.Status.VALUES = (global::java.util.List)global::java.util.Collections.unmodifiableList(global::java.util.Arrays.asList(global::dramevel.ndb.studio.repository.model.resource.Status.VALUES_ARRAY));
+			global::dramevel.ndb.studio.repository.model.resource.Status.VALUES = global::java.util.Collections.unmodifiableList(global::java.util.Arrays.asList(global::dramevel.ndb.studio.repository.model.resource.Status.VALUES_ARRAY));
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -134,7 +134,7 @@ namespace dramevel.ndb.studio.repository.model.resource
 			};
 			// VALUES wraps VALUES_ARRAY in a read-only list view; callers cannot add or remove
 			// states through it.
-			VALUES = java.util.Collections.unmodifiableList(java.util.Arrays.asList((object[])VALUES_ARRAY));
+			VALUES = java.util.Collections.unmodifiableList(java.util.Arrays.asList(VALUES_ARRAY));
 		}
 
 		[LineNumberTable(new byte[]
@@ -155,7 +155,7 @@ namespace dramevel.ndb.studio.repository.model.resource
 			// unmatched text returns null rather than throwing.
 			foreach (dramevel.ndb.studio.repository.model.resource.Version version in VALUES_ARRAY)
 			{
-				if (java.lang.String.instancehelper_equals(version.toString(), (object)literal))
+				if (java.lang.String.instancehelper_equals(version.toString(), literal))
 				{
 					return version;
 				}
@@ -181,7 +181,7 @@ namespace dramevel.ndb.studio.repository.model.resource
 			// ACTIVE.
 			foreach (dramevel.ndb.studio.repository.model.resource.Version version in VALUES_ARRAY)
 			{
-				if (java.lang.String.instancehelper_equals(version.getName(), (object)name))
+				if (java.lang.String.instancehelper_equals(version.getName(), name))
 				{
 					return version;
 				}

@@ -21,7 +21,7 @@ namespace dramevel.ndb.studio.sdk.@base.compatibility
 		/// </summary>
 		public static IServerCompatibilityChecker getInstance()
 		{
-			if ((object)service == null)
+			if (service == null)
 			{
 				service = new CompatibilityCheckerService();
 			}
@@ -32,7 +32,7 @@ namespace dramevel.ndb.studio.sdk.@base.compatibility
 		}
 		public virtual bool isInitialized(java.net.URI systemURI)
 		{
-			return mapOfSystemsToCompatibility.containsKey((object)systemURI);
+			return mapOfSystemsToCompatibility.containsKey(systemURI);
 		}
 		/// <summary>
 		/// Throws rather than querying when no entry exists, so the two-argument overload must run
@@ -44,7 +44,7 @@ namespace dramevel.ndb.studio.sdk.@base.compatibility
 			{
 				throw new NotInitializedException();
 			}
-			Compatibility compatibility = (Compatibility)mapOfSystemsToCompatibility.get((object)systemURI);
+			Compatibility compatibility = (Compatibility)mapOfSystemsToCompatibility.get(systemURI);
 			// A null entry counts as incompatible.
 			return compatibility != null && compatibility.isCompatible();
 		}
@@ -52,15 +52,15 @@ namespace dramevel.ndb.studio.sdk.@base.compatibility
 		{
 			// Cached lists are returned as-is, so later server changes are not seen and callers
 			// share one mutable list.
-			if (mapOfServerFeatures.containsKey((object)systemURI))
+			if (mapOfServerFeatures.containsKey(systemURI))
 			{
-				return (java.util.List)mapOfServerFeatures.get((object)systemURI);
+				return (java.util.List)mapOfServerFeatures.get(systemURI);
 			}
 			java.util.ArrayList arrayList = new java.util.ArrayList();
 			string text = "SELECT * FROM PUBLIC.M_FEATURES";
 			// The connection is checked only on a cache miss; a null connection still works for a
 			// URI that is already cached.
-			if ((object)connection == null || connection.isClosed())
+			if (connection == null || connection.isClosed())
 			{
 				throw new dramevel.ndb.studio.sdk.@base.exceptions.ConnectionException();
 			}
@@ -82,14 +82,14 @@ namespace dramevel.ndb.studio.sdk.@base.compatibility
 					string text3 = resultSet.getString("FEATURE_NAME");
 					int num = resultSet.getInt("FEATURE_VERSION");
 					ServerFeature serverFeature = new ServerFeature(this, text2, text3, num);
-					arrayList.add((object)serverFeature);
+					arrayList.add(serverFeature);
 					if (!resultSet.next())
 					{
 						break;
 					}
 				}
 			}
-			mapOfServerFeatures.put((object)systemURI, (object)arrayList);
+			mapOfServerFeatures.put(systemURI, arrayList);
 			return arrayList;
 		}
 		static CompatibilityCheckerService()
@@ -108,24 +108,24 @@ namespace dramevel.ndb.studio.sdk.@base.compatibility
 		/// </summary>
 		public virtual bool isCompatible(java.net.URI systemURI, java.sql.Connection connection)
 		{
-			Compatibility compatibility = (Compatibility)mapOfSystemsToCompatibility.get((object)systemURI);
+			Compatibility compatibility = (Compatibility)mapOfSystemsToCompatibility.get(systemURI);
 			if (compatibility != null)
 			{
 				return compatibility.isCompatible();
 			}
 			compatibility = new Compatibility(this, systemURI, connection);
-			mapOfSystemsToCompatibility.put((object)systemURI, (object)compatibility);
+			mapOfSystemsToCompatibility.put(systemURI, compatibility);
 			return compatibility.isCompatible();
 		}
 		public virtual string getMaximumSupportedVersion(java.net.URI systemURI, java.sql.Connection connection)
 		{
-			Compatibility compatibility = (Compatibility)mapOfSystemsToCompatibility.get((object)systemURI);
+			Compatibility compatibility = (Compatibility)mapOfSystemsToCompatibility.get(systemURI);
 			if (compatibility != null)
 			{
 				return compatibility.getMaxSupportedVersion();
 			}
 			compatibility = new Compatibility(this, systemURI, connection);
-			mapOfSystemsToCompatibility.put((object)systemURI, (object)compatibility);
+			mapOfSystemsToCompatibility.put(systemURI, compatibility);
 			return compatibility.getMaxSupportedVersion();
 		}
 		/// <summary>
@@ -133,7 +133,7 @@ namespace dramevel.ndb.studio.sdk.@base.compatibility
 		/// </summary>
 		public virtual string getMinSupportedServerVersion(java.net.URI systemURI)
 		{
-			Compatibility compatibility = (Compatibility)mapOfSystemsToCompatibility.get((object)systemURI);
+			Compatibility compatibility = (Compatibility)mapOfSystemsToCompatibility.get(systemURI);
 			if (compatibility != null)
 			{
 				return compatibility.getMinServerVersion();
@@ -142,7 +142,7 @@ namespace dramevel.ndb.studio.sdk.@base.compatibility
 		}
 		public virtual string getMaxSupportedServerVersion(java.net.URI systemURI)
 		{
-			Compatibility compatibility = (Compatibility)mapOfSystemsToCompatibility.get((object)systemURI);
+			Compatibility compatibility = (Compatibility)mapOfSystemsToCompatibility.get(systemURI);
 			if (compatibility != null)
 			{
 				return compatibility.getMaxServerVersion();
@@ -176,7 +176,7 @@ namespace dramevel.ndb.studio.sdk.@base.compatibility
 		{
 			if (this.isCompatible(systemURI))
 			{
-				Compatibility compatibility = (Compatibility)mapOfSystemsToCompatibility.get((object)systemURI);
+				Compatibility compatibility = (Compatibility)mapOfSystemsToCompatibility.get(systemURI);
 				if (compatibility != null)
 				{
 					return compatibility.getMaxSupportedVersion();
@@ -196,7 +196,7 @@ namespace dramevel.ndb.studio.sdk.@base.compatibility
 			while (iterator.hasNext())
 			{
 				ServerFeature serverFeature2 = (ServerFeature)iterator.next();
-				if (java.lang.String.instancehelper_equals(serverFeature2.getComponentName(), (object)componentName) && java.lang.String.instancehelper_equals(serverFeature2.getFeatureName(), (object)featureName))
+				if (java.lang.String.instancehelper_equals(serverFeature2.getComponentName(), componentName) && java.lang.String.instancehelper_equals(serverFeature2.getFeatureName(), featureName))
 				{
 					serverFeature = serverFeature2;
 					break;
@@ -211,12 +211,12 @@ namespace dramevel.ndb.studio.sdk.@base.compatibility
 			bool serverSupported = FeatureCompatibilityCheckerService.MODEL_DEPLOYMENT_SERVER.isSupported(systemURI, connection);
 			java.lang.Boolean analyticViewSetting = null;
 			java.lang.Boolean analyticPrivilegesSetting = null;
-			if (!mapOfANActivationSetting.containsKey((object)systemURI))
+			if (!mapOfANActivationSetting.containsKey(systemURI))
 			{
 				string text = "SELECT * FROM _SYS_BI.BIMC_CONFIGURATION";
 				try
 				{
-					if ((object)connection == null || connection.isClosed())
+					if (connection == null || connection.isClosed())
 					{
 						throw new dramevel.ndb.studio.sdk.@base.exceptions.ConnectionException();
 					}
@@ -245,9 +245,9 @@ namespace dramevel.ndb.studio.sdk.@base.compatibility
 							// A setting counts as true only for the exact lowercase string "true";
 							// any other value, including null, is false. If a name repeats, the
 							// last row wins.
-							if (java.lang.String.instancehelper_equals("MDX_DEPLOY_ANALYTIC_PRIVILEGES", (object)name))
+							if (java.lang.String.instancehelper_equals("MDX_DEPLOY_ANALYTIC_PRIVILEGES", name))
 							{
-								if (java.lang.String.instancehelper_equals("true", (object)value))
+								if (java.lang.String.instancehelper_equals("true", value))
 								{
 									analyticPrivilegesSetting = java.lang.Boolean.TRUE;
 								}
@@ -256,9 +256,9 @@ namespace dramevel.ndb.studio.sdk.@base.compatibility
 									analyticPrivilegesSetting = java.lang.Boolean.FALSE;
 								}
 							}
-							if (java.lang.String.instancehelper_equals("MDX_DEPLOY_ANALYTIC_VIEW", (object)name))
+							if (java.lang.String.instancehelper_equals("MDX_DEPLOY_ANALYTIC_VIEW", name))
 							{
-								if (java.lang.String.instancehelper_equals("true", (object)value))
+								if (java.lang.String.instancehelper_equals("true", value))
 								{
 									analyticViewSetting = java.lang.Boolean.TRUE;
 								}
@@ -280,13 +280,13 @@ namespace dramevel.ndb.studio.sdk.@base.compatibility
 				}
 				// Null values are cached too, recording "setting absent" so the table is not read
 				// again.
-				mapOfANActivationSetting.put((object)systemURI, (object)analyticViewSetting);
-				mapOfAPActivationSetting.put((object)systemURI, (object)analyticPrivilegesSetting);
+				mapOfANActivationSetting.put(systemURI, analyticViewSetting);
+				mapOfAPActivationSetting.put(systemURI, analyticPrivilegesSetting);
 			}
 			else
 			{
-				analyticPrivilegesSetting = (java.lang.Boolean)mapOfAPActivationSetting.get((object)systemURI);
-				analyticViewSetting = (java.lang.Boolean)mapOfANActivationSetting.get((object)systemURI);
+				analyticPrivilegesSetting = (java.lang.Boolean)mapOfAPActivationSetting.get(systemURI);
+				analyticViewSetting = (java.lang.Boolean)mapOfANActivationSetting.get(systemURI);
 			}
 			// When neither setting is present the decision falls back to the server-level feature
 			// check.
@@ -403,7 +403,7 @@ namespace dramevel.ndb.studio.sdk.@base.compatibility
 					{
 						try
 						{
-							if (!java.lang.String.instancehelper_equals("", (object)array[0]))
+							if (!java.lang.String.instancehelper_equals("", array[0]))
 							{
 								// Parsed only to validate; a non-numeric part jumps to the catch
 								// and falls through to the database query, leaving any min already
@@ -411,7 +411,7 @@ namespace dramevel.ndb.studio.sdk.@base.compatibility
 								java.lang.Integer.valueOf(array[0]).intValue();
 								this.serverMinVersion = array[0];
 							}
-							if (array.Length > 1 && !java.lang.String.instancehelper_equals("", (object)array[1]))
+							if (array.Length > 1 && !java.lang.String.instancehelper_equals("", array[1]))
 							{
 								java.lang.Integer.valueOf(array[1]).intValue();
 								this.serverMaxVersion = array[1];

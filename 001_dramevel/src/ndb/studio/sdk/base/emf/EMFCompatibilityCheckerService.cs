@@ -94,7 +94,7 @@ public class EMFCompatibilityCheckerService : global::java.lang.Object, global::
 		global::java.util.List serverFeatures;
 		try
 		{
-			serverFeatures = (global::java.util.List)global::dramevel.ndb.studio.sdk.@base.compatibility.CompatibilityCheckerService.getInstance().getServerFeatures(this.systemURI, this.connection);
+			serverFeatures = global::dramevel.ndb.studio.sdk.@base.compatibility.CompatibilityCheckerService.getInstance().getServerFeatures(this.systemURI, this.connection);
 		}
 		catch (global::dramevel.ndb.studio.sdk.@base.exceptions.ConnectionException ex)
 		{

@@ -16,7 +16,7 @@ namespace dramevel.ndb.studio.sdk.@base.log
         private FileHandler fileHandler;
         private Logger fLogger;
 
-        [LineNumberTable(new byte[] {159, 173, (byte) 232, (byte) 60, (byte) 235, (byte) 69, (byte) 125, (byte) 113, (byte) 107, (byte) 102, (byte) 108, (byte) 108})]
+        [LineNumberTable(new byte[] {159, 173, 232, 60, 235, 69, 125, 113, 107, 102, 108, 108 })]
         [Throws(new String[] {"java.lang.Exception"})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         public SDKLogger()
@@ -32,8 +32,8 @@ namespace dramevel.ndb.studio.sdk.@base.log
             // Starts at SEVERE, so warnings and info are dropped until setLoggerLevel is called.
             logger.setLevel(Level.SEVERE);
             SimpleFormatter simpleFormatter = new SimpleFormatter();
-            ((java.util.logging.Handler)fileHandler).setFormatter((Formatter)simpleFormatter);
-            logger.addHandler((java.util.logging.Handler)fileHandler);
+            fileHandler.setFormatter(simpleFormatter);
+            logger.addHandler(fileHandler);
             return;
         }
 
@@ -67,15 +67,15 @@ namespace dramevel.ndb.studio.sdk.@base.log
             // Starts at INFO, so a status type that matches none of the branches is logged as
             // INFO.
             Level level = Level.INFO;
-            if (IStatusMessage.StatusType.ERROR.equals((Object) status.getStatus()))
+            if (IStatusMessage.StatusType.ERROR.equals(status.getStatus()))
                 level = Level.SEVERE;
-            else if (IStatusMessage.StatusType.INFORMATION.equals((Object) status.getStatus()))
+            else if (IStatusMessage.StatusType.INFORMATION.equals(status.getStatus()))
                 level = Level.INFO;
-            else if (IStatusMessage.StatusType.OK.equals((Object) status.getStatus()))
+            else if (IStatusMessage.StatusType.OK.equals(status.getStatus()))
                 level = Level.INFO;
-            else if (IStatusMessage.StatusType.WARNING.equals((Object) status.getStatus()))
+            else if (IStatusMessage.StatusType.WARNING.equals(status.getStatus()))
                 level = Level.WARNING;
-            else if (IStatusMessage.StatusType.NONE.equals((Object) status.getStatus()))
+            else if (IStatusMessage.StatusType.NONE.equals(status.getStatus()))
                 level = Level.INFO;
             return level;
         }
@@ -92,14 +92,14 @@ namespace dramevel.ndb.studio.sdk.@base.log
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void log(string message, System.Exception t)
         {
-            this.fLogger.log(Level.SEVERE, (String) message, t);
+            this.fLogger.log(Level.SEVERE, message, t);
         }
 
         [LineNumberTable(new byte[] {19, 116})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void log(string message, System.Exception t, int severity)
         {
-            this.fLogger.log(this.getLevelFromSeverity(severity), (String) message, t);
+            this.fLogger.log(this.getLevelFromSeverity(severity), message, t);
         }
 
         [LineNumberTable(new byte[] {30, 125})]
@@ -108,7 +108,7 @@ namespace dramevel.ndb.studio.sdk.@base.log
         public virtual void log(global::java.lang.Class clazz, string methodName, System.Exception t)
         {
             // Uses the class name and method name as the source, with an empty message text.
-            this.fLogger.logp(Level.SEVERE, clazz.getName(), (String) methodName, "", t);
+            this.fLogger.logp(Level.SEVERE, clazz.getName(), methodName, "", t);
         }
 
         [LineNumberTable(new byte[] {42, 111, 38, 133})]
@@ -117,7 +117,7 @@ namespace dramevel.ndb.studio.sdk.@base.log
         {
             // Uses classid as the source class with no method name; a null status throws before
             // anything is logged.
-            this.fLogger.logp(this.getLevelFromStatusMessage(status), (String) classid, (String) null, status.getMessage());
+            this.fLogger.logp(this.getLevelFromStatusMessage(status), classid, null, status.getMessage());
         }
 
         [LineNumberTable(new byte[] {81, 99, 112, 109, 112, 109, 112, 109, 112, 109, 112})]

@@ -80,7 +80,7 @@ namespace dramevel.ndb.studio.sdk.@base.schemamapping {
         public static ISchemaMapping getSchemaMapping(global::java.net.URI systemURI, 
                                                       global::java.sql.Connection connection)
         {
-            if ((Object) systemURI == null) {
+            if (systemURI == null) {
                 return null;
             }
 
@@ -163,7 +163,7 @@ namespace dramevel.ndb.studio.sdk.@base.schemamapping {
                                                    bool forceInitialization)
         {
             int forceInit = forceInitialization ? 1 : 0;
-            if ((Object) systemURI == null) {
+            if (systemURI == null) {
                 return;
             }
 
@@ -201,8 +201,8 @@ namespace dramevel.ndb.studio.sdk.@base.schemamapping {
                                                    bool forceInitialization)
         {
             int forceInit = forceInitialization ? 1 : 0;
-            if ((host == null) || String.instancehelper_equals("", (Object) host) || (port == 0) || 
-                String.instancehelper_equals("", Integer.valueOf(port)) || (user == null) ||    String.instancehelper_equals("", (Object) user)) {
+            if ((host == null) || String.instancehelper_equals("", host) || (port == 0) || 
+                String.instancehelper_equals("", Integer.valueOf(port)) || (user == null) ||    String.instancehelper_equals("", user)) {
                 return;
             }
                     
@@ -215,9 +215,9 @@ namespace dramevel.ndb.studio.sdk.@base.schemamapping {
                     // This match is case-sensitive, while getSchemaMapping ignores case. A host
                     // that differs only in letter case therefore gets its own record here, and a
                     // lookup returns whichever of those records comes first in the list.
-                    if ((String.instancehelper_equals(schemaMapping.getHost(), (Object) host) 
+                    if ((String.instancehelper_equals(schemaMapping.getHost(), host) 
         &&    (schemaMapping.getPort() == port)) 
-        && String.instancehelper_equals(schemaMapping.getUser(), (Object) user)) {
+        && String.instancehelper_equals(schemaMapping.getUser(), user)) {
                     
                     // An initialized record is left alone unless forceInitialization is set, in
                     // which case it is initialized again with the new connection.

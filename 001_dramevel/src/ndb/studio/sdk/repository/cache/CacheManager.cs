@@ -19,7 +19,7 @@ namespace dramevel.ndb.studio.sdk.repository.cache
 		public static CacheManager getCacheManager()
 		{
 			// The instance is created on first call and kept for the life of the process.
-			if ((object)instance == null)
+			if (instance == null)
 			{
 				instance = new CacheManager();
 			}
@@ -32,9 +32,9 @@ namespace dramevel.ndb.studio.sdk.repository.cache
 		public virtual IRepository getRepository(IRepositoryInput repoInput)
 		{
 			// Throws instead of returning null when the input has no cached repository.
-			if (cacheRepository.containsKey((object)repoInput))
+			if (cacheRepository.containsKey(repoInput))
 			{
-				return (IRepository)(object)cacheRepository.get((object)repoInput);
+				return (IRepository)cacheRepository.get(repoInput);
 			}
 			throw new dramevel.ndb.studio.sdk.repository.exception.ObjectNotFoundInCacheException();
 		}
@@ -45,9 +45,9 @@ namespace dramevel.ndb.studio.sdk.repository.cache
 		{
 			// The first repository cached for an input is kept; later ones with an equal input are
 			// ignored.
-			if (!cacheRepository.containsKey((object)repository.getRepositoryInput()))
+			if (!cacheRepository.containsKey(repository.getRepositoryInput()))
 			{
-				cacheRepository.put((object)repository.getRepositoryInput(), (object)repository);
+				cacheRepository.put(repository.getRepositoryInput(), repository);
 			}
 		}
 
@@ -72,9 +72,9 @@ namespace dramevel.ndb.studio.sdk.repository.cache
 			// form, and a new root is stored only under the system form.
 			java.net.URI uri = repository.getRepositoryInput().getSystemUri();
 			object rootFolder;
-			if (sharedCacheRootFolder.containsKey((object)uri))
+			if (sharedCacheRootFolder.containsKey(uri))
 			{
-				rootFolder = (dramevel.ndb.studio.sdk.repository.model.IRootFolder)(object)sharedCacheRootFolder.get((object)uri);
+				rootFolder = (dramevel.ndb.studio.sdk.repository.model.IRootFolder)sharedCacheRootFolder.get(uri);
 			}
 			else
 			{
@@ -89,18 +89,18 @@ namespace dramevel.ndb.studio.sdk.repository.cache
 					// ObjectNotFoundInCacheException, so callers must handle both.
 					return null;
 				}
-				if (!java.lang.String.instancehelper_equals(systemUri.toString(), (object)uri.toString()))
+				if (!java.lang.String.instancehelper_equals(systemUri.toString(), uri.toString()))
 				{
-					if (sharedCacheRootFolder.containsKey((object)systemUri))
+					if (sharedCacheRootFolder.containsKey(systemUri))
 					{
-						return (dramevel.ndb.studio.sdk.repository.model.IRootFolder)(object)sharedCacheRootFolder.get((object)systemUri);
+						return (dramevel.ndb.studio.sdk.repository.model.IRootFolder)sharedCacheRootFolder.get(systemUri);
 					}
 					uri = systemUri;
 				}
 				// The shared root gets no owning repository because it belongs to every connection
 				// on the system, not to the one that asked.
-				rootFolder = new dramevel.ndb.studio.sdk.repository.model.impl.RootFolder((IRepository)null);
-				sharedCacheRootFolder.put((object)uri, rootFolder);
+				rootFolder = new dramevel.ndb.studio.sdk.repository.model.impl.RootFolder(null);
+				sharedCacheRootFolder.put(uri, rootFolder);
 			}
 			// This is reached only when the map holds a null value for the key, because a new root
 			// is never null.
@@ -149,15 +149,15 @@ namespace dramevel.ndb.studio.sdk.repository.cache
 				java.util.Iterator iterator = list.iterator();
 				while (iterator.hasNext())
 				{
-					dramevel.ndb.studio.sdk.repository.model.IRepositoryFolder child = (dramevel.ndb.studio.sdk.repository.model.IRepositoryFolder)(object)iterator.next();
-					if ((object)child is dramevel.ndb.studio.sdk.repository.model.IRepositoryPackage && java.lang.String.instancehelper_equalsIgnoreCase(packageName, ((dramevel.ndb.studio.sdk.repository.model.IRepositoryNode)child).getName()))
+					dramevel.ndb.studio.sdk.repository.model.IRepositoryFolder child = (dramevel.ndb.studio.sdk.repository.model.IRepositoryFolder)iterator.next();
+					if (child is dramevel.ndb.studio.sdk.repository.model.IRepositoryPackage && java.lang.String.instancehelper_equalsIgnoreCase(packageName, child.getName()))
 					{
 						return (dramevel.ndb.studio.sdk.repository.model.IRepositoryPackage)(object)child;
 					}
 					// The first child whose name plus "." is a prefix is entered, and any later
 					// siblings are not searched. This prefix test compares case exactly, while the
 					// equality test above ignores case.
-					if (java.lang.String.instancehelper_startsWith(packageName, new java.lang.StringBuilder(java.lang.String.valueOf((object)((dramevel.ndb.studio.sdk.repository.model.IRepositoryNode)child).getName())).append(".").toString()))
+					if (java.lang.String.instancehelper_startsWith(packageName, new java.lang.StringBuilder(java.lang.String.valueOf(child.getName())).append(".").toString()))
 					{
 						currentFolder = child;
 						flag = true;
@@ -191,19 +191,19 @@ namespace dramevel.ndb.studio.sdk.repository.cache
 			// nor a root folder.
 			dramevel.ndb.studio.sdk.repository.model.IRootFolder rootFolder = null;
 			dramevel.ndb.studio.sdk.repository.model.IRepositoryPackage parentPackage = null;
-			dramevel.ndb.studio.sdk.repository.model.IRepositoryNode parentNode = ((dramevel.ndb.studio.sdk.repository.model.IRepositoryNode)repoPackage).getParent();
+			dramevel.ndb.studio.sdk.repository.model.IRepositoryNode parentNode = repoPackage.getParent();
 			bool parentMissing = false;
 			try
 			{
-				if ((object)parentNode is dramevel.ndb.studio.sdk.repository.model.impl.RepositoryPackage)
+				if (parentNode is dramevel.ndb.studio.sdk.repository.model.impl.RepositoryPackage)
 				{
 					// The parent is looked up by its full dotted name, which the prefix walk
 					// needs.
-					parentPackage = getSharedCacheRepositoryPackage(((dramevel.ndb.studio.sdk.repository.model.IRepositoryNode)repoPackage).getRepository(), ((dramevel.ndb.studio.sdk.repository.model.IRepositoryNode)repoPackage).getParent().getName());
+					parentPackage = getSharedCacheRepositoryPackage(repoPackage.getRepository(), repoPackage.getParent().getName());
 				}
-				else if ((object)parentNode is dramevel.ndb.studio.sdk.repository.model.impl.RootFolder)
+				else if (parentNode is dramevel.ndb.studio.sdk.repository.model.impl.RootFolder)
 				{
-					rootFolder = getSharedCacheRootFolder(((dramevel.ndb.studio.sdk.repository.model.IRepositoryNode)repoPackage).getRepository());
+					rootFolder = getSharedCacheRootFolder(repoPackage.getRepository());
 				}
 			}
 			catch (dramevel.ndb.studio.sdk.repository.exception.ObjectNotFoundInCacheException)
@@ -212,14 +212,14 @@ namespace dramevel.ndb.studio.sdk.repository.cache
 			}
 			if (parentMissing)
 			{
-				if ((object)((dramevel.ndb.studio.sdk.repository.model.IRepositoryNode)repoPackage).getParent() is dramevel.ndb.studio.sdk.repository.model.IRepositoryPackage)
+				if (repoPackage.getParent() is dramevel.ndb.studio.sdk.repository.model.IRepositoryPackage)
 				{
 					// Recursion ends at a package whose parent is the root folder or is already
 					// cached. A parent that is not a package ends the method with null.
-					addPackageBranchToSharedCache((dramevel.ndb.studio.sdk.repository.model.IRepositoryPackage)(object)((dramevel.ndb.studio.sdk.repository.model.IRepositoryNode)repoPackage).getParent());
+					addPackageBranchToSharedCache((dramevel.ndb.studio.sdk.repository.model.IRepositoryPackage)(object)repoPackage.getParent());
 					try
 					{
-						parentPackage = getSharedCacheRepositoryPackage(((dramevel.ndb.studio.sdk.repository.model.IRepositoryNode)repoPackage).getRepository(), ((dramevel.ndb.studio.sdk.repository.model.IRepositoryNode)repoPackage).getParent().getName());
+						parentPackage = getSharedCacheRepositoryPackage(repoPackage.getRepository(), repoPackage.getParent().getName());
 					}
 					catch (dramevel.ndb.studio.sdk.repository.exception.ObjectNotFoundInCacheException)
 					{
@@ -231,7 +231,7 @@ namespace dramevel.ndb.studio.sdk.repository.cache
 					return null;
 				}
 			}
-			if (parentPackage != null && (object)parentPackage is dramevel.ndb.studio.sdk.repository.model.impl.RepositoryPackage && (object)repoPackage is dramevel.ndb.studio.sdk.repository.model.impl.RepositoryPackage)
+			if (parentPackage != null && parentPackage is dramevel.ndb.studio.sdk.repository.model.impl.RepositoryPackage && repoPackage is dramevel.ndb.studio.sdk.repository.model.impl.RepositoryPackage)
 			{
 				// One clone goes into the tree and a second clone is returned. Changes the caller
 				// makes to the returned package do not reach the cached copy.
@@ -239,7 +239,7 @@ namespace dramevel.ndb.studio.sdk.repository.cache
 				((dramevel.ndb.studio.sdk.repository.model.impl.RepositoryPackage)(object)parentPackage).addChildPackage(repositoryPackage);
 				return ((dramevel.ndb.studio.sdk.repository.model.impl.RepositoryPackage)(object)repoPackage).clone();
 			}
-			if (rootFolder != null && (object)rootFolder is dramevel.ndb.studio.sdk.repository.model.impl.RootFolder && (object)repoPackage is dramevel.ndb.studio.sdk.repository.model.impl.RepositoryPackage)
+			if (rootFolder != null && rootFolder is dramevel.ndb.studio.sdk.repository.model.impl.RootFolder && repoPackage is dramevel.ndb.studio.sdk.repository.model.impl.RepositoryPackage)
 			{
 				dramevel.ndb.studio.sdk.repository.model.impl.RepositoryPackage repositoryPackage2 = ((dramevel.ndb.studio.sdk.repository.model.impl.RepositoryPackage)(object)repoPackage).clone();
 				((dramevel.ndb.studio.sdk.repository.model.impl.RootFolder)(object)rootFolder).addChildPackage(repositoryPackage2);
@@ -279,7 +279,7 @@ namespace dramevel.ndb.studio.sdk.repository.cache
 			{
 				// Lookup comes first, so a package already in the tree is returned as is, without
 				// being cloned again.
-				cachedPackage = getSharedCacheRepositoryPackage(((dramevel.ndb.studio.sdk.repository.model.IRepositoryNode)repoPackage).getRepository(), ((dramevel.ndb.studio.sdk.repository.model.IRepositoryNode)repoPackage).getName());
+				cachedPackage = getSharedCacheRepositoryPackage(repoPackage.getRepository(), repoPackage.getName());
 			}
 			catch (dramevel.ndb.studio.sdk.repository.exception.ObjectNotFoundInCacheException)
 			{
@@ -300,13 +300,13 @@ namespace dramevel.ndb.studio.sdk.repository.cache
 			// compared. The package lookup throws before any file is checked if the package is not
 			// cached.
 			dramevel.ndb.studio.sdk.repository.model.IRepositoryPackage cachedPackage = getSharedCacheRepositoryPackage(repository, packageName);
-			if (cachedPackage != null && (object)cachedPackage is dramevel.ndb.studio.sdk.repository.model.impl.RepositoryPackage && ((dramevel.ndb.studio.sdk.repository.model.IRepositoryFolder)cachedPackage).getChildFiles() != null)
+			if (cachedPackage != null && cachedPackage is dramevel.ndb.studio.sdk.repository.model.impl.RepositoryPackage && cachedPackage.getChildFiles() != null)
 			{
-				java.util.Iterator iterator = ((dramevel.ndb.studio.sdk.repository.model.IRepositoryFolder)cachedPackage).getChildFiles().iterator();
+				java.util.Iterator iterator = cachedPackage.getChildFiles().iterator();
 				while (iterator.hasNext())
 				{
-					dramevel.ndb.studio.sdk.repository.model.IRepositoryFile repositoryFile = (dramevel.ndb.studio.sdk.repository.model.IRepositoryFile)(object)iterator.next();
-					if ((object)repositoryFile.getType() == (object)resourceType && java.lang.String.instancehelper_equals(repositoryFile.getName(), (object)objectName))
+					dramevel.ndb.studio.sdk.repository.model.IRepositoryFile repositoryFile = (dramevel.ndb.studio.sdk.repository.model.IRepositoryFile)iterator.next();
+					if (repositoryFile.getType() == resourceType && java.lang.String.instancehelper_equals(repositoryFile.getName(), objectName))
 					{
 						return repositoryFile;
 					}
@@ -326,12 +326,12 @@ namespace dramevel.ndb.studio.sdk.repository.cache
 			// A root folder refreshes the shared root of its system. Any other folder refreshes
 			// the cached package with the same full name. A folder that is not cached is left
 			// alone.
-			if ((object)repoFolder is dramevel.ndb.studio.sdk.repository.model.IRootFolder)
+			if (repoFolder is dramevel.ndb.studio.sdk.repository.model.IRootFolder)
 			{
 				try
 				{
-					dramevel.ndb.studio.sdk.repository.model.IRootFolder sharedCacheRootFolder = getSharedCacheRootFolder(((dramevel.ndb.studio.sdk.repository.model.IRepositoryNode)repoFolder).getRepository());
-					((dramevel.ndb.studio.sdk.repository.model.IRepositoryFolder)sharedCacheRootFolder).refresh(cascaded);
+					dramevel.ndb.studio.sdk.repository.model.IRootFolder sharedCacheRootFolder = getSharedCacheRootFolder(repoFolder.getRepository());
+                    sharedCacheRootFolder.refresh(cascaded);
 				}
 				catch (dramevel.ndb.studio.sdk.repository.exception.ObjectNotFoundInCacheException)
 				{
@@ -342,8 +342,8 @@ namespace dramevel.ndb.studio.sdk.repository.cache
 			{
 				try
 				{
-					dramevel.ndb.studio.sdk.repository.model.IRepositoryPackage sharedCacheRepositoryPackage = getSharedCacheRepositoryPackage(((dramevel.ndb.studio.sdk.repository.model.IRepositoryNode)repoFolder).getRepository(), ((dramevel.ndb.studio.sdk.repository.model.IRepositoryNode)repoFolder).getName());
-					((dramevel.ndb.studio.sdk.repository.model.IRepositoryFolder)sharedCacheRepositoryPackage).refresh(cascaded);
+					dramevel.ndb.studio.sdk.repository.model.IRepositoryPackage sharedCacheRepositoryPackage = getSharedCacheRepositoryPackage(repoFolder.getRepository(), repoFolder.getName());
+                    sharedCacheRepositoryPackage.refresh(cascaded);
 				}
 				catch (dramevel.ndb.studio.sdk.repository.exception.ObjectNotFoundInCacheException)
 				{
@@ -366,13 +366,13 @@ namespace dramevel.ndb.studio.sdk.repository.cache
 			// can change during the loop.
 			try
 			{
-				dramevel.ndb.studio.sdk.repository.model.IRepositoryPackage sharedCacheRepositoryPackage = getSharedCacheRepositoryPackage(((dramevel.ndb.studio.sdk.repository.model.IRepositoryNode)repoPackage).getRepository(), ((dramevel.ndb.studio.sdk.repository.model.IRepositoryNode)repoPackage).getName());
-				java.util.Iterator iterator = ((dramevel.ndb.studio.sdk.repository.model.IRepositoryFolder)sharedCacheRepositoryPackage).getChildFiles().iterator();
+				dramevel.ndb.studio.sdk.repository.model.IRepositoryPackage sharedCacheRepositoryPackage = getSharedCacheRepositoryPackage(repoPackage.getRepository(), repoPackage.getName());
+				java.util.Iterator iterator = sharedCacheRepositoryPackage.getChildFiles().iterator();
 				dramevel.ndb.studio.sdk.repository.model.IRepositoryFile repositoryFile;
 				while (iterator.hasNext())
 				{
-					repositoryFile = (dramevel.ndb.studio.sdk.repository.model.IRepositoryFile)(object)iterator.next();
-					if ((object)repositoryFile.getType() == (object)resourceType)
+					repositoryFile = (dramevel.ndb.studio.sdk.repository.model.IRepositoryFile)iterator.next();
+					if (repositoryFile.getType() == resourceType)
 					{
 						iterator.remove();
 					}
@@ -380,11 +380,11 @@ namespace dramevel.ndb.studio.sdk.repository.cache
 				java.util.Iterator iterator2 = newFileList.iterator();
 				while (iterator2.hasNext())
 				{
-					repositoryFile = (dramevel.ndb.studio.sdk.repository.model.IRepositoryFile)(object)iterator2.next();
+					repositoryFile = (dramevel.ndb.studio.sdk.repository.model.IRepositoryFile)iterator2.next();
 					// New files are added only to a NewDBRepositoryPackage, and only files that
 					// are Cloneable. Otherwise the type's old files are removed and nothing
 					// replaces them.
-					if ((object)sharedCacheRepositoryPackage is dramevel.ndb.studio.sdk.repository.newdbrepository.impl.NewDBRepositoryPackage && java.lang.Cloneable.IsInstance((object)repositoryFile))
+					if (sharedCacheRepositoryPackage is dramevel.ndb.studio.sdk.repository.newdbrepository.impl.NewDBRepositoryPackage && java.lang.Cloneable.IsInstance(repositoryFile))
 					{
 						((dramevel.ndb.studio.sdk.repository.newdbrepository.impl.NewDBRepositoryPackage)(object)sharedCacheRepositoryPackage).addChildFile(((dramevel.ndb.studio.sdk.repository.model.impl.RepositoryFile)(object)repositoryFile).clone());
 					}
@@ -407,12 +407,12 @@ namespace dramevel.ndb.studio.sdk.repository.cache
 			// The parent name is worked out from the dotted name rather than from getParent, so
 			// the package is removed from the cached parent, not the caller's parent object. A
 			// null parent name means the package sits directly under the root.
-			string text = deriveParentFolderName(((dramevel.ndb.studio.sdk.repository.model.IRepositoryNode)repoPackage).getName());
+			string text = deriveParentFolderName(repoPackage.getName());
 			dramevel.ndb.studio.sdk.repository.model.IRepositoryPackage cachedPackage;
 			try
 			{
 				// Nothing is done if the package or its parent is not in the shared cache.
-				cachedPackage = getSharedCacheRepositoryPackage(((dramevel.ndb.studio.sdk.repository.model.IRepositoryNode)repoPackage).getRepository(), ((dramevel.ndb.studio.sdk.repository.model.IRepositoryNode)repoPackage).getName());
+				cachedPackage = getSharedCacheRepositoryPackage(repoPackage.getRepository(), repoPackage.getName());
 			}
 			catch (dramevel.ndb.studio.sdk.repository.exception.ObjectNotFoundInCacheException)
 			{
@@ -423,7 +423,7 @@ namespace dramevel.ndb.studio.sdk.repository.cache
 			{
 				try
 				{
-					parentFolder = getSharedCacheRootFolder(((dramevel.ndb.studio.sdk.repository.model.IRepositoryNode)repoPackage).getRepository());
+					parentFolder = getSharedCacheRootFolder(repoPackage.getRepository());
 				}
 				catch (dramevel.ndb.studio.sdk.repository.exception.ObjectNotFoundInCacheException)
 				{
@@ -434,7 +434,7 @@ namespace dramevel.ndb.studio.sdk.repository.cache
 			{
 				try
 				{
-					parentFolder = getSharedCacheRepositoryPackage(((dramevel.ndb.studio.sdk.repository.model.IRepositoryNode)repoPackage).getRepository(), text);
+					parentFolder = getSharedCacheRepositoryPackage(repoPackage.getRepository(), text);
 				}
 				catch (dramevel.ndb.studio.sdk.repository.exception.ObjectNotFoundInCacheException)
 				{
@@ -443,11 +443,11 @@ namespace dramevel.ndb.studio.sdk.repository.cache
 			}
 			if (parentFolder is dramevel.ndb.studio.sdk.repository.model.IRootFolder)
 			{
-				((dramevel.ndb.studio.sdk.repository.model.IRootFolder)parentFolder).getChildPackages().remove((object)cachedPackage);
+				((dramevel.ndb.studio.sdk.repository.model.IRootFolder)parentFolder).getChildPackages().remove(cachedPackage);
 			}
 			else if (parentFolder is dramevel.ndb.studio.sdk.repository.model.IRepositoryPackage)
 			{
-				((dramevel.ndb.studio.sdk.repository.model.IRepositoryPackage)parentFolder).getChildPackages().remove((object)cachedPackage);
+				((dramevel.ndb.studio.sdk.repository.model.IRepositoryPackage)parentFolder).getChildPackages().remove(cachedPackage);
 			}
 		}
 
@@ -468,13 +468,13 @@ namespace dramevel.ndb.studio.sdk.repository.cache
 			{
 				return null;
 			}
-			if (((dramevel.ndb.studio.sdk.repository.model.IRepositoryFolder)cachedPackage).getChildFiles() != null)
+			if (cachedPackage.getChildFiles() != null)
 			{
-				java.util.Iterator iterator = ((dramevel.ndb.studio.sdk.repository.model.IRepositoryFolder)cachedPackage).getChildFiles().iterator();
+				java.util.Iterator iterator = cachedPackage.getChildFiles().iterator();
 				while (iterator.hasNext())
 				{
-					dramevel.ndb.studio.sdk.repository.model.IRepositoryFile repositoryFile = (dramevel.ndb.studio.sdk.repository.model.IRepositoryFile)(object)iterator.next();
-					if ((object)repositoryFile.getType() == (object)repoFile.getType() && java.lang.String.instancehelper_equals(repositoryFile.getName(), (object)repoFile.getName()))
+					dramevel.ndb.studio.sdk.repository.model.IRepositoryFile repositoryFile = (dramevel.ndb.studio.sdk.repository.model.IRepositoryFile)iterator.next();
+					if (repositoryFile.getType() == repoFile.getType() && java.lang.String.instancehelper_equals(repositoryFile.getName(), repoFile.getName()))
 					{
 						flag = true;
 						cachedFile = repositoryFile;
@@ -509,17 +509,17 @@ namespace dramevel.ndb.studio.sdk.repository.cache
 			dramevel.ndb.studio.sdk.repository.model.IRepositoryPackage parentPackage = (dramevel.ndb.studio.sdk.repository.model.IRepositoryPackage)(object)repoFile.getParent();
 			try
 			{
-				cachedPackage = getSharedCacheRepositoryPackage(((dramevel.ndb.studio.sdk.repository.model.IRepositoryNode)parentPackage).getRepository(), ((dramevel.ndb.studio.sdk.repository.model.IRepositoryNode)parentPackage).getName());
+				cachedPackage = getSharedCacheRepositoryPackage(parentPackage.getRepository(), parentPackage.getName());
 			}
 			catch (dramevel.ndb.studio.sdk.repository.exception.ObjectNotFoundInCacheException)
 			{
 				return;
 			}
-			java.util.Iterator iterator = ((dramevel.ndb.studio.sdk.repository.model.IRepositoryFolder)cachedPackage).getChildFiles().iterator();
+			java.util.Iterator iterator = cachedPackage.getChildFiles().iterator();
 			while (iterator.hasNext())
 			{
-				dramevel.ndb.studio.sdk.repository.model.IRepositoryFile repositoryFile = (dramevel.ndb.studio.sdk.repository.model.IRepositoryFile)(object)iterator.next();
-				if ((object)repositoryFile.getType() == (object)repoFile.getType() && java.lang.String.instancehelper_equals(repositoryFile.getName(), (object)repoFile.getName()))
+				dramevel.ndb.studio.sdk.repository.model.IRepositoryFile repositoryFile = (dramevel.ndb.studio.sdk.repository.model.IRepositoryFile)iterator.next();
+				if (repositoryFile.getType() == repoFile.getType() && java.lang.String.instancehelper_equals(repositoryFile.getName(), repoFile.getName()))
 				{
 					flag = true;
 					cachedFile = repositoryFile;
@@ -530,7 +530,7 @@ namespace dramevel.ndb.studio.sdk.repository.cache
 			// used without disturbing the iterator.
 			if (flag)
 			{
-				((dramevel.ndb.studio.sdk.repository.model.IRepositoryFolder)cachedPackage).getChildFiles().remove((object)cachedFile);
+                cachedPackage.getChildFiles().remove(cachedFile);
 			}
 		}
 
@@ -545,9 +545,9 @@ namespace dramevel.ndb.studio.sdk.repository.cache
 			// The system's shared root is dropped only when no remaining connection has the same
 			// system URI, compared as strings ignoring case.
 			java.net.URI uri = repository.getRepositoryInput().getSystemUri();
-			if (cacheRepository.containsKey((object)repository.getRepositoryInput()))
+			if (cacheRepository.containsKey(repository.getRepositoryInput()))
 			{
-				cacheRepository.remove((object)repository.getRepositoryInput());
+				cacheRepository.remove(repository.getRepositoryInput());
 			}
 			bool stillInUse = false;
 			// The disposed input has already been removed above, so it does not count as still in
@@ -555,17 +555,17 @@ namespace dramevel.ndb.studio.sdk.repository.cache
 			java.util.Iterator iterator = cacheRepository.keySet().iterator();
 			while (iterator.hasNext())
 			{
-				IRepositoryInput repositoryInput = (IRepositoryInput)(object)iterator.next();
+				IRepositoryInput repositoryInput = (IRepositoryInput)iterator.next();
 				if (java.lang.String.instancehelper_equalsIgnoreCase(repositoryInput.getSystemUri().toString(), uri.toString()))
 				{
 					stillInUse = true;
 					break;
 				}
 			}
-			if (!stillInUse && sharedCacheRootFolder.containsKey((object)uri))
+			if (!stillInUse && sharedCacheRootFolder.containsKey(uri))
 			{
 				// The root is removed under the raw system URI of the disposed input.
-				sharedCacheRootFolder.remove((object)uri);
+				sharedCacheRootFolder.remove(uri);
 			}
 		}
 	}

@@ -61,20 +61,20 @@ namespace dramevel.ndb.studio.sdk.repository.impl
             string parentFolderName = this.deriveParentFolderName( packageName );
             // The top-level package hangs under the root folder. Every other package hangs under
             // its parent package.
-            object obj = parentFolderName == null ? (object)this.getRootFolder() : (object)this.getPackage( parentFolderName );
+            object obj = parentFolderName == null ? this.getRootFolder() : this.getPackage(parentFolderName);
             if ( obj is IRootFolder )
             {
                 IRootFolder iRootFolder = (IRootFolder)obj;
                 // The children are copied into a snapshot, so the loop below reads a stable list
                 // while other calls may add children to the parent.
-                copyOnWriteArrayList = new CopyOnWriteArrayList( ( Collection )iRootFolder.getChildPackages() );
+                copyOnWriteArrayList = new CopyOnWriteArrayList(iRootFolder.getChildPackages());
             }
             else if ( obj is IRepositoryPackage )
             {
                 IRepositoryPackage iRepositoryPackage = (IRepositoryPackage)obj;
-                copyOnWriteArrayList = new CopyOnWriteArrayList( ( Collection )iRepositoryPackage.getChildPackages() );
+                copyOnWriteArrayList = new CopyOnWriteArrayList(iRepositoryPackage.getChildPackages());
             }
-            List list = (List)copyOnWriteArrayList;
+            List list = copyOnWriteArrayList;
             Iterator iterator = list.iterator();
             while ( iterator.hasNext() )
             {
@@ -83,7 +83,7 @@ namespace dramevel.ndb.studio.sdk.repository.impl
                 // expected to hold its whole path, not only its last segment.
                 if ( String.instancehelper_equals( iRepositoryFolder.getName(), packageName ) )
                 {
-                    o1 = (object)(IRepositoryPackage)iRepositoryFolder;
+                    o1 = (IRepositoryPackage)iRepositoryFolder;
                     break;
                 }
             }
@@ -95,7 +95,7 @@ namespace dramevel.ndb.studio.sdk.repository.impl
             // throws a miss.
             try
             {
-                fromCacheManager = CacheManager.getCacheManager().getSharedCacheRepositoryPackage( ( IRepository )this, packageName );
+                fromCacheManager = CacheManager.getCacheManager().getSharedCacheRepositoryPackage(this, packageName );
                 cacheIsUsed = Boolean.valueOf( true );
             }
             catch ( ObjectNotFoundInCacheException )
@@ -120,7 +120,7 @@ namespace dramevel.ndb.studio.sdk.repository.impl
                         clonedPackage.getChildPackages();
                 }
                 else if ( !cacheIsUsed.booleanValue() )
-                    o1 = ( object )fromProvider;
+                    o1 = fromProvider;
                 // The provider can return null. In that case nothing is attached, and
                 // FolderDoesNotExistException follows.
                 if ( o1 != null )
@@ -160,7 +160,7 @@ namespace dramevel.ndb.studio.sdk.repository.impl
         {
             string[] strArray = String.instancehelper_split( packageName, "\\." );
             if ( strArray == null || strArray.Length == 1 )
-                return ( string )null;
+                return null;
             StringBuilder stringBuilder = new StringBuilder();
             for ( int index = 0; index < strArray.Length - 1; ++index )
                 stringBuilder.append(index != 0 ? new StringBuilder(".").append(strArray[index]).toString() : strArray[index]);
@@ -226,7 +226,7 @@ namespace dramevel.ndb.studio.sdk.repository.impl
                     IRepositoryFile iRepositoryFile = (IRepositoryFile)iterator.next();
                     // Name and package are compared ignoring case, but the resource type must be
                     // the same instance.
-                    if ( String.instancehelper_equalsIgnoreCase( iRepositoryFile.getName(), objectName ) && String.instancehelper_equalsIgnoreCase( iRepositoryFile.getParent().getName(), packageName ) && (object)iRepositoryFile.getType() == (object)resourceType )
+                    if ( String.instancehelper_equalsIgnoreCase( iRepositoryFile.getName(), objectName ) && String.instancehelper_equalsIgnoreCase( iRepositoryFile.getParent().getName(), packageName ) && iRepositoryFile.getType() == resourceType)
                     {
                         obj1 = iRepositoryFile;
                         break;
@@ -311,7 +311,7 @@ namespace dramevel.ndb.studio.sdk.repository.impl
             while ( iterator.hasNext() )
             {
                 IRepositoryFolder iRepositoryFolder = (IRepositoryFolder)iterator.next();
-                if ( iRepositoryFolder is IObjectTypeFolder && (object)( ( IObjectTypeFolder )iRepositoryFolder ).getResourceType() == ( object )resourceType )
+                if ( iRepositoryFolder is IObjectTypeFolder && ((IObjectTypeFolder)iRepositoryFolder).getResourceType() == resourceType)
                 {
                     type = ( IObjectTypeFolder )iRepositoryFolder;
                     break;

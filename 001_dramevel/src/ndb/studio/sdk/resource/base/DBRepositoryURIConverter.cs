@@ -48,10 +48,10 @@ namespace dramevel.ndb.studio.sdk.resource.@base
 			int num = withBulkRead ? 1 : 0;
 			// A foreign workspace works only with the latest or inactive version; any other
 			// version fails with IOException wrapping UnsupportedOperationException.
-			if (foreignWorkspace != null && !java.lang.String.instancehelper_equals(MDResourceType.REPOSITORY_LATEST, (object)repositoryVersion) && !java.lang.String.instancehelper_equals(MDResourceType.REPOSITORY_INACTIVE, (object)repositoryVersion))
+			if (foreignWorkspace != null && !java.lang.String.instancehelper_equals(MDResourceType.REPOSITORY_LATEST, repositoryVersion) && !java.lang.String.instancehelper_equals(MDResourceType.REPOSITORY_INACTIVE, repositoryVersion))
 			{
 				UnsupportedOperationException unsupportedOperationException = new UnsupportedOperationException();
-				throw new IOException((System.Exception)unsupportedOperationException);
+				throw new IOException(unsupportedOperationException);
 			}
 			dramevel.ndb.studio.sdk.repository.model.IRepositoryFile repositoryFile;
 			
@@ -61,7 +61,7 @@ namespace dramevel.ndb.studio.sdk.resource.@base
 			}
 			catch (dramevel.ndb.studio.sdk.repository.exception.FileDoesNotExistException ex)
 			{
-				throw new IOException((System.Exception)ex);
+				throw new IOException(ex);
 			}
 			// An unresolvable system URI or a version other than latest or active yields no file,
 			// and the caller receives null, not an exception.
@@ -86,9 +86,9 @@ namespace dramevel.ndb.studio.sdk.resource.@base
 						result = new ByteArrayInputStream(java.lang.String.instancehelper_getBytes(this.fileContent.getTextData(), "UTF-8"));
 						this.contentTexts = this.fileContent.getContentText();
 					}
-					else if (parameters.containsKey((object)"HANDLEID"))
+					else if (parameters.containsKey("HANDLEID"))
 					{
-						int value = ((Integer)parameters.get((object)"HANDLEID")).intValue();
+						int value = ((Integer)parameters.get("HANDLEID")).intValue();
 						this.fileContent = null;
 						try
 						{
@@ -115,18 +115,18 @@ namespace dramevel.ndb.studio.sdk.resource.@base
 					{
 						// First file in a bulk session: the bulk read opens a new handle for this
 						// version.
-						if (java.lang.String.instancehelper_equals(MDResourceType.REPOSITORY_LATEST, (object)repositoryVersion) || java.lang.String.instancehelper_equals(MDResourceType.REPOSITORY_INACTIVE, (object)repositoryVersion))
+						if (java.lang.String.instancehelper_equals(MDResourceType.REPOSITORY_LATEST, repositoryVersion) || java.lang.String.instancehelper_equals(MDResourceType.REPOSITORY_INACTIVE, repositoryVersion))
 						{
 							this.fileContent = ((dramevel.ndb.studio.sdk.repository.newdbrepository.INewDBRepositoryFile)repositoryFile).getContentByBulkRead();
 						}
-						else if (java.lang.String.instancehelper_equals(MDResourceType.REPOSITORY_ACTIVE, (object)repositoryVersion))
+						else if (java.lang.String.instancehelper_equals(MDResourceType.REPOSITORY_ACTIVE, repositoryVersion))
 						{
 							this.fileContent = ((dramevel.ndb.studio.sdk.repository.newdbrepository.INewDBRepositoryFile)repositoryFile).getContentByBulkRead(dramevel.ndb.studio.sdk.repository.capability.IActivable.ObjectVersion.Active);
 						}
 						else
 						{
 							UnsupportedOperationException unsupportedOperationException = new UnsupportedOperationException();
-							throw new IOException((System.Exception)unsupportedOperationException);
+							throw new IOException(unsupportedOperationException);
 						}
 						if (this.fileContent == null)
 						{
@@ -137,7 +137,7 @@ namespace dramevel.ndb.studio.sdk.resource.@base
 						// call with the same map takes the reuse branch.
 						int handle = ((dramevel.ndb.studio.sdk.repository.newdbrepository.IRepositoryFileContentWithHandle)this.fileContent).getHandle();
 						Integer value2 = new Integer(handle);
-						parameters.put((object)"HANDLEID", (object)value2);
+						parameters.put("HANDLEID", value2);
 						result = new ByteArrayInputStream(java.lang.String.instancehelper_getBytes(this.fileContent.getTextData(), "UTF-8"));
 						this.contentTexts = this.fileContent.getContentText();
 					}
@@ -160,9 +160,9 @@ namespace dramevel.ndb.studio.sdk.resource.@base
 					result = new ByteArrayInputStream(java.lang.String.instancehelper_getBytes(this.fileContent.getTextData(), "UTF-8"));
 					this.contentTexts = this.fileContent.getContentText();
 				}
-				else if (parameters.containsKey((object)"HANDLEID"))
+				else if (parameters.containsKey("HANDLEID"))
 				{
-					int value = ((Integer)parameters.get((object)"HANDLEID")).intValue();
+					int value = ((Integer)parameters.get("HANDLEID")).intValue();
 					this.fileContent = null;
 					try
 					{
@@ -185,7 +185,7 @@ namespace dramevel.ndb.studio.sdk.resource.@base
 					this.fileContent = ((dramevel.ndb.studio.sdk.repository.capability.IWorkspaceAware)repositoryFile).getContentByBulkRead(foreignWorkspace);
 					int handle2 = ((dramevel.ndb.studio.sdk.repository.newdbrepository.IRepositoryFileContentWithHandle)this.fileContent).getHandle();
 					Integer value3 = new Integer(handle2);
-					parameters.put((object)"HANDLEID", (object)value3);
+					parameters.put("HANDLEID", value3);
 					result = new ByteArrayInputStream(java.lang.String.instancehelper_getBytes(this.fileContent.getTextData(), "UTF-8"));
 					this.contentTexts = this.fileContent.getContentText();
 				}
@@ -214,14 +214,14 @@ namespace dramevel.ndb.studio.sdk.resource.@base
 				throw new dramevel.ndb.studio.sdk.repository.exception.FileDoesNotExistException();
 			}
 			// "latest" maps to the inactive object version.
-			if (java.lang.String.instancehelper_equals(MDResourceType.REPOSITORY_LATEST, (object)repositoryVersion))
+			if (java.lang.String.instancehelper_equals(MDResourceType.REPOSITORY_LATEST, repositoryVersion))
 			{
 				return ((dramevel.ndb.studio.sdk.repository.newdbrepository.INewDBRepository)repository).getFile(uri, dramevel.ndb.studio.sdk.repository.capability.IActivable.ObjectVersion.Inactive);
 			}
 			dramevel.ndb.studio.sdk.repository.newdbrepository.INewDBRepository repository2 = (dramevel.ndb.studio.sdk.repository.newdbrepository.INewDBRepository)repository;
 			dramevel.ndb.studio.sdk.repository.model.IRepositoryFile file = null;
 			// The "inactive" and "history" values reach here and return null.
-			if (java.lang.String.instancehelper_equals(MDResourceType.REPOSITORY_ACTIVE, (object)repositoryVersion))
+			if (java.lang.String.instancehelper_equals(MDResourceType.REPOSITORY_ACTIVE, repositoryVersion))
 			{
 				file = repository2.getFile(uri, dramevel.ndb.studio.sdk.repository.capability.IActivable.ObjectVersion.Active);
 			}
@@ -258,7 +258,7 @@ namespace dramevel.ndb.studio.sdk.resource.@base
 		public override InputStream createInputStream(URI uri)
 		{
 			// Default read: latest version, no history version (-1), own workspace, no bulk read.
-			return this.createInputStream(uri, MDResourceType.REPOSITORY_LATEST, -1, (dramevel.ndb.studio.sdk.repository.capability.IWorkspace)null, false, (Map)null);
+			return this.createInputStream(uri, MDResourceType.REPOSITORY_LATEST, -1, null, false, null);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -266,7 +266,7 @@ namespace dramevel.ndb.studio.sdk.resource.@base
 		[LineNumberTable(61)]
 		public virtual InputStream createInputStream(URI uri, dramevel.ndb.studio.sdk.repository.capability.IWorkspace requestedForeignWorkspace)
 		{
-			return this.createInputStream(uri, MDResourceType.REPOSITORY_LATEST, -1, requestedForeignWorkspace, false, (Map)null);
+			return this.createInputStream(uri, MDResourceType.REPOSITORY_LATEST, -1, requestedForeignWorkspace, false, null);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -276,7 +276,7 @@ namespace dramevel.ndb.studio.sdk.resource.@base
 		public virtual InputStream createInputStream(URI uri, bool withBulkRead, Map parameters)
 		{
 			int num = withBulkRead ? 1 : 0;
-			return this.createInputStream(uri, MDResourceType.REPOSITORY_LATEST, -1, (dramevel.ndb.studio.sdk.repository.capability.IWorkspace)null, num != 0, parameters);
+			return this.createInputStream(uri, MDResourceType.REPOSITORY_LATEST, -1, null, num != 0, parameters);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -294,7 +294,7 @@ namespace dramevel.ndb.studio.sdk.resource.@base
 		[LineNumberTable(183)]
 		public override OutputStream createOutputStream(URI resourceURI)
 		{
-			return base.createOutputStream((URI)null);
+			return base.createOutputStream(null);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -54,7 +54,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository
 			// A registered factory is called with the URI only, so the requested type is not
 			// passed on to it.
 			if (getResourceFactory() != null)
-				return (Resource) getResourceFactory().createResource(uri);
+				return getResourceFactory().createResource(uri);
 			else
 			{
 				try

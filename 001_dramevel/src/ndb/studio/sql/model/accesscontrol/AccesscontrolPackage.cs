@@ -2381,7 +2381,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
 		// Literals interface: the metadata objects as static fields, so callers can use them
 		// without going through eINSTANCE. Each field refers to the same object that the matching
 		// package accessor returns.
-		[global::IKVM.Attributes.InnerClassAttribute((string) null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Interface | global::IKVM.Attributes.Modifiers.Abstract)]
+		[global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Interface | global::IKVM.Attributes.Modifiers.Abstract)]
 		[global::IKVM.Attributes.SourceFileAttribute("AccesscontrolPackage.java")]
 		public interface Literals
 		{

@@ -343,7 +343,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol {
 			};
 			// This must run after VALUES_ARRAY is filled. Arrays.asList wraps that array without
 			// copying it, so the list sees exactly its order.
-			dramevel.ndb.studio.sql.model.accesscontrol.AuditAction.VALUES = global::java.util.Collections.unmodifiableList(global::java.util.Arrays.asList((object[])dramevel.ndb.studio.sql.model.accesscontrol.AuditAction.VALUES_ARRAY));
+			dramevel.ndb.studio.sql.model.accesscontrol.AuditAction.VALUES = global::java.util.Collections.unmodifiableList(global::java.util.Arrays.asList(VALUES_ARRAY));
 		}
 		
 		// Matches the display literal, for example "CREATE USER" with a space, not the name
@@ -357,7 +357,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol {
 				dramevel.ndb.studio.sql.model.accesscontrol.AuditAction action = dramevel.ndb.studio.sql.model.accesscontrol.AuditAction.VALUES_ARRAY[i];
 				// The comparison runs on action.toString(), which returns the literal. Overriding
 				// toString differently would change what this lookup accepts.
-				if(global::java.lang.String.instancehelper_equals(action.toString(), (object)literal))
+				if(global::java.lang.String.instancehelper_equals(action.toString(), literal))
 				{
 					return action;
 				}
@@ -375,7 +375,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol {
 			for(int i = 0; i < dramevel.ndb.studio.sql.model.accesscontrol.AuditAction.VALUES_ARRAY.Length; i++)
 			{
 				dramevel.ndb.studio.sql.model.accesscontrol.AuditAction action = dramevel.ndb.studio.sql.model.accesscontrol.AuditAction.VALUES_ARRAY[i];
-				if(global::java.lang.String.instancehelper_equals(action.getName(), (object)name))
+				if(global::java.lang.String.instancehelper_equals(action.getName(), name))
 				{
 					return action;
 				}

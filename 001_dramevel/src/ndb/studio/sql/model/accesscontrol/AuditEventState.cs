@@ -101,7 +101,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
             VALUES_ARRAY = __;
             // VALUES wraps VALUES_ARRAY in a read-only view, so callers cannot add, remove or
             // reorder constants through it.
-            VALUES = global::java.util.Collections.unmodifiableList(global::java.util.Arrays.asList((object[])VALUES_ARRAY));
+            VALUES = global::java.util.Collections.unmodifiableList(global::java.util.Arrays.asList(VALUES_ARRAY));
         }
 
         // Linear scan by literal. Returns null when nothing matches, including a null argument,
@@ -118,7 +118,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
             for (int index = 0; index < num; index++)
             {
                 AuditEventState eventState = array[index];
-                if (java.lang.String.instancehelper_equals(eventState.toString(), (object)literal))
+                if (java.lang.String.instancehelper_equals(eventState.toString(), literal))
                     return eventState;
             }
             return null;
@@ -138,7 +138,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
             for (int index = 0; index < num; index++)
             {
                 AuditEventState eventState = array[index];
-                if (java.lang.String.instancehelper_equals(eventState.getName(), (object)name))
+                if (java.lang.String.instancehelper_equals(eventState.getName(), name))
                     return eventState;
             }
             return null;
@@ -180,7 +180,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
             int srcPos = 0;
             int num = objArray1.Length;
             AuditEventState[] objArray3 = new AuditEventState[num];
-            ByteCodeHelper.arraycopy_fast((Array)objArray1, srcPos, (Array)objArray3, 0, num);
+            ByteCodeHelper.arraycopy_fast(objArray1, srcPos, objArray3, 0, num);
             return objArray3;
         }
 

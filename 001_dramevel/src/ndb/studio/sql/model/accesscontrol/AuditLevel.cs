@@ -107,7 +107,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
             enumValues = _;
             VALUES_ARRAY = __;
             // Read-only list over VALUES_ARRAY. Any attempt to modify it through VALUES throws.
-            VALUES = global::java.util.Collections.unmodifiableList(global::java.util.Arrays.asList((object[])VALUES_ARRAY));
+            VALUES = global::java.util.Collections.unmodifiableList(global::java.util.Arrays.asList(VALUES_ARRAY));
         }
 
         // Matches on the literal through toString. Returns null for an unknown or null literal,
@@ -124,7 +124,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
             for (int index = 0; index < num; index++)
             {
                 AuditLevel auditLevel = array[index];
-                if (java.lang.String.instancehelper_equals(auditLevel.toString(), (object)literal))
+                if (java.lang.String.instancehelper_equals(auditLevel.toString(), literal))
                     return auditLevel;
             }
             return null;
@@ -143,7 +143,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
             for (int index = 0; index < num; index++)
             {
                 AuditLevel auditLevel = array[index];
-                if (java.lang.String.instancehelper_equals(auditLevel.getName(), (object)name))
+                if (java.lang.String.instancehelper_equals(auditLevel.getName(), name))
                     return auditLevel;
             }
             return null;
@@ -187,7 +187,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
             int srcPos = 0;
             int num = objArray1.Length;
             AuditLevel[] objArray3 = new AuditLevel[num];
-            ByteCodeHelper.arraycopy_fast((Array)objArray1, srcPos, (Array)objArray3, 0, num);
+            ByteCodeHelper.arraycopy_fast(objArray1, srcPos, objArray3, 0, num);
             return objArray3;
         }
 

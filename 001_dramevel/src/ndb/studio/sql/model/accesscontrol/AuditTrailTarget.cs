@@ -118,7 +118,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
 			{
 				AuditTrailTarget candidate;
 				candidate = AuditTrailTarget.VALUES_ARRAY[i];
-				if (global::java.lang.String.instancehelper_equals(candidate.toString(), (object)literal))
+				if (global::java.lang.String.instancehelper_equals(candidate.toString(), literal))
 				{
 					return candidate;
 				}
@@ -141,7 +141,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
 			{
 				AuditTrailTarget candidate;
 				candidate = AuditTrailTarget.VALUES_ARRAY[i];
-				if (global::java.lang.String.instancehelper_equals(candidate.getName(), (object)name))
+				if (global::java.lang.String.instancehelper_equals(candidate.getName(), name))
 				{
 					return candidate;
 				}

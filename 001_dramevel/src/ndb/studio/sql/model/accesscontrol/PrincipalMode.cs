@@ -145,7 +145,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
 			{
 				PrincipalMode candidate;
 				candidate = PrincipalMode.VALUES_ARRAY[i];
-				if (global::java.lang.String.instancehelper_equals(candidate.toString(), (object)literal))
+				if (global::java.lang.String.instancehelper_equals(candidate.toString(), literal))
 				{
 					return candidate;
 				}
@@ -168,7 +168,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
 			{
 				PrincipalMode candidate;
 				candidate = PrincipalMode.VALUES_ARRAY[i];
-				if (global::java.lang.String.instancehelper_equals(candidate.getName(), (object)name))
+				if (global::java.lang.String.instancehelper_equals(candidate.getName(), name))
 				{
 					return candidate;
 				}

@@ -296,7 +296,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
 			ENUM_CONSTANTS = new[]{EQUAL, LESS_THAN, LESS_EQUAL, GREATER_THAN, GREATER_EQUAL, BETWEEN, IN, CONTAINS_PATTERN, IS_NULL};
 			VALUES_ARRAY = new[]{EQUAL, LESS_THAN, LESS_EQUAL, GREATER_THAN, GREATER_EQUAL, BETWEEN, IN, CONTAINS_PATTERN, IS_NULL};
 			// VALUES is read-only; any attempt to change it throws UnsupportedOperationException.
-			VALUES = Collections.unmodifiableList(Arrays.asList((object[])VALUES_ARRAY));
+			VALUES = Collections.unmodifiableList(Arrays.asList(VALUES_ARRAY));
 		}
 
         /// <summary>Returns a mapping corresponding to the specified literal.</summary>
@@ -309,7 +309,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
 				ValueFilterOperator result = VALUES_ARRAY[i];
 				// The match is exact and case-sensitive on the literal, so "BT" returns BETWEEN
 				// but "bt" and "Between" do not.
-				if (java.lang.String.instancehelper_equals(result.toString(), (System.Object) literal))
+				if (java.lang.String.instancehelper_equals(result.toString(), literal))
 				{
 					return result;
 				}
@@ -328,7 +328,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
 			for (int i = 0; i < VALUES_ARRAY.Length; ++i)
 			{
 				ValueFilterOperator result = VALUES_ARRAY[i];
-				if (java.lang.String.instancehelper_equals(result.getName(), (System.Object) name))
+				if (java.lang.String.instancehelper_equals(result.getName(), name))
 				{
 					return result;
 				}
@@ -389,7 +389,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
 		{
 			// A copy is returned, so callers cannot reorder or replace the shared constants.
 			ValueFilterOperator[] result = new ValueFilterOperator[ENUM_CONSTANTS.Length];
-			IKVM.Runtime.ByteCodeHelper.arraycopy_fast((System.Array) ENUM_CONSTANTS, 0, (System.Array) result, 0, ENUM_CONSTANTS.Length);
+			IKVM.Runtime.ByteCodeHelper.arraycopy_fast(ENUM_CONSTANTS, 0, result, 0, ENUM_CONSTANTS.Length);
 			return result;
 		}
 
@@ -399,7 +399,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
 		{
 			// This looks up by the Java constant name, for example BETWEEN, not by the literal BT
 			// or the name Between, and it throws for an unknown string.
-			return (ValueFilterOperator) java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.accesscontrol.ValueFilterOperator>.Value, (System.String) str);
+			return (ValueFilterOperator) java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.accesscontrol.ValueFilterOperator>.Value, str);
 		}
 		
 		// The numbers in this mirror enum must stay equal to the ordinals used in the static

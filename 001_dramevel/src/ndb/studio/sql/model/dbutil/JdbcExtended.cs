@@ -17,13 +17,13 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 				// Tables are grouped by "schema.name" so each distinct catalog object is queried
 				// once; every later entry with the same key is a duplicate that receives a copy of
 				// the first entry's results at the end.
-				global::java.util.Vector sameTables = (global::java.util.Vector) tablesByKey.@get((object) string.Concat(tables[i].getSchema().getName(), ".", tables[i].getName()));
+				global::java.util.Vector sameTables = (global::java.util.Vector) tablesByKey.@get(string.Concat(tables[i].getSchema().getName(), ".", tables[i].getName()));
 				if (sameTables == null)
 				{
 					sameTables = new global::java.util.Vector();
 				}
-				sameTables.add((object) tables[i]);
-				tablesByKey.put((object) string.Concat(tables[i].getSchema().getName(), ".", tables[i].getName()), (object) sameTables);
+				sameTables.add(tables[i]);
+				tablesByKey.put(string.Concat(tables[i].getSchema().getName(), ".", tables[i].getName()), sameTables);
 			}
 			string query = "select SCHEMA_NAME,TABLE_NAME,COMMENTS,IS_USER_DEFINED_TYPE,IS_COLUMN_TABLE from PUBLIC.TABLES where ";
 			// One placeholder pair per distinct key, not per array entry, so the parameter count
@@ -74,7 +74,7 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 					global::dramevel.ndb.studio.sql.model.tables.SQLTable table = null;
 					// Rows are matched back through the same "schema.name" key that was used to
 					// build the map, and only the first entry of each group is filled here.
-					global::java.util.Vector sameTables = (global::java.util.Vector) tablesByKey.@get((object) string.Concat(schemaName, ".", tableName));
+					global::java.util.Vector sameTables = (global::java.util.Vector) tablesByKey.@get(string.Concat(schemaName, ".", tableName));
 					if (sameTables != null)
 					{
 						table = (global::dramevel.ndb.studio.sql.model.tables.SQLTable) sameTables.@get(0);
@@ -179,7 +179,7 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 					if (previousSchema == null || previousTable == null || !global::java.lang.String.instancehelper_equals(schemaName, previousSchema) || !global::java.lang.String.instancehelper_equals(tableName, previousTable))
 					{
 						primaryKeyColumns = new global::java.util.Hashtable();
-						global::java.util.Vector sameTables = (global::java.util.Vector) tablesByKey.@get((object) string.Concat(schemaName, ".", tableName));
+						global::java.util.Vector sameTables = (global::java.util.Vector) tablesByKey.@get(string.Concat(schemaName, ".", tableName));
 						// When no group matches, table keeps the value from the previous group,
 						// and the rows of the unmatched table would then be added to that earlier
 						// table.
@@ -204,7 +204,7 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 						descriptions.setDefaultDescription(resultSet.getString(9));
 						column.setDescriptions(descriptions);
 						column.setDefaultValue(resultSet.getString(10));
-						((global::java.util.List) table.getColumns()).add((object) column);
+                        table.getColumns().add(column);
 						int keyPosition = resultSet.getInt(11);
 						string isPrimaryKey = resultSet.getString(12);
 						int primaryKeyFlag = 0;
@@ -223,17 +223,17 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 								if (primaryKey == null)
 								{
 									primaryKey = global::dramevel.ndb.studio.sql.model.constraints.impl.ConstraintsFactoryImpl.init().createPrimaryKey();
-									((global::java.util.List) table.getConstraints()).add((object) primaryKey);
+                                    table.getConstraints().add(primaryKey);
 								}
 							}
 							// This map is only used as a "first key column seen" marker for the
 							// current table; its values are not read anywhere.
-							primaryKeyColumns.put((object) column.getName(), (object) new global::java.lang.Integer(keyPosition));
+							primaryKeyColumns.put(column.getName(), new global::java.lang.Integer(keyPosition));
 							// Key columns are added at keyPosition - 1 while that slot is within
 							// the current list, or appended when the position lies beyond it. For
 							// example, with two columns already present, position 3 is appended
 							// and position 1 is inserted at index 0.
-							if (keyPosition > ((global::java.util.List) primaryKey.getConstraintColumns()).size())
+							if (keyPosition > primaryKey.getConstraintColumns().size())
 							{
 								primaryKey.addColumn(column);
 							}
@@ -268,10 +268,10 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 					global::dramevel.ndb.studio.sql.model.tables.SQLTable target = (global::dramevel.ndb.studio.sql.model.tables.SQLTable) sameTables.@get(index);
 					target.setTableType(source.getTableType());
 					global::dramevel.ndb.studio.sql.model.constraints.PrimaryKey copiedPrimaryKey = null;
-					for (int j = 0; j < ((global::java.util.List) source.getColumns()).size(); j++)
+					for (int j = 0; j < source.getColumns().size(); j++)
 					{
 						global::dramevel.ndb.studio.sql.model.tables.Column copiedColumn = global::dramevel.ndb.studio.sql.model.tables.TablesFactory.eINSTANCE.createColumn();
-						global::dramevel.ndb.studio.sql.model.tables.Column sourceColumn = (global::dramevel.ndb.studio.sql.model.tables.Column) ((global::java.util.List) source.getColumns()).@get(j);
+						global::dramevel.ndb.studio.sql.model.tables.Column sourceColumn = (global::dramevel.ndb.studio.sql.model.tables.Column)source.getColumns().@get(j);
 						copiedColumn.setColumnBasedObject((global::dramevel.ndb.studio.sql.model.tables.ColumnBasedObject) sameTables.@get(index));
 						copiedColumn.setName(sourceColumn.getName());
 						copiedColumn.setPosition(sourceColumn.getPosition());
@@ -290,16 +290,16 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 						descriptions.setDefaultDescription(sourceColumn.getDescriptions().getDefaultDescription());
 						copiedColumn.setDescriptions(descriptions);
 						copiedColumn.setDefaultValue(sourceColumn.getDefaultValue());
-						((global::java.util.List) target.getColumns()).add(j, (object) copiedColumn);
+                        target.getColumns().add(j, copiedColumn);
 						global::dramevel.ndb.studio.sql.model.constraints.PrimaryKey sourcePrimaryKey = source.getPrimaryKey();
 						if (sourcePrimaryKey != null)
 						{
 							// Primary-key membership is found by comparing each constraint column
 							// with the source column by identity, so key columns are added in
 							// source column order, not in key position order.
-							for (int k = 0; k < ((global::java.util.List) sourcePrimaryKey.getConstraintColumns()).size(); k++)
+							for (int k = 0; k < sourcePrimaryKey.getConstraintColumns().size(); k++)
 							{
-								if (global::java.lang.Object.instancehelper_equals((object) ((global::dramevel.ndb.studio.sql.model.constraints.ConstraintColumn) ((global::java.util.List) sourcePrimaryKey.getConstraintColumns()).@get(k)).getColumn(), (object) sourceColumn))
+								if (global::java.lang.Object.instancehelper_equals(((global::dramevel.ndb.studio.sql.model.constraints.ConstraintColumn)sourcePrimaryKey.getConstraintColumns().@get(k)).getColumn(), sourceColumn))
 								{
 									if (copiedPrimaryKey == null)
 									{
@@ -315,7 +315,7 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 					// it.
 					if (copiedPrimaryKey != null)
 					{
-						((global::java.util.List) target.getConstraints()).add((object) copiedPrimaryKey);
+                        target.getConstraints().add(copiedPrimaryKey);
 					}
 				}
 			}
@@ -448,7 +448,7 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 						descriptions.setDefaultDescription(resultSet.getString(9));
 						column.setDescriptions(descriptions);
 						column.setDefaultValue(resultSet.getString(10));
-						((global::java.util.List) view.getColumns()).add((object) column);
+                        view.getColumns().add(column);
 					}
 					previousSchema = schemaName;
 					previousView = viewName;

@@ -75,12 +75,12 @@ namespace dramevel.ndb.studio.sql.model.interfaces
 
         public override string toString()
         {
-            return ((string)this.literal);
+            return literal;
         }
 
         public string getName()
         {
-            return ((string)this.name);
+            return name;
         }
 
         [IKVM.Attributes.LineNumberTable( new byte[] {
@@ -175,12 +175,12 @@ namespace dramevel.ndb.studio.sql.model.interfaces
 
         public int getValue()
         {
-            return ((int)this.value);
+            return value;
         }
 
         public string getLiteral()
         {
-            return ((string)this.literal);
+            return literal;
         }
 
         [IKVM.Attributes.LineNumberTable((ushort)1)]
@@ -188,7 +188,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces
         {
             // Returns a fresh copy, so callers cannot reorder or overwrite the shared array.
             dramevel.ndb.studio.sql.model.interfaces.DeployResultCode[] copy = new dramevel.ndb.studio.sql.model.interfaces.DeployResultCode[dramevel.ndb.studio.sql.model.interfaces.DeployResultCode.ALL_VALUES.Length];
-            IKVM.Runtime.ByteCodeHelper.arraycopy_fast((System.Array)dramevel.ndb.studio.sql.model.interfaces.DeployResultCode.ALL_VALUES, 0, (System.Array)copy, 0, copy.Length);
+            IKVM.Runtime.ByteCodeHelper.arraycopy_fast(ALL_VALUES, 0, copy, 0, copy.Length);
             return copy;
         }
 
@@ -198,7 +198,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces
         {
             // This is the standard enum lookup by constant name; it throws for an unknown name,
             // unlike getByName.
-            return (dramevel.ndb.studio.sql.model.interfaces.DeployResultCode)(object)java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.interfaces.DeployResultCode>.Value, (string)str);
+            return (dramevel.ndb.studio.sql.model.interfaces.DeployResultCode)(object)java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.interfaces.DeployResultCode>.Value, str);
         }
 
         // The order here matches the ordinals 0 to 3 given in the static constructor.
@@ -254,7 +254,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
         {
             // RESULT_CODE_EDEFAULT is assigned in the static constructor, which runs before any
             // instance is built, so a new result starts as NO_OP.
-            this.resultCode = (dramevel.ndb.studio.sql.model.interfaces.DeployResultCode)dramevel.ndb.studio.sql.model.interfaces.impl.DeployResultImpl.RESULT_CODE_EDEFAULT;
+            this.resultCode = RESULT_CODE_EDEFAULT;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -271,9 +271,9 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
                 // The last argument is the feature ID this list reports in its notifications. It
                 // matches case 3 in eGet and eSet for added objects, just as 2, 1 and 4 match the
                 // other lists.
-                this.addedSQLObjects = new org.eclipse.emf.ecore.util.EObjectResolvingEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.sqlbase.NamedResourceObject>.Value, (org.eclipse.emf.ecore.InternalEObject)this, 3);
+                this.addedSQLObjects = new org.eclipse.emf.ecore.util.EObjectResolvingEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.sqlbase.NamedResourceObject>.Value, this, 3);
             }
-            return (org.eclipse.emf.common.util.EList)this.addedSQLObjects;
+            return addedSQLObjects;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -284,9 +284,9 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
         {
             if (this.changedSQLObjects == null)
             {
-                this.changedSQLObjects = new org.eclipse.emf.ecore.util.EObjectResolvingEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.sqlbase.NamedResourceObject>.Value, (org.eclipse.emf.ecore.InternalEObject)this, 2);
+                this.changedSQLObjects = new org.eclipse.emf.ecore.util.EObjectResolvingEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.sqlbase.NamedResourceObject>.Value, this, 2);
             }
-            return (org.eclipse.emf.common.util.EList)this.changedSQLObjects;
+            return changedSQLObjects;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -297,9 +297,9 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
         {
             if (this.deletedSQLObjects == null)
             {
-                this.deletedSQLObjects = new org.eclipse.emf.ecore.util.EObjectResolvingEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.sqlbase.NamedResourceObject>.Value, (org.eclipse.emf.ecore.InternalEObject)this, 1);
+                this.deletedSQLObjects = new org.eclipse.emf.ecore.util.EObjectResolvingEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.sqlbase.NamedResourceObject>.Value, this, 1);
             }
-            return (org.eclipse.emf.common.util.EList)this.deletedSQLObjects;
+            return deletedSQLObjects;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -310,9 +310,9 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
         {
             if (this.errorsOnSQLObjects == null)
             {
-                this.errorsOnSQLObjects = new org.eclipse.emf.ecore.util.EObjectResolvingEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.interfaces.DeployError>.Value, (org.eclipse.emf.ecore.InternalEObject)this, 4);
+                this.errorsOnSQLObjects = new org.eclipse.emf.ecore.util.EObjectResolvingEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.interfaces.DeployError>.Value, this, 4);
             }
-            return (org.eclipse.emf.common.util.EList)this.errorsOnSQLObjects;
+            return errorsOnSQLObjects;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -320,21 +320,21 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
             86, 103, 113, 104, 117})]
         public virtual void setResultCode(dramevel.ndb.studio.sql.model.interfaces.DeployResultCode newResultCode)
         {
-            dramevel.ndb.studio.sql.model.interfaces.DeployResultCode oldResultCode = (dramevel.ndb.studio.sql.model.interfaces.DeployResultCode)this.resultCode;
+            dramevel.ndb.studio.sql.model.interfaces.DeployResultCode oldResultCode = resultCode;
             // Null is stored as the default NO_OP, so resultCode is never null and the identity
             // comparisons in merge and eIsSet stay valid.
-            this.resultCode = (dramevel.ndb.studio.sql.model.interfaces.DeployResultCode)((object)newResultCode != null ? newResultCode : dramevel.ndb.studio.sql.model.interfaces.impl.DeployResultImpl.RESULT_CODE_EDEFAULT);
+            this.resultCode = newResultCode != null ? newResultCode : dramevel.ndb.studio.sql.model.interfaces.impl.DeployResultImpl.RESULT_CODE_EDEFAULT;
             // The notification carries feature ID 1, while eGet, eSet and eUnset use feature ID 0
             // for the result code.
-            if (((org.eclipse.emf.ecore.impl.EObjectImpl)this).eNotificationRequired())
+            if (this.eNotificationRequired())
             {
-                ((org.eclipse.emf.ecore.impl.EObjectImpl)this).eNotify((org.eclipse.emf.common.notify.Notification)(object)new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 0, (object)oldResultCode, (object)this.resultCode));
+                this.eNotify((org.eclipse.emf.common.notify.Notification)(object)new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, oldResultCode, resultCode));
             }
         }
 
         public virtual dramevel.ndb.studio.sql.model.interfaces.DeployResultCode getResultCode()
         {
-            return (dramevel.ndb.studio.sql.model.interfaces.DeployResultCode)this.resultCode;
+            return resultCode;
         }
 
         [IKVM.Attributes.LineNumberTable( new byte[] {
@@ -368,28 +368,28 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
             // SUCCESS or PARTIAL_SUCCESS. PARTIAL_SUCCESS matches no branch, so it never changes.
             // Merging SUCCESS, then FAILURE, then SUCCESS into a fresh result gives SUCCESS, then
             // PARTIAL_SUCCESS, then PARTIAL_SUCCESS.
-            if ((object)this.getResultCode() == (object)dramevel.ndb.studio.sql.model.interfaces.DeployResultCode.NO_OP)
+            if (this.getResultCode() == DeployResultCode.NO_OP)
             {
                 this.setResultCode(newResult.getResultCode());
             }
             else
             {
-                if ((object)this.getResultCode() == (object)dramevel.ndb.studio.sql.model.interfaces.DeployResultCode.SUCCESS)
+                if (this.getResultCode() == DeployResultCode.SUCCESS)
                 {
                     // An incoming NO_OP leaves SUCCESS unchanged, because a deployment that did
                     // nothing adds no failure.
-                    if ((object)newResult.getResultCode() == (object)dramevel.ndb.studio.sql.model.interfaces.DeployResultCode.FAILURE || (object)newResult.getResultCode() == (object)dramevel.ndb.studio.sql.model.interfaces.DeployResultCode.PARTIAL_SUCCESS)
+                    if (newResult.getResultCode() == DeployResultCode.FAILURE || newResult.getResultCode() == DeployResultCode.PARTIAL_SUCCESS)
                     {
                         this.setResultCode(dramevel.ndb.studio.sql.model.interfaces.DeployResultCode.PARTIAL_SUCCESS);
                     }
                 }
                 else
                 {
-                    if ((object)this.getResultCode() == (object)dramevel.ndb.studio.sql.model.interfaces.DeployResultCode.FAILURE)
+                    if (this.getResultCode() == DeployResultCode.FAILURE)
                     {
                         // An incoming NO_OP or FAILURE leaves FAILURE unchanged; only some success
                         // on the other side lifts it to PARTIAL_SUCCESS.
-                        if ((object)newResult.getResultCode() == (object)dramevel.ndb.studio.sql.model.interfaces.DeployResultCode.SUCCESS || (object)newResult.getResultCode() == (object)dramevel.ndb.studio.sql.model.interfaces.DeployResultCode.PARTIAL_SUCCESS)
+                        if (newResult.getResultCode() == DeployResultCode.SUCCESS || newResult.getResultCode() == DeployResultCode.PARTIAL_SUCCESS)
                         {
                             this.setResultCode(dramevel.ndb.studio.sql.model.interfaces.DeployResultCode.PARTIAL_SUCCESS);
                         }
@@ -402,19 +402,19 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
             // implementations.
             if (newResult.getErrorsOnSQLObjects() != null)
             {
-                ((java.util.List)this.getErrorsOnSQLObjects()).addAll((java.util.Collection)newResult.getErrorsOnSQLObjects());
+                this.getErrorsOnSQLObjects().addAll(newResult.getErrorsOnSQLObjects());
             }
             if (newResult.getDeletedSQLObjects() != null)
             {
-                ((java.util.List)this.getDeletedSQLObjects()).addAll((java.util.Collection)newResult.getDeletedSQLObjects());
+                this.getDeletedSQLObjects().addAll(newResult.getDeletedSQLObjects());
             }
             if (newResult.getAddedSQLObjects() != null)
             {
-                ((java.util.List)this.getAddedSQLObjects()).addAll((java.util.Collection)newResult.getAddedSQLObjects());
+                this.getAddedSQLObjects().addAll(newResult.getAddedSQLObjects());
             }
             if (newResult.getChangedSQLObjects() != null)
             {
-                ((java.util.List)this.getChangedSQLObjects()).addAll((java.util.Collection)newResult.getChangedSQLObjects());
+                this.getChangedSQLObjects().addAll(newResult.getChangedSQLObjects());
             }
         }
 
@@ -426,32 +426,32 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
             // Feature IDs: 0 is the result code, 1 deleted, 2 changed, 3 added and 4 errors. These
             // IDs must stay in step with eSet, eUnset, eIsSet and the IDs given to the lists in
             // their getters.
-            switch ((int)featureID)
+            switch (featureID)
             {
 
             case 0:
                 
-                return (object)this.getResultCode();
+                return this.getResultCode();
             
             case 1:
                 
-                return (object)this.getDeletedSQLObjects();
+                return this.getDeletedSQLObjects();
             
             case 2:
                 
-                return (object)this.getChangedSQLObjects();
+                return this.getChangedSQLObjects();
             
             case 3:
                 
-                return (object)this.getAddedSQLObjects();
+                return this.getAddedSQLObjects();
             
             case 4:
                 
-                return (object)this.getErrorsOnSQLObjects();
+                return this.getErrorsOnSQLObjects();
             
             default:
                 
-                return (object)base.eGet(featureID, resolve, coreType);
+                return base.eGet(featureID, resolve, coreType);
             
             }
         }
@@ -463,7 +463,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
             104})]
         public override void eSet(int featureID, object newValue)
         {
-            switch ((int)featureID)
+            switch (featureID)
             {
 
             case 0:
@@ -477,30 +477,30 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
             // be a collection; if it is null, addAll throws after the clear and leaves the list
             // empty.
             case 1:
-                
-                ((java.util.List)this.getDeletedSQLObjects()).clear();
-                ((java.util.List)this.getDeletedSQLObjects()).addAll((java.util.Collection)newValue);
+
+                    this.getDeletedSQLObjects().clear();
+                    this.getDeletedSQLObjects().addAll((java.util.Collection)newValue);
                 
                 return;
             
             case 2:
-                
-                ((java.util.List)this.getChangedSQLObjects()).clear();
-                ((java.util.List)this.getChangedSQLObjects()).addAll((java.util.Collection)newValue);
+
+                    this.getChangedSQLObjects().clear();
+                    this.getChangedSQLObjects().addAll((java.util.Collection)newValue);
                 
                 return;
             
             case 3:
-                
-                ((java.util.List)this.getAddedSQLObjects()).clear();
-                ((java.util.List)this.getAddedSQLObjects()).addAll((java.util.Collection)newValue);
+
+                    this.getAddedSQLObjects().clear();
+                    this.getAddedSQLObjects().addAll((java.util.Collection)newValue);
                 
                 return;
             
             case 4:
-                
-                ((java.util.List)this.getErrorsOnSQLObjects()).clear();
-                ((java.util.List)this.getErrorsOnSQLObjects()).addAll((java.util.Collection)newValue);
+
+                    this.getErrorsOnSQLObjects().clear();
+                    this.getErrorsOnSQLObjects().addAll((java.util.Collection)newValue);
                 
                 return;
             
@@ -519,7 +519,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
             107, 131, 107, 131, 103})]
         public override void eUnset(int featureID)
         {
-            switch ((int)featureID)
+            switch (featureID)
             {
 
             case 0:
@@ -530,26 +530,26 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
                 return;
             
             case 1:
-                
-                ((java.util.List)this.getDeletedSQLObjects()).clear();
+
+                    this.getDeletedSQLObjects().clear();
                 
                 return;
             
             case 2:
-                
-                ((java.util.List)this.getChangedSQLObjects()).clear();
+
+                    this.getChangedSQLObjects().clear();
                 
                 return;
             
             case 3:
-                
-                ((java.util.List)this.getAddedSQLObjects()).clear();
+
+                    this.getAddedSQLObjects().clear();
                 
                 return;
             
             case 4:
-                
-                ((java.util.List)this.getErrorsOnSQLObjects()).clear();
+
+                    this.getErrorsOnSQLObjects().clear();
                 
                 return;
             
@@ -567,14 +567,14 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
             160, 195, 159, 0, 145, 153, 153, 153, 153})]
         public override bool eIsSet(int featureID)
         {
-            switch ((int)featureID)
+            switch (featureID)
             {
 
             case 0:
                 
                 // The code is compared by reference; this is valid because each code exists as a
                 // single instance.
-                if ((object)((dramevel.ndb.studio.sql.model.interfaces.DeployResultCode)this.resultCode) != (object)((dramevel.ndb.studio.sql.model.interfaces.DeployResultCode)dramevel.ndb.studio.sql.model.interfaces.impl.DeployResultImpl.RESULT_CODE_EDEFAULT))
+                if (resultCode != RESULT_CODE_EDEFAULT)
                 {
                     return true;
                 }
@@ -584,7 +584,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
                 
                 // An empty list counts as unset, just like a list that was never created, so
                 // eIsSet does not distinguish the two.
-                if (this.deletedSQLObjects != null && !((java.util.List)this.deletedSQLObjects).isEmpty())
+                if (this.deletedSQLObjects != null && !deletedSQLObjects.isEmpty())
                 {
                     return true;
                 }
@@ -592,7 +592,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
             
             case 2:
                 
-                if (this.changedSQLObjects != null && !((java.util.List)this.changedSQLObjects).isEmpty())
+                if (this.changedSQLObjects != null && !changedSQLObjects.isEmpty())
                 {
                     return true;
                 }
@@ -600,7 +600,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
             
             case 3:
                 
-                if (this.addedSQLObjects != null && !((java.util.List)this.addedSQLObjects).isEmpty())
+                if (this.addedSQLObjects != null && !addedSQLObjects.isEmpty())
                 {
                     return true;
                 }
@@ -608,7 +608,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
             
             case 4:
                 
-                if (this.errorsOnSQLObjects != null && !((java.util.List)this.errorsOnSQLObjects).isEmpty())
+                if (this.errorsOnSQLObjects != null && !errorsOnSQLObjects.isEmpty())
                 {
                     return true;
                 }
@@ -627,7 +627,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
         public override string toString()
         {
             // A proxy prints only the base text, without the result code.
-            if (((org.eclipse.emf.ecore.impl.EObjectImpl)this).eIsProxy())
+            if (this.eIsProxy())
             {
                 return base.toString();
             }
@@ -635,9 +635,9 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
             java.lang.StringBuffer result = new java.lang.StringBuffer(base.toString());
             result.append(" (resultCode: ");
             // This appends the code's literal, which comes from DeployResultCode.toString.
-            result.append((object)this.resultCode);
+            result.append(resultCode);
             result.append(')');
-            return ((java.lang.StringBuffer)result).toString();
+            return result.toString();
         }
     }
 }

@@ -124,7 +124,7 @@ namespace dramevel.ndb.studio.sql.model.tables
             for (int index = 0; index < num; index++)
             {
                 ObjectType objectType = array[index];
-                if (java.lang.String.instancehelper_equals(objectType.toString(), (object)literal))
+                if (java.lang.String.instancehelper_equals(objectType.toString(), literal))
                     return objectType;
             }
             return null;
@@ -212,7 +212,7 @@ namespace dramevel.ndb.studio.sql.model.tables
             VALUES_ARRAY = __;
             // Read-only view over VALUES_ARRAY, so its order and contents cannot be changed
             // through VALUES.
-            VALUES = global::java.util.Collections.unmodifiableList(global::java.util.Arrays.asList((object[])VALUES_ARRAY));
+            VALUES = global::java.util.Collections.unmodifiableList(global::java.util.Arrays.asList(VALUES_ARRAY));
         }
 
         // Matches on getName(). A miss or a null argument returns null rather than throwing.
@@ -228,7 +228,7 @@ namespace dramevel.ndb.studio.sql.model.tables
             for (int index = 0; index < num; index++)
             {
                 ObjectType objectType = array[index];
-                if (java.lang.String.instancehelper_equals(objectType.getName(), (object)name))
+                if (java.lang.String.instancehelper_equals(objectType.getName(), name))
                     return objectType;
             }
             return null;
@@ -308,7 +308,7 @@ namespace dramevel.ndb.studio.sql.model.tables
             int srcPos = 0;
             int num = objArray1.Length;
             ObjectType[] objArray3 = new ObjectType[num];
-            ByteCodeHelper.arraycopy_fast((Array)objArray1, srcPos, (Array)objArray3, 0, num);
+            ByteCodeHelper.arraycopy_fast(objArray1, srcPos, objArray3, 0, num);
             return objArray3;
         }
 

@@ -347,7 +347,7 @@ namespace dramevel.ndb.studio.sql.model.ude
 		
 		// Nested Literals interface that holds the metaobjects as static fields, so callers can
 		// reach them without going through eINSTANCE.
-		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Interface | global::IKVM.Attributes.Modifiers.Abstract), global::IKVM.Attributes.SourceFile("UdePackage.java")]
+		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Interface | global::IKVM.Attributes.Modifiers.Abstract), global::IKVM.Attributes.SourceFile("UdePackage.java")]
 		public interface Literals
 		{
 			public readonly static global::org.eclipse.emf.ecore.EClass UDE = global::dramevel.ndb.studio.sql.model.ude.UdePackage.eINSTANCE.getUDE();

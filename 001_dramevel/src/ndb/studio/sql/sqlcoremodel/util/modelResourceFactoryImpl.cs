@@ -19,7 +19,7 @@ namespace dramevel.ndb.studio.sql.sqlcoremodel.util
 		{
 			// Unlike the UDE factory, no default load or save options are set here.
 			modelResourceImpl resource = new modelResourceImpl(uri);
-			return (org.eclipse.emf.ecore.resource.Resource)resource;
+			return resource;
 		}
 	}
 }

@@ -20,7 +20,7 @@ namespace dramevel.ndb.studio.view.model.view
 			enumValues = new ColumnEngine[]{CALC,OLAP,JOIN,SQL};
 			VALUES_ARRAY = new ColumnEngine[]{CALC,OLAP,JOIN,SQL};
 			// VALUES is read-only. It is backed by VALUES_ARRAY, which is never handed out.
-			VALUES = java.util.Collections.unmodifiableList(java.util.Arrays.asList((object[])VALUES_ARRAY));
+			VALUES = java.util.Collections.unmodifiableList(java.util.Arrays.asList(VALUES_ARRAY));
 		}
 
 		public override string toString()

@@ -183,7 +183,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		public override string toString()
 		{
 			// A proxy prints only the base form, without the source value.
-			if (((org.eclipse.emf.ecore.impl.EObjectImpl)this).eIsProxy())
+			if (this.eIsProxy())
 			{
 				return base.toString();
 			}

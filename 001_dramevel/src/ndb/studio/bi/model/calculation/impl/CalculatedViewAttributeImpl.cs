@@ -49,7 +49,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			// The notification is built only when something may be listening, so setting a value
 			// with no adapters allocates nothing.
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 10, (object)text, (object)formula));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 10, text, formula));
 		}
 		
 		
@@ -209,7 +209,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 					else
 						num = 1;
 				}
-				else if (java.lang.String.instancehelper_equals(FORMULA_EDEFAULT, (object)formula))
+				else if (java.lang.String.instancehelper_equals(FORMULA_EDEFAULT, formula))
 					num = 0;
 				else
 					num = 1;

@@ -121,8 +121,8 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			// The set replaces the whole list: the existing items are cleared first, then every
 			// item of the given collection is added in its order.
 			case 0:
-				((java.util.List)getCalculatedViewAttribute()).clear();
-				((java.util.List)getCalculatedViewAttribute()).addAll((java.util.Collection)newValue);
+                    getCalculatedViewAttribute().clear();
+                    getCalculatedViewAttribute().addAll((java.util.Collection)newValue);
 				return;
 			default:
 				base.eSet(featureID, newValue);
@@ -147,7 +147,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			// Unset empties the list but keeps the list object, so later gets return the same
 			// instance.
 			case 0:
-				((java.util.List)getCalculatedViewAttribute()).clear();
+                    getCalculatedViewAttribute().clear();
 				return;
 			default:
 				base.eUnset(featureID);
@@ -170,7 +170,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			case 0:
 				// A list never created and an empty list both count as not set, so reading the
 				// list alone does not make the feature set.
-				if (calculatedViewAttribute != null && !((java.util.List)calculatedViewAttribute).isEmpty())
+				if (calculatedViewAttribute != null && !calculatedViewAttribute.isEmpty())
 					return true;
 				return false;
 			default:

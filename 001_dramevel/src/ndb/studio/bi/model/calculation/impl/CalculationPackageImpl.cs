@@ -172,7 +172,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl {
 
 
 			// Update the registry and return the package
-			org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.put((object)"http://www.sap.com/ndb/BiModelCalculation.ecore", (object)theCalculationPackage);
+			org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.put("http://www.sap.com/ndb/BiModelCalculation.ecore", theCalculationPackage);
 			// Only this package is frozen. The interdependent packages initialized above are not
 			// frozen here.
 			return theCalculationPackage;
@@ -329,127 +329,127 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl {
 			string source = "http:///org/eclipse/emf/ecore/util/ExtendedMetaData";
 			// The kind "empty" means a mapping is written as an element with attributes only and
 			// no child content.
-			addAnnotation((ENamedElement)abstractAttributeMappingEClass, source, new string[] {"name", "AbstractAttributeMapping", "kind", "empty"});
-			addAnnotation((ENamedElement)getAbstractAttributeMapping_Target(), source, new string[] {"kind", "attribute", "name", "target"});
+			addAnnotation(abstractAttributeMappingEClass, source, new string[] {"name", "AbstractAttributeMapping", "kind", "empty"});
+			addAnnotation(getAbstractAttributeMapping_Target(), source, new string[] {"kind", "attribute", "name", "target"});
 
-			addAnnotation((ENamedElement)aggregationViewEClass, source, new string[] {"name", "AggregationView", "kind", "elementOnly"});
+			addAnnotation(aggregationViewEClass, source, new string[] {"name", "AggregationView", "kind", "elementOnly"});
 
-			addAnnotation((ENamedElement)attributeMappingEClass, source, new string[] {"name", "AttributeMapping", "kind", "empty"});
-			addAnnotation((ENamedElement)getAttributeMapping_Source(), source, new string[] {"kind", "attribute", "name", "source"});
+			addAnnotation(attributeMappingEClass, source, new string[] {"name", "AttributeMapping", "kind", "empty"});
+			addAnnotation(getAttributeMapping_Source(), source, new string[] {"kind", "attribute", "name", "source"});
 
-			addAnnotation((ENamedElement)calculatedViewAttributeEClass, source, new string[] {"name", "CalculatedViewAttribute", "kind", "elementOnly"});
+			addAnnotation(calculatedViewAttributeEClass, source, new string[] {"name", "CalculatedViewAttribute", "kind", "elementOnly"});
 
-			addAnnotation((ENamedElement)calculatedViewAttributesEClass, source, new string[] {"name", "CalculatedViewAttributes", "kind", "elementOnly"});
-			addAnnotation((ENamedElement)getCalculatedViewAttributes_CalculatedViewAttribute(), source, new string[] {"kind", "element", "name", "calculatedViewAttribute"});
+			addAnnotation(calculatedViewAttributesEClass, source, new string[] {"name", "CalculatedViewAttributes", "kind", "elementOnly"});
+			addAnnotation(getCalculatedViewAttributes_CalculatedViewAttribute(), source, new string[] {"kind", "element", "name", "calculatedViewAttribute"});
 
-			addAnnotation((ENamedElement)calculationScenarioEClass, source, new string[] {"name", "CalculationScenario", "kind", "elementOnly"});
-			addAnnotation((ENamedElement)getCalculationScenario_DataSources(), source, new string[] {"kind", "element", "name", "dataSources"});
-			addAnnotation((ENamedElement)getCalculationScenario_CalculationViews(), source, new string[] {"kind", "element", "name", "calculationViews"});
-			addAnnotation((ENamedElement)getCalculationScenario_LogicalModel(), source, new string[] {"kind", "element", "name", "logicalModel"});
-			addAnnotation((ENamedElement)getCalculationScenario_Layout(), source, new string[] {"kind", "element", "name", "layout"});
-			addAnnotation((ENamedElement)getCalculationScenario_CalculationScenarioType(), source, new string[] {"kind", "attribute", "name", "calculationScenarioType"});
-			addAnnotation((ENamedElement)getCalculationScenario_CountStarAttributeName(), source, new string[] {"kind", "attribute", "name", "countStarAttributeName"});
-			addAnnotation((ENamedElement)getCalculationScenario_EnforceSqlExecution(), source, new string[] {"kind", "attribute", "name", "enforceSqlExecution"});
-			addAnnotation((ENamedElement)getCalculationScenario_ExecutionSemantic(), source, new string[] {"kind", "attribute", "name", "executionSemantic"});
-			addAnnotation((ENamedElement)getCalculationScenario_OutputViewType(), source, new string[] {"kind", "attribute", "name", "outputViewType"});
-			addAnnotation((ENamedElement)getCalculationScenario_RunWithInvokerPrivileges(), source, new string[] {"kind", "attribute", "name", "runWithInvokerPrivileges"});
-			addAnnotation((ENamedElement)getCalculationScenario_ScriptParametersCaseSensitive(), source, new string[] {"kind", "attribute", "name", "scriptParametersCaseSensitive"});
+			addAnnotation(calculationScenarioEClass, source, new string[] {"name", "CalculationScenario", "kind", "elementOnly"});
+			addAnnotation(getCalculationScenario_DataSources(), source, new string[] {"kind", "element", "name", "dataSources"});
+			addAnnotation(getCalculationScenario_CalculationViews(), source, new string[] {"kind", "element", "name", "calculationViews"});
+			addAnnotation(getCalculationScenario_LogicalModel(), source, new string[] {"kind", "element", "name", "logicalModel"});
+			addAnnotation(getCalculationScenario_Layout(), source, new string[] {"kind", "element", "name", "layout"});
+			addAnnotation(getCalculationScenario_CalculationScenarioType(), source, new string[] {"kind", "attribute", "name", "calculationScenarioType"});
+			addAnnotation(getCalculationScenario_CountStarAttributeName(), source, new string[] {"kind", "attribute", "name", "countStarAttributeName"});
+			addAnnotation(getCalculationScenario_EnforceSqlExecution(), source, new string[] {"kind", "attribute", "name", "enforceSqlExecution"});
+			addAnnotation(getCalculationScenario_ExecutionSemantic(), source, new string[] {"kind", "attribute", "name", "executionSemantic"});
+			addAnnotation(getCalculationScenario_OutputViewType(), source, new string[] {"kind", "attribute", "name", "outputViewType"});
+			addAnnotation(getCalculationScenario_RunWithInvokerPrivileges(), source, new string[] {"kind", "attribute", "name", "runWithInvokerPrivileges"});
+			addAnnotation(getCalculationScenario_ScriptParametersCaseSensitive(), source, new string[] {"kind", "attribute", "name", "scriptParametersCaseSensitive"});
 
-			addAnnotation((ENamedElement)calculationScenarioTypeEEnum, source, new string[] {"name", "CalculationScenarioType"});
+			addAnnotation(calculationScenarioTypeEEnum, source, new string[] {"name", "CalculationScenarioType"});
 
 			// The Object data types wrap an enum with the same base type. This lets a value be
 			// null, meaning absent, where the bare enum always has a value.
-			addAnnotation((ENamedElement)calculationScenarioTypeObjectEDataType, source, new string[] {"name", "CalculationScenarioType:Object", "baseType", "CalculationScenarioType"});
+			addAnnotation(calculationScenarioTypeObjectEDataType, source, new string[] {"name", "CalculationScenarioType:Object", "baseType", "CalculationScenarioType"});
 
-			addAnnotation((ENamedElement)calculationViewEClass, source, new string[] {"name", "CalculationView", "kind", "elementOnly"});
-			addAnnotation((ENamedElement)getCalculationView_Input(), source, new string[] {"kind", "element", "name", "input"});
-			addAnnotation((ENamedElement)getCalculationView_Filter(), source, new string[] {"kind", "element", "name", "filter"});
-			addAnnotation((ENamedElement)getCalculationView_DefaultView(), source, new string[] {"kind", "attribute", "name", "defaultView"});
+			addAnnotation(calculationViewEClass, source, new string[] {"name", "CalculationView", "kind", "elementOnly"});
+			addAnnotation(getCalculationView_Input(), source, new string[] {"kind", "element", "name", "input"});
+			addAnnotation(getCalculationView_Filter(), source, new string[] {"kind", "element", "name", "filter"});
+			addAnnotation(getCalculationView_DefaultView(), source, new string[] {"kind", "attribute", "name", "defaultView"});
 
-			addAnnotation((ENamedElement)calculationViewsEClass, source, new string[] {"name", "CalculationViews", "kind", "elementOnly"});
-			addAnnotation((ENamedElement)getCalculationViews_CalculationView(), source, new string[] {"kind", "element", "name", "calculationView"});
+			addAnnotation(calculationViewsEClass, source, new string[] {"name", "CalculationViews", "kind", "elementOnly"});
+			addAnnotation(getCalculationViews_CalculationView(), source, new string[] {"kind", "element", "name", "calculationView"});
 
-			addAnnotation((ENamedElement)calculationViewTypeEEnum, source, new string[] {"name", "CalculationViewType"});
+			addAnnotation(calculationViewTypeEEnum, source, new string[] {"name", "CalculationViewType"});
 
-			addAnnotation((ENamedElement)calculationViewTypeObjectEDataType, source, new string[] {"name", "CalculationViewType:Object", "baseType", "CalculationViewType"});
+			addAnnotation(calculationViewTypeObjectEDataType, source, new string[] {"name", "CalculationViewType:Object", "baseType", "CalculationViewType"});
 
-			addAnnotation((ENamedElement)constantAttributeMappingEClass, source, new string[] {"name", "ConstantAttributeMapping", "kind", "empty"});
+			addAnnotation(constantAttributeMappingEClass, source, new string[] {"name", "ConstantAttributeMapping", "kind", "empty"});
 			// The attribute is written as "null" in XML, which is why the Java-side name is not a
 			// keyword issue here.
-			addAnnotation((ENamedElement)getConstantAttributeMapping_Null(), source, new string[] {"kind", "attribute", "name", "null"});
-			addAnnotation((ENamedElement)getConstantAttributeMapping_Value(), source, new string[] {"kind", "attribute", "name", "value"});
+			addAnnotation(getConstantAttributeMapping_Null(), source, new string[] {"kind", "attribute", "name", "null"});
+			addAnnotation(getConstantAttributeMapping_Value(), source, new string[] {"kind", "attribute", "name", "value"});
 
-			addAnnotation((ENamedElement)dataSourceEClass, source, new string[] {"name", "DataSource", "kind", "elementOnly"});
-			addAnnotation((ENamedElement)getDataSource_ResourceUri(), source, new string[] {"kind", "element", "name", "resourceUri"});
-			addAnnotation((ENamedElement)getDataSource_ColumnObject(), source, new string[] {"kind", "element", "name", "columnObject"});
-			addAnnotation((ENamedElement)getDataSource_Type(), source, new string[] {"kind", "attribute", "name", "type"});
+			addAnnotation(dataSourceEClass, source, new string[] {"name", "DataSource", "kind", "elementOnly"});
+			addAnnotation(getDataSource_ResourceUri(), source, new string[] {"kind", "element", "name", "resourceUri"});
+			addAnnotation(getDataSource_ColumnObject(), source, new string[] {"kind", "element", "name", "columnObject"});
+			addAnnotation(getDataSource_Type(), source, new string[] {"kind", "attribute", "name", "type"});
 
-			addAnnotation((ENamedElement)dataSourcesEClass, source, new string[] {"name", "DataSources", "kind", "elementOnly"});
+			addAnnotation(dataSourcesEClass, source, new string[] {"name", "DataSources", "kind", "elementOnly"});
 			// The XML element name "DataSource" is capitalized while the feature is named
 			// "dataSource". Readers of existing files depend on this exact spelling.
-			addAnnotation((ENamedElement)getDataSources_DataSource(), source, new string[] {"kind", "element", "name", "DataSource"});
+			addAnnotation(getDataSources_DataSource(), source, new string[] {"kind", "element", "name", "DataSource"});
 
-			addAnnotation((ENamedElement)dataSourceTypeEEnum, source, new string[] {"name", "DataSourceType"});
+			addAnnotation(dataSourceTypeEEnum, source, new string[] {"name", "DataSourceType"});
 
-			addAnnotation((ENamedElement)dataSourceTypeObjectEDataType, source, new string[] {"name", "DataSourceType:Object", "baseType", "DataSourceType"});
+			addAnnotation(dataSourceTypeObjectEDataType, source, new string[] {"name", "DataSourceType:Object", "baseType", "DataSourceType"});
 
-			addAnnotation((ENamedElement)inputEClass, source, new string[] {"name", "Input", "kind", "elementOnly"});
-			addAnnotation((ENamedElement)getInput_Mapping(), source, new string[] {"kind", "element", "name", "mapping"});
-			addAnnotation((ENamedElement)getInput_MapAll(), source, new string[] {"kind", "attribute", "name", "mapAll"});
+			addAnnotation(inputEClass, source, new string[] {"name", "Input", "kind", "elementOnly"});
+			addAnnotation(getInput_Mapping(), source, new string[] {"kind", "element", "name", "mapping"});
+			addAnnotation(getInput_MapAll(), source, new string[] {"kind", "attribute", "name", "mapAll"});
 			// Input.node is a cross reference, not a containment. It is written as an XML
 			// attribute holding a reference to the target Node.
-			addAnnotation((ENamedElement)getInput_Node(), source, new string[] {"kind", "attribute", "name", "node"});
+			addAnnotation(getInput_Node(), source, new string[] {"kind", "attribute", "name", "node"});
 
-			addAnnotation((ENamedElement)joinAttributeEClass, source, new string[] {"name", "JoinAttribute", "kind", "empty"});
-			addAnnotation((ENamedElement)getJoinAttribute_Name(), source, new string[] {"kind", "attribute", "name", "name"});
+			addAnnotation(joinAttributeEClass, source, new string[] {"name", "JoinAttribute", "kind", "empty"});
+			addAnnotation(getJoinAttribute_Name(), source, new string[] {"kind", "attribute", "name", "name"});
 
-			addAnnotation((ENamedElement)joinViewEClass, source, new string[] {"name", "JoinView", "kind", "elementOnly"});
-			addAnnotation((ENamedElement)getJoinView_JoinAttribute(), source, new string[] {"kind", "element", "name", "joinAttribute"});
-			addAnnotation((ENamedElement)getJoinView_Cardinality(), source, new string[] {"kind", "attribute", "name", "cardinality"});
-			addAnnotation((ENamedElement)getJoinView_JoinType(), source, new string[] {"kind", "attribute", "name", "joinType"});
-			addAnnotation((ENamedElement)getJoinView_LanguageColumn(), source, new string[] {"kind", "attribute", "name", "languageColumn"});
+			addAnnotation(joinViewEClass, source, new string[] {"name", "JoinView", "kind", "elementOnly"});
+			addAnnotation(getJoinView_JoinAttribute(), source, new string[] {"kind", "element", "name", "joinAttribute"});
+			addAnnotation(getJoinView_Cardinality(), source, new string[] {"kind", "attribute", "name", "cardinality"});
+			addAnnotation(getJoinView_JoinType(), source, new string[] {"kind", "attribute", "name", "joinType"});
+			addAnnotation(getJoinView_LanguageColumn(), source, new string[] {"kind", "attribute", "name", "languageColumn"});
 
-			addAnnotation((ENamedElement)lScriptViewEClass, source, new string[] {"name", "LScriptView", "kind", "elementOnly"});
+			addAnnotation(lScriptViewEClass, source, new string[] {"name", "LScriptView", "kind", "elementOnly"});
 
-			addAnnotation((ENamedElement)nodeEClass, source, new string[] {"name", "Node", "kind", "elementOnly"});
-			addAnnotation((ENamedElement)getNode_ViewAttributes(), source, new string[] {"kind", "element", "name", "viewAttributes"});
-			addAnnotation((ENamedElement)getNode_CalculatedViewAttributes(), source, new string[] {"kind", "element", "name", "calculatedViewAttributes"});
+			addAnnotation(nodeEClass, source, new string[] {"name", "Node", "kind", "elementOnly"});
+			addAnnotation(getNode_ViewAttributes(), source, new string[] {"kind", "element", "name", "viewAttributes"});
+			addAnnotation(getNode_CalculatedViewAttributes(), source, new string[] {"kind", "element", "name", "calculatedViewAttributes"});
 
-			addAnnotation((ENamedElement)projectionViewEClass, source, new string[] {"name", "ProjectionView", "kind", "elementOnly"});
+			addAnnotation(projectionViewEClass, source, new string[] {"name", "ProjectionView", "kind", "elementOnly"});
 
-			addAnnotation((ENamedElement)scriptViewEClass, source, new string[] {"name", "ScriptView", "kind", "elementOnly"});
-			addAnnotation((ENamedElement)getScriptView_Definition(), source, new string[] {"kind", "element", "name", "definition"});
+			addAnnotation(scriptViewEClass, source, new string[] {"name", "ScriptView", "kind", "elementOnly"});
+			addAnnotation(getScriptView_Definition(), source, new string[] {"kind", "element", "name", "definition"});
 
-			addAnnotation((ENamedElement)sqlScriptViewEClass, source, new string[] {"name", "SqlScriptView", "kind", "elementOnly"});
+			addAnnotation(sqlScriptViewEClass, source, new string[] {"name", "SqlScriptView", "kind", "elementOnly"});
 
-			addAnnotation((ENamedElement)unionViewEClass, source, new string[] {"name", "UnionView", "kind", "elementOnly"});
+			addAnnotation(unionViewEClass, source, new string[] {"name", "UnionView", "kind", "elementOnly"});
 
-			addAnnotation((ENamedElement)viewAttributeEClass, source, new string[] {"name", "ViewAttribute", "kind", "elementOnly"});
-			addAnnotation((ENamedElement)getViewAttribute_Filter(), source, new string[] {"kind", "element", "name", "filter"});
-			addAnnotation((ENamedElement)getViewAttribute_AggregationType(), source, new string[] {"kind", "attribute", "name", "aggregationType"});
-			addAnnotation((ENamedElement)getViewAttribute_Id(), source, new string[] {"kind", "attribute", "name", "id"});
-			addAnnotation((ENamedElement)getViewAttribute_IsMeasure(), source, new string[] {"kind", "attribute", "name", "isMeasure"});
-			addAnnotation((ENamedElement)getViewAttribute_KeepFlag(), source, new string[] {"kind", "attribute", "name", "keepFlag"});
-			addAnnotation((ENamedElement)getViewAttribute_Order(), source, new string[] {"kind", "attribute", "name", "order"});
+			addAnnotation(viewAttributeEClass, source, new string[] {"name", "ViewAttribute", "kind", "elementOnly"});
+			addAnnotation(getViewAttribute_Filter(), source, new string[] {"kind", "element", "name", "filter"});
+			addAnnotation(getViewAttribute_AggregationType(), source, new string[] {"kind", "attribute", "name", "aggregationType"});
+			addAnnotation(getViewAttribute_Id(), source, new string[] {"kind", "attribute", "name", "id"});
+			addAnnotation(getViewAttribute_IsMeasure(), source, new string[] {"kind", "attribute", "name", "isMeasure"});
+			addAnnotation(getViewAttribute_KeepFlag(), source, new string[] {"kind", "attribute", "name", "keepFlag"});
+			addAnnotation(getViewAttribute_Order(), source, new string[] {"kind", "attribute", "name", "order"});
 
 			// ViewAttributeName takes its lexical rules from DbName in the BaseModelBase package,
 			// so values must be valid there.
-			addAnnotation((ENamedElement)viewAttributeNameEDataType, source, new string[] {"name", "ViewAttributeName", "baseType", "http://www.sap.com/ndb/BaseModelBase.ecore#DbName"});
+			addAnnotation(viewAttributeNameEDataType, source, new string[] {"name", "ViewAttributeName", "baseType", "http://www.sap.com/ndb/BaseModelBase.ecore#DbName"});
 
-			addAnnotation((ENamedElement)viewAttributesEClass, source, new string[] {"name", "ViewAttributes", "kind", "elementOnly"});
-			addAnnotation((ENamedElement)getViewAttributes_ViewAttribute(), source, new string[] {"kind", "element", "name", "viewAttribute"});
-			addAnnotation((ENamedElement)getViewAttributes_AllViewAttributes(), source, new string[] {"kind", "attribute", "name", "allViewAttributes"});
+			addAnnotation(viewAttributesEClass, source, new string[] {"name", "ViewAttributes", "kind", "elementOnly"});
+			addAnnotation(getViewAttributes_ViewAttribute(), source, new string[] {"kind", "element", "name", "viewAttribute"});
+			addAnnotation(getViewAttributes_AllViewAttributes(), source, new string[] {"kind", "attribute", "name", "allViewAttributes"});
 
 			// The empty name and the kind "mixed" mark this class as the XML document root. The
 			// scenario element below is the only typed top-level element, in the package's own
 			// target namespace.
-			addAnnotation((ENamedElement)rootCalculationEClass, source, new string[] {"name", "", "kind", "mixed"});
+			addAnnotation(rootCalculationEClass, source, new string[] {"name", "", "kind", "mixed"});
 			// The mixed feature map stores the root's ordered content. Text and the scenario
 			// element are kept in it in document order.
-			addAnnotation((ENamedElement)getRootCalculation_Mixed(), source, new string[] {"kind", "elementWildcard", "name", ":mixed"});
-			addAnnotation((ENamedElement)getRootCalculation_XMLNSPrefixMap(), source, new string[] {"kind", "attribute", "name", "xmlns:prefix"});
-			addAnnotation((ENamedElement)getRootCalculation_XSISchemaLocation(), source, new string[] {"kind", "attribute", "name", "xsi:schemaLocation"});
-			addAnnotation((ENamedElement)getRootCalculation_Scenario(), source, new string[] {"kind", "element", "name", "scenario", "namespace", "##targetNamespace"});
+			addAnnotation(getRootCalculation_Mixed(), source, new string[] {"kind", "elementWildcard", "name", ":mixed"});
+			addAnnotation(getRootCalculation_XMLNSPrefixMap(), source, new string[] {"kind", "attribute", "name", "xmlns:prefix"});
+			addAnnotation(getRootCalculation_XSISchemaLocation(), source, new string[] {"kind", "attribute", "name", "xsi:schemaLocation"});
+			addAnnotation(getRootCalculation_Scenario(), source, new string[] {"kind", "element", "name", "scenario", "namespace", "##targetNamespace"});
 		}
 
 		/// <summary>
@@ -460,18 +460,18 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl {
 			// These are release and version markers on features and literals. They use a separate
 			// annotation source and are not read by XML serialization.
 			string source = "http://www.sap.com/ndb/model";
-			addAnnotation((ENamedElement)aggregationViewEClass, source, new string[] {"release", "2", "version", "24"});
-			addAnnotation((ENamedElement)getCalculationScenario_EnforceSqlExecution(), source, new string[] {"release", "2", "version", "38"});
-			addAnnotation((ENamedElement)getCalculationScenario_ExecutionSemantic(), source, new string[] {"release", "2", "version", "35"});
-			addAnnotation((ENamedElement)getCalculationScenario_OutputViewType(), source, new string[] {"release", "2", "version", "35"});
-			addAnnotation((ENamedElement)getCalculationScenario_ScriptParametersCaseSensitive(), source, new string[] {"release", "2", "version", "37"});
-			addAnnotation((ENamedElement)getCalculationView_Filter(), source, new string[] {"release", "2", "version", "24"});
-			addAnnotation((ENamedElement)calculationViewTypeEEnum, source, new string[] {"release", "2", "version", "35"});
+			addAnnotation(aggregationViewEClass, source, new string[] {"release", "2", "version", "24"});
+			addAnnotation(getCalculationScenario_EnforceSqlExecution(), source, new string[] {"release", "2", "version", "38"});
+			addAnnotation(getCalculationScenario_ExecutionSemantic(), source, new string[] {"release", "2", "version", "35"});
+			addAnnotation(getCalculationScenario_OutputViewType(), source, new string[] {"release", "2", "version", "35"});
+			addAnnotation(getCalculationScenario_ScriptParametersCaseSensitive(), source, new string[] {"release", "2", "version", "37"});
+			addAnnotation(getCalculationView_Filter(), source, new string[] {"release", "2", "version", "24"});
+			addAnnotation(calculationViewTypeEEnum, source, new string[] {"release", "2", "version", "35"});
 			// Index 4 is the fifth literal added in initializePackageContents, DATA_BASE_VIEW.
 			// Reordering the addEEnumLiteral calls would move this annotation to another literal.
 			addAnnotation((ENamedElement)dataSourceTypeEEnum.getELiterals().get(4), source, new string[] {"release", "2", "version", "24"});
-			addAnnotation((ENamedElement)getJoinView_LanguageColumn(), source, new string[] {"release", "2", "version", "25"});
-			addAnnotation((ENamedElement)getViewAttribute_KeepFlag(), source, new string[] {"release", "2", "version", "35"});
+			addAnnotation(getJoinView_LanguageColumn(), source, new string[] {"release", "2", "version", "25"});
+			addAnnotation(getViewAttribute_KeepFlag(), source, new string[] {"release", "2", "version", "35"});
 		}
 
 		/// <summary>
@@ -788,27 +788,27 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl {
 			dramevel.ndb.studio.bi.model.variable.VariablePackage theVariablePackage = (dramevel.ndb.studio.bi.model.variable.VariablePackage)org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/BiModelVariable.ecore");
 			dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage theAccesscontrolPackage = (dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage)org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/SQLCoreModelAccessControl.ecore");
 
-			// Add supertypes to classes
-			((java.util.List)aggregationViewEClass.getESuperTypes()).add((object)getCalculationView());
-			((java.util.List)attributeMappingEClass.getESuperTypes()).add((object)getAbstractAttributeMapping());
-			((java.util.List)calculatedViewAttributeEClass.getESuperTypes()).add((object)getViewAttribute());
-			((java.util.List)calculatedViewAttributeEClass.getESuperTypes()).add((object)theDatafoundationPackage.getICalculated());
-			((java.util.List)calculationScenarioEClass.getESuperTypes()).add((object)theDatafoundationPackage.getInformationModel());
-			((java.util.List)calculationScenarioEClass.getESuperTypes()).add((object)theResourcePackage.getISchemaDependentContainer());
-			((java.util.List)calculationViewEClass.getESuperTypes()).add((object)getNode());
-			((java.util.List)calculationViewEClass.getESuperTypes()).add((object)theDatafoundationPackage.getIExpressionBased());
-			((java.util.List)constantAttributeMappingEClass.getESuperTypes()).add((object)getAbstractAttributeMapping());
-			((java.util.List)dataSourceEClass.getESuperTypes()).add((object)getNode());
-			((java.util.List)joinViewEClass.getESuperTypes()).add((object)getCalculationView());
-			((java.util.List)lScriptViewEClass.getESuperTypes()).add((object)getScriptView());
-			((java.util.List)nodeEClass.getESuperTypes()).add((object)theResourcePackage.getEcoreIDObjectWithDescription());
-			((java.util.List)projectionViewEClass.getESuperTypes()).add((object)getCalculationView());
-			((java.util.List)scriptViewEClass.getESuperTypes()).add((object)getCalculationView());
-			((java.util.List)scriptViewEClass.getESuperTypes()).add((object)theVariablePackage.getIMultiVariableEnabled());
-			((java.util.List)sqlScriptViewEClass.getESuperTypes()).add((object)getScriptView());
-			((java.util.List)unionViewEClass.getESuperTypes()).add((object)getCalculationView());
-			((java.util.List)viewAttributeEClass.getESuperTypes()).add((object)theBasePackage.getINamedObject());
-			((java.util.List)viewAttributeEClass.getESuperTypes()).add((object)theDatafoundationPackage.getIDatatyped());
+            // Add supertypes to classes
+            aggregationViewEClass.getESuperTypes().add(getCalculationView());
+            attributeMappingEClass.getESuperTypes().add(getAbstractAttributeMapping());
+            calculatedViewAttributeEClass.getESuperTypes().add(getViewAttribute());
+            calculatedViewAttributeEClass.getESuperTypes().add(theDatafoundationPackage.getICalculated());
+            calculationScenarioEClass.getESuperTypes().add(theDatafoundationPackage.getInformationModel());
+            calculationScenarioEClass.getESuperTypes().add(theResourcePackage.getISchemaDependentContainer());
+            calculationViewEClass.getESuperTypes().add(getNode());
+            calculationViewEClass.getESuperTypes().add(theDatafoundationPackage.getIExpressionBased());
+            constantAttributeMappingEClass.getESuperTypes().add(getAbstractAttributeMapping());
+            dataSourceEClass.getESuperTypes().add(getNode());
+            joinViewEClass.getESuperTypes().add(getCalculationView());
+            lScriptViewEClass.getESuperTypes().add(getScriptView());
+            nodeEClass.getESuperTypes().add(theResourcePackage.getEcoreIDObjectWithDescription());
+            projectionViewEClass.getESuperTypes().add(getCalculationView());
+            scriptViewEClass.getESuperTypes().add(getCalculationView());
+            scriptViewEClass.getESuperTypes().add(theVariablePackage.getIMultiVariableEnabled());
+            sqlScriptViewEClass.getESuperTypes().add(getScriptView());
+            unionViewEClass.getESuperTypes().add(getCalculationView());
+            viewAttributeEClass.getESuperTypes().add(theBasePackage.getINamedObject());
+            viewAttributeEClass.getESuperTypes().add(theDatafoundationPackage.getIDatatyped());
 
 			// Initialize classes and features
 			initEClass(abstractAttributeMappingEClass, ClassLiteral<AbstractAttributeMapping>.Value, "AbstractAttributeMapping", true, false, true);

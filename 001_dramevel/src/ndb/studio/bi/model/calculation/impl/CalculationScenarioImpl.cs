@@ -72,7 +72,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
         static CalculationScenarioImpl()
         {
             CALCULATION_SCENARIO_TYPE_EDEFAULT = global::dramevel.ndb.studio.bi.model.calculation.CalculationScenarioType.SCRIPT_BASED;
-            COUNT_STAR_ATTRIBUTE_NAME_EDEFAULT = (String) null;
+            COUNT_STAR_ATTRIBUTE_NAME_EDEFAULT = null;
             EXECUTION_SEMANTIC_EDEFAULT = global::dramevel.ndb.studio.model.@base.ExecutionSemantic.UNDEFINED;
             OUTPUT_VIEW_TYPE_EDEFAULT = global::dramevel.ndb.studio.bi.model.calculation.CalculationViewType.SYSTEM_DERIVED;
         }
@@ -92,7 +92,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
             this.dataSources = newDataSources;
             if (this.eNotificationRequired())
             {
-                global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 1, 16, (object) oldDataSources, (object) newDataSources);
+                global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 16, oldDataSources, newDataSources);
                 // A null chain is replaced by this notification, so the caller receives a usable
                 // chain even when none was passed in.
                 if (msgs == null)
@@ -109,7 +109,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
             this.calculationViews = newCalculationViews;
             if (this.eNotificationRequired())
             {
-                global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 1, 17, (object) oldCalculationViews, (object) newCalculationViews);
+                global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 17, oldCalculationViews, newCalculationViews);
                 if (msgs == null)
                     msgs = notification;
                 else
@@ -124,7 +124,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
             this.logicalModel = newLogicalModel;
             if (this.eNotificationRequired())
             {
-                global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 1, 18, (object) oldLogicalModel, (object) newLogicalModel);
+                global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 18, oldLogicalModel, newLogicalModel);
                 if (msgs == null)
                     msgs = notification;
                 else
@@ -139,7 +139,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
             this.layout = newLayout;
             if (this.eNotificationRequired())
             {
-                global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 1, 19, (object) oldLayout, (object) newLayout);
+                global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 19, oldLayout, newLayout);
                 if (msgs == null)
                     msgs = notification;
                 else
@@ -150,57 +150,57 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 
         public virtual DataSources getDataSources()
         {
-            return (DataSources) ((CalculationScenarioImpl) this).dataSources;
+            return dataSources;
         }
 
 		public virtual CalculationViews getCalculationViews()
 		{
-			return (CalculationViews) ((CalculationScenarioImpl) this).calculationViews;
+			return calculationViews;
 		}
 
 		public virtual ndb.studio.bi.model.cube.MeasureGroup getLogicalModel()
 		{
-			return (ndb.studio.bi.model.cube.MeasureGroup) ((CalculationScenarioImpl) this).logicalModel;
+			return logicalModel;
 		}
 
 		public virtual global::dramevel.ndb.studio.bi.model.datafoundation.Layout getLayout()
 		{
-			return (ndb.studio.bi.model.datafoundation.Layout) ((CalculationScenarioImpl) this).layout;
+			return layout;
 		}
 
 		public virtual global::dramevel.ndb.studio.bi.model.calculation.CalculationScenarioType getCalculationScenarioType()
 		{
-			return (dramevel.ndb.studio.bi.model.calculation.CalculationScenarioType) ((CalculationScenarioImpl) this).calculationScenarioType;
+			return calculationScenarioType;
 		}
 
 		public virtual string getCountStarAttributeName()
 		{
-			return (string) ((CalculationScenarioImpl) this).countStarAttributeName;
+			return countStarAttributeName;
 		}
 
 		public virtual bool isEnforceSqlExecution()
 		{
-			return (bool) ((CalculationScenarioImpl) this).enforceSqlExecution;
+			return enforceSqlExecution;
 		}
 
 		public virtual global::dramevel.ndb.studio.model.@base.ExecutionSemantic getExecutionSemantic()
 		{
-			return (global::dramevel.ndb.studio.model.@base.ExecutionSemantic) ((CalculationScenarioImpl) this).executionSemantic;
+			return executionSemantic;
 		}
 
 		public virtual global::dramevel.ndb.studio.bi.model.calculation.CalculationViewType getOutputViewType()
 		{
-			return (dramevel.ndb.studio.bi.model.calculation.CalculationViewType) ((CalculationScenarioImpl) this).outputViewType;
+			return outputViewType;
 		}
 
 		public virtual bool isRunWithInvokerPrivileges()
 		{
-			return (bool) ((CalculationScenarioImpl) this).runWithInvokerPrivileges;
+			return runWithInvokerPrivileges;
 		}
 
 		public virtual bool isScriptParametersCaseSensitive()
 		{
-			return (bool) ((CalculationScenarioImpl) this).scriptParametersCaseSensitive;
+			return scriptParametersCaseSensitive;
 		}
 
         /// <summary>
@@ -212,7 +212,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
         {
             // Reference comparison, so assigning the same object again skips the inverse calls and
             // only sends a touch notification whose old and new values are equal.
-            if ((object) newDataSources != (object) this.dataSources)
+            if (newDataSources != dataSources)
             {
                 global::org.eclipse.emf.common.notify.NotificationChain msgs = null;
                 // The old child's inverse remove is called with a negative feature id, which in
@@ -230,13 +230,13 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
             }
             else if (this.eNotificationRequired())
             {
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 1, 16, (object) newDataSources, (object) newDataSources));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 16, newDataSources, newDataSources));
             }
         }
 
 		public virtual void setCalculationViews(CalculationViews newCalculationViews)
 		{
-			if ((object) newCalculationViews != (object) this.calculationViews)
+			if (newCalculationViews != calculationViews)
 			{
 				global::org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				if (this.calculationViews != null)
@@ -249,13 +249,13 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			}
 			else if (this.eNotificationRequired())
 			{
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 1, 17, (object) newCalculationViews, (object) newCalculationViews));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 17, newCalculationViews, newCalculationViews));
 			}
 		}
 
 		public virtual void setLogicalModel(ndb.studio.bi.model.cube.MeasureGroup newLogicalModel)
 		{
-			if ((object) newLogicalModel != (object) this.logicalModel)
+			if (newLogicalModel != logicalModel)
 			{
 				global::org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				if (this.logicalModel != null)
@@ -268,13 +268,13 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			}
 			else if (this.eNotificationRequired())
 			{
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 1, 18, (object) newLogicalModel, (object) newLogicalModel));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 18, newLogicalModel, newLogicalModel));
 			}
 		}
 
 		public virtual void setLayout(global::dramevel.ndb.studio.bi.model.datafoundation.Layout newLayout)
 		{
-			if ((object) newLayout != (object) this.layout)
+			if (newLayout != layout)
 			{
 				global::org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				if (this.layout != null)
@@ -287,7 +287,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			}
 			else if (this.eNotificationRequired())
 			{
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 1, 19, (object) newLayout, (object) newLayout));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 19, newLayout, newLayout));
 			}
 		}
 
@@ -299,11 +299,11 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
         public virtual void setCalculationScenarioType(global::dramevel.ndb.studio.bi.model.calculation.CalculationScenarioType newCalculationScenarioType)
         {
             global::dramevel.ndb.studio.bi.model.calculation.CalculationScenarioType oldCalculationScenarioType = this.calculationScenarioType;
-            this.calculationScenarioType = (object) newCalculationScenarioType != null ? newCalculationScenarioType : CALCULATION_SCENARIO_TYPE_EDEFAULT;
+            this.calculationScenarioType = newCalculationScenarioType != null ? newCalculationScenarioType : CALCULATION_SCENARIO_TYPE_EDEFAULT;
             bool oldCalculationScenarioTypeESet = this.calculationScenarioTypeESet;
             this.calculationScenarioTypeESet = true;
             if (this.eNotificationRequired())
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 1, 20, (object) oldCalculationScenarioType, (object) this.calculationScenarioType, !oldCalculationScenarioTypeESet));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 20, oldCalculationScenarioType, calculationScenarioType, !oldCalculationScenarioTypeESet));
         }
 
         /// <summary>
@@ -315,7 +315,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
             string oldCountStarAttributeName = this.countStarAttributeName;
             this.countStarAttributeName = newCountStarAttributeName;
             if (this.eNotificationRequired())
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 1, 21, (object) oldCountStarAttributeName, (object) this.countStarAttributeName));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 21, oldCountStarAttributeName, countStarAttributeName));
         }
 
         public virtual void setEnforceSqlExecution(bool newEnforceSqlExecution)
@@ -325,27 +325,27 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
             bool oldEnforceSqlExecutionESet = this.enforceSqlExecutionESet;
             this.enforceSqlExecutionESet = true;
             if (this.eNotificationRequired())
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 1, 22, oldEnforceSqlExecution, this.enforceSqlExecution, !oldEnforceSqlExecutionESet));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 22, oldEnforceSqlExecution, this.enforceSqlExecution, !oldEnforceSqlExecutionESet));
         }
 
         public virtual void setExecutionSemantic(global::dramevel.ndb.studio.model.@base.ExecutionSemantic newExecutionSemantic)
         {
             global::dramevel.ndb.studio.model.@base.ExecutionSemantic oldExecutionSemantic = this.executionSemantic;
-            this.executionSemantic = (object) newExecutionSemantic != null ? newExecutionSemantic : EXECUTION_SEMANTIC_EDEFAULT;
+            this.executionSemantic = newExecutionSemantic != null ? newExecutionSemantic : EXECUTION_SEMANTIC_EDEFAULT;
             bool oldExecutionSemanticESet = this.executionSemanticESet;
             this.executionSemanticESet = true;
             if (this.eNotificationRequired())
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 1, 23, (object) oldExecutionSemantic, (object) this.executionSemantic, !oldExecutionSemanticESet));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 23, oldExecutionSemantic, executionSemantic, !oldExecutionSemanticESet));
         }
 
         public virtual void setOutputViewType(global::dramevel.ndb.studio.bi.model.calculation.CalculationViewType newOutputViewType)
         {
             global::dramevel.ndb.studio.bi.model.calculation.CalculationViewType oldOutputViewType = this.outputViewType;
-            this.outputViewType = (object) newOutputViewType != null ? newOutputViewType : OUTPUT_VIEW_TYPE_EDEFAULT;
+            this.outputViewType = newOutputViewType != null ? newOutputViewType : OUTPUT_VIEW_TYPE_EDEFAULT;
             bool oldOutputViewTypeESet = this.outputViewTypeESet;
             this.outputViewTypeESet = true;
             if (this.eNotificationRequired())
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 1, 24, (object) oldOutputViewType, (object) this.outputViewType, !oldOutputViewTypeESet));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 24, oldOutputViewType, outputViewType, !oldOutputViewTypeESet));
         }
 
 		public virtual void setRunWithInvokerPrivileges(bool newRunWithInvokerPrivileges)
@@ -355,7 +355,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			bool oldRunWithInvokerPrivilegesESet = this.runWithInvokerPrivilegesESet;
 			this.runWithInvokerPrivilegesESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 1, 25, oldRunWithInvokerPrivileges, this.runWithInvokerPrivileges, !oldRunWithInvokerPrivilegesESet));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 25, oldRunWithInvokerPrivileges, this.runWithInvokerPrivileges, !oldRunWithInvokerPrivilegesESet));
 		}
 
 		public virtual void setScriptParametersCaseSensitive(bool newScriptParametersCaseSensitive)
@@ -365,7 +365,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			bool oldScriptParametersCaseSensitiveESet = this.scriptParametersCaseSensitiveESet;
 			this.scriptParametersCaseSensitiveESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 1, 26, oldScriptParametersCaseSensitive, this.scriptParametersCaseSensitive, !oldScriptParametersCaseSensitiveESet));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 26, oldScriptParametersCaseSensitive, this.scriptParametersCaseSensitive, !oldScriptParametersCaseSensitiveESet));
 		}
 
         /// <summary>
@@ -379,7 +379,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
             this.calculationScenarioType = CALCULATION_SCENARIO_TYPE_EDEFAULT;
             this.calculationScenarioTypeESet = false;
             if (this.eNotificationRequired())
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 2, 20, (object) oldCalculationScenarioType, (object) CALCULATION_SCENARIO_TYPE_EDEFAULT, oldCalculationScenarioTypeESet));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 20, oldCalculationScenarioType, CALCULATION_SCENARIO_TYPE_EDEFAULT, oldCalculationScenarioTypeESet));
         }
 
         public virtual void unsetEnforceSqlExecution()
@@ -389,7 +389,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
             this.enforceSqlExecution = false;
             this.enforceSqlExecutionESet = false;
             if (this.eNotificationRequired())
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 2, 22, oldEnforceSqlExecution, false, oldEnforceSqlExecutionESet));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 22, oldEnforceSqlExecution, false, oldEnforceSqlExecutionESet));
         }
 
         public virtual void unsetExecutionSemantic()
@@ -399,7 +399,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
             this.executionSemantic = EXECUTION_SEMANTIC_EDEFAULT;
             this.executionSemanticESet = false;
             if (this.eNotificationRequired())
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 2, 23, (object) oldExecutionSemantic, (object) EXECUTION_SEMANTIC_EDEFAULT, oldExecutionSemanticESet));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 23, oldExecutionSemantic, EXECUTION_SEMANTIC_EDEFAULT, oldExecutionSemanticESet));
         }
 
         public virtual void unsetOutputViewType()
@@ -409,7 +409,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
             this.outputViewType = OUTPUT_VIEW_TYPE_EDEFAULT;
             this.outputViewTypeESet = false;
             if (this.eNotificationRequired())
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 2, 24, (object) oldOutputViewType, (object) OUTPUT_VIEW_TYPE_EDEFAULT, oldOutputViewTypeESet));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 24, oldOutputViewType, OUTPUT_VIEW_TYPE_EDEFAULT, oldOutputViewTypeESet));
         }
 
         public virtual void unsetRunWithInvokerPrivileges()
@@ -419,7 +419,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
             this.runWithInvokerPrivileges = false;
             this.runWithInvokerPrivilegesESet = false;
             if (this.eNotificationRequired())
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 2, 25, oldRunWithInvokerPrivileges, false, oldRunWithInvokerPrivilegesESet));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 25, oldRunWithInvokerPrivileges, false, oldRunWithInvokerPrivilegesESet));
         }
 
         public virtual void unsetScriptParametersCaseSensitive()
@@ -429,37 +429,37 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
             this.scriptParametersCaseSensitive = false;
             this.scriptParametersCaseSensitiveESet = false;
             if (this.eNotificationRequired())
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 2, 26, oldScriptParametersCaseSensitive, false, oldScriptParametersCaseSensitiveESet));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 26, oldScriptParametersCaseSensitive, false, oldScriptParametersCaseSensitiveESet));
         }
 
         public virtual bool isSetCalculationScenarioType()
         {
-            return (bool) ((CalculationScenarioImpl) this).calculationScenarioTypeESet;
+            return calculationScenarioTypeESet;
         }
 
         public virtual bool isSetEnforceSqlExecution()
         {
-            return (bool) ((CalculationScenarioImpl) this).enforceSqlExecutionESet;
+            return enforceSqlExecutionESet;
         }
 
         public virtual bool isSetExecutionSemantic()
         {
-            return (bool) ((CalculationScenarioImpl) this).executionSemanticESet;
+            return executionSemanticESet;
         }
 
         public virtual bool isSetOutputViewType()
         {
-            return (bool) ((CalculationScenarioImpl) this).outputViewTypeESet;
+            return outputViewTypeESet;
         }
 
         public virtual bool isSetRunWithInvokerPrivileges()
         {
-            return (bool) ((CalculationScenarioImpl) this).runWithInvokerPrivilegesESet;
+            return runWithInvokerPrivilegesESet;
         }
 
         public virtual bool isSetScriptParametersCaseSensitive()
         {
-            return (bool) ((CalculationScenarioImpl) this).scriptParametersCaseSensitiveESet;
+            return scriptParametersCaseSensitiveESet;
         }
 
         /// <summary>
@@ -489,13 +489,13 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
             switch (featureID)
             {
                 case 16:
-                    return ((CalculationScenarioImpl) this).basicSetDataSources((DataSources) null, msgs);
+                    return this.basicSetDataSources(null, msgs);
                 case 17:
-                    return ((CalculationScenarioImpl) this).basicSetCalculationViews((CalculationViews) null, msgs);
+                    return this.basicSetCalculationViews(null, msgs);
                 case 18:
-                    return ((CalculationScenarioImpl) this).basicSetLogicalModel((ndb.studio.bi.model.cube.MeasureGroup) null, msgs);
+                    return this.basicSetLogicalModel(null, msgs);
                 case 19:
-                    return ((CalculationScenarioImpl) this).basicSetLayout((ndb.studio.bi.model.datafoundation.Layout) null, msgs);
+                    return this.basicSetLayout(null, msgs);
                 default:
                     return base.eInverseRemove(otherEnd, featureID, msgs);
             }
@@ -509,29 +509,29 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			switch (featureID)
 			{
 				case 16:
-                    return ((CalculationScenarioImpl)this).getDataSources();
+                    return this.getDataSources();
 				case 17:
-                    return ((CalculationScenarioImpl)this).getCalculationViews();
+                    return this.getCalculationViews();
 				case 18:
-                    return ((CalculationScenarioImpl)this).getLogicalModel();
+                    return this.getLogicalModel();
 				case 19:
-                    return ((CalculationScenarioImpl)this).getLayout();
+                    return this.getLayout();
 				case 20:
-                    return ((CalculationScenarioImpl)this).getCalculationScenarioType();
+                    return this.getCalculationScenarioType();
 				case 21:
-                    return ((CalculationScenarioImpl)this).getCountStarAttributeName();
+                    return this.getCountStarAttributeName();
 				case 22:
                     // Boolean features are boxed as Java booleans, and eSet unboxes the same type,
                     // so callers passing a .NET bool to eSet would fail the cast.
-                    return java.lang.Boolean.valueOf(((CalculationScenarioImpl)this).isEnforceSqlExecution());
+                    return java.lang.Boolean.valueOf(this.isEnforceSqlExecution());
 				case 23:
-                    return ((CalculationScenarioImpl)this).getExecutionSemantic();
+                    return this.getExecutionSemantic();
 				case 24:
-                    return ((CalculationScenarioImpl)this).getOutputViewType();
+                    return this.getOutputViewType();
 				case 25:
-                    return java.lang.Boolean.valueOf(((CalculationScenarioImpl)this).isRunWithInvokerPrivileges());
+                    return java.lang.Boolean.valueOf(this.isRunWithInvokerPrivileges());
 				case 26:
-                    return java.lang.Boolean.valueOf(((CalculationScenarioImpl)this).isScriptParametersCaseSensitive());
+                    return java.lang.Boolean.valueOf(this.isScriptParametersCaseSensitive());
 			}
 			return base.eGet(featureID, resolve, coreType);
 		}
@@ -588,37 +588,37 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
             switch (featureID)
             {
                 case 16:
-                    ((CalculationScenarioImpl)this).setDataSources((DataSources)null);
+                    this.setDataSources(null);
                     break;
                 case 17:
-                    ((CalculationScenarioImpl)this).setCalculationViews((CalculationViews)null);
+                    this.setCalculationViews(null);
                     break;
                 case 18:
-                    ((CalculationScenarioImpl)this).setLogicalModel((ndb.studio.bi.model.cube.MeasureGroup)null);
+                    this.setLogicalModel(null);
                     break;
                 case 19:
-                    ((CalculationScenarioImpl)this).setLayout((ndb.studio.bi.model.datafoundation.Layout)null);
+                    this.setLayout(null);
                     break;
                 case 20:
-                    ((CalculationScenarioImpl)this).unsetCalculationScenarioType();
+                    this.unsetCalculationScenarioType();
                     break;
                 case 21:
-                    ((CalculationScenarioImpl)this).setCountStarAttributeName(CalculationScenarioImpl.COUNT_STAR_ATTRIBUTE_NAME_EDEFAULT);
+                    this.setCountStarAttributeName(CalculationScenarioImpl.COUNT_STAR_ATTRIBUTE_NAME_EDEFAULT);
                     break;
                 case 22:
-                    ((CalculationScenarioImpl)this).unsetEnforceSqlExecution();
+                    this.unsetEnforceSqlExecution();
                     break;
                 case 23:
-                    ((CalculationScenarioImpl)this).unsetExecutionSemantic();
+                    this.unsetExecutionSemantic();
                     break;
                 case 24:
-                    ((CalculationScenarioImpl)this).unsetOutputViewType();
+                    this.unsetOutputViewType();
                     break;
                 case 25:
-                    ((CalculationScenarioImpl)this).unsetRunWithInvokerPrivileges();
+                    this.unsetRunWithInvokerPrivileges();
                     break;
                 case 26:
-                    ((CalculationScenarioImpl)this).unsetScriptParametersCaseSensitive();
+                    this.unsetScriptParametersCaseSensitive();
                     break;
 				default:
 					base.eUnset(featureID);
@@ -630,15 +630,15 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			switch (featureID)
 			{
 				case 16:
-					return ((CalculationScenarioImpl)this).dataSources != null;
+					return this.dataSources != null;
 				case 17:
-					return ((CalculationScenarioImpl)this).calculationViews != null;
+					return this.calculationViews != null;
 				case 18:
-					return ((CalculationScenarioImpl)this).logicalModel != null;
+					return this.logicalModel != null;
 				case 19:
-					return ((CalculationScenarioImpl)this).layout != null;
+					return this.layout != null;
 				case 20:
-					return ((CalculationScenarioImpl)this).isSetCalculationScenarioType();
+					return this.isSetCalculationScenarioType();
 				case 21:
 					// With a null default, any non-null name counts as set, including an empty
 					// string.
@@ -647,15 +647,15 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 					}
 					return !COUNT_STAR_ATTRIBUTE_NAME_EDEFAULT.Equals(this.countStarAttributeName);
 				case 22:
-					return ((CalculationScenarioImpl)this).isSetEnforceSqlExecution();
+					return this.isSetEnforceSqlExecution();
 				case 23:
-					return ((CalculationScenarioImpl)this).isSetExecutionSemantic();
+					return this.isSetExecutionSemantic();
 				case 24:
-					return ((CalculationScenarioImpl)this).isSetOutputViewType();
+					return this.isSetOutputViewType();
 				case 25:
-					return ((CalculationScenarioImpl)this).isSetRunWithInvokerPrivileges();
+					return this.isSetRunWithInvokerPrivileges();
 				case 26:
-					return ((CalculationScenarioImpl)this).isSetScriptParametersCaseSensitive();
+					return this.isSetScriptParametersCaseSensitive();
 			}
 			return base.eIsSet(featureID);
 		}
@@ -665,14 +665,14 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		/// even though the field still holds a default value.
 		/// </summary>
 		public override string toString() {
-            if (((global::org.eclipse.emf.ecore.impl.EObjectImpl)this).eIsProxy())
+            if (this.eIsProxy())
             {
                 return base.toString();
             }
             java.lang.StringBuffer result = new java.lang.StringBuffer(base.toString());
             result.append(" (calculationScenarioType: ");
             if (this.calculationScenarioTypeESet)
-                result.append((object)this.calculationScenarioType);
+                result.append(calculationScenarioType);
             else
                 result.append("<unset>");
             result.append(", countStarAttributeName: ");
@@ -684,12 +684,12 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
                 result.append("<unset>");
             result.append(", executionSemantic: ");
             if (this.executionSemanticESet)
-                result.append((object)this.executionSemantic);
+                result.append(executionSemantic);
             else
                 result.append("<unset>");
             result.append(", outputViewType: ");
             if (this.outputViewTypeESet)
-                result.append((object)this.outputViewType);
+                result.append(outputViewType);
             else
                 result.append("<unset>");
             result.append(", runWithInvokerPrivileges: ");
@@ -716,16 +716,16 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			// Assumes data sources exist; calling this before the default elements are created
 			// fails on a null reference.
 			global::org.eclipse.emf.common.util.EList dataSourceList = this.getDataSources().getDataSource();
-			global::java.util.Iterator iterator = ((global::java.util.List) dataSourceList).iterator();
+			global::java.util.Iterator iterator = dataSourceList.iterator();
 			while (iterator.hasNext())
 			{
 				DataSource dataSource = (DataSource) iterator.next();
-                if ((object) dataSource.getType() == (object) DataSourceType.ANALYTIC_VIEW || (object) dataSource.getType() == (object) DataSourceType.ATTRIBUTE_VIEW || (object) dataSource.getType() == (object) DataSourceType.CALCULATION_VIEW)
+                if (dataSource.getType() == DataSourceType.ANALYTIC_VIEW || dataSource.getType() == DataSourceType.ATTRIBUTE_VIEW || dataSource.getType() == DataSourceType.CALCULATION_VIEW)
 				{
 					string resourceUri = dataSource.getResourceUri();
 					if (resourceUri != null && !"".Equals(resourceUri))
 					{
-						requiredResources.add((object) resourceUri);
+						requiredResources.add(resourceUri);
 					}
 				}
 			}
@@ -739,11 +739,11 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		public override void refactor(global::dramevel.ndb.studio.repository.model.resource.IRefactoringParameterization refactoringParameterization) {
             base.refactor(refactoringParameterization);
 			global::org.eclipse.emf.common.util.EList dataSourceList = this.getDataSources().getDataSource();
-			global::java.util.Iterator iterator = ((global::java.util.List) dataSourceList).iterator();
+			global::java.util.Iterator iterator = dataSourceList.iterator();
 			while (iterator.hasNext())
 			{
 				DataSource dataSource = (DataSource) iterator.next();
-                if ((object) dataSource.getType() == (object) DataSourceType.ANALYTIC_VIEW || (object) dataSource.getType() == (object) DataSourceType.ATTRIBUTE_VIEW || (object) dataSource.getType() == (object) DataSourceType.CALCULATION_VIEW)
+                if (dataSource.getType() == DataSourceType.ANALYTIC_VIEW || dataSource.getType() == DataSourceType.ATTRIBUTE_VIEW || dataSource.getType() == DataSourceType.CALCULATION_VIEW)
 				{
 					string refactoredUri = refactoringParameterization.getRefactoredUri(dataSource.getResourceUri());
 					if (refactoredUri != null)
@@ -761,16 +761,16 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		public override global::org.eclipse.emf.common.util.EList getRequiredSQLObjects() {
 			global::org.eclipse.emf.common.util.EList requiredObjects = base.getRequiredSQLObjects();
 			global::org.eclipse.emf.common.util.EList dataSourceList = this.getDataSources().getDataSource();
-			global::java.util.Iterator iterator = ((global::java.util.List) dataSourceList).iterator();
+			global::java.util.Iterator iterator = dataSourceList.iterator();
 			while (iterator.hasNext())
 			{
 				DataSource dataSource = (DataSource) iterator.next();
-				if ((object) dataSource.getType() == (object) DataSourceType.DATA_BASE_TABLE || (object) dataSource.getType() == (object) DataSourceType.DATA_BASE_VIEW)
+				if (dataSource.getType() == DataSourceType.DATA_BASE_TABLE || dataSource.getType() == DataSourceType.DATA_BASE_VIEW)
 				{
 					global::dramevel.ndb.studio.model.@base.QualifiedColumnObjectName columnObject = dataSource.getColumnObject();
-					if (columnObject != null && !((global::java.util.List) requiredObjects).contains((object) columnObject))
+					if (columnObject != null && !requiredObjects.contains(columnObject))
 					{
-						((global::java.util.List) requiredObjects).add((object) columnObject);
+                        requiredObjects.add(columnObject);
 					}
 				}
 			}
@@ -781,8 +781,8 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		/// Data sources get no text ID; all other described objects use the base rule.
 		/// </summary>
 		public override string getTextID(global::dramevel.ndb.studio.model.@base.IObjectWithDescription objectWithDescription) {
-			if ((object) objectWithDescription is DataSource) {
-				return (string) null;
+			if (objectWithDescription is DataSource) {
+				return null;
 			} else {
 				return base.getTextID(objectWithDescription);
 			}
@@ -793,52 +793,52 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		/// returns null.
 		/// </summary>
 		protected internal override global::dramevel.ndb.studio.model.@base.QualifiedColumnObjectName getConsumptionResourceInternal(global::dramevel.ndb.studio.bi.model.datafoundation.ConsumptionUsage usage) {
-			if ((object) usage == (object) global::dramevel.ndb.studio.bi.model.datafoundation.ConsumptionUsage.INFORMATION_MODEL_DATA) {
-				return ((CalculationScenarioImpl) this).hlpGetConsumptionResource(global::dramevel.ndb.studio.bi.model.datafoundation.ConsumptionUsage.INFORMATION_MODEL_DATA);
+			if (usage == datafoundation.ConsumptionUsage.INFORMATION_MODEL_DATA) {
+				return this.hlpGetConsumptionResource(global::dramevel.ndb.studio.bi.model.datafoundation.ConsumptionUsage.INFORMATION_MODEL_DATA);
 			} else {
-				return (global::dramevel.ndb.studio.model.@base.QualifiedColumnObjectName) null;
+				return null;
 			}
 		}
 
         public override void setDefaultModelElements()
         {
             base.setDefaultModelElements();
-            if (((CalculationScenarioImpl)this).getLogicalModel() == null)
+            if (this.getLogicalModel() == null)
             {
                 ndb.studio.bi.model.cube.MeasureGroup measureGroup = ndb.studio.bi.model.cube.CubeFactory.eINSTANCE.createMeasureGroup();
                 measureGroup.setDefaultModelElements();
-                ((CalculationScenarioImpl)this).setLogicalModel(measureGroup);
+                this.setLogicalModel(measureGroup);
             }
             else
             {
-                ((CalculationScenarioImpl)this).logicalModel.setDefaultModelElements();
+                this.logicalModel.setDefaultModelElements();
             }
             // Runs after the block above, so the logical model is never null here; local
             // dimensions are filled only when missing, leaving existing ones untouched.
-            if (((CalculationScenarioImpl)this).getLogicalModel().getLocalDimensions() == null)
+            if (this.getLogicalModel().getLocalDimensions() == null)
             {
-                ((CalculationScenarioImpl)this).getLogicalModel().setLocalDimensions(ndb.studio.bi.model.cube.CubeFactory.eINSTANCE.createLocalDimensions());
+                this.getLogicalModel().setLocalDimensions(ndb.studio.bi.model.cube.CubeFactory.eINSTANCE.createLocalDimensions());
             }
-            if (((CalculationScenarioImpl)this).getCalculationViews() == null)
+            if (this.getCalculationViews() == null)
             {
-                ((CalculationScenarioImpl)this).setCalculationViews(dramevel.ndb.studio.bi.model.calculation.CalculationFactory.eINSTANCE.createCalculationViews());
+                this.setCalculationViews(dramevel.ndb.studio.bi.model.calculation.CalculationFactory.eINSTANCE.createCalculationViews());
             }
-            if (((CalculationScenarioImpl)this).getDataSources() == null)
+            if (this.getDataSources() == null)
             {
-                ((CalculationScenarioImpl)this).setDataSources(dramevel.ndb.studio.bi.model.calculation.CalculationFactory.eINSTANCE.createDataSources());
+                this.setDataSources(dramevel.ndb.studio.bi.model.calculation.CalculationFactory.eINSTANCE.createDataSources());
             }
-            if (((CalculationScenarioImpl)this).getVariableMappings() == null)
+            if (this.getVariableMappings() == null)
             {
-                ((CalculationScenarioImpl)this).setVariableMappings(dramevel.ndb.studio.bi.model.variable.VariableFactory.eINSTANCE.createVariableMappings());
+                this.setVariableMappings(dramevel.ndb.studio.bi.model.variable.VariableFactory.eINSTANCE.createVariableMappings());
             }
             // The layout is created only when none exists, so calling this again never adds a
             // second "Output" shape or moves the existing one.
-            if (((CalculationScenarioImpl)this).getLayout() == null)
+            if (this.getLayout() == null)
             {
                 // The layout is attached before it is named and filled, so the shapes and the
                 // first shape are added to a layout that already belongs to this scenario.
                 ndb.studio.bi.model.datafoundation.Layout newLayout = ndb.studio.bi.model.datafoundation.DatafoundationFactory.eINSTANCE.createLayout();
-                ((CalculationScenarioImpl)this).setLayout(newLayout);
+                this.setLayout(newLayout);
                 // The layout takes the scenario's name at creation time only; a later rename of
                 // the scenario is not copied here.
                 newLayout.setName(this.getName());
@@ -852,7 +852,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
                 coordinates.setX(70);
                 coordinates.setY(35);
                 shape.setUpperLeftCorner(coordinates);
-                ((global::java.util.List)newLayout.getShapes().getShape()).add((object)shape);
+                newLayout.getShapes().getShape().add(shape);
             }
         }
 
@@ -865,17 +865,17 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
         protected internal override global::java.util.Set hlpGetVariablesUsedAsParameter()
         {
             global::java.util.Set variables = base.hlpGetVariablesUsedAsParameter();
-            if ((object)this.getCalculationScenarioType() == (object)global::dramevel.ndb.studio.bi.model.calculation.CalculationScenarioType.SCRIPT_BASED)
+            if (this.getCalculationScenarioType() == CalculationScenarioType.SCRIPT_BASED)
             {
                 // Only the first script view found is read; any further script views are ignored.
-                ScriptView scriptView = (ScriptView)null;
+                ScriptView scriptView = null;
                 if (this.getCalculationViews() != null)
                 {
-                    global::java.util.Iterator iterator1 = ((global::java.util.List)this.getCalculationViews().getCalculationView()).iterator();
+                    global::java.util.Iterator iterator1 = this.getCalculationViews().getCalculationView().iterator();
                     while (iterator1.hasNext())
                     {
                         CalculationView calculationView1 = (CalculationView)iterator1.next();
-                        if ((object)calculationView1 is ScriptView)
+                        if (calculationView1 is ScriptView)
                         {
                             scriptView = (ScriptView)(object)calculationView1;
                             break;
@@ -884,48 +884,48 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
                 }
                 if (scriptView != null)
                 {
-                    global::java.util.Iterator iterator1 = ((global::java.util.List)scriptView.getLocalVariable()).iterator();
+                    global::java.util.Iterator iterator1 = scriptView.getLocalVariable().iterator();
                     while (iterator1.hasNext())
                     {
                         ndb.studio.bi.model.variable.LocalVariable localVariable = (ndb.studio.bi.model.variable.LocalVariable)iterator1.next();
-                        variables.add((object)localVariable.getName());
+                        variables.add(localVariable.getName());
                     }
                 }
             }
             if (this.getCalculationViews() != null)
             {
-                global::java.util.Iterator iterator2 = ((global::java.util.List)this.getCalculationViews().getCalculationView()).iterator();
+                global::java.util.Iterator iterator2 = this.getCalculationViews().getCalculationView().iterator();
                 while (iterator2.hasNext())
                 {
                     CalculationView calculationView = (CalculationView)iterator2.next();
                     if (calculationView.getCalculatedViewAttributes() != null)
                     {
-                        global::java.util.Iterator iterator3 = ((global::java.util.List)calculationView.getCalculatedViewAttributes().getCalculatedViewAttribute()).iterator();
+                        global::java.util.Iterator iterator3 = calculationView.getCalculatedViewAttributes().getCalculatedViewAttribute().iterator();
                         while (iterator3.hasNext())
                         {
                             CalculatedViewAttribute calculatedViewAttribute = (CalculatedViewAttribute)iterator3.next();
-                            variables.addAll((global::java.util.Collection)calculatedViewAttribute.getVariables());
+                            variables.addAll(calculatedViewAttribute.getVariables());
                         }
                     }
-                    variables.addAll((global::java.util.Collection)calculationView.getVariables());
+                    variables.addAll(calculationView.getVariables());
                 }
             }
             this.hlpGetVariablesUsedAsParameter(variables, this.getLogicalModel());
             // The mappings list may be missing, in which case this step is skipped; only plain
             // variable mappings with a local variable add a name.
-            global::org.eclipse.emf.common.util.EList eList = this.getVariableMappings() != null ? (global::org.eclipse.emf.common.util.EList)this.getVariableMappings().getMapping() : (global::org.eclipse.emf.common.util.EList)null;
+            global::org.eclipse.emf.common.util.EList eList = this.getVariableMappings() != null ? this.getVariableMappings().getMapping() : null;
             if (eList != null)
             {
-                global::java.util.Iterator iterator3 = ((global::java.util.List)eList).iterator();
+                global::java.util.Iterator iterator3 = eList.iterator();
                 while (iterator3.hasNext())
                 {
                     dramevel.ndb.studio.bi.model.variable.AbstractVariableMapping abstractVariableMapping = (dramevel.ndb.studio.bi.model.variable.AbstractVariableMapping)iterator3.next();
-                    if ((object)abstractVariableMapping is global::dramevel.ndb.studio.bi.model.variable.VariableMapping)
+                    if (abstractVariableMapping is global::dramevel.ndb.studio.bi.model.variable.VariableMapping)
                     {
                         ndb.studio.bi.model.variable.LocalVariable localVariable = ((global::dramevel.ndb.studio.bi.model.variable.VariableMapping)(object)abstractVariableMapping).getLocalVariable();
                         if (localVariable != null)
                         {
-                            variables.add((object)localVariable.getName());
+                            variables.add(localVariable.getName());
                         }
                     }
                 }
@@ -941,14 +941,14 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
         {
             if (this.getLogicalModel() == null)
                 return;
-            global::java.util.Iterator iterator = ((global::java.util.List)this.getLogicalModel().getAllAttributes()).iterator();
+            global::java.util.Iterator iterator = this.getLogicalModel().getAllAttributes().iterator();
             while (iterator.hasNext())
             {
                 global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute abstractAttribute = (global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute)iterator.next();
                 global::dramevel.ndb.studio.bi.model.variable.LocalVariable localVariable = abstractAttribute.getLocalVariable();
-                if (localVariable != null && parameterNames.contains((object)localVariable.getName()))
+                if (localVariable != null && parameterNames.contains(localVariable.getName()))
                 {
-                    abstractAttribute.setLocalVariable((global::dramevel.ndb.studio.bi.model.variable.LocalVariable)null);
+                    abstractAttribute.setLocalVariable(null);
                 }
             }
         }

@@ -248,8 +248,8 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			// Replaces the whole list: clear first, then add all. newValue must be a
 			// java.util.Collection of Input.
 			case 4:
-				((java.util.List)getInput()).clear();
-				((java.util.List)getInput()).addAll((java.util.Collection)newValue);
+                    getInput().clear();
+                    getInput().addAll((java.util.Collection)newValue);
 				break;
 			case 5:
 				setFilter((string)newValue);
@@ -274,7 +274,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			switch (featureID)
 			{
 			case 4:
-				((java.util.List)getInput()).clear();
+                    getInput().clear();
 				break;
 			case 5:
 				setFilter(FILTER_EDEFAULT);

@@ -234,7 +234,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		})]
 		public override string toString()
 		{
-			if (((org.eclipse.emf.ecore.impl.EObjectImpl)this).eIsProxy())
+			if (this.eIsProxy())
 			{
 				return base.toString();
 			}

@@ -140,7 +140,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			// Reference comparison only; an equal but distinct column object still goes through
 			// the full replace path.
-			if ((object)newColumnObject != (object)columnObject)
+			if (newColumnObject != columnObject)
 			{
 				org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				if (columnObject != null)
@@ -353,7 +353,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		})]
 		public override string toString()
 		{
-			if (((org.eclipse.emf.ecore.impl.EObjectImpl)this).eIsProxy())
+			if (this.eIsProxy())
 			{
 				return base.toString();
 			}
@@ -365,7 +365,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			{
 				// The column object is left out of this text; only the resource URI and the type
 				// are printed.
-				result.append((object)type);
+				result.append(type);
 			}
 			else
 			{

@@ -48,7 +48,7 @@ public virtual global::dramevel.ndb.studio.bi.model.calculation.Node getNode()
 			node = (global::dramevel.ndb.studio.bi.model.calculation.Node) eResolveProxy(oldNode);
 			// A RESOLVE notification is sent only when resolving produced a different object, so
 			// listeners see the proxy-to-target swap exactly once.
-			if ((object) node != (object) oldNode)
+			if (node != oldNode)
 			{
 				if (eNotificationRequired())
 					eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.RESOLVE, global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.INPUT__NODE, oldNode, node));
@@ -182,8 +182,8 @@ public override void eSet(int featureID, object newValue)
 			// type fails at the cast after the list has already been cleared.
 			case 0:
 			{
-				((java.util.List) getMapping()).clear();
-				((java.util.List) getMapping()).addAll((java.util.Collection) newValue);
+                        getMapping().clear();
+                        getMapping().addAll((java.util.Collection) newValue);
 				return ;
 			}
 			
@@ -218,7 +218,7 @@ public override void eUnset(int featureID)
 			// Unsetting the mapping empties the list rather than dropping it.
 			case 0:
 			{
-				((java.util.List) getMapping()).clear();
+                        getMapping().clear();
 				return ;
 			}
 			
@@ -254,7 +254,7 @@ public override bool eIsSet(int featureID)
 			{
 				// A list never created or an empty list both count as not set, so reading the list
 				// alone does not make it set.
-				return mapping != null && !((java.util.List) mapping).isEmpty();
+				return mapping != null && !mapping.isEmpty();
 			}
 			
 			case 1:

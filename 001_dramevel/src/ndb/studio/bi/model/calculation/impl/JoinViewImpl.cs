@@ -203,8 +203,8 @@ public override void eSet(int featureID, object newValue)
 		{
 			case 7:
 			{
-				((java.util.List) this.getJoinAttribute()).clear();
-				((java.util.List) this.getJoinAttribute()).addAll((java.util.Collection) newValue);
+                        this.getJoinAttribute().clear();
+                        this.getJoinAttribute().addAll((java.util.Collection) newValue);
 				return ;
 			}
 			
@@ -244,7 +244,7 @@ public override void eUnset(int featureID)
 		{
 			case 7:
 			{
-				((java.util.List) this.getJoinAttribute()).clear();
+                        this.getJoinAttribute().clear();
 				return ;
 			}
 			
@@ -284,7 +284,7 @@ public override bool eIsSet(int featureID)
 			case 7:
 			{
 				// A list never created and an empty list both report not set.
-				return this.joinAttribute != null && !((java.util.List) this.joinAttribute).isEmpty();
+				return this.joinAttribute != null && !joinAttribute.isEmpty();
 			}
 			
 			case 8:
@@ -324,12 +324,12 @@ public override string toString()
 		// An unset field prints "<unset>" even though it holds its default, so an explicitly set
 		// C11 differs in the output from the default one.
 		if (cardinalityESet)
-			result.append((object) cardinality);
+			result.append(cardinality);
 		else
 			result.append("<unset>");
 		result.append(", joinType: ");
 		if (joinTypeESet)
-			result.append((object) joinType);
+			result.append(joinType);
 		else
 			result.append("<unset>");
 		result.append(", languageColumn: ");

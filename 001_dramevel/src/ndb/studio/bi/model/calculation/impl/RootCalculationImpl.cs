@@ -100,7 +100,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		public virtual CalculationScenario getScenario()
 		{
 			// The true argument resolves a proxy scenario before it is returned.
-			return (CalculationScenario)((org.eclipse.emf.ecore.util.FeatureMap)getMixed()).get(CalculationPackage.Literals.ROOT_CALCULATION__SCENARIO, true);
+			return (CalculationScenario)getMixed().get(CalculationPackage.Literals.ROOT_CALCULATION__SCENARIO, true);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -110,7 +110,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		})]
 		public virtual void setScenario(CalculationScenario newScenario)
 		{
-			((org.eclipse.emf.ecore.util.FeatureMap)getMixed()).set(CalculationPackage.Literals.ROOT_CALCULATION__SCENARIO, newScenario);
+            getMixed().set(CalculationPackage.Literals.ROOT_CALCULATION__SCENARIO, newScenario);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -254,7 +254,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			case 0:
 				// A collection that was never created counts as unset, so reading these fields
 				// directly never creates them.
-				if (mixed != null && !((java.util.List)mixed).isEmpty())
+				if (mixed != null && !mixed.isEmpty())
 				{
 					return true;
 				}
@@ -293,7 +293,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			// A proxy prints only the base text; otherwise the mixed content is appended, which
 			// may be null if never accessed.
-			if (((org.eclipse.emf.ecore.impl.EObjectImpl)this).eIsProxy())
+			if (this.eIsProxy())
 			{
 				return base.toString();
 			}

@@ -68,7 +68,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			{
 				// Event type 1 is a plain set; feature ID 8 must stay in step with the switch
 				// cases below.
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 8, (object)text, (object)definition));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 8, text, definition));
 			}
 		}
 
@@ -254,7 +254,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			// A proxy prints only the base text so its unresolved state is not hidden by a null
 			// definition.
-			if (((org.eclipse.emf.ecore.impl.EObjectImpl)this).eIsProxy())
+			if (this.eIsProxy())
 			{
 				return base.toString();
 			}

@@ -98,7 +98,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			string val = id;
 			id = newId;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 1, 6, (object) val, (object) id));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 6, val, id));
 		}
 		
 		[LineNumberTable(new byte[] {160, 207, 104, 146})]
@@ -111,7 +111,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			// feature 4, so added ValueFilter objects become owned by this attribute, and removing
 			// them from the list detaches them.
 			if (this.filter == null)
-				this.filter = (org.eclipse.emf.common.util.EList) new org.eclipse.emf.ecore.util.EObjectContainmentEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.accesscontrol.ValueFilter>.Value, (org.eclipse.emf.ecore.InternalEObject) this, 4);
+				this.filter = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.accesscontrol.ValueFilter>.Value, this, 4);
 			return this.filter;
 		}
 		
@@ -140,7 +140,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			return aggregationType;
 		}
 		
-		[LineNumberTable((ushort) 492)]
+		[LineNumberTable(492)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual bool isIsMeasure()
 		{
@@ -173,7 +173,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			int num = this.columnStoreDatatypeESet ? 1 : 0;
 			this.columnStoreDatatypeESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 1, 0, (object) val, (object) this.columnStoreDatatype, num == 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, val, columnStoreDatatype, num == 0));
 		}
 		
 		[LineNumberTable(new byte[] {161, 64, 103, 113, 103, 103, 104, 124})]
@@ -186,7 +186,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			int num = this.datatypeESet ? 1 : 0;
 			this.datatypeESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 1, 1, (object) val, (object) this.datatype, num == 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, val, datatype, num == 0));
 		}
 		
 		[LineNumberTable(new byte[] {159, 1, 163, 103, 103, 103, 103, 104, 124})]
@@ -195,26 +195,26 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			// Length is a short, so callers must narrow wider values themselves. No range check is
 			// made here.
-			int num1 = (int) newLength;
-			int num2 = (int) this.length;
+			int num1 = newLength;
+			int num2 = length;
 			this.length = (short) num1;
 			int num3 = this.lengthESet ? 1 : 0;
 			this.lengthESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 1, 2, (short) num2, this.length, num3 == 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, (short) num2, this.length, num3 == 0));
 		}
 		
 		[LineNumberTable(new byte[] {158, 234, 163, 103, 103, 103, 103, 104, 124})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void setScale(short newScale)
 		{
-			int num1 = (int) newScale;
-			int num2 = (int) this.scale;
+			int num1 = newScale;
+			int num2 = scale;
 			this.scale = (short) num1;
 			int num3 = this.scaleESet ? 1 : 0;
 			this.scaleESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 1, 3, (short) num2, this.scale, num3 == 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 3, (short) num2, this.scale, num3 == 0));
 		}
 		
 		[LineNumberTable(new byte[] {160, 228, 103, 113, 103, 103, 104, 124})]
@@ -228,10 +228,10 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			int num = this.aggregationTypeESet ? 1 : 0;
 			this.aggregationTypeESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 1, 5, (object) val, (object) this.aggregationType, num == 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 5, val, aggregationType, num == 0));
 		}
 		
-		[LineNumberTable((ushort) 503)]
+		[LineNumberTable(503)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void setIsMeasure(bool newIsMeasure)
 		{
@@ -251,7 +251,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			int num3 = this.keepFlagESet ? 1 : 0;
 			this.keepFlagESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 1, 8, num2 != 0, this.keepFlag, num3 == 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 8, num2 != 0, this.keepFlag, num3 == 0));
 		}
 		
 		[LineNumberTable(new byte[] {161, 243, 103, 103, 103, 103, 104, 125})]
@@ -263,7 +263,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			int num2 = this.orderESet ? 1 : 0;
 			this.orderESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 1, 9, num1, this.order, num2 == 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 9, num1, this.order, num2 == 0));
 		}
 		
 		[LineNumberTable(new byte[] {161, 32, 103, 103, 107, 103, 104, 117})]
@@ -278,7 +278,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			this.columnStoreDatatype = COLUMN_STORE_DATATYPE_EDEFAULT;
 			this.columnStoreDatatypeESet = false;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 2, 0, (object) val, (object) COLUMN_STORE_DATATYPE_EDEFAULT, num != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 0, val, COLUMN_STORE_DATATYPE_EDEFAULT, num != 0));
 		}
 		
 		[LineNumberTable(new byte[] {161, 78, 103, 103, 107, 103, 104, 117})]
@@ -290,34 +290,34 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			this.datatype = DATATYPE_EDEFAULT;
 			this.datatypeESet = false;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 2, 1, (object) val, (object) DATATYPE_EDEFAULT, num != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 1, val, DATATYPE_EDEFAULT, num != 0));
 		}
 		
 		[LineNumberTable(new byte[] {161, 211, 103, 103, 103, 103, 104, 113})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void unsetLength()
 		{
-			int num1 = (int) this.length;
+			int num1 = length;
 			int num2 = this.lengthESet ? 1 : 0;
 			// 0 is LENGTH_EDEFAULT, and the unset value must stay equal to the constructor's
 			// initial value.
-			this.length = (short) 0;
+			this.length = 0;
 			this.lengthESet = false;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 2, 2, (short) num1, (short) 0, num2 != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 2, (short) num1, 0, num2 != 0));
 		}
 		
 		[LineNumberTable(new byte[] {162, 47, 103, 103, 103, 103, 104, 113})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void unsetScale()
 		{
-			int num1 = (int) this.scale;
+			int num1 = scale;
 			int num2 = this.scaleESet ? 1 : 0;
 			// 0 is SCALE_EDEFAULT.
-			this.scale = (short) 0;
+			this.scale = 0;
 			this.scaleESet = false;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 2, 3, (short) num1, (short) 0, num2 != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 3, (short) num1, 0, num2 != 0));
 		}
 		
 		[LineNumberTable(new byte[] {160, 242, 103, 103, 107, 103, 104, 117})]
@@ -329,7 +329,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			this.aggregationType = AGGREGATION_TYPE_EDEFAULT;
 			this.aggregationTypeESet = false;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 2, 5, (object) val, (object) AGGREGATION_TYPE_EDEFAULT, num != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 5, val, AGGREGATION_TYPE_EDEFAULT, num != 0));
 		}
 		
 		[LineNumberTable(new byte[] {161, 165, 103, 103, 103, 103, 104, 113})]
@@ -342,7 +342,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			this.keepFlag = false;
 			this.keepFlagESet = false;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 2, 8, num1 != 0, false, num2 != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 8, num1 != 0, false, num2 != 0));
 		}
 		
 		[LineNumberTable(new byte[] {162, 1, 103, 103, 103, 103, 104, 114})]
@@ -355,7 +355,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			this.order = 0;
 			this.orderESet = false;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 2, 9, num1, 0, num2 != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 9, num1, 0, num2 != 0));
 		}
 		
 		public virtual bool isSetColumnStoreDatatype()
@@ -397,7 +397,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			COLUMN_STORE_DATATYPE_EDEFAULT = dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeNative.ALPHANUM;
 			DATATYPE_EDEFAULT = dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL.CHAR;
 			AGGREGATION_TYPE_EDEFAULT = dramevel.ndb.studio.bi.model.cube.AggregationType.SUM;
-			ID_EDEFAULT = (string) null;
+			ID_EDEFAULT = null;
 		}
 		
 		[LineNumberTable(new byte[] {160, 188, 232, 159, 25, 235, 93, 235, 93, 231, 93, 231, 103, 235, 93, 235, 94, 231, 93, 231, 82})]
@@ -408,22 +408,22 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			// not a measure, and isSet reports false for every feature.
 			this.columnStoreDatatype = COLUMN_STORE_DATATYPE_EDEFAULT;
 			this.datatype = DATATYPE_EDEFAULT;
-			this.length = (short) 0;
-			this.scale = (short) 0;
+			this.length = 0;
+			this.scale = 0;
 			this.aggregationType = AGGREGATION_TYPE_EDEFAULT;
 			this.id = ID_EDEFAULT;
 			this.keepFlag = false;
 			this.order = 0;
 		}
 		
-		[LineNumberTable((ushort) 312)]
+		[LineNumberTable(312)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected internal override org.eclipse.emf.ecore.EClass eStaticClass()
 		{
-			return (org.eclipse.emf.ecore.EClass) CalculationPackage.Literals.VIEW_ATTRIBUTE;
+			return CalculationPackage.Literals.VIEW_ATTRIBUTE;
 		}
 		
-		[LineNumberTable((ushort) 696)]
+		[LineNumberTable(696)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual string getName()
 		{
@@ -463,27 +463,27 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			switch (featureID)
 			{
 				case 0:
-					return (object) this.getColumnStoreDatatype();
+					return this.getColumnStoreDatatype();
 				case 1:
-					return (object) this.getDatatype();
+					return this.getDatatype();
 				case 2:
 					// Primitive values are boxed as Java wrapper objects, because reflective EMF
 					// callers expect java.lang.Short, Boolean and Integer.
-					return (object) java.lang.Short.valueOf(this.getLength());
+					return java.lang.Short.valueOf(this.getLength());
 				case 3:
-					return (object) java.lang.Short.valueOf(this.getScale());
+					return java.lang.Short.valueOf(this.getScale());
 				case 4:
-					return (object) this.getFilter();
+					return this.getFilter();
 				case 5:
-					return (object) this.getAggregationType();
+					return this.getAggregationType();
 				case 6:
-					return (object) this.getId();
+					return this.getId();
 				case 7:
-					return (object) java.lang.Boolean.valueOf(this.isIsMeasure());
+					return java.lang.Boolean.valueOf(this.isIsMeasure());
 				case 8:
-					return (object) java.lang.Boolean.valueOf(this.isKeepFlag());
+					return java.lang.Boolean.valueOf(this.isKeepFlag());
 				case 9:
-					return (object) java.lang.Integer.valueOf(this.getOrder());
+					return java.lang.Integer.valueOf(this.getOrder());
 				default:
 					return base.eGet(featureID, num1 != 0, num2 != 0);
 			}
@@ -512,8 +512,8 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 				// Filter assignment replaces the whole contents. Passing the list returned by
 				// getFilter itself would empty it before the addAll.
 				case 4:
-					((java.util.List) this.getFilter()).clear();
-					((java.util.List) this.getFilter()).addAll((java.util.Collection) newValue);
+                    this.getFilter().clear();
+                    this.getFilter().addAll((java.util.Collection) newValue);
 					return;
 				case 5:
 					this.setAggregationType((dramevel.ndb.studio.bi.model.cube.AggregationType) newValue);
@@ -555,7 +555,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 					this.unsetScale();
 					return;
 				case 4:
-					((java.util.List) this.getFilter()).clear();
+                    this.getFilter().clear();
 					return;
 				case 5:
 					this.unsetAggregationType();
@@ -597,7 +597,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 				case 4:
 					// An empty filter list counts as not set, and so does a list that was never
 					// created. Reading here does not force the list to be created.
-					if (this.filter != null && !((java.util.List) this.filter).isEmpty())
+					if (this.filter != null && !filter.isEmpty())
 						return true;
 					return false;
 				case 5:
@@ -605,7 +605,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 				case 6:
 					// ID_EDEFAULT is null, so the first branch applies: id counts as set whenever
 					// it is non-null, including when it is an empty string.
-					bool flag = ID_EDEFAULT == null ? this.id != null : !java.lang.String.instancehelper_equals(ID_EDEFAULT, (object) this.id);
+					bool flag = ID_EDEFAULT == null ? this.id != null : !java.lang.String.instancehelper_equals(ID_EDEFAULT, id);
 					return flag;
 				case 7:
 					return this.isIsMeasure();
@@ -626,7 +626,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			// Maps this class's feature IDs onto those of the IDatatyped interface. Only features
 			// 0 to 3 (column store datatype, datatype, length, scale) belong to it, with the same
 			// numbers on both sides. Anything else gives -1.
-			if ((object) baseClass == (object) ikvm.@internal.ClassLiteral<dramevel.ndb.studio.bi.model.datafoundation.IDatatyped>.Value)
+			if (baseClass == ClassLiteral<IDatatyped>.Value)
 			{
 				switch (derivedFeatureID)
 				{
@@ -653,7 +653,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			// This is the inverse of eBaseStructuralFeatureID. Both mappings must change together
 			// if the feature order changes.
-			if ((object) baseClass == (object) ikvm.@internal.ClassLiteral<dramevel.ndb.studio.bi.model.datafoundation.IDatatyped>.Value)
+			if (baseClass == ClassLiteral<IDatatyped>.Value)
 			{
 				switch (baseFeatureID)
 				{
@@ -687,27 +687,27 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			// Unset features print "<unset>" rather than their default value. id has no flag and
 			// is always printed, possibly as null.
 			if (this.columnStoreDatatypeESet)
-				stringBuffer.append((object) this.columnStoreDatatype);
+				stringBuffer.append(columnStoreDatatype);
 			else
 				stringBuffer.append("<unset>");
 			stringBuffer.append(", datatype: ");
 			if (this.datatypeESet)
-				stringBuffer.append((object) this.datatype);
+				stringBuffer.append(datatype);
 			else
 				stringBuffer.append("<unset>");
 			stringBuffer.append(", length: ");
 			if (this.lengthESet)
-				stringBuffer.append((int) this.length);
+				stringBuffer.append(length);
 			else
 				stringBuffer.append("<unset>");
 			stringBuffer.append(", scale: ");
 			if (this.scaleESet)
-				stringBuffer.append((int) this.scale);
+				stringBuffer.append(scale);
 			else
 				stringBuffer.append("<unset>");
 			stringBuffer.append(", aggregationType: ");
 			if (this.aggregationTypeESet)
-				stringBuffer.append((object) this.aggregationType);
+				stringBuffer.append(aggregationType);
 			else
 				stringBuffer.append("<unset>");
 			stringBuffer.append(", id: ");

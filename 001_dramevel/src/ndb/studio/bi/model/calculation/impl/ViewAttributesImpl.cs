@@ -215,9 +215,9 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			switch (featureID)
 			{
 				
-				case 0: 
-                    ((java.util.List)this.getViewAttribute()).clear();
-                    ((java.util.List)this.getViewAttribute()).addAll((java.util.Collection)newValue);
+				case 0:
+                    this.getViewAttribute().clear();
+                    this.getViewAttribute().addAll((java.util.Collection)newValue);
 					break;
 				
 				case 1: 
@@ -243,8 +243,8 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			switch (featureID)
 			{
 				
-				case 0: 
-                    ((java.util.List)this.getViewAttribute()).clear();
+				case 0:
+                    this.getViewAttribute().clear();
 					return ;
 				
 				case 1: 
@@ -270,7 +270,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			{
 				
 				case 0: 
-                    if (this.viewAttribute != null && !((java.util.List)this.viewAttribute).isEmpty())
+                    if (this.viewAttribute != null && !viewAttribute.isEmpty())
                         return true;
                     return false;
 				

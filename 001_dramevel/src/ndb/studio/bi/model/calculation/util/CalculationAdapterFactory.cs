@@ -267,7 +267,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.util
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool isFactoryForType(object @object)
 		{
-			if (@object == (object)modelPackage)
+			if (@object == modelPackage)
 			{
 				return true;
 			}
@@ -275,7 +275,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.util
 			{
 				// Compared by reference, so an object from another package instance with the same
 				// classes is not accepted.
-				if ((object)((EObject)@object).eClass().getEPackage() == (object)modelPackage)
+				if (((EObject)@object).eClass().getEPackage() == modelPackage)
 				{
 					return true;
 				}

@@ -34,12 +34,12 @@ namespace dramevel.ndb.studio.bi.model.calculation.util
 			// EXTENDED_META_DATA is set for both load and save so element and attribute names
 			// resolve through the same metadata in both directions.
 			CalculationResourceImpl calculationResourceImpl = new CalculationResourceImpl(uri);
-			((XMLResource)calculationResourceImpl).getDefaultSaveOptions().put("EXTENDED_META_DATA", (object)jlBoolean.TRUE);
-			((XMLResource)calculationResourceImpl).getDefaultLoadOptions().put("EXTENDED_META_DATA", (object)jlBoolean.TRUE);
-			((XMLResource)calculationResourceImpl).getDefaultSaveOptions().put("SCHEMA_LOCATION", (object)jlBoolean.TRUE);
-			((XMLResource)calculationResourceImpl).getDefaultLoadOptions().put("USE_ENCODED_ATTRIBUTE_STYLE", (object)jlBoolean.TRUE);
-			((XMLResource)calculationResourceImpl).getDefaultSaveOptions().put("USE_ENCODED_ATTRIBUTE_STYLE", (object)jlBoolean.TRUE);
-			((XMLResource)calculationResourceImpl).getDefaultLoadOptions().put("USE_LEXICAL_HANDLER", (object)jlBoolean.TRUE);
+			((XMLResource)calculationResourceImpl).getDefaultSaveOptions().put("EXTENDED_META_DATA", jlBoolean.TRUE);
+			((XMLResource)calculationResourceImpl).getDefaultLoadOptions().put("EXTENDED_META_DATA", jlBoolean.TRUE);
+			((XMLResource)calculationResourceImpl).getDefaultSaveOptions().put("SCHEMA_LOCATION", jlBoolean.TRUE);
+			((XMLResource)calculationResourceImpl).getDefaultLoadOptions().put("USE_ENCODED_ATTRIBUTE_STYLE", jlBoolean.TRUE);
+			((XMLResource)calculationResourceImpl).getDefaultSaveOptions().put("USE_ENCODED_ATTRIBUTE_STYLE", jlBoolean.TRUE);
+			((XMLResource)calculationResourceImpl).getDefaultLoadOptions().put("USE_LEXICAL_HANDLER", jlBoolean.TRUE);
 			return calculationResourceImpl;
 		}
 	}

@@ -306,7 +306,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.util
 		/// </summary>
 		protected internal override bool isSwitchFor(global::org.eclipse.emf.ecore.EPackage ePackage)
 		{
-			if (((object)ePackage == (object)global::dramevel.ndb.studio.bi.model.calculation.util.CalculationSwitch.modelPackage))
+			if ((ePackage == modelPackage))
 			{
 				return true;
 			}

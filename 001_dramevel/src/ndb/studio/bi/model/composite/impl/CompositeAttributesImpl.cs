@@ -55,7 +55,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 		{
 			if (attribute == null)
 			{
-				attribute = new EObjectContainmentEList(ClassLiteral<global::dramevel.ndb.studio.bi.model.datafoundation.Attribute>.Value, (InternalEObject)this, 0);
+				attribute = new EObjectContainmentEList(ClassLiteral<global::dramevel.ndb.studio.bi.model.datafoundation.Attribute>.Value, this, 0);
 			}
 
 			return attribute;
@@ -182,15 +182,15 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 			{
 				case 0:
 				{
-					((global::java.util.List)getAttribute()).clear();
-					((global::java.util.List)getAttribute()).addAll((global::java.util.Collection)newValue);
+                        getAttribute().clear();
+                        getAttribute().addAll((global::java.util.Collection)newValue);
 					return;
 				}
 
 				case 1:
 				{
-					((global::java.util.List)getMeasure()).clear();
-					((global::java.util.List)getMeasure()).addAll((global::java.util.Collection)newValue);
+                        getMeasure().clear();
+                        getMeasure().addAll((global::java.util.Collection)newValue);
 					return;
 				}
 
@@ -215,13 +215,13 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 			{
 				case 0:
 				{
-					((global::java.util.List)getAttribute()).clear();
+                        getAttribute().clear();
 					return;
 				}
 
 				case 1:
 				{
-					((global::java.util.List)getMeasure()).clear();
+                        getMeasure().clear();
 					return;
 				}
 
@@ -247,12 +247,12 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 			{
 				case 0:
 				{
-					return attribute != null && !((global::java.util.List)attribute).isEmpty();
+					return attribute != null && !attribute.isEmpty();
 				}
 
 				case 1:
 				{
-					return measure != null && !((global::java.util.List)measure).isEmpty();
+					return measure != null && !measure.isEmpty();
 				}
 
 				case 2:

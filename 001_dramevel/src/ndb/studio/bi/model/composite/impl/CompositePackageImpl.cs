@@ -153,40 +153,40 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 			// An upper bound of -1 means unbounded, and a lower bound of 0 makes the list
 			// optional. Attribute and Measure come from the datafoundation and cube packages
 			// resolved above.
-			initEReference(getCompositeAttributes_Attribute(), datafoundationPackage.getAttribute(), (EReference)null, "attribute", (string)null, 0, -1, ClassLiteral<CompositeAttributes>.Value, false, false, true, true, false, false, true, false, true);
-			initEReference(getCompositeAttributes_Measure(), cubePackage.getMeasure(), (EReference)null, "measure", (string)null, 0, -1, ClassLiteral<CompositeAttributes>.Value, false, false, true, true, false, false, true, false, true);
-			initEAttribute(getCompositeAttributes_AllAttributes(), theEcorePackage.getEBoolean(), "allAttributes", (string)null, 0, 1, ClassLiteral<CompositeAttributes>.Value, false, false, true, true, false, true, false, true);
+			initEReference(getCompositeAttributes_Attribute(), datafoundationPackage.getAttribute(), null, "attribute", null, 0, -1, ClassLiteral<CompositeAttributes>.Value, false, false, true, true, false, false, true, false, true);
+			initEReference(getCompositeAttributes_Measure(), cubePackage.getMeasure(), null, "measure", null, 0, -1, ClassLiteral<CompositeAttributes>.Value, false, false, true, true, false, false, true, false, true);
+			initEAttribute(getCompositeAttributes_AllAttributes(), theEcorePackage.getEBoolean(), "allAttributes", null, 0, 1, ClassLiteral<CompositeAttributes>.Value, false, false, true, true, false, true, false, true);
 			initEClass(compositeViewEClass, ClassLiteral<CompositeView>.Value, "CompositeView", false, false, true);
-			initEAttribute(getCompositeView_DefaultView(), xMLTypePackage.getBoolean(), "defaultView", (string)null, 0, 1, ClassLiteral<CompositeView>.Value, false, false, true, true, false, true, false, true);
+			initEAttribute(getCompositeView_DefaultView(), xMLTypePackage.getBoolean(), "defaultView", null, 0, 1, ClassLiteral<CompositeView>.Value, false, false, true, true, false, true, false, true);
 			initEClass(compositeViewsEClass, ClassLiteral<CompositeViews>.Value, "CompositeViews", false, false, true);
 			// The lower bound of 1 requires at least one CompositeView under CompositeViews.
-			initEReference(getCompositeViews_CompositeView(), getCompositeView(), (EReference)null, "compositeView", (string)null, 1, -1, ClassLiteral<CompositeViews>.Value, false, false, true, true, false, false, true, false, true);
+			initEReference(getCompositeViews_CompositeView(), getCompositeView(), null, "compositeView", null, 1, -1, ClassLiteral<CompositeViews>.Value, false, false, true, true, false, false, true, false, true);
 			// Node is abstract, so only subclasses such as CompositeView and ScriptView are
 			// instantiated.
 			initEClass(nodeEClass, ClassLiteral<Node>.Value, "Node", true, false, true);
-			initEReference(getNode_CompositeAttributes(), getCompositeAttributes(), (EReference)null, "compositeAttributes", (string)null, 0, 1, ClassLiteral<Node>.Value, false, false, true, true, false, false, true, false, true);
+			initEReference(getNode_CompositeAttributes(), getCompositeAttributes(), null, "compositeAttributes", null, 0, 1, ClassLiteral<Node>.Value, false, false, true, true, false, false, true, false, true);
 			initEClass(rootCompositeEClass, ClassLiteral<RootComposite>.Value, "RootComposite", false, false, true);
 			// RootComposite has no instance class, which is why null is passed. It acts as the XML
 			// document root, holding mixed content, the namespace prefix map and the schema
 			// location, with the single Scenario element beneath it.
-			initEAttribute(getRootComposite_Mixed(), ecorePackage.getEFeatureMapEntry(), "mixed", (string)null, 0, -1, null, false, false, true, false, false, false, false, true);
-			initEReference(getRootComposite_XMLNSPrefixMap(), ecorePackage.getEStringToStringMapEntry(), (EReference)null, "xMLNSPrefixMap", (string)null, 0, -1, null, true, false, true, true, false, false, true, false, true);
-			initEReference(getRootComposite_XSISchemaLocation(), ecorePackage.getEStringToStringMapEntry(), (EReference)null, "xSISchemaLocation", (string)null, 0, -1, null, true, false, true, true, false, false, true, false, true);
+			initEAttribute(getRootComposite_Mixed(), ecorePackage.getEFeatureMapEntry(), "mixed", null, 0, -1, null, false, false, true, false, false, false, false, true);
+			initEReference(getRootComposite_XMLNSPrefixMap(), ecorePackage.getEStringToStringMapEntry(), null, "xMLNSPrefixMap", null, 0, -1, null, true, false, true, true, false, false, true, false, true);
+			initEReference(getRootComposite_XSISchemaLocation(), ecorePackage.getEStringToStringMapEntry(), null, "xSISchemaLocation", null, 0, -1, null, true, false, true, true, false, false, true, false, true);
 			// An upper bound of -2 marks the multiplicity as unspecified, in line with a
 			// document-root element slot. The reference is transient, volatile and derived, so it
 			// is computed from the mixed feature map and is not stored separately.
-			initEReference(getRootComposite_Scenario(), getScenario(), (EReference)null, "scenario", (string)null, 0, -2, null, true, true, true, true, false, false, true, true, true);
+			initEReference(getRootComposite_Scenario(), getScenario(), null, "scenario", null, 0, -2, null, true, true, true, true, false, false, true, true, true);
 			initEClass(scenarioEClass, ClassLiteral<Scenario>.Value, "Scenario", false, false, true);
 			// Every Scenario must have exactly one CompositeViews container.
-			initEReference(getScenario_CompositeViews(), getCompositeViews(), (EReference)null, "compositeViews", (string)null, 1, 1, ClassLiteral<Scenario>.Value, false, false, true, true, false, false, true, false, true);
+			initEReference(getScenario_CompositeViews(), getCompositeViews(), null, "compositeViews", null, 1, 1, ClassLiteral<Scenario>.Value, false, false, true, true, false, false, true, false, true);
 			initEClass(scriptPartsEClass, ClassLiteral<ScriptParts>.Value, "ScriptParts", false, false, true);
 			// scriptPart is a list of XML strings. An empty list is allowed.
-			initEAttribute(getScriptParts_ScriptPart(), xMLTypePackage.getString(), "scriptPart", (string)null, 0, -1, ClassLiteral<ScriptParts>.Value, false, false, true, false, false, false, false, true);
+			initEAttribute(getScriptParts_ScriptPart(), xMLTypePackage.getString(), "scriptPart", null, 0, -1, ClassLiteral<ScriptParts>.Value, false, false, true, false, false, false, false, true);
 			initEClass(scriptViewEClass, ClassLiteral<ScriptView>.Value, "ScriptView", false, false, true);
-			initEAttribute(getScriptView_Definition(), xMLTypePackage.getString(), "definition", (string)null, 0, 1, ClassLiteral<ScriptView>.Value, false, false, true, false, false, true, false, true);
-			initEReference(getScriptView_ScriptParts(), getScriptParts(), (EReference)null, "scriptParts", (string)null, 0, 1, ClassLiteral<ScriptView>.Value, false, false, true, true, false, false, true, false, true);
-			initEReference(getScriptView_Function(), basePackage.getQualifiedSQLObjectName(), (EReference)null, "function", (string)null, 0, 1, ClassLiteral<ScriptView>.Value, false, false, true, true, false, false, true, false, true);
-			initEReference(getScriptView_Table(), basePackage.getQualifiedColumnObjectName(), (EReference)null, "table", (string)null, 0, 1, ClassLiteral<ScriptView>.Value, false, false, true, true, false, false, true, false, true);
+			initEAttribute(getScriptView_Definition(), xMLTypePackage.getString(), "definition", null, 0, 1, ClassLiteral<ScriptView>.Value, false, false, true, false, false, true, false, true);
+			initEReference(getScriptView_ScriptParts(), getScriptParts(), null, "scriptParts", null, 0, 1, ClassLiteral<ScriptView>.Value, false, false, true, true, false, false, true, false, true);
+			initEReference(getScriptView_Function(), basePackage.getQualifiedSQLObjectName(), null, "function", null, 0, 1, ClassLiteral<ScriptView>.Value, false, false, true, true, false, false, true, false, true);
+			initEReference(getScriptView_Table(), basePackage.getQualifiedColumnObjectName(), null, "table", null, 0, 1, ClassLiteral<ScriptView>.Value, false, false, true, true, false, false, true, false, true);
 			initEEnum(compositeOperationEEnum, ClassLiteral<CompositeOperation>.Value, "CompositeOperation");
 			addEEnumLiteral(compositeOperationEEnum, CompositeOperation.JOIN);
 			addEEnumLiteral(compositeOperationEEnum, CompositeOperation.UNION);
@@ -212,7 +212,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 			}
 			// Reuse an instance already in the registry under this namespace URI, so a package
 			// object created elsewhere is completed here rather than replaced by a second copy.
-			CompositePackageImpl compositePackageImpl = (CompositePackageImpl)((!(EPackage.Registry.INSTANCE.get((object)"http://www.sap.com/ndb/BiModelComposite.ecore") is CompositePackageImpl)) ? new CompositePackageImpl() : EPackage.Registry.INSTANCE.get((object)"http://www.sap.com/ndb/BiModelComposite.ecore"));
+			CompositePackageImpl compositePackageImpl = (CompositePackageImpl)((!(EPackage.Registry.INSTANCE.get("http://www.sap.com/ndb/BiModelComposite.ecore") is CompositePackageImpl)) ? new CompositePackageImpl() : EPackage.Registry.INSTANCE.get("http://www.sap.com/ndb/BiModelComposite.ecore"));
 			// This flag is set before any dependent package is touched. Those packages may call
 			// back into this init() while they set themselves up, and the flag makes that call
 			// return at once instead of building another instance.
@@ -264,7 +264,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 			// registered last. A lookup by namespace URI therefore never sees a half-built package
 			// from this path.
 			compositePackageImpl.freeze();
-			EPackage.Registry.INSTANCE.put((object)"http://www.sap.com/ndb/BiModelComposite.ecore", (object)compositePackageImpl);
+			EPackage.Registry.INSTANCE.put("http://www.sap.com/ndb/BiModelComposite.ecore", compositePackageImpl);
 			return compositePackageImpl;
 		}
 
@@ -276,7 +276,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[] { 99, 242, 159, 175, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 161, 91, 231, 122, 231, 158, 126 })]
 		private CompositePackageImpl()
-			: base("http://www.sap.com/ndb/BiModelComposite.ecore", (EFactory)CompositeFactory.eINSTANCE)
+			: base("http://www.sap.com/ndb/BiModelComposite.ecore", CompositeFactory.eINSTANCE)
 		{
 			compositeAttributesEClass = null;
 			compositeViewEClass = null;

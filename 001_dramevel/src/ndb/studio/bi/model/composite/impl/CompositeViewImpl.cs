@@ -62,7 +62,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 					isSetChange = 1;
 				}
 
-				notifier.eNotify(new ENotificationImpl((InternalEObject)source, eventType, featureId, oldValue != 0, newValue, isSetChange != 0));
+				notifier.eNotify(new ENotificationImpl(source, eventType, featureId, oldValue != 0, newValue, isSetChange != 0));
 			}
 		}
 
@@ -75,7 +75,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 			this.defaultViewESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl((InternalEObject)this, 2, 3, defaultView != 0, false, defaultViewESet != 0));
+				eNotify(new ENotificationImpl(this, 2, 3, defaultView != 0, false, defaultViewESet != 0));
 			}
 		}
 

@@ -29,7 +29,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 			this.compositeAttributes = newCompositeAttributes;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl((InternalEObject)this, 1, 2, compositeAttributes, newCompositeAttributes);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, 1, 2, compositeAttributes, newCompositeAttributes);
 				var matchValue = obj;
 				if (matchValue == null)
 				{
@@ -87,7 +87,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl((InternalEObject)this, 1, 2, newCompositeAttributes, newCompositeAttributes));
+				eNotify(new ENotificationImpl(this, 1, 2, newCompositeAttributes, newCompositeAttributes));
 			}
 		}
 

@@ -220,17 +220,17 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 				// it.
 				case 0:
 				{
-					((Collection)getMixed()).clear();
+                        getMixed().clear();
 					return;
 				}
 				case 1:
 				{
-					((Collection)getXMLNSPrefixMap()).clear();
+                        getXMLNSPrefixMap().clear();
 					return;
 				}
 				case 2:
 				{
-					((Collection)getXSISchemaLocation()).clear();
+                        getXSISchemaLocation().clear();
 					return;
 				}
 				case 3:
@@ -255,15 +255,15 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 				// as unset.
 				case 0:
 				{
-					return this.mixed != null && !((Collection)this.mixed).isEmpty();
+					return this.mixed != null && !mixed.isEmpty();
 				}
 				case 1:
 				{
-					return this.xMLNSPrefixMap != null && !((Collection)this.xMLNSPrefixMap).isEmpty();
+					return this.xMLNSPrefixMap != null && !xMLNSPrefixMap.isEmpty();
 				}
 				case 2:
 				{
-					return this.xSISchemaLocation != null && !((Collection)this.xSISchemaLocation).isEmpty();
+					return this.xSISchemaLocation != null && !xSISchemaLocation.isEmpty();
 				}
 				case 3:
 				{

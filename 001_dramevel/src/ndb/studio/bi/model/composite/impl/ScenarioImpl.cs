@@ -30,16 +30,16 @@ namespace dramevel.ndb.studio.bi.model.composite.impl {
         /// </summary>
         public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetCompositeViews(global::dramevel.ndb.studio.bi.model.composite.CompositeViews newCompositeViews, global::org.eclipse.emf.common.notify.NotificationChain msgs)
         {
-            object notificationChain1 = (object) msgs;
+            object notificationChain1 = msgs;
             global::dramevel.ndb.studio.bi.model.composite.CompositeViews compositeViews1 = this.compositeViews;
             this.compositeViews = newCompositeViews;
             if (this.eNotificationRequired())
             {
-                global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl1 = new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 1, 16, (object) compositeViews1, (object) newCompositeViews);
+                global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl1 = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 16, compositeViews1, newCompositeViews);
                 if (notificationChain1 == null)
-                    notificationChain1 = (object) eNotificationImpl1;
+                    notificationChain1 = eNotificationImpl1;
                 else
-                    ((global::org.eclipse.emf.common.notify.NotificationChain) notificationChain1).add((global::org.eclipse.emf.common.notify.Notification) eNotificationImpl1);
+                    ((global::org.eclipse.emf.common.notify.NotificationChain) notificationChain1).add(eNotificationImpl1);
             }
             return notificationChain1 as global::org.eclipse.emf.common.notify.NotificationChain;
         }
@@ -54,8 +54,8 @@ namespace dramevel.ndb.studio.bi.model.composite.impl {
             // With no script view or no connection nothing is executed, not even the schema
             // switch.
             if (scriptView == null || connection == null)
-                return (global::dramevel.ndb.studio.sql.model.interfaces.DeployResult) null;
-            string str1 = this.getDefaultSchema() == null ? (string) null : this.getDefaultSchema().getPhysicalSchemaName();
+                return null;
+            string str1 = this.getDefaultSchema() == null ? null : this.getDefaultSchema().getPhysicalSchemaName();
             // The schema switch is skipped for a null or empty physical schema name, so parts then
             // run in whatever schema the session already has.
             if (str1 != null && !"".Equals(str1))
@@ -104,7 +104,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl {
                     preparedStatement1.close();
                 }
             }
-            return (global::dramevel.ndb.studio.sql.model.interfaces.DeployResult) null;
+            return null;
         }
 
         /// <summary>
@@ -113,7 +113,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl {
         /// </summary>
         public virtual global::dramevel.ndb.studio.bi.model.composite.ScriptView hlpGetScriptView()
         {
-            global::dramevel.ndb.studio.bi.model.composite.ScriptView scriptView1 = (global::dramevel.ndb.studio.bi.model.composite.ScriptView) null;
+            global::dramevel.ndb.studio.bi.model.composite.ScriptView scriptView1 = null;
             global::dramevel.ndb.studio.bi.model.composite.CompositeViews compositeViews1 = this.getCompositeViews();
             if (compositeViews1 != null)
             {
@@ -138,18 +138,18 @@ namespace dramevel.ndb.studio.bi.model.composite.impl {
         {
             if (newCompositeViews != this.compositeViews)
             {
-                global::org.eclipse.emf.common.notify.NotificationChain notificationChain1 = (global::org.eclipse.emf.common.notify.NotificationChain) null;
+                global::org.eclipse.emf.common.notify.NotificationChain notificationChain1 = null;
                 if (this.compositeViews != null)
                 {
                     global::org.eclipse.emf.ecore.InternalEObject internalEobject = (global::org.eclipse.emf.ecore.InternalEObject) this.compositeViews;
                     // Feature id -17 is the negated id 16 (-1 - 16), which marks the call as
                     // coming from the container side.
-                    notificationChain1 = internalEobject.eInverseRemove((global::org.eclipse.emf.ecore.InternalEObject) this, -17, (java.lang.Class)null, (global::org.eclipse.emf.common.notify.NotificationChain)null);
+                    notificationChain1 = internalEobject.eInverseRemove(this, -17, null, null);
                 }
                 if (newCompositeViews != null)
                 {
                     global::org.eclipse.emf.ecore.InternalEObject internalEobject = (global::org.eclipse.emf.ecore.InternalEObject) newCompositeViews;
-                    notificationChain1 = internalEobject.eInverseAdd((global::org.eclipse.emf.ecore.InternalEObject) this, -17, (java.lang.Class)null, notificationChain1);
+                    notificationChain1 = internalEobject.eInverseAdd(this, -17, null, notificationChain1);
                 }
                 global::org.eclipse.emf.common.notify.NotificationChain notificationChain2 = this.basicSetCompositeViews(newCompositeViews, notificationChain1);
                 if (notificationChain2 == null)
@@ -160,7 +160,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl {
             {
                 if (!this.eNotificationRequired())
                     return;
-                this.eNotify((global::org.eclipse.emf.common.notify.Notification) new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 1, 16, (object) newCompositeViews, (object) newCompositeViews));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 16, newCompositeViews, newCompositeViews));
             }
         }
 
@@ -219,7 +219,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl {
             switch (featureID)
             {
                 case 16:
-                    return this.basicSetCompositeViews((global::dramevel.ndb.studio.bi.model.composite.CompositeViews) null, msgs);
+                    return this.basicSetCompositeViews(null, msgs);
                 default:
                     return base.eInverseRemove(otherEnd, featureID, msgs);
             }
@@ -230,7 +230,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl {
             switch (featureID)
             {
                 case 16:
-                    return (object) this.getCompositeViews();
+                    return this.getCompositeViews();
                 default:
                     return base.eGet(featureID, resolve, coreType);
             }
@@ -254,7 +254,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl {
             switch (featureID)
             {
                 case 16:
-                    this.setCompositeViews((global::dramevel.ndb.studio.bi.model.composite.CompositeViews) null);
+                    this.setCompositeViews(null);
                     return;
                 default:
                     base.eUnset(featureID);
@@ -308,7 +308,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl {
             scriptView1.setFunction(sqlObjectName);
             global::dramevel.ndb.studio.bi.model.composite.ScriptParts parts = global::dramevel.ndb.studio.bi.model.composite.CompositeFactory.eINSTANCE.createScriptParts();
             scriptView1.setScriptParts(parts);
-            compositeViews1.getCompositeView().add((object) scriptView1);
+            compositeViews1.getCompositeView().add(scriptView1);
             // Attached last so that a single containment notification carries the fully built
             // view.
             this.setCompositeViews(compositeViews1);

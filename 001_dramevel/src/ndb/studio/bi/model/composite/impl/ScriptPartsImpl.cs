@@ -20,7 +20,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl {
         public virtual global::org.eclipse.emf.common.util.EList getScriptPart()
         {
             if (this.scriptPart == null)
-                this.scriptPart = (global::org.eclipse.emf.common.util.EList) new global::org.eclipse.emf.ecore.util.EDataTypeEList(global::ikvm.@internal.ClassLiteral<string>.Value, (global::org.eclipse.emf.ecore.InternalEObject) this, 0);
+                this.scriptPart = new global::org.eclipse.emf.ecore.util.EDataTypeEList(global::ikvm.@internal.ClassLiteral<string>.Value, this, 0);
             return this.scriptPart;
         }
 
@@ -34,7 +34,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl {
             switch (featureID)
             {
                 case 0:
-                    return (object) this.getScriptPart();
+                    return this.getScriptPart();
                 default:
                     return base.eGet(featureID, resolve, coreType);
             }
@@ -94,7 +94,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl {
             StringBuffer stringBuffer1 = new StringBuffer(base.toString());
             stringBuffer1.append(" (scriptPart: ");
             // Appends the raw field, which prints null if getScriptPart was never called.
-            stringBuffer1.append((object) this.scriptPart);
+            stringBuffer1.append(scriptPart);
             stringBuffer1.append(')');
             return stringBuffer1.toString();
         }

@@ -63,7 +63,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 		{
 			// Called from setScriptParts and eInverseRemove. It writes the field without touching
 			// the opposite end, which the caller already handled.
-			object obj = (object)msgs;
+			object obj = msgs;
 			ScriptParts scriptParts = this.scriptParts;
 			this.scriptParts = newScriptParts;
 			if (eNotificationRequired())
@@ -73,7 +73,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 				ENotificationImpl eNotificationImpl = new ENotificationImpl((InternalEObject)(object)this, 1, 5, scriptParts, newScriptParts);
 				if (obj == null)
 				{
-					obj = (object)eNotificationImpl;
+					obj = eNotificationImpl;
 				}
 				else
 				{
@@ -99,17 +99,17 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 		{
 			// Called from setFunction and eInverseRemove. It changes the field only, and any
 			// notification is added to msgs.
-			object obj = (object)msgs;
+			object obj = msgs;
 			QualifiedSQLObjectName function = this.function;
 			this.function = newFunction;
 			if (eNotificationRequired())
 			{
 				// Feature 6 is the function. The notification is queued on the chain rather than
 				// sent, so setFunction can dispatch it together with the inverse updates.
-				ENotificationImpl eNotificationImpl = new ENotificationImpl((InternalEObject)(object)this, 1, 6, (object)function, (object)newFunction);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl((InternalEObject)(object)this, 1, 6, function, newFunction);
 				if (obj == null)
 				{
-					obj = (object)eNotificationImpl;
+					obj = eNotificationImpl;
 				}
 				else
 				{
@@ -133,16 +133,16 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 		{
 			// Called from setTable and eInverseRemove. It changes the field only, and any
 			// notification is added to msgs.
-			object obj = (object)msgs;
+			object obj = msgs;
 			QualifiedColumnObjectName table = this.table;
 			this.table = newTable;
 			if (eNotificationRequired())
 			{
 				// Feature 7 is the table, queued the same way as the other two references.
-				ENotificationImpl eNotificationImpl = new ENotificationImpl((InternalEObject)(object)this, 1, 7, (object)table, (object)newTable);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl((InternalEObject)(object)this, 1, 7, table, newTable);
 				if (obj == null)
 				{
-					obj = (object)eNotificationImpl;
+					obj = eNotificationImpl;
 				}
 				else
 				{
@@ -189,7 +189,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 			this.definition = newDefinition;
 			if (eNotificationRequired())
 			{
-				this.eNotify((Notification)(object)new ENotificationImpl((InternalEObject)(object)this, 1, 4, (object)text, (object)this.definition));
+				this.eNotify((Notification)(object)new ENotificationImpl((InternalEObject)(object)this, 1, 4, text, definition));
 			}
 		}
 		
@@ -223,7 +223,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 			}
 			else if (eNotificationRequired())
 			{
-				this.eNotify((Notification)(object)new ENotificationImpl((InternalEObject)(object)this, 1, 5, (object)newScriptParts, (object)newScriptParts));
+				this.eNotify((Notification)(object)new ENotificationImpl((InternalEObject)(object)this, 1, 5, newScriptParts, newScriptParts));
 			}
 		}
 		
@@ -254,7 +254,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 			}
 			else if (eNotificationRequired())
 			{
-				this.eNotify((Notification)(object)new ENotificationImpl((InternalEObject)(object)this, 1, 6, (object)newFunction, (object)newFunction));
+				this.eNotify((Notification)(object)new ENotificationImpl((InternalEObject)(object)this, 1, 6, newFunction, newFunction));
 			}
 		}
 		
@@ -285,7 +285,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 			}
 			else if (eNotificationRequired())
 			{
-				this.eNotify((Notification)(object)new ENotificationImpl((InternalEObject)(object)this, 1, 7, (object)newTable, (object)newTable));
+				this.eNotify((Notification)(object)new ENotificationImpl((InternalEObject)(object)this, 1, 7, newTable, newTable));
 			}
 		}
 		
@@ -350,11 +350,11 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 				}
 				case 6:
 				{
-					return (object)this.getFunction();
+					return this.getFunction();
 				}
 				case 7:
 				{
-					return (object)this.getTable();
+					return this.getTable();
 				}
 				default:
 				{

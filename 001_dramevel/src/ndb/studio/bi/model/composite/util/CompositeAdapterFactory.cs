@@ -165,13 +165,13 @@ namespace dramevel.ndb.studio.bi.model.composite.util
 		 */
 		public override bool isFactoryForType(object @object)
 		{
-			if (@object == (object)modelPackage)
+			if (@object == modelPackage)
 			{
 				return true;
 			}
 			if (@object is EObject)
 			{
-				return (object)((EObject)@object).eClass().getEPackage() == (object)modelPackage;
+				return ((EObject)@object).eClass().getEPackage() == modelPackage;
 			}
 			return false;
 		}

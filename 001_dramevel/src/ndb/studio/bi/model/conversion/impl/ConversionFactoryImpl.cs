@@ -39,7 +39,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
         // Only Java exceptions are logged and swallowed; anything that does not map to one is
         // rethrown.
         java.lang.Exception exception = ByteCodeHelper.MapException<java.lang.Exception>(ex, ByteCodeHelper.MapFlags.None);
-        if ((object) exception != null)
+        if (exception != null)
         {
           EcorePlugin.INSTANCE.log(exception);
         }
@@ -48,7 +48,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
       }
       // Fallback when nothing is registered or the lookup failed: a fresh factory that is not
       // itself put into the registry.
-      return (ConversionFactory) new ConversionFactoryImpl();
+      return new ConversionFactoryImpl();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -62,7 +62,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
     public virtual CurrencyConversion createCurrencyConversion()
     {
       CurrencyConversionImpl conversionImpl = new CurrencyConversionImpl();
-      return (CurrencyConversion) conversionImpl;
+      return conversionImpl;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -70,7 +70,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
     public virtual Parameterization createParameterization()
     {
       ParameterizationImpl parameterizationImpl = new ParameterizationImpl();
-      return (Parameterization) parameterizationImpl;
+      return parameterizationImpl;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -78,7 +78,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
     public virtual UnitConversion createUnitConversion()
     {
       UnitConversionImpl conversionImpl = new UnitConversionImpl();
-      return (UnitConversion) conversionImpl;
+      return conversionImpl;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -90,11 +90,11 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
       switch (eClass.getClassifierID())
       {
         case 1:
-          return (EObject) this.createCurrencyConversion();
+          return this.createCurrencyConversion();
         case 2:
-          return (EObject) this.createParameterization();
+          return this.createParameterization();
         case 3:
-          return (EObject) this.createUnitConversion();
+          return this.createUnitConversion();
         // Id 0, the Conversion class, falls here too, so it cannot be instantiated through create.
         default:
           // An unknown classifier is a caller error and ends in IllegalArgumentException, never in

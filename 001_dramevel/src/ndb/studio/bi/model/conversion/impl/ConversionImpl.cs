@@ -42,7 +42,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
                 else 
                     msgs.add(notification);
             }
-            return (NotificationChain) msgs;
+            return msgs;
         }
         
         public virtual NotificationChain basicSetSchema(SchemaMappingBasedObject newSchema, NotificationChain msgs)
@@ -57,7 +57,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
                 else 
                     msgs.add(notification);
             }
-            return (NotificationChain) msgs;
+            return msgs;
         }
         
 		public virtual Parameterization getClient()
@@ -77,7 +77,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
         
         public virtual void setClient(Parameterization newClient)
 		{
-			if ((object) newClient != (object) this.client)
+			if (newClient != client)
 			{
 				NotificationChain msgs = null;
 				if (this.client != null)
@@ -96,7 +96,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
         
 		public virtual void setSchema(SchemaMappingBasedObject newSchema)
 		{
-			if ((object) newSchema != (object) this.schema)
+			if (newSchema != schema)
 			{
 				NotificationChain msgs = null;
 				if (this.schema != null)

@@ -68,13 +68,13 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 				setNsURI("http://www.sap.com/ndb/BiModelConversion.ecore");
 				// These lookups expect the referenced packages to be registered already. init()
 				// makes sure of this by touching each package's eINSTANCE first.
-				global::dramevel.ndb.studio.model.@base.BasePackage basePackage = (global::dramevel.ndb.studio.model.@base.BasePackage)global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage((string)"http://www.sap.com/ndb/BaseModelBase.ecore");
-				global::org.eclipse.emf.ecore.xml.type.XMLTypePackage xMLTypePackage = (global::org.eclipse.emf.ecore.xml.type.XMLTypePackage)global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage((string)"http://www.eclipse.org/emf/2003/XMLType");
-				global::dramevel.ndb.studio.bi.model.variable.VariablePackage variablePackage = (global::dramevel.ndb.studio.bi.model.variable.VariablePackage)global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage((string)"http://www.sap.com/ndb/BiModelVariable.ecore");
-				global::dramevel.ndb.studio.bi.model.datafoundation.DatafoundationPackage datafoundationPackage = (global::dramevel.ndb.studio.bi.model.datafoundation.DatafoundationPackage)global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage((string)"http://www.sap.com/ndb/BiModelDataFoundation.ecore");
-				((global::java.util.List)currencyConversionEClass.getESuperTypes()).add((object)getConversion());
-				((global::java.util.List)parameterizationEClass.getESuperTypes()).add((object)variablePackage.getIVariableEnabled());
-				((global::java.util.List)unitConversionEClass.getESuperTypes()).add((object)getConversion());
+				global::dramevel.ndb.studio.model.@base.BasePackage basePackage = (global::dramevel.ndb.studio.model.@base.BasePackage)global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/BaseModelBase.ecore");
+				global::org.eclipse.emf.ecore.xml.type.XMLTypePackage xMLTypePackage = (global::org.eclipse.emf.ecore.xml.type.XMLTypePackage)global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.eclipse.org/emf/2003/XMLType");
+				global::dramevel.ndb.studio.bi.model.variable.VariablePackage variablePackage = (global::dramevel.ndb.studio.bi.model.variable.VariablePackage)global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/BiModelVariable.ecore");
+				global::dramevel.ndb.studio.bi.model.datafoundation.DatafoundationPackage datafoundationPackage = (global::dramevel.ndb.studio.bi.model.datafoundation.DatafoundationPackage)global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/BiModelDataFoundation.ecore");
+                currencyConversionEClass.getESuperTypes().add(getConversion());
+                parameterizationEClass.getESuperTypes().add(variablePackage.getIVariableEnabled());
+                unitConversionEClass.getESuperTypes().add(getConversion());
 				// Conversion is registered as abstract, so only CurrencyConversion and
 				// UnitConversion can be instantiated. Its three features are inherited through the
 				// supertypes added above.
@@ -118,14 +118,14 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 		{
 			if (isInited)
 			{
-				return (global::dramevel.ndb.studio.bi.model.conversion.ConversionPackage)(object)global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage((string)"http://www.sap.com/ndb/BiModelConversion.ecore");
+				return (global::dramevel.ndb.studio.bi.model.conversion.ConversionPackage)(object)global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/BiModelConversion.ecore");
 			}
 			else
 			{
 				// Reuses an instance already registered under this namespace URI if it is a
 				// ConversionPackageImpl; otherwise builds a new one. Either way the same object is
 				// frozen and put back into the registry at the end.
-				global::dramevel.ndb.studio.bi.model.conversion.impl.ConversionPackageImpl conversionPackageImpl = (global::dramevel.ndb.studio.bi.model.conversion.impl.ConversionPackageImpl)((!(global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.get((object)"http://www.sap.com/ndb/BiModelConversion.ecore") is global::dramevel.ndb.studio.bi.model.conversion.impl.ConversionPackageImpl)) ? new global::dramevel.ndb.studio.bi.model.conversion.impl.ConversionPackageImpl() : global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.get((object)"http://www.sap.com/ndb/BiModelConversion.ecore"));
+				global::dramevel.ndb.studio.bi.model.conversion.impl.ConversionPackageImpl conversionPackageImpl = (global::dramevel.ndb.studio.bi.model.conversion.impl.ConversionPackageImpl)((!(global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.get("http://www.sap.com/ndb/BiModelConversion.ecore") is global::dramevel.ndb.studio.bi.model.conversion.impl.ConversionPackageImpl)) ? new global::dramevel.ndb.studio.bi.model.conversion.impl.ConversionPackageImpl() : global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.get("http://www.sap.com/ndb/BiModelConversion.ecore"));
 				// Set before the dependent packages are touched so that a package which calls back
 				// into init() while loading gets the registry entry instead of starting a second
 				// build.
@@ -139,14 +139,14 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 				dramevel.ndb.studio.sql.model.sqlbase.SqlBasePackage.eINSTANCE.eClass();
 				global::org.eclipse.emf.ecore.xml.type.XMLTypePackage.eINSTANCE.eClass();
 				global::dramevel.ndb.studio.model.@base.BasePackage.eINSTANCE.eClass();
-				global::dramevel.ndb.studio.bi.model.privilege.impl.PrivilegePackageImpl privilegePackageImpl = (global::dramevel.ndb.studio.bi.model.privilege.impl.PrivilegePackageImpl)(object)((!(global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage((string)"http://www.sap.com/ndb/BiModelPrivilege.ecore") is global::dramevel.ndb.studio.bi.model.privilege.impl.PrivilegePackageImpl)) ? (object)global::dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.eINSTANCE : global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage((string)"http://www.sap.com/ndb/BiModelPrivilege.ecore"));
-				global::dramevel.ndb.studio.bi.model.datafoundation.impl.DatafoundationPackageImpl datafoundationPackageImpl = (global::dramevel.ndb.studio.bi.model.datafoundation.impl.DatafoundationPackageImpl)(object)((!(global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage((string)"http://www.sap.com/ndb/BiModelDataFoundation.ecore") is global::dramevel.ndb.studio.bi.model.datafoundation.impl.DatafoundationPackageImpl)) ? (object)global::dramevel.ndb.studio.bi.model.datafoundation.DatafoundationPackage.eINSTANCE : global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage((string)"http://www.sap.com/ndb/BiModelDataFoundation.ecore"));
-				global::dramevel.ndb.studio.bi.model.cube.impl.CubePackageImpl cubePackageImpl = (global::dramevel.ndb.studio.bi.model.cube.impl.CubePackageImpl)(object)((!(global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage((string)"http://www.sap.com/ndb/BiModelCube.ecore") is global::dramevel.ndb.studio.bi.model.cube.impl.CubePackageImpl)) ? (object)global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE : global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage((string)"http://www.sap.com/ndb/BiModelCube.ecore"));
-				global::dramevel.ndb.studio.bi.model.search.impl.SearchPackageImpl searchPackageImpl = (global::dramevel.ndb.studio.bi.model.search.impl.SearchPackageImpl)(object)((!(global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage((string)"http://www.sap.com/ndb/BiModelSearch.ecore") is global::dramevel.ndb.studio.bi.model.search.impl.SearchPackageImpl)) ? (object)global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE : global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage((string)"http://www.sap.com/ndb/BiModelSearch.ecore"));
-				global::dramevel.ndb.studio.bi.model.variable.impl.VariablePackageImpl variablePackageImpl = (global::dramevel.ndb.studio.bi.model.variable.impl.VariablePackageImpl)(object)((!(global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage((string)"http://www.sap.com/ndb/BiModelVariable.ecore") is global::dramevel.ndb.studio.bi.model.variable.impl.VariablePackageImpl)) ? (object)global::dramevel.ndb.studio.bi.model.variable.VariablePackage.eINSTANCE : global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage((string)"http://www.sap.com/ndb/BiModelVariable.ecore"));
-				global::dramevel.ndb.studio.bi.model.calculation.impl.CalculationPackageImpl calculationPackageImpl = (global::dramevel.ndb.studio.bi.model.calculation.impl.CalculationPackageImpl)(object)((!(global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage((string)"http://www.sap.com/ndb/BiModelCalculation.ecore") is global::dramevel.ndb.studio.bi.model.calculation.impl.CalculationPackageImpl)) ? (object)global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE : global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage((string)"http://www.sap.com/ndb/BiModelCalculation.ecore"));
-				global::dramevel.ndb.studio.bi.model.dimension.impl.DimensionPackageImpl dimensionPackageImpl = (global::dramevel.ndb.studio.bi.model.dimension.impl.DimensionPackageImpl)(object)((!(global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage((string)"http://www.sap.com/ndb/BiModelDimension.ecore") is global::dramevel.ndb.studio.bi.model.dimension.impl.DimensionPackageImpl)) ? (object)global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE : global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage((string)"http://www.sap.com/ndb/BiModelDimension.ecore"));
-				global::dramevel.ndb.studio.bi.model.composite.impl.CompositePackageImpl compositePackageImpl = (global::dramevel.ndb.studio.bi.model.composite.impl.CompositePackageImpl)(object)((!(global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage((string)"http://www.sap.com/ndb/BiModelComposite.ecore") is global::dramevel.ndb.studio.bi.model.composite.impl.CompositePackageImpl)) ? (object)global::dramevel.ndb.studio.bi.model.composite.CompositePackage.eINSTANCE : global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage((string)"http://www.sap.com/ndb/BiModelComposite.ecore"));
+				global::dramevel.ndb.studio.bi.model.privilege.impl.PrivilegePackageImpl privilegePackageImpl = (global::dramevel.ndb.studio.bi.model.privilege.impl.PrivilegePackageImpl)((!(global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/BiModelPrivilege.ecore") is global::dramevel.ndb.studio.bi.model.privilege.impl.PrivilegePackageImpl)) ? (object)global::dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.eINSTANCE : global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/BiModelPrivilege.ecore"));
+				global::dramevel.ndb.studio.bi.model.datafoundation.impl.DatafoundationPackageImpl datafoundationPackageImpl = (global::dramevel.ndb.studio.bi.model.datafoundation.impl.DatafoundationPackageImpl)((!(global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/BiModelDataFoundation.ecore") is global::dramevel.ndb.studio.bi.model.datafoundation.impl.DatafoundationPackageImpl)) ? (object)global::dramevel.ndb.studio.bi.model.datafoundation.DatafoundationPackage.eINSTANCE : global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/BiModelDataFoundation.ecore"));
+				global::dramevel.ndb.studio.bi.model.cube.impl.CubePackageImpl cubePackageImpl = (global::dramevel.ndb.studio.bi.model.cube.impl.CubePackageImpl)((!(global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/BiModelCube.ecore") is global::dramevel.ndb.studio.bi.model.cube.impl.CubePackageImpl)) ? (object)global::dramevel.ndb.studio.bi.model.cube.CubePackage.eINSTANCE : global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/BiModelCube.ecore"));
+				global::dramevel.ndb.studio.bi.model.search.impl.SearchPackageImpl searchPackageImpl = (global::dramevel.ndb.studio.bi.model.search.impl.SearchPackageImpl)((!(global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/BiModelSearch.ecore") is global::dramevel.ndb.studio.bi.model.search.impl.SearchPackageImpl)) ? (object)global::dramevel.ndb.studio.bi.model.search.SearchPackage.eINSTANCE : global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/BiModelSearch.ecore"));
+				global::dramevel.ndb.studio.bi.model.variable.impl.VariablePackageImpl variablePackageImpl = (global::dramevel.ndb.studio.bi.model.variable.impl.VariablePackageImpl)((!(global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/BiModelVariable.ecore") is global::dramevel.ndb.studio.bi.model.variable.impl.VariablePackageImpl)) ? (object)global::dramevel.ndb.studio.bi.model.variable.VariablePackage.eINSTANCE : global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/BiModelVariable.ecore"));
+				global::dramevel.ndb.studio.bi.model.calculation.impl.CalculationPackageImpl calculationPackageImpl = (global::dramevel.ndb.studio.bi.model.calculation.impl.CalculationPackageImpl)((!(global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/BiModelCalculation.ecore") is global::dramevel.ndb.studio.bi.model.calculation.impl.CalculationPackageImpl)) ? (object)global::dramevel.ndb.studio.bi.model.calculation.CalculationPackage.eINSTANCE : global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/BiModelCalculation.ecore"));
+				global::dramevel.ndb.studio.bi.model.dimension.impl.DimensionPackageImpl dimensionPackageImpl = (global::dramevel.ndb.studio.bi.model.dimension.impl.DimensionPackageImpl)((!(global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/BiModelDimension.ecore") is global::dramevel.ndb.studio.bi.model.dimension.impl.DimensionPackageImpl)) ? (object)global::dramevel.ndb.studio.bi.model.dimension.DimensionPackage.eINSTANCE : global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/BiModelDimension.ecore"));
+				global::dramevel.ndb.studio.bi.model.composite.impl.CompositePackageImpl compositePackageImpl = (global::dramevel.ndb.studio.bi.model.composite.impl.CompositePackageImpl)((!(global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/BiModelComposite.ecore") is global::dramevel.ndb.studio.bi.model.composite.impl.CompositePackageImpl)) ? (object)global::dramevel.ndb.studio.bi.model.composite.CompositePackage.eINSTANCE : global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/BiModelComposite.ecore"));
 				// Every package creates its contents before any package initializes, because
 				// initializePackageContents resolves supertypes and feature types held by the
 				// other packages, such as the variable, data foundation and base classifiers.
@@ -171,8 +171,8 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 				calculationPackageImpl.initializePackageContents();
 				dimensionPackageImpl.initializePackageContents();
 				compositePackageImpl.initializePackageContents();
-				((global::org.eclipse.emf.ecore.impl.EPackageImpl)conversionPackageImpl).freeze();
-				global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.put((object)"http://www.sap.com/ndb/BiModelConversion.ecore", (object)conversionPackageImpl);
+                conversionPackageImpl.freeze();
+				global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.put("http://www.sap.com/ndb/BiModelConversion.ecore", conversionPackageImpl);
 				return conversionPackageImpl;
 			}
 		}
@@ -181,7 +181,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 		// registered instance per namespace URI.
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private ConversionPackageImpl()
-			: base((string)"http://www.sap.com/ndb/BiModelConversion.ecore", (global::org.eclipse.emf.ecore.EFactory)global::dramevel.ndb.studio.bi.model.conversion.ConversionFactory.eINSTANCE)
+			: base("http://www.sap.com/ndb/BiModelConversion.ecore", ConversionFactory.eINSTANCE)
 		{
 			// The fields start null and are assigned only by createPackageContents. The getters
 			// return null, or throw on the list access, if they are called before it runs.
@@ -204,7 +204,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			// The index is the feature's position within Conversion's own list, not its global
 			// feature ID, so it must stay in step with the creation order in
 			// createPackageContents.
-			return (global::org.eclipse.emf.ecore.EReference)(object)((global::java.util.List)conversionEClass.getEStructuralFeatures()).get(0);
+			return (global::org.eclipse.emf.ecore.EReference)conversionEClass.getEStructuralFeatures().get(0);
 		}
 
 		public virtual global::org.eclipse.emf.ecore.EClass getParameterization()
@@ -215,19 +215,19 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::org.eclipse.emf.ecore.EReference getConversion_Schema()
 		{
-			return (global::org.eclipse.emf.ecore.EReference)(object)((global::java.util.List)conversionEClass.getEStructuralFeatures()).get(1);
+			return (global::org.eclipse.emf.ecore.EReference)conversionEClass.getEStructuralFeatures().get(1);
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::org.eclipse.emf.ecore.EAttribute getConversion_ErrorHandling()
 		{
-			return (global::org.eclipse.emf.ecore.EAttribute)(object)((global::java.util.List)conversionEClass.getEStructuralFeatures()).get(2);
+			return (global::org.eclipse.emf.ecore.EAttribute)conversionEClass.getEStructuralFeatures().get(2);
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::org.eclipse.emf.ecore.EReference getCurrencyConversion_SourceCurrency()
 		{
-			return (global::org.eclipse.emf.ecore.EReference)(object)((global::java.util.List)currencyConversionEClass.getEStructuralFeatures()).get(0);
+			return (global::org.eclipse.emf.ecore.EReference)currencyConversionEClass.getEStructuralFeatures().get(0);
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -235,31 +235,31 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 		{
 			// Position 1 corresponds to feature ID 4, erpDecimalShift. A subclass's local
 			// positions equal its feature ID minus the three features inherited from Conversion.
-			return (global::org.eclipse.emf.ecore.EAttribute)(object)((global::java.util.List)currencyConversionEClass.getEStructuralFeatures()).get(1);
+			return (global::org.eclipse.emf.ecore.EAttribute)currencyConversionEClass.getEStructuralFeatures().get(1);
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::org.eclipse.emf.ecore.EAttribute getCurrencyConversion_Round()
 		{
-			return (global::org.eclipse.emf.ecore.EAttribute)(object)((global::java.util.List)currencyConversionEClass.getEStructuralFeatures()).get(2);
+			return (global::org.eclipse.emf.ecore.EAttribute)currencyConversionEClass.getEStructuralFeatures().get(2);
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::org.eclipse.emf.ecore.EReference getCurrencyConversion_TargetCurrency()
 		{
-			return (global::org.eclipse.emf.ecore.EReference)(object)((global::java.util.List)currencyConversionEClass.getEStructuralFeatures()).get(3);
+			return (global::org.eclipse.emf.ecore.EReference)currencyConversionEClass.getEStructuralFeatures().get(3);
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::org.eclipse.emf.ecore.EReference getCurrencyConversion_ReferenceDate()
 		{
-			return (global::org.eclipse.emf.ecore.EReference)(object)((global::java.util.List)currencyConversionEClass.getEStructuralFeatures()).get(4);
+			return (global::org.eclipse.emf.ecore.EReference)currencyConversionEClass.getEStructuralFeatures().get(4);
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::org.eclipse.emf.ecore.EAttribute getCurrencyConversion_ExchangeRateType()
 		{
-			return (global::org.eclipse.emf.ecore.EAttribute)(object)((global::java.util.List)currencyConversionEClass.getEStructuralFeatures()).get(5);
+			return (global::org.eclipse.emf.ecore.EAttribute)currencyConversionEClass.getEStructuralFeatures().get(5);
 		}
 
 		public virtual global::org.eclipse.emf.ecore.EClass getCurrencyConversion()
@@ -276,25 +276,25 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 		public virtual global::org.eclipse.emf.ecore.EAttribute getParameterization_Value()
 		{
 			// Parameterization was created with IDs 1 and 2, but its own list is still zero-based.
-			return (global::org.eclipse.emf.ecore.EAttribute)(object)((global::java.util.List)parameterizationEClass.getEStructuralFeatures()).get(0);
+			return (global::org.eclipse.emf.ecore.EAttribute)parameterizationEClass.getEStructuralFeatures().get(0);
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::org.eclipse.emf.ecore.EReference getParameterization_Attribute()
 		{
-			return (global::org.eclipse.emf.ecore.EReference)(object)((global::java.util.List)parameterizationEClass.getEStructuralFeatures()).get(1);
+			return (global::org.eclipse.emf.ecore.EReference)parameterizationEClass.getEStructuralFeatures().get(1);
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::org.eclipse.emf.ecore.EReference getUnitConversion_SourceUnit()
 		{
-			return (global::org.eclipse.emf.ecore.EReference)(object)((global::java.util.List)unitConversionEClass.getEStructuralFeatures()).get(0);
+			return (global::org.eclipse.emf.ecore.EReference)unitConversionEClass.getEStructuralFeatures().get(0);
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::org.eclipse.emf.ecore.EReference getUnitConversion_TargetUnit()
 		{
-			return (global::org.eclipse.emf.ecore.EReference)(object)((global::java.util.List)unitConversionEClass.getEStructuralFeatures()).get(1);
+			return (global::org.eclipse.emf.ecore.EReference)unitConversionEClass.getEStructuralFeatures().get(1);
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -303,24 +303,24 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			// ExtendedMetaData keys drive XML serialization. "elementOnly" classes are written as
 			// element content, errorHandling alone is written as an XML attribute, and every other
 			// feature is written as a child element named as given.
-			string str = (string)"http:///org/eclipse/emf/ecore/util/ExtendedMetaData";
-			addAnnotation((global::org.eclipse.emf.ecore.ENamedElement)conversionEClass, str, new string[4] { "name", "Conversion", "kind", "elementOnly" });
+			string str = "http:///org/eclipse/emf/ecore/util/ExtendedMetaData";
+			addAnnotation(conversionEClass, str, new string[4] { "name", "Conversion", "kind", "elementOnly" });
 			addAnnotation(getConversion_Client(), str, new string[4] { "kind", "element", "name", "client" });
 			addAnnotation(getConversion_Schema(), str, new string[4] { "kind", "element", "name", "schema" });
 			// This changes errorHandling's serialized form from a child element to an attribute of
 			// the Conversion element, so documents written either way are not interchangeable.
 			addAnnotation(getConversion_ErrorHandling(), str, new string[4] { "kind", "attribute", "name", "errorHandling" });
-			addAnnotation((global::org.eclipse.emf.ecore.ENamedElement)currencyConversionEClass, str, new string[4] { "name", "CurrencyConversion", "kind", "elementOnly" });
+			addAnnotation(currencyConversionEClass, str, new string[4] { "name", "CurrencyConversion", "kind", "elementOnly" });
 			addAnnotation(getCurrencyConversion_SourceCurrency(), str, new string[4] { "kind", "element", "name", "sourceCurrency" });
 			addAnnotation(getCurrencyConversion_ErpDecimalShift(), str, new string[4] { "kind", "element", "name", "erpDecimalShift" });
 			addAnnotation(getCurrencyConversion_Round(), str, new string[4] { "kind", "element", "name", "round" });
 			addAnnotation(getCurrencyConversion_TargetCurrency(), str, new string[4] { "kind", "element", "name", "targetCurrency" });
 			addAnnotation(getCurrencyConversion_ReferenceDate(), str, new string[4] { "kind", "element", "name", "referenceDate" });
 			addAnnotation(getCurrencyConversion_ExchangeRateType(), str, new string[4] { "kind", "element", "name", "exchangeRateType" });
-			addAnnotation((global::org.eclipse.emf.ecore.ENamedElement)parameterizationEClass, str, new string[4] { "name", "Parameterization", "kind", "elementOnly" });
+			addAnnotation(parameterizationEClass, str, new string[4] { "name", "Parameterization", "kind", "elementOnly" });
 			addAnnotation(getParameterization_Value(), str, new string[4] { "kind", "element", "name", "value" });
 			addAnnotation(getParameterization_Attribute(), str, new string[4] { "kind", "element", "name", "attribute" });
-			addAnnotation((global::org.eclipse.emf.ecore.ENamedElement)unitConversionEClass, str, new string[4] { "name", "UnitConversion", "kind", "elementOnly" });
+			addAnnotation(unitConversionEClass, str, new string[4] { "name", "UnitConversion", "kind", "elementOnly" });
 			addAnnotation(getUnitConversion_SourceUnit(), str, new string[4] { "kind", "element", "name", "sourceUnit" });
 			addAnnotation(getUnitConversion_TargetUnit(), str, new string[4] { "kind", "element", "name", "targetUnit" });
 		}
@@ -330,13 +330,13 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 		{
 			// These pairs tag features with a model release and version under the package's own
 			// annotation source. Only the features listed here carry one.
-			string str = (string)"http://www.sap.com/ndb/model";
+			string str = "http://www.sap.com/ndb/model";
 			addAnnotation(getConversion_Client(), str, new string[4] { "release", "2", "version", "39" });
 			addAnnotation(getConversion_Schema(), str, new string[4] { "release", "2", "version", "39" });
 			addAnnotation(getConversion_ErrorHandling(), str, new string[4] { "release", "2", "version", "1" });
 			addAnnotation(getCurrencyConversion_ErpDecimalShift(), str, new string[4] { "release", "2", "version", "37" });
 			addAnnotation(getCurrencyConversion_Round(), str, new string[4] { "release", "2", "version", "39" });
-			addAnnotation((global::org.eclipse.emf.ecore.ENamedElement)unitConversionEClass, str, new string[4] { "release", "2", "version", "38" });
+			addAnnotation(unitConversionEClass, str, new string[4] { "release", "2", "version", "38" });
 		}
 
 		static ConversionPackageImpl()

@@ -106,7 +106,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			targetCurrency = newTargetCurrency;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl notification = new ENotificationImpl(this, 1, 6, (object)oldTargetCurrency, (object)newTargetCurrency);
+				ENotificationImpl notification = new ENotificationImpl(this, 1, 6, oldTargetCurrency, newTargetCurrency);
 				if (msgs == null)
 				{
 					msgs = notification;
@@ -125,7 +125,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			referenceDate = newReferenceDate;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl notification = new ENotificationImpl(this, 1, 7, (object)oldReferenceDate, (object)newReferenceDate);
+				ENotificationImpl notification = new ENotificationImpl(this, 1, 7, oldReferenceDate, newReferenceDate);
 				if (msgs == null)
 				{
 					msgs = notification;
@@ -144,7 +144,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			sourceCurrency = newSourceCurrency;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl notification = new ENotificationImpl(this, 1, 3, (object)oldSourceCurrency, (object)newSourceCurrency);
+				ENotificationImpl notification = new ENotificationImpl(this, 1, 3, oldSourceCurrency, newSourceCurrency);
 				if (msgs == null)
 				{
 					msgs = notification;
@@ -214,7 +214,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 3, (object)newSourceCurrency, (object)newSourceCurrency));
+				eNotify(new ENotificationImpl(this, 1, 3, newSourceCurrency, newSourceCurrency));
 			}
 		}
 
@@ -269,7 +269,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 6, (object)newTargetCurrency, (object)newTargetCurrency));
+				eNotify(new ENotificationImpl(this, 1, 6, newTargetCurrency, newTargetCurrency));
 			}
 		}
 
@@ -296,7 +296,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 7, (object)newReferenceDate, (object)newReferenceDate));
+				eNotify(new ENotificationImpl(this, 1, 7, newReferenceDate, newReferenceDate));
 			}
 		}
 
@@ -310,7 +310,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			exchangeRateTypeESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 8, (object)oldExchangeRateType, (object)exchangeRateType, !oldExchangeRateTypeESet));
+				eNotify(new ENotificationImpl(this, 1, 8, oldExchangeRateType, exchangeRateType, !oldExchangeRateTypeESet));
 			}
 		}
 
@@ -350,7 +350,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			exchangeRateTypeESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 2, 8, (object)oldExchangeRateType, (object)EXCHANGE_RATE_TYPE_EDEFAULT, oldExchangeRateTypeESet));
+				eNotify(new ENotificationImpl(this, 2, 8, oldExchangeRateType, EXCHANGE_RATE_TYPE_EDEFAULT, oldExchangeRateTypeESet));
 			}
 		}
 

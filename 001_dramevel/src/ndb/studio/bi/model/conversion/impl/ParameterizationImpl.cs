@@ -89,7 +89,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			attribute = newAttribute;
 			if (eNotificationRequired())
 			{
-				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, Notification.SET, ConversionPackage.PARAMETERIZATION__ATTRIBUTE, oldAttribute, newAttribute);
+				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, ConversionPackage.PARAMETERIZATION__ATTRIBUTE, oldAttribute, newAttribute);
 				if (localMsgs == null)
 				{
 					localMsgs = notification;
@@ -115,7 +115,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 				localVariable = (dramevel.ndb.studio.bi.model.variable.LocalVariable)eResolveProxy(oldLocalVariable);
 				if (!object.ReferenceEquals(localVariable, oldLocalVariable) && eNotificationRequired())
 				{
-					eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, Notification.RESOLVE, ConversionPackage.PARAMETERIZATION__LOCAL_VARIABLE, oldLocalVariable, localVariable));
+					eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.RESOLVE, ConversionPackage.PARAMETERIZATION__LOCAL_VARIABLE, oldLocalVariable, localVariable));
 				}
 			}
 			return localVariable;
@@ -164,7 +164,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			localVariable = newLocalVariable;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, Notification.SET, ConversionPackage.PARAMETERIZATION__LOCAL_VARIABLE, oldLocalVariable, localVariable));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, ConversionPackage.PARAMETERIZATION__LOCAL_VARIABLE, oldLocalVariable, localVariable));
 			}
 		}
 
@@ -181,7 +181,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			value = newValue;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, Notification.SET, ConversionPackage.PARAMETERIZATION__VALUE, oldValue, value));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, ConversionPackage.PARAMETERIZATION__VALUE, oldValue, value));
 			}
 		}
 
@@ -211,7 +211,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, Notification.SET, ConversionPackage.PARAMETERIZATION__ATTRIBUTE, newAttribute, newAttribute));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, ConversionPackage.PARAMETERIZATION__ATTRIBUTE, newAttribute, newAttribute));
 			}
 		}
 
@@ -300,13 +300,13 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			switch (featureID)
 			{
 				case ConversionPackage.PARAMETERIZATION__LOCAL_VARIABLE:
-					setLocalVariable((dramevel.ndb.studio.bi.model.variable.LocalVariable)null);
+					setLocalVariable(null);
 					return;
 				case ConversionPackage.PARAMETERIZATION__VALUE:
 					setValue(VALUE_EDEFAULT);
 					return;
 				case ConversionPackage.PARAMETERIZATION__ATTRIBUTE:
-					setAttribute((dramevel.ndb.studio.bi.model.datafoundation.QualifiedAttributeReference)null);
+					setAttribute(null);
 					return;
 			}
 			base.eUnset(featureID);

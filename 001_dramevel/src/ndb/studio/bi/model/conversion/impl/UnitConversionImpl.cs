@@ -60,7 +60,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			sourceUnit = newSourceUnit;
 			if (eNotificationRequired())
 			{
-				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, Notification.SET, ConversionPackage.UNIT_CONVERSION__SOURCE_UNIT, oldSourceUnit, newSourceUnit);
+				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, ConversionPackage.UNIT_CONVERSION__SOURCE_UNIT, oldSourceUnit, newSourceUnit);
 				if (localMsgs == null)
 				{
 					localMsgs = notification;
@@ -85,7 +85,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			targetUnit = newTargetUnit;
 			if (eNotificationRequired())
 			{
-				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, Notification.SET, ConversionPackage.UNIT_CONVERSION__TARGET_UNIT, oldTargetUnit, newTargetUnit);
+				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, ConversionPackage.UNIT_CONVERSION__TARGET_UNIT, oldTargetUnit, newTargetUnit);
 				if (localMsgs == null)
 				{
 					localMsgs = notification;
@@ -146,7 +146,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, Notification.SET, ConversionPackage.UNIT_CONVERSION__SOURCE_UNIT, newSourceUnit, newSourceUnit));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, ConversionPackage.UNIT_CONVERSION__SOURCE_UNIT, newSourceUnit, newSourceUnit));
 			}
 		}
 
@@ -178,7 +178,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, Notification.SET, ConversionPackage.UNIT_CONVERSION__TARGET_UNIT, newTargetUnit, newTargetUnit));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, ConversionPackage.UNIT_CONVERSION__TARGET_UNIT, newTargetUnit, newTargetUnit));
 			}
 		}
 
@@ -264,10 +264,10 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			switch (featureID)
 			{
 				case ConversionPackage.UNIT_CONVERSION__SOURCE_UNIT:
-					setSourceUnit((Parameterization)null);
+					setSourceUnit(null);
 					return;
 				case ConversionPackage.UNIT_CONVERSION__TARGET_UNIT:
-					setTargetUnit((Parameterization)null);
+					setTargetUnit(null);
 					return;
 			}
 			base.eUnset(featureID);

@@ -37,13 +37,13 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
         // The event type 1 and feature 13 are used here and in the same-value branch of
         // setMeasureMapping, and they must match. Feature 13 also selects this field in eGet,
         // eSet, eUnset and eIsSet.
-        org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 1, 13, (object) measureMapping, (object) newMeasureMapping);
+        org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 13, measureMapping, newMeasureMapping);
         if (notificationChain == null)
-          notificationChain = (org.eclipse.emf.common.notify.NotificationChain) notification;
+          notificationChain = notification;
         else
-          notificationChain.add((org.eclipse.emf.common.notify.Notification) notification);
+          notificationChain.add(notification);
       }
-      return (org.eclipse.emf.common.notify.NotificationChain) notificationChain;
+      return notificationChain;
     }
 
     public virtual dramevel.ndb.studio.bi.model.datafoundation.ColumnMapping getMeasureMapping()
@@ -56,14 +56,14 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
     {
       if (newMeasureMapping != this.measureMapping)
       {
-        org.eclipse.emf.common.notify.NotificationChain msgs = (org.eclipse.emf.common.notify.NotificationChain) null;
+        org.eclipse.emf.common.notify.NotificationChain msgs = null;
         // Detach from the old mapping first and attach to the new one second, so the old mapping's
         // back-reference is cleared before the new one is set. Both calls add their notifications
         // to the same chain.
         if (this.measureMapping != null)
-          msgs = ((org.eclipse.emf.ecore.InternalEObject) this.measureMapping).eInverseRemove((org.eclipse.emf.ecore.InternalEObject) this, -14, (java.lang.Class) null, msgs);
+          msgs = ((org.eclipse.emf.ecore.InternalEObject) this.measureMapping).eInverseRemove(this, -14, null, msgs);
         if (newMeasureMapping != null)
-          msgs = ((org.eclipse.emf.ecore.InternalEObject) newMeasureMapping).eInverseAdd((org.eclipse.emf.ecore.InternalEObject) this, -14, (java.lang.Class) null, msgs);
+          msgs = ((org.eclipse.emf.ecore.InternalEObject) newMeasureMapping).eInverseAdd(this, -14, null, msgs);
         // The local field is assigned only after both inverse updates have run. The chain is
         // dispatched once, so listeners see one batch of changes rather than a partly updated
         // link.
@@ -78,7 +78,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
         // and new values are the same object, so the model reports the touch without a change.
         if (!this.eNotificationRequired())
           return;
-        this.eNotify((org.eclipse.emf.common.notify.Notification) new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 1, 13, (object) newMeasureMapping, (object) newMeasureMapping));
+        this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 13, newMeasureMapping, newMeasureMapping));
       }
     }
 
@@ -104,7 +104,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
       switch (featureID)
       {
         case 13:
-          return this.basicSetMeasureMapping((dramevel.ndb.studio.bi.model.datafoundation.ColumnMapping) null, msgs);
+          return this.basicSetMeasureMapping(null, msgs);
         default:
           return base.eInverseRemove(otherEnd, featureID, msgs);
       }
@@ -118,7 +118,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
       switch (featureID)
       {
         case 13:
-          return (object) this.getMeasureMapping();
+          return this.getMeasureMapping();
         default:
           return base.eGet(featureID, num1 != 0, num2 != 0);
       }
@@ -147,7 +147,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
         case 13:
           // Unsetting goes through the setter with null. This detaches the inverse end and
           // notifies listeners, and afterwards eIsSet reports false.
-          this.setMeasureMapping((dramevel.ndb.studio.bi.model.datafoundation.ColumnMapping) null);
+          this.setMeasureMapping(null);
           break;
         default:
           base.eUnset(featureID);

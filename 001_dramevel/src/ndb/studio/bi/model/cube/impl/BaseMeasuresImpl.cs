@@ -88,8 +88,8 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			// Replacing keeps the same list instance; newValue must be a collection, and null or a
 			// non-collection fails at addAll.
 			case 0:
-				((java.util.List)this.getMeasure()).clear();
-				((java.util.List)this.getMeasure()).addAll((java.util.Collection)newValue);
+                    this.getMeasure().clear();
+                    this.getMeasure().addAll((java.util.Collection)newValue);
 				break;
 			default:
 				base.eSet(featureID, newValue);
@@ -105,7 +105,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			{
 			// Unset empties the list rather than dropping it, so eIsSet then reports false.
 			case 0:
-				((java.util.List)this.getMeasure()).clear();
+                    this.getMeasure().clear();
 				return;
 			default:
 				base.eUnset(featureID);
@@ -122,7 +122,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			case 0:
 				// Reads the field, not getMeasure, so checking never creates the list; an empty
 				// list counts as not set.
-				if (this.measure != null && !((java.util.List)this.measure).isEmpty())
+				if (this.measure != null && !measure.isEmpty())
 				{
 					return true;
 				}

@@ -69,7 +69,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			{
 				// The event type is 1 (a SET event) on feature 17. There is no set/unset tracking
 				// for the formula, so the notification carries no set-state change.
-				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 17, (object)text, (object)this.formula));
+				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 17, text, formula));
 			}
 		}
 
@@ -131,7 +131,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				{
 					ifFalse = 1;
 				}
-				calculatedMeasureImpl.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)calculatedMeasureImpl2, notifier, featureID, @object, object2, ifFalse != 0));
+				calculatedMeasureImpl.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(calculatedMeasureImpl2, notifier, featureID, @object, object2, ifFalse != 0));
 			}
 		}
 
@@ -160,7 +160,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				{
 					ifFalse = 1;
 				}
-				calculatedMeasureImpl.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)calculatedMeasureImpl2, notifier, featureID, @object, object2, ifFalse != 0));
+				calculatedMeasureImpl.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(calculatedMeasureImpl2, notifier, featureID, @object, object2, ifFalse != 0));
 			}
 		}
 
@@ -169,8 +169,8 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		{
 			// No range check is done, so any short, including a negative value or 0, is accepted.
 			// Setting 0 explicitly still marks the length as set, which unsetLength does not.
-			int num = (int)newLength;
-			int num2 = (int)this.length;
+			int num = newLength;
+			int num2 = length;
 			this.length = (short)num;
 			bool flag = this.lengthESet;
 			this.lengthESet = true;
@@ -191,7 +191,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				{
 					ifFalse = 1;
 				}
-				calculatedMeasureImpl.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)calculatedMeasureImpl2, notifier, featureID, (short)@object, newValue, ifFalse != 0));
+				calculatedMeasureImpl.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(calculatedMeasureImpl2, notifier, featureID, (short)@object, newValue, ifFalse != 0));
 			}
 		}
 
@@ -199,8 +199,8 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		public virtual void setScale(short newScale)
 		{
 			// No range check is done on the scale, and it is not compared with the length.
-			int num = (int)newScale;
-			int num2 = (int)this.scale;
+			int num = newScale;
+			int num2 = scale;
 			this.scale = (short)num;
 			bool flag = this.scaleESet;
 			this.scaleESet = true;
@@ -221,7 +221,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				{
 					ifFalse = 1;
 				}
-				calculatedMeasureImpl.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)calculatedMeasureImpl2, notifier, featureID, (short)@object, newValue, ifFalse != 0));
+				calculatedMeasureImpl.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(calculatedMeasureImpl2, notifier, featureID, (short)@object, newValue, ifFalse != 0));
 			}
 		}
 
@@ -252,7 +252,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				{
 					ifFalse = 1;
 				}
-				calculatedMeasureImpl.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)calculatedMeasureImpl2, notifier, featureID, @object, newValue, ifFalse != 0));
+				calculatedMeasureImpl.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(calculatedMeasureImpl2, notifier, featureID, @object, newValue, ifFalse != 0));
 			}
 		}
 
@@ -265,7 +265,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			this.calculatedMeasureType = ((newCalculatedMeasureType != null) ? newCalculatedMeasureType : CalculatedMeasureImpl.CALCULATED_MEASURE_TYPE_EDEFAULT);
 			if (this.eNotificationRequired())
 			{
-				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 19, (object)calculatedMeasureType, (object)this.calculatedMeasureType));
+				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 19, calculatedMeasureType, this.calculatedMeasureType));
 			}
 		}
 
@@ -283,7 +283,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			this.columnStoreDatatypeESet = false;
 			if (this.eNotificationRequired())
 			{
-				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 2, 13, (object)primitiveTypeNative, (object)CalculatedMeasureImpl.COLUMN_STORE_DATATYPE_EDEFAULT, flag));
+				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 13, primitiveTypeNative, COLUMN_STORE_DATATYPE_EDEFAULT, flag));
 			}
 		}
 
@@ -298,7 +298,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			this.datatypeESet = false;
 			if (this.eNotificationRequired())
 			{
-				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 2, 14, (object)primitiveTypeSQL, (object)CalculatedMeasureImpl.DATATYPE_EDEFAULT, flag));
+				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 14, primitiveTypeSQL, DATATYPE_EDEFAULT, flag));
 			}
 		}
 
@@ -307,13 +307,13 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		[LineNumberTable(new byte[] { 161, 116, 103, 103, 103, 103, 104, 114 }), MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void unsetLength()
 		{
-			int num = (int)this.length;
+			int num = length;
 			bool flag = this.lengthESet;
 			this.length = 0;
 			this.lengthESet = false;
 			if (this.eNotificationRequired())
 			{
-				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 2, 15, (short)num, (short)0, flag));
+				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 15, (short)num, 0, flag));
 			}
 		}
 
@@ -321,13 +321,13 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		[LineNumberTable(new byte[] { 161, 162, 103, 103, 103, 103, 104, 114 }), MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void unsetScale()
 		{
-			int num = (int)this.scale;
+			int num = scale;
 			bool flag = this.scaleESet;
 			this.scale = 0;
 			this.scaleESet = false;
 			if (this.eNotificationRequired())
 			{
-				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 2, 16, (short)num, (short)0, flag));
+				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 16, (short)num, 0, flag));
 			}
 		}
 
@@ -342,7 +342,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			this.calculateBeforeAggregationESet = false;
 			if (this.eNotificationRequired())
 			{
-				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 2, 18, num != 0, false, flag));
+				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 18, num != 0, false, flag));
 			}
 		}
 
@@ -699,7 +699,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				stringBuffer.append(" (columnStoreDatatype: ");
 				if (this.columnStoreDatatypeESet)
 				{
-					stringBuffer.append((object)this.columnStoreDatatype);
+					stringBuffer.append(columnStoreDatatype);
 				}
 				else
 				{
@@ -708,7 +708,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				stringBuffer.append(", datatype: ");
 				if (this.datatypeESet)
 				{
-					stringBuffer.append((object)this.datatype);
+					stringBuffer.append(datatype);
 				}
 				else
 				{
@@ -717,7 +717,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				stringBuffer.append(", length: ");
 				if (this.lengthESet)
 				{
-					stringBuffer.append((int)this.length);
+					stringBuffer.append(length);
 				}
 				else
 				{
@@ -726,7 +726,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				stringBuffer.append(", scale: ");
 				if (this.scaleESet)
 				{
-					stringBuffer.append((int)this.scale);
+					stringBuffer.append(scale);
 				}
 				else
 				{
@@ -744,7 +744,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 					stringBuffer.append("<unset>");
 				}
 				stringBuffer.append(", calculatedMeasureType: ");
-				stringBuffer.append((object)this.calculatedMeasureType);
+				stringBuffer.append(calculatedMeasureType);
 				stringBuffer.append(')');
 				result = stringBuffer.toString();
 			}

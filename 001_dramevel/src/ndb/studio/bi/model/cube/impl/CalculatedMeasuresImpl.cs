@@ -121,8 +121,8 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			// Replaces the whole contents: clears first, then adds every element of newValue,
 			// which must be a Collection.
 			case 0:
-				((List)getMeasure()).clear();
-				((List)getMeasure()).addAll((Collection)newValue);
+                    getMeasure().clear();
+                    getMeasure().addAll((Collection)newValue);
 				return;
 			default:
 				base.eSet(featureID, newValue);
@@ -145,7 +145,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			{
 			// Unset empties the list but keeps the list object.
 			case 0:
-				((List)getMeasure()).clear();
+                    getMeasure().clear();
 				return;
 			default:
 				base.eUnset(featureID);
@@ -167,7 +167,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			case 0:
 				// A null list and an empty list both count as unset, so reading the list through
 				// getMeasure alone does not make the feature set.
-				if (measure != null && !((List)measure).isEmpty())
+				if (measure != null && !measure.isEmpty())
 				{
 					return true;
 				}

@@ -57,7 +57,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		public virtual BaseMeasure createBaseMeasure()
 		{
 			BaseMeasureImpl baseMeasureImpl = new BaseMeasureImpl();
-			return (BaseMeasure)baseMeasureImpl;
+			return baseMeasureImpl;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -65,7 +65,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		public virtual BaseMeasures createBaseMeasures()
 		{
 			BaseMeasuresImpl baseMeasuresImpl = new BaseMeasuresImpl();
-			return (BaseMeasures)baseMeasuresImpl;
+			return baseMeasuresImpl;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -73,7 +73,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		public virtual CalculatedMeasure createCalculatedMeasure()
 		{
 			CalculatedMeasureImpl calculatedMeasureImpl = new CalculatedMeasureImpl();
-			return (CalculatedMeasure)calculatedMeasureImpl;
+			return calculatedMeasureImpl;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -81,7 +81,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		public virtual CalculatedMeasures createCalculatedMeasures()
 		{
 			CalculatedMeasuresImpl calculatedMeasuresImpl = new CalculatedMeasuresImpl();
-			return (CalculatedMeasures)calculatedMeasuresImpl;
+			return calculatedMeasuresImpl;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -89,7 +89,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		public virtual Cube createCube()
 		{
 			CubeImpl cubeImpl = new CubeImpl();
-			return (Cube)cubeImpl;
+			return cubeImpl;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -97,7 +97,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		public virtual LocalDimensions createLocalDimensions()
 		{
 			LocalDimensionsImpl localDimensionsImpl = new LocalDimensionsImpl();
-			return (LocalDimensions)localDimensionsImpl;
+			return localDimensionsImpl;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -105,7 +105,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		public virtual Measure createMeasure()
 		{
 			MeasureImpl measureImpl = new MeasureImpl();
-			return (Measure)measureImpl;
+			return measureImpl;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -113,7 +113,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		public virtual MeasureDimensionality createMeasureDimensionality()
 		{
 			MeasureDimensionalityImpl measureDimensionalityImpl = new MeasureDimensionalityImpl();
-			return (MeasureDimensionality)measureDimensionalityImpl;
+			return measureDimensionalityImpl;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -121,7 +121,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		public virtual MeasureGroup createMeasureGroup()
 		{
 			MeasureGroupImpl measureGroupImpl = new MeasureGroupImpl();
-			return (MeasureGroup)measureGroupImpl;
+			return measureGroupImpl;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -129,7 +129,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		public virtual RestrictedMeasure createRestrictedMeasure()
 		{
 			RestrictedMeasureImpl restrictedMeasureImpl = new RestrictedMeasureImpl();
-			return (RestrictedMeasure)restrictedMeasureImpl;
+			return restrictedMeasureImpl;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -137,7 +137,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		public virtual RestrictedMeasures createRestrictedMeasures()
 		{
 			RestrictedMeasuresImpl restrictedMeasuresImpl = new RestrictedMeasuresImpl();
-			return (RestrictedMeasures)restrictedMeasuresImpl;
+			return restrictedMeasuresImpl;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -145,7 +145,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		public virtual RootCube createRootCube()
 		{
 			RootCubeImpl rootCubeImpl = new RootCubeImpl();
-			return (RootCube)rootCubeImpl;
+			return rootCubeImpl;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -155,7 +155,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			// get looks the literal up by its string. An unknown string gives null and is rejected
 			// below instead of being returned.
 			AggregationType aggregationType = AggregationType.get(initialValue);
-			if ((object)aggregationType == null)
+			if (aggregationType == null)
 			{
 				// The message names both the bad string and the data type, e.g. "The value 'X' is
 				// not a valid enumerator of 'AggregationType'".
@@ -170,7 +170,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		public virtual CalculatedMeasureType createCalculatedMeasureTypeFromString(global::org.eclipse.emf.ecore.EDataType eDataType, string initialValue)
 		{
 			CalculatedMeasureType calculatedMeasureType = CalculatedMeasureType.get(initialValue);
-			if ((object)calculatedMeasureType == null)
+			if (calculatedMeasureType == null)
 			{
 				string message = new StringBuilder().append("The value '").append(initialValue).append("' is not a valid enumerator of '").append(eDataType.getName()).append("'").toString();
 				throw new IllegalArgumentException(message);
@@ -183,7 +183,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		public virtual ExceptionAggregationType createExceptionAggregationTypeFromString(global::org.eclipse.emf.ecore.EDataType eDataType, string initialValue)
 		{
 			ExceptionAggregationType exceptionAggregationType = ExceptionAggregationType.get(initialValue);
-			if ((object)exceptionAggregationType == null)
+			if (exceptionAggregationType == null)
 			{
 				string message = new StringBuilder().append("The value '").append(initialValue).append("' is not a valid enumerator of '").append(eDataType.getName()).append("'").toString();
 				throw new IllegalArgumentException(message);
@@ -196,7 +196,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		public virtual MeasureType createMeasureTypeFromString(global::org.eclipse.emf.ecore.EDataType eDataType, string initialValue)
 		{
 			MeasureType measureType = MeasureType.get(initialValue);
-			if ((object)measureType == null)
+			if (measureType == null)
 			{
 				string message = new StringBuilder().append("The value '").append(initialValue).append("' is not a valid enumerator of '").append(eDataType.getName()).append("'").toString();
 				throw new IllegalArgumentException(message);
@@ -308,29 +308,29 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			switch (eClass.getClassifierID())
 			{
 				case 0:
-					return (global::org.eclipse.emf.ecore.EObject)createBaseMeasure();
+					return createBaseMeasure();
 				case 1:
-					return (global::org.eclipse.emf.ecore.EObject)createBaseMeasures();
+					return createBaseMeasures();
 				case 2:
-					return (global::org.eclipse.emf.ecore.EObject)createCalculatedMeasure();
+					return createCalculatedMeasure();
 				case 3:
-					return (global::org.eclipse.emf.ecore.EObject)createCalculatedMeasures();
+					return createCalculatedMeasures();
 				case 4:
-					return (global::org.eclipse.emf.ecore.EObject)createCube();
+					return createCube();
 				case 5:
-					return (global::org.eclipse.emf.ecore.EObject)createLocalDimensions();
+					return createLocalDimensions();
 				case 6:
-					return (global::org.eclipse.emf.ecore.EObject)createMeasure();
+					return createMeasure();
 				case 7:
-					return (global::org.eclipse.emf.ecore.EObject)createMeasureDimensionality();
+					return createMeasureDimensionality();
 				case 8:
-					return (global::org.eclipse.emf.ecore.EObject)createMeasureGroup();
+					return createMeasureGroup();
 				case 9:
-					return (global::org.eclipse.emf.ecore.EObject)createRestrictedMeasure();
+					return createRestrictedMeasure();
 				case 10:
-					return (global::org.eclipse.emf.ecore.EObject)createRestrictedMeasures();
+					return createRestrictedMeasures();
 				case 11:
-					return (global::org.eclipse.emf.ecore.EObject)createRootCube();
+					return createRootCube();
 				// Data types (IDs 12 and up) and classes from other packages end up here. Such
 				// values must go through createFromString instead.
 				default:

@@ -182,8 +182,8 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			switch (featureID)
 			{
 			case 0:
-				((global::java.util.List)getAttribute()).clear();
-				((global::java.util.List)getAttribute()).addAll((global::java.util.Collection)newValue);
+                    getAttribute().clear();
+                    getAttribute().addAll((global::java.util.Collection)newValue);
 				return;
 			case 1:
                 setExceptionAggregationType((ExceptionAggregationType)newValue);
@@ -203,7 +203,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			switch (featureID)
 			{
 			case 0:
-				((global::java.util.List)getAttribute()).clear();
+                    getAttribute().clear();
 				return;
 			case 1:
 				unsetExceptionAggregationType();
@@ -229,7 +229,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			}
             // When the list was never created, the feature counts as unset without calling
             // getAttribute, so the check never allocates the list.
-            return (attribute != null && !((global::java.util.List)attribute).isEmpty());
+            return (attribute != null && !attribute.isEmpty());
 
 		}
 

@@ -71,7 +71,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			this.baseMeasures = newBaseMeasures;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl((InternalEObject)this, 1, 20, (object)oldBaseMeasures, (object)newBaseMeasures);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, 1, 20, oldBaseMeasures, newBaseMeasures);
 				if (chain == null)
 				{
 					chain = eNotificationImpl;
@@ -102,7 +102,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			this.calculatedMeasures = newCalculatedMeasures;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl((InternalEObject)this, 1, 21, (object)oldCalculatedMeasures, (object)newCalculatedMeasures);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, 1, 21, oldCalculatedMeasures, newCalculatedMeasures);
 				if (chain == null)
 				{
 					chain = eNotificationImpl;
@@ -133,7 +133,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			this.restrictedMeasures = newRestrictedMeasures;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl((InternalEObject)this, 1, 22, (object)oldRestrictedMeasures, (object)newRestrictedMeasures);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, 1, 22, oldRestrictedMeasures, newRestrictedMeasures);
 				if (chain == null)
 				{
 					chain = eNotificationImpl;
@@ -179,7 +179,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			this.localDimensions = newLocalDimensions;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl((InternalEObject)this, 1, 24, (object)oldLocalDimensions, (object)newLocalDimensions);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, 1, 24, oldLocalDimensions, newLocalDimensions);
 				if (chain == null)
 				{
 					chain = eNotificationImpl;
@@ -210,7 +210,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			this.sharedDimensions = newSharedDimensions;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl((InternalEObject)this, 1, 25, (object)oldSharedDimensions, (object)newSharedDimensions);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, 1, 25, oldSharedDimensions, newSharedDimensions);
 				if (chain == null)
 				{
 					chain = eNotificationImpl;
@@ -246,7 +246,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			this.layout = newLayout;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl((InternalEObject)this, 1, 27, (object)oldLayout, (object)newLayout);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, 1, 27, oldLayout, newLayout);
 				if (chain == null)
 				{
 					chain = eNotificationImpl;
@@ -280,17 +280,17 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			BasicInternalEList basicInternalEList = new BasicInternalEList((ClassLiteral<Measure>.Value));
 			if (this.getBaseMeasures() != null)
 			{
-				((List)basicInternalEList).addAll((Collection)this.getBaseMeasures().getMeasure());
+				((List)basicInternalEList).addAll(this.getBaseMeasures().getMeasure());
 			}
 			if (this.getCalculatedMeasures() != null)
 			{
-				((List)basicInternalEList).addAll((Collection)this.getCalculatedMeasures().getMeasure());
+				((List)basicInternalEList).addAll(this.getCalculatedMeasures().getMeasure());
 			}
 			if (this.getRestrictedMeasures() != null)
 			{
-				((List)basicInternalEList).addAll((Collection)this.getRestrictedMeasures().getMeasure());
+				((List)basicInternalEList).addAll(this.getRestrictedMeasures().getMeasure());
 			}
-			return (EList)basicInternalEList;
+			return basicInternalEList;
 		}
 
 		[LineNumberTable(new byte[]
@@ -327,7 +327,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			BasicInternalEList basicInternalEList = new BasicInternalEList((ClassLiteral<Attribute>.Value));
 			if (this.getAttributes() != null)
 			{
-				((List)basicInternalEList).addAll((Collection)this.getAttributes().getAttribute());
+				((List)basicInternalEList).addAll(this.getAttributes().getAttribute());
 			}
 			LogicalJoins sharedDimensions = this.getSharedDimensions();
 			if (sharedDimensions != null)
@@ -335,14 +335,14 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				// Collecting names in a set means an attribute referenced by several joins is only
 				// looked up once.
 				HashSet hashSet = new HashSet();
-				Iterator iterator = ((List)sharedDimensions.getLogicalJoin()).iterator();
+				Iterator iterator = sharedDimensions.getLogicalJoin().iterator();
 				while (iterator.hasNext())
 				{
 					LogicalJoin logicalJoin = (LogicalJoin)iterator.next();
 					EList attributeRef = logicalJoin.getAttributes().getAttributeRef();
-					for (int i = 0; i < ((List)attributeRef).size(); i++)
+					for (int i = 0; i < attributeRef.size(); i++)
 					{
-						((Set)hashSet).add(((Attribute)((List)attributeRef).get(i)).getName());
+						((Set)hashSet).add(((Attribute)attributeRef.get(i)).getName());
 					}
 				}
 				iterator = ((Set)hashSet).iterator();
@@ -361,7 +361,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 					}
 				}
 			}
-			return (EList)basicInternalEList;
+			return basicInternalEList;
 		}
 
 		public virtual LocalDimensions getLocalDimensions()
@@ -397,7 +397,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			{
 				if (eNotificationRequired())
 				{
-					eNotify((Notification)new ENotificationImpl((InternalEObject)this, 1, 20, (object)newBaseMeasures, (object)newBaseMeasures));
+					eNotify(new ENotificationImpl(this, 1, 20, newBaseMeasures, newBaseMeasures));
 				}
 				return;
 			}
@@ -409,11 +409,11 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			{
 				// The negative feature id is the EMF convention for a containment reference seen
 				// from the child side: minus one minus the feature id 20.
-				notificationChain = ((InternalEObject)this.baseMeasures).eInverseRemove((InternalEObject)this, -21, null, null);
+				notificationChain = ((InternalEObject)this.baseMeasures).eInverseRemove(this, -21, null, null);
 			}
 			if (newBaseMeasures != null)
 			{
-				notificationChain = ((InternalEObject)newBaseMeasures).eInverseAdd((InternalEObject)this, -21, null, notificationChain);
+				notificationChain = ((InternalEObject)newBaseMeasures).eInverseAdd(this, -21, null, notificationChain);
 			}
 			notificationChain = this.basicSetBaseMeasures(newBaseMeasures, notificationChain);
 			if (notificationChain != null)
@@ -443,18 +443,18 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			{
 				if (eNotificationRequired())
 				{
-					eNotify((Notification)new ENotificationImpl((InternalEObject)this, 1, 21, (object)newCalculatedMeasures, (object)newCalculatedMeasures));
+					eNotify(new ENotificationImpl(this, 1, 21, newCalculatedMeasures, newCalculatedMeasures));
 				}
 				return;
 			}
 			NotificationChain notificationChain = null;
 			if (this.calculatedMeasures != null)
 			{
-				notificationChain = ((InternalEObject)this.calculatedMeasures).eInverseRemove((InternalEObject)this, -22, null, null);
+				notificationChain = ((InternalEObject)this.calculatedMeasures).eInverseRemove(this, -22, null, null);
 			}
 			if (newCalculatedMeasures != null)
 			{
-				notificationChain = ((InternalEObject)newCalculatedMeasures).eInverseAdd((InternalEObject)this, -22, null, notificationChain);
+				notificationChain = ((InternalEObject)newCalculatedMeasures).eInverseAdd(this, -22, null, notificationChain);
 			}
 			notificationChain = this.basicSetCalculatedMeasures(newCalculatedMeasures, notificationChain);
 			if (notificationChain != null)
@@ -484,18 +484,18 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			{
 				if (eNotificationRequired())
 				{
-					eNotify((Notification)new ENotificationImpl((InternalEObject)this, 1, 22, (object)newRestrictedMeasures, (object)newRestrictedMeasures));
+					eNotify(new ENotificationImpl(this, 1, 22, newRestrictedMeasures, newRestrictedMeasures));
 				}
 				return;
 			}
 			NotificationChain notificationChain = null;
 			if (this.restrictedMeasures != null)
 			{
-				notificationChain = ((InternalEObject)this.restrictedMeasures).eInverseRemove((InternalEObject)this, -23, null, null);
+				notificationChain = ((InternalEObject)this.restrictedMeasures).eInverseRemove(this, -23, null, null);
 			}
 			if (newRestrictedMeasures != null)
 			{
-				notificationChain = ((InternalEObject)newRestrictedMeasures).eInverseAdd((InternalEObject)this, -23, null, notificationChain);
+				notificationChain = ((InternalEObject)newRestrictedMeasures).eInverseAdd(this, -23, null, notificationChain);
 			}
 			notificationChain = this.basicSetRestrictedMeasures(newRestrictedMeasures, notificationChain);
 			if (notificationChain != null)
@@ -525,18 +525,18 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			{
 				if (eNotificationRequired())
 				{
-					eNotify((Notification)new ENotificationImpl((InternalEObject)this, 1, 24, (object)newLocalDimensions, (object)newLocalDimensions));
+					eNotify(new ENotificationImpl(this, 1, 24, newLocalDimensions, newLocalDimensions));
 				}
 				return;
 			}
 			NotificationChain notificationChain = null;
 			if (this.localDimensions != null)
 			{
-				notificationChain = ((InternalEObject)this.localDimensions).eInverseRemove((InternalEObject)this, -25, null, null);
+				notificationChain = ((InternalEObject)this.localDimensions).eInverseRemove(this, -25, null, null);
 			}
 			if (newLocalDimensions != null)
 			{
-				notificationChain = ((InternalEObject)newLocalDimensions).eInverseAdd((InternalEObject)this, -25, null, notificationChain);
+				notificationChain = ((InternalEObject)newLocalDimensions).eInverseAdd(this, -25, null, notificationChain);
 			}
 			notificationChain = this.basicSetLocalDimensions(newLocalDimensions, notificationChain);
 			if (notificationChain != null)
@@ -566,18 +566,18 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			{
 				if (eNotificationRequired())
 				{
-					eNotify((Notification)new ENotificationImpl((InternalEObject)this, 1, 25, (object)newSharedDimensions, (object)newSharedDimensions));
+					eNotify(new ENotificationImpl(this, 1, 25, newSharedDimensions, newSharedDimensions));
 				}
 				return;
 			}
 			NotificationChain notificationChain = null;
 			if (this.sharedDimensions != null)
 			{
-				notificationChain = ((InternalEObject)this.sharedDimensions).eInverseRemove((InternalEObject)this, -26, null, null);
+				notificationChain = ((InternalEObject)this.sharedDimensions).eInverseRemove(this, -26, null, null);
 			}
 			if (newSharedDimensions != null)
 			{
-				notificationChain = ((InternalEObject)newSharedDimensions).eInverseAdd((InternalEObject)this, -26, null, notificationChain);
+				notificationChain = ((InternalEObject)newSharedDimensions).eInverseAdd(this, -26, null, notificationChain);
 			}
 			notificationChain = this.basicSetSharedDimensions(newSharedDimensions, notificationChain);
 			if (notificationChain != null)
@@ -607,18 +607,18 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			{
 				if (eNotificationRequired())
 				{
-					eNotify((Notification)new ENotificationImpl((InternalEObject)this, 1, 27, (object)newLayout, (object)newLayout));
+					eNotify(new ENotificationImpl(this, 1, 27, newLayout, newLayout));
 				}
 				return;
 			}
 			NotificationChain notificationChain = null;
 			if (this.layout != null)
 			{
-				notificationChain = ((InternalEObject)this.layout).eInverseRemove((InternalEObject)this, -28, null, null);
+				notificationChain = ((InternalEObject)this.layout).eInverseRemove(this, -28, null, null);
 			}
 			if (newLayout != null)
 			{
-				notificationChain = ((InternalEObject)newLayout).eInverseAdd((InternalEObject)this, -28, null, notificationChain);
+				notificationChain = ((InternalEObject)newLayout).eInverseAdd(this, -28, null, notificationChain);
 			}
 			notificationChain = this.basicSetLayout(newLayout, notificationChain);
 			if (notificationChain != null)
@@ -684,7 +684,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			base.setPhysicalSchema();
 			// Assumes base measures are present; setDefaultModelElements creates the container
 			// when it is missing.
-			Iterator iterator = ((List)this.getBaseMeasures().getMeasure()).iterator();
+			Iterator iterator = this.getBaseMeasures().getMeasure().iterator();
 			while (iterator.hasNext())
 			{
 				BaseMeasure baseMeasure = (BaseMeasure)iterator.next();
@@ -722,7 +722,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		{
 			base.setAuthoringSchema();
 			Map tableProxyAuthoringSchemaMap = this.getPrivateDataFoundation().getTableProxyAuthoringSchemaMap();
-			Iterator iterator = ((List)this.getBaseMeasures().getMeasure()).iterator();
+			Iterator iterator = this.getBaseMeasures().getMeasure().iterator();
 			while (iterator.hasNext())
 			{
 				BaseMeasure baseMeasure = (BaseMeasure)iterator.next();
@@ -778,7 +778,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			case 27:
 				return basicSetLayout(null, msgs);
 			}
-			return base.eInverseRemove((InternalEObject)otherEnd, featureID, msgs);
+			return base.eInverseRemove(otherEnd, featureID, msgs);
 		}
 
 		[LineNumberTable(new byte[]
@@ -864,8 +864,8 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				setRestrictedMeasures((RestrictedMeasures)newValue);
 				break;
 			case 23:
-				((List)getMeasures()).clear();
-				((List)getMeasures()).addAll((Collection)newValue);
+                    getMeasures().clear();
+                    getMeasures().addAll((Collection)newValue);
 				break;
 			case 24:
 				setLocalDimensions((LocalDimensions)newValue);
@@ -874,8 +874,8 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				setSharedDimensions((LogicalJoins)newValue);
 				break;
 			case 26:
-				((List)getUnjoinedAttributes()).clear();
-				((List)getUnjoinedAttributes()).addAll((Collection)newValue);
+                    getUnjoinedAttributes().clear();
+                    getUnjoinedAttributes().addAll((Collection)newValue);
 				break;
 			case 27:
 				setLayout((Layout)newValue);
@@ -924,7 +924,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				setRestrictedMeasures(null);
 				return;
 			case 23:
-				((List)getMeasures()).clear();
+                    getMeasures().clear();
 				return;
 			case 24:
 				setLocalDimensions(null);
@@ -933,7 +933,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				setSharedDimensions(null);
 				return;
 			case 26:
-				((List)getUnjoinedAttributes()).clear();
+                    getUnjoinedAttributes().clear();
 				return;
 			case 27:
 				setLayout(null);
@@ -976,7 +976,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			case 23:
 				// Reported as set whenever any of the three measure containers holds at least one
 				// measure.
-				result = !((List)this.getMeasures()).isEmpty();
+				result = !this.getMeasures().isEmpty();
 				break;
 			case 24:
 				result = this.localDimensions != null;
@@ -985,7 +985,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				result = this.sharedDimensions != null;
 				break;
 			case 26:
-				result = !((List)this.getUnjoinedAttributes()).isEmpty();
+				result = !this.getUnjoinedAttributes().isEmpty();
 				break;
 			case 27:
 				result = this.layout != null;
@@ -1015,7 +1015,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			// Assumes the shared dimensions container exists; each join adds the URI of the object
 			// it joins to as a required resource.
 			EList logicalJoin = this.getSharedDimensions().getLogicalJoin();
-			Iterator iterator = ((List)logicalJoin).iterator();
+			Iterator iterator = logicalJoin.iterator();
 			while (iterator.hasNext())
 			{
 				LogicalJoin logicalJoin2 = (LogicalJoin)iterator.next();
@@ -1097,7 +1097,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			// Join targets are renamed first, then layout shapes, then every dimension URI held by
 			// measures; a null refactored URI always leaves the value unchanged.
 			EList logicalJoin = this.getSharedDimensions().getLogicalJoin();
-			Iterator iterator = ((List)logicalJoin).iterator();
+			Iterator iterator = logicalJoin.iterator();
 			while (iterator.hasNext())
 			{
 				LogicalJoin logicalJoin2 = (LogicalJoin)iterator.next();
@@ -1110,7 +1110,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			Shapes shapes = (this.getLayout() != null) ? this.getLayout().getShapes() : null;
 			if (shapes != null)
 			{
-				Iterator iterator2 = ((List)shapes.getShape()).iterator();
+				Iterator iterator2 = shapes.getShape().iterator();
 				while (iterator2.hasNext())
 				{
 					Shape shape = (Shape)iterator2.next();
@@ -1126,7 +1126,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 					}
 				}
 			}
-			Iterator iterator3 = ((List)this.getMeasures()).iterator();
+			Iterator iterator3 = this.getMeasures().iterator();
 			while (iterator3.hasNext())
 			{
 				Measure measure = (Measure)iterator3.next();
@@ -1155,7 +1155,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				if (measure is RestrictedMeasure)
 				{
 					RestrictedMeasure restrictedMeasure = (RestrictedMeasure)measure;
-					Iterator iterator4 = ((List)restrictedMeasure.getRestriction()).iterator();
+					Iterator iterator4 = restrictedMeasure.getRestriction().iterator();
 					while (iterator4.hasNext())
 					{
 						Restriction restriction = (Restriction)iterator4.next();
@@ -1172,11 +1172,11 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				}
 				if (measure is CalculatedMeasure || measure is BaseMeasure)
 				{
-					Iterator iterator5 = ((List)measure.getExceptionAggregation()).iterator();
+					Iterator iterator5 = measure.getExceptionAggregation().iterator();
 					while (iterator5.hasNext())
 					{
 						MeasureDimensionality measureDimensionality = (MeasureDimensionality)iterator5.next();
-						Iterator iterator6 = ((List)measureDimensionality.getAttribute()).iterator();
+						Iterator iterator6 = measureDimensionality.getAttribute().iterator();
 						while (iterator6.hasNext())
 						{
 							QualifiedAttributeReference qualifiedAttributeReference = (QualifiedAttributeReference)iterator6.next();
@@ -1230,7 +1230,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			}
 			if (measure != null)
 			{
-				Iterator iterator = ((List)measure).iterator();
+				Iterator iterator = measure.iterator();
 				if (iterator.hasNext())
 				{
 					BaseMeasure baseMeasure = (BaseMeasure)iterator.next();
@@ -1248,7 +1248,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			// null.
 			if (attribute != null)
 			{
-				Iterator iterator2 = ((List)attribute).iterator();
+				Iterator iterator2 = attribute.iterator();
 				while (iterator2.hasNext())
 				{
 					Attribute attribute2 = (Attribute)iterator2.next();
@@ -1332,7 +1332,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				}
 				catch (InvalidURIException ex)
 				{
-					Throwable.instancehelper_printStackTrace((Throwable)ex);
+					Throwable.instancehelper_printStackTrace(ex);
 				}
 				string objectNameFromURI = null;
 				try
@@ -1341,14 +1341,14 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				}
 				catch (InvalidURIException ex2)
 				{
-					Throwable.instancehelper_printStackTrace((Throwable)ex2);
+					Throwable.instancehelper_printStackTrace(ex2);
 				}
 				return NamingUtil.buildTechnicalColumnName(packageNameFromURI, objectNameFromURI, attributeName);
 			}
 			string text = null;
 			if (logicalJoin != null && logicalJoin.getAssociatedAttributeFeatures() != null)
 			{
-				Iterator iterator = ((List)logicalJoin.getAssociatedAttributeFeatures().getAttributeReference()).iterator();
+				Iterator iterator = logicalJoin.getAssociatedAttributeFeatures().getAttributeReference().iterator();
 				while (iterator.hasNext())
 				{
 					FeaturedAttributeReference featuredAttributeReference = (FeaturedAttributeReference)iterator.next();
@@ -1379,7 +1379,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				// there is no mapping or no attribute of that name.
 				if (calculationScenario != null && calculationScenario.getCalculationScenarioType() == CalculationScenarioType.SCRIPT_BASED)
 				{
-					Iterator iterator2 = ((List)this.getAttributes().getAttribute()).iterator();
+					Iterator iterator2 = this.getAttributes().getAttribute().iterator();
 					while (iterator2.hasNext())
 					{
 						Attribute attribute = (Attribute)iterator2.next();
@@ -1426,7 +1426,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		{
 			// Lookup order is attributes, calculated attributes, base, calculated and restricted
 			// measures, so on a duplicate name the earliest group wins; null when nothing matches.
-			Iterator iterator = ((List)this.getAttributes().getAttribute()).iterator();
+			Iterator iterator = this.getAttributes().getAttribute().iterator();
 			while (iterator.hasNext())
 			{
 				Attribute attribute = (Attribute)iterator.next();
@@ -1435,7 +1435,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 					return attribute;
 				}
 			}
-			iterator = ((List)this.getCalculatedAttributes().getCalculatedAttribute()).iterator();
+			iterator = this.getCalculatedAttributes().getCalculatedAttribute().iterator();
 			while (iterator.hasNext())
 			{
 				CalculatedAttribute calculatedAttribute = (CalculatedAttribute)iterator.next();
@@ -1444,7 +1444,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 					return calculatedAttribute;
 				}
 			}
-			iterator = ((List)this.getBaseMeasures().getMeasure()).iterator();
+			iterator = this.getBaseMeasures().getMeasure().iterator();
 			while (iterator.hasNext())
 			{
 				Measure measure = (Measure)iterator.next();
@@ -1453,7 +1453,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 					return measure;
 				}
 			}
-			iterator = ((List)this.getCalculatedMeasures().getMeasure()).iterator();
+			iterator = this.getCalculatedMeasures().getMeasure().iterator();
 			while (iterator.hasNext())
 			{
 				Measure measure = (Measure)iterator.next();
@@ -1462,7 +1462,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 					return measure;
 				}
 			}
-			iterator = ((List)this.getRestrictedMeasures().getMeasure()).iterator();
+			iterator = this.getRestrictedMeasures().getMeasure().iterator();
 			while (iterator.hasNext())
 			{
 				Measure measure = (Measure)iterator.next();
@@ -1494,7 +1494,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			{
 				return null;
 			}
-			Iterator iterator = ((List)this.getSharedDimensions().getLogicalJoin()).iterator();
+			Iterator iterator = this.getSharedDimensions().getLogicalJoin().iterator();
 			while (iterator.hasNext())
 			{
 				LogicalJoin logicalJoin = (LogicalJoin)iterator.next();

@@ -499,8 +499,8 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				this.setUnitConversion((UnitConversion)newValue);
 				return;
 			case 10:
-				((List)this.getExceptionAggregation()).clear();
-				((List)this.getExceptionAggregation()).addAll((Collection)newValue);
+                    this.getExceptionAggregation().clear();
+                    this.getExceptionAggregation().addAll((Collection)newValue);
 				return;
 			case 11:
 				this.setAggregationType((AggregationType)newValue);
@@ -544,7 +544,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				this.setUnitConversion(null);
 				return;
 			case 10:
-				((List)this.getExceptionAggregation()).clear();
+                    this.getExceptionAggregation().clear();
 				return;
 			case 11:
 				this.unsetAggregationType();
@@ -581,7 +581,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			case 9:
 				return this.unitConversion != null;
 			case 10:
-				return this.exceptionAggregation != null && !((List)this.exceptionAggregation).isEmpty();
+				return this.exceptionAggregation != null && !exceptionAggregation.isEmpty();
 			case 11:
 				return this.isSetAggregationType();
 			case 12:
@@ -601,7 +601,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override string toString()
 		{
-			if (((EObjectImpl)this).eIsProxy())
+			if (this.eIsProxy())
 			{
 				return base.toString();
 			}
@@ -613,7 +613,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			stringBuffer.append(", aggregationType: ");
 			if (this.aggregationTypeESet)
 			{
-				stringBuffer.append((object)this.aggregationType);
+				stringBuffer.append(aggregationType);
 			}
 			else
 			{
@@ -622,7 +622,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			stringBuffer.append(", measureType: ");
 			if (this.measureTypeESet)
 			{
-				stringBuffer.append((object)this.measureType);
+				stringBuffer.append(measureType);
 			}
 			else
 			{

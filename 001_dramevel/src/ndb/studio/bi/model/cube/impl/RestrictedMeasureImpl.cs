@@ -91,7 +91,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl {
                 baseAttribute = (dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute)(object)eResolveProxy(oldBaseAttribute);
                 // A RESOLVE notification is sent only when resolution actually produced a
                 // different object, so listeners never see a no-op resolve.
-                if ((object)baseAttribute != (object)oldBaseAttribute && eNotificationRequired()) eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, org.eclipse.emf.common.notify.Notification.RESOLVE, 14, (object)oldBaseAttribute, (object)baseAttribute));
+                if (baseAttribute != oldBaseAttribute && eNotificationRequired()) eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, 14, oldBaseAttribute, baseAttribute));
             }
             return baseAttribute;
         }
@@ -111,7 +111,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl {
             if (baseMeasure != null && baseMeasure.eIsProxy()) {
                 org.eclipse.emf.ecore.InternalEObject oldBaseMeasure = (org.eclipse.emf.ecore.InternalEObject)(object)baseMeasure;
                 baseMeasure = (dramevel.ndb.studio.bi.model.cube.BaseMeasure)(object)eResolveProxy(oldBaseMeasure);
-                if ((object)baseMeasure != (object)oldBaseMeasure && eNotificationRequired()) eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, org.eclipse.emf.common.notify.Notification.RESOLVE, 15, (object)oldBaseMeasure, (object)baseMeasure));
+                if (baseMeasure != oldBaseMeasure && eNotificationRequired()) eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, 15, oldBaseMeasure, baseMeasure));
             }
             return baseMeasure;
         }
@@ -130,7 +130,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl {
             dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute oldBaseAttribute = this.baseAttribute;
             this.baseAttribute = newBaseAttribute;
             if (eNotificationRequired())
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, org.eclipse.emf.common.notify.Notification.SET, 14, (object)oldBaseAttribute, (object)this.baseAttribute));
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, 14, oldBaseAttribute, baseAttribute));
         }
 
         // Assigns the base measure; the fixed currency, unit, conversion, measure type and
@@ -142,7 +142,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl {
             dramevel.ndb.studio.bi.model.cube.BaseMeasure oldBaseMeasure = this.baseMeasure;
             this.baseMeasure = newBaseMeasure;
             if (eNotificationRequired())
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, org.eclipse.emf.common.notify.Notification.SET, 15, (object)oldBaseMeasure, (object)this.baseMeasure));
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, 15, oldBaseMeasure, baseMeasure));
         }
 
         [LineNumberTable(90)]
@@ -217,10 +217,10 @@ namespace dramevel.ndb.studio.bi.model.cube.impl {
                 ((global::java.util.List)(object)getRestriction()).clear();
                 return;
             case 14:
-                setBaseAttribute((dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute)null);
+                setBaseAttribute(null);
                 return;
             case 15:
-                setBaseMeasure((dramevel.ndb.studio.bi.model.cube.BaseMeasure)null);
+                setBaseMeasure(null);
                 return;
             }
             base.eUnset(featureID);

@@ -213,7 +213,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl {
                 ((global::java.util.List)(object)getXSISchemaLocation()).clear();
                 return;
             case 3:
-                setCube((dramevel.ndb.studio.bi.model.cube.Cube)null);
+                setCube(null);
                 return;
             }
             base.eUnset(featureID);
@@ -248,7 +248,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl {
             StringBuffer result = new StringBuffer(base.toString());
             result.append(" (mixed: ");
             // mixed may still be null here and is then printed as null.
-            result.append((object)mixed);
+            result.append(mixed);
             result.append(')');
             return result.toString();
         }

@@ -36,7 +36,7 @@ namespace dramevel.ndb.studio.bi.model.cube.util
 		{
 			// This is a reference comparison, so the package singleton itself counts as a
 			// supported type.
-			bool flag = @object == (object)CubeAdapterFactory.modelPackage;
+			bool flag = @object == modelPackage;
 			bool result2;
 			if (flag)
 			{
@@ -50,7 +50,7 @@ namespace dramevel.ndb.studio.bi.model.cube.util
 				bool flag2 = @object is org.eclipse.emf.ecore.EObject;
 				if (flag2)
 				{
-					bool flag3 = (object)((org.eclipse.emf.ecore.EObject)@object).eClass().getEPackage() == (object)CubeAdapterFactory.modelPackage;
+					bool flag3 = ((org.eclipse.emf.ecore.EObject)@object).eClass().getEPackage() == modelPackage;
 					if (flag3)
 					{
 						result2 = true;

@@ -229,7 +229,7 @@ namespace dramevel.ndb.studio.bi.model.cube.util
 		/// </summary>
 		protected internal override bool isSwitchFor(global::org.eclipse.emf.ecore.EPackage ePackage)
 		{
-			if ((System.Object) ePackage == (System.Object) modelPackage)
+			if (ePackage == modelPackage)
 			{
 				return true;
 			}

@@ -190,7 +190,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				localVariable = (dramevel.ndb.studio.bi.model.variable.LocalVariable)eResolveProxy(internalEObject);
 				if (localVariable != internalEObject && eNotificationRequired())
 				{
-					eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 9, 5, (object)internalEObject, (object)localVariable));
+					eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 5, internalEObject, localVariable));
 				}
 			}
 			return localVariable;
@@ -266,7 +266,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.localVariable = newLocalVariable;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 5, (object)localVariable, (object)this.localVariable));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 5, localVariable, this.localVariable));
 			}
 		}
 
@@ -300,7 +300,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 7, (object)newSearchProperties, (object)newSearchProperties));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 7, newSearchProperties, newSearchProperties));
 			}
 		}
 
@@ -334,7 +334,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 8, (object)newCurrencyConversion, (object)newCurrencyConversion));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 8, newCurrencyConversion, newCurrencyConversion));
 			}
 		}
 
@@ -368,7 +368,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 9, (object)newUnitConversion, (object)newUnitConversion));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 9, newUnitConversion, newUnitConversion));
 			}
 		}
 
@@ -389,7 +389,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			attributeHierarchyActiveESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 10, oldAttributeHierarchyActive, attributeHierarchyActive, !oldAttributeHierarchyActiveESet));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 10, oldAttributeHierarchyActive, attributeHierarchyActive, !oldAttributeHierarchyActiveESet));
 			}
 		}
 
@@ -408,7 +408,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.attributeHierarchyDefaultMember = newAttributeHierarchyDefaultMember;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 11, (object)text, (object)this.attributeHierarchyDefaultMember));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 11, text, attributeHierarchyDefaultMember));
 			}
 		}
 
@@ -429,7 +429,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			currencyESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 12, oldCurrency, currency, !oldCurrencyESet));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 12, oldCurrency, currency, !oldCurrencyESet));
 			}
 		}
 
@@ -448,7 +448,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			descriptionColumnName = newDescriptionColumnName;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 13, (object)text, (object)descriptionColumnName));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 13, text, descriptionColumnName));
 			}
 		}
 
@@ -469,7 +469,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			displayAttributeESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 14, oldDisplayAttribute, displayAttribute, !oldDisplayAttributeESet));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 14, oldDisplayAttribute, displayAttribute, !oldDisplayAttributeESet));
 			}
 		}
 
@@ -488,7 +488,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			flatHierarchyDefaultMember = newFlatHierarchyDefaultMember;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 15, (object)text, (object)flatHierarchyDefaultMember));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 15, text, flatHierarchyDefaultMember));
 			}
 		}
 
@@ -509,7 +509,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			unitOfMeasureESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 16, oldUnitOfMeasure, unitOfMeasure, !oldUnitOfMeasureESet));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 16, oldUnitOfMeasure, unitOfMeasure, !oldUnitOfMeasureESet));
 			}
 		}
 
@@ -530,7 +530,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			attributeHierarchyActiveESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 2, 10, oldAttributeHierarchyActive, false, oldAttributeHierarchyActiveESet));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 10, oldAttributeHierarchyActive, false, oldAttributeHierarchyActiveESet));
 			}
 		}
 
@@ -551,7 +551,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			currencyESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 2, 12, oldCurrency, false, oldCurrencyESet));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 12, oldCurrency, false, oldCurrencyESet));
 			}
 		}
 
@@ -572,7 +572,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			displayAttributeESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 2, 14, oldDisplayAttribute, false, oldDisplayAttributeESet));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 14, oldDisplayAttribute, false, oldDisplayAttributeESet));
 			}
 		}
 
@@ -593,7 +593,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			unitOfMeasureESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 2, 16, oldUnitOfMeasure, false, oldUnitOfMeasureESet));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 16, oldUnitOfMeasure, false, oldUnitOfMeasureESet));
 			}
 		}
 
@@ -741,8 +741,8 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				setLocalVariable((dramevel.ndb.studio.bi.model.variable.LocalVariable)newValue);
 				break;
 			case 6:
-				((java.util.List)getAttributeRelationship()).clear();
-				((java.util.List)getAttributeRelationship()).addAll((java.util.Collection)newValue);
+                    getAttributeRelationship().clear();
+                    getAttributeRelationship().addAll((java.util.Collection)newValue);
 				break;
 			case 7:
 				setSearchProperties((dramevel.ndb.studio.bi.model.search.SearchableAttributeProperties)newValue);
@@ -799,7 +799,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				setLocalVariable(null);
 				break;
 			case 6:
-				((java.util.List)getAttributeRelationship()).clear();
+                    getAttributeRelationship().clear();
 				break;
 			case 7:
 				setSearchProperties(null);
@@ -854,7 +854,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			case 5:
 				return localVariable != null;
 			case 6:
-				return attributeRelationship != null && !((java.util.List)attributeRelationship).isEmpty();
+				return attributeRelationship != null && !attributeRelationship.isEmpty();
 			case 7:
 				return searchProperties != null;
 			case 8:
@@ -898,7 +898,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		})]
 		public override int eBaseStructuralFeatureID(int derivedFeatureID, java.lang.Class baseClass)
 		{
-			if ((object)baseClass == (object)ikvm.@internal.ClassLiteral<dramevel.ndb.studio.bi.model.variable.IVariableEnabled>.Value)
+			if (baseClass == ikvm.@internal.ClassLiteral<variable.IVariableEnabled>.Value)
 			{
 				switch (derivedFeatureID)
 				{
@@ -922,7 +922,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		})]
 		public override int eDerivedStructuralFeatureID(int baseFeatureID, java.lang.Class baseClass)
 		{
-			if ((object)baseClass == (object)ikvm.@internal.ClassLiteral<dramevel.ndb.studio.bi.model.variable.IVariableEnabled>.Value)
+			if (baseClass == ikvm.@internal.ClassLiteral<variable.IVariableEnabled>.Value)
 			{
 				switch (baseFeatureID)
 				{

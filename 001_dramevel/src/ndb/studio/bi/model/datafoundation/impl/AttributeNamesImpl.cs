@@ -74,8 +74,8 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			// Set replaces the contents instead of the list, so the lazily created instance stays
 			// in place. A null newValue fails in addAll after the list has already been cleared.
 			case 0:
-				((List)getAttributeName()).clear();
-				((List)getAttributeName()).addAll((Collection)newValue);
+                    getAttributeName().clear();
+                    getAttributeName().addAll((Collection)newValue);
 				return;
 			default:
 				base.eSet(featureID, newValue);
@@ -92,7 +92,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			switch (featureID)
 			{
 			case 0:
-				((List)getAttributeName()).clear();
+                    getAttributeName().clear();
 				return;
 			default:
 				base.eUnset(featureID);
@@ -111,7 +111,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			case 0:
 				// A list that was created but is now empty counts as unset, the same as one never
 				// created, so eUnset followed by eIsSet gives false.
-				return (attributeName != null && !((List)attributeName).isEmpty()) ? true : false;
+				return (attributeName != null && !attributeName.isEmpty()) ? true : false;
 			default:
 				return base.eIsSet(featureID);
 			}
@@ -124,13 +124,13 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		public override string toString()
 		{
 			// A proxy prints only the base text, without touching the list.
-			if (((EObjectImpl)this).eIsProxy())
+			if (this.eIsProxy())
 			{
 				return base.toString();
 			}
 			StringBuffer buffer = new StringBuffer(base.toString());
 			buffer.append(" (attributeName: ");
-			buffer.append((object)attributeName);
+			buffer.append(attributeName);
 			buffer.append(')');
 			return buffer.toString();
 		}

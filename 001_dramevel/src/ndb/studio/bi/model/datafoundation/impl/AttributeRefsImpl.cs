@@ -73,8 +73,8 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			// created instance and its feature binding survive. A null newValue throws after the
 			// clear.
 			case 0:
-				((List)getAttributeRef()).clear();
-				((List)getAttributeRef()).addAll((Collection)newValue);
+                    getAttributeRef().clear();
+                    getAttributeRef().addAll((Collection)newValue);
 				return;
 			default:
 				base.eSet(featureID, newValue);
@@ -91,7 +91,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			switch (featureID)
 			{
 			case 0:
-				((List)getAttributeRef()).clear();
+                    getAttributeRef().clear();
 				return;
 			default:
 				base.eUnset(featureID);
@@ -109,7 +109,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 			case 0:
 				// Empty and never-created lists both report unset.
-				return (attributeRef != null && !((List)attributeRef).isEmpty()) ? true : false;
+				return (attributeRef != null && !attributeRef.isEmpty()) ? true : false;
 			default:
 				return base.eIsSet(featureID);
 			}

@@ -57,7 +57,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				parentAttribute = (AbstractAttribute)(object)eResolveProxy(oldParentAttribute);
 				// The notification is raised only when resolution produced a different object. An
 				// unresolvable proxy comes back as itself and raises no event.
-				if ((object)parentAttribute != (object)oldParentAttribute && eNotificationRequired())
+				if (parentAttribute != oldParentAttribute && eNotificationRequired())
 				{
 					eNotify(new ENotificationImpl(this, 9, 0, oldParentAttribute, parentAttribute));
 				}
@@ -228,7 +228,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		})]
 		public override string toString()
 		{
-			if (((EObjectImpl)this).eIsProxy())
+			if (this.eIsProxy())
 			{
 				return base.toString();
 			}
@@ -238,7 +238,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			// shows as the value while the default shows as unset.
 			if (typeESet)
 			{
-				buffer.append((object)type);
+				buffer.append(type);
 			}
 			else
 			{

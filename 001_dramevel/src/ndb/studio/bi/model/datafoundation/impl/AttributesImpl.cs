@@ -76,8 +76,8 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			// Because this is containment, clearing detaches the removed attributes from this
 			// container.
 			case 0:
-				((List)getAttribute()).clear();
-				((List)getAttribute()).addAll((Collection)newValue);
+                    getAttribute().clear();
+                    getAttribute().addAll((Collection)newValue);
 				return;
 			default:
 				base.eSet(featureID, newValue);
@@ -94,7 +94,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			switch (featureID)
 			{
 			case 0:
-				((List)getAttribute()).clear();
+                    getAttribute().clear();
 				return;
 			default:
 				base.eUnset(featureID);
@@ -112,7 +112,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 			case 0:
 				// An existing but empty list reports unset.
-				return (attribute != null && !((List)attribute).isEmpty()) ? true : false;
+				return (attribute != null && !attribute.isEmpty()) ? true : false;
 			default:
 				return base.eIsSet(featureID);
 			}

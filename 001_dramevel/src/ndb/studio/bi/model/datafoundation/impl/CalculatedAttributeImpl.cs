@@ -57,7 +57,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.keyCalculation = newKeyCalculation;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl((InternalEObject)this, 1, 17, calculation, newKeyCalculation);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, 1, 17, calculation, newKeyCalculation);
 				// A null chain means this is the first notification of the operation, so the
 				// notification itself becomes the chain the caller dispatches.
 				if (notificationChain == null)
@@ -91,7 +91,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.descriptionCalculation = newDescriptionCalculation;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl((InternalEObject)this, 1, 18, calculation, newDescriptionCalculation);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, 1, 18, calculation, newDescriptionCalculation);
 				if (notificationChain == null)
 				{
 					notificationChain = eNotificationImpl;
@@ -160,7 +160,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl((InternalEObject)this, 1, 17, newKeyCalculation, newKeyCalculation));
+				eNotify(new ENotificationImpl(this, 1, 17, newKeyCalculation, newKeyCalculation));
 			}
 		}
 
@@ -202,7 +202,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl((InternalEObject)this, 1, 18, newDescriptionCalculation, newDescriptionCalculation));
+				eNotify(new ENotificationImpl(this, 1, 18, newDescriptionCalculation, newDescriptionCalculation));
 			}
 		}
 

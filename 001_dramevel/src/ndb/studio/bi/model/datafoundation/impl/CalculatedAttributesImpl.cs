@@ -48,7 +48,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// A containment list sets this object as the container of each added attribute and
 				// detaches the attribute from any previous container.
-				calculatedAttribute = new EObjectContainmentEList(ClassLiteral<CalculatedAttribute>.Value, (InternalEObject)this, 0);
+				calculatedAttribute = new EObjectContainmentEList(ClassLiteral<CalculatedAttribute>.Value, this, 0);
 			}
 			return calculatedAttribute;
 		}
@@ -129,8 +129,8 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			// Setting replaces the whole contents: the list is cleared first, then the given
 			// collection is added, which must be a Collection of CalculatedAttribute.
 			case 0:
-				((Collection)getCalculatedAttribute()).clear();
-				((Collection)getCalculatedAttribute()).addAll((Collection)newValue);
+                    getCalculatedAttribute().clear();
+                    getCalculatedAttribute().addAll((Collection)newValue);
 				break;
 			default:
 				base.eSet(featureID, newValue);
@@ -152,7 +152,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			switch (featureID)
 			{
 			case 0:
-				((Collection)getCalculatedAttribute()).clear();
+                    getCalculatedAttribute().clear();
 				break;
 			default:
 				base.eUnset(featureID);
@@ -174,7 +174,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			case 0:
 				// A list that was created but is now empty counts as unset, the same as a list
 				// that was never created.
-				return calculatedAttribute != null && !((Collection)calculatedAttribute).isEmpty();
+				return calculatedAttribute != null && !calculatedAttribute.isEmpty();
 			default:
 				return base.eIsSet(featureID);
 			}

@@ -116,7 +116,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		/// @generated
 		/// @ordered
 		/// </summary>
-		protected internal const short LENGTH_EDEFAULT = (short)(0);
+		protected internal const short LENGTH_EDEFAULT = 0;
 
 		/// <summary>
 		/// The cached value of the '{@link dramevel.ndb.studio.bi.model.datafoundation.impl.CalculationImpl#getLength() <em>Length</em>}' attribute.
@@ -134,7 +134,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		/// @generated
 		/// @ordered
 		/// </summary>
-		protected internal const short SCALE_EDEFAULT = (short)(0);
+		protected internal const short SCALE_EDEFAULT = 0;
 
 		/// <summary>
 		/// The cached value of the '{@link dramevel.ndb.studio.bi.model.datafoundation.impl.CalculationImpl#getScale() <em>Scale</em>}' attribute.
@@ -837,7 +837,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			result.append(" (columnStoreDatatype: ");
 			if (columnStoreDatatypeESet)
 			{
-				result.append((object)columnStoreDatatype);
+				result.append(columnStoreDatatype);
 			}
 			else
 			{
@@ -846,7 +846,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			result.append(", datatype: ");
 			if (datatypeESet)
 			{
-				result.append((object)datatype);
+				result.append(datatype);
 			}
 			else
 			{
@@ -855,7 +855,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			result.append(", length: ");
 			if (lengthESet)
 			{
-				result.append((int)length);
+				result.append(length);
 			}
 			else
 			{
@@ -864,7 +864,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			result.append(", scale: ");
 			if (scaleESet)
 			{
-				result.append((int)scale);
+				result.append(scale);
 			}
 			else
 			{

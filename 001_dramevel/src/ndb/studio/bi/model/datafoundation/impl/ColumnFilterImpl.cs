@@ -66,7 +66,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			if (eNotificationRequired())
 			{
 				// ValueFilter is feature 0 here, so its containment inverse ID is -1.
-				ENotificationImpl eNotificationImpl = new ENotificationImpl((InternalEObject)this, 1, 0, valueFilter, newValueFilter);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, 1, 0, valueFilter, newValueFilter);
 				if (notificationChain == null)
 				{
 					notificationChain = eNotificationImpl;
@@ -137,7 +137,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl((InternalEObject)this, 1, 0, newValueFilter, newValueFilter));
+				eNotify(new ENotificationImpl(this, 1, 0, newValueFilter, newValueFilter));
 			}
 		}
 
@@ -159,7 +159,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.columnName = newColumnName;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl((InternalEObject)this, 1, 1, oldColumnName, this.columnName));
+				eNotify(new ENotificationImpl(this, 1, 1, oldColumnName, this.columnName));
 			}
 		}
 
@@ -179,7 +179,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.filterExpression = newFilterExpression;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl((InternalEObject)this, 1, 2, oldFilterExpression, this.filterExpression));
+				eNotify(new ENotificationImpl(this, 1, 2, oldFilterExpression, this.filterExpression));
 			}
 		}
 
@@ -207,7 +207,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			if (eNotificationRequired())
 			{
 				// The last argument is true when the flag was unset before this call.
-				eNotify(new ENotificationImpl((InternalEObject)this, 1, 3, oldForced, this.forced, !oldForcedESet));
+				eNotify(new ENotificationImpl(this, 1, 3, oldForced, this.forced, !oldForcedESet));
 			}
 		}
 
@@ -234,7 +234,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// Event type 2 marks an unset; the last argument reports whether the flag was set
 				// before.
-				eNotify(new ENotificationImpl((InternalEObject)this, 2, 3, oldForced, false, oldForcedESet));
+				eNotify(new ENotificationImpl(this, 2, 3, oldForced, false, oldForcedESet));
 			}
 		}
 

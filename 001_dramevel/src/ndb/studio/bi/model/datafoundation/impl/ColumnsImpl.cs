@@ -76,8 +76,8 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			// separately, so listeners see an empty list in between. newValue must be a
 			// Collection.
 			case 0:
-				((List)getColumnName()).clear();
-				((List)getColumnName()).addAll((Collection)newValue);
+                    getColumnName().clear();
+                    getColumnName().addAll((Collection)newValue);
 				break;
 			default:
 				base.eSet(featureID, newValue);
@@ -92,7 +92,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			switch (featureID)
 			{
 			case 0:
-				((List)getColumnName()).clear();
+                    getColumnName().clear();
 				break;
 			default:
 				base.eUnset(featureID);
@@ -109,7 +109,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			case 0:
 				// Reads the field directly so that checking never creates the list; null and empty
 				// both count as unset.
-				return this.columnName != null && !((List)this.columnName).isEmpty();
+				return this.columnName != null && !columnName.isEmpty();
 			default:
 				return base.eIsSet(featureID);
 			}

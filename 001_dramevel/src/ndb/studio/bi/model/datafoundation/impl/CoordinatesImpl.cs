@@ -55,7 +55,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// Notification type 1 is an EMF SET on feature 0. The last argument marks a
 				// set-state change, which is true only when X was unset before this call.
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 1, 0, oldX, this.x, !oldXESet));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, oldX, this.x, !oldXESet));
 			}
 		}
 		
@@ -72,7 +72,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.yESet = true;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 1, 1, oldY, this.y, !oldYESet));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, oldY, this.y, !oldYESet));
 			}
 		}
 		
@@ -91,7 +91,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			if (this.eNotificationRequired())
 			{
 				// Type 2 is an EMF UNSET. The reported new value is always the default 0.
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 2, 0, oldX, 0, oldXESet != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 0, oldX, 0, oldXESet != 0));
 			}
 		}
 		
@@ -108,7 +108,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.yESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 2, 1, oldY, 0, oldYESet != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 1, oldY, 0, oldYESet != 0));
 			}
 		}
 		
@@ -139,7 +139,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		[global::IKVM.Attributes.LineNumberTableAttribute(106)]
 		protected internal override org.eclipse.emf.ecore.EClass eStaticClass()
 		{
-			return (org.eclipse.emf.ecore.EClass) dramevel.ndb.studio.bi.model.datafoundation.DatafoundationPackage.Literals.COORDINATES;
+			return DatafoundationPackage.Literals.COORDINATES;
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -264,7 +264,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		public override string toString()
 		{
 			// Proxies print only the base text, because their attributes are not loaded.
-			if (((org.eclipse.emf.ecore.impl.EObjectImpl) this).eIsProxy())
+			if (this.eIsProxy())
 			{
 				return base.toString();
 			}

@@ -36,10 +36,10 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			// handle containment and dispatch the returned chain.
 			org.eclipse.emf.common.notify.NotificationChain result = msgs;
 			dramevel.ndb.studio.bi.model.datafoundation.TableProxies oldTableProxies = this.tableProxies;
-			this.tableProxies = (dramevel.ndb.studio.bi.model.datafoundation.TableProxies) newTableProxies;
+			this.tableProxies = newTableProxies;
 			if (this.eNotificationRequired())
 			{
-				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 1, 8, (object) oldTableProxies, (object) newTableProxies);
+				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 8, oldTableProxies, newTableProxies);
 				// A chain passed in collects this notification too, so one dispatch delivers the
 				// remove, add and set notifications together.
 				if (result == null)
@@ -59,10 +59,10 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			// Same pattern as basicSetTableProxies, for feature 9.
 			org.eclipse.emf.common.notify.NotificationChain result = msgs;
 			dramevel.ndb.studio.bi.model.datafoundation.Joins oldJoins = this.joins;
-			this.joins = (dramevel.ndb.studio.bi.model.datafoundation.Joins) newJoins;
+			this.joins = newJoins;
 			if (this.eNotificationRequired())
 			{
-				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 1, 9, (object) oldJoins, (object) newJoins);
+				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 9, oldJoins, newJoins);
 				if (result == null)
 					result = notification;
 				else
@@ -80,10 +80,10 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			// Same pattern as basicSetTableProxies, for feature 10.
 			org.eclipse.emf.common.notify.NotificationChain result = msgs;
 			dramevel.ndb.studio.bi.model.datafoundation.Layout oldLayout = this.layout;
-			this.layout = (dramevel.ndb.studio.bi.model.datafoundation.Layout) newLayout;
+			this.layout = newLayout;
 			if (this.eNotificationRequired())
 			{
-				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 1, 10, (object) oldLayout, (object) newLayout);
+				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 10, oldLayout, newLayout);
 				if (result == null)
 					result = notification;
 				else
@@ -116,20 +116,20 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			// A different object triggers the containment handover. The old child is detached, the
 			// new one is attached to this container, and then the field is set.
-			if ((object) newTableProxies != (object) this.tableProxies)
+			if (newTableProxies != tableProxies)
 			{
-				org.eclipse.emf.common.notify.NotificationChain msgs = (org.eclipse.emf.common.notify.NotificationChain) null;
+				org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				if (this.tableProxies != null)
-					msgs = ((org.eclipse.emf.ecore.InternalEObject) this.tableProxies).eInverseRemove((org.eclipse.emf.ecore.InternalEObject) this, -9, (global::System.Type) null, (org.eclipse.emf.common.notify.NotificationChain) msgs);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject) this.tableProxies).eInverseRemove(this, -9, (global::System.Type) null, msgs);
 				if (newTableProxies != null)
-					msgs = ((org.eclipse.emf.ecore.InternalEObject) newTableProxies).eInverseAdd((org.eclipse.emf.ecore.InternalEObject) this, -9, (global::System.Type) null, (org.eclipse.emf.common.notify.NotificationChain) msgs);
-				msgs = (org.eclipse.emf.common.notify.NotificationChain) this.basicSetTableProxies((dramevel.ndb.studio.bi.model.datafoundation.TableProxies) newTableProxies, (org.eclipse.emf.common.notify.NotificationChain) msgs);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject) newTableProxies).eInverseAdd(this, -9, (global::System.Type) null, msgs);
+				msgs = this.basicSetTableProxies(newTableProxies, msgs);
 				// Notifications from the whole handover are sent only after every step has run.
 				if (msgs != null)
-					((org.eclipse.emf.common.notify.NotificationChain) msgs).dispatch();
+                    msgs.dispatch();
 			}
 			else if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 1, 8, (object) newTableProxies, (object) newTableProxies));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 8, newTableProxies, newTableProxies));
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -140,19 +140,19 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		public virtual void setJoins(dramevel.ndb.studio.bi.model.datafoundation.Joins newJoins)
 		{
 			// Same handover as setTableProxies, using feature 9 and opposite ID -10.
-			if ((object) newJoins != (object) this.joins)
+			if (newJoins != joins)
 			{
-				org.eclipse.emf.common.notify.NotificationChain msgs = (org.eclipse.emf.common.notify.NotificationChain) null;
+				org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				if (this.joins != null)
-					msgs = ((org.eclipse.emf.ecore.InternalEObject) this.joins).eInverseRemove((org.eclipse.emf.ecore.InternalEObject) this, -10, (global::System.Type) null, (org.eclipse.emf.common.notify.NotificationChain) msgs);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject) this.joins).eInverseRemove(this, -10, (global::System.Type) null, msgs);
 				if (newJoins != null)
-					msgs = ((org.eclipse.emf.ecore.InternalEObject) newJoins).eInverseAdd((org.eclipse.emf.ecore.InternalEObject) this, -10, (global::System.Type) null, (org.eclipse.emf.common.notify.NotificationChain) msgs);
-				msgs = (org.eclipse.emf.common.notify.NotificationChain) this.basicSetJoins((dramevel.ndb.studio.bi.model.datafoundation.Joins) newJoins, (org.eclipse.emf.common.notify.NotificationChain) msgs);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject) newJoins).eInverseAdd(this, -10, (global::System.Type) null, msgs);
+				msgs = this.basicSetJoins(newJoins, msgs);
 				if (msgs != null)
-					((org.eclipse.emf.common.notify.NotificationChain) msgs).dispatch();
+                    msgs.dispatch();
 			}
 			else if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 1, 9, (object) newJoins, (object) newJoins));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 9, newJoins, newJoins));
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -163,19 +163,19 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		public virtual void setLayout(dramevel.ndb.studio.bi.model.datafoundation.Layout newLayout)
 		{
 			// Same handover as setTableProxies, using feature 10 and opposite ID -11.
-			if ((object) newLayout != (object) this.layout)
+			if (newLayout != layout)
 			{
-				org.eclipse.emf.common.notify.NotificationChain msgs = (org.eclipse.emf.common.notify.NotificationChain) null;
+				org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				if (this.layout != null)
-					msgs = ((org.eclipse.emf.ecore.InternalEObject) this.layout).eInverseRemove((org.eclipse.emf.ecore.InternalEObject) this, -11, (global::System.Type) null, (org.eclipse.emf.common.notify.NotificationChain) msgs);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject) this.layout).eInverseRemove(this, -11, (global::System.Type) null, msgs);
 				if (newLayout != null)
-					msgs = ((org.eclipse.emf.ecore.InternalEObject) newLayout).eInverseAdd((org.eclipse.emf.ecore.InternalEObject) this, -11, (global::System.Type) null, (org.eclipse.emf.common.notify.NotificationChain) msgs);
-				msgs = (org.eclipse.emf.common.notify.NotificationChain) this.basicSetLayout((dramevel.ndb.studio.bi.model.datafoundation.Layout) newLayout, (org.eclipse.emf.common.notify.NotificationChain) msgs);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject) newLayout).eInverseAdd(this, -11, (global::System.Type) null, msgs);
+				msgs = this.basicSetLayout(newLayout, msgs);
 				if (msgs != null)
-					((org.eclipse.emf.common.notify.NotificationChain) msgs).dispatch();
+                    msgs.dispatch();
 			}
 			else if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 1, 10, (object) newLayout, (object) newLayout));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 10, newLayout, newLayout));
 		}
 		
 		[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/Map<Ljava/lang/String;Ljava/lang/String;>;")]
@@ -192,14 +192,14 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				base()
 		{
 			// The null map signals that no authoring-schema pass has run yet.
-			this.tableProxyAuthoringSchemaMap = (java.util.Map) null;
+			this.tableProxyAuthoringSchemaMap = null;
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTableAttribute(113)]
 		protected internal override org.eclipse.emf.ecore.EClass eStaticClass()
 		{
-			return (org.eclipse.emf.ecore.EClass) dramevel.ndb.studio.bi.model.datafoundation.DatafoundationPackage.Literals.DATA_FOUNDATION;
+			return DatafoundationPackage.Literals.DATA_FOUNDATION;
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -216,7 +216,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			while (tableProxyIterator.hasNext())
 			{
 				dramevel.ndb.studio.bi.model.datafoundation.TableProxy tableProxy = (dramevel.ndb.studio.bi.model.datafoundation.TableProxy) tableProxyIterator.next();
-				result.@add((object) tableProxy.getTable());
+				result.@add(tableProxy.getTable());
 			}
 			return result;
 		}
@@ -236,7 +236,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			while (iterator.hasNext())
 			{
 				dramevel.ndb.studio.bi.model.datafoundation.TableProxy tableProxy = (dramevel.ndb.studio.bi.model.datafoundation.TableProxy) iterator.next();
-				this.hlpSetPhysicalSchema((dramevel.ndb.studio.model.@base.SchemaMappingBasedObject) tableProxy.getTable());
+				this.hlpSetPhysicalSchema(tableProxy.getTable());
 			}
 			if (this.getJoins() != null)
 			{
@@ -244,14 +244,14 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				while (iterator.hasNext())
 				{
 					dramevel.ndb.studio.bi.model.datafoundation.Join join = (dramevel.ndb.studio.bi.model.datafoundation.Join) iterator.next();
-					this.hlpSetPhysicalSchema((dramevel.ndb.studio.model.@base.SchemaMappingBasedObject) join.getLeftTable());
-					this.hlpSetPhysicalSchema((dramevel.ndb.studio.model.@base.SchemaMappingBasedObject) join.getRightTable());
+					this.hlpSetPhysicalSchema(join.getLeftTable());
+					this.hlpSetPhysicalSchema(join.getRightTable());
 				}
 			}
 			// A missing layout, shapes container or shape list ends the method after tables and
 			// joins have been handled.
-			dramevel.ndb.studio.bi.model.datafoundation.Shapes shapes = this.getLayout() != null ? this.getLayout().getShapes() : (dramevel.ndb.studio.bi.model.datafoundation.Shapes) null;
-			org.eclipse.emf.common.util.EList shapeList = shapes != null ? shapes.getShape() : (org.eclipse.emf.common.util.EList) null;
+			dramevel.ndb.studio.bi.model.datafoundation.Shapes shapes = this.getLayout() != null ? this.getLayout().getShapes() : null;
+			org.eclipse.emf.common.util.EList shapeList = shapes != null ? shapes.getShape() : null;
 			if (shapeList == null)
 				return ;
 			global::java.util.Iterator shapeIterator = shapeList.iterator();
@@ -268,7 +268,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				dramevel.ndb.studio.model.@base.SchemaMappingBasedObject schemaMappingBasedObject = dramevel.ndb.studio.model.@base.BaseFactory.eINSTANCE.createSchemaMappingBasedObject();
 				schemaMappingBasedObject.setSchemaName(shape.getModelObjectNameSpace());
 				schemaMappingBasedObject.setPhysicalSchemaName(shape.getPhysicalModelObjectNameSpace());
-				this.hlpSetPhysicalSchema((dramevel.ndb.studio.model.@base.SchemaMappingBasedObject) schemaMappingBasedObject);
+				this.hlpSetPhysicalSchema(schemaMappingBasedObject);
 				shape.setPhysicalModelObjectNameSpace(schemaMappingBasedObject.getPhysicalSchemaName());
 			}
 		}
@@ -282,15 +282,15 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		public virtual void setAuthoringSchema()
 		{
 			// Reset on every call, so entries from an earlier pass never leak into this one.
-			this.tableProxyAuthoringSchemaMap = (java.util.Map) new java.util.HashMap();
+			this.tableProxyAuthoringSchemaMap = new java.util.HashMap();
 			global::java.util.Iterator iterator = this.getTableProxies().getTableProxy().iterator();
 			while (iterator.hasNext())
 			{
 				dramevel.ndb.studio.bi.model.datafoundation.TableProxy tableProxy = (dramevel.ndb.studio.bi.model.datafoundation.TableProxy) iterator.next();
-				this.hlpSetAuthoringSchema((dramevel.ndb.studio.model.@base.SchemaMappingBasedObject) tableProxy.getTable());
+				this.hlpSetAuthoringSchema(tableProxy.getTable());
 				// The key is the SQL name read after the helper has run. If two proxies share a
 				// SQL name, the later one's schema wins.
-				this.tableProxyAuthoringSchemaMap.put((object) tableProxy.getTable().getSqlName(), (object) tableProxy.getTable().getSchemaName());
+				this.tableProxyAuthoringSchemaMap.put(tableProxy.getTable().getSqlName(), tableProxy.getTable().getSchemaName());
 			}
 			if (this.getJoins() != null)
 			{
@@ -300,14 +300,14 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 					dramevel.ndb.studio.bi.model.datafoundation.Join join = (dramevel.ndb.studio.bi.model.datafoundation.Join) iterator.next();
 					// Join ends take their schema from the proxy map by SQL name. An end whose
 					// name has no proxy entry gets a null schema.
-					join.getLeftTable().setSchemaName((string) this.tableProxyAuthoringSchemaMap.get((object) join.getLeftTable().getSqlName()));
-					join.getRightTable().setSchemaName((string) this.tableProxyAuthoringSchemaMap.get((object) join.getRightTable().getSqlName()));
+					join.getLeftTable().setSchemaName((string) this.tableProxyAuthoringSchemaMap.get(join.getLeftTable().getSqlName()));
+					join.getRightTable().setSchemaName((string) this.tableProxyAuthoringSchemaMap.get(join.getRightTable().getSqlName()));
 				}
 			}
 			// A missing layout, shapes container or shape list ends the method once the map and
 			// joins are done.
-			dramevel.ndb.studio.bi.model.datafoundation.Shapes shapes = this.getLayout() != null ? this.getLayout().getShapes() : (dramevel.ndb.studio.bi.model.datafoundation.Shapes) null;
-			org.eclipse.emf.common.util.EList shapeList = shapes != null ? shapes.getShape() : (org.eclipse.emf.common.util.EList) null;
+			dramevel.ndb.studio.bi.model.datafoundation.Shapes shapes = this.getLayout() != null ? this.getLayout().getShapes() : null;
+			org.eclipse.emf.common.util.EList shapeList = shapes != null ? shapes.getShape() : null;
 			if (shapeList == null)
 				return ;
 			global::java.util.Iterator shapeIterator = shapeList.iterator();
@@ -321,7 +321,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				// matches the SQL-name keys stored for tables. A shape with no matching table gets
 				// a null namespace.
 				string sqlName = dramevel.ndb.studio.model.@base.impl.QualifiedSQLObjectNameImpl.hlpGetSqlName(shape.getPhysicalModelObjectNameSpace(), shape.getModelObjectName());
-				shape.setModelObjectNameSpace((string) this.tableProxyAuthoringSchemaMap.get((object) sqlName));
+				shape.setModelObjectNameSpace((string) this.tableProxyAuthoringSchemaMap.get(sqlName));
 			}
 		}
 		
@@ -345,22 +345,22 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				case 8: 
 				{
-					return (org.eclipse.emf.common.notify.NotificationChain) this.basicSetTableProxies((dramevel.ndb.studio.bi.model.datafoundation.TableProxies) null, (org.eclipse.emf.common.notify.NotificationChain) msgs);
+					return this.basicSetTableProxies(null, msgs);
 				}
 
 				case 9: 
 				{
-					return (org.eclipse.emf.common.notify.NotificationChain) this.basicSetJoins((dramevel.ndb.studio.bi.model.datafoundation.Joins) null, (org.eclipse.emf.common.notify.NotificationChain) msgs);
+					return this.basicSetJoins(null, msgs);
 				}
 
 				case 10: 
 				{
-					return (org.eclipse.emf.common.notify.NotificationChain) this.basicSetLayout((dramevel.ndb.studio.bi.model.datafoundation.Layout) null, (org.eclipse.emf.common.notify.NotificationChain) msgs);
+					return this.basicSetLayout(null, msgs);
 				}
 
 				default: 
 				{
-					return (org.eclipse.emf.common.notify.NotificationChain) base.eInverseRemove((org.eclipse.emf.ecore.InternalEObject) otherEnd, featureID, (org.eclipse.emf.common.notify.NotificationChain) msgs);
+					return base.eInverseRemove(otherEnd, featureID, msgs);
 				}
 			
 			}
@@ -378,17 +378,17 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				case 8: 
 				{
-					return (object) this.getTableProxies();
+					return this.getTableProxies();
 				}
 
 				case 9: 
 				{
-					return (object) this.getJoins();
+					return this.getJoins();
 				}
 
 				case 10: 
 				{
-					return (object) this.getLayout();
+					return this.getLayout();
 				}
 
 				default: 
@@ -448,19 +448,19 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				{
 					// Unsetting means setting null, so the child is detached and the usual
 					// notifications are sent.
-					this.setTableProxies((dramevel.ndb.studio.bi.model.datafoundation.TableProxies) null);
+					this.setTableProxies(null);
 					return ;
 				}
 
 				case 9: 
 				{
-					this.setJoins((dramevel.ndb.studio.bi.model.datafoundation.Joins) null);
+					this.setJoins(null);
 					return ;
 				}
 
 				case 10: 
 				{
-					this.setLayout((dramevel.ndb.studio.bi.model.datafoundation.Layout) null);
+					this.setLayout(null);
 					return ;
 				}
 

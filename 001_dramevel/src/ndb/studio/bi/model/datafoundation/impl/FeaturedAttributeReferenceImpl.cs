@@ -41,12 +41,12 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				// Resolution replaces the stored field, so later calls return the resolved object
 				// without resolving again.
 				localVariable = (global::dramevel.ndb.studio.bi.model.variable.LocalVariable)(object)eResolveProxy(internalEObject);
-				if ((object)localVariable != (object)internalEObject && eNotificationRequired())
+				if (localVariable != internalEObject && eNotificationRequired())
 				{
 					// Only fires when the proxy actually resolved to a different object, so
 					// listeners see the swap from proxy to real variable as a plain set
 					// notification.
-					eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)(object)this, 9, 2, (object)internalEObject, (object)localVariable));
+					eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)(object)this, 9, 2, internalEObject, localVariable));
 				}
 			}
 			return localVariable;
@@ -77,7 +77,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// The local variable is a plain reference, so setting it notifies but never
 				// changes containment of the old or new variable.
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 2, (object)localVariable, (object)this.localVariable));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 2, localVariable, this.localVariable));
 			}
 		}
 
@@ -88,7 +88,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			attributeName = newAttributeName;
 			if (eNotificationRequired())
 			{
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 3, (object)text, (object)attributeName));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 3, text, attributeName));
 			}
 		}
 
@@ -138,7 +138,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		[LineNumberTable((ushort)111)]
 		protected internal override global::org.eclipse.emf.ecore.EClass eStaticClass()
 		{
-			return (global::org.eclipse.emf.ecore.EClass)DatafoundationPackage.Literals.FEATURED_ATTRIBUTE_REFERENCE;
+			return DatafoundationPackage.Literals.FEATURED_ATTRIBUTE_REFERENCE;
 		}
 
 		[LineNumberTable(new byte[] { 159, 86, 134, 150, 108, 137, 137, 142 })]
@@ -221,7 +221,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			case 3:
 				// With a null default, the name counts as set whenever it is non-null; an empty
 				// string counts as set.
-				return (ATTRIBUTE_NAME_EDEFAULT == null) ? attributeName != null : !global::java.lang.String.instancehelper_equals(ATTRIBUTE_NAME_EDEFAULT, (object)attributeName);
+				return (ATTRIBUTE_NAME_EDEFAULT == null) ? attributeName != null : !global::java.lang.String.instancehelper_equals(ATTRIBUTE_NAME_EDEFAULT, attributeName);
 			case 4:
 				// Hidden counts as set by its explicit flag, not by comparing with the default, so
 				// an explicit false is still set.
@@ -237,7 +237,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			// Maps this class's feature 2 to feature 0 of the variable-enabled interface and back;
 			// every other feature of that interface gives -1.
-			if ((object)baseClass == (object)global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.bi.model.variable.IVariableEnabled>.Value)
+			if (baseClass == ikvm.@internal.ClassLiteral<IVariableEnabled>.Value)
 			{
 				switch (derivedFeatureID)
 				{
@@ -253,7 +253,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		[Signature("(ILjava/lang/Class<*>;)I")]
 		public override int eDerivedStructuralFeatureID(int baseFeatureID, global::java.lang.Class baseClass)
 		{
-			if ((object)baseClass == (object)global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.bi.model.variable.IVariableEnabled>.Value)
+			if (baseClass == ikvm.@internal.ClassLiteral<IVariableEnabled>.Value)
 			{
 				switch (baseFeatureID)
 				{

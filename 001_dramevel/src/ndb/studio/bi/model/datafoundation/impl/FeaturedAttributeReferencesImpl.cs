@@ -36,7 +36,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		[LineNumberTable((ushort)63)]
 		protected internal override global::org.eclipse.emf.ecore.EClass eStaticClass()
 		{
-			return (global::org.eclipse.emf.ecore.EClass)DatafoundationPackage.Literals.FEATURED_ATTRIBUTE_REFERENCES;
+			return DatafoundationPackage.Literals.FEATURED_ATTRIBUTE_REFERENCES;
 		}
 
 		[LineNumberTable(new byte[] { 35, 140, 149 })]

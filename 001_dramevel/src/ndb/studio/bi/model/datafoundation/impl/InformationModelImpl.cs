@@ -45,7 +45,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             {
                 // Event type 1 is SET and 8 is this feature's id; the same id is used by eGet,
                 // eSet, eUnset, eIsSet and eInverseRemove, so they must stay in step.
-                var ennotify = new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 8, objSchemaMappingBasedObject, newDefaultSchema);
+                var ennotify = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 8, objSchemaMappingBasedObject, newDefaultSchema);
                 // With no chain passed in, the single notification itself serves as the chain, so
                 // one event needs no list.
                 if (((global::org.eclipse.emf.common.notify.NotificationChain)obj) == null)
@@ -73,7 +73,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             // the field changes and the caller's chain comes back untouched.
             if (eNotificationRequired())
             {
-                var ennotify = new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 9, objSearchableObjectProperties, newSearchProperties);
+                var ennotify = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 9, objSearchableObjectProperties, newSearchProperties);
                 if (((global::org.eclipse.emf.common.notify.NotificationChain)obj) == null)
                     obj = ennotify;
                 else
@@ -95,7 +95,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             localVariables = newLocalVariables;
             if (eNotificationRequired())
             {
-                var ennotify = new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 10, objLocalVariables, newLocalVariables);
+                var ennotify = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 10, objLocalVariables, newLocalVariables);
                 if (((global::org.eclipse.emf.common.notify.NotificationChain)obj) == null)
                     obj = ennotify;
                 else
@@ -117,7 +117,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             variableMappings = newVariableMappings;
             if (eNotificationRequired())
             {
-                var ennotify = new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 11, objVariableMappings, newVariableMappings);
+                var ennotify = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 11, objVariableMappings, newVariableMappings);
                 if (((global::org.eclipse.emf.common.notify.NotificationChain)obj) == null)
                     obj = ennotify;
                 else
@@ -181,13 +181,13 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             // skips both.
             if (newDefaultSchema != defaultSchema)
             {
-                global::org.eclipse.emf.common.notify.NotificationChain notificationChain1 = (global::org.eclipse.emf.common.notify.NotificationChain)null;
+                global::org.eclipse.emf.common.notify.NotificationChain notificationChain1 = null;
                 // The old child is detached first so its container link is cleared before the new
                 // child claims this feature.
                 if (defaultSchema != null)
-                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)defaultSchema).eInverseRemove((global::org.eclipse.emf.ecore.InternalEObject)this, -9, (java.lang.Class)null, (global::org.eclipse.emf.common.notify.NotificationChain)null);
+                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)defaultSchema).eInverseRemove(this, -9, null, null);
                 if (newDefaultSchema != null)
-                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)newDefaultSchema).eInverseAdd((global::org.eclipse.emf.ecore.InternalEObject)this, -9, (java.lang.Class)null, notificationChain1);
+                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)newDefaultSchema).eInverseAdd(this, -9, null, notificationChain1);
                 // Stores the value and appends this object's own SET event to the chain built by
                 // the detach and attach.
                 global::org.eclipse.emf.common.notify.NotificationChain notificationChain2 = this.basicSetDefaultSchema(newDefaultSchema, notificationChain1);
@@ -203,7 +203,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
                 // listeners that count touches see it.
                 if (!this.eNotificationRequired())
                     return;
-                this.eNotify((global::org.eclipse.emf.common.notify.Notification)new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 8, (object)newDefaultSchema, (object)newDefaultSchema));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 8, newDefaultSchema, newDefaultSchema));
             }
         }
 
@@ -213,11 +213,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
         {
             if (newSearchProperties != searchProperties)
             {
-                global::org.eclipse.emf.common.notify.NotificationChain notificationChain1 = (global::org.eclipse.emf.common.notify.NotificationChain)null;
+                global::org.eclipse.emf.common.notify.NotificationChain notificationChain1 = null;
                 if (searchProperties != null)
-                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)searchProperties).eInverseRemove((global::org.eclipse.emf.ecore.InternalEObject)this, -10, (java.lang.Class)null, (global::org.eclipse.emf.common.notify.NotificationChain)null);
+                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)searchProperties).eInverseRemove(this, -10, null, null);
                 if (newSearchProperties != null)
-                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)newSearchProperties).eInverseAdd((global::org.eclipse.emf.ecore.InternalEObject)this, -10, (java.lang.Class)null, notificationChain1);
+                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)newSearchProperties).eInverseAdd(this, -10, null, notificationChain1);
                 global::org.eclipse.emf.common.notify.NotificationChain notificationChain2 = this.basicSetSearchProperties(newSearchProperties, notificationChain1);
                 if (notificationChain2 == null)
                     return;
@@ -227,7 +227,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             {
                 if (!this.eNotificationRequired())
                     return;
-                this.eNotify((global::org.eclipse.emf.common.notify.Notification)new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 9, (object)newSearchProperties, (object)newSearchProperties));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 9, newSearchProperties, newSearchProperties));
             }
         }
 
@@ -237,11 +237,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
         {
             if (newLocalVariables != localVariables)
             {
-                global::org.eclipse.emf.common.notify.NotificationChain notificationChain1 = (global::org.eclipse.emf.common.notify.NotificationChain)null;
+                global::org.eclipse.emf.common.notify.NotificationChain notificationChain1 = null;
                 if (localVariables != null)
-                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)localVariables).eInverseRemove((global::org.eclipse.emf.ecore.InternalEObject)this, -11, (java.lang.Class)null, (global::org.eclipse.emf.common.notify.NotificationChain)null);
+                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)localVariables).eInverseRemove(this, -11, null, null);
                 if (newLocalVariables != null)
-                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)newLocalVariables).eInverseAdd((global::org.eclipse.emf.ecore.InternalEObject)this, -11, (java.lang.Class)null, notificationChain1);
+                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)newLocalVariables).eInverseAdd(this, -11, null, notificationChain1);
                 global::org.eclipse.emf.common.notify.NotificationChain notificationChain2 = this.basicSetLocalVariables(newLocalVariables, notificationChain1);
                 if (notificationChain2 == null)
                     return;
@@ -251,7 +251,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             {
                 if (!this.eNotificationRequired())
                     return;
-                this.eNotify((global::org.eclipse.emf.common.notify.Notification)new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 10, (object)newLocalVariables, (object)newLocalVariables));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 10, newLocalVariables, newLocalVariables));
             }
         }
 
@@ -261,11 +261,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
         {
             if (newVariableMappings != variableMappings)
             {
-                global::org.eclipse.emf.common.notify.NotificationChain notificationChain1 = (global::org.eclipse.emf.common.notify.NotificationChain)null;
+                global::org.eclipse.emf.common.notify.NotificationChain notificationChain1 = null;
                 if (variableMappings != null)
-                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)variableMappings).eInverseRemove((global::org.eclipse.emf.ecore.InternalEObject)this, -12, (java.lang.Class)null, (global::org.eclipse.emf.common.notify.NotificationChain)null);
+                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)variableMappings).eInverseRemove(this, -12, null, null);
                 if (newVariableMappings != null)
-                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)newVariableMappings).eInverseAdd((global::org.eclipse.emf.ecore.InternalEObject)this, -12, (java.lang.Class)null, notificationChain1);
+                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)newVariableMappings).eInverseAdd(this, -12, null, notificationChain1);
                 global::org.eclipse.emf.common.notify.NotificationChain notificationChain2 = this.basicSetVariableMappings(newVariableMappings, notificationChain1);
                 if (notificationChain2 == null)
                     return;
@@ -275,7 +275,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             {
                 if (!this.eNotificationRequired())
                     return;
-                this.eNotify((global::org.eclipse.emf.common.notify.Notification)new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 11, (object)newVariableMappings, (object)newVariableMappings));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 11, newVariableMappings, newVariableMappings));
             }
         }
 
@@ -289,7 +289,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             this.defaultClient = newDefaultClient;
             if (!this.eNotificationRequired())
                 return;
-            this.eNotify((global::org.eclipse.emf.common.notify.Notification)new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 12, (object)str, (object)this.defaultClient));
+            this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 12, str, defaultClient));
         }
 
         // A null argument falls back to the default language (DYNAMIC) instead of being stored, so
@@ -308,7 +308,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
                 return;
             // The last argument is true when the feature was unset before, letting listeners tell
             // a first set from an ordinary change.
-            this.eNotify((global::org.eclipse.emf.common.notify.Notification)new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 13, (object)language, (object)this.defaultLanguage, oldLanguageESet == 0));
+            this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 13, language, defaultLanguage, oldLanguageESet == 0));
         }
 
         // Marks hidden as explicitly set even when the value stays false, so isSetHidden can
@@ -323,7 +323,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             this.hiddenESet = true;
             if (!this.eNotificationRequired())
                 return;
-            this.eNotify((global::org.eclipse.emf.common.notify.Notification)new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 14, oldHidden != 0, this.hidden, oldHiddenESet == 0));
+            this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 14, oldHidden != 0, this.hidden, oldHiddenESet == 0));
         }
 
         // As with language, a null visibility falls back to the default, REPORTING_ENABLED.
@@ -337,7 +337,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             this.visibilityESet = true;
             if (!this.eNotificationRequired())
                 return;
-            this.eNotify((global::org.eclipse.emf.common.notify.Notification)new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 15, (object)visibility, (object)this.visibility, oldVisibilityESet == 0));
+            this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 15, visibility, this.visibility, oldVisibilityESet == 0));
         }
 
         // Restores the default language and clears the set flag; event type 2 is UNSET and carries
@@ -352,7 +352,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             this.defaultLanguageESet = false;
             if (!this.eNotificationRequired())
                 return;
-            this.eNotify((global::org.eclipse.emf.common.notify.Notification)new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 2, 13, (object)language, (object)global::dramevel.ndb.studio.bi.model.datafoundation.impl.InformationModelImpl.DEFAULT_LANGUAGE_EDEFAULT, oldLanguageESet != 0));
+            this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 13, language, DEFAULT_LANGUAGE_EDEFAULT, oldLanguageESet != 0));
         }
 
         // Resets hidden to false and clears its set flag, notifying with the previous set-state.
@@ -366,7 +366,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             this.hiddenESet = false;
             if (!this.eNotificationRequired())
                 return;
-            this.eNotify((global::org.eclipse.emf.common.notify.Notification)new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 2, 14, oldHidden != 0, false, oldHiddenESet != 0));
+            this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 14, oldHidden != 0, false, oldHiddenESet != 0));
         }
 
         // Restores the default visibility and clears its set flag, so later defaulting treats the
@@ -381,7 +381,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             this.visibilityESet = false;
             if (!this.eNotificationRequired())
                 return;
-            this.eNotify((global::org.eclipse.emf.common.notify.Notification)new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 2, 15, (object)visibility, (object)global::dramevel.ndb.studio.bi.model.datafoundation.impl.InformationModelImpl.VISIBILITY_EDEFAULT, oldVisibilityESet != 0));
+            this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 15, visibility, VISIBILITY_EDEFAULT, oldVisibilityESet != 0));
         }
 
         public virtual bool isSetDefaultLanguage()
@@ -406,7 +406,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected internal virtual global::java.util.Set hlpGetVariablesUsedAsParameter()
         {
-            return (global::java.util.Set)new global::java.util.HashSet();
+            return new global::java.util.HashSet();
         }
 
         // Hook run after parameter conversion with the same names; the base version does nothing.
@@ -420,7 +420,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
         [LineNumberTable(new byte[] { 159, 112, 69, 230, 84, 234, 122, 234, 159, 129 })]
         static InformationModelImpl()
         {
-            global::dramevel.ndb.studio.bi.model.datafoundation.impl.InformationModelImpl.DEFAULT_CLIENT_EDEFAULT = (string)null;
+            global::dramevel.ndb.studio.bi.model.datafoundation.impl.InformationModelImpl.DEFAULT_CLIENT_EDEFAULT = null;
             global::dramevel.ndb.studio.bi.model.datafoundation.impl.InformationModelImpl.DEFAULT_LANGUAGE_EDEFAULT = global::dramevel.ndb.studio.bi.model.datafoundation.Language.DYNAMIC;
             global::dramevel.ndb.studio.bi.model.datafoundation.impl.InformationModelImpl.VISIBILITY_EDEFAULT = global::dramevel.ndb.studio.bi.model.datafoundation.Visibility.REPORTING_ENABLED;
         }
@@ -442,7 +442,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected internal override global::org.eclipse.emf.ecore.EClass eStaticClass()
         {
-            return (global::org.eclipse.emf.ecore.EClass)global::dramevel.ndb.studio.bi.model.datafoundation.DatafoundationPackage.Literals.INFORMATION_MODEL;
+            return DatafoundationPackage.Literals.INFORMATION_MODEL;
         }
 
         // This base version always throws; callers need a subtype that supplies the physical
@@ -463,13 +463,13 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             switch (featureID)
             {
                 case 8:
-                    return this.basicSetDefaultSchema((global::dramevel.ndb.studio.model.@base.SchemaMappingBasedObject)null, msgs);
+                    return this.basicSetDefaultSchema(null, msgs);
                 case 9:
-                    return this.basicSetSearchProperties((global::dramevel.ndb.studio.bi.model.search.SearchableObjectProperties)null, msgs);
+                    return this.basicSetSearchProperties(null, msgs);
                 case 10:
-                    return this.basicSetLocalVariables((global::dramevel.ndb.studio.bi.model.variable.LocalVariables)null, msgs);
+                    return this.basicSetLocalVariables(null, msgs);
                 case 11:
-                    return this.basicSetVariableMappings((global::dramevel.ndb.studio.bi.model.variable.VariableMappings)null, msgs);
+                    return this.basicSetVariableMappings(null, msgs);
                 // Feature ids below 8 belong to the base class, so unknown ids are passed up.
                 default:
                     return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -485,21 +485,21 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             switch (featureID)
             {
                 case 8:
-                    return (object)this.getDefaultSchema();
+                    return this.getDefaultSchema();
                 case 9:
-                    return (object)this.getSearchProperties();
+                    return this.getSearchProperties();
                 case 10:
-                    return (object)this.getLocalVariables();
+                    return this.getLocalVariables();
                 case 11:
-                    return (object)this.getVariableMappings();
+                    return this.getVariableMappings();
                 case 12:
-                    return (object)this.getDefaultClient();
+                    return this.getDefaultClient();
                 case 13:
-                    return (object)this.getDefaultLanguage();
+                    return this.getDefaultLanguage();
                 case 14:
-                    return (object)global::java.lang.Boolean.valueOf(this.isHidden());
+                    return global::java.lang.Boolean.valueOf(this.isHidden());
                 case 15:
-                    return (object)this.getVisibility();
+                    return this.getVisibility();
                 default:
                     return base.eGet(featureID, resolve, coreType);
             }
@@ -552,16 +552,16 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             switch (featureID)
             {
                 case 8:
-                    this.setDefaultSchema((global::dramevel.ndb.studio.model.@base.SchemaMappingBasedObject)null);
+                    this.setDefaultSchema(null);
                     break;
                 case 9:
-                    this.setSearchProperties((global::dramevel.ndb.studio.bi.model.search.SearchableObjectProperties)null);
+                    this.setSearchProperties(null);
                     break;
                 case 10:
-                    this.setLocalVariables((global::dramevel.ndb.studio.bi.model.variable.LocalVariables)null);
+                    this.setLocalVariables(null);
                     break;
                 case 11:
-                    this.setVariableMappings((global::dramevel.ndb.studio.bi.model.variable.VariableMappings)null);
+                    this.setVariableMappings(null);
                     break;
                 case 12:
                     this.setDefaultClient(global::dramevel.ndb.studio.bi.model.datafoundation.impl.InformationModelImpl.DEFAULT_CLIENT_EDEFAULT);
@@ -603,7 +603,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
                     // default, any non-null client counts as set.
                     if (global::dramevel.ndb.studio.bi.model.datafoundation.impl.InformationModelImpl.DEFAULT_CLIENT_EDEFAULT == null)
                         clientSet = this.defaultClient == null ? 0 : 1;
-                    else if (global::java.lang.String.instancehelper_equals(global::dramevel.ndb.studio.bi.model.datafoundation.impl.InformationModelImpl.DEFAULT_CLIENT_EDEFAULT, (object)this.defaultClient))
+                    else if (global::java.lang.String.instancehelper_equals(global::dramevel.ndb.studio.bi.model.datafoundation.impl.InformationModelImpl.DEFAULT_CLIENT_EDEFAULT, defaultClient))
                         clientSet = 0;
                     else
                         clientSet = 1;
@@ -632,7 +632,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             stringBuffer.append(this.defaultClient);
             stringBuffer.append(", defaultLanguage: ");
             if (this.defaultLanguageESet)
-                stringBuffer.append((object)this.defaultLanguage);
+                stringBuffer.append(defaultLanguage);
             else
                 stringBuffer.append("<unset>");
             stringBuffer.append(", hidden: ");
@@ -642,7 +642,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
                 stringBuffer.append("<unset>");
             stringBuffer.append(", visibility: ");
             if (this.visibilityESet)
-                stringBuffer.append((object)this.visibility);
+                stringBuffer.append(visibility);
             else
                 stringBuffer.append("<unset>");
             stringBuffer.append(')');
@@ -659,8 +659,8 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             base.refactor(refactoringParameterization);
             if (this.getLocalVariables() == null)
                 return;
-            global::java.util.Iterator iterator = ((global::java.util.List)this.getLocalVariables().getVariable()).iterator();
-            while (((global::java.util.Iterator)iterator).hasNext())
+            global::java.util.Iterator iterator = this.getLocalVariables().getVariable().iterator();
+            while (iterator.hasNext())
             {
                 global::dramevel.ndb.studio.bi.model.variable.LocalVariable localVariable = (global::dramevel.ndb.studio.bi.model.variable.LocalVariable)iterator.next();
                 // getVariableProperties is called without a null check, so every local variable is
@@ -721,9 +721,9 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             if (!(objectWithDescription is global::dramevel.ndb.studio.bi.model.variable.ValueListEntry))
                 return base.getTextID(objectWithDescription);
             global::org.eclipse.emf.ecore.EObject @object = objectWithDescription.eContainer();
-            global::org.eclipse.emf.ecore.EObject container1 = @object != null ? @object.eContainer() : (global::org.eclipse.emf.ecore.EObject)null;
-            global::org.eclipse.emf.ecore.EObject container2 = container1 != null ? container1.eContainer() : (global::org.eclipse.emf.ecore.EObject)null;
-            return !(container2 is global::dramevel.ndb.studio.bi.model.variable.LocalVariable) ? (string)null : new global::java.lang.StringBuilder("%V_").append(((global::dramevel.ndb.studio.bi.model.variable.LocalVariable)container2).getName()).append("%").append(((global::dramevel.ndb.studio.bi.model.variable.ValueListEntry)objectWithDescription).getName()).toString();
+            global::org.eclipse.emf.ecore.EObject container1 = @object != null ? @object.eContainer() : null;
+            global::org.eclipse.emf.ecore.EObject container2 = container1 != null ? container1.eContainer() : null;
+            return !(container2 is global::dramevel.ndb.studio.bi.model.variable.LocalVariable) ? null : new global::java.lang.StringBuilder("%V_").append(((global::dramevel.ndb.studio.bi.model.variable.LocalVariable)container2).getName()).append("%").append(((global::dramevel.ndb.studio.bi.model.variable.ValueListEntry)objectWithDescription).getName()).toString();
         }
 
         // After load, every local variable whose name appears among the variables used as
@@ -742,17 +742,17 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             // the collected names.
             if (this.getLocalVariables() != null)
             {
-                global::java.util.Iterator iterator = ((global::java.util.List)this.getLocalVariables().getVariable()).iterator();
-                while (((global::java.util.Iterator)iterator).hasNext())
+                global::java.util.Iterator iterator = this.getLocalVariables().getVariable().iterator();
+                while (iterator.hasNext())
                 {
                     global::dramevel.ndb.studio.bi.model.variable.LocalVariable localVariable = (global::dramevel.ndb.studio.bi.model.variable.LocalVariable)iterator.next();
                     global::dramevel.ndb.studio.bi.model.variable.VariableProperties variableProperties = localVariable.getVariableProperties();
-                    if (set.contains((object)localVariable.getName()))
+                    if (set.contains(localVariable.getName()))
                     {
                         localVariable.setParameter(true);
                         // A variable without properties or a selection is still flagged as a
                         // parameter; only the selection change is skipped.
-                        global::dramevel.ndb.studio.bi.model.variable.Selection selection = variableProperties != null ? variableProperties.getSelection() : (global::dramevel.ndb.studio.bi.model.variable.Selection)null;
+                        global::dramevel.ndb.studio.bi.model.variable.Selection selection = variableProperties != null ? variableProperties.getSelection() : null;
                         if (selection != null)
                         {
                             selection.setMultiLine(false);
@@ -777,25 +777,25 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             global::dramevel.ndb.studio.bi.model.cube.CalculatedMeasures calculatedMeasures = measureGroup.getCalculatedMeasures();
             if (calculatedMeasures != null)
             {
-                global::java.util.Iterator iterator = ((global::java.util.List)calculatedMeasures.getMeasure()).iterator();
-                while (((global::java.util.Iterator)iterator).hasNext())
+                global::java.util.Iterator iterator = calculatedMeasures.getMeasure().iterator();
+                while (iterator.hasNext())
                 {
                     global::dramevel.ndb.studio.bi.model.cube.CalculatedMeasure calculatedMeasure = (global::dramevel.ndb.studio.bi.model.cube.CalculatedMeasure)iterator.next();
-                    parameterNames.addAll((global::java.util.Collection)calculatedMeasure.getVariables());
+                    parameterNames.addAll(calculatedMeasure.getVariables());
                 }
             }
             // Attributes are gathered even when the group has no calculated measures.
             global::dramevel.ndb.studio.bi.model.datafoundation.CalculatedAttributes calculatedAttributes = measureGroup.getCalculatedAttributes();
             if (calculatedAttributes == null)
                 return;
-            global::java.util.Iterator iterator1 = ((global::java.util.List)calculatedAttributes.getCalculatedAttribute()).iterator();
-            while (((global::java.util.Iterator)iterator1).hasNext())
+            global::java.util.Iterator iterator1 = calculatedAttributes.getCalculatedAttribute().iterator();
+            while (iterator1.hasNext())
             {
                 global::dramevel.ndb.studio.bi.model.datafoundation.CalculatedAttribute calculatedAttribute = (global::dramevel.ndb.studio.bi.model.datafoundation.CalculatedAttribute)iterator1.next();
                 if (calculatedAttribute.getKeyCalculation() != null)
-                    parameterNames.addAll((global::java.util.Collection)calculatedAttribute.getKeyCalculation().getVariables());
+                    parameterNames.addAll(calculatedAttribute.getKeyCalculation().getVariables());
                 if (calculatedAttribute.getDescriptionCalculation() != null)
-                    parameterNames.addAll((global::java.util.Collection)calculatedAttribute.getDescriptionCalculation().getVariables());
+                    parameterNames.addAll(calculatedAttribute.getDescriptionCalculation().getVariables());
             }
         }
     }

@@ -41,17 +41,17 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 			Columns oldRightColumns = this.rightColumns;
 			this.rightColumns = newRightColumns;
 			if (!this.eNotificationRequired()) {
-				return (NotificationChain)_msgs;
+				return _msgs;
 			}
-			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 3, (object)oldRightColumns, (object)newRightColumns);
+			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 3, oldRightColumns, newRightColumns);
 			// With no chain yet, this notification becomes the chain itself, so later
 			// notifications are added to it.
 			if (_msgs == null) {
-				_msgs = (NotificationChain)notification;
+				_msgs = notification;
 			} else {
-				((NotificationChain)_msgs).add((org.eclipse.emf.common.notify.Notification)notification);
+                _msgs.add(notification);
 			}
-			return (NotificationChain)_msgs;
+			return _msgs;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[]{159, 92, 67, 103, 103, 104, 107, 153})]
@@ -60,15 +60,15 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 			JoinProperties oldProperties = this.properties;
 			this.properties = newProperties;
 			if (!this.eNotificationRequired()) {
-				return (NotificationChain)_msgs;
+				return _msgs;
 			}
-			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 4, (object)oldProperties, (object)newProperties);
+			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 4, oldProperties, newProperties);
 			if (_msgs == null) {
-				_msgs = (NotificationChain)notification;
+				_msgs = notification;
 			} else {
-				((NotificationChain)_msgs).add((org.eclipse.emf.common.notify.Notification)notification);
+                _msgs.add(notification);
 			}
-			return (NotificationChain)_msgs;
+			return _msgs;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[]{159, 82, 163, 103, 103, 104, 107, 153})]
@@ -77,15 +77,15 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 			TemporalJoinProperties oldTemporalJoinProperties = this.temporalJoinProperties;
 			this.temporalJoinProperties = newTemporalJoinProperties;
 			if (!this.eNotificationRequired()) {
-				return (NotificationChain)_msgs;
+				return _msgs;
 			}
-			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 5, (object)oldTemporalJoinProperties, (object)newTemporalJoinProperties);
+			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 5, oldTemporalJoinProperties, newTemporalJoinProperties);
 			if (_msgs == null) {
-				_msgs = (NotificationChain)notification;
+				_msgs = notification;
 			} else {
-				((NotificationChain)_msgs).add((org.eclipse.emf.common.notify.Notification)notification);
+                _msgs.add(notification);
 			}
-			return (NotificationChain)_msgs;
+			return _msgs;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[]{159, 66, 163, 103, 103, 104, 107, 153})]
@@ -94,15 +94,15 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 			Columns oldLeftColumns = this.leftColumns;
 			this.leftColumns = newLeftColumns;
 			if (!this.eNotificationRequired()) {
-				return (NotificationChain)_msgs;
+				return _msgs;
 			}
-			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 2, (object)oldLeftColumns, (object)newLeftColumns);
+			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, oldLeftColumns, newLeftColumns);
 			if (_msgs == null) {
-				_msgs = (NotificationChain)notification;
+				_msgs = notification;
 			} else {
-				((NotificationChain)_msgs).add((org.eclipse.emf.common.notify.Notification)notification);
+                _msgs.add(notification);
 			}
-			return (NotificationChain)_msgs;
+			return _msgs;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[]{159, 55, 131, 103, 103, 104, 107, 153})]
@@ -111,15 +111,15 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 			QualifiedColumnObjectName oldLeftTable = this.leftTable;
 			this.leftTable = newLeftTable;
 			if (!this.eNotificationRequired()) {
-				return (NotificationChain)_msgs;
+				return _msgs;
 			}
-			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 0, (object)oldLeftTable, (object)newLeftTable);
+			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, oldLeftTable, newLeftTable);
 			if (_msgs == null) {
-				_msgs = (NotificationChain)notification;
+				_msgs = notification;
 			} else {
-				((NotificationChain)_msgs).add((org.eclipse.emf.common.notify.Notification)notification);
+                _msgs.add(notification);
 			}
-			return (NotificationChain)_msgs;
+			return _msgs;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[]{159, 44, 99, 103, 103, 104, 107, 153})]
@@ -128,15 +128,15 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 			dramevel.ndb.studio.model.@base.QualifiedColumnObjectName oldRightTable = this.rightTable;
 			this.rightTable = newRightTable;
 			if (!this.eNotificationRequired()) {
-				return (NotificationChain)_msgs;
+				return _msgs;
 			}
-			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 1, (object)oldRightTable, (object)newRightTable);
+			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, oldRightTable, newRightTable);
 			if (_msgs == null) {
-				_msgs = (NotificationChain)notification;
+				_msgs = notification;
 			} else {
-				((NotificationChain)_msgs).add((org.eclipse.emf.common.notify.Notification)notification);
+                _msgs.add(notification);
 			}
-			return (NotificationChain)_msgs;
+			return _msgs;
 		}
 
 		public virtual dramevel.ndb.studio.model.@base.QualifiedColumnObjectName getLeftTable() {
@@ -172,7 +172,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 			// Reference comparison: passing the same instance again skips the inverse bookkeeping.
 			// It sends a "touch" notification whose old and new values are equal.
 			if (newLeftTable != this.leftTable) {
-				org.eclipse.emf.common.notify.NotificationChain msgs = (org.eclipse.emf.common.notify.NotificationChain)null;
+				org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				// The old child is detached before the new one is attached. Both steps and the
 				// field change feed one notification chain, so listeners see a single dispatch
 				// only after the field already holds the new value.
@@ -180,10 +180,10 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 					// In EMF's convention, -1 addresses feature 0 (left table) as a containment
 					// without an opposite. The other setters use -2 through -6 for features 1
 					// through 5 in the same way.
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)this.leftTable).eInverseRemove((org.eclipse.emf.ecore.InternalEObject)this, -1, null, null);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)this.leftTable).eInverseRemove(this, -1, null, null);
 				}
 				if (newLeftTable != null) {
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)newLeftTable).eInverseAdd((org.eclipse.emf.ecore.InternalEObject)this, -1, null, msgs);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)newLeftTable).eInverseAdd(this, -1, null, msgs);
 				}
 				// The field is assigned only here, after the inverse calls, so a failure in
 				// eInverseRemove or eInverseAdd leaves the old value in place.
@@ -196,102 +196,102 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 			} else if (this.eNotificationRequired()) {
 				// The old and new values are both the current value here. Listeners still learn
 				// that a set happened even though nothing changed.
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 0, (object)newLeftTable, (object)newLeftTable));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, newLeftTable, newLeftTable));
 			}
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[]{161, 38, 105, 98, 104, 118, 99, 113, 105, 139, 104, 112})]
 		public virtual void setRightTable(dramevel.ndb.studio.model.@base.QualifiedColumnObjectName newRightTable) {
 			if (newRightTable != this.rightTable) {
-				org.eclipse.emf.common.notify.NotificationChain msgs = (org.eclipse.emf.common.notify.NotificationChain)null;
+				org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				if (this.rightTable != null) {
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)this.rightTable).eInverseRemove((org.eclipse.emf.ecore.InternalEObject)this, -2, null, null);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)this.rightTable).eInverseRemove(this, -2, null, null);
 				}
 				if (newRightTable != null) {
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)newRightTable).eInverseAdd((org.eclipse.emf.ecore.InternalEObject)this, -2, null, msgs);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)newRightTable).eInverseAdd(this, -2, null, msgs);
 				}
 				msgs = this.basicSetRightTable(newRightTable, msgs);
 				if (msgs != null) {
 					msgs.dispatch();
 				}
 			} else if (this.eNotificationRequired()) {
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 1, (object)newRightTable, (object)newRightTable));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, newRightTable, newRightTable));
 			}
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[]{160, 208, 105, 98, 104, 118, 99, 113, 105, 139, 104, 112})]
 		public virtual void setLeftColumns(Columns newLeftColumns) {
 			if (newLeftColumns != this.leftColumns) {
-				org.eclipse.emf.common.notify.NotificationChain msgs = (org.eclipse.emf.common.notify.NotificationChain)null;
+				org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				if (this.leftColumns != null) {
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)this.leftColumns).eInverseRemove((org.eclipse.emf.ecore.InternalEObject)this, -3, null, null);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)this.leftColumns).eInverseRemove(this, -3, null, null);
 				}
 				if (newLeftColumns != null) {
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)newLeftColumns).eInverseAdd((org.eclipse.emf.ecore.InternalEObject)this, -3, null, msgs);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)newLeftColumns).eInverseAdd(this, -3, null, msgs);
 				}
 				msgs = this.basicSetLeftColumns(newLeftColumns, msgs);
 				if (msgs != null) {
 					msgs.dispatch();
 				}
 			} else if (this.eNotificationRequired()) {
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 2, (object)newLeftColumns, (object)newLeftColumns));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, newLeftColumns, newLeftColumns));
 			}
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[]{122, 105, 98, 104, 118, 99, 113, 105, 139, 104, 112})]
 		public virtual void setRightColumns(Columns newRightColumns) {
 			if (newRightColumns != this.rightColumns) {
-				org.eclipse.emf.common.notify.NotificationChain msgs = (org.eclipse.emf.common.notify.NotificationChain)null;
+				org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				if (this.rightColumns != null) {
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)this.rightColumns).eInverseRemove((org.eclipse.emf.ecore.InternalEObject)this, -4, null, null);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)this.rightColumns).eInverseRemove(this, -4, null, null);
 				}
 				if (newRightColumns != null) {
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)newRightColumns).eInverseAdd((org.eclipse.emf.ecore.InternalEObject)this, -4, null, msgs);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)newRightColumns).eInverseAdd(this, -4, null, msgs);
 				}
 				msgs = this.basicSetRightColumns(newRightColumns, msgs);
 				if (msgs != null) {
 					msgs.dispatch();
 				}
 			} else if (this.eNotificationRequired()) {
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 3, (object)newRightColumns, (object)newRightColumns));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 3, newRightColumns, newRightColumns));
 			}
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[]{160, 101, 105, 98, 104, 118, 99, 113, 105, 139, 104, 112})]
 		public virtual void setProperties(JoinProperties newProperties) {
 			if (newProperties != this.properties) {
-				org.eclipse.emf.common.notify.NotificationChain msgs = (org.eclipse.emf.common.notify.NotificationChain)null;
+				org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				if (this.properties != null) {
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)this.properties).eInverseRemove((org.eclipse.emf.ecore.InternalEObject)this, -5, null, null);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)this.properties).eInverseRemove(this, -5, null, null);
 				}
 				if (newProperties != null) {
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)newProperties).eInverseAdd((org.eclipse.emf.ecore.InternalEObject)this, -5, null, msgs);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)newProperties).eInverseAdd(this, -5, null, msgs);
 				}
 				msgs = this.basicSetProperties(newProperties, msgs);
 				if (msgs != null) {
 					msgs.dispatch();
 				}
 			} else if (this.eNotificationRequired()) {
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 4, (object)newProperties, (object)newProperties));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 4, newProperties, newProperties));
 			}
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[]{160, 144, 105, 98, 104, 118, 99, 113, 105, 139, 104, 112})]
 		public virtual void setTemporalJoinProperties(TemporalJoinProperties newTemporalJoinProperties) {
 			if (newTemporalJoinProperties != this.temporalJoinProperties) {
-				org.eclipse.emf.common.notify.NotificationChain msgs = (org.eclipse.emf.common.notify.NotificationChain)null;
+				org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				if (this.temporalJoinProperties != null) {
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)this.temporalJoinProperties).eInverseRemove((org.eclipse.emf.ecore.InternalEObject)this, -6, null, null);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)this.temporalJoinProperties).eInverseRemove(this, -6, null, null);
 				}
 				if (newTemporalJoinProperties != null) {
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)newTemporalJoinProperties).eInverseAdd((org.eclipse.emf.ecore.InternalEObject)this, -6, null, msgs);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)newTemporalJoinProperties).eInverseAdd(this, -6, null, msgs);
 				}
 				msgs = this.basicSetTemporalJoinProperties(newTemporalJoinProperties, msgs);
 				if (msgs != null) {
 					msgs.dispatch();
 				}
 			} else if (this.eNotificationRequired()) {
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 5, (object)newTemporalJoinProperties, (object)newTemporalJoinProperties));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 5, newTemporalJoinProperties, newTemporalJoinProperties));
 			}
 		}
 
@@ -302,7 +302,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 			string oldLanguageColumn = this.languageColumn;
 			this.languageColumn = newLanguageColumn;
 			if (this.eNotificationRequired()) {
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 6, (object)oldLanguageColumn, (object)this.languageColumn));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 6, oldLanguageColumn, languageColumn));
 			}
 		}
 
@@ -320,44 +320,44 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 		public override org.eclipse.emf.common.notify.NotificationChain eInverseRemove(InternalEObject otherEnd, int featureID, NotificationChain msgs) {
 			switch (featureID) {
 				case 0: {
-					return this.basicSetLeftTable((dramevel.ndb.studio.model.@base.QualifiedColumnObjectName)null, msgs);
+					return this.basicSetLeftTable(null, msgs);
 				}
 				case 1: {
-					return this.basicSetRightTable((dramevel.ndb.studio.model.@base.QualifiedColumnObjectName)null, msgs);
+					return this.basicSetRightTable(null, msgs);
 				}
 				case 2: {
-					return this.basicSetLeftColumns((Columns)null, msgs);
+					return this.basicSetLeftColumns(null, msgs);
 				}
 				case 3: {
-					return this.basicSetRightColumns((Columns)null, msgs);
+					return this.basicSetRightColumns(null, msgs);
 				}
 				case 4: {
-					return this.basicSetProperties((JoinProperties)null, msgs);
+					return this.basicSetProperties(null, msgs);
 				}
 				case 5: {
-					return this.basicSetTemporalJoinProperties((dramevel.ndb.studio.model.@base.TemporalJoinProperties)null, msgs);
+					return this.basicSetTemporalJoinProperties(null, msgs);
 				}
 			}
-			return base.eInverseRemove((org.eclipse.emf.ecore.InternalEObject)otherEnd, featureID, msgs);
+			return base.eInverseRemove(otherEnd, featureID, msgs);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[]{159, 29, 70, 159, 5, 137, 137, 137, 137, 137, 137, 137})]
 		public override object eGet(int featureID, bool resolve, bool coreType) {
 			switch (featureID) {
 				case 0:
-				return (object)this.getLeftTable();
+				return this.getLeftTable();
 				case 1:
-				return (object)this.getRightTable();
+				return this.getRightTable();
 				case 2:
-				return (object)this.getLeftColumns();
+				return this.getLeftColumns();
 				case 3:
-				return (object)this.getRightColumns();
+				return this.getRightColumns();
 				case 4:
-				return (object)this.getProperties();
+				return this.getProperties();
 				case 5:
-				return (object)this.getTemporalJoinProperties();
+				return this.getTemporalJoinProperties();
 				case 6:
-				return (object)this.getLanguageColumn();
+				return this.getLanguageColumn();
 			}
 			return base.eGet(featureID, resolve, coreType);
 		}
@@ -404,27 +404,27 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 		public override void eUnset(int featureID) {
 			switch (featureID) {
 				case 0: {
-					this.setLeftTable((dramevel.ndb.studio.model.@base.QualifiedColumnObjectName)null);
+					this.setLeftTable(null);
 					break;
 				}
 				case 1: {
-					this.setRightTable((dramevel.ndb.studio.model.@base.QualifiedColumnObjectName)null);
+					this.setRightTable(null);
 					break;
 				}
 				case 2: {
-					this.setLeftColumns((Columns)null);
+					this.setLeftColumns(null);
 					break;
 				}
 				case 3: {
-					this.setRightColumns((Columns)null);
+					this.setRightColumns(null);
 					break;
 				}
 				case 4: {
-					this.setProperties((JoinProperties)null);
+					this.setProperties(null);
 					break;
 				}
 				case 5: {
-					this.setTemporalJoinProperties((TemporalJoinProperties)null);
+					this.setTemporalJoinProperties(null);
 					break;
 				}
 				case 6: {
@@ -457,7 +457,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 				// The language column defaults to null, so it counts as set whenever it holds any
 				// non-null string, the empty string included. The equals branch only matters if
 				// the default is ever changed to a non-null value.
-				return LANGUAGE_COLUMN_EDEFAULT == null ? this.languageColumn != null : !java.lang.String.instancehelper_equals(LANGUAGE_COLUMN_EDEFAULT, (object)this.languageColumn);
+				return LANGUAGE_COLUMN_EDEFAULT == null ? this.languageColumn != null : !java.lang.String.instancehelper_equals(LANGUAGE_COLUMN_EDEFAULT, languageColumn);
 			}
 			return base.eIsSet(featureID);
 		}
@@ -468,7 +468,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 				return base.toString();
 			}
 			JoinProperties props = this.getProperties();
-			return new java.lang.StringBuilder(java.lang.String.valueOf((object)this.getLeftTable())).append(' ').append(props == null ? null : (object)props.getCardinality()).append(' ').append(java.lang.String.valueOf((object)this.getRightTable())).toString();
+			return new java.lang.StringBuilder(java.lang.String.valueOf(this.getLeftTable())).append(' ').append(props == null ? null : (object)props.getCardinality()).append(' ').append(java.lang.String.valueOf(this.getRightTable())).toString();
 		}
 	}
 }

@@ -71,7 +71,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			// unset to set, so listeners can tell a first set from an overwrite.
 			if (eNotificationRequired())
 			{
-				((EObjectImpl) this).eNotify(new ENotificationImpl((InternalEObject) this, 1, 0, fTEMP_cardinality, cardinality, !bl));
+                this.eNotify(new ENotificationImpl(this, 1, 0, fTEMP_cardinality, cardinality, !bl));
 			}
 		}
 
@@ -86,7 +86,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			joinOperatorESet = true;
 			if (eNotificationRequired())
 			{
-				((EObjectImpl) this).eNotify(new ENotificationImpl((InternalEObject) this, 1, 1, fTEMP_joinOperator, joinOperator, !bl));
+                this.eNotify(new ENotificationImpl(this, 1, 1, fTEMP_joinOperator, joinOperator, !bl));
 			}
 		}
 
@@ -101,7 +101,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			joinTypeESet = true;
 			if (eNotificationRequired())
 			{
-				((EObjectImpl) this).eNotify(new ENotificationImpl((InternalEObject) this, 1, 2, fTEMP_joinType, joinType, !bl));
+                this.eNotify(new ENotificationImpl(this, 1, 2, fTEMP_joinType, joinType, !bl));
 			}
 		}
 
@@ -120,7 +120,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			cardinalityESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl((InternalEObject) this, 2, 0, fTEMP_cardinality, (object) JoinPropertiesImpl.CARDINALITY_EDEFAULT, bl));
+				eNotify(new ENotificationImpl(this, 2, 0, fTEMP_cardinality, CARDINALITY_EDEFAULT, bl));
 			}
 		}
 
@@ -135,7 +135,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			joinOperatorESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl((InternalEObject) this, 2, 1, fTEMP_joinOperator, (object) JoinPropertiesImpl.JOIN_OPERATOR_EDEFAULT, bl));
+				eNotify(new ENotificationImpl(this, 2, 1, fTEMP_joinOperator, JOIN_OPERATOR_EDEFAULT, bl));
 			}
 		}
 
@@ -150,7 +150,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			joinTypeESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl((InternalEObject) this, 2, 2, fTEMP_joinType, (object) JoinPropertiesImpl.JOIN_TYPE_EDEFAULT, bl));
+				eNotify(new ENotificationImpl(this, 2, 2, fTEMP_joinType, JOIN_TYPE_EDEFAULT, bl));
 			}
 		}
 
@@ -185,7 +185,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		[LineNumberTable(139)]
 		protected internal override EClass eStaticClass()
 		{
-			return (EClass) DatafoundationPackage.Literals.JOIN_PROPERTIES;
+			return DatafoundationPackage.Literals.JOIN_PROPERTIES;
 		}
 
 		// Feature IDs 0 to 2 map to this class's features; any other ID is passed to the base
@@ -200,11 +200,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			switch (featureID)
 			{
 			case 0:
-				return (object) getCardinality();
+				return getCardinality();
 			case 1:
-				return (object) getJoinOperator();
+				return getJoinOperator();
 			case 2:
-				return (object) getJoinType();
+				return getJoinType();
 			default:
 				return base.eGet(featureID, num != 0, num2 != 0);
 			}
@@ -283,7 +283,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		})]
 		public override string toString()
 		{
-			if (((EObjectImpl) this).eIsProxy())
+			if (this.eIsProxy())
 			{
 				return base.toString();
 			}
@@ -291,7 +291,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			stringBuffer.append(" (cardinality: ");
 			if (cardinalityESet)
 			{
-				stringBuffer.append((object) cardinality);
+				stringBuffer.append(cardinality);
 			}
 			else
 			{
@@ -300,7 +300,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			stringBuffer.append(", joinOperator: ");
 			if (joinOperatorESet)
 			{
-				stringBuffer.append((object) joinOperator);
+				stringBuffer.append(joinOperator);
 			}
 			else
 			{
@@ -309,7 +309,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			stringBuffer.append(", joinType: ");
 			if (joinTypeESet)
 			{
-				stringBuffer.append((object) joinType);
+				stringBuffer.append(joinType);
 			}
 			else
 			{

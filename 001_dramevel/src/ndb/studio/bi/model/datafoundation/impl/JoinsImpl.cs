@@ -39,7 +39,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// A containment list: adding a join makes this object its container and takes it
 				// out of any previous container.
-				join = (EList) new EObjectContainmentEList(ClassLiteral<Join>.Value, (InternalEObject) this, 0);
+				join = new EObjectContainmentEList(ClassLiteral<Join>.Value, this, 0);
 			}
 			return join;
 		}
@@ -47,7 +47,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		[LineNumberTable(63)]
 		protected internal override EClass eStaticClass()
 		{
-			return (EClass) DatafoundationPackage.Literals.JOINS;
+			return DatafoundationPackage.Literals.JOINS;
 		}
 
 		// Called when a contained join is moved elsewhere; removes it from the list without a
@@ -72,7 +72,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			switch (featureID)
 			{
 			case 0:
-				return (object) getJoin();
+				return getJoin();
 			default:
 				return base.eGet(featureID, num != 0, num2 != 0);
 			}

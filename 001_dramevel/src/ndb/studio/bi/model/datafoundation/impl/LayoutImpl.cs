@@ -44,17 +44,17 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// Event type 1 means SET, and the second argument is the feature id for size,
 				// which eInverseRemove and eGet also use.
-				notification = new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 1, (object)oldSize, (object)newSize);
-				if ((object)msgs_ == null)
+				notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, oldSize, newSize);
+				if (msgs_ == null)
 					msgs_ = notification;
 				else
 					((org.eclipse.emf.common.notify.NotificationChain)msgs_).@add(notification);
 			}
-			object chainObject = (object)msgs_;
+			object chainObject = msgs_;
 			org.eclipse.emf.common.notify.NotificationChain result = chainObject as org.eclipse.emf.common.notify.NotificationChain;
 			// The chain is either null or a NotificationChain. Any other type raises
 			// IncompatibleClassChangeError, so the return value is always one of those two.
-			if (!(chainObject is org.eclipse.emf.common.notify.NotificationChain) && (object)chainObject != null)
+			if (!(chainObject is org.eclipse.emf.common.notify.NotificationChain) && chainObject != null)
 				throw new global::java.lang.IncompatibleClassChangeError();
 			return result;
 		}
@@ -69,15 +69,15 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			org.eclipse.emf.ecore.impl.ENotificationImpl notification;
 			if (eNotificationRequired())
 			{
-				notification = new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 2, (object)oldViewPaneUpperLeftCoordinates, (object)newViewPaneUpperLeftCoordinates);
-				if ((object)msgs_ == null)
+				notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, oldViewPaneUpperLeftCoordinates, newViewPaneUpperLeftCoordinates);
+				if (msgs_ == null)
 					msgs_ = notification;
 				else
 					((org.eclipse.emf.common.notify.NotificationChain)msgs_).@add(notification);
 			}
-			object chainObject = (object)msgs_;
+			object chainObject = msgs_;
 			org.eclipse.emf.common.notify.NotificationChain result = chainObject as org.eclipse.emf.common.notify.NotificationChain;
-			if (!(chainObject is org.eclipse.emf.common.notify.NotificationChain) && (object)chainObject != null)
+			if (!(chainObject is org.eclipse.emf.common.notify.NotificationChain) && chainObject != null)
 				throw new global::java.lang.IncompatibleClassChangeError();
 			return result;
 		}
@@ -92,15 +92,15 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			org.eclipse.emf.ecore.impl.ENotificationImpl notification;
 			if (eNotificationRequired())
 			{
-				notification = new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 3, (object)oldShapes, (object)newShapes);
-				if ((object)msgs_ == null)
+				notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 3, oldShapes, newShapes);
+				if (msgs_ == null)
 					msgs_ = notification;
 				else
 					((org.eclipse.emf.common.notify.NotificationChain)msgs_).@add(notification);
 			}
-			object chainObject = (object)msgs_;
+			object chainObject = msgs_;
 			org.eclipse.emf.common.notify.NotificationChain result = chainObject as org.eclipse.emf.common.notify.NotificationChain;
-			if (!(chainObject is org.eclipse.emf.common.notify.NotificationChain) && (object)chainObject != null)
+			if (!(chainObject is org.eclipse.emf.common.notify.NotificationChain) && chainObject != null)
 				throw new global::java.lang.IncompatibleClassChangeError();
 			return result;
 		}
@@ -129,18 +129,18 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {97, 105, 98, 104, 118, 99, 113, 105, 139, 104, 112})]
 		public virtual void setSize(RectangleSize newSize)
 		{
-			if ((object)newSize != (object)size)
+			if (newSize != size)
 			{
 				org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				// The previous child is detached first, with the inverse-remove notifications
 				// starting a new chain. The new child's inverse-add then extends that chain, so
 				// listeners see detach, attach and the feature change in one dispatch.
 				if (size != null)
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)size).eInverseRemove((org.eclipse.emf.ecore.InternalEObject)this, -2, (java.lang.Class)null, (org.eclipse.emf.common.notify.NotificationChain)null);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)size).eInverseRemove(this, -2, null, null);
 				// A negative feature id tells the child that this container holds it through a
 				// feature of its own. For example, -2 means container feature 1, which is size.
 				if (newSize != null)
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)newSize).eInverseAdd((org.eclipse.emf.ecore.InternalEObject)this, -2, (java.lang.Class)null, (org.eclipse.emf.common.notify.NotificationChain)msgs);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)newSize).eInverseAdd(this, -2, null, msgs);
 				// The field is written only after both inverse calls have run, and the queued
 				// notifications are dispatched once at the end.
 				msgs = basicSetSize(newSize, msgs);
@@ -148,45 +148,45 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 					msgs.dispatch();
 			}
 			else if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 1, (object)newSize, (object)newSize));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, newSize, newSize));
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {160, 76, 105, 98, 104, 118, 99, 113, 105, 139, 104, 112})]
 		public virtual void setViewPaneUpperLeftCoordinates(Coordinates newViewPaneUpperLeftCoordinates)
 		{
-			if ((object)newViewPaneUpperLeftCoordinates != (object)viewPaneUpperLeftCoordinates)
+			if (newViewPaneUpperLeftCoordinates != viewPaneUpperLeftCoordinates)
 			{
 				org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				if (viewPaneUpperLeftCoordinates != null)
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)viewPaneUpperLeftCoordinates).eInverseRemove((org.eclipse.emf.ecore.InternalEObject)this, -3, (java.lang.Class)null, (org.eclipse.emf.common.notify.NotificationChain)null);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)viewPaneUpperLeftCoordinates).eInverseRemove(this, -3, null, null);
 				if (newViewPaneUpperLeftCoordinates != null)
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)newViewPaneUpperLeftCoordinates).eInverseAdd((org.eclipse.emf.ecore.InternalEObject)this, -3, (java.lang.Class)null, (org.eclipse.emf.common.notify.NotificationChain)msgs);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)newViewPaneUpperLeftCoordinates).eInverseAdd(this, -3, null, msgs);
 				msgs = basicSetViewPaneUpperLeftCoordinates(newViewPaneUpperLeftCoordinates, msgs);
 				if (msgs != null)
 					msgs.dispatch();
 			}
 			else if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 2, (object)newViewPaneUpperLeftCoordinates, (object)newViewPaneUpperLeftCoordinates));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, newViewPaneUpperLeftCoordinates, newViewPaneUpperLeftCoordinates));
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {160, 119, 105, 98, 104, 118, 99, 113, 105, 139, 104, 112})]
 		public virtual void setShapes(Shapes newShapes)
 		{
-			if ((object)newShapes != (object)shapes)
+			if (newShapes != shapes)
 			{
 				org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				if (shapes != null)
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)shapes).eInverseRemove((org.eclipse.emf.ecore.InternalEObject)this, -4, (java.lang.Class)null, (org.eclipse.emf.common.notify.NotificationChain)null);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)shapes).eInverseRemove(this, -4, null, null);
 				if (newShapes != null)
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)newShapes).eInverseAdd((org.eclipse.emf.ecore.InternalEObject)this, -4, (java.lang.Class)null, (org.eclipse.emf.common.notify.NotificationChain)msgs);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)newShapes).eInverseAdd(this, -4, null, msgs);
 				msgs = basicSetShapes(newShapes, msgs);
 				if (msgs != null)
 					msgs.dispatch();
 			}
 			else if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 3, (object)newShapes, (object)newShapes));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 3, newShapes, newShapes));
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -200,7 +200,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			// treated as set, while the initial 100 is not.
 			zoomFactorESet = true;
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 4, oldZoomFactor, zoomFactor, !oldZoomFactorESet));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 4, oldZoomFactor, zoomFactor, !oldZoomFactorESet));
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -214,7 +214,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			zoomFactor = ZOOM_FACTOR_EDEFAULT;
 			zoomFactorESet = false;
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 2, 4, oldZoomFactor, ZOOM_FACTOR_EDEFAULT, oldZoomFactorESet));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 4, oldZoomFactor, ZOOM_FACTOR_EDEFAULT, oldZoomFactorESet));
 		}
 
 		public virtual bool isSetZoomFactor()
@@ -348,7 +348,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		public override string toString()
 		{
 			// A proxy prints only the base form, because its fields are not loaded.
-			if (((org.eclipse.emf.ecore.impl.EObjectImpl)this).eIsProxy())
+			if (this.eIsProxy())
 				return base.toString();
 			global::java.lang.StringBuffer result = new global::java.lang.StringBuffer(base.toString());
 			result.append(" (zoomFactor: ");

@@ -173,7 +173,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			string oldInfoObject = infoObject;
 			infoObject = newInfoObject;
 			if (eNotificationRequired())
-				eNotify(new ENotificationImpl(this, Notification.__Fields.SET, DatafoundationPackage.LOGICAL_COLUMN__INFO_OBJECT, (object) oldInfoObject, (object) infoObject));
+				eNotify(new ENotificationImpl(this, Notification.__Fields.SET, DatafoundationPackage.LOGICAL_COLUMN__INFO_OBJECT, oldInfoObject, infoObject));
 		}
 		
 		/// <generated/>

@@ -71,7 +71,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
             if (this.eNotificationRequired()) {
                 // Feature ID 0 identifies attributes. The same ID is used in eGet, eSet, eUnset,
                 // eIsSet and eInverseRemove, so all of them must agree.
-                notification = new ENotificationImpl(((InternalEObject)(InternalEObject)this), 1, 0, ((object)(oldAttributes)), ((object)(newAttributes)));
+                notification = new ENotificationImpl(this, 1, 0, oldAttributes, newAttributes);
                 // When the caller passes no chain, this notification becomes the chain. Otherwise
                 // it is appended to the existing one, and the caller remains responsible for
                 // dispatching it.
@@ -96,7 +96,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
             if (this.eNotificationRequired()) {
                 // Feature ID 1 identifies associatedAttributeNames, and the same ID is used in
                 // every reflective switch.
-                notification = new ENotificationImpl(((InternalEObject)(InternalEObject)this), 1, 1, ((object)(oldAssociatedAttributeNames)), ((object)(newAssociatedAttributeNames)));
+                notification = new ENotificationImpl(this, 1, 1, oldAssociatedAttributeNames, newAssociatedAttributeNames);
                 if (((NotificationChain)result) == null) {
                     result = notification;
                 }
@@ -118,7 +118,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
             if (this.eNotificationRequired()) {
                 // Feature ID 2 identifies properties, and the same ID is used in every reflective
                 // switch.
-                notification = new ENotificationImpl(((InternalEObject)(InternalEObject)this), 1, 2, ((object)(oldProperties)), ((object)(newProperties)));
+                notification = new ENotificationImpl(this, 1, 2, oldProperties, newProperties);
                 if (((NotificationChain)result) == null) {
                     result = notification;
                 }
@@ -140,7 +140,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
             if (this.eNotificationRequired()) {
                 // Feature ID 3 identifies temporalJoinProperties, and the same ID is used in every
                 // reflective switch.
-                notification = new ENotificationImpl(((InternalEObject)(InternalEObject)this), 1, 3, ((object)(oldTemporalJoinProperties)), ((object)(newTemporalJoinProperties)));
+                notification = new ENotificationImpl(this, 1, 3, oldTemporalJoinProperties, newTemporalJoinProperties);
                 if (((NotificationChain)result) == null) {
                     result = notification;
                 }
@@ -163,10 +163,10 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
                     // stands for feature 4 (associatedAttributeFeatures). That number has to stay
                     // in step with the case 4 branch of eInverseRemove, or the old child will not
                     // be detached correctly.
-                    msgs = ((InternalEObject)(InternalEObject)this.associatedAttributeFeatures).eInverseRemove(((InternalEObject)(InternalEObject)this), -5, null, null);
+                    msgs = ((InternalEObject)this.associatedAttributeFeatures).eInverseRemove(this, -5, null, null);
                 }
                 if (newAssociatedAttributeFeatures != null) {
-                    msgs = ((InternalEObject)(InternalEObject)newAssociatedAttributeFeatures).eInverseAdd(((InternalEObject)(InternalEObject)this), -5, null, msgs);
+                    msgs = ((InternalEObject)newAssociatedAttributeFeatures).eInverseAdd(this, -5, null, msgs);
                 }
                 // The basic setter runs last, so its own notification is appended after the
                 // inverse remove and inverse add. The whole chain is then dispatched only once.
@@ -180,7 +180,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
             else if (this.eNotificationRequired()) {
                 // Setting the same instance again still sends a notification, with identical old
                 // and new values, so listeners can observe the call even though nothing changed.
-                this.eNotify(new ENotificationImpl(((InternalEObject)(InternalEObject)this), 1, 4, ((object)(newAssociatedAttributeFeatures)), ((object)(newAssociatedAttributeFeatures))));
+                this.eNotify(new ENotificationImpl(this, 1, 4, newAssociatedAttributeFeatures, newAssociatedAttributeFeatures));
             }
         }
         
@@ -195,7 +195,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
             if (this.eNotificationRequired()) {
                 // Feature ID 4 identifies associatedAttributeFeatures. The same ID is used by the
                 // touch notification in setAssociatedAttributeFeatures.
-                notification = new ENotificationImpl(((InternalEObject)(InternalEObject)this), 1, 4, ((object)(oldAssociatedAttributeFeatures)), ((object)(newAssociatedAttributeFeatures)));
+                notification = new ENotificationImpl(this, 1, 4, oldAssociatedAttributeFeatures, newAssociatedAttributeFeatures);
                 if (((NotificationChain)result) == null) {
                     result = notification;
                 }
@@ -254,10 +254,10 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
                     // -1 is the encoded opposite of feature 0 (attributes). The old child is
                     // released before the new one is attached, and both notifications collect in
                     // msgs so that listeners receive them together in a single dispatch.
-                    msgs = ((InternalEObject)(InternalEObject)this.attributes).eInverseRemove(((InternalEObject)(InternalEObject)this), -1, null, null);
+                    msgs = ((InternalEObject)this.attributes).eInverseRemove(this, -1, null, null);
                 }
                 if (newAttributes != null) {
-                    msgs = ((InternalEObject)(InternalEObject)newAttributes).eInverseAdd(((InternalEObject)(InternalEObject)this), -1, null, msgs);
+                    msgs = ((InternalEObject)newAttributes).eInverseAdd(this, -1, null, msgs);
                 }
                 msgs = this.basicSetAttributes(newAttributes, msgs);
                 if (msgs != null) {
@@ -267,7 +267,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
             else if (this.eNotificationRequired()) {
                 // Re-setting the same value sends a notification whose old and new values are the
                 // same object. The containment links are left untouched.
-                this.eNotify(new ENotificationImpl(((InternalEObject)(InternalEObject)this), 1, 0, ((object)(newAttributes)), ((object)(newAttributes))));
+                this.eNotify(new ENotificationImpl(this, 1, 0, newAttributes, newAttributes));
             }
         }
         
@@ -281,10 +281,10 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
                 if (this.associatedAttributeNames != null) {
                     // -2 is the encoded opposite of feature 1 (associatedAttributeNames). It must
                     // match case 1 in eInverseRemove.
-                    msgs = ((InternalEObject)(InternalEObject)this.associatedAttributeNames).eInverseRemove(((InternalEObject)(InternalEObject)this), -2, null, null);
+                    msgs = ((InternalEObject)this.associatedAttributeNames).eInverseRemove(this, -2, null, null);
                 }
                 if (newAssociatedAttributeNames != null) {
-                    msgs = ((InternalEObject)(InternalEObject)newAssociatedAttributeNames).eInverseAdd(((InternalEObject)(InternalEObject)this), -2, null, msgs);
+                    msgs = ((InternalEObject)newAssociatedAttributeNames).eInverseAdd(this, -2, null, msgs);
                 }
                 msgs = this.basicSetAssociatedAttributeNames(newAssociatedAttributeNames, msgs);
                 if (msgs != null) {
@@ -292,7 +292,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
                 }
             }
             else if (this.eNotificationRequired()) {
-                this.eNotify(new ENotificationImpl(((InternalEObject)(InternalEObject)this), 1, 1, ((object)(newAssociatedAttributeNames)), ((object)(newAssociatedAttributeNames))));
+                this.eNotify(new ENotificationImpl(this, 1, 1, newAssociatedAttributeNames, newAssociatedAttributeNames));
             }
         }
         
@@ -306,10 +306,10 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
                 if (this.properties != null) {
                     // -3 is the encoded opposite of feature 2 (properties). It must match case 2
                     // in eInverseRemove.
-                    msgs = ((InternalEObject)(InternalEObject)this.properties).eInverseRemove(((InternalEObject)(InternalEObject)this), -3, null, null);
+                    msgs = ((InternalEObject)this.properties).eInverseRemove(this, -3, null, null);
                 }
                 if (newProperties != null) {
-                    msgs = ((InternalEObject)(InternalEObject)newProperties).eInverseAdd(((InternalEObject)(InternalEObject)this), -3, null, msgs);
+                    msgs = ((InternalEObject)newProperties).eInverseAdd(this, -3, null, msgs);
                 }
                 msgs = this.basicSetProperties(newProperties, msgs);
                 if (msgs != null) {
@@ -317,7 +317,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
                 }
             }
             else if (this.eNotificationRequired()) {
-                this.eNotify(new ENotificationImpl(((InternalEObject)(InternalEObject)this), 1, 2, ((object)(newProperties)), ((object)(newProperties))));
+                this.eNotify(new ENotificationImpl(this, 1, 2, newProperties, newProperties));
             }
         }
         
@@ -331,10 +331,10 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
                 if (this.temporalJoinProperties != null) {
                     // -4 is the encoded opposite of feature 3 (temporalJoinProperties). It must
                     // match case 3 in eInverseRemove.
-                    msgs = ((InternalEObject)(InternalEObject)this.temporalJoinProperties).eInverseRemove(((InternalEObject)(InternalEObject)this), -4, null, null);
+                    msgs = ((InternalEObject)this.temporalJoinProperties).eInverseRemove(this, -4, null, null);
                 }
                 if (newTemporalJoinProperties != null) {
-                    msgs = ((InternalEObject)(InternalEObject)newTemporalJoinProperties).eInverseAdd(((InternalEObject)(InternalEObject)this), -4, null, msgs);
+                    msgs = ((InternalEObject)newTemporalJoinProperties).eInverseAdd(this, -4, null, msgs);
                 }
                 msgs = this.basicSetTemporalJoinProperties(newTemporalJoinProperties, msgs);
                 if (msgs != null) {
@@ -342,7 +342,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
                 }
             }
             else if (this.eNotificationRequired()) {
-                this.eNotify(new ENotificationImpl(((InternalEObject)(InternalEObject)this), 1, 3, ((object)(newTemporalJoinProperties)), ((object)(newTemporalJoinProperties))));
+                this.eNotify(new ENotificationImpl(this, 1, 3, newTemporalJoinProperties, newTemporalJoinProperties));
             }
         }
         
@@ -358,7 +358,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
                 // Feature ID 5 identifies associatedObjectUri. Because equals and hashCode depend
                 // on this value, listeners here may need to re-key the object in any collection
                 // that holds it.
-                this.eNotify(new ENotificationImpl(((InternalEObject)(InternalEObject)this), 1, 5, ((object)(oldAssociatedObjectUri)), ((object)(this.associatedObjectUri))));
+                this.eNotify(new ENotificationImpl(this, 1, 5, oldAssociatedObjectUri, this.associatedObjectUri));
             }
         }
         
@@ -370,7 +370,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
             this.languageAttributeName = newLanguageAttributeName;
             if (this.eNotificationRequired()) {
                 // Feature ID 6 identifies languageAttributeName.
-                this.eNotify(new ENotificationImpl(((InternalEObject)(InternalEObject)this), 1, 6, ((object)(oldLanguageAttributeName)), ((object)(this.languageAttributeName))));
+                this.eNotify(new ENotificationImpl(this, 1, 6, oldLanguageAttributeName, this.languageAttributeName));
             }
         }
         
@@ -443,27 +443,27 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
                 case 0:
                     // The casts throw when newValue has the wrong type. Null passes through every
                     // cast and clears the feature.
-                    this.setAttributes(((AttributeRefs)(AttributeRefs)newValue));
+                    this.setAttributes((AttributeRefs)newValue);
                     return;
                 case 1:
-                    this.setAssociatedAttributeNames(((AttributeNames)(AttributeNames)newValue));
+                    this.setAssociatedAttributeNames((AttributeNames)newValue);
                     return;
                 case 2:
-                    this.setProperties(((JoinProperties)(JoinProperties)newValue));
+                    this.setProperties((JoinProperties)newValue);
                     return;
                 case 3:
-                    this.setTemporalJoinProperties(((TemporalJoinProperties)(TemporalJoinProperties)newValue));
+                    this.setTemporalJoinProperties((TemporalJoinProperties)newValue);
                     return;
                 case 4:
-                    this.setAssociatedAttributeFeatures(((FeaturedAttributeReferences)(FeaturedAttributeReferences)newValue));
+                    this.setAssociatedAttributeFeatures((FeaturedAttributeReferences)newValue);
                     return;
                 case 5:
                     // A null newValue clears the URI. The next hashCode call then hashes a null
                     // value.
-                    this.setAssociatedObjectUri(((string)(string)newValue));
+                    this.setAssociatedObjectUri((string)newValue);
                     return;
                 case 6:
-                    this.setLanguageAttributeName(((string)(string)newValue));
+                    this.setLanguageAttributeName((string)newValue);
                     return;
                 default:
                     base.eSet(featureID, newValue);
@@ -533,9 +533,9 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
                 case 5:
                     // With a null default, the URI counts as set whenever it is non-null. A
                     // non-null default would instead be compared by string value.
-                    return ((ASSOCIATED_OBJECT_URI_EDEFAULT == null) ? ((this.associatedObjectUri != null ? 1 : 0) != 0) : (!global::java.lang.String.instancehelper_equals(ASSOCIATED_OBJECT_URI_EDEFAULT, ((object)(this.associatedObjectUri))) ? true : false));
+                    return ((ASSOCIATED_OBJECT_URI_EDEFAULT == null) ? ((this.associatedObjectUri != null ? 1 : 0) != 0) : (!global::java.lang.String.instancehelper_equals(ASSOCIATED_OBJECT_URI_EDEFAULT, this.associatedObjectUri) ? true : false));
                 case 6:
-                    return ((LANGUAGE_ATTRIBUTE_NAME_EDEFAULT == null) ? ((this.languageAttributeName != null ? 1 : 0) != 0) : (!global::java.lang.String.instancehelper_equals(LANGUAGE_ATTRIBUTE_NAME_EDEFAULT, ((object)(this.languageAttributeName))) ? true : false));
+                    return ((LANGUAGE_ATTRIBUTE_NAME_EDEFAULT == null) ? ((this.languageAttributeName != null ? 1 : 0) != 0) : (!global::java.lang.String.instancehelper_equals(LANGUAGE_ATTRIBUTE_NAME_EDEFAULT, this.languageAttributeName) ? true : false));
                 default:
                     return base.eIsSet(featureID);
             }
@@ -583,7 +583,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
                 if (this.getAssociatedObjectUri() == null) {
                     return other.getAssociatedObjectUri() == null;
                 }
-                return global::java.lang.String.instancehelper_equals(this.getAssociatedObjectUri(), ((object)(other.getAssociatedObjectUri())));
+                return global::java.lang.String.instancehelper_equals(this.getAssociatedObjectUri(), other.getAssociatedObjectUri());
             }
             return false;
         }

@@ -30,7 +30,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// Feature ID 0 ties the list to this object's first feature; eInverseRemove, eGet,
 				// eSet, eUnset and eIsSet all switch on the same number.
-				logicalJoin = (org.eclipse.emf.common.util.EList)(new org.eclipse.emf.ecore.util.EObjectContainmentEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.bi.model.datafoundation.LogicalJoin>.Value, (org.eclipse.emf.ecore.InternalEObject)this, 0));
+				logicalJoin = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.bi.model.datafoundation.LogicalJoin>.Value, this, 0);
 			}
 			return logicalJoin;
 		}
@@ -78,8 +78,8 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				// which must be a collection.
 				case 0: 
 				{
-					((java.util.List)getLogicalJoin()).clear();
-					((java.util.List)getLogicalJoin()).addAll((java.util.Collection)((java.util.Collection)newValue));
+                        getLogicalJoin().clear();
+                        getLogicalJoin().addAll((java.util.Collection)newValue);
 					return;
 				}
 			}
@@ -93,7 +93,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				case 0: 
 				{
-					((java.util.List)getLogicalJoin()).clear();
+                        getLogicalJoin().clear();
 					// Unset leaves an empty list in place rather than dropping it back to null.
 					return;
 				}
@@ -110,7 +110,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				{
 					// Counts as set only when the list exists and holds at least one join, so an
 					// empty list reads as unset.
-					return logicalJoin != null && !((java.util.List)logicalJoin).isEmpty() ? true : false;
+					return logicalJoin != null && !logicalJoin.isEmpty() ? true : false;
 				}
 			}
 			return base.eIsSet(featureID);

@@ -147,7 +147,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			if (df != null)
 			{
 				df.setPhysicalSchema();
-				for (global::java.util.Iterator it = ((global::java.util.List)getAttributes().getAttribute()).iterator(); it.hasNext(); )
+				for (global::java.util.Iterator it = getAttributes().getAttribute().iterator(); it.hasNext(); )
 				{
 					Attribute attribute = (Attribute)it.next();
 					hlpSetPhysicalSchema(attribute.getKeyMapping());
@@ -181,7 +181,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				df.setAuthoringSchema();
 				global::java.util.Map lookup = df.getTableProxyAuthoringSchemaMap();
-				for (global::java.util.Iterator it = ((global::java.util.List)getAttributes().getAttribute()).iterator(); it.hasNext(); )
+				for (global::java.util.Iterator it = getAttributes().getAttribute().iterator(); it.hasNext(); )
 				{
 					Attribute attribute = (Attribute)it.next();
 					attribute.getKeyMapping().setSchemaName((string)lookup.@get(attribute.getKeyMapping().getSqlName()));
@@ -276,11 +276,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			global::org.eclipse.emf.ecore.util.BasicInternalEList result = new global::org.eclipse.emf.ecore.util.BasicInternalEList(global::ikvm.@internal.ClassLiteral<dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute>.Value);
 			if (this.getAttributes() != null)
 			{
-				((global::java.util.List)result).addAll((global::java.util.Collection)this.getAttributes().getAttribute());
+				((global::java.util.List)result).addAll(this.getAttributes().getAttribute());
 			}
 			if (this.getCalculatedAttributes() != null)
 			{
-				((global::java.util.List)result).addAll((global::java.util.Collection)this.getCalculatedAttributes().getCalculatedAttribute());
+				((global::java.util.List)result).addAll(this.getCalculatedAttributes().getCalculatedAttribute());
 			}
 			return result;
 		}
@@ -459,7 +459,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				case 18:
 				{
 					this.getAllAttributes().clear();
-					((global::java.util.List)this.getAllAttributes()).addAll((global::java.util.Collection)newValue);
+                        this.getAllAttributes().addAll((global::java.util.Collection)newValue);
 					return;
 				}
 

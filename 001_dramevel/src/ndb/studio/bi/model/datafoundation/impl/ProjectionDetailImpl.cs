@@ -57,7 +57,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// Notification type 1 is a set on feature 0; it is sent only when some listener
 				// needs it.
-				this.eNotify((org.eclipse.emf.common.notify.Notification)(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 0, (object)oldAttributeName, (object)this.attributeName)));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, oldAttributeName, attributeName));
 			}
 		}
 		
@@ -76,7 +76,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// The last argument is true when this call is the first set, so listeners can see
 				// the set-state change.
-				this.eNotify((org.eclipse.emf.common.notify.Notification)(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 1, oldShowCubeAttribute != 0, this.showCubeAttribute, oldShowCubeAttributeESet == 0)));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, oldShowCubeAttribute != 0, this.showCubeAttribute, oldShowCubeAttributeESet == 0));
 			}
 		}
 		
@@ -89,7 +89,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.showDimensionAttributeESet = true;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify((org.eclipse.emf.common.notify.Notification)(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 2, oldShowDimensionAttribute != 0, this.showDimensionAttribute, oldShowDimensionAttributeESet == 0)));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, oldShowDimensionAttribute != 0, this.showDimensionAttribute, oldShowDimensionAttributeESet == 0));
 			}
 		}
 		
@@ -106,7 +106,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// The notification reports the old value, false as the new value, and whether the
 				// flag had been set before.
-				this.eNotify((org.eclipse.emf.common.notify.Notification)(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 2, 1, oldShowCubeAttribute != 0, false, oldShowCubeAttributeESet != 0)));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 1, oldShowCubeAttribute != 0, false, oldShowCubeAttributeESet != 0));
 			}
 		}
 		
@@ -119,7 +119,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.showDimensionAttributeESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify((org.eclipse.emf.common.notify.Notification)(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 2, 2, oldShowDimensionAttribute != 0, false, oldShowDimensionAttributeESet != 0)));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 2, oldShowDimensionAttribute != 0, false, oldShowDimensionAttributeESet != 0));
 			}
 		}
 		
@@ -158,12 +158,12 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				case 1: 
 				{
 					// Flags are boxed as Java Boolean objects, matching what eSet casts back from.
-					return this.isShowCubeAttribute() ? (object)java.lang.Boolean.TRUE : (object)java.lang.Boolean.FALSE;
+					return this.isShowCubeAttribute() ? java.lang.Boolean.TRUE : java.lang.Boolean.FALSE;
 				}
 				
 				case 2: 
 				{
-					return this.isShowDimensionAttribute() ? (object)java.lang.Boolean.TRUE : (object)java.lang.Boolean.FALSE;
+					return this.isShowDimensionAttribute() ? java.lang.Boolean.TRUE : java.lang.Boolean.FALSE;
 				}
 			}
 			return base.eGet(featureID, resolve, coreType);
@@ -232,7 +232,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				{
 					// With a null default, the name counts as set exactly when it is not null; an
 					// empty string still counts as set.
-					return ATTRIBUTE_NAME_EDEFAULT == null ? this.attributeName != null : !java.lang.String.instancehelper_equals(ATTRIBUTE_NAME_EDEFAULT, (object)this.attributeName) ? true : false;
+					return ATTRIBUTE_NAME_EDEFAULT == null ? this.attributeName != null : !java.lang.String.instancehelper_equals(ATTRIBUTE_NAME_EDEFAULT, attributeName) ? true : false;
 				}
 				
 				case 1: 

@@ -30,7 +30,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// Feature ID 0 ties the list to this object's only feature; every generic accessor
 				// below switches on it.
-				projectionDetails = (org.eclipse.emf.common.util.EList)(new org.eclipse.emf.ecore.util.EObjectContainmentEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.bi.model.datafoundation.ProjectionDetail>.Value, (org.eclipse.emf.ecore.InternalEObject)this, 0));
+				projectionDetails = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.bi.model.datafoundation.ProjectionDetail>.Value, this, 0);
 			}
 			return projectionDetails;
 		}
@@ -78,8 +78,8 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				// which must be a collection.
 				case 0: 
 				{
-					((java.util.List)getProjectionDetails()).clear();
-					((java.util.List)getProjectionDetails()).addAll((java.util.Collection)((java.util.Collection)newValue));
+                        getProjectionDetails().clear();
+                        getProjectionDetails().addAll((java.util.Collection)newValue);
 					return;
 				}
 			}
@@ -93,7 +93,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				case 0: 
 				{
-					((java.util.List)getProjectionDetails()).clear();
+                        getProjectionDetails().clear();
 					// Unset empties the list but keeps the list object.
 					return;
 				}
@@ -110,7 +110,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				{
 					// Counts as set only when the list exists and is non-empty, so an empty list
 					// reads as unset.
-					return projectionDetails != null && !((java.util.List)projectionDetails).isEmpty() ? true : false;
+					return projectionDetails != null && !projectionDetails.isEmpty() ? true : false;
 				}
 			}
 			return base.eIsSet(featureID);

@@ -44,7 +44,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// Notification type 1 is a set on feature 0; it goes out even when the old and new
 				// name are equal.
-				this.eNotify((org.eclipse.emf.common.notify.Notification)(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 0, (object)oldAttributeName, (object)this.attributeName)));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, oldAttributeName, attributeName));
 			}
 		}
 		
@@ -56,7 +56,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			if (this.eNotificationRequired())
 			{
 				// Same pattern for feature 1, the dimension URI.
-				this.eNotify((org.eclipse.emf.common.notify.Notification)(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 1, (object)oldDimensionUri, (object)this.dimensionUri)));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, oldDimensionUri, dimensionUri));
 			}
 		}
 		
@@ -143,13 +143,13 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				{
 					// With a null default this is true exactly when the name is not null; an empty
 					// string counts as set.
-					return ATTRIBUTE_NAME_EDEFAULT == null ? this.attributeName != null : !java.lang.String.instancehelper_equals(ATTRIBUTE_NAME_EDEFAULT, (object)this.attributeName) ? true : false;
+					return ATTRIBUTE_NAME_EDEFAULT == null ? this.attributeName != null : !java.lang.String.instancehelper_equals(ATTRIBUTE_NAME_EDEFAULT, attributeName) ? true : false;
 				}
 				
 				case 1: 
 				{
 					// Same rule for the dimension URI.
-					return DIMENSION_URI_EDEFAULT == null ? this.dimensionUri != null : !java.lang.String.instancehelper_equals(DIMENSION_URI_EDEFAULT, (object)this.dimensionUri) ? true : false;
+					return DIMENSION_URI_EDEFAULT == null ? this.dimensionUri != null : !java.lang.String.instancehelper_equals(DIMENSION_URI_EDEFAULT, dimensionUri) ? true : false;
 				}
 			}
 			return base.eIsSet(featureID);

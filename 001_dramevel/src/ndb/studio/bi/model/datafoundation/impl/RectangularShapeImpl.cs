@@ -39,7 +39,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			// nothing beyond the assignment.
 			if (this.eNotificationRequired())
 			{
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, (int) 1, (int) 7, (object) oldSize, (object) newSize);
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 7, oldSize, newSize);
 				// The first notification becomes the chain itself; later ones are appended, so the
 				// caller dispatches them all at once.
 				if (msgs == null)
@@ -48,12 +48,12 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				}
 				else
 				{
-					((global::org.eclipse.emf.common.notify.NotificationChain) msgs).add(notification);
+                    msgs.add(notification);
 				}
 			}
 			// May return null when nobody listens and no chain was passed in; callers must check
 			// before dispatching.
-			return ((global::org.eclipse.emf.common.notify.NotificationChain) msgs);
+			return msgs;
 		}
 		
 		public virtual global::dramevel.ndb.studio.bi.model.datafoundation.RectangleSize getSize()
@@ -76,16 +76,16 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				// The old size is detached first so it no longer points back to this shape as its
 				// container.
 				if ((this.size != null))
-					msgs = ((global::org.eclipse.emf.ecore.InternalEObject) this.size).eInverseRemove(this, (int) - 8, null, (global::org.eclipse.emf.common.notify.NotificationChain) msgs);
+					msgs = ((global::org.eclipse.emf.ecore.InternalEObject) this.size).eInverseRemove(this, -8, null, msgs);
 				
 				// Attaching the new size moves it out of any previous container, so one size is
 				// never held by two shapes.
 				if ((newSize != null))
-					msgs = ((global::org.eclipse.emf.ecore.InternalEObject) newSize).eInverseAdd(this, (int) - 8, null, (global::org.eclipse.emf.common.notify.NotificationChain) msgs);
+					msgs = ((global::org.eclipse.emf.ecore.InternalEObject) newSize).eInverseAdd(this, -8, null, msgs);
 				
 				// The field is written only after both ends are updated, and all queued
 				// notifications are sent together afterwards.
-				msgs = this.basicSetSize(newSize, (global::org.eclipse.emf.common.notify.NotificationChain) msgs);
+				msgs = this.basicSetSize(newSize, msgs);
 				if ((msgs != null))
 					msgs.dispatch();
 				
@@ -94,7 +94,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// Setting the same object again still tells listeners, with old and new value
 				// identical, so views can refresh.
-				this.eNotify((global::org.eclipse.emf.ecore.impl.ENotificationImpl) new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, (int) 1, (int) 7, (object) newSize, (object) newSize));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 7, newSize, newSize));
 			}
 			
 		}
@@ -117,14 +117,14 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// Called when the size is attached elsewhere; only the field is cleared here,
 				// since the other end already handles its own side.
-				case (int) 7:
+				case 7:
 					{
-						return this.basicSetSize(null, (global::org.eclipse.emf.common.notify.NotificationChain) msgs);
+						return this.basicSetSize(null, msgs);
 					}
 
 				default:
 					{
-						return base.eInverseRemove(otherEnd, featureID, (global::org.eclipse.emf.common.notify.NotificationChain) msgs);
+						return base.eInverseRemove(otherEnd, featureID, msgs);
 					}
 
 			}
@@ -141,7 +141,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			int coreType_ = coreType ? 1 : 0;
 			switch (featureID)
 			{
-				case (int) 7:
+				case 7:
 					{
 						return this.getSize();
 					}
@@ -164,7 +164,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			switch (featureID)
 			{
 				// A value of another type throws an invalid cast; null clears the size.
-				case (int) 7:
+				case 7:
 					{
 						this.setSize((global::dramevel.ndb.studio.bi.model.datafoundation.RectangleSize) newValue);
 						return;
@@ -188,7 +188,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case (int) 7:
+				case 7:
 					{
 						// Unsetting means no size at all, which eIsSet then reports as not set.
 						this.setSize(null);
@@ -213,7 +213,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case (int) 7:
+				case 7:
 					{
 						// Any non-null size counts as set, even one whose fields all hold
 						// defaults.

@@ -124,7 +124,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		})]
 		public virtual void setDataFoundation(DataFoundation newDataFoundation)
 		{
-			((FeatureMap)(FeatureMap.Internal)(object)getMixed()).set(DatafoundationPackage.Literals.ROOT_DATA_FOUNDATION__DATA_FOUNDATION, newDataFoundation);
+			((FeatureMap.Internal)(object)getMixed()).set(DatafoundationPackage.Literals.ROOT_DATA_FOUNDATION__DATA_FOUNDATION, newDataFoundation);
 		}
 
 		// Gives the generated package's class for this object, which fixes the feature IDs 0 to 3
@@ -214,7 +214,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			// Setting replaces the whole content of each collection with newValue; a
 			// non-collection value for cases 0 to 2 is not handled here.
 			case 0:
-				((EStructuralFeature.Setting)(FeatureMap.Internal)(object)getMixed()).set(newValue);
+				((FeatureMap.Internal)(object)getMixed()).set(newValue);
 				return;
 			case 1:
 				((EStructuralFeature.Setting)(object)getXMLNSPrefixMap()).set(newValue);
@@ -245,13 +245,13 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			// Clearing goes through the getters, so unsetting a never-used feature first creates
 			// an empty collection.
 			case 0:
-				((global::java.util.List)getMixed()).clear();
+                    getMixed().clear();
 				return;
 			case 1:
-				((global::java.util.List)getXMLNSPrefixMap()).clear();
+                    getXMLNSPrefixMap().clear();
 				return;
 			case 2:
-				((global::java.util.List)getXSISchemaLocation()).clear();
+                    getXSISchemaLocation().clear();
 				return;
 			case 3:
 				setDataFoundation(null);
@@ -274,19 +274,19 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			case 0:
 				// Null and empty both count as unset, and the fields are read without calling the
 				// getters so a query never allocates.
-				if (mixed != null && !((global::java.util.List)mixed).isEmpty())
+				if (mixed != null && !mixed.isEmpty())
 				{
 					return true;
 				}
 				return false;
 			case 1:
-				if (xMLNSPrefixMap != null && !((global::java.util.List)xMLNSPrefixMap).isEmpty())
+				if (xMLNSPrefixMap != null && !xMLNSPrefixMap.isEmpty())
 				{
 					return true;
 				}
 				return false;
 			case 2:
-				if (xSISchemaLocation != null && !((global::java.util.List)xSISchemaLocation).isEmpty())
+				if (xSISchemaLocation != null && !xSISchemaLocation.isEmpty())
 				{
 					return true;
 				}
@@ -313,14 +313,14 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			// A proxy has no loaded content, so only the base text, which carries the proxy URI,
 			// is shown.
-			if (((EObjectImpl)this).eIsProxy())
+			if (this.eIsProxy())
 			{
 				return base.toString();
 			}
 			StringBuffer stringBuffer = new StringBuffer(base.toString());
 			stringBuffer.append(" (mixed: ");
 			// Prints null when the mixed map was never created.
-			stringBuffer.append((object)mixed);
+			stringBuffer.append(mixed);
 			stringBuffer.append(')');
 			return stringBuffer.toString();
 		}

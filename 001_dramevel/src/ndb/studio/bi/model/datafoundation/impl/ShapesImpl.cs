@@ -37,7 +37,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// A containment list: adding a shape makes this object its container and takes it
 				// out of any former container.
-				this.shape = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.bi.model.datafoundation.Shape>.Value, (global::org.eclipse.emf.ecore.InternalEObject) this, (int) 0);
+				this.shape = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.bi.model.datafoundation.Shape>.Value, this, 0);
 			}
 			
 			return this.shape;
@@ -59,16 +59,16 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case (int) 0:
+				case 0:
 					{
 						// Used when a shape moves to another container; removes it from the list
 						// without sending it back another inverse call.
-						return ((global::org.eclipse.emf.ecore.util.InternalEList) this.getShape()).basicRemove(otherEnd, (global::org.eclipse.emf.common.notify.NotificationChain) msgs);
+						return ((global::org.eclipse.emf.ecore.util.InternalEList) this.getShape()).basicRemove(otherEnd, msgs);
 					}
 
 				default:
 					{
-						return base.eInverseRemove(otherEnd, featureID, (global::org.eclipse.emf.common.notify.NotificationChain) msgs);
+						return base.eInverseRemove(otherEnd, featureID, msgs);
 					}
 
 			}
@@ -85,7 +85,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			int coreType_ = coreType ? 1 : 0;
 			switch (featureID)
 			{
-				case (int) 0:
+				case 0:
 					{
 						return this.getShape();
 					}
@@ -109,10 +109,10 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// Replace semantics: the list is cleared, then refilled from the given collection.
 				// A null value fails in addAll once the list is already empty.
-				case (int) 0:
+				case 0:
 					{
-						((global::java.util.List) this.getShape()).clear();
-						((global::java.util.List) this.getShape()).addAll((global::java.util.Collection) (newValue));
+                        this.getShape().clear();
+                        this.getShape().addAll((global::java.util.Collection) (newValue));
 						return ;
 					}
 
@@ -134,9 +134,9 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case (int) 0:
+				case 0:
 					{
-						((global::java.util.List) this.getShape()).clear();
+                        this.getShape().clear();
 						return ;
 					}
 
@@ -158,11 +158,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case (int) 0:
+				case 0:
 					{
 						// A list that was never created or is empty both count as unset, so
 						// reading the list alone never makes it look set.
-						return (this.shape != null) && (!((global::java.util.List) this.shape).isEmpty());
+						return (this.shape != null) && (!shape.isEmpty());
 					}
 
 				default:

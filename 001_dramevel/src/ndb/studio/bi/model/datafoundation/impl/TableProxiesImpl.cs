@@ -36,7 +36,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// A containment list: each proxy belongs to at most one parent, and adding it
 				// detaches it from a former parent.
-				this.tableProxy = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.bi.model.datafoundation.TableProxy>.Value, (global::org.eclipse.emf.ecore.InternalEObject) this, (int) 0);
+				this.tableProxy = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.bi.model.datafoundation.TableProxy>.Value, this, 0);
 			}
 			
 			return this.tableProxy;
@@ -58,16 +58,16 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case (int) 0:
+				case 0:
 					{
 						// Removes a proxy that moved to another container without triggering a
 						// second inverse update.
-						return ((global::org.eclipse.emf.ecore.util.InternalEList) this.getTableProxy()).basicRemove(otherEnd, (global::org.eclipse.emf.common.notify.NotificationChain) msgs);
+						return ((global::org.eclipse.emf.ecore.util.InternalEList) this.getTableProxy()).basicRemove(otherEnd, msgs);
 					}
 
 				default:
 					{
-						return base.eInverseRemove(otherEnd, featureID, (global::org.eclipse.emf.common.notify.NotificationChain) msgs);
+						return base.eInverseRemove(otherEnd, featureID, msgs);
 					}
 
 			}
@@ -84,7 +84,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			int coreType_ = coreType ? 1 : 0;
 			switch (featureID)
 			{
-				case (int) 0:
+				case 0:
 					{
 						return this.getTableProxy();
 					}
@@ -108,10 +108,10 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// Whole-list replacement: existing proxies are dropped before the new ones are
 				// added, so duplicates from the old list do not linger.
-				case (int) 0:
+				case 0:
 					{
-						((global::java.util.List) this.getTableProxy()).clear();
-						((global::java.util.List) this.getTableProxy()).addAll((global::java.util.Collection) (newValue));
+                        this.getTableProxy().clear();
+                        this.getTableProxy().addAll((global::java.util.Collection) (newValue));
 						return ;
 					}
 
@@ -133,9 +133,9 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case (int) 0:
+				case 0:
 					{
-						((global::java.util.List) this.getTableProxy()).clear();
+                        this.getTableProxy().clear();
 						return ;
 					}
 
@@ -157,10 +157,10 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case (int) 0:
+				case 0:
 					{
 						// Both a missing list and an empty one count as unset.
-						return (this.tableProxy != null) && (!((global::java.util.List) this.tableProxy).isEmpty());
+						return (this.tableProxy != null) && (!tableProxy.isEmpty());
 					}
 
 				default:

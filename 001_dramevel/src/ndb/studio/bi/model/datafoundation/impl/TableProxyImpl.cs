@@ -43,7 +43,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			// Nothing is allocated unless an adapter is listening.
 			if (this.eNotificationRequired())
 			{
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, (int) 1, (int) 0, (object) oldTable, (object) newTable);
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, oldTable, newTable);
 				// The first notification starts the chain; any further ones are appended to it.
 				if (msgs == null)
 				{
@@ -51,12 +51,12 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				}
 				else
 				{
-					((global::org.eclipse.emf.common.notify.NotificationChain) msgs).add(notification);
+                    msgs.add(notification);
 				}
 			}
 			
 			// Returns null when nothing was queued; callers must check before dispatching.
-			return ((global::org.eclipse.emf.common.notify.NotificationChain) msgs);
+			return msgs;
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -73,7 +73,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// Containment list with feature id 1, matching the column filter case in
 				// eInverseRemove.
-				this.columnFilter = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.bi.model.datafoundation.ColumnFilter>.Value, (global::org.eclipse.emf.ecore.InternalEObject) this, (int) 1);
+				this.columnFilter = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.bi.model.datafoundation.ColumnFilter>.Value, this, 1);
 			}
 			
 			return this.columnFilter;
@@ -108,15 +108,15 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				global::org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				// Detach the old table name first so it no longer refers back to this proxy.
 				if ((this.table != null))
-					msgs = ((global::org.eclipse.emf.ecore.InternalEObject) this.table).eInverseRemove(this, (int) - 1, null, (global::org.eclipse.emf.common.notify.NotificationChain) msgs);
+					msgs = ((global::org.eclipse.emf.ecore.InternalEObject) this.table).eInverseRemove(this, -1, null, msgs);
 				
 				// Attaching the new name may take it away from its previous owner.
 				if ((newTable != null))
-					msgs = ((global::org.eclipse.emf.ecore.InternalEObject) newTable).eInverseAdd(this, (int) - 1, null, (global::org.eclipse.emf.common.notify.NotificationChain) msgs);
+					msgs = ((global::org.eclipse.emf.ecore.InternalEObject) newTable).eInverseAdd(this, -1, null, msgs);
 				
 				// All notifications, own and from both ends, are sent together once the field has
 				// changed.
-				msgs = this.basicSetTable(newTable, (global::org.eclipse.emf.common.notify.NotificationChain) msgs);
+				msgs = this.basicSetTable(newTable, msgs);
 				if ((msgs != null))
 					msgs.dispatch();
 				
@@ -124,7 +124,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			else if (this.eNotificationRequired())
 			{
 				// Setting the same object again still notifies listeners, with old equal to new.
-				this.eNotify((global::org.eclipse.emf.ecore.impl.ENotificationImpl) new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, (int) 1, (int) 0, (object) newTable, (object) newTable));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, newTable, newTable));
 			}
 			
 		}
@@ -145,7 +145,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.centralTableESet = true;
 			// The last argument says whether the flag was unset before this call.
 			if (this.eNotificationRequired())
-				this.eNotify((global::org.eclipse.emf.ecore.impl.ENotificationImpl) new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, (int) 1, (int) 2, oldCentralTable, this.centralTable, !oldCentralTableESet));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, oldCentralTable, this.centralTable, !oldCentralTableESet));
 			
 		}
 		
@@ -161,7 +161,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.clientColumn = newClientColumn;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify((global::org.eclipse.emf.ecore.impl.ENotificationImpl) new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, (int) 1, (int) 3, (object) oldClientColumn, (object) this.clientColumn));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 3, oldClientColumn, clientColumn));
 			}
 			
 		}
@@ -182,7 +182,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.centralTableESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify((global::org.eclipse.emf.ecore.impl.ENotificationImpl) new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, (int) 2, (int) 2, oldCentralTable != 0, false, oldCentralTableESet != 0));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 2, oldCentralTable != 0, false, oldCentralTableESet != 0));
 			}
 			
 		}
@@ -211,21 +211,21 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			switch (featureID)
 			{
 				// Called when the table name is taken by another owner; only this side is cleared.
-				case (int) 0:
+				case 0:
 					{
-						return this.basicSetTable(null, (global::org.eclipse.emf.common.notify.NotificationChain) msgs);
+						return this.basicSetTable(null, msgs);
 					}
 
 				// A filter moved elsewhere is dropped from this list without a second inverse
 				// call.
-				case (int) 1:
+				case 1:
 					{
-						return ((global::org.eclipse.emf.ecore.util.InternalEList) this.getColumnFilter()).basicRemove(otherEnd, (global::org.eclipse.emf.common.notify.NotificationChain) msgs);
+						return ((global::org.eclipse.emf.ecore.util.InternalEList) this.getColumnFilter()).basicRemove(otherEnd, msgs);
 					}
 
 				default:
 					{
-						return base.eInverseRemove(otherEnd, featureID, (global::org.eclipse.emf.common.notify.NotificationChain) msgs);
+						return base.eInverseRemove(otherEnd, featureID, msgs);
 					}
 
 			}
@@ -242,24 +242,24 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			int coreType_ = coreType ? 1 : 0;
 			switch (featureID)
 			{
-				case (int) 0:
+				case 0:
 					{
 						return this.getTable();
 					}
 
-				case (int) 1:
+				case 1:
 					{
 						return this.getColumnFilter();
 					}
 
-				case (int) 2:
+				case 2:
 					{
 						// The flag is returned boxed; eSet expects a boxed Boolean back and a null
 						// value throws there.
 						return global::java.lang.Boolean.valueOf(this.isCentralTable());
 					}
 
-				case (int) 3:
+				case 3:
 					{
 						return this.getClientColumn();
 					}
@@ -282,26 +282,26 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case (int) 0:
+				case 0:
 					{
 						this.setTable((global::dramevel.ndb.studio.model.@base.QualifiedColumnObjectName) newValue);
 						return ;
 					}
 
-				case (int) 1:
+				case 1:
 					{
-						((global::java.util.List) this.getColumnFilter()).clear();
-						((global::java.util.List) this.getColumnFilter()).addAll((global::java.util.Collection) (newValue));
+                        this.getColumnFilter().clear();
+                        this.getColumnFilter().addAll((global::java.util.Collection) (newValue));
 						return ;
 					}
 
-				case (int) 2:
+				case 2:
 					{
 						this.setCentralTable(((global::java.lang.Boolean) newValue).booleanValue());
 						return ;
 					}
 
-				case (int) 3:
+				case 3:
 					{
 						this.setClientColumn((string) newValue);
 						return ;
@@ -326,19 +326,19 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case (int) 0:
+				case 0:
 					{
 						this.setTable(null);
 						return ;
 					}
 
-				case (int) 1:
+				case 1:
 					{
-						((global::java.util.List) this.getColumnFilter()).clear();
+                        this.getColumnFilter().clear();
 						return ;
 					}
 
-				case (int) 2:
+				case 2:
 					{
 						// Unset clears both the value and the set marker, unlike eSet with false,
 						// which leaves the flag marked as set.
@@ -346,7 +346,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 						return ;
 					}
 
-				case (int) 3:
+				case 3:
 					{
 						// Unset restores the null default, which eIsSet then reports as not set.
 						this.setClientColumn(CLIENT_COLUMN_EDEFAULT);
@@ -371,29 +371,29 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case (int) 0:
+				case 0:
 					{
 						// Any non-null table name counts as set.
 						return this.table != null;
 					}
 
-				case (int) 1:
+				case 1:
 					{
-						return (this.columnFilter != null) && (!((global::java.util.List) this.columnFilter).isEmpty());
+						return (this.columnFilter != null) && (!columnFilter.isEmpty());
 					}
 
-				case (int) 2:
+				case 2:
 					{
 						// Uses the explicit set marker, not the value, so a flag set to false
 						// still reports as set.
 						return this.isSetCentralTable();
 					}
 
-				case (int) 3:
+				case 3:
 					{
 						// Compares with the default that is null, so any non-null client column,
 						// even an empty string, counts as set.
-						return CLIENT_COLUMN_EDEFAULT == null ? this.clientColumn != null : !global::java.lang.String.instancehelper_equals(CLIENT_COLUMN_EDEFAULT, (object) this.clientColumn);
+						return CLIENT_COLUMN_EDEFAULT == null ? this.clientColumn != null : !global::java.lang.String.instancehelper_equals(CLIENT_COLUMN_EDEFAULT, clientColumn);
 					}
 
 				default:
@@ -413,7 +413,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			// A proxy object not yet resolved prints only the base text, since its own fields are
 			// not filled in.
-			if (((global::org.eclipse.emf.ecore.impl.EObjectImpl) this).eIsProxy())
+			if (this.eIsProxy())
 				return base.toString();
 			
 			global::java.lang.StringBuffer result = new global::java.lang.StringBuffer(base.toString());

@@ -19,7 +19,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.util
 	/// </summary>
 	[Modifiers(Modifiers.Synchronized | Modifiers.Super)]
 	[SourceFile("DatafoundationAdapterFactory.java")]
-	[EnclosingMethod("dramevel.ndb.studio.bi.model.datafoundation.util.DatafoundationAdapterFactory", (string) null, (string) null)]
+	[EnclosingMethod("dramevel.ndb.studio.bi.model.datafoundation.util.DatafoundationAdapterFactory", null, null)]
 	[Signature("Lcom/sap/ndb/studio/bi/model/datafoundation/util/DatafoundationSwitch<Lorg/eclips" +
 		"e/emf/common/notify/Adapter;>;")]
 	[InnerClass(null, 0)]

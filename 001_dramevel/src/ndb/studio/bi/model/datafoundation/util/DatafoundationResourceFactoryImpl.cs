@@ -35,12 +35,12 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.util
             // Options go into the per-resource default maps, so they apply to every load and save
             // of this resource unless a caller passes an overriding options map.
             DatafoundationResourceImpl datafoundationResourceImpl = new DatafoundationResourceImpl(uri);
-            ((XMLResourceImpl)datafoundationResourceImpl).getDefaultSaveOptions().put("EXTENDED_META_DATA", java.lang.Boolean.TRUE);
-            ((XMLResourceImpl)datafoundationResourceImpl).getDefaultLoadOptions().put("EXTENDED_META_DATA", java.lang.Boolean.TRUE);
-            ((XMLResourceImpl)datafoundationResourceImpl).getDefaultSaveOptions().put("SCHEMA_LOCATION", java.lang.Boolean.TRUE);
-            ((XMLResourceImpl)datafoundationResourceImpl).getDefaultLoadOptions().put("USE_ENCODED_ATTRIBUTE_STYLE", java.lang.Boolean.TRUE);
-            ((XMLResourceImpl)datafoundationResourceImpl).getDefaultSaveOptions().put("USE_ENCODED_ATTRIBUTE_STYLE", java.lang.Boolean.TRUE);
-            ((XMLResourceImpl)datafoundationResourceImpl).getDefaultLoadOptions().put("USE_LEXICAL_HANDLER", java.lang.Boolean.TRUE);
+            datafoundationResourceImpl.getDefaultSaveOptions().put("EXTENDED_META_DATA", java.lang.Boolean.TRUE);
+            datafoundationResourceImpl.getDefaultLoadOptions().put("EXTENDED_META_DATA", java.lang.Boolean.TRUE);
+            datafoundationResourceImpl.getDefaultSaveOptions().put("SCHEMA_LOCATION", java.lang.Boolean.TRUE);
+            datafoundationResourceImpl.getDefaultLoadOptions().put("USE_ENCODED_ATTRIBUTE_STYLE", java.lang.Boolean.TRUE);
+            datafoundationResourceImpl.getDefaultSaveOptions().put("USE_ENCODED_ATTRIBUTE_STYLE", java.lang.Boolean.TRUE);
+            datafoundationResourceImpl.getDefaultLoadOptions().put("USE_LEXICAL_HANDLER", java.lang.Boolean.TRUE);
             return datafoundationResourceImpl;
         }
     }

@@ -148,7 +148,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 				attribute = (global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute) eResolveProxy(internalEObject);
 				// Notification type 9 marks a resolve, not a user change; it is sent only when
 				// resolution returned a different object.
-				if ((object) attribute != (object) internalEObject && eNotificationRequired())
+				if (attribute != internalEObject && eNotificationRequired())
 					eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 0, internalEObject, attribute));
 			}
 			return attribute;
@@ -178,7 +178,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			{
 				global::org.eclipse.emf.ecore.InternalEObject internalEObject = (global::org.eclipse.emf.ecore.InternalEObject) parentAttribute;
 				parentAttribute = (global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute) eResolveProxy(internalEObject);
-				if ((object) parentAttribute != (object) internalEObject && eNotificationRequired())
+				if (parentAttribute != internalEObject && eNotificationRequired())
 					eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 1, internalEObject, parentAttribute));
 			}
 			return parentAttribute;

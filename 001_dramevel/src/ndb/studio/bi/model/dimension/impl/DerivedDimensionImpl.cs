@@ -33,7 +33,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetBaseDimension(global::dramevel.ndb.studio.bi.model.dimension.Dimension newBaseDimension, global::org.eclipse.emf.common.notify.NotificationChain msgs)
 		{
 			// msgs may be null. A null result means nothing has been queued yet.
-			global::org.eclipse.emf.common.notify.NotificationChain result = (global::org.eclipse.emf.common.notify.NotificationChain)msgs;
+			global::org.eclipse.emf.common.notify.NotificationChain result = msgs;
 			global::dramevel.ndb.studio.bi.model.dimension.Dimension oldBaseDimension = this.baseDimension;
 			// Sets only this end of the link. The inverse side is left to the caller:
 			// setBaseDimension, or the other end when it calls eInverseRemove.
@@ -42,12 +42,12 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			{
 				// Notification type 1 is EMF's SET. Feature 25 is the baseDimension reference, the
 				// same id that eGet, eSet and eIsSet use.
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 25, (global::System.Object)oldBaseDimension, (global::System.Object)newBaseDimension);
-				if ((global::System.Object)result == null)
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 25, oldBaseDimension, newBaseDimension);
+				if (result == null)
 				{
 					// With no chain passed in, the single notification becomes the chain, and the
 					// caller must dispatch it.
-					result = (global::org.eclipse.emf.common.notify.NotificationChain)notification;
+					result = notification;
 				}
 				else
 				{
@@ -84,7 +84,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			{
 				// Feature 24 is the baseDimensionUri attribute. The URI is stored separately from
 				// the baseDimension object, and setting one never updates the other.
-				this.eNotify((global::org.eclipse.emf.common.notify.Notification)new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 24, (global::System.Object)oldBaseDimensionUri, (object)this.baseDimensionUri));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 24, oldBaseDimensionUri, baseDimensionUri));
 			}
 		}
 
@@ -106,22 +106,22 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		{
 			// Identity comparison, not equals(): a different but equal Dimension still counts as a
 			// change and re-links both inverse ends.
-			if ((object)newBaseDimension != (object)this.baseDimension)
+			if (newBaseDimension != baseDimension)
 			{
 				global::org.eclipse.emf.common.notify.NotificationChain msgs = null;
-				if ((object)this.baseDimension != null)
+				if (baseDimension != null)
 				{
 					// Detach this object from the old base dimension first, so the old side's
 					// inverse reference is cleared before the new link is made. The negative id
 					// follows the EMF convention for "the feature on the other end that points
 					// back at this object", derived from feature 25 here.
-					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)this.baseDimension).eInverseRemove((global::org.eclipse.emf.ecore.InternalEObject)this, -26, (java.lang.Class)null, (global::org.eclipse.emf.common.notify.NotificationChain)null);
+					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)this.baseDimension).eInverseRemove(this, -26, null, null);
 				}
-				if ((object)newBaseDimension != null)
+				if (newBaseDimension != null)
 				{
 					// The chain from the removal is passed on, so the old side's and the new
 					// side's notifications are all collected into one chain.
-					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)newBaseDimension).eInverseAdd((global::org.eclipse.emf.ecore.InternalEObject)this, -26, (java.lang.Class)null, (global::org.eclipse.emf.common.notify.NotificationChain)msgs);
+					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)newBaseDimension).eInverseAdd(this, -26, null, msgs);
 				}
 				// The local field is set last, after both inverse sides have been updated. Its own
 				// SET notification is appended to the same chain.
@@ -137,7 +137,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			{
 				// Setting the same instance again changes nothing, but a SET notification with
 				// equal old and new values is still sent to any listeners.
-				this.eNotify((global::org.eclipse.emf.common.notify.Notification)new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 25, (global::System.Object)newBaseDimension, (global::System.Object)newBaseDimension));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 25, newBaseDimension, newBaseDimension));
 			}
 		}
 
@@ -188,7 +188,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			}
 			// The notification is returned in the chain and not dispatched here, so the caller
 			// that started the removal controls when it goes out.
-			return this.basicSetBaseDimension((global::dramevel.ndb.studio.bi.model.dimension.Dimension)null, msgs);
+			return this.basicSetBaseDimension(null, msgs);
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -209,12 +209,12 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 				case 24:
 				{
 					// Feature 24: the base dimension URI.
-					return (global::System.Object)this.getBaseDimensionUri();
+					return this.getBaseDimensionUri();
 				}
 				case 25:
 				{
 					// Feature 25: the linked base dimension. The resolve flag is not used here.
-					return (global::System.Object)this.getBaseDimension();
+					return this.getBaseDimension();
 				}
 				default:
 				{
@@ -285,7 +285,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 				{
 					// Unsetting the reference goes through setBaseDimension, so the inverse side
 					// is also detached and listeners are notified.
-					this.setBaseDimension((global::dramevel.ndb.studio.bi.model.dimension.Dimension)null);
+					this.setBaseDimension(null);
 					break;
 				}
 				default:
@@ -321,7 +321,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 					}
 					else
 					{
-						result = !global::java.lang.String.instancehelper_equals(BASE_DIMENSION_URI_EDEFAULT, (global::System.Object)this.baseDimensionUri);
+						result = !global::java.lang.String.instancehelper_equals(BASE_DIMENSION_URI_EDEFAULT, baseDimensionUri);
 					}
 					return result;
 				}
@@ -418,7 +418,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			global::java.util.Set resources = base.getRequiredResourcesAsSet();
 			// The base URI is added even when it is null, so a derived dimension with no URI puts
 			// a null entry into the required set.
-			resources.add((global::System.Object)this.getBaseDimensionUri());
+			resources.add(this.getBaseDimensionUri());
 			return resources;
 		}
 
@@ -428,7 +428,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		{
 			// Every read of inherited content goes through the current base dimension. With no
 			// base linked it yields null, so callers must handle null.
-			return (global::System.Object)this.getBaseDimension() == null ? null : this.getBaseDimension().getHierarchies();
+			return this.getBaseDimension() == null ? null : this.getBaseDimension().getHierarchies();
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -445,7 +445,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		[global::IKVM.Attributes.LineNumberTableAttribute(344)]
 		public override global::dramevel.ndb.studio.bi.model.datafoundation.Attributes getAttributes()
 		{
-			return (global::System.Object)this.getBaseDimension() == null ? null : this.getBaseDimension().getAttributes();
+			return this.getBaseDimension() == null ? null : this.getBaseDimension().getAttributes();
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -462,7 +462,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		[global::IKVM.Attributes.LineNumberTableAttribute(354)]
 		public override global::dramevel.ndb.studio.bi.model.datafoundation.DataFoundation getPrivateDataFoundation()
 		{
-			return (global::System.Object)this.getBaseDimension() == null ? null : this.getBaseDimension().getPrivateDataFoundation();
+			return this.getBaseDimension() == null ? null : this.getBaseDimension().getPrivateDataFoundation();
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -478,7 +478,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		[global::IKVM.Attributes.LineNumberTableAttribute(364)]
 		public override global::dramevel.ndb.studio.bi.model.dimension.DimensionType getDimensionType()
 		{
-			return (global::System.Object)this.getBaseDimension() == null ? null : this.getBaseDimension().getDimensionType();
+			return this.getBaseDimension() == null ? null : this.getBaseDimension().getDimensionType();
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -496,7 +496,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		{
 			// With no base dimension, the type reports unset, which matches the null from
 			// getDimensionType.
-			if ((object)this.getBaseDimension() != null)
+			if (this.getBaseDimension() != null)
 			{
 				return this.getBaseDimension().isSetDimensionType();
 			}
@@ -507,7 +507,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		[global::IKVM.Attributes.LineNumberTableAttribute(379)]
 		public override global::dramevel.ndb.studio.bi.model.search.SearchableObjectProperties getSearchProperties()
 		{
-			return (global::System.Object)this.getBaseDimension() == null ? null : this.getBaseDimension().getSearchProperties();
+			return this.getBaseDimension() == null ? null : this.getBaseDimension().getSearchProperties();
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -523,7 +523,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		[global::IKVM.Attributes.LineNumberTableAttribute(390)]
 		public override global::dramevel.ndb.studio.bi.model.datafoundation.CalculatedAttributes getCalculatedAttributes()
 		{
-			return (global::System.Object)this.getBaseDimension() == null ? null : this.getBaseDimension().getCalculatedAttributes();
+			return this.getBaseDimension() == null ? null : this.getBaseDimension().getCalculatedAttributes();
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -544,7 +544,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			// Unlike the other getters, this never returns null: with no base it returns a new
 			// empty list typed to AbstractAttribute. Items added to that list are lost on the next
 			// call.
-			global::System.Object allAttributes = (global::System.Object)this.getBaseDimension() == null ? (global::System.Object)new global::org.eclipse.emf.ecore.util.BasicInternalEList(ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute).TypeHandle)) : (global::System.Object)this.getBaseDimension().getAllAttributes();
+			global::System.Object allAttributes = this.getBaseDimension() == null ? new global::org.eclipse.emf.ecore.util.BasicInternalEList(ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute).TypeHandle)) : (global::System.Object)this.getBaseDimension().getAllAttributes();
 			return (global::org.eclipse.emf.common.util.EList)(allAttributes is global::org.eclipse.emf.common.util.EList || allAttributes == null ? allAttributes : throw new global::java.lang.IncompatibleClassChangeError());
 		}
 
@@ -552,7 +552,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		[global::IKVM.Attributes.LineNumberTableAttribute(406)]
 		public override global::System.String getDefaultClient()
 		{
-			return (global::System.Object)this.getBaseDimension() == null ? null : this.getBaseDimension().getDefaultClient();
+			return this.getBaseDimension() == null ? null : this.getBaseDimension().getDefaultClient();
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -568,7 +568,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		[global::IKVM.Attributes.LineNumberTableAttribute(416)]
 		public override global::dramevel.ndb.studio.bi.model.datafoundation.Language getDefaultLanguage()
 		{
-			return (global::System.Object)this.getBaseDimension() == null ? null : this.getBaseDimension().getDefaultLanguage();
+			return this.getBaseDimension() == null ? null : this.getBaseDimension().getDefaultLanguage();
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -595,7 +595,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		public override bool isSetDefaultLanguage()
 		{
 			// With no base, the language counts as unset.
-			if ((object)this.getBaseDimension() != null)
+			if (this.getBaseDimension() != null)
 			{
 				return this.getBaseDimension().isSetDefaultLanguage();
 			}
@@ -606,7 +606,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		[global::IKVM.Attributes.LineNumberTableAttribute(436)]
 		public override global::dramevel.ndb.studio.bi.model.datafoundation.Visibility getVisibility()
 		{
-			return (global::System.Object)this.getBaseDimension() == null ? null : this.getBaseDimension().getVisibility();
+			return this.getBaseDimension() == null ? null : this.getBaseDimension().getVisibility();
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -632,7 +632,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		public override bool isSetVisibility()
 		{
 			// With no base, visibility counts as unset.
-			if ((object)this.getBaseDimension() != null)
+			if (this.getBaseDimension() != null)
 			{
 				return this.getBaseDimension().isSetVisibility();
 			}
@@ -650,7 +650,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		{
 			// Only descriptions are created by default. The content taken from the base dimension
 			// is not created here, since its setters throw.
-			if ((object)this.getDescriptions() == null)
+			if (this.getDescriptions() == null)
 			{
 				this.setDescriptions(global::dramevel.ndb.studio.model.@base.BaseFactory.eINSTANCE.createDescriptions());
 			}
@@ -675,7 +675,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			global::dramevel.ndb.studio.sdk.@base.ResourceType resourceType = global::dramevel.ndb.studio.sdk.@base.ResourceType.Registry.getInstance().getResourceTypeByName("ATTRIBUTE_VIEW");
 			// If that type is not registered, the schema version stays as the inherited
 			// initialization left it.
-			if ((object)resourceType != null)
+			if (resourceType != null)
 			{
 				this.setSchemaVersion(resourceType.getCurrentSchemaVersion());
 			}

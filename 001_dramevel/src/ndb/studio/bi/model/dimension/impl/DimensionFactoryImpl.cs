@@ -184,7 +184,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
         // The passed data type is ignored; parsing always uses the DIMENSION_TYPE data type, so
         // error messages name that type.
         [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTable((ushort)291)]
+        [global::IKVM.Attributes.LineNumberTable(291)]
         public virtual global::dramevel.ndb.studio.bi.model.dimension.DimensionType createDimensionTypeObjectFromString(global::org.eclipse.emf.ecore.EDataType eDataType, string initialValue)
         {
             return createDimensionTypeFromString(dramevel.ndb.studio.bi.model.dimension.DimensionPackage.Literals.DIMENSION_TYPE, initialValue);
@@ -192,7 +192,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
         
         // The passed data type is ignored in favour of HIERARCHY_TYPE.
         [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTable((ushort)309)]
+        [global::IKVM.Attributes.LineNumberTable(309)]
         public virtual global::dramevel.ndb.studio.bi.model.dimension.HierarchyType createHierarchyTypeObjectFromString(global::org.eclipse.emf.ecore.EDataType eDataType, string initialValue)
         {
             return createHierarchyTypeFromString(dramevel.ndb.studio.bi.model.dimension.DimensionPackage.Literals.HIERARCHY_TYPE, initialValue);
@@ -201,14 +201,14 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
         // A null value becomes null text; otherwise ToString gives the literal, so the round trip
         // with createDimensionTypeFromString holds.
         [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTable((ushort)262)]
+        [global::IKVM.Attributes.LineNumberTable(262)]
         public virtual string convertDimensionTypeToString(global::org.eclipse.emf.ecore.EDataType eDataType, object instanceValue)
         {
             return instanceValue == null ? null : instanceValue.ToString();
         }
         
         [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTable((ushort)282)]
+        [global::IKVM.Attributes.LineNumberTable(282)]
         public virtual string convertHierarchyTypeToString(global::org.eclipse.emf.ecore.EDataType eDataType, object instanceValue)
         {
             return instanceValue == null ? null : instanceValue.ToString();
@@ -216,14 +216,14 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
         
         // Delegates with DIMENSION_TYPE regardless of the data type given.
         [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTable((ushort)300)]
+        [global::IKVM.Attributes.LineNumberTable(300)]
         public virtual string convertDimensionTypeObjectToString(global::org.eclipse.emf.ecore.EDataType eDataType, object instanceValue)
         {
             return convertDimensionTypeToString(dramevel.ndb.studio.bi.model.dimension.DimensionPackage.Literals.DIMENSION_TYPE, instanceValue);
         }
         
         [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTable((ushort)318)]
+        [global::IKVM.Attributes.LineNumberTable(318)]
         public virtual string convertHierarchyTypeObjectToString(global::org.eclipse.emf.ecore.EDataType eDataType, object instanceValue)
         {
             return convertHierarchyTypeToString(dramevel.ndb.studio.bi.model.dimension.DimensionPackage.Literals.HIERARCHY_TYPE, instanceValue);
@@ -381,7 +381,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
         }
         
         [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTable((ushort)327)]
+        [global::IKVM.Attributes.LineNumberTable(327)]
         public virtual dramevel.ndb.studio.bi.model.dimension.DimensionPackage getDimensionPackage()
         {
             return (dramevel.ndb.studio.bi.model.dimension.DimensionPackage)this.getEPackage();
@@ -390,7 +390,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
         // Kept for older callers; returns the static package instance rather than the one this
         // factory is attached to.
         [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [global::IKVM.Attributes.LineNumberTable((ushort)338)]
+        [global::IKVM.Attributes.LineNumberTable(338)]
         [global::System.Obsolete()]
         [global::java.lang.DeprecatedAttribute()]
         public static dramevel.ndb.studio.bi.model.dimension.DimensionPackage getPackage()

@@ -253,7 +253,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		public override string toString()
 		{
 			// Proxies print only the base text, because their feature values are not loaded.
-			if (((global::org.eclipse.emf.ecore.impl.EObjectImpl) this).eIsProxy())
+			if (this.eIsProxy())
 			{
 				return base.toString();
 			}
@@ -263,7 +263,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			stringBuffer.append(", dimensionType: ");
 			if (dimensionTypeESet)
 			{
-				stringBuffer.append((object) dimensionType);
+				stringBuffer.append(dimensionType);
 			}
 			else
 			{
@@ -286,7 +286,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 123, 105, 98, 104, 118, 99, 113, 105, 139, 104, 113 })]
 		public virtual void setHierarchies(global::dramevel.ndb.studio.bi.model.dimension.Hierarchies newHierarchies)
 		{
-			if ((object) newHierarchies != (object) hierarchies)
+			if (newHierarchies != hierarchies)
 			{
 				global::org.eclipse.emf.common.notify.NotificationChain notificationChain = null;
 				if (hierarchies != null)
@@ -344,7 +344,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			global::dramevel.ndb.studio.bi.model.dimension.DimensionType dimensionType = this.dimensionType;
 			// A null argument stores the UNKNOWN default rather than null, and still marks the
 			// feature as set.
-			this.dimensionType = (object) newDimensionType != null ? newDimensionType : DIMENSION_TYPE_EDEFAULT;
+			this.dimensionType = newDimensionType != null ? newDimensionType : DIMENSION_TYPE_EDEFAULT;
 			bool oldDimensionTypeESet = dimensionTypeESet;
 			dimensionTypeESet = true;
 			if (eNotificationRequired())
@@ -391,7 +391,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			}
 			if (columnType == global::dramevel.ndb.studio.bi.model.datafoundation.ColumnType.DESCRIPTION)
 			{
-				return new global::java.lang.StringBuilder(global::java.lang.String.valueOf((object) attributeName)).append(".description").toString();
+				return new global::java.lang.StringBuilder(global::java.lang.String.valueOf(attributeName)).append(".description").toString();
 			}
 			return attributeName;
 		}

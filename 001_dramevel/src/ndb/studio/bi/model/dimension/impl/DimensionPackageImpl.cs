@@ -198,16 +198,16 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			dramevel.ndb.studio.repository.model.resource.ResourcePackage resourcePackage = (dramevel.ndb.studio.repository.model.resource.ResourcePackage)org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/RepositoryModelResource.ecore");
 			dramevel.ndb.studio.model.@base.BasePackage basePackage = (dramevel.ndb.studio.model.@base.BasePackage)org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/BaseModelBase.ecore");
 			org.eclipse.emf.ecore.xml.type.XMLTypePackage xmLType = (org.eclipse.emf.ecore.xml.type.XMLTypePackage)org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.eclipse.org/emf/2003/XMLType");
-			((java.util.List)derivedDimensionEClass.getESuperTypes()).add(getDimension());
-			((java.util.List)dimensionEClass.getESuperTypes()).add((object)datafoundationPackage.getLogicalObject());
-			((java.util.List)dimensionEClass.getESuperTypes()).add(getIDimension());
-			((java.util.List)externalHierarchyEClass.getESuperTypes()).add(getHierarchy());
-			((java.util.List)hierarchyEClass.getESuperTypes()).add((object)resourcePackage.getEcoreIDObjectWithDescription());
-			((java.util.List)hierarchyEClass.getESuperTypes()).add((object)datafoundationPackage.getIConsumableObject());
-			((java.util.List)leveledHierarchyEClass.getESuperTypes()).add(getHierarchy());
-			((java.util.List)localDimensionEClass.getESuperTypes()).add((object)resourcePackage.getEcoreIDObjectWithDescription());
-			((java.util.List)localDimensionEClass.getESuperTypes()).add(getIDimension());
-			((java.util.List)parentChildHierarchyEClass.getESuperTypes()).add(getHierarchy());
+            derivedDimensionEClass.getESuperTypes().add(getDimension());
+            dimensionEClass.getESuperTypes().add(datafoundationPackage.getLogicalObject());
+            dimensionEClass.getESuperTypes().add(getIDimension());
+            externalHierarchyEClass.getESuperTypes().add(getHierarchy());
+            hierarchyEClass.getESuperTypes().add(resourcePackage.getEcoreIDObjectWithDescription());
+            hierarchyEClass.getESuperTypes().add(datafoundationPackage.getIConsumableObject());
+            leveledHierarchyEClass.getESuperTypes().add(getHierarchy());
+            localDimensionEClass.getESuperTypes().add(resourcePackage.getEcoreIDObjectWithDescription());
+            localDimensionEClass.getESuperTypes().add(getIDimension());
+            parentChildHierarchyEClass.getESuperTypes().add(getHierarchy());
 			// Reading the booleans in order: not abstract, not an interface, and a generated
 			// instance class.
 			initEClass(this.attributeParentPairEClass, ikvm.@internal.ClassLiteral<AttributeParentPair>.Value, "AttributeParentPair", false, false, true);
@@ -215,35 +215,35 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			// the feature required and single-valued. The booleans that follow set the usual ecore
 			// flags, such as transient, volatile, changeable, containment and resolveProxies, and
 			// their exact order is fixed by the EPackageImpl signature.
-			initEReference(getAttributeParentPair_Attribute(), (org.eclipse.emf.ecore.EClassifier)datafoundationPackage.getAbstractAttribute(), (org.eclipse.emf.ecore.EReference)null, "attribute", (string)null, 1, 1, ikvm.@internal.ClassLiteral<AttributeParentPair>.Value, false, false, true, false, true, false, true, false, true);
-			initEReference(getAttributeParentPair_ParentAttribute(), (org.eclipse.emf.ecore.EClassifier)datafoundationPackage.getAbstractAttribute(), (org.eclipse.emf.ecore.EReference)null, "parentAttribute", (string)null, 1, 1, ikvm.@internal.ClassLiteral<AttributeParentPair>.Value, false, false, true, false, true, false, true, false, true);
+			initEReference(getAttributeParentPair_Attribute(), datafoundationPackage.getAbstractAttribute(), null, "attribute", null, 1, 1, ikvm.@internal.ClassLiteral<AttributeParentPair>.Value, false, false, true, false, true, false, true, false, true);
+			initEReference(getAttributeParentPair_ParentAttribute(), datafoundationPackage.getAbstractAttribute(), null, "parentAttribute", null, 1, 1, ikvm.@internal.ClassLiteral<AttributeParentPair>.Value, false, false, true, false, true, false, true, false, true);
 			initEClass(this.derivedDimensionEClass, ikvm.@internal.ClassLiteral<DerivedDimension>.Value, "DerivedDimension", false, false, true);
-			initEAttribute(getDerivedDimension_BaseDimensionUri(), (org.eclipse.emf.ecore.EClassifier)resourcePackage.getRepositoryUri(), "baseDimensionUri", (string)null, 1, 1, ikvm.@internal.ClassLiteral<DerivedDimension>.Value, false, false, true, false, false, true, false, true);
+			initEAttribute(getDerivedDimension_BaseDimensionUri(), resourcePackage.getRepositoryUri(), "baseDimensionUri", null, 1, 1, ikvm.@internal.ClassLiteral<DerivedDimension>.Value, false, false, true, false, false, true, false, true);
 			// baseDimension is the only reference here with the transient and volatile flags set.
 			// Together with the required baseDimensionUri attribute above, the stored value
 			// appears to be the URI.
-			initEReference(getDerivedDimension_BaseDimension(), getDimension(), (org.eclipse.emf.ecore.EReference)null, "baseDimension", (string)null, 1, 1, ikvm.@internal.ClassLiteral<DerivedDimension>.Value, true, false, true, true, false, false, true, true, true);
+			initEReference(getDerivedDimension_BaseDimension(), getDimension(), null, "baseDimension", null, 1, 1, ikvm.@internal.ClassLiteral<DerivedDimension>.Value, true, false, true, true, false, false, true, true, true);
 			initEClass(this.dimensionEClass, ikvm.@internal.ClassLiteral<Dimension>.Value, "Dimension", false, false, true);
 			// The hierarchies feature is 0..1. A dimension without a Hierarchies child is valid,
 			// but a Hierarchies element must hold at least one hierarchy (see 188).
-			initEReference(getDimension_Hierarchies(), getHierarchies(), (org.eclipse.emf.ecore.EReference)null, "hierarchies", (string)null, 0, 1, ikvm.@internal.ClassLiteral<Dimension>.Value, false, false, true, true, false, false, true, false, true);
-			initEAttribute(getDimension_DefaultMember(), (org.eclipse.emf.ecore.EClassifier)basePackage.getDefaultMember(), "defaultMember", (string)null, 0, 1, ikvm.@internal.ClassLiteral<Dimension>.Value, false, false, true, false, false, true, false, true);
+			initEReference(getDimension_Hierarchies(), getHierarchies(), null, "hierarchies", null, 0, 1, ikvm.@internal.ClassLiteral<Dimension>.Value, false, false, true, true, false, false, true, false, true);
+			initEAttribute(getDimension_DefaultMember(), basePackage.getDefaultMember(), "defaultMember", null, 0, 1, ikvm.@internal.ClassLiteral<Dimension>.Value, false, false, true, false, false, true, false, true);
 			// derived is transient and volatile, so its value is computed, not stored in the
 			// document.
-			initEAttribute(getDimension_Derived(), (org.eclipse.emf.ecore.EClassifier)xmLType.getBoolean(), "derived", (string)null, 0, 1, ikvm.@internal.ClassLiteral<Dimension>.Value, true, true, true, false, false, true, true, true);
-			initEAttribute(getDimension_DimensionType(), getDimensionType(), "dimensionType", (string)null, 1, 1, ikvm.@internal.ClassLiteral<Dimension>.Value, false, false, true, true, false, true, false, true);
+			initEAttribute(getDimension_Derived(), xmLType.getBoolean(), "derived", null, 0, 1, ikvm.@internal.ClassLiteral<Dimension>.Value, true, true, true, false, false, true, true, true);
+			initEAttribute(getDimension_DimensionType(), getDimensionType(), "dimensionType", null, 1, 1, ikvm.@internal.ClassLiteral<Dimension>.Value, false, false, true, true, false, true, false, true);
 			initEClass(this.externalHierarchyEClass, ikvm.@internal.ClassLiteral<ExternalHierarchy>.Value, "ExternalHierarchy", false, false, true);
-			initEReference(getExternalHierarchy_HierarchyTableName(), (org.eclipse.emf.ecore.EClassifier)basePackage.getQualifiedColumnObjectName(), (org.eclipse.emf.ecore.EReference)null, "hierarchyTableName", (string)null, 1, 1, ikvm.@internal.ClassLiteral<ExternalHierarchy>.Value, false, false, true, true, false, false, true, false, true);
+			initEReference(getExternalHierarchy_HierarchyTableName(), basePackage.getQualifiedColumnObjectName(), null, "hierarchyTableName", null, 1, 1, ikvm.@internal.ClassLiteral<ExternalHierarchy>.Value, false, false, true, true, false, false, true, false, true);
 			initEClass(this.hierarchiesEClass, ikvm.@internal.ClassLiteral<Hierarchies>.Value, "Hierarchies", false, false, true);
 			// An upper bound of -1 means unbounded. Together with the lower bound of 1, a
 			// Hierarchies element needs one or more entries.
-			initEReference(getHierarchies_Hierarchy(), getHierarchy(), (org.eclipse.emf.ecore.EReference)null, "hierarchy", (string)null, 1, -1, ikvm.@internal.ClassLiteral<Hierarchies>.Value, false, false, true, true, false, false, true, false, true);
+			initEReference(getHierarchies_Hierarchy(), getHierarchy(), null, "hierarchy", null, 1, -1, ikvm.@internal.ClassLiteral<Hierarchies>.Value, false, false, true, true, false, false, true, false, true);
 			// Hierarchy is abstract. Only its leveled, external and parent-child subclasses can be
 			// instantiated.
 			initEClass(this.hierarchyEClass, ikvm.@internal.ClassLiteral<Hierarchy>.Value, "Hierarchy", true, false, true);
-			initEAttribute(getHierarchy_AggregateAllNodes(), (org.eclipse.emf.ecore.EClassifier)xmLType.getBoolean(), "aggregateAllNodes", (string)null, 0, 1, ikvm.@internal.ClassLiteral<Hierarchy>.Value, false, false, true, true, false, true, false, true);
-			initEAttribute(getHierarchy_DefaultMember(), (org.eclipse.emf.ecore.EClassifier)basePackage.getDefaultMember(), "defaultMember", (string)null, 0, 1, ikvm.@internal.ClassLiteral<Hierarchy>.Value, false, false, true, false, false, true, false, true);
-			initEAttribute(getHierarchy_WithRootNode(), (org.eclipse.emf.ecore.EClassifier)xmLType.getBoolean(), "withRootNode", (string)null, 0, 1, ikvm.@internal.ClassLiteral<Hierarchy>.Value, false, false, true, true, false, true, false, true);
+			initEAttribute(getHierarchy_AggregateAllNodes(), xmLType.getBoolean(), "aggregateAllNodes", null, 0, 1, ikvm.@internal.ClassLiteral<Hierarchy>.Value, false, false, true, true, false, true, false, true);
+			initEAttribute(getHierarchy_DefaultMember(), basePackage.getDefaultMember(), "defaultMember", null, 0, 1, ikvm.@internal.ClassLiteral<Hierarchy>.Value, false, false, true, false, false, true, false, true);
+			initEAttribute(getHierarchy_WithRootNode(), xmLType.getBoolean(), "withRootNode", null, 0, 1, ikvm.@internal.ClassLiteral<Hierarchy>.Value, false, false, true, true, false, true, false, true);
 			// IDimension is abstract and an interface, so it appears only as a supertype.
 			// Dimension and LocalDimension both implement it.
 			initEClass(this.iDimensionEClass, ikvm.@internal.ClassLiteral<IDimension>.Value, "IDimension", true, true, true);
@@ -255,44 +255,44 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			addEOperation(this.iDimensionEClass, getDimensionType(), "getDimensionType", 1, 1, true, true);
 			eOperation = addEOperation(this.iDimensionEClass, null, "setDimensionType", 1, 1, true, true);
 			addEParameter(eOperation, getDimensionType(), "dimensionType", 0, 1, true, true);
-			addEOperation(this.iDimensionEClass, (org.eclipse.emf.ecore.EClassifier)basePackage.getDefaultMember(), "getDefaultMember", 1, 1, true, true);
+			addEOperation(this.iDimensionEClass, basePackage.getDefaultMember(), "getDefaultMember", 1, 1, true, true);
 			eOperation = addEOperation(this.iDimensionEClass, null, "setDefaultMember", 1, 1, true, true);
-			addEParameter(eOperation, (org.eclipse.emf.ecore.EClassifier)basePackage.getDefaultMember(), "defaultMember", 0, 1, true, true);
+			addEParameter(eOperation, basePackage.getDefaultMember(), "defaultMember", 0, 1, true, true);
 			initEClass(this.levelEClass, ikvm.@internal.ClassLiteral<Level>.Value, "Level", false, false, true);
 			// descriptions is transient and volatile, so it is not written out as a stored element
 			// of Level.
-			initEReference(getLevel_Descriptions(), (org.eclipse.emf.ecore.EClassifier)basePackage.getDescriptions(), (org.eclipse.emf.ecore.EReference)null, "descriptions", (string)null, 0, 1, ikvm.@internal.ClassLiteral<Level>.Value, true, true, true, true, false, false, true, true, true);
+			initEReference(getLevel_Descriptions(), basePackage.getDescriptions(), null, "descriptions", null, 0, 1, ikvm.@internal.ClassLiteral<Level>.Value, true, true, true, true, false, false, true, true, true);
 			// The level id is required but transient and volatile.
-			initEAttribute(getLevel_Id(), (org.eclipse.emf.ecore.EClassifier)resourcePackage.getAlphanumericName(), "id", (string)null, 1, 1, ikvm.@internal.ClassLiteral<Level>.Value, true, true, true, false, true, true, true, true);
-			initEReference(getLevel_LevelAttribute(), (org.eclipse.emf.ecore.EClassifier)datafoundationPackage.getAbstractAttribute(), (org.eclipse.emf.ecore.EReference)null, "levelAttribute", (string)null, 1, 1, ikvm.@internal.ClassLiteral<Level>.Value, false, false, true, false, true, false, true, false, true);
-			initEAttribute(getLevel_LevelType(), (org.eclipse.emf.ecore.EClassifier)basePackage.getLevelType(), "levelType", (string)null, 0, 1, ikvm.@internal.ClassLiteral<Level>.Value, false, false, true, true, false, true, false, true);
-			initEAttribute(getLevel_Order(), (org.eclipse.emf.ecore.EClassifier)basePackage.getOrder(), "order", (string)null, 1, 1, ikvm.@internal.ClassLiteral<Level>.Value, false, false, true, true, false, true, false, true);
+			initEAttribute(getLevel_Id(), resourcePackage.getAlphanumericName(), "id", null, 1, 1, ikvm.@internal.ClassLiteral<Level>.Value, true, true, true, false, true, true, true, true);
+			initEReference(getLevel_LevelAttribute(), datafoundationPackage.getAbstractAttribute(), null, "levelAttribute", null, 1, 1, ikvm.@internal.ClassLiteral<Level>.Value, false, false, true, false, true, false, true, false, true);
+			initEAttribute(getLevel_LevelType(), basePackage.getLevelType(), "levelType", null, 0, 1, ikvm.@internal.ClassLiteral<Level>.Value, false, false, true, true, false, true, false, true);
+			initEAttribute(getLevel_Order(), basePackage.getOrder(), "order", null, 1, 1, ikvm.@internal.ClassLiteral<Level>.Value, false, false, true, true, false, true, false, true);
 			initEClass(this.leveledHierarchyEClass, ikvm.@internal.ClassLiteral<LeveledHierarchy>.Value, "LeveledHierarchy", false, false, true);
-			initEReference(getLeveledHierarchy_Levels(), getLevels(), (org.eclipse.emf.ecore.EReference)null, "levels", (string)null, 1, 1, ikvm.@internal.ClassLiteral<LeveledHierarchy>.Value, false, false, true, true, false, false, true, false, true);
-			initEAttribute(getLeveledHierarchy_NodeStyle(), (org.eclipse.emf.ecore.EClassifier)basePackage.getNodeStyle(), "nodeStyle", (string)null, 0, 1, ikvm.@internal.ClassLiteral<LeveledHierarchy>.Value, false, false, true, true, false, true, false, true);
+			initEReference(getLeveledHierarchy_Levels(), getLevels(), null, "levels", null, 1, 1, ikvm.@internal.ClassLiteral<LeveledHierarchy>.Value, false, false, true, true, false, false, true, false, true);
+			initEAttribute(getLeveledHierarchy_NodeStyle(), basePackage.getNodeStyle(), "nodeStyle", null, 0, 1, ikvm.@internal.ClassLiteral<LeveledHierarchy>.Value, false, false, true, true, false, true, false, true);
 			initEClass(this.levelsEClass, ikvm.@internal.ClassLiteral<Levels>.Value, "Levels", false, false, true);
 			// A Levels element must contain at least one Level (bounds 1 to -1).
-			initEReference(getLevels_Level(), getLevel(), (org.eclipse.emf.ecore.EReference)null, "level", (string)null, 1, -1, ikvm.@internal.ClassLiteral<Levels>.Value, false, false, true, true, false, false, true, false, true);
+			initEReference(getLevels_Level(), getLevel(), null, "level", null, 1, -1, ikvm.@internal.ClassLiteral<Levels>.Value, false, false, true, true, false, false, true, false, true);
 			initEClass(this.localDimensionEClass, ikvm.@internal.ClassLiteral<LocalDimension>.Value, "LocalDimension", false, false, true);
 			// A local dimension needs at least one attributeRef (bounds 1 to -1).
-			initEReference(getLocalDimension_AttributeRef(), (org.eclipse.emf.ecore.EClassifier)datafoundationPackage.getAbstractAttribute(), (org.eclipse.emf.ecore.EReference)null, "attributeRef", (string)null, 1, -1, ikvm.@internal.ClassLiteral<LocalDimension>.Value, false, false, true, false, true, false, true, false, true);
-			initEReference(getLocalDimension_Hierarchies(), getHierarchies(), (org.eclipse.emf.ecore.EReference)null, "hierarchies", (string)null, 0, 1, ikvm.@internal.ClassLiteral<LocalDimension>.Value, false, false, true, true, false, false, true, false, true);
-			initEAttribute(getLocalDimension_DefaultMember(), (org.eclipse.emf.ecore.EClassifier)basePackage.getDefaultMember(), "defaultMember", (string)null, 0, 1, ikvm.@internal.ClassLiteral<LocalDimension>.Value, false, false, true, false, false, true, false, true);
-			initEAttribute(getLocalDimension_DimensionType(), getDimensionType(), "dimensionType", (string)null, 1, 1, ikvm.@internal.ClassLiteral<LocalDimension>.Value, false, false, true, true, false, true, false, true);
+			initEReference(getLocalDimension_AttributeRef(), datafoundationPackage.getAbstractAttribute(), null, "attributeRef", null, 1, -1, ikvm.@internal.ClassLiteral<LocalDimension>.Value, false, false, true, false, true, false, true, false, true);
+			initEReference(getLocalDimension_Hierarchies(), getHierarchies(), null, "hierarchies", null, 0, 1, ikvm.@internal.ClassLiteral<LocalDimension>.Value, false, false, true, true, false, false, true, false, true);
+			initEAttribute(getLocalDimension_DefaultMember(), basePackage.getDefaultMember(), "defaultMember", null, 0, 1, ikvm.@internal.ClassLiteral<LocalDimension>.Value, false, false, true, false, false, true, false, true);
+			initEAttribute(getLocalDimension_DimensionType(), getDimensionType(), "dimensionType", null, 1, 1, ikvm.@internal.ClassLiteral<LocalDimension>.Value, false, false, true, true, false, true, false, true);
 			initEClass(this.parentChildHierarchyEClass, ikvm.@internal.ClassLiteral<ParentChildHierarchy>.Value, "ParentChildHierarchy", false, false, true);
 			// A parent-child hierarchy may have no attributeParentPair entries at all (bounds 0 to
 			// -1). It must still have exactly one parentAttribute.
-			initEReference(getParentChildHierarchy_AttributeParentPair(), getAttributeParentPair(), (org.eclipse.emf.ecore.EReference)null, "attributeParentPair", (string)null, 0, -1, ikvm.@internal.ClassLiteral<ParentChildHierarchy>.Value, false, false, true, true, false, false, true, false, true);
-			initEReference(getParentChildHierarchy_ParentAttribute(), (org.eclipse.emf.ecore.EClassifier)datafoundationPackage.getAbstractAttribute(), (org.eclipse.emf.ecore.EReference)null, "parentAttribute", (string)null, 1, 1, ikvm.@internal.ClassLiteral<ParentChildHierarchy>.Value, false, false, true, false, true, false, true, false, true);
+			initEReference(getParentChildHierarchy_AttributeParentPair(), getAttributeParentPair(), null, "attributeParentPair", null, 0, -1, ikvm.@internal.ClassLiteral<ParentChildHierarchy>.Value, false, false, true, true, false, false, true, false, true);
+			initEReference(getParentChildHierarchy_ParentAttribute(), datafoundationPackage.getAbstractAttribute(), null, "parentAttribute", null, 1, 1, ikvm.@internal.ClassLiteral<ParentChildHierarchy>.Value, false, false, true, false, true, false, true, false, true);
 			initEClass(this.rootDimensionEClass, ikvm.@internal.ClassLiteral<RootDimension>.Value, "RootDimension", false, false, true);
 			// The RootDimension features take a null instance class because the document root has
 			// no generated Java type. They exist only for XML mapping.
-			initEAttribute(getRootDimension_Mixed(), this.ecorePackage.getEFeatureMapEntry(), "mixed", (string)null, 0, -1, (java.lang.Class)null, false, false, true, false, false, false, false, true);
-			initEReference(getRootDimension_XMLNSPrefixMap(), this.ecorePackage.getEStringToStringMapEntry(), (org.eclipse.emf.ecore.EReference)null, "xMLNSPrefixMap", (string)null, 0, -1, (java.lang.Class)null, true, false, true, true, false, false, true, false, true);
-			initEReference(getRootDimension_XSISchemaLocation(), this.ecorePackage.getEStringToStringMapEntry(), (org.eclipse.emf.ecore.EReference)null, "xSISchemaLocation", (string)null, 0, -1, (java.lang.Class)null, true, false, true, true, false, false, true, false, true);
+			initEAttribute(getRootDimension_Mixed(), this.ecorePackage.getEFeatureMapEntry(), "mixed", null, 0, -1, null, false, false, true, false, false, false, false, true);
+			initEReference(getRootDimension_XMLNSPrefixMap(), this.ecorePackage.getEStringToStringMapEntry(), null, "xMLNSPrefixMap", null, 0, -1, null, true, false, true, true, false, false, true, false, true);
+			initEReference(getRootDimension_XSISchemaLocation(), this.ecorePackage.getEStringToStringMapEntry(), null, "xSISchemaLocation", null, 0, -1, null, true, false, true, true, false, false, true, false, true);
 			// An upper bound of -2 means unspecified. This is the form used for a document-root
 			// element feature that is transient and volatile, backed by the mixed feature map.
-			initEReference(getRootDimension_Dimension(), getDimension(), (org.eclipse.emf.ecore.EReference)null, "dimension", (string)null, 0, -2, (java.lang.Class)null, true, true, true, true, false, false, true, true, true);
+			initEReference(getRootDimension_Dimension(), getDimension(), null, "dimension", null, 0, -2, null, true, true, true, true, false, false, true, true, true);
 			// The order of addEEnumLiteral sets the order of the literals returned by the enum.
 			// The literal values themselves come from DimensionType.
 			initEEnum(this.dimensionTypeEEnum, ikvm.@internal.ClassLiteral<DimensionType>.Value, "DimensionType");
@@ -403,8 +403,8 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			// The sibling packages are not frozen or registered here. That happens through their
 			// own init paths.
 			compositePackageImpl.initializePackageContents();
-			((org.eclipse.emf.ecore.impl.EPackageImpl)dimensionPackageImpl).freeze();
-			((java.util.Map)(object)org.eclipse.emf.ecore.EPackage.Registry.INSTANCE).put((object)"http://www.sap.com/ndb/BiModelDimension.ecore", (object)dimensionPackageImpl);
+            dimensionPackageImpl.freeze();
+			((java.util.Map)(object)org.eclipse.emf.ecore.EPackage.Registry.INSTANCE).put("http://www.sap.com/ndb/BiModelDimension.ecore", dimensionPackageImpl);
 			// The caller receives the same instance that the registry now holds for this namespace
 			// URI.
 			return dimensionPackageImpl;
@@ -420,7 +420,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			71, 231, 71, 231, 71, 231, 162, 33, 
 			231, 160, 85, 231, 157, 157
 		})]
-		private DimensionPackageImpl() : base("http://www.sap.com/ndb/BiModelDimension.ecore", (org.eclipse.emf.ecore.EFactory)DimensionFactory.eINSTANCE)
+		private DimensionPackageImpl() : base("http://www.sap.com/ndb/BiModelDimension.ecore", DimensionFactory.eINSTANCE)
 		{
 			// Field initializers already set these to null and false. The getters return null
 			// until createPackageContents has run.
@@ -470,14 +470,14 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		[LineNumberTable(302)]
 		public virtual org.eclipse.emf.ecore.EReference getAttributeParentPair_Attribute()
 		{
-			return (org.eclipse.emf.ecore.EReference)((java.util.List)this.attributeParentPairEClass.getEStructuralFeatures()).get(0);
+			return (org.eclipse.emf.ecore.EReference)this.attributeParentPairEClass.getEStructuralFeatures().get(0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(311)]
 		public virtual org.eclipse.emf.ecore.EReference getAttributeParentPair_ParentAttribute()
 		{
-			return (org.eclipse.emf.ecore.EReference)((java.util.List)this.attributeParentPairEClass.getEStructuralFeatures()).get(1);
+			return (org.eclipse.emf.ecore.EReference)this.attributeParentPairEClass.getEStructuralFeatures().get(1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -485,14 +485,14 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		public virtual org.eclipse.emf.ecore.EAttribute getDerivedDimension_BaseDimensionUri()
 		{
 			// Position 0 is baseDimensionUri, created with ID 24 in createPackageContents.
-			return (org.eclipse.emf.ecore.EAttribute)((java.util.List)this.derivedDimensionEClass.getEStructuralFeatures()).get(0);
+			return (org.eclipse.emf.ecore.EAttribute)this.derivedDimensionEClass.getEStructuralFeatures().get(0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(338)]
 		public virtual org.eclipse.emf.ecore.EReference getDerivedDimension_BaseDimension()
 		{
-			return (org.eclipse.emf.ecore.EReference)((java.util.List)this.derivedDimensionEClass.getEStructuralFeatures()).get(1);
+			return (org.eclipse.emf.ecore.EReference)this.derivedDimensionEClass.getEStructuralFeatures().get(1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -501,7 +501,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		{
 			// Position 0 of Dimension is hierarchies. Inherited features are not part of this
 			// list.
-			return (org.eclipse.emf.ecore.EReference)((java.util.List)this.dimensionEClass.getEStructuralFeatures()).get(0);
+			return (org.eclipse.emf.ecore.EReference)this.dimensionEClass.getEStructuralFeatures().get(0);
 		}
 
 		public virtual org.eclipse.emf.ecore.EClass getHierarchies()
@@ -513,21 +513,21 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		[LineNumberTable(365)]
 		public virtual org.eclipse.emf.ecore.EAttribute getDimension_DefaultMember()
 		{
-			return (org.eclipse.emf.ecore.EAttribute)((java.util.List)this.dimensionEClass.getEStructuralFeatures()).get(1);
+			return (org.eclipse.emf.ecore.EAttribute)this.dimensionEClass.getEStructuralFeatures().get(1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(374)]
 		public virtual org.eclipse.emf.ecore.EAttribute getDimension_Derived()
 		{
-			return (org.eclipse.emf.ecore.EAttribute)((java.util.List)this.dimensionEClass.getEStructuralFeatures()).get(2);
+			return (org.eclipse.emf.ecore.EAttribute)this.dimensionEClass.getEStructuralFeatures().get(2);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(383)]
 		public virtual org.eclipse.emf.ecore.EAttribute getDimension_DimensionType()
 		{
-			return (org.eclipse.emf.ecore.EAttribute)((java.util.List)this.dimensionEClass.getEStructuralFeatures()).get(3);
+			return (org.eclipse.emf.ecore.EAttribute)this.dimensionEClass.getEStructuralFeatures().get(3);
 		}
 
 		public virtual org.eclipse.emf.ecore.EEnum getDimensionType()
@@ -539,77 +539,77 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		[LineNumberTable(401)]
 		public virtual org.eclipse.emf.ecore.EReference getExternalHierarchy_HierarchyTableName()
 		{
-			return (org.eclipse.emf.ecore.EReference)((java.util.List)this.externalHierarchyEClass.getEStructuralFeatures()).get(0);
+			return (org.eclipse.emf.ecore.EReference)this.externalHierarchyEClass.getEStructuralFeatures().get(0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(419)]
 		public virtual org.eclipse.emf.ecore.EReference getHierarchies_Hierarchy()
 		{
-			return (org.eclipse.emf.ecore.EReference)((java.util.List)this.hierarchiesEClass.getEStructuralFeatures()).get(0);
+			return (org.eclipse.emf.ecore.EReference)this.hierarchiesEClass.getEStructuralFeatures().get(0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(437)]
 		public virtual org.eclipse.emf.ecore.EAttribute getHierarchy_AggregateAllNodes()
 		{
-			return (org.eclipse.emf.ecore.EAttribute)((java.util.List)this.hierarchyEClass.getEStructuralFeatures()).get(0);
+			return (org.eclipse.emf.ecore.EAttribute)this.hierarchyEClass.getEStructuralFeatures().get(0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(446)]
 		public virtual org.eclipse.emf.ecore.EAttribute getHierarchy_DefaultMember()
 		{
-			return (org.eclipse.emf.ecore.EAttribute)((java.util.List)this.hierarchyEClass.getEStructuralFeatures()).get(1);
+			return (org.eclipse.emf.ecore.EAttribute)this.hierarchyEClass.getEStructuralFeatures().get(1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(455)]
 		public virtual org.eclipse.emf.ecore.EAttribute getHierarchy_WithRootNode()
 		{
-			return (org.eclipse.emf.ecore.EAttribute)((java.util.List)this.hierarchyEClass.getEStructuralFeatures()).get(2);
+			return (org.eclipse.emf.ecore.EAttribute)this.hierarchyEClass.getEStructuralFeatures().get(2);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(482)]
 		public virtual org.eclipse.emf.ecore.EReference getLevel_Descriptions()
 		{
-			return (org.eclipse.emf.ecore.EReference)((java.util.List)this.levelEClass.getEStructuralFeatures()).get(0);
+			return (org.eclipse.emf.ecore.EReference)this.levelEClass.getEStructuralFeatures().get(0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(491)]
 		public virtual org.eclipse.emf.ecore.EAttribute getLevel_Id()
 		{
-			return (org.eclipse.emf.ecore.EAttribute)((java.util.List)this.levelEClass.getEStructuralFeatures()).get(1);
+			return (org.eclipse.emf.ecore.EAttribute)this.levelEClass.getEStructuralFeatures().get(1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(500)]
 		public virtual org.eclipse.emf.ecore.EReference getLevel_LevelAttribute()
 		{
-			return (org.eclipse.emf.ecore.EReference)((java.util.List)this.levelEClass.getEStructuralFeatures()).get(2);
+			return (org.eclipse.emf.ecore.EReference)this.levelEClass.getEStructuralFeatures().get(2);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(509)]
 		public virtual org.eclipse.emf.ecore.EAttribute getLevel_LevelType()
 		{
-			return (org.eclipse.emf.ecore.EAttribute)((java.util.List)this.levelEClass.getEStructuralFeatures()).get(3);
+			return (org.eclipse.emf.ecore.EAttribute)this.levelEClass.getEStructuralFeatures().get(3);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(518)]
 		public virtual org.eclipse.emf.ecore.EAttribute getLevel_Order()
 		{
-			return (org.eclipse.emf.ecore.EAttribute)((java.util.List)this.levelEClass.getEStructuralFeatures()).get(4);
+			return (org.eclipse.emf.ecore.EAttribute)this.levelEClass.getEStructuralFeatures().get(4);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(536)]
 		public virtual org.eclipse.emf.ecore.EReference getLeveledHierarchy_Levels()
 		{
-			return (org.eclipse.emf.ecore.EReference)((java.util.List)this.leveledHierarchyEClass.getEStructuralFeatures()).get(0);
+			return (org.eclipse.emf.ecore.EReference)this.leveledHierarchyEClass.getEStructuralFeatures().get(0);
 		}
 
 		public virtual org.eclipse.emf.ecore.EClass getLevels()
@@ -621,14 +621,14 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		[LineNumberTable(545)]
 		public virtual org.eclipse.emf.ecore.EAttribute getLeveledHierarchy_NodeStyle()
 		{
-			return (org.eclipse.emf.ecore.EAttribute)((java.util.List)this.leveledHierarchyEClass.getEStructuralFeatures()).get(1);
+			return (org.eclipse.emf.ecore.EAttribute)this.leveledHierarchyEClass.getEStructuralFeatures().get(1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(563)]
 		public virtual org.eclipse.emf.ecore.EReference getLevels_Level()
 		{
-			return (org.eclipse.emf.ecore.EReference)((java.util.List)this.levelsEClass.getEStructuralFeatures()).get(0);
+			return (org.eclipse.emf.ecore.EReference)this.levelsEClass.getEStructuralFeatures().get(0);
 		}
 
 		public virtual org.eclipse.emf.ecore.EClass getLevel()
@@ -640,35 +640,35 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		[LineNumberTable(581)]
 		public virtual org.eclipse.emf.ecore.EReference getLocalDimension_AttributeRef()
 		{
-			return (org.eclipse.emf.ecore.EReference)((java.util.List)this.localDimensionEClass.getEStructuralFeatures()).get(0);
+			return (org.eclipse.emf.ecore.EReference)this.localDimensionEClass.getEStructuralFeatures().get(0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(590)]
 		public virtual org.eclipse.emf.ecore.EReference getLocalDimension_Hierarchies()
 		{
-			return (org.eclipse.emf.ecore.EReference)((java.util.List)this.localDimensionEClass.getEStructuralFeatures()).get(1);
+			return (org.eclipse.emf.ecore.EReference)this.localDimensionEClass.getEStructuralFeatures().get(1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(599)]
 		public virtual org.eclipse.emf.ecore.EAttribute getLocalDimension_DefaultMember()
 		{
-			return (org.eclipse.emf.ecore.EAttribute)((java.util.List)this.localDimensionEClass.getEStructuralFeatures()).get(2);
+			return (org.eclipse.emf.ecore.EAttribute)this.localDimensionEClass.getEStructuralFeatures().get(2);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(608)]
 		public virtual org.eclipse.emf.ecore.EAttribute getLocalDimension_DimensionType()
 		{
-			return (org.eclipse.emf.ecore.EAttribute)((java.util.List)this.localDimensionEClass.getEStructuralFeatures()).get(3);
+			return (org.eclipse.emf.ecore.EAttribute)this.localDimensionEClass.getEStructuralFeatures().get(3);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(626)]
 		public virtual org.eclipse.emf.ecore.EReference getParentChildHierarchy_AttributeParentPair()
 		{
-			return (org.eclipse.emf.ecore.EReference)((java.util.List)this.parentChildHierarchyEClass.getEStructuralFeatures()).get(0);
+			return (org.eclipse.emf.ecore.EReference)this.parentChildHierarchyEClass.getEStructuralFeatures().get(0);
 		}
 
 		public virtual org.eclipse.emf.ecore.EClass getAttributeParentPair()
@@ -680,35 +680,35 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		[LineNumberTable(635)]
 		public virtual org.eclipse.emf.ecore.EReference getParentChildHierarchy_ParentAttribute()
 		{
-			return (org.eclipse.emf.ecore.EReference)((java.util.List)this.parentChildHierarchyEClass.getEStructuralFeatures()).get(1);
+			return (org.eclipse.emf.ecore.EReference)this.parentChildHierarchyEClass.getEStructuralFeatures().get(1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(653)]
 		public virtual org.eclipse.emf.ecore.EAttribute getRootDimension_Mixed()
 		{
-			return (org.eclipse.emf.ecore.EAttribute)((java.util.List)this.rootDimensionEClass.getEStructuralFeatures()).get(0);
+			return (org.eclipse.emf.ecore.EAttribute)this.rootDimensionEClass.getEStructuralFeatures().get(0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(662)]
 		public virtual org.eclipse.emf.ecore.EReference getRootDimension_XMLNSPrefixMap()
 		{
-			return (org.eclipse.emf.ecore.EReference)((java.util.List)this.rootDimensionEClass.getEStructuralFeatures()).get(1);
+			return (org.eclipse.emf.ecore.EReference)this.rootDimensionEClass.getEStructuralFeatures().get(1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(671)]
 		public virtual org.eclipse.emf.ecore.EReference getRootDimension_XSISchemaLocation()
 		{
-			return (org.eclipse.emf.ecore.EReference)((java.util.List)this.rootDimensionEClass.getEStructuralFeatures()).get(2);
+			return (org.eclipse.emf.ecore.EReference)this.rootDimensionEClass.getEStructuralFeatures().get(2);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(680)]
 		public virtual org.eclipse.emf.ecore.EReference getRootDimension_Dimension()
 		{
-			return (org.eclipse.emf.ecore.EReference)((java.util.List)this.rootDimensionEClass.getEStructuralFeatures()).get(3);
+			return (org.eclipse.emf.ecore.EReference)this.rootDimensionEClass.getEStructuralFeatures().get(3);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -63,7 +63,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			hierarchyTableName = newHierarchyTableName;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl notification = new ENotificationImpl((InternalEObject) this, Notification.SET, 6, (object) oldHierarchyTableName, (object) newHierarchyTableName);
+				ENotificationImpl notification = new ENotificationImpl(this, Notification.SET, 6, oldHierarchyTableName, newHierarchyTableName);
 				if (msgs == null)
 				{
 					msgs = notification;
@@ -95,7 +95,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		/// </summary>
 		public virtual void setHierarchyTableName(QualifiedColumnObjectName newHierarchyTableName)
 		{
-			if ((object) newHierarchyTableName != (object) hierarchyTableName)
+			if (newHierarchyTableName != hierarchyTableName)
 			{
 				NotificationChain msgs = null;
 				if (hierarchyTableName != null)
@@ -114,7 +114,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl((InternalEObject) this, Notification.SET, 6, (object) newHierarchyTableName, (object) newHierarchyTableName));
+				eNotify(new ENotificationImpl(this, Notification.SET, 6, newHierarchyTableName, newHierarchyTableName));
 			}
 		}
 

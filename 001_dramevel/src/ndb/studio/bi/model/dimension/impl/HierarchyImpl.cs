@@ -218,7 +218,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		{
 			if (consumptionResource == null)
 			{
-				consumptionResource = (new EObjectContainmentEList(ikvm.@internal.ClassLiteral<ConsumptionResource>.Value, (InternalEObject) this, 2));
+				consumptionResource = (new EObjectContainmentEList(ikvm.@internal.ClassLiteral<ConsumptionResource>.Value, this, 2));
 			}
 			return consumptionResource;
 		}
@@ -270,7 +270,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			aggregateAllNodesESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl((InternalEObject) this, Notification.SET, 3, oldAggregateAllNodes, aggregateAllNodes, !oldAggregateAllNodesESet));
+				eNotify(new ENotificationImpl(this, Notification.SET, 3, oldAggregateAllNodes, aggregateAllNodes, !oldAggregateAllNodesESet));
 			}
 		}
 
@@ -286,7 +286,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			defaultMember = newDefaultMember;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl((InternalEObject) this, Notification.SET, 4, (object) oldDefaultMember, (object) defaultMember));
+				eNotify(new ENotificationImpl(this, Notification.SET, 4, oldDefaultMember, defaultMember));
 			}
 		}
 
@@ -304,7 +304,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			withRootNodeESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl((InternalEObject) this, Notification.SET, 5, oldWithRootNode, withRootNode, !oldWithRootNodeESet));
+				eNotify(new ENotificationImpl(this, Notification.SET, 5, oldWithRootNode, withRootNode, !oldWithRootNodeESet));
 			}
 		}
 
@@ -322,7 +322,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			aggregateAllNodesESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl((InternalEObject) this, Notification.UNSET, 3, oldAggregateAllNodes, AGGREGATE_ALL_NODES_EDEFAULT, oldAggregateAllNodesESet));
+				eNotify(new ENotificationImpl(this, Notification.UNSET, 3, oldAggregateAllNodes, AGGREGATE_ALL_NODES_EDEFAULT, oldAggregateAllNodesESet));
 			}
 		}
 
@@ -340,7 +340,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			withRootNodeESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl((InternalEObject) this, Notification.UNSET, 5, oldWithRootNode, WITH_ROOT_NODE_EDEFAULT, oldWithRootNodeESet));
+				eNotify(new ENotificationImpl(this, Notification.UNSET, 5, oldWithRootNode, WITH_ROOT_NODE_EDEFAULT, oldWithRootNodeESet));
 			}
 		}
 
@@ -374,7 +374,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		/// </summary>
 		public override string toString()
 		{
-			if (((EObjectImpl) this).eIsProxy())
+			if (this.eIsProxy())
 			{
 				return base.toString();
 			}
@@ -510,7 +510,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 				case 3:
 					return isSetAggregateAllNodes();
 				case 4:
-					return DEFAULT_MEMBER_EDEFAULT == null ? defaultMember != null : !String.instancehelper_equals(DEFAULT_MEMBER_EDEFAULT, (object) defaultMember);
+					return DEFAULT_MEMBER_EDEFAULT == null ? defaultMember != null : !String.instancehelper_equals(DEFAULT_MEMBER_EDEFAULT, defaultMember);
 				case 5:
 					return isSetWithRootNode();
 			}
@@ -526,7 +526,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		[SignatureAttribute("(ILjava/lang/Class<*>;)I")]
 		public override int eBaseStructuralFeatureID(int derivedFeatureID, Class baseClass)
 		{
-			if ((object) baseClass == (object) ikvm.@internal.ClassLiteral<IConsumableObject>.Value)
+			if (baseClass == ikvm.@internal.ClassLiteral<IConsumableObject>.Value)
 			{
 				switch (derivedFeatureID)
 				{
@@ -548,7 +548,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		[SignatureAttribute("(ILjava/lang/Class<*>;)I")]
 		public override int eDerivedStructuralFeatureID(int baseFeatureID, Class baseClass)
 		{
-			if ((object) baseClass == (object) ikvm.@internal.ClassLiteral<IConsumableObject>.Value)
+			if (baseClass == ikvm.@internal.ClassLiteral<IConsumableObject>.Value)
 			{
 				switch (baseFeatureID)
 				{

@@ -103,10 +103,10 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
                 this.levelAttribute = (dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute)(object)this.eResolveProxy((global::org.eclipse.emf.ecore.InternalEObject)(object)oldLevelAttribute);
                 // Identity comparison: if the proxy could not be resolved, eResolveProxy returns
                 // the same object and no event is sent.
-                if ((object)this.levelAttribute != (object)oldLevelAttribute)
+                if (levelAttribute != oldLevelAttribute)
                 {
                     if (this.eNotificationRequired())
-                        this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(global::org.eclipse.emf.ecore.InternalEObject)this, 9, 2, (object)oldLevelAttribute, (object)this.levelAttribute));
+                        this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 2, oldLevelAttribute, levelAttribute));
                 }
             }
             return levelAttribute;
@@ -148,7 +148,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
             dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute oldLevelAttribute = this.levelAttribute;
             this.levelAttribute = newLevelAttribute;
         if (this.eNotificationRequired())
-            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(global::org.eclipse.emf.ecore.InternalEObject)this, 1, 2, (object)oldLevelAttribute, (object)this.levelAttribute));
+            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, oldLevelAttribute, levelAttribute));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -164,7 +164,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
         // The final argument tells listeners that the feature was unset before this call. It is
         // true on the first explicit set, so a listener can treat that as a change from unset.
         if (this.eNotificationRequired())
-            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(global::org.eclipse.emf.ecore.InternalEObject)this, 1, 3, (object)oldLevelType, (object)this.levelType, !oldLevelTypeESet));
+            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 3, oldLevelType, levelType, !oldLevelTypeESet));
         }
 
 
@@ -178,7 +178,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
             bool oldOrderESet = this.orderESet;
             this.orderESet = true;
         if (this.eNotificationRequired())
-            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(global::org.eclipse.emf.ecore.InternalEObject)this, 1, 4, oldOrder, this.order, !oldOrderESet));
+            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 4, oldOrder, this.order, !oldOrderESet));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -192,7 +192,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
             this.levelType = LEVEL_TYPE_EDEFAULT;
             this.levelTypeESet = false;
         if (this.eNotificationRequired())
-            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(global::org.eclipse.emf.ecore.InternalEObject)this, 2, 3, (object)oldLevelType, (object)LEVEL_TYPE_EDEFAULT, oldLevelTypeESet));
+            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 3, oldLevelType, LEVEL_TYPE_EDEFAULT, oldLevelTypeESet));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -206,7 +206,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
         this.order = ORDER_EDEFAULT;
             this.orderESet = false;
         if (this.eNotificationRequired())
-            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(global::org.eclipse.emf.ecore.InternalEObject)this, 2, 4, oldOrder, ORDER_EDEFAULT, oldOrderESet));
+            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 4, oldOrder, ORDER_EDEFAULT, oldOrderESet));
         }
 
         public virtual bool isSetLevelType()
@@ -332,7 +332,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
                 case 1:
                     // With a null default, id counts as set whenever it is non-null. The equals
                     // branch is only used if the default is non-null.
-                    return LevelImpl.ID_EDEFAULT == null ? this.getId() != null : !global::java.lang.String.instancehelper_equals(LevelImpl.ID_EDEFAULT, (object)this.getId());
+                    return LevelImpl.ID_EDEFAULT == null ? this.getId() != null : !global::java.lang.String.instancehelper_equals(LevelImpl.ID_EDEFAULT, this.getId());
                 case 2:
                     // The raw field is checked so that asking eIsSet does not resolve a proxy.
                     return this.levelAttribute != null;
@@ -357,7 +357,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
         // different. For example, "(levelType: <unset>, order: 3)".
         result.append((object)" (levelType: ");
                 if (this.levelTypeESet)
-                    result.append((object)this.levelType);
+                    result.append(levelType);
                 else
                     result.append((object)"<unset>");
         result.append((object)", order: ");

@@ -58,7 +58,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 
         if (this.eNotificationRequired())
             {
-        org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(global::org.eclipse.emf.ecore.InternalEObject)this, 1, 6, (object)oldLevels, (object)newLevels);
+        org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 6, oldLevels, newLevels);
                 // The notification is appended to the caller's chain, or starts a new chain, so
                 // that all events from one change are dispatched together.
                 if (msgs == null)
@@ -85,20 +85,20 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
         {
         // When the containment changes, the old Levels is detached from this container before the
         // new one is attached. -7 is the EMF opposite-feature code for feature 6 (-1 - 6).
-        if ((object)newLevels != (object)this.levels)
+        if (newLevels != levels)
             {
-        global::org.eclipse.emf.common.notify.NotificationChain msgs = (global::org.eclipse.emf.common.notify.NotificationChain)null;
+        global::org.eclipse.emf.common.notify.NotificationChain msgs = null;
                 if (this.levels != null)
-                    msgs = ((global::org.eclipse.emf.ecore.InternalEObject)(object)this.levels).eInverseRemove((global::org.eclipse.emf.ecore.InternalEObject)(global::org.eclipse.emf.ecore.InternalEObject)this, -7, (global::java.lang.Class)null, (global::org.eclipse.emf.common.notify.NotificationChain)null);
+                    msgs = ((global::org.eclipse.emf.ecore.InternalEObject)(object)this.levels).eInverseRemove(this, -7, null, null);
                 if (newLevels != null)
-                    msgs = ((global::org.eclipse.emf.ecore.InternalEObject)(object)newLevels).eInverseAdd((global::org.eclipse.emf.ecore.InternalEObject)(global::org.eclipse.emf.ecore.InternalEObject)this, -7, (global::java.lang.Class)null, msgs);
+                    msgs = ((global::org.eclipse.emf.ecore.InternalEObject)(object)newLevels).eInverseAdd(this, -7, null, msgs);
                 msgs = this.basicSetLevels(newLevels, msgs);
                 // All queued notifications are sent at the end, once both ends are consistent.
                 if (msgs != null)
                     msgs.dispatch();
             }
             else if (this.eNotificationRequired())
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(global::org.eclipse.emf.ecore.InternalEObject)this, 1, 6, (object)newLevels, (object)newLevels));
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 6, newLevels, newLevels));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -113,7 +113,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
         // The last argument is true when nodeStyle was unset before, so listeners can see a change
         // from unset.
         if (this.eNotificationRequired())
-            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(global::org.eclipse.emf.ecore.InternalEObject)this, 1, 7, (object)oldNodeStyle, (object)this.nodeStyle, !oldNodeStyleESet));
+            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 7, oldNodeStyle, nodeStyle, !oldNodeStyleESet));
         }
 
 
@@ -128,7 +128,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
             this.nodeStyle = NODE_STYLE_EDEFAULT;
         this.nodeStyleESet = false;
         if (this.eNotificationRequired())
-            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(global::org.eclipse.emf.ecore.InternalEObject)this, 2, 7, (object)oldNodeStyle, (object)NODE_STYLE_EDEFAULT, oldNodeStyleESet));
+            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 7, oldNodeStyle, NODE_STYLE_EDEFAULT, oldNodeStyleESet));
         }
 
         public virtual bool isSetNodeStyle()
@@ -232,7 +232,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
         global::java.lang.StringBuffer result = new global::java.lang.StringBuffer(base.toString());
         result.append((object)" (nodeStyle: ");
                 if (this.nodeStyleESet)
-                    result.append((object)this.nodeStyle);
+                    result.append(nodeStyle);
                 else
                     result.append((object)"<unset>");
                 result.append(')');

@@ -66,7 +66,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 		)
 		{
 			if (level == null) {
-				level = (EList)new EObjectContainmentEList(ClassLiteral<Level>.Value, (InternalEObject)this, 0);
+				level = new EObjectContainmentEList(ClassLiteral<Level>.Value, this, 0);
 			}
 			return level;
 		}
@@ -133,8 +133,8 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 		{
 			switch (featureID) {
 				case 0:
-					((global::java.util.List)this.getLevel()).clear();
-					((global::java.util.List)this.getLevel()).addAll((global::java.util.Collection)newValue);
+                    this.getLevel().clear();
+                    this.getLevel().addAll((global::java.util.Collection)newValue);
 					return;
 			}
 			base.eSet(featureID, newValue);
@@ -152,7 +152,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 		{
 			switch (featureID) {
 				case 0:
-					((global::java.util.List)this.getLevel()).clear();
+                    this.getLevel().clear();
 					return;
 			}
 			base.eUnset(featureID);
@@ -170,7 +170,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 		{
 			switch (featureID) {
 				case 0:
-					return level != null && !((global::java.util.List)level).isEmpty();
+					return level != null && !level.isEmpty();
 			}
 			return base.eIsSet(featureID);
 		}

@@ -124,7 +124,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 			Hierarchies oldHierarchies = hierarchies;
 			hierarchies = newHierarchies;
 			if (eNotificationRequired()) {
-				ENotificationImpl notification = new ENotificationImpl((InternalEObject)this, 1, 3, (object)oldHierarchies, (object)newHierarchies);
+				ENotificationImpl notification = new ENotificationImpl(this, 1, 3, oldHierarchies, newHierarchies);
 				if (msgs == null)
 				{
 					msgs = notification;
@@ -149,7 +149,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 		)
 		{
 			if (attributeRef == null) {
-				attributeRef = (EList)new EObjectResolvingEList(ClassLiteral<dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute>.Value, (InternalEObject)this, 2);
+				attributeRef = new EObjectResolvingEList(ClassLiteral<dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute>.Value, this, 2);
 			}
 			return attributeRef;
 		}
@@ -189,16 +189,16 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 					if ((newHierarchies != hierarchies)) {
 			NotificationChain msgs = null;
 			if ((hierarchies != null))
-				msgs = ((InternalEObject)hierarchies).eInverseRemove((InternalEObject)this, -4, (global::java.lang.Class)null, msgs);
+				msgs = ((InternalEObject)hierarchies).eInverseRemove(this, -4, null, msgs);
 			if ((newHierarchies != null))
-				msgs = ((InternalEObject)newHierarchies).eInverseAdd((InternalEObject)this, -4, (global::java.lang.Class)null, msgs);
-			msgs = basicSetHierarchies((Hierarchies)newHierarchies, msgs);
+				msgs = ((InternalEObject)newHierarchies).eInverseAdd(this, -4, null, msgs);
+			msgs = basicSetHierarchies(newHierarchies, msgs);
 			if ((msgs != null))
 				msgs.dispatch();
 		}
 
 		else if (eNotificationRequired()) {
-			eNotify((Notification)new ENotificationImpl((InternalEObject)this, 1, 3, (object)newHierarchies, (object)newHierarchies));
+			eNotify(new ENotificationImpl(this, 1, 3, newHierarchies, newHierarchies));
 		}
 
 		}
@@ -209,7 +209,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 		  {
 		    string oldDefaultMember = defaultMember;
 		    defaultMember = newDefaultMember;
-		    if (eNotificationRequired()) eNotify((Notification)new ENotificationImpl((InternalEObject)this, 1, 4, (object)oldDefaultMember, (object)defaultMember));
+		    if (eNotificationRequired()) eNotify(new ENotificationImpl(this, 1, 4, oldDefaultMember, defaultMember));
 		  }
 		
 		/**
@@ -223,12 +223,12 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 					DimensionType newDimensionType)
 		{
 			DimensionType dimensionTypeOrig = this.dimensionType;
-			this.dimensionType = (object)newDimensionType != null ? newDimensionType : DIMENSION_TYPE_EDEFAULT;
+			this.dimensionType = newDimensionType != null ? newDimensionType : DIMENSION_TYPE_EDEFAULT;
 			bool wasSet = this.dimensionTypeESet;
 			this.dimensionTypeESet = true;
 			if ((eNotificationRequired()))
 			{
-				eNotify((Notification)new ENotificationImpl((InternalEObject)this, 1, 5, (object)dimensionTypeOrig, (object)this.dimensionType, !wasSet));
+				eNotify(new ENotificationImpl(this, 1, 5, dimensionTypeOrig, dimensionType, !wasSet));
 			}
 		}
 		
@@ -247,7 +247,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 		dimensionType = DIMENSION_TYPE_EDEFAULT;
 		dimensionTypeESet = false;
 		if (eNotificationRequired()) {
-			eNotify((Notification)new ENotificationImpl((InternalEObject)this, 2, 5, (object)oldDimensionType, (object)DIMENSION_TYPE_EDEFAULT, oldDimensionTypeESet));
+			eNotify(new ENotificationImpl(this, 2, 5, oldDimensionType, DIMENSION_TYPE_EDEFAULT, oldDimensionTypeESet));
 		}
 
 		}
@@ -297,7 +297,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 			switch (featureID)
 			{
 				case 3 :
-					return this.basicSetHierarchies((Hierarchies)null, msgs);
+					return this.basicSetHierarchies(null, msgs);
 			}
 			return base.eInverseRemove(otherEnd, featureID, msgs);
 		}
@@ -342,8 +342,8 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 			switch (featureID)
 			{
 				case 2 :
-					((global::java.util.List)this.getAttributeRef()).clear();
-					((global::java.util.List)this.getAttributeRef()).addAll((global::java.util.Collection)newValue);
+                    this.getAttributeRef().clear();
+                    this.getAttributeRef().addAll((global::java.util.Collection)newValue);
 					return;
 				case 3 :
 					this.setHierarchies((Hierarchies)newValue);
@@ -371,10 +371,10 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 			switch (featureID)
 			{
 				case 2 :
-					((global::java.util.List)this.getAttributeRef()).clear();
+                    this.getAttributeRef().clear();
 					return;
 				case 3 :
-					this.setHierarchies((Hierarchies)null);
+					this.setHierarchies(null);
 					return;
 				case 4 :
 					this.setDefaultMember(DEFAULT_MEMBER_EDEFAULT);
@@ -399,11 +399,11 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 			switch (featureID)
 			{
 				case 2 :
-					return this.attributeRef != null && !((global::java.util.List)this.attributeRef).isEmpty();
+					return this.attributeRef != null && !attributeRef.isEmpty();
 				case 3 :
 					return this.hierarchies != null;
 				case 4 :
-					return DEFAULT_MEMBER_EDEFAULT == null ? defaultMember != null : !global::java.lang.String.instancehelper_equals(DEFAULT_MEMBER_EDEFAULT, (object)defaultMember);
+					return DEFAULT_MEMBER_EDEFAULT == null ? defaultMember != null : !global::java.lang.String.instancehelper_equals(DEFAULT_MEMBER_EDEFAULT, defaultMember);
 				case 5 :
 					return this.isSetDimensionType();
 			}
@@ -420,15 +420,15 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 		public override string toString(
 		)
 		{
-			if (((EObjectImpl)this).eIsProxy())
-				return (string)base.toString();
+			if (this.eIsProxy())
+				return base.toString();
 			global::java.lang.StringBuffer.__n3f1040d18b54b1c2cd1e4b5e();
-			global::java.lang.StringBuffer result = new global::java.lang.StringBuffer((string)base.toString());
+			global::java.lang.StringBuffer result = new global::java.lang.StringBuffer(base.toString());
 			result.append(" (defaultMember: ");
 			result.append(defaultMember);
 			result.append(", dimensionType: ");
 			if (this.dimensionTypeESet)
-				result.append((object)this.dimensionType);
+				result.append(dimensionType);
 			else
 				result.append("<unset>");
 			result.append(')');

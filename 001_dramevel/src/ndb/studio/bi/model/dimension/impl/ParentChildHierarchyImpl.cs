@@ -77,7 +77,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 		)
 		{
 			if (attributeParentPair == null) {
-				attributeParentPair = (EList)new EObjectContainmentEList(ClassLiteral<AttributeParentPair>.Value, (InternalEObject)this, 6);
+				attributeParentPair = new EObjectContainmentEList(ClassLiteral<AttributeParentPair>.Value, this, 6);
 			}
 			return attributeParentPair;
 		}
@@ -92,12 +92,12 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 		public virtual dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute getParentAttribute(
 		)
 		{
-			if (this.parentAttribute != null && ((EObject)this.parentAttribute).eIsProxy())
+			if (this.parentAttribute != null && parentAttribute.eIsProxy())
 			{
 				InternalEObject oldParentAttribute = (InternalEObject)this.parentAttribute;
 				this.parentAttribute = (dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute)this.eResolveProxy(oldParentAttribute);
-				if ((object)this.parentAttribute != (object)oldParentAttribute && this.eNotificationRequired())
-					((EObjectImpl)this).eNotify((Notification)new ENotificationImpl((InternalEObject)this, 9, 7, (object)oldParentAttribute, (object)this.parentAttribute));
+				if (parentAttribute != oldParentAttribute && this.eNotificationRequired())
+                    this.eNotify(new ENotificationImpl(this, 9, 7, oldParentAttribute, parentAttribute));
 			}
 			return this.parentAttribute;
 		}
@@ -127,7 +127,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 			this.parentAttribute = newParentAttribute;
 			if ((eNotificationRequired()))
 			{
-				((EObjectImpl)this).eNotify((Notification)new ENotificationImpl((InternalEObject)this, 1, 7, (object)oldParentAttribute, (object)this.parentAttribute));
+                this.eNotify(new ENotificationImpl(this, 1, 7, oldParentAttribute, parentAttribute));
 			}
 		}
 		
@@ -196,8 +196,8 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 		{
 			switch (featureID) {
 				case 6:
-					((global::java.util.List)this.getAttributeParentPair()).clear();
-					((global::java.util.List)this.getAttributeParentPair()).addAll((global::java.util.Collection)newValue);
+                    this.getAttributeParentPair().clear();
+                    this.getAttributeParentPair().addAll((global::java.util.Collection)newValue);
 					return;
 				case 7:
 					this.setParentAttribute((dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute)newValue);
@@ -218,7 +218,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 		{
 			switch (featureID) {
 				case 6:
-					((global::java.util.List)this.getAttributeParentPair()).clear();
+                    this.getAttributeParentPair().clear();
 					return;
 				case 7:
 					this.setParentAttribute(null);
@@ -239,7 +239,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 		{
 			switch (featureID) {
 				case 6:
-					return this.attributeParentPair != null && !((global::java.util.List)this.attributeParentPair).isEmpty();
+					return this.attributeParentPair != null && !attributeParentPair.isEmpty();
 				case 7:
 					return this.parentAttribute != null;
 			}

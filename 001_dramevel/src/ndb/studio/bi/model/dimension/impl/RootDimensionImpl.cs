@@ -117,7 +117,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			// Adds to the mixed map without sending its own notification. Events join msgs, and
 			// the caller must dispatch them. Called with null from eInverseRemove when the
 			// dimension detaches.
-			return ((FeatureMap.Internal)this.getMixed()).basicAdd(DimensionPackage.Literals.ROOT_DIMENSION__DIMENSION, (object)newDimension, msgs);
+			return ((FeatureMap.Internal)this.getMixed()).basicAdd(DimensionPackage.Literals.ROOT_DIMENSION__DIMENSION, newDimension, msgs);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining | System.Runtime.CompilerServices.MethodImplOptions.NoOptimization)]
@@ -137,7 +137,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		})]
 		public virtual void setDimension(Dimension newDimension)
 		{
-			((FeatureMap)this.getMixed()).set(DimensionPackage.Literals.ROOT_DIMENSION__DIMENSION, (object)newDimension);
+            this.getMixed().set(DimensionPackage.Literals.ROOT_DIMENSION__DIMENSION, newDimension);
 		}
 
 		// Links this implementation to its metaclass. Feature IDs 0 to 3 in the reflective methods
@@ -208,10 +208,10 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 				result = ((num != 0) ? (object)this.getMixed() : ((FeatureMap.Internal)this.getMixed()).getWrapper());
 				break;
 			case 1:
-				result = ((num != 0) ? (object)this.getXMLNSPrefixMap() : this.getXMLNSPrefixMap().map());
+				result = ((num != 0) ? this.getXMLNSPrefixMap() : this.getXMLNSPrefixMap().map());
 				break;
 			case 2:
-				result = ((num != 0) ? (object)this.getXSISchemaLocation() : this.getXSISchemaLocation().map());
+				result = ((num != 0) ? this.getXSISchemaLocation() : this.getXSISchemaLocation().map());
 				break;
 			case 3:
 				// The dimension is always resolved here, whatever the resolve flag says. resolve
@@ -288,13 +288,13 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			// Unsetting a list feature empties it but leaves the object in place. After this,
 			// eIsSet reports false because the list is empty.
 			case 0:
-				((java.util.List)this.getMixed()).clear();
+                    this.getMixed().clear();
 				break;
 			case 1:
-				((java.util.List)this.getXMLNSPrefixMap()).clear();
+                    this.getXMLNSPrefixMap().clear();
 				break;
 			case 2:
-				((java.util.List)this.getXSISchemaLocation()).clear();
+                    this.getXSISchemaLocation().clear();
 				break;
 			case 3:
 				this.setDimension(null);
@@ -324,13 +324,13 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			case 0:
 				// Reads the field directly so that a query does not create an empty map. An absent
 				// map and an empty map both count as unset.
-				result = (this.mixed != null && !((java.util.Collection)this.mixed).isEmpty());
+				result = (this.mixed != null && !mixed.isEmpty());
 				break;
 			case 1:
-				result = (this.xMLNSPrefixMap != null && !((java.util.Collection)this.xMLNSPrefixMap).isEmpty());
+				result = (this.xMLNSPrefixMap != null && !xMLNSPrefixMap.isEmpty());
 				break;
 			case 2:
-				result = (this.xSISchemaLocation != null && !((java.util.Collection)this.xSISchemaLocation).isEmpty());
+				result = (this.xSISchemaLocation != null && !xSISchemaLocation.isEmpty());
 				break;
 			case 3:
 				// Unlike IDs 0 to 2, this goes through the getter, so it may create the mixed map
@@ -370,7 +370,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 				stringBuffer.append(" (mixed: ");
 				// Only the mixed map is printed. When it has not been created yet, this appends
 				// null.
-				stringBuffer.append((object)this.mixed);
+				stringBuffer.append(mixed);
 				stringBuffer.append(')');
 				result = stringBuffer.toString();
 			}

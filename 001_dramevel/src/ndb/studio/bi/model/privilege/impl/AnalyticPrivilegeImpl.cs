@@ -86,7 +86,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 			{
 				// Feature ID 8 is the Secured Models feature; eGet, eSet, eUnset, eIsSet and
 				// eInverseRemove use the same ID.
-				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, org.eclipse.emf.common.notify.Notification.SET, 8, oldSecuredModels, (object) newSecuredModels);
+				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, 8, oldSecuredModels, newSecuredModels);
 				// With no chain passed in, this notification starts a new chain; otherwise it is
 				// appended so the caller dispatches everything together.
 				if (msgs == null)
@@ -95,12 +95,12 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 				}
 				else
 				{
-					((org.eclipse.emf.common.notify.NotificationChain) msgs).add(notification);
+                    msgs.add(notification);
 				}
 			}
 			// This may be null when nobody listens and no chain was passed in, so callers must
 			// check before dispatching.
-			return ((org.eclipse.emf.common.notify.NotificationChain) msgs);
+			return msgs;
 		}
 		
 		/// <summary> <!-- begin-user-doc -->
@@ -172,7 +172,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 				if (msgs != null) msgs.dispatch();
 			}
 			else if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, org.eclipse.emf.common.notify.Notification.SET, 8, (object) newSecuredModels, (object) newSecuredModels));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, 8, newSecuredModels, newSecuredModels));
 		}
 
 		/// <summary> <!-- begin-user-doc -->
@@ -268,14 +268,14 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 				
 				// eSet replaces list contents: it clears first, so a null newValue throws only
 				// after the old entries are gone.
-				case 9: 
-					((List) getValidity()).clear();
-					((List) getValidity()).addAll((java.util.Collection) newValue);
+				case 9:
+                    getValidity().clear();
+                    getValidity().addAll((java.util.Collection) newValue);
 					return ;
 				
-				case 10: 
-					((List) getRestriction()).clear();
-					((List) getRestriction()).addAll((java.util.Collection) newValue);
+				case 10:
+                    getRestriction().clear();
+                    getRestriction().addAll((java.util.Collection) newValue);
 					return ;
 				
 				default: 
@@ -297,15 +297,15 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 			{
 				
 				case 8: 
-					setSecuredModels((SecuredModels) null);
+					setSecuredModels(null);
 					return ;
 				
-				case 9: 
-					((List) getValidity()).clear();
+				case 9:
+                    getValidity().clear();
 					return ;
 				
-				case 10: 
-					((List) getRestriction()).clear();
+				case 10:
+                    getRestriction().clear();
 					return ;
 				
 				default: 
@@ -333,10 +333,10 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 				
 				case 9: 
 					// An empty list counts as unset, just like a list that was never created.
-					return validity != null && !((List) validity).isEmpty();
+					return validity != null && !validity.isEmpty();
 				
 				case 10: 
-					return restriction != null && !((List) restriction).isEmpty();
+					return restriction != null && !restriction.isEmpty();
 				
 				default: 
 					return base.eIsSet(featureID);
@@ -372,7 +372,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
             org.eclipse.emf.common.util.EList listWithModelIDEsOfAllSecuredViews = getSecuredModels().getModelUri();
 
             @set.addAll(listWithModelIDEsOfAllSecuredViews);
-            for (Iterator it = ((List) getRestriction()).iterator(); it.hasNext();)
+            for (Iterator it = getRestriction().iterator(); it.hasNext();)
             {
                 Restriction restriction = (Restriction) it.next();
                 string modelUri = restriction.getDimensionUri();
@@ -403,17 +403,17 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
             org.eclipse.emf.common.util.EList listWithModelIDEsOfAllSecuredViews = getSecuredModels().getModelUri();
             // URIs are replaced in place by index, so the list size stays the same and a null
             // result keeps the old URI.
-            for (int j = 0; j < ((List) listWithModelIDEsOfAllSecuredViews).size(); j++)
+            for (int j = 0; j < listWithModelIDEsOfAllSecuredViews.size(); j++)
             {
-                string modelUri = (string) ((List) listWithModelIDEsOfAllSecuredViews).get(j);
+                string modelUri = (string)listWithModelIDEsOfAllSecuredViews.get(j);
                 string refactoredUri = refactoringParameterization.getRefactoredUri(modelUri);
 
                 if (refactoredUri != null)
-                    ((List) listWithModelIDEsOfAllSecuredViews).set(j, refactoredUri);
+                    listWithModelIDEsOfAllSecuredViews.set(j, refactoredUri);
             }
 
             string s1;
-            for (Iterator it = ((List) getRestriction()).iterator(); it.hasNext();)
+            for (Iterator it = getRestriction().iterator(); it.hasNext();)
             {
                 Restriction restriction = (Restriction) it.next();
                 s1 = restriction.getDimensionUri();

@@ -105,7 +105,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 			string oldAttributeName = attributeName;
 			attributeName = newAttributeName;
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, org.eclipse.emf.common.notify.Notification.SET, 1, (object) oldAttributeName, (object) attributeName));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, 1, oldAttributeName, attributeName));
 		}
 		
 		static AttributeFilterImpl()
@@ -215,9 +215,9 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 			switch (featureID)
 			{
 				
-				case 0: 
-					((List) getValueFilter()).clear();
-					((List) getValueFilter()).addAll((java.util.Collection) newValue);
+				case 0:
+                    getValueFilter().clear();
+                    getValueFilter().addAll((java.util.Collection) newValue);
 					return ;
 				
 				case 1: 
@@ -242,8 +242,8 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 			switch (featureID)
 			{
 				
-				case 0: 
-					((List) getValueFilter()).clear();
+				case 0:
+                    getValueFilter().clear();
 					return ;
 				
 				case 1: 
@@ -269,7 +269,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 			{
 				
 				case 0: 
-					return valueFilter != null && !((List) valueFilter).isEmpty();
+					return valueFilter != null && !valueFilter.isEmpty();
 				
 				case 1: 
 					// With a null default, the name counts as set whenever it is non-null,

@@ -125,9 +125,9 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 			dramevel.ndb.studio.model.@base.BasePackage basePackage = (dramevel.ndb.studio.model.@base.BasePackage)(object)org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/BaseModelBase.ecore");
 			dramevel.ndb.studio.repository.model.resource.ResourcePackage resourcePackage = (dramevel.ndb.studio.repository.model.resource.ResourcePackage)(object)org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/RepositoryModelResource.ecore");
 			org.eclipse.emf.ecore.xml.type.XMLTypePackage xmLTypePackage = (org.eclipse.emf.ecore.xml.type.XMLTypePackage)(object)org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.eclipse.org/emf/2003/XMLType");
-			((List)analyticPrivilegeEClass.getESuperTypes()).add(datafoundationPackage.getBIResource());
-			((List)attributeFilterEClass.getESuperTypes()).add(getFilter());
-			((List)restrictionEClass.getESuperTypes()).add(getRestrictionNode());
+            analyticPrivilegeEClass.getESuperTypes().add(datafoundationPackage.getBIResource());
+            attributeFilterEClass.getESuperTypes().add(getFilter());
+            restrictionEClass.getESuperTypes().add(getRestrictionNode());
 			// Supertypes are attached before initEClass. AnalyticPrivilege becomes a BIResource,
 			// AttributeFilter a Filter, and Restriction a RestrictionNode, so Restriction also
 			// carries filter and logicalOperator.
@@ -206,7 +206,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 			// An instance already in the registry is reused so metadata is never duplicated. The
 			// flag is set before the dependent packages below are touched, so a package that calls
 			// back into init() during its own setup gets the early return and cannot recurse.
-			PrivilegePackageImpl privilegePackageImpl = (PrivilegePackageImpl)((!(org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.get((object)"http://www.sap.com/ndb/BiModelPrivilege.ecore") is PrivilegePackageImpl obj)) ? ((object)new PrivilegePackageImpl()) : ((object)obj));
+			PrivilegePackageImpl privilegePackageImpl = (PrivilegePackageImpl)((!(org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.get("http://www.sap.com/ndb/BiModelPrivilege.ecore") is PrivilegePackageImpl obj)) ? new PrivilegePackageImpl() : ((object)obj));
 			isInited = true;
 			dramevel.ndb.studio.sql.model.datatypes.DatatypesPackage.eINSTANCE.eClass();
 			dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.eINSTANCE.eClass();
@@ -254,7 +254,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 			// registry only once it is complete, so init() never hands out a half-built package
 			// from the registry.
 			privilegePackageImpl.freeze();
-			org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.put((object)"http://www.sap.com/ndb/BiModelPrivilege.ecore", (object)privilegePackageImpl);
+			org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.put("http://www.sap.com/ndb/BiModelPrivilege.ecore", privilegePackageImpl);
 			return privilegePackageImpl;
 		}
 
@@ -265,7 +265,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 		})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private PrivilegePackageImpl()
-			: base((string)"http://www.sap.com/ndb/BiModelPrivilege.ecore", (EFactory)PrivilegeFactory.eINSTANCE)
+			: base("http://www.sap.com/ndb/BiModelPrivilege.ecore", PrivilegeFactory.eINSTANCE)
 		{
 			// Fields start null. They are filled only through createPackageContents, which init()
 			// calls on this instance.
@@ -298,7 +298,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 		{
 			// Position 0 of the class's own features matches the first createEReference for this
 			// class. The same positional rule holds for every indexed getter below.
-			return (EReference)((List)analyticPrivilegeEClass.getEStructuralFeatures()).get(0);
+			return (EReference)analyticPrivilegeEClass.getEStructuralFeatures().get(0);
 		}
 
 		public virtual EClass getSecuredModels()
@@ -310,14 +310,14 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual EReference getAnalyticPrivilege_Validity()
 		{
-			return (EReference)((List)analyticPrivilegeEClass.getEStructuralFeatures()).get(1);
+			return (EReference)analyticPrivilegeEClass.getEStructuralFeatures().get(1);
 		}
 
 		[LineNumberTable(254)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual EReference getAnalyticPrivilege_Restriction()
 		{
-			return (EReference)((List)analyticPrivilegeEClass.getEStructuralFeatures()).get(2);
+			return (EReference)analyticPrivilegeEClass.getEStructuralFeatures().get(2);
 		}
 
 		public virtual EClass getRestriction()
@@ -329,49 +329,49 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual EReference getAttributeFilter_ValueFilter()
 		{
-			return (EReference)((List)attributeFilterEClass.getEStructuralFeatures()).get(0);
+			return (EReference)attributeFilterEClass.getEStructuralFeatures().get(0);
 		}
 
 		[LineNumberTable(281)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual EAttribute getAttributeFilter_AttributeName()
 		{
-			return (EAttribute)((List)attributeFilterEClass.getEStructuralFeatures()).get(1);
+			return (EAttribute)attributeFilterEClass.getEStructuralFeatures().get(1);
 		}
 
 		[LineNumberTable(308)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual EAttribute getRestriction_DimensionUri()
 		{
-			return (EAttribute)((List)restrictionEClass.getEStructuralFeatures()).get(0);
+			return (EAttribute)restrictionEClass.getEStructuralFeatures().get(0);
 		}
 
 		[LineNumberTable(317)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual EAttribute getRestriction_AttributeName()
 		{
-			return (EAttribute)((List)restrictionEClass.getEStructuralFeatures()).get(1);
+			return (EAttribute)restrictionEClass.getEStructuralFeatures().get(1);
 		}
 
 		[LineNumberTable(326)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual EAttribute getRestriction_OriginInformationModelUri()
 		{
-			return (EAttribute)((List)restrictionEClass.getEStructuralFeatures()).get(2);
+			return (EAttribute)restrictionEClass.getEStructuralFeatures().get(2);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(344)]
 		public virtual EReference getRestrictionNode_Filter()
 		{
-			return (EReference)((List)restrictionNodeEClass.getEStructuralFeatures()).get(0);
+			return (EReference)restrictionNodeEClass.getEStructuralFeatures().get(0);
 		}
 
 		[LineNumberTable(353)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual EAttribute getRestrictionNode_LogicalOperator()
 		{
-			return (EAttribute)((List)restrictionNodeEClass.getEStructuralFeatures()).get(1);
+			return (EAttribute)restrictionNodeEClass.getEStructuralFeatures().get(1);
 		}
 
 		public virtual EEnum getLogicalOperator()
@@ -383,28 +383,28 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual EAttribute getRootPrivilege_Mixed()
 		{
-			return (EAttribute)((List)rootPrivilegeEClass.getEStructuralFeatures()).get(0);
+			return (EAttribute)rootPrivilegeEClass.getEStructuralFeatures().get(0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(380)]
 		public virtual EReference getRootPrivilege_XMLNSPrefixMap()
 		{
-			return (EReference)((List)rootPrivilegeEClass.getEStructuralFeatures()).get(1);
+			return (EReference)rootPrivilegeEClass.getEStructuralFeatures().get(1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(389)]
 		public virtual EReference getRootPrivilege_XSISchemaLocation()
 		{
-			return (EReference)((List)rootPrivilegeEClass.getEStructuralFeatures()).get(2);
+			return (EReference)rootPrivilegeEClass.getEStructuralFeatures().get(2);
 		}
 
 		[LineNumberTable(398)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual EReference getRootPrivilege_AnalyticPrivilege()
 		{
-			return (EReference)((List)rootPrivilegeEClass.getEStructuralFeatures()).get(3);
+			return (EReference)rootPrivilegeEClass.getEStructuralFeatures().get(3);
 		}
 
 		public virtual EClass getAnalyticPrivilege()
@@ -416,14 +416,14 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual EAttribute getSecuredModels_ModelUri()
 		{
-			return (EAttribute)((List)securedModelsEClass.getEStructuralFeatures()).get(0);
+			return (EAttribute)securedModelsEClass.getEStructuralFeatures().get(0);
 		}
 
 		[LineNumberTable(425)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual EAttribute getSecuredModels_AllInformationModels()
 		{
-			return (EAttribute)((List)securedModelsEClass.getEStructuralFeatures()).get(1);
+			return (EAttribute)securedModelsEClass.getEStructuralFeatures().get(1);
 		}
 
 		[LineNumberTable(new byte[]
@@ -448,37 +448,37 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 			// elementOnly classes allow only child elements, with no text content. Whether each
 			// feature is marked element or attribute decides its XML form, so changing the kind
 			// changes the file format and breaks loading of existing files.
-			addAnnotation((ENamedElement)analyticPrivilegeEClass, uri, new string[4] { "name", "AnalyticPrivilege", "kind", "elementOnly" });
-			addAnnotation((ENamedElement)getAnalyticPrivilege_SecuredModels(), uri, new string[4] { "kind", "element", "name", "securedModels" });
-			addAnnotation((ENamedElement)getAnalyticPrivilege_Validity(), uri, new string[4] { "kind", "element", "name", "validity" });
-			addAnnotation((ENamedElement)getAnalyticPrivilege_Restriction(), uri, new string[4] { "kind", "element", "name", "restriction" });
-			addAnnotation((ENamedElement)attributeFilterEClass, uri, new string[4] { "name", "AttributeFilter", "kind", "elementOnly" });
-			addAnnotation((ENamedElement)getAttributeFilter_ValueFilter(), uri, new string[4] { "kind", "element", "name", "valueFilter" });
-			addAnnotation((ENamedElement)getAttributeFilter_AttributeName(), uri, new string[4] { "kind", "attribute", "name", "attributeName" });
+			addAnnotation(analyticPrivilegeEClass, uri, new string[4] { "name", "AnalyticPrivilege", "kind", "elementOnly" });
+			addAnnotation(getAnalyticPrivilege_SecuredModels(), uri, new string[4] { "kind", "element", "name", "securedModels" });
+			addAnnotation(getAnalyticPrivilege_Validity(), uri, new string[4] { "kind", "element", "name", "validity" });
+			addAnnotation(getAnalyticPrivilege_Restriction(), uri, new string[4] { "kind", "element", "name", "restriction" });
+			addAnnotation(attributeFilterEClass, uri, new string[4] { "name", "AttributeFilter", "kind", "elementOnly" });
+			addAnnotation(getAttributeFilter_ValueFilter(), uri, new string[4] { "kind", "element", "name", "valueFilter" });
+			addAnnotation(getAttributeFilter_AttributeName(), uri, new string[4] { "kind", "attribute", "name", "attributeName" });
 			// Filter is abstract and carries no content of its own, so its kind is empty.
-			addAnnotation((ENamedElement)filterEClass, uri, new string[4] { "name", "Filter", "kind", "empty" });
-			addAnnotation((ENamedElement)logicalOperatorEEnum, uri, new string[2] { "name", "LogicalOperator" });
+			addAnnotation(filterEClass, uri, new string[4] { "name", "Filter", "kind", "empty" });
+			addAnnotation(logicalOperatorEEnum, uri, new string[2] { "name", "LogicalOperator" });
 			// This maps the wrapper data type onto the enum as its base type in XML.
-			addAnnotation((ENamedElement)logicalOperatorObjectEDataType, uri, new string[4] { "name", "LogicalOperator:Object", "baseType", "LogicalOperator" });
-			addAnnotation((ENamedElement)restrictionEClass, uri, new string[4] { "name", "Restriction", "kind", "elementOnly" });
-			addAnnotation((ENamedElement)getRestriction_DimensionUri(), uri, new string[4] { "kind", "element", "name", "dimensionUri" });
-			addAnnotation((ENamedElement)getRestriction_AttributeName(), uri, new string[4] { "kind", "element", "name", "attributeName" });
-			addAnnotation((ENamedElement)getRestriction_OriginInformationModelUri(), uri, new string[4] { "kind", "element", "name", "originInformationModelUri" });
-			addAnnotation((ENamedElement)restrictionNodeEClass, uri, new string[4] { "name", "RestrictionNode", "kind", "elementOnly" });
-			addAnnotation((ENamedElement)getRestrictionNode_Filter(), uri, new string[4] { "kind", "element", "name", "filter" });
-			addAnnotation((ENamedElement)getRestrictionNode_LogicalOperator(), uri, new string[4] { "kind", "attribute", "name", "logicalOperator" });
+			addAnnotation(logicalOperatorObjectEDataType, uri, new string[4] { "name", "LogicalOperator:Object", "baseType", "LogicalOperator" });
+			addAnnotation(restrictionEClass, uri, new string[4] { "name", "Restriction", "kind", "elementOnly" });
+			addAnnotation(getRestriction_DimensionUri(), uri, new string[4] { "kind", "element", "name", "dimensionUri" });
+			addAnnotation(getRestriction_AttributeName(), uri, new string[4] { "kind", "element", "name", "attributeName" });
+			addAnnotation(getRestriction_OriginInformationModelUri(), uri, new string[4] { "kind", "element", "name", "originInformationModelUri" });
+			addAnnotation(restrictionNodeEClass, uri, new string[4] { "name", "RestrictionNode", "kind", "elementOnly" });
+			addAnnotation(getRestrictionNode_Filter(), uri, new string[4] { "kind", "element", "name", "filter" });
+			addAnnotation(getRestrictionNode_LogicalOperator(), uri, new string[4] { "kind", "attribute", "name", "logicalOperator" });
 			// The empty name and mixed kind mark this class as the document root. The contained
 			// analyticPrivilege element is the top-level element in the target namespace.
-			addAnnotation((ENamedElement)rootPrivilegeEClass, uri, new string[4] { "name", "", "kind", "mixed" });
+			addAnnotation(rootPrivilegeEClass, uri, new string[4] { "name", "", "kind", "mixed" });
 			// The wildcard feature map holds all root content. The derived analyticPrivilege
 			// reference is read from it.
-			addAnnotation((ENamedElement)getRootPrivilege_Mixed(), uri, new string[4] { "kind", "elementWildcard", "name", ":mixed" });
-			addAnnotation((ENamedElement)getRootPrivilege_XMLNSPrefixMap(), uri, new string[4] { "kind", "attribute", "name", "xmlns:prefix" });
-			addAnnotation((ENamedElement)getRootPrivilege_XSISchemaLocation(), uri, new string[4] { "kind", "attribute", "name", "xsi:schemaLocation" });
-			addAnnotation((ENamedElement)getRootPrivilege_AnalyticPrivilege(), uri, new string[6] { "kind", "element", "name", "analyticPrivilege", "namespace", "##targetNamespace" });
-			addAnnotation((ENamedElement)securedModelsEClass, uri, new string[4] { "name", "SecuredModels", "kind", "elementOnly" });
-			addAnnotation((ENamedElement)getSecuredModels_ModelUri(), uri, new string[4] { "kind", "element", "name", "modelUri" });
-			addAnnotation((ENamedElement)getSecuredModels_AllInformationModels(), uri, new string[4] { "kind", "attribute", "name", "allInformationModels" });
+			addAnnotation(getRootPrivilege_Mixed(), uri, new string[4] { "kind", "elementWildcard", "name", ":mixed" });
+			addAnnotation(getRootPrivilege_XMLNSPrefixMap(), uri, new string[4] { "kind", "attribute", "name", "xmlns:prefix" });
+			addAnnotation(getRootPrivilege_XSISchemaLocation(), uri, new string[4] { "kind", "attribute", "name", "xsi:schemaLocation" });
+			addAnnotation(getRootPrivilege_AnalyticPrivilege(), uri, new string[6] { "kind", "element", "name", "analyticPrivilege", "namespace", "##targetNamespace" });
+			addAnnotation(securedModelsEClass, uri, new string[4] { "name", "SecuredModels", "kind", "elementOnly" });
+			addAnnotation(getSecuredModels_ModelUri(), uri, new string[4] { "kind", "element", "name", "modelUri" });
+			addAnnotation(getSecuredModels_AllInformationModels(), uri, new string[4] { "kind", "attribute", "name", "allInformationModels" });
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -488,8 +488,8 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 			string uri = "http://www.sap.com/ndb/model";
 			// These model annotations are keyed by a separate source URI and are not used for XML
 			// mapping.
-			addAnnotation((ENamedElement)getAnalyticPrivilege_Validity(), uri, new string[4] { "release", "2", "version", "39" });
-			addAnnotation((ENamedElement)getAttributeFilter_ValueFilter(), uri, new string[6] { "COMPONENT_NAME", "SECURITY", "FEATURE_NAME", "ANALYTIC PRIVILEGES", "FEATURE_VERSION", "2" });
+			addAnnotation(getAnalyticPrivilege_Validity(), uri, new string[4] { "release", "2", "version", "39" });
+			addAnnotation(getAttributeFilter_ValueFilter(), uri, new string[6] { "COMPONENT_NAME", "SECURITY", "FEATURE_NAME", "ANALYTIC PRIVILEGES", "FEATURE_VERSION", "2" });
 		}
 
 		static PrivilegePackageImpl()

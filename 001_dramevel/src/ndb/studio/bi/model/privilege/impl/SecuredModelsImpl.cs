@@ -160,9 +160,9 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 					
 				// Replaces the whole list content; newValue must be a collection, and a null or
 				// non-collection value fails after the list was already cleared.
-				case 0: 
-					((java.util.List) getModelUri()).clear();
-					((java.util.List) getModelUri()).addAll((java.util.Collection) newValue);
+				case 0:
+                    getModelUri().clear();
+                    getModelUri().addAll((java.util.Collection) newValue);
 					return ;
 					
 				case 1: 
@@ -190,8 +190,8 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 			switch (featureID)
 			{
 					
-				case 0: 
-					((java.util.List) getModelUri()).clear();
+				case 0:
+                    getModelUri().clear();
 					return ;
 					
 				case 1: 
@@ -217,7 +217,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 			case 0: 
 				// The list counts as set only when it holds at least one address; an empty list is
 				// unset.
-				if (modelUri == null || ((java.util.List) modelUri).isEmpty())
+				if (modelUri == null || modelUri.isEmpty())
 					return false;
 				return true;
 			
@@ -249,7 +249,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 
 			java.lang.StringBuffer stringbuffer = new java.lang.StringBuffer(base.toString());
             stringbuffer.append(" (modelUri: ");
-            stringbuffer.append((object) modelUri);
+            stringbuffer.append(modelUri);
 			stringbuffer.append(", allInformationModels: ");
 			// Shows "<unset>" rather than false so an explicitly set false can be told apart from
 			// the default.

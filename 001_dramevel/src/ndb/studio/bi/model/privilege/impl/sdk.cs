@@ -146,7 +146,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl {
                 // list would clear it before copying, leaving it empty.
                 case 0:
                     ((java.util.List)(object)this.getFilter()).clear();
-                    ((java.util.List)(object)this.getFilter()).addAll(((java.util.Collection)(object)((java.util.Collection)(object)newValue)));
+                    ((java.util.List)(object)this.getFilter()).addAll(((java.util.Collection)(object)((java.util.Collection)newValue)));
                     return;
                 case 1:
                     // Null falls through to setLogicalOperator, which stores AND and still marks
@@ -208,7 +208,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl {
             // Text depends on the flag. A default AND that was never set prints "<unset>", but an
             // explicit AND prints the value.
             if (this.logicalOperatorESet) {
-                result.append(((object)(object)this.logicalOperator));
+                result.append(logicalOperator);
             }
             else {
                 result.append("<unset>");
@@ -391,7 +391,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl {
                     else {
                         // This branch is taken only if a default is non-null. It uses a value
                         // comparison so that an equal but separate string still counts as unset.
-                        result = (!java.lang.String.instancehelper_equals(((string)(object)DIMENSION_URI_EDEFAULT), ((object)(object)((string)(object)this.dimensionUri)))) ? 1 : 0;
+                        result = (!java.lang.String.instancehelper_equals(((string)(object)DIMENSION_URI_EDEFAULT), (string)(object)this.dimensionUri)) ? 1 : 0;
                     }
                     return (result != 0);
                 case 3:
@@ -401,7 +401,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl {
                                     ? 0 : 1);
                     }
                     else {
-                        result1 = (!java.lang.String.instancehelper_equals(((string)(object)ATTRIBUTE_NAME_EDEFAULT), ((object)(object)((string)(object)this.attributeName)))) ? 1 : 0;
+                        result1 = (!java.lang.String.instancehelper_equals(((string)(object)ATTRIBUTE_NAME_EDEFAULT), (string)(object)this.attributeName)) ? 1 : 0;
                     }
                     return (result1 != 0);
                 case 4:
@@ -413,7 +413,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl {
                                     ? 0 : 1);
                     }
                     else {
-                        result2 = (!java.lang.String.instancehelper_equals(((string)(object)ORIGIN_INFORMATION_MODEL_URI_EDEFAULT), ((object)(object)((string)(object)this.originInformationModelUri)))) ? 1 : 0;
+                        result2 = (!java.lang.String.instancehelper_equals(((string)(object)ORIGIN_INFORMATION_MODEL_URI_EDEFAULT), (string)(object)this.originInformationModelUri)) ? 1 : 0;
                     }
                     return (result2 != 0);
             }
@@ -524,7 +524,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl {
         [IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                 102, 118})]
         public virtual void setAnalyticPrivilege(dramevel.ndb.studio.bi.model.privilege.AnalyticPrivilege newAnalyticPrivilege) {
-            ((org.eclipse.emf.ecore.util.FeatureMap)(object)this.getMixed()).@set(dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.Literals.ROOT_PRIVILEGE__ANALYTIC_PRIVILEGE, ((object)newAnalyticPrivilege));
+            ((org.eclipse.emf.ecore.util.FeatureMap)(object)this.getMixed()).@set(dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.Literals.ROOT_PRIVILEGE__ANALYTIC_PRIVILEGE, newAnalyticPrivilege);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -684,7 +684,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl {
             result.append(" (mixed: ");
             // The field is read directly rather than through getMixed, so a root whose map was
             // never created prints null.
-            result.append(((object)(object)this.mixed));
+            result.append(mixed);
             result.append(')');
             return result.toString();
         }

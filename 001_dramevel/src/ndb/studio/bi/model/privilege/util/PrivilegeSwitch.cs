@@ -159,7 +159,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.util
 		/// </summary>
 		protected internal override bool isSwitchFor(org.eclipse.emf.ecore.EPackage ePackage)
 		{
-			if ((object) ePackage == (object) modelPackage)
+			if (ePackage == modelPackage)
 				return true;
 			return false;
 		}

@@ -10,7 +10,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
   [Implements(new string[] {"dramevel.ndb.studio.bi.model.search.AttributeReference"})]
   public class AttributeReferenceImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.emf.common.notify.Notifier, org.eclipse.emf.ecore.EObject, AttributeReference
   {
-    protected internal org.eclipse.emf.ecore.EObject attribute = (org.eclipse.emf.ecore.EObject) null;
+    protected internal org.eclipse.emf.ecore.EObject attribute = null;
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     [LineNumberTable(new byte[] {18, 117, 108, 109, 105, 104, 182})]
@@ -30,7 +30,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
             // Event type 9 is EMF's RESOLVE notification, carrying the proxy as the old value and
             // the resolved object as the new one.
             if (this.eNotificationRequired())
-              this.eNotify((org.eclipse.emf.common.notify.Notification) new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 9, 0, (object) internalEobject, (object) this.attribute));
+              this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 0, internalEobject, attribute));
           }
         }
       }
@@ -53,7 +53,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
       // listening.
       if (!this.eNotificationRequired())
         return;
-      this.eNotify((org.eclipse.emf.common.notify.Notification) new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 1, 0, (object) eobject, (object) this.attribute));
+      this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, eobject, attribute));
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -77,7 +77,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
       {
         case 0:
           // When resolve is false the stored proxy is handed back unresolved.
-          return resolve ? (object) this.getAttribute() : (object) this.basicGetAttribute();
+          return resolve ? this.getAttribute() : this.basicGetAttribute();
         default:
           return base.eGet(featureID, resolve, coreType);
       }
@@ -106,7 +106,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
       {
         case 0:
           // Unsetting is the same as setting null, so unset and null cannot be told apart.
-          this.setAttribute((org.eclipse.emf.ecore.EObject) null);
+          this.setAttribute(null);
           break;
         default:
           base.eUnset(featureID);

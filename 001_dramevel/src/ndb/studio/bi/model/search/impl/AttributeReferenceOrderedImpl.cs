@@ -33,7 +33,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
         return;
       // Event type 1 is SET; the last argument reports whether the feature was unset before this
       // call.
-      this.eNotify((org.eclipse.emf.common.notify.Notification) new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 1, 1, oldOrder, this.order, !oldOrderESet));
+      this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, oldOrder, this.order, !oldOrderESet));
     }
 
     [LineNumberTable(new byte[] {57, 103, 103, 103, 103, 104, 113})]
@@ -50,7 +50,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
         return;
       // Event type 2 is UNSET; it is sent even when order was already unset, with the prior flag
       // passed along.
-      this.eNotify((org.eclipse.emf.common.notify.Notification) new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 2, 1, oldOrder, 0, oldOrderESet));
+      this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 1, oldOrder, 0, oldOrderESet));
     }
 
     public virtual bool isSetOrder()
@@ -80,7 +80,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
       {
         case 1:
           // Boxed as a Java Integer, which the generic accessors expect.
-          return (object) java.lang.Integer.valueOf(this.getOrder());
+          return java.lang.Integer.valueOf(this.getOrder());
         default:
           return base.eGet(featureID, resolve, coreType);
       }
@@ -136,7 +136,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
     public override string toString()
     {
       // A proxy prints only the base text, without its order.
-      if (((org.eclipse.emf.ecore.impl.EObjectImpl) this).eIsProxy())
+      if (this.eIsProxy())
         return base.toString();
       java.lang.StringBuffer stringBuffer = new java.lang.StringBuffer(base.toString());
       stringBuffer.append(" (order: ");

@@ -162,48 +162,48 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			// Resolved from the registry rather than referenced directly. This depends on init
 			// having forced XMLTypePackage to register first.
 			XMLTypePackage xMLTypePackage = (XMLTypePackage)EPackage.Registry.INSTANCE.getEPackage("http://www.eclipse.org/emf/2003/XMLType");
-			((List)this.attributeReferenceOrderedEClass.getESuperTypes()).add(getAttributeReference());
-			initEClass((EClass)this.attributeReferenceEClass, ikvm.@internal.ClassLiteral<AttributeReference>.Value, "AttributeReference", false, false, true);
+            this.attributeReferenceOrderedEClass.getESuperTypes().add(getAttributeReference());
+			initEClass(attributeReferenceEClass, ikvm.@internal.ClassLiteral<AttributeReference>.Value, "AttributeReference", false, false, true);
 			// attribute references any EObject and is required, with bounds 1..1.
-			initEReference(getAttributeReference_Attribute(), (EClassifier)this.ecorePackage.getEObject(), (EReference)null, "attribute", (string)null, 1, 1, ikvm.@internal.ClassLiteral<AttributeReference>.Value, false, false, true, false, true, false, true, false, true);
-			initEClass((EClass)this.attributeReferenceOrderedEClass, ikvm.@internal.ClassLiteral<AttributeReferenceOrdered>.Value, "AttributeReferenceOrdered", false, false, true);
+			initEReference(getAttributeReference_Attribute(), this.ecorePackage.getEObject(), null, "attribute", null, 1, 1, ikvm.@internal.ClassLiteral<AttributeReference>.Value, false, false, true, false, true, false, true, false, true);
+			initEClass(attributeReferenceOrderedEClass, ikvm.@internal.ClassLiteral<AttributeReferenceOrdered>.Value, "AttributeReferenceOrdered", false, false, true);
 			// order is a required XML int, with bounds 1..1.
-			initEAttribute(getAttributeReferenceOrdered_Order(), (EClassifier)xMLTypePackage.getInt(), "order", (string)null, 1, 1, ikvm.@internal.ClassLiteral<AttributeReferenceOrdered>.Value, false, false, true, true, false, true, false, true);
-			initEClass((EClass)this.searchableAttributePropertiesEClass, ikvm.@internal.ClassLiteral<SearchableAttributeProperties>.Value, "SearchableAttributeProperties", false, false, true);
+			initEAttribute(getAttributeReferenceOrdered_Order(), xMLTypePackage.getInt(), "order", null, 1, 1, ikvm.@internal.ClassLiteral<AttributeReferenceOrdered>.Value, false, false, true, true, false, true, false, true);
+			initEClass(searchableAttributePropertiesEClass, ikvm.@internal.ClassLiteral<SearchableAttributeProperties>.Value, "SearchableAttributeProperties", false, false, true);
 			// rankingWeight defaults to the literal "0.5". It is parsed through the RankingWeight
 			// float type, whose annotations limit it to 0 to 1.
-			initEAttribute(getSearchableAttributeProperties_RankingWeight(), (EClassifier)getRankingWeight(), "rankingWeight", "0.5", 0, 1, ikvm.@internal.ClassLiteral<SearchableAttributeProperties>.Value, false, false, true, true, false, true, false, true);
-			initEAttribute(getSearchableAttributeProperties_FreestyleSearch(), (EClassifier)getFreestyleSearch(), "freestyleSearch", (string)null, 0, 1, ikvm.@internal.ClassLiteral<SearchableAttributeProperties>.Value, false, false, true, true, false, true, false, true);
+			initEAttribute(getSearchableAttributeProperties_RankingWeight(), getRankingWeight(), "rankingWeight", "0.5", 0, 1, ikvm.@internal.ClassLiteral<SearchableAttributeProperties>.Value, false, false, true, true, false, true, false, true);
+			initEAttribute(getSearchableAttributeProperties_FreestyleSearch(), getFreestyleSearch(), "freestyleSearch", null, 0, 1, ikvm.@internal.ClassLiteral<SearchableAttributeProperties>.Value, false, false, true, true, false, true, false, true);
 			// fuzzinessThreshold has no data type of its own. It reuses FuzzinessFactor, so it
 			// shares the 0 to 1 float range.
-			initEAttribute(getSearchableAttributeProperties_FuzzinessThreshold(), (EClassifier)getFuzzinessFactor(), "fuzzinessThreshold", (string)null, 0, 1, ikvm.@internal.ClassLiteral<SearchableAttributeProperties>.Value, false, false, true, true, false, true, false, true);
-			initEAttribute(getSearchableAttributeProperties_AttributeSearch(), (EClassifier)getAttributeSearch(), "attributeSearch", (string)null, 0, 1, ikvm.@internal.ClassLiteral<SearchableAttributeProperties>.Value, true, false, true, true, false, true, false, true);
-			initEAttribute(getSearchableAttributeProperties_InteractiveNavigation(), (EClassifier)getInteractiveNavigation(), "interactiveNavigation", (string)null, 0, 1, ikvm.@internal.ClassLiteral<SearchableAttributeProperties>.Value, true, false, true, true, false, true, false, true);
-			initEAttribute(getSearchableAttributeProperties_ValueHelp(), (EClassifier)getValueHelp(), "valueHelp", (string)null, 0, 1, ikvm.@internal.ClassLiteral<SearchableAttributeProperties>.Value, true, false, true, true, false, true, false, true);
-			initEAttribute(getSearchableAttributeProperties_SearchResponse(), (EClassifier)getSearchResponse(), "searchResponse", (string)null, 0, 1, ikvm.@internal.ClassLiteral<SearchableAttributeProperties>.Value, true, false, true, true, false, true, false, true);
-			initEAttribute(getSearchableAttributeProperties_ExternalIdentifier(), (EClassifier)getExternalIdentifier(), "externalIdentifier", (string)null, 0, 1, ikvm.@internal.ClassLiteral<SearchableAttributeProperties>.Value, true, false, true, true, false, true, false, true);
-			initEAttribute(getSearchableAttributeProperties_DefaultFuzziness(), (EClassifier)getDefaultFuzziness(), "defaultFuzziness", (string)null, 0, 1, ikvm.@internal.ClassLiteral<SearchableAttributeProperties>.Value, true, false, true, true, false, true, false, true);
+			initEAttribute(getSearchableAttributeProperties_FuzzinessThreshold(), getFuzzinessFactor(), "fuzzinessThreshold", null, 0, 1, ikvm.@internal.ClassLiteral<SearchableAttributeProperties>.Value, false, false, true, true, false, true, false, true);
+			initEAttribute(getSearchableAttributeProperties_AttributeSearch(), getAttributeSearch(), "attributeSearch", null, 0, 1, ikvm.@internal.ClassLiteral<SearchableAttributeProperties>.Value, true, false, true, true, false, true, false, true);
+			initEAttribute(getSearchableAttributeProperties_InteractiveNavigation(), getInteractiveNavigation(), "interactiveNavigation", null, 0, 1, ikvm.@internal.ClassLiteral<SearchableAttributeProperties>.Value, true, false, true, true, false, true, false, true);
+			initEAttribute(getSearchableAttributeProperties_ValueHelp(), getValueHelp(), "valueHelp", null, 0, 1, ikvm.@internal.ClassLiteral<SearchableAttributeProperties>.Value, true, false, true, true, false, true, false, true);
+			initEAttribute(getSearchableAttributeProperties_SearchResponse(), getSearchResponse(), "searchResponse", null, 0, 1, ikvm.@internal.ClassLiteral<SearchableAttributeProperties>.Value, true, false, true, true, false, true, false, true);
+			initEAttribute(getSearchableAttributeProperties_ExternalIdentifier(), getExternalIdentifier(), "externalIdentifier", null, 0, 1, ikvm.@internal.ClassLiteral<SearchableAttributeProperties>.Value, true, false, true, true, false, true, false, true);
+			initEAttribute(getSearchableAttributeProperties_DefaultFuzziness(), getDefaultFuzziness(), "defaultFuzziness", null, 0, 1, ikvm.@internal.ClassLiteral<SearchableAttributeProperties>.Value, true, false, true, true, false, true, false, true);
 			// usedSynonymList is a plain string and has no Object companion type, unlike the
 			// boolean and numeric settings.
-			initEAttribute(getSearchableAttributeProperties_UsedSynonymList(), (EClassifier)getUsedSynonymList(), "usedSynonymList", (string)null, 0, 1, ikvm.@internal.ClassLiteral<SearchableAttributeProperties>.Value, true, false, true, false, false, true, false, true);
-			initEClass((EClass)this.searchableObjectPropertiesEClass, ikvm.@internal.ClassLiteral<SearchableObjectProperties>.Value, "SearchableObjectProperties", false, false, true);
+			initEAttribute(getSearchableAttributeProperties_UsedSynonymList(), getUsedSynonymList(), "usedSynonymList", null, 0, 1, ikvm.@internal.ClassLiteral<SearchableAttributeProperties>.Value, true, false, true, false, false, true, false, true);
+			initEClass(searchableObjectPropertiesEClass, ikvm.@internal.ClassLiteral<SearchableObjectProperties>.Value, "SearchableObjectProperties", false, false, true);
 			// uiAreas is optional, with bounds 0..1.
-			initEReference(getSearchableObjectProperties_UiAreas(), (EClassifier)getUiAreas(), (EReference)null, "uiAreas", (string)null, 0, 1, ikvm.@internal.ClassLiteral<SearchableObjectProperties>.Value, true, false, true, true, false, false, true, false, true);
-			initEClass((EClass)this.uiAreaAttributeReferenceEClass, ikvm.@internal.ClassLiteral<UiAreaAttributeReference>.Value, "UiAreaAttributeReference", false, false, true);
+			initEReference(getSearchableObjectProperties_UiAreas(), getUiAreas(), null, "uiAreas", null, 0, 1, ikvm.@internal.ClassLiteral<SearchableObjectProperties>.Value, true, false, true, true, false, false, true, false, true);
+			initEClass(uiAreaAttributeReferenceEClass, ikvm.@internal.ClassLiteral<UiAreaAttributeReference>.Value, "UiAreaAttributeReference", false, false, true);
 			// The single-reference UI slot points at a plain AttributeReference.
 			// UiAreaAttributeReferences points at the ordered variant instead.
-			initEReference(getUiAreaAttributeReference_AttributeReference(), (EClassifier)getAttributeReference(), (EReference)null, "attributeReference", (string)null, 1, 1, ikvm.@internal.ClassLiteral<UiAreaAttributeReference>.Value, false, false, true, true, false, false, true, false, true);
-			initEClass((EClass)this.uiAreaAttributeReferencesEClass, ikvm.@internal.ClassLiteral<UiAreaAttributeReferences>.Value, "UiAreaAttributeReferences", false, false, true);
-			initEReference(getUiAreaAttributeReferences_AttributeReference(), (EClassifier)getAttributeReferenceOrdered(), (EReference)null, "attributeReference", (string)null, 1, 1, ikvm.@internal.ClassLiteral<UiAreaAttributeReferences>.Value, false, false, true, true, false, false, true, false, true);
-			initEClass((EClass)this.uiAreasEClass, ikvm.@internal.ClassLiteral<UiAreas>.Value, "UiAreas", false, false, true);
+			initEReference(getUiAreaAttributeReference_AttributeReference(), getAttributeReference(), null, "attributeReference", null, 1, 1, ikvm.@internal.ClassLiteral<UiAreaAttributeReference>.Value, false, false, true, true, false, false, true, false, true);
+			initEClass(uiAreaAttributeReferencesEClass, ikvm.@internal.ClassLiteral<UiAreaAttributeReferences>.Value, "UiAreaAttributeReferences", false, false, true);
+			initEReference(getUiAreaAttributeReferences_AttributeReference(), getAttributeReferenceOrdered(), null, "attributeReference", null, 1, 1, ikvm.@internal.ClassLiteral<UiAreaAttributeReferences>.Value, false, false, true, true, false, false, true, false, true);
+			initEClass(uiAreasEClass, ikvm.@internal.ClassLiteral<UiAreas>.Value, "UiAreas", false, false, true);
 			// title, summary and details take the ordered multi-reference holder. detailImage,
 			// thumbnail and icon take the single-reference holder.
-			initEReference(getUiAreas_Title(), (EClassifier)getUiAreaAttributeReferences(), (EReference)null, "title", (string)null, 0, 1, ikvm.@internal.ClassLiteral<UiAreas>.Value, true, false, true, true, false, false, true, false, true);
-			initEReference(getUiAreas_Summary(), (EClassifier)getUiAreaAttributeReferences(), (EReference)null, "summary", (string)null, 0, 1, ikvm.@internal.ClassLiteral<UiAreas>.Value, false, false, true, true, false, false, true, false, true);
-			initEReference(getUiAreas_Details(), (EClassifier)getUiAreaAttributeReferences(), (EReference)null, "details", (string)null, 0, 1, ikvm.@internal.ClassLiteral<UiAreas>.Value, false, false, true, true, false, false, true, false, true);
-			initEReference(getUiAreas_DetailImage(), (EClassifier)getUiAreaAttributeReference(), (EReference)null, "detailImage", (string)null, 0, 1, ikvm.@internal.ClassLiteral<UiAreas>.Value, false, false, true, true, false, false, true, false, true);
-			initEReference(getUiAreas_Thumbnail(), (EClassifier)getUiAreaAttributeReference(), (EReference)null, "thumbnail", (string)null, 0, 1, ikvm.@internal.ClassLiteral<UiAreas>.Value, false, false, true, true, false, false, true, false, true);
-			initEReference(getUiAreas_Icon(), (EClassifier)getUiAreaAttributeReference(), (EReference)null, "icon", (string)null, 0, 1, ikvm.@internal.ClassLiteral<UiAreas>.Value, false, false, true, true, false, false, true, false, true);
+			initEReference(getUiAreas_Title(), getUiAreaAttributeReferences(), null, "title", null, 0, 1, ikvm.@internal.ClassLiteral<UiAreas>.Value, true, false, true, true, false, false, true, false, true);
+			initEReference(getUiAreas_Summary(), getUiAreaAttributeReferences(), null, "summary", null, 0, 1, ikvm.@internal.ClassLiteral<UiAreas>.Value, false, false, true, true, false, false, true, false, true);
+			initEReference(getUiAreas_Details(), getUiAreaAttributeReferences(), null, "details", null, 0, 1, ikvm.@internal.ClassLiteral<UiAreas>.Value, false, false, true, true, false, false, true, false, true);
+			initEReference(getUiAreas_DetailImage(), getUiAreaAttributeReference(), null, "detailImage", null, 0, 1, ikvm.@internal.ClassLiteral<UiAreas>.Value, false, false, true, true, false, false, true, false, true);
+			initEReference(getUiAreas_Thumbnail(), getUiAreaAttributeReference(), null, "thumbnail", null, 0, 1, ikvm.@internal.ClassLiteral<UiAreas>.Value, false, false, true, true, false, false, true, false, true);
+			initEReference(getUiAreas_Icon(), getUiAreaAttributeReference(), null, "icon", null, 0, 1, ikvm.@internal.ClassLiteral<UiAreas>.Value, false, false, true, true, false, false, true, false, true);
 			// Each setting has a pair of data types. The primitive type serves the attribute, and
 			// the boxed Object type allows an absent value.
 			initEDataType(this.attributeSearchEDataType, Boolean.TYPE, "AttributeSearch", true, false);
@@ -245,7 +245,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			// Reuse an instance already in the registry under this URI, or build a new one. The
 			// registry entry may be a descriptor rather than a SearchPackageImpl, which is why the
 			// type test is needed.
-			SearchPackageImpl obj = (SearchPackageImpl)(object)(!(EPackage.Registry.INSTANCE.get("http://www.sap.com/ndb/BiModelSearch.ecore") is SearchPackageImpl) ? new SearchPackageImpl() : (object)(SearchPackageImpl)EPackage.Registry.INSTANCE.get("http://www.sap.com/ndb/BiModelSearch.ecore"));
+			SearchPackageImpl obj = (SearchPackageImpl)(!(EPackage.Registry.INSTANCE.get("http://www.sap.com/ndb/BiModelSearch.ecore") is SearchPackageImpl) ? new SearchPackageImpl() : (object)(SearchPackageImpl)EPackage.Registry.INSTANCE.get("http://www.sap.com/ndb/BiModelSearch.ecore"));
 			// This is set before the other packages are touched. If their initialisation calls
 			// back into init, the guard above returns the registry entry and the recursion stops.
 			isInited = true;
@@ -305,7 +305,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 
 		[LineNumberTable(new byte[] {160, 143, 242, 159, 63, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 162, 33, 231, 160, 76, 231, 157, 166})]
 		private SearchPackageImpl()
-			: base("http://www.sap.com/ndb/BiModelSearch.ecore", (EFactory)SearchFactory.eINSTANCE)
+			: base("http://www.sap.com/ndb/BiModelSearch.ecore", SearchFactory.eINSTANCE)
 		{
 			// Every classifier slot starts null. createPackageContents fills them, and the getters
 			// return null before it runs.
@@ -350,7 +350,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		{
 			// The feature is read by position, so this relies on the feature order in
 			// createPackageContents.
-			return (EReference)((List)this.attributeReferenceEClass.getEStructuralFeatures()).get(0);
+			return (EReference)this.attributeReferenceEClass.getEStructuralFeatures().get(0);
 		}
 
 		[LineNumberTable(380)]
@@ -358,14 +358,14 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		{
 			// Index 0 is the class's own feature list, which excludes the inherited attribute
 			// reference.
-			return (EAttribute)((List)this.attributeReferenceOrderedEClass.getEStructuralFeatures()).get(0);
+			return (EAttribute)this.attributeReferenceOrderedEClass.getEStructuralFeatures().get(0);
 		}
 
 		[LineNumberTable(398)]
 		public virtual EAttribute getSearchableAttributeProperties_RankingWeight()
 		{
 			// Index 0 to 9 must match the creation order of SearchableAttributeProperties.
-			return (EAttribute)((List)this.searchableAttributePropertiesEClass.getEStructuralFeatures()).get(0);
+			return (EAttribute)this.searchableAttributePropertiesEClass.getEStructuralFeatures().get(0);
 		}
 
 		public virtual EDataType getRankingWeight()
@@ -376,7 +376,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		[LineNumberTable(407)]
 		public virtual EAttribute getSearchableAttributeProperties_FreestyleSearch()
 		{
-			return (EAttribute)((List)this.searchableAttributePropertiesEClass.getEStructuralFeatures()).get(1);
+			return (EAttribute)this.searchableAttributePropertiesEClass.getEStructuralFeatures().get(1);
 		}
 
 		public virtual EDataType getFreestyleSearch()
@@ -387,7 +387,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		[LineNumberTable(416)]
 		public virtual EAttribute getSearchableAttributeProperties_FuzzinessThreshold()
 		{
-			return (EAttribute)((List)this.searchableAttributePropertiesEClass.getEStructuralFeatures()).get(2);
+			return (EAttribute)this.searchableAttributePropertiesEClass.getEStructuralFeatures().get(2);
 		}
 
 		public virtual EDataType getFuzzinessFactor()
@@ -398,7 +398,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		[LineNumberTable(425)]
 		public virtual EAttribute getSearchableAttributeProperties_AttributeSearch()
 		{
-			return (EAttribute)((List)this.searchableAttributePropertiesEClass.getEStructuralFeatures()).get(3);
+			return (EAttribute)this.searchableAttributePropertiesEClass.getEStructuralFeatures().get(3);
 		}
 
 		public virtual EDataType getAttributeSearch()
@@ -409,7 +409,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		[LineNumberTable(434)]
 		public virtual EAttribute getSearchableAttributeProperties_InteractiveNavigation()
 		{
-			return (EAttribute)((List)this.searchableAttributePropertiesEClass.getEStructuralFeatures()).get(4);
+			return (EAttribute)this.searchableAttributePropertiesEClass.getEStructuralFeatures().get(4);
 		}
 
 		public virtual EDataType getInteractiveNavigation()
@@ -420,7 +420,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		[LineNumberTable(443)]
 		public virtual EAttribute getSearchableAttributeProperties_ValueHelp()
 		{
-			return (EAttribute)((List)this.searchableAttributePropertiesEClass.getEStructuralFeatures()).get(5);
+			return (EAttribute)this.searchableAttributePropertiesEClass.getEStructuralFeatures().get(5);
 		}
 
 		public virtual EDataType getValueHelp()
@@ -431,7 +431,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		[LineNumberTable(452)]
 		public virtual EAttribute getSearchableAttributeProperties_SearchResponse()
 		{
-			return (EAttribute)((List)this.searchableAttributePropertiesEClass.getEStructuralFeatures()).get(6);
+			return (EAttribute)this.searchableAttributePropertiesEClass.getEStructuralFeatures().get(6);
 		}
 
 		public virtual EDataType getSearchResponse()
@@ -442,7 +442,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		[LineNumberTable(461)]
 		public virtual EAttribute getSearchableAttributeProperties_ExternalIdentifier()
 		{
-			return (EAttribute)((List)this.searchableAttributePropertiesEClass.getEStructuralFeatures()).get(7);
+			return (EAttribute)this.searchableAttributePropertiesEClass.getEStructuralFeatures().get(7);
 		}
 
 		public virtual EDataType getExternalIdentifier()
@@ -453,7 +453,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		[LineNumberTable(470)]
 		public virtual EAttribute getSearchableAttributeProperties_DefaultFuzziness()
 		{
-			return (EAttribute)((List)this.searchableAttributePropertiesEClass.getEStructuralFeatures()).get(8);
+			return (EAttribute)this.searchableAttributePropertiesEClass.getEStructuralFeatures().get(8);
 		}
 
 		public virtual EDataType getDefaultFuzziness()
@@ -464,7 +464,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		[LineNumberTable(479)]
 		public virtual EAttribute getSearchableAttributeProperties_UsedSynonymList()
 		{
-			return (EAttribute)((List)this.searchableAttributePropertiesEClass.getEStructuralFeatures()).get(9);
+			return (EAttribute)this.searchableAttributePropertiesEClass.getEStructuralFeatures().get(9);
 		}
 
 		public virtual EDataType getUsedSynonymList()
@@ -475,7 +475,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		[LineNumberTable(497)]
 		public virtual EReference getSearchableObjectProperties_UiAreas()
 		{
-			return (EReference)((List)this.searchableObjectPropertiesEClass.getEStructuralFeatures()).get(0);
+			return (EReference)this.searchableObjectPropertiesEClass.getEStructuralFeatures().get(0);
 		}
 
 		public virtual EClass getUiAreas()
@@ -486,13 +486,13 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		[LineNumberTable(515)]
 		public virtual EReference getUiAreaAttributeReference_AttributeReference()
 		{
-			return (EReference)((List)this.uiAreaAttributeReferenceEClass.getEStructuralFeatures()).get(0);
+			return (EReference)this.uiAreaAttributeReferenceEClass.getEStructuralFeatures().get(0);
 		}
 
 		[LineNumberTable(533)]
 		public virtual EReference getUiAreaAttributeReferences_AttributeReference()
 		{
-			return (EReference)((List)this.uiAreaAttributeReferencesEClass.getEStructuralFeatures()).get(0);
+			return (EReference)this.uiAreaAttributeReferencesEClass.getEStructuralFeatures().get(0);
 		}
 
 		public virtual EClass getAttributeReferenceOrdered()
@@ -504,7 +504,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		public virtual EReference getUiAreas_Title()
 		{
 			// Index 0 to 5 must match the creation order of UiAreas.
-			return (EReference)((List)this.uiAreasEClass.getEStructuralFeatures()).get(0);
+			return (EReference)this.uiAreasEClass.getEStructuralFeatures().get(0);
 		}
 
 		public virtual EClass getUiAreaAttributeReferences()
@@ -515,19 +515,19 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		[LineNumberTable(560)]
 		public virtual EReference getUiAreas_Summary()
 		{
-			return (EReference)((List)this.uiAreasEClass.getEStructuralFeatures()).get(1);
+			return (EReference)this.uiAreasEClass.getEStructuralFeatures().get(1);
 		}
 
 		[LineNumberTable(569)]
 		public virtual EReference getUiAreas_Details()
 		{
-			return (EReference)((List)this.uiAreasEClass.getEStructuralFeatures()).get(2);
+			return (EReference)this.uiAreasEClass.getEStructuralFeatures().get(2);
 		}
 
 		[LineNumberTable(578)]
 		public virtual EReference getUiAreas_DetailImage()
 		{
-			return (EReference)((List)this.uiAreasEClass.getEStructuralFeatures()).get(3);
+			return (EReference)this.uiAreasEClass.getEStructuralFeatures().get(3);
 		}
 
 		public virtual EClass getUiAreaAttributeReference()
@@ -538,13 +538,13 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		[LineNumberTable(587)]
 		public virtual EReference getUiAreas_Thumbnail()
 		{
-			return (EReference)((List)this.uiAreasEClass.getEStructuralFeatures()).get(4);
+			return (EReference)this.uiAreasEClass.getEStructuralFeatures().get(4);
 		}
 
 		[LineNumberTable(596)]
 		public virtual EReference getUiAreas_Icon()
 		{
-			return (EReference)((List)this.uiAreasEClass.getEStructuralFeatures()).get(5);
+			return (EReference)this.uiAreasEClass.getEStructuralFeatures().get(5);
 		}
 
 		[LineNumberTable(new byte[] {163, 78, 102, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 112, 112, 238, 57, 229, 73, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 112, 112, 238, 57, 229, 73, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 112, 112, 238, 57, 229, 73, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71, 97, 102, 97, 104, 112, 238, 59, 229, 71})]
@@ -555,7 +555,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			string str = "http:///org/eclipse/emf/ecore/util/ExtendedMetaData";
 			// kind "empty" means the class has no element content. Its feature is written as an
 			// XML attribute, as declared for attribute just below.
-			addAnnotation((ENamedElement)this.attributeReferenceEClass, str, new string[]
+			addAnnotation(attributeReferenceEClass, str, new string[]
 				{
 					"name",
 					"AttributeReference",
@@ -563,28 +563,28 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 					"empty"
 				});
 			// attribute is serialized as an XML attribute, not a child element.
-			addAnnotation((ENamedElement)getAttributeReference_Attribute(), str, new string[]
+			addAnnotation(getAttributeReference_Attribute(), str, new string[]
 				{
 					"kind",
 					"attribute",
 					"name",
 					"attribute"
 				});
-			addAnnotation((ENamedElement)this.attributeReferenceOrderedEClass, str, new string[]
+			addAnnotation(attributeReferenceOrderedEClass, str, new string[]
 				{
 					"name",
 					"AttributeReferenceOrdered",
 					"kind",
 					"empty"
 				});
-			addAnnotation((ENamedElement)getAttributeReferenceOrdered_Order(), str, new string[]
+			addAnnotation(getAttributeReferenceOrdered_Order(), str, new string[]
 				{
 					"kind",
 					"attribute",
 					"name",
 					"order"
 				});
-			addAnnotation((ENamedElement)this.attributeSearchEDataType, str, new string[]
+			addAnnotation(attributeSearchEDataType, str, new string[]
 				{
 					"name",
 					"AttributeSearch",
@@ -593,7 +593,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 				});
 			// The Object variants take the name "X:Object" and use the primitive type as their
 			// base, so they inherit its facets.
-			addAnnotation((ENamedElement)this.attributeSearchObjectEDataType, str, new string[]
+			addAnnotation(attributeSearchObjectEDataType, str, new string[]
 				{
 					"name",
 					"AttributeSearch:Object",
@@ -602,7 +602,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 				});
 			// The type is restricted to unsignedShort 0 to 100 in XML, while the Java type is int.
 			// Values outside 0 to 100 fail facet validation and do not overflow.
-			addAnnotation((ENamedElement)this.defaultFuzzinessEDataType, str, new string[]
+			addAnnotation(defaultFuzzinessEDataType, str, new string[]
 				{
 					"name",
 					"DefaultFuzziness",
@@ -613,35 +613,35 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 					"maxInclusive",
 					"100"
 				});
-			addAnnotation((ENamedElement)this.defaultFuzzinessObjectEDataType, str, new string[]
+			addAnnotation(defaultFuzzinessObjectEDataType, str, new string[]
 				{
 					"name",
 					"DefaultFuzziness:Object",
 					"baseType",
 					"DefaultFuzziness"
 				});
-			addAnnotation((ENamedElement)this.externalIdentifierEDataType, str, new string[]
+			addAnnotation(externalIdentifierEDataType, str, new string[]
 				{
 					"name",
 					"ExternalIdentifier",
 					"baseType",
 					"http://www.eclipse.org/emf/2003/XMLType#boolean"
 				});
-			addAnnotation((ENamedElement)this.externalIdentifierObjectEDataType, str, new string[]
+			addAnnotation(externalIdentifierObjectEDataType, str, new string[]
 				{
 					"name",
 					"ExternalIdentifier:Object",
 					"baseType",
 					"ExternalIdentifier"
 				});
-			addAnnotation((ENamedElement)this.freestyleSearchEDataType, str, new string[]
+			addAnnotation(freestyleSearchEDataType, str, new string[]
 				{
 					"name",
 					"FreestyleSearch",
 					"baseType",
 					"http://www.eclipse.org/emf/2003/XMLType#boolean"
 				});
-			addAnnotation((ENamedElement)this.freestyleSearchObjectEDataType, str, new string[]
+			addAnnotation(freestyleSearchObjectEDataType, str, new string[]
 				{
 					"name",
 					"FreestyleSearch:Object",
@@ -650,7 +650,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 				});
 			// FuzzinessFactor is a float in the inclusive range 0 to 1. For example, 0.8 is valid
 			// and 1.2 is not.
-			addAnnotation((ENamedElement)this.fuzzinessFactorEDataType, str, new string[]
+			addAnnotation(fuzzinessFactorEDataType, str, new string[]
 				{
 					"name",
 					"FuzzinessFactor",
@@ -661,21 +661,21 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 					"maxInclusive",
 					"1"
 				});
-			addAnnotation((ENamedElement)this.fuzzinessFactorObjectEDataType, str, new string[]
+			addAnnotation(fuzzinessFactorObjectEDataType, str, new string[]
 				{
 					"name",
 					"FuzzinessFactor:Object",
 					"baseType",
 					"FuzzinessFactor"
 				});
-			addAnnotation((ENamedElement)this.interactiveNavigationEDataType, str, new string[]
+			addAnnotation(interactiveNavigationEDataType, str, new string[]
 				{
 					"name",
 					"InteractiveNavigation",
 					"baseType",
 					"http://www.eclipse.org/emf/2003/XMLType#boolean"
 				});
-			addAnnotation((ENamedElement)this.interactiveNavigationObjectEDataType, str, new string[]
+			addAnnotation(interactiveNavigationObjectEDataType, str, new string[]
 				{
 					"name",
 					"InteractiveNavigation:Object",
@@ -684,7 +684,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 				});
 			// RankingWeight has the same 0 to 1 float range. The 0.5 default of rankingWeight lies
 			// inside it.
-			addAnnotation((ENamedElement)this.rankingWeightEDataType, str, new string[]
+			addAnnotation(rankingWeightEDataType, str, new string[]
 				{
 					"name",
 					"RankingWeight",
@@ -695,7 +695,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 					"maxInclusive",
 					"1"
 				});
-			addAnnotation((ENamedElement)this.rankingWeightObjectEDataType, str, new string[]
+			addAnnotation(rankingWeightObjectEDataType, str, new string[]
 				{
 					"name",
 					"RankingWeight:Object",
@@ -704,203 +704,203 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 				});
 			// elementOnly means the content is child elements only. Every feature of this class is
 			// annotated as kind element.
-			addAnnotation((ENamedElement)this.searchableAttributePropertiesEClass, str, new string[]
+			addAnnotation(searchableAttributePropertiesEClass, str, new string[]
 				{
 					"name",
 					"SearchableAttributeProperties",
 					"kind",
 					"elementOnly"
 				});
-			addAnnotation((ENamedElement)getSearchableAttributeProperties_RankingWeight(), str, new string[]
+			addAnnotation(getSearchableAttributeProperties_RankingWeight(), str, new string[]
 				{
 					"kind",
 					"element",
 					"name",
 					"rankingWeight"
 				});
-			addAnnotation((ENamedElement)getSearchableAttributeProperties_FreestyleSearch(), str, new string[]
+			addAnnotation(getSearchableAttributeProperties_FreestyleSearch(), str, new string[]
 				{
 					"kind",
 					"element",
 					"name",
 					"freestyleSearch"
 				});
-			addAnnotation((ENamedElement)getSearchableAttributeProperties_FuzzinessThreshold(), str, new string[]
+			addAnnotation(getSearchableAttributeProperties_FuzzinessThreshold(), str, new string[]
 				{
 					"kind",
 					"element",
 					"name",
 					"fuzzinessThreshold"
 				});
-			addAnnotation((ENamedElement)getSearchableAttributeProperties_AttributeSearch(), str, new string[]
+			addAnnotation(getSearchableAttributeProperties_AttributeSearch(), str, new string[]
 				{
 					"kind",
 					"element",
 					"name",
 					"attributeSearch"
 				});
-			addAnnotation((ENamedElement)getSearchableAttributeProperties_InteractiveNavigation(), str, new string[]
+			addAnnotation(getSearchableAttributeProperties_InteractiveNavigation(), str, new string[]
 				{
 					"kind",
 					"element",
 					"name",
 					"interactiveNavigation"
 				});
-			addAnnotation((ENamedElement)getSearchableAttributeProperties_ValueHelp(), str, new string[]
+			addAnnotation(getSearchableAttributeProperties_ValueHelp(), str, new string[]
 				{
 					"kind",
 					"element",
 					"name",
 					"valueHelp"
 				});
-			addAnnotation((ENamedElement)getSearchableAttributeProperties_SearchResponse(), str, new string[]
+			addAnnotation(getSearchableAttributeProperties_SearchResponse(), str, new string[]
 				{
 					"kind",
 					"element",
 					"name",
 					"searchResponse"
 				});
-			addAnnotation((ENamedElement)getSearchableAttributeProperties_ExternalIdentifier(), str, new string[]
+			addAnnotation(getSearchableAttributeProperties_ExternalIdentifier(), str, new string[]
 				{
 					"kind",
 					"element",
 					"name",
 					"externalIdentifier"
 				});
-			addAnnotation((ENamedElement)getSearchableAttributeProperties_DefaultFuzziness(), str, new string[]
+			addAnnotation(getSearchableAttributeProperties_DefaultFuzziness(), str, new string[]
 				{
 					"kind",
 					"element",
 					"name",
 					"defaultFuzziness"
 				});
-			addAnnotation((ENamedElement)getSearchableAttributeProperties_UsedSynonymList(), str, new string[]
+			addAnnotation(getSearchableAttributeProperties_UsedSynonymList(), str, new string[]
 				{
 					"kind",
 					"element",
 					"name",
 					"usedSynonymList"
 				});
-			addAnnotation((ENamedElement)this.searchableObjectPropertiesEClass, str, new string[]
+			addAnnotation(searchableObjectPropertiesEClass, str, new string[]
 				{
 					"name",
 					"SearchableObjectProperties",
 					"kind",
 					"elementOnly"
 				});
-			addAnnotation((ENamedElement)getSearchableObjectProperties_UiAreas(), str, new string[]
+			addAnnotation(getSearchableObjectProperties_UiAreas(), str, new string[]
 				{
 					"kind",
 					"element",
 					"name",
 					"uiAreas"
 				});
-			addAnnotation((ENamedElement)this.searchResponseEDataType, str, new string[]
+			addAnnotation(searchResponseEDataType, str, new string[]
 				{
 					"name",
 					"SearchResponse",
 					"baseType",
 					"http://www.eclipse.org/emf/2003/XMLType#boolean"
 				});
-			addAnnotation((ENamedElement)this.searchResponseObjectEDataType, str, new string[]
+			addAnnotation(searchResponseObjectEDataType, str, new string[]
 				{
 					"name",
 					"SearchResponse:Object",
 					"baseType",
 					"SearchResponse"
 				});
-			addAnnotation((ENamedElement)this.uiAreaAttributeReferenceEClass, str, new string[]
+			addAnnotation(uiAreaAttributeReferenceEClass, str, new string[]
 				{
 					"name",
 					"UiAreaAttributeReference",
 					"kind",
 					"elementOnly"
 				});
-			addAnnotation((ENamedElement)getUiAreaAttributeReference_AttributeReference(), str, new string[]
+			addAnnotation(getUiAreaAttributeReference_AttributeReference(), str, new string[]
 				{
 					"kind",
 					"element",
 					"name",
 					"attributeReference"
 				});
-			addAnnotation((ENamedElement)this.uiAreaAttributeReferencesEClass, str, new string[]
+			addAnnotation(uiAreaAttributeReferencesEClass, str, new string[]
 				{
 					"name",
 					"UiAreaAttributeReferences",
 					"kind",
 					"elementOnly"
 				});
-			addAnnotation((ENamedElement)getUiAreaAttributeReferences_AttributeReference(), str, new string[]
+			addAnnotation(getUiAreaAttributeReferences_AttributeReference(), str, new string[]
 				{
 					"kind",
 					"element",
 					"name",
 					"attributeReference"
 				});
-			addAnnotation((ENamedElement)this.uiAreasEClass, str, new string[]
+			addAnnotation(uiAreasEClass, str, new string[]
 				{
 					"name",
 					"UiAreas",
 					"kind",
 					"elementOnly"
 				});
-			addAnnotation((ENamedElement)getUiAreas_Title(), str, new string[]
+			addAnnotation(getUiAreas_Title(), str, new string[]
 				{
 					"kind",
 					"element",
 					"name",
 					"title"
 				});
-			addAnnotation((ENamedElement)getUiAreas_Summary(), str, new string[]
+			addAnnotation(getUiAreas_Summary(), str, new string[]
 				{
 					"kind",
 					"element",
 					"name",
 					"summary"
 				});
-			addAnnotation((ENamedElement)getUiAreas_Details(), str, new string[]
+			addAnnotation(getUiAreas_Details(), str, new string[]
 				{
 					"kind",
 					"element",
 					"name",
 					"details"
 				});
-			addAnnotation((ENamedElement)getUiAreas_DetailImage(), str, new string[]
+			addAnnotation(getUiAreas_DetailImage(), str, new string[]
 				{
 					"kind",
 					"element",
 					"name",
 					"detailImage"
 				});
-			addAnnotation((ENamedElement)getUiAreas_Thumbnail(), str, new string[]
+			addAnnotation(getUiAreas_Thumbnail(), str, new string[]
 				{
 					"kind",
 					"element",
 					"name",
 					"thumbnail"
 				});
-			addAnnotation((ENamedElement)getUiAreas_Icon(), str, new string[]
+			addAnnotation(getUiAreas_Icon(), str, new string[]
 				{
 					"kind",
 					"element",
 					"name",
 					"icon"
 				});
-			addAnnotation((ENamedElement)this.usedSynonymListEDataType, str, new string[]
+			addAnnotation(usedSynonymListEDataType, str, new string[]
 				{
 					"name",
 					"UsedSynonymList",
 					"baseType",
 					"http://www.eclipse.org/emf/2003/XMLType#string"
 				});
-			addAnnotation((ENamedElement)this.valueHelpEDataType, str, new string[]
+			addAnnotation(valueHelpEDataType, str, new string[]
 				{
 					"name",
 					"ValueHelp",
 					"baseType",
 					"http://www.eclipse.org/emf/2003/XMLType#boolean"
 				});
-			addAnnotation((ENamedElement)this.valueHelpObjectEDataType, str, new string[]
+			addAnnotation(valueHelpObjectEDataType, str, new string[]
 				{
 					"name",
 					"ValueHelp:Object",

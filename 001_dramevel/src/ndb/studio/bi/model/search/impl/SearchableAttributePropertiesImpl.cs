@@ -469,7 +469,7 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 		this.rankingWeightESet = true;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl((InternalEObject)this, 1, 0, num, this.rankingWeight, (num2 == 0) ? true : false));
+			eNotify(new ENotificationImpl(this, 1, 0, num, this.rankingWeight, (num2 == 0) ? true : false));
 		}
 	}
 
@@ -489,7 +489,7 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 		this.freestyleSearchESet = true;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl((InternalEObject)this, 1, 1, num2 != 0, this.freestyleSearch, (num3 == 0) ? true : false));
+			eNotify(new ENotificationImpl(this, 1, 1, num2 != 0, this.freestyleSearch, (num3 == 0) ? true : false));
 		}
 	}
 
@@ -508,7 +508,7 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 		this.fuzzinessThresholdESet = true;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl((InternalEObject)this, 1, 2, num, this.fuzzinessThreshold, (num2 == 0) ? true : false));
+			eNotify(new ENotificationImpl(this, 1, 2, num, this.fuzzinessThreshold, (num2 == 0) ? true : false));
 		}
 	}
 
@@ -528,7 +528,7 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 		this.attributeSearchESet = true;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl((InternalEObject)this, 1, 3, num2 != 0, this.attributeSearch, (num3 == 0) ? true : false));
+			eNotify(new ENotificationImpl(this, 1, 3, num2 != 0, this.attributeSearch, (num3 == 0) ? true : false));
 		}
 	}
 
@@ -548,7 +548,7 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 		this.interactiveNavigationESet = true;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl((InternalEObject)this, 1, 4, num2 != 0, this.interactiveNavigation, (num3 == 0) ? true : false));
+			eNotify(new ENotificationImpl(this, 1, 4, num2 != 0, this.interactiveNavigation, (num3 == 0) ? true : false));
 		}
 	}
 
@@ -568,7 +568,7 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 		this.valueHelpESet = true;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl((InternalEObject)this, 1, 5, num2 != 0, this.valueHelp, (num3 == 0) ? true : false));
+			eNotify(new ENotificationImpl(this, 1, 5, num2 != 0, this.valueHelp, (num3 == 0) ? true : false));
 		}
 	}
 
@@ -588,7 +588,7 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 		this.searchResponseESet = true;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl((InternalEObject)this, 1, 6, num2 != 0, this.searchResponse, (num3 == 0) ? true : false));
+			eNotify(new ENotificationImpl(this, 1, 6, num2 != 0, this.searchResponse, (num3 == 0) ? true : false));
 		}
 	}
 
@@ -608,7 +608,7 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 		this.externalIdentifierESet = true;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl((InternalEObject)this, 1, 7, num2 != 0, this.externalIdentifier, (num3 == 0) ? true : false));
+			eNotify(new ENotificationImpl(this, 1, 7, num2 != 0, this.externalIdentifier, (num3 == 0) ? true : false));
 		}
 	}
 
@@ -627,7 +627,7 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 		this.defaultFuzzinessESet = true;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl((InternalEObject)this, 1, 8, num, this.defaultFuzziness, (num2 == 0) ? true : false));
+			eNotify(new ENotificationImpl(this, 1, 8, num, this.defaultFuzziness, (num2 == 0) ? true : false));
 		}
 	}
 
@@ -644,7 +644,7 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 		this.usedSynonymList = newUsedSynonymList;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl((InternalEObject)this, 1, 9, (object)@string, (object)this.usedSynonymList));
+			eNotify(new ENotificationImpl(this, 1, 9, @string, usedSynonymList));
 		}
 	}
 
@@ -663,7 +663,7 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 		this.rankingWeightESet = false;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl((InternalEObject)this, 2, 0, num, 0.5f, num2 != 0));
+			eNotify(new ENotificationImpl(this, 2, 0, num, 0.5f, num2 != 0));
 		}
 	}
 
@@ -682,7 +682,7 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 		this.freestyleSearchESet = false;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl((InternalEObject)this, 2, 1, num != 0, false, num2 != 0));
+			eNotify(new ENotificationImpl(this, 2, 1, num != 0, false, num2 != 0));
 		}
 	}
 
@@ -701,7 +701,7 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 		this.fuzzinessThresholdESet = false;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl((InternalEObject)this, 2, 2, num, 0f, num2 != 0));
+			eNotify(new ENotificationImpl(this, 2, 2, num, 0f, num2 != 0));
 		}
 	}
 
@@ -720,7 +720,7 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 		this.attributeSearchESet = false;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl((InternalEObject)this, 2, 3, num != 0, false, num2 != 0));
+			eNotify(new ENotificationImpl(this, 2, 3, num != 0, false, num2 != 0));
 		}
 	}
 
@@ -739,7 +739,7 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 		this.interactiveNavigationESet = false;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl((InternalEObject)this, 2, 4, num != 0, false, num2 != 0));
+			eNotify(new ENotificationImpl(this, 2, 4, num != 0, false, num2 != 0));
 		}
 	}
 
@@ -758,7 +758,7 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 		this.valueHelpESet = false;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl((InternalEObject)this, 2, 5, num != 0, false, num2 != 0));
+			eNotify(new ENotificationImpl(this, 2, 5, num != 0, false, num2 != 0));
 		}
 	}
 
@@ -777,7 +777,7 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 		this.searchResponseESet = false;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl((InternalEObject)this, 2, 6, num != 0, false, num2 != 0));
+			eNotify(new ENotificationImpl(this, 2, 6, num != 0, false, num2 != 0));
 		}
 	}
 
@@ -796,7 +796,7 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 		this.externalIdentifierESet = false;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl((InternalEObject)this, 2, 7, num != 0, false, num2 != 0));
+			eNotify(new ENotificationImpl(this, 2, 7, num != 0, false, num2 != 0));
 		}
 	}
 
@@ -815,7 +815,7 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 		this.defaultFuzzinessESet = false;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl((InternalEObject)this, 2, 8, num, 0, num2 != 0));
+			eNotify(new ENotificationImpl(this, 2, 8, num, 0, num2 != 0));
 		}
 	}
 
@@ -935,27 +935,27 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 		switch (featureID)
 		{
 		case 0:
-			return (object)java.lang.Float.valueOf(getRankingWeight());
+			return java.lang.Float.valueOf(getRankingWeight());
 		case 1:
-			return (object)java.lang.Boolean.valueOf(isFreestyleSearch());
+			return java.lang.Boolean.valueOf(isFreestyleSearch());
 		case 2:
-			return (object)java.lang.Float.valueOf(getFuzzinessThreshold());
+			return java.lang.Float.valueOf(getFuzzinessThreshold());
 		case 3:
-			return (object)java.lang.Boolean.valueOf(isAttributeSearch());
+			return java.lang.Boolean.valueOf(isAttributeSearch());
 		case 4:
-			return (object)java.lang.Boolean.valueOf(isInteractiveNavigation());
+			return java.lang.Boolean.valueOf(isInteractiveNavigation());
 		case 5:
-			return (object)java.lang.Boolean.valueOf(isValueHelp());
+			return java.lang.Boolean.valueOf(isValueHelp());
 		case 6:
-			return (object)java.lang.Boolean.valueOf(isSearchResponse());
+			return java.lang.Boolean.valueOf(isSearchResponse());
 		case 7:
-			return (object)java.lang.Boolean.valueOf(isExternalIdentifier());
+			return java.lang.Boolean.valueOf(isExternalIdentifier());
 		case 8:
-			return (object)java.lang.Integer.valueOf(getDefaultFuzziness());
+			return java.lang.Integer.valueOf(getDefaultFuzziness());
 		case 9:
-			return (object)getUsedSynonymList();
+			return getUsedSynonymList();
 		default:
-			return (object)base.eGet(featureID, num != 0, num2 != 0);
+			return base.eGet(featureID, num != 0, num2 != 0);
 		}
 	}
 
@@ -1091,7 +1091,7 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 			}
 			else
 			{
-				num = (java.lang.String.instancehelper_equals(USED_SYNONYM_LIST_EDEFAULT, (object)usedSynonymList) ? 0 : 1);
+				num = (java.lang.String.instancehelper_equals(USED_SYNONYM_LIST_EDEFAULT, usedSynonymList) ? 0 : 1);
 			}
 			return num != 0;
 		}

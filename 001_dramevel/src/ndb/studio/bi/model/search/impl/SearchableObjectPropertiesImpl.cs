@@ -73,7 +73,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			this.uiAreas = newUiAreas;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl notification = new ENotificationImpl(this, 1, 0, (object)uiAreas, (object)newUiAreas);
+				ENotificationImpl notification = new ENotificationImpl(this, 1, 0, uiAreas, newUiAreas);
 				if ((NotificationChain)obj == null)
 				{
 					object obj2 = notification;
@@ -114,7 +114,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		})]
 		public virtual void setUiAreas(UiAreas newUiAreas)
 		{
-			if ((object)newUiAreas != (object)uiAreas)
+			if (newUiAreas != uiAreas)
 			{
 				NotificationChain notificationChains = null;
 				if (uiAreas != null)
@@ -133,7 +133,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 0, (object)newUiAreas, (object)newUiAreas));
+				eNotify(new ENotificationImpl(this, 1, 0, newUiAreas, newUiAreas));
 			}
 		}
 

@@ -73,7 +73,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			this.attributeReference = newAttributeReference;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl notification = new ENotificationImpl(this, 1, 0, (object)attributeReference, (object)newAttributeReference);
+				ENotificationImpl notification = new ENotificationImpl(this, 1, 0, attributeReference, newAttributeReference);
 				if ((NotificationChain)obj == null)
 				{
 					object obj2 = notification;
@@ -114,7 +114,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		})]
 		public virtual void setAttributeReference(AttributeReference newAttributeReference)
 		{
-			if ((object)newAttributeReference != (object)attributeReference)
+			if (newAttributeReference != attributeReference)
 			{
 				NotificationChain notificationChains = null;
 				if (attributeReference != null)
@@ -133,7 +133,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 0, (object)newAttributeReference, (object)newAttributeReference));
+				eNotify(new ENotificationImpl(this, 1, 0, newAttributeReference, newAttributeReference));
 			}
 		}
 

@@ -44,17 +44,17 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		// notification is off, msgs comes back unchanged, which may be null.
 		public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetTitle(global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReferences newTitle, global::org.eclipse.emf.common.notify.NotificationChain msgs)
 		{
-			object @object = (object) msgs;
+			object @object = msgs;
 			global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReferences uiAreaAttributeReferences = this.title;
 			this.title = newTitle;
 			if (this.eNotificationRequired()) {
 				// The 1 is the notification event type passed with every change in this class; the
 				// 0 is the title feature ID, matching eGet and eSet.
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 1, 0, (object) uiAreaAttributeReferences, (object) newTitle);
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, uiAreaAttributeReferences, newTitle);
 				// Starts a new chain from this notification so a caller that passed null still
 				// gets something to dispatch.
 				if (@object == null)
-					@object = (object) eNotificationImpl;
+					@object = eNotificationImpl;
 				else
 					((global::org.eclipse.emf.common.notify.NotificationChain) @object).add(eNotificationImpl);
 			}
@@ -70,13 +70,13 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		// Same contract as basicSetTitle for feature ID 1.
 		public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetSummary(global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReferences newSummary, global::org.eclipse.emf.common.notify.NotificationChain msgs)
 		{
-			object @object = (object) msgs;
+			object @object = msgs;
 			global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReferences uiAreaAttributeReferences = this.summary;
 			this.summary = newSummary;
 			if (this.eNotificationRequired()) {
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 1, 1, (object) uiAreaAttributeReferences, (object) newSummary);
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, uiAreaAttributeReferences, newSummary);
 				if (@object == null)
-					@object = (object) eNotificationImpl;
+					@object = eNotificationImpl;
 				else
 					((global::org.eclipse.emf.common.notify.NotificationChain) @object).add(eNotificationImpl);
 			}
@@ -90,13 +90,13 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		// Same contract as basicSetTitle for feature ID 2.
 		public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetDetails(global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReferences newDetails, global::org.eclipse.emf.common.notify.NotificationChain msgs)
 		{
-			object @object = (object) msgs;
+			object @object = msgs;
 			global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReferences uiAreaAttributeReferences = this.details;
 			this.details = newDetails;
 			if (this.eNotificationRequired()) {
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 1, 2, (object) uiAreaAttributeReferences, (object) newDetails);
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, uiAreaAttributeReferences, newDetails);
 				if (@object == null)
-					@object = (object) eNotificationImpl;
+					@object = eNotificationImpl;
 				else
 					((global::org.eclipse.emf.common.notify.NotificationChain) @object).add(eNotificationImpl);
 			}
@@ -110,13 +110,13 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		// Same contract as basicSetTitle for feature ID 3, on a single reference.
 		public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetDetailImage(global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReference newDetailImage, global::org.eclipse.emf.common.notify.NotificationChain msgs)
 		{
-			object @object = (object) msgs;
+			object @object = msgs;
 			global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReference uiAreaAttributeReference = this.detailImage;
 			this.detailImage = newDetailImage;
 			if (this.eNotificationRequired()) {
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 1, 3, (object) uiAreaAttributeReference, (object) newDetailImage);
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 3, uiAreaAttributeReference, newDetailImage);
 				if (@object == null)
-					@object = (object) eNotificationImpl;
+					@object = eNotificationImpl;
 				else
 					((global::org.eclipse.emf.common.notify.NotificationChain) @object).add(eNotificationImpl);
 			}
@@ -130,13 +130,13 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		// Same contract as basicSetTitle for feature ID 4.
 		public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetThumbnail(global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReference newThumbnail, global::org.eclipse.emf.common.notify.NotificationChain msgs)
 		{
-			object @object = (object) msgs;
+			object @object = msgs;
 			global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReference uiAreaAttributeReference = this.thumbnail;
 			this.thumbnail = newThumbnail;
 			if (this.eNotificationRequired()) {
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 1, 4, (object) uiAreaAttributeReference, (object) newThumbnail);
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 4, uiAreaAttributeReference, newThumbnail);
 				if (@object == null)
-					@object = (object) eNotificationImpl;
+					@object = eNotificationImpl;
 				else
 					((global::org.eclipse.emf.common.notify.NotificationChain) @object).add(eNotificationImpl);
 			}
@@ -150,13 +150,13 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		// Same contract as basicSetTitle for feature ID 5.
 		public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetIcon(global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReference newIcon, global::org.eclipse.emf.common.notify.NotificationChain msgs)
 		{
-			object @object = (object) msgs;
+			object @object = msgs;
 			global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReference uiAreaAttributeReference = this.icon;
 			this.icon = newIcon;
 			if (this.eNotificationRequired()) {
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 1, 5, (object) uiAreaAttributeReference, (object) newIcon);
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 5, uiAreaAttributeReference, newIcon);
 				if (@object == null)
-					@object = (object) eNotificationImpl;
+					@object = eNotificationImpl;
 				else
 					((global::org.eclipse.emf.common.notify.NotificationChain) @object).add(eNotificationImpl);
 			}
@@ -205,15 +205,15 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			// Reference equality, so passing the current object again never detaches or
 			// re-attaches it.
 			if (newTitle != this.title) {
-				global::org.eclipse.emf.common.notify.NotificationChain notificationChain = (global::org.eclipse.emf.common.notify.NotificationChain) null;
+				global::org.eclipse.emf.common.notify.NotificationChain notificationChain = null;
 				// Removing the old child first gives it the chance to clear its container link
 				// before the slot is replaced.
 				if (this.title != null)
-					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) this.title).eInverseRemove((global::org.eclipse.emf.ecore.InternalEObject) this, -1, (global::System.Type) null, (global::org.eclipse.emf.common.notify.NotificationChain) null);
+					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) this.title).eInverseRemove(this, -1, (global::System.Type) null, null);
 				// Passing null clears the slot: the old child is detached and no new one is
 				// attached.
 				if (newTitle != null)
-					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) newTitle).eInverseAdd((global::org.eclipse.emf.ecore.InternalEObject) this, -1, (global::System.Type) null, notificationChain);
+					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) newTitle).eInverseAdd(this, -1, (global::System.Type) null, notificationChain);
 				notificationChain = this.basicSetTitle(newTitle, notificationChain);
 				if (notificationChain != null)
 					notificationChain.dispatch();
@@ -221,7 +221,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			else {
 				if (!this.eNotificationRequired())
 					return;
-				this.eNotify((global::org.eclipse.emf.common.notify.Notification) new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 1, 0, (object) newTitle, (object) newTitle));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, newTitle, newTitle));
 			}
 		}
 		
@@ -229,11 +229,11 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		public virtual void setSummary(global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReferences newSummary)
 		{
 			if (newSummary != this.summary) {
-				global::org.eclipse.emf.common.notify.NotificationChain notificationChain = (global::org.eclipse.emf.common.notify.NotificationChain) null;
+				global::org.eclipse.emf.common.notify.NotificationChain notificationChain = null;
 				if (this.summary != null)
-					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) this.summary).eInverseRemove((global::org.eclipse.emf.ecore.InternalEObject) this, -2, (global::System.Type) null, (global::org.eclipse.emf.common.notify.NotificationChain) null);
+					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) this.summary).eInverseRemove(this, -2, (global::System.Type) null, null);
 				if (newSummary != null)
-					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) newSummary).eInverseAdd((global::org.eclipse.emf.ecore.InternalEObject) this, -2, (global::System.Type) null, notificationChain);
+					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) newSummary).eInverseAdd(this, -2, (global::System.Type) null, notificationChain);
 				notificationChain = this.basicSetSummary(newSummary, notificationChain);
 				if (notificationChain != null)
 					notificationChain.dispatch();
@@ -241,7 +241,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			else {
 				if (!this.eNotificationRequired())
 					return;
-				this.eNotify((global::org.eclipse.emf.common.notify.Notification) new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 1, 1, (object) newSummary, (object) newSummary));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, newSummary, newSummary));
 			}
 		}
 		
@@ -249,11 +249,11 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		public virtual void setDetails(global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReferences newDetails)
 		{
 			if (newDetails != this.details) {
-				global::org.eclipse.emf.common.notify.NotificationChain notificationChain = (global::org.eclipse.emf.common.notify.NotificationChain) null;
+				global::org.eclipse.emf.common.notify.NotificationChain notificationChain = null;
 				if (this.details != null)
-					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) this.details).eInverseRemove((global::org.eclipse.emf.ecore.InternalEObject) this, -3, (global::System.Type) null, (global::org.eclipse.emf.common.notify.NotificationChain) null);
+					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) this.details).eInverseRemove(this, -3, (global::System.Type) null, null);
 				if (newDetails != null)
-					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) newDetails).eInverseAdd((global::org.eclipse.emf.ecore.InternalEObject) this, -3, (global::System.Type) null, notificationChain);
+					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) newDetails).eInverseAdd(this, -3, (global::System.Type) null, notificationChain);
 				notificationChain = this.basicSetDetails(newDetails, notificationChain);
 				if (notificationChain != null)
 					notificationChain.dispatch();
@@ -261,7 +261,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			else {
 				if (!this.eNotificationRequired())
 					return;
-				this.eNotify((global::org.eclipse.emf.common.notify.Notification) new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 1, 2, (object) newDetails, (object) newDetails));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, newDetails, newDetails));
 			}
 		}
 		
@@ -269,11 +269,11 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		public virtual void setDetailImage(global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReference newDetailImage)
 		{
 			if (newDetailImage != this.detailImage) {
-				global::org.eclipse.emf.common.notify.NotificationChain notificationChain = (global::org.eclipse.emf.common.notify.NotificationChain) null;
+				global::org.eclipse.emf.common.notify.NotificationChain notificationChain = null;
 				if (this.detailImage != null)
-					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) this.detailImage).eInverseRemove((global::org.eclipse.emf.ecore.InternalEObject) this, -4, (global::System.Type) null, (global::org.eclipse.emf.common.notify.NotificationChain) null);
+					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) this.detailImage).eInverseRemove(this, -4, (global::System.Type) null, null);
 				if (newDetailImage != null)
-					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) newDetailImage).eInverseAdd((global::org.eclipse.emf.ecore.InternalEObject) this, -4, (global::System.Type) null, notificationChain);
+					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) newDetailImage).eInverseAdd(this, -4, (global::System.Type) null, notificationChain);
 				notificationChain = this.basicSetDetailImage(newDetailImage, notificationChain);
 				if (notificationChain != null)
 					notificationChain.dispatch();
@@ -281,7 +281,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			else {
 				if (!this.eNotificationRequired())
 					return;
-				this.eNotify((global::org.eclipse.emf.common.notify.Notification) new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 1, 3, (object) newDetailImage, (object) newDetailImage));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 3, newDetailImage, newDetailImage));
 			}
 		}
 		
@@ -289,11 +289,11 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		public virtual void setThumbnail(global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReference newThumbnail)
 		{
 			if (newThumbnail != this.thumbnail) {
-				global::org.eclipse.emf.common.notify.NotificationChain notificationChain = (global::org.eclipse.emf.common.notify.NotificationChain) null;
+				global::org.eclipse.emf.common.notify.NotificationChain notificationChain = null;
 				if (this.thumbnail != null)
-					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) this.thumbnail).eInverseRemove((global::org.eclipse.emf.ecore.InternalEObject) this, -5, (global::System.Type) null, (global::org.eclipse.emf.common.notify.NotificationChain) null);
+					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) this.thumbnail).eInverseRemove(this, -5, (global::System.Type) null, null);
 				if (newThumbnail != null)
-					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) newThumbnail).eInverseAdd((global::org.eclipse.emf.ecore.InternalEObject) this, -5, (global::System.Type) null, notificationChain);
+					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) newThumbnail).eInverseAdd(this, -5, (global::System.Type) null, notificationChain);
 				notificationChain = this.basicSetThumbnail(newThumbnail, notificationChain);
 				if (notificationChain != null)
 					notificationChain.dispatch();
@@ -301,7 +301,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			else {
 				if (!this.eNotificationRequired())
 					return;
-				this.eNotify((global::org.eclipse.emf.common.notify.Notification) new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 1, 4, (object) newThumbnail, (object) newThumbnail));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 4, newThumbnail, newThumbnail));
 			}
 		}
 		
@@ -309,11 +309,11 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		public virtual void setIcon(global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReference newIcon)
 		{
 			if (newIcon != this.icon) {
-				global::org.eclipse.emf.common.notify.NotificationChain notificationChain = (global::org.eclipse.emf.common.notify.NotificationChain) null;
+				global::org.eclipse.emf.common.notify.NotificationChain notificationChain = null;
 				if (this.icon != null)
-					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) this.icon).eInverseRemove((global::org.eclipse.emf.ecore.InternalEObject) this, -6, (global::System.Type) null, (global::org.eclipse.emf.common.notify.NotificationChain) null);
+					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) this.icon).eInverseRemove(this, -6, (global::System.Type) null, null);
 				if (newIcon != null)
-					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) newIcon).eInverseAdd((global::org.eclipse.emf.ecore.InternalEObject) this, -6, (global::System.Type) null, notificationChain);
+					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) newIcon).eInverseAdd(this, -6, (global::System.Type) null, notificationChain);
 				notificationChain = this.basicSetIcon(newIcon, notificationChain);
 				if (notificationChain != null)
 					notificationChain.dispatch();
@@ -321,7 +321,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			else {
 				if (!this.eNotificationRequired())
 					return;
-				this.eNotify((global::org.eclipse.emf.common.notify.Notification) new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject) this, 1, 5, (object) newIcon, (object) newIcon));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 5, newIcon, newIcon));
 			}
 		}
 		
@@ -337,17 +337,17 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			switch (featureID)
 			{
 			    case 0:
-			        return this.basicSetTitle((global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReferences) null, msgs);
+			        return this.basicSetTitle(null, msgs);
 			    case 1:
-			        return this.basicSetSummary((global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReferences) null, msgs);
+			        return this.basicSetSummary(null, msgs);
 			    case 2:
-			        return this.basicSetDetails((global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReferences) null, msgs);
+			        return this.basicSetDetails(null, msgs);
 			    case 3:
-			        return this.basicSetDetailImage((global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReference) null, msgs);
+			        return this.basicSetDetailImage(null, msgs);
 			    case 4:
-			        return this.basicSetThumbnail((global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReference) null, msgs);
+			        return this.basicSetThumbnail(null, msgs);
 			    case 5:
-			        return this.basicSetIcon((global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReference) null, msgs);
+			        return this.basicSetIcon(null, msgs);
 			    default:
 			        // IDs outside 0 to 5 go to the base class.
 			        return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -360,17 +360,17 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			switch (featureID)
 			{
 			    case 0:
-			        return (object) this.getTitle();
+			        return this.getTitle();
 			    case 1:
-			        return (object) this.getSummary();
+			        return this.getSummary();
 			    case 2:
-			        return (object) this.getDetails();
+			        return this.getDetails();
 			    case 3:
-			        return (object) this.getDetailImage();
+			        return this.getDetailImage();
 			    case 4:
-			        return (object) this.getThumbnail();
+			        return this.getThumbnail();
 			    case 5:
-			        return (object) this.getIcon();
+			        return this.getIcon();
 			    default:
 			        return base.eGet(featureID, resolve, coreType);
 			}
@@ -411,22 +411,22 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			switch (featureID)
 			{
 			    case 0:
-			        this.setTitle((dramevel.ndb.studio.bi.model.search.UiAreaAttributeReferences) null);
+			        this.setTitle(null);
 			        break;
 			    case 1:
-			        this.setSummary((dramevel.ndb.studio.bi.model.search.UiAreaAttributeReferences) null);
+			        this.setSummary(null);
 			        break;
 			    case 2:
-			        this.setDetails((dramevel.ndb.studio.bi.model.search.UiAreaAttributeReferences) null);
+			        this.setDetails(null);
 			        break;
 			    case 3:
-			        this.setDetailImage((dramevel.ndb.studio.bi.model.search.UiAreaAttributeReference) null);
+			        this.setDetailImage(null);
 			        break;
 			    case 4:
-			        this.setThumbnail((dramevel.ndb.studio.bi.model.search.UiAreaAttributeReference) null);
+			        this.setThumbnail(null);
 			        break;
 			    case 5:
-			        this.setIcon((dramevel.ndb.studio.bi.model.search.UiAreaAttributeReference) null);
+			        this.setIcon(null);
 			        break;
 			    default:
 			        base.eUnset(featureID);

@@ -80,7 +80,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
                 // A resolve notification (event type 9) goes out only when resolution actually
                 // produced a different object; an unresolvable proxy is returned unchanged and
                 // silently.
-                if ((object)dataSource != (object)oldDataSource && eNotificationRequired())
+                if (dataSource != oldDataSource && eNotificationRequired())
                 {
                     eNotify(new ENotificationImpl(this, 9, 1, oldDataSource, dataSource));
                 }
@@ -103,7 +103,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
         }), MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void setTargetVariable(QualifiedNameReference newTargetVariable)
         {
-            if ((object)newTargetVariable != (object)targetVariable)
+            if (newTargetVariable != targetVariable)
             {
                 // The inverse remove, the inverse add and the local set all collect into this one
                 // chain, so listeners are told only after every step is done.

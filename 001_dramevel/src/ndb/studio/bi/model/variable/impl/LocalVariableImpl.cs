@@ -233,7 +233,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 			switch (featureID)
 			{
 				case 2: 
-					setVariableProperties((VariableProperties)null);
+					setVariableProperties(null);
 					return;
 				case 3: 
                     unsetParameter();

@@ -94,9 +94,9 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 		{
 			switch (featureID)
 			{
-				case 0: 
-					((java.util.List)getVariable()).clear();
-					((java.util.List)getVariable()).addAll((java.util.Collection)newValue);
+				case 0:
+                    getVariable().clear();
+                    getVariable().addAll((java.util.Collection)newValue);
 					return;
 			}
             base.eSet(featureID, newValue);
@@ -111,8 +111,8 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 		{
 			switch (featureID)
 			{
-				case 0: 
-					((java.util.List)getVariable()).clear();
+				case 0:
+                    getVariable().clear();
 					return;
 			}
             base.eUnset(featureID);
@@ -128,7 +128,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 			switch (featureID)
 			{
 				case 0: 
-					return this.variable != null && !((java.util.List)this.variable).isEmpty();
+					return this.variable != null && !variable.isEmpty();
 			}
 			return base.eIsSet(featureID);
 		}

@@ -283,7 +283,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
                 result.append("<unset>");
             result.append(", type: ");
             if (typeESet) 
-                result.append((object)type); 
+                result.append(type); 
             else 
                 result.append("<unset>");
             result.append(')');

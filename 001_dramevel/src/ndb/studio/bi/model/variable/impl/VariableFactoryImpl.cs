@@ -233,7 +233,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTable((ushort)267)]
+		[global::IKVM.Attributes.LineNumberTable(267)]
 		public virtual global::dramevel.ndb.studio.bi.model.variable.SelectionType createSelectionTypeObjectFromString(global::org.eclipse.emf.ecore.EDataType eDataType, string initialValue)
 		{
 			// The passed eDataType is ignored and replaced by the package's SELECTION_TYPE
@@ -242,7 +242,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTable((ushort)285)]
+		[global::IKVM.Attributes.LineNumberTable(285)]
 		public virtual global::dramevel.ndb.studio.bi.model.variable.ValueType createValueTypeObjectFromString(global::org.eclipse.emf.ecore.EDataType eDataType, string initialValue)
 		{
 			// The passed eDataType is ignored and replaced by the VALUE_TYPE literal. Parsing and
@@ -276,7 +276,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 		///   if the value is null
 		/// </returns>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTable((ushort)258)]
+		[global::IKVM.Attributes.LineNumberTable(258)]
 		public virtual string convertValueTypeToString(global::org.eclipse.emf.ecore.EDataType eDataType, object instanceValue)
 		{
 			// Null stays null. Any other object is written with ToString, and the type is not
@@ -285,7 +285,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTable((ushort)276)]
+		[global::IKVM.Attributes.LineNumberTable(276)]
 		public virtual string convertSelectionTypeObjectToString(global::org.eclipse.emf.ecore.EDataType eDataType, object instanceValue)
 		{
 			// The caller's eDataType is replaced by SELECTION_TYPE. The output is the same as the
@@ -294,7 +294,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTable((ushort)294)]
+		[global::IKVM.Attributes.LineNumberTable(294)]
 		public virtual string convertValueTypeObjectToString(global::org.eclipse.emf.ecore.EDataType eDataType, object instanceValue)
 		{
 			// The caller's eDataType is replaced by VALUE_TYPE, so the Object and plain forms
@@ -375,7 +375,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 		/// <returns>the package supported by this factory.
 		///   </returns>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTable((ushort)303)]
+		[global::IKVM.Attributes.LineNumberTable(303)]
 		public virtual global::dramevel.ndb.studio.bi.model.variable.VariablePackage getVariablePackage()
 		{
 			// The cast relies on this factory being attached to a VariablePackage. If it has no
@@ -390,7 +390,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 		/// <returns> this factory's default package.
 		///   </returns>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTable((ushort)314)]
+		[global::IKVM.Attributes.LineNumberTable(314)]
 		[global::java.lang.Deprecated, global::System.ObsoleteAttribute]
 		public static global::dramevel.ndb.studio.bi.model.variable.VariablePackage getPackage()
 		{

@@ -80,8 +80,8 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 			// Replacing means clear then add all, so the old mappings are released first; newValue
 			// must be a collection.
 			case 0:
-				((java.util.List)this.getMapping()).clear();
-				((java.util.List)this.getMapping()).addAll((java.util.Collection)newValue);
+                    this.getMapping().clear();
+                    this.getMapping().addAll((java.util.Collection)newValue);
 				return;
 			default:
 				base.eSet(featureID, newValue);
@@ -95,7 +95,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 		{
 			switch (featureID) {
 			case 0:
-				((java.util.List)this.getMapping()).clear();
+                    this.getMapping().clear();
 				break;
 			default:
 				base.eUnset(featureID);
@@ -111,7 +111,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 			case 0:
 				// A list never created and an empty list both count as not set, so this check does
 				// not create the list.
-				if (this.mapping != null && !((java.util.List)this.mapping).isEmpty())
+				if (this.mapping != null && !mapping.isEmpty())
 				{
 					return true;
 				}

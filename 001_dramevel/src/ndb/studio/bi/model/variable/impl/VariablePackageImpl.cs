@@ -103,12 +103,12 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 			dramevel.ndb.studio.bi.model.calculation.CalculationPackage calculationPackage = (dramevel.ndb.studio.bi.model.calculation.CalculationPackage)EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/BiModelCalculation.ecore");
 			XMLTypePackage xmltypePackage = (XMLTypePackage)EPackage.Registry.INSTANCE.getEPackage("http://www.eclipse.org/emf/2003/XMLType");
 			dramevel.ndb.studio.bi.model.datafoundation.DatafoundationPackage datafoundationPackage = (dramevel.ndb.studio.bi.model.datafoundation.DatafoundationPackage)EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/BiModelDataFoundation.ecore");
-			((List)this.constantVariableMappingEClass.getESuperTypes()).add(getAbstractVariableMapping());
-			((List)this.localVariableEClass.getESuperTypes()).add(resourcePackage.getEcoreIDObjectWithDescription());
-			((List)this.valueListEntryEClass.getESuperTypes()).add(resourcePackage.getIDObjectWithDescription());
-			((List)this.variableMappingEClass.getESuperTypes()).add(getAbstractVariableMapping());
-			((List)this.variableMappingEClass.getESuperTypes()).add(getIVariableEnabled());
-			((List)this.variablePropertiesEClass.getESuperTypes()).add(datafoundationPackage.getIDatatyped());
+            this.constantVariableMappingEClass.getESuperTypes().add(getAbstractVariableMapping());
+            this.localVariableEClass.getESuperTypes().add(resourcePackage.getEcoreIDObjectWithDescription());
+            this.valueListEntryEClass.getESuperTypes().add(resourcePackage.getIDObjectWithDescription());
+            this.variableMappingEClass.getESuperTypes().add(getAbstractVariableMapping());
+            this.variableMappingEClass.getESuperTypes().add(getIVariableEnabled());
+            this.variablePropertiesEClass.getESuperTypes().add(datafoundationPackage.getIDatatyped());
 			// initEClass flags, in order: abstract, interface, generated. AbstractVariableMapping
 			// is abstract but not an interface. IMultiVariableEnabled and IVariableEnabled are
 			// both.
@@ -116,49 +116,49 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 			// targetVariable has a lower bound of 1 and an upper bound of 1, and is contained (the
 			// containment flag is true, proxy resolution false). The copied name reference is
 			// owned by the mapping.
-			initEReference(getAbstractVariableMapping_TargetVariable(), (EClassifier)resourcePackage.getQualifiedNameReference(), null, "targetVariable", null, 1, 1, ClassLiteral<AbstractVariableMapping>.Value, false, false, true, true, false, false, true, false, true);
+			initEReference(getAbstractVariableMapping_TargetVariable(), resourcePackage.getQualifiedNameReference(), null, "targetVariable", null, 1, 1, ClassLiteral<AbstractVariableMapping>.Value, false, false, true, true, false, false, true, false, true);
 			// dataSource is a non-containment, proxy-resolving reference with bounds 0..1. It only
 			// points at a DataSource that lives elsewhere in the model.
-			initEReference(getAbstractVariableMapping_DataSource(), (EClassifier)calculationPackage.getDataSource(), null, "dataSource", null, 0, 1, ClassLiteral<AbstractVariableMapping>.Value, false, false, true, false, true, false, true, false, true);
+			initEReference(getAbstractVariableMapping_DataSource(), calculationPackage.getDataSource(), null, "dataSource", null, 0, 1, ClassLiteral<AbstractVariableMapping>.Value, false, false, true, false, true, false, true, false, true);
 			initEClass(this.constantVariableMappingEClass, ClassLiteral<ConstantVariableMapping>.Value, "ConstantVariableMapping", false, false, true);
-			initEAttribute(getConstantVariableMapping_Value(), (EClassifier)xmltypePackage.getString(), "value", null, 0, 1, ClassLiteral<ConstantVariableMapping>.Value, false, false, true, false, false, true, false, true);
+			initEAttribute(getConstantVariableMapping_Value(), xmltypePackage.getString(), "value", null, 0, 1, ClassLiteral<ConstantVariableMapping>.Value, false, false, true, false, false, true, false, true);
 			initEClass(this.derivationRuleEClass, ClassLiteral<DerivationRule>.Value, "DerivationRule", false, false, true);
-			initEReference(getDerivationRule_ResultColumn(), (EClassifier)datafoundationPackage.getColumnMapping(), null, "resultColumn", null, 1, 1, ClassLiteral<DerivationRule>.Value, false, false, true, true, false, false, true, false, true);
+			initEReference(getDerivationRule_ResultColumn(), datafoundationPackage.getColumnMapping(), null, "resultColumn", null, 1, 1, ClassLiteral<DerivationRule>.Value, false, false, true, true, false, false, true, false, true);
 			// An upper bound of -1 means unbounded. A derivation rule may carry any number of
 			// contained column filters, including none.
-			initEReference(getDerivationRule_ColumnFilter(), (EClassifier)datafoundationPackage.getColumnFilter(), null, "columnFilter", null, 0, -1, ClassLiteral<DerivationRule>.Value, false, false, true, true, false, false, true, false, true);
+			initEReference(getDerivationRule_ColumnFilter(), datafoundationPackage.getColumnFilter(), null, "columnFilter", null, 0, -1, ClassLiteral<DerivationRule>.Value, false, false, true, true, false, false, true, false, true);
 			initEClass(this.iMultiVariableEnabledEClass, ClassLiteral<IMultiVariableEnabled>.Value, "IMultiVariableEnabled", true, true, true);
 			// localVariable here is a non-containment, proxy-resolving reference. The variables
 			// themselves are owned by LocalVariables.variable, which is declared with containment.
-			initEReference(getIMultiVariableEnabled_LocalVariable(), (EClassifier)getLocalVariable(), null, "localVariable", null, 0, -1, ClassLiteral<IMultiVariableEnabled>.Value, false, false, true, false, true, false, true, false, true);
+			initEReference(getIMultiVariableEnabled_LocalVariable(), getLocalVariable(), null, "localVariable", null, 0, -1, ClassLiteral<IMultiVariableEnabled>.Value, false, false, true, false, true, false, true, false, true);
 			initEClass(this.iVariableEnabledEClass, ClassLiteral<IVariableEnabled>.Value, "IVariableEnabled", true, true, true);
-			initEReference(getIVariableEnabled_LocalVariable(), (EClassifier)getLocalVariable(), null, "localVariable", null, 0, 1, ClassLiteral<IVariableEnabled>.Value, false, false, true, false, true, false, true, false, true);
+			initEReference(getIVariableEnabled_LocalVariable(), getLocalVariable(), null, "localVariable", null, 0, 1, ClassLiteral<IVariableEnabled>.Value, false, false, true, false, true, false, true, false, true);
 			initEClass(this.localVariableEClass, ClassLiteral<LocalVariable>.Value, "LocalVariable", false, false, true);
-			initEReference(getLocalVariable_VariableProperties(), (EClassifier)getVariableProperties(), null, "variableProperties", null, 1, 1, ClassLiteral<LocalVariable>.Value, false, false, true, true, false, false, true, false, true);
-			initEAttribute(getLocalVariable_Parameter(), (EClassifier)xmltypePackage.getBoolean(), "parameter", null, 0, 1, ClassLiteral<LocalVariable>.Value, false, false, true, true, false, true, false, true);
+			initEReference(getLocalVariable_VariableProperties(), getVariableProperties(), null, "variableProperties", null, 1, 1, ClassLiteral<LocalVariable>.Value, false, false, true, true, false, false, true, false, true);
+			initEAttribute(getLocalVariable_Parameter(), xmltypePackage.getBoolean(), "parameter", null, 0, 1, ClassLiteral<LocalVariable>.Value, false, false, true, true, false, true, false, true);
 			initEClass(this.localVariablesEClass, ClassLiteral<LocalVariables>.Value, "LocalVariables", false, false, true);
-			initEReference(getLocalVariables_Variable(), (EClassifier)getLocalVariable(), null, "variable", null, 0, -1, ClassLiteral<LocalVariables>.Value, false, false, true, true, false, false, true, false, true);
+			initEReference(getLocalVariables_Variable(), getLocalVariable(), null, "variable", null, 0, -1, ClassLiteral<LocalVariables>.Value, false, false, true, true, false, false, true, false, true);
 			initEClass(this.selectionEClass, ClassLiteral<Selection>.Value, "Selection", false, false, true);
 			// multiLine and type are mandatory (1..1). With no default literal given, an unset
 			// enum attribute takes the first literal added to its enum below.
-			initEAttribute(getSelection_MultiLine(), (EClassifier)xmltypePackage.getBoolean(), "multiLine", null, 1, 1, ClassLiteral<Selection>.Value, false, false, true, true, false, true, false, true);
-			initEAttribute(getSelection_Type(), (EClassifier)getSelectionType(), "type", null, 1, 1, ClassLiteral<Selection>.Value, false, false, true, true, false, true, false, true);
+			initEAttribute(getSelection_MultiLine(), xmltypePackage.getBoolean(), "multiLine", null, 1, 1, ClassLiteral<Selection>.Value, false, false, true, true, false, true, false, true);
+			initEAttribute(getSelection_Type(), getSelectionType(), "type", null, 1, 1, ClassLiteral<Selection>.Value, false, false, true, true, false, true, false, true);
 			initEClass(this.valueDomainEClass, ClassLiteral<ValueDomain>.Value, "ValueDomain", false, false, true);
-			initEReference(getValueDomain_Attribute(), (EClassifier)resourcePackage.getQualifiedNameReference(), null, "attribute", null, 0, 1, ClassLiteral<ValueDomain>.Value, false, false, true, true, false, false, true, false, true);
-			initEReference(getValueDomain_ListEntry(), (EClassifier)getValueListEntry(), null, "listEntry", null, 0, -1, ClassLiteral<ValueDomain>.Value, false, false, true, true, false, false, true, false, true);
-			initEAttribute(getValueDomain_Type(), (EClassifier)getValueType(), "type", null, 1, 1, ClassLiteral<ValueDomain>.Value, false, false, true, true, false, true, false, true);
+			initEReference(getValueDomain_Attribute(), resourcePackage.getQualifiedNameReference(), null, "attribute", null, 0, 1, ClassLiteral<ValueDomain>.Value, false, false, true, true, false, false, true, false, true);
+			initEReference(getValueDomain_ListEntry(), getValueListEntry(), null, "listEntry", null, 0, -1, ClassLiteral<ValueDomain>.Value, false, false, true, true, false, false, true, false, true);
+			initEAttribute(getValueDomain_Type(), getValueType(), "type", null, 1, 1, ClassLiteral<ValueDomain>.Value, false, false, true, true, false, true, false, true);
 			initEClass(this.valueListEntryEClass, ClassLiteral<ValueListEntry>.Value, "ValueListEntry", false, false, true);
 			initEClass(this.variableMappingEClass, ClassLiteral<VariableMapping>.Value, "VariableMapping", false, false, true);
 			initEClass(this.variableMappingsEClass, ClassLiteral<VariableMappings>.Value, "VariableMappings", false, false, true);
-			initEReference(getVariableMappings_Mapping(), (EClassifier)getAbstractVariableMapping(), null, "mapping", null, 0, -1, ClassLiteral<VariableMappings>.Value, false, false, true, true, false, false, true, false, true);
+			initEReference(getVariableMappings_Mapping(), getAbstractVariableMapping(), null, "mapping", null, 0, -1, ClassLiteral<VariableMappings>.Value, false, false, true, true, false, false, true, false, true);
 			initEClass(this.variablePropertiesEClass, ClassLiteral<VariableProperties>.Value, "VariableProperties", false, false, true);
-			initEReference(getVariableProperties_ValueDomain(), (EClassifier)getValueDomain(), null, "valueDomain", null, 0, 1, ClassLiteral<VariableProperties>.Value, false, false, true, true, false, false, true, false, true);
-			initEReference(getVariableProperties_Selection(), (EClassifier)getSelection(), null, "selection", null, 0, 1, ClassLiteral<VariableProperties>.Value, false, false, true, true, false, false, true, false, true);
-			initEReference(getVariableProperties_DerivationRule(), (EClassifier)getDerivationRule(), null, "derivationRule", null, 0, 1, ClassLiteral<VariableProperties>.Value, false, false, true, true, false, false, true, false, true);
+			initEReference(getVariableProperties_ValueDomain(), getValueDomain(), null, "valueDomain", null, 0, 1, ClassLiteral<VariableProperties>.Value, false, false, true, true, false, false, true, false, true);
+			initEReference(getVariableProperties_Selection(), getSelection(), null, "selection", null, 0, 1, ClassLiteral<VariableProperties>.Value, false, false, true, true, false, false, true, false, true);
+			initEReference(getVariableProperties_DerivationRule(), getDerivationRule(), null, "derivationRule", null, 0, 1, ClassLiteral<VariableProperties>.Value, false, false, true, true, false, false, true, false, true);
 			// defaultValue is required (1..1) but, unlike mandatory, is not flagged unsettable.
 			// Its unset state therefore cannot be told apart from an explicit value.
-			initEAttribute(getVariableProperties_DefaultValue(), (EClassifier)xmltypePackage.getString(), "defaultValue", null, 1, 1, ClassLiteral<VariableProperties>.Value, false, false, true, false, false, true, false, true);
-			initEAttribute(getVariableProperties_Mandatory(), (EClassifier)xmltypePackage.getBoolean(), "mandatory", null, 1, 1, ClassLiteral<VariableProperties>.Value, false, false, true, true, false, true, false, true);
+			initEAttribute(getVariableProperties_DefaultValue(), xmltypePackage.getString(), "defaultValue", null, 1, 1, ClassLiteral<VariableProperties>.Value, false, false, true, false, false, true, false, true);
+			initEAttribute(getVariableProperties_Mandatory(), xmltypePackage.getBoolean(), "mandatory", null, 1, 1, ClassLiteral<VariableProperties>.Value, false, false, true, true, false, true, false, true);
 			initEEnum(this.selectionTypeEEnum, ClassLiteral<SelectionType>.Value, "SelectionType");
 			// The order of literals is significant. The first one (SINGLE_VALUE) is the implicit
 			// default for Selection.type, so reordering changes what unset models read as.
@@ -246,7 +246,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 			conversionPackageImpl.initializePackageContents();
 			dimensionPackageImpl.initializePackageContents();
 			compositePackageImpl.initializePackageContents();
-			((EPackageImpl)variablePackageImpl).freeze();
+            variablePackageImpl.freeze();
 			// The registry entry is written last, so the return at the top only ever sees a fully
 			// built package once this point is reached.
 			EPackage.Registry.INSTANCE.put("http://www.sap.com/ndb/BiModelVariable.ecore", variablePackageImpl);

@@ -70,8 +70,8 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
         protected internal VariablePropertiesImpl() {
             this.columnStoreDatatype = COLUMN_STORE_DATATYPE_EDEFAULT;
             this.datatype = DATATYPE_EDEFAULT;
-            this.length = (global::System.Int16)0;
-            this.scale = (global::System.Int16)0;
+            this.length = 0;
+            this.scale = 0;
             this.defaultValue = DEFAULT_VALUE_EDEFAULT;
             this.mandatory = false;
         }
@@ -253,8 +253,8 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
         // explicitly differs from unsetLength only in the set flag.
         public virtual void setLength(short newLength)
         {
-            int i = (int)newLength;
-            int num = (int)this.length;
+            int i = newLength;
+            int num = length;
             this.length = (short)i;
             int num2 = this.lengthESet ? 1 : 0;
             this.lengthESet = true;
@@ -265,7 +265,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
                 int num3 = 1;
                 int num4 = 2;
                 int j = num;
-                int num5 = (int)this.length;
+                int num5 = length;
                 int num6;
                 if (num2 == 0)
                 {
@@ -282,8 +282,8 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
         // Same as setLength for scale; nothing checks scale against length.
         public virtual void setScale(short newScale)
         {
-            int i = (int)newScale;
-            int num = (int)this.scale;
+            int i = newScale;
+            int num = scale;
             this.scale = (short)i;
             int num2 = this.scaleESet ? 1 : 0;
             this.scaleESet = true;
@@ -294,7 +294,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
                 int num3 = 1;
                 int num4 = 3;
                 int j = num;
-                int num5 = (int)this.scale;
+                int num5 = scale;
                 int num6;
                 if (num2 == 0)
                 {
@@ -313,7 +313,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
         // Reversing the order could leave both children pointing at this object.
         public virtual void setValueDomain(ValueDomain newValueDomain)
         {
-            if ((object)newValueDomain != (object)this.valueDomain)
+            if (newValueDomain != valueDomain)
             {
                 NotificationChain notificationChain = null;
                 if (this.valueDomain != null)
@@ -346,7 +346,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
         // Same containment protocol as setValueDomain, for feature 5; -6 is -1 minus 5.
         public virtual void setSelection(Selection newSelection)
         {
-            if ((object)newSelection != (object)this.selection)
+            if (newSelection != selection)
             {
                 NotificationChain notificationChain = null;
                 if (this.selection != null)
@@ -373,7 +373,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
         // Same containment protocol as setValueDomain, for feature 6; -7 is -1 minus 6.
         public virtual void setDerivationRule(DerivationRule newDerivationRule)
         {
-            if ((object)newDerivationRule != (object)this.derivationRule)
+            if (newDerivationRule != derivationRule)
             {
                 NotificationChain notificationChain = null;
                 if (this.derivationRule != null)
@@ -479,25 +479,25 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
         // even though getLength still returns 0.
         public virtual void unsetLength()
         {
-            int num = (int)this.length;
+            int num = length;
             int num2 = this.lengthESet ? 1 : 0;
             this.length = 0;
             this.lengthESet = false;
             if (eNotificationRequired())
             {
-                eNotify(new ENotificationImpl(this, 2, 2, (short)num, (short)0, num2 != 0));
+                eNotify(new ENotificationImpl(this, 2, 2, (short)num, 0, num2 != 0));
             }
         }
 
         public virtual void unsetScale()
         {
-            int num = (int)this.scale;
+            int num = scale;
             int num2 = this.scaleESet ? 1 : 0;
             this.scale = 0;
             this.scaleESet = false;
             if (eNotificationRequired())
             {
-                eNotify(new ENotificationImpl(this, 2, 3, (short)num, (short)0, num2 != 0));
+                eNotify(new ENotificationImpl(this, 2, 3, (short)num, 0, num2 != 0));
             }
         }
 
@@ -762,7 +762,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             stringBuffer.append(" (columnStoreDatatype: ");
             if (this.columnStoreDatatypeESet)
             {
-                stringBuffer.append((object)this.columnStoreDatatype);
+                stringBuffer.append(columnStoreDatatype);
             }
             else
             {
@@ -771,7 +771,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             stringBuffer.append(", datatype: ");
             if (this.datatypeESet)
             {
-                stringBuffer.append((object)this.datatype);
+                stringBuffer.append(datatype);
             }
             else
             {
@@ -780,7 +780,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             stringBuffer.append(", length: ");
             if (this.lengthESet)
             {
-                stringBuffer.append((int)this.length);
+                stringBuffer.append(length);
             }
             else
             {
@@ -789,7 +789,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             stringBuffer.append(", scale: ");
             if (this.scaleESet)
             {
-                stringBuffer.append((int)this.scale);
+                stringBuffer.append(scale);
             }
             else
             {

@@ -133,11 +133,11 @@ namespace dramevel.ndb.studio.bi.model.variable.util {
                 16, 104, 130, 104, 155})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool isFactoryForType(object @object) {
-            if ((@object == (object)VariableAdapterFactory.modelPackage)) {
+            if ((@object == modelPackage)) {
                 return true;
             }
             if ((@object is global::org.eclipse.emf.ecore.EObject)) {
-                if ((object)((global::org.eclipse.emf.ecore.EObject)@object).eClass().getEPackage() == (object)VariableAdapterFactory.modelPackage) {
+                if (((global::org.eclipse.emf.ecore.EObject)@object).eClass().getEPackage() == modelPackage) {
                     return true;
                 }
                 return false;

@@ -169,7 +169,7 @@ namespace dramevel.ndb.studio.bi.model.variable.util
 		{
 			// Reference comparison: only this exact package instance is handled, so objects from
 			// other packages go to the base Switch dispatch instead.
-			if((System.Object)ePackage == (System.Object)modelPackage)
+			if(ePackage == modelPackage)
 			{
 				return true;
 			}

@@ -39,9 +39,9 @@ namespace dramevel.ndb.studio.bi.model.variable.util {
         protected internal override global::java.util.Map getRegistrations() {
             if ((this.registrations == null)) {
                 base.getRegistrations();
-                this.registrations.put(((object)(XML_EXTENSION)), ((object)(new global::dramevel.ndb.studio.bi.model.variable.util.VariableResourceFactoryImpl())));
+                this.registrations.put(XML_EXTENSION, new global::dramevel.ndb.studio.bi.model.variable.util.VariableResourceFactoryImpl());
                 // The "*" key routes every other extension to the variable resource factory too.
-                this.registrations.put(((object)("*")), ((object)(new global::dramevel.ndb.studio.bi.model.variable.util.VariableResourceFactoryImpl())));
+                this.registrations.put("*", new global::dramevel.ndb.studio.bi.model.variable.util.VariableResourceFactoryImpl());
             }
             return this.registrations;
         }

@@ -125,7 +125,7 @@ public class SDKDeliveryUnit : Object, ISDKResource, ISDKDeliveryUnit
     
     while (iterator.hasNext())
     {
-      IRepositoryFolder iRepositoryFolder = (IRepositoryFolder)(object)iterator.next();
+      IRepositoryFolder iRepositoryFolder = (IRepositoryFolder)iterator.next();
       
       
       ISDKPackage value = (ISDKPackage)(object)SDKResourceFactory.createPackage(iRepositoryFolder, getSDK().getSDKUniqueId());

@@ -361,7 +361,7 @@ namespace dramevel.ndb.studio.bi.sdk.resource.impl
                     java.io.IOException x = ByteCodeHelper.MapException<java.io.IOException>(ex, ByteCodeHelper.MapFlags.NoRemapping);
 
                     read.close();
-                    return (IStatusMessage)new StatusMessage(x);
+                    return new StatusMessage(x);
                 }
                 catch (System.Exception ex)
                 {
@@ -375,7 +375,7 @@ namespace dramevel.ndb.studio.bi.sdk.resource.impl
                 read.close();
                 // The reader is closed before parsing, so the stream is always released on the
                 // success path.
-                return (IStatusMessage)getResourceController().loadFromXml(sb.ToString());
+                return getResourceController().loadFromXml(sb.ToString());
             }
             catch (java.io.IOException ex)
             {
@@ -383,7 +383,7 @@ namespace dramevel.ndb.studio.bi.sdk.resource.impl
 
                 java.io.IOException ex3 = ByteCodeHelper.MapException<java.io.IOException>(ex, ByteCodeHelper.MapFlags.NoRemapping);
 
-                return (IStatusMessage)new StatusMessage(IStatusMessage.StatusType.ERROR, ex3.getMessage());
+                return new StatusMessage(IStatusMessage.StatusType.ERROR, ex3.getMessage());
             }
         }
 
@@ -408,7 +408,7 @@ namespace dramevel.ndb.studio.bi.sdk.resource.impl
             try
             {
                 this.getResourceController().save();
-                return (IStatusMessage)new StatusMessage(IStatusMessage.StatusType.OK, "Success");
+                return new StatusMessage(IStatusMessage.StatusType.OK, "Success");
 
             }
             catch (System.Exception ex)
@@ -420,7 +420,7 @@ namespace dramevel.ndb.studio.bi.sdk.resource.impl
                 if (ex2 == null)
                     throw;
                 java.lang.Exception e = ex2;
-                return (IStatusMessage)new StatusMessage(IStatusMessage.StatusType.ERROR, e.getMessage());
+                return new StatusMessage(IStatusMessage.StatusType.ERROR, e.getMessage());
             }
         }
 
@@ -440,7 +440,7 @@ namespace dramevel.ndb.studio.bi.sdk.resource.impl
                 if (x == null)
                     throw;
                 java.lang.Exception e = x;
-                return (IStatusMessage)new StatusMessage(IStatusMessage.StatusType.ERROR, e.getMessage());
+                return new StatusMessage(IStatusMessage.StatusType.ERROR, e.getMessage());
             }
         }
 
@@ -451,7 +451,7 @@ namespace dramevel.ndb.studio.bi.sdk.resource.impl
             IResourceManager resMgr = getResourceController().getResourceManager();
             java.util.ArrayList resourcesToDel = new java.util.ArrayList();
             resourcesToDel.add(fileUri);
-            IStatusMessage stmsg = (IStatusMessage)resMgr.deleteAll(resourcesToDel, true, true);
+            IStatusMessage stmsg = resMgr.deleteAll(resourcesToDel, true, true);
             return stmsg;
         }
 
@@ -464,7 +464,7 @@ namespace dramevel.ndb.studio.bi.sdk.resource.impl
             resList.add(fileUri);
             try
             {
-                return (IStatusMessage)resMgr.activateAll(resList);
+                return resMgr.activateAll(resList);
             }
             catch (System.Exception ex)
             {
@@ -472,7 +472,7 @@ namespace dramevel.ndb.studio.bi.sdk.resource.impl
                 if (ex2 == null)
                     throw;
                 java.lang.Exception e = ex2;
-                return (IStatusMessage)new StatusMessage(IStatusMessage.StatusType.ERROR, e.getMessage());
+                return new StatusMessage(IStatusMessage.StatusType.ERROR, e.getMessage());
             }
         }
 

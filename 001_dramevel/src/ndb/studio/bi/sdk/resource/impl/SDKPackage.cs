@@ -62,7 +62,7 @@ public class SDKPackage : Object, ISDKResource, dramevel.ndb.studio.bi.sdk.resou
     // Either failed check returns with folder still null; sysUri may already be set by then.
     try
     {
-      sysUri = URIToolKit.getSystemURI(((IRepositoryNode)folder).getUri());
+      sysUri = URIToolKit.getSystemURI(folder.getUri());
     }
     catch (InvalidURIException)
     {
@@ -73,7 +73,7 @@ public class SDKPackage : Object, ISDKResource, dramevel.ndb.studio.bi.sdk.resou
     {
       // The result is discarded; the call only validates that the folder's name forms a package
       // URI.
-      URIToolKit.createPackageURI(sysUri, ((IRepositoryNode)folder).getName());
+      URIToolKit.createPackageURI(sysUri, folder.getName());
     }
     catch (InvalidInputException)
     {
@@ -82,7 +82,7 @@ public class SDKPackage : Object, ISDKResource, dramevel.ndb.studio.bi.sdk.resou
     
     this.folder = folder;
     // Overwrites the URI parsed above with the one from the folder's repository input.
-    sysUri = ((IRepositoryNode)folder).getRepository().getRepositoryInput().getSystemUri();
+    sysUri = folder.getRepository().getRepositoryInput().getSystemUri();
   }
   
   [LineNumberTable(new byte[]
@@ -112,7 +112,7 @@ public class SDKPackage : Object, ISDKResource, dramevel.ndb.studio.bi.sdk.resou
   [LineNumberTable(97)]
   public virtual string getName()
   {
-    return ((IRepositoryNode)folder).getName();
+    return folder.getName();
   }
   
   [LineNumberTable(102)]
@@ -230,7 +230,7 @@ public class SDKPackage : Object, ISDKResource, dramevel.ndb.studio.bi.sdk.resou
     
     while (iterator.hasNext())
     {
-      IRepositoryFile iRepositoryFile = (IRepositoryFile)(object)iterator.next();
+      IRepositoryFile iRepositoryFile = (IRepositoryFile)iterator.next();
       
       
       ISDKObject value = (ISDKObject)(object)SDKResourceFactory.createResource(iRepositoryFile, getSDK().getSDKUniqueId());

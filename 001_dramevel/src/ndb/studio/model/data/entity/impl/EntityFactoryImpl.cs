@@ -306,7 +306,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 		/// @deprecated
 		/// @generated
 		/// </summary>
-		[IKVM.Attributes.LineNumberTable((ushort)264)]
+		[IKVM.Attributes.LineNumberTable(264)]
         [java.lang.Deprecated]
         [Obsolete]
 		public static EntityPackage getPackage()

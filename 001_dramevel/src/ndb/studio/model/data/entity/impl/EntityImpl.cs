@@ -500,7 +500,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 			// Where-used mode only adds messages and leaves the model unchanged. Otherwise,
 			// references to the element are removed or cleared, and each change also adds a
 			// message to the same list.
-			Iterator iterator = ((List)this.getInlineHierarchies()).iterator();
+			Iterator iterator = this.getInlineHierarchies().iterator();
 			while (iterator.hasNext())
 			{
 				InlineHierarchy inlineHierarchy = (InlineHierarchy)iterator.next();
@@ -509,14 +509,14 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 					LeveledHierarchy leveledHierarchy = (LeveledHierarchy)inlineHierarchy;
 					// The level count is read again on every pass because a removal shrinks the
 					// list during the loop.
-					for (int i = 0; i < ((List)leveledHierarchy.getLevels()).size(); i++)
+					for (int i = 0; i < leveledHierarchy.getLevels().size(); i++)
 					{
-						Level level = (Level)((List)leveledHierarchy.getLevels()).get(i);
+						Level level = (Level)leveledHierarchy.getLevels().get(i);
 						if (String.instancehelper_equals(element.getName(), level.getElementName()))
 						{
 							if (whereUsedMode)
 							{
-								((List)messages).add(NLS.bind(dramevel.ndb.studio.model.data.i18n.Messages.USAGE_ELEMENT_HIER_YINF, new string[]
+                                messages.add(NLS.bind(dramevel.ndb.studio.model.data.i18n.Messages.USAGE_ELEMENT_HIER_YINF, new string[]
 								{
 									element.getName(),
 									dramevel.ndb.studio.model.data.i18n.Messages.HIER_LEVEL,
@@ -525,12 +525,12 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 							}
 							else
 							{
-								((List)leveledHierarchy.getLevels()).remove(i);
+                                leveledHierarchy.getLevels().remove(i);
 								// This steps back after a removal so the level that moved into
 								// slot i is checked too. Without it, when two levels in a row name
 								// the element, the second one would be skipped.
 								i--;
-								((List)messages).add(NLS.bind(dramevel.ndb.studio.model.data.i18n.Messages.USAGE_ELEMENT_HIER_DELETED_YINF, new string[]
+                                messages.add(NLS.bind(dramevel.ndb.studio.model.data.i18n.Messages.USAGE_ELEMENT_HIER_DELETED_YINF, new string[]
 								{
 									element.getName(),
 									dramevel.ndb.studio.model.data.i18n.Messages.HIER_LEVEL,
@@ -548,7 +548,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 						continue;
 					}
 					ParentChildHierarchy parentChildHierarchy = (ParentChildHierarchy)inlineHierarchy;
-					Iterator definitionIterator = ((List)parentChildHierarchy.getParentDefinitions()).iterator();
+					Iterator definitionIterator = parentChildHierarchy.getParentDefinitions().iterator();
 					while (definitionIterator.hasNext())
 					{
 						ParentDefinition parentDefinition = (ParentDefinition)definitionIterator.next();
@@ -559,7 +559,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 						{
 							if (whereUsedMode)
 							{
-								((List)messages).add(NLS.bind(dramevel.ndb.studio.model.data.i18n.Messages.USAGE_ELEMENT_HIER_YINF, new string[]
+                                messages.add(NLS.bind(dramevel.ndb.studio.model.data.i18n.Messages.USAGE_ELEMENT_HIER_YINF, new string[]
 								{
 									element.getName(),
 									dramevel.ndb.studio.model.data.i18n.Messages.HIER_CHILD,
@@ -572,7 +572,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 								// to null. Leveled hierarchies work differently, because the whole
 								// level is removed there.
 								parentDefinition.setElementName(null);
-								((List)messages).add(NLS.bind(dramevel.ndb.studio.model.data.i18n.Messages.USAGE_ELEMENT_HIER_DELETED_YINF, new string[]
+                                messages.add(NLS.bind(dramevel.ndb.studio.model.data.i18n.Messages.USAGE_ELEMENT_HIER_DELETED_YINF, new string[]
 								{
 									element.getName(),
 									dramevel.ndb.studio.model.data.i18n.Messages.HIER_CHILD,
@@ -584,7 +584,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 						{
 							if (whereUsedMode)
 							{
-								((List)messages).add(NLS.bind(dramevel.ndb.studio.model.data.i18n.Messages.USAGE_ELEMENT_HIER_YINF, new string[]
+                                messages.add(NLS.bind(dramevel.ndb.studio.model.data.i18n.Messages.USAGE_ELEMENT_HIER_YINF, new string[]
 								{
 									element.getName(),
 									dramevel.ndb.studio.model.data.i18n.Messages.HIER_NEXT,
@@ -594,7 +594,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 							else
 							{
 								parentDefinition.setNextName(null);
-								((List)messages).add(NLS.bind(dramevel.ndb.studio.model.data.i18n.Messages.USAGE_ELEMENT_HIER_DELETED_YINF, new string[]
+                                messages.add(NLS.bind(dramevel.ndb.studio.model.data.i18n.Messages.USAGE_ELEMENT_HIER_DELETED_YINF, new string[]
 								{
 									element.getName(),
 									dramevel.ndb.studio.model.data.i18n.Messages.HIER_NEXT,
@@ -606,7 +606,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 						{
 							if (whereUsedMode)
 							{
-								((List)messages).add(NLS.bind(dramevel.ndb.studio.model.data.i18n.Messages.USAGE_ELEMENT_HIER_YINF, new string[]
+                                messages.add(NLS.bind(dramevel.ndb.studio.model.data.i18n.Messages.USAGE_ELEMENT_HIER_YINF, new string[]
 								{
 									element.getName(),
 									dramevel.ndb.studio.model.data.i18n.Messages.HIER_PARENT,
@@ -616,7 +616,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 							else
 							{
 								parentDefinition.setParentName(null);
-								((List)messages).add(NLS.bind(dramevel.ndb.studio.model.data.i18n.Messages.USAGE_ELEMENT_HIER_DELETED_YINF, new string[]
+                                messages.add(NLS.bind(dramevel.ndb.studio.model.data.i18n.Messages.USAGE_ELEMENT_HIER_DELETED_YINF, new string[]
 								{
 									element.getName(),
 									dramevel.ndb.studio.model.data.i18n.Messages.HIER_PARENT,
@@ -720,8 +720,8 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 				// see a removal followed by additions, not a single replace. A null newValue fails
 				// after the list has already been cleared.
 				case 7:
-					((List)this.getInlineHierarchies()).clear();
-					((List)this.getInlineHierarchies()).addAll((Collection)newValue);
+                    this.getInlineHierarchies().clear();
+                    this.getInlineHierarchies().addAll((Collection)newValue);
 					break;
 				case 8:
 					this.setAuthoringSchemaName((string)newValue);
@@ -772,7 +772,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 			switch (featureID)
 			{
 				case 7:
-					((List)this.getInlineHierarchies()).clear();
+                    this.getInlineHierarchies().clear();
 					break;
 				case 8:
 					// The string features have no unset method. Setting them back to their default
@@ -824,7 +824,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 				case 7:
 					// An empty list counts as unset, whether or not it was ever created. Reading
 					// the field directly avoids creating the list just to check it.
-					return this.inlineHierarchies != null && !((List)this.inlineHierarchies).isEmpty();
+					return this.inlineHierarchies != null && !inlineHierarchies.isEmpty();
 				case 8:
 					// The defaults for the string features are null, so a string feature counts as
 					// set exactly when its value is not null.
@@ -978,14 +978,14 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 			{
 				return;
 			}
-			Iterator iterator = ((List)this.getInlineHierarchies()).iterator();
+			Iterator iterator = this.getInlineHierarchies().iterator();
 			while (iterator.hasNext())
 			{
 				InlineHierarchy inlineHierarchy = (InlineHierarchy)iterator.next();
 				if (inlineHierarchy is LeveledHierarchy)
 				{
 					LeveledHierarchy leveledHierarchy = (LeveledHierarchy)inlineHierarchy;
-					Iterator levelIterator = ((List)leveledHierarchy.getLevels()).iterator();
+					Iterator levelIterator = leveledHierarchy.getLevels().iterator();
 					while (levelIterator.hasNext())
 					{
 						Level level = (Level)levelIterator.next();
@@ -1004,7 +1004,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 						continue;
 					}
 					ParentChildHierarchy parentChildHierarchy = (ParentChildHierarchy)inlineHierarchy;
-					Iterator definitionIterator = ((List)parentChildHierarchy.getParentDefinitions()).iterator();
+					Iterator definitionIterator = parentChildHierarchy.getParentDefinitions().iterator();
 					while (definitionIterator.hasNext())
 					{
 						ParentDefinition parentDefinition = (ParentDefinition)definitionIterator.next();

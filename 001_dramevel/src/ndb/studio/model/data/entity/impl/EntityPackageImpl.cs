@@ -137,21 +137,21 @@ namespace dramevel.ndb.studio.model.data.entity.impl
             initEClass(entityEClass, ikvm.@internal.ClassLiteral<Entity>.Value, "Entity", false, false, true);
             // The upper bound -1 means the reference may hold any number of hierarchies, and a
             // lower bound of 0 allows none at all.
-            initEReference(getEntity_InlineHierarchies(), hierPackage.getInlineHierarchy(), (EReference)null, "inlineHierarchies", (string)null, 0, -1, ikvm.@internal.ClassLiteral<Entity>.Value, false, false, true, true, false, false, true, false, true);
+            initEReference(getEntity_InlineHierarchies(), hierPackage.getInlineHierarchy(), null, "inlineHierarchies", null, 0, -1, ikvm.@internal.ClassLiteral<Entity>.Value, false, false, true, true, false, false, true, false, true);
             // Unlike the other attributes, this one passes true as the first flag after the owner
             // class. The catalog-only attribute passes the same flag.
-            initEAttribute(getEntity_AuthoringSchemaName(), xmlTypePackage.getString(), "authoringSchemaName", (string)null, 0, 1, ikvm.@internal.ClassLiteral<Entity>.Value, true, false, true, false, false, true, false, true);
-            initEAttribute(getEntity_CatalogOnly(), xmlTypePackage.getBoolean(), "catalogOnly", (string)null, 0, 1, ikvm.@internal.ClassLiteral<Entity>.Value, true, false, true, true, false, true, false, true);
-            initEAttribute(getEntity_DataCategory(), getDataCategory(), "dataCategory", (string)null, 0, 1, ikvm.@internal.ClassLiteral<Entity>.Value, false, false, true, true, false, true, false, true);
-            initEAttribute(getEntity_DefaultMember(), basePackage.getDefaultMember(), "defaultMember", (string)null, 0, 1, ikvm.@internal.ClassLiteral<Entity>.Value, false, false, true, false, false, true, false, true);
+            initEAttribute(getEntity_AuthoringSchemaName(), xmlTypePackage.getString(), "authoringSchemaName", null, 0, 1, ikvm.@internal.ClassLiteral<Entity>.Value, true, false, true, false, false, true, false, true);
+            initEAttribute(getEntity_CatalogOnly(), xmlTypePackage.getBoolean(), "catalogOnly", null, 0, 1, ikvm.@internal.ClassLiteral<Entity>.Value, true, false, true, true, false, true, false, true);
+            initEAttribute(getEntity_DataCategory(), getDataCategory(), "dataCategory", null, 0, 1, ikvm.@internal.ClassLiteral<Entity>.Value, false, false, true, true, false, true, false, true);
+            initEAttribute(getEntity_DefaultMember(), basePackage.getDefaultMember(), "defaultMember", null, 0, 1, ikvm.@internal.ClassLiteral<Entity>.Value, false, false, true, false, false, true, false, true);
             // STANDARD is the default literal for the dimension type, so a model that leaves it
             // unset reads as a standard dimension.
             initEAttribute(getEntity_DimensionType(), getDimensionType(), "dimensionType", "STANDARD", 0, 1, ikvm.@internal.ClassLiteral<Entity>.Value, false, false, true, true, false, true, false, true);
-            initEAttribute(getEntity_Hidden(), xmlTypePackage.getBoolean(), "hidden", (string)null, 0, 1, ikvm.@internal.ClassLiteral<Entity>.Value, false, false, true, true, false, true, false, true);
-            initEAttribute(getEntity_PhysicalSchemaName(), xmlTypePackage.getString(), "physicalSchemaName", (string)null, 0, 1, ikvm.@internal.ClassLiteral<Entity>.Value, false, false, true, false, false, true, false, true);
-            initEAttribute(getEntity_ReadOnly(), xmlTypePackage.getBoolean(), "readOnly", (string)null, 0, 1, ikvm.@internal.ClassLiteral<Entity>.Value, false, false, true, true, false, true, false, true);
-            initEAttribute(getEntity_ReplicationEnabled(), xmlTypePackage.getBoolean(), "replicationEnabled", (string)null, 0, 1, ikvm.@internal.ClassLiteral<Entity>.Value, false, false, true, true, false, true, false, true);
-            initEAttribute(getEntity_TableType(), getTableType(), "tableType", (string)null, 0, 1, ikvm.@internal.ClassLiteral<Entity>.Value, false, false, true, true, false, true, false, true);
+            initEAttribute(getEntity_Hidden(), xmlTypePackage.getBoolean(), "hidden", null, 0, 1, ikvm.@internal.ClassLiteral<Entity>.Value, false, false, true, true, false, true, false, true);
+            initEAttribute(getEntity_PhysicalSchemaName(), xmlTypePackage.getString(), "physicalSchemaName", null, 0, 1, ikvm.@internal.ClassLiteral<Entity>.Value, false, false, true, false, false, true, false, true);
+            initEAttribute(getEntity_ReadOnly(), xmlTypePackage.getBoolean(), "readOnly", null, 0, 1, ikvm.@internal.ClassLiteral<Entity>.Value, false, false, true, true, false, true, false, true);
+            initEAttribute(getEntity_ReplicationEnabled(), xmlTypePackage.getBoolean(), "replicationEnabled", null, 0, 1, ikvm.@internal.ClassLiteral<Entity>.Value, false, false, true, true, false, true, false, true);
+            initEAttribute(getEntity_TableType(), getTableType(), "tableType", null, 0, 1, ikvm.@internal.ClassLiteral<Entity>.Value, false, false, true, true, false, true, false, true);
             initEEnum(dataCategoryEEnum, ikvm.@internal.ClassLiteral<DataCategory>.Value, "DataCategory");
             // The order of the literals sets their position within each enum. Changing the order
             // would change how they are listed.

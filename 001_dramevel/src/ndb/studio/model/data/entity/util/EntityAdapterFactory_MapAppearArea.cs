@@ -10,7 +10,7 @@ namespace dramevel.ndb.studio.model.data.entity.util
 	/// Switch that maps each model object to the adapter for its most specific type, delegating
 	/// every case to the owning factory so subclasses of that factory decide what adapter is made.
 	/// </summary>
-	[Modifiers(Modifiers.Super), EnclosingMethod("dramevel.ndb.studio.model.data.entity.util.EntityAdapterFactory", (string) null, (string) null), SourceFile("EntityAdapterFactory.java"), InnerClass((string) null, 0), Signature("Lcom/sap/ndb/studio/model/data/entity/util/EntitySwitch<Lorg/eclipse/emf/common/notify/Adapter;>;")]
+	[Modifiers(Modifiers.Super), EnclosingMethod("dramevel.ndb.studio.model.data.entity.util.EntityAdapterFactory", null, null), SourceFile("EntityAdapterFactory.java"), InnerClass(null, 0), Signature("Lcom/sap/ndb/studio/model/data/entity/util/EntitySwitch<Lorg/eclipse/emf/common/notify/Adapter;>;")]
 	internal sealed class EntityAdapterFactory_MapAppearArea : EntitySwitch
 	{
 		/// <summary>

@@ -86,7 +86,7 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 		{
 			ValueFilterOperator valueFilterOperator = this.@operator;
 			// Null is not stored: it becomes EQUAL, so getOperator never returns null.
-			this.@operator = (((object)newOperator != null) ? newOperator : ValueFilterImpl.OPERATOR_EDEFAULT);
+			this.@operator = ((newOperator != null) ? newOperator : ValueFilterImpl.OPERATOR_EDEFAULT);
 			if (eNotificationRequired())
 			{
 				eNotify(new ENotificationImpl(this, 1, 1, valueFilterOperator, this.@operator));
@@ -264,7 +264,7 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 			case 1:
 				// An operator counts as set only when it differs from EQUAL, so an explicit EQUAL
 				// reads as unset.
-				if ((object)@operator != (object)OPERATOR_EDEFAULT)
+				if (@operator != OPERATOR_EDEFAULT)
 				{
 					return true;
 				}
@@ -309,7 +309,7 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 				stringBuffer.append("<unset>");
 			}
 			stringBuffer.append(", operator: ");
-			stringBuffer.append((object)@operator);
+			stringBuffer.append(@operator);
 			stringBuffer.append(')');
 			return stringBuffer.toString();
 		}

@@ -20,8 +20,8 @@ namespace dramevel.ndb.studio.model.data.filter.util
 	/// </summary>
 	[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Super)]
 	[global::IKVM.Attributes.Signature("Lcom/sap/ndb/studio/model/data/filter/util/FilterSwitch<Lorg/eclipse/emf/common/notify/Adapter;>;")]
-	[global::IKVM.Attributes.InnerClass((string)null, (global::IKVM.Attributes.Modifiers)0)]
-	[global::IKVM.Attributes.EnclosingMethod("dramevel.ndb.studio.model.data.filter.util.FilterAdapterFactory", (string)null, (string)null)]
+	[global::IKVM.Attributes.InnerClass(null, 0)]
+	[global::IKVM.Attributes.EnclosingMethod("dramevel.ndb.studio.model.data.filter.util.FilterAdapterFactory", null, null)]
 	[global::IKVM.Attributes.SourceFile("FilterAdapterFactory.java")]
 	internal sealed class FilterAdapterSwitch : global::dramevel.ndb.studio.model.data.filter.util.FilterSwitch
 	{

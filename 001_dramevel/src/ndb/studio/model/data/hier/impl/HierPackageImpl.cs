@@ -90,9 +90,9 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			
 			global::org.eclipse.emf.ecore.xml.type.XMLTypePackage xMLTypePackage = (org.eclipse.emf.ecore.xml.type.XMLTypePackage)org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.eclipse.org/emf/2003/XMLType");
 			global::dramevel.ndb.studio.model.@base.BasePackage basePackage = (dramevel.ndb.studio.model.@base.BasePackage)org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/BaseModelBase.ecore");
-			((global::java.util.List)inlineHierarchyEClass.getESuperTypes()).add(resourcePackage.getNamedObjectWithDescription());
-			((global::java.util.List)leveledHierarchyEClass.getESuperTypes()).add(getInlineHierarchy());
-			((global::java.util.List)parentChildHierarchyEClass.getESuperTypes()).add(getInlineHierarchy());
+            inlineHierarchyEClass.getESuperTypes().add(resourcePackage.getNamedObjectWithDescription());
+            leveledHierarchyEClass.getESuperTypes().add(getInlineHierarchy());
+            parentChildHierarchyEClass.getESuperTypes().add(getInlineHierarchy());
 			// InlineHierarchy is abstract, so only its leveled and parent-child subclasses can be
 			// instantiated.
 			initEClass(inlineHierarchyEClass, global::ikvm.@internal.ClassLiteral<InlineHierarchy>.Value, "InlineHierarchy", isAbstract: true, isInterface: false, isGenerated: true);
@@ -135,7 +135,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			}
 			// Reuses a HierPackageImpl already registered under the namespace URI; anything else
 			// there, or nothing at all, leads to a fresh instance.
-			HierPackageImpl hierPackage = (HierPackageImpl)((!(org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.get("http://www.sap.com/ndb/DataModelHierarchy.ecore") is HierPackageImpl)) ? ((object)new HierPackageImpl()) : org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.get("http://www.sap.com/ndb/DataModelHierarchy.ecore"));
+			HierPackageImpl hierPackage = (HierPackageImpl)((!(org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.get("http://www.sap.com/ndb/DataModelHierarchy.ecore") is HierPackageImpl)) ? new HierPackageImpl() : org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.get("http://www.sap.com/ndb/DataModelHierarchy.ecore"));
 			// Set before the dependent packages are touched, so a re-entrant call to init returns
 			// early instead of recursing.
 			isInited = true;

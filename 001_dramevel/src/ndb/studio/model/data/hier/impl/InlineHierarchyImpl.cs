@@ -67,7 +67,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			{
 				// Event type 1 is SET on feature 2; the final flag tells listeners this call
 				// turned the feature from unset to set.
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 2, oldAddUniqueRootNode != 0, addUniqueRootNode, ((oldAddUniqueRootNodeESet != 0) ? 0 : 1) != 0));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, oldAddUniqueRootNode != 0, addUniqueRootNode, ((oldAddUniqueRootNodeESet != 0) ? 0 : 1) != 0));
 			}
 		}
 
@@ -81,7 +81,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			aggregateAllNodesESet = true;
 			if (eNotificationRequired())
 			{
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 3, oldAggregateAllNodes != 0, aggregateAllNodes, ((oldAggregateAllNodesESet != 0) ? 0 : 1) != 0));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 3, oldAggregateAllNodes != 0, aggregateAllNodes, ((oldAggregateAllNodesESet != 0) ? 0 : 1) != 0));
 			}
 		}
 
@@ -94,7 +94,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			{
 				// Default member has no set flag, so its notification carries only the old and new
 				// value.
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 4, oldDefaultMember, defaultMember));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 4, oldDefaultMember, defaultMember));
 			}
 		}
 
@@ -110,7 +110,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			if (eNotificationRequired())
 			{
 				// Event type 2 is UNSET on feature 2.
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 2, 2, oldAddUniqueRootNode != 0, false, oldAddUniqueRootNodeESet != 0));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 2, oldAddUniqueRootNode != 0, false, oldAddUniqueRootNodeESet != 0));
 			}
 		}
 
@@ -123,7 +123,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			aggregateAllNodesESet = false;
 			if (eNotificationRequired())
 			{
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 2, 3, oldAggregateAllNodes != 0, false, oldAggregateAllNodesESet != 0));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 3, oldAggregateAllNodes != 0, false, oldAggregateAllNodesESet != 0));
 			}
 		}
 
@@ -270,7 +270,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 		public override string toString()
 		{
 			// Proxies print only the base form, since their feature values are not resolved.
-			if (((global::org.eclipse.emf.ecore.impl.EObjectImpl)this).eIsProxy())
+			if (this.eIsProxy())
 			{
 				return base.toString();
 			}
@@ -298,7 +298,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			sbResult.append((object)", defaultMember: ");
 			sbResult.append((object)defaultMember);
 			sbResult.append(')');
-			return ((object)sbResult).ToString();
+			return sbResult.ToString();
 		}
 	}
 }

@@ -77,7 +77,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			this.elementName = newElementName;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 0, (object)oldElementName, (object)this.elementName));
+				this.eNotify(new ENotificationImpl(this, 1, 0, oldElementName, elementName));
 			}
 		}
 	
@@ -96,7 +96,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			this.levelTypeESet = true;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl((InternalEObject)this, 1, 1, (object)oldLevelType, (object)this.levelType, !oldLevelTypeESet));
+				this.eNotify(new ENotificationImpl(this, 1, 1, oldLevelType, levelType, !oldLevelTypeESet));
 			}
 		}
 
@@ -115,7 +115,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			this.levelTypeESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl((InternalEObject)this, 2, 1, oldLevelType, LEVEL_TYPE_EDEFAULT, oldLevelTypeESet != false));
+				this.eNotify(new ENotificationImpl(this, 2, 1, oldLevelType, LEVEL_TYPE_EDEFAULT, oldLevelTypeESet != false));
 			}
 		}
 
@@ -256,7 +256,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			result.append(", levelType: ");
 			if (this.levelTypeESet)
 			{
-				result.append((object)this.levelType);
+				result.append(levelType);
 			}
 			else
 			{

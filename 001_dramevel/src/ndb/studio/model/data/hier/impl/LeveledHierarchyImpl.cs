@@ -37,7 +37,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 				// Created lazily on first access; being a containment list with feature 5, it sets
 				// each added level's container to this hierarchy and removes it from any previous
 				// container.
-				levels = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.model.data.hier.Level>.Value, (global::org.eclipse.emf.ecore.InternalEObject)this, 5);
+				levels = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.model.data.hier.Level>.Value, this, 5);
 			}
 			return levels;
 		}
@@ -53,12 +53,12 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			global::dramevel.ndb.studio.model.@base.NodeStyle oldNodeStyle = nodeStyle;
 			// A null argument stores the default style instead, yet still marks the feature as
 			// explicitly set.
-			nodeStyle = ((global::dramevel.ndb.studio.model.@base.NodeStyle)((newNodeStyle != null) ? newNodeStyle : NODE_STYLE_EDEFAULT));
+			nodeStyle = (newNodeStyle != null) ? newNodeStyle : NODE_STYLE_EDEFAULT;
 			int oldNodeStyleESet = (nodeStyleESet ? 1 : 0);
 			nodeStyleESet = true;
 			if (eNotificationRequired())
 			{
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 6, (object)oldNodeStyle, (object)nodeStyle, ((oldNodeStyleESet != 0) ? 0 : 1) != 0));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 6, oldNodeStyle, nodeStyle, ((oldNodeStyleESet != 0) ? 0 : 1) != 0));
 			}
 		}
 
@@ -73,7 +73,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			{
 				// Unset notifications always report the default as the new value, whatever was
 				// stored before.
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 2, 6, (object)oldNodeStyle, (object)NODE_STYLE_EDEFAULT, oldNodeStyleESet != 0));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 6, oldNodeStyle, NODE_STYLE_EDEFAULT, oldNodeStyleESet != 0));
 			}
 		}
 
@@ -131,7 +131,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 				case 5:
 				{
 					((global::java.util.List)(object)this.getLevels()).clear();
-					((global::java.util.List)(object)this.getLevels()).addAll((global::java.util.Collection)(object)newValue);
+					((global::java.util.List)(object)this.getLevels()).addAll((global::java.util.Collection)newValue);
 					return;
 				}
 				case 6:
@@ -184,7 +184,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override string toString()
 		{
-			if (((global::org.eclipse.emf.ecore.impl.EObjectImpl)this).eIsProxy())
+			if (this.eIsProxy())
 			{
 				return base.toString();
 			}
@@ -192,14 +192,14 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			sbResult.append((object)" (nodeStyle: ");
 			if (nodeStyleESet)
 			{
-				sbResult.append((object)nodeStyle);
+				sbResult.append(nodeStyle);
 			}
 			else
 			{
 				sbResult.append((object)"<unset>");
 			}
 			sbResult.append(')');
-			return ((object)sbResult).ToString();
+			return sbResult.ToString();
 		}
 	}
 }

@@ -89,8 +89,8 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			// which must be a collection, so a null or non-collection value fails after the old
 			// contents are already gone.
 			case 5:
-				((global::java.util.List)this.getParentDefinitions()).clear();
-				((global::java.util.List)this.getParentDefinitions()).addAll((global::java.util.Collection)newValue);
+                    this.getParentDefinitions().clear();
+                    this.getParentDefinitions().addAll((global::java.util.Collection)newValue);
 				break;
 			default:
 				base.eSet(featureID, newValue);
@@ -105,7 +105,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			switch (featureID)
 			{
 			case 5:
-				((global::java.util.List)this.getParentDefinitions()).clear();
+                    this.getParentDefinitions().clear();
 				break;
 			default:
 				base.eUnset(featureID);
@@ -122,7 +122,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			case 5:
 				// A list that was never created and one that is empty both count as unset, so
 				// reading the getter alone does not mark the feature as set.
-				if (this.parentDefinitions == null || ((global::java.util.List)this.parentDefinitions).isEmpty())
+				if (this.parentDefinitions == null || parentDefinitions.isEmpty())
 				{
 					break;
 				}

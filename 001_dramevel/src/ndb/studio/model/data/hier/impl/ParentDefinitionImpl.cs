@@ -69,7 +69,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			// feature ID 0.
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, (object)text, (object)this.elementName));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, text, elementName));
 			}
 		}
 
@@ -82,7 +82,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			if (this.eNotificationRequired())
 			{
 				// Same pattern as the element name, but with feature ID 1.
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, (object)text, (object)this.nextName));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, text, nextName));
 			}
 		}
 
@@ -95,7 +95,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			if (this.eNotificationRequired())
 			{
 				// Same pattern as the element name, but with feature ID 2.
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, (object)text, (object)this.parentName));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, text, parentName));
 			}
 		}
 

@@ -67,13 +67,13 @@ namespace dramevel.ndb.studio.model.data.hier.util
 	})]
 		public override bool isFactoryForType(object @object)
 		{
-			if (@object == (object)modelPackage)
+			if (@object == modelPackage)
 			{
 				return true;
 			}
 			if (@object is org.eclipse.emf.ecore.EObject)
 			{
-				if ((object)((org.eclipse.emf.ecore.EObject)@object).eClass().getEPackage() == (object)modelPackage)
+				if (((org.eclipse.emf.ecore.EObject)@object).eClass().getEPackage() == modelPackage)
 				{
 					return true;
 				}

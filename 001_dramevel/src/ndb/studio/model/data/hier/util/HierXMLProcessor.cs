@@ -45,8 +45,8 @@ namespace dramevel.ndb.studio.model.data.hier.util
 			if (registrations == null)
 			{
 				base.getRegistrations();
-				registrations.put((object)XML_EXTENSION, (object)new dramevel.ndb.studio.model.data.hier.util.HierResourceFactoryImpl());
-				registrations.put((object)"*", (object)new dramevel.ndb.studio.model.data.hier.util.HierResourceFactoryImpl());
+				registrations.put(XML_EXTENSION, new dramevel.ndb.studio.model.data.hier.util.HierResourceFactoryImpl());
+				registrations.put("*", new dramevel.ndb.studio.model.data.hier.util.HierResourceFactoryImpl());
 			}
 			return registrations;
 		}

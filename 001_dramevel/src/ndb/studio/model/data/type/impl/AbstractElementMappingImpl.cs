@@ -40,7 +40,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 			if (this.eNotificationRequired()) {
 				// Event type 1 is a set and feature ID 0 is targetName; a set is reported even
 				// when the new name equals the old one.
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(((org.eclipse.emf.ecore.InternalEObject)(this)), 1, 0, oldTargetName, this.targetName));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, oldTargetName, this.targetName));
 			}
 		}
 		
@@ -153,7 +153,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 				{
 					// With a null default, "set" means any non-null name; an empty string
 					// therefore counts as set.
-					return ((AbstractElementMappingImpl.TARGET_NAME_EDEFAULT == null) ? (this.targetName != null) : !java.lang.String.instancehelper_equals(AbstractElementMappingImpl.TARGET_NAME_EDEFAULT, ((object)(this.targetName))));
+					return ((AbstractElementMappingImpl.TARGET_NAME_EDEFAULT == null) ? (this.targetName != null) : !java.lang.String.instancehelper_equals(AbstractElementMappingImpl.TARGET_NAME_EDEFAULT, this.targetName));
 				}
 				default:
 				{
@@ -172,7 +172,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
                 105})]
 		public override string toString() {
 			// A proxy has not been resolved, so its field values are not printed.
-			if (((org.eclipse.emf.ecore.impl.EObjectImpl)(this)).eIsProxy()) {
+			if (this.eIsProxy()) {
 				return base.toString();
 			}
 			java.lang.StringBuffer result = new java.lang.StringBuffer(base.toString());

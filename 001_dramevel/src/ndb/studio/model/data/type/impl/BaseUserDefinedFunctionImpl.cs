@@ -38,19 +38,19 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 			UDFParameter oldClient = this.client;
 			this.client = newClient;
 			if (this.eNotificationRequired()) {
-				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(((org.eclipse.emf.ecore.InternalEObject)(this)), 1, 0, ((object)(oldClient)), ((object)(newClient)));
+				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, oldClient, newClient);
 				// When a chain already exists, the notification is appended so that all changes
 				// are dispatched together after the whole operation.
 				if (((org.eclipse.emf.common.notify.NotificationChain)(coreResult)) == null) {
 					coreResult = notification;
 				} else {
-					((org.eclipse.emf.common.notify.NotificationChain)(coreResult)).@add(((org.eclipse.emf.common.notify.Notification)(notification)));
+					((org.eclipse.emf.common.notify.NotificationChain)(coreResult)).@add(notification);
 				}
 			}
 			// This returns either the caller's chain, the single new notification, or null when
 			// nobody listens; a result that is not a chain raises an error.
-			object coreReturn111 = ((object)(coreResult));
-			org.eclipse.emf.common.notify.NotificationChain coreReturn111NoAutoBox = coreReturn111 is org.eclipse.emf.common.notify.NotificationChain ? (org.eclipse.emf.common.notify.NotificationChain)coreReturn111 : (coreReturn111 != null ? ((object)coreReturn111) as org.eclipse.emf.common.notify.NotificationChain : null);
+			object coreReturn111 = coreResult;
+			org.eclipse.emf.common.notify.NotificationChain coreReturn111NoAutoBox = coreReturn111 is org.eclipse.emf.common.notify.NotificationChain ? (org.eclipse.emf.common.notify.NotificationChain)coreReturn111 : (coreReturn111 != null ? coreReturn111 as org.eclipse.emf.common.notify.NotificationChain : null);
 			if (!(coreReturn111 is org.eclipse.emf.common.notify.NotificationChain) && coreReturn111 != null) {
 				throw new java.lang.IncompatibleClassChangeError();
 			}
@@ -74,15 +74,15 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 			if (this.eNotificationRequired()) {
 				// Feature ID 1 marks the schema in the notification; it must match the index used
 				// by eGet and eSet.
-				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(((org.eclipse.emf.ecore.InternalEObject)(this)), 1, 1, ((object)(oldSchema)), ((object)(newSchema)));
+				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, oldSchema, newSchema);
 				if (((org.eclipse.emf.common.notify.NotificationChain)(coreResult)) == null) {
 					coreResult = notification;
 				} else {
-					((org.eclipse.emf.common.notify.NotificationChain)(coreResult)).@add(((org.eclipse.emf.common.notify.Notification)(notification)));
+					((org.eclipse.emf.common.notify.NotificationChain)(coreResult)).@add(notification);
 				}
 			}
-			object coreReturn111 = ((object)(coreResult));
-			org.eclipse.emf.common.notify.NotificationChain coreReturn111NoAutoBox = coreReturn111 is org.eclipse.emf.common.notify.NotificationChain ? (org.eclipse.emf.common.notify.NotificationChain)coreReturn111 : (coreReturn111 != null ? ((object)coreReturn111) as org.eclipse.emf.common.notify.NotificationChain : null);
+			object coreReturn111 = coreResult;
+			org.eclipse.emf.common.notify.NotificationChain coreReturn111NoAutoBox = coreReturn111 is org.eclipse.emf.common.notify.NotificationChain ? (org.eclipse.emf.common.notify.NotificationChain)coreReturn111 : (coreReturn111 != null ? coreReturn111 as org.eclipse.emf.common.notify.NotificationChain : null);
 			if (!(coreReturn111 is org.eclipse.emf.common.notify.NotificationChain) && coreReturn111 != null) {
 				throw new java.lang.IncompatibleClassChangeError();
 			}
@@ -106,15 +106,15 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 			if (this.eNotificationRequired()) {
 				// Feature ID 2 marks the error handling in the notification; it must match the
 				// index used by eGet and eSet.
-				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(((org.eclipse.emf.ecore.InternalEObject)(this)), 1, 2, ((object)(oldErrorHandling)), ((object)(newErrorHandling)));
+				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, oldErrorHandling, newErrorHandling);
 				if (((org.eclipse.emf.common.notify.NotificationChain)(coreResult)) == null) {
 					coreResult = notification;
 				} else {
-					((org.eclipse.emf.common.notify.NotificationChain)(coreResult)).@add(((org.eclipse.emf.common.notify.Notification)(notification)));
+					((org.eclipse.emf.common.notify.NotificationChain)(coreResult)).@add(notification);
 				}
 			}
-			object coreReturn111 = ((object)(coreResult));
-			org.eclipse.emf.common.notify.NotificationChain coreReturn111NoAutoBox = coreReturn111 is org.eclipse.emf.common.notify.NotificationChain ? (org.eclipse.emf.common.notify.NotificationChain)coreReturn111 : (coreReturn111 != null ? ((object)coreReturn111) as org.eclipse.emf.common.notify.NotificationChain : null);
+			object coreReturn111 = coreResult;
+			org.eclipse.emf.common.notify.NotificationChain coreReturn111NoAutoBox = coreReturn111 is org.eclipse.emf.common.notify.NotificationChain ? (org.eclipse.emf.common.notify.NotificationChain)coreReturn111 : (coreReturn111 != null ? coreReturn111 as org.eclipse.emf.common.notify.NotificationChain : null);
 			if (!(coreReturn111 is org.eclipse.emf.common.notify.NotificationChain) && coreReturn111 != null) {
 				throw new java.lang.IncompatibleClassChangeError();
 			}
@@ -149,7 +149,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 		public virtual void setClient(UDFParameter newClient) {
 			// Reference identity decides whether this is a change; re-setting the same object
 			// skips the inverse calls and only sends a touch notification.
-			if (((object)(newClient)) != ((object)(this.client))) {
+			if (newClient != this.client) {
 				org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				if (this.client != null) {
 					// The old client is detached first, with a negative ID of -(0)-1, which EMF
@@ -170,7 +170,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 			} else if (this.eNotificationRequired()) {
 				// With old and new values equal, observers can tell this call apart from a real
 				// change.
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(((org.eclipse.emf.ecore.InternalEObject)(this)), 1, 0, ((object)(newClient)), ((object)(newClient))));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, newClient, newClient));
 			}
 		}
 		
@@ -188,7 +188,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
                 104,
                 112})]
 		public virtual void setSchema(dramevel.ndb.studio.model.@base.SchemaMappingBasedObject newSchema) {
-			if (((object)(newSchema)) != ((object)(this.schema))) {
+			if (newSchema != this.schema) {
 				org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				if (this.schema != null) {
 					// -2 is -(1)-1, meaning feature 1 of this object, so it lines up with the
@@ -203,7 +203,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 					msgs.dispatch();
 				}
 			} else if (this.eNotificationRequired()) {
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(((org.eclipse.emf.ecore.InternalEObject)(this)), 1, 1, ((object)(newSchema)), ((object)(newSchema))));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, newSchema, newSchema));
 			}
 		}
 		
@@ -222,7 +222,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
                 104,
                 112})]
 		public virtual void setErrorHandling(UDFParameter newErrorHandling) {
-			if (((object)(newErrorHandling)) != ((object)(this.errorHandling))) {
+			if (newErrorHandling != this.errorHandling) {
 				org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				if (this.errorHandling != null) {
 					// -3 is -(2)-1, meaning feature 2 of this object, so it lines up with the
@@ -237,7 +237,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 					msgs.dispatch();
 				}
 			} else if (this.eNotificationRequired()) {
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(((org.eclipse.emf.ecore.InternalEObject)(this)), 1, 2, ((object)(newErrorHandling)), ((object)(newErrorHandling))));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, newErrorHandling, newErrorHandling));
 			}
 		}
 		
@@ -373,17 +373,17 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 				{
 					// Unsetting goes through the full setter, so the old object gets an inverse
 					// remove as well.
-					this.setClient(((UDFParameter)(null)));
+					this.setClient(null);
 					break;
 				}
 				case 1:
 				{
-					this.setSchema(((dramevel.ndb.studio.model.@base.SchemaMappingBasedObject)(null)));
+					this.setSchema(null);
 					break;
 				}
 				case 2:
 				{
-					this.setErrorHandling(((UDFParameter)(null)));
+					this.setErrorHandling(null);
 					break;
 				}
 				default:

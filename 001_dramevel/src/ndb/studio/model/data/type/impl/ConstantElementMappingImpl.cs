@@ -56,7 +56,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 			if (this.eNotificationRequired()) {
 				// The last argument is true when the flag was unset before, so observers can tell
 				// a first set from a change.
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(((org.eclipse.emf.ecore.InternalEObject)(this)), 1, 1, wasNull != 0, this.null_, wasNullESet == 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, wasNull != 0, this.null_, wasNullESet == 0));
 			}
 		}
 		
@@ -71,7 +71,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 			string oldValue = this.value;
 			this.value = newValue;
 			if (this.eNotificationRequired()) {
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(((org.eclipse.emf.ecore.InternalEObject)(this)), 1, 2, oldValue, this.value));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, oldValue, this.value));
 			}
 		}
 		
@@ -94,7 +94,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 			if (this.eNotificationRequired()) {
 				// Event type 2 is an unset; the last argument reports whether the flag had been
 				// set before this call.
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(((org.eclipse.emf.ecore.InternalEObject)(this)), 2, 1, wasNull != 0, (bool.Parse("false")), wasNullESet != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 1, wasNull != 0, (bool.Parse("false")), wasNullESet != 0));
 			}
 		}
 		
@@ -239,7 +239,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 				{
 					// With a null default, any non-null value counts as set, including an empty
 					// string.
-					return ((ConstantElementMappingImpl.VALUE_EDEFAULT == null) ? (this.value != null) : !java.lang.String.instancehelper_equals(ConstantElementMappingImpl.VALUE_EDEFAULT, ((object)(this.value))));
+					return ((ConstantElementMappingImpl.VALUE_EDEFAULT == null) ? (this.value != null) : !java.lang.String.instancehelper_equals(ConstantElementMappingImpl.VALUE_EDEFAULT, this.value));
 				}
 				default:
 				{
@@ -261,7 +261,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
                 109,
                 105})]
 		public override string toString() {
-			if (((org.eclipse.emf.ecore.impl.EObjectImpl)(this)).eIsProxy()) {
+			if (this.eIsProxy()) {
 				return base.toString();
 			}
 			java.lang.StringBuffer result = new java.lang.StringBuffer(base.toString());

@@ -677,7 +677,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		public override string toString()
 		{
 			// A proxy shows only the base text, with no attribute values.
-			if (((global::org.eclipse.emf.ecore.impl.EObjectImpl)this).eIsProxy())
+			if (this.eIsProxy())
 			{
 				return base.toString();
 			}

@@ -183,13 +183,13 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			switch (featureID)
 			{
 			case 0:
-				((EList)getMixed()).clear();
+                    getMixed().clear();
 				return;
 			case 1:
-				((EList)getXMLNSPrefixMap()).clear();
+                    getXMLNSPrefixMap().clear();
 				return;
 			case 2:
-				((EList)getXSISchemaLocation()).clear();
+                    getXSISchemaLocation().clear();
 				return;
 			case 3:
 				setSimpleType(null);
@@ -248,7 +248,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 
 		public override string toString()
 		{
-			if (((EObjectImpl)this).eIsProxy())
+			if (this.eIsProxy())
 			{
 				return base.toString();
 			}

@@ -89,8 +89,8 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			// Replaces the whole list: it is cleared first, then every value from the given
 			// collection is added in order.
 			case 0:
-				((EList)getValueFilters()).clear();
-				((EList)getValueFilters()).addAll((Collection)newValue);
+                    getValueFilters().clear();
+                    getValueFilters().addAll((Collection)newValue);
 				return;
 			case 1:
 				setElementName((string)newValue);
@@ -106,7 +106,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			switch (featureID)
 			{
 			case 0:
-				((EList)getValueFilters()).clear();
+                    getValueFilters().clear();
 				return;
 			case 1:
 				setElementName(ELEMENT_NAME_EDEFAULT);
@@ -152,7 +152,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 
 		public override string toString()
 		{
-			if (((EObjectImpl)this).eIsProxy())
+			if (this.eIsProxy())
 			{
 				return base.toString();
 			}

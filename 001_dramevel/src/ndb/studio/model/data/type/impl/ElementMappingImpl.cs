@@ -35,12 +35,12 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		{
 			global::dramevel.ndb.studio.model.@base.EndUserTexts oldTargetEndUserTexts = targetEndUserTexts;
 			targetEndUserTexts = newTargetEndUserTexts;
-			if (((global::org.eclipse.emf.ecore.impl.EObjectImpl)this).eNotificationRequired()) {
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, 1, (object)oldTargetEndUserTexts, (object)newTargetEndUserTexts);
+			if (this.eNotificationRequired()) {
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, 1, oldTargetEndUserTexts, newTargetEndUserTexts);
 				if (msgs == null) {
 					msgs = notification;
 				} else {
-					msgs.add((global::org.eclipse.emf.common.notify.Notification)notification);
+					msgs.add(notification);
 				}
 			}
 			return msgs;
@@ -70,19 +70,19 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			// Setting the same instance again skips the inverse calls but still sends a SET
 			// notification with equal old and new values, so listeners see every set call.
 			if (newTargetEndUserTexts != targetEndUserTexts) {
-				global::org.eclipse.emf.common.notify.NotificationChain msgs = (global::org.eclipse.emf.common.notify.NotificationChain)null;
+				global::org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				// The negative feature ID tells the other end to treat this as an opposite-less
 				// reference rather than a named inverse feature.
 				if (targetEndUserTexts != null)
-					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)targetEndUserTexts).eInverseRemove((global::org.eclipse.emf.ecore.InternalEObject)this, -2, (global::java.lang.Class)null, (global::org.eclipse.emf.common.notify.NotificationChain)null);
+					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)targetEndUserTexts).eInverseRemove(this, -2, null, null);
 				if (newTargetEndUserTexts != null)
-					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)newTargetEndUserTexts).eInverseAdd((global::org.eclipse.emf.ecore.InternalEObject)this, -2, (global::java.lang.Class)null, msgs);
+					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)newTargetEndUserTexts).eInverseAdd(this, -2, null, msgs);
 				msgs = basicSetTargetEndUserTexts(newTargetEndUserTexts, msgs);
 				if (msgs != null)
-					((global::org.eclipse.emf.common.notify.NotificationChain)msgs).dispatch();
+                    msgs.dispatch();
 			}
-			 else if (((global::org.eclipse.emf.ecore.impl.EObjectImpl)this).eNotificationRequired())
-				((global::org.eclipse.emf.ecore.impl.EObjectImpl)this).eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, 1, (object)newTargetEndUserTexts, (object)newTargetEndUserTexts));
+			 else if (this.eNotificationRequired())
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, 1, newTargetEndUserTexts, newTargetEndUserTexts));
 		}
 
 
@@ -94,14 +94,14 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			string oldSourceName = sourceName;
 			sourceName = newSourceName;
 			// Unlike the texts setter, this sends a notification even when the name is unchanged.
-			if (((global::org.eclipse.emf.ecore.impl.EObjectImpl)this).eNotificationRequired())
-				((global::org.eclipse.emf.ecore.impl.EObjectImpl)this).eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, 2, (object)oldSourceName, (object)sourceName));
+			if (this.eNotificationRequired())
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, 2, oldSourceName, sourceName));
 		}
 
 
 		static ElementMappingImpl()
 		{
-			SOURCE_NAME_EDEFAULT = (string)null;
+			SOURCE_NAME_EDEFAULT = null;
 		}
 
 
@@ -132,7 +132,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		{
 			switch (featureID) {
 				case 1:
-					return ((global::dramevel.ndb.studio.model.data.type.impl.ElementMappingImpl)((global::dramevel.ndb.studio.model.data.type.impl.ElementMappingImpl)this)).basicSetTargetEndUserTexts((global::dramevel.ndb.studio.model.@base.EndUserTexts)null, msgs);
+					return this.basicSetTargetEndUserTexts(null, msgs);
 				default:
 					return base.eInverseRemove(otherEnd, featureID, msgs);
 			}
@@ -150,9 +150,9 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			int coreType1 = coreType ? 1 : 0;
 			switch (featureID) {
 				case 1:
-					return ((object)((global::dramevel.ndb.studio.model.data.type.impl.ElementMappingImpl)((global::dramevel.ndb.studio.model.data.type.impl.ElementMappingImpl)this)).getTargetEndUserTexts());
+					return this.getTargetEndUserTexts();
 				case 2:
-					return ((object)((global::dramevel.ndb.studio.model.data.type.impl.ElementMappingImpl)((global::dramevel.ndb.studio.model.data.type.impl.ElementMappingImpl)this)).getSourceName());
+					return this.getSourceName();
 				default:
 					return base.eGet(featureID, resolve1 != 0, coreType1 != 0);
 			}
@@ -166,10 +166,10 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		{
 			switch (featureID) {
 				case 1:
-					((global::dramevel.ndb.studio.model.data.type.impl.ElementMappingImpl)((global::dramevel.ndb.studio.model.data.type.impl.ElementMappingImpl)this)).setTargetEndUserTexts((global::dramevel.ndb.studio.model.@base.EndUserTexts)((global::dramevel.ndb.studio.model.@base.EndUserTexts)(global::dramevel.ndb.studio.model.@base.EndUserTexts)newValue));
+                    this.setTargetEndUserTexts((global::dramevel.ndb.studio.model.@base.EndUserTexts)newValue);
 					return;
 				case 2:
-					((global::dramevel.ndb.studio.model.data.type.impl.ElementMappingImpl)((global::dramevel.ndb.studio.model.data.type.impl.ElementMappingImpl)this)).setSourceName((string)((string)(string)newValue));
+                    this.setSourceName((string)newValue);
 					return;
 				default:
 					base.eSet(featureID, newValue);
@@ -185,10 +185,10 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		{
 			switch (featureID) {
 				case 1:
-					((global::dramevel.ndb.studio.model.data.type.impl.ElementMappingImpl)((global::dramevel.ndb.studio.model.data.type.impl.ElementMappingImpl)this)).setTargetEndUserTexts((global::dramevel.ndb.studio.model.@base.EndUserTexts)null);
+                    this.setTargetEndUserTexts(null);
 					return;
 				case 2:
-					((global::dramevel.ndb.studio.model.data.type.impl.ElementMappingImpl)((global::dramevel.ndb.studio.model.data.type.impl.ElementMappingImpl)this)).setSourceName(global::dramevel.ndb.studio.model.data.type.impl.ElementMappingImpl.SOURCE_NAME_EDEFAULT);
+                    this.setSourceName(global::dramevel.ndb.studio.model.data.type.impl.ElementMappingImpl.SOURCE_NAME_EDEFAULT);
 					return;
 				default:
 					base.eUnset(featureID);
@@ -208,7 +208,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 				case 2:
 					// With a null default this reduces to "sourceName is not null"; an empty
 					// string still counts as set.
-					return global::dramevel.ndb.studio.model.data.type.impl.ElementMappingImpl.SOURCE_NAME_EDEFAULT == null ? sourceName != null : !global::java.lang.String.instancehelper_equals(global::dramevel.ndb.studio.model.data.type.impl.ElementMappingImpl.SOURCE_NAME_EDEFAULT, (object)sourceName);
+					return global::dramevel.ndb.studio.model.data.type.impl.ElementMappingImpl.SOURCE_NAME_EDEFAULT == null ? sourceName != null : !global::java.lang.String.instancehelper_equals(global::dramevel.ndb.studio.model.data.type.impl.ElementMappingImpl.SOURCE_NAME_EDEFAULT, sourceName);
 				default:
 					return base.eIsSet(featureID);
 			}
@@ -221,7 +221,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		public override string toString()
 		{
 			// A proxy has no loaded state, so only the base text is shown.
-			if (((global::org.eclipse.emf.ecore.impl.EObjectImpl)this).eIsProxy())
+			if (this.eIsProxy())
 				return base.toString();
 			global::java.lang.StringBuffer result = new global::java.lang.StringBuffer(base.toString());
 			result.append(" (sourceName: ");

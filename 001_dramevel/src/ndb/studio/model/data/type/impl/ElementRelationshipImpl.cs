@@ -32,11 +32,11 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			49, 117, 108, 114, 105, 104, 182})]
 		public virtual global::dramevel.ndb.studio.model.data.type.Element getParent()
 		{
-			if (parent != null && ((global::org.eclipse.emf.ecore.EObject)((global::org.eclipse.emf.ecore.EObject)((global::org.eclipse.emf.ecore.EObject)parent))).eIsProxy()) {
+			if (parent != null && ((global::org.eclipse.emf.ecore.EObject)parent).eIsProxy()) {
 				global::org.eclipse.emf.ecore.InternalEObject oldParent = (global::org.eclipse.emf.ecore.InternalEObject)parent;
-				parent = (global::dramevel.ndb.studio.model.data.type.Element)((global::org.eclipse.emf.ecore.impl.EObjectImpl)this).eResolveProxy(oldParent);
-				if ((object)parent != (object)oldParent && ((global::org.eclipse.emf.ecore.impl.EObjectImpl)this).eNotificationRequired())
-					((global::org.eclipse.emf.ecore.impl.EObjectImpl)this).eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, global::org.eclipse.emf.common.notify.Notification.__Fields.RESOLVE, 0, (object)oldParent, (object)parent));
+				parent = (global::dramevel.ndb.studio.model.data.type.Element)this.eResolveProxy(oldParent);
+				if (parent != oldParent && this.eNotificationRequired())
+                    this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.RESOLVE, 0, oldParent, parent));
 			}
 			return parent;
 		}
@@ -65,8 +65,8 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		{
 			global::dramevel.ndb.studio.model.data.type.Element oldParent = parent;
 			parent = newParent;
-			if (((global::org.eclipse.emf.ecore.impl.EObjectImpl)this).eNotificationRequired())
-				((global::org.eclipse.emf.ecore.impl.EObjectImpl)this).eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, 0, (object)oldParent, (object)parent));
+			if (this.eNotificationRequired())
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, 0, oldParent, parent));
 		}
 
 
@@ -83,8 +83,8 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			typeESet = true;
 			// The last argument flags the notification as a change from unset to set, for example
 			// true on the first call and false on later ones.
-			if (((global::org.eclipse.emf.ecore.impl.EObjectImpl)this).eNotificationRequired())
-				((global::org.eclipse.emf.ecore.impl.EObjectImpl)this).eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, 1, (object)oldType, (object)type, !oldTypeESet));
+			if (this.eNotificationRequired())
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, 1, oldType, type, !oldTypeESet));
 		}
 
 
@@ -99,8 +99,8 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			bool oldTypeESet = typeESet;
 			type = global::dramevel.ndb.studio.model.data.type.impl.ElementRelationshipImpl.TYPE_EDEFAULT;
 			typeESet = false;
-			if (((global::org.eclipse.emf.ecore.impl.EObjectImpl)this).eNotificationRequired())
-				((global::org.eclipse.emf.ecore.impl.EObjectImpl)this).eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, global::org.eclipse.emf.common.notify.Notification.__Fields.UNSET, 1, (object)oldType, (object)global::dramevel.ndb.studio.model.data.type.impl.ElementRelationshipImpl.TYPE_EDEFAULT, oldTypeESet));
+			if (this.eNotificationRequired())
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.UNSET, 1, oldType, TYPE_EDEFAULT, oldTypeESet));
 		}
 
 
@@ -147,10 +147,10 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			switch (featureID) {
 				case 0:
 					if (resolve1 != 0)
-						return (object)((global::dramevel.ndb.studio.model.data.type.impl.ElementRelationshipImpl)((global::dramevel.ndb.studio.model.data.type.impl.ElementRelationshipImpl)this)).getParent();
-					return (object)((global::dramevel.ndb.studio.model.data.type.impl.ElementRelationshipImpl)((global::dramevel.ndb.studio.model.data.type.impl.ElementRelationshipImpl)this)).basicGetParent();
+						return this.getParent();
+					return this.basicGetParent();
 				case 1:
-					return ((object)((global::dramevel.ndb.studio.model.data.type.impl.ElementRelationshipImpl)((global::dramevel.ndb.studio.model.data.type.impl.ElementRelationshipImpl)this)).getType());
+					return this.getType();
 				default:
 					return base.eGet(featureID, resolve1 != 0, coreType1 != 0);
 			}
@@ -164,10 +164,10 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		{
 			switch (featureID) {
 				case 0:
-					((global::dramevel.ndb.studio.model.data.type.impl.ElementRelationshipImpl)((global::dramevel.ndb.studio.model.data.type.impl.ElementRelationshipImpl)this)).setParent((global::dramevel.ndb.studio.model.data.type.Element)((global::dramevel.ndb.studio.model.data.type.Element)(global::dramevel.ndb.studio.model.data.type.Element)newValue));
+                    this.setParent((global::dramevel.ndb.studio.model.data.type.Element)newValue);
 					return;
 				case 1:
-					((global::dramevel.ndb.studio.model.data.type.impl.ElementRelationshipImpl)((global::dramevel.ndb.studio.model.data.type.impl.ElementRelationshipImpl)this)).setType((global::dramevel.ndb.studio.model.data.type.ElementRelationshipType)((global::dramevel.ndb.studio.model.data.type.ElementRelationshipType)(global::dramevel.ndb.studio.model.data.type.ElementRelationshipType)newValue));
+                    this.setType((global::dramevel.ndb.studio.model.data.type.ElementRelationshipType)newValue);
 					return;
 				default:
 					base.eSet(featureID, newValue);
@@ -183,10 +183,10 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		{
 			switch (featureID) {
 				case 0:
-					((global::dramevel.ndb.studio.model.data.type.impl.ElementRelationshipImpl)((global::dramevel.ndb.studio.model.data.type.impl.ElementRelationshipImpl)this)).setParent((global::dramevel.ndb.studio.model.data.type.Element)null);
+                    this.setParent(null);
 					return;
 				case 1:
-					((global::dramevel.ndb.studio.model.data.type.impl.ElementRelationshipImpl)((global::dramevel.ndb.studio.model.data.type.impl.ElementRelationshipImpl)this)).unsetType();
+                    this.unsetType();
 					return;
 				default:
 					base.eUnset(featureID);
@@ -205,7 +205,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 					// A proxy parent still counts as set because only the stored field is checked.
 					return parent != null;
 				case 1:
-					return ((global::dramevel.ndb.studio.model.data.type.impl.ElementRelationshipImpl)((global::dramevel.ndb.studio.model.data.type.impl.ElementRelationshipImpl)this)).isSetType();
+					return this.isSetType();
 				default:
 					return base.eIsSet(featureID);
 			}
@@ -217,14 +217,14 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			160, 139, 145, 113, 108, 127, 4, 105})]
 		public override string toString()
 		{
-			if (((global::org.eclipse.emf.ecore.impl.EObjectImpl)this).eIsProxy())
+			if (this.eIsProxy())
 				return base.toString();
 			global::java.lang.StringBuffer result = new global::java.lang.StringBuffer(base.toString());
 			result.append(" (type: ");
 			// Without the set flag the text shows "<unset>" even though the type holds the
 			// default.
 			if (typeESet)
-				result.append((object)type);
+				result.append(type);
 			 else
 				result.append("<unset>");
 			result.append(')');

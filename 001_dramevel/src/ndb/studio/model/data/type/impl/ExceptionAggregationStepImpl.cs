@@ -35,7 +35,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		public virtual global::org.eclipse.emf.common.util.EList getReferenceElements()
 		{
 			if (referenceElements == null)
-				referenceElements = new global::org.eclipse.emf.ecore.util.EObjectResolvingEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.model.data.type.Element>.Value, (global::org.eclipse.emf.ecore.InternalEObject)this, 0);
+				referenceElements = new global::org.eclipse.emf.ecore.util.EObjectResolvingEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.model.data.type.Element>.Value, this, 0);
 			return referenceElements;
 		}
 
@@ -58,8 +58,8 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			bool oldExceptionAggregationBehaviorESet = exceptionAggregationBehaviorESet;
 			// Any call marks the behaviour as set, even when the value equals the default.
 			exceptionAggregationBehaviorESet = true;
-			if (((global::org.eclipse.emf.ecore.impl.EObjectImpl)this).eNotificationRequired())
-				((global::org.eclipse.emf.ecore.impl.EObjectImpl)this).eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, 1, (object)oldExceptionAggregationBehavior, (object)exceptionAggregationBehavior, !oldExceptionAggregationBehaviorESet));
+			if (this.eNotificationRequired())
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, 1, oldExceptionAggregationBehavior, exceptionAggregationBehavior, !oldExceptionAggregationBehaviorESet));
 		}
 
 
@@ -74,8 +74,8 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			bool oldExceptionAggregationBehaviorESet = exceptionAggregationBehaviorESet;
 			exceptionAggregationBehavior = global::dramevel.ndb.studio.model.data.type.impl.ExceptionAggregationStepImpl.EXCEPTION_AGGREGATION_BEHAVIOR_EDEFAULT;
 			exceptionAggregationBehaviorESet = false;
-			if (((global::org.eclipse.emf.ecore.impl.EObjectImpl)this).eNotificationRequired())
-				((global::org.eclipse.emf.ecore.impl.EObjectImpl)this).eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, global::org.eclipse.emf.common.notify.Notification.__Fields.UNSET, 1, (object)oldExceptionAggregationBehavior, (object)global::dramevel.ndb.studio.model.data.type.impl.ExceptionAggregationStepImpl.EXCEPTION_AGGREGATION_BEHAVIOR_EDEFAULT, oldExceptionAggregationBehaviorESet));
+			if (this.eNotificationRequired())
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.UNSET, 1, oldExceptionAggregationBehavior, EXCEPTION_AGGREGATION_BEHAVIOR_EDEFAULT, oldExceptionAggregationBehaviorESet));
 		}
 
 
@@ -121,9 +121,9 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			int coreType1 = coreType ? 1 : 0;
 			switch (featureID) {
 				case 0:
-					return (object)((global::dramevel.ndb.studio.model.data.type.impl.ExceptionAggregationStepImpl)((global::dramevel.ndb.studio.model.data.type.impl.ExceptionAggregationStepImpl)this)).getReferenceElements();
+					return this.getReferenceElements();
 				case 1:
-					return ((object)((global::dramevel.ndb.studio.model.data.type.impl.ExceptionAggregationStepImpl)((global::dramevel.ndb.studio.model.data.type.impl.ExceptionAggregationStepImpl)this)).getExceptionAggregationBehavior());
+					return this.getExceptionAggregationBehavior();
 				default:
 					return base.eGet(featureID, resolve1 != 0, coreType1 != 0);
 			}
@@ -140,11 +140,11 @@ namespace dramevel.ndb.studio.model.data.type.impl
 				// element appears as a remove and an add to listeners, and a null value fails on
 				// addAll after the list is already empty.
 				case 0:
-					((global::java.util.List)((global::dramevel.ndb.studio.model.data.type.impl.ExceptionAggregationStepImpl)((global::dramevel.ndb.studio.model.data.type.impl.ExceptionAggregationStepImpl)this)).getReferenceElements()).clear();
-					((global::java.util.List)((global::dramevel.ndb.studio.model.data.type.impl.ExceptionAggregationStepImpl)((global::dramevel.ndb.studio.model.data.type.impl.ExceptionAggregationStepImpl)this)).getReferenceElements()).addAll((global::java.util.Collection)((global::java.util.Collection)(global::java.util.Collection)newValue));
+                    this.getReferenceElements().clear();
+                    this.getReferenceElements().addAll((global::java.util.Collection)newValue);
 					return;
 				case 1:
-					((global::dramevel.ndb.studio.model.data.type.impl.ExceptionAggregationStepImpl)((global::dramevel.ndb.studio.model.data.type.impl.ExceptionAggregationStepImpl)this)).setExceptionAggregationBehavior((global::dramevel.ndb.studio.model.data.type.ExceptionAggregationBehavior)((global::dramevel.ndb.studio.model.data.type.ExceptionAggregationBehavior)(global::dramevel.ndb.studio.model.data.type.ExceptionAggregationBehavior)newValue));
+                    this.setExceptionAggregationBehavior((global::dramevel.ndb.studio.model.data.type.ExceptionAggregationBehavior)newValue);
 					return;
 				default:
 					base.eSet(featureID, newValue);
@@ -161,10 +161,10 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			switch (featureID) {
 				// Clearing creates the list if it does not yet exist.
 				case 0:
-					((global::java.util.List)((global::dramevel.ndb.studio.model.data.type.impl.ExceptionAggregationStepImpl)((global::dramevel.ndb.studio.model.data.type.impl.ExceptionAggregationStepImpl)this)).getReferenceElements()).clear();
+                    this.getReferenceElements().clear();
 					return;
 				case 1:
-					((global::dramevel.ndb.studio.model.data.type.impl.ExceptionAggregationStepImpl)((global::dramevel.ndb.studio.model.data.type.impl.ExceptionAggregationStepImpl)this)).unsetExceptionAggregationBehavior();
+                    this.unsetExceptionAggregationBehavior();
 					return;
 				default:
 					base.eUnset(featureID);
@@ -182,9 +182,9 @@ namespace dramevel.ndb.studio.model.data.type.impl
 				case 0:
 					// An empty list counts as unset, so a list that was created but never filled
 					// reads as unset.
-					return referenceElements != null && !((global::java.util.List)((global::org.eclipse.emf.common.util.EList)((global::dramevel.ndb.studio.model.data.type.impl.ExceptionAggregationStepImpl)((global::dramevel.ndb.studio.model.data.type.impl.ExceptionAggregationStepImpl)this)).referenceElements)).isEmpty();
+					return referenceElements != null && !referenceElements.isEmpty();
 				case 1:
-					return ((global::dramevel.ndb.studio.model.data.type.impl.ExceptionAggregationStepImpl)((global::dramevel.ndb.studio.model.data.type.impl.ExceptionAggregationStepImpl)this)).isSetExceptionAggregationBehavior();
+					return this.isSetExceptionAggregationBehavior();
 				default:
 					return base.eIsSet(featureID);
 			}
@@ -196,14 +196,14 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			160, 117, 145, 113, 108, 127, 4, 105})]
 		public override string toString()
 		{
-			if (((global::org.eclipse.emf.ecore.impl.EObjectImpl)this).eIsProxy())
+			if (this.eIsProxy())
 				return base.toString();
 			global::java.lang.StringBuffer result = new global::java.lang.StringBuffer(base.toString());
 			result.append(" (exceptionAggregationBehavior: ");
 			// Without the set flag the text shows "<unset>" even though the behaviour holds the
 			// default.
 			if (exceptionAggregationBehaviorESet)
-				result.append((object)exceptionAggregationBehavior);
+				result.append(exceptionAggregationBehavior);
 			 else
 				result.append("<unset>");
 			result.append(')');

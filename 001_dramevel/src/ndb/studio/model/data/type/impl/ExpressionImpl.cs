@@ -131,7 +131,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			this.formula = newFormula;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl((InternalEObject)this, 1, 0, oldFormula, this.formula));
+				eNotify(new ENotificationImpl(this, 1, 0, oldFormula, this.formula));
 			}
 		}
 
@@ -162,7 +162,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			this.languageESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl((InternalEObject)this, 1, 1, oldLanguage, this.language, !oldLanguageESet));
+				eNotify(new ENotificationImpl(this, 1, 1, oldLanguage, this.language, !oldLanguageESet));
 			}
 		}
 
@@ -184,7 +184,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			this.languageESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl((InternalEObject)this, 2, 1, oldLanguage, LANGUAGE_EDEFAULT, oldLanguageESet));
+				eNotify(new ENotificationImpl(this, 2, 1, oldLanguage, LANGUAGE_EDEFAULT, oldLanguageESet));
 			}
 		}
 
@@ -338,7 +338,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			result.append(", language: ");
 			if (this.languageESet)
 			{
-				result.append((object)this.language);
+				result.append(language);
 			}
 			else
 			{

@@ -85,7 +85,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
         {
             if ((this.valueRanges == null))
             {
-                this.valueRanges = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.model.data.type.ValueRange>.Value, ((org.eclipse.emf.ecore.InternalEObject)(this)), 5);
+                this.valueRanges = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.model.data.type.ValueRange>.Value, this, 5);
             }
             return this.valueRanges;
         }
@@ -98,7 +98,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
         {
             if ((this.dataElementName == null))
             {
-                this.dataElementName = new org.eclipse.emf.ecore.util.EDataTypeEList(ikvm.@internal.ClassLiteral<global::java.lang.String>.Value, ((org.eclipse.emf.ecore.InternalEObject)(this)), 6);
+                this.dataElementName = new org.eclipse.emf.ecore.util.EDataTypeEList(ikvm.@internal.ClassLiteral<global::java.lang.String>.Value, this, 6);
             }
             return this.dataElementName;
         }
@@ -118,10 +118,10 @@ namespace dramevel.ndb.studio.model.data.type.impl
                 // A RESOLVE notification (event type 9) for feature 7 goes out only when
                 // resolution produced a different object; a proxy that cannot be resolved comes
                 // back as the same instance and stays silent.
-                if ((((object)this.checkEntity != (object)oldCheckEntity) 
+                if (((checkEntity != oldCheckEntity) 
                             && this.eNotificationRequired()))
                 {
-                    this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(((org.eclipse.emf.ecore.InternalEObject)(this)), 9, 7, oldCheckEntity, this.checkEntity));
+                    this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 7, oldCheckEntity, this.checkEntity));
                 }
             }
             return this.checkEntity;
@@ -178,7 +178,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
             this.checkEntity = newCheckEntity;
             if (this.eNotificationRequired())
             {
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(((org.eclipse.emf.ecore.InternalEObject)(this)), 1, 7, oldCheckEntity, this.checkEntity));
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 7, oldCheckEntity, this.checkEntity));
             }
         }
         
@@ -202,7 +202,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
                 // The last argument is "was unset before". It is true only on the first set after
                 // construction or after an unset, so listeners can tell a first assignment from a
                 // change.
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(((org.eclipse.emf.ecore.InternalEObject)(this)), 1, 8, oldDefaultAggregationBehavior, this.defaultAggregationBehavior, !oldDefaultAggregationBehaviorESet));
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 8, oldDefaultAggregationBehavior, this.defaultAggregationBehavior, !oldDefaultAggregationBehaviorESet));
             }
         }
         
@@ -215,7 +215,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
             this.globalElementName = newGlobalElementName;
             if (this.eNotificationRequired())
             {
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(((org.eclipse.emf.ecore.InternalEObject)(this)), 1, 9, oldGlobalElementName, this.globalElementName));
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 9, oldGlobalElementName, this.globalElementName));
             }
         }
         
@@ -227,14 +227,14 @@ namespace dramevel.ndb.studio.model.data.type.impl
             short oldLength = this.length;
             // Any short is accepted, including negative values; no range check is made against
             // precision or scale.
-            this.length = ((short)(newLength));
+            this.length = newLength;
             bool oldLengthESet = this.lengthESet;
             this.lengthESet = true;
             if (this.eNotificationRequired())
             {
                 // Event type 1 is SET and 10 is the feature number of length. The same numbers are
                 // used in eGet, eSet, eUnset and eIsSet and must stay in step with them.
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(((org.eclipse.emf.ecore.InternalEObject)(this)), 1, 10, ((short)(oldLength)), this.length, !oldLengthESet));
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 10, oldLength, this.length, !oldLengthESet));
             }
         }
         
@@ -244,12 +244,12 @@ namespace dramevel.ndb.studio.model.data.type.impl
         public virtual void setPrecision(short newPrecision)
         {
             short oldPrecision = this.precision;
-            this.precision = ((short)(newPrecision));
+            this.precision = newPrecision;
             bool oldPrecisionESet = this.precisionESet;
             this.precisionESet = true;
             if (this.eNotificationRequired())
             {
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(((org.eclipse.emf.ecore.InternalEObject)(this)), 1, 11, ((short)(oldPrecision)), this.precision, !oldPrecisionESet));
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 11, oldPrecision, this.precision, !oldPrecisionESet));
             }
         }
         
@@ -267,7 +267,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
             this.primitiveTypeESet = true;
             if (this.eNotificationRequired())
             {
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(((org.eclipse.emf.ecore.InternalEObject)(this)), 1, 12, oldPrimitiveType, this.primitiveType, !oldPrimitiveTypeESet));
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 12, oldPrimitiveType, this.primitiveType, !oldPrimitiveTypeESet));
             }
         }
         
@@ -277,12 +277,12 @@ namespace dramevel.ndb.studio.model.data.type.impl
         public virtual void setScale(short newScale)
         {
             short oldScale = this.scale;
-            this.scale = ((short)(newScale));
+            this.scale = newScale;
             bool oldScaleESet = this.scaleESet;
             this.scaleESet = true;
             if (this.eNotificationRequired())
             {
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(((org.eclipse.emf.ecore.InternalEObject)(this)), 1, 13, ((short)(oldScale)), this.scale, !oldScaleESet));
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 13, oldScale, this.scale, !oldScaleESet));
             }
         }
         
@@ -299,7 +299,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
             this.semanticTypeESet = true;
             if (this.eNotificationRequired())
             {
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(((org.eclipse.emf.ecore.InternalEObject)(this)), 1, 14, oldSemanticType, this.semanticType, !oldSemanticTypeESet));
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 14, oldSemanticType, this.semanticType, !oldSemanticTypeESet));
             }
         }
         
@@ -318,7 +318,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
             {
                 // Here the last argument is "was set before", the reverse of the flag passed by
                 // the setters.
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(((org.eclipse.emf.ecore.InternalEObject)(this)), 2, 8, oldDefaultAggregationBehavior, SimpleTypeImpl.DEFAULT_AGGREGATION_BEHAVIOR_EDEFAULT, oldDefaultAggregationBehaviorESet));
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 8, oldDefaultAggregationBehavior, SimpleTypeImpl.DEFAULT_AGGREGATION_BEHAVIOR_EDEFAULT, oldDefaultAggregationBehaviorESet));
             }
         }
         
@@ -335,7 +335,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
             this.lengthESet = false;
             if (this.eNotificationRequired())
             {
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(((org.eclipse.emf.ecore.InternalEObject)(this)), 2, 10, ((short)(oldLength)), ((short)(0)), oldLengthESet));
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 10, oldLength, 0, oldLengthESet));
             }
         }
         
@@ -350,7 +350,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
             this.precisionESet = false;
             if (this.eNotificationRequired())
             {
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(((org.eclipse.emf.ecore.InternalEObject)(this)), 2, 11, ((short)(oldPrecision)), ((short)(0)), oldPrecisionESet));
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 11, oldPrecision, 0, oldPrecisionESet));
             }
         }
         
@@ -365,7 +365,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
             this.primitiveTypeESet = false;
             if (this.eNotificationRequired())
             {
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(((org.eclipse.emf.ecore.InternalEObject)(this)), 2, 12, oldPrimitiveType, SimpleTypeImpl.PRIMITIVE_TYPE_EDEFAULT, oldPrimitiveTypeESet));
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 12, oldPrimitiveType, SimpleTypeImpl.PRIMITIVE_TYPE_EDEFAULT, oldPrimitiveTypeESet));
             }
         }
         
@@ -380,7 +380,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
             this.scaleESet = false;
             if (this.eNotificationRequired())
             {
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(((org.eclipse.emf.ecore.InternalEObject)(this)), 2, 13, ((short)(oldScale)), ((short)(0)), oldScaleESet));
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 13, oldScale, 0, oldScaleESet));
             }
         }
         
@@ -395,7 +395,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
             this.semanticTypeESet = false;
             if (this.eNotificationRequired())
             {
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(((org.eclipse.emf.ecore.InternalEObject)(this)), 2, 14, oldSemanticType, SimpleTypeImpl.SEMANTIC_TYPE_EDEFAULT, oldSemanticTypeESet));
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 14, oldSemanticType, SimpleTypeImpl.SEMANTIC_TYPE_EDEFAULT, oldSemanticTypeESet));
             }
         }
         
@@ -453,10 +453,10 @@ namespace dramevel.ndb.studio.model.data.type.impl
             // reports all flagged attributes as unset.
             this.defaultAggregationBehavior = SimpleTypeImpl.DEFAULT_AGGREGATION_BEHAVIOR_EDEFAULT;
             this.globalElementName = SimpleTypeImpl.GLOBAL_ELEMENT_NAME_EDEFAULT;
-            this.length = ((short)(0));
-            this.precision = ((short)(0));
+            this.length = 0;
+            this.precision = 0;
             this.primitiveType = SimpleTypeImpl.PRIMITIVE_TYPE_EDEFAULT;
-            this.scale = ((short)(0));
+            this.scale = 0;
             this.semanticType = SimpleTypeImpl.SEMANTIC_TYPE_EDEFAULT;
         }
         
@@ -555,16 +555,16 @@ namespace dramevel.ndb.studio.model.data.type.impl
                 case 10:
                     // newValue must be a java.lang.Short. A boxed value of another type, or null,
                     // fails the cast or the unboxing.
-                    this.setLength(((short)(((java.lang.Short)(newValue)).shortValue())));
+                    this.setLength(((java.lang.Short)(newValue)).shortValue());
                     return;
                 case 11:
-                    this.setPrecision(((short)(((java.lang.Short)(newValue)).shortValue())));
+                    this.setPrecision(((java.lang.Short)(newValue)).shortValue());
                     return;
                 case 12:
                     this.setPrimitiveType(((dramevel.ndb.studio.model.data.type.PrimitiveType)(newValue)));
                     return;
                 case 13:
-                    this.setScale(((short)(((java.lang.Short)(newValue)).shortValue())));
+                    this.setScale(((java.lang.Short)(newValue)).shortValue());
                     return;
                 case 14:
                     this.setSemanticType(((dramevel.ndb.studio.model.data.type.SemanticType)(newValue)));
@@ -692,7 +692,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
         {
             // A proxy prints only the base description, because its attribute values are not
             // loaded.
-            if (((org.eclipse.emf.ecore.impl.EObjectImpl)(this)).eIsProxy())
+            if (this.eIsProxy())
             {
                 return base.toString();
             }
@@ -700,13 +700,13 @@ namespace dramevel.ndb.studio.model.data.type.impl
             result.append(" (dataElementName: ");
             // dataElementName is appended from the field directly, so a list that was never
             // created prints as null rather than as an empty list.
-            result.append((object)this.dataElementName);
+            result.append(dataElementName);
             result.append(", defaultAggregationBehavior: ");
             // Flagged attributes print "<unset>" instead of their default value, so an unset 0 can
             // be told apart from an explicit 0.
             if (this.defaultAggregationBehaviorESet)
             {
-                result.append((object)this.defaultAggregationBehavior);
+                result.append(defaultAggregationBehavior);
             }
             else
             {
@@ -718,7 +718,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
             if (this.lengthESet)
             {
                 // The short is widened to int so it prints as a number.
-                result.append((int)this.length);
+                result.append(length);
             }
             else
             {
@@ -727,7 +727,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
             result.append(", precision: ");
             if (this.precisionESet)
             {
-                result.append((int)this.precision);
+                result.append(precision);
             }
             else
             {
@@ -736,7 +736,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
             result.append(", primitiveType: ");
             if (this.primitiveTypeESet)
             {
-                result.append((object)this.primitiveType);
+                result.append(primitiveType);
             }
             else
             {
@@ -745,7 +745,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
             result.append(", scale: ");
             if (this.scaleESet)
             {
-                result.append((int)this.scale);
+                result.append(scale);
             }
             else
             {
@@ -754,7 +754,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
             result.append(", semanticType: ");
             if (this.semanticTypeESet)
             {
-                result.append((object)this.semanticType);
+                result.append(semanticType);
             }
             else
             {

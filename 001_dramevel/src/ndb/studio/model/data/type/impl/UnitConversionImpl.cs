@@ -39,7 +39,7 @@ public class UnitConversionImpl : BaseUserDefinedFunctionImpl, org.eclipse.emf.c
         if (this.eNotificationRequired()) {
             // The notice is built only when listeners exist, so with none the incoming chain is
             // returned untouched.
-            org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 3, (object) sourceUnit, (object) newSourceUnit);
+            org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 3, sourceUnit, newSourceUnit);
             if ((org.eclipse.emf.common.notify.NotificationChain) msgs2 == null) {
                 msgs2 = eNotificationImpl;
             }
@@ -69,7 +69,7 @@ public class UnitConversionImpl : BaseUserDefinedFunctionImpl, org.eclipse.emf.c
         UDFParameter targetUnit = this.targetUnit;
         this.targetUnit = newTargetUnit;
         if (this.eNotificationRequired()) {
-            org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 4, (object) targetUnit, (object) newTargetUnit);
+            org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 4, targetUnit, newTargetUnit);
             if ((org.eclipse.emf.common.notify.NotificationChain) msgs2 == null) {
                 msgs2 = eNotificationImpl;
             }
@@ -120,7 +120,7 @@ public class UnitConversionImpl : BaseUserDefinedFunctionImpl, org.eclipse.emf.c
             }
         }
         else if (this.eNotificationRequired()) {
-            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 3, (object) newSourceUnit, (object) newSourceUnit));
+            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 3, newSourceUnit, newSourceUnit));
         }
     }
     
@@ -145,7 +145,7 @@ public class UnitConversionImpl : BaseUserDefinedFunctionImpl, org.eclipse.emf.c
             }
         }
         else if (this.eNotificationRequired()) {
-            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 4, (object) newTargetUnit, (object) newTargetUnit));
+            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 4, newTargetUnit, newTargetUnit));
         }
     }
     

@@ -5,10 +5,10 @@ namespace dramevel.ndb.studio.model.data.type.util {
     /// object's own class before its supertypes and falls back to defaultCase when a case returns
     /// null.
     /// </summary>
-    [global::IKVM.Attributes.InnerClassAttribute((string)null, 0)]
+    [global::IKVM.Attributes.InnerClassAttribute(null, 0)]
     [global::IKVM.Attributes.SignatureAttribute("Lcom/sap/ndb/studio/model/data/type/util/TypeSwitch<Lorg/eclipse/emf/common/notify/Adapter;" +
         ">;")]
-    [global::IKVM.Attributes.EnclosingMethodAttribute("dramevel.ndb.studio.model.data.type.util.TypeAdapterFactory", (string)null, (string)null)]
+    [global::IKVM.Attributes.EnclosingMethodAttribute("dramevel.ndb.studio.model.data.type.util.TypeAdapterFactory", null, null)]
     [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Super)]
     [global::IKVM.Attributes.SourceFileAttribute("TypeAdapterFactory.java")]
     internal sealed class TypeAdapterSwitch : global::dramevel.ndb.studio.model.data.type.util.TypeSwitch {
@@ -390,7 +390,7 @@ namespace dramevel.ndb.studio.model.data.type.util {
         public override bool isFactoryForType(object @object) {
             // The package object itself counts as a supported type, so callers can ask for
             // adapters keyed by the model package as well as by individual model objects.
-            if (@object == (object)modelPackage) {
+            if (@object == modelPackage) {
                 return true;
             }
             else {
@@ -402,7 +402,7 @@ namespace dramevel.ndb.studio.model.data.type.util {
                         // package and the cached model package, so an object whose class lives in
                         // another package, even one that extends a type from this package, is not
                         // handled by this factory.
-                        if ((object)((global::org.eclipse.emf.ecore.EObject)@object).eClass().getEPackage() == (object)modelPackage) {
+                        if (((global::org.eclipse.emf.ecore.EObject)@object).eClass().getEPackage() == modelPackage) {
                             {
                                 return true;
                             }

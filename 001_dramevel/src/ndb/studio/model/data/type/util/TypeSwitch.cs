@@ -30,7 +30,7 @@ namespace dramevel.ndb.studio.model.data.type.util
 		{
 			// The package is compared by reference. Only the single registered TypePackage
 			// instance counts as this switch's package, even if another object is equal to it.
-			if ((object) ePackage == (object) modelPackage)
+			if (ePackage == modelPackage)
 			{
 				return true;
 			}

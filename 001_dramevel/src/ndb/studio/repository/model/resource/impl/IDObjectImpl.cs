@@ -40,7 +40,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			id = newId;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl((InternalEObject) this, 1, 0, fTEMP_id, id));
+				eNotify(new ENotificationImpl(this, 1, 0, fTEMP_id, id));
 			}
 		}
 
@@ -59,7 +59,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		[LineNumberTable(67)]
 		protected internal override EClass eStaticClass()
 		{
-			return (EClass) ResourcePackage.Literals.ID_OBJECT;
+			return ResourcePackage.Literals.ID_OBJECT;
 		}
 
 		// Name and ID are the same value; renaming changes the ID and sends the ID notification.
@@ -83,7 +83,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			switch (featureID)
 			{
 			case 0:
-				return (object) getId();
+				return getId();
 			default:
 				return base.eGet(featureID, num != 0, num2 != 0);
 			}
@@ -134,7 +134,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 				}
 				else
 				{
-					if (!java.lang.String.instancehelper_equals(IDObjectImpl.ID_EDEFAULT, (object) id))
+					if (!java.lang.String.instancehelper_equals(IDObjectImpl.ID_EDEFAULT, id))
 					{
 						num = 1;
 					}
@@ -155,7 +155,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		})]
 		public override string toString()
 		{
-			if (((EObjectImpl) this).eIsProxy())
+			if (this.eIsProxy())
 			{
 				return base.toString();
 			}

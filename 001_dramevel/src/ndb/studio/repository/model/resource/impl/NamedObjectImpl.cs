@@ -79,7 +79,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			this.name = newName;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl((InternalEObject)this, 1, 0, oldName, this.name));
+				this.eNotify(new ENotificationImpl(this, 1, 0, oldName, this.name));
 			}
 		}
 	

@@ -25,17 +25,17 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			global::org.eclipse.emf.ecore.impl.ENotificationImpl notification;
 			if (eNotificationRequired())
 			{
-				notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 1, (object)oldDescriptions, (object)newDescriptions);
+				notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, oldDescriptions, newDescriptions);
 				if (msgs_ == null)
 				{
-					msgs_ = (global::org.eclipse.emf.common.notify.NotificationChain)notification;
+					msgs_ = notification;
 				}
 				else
 				{
-					msgs_.add((global::org.eclipse.emf.common.notify.Notification)notification);
+					msgs_.add(notification);
 				}
 			}
-			return (global::org.eclipse.emf.common.notify.NotificationChain)msgs_;
+			return msgs_;
 		}
 
 		public virtual global::dramevel.ndb.studio.model.@base.Descriptions getDescriptions()
@@ -56,11 +56,11 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 				{
 					// A negative ID -2 marks the opposite end as this container's feature 1
 					// (computed as -1 minus the ID).
-					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)(object)descriptions).eInverseRemove((global::org.eclipse.emf.ecore.InternalEObject)this, -2, (global::java.lang.Class)null, (global::org.eclipse.emf.common.notify.NotificationChain)null);
+					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)(object)descriptions).eInverseRemove(this, -2, null, null);
 				}
 				if (newDescriptions != null)
 				{
-					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)(object)newDescriptions).eInverseAdd((global::org.eclipse.emf.ecore.InternalEObject)this, -2, (global::java.lang.Class)null, msgs);
+					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)(object)newDescriptions).eInverseAdd(this, -2, null, msgs);
 				}
 				msgs = basicSetDescriptions(newDescriptions, msgs);
 				if (msgs != null)
@@ -71,7 +71,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			else if (eNotificationRequired())
 			{
 				// Setting the same instance still notifies, with identical old and new values.
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 1, (object)newDescriptions, (object)newDescriptions));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, newDescriptions, newDescriptions));
 			}
 		}
 
@@ -98,7 +98,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 				{
 					// Called when the contained Descriptions is taken by another container; only
 					// the field is cleared, because the other side handles its own link.
-					return this.basicSetDescriptions((global::dramevel.ndb.studio.model.@base.Descriptions)null, msgs);
+					return this.basicSetDescriptions(null, msgs);
 				}
 			}
 			return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -145,7 +145,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 				{
 					// Unset goes through the full setter, so the old Descriptions is detached and
 					// listeners are notified.
-					this.setDescriptions((global::dramevel.ndb.studio.model.@base.Descriptions)null);
+					this.setDescriptions(null);
 					return;
 				}
 			}

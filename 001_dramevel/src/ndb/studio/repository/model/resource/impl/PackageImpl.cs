@@ -263,7 +263,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 				// eUnset, eIsSet and eInverseRemove. The new notification joins the caller's
 				// chain, or starts one when the caller passed null. It is not sent here: the
 				// caller dispatches it.
-				NotificationImpl notification = new NotificationImpl((InternalEObject) this, Notification.SET, 0, oldDescriptions, newDescriptions);
+				NotificationImpl notification = new NotificationImpl(this, Notification.SET, 0, oldDescriptions, newDescriptions);
 				if (msgs == null)
 					msgs = notification;
 				else
@@ -374,7 +374,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		{
 			// Setting the same instance again skips the inverse bookkeeping but still sends a SET
 			// notification with equal old and new values, so listeners see every call.
-			if ((object) newDescriptions != (object) descriptions)
+			if (newDescriptions != descriptions)
 			{
 				NotificationChain msgs = null;
 				// The old containment is detached before the new one is attached, and both steps
@@ -391,7 +391,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 					msgs.dispatch();
 			}
 			else if (eNotificationRequired())
-				eNotify(new NotificationImpl((InternalEObject) this, Notification.SET, 0, newDescriptions, newDescriptions));
+				eNotify(new NotificationImpl(this, Notification.SET, 0, newDescriptions, newDescriptions));
 		}
 
 		/// <summary>
@@ -407,7 +407,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			// With no listeners attached, the new value is still stored, but no notification is
 			// built.
 			if (eNotificationRequired())
-				eNotify(new NotificationImpl((InternalEObject) this, Notification.SET, 1, oldId, id));
+				eNotify(new NotificationImpl(this, Notification.SET, 1, oldId, id));
 		}
 
 		/// <summary>
@@ -421,7 +421,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			string oldOriginalLanguage = originalLanguage;
 			originalLanguage = newOriginalLanguage;
 			if (eNotificationRequired())
-				eNotify(new NotificationImpl((InternalEObject) this, Notification.SET, 2, oldOriginalLanguage, originalLanguage));
+				eNotify(new NotificationImpl(this, Notification.SET, 2, oldOriginalLanguage, originalLanguage));
 		}
 
 		/// <summary>
@@ -435,7 +435,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			string oldResponsible = responsible;
 			responsible = newResponsible;
 			if (eNotificationRequired())
-				eNotify(new NotificationImpl((InternalEObject) this, Notification.SET, 3, oldResponsible, responsible));
+				eNotify(new NotificationImpl(this, Notification.SET, 3, oldResponsible, responsible));
 		}
 
 		/// <summary>
@@ -449,7 +449,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			string oldSchemaVersion = schemaVersion;
 			schemaVersion = newSchemaVersion;
 			if (eNotificationRequired())
-				eNotify(new NotificationImpl((InternalEObject) this, Notification.SET, 4, oldSchemaVersion, schemaVersion));
+				eNotify(new NotificationImpl(this, Notification.SET, 4, oldSchemaVersion, schemaVersion));
 		}
 
 		/// <summary>
@@ -463,7 +463,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			string oldSourceSystem = sourceSystem;
 			sourceSystem = newSourceSystem;
 			if (eNotificationRequired())
-				eNotify(new NotificationImpl((InternalEObject) this, Notification.SET, 5, oldSourceSystem, sourceSystem));
+				eNotify(new NotificationImpl(this, Notification.SET, 5, oldSourceSystem, sourceSystem));
 		}
 
 		/// <summary>
@@ -502,7 +502,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			bool oldTerminologyDomainESet = terminologyDomainESet;
 			terminologyDomainESet = true;
 			if (eNotificationRequired())
-				eNotify(new NotificationImpl(this, Notification.SET, 7, (object) oldTerminologyDomain, (object) terminologyDomain, !oldTerminologyDomainESet));
+				eNotify(new NotificationImpl(this, Notification.SET, 7, oldTerminologyDomain, terminologyDomain, !oldTerminologyDomainESet));
 		}
 
 		/// <summary>
@@ -516,7 +516,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			string oldHintsForTranslation = hintsForTranslation;
 			hintsForTranslation = newHintsForTranslation;
 			if (eNotificationRequired())
-				eNotify(new NotificationImpl((InternalEObject) this, Notification.SET, 8, oldHintsForTranslation, hintsForTranslation));
+				eNotify(new NotificationImpl(this, Notification.SET, 8, oldHintsForTranslation, hintsForTranslation));
 		}
 
 		/// <summary>
@@ -553,7 +553,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			terminologyDomain = TERMINOLOGY_DOMAIN_EDEFAULT;
 			terminologyDomainESet = false;
 			if (eNotificationRequired())
-				eNotify(new NotificationImpl(this, Notification.UNSET, 7, (object) oldTerminologyDomain, (object) TERMINOLOGY_DOMAIN_EDEFAULT, oldTerminologyDomainESet));
+				eNotify(new NotificationImpl(this, Notification.UNSET, 7, oldTerminologyDomain, TERMINOLOGY_DOMAIN_EDEFAULT, oldTerminologyDomainESet));
 		}
 
 		/// <summary>
@@ -631,7 +631,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		/// <!-- end-user-doc -->
 		/// </summary>
 		/// <generated> </generated>
-		[LineNumberTable((ushort) 516)]
+		[LineNumberTable(516)]
 		public virtual string getName()
 		{
 			// The package id doubles as its name.
@@ -643,7 +643,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		/// <!-- end-user-doc -->
 		/// </summary>
 		/// <generated> </generated>
-		[LineNumberTable((ushort) 527)]
+		[LineNumberTable(527)]
 		public virtual void setName(string name)
 		{
 			// The name cannot be written through this interface, because it comes from the id.
@@ -766,7 +766,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 				case 0:
 					// Setting null detaches the contained object through its inverse end, the same
 					// as clearing it in code.
-					setDescriptions((Descriptions) null);
+					setDescriptions(null);
 					return;
 				case 1:
 					setId(ID_EDEFAULT);
@@ -815,15 +815,15 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 					// differ from their default. All of these defaults are null, so the plain null
 					// test applies, and a value set to null reads as unset. The equals branch only
 					// matters if a default is ever made non-null.
-					return ID_EDEFAULT == null ? id != null : !String.instancehelper_equals(ID_EDEFAULT, (object) id);
+					return ID_EDEFAULT == null ? id != null : !String.instancehelper_equals(ID_EDEFAULT, id);
 				case 2:
-					return ORIGINAL_LANGUAGE_EDEFAULT == null ? originalLanguage != null : !String.instancehelper_equals(ORIGINAL_LANGUAGE_EDEFAULT, (object) originalLanguage);
+					return ORIGINAL_LANGUAGE_EDEFAULT == null ? originalLanguage != null : !String.instancehelper_equals(ORIGINAL_LANGUAGE_EDEFAULT, originalLanguage);
 				case 3:
-					return RESPONSIBLE_EDEFAULT == null ? responsible != null : !String.instancehelper_equals(RESPONSIBLE_EDEFAULT, (object) responsible);
+					return RESPONSIBLE_EDEFAULT == null ? responsible != null : !String.instancehelper_equals(RESPONSIBLE_EDEFAULT, responsible);
 				case 4:
-					return SCHEMA_VERSION_EDEFAULT == null ? schemaVersion != null : !String.instancehelper_equals(SCHEMA_VERSION_EDEFAULT, (object) schemaVersion);
+					return SCHEMA_VERSION_EDEFAULT == null ? schemaVersion != null : !String.instancehelper_equals(SCHEMA_VERSION_EDEFAULT, schemaVersion);
 				case 5:
-					return SOURCE_SYSTEM_EDEFAULT == null ? sourceSystem != null : !String.instancehelper_equals(SOURCE_SYSTEM_EDEFAULT, (object) sourceSystem);
+					return SOURCE_SYSTEM_EDEFAULT == null ? sourceSystem != null : !String.instancehelper_equals(SOURCE_SYSTEM_EDEFAULT, sourceSystem);
 				case 6:
 					// These two features use explicit flags, so a value equal to its default can
 					// still count as set. For example, setStructural(false) makes this return
@@ -832,7 +832,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 				case 7:
 					return isSetTerminologyDomain();
 				case 8:
-					return HINTS_FOR_TRANSLATION_EDEFAULT == null ? hintsForTranslation != null : !String.instancehelper_equals(HINTS_FOR_TRANSLATION_EDEFAULT, (object) hintsForTranslation);
+					return HINTS_FOR_TRANSLATION_EDEFAULT == null ? hintsForTranslation != null : !String.instancehelper_equals(HINTS_FOR_TRANSLATION_EDEFAULT, hintsForTranslation);
 			}
 			return base.eIsSet(featureID);
 		}
@@ -868,7 +868,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 				result.append("<unset>");
 			result.append(", terminologyDomain: ");
 			if (terminologyDomainESet)
-				result.append((object) terminologyDomain);
+				result.append(terminologyDomain);
 			else
 				result.append("<unset>");
 			result.append(", hintsForTranslation: ");

@@ -66,7 +66,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
             {
                 // Event type 1 with feature ID 0 marks a set of the name feature; the IDs must
                 // match those used in eGet, eSet, eUnset and eIsSet.
-                base.eNotify(new ENotificationImpl(this, 1, 0, (object)text, (object)this.name));
+                base.eNotify(new ENotificationImpl(this, 1, 0, text, name));
             }
         }
 
@@ -87,7 +87,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
             {
                 // Feature ID 1 is the resource URI; a set to the same value still notifies, since
                 // old and new are not compared.
-                base.eNotify(new ENotificationImpl(this, 1, 1, (object)text, (object)this.resourceUri));
+                base.eNotify(new ENotificationImpl(this, 1, 1, text, resourceUri));
             }
         }
 

@@ -35,18 +35,18 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {159, 107, 131, 103, 103, 104, 107, 153})]
 		public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetEndUserTexts(global::dramevel.ndb.studio.model.@base.EndUserTexts newEndUserTexts, global::org.eclipse.emf.common.notify.NotificationChain msgs)
 {
-			global::org.eclipse.emf.common.notify.NotificationChain msgs_ = ((global::org.eclipse.emf.common.notify.NotificationChain)(msgs));
-			global::dramevel.ndb.studio.model.@base.EndUserTexts oldEndUserTexts = ((dramevel.ndb.studio.model.@base.EndUserTexts)(this.endUserTexts));
+			global::org.eclipse.emf.common.notify.NotificationChain msgs_ = msgs;
+			global::dramevel.ndb.studio.model.@base.EndUserTexts oldEndUserTexts = this.endUserTexts;
 			this.endUserTexts = newEndUserTexts;
 			if (eNotificationRequired())
 			{
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, 3, (object)oldEndUserTexts, (object)newEndUserTexts);
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, 3, oldEndUserTexts, newEndUserTexts);
 				// With no chain yet, the notification becomes the chain, so a single change needs
 				// no extra list.
 				if (msgs_ == null)
-					msgs_ = (global::org.eclipse.emf.common.notify.NotificationChain)(notification);
+					msgs_ = notification;
 				else
-					msgs_.@add((global::org.eclipse.emf.common.notify.Notification)notification);
+					msgs_.@add(notification);
 			}
 			// May still be null when nobody listens and the caller passed no chain.
 			return msgs_;
@@ -54,17 +54,17 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		
 		public override global::System.String getName()
 {
-			return (global::System.String)name;
+			return name;
 		}
 		
 		public virtual global::dramevel.ndb.studio.model.@base.EndUserTexts getEndUserTexts()
 {
-			return (global::dramevel.ndb.studio.model.@base.EndUserTexts)(endUserTexts);
+			return endUserTexts;
 		}
 		
 		public virtual global::System.String getNameQualifier()
 {
-			return (global::System.String)nameQualifier;
+			return nameQualifier;
 		}
 		
 		// Notifies even when the name is unchanged, so listeners can see SET events whose old and
@@ -72,10 +72,10 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {71, 103, 103, 104, 117})]
 		public override void setName(global::System.String newName)
 {
-			global::System.String oldName = ((global::System.String)(this.name));
+			global::System.String oldName = this.name;
 			this.name = newName;
 			if (eNotificationRequired())
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, 2, (object)((global::System.String)(oldName)), (object)((global::System.String)(name))));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, 2, oldName, name));
 		}
 		
 		// Switches the containment link: detach the old texts, attach the new one, store it, then
@@ -85,15 +85,15 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 {
 			// Compares references, not Equals, so an equal but separate texts object still
 			// replaces the current one.
-			if ((object)newEndUserTexts != (object)endUserTexts)
+			if (newEndUserTexts != endUserTexts)
 			{
 				global::org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				// -4 is the opposite of feature ID 3 in the form -1 - featureID, marking this
 				// object as the texts' container.
 				if (endUserTexts != null)
-					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)endUserTexts).eInverseRemove((global::org.eclipse.emf.ecore.InternalEObject)this, -4, null, null);
+					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)endUserTexts).eInverseRemove(this, -4, null, null);
 				if (newEndUserTexts != null)
-					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)newEndUserTexts).eInverseAdd((global::org.eclipse.emf.ecore.InternalEObject)this, -4, null, msgs);
+					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)newEndUserTexts).eInverseAdd(this, -4, null, msgs);
 				// Storing goes last so the remove/add notifications and the SET notification end
 				// up in one chain.
 				msgs = this.basicSetEndUserTexts(newEndUserTexts, msgs);
@@ -101,17 +101,17 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 					msgs.dispatch();
 			}
 			else if (eNotificationRequired())
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, 3, (object)((dramevel.ndb.studio.model.@base.EndUserTexts)(newEndUserTexts)), (object)((dramevel.ndb.studio.model.@base.EndUserTexts)(newEndUserTexts))));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, 3, newEndUserTexts, newEndUserTexts));
 		}
 		
 		// Feature 4; always notifies when listeners exist, even when the value is unchanged.
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {160, 71, 103, 103, 104, 117})]
 		public virtual void setNameQualifier(global::System.String newNameQualifier)
 {
-			global::System.String oldNameQualifier = ((global::System.String)(nameQualifier));
+			global::System.String oldNameQualifier = nameQualifier;
 			nameQualifier = newNameQualifier;
 			if (eNotificationRequired())
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, 4, (object)((global::System.String)(oldNameQualifier)), (object)((global::System.String)(nameQualifier))));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, 4, oldNameQualifier, nameQualifier));
 		}
 		
 		// Starts name and qualifier at their defaults, both null, so eIsSet reports them as unset.
@@ -133,7 +133,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		[global::IKVM.Attributes.LineNumberTableAttribute((ushort)103)]
 		protected internal override global::org.eclipse.emf.ecore.EClass eStaticClass()
 {
-			return (global::org.eclipse.emf.ecore.EClass)(global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.Literals.REPOSITORY_OBJECT);
+			return ResourcePackage.Literals.REPOSITORY_OBJECT;
 		}
 		
 		// Feature 3 is the containment of end-user texts: when the texts leave this container,
@@ -145,10 +145,10 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			{
 				case 3: 
 				{
-					return (global::org.eclipse.emf.common.notify.NotificationChain)(basicSetEndUserTexts((global::dramevel.ndb.studio.model.@base.EndUserTexts)(null), (global::org.eclipse.emf.common.notify.NotificationChain)(msgs)));
+					return basicSetEndUserTexts(null, msgs);
 				}
 			}
-			return (global::org.eclipse.emf.common.notify.NotificationChain)(base.eInverseRemove((global::org.eclipse.emf.ecore.InternalEObject)(otherEnd), (int)(featureID), (global::org.eclipse.emf.common.notify.NotificationChain)(msgs)));
+			return base.eInverseRemove(otherEnd, featureID, msgs);
 		}
 		
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {159, 89, 70, 150, 137, 137, 137})]
@@ -158,20 +158,20 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			{
 				case 2: 
 				{
-					return (global::System.Object)(getName());
+					return getName();
 				}
 				
 				case 3: 
 				{
-					return (global::System.Object)(getEndUserTexts());
+					return getEndUserTexts();
 				}
 				
 				case 4: 
 				{
-					return (global::System.Object)(getNameQualifier());
+					return getNameQualifier();
 				}
 			}
-			return (global::System.Object)(base.eGet((int)(featureID), (bool)(resolve), (bool)(coreType)));
+			return base.eGet(featureID, resolve, coreType);
 		}
 		
 		// Casts newValue to the feature's type; a value of the wrong type fails the cast.
@@ -198,7 +198,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 					return;
 				}
 			}
-			base.eSet((int)(featureID), (object)((global::System.Object)(newValue)));
+			base.eSet(featureID, newValue);
 		}
 		
 		// Unset writes the defaults through the normal setters, so listeners and containment are
@@ -210,23 +210,23 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			{
 				case 2: 
 				{
-					setName((global::System.String)NAME_EDEFAULT);
+					setName(NAME_EDEFAULT);
 					return;
 				}
 				
 				case 3: 
 				{
-					setEndUserTexts((global::dramevel.ndb.studio.model.@base.EndUserTexts)null);
+					setEndUserTexts(null);
 					return;
 				}
 				
 				case 4: 
 				{
-					setNameQualifier((global::System.String)NAME_QUALIFIER_EDEFAULT);
+					setNameQualifier(NAME_QUALIFIER_EDEFAULT);
 					return;
 				}
 			}
-			base.eUnset((int)(featureID));
+			base.eUnset(featureID);
 		}
 		
 		// A feature counts as set when it differs from its default; with null defaults this means
@@ -253,7 +253,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 					return NAME_QUALIFIER_EDEFAULT == null ? nameQualifier != null : !NAME_QUALIFIER_EDEFAULT.Equals((global::System.Object)(nameQualifier));
 				}
 			}
-			return (bool)(base.eIsSet((int)(featureID)));
+			return base.eIsSet(featureID);
 		}
 		
 		// Proxies show only the base text, so unresolved objects never read name or qualifier.
@@ -261,14 +261,14 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		public override global::System.String toString()
 {
 			if (eIsProxy())
-				return (global::System.String)(base.toString());
-			global::java.lang.StringBuffer result = new global::java.lang.StringBuffer((global::System.String)(base.toString()));
-			result.append((global::System.String)" (name: ");
-			result.append((global::System.String)name);
-			result.append((global::System.String)", nameQualifier: ");
-			result.append((global::System.String)nameQualifier);
+				return base.toString();
+			global::java.lang.StringBuffer result = new global::java.lang.StringBuffer(base.toString());
+			result.append(" (name: ");
+			result.append(name);
+			result.append(", nameQualifier: ");
+			result.append(nameQualifier);
 			result.append(')');
-			return (global::System.String)(result.toString());
+			return result.toString();
 		}
 		
 		// Creates an empty end-user texts object only when none is present; an existing one is
@@ -277,7 +277,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		public override void setDefaultModelElements()
 {
 			if (this.getEndUserTexts() == null)
-				setEndUserTexts((global::dramevel.ndb.studio.model.@base.EndUserTexts)(global::dramevel.ndb.studio.model.@base.BaseFactory.eINSTANCE.createEndUserTexts()));
+				setEndUserTexts(global::dramevel.ndb.studio.model.@base.BaseFactory.eINSTANCE.createEndUserTexts());
 		}
 		
 		// Defaults for name and qualifier; the static constructor sets both to null.

@@ -829,7 +829,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		{
 			// A proxy stands for an unresolved object, so its fields carry no meaningful data.
 			// Only the base description with its proxy URI is printed.
-			if (((EObjectImpl)this).eIsProxy())
+			if (this.eIsProxy())
 			{
 				return base.toString();
 			}
@@ -854,7 +854,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			// stored value.
 			if (this.statusESet)
 			{
-				stringBuffer.append((object)this.status);
+				stringBuffer.append(status);
 			}
 			else
 			{
@@ -863,7 +863,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			stringBuffer.append(", version: ");
 			if (this.versionESet)
 			{
-				stringBuffer.append((object)this.version);
+				stringBuffer.append(version);
 			}
 			else
 			{

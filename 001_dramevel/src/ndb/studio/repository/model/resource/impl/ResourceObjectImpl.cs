@@ -8,7 +8,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 	{
 		static ResourceObjectImpl()
 		{
-			ID_EDEFAULT = (string)null;
+			ID_EDEFAULT = null;
 		}
 
 		public virtual org.eclipse.emf.common.notify.NotificationChain basicSetDescriptions(dramevel.ndb.studio.model.@base.Descriptions newDescriptions, org.eclipse.emf.common.notify.NotificationChain msgs)
@@ -58,7 +58,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		{
 			if (newDescriptions != descriptions)
 			{
-				org.eclipse.emf.common.notify.NotificationChain msgs = (org.eclipse.emf.common.notify.NotificationChain)null;
+				org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				if (descriptions != null)
 					msgs = ((org.eclipse.emf.ecore.InternalEObject)descriptions).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - ResourcePackage.RESOURCE_OBJECT__DESCRIPTIONS, null, msgs);
 				if (newDescriptions != null)
@@ -110,7 +110,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		{
 			if (newMetadata != metadata)
 			{
-				org.eclipse.emf.common.notify.NotificationChain msgs = (org.eclipse.emf.common.notify.NotificationChain)null;
+				org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				if (metadata != null)
 					msgs = ((org.eclipse.emf.ecore.InternalEObject)metadata).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - ResourcePackage.RESOURCE_OBJECT__METADATA, null, msgs);
 				if (newMetadata != null)
@@ -298,10 +298,10 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			switch (featureID)
 			{
 				case ResourcePackage.RESOURCE_OBJECT__DESCRIPTIONS:
-					setDescriptions((dramevel.ndb.studio.model.@base.Descriptions)null);
+					setDescriptions(null);
 					return;
 				case ResourcePackage.RESOURCE_OBJECT__METADATA:
-					setMetadata((dramevel.ndb.studio.repository.model.resource.ResourceMetadata)null);
+					setMetadata(null);
 					return;
 				case ResourcePackage.RESOURCE_OBJECT__REQUIRED_RESOURCES:
 					getRequiredResources().clear();

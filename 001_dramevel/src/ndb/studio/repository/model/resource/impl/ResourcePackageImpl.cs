@@ -215,7 +215,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 				return (ResourcePackage) org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/RepositoryModelResource.ecore");
 			// Reuses the package object already in the registry when it is a ResourcePackageImpl;
 			// any other registry entry for this URI, or none, leads to a fresh instance.
-			ResourcePackageImpl theResourcePackage = (ResourcePackageImpl) (!(org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.get("http://www.sap.com/ndb/RepositoryModelResource.ecore") is ResourcePackageImpl) ? new ResourcePackageImpl() : (object)org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.get("http://www.sap.com/ndb/RepositoryModelResource.ecore"));
+			ResourcePackageImpl theResourcePackage = (ResourcePackageImpl) (!(org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.get("http://www.sap.com/ndb/RepositoryModelResource.ecore") is ResourcePackageImpl) ? new ResourcePackageImpl() : org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.get("http://www.sap.com/ndb/RepositoryModelResource.ecore"));
 			
 			// Set before the dependent packages are touched, so a re-entrant call during their
 			// setup returns the registry entry instead of building a second instance.
@@ -229,7 +229,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			
 			// If the registry does not yet hold a TemplatePackageImpl for its URI, the template
 			// package's eINSTANCE is used. Both packages are then built together below.
-			dramevel.ndb.studio.repository.model.template.impl.TemplatePackageImpl theTemplatePackage = (dramevel.ndb.studio.repository.model.template.impl.TemplatePackageImpl)(!((object) org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/RepositoryModelTemplate.ecore") is dramevel.ndb.studio.repository.model.template.impl.TemplatePackageImpl) ? (dramevel.ndb.studio.repository.model.template.impl.TemplatePackageImpl)(object) dramevel.ndb.studio.repository.model.template.TemplatePackage.eINSTANCE : org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/RepositoryModelTemplate.ecore"));
+			dramevel.ndb.studio.repository.model.template.impl.TemplatePackageImpl theTemplatePackage = (dramevel.ndb.studio.repository.model.template.impl.TemplatePackageImpl)(!(org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/RepositoryModelTemplate.ecore") is dramevel.ndb.studio.repository.model.template.impl.TemplatePackageImpl) ? (dramevel.ndb.studio.repository.model.template.impl.TemplatePackageImpl)(object) dramevel.ndb.studio.repository.model.template.TemplatePackage.eINSTANCE : org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/RepositoryModelTemplate.ecore"));
 			
 			// Create package meta-data objects
 			theResourcePackage.createPackageContents();
@@ -269,7 +269,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		/// <seealso cref="org.eclipse.emf.ecore.EPackage.Registry#getEPackage(java.lang.String)" />
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private ResourcePackageImpl() : 
-				base("http://www.sap.com/ndb/RepositoryModelResource.ecore", (org.eclipse.emf.ecore.EFactory) ResourceFactory.eINSTANCE)
+				base("http://www.sap.com/ndb/RepositoryModelResource.ecore", ResourceFactory.eINSTANCE)
 		{
 			// Every classifier field starts as null and is filled only by createPackageContents. A
 			// getter called before that returns null.
@@ -504,7 +504,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			// resolveProxies, unsettable, unique, derived and ordered. Here descriptions is
 			// contained (containment true) and proxies are not resolved, so the descriptions
 			// object belongs to and is saved with its owner.
-			this.initEReference(this.getEcoreIDObjectWithDescription_Descriptions(), (org.eclipse.emf.ecore.EClassifier) theBasePackage.getDescriptions(), null, "descriptions", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.EcoreIDObjectWithDescription>.Value, false, false, true, true, false, false, true, false, true);
+			this.initEReference(this.getEcoreIDObjectWithDescription_Descriptions(), theBasePackage.getDescriptions(), null, "descriptions", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.EcoreIDObjectWithDescription>.Value, false, false, true, true, false, false, true, false, true);
 			
 			this.initEClass(this.idObjectEClass, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.IDObject>.Value, "IDObject", true, false, true);
 			// Lower bound 1 makes id required. Unlike EcoreIDObject's id, it is not flagged as an
@@ -512,16 +512,16 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			this.initEAttribute(this.getIDObject_Id(), this.getAlphanumericName(), "id", null, 1, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.IDObject>.Value, false, false, true, false, false, true, false, true);
 			
 			this.initEClass(this.idObjectWithDescriptionEClass, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.IDObjectWithDescription>.Value, "IDObjectWithDescription", true, false, true);
-			this.initEReference(this.getIDObjectWithDescription_Descriptions(), (org.eclipse.emf.ecore.EClassifier) theBasePackage.getDescriptions(), null, "descriptions", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.IDObjectWithDescription>.Value, false, false, true, true, false, false, true, false, true);
+			this.initEReference(this.getIDObjectWithDescription_Descriptions(), theBasePackage.getDescriptions(), null, "descriptions", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.IDObjectWithDescription>.Value, false, false, true, true, false, false, true, false, true);
 			
 			this.initEClass(this.namedObjectEClass, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.NamedObject>.Value, "NamedObject", true, false, true);
 			this.initEAttribute(this.getNamedObject_Name(), this.getIdentifier(), "name", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.NamedObject>.Value, false, false, true, false, false, true, false, true);
 			
 			this.initEClass(this.namedObjectWithDescriptionEClass, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.NamedObjectWithDescription>.Value, "NamedObjectWithDescription", true, false, true);
-			this.initEReference(this.getNamedObjectWithDescription_Descriptions(), (org.eclipse.emf.ecore.EClassifier) theBasePackage.getDescriptions(), null, "descriptions", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.NamedObjectWithDescription>.Value, false, false, true, true, false, false, true, false, true);
+			this.initEReference(this.getNamedObjectWithDescription_Descriptions(), theBasePackage.getDescriptions(), null, "descriptions", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.NamedObjectWithDescription>.Value, false, false, true, true, false, false, true, false, true);
 			
 			this.initEClass(this.namedObjectWithEndUserTextsEClass, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.NamedObjectWithEndUserTexts>.Value, "NamedObjectWithEndUserTexts", true, false, true);
-			this.initEReference(this.getNamedObjectWithEndUserTexts_EndUserTexts(), (org.eclipse.emf.ecore.EClassifier) theBasePackage.getEndUserTexts(), null, "endUserTexts", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.NamedObjectWithEndUserTexts>.Value, false, false, true, true, false, false, true, false, true);
+			this.initEReference(this.getNamedObjectWithEndUserTexts_EndUserTexts(), theBasePackage.getEndUserTexts(), null, "endUserTexts", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.NamedObjectWithEndUserTexts>.Value, false, false, true, true, false, false, true, false, true);
 			
 			// ILifeTimeEvents is an interface (both isAbstract and isInterface are true) and
 			// declares only operations, with no structural features.
@@ -529,15 +529,15 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			
 			// A null return type declares a void operation. The bounds 0..1 apply to the return,
 			// and the final two flags are unique and ordered.
-			global::org.eclipse.emf.ecore.EOperation op = this.addEOperation(this.iLifeTimeEventsEClass, (org.eclipse.emf.ecore.EClassifier) null, "loadPostProcessing", 0, 1, true, true);
+			global::org.eclipse.emf.ecore.EOperation op = this.addEOperation(this.iLifeTimeEventsEClass, null, "loadPostProcessing", 0, 1, true, true);
 			
-			op = this.addEOperation(this.iLifeTimeEventsEClass, (org.eclipse.emf.ecore.EClassifier) null, "savePreProcessing", 0, 1, true, true);
+			op = this.addEOperation(this.iLifeTimeEventsEClass, null, "savePreProcessing", 0, 1, true, true);
 			
-			op = this.addEOperation(this.iLifeTimeEventsEClass, (org.eclipse.emf.ecore.EClassifier) null, "initializeNewResource", 0, 1, true, true);
+			op = this.addEOperation(this.iLifeTimeEventsEClass, null, "initializeNewResource", 0, 1, true, true);
 			
-			op = this.addEOperation(this.iLifeTimeEventsEClass, (org.eclipse.emf.ecore.EClassifier) null, "setDefaultModelElements", 0, 1, true, true);
+			op = this.addEOperation(this.iLifeTimeEventsEClass, null, "setDefaultModelElements", 0, 1, true, true);
 			
-			op = this.addEOperation(this.iLifeTimeEventsEClass, (org.eclipse.emf.ecore.EClassifier) null, "refactor", 0, 1, true, true);
+			op = this.addEOperation(this.iLifeTimeEventsEClass, null, "refactor", 0, 1, true, true);
 			// refactor takes a single optional IRefactoringParameterization argument.
 			this.addEParameter(op, this.getIRefactoringParameterization(), "refactoringParameterization", 0, 1, true, true);
 			
@@ -549,65 +549,65 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			// Origin is concrete (isAbstract false), so it can be created directly and stored as
 			// the origin of a repository object.
 			this.initEClass(this.originEClass, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.Origin>.Value, "Origin", false, false, true);
-			this.initEAttribute(this.getOrigin_EntityName(), (org.eclipse.emf.ecore.EClassifier) theXMLTypePackage.getString(), "entityName", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.Origin>.Value, false, false, true, false, false, true, false, true);
-			this.initEAttribute(this.getOrigin_EntityType(), (org.eclipse.emf.ecore.EClassifier) theXMLTypePackage.getString(), "entityType", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.Origin>.Value, false, false, true, false, false, true, false, true);
-			this.initEAttribute(this.getOrigin_System(), (org.eclipse.emf.ecore.EClassifier) theXMLTypePackage.getString(), "system", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.Origin>.Value, false, false, true, false, false, true, false, true);
+			this.initEAttribute(this.getOrigin_EntityName(), theXMLTypePackage.getString(), "entityName", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.Origin>.Value, false, false, true, false, false, true, false, true);
+			this.initEAttribute(this.getOrigin_EntityType(), theXMLTypePackage.getString(), "entityType", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.Origin>.Value, false, false, true, false, false, true, false, true);
+			this.initEAttribute(this.getOrigin_System(), theXMLTypePackage.getString(), "system", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.Origin>.Value, false, false, true, false, false, true, false, true);
 			
 			this.initEClass(this.packageEClass, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.Package>.Value, "Package", false, false, true);
-			this.initEReference(this.getPackage_Descriptions(), (org.eclipse.emf.ecore.EClassifier) theBasePackage.getDescriptions(), null, "descriptions", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.Package>.Value, false, false, true, true, false, false, true, false, true);
+			this.initEReference(this.getPackage_Descriptions(), theBasePackage.getDescriptions(), null, "descriptions", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.Package>.Value, false, false, true, true, false, false, true, false, true);
 			// Package id is required (lower bound 1) and must match the PackageName pattern set in
 			// the annotations.
 			this.initEAttribute(this.getPackage_Id(), this.getPackageName(), "id", null, 1, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.Package>.Value, false, false, true, false, false, true, false, true);
-			this.initEAttribute(this.getPackage_OriginalLanguage(), (org.eclipse.emf.ecore.EClassifier) theBasePackage.getIsoLanguage(), "originalLanguage", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.Package>.Value, false, false, true, false, false, true, false, true);
-			this.initEAttribute(this.getPackage_Responsible(), (org.eclipse.emf.ecore.EClassifier) theBasePackage.getDbName(), "responsible", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.Package>.Value, false, false, true, false, false, true, false, true);
+			this.initEAttribute(this.getPackage_OriginalLanguage(), theBasePackage.getIsoLanguage(), "originalLanguage", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.Package>.Value, false, false, true, false, false, true, false, true);
+			this.initEAttribute(this.getPackage_Responsible(), theBasePackage.getDbName(), "responsible", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.Package>.Value, false, false, true, false, false, true, false, true);
 			this.initEAttribute(this.getPackage_SchemaVersion(), this.getSchemaVersion(), "schemaVersion", null, 1, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.Package>.Value, false, false, true, false, false, true, false, true);
-			this.initEAttribute(this.getPackage_SourceSystem(), (org.eclipse.emf.ecore.EClassifier) theXMLTypePackage.getString(), "sourceSystem", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.Package>.Value, false, false, true, false, false, true, false, true);
+			this.initEAttribute(this.getPackage_SourceSystem(), theXMLTypePackage.getString(), "sourceSystem", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.Package>.Value, false, false, true, false, false, true, false, true);
 			// structural is unsettable, so an unset value can be told apart from an explicit
 			// false.
-			this.initEAttribute(this.getPackage_Structural(), (org.eclipse.emf.ecore.EClassifier) theXMLTypePackage.getBoolean(), "structural", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.Package>.Value, false, false, true, true, false, true, false, true);
-			this.initEAttribute(this.getPackage_TerminologyDomain(), (org.eclipse.emf.ecore.EClassifier) theBasePackage.getTerminologyDomain(), "terminologyDomain", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.Package>.Value, false, false, true, true, false, true, false, true);
-			this.initEAttribute(this.getPackage_HintsForTranslation(), (org.eclipse.emf.ecore.EClassifier) this.ecorePackage.getEString(), "hintsForTranslation", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.Package>.Value, false, false, true, false, false, true, false, true);
+			this.initEAttribute(this.getPackage_Structural(), theXMLTypePackage.getBoolean(), "structural", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.Package>.Value, false, false, true, true, false, true, false, true);
+			this.initEAttribute(this.getPackage_TerminologyDomain(), theBasePackage.getTerminologyDomain(), "terminologyDomain", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.Package>.Value, false, false, true, true, false, true, false, true);
+			this.initEAttribute(this.getPackage_HintsForTranslation(), this.ecorePackage.getEString(), "hintsForTranslation", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.Package>.Value, false, false, true, false, false, true, false, true);
 			
 			this.initEClass(this.simpleQualifiedNameEClass, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.SimpleQualifiedName>.Value, "SimpleQualifiedName", false, false, true);
 			this.initEAttribute(this.getSimpleQualifiedName_Name(), this.getCName(), "name", "", 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.SimpleQualifiedName>.Value, false, false, true, false, false, true, false, true);
 			
 			this.initEClass(this.resourceMetadataEClass, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.ResourceMetadata>.Value, "ResourceMetadata", false, false, true);
-			this.initEAttribute(this.getResourceMetadata_ActivatedAt(), (org.eclipse.emf.ecore.EClassifier) theBasePackage.getTimestamp(), "activatedAt", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.ResourceMetadata>.Value, false, false, true, false, false, true, false, true);
+			this.initEAttribute(this.getResourceMetadata_ActivatedAt(), theBasePackage.getTimestamp(), "activatedAt", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.ResourceMetadata>.Value, false, false, true, false, false, true, false, true);
 			// Transient, so activatedBy is held in memory but not written when the resource is
 			// saved. The same applies to changedBy, createdBy, packageName, status, version and
 			// versionNumber below.
-			this.initEAttribute(this.getResourceMetadata_ActivatedBy(), (org.eclipse.emf.ecore.EClassifier) theBasePackage.getDbName(), "activatedBy", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.ResourceMetadata>.Value, true, false, true, false, false, true, false, true);
-			this.initEAttribute(this.getResourceMetadata_ChangedAt(), (org.eclipse.emf.ecore.EClassifier) theBasePackage.getTimestamp(), "changedAt", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.ResourceMetadata>.Value, false, false, true, false, false, true, false, true);
-			this.initEAttribute(this.getResourceMetadata_ChangedBy(), (org.eclipse.emf.ecore.EClassifier) theBasePackage.getDbName(), "changedBy", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.ResourceMetadata>.Value, true, false, true, false, false, true, false, true);
-			this.initEAttribute(this.getResourceMetadata_CreatedAt(), (org.eclipse.emf.ecore.EClassifier) theBasePackage.getTimestamp(), "createdAt", "", 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.ResourceMetadata>.Value, false, false, true, false, false, true, false, true);
-			this.initEAttribute(this.getResourceMetadata_CreatedBy(), (org.eclipse.emf.ecore.EClassifier) theBasePackage.getDbName(), "createdBy", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.ResourceMetadata>.Value, true, false, true, false, false, true, false, true);
+			this.initEAttribute(this.getResourceMetadata_ActivatedBy(), theBasePackage.getDbName(), "activatedBy", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.ResourceMetadata>.Value, true, false, true, false, false, true, false, true);
+			this.initEAttribute(this.getResourceMetadata_ChangedAt(), theBasePackage.getTimestamp(), "changedAt", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.ResourceMetadata>.Value, false, false, true, false, false, true, false, true);
+			this.initEAttribute(this.getResourceMetadata_ChangedBy(), theBasePackage.getDbName(), "changedBy", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.ResourceMetadata>.Value, true, false, true, false, false, true, false, true);
+			this.initEAttribute(this.getResourceMetadata_CreatedAt(), theBasePackage.getTimestamp(), "createdAt", "", 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.ResourceMetadata>.Value, false, false, true, false, false, true, false, true);
+			this.initEAttribute(this.getResourceMetadata_CreatedBy(), theBasePackage.getDbName(), "createdBy", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.ResourceMetadata>.Value, true, false, true, false, false, true, false, true);
 			this.initEAttribute(this.getResourceMetadata_PackageName(), this.getPackageName(), "packageName", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.ResourceMetadata>.Value, true, false, true, false, false, true, false, true);
 			// status, version and versionNumber are both transient and unsettable. They are not
 			// saved, and "unset" is tracked apart from any literal or number.
 			this.initEAttribute(this.getResourceMetadata_Status(), this.getStatus(), "status", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.ResourceMetadata>.Value, true, false, true, true, false, true, false, true);
 			this.initEAttribute(this.getResourceMetadata_Version(), this.getVersion(), "version", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.ResourceMetadata>.Value, true, false, true, true, false, true, false, true);
-			this.initEAttribute(this.getResourceMetadata_VersionNumber(), (org.eclipse.emf.ecore.EClassifier) theXMLTypePackage.getInt(), "versionNumber", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.ResourceMetadata>.Value, true, false, true, true, false, true, false, true);
+			this.initEAttribute(this.getResourceMetadata_VersionNumber(), theXMLTypePackage.getInt(), "versionNumber", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.ResourceMetadata>.Value, true, false, true, true, false, true, false, true);
 			
 			this.initEClass(this.iResourceObjectEClass, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.IResourceObject>.Value, "IResourceObject", true, true, true);
 			
 			op = this.addEOperation(this.iResourceObjectEClass, this.getResourceMetadata(), "getMetadata", 0, 1, true, true);
 			
-			op = this.addEOperation(this.iResourceObjectEClass, (org.eclipse.emf.ecore.EClassifier) null, "setMetadata", 0, 1, true, true);
+			op = this.addEOperation(this.iResourceObjectEClass, null, "setMetadata", 0, 1, true, true);
 			// setMetadata requires its argument (lower bound 1).
 			this.addEParameter(op, this.getResourceMetadata(), "metadata", 1, 1, true, true);
 			
 			op = this.addEOperation(this.iResourceObjectEClass, this.getOrigin(), "getOrigin", 0, 1, true, true);
 			
-			op = this.addEOperation(this.iResourceObjectEClass, (org.eclipse.emf.ecore.EClassifier) null, "setOrigin", 0, 1, true, true);
+			op = this.addEOperation(this.iResourceObjectEClass, null, "setOrigin", 0, 1, true, true);
 			this.addEParameter(op, this.getOrigin(), "metadata", 1, 1, true, true);
 			
 			// An upper bound of -1 means unbounded, so the operation returns a list.
 			op = this.addEOperation(this.iResourceObjectEClass, this.getRepositoryUri(), "getRequiredResources", 0, -1, true, true);
 			
-			op = this.addEOperation(this.iResourceObjectEClass, (org.eclipse.emf.ecore.EClassifier) theBasePackage.getQualifiedSQLObjectName(), "getRequiredSQLObjects", 0, -1, true, true);
+			op = this.addEOperation(this.iResourceObjectEClass, theBasePackage.getQualifiedSQLObjectName(), "getRequiredSQLObjects", 0, -1, true, true);
 			
 			this.initEClass(this.resourceObjectEClass, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.ResourceObject>.Value, "ResourceObject", true, false, true);
-			this.initEReference(this.getResourceObject_Descriptions(), (org.eclipse.emf.ecore.EClassifier) theBasePackage.getDescriptions(), null, "descriptions", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.ResourceObject>.Value, false, false, true, true, false, false, true, false, true);
+			this.initEReference(this.getResourceObject_Descriptions(), theBasePackage.getDescriptions(), null, "descriptions", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.ResourceObject>.Value, false, false, true, true, false, false, true, false, true);
 			// metadata is a contained reference, so a ResourceMetadata has exactly one owning
 			// ResourceObject.
 			this.initEReference(this.getResourceObject_Metadata(), this.getResourceMetadata(), null, "metadata", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.ResourceObject>.Value, false, false, true, true, false, false, true, false, true);
@@ -617,7 +617,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			this.initEAttribute(this.getResourceObject_RequiredResources(), this.getRepositoryUri(), "requiredResources", null, 0, -1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.ResourceObject>.Value, true, true, true, false, false, false, true, true);
 			// requiredSQLObjects is a derived, volatile, transient non-containment reference, so
 			// it is never saved as owned content.
-			this.initEReference(this.getResourceObject_RequiredSQLObjects(), (org.eclipse.emf.ecore.EClassifier) theBasePackage.getQualifiedSQLObjectName(), null, "requiredSQLObjects", null, 0, -1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.ResourceObject>.Value, true, true, true, false, true, false, true, true, true);
+			this.initEReference(this.getResourceObject_RequiredSQLObjects(), theBasePackage.getQualifiedSQLObjectName(), null, "requiredSQLObjects", null, 0, -1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.ResourceObject>.Value, true, true, true, false, true, false, true, true, true);
 			this.initEAttribute(this.getResourceObject_Id(), this.getAlphanumericName(), "id", null, 1, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.ResourceObject>.Value, false, false, true, false, false, true, false, true);
 			
 			this.initEClass(this.qualifiedNameReferenceEClass, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.QualifiedNameReference>.Value, "QualifiedNameReference", false, false, true);
@@ -626,13 +626,13 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			
 			this.initEClass(this.iRepositoryObjectEClass, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.IRepositoryObject>.Value, "IRepositoryObject", true, true, true);
 			
-			op = this.addEOperation(this.iRepositoryObjectEClass, (org.eclipse.emf.ecore.EClassifier) this.ecorePackage.getEString(), "getRequiredObjects", 0, -1, true, true);
+			op = this.addEOperation(this.iRepositoryObjectEClass, this.ecorePackage.getEString(), "getRequiredObjects", 0, -1, true, true);
 			
 			// getSchemaVersion declares a required (1..1) result, while the schemaVersion
 			// attribute of AbstractRepositoryObject allows 0..1.
 			op = this.addEOperation(this.iRepositoryObjectEClass, this.getSchemaVersion(), "getSchemaVersion", 1, 1, true, true);
 			
-			op = this.addEOperation(this.iRepositoryObjectEClass, (org.eclipse.emf.ecore.EClassifier) null, "setSchemaVersion", 0, 1, true, true);
+			op = this.addEOperation(this.iRepositoryObjectEClass, null, "setSchemaVersion", 0, 1, true, true);
 			this.addEParameter(op, this.getSchemaVersion(), "schemaVersion", 1, 1, true, true);
 			
 			this.initEClass(this.abstractRepositoryObjectEClass, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.AbstractRepositoryObject>.Value, "AbstractRepositoryObject", true, false, true);
@@ -643,27 +643,27 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			// RepositoryObject name is required, while NamedObject's name of the same Identifier
 			// type is optional (0..1).
 			this.initEAttribute(this.getRepositoryObject_Name(), this.getIdentifier(), "name", null, 1, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.RepositoryObject>.Value, false, false, true, false, false, true, false, true);
-			this.initEReference(this.getRepositoryObject_EndUserTexts(), (org.eclipse.emf.ecore.EClassifier) theBasePackage.getEndUserTexts(), null, "endUserTexts", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.RepositoryObject>.Value, false, false, true, true, false, false, true, false, true);
+			this.initEReference(this.getRepositoryObject_EndUserTexts(), theBasePackage.getEndUserTexts(), null, "endUserTexts", null, 0, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.RepositoryObject>.Value, false, false, true, true, false, false, true, false, true);
 			// nameQualifier is required (1..1) but transient, so it must be set in memory even
 			// though it is not saved.
 			this.initEAttribute(this.getRepositoryObject_NameQualifier(), this.getIdentifier(), "nameQualifier", null, 1, 1, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.RepositoryObject>.Value, true, false, true, false, false, true, false, true);
 			
 			this.initEClass(this.iSchemaDependentContainerEClass, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.ISchemaDependentContainer>.Value, "ISchemaDependentContainer", true, true, true);
 			
-			op = this.addEOperation(this.iSchemaDependentContainerEClass, (org.eclipse.emf.ecore.EClassifier) null, "setPhysicalSchema", 0, 1, true, true);
+			op = this.addEOperation(this.iSchemaDependentContainerEClass, null, "setPhysicalSchema", 0, 1, true, true);
 			
-			op = this.addEOperation(this.iSchemaDependentContainerEClass, (org.eclipse.emf.ecore.EClassifier) null, "setAuthoringSchema", 0, 1, true, true);
+			op = this.addEOperation(this.iSchemaDependentContainerEClass, null, "setAuthoringSchema", 0, 1, true, true);
 			
-			op = this.addEOperation(this.iSchemaDependentContainerEClass, (org.eclipse.emf.ecore.EClassifier) null, "renameAuthoringSchema", 0, 1, true, true);
-			this.addEParameter(op, (org.eclipse.emf.ecore.EClassifier) theXMLTypePackage.getString(), "oldAuthoringSchemaName", 0, 1, true, true);
-			this.addEParameter(op, (org.eclipse.emf.ecore.EClassifier) theXMLTypePackage.getString(), "newAuthoringSchemaName", 0, 1, true, true);
+			op = this.addEOperation(this.iSchemaDependentContainerEClass, null, "renameAuthoringSchema", 0, 1, true, true);
+			this.addEParameter(op, theXMLTypePackage.getString(), "oldAuthoringSchemaName", 0, 1, true, true);
+			this.addEParameter(op, theXMLTypePackage.getString(), "newAuthoringSchemaName", 0, 1, true, true);
 			
 			this.initEClass(this.iObjectWithInnerDescriptionsEClass, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.IObjectWithInnerDescriptions>.Value, "IObjectWithInnerDescriptions", true, true, true);
 			
 			// getTextID requires exactly one IObjectWithDescription argument and returns a
 			// required DbName.
-			op = this.addEOperation(this.iObjectWithInnerDescriptionsEClass, (org.eclipse.emf.ecore.EClassifier) theBasePackage.getDbName(), "getTextID", 1, 1, true, true);
-			this.addEParameter(op, (org.eclipse.emf.ecore.EClassifier) theBasePackage.getIObjectWithDescription(), "objectWithDescription", 1, 1, true, true);
+			op = this.addEOperation(this.iObjectWithInnerDescriptionsEClass, theBasePackage.getDbName(), "getTextID", 1, 1, true, true);
+			this.addEParameter(op, theBasePackage.getIObjectWithDescription(), "objectWithDescription", 1, 1, true, true);
 			
 			// Initialize enums and add enum literals
 			this.initEEnum(this.statusEEnum, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.resource.Status>.Value, "Status");
@@ -717,77 +717,77 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			// These ExtendedMetaData annotations control the XML form. A pattern is a facet on an
 			// XML token base type. AlphanumericName accepts letters, digits and underscores:
 			// "ab_12" matches and "a-b" does not. Because of *, an empty token also matches.
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.alphanumericNameEDataType, source, new string[]{"name", "AlphanumericName", "baseType", "http://www.eclipse.org/emf/2003/XMLType#token", "pattern", "[a-zA-Z0-9_]*"});
+			addAnnotation(alphanumericNameEDataType, source, new string[]{"name", "AlphanumericName", "baseType", "http://www.eclipse.org/emf/2003/XMLType#token", "pattern", "[a-zA-Z0-9_]*"});
 			// An Identifier starts with a letter, _, $ or 0, followed by letters, digits, _ or $.
 			// "_tmp1" and "$x" match, while "1abc" does not.
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.identifierEDataType, source, new string[]{"name", "Identifier", "baseType", "http://www.eclipse.org/emf/2003/XMLType#token", "pattern", "[a-zA-Z_$0][a-zA-Z0-9_$]*"});
+			addAnnotation(identifierEDataType, source, new string[]{"name", "Identifier", "baseType", "http://www.eclipse.org/emf/2003/XMLType#token", "pattern", "[a-zA-Z_$0][a-zA-Z0-9_$]*"});
 			// Same as AlphanumericName but uppercase only: "AB_1" matches and "Ab" does not.
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.capitalAlphanumericNameEDataType, source, new string[]{"name", "CapitalAlphanumericName", "baseType", "http://www.eclipse.org/emf/2003/XMLType#token", "pattern", "[A-Z0-9_]*"});
+			addAnnotation(capitalAlphanumericNameEDataType, source, new string[]{"name", "CapitalAlphanumericName", "baseType", "http://www.eclipse.org/emf/2003/XMLType#token", "pattern", "[A-Z0-9_]*"});
 			// kind "empty" means the class has no element content, so its features are written as
 			// XML attributes.
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.ecoreIDObjectEClass, source, new string[]{"name", "EcoreIDObject", "kind", "empty"});
+			addAnnotation(ecoreIDObjectEClass, source, new string[]{"name", "EcoreIDObject", "kind", "empty"});
 			// kind "attribute" writes id as an XML attribute named id. The names given here are
 			// the ones that appear in stored files, so renaming them breaks reading existing
 			// files.
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.getEcoreIDObject_Id(), source, new string[]{"kind", "attribute", "name", "id"});
+			addAnnotation(this.getEcoreIDObject_Id(), source, new string[]{"kind", "attribute", "name", "id"});
 			// kind "elementOnly" means the content consists of child elements, which matches the
 			// contained descriptions reference.
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.ecoreIDObjectWithDescriptionEClass, source, new string[]{"name", "EcoreIDObjectWithDescription", "kind", "elementOnly"});
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.getEcoreIDObjectWithDescription_Descriptions(), source, new string[]{"kind", "element", "name", "descriptions"});
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.idObjectEClass, source, new string[]{"name", "IDObject", "kind", "empty"});
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.getIDObject_Id(), source, new string[]{"kind", "attribute", "name", "id"});
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.idObjectWithDescriptionEClass, source, new string[]{"name", "IDObjectWithDescription", "kind", "elementOnly"});
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.getIDObjectWithDescription_Descriptions(), source, new string[]{"kind", "element", "name", "descriptions"});
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.getNamedObjectWithDescription_Descriptions(), source, new string[]{"kind", "element", "name", "descriptions"});
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.getNamedObjectWithEndUserTexts_EndUserTexts(), source, new string[]{"kind", "element", "name", "descriptions"});
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.iLifeTimeEventsEClass, source, new string[]{"name", "ILifeTimeEvents", "kind", "empty"});
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.iRefactoringParameterizationEClass, source, new string[]{"name", "IRefactoringParameterization", "kind", "empty"});
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.originEClass, source, new string[]{"name", "Origin", "kind", "empty"});
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.getOrigin_EntityName(), source, new string[]{"kind", "attribute", "name", "entityName"});
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.getOrigin_EntityType(), source, new string[]{"kind", "attribute", "name", "entityType"});
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.getOrigin_System(), source, new string[]{"kind", "attribute", "name", "system"});
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.packageEClass, source, new string[]{"name", "Package", "kind", "elementOnly"});
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.getPackage_Descriptions(), source, new string[]{"kind", "element", "name", "descriptions"});
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.getPackage_Id(), source, new string[]{"kind", "attribute", "name", "id"});
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.getPackage_OriginalLanguage(), source, new string[]{"kind", "attribute", "name", "originalLanguage"});
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.getPackage_Responsible(), source, new string[]{"kind", "attribute", "name", "responsible"});
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.getPackage_SchemaVersion(), source, new string[]{"kind", "attribute", "name", "schemaVersion"});
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.getPackage_SourceSystem(), source, new string[]{"kind", "attribute", "name", "sourceSystem"});
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.getPackage_Structural(), source, new string[]{"kind", "attribute", "name", "structural"});
+			addAnnotation(ecoreIDObjectWithDescriptionEClass, source, new string[]{"name", "EcoreIDObjectWithDescription", "kind", "elementOnly"});
+			addAnnotation(this.getEcoreIDObjectWithDescription_Descriptions(), source, new string[]{"kind", "element", "name", "descriptions"});
+			addAnnotation(idObjectEClass, source, new string[]{"name", "IDObject", "kind", "empty"});
+			addAnnotation(this.getIDObject_Id(), source, new string[]{"kind", "attribute", "name", "id"});
+			addAnnotation(idObjectWithDescriptionEClass, source, new string[]{"name", "IDObjectWithDescription", "kind", "elementOnly"});
+			addAnnotation(this.getIDObjectWithDescription_Descriptions(), source, new string[]{"kind", "element", "name", "descriptions"});
+			addAnnotation(this.getNamedObjectWithDescription_Descriptions(), source, new string[]{"kind", "element", "name", "descriptions"});
+			addAnnotation(this.getNamedObjectWithEndUserTexts_EndUserTexts(), source, new string[]{"kind", "element", "name", "descriptions"});
+			addAnnotation(iLifeTimeEventsEClass, source, new string[]{"name", "ILifeTimeEvents", "kind", "empty"});
+			addAnnotation(iRefactoringParameterizationEClass, source, new string[]{"name", "IRefactoringParameterization", "kind", "empty"});
+			addAnnotation(originEClass, source, new string[]{"name", "Origin", "kind", "empty"});
+			addAnnotation(this.getOrigin_EntityName(), source, new string[]{"kind", "attribute", "name", "entityName"});
+			addAnnotation(this.getOrigin_EntityType(), source, new string[]{"kind", "attribute", "name", "entityType"});
+			addAnnotation(this.getOrigin_System(), source, new string[]{"kind", "attribute", "name", "system"});
+			addAnnotation(packageEClass, source, new string[]{"name", "Package", "kind", "elementOnly"});
+			addAnnotation(this.getPackage_Descriptions(), source, new string[]{"kind", "element", "name", "descriptions"});
+			addAnnotation(this.getPackage_Id(), source, new string[]{"kind", "attribute", "name", "id"});
+			addAnnotation(this.getPackage_OriginalLanguage(), source, new string[]{"kind", "attribute", "name", "originalLanguage"});
+			addAnnotation(this.getPackage_Responsible(), source, new string[]{"kind", "attribute", "name", "responsible"});
+			addAnnotation(this.getPackage_SchemaVersion(), source, new string[]{"kind", "attribute", "name", "schemaVersion"});
+			addAnnotation(this.getPackage_SourceSystem(), source, new string[]{"kind", "attribute", "name", "sourceSystem"});
+			addAnnotation(this.getPackage_Structural(), source, new string[]{"kind", "attribute", "name", "structural"});
 			// A PackageName needs at least two characters: lowercase letters or digits at both
 			// ends, with dots allowed between them. "sap.demo" matches, while "a", "sap." and
 			// "Sap.demo" do not.
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.packageNameEDataType, source, new string[]{"name", "PackageName", "baseType", "http://www.eclipse.org/emf/2003/XMLType#token", "pattern", "[a-z0-9][a-z0-9.]*[a-z0-9]"});
+			addAnnotation(packageNameEDataType, source, new string[]{"name", "PackageName", "baseType", "http://www.eclipse.org/emf/2003/XMLType#token", "pattern", "[a-z0-9][a-z0-9.]*[a-z0-9]"});
 			// RepositoryUri has a token base type but no pattern, so any token is accepted.
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.repositoryUriEDataType, source, new string[]{"name", "RepositoryUri", "baseType", "http://www.eclipse.org/emf/2003/XMLType#token"});
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.resourceMetadataEClass, source, new string[]{"name", "ResourceMetadata", "kind", "empty"});
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.getResourceMetadata_ActivatedAt(), source, new string[]{"kind", "attribute", "name", "activatedAt"});
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.getResourceMetadata_ActivatedBy(), source, new string[]{"kind", "attribute", "name", "activatedBy"});
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.getResourceMetadata_ChangedAt(), source, new string[]{"kind", "attribute", "name", "changedAt"});
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.getResourceMetadata_ChangedBy(), source, new string[]{"kind", "attribute", "name", "changedBy"});
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.getResourceMetadata_CreatedAt(), source, new string[]{"kind", "attribute", "name", "createdAt"});
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.getResourceMetadata_CreatedBy(), source, new string[]{"kind", "attribute", "name", "createdBy"});
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.getResourceMetadata_PackageName(), source, new string[]{"kind", "attribute", "name", "packageName"});
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.getResourceMetadata_Status(), source, new string[]{"kind", "attribute", "name", "status"});
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.getResourceMetadata_Version(), source, new string[]{"kind", "attribute", "name", "version"});
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.getResourceMetadata_VersionNumber(), source, new string[]{"kind", "attribute", "name", "versionNumber"});
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.iResourceObjectEClass, source, new string[]{"name", "IResourceObject", "kind", "elementOnly"});
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.resourceObjectEClass, source, new string[]{"name", "ResourceObject", "kind", "elementOnly"});
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.getResourceObject_Descriptions(), source, new string[]{"kind", "element", "name", "descriptions"});
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.getResourceObject_Metadata(), source, new string[]{"kind", "element", "name", "metadata"});
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.getResourceObject_RequiredSQLObjects(), source, new string[]{"kind", "element", "name", "requiredSQLObjects"});
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.getResourceObject_Id(), source, new string[]{"kind", "attribute", "name", "id"});
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.getAbstractRepositoryObject_Origin(), source, new string[]{"kind", "element", "name", "origin"});
+			addAnnotation(repositoryUriEDataType, source, new string[]{"name", "RepositoryUri", "baseType", "http://www.eclipse.org/emf/2003/XMLType#token"});
+			addAnnotation(resourceMetadataEClass, source, new string[]{"name", "ResourceMetadata", "kind", "empty"});
+			addAnnotation(this.getResourceMetadata_ActivatedAt(), source, new string[]{"kind", "attribute", "name", "activatedAt"});
+			addAnnotation(this.getResourceMetadata_ActivatedBy(), source, new string[]{"kind", "attribute", "name", "activatedBy"});
+			addAnnotation(this.getResourceMetadata_ChangedAt(), source, new string[]{"kind", "attribute", "name", "changedAt"});
+			addAnnotation(this.getResourceMetadata_ChangedBy(), source, new string[]{"kind", "attribute", "name", "changedBy"});
+			addAnnotation(this.getResourceMetadata_CreatedAt(), source, new string[]{"kind", "attribute", "name", "createdAt"});
+			addAnnotation(this.getResourceMetadata_CreatedBy(), source, new string[]{"kind", "attribute", "name", "createdBy"});
+			addAnnotation(this.getResourceMetadata_PackageName(), source, new string[]{"kind", "attribute", "name", "packageName"});
+			addAnnotation(this.getResourceMetadata_Status(), source, new string[]{"kind", "attribute", "name", "status"});
+			addAnnotation(this.getResourceMetadata_Version(), source, new string[]{"kind", "attribute", "name", "version"});
+			addAnnotation(this.getResourceMetadata_VersionNumber(), source, new string[]{"kind", "attribute", "name", "versionNumber"});
+			addAnnotation(iResourceObjectEClass, source, new string[]{"name", "IResourceObject", "kind", "elementOnly"});
+			addAnnotation(resourceObjectEClass, source, new string[]{"name", "ResourceObject", "kind", "elementOnly"});
+			addAnnotation(this.getResourceObject_Descriptions(), source, new string[]{"kind", "element", "name", "descriptions"});
+			addAnnotation(this.getResourceObject_Metadata(), source, new string[]{"kind", "element", "name", "metadata"});
+			addAnnotation(this.getResourceObject_RequiredSQLObjects(), source, new string[]{"kind", "element", "name", "requiredSQLObjects"});
+			addAnnotation(this.getResourceObject_Id(), source, new string[]{"kind", "attribute", "name", "id"});
+			addAnnotation(this.getAbstractRepositoryObject_Origin(), source, new string[]{"kind", "element", "name", "origin"});
 			// SchemaVersion allows only digits and dots: "1.0" and "2" match, and "v1" does not.
 			// The * also accepts an empty token.
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.schemaVersionEDataType, source, new string[]{"name", "SchemaVersion", "baseType", "http://www.eclipse.org/emf/2003/XMLType#token", "pattern", "[0-9.]*"});
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.statusEEnum, source, new string[]{"name", "Status"});
+			addAnnotation(schemaVersionEDataType, source, new string[]{"name", "SchemaVersion", "baseType", "http://www.eclipse.org/emf/2003/XMLType#token", "pattern", "[0-9.]*"});
+			addAnnotation(statusEEnum, source, new string[]{"name", "Status"});
 			// The XML name "Status:Object" with baseType Status ties the nullable wrapper to the
 			// Status enum type in serialization.
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.statusObjectEDataType, source, new string[]{"name", "Status:Object", "baseType", "Status"});
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.versionEEnum, source, new string[]{"name", "Version"});
+			addAnnotation(statusObjectEDataType, source, new string[]{"name", "Status:Object", "baseType", "Status"});
+			addAnnotation(versionEEnum, source, new string[]{"name", "Version"});
 			// Same link for Version:Object to the Version enum.
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement) this.versionObjectEDataType, source, new string[]{"name", "Version:Object", "baseType", "Version"});
+			addAnnotation(versionObjectEDataType, source, new string[]{"name", "Version:Object", "baseType", "Version"});
 		}
 		
 		/// <summary> <!-- begin-user-doc -->

@@ -65,7 +65,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
             {
                 // Feature ID 0 is the name; listeners get both the previous and the new value,
                 // even when they are equal.
-                base.eNotify(new ENotificationImpl(this, 1, 0, (object)text, (object)this.name));
+                base.eNotify(new ENotificationImpl(this, 1, 0, text, name));
             }
         }
 

@@ -32,7 +32,7 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 		{
 			// Index 0 only holds while the create calls for this class keep templateObject as the
 			// first reference created; reordering them shifts every positional getter below.
-			return (EReference)((java.util.List)((EClass)templateInstanceEClass).getEStructuralFeatures()).get(0);
+			return (EReference)templateInstanceEClass.getEStructuralFeatures().get(0);
 		}
 
 		public virtual EClass getTemplateObject()
@@ -44,7 +44,7 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 		public virtual EReference getTemplateInstance_Parameters()
 		{
 			// Index 1 is the parameters reference, the second feature created for this class.
-			return (EReference)((java.util.List)((EClass)templateInstanceEClass).getEStructuralFeatures()).get(1);
+			return (EReference)templateInstanceEClass.getEStructuralFeatures().get(1);
 		}
 
 		public virtual EClass getParameter()
@@ -57,7 +57,7 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 		{
 			// Index 2 is defaultSchema, created after the two references, so it follows them in
 			// the feature list.
-			return (EAttribute)((java.util.List)((EClass)templateInstanceEClass).getEStructuralFeatures()).get(2);
+			return (EAttribute)templateInstanceEClass.getEStructuralFeatures().get(2);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -69,31 +69,31 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual EAttribute getTemplateObject_PackageId()
 		{
-			return (EAttribute)((java.util.List)((EClass)templateObjectEClass).getEStructuralFeatures()).get(0);
+			return (EAttribute)templateObjectEClass.getEStructuralFeatures().get(0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual EAttribute getTemplateObject_ObjectName()
 		{
-			return (EAttribute)((java.util.List)((EClass)templateObjectEClass).getEStructuralFeatures()).get(1);
+			return (EAttribute)templateObjectEClass.getEStructuralFeatures().get(1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual EAttribute getTemplateObject_ObjectType()
 		{
-			return (EAttribute)((java.util.List)((EClass)templateObjectEClass).getEStructuralFeatures()).get(2);
+			return (EAttribute)templateObjectEClass.getEStructuralFeatures().get(2);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual EAttribute getParameter_Key()
 		{
-			return (EAttribute)((java.util.List)((EClass)parameterEClass).getEStructuralFeatures()).get(0);
+			return (EAttribute)parameterEClass.getEStructuralFeatures().get(0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual EAttribute getParameter_Value()
 		{
-			return (EAttribute)((java.util.List)((EClass)parameterEClass).getEStructuralFeatures()).get(1);
+			return (EAttribute)parameterEClass.getEStructuralFeatures().get(1);
 		}
 
 
@@ -152,14 +152,14 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 			addAnnotation(templateInstanceEClass, source, new string[]{"name", "templateInstance", "kind", "elementOnly"});
 			// The is-checks turn a feature of another kind into null, which addAnnotation receives
 			// as its target.
-			addAnnotation((ENamedElement)((!(getTemplateInstance_Parameters() is ENamedElement)) ? null : getTemplateInstance_Parameters()), source, new string[]{
+			addAnnotation((!(getTemplateInstance_Parameters() is ENamedElement)) ? null : getTemplateInstance_Parameters(), source, new string[]{
 				"name",
 				"parameter",
 				"kind",
 				"element"
 			});
-			addAnnotation((ENamedElement)((!(getTemplateInstance_DefaultSchema() is ENamedElement)) ? null : getTemplateInstance_DefaultSchema()), source, new string[]{"kind", "element"});
-			addAnnotation((ENamedElement)((!(getParameter_Value() is ENamedElement)) ? null : getParameter_Value()), source, new string[]{
+			addAnnotation((!(getTemplateInstance_DefaultSchema() is ENamedElement)) ? null : getTemplateInstance_DefaultSchema(), source, new string[]{"kind", "element"});
+			addAnnotation((!(getParameter_Value() is ENamedElement)) ? null : getParameter_Value(), source, new string[]{
 				"name",
 				"value",
 				"kind",
@@ -207,8 +207,8 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 			// The resource package must already be registered under this URI; init puts it there
 			// before calling this method, and a null here would fail on the next line.
 			ResourcePackage resourcePackage = (ResourcePackage) org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/RepositoryModelResource.ecore");
-			((java.util.List)templateInstanceEClass.getESuperTypes()).add(resourcePackage.getResourceObject());
-			((java.util.List)templateInstanceEClass.getESuperTypes()).add(resourcePackage.getIResourceObject());
+            templateInstanceEClass.getESuperTypes().add(resourcePackage.getResourceObject());
+            templateInstanceEClass.getESuperTypes().add(resourcePackage.getIResourceObject());
 			// TemplateInstance picks up the structural features of ResourceObject and
 			// IResourceObject through the two supertypes added just above.
 			initEClass(templateInstanceEClass, ClassLiteral<TemplateInstance>.Value, "TemplateInstance", false, false, true);

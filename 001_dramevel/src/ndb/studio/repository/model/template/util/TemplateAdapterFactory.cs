@@ -61,7 +61,7 @@ namespace dramevel.ndb.studio.repository.model.template.util
 		{
 			// Reference comparison: the package object itself counts as a supported type, not only
 			// instances of its classes.
-			if (@object == (object)modelPackage)
+			if (@object == modelPackage)
 			{
 				return true;
 			}
@@ -69,7 +69,7 @@ namespace dramevel.ndb.studio.repository.model.template.util
 			{
 				// An EObject qualifies only when its class belongs to exactly this package;
 				// classes from other packages, even supertypes used here, return false.
-				if ((object)((EObject)@object).eClass().getEPackage() == (object)modelPackage)
+				if (((EObject)@object).eClass().getEPackage() == modelPackage)
 				{
 					return true;
 				}

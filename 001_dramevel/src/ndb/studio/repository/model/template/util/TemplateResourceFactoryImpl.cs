@@ -36,12 +36,12 @@ namespace dramevel.ndb.studio.repository.model.template.util
 			// Every resource this factory makes gets the same option set; the casts hold because
 			// TemplateResourceImpl is an XMLResourceImpl.
 			Resource result = new TemplateResourceImpl(uri);
-			((XMLResource)result).getDefaultSaveOptions().put((object)"EXTENDED_META_DATA", (object)java.lang.Boolean.TRUE);
-			((XMLResource)result).getDefaultLoadOptions().put((object)"EXTENDED_META_DATA", (object)java.lang.Boolean.TRUE);
-			((XMLResource)result).getDefaultSaveOptions().put((object)"SCHEMA_LOCATION", (object)java.lang.Boolean.TRUE);
-			((XMLResource)result).getDefaultLoadOptions().put((object)"USE_ENCODED_ATTRIBUTE_STYLE", (object)java.lang.Boolean.TRUE);
-			((XMLResource)result).getDefaultSaveOptions().put((object)"USE_ENCODED_ATTRIBUTE_STYLE", (object)java.lang.Boolean.TRUE);
-			((XMLResource)result).getDefaultLoadOptions().put((object)"USE_LEXICAL_HANDLER", (object)java.lang.Boolean.TRUE);
+			((XMLResource)result).getDefaultSaveOptions().put("EXTENDED_META_DATA", java.lang.Boolean.TRUE);
+			((XMLResource)result).getDefaultLoadOptions().put("EXTENDED_META_DATA", java.lang.Boolean.TRUE);
+			((XMLResource)result).getDefaultSaveOptions().put("SCHEMA_LOCATION", java.lang.Boolean.TRUE);
+			((XMLResource)result).getDefaultLoadOptions().put("USE_ENCODED_ATTRIBUTE_STYLE", java.lang.Boolean.TRUE);
+			((XMLResource)result).getDefaultSaveOptions().put("USE_ENCODED_ATTRIBUTE_STYLE", java.lang.Boolean.TRUE);
+			((XMLResource)result).getDefaultLoadOptions().put("USE_LEXICAL_HANDLER", java.lang.Boolean.TRUE);
 			// Extended metadata is on for both load and save, and encoded attribute style
 			// likewise, so files written here read back with the same naming and reference form;
 			// schema location applies to saving only and the lexical handler to loading only.

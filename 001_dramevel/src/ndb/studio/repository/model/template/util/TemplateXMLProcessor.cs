@@ -34,14 +34,14 @@ namespace dramevel.ndb.studio.repository.model.template.util
 		protected internal override Map getRegistrations()
 		{
 			// Registrations are built once and cached; later calls return the same map.
-			if ((object)registrations == null)
+			if (registrations == null)
 			{
 				// The base call creates the map; the two put calls after it rely on that.
 				base.getRegistrations();
-				registrations.put((object)XML_EXTENSION, (object)new TemplateResourceFactoryImpl());
+				registrations.put(XML_EXTENSION, new TemplateResourceFactoryImpl());
 				// The "*" key makes this factory handle files of any extension, not only the XML
 				// extension.
-				registrations.put((object)"*", (object)new TemplateResourceFactoryImpl());
+				registrations.put("*", new TemplateResourceFactoryImpl());
 			}
 			return registrations;
 		}

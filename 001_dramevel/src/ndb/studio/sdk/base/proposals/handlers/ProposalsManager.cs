@@ -23,17 +23,17 @@ namespace dramevel.ndb.studio.sdk.@base.proposals.handlers
             {
                 "TABLE"
             };
-            ResultSet result = (ResultSet) null;
+            ResultSet result = null;
             global::System.String str;
             try
             {
                 // A null catalog and a null table pattern match everything; cds_Name is used as
                 // the schema pattern.
-                result = connection.getMetaData().getTables((string) null, cds_Name, (string) null, types);
+                result = connection.getMetaData().getTables(null, cds_Name, null, types);
                 while (result.next())
                 {
                     str = result.getString("TABLE_NAME");
-                    list.add((object) str);
+                    list.add(str);
                 }
             }
             catch (SQLException ex)
@@ -51,7 +51,7 @@ namespace dramevel.ndb.studio.sdk.@base.proposals.handlers
                 }
             }
 
-            return (global::java.util.List) list;
+            return list;
         }
 
         [LineNumberTable(new byte[] {159, 99, 67, 105, 102, 103, 201, 173, 98, 103, 120, 111, 104, 226, 61, 233, 70, 131, 102, 199, 103, 169, 103, 105, 111, 143, 99, 104, 138, 104, 136, 142, 109})]
@@ -61,18 +61,18 @@ namespace dramevel.ndb.studio.sdk.@base.proposals.handlers
         {
             int num1 = isRight ? 1 : 0;
             dramevel.ndb.studio.sdk.@base.proposals.impl.TableInfo tableInfo;
-            if (!masterTableHashMap.containsKey((object) tableName))
+            if (!masterTableHashMap.containsKey(tableName))
             {
                 tableInfo = new dramevel.ndb.studio.sdk.@base.proposals.impl.TableInfo();
 
                 tableInfo.setTableName(tableName);
 
-                masterTableHashMap.put((object) tableName, (object) tableInfo);
+                masterTableHashMap.put(tableName, tableInfo);
 
             }
 
-            tableInfo = (dramevel.ndb.studio.sdk.@base.proposals.impl.TableInfo) masterTableHashMap.get((object) tableName);
-            dramevel.ndb.studio.sdk.@base.proposals.impl.ConnectedTableInfo connectedTableInfo = (dramevel.ndb.studio.sdk.@base.proposals.impl.ConnectedTableInfo) null;
+            tableInfo = (dramevel.ndb.studio.sdk.@base.proposals.impl.TableInfo) masterTableHashMap.get(tableName);
+            dramevel.ndb.studio.sdk.@base.proposals.impl.ConnectedTableInfo connectedTableInfo = null;
             java.util.Iterator iterator = tableInfo.getConnectedTables().iterator();
             dramevel.ndb.studio.sdk.@base.proposals.IConnectedTableInfo connectedTableInfo3;
             while (iterator.hasNext())
@@ -98,8 +98,8 @@ namespace dramevel.ndb.studio.sdk.@base.proposals.handlers
             joinInfo.setJoinProperties(joinProperties);
             // DD08L gives a single field name, so the same column is used on both sides of the
             // join.
-            joinInfo.getLeftColumns().add((object) fieldName);
-            joinInfo.getRightColumns().add((object) fieldName);
+            joinInfo.getLeftColumns().add(fieldName);
+            joinInfo.getRightColumns().add(fieldName);
             if (num1 != 0)
             {
                 joinInfo.setLeftTable(connectedTableName);
@@ -111,10 +111,10 @@ namespace dramevel.ndb.studio.sdk.@base.proposals.handlers
                 joinInfo.setRightTable(connectedTableName);
             }
 
-            connectedTableInfo.getJoins().add((object) joinInfo);
+            connectedTableInfo.getJoins().add(joinInfo);
             // Re-adding a reused entry goes into a HashSet; whether it is stored twice depends on
             // ConnectedTableInfo's equality.
-            tableInfo.getConnectedTables().add((object) connectedTableInfo);
+            tableInfo.getConnectedTables().add(connectedTableInfo);
         }
 
         [LineNumberTable(new byte[] {160, 156, 102, 168, 102, 103, 110, 110, 103, 135, 136})]
@@ -126,11 +126,11 @@ namespace dramevel.ndb.studio.sdk.@base.proposals.handlers
             joinProperties.setCardinality(cardinalityValue);
             dramevel.ndb.studio.sdk.@base.proposals.impl.JoinInfo joinInfo = new dramevel.ndb.studio.sdk.@base.proposals.impl.JoinInfo();
             joinInfo.setJoinProperties(joinProperties);
-            joinInfo.getLeftColumns().add((object) fieldName);
-            joinInfo.getRightColumns().add((object) fieldName);
+            joinInfo.getLeftColumns().add(fieldName);
+            joinInfo.getRightColumns().add(fieldName);
             joinInfo.setLeftTable(tableName);
             joinInfo.setRightTable(connectedTableName);
-            joins.add((object) joinInfo);
+            joins.add(joinInfo);
         }
 
         /// <summary>
@@ -196,7 +196,7 @@ namespace dramevel.ndb.studio.sdk.@base.proposals.handlers
                         string referenceCardinalityRight = rs1.getString("CARD");
                         string referenceCardinalityLeft = rs1.getString("CARDLEFT");
                         // Skips self-references; the comparison ignores case.
-                        if (reachableTablesList.contains((object) checkTable) && !java.lang.String.instancehelper_equalsIgnoreCase(strMaster, checkTable))
+                        if (reachableTablesList.contains(checkTable) && !java.lang.String.instancehelper_equalsIgnoreCase(strMaster, checkTable))
                             this.prepareModel(outputHashMap, strMaster, checkTable, fieldName, new StringBuilder().append("C_").append(referenceCardinalityLeft).append(referenceCardinalityRight).toString(), false);
                     }
                 }
@@ -226,7 +226,7 @@ namespace dramevel.ndb.studio.sdk.@base.proposals.handlers
                         string checkTable = rs2.getString("CHECKTABLE");
                         string checkCardinalityRight = rs2.getString("CARD");
                         string checkCardinalityLeft = rs2.getString("CARDLEFT");
-                        if (reachableTablesList.contains((object) strChecks) && !java.lang.String.instancehelper_equalsIgnoreCase(strChecks, checkTable))
+                        if (reachableTablesList.contains(strChecks) && !java.lang.String.instancehelper_equalsIgnoreCase(strChecks, checkTable))
                             this.prepareModel(outputHashMap, checkTable, strChecks, fieldName, new StringBuilder().append("C_").append(checkCardinalityLeft).append(checkCardinalityRight).toString(), true);
                     }
                 }
@@ -255,15 +255,15 @@ namespace dramevel.ndb.studio.sdk.@base.proposals.handlers
                     {
                         dramevel.ndb.studio.sdk.@base.proposals.IConnectedTableInfo iConnectedTableInfo = (dramevel.ndb.studio.sdk.@base.proposals.IConnectedTableInfo) iterator2.next();
                         buffer.append("?");
-                        conTableNames.add((object) iConnectedTableInfo.getTableName());
+                        conTableNames.add(iConnectedTableInfo.getTableName());
                         buffer.append(",");
                     }
                 }
                 string conTables = buffer.substring(0, buffer.lastIndexOf(","));
                 // Only English texts ('E') are fetched.
                 string descQuery = new StringBuilder().append("SELECT TABNAME,DDTEXT FROM ").append(quoteSchema(schemaName)).append(".DD02T WHERE DDLANGUAGE = \'E\' AND TABNAME IN(").append(conTables).append(" )").toString();
-                ResultSet descResultSet = (ResultSet) null;
-                PreparedStatement stmt3 = (PreparedStatement) null;
+                ResultSet descResultSet = null;
+                PreparedStatement stmt3 = null;
 
                 // If preparing or running the query fails, descResultSet stays null and no
                 // descriptions are set.
@@ -287,7 +287,7 @@ namespace dramevel.ndb.studio.sdk.@base.proposals.handlers
                             string strTable = descResultSet.getString("TABNAME");
                             string strDescription = descResultSet.getString("DDTEXT");
                             // A table with several text rows keeps the last description read.
-                            descHashMap.put((object) strTable, (object) strDescription);
+                            descHashMap.put(strTable, strDescription);
                         }
                     }
                     catch (SQLException ex)
@@ -307,13 +307,13 @@ namespace dramevel.ndb.studio.sdk.@base.proposals.handlers
                     {
                         dramevel.ndb.studio.sdk.@base.proposals.impl.ConnectedTableInfo connectableTableInfo = (dramevel.ndb.studio.sdk.@base.proposals.impl.ConnectedTableInfo) iterator4.next();
                         string conTable = connectableTableInfo.getTableName();
-                        if (descHashMap.containsKey((object) conTable))
-                            connectableTableInfo.setTableDescription((string) descHashMap.get((object) conTable));
+                        if (descHashMap.containsKey(conTable))
+                            connectableTableInfo.setTableDescription((string) descHashMap.get(conTable));
                     }
                 }
             }
             // This is a live view of the map's values, not a copy.
-            return (global::java.util.Collection) outputHashMap.values();
+            return outputHashMap.values();
         }
 
         [LineNumberTable(new byte[] {160, 107, 102, 100, 108, 115, 108, 236, 60, 237, 71, 134, 115, 122, 63, 11, 167, 130, 104, 127, 2, 98, 200, 167, 101, 110, 110, 110, 110, 142, 107, 255, 11, 56, 249, 75, 193})]
@@ -361,7 +361,7 @@ namespace dramevel.ndb.studio.sdk.@base.proposals.handlers
             {
                 statement.close();
             }
-            return (global::java.util.List) joinArrayList;
+            return joinArrayList;
         }
     }
 }

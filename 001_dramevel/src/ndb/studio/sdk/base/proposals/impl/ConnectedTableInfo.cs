@@ -18,7 +18,7 @@ namespace dramevel.ndb.studio.sdk.@base.proposals.impl
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ConnectedTableInfo()
         {
-            this.joinList = (global::java.util.List) new global::java.util.ArrayList();
+            this.joinList = new global::java.util.ArrayList();
         }
 
         [Signature("()Ljava/util/List<Lcom/sap/ndb/studio/sdk/base/proposals/IJoinInfo;>;")]

@@ -26,7 +26,7 @@ namespace dramevel.ndb.studio.sdk.@base.proposals.impl
         [MethodImpl(MethodImplOptions.NoInlining)]
         public TableInfo()
         {
-            this.connectedTables = (global::java.util.Set) new global::java.util.HashSet();
+            this.connectedTables = new global::java.util.HashSet();
         }
 
         public virtual void setTableName(string tableName)

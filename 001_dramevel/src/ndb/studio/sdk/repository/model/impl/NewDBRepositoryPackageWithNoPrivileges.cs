@@ -31,7 +31,7 @@ namespace dramevel.ndb.studio.sdk.repository.model.impl
         public override RepositoryPackage clone()
         {
             NewDBRepositoryPackageWithNoPrivileges obj = new NewDBRepositoryPackageWithNoPrivileges();
-            base.clone((RepositoryPackage)obj);
+            base.clone(obj);
             return obj;
         }
 

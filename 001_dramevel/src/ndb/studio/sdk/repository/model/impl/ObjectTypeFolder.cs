@@ -68,16 +68,16 @@ namespace dramevel.ndb.studio.sdk.repository.model.impl
         public virtual java.util.List getChildFiles()
         {
             java.util.ArrayList arrayList = new java.util.ArrayList();
-            java.util.Iterator iterator = ((IRepositoryFolder)parentPackage).getChildFiles().iterator();
+            java.util.Iterator iterator = parentPackage.getChildFiles().iterator();
             while (iterator.hasNext())
             {
                 IRepositoryFile repositoryFile = (IRepositoryFile)iterator.next();
-                if ((object)repositoryFile.getType() == getResourceType())
+                if (repositoryFile.getType() == getResourceType())
                 {
-                    ((java.util.List)arrayList).add((object)repositoryFile);
+                    ((java.util.List)arrayList).add(repositoryFile);
                 }
             }
-            return (java.util.List)arrayList;
+            return arrayList;
         }
 
         // Returns null instead of throwing when URIToolKit rejects the parent URI or the type.

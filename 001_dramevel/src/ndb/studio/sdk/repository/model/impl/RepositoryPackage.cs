@@ -258,7 +258,7 @@ namespace dramevel.ndb.studio.sdk.repository.model.impl
 			while (iterator.hasNext())
 			{
 				IRepositoryFile file = (IRepositoryFile)iterator.next();
-				if ((object)file.getType() == resourceType)
+				if (file.getType() == resourceType)
 				{
 					files.remove(file);
 				}

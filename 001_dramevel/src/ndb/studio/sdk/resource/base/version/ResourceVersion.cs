@@ -188,7 +188,7 @@ namespace dramevel.ndb.studio.sdk.resource.@base.version
 		
 		public override bool equals(object obj)
 		{
-			if ((object)this == obj)
+			if (this == obj)
 			{
 				return true;
 			}

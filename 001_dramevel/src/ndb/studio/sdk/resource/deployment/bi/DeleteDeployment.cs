@@ -83,7 +83,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 			// dimension data, privileges use privilege naming, and every other type uses
 			// information-model data. This type can differ from the type parameter, which only
 			// picks the statement below.
-			ConsumptionUsage consumptionUsage = (((object)resourceType == (object)ResourceType.getByName("ATTRIBUTE_VIEW")) ? ConsumptionUsage.DIMENSION_DATA : (((object)resourceType == (object)ResourceType.getByName("ANALYTIC_PRIVILEGE")) ? ConsumptionUsage.PRIVILEGE : ConsumptionUsage.INFORMATION_MODEL_DATA));
+			ConsumptionUsage consumptionUsage = ((resourceType == ResourceType.getByName("ATTRIBUTE_VIEW")) ? ConsumptionUsage.DIMENSION_DATA : ((resourceType == ResourceType.getByName("ANALYTIC_PRIVILEGE")) ? ConsumptionUsage.PRIVILEGE : ConsumptionUsage.INFORMATION_MODEL_DATA));
 			QualifiedColumnObjectName qualifiedColumnObjectName = NamingUtil.GetConsumptionResource(consumptionUsage, objUri);
 			string sql;
 			PreparedStatement preparedStatement;
@@ -91,7 +91,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 			{
 				// For privileges, the structured privilege is dropped by its quoted name. Success
 				// here means the statement ran without an exception.
-				if ((object)type == (object)ResourceType.getByName("ANALYTIC_PRIVILEGE"))
+				if (type == ResourceType.getByName("ANALYTIC_PRIVILEGE"))
 				{
 					sql = new StringBuilder().append("DROP STRUCTURED PRIVILEGE \"").append(qualifiedColumnObjectName.getColumnObjectName().Replace("\"", "\"\"")).append("\"").toString();
 					preparedStatement = jdbcConnection.prepareStatement(sql);
@@ -118,7 +118,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 			}
 			if (dropped.booleanValue())
 			{
-				if ((object)type == (object)ResourceType.getByName("ANALYTIC_PRIVILEGE"))
+				if (type == ResourceType.getByName("ANALYTIC_PRIVILEGE"))
 				{
 					return new StatusMessage(IStatusMessage.StatusType.OK, Messages.SUCCESSFUL_PRIVILEGE_DELETION);
 				}
@@ -141,7 +141,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 			// from the lookup passes through the cast as null.
 			EObject deployableFromResource = DeploymentUtil.getDeployableFromResource(objUri, resource);
 			BIResource deleteResource = (BIResource)deployableFromResource;
-			DeploymentExecutor deploymentExecutor = DeploymentExecutor.factory((dramevel.ndb.studio.repository.model.resource.IResourceObject)deleteResource, mainObjectResource);
+			DeploymentExecutor deploymentExecutor = DeploymentExecutor.factory(deleteResource, mainObjectResource);
 			if (deploymentExecutor == null)
 			{
 				// Returns null when no executor exists for this object, so callers must handle a

@@ -145,7 +145,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 			[LineNumberTable(new byte[] { 160, 66, 127, 0, 120, 115, 226, 61, 232, 70 })]
 			private dramevel.ndb.studio.sql.model.tables.ColumnBasedObject getSQLTable(dramevel.ndb.studio.model.@base.QualifiedColumnObjectName tableName)
 			{
-				Iterator iterator = ((List)DeploymentContext.accessTableList(this.@this)).iterator();
+				Iterator iterator = DeploymentContext.accessTableList(this.@this).iterator();
 				while (iterator.hasNext())
 				{
 					dramevel.ndb.studio.sql.model.tables.SQLTable sqlTable = (dramevel.ndb.studio.sql.model.tables.SQLTable)iterator.next();
@@ -167,9 +167,9 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 				}
 				EList rightJoinColumns = joinWrapper.getWrappedJoin().getRightColumns().getColumnName();
 				int i = 0;
-				while (i < ((List)rightJoinColumns).size())
+				while (i < rightJoinColumns.size())
 				{
-					if (String.instancehelper_equals((string)((List)rightJoinColumns).get(i), column.getName()))
+					if (String.instancehelper_equals((string)rightJoinColumns.get(i), column.getName()))
 					{
 						return false;
 					}
@@ -208,9 +208,9 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 				}
 				EList columns = table.getColumns();
 				dramevel.ndb.studio.sql.model.tables.Column langColumn = null;
-				for (int i = 0; i < ((List)columns).size(); i++)
+				for (int i = 0; i < columns.size(); i++)
 				{
-					dramevel.ndb.studio.sql.model.tables.Column column = (dramevel.ndb.studio.sql.model.tables.Column)((List)columns).get(i);
+					dramevel.ndb.studio.sql.model.tables.Column column = (dramevel.ndb.studio.sql.model.tables.Column)columns.get(i);
 					string message;
 					// With no configured name, the first column that passes isLanguageColumn is
 					// taken and reported as a success.
@@ -252,11 +252,11 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 					return null;
 				}
 				EList columns = table.getColumns();
-				if (columns == null || ((List)columns).size() == 0)
+				if (columns == null || columns.size() == 0)
 				{
 					return null;
 				}
-				dramevel.ndb.studio.sql.model.tables.Column column = (dramevel.ndb.studio.sql.model.tables.Column)((List)columns).get(0);
+				dramevel.ndb.studio.sql.model.tables.Column column = (dramevel.ndb.studio.sql.model.tables.Column)columns.get(0);
 				if (!column.isPrimaryKeyPart())
 				{
 					return null;

@@ -101,7 +101,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 			}
 			// A missing composite attributes object and an empty measure list are handled alike
 			// and fail here.
-			if (scriptView.getCompositeAttributes() == null || ((global::java.util.List)scriptView.getCompositeAttributes().getMeasure()).size() == 0)
+			if (scriptView.getCompositeAttributes() == null || scriptView.getCompositeAttributes().getMeasure().size() == 0)
 			{
 				this.context.addItem(IApplicationLog.Severity.ERROR, org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sdk.resource.deployment.bi.i18n.Messages.ONE_MEASURE_FOR_CALCULATION_VIEW_XMSG, this.calculationScenario.getName()));
 				DeploymentException.ety();
@@ -187,7 +187,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 			this.context.addItem(IApplicationLog.Severity.WARNING, "Please migrate the old calculation view to the new format by running migrate from the Quick Launch Page - the deployment of the old format is not supported anymore!");
 			try
 			{
-				((dramevel.ndb.studio.sql.model.interfaces.IDeployable)this.calculationScenario).deploy(this.jdbcConnection, true);
+                calculationScenario.deploy(this.jdbcConnection, true);
 				if (ddlLog == null)
 				{
 					// A null log is swapped for a local buffer, so the success text never reaches

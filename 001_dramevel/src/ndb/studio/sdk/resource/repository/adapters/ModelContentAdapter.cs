@@ -27,7 +27,7 @@ public ModelContentAdapter(IResourceController resource)
 [MethodImpl(MethodImplOptions.NoInlining)]
 public virtual void observeResource(MDResource resource)
 {
-	((java.util.List)((org.eclipse.emf.common.notify.impl.NotifierImpl)resource).eAdapters()).add((object)this);
+            resource.eAdapters().add(this);
 }
 
 [MethodImpl(MethodImplOptions.NoInlining)]

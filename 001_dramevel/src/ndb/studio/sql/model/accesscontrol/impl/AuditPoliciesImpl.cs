@@ -202,7 +202,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 					// The true argument passes alterIfExists to the policy's deploy. Its outcome
 					// decides whether this policy's work is committed or rolled back, before the
 					// next policy starts.
-					DeployResult result = ((IDeployable)auditPolicy2).deploy(conn, true);
+					DeployResult result = auditPolicy2.deploy(conn, true);
 					deployResult.merge(result);
 					deployResult.merge(this.transactionHandling(auditPolicy2, DeployResultCode.SUCCESS == result.getResultCode(), conn));
 				}
@@ -587,7 +587,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			while (iterator.hasNext())
 			{
 				AuditPolicy auditPolicy5 = (AuditPolicy)iterator.next();
-				deployResult.merge(((IDeployable)auditPolicy5).deploy(connection, false));
+				deployResult.merge(auditPolicy5.deploy(connection, false));
 			}
 			iterator = alteredPolicies.iterator();
 			while (iterator.hasNext())

@@ -78,7 +78,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			// Level and event state are compared by reference, which works because they are enum
 			// literals.
-			if (!isSubjectsChanged(other) && !isObjectsChanged(other) && !isActionsChanged(other) && (object)getAuditLevel() == (object)other.getAuditLevel() && (object)getEventState() == (object)other.getEventState())
+			if (!isSubjectsChanged(other) && !isObjectsChanged(other) && !isActionsChanged(other) && getAuditLevel() == other.getAuditLevel() && getEventState() == other.getEventState())
 			{
 				return false;
 			}
@@ -331,7 +331,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			global::java.lang.StringBuffer actions = new global::java.lang.StringBuffer();
 			// A policy whose only action is ALL always throws in the version 0 form, whatever
 			// subjects it has.
-			if (getAuditActions().size() == 1 && (object)getAuditActions().get(0) == (object)AuditAction.ALL)
+			if (getAuditActions().size() == 1 && getAuditActions().get(0) == AuditAction.ALL)
 			{
 				string message = Messages.ERROR_AUDIT_POLICY_MISSING_USER_xmsg;
 				throw new global::java.lang.IllegalArgumentException(message);
@@ -369,7 +369,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			bool hasObjectActions = false;
 			// ALL on its own is written as the keyword ACTIONS and needs at least one user. ALL
 			// mixed with other actions is listed literally.
-			if (getAuditActions().size() == 1 && (object)getAuditActions().get(0) == (object)AuditAction.ALL)
+			if (getAuditActions().size() == 1 && getAuditActions().get(0) == AuditAction.ALL)
 			{
 				if (getSubjects().isEmpty())
 				{
@@ -461,7 +461,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			// EXECUTE counts as an object action here, so it needs target objects in the create
 			// statement.
-			if ((object)action != (object)AuditAction.INSERT && (object)action != (object)AuditAction.UPDATE && (object)action != (object)AuditAction.DELETE && (object)action != (object)AuditAction.SELECT && (object)action != (object)AuditAction.EXECUTE)
+			if (action != AuditAction.INSERT && action != AuditAction.UPDATE && action != AuditAction.DELETE && action != AuditAction.SELECT && action != AuditAction.EXECUTE)
 			{
 				return false;
 			}
@@ -480,7 +480,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			// These checks mirror the throws in the create builders, so deploy can report them as
 			// errors before any SQL runs. All three checks are collected rather than stopping at
 			// the first.
-			if (getAuditActions().size() == 1 && (object)getAuditActions().get(0) == (object)AuditAction.ALL && (getSubjects().isEmpty() || version == 0))
+			if (getAuditActions().size() == 1 && getAuditActions().get(0) == AuditAction.ALL && (getSubjects().isEmpty() || version == 0))
 			{
 				addObjectError(result, Messages.ERROR_AUDIT_POLICY_MISSING_USER_xmsg, null);
 			}
@@ -726,7 +726,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			bool flag = alterIfExists;
 			string message = Messages.ERROR_AUDIT_POLICY_CREATE_xmsg;
 			global::dramevel.ndb.studio.sql.model.interfaces.DeployResult result = validate();
-			if ((object)result.getResultCode() == (object)global::dramevel.ndb.studio.sql.model.interfaces.DeployResultCode.FAILURE)
+			if (result.getResultCode() == interfaces.DeployResultCode.FAILURE)
 			{
 				return result;
 			}
@@ -739,14 +739,14 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			}
 			// A failed drop stops here, so a create is never attempted against a policy that may
 			// still exist.
-			if ((object)result.getResultCode() == (object)global::dramevel.ndb.studio.sql.model.interfaces.DeployResultCode.FAILURE)
+			if (result.getResultCode() == interfaces.DeployResultCode.FAILURE)
 			{
 				return result;
 			}
 			// Create and enable are separate statements. The enable/disable statement runs only
 			// after a successful create, and its errors are merged into the same result.
 			result = executeSQL(connection, getCreateDDL(), global::org.eclipse.osgi.util.NLS.bind(message, getPolicyName()));
-			if ((object)result.getResultCode() == (object)global::dramevel.ndb.studio.sql.model.interfaces.DeployResultCode.SUCCESS)
+			if (result.getResultCode() == interfaces.DeployResultCode.SUCCESS)
 			{
 				result.merge(executeSQL(connection, getEnableDDL(), global::org.eclipse.osgi.util.NLS.bind(message, getPolicyName())));
 			}
@@ -938,12 +938,12 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				// Enabled defaults to true, so it counts as set only when false.
 				return !enabled;
 			case 2:
-				return (object)eventState != (object)EVENT_STATE_EDEFAULT;
+				return eventState != EVENT_STATE_EDEFAULT;
 			case 3:
 				// A null name counts as set because it differs from the empty default.
 				return POLICY_NAME_EDEFAULT == null ? policyName != null : !global::java.lang.String.instancehelper_equals(POLICY_NAME_EDEFAULT, policyName);
 			case 4:
-				return (object)auditLevel != (object)AUDIT_LEVEL_EDEFAULT;
+				return auditLevel != AUDIT_LEVEL_EDEFAULT;
 			case 5:
 				return subjects != null && !subjects.isEmpty();
 			case 6:
@@ -963,23 +963,23 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		public override string toString()
 		{
 			// A proxy prints only the base text, because its attributes are not loaded.
-			if (((global::org.eclipse.emf.ecore.impl.EObjectImpl)this).eIsProxy())
+			if (this.eIsProxy())
 			{
 				return base.toString();
 			}
 			global::java.lang.StringBuffer buffer = new global::java.lang.StringBuffer(base.toString());
 			buffer.append(" (auditActions: ");
-			buffer.append((object)auditActions);
+			buffer.append(auditActions);
 			buffer.append(", enabled: ");
 			buffer.append(enabled);
 			buffer.append(", eventState: ");
-			buffer.append((object)eventState);
+			buffer.append(eventState);
 			buffer.append(", policyName: ");
 			buffer.append(policyName);
 			buffer.append(", auditLevel: ");
-			buffer.append((object)auditLevel);
+			buffer.append(auditLevel);
 			buffer.append(", subjects: ");
-			buffer.append((object)subjects);
+			buffer.append(subjects);
 			buffer.append(", version: ");
 			buffer.append(version);
 			buffer.append(')');
@@ -1008,7 +1008,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		})]
 		public override bool equals(object obj)
 		{
-			if ((object)this == obj)
+			if (this == obj)
 			{
 				return true;
 			}

@@ -133,13 +133,13 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 					// an empty string.
 					if (NAME_EDEFAULT != null)
 					{
-						return !java.lang.String.instancehelper_equals(NAME_EDEFAULT, (object)name);
+						return !java.lang.String.instancehelper_equals(NAME_EDEFAULT, name);
 					}
 					return name != null;
 				case 1:
 					if (SCHEMA_EDEFAULT != null)
 					{
-						return !java.lang.String.instancehelper_equals(SCHEMA_EDEFAULT, (object)schema);
+						return !java.lang.String.instancehelper_equals(SCHEMA_EDEFAULT, schema);
 					}
 					return schema != null;
 				case 2:
@@ -170,7 +170,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			stringBuffer.append(", schema: ");
 			stringBuffer.append(schema);
 			stringBuffer.append(", type: ");
-			stringBuffer.append((object)type);
+			stringBuffer.append(type);
 			stringBuffer.append(')');
 			return stringBuffer.toString();
 		}
@@ -240,7 +240,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 					return false;
 				}
 			}
-			else if (!java.lang.String.instancehelper_equals(name, (object)auditTargetObjectImpl.name))
+			else if (!java.lang.String.instancehelper_equals(name, auditTargetObjectImpl.name))
 			{
 				return false;
 			}
@@ -251,7 +251,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 					return false;
 				}
 			}
-			else if (!java.lang.String.instancehelper_equals(schema, (object)auditTargetObjectImpl.schema))
+			else if (!java.lang.String.instancehelper_equals(schema, auditTargetObjectImpl.schema))
 			{
 				return false;
 			}

@@ -66,9 +66,9 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			kerberosActive = false;
 			samlActive = false;
 			type = PrincipalMode.AUTHENTICATED;
-			((List)getAuthenticationMethods()).add((object)AccesscontrolFactory.eINSTANCE.createPasswordAuthentication());
-			((List)getAuthenticationMethods()).add((object)AccesscontrolFactory.eINSTANCE.createKerberosAuthentication());
-			((List)getAuthenticationMethods()).add((object)AccesscontrolFactory.eINSTANCE.createSamlAuthentication());
+            getAuthenticationMethods().add(AccesscontrolFactory.eINSTANCE.createPasswordAuthentication());
+            getAuthenticationMethods().add(AccesscontrolFactory.eINSTANCE.createKerberosAuthentication());
+            getAuthenticationMethods().add(AccesscontrolFactory.eINSTANCE.createSamlAuthentication());
 		}
 
 		[Signature("()Lorg/eclipse/emf/common/util/EList<Lcom/sap/ndb/studio/sql/model/accesscontrol/AuthenticationMethod;>;")]
@@ -226,11 +226,11 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual AuthenticationMethod getAuthenticationMethod(Class authMethod)
 		{
-			Iterator enumerator = ((List)getAuthenticationMethods()).iterator();
+			Iterator enumerator = getAuthenticationMethods().iterator();
 			while (enumerator.hasNext())
 			{
 				AuthenticationMethod authenticationMethod = (AuthenticationMethod)enumerator.next();
-				if (authMethod.isInstance((object)authenticationMethod))
+				if (authMethod.isInstance(authenticationMethod))
 				{
 					return authenticationMethod;
 				}
@@ -270,7 +270,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 					PreparedStatement preparedStatement = connection.prepareStatement(changeCredentialCommand);
 					preparedStatement.execute();
 					deployResultImpl.setResultCode(DeployResultCode.SUCCESS);
-					((List)deployResultImpl.getChangedSQLObjects()).add((object)this);
+                    deployResultImpl.getChangedSQLObjects().add(this);
 				}
 				catch (SQLException ex2)
 				{
@@ -279,14 +279,14 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 					deployError.setObject(this);
 					if (ex2.getErrorCode() == 332)
 					{
-						deployError.setMessage(NLS.bind(Messages.Error_UserNotExist_YMSG, (object)getName()));
+						deployError.setMessage(NLS.bind(Messages.Error_UserNotExist_YMSG, getName()));
 					}
 					else
 					{
 						deployError.setMessage(ex2.getLocalizedMessage());
 					}
 					deployResultImpl.setResultCode(DeployResultCode.FAILURE);
-					((List)deployResultImpl.getErrorsOnSQLObjects()).add((object)deployError);
+                    deployResultImpl.getErrorsOnSQLObjects().add(deployError);
 				}
 			}
 			return deployResultImpl;
@@ -348,8 +348,8 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			// Replacing the methods clears the list first, so the result holds exactly the
 			// collection passed in.
 			case 22:
-				((List)getAuthenticationMethods()).clear();
-				((List)getAuthenticationMethods()).addAll((Collection)newValue);
+                    getAuthenticationMethods().clear();
+                    getAuthenticationMethods().addAll((Collection)newValue);
 				break;
 			case 23:
 				setPasswordActive(((java.lang.Boolean)newValue).booleanValue());
@@ -375,7 +375,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			// Unsetting empties the list, which leaves every credential getter returning null
 			// until methods are added again.
 			case 22:
-				((List)getAuthenticationMethods()).clear();
+                    getAuthenticationMethods().clear();
 				break;
 			case 23:
 				setPasswordActive(false);
@@ -401,7 +401,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			// The list counts as set only if it was created and is not empty. Checking the field
 			// directly avoids creating the list as a side effect.
 			case 22:
-				if (authenticationMethods != null && !((List)authenticationMethods).isEmpty())
+				if (authenticationMethods != null && !authenticationMethods.isEmpty())
 				{
 					return true;
 				}
@@ -495,17 +495,17 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				if (authenticatedUserImpl.isPasswordActive() != isPasswordActive())
 				{
 					string arg = (!isPasswordActive()) ? "DISABLE" : "ENABLE";
-					((List)arrayList).add((object)new StringBuilder("alter user ").append(((ResourceObjectImpl)this).getName()).append(" ").append(arg)
-						.append(" PASSWORD")
-						.toString());
+					((List)arrayList).add(new StringBuilder("alter user ").append(this.getName()).append(" ").append(arg)
+                        .append(" PASSWORD")
+                        .toString());
 				}
 				// While Kerberos is active, the stored identity is always dropped and then
 				// re-added with the current value, even if it did not change. The drop has to be
 				// queued before the change.
 				if (isKerberosActive())
 				{
-					((List)arrayList).add((object)getDropCredentialCommand(ClassLiteral<KerberosAuthentication>.Value));
-					((List)arrayList).add((object)getChangeCredentialCommand(ClassLiteral<KerberosAuthentication>.Value));
+					((List)arrayList).add(getDropCredentialCommand(ClassLiteral<KerberosAuthentication>.Value));
+					((List)arrayList).add(getChangeCredentialCommand(ClassLiteral<KerberosAuthentication>.Value));
 				}
 				// Kerberos is switched on or off only when the flag differs from the snapshot, and
 				// this statement comes after the credential drop and change, so the list order is
@@ -513,40 +513,40 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				if (authenticatedUserImpl.isKerberosActive() != isKerberosActive())
 				{
 					string arg2 = (!isKerberosActive()) ? "DISABLE" : "ENABLE";
-					((List)arrayList).add((object)new StringBuilder("alter user ").append(((ResourceObjectImpl)this).getName()).append(" ").append(arg2)
-						.append(" KERBEROS")
-						.toString());
+					((List)arrayList).add(new StringBuilder("alter user ").append(this.getName()).append(" ").append(arg2)
+                        .append(" KERBEROS")
+                        .toString());
 				}
 				// SAML follows the same drop-then-change pattern as Kerberos, and its ENABLE or
 				// DISABLE statement is queued after both.
 				if (isSamlActive())
 				{
-					((List)arrayList).add((object)getDropCredentialCommand(ClassLiteral<SamlAuthentication>.Value));
-					((List)arrayList).add((object)getChangeCredentialCommand(ClassLiteral<SamlAuthentication>.Value));
+					((List)arrayList).add(getDropCredentialCommand(ClassLiteral<SamlAuthentication>.Value));
+					((List)arrayList).add(getChangeCredentialCommand(ClassLiteral<SamlAuthentication>.Value));
 				}
 				if (authenticatedUserImpl.isSamlActive() != isSamlActive())
 				{
 					string arg3 = (!isSamlActive()) ? "DISABLE" : "ENABLE";
-					((List)arrayList).add((object)new StringBuilder("alter user ").append(((ResourceObjectImpl)this).getName()).append(" ").append(arg3)
-						.append(" SAML")
-						.toString());
+					((List)arrayList).add(new StringBuilder("alter user ").append(this.getName()).append(" ").append(arg3)
+                        .append(" SAML")
+                        .toString());
 				}
 				// A client change is deployed only when the current client is non-null and differs
 				// from the snapshot value.
-				if (getClientId() != null && !java.lang.String.instancehelper_equals(getClientId(), (object)authenticatedUserImpl.getClientId()))
+				if (getClientId() != null && !java.lang.String.instancehelper_equals(getClientId(), authenticatedUserImpl.getClientId()))
 				{
-					string text = new StringBuilder("alter user ").append(((ResourceObjectImpl)this).getName()).toString();
+					string text = new StringBuilder("alter user ").append(this.getName()).toString();
 					if (getClientId() == null || java.lang.String.instancehelper_length(java.lang.String.instancehelper_trim(getClientId())) == 0)
 					{
-						text = new StringBuilder(java.lang.String.valueOf((object)text)).append(" CLEAR PARAMETER CLIENT").toString();
+						text = new StringBuilder(java.lang.String.valueOf(text)).append(" CLEAR PARAMETER CLIENT").toString();
 					}
 					else
 					{
-						text = new StringBuilder(java.lang.String.valueOf((object)text)).append(" SET PARAMETER CLIENT='").append(getClientId().Replace("'", "''"))
+						text = new StringBuilder(java.lang.String.valueOf(text)).append(" SET PARAMETER CLIENT='").append(getClientId().Replace("'", "''"))
 							.append("'")
 							.toString();
 					}
-					((List)arrayList).add((object)text);
+					((List)arrayList).add(text);
 				}
 				bool firstChange = true;
 				Iterator enumerator = ((List)arrayList).iterator();
@@ -566,7 +566,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 						preparedStatement.execute();
 						// Warnings on a statement that otherwise succeeded count as
 						// PARTIAL_SUCCESS, so the merged code cannot stay plain SUCCESS.
-						SQLWarning warnings = ((Statement)preparedStatement).getWarnings();
+						SQLWarning warnings = preparedStatement.getWarnings();
 						if (warnings != null)
 						{
 							((DeployResult)deployResultImpl2).setResultCode(DeployResultCode.PARTIAL_SUCCESS);
@@ -580,10 +580,10 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 						// without an exception, however many statements succeed.
 						if (firstChange)
 						{
-							((List)deployResultImpl.getChangedSQLObjects()).add((object)this);
+                            deployResultImpl.getChangedSQLObjects().add(this);
 							firstChange = false;
 						}
-						((Statement)preparedStatement).close();
+                        preparedStatement.close();
 					}
 					catch (SQLException ex2)
 					{
@@ -595,7 +595,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 						// message.
 						if (ex2.getErrorCode() == 332)
 						{
-							deployError.setMessage(NLS.bind(Messages.Error_UserNotExist_YMSG, (object)((ResourceObjectImpl)this).getName()));
+							deployError.setMessage(NLS.bind(Messages.Error_UserNotExist_YMSG, this.getName()));
 						}
 						else
 						{
@@ -603,7 +603,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 						}
 						((DeployResult)deployResultImpl2).setResultCode(DeployResultCode.FAILURE);
 						mergeResultCode(deployResultImpl, deployResultImpl2);
-						((List)deployResultImpl.getErrorsOnSQLObjects()).add((object)deployError);
+                        deployResultImpl.getErrorsOnSQLObjects().add(deployError);
 					}
 				}
 			}
@@ -615,10 +615,10 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			// its object lists are merged into this result, so callers get one combined outcome.
 			DeployResult result = base.deployModifications(connection);
 			mergeResultCode(deployResultImpl, result);
-			((List)((DeployResult)deployResultImpl).getAddedSQLObjects()).addAll((Collection)result.getAddedSQLObjects());
-			((List)((DeployResult)deployResultImpl).getChangedSQLObjects()).addAll((Collection)result.getChangedSQLObjects());
-			((List)((DeployResult)deployResultImpl).getDeletedSQLObjects()).addAll((Collection)result.getDeletedSQLObjects());
-			((List)((DeployResult)deployResultImpl).getErrorsOnSQLObjects()).addAll((Collection)result.getErrorsOnSQLObjects());
+            ((DeployResult)deployResultImpl).getAddedSQLObjects().addAll(result.getAddedSQLObjects());
+            ((DeployResult)deployResultImpl).getChangedSQLObjects().addAll(result.getChangedSQLObjects());
+            ((DeployResult)deployResultImpl).getDeletedSQLObjects().addAll(result.getDeletedSQLObjects());
+            ((DeployResult)deployResultImpl).getErrorsOnSQLObjects().addAll(result.getErrorsOnSQLObjects());
 			return deployResultImpl;
 		}
 
@@ -635,7 +635,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				// deactivation time, then the lock check on invalid attempts, then the enabled
 				// flags. Each one takes the user name as its only parameter.
 				preparedStatement = connection.prepareStatement(DEACTIVATION_TIMEQUERY);
-				preparedStatement.setString(1, ((ResourceObjectImpl)this).getName());
+				preparedStatement.setString(1, this.getName());
 				resultSet = preparedStatement.executeQuery();
 				// A non-null deactivation time marks the user as deactivated. The time is
 				// formatted with the SHORT date and time style of the default locale.
@@ -643,11 +643,11 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				{
 					setDeactivated(true);
 					java.sql.Date d = resultSet.getDate(1);
-					setDeactivationTime(DateFormat.getDateTimeInstance(3, 3).format((java.util.Date)d));
+					setDeactivationTime(DateFormat.getDateTimeInstance(3, 3).format(d));
 				}
 				resultSet.close();
 				preparedStatement = connection.prepareStatement(INVALID_CONNECT_ATTEMPTS);
-				preparedStatement.setString(1, ((ResourceObjectImpl)this).getName());
+				preparedStatement.setString(1, this.getName());
 				resultSet = preparedStatement.executeQuery();
 				// Any returned row means the failed sign-in count has reached the password
 				// policy's maximum.
@@ -657,7 +657,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				}
 				resultSet.close();
 				preparedStatement = connection.prepareStatement(SELECT_USER_STATMENT);
-				preparedStatement.setString(1, ((ResourceObjectImpl)this).getName());
+				preparedStatement.setString(1, this.getName());
 				resultSet = preparedStatement.executeQuery();
 				// If no row is returned, the three flags keep their current values. Each column is
 				// read as text and is true only for the case-insensitive string "true".
@@ -673,7 +673,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				closeSqlResource(preparedStatement, resultSet);
 			}
 			// Each authentication method loads its own credential state after the flags are set.
-			Iterator enumerator = ((List)getAuthenticationMethods()).iterator();
+			Iterator enumerator = getAuthenticationMethods().iterator();
 			while (enumerator.hasNext())
 			{
 				AuthenticationMethod authenticationMethod = (AuthenticationMethod)enumerator.next();
@@ -692,7 +692,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			AuthenticationMethod authenticationMethod = getAuthenticationMethod(ClassLiteral<PasswordAuthentication>.Value);
 			if (authenticationMethod != null)
 			{
-				authenticationMethod.setCredentials((object)newPassword);
+				authenticationMethod.setCredentials(newPassword);
 			}
 		}
 
@@ -703,14 +703,14 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			// Takes a snapshot of the current flags, password and client, which
 			// deployModifications later diffs against. It must be called before any edit for the
 			// diff to see that edit.
-			originalPrincipal = (Principal)AccesscontrolFactory.eINSTANCE.createAuthenticatedUser();
+			originalPrincipal = AccesscontrolFactory.eINSTANCE.createAuthenticatedUser();
 			AuthenticatedUser authenticatedUser = (AuthenticatedUser)originalPrincipal;
 			authenticatedUser.setPasswordActive(isPasswordActive());
 			authenticatedUser.setKerberosActive(isKerberosActive());
 			authenticatedUser.setSamlActive(isSamlActive());
 			authenticatedUser.setPassword(getPassword());
 			authenticatedUser.setClientId(getClientId());
-			Iterator enumerator = ((List)getAuthenticationMethods()).iterator();
+			Iterator enumerator = getAuthenticationMethods().iterator();
 			while (enumerator.hasNext())
 			{
 				AuthenticationMethod authenticationMethod = (AuthenticationMethod)enumerator.next();

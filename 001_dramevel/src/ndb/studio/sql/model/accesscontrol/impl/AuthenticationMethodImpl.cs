@@ -171,7 +171,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				{
 					if (eNotificationRequired())
 					{
-						eNotify(new ENotificationImpl((InternalEObject)this, global::org.eclipse.emf.common.notify.Notification.RESOLVE, ORIGINAL_METHOD_FEATURE_ID, oldOriginalMethod, originalMethod));
+						eNotify(new ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.RESOLVE, ORIGINAL_METHOD_FEATURE_ID, oldOriginalMethod, originalMethod));
 					}
 				}
 			}
@@ -200,7 +200,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			credentials = newCredentials;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl((InternalEObject)this, global::org.eclipse.emf.common.notify.Notification.SET, CREDENTIALS_FEATURE_ID, oldCredentials, credentials));
+				eNotify(new ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.SET, CREDENTIALS_FEATURE_ID, oldCredentials, credentials));
 			}
 		}
 
@@ -215,7 +215,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			if ((!ReferenceEquals(newUser, eInternalContainer()) || (eContainerFeatureID() != USER_FEATURE_ID && newUser != null)))
 			{
-				if (EcoreUtil.isAncestor(this, (EObject)newUser))
+				if (EcoreUtil.isAncestor(this, newUser))
 				{
 					throw new java.lang.IllegalArgumentException("Recursive containment not allowed for " + toString());
 				}
@@ -236,7 +236,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl((InternalEObject)this, global::org.eclipse.emf.common.notify.Notification.SET, USER_FEATURE_ID, newUser, newUser));
+				eNotify(new ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.SET, USER_FEATURE_ID, newUser, newUser));
 			}
 		}
 
@@ -252,7 +252,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			originalMethod = newOriginalMethod;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl((InternalEObject)this, global::org.eclipse.emf.common.notify.Notification.SET, ORIGINAL_METHOD_FEATURE_ID, oldOriginalMethod, originalMethod));
+				eNotify(new ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.SET, ORIGINAL_METHOD_FEATURE_ID, oldOriginalMethod, originalMethod));
 			}
 		}
 

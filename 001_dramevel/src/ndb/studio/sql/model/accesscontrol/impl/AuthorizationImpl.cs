@@ -78,7 +78,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			{
 				// The catalog counts as having the newer user management only when the fifteenth
 				// column is named exactly IS_PASSWORD_ENABLED. The comparison is case-sensitive.
-				if (java.lang.String.instancehelper_equals("IS_PASSWORD_ENABLED", (object) rsmdUser.getColumnName(15)))
+				if (java.lang.String.instancehelper_equals("IS_PASSWORD_ENABLED", rsmdUser.getColumnName(15)))
 				{
 					return true;
 				}
@@ -109,10 +109,10 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				// getRoleNames replaces the previous results in the same list, and callers holding
 				// the returned list see it change. The 3 ties the list to feature 3, as in eGet
 				// and eSet.
-				this.principalNames = (new org.eclipse.emf.ecore.util.EObjectResolvingEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.accesscontrol.FoundPrincipal>.Value, (org.eclipse.emf.ecore.InternalEObject) this, 3));
+				this.principalNames = (new org.eclipse.emf.ecore.util.EObjectResolvingEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.accesscontrol.FoundPrincipal>.Value, this, 3));
 			}
-			
-			((java.util.List) this.principalNames).clear();
+
+            principalNames.clear();
 			
 			// A null name becomes "%", which matches every user and role.
 			if (principalName == null)
@@ -174,8 +174,8 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				}
 				
 				fpPrincipal.setCreator(rs.getString(3));
-				
-				((java.util.List) this.principalNames).add(fpPrincipal);
+
+                principalNames.add(fpPrincipal);
 			}
 			
 			rs.close();
@@ -200,7 +200,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				if (!object.ReferenceEquals(this.userList, oldUserList))
 				{
 					if (eNotificationRequired())
-						eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 9, 0, (object) (oldUserList), (object) (this.userList)));
+						eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 0, oldUserList, this.userList));
 				}
 			}
 			
@@ -225,10 +225,10 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			// any earlier user and role results.
 			if (this.principalNames == null)
 			{
-				this.principalNames = (new org.eclipse.emf.ecore.util.EObjectResolvingEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.accesscontrol.FoundPrincipal>.Value, (org.eclipse.emf.ecore.InternalEObject) this, 3));
+				this.principalNames = (new org.eclipse.emf.ecore.util.EObjectResolvingEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.accesscontrol.FoundPrincipal>.Value, this, 3));
 			}
-			
-			((java.util.List) this.principalNames).clear();
+
+            principalNames.clear();
 			
 			// A null name becomes "%", which matches every role.
 			if (principalName == null)
@@ -270,8 +270,8 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				}
 				
 				fpPrincipal.setCreator(rs.getString(3));
-				
-				((java.util.List) this.principalNames).add(fpPrincipal);
+
+                principalNames.add(fpPrincipal);
 			}
 			
 			rs.close();
@@ -294,7 +294,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				if (!object.ReferenceEquals(this.roleList, oldRoleList))
 				{
 					if (eNotificationRequired())
-						eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 9, 1, (object) (oldRoleList), (object) (this.roleList)));
+						eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 1, oldRoleList, this.roleList));
 				}
 			}
 			return this.roleList;
@@ -326,7 +326,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				if (!object.ReferenceEquals(this.privilegeList, oldPrivilegeList))
 				{
 					if (eNotificationRequired())
-						eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 9, 2, (object) (oldPrivilegeList), (object) (this.privilegeList)));
+						eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 2, oldPrivilegeList, this.privilegeList));
 				}
 			}
 			
@@ -348,7 +348,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			// The list is created on first read, so eGet and eSet never see null for feature 3.
 			if (this.principalNames == null)
 			{
-				this.principalNames = (new org.eclipse.emf.ecore.util.EObjectResolvingEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.accesscontrol.FoundPrincipal>.Value, (org.eclipse.emf.ecore.InternalEObject) this, 3));
+				this.principalNames = (new org.eclipse.emf.ecore.util.EObjectResolvingEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.accesscontrol.FoundPrincipal>.Value, this, 3));
 			}
 			
 			return this.principalNames;
@@ -370,7 +370,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				if (!object.ReferenceEquals(this.structuredPrivilegeList, oldStructuredPrivilegeList))
 				{
 					if (eNotificationRequired())
-						eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 9, 4, (object) (oldStructuredPrivilegeList), (object) (this.structuredPrivilegeList)));
+						eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 4, oldStructuredPrivilegeList, this.structuredPrivilegeList));
 				}
 			}
 			
@@ -392,7 +392,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			Users oldUserList = this.userList;
 			this.userList = newUserList;
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 1, 0, (object) (oldUserList), (object) (this.userList)));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, oldUserList, this.userList));
 		}
 		
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -403,7 +403,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			Roles oldRoleList = this.roleList;
 			this.roleList = newRoleList;
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 1, 1, (object) (oldRoleList), (object) (this.roleList)));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, oldRoleList, this.roleList));
 		}
 		
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -414,7 +414,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			Privileges oldPrivilegeList = this.privilegeList;
 			this.privilegeList = newPrivilegeList;
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 1, 2, (object) (oldPrivilegeList), (object) (this.privilegeList)));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, oldPrivilegeList, this.privilegeList));
 		}
 		
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -425,7 +425,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			Privileges oldStructuredPrivilegeList = this.structuredPrivilegeList;
 			this.structuredPrivilegeList = newStructuredPrivilegeList;
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 1, 4, (object) (oldStructuredPrivilegeList), (object) (this.structuredPrivilegeList)));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 4, oldStructuredPrivilegeList, this.structuredPrivilegeList));
 		}
 		
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -450,8 +450,8 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			{
 				this.structuredPrivilegeList = AccesscontrolFactory.eINSTANCE.createPrivileges();
 			}
-			
-			((java.util.List) this.structuredPrivilegeList.getPrivileges()).clear();
+
+            this.structuredPrivilegeList.getPrivileges().clear();
 			
 			// A null name becomes "%", which matches every structured privilege.
 			if (privilegeName == null)
@@ -477,8 +477,8 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				// The grant option is cleared explicitly rather than relying on the factory
 				// default.
 				fpPrincipal.setGrantOption(false);
-				
-				((java.util.List) this.structuredPrivilegeList.getPrivileges()).add(fpPrincipal);
+
+                this.structuredPrivilegeList.getPrivileges().add(fpPrincipal);
 			}
 			
 			rs.close();
@@ -506,12 +506,12 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			// A null connection makes this do nothing. Otherwise the user, role and privilege
 			// lists must already be assigned. The principal search runs with a null name, which
 			// matches everything, and a limit of 0.
-			if ((object) connection != null)
+			if (connection != null)
 			{
 				userList.populateLazy(connection);
 				roleList.populateLazy(connection);
 				privilegeList.populateLazy(connection);
-				getPrincipalNames(connection, (string) null, 0);
+				getPrincipalNames(connection, null, 0);
 			}
 		}
 		
@@ -591,42 +591,42 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 						// still be a proxy.
 						if (resolveRaw != 0)
 						{
-							return (global::System.Object) getUserList();
+							return getUserList();
 						}
 						
-						return (global::System.Object) basicGetUserList();
+						return basicGetUserList();
 					}
 				
 				case 1:	{
 						if (resolveRaw != 0)
 						{
-							return (global::System.Object) getRoleList();
+							return getRoleList();
 						}
 						
-						return (global::System.Object) basicGetRoleList();
+						return basicGetRoleList();
 					}
 				
 				case 2:	{
 						if (resolveRaw != 0)
 						{
-							return (global::System.Object) getPrivilegeList();
+							return getPrivilegeList();
 						}
 						
-						return (global::System.Object) basicGetPrivilegeList();
+						return basicGetPrivilegeList();
 					}
 				
 				// Feature 3 has no proxy resolution, so the resolve flag does not affect it.
 				case 3:	{
-						return (global::System.Object) getPrincipalNames();
+						return getPrincipalNames();
 					}
 				
 				case 4:	{
 						if (resolveRaw != 0)
 						{
-							return (global::System.Object) getStructuredPrivilegeList();
+							return getStructuredPrivilegeList();
 						}
 						
-						return (global::System.Object) basicGetStructuredPrivilegeList();
+						return basicGetStructuredPrivilegeList();
 					}
 				
 				default:	{
@@ -665,8 +665,8 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				// itself, so any earlier returned reference stays current. newValue must be a
 				// collection.
 				case 3:	{
-						((java.util.List) getPrincipalNames()).clear();
-						((java.util.List) getPrincipalNames()).addAll((java.util.Collection) newValue);
+                        getPrincipalNames().clear();
+                        getPrincipalNames().addAll((java.util.Collection) newValue);
 						return ;
 					}
 				
@@ -693,31 +693,31 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			switch (featureID)
 			{
 				case 0:	{
-						setUserList((Users) null);
+						setUserList(null);
 						
 						return ;
 					}
 				
 				case 1:	{
-						setRoleList((Roles) null);
+						setRoleList(null);
 						
 						return ;
 					}
 				
 				case 2:	{
-						setPrivilegeList((Privileges) null);
+						setPrivilegeList(null);
 						
 						return ;
 					}
 				
 				// Unsetting feature 3 empties the list but keeps the list object.
 				case 3:	{
-						((java.util.List) getPrincipalNames()).clear();
+                        getPrincipalNames().clear();
 						return ;
 					}
 				
 				case 4:	{
-						setStructuredPrivilegeList((Privileges) null);
+						setStructuredPrivilegeList(null);
 						
 						return ;
 					}
@@ -768,7 +768,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				case 3:	{
 						// Feature 3 counts as set only when the list exists and holds at least one
 						// entry. An empty list reads as unset.
-						if (principalNames != null && !((java.util.List) principalNames).isEmpty())
+						if (principalNames != null && !principalNames.isEmpty())
 						{
 							return true;
 						}

@@ -55,7 +55,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			{
 				org.eclipse.emf.ecore.InternalEObject internalEObject = (org.eclipse.emf.ecore.InternalEObject) user;
 				user = (global::dramevel.ndb.studio.sql.model.accesscontrol.User) eResolveProxy(internalEObject);
-				if ((object) user != (object) internalEObject && eNotificationRequired())
+				if (user != internalEObject && eNotificationRequired())
 				{
 					eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 23, internalEObject, user));
 				}
@@ -298,7 +298,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override string toString()
 		{
-			if (((org.eclipse.emf.ecore.impl.EObjectImpl) this).eIsProxy())
+			if (this.eIsProxy())
 			{
 				return base.toString();
 			}
@@ -307,7 +307,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			// A set that exists but is not flagged as set still prints as <unset>.
 			if (adminPrivilegesESet)
 			{
-				stringBuffer.append((object) adminPrivileges);
+				stringBuffer.append(adminPrivileges);
 			}
 			else
 			{

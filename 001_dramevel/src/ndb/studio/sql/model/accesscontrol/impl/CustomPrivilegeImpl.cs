@@ -11,7 +11,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 		// until setAction stores a non-null value.
 		protected internal string action;
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)5, (byte)232, (byte)56, (byte)235, (byte)73 })]
+		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 5, 232, 56, 235, 73 })]
 		public CustomPrivilegeImpl() : base() {
 			action = ACTION_EDEFAULT;
 		}
@@ -19,14 +19,14 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 			return action;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)33, (byte)103, (byte)103, (byte)104, (byte)118 })]
+		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 33, 103, 103, 104, 118 })]
 		public virtual void setAction(string newAction) {
 			string oldAction = action;
 			action = newAction;
 			if (eNotificationRequired()) {
 				// The feature id 13 must match the case labels in eGet, eSet, eUnset and eIsSet.
 				// Otherwise listeners and reflective access would refer to different features.
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 13, (object)oldAction, (object)action));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 13, oldAction, action));
 			}
 		}
 		static CustomPrivilegeImpl() {
@@ -40,7 +40,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 		// Reflective read. Id 13 returns the action, and every other id goes to the base class.
 		// The boolean flags are passed through unchanged.
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)159, (byte)118, (byte)70, (byte)143, (byte)137 })]
+		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 118, 70, 143, 137 })]
 		public override object eGet(int featureID, bool resolve, bool coreType) {
 			int resolveValue = resolve ? 1 : 0;
 			int coreTypeValue = coreType ? 1 : 0;
@@ -58,7 +58,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 			}
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)60, (byte)143, (byte)108, (byte)131, (byte)104 })]
+		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 60, 143, 108, 131, 104 })]
 		public override void eSet(int featureID, object newValue) {
 			switch (featureID) {
 				case 13: 
@@ -76,7 +76,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 			}
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)75, (byte)143, (byte)107, (byte)131, (byte)103 })]
+		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 75, 143, 107, 131, 103 })]
 		public override void eUnset(int featureID) {
 			switch (featureID) {
 				case 13: 
@@ -94,7 +94,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 			}
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)90, (byte)143, (byte)159, (byte)13 })]
+		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 90, 143, 159, 13 })]
 		public override bool eIsSet(int featureID) {
 			switch (featureID) {
 				case 13: 
@@ -103,7 +103,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 					if (ACTION_EDEFAULT == null) {
 						isSet = action == null ? 0 : 1;
 					} else {
-						if (global::java.lang.String.instancehelper_equals(ACTION_EDEFAULT, (object)action)) {
+						if (global::java.lang.String.instancehelper_equals(ACTION_EDEFAULT, action)) {
 							isSet = 0;
 						} else {
 							isSet = 1;
@@ -120,9 +120,9 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 			}
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)104, (byte)104, (byte)137, (byte)113, (byte)108, (byte)109, (byte)105 })]
+		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 104, 104, 137, 113, 108, 109, 105 })]
 		public override string toString() {
-			if (((global::org.eclipse.emf.ecore.impl.EObjectImpl)this).eIsProxy()) {
+			if (this.eIsProxy()) {
 				return base.toString();
 			}
 			global::java.lang.StringBuffer text = new global::java.lang.StringBuffer(base.toString());

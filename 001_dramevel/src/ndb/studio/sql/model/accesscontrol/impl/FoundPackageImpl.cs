@@ -259,11 +259,11 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			case 0:
 				// The name default is null, so any non-null name, even an empty string, counts as
 				// set.
-				return NAME_EDEFAULT == null ? this.name != null : !java.lang.String.instancehelper_equals(NAME_EDEFAULT, (object)this.name);
+				return NAME_EDEFAULT == null ? this.name != null : !java.lang.String.instancehelper_equals(NAME_EDEFAULT, name);
 			case 1:
 				// Reference comparison is enough because enum literals are single instances;
 				// assigning NATIVE explicitly still reads as unset.
-				return (object)this.type != (object)TYPE_EDEFAULT;
+				return type != TYPE_EDEFAULT;
 			default:
 				return base.eIsSet(featureID);
 			}
@@ -290,7 +290,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			stringBuffer.append(" (name: ");
 			stringBuffer.append(this.name);
 			stringBuffer.append(", type: ");
-			stringBuffer.append((object)this.type);
+			stringBuffer.append(type);
 			stringBuffer.append(')');
 			return stringBuffer.toString();
 		}
@@ -312,14 +312,14 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			if (arg0 is FoundPackage)
 			{
 				FoundPackage foundPackage = (FoundPackage)arg0;
-				if ((object)foundPackage == (object)this)
+				if (foundPackage == this)
 				{
 					return true;
 				}
 				string ownName = this.getName();
 				// A null own name never matches, so a nameless package equals only itself, and the
 				// relation is not symmetric when only the other side's name is null.
-				if (ownName != null && java.lang.String.instancehelper_equals(ownName, (object)foundPackage.getName()))
+				if (ownName != null && java.lang.String.instancehelper_equals(ownName, foundPackage.getName()))
 				{
 					return true;
 				}

@@ -61,7 +61,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
             if (this.eNotificationRequired()) {
                 // The third argument is the feature number and must match the case numbers in
                 // eGet, eSet, eUnset and eIsSet: 0 name, 1 type, 2 mode, 3 creator.
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, ((int)(1)), ((int)(0)), ((object)(OldName)), ((object)(this.name))));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, OldName, this.name));
             }
         }
         
@@ -69,9 +69,9 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
             global::dramevel.ndb.studio.sql.model.accesscontrol.PrincipalType OldType = this.type;
             // A null type is stored as TYPE_EDEFAULT (USER), so the field never holds null after
             // this setter; the notification then carries USER as the new value, not null.
-            this.type = ((global::dramevel.ndb.studio.sql.model.accesscontrol.PrincipalType)(global::System.Object)(newType != null ? newType : (object)TYPE_EDEFAULT));
+            this.type = ((global::dramevel.ndb.studio.sql.model.accesscontrol.PrincipalType)(newType != null ? newType : (object)TYPE_EDEFAULT));
             if (this.eNotificationRequired()) {
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, ((int)(1)), ((int)(1)), ((object)(OldType)), ((object)(this.type))));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, OldType, this.type));
             }
         }
         
@@ -79,9 +79,9 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
             global::dramevel.ndb.studio.sql.model.accesscontrol.PrincipalMode OldMode = this.mode;
             // As with setType, null becomes MODE_EDEFAULT (INTERNAL), so mode is never null after
             // this call.
-            this.mode = ((global::dramevel.ndb.studio.sql.model.accesscontrol.PrincipalMode)(global::System.Object)(newMode != null ? newMode : (object)MODE_EDEFAULT));
+            this.mode = ((global::dramevel.ndb.studio.sql.model.accesscontrol.PrincipalMode)(newMode != null ? newMode : (object)MODE_EDEFAULT));
             if (this.eNotificationRequired()) {
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, ((int)(1)), ((int)(2)), ((object)(OldMode)), ((object)(this.mode))));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, OldMode, this.mode));
             }
         }
         
@@ -89,7 +89,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
             string OldCreator = this.creator;
             this.creator = newCreator;
             if (this.eNotificationRequired()) {
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, ((int)(1)), ((int)(3)), ((object)(OldCreator)), ((object)(this.creator))));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 3, OldCreator, this.creator));
             }
         }
         
@@ -116,41 +116,41 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
         // Feature numbers outside 0 to 3 are passed to the base class.
         public override object eGet(int featureID, bool resolve, bool coreType) {
             switch (featureID) {
-            case ((int)(0)): {
-                    return ((global::System.Object)(this.getName()));
+            case 0: {
+                    return this.getName();
                 }
-            case ((int)(1)): {
-                    return ((global::System.Object)(this.getType()));
+            case 1: {
+                    return this.getType();
                 }
-            case ((int)(2)): {
-                    return ((global::System.Object)(this.getMode()));
+            case 2: {
+                    return this.getMode();
                 }
-            case ((int)(3)): {
-                    return ((global::System.Object)(this.getCreator()));
+            case 3: {
+                    return this.getCreator();
                 }
             default: {
-                    return ((global::System.Object)(base.eGet(featureID, resolve, coreType)));
+                    return base.eGet(featureID, resolve, coreType);
                 }
             }
         }
         
         public override void eSet(int featureID, global::System.Object newValue) {
             switch (featureID) {
-            case ((int)(0)): {
+            case 0: {
                     this.setName((string)newValue);
                     return ;
                 }
-            case ((int)(1)): {
+            case 1: {
                     // The cast throws if newValue is not a PrincipalType; a null value falls back
                     // to the default in setType.
                     this.setType((global::dramevel.ndb.studio.sql.model.accesscontrol.PrincipalType)newValue);
                     return ;
                 }
-            case ((int)(2)): {
+            case 2: {
                     this.setMode((global::dramevel.ndb.studio.sql.model.accesscontrol.PrincipalMode)newValue);
                     return ;
                 }
-            case ((int)(3)): {
+            case 3: {
                     this.setCreator((string)newValue);
                     return ;
                 }
@@ -163,21 +163,21 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
         
         public override void eUnset(int featureID) {
             switch (featureID) {
-            case ((int)(0)): {
+            case 0: {
                     // Unsetting goes through the setter, so listeners are still notified and the
                     // usual null handling applies.
                     this.setName(NAME_EDEFAULT);
                     return ;
                 }
-            case ((int)(1)): {
+            case 1: {
                     this.setType(TYPE_EDEFAULT);
                     return ;
                 }
-            case ((int)(2)): {
+            case 2: {
                     this.setMode(MODE_EDEFAULT);
                     return ;
                 }
-            case ((int)(3)): {
+            case 3: {
                     this.setCreator(CREATOR_EDEFAULT);
                     return ;
                 }
@@ -190,32 +190,32 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
         
         public override bool eIsSet(int featureID) {
             switch (featureID) {
-            case ((int)(0)): {
+            case 0: {
                     bool isSet;
                     // With a null default, the name counts as set whenever it is non-null, so even
                     // an empty string counts as set.
                     if (NAME_EDEFAULT == null) {
                         isSet = this.name != null;
                     } else {
-                        var isDefault = global::java.lang.String.instancehelper_equals(NAME_EDEFAULT, (object)this.name);
+                        var isDefault = global::java.lang.String.instancehelper_equals(NAME_EDEFAULT, name);
                         isSet = !isDefault;
                     }
                     return isSet;
                 }
-            case ((int)(1)): {
+            case 1: {
                     // Reference comparison against the default literal; after eUnset or a null
                     // setType this returns false.
                     return this.type != TYPE_EDEFAULT;
                 }
-            case ((int)(2)): {
+            case 2: {
                     return this.mode != MODE_EDEFAULT;
                 }
-            case ((int)(3)): {
+            case 3: {
                     bool isSet;
                     if (CREATOR_EDEFAULT == null) {
                         isSet = this.creator != null;
                     } else {
-                        var isDefault = global::java.lang.String.instancehelper_equals(CREATOR_EDEFAULT, (object)this.creator);
+                        var isDefault = global::java.lang.String.instancehelper_equals(CREATOR_EDEFAULT, creator);
                         isSet = !isDefault;
                     }
                     return isSet;
@@ -236,9 +236,9 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
             result.append(" (name: ");
             result.append(this.name);
             result.append(", type: ");
-            result.append(((object)(this.type)));
+            result.append(this.type);
             result.append(", mode: ");
-            result.append(((object)(this.mode)));
+            result.append(this.mode);
             result.append(", creator: ");
             result.append(this.creator);
             result.append(')');
@@ -253,10 +253,10 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
                 // Names match when both are the same reference (this covers both null) or when
                 // this name is non-null and equal by value; a null name never equals a non-null
                 // one.
-                if ((object)this.getName() == (object)theFoundPrincipal.getName() || this.getName() != null && global::java.lang.String.instancehelper_equals(this.getName(), (((object)(theFoundPrincipal.getName()))))) {
+                if (this.getName() == (object)theFoundPrincipal.getName() || this.getName() != null && global::java.lang.String.instancehelper_equals(this.getName(), theFoundPrincipal.getName())) {
                     // Type and mode are compared by reference, so two distinct instances with the
                     // same literal would not match; creator takes no part in equality.
-                    if ((object)this.getType() == (object)theFoundPrincipal.getType() && (object)this.getMode() == (object)theFoundPrincipal.getMode()) {
+                    if (this.getType() == theFoundPrincipal.getType() && this.getMode() == theFoundPrincipal.getMode()) {
                         return true;
                     }
                 }

@@ -138,7 +138,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			try
 			{
 				// *** Determine, whether altering the trace type is required. *** 
-				if (alterIfExists || originalSettings == null || (object)originalSettings.getTarget() != (object)getTarget())
+				if (alterIfExists || originalSettings == null || originalSettings.getTarget() != getTarget())
 				{
 					// *** Alter the audit-trail-type first before enabling audit. *** 
 					command = new StringBuilder("ALTER SYSTEM ALTER CONFIGURATION ('global.ini','SYSTEM') set ('auditing configuration','default_audit_trail_type' ) =  '")
@@ -333,7 +333,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			bool oldEnabled = enabled;
 			enabled = newEnabled;
 			if (eNotificationRequired())
-				eNotify(new ENotificationImpl((InternalEObject) this, Notification.SET, AccesscontrolPackage.GLOBAL_AUDIT_SETTINGS__ENABLED, oldEnabled, enabled));
+				eNotify(new ENotificationImpl(this, Notification.SET, AccesscontrolPackage.GLOBAL_AUDIT_SETTINGS__ENABLED, oldEnabled, enabled));
 		}
 		
 		/// <summary>
@@ -347,7 +347,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			AuditTrailTarget oldTarget = target;
 			target = newTarget == null ? TARGET_EDEFAULT : newTarget;
 			if (eNotificationRequired())
-				eNotify(new ENotificationImpl((InternalEObject) this, Notification.SET, AccesscontrolPackage.GLOBAL_AUDIT_SETTINGS__TARGET, (object) oldTarget, (object) target));
+				eNotify(new ENotificationImpl(this, Notification.SET, AccesscontrolPackage.GLOBAL_AUDIT_SETTINGS__TARGET, oldTarget, target));
 		}
 		
 		/// <summary>
@@ -361,7 +361,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			string oldAuditTraceDirectory = auditTraceDirectory;
 			auditTraceDirectory = newAuditTraceDirectory;
 			if (eNotificationRequired())
-				eNotify(new ENotificationImpl((InternalEObject) this, Notification.SET, AccesscontrolPackage.GLOBAL_AUDIT_SETTINGS__AUDIT_TRACE_DIRECTORY, (object) oldAuditTraceDirectory, (object) auditTraceDirectory));
+				eNotify(new ENotificationImpl(this, Notification.SET, AccesscontrolPackage.GLOBAL_AUDIT_SETTINGS__AUDIT_TRACE_DIRECTORY, oldAuditTraceDirectory, auditTraceDirectory));
 		}
 		
 		/// <summary>
@@ -545,14 +545,14 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override string toString()
 		{
-			if (((EObjectImpl)this).eIsProxy())
+			if (this.eIsProxy())
 				return base.toString();
 			
 			StringBuffer result = new StringBuffer(base.toString());
 			result.append(" (enabled: ");
 			result.append(enabled);
 			result.append(", target: ");
-			result.append((object) target);
+			result.append(target);
 			result.append(", auditTraceDirectory: ");
 			result.append(auditTraceDirectory);
 			result.append(')');

@@ -68,8 +68,8 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
             {
                 InternalEObject coRole = (InternalEObject) role;
                 role = (Role) eResolveProxy(coRole);
-                if ((((object)role) != coRole) && eNotificationRequired())
-                    eNotify(new ENotificationImpl((InternalEObject) this, Notification.RESOLVE, AccesscontrolPackage.GRANTED_ROLE__ROLE, coRole, role));
+                if ((role != coRole) && eNotificationRequired())
+                    eNotify(new ENotificationImpl(this, Notification.RESOLVE, AccesscontrolPackage.GRANTED_ROLE__ROLE, coRole, role));
             }
             return role;
 
@@ -176,7 +176,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
             String oldGrantee = grantee;
             grantee = newGrantee;
             if (eNotificationRequired())
-                eNotify(new ENotificationImpl((InternalEObject) this, Notification.SET, AccesscontrolPackage.GRANTED_ROLE__GRANTEE, oldGrantee, grantee));
+                eNotify(new ENotificationImpl(this, Notification.SET, AccesscontrolPackage.GRANTED_ROLE__GRANTEE, oldGrantee, grantee));
         }
 
         public virtual void setGranteeType(PrincipalType newGranteeType)
@@ -185,7 +185,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
             // A null type falls back to USER, so granteeType is never null after this setter runs.
             granteeType = newGranteeType == null ? GRANTEE_TYPE_EDEFAULT : newGranteeType;
             if (eNotificationRequired())
-                eNotify(new ENotificationImpl((InternalEObject) this, Notification.SET, AccesscontrolPackage.GRANTED_ROLE__GRANTEE_TYPE, oldGranteeType, granteeType));
+                eNotify(new ENotificationImpl(this, Notification.SET, AccesscontrolPackage.GRANTED_ROLE__GRANTEE_TYPE, oldGranteeType, granteeType));
         }
 
         public virtual void setRole(Role newRole)
@@ -193,7 +193,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
             Role oldRole = role;
             role = newRole;
             if (eNotificationRequired())
-                eNotify(new ENotificationImpl((InternalEObject) this, Notification.SET, AccesscontrolPackage.GRANTED_ROLE__ROLE, oldRole, role));
+                eNotify(new ENotificationImpl(this, Notification.SET, AccesscontrolPackage.GRANTED_ROLE__ROLE, oldRole, role));
         }
 
         public virtual void setGrantor(String newGrantor)
@@ -201,7 +201,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
             String oldGrantor = grantor;
             grantor = newGrantor;
             if (eNotificationRequired())
-                eNotify(new ENotificationImpl((InternalEObject) this, Notification.SET, AccesscontrolPackage.GRANTED_ROLE__GRANTOR, oldGrantor, grantor));
+                eNotify(new ENotificationImpl(this, Notification.SET, AccesscontrolPackage.GRANTED_ROLE__GRANTOR, oldGrantor, grantor));
         }
 
         public virtual void setGrantable(bool newGrantable)
@@ -209,7 +209,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
             bool oldGrantable = grantable;
             grantable = newGrantable;
             if (eNotificationRequired())
-                eNotify(new ENotificationImpl((InternalEObject) this, Notification.SET, AccesscontrolPackage.GRANTED_ROLE__GRANTABLE, oldGrantable, grantable));
+                eNotify(new ENotificationImpl(this, Notification.SET, AccesscontrolPackage.GRANTED_ROLE__GRANTABLE, oldGrantable, grantable));
         }
 
         public virtual void setQuotedRoleSupport(bool newQuotedRoleSupport)
@@ -217,7 +217,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
             bool oldQuotedRoleSupport = quotedRoleSupport;
             quotedRoleSupport = newQuotedRoleSupport;
             if (eNotificationRequired())
-                eNotify(new ENotificationImpl((InternalEObject) this, Notification.SET, AccesscontrolPackage.GRANTED_ROLE__QUOTED_ROLE_SUPPORT, oldQuotedRoleSupport, quotedRoleSupport));
+                eNotify(new ENotificationImpl(this, Notification.SET, AccesscontrolPackage.GRANTED_ROLE__QUOTED_ROLE_SUPPORT, oldQuotedRoleSupport, quotedRoleSupport));
         }
 
         public virtual void setGrantAsRepo(bool newGrantAsRepo)
@@ -225,7 +225,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
             bool oldGrantAsRepo = grantAsRepo;
             grantAsRepo = newGrantAsRepo;
             if (eNotificationRequired())
-                eNotify(new ENotificationImpl((InternalEObject) this, Notification.SET, AccesscontrolPackage.GRANTED_ROLE__GRANT_AS_REPO, oldGrantAsRepo, grantAsRepo));
+                eNotify(new ENotificationImpl(this, Notification.SET, AccesscontrolPackage.GRANTED_ROLE__GRANT_AS_REPO, oldGrantAsRepo, grantAsRepo));
         }
 
         // Grantee and grantor default to null, and the grantee type defaults to USER. eUnset and
@@ -505,7 +505,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
             coStrBuf.append(" (grantee: ");
             coStrBuf.append(grantee);
             coStrBuf.append(", granteeType: ");
-            coStrBuf.append((Object) granteeType);
+            coStrBuf.append(granteeType);
             coStrBuf.append(", grantor: ");
             coStrBuf.append(grantor);
             coStrBuf.append(", grantable: ");
@@ -524,12 +524,12 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
             if (coObject is GrantedRole)
             {
                 GrantedRole coRole = (GrantedRole) coObject;
-                if ((object) coRole == this)
+                if (coRole == this)
                     return true;
                 // Equality compares grantee, grantee type, grantor, role name and the grantable
                 // flag. It reads getRole().getName() on both sides, so a GrantedRole with a null
                 // role throws here instead of comparing unequal.
-                if (java.lang.String.instancehelper_equals(getGrantee(), (Object) coRole.getGrantee()) && getGranteeType() == coRole.getGranteeType() && java.lang.String.instancehelper_equals(getGrantor(), (Object) coRole.getGrantor()) && java.lang.String.instancehelper_equals(getRole().getName(), (Object) coRole.getRole().getName()) && isGrantable() == coRole.isGrantable())
+                if (java.lang.String.instancehelper_equals(getGrantee(), coRole.getGrantee()) && getGranteeType() == coRole.getGranteeType() && java.lang.String.instancehelper_equals(getGrantor(), coRole.getGrantor()) && java.lang.String.instancehelper_equals(getRole().getName(), coRole.getRole().getName()) && isGrantable() == coRole.isGrantable())
                     return true;
                 return false;
             }
@@ -538,12 +538,12 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 
         public virtual bool isSameRole(GrantedRole other)
         {
-            if ((object) other == this)
+            if (other == this)
                 return true;
             // Matches equals except that the grantable flag is ignored, so the same role granted
             // with and without admin option counts as the same role. other must not be null and
             // both roles must be set.
-            if (java.lang.String.instancehelper_equals(getGrantee(), (Object) other.getGrantee()) && getGranteeType() == other.getGranteeType() && java.lang.String.instancehelper_equals(getGrantor(), (Object) other.getGrantor()) && java.lang.String.instancehelper_equals(getRole().getName(), (Object) other.getRole().getName()))
+            if (java.lang.String.instancehelper_equals(getGrantee(), other.getGrantee()) && getGranteeType() == other.getGranteeType() && java.lang.String.instancehelper_equals(getGrantor(), other.getGrantor()) && java.lang.String.instancehelper_equals(getRole().getName(), other.getRole().getName()))
                 return true;
             return false;
         }

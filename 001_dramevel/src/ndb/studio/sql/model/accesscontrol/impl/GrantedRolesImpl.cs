@@ -174,8 +174,8 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			// Setting replaces the whole list in place: it is cleared first and then refilled, so
 			// the list instance returned earlier stays valid and now shows the new contents.
 			case 0:
-				((List)this.getRoles()).clear();
-				((List)this.getRoles()).addAll((Collection)newValue);
+                    this.getRoles().clear();
+                    this.getRoles().addAll((Collection)newValue);
 				break;
 			default:
 				base.eSet(featureID, newValue);
@@ -200,7 +200,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			// Unsetting empties the list but keeps the instance, so a later eIsSet call reports
 			// false.
 			case 0:
-				((List)this.getRoles()).clear();
+                    this.getRoles().clear();
 				break;
 			default:
 				base.eUnset(featureID);
@@ -224,7 +224,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			case 0:
 				// Checks the field and not getRoles, so asking whether roles are set never creates
 				// the list; an empty list counts as unset.
-				return this.roles != null && !((List)this.roles).isEmpty();
+				return this.roles != null && !roles.isEmpty();
 			default:
 				return base.eIsSet(featureID);
 			}

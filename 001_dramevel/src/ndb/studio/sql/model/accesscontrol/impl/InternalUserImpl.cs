@@ -114,7 +114,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 					if (internalUserImpl.getClientId() != null)
 					{
 						global::System.Int32 clientIdDiffers;
-						if (java.lang.String.instancehelper_equals(getClientId(), (global::System.Object)internalUserImpl.getClientId()))
+						if (java.lang.String.instancehelper_equals(getClientId(), internalUserImpl.getClientId()))
 						{
 							clientIdDiffers = 0;
 						}
@@ -176,7 +176,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			{
 				// Feature id 22 must match the one handled in eGet, eSet, eUnset and eIsSet; the
 				// event carries the old and new values.
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 22, (global::System.Object)oldPassword, (global::System.Object)password));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 22, oldPassword, password));
 			}
 		}
 
@@ -213,16 +213,16 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			// the driver's own message.
 			if (exception.getErrorCode() == 332)
 			{
-				deployError.setMessage(org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_UserNotExist_YMSG, (object)getName()));
+				deployError.setMessage(org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_UserNotExist_YMSG, getName()));
 			}
 			else
 			{
-				deployError.setMessage(java.lang.Throwable.instancehelper_getLocalizedMessage((global::System.Exception)exception));
+				deployError.setMessage(java.lang.Throwable.instancehelper_getLocalizedMessage(exception));
 			}
 			// Any error marks the whole result as FAILURE; deployModifications may later turn this
 			// into PARTIAL_SUCCESS.
 			deployResultImpl.setResultCode(global::dramevel.ndb.studio.sql.model.interfaces.DeployResultCode.FAILURE);
-			deployResultImpl.getErrorsOnSQLObjects().add((object)deployError);
+			deployResultImpl.getErrorsOnSQLObjects().add(deployError);
 		}
 
 
@@ -243,7 +243,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 					global::java.sql.PreparedStatement preparedStatement = connection.prepareStatement(passwordChangeDDL);
 					preparedStatement.execute();
 					deployResultImpl.setResultCode(global::dramevel.ndb.studio.sql.model.interfaces.DeployResultCode.SUCCESS);
-					deployResultImpl.getChangedSQLObjects().add((object)this);
+					deployResultImpl.getChangedSQLObjects().add(this);
 				}
 				catch (global::java.sql.SQLException ex)
 				{
@@ -277,7 +277,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 						global::java.sql.PreparedStatement preparedStatement = connection.prepareStatement(modifyDDL);
 						preparedStatement.execute();
 						deployResultImpl.setResultCode(global::dramevel.ndb.studio.sql.model.interfaces.DeployResultCode.SUCCESS);
-						deployResultImpl.getChangedSQLObjects().add((object)this);
+						deployResultImpl.getChangedSQLObjects().add(this);
 					}
 					catch (global::java.sql.SQLException ex)
 					{
@@ -323,10 +323,10 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			}
 			// The base class's added, changed, deleted and error lists are appended after this
 			// object's own entries, so a single result carries both.
-			deployResultImpl.getAddedSQLObjects().addAll((global::java.util.Collection)deployResult.getAddedSQLObjects());
-			deployResultImpl.getChangedSQLObjects().addAll((global::java.util.Collection)deployResult.getChangedSQLObjects());
-			deployResultImpl.getDeletedSQLObjects().addAll((global::java.util.Collection)deployResult.getDeletedSQLObjects());
-			deployResultImpl.getErrorsOnSQLObjects().addAll((global::java.util.Collection)deployResult.getErrorsOnSQLObjects());
+			deployResultImpl.getAddedSQLObjects().addAll(deployResult.getAddedSQLObjects());
+			deployResultImpl.getChangedSQLObjects().addAll(deployResult.getChangedSQLObjects());
+			deployResultImpl.getDeletedSQLObjects().addAll(deployResult.getDeletedSQLObjects());
+			deployResultImpl.getErrorsOnSQLObjects().addAll(deployResult.getErrorsOnSQLObjects());
 			return deployResultImpl;
 		}
 
@@ -425,7 +425,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				{
 					isSet = ((password == null) ? 0 : 1);
 				}
-				else if (java.lang.String.instancehelper_equals(global::dramevel.ndb.studio.sql.model.accesscontrol.impl.InternalUserImpl.PASSWORD_EDEFAULT, (global::System.Object)password))
+				else if (java.lang.String.instancehelper_equals(global::dramevel.ndb.studio.sql.model.accesscontrol.impl.InternalUserImpl.PASSWORD_EDEFAULT, password))
 				{
 					isSet = 0;
 				}

@@ -1420,10 +1420,10 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			switch (featureID)
 			{
 				case AccesscontrolPackage.PRINCIPAL__ASSIGNED_ROLES:
-					setAssignedRoles((GrantedRoles)null);
+					setAssignedRoles(null);
 					return;
 				case AccesscontrolPackage.PRINCIPAL__ORIGINAL_PRINCIPAL:
-					setOriginalPrincipal((Principal)null);
+					setOriginalPrincipal(null);
 					return;
 				case AccesscontrolPackage.PRINCIPAL__CREATED_ON:
 					setCreatedOn(CREATED_ON_EDEFAULT);
@@ -1438,10 +1438,10 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 					setChangedBy(CHANGED_BY_EDEFAULT);
 					return;
 				case AccesscontrolPackage.PRINCIPAL__GRANTED_PRIVILEGES:
-					setGrantedPrivileges((Privileges)null);
+					setGrantedPrivileges(null);
 					return;
 				case AccesscontrolPackage.PRINCIPAL__INDIRECT_PRIVILEGES:
-					setIndirectPrivileges((Privileges)null);
+					setIndirectPrivileges(null);
 					return;
 				case AccesscontrolPackage.PRINCIPAL__QUOTED_ROLE_SUPPORT:
 					setQuotedRoleSupport(QUOTED_ROLE_SUPPORT_EDEFAULT);

@@ -49,7 +49,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				@object = (dramevel.ndb.studio.model.@base.INamedObject)eResolveProxy(oldObject);
 				// RESOLVE is sent only when resolution actually produced a different object; a
 				// proxy that could not be resolved stays in place silently.
-				if ((object)@object != (object)oldObject)
+				if (@object != oldObject)
 				{
 					if (eNotificationRequired())
 					{
@@ -87,7 +87,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			{
 				org.eclipse.emf.ecore.InternalEObject oldOriginalPrivileges = (org.eclipse.emf.ecore.InternalEObject)originalPrivileges;
 				originalPrivileges = (Privileges)eResolveProxy(oldOriginalPrivileges);
-				if ((object)originalPrivileges != (object)oldOriginalPrivileges)
+				if (originalPrivileges != oldOriginalPrivileges)
 				{
 					if (eNotificationRequired())
 					{

@@ -71,7 +71,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
             {
                 // Event type 1 is a set notification for feature 0, the type. It fires even if the
                 // value is unchanged.
-                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, (object)text, (object)type));
+                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, text, type));
             }
         }
 
@@ -115,12 +115,12 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
                     setType((string)newValue);
                     return;
                 case 1:
-                    ((java.util.List)getObject()).clear();
-                    ((java.util.List)getObject()).addAll((java.util.Collection)newValue);
+                    getObject().clear();
+                    getObject().addAll((java.util.Collection)newValue);
                     return;
                 case 2:
-                    ((java.util.List)getValueFilters()).clear();
-                    ((java.util.List)getValueFilters()).addAll((java.util.Collection)newValue);
+                    getValueFilters().clear();
+                    getValueFilters().addAll((java.util.Collection)newValue);
                     return;
             }
             base.eSet(featureID, newValue);
@@ -135,10 +135,10 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
                     setType(TYPE_EDEFAULT);
                     return;
                 case 1:
-                    ((java.util.List)getObject()).clear();
+                    getObject().clear();
                     return;
                 case 2:
-                    ((java.util.List)getValueFilters()).clear();
+                    getValueFilters().clear();
                     return;
             }
             base.eUnset(featureID);
@@ -163,13 +163,13 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
                     // unset.
                     if (@object != null)
                     {
-                        return !((java.util.List)@object).isEmpty();
+                        return !@object.isEmpty();
                     }
                     return false;
                 case 2:
                     if (valueFilters != null)
                     {
-                        return !((java.util.List)valueFilters).isEmpty();
+                        return !valueFilters.isEmpty();
                     }
                     return false;
                 default:

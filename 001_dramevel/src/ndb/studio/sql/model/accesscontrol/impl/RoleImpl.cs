@@ -48,8 +48,8 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			// Wraps the name in double quotes and doubles any embedded quote, so a"b becomes
 			// "a""b" and the name stays one identifier.
 			return new StringBuilder().append("\"").append(
-				global::java.lang.String.instancehelper_replace(((ResourceObjectImpl)this).getName(), (CharSequence)((CharSequence)"\""
-				), (CharSequence)((CharSequence)"\"\""))).append("\"").toString();
+				global::java.lang.String.instancehelper_replace(this.getName(), (CharSequence)"\""
+                , (CharSequence)"\"\"")).append("\"").toString();
 		}
 
 		public virtual string getGlobalId()
@@ -156,7 +156,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			{
 				// Any ROLE_MODE other than exactly "GLOBAL", including null, is treated as
 				// INTERNAL.
-				if (global::java.lang.String.instancehelper_equals(rs.getString(3), (object)"GLOBAL"))
+				if (global::java.lang.String.instancehelper_equals(rs.getString(3), "GLOBAL"))
 				{
 					setVisibility(PrincipalMode.GLOBAL);
 				}
@@ -182,7 +182,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 					grantedRole.setGrantee(rs.getString("GRANTEE"));
 					string granteeType = rs.getString("GRANTEE_TYPE");
 					// Every grantee type other than "USER" is recorded as ROLE.
-					if (global::java.lang.String.instancehelper_equals(granteeType, (object)"USER"))
+					if (global::java.lang.String.instancehelper_equals(granteeType, "USER"))
 					{
 						grantedRole.setGranteeType(PrincipalType.USER);
 					}
@@ -200,7 +200,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 					// The placeholder inherits this role's quoting mode so its own DDL quotes
 					// names the same way.
 					grantedRole.setQuotedRoleSupport(isQuotedRoleSupport());
-					((List)partOfRoles.getRoles()).add((object)grantedRole);
+                    partOfRoles.getRoles().add(grantedRole);
 				}
 			}
 			rs.close();
@@ -221,7 +221,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		[LineNumberTable(117)]
 		protected internal override EClass eStaticClass()
 		{
-			return (EClass)AccesscontrolPackage.Literals.ROLE;
+			return AccesscontrolPackage.Literals.ROLE;
 		}
 
 		[LineNumberTable(new byte[]
@@ -277,7 +277,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				{
 					PreparedStatement stmt = connection.prepareStatement(sql);
 					stmt.execute();
-					((List)res.getChangedSQLObjects()).add((object)this);
+                    res.getChangedSQLObjects().add(this);
 				}
 			}
 			else
@@ -314,10 +314,10 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 					res.setResultCode(DeployResultCode.FAILURE);
 				}
 			}
-			((List)res.getAddedSQLObjects()).addAll((Collection)res2.getAddedSQLObjects());
-			((List)res.getChangedSQLObjects()).addAll((Collection)res2.getChangedSQLObjects());
-			((List)res.getDeletedSQLObjects()).addAll((Collection)res2.getDeletedSQLObjects());
-			((List)res.getErrorsOnSQLObjects()).addAll((Collection)res2.getErrorsOnSQLObjects());
+            res.getAddedSQLObjects().addAll(res2.getAddedSQLObjects());
+            res.getChangedSQLObjects().addAll(res2.getChangedSQLObjects());
+            res.getDeletedSQLObjects().addAll(res2.getDeletedSQLObjects());
+            res.getErrorsOnSQLObjects().addAll(res2.getErrorsOnSQLObjects());
 			return res;
 		}
 
@@ -443,7 +443,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				{
 					return globalId != null;
 				}
-				return !global::java.lang.String.instancehelper_equals(GLOBAL_ID_EDEFAULT, (object)globalId);
+				return !global::java.lang.String.instancehelper_equals(GLOBAL_ID_EDEFAULT, globalId);
 			case 20:
 				// Any non-null list counts as set, even an empty one. The constructor creates one,
 				// so this is true by default.
@@ -464,11 +464,11 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		public override string toString()
 		{
 			// A proxy shows only the base text, because its fields are not loaded.
-			if (((EObjectImpl)this).eIsProxy())
+			if (this.eIsProxy())
 			{
 				return base.toString();
 			}
-			return new StringBuffer(base.toString()).append(" (visibility: ").append((object)visibility).append(", globalId: ")
+			return new StringBuffer(base.toString()).append(" (visibility: ").append(visibility).append(", globalId: ")
 				.append(globalId)
 				.append(')')
 				.toString();
@@ -484,19 +484,19 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			if (arg0 is Role)
 			{
 				Role role = (Role)arg0;
-				if ((object)role == this)
+				if (role == this)
 				{
 					return true;
 				}
 				// Roles are equal when name, visibility and globalId match. partOfRoles is
 				// ignored, and two null globalIds match.
-				if (global::java.lang.String.instancehelper_equals(getName(), (object)role.getName()) && getVisibility() == role.getVisibility())
+				if (global::java.lang.String.instancehelper_equals(getName(), role.getName()) && getVisibility() == role.getVisibility())
 				{
 					if (getGlobalId() == null && role.getGlobalId() == null)
 					{
 						return true;
 					}
-					if (global::java.lang.String.instancehelper_equals(getGlobalId(), (object)role.getGlobalId()))
+					if (global::java.lang.String.instancehelper_equals(getGlobalId(), role.getGlobalId()))
 					{
 						return true;
 					}

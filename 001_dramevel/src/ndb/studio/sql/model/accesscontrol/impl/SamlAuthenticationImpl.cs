@@ -55,7 +55,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
                 }
                 else
                 {
-                    value = new StringBuilder("'").append(String.valueOf((object)value).Replace("'", "''")).append("'").toString();
+                    value = new StringBuilder("'").append(String.valueOf(value).Replace("'", "''")).append("'").toString();
                 }
                 if (text == null)
                 {
@@ -94,7 +94,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 
         private static string quoteIdentifier(string name)
         {
-            return "\"" + String.valueOf((object)name).Replace("\"", "\"\"") + "\"";
+            return "\"" + String.valueOf(name).Replace("\"", "\"\"") + "\"";
         }
 
         //@Override
@@ -129,7 +129,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
                     // A null identity column is stored as the wildcard, so it is written back as
                     // ANY.
                     string identity = (resultSet.getString(2) != null) ? resultSet.getString(2) : "\u0012";
-                    ((Map)this.credentials).put((object)resultSet.getString(1), identity);
+                    ((Map)this.credentials).put(resultSet.getString(1), identity);
                 }
             }
             catch (SQLException ex)

@@ -66,13 +66,13 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				// providers.
 				while (resultSet.next())
 				{
-					SamlIdentityProvider samlIdentityProvider = (SamlIdentityProvider)AccesscontrolFactory.eINSTANCE.createSamlIdentityProvider();
+					SamlIdentityProvider samlIdentityProvider = AccesscontrolFactory.eINSTANCE.createSamlIdentityProvider();
 					// JDBC columns are 1-based while ordinals start at 0, e.g. ISSUER_NAME with
 					// ordinal 2 is read from column 3.
 					samlIdentityProvider.setSamlProviderName(resultSet.getString(SAML_PROVIDERS_TABLE.SAML_PROVIDER_NAME.ordinal() + 1));
 					samlIdentityProvider.setIssuerName(resultSet.getString(SAML_PROVIDERS_TABLE.ISSUER_NAME.ordinal() + 1));
 					samlIdentityProvider.setSubjectName(resultSet.getString(SAML_PROVIDERS_TABLE.SUBJECT_NAME.ordinal() + 1));
-					((java.util.List)this.getIdentityProviders()).add(samlIdentityProvider);
+                    this.getIdentityProviders().add(samlIdentityProvider);
 				}
 			}
 			finally
@@ -83,7 +83,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				{
 					if (preparedStatement != null)
 					{
-						((Statement)preparedStatement).close();
+                        preparedStatement.close();
 					}
 				}
 				catch (SQLException)
@@ -139,8 +139,8 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			{
 			// Replaces the whole contents; newValue must be a Collection of providers.
 			case 0:
-				((java.util.List)this.getIdentityProviders()).clear();
-				((java.util.List)this.getIdentityProviders()).addAll((java.util.Collection)newValue);
+                    this.getIdentityProviders().clear();
+                    this.getIdentityProviders().addAll((java.util.Collection)newValue);
 				break;
 			default:
 				base.eSet(featureID, newValue);
@@ -157,7 +157,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			switch (featureID)
 			{
 			case 0:
-				((java.util.List)this.getIdentityProviders()).clear();
+                    this.getIdentityProviders().clear();
 				break;
 			default:
 				base.eUnset(featureID);
@@ -175,7 +175,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			{
 			case 0:
 				// A list that was never created and an empty list both count as unset.
-				if (this.identityProviders != null && !((java.util.List)this.identityProviders).isEmpty())
+				if (this.identityProviders != null && !identityProviders.isEmpty())
 				{
 					return true;
 				}

@@ -148,7 +148,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		public override string toString()
 		{
 			// Proxies skip the value so that printing does not depend on unresolved content.
-			if (((org.eclipse.emf.ecore.impl.EObjectImpl) this).eIsProxy())
+			if (this.eIsProxy())
                 return base.toString();
             java.lang.StringBuffer result = new java.lang.StringBuffer(base.toString());
 			result.append(" (value: ");

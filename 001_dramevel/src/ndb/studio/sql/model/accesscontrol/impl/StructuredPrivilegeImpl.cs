@@ -15,7 +15,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 			"riction;>;")]
 		protected internal global::org.eclipse.emf.common.util.EList restrictions;
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)35, (byte)232, (byte)46, (byte)235, (byte)83 })]
+		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 35, 232, 46, 235, 83 })]
 		public StructuredPrivilegeImpl() : base() {
 			type = TYPE_EDEFAULT;
 		}
@@ -30,7 +30,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 			return "call REVOKE_ACTIVATED_ANALYTICAL_PRIVILEGE(?,?)";
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)92, (byte)107, (byte)127, (byte)12, (byte)108, (byte)109 })]
+		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 92, 107, 127, 12, 108, 109 })]
 		public override string getDropDDL() {
 			global::java.lang.StringBuffer ddl = new global::java.lang.StringBuffer("revoke STRUCTURED PRIVILEGE ");
 			ddl.append(quoteIdentifier(getName()));
@@ -44,7 +44,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 			return "call GRANT_ACTIVATED_ANALYTICAL_PRIVILEGE(?,?)";
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)160, (byte)92, (byte)107, (byte)127, (byte)12, (byte)108, (byte)109 })]
+		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 92, 107, 127, 12, 108, 109 })]
 		public override string getCreateDDL() {
 			global::java.lang.StringBuffer ddl = new global::java.lang.StringBuffer("grant STRUCTURED PRIVILEGE ");
 			ddl.append(quoteIdentifier(getName()));
@@ -56,22 +56,22 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 			return type;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)83, (byte)104, (byte)103, (byte)39, (byte)165 })]
+		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 83, 104, 103, 39, 165 })]
 		[global::IKVM.Attributes.SignatureAttribute("()Lorg/eclipse/emf/common/util/EList<Lcom/sap/ndb/studio/sql/model/accesscontrol/Rest" +
 			"riction;>;")]
 		public virtual global::org.eclipse.emf.common.util.EList getRestrictions() {
 			if (restrictions == null) {
-				restrictions = new global::org.eclipse.emf.ecore.util.EObjectResolvingEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.accesscontrol.Restriction>.Value, (global::org.eclipse.emf.ecore.InternalEObject)this, 14);
+				restrictions = new global::org.eclipse.emf.ecore.util.EObjectResolvingEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.accesscontrol.Restriction>.Value, this, 14);
 			}
 			return restrictions;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)70, (byte)103, (byte)103, (byte)104, (byte)118 })]
+		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 70, 103, 103, 104, 118 })]
 		public virtual void setType(string newType) {
 			string oldType = type;
 			type = newType;
 			if (eNotificationRequired()) {
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 13, (object)oldType, (object)type));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 13, oldType, type));
 			}
 		}
 		static StructuredPrivilegeImpl() {
@@ -89,7 +89,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)105, (byte)102, (byte)107, (byte)130, (byte)124, (byte)109, (byte)127, (byte)12, (byte)148, (byte)141, (byte)103, (byte)109, (byte)127, (byte)3, (byte)97, (byte)103, (byte)104, (byte)104, (byte)112, (byte)109, (byte)103, (byte)63, (byte)8, (byte)143, (byte)112, (byte)103, (byte)63, (byte)8, (byte)175, (byte)105, (byte)114, (byte)103, (byte)63, (byte)3, (byte)175, (byte)146, (byte)109, (byte)103, (byte)63, (byte)3, (byte)140, (byte)122, (byte)120, (byte)38, (byte)172, (byte)141, (byte)110, (byte)171 })]
+		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 105, 102, 107, 130, 124, 109, 127, 12, 148, 141, 103, 109, 127, 3, 97, 103, 104, 104, 112, 109, 103, 63, 8, 143, 112, 103, 63, 8, 175, 105, 114, 103, 63, 3, 175, 146, 109, 103, 63, 3, 140, 122, 120, 38, 172, 141, 110, 171 })]
 		public override dramevel.ndb.studio.sql.model.interfaces.DeployResult drop(java.sql.Connection connection) {
 			dramevel.ndb.studio.sql.model.interfaces.impl.DeployResultImpl result = new dramevel.ndb.studio.sql.model.interfaces.impl.DeployResultImpl();
 			result.setResultCode(dramevel.ndb.studio.sql.model.interfaces.DeployResultCode.NO_OP);
@@ -123,10 +123,10 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 					// The message is chosen by grantee kind. For a grantee that is neither a User
 					// nor a Role, no message is set, although the exception is still attached.
 					if (getGrantee() is dramevel.ndb.studio.sql.model.accesscontrol.User) {
-						deployError.setMessage(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_RevokePrivilege_YMSG, new object[] {getName(), global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_UserNotExist_YMSG, (object)getGrantee().getName())}));
+						deployError.setMessage(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_RevokePrivilege_YMSG, new object[] {getName(), global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_UserNotExist_YMSG, getGrantee().getName()) }));
 					} else {
 						if (getGrantee() is dramevel.ndb.studio.sql.model.accesscontrol.Role) {
-							deployError.setMessage(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_RevokePrivilege_YMSG, new object[] {getName(), global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_RoleNotExist_YMSG, (object)getGrantee().getName())}));
+							deployError.setMessage(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_RevokePrivilege_YMSG, new object[] {getName(), global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_RoleNotExist_YMSG, getGrantee().getName()) }));
 						}
 					}
 				} else {
@@ -134,13 +134,13 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 						// Code 2 is refined by the ending of the driver's message text. This check
 						// depends on the exact English suffix the driver returns.
 						if (global::java.lang.String.instancehelper_endsWith(e.getLocalizedMessage(), "invalid structured privilege")) {
-							deployError.setMessage(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_RevokePrivilege_YMSG, new object[] {getName(), global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_PrivilegeNotExist_YMSG, (object)getName())}));
+							deployError.setMessage(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_RevokePrivilege_YMSG, new object[] {getName(), global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_PrivilegeNotExist_YMSG, getName()) }));
 						} else {
 							deployError.setMessage(e.getLocalizedMessage());
 						}
 					} else {
 						if (e.getErrorCode() == 404) {
-							deployError.setMessage(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_RevokePrivilege_YMSG, new object[] {getName(), global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_PrivilegeNotExist_YMSG, (object)getName())}));
+							deployError.setMessage(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_RevokePrivilege_YMSG, new object[] {getName(), global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_PrivilegeNotExist_YMSG, getName()) }));
 						} else {
 							// Both codes produce the same not-authorized message.
 							if ((e.getErrorCode() == 258) || (e.getErrorCode() == 2048)) {
@@ -159,7 +159,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 			return result;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)160, (byte)105, (byte)102, (byte)107, (byte)130, (byte)104, (byte)109, (byte)127, (byte)12, (byte)180, (byte)141, (byte)103, (byte)109, (byte)127, (byte)3, (byte)97, (byte)103, (byte)104, (byte)104, (byte)112, (byte)109, (byte)103, (byte)63, (byte)8, (byte)143, (byte)112, (byte)103, (byte)63, (byte)8, (byte)175, (byte)108, (byte)114, (byte)103, (byte)63, (byte)3, (byte)143, (byte)114, (byte)120, (byte)38, (byte)175, (byte)146, (byte)109, (byte)103, (byte)63, (byte)3, (byte)140, (byte)122, (byte)120, (byte)38, (byte)172, (byte)141, (byte)110, (byte)171 })]
+		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 105, 102, 107, 130, 104, 109, 127, 12, 180, 141, 103, 109, 127, 3, 97, 103, 104, 104, 112, 109, 103, 63, 8, 143, 112, 103, 63, 8, 175, 108, 114, 103, 63, 3, 143, 114, 120, 38, 175, 146, 109, 103, 63, 3, 140, 122, 120, 38, 172, 141, 110, 171 })]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
 		public override dramevel.ndb.studio.sql.model.interfaces.DeployResult deploy(java.sql.Connection connection, bool alterIfExists) {
 			dramevel.ndb.studio.sql.model.interfaces.impl.DeployResultImpl result = new dramevel.ndb.studio.sql.model.interfaces.impl.DeployResultImpl();
@@ -188,16 +188,16 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 				// wording.
 				if (e.getErrorCode() == 332) {
 					if (getGrantee() is dramevel.ndb.studio.sql.model.accesscontrol.User) {
-						deployError.setMessage(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_GrantPrivilege_YMSG, new object[] {getName(), global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_UserNotExist_YMSG, (object)getGrantee().getName())}));
+						deployError.setMessage(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_GrantPrivilege_YMSG, new object[] {getName(), global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_UserNotExist_YMSG, getGrantee().getName()) }));
 					} else {
 						if (getGrantee() is dramevel.ndb.studio.sql.model.accesscontrol.Role) {
-							deployError.setMessage(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_GrantPrivilege_YMSG, new object[] {getName(), global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_RoleNotExist_YMSG, (object)getGrantee().getName())}));
+							deployError.setMessage(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_GrantPrivilege_YMSG, new object[] {getName(), global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_RoleNotExist_YMSG, getGrantee().getName()) }));
 						}
 					}
 				} else {
 					if (e.getErrorCode() == 2) {
 						if (global::java.lang.String.instancehelper_endsWith(e.getLocalizedMessage(), "invalid structured privilege")) {
-							deployError.setMessage(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_GrantPrivilege_YMSG, new object[] {getName(), global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_PrivilegeNotExist_YMSG, (object)getName())}));
+							deployError.setMessage(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_GrantPrivilege_YMSG, new object[] {getName(), global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_PrivilegeNotExist_YMSG, getName()) }));
 						} else {
 							// Unlike drop, a code-2 failure that ends with this text is reported
 							// as not authorized instead of showing the raw message.
@@ -209,7 +209,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 						}
 					} else {
 						if (e.getErrorCode() == 404) {
-							deployError.setMessage(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_GrantPrivilege_YMSG, new object[] {getName(), global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_PrivilegeNotExist_YMSG, (object)getName())}));
+							deployError.setMessage(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_GrantPrivilege_YMSG, new object[] {getName(), global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_PrivilegeNotExist_YMSG, getName()) }));
 						} else {
 							if ((e.getErrorCode() == 258) || (e.getErrorCode() == 2048)) {
 								deployError.setMessage(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_GrantPrivilege_YMSG, new object[] {getName(), dramevel.ndb.studio.sql.model.i18n.Messages.Error_NotAuthorized_YMSG}));
@@ -225,7 +225,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 			return result;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)159, (byte)73, (byte)166, (byte)147, (byte)137, (byte)137 })]
+		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 73, 166, 147, 137, 137 })]
 		public override object eGet(int featureID, bool resolve, bool coreType) {
 			int resolveValue = resolve ? 1 : 0;
 			int coreTypeValue = coreType ? 1 : 0;
@@ -248,7 +248,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 			}
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)160, (byte)182, (byte)147, (byte)108, (byte)131, (byte)107, (byte)114, (byte)129, (byte)104 })]
+		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 182, 147, 108, 131, 107, 114, 129, 104 })]
 		public override void eSet(int featureID, object newValue) {
 			switch (featureID) {
 				case 13: 
@@ -259,8 +259,8 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 
 				case 14: 
 				{
-					((global::java.util.List)getRestrictions()).clear();
-					((global::java.util.List)getRestrictions()).addAll((global::java.util.Collection)newValue);
+                        getRestrictions().clear();
+                        getRestrictions().addAll((global::java.util.Collection)newValue);
 					return ;
 				}
 
@@ -273,7 +273,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 			}
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)160, (byte)201, (byte)147, (byte)107, (byte)131, (byte)107, (byte)131, (byte)103 })]
+		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 201, 147, 107, 131, 107, 131, 103 })]
 		public override void eUnset(int featureID) {
 			switch (featureID) {
 				case 13: 
@@ -284,7 +284,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 
 				case 14: 
 				{
-					((global::java.util.List)getRestrictions()).clear();
+                        getRestrictions().clear();
 					return ;
 				}
 
@@ -297,7 +297,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 			}
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)160, (byte)219, (byte)147, (byte)159, (byte)13, (byte)153 })]
+		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 219, 147, 159, 13, 153 })]
 		public override bool eIsSet(int featureID) {
 			switch (featureID) {
 				case 13: 
@@ -306,7 +306,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 					if (TYPE_EDEFAULT == null) {
 						isSet = type == null ? 0 : 1;
 					} else {
-						if (global::java.lang.String.instancehelper_equals(TYPE_EDEFAULT, (object)type)) {
+						if (global::java.lang.String.instancehelper_equals(TYPE_EDEFAULT, type)) {
 							isSet = 0;
 						} else {
 							isSet = 1;
@@ -317,7 +317,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 
 				case 14: 
 				{
-					if ((restrictions != null) && (!((global::java.util.List)restrictions).isEmpty())) {
+					if ((restrictions != null) && (!restrictions.isEmpty())) {
 						return true;
 					}
 					return false;
@@ -331,9 +331,9 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 			}
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)160, (byte)235, (byte)104, (byte)137, (byte)113, (byte)108, (byte)109, (byte)105 })]
+		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 235, 104, 137, 113, 108, 109, 105 })]
 		public override string toString() {
-			if (((global::org.eclipse.emf.ecore.impl.EObjectImpl)this).eIsProxy()) {
+			if (this.eIsProxy()) {
 				return base.toString();
 			}
 			global::java.lang.StringBuffer text = new global::java.lang.StringBuffer(base.toString());
@@ -343,14 +343,14 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 			return text.toString();
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)160, (byte)248, (byte)98, (byte)124 })]
+		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 248, 98, 124 })]
 		public override int hashCode() {
 			int result = 1;
 			result = 31 * result + (getName() == null ? 0 : global::java.lang.String.instancehelper_hashCode(getName()));
 			return result;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)160, (byte)255, (byte)100, (byte)98, (byte)99, (byte)98, (byte)104, (byte)98, (byte)103, (byte)104, (byte)104, (byte)98, (byte)115, (byte)98 })]
+		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 255, 100, 98, 99, 98, 104, 98, 103, 104, 104, 98, 115, 98 })]
 		public override bool equals(object obj) {
 			if (this == obj) {
 				return true;
@@ -367,23 +367,23 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 					return false;
 				}
 			} else {
-				if (global::java.lang.String.instancehelper_equals(getName(), (object)other.getName()) == false) {
+				if (global::java.lang.String.instancehelper_equals(getName(), other.getName()) == false) {
 					return false;
 				}
 			}
 			return true;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)161, (byte)16, (byte)104, (byte)135, (byte)100, (byte)130, (byte)115, (byte)170 })]
+		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 16, 104, 135, 100, 130, 115, 170 })]
 		public override bool isSamePrivilege(object arg0) {
 			if (arg0 is StructuredPrivilege) {
 				StructuredPrivilege tempObj = (StructuredPrivilege)arg0;
-				if ((object)tempObj == (object)this) {
+				if (tempObj == this) {
 					return true;
 				}
 				// getName() is called on this object, so a null name here throws before the
 				// comparison is made.
-				if (global::java.lang.String.instancehelper_equals(getName(), (object)tempObj.getName())) {
+				if (global::java.lang.String.instancehelper_equals(getName(), tempObj.getName())) {
 					return base.equals(arg0);
 				}
 			}

@@ -18,9 +18,9 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
             if (@object != null && @object.eIsProxy()) {
                 org.eclipse.emf.ecore.InternalEObject oldObject = (org.eclipse.emf.ecore.InternalEObject) @object;
                 @object = (dramevel.ndb.studio.model.@base.INamedObject) eResolveProxy(oldObject);
-                if ((object) @object != (object) oldObject) {
+                if (@object != oldObject) {
                     if (eNotificationRequired()) {
-                        eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 9, 13, oldObject, @object));
+                        eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 13, oldObject, @object));
                     }
                 }
             }
@@ -38,7 +38,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
             dramevel.ndb.studio.model.@base.INamedObject oldObject = @object;
             @object = newObject;
             if (eNotificationRequired()) {
-                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 1, 13, oldObject, @object));
+                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 13, oldObject, @object));
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[] {
@@ -80,7 +80,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
             case 13: {
                 // Unsetting the object stores null, which makes eIsSet report false for feature
                 // 13.
-                setObject((dramevel.ndb.studio.model.@base.INamedObject) null);
+                setObject(null);
                 break;
             }
 
@@ -106,14 +106,14 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
             115, 98, 138})] public override bool equals(object arg0) {
             if (arg0 is FlatPrivilege) {
                 FlatPrivilege privilege = (FlatPrivilege) arg0;
-                if ((object) privilege == (object) this) {
+                if (privilege == this) {
                     return true;
                 }
                 if (getObject() == null) {
                     if (privilege.getObject() != null) {
                         return false;
                     }
-                } else if (!java.lang.Object.instancehelper_equals((object) getObject(), (object) privilege.getObject())) {
+                } else if (!java.lang.Object.instancehelper_equals(getObject(), privilege.getObject())) {
                     return false;
                 }
 
@@ -183,7 +183,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
             SystemAction oldAction = action;
             action = (newAction != null) ? newAction : ACTION_EDEFAULT;
             if (eNotificationRequired()) {
-                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 1, 14, oldAction, action));
+                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 14, oldAction, action));
             }
         }
         // ACTION_EDEFAULT must be assigned before any instance exists, because the constructor
@@ -228,26 +228,26 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
                 // by the grantee's type. Only User and Role grantees get a custom message here.
                 if (e.getErrorCode() == 332) {
                     if (getGrantee() is User) {
-                        errorImpl.setMessage(org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_GrantPrivilege_YMSG, (object[]) new string[] {
+                        errorImpl.setMessage(org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_GrantPrivilege_YMSG, new string[] {
                             action.getLiteral(),
-                                                org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_UserNotExist_YMSG, (object) getGrantee().getName())
+                                                org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_UserNotExist_YMSG,  getGrantee().getName())
                         }));
                     }
                      else if (getGrantee() is Role) {
-                        errorImpl.setMessage(org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_GrantPrivilege_YMSG, (object[]) new string[] {
+                        errorImpl.setMessage(org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_GrantPrivilege_YMSG, new string[] {
                             action.getLiteral(),
-                                                org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_RoleNotExist_YMSG, (object) getGrantee().getName())
+                                                org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_RoleNotExist_YMSG,  getGrantee().getName())
                         }));
                     }
                 }
                  else if (e.getErrorCode() == 334) {
-                    errorImpl.setMessage(org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_GrantPrivilege_YMSG, (object[]) new string[] {
+                    errorImpl.setMessage(org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_GrantPrivilege_YMSG, new string[] {
                         action.getLiteral(),
-                                        org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_PrivilegeNotExist_YMSG, (object) action.getLiteral())
+                                        org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_PrivilegeNotExist_YMSG,  action.getLiteral())
                     }));
                 }
                  else if (e.getErrorCode() == 258) {
-                    errorImpl.setMessage(org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_GrantPrivilege_YMSG, (object[]) new string[] {
+                    errorImpl.setMessage(org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_GrantPrivilege_YMSG, new string[] {
                         action.getLiteral(),
                                         dramevel.ndb.studio.sql.model.i18n.Messages.Error_NotAuthorized_YMSG
                     }));
@@ -288,9 +288,9 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
                     errorImpl.setObject(this);
                     // There is no exception to attach because nothing was sent to the database.
                     errorImpl.setException(null);
-                    errorImpl.setMessage(org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_RevokePrivilege_YMSG, (object[]) new string[] {
+                    errorImpl.setMessage(org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_RevokePrivilege_YMSG, new string[] {
                                                 action.getLiteral(),
-                                                org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_PrivilegeNotExist_YMSG, (object) action.getLiteral())
+                                                org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_PrivilegeNotExist_YMSG,  action.getLiteral())
                     }));
                     result.getErrorsOnSQLObjects().add(errorImpl);
                     result.setResultCode(dramevel.ndb.studio.sql.model.interfaces.DeployResultCode.FAILURE);
@@ -305,20 +305,20 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
                 // missing privilege is caught earlier through the null statement.
                 if (e.getErrorCode() == 332) {
                     if (getGrantee() is User) {
-                        errorImpl.setMessage(org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_RevokePrivilege_YMSG, (object[]) new string[] {
+                        errorImpl.setMessage(org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_RevokePrivilege_YMSG, new string[] {
                             action.getLiteral(),
-                                                org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_UserNotExist_YMSG, (object) getGrantee().getName())
+                                                org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_UserNotExist_YMSG,  getGrantee().getName())
                         }));
                     }
                      else if (getGrantee() is Role) {
-                        errorImpl.setMessage(org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_RevokePrivilege_YMSG, (object[]) new string[] {
+                        errorImpl.setMessage(org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_RevokePrivilege_YMSG, new string[] {
                             action.getLiteral(),
-                                                org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_RoleNotExist_YMSG, (object) getGrantee().getName())
+                                                org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_RoleNotExist_YMSG,  getGrantee().getName())
                         }));
                     }
                 }
                  else if (e.getErrorCode() == 258) {
-                    errorImpl.setMessage(org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_RevokePrivilege_YMSG, (object[]) new string[] {
+                    errorImpl.setMessage(org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_RevokePrivilege_YMSG, new string[] {
                         action.getLiteral(),
                                         dramevel.ndb.studio.sql.model.i18n.Messages.Error_NotAuthorized_YMSG
                     }));
@@ -386,12 +386,12 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
         // A proxy prints only the base text, because its attributes are not loaded.
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[] {
             160, 196, 104, 137, 113, 108, 109, 105})] public override string toString() {
-            if (((org.eclipse.emf.ecore.impl.EObjectImpl) this).eIsProxy()) {
+            if (this.eIsProxy()) {
                 return base.toString();
             }
             java.lang.StringBuffer result = new java.lang.StringBuffer(base.toString());
             result.append(" (action: ");
-            result.append((object) action);
+            result.append(action);
             result.append(')');
 
         return result.toString();
@@ -402,7 +402,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
             160, 208, 104, 135, 100, 130, 110, 130})] public override bool isSamePrivilege(object arg0) {
             if (arg0 is SystemPrivilege) {
                 SystemPrivilege privilege = (SystemPrivilege) arg0;
-                if ((object) privilege == (object) this) {
+                if (privilege == this) {
                     return true;
                 }
                 if (getAction() == privilege.getAction()) {
@@ -421,7 +421,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
             int result = base.hashCode();
             result = PRIME * result + ((action != null) ? action.hashCode() : 0);
             result = result + (!grantOption ? 0 : 1);
-            result = PRIME * result + ((grantor != null) ? java.lang.Object.instancehelper_hashCode((object) grantor) : 0);
+            result = PRIME * result + ((grantor != null) ? java.lang.Object.instancehelper_hashCode(grantor) : 0);
 
         return result;
         }
@@ -431,7 +431,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[] {
             160, 232, 100, 98, 104, 98, 103, 110, 
             98, 110, 98})] public override bool equals(object obj) {
-            if ((object) this == obj) {
+            if (this == obj) {
                 return true;
             }
             if (!(obj is SystemPrivilege)) {

@@ -41,11 +41,11 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
       // The cache is searched first, so a user already loaded is returned without touching the
       // database.
       global::java.util.Iterator iterator;
-      iterator = ((global::java.util.List) this.getUsers()).iterator();
+      iterator = this.getUsers().iterator();
       for (; iterator.hasNext(); ) {
         global::dramevel.ndb.studio.sql.model.accesscontrol.User user;
         user = (global::dramevel.ndb.studio.sql.model.accesscontrol.User) iterator.next();
-        if (java.lang.String.instancehelper_equals(user.getName(), (object) name)) {
+        if (java.lang.String.instancehelper_equals(user.getName(), name)) {
           return user;
         }
       }
@@ -55,11 +55,11 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
       this.__populate(connection, true, name);
       // The scan is repeated because __populate appends to the same list rather than returning the
       // new user.
-      iterator = ((global::java.util.List) this.getUsers()).iterator();
+      iterator = this.getUsers().iterator();
       for (; iterator.hasNext(); ) {
         global::dramevel.ndb.studio.sql.model.accesscontrol.User user;
         user = (global::dramevel.ndb.studio.sql.model.accesscontrol.User) iterator.next();
-        if (java.lang.String.instancehelper_equals(user.getName(), (object) name)) {
+        if (java.lang.String.instancehelper_equals(user.getName(), name)) {
           return user;
         }
       }
@@ -79,7 +79,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
       if (this.users == null) {
         // A resolving list holds references to the User objects rather than containing them, and
         // it reports changes as feature 0 of this object.
-        this.users = ((global::org.eclipse.emf.common.util.EList) new global::org.eclipse.emf.ecore.util.EObjectResolvingEList(ClassLiteral<global::dramevel.ndb.studio.sql.model.accesscontrol.User>.Value, ((global::org.eclipse.emf.ecore.InternalEObject) this), 0));
+        this.users = new global::org.eclipse.emf.ecore.util.EObjectResolvingEList(ClassLiteral<global::dramevel.ndb.studio.sql.model.accesscontrol.User>.Value, this, 0);
       }
       return this.users;
     }
@@ -98,7 +98,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
     private void __populate(global::java.sql.Connection connection, bool lazy, string name) {
       // Makes sure the list exists before it is cleared or appended to, because getUsers creates
       // it on first use.
-      this.users = ((global::org.eclipse.emf.common.util.EList) this.getUsers());
+      this.users = this.getUsers();
       global::java.sql.ResultSet resultSet;
       resultSet = null;
       global::java.sql.PreparedStatement statement;
@@ -107,7 +107,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
         // A null name means a full reload, so the list is cleared first to avoid duplicates. A
         // named lookup only appends to what is already cached.
         if (name == null) {
-          ((global::java.util.List) this.users).clear();
+                    users.clear();
           statement = connection.prepareStatement(dramevel.ndb.studio.sql.model.accesscontrol.impl.UsersImpl.SQL_GET_ALL_USERS);
         } else {
           statement = connection.prepareStatement(dramevel.ndb.studio.sql.model.accesscontrol.impl.UsersImpl.SQL_GET_USER);
@@ -126,15 +126,15 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
           // Modes are compared case-insensitively, so "local" and "LOCAL" both produce an internal
           // user.
           if (java.lang.String.instancehelper_equalsIgnoreCase("LOCAL", mode)) {
-            user = (global::dramevel.ndb.studio.sql.model.accesscontrol.User) global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolFactory.eINSTANCE.createInternalUser();
+            user = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolFactory.eINSTANCE.createInternalUser();
           } else {
             if (java.lang.String.instancehelper_equalsIgnoreCase("EXTERNAL", mode)) {
-              user = (global::dramevel.ndb.studio.sql.model.accesscontrol.User) global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolFactory.eINSTANCE.createExternalUser();
+              user = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolFactory.eINSTANCE.createExternalUser();
             } else {
               if (java.lang.String.instancehelper_equalsIgnoreCase("GLOBAL", mode)) {
-                user = (global::dramevel.ndb.studio.sql.model.accesscontrol.User) global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolFactory.eINSTANCE.createGlobalUser();
+                user = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolFactory.eINSTANCE.createGlobalUser();
               } else if (mode != null) {
-                throw new global::java.sql.SQLException(((string) global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.UNKNOWN_USER_MODE_xmsg, ((object) mode))));
+                throw new global::java.sql.SQLException(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.UNKNOWN_USER_MODE_xmsg, mode));
               }
             }
           }
@@ -147,7 +147,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
             if (!lazy) {
               user.populate(connection);
             }
-            ((global::java.util.List) this.users).add(((object) user));
+                        users.add(user);
           }
         }
       } finally {
@@ -155,7 +155,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
         // one that reaches the caller.
         try {
           if (statement != null) {
-            ((global::java.sql.Statement) statement).close();
+                        statement.close();
           }
         }
         catch (global::java.sql.SQLException) {
@@ -176,7 +176,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
     [Throws(new string[] {
         "java.sql.SQLException"})]
     private void __populate(global::java.sql.Connection connection, bool lazy) {
-      this.__populate(connection, lazy, ((string) null));
+      this.__populate(connection, lazy, null);
     }
     
     [LineNumberTable(new byte[] {
@@ -208,7 +208,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
         string userName;
         userName = connection.getMetaData().getUserName();
         global::dramevel.ndb.studio.sql.model.accesscontrol.ConnectedUser connectedUser;
-        connectedUser = ((global::dramevel.ndb.studio.sql.model.accesscontrol.ConnectedUser) global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolFactory.eINSTANCE.createConnectedUser());
+        connectedUser = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolFactory.eINSTANCE.createConnectedUser();
         // If the driver reports no user name, the session user is read from the database instead.
         if (userName == null || java.lang.String.instancehelper_length(userName) == 0) {
           global::java.sql.ResultSet resultSet;
@@ -316,8 +316,8 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
         // or the cast fails.
         case 0:
         {
-          ((global::java.util.List) this.getUsers()).clear();
-          ((global::java.util.List) this.getUsers()).addAll(((global::java.util.Collection) newValue));
+                        this.getUsers().clear();
+                        this.getUsers().addAll(((global::java.util.Collection) newValue));
           break;
         }
         default:
@@ -336,7 +336,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
         // Unsetting empties the list but keeps the list object.
         case 0:
         {
-          ((global::java.util.List) this.getUsers()).clear();
+                        this.getUsers().clear();
           break;
         }
         default:
@@ -356,7 +356,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
         {
           // Counts as set only when at least one user is loaded. An empty list and a list never
           // created both count as unset.
-          if (this.users != null && !((global::java.util.List) this.users).isEmpty()) {
+          if (this.users != null && !users.isEmpty()) {
             return true;
           }
           return false;
@@ -488,7 +488,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
         dramevel.ndb.studio.sql.model.accesscontrol.impl.UsersImpl.UserTableColumns[] copy;
         copy = new dramevel.ndb.studio.sql.model.accesscontrol.impl.UsersImpl.UserTableColumns[length];
         // A copy is returned so callers cannot reorder or replace entries in the shared array.
-        global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(((System.Array) source), 0, ((System.Array) copy), 0, length);
+        global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(source, 0, copy, 0, length);
         return copy;
       }
       

@@ -198,7 +198,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				case 0: 
 					// Enum literals are singletons, so reference comparison suffices; EQUAL counts
 					// as unset even if it was assigned explicitly.
-					return (object) @operator != (object) OPERATOR_EDEFAULT;
+					return @operator != OPERATOR_EDEFAULT;
 				
 				case 1: 
 					return isSetIncluding();
@@ -213,11 +213,11 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override string toString()
 		{
-			if (((org.eclipse.emf.ecore.impl.EObjectImpl) this).eIsProxy())
+			if (this.eIsProxy())
                 return base.toString();
             java.lang.StringBuffer result = new java.lang.StringBuffer(base.toString());
 			result.append(" (operator: ");
-			result.append((object) @operator);
+			result.append(@operator);
 			result.append(", including: ");
 			// An unset flag prints as "<unset>" instead of its default value.
 			if (includingESet)

@@ -144,7 +144,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		public override string toString()
 		{
 			// Proxies print only the base text, since their fields are not loaded.
-			if (((org.eclipse.emf.ecore.impl.EObjectImpl) this).eIsProxy())
+			if (this.eIsProxy())
                 return base.toString();
             java.lang.StringBuffer result = new java.lang.StringBuffer(base.toString());
 			result.append(" (value: ");

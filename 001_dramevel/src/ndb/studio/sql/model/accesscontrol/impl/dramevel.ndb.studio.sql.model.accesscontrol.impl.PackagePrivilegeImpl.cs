@@ -477,7 +477,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
                 return false;
             }
             PackagePrivilege obj = (PackagePrivilege)arg0;
-            if ((object)obj == this)
+            if (obj == this)
             {
                 return true;
             }
@@ -499,7 +499,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
                 return false;
             }
             PackagePrivilege obj = (PackagePrivilege)arg0;
-            if ((object)obj == this)
+            if (obj == this)
             {
                 return true;
             }

@@ -14,10 +14,10 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
     /// answers with the adapter the factory builds for that type.
     /// </summary>
     [SourceFile("AccesscontrolAdapterFactory.java")]
-    [EnclosingMethod("dramevel.ndb.studio.sql.model.accesscontrol.util.AccesscontrolAdapterFactory", (string)null, (string)null)]
+    [EnclosingMethod("dramevel.ndb.studio.sql.model.accesscontrol.util.AccesscontrolAdapterFactory", null, null)]
     [Modifiers(Modifiers.Super)]
     [Signature("Lcom/sap/ndb/studio/sql/model/accesscontrol/util/AccesscontrolSwitch<Lorg/eclipse/emf/common/notify/Adapter;>;")]
-    [InnerClass((string)null, 0)]
+    [InnerClass(null, 0)]
     internal sealed class AccesscontrolAdapterSwitch : AccesscontrolSwitch
     {
         /// <summary>

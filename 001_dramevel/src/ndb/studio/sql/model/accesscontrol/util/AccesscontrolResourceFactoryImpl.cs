@@ -40,12 +40,12 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 		public override org.eclipse.emf.ecore.resource.Resource createResource(org.eclipse.emf.common.util.URI uri)
 		{
 			AccesscontrolResourceImpl accesscontrolResourceImpl = new AccesscontrolResourceImpl(uri);
-			accesscontrolResourceImpl.getDefaultSaveOptions().put((object)"EXTENDED_META_DATA", (object)java.lang.Boolean.TRUE);
-			accesscontrolResourceImpl.getDefaultLoadOptions().put((object)"EXTENDED_META_DATA", (object)java.lang.Boolean.TRUE);
-			accesscontrolResourceImpl.getDefaultSaveOptions().put((object)"SCHEMA_LOCATION", (object)java.lang.Boolean.TRUE);
-			accesscontrolResourceImpl.getDefaultLoadOptions().put((object)"USE_ENCODED_ATTRIBUTE_STYLE", (object)java.lang.Boolean.TRUE);
-			accesscontrolResourceImpl.getDefaultSaveOptions().put((object)"USE_ENCODED_ATTRIBUTE_STYLE", (object)java.lang.Boolean.TRUE);
-			accesscontrolResourceImpl.getDefaultLoadOptions().put((object)"USE_LEXICAL_HANDLER", (object)java.lang.Boolean.TRUE);
+			accesscontrolResourceImpl.getDefaultSaveOptions().put("EXTENDED_META_DATA", java.lang.Boolean.TRUE);
+			accesscontrolResourceImpl.getDefaultLoadOptions().put("EXTENDED_META_DATA", java.lang.Boolean.TRUE);
+			accesscontrolResourceImpl.getDefaultSaveOptions().put("SCHEMA_LOCATION", java.lang.Boolean.TRUE);
+			accesscontrolResourceImpl.getDefaultLoadOptions().put("USE_ENCODED_ATTRIBUTE_STYLE", java.lang.Boolean.TRUE);
+			accesscontrolResourceImpl.getDefaultSaveOptions().put("USE_ENCODED_ATTRIBUTE_STYLE", java.lang.Boolean.TRUE);
+			accesscontrolResourceImpl.getDefaultLoadOptions().put("USE_LEXICAL_HANDLER", java.lang.Boolean.TRUE);
 			return accesscontrolResourceImpl;
 		}
 	}

@@ -32,7 +32,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 			// This is an identity comparison against the package that contains the class. A class
 			// from another package, such as a subclass defined elsewhere, falls through to the
 			// supertype walk, even if it has the same name or ID as a class here.
-			if (theEClass.eContainer() == (object) modelPackage)
+			if (theEClass.eContainer() == modelPackage)
 				return this.doSwitch(theEClass.getClassifierID(), theEObject);
 			else
 			{
@@ -44,7 +44,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 				// recurses on the first supertype until it reaches a class owned by this package
 				// or runs out of parents. For example, a foreign subclass of User recurses once
 				// and lands in case 17, with theEObject still being the original instance.
-				return ((global::java.util.List) eSuperTypes).isEmpty() ? this.defaultCase(theEObject) : this.doSwitch((global::org.eclipse.emf.ecore.EClass) ((global::java.util.List) eSuperTypes).get(0), theEObject);
+				return eSuperTypes.isEmpty() ? this.defaultCase(theEObject) : this.doSwitch((global::org.eclipse.emf.ecore.EClass)eSuperTypes.get(0), theEObject);
 			}
 		}
 

@@ -30,7 +30,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 		{
 			// Proxies are resolved lazily on first access. The resolved object replaces the proxy
 			// in the field, so later reads skip resolution.
-			if (column != null && ((EObject)column).eIsProxy())
+			if (column != null && column.eIsProxy())
 			{
 				InternalEObject columnProxy = (InternalEObject)column;
 				column = (dramevel.ndb.studio.sql.model.tables.Column)eResolveProxy(columnProxy);

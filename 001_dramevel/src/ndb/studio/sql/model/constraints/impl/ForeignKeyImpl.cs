@@ -92,7 +92,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 			{
 				global::org.eclipse.emf.ecore.InternalEObject internalEObject = (global::org.eclipse.emf.ecore.InternalEObject)this.uniqueConstraint;
 				this.uniqueConstraint = (global::dramevel.ndb.studio.sql.model.constraints.UniqueConstraint)this.eResolveProxy(internalEObject);
-				if ((object)this.uniqueConstraint != (object)internalEObject)
+				if (uniqueConstraint != internalEObject)
 				{
 					global::org.eclipse.emf.ecore.InternalEObject internalEObject2 = (global::org.eclipse.emf.ecore.InternalEObject)this.uniqueConstraint;
 					// The back link is detached from the proxy before being attached to the
@@ -142,7 +142,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 			{
 				global::org.eclipse.emf.ecore.InternalEObject oldObject = (global::org.eclipse.emf.ecore.InternalEObject)this.referencedColumns;
 				this.referencedColumns = (global::dramevel.ndb.studio.sql.model.tables.Column)this.eResolveProxy(oldObject);
-				if ((object)this.referencedColumns != (object)oldObject && this.eNotificationRequired())
+				if (referencedColumns != oldObject && this.eNotificationRequired())
 				{
 					this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 12, oldObject, this.referencedColumns));
 				}
@@ -173,7 +173,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 			{
 				global::org.eclipse.emf.ecore.InternalEObject oldObject = (global::org.eclipse.emf.ecore.InternalEObject)this.uniqueIndex;
 				this.uniqueIndex = (global::dramevel.ndb.studio.sql.model.constraints.SQLIndex)this.eResolveProxy(oldObject);
-				if ((object)this.uniqueIndex != (object)oldObject && this.eNotificationRequired())
+				if (uniqueIndex != oldObject && this.eNotificationRequired())
 				{
 					this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 13, oldObject, this.uniqueIndex));
 				}

@@ -126,7 +126,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl {
         public override  void eUnset(int featureID) {
             switch (featureID) {
                 case 9:
-                    this.setColumn(((dramevel.ndb.studio.sql.model.tables.Column)(null)));
+                    this.setColumn(null);
                     return;
                 case 10:
                     this.setIncrementType(INCREMENT_TYPE_EDEFAULT);

@@ -46,7 +46,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
             this.schema = newSchema;
             if (this.eNotificationRequired())
             {
-                global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 14, (object)oldSchema, (object)newSchema);
+                global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 14, oldSchema, newSchema);
                 if (((global::org.eclipse.emf.common.notify.NotificationChain)temp_msgs) == null)
                     temp_msgs = notification;
                 else
@@ -66,20 +66,20 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
             // ASC|DESC-style literal plus a comma per column; the trailing comma is removed after
             // the loop. Needs a schema and a table, since their names are read without a null
             // check.
-            string temp_createDDL = new global::java.lang.StringBuilder("create ").append(!this.isUnique() ? (string)"" : (string)"unique ").append("index ").append("\"").append(SQLCoreModelPlugin.escapeIdentifier(this.getName())).append("\" on ").append("\"").append(SQLCoreModelPlugin.escapeIdentifier(this.getSchema().getName())).append("\".\"").append(SQLCoreModelPlugin.escapeIdentifier(this.getTable().getName())).append("\" (").toString();
+            string temp_createDDL = new global::java.lang.StringBuilder("create ").append(!this.isUnique() ? "" : "unique ").append("index ").append("\"").append(SQLCoreModelPlugin.escapeIdentifier(this.getName())).append("\" on ").append("\"").append(SQLCoreModelPlugin.escapeIdentifier(this.getSchema().getName())).append("\".\"").append(SQLCoreModelPlugin.escapeIdentifier(this.getTable().getName())).append("\" (").toString();
             for (int i = 0; i < this.getIndexColumns().size(); i++)
             {
                 global::dramevel.ndb.studio.sql.model.constraints.SQLIndexColumn column = (global::dramevel.ndb.studio.sql.model.constraints.SQLIndexColumn)this.getIndexColumns().get(i);
                 // Each column adds its escaped name in quotes, a space and the literal of its
                 // increment type, then a comma; for two columns a and b the text ends with "a"
                 // X,"b" Y, before trimming.
-                temp_createDDL = new global::java.lang.StringBuilder().append(global::java.lang.String.valueOf((object)temp_createDDL)).append("\"").append(SQLCoreModelPlugin.escapeIdentifier(column.getName())).append("\" ").append(column.getIncrementType().getLiteral()).append(",").toString();
+                temp_createDDL = new global::java.lang.StringBuilder().append(global::java.lang.String.valueOf(temp_createDDL)).append("\"").append(SQLCoreModelPlugin.escapeIdentifier(column.getName())).append("\" ").append(column.getIncrementType().getLiteral()).append(",").toString();
             }
             // Drops the last character, which is the comma after the final column. With no index
             // columns the last character is the "(" instead, so the statement ends in "on
             // "s"."t")" with no opening parenthesis.
             temp_createDDL = global::dramevel.ndb.studio.unicode.Utf16String.limitLength(temp_createDDL, global::java.lang.String.instancehelper_length(temp_createDDL) - 1);
-            temp_createDDL = new global::java.lang.StringBuilder().append(global::java.lang.String.valueOf((object)temp_createDDL)).append(")").toString();
+            temp_createDDL = new global::java.lang.StringBuilder().append(global::java.lang.String.valueOf(temp_createDDL)).append(")").toString();
             return temp_createDDL;
         }
 
@@ -90,13 +90,13 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
             {
                 global::org.eclipse.emf.ecore.InternalEObject oldSchema = (global::org.eclipse.emf.ecore.InternalEObject)this.schema;
                 this.schema = (global::dramevel.ndb.studio.sql.model.tables.Schema)this.eResolveProxy(oldSchema);
-                if ((object)this.schema != (object)oldSchema)
+                if (schema != oldSchema)
                 {
                     global::org.eclipse.emf.ecore.InternalEObject newSchema = (global::org.eclipse.emf.ecore.InternalEObject)this.schema;
                     // The schema reference is bidirectional (inverse feature -15), so resolving
                     // the proxy must detach this index from the proxy object and attach it to the
                     // resolved schema to keep both ends consistent.
-                    global::org.eclipse.emf.common.notify.NotificationChain msgs = oldSchema.eInverseRemove(this, -15, (global::System.Type)null, (global::org.eclipse.emf.common.notify.NotificationChain)null);
+                    global::org.eclipse.emf.common.notify.NotificationChain msgs = oldSchema.eInverseRemove(this, -15, (global::System.Type)null, null);
                     // The inverse add is skipped when the resolved schema already has a container,
                     // so an already placed schema is not re-linked through this path.
                     if (newSchema.eInternalContainer() == null)
@@ -107,7 +107,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
                     if (msgs != null)
                         msgs.dispatch();
                     if (this.eNotificationRequired())
-                        this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 9, 14, (object)oldSchema, (object)this.schema));
+                        this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 14, oldSchema, schema));
                 }
             }
             return this.schema;
@@ -127,8 +127,8 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
             {
                 global::org.eclipse.emf.ecore.InternalEObject oldTable = (global::org.eclipse.emf.ecore.InternalEObject)this.table;
                 this.table = (global::dramevel.ndb.studio.sql.model.tables.BaseTable)this.eResolveProxy(oldTable);
-                if ((object)this.table != (object)oldTable && this.eNotificationRequired())
-                    this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 9, 11, (object)oldTable, (object)this.table));
+                if (table != oldTable && this.eNotificationRequired())
+                    this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 11, oldTable, table));
             }
             return this.table;
         }
@@ -146,7 +146,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
             // it is a containment list, so columns added here are owned by this index and removed
             // from any previous container.
             if (this.indexColumns == null)
-                this.indexColumns = (global::org.eclipse.emf.common.util.EList)new global::org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.constraints.SQLIndexColumn>.Value, (global::org.eclipse.emf.ecore.InternalEObject)this, 12);
+                this.indexColumns = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.constraints.SQLIndexColumn>.Value, this, 12);
             return this.indexColumns;
         }
 
@@ -157,7 +157,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
             // Foreign keys are likewise contained by this index; the list is created lazily under
             // feature 13.
             if (this.foreignKey == null)
-                this.foreignKey = (global::org.eclipse.emf.common.util.EList)new global::org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.constraints.ForeignKey>.Value, (global::org.eclipse.emf.ecore.InternalEObject)this, 13);
+                this.foreignKey = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.constraints.ForeignKey>.Value, this, 13);
             return this.foreignKey;
         }
 
@@ -179,8 +179,8 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
             {
                 global::org.eclipse.emf.ecore.InternalEObject oldOriginalIndex = (global::org.eclipse.emf.ecore.InternalEObject)this.originalIndex;
                 this.originalIndex = (global::dramevel.ndb.studio.sql.model.constraints.SQLIndex)this.eResolveProxy(oldOriginalIndex);
-                if ((object)this.originalIndex != (object)oldOriginalIndex && this.eNotificationRequired())
-                    this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 9, 15, (object)oldOriginalIndex, (object)this.originalIndex));
+                if (originalIndex != oldOriginalIndex && this.eNotificationRequired())
+                    this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 15, oldOriginalIndex, originalIndex));
             }
             return this.originalIndex;
         }
@@ -196,7 +196,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
             bool oldUnique = this.unique;
             this.unique = newUnique;
             if (this.eNotificationRequired())
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 9, oldUnique, this.unique));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 9, oldUnique, this.unique));
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -205,7 +205,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
             bool oldSystemIndex = this.systemIndex;
             this.systemIndex = newSystemIndex;
             if (this.eNotificationRequired())
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 10, oldSystemIndex, this.systemIndex));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 10, oldSystemIndex, this.systemIndex));
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -214,7 +214,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
             global::dramevel.ndb.studio.sql.model.tables.BaseTable temp_table = this.table;
             this.table = newTable;
             if (this.eNotificationRequired())
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 11, (object)temp_table, (object)this.table));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 11, temp_table, table));
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -223,11 +223,11 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
             // Setting a different schema first removes this index from the old schema's inverse
             // side, then adds it to the new one, then stores the field; all resulting
             // notifications go out together in one chain so listeners see a consistent state.
-            if ((object)newSchema != (object)this.schema)
+            if (newSchema != schema)
             {
                 global::org.eclipse.emf.common.notify.NotificationChain msgs = null;
                 if (this.schema != null)
-                    msgs = ((global::org.eclipse.emf.ecore.InternalEObject)this.schema).eInverseRemove(this, -15, (global::System.Type)null, (global::org.eclipse.emf.common.notify.NotificationChain)null);
+                    msgs = ((global::org.eclipse.emf.ecore.InternalEObject)this.schema).eInverseRemove(this, -15, (global::System.Type)null, null);
                 if (newSchema != null)
                     msgs = ((global::org.eclipse.emf.ecore.InternalEObject)newSchema).eInverseAdd(this, -15, (global::System.Type)null, msgs);
                 msgs = this.basicSetSchema(newSchema, msgs);
@@ -235,7 +235,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
                     msgs.dispatch();
             }
             else if (this.eNotificationRequired())
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, 1, 14, (object)newSchema, (object)newSchema));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 14, newSchema, newSchema));
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -279,7 +279,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
                 // A rename is emitted only when the current name differs from the name captured in
                 // originalIndex; a changed unique flag, table or column list produces no statement
                 // here, and equal names give the empty string.
-                if (!global::java.lang.String.instancehelper_equals(this.getName(), (object)this.originalIndex.getName()))
+                if (!global::java.lang.String.instancehelper_equals(this.getName(), this.originalIndex.getName()))
                     temp_modifyDDL = new global::java.lang.StringBuilder().append("rename index \"").append(SQLCoreModelPlugin.escapeIdentifier(this.originalIndex.getName())).append("\" on \"").append(SQLCoreModelPlugin.escapeIdentifier(this.originalIndex.getTable().getSchema().getName())).append("\".\"").append(SQLCoreModelPlugin.escapeIdentifier(this.originalIndex.getTable().getName())).append("\" to \"").append(SQLCoreModelPlugin.escapeIdentifier(this.getName())).append("\"").toString();
             }
             else
@@ -400,7 +400,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
                 {
                     // Clears the schema field only through basicSetSchema, since the schema itself
                     // starts this removal.
-                    return this.basicSetSchema((global::dramevel.ndb.studio.sql.model.tables.Schema)null, msgs);
+                    return this.basicSetSchema(null, msgs);
                 }
             }
             return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -429,25 +429,25 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
                     // With resolve false the stored reference is returned as is, possibly still a
                     // proxy.
                     if (resolve)
-                        return (object)this.getTable();
-                    return (object)this.basicGetTable();
+                        return this.getTable();
+                    return this.basicGetTable();
                 }
 
                 case 12:
                 {
-                    return (object)this.getIndexColumns();
+                    return this.getIndexColumns();
                 }
 
                 case 13:
                 {
-                    return (object)this.getForeignKey();
+                    return this.getForeignKey();
                 }
 
                 case 14:
                 {
                     if (resolve)
-                        return (object)this.getSchema();
-                    return (object)this.basicGetSchema();
+                        return this.getSchema();
+                    return this.basicGetSchema();
                 }
 
                 // The original index is readable here but has no case in eSet or eUnset, so
@@ -456,8 +456,8 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
                 case 15:
                 {
                     if (resolve)
-                        return (object)this.getOriginalIndex();
-                    return (object)this.basicGetOriginalIndex();
+                        return this.getOriginalIndex();
+                    return this.basicGetOriginalIndex();
                 }
             }
             return base.eGet(featureID, resolve, coreType);
@@ -535,7 +535,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 
                 case 11:
                 {
-                    this.setTable((global::dramevel.ndb.studio.sql.model.tables.BaseTable)null);
+                    this.setTable(null);
                     return;
                 }
 
@@ -553,7 +553,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 
                 case 14:
                 {
-                    this.setSchema((global::dramevel.ndb.studio.sql.model.tables.Schema)null);
+                    this.setSchema(null);
                     return;
                 }
             }
@@ -610,7 +610,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
         public override string toString()
         {
             // A proxy shows only the base text, since its own field values are not loaded.
-            if (((global::org.eclipse.emf.ecore.impl.EObjectImpl)this).eIsProxy())
+            if (this.eIsProxy())
                 return base.toString();
             global::java.lang.StringBuffer result = new global::java.lang.StringBuffer(base.toString());
             result.append(" (unique: ");

@@ -31,7 +31,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 		{
 			// The first read after loading may hold a proxy. Resolving it replaces the field, so
 			// only one RESOLVE notification is sent.
-			if (baseTable != null && ((EObject)baseTable).eIsProxy())
+			if (baseTable != null && baseTable.eIsProxy())
 			{
 				InternalEObject baseTableProxy = (InternalEObject)baseTable;
 				baseTable = (dramevel.ndb.studio.sql.model.tables.BaseTable)eResolveProxy(baseTableProxy);

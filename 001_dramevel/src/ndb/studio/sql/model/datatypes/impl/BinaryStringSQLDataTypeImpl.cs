@@ -113,7 +113,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 		public override string toString()
 		{
 			// A proxy prints only the base text, since its length was never loaded.
-			if (((EObjectImpl)this).eIsProxy())
+			if (this.eIsProxy())
 			{
 				return base.toString();
 			}

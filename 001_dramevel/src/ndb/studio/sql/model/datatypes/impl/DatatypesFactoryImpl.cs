@@ -286,7 +286,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 			}
 		}
 
-		[LineNumberTable((ushort)339)]
+		[LineNumberTable(339)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual DatatypesPackage getDatatypesPackage()
 		{
@@ -295,7 +295,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Obsolete]
-		[LineNumberTable((ushort)350)]
+		[LineNumberTable(350)]
 		[global::java.lang.DeprecatedAttribute(new object[]
 		{
 			(byte)64,

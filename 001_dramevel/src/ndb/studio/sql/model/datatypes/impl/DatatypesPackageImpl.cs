@@ -194,29 +194,29 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 			InterfacesPackage interfacesPackage = (InterfacesPackage)EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/SQLCoreModelInterfaces.ecore");
 			TablesPackage tablesPackage = (TablesPackage)EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/SQLCoreModelTables.ecore");
 			EcorePackage ecorePackage = (EcorePackage)EPackage.Registry.INSTANCE.getEPackage("http://www.eclipse.org/emf/2002/Ecore");
-			((List)this.dataTypeEClass.getESuperTypes()).add(sqlBasePackage.getSQLObject());
-			((List)this.sqlDataTypeEClass.getESuperTypes()).add(this.getDataType());
-			((List)this.nativeDataTypeEClass.getESuperTypes()).add(this.getDataType());
-			((List)this.abapDataTypeEClass.getESuperTypes()).add(this.getDataType());
-			((List)this.predefinedSQLDataTypeEClass.getESuperTypes()).add(this.getSQLDataType());
-			((List)this.userDefinedSQLDataTypeEClass.getESuperTypes()).add(this.getSQLDataType());
-			((List)this.tableDataTypeEClass.getESuperTypes()).add(this.getUserDefinedSQLDataType());
-			((List)this.tableDataTypeEClass.getESuperTypes()).add(interfacesPackage.getIRetrievable());
-			((List)this.tableDataTypeEClass.getESuperTypes()).add(interfacesPackage.getIDeployable());
-			((List)this.tableDataTypeEClass.getESuperTypes()).add(tablesPackage.getColumnBasedObject());
-			((List)this.predefinedNativeDataTypeEClass.getESuperTypes()).add(this.getNativeDataType());
-			((List)this.predefinedABAPDataTypeEClass.getESuperTypes()).add(this.getABAPDataType());
-			((List)this.numericalSQLDataTypeEClass.getESuperTypes()).add(this.getPredefinedSQLDataType());
-			((List)this.floatingPointNumericalSQLDataTypeEClass.getESuperTypes()).add(this.getPredefinedSQLDataType());
-			((List)this.characterStringSQLDataTypeEClass.getESuperTypes()).add(this.getPredefinedSQLDataType());
-			((List)this.exactNumericalSQLDataTypeEClass.getESuperTypes()).add(this.getNumericalSQLDataType());
-			((List)this.fixedPrecisionSQLDataTypeEClass.getESuperTypes()).add(this.getExactNumericalSQLDataType());
-			((List)this.integerSQLDataTypeEClass.getESuperTypes()).add(this.getExactNumericalSQLDataType());
-			((List)this.binaryStringSQLDataTypeEClass.getESuperTypes()).add(this.getPredefinedSQLDataType());
-			((List)this.timeDateSQLDataTypeEClass.getESuperTypes()).add(this.getPredefinedSQLDataType());
-			((List)this.clobsqlDataTypeEClass.getESuperTypes()).add(this.getPredefinedSQLDataType());
-			((List)this.nclobsqlDataTypeEClass.getESuperTypes()).add(this.getPredefinedSQLDataType());
-			((List)this.blobsqlDataTypeEClass.getESuperTypes()).add(this.getPredefinedSQLDataType());
+            this.dataTypeEClass.getESuperTypes().add(sqlBasePackage.getSQLObject());
+            this.sqlDataTypeEClass.getESuperTypes().add(this.getDataType());
+            this.nativeDataTypeEClass.getESuperTypes().add(this.getDataType());
+            this.abapDataTypeEClass.getESuperTypes().add(this.getDataType());
+            this.predefinedSQLDataTypeEClass.getESuperTypes().add(this.getSQLDataType());
+            this.userDefinedSQLDataTypeEClass.getESuperTypes().add(this.getSQLDataType());
+            this.tableDataTypeEClass.getESuperTypes().add(this.getUserDefinedSQLDataType());
+            this.tableDataTypeEClass.getESuperTypes().add(interfacesPackage.getIRetrievable());
+            this.tableDataTypeEClass.getESuperTypes().add(interfacesPackage.getIDeployable());
+            this.tableDataTypeEClass.getESuperTypes().add(tablesPackage.getColumnBasedObject());
+            this.predefinedNativeDataTypeEClass.getESuperTypes().add(this.getNativeDataType());
+            this.predefinedABAPDataTypeEClass.getESuperTypes().add(this.getABAPDataType());
+            this.numericalSQLDataTypeEClass.getESuperTypes().add(this.getPredefinedSQLDataType());
+            this.floatingPointNumericalSQLDataTypeEClass.getESuperTypes().add(this.getPredefinedSQLDataType());
+            this.characterStringSQLDataTypeEClass.getESuperTypes().add(this.getPredefinedSQLDataType());
+            this.exactNumericalSQLDataTypeEClass.getESuperTypes().add(this.getNumericalSQLDataType());
+            this.fixedPrecisionSQLDataTypeEClass.getESuperTypes().add(this.getExactNumericalSQLDataType());
+            this.integerSQLDataTypeEClass.getESuperTypes().add(this.getExactNumericalSQLDataType());
+            this.binaryStringSQLDataTypeEClass.getESuperTypes().add(this.getPredefinedSQLDataType());
+            this.timeDateSQLDataTypeEClass.getESuperTypes().add(this.getPredefinedSQLDataType());
+            this.clobsqlDataTypeEClass.getESuperTypes().add(this.getPredefinedSQLDataType());
+            this.nclobsqlDataTypeEClass.getESuperTypes().add(this.getPredefinedSQLDataType());
+            this.blobsqlDataTypeEClass.getESuperTypes().add(this.getPredefinedSQLDataType());
 			// The three flags are abstract, interface and generated instance class; DataType,
 			// SQLDataType, NativeDataType, ABAPDataType, PredefinedSQLDataType,
 			// UserDefinedSQLDataType, NumericalSQLDataType and ExactNumericalSQLDataType are
@@ -468,7 +468,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 			// Index 0 is the first feature the class declares itself, not counting inherited ones;
 			// each of these classes declares exactly one, so adding a feature before it would
 			// shift this lookup.
-			return (EAttribute)((List)this.predefinedSQLDataTypeEClass.getEStructuralFeatures()).get(0);
+			return (EAttribute)this.predefinedSQLDataTypeEClass.getEStructuralFeatures().get(0);
 		}
 
 		public virtual EEnum getPrimitiveTypeSQL()
@@ -481,14 +481,14 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 		public virtual EReference getTableDataType_Schema()
 		{
 			// Same rule: schema is the only feature TableDataType declares, so it sits at index 0.
-			return (EReference)((List)this.tableDataTypeEClass.getEStructuralFeatures()).get(0);
+			return (EReference)this.tableDataTypeEClass.getEStructuralFeatures().get(0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(425)]
 		public virtual EAttribute getPredefinedNativeDataType_PrimitiveNativeType()
 		{
-			return (EAttribute)((List)this.predefinedNativeDataTypeEClass.getEStructuralFeatures()).get(0);
+			return (EAttribute)this.predefinedNativeDataTypeEClass.getEStructuralFeatures().get(0);
 		}
 
 		public virtual EEnum getPrimitiveTypeNative()
@@ -500,7 +500,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual EAttribute getPredefinedABAPDataType_PrimitiveABAPType()
 		{
-			return (EAttribute)((List)this.predefinedABAPDataTypeEClass.getEStructuralFeatures()).get(0);
+			return (EAttribute)this.predefinedABAPDataTypeEClass.getEStructuralFeatures().get(0);
 		}
 
 		public virtual EEnum getPrimitiveTypeABAP()
@@ -512,28 +512,28 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual EAttribute getNumericalSQLDataType_Precision()
 		{
-			return (EAttribute)((List)this.numericalSQLDataTypeEClass.getEStructuralFeatures()).get(0);
+			return (EAttribute)this.numericalSQLDataTypeEClass.getEStructuralFeatures().get(0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(488)]
 		public virtual EAttribute getCharacterStringSQLDataType_Length()
 		{
-			return (EAttribute)((List)this.characterStringSQLDataTypeEClass.getEStructuralFeatures()).get(0);
+			return (EAttribute)this.characterStringSQLDataTypeEClass.getEStructuralFeatures().get(0);
 		}
 
 		[LineNumberTable(506)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual EAttribute getExactNumericalSQLDataType_Scale()
 		{
-			return (EAttribute)((List)this.exactNumericalSQLDataTypeEClass.getEStructuralFeatures()).get(0);
+			return (EAttribute)this.exactNumericalSQLDataTypeEClass.getEStructuralFeatures().get(0);
 		}
 
 		[LineNumberTable(542)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual EAttribute getBinaryStringSQLDataType_Length()
 		{
-			return (EAttribute)((List)this.binaryStringSQLDataTypeEClass.getEStructuralFeatures()).get(0);
+			return (EAttribute)this.binaryStringSQLDataTypeEClass.getEStructuralFeatures().get(0);
 		}
 
 		[LineNumberTable(new byte[]

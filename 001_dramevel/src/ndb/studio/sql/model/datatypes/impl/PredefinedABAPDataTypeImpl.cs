@@ -61,13 +61,13 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 			PrimitiveTypeABAP value = this.primitiveABAPType;
 			// Because the default is null, this always yields the argument itself. The ternary
 			// only matters if the default changes.
-			PrimitiveTypeABAP primitiveTypeABAP = (object)newPrimitiveABAPType == null ? PredefinedABAPDataTypeImpl.PRIMITIVE_ABAP_TYPE_EDEFAULT : newPrimitiveABAPType;
+			PrimitiveTypeABAP primitiveTypeABAP = newPrimitiveABAPType == null ? PredefinedABAPDataTypeImpl.PRIMITIVE_ABAP_TYPE_EDEFAULT : newPrimitiveABAPType;
 			this.primitiveABAPType = primitiveTypeABAP;
 			if (this.eNotificationRequired())
 			{
 				// Listeners get the old and the new value even when both are equal. The 9 must
 				// match the feature ID in eGet, eSet, eUnset and eIsSet.
-				this.eNotify(new ENotificationImpl((InternalEObject)this, 1, 9, value, primitiveTypeABAP));
+				this.eNotify(new ENotificationImpl(this, 1, 9, value, primitiveTypeABAP));
 			}
 		}
 
@@ -166,7 +166,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 			{
 			case 9:
 				// The field counts as set only when it is non-null, since the default is null.
-				if ((object)this.primitiveABAPType != (object)PredefinedABAPDataTypeImpl.PRIMITIVE_ABAP_TYPE_EDEFAULT)
+				if (primitiveABAPType != PRIMITIVE_ABAP_TYPE_EDEFAULT)
 				{
 					return true;
 				}
@@ -197,7 +197,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 			StringBuffer stringBuffer = new StringBuffer(base.toString());
 			StringBuffer stringBuffer2 = stringBuffer.append(" (primitiveABAPType: ");
 			// When the field is null, StringBuffer appends the text "null".
-			stringBuffer2.append((object)this.primitiveABAPType);
+			stringBuffer2.append(primitiveABAPType);
 			StringBuffer stringBuffer3 = stringBuffer2.append(')');
 			return stringBuffer3.toString();
 		}

@@ -61,13 +61,13 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 			PrimitiveTypeNative value = this.primitiveNativeType;
 			// A null argument is replaced by the default, so after this call the field holds
 			// ALPHANUM and never null.
-			PrimitiveTypeNative primitiveTypeNative = (object)newPrimitiveNativeType == null ? PredefinedNativeDataTypeImpl.PRIMITIVE_NATIVE_TYPE_EDEFAULT : newPrimitiveNativeType;
+			PrimitiveTypeNative primitiveTypeNative = newPrimitiveNativeType == null ? PredefinedNativeDataTypeImpl.PRIMITIVE_NATIVE_TYPE_EDEFAULT : newPrimitiveNativeType;
 			this.primitiveNativeType = primitiveTypeNative;
 			if (this.eNotificationRequired())
 			{
 				// Listeners get the old and the new value even when both are equal. The 9 must
 				// match the feature ID handled in eGet, eSet, eUnset and eIsSet.
-				this.eNotify(new ENotificationImpl((InternalEObject)this, 1, 9, value, primitiveTypeNative));
+				this.eNotify(new ENotificationImpl(this, 1, 9, value, primitiveTypeNative));
 			}
 		}
 
@@ -176,7 +176,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 			case 9:
 				// This compares references, which is enough for enum literals. The field counts as
 				// set only when it differs from ALPHANUM, so an explicit ALPHANUM reads as unset.
-				if ((object)this.primitiveNativeType != (object)PredefinedNativeDataTypeImpl.PRIMITIVE_NATIVE_TYPE_EDEFAULT)
+				if (primitiveNativeType != PRIMITIVE_NATIVE_TYPE_EDEFAULT)
 				{
 					return true;
 				}
@@ -206,7 +206,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 			}
 			StringBuffer stringBuffer = new StringBuffer(base.toString());
 			StringBuffer stringBuffer2 = stringBuffer.append(" (primitiveNativeType: ");
-			stringBuffer2.append((object)this.primitiveNativeType);
+			stringBuffer2.append(primitiveNativeType);
 			StringBuffer stringBuffer3 = stringBuffer2.append(')');
 			return stringBuffer3.toString();
 		}

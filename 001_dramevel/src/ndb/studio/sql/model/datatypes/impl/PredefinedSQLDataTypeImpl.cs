@@ -31,12 +31,12 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
             PrimitiveTypeSQL oldPrimitiveSQLType = primitiveSQLType;
             // Null is replaced by the default, so primitiveSQLType is never null once it has been
             // set through here.
-            primitiveSQLType = (PrimitiveTypeSQL)(object)((object)newPrimitiveSQLType != null ? newPrimitiveSQLType : PRIMITIVE_SQL_TYPE_EDEFAULT);
+            primitiveSQLType = (PrimitiveTypeSQL)(object)(newPrimitiveSQLType != null ? newPrimitiveSQLType : PRIMITIVE_SQL_TYPE_EDEFAULT);
             if (eNotificationRequired())
             {
                 // The notification reports the stored value, which is the default when null was
                 // passed in.
-                eNotify(new ENotificationImpl((InternalEObject)this, 1, 9, (object)oldPrimitiveSQLType, (object)primitiveSQLType));
+                eNotify(new ENotificationImpl(this, 1, 9, oldPrimitiveSQLType, primitiveSQLType));
             }
         }
 
@@ -129,13 +129,13 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
         public override string toString()
         {
             // Proxies print only the base text, without their unloaded fields.
-            if (((EObjectImpl)this).eIsProxy())
+            if (this.eIsProxy())
             {
                 return base.toString();
             }
             java.lang.StringBuffer result = new java.lang.StringBuffer(base.toString());
             result.append(" (primitiveSQLType: ");
-            result.append((object)primitiveSQLType);
+            result.append(primitiveSQLType);
             result.append(')');
             return result.toString();
         }

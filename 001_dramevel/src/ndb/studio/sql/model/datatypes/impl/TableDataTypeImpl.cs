@@ -35,18 +35,18 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
         public virtual org.eclipse.emf.common.notify.NotificationChain basicSetSchema(dramevel.ndb.studio.sql.model.tables.Schema newSchema, org.eclipse.emf.common.notify.NotificationChain msgs)
         {
             object result = default(object);
-            result = (object)msgs;
+            result = msgs;
             dramevel.ndb.studio.sql.model.tables.Schema oldSchema = this.schema;
             this.schema = newSchema;
             if (eNotificationRequired())
             {
-                org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 10, (object)oldSchema, (object)newSchema);
-                if (((object)result) == null)
-                    result = (object)notification;
+                org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 10, oldSchema, newSchema);
+                if (result == null)
+                    result = notification;
                 else
-                    ((org.eclipse.emf.common.notify.NotificationChain)result).add((org.eclipse.emf.common.notify.Notification)notification);
+                    ((org.eclipse.emf.common.notify.NotificationChain)result).add(notification);
             }
-            return ((object)result) as org.eclipse.emf.common.notify.NotificationChain;
+            return result as org.eclipse.emf.common.notify.NotificationChain;
         }
 
         /// <summary>
@@ -64,7 +64,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
             // "SCHEMA"."NAME". No space follows "create type", so the text reads create
             // type"S"."N" like table (.
             string escapedSchemaName = global::dramevel.ndb.studio.sql.model.SQLCoreModelPlugin.escapeIdentifier(this.schema.getName());
-            string escapedOwnerName = global::dramevel.ndb.studio.sql.model.SQLCoreModelPlugin.escapeIdentifier(((dramevel.ndb.studio.repository.model.resource.impl.ResourceObjectImpl)this).getName());
+            string escapedOwnerName = global::dramevel.ndb.studio.sql.model.SQLCoreModelPlugin.escapeIdentifier(this.getName());
             string escapedCreateName = ("\"" + escapedSchemaName + "\".\"" + escapedOwnerName + "\"");
             string createScript = (("create type" + escapedCreateName + " like table (" + global::dramevel.ndb.studio.sql.model.SQLCoreModelPlugin.LINE_SEP));
             for(int i = 0; i < this.getColumns().size(); i++)
@@ -123,8 +123,8 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
             {
                 java.util.Hashtable keys;
                 keys = new java.util.Hashtable();
-                columnsResult = global::dramevel.ndb.studio.sql.model.dbutil.JdbcExtended.getTableColumns(c, this.getSchema().getName(), ((dramevel.ndb.studio.repository.model.resource.impl.ResourceObjectImpl)this).getName());
-                keysResult = c.getMetaData().getPrimaryKeys(null, this.schema.getName(), ((dramevel.ndb.studio.repository.model.resource.impl.ResourceObjectImpl)this).getName());
+                columnsResult = global::dramevel.ndb.studio.sql.model.dbutil.JdbcExtended.getTableColumns(c, this.getSchema().getName(), this.getName());
+                keysResult = c.getMetaData().getPrimaryKeys(null, this.schema.getName(), this.getName());
                 // The primary-key map is filled but never used when building the columns below.
                 for(; keysResult.next();)
                 {
@@ -163,16 +163,16 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
                 // lets the other close; close errors are swallowed.
                 try
                 {
-                    if (((java.lang.AutoCloseable)columnsResult) != null)
-                        ((java.lang.AutoCloseable)columnsResult).close();
+                    if (columnsResult != null)
+                        columnsResult.close();
                 }
                 catch (java.sql.SQLException )
                 {
                 }
                 try
                 {
-                    if (((java.lang.AutoCloseable)keysResult) != null)
-                        ((java.lang.AutoCloseable)keysResult).close();
+                    if (keysResult != null)
+                        keysResult.close();
                 }
                 catch (java.sql.SQLException )
                 {
@@ -189,7 +189,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
         public virtual org.eclipse.emf.common.util.EList getColumns()
         {
             if (this.columns == null)
-                this.columns = (org.eclipse.emf.common.util.EList)new org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.tables.Column>.Value, (org.eclipse.emf.ecore.InternalEObject)this, 9);
+                this.columns = new org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.tables.Column>.Value, this, 9);
             return this.columns;
         }
 
@@ -209,16 +209,16 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
                     org.eclipse.emf.ecore.InternalEObject newSchema = (org.eclipse.emf.ecore.InternalEObject)this.schema;
                     // 9 - 20 is the negative inverse feature id used for a reference with no
                     // opposite feature; setSchema uses the same value.
-                    org.eclipse.emf.common.notify.NotificationChain msgs = oldSchema.eInverseRemove((org.eclipse.emf.ecore.InternalEObject)this, 9 - 20, (global::java.lang.Class)null, (org.eclipse.emf.common.notify.NotificationChain)null);
+                    org.eclipse.emf.common.notify.NotificationChain msgs = oldSchema.eInverseRemove(this, 9 - 20, null, null);
                     if (newSchema.eInternalContainer() == null)
                     {
-                        msgs = newSchema.eInverseAdd((org.eclipse.emf.ecore.InternalEObject)this, 9 - 20, (global::java.lang.Class)null, msgs);
+                        msgs = newSchema.eInverseAdd(this, 9 - 20, null, msgs);
                     }
 
                     if (msgs != null)
                         msgs.dispatch();
                     if (eNotificationRequired())
-                        eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 9, 10, (object)oldSchema, (object)this.schema));
+                        eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 10, oldSchema, schema));
                 }
             }
 
@@ -240,15 +240,15 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
             {
                 org.eclipse.emf.common.notify.NotificationChain msgs = default(org.eclipse.emf.common.notify.NotificationChain);
                 if (this.schema != null)
-                    msgs = ((org.eclipse.emf.ecore.InternalEObject)this.schema).eInverseRemove((org.eclipse.emf.ecore.InternalEObject)this, 9 - 20, (global::java.lang.Class)null, msgs);
+                    msgs = ((org.eclipse.emf.ecore.InternalEObject)this.schema).eInverseRemove(this, 9 - 20, null, msgs);
                 if (newSchema != null)
-                    msgs = ((org.eclipse.emf.ecore.InternalEObject)newSchema).eInverseAdd((org.eclipse.emf.ecore.InternalEObject)this, 9 - 20, (global::java.lang.Class)null, msgs);
+                    msgs = ((org.eclipse.emf.ecore.InternalEObject)newSchema).eInverseAdd(this, 9 - 20, null, msgs);
                 msgs = basicSetSchema(newSchema, msgs);
                 if (msgs != null)
                     msgs.dispatch();
             }
             else if (eNotificationRequired())
-                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 10, (object)newSchema, (object)newSchema));
+                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 10, newSchema, newSchema));
         }
 
         protected internal override org.eclipse.emf.ecore.EClass eStaticClass()
@@ -298,9 +298,9 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
             switch (featureID)
             {
                 case 9:
-                    return ((org.eclipse.emf.ecore.util.InternalEList)this.getColumns()).basicRemove((object)otherEnd, msgs);
+                    return ((org.eclipse.emf.ecore.util.InternalEList)this.getColumns()).basicRemove(otherEnd, msgs);
                 case 10:
-                    return this.basicSetSchema((dramevel.ndb.studio.sql.model.tables.Schema)null, msgs);
+                    return this.basicSetSchema(null, msgs);
                 default:
                     return base.eInverseRemove(otherEnd, featureID, msgs);
             }
@@ -316,11 +316,11 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
             switch (featureID)
             {
                 case 9:
-                    return (object)this.getColumns();
+                    return this.getColumns();
                 case 10:
                     if (resolve_m0 != 0)
-                        return (object)this.getSchema();
-                    return (object)this.basicGetSchema();
+                        return this.getSchema();
+                    return this.basicGetSchema();
                 default:
                     return base.eGet(featureID, resolve_m0 != 0, coreType_m1 != 0);
             }
@@ -355,7 +355,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
                     this.getColumns().clear();
                     return;
                 case 10:
-                    this.setSchema((dramevel.ndb.studio.sql.model.tables.Schema)null);
+                    this.setSchema(null);
                     return;
                 default:
                     base.eUnset(featureID);
@@ -371,7 +371,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
             switch (featureID)
             {
                 case 9:
-                    return this.columns != null && !((org.eclipse.emf.common.util.EList)this.columns).isEmpty();
+                    return this.columns != null && !columns.isEmpty();
                 case 10:
                     return this.schema != null;
                 default:

@@ -28,7 +28,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.util
 			// Only classes owned by this package have classifier IDs that match the switch below.
 			// The check compares references, so a different package instance with equal content
 			// would not count as this package. Any other class takes the supertype walk instead.
-			if ((object)theEClass.eContainer() == (object)DatatypesSwitch.modelPackage)
+			if (theEClass.eContainer() == modelPackage)
 			{
 				// The classifier ID is only meaningful together with the package checked above. An
 				// ID from a foreign package could pick the wrong branch, and its cast would then
@@ -41,7 +41,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.util
 			EList eSuperTypes = theEClass.getESuperTypes();
 			// A class with no supertypes that never reaches this package ends in defaultCase. The
 			// recursion depth equals the length of the first-supertype chain.
-			return (!((List)eSuperTypes).isEmpty()) ? doSwitch((EClass)((List)eSuperTypes).get(0), theEObject) : defaultCase(theEObject);
+			return (!eSuperTypes.isEmpty()) ? doSwitch((EClass)eSuperTypes.get(0), theEObject) : defaultCase(theEObject);
 		}
 
 		[LineNumberTable(new byte[]

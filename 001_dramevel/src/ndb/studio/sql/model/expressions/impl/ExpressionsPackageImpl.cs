@@ -57,16 +57,16 @@ namespace dramevel.ndb.studio.sql.model.expressions.impl
 			// supertype and the EString types below come from it, so it must already be
 			// registered.
 			org.eclipse.emf.ecore.EcorePackage ecorePackage = (org.eclipse.emf.ecore.EcorePackage)(object)org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.eclipse.org/emf/2002/Ecore");
-			((java.util.List)this.queryExpressionEClass.getESuperTypes()).add(ecorePackage.getEObject());
+            this.queryExpressionEClass.getESuperTypes().add(ecorePackage.getEObject());
 			// QueryExpression is registered as abstract and as an interface, so the factory
 			// produces no instances of it directly.
 			this.initEClass(this.queryExpressionEClass, ikvm.runtime.Util.getClassFromTypeHandle(typeof(dramevel.ndb.studio.sql.model.expressions.QueryExpression).TypeHandle), "QueryExpression", false, false, true);
 			// Multiplicity 0..1, unique and ordered; the getter returns a string.
-			this.addEOperation(this.queryExpressionEClass, (org.eclipse.emf.ecore.EClassifier)ecorePackage.getEString(), "getExpression", 0, 1, true, true);
+			this.addEOperation(this.queryExpressionEClass, ecorePackage.getEString(), "getExpression", 0, 1, true, true);
 			// A null return type marks setExpression as void; its single string parameter is added
 			// next.
-			org.eclipse.emf.ecore.EOperation setExpressionOperation = this.addEOperation(this.queryExpressionEClass, (org.eclipse.emf.ecore.EClassifier)null, "setExpression", 0, 1, true, true);
-			this.addEParameter(setExpressionOperation, (org.eclipse.emf.ecore.EClassifier)ecorePackage.getEString(), "expression", 0, 1, true, true);
+			org.eclipse.emf.ecore.EOperation setExpressionOperation = this.addEOperation(this.queryExpressionEClass, null, "setExpression", 0, 1, true, true);
+			this.addEParameter(setExpressionOperation, ecorePackage.getEString(), "expression", 0, 1, true, true);
 			// Creates the resource for this package under its own namespace.
 			this.createResource("http://www.sap.com/ndb/SQLCoreModelExpressions.ecore");
 			this.createExtendedMetaDataAnnotations();
@@ -84,7 +84,7 @@ namespace dramevel.ndb.studio.sql.model.expressions.impl
 			// Reuses an instance already in the registry under this namespace if it is of this
 			// class, otherwise builds a new one; either way the same object is later registered
 			// under that namespace.
-			dramevel.ndb.studio.sql.model.expressions.impl.ExpressionsPackageImpl expressionsPackageImpl = (dramevel.ndb.studio.sql.model.expressions.impl.ExpressionsPackageImpl)((!(org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.@get("http://www.sap.com/ndb/SQLCoreModelExpressions.ecore") is dramevel.ndb.studio.sql.model.expressions.impl.ExpressionsPackageImpl)) ? ((object)new dramevel.ndb.studio.sql.model.expressions.impl.ExpressionsPackageImpl()) : org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.@get("http://www.sap.com/ndb/SQLCoreModelExpressions.ecore"));
+			dramevel.ndb.studio.sql.model.expressions.impl.ExpressionsPackageImpl expressionsPackageImpl = (dramevel.ndb.studio.sql.model.expressions.impl.ExpressionsPackageImpl)((!(org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.@get("http://www.sap.com/ndb/SQLCoreModelExpressions.ecore") is dramevel.ndb.studio.sql.model.expressions.impl.ExpressionsPackageImpl)) ? new dramevel.ndb.studio.sql.model.expressions.impl.ExpressionsPackageImpl() : org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.@get("http://www.sap.com/ndb/SQLCoreModelExpressions.ecore"));
 			// The flag is set before the sibling packages are touched so that a sibling whose own
 			// init reaches back into this package takes the early-return path instead of
 			// recursing.
@@ -126,7 +126,7 @@ namespace dramevel.ndb.studio.sql.model.expressions.impl
 			interfacesPackageImpl.initializePackageContents();
 			accesscontrolPackageImpl.initializePackageContents();
 			udePackageImpl.initializePackageContents();
-			((org.eclipse.emf.ecore.impl.EPackageImpl)expressionsPackageImpl).freeze();
+            expressionsPackageImpl.freeze();
 			// Registered last, so lookups by namespace see only a fully built and frozen package.
 			org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.put("http://www.sap.com/ndb/SQLCoreModelExpressions.ecore", expressionsPackageImpl);
 			return expressionsPackageImpl;
@@ -135,7 +135,7 @@ namespace dramevel.ndb.studio.sql.model.expressions.impl
 		[LineNumberTable(new byte[] {15, 242, 46, 231, 160, 125, 231, 87, 231, 159, 127})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private ExpressionsPackageImpl()
-			: base("http://www.sap.com/ndb/SQLCoreModelExpressions.ecore", (org.eclipse.emf.ecore.EFactory)dramevel.ndb.studio.sql.model.expressions.ExpressionsFactory.eINSTANCE)
+			: base("http://www.sap.com/ndb/SQLCoreModelExpressions.ecore", ExpressionsFactory.eINSTANCE)
 		{
 			this.queryExpressionEClass = null;
 			this.isCreated = false;
@@ -149,7 +149,7 @@ namespace dramevel.ndb.studio.sql.model.expressions.impl
 			// ExtendedMetaData source; these annotations map QueryExpression to an XML element
 			// named QueryExpression.
 			string source = "http:///org/eclipse/emf/ecore/util/ExtendedMetaData";
-			this.addAnnotation((org.eclipse.emf.ecore.ENamedElement)this.queryExpressionEClass, source, new string[4]
+			this.addAnnotation(queryExpressionEClass, source, new string[4]
 			{
 				"name",
 				"QueryExpression",

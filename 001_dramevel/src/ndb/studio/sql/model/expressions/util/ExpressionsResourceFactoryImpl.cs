@@ -33,12 +33,12 @@ namespace dramevel.ndb.studio.sql.model.expressions.util
 			// directions so documents read back with the same element and attribute mapping they
 			// were written with.
 			var expressionsResourceImpl = new ExpressionsResourceImpl(uri);
-			((XMLResource)expressionsResourceImpl).getDefaultSaveOptions().put((object)"EXTENDED_META_DATA", (object)Boolean.TRUE);
-			((XMLResource)expressionsResourceImpl).getDefaultLoadOptions().put((object)"EXTENDED_META_DATA", (object)Boolean.TRUE);
-			((XMLResource)expressionsResourceImpl).getDefaultSaveOptions().put((object)"SCHEMA_LOCATION", (object)Boolean.TRUE);
-			((XMLResource)expressionsResourceImpl).getDefaultLoadOptions().put((object)"USE_ENCODED_ATTRIBUTE_STYLE", (object)Boolean.TRUE);
-			((XMLResource)expressionsResourceImpl).getDefaultSaveOptions().put((object)"USE_ENCODED_ATTRIBUTE_STYLE", (object)Boolean.TRUE);
-			((XMLResource)expressionsResourceImpl).getDefaultLoadOptions().put((object)"USE_LEXICAL_HANDLER", (object)Boolean.TRUE);
+			((XMLResource)expressionsResourceImpl).getDefaultSaveOptions().put("EXTENDED_META_DATA", Boolean.TRUE);
+			((XMLResource)expressionsResourceImpl).getDefaultLoadOptions().put("EXTENDED_META_DATA", Boolean.TRUE);
+			((XMLResource)expressionsResourceImpl).getDefaultSaveOptions().put("SCHEMA_LOCATION", Boolean.TRUE);
+			((XMLResource)expressionsResourceImpl).getDefaultLoadOptions().put("USE_ENCODED_ATTRIBUTE_STYLE", Boolean.TRUE);
+			((XMLResource)expressionsResourceImpl).getDefaultSaveOptions().put("USE_ENCODED_ATTRIBUTE_STYLE", Boolean.TRUE);
+			((XMLResource)expressionsResourceImpl).getDefaultLoadOptions().put("USE_LEXICAL_HANDLER", Boolean.TRUE);
 			// Callers get a new resource on every call; no instance is cached or shared.
 			return expressionsResourceImpl;
 		}

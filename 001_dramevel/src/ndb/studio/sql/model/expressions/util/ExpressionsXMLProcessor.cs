@@ -42,9 +42,9 @@ namespace dramevel.ndb.studio.sql.model.expressions.util
 				// The base call populates the map first, so the two entries below replace any base
 				// mapping for the same keys.
 				base.getRegistrations();
-				registrations.put((object)XML_EXTENSION, (object)new ExpressionsResourceFactoryImpl());
+				registrations.put(XML_EXTENSION, new ExpressionsResourceFactoryImpl());
 				// The wildcard maps every other file extension to this factory as well.
-				registrations.put((object)"*", (object)new ExpressionsResourceFactoryImpl());
+				registrations.put("*", new ExpressionsResourceFactoryImpl());
 			}
 			return registrations;
 		}

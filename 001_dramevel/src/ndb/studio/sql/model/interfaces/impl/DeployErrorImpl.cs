@@ -46,13 +46,13 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
                 @object = (IDeployable)eResolveProxy(internalEObject);
                 // Listeners are told only when resolving actually produced a different object. A
                 // proxy that cannot be resolved stays in place silently.
-                if ((object)@object != (object)internalEObject)
+                if (@object != internalEObject)
                 {
                     if (eNotificationRequired())
                     {
                         // Event type 9 is the EMF resolve notification for feature 0. It carries
                         // the proxy as the old value and the resolved object as the new value.
-                        eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 0, (object)internalEObject, (object)@object));
+                        eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 0, internalEObject, @object));
                     }
                 }
             }
@@ -87,7 +87,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
             {
                 // Event type 1 is an EMF set notification, and 0 is the feature ID of the
                 // deployable object. It is sent even when the new value equals the old one.
-                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, (object)deployable, (object)@object));
+                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, deployable, @object));
             }
         }
 
@@ -99,7 +99,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
             if (eNotificationRequired())
             {
                 // Feature ID 1 is the message. It matches case 1 in eGet, eSet, eUnset and eIsSet.
-                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, (object)text, (object)message));
+                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, text, message));
             }
         }
 
@@ -112,7 +112,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
             {
                 // Feature ID 2 is the exception. These IDs must stay in step with the switch cases
                 // below.
-                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, (object)sQLException, (object)exception));
+                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, sQLException, exception));
             }
         }
 
@@ -208,7 +208,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
                 case 2:
                     if (EXCEPTION_EDEFAULT != null)
                     {
-                        return !EXCEPTION_EDEFAULT.Equals((object)exception);
+                        return !EXCEPTION_EDEFAULT.Equals(exception);
                     }
                     return exception != null;
                 default:
@@ -229,7 +229,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
             stringBuffer.append(message);
             stringBuffer.append(", exception: ");
             // A null exception is appended as the text "null".
-            stringBuffer.append((object)exception);
+            stringBuffer.append(exception);
             stringBuffer.append(')');
             return stringBuffer.ToString();
         }

@@ -124,12 +124,12 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
 			this.addEParameter(eOperation, basePackage.getConnection(), "connection", 0, 1, true, true);
 			this.addEException(eOperation, this.getSQLException());
 			// A null classifier gives an operation with no return value.
-			this.addEOperation(this.iModifiableEClass, (EClassifier)null, "prepareForModify", 0, 1, true, true);
+			this.addEOperation(this.iModifiableEClass, null, "prepareForModify", 0, 1, true, true);
 			this.initEClass(this.iRetrievableEClass, typeof(IRetrievable), "IRetrievable", true, true, true);
-			eOperation = this.addEOperation(this.iRetrievableEClass, (EClassifier)null, "populate", 1, 1, true, true);
+			eOperation = this.addEOperation(this.iRetrievableEClass, null, "populate", 1, 1, true, true);
 			this.addEParameter(eOperation, basePackage.getConnection(), "connection", 0, 1, true, true);
 			this.addEException(eOperation, this.getSQLException());
-			eOperation = this.addEOperation(this.iRetrievableEClass, (EClassifier)null, "populateLazy", 1, 1, true, true);
+			eOperation = this.addEOperation(this.iRetrievableEClass, null, "populateLazy", 1, 1, true, true);
 			this.addEParameter(eOperation, basePackage.getConnection(), "connection", 0, 1, true, true);
 			this.addEException(eOperation, this.getSQLException());
 			this.initEClass(this.iDropableEClass, typeof(IDropable), "IDropable", false, false, true);
@@ -145,7 +145,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
 			this.initEReference(this.getDeployResult_ChangedSQLObjects(), sqlBasePackage.getNamedResourceObject(), null, "changedSQLObjects", null, 0, -1, typeof(DeployResult), false, false, true, false, true, false, true, false, true);
 			this.initEReference(this.getDeployResult_AddedSQLObjects(), sqlBasePackage.getNamedResourceObject(), null, "addedSQLObjects", null, 0, -1, typeof(DeployResult), false, false, true, false, true, false, true, false, true);
 			this.initEReference(this.getDeployResult_ErrorsOnSQLObjects(), this.getDeployError(), null, "errorsOnSQLObjects", null, 0, -1, typeof(DeployResult), false, false, true, false, true, false, true, false, true);
-			eOperation = this.addEOperation(this.deployResultEClass, (EClassifier)null, "merge", 0, 1, true, true);
+			eOperation = this.addEOperation(this.deployResultEClass, null, "merge", 0, 1, true, true);
 			// merge is the only parameter here with lower bound 1, so newResult is required.
 			this.addEParameter(eOperation, this.getDeployResult(), "newResult", 1, 1, true, true);
 			this.initEClass(this.deployErrorEClass, typeof(DeployError), "DeployError", false, false, true);
@@ -155,7 +155,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
 			this.initEClass(this.iPasswordChangeableEClass, typeof(IPasswordChangeable), "IPasswordChangeable", true, true, true);
 			eOperation = this.addEOperation(this.iPasswordChangeableEClass, this.getDeployResult(), "deployPasswordChange", 0, 1, true, true);
 			this.addEParameter(eOperation, basePackage.getConnection(), "connection", 0, 1, true, true);
-			eOperation = this.addEOperation(this.iPasswordChangeableEClass, (EClassifier)null, "setPassword", 0, 1, true, true);
+			eOperation = this.addEOperation(this.iPasswordChangeableEClass, null, "setPassword", 0, 1, true, true);
 			this.addEParameter(eOperation, ecorePackage.getEString(), "password", 0, 1, true, true);
 			this.initEClass(this.iValidableEClass, typeof(IValidable), "IValidable", true, true, true);
 			this.addEOperation(this.iValidableEClass, this.getDeployResult(), "validate", 0, 1, true, true);
@@ -183,7 +183,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
 			// Reuses an instance already registered under this namespace URI, for example one put
 			// there by a dependent package's init, so only one InterfacesPackageImpl exists;
 			// otherwise a fresh one is built.
-			InterfacesPackageImpl interfacesPackageImpl = (InterfacesPackageImpl)((!(EPackage.Registry.INSTANCE.get("http://www.sap.com/ndb/SQLCoreModelInterfaces.ecore") is InterfacesPackageImpl)) ? new InterfacesPackageImpl() : (object)EPackage.Registry.INSTANCE.get("http://www.sap.com/ndb/SQLCoreModelInterfaces.ecore"));
+			InterfacesPackageImpl interfacesPackageImpl = (InterfacesPackageImpl)((!(EPackage.Registry.INSTANCE.get("http://www.sap.com/ndb/SQLCoreModelInterfaces.ecore") is InterfacesPackageImpl)) ? new InterfacesPackageImpl() : EPackage.Registry.INSTANCE.get("http://www.sap.com/ndb/SQLCoreModelInterfaces.ecore"));
 			// The flag is set before the dependent packages are touched so that a package reaching
 			// back here through its own init sees isInited and takes the early return instead of
 			// recursing. During that window the registry lookup in the early return may still

@@ -56,7 +56,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl
             {
                 // Event type 1 is a set, and 7 is the feature ID that eGet and eSet use for
                 // activated.
-                eNotify(new ENotificationImpl((InternalEObject)this, 1, 7, oldActivated_ != 0, activated));
+                eNotify(new ENotificationImpl(this, 1, 7, oldActivated_ != 0, activated));
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -70,7 +70,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl
             if (eNotificationRequired())
             {
                 // Feature ID 8 must match the owner case in eGet, eSet, eUnset and eIsSet.
-                eNotify(new ENotificationImpl((InternalEObject)this, 1, 8, (object)oldOwner, (object)owner));
+                eNotify(new ENotificationImpl(this, 1, 8, oldOwner, owner));
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -166,7 +166,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl
                 case 8:
                     // Set means the owner differs from the empty default; a null owner counts as
                     // set.
-                    return OWNER_EDEFAULT == null ? owner != null : !java.lang.String.instancehelper_equals(OWNER_EDEFAULT, (object)owner);
+                    return OWNER_EDEFAULT == null ? owner != null : !java.lang.String.instancehelper_equals(OWNER_EDEFAULT, owner);
             }
             return base.eIsSet(featureID);
         }
@@ -176,7 +176,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl
         public override string toString()
         {
             // Proxies print only the base text, since their own fields have not been loaded.
-            if (((EObjectImpl)this).eIsProxy())
+            if (this.eIsProxy())
             {
                 return base.toString();
             }

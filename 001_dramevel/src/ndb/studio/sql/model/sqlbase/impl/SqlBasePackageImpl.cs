@@ -173,25 +173,25 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl
 			ResourcePackage resourcePackage = (ResourcePackage)EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/RepositoryModelResource.ecore");
 			EcorePackage ecorePackage = (EcorePackage)EPackage.Registry.INSTANCE.getEPackage("http://www.eclipse.org/emf/2002/Ecore");
 			DatatypesPackage datatypesPackage = (DatatypesPackage)EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/SQLCoreModelDataTypes.ecore");
-			((List)namedResourceObjectEClass.getESuperTypes()).add((object)resourcePackage.getResourceObject());
-			((List)sqlObjectEClass.getESuperTypes()).add((object)getNamedResourceObject());
-			((List)typedElementEClass.getESuperTypes()).add((object)getSQLObject());
+            namedResourceObjectEClass.getESuperTypes().add(resourcePackage.getResourceObject());
+            sqlObjectEClass.getESuperTypes().add(getNamedResourceObject());
+            typedElementEClass.getESuperTypes().add(getSQLObject());
 			initEClass(namedResourceObjectEClass, ClassLiteral<NamedResourceObject>.Value, "NamedResourceObject", true, false, true);
 			// activated has bounds 1..1, so it is required.
-			initEAttribute(getNamedResourceObject_Activated(), (EClassifier)ecorePackage.getEBoolean(), "activated", (string)null, 1, 1, ClassLiteral<NamedResourceObject>.Value, false, false, true, false, false, true, false, true);
+			initEAttribute(getNamedResourceObject_Activated(), ecorePackage.getEBoolean(), "activated", null, 1, 1, ClassLiteral<NamedResourceObject>.Value, false, false, true, false, false, true, false, true);
 			// owner has bounds 0..1, with an empty string as its default.
-			initEAttribute(getNamedResourceObject_Owner(), (EClassifier)ecorePackage.getEString(), "owner", (string)"", 0, 1, ClassLiteral<NamedResourceObject>.Value, false, false, true, false, false, true, false, true);
+			initEAttribute(getNamedResourceObject_Owner(), ecorePackage.getEString(), "owner", "", 0, 1, ClassLiteral<NamedResourceObject>.Value, false, false, true, false, false, true, false, true);
 			// These are declared as operations only, so they return strings and have no stored
 			// attribute.
-			addEOperation(namedResourceObjectEClass, (EClassifier)ecorePackage.getEString(), "getCanonicalName", 0, 1, true, true);
-			addEOperation(namedResourceObjectEClass, (EClassifier)ecorePackage.getEString(), "getDisplayName", 0, 1, true, true);
+			addEOperation(namedResourceObjectEClass, ecorePackage.getEString(), "getCanonicalName", 0, 1, true, true);
+			addEOperation(namedResourceObjectEClass, ecorePackage.getEString(), "getDisplayName", 0, 1, true, true);
 			initEClass(sqlObjectEClass, ClassLiteral<SQLObject>.Value, "SQLObject", true, false, true);
 			initEClass(typedElementEClass, ClassLiteral<TypedElement>.Value, "TypedElement", true, false, true);
 			// The three data type references are each optional (0..1) and independent of one
 			// another. More than one can be set on the same element.
-			initEReference(getTypedElement_DatatypeSQL(), (EClassifier)datatypesPackage.getSQLDataType(), null, "datatypeSQL", (string)null, 0, 1, ClassLiteral<TypedElement>.Value, false, false, true, true, true, false, true, false, true);
-			initEReference(getTypedElement_DatatypeABAP(), (EClassifier)datatypesPackage.getABAPDataType(), null, "datatypeABAP", (string)null, 0, 1, ClassLiteral<TypedElement>.Value, false, false, true, true, true, false, true, false, true);
-			initEReference(getTypedElement_NativeDatatype(), (EClassifier)datatypesPackage.getNativeDataType(), null, "nativeDatatype", (string)null, 0, 1, ClassLiteral<TypedElement>.Value, false, false, true, true, true, false, true, false, true);
+			initEReference(getTypedElement_DatatypeSQL(), datatypesPackage.getSQLDataType(), null, "datatypeSQL", null, 0, 1, ClassLiteral<TypedElement>.Value, false, false, true, true, true, false, true, false, true);
+			initEReference(getTypedElement_DatatypeABAP(), datatypesPackage.getABAPDataType(), null, "datatypeABAP", null, 0, 1, ClassLiteral<TypedElement>.Value, false, false, true, true, true, false, true, false, true);
+			initEReference(getTypedElement_NativeDatatype(), datatypesPackage.getNativeDataType(), null, "nativeDatatype", null, 0, 1, ClassLiteral<TypedElement>.Value, false, false, true, true, true, false, true, false, true);
 			// Exposes java.util.List and string as named data types, so models can use them as
 			// attribute types.
 			initEDataType(listEDataType, ClassLiteral<List>.Value, "List", true, false);
@@ -275,7 +275,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl
 			{
 				return (SqlBasePackage)EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/SQLCoreModelSqlBase.ecore");
 			}
-			SqlBasePackageImpl sqlBasePackageImpl = (SqlBasePackageImpl)((!(EPackage.Registry.INSTANCE.@get("http://www.sap.com/ndb/SQLCoreModelSqlBase.ecore") is SqlBasePackageImpl)) ? new SqlBasePackageImpl() : (object)EPackage.Registry.INSTANCE.get("http://www.sap.com/ndb/SQLCoreModelSqlBase.ecore"));
+			SqlBasePackageImpl sqlBasePackageImpl = (SqlBasePackageImpl)((!(EPackage.Registry.INSTANCE.@get("http://www.sap.com/ndb/SQLCoreModelSqlBase.ecore") is SqlBasePackageImpl)) ? new SqlBasePackageImpl() : EPackage.Registry.INSTANCE.get("http://www.sap.com/ndb/SQLCoreModelSqlBase.ecore"));
 			// Set before the other packages are touched, so a package that reaches back into this
 			// one during its own setup does not start a second instance.
 			isInited = true;
@@ -310,9 +310,9 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl
 			interfacesPackageImpl.initializePackageContents();
 			accesscontrolPackageImpl.initializePackageContents();
 			udePackageImpl.initializePackageContents();
-			((EPackageImpl)sqlBasePackageImpl).freeze();
+            sqlBasePackageImpl.freeze();
 			// Registered last, so the entry is only in place once the package is fully built.
-			EPackage.Registry.INSTANCE.put((object)"http://www.sap.com/ndb/SQLCoreModelSqlBase.ecore", (object)sqlBasePackageImpl);
+			EPackage.Registry.INSTANCE.put("http://www.sap.com/ndb/SQLCoreModelSqlBase.ecore", sqlBasePackageImpl);
 			return sqlBasePackageImpl;
 		}
 
@@ -340,7 +340,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl
 			32
 		})]
 		private SqlBasePackageImpl()
-			: base("http://www.sap.com/ndb/SQLCoreModelSqlBase.ecore", (EFactory)SqlBaseFactory.eINSTANCE)
+			: base("http://www.sap.com/ndb/SQLCoreModelSqlBase.ecore", SqlBaseFactory.eINSTANCE)
 		{
 			this.namedResourceObjectEClass = null;
 			this.sqlObjectEClass = null;
@@ -366,7 +366,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl
 		public virtual EAttribute getNamedResourceObject_Activated()
 		{
 			// Position 0 depends on the attribute creation order in createPackageContents.
-			return (EAttribute)((List)this.namedResourceObjectEClass.getEStructuralFeatures()).get(0);
+			return (EAttribute)this.namedResourceObjectEClass.getEStructuralFeatures().get(0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -374,7 +374,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl
 		public virtual EAttribute getNamedResourceObject_Owner()
 		{
 			// Position 1 depends on the attribute creation order in createPackageContents.
-			return (EAttribute)((List)this.namedResourceObjectEClass.getEStructuralFeatures()).get(1);
+			return (EAttribute)this.namedResourceObjectEClass.getEStructuralFeatures().get(1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -382,21 +382,21 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl
 		public virtual EReference getTypedElement_DatatypeSQL()
 		{
 			// The positions 0 to 2 follow the order of the createEReference calls.
-			return (EReference)((List)this.typedElementEClass.getEStructuralFeatures()).get(0);
+			return (EReference)this.typedElementEClass.getEStructuralFeatures().get(0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(245)]
 		public virtual EReference getTypedElement_DatatypeABAP()
 		{
-			return (EReference)((List)this.typedElementEClass.getEStructuralFeatures()).get(1);
+			return (EReference)this.typedElementEClass.getEStructuralFeatures().get(1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(254)]
 		public virtual EReference getTypedElement_NativeDatatype()
 		{
-			return (EReference)((List)this.typedElementEClass.getEStructuralFeatures()).get(2);
+			return (EReference)this.typedElementEClass.getEStructuralFeatures().get(2);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -440,42 +440,42 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl
 			// and features to XML names. elementOnly marks element-only content, and element marks
 			// a reference written as a child element.
 			string source = "http:///org/eclipse/emf/ecore/util/ExtendedMetaData";
-			addAnnotation((ENamedElement)this.namedResourceObjectEClass, source, new string[]
+			addAnnotation(namedResourceObjectEClass, source, new string[]
 			{
 				"name",
 				"NamedResourceObject",
 				"kind",
 				"elementOnly"
 			});
-			addAnnotation((ENamedElement)this.sqlObjectEClass, source, new string[]
+			addAnnotation(sqlObjectEClass, source, new string[]
 			{
 				"name",
 				"SQLObject",
 				"kind",
 				"elementOnly"
 			});
-			addAnnotation((ENamedElement)this.typedElementEClass, source, new string[]
+			addAnnotation(typedElementEClass, source, new string[]
 			{
 				"name",
 				"TypedElement",
 				"kind",
 				"elementOnly"
 			});
-			addAnnotation((ENamedElement)this.getTypedElement_DatatypeSQL(), source, new string[]
+			addAnnotation(this.getTypedElement_DatatypeSQL(), source, new string[]
 			{
 				"name",
 				"datatypeSQL",
 				"kind",
 				"element"
 			});
-			addAnnotation((ENamedElement)this.getTypedElement_DatatypeABAP(), source, new string[]
+			addAnnotation(this.getTypedElement_DatatypeABAP(), source, new string[]
 			{
 				"name",
 				"datatypeABAP",
 				"kind",
 				"element"
 			});
-			addAnnotation((ENamedElement)this.getTypedElement_NativeDatatype(), source, new string[]
+			addAnnotation(this.getTypedElement_NativeDatatype(), source, new string[]
 			{
 				"name",
 				"nativeDatatype",
@@ -483,12 +483,12 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl
 				"element"
 			});
 			// The data types get a name only, with no kind.
-			addAnnotation((ENamedElement)this.listEDataType, source, new string[]
+			addAnnotation(listEDataType, source, new string[]
 			{
 				"name",
 				"List"
 			});
-			addAnnotation((ENamedElement)this.tokenEDataType, source, new string[]
+			addAnnotation(tokenEDataType, source, new string[]
 			{
 				"name",
 				"Token"

@@ -128,7 +128,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl {
             if (datatypeSQL != null && datatypeSQL.eIsProxy()) {
                 org.eclipse.emf.ecore.InternalEObject oldDatatypeSQL = (org.eclipse.emf.ecore.InternalEObject)datatypeSQL;
                 datatypeSQL = (dramevel.ndb.studio.sql.model.datatypes.SQLDataType)eResolveProxy(oldDatatypeSQL);
-                if ((object)datatypeSQL != (object)oldDatatypeSQL) {
+                if (datatypeSQL != oldDatatypeSQL) {
                     org.eclipse.emf.common.notify.NotificationChain msgs = oldDatatypeSQL.eInverseRemove(this, -10, null, null);
                     org.eclipse.emf.ecore.InternalEObject newDatatypeSQL = (org.eclipse.emf.ecore.InternalEObject)datatypeSQL;
                     if (newDatatypeSQL.eInternalContainer() == null) {
@@ -161,7 +161,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl {
             if (datatypeABAP != null && datatypeABAP.eIsProxy()) {
                 org.eclipse.emf.ecore.InternalEObject oldDatatypeABAP = (org.eclipse.emf.ecore.InternalEObject)datatypeABAP;
                 datatypeABAP = (dramevel.ndb.studio.sql.model.datatypes.ABAPDataType)eResolveProxy(oldDatatypeABAP);
-                if ((object)datatypeABAP != (object)oldDatatypeABAP) {
+                if (datatypeABAP != oldDatatypeABAP) {
                     org.eclipse.emf.common.notify.NotificationChain msgs = oldDatatypeABAP.eInverseRemove(this, -11, null, null);
                     org.eclipse.emf.ecore.InternalEObject newDatatypeABAP = (org.eclipse.emf.ecore.InternalEObject)datatypeABAP;
                     if (newDatatypeABAP.eInternalContainer() == null) {
@@ -194,7 +194,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl {
             if (nativeDatatype != null && nativeDatatype.eIsProxy()) {
                 org.eclipse.emf.ecore.InternalEObject oldNativeDatatype = (org.eclipse.emf.ecore.InternalEObject)nativeDatatype;
                 nativeDatatype = (dramevel.ndb.studio.sql.model.datatypes.NativeDataType)eResolveProxy(oldNativeDatatype);
-                if ((object)nativeDatatype != (object)oldNativeDatatype) {
+                if (nativeDatatype != oldNativeDatatype) {
                     org.eclipse.emf.common.notify.NotificationChain msgs = oldNativeDatatype.eInverseRemove(this, -12, null, null);
                     org.eclipse.emf.ecore.InternalEObject newNativeDatatype = (org.eclipse.emf.ecore.InternalEObject)nativeDatatype;
                     if (newNativeDatatype.eInternalContainer() == null) {
@@ -224,7 +224,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl {
         /// @generated
         /// </summary>
         public virtual void setDatatypeSQL(dramevel.ndb.studio.sql.model.datatypes.SQLDataType newDatatypeSQL) {
-            if ((object)newDatatypeSQL != (object)datatypeSQL) {
+            if (newDatatypeSQL != datatypeSQL) {
                 org.eclipse.emf.common.notify.NotificationChain msgs = null;
                 if (datatypeSQL != null)
                     msgs = ((org.eclipse.emf.ecore.InternalEObject)datatypeSQL).eInverseRemove(this, -10, null, msgs);
@@ -244,7 +244,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl {
         /// @generated
         /// </summary>
         public virtual void setDatatypeABAP(dramevel.ndb.studio.sql.model.datatypes.ABAPDataType newDatatypeABAP) {
-            if ((object)newDatatypeABAP != (object)datatypeABAP) {
+            if (newDatatypeABAP != datatypeABAP) {
                 org.eclipse.emf.common.notify.NotificationChain msgs = null;
                 if (datatypeABAP != null)
                     msgs = ((org.eclipse.emf.ecore.InternalEObject)datatypeABAP).eInverseRemove(this, -11, null, msgs);
@@ -264,7 +264,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl {
         /// @generated
         /// </summary>
         public virtual void setNativeDatatype(dramevel.ndb.studio.sql.model.datatypes.NativeDataType newNativeDatatype) {
-            if ((object)newNativeDatatype != (object)nativeDatatype) {
+            if (newNativeDatatype != nativeDatatype) {
                 org.eclipse.emf.common.notify.NotificationChain msgs = null;
                 if (nativeDatatype != null)
                     msgs = ((org.eclipse.emf.ecore.InternalEObject)nativeDatatype).eInverseRemove(this, -12, null, msgs);
@@ -339,13 +339,13 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl {
         public override void eUnset(int featureID) {
             switch (featureID) {
                 case 9:
-                    setDatatypeSQL(((dramevel.ndb.studio.sql.model.datatypes.SQLDataType)null));
+                    setDatatypeSQL(null);
                     return ;
                 case 10:
-                    setDatatypeABAP(((dramevel.ndb.studio.sql.model.datatypes.ABAPDataType)null));
+                    setDatatypeABAP(null);
                     return ;
                 case 11:
-                    setNativeDatatype(((dramevel.ndb.studio.sql.model.datatypes.NativeDataType)null));
+                    setNativeDatatype(null);
                     return ;
             }
             base.eUnset(featureID);

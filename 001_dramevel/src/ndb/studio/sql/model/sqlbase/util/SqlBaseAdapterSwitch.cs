@@ -9,7 +9,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.util
 	/// the factory.
 	/// </summary>
 	[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Super)]
-	[global::IKVM.Attributes.EnclosingMethod("dramevel.ndb.studio.sql.model.sqlbase.util.SqlBaseAdapterFactory", (string)null, (string)null)]
+	[global::IKVM.Attributes.EnclosingMethod("dramevel.ndb.studio.sql.model.sqlbase.util.SqlBaseAdapterFactory", null, null)]
 	[global::IKVM.Attributes.SourceFile("SqlBaseAdapterFactory.java")]
 	[global::IKVM.Attributes.Signature("Lcom/sap/ndb/studio/sql/model/sqlbase/util/SqlBaseSwitch<Lorg/eclipse/emf/common/notify/Ad" +
 		"apter;>;")]

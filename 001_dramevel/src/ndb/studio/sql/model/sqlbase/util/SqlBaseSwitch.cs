@@ -46,7 +46,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.util {
         /// @generated
         /// </summary>
         protected internal virtual T doSwitch(EClass theEClass, EObject theEObject) {
-            if ((object)theEClass.eContainer() == (object)modelPackage) {
+            if (theEClass.eContainer() == modelPackage) {
                 return doSwitch(theEClass.getClassifierID(), theEObject);
             } else {
                 java.util.List eSuperTypes = theEClass.getESuperTypes();

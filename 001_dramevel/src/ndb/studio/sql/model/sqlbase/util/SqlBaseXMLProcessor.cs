@@ -31,9 +31,9 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.util
 				// The base call fills the registrations field, which the puts below rely on being
 				// non-null.
 				base.getRegistrations();
-				registrations.put((object)XML_EXTENSION, (object)new dramevel.ndb.studio.sql.model.sqlbase.util.SqlBaseResourceFactoryImpl());
+				registrations.put(XML_EXTENSION, new dramevel.ndb.studio.sql.model.sqlbase.util.SqlBaseResourceFactoryImpl());
 				// "*" makes SqlBase the fallback factory for any extension, not only XML.
-				registrations.put((object)"*", (object)new dramevel.ndb.studio.sql.model.sqlbase.util.SqlBaseResourceFactoryImpl());
+				registrations.put("*", new dramevel.ndb.studio.sql.model.sqlbase.util.SqlBaseResourceFactoryImpl());
 			}
 			return registrations;
 		}

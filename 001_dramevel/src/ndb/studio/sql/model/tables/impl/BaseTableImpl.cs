@@ -66,7 +66,7 @@ public abstract class BaseTableImpl : TableImpl, org.eclipse.emf.common.notify.N
 		{
 			// Feature id 15 ties this list to the constraints case in eInverseRemove, eGet, eSet,
 			// eUnset and eIsSet; the number must stay the same in all of them.
-			this.constraints = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving((global::java.lang.Class)global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.constraints.TableConstraint>.Value, (global::org.eclipse.emf.ecore.InternalEObject)this, (int)15);
+			this.constraints = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving(ClassLiteral<TableConstraint>.Value, this, 15);
 			return this.constraints;
 		}
 
@@ -80,7 +80,7 @@ public abstract class BaseTableImpl : TableImpl, org.eclipse.emf.common.notify.N
 		{
 			// Containment list under feature id 16; adding a foreign key here makes this table its
 			// container, detaching it from any previous one.
-			this.referencingForeignKeys = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving((global::java.lang.Class)global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.constraints.ForeignKey>.Value, (global::org.eclipse.emf.ecore.InternalEObject)this, (int)16);
+			this.referencingForeignKeys = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving(ClassLiteral<ForeignKey>.Value, this, 16);
 			return this.referencingForeignKeys;
 		}
 
@@ -93,7 +93,7 @@ public abstract class BaseTableImpl : TableImpl, org.eclipse.emf.common.notify.N
 		if (this.indices == null)
 		{
 			// Containment list under feature id 17 for indexes, created lazily like the other two.
-			this.indices = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving((global::java.lang.Class)global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.constraints.SQLIndex>.Value, (global::org.eclipse.emf.ecore.InternalEObject)this, (int)17);
+			this.indices = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving(ClassLiteral<SQLIndex>.Value, this, 17);
 			return this.indices;
 		}
 
@@ -130,11 +130,11 @@ public abstract class BaseTableImpl : TableImpl, org.eclipse.emf.common.notify.N
 		}
 
 		// Only the first primary key in list order is returned; any later one is ignored.
-		for (int i = 0; i < ((global::java.util.List)this.constraints).size(); i++)
+		for (int i = 0; i < constraints.size(); i++)
 		{
-			if (((global::java.util.List)this.constraints).get(i) is global::dramevel.ndb.studio.sql.model.constraints.PrimaryKey)
+			if (constraints.get(i) is global::dramevel.ndb.studio.sql.model.constraints.PrimaryKey)
 			{
-				global::dramevel.ndb.studio.sql.model.constraints.PrimaryKey result = (global::dramevel.ndb.studio.sql.model.constraints.PrimaryKey)((global::java.util.List)this.constraints).get(i);
+				global::dramevel.ndb.studio.sql.model.constraints.PrimaryKey result = (global::dramevel.ndb.studio.sql.model.constraints.PrimaryKey)constraints.get(i);
 				return result;
 			}
 		}
@@ -217,22 +217,22 @@ public abstract class BaseTableImpl : TableImpl, org.eclipse.emf.common.notify.N
 		{
 			case 15:
 			{
-				((global::java.util.List)this.getConstraints()).clear();
-				((global::java.util.List)this.getConstraints()).addAll((global::java.util.Collection)newValue);
+                        this.getConstraints().clear();
+                        this.getConstraints().addAll((global::java.util.Collection)newValue);
 				return;
 			}
 
 			case 16:
 			{
-				((global::java.util.List)this.getReferencingForeignKeys()).clear();
-				((global::java.util.List)this.getReferencingForeignKeys()).addAll((global::java.util.Collection)newValue);
+                        this.getReferencingForeignKeys().clear();
+                        this.getReferencingForeignKeys().addAll((global::java.util.Collection)newValue);
 				return;
 			}
 
 			case 17:
 			{
-				((global::java.util.List)this.getIndices()).clear();
-				((global::java.util.List)this.getIndices()).addAll((global::java.util.Collection)newValue);
+                        this.getIndices().clear();
+                        this.getIndices().addAll((global::java.util.Collection)newValue);
 				return;
 			}
 
@@ -252,19 +252,19 @@ public abstract class BaseTableImpl : TableImpl, org.eclipse.emf.common.notify.N
 		{
 			case 15:
 			{
-				((global::java.util.List)this.getConstraints()).clear();
+                        this.getConstraints().clear();
 				return;
 			}
 
 			case 16:
 			{
-				((global::java.util.List)this.getReferencingForeignKeys()).clear();
+                        this.getReferencingForeignKeys().clear();
 				return;
 			}
 
 			case 17:
 			{
-				((global::java.util.List)this.getIndices()).clear();
+                        this.getIndices().clear();
 				return;
 			}
 
@@ -285,7 +285,7 @@ public abstract class BaseTableImpl : TableImpl, org.eclipse.emf.common.notify.N
 		{
 			case 15:
 			{
-				if (this.constraints != null && !((global::java.util.List)this.constraints).isEmpty())
+				if (this.constraints != null && !constraints.isEmpty())
 				{
 					return true;
 				}
@@ -295,7 +295,7 @@ public abstract class BaseTableImpl : TableImpl, org.eclipse.emf.common.notify.N
 
 			case 16:
 			{
-				if (this.referencingForeignKeys != null && !((global::java.util.List)this.referencingForeignKeys).isEmpty())
+				if (this.referencingForeignKeys != null && !referencingForeignKeys.isEmpty())
 				{
 					return true;
 				}
@@ -305,7 +305,7 @@ public abstract class BaseTableImpl : TableImpl, org.eclipse.emf.common.notify.N
 
 			case 17:
 			{
-				if (this.indices != null && !((global::java.util.List)this.indices).isEmpty())
+				if (this.indices != null && !indices.isEmpty())
 				{
 					return true;
 				}

@@ -115,10 +115,10 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 		int triggersFlag = (withTriggers ? 1 : 0);
 		if (this.catalogObjects == null)
 		{
-			this.catalogObjects = new global::org.eclipse.emf.ecore.util.EObjectResolvingEList((global::java.lang.Class)global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.tables.FoundCatalogObject>.Value, (global::org.eclipse.emf.ecore.InternalEObject)this, (int)2);
+			this.catalogObjects = new global::org.eclipse.emf.ecore.util.EObjectResolvingEList(ClassLiteral<FoundCatalogObject>.Value, this, 2);
 		}
 
-		((global::java.util.List)this.catalogObjects).clear();
+            catalogObjects.clear();
 		if (objectName == null)
 		{
 			// A null name becomes the LIKE wildcard, matching every object.
@@ -128,7 +128,7 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 		string sql = this.getStatementForNameOrOwner(objectName, owner);
 		// Formatting runs on both statements; for the owner query it only collapses the doubled
 		// quotes.
-		global::java.sql.PreparedStatement preparedStatement = (global::java.sql.PreparedStatement)connection.prepareStatement((string)java.text.MessageFormat.format(sql, new object[]{(triggersFlag == 0 ? "" : SQL_GET_CATALOG_OBJECT_TRIGGERS)}));
+		global::java.sql.PreparedStatement preparedStatement = connection.prepareStatement(java.text.MessageFormat.format(sql, new object[] { (triggersFlag == 0 ? "" : SQL_GET_CATALOG_OBJECT_TRIGGERS) }));
 		if (owner != null)
 		{
 			// The owner fills all three placeholders in the owner query, followed by the limit at
@@ -148,13 +148,13 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 			preparedStatement.setInt(2, maxObjects);
 		}
 
-		global::java.sql.ResultSet resultSet = (global::java.sql.ResultSet)preparedStatement.executeQuery();
-		while (((global::java.sql.ResultSet)resultSet).next())
+		global::java.sql.ResultSet resultSet = preparedStatement.executeQuery();
+		while (resultSet.next())
 		{
 			global::dramevel.ndb.studio.sql.model.tables.FoundCatalogObject catalog = TablesFactory.eINSTANCE.createFoundCatalogObject();
-			string currentOwner = ((global::java.sql.ResultSet)resultSet).getString(4);
+			string currentOwner = resultSet.getString(4);
 			// Objects owned by the predefined _SYS_REPO user are flagged as activated.
-			if (global::java.lang.String.instancehelper_equals(dramevel.ndb.studio.sql.model.accesscontrol.PredefinedUsers._SYS_REPO.getLiteral(), (object)currentOwner))
+			if (global::java.lang.String.instancehelper_equals(dramevel.ndb.studio.sql.model.accesscontrol.PredefinedUsers._SYS_REPO.getLiteral(), currentOwner))
 			{
 				catalog.setActivated(true);
 			}
@@ -162,56 +162,56 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 			catalog.setOwner(currentOwner);
 			// The type column is compared case-sensitively against fixed names; any other value,
 			// including types that only the owner query returns, becomes UNKNOWN.
-			if (global::java.lang.String.instancehelper_equals(((global::java.sql.ResultSet)resultSet).getString(1), (object)"TABLE"))
+			if (global::java.lang.String.instancehelper_equals(resultSet.getString(1), "TABLE"))
 			{
 				catalog.setType(global::dramevel.ndb.studio.sql.model.tables.ObjectType.TABLE);
 			}
-			else if (global::java.lang.String.instancehelper_equals(((global::java.sql.ResultSet)resultSet).getString(1), (object)"SCHEMA"))
+			else if (global::java.lang.String.instancehelper_equals(resultSet.getString(1), "SCHEMA"))
 			{
 				catalog.setType(global::dramevel.ndb.studio.sql.model.tables.ObjectType.SCHEMA);
 			}
-			else if (global::java.lang.String.instancehelper_equals(((global::java.sql.ResultSet)resultSet).getString(1), (object)"SEQUENCE"))
+			else if (global::java.lang.String.instancehelper_equals(resultSet.getString(1), "SEQUENCE"))
 			{
 				catalog.setType(global::dramevel.ndb.studio.sql.model.tables.ObjectType.SEQUENCE);
 			}
-			else if (global::java.lang.String.instancehelper_equals(((global::java.sql.ResultSet)resultSet).getString(1), (object)"PROCEDURE"))
+			else if (global::java.lang.String.instancehelper_equals(resultSet.getString(1), "PROCEDURE"))
 			{
 				catalog.setType(global::dramevel.ndb.studio.sql.model.tables.ObjectType.PROCEDURE);
 			}
-			else if (global::java.lang.String.instancehelper_equals(((global::java.sql.ResultSet)resultSet).getString(1), (object)"FUNCTION"))
+			else if (global::java.lang.String.instancehelper_equals(resultSet.getString(1), "FUNCTION"))
 			{
 				catalog.setType(global::dramevel.ndb.studio.sql.model.tables.ObjectType.FUNCTION);
 			}
-			else if (global::java.lang.String.instancehelper_equals(((global::java.sql.ResultSet)resultSet).getString(1), (object)"TRIGGER"))
+			else if (global::java.lang.String.instancehelper_equals(resultSet.getString(1), "TRIGGER"))
 			{
 				catalog.setType(global::dramevel.ndb.studio.sql.model.tables.ObjectType.TRIGGER);
 			}
-			else if (global::java.lang.String.instancehelper_equals(((global::java.sql.ResultSet)resultSet).getString(1), (object)"JOIN_VIEW"))
+			else if (global::java.lang.String.instancehelper_equals(resultSet.getString(1), "JOIN_VIEW"))
 			{
 				// Only view types take the read-only column, read by the READONLY label; other
 				// types leave it unset.
-				catalog.setReadonly(((global::java.sql.ResultSet)resultSet).getString(this.READ_ONLY));
+				catalog.setReadonly(resultSet.getString(this.READ_ONLY));
 				catalog.setType(global::dramevel.ndb.studio.sql.model.tables.ObjectType.JOIN_VIEW);
 			}
-			else if (global::java.lang.String.instancehelper_equals(((global::java.sql.ResultSet)resultSet).getString(1), (object)"OLAP_VIEW"))
+			else if (global::java.lang.String.instancehelper_equals(resultSet.getString(1), "OLAP_VIEW"))
 			{
 				catalog.setType(global::dramevel.ndb.studio.sql.model.tables.ObjectType.OLAP_VIEW);
-				catalog.setReadonly(((global::java.sql.ResultSet)resultSet).getString(this.READ_ONLY));
+				catalog.setReadonly(resultSet.getString(this.READ_ONLY));
 			}
-			else if (global::java.lang.String.instancehelper_equals(((global::java.sql.ResultSet)resultSet).getString(1), (object)"HIERARCHY_VIEW"))
+			else if (global::java.lang.String.instancehelper_equals(resultSet.getString(1), "HIERARCHY_VIEW"))
 			{
 				catalog.setType(global::dramevel.ndb.studio.sql.model.tables.ObjectType.HIERARCHY_VIEW);
-				catalog.setReadonly(((global::java.sql.ResultSet)resultSet).getString(this.READ_ONLY));
+				catalog.setReadonly(resultSet.getString(this.READ_ONLY));
 			}
-			else if (global::java.lang.String.instancehelper_equals(((global::java.sql.ResultSet)resultSet).getString(1), (object)"CALCULATED_VIEW"))
+			else if (global::java.lang.String.instancehelper_equals(resultSet.getString(1), "CALCULATED_VIEW"))
 			{
 				catalog.setType(global::dramevel.ndb.studio.sql.model.tables.ObjectType.CALCULATED_VIEW);
-				catalog.setReadonly(((global::java.sql.ResultSet)resultSet).getString(this.READ_ONLY));
+				catalog.setReadonly(resultSet.getString(this.READ_ONLY));
 			}
-			else if (global::java.lang.String.instancehelper_equals(((global::java.sql.ResultSet)resultSet).getString(1), (object)"VIEW"))
+			else if (global::java.lang.String.instancehelper_equals(resultSet.getString(1), "VIEW"))
 			{
 				// Leave it as a last possibility if nothing else has matched
-				catalog.setReadonly(((global::java.sql.ResultSet)resultSet).getString(this.READ_ONLY));
+				catalog.setReadonly(resultSet.getString(this.READ_ONLY));
 				catalog.setType(global::dramevel.ndb.studio.sql.model.tables.ObjectType.VIEW);
 			}
 			else
@@ -221,12 +221,12 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 
 			// Schema name and object name come from columns 2 and 3, the same column that both
 			// queries sort by.
-			catalog.setSchemaName(((global::java.sql.ResultSet)resultSet).getString(2));
-			catalog.setName(((global::java.sql.ResultSet)resultSet).getString(3));
-			((global::java.util.List)this.catalogObjects).add(catalog);
+			catalog.setSchemaName(resultSet.getString(2));
+			catalog.setName(resultSet.getString(3));
+                catalogObjects.add(catalog);
 		}
 
-		((global::java.sql.ResultSet)resultSet).close();
+            resultSet.close();
 		// Result set and statement are closed only on success; an SQLException thrown earlier
 		// leaves them open.
 		preparedStatement.close();
@@ -238,7 +238,7 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 	{
 		if (this.schemas == null)
 		{
-			this.schemas = new global::org.eclipse.emf.ecore.util.EObjectResolvingEList((global::java.lang.Class)global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.tables.Schema>.Value, (global::org.eclipse.emf.ecore.InternalEObject)this, (int)0);
+			this.schemas = new global::org.eclipse.emf.ecore.util.EObjectResolvingEList(ClassLiteral<Schema>.Value, this, 0);
 			return this.schemas;
 		}
 
@@ -254,9 +254,9 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 		{
 			global::org.eclipse.emf.ecore.InternalEObject oldAuthorization = (global::org.eclipse.emf.ecore.InternalEObject)(object)this.authorization;
 			this.authorization = (global::dramevel.ndb.studio.sql.model.accesscontrol.Authorization)(object)this.eResolveProxy(oldAuthorization);
-			if ((object)this.authorization != (object)oldAuthorization && this.eNotificationRequired())
+			if (authorization != oldAuthorization && this.eNotificationRequired())
 			{
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, (int)9, (int)1, (object)oldAuthorization, (object)this.authorization));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 1, oldAuthorization, authorization));
 			}
 		}
 
@@ -274,7 +274,7 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 	{
 		if (this.catalogObjects == null)
 		{
-			this.catalogObjects = new global::org.eclipse.emf.ecore.util.EObjectResolvingEList((global::java.lang.Class)global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.tables.FoundCatalogObject>.Value, (global::org.eclipse.emf.ecore.InternalEObject)this, (int)2);
+			this.catalogObjects = new global::org.eclipse.emf.ecore.util.EObjectResolvingEList(ClassLiteral<FoundCatalogObject>.Value, this, 2);
 			return this.catalogObjects;
 		}
 
@@ -289,7 +289,7 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 		if (this.eNotificationRequired())
 		{
 			// Notification type 1 is a set; it is sent only when listeners are present.
-			this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, (int)1, (int)1, (object)oldAuthorization, (object)this.authorization));
+			this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, oldAuthorization, authorization));
 		}
 	}
 
@@ -364,8 +364,8 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 		{
 			case 0:
 			{
-				((global::java.util.List)this.getSchemas()).clear();
-				((global::java.util.List)this.getSchemas()).addAll((global::java.util.Collection)newValue);
+                        this.getSchemas().clear();
+                        this.getSchemas().addAll((global::java.util.Collection)newValue);
 				return;
 			}
 
@@ -378,8 +378,8 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 
 			case 2:
 			{
-				((global::java.util.List)this.getCatalogObjects()).clear();
-				((global::java.util.List)this.getCatalogObjects()).addAll((global::java.util.Collection)newValue);
+                        this.getCatalogObjects().clear();
+                        this.getCatalogObjects().addAll((global::java.util.Collection)newValue);
 				return;
 			}
 
@@ -398,20 +398,20 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 		{
 			case 0:
 			{
-				((global::java.util.List)this.getSchemas()).clear();
+                        this.getSchemas().clear();
 				return;
 			}
 
 			case 1:
 			{
 				// Unset stores null, which eIsSet then reports as false.
-				this.setAuthorization((global::dramevel.ndb.studio.sql.model.accesscontrol.Authorization)null);
+				this.setAuthorization(null);
 				return;
 			}
 
 			case 2:
 			{
-				((global::java.util.List)this.getCatalogObjects()).clear();
+                        this.getCatalogObjects().clear();
 				return;
 			}
 
@@ -430,7 +430,7 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 		{
 			case 0:
 			{
-				if (this.schemas != null && !((global::java.util.List)this.schemas).isEmpty())
+				if (this.schemas != null && !schemas.isEmpty())
 				{
 					return true;
 				}
@@ -450,7 +450,7 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 
 			case 2:
 			{
-				if (this.catalogObjects != null && !((global::java.util.List)this.catalogObjects).isEmpty())
+				if (this.catalogObjects != null && !catalogObjects.isEmpty())
 				{
 					return true;
 				}

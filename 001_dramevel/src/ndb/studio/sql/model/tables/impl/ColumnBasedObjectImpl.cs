@@ -57,7 +57,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				// Created on first access and kept for the object's lifetime. Feature ID 9 must
 				// match the case labels below, so that removal, get, set, unset and is-set all
 				// reach this same list.
-				columns = (org.eclipse.emf.common.util.EList) new EObjectContainmentEList.Resolving(ikvm.@internal.ClassLiteral<Column>.Value, (InternalEObject) this, 9);
+				columns = new EObjectContainmentEList.Resolving(ikvm.@internal.ClassLiteral<Column>.Value, this, 9);
 			}
 			return columns;
 		}
@@ -113,8 +113,8 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				
 				case 9:
 				{
-					((java.util.List) getColumns()).clear();
-					((java.util.List) getColumns()).addAll((java.util.Collection) newValue);
+                        getColumns().clear();
+                        getColumns().addAll((java.util.Collection) newValue);
 					return ;
 				}
 			}
@@ -132,7 +132,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				
 				case 9:
 				{
-					((java.util.List) getColumns()).clear();
+                        getColumns().clear();
 					return ;
 				}
 			}
@@ -152,7 +152,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				{
 					// A list that was never created and a list that is empty both count as unset,
 					// so reading the columns alone does not make the feature set.
-					if (columns != null && !((java.util.List) columns).isEmpty())
+					if (columns != null && !columns.isEmpty())
 						return true;
 					return false;
 				}

@@ -171,7 +171,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			switch (featureID)
 			{
 				case 15:
-					setQueryExpression((dramevel.ndb.studio.sql.model.expressions.QueryExpression) null);
+					setQueryExpression(null);
 					return;
 			}
 			base.eUnset(featureID);

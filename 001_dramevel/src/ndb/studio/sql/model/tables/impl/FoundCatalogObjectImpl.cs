@@ -81,9 +81,9 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			// Every kind except SCHEMA is shown as "name (schema)", for example "ORDERS (SALES)".
 			// A schema is shown by its name alone, and a null schema name prints as "null" inside
 			// the parentheses.
-			if ((object)getType() != (object)dramevel.ndb.studio.sql.model.tables.ObjectType.SCHEMA)
+			if (getType() != ObjectType.SCHEMA)
 			{
-				string displayString = new java.lang.StringBuilder(java.lang.String.valueOf((object)getName())).append(" (").append(getSchemaName()).append(")").toString();
+				string displayString = new java.lang.StringBuilder(java.lang.String.valueOf(getName())).append(" (").append(getSchemaName()).append(")").toString();
 				return displayString;
 			}
 			return getName();
@@ -100,7 +100,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			// passed in.
 			type = newType != null ? newType : TYPE_EDEFAULT;
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 9, (object)oldType, (object)type));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 9, oldType, type));
 		}
 
 		[LineNumberTable(new byte[] {
@@ -111,7 +111,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			string oldComment = comment;
 			comment = newComment;
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 13, (object)oldComment, (object)comment));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 13, oldComment, comment));
 		}
 
 		[LineNumberTable(new byte[] {
@@ -137,8 +137,8 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				// new value. The new value must be a Collection. The list rejects duplicates, so
 				// repeated names in the input are kept only once.
 				case 12:
-					((java.util.List)getColumnNames()).clear();
-					((java.util.List)getColumnNames()).addAll((java.util.Collection)newValue);
+                    getColumnNames().clear();
+                    getColumnNames().addAll((java.util.Collection)newValue);
 					break;
 				case 13:
 					setComment((string)newValue);
@@ -172,7 +172,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 					setName(NAME_EDEFAULT);
 					break;
 				case 12:
-					((java.util.List)getColumnNames()).clear();
+                    getColumnNames().clear();
 					break;
 				case 13:
 					setComment(COMMENT_EDEFAULT);
@@ -193,17 +193,17 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		public override string toString()
 		{
 			// A proxy shows only the base text, because its fields have not been loaded.
-			if (((org.eclipse.emf.ecore.impl.EObjectImpl)this).eIsProxy())
+			if (this.eIsProxy())
 				return base.toString();
 			java.lang.StringBuffer result = new java.lang.StringBuffer(base.toString());
 			result.append(" (type: ");
-			result.append((object)type);
+			result.append(type);
 			result.append(", schemaName: ");
 			result.append(schemaName);
 			result.append(", name: ");
 			result.append(name);
 			result.append(", columnNames: ");
-			result.append((object)columnNames);
+			result.append(columnNames);
 			result.append(", comment: ");
 			result.append(comment);
 			result.append(", readonly: ");
@@ -220,21 +220,21 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		{
 			if (arg0 is dramevel.ndb.studio.sql.model.tables.FoundCatalogObject) {
 				dramevel.ndb.studio.sql.model.tables.FoundCatalogObject other = (dramevel.ndb.studio.sql.model.tables.FoundCatalogObject)arg0;
-				if ((object)other == (object)this) {
+				if (other == this) {
 					return true;
 				}
 				// Equality needs the same name and the same schema, where two null schemas count
 				// as equal but one null schema does not. If the names differ, or the argument is
 				// not a FoundCatalogObject, the result comes from the base equals instead of
 				// false.
-				if (java.lang.String.instancehelper_equals(getName(), (object)other.getName())) {
+				if (java.lang.String.instancehelper_equals(getName(), other.getName())) {
 					if (getSchemaName() == null && other.getSchemaName() == null) {
 						return true;
 					}
 					if (getSchemaName() == null || other.getSchemaName() == null) {
 						return false;
 					}
-					return java.lang.String.instancehelper_equals(getSchemaName(), (object)other.getSchemaName());
+					return java.lang.String.instancehelper_equals(getSchemaName(), other.getSchemaName());
 				}
 			}
 			return base.equals(arg0);
@@ -253,7 +253,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			string oldSchemaName = schemaName;
 			schemaName = newSchemaName;
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 10, (object)oldSchemaName, (object)schemaName));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 10, oldSchemaName, schemaName));
 		}
 
 		public virtual string getComment()
@@ -269,7 +269,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			string oldReadonly = @readonly;
 			@readonly = newReadonly;
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 14, (object)oldReadonly, (object)@readonly));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 14, oldReadonly, @readonly));
 		}
 
 		public virtual string getReadonly()
@@ -285,7 +285,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			// The list is created on first access and is bound to this object under feature 12.
 			// Any code that reads the columnNames field directly may find it null.
 			if (columnNames == null)
-				columnNames = (org.eclipse.emf.common.util.EList)(object)new org.eclipse.emf.ecore.util.EDataTypeUniqueEList(ikvm.@internal.ClassLiteral<java.lang.String>.Value, (org.eclipse.emf.ecore.InternalEObject)this, 12);
+				columnNames = (org.eclipse.emf.common.util.EList)(object)new org.eclipse.emf.ecore.util.EDataTypeUniqueEList(ikvm.@internal.ClassLiteral<java.lang.String>.Value, this, 12);
 			return columnNames;
 		}
 
@@ -297,7 +297,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			string oldName = name;
 			name = newName;
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 11, (object)oldName, (object)name));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 11, oldName, name));
 		}
 
 		public override string getName()
@@ -314,17 +314,17 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			switch (featureID)
 			{
 			case 9:
-				return (object)getType();
+				return getType();
 			case 10:
-				return (object)getSchemaName();
+				return getSchemaName();
 			case 11:
-				return (object)getName();
+				return getName();
 			case 12:
-				return (object)getColumnNames();
+				return getColumnNames();
 			case 13:
-				return (object)getComment();
+				return getComment();
 			case 14:
-				return (object)getReadonly();
+				return getReadonly();
 			default:
 				return base.eGet(featureID, resolve, coreType);
 			}
@@ -341,21 +341,21 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			case 9:
 				// The type is compared by reference, which holds because enum literals exist once
 				// each.
-				return (object)type != (object)TYPE_EDEFAULT;
+				return type != TYPE_EDEFAULT;
 			case 10:
-				return SCHEMA_NAME_EDEFAULT == null ? schemaName != null : !java.lang.String.instancehelper_equals(SCHEMA_NAME_EDEFAULT, (object)schemaName);
+				return SCHEMA_NAME_EDEFAULT == null ? schemaName != null : !java.lang.String.instancehelper_equals(SCHEMA_NAME_EDEFAULT, schemaName);
 			case 11:
-				return NAME_EDEFAULT == null ? name != null : !java.lang.String.instancehelper_equals(NAME_EDEFAULT, (object)name);
+				return NAME_EDEFAULT == null ? name != null : !java.lang.String.instancehelper_equals(NAME_EDEFAULT, name);
 			case 12:
 				// A list that was never created and a list that is empty both count as unset, so
 				// clearing the list is the same as unsetting it.
-				return columnNames != null && !((java.util.List)columnNames).isEmpty();
+				return columnNames != null && !columnNames.isEmpty();
 			case 13:
-				return COMMENT_EDEFAULT == null ? comment != null : !java.lang.String.instancehelper_equals(COMMENT_EDEFAULT, (object)comment);
+				return COMMENT_EDEFAULT == null ? comment != null : !java.lang.String.instancehelper_equals(COMMENT_EDEFAULT, comment);
 			case 14:
 				// The read-only flag defaults to the string "FALSE", not to null. It counts as set
 				// only when it holds a different value, and null counts as set too.
-				return READONLY_EDEFAULT == null ? @readonly != null : !java.lang.String.instancehelper_equals(READONLY_EDEFAULT, (object)@readonly);
+				return READONLY_EDEFAULT == null ? @readonly != null : !java.lang.String.instancehelper_equals(READONLY_EDEFAULT, @readonly);
 			default:
 				return base.eIsSet(featureID);
 			}

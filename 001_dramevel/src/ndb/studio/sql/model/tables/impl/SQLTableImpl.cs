@@ -111,7 +111,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				schema.setName(this.getSchema().getName());
 				sQLTable = TablesFactory.eINSTANCE.createSQLTable();
 				sQLTable.setSchema(schema);
-				sQLTable.setName(((ResourceObjectImpl)this).getName());
+				sQLTable.setName(this.getName());
 				// An SQLException while reading the existing table is swallowed, and the table is
 				// then treated as absent. The create path runs instead.
 				try
@@ -252,14 +252,14 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				throw new UnsupportedOperationException(message);
 			}
 			string schemaName = SQLCoreModelPlugin.escapeIdentifier(this.getSchema().getName());
-			string tableName = SQLCoreModelPlugin.escapeIdentifier(((ResourceObjectImpl)this).getName());
+			string tableName = SQLCoreModelPlugin.escapeIdentifier(this.getName());
 			string qualifiedName = new StringBuilder().append("\"").append(schemaName).append("\".\"").append(tableName).append("\"").ToString();
 			string alterPrefix = new StringBuilder().append("alter table ").append(qualifiedName).ToString();
 			// The rename comes first so that every following statement can address the table by
 			// its new name in alterPrefix.
-			if (!java.lang.String.instancehelper_equals(((ResourceObjectImpl)this).getName(), this.originalTable.getName()))
+			if (!java.lang.String.instancehelper_equals(this.getName(), this.originalTable.getName()))
 			{
-				this.m_sqlCmds.add(this.getAlterNameSQL("table", ((ResourceObjectImpl)this).getName(), this.getSchema().getName(), this.originalTable.getName()));
+				this.m_sqlCmds.add(this.getAlterNameSQL("table", this.getName(), this.getSchema().getName(), this.originalTable.getName()));
 			}
 			string droppedColumns = "";
 			// A column counts as dropped when no model column has it as its original column.
@@ -494,7 +494,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			schema.setName(this.getSchema().getName());
 			this.originalTable = TablesFactory.eINSTANCE.createSQLTable();
 			this.originalTable.setSchema(schema);
-			this.originalTable.setName(((ResourceObjectImpl)this).getName());
+			this.originalTable.setName(this.getName());
 			this.originalTable.setDescriptions(this.getDescriptions());
 			this.originalTable.setTableType(this.getTableType());
 			this.originalTable.setDescriptions(this.getDescriptions());
@@ -532,7 +532,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			for (int i = 0; i < this.getColumns().size(); i++)
 			{
 				ColumnImpl columnImpl = (ColumnImpl)this.getColumns().get(i);
-				columnImpl.originalColumn = ((SQLTableImpl)this.originalTable).getColByName(((ResourceObjectImpl)columnImpl).getName());
+				columnImpl.originalColumn = ((SQLTableImpl)this.originalTable).getColByName(columnImpl.getName());
 			}
 			PrimaryKey primaryKey = this.getPrimaryKey();
 			PrimaryKey originalKey = ((SQLTableImpl)this.originalTable).getPrimaryKey();
@@ -541,13 +541,13 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				for (int i = 0; i < primaryKey.getConstraintColumns().size(); i++)
 				{
 					ColumnImpl keyColumn = (ColumnImpl)((ConstraintColumn)primaryKey.getConstraintColumns().get(i)).getColumn();
-					keyColumn.originalColumn = ((SQLTableImpl)this.originalTable).getColByName(((ResourceObjectImpl)keyColumn).getName());
+					keyColumn.originalColumn = ((SQLTableImpl)this.originalTable).getColByName(keyColumn.getName());
 				}
 			}
 			for (int j = 0; j < this.getIndices().size(); j++)
 			{
 				SQLIndexImpl sQLIndexImpl = (SQLIndexImpl)this.getIndices().get(j);
-				SQLIndex originalIndex = ((SQLTableImpl)this.originalTable).getIndexByName(((ResourceObjectImpl)sQLIndexImpl).getName());
+				SQLIndex originalIndex = ((SQLTableImpl)this.originalTable).getIndexByName(sQLIndexImpl.getName());
 				sQLIndexImpl.prepareForModify(originalIndex);
 			}
 		}
@@ -608,7 +608,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				throw new UnsupportedOperationException(yMSG);
 			}
 			string text = SQLCoreModelPlugin.escapeIdentifier(this.schema.getName());
-			string text2 = SQLCoreModelPlugin.escapeIdentifier(((ResourceObjectImpl)this).getName());
+			string text2 = SQLCoreModelPlugin.escapeIdentifier(this.getName());
 			string text3 = "";
 			string text4 = new StringBuilder().append("\"").append(text).append("\".\"").ToString();
 			text4 = new StringBuilder().append(text4).append(text2).append("\"").ToString();
@@ -802,13 +802,13 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			try
 			{
 				string searchStringEscape = connection.getMetaData().getSearchStringEscape();
-				string name = ((ResourceObjectImpl)this).getName();
+				string name = this.getName();
 				string text = SQLCoreModelPlugin.escapeMatchCharsForJDBC(searchStringEscape, name);
 				name = this.getSchema().getName();
 				string text2 = SQLCoreModelPlugin.escapeMatchCharsForJDBC(searchStringEscape, name);
 				resultSet = connection.getMetaData().getColumns(null, text2, text, null);
 				name = this.schema.getName();
-				resultSet2 = connection.getMetaData().getPrimaryKeys(null, name, ((ResourceObjectImpl)this).getName());
+				resultSet2 = connection.getMetaData().getPrimaryKeys(null, name, this.getName());
 				// Maps each key column name to its 1-based KEY_SEQ before the columns are read, so
 				// each column can be placed in the key as it arrives.
 				while (resultSet2.next())
@@ -909,7 +909,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				// The last two arguments ask for all indices, unique or not, and allow approximate
 				// statistics. Each row describes one column of one index, so rows are grouped by
 				// index name.
-				resultSet = connection.getMetaData().getIndexInfo(null, name, ((ResourceObjectImpl)this).getName(), false, true);
+				resultSet = connection.getMetaData().getIndexInfo(null, name, this.getName(), false, true);
 				while (resultSet.next())
 				{
 					name = resultSet.getString("INDEX_NAME");
@@ -1066,7 +1066,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				this.setLoggingType(LoggingType.LOGGING);
 			}
 			EList columns = this.getColumns();
-			Iterator enumerator = ((java.util.List)columns).iterator();
+			Iterator enumerator = columns.iterator();
 			while (enumerator.hasNext())
 			{
 				object obj = enumerator.next();
@@ -1077,7 +1077,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				}
 			}
 			EList indices = this.getIndices();
-			Iterator enumerator2 = ((java.util.List)indices).iterator();
+			Iterator enumerator2 = indices.iterator();
 			while (enumerator2.hasNext())
 			{
 				object obj2 = enumerator2.next();
@@ -1085,17 +1085,17 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				if (sQLIndex.getTable() == null)
 				{
 					sQLIndex.setTable(this);
-					Iterator enumerator3 = ((java.util.List)sQLIndex.getIndexColumns()).iterator();
+					Iterator enumerator3 = sQLIndex.getIndexColumns().iterator();
 					while (enumerator3.hasNext())
 					{
 						object obj3 = enumerator3.next();
 						SQLIndexColumn sQLIndexColumn = (SQLIndexColumn)obj3;
-						Iterator enumerator4 = ((java.util.List)columns).iterator();
+						Iterator enumerator4 = columns.iterator();
 						while (enumerator4.hasNext())
 						{
 							object obj4 = enumerator4.next();
 							Column column2 = (Column)obj4;
-							if (java.lang.String.instancehelper_equals(((ResourceObjectImpl)column2).getName(), ((INamedObject)sQLIndexColumn).getName()))
+							if (java.lang.String.instancehelper_equals(((ResourceObjectImpl)column2).getName(), sQLIndexColumn.getName()))
 							{
 								sQLIndexColumn.setColumn(column2);
 								break;
@@ -1110,12 +1110,12 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			if (primaryKey != null)
 			{
 				primaryKey.setBaseTable(this);
-				Iterator enumerator5 = ((java.util.List)primaryKey.getConstraintColumns()).iterator();
+				Iterator enumerator5 = primaryKey.getConstraintColumns().iterator();
 				while (enumerator5.hasNext())
 				{
 					object obj5 = enumerator5.next();
 					ConstraintColumn constraintColumn = (ConstraintColumn)obj5;
-					Iterator enumerator6 = ((java.util.List)columns).iterator();
+					Iterator enumerator6 = columns.iterator();
 					while (enumerator6.hasNext())
 					{
 						object obj6 = enumerator6.next();

@@ -55,7 +55,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		/// <generated>NOT</generated>
 		private void  populateColumns(global::java.sql.Connection con)
 		{
-			global::java.sql.ResultSet rs = JdbcExtended.getViewColumns(con, getSchema().getName(), ((ResourceObjectImpl) this).getName());
+			global::java.sql.ResultSet rs = JdbcExtended.getViewColumns(con, getSchema().getName(), this.getName());
 			
 			try
 			{
@@ -70,7 +70,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 					int is_nullable = rs.getBoolean("NULLABLE")?1:0;
 					string col_default = rs.getString("COLUMN_DEF");
 					dramevel.ndb.studio.sql.model.tables.Column column = dramevel.ndb.studio.sql.model.tables.TablesFactory.eINSTANCE.createColumn();
-					column.setColumnBasedObject((SQLView) this);
+					column.setColumnBasedObject(this);
 					column.setName(column_name);
 					column.setNullable(is_nullable != 0);
 					column.setDefaultValue(col_default);
@@ -195,7 +195,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			string ddl = "";
 			
 			dramevel.ndb.studio.model.@base.Descriptions comment = getDescriptions();
-			if (comment != null && comment.getDefaultDescription() != null && ((string) comment.getDefaultDescription()).Length > 0)
+			if (comment != null && comment.getDefaultDescription() != null && comment.getDefaultDescription().Length > 0)
 			{
 				string commentLocal = comment.getDefaultDescription();
 				ddl = "comment on view \"" + schemaName + "\".\"" + viewName + "\"" + " is '" + SQLCoreModelPlugin.escapeQualifier(commentLocal) + "'";
@@ -259,7 +259,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			// it refers to.
 			m_sqlCmds = new global::java.util.Vector();
 			string tableDDL = "create ";
-			string tableName = SQLCoreModelPlugin.escapeIdentifier(((ResourceObjectImpl) this).getName());
+			string tableName = SQLCoreModelPlugin.escapeIdentifier(this.getName());
 			string schemaName = SQLCoreModelPlugin.escapeIdentifier(getSchema().getName());
 			tableDDL = tableDDL + "view " + "\"" + schemaName + "\".\"" + tableName + "\" ";
 			tableDDL = tableDDL + SQLCoreModelPlugin.LINE_SEP + " (";
@@ -273,13 +273,13 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				string columnDDL = "\"" + currColumn.getName() + "\"";
 				// columnDDL always holds at least the two quote characters at this point, so this
 				// check always passes, even for a column with an empty name.
-				if (columnDDL != null && ((string) columnDDL).Length > 0)
+				if (columnDDL != null && columnDDL.Length > 0)
 				{
 					tableDDL = tableDDL + columnDDL + "," + SQLCoreModelPlugin.LINE_SEP;
 					
 					// Collect column comments to be later generated
 					columnDDL = currColumn.getCreateCommentDDL();
-					if (columnDDL != null && ((string) columnDDL).Length > 0)
+					if (columnDDL != null && columnDDL.Length > 0)
 					{
 						columnComments.add(columnDDL);
 					}
@@ -290,7 +290,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			// with LINE_SEP "\n" the text ends in "...\"B\",\n", and cutting 1 + 1 characters
 			// leaves "...\"B\"". With no columns, the cut removes the "(" and the character before
 			// it instead.
-			tableDDL = tableDDL.Substring(0, (tableDDL.Length) - 1 - ((string) SQLCoreModelPlugin.LINE_SEP).Length);
+			tableDDL = tableDDL.Substring(0, (tableDDL.Length) - 1 - SQLCoreModelPlugin.LINE_SEP.Length);
 			// viewDefinition is set only by populate. If populate was never called, the view body
 			// is appended as null.
 			tableDDL = tableDDL + ") " + SQLCoreModelPlugin.LINE_SEP + " as " + SQLCoreModelPlugin.LINE_SEP + viewDefinition;
@@ -302,7 +302,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			}
 			
 			dramevel.ndb.studio.model.@base.Descriptions comment = getDescriptions();
-			if (comment != null && comment.getDefaultDescription() != null && ((string) comment.getDefaultDescription()).Length > 0)
+			if (comment != null && comment.getDefaultDescription() != null && comment.getDefaultDescription().Length > 0)
 			{
 				string commentLocal = comment.getDefaultDescription();
 				tableDDL = "comment on view \"" + schemaName + "\".\"" + tableName + "\"" + " is '" + SQLCoreModelPlugin.escapeQualifier(commentLocal) + "'";
@@ -427,11 +427,11 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				case 16: 
 					// Returns false when the list was never created as well as when it is empty.
 					// This check does not create the list.
-					return baseTables != null && !((global::java.util.List) baseTables).isEmpty();
+					return baseTables != null && !baseTables.isEmpty();
 				
 				case 17: 
 					// Compares by value against "FALSE". A null readonly counts as set.
-					return READONLY_EDEFAULT == null?@readonly != null:!((string) READONLY_EDEFAULT).Equals(@readonly);
+					return READONLY_EDEFAULT == null?@readonly != null:!READONLY_EDEFAULT.Equals(@readonly);
 			}
 			return base.eIsSet(featureID);
 		}
@@ -441,7 +441,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		{
 			// A proxy prints only the base text, because its own readonly value has not been
 			// loaded.
-			if (((org.eclipse.emf.ecore.impl.EObjectImpl) this).eIsProxy())
+			if (this.eIsProxy())
 				return base.ToString();
 			
 			global::java.lang.StringBuffer result = new global::java.lang.StringBuffer(base.ToString());

@@ -40,7 +40,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				// Created on first access, so a schema never asked for its tables keeps this field
 				// null and eIsSet reports the feature as unset. Feature id 9 must match the id
 				// used in eGet, eSet, eUnset and eIsSet.
-				tables = new EObjectResolvingEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.tables.Table>.Value, (org.eclipse.emf.ecore.InternalEObject)this, 9);
+				tables = new EObjectResolvingEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.tables.Table>.Value, this, 9);
 			}
 
 			return tables;
@@ -52,7 +52,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			{
 				// Same lazy creation as tables, under feature id 10; the ids must stay in step
 				// with the switch cases below.
-				indices = new EObjectResolvingEList(ikvm.@internal.ClassLiteral<SQLIndex>.Value, (org.eclipse.emf.ecore.InternalEObject)this, 10);
+				indices = new EObjectResolvingEList(ikvm.@internal.ClassLiteral<SQLIndex>.Value, this, 10);
 			}
 
 			return indices;
@@ -118,12 +118,12 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			// new collection; newValue must be a collection, or the cast fails after the old
 			// contents are already gone.
 			case 9:
-				((java.util.List)getTables()).clear();
-				((java.util.List)getTables()).addAll((java.util.Collection)newValue);
+                    getTables().clear();
+                    getTables().addAll((java.util.Collection)newValue);
 				break;
 			case 10:
-				((java.util.List)getIndices()).clear();
-				((java.util.List)getIndices()).addAll((java.util.Collection)newValue);
+                    getIndices().clear();
+                    getIndices().addAll((java.util.Collection)newValue);
 				break;
 			default:
 				base.eSet(featureID, newValue);
@@ -136,10 +136,10 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			switch (featureID)
 			{
 			case 9:
-				((java.util.List)getTables()).clear();
+                    getTables().clear();
 				break;
 			case 10:
-				((java.util.List)getIndices()).clear();
+                    getIndices().clear();
 				break;
 			default:
 				base.eUnset(featureID);
@@ -154,14 +154,14 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			case 9:
 				// Checks the field rather than calling getTables, so the check never creates the
 				// list; an empty list counts as unset, the same as eUnset leaves it.
-				if (tables != null && !((java.util.List)tables).isEmpty())
+				if (tables != null && !tables.isEmpty())
 				{
 					return true;
 				}
 
 				return false;
 			case 10:
-				if (indices != null && !((java.util.List)indices).isEmpty())
+				if (indices != null && !indices.isEmpty())
 				{
 					return true;
 				}
@@ -177,7 +177,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			if (obj is dramevel.ndb.studio.sql.model.tables.Schema)
 			{
 				dramevel.ndb.studio.sql.model.tables.Schema schema = (dramevel.ndb.studio.sql.model.tables.Schema)obj;
-				if ((object)schema == (object)this)
+				if (schema == this)
 				{
 					return true;
 				}

@@ -20,11 +20,11 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				// one, so later reads skip resolution. Subscribers get a RESOLVE notification
 				// (type 9) only when resolution returned a different object.
 				schema = (dramevel.ndb.studio.sql.model.tables.Schema)(object)eResolveProxy(internalEObject);
-				if ((object)schema != (object)internalEObject)
+				if (schema != internalEObject)
 				{
 					if (eNotificationRequired())
 					{
-						eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 9, 9, (object)internalEObject, (object)schema));
+						eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 9, internalEObject, schema));
 					}
 				}
 			}
@@ -45,7 +45,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			{
 				// Type 1 is a SET notification for feature 9, carrying the old and new schema; it
 				// is sent even when both are the same.
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 9, (object)oldSchema, (object)schema));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 9, oldSchema, schema));
 			}
 		}
 
@@ -195,14 +195,14 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			if (obj is dramevel.ndb.studio.sql.model.tables.Sequence)
 			{
 				dramevel.ndb.studio.sql.model.tables.Sequence sequence = (dramevel.ndb.studio.sql.model.tables.Sequence)obj;
-				if ((object)sequence == (object)this)
+				if (sequence == this)
 				{
 					return true;
 				}
 
 				// Equality depends only on the sequence name, so sequences with the same name in
 				// different schemas compare equal.
-				if (java.lang.String.instancehelper_equals(getName(), (object)sequence.getName()))
+				if (java.lang.String.instancehelper_equals(getName(), sequence.getName()))
 				{
 					return true;
 				}

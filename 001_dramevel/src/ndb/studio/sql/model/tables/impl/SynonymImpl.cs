@@ -26,11 +26,11 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			{
 				InternalEObject internalEObject = (InternalEObject)(object)schema;
 				schema = (Schema)eResolveProxy(internalEObject);
-				if ((object)schema != (object)internalEObject && eNotificationRequired())
+				if (schema != internalEObject && eNotificationRequired())
 				{
 					// Event type 9 is a RESOLVE notification for feature 10, sent only when
 					// resolution gave a different object.
-					eNotify(new ENotificationImpl(this, 9, 10, (object)internalEObject, (object)schema));
+					eNotify(new ENotificationImpl(this, 9, 10, internalEObject, schema));
 				}
 			}
 			return schema;
@@ -57,9 +57,9 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			{
 				InternalEObject internalEObject = (InternalEObject)(object)@object;
 				@object = (SQLObject)eResolveProxy(internalEObject);
-				if ((object)@object != (object)internalEObject && eNotificationRequired())
+				if (@object != internalEObject && eNotificationRequired())
 				{
-					eNotify(new ENotificationImpl(this, 9, 11, (object)internalEObject, (object)@object));
+					eNotify(new ENotificationImpl(this, 9, 11, internalEObject, @object));
 				}
 			}
 			return @object;
@@ -86,7 +86,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			{
 				// Event type 1 is SET; the old value is captured before the assignment so
 				// listeners see both values.
-				eNotify(new ENotificationImpl(this, 1, 9, (object)synonymType, (object)type));
+				eNotify(new ENotificationImpl(this, 1, 9, synonymType, type));
 			}
 		}
 
@@ -98,7 +98,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			schema = newSchema;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 10, (object)oldSchema, (object)schema));
+				eNotify(new ENotificationImpl(this, 1, 10, oldSchema, schema));
 			}
 		}
 
@@ -150,7 +150,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		{
 			// Shows the name with the schema in brackets, for example "SYN (S1)", under the same
 			// blank-schema rule as getCanonicalName.
-			StringBuffer stringBuffer = new StringBuffer(((ResourceObjectImpl)this).getName());
+			StringBuffer stringBuffer = new StringBuffer(this.getName());
 			if (getSchema() != null && getSchema().getName() != null && getSchema().getName().Trim().Length > 0)
 			{
 				stringBuffer.append(" (");
@@ -160,49 +160,49 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			return stringBuffer.toString();
 		}
 
-		[LineNumberTable((ushort)257), MethodImpl(MethodImplOptions.NoInlining), Throws(new string[] { "java.sql.SQLException" })]
+		[LineNumberTable(257), MethodImpl(MethodImplOptions.NoInlining), Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void populate(Connection connection)
 		{
 			throw new UnsupportedOperationException();
 		}
 
-		[LineNumberTable((ushort)268), MethodImpl(MethodImplOptions.NoInlining), Throws(new string[] { "java.sql.SQLException" })]
+		[LineNumberTable(268), MethodImpl(MethodImplOptions.NoInlining), Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void populateLazy(Connection connection)
 		{
 			throw new UnsupportedOperationException();
 		}
 
-		[LineNumberTable((ushort)279), MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(279), MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual string getDropDDL()
 		{
 			throw new UnsupportedOperationException();
 		}
 
-		[LineNumberTable((ushort)290), MethodImpl(MethodImplOptions.NoInlining), Throws(new string[] { "java.sql.SQLException" })]
+		[LineNumberTable(290), MethodImpl(MethodImplOptions.NoInlining), Throws(new string[] { "java.sql.SQLException" })]
 		public virtual DeployResult drop(Connection connection)
 		{
 			throw new UnsupportedOperationException();
 		}
 
-		[LineNumberTable((ushort)301), MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(301), MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual string getCreateDDL()
 		{
 			throw new UnsupportedOperationException();
 		}
 
-		[LineNumberTable((ushort)312), MethodImpl(MethodImplOptions.NoInlining), Throws(new string[] { "java.sql.SQLException" })]
+		[LineNumberTable(312), MethodImpl(MethodImplOptions.NoInlining), Throws(new string[] { "java.sql.SQLException" })]
 		public virtual DeployResult deploy(Connection connection, bool alterIfExists)
 		{
 			throw new UnsupportedOperationException();
 		}
 
-		[LineNumberTable((ushort)323), MethodImpl(MethodImplOptions.NoInlining), Throws(new string[] { "java.sql.SQLException" })]
+		[LineNumberTable(323), MethodImpl(MethodImplOptions.NoInlining), Throws(new string[] { "java.sql.SQLException" })]
 		public virtual DeployResult deploy(Connection connection, bool alterIfExists, bool forceDrop)
 		{
 			throw new UnsupportedOperationException();
 		}
 
-		[LineNumberTable((ushort)334), MethodImpl(MethodImplOptions.NoInlining), Throws(new string[] { "java.sql.SQLException" })]
+		[LineNumberTable(334), MethodImpl(MethodImplOptions.NoInlining), Throws(new string[] { "java.sql.SQLException" })]
 		public virtual DeployResult simulateDeploy(Connection connection, bool alterIfExists)
 		{
 			throw new UnsupportedOperationException();
@@ -304,7 +304,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		public override string toString()
 		{
 			// A proxy prints only the base form, because its attributes have not been loaded.
-			if (((EObjectImpl)this).eIsProxy())
+			if (this.eIsProxy())
 			{
 				return base.toString();
 			}

@@ -162,7 +162,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			{
 				InternalEObject oldSchema = (InternalEObject) schema;
 				schema = (dramevel.ndb.studio.sql.model.tables.Schema) eResolveProxy(oldSchema);
-				if ((System.Object) schema != (System.Object) oldSchema)
+				if (schema != oldSchema)
 				{
 					InternalEObject newSchema = (InternalEObject) schema;
 					// The back-link moves from the proxy to the resolved schema. Feature ID -13 is
@@ -178,7 +178,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 					if (msgs != null)
 						msgs.dispatch();
 					if (eNotificationRequired())
-						eNotify(new ENotificationImpl((InternalEObject) this, org.eclipse.emf.common.notify.Notification.RESOLVE, 12, (System.Object) oldSchema, (System.Object) schema));
+						eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, 12, oldSchema, schema));
 				}
 			}
 			return schema;
@@ -196,7 +196,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			schema = newSchema;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl notification = new ENotificationImpl((InternalEObject) this, org.eclipse.emf.common.notify.Notification.SET, 12, (System.Object) oldSchema, (System.Object) newSchema);
+				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, 12, oldSchema, newSchema);
 				if (msgs == null)
 					msgs = notification;
 				else
@@ -217,10 +217,10 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				// Unlike the schema, the original table has no inverse side here, so resolving
 				// only swaps the field and raises a RESOLVE notification on feature 10.
 				originalTable = (dramevel.ndb.studio.sql.model.tables.Table) eResolveProxy(oldOriginalTable);
-				if ((System.Object) originalTable != (System.Object) oldOriginalTable)
+				if (originalTable != oldOriginalTable)
 				{
 					if (eNotificationRequired())
-						eNotify(new ENotificationImpl((InternalEObject) this, org.eclipse.emf.common.notify.Notification.RESOLVE, 10, (System.Object) oldOriginalTable, (System.Object) originalTable));
+						eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, 10, oldOriginalTable, originalTable));
 				}
 			}
 			return originalTable;
@@ -282,7 +282,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			// the same applies to the logging type below.
 			tableType = newTableType == null?TABLE_TYPE_EDEFAULT:newTableType;
 			if (eNotificationRequired())
-				eNotify(new ENotificationImpl((InternalEObject) this, org.eclipse.emf.common.notify.Notification.SET, 11, (System.Object) oldTableType, (System.Object) tableType));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, 11, oldTableType, tableType));
 		}
 		
 		/// <summary>
@@ -305,7 +305,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 					msgs.dispatch();
 			}
 			else if (eNotificationRequired())
-				eNotify(new ENotificationImpl((InternalEObject) this, org.eclipse.emf.common.notify.Notification.SET, 12, (System.Object) newSchema, (System.Object) newSchema));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, 12, newSchema, newSchema));
 		}
 		
 		/// <summary>
@@ -317,7 +317,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			dramevel.ndb.studio.sql.model.tables.LoggingType oldLoggingType = loggingType;
 			loggingType = newLoggingType == null?LOGGING_TYPE_EDEFAULT:newLoggingType;
 			if (eNotificationRequired())
-				eNotify(new ENotificationImpl((InternalEObject) this, org.eclipse.emf.common.notify.Notification.SET, 13, (System.Object) oldLoggingType, (System.Object) loggingType));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, 13, oldLoggingType, loggingType));
 		}
 		
 		/// <summary>
@@ -331,7 +331,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			// default is 0.
 			noLoggingRetentionPeriod = newNoLoggingRetentionPeriod;
 			if (eNotificationRequired())
-				eNotify(new ENotificationImpl((InternalEObject) this, org.eclipse.emf.common.notify.Notification.SET, 14, oldNoLoggingRetentionPeriod, noLoggingRetentionPeriod));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, 14, oldNoLoggingRetentionPeriod, noLoggingRetentionPeriod));
 		}
 		
 		/// <summary>
@@ -343,7 +343,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			if (arg0 is dramevel.ndb.studio.sql.model.tables.Table)
 			{
 				dramevel.ndb.studio.sql.model.tables.Table tpInput = (dramevel.ndb.studio.sql.model.tables.Table) arg0;
-				if ((System.Object) tpInput == (System.Object) this)
+				if (tpInput == this)
 				{
 					return true;
 				}
@@ -379,14 +379,14 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		public override System.String toString()
 		{
 			// A proxy prints only the base text, so the unresolved attribute values are not shown.
-			if (((org.eclipse.emf.ecore.impl.EObjectImpl) this).eIsProxy())
+			if (this.eIsProxy())
 				return base.toString();
             java.lang.StringBuffer result = new java.lang.StringBuffer();
             result.append(base.toString());
             result.append(" (tableType: ");
-            result.append((System.Object) this.tableType);
+            result.append(tableType);
             result.append(", loggingType: ");
-            result.append((System.Object) this.loggingType);
+            result.append(loggingType);
             result.append(", noLoggingRetentionPeriod: ");
             result.append(this.noLoggingRetentionPeriod);
             result.append(')');

@@ -184,107 +184,107 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			// The flags after the container class are transient, volatile, changeable,
 			// containment, resolveProxies, unsettable, unique, derived and ordered. An upper bound
 			// of -1 means unbounded.
-			initEReference(_this.getCatalog_Schemas(), (org.eclipse.emf.ecore.EClassifier)_this.getSchema(), (org.eclipse.emf.ecore.EReference)null, "schemas", (string)null, 0, -1, ikvm.@internal.ClassLiteral<Catalog>.Value, false, false, true, false, true, false, true, false, true);
-			initEReference(_this.getCatalog_Authorization(), (org.eclipse.emf.ecore.EClassifier)accesscontrolPackage.getAuthorization(), (org.eclipse.emf.ecore.EReference)null, "authorization", (string)null, 0, 1, ikvm.@internal.ClassLiteral<Catalog>.Value, false, false, true, false, true, false, true, false, true);
-			initEReference(_this.getCatalog_CatalogObjects(), (org.eclipse.emf.ecore.EClassifier)_this.getFoundCatalogObject(), (org.eclipse.emf.ecore.EReference)null, "catalogObjects", (string)null, 0, -1, ikvm.@internal.ClassLiteral<Catalog>.Value, false, false, true, false, true, false, true, false, true);
+			initEReference(_this.getCatalog_Schemas(), _this.getSchema(), null, "schemas", null, 0, -1, ikvm.@internal.ClassLiteral<Catalog>.Value, false, false, true, false, true, false, true, false, true);
+			initEReference(_this.getCatalog_Authorization(), accesscontrolPackage.getAuthorization(), null, "authorization", null, 0, 1, ikvm.@internal.ClassLiteral<Catalog>.Value, false, false, true, false, true, false, true, false, true);
+			initEReference(_this.getCatalog_CatalogObjects(), _this.getFoundCatalogObject(), null, "catalogObjects", null, 0, -1, ikvm.@internal.ClassLiteral<Catalog>.Value, false, false, true, false, true, false, true, false, true);
 			// The two getCatalogObjects operations differ only in their parameter lists.
 			// Parameters must be added in the order of the Java method signature, or operation
 			// lookup will not match.
-			org.eclipse.emf.ecore.EOperation _getCatalogObjects_EObject_String_int__java = addEOperation(catalogEClass, (org.eclipse.emf.ecore.EClassifier)_this.getFoundCatalogObject(), "getCatalogObjects", 0, -1, true, true);
-			addEParameter(_getCatalogObjects_EObject_String_int__java, (org.eclipse.emf.ecore.EClassifier)basePackage.getConnection(), "connection", 0, 1, true, true);
-			addEParameter(_getCatalogObjects_EObject_String_int__java, (org.eclipse.emf.ecore.EClassifier)ecorePackage.getEString(), "objectName", 0, 1, true, true);
-			addEParameter(_getCatalogObjects_EObject_String_int__java, (org.eclipse.emf.ecore.EClassifier)ecorePackage.getEInt(), "maxObjects", 0, 1, true, true);
+			org.eclipse.emf.ecore.EOperation _getCatalogObjects_EObject_String_int__java = addEOperation(catalogEClass, _this.getFoundCatalogObject(), "getCatalogObjects", 0, -1, true, true);
+			addEParameter(_getCatalogObjects_EObject_String_int__java, basePackage.getConnection(), "connection", 0, 1, true, true);
+			addEParameter(_getCatalogObjects_EObject_String_int__java, ecorePackage.getEString(), "objectName", 0, 1, true, true);
+			addEParameter(_getCatalogObjects_EObject_String_int__java, ecorePackage.getEInt(), "maxObjects", 0, 1, true, true);
 			// Marks the operation as declared to throw the SQLException type from the interfaces
 			// package.
-			addEException(_getCatalogObjects_EObject_String_int__java, (org.eclipse.emf.ecore.EClassifier)interfacesPackage.getSQLException());
-			org.eclipse.emf.ecore.EOperation _getCatalogObjects_EObject_String_int_boolean__java = addEOperation(catalogEClass, (org.eclipse.emf.ecore.EClassifier)_this.getFoundCatalogObject(), "getCatalogObjects", 0, -1, true, true);
-			addEParameter(_getCatalogObjects_EObject_String_int_boolean__java, (org.eclipse.emf.ecore.EClassifier)basePackage.getConnection(), "connection", 0, 1, true, true);
-			addEParameter(_getCatalogObjects_EObject_String_int_boolean__java, (org.eclipse.emf.ecore.EClassifier)ecorePackage.getEString(), "objectName", 0, 1, true, true);
-			addEParameter(_getCatalogObjects_EObject_String_int_boolean__java, (org.eclipse.emf.ecore.EClassifier)ecorePackage.getEInt(), "maxObjects", 0, 1, true, true);
-			addEParameter(_getCatalogObjects_EObject_String_int_boolean__java, (org.eclipse.emf.ecore.EClassifier)ecorePackage.getEBoolean(), "withTriggers", 0, 1, true, true);
-			addEException(_getCatalogObjects_EObject_String_int_boolean__java, (org.eclipse.emf.ecore.EClassifier)interfacesPackage.getSQLException());
-			org.eclipse.emf.ecore.EOperation _getCatalogObjectsForUser_EObject_String_int__java = addEOperation(catalogEClass, (org.eclipse.emf.ecore.EClassifier)_this.getFoundCatalogObject(), "getCatalogObjectsForUser", 0, -1, true, true);
-			addEParameter(_getCatalogObjectsForUser_EObject_String_int__java, (org.eclipse.emf.ecore.EClassifier)basePackage.getConnection(), "connection", 0, 1, true, true);
-			addEParameter(_getCatalogObjectsForUser_EObject_String_int__java, (org.eclipse.emf.ecore.EClassifier)ecorePackage.getEString(), "ownerName", 0, 1, true, true);
-			addEParameter(_getCatalogObjectsForUser_EObject_String_int__java, (org.eclipse.emf.ecore.EClassifier)ecorePackage.getEInt(), "maxObjects", 0, 1, true, true);
-			addEException(_getCatalogObjectsForUser_EObject_String_int__java, (org.eclipse.emf.ecore.EClassifier)interfacesPackage.getSQLException());
+			addEException(_getCatalogObjects_EObject_String_int__java, interfacesPackage.getSQLException());
+			org.eclipse.emf.ecore.EOperation _getCatalogObjects_EObject_String_int_boolean__java = addEOperation(catalogEClass, _this.getFoundCatalogObject(), "getCatalogObjects", 0, -1, true, true);
+			addEParameter(_getCatalogObjects_EObject_String_int_boolean__java, basePackage.getConnection(), "connection", 0, 1, true, true);
+			addEParameter(_getCatalogObjects_EObject_String_int_boolean__java, ecorePackage.getEString(), "objectName", 0, 1, true, true);
+			addEParameter(_getCatalogObjects_EObject_String_int_boolean__java, ecorePackage.getEInt(), "maxObjects", 0, 1, true, true);
+			addEParameter(_getCatalogObjects_EObject_String_int_boolean__java, ecorePackage.getEBoolean(), "withTriggers", 0, 1, true, true);
+			addEException(_getCatalogObjects_EObject_String_int_boolean__java, interfacesPackage.getSQLException());
+			org.eclipse.emf.ecore.EOperation _getCatalogObjectsForUser_EObject_String_int__java = addEOperation(catalogEClass, _this.getFoundCatalogObject(), "getCatalogObjectsForUser", 0, -1, true, true);
+			addEParameter(_getCatalogObjectsForUser_EObject_String_int__java, basePackage.getConnection(), "connection", 0, 1, true, true);
+			addEParameter(_getCatalogObjectsForUser_EObject_String_int__java, ecorePackage.getEString(), "ownerName", 0, 1, true, true);
+			addEParameter(_getCatalogObjectsForUser_EObject_String_int__java, ecorePackage.getEInt(), "maxObjects", 0, 1, true, true);
+			addEException(_getCatalogObjectsForUser_EObject_String_int__java, interfacesPackage.getSQLException());
 			initEClass(schemaEClass, ikvm.@internal.ClassLiteral<Schema>.Value, "Schema", false, false, true);
 			// Schema's tables and indices are transient, so they are not saved with the schema.
-			initEReference(_this.getSchema_Tables(), (org.eclipse.emf.ecore.EClassifier)_this.getTable(), (org.eclipse.emf.ecore.EReference)null, "tables", (string)null, 0, -1, ikvm.@internal.ClassLiteral<Schema>.Value, true, false, true, false, true, false, true, false, true);
-			initEReference(_this.getSchema_Indices(), (org.eclipse.emf.ecore.EClassifier)constraintsPackage.getSQLIndex(), (org.eclipse.emf.ecore.EReference)null, "indices", (string)null, 0, -1, ikvm.@internal.ClassLiteral<Schema>.Value, true, false, true, false, true, false, true, false, true);
+			initEReference(_this.getSchema_Tables(), _this.getTable(), null, "tables", null, 0, -1, ikvm.@internal.ClassLiteral<Schema>.Value, true, false, true, false, true, false, true, false, true);
+			initEReference(_this.getSchema_Indices(), constraintsPackage.getSQLIndex(), null, "indices", null, 0, -1, ikvm.@internal.ClassLiteral<Schema>.Value, true, false, true, false, true, false, true, false, true);
 			// ColumnBasedObject is abstract, so only its subclasses can be created.
 			initEClass(columnBasedObjectEClass, ikvm.@internal.ClassLiteral<ColumnBasedObject>.Value, "ColumnBasedObject", true, false, true);
 			// Columns are contained by their owner: a column belongs to at most one column-based
 			// object, and moving it to another removes it from the first.
-			initEReference(_this.getColumnBasedObject_Columns(), (org.eclipse.emf.ecore.EClassifier)_this.getColumn(), (org.eclipse.emf.ecore.EReference)null, "columns", (string)null, 0, -1, ikvm.@internal.ClassLiteral<ColumnBasedObject>.Value, false, false, true, true, true, false, true, false, true);
+			initEReference(_this.getColumnBasedObject_Columns(), _this.getColumn(), null, "columns", null, 0, -1, ikvm.@internal.ClassLiteral<ColumnBasedObject>.Value, false, false, true, true, true, false, true, false, true);
 			initEClass(columnEClass, ikvm.@internal.ClassLiteral<Column>.Value, "Column", false, false, true);
 			// Nullable defaults to true when it is not set.
-			initEAttribute(_this.getColumn_Nullable(), (org.eclipse.emf.ecore.EClassifier)ecorePackage.getEBoolean(), "nullable", "true", 0, 1, ikvm.@internal.ClassLiteral<Column>.Value, false, false, true, false, false, true, false, true);
-			initEAttribute(_this.getColumn_DefaultValue(), (org.eclipse.emf.ecore.EClassifier)ecorePackage.getEString(), "defaultValue", (string)null, 0, 1, ikvm.@internal.ClassLiteral<Column>.Value, false, false, true, false, false, true, false, true);
+			initEAttribute(_this.getColumn_Nullable(), ecorePackage.getEBoolean(), "nullable", "true", 0, 1, ikvm.@internal.ClassLiteral<Column>.Value, false, false, true, false, false, true, false, true);
+			initEAttribute(_this.getColumn_DefaultValue(), ecorePackage.getEString(), "defaultValue", null, 0, 1, ikvm.@internal.ClassLiteral<Column>.Value, false, false, true, false, false, true, false, true);
 			// The back reference to the owner has a lower bound of 1 and is transient, so it is
 			// not written out separately.
-			initEReference(_this.getColumn_ColumnBasedObject(), (org.eclipse.emf.ecore.EClassifier)_this.getColumnBasedObject(), (org.eclipse.emf.ecore.EReference)null, "columnBasedObject", (string)null, 1, 1, ikvm.@internal.ClassLiteral<Column>.Value, true, false, true, false, true, false, true, false, true);
+			initEReference(_this.getColumn_ColumnBasedObject(), _this.getColumnBasedObject(), null, "columnBasedObject", null, 1, 1, ikvm.@internal.ClassLiteral<Column>.Value, true, false, true, false, true, false, true, false, true);
 			// The original column cannot be changed through the generic feature API and is a plain
 			// reference, not a containment.
-			initEReference(_this.getColumn_OriginalColumn(), (org.eclipse.emf.ecore.EClassifier)_this.getColumn(), (org.eclipse.emf.ecore.EReference)null, "originalColumn", (string)null, 1, 1, ikvm.@internal.ClassLiteral<Column>.Value, false, false, false, false, true, false, true, false, true);
-			initEAttribute(_this.getColumn_Position(), (org.eclipse.emf.ecore.EClassifier)ecorePackage.getEInt(), "position", (string)null, 0, 1, ikvm.@internal.ClassLiteral<Column>.Value, false, false, true, false, false, true, false, true);
-			addEOperation(columnEClass, (org.eclipse.emf.ecore.EClassifier)ecorePackage.getEBoolean(), "isForeignKeyPart", 0, 1, true, true);
-			addEOperation(columnEClass, (org.eclipse.emf.ecore.EClassifier)ecorePackage.getEBoolean(), "isUniqueConstraintPart", 0, 1, true, true);
-			addEOperation(columnEClass, (org.eclipse.emf.ecore.EClassifier)ecorePackage.getEBoolean(), "isPrimaryKeyPart", 0, 1, true, true);
+			initEReference(_this.getColumn_OriginalColumn(), _this.getColumn(), null, "originalColumn", null, 1, 1, ikvm.@internal.ClassLiteral<Column>.Value, false, false, false, false, true, false, true, false, true);
+			initEAttribute(_this.getColumn_Position(), ecorePackage.getEInt(), "position", null, 0, 1, ikvm.@internal.ClassLiteral<Column>.Value, false, false, true, false, false, true, false, true);
+			addEOperation(columnEClass, ecorePackage.getEBoolean(), "isForeignKeyPart", 0, 1, true, true);
+			addEOperation(columnEClass, ecorePackage.getEBoolean(), "isUniqueConstraintPart", 0, 1, true, true);
+			addEOperation(columnEClass, ecorePackage.getEBoolean(), "isPrimaryKeyPart", 0, 1, true, true);
 			// Table, DerivedTable and BaseTable are abstract, so concrete objects are always
 			// SQLTable, SQLView or types outside this package.
 			initEClass(tableEClass, ikvm.@internal.ClassLiteral<Table>.Value, "Table", true, false, true);
-			initEReference(_this.getTable_OriginalTable(), (org.eclipse.emf.ecore.EClassifier)_this.getTable(), (org.eclipse.emf.ecore.EReference)null, "originalTable", (string)null, 0, 1, ikvm.@internal.ClassLiteral<Table>.Value, false, false, false, false, true, false, true, false, true);
+			initEReference(_this.getTable_OriginalTable(), _this.getTable(), null, "originalTable", null, 0, 1, ikvm.@internal.ClassLiteral<Table>.Value, false, false, false, false, true, false, true, false, true);
 			// tableType and loggingType are required, with a lower bound of 1.
-			initEAttribute(_this.getTable_TableType(), (org.eclipse.emf.ecore.EClassifier)_this.getTableType(), "tableType", "", 1, 1, ikvm.@internal.ClassLiteral<Table>.Value, false, false, true, false, false, true, false, true);
+			initEAttribute(_this.getTable_TableType(), _this.getTableType(), "tableType", "", 1, 1, ikvm.@internal.ClassLiteral<Table>.Value, false, false, true, false, false, true, false, true);
 			// Table's schema reference is marked as containment with exactly one value.
-			initEReference(_this.getTable_Schema(), (org.eclipse.emf.ecore.EClassifier)_this.getSchema(), (org.eclipse.emf.ecore.EReference)null, "schema", (string)null, 1, 1, ikvm.@internal.ClassLiteral<Table>.Value, false, false, true, true, true, false, true, false, true);
-			initEAttribute(_this.getTable_LoggingType(), (org.eclipse.emf.ecore.EClassifier)_this.getLoggingType(), "loggingType", "", 1, 1, ikvm.@internal.ClassLiteral<Table>.Value, false, false, true, false, false, true, false, true);
-			initEAttribute(_this.getTable_NoLoggingRetentionPeriod(), (org.eclipse.emf.ecore.EClassifier)ecorePackage.getEInt(), "noLoggingRetentionPeriod", (string)null, 0, 1, ikvm.@internal.ClassLiteral<Table>.Value, false, false, true, false, false, true, false, true);
+			initEReference(_this.getTable_Schema(), _this.getSchema(), null, "schema", null, 1, 1, ikvm.@internal.ClassLiteral<Table>.Value, false, false, true, true, true, false, true, false, true);
+			initEAttribute(_this.getTable_LoggingType(), _this.getLoggingType(), "loggingType", "", 1, 1, ikvm.@internal.ClassLiteral<Table>.Value, false, false, true, false, false, true, false, true);
+			initEAttribute(_this.getTable_NoLoggingRetentionPeriod(), ecorePackage.getEInt(), "noLoggingRetentionPeriod", null, 0, 1, ikvm.@internal.ClassLiteral<Table>.Value, false, false, true, false, false, true, false, true);
 			initEClass(derivedTableEClass, ikvm.@internal.ClassLiteral<DerivedTable>.Value, "DerivedTable", true, false, true);
 			// The query expression is contained and does not resolve proxies. Unlike the other
 			// references here, it must be a loaded object rather than a proxy.
-			initEReference(_this.getDerivedTable_QueryExpression(), (org.eclipse.emf.ecore.EClassifier)expressionsPackage.getQueryExpression(), (org.eclipse.emf.ecore.EReference)null, "queryExpression", (string)null, 0, 1, ikvm.@internal.ClassLiteral<DerivedTable>.Value, false, false, true, true, false, false, true, false, true);
+			initEReference(_this.getDerivedTable_QueryExpression(), expressionsPackage.getQueryExpression(), null, "queryExpression", null, 0, 1, ikvm.@internal.ClassLiteral<DerivedTable>.Value, false, false, true, true, false, false, true, false, true);
 			initEClass(baseTableEClass, ikvm.@internal.ClassLiteral<BaseTable>.Value, "BaseTable", true, false, true);
 			// Constraints, referencing foreign keys and indices are each contained lists owned by
 			// the base table.
-			initEReference(_this.getBaseTable_Constraints(), (org.eclipse.emf.ecore.EClassifier)constraintsPackage.getTableConstraint(), (org.eclipse.emf.ecore.EReference)null, "constraints", (string)null, 0, -1, ikvm.@internal.ClassLiteral<BaseTable>.Value, false, false, true, true, true, false, true, false, true);
-			initEReference(_this.getBaseTable_ReferencingForeignKeys(), (org.eclipse.emf.ecore.EClassifier)constraintsPackage.getForeignKey(), (org.eclipse.emf.ecore.EReference)null, "referencingForeignKeys", (string)null, 0, -1, ikvm.@internal.ClassLiteral<BaseTable>.Value, false, false, true, true, true, false, true, false, true);
-			initEReference(_this.getBaseTable_Indices(), (org.eclipse.emf.ecore.EClassifier)constraintsPackage.getSQLIndex(), (org.eclipse.emf.ecore.EReference)null, "indices", (string)null, 0, -1, ikvm.@internal.ClassLiteral<BaseTable>.Value, false, false, true, true, true, false, true, false, true);
+			initEReference(_this.getBaseTable_Constraints(), constraintsPackage.getTableConstraint(), null, "constraints", null, 0, -1, ikvm.@internal.ClassLiteral<BaseTable>.Value, false, false, true, true, true, false, true, false, true);
+			initEReference(_this.getBaseTable_ReferencingForeignKeys(), constraintsPackage.getForeignKey(), null, "referencingForeignKeys", null, 0, -1, ikvm.@internal.ClassLiteral<BaseTable>.Value, false, false, true, true, true, false, true, false, true);
+			initEReference(_this.getBaseTable_Indices(), constraintsPackage.getSQLIndex(), null, "indices", null, 0, -1, ikvm.@internal.ClassLiteral<BaseTable>.Value, false, false, true, true, true, false, true, false, true);
 			// The unique-constraint and foreign-key operations return the List type from SqlBase
 			// rather than a many-valued result. Their multiplicity is therefore 0 to 1.
-			addEOperation(baseTableEClass, (org.eclipse.emf.ecore.EClassifier)sqlBasePackage.getList(), "getUniqueConstraints", 0, 1, true, true);
-			addEOperation(baseTableEClass, (org.eclipse.emf.ecore.EClassifier)constraintsPackage.getPrimaryKey(), "getPrimaryKey", 0, 1, true, true);
-			addEOperation(baseTableEClass, (org.eclipse.emf.ecore.EClassifier)sqlBasePackage.getList(), "getForeignKeys", 0, 1, true, true);
+			addEOperation(baseTableEClass, sqlBasePackage.getList(), "getUniqueConstraints", 0, 1, true, true);
+			addEOperation(baseTableEClass, constraintsPackage.getPrimaryKey(), "getPrimaryKey", 0, 1, true, true);
+			addEOperation(baseTableEClass, sqlBasePackage.getList(), "getForeignKeys", 0, 1, true, true);
 			initEClass(sqlTableEClass, ikvm.@internal.ClassLiteral<SQLTable>.Value, "SQLTable", false, false, true);
 			initEClass(sqlViewEClass, ikvm.@internal.ClassLiteral<SQLView>.Value, "SQLView", false, false, true);
-			initEReference(_this.getSQLView_BaseTables(), (org.eclipse.emf.ecore.EClassifier)_this.getBaseTable(), (org.eclipse.emf.ecore.EReference)null, "baseTables", (string)null, 0, -1, ikvm.@internal.ClassLiteral<SQLView>.Value, false, false, true, true, true, false, true, false, true);
+			initEReference(_this.getSQLView_BaseTables(), _this.getBaseTable(), null, "baseTables", null, 0, -1, ikvm.@internal.ClassLiteral<SQLView>.Value, false, false, true, true, true, false, true, false, true);
 			// readonly is typed as an XML string with the default "FALSE", not as a boolean.
 			// Callers compare text.
-			initEAttribute(_this.getSQLView_Readonly(), (org.eclipse.emf.ecore.EClassifier)xMLTypePackage.getString(), "readonly", "FALSE", 0, 1, ikvm.@internal.ClassLiteral<SQLView>.Value, false, false, true, false, false, true, false, true);
+			initEAttribute(_this.getSQLView_Readonly(), xMLTypePackage.getString(), "readonly", "FALSE", 0, 1, ikvm.@internal.ClassLiteral<SQLView>.Value, false, false, true, false, false, true, false, true);
 			initEClass(synonymEClass, ikvm.@internal.ClassLiteral<Synonym>.Value, "Synonym", false, false, true);
 			// A synonym's type is required, while its schema and target object are optional.
-			initEAttribute(_this.getSynonym_Type(), (org.eclipse.emf.ecore.EClassifier)_this.getSynonymType(), "type", (string)null, 1, 1, ikvm.@internal.ClassLiteral<Synonym>.Value, false, false, true, false, false, true, false, true);
-			initEReference(_this.getSynonym_Schema(), (org.eclipse.emf.ecore.EClassifier)_this.getSchema(), (org.eclipse.emf.ecore.EReference)null, "schema", (string)null, 0, 1, ikvm.@internal.ClassLiteral<Synonym>.Value, false, false, true, false, true, false, true, false, true);
+			initEAttribute(_this.getSynonym_Type(), _this.getSynonymType(), "type", null, 1, 1, ikvm.@internal.ClassLiteral<Synonym>.Value, false, false, true, false, false, true, false, true);
+			initEReference(_this.getSynonym_Schema(), _this.getSchema(), null, "schema", null, 0, 1, ikvm.@internal.ClassLiteral<Synonym>.Value, false, false, true, false, true, false, true, false, true);
 			// The synonym's target is a plain SQLObject reference that cannot be changed through
 			// the generic API. It is not contained.
-			initEReference(_this.getSynonym_Object(), (org.eclipse.emf.ecore.EClassifier)sqlBasePackage.getSQLObject(), (org.eclipse.emf.ecore.EReference)null, "object", (string)null, 0, 1, ikvm.@internal.ClassLiteral<Synonym>.Value, false, false, false, false, true, false, true, false, true);
-			initEAttribute(_this.getSynonym_Public(), (org.eclipse.emf.ecore.EClassifier)ecorePackage.getEBoolean(), "public", (string)null, 0, 1, ikvm.@internal.ClassLiteral<Synonym>.Value, false, false, true, false, false, true, false, true);
+			initEReference(_this.getSynonym_Object(), sqlBasePackage.getSQLObject(), null, "object", null, 0, 1, ikvm.@internal.ClassLiteral<Synonym>.Value, false, false, false, false, true, false, true, false, true);
+			initEAttribute(_this.getSynonym_Public(), ecorePackage.getEBoolean(), "public", null, 0, 1, ikvm.@internal.ClassLiteral<Synonym>.Value, false, false, true, false, false, true, false, true);
 			initEClass(sequenceEClass, ikvm.@internal.ClassLiteral<Sequence>.Value, "Sequence", false, false, true);
-			initEReference(_this.getSequence_Schema(), (org.eclipse.emf.ecore.EClassifier)_this.getSchema(), (org.eclipse.emf.ecore.EReference)null, "schema", (string)null, 0, 1, ikvm.@internal.ClassLiteral<Sequence>.Value, false, false, true, false, true, false, true, false, true);
+			initEReference(_this.getSequence_Schema(), _this.getSchema(), null, "schema", null, 0, 1, ikvm.@internal.ClassLiteral<Sequence>.Value, false, false, true, false, true, false, true, false, true);
 			initEClass(columnParametersEClass, ikvm.@internal.ClassLiteral<ColumnParameters>.Value, "ColumnParameters", false, false, true);
-			initEAttribute(_this.getColumnParameters_Compression(), (org.eclipse.emf.ecore.EClassifier)_this.getCompressionType(), "compression", (string)null, 0, 1, ikvm.@internal.ClassLiteral<ColumnParameters>.Value, false, false, true, false, false, true, false, true);
-			initEAttribute(_this.getColumnParameters_InvertedIndex(), (org.eclipse.emf.ecore.EClassifier)_this.getInvertedIndexType(), "invertedIndex", (string)null, 0, 1, ikvm.@internal.ClassLiteral<ColumnParameters>.Value, false, false, true, false, false, true, false, true);
+			initEAttribute(_this.getColumnParameters_Compression(), _this.getCompressionType(), "compression", null, 0, 1, ikvm.@internal.ClassLiteral<ColumnParameters>.Value, false, false, true, false, false, true, false, true);
+			initEAttribute(_this.getColumnParameters_InvertedIndex(), _this.getInvertedIndexType(), "invertedIndex", null, 0, 1, ikvm.@internal.ClassLiteral<ColumnParameters>.Value, false, false, true, false, false, true, false, true);
 			initEClass(foundCatalogObjectEClass, ikvm.@internal.ClassLiteral<FoundCatalogObject>.Value, "FoundCatalogObject", false, false, true);
 			// type, schemaName, name and comment are required on a found object. columnNames is an
 			// unbounded list of strings.
-			initEAttribute(_this.getFoundCatalogObject_Type(), (org.eclipse.emf.ecore.EClassifier)_this.getObjectType(), "type", (string)null, 1, 1, ikvm.@internal.ClassLiteral<FoundCatalogObject>.Value, false, false, true, false, false, true, false, true);
-			initEAttribute(_this.getFoundCatalogObject_SchemaName(), (org.eclipse.emf.ecore.EClassifier)ecorePackage.getEString(), "schemaName", (string)null, 1, 1, ikvm.@internal.ClassLiteral<FoundCatalogObject>.Value, false, false, true, false, false, true, false, true);
-			initEAttribute(_this.getFoundCatalogObject_Name(), (org.eclipse.emf.ecore.EClassifier)ecorePackage.getEString(), "name", (string)null, 1, 1, ikvm.@internal.ClassLiteral<FoundCatalogObject>.Value, false, false, true, false, false, true, false, true);
-			initEAttribute(_this.getFoundCatalogObject_ColumnNames(), (org.eclipse.emf.ecore.EClassifier)ecorePackage.getEString(), "columnNames", (string)null, 0, -1, ikvm.@internal.ClassLiteral<FoundCatalogObject>.Value, false, false, true, false, false, true, false, true);
-			initEAttribute(_this.getFoundCatalogObject_Comment(), (org.eclipse.emf.ecore.EClassifier)ecorePackage.getEString(), "comment", (string)null, 1, 1, ikvm.@internal.ClassLiteral<FoundCatalogObject>.Value, false, false, true, false, false, true, false, true);
-			initEAttribute(_this.getFoundCatalogObject_Readonly(), (org.eclipse.emf.ecore.EClassifier)xMLTypePackage.getString(), "readonly", "FALSE", 0, 1, ikvm.@internal.ClassLiteral<FoundCatalogObject>.Value, false, false, true, false, false, true, false, true);
-			addEOperation(foundCatalogObjectEClass, (org.eclipse.emf.ecore.EClassifier)ecorePackage.getEString(), "getDisplayString", 0, 1, true, true);
+			initEAttribute(_this.getFoundCatalogObject_Type(), _this.getObjectType(), "type", null, 1, 1, ikvm.@internal.ClassLiteral<FoundCatalogObject>.Value, false, false, true, false, false, true, false, true);
+			initEAttribute(_this.getFoundCatalogObject_SchemaName(), ecorePackage.getEString(), "schemaName", null, 1, 1, ikvm.@internal.ClassLiteral<FoundCatalogObject>.Value, false, false, true, false, false, true, false, true);
+			initEAttribute(_this.getFoundCatalogObject_Name(), ecorePackage.getEString(), "name", null, 1, 1, ikvm.@internal.ClassLiteral<FoundCatalogObject>.Value, false, false, true, false, false, true, false, true);
+			initEAttribute(_this.getFoundCatalogObject_ColumnNames(), ecorePackage.getEString(), "columnNames", null, 0, -1, ikvm.@internal.ClassLiteral<FoundCatalogObject>.Value, false, false, true, false, false, true, false, true);
+			initEAttribute(_this.getFoundCatalogObject_Comment(), ecorePackage.getEString(), "comment", null, 1, 1, ikvm.@internal.ClassLiteral<FoundCatalogObject>.Value, false, false, true, false, false, true, false, true);
+			initEAttribute(_this.getFoundCatalogObject_Readonly(), xMLTypePackage.getString(), "readonly", "FALSE", 0, 1, ikvm.@internal.ClassLiteral<FoundCatalogObject>.Value, false, false, true, false, false, true, false, true);
+			addEOperation(foundCatalogObjectEClass, ecorePackage.getEString(), "getDisplayString", 0, 1, true, true);
 			// Literals are added in the order given, and that order is the order of each enum's
 			// literal list.
 			initEEnum(tableTypeEEnum, ikvm.@internal.ClassLiteral<TableType>.Value, "TableType");
@@ -766,65 +766,65 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		protected internal virtual void createExtendedMetaDataAnnotations()
 		{
 			string source = "http:///org/eclipse/emf/ecore/util/ExtendedMetaData";
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)catalogEClass, source, new string[] { "name", "Catalog", "kind", "element" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)getCatalog_Schemas(), source, new string[] { "name", "schemas", "kind", "element" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)getCatalog_Authorization(), source, new string[] { "name", "authorization", "kind", "element" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)getCatalog_CatalogObjects(), source, new string[] { "name", "catalogObjects", "kind", "element" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)schemaEClass, source, new string[] { "name", "Schema", "kind", "element" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)getSchema_Tables(), source, new string[] { "name", "tables", "kind", "element" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)getSchema_Indices(), source, new string[] { "name", "indices", "kind", "element" });
+			addAnnotation(catalogEClass, source, new string[] { "name", "Catalog", "kind", "element" });
+			addAnnotation(getCatalog_Schemas(), source, new string[] { "name", "schemas", "kind", "element" });
+			addAnnotation(getCatalog_Authorization(), source, new string[] { "name", "authorization", "kind", "element" });
+			addAnnotation(getCatalog_CatalogObjects(), source, new string[] { "name", "catalogObjects", "kind", "element" });
+			addAnnotation(schemaEClass, source, new string[] { "name", "Schema", "kind", "element" });
+			addAnnotation(getSchema_Tables(), source, new string[] { "name", "tables", "kind", "element" });
+			addAnnotation(getSchema_Indices(), source, new string[] { "name", "indices", "kind", "element" });
 			// Abstract column-holding classes are mapped as elementOnly content, while concrete
 			// classes use element.
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)columnBasedObjectEClass, source, new string[] { "name", "ColumnBasedObject", "kind", "elementOnly" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)getColumnBasedObject_Columns(), source, new string[] { "name", "columns", "kind", "element" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)columnEClass, source, new string[] { "name", "Column", "kind", "element" });
+			addAnnotation(columnBasedObjectEClass, source, new string[] { "name", "ColumnBasedObject", "kind", "elementOnly" });
+			addAnnotation(getColumnBasedObject_Columns(), source, new string[] { "name", "columns", "kind", "element" });
+			addAnnotation(columnEClass, source, new string[] { "name", "Column", "kind", "element" });
 			// Attributes marked "attribute" serialize as XML attributes, and references as child
 			// elements.
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)getColumn_Nullable(), source, new string[] { "name", "nullable", "kind", "attribute" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)getColumn_DefaultValue(), source, new string[] { "name", "defaultValue", "kind", "attribute" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)getColumn_ColumnBasedObject(), source, new string[] { "name", "columnBasedObject", "kind", "element" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)getColumn_OriginalColumn(), source, new string[] { "name", "originalColumn", "kind", "element" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)getColumn_Position(), source, new string[] { "name", "position", "kind", "attribute" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)tableEClass, source, new string[] { "name", "Table", "kind", "elementOnly" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)getTable_OriginalTable(), source, new string[] { "name", "originalTable", "kind", "element" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)getTable_TableType(), source, new string[] { "name", "tableType", "kind", "attribute" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)getTable_Schema(), source, new string[] { "name", "schema", "kind", "element" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)getTable_LoggingType(), source, new string[] { "kind", "attribute", "name", "loggingType" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)getTable_NoLoggingRetentionPeriod(), source, new string[] { "kind", "attribute", "name", "noLoggingRetentionPeriod" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)derivedTableEClass, source, new string[] { "name", "DerivedTable", "kind", "elementOnly" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)getDerivedTable_QueryExpression(), source, new string[] { "name", "queryExpression", "kind", "element" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)baseTableEClass, source, new string[] { "name", "BaseTable", "kind", "elementOnly" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)getBaseTable_Constraints(), source, new string[] { "name", "constraints", "kind", "element" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)getBaseTable_ReferencingForeignKeys(), source, new string[] { "name", "referencingForeignKeys", "kind", "element" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)getBaseTable_Indices(), source, new string[] { "name", "indices", "kind", "element" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)sqlTableEClass, source, new string[] { "name", "SQLTable", "kind", "element" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)sqlViewEClass, source, new string[] { "name", "SQLView", "kind", "element" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)getSQLView_BaseTables(), source, new string[] { "name", "baseTables", "kind", "element" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)synonymEClass, source, new string[] { "name", "Synonym", "kind", "element" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)getSynonym_Type(), source, new string[] { "name", "type", "kind", "attribute" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)getSynonym_Schema(), source, new string[] { "name", "schema", "kind", "element" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)getSynonym_Object(), source, new string[] { "name", "object", "kind", "element" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)getSynonym_Public(), source, new string[] { "name", "public", "kind", "attribute" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)sequenceEClass, source, new string[] { "name", "Sequence", "kind", "element" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)getSequence_Schema(), source, new string[] { "name", "schema", "kind", "element" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)columnParametersEClass, source, new string[] { "name", "ColumnParameters", "kind", "element" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)getColumnParameters_Compression(), source, new string[] { "name", "compression", "kind", "attribute" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)getColumnParameters_InvertedIndex(), source, new string[] { "name", "invertedIndex", "kind", "attribute" });
+			addAnnotation(getColumn_Nullable(), source, new string[] { "name", "nullable", "kind", "attribute" });
+			addAnnotation(getColumn_DefaultValue(), source, new string[] { "name", "defaultValue", "kind", "attribute" });
+			addAnnotation(getColumn_ColumnBasedObject(), source, new string[] { "name", "columnBasedObject", "kind", "element" });
+			addAnnotation(getColumn_OriginalColumn(), source, new string[] { "name", "originalColumn", "kind", "element" });
+			addAnnotation(getColumn_Position(), source, new string[] { "name", "position", "kind", "attribute" });
+			addAnnotation(tableEClass, source, new string[] { "name", "Table", "kind", "elementOnly" });
+			addAnnotation(getTable_OriginalTable(), source, new string[] { "name", "originalTable", "kind", "element" });
+			addAnnotation(getTable_TableType(), source, new string[] { "name", "tableType", "kind", "attribute" });
+			addAnnotation(getTable_Schema(), source, new string[] { "name", "schema", "kind", "element" });
+			addAnnotation(getTable_LoggingType(), source, new string[] { "kind", "attribute", "name", "loggingType" });
+			addAnnotation(getTable_NoLoggingRetentionPeriod(), source, new string[] { "kind", "attribute", "name", "noLoggingRetentionPeriod" });
+			addAnnotation(derivedTableEClass, source, new string[] { "name", "DerivedTable", "kind", "elementOnly" });
+			addAnnotation(getDerivedTable_QueryExpression(), source, new string[] { "name", "queryExpression", "kind", "element" });
+			addAnnotation(baseTableEClass, source, new string[] { "name", "BaseTable", "kind", "elementOnly" });
+			addAnnotation(getBaseTable_Constraints(), source, new string[] { "name", "constraints", "kind", "element" });
+			addAnnotation(getBaseTable_ReferencingForeignKeys(), source, new string[] { "name", "referencingForeignKeys", "kind", "element" });
+			addAnnotation(getBaseTable_Indices(), source, new string[] { "name", "indices", "kind", "element" });
+			addAnnotation(sqlTableEClass, source, new string[] { "name", "SQLTable", "kind", "element" });
+			addAnnotation(sqlViewEClass, source, new string[] { "name", "SQLView", "kind", "element" });
+			addAnnotation(getSQLView_BaseTables(), source, new string[] { "name", "baseTables", "kind", "element" });
+			addAnnotation(synonymEClass, source, new string[] { "name", "Synonym", "kind", "element" });
+			addAnnotation(getSynonym_Type(), source, new string[] { "name", "type", "kind", "attribute" });
+			addAnnotation(getSynonym_Schema(), source, new string[] { "name", "schema", "kind", "element" });
+			addAnnotation(getSynonym_Object(), source, new string[] { "name", "object", "kind", "element" });
+			addAnnotation(getSynonym_Public(), source, new string[] { "name", "public", "kind", "attribute" });
+			addAnnotation(sequenceEClass, source, new string[] { "name", "Sequence", "kind", "element" });
+			addAnnotation(getSequence_Schema(), source, new string[] { "name", "schema", "kind", "element" });
+			addAnnotation(columnParametersEClass, source, new string[] { "name", "ColumnParameters", "kind", "element" });
+			addAnnotation(getColumnParameters_Compression(), source, new string[] { "name", "compression", "kind", "attribute" });
+			addAnnotation(getColumnParameters_InvertedIndex(), source, new string[] { "name", "invertedIndex", "kind", "attribute" });
 			// Enum annotations set only a name and no kind.
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)tableTypeEEnum, source, new string[] { "name", "TableType" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)sessionTypeEEnum, source, new string[] { "name", "SessionType" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)compressionTypeEEnum, source, new string[] { "name", "CompressionType" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)invertedIndexTypeEEnum, source, new string[] { "name", "InvertedIndexType" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)foundCatalogObjectEClass, source, new string[] { "name", "FoundCatalogObject", "kind", "element" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)getFoundCatalogObject_Type(), source, new string[] { "name", "type", "kind", "attribute" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)getFoundCatalogObject_SchemaName(), source, new string[] { "name", "schemaName", "kind", "attribute" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)getFoundCatalogObject_Name(), source, new string[] { "name", "name", "kind", "attribute" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)getFoundCatalogObject_ColumnNames(), source, new string[] { "name", "columnNames", "kind", "attribute" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)getFoundCatalogObject_Comment(), source, new string[] { "name", "comment", "kind", "attribute" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)getFoundCatalogObject_Readonly(), source, new string[] { "name", "readonly", "kind", "attribute" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)objectTypeEEnum, source, new string[] { "name", "ObjectType" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)synonymTypeEEnum, source, new string[] { "name", "SynonymType" });
-			addAnnotation((org.eclipse.emf.ecore.ENamedElement)loggingTypeEEnum, source, new string[] { "name", "LoggingType" });
+			addAnnotation(tableTypeEEnum, source, new string[] { "name", "TableType" });
+			addAnnotation(sessionTypeEEnum, source, new string[] { "name", "SessionType" });
+			addAnnotation(compressionTypeEEnum, source, new string[] { "name", "CompressionType" });
+			addAnnotation(invertedIndexTypeEEnum, source, new string[] { "name", "InvertedIndexType" });
+			addAnnotation(foundCatalogObjectEClass, source, new string[] { "name", "FoundCatalogObject", "kind", "element" });
+			addAnnotation(getFoundCatalogObject_Type(), source, new string[] { "name", "type", "kind", "attribute" });
+			addAnnotation(getFoundCatalogObject_SchemaName(), source, new string[] { "name", "schemaName", "kind", "attribute" });
+			addAnnotation(getFoundCatalogObject_Name(), source, new string[] { "name", "name", "kind", "attribute" });
+			addAnnotation(getFoundCatalogObject_ColumnNames(), source, new string[] { "name", "columnNames", "kind", "attribute" });
+			addAnnotation(getFoundCatalogObject_Comment(), source, new string[] { "name", "comment", "kind", "attribute" });
+			addAnnotation(getFoundCatalogObject_Readonly(), source, new string[] { "name", "readonly", "kind", "attribute" });
+			addAnnotation(objectTypeEEnum, source, new string[] { "name", "ObjectType" });
+			addAnnotation(synonymTypeEEnum, source, new string[] { "name", "SynonymType" });
+			addAnnotation(loggingTypeEEnum, source, new string[] { "name", "LoggingType" });
 		}
 
 		static TablesPackageImpl()

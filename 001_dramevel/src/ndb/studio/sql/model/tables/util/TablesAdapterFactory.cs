@@ -392,7 +392,7 @@ namespace dramevel.ndb.studio.sql.model.tables.util
 		{
 			// Reference comparison, so another package instance with the same content does not
 			// count.
-			if (@object == (object)modelPackage)
+			if (@object == modelPackage)
 			{
 				return true;
 			}
@@ -400,7 +400,7 @@ namespace dramevel.ndb.studio.sql.model.tables.util
 			{
 				// Only the direct package of the object's class is checked, so an object from a
 				// different package that derives from one of these types gives false.
-				if ((object)((EObject)@object).eClass().getEPackage() == (object)modelPackage)
+				if (((EObject)@object).eClass().getEPackage() == modelPackage)
 				{
 					return true;
 				}

@@ -18,7 +18,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
             // eGet, eSet, eUnset, eIsSet and eInverseRemove all rely on this same id. The list is
             // a containment list, so each added parameter becomes owned by this function.
             if (this.parameters == null) {
-                this.parameters = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.ude.FunctionParameter>.Value, ((global::org.eclipse.emf.ecore.InternalEObject)(this)), 15);
+                this.parameters = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.ude.FunctionParameter>.Value, this, 15);
             }
             return this.parameters;
         }
@@ -74,7 +74,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
                         statement.close();
                     }
                 }
-                ((global::java.util.List)result.getAddedSQLObjects()).add(this);
+                result.getAddedSQLObjects().add(this);
             }
             else if (forceDrop) {
                 if (!skipExecution) {
@@ -88,7 +88,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
                         dropStatement.close();
                     }
                 }
-                ((global::java.util.List)result.getDeletedSQLObjects()).add(this);
+                result.getDeletedSQLObjects().add(this);
                 string definition = this.getDefinition();
                 if (definition == null || global::java.lang.String.instancehelper_length(definition) < 0) {
                     throw new global::java.sql.SQLException(global::dramevel.ndb.studio.sql.model.i18n.Messages.No_DDL_Available_YMSG);
@@ -99,7 +99,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
                 } finally {
                     createStatement.close();
                 }
-                ((global::java.util.List)result.getAddedSQLObjects()).add(this);
+                result.getAddedSQLObjects().add(this);
             }
             else {
                 if (!skipExecution) {
@@ -120,7 +120,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
                         statement.close();
                     }
                 }
-                ((global::java.util.List)result.getChangedSQLObjects()).add(this);
+                result.getChangedSQLObjects().add(this);
             }
             return result;
         }
@@ -169,7 +169,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
                 parameterStatement.setString(2, this.getName());
                 resultSet = parameterStatement.executeQuery();
                 // The parameter list is cleared first, so each call leaves one copy of every parameter.
-                ((global::java.util.List)this.getParameters()).clear();
+                this.getParameters().clear();
                 while (resultSet != null && resultSet.next()) {
                     dramevel.ndb.studio.sql.model.ude.FunctionParameter parameter = global::dramevel.ndb.studio.sql.model.ude.UdeFactory.eINSTANCE.createFunctionParameter();
                     parameter.setName(resultSet.getString("PARAMETER_NAME"));
@@ -219,7 +219,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
                             org.eclipse.emf.ecore.plugin.EcorePlugin.INSTANCE.log(new global::java.lang.StringBuilder().append("No valid PrimitiveTypeSQL for TYPEID: ").append(dataTypeId).ToString());
                         }
                     }
-                    ((global::java.util.List)this.getParameters()).add(parameter);
+                    this.getParameters().add(parameter);
                 }
             } finally {
                 if (resultSet != null) resultSet.close();
@@ -284,8 +284,8 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
             switch (featureID) {
                 case 15:
                 {
-                    ((global::java.util.List)this.getParameters()).clear();
-                    ((global::java.util.List)this.getParameters()).addAll(((global::java.util.Collection)(global::java.util.Collection)newValue));
+                        this.getParameters().clear();
+                        this.getParameters().addAll((global::java.util.Collection)newValue);
                     return;
                 }
                 default:
@@ -303,7 +303,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
             switch (featureID) {
                 case 15:
                 {
-                    ((global::java.util.List)this.getParameters()).clear();
+                        this.getParameters().clear();
                     return;
                 }
                 default:
@@ -323,7 +323,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
                 {
                     // An empty list or a list never created both count as unset. Checking the
                     // field directly avoids creating the list just to answer this question.
-                    if (this.parameters != null && !((global::java.util.List)this.parameters).isEmpty()) {
+                    if (this.parameters != null && !parameters.isEmpty()) {
                         return true;
                     }
                     else {
@@ -389,12 +389,12 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
             // differ. Objects that are not a Function fall back to the base equality.
             if (arg0 is dramevel.ndb.studio.sql.model.ude.Function) {
                 dramevel.ndb.studio.sql.model.ude.Function other = ((dramevel.ndb.studio.sql.model.ude.Function)(arg0));
-                if (((object)(other)) == ((object)(this))) {
+                if (other == this) {
                     return true;
                 }
                 // Java String.equals on a null name returns false, even when the other name is
                 // null too, so such a pair is equal only when it is the same instance.
-                if (global::java.lang.String.instancehelper_equals(this.getName(), ((object)(other.getName())))) {
+                if (global::java.lang.String.instancehelper_equals(this.getName(), other.getName())) {
                     return true;
                 }
                 return false;

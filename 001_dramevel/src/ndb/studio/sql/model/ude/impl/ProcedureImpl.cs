@@ -43,7 +43,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 			{
 				// A containment list makes this procedure the container of every parameter added.
 				// Adding a parameter that already belongs to another container moves it here.
-				parameters = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.ude.ProcedureParameter>.Value, (global::org.eclipse.emf.ecore.InternalEObject) this, PROCEDURE__PARAMETERS);
+				parameters = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.ude.ProcedureParameter>.Value, this, PROCEDURE__PARAMETERS);
 			}
 			return parameters;
 		}
@@ -60,7 +60,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 			{
 				// The same lazy containment setup as parameters, registered under the template
 				// feature ID so that inverse removal finds the right list.
-				templateParameters = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.template.Parameter>.Value, (global::org.eclipse.emf.ecore.InternalEObject) this, PROCEDURE__TEMPLATE_PARAMETERS);
+				templateParameters = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.repository.model.template.Parameter>.Value, this, PROCEDURE__TEMPLATE_PARAMETERS);
 			}
 			return templateParameters;
 		}
@@ -102,7 +102,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 				existingSchema.setName(getSchema().getName());
 				global::dramevel.ndb.studio.sql.model.ude.Procedure existing = global::dramevel.ndb.studio.sql.model.ude.UdeFactory.eINSTANCE.createProcedure();
 				existing.setSchema(existingSchema);
-				existing.setName(((global::dramevel.ndb.studio.repository.model.resource.impl.ResourceObjectImpl) this).getName());
+				existing.setName(this.getName());
 				try
 				{
 					existing.populate(connection);
@@ -140,7 +140,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 						statement.close();
 					}
 				}
-				result.getAddedSQLObjects().add((object) this);
+				result.getAddedSQLObjects().add(this);
 			}
 			else if (forceDrop)
 			{
@@ -149,7 +149,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 					// Both schema and procedure name are double-quoted, with inner quotes doubled.
 					// The catalog stores them case-sensitively, so quoting keeps them from being
 					// case-folded.
-					global::java.sql.PreparedStatement dropStatement = connection.prepareStatement(new global::java.lang.StringBuilder().append("drop procedure \"").append(quoteIdentifierPart(getSchema().getName())).append("\".\"").append(quoteIdentifierPart(((global::dramevel.ndb.studio.repository.model.resource.impl.ResourceObjectImpl) this).getName())).append("\"").toString());
+					global::java.sql.PreparedStatement dropStatement = connection.prepareStatement(new global::java.lang.StringBuilder().append("drop procedure \"").append(quoteIdentifierPart(getSchema().getName())).append("\".\"").append(quoteIdentifierPart(this.getName())).append("\"").toString());
 					try
 					{
 						dropStatement.execute();
@@ -159,7 +159,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 						dropStatement.close();
 					}
 				}
-				result.getDeletedSQLObjects().add((object) this);
+				result.getDeletedSQLObjects().add(this);
 				string definition = getDefinition();
 				if (definition == null || global::java.lang.String.instancehelper_length(definition) < 0)
 				{
@@ -174,7 +174,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 				{
 					statement.close();
 				}
-				result.getAddedSQLObjects().add((object) this);
+				result.getAddedSQLObjects().add(this);
 			}
 			else
 			{
@@ -202,7 +202,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 						statement.close();
 					}
 				}
-				result.getChangedSQLObjects().add((object) this);
+				result.getChangedSQLObjects().add(this);
 			}
 
 			return result;
@@ -325,7 +325,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 					}
 					// Added through the getter, so the list is created if needed and ownership
 					// goes to this procedure.
-					getParameters().add((object) parameter);
+					getParameters().add(parameter);
 				}
 			}
 			finally
@@ -486,7 +486,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 			if (arg0 is global::dramevel.ndb.studio.sql.model.ude.Procedure)
 			{
 				global::dramevel.ndb.studio.sql.model.ude.Procedure procedure = (global::dramevel.ndb.studio.sql.model.ude.Procedure) arg0;
-				if ((object) procedure == (object) this)
+				if (procedure == this)
 				{
 					return true;
 				}

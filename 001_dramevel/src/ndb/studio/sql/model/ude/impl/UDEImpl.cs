@@ -117,7 +117,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 			{
 				// Notifications are added to the caller's chain instead of being sent at once, so
 				// setSchema and eInverseRemove can batch them with the inverse updates.
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, global::org.eclipse.emf.common.notify.Notification.SET, global::dramevel.ndb.studio.sql.model.ude.UdePackage.UDE__SCHEMA, (object)oldSchema, (object)newSchema);
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.SET, global::dramevel.ndb.studio.sql.model.ude.UdePackage.UDE__SCHEMA, oldSchema, newSchema);
 				// A null chain means nothing is pending yet, so this notification becomes the head
 				// of the chain.
 				if (msgs == null) msgs = notification; else msgs.add(notification);
@@ -139,7 +139,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 			{
 				global::org.eclipse.emf.ecore.InternalEObject oldSchema = (global::org.eclipse.emf.ecore.InternalEObject)schema;
 				schema = (global::dramevel.ndb.studio.sql.model.tables.Schema)eResolveProxy(oldSchema);
-				if ((object)schema != (object)oldSchema)
+				if (schema != oldSchema)
 				{
 					global::org.eclipse.emf.ecore.InternalEObject newSchema = (global::org.eclipse.emf.ecore.InternalEObject)schema;
 					// Detach the stale proxy from the opposite end before attaching the resolved
@@ -162,7 +162,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 					{
 						// RESOLVE, not SET, tells listeners the logical value is unchanged and
 						// only the proxy was swapped for the real object.
-						eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, global::org.eclipse.emf.common.notify.Notification.RESOLVE, global::dramevel.ndb.studio.sql.model.ude.UdePackage.UDE__SCHEMA, (object)oldSchema, (object)schema));
+						eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.RESOLVE, global::dramevel.ndb.studio.sql.model.ude.UdePackage.UDE__SCHEMA, oldSchema, schema));
 					}
 				}
 			}
@@ -182,7 +182,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 			{
 				// Like basicSetSchema, only the field and a chained SET notification change here;
 				// the opposite end is left to the caller.
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, global::org.eclipse.emf.common.notify.Notification.SET, global::dramevel.ndb.studio.sql.model.ude.UdePackage.UDE__DEFAULT_SCHEMA, (object)oldDefaultSchema, (object)newDefaultSchema);
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.SET, global::dramevel.ndb.studio.sql.model.ude.UdePackage.UDE__DEFAULT_SCHEMA, oldDefaultSchema, newDefaultSchema);
 				if (msgs == null) msgs = notification; else msgs.add(notification);
 			}
 			return msgs;
@@ -272,7 +272,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 				if (msgs != null) msgs.dispatch();
 			}
 			else if (eNotificationRequired())
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, global::org.eclipse.emf.common.notify.Notification.SET, global::dramevel.ndb.studio.sql.model.ude.UdePackage.UDE__SCHEMA, (object)newSchema, (object)newSchema));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.SET, global::dramevel.ndb.studio.sql.model.ude.UdePackage.UDE__SCHEMA, newSchema, newSchema));
 		}
 
 		/// <summary>
@@ -285,7 +285,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 			string oldDefinition = definition;
 			definition = newDefinition;
 			if (eNotificationRequired())
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, global::org.eclipse.emf.common.notify.Notification.SET, global::dramevel.ndb.studio.sql.model.ude.UdePackage.UDE__DEFINITION, (object)oldDefinition, (object)definition));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.SET, global::dramevel.ndb.studio.sql.model.ude.UdePackage.UDE__DEFINITION, oldDefinition, definition));
 		}
 
 		/// <summary>
@@ -308,7 +308,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 				if (msgs != null) msgs.dispatch();
 			}
 			else if (eNotificationRequired())
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, global::org.eclipse.emf.common.notify.Notification.SET, global::dramevel.ndb.studio.sql.model.ude.UdePackage.UDE__DEFAULT_SCHEMA, (object)newDefaultSchema, (object)newDefaultSchema));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.SET, global::dramevel.ndb.studio.sql.model.ude.UdePackage.UDE__DEFAULT_SCHEMA, newDefaultSchema, newDefaultSchema));
 		}
 
 		/// <summary>
@@ -321,7 +321,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 			bool oldRunWithInvokerPrivileges = runWithInvokerPrivileges;
 			runWithInvokerPrivileges = newRunWithInvokerPrivileges;
 			if (eNotificationRequired())
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, global::org.eclipse.emf.common.notify.Notification.SET, global::dramevel.ndb.studio.sql.model.ude.UdePackage.UDE__RUN_WITH_INVOKER_PRIVILEGES, oldRunWithInvokerPrivileges, runWithInvokerPrivileges));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.SET, global::dramevel.ndb.studio.sql.model.ude.UdePackage.UDE__RUN_WITH_INVOKER_PRIVILEGES, oldRunWithInvokerPrivileges, runWithInvokerPrivileges));
 		}
 
 		/// <summary>
@@ -336,7 +336,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 			// after a set.
 			language = newLanguage == null ? LANGUAGE_EDEFAULT : newLanguage;
 			if (eNotificationRequired())
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, global::org.eclipse.emf.common.notify.Notification.SET, global::dramevel.ndb.studio.sql.model.ude.UdePackage.UDE__LANGUAGE, (object)oldLanguage, (object)language));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.SET, global::dramevel.ndb.studio.sql.model.ude.UdePackage.UDE__LANGUAGE, oldLanguage, language));
 		}
 
 		/// <summary>
@@ -353,7 +353,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 			bool oldAccessModeESet = accessModeESet;
 			accessModeESet = true;
 			if (eNotificationRequired())
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, global::org.eclipse.emf.common.notify.Notification.SET, global::dramevel.ndb.studio.sql.model.ude.UdePackage.UDE__ACCESS_MODE, (object)oldAccessMode, (object)accessMode, !oldAccessModeESet));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.SET, global::dramevel.ndb.studio.sql.model.ude.UdePackage.UDE__ACCESS_MODE, oldAccessMode, accessMode, !oldAccessModeESet));
 		}
 
 		/// <summary>
@@ -370,7 +370,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 			accessMode = ACCESS_MODE_EDEFAULT;
 			accessModeESet = false;
 			if (eNotificationRequired())
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)this, global::org.eclipse.emf.common.notify.Notification.UNSET, global::dramevel.ndb.studio.sql.model.ude.UdePackage.UDE__ACCESS_MODE, (object)oldAccessMode, (object)ACCESS_MODE_EDEFAULT, oldAccessModeESet));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.UNSET, global::dramevel.ndb.studio.sql.model.ude.UdePackage.UDE__ACCESS_MODE, oldAccessMode, ACCESS_MODE_EDEFAULT, oldAccessModeESet));
 		}
 
 		/// <summary>
@@ -656,13 +656,13 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 				// Unsetting a reference is the same as setting it to null, which also removes the
 				// back-reference on the opposite end.
 				case global::dramevel.ndb.studio.sql.model.ude.UdePackage.UDE__SCHEMA:
-					setSchema((global::dramevel.ndb.studio.sql.model.tables.Schema)null);
+					setSchema(null);
 					return;
 				case global::dramevel.ndb.studio.sql.model.ude.UdePackage.UDE__DEFINITION:
 					setDefinition(DEFINITION_EDEFAULT);
 					return;
 				case global::dramevel.ndb.studio.sql.model.ude.UdePackage.UDE__DEFAULT_SCHEMA:
-					setDefaultSchema((global::dramevel.ndb.studio.model.@base.SchemaMappingBasedObject)null);
+					setDefaultSchema(null);
 					return;
 				case global::dramevel.ndb.studio.sql.model.ude.UdePackage.UDE__RUN_WITH_INVOKER_PRIVILEGES:
 					setRunWithInvokerPrivileges(RUN_WITH_INVOKER_PRIVILEGES_EDEFAULT);
@@ -727,11 +727,11 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 			result.append(", runWithInvokerPrivileges: ");
 			result.append(runWithInvokerPrivileges);
 			result.append(", language: ");
-			result.append((object)language);
+			result.append(language);
 			result.append(", accessMode: ");
 			// The flag decides the output, so a default value that was never assigned prints as
 			// "<unset>" while the same value set explicitly prints by name.
-			if (accessModeESet) result.append((object)accessMode); else result.append("<unset>");
+			if (accessModeESet) result.append(accessMode); else result.append("<unset>");
 			result.append(')');
 			return result.toString();
 		}

@@ -119,7 +119,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 			{
 				org.eclipse.emf.ecore.InternalEObject oldType = (org.eclipse.emf.ecore.InternalEObject)(object)this.type;
 				this.type = (dramevel.ndb.studio.sql.model.datatypes.SQLDataType)(object)eResolveProxy(oldType);
-				if ((object)this.type != (object)oldType)
+				if (type != oldType)
 				{
 					org.eclipse.emf.ecore.InternalEObject resolvedType = (org.eclipse.emf.ecore.InternalEObject)(object)this.type;
 					// The inverse link moves from the proxy to the resolved object, and is added
@@ -178,7 +178,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 			{
 				org.eclipse.emf.ecore.InternalEObject oldTypeReference = (org.eclipse.emf.ecore.InternalEObject)(object)this.typeReference;
 				this.typeReference = (dramevel.ndb.studio.repository.model.resource.SimpleQualifiedName)(object)eResolveProxy(oldTypeReference);
-				if ((object)this.typeReference != (object)oldTypeReference)
+				if (typeReference != oldTypeReference)
 				{
 					org.eclipse.emf.ecore.InternalEObject resolvedTypeReference = (org.eclipse.emf.ecore.InternalEObject)(object)this.typeReference;
 					org.eclipse.emf.common.notify.NotificationChain notificationChain = oldTypeReference.eInverseRemove(this, -11, null, null);
@@ -225,7 +225,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 		{
 			// A real change detaches the old value before the new one is attached, so both inverse
 			// updates and the SET land in one chain dispatched once.
-			if ((object)newType != (object)this.type)
+			if (newType != type)
 			{
 				org.eclipse.emf.common.notify.NotificationChain notificationChain = null;
 				if (this.type != null)
@@ -275,7 +275,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 		public virtual void setTypeReference(dramevel.ndb.studio.repository.model.resource.SimpleQualifiedName newTypeReference)
 		{
 			// Same order as setType: detach old, attach new, then record and dispatch.
-			if ((object)newTypeReference != (object)this.typeReference)
+			if (newTypeReference != typeReference)
 			{
 				org.eclipse.emf.common.notify.NotificationChain notificationChain = null;
 				if (this.typeReference != null)
@@ -311,7 +311,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 		{
 			ParamType paramType = this.paramType;
 			// Null falls back to IN, so paramType is never null after this call.
-			this.paramType = (((object)newParamType == null) ? PARAM_TYPE_EDEFAULT : newParamType);
+			this.paramType = ((newParamType == null) ? PARAM_TYPE_EDEFAULT : newParamType);
 			if (eNotificationRequired())
 			{
 				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 11, paramType, this.paramType));
@@ -491,7 +491,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 			case 11:
 				// Reference comparison works because ParamType values compare as single instances;
 				// an explicit IN counts as not set.
-				return (object)this.paramType != (object)UDEParameterImpl.PARAM_TYPE_EDEFAULT;
+				return paramType != PARAM_TYPE_EDEFAULT;
 			default:
 				return base.eIsSet(featureID);
 			}
@@ -510,13 +510,13 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 		public override string toString()
 		{
 			// A proxy prints only the base text, which keeps its attributes from being read.
-			if (((org.eclipse.emf.ecore.impl.EObjectImpl)this).eIsProxy())
+			if (this.eIsProxy())
 			{
 				return base.toString();
 			}
 			java.lang.StringBuffer stringBuffer = new java.lang.StringBuffer(base.toString());
 			stringBuffer.append(" (paramType: ");
-			stringBuffer.append((object)this.paramType);
+			stringBuffer.append(paramType);
 			stringBuffer.append(')');
 			return stringBuffer.toString();
 		}

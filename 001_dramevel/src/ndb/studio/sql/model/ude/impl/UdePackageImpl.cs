@@ -123,26 +123,26 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
             // instantiated.
             this.initEClass(this.udeEClass, ikvm.@internal.ClassLiteral<UDE>.Value, "UDE", true, false, true);
             // The schema reference is required, with exactly one target.
-            this.initEReference(this.getUDE_Schema(), (EClassifier)tablesPackage.getSchema(), (EReference)null, "schema", (string)null, 1, 1, ikvm.@internal.ClassLiteral<UDE>.Value, false, false, true, true, true, false, true, false, true);
-            this.initEAttribute(this.getUDE_Definition(), (EClassifier)ecorePackage.getEString(), "definition", (string)null, 0, 1, ikvm.@internal.ClassLiteral<UDE>.Value, false, false, true, false, false, true, false, true);
-            this.initEReference(this.getUDE_DefaultSchema(), (EClassifier)basePackage.getSchemaMappingBasedObject(), (EReference)null, "defaultSchema", (string)null, 0, 1, ikvm.@internal.ClassLiteral<UDE>.Value, false, false, true, true, false, false, true, false, true);
+            this.initEReference(this.getUDE_Schema(), tablesPackage.getSchema(), null, "schema", null, 1, 1, ikvm.@internal.ClassLiteral<UDE>.Value, false, false, true, true, true, false, true, false, true);
+            this.initEAttribute(this.getUDE_Definition(), ecorePackage.getEString(), "definition", null, 0, 1, ikvm.@internal.ClassLiteral<UDE>.Value, false, false, true, false, false, true, false, true);
+            this.initEReference(this.getUDE_DefaultSchema(), basePackage.getSchemaMappingBasedObject(), null, "defaultSchema", null, 0, 1, ikvm.@internal.ClassLiteral<UDE>.Value, false, false, true, true, false, false, true, false, true);
             // runWithInvokerPrivileges defaults to true when it is not set.
-            this.initEAttribute(this.getUDE_RunWithInvokerPrivileges(), (EClassifier)ecorePackage.getEBoolean(), "runWithInvokerPrivileges", "true", 0, 1, ikvm.@internal.ClassLiteral<UDE>.Value, false, false, true, false, false, true, false, true);
-            this.initEAttribute(this.getUDE_Language(), (EClassifier)getLanguage(), "language", (string)null, 0, 1, ikvm.@internal.ClassLiteral<UDE>.Value, false, false, true, false, false, true, false, true);
-            this.initEAttribute(this.getUDE_AccessMode(), (EClassifier)getAccessMode(), "accessMode", (string)null, 0, 1, ikvm.@internal.ClassLiteral<UDE>.Value, false, false, true, true, false, true, false, true);
+            this.initEAttribute(this.getUDE_RunWithInvokerPrivileges(), ecorePackage.getEBoolean(), "runWithInvokerPrivileges", "true", 0, 1, ikvm.@internal.ClassLiteral<UDE>.Value, false, false, true, false, false, true, false, true);
+            this.initEAttribute(this.getUDE_Language(), getLanguage(), "language", null, 0, 1, ikvm.@internal.ClassLiteral<UDE>.Value, false, false, true, false, false, true, false, true);
+            this.initEAttribute(this.getUDE_AccessMode(), getAccessMode(), "accessMode", null, 0, 1, ikvm.@internal.ClassLiteral<UDE>.Value, false, false, true, true, false, true, false, true);
             this.initEClass(this.functionEClass, ikvm.@internal.ClassLiteral<Function>.Value, "Function", false, false, true);
             // The upper bound -1 means unbounded, so a function can have any number of parameters,
             // including none.
-            this.initEReference(this.getFunction_Parameters(), (EClassifier)this.getFunctionParameter(), (EReference)null, "parameters", (string)null, 0, -1, ikvm.@internal.ClassLiteral<Function>.Value, false, false, true, true, true, false, true, false, true);
+            this.initEReference(this.getFunction_Parameters(), this.getFunctionParameter(), null, "parameters", null, 0, -1, ikvm.@internal.ClassLiteral<Function>.Value, false, false, true, true, true, false, true, false, true);
             this.initEClass(this.functionParameterEClass, ikvm.@internal.ClassLiteral<FunctionParameter>.Value, "FunctionParameter", false, false, true);
             this.initEClass(this.procedureEClass, ikvm.@internal.ClassLiteral<Procedure>.Value, "Procedure", false, false, true);
-            this.initEReference(this.getProcedure_Parameters(), (EClassifier)this.getProcedureParameter(), (EReference)null, "parameters", (string)null, 0, -1, ikvm.@internal.ClassLiteral<Procedure>.Value, false, false, true, true, true, false, true, false, true);
-            this.initEReference(this.getProcedure_TemplateParameters(), (EClassifier)templatePackage.getParameter(), (EReference)null, "templateParameters", (string)null, 0, -1, ikvm.@internal.ClassLiteral<Procedure>.Value, false, false, true, true, true, false, true, false, true);
+            this.initEReference(this.getProcedure_Parameters(), this.getProcedureParameter(), null, "parameters", null, 0, -1, ikvm.@internal.ClassLiteral<Procedure>.Value, false, false, true, true, true, false, true, false, true);
+            this.initEReference(this.getProcedure_TemplateParameters(), templatePackage.getParameter(), null, "templateParameters", null, 0, -1, ikvm.@internal.ClassLiteral<Procedure>.Value, false, false, true, true, true, false, true, false, true);
             this.initEClass(this.procedureParameterEClass, ikvm.@internal.ClassLiteral<ProcedureParameter>.Value, "ProcedureParameter", false, false, true);
             this.initEClass(this.udeParameterEClass, ikvm.@internal.ClassLiteral<UDEParameter>.Value, "UDEParameter", false, false, true);
-            this.initEReference(this.getUDEParameter_Type(), (EClassifier)datatypesPackage.getSQLDataType(), (EReference)null, "type", (string)null, 0, 1, ikvm.@internal.ClassLiteral<UDEParameter>.Value, false, false, true, true, true, false, true, false, true);
-            this.initEReference(this.getUDEParameter_TypeReference(), (EClassifier)resourcePackage.getSimpleQualifiedName(), (EReference)null, "typeReference", (string)null, 0, 1, ikvm.@internal.ClassLiteral<UDEParameter>.Value, false, false, true, true, true, false, true, false, true);
-            this.initEAttribute(this.getUDEParameter_ParamType(), (EClassifier)this.getParamType(), "paramType", (string)null, 0, 1, ikvm.@internal.ClassLiteral<UDEParameter>.Value, false, false, true, false, false, true, false, true);
+            this.initEReference(this.getUDEParameter_Type(), datatypesPackage.getSQLDataType(), null, "type", null, 0, 1, ikvm.@internal.ClassLiteral<UDEParameter>.Value, false, false, true, true, true, false, true, false, true);
+            this.initEReference(this.getUDEParameter_TypeReference(), resourcePackage.getSimpleQualifiedName(), null, "typeReference", null, 0, 1, ikvm.@internal.ClassLiteral<UDEParameter>.Value, false, false, true, true, true, false, true, false, true);
+            this.initEAttribute(this.getUDEParameter_ParamType(), this.getParamType(), "paramType", null, 0, 1, ikvm.@internal.ClassLiteral<UDEParameter>.Value, false, false, true, false, false, true, false, true);
             this.initEClass(this.triggerEClass, ikvm.@internal.ClassLiteral<Trigger>.Value, "Trigger", false, false, true);
             // Literals are added in the order given, and that order is the order of the enum's
             // literal list.
@@ -173,7 +173,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
             }
             // Reuses a UdePackageImpl already registered under the namespace URI; anything else
             // registered there, or nothing at all, leads to a new instance.
-            UdePackageImpl udePackageImpl = (UdePackageImpl)((!(EPackage.Registry.INSTANCE.get((object)"http://www.sap.com/ndb/SQLCoreModelUDE.ecore") is UdePackageImpl) ? new UdePackageImpl() : (object)EPackage.Registry.INSTANCE.get((object)"http://www.sap.com/ndb/SQLCoreModelUDE.ecore")));
+            UdePackageImpl udePackageImpl = (UdePackageImpl)((!(EPackage.Registry.INSTANCE.get("http://www.sap.com/ndb/SQLCoreModelUDE.ecore") is UdePackageImpl) ? new UdePackageImpl() : EPackage.Registry.INSTANCE.get("http://www.sap.com/ndb/SQLCoreModelUDE.ecore")));
             // The flag is set before any related package is touched, so a re-entrant call to
             // init() from one of those packages returns at the check above instead of building a
             // second instance.
@@ -217,14 +217,14 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
             udePackageImpl.freeze();
             // Registration comes last, so the registry only holds this package once it is fully
             // built.
-            EPackage.Registry.INSTANCE.put((object)"http://www.sap.com/ndb/SQLCoreModelUDE.ecore", (object)udePackageImpl);
+            EPackage.Registry.INSTANCE.put("http://www.sap.com/ndb/SQLCoreModelUDE.ecore", udePackageImpl);
             return udePackageImpl;
         }
 
 
         // The constructor is private, so instances come only from init(). The fields start out
         // null and are only filled by createPackageContents.
-        private UdePackageImpl() : base("http://www.sap.com/ndb/SQLCoreModelUDE.ecore", (EFactory)UdeFactory.eINSTANCE) {
+        private UdePackageImpl() : base("http://www.sap.com/ndb/SQLCoreModelUDE.ecore", UdeFactory.eINSTANCE) {
             this.udeEClass = null;
             this.functionEClass = null;
             this.functionParameterEClass = null;
@@ -341,28 +341,28 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
         // key/value pairs, so its length must stay even.
         protected internal virtual void createExtendedMetaDataAnnotations() {
             string source = "http:///org/eclipse/emf/ecore/util/ExtendedMetaData";
-            this.addAnnotation((ENamedElement)this.udeEClass, source, new string[4]
+            this.addAnnotation(udeEClass, source, new string[4]
             {
                 "name",
                 "UDE",
                 "kind",
                 "elementOnly"
             });
-            this.addAnnotation((ENamedElement)this.getUDE_Schema(), source, new string[4]
+            this.addAnnotation(this.getUDE_Schema(), source, new string[4]
             {
                 "name",
                 "schema",
                 "kind",
                 "element"
             });
-            this.addAnnotation((ENamedElement)this.getUDE_Definition(), source, new string[4]
+            this.addAnnotation(this.getUDE_Definition(), source, new string[4]
             {
                 "name",
                 "definition",
                 "kind",
                 "element"
             });
-            this.addAnnotation((ENamedElement)this.getUDE_DefaultSchema(), source, new string[4]
+            this.addAnnotation(this.getUDE_DefaultSchema(), source, new string[4]
             {
                 "kind",
                 "element",
@@ -371,28 +371,28 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
             });
             // runWithInvokerPrivileges is the only annotated feature marked as an attribute. The
             // others here are written as elements.
-            this.addAnnotation((ENamedElement)this.getUDE_RunWithInvokerPrivileges(), source, new string[4]
+            this.addAnnotation(this.getUDE_RunWithInvokerPrivileges(), source, new string[4]
             {
                 "name",
                 "runWithInvokerPrivileges",
                 "kind",
                 "attribute"
             });
-            this.addAnnotation((ENamedElement)this.functionEClass, source, new string[4]
+            this.addAnnotation(functionEClass, source, new string[4]
             {
                 "name",
                 "Function",
                 "kind",
                 "element"
             });
-            this.addAnnotation((ENamedElement)this.getFunction_Parameters(), source, new string[4]
+            this.addAnnotation(this.getFunction_Parameters(), source, new string[4]
             {
                 "name",
                 "parameters",
                 "kind",
                 "element"
             });
-            this.addAnnotation((ENamedElement)this.functionParameterEClass, source, new string[4]
+            this.addAnnotation(functionParameterEClass, source, new string[4]
             {
                 "name",
                 "FunctionParameter",
@@ -400,19 +400,19 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
                 "element"
             });
             // ParamType is given only an XML name, with no kind.
-            this.addAnnotation((ENamedElement)this.paramTypeEEnum, source, new string[2]
+            this.addAnnotation(paramTypeEEnum, source, new string[2]
             {
                 "name",
                 "ParamType"
             });
-            this.addAnnotation((ENamedElement)this.procedureEClass, source, new string[4]
+            this.addAnnotation(procedureEClass, source, new string[4]
             {
                 "name",
                 "Procedure",
                 "kind",
                 "element"
             });
-            this.addAnnotation((ENamedElement)this.getProcedure_Parameters(), source, new string[4]
+            this.addAnnotation(this.getProcedure_Parameters(), source, new string[4]
             {
                 "name",
                 "parameters",
@@ -422,42 +422,42 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
             // The XML name here is the singular "templateParameter", while the feature itself is
             // called templateParameters. Documents written or read through this metadata use the
             // singular form.
-            this.addAnnotation((ENamedElement)this.getProcedure_TemplateParameters(), source, new string[4]
+            this.addAnnotation(this.getProcedure_TemplateParameters(), source, new string[4]
             {
                 "name",
                 "templateParameter",
                 "kind",
                 "element"
             });
-            this.addAnnotation((ENamedElement)this.procedureParameterEClass, source, new string[4]
+            this.addAnnotation(procedureParameterEClass, source, new string[4]
             {
                 "name",
                 "ProcedureParameter",
                 "kind",
                 "element"
             });
-            this.addAnnotation((ENamedElement)this.udeParameterEClass, source, new string[4]
+            this.addAnnotation(udeParameterEClass, source, new string[4]
             {
                 "name",
                 "UDEParameter",
                 "kind",
                 "element"
             });
-            this.addAnnotation((ENamedElement)this.getUDEParameter_Type(), source, new string[4]
+            this.addAnnotation(this.getUDEParameter_Type(), source, new string[4]
             {
                 "name",
                 "type",
                 "kind",
                 "element"
             });
-            this.addAnnotation((ENamedElement)this.getUDEParameter_TypeReference(), source, new string[4]
+            this.addAnnotation(this.getUDEParameter_TypeReference(), source, new string[4]
             {
                 "name",
                 "typeReference",
                 "kind",
                 "element"
             });
-            this.addAnnotation((ENamedElement)this.triggerEClass, source, new string[4]
+            this.addAnnotation(triggerEClass, source, new string[4]
             {
                 "name",
                 "Trigger",

@@ -253,7 +253,7 @@ namespace dramevel.ndb.studio.sql.model.ude.util
 		public UdeAdapterFactory()
 		{
 			UdeAdapterFactory factory = this;
-			factory.modelSwitch = (UdeSwitch)new UdeAdapterSwitch(factory);
+			factory.modelSwitch = new UdeAdapterSwitch(factory);
 			// Only the first factory assigns the package, so a value already set is kept rather
 			// than overwritten.
 			if (UdeAdapterFactory.modelPackage == null)
@@ -267,7 +267,7 @@ namespace dramevel.ndb.studio.sql.model.ude.util
 		{
 			// Matching the package object itself lets callers ask whether this factory serves the
 			// whole model.
-			if (@object == (object)UdeAdapterFactory.modelPackage)
+			if (@object == modelPackage)
 			{
 				return true;
 			}
@@ -279,7 +279,7 @@ namespace dramevel.ndb.studio.sql.model.ude.util
 			}
 			// Only objects whose class belongs to this exact package qualify; classes from other
 			// packages, even if they implement the shared interfaces, are rejected.
-			if ((object)((org.eclipse.emf.ecore.EObject)@object).eClass().getEPackage() == (object)UdeAdapterFactory.modelPackage)
+			if (((org.eclipse.emf.ecore.EObject)@object).eClass().getEPackage() == modelPackage)
 			{
 				return true;
 			}

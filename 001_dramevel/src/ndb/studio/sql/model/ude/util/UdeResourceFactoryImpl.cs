@@ -20,12 +20,12 @@ namespace dramevel.ndb.studio.sql.model.ude.util
 			// Options go into the resource defaults, so they apply to every load and save unless a
 			// caller passes its own map overriding them.
 			UdeResourceImpl res = new UdeResourceImpl(uri);
-			((org.eclipse.emf.ecore.xmi.XMLResource)res).getDefaultSaveOptions().put((object)"EXTENDED_META_DATA", (object)java.lang.Boolean.TRUE);
-			((org.eclipse.emf.ecore.xmi.XMLResource)res).getDefaultLoadOptions().put((object)"EXTENDED_META_DATA", (object)java.lang.Boolean.TRUE);
-			((org.eclipse.emf.ecore.xmi.XMLResource)res).getDefaultSaveOptions().put((object)"SCHEMA_LOCATION", (object)java.lang.Boolean.TRUE);
-			((org.eclipse.emf.ecore.xmi.XMLResource)res).getDefaultLoadOptions().put((object)"USE_ENCODED_ATTRIBUTE_STYLE", (object)java.lang.Boolean.TRUE);
-			((org.eclipse.emf.ecore.xmi.XMLResource)res).getDefaultSaveOptions().put((object)"USE_ENCODED_ATTRIBUTE_STYLE", (object)java.lang.Boolean.TRUE);
-			((org.eclipse.emf.ecore.xmi.XMLResource)res).getDefaultLoadOptions().put((object)"USE_LEXICAL_HANDLER", (object)java.lang.Boolean.TRUE);
+			((org.eclipse.emf.ecore.xmi.XMLResource)res).getDefaultSaveOptions().put("EXTENDED_META_DATA", java.lang.Boolean.TRUE);
+			((org.eclipse.emf.ecore.xmi.XMLResource)res).getDefaultLoadOptions().put("EXTENDED_META_DATA", java.lang.Boolean.TRUE);
+			((org.eclipse.emf.ecore.xmi.XMLResource)res).getDefaultSaveOptions().put("SCHEMA_LOCATION", java.lang.Boolean.TRUE);
+			((org.eclipse.emf.ecore.xmi.XMLResource)res).getDefaultLoadOptions().put("USE_ENCODED_ATTRIBUTE_STYLE", java.lang.Boolean.TRUE);
+			((org.eclipse.emf.ecore.xmi.XMLResource)res).getDefaultSaveOptions().put("USE_ENCODED_ATTRIBUTE_STYLE", java.lang.Boolean.TRUE);
+			((org.eclipse.emf.ecore.xmi.XMLResource)res).getDefaultLoadOptions().put("USE_LEXICAL_HANDLER", java.lang.Boolean.TRUE);
 			return res;
 		}
 	}

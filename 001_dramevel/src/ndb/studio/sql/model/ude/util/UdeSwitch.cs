@@ -64,7 +64,7 @@ namespace dramevel.ndb.studio.sql.model.ude.util
 		[IKVM.Attributes.Signature("(Lorg/eclipse/emf/ecore/EClass;Lorg/eclipse/emf/ecore/EObject;)TT;")]
 		protected internal virtual object doSwitch(org.eclipse.emf.ecore.EClass theEClass, org.eclipse.emf.ecore.EObject theEObject)
 		{
-			if (unchecked((object) theEClass.eContainer()) == modelPackage)
+			if (unchecked(theEClass.eContainer()) == modelPackage)
 			{
 				return doSwitch(theEClass.getClassifierID(), theEObject);
 			}

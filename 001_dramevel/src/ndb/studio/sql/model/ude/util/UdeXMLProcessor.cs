@@ -28,9 +28,9 @@ namespace dramevel.ndb.studio.sql.model.ude.util
 				// Base call creates the registrations map; the puts below would fail on null
 				// without it.
 				base.getRegistrations();
-				this.registrations.put((object)XML_EXTENSION, (object)new global::dramevel.ndb.studio.sql.model.ude.util.UdeResourceFactoryImpl());
+				this.registrations.put(XML_EXTENSION, new global::dramevel.ndb.studio.sql.model.ude.util.UdeResourceFactoryImpl());
 				// The wildcard makes every other file extension use the UDE factory too.
-				this.registrations.put((object)"*", (object)new global::dramevel.ndb.studio.sql.model.ude.util.UdeResourceFactoryImpl());
+				this.registrations.put("*", new global::dramevel.ndb.studio.sql.model.ude.util.UdeResourceFactoryImpl());
 			}
 			return this.registrations;
 		}

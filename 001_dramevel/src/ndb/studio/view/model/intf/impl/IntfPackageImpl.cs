@@ -103,7 +103,7 @@ namespace dramevel.ndb.studio.view.model.intf.impl
 					"http://www.sap.com/ndb/BaseModelBase.ecore");
 			// The three trailing flags mark IDatatyped as abstract, interface and generated. It
 			// therefore only contributes operations, and this class registers none of its own.
-			initEClass(iDatatypedEClass, (Class)ClassLiteral<IDatatyped>.Value, "IDatatyped", true, true,
+			initEClass(iDatatypedEClass, ClassLiteral<IDatatyped>.Value, "IDatatyped", true, true,
 				true);
 			// Each operation here takes lower bound 0 and upper bound 1, so it returns at most one
 			// value.
@@ -111,7 +111,7 @@ namespace dramevel.ndb.studio.view.model.intf.impl
 				true);
 			addEOperation(iDatatypedEClass, xmlTypePackage.getShort(), "getLength", 0, 1, true, true);
 			addEOperation(iDatatypedEClass, xmlTypePackage.getShort(), "getScale", 0, 1, true, true);
-			initEClass(iExpressionBasedEClass, (Class)ClassLiteral<IExpressionBased>.Value,
+			initEClass(iExpressionBasedEClass, ClassLiteral<IExpressionBased>.Value,
 				"IExpressionBased", true, true, true);
 			// A null return type declares a void operation.
 			EOperation eOperation = addEOperation(iExpressionBasedEClass, null, "renameOperand", 0, 1, true,
@@ -124,7 +124,7 @@ namespace dramevel.ndb.studio.view.model.intf.impl
 			addEParameter(eOperation, resourcePackage.getIdentifier(), "oldParameterName", 0, 1, true, true);
 			addEParameter(eOperation, resourcePackage.getIdentifier(), "newParameterName", 0, 1, true, true);
 			addEOperation(iExpressionBasedEClass, resourcePackage.getIdentifier(), "getParameters", 0, -1, true, true);
-			initEClass(iProxyEnabledEClass, (Class)ClassLiteral<IProxyEnabled>.Value, "IProxyEnabled", true,
+			initEClass(iProxyEnabledEClass, ClassLiteral<IProxyEnabled>.Value, "IProxyEnabled", true,
 				true, true);
 			eOperation = addEOperation(iProxyEnabledEClass, basePackage.getINamedObject(), "getProxy", 0, 1, true,
 				true);
@@ -132,8 +132,8 @@ namespace dramevel.ndb.studio.view.model.intf.impl
 			addEOperation(iProxyEnabledEClass, null, "fillReferences", 0, 1, true, true);
 			// Registered as serializable but not generated, so the metamodel can name
 			// DataModelException as a data type.
-			initEDataType(dataModelExceptionEDataType, (Class)
-				ClassLiteral<DataModelException>.Value, "DataModelException", true, false);
+			initEDataType(dataModelExceptionEDataType,
+                ClassLiteral<DataModelException>.Value, "DataModelException", true, false);
 			// The resource is created only after all classifiers are complete, so it holds the
 			// finished package.
 			createResource("http://www.sap.com/ndb/DataModelInterfaces.ecore");
@@ -180,7 +180,7 @@ namespace dramevel.ndb.studio.view.model.intf.impl
 							 231, 160, 133, 231, 93, 231, 159, 113
 						 })]
 		private IntfPackageImpl() : base("http://www.sap.com/ndb/DataModelInterfaces.ecore",
-			(EFactory)IntfFactory.eINSTANCE)
+            IntfFactory.eINSTANCE)
 		{
 			iDatatypedEClass = null;
 			iExpressionBasedEClass = null;

@@ -55,7 +55,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 			defaultValueESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 1, 6, (object) oldDefaultValue, (object) defaultValue, !oldDefaultValueESet));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 6, oldDefaultValue, defaultValue, !oldDefaultValueESet));
 			}
 		}
 		
@@ -69,7 +69,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 			mandatoryESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 1, 7, oldMandatory, mandatory, !oldMandatoryESet));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 7, oldMandatory, mandatory, !oldMandatoryESet));
 			}
 		}
 		
@@ -83,7 +83,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 			defaultValueESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 2, 6, (object) oldDefaultValue, (object) DEFAULT_VALUE_EDEFAULT, oldDefaultValueESet));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 6, oldDefaultValue, DEFAULT_VALUE_EDEFAULT, oldDefaultValueESet));
 			}
 		}
 		
@@ -97,7 +97,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 			mandatoryESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject) this, 2, 7, oldMandatory, false, oldMandatoryESet));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 7, oldMandatory, false, oldMandatoryESet));
 			}
 		}
 		
@@ -144,7 +144,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 					return getDefaultValue();
 				
 				case 7: 
-					return isMandatory() ? (java.lang.Boolean) java.lang.Boolean.TRUE : (java.lang.Boolean) java.lang.Boolean.FALSE;
+					return isMandatory() ? java.lang.Boolean.TRUE : java.lang.Boolean.FALSE;
 				
 				default: 
 					return base.eGet(featureID, resolve, coreType);

@@ -65,7 +65,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 			{
 				org.eclipse.emf.ecore.InternalEObject internalEObject = (org.eclipse.emf.ecore.InternalEObject)this.lookupEntity;
 				this.lookupEntity = (dramevel.ndb.studio.model.data.entity.Entity)this.eResolveProxy(internalEObject);
-				if ((object)this.lookupEntity != (object)internalEObject && this.eNotificationRequired())
+				if (lookupEntity != internalEObject && this.eNotificationRequired())
 				{
 					// Event type 9 is a proxy resolution, sent only if resolution produced a
 					// different object.
@@ -239,8 +239,8 @@ namespace dramevel.ndb.studio.view.model.param.impl
 			// Setting the filters replaces the whole list: it is cleared first, then the new
 			// collection is added in order.
 			case 2:
-				((global::java.util.List)this.getElementFilters()).clear();
-				((global::java.util.List)this.getElementFilters()).addAll((global::java.util.Collection)newValue);
+                    this.getElementFilters().clear();
+                    this.getElementFilters().addAll((global::java.util.Collection)newValue);
 				return;
 			default:
 				base.eSet(featureID, newValue);
@@ -273,7 +273,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 				this.setResultElementName(DerivationRuleImpl.RESULT_ELEMENT_NAME_EDEFAULT);
 				return;
 			case 2:
-				((global::java.util.List)this.getElementFilters()).clear();
+                    this.getElementFilters().clear();
 				return;
 			default:
 				base.eUnset(featureID);
@@ -321,7 +321,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 			}
 			case 2:
 				// An empty list counts as unset, the same state as a list that was never created.
-				if (this.elementFilters != null && !((global::java.util.List)this.elementFilters).isEmpty())
+				if (this.elementFilters != null && !elementFilters.isEmpty())
 				{
 					return true;
 				}

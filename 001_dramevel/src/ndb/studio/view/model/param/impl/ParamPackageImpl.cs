@@ -55,7 +55,7 @@ public class ParamPackageImpl : org.eclipse.emf.ecore.impl.EPackageImpl, drameve
         org.eclipse.emf.ecore.xml.type.XMLTypePackage.eINSTANCE.eClass();
 
         // Obtain or create and register interdependencies
-        dramevel.ndb.studio.view.model.view.impl.ViewPackageImpl theViewPackage = (dramevel.ndb.studio.view.model.view.impl.ViewPackageImpl)(org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/ViewModelView.ecore") is dramevel.ndb.studio.view.model.view.impl.ViewPackageImpl ? (object)org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/ViewModelView.ecore") : (object)dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE);
+        dramevel.ndb.studio.view.model.view.impl.ViewPackageImpl theViewPackage = (dramevel.ndb.studio.view.model.view.impl.ViewPackageImpl)(org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/ViewModelView.ecore") is dramevel.ndb.studio.view.model.view.impl.ViewPackageImpl ? org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/ViewModelView.ecore") : (object)dramevel.ndb.studio.view.model.view.ViewPackage.eINSTANCE);
 
         // Create package meta-data objects
         theParamPackage.createPackageContents();
@@ -81,7 +81,7 @@ public class ParamPackageImpl : org.eclipse.emf.ecore.impl.EPackageImpl, drameve
     // The constructor is private, so instances come from init, which registers the one package
     // under its namespace URI. The factory is bound here as the package's EFactory instance.
     private ParamPackageImpl() : 
-            base("http://www.sap.com/ndb/ViewModelParameter.ecore" /*eNS_URI*/, (org.eclipse.emf.ecore.EFactory)dramevel.ndb.studio.view.model.param.ParamFactory.eINSTANCE) {
+            base("http://www.sap.com/ndb/ViewModelParameter.ecore" /*eNS_URI*/, ParamFactory.eINSTANCE) {
     }
     
     public virtual org.eclipse.emf.ecore.EClass getAbstractParameter() {
@@ -91,11 +91,11 @@ public class ParamPackageImpl : org.eclipse.emf.ecore.impl.EPackageImpl, drameve
     public virtual org.eclipse.emf.ecore.EAttribute getAbstractParameter_DefaultValue() {
         // This returns null-based failure until createPackageContents has run, because the class
         // field is still null. The same holds for every feature getter below.
-        return (org.eclipse.emf.ecore.EAttribute)((java.util.List)abstractParameterEClass.getEStructuralFeatures()).get(0);
+        return (org.eclipse.emf.ecore.EAttribute)abstractParameterEClass.getEStructuralFeatures().get(0);
     }
     
     public virtual org.eclipse.emf.ecore.EAttribute getAbstractParameter_Mandatory() {
-        return (org.eclipse.emf.ecore.EAttribute)((java.util.List)abstractParameterEClass.getEStructuralFeatures()).get(1);
+        return (org.eclipse.emf.ecore.EAttribute)abstractParameterEClass.getEStructuralFeatures().get(1);
     }
     
     public virtual org.eclipse.emf.ecore.EClass getAbstractParameterMapping() {
@@ -103,7 +103,7 @@ public class ParamPackageImpl : org.eclipse.emf.ecore.impl.EPackageImpl, drameve
     }
     
     public virtual org.eclipse.emf.ecore.EAttribute getAbstractParameterMapping_ParameterNameOfInput() {
-        return (org.eclipse.emf.ecore.EAttribute)((java.util.List)abstractParameterMappingEClass.getEStructuralFeatures()).get(0);
+        return (org.eclipse.emf.ecore.EAttribute)abstractParameterMappingEClass.getEStructuralFeatures().get(0);
     }
     
     public virtual org.eclipse.emf.ecore.EClass getConstantParameterMapping() {
@@ -111,23 +111,23 @@ public class ParamPackageImpl : org.eclipse.emf.ecore.impl.EPackageImpl, drameve
     }
     
     public virtual org.eclipse.emf.ecore.EAttribute getConstantParameterMapping_Value() {
-        return (org.eclipse.emf.ecore.EAttribute)((java.util.List)constantParameterMappingEClass.getEStructuralFeatures()).get(0);
+        return (org.eclipse.emf.ecore.EAttribute)constantParameterMappingEClass.getEStructuralFeatures().get(0);
     }
     
     public virtual org.eclipse.emf.ecore.EReference getDerivationRule_LookupEntity() {
-        return (org.eclipse.emf.ecore.EReference)((java.util.List)derivationRuleEClass.getEStructuralFeatures()).get(0);
+        return (org.eclipse.emf.ecore.EReference)derivationRuleEClass.getEStructuralFeatures().get(0);
     }
     
     public virtual org.eclipse.emf.ecore.EAttribute getDerivationRule_ResultElementName() {
-        return (org.eclipse.emf.ecore.EAttribute)((java.util.List)derivationRuleEClass.getEStructuralFeatures()).get(1);
+        return (org.eclipse.emf.ecore.EAttribute)derivationRuleEClass.getEStructuralFeatures().get(1);
     }
     
     public virtual org.eclipse.emf.ecore.EReference getDerivationRule_ElementFilters() {
-        return (org.eclipse.emf.ecore.EReference)((java.util.List)derivationRuleEClass.getEStructuralFeatures()).get(2);
+        return (org.eclipse.emf.ecore.EReference)derivationRuleEClass.getEStructuralFeatures().get(2);
     }
     
     public virtual org.eclipse.emf.ecore.EReference getParameter_DerivationRule() {
-        return (org.eclipse.emf.ecore.EReference)((java.util.List)parameterEClass.getEStructuralFeatures()).get(0);
+        return (org.eclipse.emf.ecore.EReference)parameterEClass.getEStructuralFeatures().get(0);
     }
     
     public virtual org.eclipse.emf.ecore.EClass getDerivationRule() {
@@ -135,7 +135,7 @@ public class ParamPackageImpl : org.eclipse.emf.ecore.impl.EPackageImpl, drameve
     }
     
     public virtual org.eclipse.emf.ecore.EAttribute getParameterMapping_ParameterName() {
-        return (org.eclipse.emf.ecore.EAttribute)((java.util.List)parameterMappingEClass.getEStructuralFeatures()).get(0);
+        return (org.eclipse.emf.ecore.EAttribute)parameterMappingEClass.getEStructuralFeatures().get(0);
     }
     
     public virtual org.eclipse.emf.ecore.EClass getParameter() {
@@ -147,15 +147,15 @@ public class ParamPackageImpl : org.eclipse.emf.ecore.impl.EPackageImpl, drameve
     }
     
     public virtual org.eclipse.emf.ecore.EAttribute getVariable_AssignedElementNames() {
-        return (org.eclipse.emf.ecore.EAttribute)((java.util.List)variableEClass.getEStructuralFeatures()).get(0);
+        return (org.eclipse.emf.ecore.EAttribute)variableEClass.getEStructuralFeatures().get(0);
     }
     
     public virtual org.eclipse.emf.ecore.EAttribute getVariable_MultipleSelections() {
-        return (org.eclipse.emf.ecore.EAttribute)((java.util.List)variableEClass.getEStructuralFeatures()).get(1);
+        return (org.eclipse.emf.ecore.EAttribute)variableEClass.getEStructuralFeatures().get(1);
     }
     
     public virtual org.eclipse.emf.ecore.EAttribute getVariable_SelectionType() {
-        return (org.eclipse.emf.ecore.EAttribute)((java.util.List)variableEClass.getEStructuralFeatures()).get(2);
+        return (org.eclipse.emf.ecore.EAttribute)variableEClass.getEStructuralFeatures().get(2);
     }
     
     public virtual org.eclipse.emf.ecore.EClass getVariable() {
@@ -242,55 +242,55 @@ public class ParamPackageImpl : org.eclipse.emf.ecore.impl.EPackageImpl, drameve
         dramevel.ndb.studio.repository.model.resource.ResourcePackage theResourcePackage = (dramevel.ndb.studio.repository.model.resource.ResourcePackage)org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/RepositoryModelResource.ecore");
         dramevel.ndb.studio.model.data.entity.EntityPackage theEntityPackage = (dramevel.ndb.studio.model.data.entity.EntityPackage)org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/DataModelEntity.ecore");
 
-        // Add supertypes to classes
-        ((java.util.List)abstractParameterEClass.getESuperTypes()).add(theTypePackage_1.getTypedObject());
-        ((java.util.List)constantParameterMappingEClass.getESuperTypes()).add(getAbstractParameterMapping());
-        ((java.util.List)parameterEClass.getESuperTypes()).add(getAbstractParameter());
-        ((java.util.List)parameterMappingEClass.getESuperTypes()).add(getAbstractParameterMapping());
-        ((java.util.List)variableEClass.getESuperTypes()).add(getAbstractParameter());
+            // Add supertypes to classes
+            abstractParameterEClass.getESuperTypes().add(theTypePackage_1.getTypedObject());
+            constantParameterMappingEClass.getESuperTypes().add(getAbstractParameterMapping());
+            parameterEClass.getESuperTypes().add(getAbstractParameter());
+            parameterMappingEClass.getESuperTypes().add(getAbstractParameterMapping());
+            variableEClass.getESuperTypes().add(getAbstractParameter());
 
         // Initialize classes and features; add operations and parameters
         initEClass(abstractParameterEClass, typeof(dramevel.ndb.studio.view.model.param.AbstractParameter), "AbstractParameter", true, false, true);
         // This attribute is unsettable, so "never set" is distinct from an explicitly stored empty
         // value.
-        initEAttribute(getAbstractParameter_DefaultValue(), (org.eclipse.emf.ecore.EClassifier)theXMLTypePackage.getString(), "defaultValue", null, 0, 1, typeof(dramevel.ndb.studio.view.model.param.AbstractParameter), false, false, true, true, false, true, false, true);
+        initEAttribute(getAbstractParameter_DefaultValue(), theXMLTypePackage.getString(), "defaultValue", null, 0, 1, typeof(dramevel.ndb.studio.view.model.param.AbstractParameter), false, false, true, true, false, true, false, true);
         // Being unsettable lets an absent mandatory flag be told apart from an explicit false.
-        initEAttribute(getAbstractParameter_Mandatory(), (org.eclipse.emf.ecore.EClassifier)theXMLTypePackage.getBoolean(), "mandatory", null, 0, 1, typeof(dramevel.ndb.studio.view.model.param.AbstractParameter), false, false, true, true, false, true, false, true);
+        initEAttribute(getAbstractParameter_Mandatory(), theXMLTypePackage.getBoolean(), "mandatory", null, 0, 1, typeof(dramevel.ndb.studio.view.model.param.AbstractParameter), false, false, true, true, false, true, false, true);
 
         initEClass(abstractParameterMappingEClass, typeof(dramevel.ndb.studio.view.model.param.AbstractParameterMapping), "AbstractParameterMapping", true, false, true);
         // The lower bound 1 makes this identifier required, so validation reports a mapping
         // without it.
-        initEAttribute(getAbstractParameterMapping_ParameterNameOfInput(), (org.eclipse.emf.ecore.EClassifier)theResourcePackage.getIdentifier(), "parameterNameOfInput", null, 1, 1, typeof(dramevel.ndb.studio.view.model.param.AbstractParameterMapping), false, false, true, false, false, true, false, true);
+        initEAttribute(getAbstractParameterMapping_ParameterNameOfInput(), theResourcePackage.getIdentifier(), "parameterNameOfInput", null, 1, 1, typeof(dramevel.ndb.studio.view.model.param.AbstractParameterMapping), false, false, true, false, false, true, false, true);
 
         initEClass(constantParameterMappingEClass, typeof(dramevel.ndb.studio.view.model.param.ConstantParameterMapping), "ConstantParameterMapping", false, false, true);
-        initEAttribute(getConstantParameterMapping_Value(), (org.eclipse.emf.ecore.EClassifier)theXMLTypePackage.getString(), "value", null, 0, 1, typeof(dramevel.ndb.studio.view.model.param.ConstantParameterMapping), false, false, true, false, false, true, false, true);
+        initEAttribute(getConstantParameterMapping_Value(), theXMLTypePackage.getString(), "value", null, 0, 1, typeof(dramevel.ndb.studio.view.model.param.ConstantParameterMapping), false, false, true, false, false, true, false, true);
 
         initEClass(derivationRuleEClass, typeof(dramevel.ndb.studio.view.model.param.DerivationRule), "DerivationRule", false, false, true);
         // This is a single required cross-reference with containment off and proxy resolution on.
         // The entity is referenced, not owned, and may live in another resource.
-        initEReference(getDerivationRule_LookupEntity(), (org.eclipse.emf.ecore.EClassifier)theEntityPackage.getEntity(), null, "lookupEntity", null, 1, 1, typeof(dramevel.ndb.studio.view.model.param.DerivationRule), false, false, true, false, true, false, true, false, true);
-        initEAttribute(getDerivationRule_ResultElementName(), (org.eclipse.emf.ecore.EClassifier)theResourcePackage.getIdentifier(), "resultElementName", null, 1, 1, typeof(dramevel.ndb.studio.view.model.param.DerivationRule), false, false, true, false, false, true, false, true);
+        initEReference(getDerivationRule_LookupEntity(), theEntityPackage.getEntity(), null, "lookupEntity", null, 1, 1, typeof(dramevel.ndb.studio.view.model.param.DerivationRule), false, false, true, false, true, false, true, false, true);
+        initEAttribute(getDerivationRule_ResultElementName(), theResourcePackage.getIdentifier(), "resultElementName", null, 1, 1, typeof(dramevel.ndb.studio.view.model.param.DerivationRule), false, false, true, false, false, true, false, true);
         // This is an unbounded containment list with proxy resolution off. Filters are owned by
         // the rule and are saved inside it.
-        initEReference(getDerivationRule_ElementFilters(), (org.eclipse.emf.ecore.EClassifier)theTypePackage_1.getElementFilter(), null, "elementFilters", null, 0, -1, typeof(dramevel.ndb.studio.view.model.param.DerivationRule), false, false, true, true, false, false, true, false, true);
+        initEReference(getDerivationRule_ElementFilters(), theTypePackage_1.getElementFilter(), null, "elementFilters", null, 0, -1, typeof(dramevel.ndb.studio.view.model.param.DerivationRule), false, false, true, true, false, false, true, false, true);
 
         initEClass(parameterEClass, typeof(dramevel.ndb.studio.view.model.param.Parameter), "Parameter", false, false, true);
         // This is optional containment. The parameter owns at most one rule, and clearing it
         // removes the rule with it.
-        initEReference(getParameter_DerivationRule(), (org.eclipse.emf.ecore.EClassifier)getDerivationRule(), null, "derivationRule", null, 0, 1, typeof(dramevel.ndb.studio.view.model.param.Parameter), false, false, true, true, false, false, true, false, true);
+        initEReference(getParameter_DerivationRule(), getDerivationRule(), null, "derivationRule", null, 0, 1, typeof(dramevel.ndb.studio.view.model.param.Parameter), false, false, true, true, false, false, true, false, true);
 
         initEClass(parameterMappingEClass, typeof(dramevel.ndb.studio.view.model.param.ParameterMapping), "ParameterMapping", false, false, true);
-        initEAttribute(getParameterMapping_ParameterName(), (org.eclipse.emf.ecore.EClassifier)theResourcePackage.getIdentifier(), "parameterName", null, 1, 1, typeof(dramevel.ndb.studio.view.model.param.ParameterMapping), false, false, true, false, false, true, false, true);
+        initEAttribute(getParameterMapping_ParameterName(), theResourcePackage.getIdentifier(), "parameterName", null, 1, 1, typeof(dramevel.ndb.studio.view.model.param.ParameterMapping), false, false, true, false, false, true, false, true);
 
         initEClass(variableEClass, typeof(dramevel.ndb.studio.view.model.param.Variable), "Variable", false, false, true);
         // The unique flag is false, so this list keeps duplicate names and their order.
-        initEAttribute(getVariable_AssignedElementNames(), (org.eclipse.emf.ecore.EClassifier)theXMLTypePackage.getString(), "assignedElementNames", null, 0, -1, typeof(dramevel.ndb.studio.view.model.param.Variable), false, false, true, false, false, false, false, true);
+        initEAttribute(getVariable_AssignedElementNames(), theXMLTypePackage.getString(), "assignedElementNames", null, 0, -1, typeof(dramevel.ndb.studio.view.model.param.Variable), false, false, true, false, false, false, false, true);
         // This flag is both required (1..1) and unsettable. A missing value shows up as unset
         // rather than false.
-        initEAttribute(getVariable_MultipleSelections(), (org.eclipse.emf.ecore.EClassifier)theXMLTypePackage.getBoolean(), "multipleSelections", null, 1, 1, typeof(dramevel.ndb.studio.view.model.param.Variable), false, false, true, true, false, true, false, true);
+        initEAttribute(getVariable_MultipleSelections(), theXMLTypePackage.getBoolean(), "multipleSelections", null, 1, 1, typeof(dramevel.ndb.studio.view.model.param.Variable), false, false, true, true, false, true, false, true);
         // The selection type is optional and unsettable. Its values come from the SelectionType
         // enum initialized below.
-        initEAttribute(getVariable_SelectionType(), (org.eclipse.emf.ecore.EClassifier)getSelectionType(), "selectionType", null, 0, 1, typeof(dramevel.ndb.studio.view.model.param.Variable), false, false, true, true, false, true, false, true);
+        initEAttribute(getVariable_SelectionType(), getSelectionType(), "selectionType", null, 0, 1, typeof(dramevel.ndb.studio.view.model.param.Variable), false, false, true, true, false, true, false, true);
 
         // Initialize enums and add enum literals
         initEEnum(selectionTypeEEnum, typeof(dramevel.ndb.studio.view.model.param.SelectionType), "SelectionType");

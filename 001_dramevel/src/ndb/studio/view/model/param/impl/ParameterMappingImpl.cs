@@ -40,7 +40,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
             // The field is assigned before the notification check, so the value changes even when
             // no listener is attached.
             if (eNotificationRequired())
-                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 1, 1, (object)oldParameterName, (object)this.parameterName));
+                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, oldParameterName, parameterName));
         }
         
         static ParameterMappingImpl()
@@ -64,9 +64,9 @@ namespace dramevel.ndb.studio.view.model.param.impl
             switch (featureID)
             {
                 case 1:
-                    return (object)this.getParameterName();
+                    return this.getParameterName();
                 default:
-                    return base.eGet(featureID, (bool)(num != 0), z);
+                    return base.eGet(featureID, num != 0, z);
             }
         }
         [LineNumberTable(new byte[]{59, 142, 108, 131, 104})]
@@ -117,7 +117,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
                         num1 = parameterName != null ? 1 : 0;
                     }
                     else
-                        num1 = !((string)PARAMETER_NAME_EDEFAULT).Equals((object)this.parameterName) ? 1 : 0;
+                        num1 = !PARAMETER_NAME_EDEFAULT.Equals((object)this.parameterName) ? 1 : 0;
                     return num1 != 0;
                 default:
                     return base.eIsSet(featureID);

@@ -49,7 +49,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
             // getter, eSet or eUnset touches it; feature number 8 ties list change notifications
             // to this feature.
             if (this.assignedElementNames == null)
-                this.assignedElementNames = (org.eclipse.emf.common.util.EList)new org.eclipse.emf.ecore.util.EDataTypeEList(ikvm.@internal.ClassLiteral<string>.Value, (org.eclipse.emf.ecore.InternalEObject)this, 8);
+                this.assignedElementNames = new org.eclipse.emf.ecore.util.EDataTypeEList(ikvm.@internal.ClassLiteral<string>.Value, this, 8);
             return this.assignedElementNames;
         }
         
@@ -85,7 +85,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
                 // The notification flag is the inverse of the previous set flag, so it is true
                 // only on the first assignment since construction or the last unset.
                 int num7 = num2 != 0 ? 0 : 1;
-                variableImpl1.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)variableImpl2, num3, num4, (num5 != 0), (num6 != 0), (num7 != 0)));
+                variableImpl1.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(variableImpl2, num3, num4, (num5 != 0), (num6 != 0), (num7 != 0)));
             }
         }
         [LineNumberTable(new byte[]{160, 83, 103, 113, 103, 103, 104, 125})]
@@ -99,10 +99,10 @@ namespace dramevel.ndb.studio.view.model.param.impl
             // default.
             if (newSelectionType == null)
             {
-                obj1 = (object)SELECTION_TYPE_EDEFAULT;
+                obj1 = SELECTION_TYPE_EDEFAULT;
             }
             else
-                obj1 = (object)newSelectionType;
+                obj1 = newSelectionType;
             this.selectionType = (SelectionType)obj1;
             int num = this.selectionTypeESet ? 1 : 0;
             this.selectionTypeESet = true;
@@ -115,7 +115,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
                 SelectionType selectionType1 = selectionType;
                 SelectionType selectionType2 = this.selectionType;
                 int num3 = num != 0 ? 0 : 1;
-                variableImpl.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)obj2, num1, num2, (object)selectionType1, (object)selectionType2, (num3 != 0)));
+                variableImpl.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(obj2, num1, num2, selectionType1, selectionType2, (num3 != 0)));
             }
         }
         
@@ -128,7 +128,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
             this.multipleSelections = false;
             this.multipleSelectionsESet = false;
             if (eNotificationRequired())
-                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 2, 9, (num1 != 0), (false), (num2 != 0)));
+                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 9, (num1 != 0), (false), (num2 != 0)));
         }
         [LineNumberTable(new byte[]{160, 97, 103, 103, 107, 103, 104, 118})]
         [MethodImpl (MethodImplOptions.NoInlining)]
@@ -141,7 +141,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
             this.selectionType = SELECTION_TYPE_EDEFAULT;
             this.selectionTypeESet = false;
             if (eNotificationRequired())
-                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)this, 2, 10, (object)selectionType, (object)SELECTION_TYPE_EDEFAULT, (num != 0)));
+                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 10, selectionType, SELECTION_TYPE_EDEFAULT, (num != 0)));
         }
         
         public virtual bool isSetMultipleSelections()
@@ -176,14 +176,14 @@ namespace dramevel.ndb.studio.view.model.param.impl
             switch (featureID)
             {
                 case 8:
-                    return (object)this.getAssignedElementNames();
+                    return this.getAssignedElementNames();
                 case 9:
                     // The primitive is boxed because EMF's reflective get returns an object.
-                    return (object)(java.lang.Boolean.valueOf(this.isMultipleSelections()));
+                    return java.lang.Boolean.valueOf(this.isMultipleSelections());
                 case 10:
-                    return (object)this.getSelectionType();
+                    return this.getSelectionType();
                 default:
-                    return base.eGet(featureID, (bool)(num1 != 0), (bool)(num2 != 0));
+                    return base.eGet(featureID, num1 != 0, num2 != 0);
             }
         }
         [LineNumberTable(new byte[]{160, 140, 150, 107, 114, 129, 113, 131, 108, 131, 104})]
@@ -196,7 +196,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
                 // held by callers stay valid; newValue must be a collection, and null fails in
                 // addAll.
                 case 8:
-                    java.util.List objectList1 = (java.util.List)this.getAssignedElementNames();
+                    java.util.List objectList1 = this.getAssignedElementNames();
                     objectList1.clear();
                     objectList1.addAll((java.util.Collection)newValue);
                     break;
@@ -222,7 +222,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
                 // Clearing also creates the list if it did not exist, leaving an empty list that
                 // eIsSet still treats as unset.
                 case 8:
-                    java.util.List objectList = (java.util.List)this.getAssignedElementNames();
+                    java.util.List objectList = this.getAssignedElementNames();
                     objectList.clear();
                     break;
                 case 9:
@@ -245,7 +245,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
                 case 8:
                     // The list counts as set only when it exists and holds at least one name; a
                     // null list and an empty list both report false.
-                    if (this.assignedElementNames != null && !((java.util.List)this.assignedElementNames).isEmpty())
+                    if (this.assignedElementNames != null && !assignedElementNames.isEmpty())
                         return true;
                     return false;
                 case 9:
@@ -264,9 +264,9 @@ namespace dramevel.ndb.studio.view.model.param.impl
             if (eIsProxy())
                 return base.toString();
             java.lang.StringBuffer stringBuffer1 = new java.lang.StringBuffer(base.toString());
-            java.lang.StringBuffer stringBuffer2 = (java.lang.StringBuffer)stringBuffer1.append((object) " (assignedElementNames: ");
+            java.lang.StringBuffer stringBuffer2 = stringBuffer1.append((object)" (assignedElementNames: ");
             // A list that was never accessed prints as null.
-            java.lang.StringBuffer stringBuffer3 = (java.lang.StringBuffer)stringBuffer2.append((object)this.assignedElementNames);
+            java.lang.StringBuffer stringBuffer3 = stringBuffer2.append(assignedElementNames);
             stringBuffer3.append((object) ", multipleSelections: ");
             // Unsettable features print "<unset>" when their set flag is clear, so the text tells
             // a default value apart from an explicitly assigned one.
@@ -281,7 +281,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
             stringBuffer3.append((object) ", selectionType: ");
             if (this.selectionTypeESet)
             {
-                stringBuffer3.append((object)this.selectionType);
+                stringBuffer3.append(selectionType);
             }
             else
             {

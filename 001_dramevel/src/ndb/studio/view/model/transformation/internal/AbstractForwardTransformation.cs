@@ -57,7 +57,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					dataFoundation = ((Cube)informationModel).getPrivateMeasureGroup().getPrivateDataFoundation();
 					// For a cube, viewNode stays null if every view node is the default node. The
 					// helper lookup then receives null.
-					java.util.List viewNodes = (java.util.List)node.getViewNodes();
+					java.util.List viewNodes = node.getViewNodes();
 					enumerator = viewNodes.iterator();
 					while (enumerator.hasNext())
 					{
@@ -70,7 +70,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 						}
 					}
 				}
-				java.util.Iterator enumerator2 = ((java.util.List)dataFoundation.getTableProxies().getTableProxy()).iterator();
+				java.util.Iterator enumerator2 = dataFoundation.getTableProxies().getTableProxy().iterator();
 				while (enumerator2.hasNext())
 				{
 					TableProxy tableProxy = (TableProxy)enumerator2.next();
@@ -108,7 +108,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				if (flag6)
 				{
 					LogicalJoins sharedDimensions = ((Cube)informationModel).getPrivateMeasureGroup().getSharedDimensions();
-					enumerator = ((java.util.List)sharedDimensions.getLogicalJoin()).iterator();
+					enumerator = sharedDimensions.getLogicalJoin().iterator();
 					while (enumerator.hasNext())
 					{
 						LogicalJoin logicalJoin = (LogicalJoin)enumerator.next();
@@ -138,7 +138,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					if (flag9)
 					{
 						Input input = null;
-						enumerator = ((java.util.List)node.getDefaultNode().getInputs()).iterator();
+						enumerator = node.getDefaultNode().getInputs().iterator();
 						while (enumerator.hasNext())
 						{
 							Input input2 = (Input)enumerator.next();
@@ -191,7 +191,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 		{
 			StatusMessage statusMessage = new StatusMessage(IStatusMessage.StatusType.NONE);
 			JoinNode joinNode = null;
-			java.util.Iterator enumerator = ((java.util.List)view.getViewNodes()).iterator();
+			java.util.Iterator enumerator = view.getViewNodes().iterator();
 			while (enumerator.hasNext())
 			{
 				ViewNode viewNode = (ViewNode)enumerator.next();
@@ -208,7 +208,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				// Joins are first gathered here and removed after the scan. Removing them from the
 				// list while its iterator is still running would make the iterator fail.
 				java.util.ArrayList arrayList = new java.util.ArrayList(3);
-				java.util.Iterator enumerator2 = ((java.util.List)joinNode.getJoins()).iterator();
+				java.util.Iterator enumerator2 = joinNode.getJoins().iterator();
 				java.util.Iterator enumerator3;
 				while (enumerator2.hasNext())
 				{
@@ -216,7 +216,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					bool removed = false;
 					// Left columns are checked before right columns. The first deleted column
 					// found decides which input the message names.
-					enumerator3 = ((java.util.List)join.getLeftElementNames()).iterator();
+					enumerator3 = join.getLeftElementNames().iterator();
 					while (enumerator3.hasNext())
 					{
 						string text = (string)enumerator3.next();
@@ -242,7 +242,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					{
 						continue;
 					}
-					enumerator3 = ((java.util.List)join.getRightElementNames()).iterator();
+					enumerator3 = join.getRightElementNames().iterator();
 					while (enumerator3.hasNext())
 					{
 						string text = (string)enumerator3.next();
@@ -357,7 +357,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				while (enumerator3.hasNext())
 				{
 					Join join2 = (Join)enumerator3.next();
-					((java.util.List)joinNode.getJoins()).remove(join2);
+                    joinNode.getJoins().remove(join2);
 				}
 				// Clearing the list does not affect the removals already made.
 				arrayList.clear();
@@ -405,7 +405,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					}
 				}
 			}
-			java.util.Iterator enumerator = ((java.util.List)layout.getShapes().getShape()).iterator();
+			java.util.Iterator enumerator = layout.getShapes().getShape().iterator();
 			while (enumerator.hasNext())
 			{
 				Shape shape = (Shape)enumerator.next();
@@ -599,7 +599,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 									bool flag7 = defaultNode != null;
 									if (flag7)
 									{
-										((java.util.List)defaultNode.getElements()).remove(dictionaryEntry.getKey());
+                                        defaultNode.getElements().remove(dictionaryEntry.getKey());
 									}
 								}
 								else
@@ -607,7 +607,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 									bool catalogOnly = ((Entity)dictionaryEntry.getValue()).isCatalogOnly();
 									if (catalogOnly)
 									{
-										((java.util.List)((Entity)dictionaryEntry.getValue()).getElements()).remove(dictionaryEntry.getKey());
+                                        ((Entity)dictionaryEntry.getValue()).getElements().remove(dictionaryEntry.getKey());
 									}
 								}
 							}
@@ -619,7 +619,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					bool flag8 = statusMessage2.getStatus() != IStatusMessage.StatusType.OK;
 					if (flag8)
 					{
-						statusMessage.getChildren().addAll((java.util.Collection)statusMessage2.getChildren());
+						statusMessage.getChildren().addAll(statusMessage2.getChildren());
 					}
 				}
 				else
@@ -634,7 +634,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 						string text = null;
 						// valueOf keeps a null qualifier or name readable as "null" instead of
 						// throwing.
-						string text2 = java.lang.String.valueOf((object)((Entity)dictionaryEntry2.getValue()).getNameQualifier()) + "." + java.lang.String.valueOf((object)((Entity)dictionaryEntry2.getValue()).getName());
+						string text2 = java.lang.String.valueOf(((Entity)dictionaryEntry2.getValue()).getNameQualifier()) + "." + java.lang.String.valueOf(((Entity)dictionaryEntry2.getValue()).getName());
 						bool catalogOnly2 = ((Entity)dictionaryEntry2.getValue()).isCatalogOnly();
 						if (catalogOnly2)
 						{
@@ -696,37 +696,37 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				bool flag2 = columnView.getElements() != null;
 				if (flag2)
 				{
-					((java.util.List)columnView.getElements()).clear();
+                    columnView.getElements().clear();
 				}
 				bool flag3 = columnView.getInlineHierarchies() != null;
 				if (flag3)
 				{
-					((java.util.List)columnView.getInlineHierarchies()).clear();
+                    columnView.getInlineHierarchies().clear();
 				}
 				bool flag4 = columnView.getKeyElements() != null;
 				if (flag4)
 				{
-					((java.util.List)columnView.getKeyElements()).clear();
+                    columnView.getKeyElements().clear();
 				}
 				bool flag5 = columnView.getParameters() != null;
 				if (flag5)
 				{
-					((java.util.List)columnView.getParameters()).clear();
+                    columnView.getParameters().clear();
 				}
 				bool flag6 = columnView.getRequiredObjects() != null;
 				if (flag6)
 				{
-					((java.util.List)columnView.getRequiredObjects()).clear();
+                    columnView.getRequiredObjects().clear();
 				}
 				bool flag7 = columnView.getVariables() != null;
 				if (flag7)
 				{
-					((java.util.List)columnView.getVariables()).clear();
+                    columnView.getVariables().clear();
 				}
 				bool flag8 = columnView.getViewNodes() != null;
 				if (flag8)
 				{
-					((java.util.List)columnView.getViewNodes()).clear();
+                    columnView.getViewNodes().clear();
 				}
 				// Runs last, after every list has been cleared, so the defaults it sets are not
 				// wiped.

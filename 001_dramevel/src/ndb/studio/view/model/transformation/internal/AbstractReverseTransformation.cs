@@ -20,7 +20,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 		
 		protected internal override dramevel.ndb.studio.sdk.@base.IStatusMessage transformInternal(object sourceModel, object targetModel)
 		{
-			if (((bool) (sourceModel is dramevel.ndb.studio.view.model.view.ColumnView && targetModel is dramevel.ndb.studio.bi.model.datafoundation.InformationModel)))
+			if (sourceModel is dramevel.ndb.studio.view.model.view.ColumnView && targetModel is dramevel.ndb.studio.bi.model.datafoundation.InformationModel)
 			{
 				dramevel.ndb.studio.view.model.view.ColumnView columnView = (dramevel.ndb.studio.view.model.view.ColumnView) sourceModel;
 				dramevel.ndb.studio.bi.model.datafoundation.InformationModel informationModel = (dramevel.ndb.studio.bi.model.datafoundation.InformationModel) targetModel;
@@ -38,9 +38,9 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				}
 				// Only dimension and cube views can be reporting-enabled, and only when not
 				// hidden; every other data category is always internal.
-				if (((bool) (columnView.getDataCategory() == dramevel.ndb.studio.model.data.entity.DataCategory.DIMENSION || columnView.getDataCategory() == dramevel.ndb.studio.model.data.entity.DataCategory.CUBE)))
+				if (columnView.getDataCategory() == dramevel.ndb.studio.model.data.entity.DataCategory.DIMENSION || columnView.getDataCategory() == dramevel.ndb.studio.model.data.entity.DataCategory.CUBE)
 				{
-					if (((bool) (!columnView.isHidden())))
+					if (!columnView.isHidden())
 					{
 						informationModel.setVisibility(dramevel.ndb.studio.bi.model.datafoundation.Visibility.REPORTING_ENABLED);
 					}
@@ -60,16 +60,16 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				// Derived views keep neither default schema nor client setting, and transform also
 				// skips their layout, so only name, label, visibility and origin carry over for
 				// them.
-				if (((bool) (!(columnView is dramevel.ndb.studio.view.model.view.DerivedColumnView))))
+				if (!(columnView is dramevel.ndb.studio.view.model.view.DerivedColumnView))
 				{
 					if (columnView.getDefaultSchema() != null)
 					{
 						// Copied for the same containment reason as the origin.
 						informationModel.setDefaultSchema((dramevel.ndb.studio.model.@base.SchemaMappingBasedObject) org.eclipse.emf.ecore.util.EcoreUtil.copy(columnView.getDefaultSchema()));
 					}
-					if (((bool) (columnView.isClientDependent())))
+					if (columnView.isClientDependent())
 					{
-						if (((bool) (columnView.isSetFixedClient())))
+						if (columnView.isSetFixedClient())
 						{
 							// The fixed client is zero-padded to three digits, so 7 becomes "007"
 							// and 123 stays "123".
@@ -99,7 +99,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			// Layout is built after the base transform, and the base status is logged and returned
 			// whatever happens in layout, since layout failures are only logged.
 			dramevel.ndb.studio.sdk.@base.IStatusMessage status = base.transform(sourceModel, targetModel);
-			if (((bool) (sourceModel is dramevel.ndb.studio.view.model.view.ColumnView && targetModel is dramevel.ndb.studio.bi.model.datafoundation.InformationModel && !(sourceModel is dramevel.ndb.studio.view.model.view.DerivedColumnView))))
+			if (sourceModel is dramevel.ndb.studio.view.model.view.ColumnView && targetModel is dramevel.ndb.studio.bi.model.datafoundation.InformationModel && !(sourceModel is dramevel.ndb.studio.view.model.view.DerivedColumnView))
 			{
 				processLayout((dramevel.ndb.studio.view.model.view.ColumnView) sourceModel, (dramevel.ndb.studio.bi.model.datafoundation.InformationModel) targetModel);
 			}
@@ -109,7 +109,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 		
 		private void  processLayout(dramevel.ndb.studio.view.model.view.ColumnView columView, dramevel.ndb.studio.bi.model.datafoundation.InformationModel informationModel)
 		{
-			for (java.util.Iterator iterator = ((java.util.List) columView.getViewNodes()).iterator(); iterator.hasNext(); )
+			for (java.util.Iterator iterator = columView.getViewNodes().iterator(); iterator.hasNext(); )
 			{
 				dramevel.ndb.studio.view.model.view.ViewNode node = (dramevel.ndb.studio.view.model.view.ViewNode) iterator.next();
 				// Each view node is handled in its own try block, so a layout error on one node is
@@ -120,7 +120,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				}
 				catch (TransformationException e)
 				{
-					M2MLogManager.getLogger().log(java.util.logging.Level.SEVERE, "Error while processing layout", (System.Exception) e);
+					M2MLogManager.getLogger().log(java.util.logging.Level.SEVERE, "Error while processing layout", e);
 				}
 			}
 		}
@@ -128,7 +128,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 		[IKVM.Attributes.Throws(new string[]{"dramevel.ndb.studio.view.model.transformation.TransformationException"})]
 		private void  processLayout(dramevel.ndb.studio.view.model.view.ViewNode viewNode, dramevel.ndb.studio.view.model.view.ColumnView columnView, dramevel.ndb.studio.bi.model.datafoundation.InformationModel informationModel)
 		{
-			for (java.util.Iterator iterator = ((java.util.List) viewNode.getInputs()).iterator(); iterator.hasNext(); )
+			for (java.util.Iterator iterator = viewNode.getInputs().iterator(); iterator.hasNext(); )
 			{
 				dramevel.ndb.studio.view.model.view.Input input = (dramevel.ndb.studio.view.model.view.Input) iterator.next();
 				if (input != null)
@@ -148,7 +148,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 							// named by alias or entity name.
 							if (!input.getEntity().isCatalogOnly())
 							{
-								if (((bool) (input.getEntity() is dramevel.ndb.studio.view.model.view.ColumnView)))
+								if (input.getEntity() is dramevel.ndb.studio.view.model.view.ColumnView)
 								{
 									shape.setModelObjectType(dramevel.ndb.studio.bi.model.datafoundation.ModelObjectType.REPOSITORY);
 									string tableName = getRelativeUriWithSuffix(getHelper().getAttributeViewURI(input));
@@ -163,7 +163,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 									}
 								}
 							}
-							else if (((bool) (informationModel is dramevel.ndb.studio.bi.model.dimension.Dimension || informationModel is dramevel.ndb.studio.bi.model.cube.Cube)))
+							else if (informationModel is dramevel.ndb.studio.bi.model.dimension.Dimension || informationModel is dramevel.ndb.studio.bi.model.cube.Cube)
 							{
 								shape.setModelObjectName(getShapeNameFromInput(input));
 								shape.setModelObjectType(dramevel.ndb.studio.bi.model.datafoundation.ModelObjectType.CATALOG);
@@ -176,7 +176,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 									// shape list is absent.
 									if (dataFoundation != null && dataFoundation.getLayout() != null && dataFoundation.getLayout().getShapes() != null)
 									{
-										((java.util.List) dataFoundation.getLayout().getShapes().getShape()).add(shape);
+                                        dataFoundation.getLayout().getShapes().getShape().add(shape);
 									}
 								}
 								else
@@ -184,7 +184,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 									addShapeToModel(shape, (dramevel.ndb.studio.bi.model.cube.Cube) informationModel);
 								}
 							}
-							else if (((bool) (informationModel is dramevel.ndb.studio.bi.model.calculation.CalculationScenario)))
+							else if (informationModel is dramevel.ndb.studio.bi.model.calculation.CalculationScenario)
 							{
 								// In calculation scenarios, entity inputs are tagged with the
 								// CalculationView namespace and no object type is set.
@@ -198,7 +198,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 							// Only the join node with the data-foundation name maps to the
 							// MEASURE_GROUP repository shape, and it is added only when the target
 							// is a cube.
-							if (((bool) (input.getViewNode() is dramevel.ndb.studio.view.model.view.JoinNode && java.lang.String.instancehelper_equals(input.getViewNode().getName(), JOIN_NODE_DATA_FOUNDATION))))
+							if (input.getViewNode() is dramevel.ndb.studio.view.model.view.JoinNode && java.lang.String.instancehelper_equals(input.getViewNode().getName(), JOIN_NODE_DATA_FOUNDATION))
 							{
 								shape.setModelObjectType(dramevel.ndb.studio.bi.model.datafoundation.ModelObjectType.REPOSITORY);
 								shape.setModelObjectName("MEASURE_GROUP");
@@ -213,13 +213,13 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 								// namespace, data-source projections keep their node name under
 								// DataSource, and any other node falls back to CalculationView.
 								// These shapes are added only to calculation scenarios.
-								if (((bool) (columnView.getDefaultNode() == viewNode)))
+								if (columnView.getDefaultNode() == viewNode)
 								{
 									shape = dramevel.ndb.studio.bi.model.datafoundation.DatafoundationFactory.eINSTANCE.createShape();
 									shape.setNameSpace("MeasureGroup");
 									shape.setModelObjectName("Output");
 								}
-								else if (((bool) (viewNode is dramevel.ndb.studio.view.model.view.Projection && ((dramevel.ndb.studio.view.model.view.Projection) viewNode).isDataSource())))
+								else if (viewNode is dramevel.ndb.studio.view.model.view.Projection && ((dramevel.ndb.studio.view.model.view.Projection)viewNode).isDataSource())
 								{
 									shape = dramevel.ndb.studio.bi.model.datafoundation.DatafoundationFactory.eINSTANCE.createShape();
 									shape.setNameSpace("DataSource");
@@ -230,7 +230,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 									shape.setNameSpace("CalculationView");
 									shape.setModelObjectName(viewNode.getName());
 								}
-								if (((bool) (informationModel is dramevel.ndb.studio.bi.model.calculation.CalculationScenario)))
+								if (informationModel is dramevel.ndb.studio.bi.model.calculation.CalculationScenario)
 								{
 									addShapeToModel(shape, (dramevel.ndb.studio.bi.model.calculation.CalculationScenario) informationModel);
 								}
@@ -247,7 +247,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			// For a cube, an input of the default join node that comes from another view node
 			// reuses the existing MEASURE_GROUP shape in the measure group layout. In every other
 			// case a fresh shape is created.
-			if (((bool) (informationModel is dramevel.ndb.studio.bi.model.cube.Cube && viewNode is dramevel.ndb.studio.view.model.view.JoinNode && columnView.getDefaultNode() == viewNode && input.getViewNode() != null)))
+			if (informationModel is dramevel.ndb.studio.bi.model.cube.Cube && viewNode is dramevel.ndb.studio.view.model.view.JoinNode && columnView.getDefaultNode() == viewNode && input.getViewNode() != null)
 			{
 				dramevel.ndb.studio.bi.model.cube.MeasureGroup measureGroup = ((dramevel.ndb.studio.bi.model.cube.Cube) informationModel).getPrivateMeasureGroup();
 				if (measureGroup != null && measureGroup.getLayout() != null)
@@ -255,7 +255,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					dramevel.ndb.studio.bi.model.datafoundation.Shapes shapes = measureGroup.getLayout().getShapes();
 					if (shapes != null && shapes.getShape() != null)
 					{
-						for (java.util.Iterator iterator = ((java.util.List) shapes.getShape()).iterator(); iterator.hasNext(); )
+						for (java.util.Iterator iterator = shapes.getShape().iterator(); iterator.hasNext(); )
 						{
 							dramevel.ndb.studio.bi.model.datafoundation.Shape tShape = (dramevel.ndb.studio.bi.model.datafoundation.Shape) iterator.next();
 							if (java.lang.String.instancehelper_equals(tShape.getModelObjectName(), "MEASURE_GROUP"))
@@ -280,7 +280,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			// The shape is dropped silently when the scenario has no layout or shape list.
 			if (calculationScenario.getLayout() != null && calculationScenario.getLayout().getShapes() != null)
 			{
-				((java.util.List) calculationScenario.getLayout().getShapes().getShape()).add(shape);
+                calculationScenario.getLayout().getShapes().getShape().add(shape);
 			}
 		}
 		
@@ -293,7 +293,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				dramevel.ndb.studio.bi.model.datafoundation.DataFoundation dataFoundation = cube.getPrivateMeasureGroup().getPrivateDataFoundation();
 				if (dataFoundation.getLayout() != null && dataFoundation.getLayout().getShapes() != null)
 				{
-					((java.util.List) dataFoundation.getLayout().getShapes().getShape()).add(shape);
+                    dataFoundation.getLayout().getShapes().getShape().add(shape);
 				}
 			}
 			else
@@ -301,7 +301,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				dramevel.ndb.studio.bi.model.cube.MeasureGroup measureGroup = cube.getPrivateMeasureGroup();
 				if (measureGroup != null && measureGroup.getLayout() != null && measureGroup.getLayout().getShapes() != null)
 				{
-					((java.util.List) measureGroup.getLayout().getShapes().getShape()).add(shape);
+                    measureGroup.getLayout().getShapes().getShape().add(shape);
 				}
 			}
 		}

@@ -51,7 +51,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
             if (variableFilterMap != null && variableParameter is dramevel.ndb.studio.view.model.param.Variable &&  variableFilterMap.containsKey(variableParameter.getName())) {
                 for (Iterator i = ((ArrayList)variableFilterMap.get(variableParameter.getName())).iterator(); i.hasNext();) {
                     object s = i.next();
-                    ((List)((dramevel.ndb.studio.view.model.param.Variable)variableParameter).getAssignedElementNames()).add((string)s);
+                    ((dramevel.ndb.studio.view.model.param.Variable)variableParameter).getAssignedElementNames().add((string)s);
                 }
             }
         }
@@ -130,7 +130,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
             if (pdfAttributes != null && pdfAttributes.getAttribute() != null) {
                 // The list is fetched again rather than read from pdfAttributes. Both refer to the
                 // same attributes.
-                for (Iterator i = ((List)cube.getPrivateMeasureGroup().getAttributes().getAttribute()).iterator(); i.hasNext();) {
+                for (Iterator i = cube.getPrivateMeasureGroup().getAttributes().getAttribute().iterator(); i.hasNext();) {
                     dramevel.ndb.studio.bi.model.datafoundation.Attribute attribute = (dramevel.ndb.studio.bi.model.datafoundation.Attribute)i.next();
                     try {
                         base.getHelper().createElementForAttribute(attribute, datafoundationJoinNode);
@@ -143,7 +143,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
             M2MLogManager.getLogger().fine("Creating Elements for Measures...");
             dramevel.ndb.studio.bi.model.cube.BaseMeasures measures = cube.getPrivateMeasureGroup().getBaseMeasures();
             if (measures != null && measures.getMeasure() != null) {
-                for (Iterator i = ((List)measures.getMeasure()).iterator(); i.hasNext();) {
+                for (Iterator i = measures.getMeasure().iterator(); i.hasNext();) {
                     BaseMeasure measure = (BaseMeasure)i.next();
                     try {
                         // Base measures are created on the data-foundation node, before the
@@ -180,7 +180,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
             HashMap variableFilterMap = null;
             dramevel.ndb.studio.bi.model.datafoundation.LogicalJoins joins = cube.getPrivateMeasureGroup().getSharedDimensions();
             if (joins != null && joins.getLogicalJoin() != null) {
-                for (Iterator i = ((List)joins.getLogicalJoin()).iterator(); i.hasNext();) {
+                for (Iterator i = joins.getLogicalJoin().iterator(); i.hasNext();) {
                     dramevel.ndb.studio.bi.model.datafoundation.LogicalJoin join = (dramevel.ndb.studio.bi.model.datafoundation.LogicalJoin)i.next();
                     dramevel.ndb.studio.view.model.view.Input dimensionInput = dramevel.ndb.studio.view.model.view.ViewFactory.eINSTANCE.createInput();
                     string dimensionURI = join.getAssociatedObjectUri();
@@ -279,7 +279,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
                     M2MLogManager.getLogger().finer("Processing FeaturedAttributeReferences...");
                     dramevel.ndb.studio.bi.model.datafoundation.FeaturedAttributeReferences featuredAttrs = join.getAssociatedAttributeFeatures();
                     if (featuredAttrs != null && featuredAttrs.getAttributeReference() != null) {
-                        for (Iterator j = ((List)featuredAttrs.getAttributeReference()).iterator(); j.hasNext();) {
+                        for (Iterator j = featuredAttrs.getAttributeReference().iterator(); j.hasNext();) {
                             dramevel.ndb.studio.bi.model.datafoundation.FeaturedAttributeReference far = (dramevel.ndb.studio.bi.model.datafoundation.FeaturedAttributeReference)j.next();
                             //CheckForDanglingReference
                             base.getHelper().makeSureElementIsPresent(far.getAttributeName(), dimensionView);
@@ -370,7 +370,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
             if (calcMeasures != null &&
                 calcMeasures.getMeasure() != null) {
                 M2MLogManager.getLogger().fine("Processing Calculated Measures...");
-                for (Iterator i = ((List)calcMeasures.getMeasure()).iterator(); i.hasNext();) {
+                for (Iterator i = calcMeasures.getMeasure().iterator(); i.hasNext();) {
                     dramevel.ndb.studio.bi.model.cube.CalculatedMeasure measure = (dramevel.ndb.studio.bi.model.cube.CalculatedMeasure)i.next();
                     try {
                         // Calculated measures and calculated attributes go on the logical join
@@ -399,7 +399,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
             if (calcAttributes != null &&
                 calcAttributes.getCalculatedAttribute() != null) {
                 M2MLogManager.getLogger().fine("Processing Calculated Attributes...");
-                for (Iterator i = ((List)calcAttributes.getCalculatedAttribute()).iterator(); i.hasNext();) {
+                for (Iterator i = calcAttributes.getCalculatedAttribute().iterator(); i.hasNext();) {
                     dramevel.ndb.studio.bi.model.datafoundation.CalculatedAttribute attribute = (dramevel.ndb.studio.bi.model.datafoundation.CalculatedAttribute)i.next();
                     // As in the other steps, a TransformationException here is recorded as a status.
                     try {
@@ -413,7 +413,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
             if (cube.getLocalVariables() != null &&
                 cube.getLocalVariables().getVariable() != null) {
                 M2MLogManager.getLogger().fine("Processing Local Variables and Input Parameters...");
-                for (Iterator i = ((List)cube.getLocalVariables().getVariable()).iterator(); i.hasNext();) {
+                for (Iterator i = cube.getLocalVariables().getVariable().iterator(); i.hasNext();) {
                     dramevel.ndb.studio.bi.model.variable.LocalVariable variable = (dramevel.ndb.studio.bi.model.variable.LocalVariable)i.next();
                     try {
                         // Local variables are converted after the dimension loop, because
@@ -439,7 +439,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
             if (restrictedMeasures != null &&
                 restrictedMeasures.getMeasure() != null) {
                 M2MLogManager.getLogger().fine("Processing Restricted Measures...");
-                for (Iterator i = ((List)restrictedMeasures.getMeasure()).iterator(); i.hasNext();) {
+                for (Iterator i = restrictedMeasures.getMeasure().iterator(); i.hasNext();) {
                     dramevel.ndb.studio.bi.model.cube.RestrictedMeasure measure = (dramevel.ndb.studio.bi.model.cube.RestrictedMeasure)i.next();
                     try {
                         base.getHelper().createElementForRestrictedMeasure(measure, logicalJoinNode, target);
@@ -453,7 +453,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
             // Description mappings are maintained last, once both join nodes hold their final
             // elements. A missing attributes container is skipped here, as above.
             if (pdfAttributes != null && pdfAttributes.getAttribute() != null)
-            for (Iterator i = ((List)cube.getPrivateMeasureGroup().getAttributes().getAttribute()).iterator(); i.hasNext();) {
+            for (Iterator i = cube.getPrivateMeasureGroup().getAttributes().getAttribute().iterator(); i.hasNext();) {
                 dramevel.ndb.studio.bi.model.datafoundation.Attribute attr = (dramevel.ndb.studio.bi.model.datafoundation.Attribute)i.next();
                 if (attr.getDescriptionMapping() != null || (!string.ReferenceEquals(attr.getDescriptionColumnName(), null) && !java.lang.String.instancehelper_isEmpty(attr.getDescriptionColumnName()))) {
                     try {
@@ -468,7 +468,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
                 M2MLogManager.getLogger().fine("Maintaining description mapping for Calculated Attributes...");
                 // Only the container is checked for null. getCalculatedAttribute() is assumed
                 // non-null.
-                for (Iterator i = ((List)cube.getPrivateMeasureGroup().getCalculatedAttributes().getCalculatedAttribute()).iterator(); i.hasNext();) {
+                for (Iterator i = cube.getPrivateMeasureGroup().getCalculatedAttributes().getCalculatedAttribute().iterator(); i.hasNext();) {
                     dramevel.ndb.studio.bi.model.datafoundation.CalculatedAttribute attr = (dramevel.ndb.studio.bi.model.datafoundation.CalculatedAttribute)i.next();
                     if (attr.getDescriptionCalculation() != null || (!string.ReferenceEquals(attr.getDescriptionColumnName(), null) && !java.lang.String.instancehelper_isEmpty(attr.getDescriptionColumnName()))) {
                         try {
@@ -484,7 +484,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
                 M2MLogManager.getLogger().fine("Processing Variable Filters for private attributes...");
                 // Variable filters for private attributes are created only when the cube declares
                 // local variables, and only after the parameters exist.
-                for (Iterator i = ((List)cube.getPrivateMeasureGroup().getAllAttributes()).iterator(); i.hasNext();) {
+                for (Iterator i = cube.getPrivateMeasureGroup().getAllAttributes().iterator(); i.hasNext();) {
                     dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute attr = (dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute)i.next();
                     try {
                         base.getHelper().createVariableFilter(attr, target);
@@ -522,7 +522,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
             // made below.
             if (view.getDefaultNode().getElements() != null) {
                 dramevel.ndb.studio.view.model.view.ViewNode joinNode1 = null;
-                for (Iterator i = ((List)view.getViewNodes()).iterator(); i.hasNext();) {
+                for (Iterator i = view.getViewNodes().iterator(); i.hasNext();) {
                     dramevel.ndb.studio.view.model.view.ViewNode vn = (dramevel.ndb.studio.view.model.view.ViewNode)i.next();
                     if (vn != view.getDefaultNode()) {
                         joinNode1 = vn;
@@ -532,7 +532,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
                 org.eclipse.emf.common.util.EList o = view.getParameters();
                 HashMap missingColsForParams = new HashMap(2);
                 if (o != null) {
-                    for (Iterator i = ((List)o).iterator(); i.hasNext();) {
+                    for (Iterator i = o.iterator(); i.hasNext();) {
                         dramevel.ndb.studio.view.model.param.Parameter param = (dramevel.ndb.studio.view.model.param.Parameter)i.next();
                         // Every parameter is assumed to have a derivation rule with a lookup
                         // entity, since both are dereferenced without a null check.
@@ -549,7 +549,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
                         } else {
                             org.eclipse.emf.common.util.EList filters = rule.getElementFilters();
                             if (filters != null) {
-                                for (Iterator j = ((List)filters).iterator(); j.hasNext();) {
+                                for (Iterator j = filters.iterator(); j.hasNext();) {
                                     dramevel.ndb.studio.model.data.type.ElementFilter filter = (dramevel.ndb.studio.model.data.type.ElementFilter)j.next();
                                     string colName1 = filter.getElementName();
                                     Element colElem1 = entity.getElementByName(colName1);
@@ -592,7 +592,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
                 HashMap missingColumnAttributes = new HashMap(2);
                 // Elements are collected first and deleted in a second loop, because deleting
                 // inside this iteration would modify the list being iterated.
-                for (Iterator i = ((List)view.getDefaultNode().getElements()).iterator(); i.hasNext();) {
+                for (Iterator i = view.getDefaultNode().getElements().iterator(); i.hasNext();) {
                     dramevel.ndb.studio.model.data.type.Element defnElem = (dramevel.ndb.studio.model.data.type.Element)i.next();
                     if (defnElem.getCalculationDefinition() != null)
                         continue;

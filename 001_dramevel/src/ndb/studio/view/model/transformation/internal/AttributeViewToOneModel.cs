@@ -200,9 +200,9 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			// no noise to the returned status.
 			IStatusMessage msg = base.transformInternal(sourceModel, targetModel);
 			Dimension dimension = (Dimension)sourceModel;
-			StatusMessage sourceChildStatus = new StatusMessage(IStatusMessage.StatusType.NONE, NLS.bind(Messages.PROCESSING_START_ATV_YMSG, (object)dimension.getName()));
+			StatusMessage sourceChildStatus = new StatusMessage(IStatusMessage.StatusType.NONE, NLS.bind(Messages.PROCESSING_START_ATV_YMSG, dimension.getName()));
 			M2MLogManager.getLogger().fine(sourceChildStatus.getMessage());
-			if ((object)msg.getStatus() != (object)IStatusMessage.StatusType.OK)
+			if (msg.getStatus() != IStatusMessage.StatusType.OK)
 			{
 				sourceChildStatus.getChildren().add(msg);
 			}
@@ -227,13 +227,13 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			// on it, so it must exist before any attribute is converted.
 			JoinNode joinNode = ViewFactory.eINSTANCE.createJoinNode();
 			joinNode.setName(JOIN_NODE_DATA_FOUNDATION);
-			((List)targetView.getViewNodes()).add(joinNode);
+            targetView.getViewNodes().add(joinNode);
 			targetView.setDefaultNode(joinNode);
 			M2MLogManager.getLogger().fine("Transforming Table proxies...");
 			TableProxies tableProxies = dimension.getPrivateDataFoundation().getTableProxies();
 			if (tableProxies != null && tableProxies.getTableProxy() != null)
 			{
-				Iterator proxyIterator = ((List)tableProxies.getTableProxy()).iterator();
+				Iterator proxyIterator = tableProxies.getTableProxy().iterator();
 				while (proxyIterator.hasNext())
 				{
 					TableProxy tableProxy = (TableProxy)proxyIterator.next();
@@ -255,20 +255,20 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			Iterator iterator;
 			if (joins != null)
 			{
-				iterator = ((List)joins.getJoin()).iterator();
+				iterator = joins.getJoin().iterator();
 				while (iterator.hasNext())
 				{
 					Join join = (Join)iterator.next();
 					// Joins come after the inputs because each join refers to inputs already
 					// placed on the join node.
 					Join1 tmpJoin = getHelper().createJoinFromDFJoin(join, joinNode);
-					((List)joinNode.getJoins()).add(tmpJoin);
+                    joinNode.getJoins().add(tmpJoin);
 				}
 			}
 			M2MLogManager.getLogger().fine("Transforming Attributes into Elements...");
 			if (dimension.getAttributes() != null && dimension.getAttributes().getAttribute() != null)
 			{
-				iterator = ((List)dimension.getAttributes().getAttribute()).iterator();
+				iterator = dimension.getAttributes().getAttribute().iterator();
 				while (iterator.hasNext())
 				{
 					Attribute attribute = (Attribute)iterator.next();
@@ -276,7 +276,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					{
 						// A failed attribute is recorded and skipped, so its element is missing
 						// from the node; later lookups by its name can then return null.
-						getHelper().createElementForAttribute(attribute, (ViewNode)joinNode);
+						getHelper().createElementForAttribute(attribute, joinNode);
 					}
 					catch (TransformationException ex)
 					{
@@ -287,14 +287,14 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			if (dimension.getCalculatedAttributes() != null)
 			{
 				M2MLogManager.getLogger().fine("Transforming Calculated Attributes into Elements...");
-				iterator = ((List)dimension.getCalculatedAttributes().getCalculatedAttribute()).iterator();
+				iterator = dimension.getCalculatedAttributes().getCalculatedAttribute().iterator();
 				while (iterator.hasNext())
 				{
 					CalculatedAttribute calculatedAttribute = (CalculatedAttribute)iterator.next();
 					// As for plain attributes, a failed calculated attribute is recorded and skipped.
 					try
 					{
-						getHelper().createElementForAttribute(calculatedAttribute, (ViewNode)joinNode);
+						getHelper().createElementForAttribute(calculatedAttribute, joinNode);
 					}
 					catch (TransformationException ex)
 					{
@@ -307,7 +307,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			M2MLogManager.getLogger().fine("Transforming Description mappings to Label mappings for Attributes...");
 			if (dimension.getAttributes() != null && dimension.getAttributes().getAttribute() != null)
 			{
-				iterator = ((List)dimension.getAttributes().getAttribute()).iterator();
+				iterator = dimension.getAttributes().getAttribute().iterator();
 				while (iterator.hasNext())
 				{
 					Attribute attribute = (Attribute)iterator.next();
@@ -330,7 +330,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			M2MLogManager.getLogger().fine("Transforming Description mappings to Label mappings for Calculated Attributes...");
 			if (dimension.getCalculatedAttributes() != null)
 			{
-				iterator = ((List)dimension.getCalculatedAttributes().getCalculatedAttribute()).iterator();
+				iterator = dimension.getCalculatedAttributes().getCalculatedAttribute().iterator();
 				while (iterator.hasNext())
 				{
 					CalculatedAttribute calculatedAttribute = (CalculatedAttribute)iterator.next();
@@ -351,7 +351,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			M2MLogManager.getLogger().fine("Transforming Attribute Relationship into Element Relationship...");
 			// Relationships run after all elements exist, because the parent may be any attribute,
 			// plain or calculated.
-			iterator = ((List)dimension.getAllAttributes()).iterator();
+			iterator = dimension.getAllAttributes().iterator();
 			while (iterator.hasNext())
 			{
 				AbstractAttribute abstractAttribute = (AbstractAttribute)iterator.next();
@@ -366,7 +366,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				{
 					continue;
 				}
-				Iterator relationIterator = ((List)abstractAttribute.getAttributeRelationship()).iterator();
+				Iterator relationIterator = abstractAttribute.getAttributeRelationship().iterator();
 				while (relationIterator.hasNext())
 				{
 					AttributeRelationship attrRelation = (AttributeRelationship)relationIterator.next();
@@ -375,14 +375,14 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					// Relationship types are matched by literal, so source and target enums must
 					// share literal names.
 					relation.setType(ElementRelationshipType.get(attrRelation.getType().getLiteral()));
-					((List)element.getElementRelationships()).add(relation);
+                    element.getElementRelationships().add(relation);
 				}
 			}
 			M2MLogManager.getLogger().fine("Transforming Hierarchies...");
 			Hierarchies hierarchies = dimension.getHierarchies();
 			if (hierarchies != null)
 			{
-				Iterator hierarchyIterator = ((List)hierarchies.getHierarchy()).iterator();
+				Iterator hierarchyIterator = hierarchies.getHierarchy().iterator();
 				while (hierarchyIterator.hasNext())
 				{
 					Hierarchy hierarchy = (Hierarchy)hierarchyIterator.next();
@@ -413,7 +413,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			// Elements are collected first and deleted in a second loop, because deleting while
 			// walking the node's element list would disturb the iterator.
 			HashMap missingElements = new HashMap(2);
-			Iterator iterator = ((List)view.getDefaultNode().getElements()).iterator();
+			Iterator iterator = view.getDefaultNode().getElements().iterator();
 			while (iterator.hasNext())
 			{
 				Element element = (Element)iterator.next();

@@ -99,18 +99,18 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			dramevel.ndb.studio.bi.model.calculation.CalculationViews calculationViews = calculationScenario.getCalculationViews();
 			if (calculationViews != null && calculationViews.getCalculationView() != null)
 			{
-				Iterator enumerator = ((java.util.List)calculationViews.getCalculationView()).iterator();
+				Iterator enumerator = calculationViews.getCalculationView().iterator();
 				while (enumerator.hasNext())
 				{
 					dramevel.ndb.studio.bi.model.calculation.CalculationView calculationView = (dramevel.ndb.studio.bi.model.calculation.CalculationView)enumerator.next();
-					Iterator enumerator2 = ((java.util.List)calculationView.getInput()).iterator();
+					Iterator enumerator2 = calculationView.getInput().iterator();
 					while (enumerator2.hasNext())
 					{
 						dramevel.ndb.studio.bi.model.calculation.Input input = (dramevel.ndb.studio.bi.model.calculation.Input)enumerator2.next();
 						// This is a reference comparison. A data source counts as used only if
 						// some view's input holds this exact object; another source with the same
 						// name does not count.
-						if ((object)input.getNode() == (object)dataSource)
+						if (input.getNode() == dataSource)
 						{
 							flag = false;
 							break;
@@ -244,7 +244,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			// is resolved by name against the nodes created here.
 			if (calculationViews != null && calculationViews.getCalculationView() != null)
 			{
-				Iterator viewIterator = ((java.util.List)calculationViews.getCalculationView()).iterator();
+				Iterator viewIterator = calculationViews.getCalculationView().iterator();
 				while (viewIterator.hasNext())
 				{
 					dramevel.ndb.studio.bi.model.calculation.CalculationView calculationView = (dramevel.ndb.studio.bi.model.calculation.CalculationView)viewIterator.next();
@@ -261,7 +261,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			dramevel.ndb.studio.bi.model.calculation.DataSources dataSources = calculationScenario.getDataSources();
 			if (dataSources != null && dataSources.getDataSource() != null)
 			{
-				Iterator dataSourceIterator = ((java.util.List)dataSources.getDataSource()).iterator();
+				Iterator dataSourceIterator = dataSources.getDataSource().iterator();
 				while (dataSourceIterator.hasNext())
 				{
 					dramevel.ndb.studio.bi.model.calculation.DataSource dataSource = (dramevel.ndb.studio.bi.model.calculation.DataSource)dataSourceIterator.next();
@@ -283,7 +283,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			LocalVariables localVariables = calculationScenario.getLocalVariables();
 			if (localVariables != null && localVariables.getVariable() != null)
 			{
-				Iterator variableIterator = ((java.util.List)localVariables.getVariable()).iterator();
+				Iterator variableIterator = localVariables.getVariable().iterator();
 				while (variableIterator.hasNext())
 				{
 					LocalVariable localVariable = (LocalVariable)variableIterator.next();
@@ -314,7 +314,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					outputNode = dramevel.ndb.studio.view.model.view.ViewFactory.eINSTANCE.createProjection();
 					((dramevel.ndb.studio.view.model.view.Projection)outputNode).setName(CalculationViewType.PROJECTION.getLiteral());
 				}
-				((java.util.List)columnView.getViewNodes()).add(outputNode);
+                columnView.getViewNodes().add(outputNode);
 				dramevel.ndb.studio.view.model.view.ViewNode viewNode = (dramevel.ndb.studio.view.model.view.ViewNode)outputNode;
 				columnView.setDefaultNode(viewNode);
 				// The logical model id names the view node that feeds the output. If no node has
@@ -327,7 +327,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 						dramevel.ndb.studio.view.model.view.Input input = dramevel.ndb.studio.view.model.view.ViewFactory.eINSTANCE.createInput();
 						input.setViewNode(viewNodeByName);
 						input.setSelectAll(true);
-						((java.util.List)viewNode.getInputs()).add(input);
+                        viewNode.getInputs().add(input);
 					}
 					catch (TransformationException ex)
 					{
@@ -341,7 +341,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				dramevel.ndb.studio.bi.model.datafoundation.Attributes attributes = logicalModel.getAttributes();
 				if (attributes != null && attributes.getAttribute() != null)
 				{
-					Iterator attributeIterator = ((java.util.List)attributes.getAttribute()).iterator();
+					Iterator attributeIterator = attributes.getAttribute().iterator();
 					while (attributeIterator.hasNext())
 					{
 						dramevel.ndb.studio.bi.model.datafoundation.Attribute attribute = (dramevel.ndb.studio.bi.model.datafoundation.Attribute)attributeIterator.next();
@@ -359,7 +359,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				dramevel.ndb.studio.bi.model.datafoundation.CalculatedAttributes calculatedAttributes = logicalModel.getCalculatedAttributes();
 				if (calculatedAttributes != null && calculatedAttributes.getCalculatedAttribute() != null)
 				{
-					Iterator calculatedAttributeIterator = ((java.util.List)calculatedAttributes.getCalculatedAttribute()).iterator();
+					Iterator calculatedAttributeIterator = calculatedAttributes.getCalculatedAttribute().iterator();
 					while (calculatedAttributeIterator.hasNext())
 					{
 						dramevel.ndb.studio.bi.model.datafoundation.CalculatedAttribute calculatedAttribute = (dramevel.ndb.studio.bi.model.datafoundation.CalculatedAttribute)calculatedAttributeIterator.next();
@@ -379,7 +379,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				// This runs over all attributes, plain and calculated, after both kinds have
 				// become elements. An attribute whose element was not created makes the name
 				// lookup return nothing for it.
-				Iterator allAttributeIterator = ((java.util.List)logicalModel.getAllAttributes()).iterator();
+				Iterator allAttributeIterator = logicalModel.getAllAttributes().iterator();
 				while (allAttributeIterator.hasNext())
 				{
 					dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute abstractAttribute = (dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute)allAttributeIterator.next();
@@ -390,7 +390,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 						{
 							continue;
 						}
-						Iterator relationshipIterator = ((java.util.List)abstractAttribute.getAttributeRelationship()).iterator();
+						Iterator relationshipIterator = abstractAttribute.getAttributeRelationship().iterator();
 						while (relationshipIterator.hasNext())
 						{
 							dramevel.ndb.studio.bi.model.datafoundation.AttributeRelationship attributeRelationship = (dramevel.ndb.studio.bi.model.datafoundation.AttributeRelationship)relationshipIterator.next();
@@ -399,14 +399,14 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 							// The relationship type is matched by its literal string, so the
 							// source and target enums must share literals.
 							elementRelationship.setType(dramevel.ndb.studio.model.data.type.ElementRelationshipType.get(attributeRelationship.getType().getLiteral()));
-							((java.util.List)element.getElementRelationships()).add(elementRelationship);
+                            element.getElementRelationships().add(elementRelationship);
 						}
 					}
 				}
 				dramevel.ndb.studio.bi.model.cube.BaseMeasures baseMeasures = logicalModel.getBaseMeasures();
 				if (baseMeasures != null && baseMeasures.getMeasure() != null)
 				{
-					Iterator baseMeasureIterator = ((java.util.List)baseMeasures.getMeasure()).iterator();
+					Iterator baseMeasureIterator = baseMeasures.getMeasure().iterator();
 					while (baseMeasureIterator.hasNext())
 					{
 						BaseMeasure baseMeasure = (BaseMeasure)baseMeasureIterator.next();
@@ -449,7 +449,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				dramevel.ndb.studio.bi.model.cube.CalculatedMeasures calculatedMeasures = logicalModel.getCalculatedMeasures();
 				if (calculatedMeasures != null && calculatedMeasures.getMeasure() != null)
 				{
-					Iterator calculatedMeasureIterator = ((java.util.List)calculatedMeasures.getMeasure()).iterator();
+					Iterator calculatedMeasureIterator = calculatedMeasures.getMeasure().iterator();
 					while (calculatedMeasureIterator.hasNext())
 					{
 						CalculatedMeasure calculatedMeasure = (CalculatedMeasure)calculatedMeasureIterator.next();
@@ -489,7 +489,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				dramevel.ndb.studio.bi.model.variable.VariableMappings variableMappings = logicalModel.getVariableMappings();
 				if (variableMappings != null && variableMappings.getMapping() != null)
 				{
-					Iterator mappingIterator = ((java.util.List)variableMappings.getMapping()).iterator();
+					Iterator mappingIterator = variableMappings.getMapping().iterator();
 					while (mappingIterator.hasNext())
 					{
 						AbstractVariableMapping abstractVariableMapping = (AbstractVariableMapping)mappingIterator.next();
@@ -510,7 +510,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			// every attribute after all other elements and parameters are in place.
 			if (calculationScenario.getLocalVariables() != null && calculationScenario.getLogicalModel() != null)
 			{
-				Iterator filterIterator = ((java.util.List)calculationScenario.getLogicalModel().getAllAttributes()).iterator();
+				Iterator filterIterator = calculationScenario.getLogicalModel().getAllAttributes().iterator();
 				while (filterIterator.hasNext())
 				{
 					dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute abstractAttribute2 = (dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute)filterIterator.next();
@@ -562,7 +562,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			// objects, and analytic views as repository objects.
 			dramevel.ndb.studio.view.model.view.Projection projection = dramevel.ndb.studio.view.model.view.ViewFactory.eINSTANCE.createProjection();
 			projection.setName(dataSource.getName());
-			((java.util.List)targetColumnView.getViewNodes()).add(projection);
+            targetColumnView.getViewNodes().add(projection);
 			dramevel.ndb.studio.view.model.view.Input input = dramevel.ndb.studio.view.model.view.ViewFactory.eINSTANCE.createInput();
 			if (dataSource.getType() == DataSourceType.DATA_BASE_TABLE)
 			{
@@ -590,8 +590,8 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				input.setEntity(entity3);
 				input.setSelectAll(true);
 			}
-			((java.util.List)projection.getInputs()).add(input);
-			((java.util.List)targetColumnView.getViewNodes()).add(projection);
+            projection.getInputs().add(input);
+            targetColumnView.getViewNodes().add(projection);
 		}
 
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Synthetic)]

@@ -48,7 +48,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 		protected internal override IStatusMessage transformInternal(object sourceModel, object targetModel)
 		{
 			DerivedDimension dimension = (DerivedDimension)sourceModel;
-			StatusMessage srcChildStatus = new StatusMessage(IStatusMessage.StatusType.NONE, NLS.bind(Messages.PROCESSING_START_DER_ATV_YMSG, (object)dimension.getName()));
+			StatusMessage srcChildStatus = new StatusMessage(IStatusMessage.StatusType.NONE, NLS.bind(Messages.PROCESSING_START_DER_ATV_YMSG, dimension.getName()));
 			DerivedColumnView targetView = (DerivedColumnView)targetModel;
 			// The view is named from the source id, not its display name.
 			targetView.setName(dimension.getId());

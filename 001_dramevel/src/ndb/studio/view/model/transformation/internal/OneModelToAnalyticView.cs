@@ -97,12 +97,12 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			// second run on the same cube would duplicate them.
 			if (cube.getPrivateMeasureGroup().getPrivateDataFoundation() == null)
 			{
-				measureGroup.setPrivateDataFoundation((DataFoundation)DatafoundationFactory.eINSTANCE.createDataFoundation());
+				measureGroup.setPrivateDataFoundation(DatafoundationFactory.eINSTANCE.createDataFoundation());
 			}
 			
 			DataFoundation dataFoundation = measureGroup.getPrivateDataFoundation();
 			
-			for (Iterator iter = ((List)joinNode.getInputs()).iterator(); iter.hasNext(); )
+			for (Iterator iter = joinNode.getInputs().iterator(); iter.hasNext(); )
 			{
 				Input inputElement = (Input)iter.next();
 				
@@ -112,14 +112,14 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				// it stays unset.
 				if (dataFoundation.getTableProxies() == null)
 				{
-					dataFoundation.setTableProxies((dramevel.ndb.studio.bi.model.datafoundation.TableProxies)DatafoundationFactory.eINSTANCE.createTableProxies());
+					dataFoundation.setTableProxies(DatafoundationFactory.eINSTANCE.createTableProxies());
 				}
-				((List)dataFoundation.getTableProxies().getTableProxy()).add(tableProxy);
+                dataFoundation.getTableProxies().getTableProxy().add(tableProxy);
 			}
 			
 			M2MLogManager.getLogger().finer("Processing Joins...");
 			
-			for (Iterator iter = ((List)joinNode.getJoins()).iterator(); iter.hasNext(); )
+			for (Iterator iter = joinNode.getJoins().iterator(); iter.hasNext(); )
 			{
 				Join viewJoin = (Join)iter.next();
 				
@@ -174,7 +174,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			
 			//for Left most input
 			Input leftInput = null;
-			for (Iterator iter = ((List)joinNode.getInputs()).iterator(); iter.hasNext(); )
+			for (Iterator iter = joinNode.getInputs().iterator(); iter.hasNext(); )
 			{
 				Input i = (Input)iter.next();
 				
@@ -193,7 +193,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			
 			Input previousOutputNodeRef = null;
 			
-			for (Iterator iter = ((List)joinNode.getElements()).iterator(); iter.hasNext(); )
+			for (Iterator iter = joinNode.getElements().iterator(); iter.hasNext(); )
 			{
 				Element element = (Element)iter.next();
 				
@@ -302,15 +302,15 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 								{
 									getHelper().setAttributeDescriptionMapping(attribute, cube, element, previousOutputNodeRef.getViewNode());
 								}
-								
-								//Add to measure group
-								((List)measureGroup.getAttributes().getAttribute()).add(attribute);
+
+                                //Add to measure group
+                                measureGroup.getAttributes().getAttribute().add(attribute);
 							}
 							else
 							{
 								//Else we have a calculated attribute
 								dramevel.ndb.studio.bi.model.datafoundation.CalculatedAttribute attribute = (dramevel.ndb.studio.bi.model.datafoundation.CalculatedAttribute)result;
-								((List)measureGroup.getCalculatedAttributes().getCalculatedAttribute()).add(attribute);
+                                measureGroup.getCalculatedAttributes().getCalculatedAttribute().add(attribute);
 								
 								//Check if we have a label element and set the description mapping information
 								if (element.getLabelElement() != null)
@@ -354,11 +354,11 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 							
 							if (element.getExceptionAggregationSteps() != null)
 							{
-								for (Iterator iterator = ((List)element.getExceptionAggregationSteps()).iterator(); iterator.hasNext(); )
+								for (Iterator iterator = element.getExceptionAggregationSteps().iterator(); iterator.hasNext(); )
 								{
 									ExceptionAggregationStep exceptionAggregationStep = (ExceptionAggregationStep)iterator.next();
 									dramevel.ndb.studio.bi.model.cube.MeasureDimensionality measureDimensionality = getHelper().createDimensionalityForXAggrStep(exceptionAggregationStep, cube, joinNode);
-									((List)((Measure)result).getExceptionAggregation()).add(measureDimensionality);
+                                    ((Measure)result).getExceptionAggregation().add(measureDimensionality);
 								}
 							}
 						}
@@ -387,13 +387,13 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					// A calculated element with NONE aggregation and no restrictions becomes a
 					// calculated attribute; plain attribute results are not added anywhere.
 					if (dramevel.ndb.studio.model.data.type.AggregationBehavior.NONE == element.getAggregationBehavior()
-					&&   (element.getRestrictions() == null || ((List)element.getRestrictions()).size() == 0))
+					&&   (element.getRestrictions() == null || element.getRestrictions().size() == 0))
 					{
 						dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute result = getHelper().createAttributeForElement(element, joinNode, cube);
 						if (result is dramevel.ndb.studio.bi.model.datafoundation.CalculatedAttribute)
 						{
-							//we dont create a node for this, as analytic views should not have an attribute node. the attribute should be part of the measure group directly
-							((List)measureGroup.getCalculatedAttributes().getCalculatedAttribute()).add((dramevel.ndb.studio.bi.model.datafoundation.CalculatedAttribute)result);
+                            //we dont create a node for this, as analytic views should not have an attribute node. the attribute should be part of the measure group directly
+                            measureGroup.getCalculatedAttributes().getCalculatedAttribute().add((dramevel.ndb.studio.bi.model.datafoundation.CalculatedAttribute)result);
 						}
 					}
 					else if (getHelper().isRestrictedMeasure(element))
@@ -432,7 +432,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 
 			//Process all the Joins in the Logical Join Node.
 			HashMap logicalJoinMap = new HashMap(2);
-			for (Iterator iterator = ((List)joinNode.getInputs()).iterator(); iterator.hasNext(); )
+			for (Iterator iterator = joinNode.getInputs().iterator(); iterator.hasNext(); )
 			{
 				Input input = (Input)iterator.next();
 				
@@ -442,15 +442,15 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					
 					// The URI has the form '/qualifier/attributeviews/name'; for qualifier "p" and
 					// name "AT_X" it is "/p/attributeviews/AT_X".
-					String associatedObjectUri = '/' + (String)input.getEntity().getNameQualifier() + '/' + "attributeviews" + '/' + (String)input.getEntity().getName();
+					String associatedObjectUri = '/' + input.getEntity().getNameQualifier() + '/' + "attributeviews" + '/' + input.getEntity().getName();
 					logicalJoin.setAssociatedObjectUri(associatedObjectUri);
 					//Required because GUI assumes that it is there.
 					logicalJoin.setAttributes(DatafoundationFactory.eINSTANCE.createAttributeRefs());
 					logicalJoin.setAssociatedAttributeNames(DatafoundationFactory.eINSTANCE.createAttributeNames());
 					logicalJoin.setProperties(DatafoundationFactory.eINSTANCE.createJoinProperties());
 					logicalJoin.setAssociatedAttributeFeatures(DatafoundationFactory.eINSTANCE.createFeaturedAttributeReferences());
-					
-					((List)measureGroup.getSharedDimensions().getLogicalJoin()).add(logicalJoin);
+
+                    measureGroup.getSharedDimensions().getLogicalJoin().add(logicalJoin);
 					// Keyed by the entity object itself, so the join loop below finds this logical
 					// join only through the same entity instance.
 					logicalJoinMap.put(input.getEntity(), logicalJoin);
@@ -458,10 +458,10 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					
 					// The mapping loop below iterates getMappings() without a null check, so this
 					// branch depends on mappings being non-null whenever excluded names exist.
-					if (((input.getMappings() != null && ((List)input.getMappings()).size() > 0) ||
-						 (input.getExcludedElementNames() != null && ((List)input.getExcludedElementNames()).size() > 0)))
+					if (((input.getMappings() != null && input.getMappings().size() > 0) ||
+						 (input.getExcludedElementNames() != null && input.getExcludedElementNames().size() > 0)))
 					{
-						for (Iterator iter = ((List)input.getMappings()).iterator(); iter.hasNext(); )
+						for (Iterator iter = input.getMappings().iterator(); iter.hasNext(); )
 						{
 							AbstractElementMapping mapping = (AbstractElementMapping)iter.next();	
 							
@@ -488,13 +488,13 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 									}
 									attributeRef.getDescriptions().setDefaultDescription(((ElementMapping)mapping).getTargetEndUserTexts().getLabel());
 								}
-								
-								((List)logicalJoin.getAssociatedAttributeFeatures().getAttributeReference()).add(attributeRef);
+
+                                logicalJoin.getAssociatedAttributeFeatures().getAttributeReference().add(attributeRef);
 							}
 						}
 						
 						//Process for dangling hints.
-						for (Iterator iter = ((List)input.getExcludedElementNames()).iterator(); iter.hasNext(); )
+						for (Iterator iter = input.getExcludedElementNames().iterator(); iter.hasNext(); )
 						{
 							String excludedElementName = (String)iter.next();	
 							dramevel.ndb.studio.bi.model.datafoundation.FeaturedAttributeReference attributeRef;
@@ -506,7 +506,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 								attributeRef = DatafoundationFactory.eINSTANCE.createFeaturedAttributeReference();
 								elemFeatAttrRefs.put(excludedElementName, attributeRef);
 								attributeRef.setAttributeName(excludedElementName);
-								((List)logicalJoin.getAssociatedAttributeFeatures().getAttributeReference()).add(attributeRef);
+                                logicalJoin.getAssociatedAttributeFeatures().getAttributeReference().add(attributeRef);
 							}
 							attributeRef = (dramevel.ndb.studio.bi.model.datafoundation.FeaturedAttributeReference)elemFeatAttrRefs.get(excludedElementName);
 							//incase the element was excluded we set the hidden flag to true.
@@ -518,7 +518,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			}
 			
 			M2MLogManager.getLogger().finer("Processing Joins in Logical Join Node...");
-			for (Iterator iterator = ((List)joinNode.getJoins()).iterator(); iterator.hasNext(); )
+			for (Iterator iterator = joinNode.getJoins().iterator(); iterator.hasNext(); )
 			{
 				Join viewJoin = (Join)iterator.next();
 				
@@ -527,9 +527,9 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				{
 					dramevel.ndb.studio.bi.model.datafoundation.LogicalJoin logicalJoin = (dramevel.ndb.studio.bi.model.datafoundation.LogicalJoin)logicalJoinMap.get(input.getEntity());
 					
-					for (int count=0; count < ((List)viewJoin.getLeftElementNames()).size(); count++)
+					for (int count=0; count < viewJoin.getLeftElementNames().size(); count++)
 					{
-						String leftName = (String)((List)viewJoin.getLeftElementNames()).get(count);
+						String leftName = (String)viewJoin.getLeftElementNames().get(count);
 						// leftInput is the first input that has a view node; every left element
 						// name is resolved against that node, whichever input the join names as
 						// its left side.
@@ -542,9 +542,9 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 							{
 								attribute = getHelper().createAttributeForElement(leftElement, leftInput.getViewNode(), cube);
 								if (attribute is dramevel.ndb.studio.bi.model.datafoundation.Attribute)
-									((List)measureGroup.getAttributes().getAttribute()).add((dramevel.ndb.studio.bi.model.datafoundation.Attribute)attribute);
+                                    measureGroup.getAttributes().getAttribute().add((dramevel.ndb.studio.bi.model.datafoundation.Attribute)attribute);
 								else if (attribute is dramevel.ndb.studio.bi.model.datafoundation.CalculatedAttribute) {
-									((List)measureGroup.getCalculatedAttributes().getCalculatedAttribute()).add((dramevel.ndb.studio.bi.model.datafoundation.CalculatedAttribute)attribute);
+                                    measureGroup.getCalculatedAttributes().getCalculatedAttribute().add((dramevel.ndb.studio.bi.model.datafoundation.CalculatedAttribute)attribute);
 								}
 							}
 							catch (TransformationException e)
@@ -561,10 +561,10 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 						
 						if (attribute != null && attribute is dramevel.ndb.studio.bi.model.datafoundation.Attribute)
 						{
-							((List)logicalJoin.getAttributes().getAttributeRef()).add((dramevel.ndb.studio.bi.model.datafoundation.Attribute)attribute);
+                            logicalJoin.getAttributes().getAttributeRef().add((dramevel.ndb.studio.bi.model.datafoundation.Attribute)attribute);
 						}
-						
-						((List)logicalJoin.getAssociatedAttributeNames().getAttributeName()).add((string)((List)viewJoin.getRightElementNames()).get(count));
+
+                        logicalJoin.getAssociatedAttributeNames().getAttributeName().add((string)viewJoin.getRightElementNames().get(count));
 						
 						dramevel.ndb.studio.bi.model.datafoundation.JoinProperties joinProperties = DatafoundationFactory.eINSTANCE.createJoinProperties();
 						joinProperties.setCardinality(viewJoin.getCardinality());
@@ -573,7 +573,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 						// Properties are rebuilt on every pair and replace the previous object, so
 						// the last pair's cardinality and join type are what remain on the logical
 						// join.
-						logicalJoin.setProperties((dramevel.ndb.studio.bi.model.datafoundation.JoinProperties)joinProperties);
+						logicalJoin.setProperties(joinProperties);
 						
 						if (viewJoin.getTextJoinLanguageElementName() != null)
 						{
@@ -624,7 +624,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			{
 				LogicalJoins lj = measureGroup.getSharedDimensions();
 				
-				for (Iterator it = ((List)variable.getAssignedElementNames()).iterator(); it.hasNext(); )
+				for (Iterator it = variable.getAssignedElementNames().iterator(); it.hasNext(); )
 				{
 					string elemName = (string)it.next();
 					
@@ -633,7 +633,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					if (elemFeatAttrRefs.containsKey(elemName))
 					{
 						dramevel.ndb.studio.bi.model.datafoundation.FeaturedAttributeReference attrRef = (dramevel.ndb.studio.bi.model.datafoundation.FeaturedAttributeReference)elemFeatAttrRefs.get(elemName);
-						attrRef.setLocalVariable((dramevel.ndb.studio.bi.model.variable.LocalVariable)localVariable);
+						attrRef.setLocalVariable(localVariable);
 					}
 					else
 					{
@@ -649,7 +649,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 							// later joins with the same URI are not changed.
 							if (lj != null && lj.getLogicalJoin() != null)
 							{
-								for (Iterator iter = ((List)lj.getLogicalJoin()).iterator(); iter.hasNext(); )
+								for (Iterator iter = lj.getLogicalJoin().iterator(); iter.hasNext(); )
 								{
 									dramevel.ndb.studio.bi.model.datafoundation.LogicalJoin logicalJoin = (dramevel.ndb.studio.bi.model.datafoundation.LogicalJoin)iter.next();
 									if (string.Equals(logicalJoin.getAssociatedObjectUri(), uri))
@@ -658,7 +658,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 										dramevel.ndb.studio.bi.model.datafoundation.FeaturedAttributeReference featuredAttributeReference = dramevel.ndb.studio.bi.model.datafoundation.DatafoundationFactory.eINSTANCE.createFeaturedAttributeReference();
 										featuredAttributeReference.setAttributeName(elemName);
 										featuredAttributeReference.setLocalVariable(localVariable);
-										((List)logicalJoin.getAssociatedAttributeFeatures().getAttributeReference()).add(featuredAttributeReference);
+                                        logicalJoin.getAssociatedAttributeFeatures().getAttributeReference().add(featuredAttributeReference);
 										found = true;
 										break;
 									}
@@ -698,7 +698,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 		{
 			// Names are compared with ordinal equality, and the first match in getAllAttributes
 			// order is returned.
-			for (Iterator iter = ((List)measureGroup.getAllAttributes()).iterator(); iter.hasNext(); )
+			for (Iterator iter = measureGroup.getAllAttributes().iterator(); iter.hasNext(); )
 			{
 				dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute attrib = (dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute)iter.next();
 				
@@ -759,7 +759,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			 */
 			ViewNode dfViewNode = null;
 			ViewNode logicalViewNode = null;
-			for (Iterator iter = ((List)columnView.getViewNodes()).iterator(); iter.hasNext(); )
+			for (Iterator iter = columnView.getViewNodes().iterator(); iter.hasNext(); )
 			{
 				ViewNode viewNode = (ViewNode)iter.next();
 				
@@ -793,7 +793,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			//Process the Local Variables Assignments
 			if (columnView.getVariables() != null)
 			{
-				for (Iterator iterator = ((List)columnView.getVariables()).iterator(); iterator.hasNext(); )
+				for (Iterator iterator = columnView.getVariables().iterator(); iterator.hasNext(); )
 				{
 					Variable element = (Variable)iterator.next();
 					
@@ -813,7 +813,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			//Process all the UDF Parameter Conversions
 			if (columnView.getParameters() != null)
 			{
-				for (Iterator iterator = ((List)columnView.getParameters()).iterator(); iterator.hasNext(); )
+				for (Iterator iterator = columnView.getParameters().iterator(); iterator.hasNext(); )
 				{
 					Parameter element = (Parameter)iterator.next();
 					

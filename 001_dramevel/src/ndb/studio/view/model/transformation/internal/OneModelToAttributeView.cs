@@ -19,12 +19,12 @@ private dramevel.ndb.studio.sdk.@base.IStatusMessage processJoinNode(dramevel.nd
     // element does not stop the rest.
     dramevel.ndb.studio.sdk.@base.StatusMessage statusResult = new dramevel.ndb.studio.sdk.@base.StatusMessage(dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.NONE, dramevel.ndb.studio.view.model.transformation.i18n.Messages.PROCESSING_START_DF_YMSG);
     dramevel.ndb.studio.bi.model.datafoundation.DataFoundation dataFoundation = dramevel.ndb.studio.bi.model.datafoundation.DatafoundationFactory.eINSTANCE.createDataFoundation();
-    ((global::java.util.List)this.dimensionModel.getAttributes().getAttribute()).clear();
-    ((global::java.util.List)this.dimensionModel.getCalculatedAttributes().getCalculatedAttribute()).clear();
+            this.dimensionModel.getAttributes().getAttribute().clear();
+            this.dimensionModel.getCalculatedAttributes().getCalculatedAttribute().clear();
     this.dimensionModel.setPrivateDataFoundation(dataFoundation);
     // Runs after the new data foundation is attached so default elements are created against it.
     this.dimensionModel.setDefaultModelElements();
-    global::java.util.Iterator ii = ((global::java.util.List)joinNode.getInputs()).iterator();
+    global::java.util.Iterator ii = joinNode.getInputs().iterator();
     while(ii.hasNext()) {
       dramevel.ndb.studio.view.model.view.Input input = (dramevel.ndb.studio.view.model.view.Input)ii.next();
       dramevel.ndb.studio.bi.model.datafoundation.TableProxy tableProxy = this.getHelper().createTableProxyForInput(input);
@@ -33,9 +33,9 @@ private dramevel.ndb.studio.sdk.@base.IStatusMessage processJoinNode(dramevel.nd
       if(dataFoundation.getTableProxies() == null) {
         dataFoundation.setTableProxies(dramevel.ndb.studio.bi.model.datafoundation.DatafoundationFactory.eINSTANCE.createTableProxies());
       }
-      ((global::java.util.List)dataFoundation.getTableProxies().getTableProxy()).add(tableProxy);
+                dataFoundation.getTableProxies().getTableProxy().add(tableProxy);
     }
-    ii = ((global::java.util.List)joinNode.getElements()).iterator();
+    ii = joinNode.getElements().iterator();
     while(ii.hasNext()) {
       dramevel.ndb.studio.model.data.type.Element elem = (dramevel.ndb.studio.model.data.type.Element)ii.next();
       // Elements ending in DESC_ELEMENT_NAME_SUFFIX get no attribute of their own.
@@ -43,15 +43,15 @@ private dramevel.ndb.studio.sdk.@base.IStatusMessage processJoinNode(dramevel.nd
         try
         {
           dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute abstractAttribute = this.getHelper().createAttributeForElement(elem, joinNode, this.dimensionModel);
-          if((object)abstractAttribute is dramevel.ndb.studio.bi.model.datafoundation.Attribute) {
+          if(abstractAttribute is dramevel.ndb.studio.bi.model.datafoundation.Attribute) {
             dramevel.ndb.studio.bi.model.datafoundation.Attribute attribute = (dramevel.ndb.studio.bi.model.datafoundation.Attribute)(object)abstractAttribute;
-            ((global::java.util.List)this.dimensionModel.getAttributes().getAttribute()).add(attribute);
+                            this.dimensionModel.getAttributes().getAttribute().add(attribute);
           }
           else {
             // Anything that is not an Attribute is cast to CalculatedAttribute; another subtype
             // would throw here.
             dramevel.ndb.studio.bi.model.datafoundation.CalculatedAttribute calcAttribute = (dramevel.ndb.studio.bi.model.datafoundation.CalculatedAttribute)(object)abstractAttribute;
-            ((global::java.util.List)this.dimensionModel.getCalculatedAttributes().getCalculatedAttribute()).add(calcAttribute);
+                            this.dimensionModel.getCalculatedAttributes().getCalculatedAttribute().add(calcAttribute);
           }
         }
         catch(TransformationException te) {
@@ -62,7 +62,7 @@ private dramevel.ndb.studio.sdk.@base.IStatusMessage processJoinNode(dramevel.nd
 
     // A second pass is needed because a relationship can point to an attribute created later in
     // the first pass.
-    ii = ((global::java.util.List)joinNode.getElements()).iterator();
+    ii = joinNode.getElements().iterator();
     while(ii.hasNext()) {
       dramevel.ndb.studio.model.data.type.Element elem = (dramevel.ndb.studio.model.data.type.Element)ii.next();
       if(elem.getElementRelationships() != null) {
@@ -83,7 +83,7 @@ private dramevel.ndb.studio.sdk.@base.IStatusMessage processJoinNode(dramevel.nd
     if(dataFoundation.getJoins() == null) {
       dataFoundation.setJoins(dramevel.ndb.studio.bi.model.datafoundation.DatafoundationFactory.eINSTANCE.createJoins());
     }
-    ii = ((global::java.util.List)joinNode.getJoins()).iterator();
+    ii = joinNode.getJoins().iterator();
     while(ii.hasNext()) {
       dramevel.ndb.studio.view.model.view.Join join = (dramevel.ndb.studio.view.model.view.Join)ii.next();
       this.getHelper().processJoin(join, dataFoundation);
@@ -96,10 +96,10 @@ private dramevel.ndb.studio.sdk.@base.IStatusMessage processJoinNode(dramevel.nd
 /// Returns the first mapping whose target name equals the element name, or null when none matches.
 /// </summary>
 private dramevel.ndb.studio.model.data.type.AbstractElementMapping getMappingForElement(dramevel.ndb.studio.model.data.type.Element targetElement, dramevel.ndb.studio.view.model.view.Input input) {
-    global::java.util.Iterator ii = ((global::java.util.List)input.getMappings()).iterator();
+    global::java.util.Iterator ii = input.getMappings().iterator();
     while(ii.hasNext()) {
       dramevel.ndb.studio.model.data.type.AbstractElementMapping mapping = (dramevel.ndb.studio.model.data.type.AbstractElementMapping)ii.next();
-      if(mapping.getTargetName() != null && global::java.lang.String.instancehelper_equals(mapping.getTargetName(), (object)targetElement.getName())) {
+      if(mapping.getTargetName() != null && global::java.lang.String.instancehelper_equals(mapping.getTargetName(), targetElement.getName())) {
         // Narrows to ElementMapping; any other mapping subtype with a matching target would throw
         // here.
         return (dramevel.ndb.studio.model.data.type.ElementMapping)(object)mapping;
@@ -120,35 +120,35 @@ public override bool canTransform(object sourceModel, object targetModel) {
 protected internal override dramevel.ndb.studio.sdk.@base.IStatusMessage transformInternal(object sourceModel, object targetModel) {
     dramevel.ndb.studio.sdk.@base.IStatusMessage baseStatus = base.transformInternal(sourceModel, targetModel);
     dramevel.ndb.studio.view.model.view.ColumnView columnView = (dramevel.ndb.studio.view.model.view.ColumnView)sourceModel;
-    dramevel.ndb.studio.sdk.@base.StatusMessage statusResult = new dramevel.ndb.studio.sdk.@base.StatusMessage(dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.NONE, global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.transformation.i18n.Messages.PROCESSING_START_ATV_YMSG, (object)columnView.getName()));
+    dramevel.ndb.studio.sdk.@base.StatusMessage statusResult = new dramevel.ndb.studio.sdk.@base.StatusMessage(dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.NONE, global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.transformation.i18n.Messages.PROCESSING_START_ATV_YMSG, columnView.getName()));
     dramevel.ndb.studio.view.model.transformation.@internal.M2MLogManager.getLogger().fine(statusResult.getMessage());
     // The base result is kept only when it is not OK, so a plain success adds no child.
-    if((object)baseStatus.getStatus() != (object)dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.OK) {
+    if(baseStatus.getStatus() != sdk.@base.IStatusMessage.StatusType.OK) {
       statusResult.getChildren().add(baseStatus);
     }
 
     this.dimensionModel = (dramevel.ndb.studio.bi.model.dimension.Dimension)targetModel;
     dramevel.ndb.studio.model.data.entity.DimensionType dimensionType = columnView.getDimensionType();
     // Dimension types other than STANDARD and TIME leave the target type unchanged.
-    if((object)dimensionType == (object)dramevel.ndb.studio.model.data.entity.DimensionType.STANDARD) {
+    if(dimensionType == studio.model.data.entity.DimensionType.STANDARD) {
       this.dimensionModel.setDimensionType(dramevel.ndb.studio.bi.model.dimension.DimensionType.STANDARD);
     }
-    else if((object)dimensionType == (object)dramevel.ndb.studio.model.data.entity.DimensionType.TIME) {
+    else if(dimensionType == studio.model.data.entity.DimensionType.TIME) {
       this.dimensionModel.setDimensionType(dramevel.ndb.studio.bi.model.dimension.DimensionType.TIME);
     }
     this.dimensionModel.setSchemaVersion(columnView.getSchemaVersion());
-    global::java.util.Iterator ii = ((global::java.util.List)columnView.getViewNodes()).iterator();
+    global::java.util.Iterator ii = columnView.getViewNodes().iterator();
     while(ii.hasNext()) {
       dramevel.ndb.studio.view.model.view.ViewNode node = (dramevel.ndb.studio.view.model.view.ViewNode)ii.next();
       if(node is dramevel.ndb.studio.view.model.view.JoinNode) {
-        if(global::java.lang.String.instancehelper_equals(node.getName(), (object)JOIN_NODE_DATA_FOUNDATION)) {
+        if(global::java.lang.String.instancehelper_equals(node.getName(), JOIN_NODE_DATA_FOUNDATION)) {
           dramevel.ndb.studio.sdk.@base.IStatusMessage importStatus = this.processJoinNode((dramevel.ndb.studio.view.model.view.JoinNode)(object)node);
           // INFORMATION and WARNING are recorded and processing continues; ERROR is recorded and
           // returns at once, skipping hierarchies.
-          if((object)importStatus.getStatus() == (object)dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.INFORMATION || (object)importStatus.getStatus() == (object)dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.WARNING) {
+          if(importStatus.getStatus() == sdk.@base.IStatusMessage.StatusType.INFORMATION || importStatus.getStatus() == sdk.@base.IStatusMessage.StatusType.WARNING) {
             statusResult.getChildren().add(importStatus);
           }
-          else if((object)importStatus.getStatus() == (object)dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR) {
+          else if(importStatus.getStatus() == sdk.@base.IStatusMessage.StatusType.ERROR) {
             statusResult.getChildren().add(importStatus);
             return statusResult;
           }
@@ -162,7 +162,7 @@ protected internal override dramevel.ndb.studio.sdk.@base.IStatusMessage transfo
     }
 
     if(columnView.getInlineHierarchies() != null) {
-      ii = ((global::java.util.List)columnView.getInlineHierarchies()).iterator();
+      ii = columnView.getInlineHierarchies().iterator();
       while(ii.hasNext()) {
         dramevel.ndb.studio.model.data.hier.InlineHierarchy inlineHierarchy = (dramevel.ndb.studio.model.data.hier.InlineHierarchy)ii.next();
         this.getHelper().createHierarchyForInlineHierarchy(inlineHierarchy, this.dimensionModel);
@@ -170,7 +170,7 @@ protected internal override dramevel.ndb.studio.sdk.@base.IStatusMessage transfo
     }
 
     // NONE means nothing raised the status, so it becomes OK; any status set by a child is kept.
-    if((object)statusResult.getStatus() == (object)dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.NONE) {
+    if(statusResult.getStatus() == sdk.@base.IStatusMessage.StatusType.NONE) {
       statusResult.setStatus(dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.OK);
     }
 
@@ -233,10 +233,10 @@ private dramevel.ndb.studio.bi.model.datafoundation.ColumnMapping getColumnMappi
 /// Key membership is decided by name equality, not object identity.
 /// </summary>
 private bool isKeyElement(dramevel.ndb.studio.model.data.type.Element element, dramevel.ndb.studio.view.model.view.ViewNode viewNode) {
-    global::java.util.Iterator ii = ((global::java.util.List)viewNode.getKeyElements()).iterator();
+    global::java.util.Iterator ii = viewNode.getKeyElements().iterator();
     while(ii.hasNext()) {
       dramevel.ndb.studio.model.data.type.Element keyElement = (dramevel.ndb.studio.model.data.type.Element)ii.next();
-      if(global::java.lang.String.instancehelper_equals(keyElement.getName(), (object)element.getName())) {
+      if(global::java.lang.String.instancehelper_equals(keyElement.getName(), element.getName())) {
         return true;
       }
     }
@@ -249,7 +249,7 @@ private bool isKeyElement(dramevel.ndb.studio.model.data.type.Element element, d
 /// earlier one wins.
 /// </summary>
 private dramevel.ndb.studio.view.model.view.Input getInputForElement(dramevel.ndb.studio.model.data.type.Element element, dramevel.ndb.studio.view.model.view.ViewNode node) {
-    global::java.util.Iterator ii = ((global::java.util.List)node.getInputs()).iterator();
+    global::java.util.Iterator ii = node.getInputs().iterator();
     while(ii.hasNext()) {
       dramevel.ndb.studio.view.model.view.Input input = (dramevel.ndb.studio.view.model.view.Input)ii.next();
       dramevel.ndb.studio.model.data.type.AbstractElementMapping mapping = this.getMappingForElement(element, input);

@@ -19,7 +19,7 @@ public override bool canTransform(object sourceModel, object targetModel) {
 /// </summary>
 protected internal override dramevel.ndb.studio.sdk.@base.IStatusMessage transformInternal(object sourceModel, object targetModel) {
     dramevel.ndb.studio.view.model.view.DerivedColumnView columnView = (dramevel.ndb.studio.view.model.view.DerivedColumnView)sourceModel;
-    dramevel.ndb.studio.sdk.@base.StatusMessage statusResult = new dramevel.ndb.studio.sdk.@base.StatusMessage(dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.NONE, global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.transformation.i18n.Messages.PROCESSING_START_VIEW_YMSG, (object)columnView.getName()));
+    dramevel.ndb.studio.sdk.@base.StatusMessage statusResult = new dramevel.ndb.studio.sdk.@base.StatusMessage(dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.NONE, global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.transformation.i18n.Messages.PROCESSING_START_VIEW_YMSG, columnView.getName()));
     this.derivedDimensionModel = (dramevel.ndb.studio.bi.model.dimension.DerivedDimension)targetModel;
     this.derivedDimensionModel.setName(columnView.getName());
     // Needs descriptions to be present, which cleanup ensures via setDefaultModelElements, and

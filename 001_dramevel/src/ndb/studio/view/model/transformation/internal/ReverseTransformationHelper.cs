@@ -22,7 +22,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 		internal global::java.util.HashMap mapViewNodeToCV;
 		
 		protected internal ReverseTransformationHelper() {
-			this.pendingUDFParamConversion = (global::java.util.HashMap) null;
+			this.pendingUDFParamConversion = null;
 			this.mapViewNodeToCV = new global::java.util.HashMap();
 		}
 		
@@ -46,7 +46,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 		/// length and scale.
 		/// </summary>
 		public virtual global::dramevel.ndb.studio.bi.model.variable.LocalVariable createLocalVariableForAbstractParameter(global::dramevel.ndb.studio.view.model.param.AbstractParameter absParam, global::dramevel.ndb.studio.view.model.view.ViewNode viewNode, global::dramevel.ndb.studio.bi.model.datafoundation.InformationModel cube, global::dramevel.ndb.studio.bi.model.cube.MeasureGroup mg) {
-			global::dramevel.ndb.studio.view.model.param.Variable variable = (global::dramevel.ndb.studio.view.model.param.Variable) null;
+			global::dramevel.ndb.studio.view.model.param.Variable variable = null;
 			global::dramevel.ndb.studio.bi.model.variable.LocalVariable LocalVariable = global::dramevel.ndb.studio.bi.model.variable.VariableFactory.eINSTANCE.createLocalVariable();
 			LocalVariable.setName(absParam.getName());
 			this.setDescriptionFromEndUserTexts(absParam, LocalVariable);
@@ -79,12 +79,12 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 						DerivationRule.setResultColumn(ColumnMapping);
 					}
 					if (derivationRule.getElementFilters() != null) {
-						global::java.util.Iterator iterator = ((global::java.util.List) derivationRule.getElementFilters()).iterator();
+						global::java.util.Iterator iterator = derivationRule.getElementFilters().iterator();
 						while (iterator.hasNext()) {
 							global::dramevel.ndb.studio.model.data.type.ElementFilter elementFilter = (global::dramevel.ndb.studio.model.data.type.ElementFilter) iterator.next();
 							global::dramevel.ndb.studio.bi.model.datafoundation.ColumnFilter createColumnFilter = this.createColumnFilter(elementFilter);
 							if (createColumnFilter != null) {
-								((global::java.util.List) DerivationRule.getColumnFilter()).add(createColumnFilter);
+                                DerivationRule.getColumnFilter().add(createColumnFilter);
 							}
 						}
 					}
@@ -116,11 +116,11 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 				// attribute with that exact name. Names without a matching attribute are skipped
 				// silently.
 				if (variable.getAssignedElementNames() != null) {
-					global::java.util.Iterator iterator = ((global::java.util.List) variable.getAssignedElementNames()).iterator();
+					global::java.util.Iterator iterator = variable.getAssignedElementNames().iterator();
 					while (iterator.hasNext()) {
 						string text = (string) iterator.next();
 						if (mg.getAllAttributes() != null) {
-							global::java.util.Iterator iterator2 = ((global::java.util.List) mg.getAllAttributes()).iterator();
+							global::java.util.Iterator iterator2 = mg.getAllAttributes().iterator();
 							while (iterator2.hasNext()) {
 								global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute attribute = (global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute) iterator2.next();
 								if (global::java.lang.String.instancehelper_equals(attribute.getName(), text)) {
@@ -157,9 +157,9 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 				}
 				// Each value range becomes one static list entry. The entry's description is the
 				// range's end-user label when one exists.
-				if ((absParam.getInlineType().getValueRanges() != null) && !((global::java.util.List) absParam.getInlineType().getValueRanges()).isEmpty()) {
+				if ((absParam.getInlineType().getValueRanges() != null) && !absParam.getInlineType().getValueRanges().isEmpty()) {
 					ValueDomain.setType(global::dramevel.ndb.studio.bi.model.variable.ValueType.STATIC_LIST);
-					global::java.util.Iterator iterator3 = ((global::java.util.List) absParam.getInlineType().getValueRanges()).iterator();
+					global::java.util.Iterator iterator3 = absParam.getInlineType().getValueRanges().iterator();
 					while (iterator3.hasNext()) {
 						global::dramevel.ndb.studio.model.data.type.ValueRange valueRange = (global::dramevel.ndb.studio.model.data.type.ValueRange) iterator3.next();
 						global::dramevel.ndb.studio.bi.model.variable.ValueListEntry ValueListEntry = global::dramevel.ndb.studio.bi.model.variable.VariableFactory.eINSTANCE.createValueListEntry();
@@ -171,7 +171,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 							}
 							ValueListEntry.getDescriptions().setDefaultDescription(valueRange.getEndUserTexts().getLabel());
 						}
-						((global::java.util.List) ValueDomain.getListEntry()).add(ValueListEntry);
+                        ValueDomain.getListEntry().add(ValueListEntry);
 					}
 				}
 				// The SQL datatype is looked up by the literal of the inline primitive type, so
@@ -201,7 +201,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 				// The relative input replaces the first lookup when it maps the element by source
 				// name or contains the element itself. The last such match wins.
 				if ((relativeInput != null) && (relativeInput.getEntity() != null)) {
-					global::java.util.Iterator iterator4 = ((global::java.util.List) relativeInput.getMappings()).iterator();
+					global::java.util.Iterator iterator4 = relativeInput.getMappings().iterator();
 					while (iterator4.hasNext()) {
 						global::dramevel.ndb.studio.model.data.type.AbstractElementMapping abstractElementMapping = (global::dramevel.ndb.studio.model.data.type.AbstractElementMapping) iterator4.next();
 						if ((abstractElementMapping is global::dramevel.ndb.studio.model.data.type.ElementMapping) && !(abstractElementMapping is global::dramevel.ndb.studio.view.model.view.InputMapping)) {
@@ -211,7 +211,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 							}
 						}
 					}
-					iterator4 = ((global::java.util.List) relativeInput.getEntity().getElements()).iterator();
+					iterator4 = relativeInput.getEntity().getElements().iterator();
 					while (iterator4.hasNext()) {
 						global::dramevel.ndb.studio.model.data.type.Element element = (global::dramevel.ndb.studio.model.data.type.Element) iterator4.next();
 						if (global::java.lang.Object.instancehelper_equals(element, likeElement)) {
@@ -246,7 +246,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 			}
 			VariableProperties.setValueDomain(ValueDomain);
 			LocalVariable.setVariableProperties(VariableProperties);
-			((global::java.util.List) cube.getLocalVariables().getVariable()).add(LocalVariable);
+            cube.getLocalVariables().getVariable().add(LocalVariable);
 			return LocalVariable;
 		}
 		
@@ -277,12 +277,12 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 		/// getMappingForElement.
 		/// </summary>
 		public virtual global::dramevel.ndb.studio.view.model.view.Input getInputForElementInViewNode(string elementName, global::dramevel.ndb.studio.view.model.view.ViewNode viewNode) {
-			global::java.util.Iterator iterator = ((global::java.util.List) viewNode.getInputs()).iterator();
+			global::java.util.Iterator iterator = viewNode.getInputs().iterator();
 			while (iterator.hasNext()) {
 				global::dramevel.ndb.studio.view.model.view.Input input = (global::dramevel.ndb.studio.view.model.view.Input) iterator.next();
 				if (input.isSelectAll() && (input.getStructure() != null)) {
 					if ((input != null) && (input.getEntity() != null)) {
-						global::java.util.Iterator iterator2 = ((global::java.util.List) input.getMappings()).iterator();
+						global::java.util.Iterator iterator2 = input.getMappings().iterator();
 						while (iterator2.hasNext()) {
 							global::dramevel.ndb.studio.model.data.type.AbstractElementMapping abstractElementMapping = (global::dramevel.ndb.studio.model.data.type.AbstractElementMapping) iterator2.next();
 							// InputMapping is excluded on purpose here. Only plain element
@@ -294,7 +294,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 								}
 							}
 						}
-						iterator2 = ((global::java.util.List) input.getEntity().getElements()).iterator();
+						iterator2 = input.getEntity().getElements().iterator();
 						while (iterator2.hasNext()) {
 							global::dramevel.ndb.studio.model.data.type.Element element = (global::dramevel.ndb.studio.model.data.type.Element) iterator2.next();
 							if (global::java.lang.String.instancehelper_equals(element.getName(), elementName)) {
@@ -311,7 +311,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 					}
 				}
 			}
-			return (global::dramevel.ndb.studio.view.model.view.Input) null;
+			return null;
 		}
 		
 		/// <summary>
@@ -342,7 +342,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 				// A constant mapping has no source column, so it cannot become an attribute key
 				// mapping. It is rejected with a TransformationException naming the element.
 				if (mappingForElement is global::dramevel.ndb.studio.model.data.type.ConstantElementMapping) {
-					throw new global::dramevel.ndb.studio.view.model.transformation.TransformationException(global::org.eclipse.osgi.util.NLS.bind(global::dramevel.ndb.studio.view.model.transformation.i18n.Messages.ATV_WITH_CONST_MAPPING_YMSG, (object) element.getName()));
+					throw new global::dramevel.ndb.studio.view.model.transformation.TransformationException(global::org.eclipse.osgi.util.NLS.bind(global::dramevel.ndb.studio.view.model.transformation.i18n.Messages.ATV_WITH_CONST_MAPPING_YMSG, element.getName()));
 				}
 				global::dramevel.ndb.studio.bi.model.datafoundation.Attribute Attribute = global::dramevel.ndb.studio.bi.model.datafoundation.DatafoundationFactory.eINSTANCE.createAttribute();
 				// The cast assumes the mapping is a plain ElementMapping, because the constant
@@ -360,7 +360,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 				abstractAttribute = Attribute;
 			}
 			abstractAttribute.setName(element.getName());
-			this.setDescriptionFromEndUserTexts(element, (global::dramevel.ndb.studio.repository.model.resource.EcoreIDObjectWithDescription) abstractAttribute);
+			this.setDescriptionFromEndUserTexts(element, abstractAttribute);
 			// Display, hidden and hierarchy flags are copied only when explicitly set, so the
 			// target keeps its defaults for unset values.
 			if (element.isSetDisplayAttribute()) {
@@ -430,7 +430,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 			global::dramevel.ndb.studio.model.data.type.Element labelElement = element.getLabelElement();
 			if (!global::java.lang.String.instancehelper_contains(labelElement.getName(), global::java.lang.CharSequence.Cast(".description"))) {
 				if (global::java.lang.String.instancehelper_equals(element.getName(), labelElement.getName())) {
-					M2MLogManager.getLogger().log(global::java.util.logging.Level.SEVERE, "Element {0} cannot have itself as Label element", (object) element.getName());
+					M2MLogManager.getLogger().log(global::java.util.logging.Level.SEVERE, "Element {0} cannot have itself as Label element", element.getName());
 				} else {
 					absAttr.setDescriptionColumnName(labelElement.getName());
 				}
@@ -445,7 +445,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 					if (labelElement.getCalculationDefinition() != null) {
 						calculatedAttribute.setDescriptionCalculation(this.getCalculation(labelElement));
 					} else {
-						M2MLogManager.getLogger().log(global::java.util.logging.Level.SEVERE, "Description mapping seems to be inappropriate for Element {0}", (object) element.getName());
+						M2MLogManager.getLogger().log(global::java.util.logging.Level.SEVERE, "Description mapping seems to be inappropriate for Element {0}", element.getName());
 					}
 				}
 				return;
@@ -455,7 +455,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 			// element mapping yields a description column.
 			global::dramevel.ndb.studio.bi.model.datafoundation.Attribute Attribute = (global::dramevel.ndb.studio.bi.model.datafoundation.Attribute) absAttr;
 			if (labelElement.getCalculationDefinition() != null) {
-				M2MLogManager.getLogger().log(global::java.util.logging.Level.SEVERE, "Description mapping seems to be inappropriate for Element {0}", (object) element.getName());
+				M2MLogManager.getLogger().log(global::java.util.logging.Level.SEVERE, "Description mapping seems to be inappropriate for Element {0}", element.getName());
 			} else {
 				global::dramevel.ndb.studio.view.model.view.Input inputForElementInViewNode = this.getInputForElementInViewNode(labelElement, viewNode);
 				global::dramevel.ndb.studio.model.data.type.AbstractElementMapping mappingForElement = this.getMappingForElement(labelElement.getName(), inputForElementInViewNode);
@@ -477,13 +477,13 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 			// Constant mappings cannot back a base measure. They are rejected before any measure
 			// is created, so the measure group is left unchanged.
 			if (mappingForElement is global::dramevel.ndb.studio.model.data.type.ConstantElementMapping) {
-				throw new global::dramevel.ndb.studio.view.model.transformation.TransformationException(global::org.eclipse.osgi.util.NLS.bind(global::dramevel.ndb.studio.view.model.transformation.i18n.Messages.ANV_WITH_CONST_MAPPING_YMSG, (object) element.getName()));
+				throw new global::dramevel.ndb.studio.view.model.transformation.TransformationException(global::org.eclipse.osgi.util.NLS.bind(global::dramevel.ndb.studio.view.model.transformation.i18n.Messages.ANV_WITH_CONST_MAPPING_YMSG, element.getName()));
 			}
 			global::dramevel.ndb.studio.bi.model.cube.BaseMeasure BaseMeasure = global::dramevel.ndb.studio.bi.model.cube.CubeFactory.eINSTANCE.createBaseMeasure();
 			this.setMeasureProperties(BaseMeasure, element, viewNode);
 			global::dramevel.ndb.studio.bi.model.datafoundation.ColumnMapping columnMapping = (elementDF != null) ? this.getColumnMapping((global::dramevel.ndb.studio.model.data.type.ElementMapping) mappingForElement, elementDF, input) : this.getColumnMapping((global::dramevel.ndb.studio.model.data.type.ElementMapping) mappingForElement, element, input);
 			BaseMeasure.setMeasureMapping(columnMapping);
-			((global::java.util.List) measureGroup.getBaseMeasures().getMeasure()).add(BaseMeasure);
+            measureGroup.getBaseMeasures().getMeasure().add(BaseMeasure);
 			return BaseMeasure;
 		}
 		
@@ -493,8 +493,8 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 		/// calculated measure.
 		/// </summary>
 		public virtual global::dramevel.ndb.studio.bi.model.cube.CalculatedMeasure createCalculatedMeasureForElement(global::dramevel.ndb.studio.model.data.type.Element element, global::dramevel.ndb.studio.view.model.view.ViewNode viewNode, global::dramevel.ndb.studio.bi.model.cube.MeasureGroup measureGroup) {
-			if (((global::java.util.List) element.getRestrictions()).size() > 0) {
-				M2MLogManager.getLogger().log(global::java.util.logging.Level.SEVERE, "Calculated Element {0} seemes to have restrictions defined. This method should not have been called", (object) element.getName());
+			if (element.getRestrictions().size() > 0) {
+				M2MLogManager.getLogger().log(global::java.util.logging.Level.SEVERE, "Calculated Element {0} seemes to have restrictions defined. This method should not have been called", element.getName());
 			}
 			global::dramevel.ndb.studio.bi.model.cube.CalculatedMeasure CalculatedMeasure = global::dramevel.ndb.studio.bi.model.cube.CubeFactory.eINSTANCE.createCalculatedMeasure();
 			this.setMeasureProperties(CalculatedMeasure, element, viewNode);
@@ -504,7 +504,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 			}
 			// Any exception aggregation step makes the calculated measure a COUNTER. Otherwise it
 			// is REGULAR.
-			if ((element.getExceptionAggregationSteps() != null) && (((global::java.util.List) element.getExceptionAggregationSteps()).size() > 0)) {
+			if ((element.getExceptionAggregationSteps() != null) && (element.getExceptionAggregationSteps().size() > 0)) {
 				CalculatedMeasure.setCalculatedMeasureType(global::dramevel.ndb.studio.bi.model.cube.CalculatedMeasureType.COUNTER);
 			} else {
 				CalculatedMeasure.setCalculatedMeasureType(global::dramevel.ndb.studio.bi.model.cube.CalculatedMeasureType.REGULAR);
@@ -523,7 +523,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 					CalculatedMeasure.setScale(element.getInlineType().getScale());
 				}
 			}
-			((global::java.util.List) measureGroup.getCalculatedMeasures().getMeasure()).add(CalculatedMeasure);
+            measureGroup.getCalculatedMeasures().getMeasure().add(CalculatedMeasure);
 			return CalculatedMeasure;
 		}
 		
@@ -570,12 +570,12 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 					}
 					return global::dramevel.ndb.studio.bi.model.cube.AggregationType.COUNT;
 				}
-				return (global::dramevel.ndb.studio.bi.model.cube.AggregationType) null;
+				return null;
 			}
 			if (aggregationBehavior == global::dramevel.ndb.studio.model.data.type.AggregationBehavior.NONE) {
-				return (global::dramevel.ndb.studio.bi.model.cube.AggregationType) null;
+				return null;
 			}
-			throw new global::dramevel.ndb.studio.view.model.transformation.TransformationException(global::org.eclipse.osgi.util.NLS.bind(global::dramevel.ndb.studio.view.model.transformation.i18n.Messages.AGGR_TYPE_NOT_SUPPORTED_YMSG, (object) element.getAggregationBehavior().getLiteral()));
+			throw new global::dramevel.ndb.studio.view.model.transformation.TransformationException(global::org.eclipse.osgi.util.NLS.bind(global::dramevel.ndb.studio.view.model.transformation.i18n.Messages.AGGR_TYPE_NOT_SUPPORTED_YMSG, element.getAggregationBehavior().getLiteral()));
 		}
 		
 		/// <summary>
@@ -589,11 +589,11 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 			if (xAggrStep.getExceptionAggregationBehavior() == global::dramevel.ndb.studio.model.data.type.ExceptionAggregationBehavior.COUNTDISTINCT) {
 				MeasureDimensionality.setExceptionAggregationType(global::dramevel.ndb.studio.bi.model.cube.ExceptionAggregationType.COUNT_DISTINCT);
 			}
-			global::java.util.Iterator iterator = ((global::java.util.List) xAggrStep.getReferenceElements()).iterator();
+			global::java.util.Iterator iterator = xAggrStep.getReferenceElements().iterator();
 			while (iterator.hasNext()) {
 				global::dramevel.ndb.studio.model.data.type.Element element = (global::dramevel.ndb.studio.model.data.type.Element) iterator.next();
 				global::dramevel.ndb.studio.bi.model.datafoundation.Attribute Attribute = null;
-				global::java.util.Iterator iterator2 = ((global::java.util.List) cube.getPrivateMeasureGroup().getAttributes().getAttribute()).iterator();
+				global::java.util.Iterator iterator2 = cube.getPrivateMeasureGroup().getAttributes().getAttribute().iterator();
 				while (iterator2.hasNext()) {
 					global::dramevel.ndb.studio.bi.model.datafoundation.Attribute attribute = (global::dramevel.ndb.studio.bi.model.datafoundation.Attribute) iterator2.next();
 					if (global::java.lang.String.instancehelper_equals(attribute.getName(), element.getName())) {
@@ -604,7 +604,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 				// Each matching input adds its own reference, so an element present in several
 				// inputs yields several references.
 				if (Attribute == null) {
-					iterator2 = ((global::java.util.List) viewNode.getInputs()).iterator();
+					iterator2 = viewNode.getInputs().iterator();
 					while (iterator2.hasNext()) {
 						global::dramevel.ndb.studio.view.model.view.Input input = (global::dramevel.ndb.studio.view.model.view.Input) iterator2.next();
 						global::dramevel.ndb.studio.model.data.entity.Entity entity = input.getEntity();
@@ -620,14 +620,14 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 								string text2 = array[2];
 								string text3 = new global::java.lang.StringBuilder("/").append(text).append("/").append("attributeview").append("/").append(text2).toString();
 								QualifiedAttributeReference.setDimensionUri(text3);
-								((global::java.util.List) MeasureDimensionality.getAttribute()).add(QualifiedAttributeReference);
+                                MeasureDimensionality.getAttribute().add(QualifiedAttributeReference);
 							}
 						}
 					}
 				} else {
 					global::dramevel.ndb.studio.bi.model.datafoundation.QualifiedAttributeReference QualifiedAttributeReference2 = global::dramevel.ndb.studio.bi.model.datafoundation.DatafoundationFactory.eINSTANCE.createQualifiedAttributeReference();
 					QualifiedAttributeReference2.setAttributeName(element.getName());
-					((global::java.util.List) MeasureDimensionality.getAttribute()).add(QualifiedAttributeReference2);
+                    MeasureDimensionality.getAttribute().add(QualifiedAttributeReference2);
 				}
 			}
 			return MeasureDimensionality;
@@ -640,7 +640,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 		/// </summary>
 		public virtual bool isRestrictedMeasure(global::dramevel.ndb.studio.model.data.type.Element element) {
 			int output = 0;
-			if ((element.getCalculationDefinition() != null) && (((global::java.util.List) element.getRestrictions()).size() > 0)) {
+			if ((element.getCalculationDefinition() != null) && (element.getRestrictions().size() > 0)) {
 				global::dramevel.ndb.studio.model.data.type.Expression expression = element.getCalculationDefinition();
 				if ((expression.getFormula() != null) && global::java.lang.String.instancehelper_matches(expression.getFormula(), "[a-zA-Z0-9_]+")) {
 					output = 1;
@@ -656,7 +656,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 		/// </summary>
 		public virtual global::dramevel.ndb.studio.bi.model.cube.RestrictedMeasure createRestrictedMeasureForElement(global::dramevel.ndb.studio.model.data.type.Element element, global::dramevel.ndb.studio.view.model.view.ViewNode viewNode, global::dramevel.ndb.studio.bi.model.cube.MeasureGroup measureGroup) {
 			if (!(element.isSetAggregationBehavior() && (element.getAggregationBehavior() != global::dramevel.ndb.studio.model.data.type.AggregationBehavior.NONE))) {
-				throw new global::dramevel.ndb.studio.view.model.transformation.TransformationException(global::org.eclipse.osgi.util.NLS.bind(global::dramevel.ndb.studio.view.model.transformation.i18n.Messages.REST_COLUMN_NO_AGGR_YMSG, (object) element.getName()));
+				throw new global::dramevel.ndb.studio.view.model.transformation.TransformationException(global::org.eclipse.osgi.util.NLS.bind(global::dramevel.ndb.studio.view.model.transformation.i18n.Messages.REST_COLUMN_NO_AGGR_YMSG, element.getName()));
 			}
 			global::dramevel.ndb.studio.bi.model.cube.RestrictedMeasure RestrictedMeasure = global::dramevel.ndb.studio.bi.model.cube.CubeFactory.eINSTANCE.createRestrictedMeasure();
 			this.setMeasureProperties(RestrictedMeasure, element, viewNode);
@@ -676,11 +676,11 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 					global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute absAttribute = this.getAbstractAttributeInMeasureGroup(element2, measureGroup);
 					RestrictedMeasure.setBaseAttribute(absAttribute);
 				} else {
-					throw new global::dramevel.ndb.studio.view.model.transformation.TransformationException(global::org.eclipse.osgi.util.NLS.bind(global::dramevel.ndb.studio.view.model.transformation.i18n.Messages.REST_BASE_MEASURE_NOT_FOUND_YMSG, (object) formula, (object) RestrictedMeasure.getName()));
+					throw new global::dramevel.ndb.studio.view.model.transformation.TransformationException(global::org.eclipse.osgi.util.NLS.bind(global::dramevel.ndb.studio.view.model.transformation.i18n.Messages.REST_BASE_MEASURE_NOT_FOUND_YMSG, formula, RestrictedMeasure.getName()));
 				}
 			}
 			M2MLogManager.getLogger().finer("Adding restrictions...");
-			global::java.util.Iterator iterator = ((global::java.util.List) element.getRestrictions()).iterator();
+			global::java.util.Iterator iterator = element.getRestrictions().iterator();
 			while (iterator.hasNext()) {
 				global::dramevel.ndb.studio.model.data.type.ElementFilter elementFilter = (global::dramevel.ndb.studio.model.data.type.ElementFilter) iterator.next();
 				// Filters on this node's own elements get a restriction each, with a null
@@ -689,16 +689,16 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 					global::dramevel.ndb.studio.bi.model.privilege.Restriction Restriction = global::dramevel.ndb.studio.bi.model.privilege.PrivilegeFactory.eINSTANCE.createRestriction();
 					Restriction.setLogicalOperator(global::dramevel.ndb.studio.bi.model.privilege.LogicalOperator.AND);
 					Restriction.setAttributeName(elementFilter.getElementName());
-					Restriction.setDimensionUri((string) null);
+					Restriction.setDimensionUri(null);
 					global::dramevel.ndb.studio.bi.model.privilege.AttributeFilter AttributeFilter = global::dramevel.ndb.studio.bi.model.privilege.PrivilegeFactory.eINSTANCE.createAttributeFilter();
 					AttributeFilter.setAttributeName(elementFilter.getElementName());
-					global::java.util.Iterator iterator2 = ((global::java.util.List) elementFilter.getValueFilters()).iterator();
+					global::java.util.Iterator iterator2 = elementFilter.getValueFilters().iterator();
 					while (iterator2.hasNext()) {
 						global::dramevel.ndb.studio.model.data.filter.ValueFilter valueFilter = (global::dramevel.ndb.studio.model.data.filter.ValueFilter) iterator2.next();
-						((global::java.util.List) AttributeFilter.getValueFilter()).add(this.createValueFilter(valueFilter));
-						((global::java.util.List) Restriction.getFilter()).add(AttributeFilter);
+                        AttributeFilter.getValueFilter().add(this.createValueFilter(valueFilter));
+                        Restriction.getFilter().add(AttributeFilter);
 					}
-					((global::java.util.List) RestrictedMeasure.getRestriction()).add(Restriction);
+                    RestrictedMeasure.getRestriction().add(Restriction);
 				} else {
 					// Filters on elements that come from a column-view input are grouped by
 					// attribute-view URI. The filter joins an existing restriction for that URI,
@@ -710,10 +710,10 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 						// New restrictions are collected in a side list and added after the loop,
 						// because adding to the restriction list while iterating it would break
 						// the iterator.
-						if (((global::java.util.List) RestrictedMeasure.getRestriction()).size() > 0) {
+						if (RestrictedMeasure.getRestriction().size() > 0) {
 							int output = 0;
 							global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-							global::java.util.Iterator iterator3 = ((global::java.util.List) RestrictedMeasure.getRestriction()).iterator();
+							global::java.util.Iterator iterator3 = RestrictedMeasure.getRestriction().iterator();
 							while (iterator3.hasNext()) {
 								global::dramevel.ndb.studio.bi.model.privilege.Restriction Restriction2 = (global::dramevel.ndb.studio.bi.model.privilege.Restriction) iterator3.next();
 								if ((Restriction2.getDimensionUri() != null) && global::java.lang.String.instancehelper_equals(Restriction2.getDimensionUri(), attributeViewURI)) {
@@ -723,11 +723,11 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 									// base element name behind the alias, not the alias itself.
 									string baseElementNameFromAlias = this.getBaseElementNameFromAlias(elementFilter.getElementName(), inputForElementInViewNode);
 									AttributeFilter2.setAttributeName(baseElementNameFromAlias);
-									global::java.util.Iterator iterator4 = ((global::java.util.List) elementFilter.getValueFilters()).iterator();
+									global::java.util.Iterator iterator4 = elementFilter.getValueFilters().iterator();
 									while (iterator4.hasNext()) {
 										global::dramevel.ndb.studio.model.data.filter.ValueFilter valueFilter2 = (global::dramevel.ndb.studio.model.data.filter.ValueFilter) iterator4.next();
-										((global::java.util.List) AttributeFilter2.getValueFilter()).add(this.createValueFilter(valueFilter2));
-										((global::java.util.List) Restriction2.getFilter()).add(AttributeFilter2);
+                                        AttributeFilter2.getValueFilter().add(this.createValueFilter(valueFilter2));
+                                        Restriction2.getFilter().add(AttributeFilter2);
 									}
 									break;
 								}
@@ -736,39 +736,39 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 								global::dramevel.ndb.studio.bi.model.privilege.Restriction Restriction3 = global::dramevel.ndb.studio.bi.model.privilege.PrivilegeFactory.eINSTANCE.createRestriction();
 								Restriction3.setLogicalOperator(global::dramevel.ndb.studio.bi.model.privilege.LogicalOperator.AND);
 								Restriction3.setDimensionUri(attributeViewURI);
-								Restriction3.setAttributeName((string) null);
+								Restriction3.setAttributeName(null);
 								global::dramevel.ndb.studio.bi.model.privilege.AttributeFilter AttributeFilter3 = global::dramevel.ndb.studio.bi.model.privilege.PrivilegeFactory.eINSTANCE.createAttributeFilter();
 								string baseElementNameFromAlias2 = this.getBaseElementNameFromAlias(elementFilter.getElementName(), inputForElementInViewNode);
 								AttributeFilter3.setAttributeName(baseElementNameFromAlias2);
-								global::java.util.Iterator iterator5 = ((global::java.util.List) elementFilter.getValueFilters()).iterator();
+								global::java.util.Iterator iterator5 = elementFilter.getValueFilters().iterator();
 								while (iterator5.hasNext()) {
 									global::dramevel.ndb.studio.model.data.filter.ValueFilter valueFilter3 = (global::dramevel.ndb.studio.model.data.filter.ValueFilter) iterator5.next();
-									((global::java.util.List) AttributeFilter3.getValueFilter()).add(this.createValueFilter(valueFilter3));
-									((global::java.util.List) Restriction3.getFilter()).add(AttributeFilter3);
+                                    AttributeFilter3.getValueFilter().add(this.createValueFilter(valueFilter3));
+                                    Restriction3.getFilter().add(AttributeFilter3);
 								}
 								((global::java.util.List) arrayList).add(Restriction3);
 							}
-							((global::java.util.List) RestrictedMeasure.getRestriction()).addAll(arrayList);
+                            RestrictedMeasure.getRestriction().addAll(arrayList);
 						} else {
 							global::dramevel.ndb.studio.bi.model.privilege.Restriction Restriction4 = global::dramevel.ndb.studio.bi.model.privilege.PrivilegeFactory.eINSTANCE.createRestriction();
 							Restriction4.setLogicalOperator(global::dramevel.ndb.studio.bi.model.privilege.LogicalOperator.AND);
 							Restriction4.setDimensionUri(attributeViewURI);
-							Restriction4.setAttributeName((string) null);
+							Restriction4.setAttributeName(null);
 							global::dramevel.ndb.studio.bi.model.privilege.AttributeFilter AttributeFilter4 = global::dramevel.ndb.studio.bi.model.privilege.PrivilegeFactory.eINSTANCE.createAttributeFilter();
 							string baseElementNameFromAlias3 = this.getBaseElementNameFromAlias(elementFilter.getElementName(), inputForElementInViewNode);
 							AttributeFilter4.setAttributeName(baseElementNameFromAlias3);
-							global::java.util.Iterator iterator6 = ((global::java.util.List) elementFilter.getValueFilters()).iterator();
+							global::java.util.Iterator iterator6 = elementFilter.getValueFilters().iterator();
 							while (iterator6.hasNext()) {
 								global::dramevel.ndb.studio.model.data.filter.ValueFilter valueFilter4 = (global::dramevel.ndb.studio.model.data.filter.ValueFilter) iterator6.next();
-								((global::java.util.List) AttributeFilter4.getValueFilter()).add(this.createValueFilter(valueFilter4));
-								((global::java.util.List) Restriction4.getFilter()).add(AttributeFilter4);
+                                AttributeFilter4.getValueFilter().add(this.createValueFilter(valueFilter4));
+                                Restriction4.getFilter().add(AttributeFilter4);
 							}
-							((global::java.util.List) RestrictedMeasure.getRestriction()).add(Restriction4);
+                            RestrictedMeasure.getRestriction().add(Restriction4);
 						}
 					}
 				}
 			}
-			((global::java.util.List) measureGroup.getRestrictedMeasures().getMeasure()).add(RestrictedMeasure);
+            measureGroup.getRestrictedMeasures().getMeasure().add(RestrictedMeasure);
 			return RestrictedMeasure;
 		}
 		
@@ -792,11 +792,11 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 			}
 			TableProxy.setTable(QualifiedColumnObjectName);
 			if (input.getElementFilters() != null) {
-				global::java.util.Iterator iterator = ((global::java.util.List) input.getElementFilters()).iterator();
+				global::java.util.Iterator iterator = input.getElementFilters().iterator();
 				while (iterator.hasNext()) {
 					global::dramevel.ndb.studio.model.data.type.ElementFilter elementFilter = (global::dramevel.ndb.studio.model.data.type.ElementFilter) iterator.next();
 					global::dramevel.ndb.studio.bi.model.datafoundation.ColumnFilter columnFilter = this.createColumnFilter(elementFilter);
-					((global::java.util.List) TableProxy.getColumnFilter()).add(columnFilter);
+                    TableProxy.getColumnFilter().add(columnFilter);
 				}
 			}
 			return TableProxy;
@@ -818,21 +818,21 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 			if (rightInput != null) {
 				Join.setRightTable(this.createQualifiedColumnObjectName(rightInput));
 			}
-			global::java.util.Iterator iterator = ((global::java.util.List) join.getLeftElementNames()).iterator();
+			global::java.util.Iterator iterator = join.getLeftElementNames().iterator();
 			while (iterator.hasNext()) {
 				string text = (string) iterator.next();
 				if (Join.getLeftColumns() == null) {
 					Join.setLeftColumns(global::dramevel.ndb.studio.bi.model.datafoundation.DatafoundationFactory.eINSTANCE.createColumns());
 				}
-				((global::java.util.List) Join.getLeftColumns().getColumnName()).add(text);
+                Join.getLeftColumns().getColumnName().add(text);
 			}
-			iterator = ((global::java.util.List) join.getRightElementNames()).iterator();
+			iterator = join.getRightElementNames().iterator();
 			while (iterator.hasNext()) {
 				string text2 = (string) iterator.next();
 				if (Join.getRightColumns() == null) {
 					Join.setRightColumns(global::dramevel.ndb.studio.bi.model.datafoundation.DatafoundationFactory.eINSTANCE.createColumns());
 				}
-				((global::java.util.List) Join.getRightColumns().getColumnName()).add(text2);
+                Join.getRightColumns().getColumnName().add(text2);
 			}
 			// Text-table joins always get a language column. An unnamed language element is
 			// written as an empty string, not left unset.
@@ -851,7 +851,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 			if (dataFoundation.getJoins() == null) {
 				dataFoundation.setJoins(global::dramevel.ndb.studio.bi.model.datafoundation.DatafoundationFactory.eINSTANCE.createJoins());
 			}
-			((global::java.util.List) dataFoundation.getJoins().getJoin()).add(Join);
+            dataFoundation.getJoins().getJoin().add(Join);
 		}
 		
 		/// <summary>
@@ -878,7 +878,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 					// Levels are numbered from 1 in list order. For example, three levels get
 					// orders 1, 2 and 3.
 					int num = 1;
-					global::java.util.Iterator iterator = ((global::java.util.List) leveledHierarchy.getLevels()).iterator();
+					global::java.util.Iterator iterator = leveledHierarchy.getLevels().iterator();
 					while (iterator.hasNext()) {
 						global::dramevel.ndb.studio.model.data.hier.Level level = (global::dramevel.ndb.studio.model.data.hier.Level) iterator.next();
 						global::dramevel.ndb.studio.bi.model.dimension.Level Level = global::dramevel.ndb.studio.bi.model.dimension.DimensionFactory.eINSTANCE.createLevel();
@@ -889,7 +889,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 						Level.setLevelType(level.getLevelType());
 						Level.setOrder(num);
 						num++;
-						((global::java.util.List) LeveledHierarchy.getLevels().getLevel()).add(Level);
+                        LeveledHierarchy.getLevels().getLevel().add(Level);
 					}
 				}
 			} else if (inlineHierarchy is global::dramevel.ndb.studio.model.data.hier.ParentChildHierarchy) {
@@ -903,7 +903,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 					ParentChildHierarchy.setAggregateAllNodes(parentChildHierarchy.isAggregateAllNodes());
 				}
 				if (parentChildHierarchy.getParentDefinitions() != null) {
-					global::java.util.Iterator iterator2 = ((global::java.util.List) parentChildHierarchy.getParentDefinitions()).iterator();
+					global::java.util.Iterator iterator2 = parentChildHierarchy.getParentDefinitions().iterator();
 					while (iterator2.hasNext()) {
 						global::dramevel.ndb.studio.model.data.hier.ParentDefinition parentDefinition = (global::dramevel.ndb.studio.model.data.hier.ParentDefinition) iterator2.next();
 						// Definitions with an element name add a child-parent pair and mark the
@@ -920,7 +920,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 							global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute abstractAttributeForElement3 = this.getAbstractAttributeForElement(parentDefinition.getParentName(), dimensionModel);
 							ParentChildHierarchy.setParentAttribute(abstractAttributeForElement3);
 							AttributeParentPair.setParentAttribute(abstractAttributeForElement3);
-							((global::java.util.List) ParentChildHierarchy.getAttributeParentPair()).add(AttributeParentPair);
+                            ParentChildHierarchy.getAttributeParentPair().add(AttributeParentPair);
 						} else {
 							global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute abstractAttributeForElement4 = this.getAbstractAttributeForElement(parentDefinition.getParentName(), dimensionModel);
 							ParentChildHierarchy.setParentAttribute(abstractAttributeForElement4);
@@ -930,8 +930,8 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 			}
 			if (obj != null) {
 				((global::dramevel.ndb.studio.bi.model.dimension.Hierarchy) obj).setName(inlineHierarchy.getName());
-				this.setDescription((global::dramevel.ndb.studio.model.@base.IObjectWithDescription) inlineHierarchy, (global::dramevel.ndb.studio.repository.model.resource.EcoreIDObjectWithDescription) obj);
-				((global::java.util.List) dimensionModel.getHierarchies().getHierarchy()).add(obj);
+				this.setDescription(inlineHierarchy, (global::dramevel.ndb.studio.repository.model.resource.EcoreIDObjectWithDescription) obj);
+                dimensionModel.getHierarchies().getHierarchy().add(obj);
 			}
 			return (global::dramevel.ndb.studio.bi.model.dimension.Hierarchy) obj;
 		}
@@ -941,8 +941,8 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 		/// matches.
 		/// </summary>
 		public virtual global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute getAbstractAttributeForElement(string elementName, global::dramevel.ndb.studio.bi.model.dimension.Dimension dimensionModel) {
-			global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute output = (global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute) null;
-			global::java.util.Iterator iterator = ((global::java.util.List) dimensionModel.getAllAttributes()).iterator();
+			global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute output = null;
+			global::java.util.Iterator iterator = dimensionModel.getAllAttributes().iterator();
 			while (iterator.hasNext()) {
 				global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute attribute = (global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute) iterator.next();
 				if (global::java.lang.String.instancehelper_equals(attribute.getName(), elementName)) {
@@ -960,11 +960,11 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 		/// </summary>
 		public virtual void createAttributeRelationships(global::dramevel.ndb.studio.model.data.type.Element elem, global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute absAttr, global::dramevel.ndb.studio.bi.model.datafoundation.InformationModel informationModel) {
 			if (elem.getElementRelationships() != null) {
-				global::java.util.Iterator iterator = ((global::java.util.List) elem.getElementRelationships()).iterator();
+				global::java.util.Iterator iterator = elem.getElementRelationships().iterator();
 				while (iterator.hasNext()) {
 					global::dramevel.ndb.studio.model.data.type.ElementRelationship elementRelationship = (global::dramevel.ndb.studio.model.data.type.ElementRelationship) iterator.next();
 					global::dramevel.ndb.studio.bi.model.datafoundation.AttributeRelationship AttributeRelationship = global::dramevel.ndb.studio.bi.model.datafoundation.DatafoundationFactory.eINSTANCE.createAttributeRelationship();
-					global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute abstractAttribute = (global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute) null;
+					global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute abstractAttribute = null;
 					if (informationModel is global::dramevel.ndb.studio.bi.model.dimension.Dimension) {
 						abstractAttribute = this.getAbstractAttributeForElement(elementRelationship.getParent().getName(), (global::dramevel.ndb.studio.bi.model.dimension.Dimension) informationModel);
 					} else if (informationModel is global::dramevel.ndb.studio.bi.model.cube.Cube) {
@@ -974,7 +974,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 					}
 					AttributeRelationship.setParentAttribute(abstractAttribute);
 					AttributeRelationship.setType(global::dramevel.ndb.studio.bi.model.datafoundation.AttributeRelationshipType.get(elementRelationship.getType().getLiteral()));
-					((global::java.util.List) absAttr.getAttributeRelationship()).add(AttributeRelationship);
+                    absAttr.getAttributeRelationship().add(AttributeRelationship);
 				}
 			}
 		}
@@ -991,11 +991,11 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 				// returns null without caching that result.
 				if (projection.isDataSource()) {
 					if (projection.getInputs() != null) {
-						global::dramevel.ndb.studio.view.model.view.Input input = (global::dramevel.ndb.studio.view.model.view.Input) ((global::java.util.List) projection.getInputs()).get(0);
+						global::dramevel.ndb.studio.view.model.view.Input input = (global::dramevel.ndb.studio.view.model.view.Input)projection.getInputs().get(0);
 						global::dramevel.ndb.studio.model.data.entity.Entity entity = input.getEntity();
-						this.createCVDataSourceForEntity(entity, input, (global::dramevel.ndb.studio.bi.model.calculation.Input) null, calcSc);
+						this.createCVDataSourceForEntity(entity, input, null, calcSc);
 					}
-					return (global::dramevel.ndb.studio.bi.model.calculation.CalculationView) null;
+					return null;
 				}
 				global::dramevel.ndb.studio.bi.model.calculation.ProjectionView ProjectionView = this.createCVProjectionViewForProjection(projection, calcSc);
 				output = ProjectionView;
@@ -1028,7 +1028,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 		/// </summary>
 		public virtual global::dramevel.ndb.studio.bi.model.cube.BaseMeasure createBaseMeasureForElement(global::dramevel.ndb.studio.model.data.type.Element element, global::dramevel.ndb.studio.view.model.view.ViewNode viewNode, global::dramevel.ndb.studio.bi.model.cube.MeasureGroup measureGroup) {
 			global::dramevel.ndb.studio.view.model.view.Input inputForElementInViewNode = this.getInputForElementInViewNode(element, viewNode);
-			return this.createBaseMeasureForElement(element, (global::dramevel.ndb.studio.model.data.type.Element) null, viewNode, measureGroup, inputForElementInViewNode);
+			return this.createBaseMeasureForElement(element, null, viewNode, measureGroup, inputForElementInViewNode);
 		}
 		
 		/// <summary>
@@ -1037,7 +1037,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 		/// </summary>
 		public virtual global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute getAbstractAttributeInMeasureGroup(global::dramevel.ndb.studio.model.data.type.Element element, global::dramevel.ndb.studio.bi.model.cube.MeasureGroup measureGroup) {
 			if (measureGroup != null) {
-				global::java.util.Iterator iterator = ((global::java.util.List) measureGroup.getAllAttributes()).iterator();
+				global::java.util.Iterator iterator = measureGroup.getAllAttributes().iterator();
 				while (iterator.hasNext()) {
 					global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute abstractAttribute = (global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute) iterator.next();
 					if (global::java.lang.String.instancehelper_equals(abstractAttribute.getName(), element.getName())) {
@@ -1045,7 +1045,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 					}
 				}
 			}
-			throw new global::dramevel.ndb.studio.view.model.transformation.TransformationException(global::org.eclipse.osgi.util.NLS.bind(global::dramevel.ndb.studio.view.model.transformation.i18n.Messages.ATTRIBUTE_NOT_FOUND_YMSG, (object) element.getName()));
+			throw new global::dramevel.ndb.studio.view.model.transformation.TransformationException(global::org.eclipse.osgi.util.NLS.bind(global::dramevel.ndb.studio.view.model.transformation.i18n.Messages.ATTRIBUTE_NOT_FOUND_YMSG, element.getName()));
 		}
 		
 		/// <summary>
@@ -1061,7 +1061,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 			if (executionHints.getEngine() == global::dramevel.ndb.studio.view.model.view.ColumnEngine.JOIN) {
 				return global::dramevel.ndb.studio.sdk.@base.ResourceType.getByName("ATTRIBUTE_VIEW");
 			}
-			return (global::dramevel.ndb.studio.sdk.@base.ResourceType) null;
+			return null;
 		}
 		
 		/// <summary>
@@ -1076,10 +1076,10 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 				global::dramevel.ndb.studio.bi.model.variable.VariableMapping VariableMapping = global::dramevel.ndb.studio.bi.model.variable.VariableFactory.eINSTANCE.createVariableMapping();
 				obj = VariableMapping;
 				if (calcSc.getLocalVariables() == null) {
-					throw new global::dramevel.ndb.studio.view.model.transformation.TransformationException(global::org.eclipse.osgi.util.NLS.bind(global::dramevel.ndb.studio.view.model.transformation.i18n.Messages.VAR_NOT_FOUND_YMSG, (object) parameterMapping.getParameterName()));
+					throw new global::dramevel.ndb.studio.view.model.transformation.TransformationException(global::org.eclipse.osgi.util.NLS.bind(global::dramevel.ndb.studio.view.model.transformation.i18n.Messages.VAR_NOT_FOUND_YMSG, parameterMapping.getParameterName()));
 				}
 				global::dramevel.ndb.studio.bi.model.variable.LocalVariable localVariable = null;
-				global::java.util.Iterator iterator = ((global::java.util.List) calcSc.getLocalVariables().getVariable()).iterator();
+				global::java.util.Iterator iterator = calcSc.getLocalVariables().getVariable().iterator();
 				while (iterator.hasNext()) {
 					global::dramevel.ndb.studio.bi.model.variable.LocalVariable LocalVariable = (global::dramevel.ndb.studio.bi.model.variable.LocalVariable) iterator.next();
 					if (global::java.lang.String.instancehelper_equals(LocalVariable.getName(), parameterMapping.getParameterNameOfInput())) {
@@ -1090,7 +1090,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 				if (localVariable != null) {
 					VariableMapping.setLocalVariable(localVariable);
 				} else {
-					throw new global::dramevel.ndb.studio.view.model.transformation.TransformationException(global::org.eclipse.osgi.util.NLS.bind(global::dramevel.ndb.studio.view.model.transformation.i18n.Messages.VAR_NOT_FOUND_YMSG, (object) parameterMapping.getParameterName()));
+					throw new global::dramevel.ndb.studio.view.model.transformation.TransformationException(global::org.eclipse.osgi.util.NLS.bind(global::dramevel.ndb.studio.view.model.transformation.i18n.Messages.VAR_NOT_FOUND_YMSG, parameterMapping.getParameterName()));
 				}
 			} else {
 				global::dramevel.ndb.studio.bi.model.variable.ConstantVariableMapping ConstantVariableMapping = global::dramevel.ndb.studio.bi.model.variable.VariableFactory.eINSTANCE.createConstantVariableMapping();
@@ -1106,7 +1106,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 				((global::dramevel.ndb.studio.bi.model.variable.AbstractVariableMapping) obj).setTargetVariable(QualifiedNameReference);
 			}
 			if (obj != null) {
-				((global::java.util.List) calcSc.getVariableMappings().getMapping()).add(obj);
+                calcSc.getVariableMappings().getMapping().add(obj);
 			}
 		}
 		
@@ -1118,8 +1118,8 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 		private global::dramevel.ndb.studio.bi.model.datafoundation.ColumnFilter createColumnFilter(global::dramevel.ndb.studio.model.data.type.ElementFilter elemFilter) {
 			global::dramevel.ndb.studio.bi.model.datafoundation.ColumnFilter ColumnFilter = global::dramevel.ndb.studio.bi.model.datafoundation.DatafoundationFactory.eINSTANCE.createColumnFilter();
 			ColumnFilter.setColumnName(elemFilter.getElementName());
-			if (((elemFilter.getValueFilters() != null) && (((global::java.util.List) elemFilter.getValueFilters()).size() > 0)) && (((global::java.util.List) elemFilter.getValueFilters()).get(0) != null)) {
-				global::dramevel.ndb.studio.sql.model.accesscontrol.ValueFilter valueFilter = this.createValueFilter((global::dramevel.ndb.studio.model.data.filter.ValueFilter) ((global::java.util.List) elemFilter.getValueFilters()).get(0));
+			if (((elemFilter.getValueFilters() != null) && (elemFilter.getValueFilters().size() > 0)) && (elemFilter.getValueFilters().get(0) != null)) {
+				global::dramevel.ndb.studio.sql.model.accesscontrol.ValueFilter valueFilter = this.createValueFilter((global::dramevel.ndb.studio.model.data.filter.ValueFilter)elemFilter.getValueFilters().get(0));
 				ColumnFilter.setValueFilter(valueFilter);
 			}
 			return ColumnFilter;
@@ -1152,16 +1152,16 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 				global::dramevel.ndb.studio.sql.model.accesscontrol.ListValueFilter ListValueFilter = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolFactory.eINSTANCE.createListValueFilter();
 				ListValueFilter.setIncluding(listValueFilter.isIncluding());
 				ListValueFilter.setOperator(global::dramevel.ndb.studio.sql.model.accesscontrol.ValueFilterOperator.get(listValueFilter.getOperator().getLiteral()));
-				global::java.util.Iterator iterator = ((global::java.util.List) listValueFilter.getOperands()).iterator();
+				global::java.util.Iterator iterator = listValueFilter.getOperands().iterator();
 				while (iterator.hasNext()) {
 					global::dramevel.ndb.studio.model.data.filter.ValueFilterOperand valueFilterOperand = (global::dramevel.ndb.studio.model.data.filter.ValueFilterOperand) iterator.next();
 					global::dramevel.ndb.studio.sql.model.accesscontrol.ValueFilterOperand ValueFilterOperand = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolFactory.eINSTANCE.createValueFilterOperand();
 					ValueFilterOperand.setValue(valueFilterOperand.getValue());
-					((global::java.util.List) ListValueFilter.getOperands()).add(ValueFilterOperand);
+                    ListValueFilter.getOperands().add(ValueFilterOperand);
 				}
 				return ListValueFilter;
 			}
-			return (global::dramevel.ndb.studio.sql.model.accesscontrol.ValueFilter) null;
+			return null;
 		}
 		
 		/// <summary>
@@ -1204,7 +1204,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 		private global::dramevel.ndb.studio.bi.model.datafoundation.ColumnMapping getColumnMapping(global::dramevel.ndb.studio.model.data.type.ElementMapping elementMapping, global::dramevel.ndb.studio.model.data.type.Element element, global::dramevel.ndb.studio.view.model.view.Input input) {
 			global::dramevel.ndb.studio.bi.model.datafoundation.ColumnMapping output = global::dramevel.ndb.studio.bi.model.datafoundation.DatafoundationFactory.eINSTANCE.createColumnMapping();
 			output.setColumnName(elementMapping.getSourceName());
-			global::dramevel.ndb.studio.model.data.entity.Entity entity = (global::dramevel.ndb.studio.model.data.entity.Entity) null;
+			global::dramevel.ndb.studio.model.data.entity.Entity entity = null;
 			if (input.getEntity() != null) {
 				entity = input.getEntity();
 			} else if ((input.getViewNode() != null) && global::java.lang.String.instancehelper_equals(input.getViewNode().getName(), "Data Foundation")) {
@@ -1227,7 +1227,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 		private bool isKeyElement(global::dramevel.ndb.studio.model.data.type.Element element, global::dramevel.ndb.studio.view.model.view.ViewNode viewNode) {
 			int isKey = 0;
 			if (viewNode.getKeyElements() != null) {
-				global::java.util.Iterator iterator = ((global::java.util.List) viewNode.getKeyElements()).iterator();
+				global::java.util.Iterator iterator = viewNode.getKeyElements().iterator();
 				while (iterator.hasNext()) {
 					global::dramevel.ndb.studio.model.data.type.Element element2 = (global::dramevel.ndb.studio.model.data.type.Element) iterator.next();
 					if (global::java.lang.Object.instancehelper_equals(element, element2)) {
@@ -1340,12 +1340,12 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 				MeasureDimensionality.setExceptionAggregationType(global::dramevel.ndb.studio.bi.model.cube.ExceptionAggregationType.COUNT_DISTINCT);
 			}
 			if (excepAggrStep.getReferenceElements() != null) {
-				global::java.util.Iterator iterator = ((global::java.util.List) excepAggrStep.getReferenceElements()).iterator();
+				global::java.util.Iterator iterator = excepAggrStep.getReferenceElements().iterator();
 				while (iterator.hasNext()) {
 					global::dramevel.ndb.studio.model.data.type.Element element = (global::dramevel.ndb.studio.model.data.type.Element) iterator.next();
 					global::dramevel.ndb.studio.bi.model.datafoundation.QualifiedAttributeReference QualifiedAttributeReference = global::dramevel.ndb.studio.bi.model.datafoundation.DatafoundationFactory.eINSTANCE.createQualifiedAttributeReference();
 					QualifiedAttributeReference.setAttributeName(element.getName());
-					((global::java.util.List) MeasureDimensionality.getAttribute()).add(QualifiedAttributeReference);
+                    MeasureDimensionality.getAttribute().add(QualifiedAttributeReference);
 				}
 			}
 			return MeasureDimensionality;
@@ -1441,11 +1441,11 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 				measure.setInfoObject(element.getInfoObjectName());
 			}
 			if (element.getExceptionAggregationSteps() != null) {
-				global::java.util.Iterator iterator = ((global::java.util.List) element.getExceptionAggregationSteps()).iterator();
+				global::java.util.Iterator iterator = element.getExceptionAggregationSteps().iterator();
 				while (iterator.hasNext()) {
 					global::dramevel.ndb.studio.model.data.type.ExceptionAggregationStep exceptionAggregationStep = (global::dramevel.ndb.studio.model.data.type.ExceptionAggregationStep) iterator.next();
 					global::dramevel.ndb.studio.bi.model.cube.MeasureDimensionality measureDimensionality = this.createMeasureDimensionalityForExceptionAggregationStep(exceptionAggregationStep);
-					((global::java.util.List) measure.getExceptionAggregation()).add(measureDimensionality);
+                    measure.getExceptionAggregation().add(measureDimensionality);
 				}
 			}
 			if (!(measure is global::dramevel.ndb.studio.bi.model.cube.RestrictedMeasure)) {
@@ -1508,14 +1508,14 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 		/// createRestrictedMeasureForElement relies on this.
 		/// </summary>
 		private global::dramevel.ndb.studio.bi.model.cube.BaseMeasure getMeasureByName(string measureName, global::dramevel.ndb.studio.bi.model.cube.MeasureGroup measureGroup) {
-			global::java.util.Iterator iterator = ((global::java.util.List) measureGroup.getBaseMeasures().getMeasure()).iterator();
+			global::java.util.Iterator iterator = measureGroup.getBaseMeasures().getMeasure().iterator();
 			while (iterator.hasNext()) {
 				global::dramevel.ndb.studio.bi.model.cube.BaseMeasure baseMeasure = (global::dramevel.ndb.studio.bi.model.cube.BaseMeasure) iterator.next();
 				if (global::java.lang.String.instancehelper_equals(baseMeasure.getName(), measureName)) {
 					return baseMeasure;
 				}
 			}
-			throw new global::dramevel.ndb.studio.view.model.transformation.TransformationException(global::org.eclipse.osgi.util.NLS.bind(global::dramevel.ndb.studio.view.model.transformation.i18n.Messages.MEASURE_NOT_FOUND_YMSG, (object) measureName));
+			throw new global::dramevel.ndb.studio.view.model.transformation.TransformationException(global::org.eclipse.osgi.util.NLS.bind(global::dramevel.ndb.studio.view.model.transformation.i18n.Messages.MEASURE_NOT_FOUND_YMSG, measureName));
 		}
 		
 		/// <summary>
@@ -1539,7 +1539,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 				obj = ConstantAttributeMapping;
 			}
 			if (obj != null) {
-				((global::java.util.List) cvInput.getMapping()).add(obj);
+                cvInput.getMapping().add(obj);
 			}
 			return (global::dramevel.ndb.studio.bi.model.calculation.AbstractAttributeMapping) obj;
 		}
@@ -1549,14 +1549,14 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 		/// with no value filters add nothing.
 		/// </summary>
 		private void createValueFiltersForElementFilters(global::dramevel.ndb.studio.model.data.type.Element element, global::dramevel.ndb.studio.bi.model.calculation.ViewAttribute viewAttr) {
-			global::java.util.Iterator iterator = ((global::java.util.List) element.getRestrictions()).iterator();
+			global::java.util.Iterator iterator = element.getRestrictions().iterator();
 			while (iterator.hasNext()) {
 				global::dramevel.ndb.studio.model.data.type.ElementFilter elementFilter = (global::dramevel.ndb.studio.model.data.type.ElementFilter) iterator.next();
-				if ((elementFilter.getValueFilters() != null) && (((global::java.util.List) elementFilter.getValueFilters()).size() > 0)) {
-					global::java.util.Iterator iterator2 = ((global::java.util.List) elementFilter.getValueFilters()).iterator();
+				if ((elementFilter.getValueFilters() != null) && (elementFilter.getValueFilters().size() > 0)) {
+					global::java.util.Iterator iterator2 = elementFilter.getValueFilters().iterator();
 					while (iterator2.hasNext()) {
 						global::dramevel.ndb.studio.model.data.filter.ValueFilter valueFilter = (global::dramevel.ndb.studio.model.data.filter.ValueFilter) iterator2.next();
-						((global::java.util.List) viewAttr.getFilter()).add(this.createValueFilter(valueFilter));
+                        viewAttr.getFilter().add(this.createValueFilter(valueFilter));
 					}
 				}
 			}
@@ -1602,7 +1602,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 					global::dramevel.ndb.studio.bi.model.calculation.ViewAttributes ViewAttributes = global::dramevel.ndb.studio.bi.model.calculation.CalculationFactory.eINSTANCE.createViewAttributes();
 					ViewAttributes.setAllViewAttributes(true);
 					DataSource.setViewAttributes(ViewAttributes);
-					((global::java.util.List) calcSc.getDataSources().getDataSource()).add(DataSource);
+                    calcSc.getDataSources().getDataSource().add(DataSource);
 					Input.setNode(DataSource);
 				} else if (entity is global::dramevel.ndb.studio.view.model.view.ColumnView) {
 					global::dramevel.ndb.studio.view.model.view.ColumnView columnView = (global::dramevel.ndb.studio.view.model.view.ColumnView) entity;
@@ -1628,7 +1628,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 					}
 					output.append(columnView.getName());
 					DataSource.setResourceUri(output.toString());
-					((global::java.util.List) calcSc.getDataSources().getDataSource()).add(DataSource);
+                    calcSc.getDataSources().getDataSource().add(DataSource);
 					Input.setNode(DataSource);
 				}
 			} else if (input.getViewNode() != null) {
@@ -1636,14 +1636,14 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 				Input.setNode(calculationView);
 			}
 			if (input.getMappings() != null) {
-				global::java.util.Iterator iterator = ((global::java.util.List) input.getMappings()).iterator();
+				global::java.util.Iterator iterator = input.getMappings().iterator();
 				while (iterator.hasNext()) {
 					global::dramevel.ndb.studio.model.data.type.AbstractElementMapping mapping = (global::dramevel.ndb.studio.model.data.type.AbstractElementMapping) iterator.next();
 					this.createCVAttributeMappingForMapping(mapping, Input);
 				}
 			}
 			if (cvCalcView != null) {
-				((global::java.util.List) cvCalcView.getInput()).add(Input);
+                cvCalcView.getInput().add(Input);
 			}
 			return Input;
 		}
@@ -1675,7 +1675,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 					}
 				}
 				if (calcView != null) {
-					((global::java.util.List) calcView.getCalculatedViewAttributes().getCalculatedViewAttribute()).add(CalculatedViewAttribute);
+                    calcView.getCalculatedViewAttributes().getCalculatedViewAttribute().add(CalculatedViewAttribute);
 				}
 				obj = CalculatedViewAttribute;
 			} else {
@@ -1695,7 +1695,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 					if (element.getRestrictions() != null) {
 						this.createValueFiltersForElementFilters(element, ViewAttribute);
 					}
-					((global::java.util.List) calcView.getViewAttributes().getViewAttribute()).add(ViewAttribute);
+                    calcView.getViewAttributes().getViewAttribute().add(ViewAttribute);
 				}
 			}
 			if (obj != null) {
@@ -1712,7 +1712,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 		/// when one is given. Any other entity kind gives null and registers nothing.
 		/// </summary>
 		private global::dramevel.ndb.studio.bi.model.calculation.DataSource createCVDataSourceForEntity(global::dramevel.ndb.studio.model.data.entity.Entity entity, global::dramevel.ndb.studio.view.model.view.Input inputDef, global::dramevel.ndb.studio.bi.model.calculation.Input cvInput, global::dramevel.ndb.studio.bi.model.calculation.CalculationScenario calcSc) {
-			global::dramevel.ndb.studio.bi.model.calculation.DataSource DataSource = (global::dramevel.ndb.studio.bi.model.calculation.DataSource) null;
+			global::dramevel.ndb.studio.bi.model.calculation.DataSource DataSource = null;
 			if (entity.isCatalogOnly()) {
 				DataSource = global::dramevel.ndb.studio.bi.model.calculation.CalculationFactory.eINSTANCE.createDataSource();
 				DataSource.setName(entity.getName());
@@ -1730,7 +1730,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 				ViewAttributes.setAllViewAttributes(true);
 				DataSource.setViewAttributes(ViewAttributes);
 				if (calcSc != null) {
-					((global::java.util.List) calcSc.getDataSources().getDataSource()).add(DataSource);
+                    calcSc.getDataSources().getDataSource().add(DataSource);
 				}
 				if (cvInput != null) {
 					cvInput.setNode(DataSource);
@@ -1759,7 +1759,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 				output.append(columnView.getName());
 				DataSource.setResourceUri(output.toString());
 				if (calcSc != null) {
-					((global::java.util.List) calcSc.getDataSources().getDataSource()).add(DataSource);
+                    calcSc.getDataSources().getDataSource().add(DataSource);
 				}
 				if (cvInput != null) {
 					cvInput.setNode(DataSource);
@@ -1776,16 +1776,16 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 			global::java.util.HashMap hashMap = new global::java.util.HashMap();
 			global::dramevel.ndb.studio.bi.model.calculation.ProjectionView ProjectionView = global::dramevel.ndb.studio.bi.model.calculation.CalculationFactory.eINSTANCE.createProjectionView();
 			ProjectionView.setName(proj.getName());
-			this.setDescription((global::dramevel.ndb.studio.repository.model.resource.EcoreIDObjectWithDescription) ProjectionView, proj.getEndUserTexts());
+			this.setDescription(ProjectionView, proj.getEndUserTexts());
 			if (proj.getInputs() != null) {
-				global::java.util.Iterator iterator = ((global::java.util.List) proj.getInputs()).iterator();
+				global::java.util.Iterator iterator = proj.getInputs().iterator();
 				while (iterator.hasNext()) {
 					global::dramevel.ndb.studio.view.model.view.Input input = (global::dramevel.ndb.studio.view.model.view.Input) iterator.next();
 					global::dramevel.ndb.studio.bi.model.calculation.Input value = this.createCVInputFromInput(input, ProjectionView, calcSc);
 					hashMap.put(input, value);
 				}
 			}
-			global::java.util.Iterator iterator2 = ((global::java.util.List) proj.getElements()).iterator();
+			global::java.util.Iterator iterator2 = proj.getElements().iterator();
 			while (iterator2.hasNext()) {
 				global::dramevel.ndb.studio.model.data.type.Element element = (global::dramevel.ndb.studio.model.data.type.Element) iterator2.next();
 				global::dramevel.ndb.studio.bi.model.calculation.ViewAttribute viewAttribute = null;
@@ -1799,7 +1799,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 					this.createValueFiltersForElementFilters(element, viewAttribute);
 				}
 			}
-			((global::java.util.List) calcSc.getCalculationViews().getCalculationView()).add(ProjectionView);
+            calcSc.getCalculationViews().getCalculationView().add(ProjectionView);
 			return ProjectionView;
 		}
 		
@@ -1812,12 +1812,12 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 			global::dramevel.ndb.studio.bi.model.calculation.JoinView JoinView = global::dramevel.ndb.studio.bi.model.calculation.CalculationFactory.eINSTANCE.createJoinView();
 			global::java.util.HashSet hashSet = new global::java.util.HashSet();
 			JoinView.setName(joinNode.getName());
-			this.setDescription((global::dramevel.ndb.studio.repository.model.resource.EcoreIDObjectWithDescription) JoinView, joinNode.getEndUserTexts());
+			this.setDescription(JoinView, joinNode.getEndUserTexts());
 			if (joinNode.getJoins() != null) {
-				if (((global::java.util.List) joinNode.getJoins()).size() > 1) {
+				if (joinNode.getJoins().size() > 1) {
 					throw new global::dramevel.ndb.studio.view.model.transformation.TransformationException(global::dramevel.ndb.studio.view.model.transformation.i18n.Messages.CV_ONE_JOIN_IN_JOIN_NODE_YMSG);
 				}
-				global::dramevel.ndb.studio.view.model.view.Join join = (global::dramevel.ndb.studio.view.model.view.Join) ((global::java.util.List) joinNode.getJoins()).get(0);
+				global::dramevel.ndb.studio.view.model.view.Join join = (global::dramevel.ndb.studio.view.model.view.Join)joinNode.getJoins().get(0);
 				if (join != null) {
 					if (join.isSetCardinality()) {
 						JoinView.setCardinality(join.getCardinality());
@@ -1835,25 +1835,25 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 					if (join.getRightInput() != null) {
 						Input = this.createCVInputFromInput(join.getRightInput(), JoinView, calcSc);
 					}
-					if ((join.getLeftElementNames() != null) && (((global::java.util.List) join.getLeftElementNames()).size() > 0)) {
-						for (int i = 0; i < ((global::java.util.List) join.getLeftElementNames()).size(); i++) {
-							string leftElementItem = (string) ((global::java.util.List) join.getLeftElementNames()).get(i);
+					if ((join.getLeftElementNames() != null) && (join.getLeftElementNames().size() > 0)) {
+						for (int i = 0; i < join.getLeftElementNames().size(); i++) {
+							string leftElementItem = (string)join.getLeftElementNames().get(i);
 							// The right list is assumed to be at least as long as the left one,
 							// and the right input must exist when names are present.
-							string rightElementItem = (string) ((global::java.util.List) join.getRightElementNames()).get(i);
+							string rightElementItem = (string)join.getRightElementNames().get(i);
 							global::dramevel.ndb.studio.bi.model.calculation.JoinAttribute JoinAttribute = global::dramevel.ndb.studio.bi.model.calculation.CalculationFactory.eINSTANCE.createJoinAttribute();
 							JoinAttribute.setName(leftElementItem);
-							((global::java.util.List) JoinView.getJoinAttribute()).add(JoinAttribute);
+                            JoinView.getJoinAttribute().add(JoinAttribute);
 							hashSet.add(JoinAttribute.getName());
 							global::dramevel.ndb.studio.bi.model.calculation.AttributeMapping AttributeMapping = global::dramevel.ndb.studio.bi.model.calculation.CalculationFactory.eINSTANCE.createAttributeMapping();
 							AttributeMapping.setSource(rightElementItem);
 							AttributeMapping.setTarget(leftElementItem);
-							((global::java.util.List) Input.getMapping()).add(AttributeMapping);
+                            Input.getMapping().add(AttributeMapping);
 						}
 					}
 				}
 			}
-			global::java.util.Iterator iterator = ((global::java.util.List) joinNode.getElements()).iterator();
+			global::java.util.Iterator iterator = joinNode.getElements().iterator();
 			while (iterator.hasNext()) {
 				global::dramevel.ndb.studio.model.data.type.Element element = (global::dramevel.ndb.studio.model.data.type.Element) iterator.next();
 				global::dramevel.ndb.studio.bi.model.calculation.ViewAttribute viewAttribute = null;
@@ -1885,7 +1885,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 				element2.setName(name);
 			}
 			if (JoinView != null) {
-				((global::java.util.List) calcSc.getCalculationViews().getCalculationView()).add(JoinView);
+                calcSc.getCalculationViews().getCalculationView().add(JoinView);
 			}
 			return JoinView;
 		}
@@ -1897,23 +1897,23 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 		private global::dramevel.ndb.studio.bi.model.calculation.UnionView createCVUnionViewForUnion(global::dramevel.ndb.studio.view.model.view.Union unionNode, global::dramevel.ndb.studio.bi.model.calculation.CalculationScenario calcSc) {
 			global::dramevel.ndb.studio.bi.model.calculation.UnionView UnionView = global::dramevel.ndb.studio.bi.model.calculation.CalculationFactory.eINSTANCE.createUnionView();
 			UnionView.setName(unionNode.getName());
-			this.setDescription((global::dramevel.ndb.studio.repository.model.resource.EcoreIDObjectWithDescription) UnionView, unionNode.getEndUserTexts());
-			global::java.util.Iterator iterator = ((global::java.util.List) unionNode.getInputs()).iterator();
+			this.setDescription(UnionView, unionNode.getEndUserTexts());
+			global::java.util.Iterator iterator = unionNode.getInputs().iterator();
 			while (iterator.hasNext()) {
 				global::dramevel.ndb.studio.view.model.view.Input input = (global::dramevel.ndb.studio.view.model.view.Input) iterator.next();
 				global::dramevel.ndb.studio.bi.model.calculation.Input Input = this.createCVInputFromInput(input, UnionView, calcSc);
-				// The helper has attached the input and converted its mappings; the loop below builds
-				// them again, so they are cleared first.
-				((global::java.util.List) Input.getMapping()).clear();
+                // The helper has attached the input and converted its mappings; the loop below builds
+                // them again, so they are cleared first.
+                Input.getMapping().clear();
 				if (input.getMappings() != null) {
-					global::java.util.Iterator iterator2 = ((global::java.util.List) input.getMappings()).iterator();
+					global::java.util.Iterator iterator2 = input.getMappings().iterator();
 					while (iterator2.hasNext()) {
 						global::dramevel.ndb.studio.model.data.type.AbstractElementMapping abstractElementMapping = (global::dramevel.ndb.studio.model.data.type.AbstractElementMapping) iterator2.next();
 						if (abstractElementMapping is global::dramevel.ndb.studio.model.data.type.ElementMapping) {
 							global::dramevel.ndb.studio.bi.model.calculation.AttributeMapping AttributeMapping = global::dramevel.ndb.studio.bi.model.calculation.CalculationFactory.eINSTANCE.createAttributeMapping();
 							AttributeMapping.setSource(((global::dramevel.ndb.studio.model.data.type.ElementMapping) abstractElementMapping).getSourceName());
 							AttributeMapping.setTarget(abstractElementMapping.getTargetName());
-							((global::java.util.List) Input.getMapping()).add(AttributeMapping);
+                            Input.getMapping().add(AttributeMapping);
 						} else if (abstractElementMapping is global::dramevel.ndb.studio.model.data.type.ConstantElementMapping) {
 							global::dramevel.ndb.studio.bi.model.calculation.ConstantAttributeMapping ConstantAttributeMapping = global::dramevel.ndb.studio.bi.model.calculation.CalculationFactory.eINSTANCE.createConstantAttributeMapping();
 							ConstantAttributeMapping.setTarget(abstractElementMapping.getTargetName());
@@ -1923,12 +1923,12 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 							if (((global::dramevel.ndb.studio.model.data.type.ConstantElementMapping) abstractElementMapping).getValue() != null) {
 								ConstantAttributeMapping.setValue(((global::dramevel.ndb.studio.model.data.type.ConstantElementMapping) abstractElementMapping).getValue());
 							}
-							((global::java.util.List) Input.getMapping()).add(ConstantAttributeMapping);
+                            Input.getMapping().add(ConstantAttributeMapping);
 						}
 					}
 				}
 			}
-			iterator = ((global::java.util.List) unionNode.getElements()).iterator();
+			iterator = unionNode.getElements().iterator();
 			while (iterator.hasNext()) {
 				global::dramevel.ndb.studio.model.data.type.Element element = (global::dramevel.ndb.studio.model.data.type.Element) iterator.next();
 				global::dramevel.ndb.studio.bi.model.calculation.ViewAttribute ViewAttribute = this.createCVViewAttributeForElement(element, UnionView);
@@ -1937,7 +1937,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 				}
 			}
 			if (UnionView != null) {
-				((global::java.util.List) calcSc.getCalculationViews().getCalculationView()).add(UnionView);
+                calcSc.getCalculationViews().getCalculationView().add(UnionView);
 			}
 			return UnionView;
 		}
@@ -1950,16 +1950,16 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 			global::java.util.HashMap hashMap = new global::java.util.HashMap();
 			global::dramevel.ndb.studio.bi.model.calculation.AggregationView AggregationView = global::dramevel.ndb.studio.bi.model.calculation.CalculationFactory.eINSTANCE.createAggregationView();
 			AggregationView.setName(aggrNode.getName());
-			this.setDescription((global::dramevel.ndb.studio.repository.model.resource.EcoreIDObjectWithDescription) AggregationView, aggrNode.getEndUserTexts());
+			this.setDescription(AggregationView, aggrNode.getEndUserTexts());
 			if (aggrNode.getInputs() != null) {
-				global::java.util.Iterator iterator = ((global::java.util.List) aggrNode.getInputs()).iterator();
+				global::java.util.Iterator iterator = aggrNode.getInputs().iterator();
 				while (iterator.hasNext()) {
 					global::dramevel.ndb.studio.view.model.view.Input input = (global::dramevel.ndb.studio.view.model.view.Input) iterator.next();
 					global::dramevel.ndb.studio.bi.model.calculation.Input value = this.createCVInputFromInput(input, AggregationView, calcSc);
 					hashMap.put(input, value);
 				}
 			}
-			global::java.util.Iterator iterator2 = ((global::java.util.List) aggrNode.getElements()).iterator();
+			global::java.util.Iterator iterator2 = aggrNode.getElements().iterator();
 			while (iterator2.hasNext()) {
 				global::dramevel.ndb.studio.model.data.type.Element element = (global::dramevel.ndb.studio.model.data.type.Element) iterator2.next();
 				global::dramevel.ndb.studio.bi.model.calculation.ViewAttribute viewAttribute = null;
@@ -1979,7 +1979,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 					this.createValueFiltersForElementFilters(element, viewAttribute);
 				}
 			}
-			((global::java.util.List) calcSc.getCalculationViews().getCalculationView()).add(AggregationView);
+            calcSc.getCalculationViews().getCalculationView().add(AggregationView);
 			return AggregationView;
 		}
 		
@@ -1996,7 +1996,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 			}
 			((global::dramevel.ndb.studio.bi.model.calculation.ScriptView) obj).setName(script.getName());
 			this.setDescription((global::dramevel.ndb.studio.repository.model.resource.EcoreIDObjectWithDescription) obj, script.getEndUserTexts());
-			global::java.util.Iterator iterator = ((global::java.util.List) script.getElements()).iterator();
+			global::java.util.Iterator iterator = script.getElements().iterator();
 			while (iterator.hasNext()) {
 				global::dramevel.ndb.studio.model.data.type.Element element = (global::dramevel.ndb.studio.model.data.type.Element) iterator.next();
 				global::dramevel.ndb.studio.bi.model.calculation.ViewAttribute viewAttribute = this.createCVViewAttributeForElement(element, (global::dramevel.ndb.studio.bi.model.calculation.CalculationView) obj);
@@ -2026,7 +2026,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 		/// name.
 		/// </summary>
 		public virtual bool isDescriptionElement(global::dramevel.ndb.studio.model.data.type.Element element, global::dramevel.ndb.studio.view.model.view.ViewNode viewNode) {
-			global::java.util.Iterator iterator = ((global::java.util.List) viewNode.getElements()).iterator();
+			global::java.util.Iterator iterator = viewNode.getElements().iterator();
 			while (iterator.hasNext()) {
 				global::dramevel.ndb.studio.model.data.type.Element element2 = (global::dramevel.ndb.studio.model.data.type.Element) iterator.next();
 				if ((element2.getLabelElement() != null) && global::java.lang.String.instancehelper_equals(element2.getLabelElement().getName(), element.getName())) {

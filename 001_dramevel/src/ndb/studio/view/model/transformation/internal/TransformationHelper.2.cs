@@ -234,7 +234,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
                 while (iterator.hasNext())
                 {
                     global::dramevel.ndb.studio.bi.model.conversion.Parameterization parameterization = (global::dramevel.ndb.studio.bi.model.conversion.Parameterization) iterator.next();
-                    if (global::java.lang.String.instancehelper_equals(parameterization.getLocalVariable().getName(), (object) localVariable.getName()))
+                    if (global::java.lang.String.instancehelper_equals(parameterization.getLocalVariable().getName(), localVariable.getName()))
                     {
                         global::dramevel.ndb.studio.model.data.type.UDFParameter udfParam = (global::dramevel.ndb.studio.model.data.type.UDFParameter) pendingParameterizationConversion.get(parameterization);
                         udfParam.setParameter(absParam);
@@ -254,7 +254,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
                 while (iterator.hasNext())
                 {
                     global::java.util.Map.Entry entry = (global::java.util.Map.Entry) iterator.next();
-                    if (global::java.lang.String.instancehelper_equals((string) entry.getValue(), (object) absParam.getName()) && entry.getKey() != null)
+                    if (global::java.lang.String.instancehelper_equals((string) entry.getValue(), absParam.getName()) && entry.getKey() != null)
                     {
                         ((global::dramevel.ndb.studio.model.data.type.UDFParameter) entry.getKey()).setParameter(absParam);
                     }
@@ -322,7 +322,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
                                     if (inputMapping is global::dramevel.ndb.studio.model.data.type.ElementMapping && !(inputMapping is global::dramevel.ndb.studio.view.model.view.InputMapping))
                                     {
                                         global::dramevel.ndb.studio.model.data.type.ElementMapping elemMapping = (global::dramevel.ndb.studio.model.data.type.ElementMapping) inputMapping;
-                                        if (global::java.lang.String.instancehelper_equals(elemMapping.getSourceName(), (object) atFilter.getAttributeName()))
+                                        if (global::java.lang.String.instancehelper_equals(elemMapping.getSourceName(), atFilter.getAttributeName()))
                                         {
                                             modelAttrName = elemMapping.getTargetName();
                                             ((global::dramevel.ndb.studio.bi.model.privilege.AttributeFilter) privFilter).setAttributeName(elemMapping.getTargetName());
@@ -381,7 +381,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
             }
             if (attrElement == null)
             {
-                string msg = org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.transformation.i18n.Messages.ATTRIBUTE_NOT_FOUND_YMSG, (object) attr.getName());
+                string msg = org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.transformation.i18n.Messages.ATTRIBUTE_NOT_FOUND_YMSG, attr.getName());
                 M2MLogManager.getLogger().severe(msg);
                 throw new dramevel.ndb.studio.view.model.transformation.TransformationException(msg);
             }
@@ -409,7 +409,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
                 global::dramevel.ndb.studio.model.data.type.Element logAttrElement = logJoinNode.getElementByName(attrElement.getName());
                 if (logAttrElement == null)
                 {
-                    string msg = org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.transformation.i18n.Messages.ATTRIBUTE_NOT_FOUND_YMSG, (object) attrElement.getName());
+                    string msg = org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.transformation.i18n.Messages.ATTRIBUTE_NOT_FOUND_YMSG, attrElement.getName());
                     M2MLogManager.getLogger().severe(msg);
                     throw new dramevel.ndb.studio.view.model.transformation.TransformationException(msg);
                 }
@@ -444,7 +444,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
             string msg;
             if (attrElement == null)
             {
-                msg = org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.transformation.i18n.Messages.ATTRIBUTE_NOT_FOUND_YMSG, (object) calcAttr.getName());
+                msg = org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.transformation.i18n.Messages.ATTRIBUTE_NOT_FOUND_YMSG, calcAttr.getName());
                 throw new dramevel.ndb.studio.view.model.transformation.TransformationException(msg);
             }
             global::dramevel.ndb.studio.model.data.type.Element labelElement;
@@ -453,7 +453,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
                 labelElement = joinNode.getElementByName(calcAttr.getDescriptionColumnName());
                 if (labelElement == null)
                 {
-                    msg = org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.transformation.i18n.Messages.ATTRIBUTE_NOT_FOUND_YMSG, (object) calcAttr.getDescriptionColumnName());
+                    msg = org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.transformation.i18n.Messages.ATTRIBUTE_NOT_FOUND_YMSG, calcAttr.getDescriptionColumnName());
                     throw new dramevel.ndb.studio.view.model.transformation.TransformationException(msg);
                 }
                 attrElement.setLabelElement(labelElement);
@@ -509,7 +509,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
                 while (variableIterator.hasNext())
                 {
                     global::dramevel.ndb.studio.view.model.param.Variable variable = (global::dramevel.ndb.studio.view.model.param.Variable) variableIterator.next();
-                    if (global::java.lang.String.instancehelper_equals(variable.getName(), (object) absAttr.getLocalVariable().getName()))
+                    if (global::java.lang.String.instancehelper_equals(variable.getName(), absAttr.getLocalVariable().getName()))
                     {
                         targetVariable = variable;
                         break;

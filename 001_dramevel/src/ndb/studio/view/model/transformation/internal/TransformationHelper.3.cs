@@ -39,12 +39,12 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
         {
             Input input = ViewFactory.eINSTANCE.createInput();
             TableProxyToInput tableProxyToInput = new TableProxyToInput(resController);
-            IStatusMessage status = ((ITransformation)tableProxyToInput).transform((object)tableProxy, (object)input);
+            IStatusMessage status = tableProxyToInput.transform(tableProxy, input);
             if (object.ReferenceEquals(status.getStatus(), dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR))
             {
                 throw new InvalidModelTypeException(status);
             }
-            ((List)viewNode.getInputs()).add((object)input);
+            viewNode.getInputs().add(input);
             // Registers the input after it is added so that later lookups by table name, such as
             // those made for data foundation joins, can find it.
             rememberInput(input);
@@ -83,19 +83,19 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
                 // Left and right columns are paired by position. The right column list has to be
                 // at least as long as the left one, or get(i) throws. A column that cannot be
                 // resolved adds no name for its side.
-                for (int i = 0; i < ((List)dfJoin.getLeftColumns().getColumnName()).size(); i++)
+                for (int i = 0; i < dfJoin.getLeftColumns().getColumnName().size(); i++)
                 {
-                    string text = (string)((List)dfJoin.getLeftColumns().getColumnName()).get(i);
+                    string text = (string)dfJoin.getLeftColumns().getColumnName().get(i);
                     Element elementByColumnName = getElementByColumnName(entity, text);
                     if (elementByColumnName != null)
                     {
-                        ((List)join.getLeftElementNames()).add((object)elementByColumnName.getName());
+                        join.getLeftElementNames().add(elementByColumnName.getName());
                     }
-                    string text2 = (string)((List)dfJoin.getRightColumns().getColumnName()).get(i);
+                    string text2 = (string)dfJoin.getRightColumns().getColumnName().get(i);
                     Element elementByColumnName2 = getElementByColumnName(entity2, text2);
                     if (elementByColumnName2 != null)
                     {
-                        ((List)join.getRightElementNames()).add((object)elementByColumnName2.getName());
+                        join.getRightElementNames().add(elementByColumnName2.getName());
                     }
                 }
             }
@@ -120,7 +120,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
         {
             // Passes no second join node. This overload covers the case where the label mapping
             // concerns a single join node only.
-            maintainLabelMapping(attr, joinNode, (JoinNode)null);
+            maintainLabelMapping(attr, joinNode, null);
         }
 
         /// <summary>
@@ -159,7 +159,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
                 Levels levels = leveledHierarchy.getLevels();
                 if (levels != null && levels.getLevel() != null)
                 {
-                    Iterator iterator = ((List)levels.getLevel()).iterator();
+                    Iterator iterator = levels.getLevel().iterator();
                     while (iterator.hasNext())
                     {
                         Level level = (Level)iterator.next();
@@ -174,7 +174,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
                         {
                             level2.setLevelType(level.getLevelType());
                         }
-                        ((List)leveledHierarchy2.getLevels()).add((object)level2);
+                        leveledHierarchy2.getLevels().add(level2);
                     }
                 }
                 if (leveledHierarchy.isSetNodeStyle())
@@ -197,9 +197,9 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
                 }
                 // Explicit attribute/parent pairs take precedence. The single parent attribute and
                 // the dimension key are only used when no pairs are given.
-                if (parentChildHierarchy.getAttributeParentPair() != null && !((Collection)parentChildHierarchy.getAttributeParentPair()).isEmpty())
+                if (parentChildHierarchy.getAttributeParentPair() != null && !parentChildHierarchy.getAttributeParentPair().isEmpty())
                 {
-                    Iterator iterator2 = ((List)parentChildHierarchy.getAttributeParentPair()).iterator();
+                    Iterator iterator2 = parentChildHierarchy.getAttributeParentPair().iterator();
                     while (iterator2.hasNext())
                     {
                         AttributeParentPair attributeParentPair = (AttributeParentPair)iterator2.next();
@@ -212,7 +212,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
                         {
                             parentDefinition.setElementName(attributeParentPair.getAttribute().getName());
                         }
-                        ((List)parentChildHierarchy2.getParentDefinitions()).add((object)parentDefinition);
+                        parentChildHierarchy2.getParentDefinitions().add(parentDefinition);
                     }
                 }
                 else
@@ -225,7 +225,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
                     Attribute attribute = null;
                     if (dime.getAttributes() != null)
                     {
-                        Iterator iterator3 = ((List)dime.getAttributes().getAttribute()).iterator();
+                        Iterator iterator3 = dime.getAttributes().getAttribute().iterator();
                         while (iterator3.hasNext())
                         {
                             Attribute attribute2 = (Attribute)iterator3.next();
@@ -242,7 +242,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
                     {
                         parentDefinition2.setElementName(attribute.getName());
                     }
-                    ((List)parentChildHierarchy2.getParentDefinitions()).add((object)parentDefinition2);
+                    parentChildHierarchy2.getParentDefinitions().add(parentDefinition2);
                 }
             }
             // The name and description are applied only when a hierarchy was created, so an
@@ -253,7 +253,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
                 ((InlineHierarchy)obj).setName(name);
                 EcoreIDObjectWithDescription hierarchy = hier;
                 base.setDescription((IObjectWithDescription)obj, hierarchy);
-                ((List)view.getInlineHierarchies()).add((object)obj);
+                view.getInlineHierarchies().add(obj);
             }
             return (InlineHierarchy)obj;
         }
@@ -283,8 +283,8 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
                 Entity entity2 = getEntityByURI(cvDataSource.getResourceUri());
                 input.setEntity(entity2);
             }
-            ((List)projection.getInputs()).add((object)input);
-            ((List)view.getViewNodes()).add((object)projection);
+            projection.getInputs().add(input);
+            view.getViewNodes().add(projection);
             return projection;
         }
 
@@ -297,11 +297,11 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
         [LineNumberTable(new byte[] { 167, 205, 122, 110, 2, 232, 69 })]
         public ViewNode getViewNodeByName(ColumnView view, string name)
         {
-            Iterator iterator = ((List)view.getViewNodes()).iterator();
+            Iterator iterator = view.getViewNodes().iterator();
             while (iterator.hasNext())
             {
                 ViewNode viewNode = (ViewNode)iterator.next();
-                if (String.instancehelper_equals(viewNode.getName(), (object)name))
+                if (String.instancehelper_equals(viewNode.getName(), name))
                 {
                     return viewNode;
                 }
@@ -370,13 +370,13 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
                     ResourceType byServerObjectType = ResourceType.getByServerObjectType(array[2]);
                     string text2 = array[3];
                     Input input = null;
-                    Iterator iterator = ((List)view.getViewNodes()).iterator();
+                    Iterator iterator = view.getViewNodes().iterator();
                     while (iterator.hasNext())
                     {
                         ViewNode viewNode = (ViewNode)iterator.next();
                         if (viewNode.getInputs() != null)
                         {
-                            Iterator iterator2 = ((List)viewNode.getInputs()).iterator();
+                            Iterator iterator2 = viewNode.getInputs().iterator();
                             while (iterator2.hasNext())
                             {
                                 Input input2 = (Input)iterator2.next();
@@ -387,7 +387,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
                                     // resource type (taken from its execution hints) and its name
                                     // qualifier all equal the URI's segments. A name match alone
                                     // is not enough.
-                                    if (String.instancehelper_equals(columnView.getName(), (object)text2) && Object.instancehelper_equals(getResourceTypeByExecutionHint(columnView.getExecutionHints()), (object)byServerObjectType) && String.instancehelper_equals(columnView.getNameQualifier(), (object)text))
+                                    if (String.instancehelper_equals(columnView.getName(), text2) && Object.instancehelper_equals(getResourceTypeByExecutionHint(columnView.getExecutionHints()), byServerObjectType) && String.instancehelper_equals(columnView.getNameQualifier(), text))
                                     {
                                         input = input2;
                                         // The break leaves only the inner loop over this node's
@@ -403,7 +403,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
                     // match the whole conversion fails rather than leaving the mapping unattached.
                     if (input != null)
                     {
-                        ((List)input.getParameterMappings()).add(obj2);
+                        input.getParameterMappings().add(obj2);
                     }
                     else
                     {
@@ -435,14 +435,14 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
             else
             {
                 projection = ViewFactory.eINSTANCE.createProjection();
-                Iterator iterator = ((List)cvProjectionView.getInput()).iterator();
+                Iterator iterator = cvProjectionView.getInput().iterator();
                 while (iterator.hasNext())
                 {
                     dramevel.ndb.studio.bi.model.calculation.Input input = (dramevel.ndb.studio.bi.model.calculation.Input)iterator.next();
                     createInputForCVInput(input, projection, view);
                 }
                 setViewNodeFromCalculationView(view, projection, cvProjectionView);
-                mapCVToViewNode.put((object)cvProjectionView, (object)projection);
+                mapCVToViewNode.put(cvProjectionView, projection);
             }
             return projection;
         }
@@ -483,12 +483,12 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
                     // The join view's first input becomes the left side and its second input
                     // becomes the right side. The list must hold at least two entries, or get(1)
                     // throws.
-                    input3 = (dramevel.ndb.studio.bi.model.calculation.Input)((List)cvJoinView.getInput()).get(0);
+                    input3 = (dramevel.ndb.studio.bi.model.calculation.Input)cvJoinView.getInput().get(0);
                     if (input3 != null)
                     {
                         input2 = createInputForCVInput(input3, joinNode, view);
                     }
-                    input4 = (dramevel.ndb.studio.bi.model.calculation.Input)((List)cvJoinView.getInput()).get(1);
+                    input4 = (dramevel.ndb.studio.bi.model.calculation.Input)cvJoinView.getInput().get(1);
                     if (input4 != null)
                     {
                         input = createInputForCVInput(input4, joinNode, view);
@@ -533,7 +533,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
                 }
                 if (cvJoinView.getJoinAttribute() != null)
                 {
-                    Iterator iterator = ((List)cvJoinView.getJoinAttribute()).iterator();
+                    Iterator iterator = cvJoinView.getJoinAttribute().iterator();
                     while (iterator.hasNext())
                     {
                         JoinAttribute joinAttribute = (JoinAttribute)iterator.next();
@@ -545,22 +545,22 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
                         AttributeMapping attributeMapping = (AttributeMapping)calculationAttribute;
                         string source = attributeMapping.getSource();
                         Element elementByName = input2.getStructure().getElementByName(source);
-                        ((List)join.getLeftElementNames()).add((object)elementByName.getName());
+                        join.getLeftElementNames().add(elementByName.getName());
                         dramevel.ndb.studio.bi.model.calculation.AbstractAttributeMapping cVAttributeMappingForJoinAttr = getCVAttributeMappingForJoinAttr(joinAttribute, input4);
                         AttributeMapping attributeMapping2 = (AttributeMapping)cVAttributeMappingForJoinAttr;
                         string source2 = attributeMapping2.getSource();
                         Element elementByName2 = input.getStructure().getElementByName(source2);
-                        ((List)join.getRightElementNames()).add((object)elementByName2.getName());
+                        join.getRightElementNames().add(elementByName2.getName());
                     }
                 }
                 if (join != null)
                 {
-                    ((List)joinNode.getJoins()).add((object)join);
+                    joinNode.getJoins().add(join);
                 }
                 // The node is filled from the source view and cached before returning, so a later
                 // request for the same source view reuses this node.
                 setViewNodeFromCalculationView(view, joinNode, cvJoinView);
-                mapCVToViewNode.put((object)cvJoinView, (object)joinNode);
+                mapCVToViewNode.put(cvJoinView, joinNode);
             }
             return joinNode;
         }
@@ -580,14 +580,14 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
             else
             {
                 aggregation = ViewFactory.eINSTANCE.createAggregation();
-                Iterator iterator = ((List)cvAggrView.getInput()).iterator();
+                Iterator iterator = cvAggrView.getInput().iterator();
                 while (iterator.hasNext())
                 {
                     dramevel.ndb.studio.bi.model.calculation.Input input = (dramevel.ndb.studio.bi.model.calculation.Input)iterator.next();
                     createInputForCVInput(input, aggregation, view);
                 }
                 setViewNodeFromCalculationView(view, aggregation, cvAggrView);
-                mapCVToViewNode.put((object)cvAggrView, (object)aggregation);
+                mapCVToViewNode.put(cvAggrView, aggregation);
             }
             return aggregation;
         }
@@ -607,14 +607,14 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
             else
             {
                 union = ViewFactory.eINSTANCE.createUnion();
-                Iterator iterator = ((List)cvUnionView.getInput()).iterator();
+                Iterator iterator = cvUnionView.getInput().iterator();
                 while (iterator.hasNext())
                 {
                     dramevel.ndb.studio.bi.model.calculation.Input input = (dramevel.ndb.studio.bi.model.calculation.Input)iterator.next();
                     createInputForCVInput(input, union, view);
                 }
                 setViewNodeFromCalculationView(view, union, cvUnionView);
-                mapCVToViewNode.put((object)cvUnionView, (object)union);
+                mapCVToViewNode.put(cvUnionView, union);
             }
             return union;
         }

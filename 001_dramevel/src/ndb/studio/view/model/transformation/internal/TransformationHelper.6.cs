@@ -72,7 +72,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			{
 				global::dramevel.ndb.studio.bi.model.calculation.Input matchedInput = null;
 				global::dramevel.ndb.studio.bi.model.calculation.AbstractAttributeMapping matchedMapping = null;
-				global::java.util.Iterator inputIterator = ((global::java.util.List)calculationView.getInput()).iterator();
+				global::java.util.Iterator inputIterator = calculationView.getInput().iterator();
 				while (inputIterator.hasNext())
 				{
 					global::dramevel.ndb.studio.bi.model.calculation.Input cvInput = (global::dramevel.ndb.studio.bi.model.calculation.Input)inputIterator.next();
@@ -80,7 +80,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					// this one.
 					matchedInput = null;
 					matchedMapping = null;
-					global::java.util.Iterator mappingIterator = ((global::java.util.List)cvInput.getMapping()).iterator();
+					global::java.util.Iterator mappingIterator = cvInput.getMapping().iterator();
 					while (mappingIterator.hasNext())
 					{
 						global::dramevel.ndb.studio.bi.model.calculation.AbstractAttributeMapping mapping = (global::dramevel.ndb.studio.bi.model.calculation.AbstractAttributeMapping)mappingIterator.next();
@@ -96,7 +96,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					if (matchedInput != null && matchedMapping != null)
 					{
 						global::dramevel.ndb.studio.view.model.view.Input viewInput = null;
-						global::java.util.Iterator viewInputIterator = ((global::java.util.List)viewNode.getInputs()).iterator();
+						global::java.util.Iterator viewInputIterator = viewNode.getInputs().iterator();
 						while (viewInputIterator.hasNext())
 						{
 							global::dramevel.ndb.studio.view.model.view.Input candidate = (global::dramevel.ndb.studio.view.model.view.Input)viewInputIterator.next();
@@ -140,7 +140,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				simpleType.setScale(viewAttribute.getScale());
 				element.setInlineType(simpleType);
 			}
-			((global::java.util.List)viewNode.getElements()).add(element);
+            viewNode.getElements().add(element);
 			return element;
 		}
 		
@@ -219,7 +219,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				constantElementMapping.setTargetName(abstractAttributeMapping.getTarget());
 				result = constantElementMapping;
 			}
-			((global::java.util.List)input.getMappings()).add(result);
+            input.getMappings().add(result);
 			return result;
 		}
 		
@@ -288,7 +288,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			}
 			if (input != null)
 			{
-				((global::java.util.List)viewNode.getInputs()).add(input);
+                viewNode.getInputs().add(input);
 			}
 			return input;
 		}
@@ -298,23 +298,23 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			viewNode.setName(calculationView.getName());
 			// The cast requires the old calculation view to implement IObjectWithDescription;
 			// otherwise it throws.
-			setEndUserTexts(viewNode, (global::dramevel.ndb.studio.model.@base.IObjectWithDescription)calculationView);
+			setEndUserTexts(viewNode, calculationView);
 			if (calculationView.getViewAttributes() != null && calculationView.getViewAttributes().getViewAttribute() != null)
 			{
-				global::java.util.Iterator attributeIterator = ((global::java.util.List)calculationView.getViewAttributes().getViewAttribute()).iterator();
+				global::java.util.Iterator attributeIterator = calculationView.getViewAttributes().getViewAttribute().iterator();
 				while (attributeIterator.hasNext())
 				{
 					global::dramevel.ndb.studio.bi.model.calculation.ViewAttribute viewAttribute = (global::dramevel.ndb.studio.bi.model.calculation.ViewAttribute)attributeIterator.next();
 					global::dramevel.ndb.studio.model.data.type.Element element = createElementForCVAttribute(viewAttribute, calculationView, viewNode);
 					// Only the first filter of an attribute is converted into a restriction.
 					// Further filters in the list are dropped.
-					if (viewAttribute.getFilter() != null && ((global::java.util.List)viewAttribute.getFilter()).size() > 0 && ((global::java.util.List)viewAttribute.getFilter()).get(0) != null)
+					if (viewAttribute.getFilter() != null && viewAttribute.getFilter().size() > 0 && viewAttribute.getFilter().get(0) != null)
 					{
-						global::dramevel.ndb.studio.sql.model.accesscontrol.ValueFilter valueFilter = (global::dramevel.ndb.studio.sql.model.accesscontrol.ValueFilter)((global::java.util.List)viewAttribute.getFilter()).get(0);
+						global::dramevel.ndb.studio.sql.model.accesscontrol.ValueFilter valueFilter = (global::dramevel.ndb.studio.sql.model.accesscontrol.ValueFilter)viewAttribute.getFilter().get(0);
 						global::dramevel.ndb.studio.model.data.type.ElementFilter elementFilter = global::dramevel.ndb.studio.model.data.type.TypeFactory.eINSTANCE.createElementFilter();
 						elementFilter.setElementName(element.getName());
-						((global::java.util.List)elementFilter.getValueFilters()).add(createValueFilter(valueFilter));
-						((global::java.util.List)element.getRestrictions()).add(elementFilter);
+                        elementFilter.getValueFilters().add(createValueFilter(valueFilter));
+                        element.getRestrictions().add(elementFilter);
 					}
 				}
 			}
@@ -323,7 +323,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			global::dramevel.ndb.studio.bi.model.calculation.CalculatedViewAttributes calculatedViewAttributes = calculationView.getCalculatedViewAttributes();
 			if (calculatedViewAttributes != null && calculatedViewAttributes.getCalculatedViewAttribute() != null)
 			{
-				global::java.util.Iterator calculatedIterator = ((global::java.util.List)calculatedViewAttributes.getCalculatedViewAttribute()).iterator();
+				global::java.util.Iterator calculatedIterator = calculatedViewAttributes.getCalculatedViewAttribute().iterator();
 				while (calculatedIterator.hasNext())
 				{
 					global::dramevel.ndb.studio.bi.model.calculation.CalculatedViewAttribute calculatedViewAttribute = (global::dramevel.ndb.studio.bi.model.calculation.CalculatedViewAttribute)calculatedIterator.next();
@@ -337,7 +337,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				filterExpression.setFormula(calculationView.getFilter());
 				viewNode.setFilterExpression(filterExpression);
 			}
-			((global::java.util.List)columnView.getViewNodes()).add(viewNode);
+            columnView.getViewNodes().add(viewNode);
 			// The node is added to the view before it may become the default node, so the default
 			// always refers to a node the view contains.
 			if (calculationView.isDefaultView())
@@ -352,7 +352,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 		/// </summary>
 		private global::dramevel.ndb.studio.bi.model.calculation.AbstractAttributeMapping getCVAttributeMappingForJoinAttr(global::dramevel.ndb.studio.bi.model.calculation.JoinAttribute joinAttribute, global::dramevel.ndb.studio.bi.model.calculation.Input input)
 		{
-			global::java.util.Iterator mappingIterator = ((global::java.util.List)input.getMapping()).iterator();
+			global::java.util.Iterator mappingIterator = input.getMapping().iterator();
 			while (mappingIterator.hasNext())
 			{
 				global::dramevel.ndb.studio.bi.model.calculation.AbstractAttributeMapping mapping = (global::dramevel.ndb.studio.bi.model.calculation.AbstractAttributeMapping)mappingIterator.next();
@@ -560,7 +560,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				global::dramevel.ndb.studio.model.data.type.ElementMapping elementMapping = global::dramevel.ndb.studio.model.data.type.TypeFactory.eINSTANCE.createElementMapping();
 				elementMapping.setSourceName(element.getName());
 				elementMapping.setTargetName(columnMapping.getColumnName());
-				((global::java.util.List)input.getMappings()).add(elementMapping);
+                input.getMappings().add(elementMapping);
 			}
 			return element;
 		}

@@ -78,7 +78,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				java.util.Iterator parameterIterator = view.getParameters().iterator();
 				while (parameterIterator.hasNext())
 				{
-					dramevel.ndb.studio.view.model.param.Parameter parameter = (dramevel.ndb.studio.view.model.param.Parameter)(object)parameterIterator.next();
+					dramevel.ndb.studio.view.model.param.Parameter parameter = (dramevel.ndb.studio.view.model.param.Parameter)parameterIterator.next();
 					if (string.Equals(parameter.getName(), name))
 					{
 						return parameter;
@@ -100,7 +100,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			java.util.Iterator viewNodeIterator = view.getViewNodes().iterator();
 			while (viewNodeIterator.hasNext())
 			{
-				dramevel.ndb.studio.view.model.view.ViewNode viewNode = (dramevel.ndb.studio.view.model.view.ViewNode)(object)viewNodeIterator.next();
+				dramevel.ndb.studio.view.model.view.ViewNode viewNode = (dramevel.ndb.studio.view.model.view.ViewNode)viewNodeIterator.next();
 				if (!java.lang.Object.instancehelper_equals(viewNode, view.getDefaultNode()))
 				{
 					nodeToCheck = viewNode;
@@ -112,7 +112,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				viewNodeIterator = nodeToCheck.getInputs().iterator();
 				while (viewNodeIterator.hasNext())
 				{
-					dramevel.ndb.studio.view.model.view.Input inputToCheck = (dramevel.ndb.studio.view.model.view.Input)(object)viewNodeIterator.next();
+					dramevel.ndb.studio.view.model.view.Input inputToCheck = (dramevel.ndb.studio.view.model.view.Input)viewNodeIterator.next();
 					// A match needs a catalog-only entity whose name equals the mapping's column
 					// object name and whose authoring schema equals the mapping's physical schema.
 					if (inputToCheck.getEntity() != null && inputToCheck.getEntity().isCatalogOnly() && java.lang.String.instancehelper_equals(inputToCheck.getEntity().getName(), columnMapping.getColumnObjectName()) && java.lang.String.instancehelper_equals(inputToCheck.getEntity().getAuthoringSchemaName(), columnMapping.getPhysicalSchemaName()))
@@ -206,11 +206,11 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				iterator = pendingParameterizationConversion.entrySet().iterator();
 				while (iterator.hasNext())
 				{
-					java.util.Map.Entry entry = (java.util.Map.Entry)(object)iterator.next();
-					dramevel.ndb.studio.model.data.type.UDFParameter value = (dramevel.ndb.studio.model.data.type.UDFParameter)(object)entry.getValue();
+					java.util.Map.Entry entry = (java.util.Map.Entry)iterator.next();
+					dramevel.ndb.studio.model.data.type.UDFParameter value = (dramevel.ndb.studio.model.data.type.UDFParameter)entry.getValue();
 					if (java.lang.Object.instancehelper_equals(value, inputParameter))
 					{
-						parameterization = (dramevel.ndb.studio.bi.model.conversion.Parameterization)(object)entry.getKey();
+						parameterization = (dramevel.ndb.studio.bi.model.conversion.Parameterization)entry.getKey();
 						break;
 					}
 				}
@@ -228,7 +228,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				iterator = pendingXchangeRateTypeConversion.keySet().iterator();
 				while (iterator.hasNext())
 				{
-					dramevel.ndb.studio.model.data.type.UDFParameter existingParameter = (dramevel.ndb.studio.model.data.type.UDFParameter)(object)iterator.next();
+					dramevel.ndb.studio.model.data.type.UDFParameter existingParameter = (dramevel.ndb.studio.model.data.type.UDFParameter)iterator.next();
 					if (java.lang.Object.instancehelper_equals(inputParameter, existingParameter))
 					{
 						hasConversion = true;

@@ -82,7 +82,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 
 		public dramevel.ndb.studio.view.model.view.Input getInputByQualifiedColumnObjectName(dramevel.ndb.studio.model.@base.QualifiedColumnObjectName table, dramevel.ndb.studio.view.model.view.ViewNode viewNode)
 		{
-			java.util.Iterator iterator = ((java.util.List)viewNode.getInputs()).iterator();
+			java.util.Iterator iterator = viewNode.getInputs().iterator();
 			while (iterator.hasNext())
 			{
 				dramevel.ndb.studio.view.model.view.Input input = (dramevel.ndb.studio.view.model.view.Input)iterator.next();
@@ -105,7 +105,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			// throw an index exception.
 			string[] array = java.lang.String.instancehelper_split(uri, "/");
 			string inputName = array[1] + "/" + array[3];
-			java.util.Iterator iterator = ((java.util.List)viewNode.getInputs()).iterator();
+			java.util.Iterator iterator = viewNode.getInputs().iterator();
 			while (iterator.hasNext())
 			{
 				dramevel.ndb.studio.view.model.view.Input input = (dramevel.ndb.studio.view.model.view.Input)iterator.next();
@@ -134,7 +134,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			// Key attributes are also registered as key elements of the node.
 			if (attr.isKey())
 			{
-				((java.util.List)viewNode.getKeyElements()).add(element);
+                viewNode.getKeyElements().add(element);
 			}
 			// Keep is copied only when explicitly set on the attribute, so an unset flag leaves
 			// the element's default.
@@ -253,12 +253,12 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				// Labels are linked in a second pass, after every copy has been added. This lets a
 				// label that refers to a later element still be found in the logical node.
 				java.util.HashMap labelledElements = new java.util.HashMap(5);
-				java.util.Iterator iterator = ((java.util.List)sourceNode.getElements()).iterator();
+				java.util.Iterator iterator = sourceNode.getElements().iterator();
 				while (iterator.hasNext())
 				{
 					dramevel.ndb.studio.model.data.type.Element sourceElement = (dramevel.ndb.studio.model.data.type.Element)iterator.next();
 					dramevel.ndb.studio.model.data.type.Element copy = createCopyForMapAll(sourceElement);
-					((java.util.List)logicalNode.getElements()).add(copy);
+                    logicalNode.getElements().add(copy);
 					if (sourceElement.getLabelElement() != null)
 					{
 						labelledElements.put(sourceElement, copy);
@@ -266,7 +266,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					dramevel.ndb.studio.model.data.type.ElementMapping mapping = dramevel.ndb.studio.model.data.type.TypeFactory.eINSTANCE.createElementMapping();
 					mapping.setSourceName(sourceElement.getName());
 					mapping.setTargetName(copy.getName());
-					((java.util.List)input.getMappings()).add(mapping);
+                    input.getMappings().add(mapping);
 				}
 				iterator = labelledElements.entrySet().iterator();
 				while (iterator.hasNext())
@@ -288,7 +288,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				// For an entity input, elements are mapped only when the input is the right side
 				// of one of the node's joins. Otherwise the method returns without adding
 				// anything.
-				java.util.Iterator joinIterator = ((java.util.List)logicalNode.getJoins()).iterator();
+				java.util.Iterator joinIterator = logicalNode.getJoins().iterator();
 				while (joinIterator.hasNext())
 				{
 					dramevel.ndb.studio.view.model.view.Join candidate = (dramevel.ndb.studio.view.model.view.Join)joinIterator.next();
@@ -304,12 +304,12 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				}
 				// Only column view entities are expanded, from their default node. Other entity
 				// kinds add no elements.
-				if (input.getEntity() != null && (object)input.getEntity() is dramevel.ndb.studio.view.model.view.ColumnView)
+				if (input.getEntity() != null && input.getEntity() is dramevel.ndb.studio.view.model.view.ColumnView)
 				{
 					dramevel.ndb.studio.view.model.view.ViewNode defaultNode = ((dramevel.ndb.studio.view.model.view.ColumnView)(object)input.getEntity()).getDefaultNode();
 					if (defaultNode != null && defaultNode.getElements() != null)
 					{
-						java.util.Iterator iterator = ((java.util.List)defaultNode.getElements()).iterator();
+						java.util.Iterator iterator = defaultNode.getElements().iterator();
 						while (iterator.hasNext())
 						{
 							dramevel.ndb.studio.model.data.type.Element sourceElement = (dramevel.ndb.studio.model.data.type.Element)iterator.next();
@@ -318,7 +318,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 							// In a left outer join, a column that is also a left join column is
 							// taken from the left input's element. The mapping source then names
 							// that left element.
-							if (((java.util.List)join.getLeftElementNames()).contains(sourceElement.getName()) && join.getJoinType() == dramevel.ndb.studio.model.@base.JoinType.LEFT_OUTER)
+							if (join.getLeftElementNames().contains(sourceElement.getName()) && join.getJoinType() == dramevel.ndb.studio.model.@base.JoinType.LEFT_OUTER)
 							{
 								dramevel.ndb.studio.model.data.type.Element leftElement = join.getLeftInput().getStructure().getElementByName(sourceElement.getName());
 								copy = createCopyForMapAll(leftElement);
@@ -329,9 +329,9 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 								copy = createCopyForMapAll(sourceElement);
 								mapping.setSourceName(sourceElement.getName());
 							}
-							((java.util.List)logicalNode.getElements()).add(copy);
+                            logicalNode.getElements().add(copy);
 							mapping.setTargetName(copy.getName());
-							((java.util.List)input.getMappings()).add(mapping);
+                            input.getMappings().add(mapping);
 						}
 					}
 				}
@@ -352,7 +352,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					dramevel.ndb.studio.sdk.@base.ResourceType resourceType2 = (dramevel.ndb.studio.sdk.@base.ResourceType)iterator.next();
 					// The first registered type whose last path fragment equals segment 2 wins. If
 					// no type matches, a TransformationException is thrown below.
-					if (java.lang.String.instancehelper_equals(resourceType2.getLastPathFragment(), (object)array[2]))
+					if (java.lang.String.instancehelper_equals(resourceType2.getLastPathFragment(), array[2]))
 					{
 						resourceType = resourceType2;
 						break;
@@ -366,7 +366,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				global::java.net.URI uRI = dramevel.ndb.studio.sdk.@base.URIToolKit.createRelativeURI(array[1], resourceType, array[3]);
 				// Objects that resolve but are not an Entity are rejected rather than cast.
 				dramevel.ndb.studio.repository.model.resource.IRepositoryObject requiredObject = this.resController.getRequiredObject(uRI);
-				if (!((object)requiredObject is dramevel.ndb.studio.model.data.entity.Entity))
+				if (!(requiredObject is dramevel.ndb.studio.model.data.entity.Entity))
 				{
 					string text2 = "Required object not an Entity";
 					throw new dramevel.ndb.studio.view.model.transformation.TransformationException(text2);
@@ -377,13 +377,13 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			{
 				// Both catch blocks wrap the cause of the caught exception, not the exception
 				// itself. That cause may be null.
-				string message = org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.transformation.i18n.Messages.REQ_OBJECT_GET_ERROR_YMSG, (object)uriString);
+				string message = org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.transformation.i18n.Messages.REQ_OBJECT_GET_ERROR_YMSG, uriString);
 				global::System.Exception cause = java.lang.Throwable.instancehelper_getCause(ex2);
 				throw new dramevel.ndb.studio.view.model.transformation.TransformationException(message, cause);
 			}
 			catch (dramevel.ndb.studio.sdk.@base.exceptions.InvalidInputException ex3)
 			{
-				string message2 = org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.transformation.i18n.Messages.REQ_OBJECT_GET_ERROR_YMSG, (object)uriString);
+				string message2 = org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.transformation.i18n.Messages.REQ_OBJECT_GET_ERROR_YMSG, uriString);
 				global::System.Exception cause2 = java.lang.Throwable.instancehelper_getCause(ex3);
 				throw new dramevel.ndb.studio.view.model.transformation.TransformationException(message2, cause2);
 			}
@@ -471,7 +471,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				// during attribute creation.
 				dramevel.ndb.studio.model.data.type.SimpleType simpleTypeFromCalculation = getSimpleTypeFromCalculation(keyCalculation);
 				element.setInlineType(simpleTypeFromCalculation);
-				((java.util.List)viewNode.getElements()).add(element);
+                viewNode.getElements().add(element);
 				result = element;
 			}
 			return result;

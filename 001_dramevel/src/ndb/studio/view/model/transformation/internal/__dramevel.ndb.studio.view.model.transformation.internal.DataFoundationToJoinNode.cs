@@ -54,7 +54,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 
 			// Inputs are created before joins, since the joins below are built against the join
 			// node that already holds those inputs.
-			java.util.Iterator iterator = ((java.util.List)dataFoundation.getTableProxies().getTableProxy()).iterator();
+			java.util.Iterator iterator = dataFoundation.getTableProxies().getTableProxy().iterator();
 			while (iterator.hasNext())
 			{
 				TableProxy value = (TableProxy)iterator.next();
@@ -73,7 +73,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			// A data foundation without joins yields only inputs.
 			if (joins != null)
 			{
-				java.util.Iterator iterator2 = ((java.util.List)joins.getJoin()).iterator();
+				java.util.Iterator iterator2 = joins.getJoin().iterator();
 				while (iterator2.hasNext())
 				{
 					dramevel.ndb.studio.bi.model.datafoundation.Join dfJoin = (dramevel.ndb.studio.bi.model.datafoundation.Join)iterator2.next();

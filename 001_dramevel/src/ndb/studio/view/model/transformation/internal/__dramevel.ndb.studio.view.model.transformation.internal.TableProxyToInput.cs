@@ -74,7 +74,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			// A null filter list is treated like an empty one.
 			if (tableProxy.getColumnFilter() != null)
 			{
-				java.util.Iterator iterator = ((java.util.List)tableProxy.getColumnFilter()).iterator();
+				java.util.Iterator iterator = tableProxy.getColumnFilter().iterator();
 				while (iterator.hasNext())
 				{
 					ColumnFilter filter = (ColumnFilter)iterator.next();

@@ -230,7 +230,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			{
 				global::org.eclipse.emf.ecore.InternalEObject internalEObject = (global::org.eclipse.emf.ecore.InternalEObject)defaultNode;
 			defaultNode = (ViewNode)(this.eResolveProxy((global::org.eclipse.emf.ecore.InternalEObject)(object)defaultNode));
-				if ((object)defaultNode != (object)internalEObject && this.eNotificationRequired())
+				if (defaultNode != internalEObject && this.eNotificationRequired())
 				{
 					this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 25, internalEObject, defaultNode));
 				}
@@ -269,7 +269,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		{
 			// Assigning the same object skips the inverse handshake. Listeners still receive a
 			// touch notification with identical old and new values.
-			if ((object)newDefaultSchema != (object)defaultSchema)
+			if (newDefaultSchema != defaultSchema)
 			{
 				global::org.eclipse.emf.common.notify.NotificationChain notificationChain = null;
 				if (defaultSchema != null)
@@ -299,7 +299,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void setExecutionHints(ExecutionHints newExecutionHints)
 		{
-			if ((object)newExecutionHints != (object)executionHints)
+			if (newExecutionHints != executionHints)
 			{
 				global::org.eclipse.emf.common.notify.NotificationChain notificationChain = null;
 				if (executionHints != null)
@@ -327,7 +327,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void setQueryExpression(dramevel.ndb.studio.model.data.type.Expression newQueryExpression)
 		{
-			if ((object)newQueryExpression != (object)queryExpression)
+			if (newQueryExpression != queryExpression)
 			{
 				global::org.eclipse.emf.common.notify.NotificationChain notificationChain = null;
 				if (queryExpression != null)
@@ -442,13 +442,13 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void unsetFixedClient()
 		{
-			int num = (int)fixedClient;
+			int num = fixedClient;
 			bool flag = fixedClientESet;
 			fixedClient = 0;
 			fixedClientESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 26, (short)num, (short)0, flag));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 26, (short)num, 0, flag));
 			}
 		}
 		
@@ -489,7 +489,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual dramevel.ndb.studio.view.model.param.AbstractParameter getParameterByName(string name)
 		{
-	var enumerator = ((global::java.util.List)getParameters()).iterator();
+	var enumerator = getParameters().iterator();
 	while (enumerator.hasNext())
 			{
 				dramevel.ndb.studio.view.model.param.Parameter parameter = (dramevel.ndb.studio.view.model.param.Parameter)enumerator.next();
@@ -498,7 +498,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 					return parameter;
 				}
 			}
-		enumerator = ((global::java.util.List)getVariables()).iterator();
+		enumerator = getVariables().iterator();
 		while (enumerator.hasNext())
 			{
 				dramevel.ndb.studio.view.model.param.Variable variable = (dramevel.ndb.studio.view.model.param.Variable)enumerator.next();
@@ -545,7 +545,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			// deleted" message variants are chosen.
 			int num = searchForReference ? 1 : 0;
 		// Variables are never searched for usages, so no message is produced for them.
-		if (param == null || (object)param is dramevel.ndb.studio.view.model.param.Variable)
+		if (param == null || param is dramevel.ndb.studio.view.model.param.Variable)
 			{
 				return;
 			}
@@ -553,22 +553,22 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			// named P the placeholder is "$$P$$", and only exact matches of that text count.
 			string placeholder = "$$" + param.getName() + "$$";
 
-		var enumerator = ((global::java.util.List)getViewNodes()).iterator();
+		var enumerator = getViewNodes().iterator();
 		while (enumerator.hasNext())
 			{
 				ViewNode viewNode = (ViewNode)enumerator.next();
 			// The element list comes from the current view node, so each node's elements are
 			// examined once.
-			var enumerator2 = ((global::java.util.List)viewNode.getElements()).iterator();
+			var enumerator2 = viewNode.getElements().iterator();
 			while (enumerator2.hasNext())
 				{
 					dramevel.ndb.studio.model.data.type.Element element = (dramevel.ndb.studio.model.data.type.Element)enumerator2.next();
 					var eList = element.getParameters();
-					if (((global::java.util.List)eList).contains(param.getName()))
+					if (eList.contains(param.getName()))
 					{
 						if (num != 0)
 						{
-							((global::java.util.List)messages).add(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.USAGE_PARAM_IN_EXPRESSION_CALC_COLUMN_YINF, new string[]
+                            messages.add(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.USAGE_PARAM_IN_EXPRESSION_CALC_COLUMN_YINF, new string[]
 							{
 								param.getName(),
 								element.getName(),
@@ -577,7 +577,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 						}
 						else
 						{
-							((global::java.util.List)messages).add(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.USAGE_PARAM_IN_EXPRESSION_CALC_COLUMN_NOT_DELETED_YINF, new string[]
+                            messages.add(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.USAGE_PARAM_IN_EXPRESSION_CALC_COLUMN_NOT_DELETED_YINF, new string[]
 							{
 								param.getName(),
 								element.getName(),
@@ -589,20 +589,20 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				// the parameter.
 				hlpRemoveTypeObjectFromConversionOfElement(element, param, param.getName(), num != 0, messages);
 				}
-		enumerator2 = ((global::java.util.List)viewNode.getElementFilters()).iterator();
+		enumerator2 = viewNode.getElementFilters().iterator();
 		while (enumerator2.hasNext())
 				{
 					dramevel.ndb.studio.model.data.type.ElementFilter elementFilter = (dramevel.ndb.studio.model.data.type.ElementFilter)enumerator2.next();
 					// This is set when any value filter of this element filter uses the
 					// placeholder, so one message is produced per element filter, not per match.
 					int num2 = 0;
-				var enumerator3 = ((global::java.util.List)elementFilter.getValueFilters()).iterator();
+				var enumerator3 = elementFilter.getValueFilters().iterator();
 				while (enumerator3.hasNext())
 					{
 						dramevel.ndb.studio.model.data.filter.ValueFilter valueFilter = (dramevel.ndb.studio.model.data.filter.ValueFilter)enumerator3.next();
 						// A value filter is tested against every filter kind rather than stopping
 						// at the first type that matches.
-						if ((object)valueFilter is dramevel.ndb.studio.model.data.filter.SingleValueFilter)
+						if (valueFilter is dramevel.ndb.studio.model.data.filter.SingleValueFilter)
 						{
 							dramevel.ndb.studio.model.data.filter.SingleValueFilter singleValueFilter = (dramevel.ndb.studio.model.data.filter.SingleValueFilter)valueFilter;
 							if (global::java.lang.String.instancehelper_equals(singleValueFilter.getValue(), placeholder))
@@ -610,7 +610,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 								num2 = 1;
 							}
 						}
-						if ((object)valueFilter is dramevel.ndb.studio.model.data.filter.RangeValueFilter)
+						if (valueFilter is dramevel.ndb.studio.model.data.filter.RangeValueFilter)
 						{
 							dramevel.ndb.studio.model.data.filter.RangeValueFilter rangeValueFilter = (dramevel.ndb.studio.model.data.filter.RangeValueFilter)valueFilter;
 							if (global::java.lang.String.instancehelper_equals(rangeValueFilter.getHighValue(), placeholder))
@@ -622,10 +622,10 @@ namespace dramevel.ndb.studio.view.model.view.impl
 								num2 = 1;
 							}
 						}
-						if ((object)valueFilter is dramevel.ndb.studio.model.data.filter.ListValueFilter)
+						if (valueFilter is dramevel.ndb.studio.model.data.filter.ListValueFilter)
 						{
 							dramevel.ndb.studio.model.data.filter.ListValueFilter listValueFilter = (dramevel.ndb.studio.model.data.filter.ListValueFilter)valueFilter;
-						var enumerator4 = ((global::java.util.List)listValueFilter.getOperands()).iterator();
+						var enumerator4 = listValueFilter.getOperands().iterator();
 						while (enumerator4.hasNext())
 							{
 								dramevel.ndb.studio.model.data.filter.ValueFilterOperand valueFilterOperand = (dramevel.ndb.studio.model.data.filter.ValueFilterOperand)enumerator4.next();
@@ -640,7 +640,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 					{
 						if (num != 0)
 						{
-							((global::java.util.List)messages).add(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.USAGE_EXPRESSION_COLUMN_FILTER_YINF, new string[]
+                            messages.add(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.USAGE_EXPRESSION_COLUMN_FILTER_YINF, new string[]
 							{
 								param.getName(),
 								elementFilter.getElementName(),
@@ -649,7 +649,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 						}
 						else
 						{
-							((global::java.util.List)messages).add(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.USAGE_EXPRESSION_COLUMN_FILTER_NOT_DELETED_YINF, new string[]
+                            messages.add(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.USAGE_EXPRESSION_COLUMN_FILTER_NOT_DELETED_YINF, new string[]
 							{
 								param.getName(),
 								elementFilter.getElementName(),
@@ -660,11 +660,11 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				}
 				// The node's own parameter list is searched by plain name, not by placeholder.
 				var eList2 = viewNode.getParameters();
-				if (((global::java.util.List)eList2).contains(param.getName()))
+				if (eList2.contains(param.getName()))
 				{
 					if (num != 0)
 					{
-						((global::java.util.List)messages).add(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.USAGE_EXPRESSION_FILTER_YINF, new string[]
+                        messages.add(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.USAGE_EXPRESSION_FILTER_YINF, new string[]
 						{
 							dramevel.ndb.studio.view.model.i18n.Messages.PARAMETER,
 							param.getName(),
@@ -673,7 +673,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 					}
 					else
 					{
-						((global::java.util.List)messages).add(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.USAGE_EXPRESSION_FILTER_NOT_DELETED_YINF, new string[]
+                        messages.add(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.USAGE_EXPRESSION_FILTER_NOT_DELETED_YINF, new string[]
 						{
 							dramevel.ndb.studio.view.model.i18n.Messages.PARAMETER,
 							param.getName(),
@@ -689,7 +689,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		{
 			clientDependent = true;
 
-			fixedClient = (short)0;
+			fixedClient = 0;
 			principalKeyElementName = ColumnViewImpl.PRINCIPAL_KEY_ELEMENT_NAME_EDEFAULT;
 			scriptParametersCaseSensitive = false;
 		}
@@ -802,20 +802,20 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				
 				break;
 			case 20:
-				((global::java.util.List)getParameters()).clear();
-				((global::java.util.List)getParameters()).addAll((global::java.util.Collection)newValue);
+                    getParameters().clear();
+                    getParameters().addAll((global::java.util.Collection)newValue);
 				return;
 			case 21:
-				((global::java.util.List)getVariables()).clear();
-				((global::java.util.List)getVariables()).addAll((global::java.util.Collection)newValue);
+                    getVariables().clear();
+                    getVariables().addAll((global::java.util.Collection)newValue);
 				return;
 			case 22:
 				setQueryExpression((dramevel.ndb.studio.model.data.type.Expression)newValue);
 				
 				break;
 			case 23:
-				((global::java.util.List)getViewNodes()).clear();
-				((global::java.util.List)getViewNodes()).addAll((global::java.util.Collection)newValue);
+                    getViewNodes().clear();
+                    getViewNodes().addAll((global::java.util.Collection)newValue);
 				return;
 			case 24:
 				setClientDependent(((global::java.lang.Boolean)newValue).booleanValue());
@@ -856,19 +856,19 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				
 				break;
 			case 19:
-				setExecutionHints((ExecutionHints)null);
+				setExecutionHints(null);
 				break;
 			case 20:
-				((global::java.util.List)getParameters()).clear();
+                    getParameters().clear();
 				return;
 			case 21:
-				((global::java.util.List)getVariables()).clear();
+                    getVariables().clear();
 				return;
 			case 22:
-				setQueryExpression((dramevel.ndb.studio.model.data.type.Expression)null);
+				setQueryExpression(null);
 				break;
 			case 23:
-				((global::java.util.List)getViewNodes()).clear();
+                    getViewNodes().clear();
 				
 				return;
 			case 24:
@@ -904,37 +904,37 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			switch (featureID)
 			{
 				case 18:
-					if ((object)defaultSchema != null)
+					if (defaultSchema != null)
 					{
 						return true;
 					}
 					return false;
 				case 19:
-					if ((object)executionHints != null)
+					if (executionHints != null)
 					{
 						return true;
 					}
 					return false;
 				case 20:
-					if ((global::org.eclipse.emf.common.util.EList)parameters != null && !((global::java.util.List)parameters).isEmpty())
+					if (parameters != null && !parameters.isEmpty())
 					{
 						return true;
 					}
 					return false;
 				case 21:
-					if ((global::org.eclipse.emf.common.util.EList)variables != null && !((global::java.util.List)variables).isEmpty())
+					if (variables != null && !variables.isEmpty())
 					{
 						return true;
 					}
 					return false;
 				case 22:
-					if ((object)queryExpression != null)
+					if (queryExpression != null)
 					{
 						return true;
 					}
 					return false;
 				case 23:
-					if ((global::org.eclipse.emf.common.util.EList)viewNodes != null && !((global::java.util.List)viewNodes).isEmpty())
+					if (viewNodes != null && !viewNodes.isEmpty())
 					{
 						return true;
 					}
@@ -942,7 +942,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				case 24:
 					return isSetClientDependent();
 				case 25:
-					if ((object)defaultNode != null)
+					if (defaultNode != null)
 					{
 						return true;
 					}
@@ -979,7 +979,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override string toString()
 		{
-			if (((global::org.eclipse.emf.ecore.impl.EObjectImpl)this).eIsProxy())
+			if (this.eIsProxy())
 			{
 				return base.toString();
 			}
@@ -996,7 +996,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			stringBuffer.append(", fixedClient: ");
 			if (fixedClientESet)
 			{
-				stringBuffer.append((int)fixedClient);
+				stringBuffer.append(fixedClient);
 			}
 			else
 			{
@@ -1026,7 +1026,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		{
 			if (parameterName == null || newParameterName == null)
 			{
-				string text = global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.PARAMETER_MUST_NOT_BE_NULL_YINF, (object[])null);
+				string text = global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.PARAMETER_MUST_NOT_BE_NULL_YINF, null);
 				throw new dramevel.ndb.studio.model.data.DataModelException(text);
 			}
 			dramevel.ndb.studio.view.model.param.AbstractParameter parameterByName = getParameterByName(parameterName);
@@ -1044,7 +1044,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			}
 			// A variable passes the checks above but is returned unchanged. None of its usages are
 			// rewritten.
-			if ((object)parameterByName is dramevel.ndb.studio.view.model.param.Variable)
+			if (parameterByName is dramevel.ndb.studio.view.model.param.Variable)
 			{
 				return;
 			}
@@ -1053,27 +1053,27 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			string oldPlaceholder = "$$" + parameterName + "$$";
 			string newPlaceholder = "$$" + newParameterName + "$$";
 
-			var enumerator = ((global::java.util.List)getViewNodes()).iterator();
+			var enumerator = getViewNodes().iterator();
 			while (enumerator.hasNext())
 			{
 				ViewNode viewNode = (ViewNode)enumerator.next();
 				// Elements come from the current view node, so each node's elements are renamed
 				// once.
-				var enumerator2 = ((global::java.util.List)viewNode.getElements()).iterator();
+				var enumerator2 = viewNode.getElements().iterator();
 				while (enumerator2.hasNext())
 				{
 					dramevel.ndb.studio.model.data.type.Element element = (dramevel.ndb.studio.model.data.type.Element)enumerator2.next();
 					element.renameParameter(parameterName, newParameterName);
 				}
-			enumerator2 = ((global::java.util.List)viewNode.getElementFilters()).iterator();
+			enumerator2 = viewNode.getElementFilters().iterator();
 			while (enumerator2.hasNext())
 				{
 					dramevel.ndb.studio.model.data.type.ElementFilter elementFilter = (dramevel.ndb.studio.model.data.type.ElementFilter)enumerator2.next();
-				var enumerator3 = ((global::java.util.List)elementFilter.getValueFilters()).iterator();
+				var enumerator3 = elementFilter.getValueFilters().iterator();
 				while (enumerator3.hasNext())
 					{
 						dramevel.ndb.studio.model.data.filter.ValueFilter valueFilter = (dramevel.ndb.studio.model.data.filter.ValueFilter)enumerator3.next();
-						if ((object)valueFilter is dramevel.ndb.studio.model.data.filter.SingleValueFilter)
+						if (valueFilter is dramevel.ndb.studio.model.data.filter.SingleValueFilter)
 						{
 							dramevel.ndb.studio.model.data.filter.SingleValueFilter singleValueFilter = (dramevel.ndb.studio.model.data.filter.SingleValueFilter)valueFilter;
 							if (global::java.lang.String.instancehelper_equals(singleValueFilter.getValue(), oldPlaceholder))
@@ -1081,7 +1081,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 								singleValueFilter.setValue(newPlaceholder);
 							}
 						}
-						if ((object)valueFilter is dramevel.ndb.studio.model.data.filter.RangeValueFilter)
+						if (valueFilter is dramevel.ndb.studio.model.data.filter.RangeValueFilter)
 						{
 							dramevel.ndb.studio.model.data.filter.RangeValueFilter rangeValueFilter = (dramevel.ndb.studio.model.data.filter.RangeValueFilter)valueFilter;
 							if (global::java.lang.String.instancehelper_equals(rangeValueFilter.getHighValue(), oldPlaceholder))
@@ -1093,10 +1093,10 @@ namespace dramevel.ndb.studio.view.model.view.impl
 								rangeValueFilter.setLowValue(newPlaceholder);
 							}
 						}
-						if ((object)valueFilter is dramevel.ndb.studio.model.data.filter.ListValueFilter)
+						if (valueFilter is dramevel.ndb.studio.model.data.filter.ListValueFilter)
 						{
 							dramevel.ndb.studio.model.data.filter.ListValueFilter listValueFilter = (dramevel.ndb.studio.model.data.filter.ListValueFilter)valueFilter;
-						var enumerator4 = ((global::java.util.List)listValueFilter.getOperands()).iterator();
+						var enumerator4 = listValueFilter.getOperands().iterator();
 						while (enumerator4.hasNext())
 							{
 								dramevel.ndb.studio.model.data.filter.ValueFilterOperand valueFilterOperand = (dramevel.ndb.studio.model.data.filter.ValueFilterOperand)enumerator4.next();
@@ -1138,13 +1138,13 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			hlpDeleteParameter(param, false, messages2 as global::org.eclipse.emf.common.util.EList);
 			// Variables and parameters are kept in separate containment lists, so removal must
 			// target the list that holds the object.
-			if ((object)abstractParameter is dramevel.ndb.studio.view.model.param.Variable)
+			if (abstractParameter is dramevel.ndb.studio.view.model.param.Variable)
 			{
-				((global::java.util.List)getVariables()).remove(abstractParameter);
+                getVariables().remove(abstractParameter);
 			}
 			else
 			{
-				((global::java.util.List)getParameters()).remove(abstractParameter);
+                getParameters().remove(abstractParameter);
 			}
 			((global::java.util.List)basicInternalEList).add(abstractParameter);
 			return basicInternalEList;
@@ -1192,7 +1192,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		// Each node resolves its own references before this loop re-points its orders, inputs,
 		// mappings and joins. The lookups below rely on the node's element and input lists being
 		// in their final form.
-		var enumerator = ((global::java.util.List)getViewNodes()).iterator();
+		var enumerator = getViewNodes().iterator();
 		while (enumerator.hasNext())
 			{
 				ViewNode viewNode = (ViewNode)enumerator.next();
@@ -1201,12 +1201,12 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				// The loop uses indexed access and re-reads the orders list on every pass. Each
 				// order's element is replaced by the matching element from the same node's element
 				// list.
-				for (int num = 0; num < ((global::java.util.List)viewNode.getOrders()).size(); num = num2 + 1)
+				for (int num = 0; num < viewNode.getOrders().size(); num = num2 + 1)
 				{
-					((Order)((global::java.util.List)viewNode.getOrders()).get(num)).setElement((dramevel.ndb.studio.model.data.type.Element)dramevel.ndb.studio.model.data.PersistencyHelper.getObjectForProxyFromList(viewNode.getElements(), ((Order)((global::java.util.List)viewNode.getOrders()).get(num)).getElement()));
+					((Order)viewNode.getOrders().get(num)).setElement((dramevel.ndb.studio.model.data.type.Element)dramevel.ndb.studio.model.data.PersistencyHelper.getObjectForProxyFromList(viewNode.getElements(), ((Order)viewNode.getOrders().get(num)).getElement()));
 					num2 = num;
 				}
-			var enumerator2 = ((global::java.util.List)viewNode.getInputs()).iterator();
+			var enumerator2 = viewNode.getInputs().iterator();
 			while (enumerator2.hasNext())
 				{
 					Input input = (Input)enumerator2.next();
@@ -1218,17 +1218,17 @@ namespace dramevel.ndb.studio.view.model.view.impl
 					}
 					// An input whose entity is a data-model proxy is given the real entity that
 					// the proxy wraps. Entities that are not proxies are left as they are.
-					if (input.getEntity() != null && (object)input.getEntity() is global::dramevel.ndb.studio.model.data.DataModelProxy)
+					if (input.getEntity() != null && input.getEntity() is global::dramevel.ndb.studio.model.data.DataModelProxy)
 					{
 						input.setEntity(((global::dramevel.ndb.studio.model.data.DataModelProxy)input.getEntity()).getEntity());
 					}
-				var enumerator3 = ((global::java.util.List)input.getMappings()).iterator();
+				var enumerator3 = input.getMappings().iterator();
 				while (enumerator3.hasNext())
 					{
 						dramevel.ndb.studio.model.data.type.AbstractElementMapping abstractElementMapping = (dramevel.ndb.studio.model.data.type.AbstractElementMapping)enumerator3.next();
 						// Only input mappings carry a source input. Other mapping kinds are
 						// skipped.
-						if ((object)abstractElementMapping is InputMapping)
+						if (abstractElementMapping is InputMapping)
 						{
 							InputMapping inputMapping = (InputMapping)abstractElementMapping;
 							inputMapping.setSourceInput((Input)dramevel.ndb.studio.model.data.PersistencyHelper.getObjectForProxyFromList(viewNode.getInputs(), inputMapping.getSourceInput()));
@@ -1237,11 +1237,11 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				}
 				// Join nodes also hold a central entity and the left and right inputs of each
 				// join. All of these must resolve to inputs of the same node.
-				if ((object)viewNode is JoinNode)
+				if (viewNode is JoinNode)
 				{
 					JoinNode joinNode = (JoinNode)viewNode;
 					joinNode.setCentralEntity((Input)dramevel.ndb.studio.model.data.PersistencyHelper.getObjectForProxyFromList(viewNode.getInputs(), joinNode.getCentralEntity()));
-				var enumerator4 = ((global::java.util.List)joinNode.getJoins()).iterator();
+				var enumerator4 = joinNode.getJoins().iterator();
 				while (enumerator4.hasNext())
 					{
 						Join join = (Join)enumerator4.next();

@@ -49,7 +49,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 	        // Listeners are notified only when eNotificationRequired reports any; the field is
 	        // assigned either way.
 	        if (eNotificationRequired())
-	            eNotify(new ENotificationImpl((InternalEObject) this, 1, 29, (object) columnView, (object) this.baseView));
+	            eNotify(new ENotificationImpl(this, 1, 29, columnView, baseView));
 	    }
 
 	    public virtual ColumnView getBaseView()
@@ -63,7 +63,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 	            // The RESOLVE notification (type 9) is sent only when resolution produced a
 	            // different object; an unresolvable proxy comes back as itself and raises nothing.
 	            if (this.baseView != internalEObject && this.eNotificationRequired())
-	                this.eNotify(new ENotificationImpl((InternalEObject) this, 9, 29, (object) internalEObject, (object) this.baseView));
+	                this.eNotify(new ENotificationImpl(this, 9, 29, internalEObject, baseView));
 	        }
 	        return this.baseView;
 	    }
@@ -89,7 +89,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 	        switch (featureID)
 	        {
 	            case 29:
-	                return num1 != 0 ? (object) this.getBaseView() : (object) this.basicGetBaseView();
+	                return num1 != 0 ? this.getBaseView() : this.basicGetBaseView();
 	            default:
 	                return base.eGet(featureID, num1 != 0, num2 != 0);
 	        }
@@ -115,7 +115,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 	            case 29:
 	                // Unsetting clears the reference through setBaseView, so listeners get a SET
 	                // notification with a null new value.
-	                this.setBaseView((ColumnView) null);
+	                this.setBaseView(null);
 	                break;
 	            default:
 	                base.eUnset(featureID);

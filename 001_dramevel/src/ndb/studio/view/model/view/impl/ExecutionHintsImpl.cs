@@ -66,7 +66,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				countStarElement = eResolveProxy(internalEObject);
 				if (countStarElement != internalEObject && eNotificationRequired())
 				{
-					eNotify(new ENotificationImpl((InternalEObject)this, 9, 0, internalEObject, countStarElement));
+					eNotify(new ENotificationImpl(this, 9, 0, internalEObject, countStarElement));
 				}
 			}
 			return countStarElement;
@@ -115,7 +115,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			countStarElement = newCountStarElement;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl((InternalEObject)this, 1, 0, eObject, countStarElement));
+				eNotify(new ENotificationImpl(this, 1, 0, eObject, countStarElement));
 			}
 		}
 
@@ -130,7 +130,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			enforceSqlExecutionESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl((InternalEObject)this, 1, 1, oldEnforceSqlExecution, enforceSqlExecution, !oldEnforceSqlExecutionESet));
+				eNotify(new ENotificationImpl(this, 1, 1, oldEnforceSqlExecution, enforceSqlExecution, !oldEnforceSqlExecutionESet));
 			}
 		}
 
@@ -147,7 +147,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			engineESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl((InternalEObject)this, 1, 2, columnEngine, engine, num != 0));
+				eNotify(new ENotificationImpl(this, 1, 2, columnEngine, engine, num != 0));
 			}
 		}
 
@@ -161,7 +161,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			preferredEngineESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl((InternalEObject)this, 1, 3, columnEngine, preferredEngine, num != 0));
+				eNotify(new ENotificationImpl(this, 1, 3, columnEngine, preferredEngine, num != 0));
 			}
 		}
 
@@ -174,7 +174,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			runWithInvokerPrivilegesESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl((InternalEObject)this, 1, 4, oldRunWithInvokerPrivileges, runWithInvokerPrivileges, !oldRunWithInvokerPrivilegesESet));
+				eNotify(new ENotificationImpl(this, 1, 4, oldRunWithInvokerPrivileges, runWithInvokerPrivileges, !oldRunWithInvokerPrivilegesESet));
 			}
 		}
 
@@ -188,7 +188,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			semanticESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl((InternalEObject)this, 1, 5, executionSemantic, semantic, num != 0));
+				eNotify(new ENotificationImpl(this, 1, 5, executionSemantic, semantic, num != 0));
 			}
 		}
 
@@ -204,7 +204,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			enforceSqlExecutionESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl((InternalEObject)this, 2, 1, num != 0, false, num2 != 0));
+				eNotify(new ENotificationImpl(this, 2, 1, num != 0, false, num2 != 0));
 			}
 		}
 
@@ -219,7 +219,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			engineESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl((InternalEObject)this, 2, 2, columnEngine, ENGINE_EDEFAULT, num != 0));
+				eNotify(new ENotificationImpl(this, 2, 2, columnEngine, ENGINE_EDEFAULT, num != 0));
 			}
 		}
 
@@ -232,7 +232,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			preferredEngineESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl((InternalEObject)this, 2, 3, columnEngine, PREFERRED_ENGINE_EDEFAULT, num != 0));
+				eNotify(new ENotificationImpl(this, 2, 3, columnEngine, PREFERRED_ENGINE_EDEFAULT, num != 0));
 			}
 		}
 
@@ -245,7 +245,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			runWithInvokerPrivilegesESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl((InternalEObject)this, 2, 4, num != 0, false, num2 != 0));
+				eNotify(new ENotificationImpl(this, 2, 4, num != 0, false, num2 != 0));
 			}
 		}
 
@@ -258,7 +258,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			semanticESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl((InternalEObject)this, 2, 5, executionSemantic, SEMANTIC_EDEFAULT, num != 0));
+				eNotify(new ENotificationImpl(this, 2, 5, executionSemantic, SEMANTIC_EDEFAULT, num != 0));
 			}
 		}
 
@@ -456,7 +456,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			stringBuffer.append(", engine: ");
 			if (engineESet)
 			{
-				stringBuffer.append((object)engine);
+				stringBuffer.append(engine);
 			}
 			else
 			{
@@ -465,7 +465,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			stringBuffer.append(", preferredEngine: ");
 			if (preferredEngineESet)
 			{
-				stringBuffer.append((object)preferredEngine);
+				stringBuffer.append(preferredEngine);
 			}
 			else
 			{
@@ -483,7 +483,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			stringBuffer.append(", semantic: ");
 			if (semanticESet)
 			{
-				stringBuffer.append((object)semantic);
+				stringBuffer.append(semantic);
 			}
 			else
 			{

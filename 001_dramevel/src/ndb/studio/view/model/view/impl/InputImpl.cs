@@ -49,7 +49,7 @@ namespace dramevel.ndb.studio.view.model.view.impl {
             if (this.viewNode != null && this.viewNode.eIsProxy()) {
                 var oldViewNode = (org.eclipse.emf.ecore.InternalEObject)this.viewNode;
                 this.viewNode = (ViewNode)eResolveProxy(oldViewNode);
-                if ((object)this.viewNode != oldViewNode && eNotificationRequired()) {
+                if (viewNode != oldViewNode && eNotificationRequired()) {
                     eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 1, oldViewNode, this.viewNode));
                 }
             }
@@ -66,7 +66,7 @@ namespace dramevel.ndb.studio.view.model.view.impl {
             if (this.entity != null && this.entity.eIsProxy()) {
                 var oldEntity = (org.eclipse.emf.ecore.InternalEObject)this.entity;
                 this.entity = (dramevel.ndb.studio.model.data.entity.Entity)eResolveProxy(oldEntity);
-                if ((object)this.entity != oldEntity && eNotificationRequired()) {
+                if (entity != oldEntity && eNotificationRequired()) {
                     eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 0, oldEntity, this.entity));
                 }
             }
@@ -221,7 +221,7 @@ namespace dramevel.ndb.studio.view.model.view.impl {
                 if (getEntity().isCatalogOnly()) {
                     return dramevel.ndb.studio.model.@base.impl.QualifiedSQLObjectNameImpl.hlpGetSqlName(getEntity().getAuthoringSchemaName(), getEntity().getName());
                 }
-                return new java.lang.StringBuilder(java.lang.String.valueOf((object)getEntity().getNameQualifier())).append("/").append(getEntity().getName()).toString();
+                return new java.lang.StringBuilder(java.lang.String.valueOf(getEntity().getNameQualifier())).append("/").append(getEntity().getName()).toString();
             }
             return null;
         }
@@ -427,7 +427,7 @@ namespace dramevel.ndb.studio.view.model.view.impl {
             // assigned.
             java.lang.StringBuffer result = new java.lang.StringBuffer(base.toString());
             result.append(" (excludedElementNames: ");
-            result.append((object)this.excludedElementNames);
+            result.append(excludedElementNames);
             result.append(", alias: ");
             result.append(this.alias);
             result.append(", selectAll: ");

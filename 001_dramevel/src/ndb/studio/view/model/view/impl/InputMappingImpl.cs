@@ -15,7 +15,7 @@ namespace dramevel.ndb.studio.view.model.view.impl {
             if (this.sourceInput != null && this.sourceInput.eIsProxy()) {
                 var oldSourceInput = (org.eclipse.emf.ecore.InternalEObject)this.sourceInput;
                 this.sourceInput = (Input)eResolveProxy(oldSourceInput);
-                if ((object)this.sourceInput != oldSourceInput && eNotificationRequired()) {
+                if (sourceInput != oldSourceInput && eNotificationRequired()) {
                     eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 3, oldSourceInput, this.sourceInput));
                 }
             }

@@ -54,9 +54,9 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				{
 					org.eclipse.emf.ecore.InternalEObject internalEObject = (org.eclipse.emf.ecore.InternalEObject)(object)centralEntity;
 					centralEntity = (Input)(object)eResolveProxy(internalEObject);
-					if ((object)centralEntity != (object)internalEObject && eNotificationRequired())
+					if (centralEntity != internalEObject && eNotificationRequired())
 					{
-						eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 13, (object)internalEObject, (object)centralEntity));
+						eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 13, internalEObject, centralEntity));
 					}
 				}
 				return centralEntity;
@@ -83,7 +83,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				{
 					// Listeners receive the old and new values even when they are equal, since no
 					// comparison is made first.
-					eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 13, (object)input, (object)centralEntity));
+					eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 13, input, centralEntity));
 				}
 			}
 		}
@@ -128,15 +128,15 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			switch (featureID)
 			{
 			case 12:
-				return (object)getJoins();
+				return getJoins();
 			case 13:
 				// Generic reads resolve the proxy only when asked; otherwise the raw reference is
 				// returned.
 				if (resolve)
 				{
-					return (object)getCentralEntity();
+					return getCentralEntity();
 				}
-				return (object)basicGetCentralEntity();
+				return basicGetCentralEntity();
 			default:
 				return base.eGet(featureID, resolve, coreType);
 			}
@@ -153,8 +153,8 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				switch (featureID)
 				{
 				case 12:
-					((java.util.List)getJoins()).clear();
-					((java.util.List)getJoins()).addAll((java.util.Collection)newValue);
+                        getJoins().clear();
+                        getJoins().addAll((java.util.Collection)newValue);
 					break;
 				case 13:
 					setCentralEntity((Input)newValue);
@@ -175,7 +175,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			switch (featureID)
 			{
 			case 12:
-				((java.util.List)getJoins()).clear();
+                    getJoins().clear();
 				break;
 			case 13:
 				// Unsetting the central entity is the same as assigning null, because a reference
@@ -198,7 +198,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			{
 			case 12:
 				// An empty or never-created list counts as unset.
-				return joins != null && !((java.util.List)joins).isEmpty();
+				return joins != null && !joins.isEmpty();
 			case 13:
 				return centralEntity != null;
 			default:

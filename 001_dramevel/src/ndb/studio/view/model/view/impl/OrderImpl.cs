@@ -45,9 +45,9 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				{
 					org.eclipse.emf.ecore.InternalEObject internalEObject = (org.eclipse.emf.ecore.InternalEObject)(object)element;
 					element = (dramevel.ndb.studio.model.data.type.Element)(object)eResolveProxy(internalEObject);
-					if ((object)element != (object)internalEObject && eNotificationRequired())
+					if (element != internalEObject && eNotificationRequired())
 					{
-						eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 1, (object)internalEObject, (object)element));
+						eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 1, internalEObject, element));
 					}
 				}
 				return element;
@@ -78,7 +78,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				{
 					// The last argument is true only when this set is the first one after an unset
 					// state.
-					this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, (object)sortDirection, (object)direction, num == 0));
+					this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, sortDirection, direction, num == 0));
 				}
 			}
 		}
@@ -93,7 +93,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			this.element = newElement;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, (object)element, (object)this.element));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, element, this.element));
 			}
 		}
 
@@ -113,7 +113,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				directionESet = false;
 				if (eNotificationRequired())
 				{
-					this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 0, (object)sortDirection, (object)DIRECTION_EDEFAULT, num != 0));
+					this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 0, sortDirection, DIRECTION_EDEFAULT, num != 0));
 				}
 			}
 		}
@@ -161,13 +161,13 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			switch (featureID)
 			{
 			case 0:
-				return (object)getDirection();
+				return getDirection();
 			case 1:
 				if (resolve)
 				{
-					return (object)getElement();
+					return getElement();
 				}
-				return (object)basicGetElement();
+				return basicGetElement();
 			default:
 				return base.eGet(featureID, resolve, coreType);
 			}
@@ -242,7 +242,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		})]
 		public override string toString()
 		{
-			if (((org.eclipse.emf.ecore.impl.EObjectImpl)this).eIsProxy())
+			if (this.eIsProxy())
 			{
 				return base.toString();
 			}
@@ -251,7 +251,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			// Unset directions print as "<unset>" even though the field holds ASC.
 			if (directionESet)
 			{
-				stringBuffer.append((object)direction);
+				stringBuffer.append(direction);
 			}
 			else
 			{

@@ -102,7 +102,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			{
 			case 12:
 				// Boxed as a Java Boolean, which is also the type eSet expects back.
-				return (object)java.lang.Boolean.valueOf(isDataSource());
+				return java.lang.Boolean.valueOf(isDataSource());
 			default:
 				return base.eGet(featureID, resolve, coreType);
 			}
@@ -168,7 +168,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		})]
 		public override string toString()
 		{
-			if (((org.eclipse.emf.ecore.impl.EObjectImpl)this).eIsProxy())
+			if (this.eIsProxy())
 			{
 				return base.toString();
 			}

@@ -190,7 +190,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				
 				// The new value replaces the whole content of the mixed map, not a single entry.
 				case 0: 
-					((org.eclipse.emf.ecore.EStructuralFeature.Setting) ((FeatureMap.Internal) getMixed())).set(newValue);
+					((FeatureMap.Internal)getMixed()).set(newValue);
 					return ;
 				
 				case 1: 
@@ -218,16 +218,16 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				
 				// Clearing the mixed map also removes the view, because the view is stored as an
 				// entry inside it.
-				case 0: 
-					((java.util.List) getMixed()).clear();
+				case 0:
+                    getMixed().clear();
 					return ;
 				
-				case 1: 
-					((java.util.List) getXMLNSPrefixMap()).clear();
+				case 1:
+                    getXMLNSPrefixMap().clear();
 					return ;
 				
-				case 2: 
-					((java.util.List) getXSISchemaLocation()).clear();
+				case 2:
+                    getXSISchemaLocation().clear();
 					return ;
 				
 				case 3: 

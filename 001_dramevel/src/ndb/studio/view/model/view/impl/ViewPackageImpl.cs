@@ -169,99 +169,99 @@ namespace dramevel.ndb.studio.view.model.view.impl {
             // Initialize classes and features; add operations and parameters
             this.initEClass(this.aggregationEClass, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Aggregation"), "Aggregation", false, false, true);
             this.initEClass(this.columnViewEClass, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ColumnView"), "ColumnView", false, false, true);
-            this.initEReference(this.getColumnView_DefaultSchema(), ((org.eclipse.emf.ecore.EClassifier)(theBasePackage.getSchemaMappingBasedObject())), null, "defaultSchema", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ColumnView"), false, false, true, true, false, false, true, false, true);
-            this.initEReference(this.getColumnView_ExecutionHints(), ((org.eclipse.emf.ecore.EClassifier)(this.getExecutionHints())), null, "executionHints", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ColumnView"), false, false, true, true, false, false, true, false, true);
-            this.initEReference(this.getColumnView_Parameters(), ((org.eclipse.emf.ecore.EClassifier)(theParamPackage.getParameter())), null, "parameters", null, 0, -1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ColumnView"), false, false, true, true, false, false, true, false, true);
-            this.initEReference(this.getColumnView_Variables(), ((org.eclipse.emf.ecore.EClassifier)(theParamPackage.getVariable())), null, "variables", null, 0, -1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ColumnView"), false, false, true, true, false, false, true, false, true);
-            this.initEReference(this.getColumnView_QueryExpression(), ((org.eclipse.emf.ecore.EClassifier)(theTypePackage.getExpression())), null, "queryExpression", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ColumnView"), false, false, true, true, false, false, true, false, true);
-            this.initEReference(this.getColumnView_ViewNodes(), ((org.eclipse.emf.ecore.EClassifier)(this.getViewNode())), null, "viewNodes", null, 0, -1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ColumnView"), false, false, true, true, false, false, true, false, true);
-            this.initEAttribute(this.getColumnView_ClientDependent(), ((org.eclipse.emf.ecore.EClassifier)(theXMLTypePackage_1.getBoolean())), "clientDependent", "true", 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ColumnView"), false, false, true, true, false, true, false, true);
-            this.initEReference(this.getColumnView_DefaultNode(), ((org.eclipse.emf.ecore.EClassifier)(this.getViewNode())), null, "defaultNode", null, 1, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ColumnView"), false, false, true, false, true, false, true, false, true);
-            this.initEAttribute(this.getColumnView_FixedClient(), ((org.eclipse.emf.ecore.EClassifier)(theXMLTypePackage_1.getShort())), "fixedClient", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ColumnView"), false, false, true, true, false, true, false, true);
-            this.initEAttribute(this.getColumnView_PrincipalKeyElementName(), ((org.eclipse.emf.ecore.EClassifier)(theResourcePackage.getIdentifier())), "principalKeyElementName", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ColumnView"), true, false, true, false, false, true, false, true);
-            this.initEAttribute(this.getColumnView_ScriptParametersCaseSensitive(), ((org.eclipse.emf.ecore.EClassifier)(theXMLTypePackage_1.getBoolean())), "scriptParametersCaseSensitive", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ColumnView"), false, false, true, true, false, true, false, true);
-            org.eclipse.emf.ecore.EOperation op = addEOperation(this.columnViewEClass, ((org.eclipse.emf.ecore.EClassifier)(theParamPackage.getAbstractParameter())), "getParameterByName", 0, 1, true, true);
-            this.addEParameter(op, ((org.eclipse.emf.ecore.EClassifier)(theResourcePackage.getIdentifier())), "name", 0, 1, true, true);
-            op = addEOperation(this.columnViewEClass, ((org.eclipse.emf.ecore.EClassifier)(null)), "renameParameter", 0, 1, true, true);
-            this.addEParameter(op, ((org.eclipse.emf.ecore.EClassifier)(theResourcePackage.getIdentifier())), "parameterName", 0, 1, true, true);
-            this.addEParameter(op, ((org.eclipse.emf.ecore.EClassifier)(theResourcePackage.getIdentifier())), "newParameterName", 0, 1, true, true);
-            this.addEException(op, ((org.eclipse.emf.ecore.EClassifier)(theIntfPackage.getDataModelException())));
-            op = addEOperation(this.columnViewEClass, ((org.eclipse.emf.ecore.EClassifier)(theParamPackage.getAbstractParameter())), "deleteParameter", 0, -1, true, true);
-            this.addEParameter(op, ((org.eclipse.emf.ecore.EClassifier)(theResourcePackage.getIdentifier())), "parameterName", 0, 1, true, true);
-            this.addEParameter(op, ((org.eclipse.emf.ecore.EClassifier)(theXMLTypePackage_1.getString())), "messages", 0, -1, true, true);
-            this.addEException(op, ((org.eclipse.emf.ecore.EClassifier)(theIntfPackage.getDataModelException())));
-            op = addEOperation(this.columnViewEClass, ((org.eclipse.emf.ecore.EClassifier)(null)), "getReferencesOfParameter", 0, 1, true, true);
-            this.addEParameter(op, ((org.eclipse.emf.ecore.EClassifier)(theResourcePackage.getIdentifier())), "parameterName", 0, 1, true, true);
-            this.addEParameter(op, ((org.eclipse.emf.ecore.EClassifier)(theXMLTypePackage_1.getString())), "messages", 0, -1, true, true);
-            this.addEException(op, ((org.eclipse.emf.ecore.EClassifier)(theIntfPackage.getDataModelException())));
+            this.initEReference(this.getColumnView_DefaultSchema(), theBasePackage.getSchemaMappingBasedObject(), null, "defaultSchema", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ColumnView"), false, false, true, true, false, false, true, false, true);
+            this.initEReference(this.getColumnView_ExecutionHints(), this.getExecutionHints(), null, "executionHints", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ColumnView"), false, false, true, true, false, false, true, false, true);
+            this.initEReference(this.getColumnView_Parameters(), theParamPackage.getParameter(), null, "parameters", null, 0, -1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ColumnView"), false, false, true, true, false, false, true, false, true);
+            this.initEReference(this.getColumnView_Variables(), theParamPackage.getVariable(), null, "variables", null, 0, -1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ColumnView"), false, false, true, true, false, false, true, false, true);
+            this.initEReference(this.getColumnView_QueryExpression(), theTypePackage.getExpression(), null, "queryExpression", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ColumnView"), false, false, true, true, false, false, true, false, true);
+            this.initEReference(this.getColumnView_ViewNodes(), this.getViewNode(), null, "viewNodes", null, 0, -1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ColumnView"), false, false, true, true, false, false, true, false, true);
+            this.initEAttribute(this.getColumnView_ClientDependent(), theXMLTypePackage_1.getBoolean(), "clientDependent", "true", 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ColumnView"), false, false, true, true, false, true, false, true);
+            this.initEReference(this.getColumnView_DefaultNode(), this.getViewNode(), null, "defaultNode", null, 1, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ColumnView"), false, false, true, false, true, false, true, false, true);
+            this.initEAttribute(this.getColumnView_FixedClient(), theXMLTypePackage_1.getShort(), "fixedClient", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ColumnView"), false, false, true, true, false, true, false, true);
+            this.initEAttribute(this.getColumnView_PrincipalKeyElementName(), theResourcePackage.getIdentifier(), "principalKeyElementName", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ColumnView"), true, false, true, false, false, true, false, true);
+            this.initEAttribute(this.getColumnView_ScriptParametersCaseSensitive(), theXMLTypePackage_1.getBoolean(), "scriptParametersCaseSensitive", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ColumnView"), false, false, true, true, false, true, false, true);
+            org.eclipse.emf.ecore.EOperation op = addEOperation(this.columnViewEClass, theParamPackage.getAbstractParameter(), "getParameterByName", 0, 1, true, true);
+            this.addEParameter(op, theResourcePackage.getIdentifier(), "name", 0, 1, true, true);
+            op = addEOperation(this.columnViewEClass, null, "renameParameter", 0, 1, true, true);
+            this.addEParameter(op, theResourcePackage.getIdentifier(), "parameterName", 0, 1, true, true);
+            this.addEParameter(op, theResourcePackage.getIdentifier(), "newParameterName", 0, 1, true, true);
+            this.addEException(op, theIntfPackage.getDataModelException());
+            op = addEOperation(this.columnViewEClass, theParamPackage.getAbstractParameter(), "deleteParameter", 0, -1, true, true);
+            this.addEParameter(op, theResourcePackage.getIdentifier(), "parameterName", 0, 1, true, true);
+            this.addEParameter(op, theXMLTypePackage_1.getString(), "messages", 0, -1, true, true);
+            this.addEException(op, theIntfPackage.getDataModelException());
+            op = addEOperation(this.columnViewEClass, null, "getReferencesOfParameter", 0, 1, true, true);
+            this.addEParameter(op, theResourcePackage.getIdentifier(), "parameterName", 0, 1, true, true);
+            this.addEParameter(op, theXMLTypePackage_1.getString(), "messages", 0, -1, true, true);
+            this.addEException(op, theIntfPackage.getDataModelException());
             this.initEClass(this.derivedColumnViewEClass, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.DerivedColumnView"), "DerivedColumnView", false, false, true);
-            this.initEReference(this.getDerivedColumnView_BaseView(), ((org.eclipse.emf.ecore.EClassifier)(this.getColumnView())), null, "baseView", null, 1, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.DerivedColumnView"), true, false, true, false, true, false, true, false, true);
+            this.initEReference(this.getDerivedColumnView_BaseView(), this.getColumnView(), null, "baseView", null, 1, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.DerivedColumnView"), true, false, true, false, true, false, true, false, true);
             this.initEClass(this.executionHintsEClass, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ExecutionHints"), "ExecutionHints", false, false, true);
-            this.initEReference(this.getExecutionHints_CountStarElement(), ((org.eclipse.emf.ecore.EClassifier)(ecorePackage.getEObject())), null, "countStarElement", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ExecutionHints"), false, false, true, false, true, false, true, false, true);
-            this.initEAttribute(this.getExecutionHints_EnforceSqlExecution(), ((org.eclipse.emf.ecore.EClassifier)(theXMLTypePackage_1.getBoolean())), "enforceSqlExecution", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ExecutionHints"), false, false, true, true, false, true, false, true);
-            this.initEAttribute(this.getExecutionHints_Engine(), ((org.eclipse.emf.ecore.EClassifier)(this.getColumnEngine())), "engine", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ExecutionHints"), true, false, true, true, false, true, false, true);
-            this.initEAttribute(this.getExecutionHints_PreferredEngine(), ((org.eclipse.emf.ecore.EClassifier)(this.getColumnEngine())), "preferredEngine", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ExecutionHints"), false, false, true, true, false, true, false, true);
-            this.initEAttribute(this.getExecutionHints_RunWithInvokerPrivileges(), ((org.eclipse.emf.ecore.EClassifier)(theXMLTypePackage_1.getBoolean())), "runWithInvokerPrivileges", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ExecutionHints"), false, false, true, true, false, true, false, true);
-            this.initEAttribute(this.getExecutionHints_Semantic(), ((org.eclipse.emf.ecore.EClassifier)(theBasePackage.getExecutionSemantic())), "semantic", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ExecutionHints"), false, false, true, true, false, true, false, true);
+            this.initEReference(this.getExecutionHints_CountStarElement(), ecorePackage.getEObject(), null, "countStarElement", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ExecutionHints"), false, false, true, false, true, false, true, false, true);
+            this.initEAttribute(this.getExecutionHints_EnforceSqlExecution(), theXMLTypePackage_1.getBoolean(), "enforceSqlExecution", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ExecutionHints"), false, false, true, true, false, true, false, true);
+            this.initEAttribute(this.getExecutionHints_Engine(), this.getColumnEngine(), "engine", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ExecutionHints"), true, false, true, true, false, true, false, true);
+            this.initEAttribute(this.getExecutionHints_PreferredEngine(), this.getColumnEngine(), "preferredEngine", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ExecutionHints"), false, false, true, true, false, true, false, true);
+            this.initEAttribute(this.getExecutionHints_RunWithInvokerPrivileges(), theXMLTypePackage_1.getBoolean(), "runWithInvokerPrivileges", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ExecutionHints"), false, false, true, true, false, true, false, true);
+            this.initEAttribute(this.getExecutionHints_Semantic(), theBasePackage.getExecutionSemantic(), "semantic", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ExecutionHints"), false, false, true, true, false, true, false, true);
             this.initEClass(this.inputEClass, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Input"), "Input", false, false, true);
-            this.initEReference(this.getInput_Entity(), ((org.eclipse.emf.ecore.EClassifier)(theEntityPackage.getEntity())), null, "entity", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Input"), false, false, true, false, true, false, true, false, true);
-            this.initEReference(this.getInput_ViewNode(), ((org.eclipse.emf.ecore.EClassifier)(this.getViewNode())), null, "viewNode", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Input"), false, false, true, false, true, false, true, false, true);
-            this.initEReference(this.getInput_ElementFilters(), ((org.eclipse.emf.ecore.EClassifier)(theTypePackage.getElementFilter())), null, "elementFilters", null, 0, -1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Input"), false, false, true, true, false, false, true, false, true);
-            this.initEReference(this.getInput_Mappings(), ((org.eclipse.emf.ecore.EClassifier)(theTypePackage.getAbstractElementMapping())), null, "mappings", null, 0, -1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Input"), false, false, true, true, false, false, true, false, true);
-            this.initEAttribute(this.getInput_ExcludedElementNames(), ((org.eclipse.emf.ecore.EClassifier)(theResourcePackage.getIdentifier())), "excludedElementNames", null, 0, -1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Input"), false, false, true, false, false, false, false, true);
-            this.initEReference(this.getInput_ParameterMappings(), ((org.eclipse.emf.ecore.EClassifier)(theParamPackage.getAbstractParameterMapping())), null, "parameterMappings", null, 0, -1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Input"), false, false, true, true, false, false, true, false, true);
-            this.initEReference(this.getInput_Layout(), ((org.eclipse.emf.ecore.EClassifier)(this.getShapeLayoutProperties())), null, "layout", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Input"), false, false, true, true, false, false, true, false, true);
-            this.initEAttribute(this.getInput_Alias(), ((org.eclipse.emf.ecore.EClassifier)(theXMLTypePackage_1.getNMTOKEN())), "alias", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Input"), false, false, true, false, false, true, false, true);
-            this.initEAttribute(this.getInput_SelectAll(), ((org.eclipse.emf.ecore.EClassifier)(theXMLTypePackage_1.getBoolean())), "selectAll", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Input"), false, false, true, true, false, true, false, true);
-            op = addEOperation(this.inputEClass, ((org.eclipse.emf.ecore.EClassifier)(theTypePackage.getStructureType())), "getStructure", 0, 1, true, true);
+            this.initEReference(this.getInput_Entity(), theEntityPackage.getEntity(), null, "entity", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Input"), false, false, true, false, true, false, true, false, true);
+            this.initEReference(this.getInput_ViewNode(), this.getViewNode(), null, "viewNode", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Input"), false, false, true, false, true, false, true, false, true);
+            this.initEReference(this.getInput_ElementFilters(), theTypePackage.getElementFilter(), null, "elementFilters", null, 0, -1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Input"), false, false, true, true, false, false, true, false, true);
+            this.initEReference(this.getInput_Mappings(), theTypePackage.getAbstractElementMapping(), null, "mappings", null, 0, -1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Input"), false, false, true, true, false, false, true, false, true);
+            this.initEAttribute(this.getInput_ExcludedElementNames(), theResourcePackage.getIdentifier(), "excludedElementNames", null, 0, -1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Input"), false, false, true, false, false, false, false, true);
+            this.initEReference(this.getInput_ParameterMappings(), theParamPackage.getAbstractParameterMapping(), null, "parameterMappings", null, 0, -1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Input"), false, false, true, true, false, false, true, false, true);
+            this.initEReference(this.getInput_Layout(), this.getShapeLayoutProperties(), null, "layout", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Input"), false, false, true, true, false, false, true, false, true);
+            this.initEAttribute(this.getInput_Alias(), theXMLTypePackage_1.getNMTOKEN(), "alias", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Input"), false, false, true, false, false, true, false, true);
+            this.initEAttribute(this.getInput_SelectAll(), theXMLTypePackage_1.getBoolean(), "selectAll", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Input"), false, false, true, true, false, true, false, true);
+            op = addEOperation(this.inputEClass, theTypePackage.getStructureType(), "getStructure", 0, 1, true, true);
             this.initEClass(this.inputMappingEClass, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.InputMapping"), "InputMapping", false, false, true);
-            this.initEReference(this.getInputMapping_SourceInput(), ((org.eclipse.emf.ecore.EClassifier)(this.getInput())), null, "sourceInput", null, 1, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.InputMapping"), false, false, true, false, true, false, true, false, true);
+            this.initEReference(this.getInputMapping_SourceInput(), this.getInput(), null, "sourceInput", null, 1, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.InputMapping"), false, false, true, false, true, false, true, false, true);
             this.initEClass(this.joinEClass, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Join"), "Join", false, false, true);
-            this.initEAttribute(this.getJoin_LeftElementNames(), ((org.eclipse.emf.ecore.EClassifier)(theResourcePackage.getIdentifier())), "leftElementNames", null, 1, -1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Join"), false, false, true, false, false, false, false, true);
-            this.initEAttribute(this.getJoin_RightElementNames(), ((org.eclipse.emf.ecore.EClassifier)(theResourcePackage.getIdentifier())), "rightElementNames", null, 1, -1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Join"), false, false, true, false, false, false, false, true);
-            this.initEReference(this.getJoin_TemporalJoinProperties(), ((org.eclipse.emf.ecore.EClassifier)(theBasePackage.getTemporalJoinProperties())), null, "temporalJoinProperties", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Join"), false, false, true, true, false, false, true, false, true);
-            this.initEAttribute(this.getJoin_Cardinality(), ((org.eclipse.emf.ecore.EClassifier)(theBasePackage.getCardinality())), "cardinality", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Join"), false, false, true, true, false, true, false, true);
-            this.initEAttribute(this.getJoin_DimensionJoin(), ((org.eclipse.emf.ecore.EClassifier)(theXMLTypePackage_1.getBoolean())), "dimensionJoin", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Join"), false, false, true, true, false, true, false, true);
-            this.initEAttribute(this.getJoin_JoinType(), ((org.eclipse.emf.ecore.EClassifier)(theBasePackage.getJoinType())), "joinType", null, 1, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Join"), false, false, true, true, false, true, false, true);
-            this.initEReference(this.getJoin_LeftInput(), ((org.eclipse.emf.ecore.EClassifier)(this.getInput())), null, "leftInput", null, 1, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Join"), false, false, true, false, true, false, true, false, true);
-            this.initEReference(this.getJoin_RightInput(), ((org.eclipse.emf.ecore.EClassifier)(this.getInput())), null, "rightInput", null, 1, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Join"), false, false, true, false, true, false, true, false, true);
-            this.initEAttribute(this.getJoin_TextJoin(), ((org.eclipse.emf.ecore.EClassifier)(theXMLTypePackage_1.getBoolean())), "textJoin", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Join"), false, false, true, true, false, true, false, true);
-            this.initEAttribute(this.getJoin_TextJoinLanguageElementName(), ((org.eclipse.emf.ecore.EClassifier)(theResourcePackage.getIdentifier())), "textJoinLanguageElementName", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Join"), false, false, true, false, false, true, false, true);
+            this.initEAttribute(this.getJoin_LeftElementNames(), theResourcePackage.getIdentifier(), "leftElementNames", null, 1, -1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Join"), false, false, true, false, false, false, false, true);
+            this.initEAttribute(this.getJoin_RightElementNames(), theResourcePackage.getIdentifier(), "rightElementNames", null, 1, -1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Join"), false, false, true, false, false, false, false, true);
+            this.initEReference(this.getJoin_TemporalJoinProperties(), theBasePackage.getTemporalJoinProperties(), null, "temporalJoinProperties", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Join"), false, false, true, true, false, false, true, false, true);
+            this.initEAttribute(this.getJoin_Cardinality(), theBasePackage.getCardinality(), "cardinality", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Join"), false, false, true, true, false, true, false, true);
+            this.initEAttribute(this.getJoin_DimensionJoin(), theXMLTypePackage_1.getBoolean(), "dimensionJoin", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Join"), false, false, true, true, false, true, false, true);
+            this.initEAttribute(this.getJoin_JoinType(), theBasePackage.getJoinType(), "joinType", null, 1, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Join"), false, false, true, true, false, true, false, true);
+            this.initEReference(this.getJoin_LeftInput(), this.getInput(), null, "leftInput", null, 1, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Join"), false, false, true, false, true, false, true, false, true);
+            this.initEReference(this.getJoin_RightInput(), this.getInput(), null, "rightInput", null, 1, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Join"), false, false, true, false, true, false, true, false, true);
+            this.initEAttribute(this.getJoin_TextJoin(), theXMLTypePackage_1.getBoolean(), "textJoin", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Join"), false, false, true, true, false, true, false, true);
+            this.initEAttribute(this.getJoin_TextJoinLanguageElementName(), theResourcePackage.getIdentifier(), "textJoinLanguageElementName", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Join"), false, false, true, false, false, true, false, true);
             this.initEClass(this.joinNodeEClass, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.JoinNode"), "JoinNode", false, false, true);
-            this.initEReference(this.getJoinNode_Joins(), ((org.eclipse.emf.ecore.EClassifier)(this.getJoin())), null, "joins", null, 1, -1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.JoinNode"), false, false, true, true, false, false, true, false, true);
-            this.initEReference(this.getJoinNode_CentralEntity(), ((org.eclipse.emf.ecore.EClassifier)(this.getInput())), null, "centralEntity", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.JoinNode"), false, false, true, false, true, false, true, false, true);
+            this.initEReference(this.getJoinNode_Joins(), this.getJoin(), null, "joins", null, 1, -1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.JoinNode"), false, false, true, true, false, false, true, false, true);
+            this.initEReference(this.getJoinNode_CentralEntity(), this.getInput(), null, "centralEntity", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.JoinNode"), false, false, true, false, true, false, true, false, true);
             this.initEClass(this.orderEClass, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Order"), "Order", true, false, true);
-            this.initEAttribute(this.getOrder_Direction(), ((org.eclipse.emf.ecore.EClassifier)(theTypePackage.getSortDirection())), "direction", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Order"), false, false, true, true, false, true, false, true);
-            this.initEReference(this.getOrder_Element(), ((org.eclipse.emf.ecore.EClassifier)(theTypePackage.getElement())), null, "element", null, 1, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Order"), false, false, true, false, true, false, true, false, true);
+            this.initEAttribute(this.getOrder_Direction(), theTypePackage.getSortDirection(), "direction", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Order"), false, false, true, true, false, true, false, true);
+            this.initEReference(this.getOrder_Element(), theTypePackage.getElement(), null, "element", null, 1, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Order"), false, false, true, false, true, false, true, false, true);
             this.initEClass(this.projectionEClass, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Projection"), "Projection", false, false, true);
-            this.initEAttribute(this.getProjection_DataSource(), ((org.eclipse.emf.ecore.EClassifier)(theXMLTypePackage_1.getBoolean())), "dataSource", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Projection"), false, false, true, true, false, true, false, true);
+            this.initEAttribute(this.getProjection_DataSource(), theXMLTypePackage_1.getBoolean(), "dataSource", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Projection"), false, false, true, true, false, true, false, true);
             this.initEClass(this.rootViewEClass, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.RootView"), "RootView", false, false, true);
-            this.initEAttribute(this.getRootView_Mixed(), ((org.eclipse.emf.ecore.EClassifier)(ecorePackage.getEFeatureMapEntry())), "mixed", null, 0, -1, null, false, false, true, false, false, false, false, true);
-            this.initEReference(this.getRootView_XMLNSPrefixMap(), ((org.eclipse.emf.ecore.EClassifier)(ecorePackage.getEStringToStringMapEntry())), null, "xMLNSPrefixMap", null, 0, -1, null, true, false, true, true, false, false, true, false, true);
-            this.initEReference(this.getRootView_XSISchemaLocation(), ((org.eclipse.emf.ecore.EClassifier)(ecorePackage.getEStringToStringMapEntry())), null, "xSISchemaLocation", null, 0, -1, null, true, false, true, true, false, false, true, false, true);
-            this.initEReference(this.getRootView_View(), ((org.eclipse.emf.ecore.EClassifier)(this.getColumnView())), null, "view", null, 0, -2, null, true, true, true, true, false, false, true, true, true);
+            this.initEAttribute(this.getRootView_Mixed(), ecorePackage.getEFeatureMapEntry(), "mixed", null, 0, -1, null, false, false, true, false, false, false, false, true);
+            this.initEReference(this.getRootView_XMLNSPrefixMap(), ecorePackage.getEStringToStringMapEntry(), null, "xMLNSPrefixMap", null, 0, -1, null, true, false, true, true, false, false, true, false, true);
+            this.initEReference(this.getRootView_XSISchemaLocation(), ecorePackage.getEStringToStringMapEntry(), null, "xSISchemaLocation", null, 0, -1, null, true, false, true, true, false, false, true, false, true);
+            this.initEReference(this.getRootView_View(), this.getColumnView(), null, "view", null, 0, -2, null, true, true, true, true, false, false, true, true, true);
             this.initEClass(this.scriptEClass, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Script"), "Script", false, false, true);
-            this.initEAttribute(this.getScript_Definition(), ((org.eclipse.emf.ecore.EClassifier)(theXMLTypePackage_1.getString())), "definition", null, 1, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Script"), false, false, true, false, false, true, false, true);
-            this.initEAttribute(this.getScript_Language(), ((org.eclipse.emf.ecore.EClassifier)(theTypePackage.getProcedureLanguage())), "language", null, 1, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Script"), false, false, true, true, false, true, false, true);
+            this.initEAttribute(this.getScript_Definition(), theXMLTypePackage_1.getString(), "definition", null, 1, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Script"), false, false, true, false, false, true, false, true);
+            this.initEAttribute(this.getScript_Language(), theTypePackage.getProcedureLanguage(), "language", null, 1, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Script"), false, false, true, true, false, true, false, true);
             this.initEClass(this.shapeLayoutPropertiesEClass, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ShapeLayoutProperties"), "ShapeLayoutProperties", false, false, true);
-            this.initEAttribute(this.getShapeLayoutProperties_Height(), ((org.eclipse.emf.ecore.EClassifier)(theXMLTypePackage_1.getInt())), "height", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ShapeLayoutProperties"), false, false, true, true, false, true, false, true);
-            this.initEAttribute(this.getShapeLayoutProperties_VisibleInDetailPane(), ((org.eclipse.emf.ecore.EClassifier)(theXMLTypePackage_1.getBoolean())), "visibleInDetailPane", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ShapeLayoutProperties"), false, false, true, true, false, true, false, true);
-            this.initEAttribute(this.getShapeLayoutProperties_Width(), ((org.eclipse.emf.ecore.EClassifier)(theXMLTypePackage_1.getInt())), "width", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ShapeLayoutProperties"), false, false, true, true, false, true, false, true);
-            this.initEAttribute(this.getShapeLayoutProperties_XCoordinate(), ((org.eclipse.emf.ecore.EClassifier)(theXMLTypePackage_1.getInt())), "xCoordinate", null, 1, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ShapeLayoutProperties"), false, false, true, false, false, true, false, true);
-            this.initEAttribute(this.getShapeLayoutProperties_YCoordinate(), ((org.eclipse.emf.ecore.EClassifier)(theXMLTypePackage_1.getInt())), "yCoordinate", null, 1, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ShapeLayoutProperties"), false, false, true, false, false, true, false, true);
+            this.initEAttribute(this.getShapeLayoutProperties_Height(), theXMLTypePackage_1.getInt(), "height", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ShapeLayoutProperties"), false, false, true, true, false, true, false, true);
+            this.initEAttribute(this.getShapeLayoutProperties_VisibleInDetailPane(), theXMLTypePackage_1.getBoolean(), "visibleInDetailPane", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ShapeLayoutProperties"), false, false, true, true, false, true, false, true);
+            this.initEAttribute(this.getShapeLayoutProperties_Width(), theXMLTypePackage_1.getInt(), "width", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ShapeLayoutProperties"), false, false, true, true, false, true, false, true);
+            this.initEAttribute(this.getShapeLayoutProperties_XCoordinate(), theXMLTypePackage_1.getInt(), "xCoordinate", null, 1, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ShapeLayoutProperties"), false, false, true, false, false, true, false, true);
+            this.initEAttribute(this.getShapeLayoutProperties_YCoordinate(), theXMLTypePackage_1.getInt(), "yCoordinate", null, 1, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ShapeLayoutProperties"), false, false, true, false, false, true, false, true);
             this.initEClass(this.unionEClass, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.Union"), "Union", false, false, true);
             this.initEClass(this.viewNodeEClass, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ViewNode"), "ViewNode", true, false, true);
-            this.initEReference(this.getViewNode_FilterExpression(), ((org.eclipse.emf.ecore.EClassifier)(theTypePackage.getExpression())), null, "filterExpression", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ViewNode"), false, false, true, true, false, false, true, false, true);
-            this.initEReference(this.getViewNode_ElementFilters(), ((org.eclipse.emf.ecore.EClassifier)(theTypePackage.getElementFilter())), null, "elementFilters", null, 0, -1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ViewNode"), false, false, true, true, false, false, true, false, true);
-            this.initEReference(this.getViewNode_Inputs(), ((org.eclipse.emf.ecore.EClassifier)(this.getInput())), null, "inputs", null, 0, -1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ViewNode"), false, false, true, true, false, false, true, false, true);
-            this.initEReference(this.getViewNode_Orders(), ((org.eclipse.emf.ecore.EClassifier)(this.getOrder())), null, "orders", null, 0, -1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ViewNode"), false, false, true, true, false, false, true, false, true);
-            this.initEReference(this.getViewNode_Layout(), ((org.eclipse.emf.ecore.EClassifier)(this.getShapeLayoutProperties())), null, "layout", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ViewNode"), false, false, true, true, false, false, true, false, true);
-            op = addEOperation(this.viewNodeEClass, ((org.eclipse.emf.ecore.EClassifier)(null)), "renameAlias", 0, 1, true, true);
-            this.addEParameter(op, ((org.eclipse.emf.ecore.EClassifier)(theResourcePackage.getIdentifier())), "name", 0, 1, true, true);
-            this.addEParameter(op, ((org.eclipse.emf.ecore.EClassifier)(theResourcePackage.getIdentifier())), "newName", 0, 1, true, true);
-            this.addEException(op, ((org.eclipse.emf.ecore.EClassifier)(theIntfPackage.getDataModelException())));
-            op = addEOperation(this.viewNodeEClass, ((org.eclipse.emf.ecore.EClassifier)(theTypePackage.getElement())), "getElementByNameOrAlias", 0, 1, true, true);
-            this.addEParameter(op, ((org.eclipse.emf.ecore.EClassifier)(theResourcePackage.getIdentifier())), "name", 0, 1, true, true);
+            this.initEReference(this.getViewNode_FilterExpression(), theTypePackage.getExpression(), null, "filterExpression", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ViewNode"), false, false, true, true, false, false, true, false, true);
+            this.initEReference(this.getViewNode_ElementFilters(), theTypePackage.getElementFilter(), null, "elementFilters", null, 0, -1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ViewNode"), false, false, true, true, false, false, true, false, true);
+            this.initEReference(this.getViewNode_Inputs(), this.getInput(), null, "inputs", null, 0, -1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ViewNode"), false, false, true, true, false, false, true, false, true);
+            this.initEReference(this.getViewNode_Orders(), this.getOrder(), null, "orders", null, 0, -1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ViewNode"), false, false, true, true, false, false, true, false, true);
+            this.initEReference(this.getViewNode_Layout(), this.getShapeLayoutProperties(), null, "layout", null, 0, 1, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ViewNode"), false, false, true, true, false, false, true, false, true);
+            op = addEOperation(this.viewNodeEClass, null, "renameAlias", 0, 1, true, true);
+            this.addEParameter(op, theResourcePackage.getIdentifier(), "name", 0, 1, true, true);
+            this.addEParameter(op, theResourcePackage.getIdentifier(), "newName", 0, 1, true, true);
+            this.addEException(op, theIntfPackage.getDataModelException());
+            op = addEOperation(this.viewNodeEClass, theTypePackage.getElement(), "getElementByNameOrAlias", 0, 1, true, true);
+            this.addEParameter(op, theResourcePackage.getIdentifier(), "name", 0, 1, true, true);
             this.initEEnum(this.columnEngineEEnum, java.lang.Class.forName("dramevel.ndb.studio.view.model.view.ColumnEngine"), "ColumnEngine");
             this.addEEnumLiteral(this.columnEngineEEnum, dramevel.ndb.studio.view.model.view.ColumnEngine.CALC);
             this.addEEnumLiteral(this.columnEngineEEnum, dramevel.ndb.studio.view.model.view.ColumnEngine.OLAP);
@@ -277,7 +277,7 @@ namespace dramevel.ndb.studio.view.model.view.impl {
         
         public static dramevel.ndb.studio.view.model.view.ViewPackage init() {
             if (isInited) return ((dramevel.ndb.studio.view.model.view.ViewPackage)(org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/ViewModelView.ecore")));
-            dramevel.ndb.studio.view.model.view.impl.ViewPackageImpl theViewPackage = ((dramevel.ndb.studio.view.model.view.impl.ViewPackageImpl)(!((object)org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.get("http://www.sap.com/ndb/ViewModelView.ecore") is dramevel.ndb.studio.view.model.view.impl.ViewPackageImpl) ? new dramevel.ndb.studio.view.model.view.impl.ViewPackageImpl() : (object)org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.get("http://www.sap.com/ndb/ViewModelView.ecore")));
+            dramevel.ndb.studio.view.model.view.impl.ViewPackageImpl theViewPackage = ((dramevel.ndb.studio.view.model.view.impl.ViewPackageImpl)(!(org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.get("http://www.sap.com/ndb/ViewModelView.ecore") is dramevel.ndb.studio.view.model.view.impl.ViewPackageImpl) ? new dramevel.ndb.studio.view.model.view.impl.ViewPackageImpl() : org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.get("http://www.sap.com/ndb/ViewModelView.ecore")));
             isInited = true;
             dramevel.ndb.studio.model.data.type.TypePackage.eINSTANCE.eClass();
             dramevel.ndb.studio.model.data.entity.EntityPackage.eINSTANCE.eClass();
@@ -285,7 +285,7 @@ namespace dramevel.ndb.studio.view.model.view.impl {
             dramevel.ndb.studio.model.data.hier.HierPackage.eINSTANCE.eClass();
             dramevel.ndb.studio.view.model.intf.IntfPackage.eINSTANCE.eClass();
             org.eclipse.emf.ecore.xml.type.XMLTypePackage.eINSTANCE.eClass();
-            dramevel.ndb.studio.view.model.param.impl.ParamPackageImpl theParamPackage = ((dramevel.ndb.studio.view.model.param.impl.ParamPackageImpl)(!((object)org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/ViewModelParameter.ecore") is dramevel.ndb.studio.view.model.param.impl.ParamPackageImpl) ? dramevel.ndb.studio.view.model.param.ParamPackage.eINSTANCE : org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/ViewModelParameter.ecore")));
+            dramevel.ndb.studio.view.model.param.impl.ParamPackageImpl theParamPackage = ((dramevel.ndb.studio.view.model.param.impl.ParamPackageImpl)(!(org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/ViewModelParameter.ecore") is dramevel.ndb.studio.view.model.param.impl.ParamPackageImpl) ? dramevel.ndb.studio.view.model.param.ParamPackage.eINSTANCE : org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/ViewModelParameter.ecore")));
             // Create package meta-data objects
             theViewPackage.createPackageContents();
             theParamPackage.createPackageContents();
@@ -295,7 +295,7 @@ namespace dramevel.ndb.studio.view.model.view.impl {
             // Mark meta-data to indicate it can't be changed
             theViewPackage.freeze();
             // Update the registry and return the package
-            org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.put("http://www.sap.com/ndb/ViewModelView.ecore", (object)theViewPackage);
+            org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.put("http://www.sap.com/ndb/ViewModelView.ecore", theViewPackage);
             return theViewPackage;
         }
         
@@ -331,11 +331,11 @@ namespace dramevel.ndb.studio.view.model.view.impl {
         }
         
         public virtual org.eclipse.emf.ecore.EReference getColumnView_DefaultSchema() {
-            return ((org.eclipse.emf.ecore.EReference)(((org.eclipse.emf.ecore.EClass)(this.columnViewEClass)).getEStructuralFeatures().get(0)));
+            return ((org.eclipse.emf.ecore.EReference)(this.columnViewEClass.getEStructuralFeatures().get(0)));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getColumnView_ExecutionHints() {
-            return ((org.eclipse.emf.ecore.EReference)(((org.eclipse.emf.ecore.EClass)(this.columnViewEClass)).getEStructuralFeatures().get(1)));
+            return ((org.eclipse.emf.ecore.EReference)(this.columnViewEClass.getEStructuralFeatures().get(1)));
         }
         
         public virtual org.eclipse.emf.ecore.EClass getExecutionHints() {
@@ -343,55 +343,55 @@ namespace dramevel.ndb.studio.view.model.view.impl {
         }
         
         public virtual org.eclipse.emf.ecore.EReference getColumnView_Parameters() {
-            return ((org.eclipse.emf.ecore.EReference)(((org.eclipse.emf.ecore.EClass)(this.columnViewEClass)).getEStructuralFeatures().get(2)));
+            return ((org.eclipse.emf.ecore.EReference)(this.columnViewEClass.getEStructuralFeatures().get(2)));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getColumnView_Variables() {
-            return ((org.eclipse.emf.ecore.EReference)(((org.eclipse.emf.ecore.EClass)(this.columnViewEClass)).getEStructuralFeatures().get(3)));
+            return ((org.eclipse.emf.ecore.EReference)(this.columnViewEClass.getEStructuralFeatures().get(3)));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getColumnView_QueryExpression() {
-            return ((org.eclipse.emf.ecore.EReference)(((org.eclipse.emf.ecore.EClass)(this.columnViewEClass)).getEStructuralFeatures().get(4)));
+            return ((org.eclipse.emf.ecore.EReference)(this.columnViewEClass.getEStructuralFeatures().get(4)));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getColumnView_ViewNodes() {
-            return ((org.eclipse.emf.ecore.EReference)(((org.eclipse.emf.ecore.EClass)(this.columnViewEClass)).getEStructuralFeatures().get(5)));
+            return ((org.eclipse.emf.ecore.EReference)(this.columnViewEClass.getEStructuralFeatures().get(5)));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getColumnView_ClientDependent() {
-            return ((org.eclipse.emf.ecore.EAttribute)(((org.eclipse.emf.ecore.EClass)(this.columnViewEClass)).getEStructuralFeatures().get(6)));
+            return ((org.eclipse.emf.ecore.EAttribute)(this.columnViewEClass.getEStructuralFeatures().get(6)));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getColumnView_DefaultNode() {
-            return ((org.eclipse.emf.ecore.EReference)(((org.eclipse.emf.ecore.EClass)(this.columnViewEClass)).getEStructuralFeatures().get(7)));
+            return ((org.eclipse.emf.ecore.EReference)(this.columnViewEClass.getEStructuralFeatures().get(7)));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getColumnView_FixedClient() {
-            return ((org.eclipse.emf.ecore.EAttribute)(((org.eclipse.emf.ecore.EClass)(this.columnViewEClass)).getEStructuralFeatures().get(8)));
+            return ((org.eclipse.emf.ecore.EAttribute)(this.columnViewEClass.getEStructuralFeatures().get(8)));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getColumnView_PrincipalKeyElementName() {
-            return ((org.eclipse.emf.ecore.EAttribute)(((org.eclipse.emf.ecore.EClass)(this.columnViewEClass)).getEStructuralFeatures().get(9)));
+            return ((org.eclipse.emf.ecore.EAttribute)(this.columnViewEClass.getEStructuralFeatures().get(9)));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getColumnView_ScriptParametersCaseSensitive() {
-            return ((org.eclipse.emf.ecore.EAttribute)(((org.eclipse.emf.ecore.EClass)(this.columnViewEClass)).getEStructuralFeatures().get(10)));
+            return ((org.eclipse.emf.ecore.EAttribute)(this.columnViewEClass.getEStructuralFeatures().get(10)));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getDerivedColumnView_BaseView() {
-            return ((org.eclipse.emf.ecore.EReference)(((org.eclipse.emf.ecore.EClass)(this.derivedColumnViewEClass)).getEStructuralFeatures().get(0)));
+            return ((org.eclipse.emf.ecore.EReference)(this.derivedColumnViewEClass.getEStructuralFeatures().get(0)));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getExecutionHints_CountStarElement() {
-            return ((org.eclipse.emf.ecore.EReference)(((org.eclipse.emf.ecore.EClass)(this.executionHintsEClass)).getEStructuralFeatures().get(0)));
+            return ((org.eclipse.emf.ecore.EReference)(this.executionHintsEClass.getEStructuralFeatures().get(0)));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getExecutionHints_EnforceSqlExecution() {
-            return ((org.eclipse.emf.ecore.EAttribute)(((org.eclipse.emf.ecore.EClass)(this.executionHintsEClass)).getEStructuralFeatures().get(1)));
+            return ((org.eclipse.emf.ecore.EAttribute)(this.executionHintsEClass.getEStructuralFeatures().get(1)));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getExecutionHints_Engine() {
-            return ((org.eclipse.emf.ecore.EAttribute)(((org.eclipse.emf.ecore.EClass)(this.executionHintsEClass)).getEStructuralFeatures().get(2)));
+            return ((org.eclipse.emf.ecore.EAttribute)(this.executionHintsEClass.getEStructuralFeatures().get(2)));
         }
         
         public virtual org.eclipse.emf.ecore.EEnum getColumnEngine() {
@@ -399,43 +399,43 @@ namespace dramevel.ndb.studio.view.model.view.impl {
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getExecutionHints_PreferredEngine() {
-            return ((org.eclipse.emf.ecore.EAttribute)(((org.eclipse.emf.ecore.EClass)(this.executionHintsEClass)).getEStructuralFeatures().get(3)));
+            return ((org.eclipse.emf.ecore.EAttribute)(this.executionHintsEClass.getEStructuralFeatures().get(3)));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getExecutionHints_RunWithInvokerPrivileges() {
-            return ((org.eclipse.emf.ecore.EAttribute)(((org.eclipse.emf.ecore.EClass)(this.executionHintsEClass)).getEStructuralFeatures().get(4)));
+            return ((org.eclipse.emf.ecore.EAttribute)(this.executionHintsEClass.getEStructuralFeatures().get(4)));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getExecutionHints_Semantic() {
-            return ((org.eclipse.emf.ecore.EAttribute)(((org.eclipse.emf.ecore.EClass)(this.executionHintsEClass)).getEStructuralFeatures().get(5)));
+            return ((org.eclipse.emf.ecore.EAttribute)(this.executionHintsEClass.getEStructuralFeatures().get(5)));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getInput_Entity() {
-            return ((org.eclipse.emf.ecore.EReference)(((org.eclipse.emf.ecore.EClass)(this.inputEClass)).getEStructuralFeatures().get(0)));
+            return ((org.eclipse.emf.ecore.EReference)(this.inputEClass.getEStructuralFeatures().get(0)));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getInput_ViewNode() {
-            return ((org.eclipse.emf.ecore.EReference)(((org.eclipse.emf.ecore.EClass)(this.inputEClass)).getEStructuralFeatures().get(1)));
+            return ((org.eclipse.emf.ecore.EReference)(this.inputEClass.getEStructuralFeatures().get(1)));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getInput_ElementFilters() {
-            return ((org.eclipse.emf.ecore.EReference)(((org.eclipse.emf.ecore.EClass)(this.inputEClass)).getEStructuralFeatures().get(2)));
+            return ((org.eclipse.emf.ecore.EReference)(this.inputEClass.getEStructuralFeatures().get(2)));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getInput_Mappings() {
-            return ((org.eclipse.emf.ecore.EReference)(((org.eclipse.emf.ecore.EClass)(this.inputEClass)).getEStructuralFeatures().get(3)));
+            return ((org.eclipse.emf.ecore.EReference)(this.inputEClass.getEStructuralFeatures().get(3)));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getInput_ExcludedElementNames() {
-            return ((org.eclipse.emf.ecore.EAttribute)(((org.eclipse.emf.ecore.EClass)(this.inputEClass)).getEStructuralFeatures().get(4)));
+            return ((org.eclipse.emf.ecore.EAttribute)(this.inputEClass.getEStructuralFeatures().get(4)));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getInput_ParameterMappings() {
-            return ((org.eclipse.emf.ecore.EReference)(((org.eclipse.emf.ecore.EClass)(this.inputEClass)).getEStructuralFeatures().get(5)));
+            return ((org.eclipse.emf.ecore.EReference)(this.inputEClass.getEStructuralFeatures().get(5)));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getInput_Layout() {
-            return ((org.eclipse.emf.ecore.EReference)(((org.eclipse.emf.ecore.EClass)(this.inputEClass)).getEStructuralFeatures().get(6)));
+            return ((org.eclipse.emf.ecore.EReference)(this.inputEClass.getEStructuralFeatures().get(6)));
         }
         
         public virtual org.eclipse.emf.ecore.EClass getShapeLayoutProperties() {
@@ -443,15 +443,15 @@ namespace dramevel.ndb.studio.view.model.view.impl {
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getInput_Alias() {
-            return ((org.eclipse.emf.ecore.EAttribute)(((org.eclipse.emf.ecore.EClass)(this.inputEClass)).getEStructuralFeatures().get(7)));
+            return ((org.eclipse.emf.ecore.EAttribute)(this.inputEClass.getEStructuralFeatures().get(7)));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getInput_SelectAll() {
-            return ((org.eclipse.emf.ecore.EAttribute)(((org.eclipse.emf.ecore.EClass)(this.inputEClass)).getEStructuralFeatures().get(8)));
+            return ((org.eclipse.emf.ecore.EAttribute)(this.inputEClass.getEStructuralFeatures().get(8)));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getInputMapping_SourceInput() {
-            return ((org.eclipse.emf.ecore.EReference)(((org.eclipse.emf.ecore.EClass)(this.inputMappingEClass)).getEStructuralFeatures().get(0)));
+            return ((org.eclipse.emf.ecore.EReference)(this.inputMappingEClass.getEStructuralFeatures().get(0)));
         }
         
         public virtual org.eclipse.emf.ecore.EClass getInput() {
@@ -459,47 +459,47 @@ namespace dramevel.ndb.studio.view.model.view.impl {
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getJoin_LeftElementNames() {
-            return ((org.eclipse.emf.ecore.EAttribute)(((org.eclipse.emf.ecore.EClass)(this.joinEClass)).getEStructuralFeatures().get(0)));
+            return ((org.eclipse.emf.ecore.EAttribute)(this.joinEClass.getEStructuralFeatures().get(0)));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getJoin_RightElementNames() {
-            return ((org.eclipse.emf.ecore.EAttribute)(((org.eclipse.emf.ecore.EClass)(this.joinEClass)).getEStructuralFeatures().get(1)));
+            return ((org.eclipse.emf.ecore.EAttribute)(this.joinEClass.getEStructuralFeatures().get(1)));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getJoin_TemporalJoinProperties() {
-            return ((org.eclipse.emf.ecore.EReference)(((org.eclipse.emf.ecore.EClass)(this.joinEClass)).getEStructuralFeatures().get(2)));
+            return ((org.eclipse.emf.ecore.EReference)(this.joinEClass.getEStructuralFeatures().get(2)));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getJoin_Cardinality() {
-            return ((org.eclipse.emf.ecore.EAttribute)(((org.eclipse.emf.ecore.EClass)(this.joinEClass)).getEStructuralFeatures().get(3)));
+            return ((org.eclipse.emf.ecore.EAttribute)(this.joinEClass.getEStructuralFeatures().get(3)));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getJoin_DimensionJoin() {
-            return ((org.eclipse.emf.ecore.EAttribute)(((org.eclipse.emf.ecore.EClass)(this.joinEClass)).getEStructuralFeatures().get(4)));
+            return ((org.eclipse.emf.ecore.EAttribute)(this.joinEClass.getEStructuralFeatures().get(4)));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getJoin_JoinType() {
-            return ((org.eclipse.emf.ecore.EAttribute)(((org.eclipse.emf.ecore.EClass)(this.joinEClass)).getEStructuralFeatures().get(5)));
+            return ((org.eclipse.emf.ecore.EAttribute)(this.joinEClass.getEStructuralFeatures().get(5)));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getJoin_LeftInput() {
-            return ((org.eclipse.emf.ecore.EReference)(((org.eclipse.emf.ecore.EClass)(this.joinEClass)).getEStructuralFeatures().get(6)));
+            return ((org.eclipse.emf.ecore.EReference)(this.joinEClass.getEStructuralFeatures().get(6)));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getJoin_RightInput() {
-            return ((org.eclipse.emf.ecore.EReference)(((org.eclipse.emf.ecore.EClass)(this.joinEClass)).getEStructuralFeatures().get(7)));
+            return ((org.eclipse.emf.ecore.EReference)(this.joinEClass.getEStructuralFeatures().get(7)));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getJoin_TextJoin() {
-            return ((org.eclipse.emf.ecore.EAttribute)(((org.eclipse.emf.ecore.EClass)(this.joinEClass)).getEStructuralFeatures().get(8)));
+            return ((org.eclipse.emf.ecore.EAttribute)(this.joinEClass.getEStructuralFeatures().get(8)));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getJoin_TextJoinLanguageElementName() {
-            return ((org.eclipse.emf.ecore.EAttribute)(((org.eclipse.emf.ecore.EClass)(this.joinEClass)).getEStructuralFeatures().get(9)));
+            return ((org.eclipse.emf.ecore.EAttribute)(this.joinEClass.getEStructuralFeatures().get(9)));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getJoinNode_Joins() {
-            return ((org.eclipse.emf.ecore.EReference)(((org.eclipse.emf.ecore.EClass)(this.joinNodeEClass)).getEStructuralFeatures().get(0)));
+            return ((org.eclipse.emf.ecore.EReference)(this.joinNodeEClass.getEStructuralFeatures().get(0)));
         }
         
         public virtual org.eclipse.emf.ecore.EClass getJoin() {
@@ -507,79 +507,79 @@ namespace dramevel.ndb.studio.view.model.view.impl {
         }
         
         public virtual org.eclipse.emf.ecore.EReference getJoinNode_CentralEntity() {
-            return ((org.eclipse.emf.ecore.EReference)(((org.eclipse.emf.ecore.EClass)(this.joinNodeEClass)).getEStructuralFeatures().get(1)));
+            return ((org.eclipse.emf.ecore.EReference)(this.joinNodeEClass.getEStructuralFeatures().get(1)));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getOrder_Direction() {
-            return ((org.eclipse.emf.ecore.EAttribute)(((org.eclipse.emf.ecore.EClass)(this.orderEClass)).getEStructuralFeatures().get(0)));
+            return ((org.eclipse.emf.ecore.EAttribute)(this.orderEClass.getEStructuralFeatures().get(0)));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getOrder_Element() {
-            return ((org.eclipse.emf.ecore.EReference)(((org.eclipse.emf.ecore.EClass)(this.orderEClass)).getEStructuralFeatures().get(1)));
+            return ((org.eclipse.emf.ecore.EReference)(this.orderEClass.getEStructuralFeatures().get(1)));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getProjection_DataSource() {
-            return ((org.eclipse.emf.ecore.EAttribute)(((org.eclipse.emf.ecore.EClass)(this.projectionEClass)).getEStructuralFeatures().get(0)));
+            return ((org.eclipse.emf.ecore.EAttribute)(this.projectionEClass.getEStructuralFeatures().get(0)));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getRootView_Mixed() {
-            return ((org.eclipse.emf.ecore.EAttribute)(((org.eclipse.emf.ecore.EClass)(this.rootViewEClass)).getEStructuralFeatures().get(0)));
+            return ((org.eclipse.emf.ecore.EAttribute)(this.rootViewEClass.getEStructuralFeatures().get(0)));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getRootView_XMLNSPrefixMap() {
-            return ((org.eclipse.emf.ecore.EReference)(((org.eclipse.emf.ecore.EClass)(this.rootViewEClass)).getEStructuralFeatures().get(1)));
+            return ((org.eclipse.emf.ecore.EReference)(this.rootViewEClass.getEStructuralFeatures().get(1)));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getRootView_XSISchemaLocation() {
-            return ((org.eclipse.emf.ecore.EReference)(((org.eclipse.emf.ecore.EClass)(this.rootViewEClass)).getEStructuralFeatures().get(2)));
+            return ((org.eclipse.emf.ecore.EReference)(this.rootViewEClass.getEStructuralFeatures().get(2)));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getRootView_View() {
-            return ((org.eclipse.emf.ecore.EReference)(((org.eclipse.emf.ecore.EClass)(this.rootViewEClass)).getEStructuralFeatures().get(3)));
+            return ((org.eclipse.emf.ecore.EReference)(this.rootViewEClass.getEStructuralFeatures().get(3)));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getScript_Definition() {
-            return ((org.eclipse.emf.ecore.EAttribute)(((org.eclipse.emf.ecore.EClass)(this.scriptEClass)).getEStructuralFeatures().get(0)));
+            return ((org.eclipse.emf.ecore.EAttribute)(this.scriptEClass.getEStructuralFeatures().get(0)));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getScript_Language() {
-            return ((org.eclipse.emf.ecore.EAttribute)(((org.eclipse.emf.ecore.EClass)(this.scriptEClass)).getEStructuralFeatures().get(1)));
+            return ((org.eclipse.emf.ecore.EAttribute)(this.scriptEClass.getEStructuralFeatures().get(1)));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getShapeLayoutProperties_Height() {
-            return ((org.eclipse.emf.ecore.EAttribute)(((org.eclipse.emf.ecore.EClass)(this.shapeLayoutPropertiesEClass)).getEStructuralFeatures().get(0)));
+            return ((org.eclipse.emf.ecore.EAttribute)(this.shapeLayoutPropertiesEClass.getEStructuralFeatures().get(0)));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getShapeLayoutProperties_VisibleInDetailPane() {
-            return ((org.eclipse.emf.ecore.EAttribute)(((org.eclipse.emf.ecore.EClass)(this.shapeLayoutPropertiesEClass)).getEStructuralFeatures().get(1)));
+            return ((org.eclipse.emf.ecore.EAttribute)(this.shapeLayoutPropertiesEClass.getEStructuralFeatures().get(1)));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getShapeLayoutProperties_Width() {
-            return ((org.eclipse.emf.ecore.EAttribute)(((org.eclipse.emf.ecore.EClass)(this.shapeLayoutPropertiesEClass)).getEStructuralFeatures().get(2)));
+            return ((org.eclipse.emf.ecore.EAttribute)(this.shapeLayoutPropertiesEClass.getEStructuralFeatures().get(2)));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getShapeLayoutProperties_XCoordinate() {
-            return ((org.eclipse.emf.ecore.EAttribute)(((org.eclipse.emf.ecore.EClass)(this.shapeLayoutPropertiesEClass)).getEStructuralFeatures().get(3)));
+            return ((org.eclipse.emf.ecore.EAttribute)(this.shapeLayoutPropertiesEClass.getEStructuralFeatures().get(3)));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getShapeLayoutProperties_YCoordinate() {
-            return ((org.eclipse.emf.ecore.EAttribute)(((org.eclipse.emf.ecore.EClass)(this.shapeLayoutPropertiesEClass)).getEStructuralFeatures().get(4)));
+            return ((org.eclipse.emf.ecore.EAttribute)(this.shapeLayoutPropertiesEClass.getEStructuralFeatures().get(4)));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getViewNode_FilterExpression() {
-            return ((org.eclipse.emf.ecore.EReference)(((org.eclipse.emf.ecore.EClass)(this.viewNodeEClass)).getEStructuralFeatures().get(0)));
+            return ((org.eclipse.emf.ecore.EReference)(this.viewNodeEClass.getEStructuralFeatures().get(0)));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getViewNode_ElementFilters() {
-            return ((org.eclipse.emf.ecore.EReference)(((org.eclipse.emf.ecore.EClass)(this.viewNodeEClass)).getEStructuralFeatures().get(1)));
+            return ((org.eclipse.emf.ecore.EReference)(this.viewNodeEClass.getEStructuralFeatures().get(1)));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getViewNode_Inputs() {
-            return ((org.eclipse.emf.ecore.EReference)(((org.eclipse.emf.ecore.EClass)(this.viewNodeEClass)).getEStructuralFeatures().get(2)));
+            return ((org.eclipse.emf.ecore.EReference)(this.viewNodeEClass.getEStructuralFeatures().get(2)));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getViewNode_Orders() {
-            return ((org.eclipse.emf.ecore.EReference)(((org.eclipse.emf.ecore.EClass)(this.viewNodeEClass)).getEStructuralFeatures().get(3)));
+            return ((org.eclipse.emf.ecore.EReference)(this.viewNodeEClass.getEStructuralFeatures().get(3)));
         }
         
         public virtual org.eclipse.emf.ecore.EClass getOrder() {
@@ -587,7 +587,7 @@ namespace dramevel.ndb.studio.view.model.view.impl {
         }
         
         public virtual org.eclipse.emf.ecore.EReference getViewNode_Layout() {
-            return ((org.eclipse.emf.ecore.EReference)(((org.eclipse.emf.ecore.EClass)(this.viewNodeEClass)).getEStructuralFeatures().get(4)));
+            return ((org.eclipse.emf.ecore.EReference)(this.viewNodeEClass.getEStructuralFeatures().get(4)));
         }
         
         protected internal virtual void createExtendedMetaDataAnnotations() {

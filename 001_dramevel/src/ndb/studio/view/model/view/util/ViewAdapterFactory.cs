@@ -357,7 +357,7 @@ namespace dramevel.ndb.studio.view.model.view.util
         {
             // Reference comparison: the package singleton itself counts as a type this factory
             // serves, which lets callers look adapters up by package.
-            if (@object == (object)modelPackage)
+            if (@object == modelPackage)
             {
                 return true;
             }
@@ -368,7 +368,7 @@ namespace dramevel.ndb.studio.view.model.view.util
             // Only objects whose class belongs directly to this package qualify; objects from
             // other packages are refused even when the switch has a case for their type, such as
             // repository or data-type classes.
-            if ((object)((EObject)@object).eClass().getEPackage() == (object)modelPackage)
+            if (((EObject)@object).eClass().getEPackage() == modelPackage)
             {
                 return true;
             }

@@ -46,7 +46,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
             request.put("what", "singleInactiveObject");
             // The object is identified by parent folder name, file name and the resource type from
             // the URI. The first id field is always empty here.
-            request.put("object", new ObjectId("", ((IRepositoryNode)repositoryFolder).getName(), repoFile.getName(), type));
+            request.put("object", new ObjectId("", repositoryFolder.getName(), repoFile.getName(), type));
             request.put("session", new Session(Session.SessionType.Inactive, getUserId(), getDefaultWorkspace(), new java.util.Date()));
             // An active file always sends its activation details, even on auto-save. Only an
             // inactive file skips metadata when auto-saving.
@@ -61,7 +61,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
             ObjectCollection collectionXref = new ObjectCollection();
             List dependentObjectURIs = repoFile.getDependentObjects();
             // A null list sends an empty reference list rather than no "xrefList" entry.
-            if ((object)dependentObjectURIs != null)
+            if (dependentObjectURIs != null)
             {
                 Iterator i = repoFile.getDependentObjects().iterator();
                 while (i.hasNext())
@@ -140,7 +140,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
             Request request = new Request();
             request.put("action", "write");
             request.put("what", "singleInactiveObject");
-            request.put("object", new ObjectId("", ((IRepositoryNode)repositoryFolder).getName(), newDBRepFile.getName(), type));
+            request.put("object", new ObjectId("", repositoryFolder.getName(), newDBRepFile.getName(), type));
             request.put("session", new Session(Session.SessionType.Inactive, getUserId(), getDefaultWorkspace(), new java.util.Date()));
             MetadataObject metadataObj = null;
             if (newDBRepFile.isActive())
@@ -152,14 +152,14 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
                 metadataObj = new MetadataObjectInactive(STR_TRUE.Equals(newDBRepFile.getEdit()), false, newDBRepFile.getRepoLastChangedAt(), newDBRepFile.getVersionNumber());
             }
             // The "metadata" key is only added when one of the two branches built an object.
-            if ((object)metadataObj != null)
+            if (metadataObj != null)
             {
                 request.put("metadata", metadataObj);
             }
             ObjectCollection collectionXref = new ObjectCollection();
             List dependentObjectURIs = newDBRepFile.getDependentObjects();
             HashMap hashMap = new HashMap();
-            if ((object)dependentObjectURIs != null)
+            if (dependentObjectURIs != null)
             {
                 Iterator i = dependentObjectURIs.iterator();
                 while (i.hasNext())
@@ -197,11 +197,11 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
             request.put("xrefList", collectionXref);
             // An empty reference list asks the server to determine the references itself. This
             // applies to a calculation view and to any other type.
-            if (String.instancehelper_equalsIgnoreCase(newDBRepFile.getType().getName(), "CALCULATION_VIEW") && (object)collectionXref != null && collectionXref.size() == 0)
+            if (String.instancehelper_equalsIgnoreCase(newDBRepFile.getType().getName(), "CALCULATION_VIEW") && collectionXref != null && collectionXref.size() == 0)
             {
                 request.put("determineReferences", "1");
             }
-            if ((object)collectionXref != null && collectionXref.size() == 0)
+            if (collectionXref != null && collectionXref.size() == 0)
             {
                 request.put("determineReferences", "1");
             }
@@ -252,7 +252,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
                 setFileMetadata(newDBRepFile, metadataObj2);
                 Version version = (Version)response.getAttributeValue("version", new Version());
                 // Without a version in the reply, the updated-by value keeps its earlier value.
-                if ((object)version != null)
+                if (version != null)
                 {
                     newDBRepFile.setUpdatedBy(version.getOwner());
                 }
@@ -387,7 +387,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 					}
 					Response response = getInternal(name, type, folder, 
 						Session.SessionType.Active, null);
-					if ((object)response == null)
+					if (response == null)
 					{
 						return null;
 					}

@@ -157,7 +157,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 				int length;
 				NewDBRepositoryProvider.PrivilegeType[] arrayOfPrivilegeType3 = new NewDBRepositoryProvider.PrivilegeType[length = arrayOfPrivilegeType2.Length];
 				NewDBRepositoryProvider.PrivilegeType[] arrayOfPrivilegeType4 = arrayOfPrivilegeType3;
-				System.Array.Copy((System.Array) arrayOfPrivilegeType1, num1, (System.Array) arrayOfPrivilegeType3, 0, length);
+				System.Array.Copy(arrayOfPrivilegeType1, num1, arrayOfPrivilegeType3, 0, length);
 				return arrayOfPrivilegeType4;
 			}
 
@@ -169,7 +169,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 				// privilege string from getValue() such as "REPO.EDIT_NATIVE_OBJECTS".
 				// java.lang.Enum.valueOf throws IllegalArgumentException for an unknown name and
 				// NullPointerException for null.
-				return (NewDBRepositoryProvider.PrivilegeType) global::java.lang.Enum.valueOf((global::java.lang.Class) ClassLiteral<NewDBRepositoryProvider.PrivilegeType>.Value, str);
+				return (NewDBRepositoryProvider.PrivilegeType) global::java.lang.Enum.valueOf(ClassLiteral<PrivilegeType>.Value, str);
 			}
 		}
 
@@ -242,7 +242,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 				int length;
 				NewDBRepositoryProvider.ReferencingFilesFilterTypes[] arrayOfReferencingFilesFilterTypes3 = new NewDBRepositoryProvider.ReferencingFilesFilterTypes[length = arrayOfReferencingFilesFilterTypes2.Length];
 				NewDBRepositoryProvider.ReferencingFilesFilterTypes[] arrayOfReferencingFilesFilterTypes4 = arrayOfReferencingFilesFilterTypes3;
-				System.Array.Copy((System.Array) arrayOfReferencingFilesFilterTypes1, num1, (System.Array) arrayOfReferencingFilesFilterTypes3, 0, length);
+				System.Array.Copy(arrayOfReferencingFilesFilterTypes1, num1, arrayOfReferencingFilesFilterTypes3, 0, length);
 				return arrayOfReferencingFilesFilterTypes4;
 			}
 
@@ -252,7 +252,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 			{
 				// This matches the constant name such as "XRT_EXTENSION", not its value "1". An
 				// unknown name throws IllegalArgumentException.
-				return (NewDBRepositoryProvider.ReferencingFilesFilterTypes) global::java.lang.Enum.valueOf((global::java.lang.Class) ClassLiteral<NewDBRepositoryProvider.ReferencingFilesFilterTypes>.Value, str);
+				return (NewDBRepositoryProvider.ReferencingFilesFilterTypes) global::java.lang.Enum.valueOf(ClassLiteral<ReferencingFilesFilterTypes>.Value, str);
 			}
 		}
 

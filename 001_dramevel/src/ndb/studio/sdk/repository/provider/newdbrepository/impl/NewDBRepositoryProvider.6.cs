@@ -79,7 +79,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 			request.put("action", "list");
 			request.put("what", "subpackages");
 			request.put("tenant", "");
-			request.put("package", folder is IRootFolder ? "" : ((IRepositoryNode)folder).getName());
+			request.put("package", folder is IRootFolder ? "" : folder.getName());
 			PackageInfo[] packageInfos = (PackageInfo[])execute(request).getAttributeValues("packages", new PackageInfo());
 			ArrayList packages = new ArrayList();
 			if (packageInfos != null)
@@ -113,7 +113,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 			Request request = new Request();
 			request.put("action", "list");
 			request.put("what", "objects");
-			request.put("package", ((IRepositoryNode)folder).getName());
+			request.put("package", folder.getName());
 			if (types != null && types.size() > 0)
 			{
 				string[] typeNames = new string[types.size()];

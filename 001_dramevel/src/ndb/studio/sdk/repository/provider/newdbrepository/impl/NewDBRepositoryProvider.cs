@@ -50,7 +50,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 			repoInput = input;
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable((ushort)2630), Signature("(Ljava/util/List<Ljava/net/URI;>;)Lcom/sap/ndb/studio/sdk/base/IStatusMessage;")]
+		[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(2630), Signature("(Ljava/util/List<Ljava/net/URI;>;)Lcom/sap/ndb/studio/sdk/base/IStatusMessage;")]
 		public virtual dramevel.ndb.studio.sdk.@base.IStatusMessage activate(List fileURIList)
 		{
 			// Activation without an explicit mode always uses the cascading two-phase mode.
@@ -102,7 +102,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 				}
 				catch (dramevel.ndb.studio.sdk.@base.exceptions.InvalidURIException ex)
 				{
-					return new dramevel.ndb.studio.sdk.repository.impl.ValidateStatusMessage(dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, ((Throwable)ex).getMessage());
+					return new dramevel.ndb.studio.sdk.repository.impl.ValidateStatusMessage(dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, ex.getMessage());
 				}
 				// The first ObjectId argument is always an empty string here; only package, name
 				// and type come from the URI.
@@ -165,7 +165,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 				}
 				catch (dramevel.ndb.studio.sdk.@base.exceptions.InvalidURIException ex)
 				{
-					return new dramevel.ndb.studio.sdk.repository.impl.ValidateStatusMessage(dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, ((Throwable)ex).getMessage());
+					return new dramevel.ndb.studio.sdk.repository.impl.ValidateStatusMessage(dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, ex.getMessage());
 				}
 				dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.ObjectId id = new dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.ObjectId("", packageNameFromURI, objectNameFromURI, resourceTypeFromURI);
 				objectCollection.add(id);

@@ -101,7 +101,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
                 if (RepositoryLogger.logProcessingTime())
                     RepositoryLogger.LogWrite("JSON parsing over", "");
                 RepositoryLogger.LogWrite("Response", Response_Str);
-                if (RepositoryLogger.logAttachment() && this.response.getStringAttachment() != null && (object)this.response.getStringAttachment() != (object)"")
+                if (RepositoryLogger.logAttachment() && this.response.getStringAttachment() != null && this.response.getStringAttachment() != (object)"")
                     RepositoryLogger.LogWrite("Response Attachment", this.response.getStringAttachment());
             }
             catch (SQLException ex)

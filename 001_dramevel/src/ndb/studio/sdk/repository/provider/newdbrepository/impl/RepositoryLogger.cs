@@ -33,13 +33,13 @@ lock (ikvm.@internal.ClassLiteral<RepositoryLogger>.Value)
  string lineSeparator = java.lang.System.getProperty("line.separator");
  try
  {
- buffer.append((string) lineSeparator);
- buffer.append(new java.lang.StringBuilder(java.lang.String.valueOf((object) dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.RepositoryUtility.formatDateTime(now))).append(": ").append(what).toString());
- buffer.append((string) lineSeparator);
+ buffer.append(lineSeparator);
+ buffer.append(new java.lang.StringBuilder(java.lang.String.valueOf(dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.RepositoryUtility.formatDateTime(now))).append(": ").append(what).toString());
+ buffer.append(lineSeparator);
  buffer.append("--------------------------------------------------------------------");
- buffer.append((string) lineSeparator);
+ buffer.append(lineSeparator);
  buffer.append(message);
- buffer.append((string) lineSeparator);
+ buffer.append(lineSeparator);
  // Opened in append mode so earlier entries are kept.
  fw = new java.io.FileWriter(getLogFilePath(), true);
  fw.append(java.lang.CharSequence.Cast(buffer.toString()));
@@ -75,14 +75,14 @@ if (!logDetailsSet)
  try
  {
  java.util.Properties properties = new java.util.Properties();
- properties.load((java.io.InputStream) new java.io.FileInputStream("DRADARELModelerConfiguration.properties"));
+ properties.load(new java.io.FileInputStream("DRADARELModelerConfiguration.properties"));
  // Only a case-insensitive "true" enables logging; a missing key gives false.
  setLoggingOfRepositoryCalls(java.lang.String.instancehelper_equalsIgnoreCase(properties.getProperty("EnableLogging"), "true"));
  setLogFilePath(properties.getProperty("LogFolder"));
  // A folder must end in a backslash because the file name is appended directly.
  if (!java.lang.String.instancehelper_isEmpty(path) && !java.lang.String.instancehelper_endsWith(path, "\\"))
  {
- path = new java.lang.StringBuilder(java.lang.String.valueOf((object) path)).append("\\").toString();
+ path = new java.lang.StringBuilder(java.lang.String.valueOf(path)).append("\\").toString();
  }
  }
  catch (System.Exception  _E0)
@@ -140,7 +140,7 @@ path = logFilePath;
 {
 if (path != null)
  {
- return new java.lang.StringBuilder(java.lang.String.valueOf((object) path)).append("DRADARELModelerServerCallLog.txt").toString();
+ return new java.lang.StringBuilder(java.lang.String.valueOf(path)).append("DRADARELModelerServerCallLog.txt").toString();
  }
  else
  {

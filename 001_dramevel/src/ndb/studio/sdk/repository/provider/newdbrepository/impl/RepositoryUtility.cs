@@ -53,14 +53,14 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 				// A shorter string makes substring throw instead of parse.
 				global::System.String str3 = global::java.lang.String.instancehelper_substring(str1, i, j);
 				global::System.String str4 = str3;
-				return ((global::java.text.DateFormat)simpleDateFormat).parse(str4);
+				return simpleDateFormat.parse(str4);
 			}
 			catch (global::java.text.ParseException parseException1)
 			{
 				// Parse errors are rethrown as ClassCastException, keeping the parser's message,
 				// so callers handle a single exception type.
 				global::java.text.ParseException parseException2 = parseException1;
-				global::System.String str5 = global::java.lang.Throwable.instancehelper_getMessage((global::System.Exception)parseException2);
+				global::System.String str5 = global::java.lang.Throwable.instancehelper_getMessage(parseException2);
 				global::System.String str6 = str5;
 				throw new global::java.lang.ClassCastException(str6);
 			}
@@ -82,7 +82,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 		public static global::System.String formatDateTime(global::java.util.Date date)
 		{
 			global::java.text.SimpleDateFormat simpleDateFormat = new global::java.text.SimpleDateFormat(dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.RepositoryUtility.DATE_FORMAT_REQ);
-			global::System.String str = ((global::java.text.DateFormat)simpleDateFormat).format(date);
+			global::System.String str = simpleDateFormat.format(date);
 			return str;
 		}
 		
@@ -151,7 +151,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 					throw;
 				}
 				global::java.lang.Exception exception2 = exception1;
-				global::System.String str1 = global::java.lang.Throwable.instancehelper_getMessage((global::System.Exception)exception2);
+				global::System.String str1 = global::java.lang.Throwable.instancehelper_getMessage(exception2);
 				global::System.String str2 = str1;
 				throw new global::java.lang.ClassCastException(str2);
 			}

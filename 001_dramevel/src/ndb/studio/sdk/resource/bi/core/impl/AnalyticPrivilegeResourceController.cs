@@ -47,7 +47,7 @@ public AnalyticPrivilegeResourceController(URI mainObjectURI, ResourceVersion re
 public AnalyticPrivilegeResourceController(URI mainObjectURI, ResourceVersion resourceVersion, IResourceManager resourceManager) : base(mainObjectURI, resourceVersion, resourceManager)
 {
 	// Only applies if the model object is a CalculationScenario.
-	if ((object)getModelObject() is CalculationScenario)
+	if (getModelObject() is CalculationScenario)
 	{
 		((CalculationScenario)(object)getModelObject()).initializeNewResource();
 	}
@@ -85,11 +85,11 @@ protected internal override void setMainModelObjectFromEMFResource()
 	}
 	EList contents = mainObjectResource.getContents();
 	// An empty resource leaves the main model object unset instead of failing on get(0).
-	if (((java.util.List)contents).size() == 0)
+	if (contents.size() == 0)
 	{
 		return;
 	}
-	EObject eObject = (EObject)(object)((java.util.List)contents).get(0);
+	EObject eObject = (EObject)contents.get(0);
 	// Only a RootPrivilege at index 0 yields the model; any other root leaves mainObjectModel
 	// unchanged.
 	if (eObject is RootPrivilege)
@@ -108,7 +108,7 @@ protected internal override void setModelObject(IResourceObject newResourceObjec
 	}
 	// Unlike setMainModelObjectFromEMFResource, this assumes the resource is loaded and non-empty;
 	// get(0) throws otherwise.
-	EObject eObject = (EObject)(object)((java.util.List)mainObjectResource.getContents()).get(0);
+	EObject eObject = (EObject)mainObjectResource.getContents().get(0);
 	if (!(eObject is RootPrivilege))
 	{
 		return;
@@ -126,7 +126,7 @@ protected internal override void createEmptyMainModelObject()
 	// never holds a root without a privilege.
 	rootPrivilege.setAnalyticPrivilege(analyticPrivilege);
 	mainObjectModel = analyticPrivilege;
-	((java.util.List)mainObjectResource.getContents()).add((object)rootPrivilege);
+            mainObjectResource.getContents().add(rootPrivilege);
 }
 
 [MethodImpl(MethodImplOptions.NoInlining)]
@@ -148,7 +148,7 @@ protected internal override IStatusMessage postActivationProcessing()
 		{
 			// A SQL failure is turned into an ERROR status instead of propagating; other
 			// exceptions pass through.
-			return new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.EXCEPTION_OCCURED, (java.lang.Exception)ex);
+			return new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.EXCEPTION_OCCURED, ex);
 		}
 	}
 	return new StatusMessage(IStatusMessage.StatusType.OK, Messages.POST_ACTIVATE_PROCESSING);

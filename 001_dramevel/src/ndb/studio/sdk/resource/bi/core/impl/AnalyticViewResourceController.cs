@@ -113,7 +113,7 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 		public override void fetchRequiredObjects()
 		{
 			base.fetchRequiredObjects();
-			Iterator i = ((MDResourceController)this).getModelObject().getRequiredResources().iterator();
+			Iterator i = this.getModelObject().getRequiredResources().iterator();
 			while (i.hasNext())
 			{
 				string strURI = (string) i.next();
@@ -158,7 +158,7 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 				{
 					return;
 				}
-				Cube mainObjectModel = (Cube) ((MDResourceController)this).getModelObject();
+				Cube mainObjectModel = (Cube)this.getModelObject();
 				int isExist = 0;
 				Iterator iShape = mainObjectModel.getPrivateMeasureGroup().getLayout().getShapes().getShape().iterator();
 				while (iShape.hasNext())

@@ -31,22 +31,22 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 			global::java.util.Iterator iterator = applicationLog.getItems().iterator();
 			while (iterator.hasNext())
 			{
-				global::dramevel.ndb.studio.sdk.resource.deployment.bi.IApplicationLog.Item item = (global::dramevel.ndb.studio.sdk.resource.deployment.bi.IApplicationLog.Item)(object)iterator.next();
-				if (item.getSeverity().equals((object)global::dramevel.ndb.studio.sdk.resource.deployment.bi.IApplicationLog.Severity.ERROR))
+				global::dramevel.ndb.studio.sdk.resource.deployment.bi.IApplicationLog.Item item = (global::dramevel.ndb.studio.sdk.resource.deployment.bi.IApplicationLog.Item)iterator.next();
+				if (item.getSeverity().equals(deployment.bi.IApplicationLog.Severity.ERROR))
 				{
-					statusMessage.getChildren().add((object)new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, item.getMessage()));
+					statusMessage.getChildren().add(new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, item.getMessage()));
 				}
-				else if (item.getSeverity().equals((object)global::dramevel.ndb.studio.sdk.resource.deployment.bi.IApplicationLog.Severity.INFO))
+				else if (item.getSeverity().equals(deployment.bi.IApplicationLog.Severity.INFO))
 				{
-					statusMessage.getChildren().add((object)new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.INFORMATION, item.getMessage()));
+					statusMessage.getChildren().add(new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.INFORMATION, item.getMessage()));
 				}
-				else if (item.getSeverity().equals((object)global::dramevel.ndb.studio.sdk.resource.deployment.bi.IApplicationLog.Severity.SUCCESS))
+				else if (item.getSeverity().equals(deployment.bi.IApplicationLog.Severity.SUCCESS))
 				{
-					statusMessage.getChildren().add((object)new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.OK, item.getMessage()));
+					statusMessage.getChildren().add(new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.OK, item.getMessage()));
 				}
-				else if (item.getSeverity().equals((object)global::dramevel.ndb.studio.sdk.resource.deployment.bi.IApplicationLog.Severity.WARNING))
+				else if (item.getSeverity().equals(deployment.bi.IApplicationLog.Severity.WARNING))
 				{
-					statusMessage.getChildren().add((object)new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.WARNING, item.getMessage()));
+					statusMessage.getChildren().add(new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.WARNING, item.getMessage()));
 				}
 			}
 			return;
@@ -74,7 +74,7 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 				var rootView = global::dramevel.ndb.studio.view.model.view.ViewFactory.eINSTANCE.createRootView();
 				var columnView = global::dramevel.ndb.studio.view.model.view.ViewFactory.eINSTANCE.createColumnView();
 				rootView.setView(columnView);
-				this.mainOneViewObjectModel = (global::dramevel.ndb.studio.repository.model.resource.IRepositoryObject)columnView;
+				this.mainOneViewObjectModel = columnView;
 				this.mainOneViewObjectModel.initializeNewResource();
 				// The resource set is created lazily, because a resource cannot be created for the
 				// view until a set exists.
@@ -84,11 +84,11 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 				}
 				var uri = global::dramevel.ndb.studio.sdk.@base.emf.EmfURIToolkit.getResourceURI(this.getURI());
 				this.mainViewObjectResource = (global::dramevel.ndb.studio.sdk.resource.repository.MDResource)((object)this.resourceSet.createResource(uri, "view"));
-				((global::java.util.List)this.mainViewObjectResource.getContents()).clear();
-				((global::java.util.List)this.mainViewObjectResource.getContents()).add((object)rootView);
+                this.mainViewObjectResource.getContents().clear();
+                this.mainViewObjectResource.getContents().add(rootView);
 				// The back-link from resource to controller lets getResourceObjectFromResourceSet
 				// and getRequiredObject find this controller again starting from the resource.
-				this.mainViewObjectResource.setResourceController((global::dramevel.ndb.studio.sdk.resource.repository.core.impl.MDResourceController)this);
+				this.mainViewObjectResource.setResourceController(this);
 			}
 			return;
 		}
@@ -115,11 +115,11 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 			// Without a resource holding a RootView at index zero there is nothing to attach the
 			// new view to. The call then changes nothing, and mainOneViewObjectModel keeps its old
 			// value.
-			if(this.mainViewObjectResource == null || ((global::java.util.List)this.mainViewObjectResource.getContents()).size() == 0)
+			if(this.mainViewObjectResource == null || this.mainViewObjectResource.getContents().size() == 0)
 			{
 				return;
 			}
-			var eObject = (global::org.eclipse.emf.ecore.EObject)((global::java.util.List)this.mainViewObjectResource.getContents()).get(0);
+			var eObject = (global::org.eclipse.emf.ecore.EObject)this.mainViewObjectResource.getContents().get(0);
 			if(!(eObject is global::dramevel.ndb.studio.view.model.view.RootView))
 			{
 				return;
@@ -147,7 +147,7 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 				return base.getResourceObjectFromResourceSet(qualifier, objectName);
 			}
 
-			global::java.util.Iterator iterator = ((global::java.util.List)this.resourceSet.getResources()).iterator();
+			global::java.util.Iterator iterator = this.resourceSet.getResources().iterator();
 			while(iterator.hasNext())
 			{
 				var resource = (global::org.eclipse.emf.ecore.resource.Resource)iterator.next();
@@ -157,7 +157,7 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 					// The first resource whose controller matches both qualifier and object name
 					// wins. A match with a controller that supports view models yields its view
 					// model rather than its plain model object, and no match yields null.
-					if(global::java.lang.String.instancehelper_equals(resourceController.getQualifier(), (object)qualifier) && global::java.lang.String.instancehelper_equals(resourceController.getObjectName(), (object)objectName))
+					if(global::java.lang.String.instancehelper_equals(resourceController.getQualifier(), qualifier) && global::java.lang.String.instancehelper_equals(resourceController.getObjectName(), objectName))
 					{
 						if(!(resourceController is global::dramevel.ndb.studio.sdk.resource.@base.core.IViewModelSupport))
 						{
@@ -185,8 +185,8 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 		{
 			// Every constructor starts with no executor; one is stored only by a completed
 			// client-side activation.
-			this.deploymentExecutor = (global::dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentExecutor)null;
-			this.dependentsWithFailedActivationList = (global::java.util.List)new global::java.util.ArrayList();
+			this.deploymentExecutor = null;
+			this.dependentsWithFailedActivationList = new global::java.util.ArrayList();
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -199,8 +199,8 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 		public BIResourceController(global::java.net.URI mainObjectURI, global::dramevel.ndb.studio.sdk.resource.@base.core.ResourceVersion resourceVersion, int historyVersion, global::dramevel.ndb.studio.sdk.resource.@base.core.IResourceManager resourceManager)
 			: base(mainObjectURI, resourceVersion, historyVersion, resourceManager)
 		{
-			this.deploymentExecutor = (global::dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentExecutor)null;
-			this.dependentsWithFailedActivationList = (global::java.util.List)new global::java.util.ArrayList();
+			this.deploymentExecutor = null;
+			this.dependentsWithFailedActivationList = new global::java.util.ArrayList();
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -213,16 +213,16 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 		public BIResourceController(global::java.net.URI mainObjectURI, global::dramevel.ndb.studio.sdk.resource.@base.core.ResourceVersion resourceVersion, global::dramevel.ndb.studio.sdk.resource.@base.core.IResourceManager resourceManager)
 			: base(mainObjectURI, resourceVersion, resourceManager)
 		{
-			this.deploymentExecutor = (global::dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentExecutor)null;
-			this.dependentsWithFailedActivationList = (global::java.util.List)new global::java.util.ArrayList();
+			this.deploymentExecutor = null;
+			this.dependentsWithFailedActivationList = new global::java.util.ArrayList();
 		}
 
 		// A controller of a derived object, based on the object at baseObjectURI.
 		public BIResourceController(global::java.net.URI mainObjectURI, global::dramevel.ndb.studio.sdk.resource.@base.core.ResourceVersion resourceVersion, global::dramevel.ndb.studio.sdk.resource.@base.core.IResourceManager resourceManager, bool isDerived, global::java.net.URI baseObjectURI)
 			: base(mainObjectURI, resourceVersion, resourceManager, isDerived, baseObjectURI)
 		{
-			this.deploymentExecutor = (global::dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentExecutor)null;
-			this.dependentsWithFailedActivationList = (global::java.util.List)new global::java.util.ArrayList();
+			this.deploymentExecutor = null;
+			this.dependentsWithFailedActivationList = new global::java.util.ArrayList();
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -235,8 +235,8 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 		public BIResourceController(global::java.net.URI dependentObjectURI, global::dramevel.ndb.studio.sdk.resource.@base.core.ResourceVersion resourceVersion, global::dramevel.ndb.studio.sdk.resource.@base.core.IResourceController mainResource)
 			: base(dependentObjectURI, resourceVersion, mainResource)
 		{
-			this.deploymentExecutor = (global::dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentExecutor)null;
-			this.dependentsWithFailedActivationList = (global::java.util.List)new global::java.util.ArrayList();
+			this.deploymentExecutor = null;
+			this.dependentsWithFailedActivationList = new global::java.util.ArrayList();
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -249,8 +249,8 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 		public BIResourceController(global::dramevel.ndb.studio.sdk.resource.@base.core.IResourceController sourceResource, global::java.net.URI mainObjectURI)
 			: base(sourceResource, mainObjectURI)
 		{
-			this.deploymentExecutor = (global::dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentExecutor)null;
-			this.dependentsWithFailedActivationList = (global::java.util.List)new global::java.util.ArrayList();
+			this.deploymentExecutor = null;
+			this.dependentsWithFailedActivationList = new global::java.util.ArrayList();
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -283,7 +283,7 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 			var isActive = false;
 			// An object that is already active is redeployed rather than activated. The flag set
 			// here and the message text both reflect that.
-			if(global::java.lang.String.instancehelper_equals(global::dramevel.ndb.studio.sdk.resource.@base.MDResourceType.REPOSITORY_ACTIVE, (object)this.getType().getRepositoryVersion()))
+			if(global::java.lang.String.instancehelper_equals(global::dramevel.ndb.studio.sdk.resource.@base.MDResourceType.REPOSITORY_ACTIVE, this.getType().getRepositoryVersion()))
 			{
 				isActive = true;
 				this.setIsActiveRequested(true);
@@ -291,11 +291,11 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 			global::dramevel.ndb.studio.sdk.@base.StatusMessage statusMessage;
 			if(isActive)
 			{
-				statusMessage = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.NONE, new global::java.lang.StringBuilder(global::java.lang.String.valueOf((object)global::dramevel.ndb.studio.sdk.resource.bi.i18n.Messages.REDEPLOY_OBJECTS)).append(this.getName()).append(" ").append(global::dramevel.ndb.studio.sdk.resource.bi.i18n.Messages.CLIENT_SIDE).toString());
+				statusMessage = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.NONE, new global::java.lang.StringBuilder(global::java.lang.String.valueOf(i18n.Messages.REDEPLOY_OBJECTS)).append(this.getName()).append(" ").append(global::dramevel.ndb.studio.sdk.resource.bi.i18n.Messages.CLIENT_SIDE).toString());
 			}
 			else
 			{
-				statusMessage = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.NONE, new global::java.lang.StringBuilder(global::java.lang.String.valueOf((object)global::dramevel.ndb.studio.sdk.resource.bi.i18n.Messages.ACTIVATION_MSG)).append(this.getName()).append(" ").append(global::dramevel.ndb.studio.sdk.resource.bi.i18n.Messages.CLIENT_SIDE).toString());
+				statusMessage = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.NONE, new global::java.lang.StringBuilder(global::java.lang.String.valueOf(i18n.Messages.ACTIVATION_MSG)).append(this.getName()).append(" ").append(global::dramevel.ndb.studio.sdk.resource.bi.i18n.Messages.CLIENT_SIDE).toString());
 			}
 			global::dramevel.ndb.studio.repository.model.resource.IResourceObject modelObject;
 			try
@@ -305,19 +305,19 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 				// ResourceException both give the same INVALID_OBJECT error.
 				if(this.getModelObject() == null)
 				{
-					statusMessage.getChildren().add((object)new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, global::dramevel.ndb.studio.sdk.resource.bi.i18n.Messages.INVALID_OBJECT));
+					statusMessage.getChildren().add(new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, global::dramevel.ndb.studio.sdk.resource.bi.i18n.Messages.INVALID_OBJECT));
 					return statusMessage;
 				}
 			}
 			catch(global::dramevel.ndb.studio.sdk.resource.@base.exception.ResourceException)
 			{
-				statusMessage.getChildren().add((object)new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, global::dramevel.ndb.studio.sdk.resource.bi.i18n.Messages.INVALID_OBJECT));
+				statusMessage.getChildren().add(new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, global::dramevel.ndb.studio.sdk.resource.bi.i18n.Messages.INVALID_OBJECT));
 				return statusMessage;
 			}
 			global::dramevel.ndb.studio.sdk.@base.IStatusMessage validationMessage = null;
 			// Validation runs only for inactive objects and only when not bypassed; active objects
 			// and bypassed runs leave validationMessage null.
-			if(global::java.lang.String.instancehelper_equals(global::dramevel.ndb.studio.sdk.resource.@base.MDResourceType.REPOSITORY_INACTIVE, (object)this.getType().getRepositoryVersion()) && !bypassValidation)
+			if(global::java.lang.String.instancehelper_equals(global::dramevel.ndb.studio.sdk.resource.@base.MDResourceType.REPOSITORY_INACTIVE, this.getType().getRepositoryVersion()) && !bypassValidation)
 			{
 				try
 				{
@@ -325,12 +325,12 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 				}
 				catch(global::java.lang.UnsupportedOperationException unsupportedOperationException)
 				{
-					statusMessage.getChildren().add((object)new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, global::dramevel.ndb.studio.sdk.resource.bi.i18n.Messages.EXCEPTION_OCCURED, unsupportedOperationException));
+					statusMessage.getChildren().add(new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, global::dramevel.ndb.studio.sdk.resource.bi.i18n.Messages.EXCEPTION_OCCURED, unsupportedOperationException));
 					return statusMessage;
 				}
 				catch(global::dramevel.ndb.studio.sdk.@base.exceptions.InformationModelException informationModelException)
 				{
-					statusMessage.getChildren().add((object)new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, global::dramevel.ndb.studio.sdk.resource.bi.i18n.Messages.EXCEPTION_OCCURED, informationModelException));
+					statusMessage.getChildren().add(new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, global::dramevel.ndb.studio.sdk.resource.bi.i18n.Messages.EXCEPTION_OCCURED, informationModelException));
 					return statusMessage;
 				}
 			}
@@ -338,7 +338,7 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 			// Warnings still go on to deployment.
 			if(validationMessage != null)
 			{
-				statusMessage.getChildren().add((object)validationMessage);
+				statusMessage.getChildren().add(validationMessage);
 				if(validationMessage.getStatus() == global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR)
 				{
 					return statusMessage;
@@ -351,10 +351,10 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 				// executor is built.
 				if(connection == null)
 				{
-					statusMessage.getChildren().add((object)new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, global::dramevel.ndb.studio.sdk.resource.bi.i18n.Messages.CONNECTION_LOST));
+					statusMessage.getChildren().add(new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, global::dramevel.ndb.studio.sdk.resource.bi.i18n.Messages.CONNECTION_LOST));
 					return statusMessage;
 				}
-				var executor = global::dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentExecutor.factory(modelObject, (global::dramevel.ndb.studio.sdk.resource.@base.core.IResourceController)this);
+				var executor = global::dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentExecutor.factory(modelObject, this);
 				// When the factory returns null, no statements run and the status holds only the
 				// earlier children.
 				if(executor != null)
@@ -368,13 +368,13 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 						// The log is collected before the error entry, so messages the executor
 						// had already logged come ahead of the exception in the children list.
 						this.collectApplicationLogMessages(executor.getContext().getLog(), statusMessage);
-						statusMessage.getChildren().add((object)new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, global::dramevel.ndb.studio.sdk.resource.bi.i18n.Messages.ACTIVATION_EXCEPTION, deploymentException));
+						statusMessage.getChildren().add(new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, global::dramevel.ndb.studio.sdk.resource.bi.i18n.Messages.ACTIVATION_EXCEPTION, deploymentException));
 						return statusMessage;
 					}
 					catch(global::java.sql.SQLException sqlException)
 					{
 						this.collectApplicationLogMessages(executor.getContext().getLog(), statusMessage);
-						statusMessage.getChildren().add((object)new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, global::dramevel.ndb.studio.sdk.resource.bi.i18n.Messages.ACTIVATION_EXCEPTION, sqlException));
+						statusMessage.getChildren().add(new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, global::dramevel.ndb.studio.sdk.resource.bi.i18n.Messages.ACTIVATION_EXCEPTION, sqlException));
 						return statusMessage;
 					}
 					var activationDdl = new global::java.lang.StringBuffer();
@@ -398,7 +398,7 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 						}
 
 						this.collectApplicationLogMessages(executor.getContext().getLog(), statusMessage);
-						statusMessage.getChildren().add((object)new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, exception.getMessage()));
+						statusMessage.getChildren().add(new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, exception.getMessage()));
 						return statusMessage;
 					}
 				}
@@ -419,7 +419,7 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 					throw;
 				}
 
-				statusMessage.getChildren().add((object)new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, exception.getMessage()));
+				statusMessage.getChildren().add(new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, exception.getMessage()));
 			}
 			return statusMessage;
 		}
@@ -467,13 +467,13 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 			{
 				// A source object that is not contained in an MDResource has no controller to take
 				// a view model from, so it is refused the same way as an unsupported controller.
-				if((sourceResourceObject.eResource() == null ? 0 : ((object)sourceResourceObject.eResource() is global::dramevel.ndb.studio.sdk.resource.repository.MDResource ? 1 : 0)) != 0)
+				if((sourceResourceObject.eResource() == null ? 0 : (sourceResourceObject.eResource() is global::dramevel.ndb.studio.sdk.resource.repository.MDResource ? 1 : 0)) != 0)
 				{
 					var resourceController = ((global::dramevel.ndb.studio.sdk.resource.repository.MDResource)sourceResourceObject.eResource()).getResourceController();
 					// Copying is only allowed from a source whose controller also supports view
 					// models and has one requested. Otherwise the source has no view model to copy
 					// and the operation is refused.
-					if(!(resourceController is global::dramevel.ndb.studio.sdk.resource.@base.core.IViewModelSupport) || !((global::dramevel.ndb.studio.sdk.resource.repository.core.impl.MDResourceController)resourceController).isViewModelRequested())
+					if(!(resourceController is global::dramevel.ndb.studio.sdk.resource.@base.core.IViewModelSupport) || !resourceController.isViewModelRequested())
 					{
 						throw new global::java.lang.UnsupportedOperationException();
 					}
@@ -533,15 +533,15 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 					// LegacyToViewModelException and then in a ResourceException, so callers see a
 					// single checked exception type that still carries the status. Warnings and
 					// informational statuses pass through without error.
-					if(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR.equals((object)conversionStatus.getStatus()))
+					if(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR.equals(conversionStatus.getStatus()))
 					{
 						var legacyToViewModelException = new global::dramevel.ndb.studio.sdk.resource.@base.exception.LegacyToViewModelException(conversionStatus);
-						throw new global::dramevel.ndb.studio.sdk.resource.@base.exception.ResourceException((global::System.Exception)legacyToViewModelException);
+						throw new global::dramevel.ndb.studio.sdk.resource.@base.exception.ResourceException(legacyToViewModelException);
 					}
 				}
 				catch(global::java.lang.UnsupportedOperationException unsupportedOperationException)
 				{
-					throw new global::dramevel.ndb.studio.sdk.resource.@base.exception.ResourceException((global::System.Exception)unsupportedOperationException);
+					throw new global::dramevel.ndb.studio.sdk.resource.@base.exception.ResourceException(unsupportedOperationException);
 				}
 			}
 			else
@@ -550,7 +550,7 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 			}
 			// A view model with a null or empty name counts as unusable and is reported as a
 			// ResourceException with no cause, even when fetching and conversion succeeded.
-			if(this.mainOneViewObjectModel == null || global::java.lang.String.instancehelper_equals("", (object)this.mainOneViewObjectModel.getName()) || this.mainOneViewObjectModel.getName() == null)
+			if(this.mainOneViewObjectModel == null || global::java.lang.String.instancehelper_equals("", this.mainOneViewObjectModel.getName()) || this.mainOneViewObjectModel.getName() == null)
 			{
 				throw new global::dramevel.ndb.studio.sdk.resource.@base.exception.ResourceException();
 			}
@@ -599,7 +599,7 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 				}
 				catch(global::dramevel.ndb.studio.sdk.@base.exceptions.InvalidURIException invalidURIException)
 				{
-					throw new global::dramevel.ndb.studio.sdk.@base.exceptions.InformationModelException((global::System.Exception)invalidURIException);
+					throw new global::dramevel.ndb.studio.sdk.@base.exceptions.InformationModelException(invalidURIException);
 				}
 			}
 			return viewModelObject;
@@ -631,11 +631,11 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 				var repositoryObject = this.getResourceObjectFromResourceSet(qualifiedSQLObjectName.getPhysicalSchemaName(), qualifiedSQLObjectName.getColumnObjectName());
 				if(repositoryObject != null)
 				{
-					requiredObjects.add((object)repositoryObject);
+					requiredObjects.add(repositoryObject);
 				}
 				else
 				{
-					if(qualifiedSQLObjectName.getSchemaName() != null && !global::java.lang.String.instancehelper_equals("", (object)qualifiedSQLObjectName.getSchemaName()))
+					if(qualifiedSQLObjectName.getSchemaName() != null && !global::java.lang.String.instancehelper_equals("", qualifiedSQLObjectName.getSchemaName()))
 					{
 						throw new global::java.lang.NoClassDefFoundError("dramevel.ndb.studio.dwb.core.datamodel.QualifiedName");
 					}
@@ -686,9 +686,9 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 				}
 				catch(global::dramevel.ndb.studio.sdk.@base.exceptions.InvalidURIException invalidURIException)
 				{
-					throw new global::dramevel.ndb.studio.sdk.resource.@base.exception.ResourceException((global::System.Exception)invalidURIException);
+					throw new global::dramevel.ndb.studio.sdk.resource.@base.exception.ResourceException(invalidURIException);
 				}
-				var iterator = ((global::java.util.List)requiredResources).iterator();
+				var iterator = requiredResources.iterator();
 				while(iterator.hasNext())
 				{
 					var requiredResource = (string)iterator.next();
@@ -699,7 +699,7 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 					}
 					catch(global::dramevel.ndb.studio.sdk.@base.exceptions.InvalidInputException invalidInputException)
 					{
-						throw new global::dramevel.ndb.studio.sdk.resource.@base.exception.ResourceException((global::System.Exception)invalidInputException);
+						throw new global::dramevel.ndb.studio.sdk.resource.@base.exception.ResourceException(invalidInputException);
 					}
 					try
 					{
@@ -729,7 +729,7 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 					}
 				}
 				var requiredSQLObjects = resourceObject.getRequiredSQLObjects();
-				var sqlObjectIterator = ((global::java.util.List)requiredSQLObjects).iterator();
+				var sqlObjectIterator = requiredSQLObjects.iterator();
 				while(sqlObjectIterator.hasNext())
 				{
 					var qualifiedSQLObjectName = (global::dramevel.ndb.studio.model.@base.QualifiedSQLObjectName)sqlObjectIterator.next();
@@ -739,7 +739,7 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 					{
 						exists = false;
 					}
-					else if(repositoryObject is global::dramevel.ndb.studio.sql.model.tables.SQLTable && (((global::dramevel.ndb.studio.sql.model.tables.SQLTable)repositoryObject).getColumns() == null || ((global::java.util.List)((global::dramevel.ndb.studio.sql.model.tables.SQLTable)repositoryObject).getColumns()).size() == 0))
+					else if(repositoryObject is global::dramevel.ndb.studio.sql.model.tables.SQLTable && (((global::dramevel.ndb.studio.sql.model.tables.SQLTable)repositoryObject).getColumns() == null || ((global::dramevel.ndb.studio.sql.model.tables.SQLTable)repositoryObject).getColumns().size() == 0))
 					{
 						exists = false;
 					}
@@ -800,16 +800,16 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 					var byteArrayOutputStream = new global::java.io.ByteArrayOutputStream();
 					// The writer and toString both use UTF-8, so the returned text decodes the
 					// same bytes that were written.
-					var outputStreamWriter = new global::java.io.OutputStreamWriter((global::java.io.OutputStream)byteArrayOutputStream, "UTF-8");
+					var outputStreamWriter = new global::java.io.OutputStreamWriter(byteArrayOutputStream, "UTF-8");
 					var options = new global::java.util.HashMap();
-					options.put((object)"DISCARD", (object)global::java.lang.Boolean.TRUE);
+					options.put("DISCARD", java.lang.Boolean.TRUE);
 					try
 					{
 						// The view model is saved only when its resource is an MDResource;
 						// otherwise the buffer stays empty and an empty string is returned.
 						if(this.mainOneViewObjectModel.eResource() is global::dramevel.ndb.studio.sdk.resource.repository.MDResource)
 						{
-							((global::org.eclipse.emf.ecore.xmi.impl.XMLResourceImpl)(global::dramevel.ndb.studio.sdk.resource.repository.MDResource)this.mainOneViewObjectModel.eResource()).save((global::java.io.Writer)outputStreamWriter, (global::java.util.Map)options);
+							((global::dramevel.ndb.studio.sdk.resource.repository.MDResource)this.mainOneViewObjectModel.eResource()).save(outputStreamWriter, options);
 						}
 					}
 					catch(global::java.io.IOException)

@@ -178,7 +178,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.ap
 				{
 					elementList.add(restrictionCollectionElement);
 				}
-				return (List) elementList;
+				return elementList;
 			}
 		}
 		

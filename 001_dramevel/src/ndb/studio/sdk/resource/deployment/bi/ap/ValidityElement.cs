@@ -50,7 +50,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.ap
 			{
 				elementList.add(new dramevel.ndb.studio.sdk.resource.deployment.bi.xml.SimpleElement(NAME_ANY_TIME, context));
 			}
-			return (List) elementList;
+			return elementList;
 		}
 		
 		// Left empty because the single child is derived from the flag inside getElements rather

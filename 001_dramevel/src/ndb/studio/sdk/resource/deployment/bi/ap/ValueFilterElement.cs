@@ -115,7 +115,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.ap
 			{
 				elementList.add(singleValueElement);
 			}
-			return (List) elementList;
+			return elementList;
 		}
 		
 		/// <summary>

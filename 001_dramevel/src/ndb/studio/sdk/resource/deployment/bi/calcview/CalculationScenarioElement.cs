@@ -198,7 +198,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview
 			// others were already added in the cube aggregation.
 			addCalculatedAttributes(AttributeCollectionElement.AttributeType.VIEW_ATTRIBUTE, attributeCollectionElement, false);
 			KeyfigureCollectionElement keyfigureCollectionElement = element.getKeyfigureCollectionElement();
-			Iterator measureIterator = ((java.util.List)cubeElement.getModelAdapter().getMeasures()).iterator();
+			Iterator measureIterator = cubeElement.getModelAdapter().getMeasures().iterator();
 			while (true) {
 				if (!measureIterator.hasNext()) {
 					break;
@@ -230,7 +230,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview
 							CalculationViewFeatures.CalculatedMeasureMapEntry operandMeasureMapEntry = (CalculationViewFeatures.CalculatedMeasureMapEntry)cubeElement.getCalculationViewFeatures().getCalculatedMeasures().get(operand);
 							if (operandMeasureMapEntry != null && !operandMeasureMapEntry.calculationDetail.hasAttributeAsOperand()) {
 								if (conflictingMeasures != null) {
-									conflictingMeasures = new StringBuilder(String.valueOf((object)conflictingMeasures)).append(';').append(operand).toString();
+									conflictingMeasures = new StringBuilder(String.valueOf(conflictingMeasures)).append(';').append(operand).toString();
 								} else {
 									conflictingMeasures = operand;
 								}
@@ -284,7 +284,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview
 			if (dimensionUri == null) {
 				return attributeName;
 			}
-			return new StringBuilder(String.valueOf((object)dimensionUri)).append("$").append(attributeName).toString();
+			return new StringBuilder(String.valueOf(dimensionUri)).append("$").append(attributeName).toString();
 		}
 
 		private void addCalculatedAttributes(AttributeCollectionElement.AttributeType attributeType, AttributeCollectionElement attributeCollectionElement, bool summarizable)
@@ -312,12 +312,12 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview
 				if (flag != contains) {
 					continue;
 				}
-				attributeCollectionElement.addElement(new CalculatedAttributeElement(attributeType, cubeElement.getModelAdapter().getCentralLogicalObject(), calculatedAttributeMapEntry.logicalJoin, (ICalculated)calculatedAttributeMapEntry.calculatedAttribute.getKeyCalculation(), calculatedAttributeMapEntry.calculatedAttribute.getName(), ColumnType.KEY, true, context));
+				attributeCollectionElement.addElement(new CalculatedAttributeElement(attributeType, cubeElement.getModelAdapter().getCentralLogicalObject(), calculatedAttributeMapEntry.logicalJoin, calculatedAttributeMapEntry.calculatedAttribute.getKeyCalculation(), calculatedAttributeMapEntry.calculatedAttribute.getName(), ColumnType.KEY, true, context));
 				hlpCheckFormulaVariables(calculatedAttributeMapEntry.calculatedAttribute.getKeyCalculation());
 				// A description column is added only when the attribute has a description
 				// calculation.
 				if (CalculatedAttributeElement.hlpHasCalculation(calculatedAttributeMapEntry.calculatedAttribute.getDescriptionCalculation())) {
-					attributeCollectionElement.addElement(new CalculatedAttributeElement(attributeType, cubeElement.getModelAdapter().getCentralLogicalObject(), calculatedAttributeMapEntry.logicalJoin, (ICalculated)calculatedAttributeMapEntry.calculatedAttribute.getDescriptionCalculation(), calculatedAttributeMapEntry.calculatedAttribute.getName(), ColumnType.DESCRIPTION, true, context));
+					attributeCollectionElement.addElement(new CalculatedAttributeElement(attributeType, cubeElement.getModelAdapter().getCentralLogicalObject(), calculatedAttributeMapEntry.logicalJoin, calculatedAttributeMapEntry.calculatedAttribute.getDescriptionCalculation(), calculatedAttributeMapEntry.calculatedAttribute.getName(), ColumnType.DESCRIPTION, true, context));
 					hlpCheckFormulaVariables(calculatedAttributeMapEntry.calculatedAttribute.getDescriptionCalculation());
 				}
 			}
@@ -330,7 +330,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview
 				// The row count is a BIGINT calculated column. Its aggregation type is set by the
 				// caller: COUNT at the base, SUM above it.
 				calculation.setDatatype(PrimitiveTypeSQL.BIGINT);
-				AttributeCollectionElement.AttributeElement attributeElement = attributeCollectionElement.addAttribute(COLUMN_NAME_ROW_COUNT, false, (IDatatyped)calculation);
+				AttributeCollectionElement.AttributeElement attributeElement = attributeCollectionElement.addAttribute(COLUMN_NAME_ROW_COUNT, false, calculation);
 				attributeElement.setKeyfigureProperties(aggregationType);
 			}
 		}
@@ -342,11 +342,11 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview
 		private void hlpCheckFormulaVariables(ICalculated calculated)
 		{
 			EList variables = calculated.getVariables();
-			if (((java.util.List)variables).size() == 0) {
+			if (variables.size() == 0) {
 				return;
 			}
 			EList variable = cubeElement.getModelAdapter().modelObject.getLocalVariables().getVariable();
-			Iterator iterator = ((java.util.List)variables).iterator();
+			Iterator iterator = variables.iterator();
 			while (true) {
 				if (!iterator.hasNext()) {
 					break;
@@ -354,7 +354,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview
 				object item = iterator.next();
 				string text = (string)item;
 				LocalVariable localVariable = null;
-				Iterator iterator2 = ((java.util.List)variable).iterator();
+				Iterator iterator2 = variable.iterator();
 				while (iterator2.hasNext()) {
 					object candidate = iterator2.next();
 					LocalVariable localVariable2 = (LocalVariable)(candidate);

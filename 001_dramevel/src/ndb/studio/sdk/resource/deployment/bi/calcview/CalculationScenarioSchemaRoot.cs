@@ -48,7 +48,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview
 			// The list is rebuilt on each call and always has exactly one entry, the scenario
 			// element.
 			global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-			((global::java.util.List)arrayList).add((object)calculationScenarioElement);
+			((global::java.util.List)arrayList).add(calculationScenarioElement);
 			return arrayList;
 		}
 
@@ -59,8 +59,8 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview
 		{
 			// The version and operation attributes are added on every call, so calling initialize
 			// twice adds each of them a second time.
-			attributes.addAttribute((string)null, "version", null, TYPE_STRING, "3");
-			attributes.addAttribute((string)null, "operation", null, TYPE_STRING, "createCalculationScenario");
+			attributes.addAttribute(null, "version", null, TYPE_STRING, "3");
+			attributes.addAttribute(null, "operation", null, TYPE_STRING, "createCalculationScenario");
 			// The child is built only after the root attributes are set, and it is initialized
 			// right away so its content exists before the root is rendered.
 			calculationScenarioElement = new CalculationScenarioElement(cubeElement, context);
@@ -78,8 +78,8 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview
 		{
 			// The table attribute takes the concatenated name, not the plain table name, and the
 			// column attribute takes the bare column name.
-			attributes.addAttribute((string)null, "table", null, TYPE_STRING, columnMapping.getConcatenatedName());
-			attributes.addAttribute((string)null, "column", null, TYPE_STRING, columnMapping.getColumnName());
+			attributes.addAttribute(null, "table", null, TYPE_STRING, columnMapping.getConcatenatedName());
+			attributes.addAttribute(null, "column", null, TYPE_STRING, columnMapping.getColumnName());
 		}
 	}
 }

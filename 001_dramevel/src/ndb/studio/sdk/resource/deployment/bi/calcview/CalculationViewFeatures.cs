@@ -125,7 +125,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview
 		/// Pairs a model restricted measure with its deployment element; both are public fields and
 		/// start null until the caller assigns them.
 		/// </summary>
-		[InnerClass((string)null, Modifiers.Public)]
+		[InnerClass(null, Modifiers.Public)]
 		[SourceFile("CalculationViewFeatures.java")]
 		public class RestrictedMeasureMapEntry : global::java.lang.Object
 		{
@@ -151,7 +151,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview
 		/// by the caller after creation.
 		/// </summary>
 		[SourceFile("CalculationViewFeatures.java")]
-		[InnerClass((string)null, Modifiers.Public)]
+		[InnerClass(null, Modifiers.Public)]
 		public class CalculatedMeasureMapEntry : global::java.lang.Object
 		{
 			public global::dramevel.ndb.studio.bi.model.datafoundation.ICalculationDetail calculationDetail;
@@ -175,7 +175,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview
 		/// Holds a calculated attribute with the join and object it belongs to; all three start
 		/// null. The object field is marked obsolete, while the join field is not.
 		/// </summary>
-		[InnerClass((string)null, Modifiers.Public)]
+		[InnerClass(null, Modifiers.Public)]
 		[SourceFile("CalculationViewFeatures.java")]
 		public class CalculatedAttributeMapEntry : global::java.lang.Object
 		{

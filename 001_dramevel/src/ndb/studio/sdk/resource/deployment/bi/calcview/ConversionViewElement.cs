@@ -117,7 +117,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview{
 			string client = cubeElement.getModelAdapter().modelObject.getDefaultClient();
 			// An empty client is treated like a null one and replaced by the dynamic literal after
 			// a warning.
-			if (client == null || java.lang.String.instancehelper_equals("", (string)client)) {
+			if (client == null || java.lang.String.instancehelper_equals("", client)) {
 				context.addItem(IApplicationLog.Severity.WARNING, NLS.bind(Messages.CURRENCY_CONVERSION_NO_CLIENT_XMSG, new string[]{
 					cubeElement.getModelAdapter().modelObject.getName()
 				}));
@@ -134,7 +134,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview{
 					LocalVariable variable = null;
 					LocalVariables variables = cubeElement.getModelAdapter().modelObject.getLocalVariables();
 					if (variables != null) {
-						global::java.util.Iterator it = ((global::java.util.List)variables.getVariable()).iterator();
+						global::java.util.Iterator it = variables.getVariable().iterator();
 						while (it.hasNext()) {
 							LocalVariable tmp = (LocalVariable)it.next();
 							if (java.lang.String.instancehelper_equals(tmp.getName(), varName)) {
@@ -152,7 +152,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview{
 					}
 				}
 			}
-			if (exchangeRateType == null || java.lang.String.instancehelper_equals("", (string)exchangeRateType)) {
+			if (exchangeRateType == null || java.lang.String.instancehelper_equals("", exchangeRateType)) {
 				context.addItem(IApplicationLog.Severity.WARNING, NLS.bind(Messages.CURRENCY_CONVERSION_NO_RATE_TYPE_XMSG, new string[]{
 					msr.getName()
 				}));
@@ -168,7 +168,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview{
 				// is logged.
 				defPhysSchemaName = cubeElement.getModelAdapter().modelObject.derivePhysicalDefaultSchemaName(base.context.getJdbcConnection());
 			}
-			if (defPhysSchemaName != null && !java.lang.String.instancehelper_equals("", (string)defPhysSchemaName)) {
+			if (defPhysSchemaName != null && !java.lang.String.instancehelper_equals("", defPhysSchemaName)) {
 				this.attributes.addAttribute(null, "schema", null, TYPE_STRING, defPhysSchemaName);
 			} else {
 				context.addItem(IApplicationLog.Severity.WARNING, NLS.bind(Messages.CURRENCY_CONVERSION_NO_SCHEMA_XMSG, new object[]{
@@ -190,7 +190,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview{
 			Parameterization date = currencyConversion.getReferenceDate();
 			// A reference date with no attribute, no variable and an empty value counts as absent
 			// and is replaced by today's date.
-			if (date == null || (date.getAttribute() == null && date.getLocalVariable() == null && (date.getValue() == null || java.lang.String.instancehelper_equals("", (string)date.getValue())))) {
+			if (date == null || (date.getAttribute() == null && date.getLocalVariable() == null && (date.getValue() == null || java.lang.String.instancehelper_equals("", date.getValue())))) {
 				date = ConversionFactory.eINSTANCE.createParameterization();
 				Calendar currentTime = Calendar.getInstance();
 				// Calendar months start at 0, so 1 is added; month and day are zero padded to
@@ -222,8 +222,8 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview{
 			dataFoundation.setName(msr.getName());
 			// The converted measure is always typed as decimal float inside this node.
 			dataFoundation.setColumnStoreDatatype(PrimitiveTypeNative.DECIMAL_FLOAT);
-			attributes.addAttribute(msr.getName(), false, (IDatatyped)dataFoundation);
-			IDatatyped returnTypeDataFoundation = (IDatatyped)msr.toIDatatyped(null, context.getJdbcConnection(), context.getTableList());
+			attributes.addAttribute(msr.getName(), false, dataFoundation);
+			IDatatyped returnTypeDataFoundation = msr.toIDatatyped(null, context.getJdbcConnection(), context.getTableList());
 			if (returnTypeDataFoundation == null) {
 				CalculatedMeasure defaultReturnType = CubeFactory.eINSTANCE.createCalculatedMeasure();
 				defaultReturnType.setName(msr.getName());
@@ -232,7 +232,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview{
 				// result type.
 				defaultReturnType.setLength(15);
 				defaultReturnType.setScale(2);
-				returnTypeDataFoundation = (IDatatyped)defaultReturnType;
+				returnTypeDataFoundation = defaultReturnType;
 			}
 			// A second conversion node is chained only when the result type is not already decimal
 			// float.

@@ -33,7 +33,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview {
 			while (iterator.hasNext()) {
 				global::java.util.Map.Entry entry = (global::java.util.Map.Entry)iterator.next();
 				VariableCollectionElement.VariableElementProperties variableElementProperties = (VariableCollectionElement.VariableElementProperties)entry.getValue();
-				((global::java.util.List)arrayList).add((object)new VariableCollectionElement.VariableElement(this, variableElementProperties.variable, variableElementProperties.variableTypeList, null));
+				((global::java.util.List)arrayList).add(new VariableCollectionElement.VariableElement(this, variableElementProperties.variable, variableElementProperties.variableTypeList, null));
 			}
 			return arrayList;
 		}
@@ -49,12 +49,12 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview {
 		public virtual void addVariable(LocalVariable variable, Type variableType, DeploymentContext context) {
 			// Only the name is compared. A second LocalVariable with the same name keeps the first
 			// object's properties and default value, and contributes only its type.
-			VariableCollectionElement.VariableElementProperties variableElementProperties = (VariableCollectionElement.VariableElementProperties)variableMap.get((object)variable.getName());
+			VariableCollectionElement.VariableElementProperties variableElementProperties = (VariableCollectionElement.VariableElementProperties)variableMap.get(variable.getName());
 			if (variableElementProperties != null) {
 				variableElementProperties.addType(variableType);
 			} else {
 				variableElementProperties = new VariableCollectionElement.VariableElementProperties(this, variable, variableType, null);
-				variableMap.put((object)variable.getName(), (object)variableElementProperties);
+				variableMap.put(variable.getName(), variableElementProperties);
 			}
 		}
 		
@@ -164,8 +164,8 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview {
 			public virtual void addType(VariableCollectionElement.Type variableType) {
 				// Prevents duplicates. This matters because the mask is a sum: adding FILTER twice
 				// would give 2, which is not a valid bit combination.
-				if (!variableTypeList.contains((object)variableType)) {
-					variableTypeList.add((object)variableType);
+				if (!variableTypeList.contains(variableType)) {
+					variableTypeList.add(variableType);
 				}
 			}
 
@@ -186,7 +186,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview {
 				variable = null;
 				variableTypeList = new global::java.util.ArrayList();
 				variable = localvariable;
-				variableTypeList.add((object)type);
+				variableTypeList.add(type);
 			}
 		}
 
@@ -260,7 +260,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview {
 					text = "";
 				}
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-				((global::java.util.List)arrayList).add((object)new CharacterElement("defaultValue", text, null));
+				((global::java.util.List)arrayList).add(new CharacterElement("defaultValue", text, null));
 				return arrayList;
 			}
 		}

@@ -22,7 +22,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 	}), SourceFile("ConstraintCollectionElement.java")]
 	public partial class ConstraintCollectionElement : CollectionElementImpl, DdlRenderer, Element
 	{
-		[SourceFile("ConstraintCollectionElement.java"), InnerClass((string) null, Modifiers.Private)]
+		[SourceFile("ConstraintCollectionElement.java"), InnerClass(null, Modifiers.Private)]
 		public sealed partial class ConstraintElement : ElementImpl
 		{
 			[Modifiers(Modifiers.Final | Modifiers.Synthetic)]
@@ -97,7 +97,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 				StringBuffer res = new StringBuffer(text);
 				for (int i = 0; i < res.length(); i++)
 				{
-					if (java.lang.String.instancehelper_indexOf(ConstraintCollectionElement.CHARS_TO_BE_ESCPAED, (int) res.charAt(i)) >= 0)
+					if (java.lang.String.instancehelper_indexOf(ConstraintCollectionElement.CHARS_TO_BE_ESCPAED, res.charAt(i)) >= 0)
 					{
 						res.insert(i, '\\');
 						// Skips the original char, now shifted right by the insert, so it is not
@@ -173,7 +173,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 		
 		// Operator names become the DDL tokens given by value(); ordinals follow declaration order
 		// in the static constructor.
-		[Serializable, Modifiers(Modifiers.Final | Modifiers.Super | Modifiers.Enum), SourceFile("ConstraintCollectionElement.java"), Signature("Ljava/lang/Enum<Lcom/sap/ndb/studio/sdk/resource/deployment/bi/cv/ConstraintCollectionElement$Operator;>;"), InnerClass((string) null, Modifiers.Private | Modifiers.Static | Modifiers.Enum | Modifiers.Final)]
+		[Serializable, Modifiers(Modifiers.Final | Modifiers.Super | Modifiers.Enum), SourceFile("ConstraintCollectionElement.java"), Signature("Ljava/lang/Enum<Lcom/sap/ndb/studio/sdk/resource/deployment/bi/cv/ConstraintCollectionElement$Operator;>;"), InnerClass(null, Modifiers.Private | Modifiers.Static | Modifiers.Enum | Modifiers.Final)]
 		public sealed class Operator : java.lang.Enum
 		{
 			[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
@@ -222,7 +222,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 			private Operator(string name, int num, string text) : base(name, num)
 			{
 				this.operatorValue = text;
-				GC.KeepAlive((object) this);
+				GC.KeepAlive(this);
 			}
 
 			[LineNumberTable(new byte[]
@@ -395,7 +395,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 			{
 				((java.util.List) result).add((Element) enumerator.next());
 			}
-			return (List) result;
+			return result;
 		}
 	}
 }

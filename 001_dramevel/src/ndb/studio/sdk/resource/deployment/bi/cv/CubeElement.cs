@@ -144,7 +144,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 		private void processMeasures()
 		{
 			measures = new MeasureCollectionElement(context);
-			( (CollectionElementImpl) measures).initialize();
+            measures.initialize();
 			dramevel.ndb.studio.bi.model.cube.BaseMeasures model;
 			model = modelAdapter.getBaseMeasures();
 			// Without base measures the method returns early, so calculated and restricted
@@ -324,7 +324,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 					// suffix. A slash at index 0 is kept.
 					if (associatedObjectUri.LastIndexOf("/") > 0)
 					{
-						hlpAssociatedObjectUri = associatedObjectUri.Substring(associatedObjectUri.LastIndexOf("/") + 1, ((int) associatedObjectUri.Length) - (associatedObjectUri.LastIndexOf("/") + 1));
+						hlpAssociatedObjectUri = associatedObjectUri.Substring(associatedObjectUri.LastIndexOf("/") + 1, associatedObjectUri.Length - (associatedObjectUri.LastIndexOf("/") + 1));
 					}
 
 					string hlpObjectUri = hlpDirectoryName + dramevel.ndb.studio.sdk.@base.ResourceType.getByName("ATTRIBUTE_VIEW").getLastPathFragment() + '/' + hlpAssociatedObjectUri + '.' + dramevel.ndb.studio.sdk.@base.ResourceType.getByName("ATTRIBUTE_VIEW").getFileSuffix();
@@ -585,7 +585,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 					// Just save and ignore. They are deployed in the calculation view anyway but are also selected in the data foundation!!
 					if (modelAdapter.isCube())
 					{
-						CalculatedAttributeMapEntry calculatedAttributeMap = (CalculatedAttributeMapEntry) getCalculationViewFeatures().createEmptyCalculatedAttributeMapEntry();
+						CalculatedAttributeMapEntry calculatedAttributeMap = getCalculationViewFeatures().createEmptyCalculatedAttributeMapEntry();
 						calculatedAttributeMap.calculatedAttribute = current;
 						calculatedAttributeMap.logicalObject = joinedObject;
 						calculatedAttributeMap.logicalJoin = join;
@@ -603,10 +603,10 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 					  {
 						calculatedAttributeCollection = new CalculatedAttributeCollectionElement(context);
 					  }
-					  calculatedAttributeCollection.addElement(new CalculatedAttributeElement(AttributeCollectionElement.AttributeType.VIEW_ATTRIBUTE, modelAdapter.getCentralLogicalObject(), join, (ICalculated) current.getKeyCalculation(), current.getName(), ColumnType.KEY, false, context));
+					  calculatedAttributeCollection.addElement(new CalculatedAttributeElement(AttributeCollectionElement.AttributeType.VIEW_ATTRIBUTE, modelAdapter.getCentralLogicalObject(), join, current.getKeyCalculation(), current.getName(), ColumnType.KEY, false, context));
 					  if (CalculatedAttributeElement.hlpHasCalculation(current.getDescriptionCalculation()))
 					  {
-						calculatedAttributeCollection.addElement(new CalculatedAttributeElement(AttributeCollectionElement.AttributeType.VIEW_ATTRIBUTE, modelAdapter.getCentralLogicalObject(), join, (ICalculated) current.getDescriptionCalculation(), current.getName(), ColumnType.DESCRIPTION, false, context));
+						calculatedAttributeCollection.addElement(new CalculatedAttributeElement(AttributeCollectionElement.AttributeType.VIEW_ATTRIBUTE, modelAdapter.getCentralLogicalObject(), join, current.getDescriptionCalculation(), current.getName(), ColumnType.DESCRIPTION, false, context));
 					  }
 					}
 				}
@@ -971,7 +971,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 			joinManager.buildJoinPaths();
 
 			//-|check for filter columns
-			foreach (Element current in ((CollectionElementImpl) measures).getElements())
+			foreach (Element current in measures.getElements())
 			{
 				if (current is MeasureElement)
 				{

@@ -15,14 +15,14 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 		private QualifiedColumnObjectName table;
 		private TableType tableType;
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTable(new byte[] { (byte)159, (byte)180, (byte)110, (byte)103, (byte)103 })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 180, 110, 103, 103 })]
 		public CubeTableElement(dramevel.ndb.studio.model.@base.QualifiedColumnObjectName table, TableType tableType, DeploymentContext context) : base("cubeTable", context)
 		{
 			this.table = table;
 			this.tableType = tableType;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTable(new byte[] { (byte)2, (byte)127, (byte)3, (byte)104, (byte)159, (byte)3 })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 2, 127, 3, 104, 159, 3 })]
 		public override void  initialize()
 		{
 			attributes.addAttribute(null, "name", null, TYPE_STRING, table.getConcatenatedName());
@@ -40,7 +40,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 		}
 		// Writes e.g. "joinIndex=T, joinIndexType=0," using the same table as the XML name.
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTable(new byte[] { (byte)13, (byte)108, (byte)114, (byte)108 })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 13, 108, 114, 108 })]
 		public override void  renderJoinViewDdl(java.lang.StringBuffer ddlWriter)
 		{
 			ddlWriter.append("joinIndex=");
@@ -51,7 +51,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 		// which differs from the constant's name.
 		[System.Serializable]
 		[global::IKVM.Attributes.Signature("Ljava/lang/Enum<Lcom/sap/ndb/studio/sdk/resource/deployment/bi/cv/CubeTableElement$TableType;>;")]
-		[global::IKVM.Attributes.InnerClass((string) null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
+		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
 		[global::IKVM.Attributes.SourceFile("CubeTableElement.java")]
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
 		public sealed class TableType : java.lang.Enum
@@ -76,7 +76,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 				return tableType.value();
 			}
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			[global::IKVM.Attributes.LineNumberTable(new byte[] { (byte)159, (byte)163, (byte)106, (byte)103 })]
+			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 163, 106, 103 })]
 			private TableType(string str, int i, string tableTypeValue) : base(str, i)
 			{
 				this.tableTypeValue = tableTypeValue;
@@ -86,7 +86,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 			{
 				return tableTypeValue;
 			}
-			[global::IKVM.Attributes.LineNumberTable(new byte[] { (byte)159, (byte)159, (byte)117, (byte)117, (byte)245, (byte)61 })]
+			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 159, 117, 117, 245, 61 })]
 			static TableType()
 			{
 				// The ordinals 0 to 2 set the declared order returned by values(); the third

@@ -18,7 +18,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 		private string dimensionAttributeName = "";
 		private ColumnMappingCollectionElement columnMappings;
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTable(new byte[] { (byte)159, (byte)173, (byte)238, (byte)56, (byte)103, (byte)235, (byte)72, (byte)114, (byte)103 })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 173, 238, 56, 103, 235, 72, 114, 103 })]
 		public DimensionAttributeElement(dramevel.ndb.studio.bi.model.datafoundation.LogicalObject logicalObject, dramevel.ndb.studio.bi.model.datafoundation.Attribute dimensionAttribute, DeploymentContext context) : base("dimensionAttribute", context)
 		{
 			attribute = null;
@@ -29,7 +29,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 			attribute = dimensionAttribute;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTable(new byte[] { (byte)0, (byte)189, (byte)113, (byte)113 })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 0, 189, 113, 113 })]
 		public override void  initialize()
 		{
 			attributes.addAttribute(null, "name", null, TYPE_STRING, dimensionAttributeName);
@@ -39,14 +39,14 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 			columnMappings = new ColumnMappingCollectionElement(context);
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTable(new byte[] { (byte)159, (byte)186, (byte)108 })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 186, 108 })]
 		public virtual void  addColumnMapping(ColumnMappingElement columnMappingElement)
 		{
 			columnMappings.addElement(columnMappingElement);
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Signature("()Ljava/util/List<Lcom/sap/ndb/studio/sdk/resource/deployment/bi/xml/Element;>;")]
-		[global::IKVM.Attributes.LineNumberTable(new byte[] { (byte)159, (byte)180, (byte)102, (byte)109 })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 180, 102, 109 })]
 		public override java.util.List getElements()
 		{
 			// The single child is the whole mapping collection, so all mappings nest under one

@@ -13,12 +13,12 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 	{
 		public const string NAME = "joins";
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTable(new byte[] { (byte)159, (byte)181, (byte)108 })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 181, 108 })]
 		public JoinCollectionElement(DeploymentContext context) : base("joins", context)
 		{
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTable(new byte[] { (byte)159, (byte)185, (byte)104, (byte)103 })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 185, 104, 103 })]
 		public virtual void  addJoin(string joinName)
 		{
 			// Each call adds a new element, so adding the same name twice writes two identical
@@ -26,7 +26,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 			JoinCollectionElement.JoinElement joinElement = new JoinCollectionElement.JoinElement(this, joinName);
 			addElement(joinElement);
 		}
-		[global::IKVM.Attributes.InnerClass((string) null, global::IKVM.Attributes.Modifiers.Public)]
+		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Public)]
 		[global::IKVM.Attributes.SourceFile("JoinCollectionElement.java")]
 		public class JoinElement : dramevel.ndb.studio.sdk.resource.deployment.bi.xml.ElementImpl
 		{
@@ -34,14 +34,14 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Synthetic)]
 			internal JoinCollectionElement owner;
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			[global::IKVM.Attributes.LineNumberTable(new byte[] { (byte)159, (byte)165, (byte)103, (byte)142, (byte)120 })]
+			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 165, 103, 142, 120 })]
 			public JoinElement(JoinCollectionElement jce, string joinName) : base("join", null)
 			{
 				owner = jce;
 				attributes.addAttribute(null, "name", null, TYPE_STRING, joinName);
 			}
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			[global::IKVM.Attributes.LineNumberTable(new byte[] { (byte)159, (byte)171, (byte)102 })]
+			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 171, 102 })]
 			[global::IKVM.Attributes.Signature("()Ljava/util/List<Lcom/sap/ndb/studio/sdk/resource/deployment/bi/xml/Element;>;")]
 			public override java.util.List getElements()
 			{

@@ -59,8 +59,8 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 			// Partners are created in initialize, so calling this earlier returns a list holding
 			// two nulls.
 			java.util.ArrayList val = new java.util.ArrayList();
-			((java.util.List)val).add((object)partner1);
-			((java.util.List)val).add((object)partner2);
+			((java.util.List)val).add(partner1);
+			((java.util.List)val).add(partner2);
 			return val;
 		}
 
@@ -82,24 +82,24 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 		public override void initialize()
 		{
 			JoinWrapper joinWrapper = this.joinWrapper;
-			attributes.addAttribute(null, "name", null, TYPE_STRING, ((JoinWrapper.JoinCondition)(object)joinWrapper.getJoinConditions().get(columnIndex)).getName());
+			attributes.addAttribute(null, "name", null, TYPE_STRING, ((JoinWrapper.JoinCondition)joinWrapper.getJoinConditions().get(columnIndex)).getName());
 			dramevel.ndb.studio.model.@base.Cardinality cardinality = joinWrapper.getCardinality();
 			// Stays empty if the cardinality is none of the four known values, so the attribute is
 			// still written but blank.
 			string text = "";
-			if (cardinality.equals((object)dramevel.ndb.studio.model.@base.Cardinality.C11))
+			if (cardinality.equals(Cardinality.C11))
 			{
 				text = "1:1";
 			}
-			else if (cardinality.equals((object)dramevel.ndb.studio.model.@base.Cardinality.CN1))
+			else if (cardinality.equals(Cardinality.CN1))
 			{
 				text = "n:1";
 			}
-			else if (cardinality.equals((object)dramevel.ndb.studio.model.@base.Cardinality.C1N))
+			else if (cardinality.equals(Cardinality.C1N))
 			{
 				text = "1:n";
 			}
-			else if (cardinality.equals((object)dramevel.ndb.studio.model.@base.Cardinality.CNN))
+			else if (cardinality.equals(Cardinality.CNN))
 			{
 				text = "n:m";
 			}
@@ -120,8 +120,8 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 			attributes.addAttribute(null, "joinType", null, TYPE_STRING, joinType.getName());
 			// Partner1 is always the inner table and partner2 the outer one, matching the order
 			// used in the DDL.
-			partner1 = new JoinConditionElement.PartnerElement(this, "partner1", joinWrapper.getInnerTable().getConcatenatedName(), ((JoinWrapper.JoinCondition)(object)joinWrapper.getJoinConditions().get(columnIndex)).getInnerColumn());
-			partner2 = new JoinConditionElement.PartnerElement(this, "partner2", joinWrapper.getOuterTable().getConcatenatedName(), ((JoinWrapper.JoinCondition)(object)joinWrapper.getJoinConditions().get(columnIndex)).getOuterColumn());
+			partner1 = new JoinConditionElement.PartnerElement(this, "partner1", joinWrapper.getInnerTable().getConcatenatedName(), ((JoinWrapper.JoinCondition)joinWrapper.getJoinConditions().get(columnIndex)).getInnerColumn());
+			partner2 = new JoinConditionElement.PartnerElement(this, "partner2", joinWrapper.getOuterTable().getConcatenatedName(), ((JoinWrapper.JoinCondition)joinWrapper.getJoinConditions().get(columnIndex)).getOuterColumn());
 		}
 
 		public virtual JoinWrapper getJoinWrapper()
@@ -169,15 +169,15 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 			// Writes one tuple: name, inner table, inner column, outer table, outer column, an
 			// empty string, the flag and 0, ending with a comma and a carriage return.
 			ddlWriter.append("joinCondition=('");
-			ddlWriter.append(((JoinWrapper.JoinCondition)(object)joinWrapper.getJoinConditions().get(columnIndex)).getName());
+			ddlWriter.append(((JoinWrapper.JoinCondition)joinWrapper.getJoinConditions().get(columnIndex)).getName());
 			ddlWriter.append("', ");
 			ddlWriter.append(DdlRenderer.DdlUtil.getTableName(joinWrapper.getInnerTable()));
 			ddlWriter.append(", ");
-			ddlWriter.append(DdlRenderer.DdlUtil.getColumnName(((JoinWrapper.JoinCondition)(object)joinWrapper.getJoinConditions().get(columnIndex)).getInnerColumn()));
+			ddlWriter.append(DdlRenderer.DdlUtil.getColumnName(((JoinWrapper.JoinCondition)joinWrapper.getJoinConditions().get(columnIndex)).getInnerColumn()));
 			ddlWriter.append(", ");
 			ddlWriter.append(DdlRenderer.DdlUtil.getTableName(joinWrapper.getOuterTable()));
 			ddlWriter.append(", ");
-			ddlWriter.append(DdlRenderer.DdlUtil.getColumnName(((JoinWrapper.JoinCondition)(object)joinWrapper.getJoinConditions().get(columnIndex)).getOuterColumn()));
+			ddlWriter.append(DdlRenderer.DdlUtil.getColumnName(((JoinWrapper.JoinCondition)joinWrapper.getJoinConditions().get(columnIndex)).getOuterColumn()));
 			ddlWriter.append(", '', ");
 			ddlWriter.append(num);
 			ddlWriter.append(", 0),\r");

@@ -328,11 +328,11 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 				}
 				else
 				{
-					pathCollection = (PathCollection) joinPathCollectionMap.get(((LogicalObject) logObject).getName());
+					pathCollection = (PathCollection) joinPathCollectionMap.get(logObject.getName());
 					if (pathCollection == null)
 					{
 						pathCollection = new PathCollection(this);
-						joinPathCollectionMap.put(((LogicalObject) logObject).getName(), pathCollection);
+						joinPathCollectionMap.put(logObject.getName(), pathCollection);
 					}
 				}
 				pathCollection.addJoinPath(joinPath);
@@ -344,7 +344,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 		
 				// Depth first: the outer table's own joins are followed before the next sibling
 				// join.
-				buildJoinPathsForOneTable(joinWrapper.getOuterTable(), logObject is LogicalObject ? (LogicalObject) logObject : null, joinPath);
+				buildJoinPathsForOneTable(joinWrapper.getOuterTable(), logObject is LogicalObject ? logObject : null, joinPath);
 			}
 		
 			recursionDepth--;

@@ -33,7 +33,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 		[LineNumberTable(143), MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual bool isEmpty()
 		{
-			return ((Collection) joinList).isEmpty();
+			return joinList.isEmpty();
 		}
 		
 		/// <summary>

@@ -12,12 +12,12 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 	{
 		public const string NAME = "joinPaths";
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTable(new byte[] { (byte)159, (byte)163, (byte)108 })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 163, 108 })]
 		public JoinPathCollectionElement(DeploymentContext context) : base("joinPaths", context)
 		{
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTable(new byte[] { (byte)159, (byte)174, (byte)110, (byte)172, (byte)102, (byte)125, (byte)98, (byte)107, (byte)199, (byte)127, (byte)3, (byte)126, (byte)46, (byte)41, (byte)233, (byte)57, (byte)235, (byte)78, (byte)99, (byte)108, (byte)108, (byte)120, (byte)100, (byte)133, (byte)140, (byte)233, (byte)58, (byte)233, (byte)72, (byte)108 })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 174, 110, 172, 102, 125, 98, 107, 199, 127, 3, 126, 46, 41, 233, 57, 235, 78, 99, 108, 108, 120, 100, 133, 140, 233, 58, 233, 72, 108 })]
 		public override void  renderJoinViewDdl(java.lang.StringBuffer ddlWriter)
 		{
 			// With no join paths nothing is written, not even an empty "joinPath=(...)" entry.

@@ -45,7 +45,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 			java.util.Iterator iterator = joinPath.getJoinList().iterator();
 			while (iterator.hasNext())
 			{
-				JoinWrapper joinWrapper = (JoinWrapper)(object)((java.util.Iterator)iterator).next();
+				JoinWrapper joinWrapper = (JoinWrapper)iterator.next();
 				// Self joins are skipped, so their conditions never appear in the path.
 				if (joinWrapper.isSelfJoin())
 				{
@@ -54,7 +54,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 				java.util.Iterator iterator2 = joinWrapper.getJoinConditions().iterator();
 				while (iterator2.hasNext())
 				{
-					JoinWrapper.JoinCondition joinCondition = (JoinWrapper.JoinCondition)(object)((java.util.Iterator)iterator2).next();
+					JoinWrapper.JoinCondition joinCondition = (JoinWrapper.JoinCondition)iterator2.next();
 					joinElements.addJoin(joinCondition.getName());
 				}
 			}
@@ -79,7 +79,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 		public override java.util.List getElements()
 		{
 			java.util.ArrayList val = new java.util.ArrayList();
-			((java.util.List)val).add((object)joinElements);
+			((java.util.List)val).add(joinElements);
 			return val;
 		}
 

@@ -244,11 +244,11 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 			}
 			// Column mappings are replaced by plain qualified names, so that table comparisons in
 			// isReverseOf work on names of one kind.
-			if ((object)this.outerTable is dramevel.ndb.studio.bi.model.datafoundation.ColumnMapping)
+			if (this.outerTable is dramevel.ndb.studio.bi.model.datafoundation.ColumnMapping)
 			{
 				this.outerTable = ((dramevel.ndb.studio.bi.model.datafoundation.ColumnMapping)(object)this.outerTable).toQualifiedColumnObjectName();
 			}
-			if ((object)innerTable is dramevel.ndb.studio.bi.model.datafoundation.ColumnMapping)
+			if (innerTable is dramevel.ndb.studio.bi.model.datafoundation.ColumnMapping)
 			{
 				innerTable = ((dramevel.ndb.studio.bi.model.datafoundation.ColumnMapping)(object)innerTable).toQualifiedColumnObjectName();
 			}
@@ -272,7 +272,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 		{
 			// This compares the table objects with Equals, whereas equals compares their SQL
 			// names. Join conditions are not checked.
-			if (otherJoinWrapper == null || !getInnerTable().Equals(otherJoinWrapper.getOuterTable()) || !getOuterTable().Equals(otherJoinWrapper.getInnerTable()) || (object)getCardinality() != (object)otherJoinWrapper.getCardinality().getReverse() || (object)getJoinType() != (object)otherJoinWrapper.getJoinType().getReverse())
+			if (otherJoinWrapper == null || !getInnerTable().Equals(otherJoinWrapper.getOuterTable()) || !getOuterTable().Equals(otherJoinWrapper.getInnerTable()) || getCardinality() != otherJoinWrapper.getCardinality().getReverse() || getJoinType() != otherJoinWrapper.getJoinType().getReverse())
 			{
 				return false;
 			}
@@ -353,7 +353,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 				// Two wrappers are equal when the SQL names of both tables, the cardinality and
 				// the join type match. The dimension, the wrapped join and the join conditions are
 				// ignored.
-				if (getInnerTable().getSqlName().Equals(joinWrapper.getInnerTable().getSqlName()) && getOuterTable().getSqlName().Equals(joinWrapper.getOuterTable().getSqlName()) && (object)getCardinality() == (object)joinWrapper.getCardinality() && (object)getJoinType() == (object)joinWrapper.getJoinType())
+				if (getInnerTable().getSqlName().Equals(joinWrapper.getInnerTable().getSqlName()) && getOuterTable().getSqlName().Equals(joinWrapper.getOuterTable().getSqlName()) && getCardinality() == joinWrapper.getCardinality() && getJoinType() == joinWrapper.getJoinType())
 				{
 					return true;
 				}

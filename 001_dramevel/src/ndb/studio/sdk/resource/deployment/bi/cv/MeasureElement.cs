@@ -27,14 +27,14 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 			this.joinManager = joinManager;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTable(new byte[] { (byte)159, (byte)169, (byte)238, (byte)58, (byte)231, (byte)71, (byte)103, (byte)108 })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 169, 238, 58, 231, 71, 103, 108 })]
 		public MeasureElement(BaseMeasure measure, DeploymentContext context) : base("measure", context)
 		{
 			this.joinManager = null;
 			this.measure = measure;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTable(new byte[] { (byte)0, (byte)127, (byte)3, (byte)150, (byte)127, (byte)1, (byte)157, (byte)122, (byte)158, (byte)188, (byte)113 })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 0, 127, 3, 150, 127, 1, 157, 122, 158, 188, 113 })]
 		public override void  initialize()
 		{
 			attributes.addAttribute(null, "name", null, TYPE_STRING, measure.getName());
@@ -70,7 +70,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 		/// table and column taken from the measure mapping.
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTable(new byte[] { (byte)21, (byte)108, (byte)114, (byte)108, (byte)119, (byte)108, (byte)124, (byte)172, (byte)98, (byte)119, (byte)99, (byte)237, (byte)69, (byte)108 })]
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 21, 108, 114, 108, 119, 108, 124, 172, 98, 119, 99, 237, 69, 108 })]
 		public override void  renderJoinViewDdl(java.lang.StringBuffer ddlWriter)
 		{
 			ddlWriter.append("viewAttribute = ('");

@@ -111,31 +111,31 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 				level.setOrder(1);
 				level.setId(this.attribute.getName());
 				level.setLevelAttribute((Attribute)this.attribute);
-				((List)levels.getLevel()).add(level);
+                levels.getLevel().add(level);
 				level = DimensionFactory.eINSTANCE.createLevel();
 				level.setOrder(2);
 				// A principal key takes precedence; a plain key attribute is only used when no
 				// attribute is marked as principal key.
 				Attribute attribute = null;
-				Iterator iterator = ((List)this.dimension.getAttributes().getAttribute()).iterator();
+				Iterator iterator = this.dimension.getAttributes().getAttribute().iterator();
 				while (iterator.hasNext())
 				{
 					Attribute item = (Attribute)iterator.next();
 					if (item.isPrincipalKey())
 					{
-						attribute = (Attribute)item;
+						attribute = item;
 						break;
 					}
 				}
 				if (attribute == null)
 				{
-					iterator = ((List)this.dimension.getAttributes().getAttribute()).iterator();
+					iterator = this.dimension.getAttributes().getAttribute().iterator();
 					while (iterator.hasNext())
 					{
 						Attribute item = (Attribute)iterator.next();
 						if (item.isKey())
 						{
-							attribute = (Attribute)item;
+							attribute = item;
 							break;
 						}
 					}
@@ -144,7 +144,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 				// still null here and this call throws.
 				level.setId(attribute.getName());
 				level.setLevelAttribute(attribute);
-				((List)levels.getLevel()).add(level);
+                levels.getLevel().add(level);
 				return leveledHierarchy;
 			}
 

@@ -56,10 +56,10 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 		{
 			// Filters that are not attribute filters are ignored. An empty restriction list gives
 			// an empty collection.
-			java.util.Iterator iterator = ((java.util.List)restrictionList).iterator();
+			java.util.Iterator iterator = restrictionList.iterator();
 			while (iterator.hasNext())
 			{
-				Restriction restriction = (Restriction)(object)((java.util.Iterator)iterator).next();
+				Restriction restriction = (Restriction)iterator.next();
 				LogicalJoin logicalJoin = null;
 				string dimensionUri = restriction.getDimensionUri();
 				java.util.Iterator iterator2;
@@ -68,22 +68,22 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 				// used, and if none matches it stays null.
 				if (dimensionUri != null && logicalObject is MeasureGroup)
 				{
-					iterator2 = ((java.util.List)((MeasureGroup)logicalObject).getSharedDimensions().getLogicalJoin()).iterator();
+					iterator2 = ((MeasureGroup)logicalObject).getSharedDimensions().getLogicalJoin().iterator();
 					while (iterator2.hasNext())
 					{
-						LogicalJoin logicalJoin2 = (LogicalJoin)(object)((java.util.Iterator)iterator2).next();
+						LogicalJoin logicalJoin2 = (LogicalJoin)iterator2.next();
 						// Throws if a join has a null associated URI.
-						if (((string)logicalJoin2.getAssociatedObjectUri()).Equals((object)dimensionUri))
+						if (logicalJoin2.getAssociatedObjectUri().Equals((object)dimensionUri))
 						{
 							logicalJoin = logicalJoin2;
 							break;
 						}
 					}
 				}
-				iterator2 = ((java.util.List)restriction.getFilter()).iterator();
+				iterator2 = restriction.getFilter().iterator();
 				while (iterator2.hasNext())
 				{
-					Filter filter = (Filter)(object)((java.util.Iterator)iterator2).next();
+					Filter filter = (Filter)iterator2.next();
 					if (filter is AttributeFilter)
 					{
 						string elementName = "dimensionAttribute";
@@ -164,10 +164,10 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 				}
 				attributes.addAttribute(null, "name", null, TYPE_STRING, text);
 				selectionCollectionElement = new SelectionCollectionElement(context);
-				java.util.Iterator iterator = ((java.util.List)filter.getValueFilter()).iterator();
+				java.util.Iterator iterator = filter.getValueFilter().iterator();
 				while (iterator.hasNext())
 				{
-					ValueFilter valueFilter = (ValueFilter)(object)((java.util.Iterator)iterator).next();
+					ValueFilter valueFilter = (ValueFilter)iterator.next();
 					SelectionElement selectionElement = new SelectionElement(valueFilter, text2, context);
 					selectionElement.initialize();
 					selectionCollectionElement.addElement(selectionElement);
@@ -183,7 +183,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 			public override java.util.List getElements()
 			{
 				java.util.ArrayList val = new java.util.ArrayList();
-				((java.util.List)val).add((object)selectionCollectionElement);
+				((java.util.List)val).add(selectionCollectionElement);
 				return val;
 			}
 		}

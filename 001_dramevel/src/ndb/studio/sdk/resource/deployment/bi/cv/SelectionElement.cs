@@ -65,7 +65,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 				ListValueFilter list = ((ListValueFilter) valueFilter);
 				// Each operand writes its own type and value attributes into the same attribute
 				// set, in list order.
-				java.util.Iterator it = ((java.util.List) list.getOperands()).iterator();
+				java.util.Iterator it = list.getOperands().iterator();
 				while (it.hasNext())
 				{
 					ValueFilterOperand valueFilterOperand = (ValueFilterOperand) it.next();
@@ -82,35 +82,35 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 			// explicit sign and operator.
 			if ((valueFilter.getOperator() == null || valueFilter.getOperator() == ValueFilterOperator.EQUAL) && valueFilter.isIncluding())
 			{
-				attributes.addAttribute((System.String) null, "type", (System.String) null, TYPE_STRING, SELECTION_TYPE_SINGLE_MEMBER);
-				attributes.addAttribute((System.String) null, "value", (System.String) null, TYPE_STRING, value_Renamed);
+				attributes.addAttribute(null, "type", null, TYPE_STRING, SELECTION_TYPE_SINGLE_MEMBER);
+				attributes.addAttribute(null, "value", null, TYPE_STRING, value_Renamed);
 			}
 			else
 			{
 				// A lone value has no upper bound, so the high value is passed as null.
-				hlpFillRangeIntervalAttributes(valueFilter, value_Renamed, (System.String) null);
+				hlpFillRangeIntervalAttributes(valueFilter, value_Renamed, null);
 			}
 		}
 		
 		[LineNumberTable(new byte[]{54, 127, 4, 159, 3, 109, 156, 120, 154, 156, 99, 184})]
 		private void  hlpFillRangeIntervalAttributes(ValueFilter valueFilter, System.String value_Renamed, System.String value2)
 		{
-			attributes.addAttribute((System.String) null, ATR_SIGN, (System.String) null, TYPE_STRING, hlpValueFilterToSign(valueFilter));
-			attributes.addAttribute((System.String) null, ATR_OPERATOR, (System.String) null, TYPE_STRING, valueFilter.getOperator().getLiteral());
+			attributes.addAttribute(null, ATR_SIGN, null, TYPE_STRING, hlpValueFilterToSign(valueFilter));
+			attributes.addAttribute(null, ATR_OPERATOR, null, TYPE_STRING, valueFilter.getOperator().getLiteral());
 			// BETWEEN is the only operator written as an interval, with both a low and a high
 			// value. Every other operator is written as a range holding at most one value.
 			if (valueFilter.getOperator() == ValueFilterOperator.BETWEEN)
 			{
-				attributes.addAttribute((System.String) null, "type", (System.String) null, TYPE_STRING, SELECTION_TYPE_INTERVAL);
-				attributes.addAttribute((System.String) null, ATR_LOW_VALUE, (System.String) null, TYPE_STRING, value_Renamed);
-				attributes.addAttribute((System.String) null, ATR_HIGH_VALUE, (System.String) null, TYPE_STRING, value2);
+				attributes.addAttribute(null, "type", null, TYPE_STRING, SELECTION_TYPE_INTERVAL);
+				attributes.addAttribute(null, ATR_LOW_VALUE, null, TYPE_STRING, value_Renamed);
+				attributes.addAttribute(null, ATR_HIGH_VALUE, null, TYPE_STRING, value2);
 			}
 			else
 			{
-				attributes.addAttribute((System.String) null, "type", (System.String) null, TYPE_STRING, SELECTION_TYPE_RANGE);
+				attributes.addAttribute(null, "type", null, TYPE_STRING, SELECTION_TYPE_RANGE);
 				// For a range, the value attribute is written only when a value exists.
 				if (value_Renamed != null)
-					attributes.addAttribute((System.String) null, "value", (System.String) null, TYPE_STRING, value_Renamed);
+					attributes.addAttribute(null, "value", null, TYPE_STRING, value_Renamed);
 			}
 		}
 		

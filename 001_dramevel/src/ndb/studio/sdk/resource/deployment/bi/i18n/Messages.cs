@@ -510,14 +510,14 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.xml
             // Subclasses supply their children by overriding getElements. A null list is tolerated
             // and renders as an element with no children.
             List list = getElements();
-            if ((object)list != null)
+            if (list != null)
             {
                 List list2 = list;
                 // Each child is cast to Element, so every list entry must be a non-null Element. A
                 // null entry throws before the end tag of this element is written.
                 for (int elementIndex = 0; elementIndex < list2.size(); elementIndex++)
                 {
-                    ((Element)(object)list2.get(elementIndex)).render(xmlWriter);
+                    ((Element)list2.get(elementIndex)).render(xmlWriter);
                 }
             }
             // The description is written after the children, so it always ends up as the last
@@ -531,12 +531,12 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.xml
             // The join-view DDL is built only by recursion into the children. An element that does
             // not override this appends nothing itself, and leaf elements produce no output.
             List list = getElements();
-            if ((object)list != null)
+            if (list != null)
             {
                 List list2 = list;
                 for (int index = 0; index < list2.size(); index++)
                 {
-                    ((Element)(object)list2.get(index)).renderJoinViewDdl(ddlWriter);
+                    ((Element)list2.get(index)).renderJoinViewDdl(ddlWriter);
                 }
             }
         }
@@ -560,7 +560,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.xml
             }
             // This calls getElements() again. In CubeSchemaRoot the list always has one entry,
             // even before initialize() has set cubeElement.
-            text = new java.lang.StringBuilder().append(text).append('\r').append("#Elements:").append((object)new java.lang.Integer(getElements().size())).toString();
+            text = new java.lang.StringBuilder().append(text).append('\r').append("#Elements:").append(new java.lang.Integer(getElements().size())).toString();
             return text;
         }
     }
@@ -670,8 +670,8 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
         public static void setColumnMappingAttributes(AttributesImpl attributes, ColumnMapping columnMapping) {
             // The "table" attribute takes the concatenated name from the column mapping, not a
             // plain table name. Both values are typed "String", the same as TYPE_STRING.
-            attributes.addAttribute((string)null, "table", (string)null, "String", columnMapping.getConcatenatedName());
-            attributes.addAttribute((string)null, "column", (string)null, "String", columnMapping.getColumnName());
+            attributes.addAttribute(null, "table", null, "String", columnMapping.getConcatenatedName());
+            attributes.addAttribute(null, "column", null, "String", columnMapping.getColumnName());
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -698,8 +698,8 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
             // These attributes are appended to the existing attributes on every call. Calling
             // initialize() twice would write version and operation twice, which the XML writer
             // would reject as duplicate attributes.
-            attributes.addAttribute((string)null, "version", (string)null, "String", "3");
-            attributes.addAttribute((string)null, "operation", (string)null, "String", "createDradarelCube");
+            attributes.addAttribute(null, "version", null, "String", "3");
+            attributes.addAttribute(null, "operation", null, "String", "createDradarelCube");
             // A main object resource takes precedence over a resource provider when both are set.
             // The constructors only ever set one of them. The constructor that takes only a
             // directory name sets neither, so initializing a root built with it always throws.

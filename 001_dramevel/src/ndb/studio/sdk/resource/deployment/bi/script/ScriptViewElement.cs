@@ -56,12 +56,12 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.script
 			
 			// The view is always placed in the fixed schema _SYS_BIC. Its name comes from the
 			// consumption resource for the scenario's package and name.
-			attributes.addAttribute((System.String) null, "schema", (System.String) null, TYPE_STRING, "_SYS_BIC");
-			attributes.addAttribute((System.String) null, "name", (System.String) null, TYPE_STRING, BIResourceImpl.hlpGetConsumptionResource(ConsumptionUsage.INFORMATION_MODEL_DATA, calculationScenario.getMetadata().getPackageName(), calculationScenario.getName()).getColumnObjectName());
+			attributes.addAttribute(null, "schema", null, TYPE_STRING, "_SYS_BIC");
+			attributes.addAttribute(null, "name", null, TYPE_STRING, BIResourceImpl.hlpGetConsumptionResource(ConsumptionUsage.INFORMATION_MODEL_DATA, calculationScenario.getMetadata().getPackageName(), calculationScenario.getName()).getColumnObjectName());
 			
 			QualifiedSQLObjectName function = scriptView.getFunction();
-			attributes.addAttribute((System.String) null, ATR_SQL_SCRIPT_FUNCTION_SCHEMA, (System.String) null, TYPE_STRING, function.getPhysicalSchemaName());
-			attributes.addAttribute((System.String) null, ATR_SQL_SCRIPT_FUNCTION_NAME, (System.String) null, TYPE_STRING, function.getColumnObjectName());
+			attributes.addAttribute(null, ATR_SQL_SCRIPT_FUNCTION_SCHEMA, null, TYPE_STRING, function.getPhysicalSchemaName());
+			attributes.addAttribute(null, ATR_SQL_SCRIPT_FUNCTION_NAME, null, TYPE_STRING, function.getColumnObjectName());
 			
 			// Both collections must exist before the process methods run, because those methods
 			// add to them. getElements also returns both collections, even when they are empty.
@@ -75,7 +75,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.script
 		[LineNumberTable(new byte[]{95, 159, 5, 101, 248, 61, 232, 69})]
 		private void  processDimensionAttributes()
 		{
-			java.util.Iterator it = ((java.util.List) scriptView.getCompositeAttributes().getAttribute()).iterator();
+			java.util.Iterator it = scriptView.getCompositeAttributes().getAttribute().iterator();
 
             while (it.hasNext())
             {
@@ -89,7 +89,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.script
 		[LineNumberTable(new byte[]{103, 159, 5, 103, 101, 255, 3, 60, 232, 70})]
 		private void  processMeasures()
 		{
-			java.util.Iterator attrIter = ((java.util.List) scriptView.getCompositeAttributes().getMeasure()).iterator();
+			java.util.Iterator attrIter = scriptView.getCompositeAttributes().getMeasure().iterator();
 			while (attrIter.hasNext())
 			{
                 Measure measure = (Measure) attrIter.next();
@@ -126,9 +126,9 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.script
 			public ScriptColumnMappingElement(ScriptViewElement outer, System.String name, System.String type, System.String columnName, DeploymentContext context):base("sqlScriptView", context)
 			{
 				this.outer = outer;
-				attributes.addAttribute((System.String) null, "name", (System.String) null, TYPE_STRING, name);
-				attributes.addAttribute((System.String) null, "type", (System.String) null, TYPE_STRING, type);
-				attributes.addAttribute((System.String) null, "column", (System.String) null, TYPE_STRING, columnName);
+				attributes.addAttribute(null, "name", null, TYPE_STRING, name);
+				attributes.addAttribute(null, "type", null, TYPE_STRING, type);
+				attributes.addAttribute(null, "column", null, TYPE_STRING, columnName);
 			}
 		}
 
@@ -155,7 +155,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.script
 				ColumnMapping keyColumnMapping = attribute.getKeyMapping();
 				// The attribute name is the key column plus a suffix. For example, column REGION
 				// gives the name REGION$attr, while its mappings still refer to REGION.
-				attributes.addAttribute((System.String) null, "name", (System.String) null, TYPE_STRING, keyColumnMapping.getColumnName() + ATTRIBUTE_NAME_SUFFIX);
+				attributes.addAttribute(null, "name", null, TYPE_STRING, keyColumnMapping.getColumnName() + ATTRIBUTE_NAME_SUFFIX);
 				mappingCollectionElement.addElement(new ScriptColumnMappingElement(outer, keyColumnMapping.getColumnName(), "key", keyColumnMapping.getColumnName(), context));
 				
 				// A description mapping is optional. When one is present it adds a second mapping
@@ -187,8 +187,8 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.script
 			public ScriptMeasureElement(ScriptViewElement outer, System.String text, DeploymentContext context):base("measure", context)
 			{
 				this.outer = outer;
-				attributes.addAttribute((System.String) null, "name", (System.String) null, TYPE_STRING, text);
-				attributes.addAttribute((System.String) null, "column", (System.String) null, TYPE_STRING, text);
+				attributes.addAttribute(null, "name", null, TYPE_STRING, text);
+				attributes.addAttribute(null, "column", null, TYPE_STRING, text);
 			}
 		}
 	}

@@ -632,12 +632,12 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl{
 					{
 						if (tmpParamFlag == 1)
 						{
-							inputStream = uriConverter.createInputStream(resourceURI, getType().getRepositoryVersion(), getType().getHistoricalVersion(), (IWorkspace) null, true, tmpParam);
+							inputStream = uriConverter.createInputStream(resourceURI, getType().getRepositoryVersion(), getType().getHistoricalVersion(), null, true, tmpParam);
 						}
 						
 						else
 						{
-							inputStream = uriConverter.createInputStream(resourceURI, getType().getRepositoryVersion(), getType().getHistoricalVersion(), (IWorkspace) null, false, (Map) null);
+							inputStream = uriConverter.createInputStream(resourceURI, getType().getRepositoryVersion(), getType().getHistoricalVersion(), null, false, null);
 						}
 					}
 					
@@ -907,7 +907,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl{
 				URI sqlObjectURI;
 				try
 				{
-					sqlObjectURI = URIToolKit.getURI((System.String) null, schemaName, ResourceType.getByName(TYPE_EXTERNAL_DATABASE_TABLE), sqlObject.getColumnObjectName());
+					sqlObjectURI = URIToolKit.getURI(null, schemaName, ResourceType.getByName(TYPE_EXTERNAL_DATABASE_TABLE), sqlObject.getColumnObjectName());
 				}
 				
 				catch (InvalidInputException e)
@@ -2290,7 +2290,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl{
 		{
 			IRepositoryFile file = getResourceManager().getRepository().getFile(fileUri);
 			// Files that cannot be activated produce an error status instead of an exception.
-			return (IStatusMessage) ((file is IActivable)?((IActivable) file).activate():new StatusMessage(IStatusMessage.StatusType.ERROR, MessageBundle.OBJECT_CANNOT_BE_ACTIVATED));
+			return (file is IActivable) ? ((IActivable)file).activate() : new StatusMessage(IStatusMessage.StatusType.ERROR, MessageBundle.OBJECT_CANNOT_BE_ACTIVATED);
 		}
 		
 		protected internal virtual bool getIsLoaded()

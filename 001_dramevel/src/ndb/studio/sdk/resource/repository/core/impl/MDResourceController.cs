@@ -224,10 +224,10 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl {
                 // The walk covers every contained object of the main resource without resolving
                 // proxies. A ResourceException from getModelObject ends the whole merge with no
                 // error.
-                for (eCont = org.eclipse.emf.ecore.util.EcoreUtil.getAllProperContents(((org.eclipse.emf.ecore.resource.Resource)(this.mainObjectResource)), false); eCont.hasNext(); ) {
+                for (eCont = org.eclipse.emf.ecore.util.EcoreUtil.getAllProperContents(this.mainObjectResource, false); eCont.hasNext(); ) {
                     object obj;
                     org.eclipse.emf.ecore.EObject contentObject = ((org.eclipse.emf.ecore.EObject)(eCont.next()));
-                    obj = ((object)(contentObject));
+                    obj = contentObject;
                     if ((obj is dramevel.ndb.studio.model.@base.IObjectWithDescription)) {
                         if ((obj is dramevel.ndb.studio.repository.model.resource.IResourceObject)) {
                             // Object-level text is merged only into MAIN-type resources, and only
@@ -380,7 +380,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl {
                 perfMark1 = dramevel.ndb.studio.sdk.@base.PerformanceLogger.getInstance().startLog("MDResourceController.loadMainResource__Loading Resource");
                 // Passing null options makes the resource use the default load options set in
                 // setDefaultOptions.
-                this.mainObjectResource.load(((java.util.Map)(null)));
+                this.mainObjectResource.load(null);
                 dramevel.ndb.studio.sdk.@base.PerformanceLogger.getInstance().endLog(perfMark1);
             }
         }
@@ -540,7 +540,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl {
                 // The queried table object becomes the catalog controller's model object, so later
                 // lookups in the resource set find it through that controller.
                 if ((tempNewDependentCatalogObject is MDResourceController)) {
-                    ((MDResourceController)(tempNewDependentCatalogObject)).setModelObject(((dramevel.ndb.studio.repository.model.resource.IResourceObject)(templSqlTable)));
+                    ((MDResourceController)(tempNewDependentCatalogObject)).setModelObject(templSqlTable);
                 }
                 // The controller is registered as required whether or not the table was found.
                 this.requiredResourceControllerList.add(tempNewDependentCatalogObject);
@@ -600,7 +600,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl {
                         missingSQLObjects.add(mdrcView.getURI().ToString());
                         continue;
                     }
-                    mdrcView.setModelObject(((dramevel.ndb.studio.repository.model.resource.IResourceObject)(sqlView)));
+                    mdrcView.setModelObject(sqlView);
                     missingMDResourceController.add(sqlView);
                 }
             }
@@ -635,7 +635,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl {
             while (objIter.hasNext()) {
                 object obj;
                 org.eclipse.emf.ecore.resource.Resource res = ((org.eclipse.emf.ecore.resource.Resource)(objIter.next()));
-                obj = ((object)(res));
+                obj = res;
                 if ((obj is MDResource)) {
                     MDResourceController mdrc = ((MDResource)(obj)).getResourceController();
                     if ((String.instancehelper_equals(mdrc.getQualifier(), qualifier) 
@@ -666,7 +666,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl {
             while (objIter.hasNext()) {
                 object obj;
                 org.eclipse.emf.ecore.resource.Resource res = ((org.eclipse.emf.ecore.resource.Resource)(objIter.next()));
-                obj = ((object)(res));
+                obj = res;
                 if ((obj is MDResource)) {
                     // The first resource in the shared set with equal qualifier and name wins. Its
                     // model object is loaded on demand through getModelObject.
@@ -929,7 +929,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl {
             if ((missingObjList == null)) {
                 missingObjList = new java.util.ArrayList();
             }
-            return this.getRequiredSQLObjectsList(reqIModels, ((java.util.List)(missingObjList)));
+            return this.getRequiredSQLObjectsList(reqIModels, missingObjList);
         }
         
         public virtual org.eclipse.emf.ecore.resource.Resource getResource() {
@@ -1287,7 +1287,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl {
             // A new resource requires the main resource that initialize created. Without it the
             // URI is reported in the error message.
             if ((this.mainObjectResource == null)) {
-                throw new dramevel.ndb.studio.sdk.resource.@base.exception.ResourceException(new java.lang.StringBuilder(String.valueOf(((object)(dramevel.ndb.studio.sdk.resource.repository.i18n.Messages.UNABLE_TO_REINSTANTIATE_RESOURCE)))).append(((object)(this.getURI()))).toString());
+                throw new dramevel.ndb.studio.sdk.resource.@base.exception.ResourceException(new java.lang.StringBuilder(String.valueOf(i18n.Messages.UNABLE_TO_REINSTANTIATE_RESOURCE)).append(this.getURI()).toString());
             }
             // If the base class made no model object, there is nothing to fill in.
             if ((this.mainObjectModel == null)) {
@@ -1316,7 +1316,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl {
         [LineNumberTable(475)]
         public override dramevel.ndb.studio.sdk.@base.IStatusMessage delete() {
             // Delete reports an error status instead of throwing.
-            return new dramevel.ndb.studio.sdk.@base.StatusMessage(((java.lang.Exception)(new java.lang.UnsupportedOperationException())));
+            return new dramevel.ndb.studio.sdk.@base.StatusMessage(new java.lang.UnsupportedOperationException());
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1348,7 +1348,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl {
                 }
                 java.io.ByteArrayOutputStream baSavOut = new java.io.ByteArrayOutputStream();
                 java.io.OutputStreamWriter outStrWrtr = new java.io.OutputStreamWriter(baSavOut, "UTF-8");
-                ((org.eclipse.emf.ecore.xmi.impl.XMLResourceImpl)(this.mainObjectResource)).save(outStrWrtr, ((java.util.Map)(null)));
+                this.mainObjectResource.save(outStrWrtr, null);
                 return baSavOut.toString("UTF-8");
             }
             return null;
@@ -1464,10 +1464,10 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl {
                 // A new object is saved as CREATE_NEW and anything else as UPDATE, using the
                 // default save options.
                 if (this.isNewRequested.booleanValue()) {
-                    this.mainObjectResource.save(dramevel.ndb.studio.sdk.resource.@base.types.OPERATION_TYPE.CREATE_NEW, ((java.util.Map)(null)));
+                    this.mainObjectResource.save(dramevel.ndb.studio.sdk.resource.@base.types.OPERATION_TYPE.CREATE_NEW, null);
                 }
                 else {
-                    this.mainObjectResource.save(dramevel.ndb.studio.sdk.resource.@base.types.OPERATION_TYPE.UPDATE, ((java.util.Map)(null)));
+                    this.mainObjectResource.save(dramevel.ndb.studio.sdk.resource.@base.types.OPERATION_TYPE.UPDATE, null);
                 }
             }
             catch (java.io.IOException ioe) {
@@ -1569,11 +1569,11 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl {
                 105, 114, 234, 38, 235, 95})]
         protected internal override java.util.List retrieveContentTextElementsFromMainObject() {
             java.util.HashMap txtIDNmaeMap = new java.util.HashMap();
-            TreeIterator eCont = org.eclipse.emf.ecore.util.EcoreUtil.getAllProperContents(((org.eclipse.emf.ecore.resource.Resource)(this.mainObjectResource)), false);
+            TreeIterator eCont = org.eclipse.emf.ecore.util.EcoreUtil.getAllProperContents(this.mainObjectResource, false);
             while (eCont.hasNext()) {
                 object obj;
                 org.eclipse.emf.ecore.EObject contentObject = ((org.eclipse.emf.ecore.EObject)(eCont.next()));
-                obj = ((object)(contentObject));
+                obj = contentObject;
                 if (((obj is dramevel.ndb.studio.model.@base.IObjectWithDescription) 
                             && !(obj is dramevel.ndb.studio.repository.model.resource.IResourceObject))) {
                     string txtOId;
@@ -1624,11 +1624,11 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl {
                 235, 94})]
         protected internal override dramevel.ndb.studio.sdk.repository.model.IRepositoryText retrieveObjectTextElementFromMainObject() {
             dramevel.ndb.studio.sdk.repository.model.IRepositoryText retTxtElem = null;
-            TreeIterator eCont = org.eclipse.emf.ecore.util.EcoreUtil.getAllProperContents(((org.eclipse.emf.ecore.resource.Resource)(this.mainObjectResource)), false);
+            TreeIterator eCont = org.eclipse.emf.ecore.util.EcoreUtil.getAllProperContents(this.mainObjectResource, false);
             while (eCont.hasNext()) {
                 object obj;
                 org.eclipse.emf.ecore.EObject contentObject = ((org.eclipse.emf.ecore.EObject)(eCont.next()));
-                obj = ((object)(contentObject));
+                obj = contentObject;
                 if ((obj is dramevel.ndb.studio.repository.model.resource.IResourceObject)) {
                     try {
                         // Only the first resource object in content order that has both a text id

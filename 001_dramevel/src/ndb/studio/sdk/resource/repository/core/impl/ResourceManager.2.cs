@@ -123,7 +123,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
                             // A status already recorded for this object is overwritten with the
                             // server's check result, so server results take precedence over
                             // earlier entries.
-                            var objstatus = ((dramevel.ndb.studio.sdk.resource.@base.core.ISummaryStatusMessage)overallstatus).getObjectStatus(checkuri);
+                            var objstatus = overallstatus.getObjectStatus(checkuri);
                             if (objstatus != null)
                                 ((dramevel.ndb.studio.sdk.resource.@base.core.ObjectStatus)objstatus).setStatus(checkresult.getStatus());
                             else
@@ -140,7 +140,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
                 while (activateiter.hasNext())
                 {
                     var iFile = (dramevel.ndb.studio.sdk.repository.model.IRepositoryFile)activateiter.next();
-                    if (((dramevel.ndb.studio.sdk.resource.@base.core.ISummaryStatusMessage)overallstatus).getObjectStatus(iFile.getUri()) == null)
+                    if (overallstatus.getObjectStatus(iFile.getUri()) == null)
                     {
                         var objstatusnew = new dramevel.ndb.studio.sdk.resource.@base.core.ObjectStatus(iFile.getUri(), IStatusMessage.StatusType.OK);
                         ((SummaryStatusMessage)overallstatus).addObjectStatus(objstatusnew);

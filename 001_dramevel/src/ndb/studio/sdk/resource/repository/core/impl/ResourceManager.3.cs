@@ -72,7 +72,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 			// ignored. If the server call threw UnsupportedOperationException, statusMessage is
 			// still the local placeholder, so the list is expected to be empty and no object
 			// status changes.
-			java.util.List checkMessageList = ((IStatusMessage)statusMessage).getStatusMessage(typeof(ICheckStatusMessage));
+			java.util.List checkMessageList = statusMessage.getStatusMessage(typeof(ICheckStatusMessage));
 			ICheckStatusMessage checkMessage = null;
 			if (checkMessageList.size() > 0)
 			{
@@ -103,7 +103,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 					//One has to know the file suffix to extrect the URI
 					if (uri != null)
 					{
-						IObjectStatus objStatus = (IObjectStatus)summaryStatusMessage.getObjectStatus(uri);
+						IObjectStatus objStatus = summaryStatusMessage.getObjectStatus(uri);
 						if (objStatus != null)
 						{
 							// An ERROR already recorded for this object is kept; a later check
@@ -386,7 +386,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 
 			// Same interpretation as in activateAllAtServer, except that objects are never marked
 			// as redeployed because of dependencies.
-			java.util.List checkMessageList = ((IStatusMessage)statusMessage).getStatusMessage(typeof(ICheckStatusMessage));
+			java.util.List checkMessageList = statusMessage.getStatusMessage(typeof(ICheckStatusMessage));
 			ICheckStatusMessage checkMessage = null;
 			if (checkMessageList.size() > 0)
 			{
@@ -415,7 +415,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 					//One has to know the file suffix to extrect the URI
 					if (uri != null)
 					{
-						IObjectStatus objStatus = (IObjectStatus)summaryStatusMessage.getObjectStatus(uri);
+						IObjectStatus objStatus = summaryStatusMessage.getObjectStatus(uri);
 						if (objStatus != null)
 						{
 							// As with activation, an earlier ERROR for the object is never

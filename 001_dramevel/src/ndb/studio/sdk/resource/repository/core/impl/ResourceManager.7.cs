@@ -45,13 +45,13 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 			{
 				summaryMessage = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.NONE, global::dramevel.ndb.studio.sdk.resource.repository.i18n.Messages.SUMMARY_OF_ACTIVATION);
 				detailMessage = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.NONE, global::dramevel.ndb.studio.sdk.resource.repository.i18n.Messages.DETAILED_ACTIVATION_RESULT);
-				((global::dramevel.ndb.studio.sdk.@base.IStatusMessage)rootMessage).getChildren().add((object)summaryMessage);
-				((global::dramevel.ndb.studio.sdk.@base.IStatusMessage)rootMessage).getChildren().add((object)detailMessage);
+				((global::dramevel.ndb.studio.sdk.@base.IStatusMessage)rootMessage).getChildren().add(summaryMessage);
+				((global::dramevel.ndb.studio.sdk.@base.IStatusMessage)rootMessage).getChildren().add(detailMessage);
 			}
 			global::java.util.Iterator iterator = uriList.iterator();
-			while (((global::java.util.Iterator)iterator).hasNext())
+			while (iterator.hasNext())
 			{
-				URI uRI = (URI)((Iterator)iterator).next();
+				URI uRI = (URI)iterator.next();
 				string text = null;
 				string text2 = null;
 				try
@@ -63,7 +63,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 				}
 				catch (global::dramevel.ndb.studio.sdk.@base.exceptions.InvalidURIException)
 				{
-					new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, global::dramevel.ndb.studio.sdk.resource.repository.i18n.Messages.INVALID_URI + ":" + ((global::java.lang.Object)uRI).ToString(), (global::java.lang.Exception)new global::dramevel.ndb.studio.sdk.@base.exceptions.InvalidURIException());
+					new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, global::dramevel.ndb.studio.sdk.resource.repository.i18n.Messages.INVALID_URI + ":" + uRI.ToString(), new global::dramevel.ndb.studio.sdk.@base.exceptions.InvalidURIException());
 				}
 				// This message is listed under the summary before activation runs. Its status is
 				// filled in afterwards from the activation result.
@@ -71,7 +71,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 				bool flag3 = objectMessage != null && summaryMessage != null;
 				if (flag3)
 				{
-					((global::dramevel.ndb.studio.sdk.@base.IStatusMessage)summaryMessage).getChildren().add((object)objectMessage);
+					((global::dramevel.ndb.studio.sdk.@base.IStatusMessage)summaryMessage).getChildren().add(objectMessage);
 				}
 				global::dramevel.ndb.studio.sdk.resource.@base.core.IResourceController resourceController = null;
 				global::dramevel.ndb.studio.sdk.@base.IStatusMessage statusMessage = null;
@@ -90,20 +90,20 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 					bool flag5 = detailMessage != null;
 					if (flag5)
 					{
-						((global::dramevel.ndb.studio.sdk.@base.IStatusMessage)detailMessage).getChildren().add((object)statusMessage);
+						((global::dramevel.ndb.studio.sdk.@base.IStatusMessage)detailMessage).getChildren().add(statusMessage);
 					}
 				}
 				catch (UnsupportedOperationException ex)
 				{
 					// With one URI, the error itself becomes the result. With several, it is
 					// recorded under the detail message, and the loop goes on to the next URI.
-					global::dramevel.ndb.studio.sdk.@base.StatusMessage statusMessage2 = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, global::dramevel.ndb.studio.sdk.resource.repository.i18n.Messages.UNSUPPORTED_OP, (global::java.lang.Exception)ex);
+					global::dramevel.ndb.studio.sdk.@base.StatusMessage statusMessage2 = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, global::dramevel.ndb.studio.sdk.resource.repository.i18n.Messages.UNSUPPORTED_OP, ex);
 					bool flag6 = uriList.size() == 1;
 					if (flag6)
 					{
 						return statusMessage2;
 					}
-					((global::dramevel.ndb.studio.sdk.@base.IStatusMessage)detailMessage).getChildren().add((object)statusMessage2);
+					((global::dramevel.ndb.studio.sdk.@base.IStatusMessage)detailMessage).getChildren().add(statusMessage2);
 				}
 				catch (global::dramevel.ndb.studio.sdk.@base.exceptions.InformationModelException ex3)
 				{
@@ -115,7 +115,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 					{
 						return statusMessage2;
 					}
-					((global::dramevel.ndb.studio.sdk.@base.IStatusMessage)detailMessage).getChildren().add((object)statusMessage2);
+					((global::dramevel.ndb.studio.sdk.@base.IStatusMessage)detailMessage).getChildren().add(statusMessage2);
 				}
 				finally
 				{
@@ -131,7 +131,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 				bool flag9 = objectMessage != null && detailMessage != null && statusMessage != null;
 				if (flag9)
 				{
-					((global::dramevel.ndb.studio.sdk.@base.StatusMessage)objectMessage).setStatus(((global::dramevel.ndb.studio.sdk.@base.IStatusMessage)statusMessage).getStatus());
+                    objectMessage.setStatus(statusMessage.getStatus());
 				}
 			}
 			return rootMessage;
@@ -186,7 +186,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 			SummaryStatusMessage summaryStatusMessage = new SummaryStatusMessage(IStatusMessage.StatusType.NONE, Messages.SUMMARY_ACTIVATION_STATUS);
 			ArrayList arrayList = new ArrayList();
 			StatusMessage statusMessage = new StatusMessage(IStatusMessage.StatusType.NONE, Messages.ACTIVATION_XMSG);
-			statusMessage.getChildren().add((object)summaryStatusMessage);
+			statusMessage.getChildren().add(summaryStatusMessage);
 			// The compatibility check runs at most once per manager once it succeeds. If a
 			// ConnectionException occurs, the value stays null, so the next call retries, and this
 			// call takes the per-file path.
@@ -208,7 +208,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 			if (flag2)
 			{
 				StatusMessage statusMessage2 = new StatusMessage(IStatusMessage.StatusType.NONE, Messages.DETAIL_ACTIVATION_STATUS);
-				statusMessage.getChildren().add((object)statusMessage2);
+				statusMessage.getChildren().add(statusMessage2);
 				this.redeployAllAtServer(urilist, statusMessage2, summaryStatusMessage);
 			}
 			else
@@ -217,9 +217,9 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 				// for activation, or recorded as a warning or error in both the message tree and
 				// the summary.
 				global::java.util.Iterator iterator = urilist.iterator();
-				while (((Iterator)iterator).hasNext())
+				while (iterator.hasNext())
 				{
-					URI uRI = (URI)((Iterator)iterator).next();
+					URI uRI = (URI)iterator.next();
 					try
 					{
 						string objectNameFromURI;
@@ -229,10 +229,10 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 						}
 						catch (global::dramevel.ndb.studio.sdk.@base.exceptions.InvalidURIException ex)
 						{
-							StatusMessage statusMessage3 = new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.INVALID_URI + ((Object)uRI).ToString(), (Exception)ex);
-							statusMessage.getChildren().add((object)statusMessage3);
+							StatusMessage statusMessage3 = new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.INVALID_URI + uRI.ToString(), ex);
+							statusMessage.getChildren().add(statusMessage3);
 							ObjectStatus objectStatus = new ObjectStatus(uRI, IStatusMessage.StatusType.ERROR);
-							((SummaryStatusMessage)summaryStatusMessage).addObjectStatus(objectStatus);
+                            summaryStatusMessage.addObjectStatus(objectStatus);
 							// Without a parseable object name, no messages can be bound for this
 							// URI, so it is skipped after being marked as an error.
 							continue;
@@ -250,28 +250,28 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 							}
 							else
 							{
-								StatusMessage statusMessage4 = new StatusMessage(IStatusMessage.StatusType.WARNING, NLS.bind(Messages.REDEPLOYMENT_SKIPPED_MSG, (object)objectNameFromURI));
-								statusMessage.getChildren().add((object)statusMessage4);
+								StatusMessage statusMessage4 = new StatusMessage(IStatusMessage.StatusType.WARNING, NLS.bind(Messages.REDEPLOYMENT_SKIPPED_MSG, objectNameFromURI));
+								statusMessage.getChildren().add(statusMessage4);
 								ObjectStatus objectStatus2 = new ObjectStatus(uRI, IStatusMessage.StatusType.WARNING);
-								((SummaryStatusMessage)summaryStatusMessage).addObjectStatus(objectStatus2);
+                                summaryStatusMessage.addObjectStatus(objectStatus2);
 							}
 						}
 						else
 						{
 							// Files that do not implement IActivable cannot be redeployed at all
 							// and are reported as errors.
-							StatusMessage statusMessage4 = new StatusMessage(IStatusMessage.StatusType.ERROR, NLS.bind(Messages.CANNOT_BE_REDEPLOYED, (object)objectNameFromURI));
-							statusMessage.getChildren().add((object)statusMessage4);
+							StatusMessage statusMessage4 = new StatusMessage(IStatusMessage.StatusType.ERROR, NLS.bind(Messages.CANNOT_BE_REDEPLOYED, objectNameFromURI));
+							statusMessage.getChildren().add(statusMessage4);
 							ObjectStatus objectStatus3 = new ObjectStatus(uRI, IStatusMessage.StatusType.ERROR);
-							((SummaryStatusMessage)summaryStatusMessage).addObjectStatus(objectStatus3);
+                            summaryStatusMessage.addObjectStatus(objectStatus3);
 						}
 					}
 					catch (FileDoesNotExistException ex2)
 					{
-						StatusMessage statusMessage5 = new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.INVALID_OBJECT, (Exception)ex2);
-						statusMessage.getChildren().add((object)statusMessage5);
+						StatusMessage statusMessage5 = new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.INVALID_OBJECT, ex2);
+						statusMessage.getChildren().add(statusMessage5);
 						ObjectStatus objectStatus4 = new ObjectStatus(uRI, IStatusMessage.StatusType.ERROR);
-						((SummaryStatusMessage)summaryStatusMessage).addObjectStatus(objectStatus4);
+                        summaryStatusMessage.addObjectStatus(objectStatus4);
 					}
 				}
 				// All collected active files are activated in one call, sharing the same summary.
@@ -280,19 +280,19 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 				bool flag5 = statusMessage6 != null;
 				if (flag5)
 				{
-					statusMessage.getChildren().add((object)statusMessage6);
+					statusMessage.getChildren().add(statusMessage6);
 				}
 			}
 			// This runs after both paths, so it lists statuses added by the server-side call or by
 			// activateAllFiles as well as the ones recorded in the loop above. Each entry becomes
 			// one child line under the summary.
-			List objectStatusList = ((SummaryStatusMessage)summaryStatusMessage).getObjectStatusList();
-			global::java.util.Iterator iterator2 = ((List)objectStatusList).iterator();
-			while (((Iterator)iterator2).hasNext())
+			List objectStatusList = summaryStatusMessage.getObjectStatusList();
+			global::java.util.Iterator iterator2 = objectStatusList.iterator();
+			while (iterator2.hasNext())
 			{
-				global::dramevel.ndb.studio.sdk.resource.@base.core.IObjectStatus objectStatus5 = (global::dramevel.ndb.studio.sdk.resource.@base.core.IObjectStatus)((global::java.util.Iterator)iterator2).next();
+				global::dramevel.ndb.studio.sdk.resource.@base.core.IObjectStatus objectStatus5 = (global::dramevel.ndb.studio.sdk.resource.@base.core.IObjectStatus)iterator2.next();
 				StatusMessage statusMessage7 = new StatusMessage(objectStatus5.getStatusType(), NLS.bind(Messages.OBJECT_SUMMARY_MESSAGE_REDEPLOYMENT_XMSG, new object[] { objectStatus5.getObjectName() }));
-				((SummaryStatusMessage)summaryStatusMessage).getChildren().add((object)statusMessage7);
+                summaryStatusMessage.getChildren().add(statusMessage7);
 			}
 			PerformanceLogger.getInstance().endLog(startLog);
 			// The returned message always has the summary as its first child. In the server path,

@@ -41,8 +41,8 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 			if (rootObjectURI == null)
 			{
 				StatusMessage statusMessage2 = new StatusMessage(IStatusMessage.StatusType.NONE, Messages.MASS_ACTIVATION_FALLBACK_XMSG);
-				statusMessage.getChildren().add((object)statusMessage2);
-				statusMessage2.getChildren().add((object)this.activateAll(uriList));
+				statusMessage.getChildren().add(statusMessage2);
+				statusMessage2.getChildren().add(this.activateAll(uriList));
 				PerformanceLogger.getInstance().endLog(l);
 				return statusMessage;
 			}
@@ -52,12 +52,12 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 			try
 			{
 				statusMessage3 = new StatusMessage(IStatusMessage.StatusType.NONE, Messages.ACTIVATION_MAIN_OBJECT + URIToolKit.getPackageNameFromURI(rootObjectURI) + "." + URIToolKit.getObjectNameFromURI(rootObjectURI));
-				statusMessage.getChildren().add((object)statusMessage3);
+				statusMessage.getChildren().add(statusMessage3);
 			}
 			catch (InvalidURIException ex)
 			{
 				statusMessage3 = new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.EXCEPTION_MAIN_OBJECT_ACTIVATION, ex);
-				statusMessage.getChildren().add((object)statusMessage3);
+				statusMessage.getChildren().add(statusMessage3);
 			}
 			IResourceController resourceController;
 			try
@@ -68,14 +68,14 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 			}
 			catch (InformationModelException ex6)
 			{
-				statusMessage3.getChildren().add((object)new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.EXCEPTION_MAIN_OBJECT_ACTIVATION, ex6));
+				statusMessage3.getChildren().add(new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.EXCEPTION_MAIN_OBJECT_ACTIVATION, ex6));
 				PerformanceLogger.getInstance().endLog(l);
 				return statusMessage;
 			}
 
 			if (resourceController == null)
 			{
-				statusMessage3.getChildren().add((object)new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.ERROR_MAIN_OBJECT_ACTIVATION));
+				statusMessage3.getChildren().add(new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.ERROR_MAIN_OBJECT_ACTIVATION));
 				PerformanceLogger.getInstance().endLog(l);
 				return statusMessage;
 			}
@@ -83,17 +83,17 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 			try
 			{
 				statusMessage4 = resourceController.activate();
-				statusMessage3.getChildren().add((object)statusMessage4);
+				statusMessage3.getChildren().add(statusMessage4);
 			}
 			catch (java.lang.UnsupportedOperationException ex2)
 			{
-				statusMessage3.getChildren().add((object)new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.EXCEPTION_MAIN_OBJECT_ACTIVATION, ex2));
+				statusMessage3.getChildren().add(new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.EXCEPTION_MAIN_OBJECT_ACTIVATION, ex2));
 				PerformanceLogger.getInstance().endLog(l);
 				return statusMessage;
 			}
 			catch (InformationModelException ex3)
 			{
-				statusMessage3.getChildren().add((object)new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.EXCEPTION_MAIN_OBJECT_ACTIVATION, ex3));
+				statusMessage3.getChildren().add(new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.EXCEPTION_MAIN_OBJECT_ACTIVATION, ex3));
 				PerformanceLogger.getInstance().endLog(l);
 				return statusMessage;
 			}
@@ -102,16 +102,16 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 			// are skipped.
 			if (statusMessage4 == null)
 			{
-				statusMessage3.getChildren().add((object)new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.ERROR_MAIN_OBJECT_ACTIVATION));
+				statusMessage3.getChildren().add(new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.ERROR_MAIN_OBJECT_ACTIVATION));
 				PerformanceLogger.getInstance().endLog(l);
 				return statusMessage;
 			}
 			StatusMessage statusMessage5 = new StatusMessage(IStatusMessage.StatusType.NONE, Messages.ACTIVATION_OF_IMPACTED_OBJECTS);
 			// The caller's list is changed in place: the root is dropped so it is not activated
 			// twice.
-			if (uriList.contains((object)rootObjectURI))
+			if (uriList.contains(rootObjectURI))
 			{
-				uriList.remove((object)rootObjectURI);
+				uriList.remove(rootObjectURI);
 			}
 			// With an empty list the impacted-objects node is never attached, so the report holds
 			// only the main object.
@@ -122,9 +122,9 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 				IStatusMessage statusMessage6 = this.activateAll(uriList, true);
 				if (statusMessage6 != null)
 				{
-					statusMessage5.getChildren().add((object)statusMessage6);
+					statusMessage5.getChildren().add(statusMessage6);
 				}
-				statusMessage.getChildren().add((object)statusMessage5);
+				statusMessage.getChildren().add(statusMessage5);
 			}
 			PerformanceLogger.getInstance().endLog(l);
 			return statusMessage;
@@ -148,8 +148,8 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 			if (mainResource == null)
 			{
 				StatusMessage statusMessage2 = new StatusMessage(IStatusMessage.StatusType.NONE, Messages.MASS_ACTIVATION_FALLBACK_XMSG);
-				statusMessage.getChildren().add((object)statusMessage2);
-				statusMessage2.getChildren().add((object)this.activateAll(uriList));
+				statusMessage.getChildren().add(statusMessage2);
+				statusMessage2.getChildren().add(this.activateAll(uriList));
 				PerformanceLogger.getInstance().endLog(l);
 				return statusMessage;
 			}
@@ -159,43 +159,43 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 			try
 			{
 				statusMessage3 = new StatusMessage(IStatusMessage.StatusType.NONE, Messages.ACTIVATION_MAIN_OBJECT + URIToolKit.getPackageNameFromURI(mainResource.getURI()) + "." + URIToolKit.getObjectNameFromURI(mainResource.getURI()));
-				statusMessage.getChildren().add((object)statusMessage3);
+				statusMessage.getChildren().add(statusMessage3);
 			}
 			catch (InvalidURIException ex4)
 			{
 				statusMessage3 = new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.EXCEPTION_MAIN_OBJECT_ACTIVATION, ex4);
-				statusMessage.getChildren().add((object)statusMessage3);
+				statusMessage.getChildren().add(statusMessage3);
 			}
 			IStatusMessage statusMessage4;
 			try
 			{
 				statusMessage4 = mainResource.activate();
-				statusMessage3.getChildren().add((object)statusMessage4);
+				statusMessage3.getChildren().add(statusMessage4);
 			}
 			catch (java.lang.UnsupportedOperationException ex2)
 			{
-				statusMessage3.getChildren().add((object)new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.EXCEPTION_MAIN_OBJECT_ACTIVATION, ex2));
+				statusMessage3.getChildren().add(new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.EXCEPTION_MAIN_OBJECT_ACTIVATION, ex2));
 				PerformanceLogger.getInstance().endLog(l);
 				return statusMessage;
 			}
 			catch (InformationModelException ex3)
 			{
-				statusMessage3.getChildren().add((object)new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.EXCEPTION_MAIN_OBJECT_ACTIVATION, ex3));
+				statusMessage3.getChildren().add(new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.EXCEPTION_MAIN_OBJECT_ACTIVATION, ex3));
 				PerformanceLogger.getInstance().endLog(l);
 				return statusMessage;
 			}
 
 			if (statusMessage4 == null)
 			{
-				statusMessage3.getChildren().add((object)new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.ERROR_MAIN_OBJECT_ACTIVATION));
+				statusMessage3.getChildren().add(new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.ERROR_MAIN_OBJECT_ACTIVATION));
 				PerformanceLogger.getInstance().endLog(l);
 				return statusMessage;
 			}
 			// Unlike the URI overload, uriList is neither filtered nor checked for size, and a
 			// null activateAll result is added as a child.
 			StatusMessage statusMessage5 = new StatusMessage(IStatusMessage.StatusType.NONE, Messages.ACTIVATION_OF_IMPACTED_OBJECTS);
-			statusMessage5.getChildren().add((object)this.activateAll(uriList, true));
-			statusMessage.getChildren().add((object)statusMessage5);
+			statusMessage5.getChildren().add(this.activateAll(uriList, true));
+			statusMessage.getChildren().add(statusMessage5);
 			PerformanceLogger.getInstance().endLog(l);
 			return statusMessage;
 		}
@@ -221,7 +221,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 			while (iterator.hasNext())
 			{
 				IRepositoryFile repositoryFile = (IRepositoryFile)iterator.next();
-				arrayList.add((object)repositoryFile.getUri());
+				arrayList.add(repositoryFile.getUri());
 			}
 			return this.activateAll(arrayList);
 		}

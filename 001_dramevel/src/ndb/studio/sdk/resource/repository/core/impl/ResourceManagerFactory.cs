@@ -22,7 +22,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 		{
 			global::java.lang.Class class_ = global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sdk.resource.repository.core.impl.ResourceManagerFactory>.Value;
 			object obj_44 = class_;
-			global::System.Threading.Monitor.Enter((object)class_);
+			global::System.Threading.Monitor.Enter(class_);
 			try
 			{
 				if (global::dramevel.ndb.studio.sdk.resource.repository.core.impl.ResourceManagerFactory.managerFactory == null)
@@ -30,16 +30,16 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 					global::dramevel.ndb.studio.sdk.resource.repository.core.impl.ResourceManagerFactory.managerFactory = new global::dramevel.ndb.studio.sdk.resource.repository.core.impl.ResourceManagerFactory();
 					// Runs once, when the singleton is created. A resource type that registers
 					// after that is never added to the map here.
-					global::java.util.Iterator it = (global::java.util.Iterator)global::dramevel.ndb.studio.sdk.@base.ResourceType.Registry.getInstance().getAllTypes().iterator();
+					global::java.util.Iterator it = global::dramevel.ndb.studio.sdk.@base.ResourceType.Registry.getInstance().getAllTypes().iterator();
 					while (it.hasNext())
 					{
 						global::dramevel.ndb.studio.sdk.@base.ResourceType resourceType = (global::dramevel.ndb.studio.sdk.@base.ResourceType)it.next();
 						// Only factories that are also controller factories are mapped. An
 						// existing entry is never overwritten, so a mapping made elsewhere earlier
 						// takes precedence.
-						if (resourceType.getResourceFactory() is global::dramevel.ndb.studio.sdk.resource.@base.core.IResourceControllerFactory && global::dramevel.ndb.studio.sdk.resource.@base.core.IResourceManager.Registry.INSTANCE.getResourceTypeToResourceFactoryMap().get((object)resourceType) == null)
+						if (resourceType.getResourceFactory() is global::dramevel.ndb.studio.sdk.resource.@base.core.IResourceControllerFactory && global::dramevel.ndb.studio.sdk.resource.@base.core.IResourceManager.Registry.INSTANCE.getResourceTypeToResourceFactoryMap().get(resourceType) == null)
 						{
-							global::dramevel.ndb.studio.sdk.resource.@base.core.IResourceManager.Registry.INSTANCE.getResourceTypeToResourceFactoryMap().put((object)resourceType, (object)(global::dramevel.ndb.studio.sdk.resource.@base.core.IResourceControllerFactory)resourceType.getResourceFactory());
+							global::dramevel.ndb.studio.sdk.resource.@base.core.IResourceManager.Registry.INSTANCE.getResourceTypeToResourceFactoryMap().put(resourceType, (global::dramevel.ndb.studio.sdk.resource.@base.core.IResourceControllerFactory)resourceType.getResourceFactory());
 						}
 					}
 				}
@@ -76,11 +76,11 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 			{
 				resourceManager = (global::dramevel.ndb.studio.sdk.resource.@base.core.IResourceManager)it2.next();
 				global::dramevel.ndb.studio.sdk.resource.@base.core.IResourceManagerInput crtInput = resourceManager.getInput();
-				if (global::java.lang.Object.instancehelper_equals((object)crtInput, (object)resourceManagerInput))
+				if (global::java.lang.Object.instancehelper_equals(crtInput, resourceManagerInput))
 					return resourceManager;
 			}
 			resourceManager = this.createResourceObject(resourceManagerInput);
-			this.resourceManagerList.add((object)resourceManager);
+			this.resourceManagerList.add(resourceManager);
 			return resourceManager;
 		}
 		
@@ -176,7 +176,7 @@ namespace dramevel.ndb.studio.bi.sdk.@internal
 		public static global::dramevel.ndb.studio.bi.sdk.resource.ISDKPackage createPackage(string name, global::dramevel.ndb.studio.bi.sdk.ISDKInput input, string sdkUniqueId)
 		{
 			global::dramevel.ndb.studio.bi.sdk.resource.impl.SDKPackage pkg = new global::dramevel.ndb.studio.bi.sdk.resource.impl.SDKPackage(input.getSystemURI(), name);
-			global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.addSDKResource(sdkUniqueId, (global::dramevel.ndb.studio.bi.sdk.resource.ISDKResource)pkg);
+			global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.addSDKResource(sdkUniqueId, pkg);
 			return pkg;
 		}
 		
@@ -184,8 +184,8 @@ namespace dramevel.ndb.studio.bi.sdk.@internal
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 92, 130, 135, 103 })]
 		public static global::dramevel.ndb.studio.bi.sdk.resource.ISDKResource createPackage(global::dramevel.ndb.studio.sdk.repository.model.IRepositoryFolder folder, string sdkUniqueId)
 		{
-			global::dramevel.ndb.studio.bi.sdk.resource.impl.SDKPackage pkg = new global::dramevel.ndb.studio.bi.sdk.resource.impl.SDKPackage((global::dramevel.ndb.studio.sdk.repository.model.IRepositoryFolder)folder);
-			global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.addSDKResource(sdkUniqueId, (global::dramevel.ndb.studio.bi.sdk.resource.ISDKResource)pkg);
+			global::dramevel.ndb.studio.bi.sdk.resource.impl.SDKPackage pkg = new global::dramevel.ndb.studio.bi.sdk.resource.impl.SDKPackage(folder);
+			global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.addSDKResource(sdkUniqueId, pkg);
 			return pkg;
 		}
 		
@@ -194,7 +194,7 @@ namespace dramevel.ndb.studio.bi.sdk.@internal
 		public static global::dramevel.ndb.studio.bi.sdk.resource.ISDKObject createResource(global::dramevel.ndb.studio.bi.sdk.resource.SDKResourceType resType, string name, string packageName, global::dramevel.ndb.studio.bi.sdk.ISDKInput input, string sdkUniqueId)
 		{
 			global::dramevel.ndb.studio.bi.sdk.resource.impl.SDKObject result = new global::dramevel.ndb.studio.bi.sdk.resource.impl.SDKObject(input.getSystemURI(), resType, name, packageName);
-			global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.addSDKResource(sdkUniqueId, (global::dramevel.ndb.studio.bi.sdk.resource.ISDKResource)result);
+			global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.addSDKResource(sdkUniqueId, result);
 			return result;
 		}
 		
@@ -203,7 +203,7 @@ namespace dramevel.ndb.studio.bi.sdk.@internal
 		public static global::dramevel.ndb.studio.bi.sdk.resource.ISDKResource createResource(global::dramevel.ndb.studio.sdk.repository.model.IRepositoryFile repositoryFile, string sdkUniqueId)
 		{
 			global::dramevel.ndb.studio.bi.sdk.resource.impl.SDKObject result = new global::dramevel.ndb.studio.bi.sdk.resource.impl.SDKObject(repositoryFile);
-			global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.addSDKResource(sdkUniqueId, (global::dramevel.ndb.studio.bi.sdk.resource.ISDKResource)result);
+			global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.addSDKResource(sdkUniqueId, result);
 			return result;
 		}
 		
@@ -212,7 +212,7 @@ namespace dramevel.ndb.studio.bi.sdk.@internal
 		public static global::dramevel.ndb.studio.bi.sdk.resource.ISDKResource createDeliveryUnit(global::dramevel.ndb.studio.sdk.repository.newdbrepository.IDeliveryUnit deliveryUnit, string sdkUniqueId)
 		{
 			global::dramevel.ndb.studio.bi.sdk.resource.impl.SDKDeliveryUnit deliveryUnitImpl = new global::dramevel.ndb.studio.bi.sdk.resource.impl.SDKDeliveryUnit(deliveryUnit);
-			global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.addSDKResource(sdkUniqueId, (global::dramevel.ndb.studio.bi.sdk.resource.ISDKResource)deliveryUnitImpl);
+			global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.addSDKResource(sdkUniqueId, deliveryUnitImpl);
 			return deliveryUnitImpl;
 		}
 		
@@ -227,8 +227,8 @@ namespace dramevel.ndb.studio.bi.sdk.@internal
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 3, 109, 145 })]
 		public static global::java.util.ArrayList getResourcesByObject(string sdkUniqueId)
 		{
-			if (global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.sdkResources.containsKey((object)sdkUniqueId))
-				return (global::java.util.ArrayList)global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.sdkResources.get((object)sdkUniqueId);
+			if (global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.sdkResources.containsKey(sdkUniqueId))
+				return (global::java.util.ArrayList)global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.sdkResources.get(sdkUniqueId);
 			return null;
 		}
 		
@@ -240,11 +240,11 @@ namespace dramevel.ndb.studio.bi.sdk.@internal
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 14, 116, 109, 117, 140 })]
 		public static void notifyDisposed(string sdkUniqueId)
 		{
-			if (global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.sdkResources != null && global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.sdkResources.containsKey((object)sdkUniqueId))
+			if (global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.sdkResources != null && global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.sdkResources.containsKey(sdkUniqueId))
 			{
-				if (global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.sdkResources.get((object)sdkUniqueId) != null)
-					((global::java.util.ArrayList)global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.sdkResources.get((object)sdkUniqueId)).clear();
-				global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.sdkResources.remove((object)sdkUniqueId);
+				if (global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.sdkResources.get(sdkUniqueId) != null)
+					((global::java.util.ArrayList)global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.sdkResources.get(sdkUniqueId)).clear();
+				global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.sdkResources.remove(sdkUniqueId);
 			}
 		}
 		
@@ -260,9 +260,9 @@ namespace dramevel.ndb.studio.bi.sdk.@internal
 			// relying on the static constructor alone.
 			if (global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.sdkResources == null)
 				global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.sdkResources = new global::java.util.HashMap();
-			if (!global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.sdkResources.containsKey((object)sdkUniqueId))
-				global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.sdkResources.put((object)sdkUniqueId, (object)new global::java.util.ArrayList());
-			((global::java.util.ArrayList)global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.sdkResources.get((object)sdkUniqueId)).add((object)resource);
+			if (!global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.sdkResources.containsKey(sdkUniqueId))
+				global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.sdkResources.put(sdkUniqueId, new global::java.util.ArrayList());
+			((global::java.util.ArrayList)global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.sdkResources.get(sdkUniqueId)).add(resource);
 		}
 
 		/// <summary>
@@ -301,7 +301,7 @@ namespace dramevel.ndb.studio.bi.sdk.@internal
 		public static global::dramevel.ndb.studio.bi.sdk.resource.ISDKDeliveryUnit createDeliveryUnit(string name, string vendor, global::dramevel.ndb.studio.bi.sdk.ISDKInput input, string sdkUniqueId)
 		{
 			global::dramevel.ndb.studio.bi.sdk.resource.impl.SDKDeliveryUnit du = new global::dramevel.ndb.studio.bi.sdk.resource.impl.SDKDeliveryUnit(input.getSystemURI(), name);
-			global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.addSDKResource(sdkUniqueId, (global::dramevel.ndb.studio.bi.sdk.resource.ISDKResource)du);
+			global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.addSDKResource(sdkUniqueId, du);
 			return du;
 		}
 		
@@ -431,18 +431,18 @@ namespace dramevel.ndb.studio.bi.sdk
 		private static void disposedSDKCleanup()
 		{
 			global::java.util.ArrayList disposedKeys = new global::java.util.ArrayList();
-			global::java.util.Iterator it = (global::java.util.Iterator)global::dramevel.ndb.studio.bi.sdk.SDKFactory.cache.entrySet().iterator();
+			global::java.util.Iterator it = global::dramevel.ndb.studio.bi.sdk.SDKFactory.cache.entrySet().iterator();
 			while (it.hasNext())
 			{
 				global::java.util.Map.Entry entry = (global::java.util.Map.Entry)it.next();
 				if (((global::dramevel.ndb.studio.bi.sdk.SDK)entry.getValue()).isDisposed())
-					((global::java.util.List)disposedKeys).add((object)(global::java.net.URI)entry.getKey());
+					((global::java.util.List)disposedKeys).add((global::java.net.URI)entry.getKey());
 			}
-			it = (global::java.util.Iterator)disposedKeys.iterator();
+			it = disposedKeys.iterator();
 			while (it.hasNext())
 			{
 				global::java.net.URI systemURI = (global::java.net.URI)it.next();
-				global::dramevel.ndb.studio.bi.sdk.SDKFactory.cache.remove((object)systemURI);
+				global::dramevel.ndb.studio.bi.sdk.SDKFactory.cache.remove(systemURI);
 			}
 		}
 		
@@ -474,13 +474,13 @@ namespace dramevel.ndb.studio.bi.sdk
 		{
 			global::dramevel.ndb.studio.bi.sdk.SDKFactory.disposedSDKCleanup();
 			global::dramevel.ndb.studio.bi.sdk.SDK sdk;
-			if (!global::dramevel.ndb.studio.bi.sdk.SDKFactory.cache.containsKey((object)input.getSystemURI()))
+			if (!global::dramevel.ndb.studio.bi.sdk.SDKFactory.cache.containsKey(input.getSystemURI()))
 			{
 				sdk = new global::dramevel.ndb.studio.bi.sdk.SDK(input);
-				global::dramevel.ndb.studio.bi.sdk.SDKFactory.cache.put((object)input.getSystemURI(), (object)sdk);
+				global::dramevel.ndb.studio.bi.sdk.SDKFactory.cache.put(input.getSystemURI(), sdk);
 			}
 			else
-				sdk = (global::dramevel.ndb.studio.bi.sdk.SDK)global::dramevel.ndb.studio.bi.sdk.SDKFactory.cache.get((object)input.getSystemURI());
+				sdk = (global::dramevel.ndb.studio.bi.sdk.SDK)global::dramevel.ndb.studio.bi.sdk.SDKFactory.cache.get(input.getSystemURI());
 			return sdk;
 		}
 		
@@ -494,11 +494,11 @@ namespace dramevel.ndb.studio.bi.sdk
 		public static global::dramevel.ndb.studio.bi.sdk.ISDKInput getSDKInput(global::java.net.URI systemUri)
 		{
 			global::dramevel.ndb.studio.bi.sdk.ISDKInput input = null;
-			global::java.util.Iterator it = (global::java.util.Iterator)global::dramevel.ndb.studio.bi.sdk.SDKFactory.cache.entrySet().iterator();
+			global::java.util.Iterator it = global::dramevel.ndb.studio.bi.sdk.SDKFactory.cache.entrySet().iterator();
 			while (it.hasNext())
 			{
 				global::java.util.Map.Entry entry = (global::java.util.Map.Entry)it.next();
-				if (((global::java.net.URI)entry.getKey()).equals((object)systemUri))
+				if (((global::java.net.URI)entry.getKey()).equals(systemUri))
 				{
 					input = ((global::dramevel.ndb.studio.bi.sdk.SDK)entry.getValue()).getSDKInput();
 					break;
@@ -720,9 +720,9 @@ namespace dramevel.ndb.studio.bi.sdk.@internal
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 171, 109, 146 })]
 		public static global::dramevel.ndb.studio.sdk.repository.IRepositoryInput getRepositoryInput(global::dramevel.ndb.studio.bi.sdk.ISDKInput sdkInput)
 		{
-			if (!global::dramevel.ndb.studio.bi.sdk.@internal.RepositoryInput.cache.containsKey((object)sdkInput))
-				global::dramevel.ndb.studio.bi.sdk.@internal.RepositoryInput.cache.put((object)sdkInput, (object)new global::dramevel.ndb.studio.bi.sdk.@internal.RepositoryInput(sdkInput));
-			return (global::dramevel.ndb.studio.sdk.repository.IRepositoryInput)global::dramevel.ndb.studio.bi.sdk.@internal.RepositoryInput.cache.get((object)sdkInput);
+			if (!global::dramevel.ndb.studio.bi.sdk.@internal.RepositoryInput.cache.containsKey(sdkInput))
+				global::dramevel.ndb.studio.bi.sdk.@internal.RepositoryInput.cache.put(sdkInput, new global::dramevel.ndb.studio.bi.sdk.@internal.RepositoryInput(sdkInput));
+			return (global::dramevel.ndb.studio.sdk.repository.IRepositoryInput)global::dramevel.ndb.studio.bi.sdk.@internal.RepositoryInput.cache.get(sdkInput);
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -76,25 +76,25 @@ if (severity_code == 0)
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)][IKVM.Attributes.LineNumberTableAttribute(new byte[] {159, 181, 127, 1, 144, 123, 118, 182, 109, 182, 109, 113, 135, 109, 184, 144})][IKVM.Attributes.ThrowsAttribute(new string[] {"dramevel.ndb.studio.sdk.repository.exception.InvalidResponseObjectException"})][IKVM.Attributes.SignatureAttribute("(Ljava/util/Map<Ljava/lang/String;Ljava/lang/Object;>;)V")]public virtual void set(java.util.Map elements){
 // "object", "error-code" and "error-msg" are required; "timestamp", "severity" and "location" are
 // optional and keep their previous values when absent.
-if (elements.containsKey((object) "object") && elements.containsKey((object) "error-code") && elements.containsKey((object) "error-msg"))
+if (elements.containsKey("object") && elements.containsKey("error-code") && elements.containsKey("error-msg"))
  {
  // The object id is filled in place, so it must not be null here; setObjectId(null) would make
  // this throw.
- getObjectId().set((java.util.Map) elements.get((object) "object"));
- setErrorCode(RepositoryUtility.getInteger(elements.get((object) "error-code")));
- setErrorMessage(RepositoryUtility.getString(elements.get((object) "error-msg")));
- if (elements.containsKey((object) "timestamp"))
+ getObjectId().set((java.util.Map) elements.get("object"));
+ setErrorCode(RepositoryUtility.getInteger(elements.get("error-code")));
+ setErrorMessage(RepositoryUtility.getString(elements.get("error-msg")));
+ if (elements.containsKey("timestamp"))
  {
- timeStamp = RepositoryUtility.getDate(elements.get((object) "timestamp"));
+ timeStamp = RepositoryUtility.getDate(elements.get("timestamp"));
  }
- if (elements.containsKey((object) "severity"))
+ if (elements.containsKey("severity"))
  {
- int severity_code = RepositoryUtility.getInteger(elements.get((object) "severity"));
+ int severity_code = RepositoryUtility.getInteger(elements.get("severity"));
  setSeverity(severity_code);
  }
- if (elements.containsKey((object) "location"))
+ if (elements.containsKey("location"))
  {
- location = RepositoryUtility.getString(elements.get((object) "location"));
+ location = RepositoryUtility.getString(elements.get("location"));
  }
  }
  else

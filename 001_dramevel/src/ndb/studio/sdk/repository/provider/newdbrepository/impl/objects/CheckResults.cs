@@ -55,11 +55,11 @@ this.results = results;
 }
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)][IKVM.Attributes.SignatureAttribute("(Ljava/util/Map<Ljava/lang/String;Ljava/lang/Object;>;)V")][IKVM.Attributes.LineNumberTableAttribute(new byte[] {23, 127, 1, 159, 1, 145, 145, 100, 109, 25, 205, 118, 118, 152, 144})][IKVM.Attributes.ThrowsAttribute(new string[] {"dramevel.ndb.studio.sdk.repository.exception.InvalidResponseObjectException"})]public virtual void set(java.util.Map elements){
 // All four keys are required; otherwise the exception is thrown before anything is assigned.
-if (elements.containsKey((object) "error-arg") && elements.containsKey((object) "error-code") && elements.containsKey((object) "error-msg") && elements.containsKey((object) "checkResults"))
+if (elements.containsKey("error-arg") && elements.containsKey("error-code") && elements.containsKey("error-msg") && elements.containsKey("checkResults"))
  {
  // The list is cast to java.util.ArrayList, so a list of another type fails with a cast error
  // rather than the invalid response exception.
- java.util.ArrayList checkresultslist = (java.util.ArrayList) elements.get((object) "checkResults");
+ java.util.ArrayList checkresultslist = (java.util.ArrayList) elements.get("checkResults");
  // An empty list gives a zero-length array, not null; results is null only before set succeeds.
  results = new CheckResult[checkresultslist.size()];
  for (int i = 0; i < checkresultslist.size(); i++)
@@ -70,9 +70,9 @@ if (elements.containsKey((object) "error-arg") && elements.containsKey((object) 
  results[i].set((java.util.Map) checkresultslist.get(i));
  }
  // The error fields are set only after every entry has parsed.
- setErrorArgument(RepositoryUtility.getString(elements.get((object) "error-arg")));
- setErrorCode(RepositoryUtility.getInteger(elements.get((object) "error-code")));
- setErrorMessage(RepositoryUtility.getString(elements.get((object) "error-msg")));
+ setErrorArgument(RepositoryUtility.getString(elements.get("error-arg")));
+ setErrorCode(RepositoryUtility.getInteger(elements.get("error-code")));
+ setErrorMessage(RepositoryUtility.getString(elements.get("error-msg")));
  }
  else
  {

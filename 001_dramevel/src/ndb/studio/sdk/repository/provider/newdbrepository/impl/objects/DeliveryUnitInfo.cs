@@ -79,15 +79,15 @@ setVendor(vendor);
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)][IKVM.Attributes.ThrowsAttribute(new string[] {"dramevel.ndb.studio.sdk.repository.exception.InvalidResponseObjectException"})][IKVM.Attributes.LineNumberTableAttribute(new byte[] {32, 127, 17, 127, 33, 118, 118, 118, 118, 118, 118, 152, 144})][IKVM.Attributes.SignatureAttribute("(Ljava/util/Map<Ljava/lang/String;Ljava/lang/Object;>;)V")]public virtual void set(java.util.Map elements){
 // Note the wire names differ from the field names: "version_sp", "version_patch" and "ppmsID" map
 // to versSP, versPatch and ppms_ID.
-if (elements.containsKey((object) "name") && elements.containsKey((object) "vendor") && elements.containsKey((object) "responsible") && elements.containsKey((object) "version") && elements.containsKey((object) "version_sp") && elements.containsKey((object) "version_patch") && elements.containsKey((object) "ppmsID"))
+if (elements.containsKey("name") && elements.containsKey("vendor") && elements.containsKey("responsible") && elements.containsKey("version") && elements.containsKey("version_sp") && elements.containsKey("version_patch") && elements.containsKey("ppmsID"))
  {
- setName(RepositoryUtility.getString(elements.get((object) "name")));
- setVendor(RepositoryUtility.getString(elements.get((object) "vendor")));
- setResponsible(RepositoryUtility.getString(elements.get((object) "responsible")));
- setVersion(RepositoryUtility.getString(elements.get((object) "version")));
- setVersionPatch(RepositoryUtility.getString(elements.get((object) "version_patch")));
- setVersionSP(RepositoryUtility.getString(elements.get((object) "version_sp")));
- setPPMS_ID(RepositoryUtility.getString(elements.get((object) "ppmsID")));
+ setName(RepositoryUtility.getString(elements.get("name")));
+ setVendor(RepositoryUtility.getString(elements.get("vendor")));
+ setResponsible(RepositoryUtility.getString(elements.get("responsible")));
+ setVersion(RepositoryUtility.getString(elements.get("version")));
+ setVersionPatch(RepositoryUtility.getString(elements.get("version_patch")));
+ setVersionSP(RepositoryUtility.getString(elements.get("version_sp")));
+ setPPMS_ID(RepositoryUtility.getString(elements.get("ppmsID")));
  }
  else
  {

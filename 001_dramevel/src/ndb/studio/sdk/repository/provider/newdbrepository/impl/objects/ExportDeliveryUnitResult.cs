@@ -17,9 +17,9 @@ return fileName;
 // The error part is parsed first; if it throws, fileName is not touched.
 err.set(elements);
 // "filename" is optional, so fileName stays null when the server omits it.
-if (elements.containsKey((object) "filename"))
+if (elements.containsKey("filename"))
  {
- fileName = (string) elements.get((object) "filename");
+ fileName = (string) elements.get("filename");
  }}
 // Code 0 maps to OK and 40137 to INFORMATION, the same split CheckResult uses; any other code,
 // negative ones included, is ERROR.

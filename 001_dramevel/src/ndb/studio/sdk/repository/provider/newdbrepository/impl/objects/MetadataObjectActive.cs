@@ -86,12 +86,12 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
 		{
 			// "type" must be present but is never read, because the type is already fixed by the
 			// constructor.
-			if (elements.containsKey((object)"activated_at") && elements.containsKey((object)"activated_by") && elements.containsKey((object)"edit") && elements.containsKey((object)"type") && elements.containsKey((object)"version_id"))
+			if (elements.containsKey("activated_at") && elements.containsKey("activated_by") && elements.containsKey("edit") && elements.containsKey("type") && elements.containsKey("version_id"))
 			{
-				this.setActivatedAt(RepositoryUtility.getString((object)elements.get((object)"activated_at")));
-				this.setActivatedBy(RepositoryUtility.getString((object)elements.get((object)"activated_by")));
-				this.setEdit(RepositoryUtility.getBoolean((object)elements.get((object)"edit")));
-				this.setVersionId(RepositoryUtility.getInteger((object)elements.get((object)"version_id")));
+				this.setActivatedAt(RepositoryUtility.getString(elements.get("activated_at")));
+				this.setActivatedBy(RepositoryUtility.getString(elements.get("activated_by")));
+				this.setEdit(RepositoryUtility.getBoolean(elements.get("edit")));
+				this.setVersionId(RepositoryUtility.getInteger(elements.get("version_id")));
 			}
 			else
 			{
@@ -100,9 +100,9 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
 			}
 			// object_status is optional; when absent the current value is kept, which is null on a
 			// new instance.
-			if (elements.containsKey((object)"object_status"))
+			if (elements.containsKey("object_status"))
 			{
-				this.setObjectStatus(RepositoryUtility.getString((object)elements.get((object)"object_status")));
+				this.setObjectStatus(RepositoryUtility.getString(elements.get("object_status")));
 			}
 		}
 

@@ -59,19 +59,19 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
 		{
 			// "type" is checked for presence only. differId and differVersion use camelCase keys,
 			// unlike the other keys, and must match the response exactly.
-			if (elements.containsKey((object)"activated_at") && elements.containsKey((object)"activated_by") && elements.containsKey((object)"clob_diff_strategy") && elements.containsKey((object)"differId") && elements.containsKey((object)"differVersion") && elements.containsKey((object)"is_deletion") && elements.containsKey((object)"type") && elements.containsKey((object)"version_id"))
+			if (elements.containsKey("activated_at") && elements.containsKey("activated_by") && elements.containsKey("clob_diff_strategy") && elements.containsKey("differId") && elements.containsKey("differVersion") && elements.containsKey("is_deletion") && elements.containsKey("type") && elements.containsKey("version_id"))
 			{
-				this.setActivatedAt(RepositoryUtility.getString((object)elements.get((object)"activated_at")));
-				this.setActivatedBy(RepositoryUtility.getString((object)elements.get((object)"activated_by")));
-				this.setDifferenceStrategy(RepositoryUtility.getString((object)elements.get((object)"clob_diff_strategy")));
+				this.setActivatedAt(RepositoryUtility.getString(elements.get("activated_at")));
+				this.setActivatedBy(RepositoryUtility.getString(elements.get("activated_by")));
+				this.setDifferenceStrategy(RepositoryUtility.getString(elements.get("clob_diff_strategy")));
 				// differId is read as an integer while differVersion stays a string; each must
 				// match its getter type for the JSON round trip.
-				this.setDifferenceId(RepositoryUtility.getInteger((object)elements.get((object)"differId")));
-				this.setDifferenceVers(RepositoryUtility.getString((object)elements.get((object)"differVersion")));
+				this.setDifferenceId(RepositoryUtility.getInteger(elements.get("differId")));
+				this.setDifferenceVers(RepositoryUtility.getString(elements.get("differVersion")));
 				// is_deletion comes as a string here and is converted by getBooleanFromString, not
 				// by getBoolean.
-				this.setDeletion(RepositoryUtility.getBooleanFromString(RepositoryUtility.getString((object)elements.get((object)"is_deletion"))));
-				this.setVersionId(RepositoryUtility.getInteger((object)elements.get((object)"version_id")));
+				this.setDeletion(RepositoryUtility.getBooleanFromString(RepositoryUtility.getString(elements.get("is_deletion"))));
+				this.setVersionId(RepositoryUtility.getInteger(elements.get("version_id")));
 			}
 			else
 			{

@@ -77,14 +77,14 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
 		public override void set(Map elements)
 		{
 			// "type" is checked for presence only; the type stays the one fixed by base(2).
-			if (elements.containsKey((object)"edit") && elements.containsKey((object)"is_deletion") && elements.containsKey((object)"last_changed_at") && elements.containsKey((object)"version_id") && elements.containsKey((object)"type"))
+			if (elements.containsKey("edit") && elements.containsKey("is_deletion") && elements.containsKey("last_changed_at") && elements.containsKey("version_id") && elements.containsKey("type"))
 			{
 				// is_deletion is read with getBoolean here, unlike the historical record, which
 				// parses it as a string.
-				this.setEdit(RepositoryUtility.getBoolean((object)elements.get((object)"edit")));
-				this.setDeletion(RepositoryUtility.getBoolean((object)elements.get((object)"is_deletion")));
-				this.setLastChangedAt(RepositoryUtility.getString((object)elements.get((object)"last_changed_at")));
-				this.setVersionId(RepositoryUtility.getInteger((object)elements.get((object)"version_id")));
+				this.setEdit(RepositoryUtility.getBoolean(elements.get("edit")));
+				this.setDeletion(RepositoryUtility.getBoolean(elements.get("is_deletion")));
+				this.setLastChangedAt(RepositoryUtility.getString(elements.get("last_changed_at")));
+				this.setVersionId(RepositoryUtility.getInteger(elements.get("version_id")));
 			}
 			else
 			{

@@ -100,7 +100,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
 				getMetadata().@set((java.util.Map)elements.@get("metadata"));
 				// Each entry in "content_texts" must be a map, and each one becomes a
 				// TextWithLanguage.
-				java.util.Iterator iterator = ((java.util.List)list).iterator();
+				java.util.Iterator iterator = list.iterator();
 				java.util.Map map;
 				TextWithLanguage textWithLanguage;
 				while (iterator.hasNext()) {
@@ -115,7 +115,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
 				java.util.ArrayList arrayList2 = new java.util.ArrayList();
 				// The "texts" entry is parsed the same way and stored as the object text.
 				java.util.List list2 = (java.util.List)elements.@get("texts");
-				java.util.Iterator iterator2 = ((java.util.List)list2).iterator();
+				java.util.Iterator iterator2 = list2.iterator();
 				while (iterator2.hasNext()) {
 					java.util.Map map2 = (java.util.Map)iterator2.next();
 					TextWithLanguage textWithLanguage2 = new TextWithLanguage();

@@ -39,11 +39,11 @@ return vers;
 }
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)][IKVM.Attributes.LineNumberTableAttribute(new byte[] {159, 167, 122, 123, 157, 144})][IKVM.Attributes.ThrowsAttribute(new string[] {"dramevel.ndb.studio.sdk.repository.exception.InvalidResponseObjectException"})][IKVM.Attributes.SignatureAttribute("(Ljava/util/Map<Ljava/lang/String;Ljava/lang/Object;>;)V")]public virtual void set(java.util.Map elements){
 // Both nested maps are required; missing either throws before any field is filled.
-if (elements.containsKey((object) "object") && elements.containsKey((object) "version"))
+if (elements.containsKey("object") && elements.containsKey("version"))
  {
- getObjectId().set((java.util.Map) elements.get((object) "object"));
+ getObjectId().set((java.util.Map) elements.get("object"));
  // If the version map is rejected here, the object id has already been updated.
- getVersion().set((java.util.Map) elements.get((object) "version"));
+ getVersion().set((java.util.Map) elements.get("version"));
  }
  else
  {

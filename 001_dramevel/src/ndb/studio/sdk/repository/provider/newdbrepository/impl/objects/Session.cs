@@ -197,7 +197,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
 				global::dramevel.ndb.studio.sdk.@base.json.JSONException exception1 = exception;
 				// Passes along the cause of the JSON exception, not the exception itself. When
 				// there is no cause, the new exception is built from null.
-				global::System.Exception exception2 = global::java.lang.Throwable.instancehelper_getCause((global::System.Exception)exception1);
+				global::System.Exception exception2 = global::java.lang.Throwable.instancehelper_getCause(exception1);
 				global::dramevel.ndb.studio.sdk.repository.exception.JSONSerializationException jSONSerializationException = new global::dramevel.ndb.studio.sdk.repository.exception.JSONSerializationException(exception2);
 				throw jSONSerializationException;
 			}
