@@ -98,7 +98,7 @@ namespace dramevel.dradarel.sdk.util
 		public static ISDKPackage FindPackageResource(string packageName) {
 			if (SDKHelper.SDK != null) {
 				try {
-					return (ISDKPackage) SDKHelper.SDK.getModelerPackage(packageName, false);
+					return SDKHelper.SDK.getModelerPackage(packageName, false);
 				}
 				catch {}
 			}
@@ -320,7 +320,7 @@ namespace dramevel.dradarel.sdk.util
 		static IRepositoryFolder FindFolder(ISDKPackage resPackage) {
 			IRepository repository = SDKHelper.Repository;
 			if (repository != null) {
-				return FindFolder((IRepositoryFolder) repository.getRootFolder(), resPackage);
+				return FindFolder(repository.getRootFolder(), resPackage);
 			}
 			return null;
 		}
