@@ -35,7 +35,7 @@ namespace Sybase.Modeling.NMap.Garmeno
             GarmenoFacility.GetInstanceForExecutingAssembly().GetRegisteredMetamodelModelTypes()
               .SelectMany(mt => mt.FileExtensions)
               .Where(ext => !String.IsNullOrEmpty(ext))
-              .Select(ext => new FilePathType(ext)) as IEnumerable<IType>), false)
+              .Select(ext => new FilePathType(ext))), false)
         };
 
         // private properties
@@ -44,7 +44,7 @@ namespace Sybase.Modeling.NMap.Garmeno
             GarmenoFacility.GetInstanceForExecutingAssembly().GetRegisteredMetamodelModelTypes()
               .SelectMany(mt => mt.FileExtensions)
               .Where(ext => !String.IsNullOrEmpty(ext))
-              .Select(ext => new FilePathType(ext)) as IEnumerable<IType>)), false)
+              .Select(ext => new FilePathType(ext)))), false)
         };
 
         return new ClassInfo(

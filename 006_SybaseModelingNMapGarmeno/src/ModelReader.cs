@@ -64,11 +64,11 @@ public class ModelReader : AbstractModelReader {
         foreach (IReference embedding in parentConcept.GetEmbeddingsForConcept(childConcept)) {
 			// An empty Collection matches every embedding; otherwise only the embedding with that
 			// exact name is read.
-			if (!String.IsNullOrEmpty(container.Collection) && !container.Collection.Equals(((INamed)embedding).Name))
+			if (!String.IsNullOrEmpty(container.Collection) && !container.Collection.Equals(embedding.Name))
 				continue;
 
             // Retrieve elements for embedding
-            object elements = parentElement.Get((IStructuralFeature)embedding);
+            object elements = parentElement.Get(embedding);
 
                 // Single element
                 if (!embedding.Role.Cardinality.IsMany) {
@@ -111,7 +111,7 @@ public class ModelReader : AbstractModelReader {
 			throw new ArgumentNullException("element");			
 		}
 		
-		IDomainConcept concept = (IDomainConcept)element.GetConcept();
+		IDomainConcept concept = element.GetConcept();
 		if (concept == null) {
 			throw new ArgumentException("element");			
 		}
@@ -177,7 +177,7 @@ public class ModelReader : AbstractModelReader {
             throw new ArgumentNullException("element");
         }
 				
-		IDomainConcept concept = (IDomainConcept) element.GetConcept();
+		IDomainConcept concept = element.GetConcept();
 		if (concept == null) {
 			throw new ArgumentException("element");			
 		}
@@ -192,7 +192,7 @@ public class ModelReader : AbstractModelReader {
 			throw new ArgumentException("references");
 		}
 		
-		object o = handle.Get((IStructuralFeature)d.GarmenoReference);
+		object o = handle.Get(d.GarmenoReference);
 		
 		IModelElementCollection l = o as IModelElementCollection;
 		List<IModelElement> list = new List<IModelElement>();		

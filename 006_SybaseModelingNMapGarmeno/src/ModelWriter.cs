@@ -80,7 +80,7 @@ public class ModelWriter : AbstractModelWriter, IAbstractModelReader {
             // Retrieve relationship instance with matching name if specified
             IReference embedding = embeddings.FirstOrDefault(e => 
                 String.IsNullOrEmpty(container.Collection) ||
-                    container.Collection.Equals(((INamed)e).Name));
+                    container.Collection.Equals(e.Name));
 
             // Get element
             if (embedding != null) {
@@ -90,21 +90,21 @@ public class ModelWriter : AbstractModelWriter, IAbstractModelReader {
                 // Single value
                 if (!embedding.Role.Cardinality.IsMany) {
                     // Create the child element with the correct type information
-                    Sybase.Modeling.Garmeno.IModelElement handle = parentElement.Create(((IFeature)embedding).Id, klass);
+                    Sybase.Modeling.Garmeno.IModelElement handle = parentElement.Create(embedding.Id, klass);
                     // The element created for a single-valued embedding is assigned explicitly,
                     // replacing any previous value of that feature.
-                    parentElement.Set((IStructuralFeature)embedding, handle);
+                    parentElement.Set(embedding, handle);
                     result = childConcept.CreateInstance(parent, this, handle);
 
                 } else {
                     // Collection values
                     IModelElementContainerCollection container1 =
-                        parentElement.Get<IModelElementContainerCollection>((IStructuralFeature)embedding);
+                        parentElement.Get<IModelElementContainerCollection>(embedding);
                     // For a many-valued embedding the collection's own Create adds the new
                     // element, so no Set call is needed.
                     if (container1 != null) {
                         // Create the element with the correct type information
-                        Sybase.Modeling.Garmeno.IModelElement handle = ((IModelElementContainerCollection<Sybase.Modeling.Garmeno.IModelElement>)container1).Create(klass);                
+                        Sybase.Modeling.Garmeno.IModelElement handle = container1.Create(klass);                
 
                         result = childConcept.CreateInstance(parent, this, handle);
                     }
@@ -126,7 +126,7 @@ public class ModelWriter : AbstractModelWriter, IAbstractModelReader {
         throw new ArgumentNullException("element");
       }
 	  
-      IDomainConcept concept = (IDomainConcept) element.GetConcept();
+      IDomainConcept concept = element.GetConcept();
       if (concept == null) {
         throw new ArgumentException("element");
       }
@@ -188,7 +188,7 @@ public class ModelWriter : AbstractModelWriter, IAbstractModelReader {
 			throw new ArgumentNullException("element");			
 		}
 		
-		IDomainConcept concept = (IDomainConcept) element.GetConcept();
+		IDomainConcept concept = element.GetConcept();
 		if (concept == null) {
 			throw new ArgumentException("element");			
 		}
@@ -211,7 +211,7 @@ public class ModelWriter : AbstractModelWriter, IAbstractModelReader {
 			throw new ArgumentNullException("element");
 		}
 		
-		IDomainConcept concept = (IDomainConcept) element.GetConcept();
+		IDomainConcept concept = element.GetConcept();
 		if (concept == null) {
 			throw new ArgumentException("element");			
 		}
@@ -231,14 +231,14 @@ public class ModelWriter : AbstractModelWriter, IAbstractModelReader {
             // The first matching name across all child concepts wins, and the order of the search
             // follows the dictionary's value order.
             foreach (IList<IReference> embeddings in c.ChildConceptToEmbeddings.Values) {
-                rr = embeddings.FirstOrDefault(e=>((INamed)e).Name == reference);
+                rr = embeddings.FirstOrDefault(e=> e.Name == reference);
                 if (rr != null) break;
             }
             if (rr == null || !rr.Role.Cardinality.IsMany) {                
                 throw new ArgumentException("Composition: \"" + reference + "\" does not exist.");
             }
             IModelElementContainerCollection r = 
-                handle.Get<IModelElementContainerCollection>((IStructuralFeature)rr);
+                handle.Get<IModelElementContainerCollection>(rr);
             // The returned collection wraps the live store collection and converts each child into
             // an instance when it is accessed.
             return new Collection(r, child=>{
@@ -247,7 +247,7 @@ public class ModelWriter : AbstractModelWriter, IAbstractModelReader {
             });
 		}			
 
-		return new Collection(handle.Get<IModelElementCollection>((IStructuralFeature)d.GarmenoReference),
+		return new Collection(handle.Get<IModelElementCollection>(d.GarmenoReference),
             child => {
                 DomainConcept c = DomainConcept.FromIClass(this.DomainAdapter, ((Sybase.Modeling.Garmeno.IModelElement)child).Class);
                 return c.CreateInstance(null, this, child);
