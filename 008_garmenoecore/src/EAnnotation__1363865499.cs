@@ -15,7 +15,7 @@ namespace garmeno.ecore {
 		public string source {
 			get {
 				if (Reader == null) { throw new NotSupportedException(); }
-				return Reader.GetProperty<string>((IModelElement)this, "source");
+				return Reader.GetProperty<string>(this, "source");
 			}
 			set {
 				bool _validate = false;
@@ -25,7 +25,7 @@ namespace garmeno.ecore {
 
 		public bool set_source(string value, bool validate) {
 			if (Writer == null) { throw new NotSupportedException(); }
-			bool _valid = Writer.SetProperty<string>((IModelElement)this, "source", value, validate);
+			bool _valid = Writer.SetProperty<string>(this, "source", value, validate);
 			if (validate) { return _valid; }
 			return true;
 		}
@@ -38,7 +38,7 @@ namespace garmeno.ecore {
 		public IModelElement eModelElement {
 			get {
 				if (Reader == null) { throw new NotSupportedException(); }
-				return Reader.GetProperty<IModelElement>((IModelElement)this, "eModelElement");
+				return Reader.GetProperty<IModelElement>(this, "eModelElement");
 			}
 			set {
 				bool _validate = false;
@@ -48,7 +48,7 @@ namespace garmeno.ecore {
 
 		public bool set_eModelElement(IModelElement value, bool validate) {
 			if (Writer == null) { throw new NotSupportedException(); }
-			bool _valid = Writer.SetProperty<IModelElement>((IModelElement)this, "eModelElement", value, validate);
+			bool _valid = Writer.SetProperty<IModelElement>(this, "eModelElement", value, validate);
 			if (validate) { return _valid; }
 			return true;
 		}
@@ -61,7 +61,7 @@ namespace garmeno.ecore {
 		public ICollection<IModelElement> details {
 			get {
 				if (Reader == null) { throw new NotSupportedException(); }
-				return Reader.GetCollection((IModelElement)this, "details");
+				return Reader.GetCollection(this, "details");
 			}
 		}
 
@@ -73,7 +73,7 @@ namespace garmeno.ecore {
 		public ICollection<IModelElement> contents {
 			get {
 				if (Reader == null) { throw new NotSupportedException(); }
-				return Reader.GetCollection((IModelElement)this, "contents");
+				return Reader.GetCollection(this, "contents");
 			}
 		}
 
@@ -81,7 +81,7 @@ namespace garmeno.ecore {
 		public ICollection<IModelElement> references {
 			get {
 				if (Reader == null) { throw new NotSupportedException(); }
-				return Reader.GetCollection((IModelElement)this, "references");
+				return Reader.GetCollection(this, "references");
 			}
 		}
 	}

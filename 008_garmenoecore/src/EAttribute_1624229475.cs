@@ -17,7 +17,7 @@ namespace garmeno.ecore {
 		public bool iD {
 			get {
 				if (Reader == null) { throw new NotSupportedException(); }
-				return Reader.GetProperty<bool>((IModelElement)this, "iD");
+				return Reader.GetProperty<bool>(this, "iD");
 			}
 			set {
 				bool _validate = false;
@@ -27,7 +27,7 @@ namespace garmeno.ecore {
 
 		public bool set_iD(bool value, bool validate) {
 			if (Writer == null) { throw new NotSupportedException(); }
-			bool _valid = Writer.SetProperty<bool>((IModelElement)this, "iD", value, validate);
+			bool _valid = Writer.SetProperty<bool>(this, "iD", value, validate);
 			if (validate) { return _valid; }
 			return true;
 		}
@@ -39,7 +39,7 @@ namespace garmeno.ecore {
 		public IModelElement eAttributeType {
 			get {
 				if (Reader == null) { throw new NotSupportedException(); }
-				return Reader.GetProperty<IModelElement>((IModelElement)this, "eAttributeType");
+				return Reader.GetProperty<IModelElement>(this, "eAttributeType");
 			}
 			set {
 				bool _validate = false;
@@ -49,7 +49,7 @@ namespace garmeno.ecore {
 
 		public bool set_eAttributeType(IModelElement value, bool validate) {
 			if (Writer == null) { throw new NotSupportedException(); }
-			bool _valid = Writer.SetProperty<IModelElement>((IModelElement)this, "eAttributeType", value, validate);
+			bool _valid = Writer.SetProperty<IModelElement>(this, "eAttributeType", value, validate);
 			if (validate) { return _valid; }
 			return true;
 		}

@@ -16,7 +16,7 @@ namespace garmeno.ecore {
 		public string instanceClassName {
 			get {
 				if (Reader == null) { throw new NotSupportedException(); }
-				return Reader.GetProperty<string>((IModelElement)this, "instanceClassName");
+				return Reader.GetProperty<string>(this, "instanceClassName");
 			}
 			set {
 				bool _validate = false;
@@ -26,7 +26,7 @@ namespace garmeno.ecore {
 
 		public bool set_instanceClassName(string value, bool validate) {
 			if (Writer == null) { throw new NotSupportedException(); }
-			bool _valid = Writer.SetProperty<string>((IModelElement)this, "instanceClassName", value, validate);
+			bool _valid = Writer.SetProperty<string>(this, "instanceClassName", value, validate);
 			if (validate) { return _valid; }
 			return true;
 		}
@@ -39,7 +39,7 @@ namespace garmeno.ecore {
 		public Type instanceClass {
 			get {
 				if (Reader == null) { throw new NotSupportedException(); }
-				return Reader.GetProperty<Type>((IModelElement)this, "instanceClass");
+				return Reader.GetProperty<Type>(this, "instanceClass");
 			}
 			set {
 				bool _validate = false;
@@ -49,7 +49,7 @@ namespace garmeno.ecore {
 
 		public bool set_instanceClass(Type value, bool validate) {
 			if (Writer == null) { throw new NotSupportedException(); }
-			bool _valid = Writer.SetProperty<Type>((IModelElement)this, "instanceClass", value, validate);
+			bool _valid = Writer.SetProperty<Type>(this, "instanceClass", value, validate);
 			if (validate) { return _valid; }
 			return true;
 		}
@@ -62,7 +62,7 @@ namespace garmeno.ecore {
 		public object defaultValue {
 			get {
 				if (Reader == null) { throw new NotSupportedException(); }
-				return Reader.GetProperty<object>((IModelElement)this, "defaultValue");
+				return Reader.GetProperty<object>(this, "defaultValue");
 			}
 			set {
 				bool _validate = false;
@@ -72,7 +72,7 @@ namespace garmeno.ecore {
 
 		public bool set_defaultValue(object value, bool validate) {
 			if (Writer == null) { throw new NotSupportedException(); }
-			bool _valid = Writer.SetProperty<object>((IModelElement)this, "defaultValue", value, validate);
+			bool _valid = Writer.SetProperty<object>(this, "defaultValue", value, validate);
 			if (validate) { return _valid; }
 			return true;
 		}
@@ -85,7 +85,7 @@ namespace garmeno.ecore {
 		public string instanceTypeName {
 			get {
 				if (Reader == null) { throw new NotSupportedException(); }
-				return Reader.GetProperty<string>((IModelElement)this, "instanceTypeName");
+				return Reader.GetProperty<string>(this, "instanceTypeName");
 			}
 			set {
 				bool _validate = false;
@@ -95,7 +95,7 @@ namespace garmeno.ecore {
 
 		public bool set_instanceTypeName(string value, bool validate) {
 			if (Writer == null) { throw new NotSupportedException(); }
-			bool _valid = Writer.SetProperty<string>((IModelElement)this, "instanceTypeName", value, validate);
+			bool _valid = Writer.SetProperty<string>(this, "instanceTypeName", value, validate);
 			if (validate) { return _valid; }
 			return true;
 		}
@@ -107,7 +107,7 @@ namespace garmeno.ecore {
 		public IModelElement ePackage {
 			get {
 				if (Reader == null) { throw new NotSupportedException(); }
-				return Reader.GetProperty<IModelElement>((IModelElement)this, "ePackage");
+				return Reader.GetProperty<IModelElement>(this, "ePackage");
 			}
 			set {
 				bool _validate = false;
@@ -117,7 +117,7 @@ namespace garmeno.ecore {
 
 		public bool set_ePackage(IModelElement value, bool validate) {
 			if (Writer == null) { throw new NotSupportedException(); }
-			bool _valid = Writer.SetProperty<IModelElement>((IModelElement)this, "ePackage", value, validate);
+			bool _valid = Writer.SetProperty<IModelElement>(this, "ePackage", value, validate);
 			if (validate) { return _valid; }
 			return true;
 		}
@@ -129,7 +129,7 @@ namespace garmeno.ecore {
 		public ICollection<IModelElement> eTypeParameters {
 			get {
 				if (Reader == null) { throw new NotSupportedException(); }
-				return Reader.GetCollection((IModelElement)this, "eTypeParameters");
+				return Reader.GetCollection(this, "eTypeParameters");
 			}
 		}
 	}

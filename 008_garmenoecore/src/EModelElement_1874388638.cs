@@ -20,7 +20,7 @@ namespace garmeno.ecore {
 				if (Reader == null) { throw new NotSupportedException(); }
 				// The string key must match the domain reference name exactly; renaming the
 				// property alone does not change what is read.
-				return Reader.GetCollection((IModelElement)this, "eAnnotations");
+				return Reader.GetCollection(this, "eAnnotations");
 			}
 		}
 	}

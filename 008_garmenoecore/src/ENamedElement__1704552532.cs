@@ -14,7 +14,7 @@ namespace garmeno.ecore {
 		public string name {
 			get {
 				if (Reader == null) { throw new NotSupportedException(); }
-				return Reader.GetProperty<string>((IModelElement)this, "name");
+				return Reader.GetProperty<string>(this, "name");
 			}
 			set {
 				// The plain setter never validates, so a rejected value gives no signal to the
@@ -32,7 +32,7 @@ namespace garmeno.ecore {
 			// An element with no writer is read-only or unbound, and any set throws
 			// NotSupportedException.
 			if (Writer == null) { throw new NotSupportedException(); }
-			bool _valid = Writer.SetProperty<string>((IModelElement)this, "name", value, validate);
+			bool _valid = Writer.SetProperty<string>(this, "name", value, validate);
 			if (validate) { return _valid; }
 			return true;
 		}

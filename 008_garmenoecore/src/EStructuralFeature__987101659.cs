@@ -14,7 +14,7 @@ namespace garmeno.ecore {
 		public bool changeable {
 			get {
 				if (Reader == null) { throw new NotSupportedException(); }
-				return Reader.GetProperty<bool>((IModelElement)this, "changeable");
+				return Reader.GetProperty<bool>(this, "changeable");
 			}
 			set {
 				bool _validate = false;
@@ -24,7 +24,7 @@ namespace garmeno.ecore {
 
 		public bool set_changeable(bool value, bool validate) {
 			if (Writer == null) { throw new NotSupportedException(); }
-			bool _valid = Writer.SetProperty<bool>((IModelElement)this, "changeable", value, validate);
+			bool _valid = Writer.SetProperty<bool>(this, "changeable", value, validate);
 			if (validate) { return _valid; }
 			return true;
 		}
@@ -37,7 +37,7 @@ namespace garmeno.ecore {
 		public bool @volatile {
 			get {
 				if (Reader == null) { throw new NotSupportedException(); }
-				return Reader.GetProperty<bool>((IModelElement)this, "volatile");
+				return Reader.GetProperty<bool>(this, "volatile");
 			}
 			set {
 				bool _validate = false;
@@ -47,7 +47,7 @@ namespace garmeno.ecore {
 
 		public bool set_volatile(bool value, bool validate) {
 			if (Writer == null) { throw new NotSupportedException(); }
-			bool _valid = Writer.SetProperty<bool>((IModelElement)this, "volatile", value, validate);
+			bool _valid = Writer.SetProperty<bool>(this, "volatile", value, validate);
 			if (validate) { return _valid; }
 			return true;
 		}
@@ -59,7 +59,7 @@ namespace garmeno.ecore {
 		public bool transient {
 			get {
 				if (Reader == null) { throw new NotSupportedException(); }
-				return Reader.GetProperty<bool>((IModelElement)this, "transient");
+				return Reader.GetProperty<bool>(this, "transient");
 			}
 			set {
 				bool _validate = false;
@@ -69,7 +69,7 @@ namespace garmeno.ecore {
 
 		public bool set_transient(bool value, bool validate) {
 			if (Writer == null) { throw new NotSupportedException(); }
-			bool _valid = Writer.SetProperty<bool>((IModelElement)this, "transient", value, validate);
+			bool _valid = Writer.SetProperty<bool>(this, "transient", value, validate);
 			if (validate) { return _valid; }
 			return true;
 		}
@@ -82,7 +82,7 @@ namespace garmeno.ecore {
 		public string defaultValueLiteral {
 			get {
 				if (Reader == null) { throw new NotSupportedException(); }
-				return Reader.GetProperty<string>((IModelElement)this, "defaultValueLiteral");
+				return Reader.GetProperty<string>(this, "defaultValueLiteral");
 			}
 			set {
 				bool _validate = false;
@@ -92,7 +92,7 @@ namespace garmeno.ecore {
 
 		public bool set_defaultValueLiteral(string value, bool validate) {
 			if (Writer == null) { throw new NotSupportedException(); }
-			bool _valid = Writer.SetProperty<string>((IModelElement)this, "defaultValueLiteral", value, validate);
+			bool _valid = Writer.SetProperty<string>(this, "defaultValueLiteral", value, validate);
 			if (validate) { return _valid; }
 			return true;
 		}
@@ -105,7 +105,7 @@ namespace garmeno.ecore {
 		public object defaultValue {
 			get {
 				if (Reader == null) { throw new NotSupportedException(); }
-				return Reader.GetProperty<object>((IModelElement)this, "defaultValue");
+				return Reader.GetProperty<object>(this, "defaultValue");
 			}
 			set {
 				bool _validate = false;
@@ -115,7 +115,7 @@ namespace garmeno.ecore {
 
 		public bool set_defaultValue(object value, bool validate) {
 			if (Writer == null) { throw new NotSupportedException(); }
-			bool _valid = Writer.SetProperty<object>((IModelElement)this, "defaultValue", value, validate);
+			bool _valid = Writer.SetProperty<object>(this, "defaultValue", value, validate);
 			if (validate) { return _valid; }
 			return true;
 		}
@@ -124,7 +124,7 @@ namespace garmeno.ecore {
 		public bool unsettable {
 			get {
 				if (Reader == null) { throw new NotSupportedException(); }
-				return Reader.GetProperty<bool>((IModelElement)this, "unsettable");
+				return Reader.GetProperty<bool>(this, "unsettable");
 			}
 			set {
 				bool _validate = false;
@@ -134,7 +134,7 @@ namespace garmeno.ecore {
 
 		public bool set_unsettable(bool value, bool validate) {
 			if (Writer == null) { throw new NotSupportedException(); }
-			bool _valid = Writer.SetProperty<bool>((IModelElement)this, "unsettable", value, validate);
+			bool _valid = Writer.SetProperty<bool>(this, "unsettable", value, validate);
 			if (validate) { return _valid; }
 			return true;
 		}
@@ -143,7 +143,7 @@ namespace garmeno.ecore {
 		public bool derived {
 			get {
 				if (Reader == null) { throw new NotSupportedException(); }
-				return Reader.GetProperty<bool>((IModelElement)this, "derived");
+				return Reader.GetProperty<bool>(this, "derived");
 			}
 			set {
 				bool _validate = false;
@@ -153,7 +153,7 @@ namespace garmeno.ecore {
 
 		public bool set_derived(bool value, bool validate) {
 			if (Writer == null) { throw new NotSupportedException(); }
-			bool _valid = Writer.SetProperty<bool>((IModelElement)this, "derived", value, validate);
+			bool _valid = Writer.SetProperty<bool>(this, "derived", value, validate);
 			if (validate) { return _valid; }
 			return true;
 		}
@@ -166,7 +166,7 @@ namespace garmeno.ecore {
 		public IModelElement eContainingClass {
 			get {
 				if (Reader == null) { throw new NotSupportedException(); }
-				return Reader.GetProperty<IModelElement>((IModelElement)this, "eContainingClass");
+				return Reader.GetProperty<IModelElement>(this, "eContainingClass");
 			}
 			set {
 				bool _validate = false;
@@ -179,7 +179,7 @@ namespace garmeno.ecore {
 		/// </summary>
 		public bool set_eContainingClass(IModelElement value, bool validate) {
 			if (Writer == null) { throw new NotSupportedException(); }
-			bool _valid = Writer.SetProperty<IModelElement>((IModelElement)this, "eContainingClass", value, validate);
+			bool _valid = Writer.SetProperty<IModelElement>(this, "eContainingClass", value, validate);
 			if (validate) { return _valid; }
 			return true;
 		}

@@ -14,7 +14,7 @@ namespace garmeno.ecore {
 		public bool ordered {
 			get {
 				if (Reader == null) { throw new NotSupportedException(); }
-				return Reader.GetProperty<bool>((IModelElement)this, "ordered");
+				return Reader.GetProperty<bool>(this, "ordered");
 			}
 			set {
 				bool _validate = false;
@@ -28,7 +28,7 @@ namespace garmeno.ecore {
 		/// </summary>
 		public bool set_ordered(bool value, bool validate) {
 			if (Writer == null) { throw new NotSupportedException(); }
-			bool _valid = Writer.SetProperty<bool>((IModelElement)this, "ordered", value, validate);
+			bool _valid = Writer.SetProperty<bool>(this, "ordered", value, validate);
 			if (validate) { return _valid; }
 			return true;
 		}
@@ -37,7 +37,7 @@ namespace garmeno.ecore {
 		public bool unique {
 			get {
 				if (Reader == null) { throw new NotSupportedException(); }
-				return Reader.GetProperty<bool>((IModelElement)this, "unique");
+				return Reader.GetProperty<bool>(this, "unique");
 			}
 			set {
 				bool _validate = false;
@@ -47,7 +47,7 @@ namespace garmeno.ecore {
 
 		public bool set_unique(bool value, bool validate) {
 			if (Writer == null) { throw new NotSupportedException(); }
-			bool _valid = Writer.SetProperty<bool>((IModelElement)this, "unique", value, validate);
+			bool _valid = Writer.SetProperty<bool>(this, "unique", value, validate);
 			if (validate) { return _valid; }
 			return true;
 		}
@@ -60,7 +60,7 @@ namespace garmeno.ecore {
 		public int lowerBound {
 			get {
 				if (Reader == null) { throw new NotSupportedException(); }
-				return Reader.GetProperty<int>((IModelElement)this, "lowerBound");
+				return Reader.GetProperty<int>(this, "lowerBound");
 			}
 			set {
 				bool _validate = false;
@@ -74,7 +74,7 @@ namespace garmeno.ecore {
 		/// </summary>
 		public bool set_lowerBound(int value, bool validate) {
 			if (Writer == null) { throw new NotSupportedException(); }
-			bool _valid = Writer.SetProperty<int>((IModelElement)this, "lowerBound", value, validate);
+			bool _valid = Writer.SetProperty<int>(this, "lowerBound", value, validate);
 			if (validate) { return _valid; }
 			return true;
 		}
@@ -83,7 +83,7 @@ namespace garmeno.ecore {
 		public int upperBound {
 			get {
 				if (Reader == null) { throw new NotSupportedException(); }
-				return Reader.GetProperty<int>((IModelElement)this, "upperBound");
+				return Reader.GetProperty<int>(this, "upperBound");
 			}
 			set {
 				bool _validate = false;
@@ -93,7 +93,7 @@ namespace garmeno.ecore {
 
 		public bool set_upperBound(int value, bool validate) {
 			if (Writer == null) { throw new NotSupportedException(); }
-			bool _valid = Writer.SetProperty<int>((IModelElement)this, "upperBound", value, validate);
+			bool _valid = Writer.SetProperty<int>(this, "upperBound", value, validate);
 			if (validate) { return _valid; }
 			return true;
 		}
@@ -107,7 +107,7 @@ namespace garmeno.ecore {
 		public bool many {
 			get {
 				if (Reader == null) { throw new NotSupportedException(); }
-				return Reader.GetProperty<bool>((IModelElement)this, "many");
+				return Reader.GetProperty<bool>(this, "many");
 			}
 			set {
 				bool _validate = false;
@@ -117,7 +117,7 @@ namespace garmeno.ecore {
 
 		public bool set_many(bool value, bool validate) {
 			if (Writer == null) { throw new NotSupportedException(); }
-			bool _valid = Writer.SetProperty<bool>((IModelElement)this, "many", value, validate);
+			bool _valid = Writer.SetProperty<bool>(this, "many", value, validate);
 			if (validate) { return _valid; }
 			return true;
 		}
@@ -126,7 +126,7 @@ namespace garmeno.ecore {
 		public bool required {
 			get {
 				if (Reader == null) { throw new NotSupportedException(); }
-				return Reader.GetProperty<bool>((IModelElement)this, "required");
+				return Reader.GetProperty<bool>(this, "required");
 			}
 			set {
 				bool _validate = false;
@@ -136,7 +136,7 @@ namespace garmeno.ecore {
 
 		public bool set_required(bool value, bool validate) {
 			if (Writer == null) { throw new NotSupportedException(); }
-			bool _valid = Writer.SetProperty<bool>((IModelElement)this, "required", value, validate);
+			bool _valid = Writer.SetProperty<bool>(this, "required", value, validate);
 			if (validate) { return _valid; }
 			return true;
 		}
@@ -148,7 +148,7 @@ namespace garmeno.ecore {
 		public IModelElement eType {
 			get {
 				if (Reader == null) { throw new NotSupportedException(); }
-				return Reader.GetProperty<IModelElement>((IModelElement)this, "eType");
+				return Reader.GetProperty<IModelElement>(this, "eType");
 			}
 			set {
 				bool _validate = false;
@@ -161,7 +161,7 @@ namespace garmeno.ecore {
 		/// </summary>
 		public bool set_eType(IModelElement value, bool validate) {
 			if (Writer == null) { throw new NotSupportedException(); }
-			bool _valid = Writer.SetProperty<IModelElement>((IModelElement)this, "eType", value, validate);
+			bool _valid = Writer.SetProperty<IModelElement>(this, "eType", value, validate);
 			if (validate) { return _valid; }
 			return true;
 		}
@@ -170,7 +170,7 @@ namespace garmeno.ecore {
 		public IModelElement eGenericType {
 			get {
 				if (Reader == null) { throw new NotSupportedException(); }
-				return Reader.GetProperty<IModelElement>((IModelElement)this, "eGenericType");
+				return Reader.GetProperty<IModelElement>(this, "eGenericType");
 			}
 			set {
 				bool _validate = false;
@@ -180,7 +180,7 @@ namespace garmeno.ecore {
 
 		public bool set_eGenericType(IModelElement value, bool validate) {
 			if (Writer == null) { throw new NotSupportedException(); }
-			bool _valid = Writer.SetProperty<IModelElement>((IModelElement)this, "eGenericType", value, validate);
+			bool _valid = Writer.SetProperty<IModelElement>(this, "eGenericType", value, validate);
 			if (validate) { return _valid; }
 			return true;
 		}
