@@ -10,7 +10,7 @@ namespace garmeno.uml
     public class CallEvent_1017874508 : global::garmeno.uml.MessageEvent_869861239, global::garmeno.uml.ICallEvent, global::garmeno.uml.IMessageEvent, global::garmeno.uml.IEvent, global::garmeno.uml.IPackageableElement, global::garmeno.uml.INamedElement, global::garmeno.uml.IParameterableElement, global::garmeno.uml.IElement
     {
         public IModelElement operation {get{if (Reader==null) throw new NotSupportedException();
-return Reader.GetProperty<IModelElement>((IModelElement)this, "operation");}
+return Reader.GetProperty<IModelElement>(this, "operation");}
             set{bool validate = false;
  set_operation(value, validate);
 }}
@@ -20,7 +20,7 @@ return Reader.GetProperty<IModelElement>((IModelElement)this, "operation");}
         public bool set_operation(IModelElement value, bool validate)
         {
             if (Writer==null) throw new NotSupportedException();
-            var validateResult = Writer.SetProperty<IModelElement>((IModelElement)this, "operation", value, validate);
+            var validateResult = Writer.SetProperty<IModelElement>(this, "operation", value, validate);
             return validate? validateResult : true;
         }
     }

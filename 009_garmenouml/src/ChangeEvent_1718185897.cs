@@ -10,7 +10,7 @@ namespace garmeno.uml
     public class ChangeEvent_1718185897 : global::garmeno.uml.Event__1560445450, global::garmeno.uml.IChangeEvent, global::garmeno.uml.IEvent, global::garmeno.uml.IPackageableElement, global::garmeno.uml.INamedElement, global::garmeno.uml.IParameterableElement, global::garmeno.uml.IElement
     {
         public IModelElement changeExpression {get{if (Reader==null) throw new NotSupportedException();
-return Reader.GetProperty<IModelElement>((IModelElement)this, "changeExpression");}
+return Reader.GetProperty<IModelElement>(this, "changeExpression");}
             set{bool validate = false;
  set_changeExpression(value, validate);
 }}
@@ -20,7 +20,7 @@ return Reader.GetProperty<IModelElement>((IModelElement)this, "changeExpression"
         public bool set_changeExpression(IModelElement value, bool validate)
         {
             if (Writer==null) throw new NotSupportedException();
-            var validateResult = Writer.SetProperty<IModelElement>((IModelElement)this, "changeExpression", value, validate);
+            var validateResult = Writer.SetProperty<IModelElement>(this, "changeExpression", value, validate);
             return validate? validateResult : true;
         }
     }

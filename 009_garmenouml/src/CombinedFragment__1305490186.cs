@@ -16,7 +16,7 @@ namespace garmeno.uml
         /// fixed set.
         /// </summary>
         public String interactionOperator {get{if (Reader==null) throw new NotSupportedException();
-return Reader.GetProperty<String>((IModelElement)this, "interactionOperator");}
+return Reader.GetProperty<String>(this, "interactionOperator");}
             set{bool validate = false;
  set_interactionOperator(value, validate);
 }}
@@ -26,12 +26,12 @@ return Reader.GetProperty<String>((IModelElement)this, "interactionOperator");}
         public bool set_interactionOperator(String value, bool validate)
         {
             if (Writer==null) throw new NotSupportedException();
-            var validateResult = Writer.SetProperty<String>((IModelElement)this, "interactionOperator", value, validate);
+            var validateResult = Writer.SetProperty<String>(this, "interactionOperator", value, validate);
             return validate? validateResult : true;
         }
         public ICollection<IModelElement> operand {get{if (Reader==null) throw new NotSupportedException();
-return Reader.GetCollection((IModelElement)this, "operand");}}
+return Reader.GetCollection(this, "operand");}}
         public ICollection<IModelElement> cfragmentGate {get{if (Reader==null) throw new NotSupportedException();
-return Reader.GetCollection((IModelElement)this, "cfragmentGate");}}
+return Reader.GetCollection(this, "cfragmentGate");}}
     }
 }

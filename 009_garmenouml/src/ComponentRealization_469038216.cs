@@ -13,7 +13,7 @@ namespace garmeno.uml
         /// Throws NotSupportedException when no reader is attached.
         /// </summary>
         public IModelElement abstraction {get{if (Reader==null) throw new NotSupportedException();
-return Reader.GetProperty<IModelElement>((IModelElement)this, "abstraction");}
+return Reader.GetProperty<IModelElement>(this, "abstraction");}
             set{bool validate = false;
  set_abstraction(value, validate);
 }}
@@ -23,14 +23,14 @@ return Reader.GetProperty<IModelElement>((IModelElement)this, "abstraction");}
         public bool set_abstraction(IModelElement value, bool validate)
         {
             if (Writer==null) throw new NotSupportedException();
-            var validateResult = Writer.SetProperty<IModelElement>((IModelElement)this, "abstraction", value, validate);
+            var validateResult = Writer.SetProperty<IModelElement>(this, "abstraction", value, validate);
             return validate? validateResult : true;
         }
         /// <summary>
         /// The setter always writes without validation.
         /// </summary>
         public IModelElement realizingClassifier {get{if (Reader==null) throw new NotSupportedException();
-return Reader.GetProperty<IModelElement>((IModelElement)this, "realizingClassifier");}
+return Reader.GetProperty<IModelElement>(this, "realizingClassifier");}
             set{bool validate = false;
  set_realizingClassifier(value, validate);
 }}
@@ -40,7 +40,7 @@ return Reader.GetProperty<IModelElement>((IModelElement)this, "realizingClassifi
         public bool set_realizingClassifier(IModelElement value, bool validate)
         {
             if (Writer==null) throw new NotSupportedException();
-            var validateResult = Writer.SetProperty<IModelElement>((IModelElement)this, "realizingClassifier", value, validate);
+            var validateResult = Writer.SetProperty<IModelElement>(this, "realizingClassifier", value, validate);
             return validate? validateResult : true;
         }
     }

@@ -16,7 +16,7 @@ namespace garmeno.uml
         /// looked up by it.
         /// </summary>
         public bool isIndirectlyInstantiated {get{if (Reader==null) throw new NotSupportedException();
-return Reader.GetProperty<Boolean>((IModelElement)this, "isIndirectlyInstantiated");}
+return Reader.GetProperty<Boolean>(this, "isIndirectlyInstantiated");}
             // The property setter never validates and drops the result; call
             // set_isIndirectlyInstantiated with validate true to learn whether the change passed.
             set{bool validate = false;
@@ -25,7 +25,7 @@ return Reader.GetProperty<Boolean>((IModelElement)this, "isIndirectlyInstantiate
         public bool set_isIndirectlyInstantiated(Boolean value, bool validate)
         {
             if (Writer==null) throw new NotSupportedException();
-            var validateResult = Writer.SetProperty<Boolean>((IModelElement)this, "isIndirectlyInstantiated", value, validate);
+            var validateResult = Writer.SetProperty<Boolean>(this, "isIndirectlyInstantiated", value, validate);
             return validate? validateResult : true;
         }
         /// <summary>
@@ -33,12 +33,12 @@ return Reader.GetProperty<Boolean>((IModelElement)this, "isIndirectlyInstantiate
         /// the reader returns, if it allows that.
         /// </summary>
         public ICollection<IModelElement> required {get{if (Reader==null) throw new NotSupportedException();
-return Reader.GetCollection((IModelElement)this, "required");}}
+return Reader.GetCollection(this, "required");}}
         public ICollection<IModelElement> provided {get{if (Reader==null) throw new NotSupportedException();
-return Reader.GetCollection((IModelElement)this, "provided");}}
+return Reader.GetCollection(this, "provided");}}
         public ICollection<IModelElement> packagedElement {get{if (Reader==null) throw new NotSupportedException();
-return Reader.GetCollection((IModelElement)this, "packagedElement");}}
+return Reader.GetCollection(this, "packagedElement");}}
         public ICollection<IModelElement> realization {get{if (Reader==null) throw new NotSupportedException();
-return Reader.GetCollection((IModelElement)this, "realization");}}
+return Reader.GetCollection(this, "realization");}}
     }
 }

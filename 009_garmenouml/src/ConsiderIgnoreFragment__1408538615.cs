@@ -14,6 +14,6 @@ namespace garmeno.uml
         /// Read-only from here; no setter exists for message.
         /// </summary>
         public ICollection<IModelElement> message {get{if (Reader==null) throw new NotSupportedException();
-return Reader.GetCollection((IModelElement)this, "message");}}
+return Reader.GetCollection(this, "message");}}
     }
 }

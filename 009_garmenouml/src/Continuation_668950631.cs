@@ -13,7 +13,7 @@ namespace garmeno.uml
         /// The Boolean comes straight from the reader; there is no cached copy in this object.
         /// </summary>
         public Boolean setting {get{if (Reader==null) throw new NotSupportedException();
-return Reader.GetProperty<Boolean>((IModelElement)this, "setting");}
+return Reader.GetProperty<Boolean>(this, "setting");}
             set{bool validate = false;
  set_setting(value, validate);
 }}
@@ -23,7 +23,7 @@ return Reader.GetProperty<Boolean>((IModelElement)this, "setting");}
         public bool set_setting(Boolean value, bool validate)
         {
             if (Writer==null) throw new NotSupportedException();
-            var validateResult = Writer.SetProperty<Boolean>((IModelElement)this, "setting", value, validate);
+            var validateResult = Writer.SetProperty<Boolean>(this, "setting", value, validate);
             return validate? validateResult : true;
         }
     }

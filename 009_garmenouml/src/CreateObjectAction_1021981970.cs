@@ -13,7 +13,7 @@ namespace garmeno.uml
         /// Each getter throws NotSupportedException when no reader is attached.
         /// </summary>
         public IModelElement classifier {get{if (Reader==null) throw new NotSupportedException();
-return Reader.GetProperty<IModelElement>((IModelElement)this, "classifier");}
+return Reader.GetProperty<IModelElement>(this, "classifier");}
             set{bool validate = false;
  set_classifier(value, validate);
 }}
@@ -24,11 +24,11 @@ return Reader.GetProperty<IModelElement>((IModelElement)this, "classifier");}
         public bool set_classifier(IModelElement value, bool validate)
         {
             if (Writer==null) throw new NotSupportedException();
-            var validateResult = Writer.SetProperty<IModelElement>((IModelElement)this, "classifier", value, validate);
+            var validateResult = Writer.SetProperty<IModelElement>(this, "classifier", value, validate);
             return validate? validateResult : true;
         }
         public IModelElement result {get{if (Reader==null) throw new NotSupportedException();
-return Reader.GetProperty<IModelElement>((IModelElement)this, "result");}
+return Reader.GetProperty<IModelElement>(this, "result");}
             set{bool validate = false;
  set_result(value, validate);
 }}
@@ -38,7 +38,7 @@ return Reader.GetProperty<IModelElement>((IModelElement)this, "result");}
         public bool set_result(IModelElement value, bool validate)
         {
             if (Writer==null) throw new NotSupportedException();
-            var validateResult = Writer.SetProperty<IModelElement>((IModelElement)this, "result", value, validate);
+            var validateResult = Writer.SetProperty<IModelElement>(this, "result", value, validate);
             return validate? validateResult : true;
         }
     }

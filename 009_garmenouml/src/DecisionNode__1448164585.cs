@@ -10,7 +10,7 @@ namespace garmeno.uml
     public class DecisionNode__1448164585 : global::garmeno.uml.ControlNode__1651771602, global::garmeno.uml.IDecisionNode, global::garmeno.uml.IControlNode, global::garmeno.uml.IActivityNode, global::garmeno.uml.IRedefinableElement, global::garmeno.uml.INamedElement, global::garmeno.uml.IElement
     {
         public IModelElement decisionInput {get{if (Reader==null) throw new NotSupportedException();
-return Reader.GetProperty<IModelElement>((IModelElement)this, "decisionInput");}
+return Reader.GetProperty<IModelElement>(this, "decisionInput");}
             set{bool validate = false;
  set_decisionInput(value, validate);
 }}
@@ -20,7 +20,7 @@ return Reader.GetProperty<IModelElement>((IModelElement)this, "decisionInput");}
         public bool set_decisionInput(IModelElement value, bool validate)
         {
             if (Writer==null) throw new NotSupportedException();
-            var validateResult = Writer.SetProperty<IModelElement>((IModelElement)this, "decisionInput", value, validate);
+            var validateResult = Writer.SetProperty<IModelElement>(this, "decisionInput", value, validate);
             return validate? validateResult : true;
         }
     }

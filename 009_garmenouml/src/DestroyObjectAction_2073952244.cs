@@ -13,7 +13,7 @@ namespace garmeno.uml
         /// Both flags are read from the model each time; nothing is stored in this object.
         /// </summary>
         public Boolean isDestroyLinks {get{if (Reader==null) throw new NotSupportedException();
-return Reader.GetProperty<Boolean>((IModelElement)this, "isDestroyLinks");}
+return Reader.GetProperty<Boolean>(this, "isDestroyLinks");}
             set{bool validate = false;
  set_isDestroyLinks(value, validate);
 }}
@@ -23,18 +23,18 @@ return Reader.GetProperty<Boolean>((IModelElement)this, "isDestroyLinks");}
         public bool set_isDestroyLinks(Boolean value, bool validate)
         {
             if (Writer==null) throw new NotSupportedException();
-            var validateResult = Writer.SetProperty<Boolean>((IModelElement)this, "isDestroyLinks", value, validate);
+            var validateResult = Writer.SetProperty<Boolean>(this, "isDestroyLinks", value, validate);
             return validate? validateResult : true;
         }
         public Boolean isDestroyOwnedObjects {get{if (Reader==null) throw new NotSupportedException();
-return Reader.GetProperty<Boolean>((IModelElement)this, "isDestroyOwnedObjects");}
+return Reader.GetProperty<Boolean>(this, "isDestroyOwnedObjects");}
             set{bool validate = false;
  set_isDestroyOwnedObjects(value, validate);
 }}
         public bool set_isDestroyOwnedObjects(Boolean value, bool validate)
         {
             if (Writer==null) throw new NotSupportedException();
-            var validateResult = Writer.SetProperty<Boolean>((IModelElement)this, "isDestroyOwnedObjects", value, validate);
+            var validateResult = Writer.SetProperty<Boolean>(this, "isDestroyOwnedObjects", value, validate);
             return validate? validateResult : true;
         }
         /// <summary>
@@ -42,7 +42,7 @@ return Reader.GetProperty<Boolean>((IModelElement)this, "isDestroyOwnedObjects")
         /// name.
         /// </summary>
         public IModelElement target {get{if (Reader==null) throw new NotSupportedException();
-return Reader.GetProperty<IModelElement>((IModelElement)this, "target");}
+return Reader.GetProperty<IModelElement>(this, "target");}
             set{bool validate = false;
  set_target(value, validate);
 }}
@@ -52,7 +52,7 @@ return Reader.GetProperty<IModelElement>((IModelElement)this, "target");}
         public bool set_target(IModelElement value, bool validate)
         {
             if (Writer==null) throw new NotSupportedException();
-            var validateResult = Writer.SetProperty<IModelElement>((IModelElement)this, "target", value, validate);
+            var validateResult = Writer.SetProperty<IModelElement>(this, "target", value, validate);
             return validate? validateResult : true;
         }
     }

@@ -15,10 +15,10 @@ namespace garmeno.uml
         /// is attached.
         /// </summary>
         public ICollection<IModelElement> nestedNode {get{if (Reader==null) throw new NotSupportedException();
-return Reader.GetCollection((IModelElement)this, "nestedNode");}}
+return Reader.GetCollection(this, "nestedNode");}}
         public ICollection<IModelElement> deployment {get{if (Reader==null) throw new NotSupportedException();
-return Reader.GetCollection((IModelElement)this, "deployment");}}
+return Reader.GetCollection(this, "deployment");}}
         public ICollection<IModelElement> deployedElement {get{if (Reader==null) throw new NotSupportedException();
-return Reader.GetCollection((IModelElement)this, "deployedElement");}}
+return Reader.GetCollection(this, "deployedElement");}}
     }
 }

@@ -10,7 +10,7 @@ namespace garmeno.uml
     public class ReadSelfAction__1071177551 : global::garmeno.uml.Action__1929068494, global::garmeno.uml.IReadSelfAction, global::garmeno.uml.IAction, global::garmeno.uml.IExecutableNode, global::garmeno.uml.IActivityNode, global::garmeno.uml.IRedefinableElement, global::garmeno.uml.INamedElement, global::garmeno.uml.IElement
     {
         public IModelElement result {get{if (Reader==null) throw new NotSupportedException();
-return Reader.GetProperty<IModelElement>((IModelElement)this, "result");}
+return Reader.GetProperty<IModelElement>(this, "result");}
             set{bool validate = false;
  set_result(value, validate);
 }}
@@ -20,7 +20,7 @@ return Reader.GetProperty<IModelElement>((IModelElement)this, "result");}
         public bool set_result(IModelElement value, bool validate)
         {
             if (Writer==null) throw new NotSupportedException();
-            var validateResult = Writer.SetProperty<IModelElement>((IModelElement)this, "result", value, validate);
+            var validateResult = Writer.SetProperty<IModelElement>(this, "result", value, validate);
             return validate? validateResult : true;
         }
     }

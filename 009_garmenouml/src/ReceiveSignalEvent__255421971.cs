@@ -11,7 +11,7 @@ namespace garmeno.uml
     public class ReceiveSignalEvent__255421971 : global::garmeno.uml.MessageEvent_869861239, global::garmeno.uml.IReceiveSignalEvent, global::garmeno.uml.IMessageEvent, global::garmeno.uml.IEvent, global::garmeno.uml.IPackageableElement, global::garmeno.uml.INamedElement, global::garmeno.uml.IParameterableElement, global::garmeno.uml.IElement
     {
         public IModelElement signal {get{if (Reader==null) throw new NotSupportedException();
-return Reader.GetProperty<IModelElement>((IModelElement)this, "signal");}
+return Reader.GetProperty<IModelElement>(this, "signal");}
             set{bool validate = false;
  set_signal(value, validate);
 }}
@@ -21,7 +21,7 @@ return Reader.GetProperty<IModelElement>((IModelElement)this, "signal");}
         public bool set_signal(IModelElement value, bool validate)
         {
             if (Writer==null) throw new NotSupportedException();
-            var validateResult = Writer.SetProperty<IModelElement>((IModelElement)this, "signal", value, validate);
+            var validateResult = Writer.SetProperty<IModelElement>(this, "signal", value, validate);
             return validate? validateResult : true;
         }
     }

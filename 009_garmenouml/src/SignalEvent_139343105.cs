@@ -15,7 +15,7 @@ namespace garmeno.uml
         /// null.
         /// </summary>
         public IModelElement signal {get{if (Reader==null) throw new NotSupportedException();
-return Reader.GetProperty<IModelElement>((IModelElement)this, "signal");}
+return Reader.GetProperty<IModelElement>(this, "signal");}
             set{bool validate = false;
  set_signal(value, validate);
 }}
@@ -26,7 +26,7 @@ return Reader.GetProperty<IModelElement>((IModelElement)this, "signal");}
         public bool set_signal(IModelElement value, bool validate)
         {
             if (Writer==null) throw new NotSupportedException();
-            var validateResult = Writer.SetProperty<IModelElement>((IModelElement)this, "signal", value, validate);
+            var validateResult = Writer.SetProperty<IModelElement>(this, "signal", value, validate);
             return validate? validateResult : true;
         }
     }

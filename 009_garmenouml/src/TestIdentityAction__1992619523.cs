@@ -14,7 +14,7 @@ namespace garmeno.uml
         /// attached.
         /// </summary>
         public IModelElement first {get{if (Reader==null) throw new NotSupportedException();
-return Reader.GetProperty<IModelElement>((IModelElement)this, "first");}
+return Reader.GetProperty<IModelElement>(this, "first");}
             // The setter passes validate false, so a change is written without a check and no
             // result reaches the caller.
             set{bool validate = false;
@@ -26,29 +26,29 @@ return Reader.GetProperty<IModelElement>((IModelElement)this, "first");}
         public bool set_first(IModelElement value, bool validate)
         {
             if (Writer==null) throw new NotSupportedException();
-            var validateResult = Writer.SetProperty<IModelElement>((IModelElement)this, "first", value, validate);
+            var validateResult = Writer.SetProperty<IModelElement>(this, "first", value, validate);
             return validate? validateResult : true;
         }
         public IModelElement second {get{if (Reader==null) throw new NotSupportedException();
-return Reader.GetProperty<IModelElement>((IModelElement)this, "second");}
+return Reader.GetProperty<IModelElement>(this, "second");}
             set{bool validate = false;
  set_second(value, validate);
 }}
         public bool set_second(IModelElement value, bool validate)
         {
             if (Writer==null) throw new NotSupportedException();
-            var validateResult = Writer.SetProperty<IModelElement>((IModelElement)this, "second", value, validate);
+            var validateResult = Writer.SetProperty<IModelElement>(this, "second", value, validate);
             return validate? validateResult : true;
         }
         public IModelElement result {get{if (Reader==null) throw new NotSupportedException();
-return Reader.GetProperty<IModelElement>((IModelElement)this, "result");}
+return Reader.GetProperty<IModelElement>(this, "result");}
             set{bool validate = false;
  set_result(value, validate);
 }}
         public bool set_result(IModelElement value, bool validate)
         {
             if (Writer==null) throw new NotSupportedException();
-            var validateResult = Writer.SetProperty<IModelElement>((IModelElement)this, "result", value, validate);
+            var validateResult = Writer.SetProperty<IModelElement>(this, "result", value, validate);
             return validate? validateResult : true;
         }
     }
