@@ -24,7 +24,7 @@ namespace pd.PdBPM
                 // The property is looked up by its string name, so the name must match the
                 // attribute name the reader knows. Renaming the C# property does not rename the
                 // attribute.
-                return Reader.GetProperty<System.String>((IModelElement)this, "ObjectID");
+                return Reader.GetProperty<System.String>(this, "ObjectID");
             }
             set
             {
@@ -47,7 +47,7 @@ namespace pd.PdBPM
             // this method.
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<System.String>((IModelElement)this, "ObjectID", value, validate);
+            var result = Writer.SetProperty<System.String>(this, "ObjectID", value, validate);
             if (validate)
                 return result;
             return true;
@@ -59,7 +59,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<System.String>((IModelElement)this, "Name");
+                return Reader.GetProperty<System.String>(this, "Name");
             }
             set
             {
@@ -72,7 +72,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<System.String>((IModelElement)this, "Name", value, validate);
+            var result = Writer.SetProperty<System.String>(this, "Name", value, validate);
             if (validate)
                 return result;
             return true;
@@ -84,7 +84,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<System.String>((IModelElement)this, "Code");
+                return Reader.GetProperty<System.String>(this, "Code");
             }
             set
             {
@@ -97,7 +97,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<System.String>((IModelElement)this, "Code", value, validate);
+            var result = Writer.SetProperty<System.String>(this, "Code", value, validate);
             if (validate)
                 return result;
             return true;
@@ -113,7 +113,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<IModelElement>((IModelElement)this, "MetaClass");
+                return Reader.GetProperty<IModelElement>(this, "MetaClass");
             }
             set
             {
@@ -126,7 +126,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<IModelElement>((IModelElement)this, "MetaClass", value, validate);
+            var result = Writer.SetProperty<IModelElement>(this, "MetaClass", value, validate);
             if (validate)
                 return result;
             return true;
@@ -142,7 +142,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<IModelElement>((IModelElement)this, "Parent");
+                return Reader.GetProperty<IModelElement>(this, "Parent");
             }
             set
             {
@@ -155,7 +155,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<IModelElement>((IModelElement)this, "Parent", value, validate);
+            var result = Writer.SetProperty<IModelElement>(this, "Parent", value, validate);
             if (validate)
                 return result;
             return true;
@@ -167,7 +167,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<System.String>((IModelElement)this, "DisplayName");
+                return Reader.GetProperty<System.String>(this, "DisplayName");
             }
             set
             {
@@ -180,7 +180,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<System.String>((IModelElement)this, "DisplayName", value, validate);
+            var result = Writer.SetProperty<System.String>(this, "DisplayName", value, validate);
             if (validate)
                 return result;
             return true;
@@ -192,7 +192,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<System.String>((IModelElement)this, "ObjectType");
+                return Reader.GetProperty<System.String>(this, "ObjectType");
             }
             set
             {
@@ -205,7 +205,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<System.String>((IModelElement)this, "ObjectType", value, validate);
+            var result = Writer.SetProperty<System.String>(this, "ObjectType", value, validate);
             if (validate)
                 return result;
             return true;
@@ -220,7 +220,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<System.String>((IModelElement)this, "CreationDate");
+                return Reader.GetProperty<System.String>(this, "CreationDate");
             }
             set
             {
@@ -233,7 +233,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<System.String>((IModelElement)this, "CreationDate", value, validate);
+            var result = Writer.SetProperty<System.String>(this, "CreationDate", value, validate);
             if (validate)
                 return result;
             return true;
@@ -245,7 +245,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<System.String>((IModelElement)this, "Creator");
+                return Reader.GetProperty<System.String>(this, "Creator");
             }
             set
             {
@@ -258,7 +258,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<System.String>((IModelElement)this, "Creator", value, validate);
+            var result = Writer.SetProperty<System.String>(this, "Creator", value, validate);
             if (validate)
                 return result;
             return true;
@@ -273,7 +273,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<System.String>((IModelElement)this, "ModificationDate");
+                return Reader.GetProperty<System.String>(this, "ModificationDate");
             }
             set
             {
@@ -286,7 +286,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<System.String>((IModelElement)this, "ModificationDate", value, validate);
+            var result = Writer.SetProperty<System.String>(this, "ModificationDate", value, validate);
             if (validate)
                 return result;
             return true;
@@ -298,7 +298,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<System.String>((IModelElement)this, "Modifier");
+                return Reader.GetProperty<System.String>(this, "Modifier");
             }
             set
             {
@@ -311,7 +311,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<System.String>((IModelElement)this, "Modifier", value, validate);
+            var result = Writer.SetProperty<System.String>(this, "Modifier", value, validate);
             if (validate)
                 return result;
             return true;
@@ -326,7 +326,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<System.String>((IModelElement)this, "OverallModificationDate");
+                return Reader.GetProperty<System.String>(this, "OverallModificationDate");
             }
             set
             {
@@ -339,7 +339,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<System.String>((IModelElement)this, "OverallModificationDate", value, validate);
+            var result = Writer.SetProperty<System.String>(this, "OverallModificationDate", value, validate);
             if (validate)
                 return result;
             return true;
@@ -351,7 +351,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<System.String>((IModelElement)this, "ClassName");
+                return Reader.GetProperty<System.String>(this, "ClassName");
             }
             set
             {
@@ -364,7 +364,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<System.String>((IModelElement)this, "ClassName", value, validate);
+            var result = Writer.SetProperty<System.String>(this, "ClassName", value, validate);
             if (validate)
                 return result;
             return true;
@@ -376,7 +376,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<IModelElement>((IModelElement)this, "Folder");
+                return Reader.GetProperty<IModelElement>(this, "Folder");
             }
             set
             {
@@ -389,7 +389,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<IModelElement>((IModelElement)this, "Folder", value, validate);
+            var result = Writer.SetProperty<IModelElement>(this, "Folder", value, validate);
             if (validate)
                 return result;
             return true;
@@ -401,7 +401,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<System.String>((IModelElement)this, "ShortDescription");
+                return Reader.GetProperty<System.String>(this, "ShortDescription");
             }
             set
             {
@@ -414,7 +414,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<System.String>((IModelElement)this, "ShortDescription", value, validate);
+            var result = Writer.SetProperty<System.String>(this, "ShortDescription", value, validate);
             if (validate)
                 return result;
             return true;
@@ -426,7 +426,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<System.String>((IModelElement)this, "ClassKind");
+                return Reader.GetProperty<System.String>(this, "ClassKind");
             }
             set
             {
@@ -439,7 +439,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<System.String>((IModelElement)this, "ClassKind", value, validate);
+            var result = Writer.SetProperty<System.String>(this, "ClassKind", value, validate);
             if (validate)
                 return result;
             return true;
@@ -451,7 +451,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<System.String>((IModelElement)this, "ObjectLocation");
+                return Reader.GetProperty<System.String>(this, "ObjectLocation");
             }
             set
             {
@@ -464,7 +464,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<System.String>((IModelElement)this, "ObjectLocation", value, validate);
+            var result = Writer.SetProperty<System.String>(this, "ObjectLocation", value, validate);
             if (validate)
                 return result;
             return true;
@@ -476,7 +476,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<System.String>((IModelElement)this, "UOL");
+                return Reader.GetProperty<System.String>(this, "UOL");
             }
             set
             {
@@ -489,7 +489,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<System.String>((IModelElement)this, "UOL", value, validate);
+            var result = Writer.SetProperty<System.String>(this, "UOL", value, validate);
             if (validate)
                 return result;
             return true;
@@ -501,7 +501,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<System.String>((IModelElement)this, "IconPicture");
+                return Reader.GetProperty<System.String>(this, "IconPicture");
             }
             set
             {
@@ -514,7 +514,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<System.String>((IModelElement)this, "IconPicture", value, validate);
+            var result = Writer.SetProperty<System.String>(this, "IconPicture", value, validate);
             if (validate)
                 return result;
             return true;
@@ -526,7 +526,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<IModelElement>((IModelElement)this, "Package");
+                return Reader.GetProperty<IModelElement>(this, "Package");
             }
             set
             {
@@ -539,7 +539,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<IModelElement>((IModelElement)this, "Package", value, validate);
+            var result = Writer.SetProperty<IModelElement>(this, "Package", value, validate);
             if (validate)
                 return result;
             return true;
@@ -551,7 +551,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<System.String>((IModelElement)this, "DependenciesText");
+                return Reader.GetProperty<System.String>(this, "DependenciesText");
             }
             set
             {
@@ -564,7 +564,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<System.String>((IModelElement)this, "DependenciesText", value, validate);
+            var result = Writer.SetProperty<System.String>(this, "DependenciesText", value, validate);
             if (validate)
                 return result;
             return true;
@@ -576,7 +576,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<System.String>((IModelElement)this, "KeywordList");
+                return Reader.GetProperty<System.String>(this, "KeywordList");
             }
             set
             {
@@ -589,7 +589,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<System.String>((IModelElement)this, "KeywordList", value, validate);
+            var result = Writer.SetProperty<System.String>(this, "KeywordList", value, validate);
             if (validate)
                 return result;
             return true;
@@ -601,7 +601,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<System.String>((IModelElement)this, "Comment");
+                return Reader.GetProperty<System.String>(this, "Comment");
             }
             set
             {
@@ -614,7 +614,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<System.String>((IModelElement)this, "Comment", value, validate);
+            var result = Writer.SetProperty<System.String>(this, "Comment", value, validate);
             if (validate)
                 return result;
             return true;
@@ -626,7 +626,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<IModelElement>((IModelElement)this, "GenerationOrigin");
+                return Reader.GetProperty<IModelElement>(this, "GenerationOrigin");
             }
             set
             {
@@ -639,7 +639,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<IModelElement>((IModelElement)this, "GenerationOrigin", value, validate);
+            var result = Writer.SetProperty<IModelElement>(this, "GenerationOrigin", value, validate);
             if (validate)
                 return result;
             return true;
@@ -651,7 +651,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<System.String>((IModelElement)this, "History");
+                return Reader.GetProperty<System.String>(this, "History");
             }
             set
             {
@@ -664,7 +664,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<System.String>((IModelElement)this, "History", value, validate);
+            var result = Writer.SetProperty<System.String>(this, "History", value, validate);
             if (validate)
                 return result;
             return true;
@@ -676,7 +676,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<System.String>((IModelElement)this, "Stereotype");
+                return Reader.GetProperty<System.String>(this, "Stereotype");
             }
             set
             {
@@ -689,7 +689,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<System.String>((IModelElement)this, "Stereotype", value, validate);
+            var result = Writer.SetProperty<System.String>(this, "Stereotype", value, validate);
             if (validate)
                 return result;
             return true;
@@ -701,7 +701,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<IModelElement>((IModelElement)this, "StereotypeObject");
+                return Reader.GetProperty<IModelElement>(this, "StereotypeObject");
             }
             set
             {
@@ -714,7 +714,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<IModelElement>((IModelElement)this, "StereotypeObject", value, validate);
+            var result = Writer.SetProperty<IModelElement>(this, "StereotypeObject", value, validate);
             if (validate)
                 return result;
             return true;
@@ -730,7 +730,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<IModelElement>((IModelElement)this, "Resource");
+                return Reader.GetProperty<IModelElement>(this, "Resource");
             }
             set
             {
@@ -743,7 +743,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<IModelElement>((IModelElement)this, "Resource", value, validate);
+            var result = Writer.SetProperty<IModelElement>(this, "Resource", value, validate);
             if (validate)
                 return result;
             return true;
@@ -758,7 +758,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<IModelElement>((IModelElement)this, "Process");
+                return Reader.GetProperty<IModelElement>(this, "Process");
             }
             set
             {
@@ -771,7 +771,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<IModelElement>((IModelElement)this, "Process", value, validate);
+            var result = Writer.SetProperty<IModelElement>(this, "Process", value, validate);
             if (validate)
                 return result;
             return true;
@@ -783,7 +783,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<IModelElement>((IModelElement)this, "Model");
+                return Reader.GetProperty<IModelElement>(this, "Model");
             }
             set
             {
@@ -796,7 +796,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<IModelElement>((IModelElement)this, "Model", value, validate);
+            var result = Writer.SetProperty<IModelElement>(this, "Model", value, validate);
             if (validate)
                 return result;
             return true;
@@ -811,7 +811,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<System.Int32>((IModelElement)this, "LinkDirection");
+                return Reader.GetProperty<System.Int32>(this, "LinkDirection");
             }
             set
             {
@@ -824,7 +824,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<System.Int32>((IModelElement)this, "LinkDirection", value, validate);
+            var result = Writer.SetProperty<System.Int32>(this, "LinkDirection", value, validate);
             if (validate)
                 return result;
             return true;
@@ -836,7 +836,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<System.String>((IModelElement)this, "MetaClassStereotype");
+                return Reader.GetProperty<System.String>(this, "MetaClassStereotype");
             }
             set
             {
@@ -849,7 +849,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<System.String>((IModelElement)this, "MetaClassStereotype", value, validate);
+            var result = Writer.SetProperty<System.String>(this, "MetaClassStereotype", value, validate);
             if (validate)
                 return result;
             return true;
@@ -861,7 +861,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<IModelElement>((IModelElement)this, "MetaClassStereotypeObject");
+                return Reader.GetProperty<IModelElement>(this, "MetaClassStereotypeObject");
             }
             set
             {
@@ -874,7 +874,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<IModelElement>((IModelElement)this, "MetaClassStereotypeObject", value, validate);
+            var result = Writer.SetProperty<IModelElement>(this, "MetaClassStereotypeObject", value, validate);
             if (validate)
                 return result;
             return true;
@@ -890,7 +890,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<IModelElement>((IModelElement)this, "Format");
+                return Reader.GetProperty<IModelElement>(this, "Format");
             }
             set
             {
@@ -903,7 +903,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<IModelElement>((IModelElement)this, "Format", value, validate);
+            var result = Writer.SetProperty<IModelElement>(this, "Format", value, validate);
             if (validate)
                 return result;
             return true;
@@ -919,7 +919,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<System.Boolean>((IModelElement)this, "CreateAccess");
+                return Reader.GetProperty<System.Boolean>(this, "CreateAccess");
             }
             set
             {
@@ -932,7 +932,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<System.Boolean>((IModelElement)this, "CreateAccess", value, validate);
+            var result = Writer.SetProperty<System.Boolean>(this, "CreateAccess", value, validate);
             if (validate)
                 return result;
             return true;
@@ -944,7 +944,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<System.Boolean>((IModelElement)this, "UpdateAccess");
+                return Reader.GetProperty<System.Boolean>(this, "UpdateAccess");
             }
             set
             {
@@ -957,7 +957,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<System.Boolean>((IModelElement)this, "UpdateAccess", value, validate);
+            var result = Writer.SetProperty<System.Boolean>(this, "UpdateAccess", value, validate);
             if (validate)
                 return result;
             return true;
@@ -969,7 +969,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<System.Boolean>((IModelElement)this, "DeleteAccess");
+                return Reader.GetProperty<System.Boolean>(this, "DeleteAccess");
             }
             set
             {
@@ -982,7 +982,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<System.Boolean>((IModelElement)this, "DeleteAccess", value, validate);
+            var result = Writer.SetProperty<System.Boolean>(this, "DeleteAccess", value, validate);
             if (validate)
                 return result;
             return true;
@@ -994,7 +994,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<System.Boolean>((IModelElement)this, "ReadAccess");
+                return Reader.GetProperty<System.Boolean>(this, "ReadAccess");
             }
             set
             {
@@ -1007,7 +1007,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<System.Boolean>((IModelElement)this, "ReadAccess", value, validate);
+            var result = Writer.SetProperty<System.Boolean>(this, "ReadAccess", value, validate);
             if (validate)
                 return result;
             return true;
@@ -1023,7 +1023,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<System.Boolean>((IModelElement)this, "UndefinedFormat");
+                return Reader.GetProperty<System.Boolean>(this, "UndefinedFormat");
             }
             set
             {
@@ -1036,7 +1036,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<System.Boolean>((IModelElement)this, "UndefinedFormat", value, validate);
+            var result = Writer.SetProperty<System.Boolean>(this, "UndefinedFormat", value, validate);
             if (validate)
                 return result;
             return true;
@@ -1052,7 +1052,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<System.Int32>((IModelElement)this, "CRUD");
+                return Reader.GetProperty<System.Int32>(this, "CRUD");
             }
             set
             {
@@ -1069,7 +1069,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<System.Int32>((IModelElement)this, "CRUD", value, validate);
+            var result = Writer.SetProperty<System.Int32>(this, "CRUD", value, validate);
             if (validate)
                 return result;
             return true;
@@ -1085,7 +1085,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<System.Int32>((IModelElement)this, "TransformationType");
+                return Reader.GetProperty<System.Int32>(this, "TransformationType");
             }
             set
             {
@@ -1098,7 +1098,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<System.Int32>((IModelElement)this, "TransformationType", value, validate);
+            var result = Writer.SetProperty<System.Int32>(this, "TransformationType", value, validate);
             if (validate)
                 return result;
             return true;
@@ -1114,7 +1114,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<System.String>((IModelElement)this, "DataList");
+                return Reader.GetProperty<System.String>(this, "DataList");
             }
             set
             {
@@ -1127,7 +1127,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<System.String>((IModelElement)this, "DataList", value, validate);
+            var result = Writer.SetProperty<System.String>(this, "DataList", value, validate);
             if (validate)
                 return result;
             return true;
@@ -1139,7 +1139,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<System.String>((IModelElement)this, "FlowType");
+                return Reader.GetProperty<System.String>(this, "FlowType");
             }
             set
             {
@@ -1152,7 +1152,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<System.String>((IModelElement)this, "FlowType", value, validate);
+            var result = Writer.SetProperty<System.String>(this, "FlowType", value, validate);
             if (validate)
                 return result;
             return true;
@@ -1168,7 +1168,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<System.String>((IModelElement)this, "ConditionAlias");
+                return Reader.GetProperty<System.String>(this, "ConditionAlias");
             }
             set
             {
@@ -1181,7 +1181,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<System.String>((IModelElement)this, "ConditionAlias", value, validate);
+            var result = Writer.SetProperty<System.String>(this, "ConditionAlias", value, validate);
             if (validate)
                 return result;
             return true;
@@ -1197,7 +1197,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<System.String>((IModelElement)this, "ConditionExpression");
+                return Reader.GetProperty<System.String>(this, "ConditionExpression");
             }
             set
             {
@@ -1210,7 +1210,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<System.String>((IModelElement)this, "ConditionExpression", value, validate);
+            var result = Writer.SetProperty<System.String>(this, "ConditionExpression", value, validate);
             if (validate)
                 return result;
             return true;
@@ -1226,7 +1226,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<System.String>((IModelElement)this, "DisplayedCondition");
+                return Reader.GetProperty<System.String>(this, "DisplayedCondition");
             }
             set
             {
@@ -1239,7 +1239,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<System.String>((IModelElement)this, "DisplayedCondition", value, validate);
+            var result = Writer.SetProperty<System.String>(this, "DisplayedCondition", value, validate);
             if (validate)
                 return result;
             return true;
@@ -1255,7 +1255,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<System.String>((IModelElement)this, "DisplayedCrud");
+                return Reader.GetProperty<System.String>(this, "DisplayedCrud");
             }
             set
             {
@@ -1268,7 +1268,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<System.String>((IModelElement)this, "DisplayedCrud", value, validate);
+            var result = Writer.SetProperty<System.String>(this, "DisplayedCrud", value, validate);
             if (validate)
                 return result;
             return true;
@@ -1280,7 +1280,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<System.String>((IModelElement)this, "Description");
+                return Reader.GetProperty<System.String>(this, "Description");
             }
             set
             {
@@ -1293,7 +1293,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<System.String>((IModelElement)this, "Description", value, validate);
+            var result = Writer.SetProperty<System.String>(this, "Description", value, validate);
             if (validate)
                 return result;
             return true;
@@ -1305,7 +1305,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<System.String>((IModelElement)this, "Annotation");
+                return Reader.GetProperty<System.String>(this, "Annotation");
             }
             set
             {
@@ -1318,7 +1318,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<System.String>((IModelElement)this, "Annotation", value, validate);
+            var result = Writer.SetProperty<System.String>(this, "Annotation", value, validate);
             if (validate)
                 return result;
             return true;
@@ -1330,7 +1330,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<System.String>((IModelElement)this, "ExternalDependenciesText");
+                return Reader.GetProperty<System.String>(this, "ExternalDependenciesText");
             }
             set
             {
@@ -1343,7 +1343,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<System.String>((IModelElement)this, "ExternalDependenciesText", value, validate);
+            var result = Writer.SetProperty<System.String>(this, "ExternalDependenciesText", value, validate);
             if (validate)
                 return result;
             return true;
@@ -1358,7 +1358,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<IModelElement>((IModelElement)this, "SourceReplication");
+                return Reader.GetProperty<IModelElement>(this, "SourceReplication");
             }
             set
             {
@@ -1371,7 +1371,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<IModelElement>((IModelElement)this, "SourceReplication", value, validate);
+            var result = Writer.SetProperty<IModelElement>(this, "SourceReplication", value, validate);
             if (validate)
                 return result;
             return true;
@@ -1387,7 +1387,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<System.Boolean>((IModelElement)this, "Replica");
+                return Reader.GetProperty<System.Boolean>(this, "Replica");
             }
             set
             {
@@ -1400,7 +1400,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<System.Boolean>((IModelElement)this, "Replica", value, validate);
+            var result = Writer.SetProperty<System.Boolean>(this, "Replica", value, validate);
             if (validate)
                 return result;
             return true;
@@ -1415,7 +1415,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetProperty<System.String>((IModelElement)this, "ExtendedAttributesText");
+                return Reader.GetProperty<System.String>(this, "ExtendedAttributesText");
             }
             set
             {
@@ -1428,7 +1428,7 @@ namespace pd.PdBPM
         {
             if (Writer == null)
                 throw new System.NotSupportedException();
-            var result = Writer.SetProperty<System.String>((IModelElement)this, "ExtendedAttributesText", value, validate);
+            var result = Writer.SetProperty<System.String>(this, "ExtendedAttributesText", value, validate);
             if (validate)
                 return result;
             return true;
@@ -1447,7 +1447,7 @@ namespace pd.PdBPM
                 // This getter has no null check on the result and no caching, so each access asks
                 // the reader again. Whether the returned collection reflects later changes to the
                 // model depends on the reader.
-                return Reader.GetCollection((IModelElement)this, "RelatedTerms");
+                return Reader.GetCollection(this, "RelatedTerms");
             }
         }
 
@@ -1457,7 +1457,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetCollection((IModelElement)this, "RelatedCodeTerms");
+                return Reader.GetCollection(this, "RelatedCodeTerms");
             }
         }
 
@@ -1467,7 +1467,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetCollection((IModelElement)this, "AttachedRules");
+                return Reader.GetCollection(this, "AttachedRules");
             }
         }
 
@@ -1477,7 +1477,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetCollection((IModelElement)this, "RelatedNameTerms");
+                return Reader.GetCollection(this, "RelatedNameTerms");
             }
         }
 
@@ -1487,7 +1487,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetCollection((IModelElement)this, "ExtendedInverseCollections");
+                return Reader.GetCollection(this, "ExtendedInverseCollections");
             }
         }
 
@@ -1497,7 +1497,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetCollection((IModelElement)this, "ExtendedInfluences");
+                return Reader.GetCollection(this, "ExtendedInfluences");
             }
         }
 
@@ -1507,7 +1507,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetCollection((IModelElement)this, "DiagramContainers");
+                return Reader.GetCollection(this, "DiagramContainers");
             }
         }
 
@@ -1517,7 +1517,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetCollection((IModelElement)this, "Data");
+                return Reader.GetCollection(this, "Data");
             }
         }
 
@@ -1527,7 +1527,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetCollection((IModelElement)this, "InputLinks");
+                return Reader.GetCollection(this, "InputLinks");
             }
         }
 
@@ -1537,7 +1537,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetCollection((IModelElement)this, "RelatedArtifacts");
+                return Reader.GetCollection(this, "RelatedArtifacts");
             }
         }
 
@@ -1547,7 +1547,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetCollection((IModelElement)this, "IncomingTraceabilityLinks");
+                return Reader.GetCollection(this, "IncomingTraceabilityLinks");
             }
         }
 
@@ -1557,7 +1557,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetCollection((IModelElement)this, "TransientGenerationDependencies");
+                return Reader.GetCollection(this, "TransientGenerationDependencies");
             }
         }
 
@@ -1567,7 +1567,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetCollection((IModelElement)this, "Symbols");
+                return Reader.GetCollection(this, "Symbols");
             }
         }
 
@@ -1577,7 +1577,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetCollection((IModelElement)this, "Shortcuts");
+                return Reader.GetCollection(this, "Shortcuts");
             }
         }
 
@@ -1587,7 +1587,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetCollection((IModelElement)this, "TargetReplications");
+                return Reader.GetCollection(this, "TargetReplications");
             }
         }
 
@@ -1597,7 +1597,7 @@ namespace pd.PdBPM
             {
                 if (Reader == null)
                     throw new System.NotSupportedException();
-                return Reader.GetCollection((IModelElement)this, "AnalysisObjects");
+                return Reader.GetCollection(this, "AnalysisObjects");
             }
         }
 
