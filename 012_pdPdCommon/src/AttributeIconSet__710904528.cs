@@ -18,7 +18,7 @@ namespace pd.PdCommon
 		/// get one. The getter throws NotSupportedException when no Reader is attached rather than
 		/// returning null.
 		/// </summary>
-		public string ObjectID { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "ObjectID"); } set { set_ObjectID((System.String)value, false); } }
+		public string ObjectID { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "ObjectID"); } set { set_ObjectID(value, false); } }
 		
 		/// <summary>
 		/// Shared setter pattern for every field in this class. The call is always made, so a
@@ -44,7 +44,7 @@ namespace pd.PdCommon
 			else
 				return true;
 		}
-		public string Name { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "Name"); } set { set_Name((System.String)value, false); } }
+		public string Name { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "Name"); } set { set_Name(value, false); } }
 		
 		public bool set_Name(System.String value, bool validate)
 		{
@@ -58,7 +58,7 @@ namespace pd.PdCommon
 			else
 				return true;
 		}
-		public string Code { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "Code"); } set { set_Code((System.String)value, false); } }
+		public string Code { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "Code"); } set { set_Code(value, false); } }
 		
 		public bool set_Code(System.String value, bool validate)
 		{
@@ -77,7 +77,7 @@ namespace pd.PdCommon
 		/// runtime receives whatever element is passed, including null, and with validate false any
 		/// refusal it reports is not returned.
 		/// </summary>
-		public IModelElement MetaClass { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<IModelElement>(this, "MetaClass"); } set { set_MetaClass((IModelElement)value, false); } }
+		public IModelElement MetaClass { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<IModelElement>(this, "MetaClass"); } set { set_MetaClass(value, false); } }
 		
 		public bool set_MetaClass(IModelElement value, bool validate)
 		{
@@ -95,7 +95,7 @@ namespace pd.PdCommon
 		/// Parent is an element reference. Like every setter here, assigning it through the
 		/// property skips validation reporting.
 		/// </summary>
-		public IModelElement Parent { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<IModelElement>(this, "Parent"); } set { set_Parent((IModelElement)value, false); } }
+		public IModelElement Parent { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<IModelElement>(this, "Parent"); } set { set_Parent(value, false); } }
 		
 		public bool set_Parent(IModelElement value, bool validate)
 		{
@@ -109,7 +109,7 @@ namespace pd.PdCommon
 			else
 				return true;
 		}
-		public string DisplayName { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "DisplayName"); } set { set_DisplayName((System.String)value, false); } }
+		public string DisplayName { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "DisplayName"); } set { set_DisplayName(value, false); } }
 		
 		public bool set_DisplayName(System.String value, bool validate)
 		{
@@ -123,7 +123,7 @@ namespace pd.PdCommon
 			else
 				return true;
 		}
-		public string ObjectType { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "ObjectType"); } set { set_ObjectType((System.String)value, false); } }
+		public string ObjectType { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "ObjectType"); } set { set_ObjectType(value, false); } }
 		
 		public bool set_ObjectType(System.String value, bool validate)
 		{
@@ -141,7 +141,7 @@ namespace pd.PdCommon
 		/// Date fields are read and written as strings, not DateTime. No parsing or format check
 		/// happens in this wrapper, so any format rule is up to the runtime when validate is true.
 		/// </summary>
-		public string CreationDate { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "CreationDate"); } set { set_CreationDate((System.String)value, false); } }
+		public string CreationDate { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "CreationDate"); } set { set_CreationDate(value, false); } }
 		
 		public bool set_CreationDate(System.String value, bool validate)
 		{
@@ -155,7 +155,7 @@ namespace pd.PdCommon
 			else
 				return true;
 		}
-		public string Creator { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "Creator"); } set { set_Creator((System.String)value, false); } }
+		public string Creator { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "Creator"); } set { set_Creator(value, false); } }
 		
 		public bool set_Creator(System.String value, bool validate)
 		{
@@ -172,7 +172,7 @@ namespace pd.PdCommon
 		/// <summary>
 		/// Held as a string like CreationDate. The wrapper does not compare or order dates.
 		/// </summary>
-		public string ModificationDate { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "ModificationDate"); } set { set_ModificationDate((System.String)value, false); } }
+		public string ModificationDate { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "ModificationDate"); } set { set_ModificationDate(value, false); } }
 		
 		public bool set_ModificationDate(System.String value, bool validate)
 		{
@@ -186,7 +186,7 @@ namespace pd.PdCommon
 			else
 				return true;
 		}
-		public string Modifier { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "Modifier"); } set { set_Modifier((System.String)value, false); } }
+		public string Modifier { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "Modifier"); } set { set_Modifier(value, false); } }
 		
 		public bool set_Modifier(System.String value, bool validate)
 		{
@@ -203,7 +203,7 @@ namespace pd.PdCommon
 		/// <summary>
 		/// Held as a string. The wrapper does not relate this value to ModificationDate in any way.
 		/// </summary>
-		public string OverallModificationDate { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "OverallModificationDate"); } set { set_OverallModificationDate((System.String)value, false); } }
+		public string OverallModificationDate { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "OverallModificationDate"); } set { set_OverallModificationDate(value, false); } }
 		
 		public bool set_OverallModificationDate(System.String value, bool validate)
 		{
@@ -217,7 +217,7 @@ namespace pd.PdCommon
 			else
 				return true;
 		}
-		public string ClassName { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "ClassName"); } set { set_ClassName((System.String)value, false); } }
+		public string ClassName { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "ClassName"); } set { set_ClassName(value, false); } }
 		
 		public bool set_ClassName(System.String value, bool validate)
 		{
@@ -235,7 +235,7 @@ namespace pd.PdCommon
 		/// Folder is an element reference. Its setter checks Writer first, so a read-only wrapper
 		/// throws instead of silently ignoring the change.
 		/// </summary>
-		public IModelElement Folder { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<IModelElement>(this, "Folder"); } set { set_Folder((IModelElement)value, false); } }
+		public IModelElement Folder { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<IModelElement>(this, "Folder"); } set { set_Folder(value, false); } }
 		
 		public bool set_Folder(IModelElement value, bool validate)
 		{
@@ -249,7 +249,7 @@ namespace pd.PdCommon
 			else
 				return true;
 		}
-		public string ShortDescription { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "ShortDescription"); } set { set_ShortDescription((System.String)value, false); } }
+		public string ShortDescription { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "ShortDescription"); } set { set_ShortDescription(value, false); } }
 		
 		public bool set_ShortDescription(System.String value, bool validate)
 		{
@@ -263,7 +263,7 @@ namespace pd.PdCommon
 			else
 				return true;
 		}
-		public string ClassKind { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "ClassKind"); } set { set_ClassKind((System.String)value, false); } }
+		public string ClassKind { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "ClassKind"); } set { set_ClassKind(value, false); } }
 		
 		public bool set_ClassKind(System.String value, bool validate)
 		{
@@ -277,7 +277,7 @@ namespace pd.PdCommon
 			else
 				return true;
 		}
-		public string ObjectLocation { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "ObjectLocation"); } set { set_ObjectLocation((System.String)value, false); } }
+		public string ObjectLocation { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "ObjectLocation"); } set { set_ObjectLocation(value, false); } }
 		
 		public bool set_ObjectLocation(System.String value, bool validate)
 		{
@@ -295,7 +295,7 @@ namespace pd.PdCommon
 		/// The key is "UOL", used as it stands. The value passes through as a string without
 		/// change.
 		/// </summary>
-		public string UOL { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "UOL"); } set { set_UOL((System.String)value, false); } }
+		public string UOL { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "UOL"); } set { set_UOL(value, false); } }
 		
 		public bool set_UOL(System.String value, bool validate)
 		{
@@ -313,7 +313,7 @@ namespace pd.PdCommon
 		/// IconPicture is stored as a string. This wrapper does no decoding or checking of its
 		/// content.
 		/// </summary>
-		public string IconPicture { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "IconPicture"); } set { set_IconPicture((System.String)value, false); } }
+		public string IconPicture { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "IconPicture"); } set { set_IconPicture(value, false); } }
 		
 		public bool set_IconPicture(System.String value, bool validate)
 		{
@@ -331,7 +331,7 @@ namespace pd.PdCommon
 		/// Package is an element reference, handled through the same IModelElement read and write
 		/// path.
 		/// </summary>
-		public IModelElement Package { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<IModelElement>(this, "Package"); } set { set_Package((IModelElement)value, false); } }
+		public IModelElement Package { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<IModelElement>(this, "Package"); } set { set_Package(value, false); } }
 		
 		public bool set_Package(IModelElement value, bool validate)
 		{
@@ -349,7 +349,7 @@ namespace pd.PdCommon
 		/// DependenciesText is stored as a plain string, separate from the
 		/// TransientGenerationDependencies collection.
 		/// </summary>
-		public string DependenciesText { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "DependenciesText"); } set { set_DependenciesText((System.String)value, false); } }
+		public string DependenciesText { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "DependenciesText"); } set { set_DependenciesText(value, false); } }
 		
 		public bool set_DependenciesText(System.String value, bool validate)
 		{
@@ -363,7 +363,7 @@ namespace pd.PdCommon
 			else
 				return true;
 		}
-		public string Comment { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "Comment"); } set { set_Comment((System.String)value, false); } }
+		public string Comment { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "Comment"); } set { set_Comment(value, false); } }
 		
 		public bool set_Comment(System.String value, bool validate)
 		{
@@ -381,7 +381,7 @@ namespace pd.PdCommon
 		/// Model is an element reference, handled through the same IModelElement read and write
 		/// path.
 		/// </summary>
-		public IModelElement Model { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<IModelElement>(this, "Model"); } set { set_Model((IModelElement)value, false); } }
+		public IModelElement Model { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<IModelElement>(this, "Model"); } set { set_Model(value, false); } }
 		
 		public bool set_Model(IModelElement value, bool validate)
 		{
@@ -399,7 +399,7 @@ namespace pd.PdCommon
 		/// Type is read as Int32 and stored as Int32. It is a value type, so the getter cannot
 		/// yield null, and the setter passes the number unchanged.
 		/// </summary>
-		public Int32 Type { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<Int32>(this, "Type"); } set { set_Type((System.Int32)value, false); } }
+		public Int32 Type { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<Int32>(this, "Type"); } set { set_Type(value, false); } }
 		
 		public bool set_Type(System.Int32 value, bool validate)
 		{
@@ -413,7 +413,7 @@ namespace pd.PdCommon
 			else
 				return true;
 		}
-		public string ItemPath { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "ItemPath"); } set { set_ItemPath((System.String)value, false); } }
+		public string ItemPath { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "ItemPath"); } set { set_ItemPath(value, false); } }
 		
 		public bool set_ItemPath(System.String value, bool validate)
 		{
@@ -431,7 +431,7 @@ namespace pd.PdCommon
 		/// Target is an element reference, handled through the same IModelElement read and write
 		/// path.
 		/// </summary>
-		public IModelElement Target { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<IModelElement>(this, "Target"); } set { set_Target((IModelElement)value, false); } }
+		public IModelElement Target { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<IModelElement>(this, "Target"); } set { set_Target(value, false); } }
 		
 		public bool set_Target(IModelElement value, bool validate)
 		{
@@ -449,7 +449,7 @@ namespace pd.PdCommon
 		/// LabelOrName is written under its own key. This wrapper does not derive it from Name or
 		/// any other field.
 		/// </summary>
-		public string LabelOrName { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "LabelOrName"); } set { set_LabelOrName((System.String)value, false); } }
+		public string LabelOrName { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "LabelOrName"); } set { set_LabelOrName(value, false); } }
 		
 		public bool set_LabelOrName(System.String value, bool validate)
 		{
@@ -463,7 +463,7 @@ namespace pd.PdCommon
 			else
 				return true;
 		}
-		public string MetaClassName { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "MetaClassName"); } set { set_MetaClassName((System.String)value, false); } }
+		public string MetaClassName { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "MetaClassName"); } set { set_MetaClassName(value, false); } }
 		
 		public bool set_MetaClassName(System.String value, bool validate)
 		{
@@ -481,7 +481,7 @@ namespace pd.PdCommon
 		/// QualifiedName is written under its own key. Nothing here builds it from Name, Code or
 		/// Parent.
 		/// </summary>
-		public string QualifiedName { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "QualifiedName"); } set { set_QualifiedName((System.String)value, false); } }
+		public string QualifiedName { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "QualifiedName"); } set { set_QualifiedName(value, false); } }
 		
 		public bool set_QualifiedName(System.String value, bool validate)
 		{
@@ -495,7 +495,7 @@ namespace pd.PdCommon
 			else
 				return true;
 		}
-		public string MetaClassKind { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "MetaClassKind"); } set { set_MetaClassKind((System.String)value, false); } }
+		public string MetaClassKind { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<String>(this, "MetaClassKind"); } set { set_MetaClassKind(value, false); } }
 		
 		public bool set_MetaClassKind(System.String value, bool validate)
 		{
@@ -513,7 +513,7 @@ namespace pd.PdCommon
 		/// AvailabilityContext is an element reference, handled through the same IModelElement read
 		/// and write path.
 		/// </summary>
-		public IModelElement AvailabilityContext { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<IModelElement>(this, "AvailabilityContext"); } set { set_AvailabilityContext((IModelElement)value, false); } }
+		public IModelElement AvailabilityContext { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<IModelElement>(this, "AvailabilityContext"); } set { set_AvailabilityContext(value, false); } }
 		
 		public bool set_AvailabilityContext(IModelElement value, bool validate)
 		{
@@ -531,7 +531,7 @@ namespace pd.PdCommon
 		/// SourceReplication is an element reference. It pairs with the Replica flag and the
 		/// TargetReplications collection below.
 		/// </summary>
-		public IModelElement SourceReplication { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<IModelElement>(this, "SourceReplication"); } set { set_SourceReplication((IModelElement)value, false); } }
+		public IModelElement SourceReplication { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<IModelElement>(this, "SourceReplication"); } set { set_SourceReplication(value, false); } }
 		
 		public bool set_SourceReplication(IModelElement value, bool validate)
 		{
@@ -549,7 +549,7 @@ namespace pd.PdCommon
 		/// Replica is a Boolean value type, so the getter never returns null. Writes follow the
 		/// same validate rule as the other setters.
 		/// </summary>
-		public Boolean Replica { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<Boolean>(this, "Replica"); } set { set_Replica((System.Boolean)value, false); } }
+		public Boolean Replica { get { if (Reader == null) throw new System.NotSupportedException(); return Reader.GetProperty<Boolean>(this, "Replica"); } set { set_Replica(value, false); } }
 		
 		public bool set_Replica(System.Boolean value, bool validate)
 		{

@@ -21,7 +21,7 @@ namespace pd.PdCommon {
                 }
                 // The cast to IModelElement picks the interface overload of GetProperty; the value
                 // read is whatever the runtime holds for this element, not a cached copy.
-                return Reader.GetProperty<IModelElement>(((IModelElement)(this)), "MetaClass");
+                return Reader.GetProperty<IModelElement>(this, "MetaClass");
             }
             set {
                 // Assigning through the property skips validation; call set_MetaClass with
@@ -44,7 +44,7 @@ namespace pd.PdCommon {
             // The name string must match the runtime's property name exactly; renaming the C#
             // property does not rename this key, and a mismatch is only detected by the runtime at
             // call time.
-            bool coll = Writer.SetProperty<IModelElement>(((IModelElement)(this)), "MetaClass", value, validate);
+            bool coll = Writer.SetProperty<IModelElement>(this, "MetaClass", value, validate);
             if (validate) {
                 return coll;
             }
@@ -58,7 +58,7 @@ namespace pd.PdCommon {
                 }
                 // Parent, Folder and Package are separate runtime properties read independently,
                 // so nothing here keeps them consistent with each other.
-                return Reader.GetProperty<IModelElement>(((IModelElement)(this)), "Parent");
+                return Reader.GetProperty<IModelElement>(this, "Parent");
             }
             set {
                 bool validate = false;
@@ -70,7 +70,7 @@ namespace pd.PdCommon {
             if ((Writer == null)) {
                 throw new System.NotSupportedException();
             }
-            bool coll = Writer.SetProperty<IModelElement>(((IModelElement)(this)), "Parent", value, validate);
+            bool coll = Writer.SetProperty<IModelElement>(this, "Parent", value, validate);
             if (validate) {
                 return coll;
             }
@@ -82,7 +82,7 @@ namespace pd.PdCommon {
                 if ((Reader == null)) {
                     throw new System.NotSupportedException();
                 }
-                return Reader.GetProperty<string>(((IModelElement)(this)), "ObjectType");
+                return Reader.GetProperty<string>(this, "ObjectType");
             }
             set {
                 bool validate = false;
@@ -94,7 +94,7 @@ namespace pd.PdCommon {
             if ((Writer == null)) {
                 throw new System.NotSupportedException();
             }
-            bool coll = Writer.SetProperty<string>(((IModelElement)(this)), "ObjectType", value, validate);
+            bool coll = Writer.SetProperty<string>(this, "ObjectType", value, validate);
             if (validate) {
                 return coll;
             }
@@ -106,7 +106,7 @@ namespace pd.PdCommon {
                 if ((Reader == null)) {
                     throw new System.NotSupportedException();
                 }
-                return Reader.GetProperty<string>(((IModelElement)(this)), "ClassName");
+                return Reader.GetProperty<string>(this, "ClassName");
             }
             set {
                 bool validate = false;
@@ -118,7 +118,7 @@ namespace pd.PdCommon {
             if ((Writer == null)) {
                 throw new System.NotSupportedException();
             }
-            bool coll = Writer.SetProperty<string>(((IModelElement)(this)), "ClassName", value, validate);
+            bool coll = Writer.SetProperty<string>(this, "ClassName", value, validate);
             if (validate) {
                 return coll;
             }
@@ -130,7 +130,7 @@ namespace pd.PdCommon {
                 if ((Reader == null)) {
                     throw new System.NotSupportedException();
                 }
-                return Reader.GetProperty<IModelElement>(((IModelElement)(this)), "Folder");
+                return Reader.GetProperty<IModelElement>(this, "Folder");
             }
             set {
                 bool validate = false;
@@ -142,7 +142,7 @@ namespace pd.PdCommon {
             if ((Writer == null)) {
                 throw new System.NotSupportedException();
             }
-            bool coll = Writer.SetProperty<IModelElement>(((IModelElement)(this)), "Folder", value, validate);
+            bool coll = Writer.SetProperty<IModelElement>(this, "Folder", value, validate);
             if (validate) {
                 return coll;
             }
@@ -154,7 +154,7 @@ namespace pd.PdCommon {
                 if ((Reader == null)) {
                     throw new System.NotSupportedException();
                 }
-                return Reader.GetProperty<string>(((IModelElement)(this)), "ShortDescription");
+                return Reader.GetProperty<string>(this, "ShortDescription");
             }
             set {
                 bool validate = false;
@@ -166,7 +166,7 @@ namespace pd.PdCommon {
             if ((Writer == null)) {
                 throw new System.NotSupportedException();
             }
-            bool coll = Writer.SetProperty<string>(((IModelElement)(this)), "ShortDescription", value, validate);
+            bool coll = Writer.SetProperty<string>(this, "ShortDescription", value, validate);
             if (validate) {
                 return coll;
             }
@@ -178,7 +178,7 @@ namespace pd.PdCommon {
                 if ((Reader == null)) {
                     throw new System.NotSupportedException();
                 }
-                return Reader.GetProperty<string>(((IModelElement)(this)), "ClassKind");
+                return Reader.GetProperty<string>(this, "ClassKind");
             }
             set {
                 bool validate = false;
@@ -190,7 +190,7 @@ namespace pd.PdCommon {
             if ((Writer == null)) {
                 throw new System.NotSupportedException();
             }
-            bool coll = Writer.SetProperty<string>(((IModelElement)(this)), "ClassKind", value, validate);
+            bool coll = Writer.SetProperty<string>(this, "ClassKind", value, validate);
             if (validate) {
                 return coll;
             }
@@ -202,7 +202,7 @@ namespace pd.PdCommon {
                 if ((Reader == null)) {
                     throw new System.NotSupportedException();
                 }
-                return Reader.GetProperty<string>(((IModelElement)(this)), "ObjectLocation");
+                return Reader.GetProperty<string>(this, "ObjectLocation");
             }
             set {
                 bool validate = false;
@@ -214,7 +214,7 @@ namespace pd.PdCommon {
             if ((Writer == null)) {
                 throw new System.NotSupportedException();
             }
-            bool coll = Writer.SetProperty<string>(((IModelElement)(this)), "ObjectLocation", value, validate);
+            bool coll = Writer.SetProperty<string>(this, "ObjectLocation", value, validate);
             if (validate) {
                 return coll;
             }
@@ -229,7 +229,7 @@ namespace pd.PdCommon {
                 if ((Reader == null)) {
                     throw new System.NotSupportedException();
                 }
-                return Reader.GetProperty<string>(((IModelElement)(this)), "UOL");
+                return Reader.GetProperty<string>(this, "UOL");
             }
             set {
                 bool validate = false;
@@ -241,7 +241,7 @@ namespace pd.PdCommon {
             if ((Writer == null)) {
                 throw new System.NotSupportedException();
             }
-            bool coll = Writer.SetProperty<string>(((IModelElement)(this)), "UOL", value, validate);
+            bool coll = Writer.SetProperty<string>(this, "UOL", value, validate);
             if (validate) {
                 return coll;
             }
@@ -253,7 +253,7 @@ namespace pd.PdCommon {
                 if ((Reader == null)) {
                     throw new System.NotSupportedException();
                 }
-                return Reader.GetProperty<string>(((IModelElement)(this)), "IconPicture");
+                return Reader.GetProperty<string>(this, "IconPicture");
             }
             set {
                 bool validate = false;
@@ -265,7 +265,7 @@ namespace pd.PdCommon {
             if ((Writer == null)) {
                 throw new System.NotSupportedException();
             }
-            bool coll = Writer.SetProperty<string>(((IModelElement)(this)), "IconPicture", value, validate);
+            bool coll = Writer.SetProperty<string>(this, "IconPicture", value, validate);
             if (validate) {
                 return coll;
             }
@@ -277,7 +277,7 @@ namespace pd.PdCommon {
                 if ((Reader == null)) {
                     throw new System.NotSupportedException();
                 }
-                return Reader.GetProperty<IModelElement>(((IModelElement)(this)), "Package");
+                return Reader.GetProperty<IModelElement>(this, "Package");
             }
             set {
                 bool validate = false;
@@ -289,7 +289,7 @@ namespace pd.PdCommon {
             if ((Writer == null)) {
                 throw new System.NotSupportedException();
             }
-            bool coll = Writer.SetProperty<IModelElement>(((IModelElement)(this)), "Package", value, validate);
+            bool coll = Writer.SetProperty<IModelElement>(this, "Package", value, validate);
             if (validate) {
                 return coll;
             }
@@ -305,7 +305,7 @@ namespace pd.PdCommon {
                 if ((Reader == null)) {
                     throw new System.NotSupportedException();
                 }
-                return Reader.GetProperty<string>(((IModelElement)(this)), "CheckedObjectLocation");
+                return Reader.GetProperty<string>(this, "CheckedObjectLocation");
             }
             set {
                 bool validate = false;
@@ -317,7 +317,7 @@ namespace pd.PdCommon {
             if ((Writer == null)) {
                 throw new System.NotSupportedException();
             }
-            bool coll = Writer.SetProperty<string>(((IModelElement)(this)), "CheckedObjectLocation", value, validate);
+            bool coll = Writer.SetProperty<string>(this, "CheckedObjectLocation", value, validate);
             if (validate) {
                 return coll;
             }
@@ -334,7 +334,7 @@ namespace pd.PdCommon {
                 if ((Reader == null)) {
                     throw new System.NotSupportedException();
                 }
-                return Reader.GetProperty<IModelElement>(((IModelElement)(this)), "Check");
+                return Reader.GetProperty<IModelElement>(this, "Check");
             }
             set {
                 bool validate = false;
@@ -346,7 +346,7 @@ namespace pd.PdCommon {
             if ((Writer == null)) {
                 throw new System.NotSupportedException();
             }
-            bool coll = Writer.SetProperty<IModelElement>(((IModelElement)(this)), "Check", value, validate);
+            bool coll = Writer.SetProperty<IModelElement>(this, "Check", value, validate);
             if (validate) {
                 return coll;
             }
@@ -358,7 +358,7 @@ namespace pd.PdCommon {
                 if ((Reader == null)) {
                     throw new System.NotSupportedException();
                 }
-                return Reader.GetProperty<IModelElement>(((IModelElement)(this)), "CheckObject");
+                return Reader.GetProperty<IModelElement>(this, "CheckObject");
             }
             set {
                 bool validate = false;
@@ -370,7 +370,7 @@ namespace pd.PdCommon {
             if ((Writer == null)) {
                 throw new System.NotSupportedException();
             }
-            bool coll = Writer.SetProperty<IModelElement>(((IModelElement)(this)), "CheckObject", value, validate);
+            bool coll = Writer.SetProperty<IModelElement>(this, "CheckObject", value, validate);
             if (validate) {
                 return coll;
             }
@@ -387,7 +387,7 @@ namespace pd.PdCommon {
                 }
                 // Value-typed properties rely on GetProperty<bool> to produce the value. What an
                 // unset property yields depends on the runtime, not on this class.
-                return Reader.GetProperty<bool>(((IModelElement)(this)), "Fixed");
+                return Reader.GetProperty<bool>(this, "Fixed");
             }
             set {
                 bool validate = false;
@@ -399,7 +399,7 @@ namespace pd.PdCommon {
             if ((Writer == null)) {
                 throw new System.NotSupportedException();
             }
-            bool coll = Writer.SetProperty<bool>(((IModelElement)(this)), "Fixed", value, validate);
+            bool coll = Writer.SetProperty<bool>(this, "Fixed", value, validate);
             if (validate) {
                 return coll;
             }
@@ -411,7 +411,7 @@ namespace pd.PdCommon {
                 if ((Reader == null)) {
                     throw new System.NotSupportedException();
                 }
-                return Reader.GetProperty<bool>(((IModelElement)(this)), "Altered");
+                return Reader.GetProperty<bool>(this, "Altered");
             }
             set {
                 bool validate = false;
@@ -423,7 +423,7 @@ namespace pd.PdCommon {
             if ((Writer == null)) {
                 throw new System.NotSupportedException();
             }
-            bool coll = Writer.SetProperty<bool>(((IModelElement)(this)), "Altered", value, validate);
+            bool coll = Writer.SetProperty<bool>(this, "Altered", value, validate);
             if (validate) {
                 return coll;
             }
@@ -435,7 +435,7 @@ namespace pd.PdCommon {
                 if ((Reader == null)) {
                     throw new System.NotSupportedException();
                 }
-                return Reader.GetProperty<string>(((IModelElement)(this)), "Category");
+                return Reader.GetProperty<string>(this, "Category");
             }
             set {
                 bool validate = false;
@@ -447,7 +447,7 @@ namespace pd.PdCommon {
             if ((Writer == null)) {
                 throw new System.NotSupportedException();
             }
-            bool coll = Writer.SetProperty<string>(((IModelElement)(this)), "Category", value, validate);
+            bool coll = Writer.SetProperty<string>(this, "Category", value, validate);
             if (validate) {
                 return coll;
             }
@@ -459,7 +459,7 @@ namespace pd.PdCommon {
                 if ((Reader == null)) {
                     throw new System.NotSupportedException();
                 }
-                return Reader.GetProperty<string>(((IModelElement)(this)), "CheckName");
+                return Reader.GetProperty<string>(this, "CheckName");
             }
             set {
                 bool validate = false;
@@ -471,7 +471,7 @@ namespace pd.PdCommon {
             if ((Writer == null)) {
                 throw new System.NotSupportedException();
             }
-            bool coll = Writer.SetProperty<string>(((IModelElement)(this)), "CheckName", value, validate);
+            bool coll = Writer.SetProperty<string>(this, "CheckName", value, validate);
             if (validate) {
                 return coll;
             }
@@ -483,7 +483,7 @@ namespace pd.PdCommon {
                 if ((Reader == null)) {
                     throw new System.NotSupportedException();
                 }
-                return Reader.GetProperty<string>(((IModelElement)(this)), "ObjectDescription");
+                return Reader.GetProperty<string>(this, "ObjectDescription");
             }
             set {
                 bool validate = false;
@@ -495,7 +495,7 @@ namespace pd.PdCommon {
             if ((Writer == null)) {
                 throw new System.NotSupportedException();
             }
-            bool coll = Writer.SetProperty<string>(((IModelElement)(this)), "ObjectDescription", value, validate);
+            bool coll = Writer.SetProperty<string>(this, "ObjectDescription", value, validate);
             if (validate) {
                 return coll;
             }
@@ -513,7 +513,7 @@ namespace pd.PdCommon {
                 }
                 // An unset Severity yields whatever GetProperty<int> returns, which the caller
                 // cannot tell apart from an explicit value.
-                return Reader.GetProperty<int>(((IModelElement)(this)), "Severity");
+                return Reader.GetProperty<int>(this, "Severity");
             }
             set {
                 bool validate = false;
@@ -525,7 +525,7 @@ namespace pd.PdCommon {
             if ((Writer == null)) {
                 throw new System.NotSupportedException();
             }
-            bool coll = Writer.SetProperty<int>(((IModelElement)(this)), "Severity", value, validate);
+            bool coll = Writer.SetProperty<int>(this, "Severity", value, validate);
             if (validate) {
                 return coll;
             }
@@ -541,7 +541,7 @@ namespace pd.PdCommon {
                 if ((Reader == null)) {
                     throw new System.NotSupportedException();
                 }
-                return Reader.GetProperty<string>(((IModelElement)(this)), "AdditionalMessages");
+                return Reader.GetProperty<string>(this, "AdditionalMessages");
             }
             set {
                 bool validate = false;
@@ -553,7 +553,7 @@ namespace pd.PdCommon {
             if ((Writer == null)) {
                 throw new System.NotSupportedException();
             }
-            bool coll = Writer.SetProperty<string>(((IModelElement)(this)), "AdditionalMessages", value, validate);
+            bool coll = Writer.SetProperty<string>(this, "AdditionalMessages", value, validate);
             if (validate) {
                 return coll;
             }
@@ -565,7 +565,7 @@ namespace pd.PdCommon {
                 if ((Reader == null)) {
                     throw new System.NotSupportedException();
                 }
-                return Reader.GetProperty<string>(((IModelElement)(this)), "ObjectTitleMessages");
+                return Reader.GetProperty<string>(this, "ObjectTitleMessages");
             }
             set {
                 bool validate = false;
@@ -577,7 +577,7 @@ namespace pd.PdCommon {
             if ((Writer == null)) {
                 throw new System.NotSupportedException();
             }
-            bool coll = Writer.SetProperty<string>(((IModelElement)(this)), "ObjectTitleMessages", value, validate);
+            bool coll = Writer.SetProperty<string>(this, "ObjectTitleMessages", value, validate);
             if (validate) {
                 return coll;
             }
@@ -597,7 +597,7 @@ namespace pd.PdCommon {
                 // Needs only Reader, so a write-capable runtime is not required to reach the
                 // collection, even though changing its contents may still depend on the runtime
                 // allowing writes.
-                return Reader.GetCollection(((IModelElement)(this)), "Objects");
+                return Reader.GetCollection(this, "Objects");
             }
         }
     }

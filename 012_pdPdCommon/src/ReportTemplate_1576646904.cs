@@ -1962,7 +1962,7 @@ namespace pd.PdCommon
 				// The explicit cast throws InvalidCastException if the runtime's collection does
 				// not implement ICollection<IModelElement>. A null result passes through the cast
 				// unchanged.
-				return (ICollection<IModelElement>) Reader.GetCollection(this, "TransientGenerationDependencies");
+				return Reader.GetCollection(this, "TransientGenerationDependencies");
 			}
 			
 		}
@@ -1981,7 +1981,7 @@ namespace pd.PdCommon
 				}
 				// The collection is fetched again on every access. The wrapper keeps no cached
 				// copy.
-				return (ICollection<IModelElement>) Reader.GetCollection(this, "Shortcuts");
+				return Reader.GetCollection(this, "Shortcuts");
 			}
 			
 		}
@@ -1999,7 +1999,7 @@ namespace pd.PdCommon
 				}
 				// Cast as in the other collection getters, so the same InvalidCastException rule
 				// applies.
-				return (ICollection<IModelElement>) Reader.GetCollection(this, "TargetReplications");
+				return Reader.GetCollection(this, "TargetReplications");
 			}
 			
 		}
