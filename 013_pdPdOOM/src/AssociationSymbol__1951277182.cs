@@ -23,7 +23,7 @@ namespace pd.PdOOM
                     throw new System.NotSupportedException();
                 // The stored name "Name" has to match the property's name in the data source;
                 // renaming the C# property must not change this string.
-                return (System.String)this.Reader.GetProperty<System.String>((IModelElement)this, "Name");
+                return this.Reader.GetProperty<System.String>(this, "Name");
             }
             set
             {
@@ -45,7 +45,7 @@ namespace pd.PdOOM
                 throw new System.NotSupportedException();
             // The writer receives this element, the property name and the value; validate decides
             // whether it checks the value before accepting it.
-            var tempvar_ret = this.Writer.SetProperty<System.String>((IModelElement)this, "Name", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<System.String>(this, "Name", value, validate);
             // With validate false the writer's result is ignored and true is always returned, so
             // callers only learn of a rejected write when they ask for validation.
             return validate ? tempvar_ret : true;
@@ -56,7 +56,7 @@ namespace pd.PdOOM
             {
                 if (this.Reader == null)
                     throw new System.NotSupportedException();
-                return (System.String)this.Reader.GetProperty<System.String>((IModelElement)this, "Code");
+                return this.Reader.GetProperty<System.String>(this, "Code");
             }
             set
             {
@@ -67,7 +67,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<System.String>((IModelElement)this, "Code", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<System.String>(this, "Code", value, validate);
             return validate ? tempvar_ret : true;
         }
         public IModelElement MetaClass
@@ -78,7 +78,7 @@ namespace pd.PdOOM
                     throw new System.NotSupportedException();
                 // Reference-typed properties come back as IModelElement; a null result is passed
                 // straight on to the caller.
-                return (IModelElement)this.Reader.GetProperty<IModelElement>((IModelElement)this, "MetaClass");
+                return this.Reader.GetProperty<IModelElement>(this, "MetaClass");
             }
             set
             {
@@ -93,7 +93,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<IModelElement>((IModelElement)this, "MetaClass", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<IModelElement>(this, "MetaClass", value, validate);
             return validate ? tempvar_ret : true;
         }
         public IModelElement Parent
@@ -102,7 +102,7 @@ namespace pd.PdOOM
             {
                 if (this.Reader == null)
                     throw new System.NotSupportedException();
-                return (IModelElement)this.Reader.GetProperty<IModelElement>((IModelElement)this, "Parent");
+                return this.Reader.GetProperty<IModelElement>(this, "Parent");
             }
             set
             {
@@ -114,7 +114,7 @@ namespace pd.PdOOM
             if (this.Writer == null)
                 throw new System.NotSupportedException();
             // Writes the "Parent" property only; no other stored property is touched here.
-            var tempvar_ret = this.Writer.SetProperty<IModelElement>((IModelElement)this, "Parent", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<IModelElement>(this, "Parent", value, validate);
             return validate ? tempvar_ret : true;
         }
         public string DisplayName
@@ -123,7 +123,7 @@ namespace pd.PdOOM
             {
                 if (this.Reader == null)
                     throw new System.NotSupportedException();
-                return (System.String)this.Reader.GetProperty<System.String>((IModelElement)this, "DisplayName");
+                return this.Reader.GetProperty<System.String>(this, "DisplayName");
             }
             set
             {
@@ -134,7 +134,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<System.String>((IModelElement)this, "DisplayName", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<System.String>(this, "DisplayName", value, validate);
             return validate ? tempvar_ret : true;
         }
         public string ObjectType
@@ -143,7 +143,7 @@ namespace pd.PdOOM
             {
                 if (this.Reader == null)
                     throw new System.NotSupportedException();
-                return (System.String)this.Reader.GetProperty<System.String>((IModelElement)this, "ObjectType");
+                return this.Reader.GetProperty<System.String>(this, "ObjectType");
             }
             set
             {
@@ -154,7 +154,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<System.String>((IModelElement)this, "ObjectType", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<System.String>(this, "ObjectType", value, validate);
             return validate ? tempvar_ret : true;
         }
         /// <summary>
@@ -167,7 +167,7 @@ namespace pd.PdOOM
             {
                 if (this.Reader == null)
                     throw new System.NotSupportedException();
-                return (System.String)this.Reader.GetProperty<System.String>((IModelElement)this, "CreationDate");
+                return this.Reader.GetProperty<System.String>(this, "CreationDate");
             }
             set
             {
@@ -182,7 +182,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<System.String>((IModelElement)this, "CreationDate", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<System.String>(this, "CreationDate", value, validate);
             return validate ? tempvar_ret : true;
         }
         public string ModificationDate
@@ -191,7 +191,7 @@ namespace pd.PdOOM
             {
                 if (this.Reader == null)
                     throw new System.NotSupportedException();
-                return (System.String)this.Reader.GetProperty<System.String>((IModelElement)this, "ModificationDate");
+                return this.Reader.GetProperty<System.String>(this, "ModificationDate");
             }
             set
             {
@@ -205,7 +205,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<System.String>((IModelElement)this, "ModificationDate", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<System.String>(this, "ModificationDate", value, validate);
             return validate ? tempvar_ret : true;
         }
         public string ClassName
@@ -214,7 +214,7 @@ namespace pd.PdOOM
             {
                 if (this.Reader == null)
                     throw new System.NotSupportedException();
-                return (System.String)this.Reader.GetProperty<System.String>((IModelElement)this, "ClassName");
+                return this.Reader.GetProperty<System.String>(this, "ClassName");
             }
             set
             {
@@ -225,7 +225,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<System.String>((IModelElement)this, "ClassName", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<System.String>(this, "ClassName", value, validate);
             return validate ? tempvar_ret : true;
         }
         public IModelElement Folder
@@ -234,7 +234,7 @@ namespace pd.PdOOM
             {
                 if (this.Reader == null)
                     throw new System.NotSupportedException();
-                return (IModelElement)this.Reader.GetProperty<IModelElement>((IModelElement)this, "Folder");
+                return this.Reader.GetProperty<IModelElement>(this, "Folder");
             }
             set
             {
@@ -245,7 +245,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<IModelElement>((IModelElement)this, "Folder", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<IModelElement>(this, "Folder", value, validate);
             return validate ? tempvar_ret : true;
         }
         public string ShortDescription
@@ -254,7 +254,7 @@ namespace pd.PdOOM
             {
                 if (this.Reader == null)
                     throw new System.NotSupportedException();
-                return (System.String)this.Reader.GetProperty<System.String>((IModelElement)this, "ShortDescription");
+                return this.Reader.GetProperty<System.String>(this, "ShortDescription");
             }
             set
             {
@@ -265,7 +265,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<System.String>((IModelElement)this, "ShortDescription", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<System.String>(this, "ShortDescription", value, validate);
             return validate ? tempvar_ret : true;
         }
         public string ClassKind
@@ -274,7 +274,7 @@ namespace pd.PdOOM
             {
                 if (this.Reader == null)
                     throw new System.NotSupportedException();
-                return (System.String)this.Reader.GetProperty<System.String>((IModelElement)this, "ClassKind");
+                return this.Reader.GetProperty<System.String>(this, "ClassKind");
             }
             set
             {
@@ -285,7 +285,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<System.String>((IModelElement)this, "ClassKind", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<System.String>(this, "ClassKind", value, validate);
             return validate ? tempvar_ret : true;
         }
         public string ObjectLocation
@@ -294,7 +294,7 @@ namespace pd.PdOOM
             {
                 if (this.Reader == null)
                     throw new System.NotSupportedException();
-                return (System.String)this.Reader.GetProperty<System.String>((IModelElement)this, "ObjectLocation");
+                return this.Reader.GetProperty<System.String>(this, "ObjectLocation");
             }
             set
             {
@@ -305,7 +305,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<System.String>((IModelElement)this, "ObjectLocation", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<System.String>(this, "ObjectLocation", value, validate);
             return validate ? tempvar_ret : true;
         }
         /// <summary>
@@ -317,7 +317,7 @@ namespace pd.PdOOM
             {
                 if (this.Reader == null)
                     throw new System.NotSupportedException();
-                return (System.String)this.Reader.GetProperty<System.String>((IModelElement)this, "UOL");
+                return this.Reader.GetProperty<System.String>(this, "UOL");
             }
             set
             {
@@ -332,7 +332,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<System.String>((IModelElement)this, "UOL", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<System.String>(this, "UOL", value, validate);
             return validate ? tempvar_ret : true;
         }
         public string IconPicture
@@ -341,7 +341,7 @@ namespace pd.PdOOM
             {
                 if (this.Reader == null)
                     throw new System.NotSupportedException();
-                return (System.String)this.Reader.GetProperty<System.String>((IModelElement)this, "IconPicture");
+                return this.Reader.GetProperty<System.String>(this, "IconPicture");
             }
             set
             {
@@ -352,7 +352,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<System.String>((IModelElement)this, "IconPicture", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<System.String>(this, "IconPicture", value, validate);
             return validate ? tempvar_ret : true;
         }
         public IModelElement Package
@@ -361,7 +361,7 @@ namespace pd.PdOOM
             {
                 if (this.Reader == null)
                     throw new System.NotSupportedException();
-                return (IModelElement)this.Reader.GetProperty<IModelElement>((IModelElement)this, "Package");
+                return this.Reader.GetProperty<IModelElement>(this, "Package");
             }
             set
             {
@@ -372,7 +372,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<IModelElement>((IModelElement)this, "Package", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<IModelElement>(this, "Package", value, validate);
             return validate ? tempvar_ret : true;
         }
         public Tuple CenterTextOffset
@@ -383,7 +383,7 @@ namespace pd.PdOOM
                     throw new System.NotSupportedException();
                 // Tuple values are returned exactly as the reader gives them; their layout is not
                 // checked here.
-                return (Tuple)this.Reader.GetProperty<Tuple>((IModelElement)this, "CenterTextOffset");
+                return this.Reader.GetProperty<Tuple>(this, "CenterTextOffset");
             }
             set
             {
@@ -398,7 +398,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<Tuple>((IModelElement)this, "CenterTextOffset", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<Tuple>(this, "CenterTextOffset", value, validate);
             return validate ? tempvar_ret : true;
         }
         public Tuple SourceTextOffset
@@ -407,7 +407,7 @@ namespace pd.PdOOM
             {
                 if (this.Reader == null)
                     throw new System.NotSupportedException();
-                return (Tuple)this.Reader.GetProperty<Tuple>((IModelElement)this, "SourceTextOffset");
+                return this.Reader.GetProperty<Tuple>(this, "SourceTextOffset");
             }
             set
             {
@@ -418,7 +418,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<Tuple>((IModelElement)this, "SourceTextOffset", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<Tuple>(this, "SourceTextOffset", value, validate);
             return validate ? tempvar_ret : true;
         }
         public Tuple DestinationTextOffset
@@ -427,7 +427,7 @@ namespace pd.PdOOM
             {
                 if (this.Reader == null)
                     throw new System.NotSupportedException();
-                return (Tuple)this.Reader.GetProperty<Tuple>((IModelElement)this, "DestinationTextOffset");
+                return this.Reader.GetProperty<Tuple>(this, "DestinationTextOffset");
             }
             set
             {
@@ -438,7 +438,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<Tuple>((IModelElement)this, "DestinationTextOffset", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<Tuple>(this, "DestinationTextOffset", value, validate);
             return validate ? tempvar_ret : true;
         }
         public IModelElement Object
@@ -447,7 +447,7 @@ namespace pd.PdOOM
             {
                 if (this.Reader == null)
                     throw new System.NotSupportedException();
-                return (IModelElement)this.Reader.GetProperty<IModelElement>((IModelElement)this, "Object");
+                return this.Reader.GetProperty<IModelElement>(this, "Object");
             }
             set
             {
@@ -458,7 +458,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<IModelElement>((IModelElement)this, "Object", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<IModelElement>(this, "Object", value, validate);
             return validate ? tempvar_ret : true;
         }
         public int CenterTextWidth
@@ -469,7 +469,7 @@ namespace pd.PdOOM
                     throw new System.NotSupportedException();
                 // For value types the reader's result is cast to int; a null value cannot become
                 // an int, so the reader must always return a number here.
-                return (System.Int32)this.Reader.GetProperty<System.Int32>((IModelElement)this, "CenterTextWidth");
+                return this.Reader.GetProperty<System.Int32>(this, "CenterTextWidth");
             }
             set
             {
@@ -484,7 +484,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<System.Int32>((IModelElement)this, "CenterTextWidth", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<System.Int32>(this, "CenterTextWidth", value, validate);
             return validate ? tempvar_ret : true;
         }
         public int SourceTextWidth
@@ -493,7 +493,7 @@ namespace pd.PdOOM
             {
                 if (this.Reader == null)
                     throw new System.NotSupportedException();
-                return (System.Int32)this.Reader.GetProperty<System.Int32>((IModelElement)this, "SourceTextWidth");
+                return this.Reader.GetProperty<System.Int32>(this, "SourceTextWidth");
             }
             set
             {
@@ -504,7 +504,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<System.Int32>((IModelElement)this, "SourceTextWidth", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<System.Int32>(this, "SourceTextWidth", value, validate);
             return validate ? tempvar_ret : true;
         }
         public int DestinationTextWidth
@@ -513,7 +513,7 @@ namespace pd.PdOOM
             {
                 if (this.Reader == null)
                     throw new System.NotSupportedException();
-                return (System.Int32)this.Reader.GetProperty<System.Int32>((IModelElement)this, "DestinationTextWidth");
+                return this.Reader.GetProperty<System.Int32>(this, "DestinationTextWidth");
             }
             set
             {
@@ -524,7 +524,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<System.Int32>((IModelElement)this, "DestinationTextWidth", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<System.Int32>(this, "DestinationTextWidth", value, validate);
             return validate ? tempvar_ret : true;
         }
         public int Height
@@ -533,7 +533,7 @@ namespace pd.PdOOM
             {
                 if (this.Reader == null)
                     throw new System.NotSupportedException();
-                return (System.Int32)this.Reader.GetProperty<System.Int32>((IModelElement)this, "Height");
+                return this.Reader.GetProperty<System.Int32>(this, "Height");
             }
             set
             {
@@ -544,7 +544,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<System.Int32>((IModelElement)this, "Height", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<System.Int32>(this, "Height", value, validate);
             return validate ? tempvar_ret : true;
         }
         public int Width
@@ -553,7 +553,7 @@ namespace pd.PdOOM
             {
                 if (this.Reader == null)
                     throw new System.NotSupportedException();
-                return (System.Int32)this.Reader.GetProperty<System.Int32>((IModelElement)this, "Width");
+                return this.Reader.GetProperty<System.Int32>(this, "Width");
             }
             set
             {
@@ -564,7 +564,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<System.Int32>((IModelElement)this, "Width", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<System.Int32>(this, "Width", value, validate);
             return validate ? tempvar_ret : true;
         }
         /// <summary>
@@ -577,7 +577,7 @@ namespace pd.PdOOM
             {
                 if (this.Reader == null)
                     throw new System.NotSupportedException();
-                return (Tuple)this.Reader.GetProperty<Tuple>((IModelElement)this, "Rect");
+                return this.Reader.GetProperty<Tuple>(this, "Rect");
             }
             set
             {
@@ -591,7 +591,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<Tuple>((IModelElement)this, "Rect", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<Tuple>(this, "Rect", value, validate);
             return validate ? tempvar_ret : true;
         }
         public bool Shadow
@@ -602,7 +602,7 @@ namespace pd.PdOOM
                     throw new System.NotSupportedException();
                 // A bool getter has no null state, so a missing stored value has to come back as a
                 // plain bool from the reader.
-                return (System.Boolean)this.Reader.GetProperty<System.Boolean>((IModelElement)this, "Shadow");
+                return this.Reader.GetProperty<System.Boolean>(this, "Shadow");
             }
             set
             {
@@ -616,7 +616,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<System.Boolean>((IModelElement)this, "Shadow", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<System.Boolean>(this, "Shadow", value, validate);
             return validate ? tempvar_ret : true;
         }
         public Tuple ListOfPoints
@@ -627,7 +627,7 @@ namespace pd.PdOOM
                     throw new System.NotSupportedException();
                 // The point list is read as a Tuple and returned untouched; callers must not
                 // assume any particular number of points.
-                return (Tuple)this.Reader.GetProperty<Tuple>((IModelElement)this, "ListOfPoints");
+                return this.Reader.GetProperty<Tuple>(this, "ListOfPoints");
             }
             set
             {
@@ -642,7 +642,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<Tuple>((IModelElement)this, "ListOfPoints", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<Tuple>(this, "ListOfPoints", value, validate);
             return validate ? tempvar_ret : true;
         }
         public int CornerStyle
@@ -651,7 +651,7 @@ namespace pd.PdOOM
             {
                 if (this.Reader == null)
                     throw new System.NotSupportedException();
-                return (System.Int32)this.Reader.GetProperty<System.Int32>((IModelElement)this, "CornerStyle");
+                return this.Reader.GetProperty<System.Int32>(this, "CornerStyle");
             }
             set
             {
@@ -662,7 +662,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<System.Int32>((IModelElement)this, "CornerStyle", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<System.Int32>(this, "CornerStyle", value, validate);
             return validate ? tempvar_ret : true;
         }
         public int ArrowStyle
@@ -671,7 +671,7 @@ namespace pd.PdOOM
             {
                 if (this.Reader == null)
                     throw new System.NotSupportedException();
-                return (System.Int32)this.Reader.GetProperty<System.Int32>((IModelElement)this, "ArrowStyle");
+                return this.Reader.GetProperty<System.Int32>(this, "ArrowStyle");
             }
             set
             {
@@ -682,7 +682,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<System.Int32>((IModelElement)this, "ArrowStyle", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<System.Int32>(this, "ArrowStyle", value, validate);
             return validate ? tempvar_ret : true;
         }
         /// <summary>
@@ -695,7 +695,7 @@ namespace pd.PdOOM
             {
                 if (this.Reader == null)
                     throw new System.NotSupportedException();
-                return (System.String)this.Reader.GetProperty<System.String>((IModelElement)this, "Flags");
+                return this.Reader.GetProperty<System.String>(this, "Flags");
             }
             set
             {
@@ -706,7 +706,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<System.String>((IModelElement)this, "Flags", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<System.String>(this, "Flags", value, validate);
             return validate ? tempvar_ret : true;
         }
         public Tuple LinkPosition
@@ -715,7 +715,7 @@ namespace pd.PdOOM
             {
                 if (this.Reader == null)
                     throw new System.NotSupportedException();
-                return (Tuple)this.Reader.GetProperty<Tuple>((IModelElement)this, "LinkPosition");
+                return this.Reader.GetProperty<Tuple>(this, "LinkPosition");
             }
             set
             {
@@ -726,7 +726,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<Tuple>((IModelElement)this, "LinkPosition", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<Tuple>(this, "LinkPosition", value, validate);
             return validate ? tempvar_ret : true;
         }
         public Tuple LinkSize
@@ -735,7 +735,7 @@ namespace pd.PdOOM
             {
                 if (this.Reader == null)
                     throw new System.NotSupportedException();
-                return (Tuple)this.Reader.GetProperty<Tuple>((IModelElement)this, "LinkSize");
+                return this.Reader.GetProperty<Tuple>(this, "LinkSize");
             }
             set
             {
@@ -746,7 +746,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<Tuple>((IModelElement)this, "LinkSize", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<Tuple>(this, "LinkSize", value, validate);
             return validate ? tempvar_ret : true;
         }
         public bool Hidden
@@ -755,7 +755,7 @@ namespace pd.PdOOM
             {
                 if (this.Reader == null)
                     throw new System.NotSupportedException();
-                return (System.Boolean)this.Reader.GetProperty<System.Boolean>((IModelElement)this, "Hidden");
+                return this.Reader.GetProperty<System.Boolean>(this, "Hidden");
             }
             set
             {
@@ -766,7 +766,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<System.Boolean>((IModelElement)this, "Hidden", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<System.Boolean>(this, "Hidden", value, validate);
             return validate ? tempvar_ret : true;
         }
         public bool Protected
@@ -775,7 +775,7 @@ namespace pd.PdOOM
             {
                 if (this.Reader == null)
                     throw new System.NotSupportedException();
-                return (System.Boolean)this.Reader.GetProperty<System.Boolean>((IModelElement)this, "Protected");
+                return this.Reader.GetProperty<System.Boolean>(this, "Protected");
             }
             set
             {
@@ -786,7 +786,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<System.Boolean>((IModelElement)this, "Protected", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<System.Boolean>(this, "Protected", value, validate);
             return validate ? tempvar_ret : true;
         }
         public int ShadowStyle
@@ -795,7 +795,7 @@ namespace pd.PdOOM
             {
                 if (this.Reader == null)
                     throw new System.NotSupportedException();
-                return (System.Int32)this.Reader.GetProperty<System.Int32>((IModelElement)this, "ShadowStyle");
+                return this.Reader.GetProperty<System.Int32>(this, "ShadowStyle");
             }
             set
             {
@@ -806,7 +806,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<System.Int32>((IModelElement)this, "ShadowStyle", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<System.Int32>(this, "ShadowStyle", value, validate);
             return validate ? tempvar_ret : true;
         }
         /// <summary>
@@ -818,7 +818,7 @@ namespace pd.PdOOM
             {
                 if (this.Reader == null)
                     throw new System.NotSupportedException();
-                return (System.Int32)this.Reader.GetProperty<System.Int32>((IModelElement)this, "LineColor");
+                return this.Reader.GetProperty<System.Int32>(this, "LineColor");
             }
             set
             {
@@ -829,7 +829,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<System.Int32>((IModelElement)this, "LineColor", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<System.Int32>(this, "LineColor", value, validate);
             return validate ? tempvar_ret : true;
         }
         public int DashStyle
@@ -838,7 +838,7 @@ namespace pd.PdOOM
             {
                 if (this.Reader == null)
                     throw new System.NotSupportedException();
-                return (System.Int32)this.Reader.GetProperty<System.Int32>((IModelElement)this, "DashStyle");
+                return this.Reader.GetProperty<System.Int32>(this, "DashStyle");
             }
             set
             {
@@ -849,7 +849,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<System.Int32>((IModelElement)this, "DashStyle", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<System.Int32>(this, "DashStyle", value, validate);
             return validate ? tempvar_ret : true;
         }
         public int LineWidth
@@ -858,7 +858,7 @@ namespace pd.PdOOM
             {
                 if (this.Reader == null)
                     throw new System.NotSupportedException();
-                return (System.Int32)this.Reader.GetProperty<System.Int32>((IModelElement)this, "LineWidth");
+                return this.Reader.GetProperty<System.Int32>(this, "LineWidth");
             }
             set
             {
@@ -869,7 +869,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<System.Int32>((IModelElement)this, "LineWidth", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<System.Int32>(this, "LineWidth", value, validate);
             return validate ? tempvar_ret : true;
         }
         public int ShadowColor
@@ -878,7 +878,7 @@ namespace pd.PdOOM
             {
                 if (this.Reader == null)
                     throw new System.NotSupportedException();
-                return (System.Int32)this.Reader.GetProperty<System.Int32>((IModelElement)this, "ShadowColor");
+                return this.Reader.GetProperty<System.Int32>(this, "ShadowColor");
             }
             set
             {
@@ -889,7 +889,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<System.Int32>((IModelElement)this, "ShadowColor", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<System.Int32>(this, "ShadowColor", value, validate);
             return validate ? tempvar_ret : true;
         }
         /// <summary>
@@ -901,7 +901,7 @@ namespace pd.PdOOM
             {
                 if (this.Reader == null)
                     throw new System.NotSupportedException();
-                return (System.String)this.Reader.GetProperty<System.String>((IModelElement)this, "FontList");
+                return this.Reader.GetProperty<System.String>(this, "FontList");
             }
             set
             {
@@ -912,7 +912,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<System.String>((IModelElement)this, "FontList", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<System.String>(this, "FontList", value, validate);
             return validate ? tempvar_ret : true;
         }
         public int AutomaticRoutingState
@@ -921,7 +921,7 @@ namespace pd.PdOOM
             {
                 if (this.Reader == null)
                     throw new System.NotSupportedException();
-                return (System.Int32)this.Reader.GetProperty<System.Int32>((IModelElement)this, "AutomaticRoutingState");
+                return this.Reader.GetProperty<System.Int32>(this, "AutomaticRoutingState");
             }
             set
             {
@@ -932,7 +932,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<System.Int32>((IModelElement)this, "AutomaticRoutingState", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<System.Int32>(this, "AutomaticRoutingState", value, validate);
             return validate ? tempvar_ret : true;
         }
         /// <summary>
@@ -945,7 +945,7 @@ namespace pd.PdOOM
             {
                 if (this.Reader == null)
                     throw new System.NotSupportedException();
-                return (System.Boolean)this.Reader.GetProperty<System.Boolean>((IModelElement)this, "IsAutomaticRoutingSupported");
+                return this.Reader.GetProperty<System.Boolean>(this, "IsAutomaticRoutingSupported");
             }
             set
             {
@@ -956,7 +956,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<System.Boolean>((IModelElement)this, "IsAutomaticRoutingSupported", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<System.Boolean>(this, "IsAutomaticRoutingSupported", value, validate);
             return validate ? tempvar_ret : true;
         }
         /// <summary>
@@ -969,7 +969,7 @@ namespace pd.PdOOM
             {
                 if (this.Reader == null)
                     throw new System.NotSupportedException();
-                return (IModelElement)this.Reader.GetProperty<IModelElement>((IModelElement)this, "SourceSymbol");
+                return this.Reader.GetProperty<IModelElement>(this, "SourceSymbol");
             }
             set
             {
@@ -984,7 +984,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<IModelElement>((IModelElement)this, "SourceSymbol", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<IModelElement>(this, "SourceSymbol", value, validate);
             return validate ? tempvar_ret : true;
         }
         public IModelElement DestinationSymbol
@@ -993,7 +993,7 @@ namespace pd.PdOOM
             {
                 if (this.Reader == null)
                     throw new System.NotSupportedException();
-                return (IModelElement)this.Reader.GetProperty<IModelElement>((IModelElement)this, "DestinationSymbol");
+                return this.Reader.GetProperty<IModelElement>(this, "DestinationSymbol");
             }
             set
             {
@@ -1007,7 +1007,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<IModelElement>((IModelElement)this, "DestinationSymbol", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<IModelElement>(this, "DestinationSymbol", value, validate);
             return validate ? tempvar_ret : true;
         }
         public IModelElement Diagram
@@ -1016,7 +1016,7 @@ namespace pd.PdOOM
             {
                 if (this.Reader == null)
                     throw new System.NotSupportedException();
-                return (IModelElement)this.Reader.GetProperty<IModelElement>((IModelElement)this, "Diagram");
+                return this.Reader.GetProperty<IModelElement>(this, "Diagram");
             }
             set
             {
@@ -1030,7 +1030,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<IModelElement>((IModelElement)this, "Diagram", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<IModelElement>(this, "Diagram", value, validate);
             return validate ? tempvar_ret : true;
         }
         /// <summary>
@@ -1042,7 +1042,7 @@ namespace pd.PdOOM
             {
                 if (this.Reader == null)
                     throw new System.NotSupportedException();
-                return (System.String)this.Reader.GetProperty<System.String>((IModelElement)this, "SymbolContent");
+                return this.Reader.GetProperty<System.String>(this, "SymbolContent");
             }
             set
             {
@@ -1057,7 +1057,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<System.String>((IModelElement)this, "SymbolContent", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<System.String>(this, "SymbolContent", value, validate);
             return validate ? tempvar_ret : true;
         }
         public string SubSymbolsLayout
@@ -1066,7 +1066,7 @@ namespace pd.PdOOM
             {
                 if (this.Reader == null)
                     throw new System.NotSupportedException();
-                return (System.String)this.Reader.GetProperty<System.String>((IModelElement)this, "SubSymbolsLayout");
+                return this.Reader.GetProperty<System.String>(this, "SubSymbolsLayout");
             }
             set
             {
@@ -1077,7 +1077,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<System.String>((IModelElement)this, "SubSymbolsLayout", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<System.String>(this, "SubSymbolsLayout", value, validate);
             return validate ? tempvar_ret : true;
         }
         /// <summary>
@@ -1089,7 +1089,7 @@ namespace pd.PdOOM
             {
                 if (this.Reader == null)
                     throw new System.NotSupportedException();
-                return (Tuple)this.Reader.GetProperty<Tuple>((IModelElement)this, "RelatedPosition");
+                return this.Reader.GetProperty<Tuple>(this, "RelatedPosition");
             }
             set
             {
@@ -1100,7 +1100,7 @@ namespace pd.PdOOM
         {
             if (this.Writer == null)
                 throw new System.NotSupportedException();
-            var tempvar_ret = this.Writer.SetProperty<Tuple>((IModelElement)this, "RelatedPosition", value, validate);
+            var tempvar_ret = this.Writer.SetProperty<Tuple>(this, "RelatedPosition", value, validate);
             return validate ? tempvar_ret : true;
         }
         /// <summary>
@@ -1114,7 +1114,7 @@ namespace pd.PdOOM
                 // The Reader check is written in reverse order to the scalar getters, but the rule
                 // is the same: reading without a reader throws NotSupportedException.
                 if (this.Reader != null)
-                    return (System.Collections.Generic.ICollection<IModelElement>)this.Reader.GetCollection((IModelElement)this, "ClonePredecessor");
+                    return this.Reader.GetCollection(this, "ClonePredecessor");
                 else
                     throw new System.NotSupportedException();
             }
@@ -1128,7 +1128,7 @@ namespace pd.PdOOM
             get
             {
                 if (this.Reader != null)
-                    return (System.Collections.Generic.ICollection<IModelElement>)this.Reader.GetCollection((IModelElement)this, "CloneSuccessor");
+                    return this.Reader.GetCollection(this, "CloneSuccessor");
                 else
                     throw new System.NotSupportedException();
             }

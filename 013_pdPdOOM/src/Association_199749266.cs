@@ -4006,7 +4006,7 @@ namespace pd.PdOOM
 				// The untyped collection from the runtime is cast directly; if it is not an
 				// ICollection<IModelElement> this throws InvalidCastException, while a null result
 				// passes the cast and comes back as null.
-				return (ICollection<IModelElement>)this.Reader.GetCollection(this, "RelatedTerms");
+				return this.Reader.GetCollection(this, "RelatedTerms");
 			}
 		}
 
@@ -4021,7 +4021,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (ICollection<IModelElement>)this.Reader.GetCollection(this, "RelatedCodeTerms");
+				return this.Reader.GetCollection(this, "RelatedCodeTerms");
 			}
 		}
 
@@ -4036,7 +4036,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (ICollection<IModelElement>)this.Reader.GetCollection(this, "AttachedRules");
+				return this.Reader.GetCollection(this, "AttachedRules");
 			}
 		}
 
@@ -4051,7 +4051,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (ICollection<IModelElement>)this.Reader.GetCollection(this, "RelatedDiagrams");
+				return this.Reader.GetCollection(this, "RelatedDiagrams");
 			}
 		}
 
@@ -4066,7 +4066,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (ICollection<IModelElement>)this.Reader.GetCollection(this, "AttachedRequirements");
+				return this.Reader.GetCollection(this, "AttachedRequirements");
 			}
 		}
 
@@ -4081,7 +4081,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (ICollection<IModelElement>)this.Reader.GetCollection(this, "RelatedNameTerms");
+				return this.Reader.GetCollection(this, "RelatedNameTerms");
 			}
 		}
 
@@ -4096,7 +4096,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (ICollection<IModelElement>)this.Reader.GetCollection(this, "ExtendedInverseCollections");
+				return this.Reader.GetCollection(this, "ExtendedInverseCollections");
 			}
 		}
 
@@ -4111,7 +4111,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (ICollection<IModelElement>)this.Reader.GetCollection(this, "ObjectsInRelatedDiagrams");
+				return this.Reader.GetCollection(this, "ObjectsInRelatedDiagrams");
 			}
 		}
 
@@ -4126,7 +4126,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (ICollection<IModelElement>)this.Reader.GetCollection(this, "ClassifierSources");
+				return this.Reader.GetCollection(this, "ClassifierSources");
 			}
 		}
 
@@ -4141,7 +4141,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (ICollection<IModelElement>)this.Reader.GetCollection(this, "ExtendedDependencies");
+				return this.Reader.GetCollection(this, "ExtendedDependencies");
 			}
 		}
 
@@ -4156,7 +4156,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (ICollection<IModelElement>)this.Reader.GetCollection(this, "ExtendedInfluences");
+				return this.Reader.GetCollection(this, "ExtendedInfluences");
 			}
 		}
 
@@ -4171,7 +4171,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (ICollection<IModelElement>)this.Reader.GetCollection(this, "DiagramContainers");
+				return this.Reader.GetCollection(this, "DiagramContainers");
 			}
 		}
 
@@ -4188,7 +4188,7 @@ namespace pd.PdOOM
 				}
 				// AllDependencies and ExtendedDependencies are separate keys; this class does not
 				// combine or deduplicate them.
-				return (ICollection<IModelElement>)this.Reader.GetCollection(this, "AllDependencies");
+				return this.Reader.GetCollection(this, "AllDependencies");
 			}
 		}
 
@@ -4203,7 +4203,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (ICollection<IModelElement>)this.Reader.GetCollection(this, "ExternalImportLinks");
+				return this.Reader.GetCollection(this, "ExternalImportLinks");
 			}
 		}
 
@@ -4218,7 +4218,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (ICollection<IModelElement>)this.Reader.GetCollection(this, "ExternalExportLinks");
+				return this.Reader.GetCollection(this, "ExternalExportLinks");
 			}
 		}
 
@@ -4233,7 +4233,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (ICollection<IModelElement>)this.Reader.GetCollection(this, "InputExtendedLinks");
+				return this.Reader.GetCollection(this, "InputExtendedLinks");
 			}
 		}
 
@@ -4248,7 +4248,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (ICollection<IModelElement>)this.Reader.GetCollection(this, "OutputExtendedLinks");
+				return this.Reader.GetCollection(this, "OutputExtendedLinks");
 			}
 		}
 
@@ -4265,7 +4265,7 @@ namespace pd.PdOOM
 				}
 				// InputLinks and OutputLinks are fetched independently; a link appearing in both
 				// is returned by both.
-				return (ICollection<IModelElement>)this.Reader.GetCollection(this, "InputLinks");
+				return this.Reader.GetCollection(this, "InputLinks");
 			}
 		}
 
@@ -4280,7 +4280,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (ICollection<IModelElement>)this.Reader.GetCollection(this, "OutputLinks");
+				return this.Reader.GetCollection(this, "OutputLinks");
 			}
 		}
 
@@ -4295,7 +4295,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (ICollection<IModelElement>)this.Reader.GetCollection(this, "TargetMaps");
+				return this.Reader.GetCollection(this, "TargetMaps");
 			}
 		}
 
@@ -4310,7 +4310,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (ICollection<IModelElement>)this.Reader.GetCollection(this, "InstanceLinks");
+				return this.Reader.GetCollection(this, "InstanceLinks");
 			}
 		}
 
@@ -4325,7 +4325,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (ICollection<IModelElement>)this.Reader.GetCollection(this, "RelatedArtifacts");
+				return this.Reader.GetCollection(this, "RelatedArtifacts");
 			}
 		}
 
@@ -4340,7 +4340,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (ICollection<IModelElement>)this.Reader.GetCollection(this, "ExternalImportExportLinks");
+				return this.Reader.GetCollection(this, "ExternalImportExportLinks");
 			}
 		}
 
@@ -4355,7 +4355,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (ICollection<IModelElement>)this.Reader.GetCollection(this, "OutgoingTraceabilityLinks");
+				return this.Reader.GetCollection(this, "OutgoingTraceabilityLinks");
 			}
 		}
 
@@ -4370,7 +4370,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (ICollection<IModelElement>)this.Reader.GetCollection(this, "IncomingTraceabilityLinks");
+				return this.Reader.GetCollection(this, "IncomingTraceabilityLinks");
 			}
 		}
 
@@ -4385,7 +4385,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (ICollection<IModelElement>)this.Reader.GetCollection(this, "TransientGenerationDependencies");
+				return this.Reader.GetCollection(this, "TransientGenerationDependencies");
 			}
 		}
 
@@ -4402,7 +4402,7 @@ namespace pd.PdOOM
 				}
 				// Symbols is re-fetched from the runtime on every access; holding the returned
 				// collection keeps whatever the runtime handed back at that moment.
-				return (ICollection<IModelElement>)this.Reader.GetCollection(this, "Symbols");
+				return this.Reader.GetCollection(this, "Symbols");
 			}
 		}
 
@@ -4417,7 +4417,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (ICollection<IModelElement>)this.Reader.GetCollection(this, "LinkShortcuts");
+				return this.Reader.GetCollection(this, "LinkShortcuts");
 			}
 		}
 
@@ -4432,7 +4432,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (ICollection<IModelElement>)this.Reader.GetCollection(this, "Shortcuts");
+				return this.Reader.GetCollection(this, "Shortcuts");
 			}
 		}
 
@@ -4447,7 +4447,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (ICollection<IModelElement>)this.Reader.GetCollection(this, "TargetReplications");
+				return this.Reader.GetCollection(this, "TargetReplications");
 			}
 		}
 
@@ -4462,7 +4462,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (ICollection<IModelElement>)this.Reader.GetCollection(this, "AnalysisObjects");
+				return this.Reader.GetCollection(this, "AnalysisObjects");
 			}
 		}
 	}

@@ -19,7 +19,7 @@ namespace pd.PdOOM
 			{
 				// The cast to object forces a reference comparison, so an overloaded == on the
 				// reader's type cannot change this null check.
-				if ((object)Reader == null)
+				if (Reader == null)
 					throw new NotSupportedException();
 				// The property name string must match the name the runtime knows. A typo compiles
 				// but reads a different or missing property.
@@ -40,7 +40,7 @@ namespace pd.PdOOM
 		/// </summary>
 		public bool set_MetaClass(IModelElement value, bool validate)
 		{
-			if ((object)Writer == null)
+			if (Writer == null)
 				throw new NotSupportedException();
 			bool result = Writer.SetProperty<IModelElement>(this, "MetaClass", value, validate);
 			// With validation on, the writer's verdict is passed back to the caller. Without it,
@@ -55,7 +55,7 @@ namespace pd.PdOOM
 		{
 			get
 			{
-				if ((object)Reader == null)
+				if (Reader == null)
 					throw new NotSupportedException();
 				return Reader.GetProperty<IModelElement>(this, "Parent");
 			}
@@ -68,7 +68,7 @@ namespace pd.PdOOM
 
 		public bool set_Parent(IModelElement value, bool validate)
 		{
-			if ((object)Writer == null)
+			if (Writer == null)
 				throw new NotSupportedException();
 			bool result = Writer.SetProperty<IModelElement>(this, "Parent", value, validate);
 			if (validate)
@@ -80,7 +80,7 @@ namespace pd.PdOOM
 		{
 			get
 			{
-				if ((object)Reader == null)
+				if (Reader == null)
 					throw new NotSupportedException();
 				return Reader.GetProperty<string>(this, "ObjectType");
 			}
@@ -93,7 +93,7 @@ namespace pd.PdOOM
 
 		public bool set_ObjectType(string value, bool validate)
 		{
-			if ((object)Writer == null)
+			if (Writer == null)
 				throw new NotSupportedException();
 			bool result = Writer.SetProperty<string>(this, "ObjectType", value, validate);
 			if (validate)
@@ -105,7 +105,7 @@ namespace pd.PdOOM
 		{
 			get
 			{
-				if ((object)Reader == null)
+				if (Reader == null)
 					throw new NotSupportedException();
 				return Reader.GetProperty<string>(this, "ClassName");
 			}
@@ -118,7 +118,7 @@ namespace pd.PdOOM
 
 		public bool set_ClassName(string value, bool validate)
 		{
-			if ((object)Writer == null)
+			if (Writer == null)
 				throw new NotSupportedException();
 			bool result = Writer.SetProperty<string>(this, "ClassName", value, validate);
 			if (validate)
@@ -130,7 +130,7 @@ namespace pd.PdOOM
 		{
 			get
 			{
-				if ((object)Reader == null)
+				if (Reader == null)
 					throw new NotSupportedException();
 				return Reader.GetProperty<IModelElement>(this, "Folder");
 			}
@@ -143,7 +143,7 @@ namespace pd.PdOOM
 
 		public bool set_Folder(IModelElement value, bool validate)
 		{
-			if ((object)Writer == null)
+			if (Writer == null)
 				throw new NotSupportedException();
 			bool result = Writer.SetProperty<IModelElement>(this, "Folder", value, validate);
 			if (validate)
@@ -155,7 +155,7 @@ namespace pd.PdOOM
 		{
 			get
 			{
-				if ((object)Reader == null)
+				if (Reader == null)
 					throw new NotSupportedException();
 				return Reader.GetProperty<string>(this, "ShortDescription");
 			}
@@ -168,7 +168,7 @@ namespace pd.PdOOM
 
 		public bool set_ShortDescription(string value, bool validate)
 		{
-			if ((object)Writer == null)
+			if (Writer == null)
 				throw new NotSupportedException();
 			bool result = Writer.SetProperty<string>(this, "ShortDescription", value, validate);
 			if (validate)
@@ -180,7 +180,7 @@ namespace pd.PdOOM
 		{
 			get
 			{
-				if ((object)Reader == null)
+				if (Reader == null)
 					throw new NotSupportedException();
 				return Reader.GetProperty<string>(this, "ClassKind");
 			}
@@ -193,7 +193,7 @@ namespace pd.PdOOM
 
 		public bool set_ClassKind(string value, bool validate)
 		{
-			if ((object)Writer == null)
+			if (Writer == null)
 				throw new NotSupportedException();
 			bool result = Writer.SetProperty<string>(this, "ClassKind", value, validate);
 			if (validate)
@@ -205,7 +205,7 @@ namespace pd.PdOOM
 		{
 			get
 			{
-				if ((object)Reader == null)
+				if (Reader == null)
 					throw new NotSupportedException();
 				return Reader.GetProperty<string>(this, "ObjectLocation");
 			}
@@ -218,7 +218,7 @@ namespace pd.PdOOM
 
 		public bool set_ObjectLocation(string value, bool validate)
 		{
-			if ((object)Writer == null)
+			if (Writer == null)
 				throw new NotSupportedException();
 			bool result = Writer.SetProperty<string>(this, "ObjectLocation", value, validate);
 			if (validate)
@@ -233,7 +233,7 @@ namespace pd.PdOOM
 		{
 			get
 			{
-				if ((object)Reader == null)
+				if (Reader == null)
 					throw new NotSupportedException();
 				return Reader.GetProperty<string>(this, "UOL");
 			}
@@ -246,7 +246,7 @@ namespace pd.PdOOM
 
 		public bool set_UOL(string value, bool validate)
 		{
-			if ((object)Writer == null)
+			if (Writer == null)
 				throw new NotSupportedException();
 			bool result = Writer.SetProperty<string>(this, "UOL", value, validate);
 			if (validate)
@@ -258,7 +258,7 @@ namespace pd.PdOOM
 		{
 			get
 			{
-				if ((object)Reader == null)
+				if (Reader == null)
 					throw new NotSupportedException();
 				return Reader.GetProperty<string>(this, "IconPicture");
 			}
@@ -271,7 +271,7 @@ namespace pd.PdOOM
 
 		public bool set_IconPicture(string value, bool validate)
 		{
-			if ((object)Writer == null)
+			if (Writer == null)
 				throw new NotSupportedException();
 			bool result = Writer.SetProperty<string>(this, "IconPicture", value, validate);
 			if (validate)
@@ -287,7 +287,7 @@ namespace pd.PdOOM
 		{
 			get
 			{
-				if ((object)Reader == null)
+				if (Reader == null)
 					throw new NotSupportedException();
 				return Reader.GetProperty<IModelElement>(this, "Package");
 			}
@@ -300,7 +300,7 @@ namespace pd.PdOOM
 
 		public bool set_Package(IModelElement value, bool validate)
 		{
-			if ((object)Writer == null)
+			if (Writer == null)
 				throw new NotSupportedException();
 			bool result = Writer.SetProperty<IModelElement>(this, "Package", value, validate);
 			if (validate)

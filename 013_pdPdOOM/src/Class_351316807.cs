@@ -125,7 +125,7 @@ namespace pd.PdOOM
 			{
 				if (Reader == null)
 					throw new NotSupportedException();
-				return (IModelElement) Reader.GetProperty<IModelElement>(this, "MetaClass");
+				return Reader.GetProperty<IModelElement>(this, "MetaClass");
 			}
 
 			set
@@ -159,7 +159,7 @@ namespace pd.PdOOM
 			{
 				if (Reader == null)
 					throw new NotSupportedException();
-				return (IModelElement) Reader.GetProperty<IModelElement>(this, "Parent");
+				return Reader.GetProperty<IModelElement>(this, "Parent");
 			}
 
 			set
@@ -415,7 +415,7 @@ namespace pd.PdOOM
 			{
 				if (Reader == null)
 					throw new NotSupportedException();
-				return (IModelElement) Reader.GetProperty<IModelElement>(this, "Folder");
+				return Reader.GetProperty<IModelElement>(this, "Folder");
 			}
 
 			set
@@ -574,7 +574,7 @@ namespace pd.PdOOM
 			{
 				if (Reader == null)
 					throw new NotSupportedException();
-				return (IModelElement) Reader.GetProperty<IModelElement>(this, "Package");
+				return Reader.GetProperty<IModelElement>(this, "Package");
 			}
 
 			set
@@ -600,7 +600,7 @@ namespace pd.PdOOM
 			{
 				if (Reader == null)
 					throw new NotSupportedException();
-				return (IModelElement) Reader.GetProperty<IModelElement>(this, "ObjectLanguage");
+				return Reader.GetProperty<IModelElement>(this, "ObjectLanguage");
 			}
 
 			set
@@ -734,7 +734,7 @@ namespace pd.PdOOM
 			{
 				if (Reader == null)
 					throw new NotSupportedException();
-				return (IModelElement) Reader.GetProperty<IModelElement>(this, "GenerationOrigin");
+				return Reader.GetProperty<IModelElement>(this, "GenerationOrigin");
 			}
 
 			set
@@ -816,7 +816,7 @@ namespace pd.PdOOM
 			{
 				if (Reader == null)
 					throw new NotSupportedException();
-				return (IModelElement) Reader.GetProperty<IModelElement>(this, "StereotypeObject");
+				return Reader.GetProperty<IModelElement>(this, "StereotypeObject");
 			}
 
 			set
@@ -876,7 +876,7 @@ namespace pd.PdOOM
 			{
 				if (Reader == null)
 					throw new NotSupportedException();
-				return (IModelElement) Reader.GetProperty<IModelElement>(this, "DefaultDiagram");
+				return Reader.GetProperty<IModelElement>(this, "DefaultDiagram");
 			}
 
 			set
@@ -902,7 +902,7 @@ namespace pd.PdOOM
 			{
 				if (Reader == null)
 					throw new NotSupportedException();
-				return (IModelElement) Reader.GetProperty<IModelElement>(this, "Model");
+				return Reader.GetProperty<IModelElement>(this, "Model");
 			}
 
 			set
@@ -1014,7 +1014,7 @@ namespace pd.PdOOM
 			{
 				if (Reader == null)
 					throw new NotSupportedException();
-				return (IModelElement) Reader.GetProperty<IModelElement>(this, "MetaClassStereotypeObject");
+				return Reader.GetProperty<IModelElement>(this, "MetaClassStereotypeObject");
 			}
 
 			set
@@ -1040,7 +1040,7 @@ namespace pd.PdOOM
 			{
 				if (Reader == null)
 					throw new NotSupportedException();
-				return (IModelElement) Reader.GetProperty<IModelElement>(this, "DefaultMapping");
+				return Reader.GetProperty<IModelElement>(this, "DefaultMapping");
 			}
 
 			set
@@ -1092,7 +1092,7 @@ namespace pd.PdOOM
 			{
 				if (Reader == null)
 					throw new NotSupportedException();
-				return (IModelElement) Reader.GetProperty<IModelElement>(this, "Transformation");
+				return Reader.GetProperty<IModelElement>(this, "Transformation");
 			}
 
 			set
@@ -1204,7 +1204,7 @@ namespace pd.PdOOM
 			{
 				if (Reader == null)
 					throw new NotSupportedException();
-				return (IModelElement) Reader.GetProperty<IModelElement>(this, "ContainerClassifier");
+				return Reader.GetProperty<IModelElement>(this, "ContainerClassifier");
 			}
 
 			set
@@ -1230,7 +1230,7 @@ namespace pd.PdOOM
 			{
 				if (Reader == null)
 					throw new NotSupportedException();
-				return (IModelElement) Reader.GetProperty<IModelElement>(this, "MainContainerClassifier");
+				return Reader.GetProperty<IModelElement>(this, "MainContainerClassifier");
 			}
 
 			set
@@ -1256,7 +1256,7 @@ namespace pd.PdOOM
 			{
 				if (Reader == null)
 					throw new NotSupportedException();
-				return (IModelElement) Reader.GetProperty<IModelElement>(this, "FirstParent");
+				return Reader.GetProperty<IModelElement>(this, "FirstParent");
 			}
 
 			set
@@ -1605,7 +1605,7 @@ namespace pd.PdOOM
 			{
 				if (Reader == null)
 					throw new NotSupportedException();
-				return (IModelElement) Reader.GetProperty<IModelElement>(this, "PrimaryIdentifier");
+				return Reader.GetProperty<IModelElement>(this, "PrimaryIdentifier");
 			}
 
 			set
@@ -1828,7 +1828,7 @@ namespace pd.PdOOM
 			{
 				if (Reader == null)
 					throw new NotSupportedException();
-				return (IModelElement) Reader.GetProperty<IModelElement>(this, "Association");
+				return Reader.GetProperty<IModelElement>(this, "Association");
 			}
 
 			set
@@ -1940,7 +1940,7 @@ namespace pd.PdOOM
 			{
 				if (Reader == null)
 					throw new NotSupportedException();
-				return (IModelElement) Reader.GetProperty<IModelElement>(this, "StaticInitializer");
+				return Reader.GetProperty<IModelElement>(this, "StaticInitializer");
 			}
 
 			set
@@ -1996,7 +1996,7 @@ namespace pd.PdOOM
 			{
 				if (Reader == null)
 					throw new NotSupportedException();
-				return (IModelElement) Reader.GetProperty<IModelElement>(this, "WSComponent");
+				return Reader.GetProperty<IModelElement>(this, "WSComponent");
 			}
 
 			set
@@ -2048,7 +2048,7 @@ namespace pd.PdOOM
 			{
 				if (Reader == null)
 					throw new NotSupportedException();
-				return (IModelElement) Reader.GetProperty<IModelElement>(this, "WSSerialClass");
+				return Reader.GetProperty<IModelElement>(this, "WSSerialClass");
 			}
 
 			set
@@ -2074,7 +2074,7 @@ namespace pd.PdOOM
 			{
 				if (Reader == null)
 					throw new NotSupportedException();
-				return (IModelElement) Reader.GetProperty<IModelElement>(this, "WSDeserialClass");
+				return Reader.GetProperty<IModelElement>(this, "WSDeserialClass");
 			}
 
 			set
@@ -2188,7 +2188,7 @@ namespace pd.PdOOM
 			{
 				if (Reader == null)
 					throw new NotSupportedException();
-				return (IModelElement) Reader.GetProperty<IModelElement>(this, "GenericClassifier");
+				return Reader.GetProperty<IModelElement>(this, "GenericClassifier");
 			}
 
 			set
@@ -2244,7 +2244,7 @@ namespace pd.PdOOM
 			{
 				if (Reader == null)
 					throw new NotSupportedException();
-				return (Tuple) Reader.GetProperty<Tuple>(this, "DisplayInnerIcon");
+				return Reader.GetProperty<Tuple>(this, "DisplayInnerIcon");
 			}
 
 			set
@@ -2277,7 +2277,7 @@ namespace pd.PdOOM
 			{
 				if (Reader == null)
 					throw new NotSupportedException();
-				return (IModelElement) Reader.GetProperty<IModelElement>(this, "GeneCsfr");
+				return Reader.GetProperty<IModelElement>(this, "GeneCsfr");
 			}
 
 			set
@@ -2335,7 +2335,7 @@ namespace pd.PdOOM
 			{
 				if (Reader == null)
 					throw new NotSupportedException();
-				return (IModelElement) Reader.GetProperty<IModelElement>(this, "PreviewDiagram");
+				return Reader.GetProperty<IModelElement>(this, "PreviewDiagram");
 			}
 
 			set
@@ -2473,7 +2473,7 @@ namespace pd.PdOOM
 			{
 				if (Reader == null)
 					throw new NotSupportedException();
-				return (IModelElement) Reader.GetProperty<IModelElement>(this, "SourceReplication");
+				return Reader.GetProperty<IModelElement>(this, "SourceReplication");
 			}
 
 			set

@@ -27,7 +27,7 @@ namespace pd.PdOOM
 				}
 				// The Reader call is already typed as string, and the cast only restates that
 				// type. A null stored value therefore comes back as null.
-				return (string)Reader.GetProperty<string>(this, "Name");
+				return Reader.GetProperty<string>(this, "Name");
 			}
 			set
 			{
@@ -69,7 +69,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (string)Reader.GetProperty<string>(this, "Code");
+				return Reader.GetProperty<string>(this, "Code");
 			}
 			set
 			{
@@ -105,7 +105,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (global::Sybase.Modeling.NMap.Runtime.IModelElement)Reader.GetProperty<global::Sybase.Modeling.NMap.Runtime.IModelElement>(this, "MetaClass");
+				return Reader.GetProperty<global::Sybase.Modeling.NMap.Runtime.IModelElement>(this, "MetaClass");
 			}
 			set
 			{
@@ -136,7 +136,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (global::Sybase.Modeling.NMap.Runtime.IModelElement)Reader.GetProperty<global::Sybase.Modeling.NMap.Runtime.IModelElement>(this, "Parent");
+				return Reader.GetProperty<global::Sybase.Modeling.NMap.Runtime.IModelElement>(this, "Parent");
 			}
 			set
 			{
@@ -171,7 +171,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (string)Reader.GetProperty<string>(this, "DisplayName");
+				return Reader.GetProperty<string>(this, "DisplayName");
 			}
 			set
 			{
@@ -202,7 +202,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (string)Reader.GetProperty<string>(this, "ObjectType");
+				return Reader.GetProperty<string>(this, "ObjectType");
 			}
 			set
 			{
@@ -237,7 +237,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (string)Reader.GetProperty<string>(this, "CreationDate");
+				return Reader.GetProperty<string>(this, "CreationDate");
 			}
 			set
 			{
@@ -268,7 +268,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (string)Reader.GetProperty<string>(this, "ModificationDate");
+				return Reader.GetProperty<string>(this, "ModificationDate");
 			}
 			set
 			{
@@ -299,7 +299,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (string)Reader.GetProperty<string>(this, "ClassName");
+				return Reader.GetProperty<string>(this, "ClassName");
 			}
 			set
 			{
@@ -330,7 +330,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (global::Sybase.Modeling.NMap.Runtime.IModelElement)Reader.GetProperty<global::Sybase.Modeling.NMap.Runtime.IModelElement>(this, "Folder");
+				return Reader.GetProperty<global::Sybase.Modeling.NMap.Runtime.IModelElement>(this, "Folder");
 			}
 			set
 			{
@@ -361,7 +361,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (string)Reader.GetProperty<string>(this, "ShortDescription");
+				return Reader.GetProperty<string>(this, "ShortDescription");
 			}
 			set
 			{
@@ -392,7 +392,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (string)Reader.GetProperty<string>(this, "ClassKind");
+				return Reader.GetProperty<string>(this, "ClassKind");
 			}
 			set
 			{
@@ -423,7 +423,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (string)Reader.GetProperty<string>(this, "ObjectLocation");
+				return Reader.GetProperty<string>(this, "ObjectLocation");
 			}
 			set
 			{
@@ -458,7 +458,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (string)Reader.GetProperty<string>(this, "UOL");
+				return Reader.GetProperty<string>(this, "UOL");
 			}
 			set
 			{
@@ -489,7 +489,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (string)Reader.GetProperty<string>(this, "IconPicture");
+				return Reader.GetProperty<string>(this, "IconPicture");
 			}
 			set
 			{
@@ -520,7 +520,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (global::Sybase.Modeling.NMap.Runtime.IModelElement)Reader.GetProperty<global::Sybase.Modeling.NMap.Runtime.IModelElement>(this, "Package");
+				return Reader.GetProperty<global::Sybase.Modeling.NMap.Runtime.IModelElement>(this, "Package");
 			}
 			set
 			{
@@ -555,7 +555,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (global::Sybase.Modeling.NMap.Runtime.IModelElement)Reader.GetProperty<global::Sybase.Modeling.NMap.Runtime.IModelElement>(this, "Object");
+				return Reader.GetProperty<global::Sybase.Modeling.NMap.Runtime.IModelElement>(this, "Object");
 			}
 			set
 			{
@@ -590,7 +590,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (int)Reader.GetProperty<int>(this, "Height");
+				return Reader.GetProperty<int>(this, "Height");
 			}
 			set
 			{
@@ -625,7 +625,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (int)Reader.GetProperty<int>(this, "Width");
+				return Reader.GetProperty<int>(this, "Width");
 			}
 			set
 			{
@@ -661,7 +661,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (Sybase.Modeling.NMap.Runtime.Tuple)Reader.GetProperty<Sybase.Modeling.NMap.Runtime.Tuple>(this, "Rect");
+				return Reader.GetProperty<Sybase.Modeling.NMap.Runtime.Tuple>(this, "Rect");
 			}
 			set
 			{
@@ -699,7 +699,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (bool)Reader.GetProperty<bool>(this, "Shadow");
+				return Reader.GetProperty<bool>(this, "Shadow");
 			}
 			set
 			{
@@ -730,7 +730,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (bool)Reader.GetProperty<bool>(this, "AutoAdjustToText");
+				return Reader.GetProperty<bool>(this, "AutoAdjustToText");
 			}
 			set
 			{
@@ -765,7 +765,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (string)Reader.GetProperty<string>(this, "Flags");
+				return Reader.GetProperty<string>(this, "Flags");
 			}
 			set
 			{
@@ -796,7 +796,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (Sybase.Modeling.NMap.Runtime.Tuple)Reader.GetProperty<Sybase.Modeling.NMap.Runtime.Tuple>(this, "Position");
+				return Reader.GetProperty<Sybase.Modeling.NMap.Runtime.Tuple>(this, "Position");
 			}
 			set
 			{
@@ -827,7 +827,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (Sybase.Modeling.NMap.Runtime.Tuple)Reader.GetProperty<Sybase.Modeling.NMap.Runtime.Tuple>(this, "Size");
+				return Reader.GetProperty<Sybase.Modeling.NMap.Runtime.Tuple>(this, "Size");
 			}
 			set
 			{
@@ -862,7 +862,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (bool)Reader.GetProperty<bool>(this, "Hidden");
+				return Reader.GetProperty<bool>(this, "Hidden");
 			}
 			set
 			{
@@ -893,7 +893,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (bool)Reader.GetProperty<bool>(this, "Protected");
+				return Reader.GetProperty<bool>(this, "Protected");
 			}
 			set
 			{
@@ -928,7 +928,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (int)Reader.GetProperty<int>(this, "ShadowStyle");
+				return Reader.GetProperty<int>(this, "ShadowStyle");
 			}
 			set
 			{
@@ -964,7 +964,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (int)Reader.GetProperty<int>(this, "LineColor");
+				return Reader.GetProperty<int>(this, "LineColor");
 			}
 			set
 			{
@@ -995,7 +995,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (int)Reader.GetProperty<int>(this, "DashStyle");
+				return Reader.GetProperty<int>(this, "DashStyle");
 			}
 			set
 			{
@@ -1026,7 +1026,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (int)Reader.GetProperty<int>(this, "LineWidth");
+				return Reader.GetProperty<int>(this, "LineWidth");
 			}
 			set
 			{
@@ -1061,7 +1061,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (int)Reader.GetProperty<int>(this, "FillColor");
+				return Reader.GetProperty<int>(this, "FillColor");
 			}
 			set
 			{
@@ -1092,7 +1092,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (int)Reader.GetProperty<int>(this, "ShadowColor");
+				return Reader.GetProperty<int>(this, "ShadowColor");
 			}
 			set
 			{
@@ -1126,7 +1126,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (string)Reader.GetProperty<string>(this, "FontList");
+				return Reader.GetProperty<string>(this, "FontList");
 			}
 			set
 			{
@@ -1157,7 +1157,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (int)Reader.GetProperty<int>(this, "BrushStyle");
+				return Reader.GetProperty<int>(this, "BrushStyle");
 			}
 			set
 			{
@@ -1192,7 +1192,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (int)Reader.GetProperty<int>(this, "GradientFillMode");
+				return Reader.GetProperty<int>(this, "GradientFillMode");
 			}
 			set
 			{
@@ -1227,7 +1227,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (int)Reader.GetProperty<int>(this, "CustomPictureType");
+				return Reader.GetProperty<int>(this, "CustomPictureType");
 			}
 			set
 			{
@@ -1258,7 +1258,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (int)Reader.GetProperty<int>(this, "CustomTextMode");
+				return Reader.GetProperty<int>(this, "CustomTextMode");
 			}
 			set
 			{
@@ -1293,7 +1293,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (string)Reader.GetProperty<string>(this, "BackgroundPictureID");
+				return Reader.GetProperty<string>(this, "BackgroundPictureID");
 			}
 			set
 			{
@@ -1324,7 +1324,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (string)Reader.GetProperty<string>(this, "CustomPictureID");
+				return Reader.GetProperty<string>(this, "CustomPictureID");
 			}
 			set
 			{
@@ -1355,7 +1355,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (string)Reader.GetProperty<string>(this, "BackgroundPictureFile");
+				return Reader.GetProperty<string>(this, "BackgroundPictureFile");
 			}
 			set
 			{
@@ -1390,7 +1390,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (string)Reader.GetProperty<string>(this, "CustomPictureFile");
+				return Reader.GetProperty<string>(this, "CustomPictureFile");
 			}
 			set
 			{
@@ -1421,7 +1421,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (int)Reader.GetProperty<int>(this, "CustomShapeType");
+				return Reader.GetProperty<int>(this, "CustomShapeType");
 			}
 			set
 			{
@@ -1456,7 +1456,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (string)Reader.GetProperty<string>(this, "SubObjects");
+				return Reader.GetProperty<string>(this, "SubObjects");
 			}
 			set
 			{
@@ -1487,7 +1487,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (int)Reader.GetProperty<int>(this, "GradientEndColor");
+				return Reader.GetProperty<int>(this, "GradientEndColor");
 			}
 			set
 			{
@@ -1518,7 +1518,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (int)Reader.GetProperty<int>(this, "PictureFillMode");
+				return Reader.GetProperty<int>(this, "PictureFillMode");
 			}
 			set
 			{
@@ -1549,7 +1549,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (bool)Reader.GetProperty<bool>(this, "Transparent");
+				return Reader.GetProperty<bool>(this, "Transparent");
 			}
 			set
 			{
@@ -1584,7 +1584,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (bool)Reader.GetProperty<bool>(this, "KeepAspect");
+				return Reader.GetProperty<bool>(this, "KeepAspect");
 			}
 			set
 			{
@@ -1615,7 +1615,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (bool)Reader.GetProperty<bool>(this, "KeepCenter");
+				return Reader.GetProperty<bool>(this, "KeepCenter");
 			}
 			set
 			{
@@ -1646,7 +1646,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (bool)Reader.GetProperty<bool>(this, "KeepSize");
+				return Reader.GetProperty<bool>(this, "KeepSize");
 			}
 			set
 			{
@@ -1681,7 +1681,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (bool)Reader.GetProperty<bool>(this, "ManuallyResized");
+				return Reader.GetProperty<bool>(this, "ManuallyResized");
 			}
 			set
 			{
@@ -1716,7 +1716,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (global::Sybase.Modeling.NMap.Runtime.IModelElement)Reader.GetProperty<global::Sybase.Modeling.NMap.Runtime.IModelElement>(this, "Diagram");
+				return Reader.GetProperty<global::Sybase.Modeling.NMap.Runtime.IModelElement>(this, "Diagram");
 			}
 			set
 			{
@@ -1747,7 +1747,7 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				return (Sybase.Modeling.NMap.Runtime.Tuple)Reader.GetProperty<Sybase.Modeling.NMap.Runtime.Tuple>(this, "RelatedPosition");
+				return Reader.GetProperty<Sybase.Modeling.NMap.Runtime.Tuple>(this, "RelatedPosition");
 			}
 			set
 			{

@@ -19,7 +19,7 @@ namespace pd.PdOOM
             // Getters need a Reader and setters need a Writer, checked separately, so an element
             // may be readable but not writable, or the reverse. A missing one raises
             // NotSupportedException rather than returning a default.
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<string>((IModelElement) this, "Name"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<string>(this, "Name"); }
             // The setter forces the write and discards the bool, so an assignment gives no sign of
             // failure. Call set_Name with validate true when the outcome matters.
             set { const bool validate = false; set_Name(value, validate); }
@@ -36,7 +36,7 @@ namespace pd.PdOOM
             if (Writer == null) throw new NotSupportedException();
             // Writer still receives the validate flag, so the same call serves both the checked
             // and the forced write.
-            bool result = Writer.SetProperty<string>((IModelElement) this, "Name", value, validate);
+            bool result = Writer.SetProperty<string>(this, "Name", value, validate);
             // With validate false, Writer's result is dropped and the method reports true even if
             // the runtime refused the value. Callers needing a real answer must pass true.
             if (validate) return result;
@@ -48,7 +48,7 @@ namespace pd.PdOOM
         /// </summary>
         /// <value>A string</value>
         public string Code {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<string>((IModelElement) this, "Code"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<string>(this, "Code"); }
             set { const bool validate = false; set_Code(value, validate); }
         }
 
@@ -60,7 +60,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_Code(string value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<string>((IModelElement) this, "Code", value, validate);
+            bool result = Writer.SetProperty<string>(this, "Code", value, validate);
             if (validate) return result;
             return true;
         }
@@ -72,7 +72,7 @@ namespace pd.PdOOM
         public IModelElement MetaClass {
             // The key string, not the C# property name, selects the runtime property, so the two
             // must stay in step.
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<IModelElement>((IModelElement) this, "MetaClass"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<IModelElement>(this, "MetaClass"); }
             set { const bool validate = false; set_MetaClass(value, validate); }
         }
 
@@ -84,7 +84,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_MetaClass(IModelElement value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<IModelElement>((IModelElement) this, "MetaClass", value, validate);
+            bool result = Writer.SetProperty<IModelElement>(this, "MetaClass", value, validate);
             if (validate) return result;
             return true;
         }
@@ -94,7 +94,7 @@ namespace pd.PdOOM
         /// </summary>
         /// <value>A model element</value>
         public IModelElement Parent {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<IModelElement>((IModelElement) this, "Parent"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<IModelElement>(this, "Parent"); }
             set { const bool validate = false; set_Parent(value, validate); }
         }
 
@@ -106,7 +106,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_Parent(IModelElement value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<IModelElement>((IModelElement) this, "Parent", value, validate);
+            bool result = Writer.SetProperty<IModelElement>(this, "Parent", value, validate);
             if (validate) return result;
             return true;
         }
@@ -116,7 +116,7 @@ namespace pd.PdOOM
         /// </summary>
         /// <value>A string</value>
         public string DisplayName {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<string>((IModelElement) this, "DisplayName"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<string>(this, "DisplayName"); }
             set { const bool validate = false; set_DisplayName(value, validate); }
         }
 
@@ -128,7 +128,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_DisplayName(string value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<string>((IModelElement) this, "DisplayName", value, validate);
+            bool result = Writer.SetProperty<string>(this, "DisplayName", value, validate);
             if (validate) return result;
             return true;
         }
@@ -138,7 +138,7 @@ namespace pd.PdOOM
         /// </summary>
         /// <value>A string</value>
         public string ObjectType {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<string>((IModelElement) this, "ObjectType"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<string>(this, "ObjectType"); }
             set { const bool validate = false; set_ObjectType(value, validate); }
         }
 
@@ -150,7 +150,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_ObjectType(string value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<string>((IModelElement) this, "ObjectType", value, validate);
+            bool result = Writer.SetProperty<string>(this, "ObjectType", value, validate);
             if (validate) return result;
             return true;
         }
@@ -160,7 +160,7 @@ namespace pd.PdOOM
         /// </summary>
         /// <value>A string</value>
         public string CreationDate {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<string>((IModelElement) this, "CreationDate"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<string>(this, "CreationDate"); }
             set { const bool validate = false; set_CreationDate(value, validate); }
         }
 
@@ -172,7 +172,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_CreationDate(string value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<string>((IModelElement) this, "CreationDate", value, validate);
+            bool result = Writer.SetProperty<string>(this, "CreationDate", value, validate);
             if (validate) return result;
             return true;
         }
@@ -182,7 +182,7 @@ namespace pd.PdOOM
         /// </summary>
         /// <value>A string</value>
         public string ModificationDate {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<string>((IModelElement) this, "ModificationDate"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<string>(this, "ModificationDate"); }
             set { const bool validate = false; set_ModificationDate(value, validate); }
         }
 
@@ -194,7 +194,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_ModificationDate(string value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<string>((IModelElement) this, "ModificationDate", value, validate);
+            bool result = Writer.SetProperty<string>(this, "ModificationDate", value, validate);
             if (validate) return result;
             return true;
         }
@@ -204,7 +204,7 @@ namespace pd.PdOOM
         /// </summary>
         /// <value>A string</value>
         public string ClassName {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<string>((IModelElement) this, "ClassName"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<string>(this, "ClassName"); }
             set { const bool validate = false; set_ClassName(value, validate); }
         }
 
@@ -216,7 +216,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_ClassName(string value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<string>((IModelElement) this, "ClassName", value, validate);
+            bool result = Writer.SetProperty<string>(this, "ClassName", value, validate);
             if (validate) return result;
             return true;
         }
@@ -226,7 +226,7 @@ namespace pd.PdOOM
         /// </summary>
         /// <value>A model element</value>
         public IModelElement Folder {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<IModelElement>((IModelElement) this, "Folder"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<IModelElement>(this, "Folder"); }
             set { const bool validate = false; set_Folder(value, validate); }
         }
 
@@ -238,7 +238,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_Folder(IModelElement value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<IModelElement>((IModelElement) this, "Folder", value, validate);
+            bool result = Writer.SetProperty<IModelElement>(this, "Folder", value, validate);
             if (validate) return result;
             return true;
         }
@@ -248,7 +248,7 @@ namespace pd.PdOOM
         /// </summary>
         /// <value>A string</value>
         public string ShortDescription {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<string>((IModelElement) this, "ShortDescription"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<string>(this, "ShortDescription"); }
             set { const bool validate = false; set_ShortDescription(value, validate); }
         }
 
@@ -260,7 +260,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_ShortDescription(string value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<string>((IModelElement) this, "ShortDescription", value, validate);
+            bool result = Writer.SetProperty<string>(this, "ShortDescription", value, validate);
             if (validate) return result;
             return true;
         }
@@ -270,7 +270,7 @@ namespace pd.PdOOM
         /// </summary>
         /// <value>A string</value>
         public string ClassKind {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<string>((IModelElement) this, "ClassKind"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<string>(this, "ClassKind"); }
             set { const bool validate = false; set_ClassKind(value, validate); }
         }
 
@@ -282,7 +282,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_ClassKind(string value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<string>((IModelElement) this, "ClassKind", value, validate);
+            bool result = Writer.SetProperty<string>(this, "ClassKind", value, validate);
             if (validate) return result;
             return true;
         }
@@ -292,7 +292,7 @@ namespace pd.PdOOM
         /// </summary>
         /// <value>A string</value>
         public string ObjectLocation {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<string>((IModelElement) this, "ObjectLocation"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<string>(this, "ObjectLocation"); }
             set { const bool validate = false; set_ObjectLocation(value, validate); }
         }
 
@@ -304,7 +304,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_ObjectLocation(string value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<string>((IModelElement) this, "ObjectLocation", value, validate);
+            bool result = Writer.SetProperty<string>(this, "ObjectLocation", value, validate);
             if (validate) return result;
             return true;
         }
@@ -314,7 +314,7 @@ namespace pd.PdOOM
         /// </summary>
         /// <value>A string</value>
         public string UOL {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<string>((IModelElement) this, "UOL"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<string>(this, "UOL"); }
             set { const bool validate = false; set_UOL(value, validate); }
         }
 
@@ -326,7 +326,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_UOL(string value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<string>((IModelElement) this, "UOL", value, validate);
+            bool result = Writer.SetProperty<string>(this, "UOL", value, validate);
             if (validate) return result;
             return true;
         }
@@ -336,7 +336,7 @@ namespace pd.PdOOM
         /// </summary>
         /// <value>A string</value>
         public string IconPicture {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<string>((IModelElement) this, "IconPicture"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<string>(this, "IconPicture"); }
             set { const bool validate = false; set_IconPicture(value, validate); }
         }
 
@@ -348,7 +348,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_IconPicture(string value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<string>((IModelElement) this, "IconPicture", value, validate);
+            bool result = Writer.SetProperty<string>(this, "IconPicture", value, validate);
             if (validate) return result;
             return true;
         }
@@ -358,7 +358,7 @@ namespace pd.PdOOM
         /// </summary>
         /// <value>A model element</value>
         public IModelElement Package {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<IModelElement>((IModelElement) this, "Package"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<IModelElement>(this, "Package"); }
             set { const bool validate = false; set_Package(value, validate); }
         }
 
@@ -370,7 +370,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_Package(IModelElement value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<IModelElement>((IModelElement) this, "Package", value, validate);
+            bool result = Writer.SetProperty<IModelElement>(this, "Package", value, validate);
             if (validate) return result;
             return true;
         }
@@ -381,7 +381,7 @@ namespace pd.PdOOM
         /// <value>A Tuple</value>
         public Tuple CenterTextOffset {
             // Tuple here is the runtime's Tuple through the using alias, not System.Tuple.
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<Tuple>((IModelElement) this, "CenterTextOffset"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<Tuple>(this, "CenterTextOffset"); }
             set { const bool validate = false; set_CenterTextOffset(value, validate); }
         }
 
@@ -393,7 +393,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_CenterTextOffset(Tuple value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<Tuple>((IModelElement) this, "CenterTextOffset", value, validate);
+            bool result = Writer.SetProperty<Tuple>(this, "CenterTextOffset", value, validate);
             if (validate) return result;
             return true;
         }
@@ -403,7 +403,7 @@ namespace pd.PdOOM
         /// </summary>
         /// <value>A Tuple</value>
         public Tuple SourceTextOffset {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<Tuple>((IModelElement) this, "SourceTextOffset"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<Tuple>(this, "SourceTextOffset"); }
             set { const bool validate = false; set_SourceTextOffset(value, validate); }
         }
 
@@ -415,7 +415,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_SourceTextOffset(Tuple value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<Tuple>((IModelElement) this, "SourceTextOffset", value, validate);
+            bool result = Writer.SetProperty<Tuple>(this, "SourceTextOffset", value, validate);
             if (validate) return result;
             return true;
         }
@@ -425,7 +425,7 @@ namespace pd.PdOOM
         /// </summary>
         /// <value>A Tuple</value>
         public Tuple DestinationTextOffset {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<Tuple>((IModelElement) this, "DestinationTextOffset"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<Tuple>(this, "DestinationTextOffset"); }
             set { const bool validate = false; set_DestinationTextOffset(value, validate); }
         }
 
@@ -437,7 +437,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_DestinationTextOffset(Tuple value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<Tuple>((IModelElement) this, "DestinationTextOffset", value, validate);
+            bool result = Writer.SetProperty<Tuple>(this, "DestinationTextOffset", value, validate);
             if (validate) return result;
             return true;
         }
@@ -447,7 +447,7 @@ namespace pd.PdOOM
         /// </summary>
         /// <value>A model element</value>
         public IModelElement Object {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<IModelElement>((IModelElement) this, "Object"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<IModelElement>(this, "Object"); }
             set { const bool validate = false; set_Object(value, validate); }
         }
 
@@ -459,7 +459,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_Object(IModelElement value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<IModelElement>((IModelElement) this, "Object", value, validate);
+            bool result = Writer.SetProperty<IModelElement>(this, "Object", value, validate);
             if (validate) return result;
             return true;
         }
@@ -471,7 +471,7 @@ namespace pd.PdOOM
         public int CenterTextWidth {
             // Value-type getters use GetProperty<int>, so the type argument must match how the
             // runtime stores the property.
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<int>((IModelElement) this, "CenterTextWidth"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<int>(this, "CenterTextWidth"); }
             set { const bool validate = false; set_CenterTextWidth(value, validate); }
         }
 
@@ -483,7 +483,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_CenterTextWidth(int value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<int>((IModelElement) this, "CenterTextWidth", value, validate);
+            bool result = Writer.SetProperty<int>(this, "CenterTextWidth", value, validate);
             if (validate) return result;
             return true;
         }
@@ -493,7 +493,7 @@ namespace pd.PdOOM
         /// </summary>
         /// <value>An Integer</value>
         public int SourceTextWidth {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<int>((IModelElement) this, "SourceTextWidth"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<int>(this, "SourceTextWidth"); }
             set { const bool validate = false; set_SourceTextWidth(value, validate); }
         }
 
@@ -505,7 +505,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_SourceTextWidth(int value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<int>((IModelElement) this, "SourceTextWidth", value, validate);
+            bool result = Writer.SetProperty<int>(this, "SourceTextWidth", value, validate);
             if (validate) return result;
             return true;
         }
@@ -515,7 +515,7 @@ namespace pd.PdOOM
         /// </summary>
         /// <value>An Integer</value>
         public int DestinationTextWidth {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<int>((IModelElement) this, "DestinationTextWidth"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<int>(this, "DestinationTextWidth"); }
             set { const bool validate = false; set_DestinationTextWidth(value, validate); }
         }
 
@@ -527,7 +527,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_DestinationTextWidth(int value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<int>((IModelElement) this, "DestinationTextWidth", value, validate);
+            bool result = Writer.SetProperty<int>(this, "DestinationTextWidth", value, validate);
             if (validate) return result;
             return true;
         }
@@ -537,7 +537,7 @@ namespace pd.PdOOM
         /// </summary>
         /// <value>An Integer</value>
         public int Height {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<int>((IModelElement) this, "Height"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<int>(this, "Height"); }
             set { const bool validate = false; set_Height(value, validate); }
         }
 
@@ -549,7 +549,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_Height(int value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<int>((IModelElement) this, "Height", value, validate);
+            bool result = Writer.SetProperty<int>(this, "Height", value, validate);
             if (validate) return result;
             return true;
         }
@@ -559,7 +559,7 @@ namespace pd.PdOOM
         /// </summary>
         /// <value>An Integer</value>
         public int Width {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<int>((IModelElement) this, "Width"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<int>(this, "Width"); }
             set { const bool validate = false; set_Width(value, validate); }
         }
 
@@ -571,7 +571,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_Width(int value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<int>((IModelElement) this, "Width", value, validate);
+            bool result = Writer.SetProperty<int>(this, "Width", value, validate);
             if (validate) return result;
             return true;
         }
@@ -581,7 +581,7 @@ namespace pd.PdOOM
         /// </summary>
         /// <value>An Integer</value>
         public int DistanceFromILink {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<int>((IModelElement) this, "DistanceFromILink"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<int>(this, "DistanceFromILink"); }
             set { const bool validate = false; set_DistanceFromILink(value, validate); }
         }
 
@@ -593,7 +593,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_DistanceFromILink(int value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<int>((IModelElement) this, "DistanceFromILink", value, validate);
+            bool result = Writer.SetProperty<int>(this, "DistanceFromILink", value, validate);
             if (validate) return result;
             return true;
         }
@@ -604,7 +604,7 @@ namespace pd.PdOOM
         /// <value>An Integer</value>
         public int PercentOfLinkLength {
             // Stored as a plain int. No range such as 0 to 100 is enforced in this class.
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<int>((IModelElement) this, "PercentOfLinkLength"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<int>(this, "PercentOfLinkLength"); }
             set { const bool validate = false; set_PercentOfLinkLength(value, validate); }
         }
 
@@ -616,7 +616,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_PercentOfLinkLength(int value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<int>((IModelElement) this, "PercentOfLinkLength", value, validate);
+            bool result = Writer.SetProperty<int>(this, "PercentOfLinkLength", value, validate);
             if (validate) return result;
             return true;
         }
@@ -626,7 +626,7 @@ namespace pd.PdOOM
         /// </summary>
         /// <value>A Tuple</value>
         public Tuple DestinationAnchorOffset {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<Tuple>((IModelElement) this, "DestinationAnchorOffset"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<Tuple>(this, "DestinationAnchorOffset"); }
             set { const bool validate = false; set_DestinationAnchorOffset(value, validate); }
         }
 
@@ -638,7 +638,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_DestinationAnchorOffset(Tuple value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<Tuple>((IModelElement) this, "DestinationAnchorOffset", value, validate);
+            bool result = Writer.SetProperty<Tuple>(this, "DestinationAnchorOffset", value, validate);
             if (validate) return result;
             return true;
         }
@@ -648,7 +648,7 @@ namespace pd.PdOOM
         /// </summary>
         /// <value>A Tuple</value>
         public Tuple Rect {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<Tuple>((IModelElement) this, "Rect"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<Tuple>(this, "Rect"); }
             set { const bool validate = false; set_Rect(value, validate); }
         }
 
@@ -660,7 +660,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_Rect(Tuple value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<Tuple>((IModelElement) this, "Rect", value, validate);
+            bool result = Writer.SetProperty<Tuple>(this, "Rect", value, validate);
             if (validate) return result;
             return true;
         }
@@ -672,7 +672,7 @@ namespace pd.PdOOM
         public bool Shadow {
             // Bool properties have the same forced, silent write on assignment as every other
             // property.
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<bool>((IModelElement) this, "Shadow"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<bool>(this, "Shadow"); }
             set { const bool validate = false; set_Shadow(value, validate); }
         }
 
@@ -684,7 +684,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_Shadow(bool value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<bool>((IModelElement) this, "Shadow", value, validate);
+            bool result = Writer.SetProperty<bool>(this, "Shadow", value, validate);
             if (validate) return result;
             return true;
         }
@@ -695,7 +695,7 @@ namespace pd.PdOOM
         /// <value>A Tuple</value>
         public Tuple ListOfPoints {
             // Stored as a single Tuple. The points are neither counted nor checked here.
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<Tuple>((IModelElement) this, "ListOfPoints"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<Tuple>(this, "ListOfPoints"); }
             set { const bool validate = false; set_ListOfPoints(value, validate); }
         }
 
@@ -707,7 +707,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_ListOfPoints(Tuple value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<Tuple>((IModelElement) this, "ListOfPoints", value, validate);
+            bool result = Writer.SetProperty<Tuple>(this, "ListOfPoints", value, validate);
             if (validate) return result;
             return true;
         }
@@ -717,7 +717,7 @@ namespace pd.PdOOM
         /// </summary>
         /// <value>An Integer</value>
         public int CornerStyle {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<int>((IModelElement) this, "CornerStyle"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<int>(this, "CornerStyle"); }
             set { const bool validate = false; set_CornerStyle(value, validate); }
         }
 
@@ -729,7 +729,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_CornerStyle(int value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<int>((IModelElement) this, "CornerStyle", value, validate);
+            bool result = Writer.SetProperty<int>(this, "CornerStyle", value, validate);
             if (validate) return result;
             return true;
         }
@@ -739,7 +739,7 @@ namespace pd.PdOOM
         /// </summary>
         /// <value>An Integer</value>
         public int ArrowStyle {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<int>((IModelElement) this, "ArrowStyle"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<int>(this, "ArrowStyle"); }
             set { const bool validate = false; set_ArrowStyle(value, validate); }
         }
 
@@ -751,7 +751,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_ArrowStyle(int value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<int>((IModelElement) this, "ArrowStyle", value, validate);
+            bool result = Writer.SetProperty<int>(this, "ArrowStyle", value, validate);
             if (validate) return result;
             return true;
         }
@@ -762,7 +762,7 @@ namespace pd.PdOOM
         /// <value>A string</value>
         public string Flags {
             // Held as a string, not an enum or int. No parsing happens in this class.
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<string>((IModelElement) this, "Flags"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<string>(this, "Flags"); }
             set { const bool validate = false; set_Flags(value, validate); }
         }
 
@@ -774,7 +774,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_Flags(string value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<string>((IModelElement) this, "Flags", value, validate);
+            bool result = Writer.SetProperty<string>(this, "Flags", value, validate);
             if (validate) return result;
             return true;
         }
@@ -784,7 +784,7 @@ namespace pd.PdOOM
         /// </summary>
         /// <value>A Tuple</value>
         public Tuple LinkPosition {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<Tuple>((IModelElement) this, "LinkPosition"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<Tuple>(this, "LinkPosition"); }
             set { const bool validate = false; set_LinkPosition(value, validate); }
         }
 
@@ -796,7 +796,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_LinkPosition(Tuple value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<Tuple>((IModelElement) this, "LinkPosition", value, validate);
+            bool result = Writer.SetProperty<Tuple>(this, "LinkPosition", value, validate);
             if (validate) return result;
             return true;
         }
@@ -806,7 +806,7 @@ namespace pd.PdOOM
         /// </summary>
         /// <value>A Tuple</value>
         public Tuple LinkSize {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<Tuple>((IModelElement) this, "LinkSize"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<Tuple>(this, "LinkSize"); }
             set { const bool validate = false; set_LinkSize(value, validate); }
         }
 
@@ -818,7 +818,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_LinkSize(Tuple value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<Tuple>((IModelElement) this, "LinkSize", value, validate);
+            bool result = Writer.SetProperty<Tuple>(this, "LinkSize", value, validate);
             if (validate) return result;
             return true;
         }
@@ -828,7 +828,7 @@ namespace pd.PdOOM
         /// </summary>
         /// <value>A Boolean</value>
         public bool Hidden {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<bool>((IModelElement) this, "Hidden"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<bool>(this, "Hidden"); }
             set { const bool validate = false; set_Hidden(value, validate); }
         }
 
@@ -840,7 +840,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_Hidden(bool value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<bool>((IModelElement) this, "Hidden", value, validate);
+            bool result = Writer.SetProperty<bool>(this, "Hidden", value, validate);
             if (validate) return result;
             return true;
         }
@@ -850,7 +850,7 @@ namespace pd.PdOOM
         /// </summary>
         /// <value>A Boolean</value>
         public bool Protected {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<bool>((IModelElement) this, "Protected"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<bool>(this, "Protected"); }
             set { const bool validate = false; set_Protected(value, validate); }
         }
 
@@ -862,7 +862,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_Protected(bool value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<bool>((IModelElement) this, "Protected", value, validate);
+            bool result = Writer.SetProperty<bool>(this, "Protected", value, validate);
             if (validate) return result;
             return true;
         }
@@ -872,7 +872,7 @@ namespace pd.PdOOM
         /// </summary>
         /// <value>An Integer</value>
         public int ShadowStyle {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<int>((IModelElement) this, "ShadowStyle"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<int>(this, "ShadowStyle"); }
             set { const bool validate = false; set_ShadowStyle(value, validate); }
         }
 
@@ -884,7 +884,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_ShadowStyle(int value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<int>((IModelElement) this, "ShadowStyle", value, validate);
+            bool result = Writer.SetProperty<int>(this, "ShadowStyle", value, validate);
             if (validate) return result;
             return true;
         }
@@ -894,7 +894,7 @@ namespace pd.PdOOM
         /// </summary>
         /// <value>An Integer</value>
         public int LineColor {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<int>((IModelElement) this, "LineColor"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<int>(this, "LineColor"); }
             set { const bool validate = false; set_LineColor(value, validate); }
         }
 
@@ -906,7 +906,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_LineColor(int value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<int>((IModelElement) this, "LineColor", value, validate);
+            bool result = Writer.SetProperty<int>(this, "LineColor", value, validate);
             if (validate) return result;
             return true;
         }
@@ -916,7 +916,7 @@ namespace pd.PdOOM
         /// </summary>
         /// <value>An Integer</value>
         public int DashStyle {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<int>((IModelElement) this, "DashStyle"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<int>(this, "DashStyle"); }
             set { const bool validate = false; set_DashStyle(value, validate); }
         }
 
@@ -928,7 +928,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_DashStyle(int value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<int>((IModelElement) this, "DashStyle", value, validate);
+            bool result = Writer.SetProperty<int>(this, "DashStyle", value, validate);
             if (validate) return result;
             return true;
         }
@@ -938,7 +938,7 @@ namespace pd.PdOOM
         /// </summary>
         /// <value>An Integer</value>
         public int LineWidth {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<int>((IModelElement) this, "LineWidth"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<int>(this, "LineWidth"); }
             set { const bool validate = false; set_LineWidth(value, validate); }
         }
 
@@ -950,7 +950,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_LineWidth(int value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<int>((IModelElement) this, "LineWidth", value, validate);
+            bool result = Writer.SetProperty<int>(this, "LineWidth", value, validate);
             if (validate) return result;
             return true;
         }
@@ -960,7 +960,7 @@ namespace pd.PdOOM
         /// </summary>
         /// <value>An Integer</value>
         public int ShadowColor {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<int>((IModelElement) this, "ShadowColor"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<int>(this, "ShadowColor"); }
             set { const bool validate = false; set_ShadowColor(value, validate); }
         }
 
@@ -972,7 +972,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_ShadowColor(int value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<int>((IModelElement) this, "ShadowColor", value, validate);
+            bool result = Writer.SetProperty<int>(this, "ShadowColor", value, validate);
             if (validate) return result;
             return true;
         }
@@ -982,7 +982,7 @@ namespace pd.PdOOM
         /// </summary>
         /// <value>A string</value>
         public string FontList {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<string>((IModelElement) this, "FontList"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<string>(this, "FontList"); }
             set { const bool validate = false; set_FontList(value, validate); }
         }
 
@@ -994,7 +994,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_FontList(string value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<string>((IModelElement) this, "FontList", value, validate);
+            bool result = Writer.SetProperty<string>(this, "FontList", value, validate);
             if (validate) return result;
             return true;
         }
@@ -1004,7 +1004,7 @@ namespace pd.PdOOM
         /// </summary>
         /// <value>An Integer</value>
         public int AutomaticRoutingState {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<int>((IModelElement) this, "AutomaticRoutingState"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<int>(this, "AutomaticRoutingState"); }
             set { const bool validate = false; set_AutomaticRoutingState(value, validate); }
         }
 
@@ -1016,7 +1016,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_AutomaticRoutingState(int value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<int>((IModelElement) this, "AutomaticRoutingState", value, validate);
+            bool result = Writer.SetProperty<int>(this, "AutomaticRoutingState", value, validate);
             if (validate) return result;
             return true;
         }
@@ -1026,7 +1026,7 @@ namespace pd.PdOOM
         /// </summary>
         /// <value>A Boolean</value>
         public bool IsAutomaticRoutingSupported {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<bool>((IModelElement) this, "IsAutomaticRoutingSupported"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<bool>(this, "IsAutomaticRoutingSupported"); }
             set { const bool validate = false; set_IsAutomaticRoutingSupported(value, validate); }
         }
 
@@ -1038,7 +1038,7 @@ namespace pd.PdOOM
         /// <returns>True if validate if false or if the action is valid, false otherwise</returns>
         public bool set_IsAutomaticRoutingSupported(bool value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<bool>((IModelElement) this, "IsAutomaticRoutingSupported", value, validate);
+            bool result = Writer.SetProperty<bool>(this, "IsAutomaticRoutingSupported", value, validate);
             if (validate) return result;
             return true;
         }
@@ -1048,7 +1048,7 @@ namespace pd.PdOOM
         /// through Reader, and the plain setter forces the write and swallows the result.
         /// </summary>
         public IModelElement SourceSymbol {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<IModelElement>((IModelElement) this, "SourceSymbol"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<IModelElement>(this, "SourceSymbol"); }
             set { const bool validate = false; set_SourceSymbol(value, validate); }
         }
 
@@ -1057,7 +1057,7 @@ namespace pd.PdOOM
         /// </summary>
         public bool set_SourceSymbol(IModelElement value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<IModelElement>((IModelElement) this, "SourceSymbol", value, validate);
+            bool result = Writer.SetProperty<IModelElement>(this, "SourceSymbol", value, validate);
             if (validate) return result;
             return true;
         }
@@ -1067,7 +1067,7 @@ namespace pd.PdOOM
         /// setter never validates.
         /// </summary>
         public IModelElement DestinationSymbol {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<IModelElement>((IModelElement) this, "DestinationSymbol"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<IModelElement>(this, "DestinationSymbol"); }
             set { const bool validate = false; set_DestinationSymbol(value, validate); }
         }
 
@@ -1076,7 +1076,7 @@ namespace pd.PdOOM
         /// </summary>
         public bool set_DestinationSymbol(IModelElement value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<IModelElement>((IModelElement) this, "DestinationSymbol", value, validate);
+            bool result = Writer.SetProperty<IModelElement>(this, "DestinationSymbol", value, validate);
             if (validate) return result;
             return true;
         }
@@ -1086,7 +1086,7 @@ namespace pd.PdOOM
         /// does not rename the key.
         /// </summary>
         public IModelElement Diagram {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<IModelElement>((IModelElement) this, "Diagram"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<IModelElement>(this, "Diagram"); }
             set { const bool validate = false; set_Diagram(value, validate); }
         }
 
@@ -1095,7 +1095,7 @@ namespace pd.PdOOM
         /// </summary>
         public bool set_Diagram(IModelElement value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<IModelElement>((IModelElement) this, "Diagram", value, validate);
+            bool result = Writer.SetProperty<IModelElement>(this, "Diagram", value, validate);
             if (validate) return result;
             return true;
         }
@@ -1104,7 +1104,7 @@ namespace pd.PdOOM
         /// A string value; its format is left to the runtime and is not checked here.
         /// </summary>
         public string SymbolContent {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<string>((IModelElement) this, "SymbolContent"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<string>(this, "SymbolContent"); }
             set { const bool validate = false; set_SymbolContent(value, validate); }
         }
 
@@ -1113,7 +1113,7 @@ namespace pd.PdOOM
         /// </summary>
         public bool set_SymbolContent(string value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<string>((IModelElement) this, "SymbolContent", value, validate);
+            bool result = Writer.SetProperty<string>(this, "SymbolContent", value, validate);
             if (validate) return result;
             return true;
         }
@@ -1122,7 +1122,7 @@ namespace pd.PdOOM
         /// A string read by key. Nothing in this class parses or checks it.
         /// </summary>
         public string SubSymbolsLayout {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<string>((IModelElement) this, "SubSymbolsLayout"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<string>(this, "SubSymbolsLayout"); }
             set { const bool validate = false; set_SubSymbolsLayout(value, validate); }
         }
 
@@ -1131,7 +1131,7 @@ namespace pd.PdOOM
         /// </summary>
         public bool set_SubSymbolsLayout(string value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<string>((IModelElement) this, "SubSymbolsLayout", value, validate);
+            bool result = Writer.SetProperty<string>(this, "SubSymbolsLayout", value, validate);
             if (validate) return result;
             return true;
         }
@@ -1140,7 +1140,7 @@ namespace pd.PdOOM
         /// A Tuple value; its contents are not inspected here.
         /// </summary>
         public Tuple RelatedPosition {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<Tuple>((IModelElement) this, "RelatedPosition"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetProperty<Tuple>(this, "RelatedPosition"); }
             set { const bool validate = false; set_RelatedPosition(value, validate); }
         }
 
@@ -1149,7 +1149,7 @@ namespace pd.PdOOM
         /// </summary>
         public bool set_RelatedPosition(Tuple value, bool validate) {
             if (Writer == null) throw new NotSupportedException();
-            bool result = Writer.SetProperty<Tuple>((IModelElement) this, "RelatedPosition", value, validate);
+            bool result = Writer.SetProperty<Tuple>(this, "RelatedPosition", value, validate);
             if (validate) return result;
             return true;
         }
@@ -1159,7 +1159,7 @@ namespace pd.PdOOM
         /// class. The string key must match the runtime's relation name exactly.
         /// </summary>
         public ICollection<IModelElement> ClonePredecessor {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetCollection((IModelElement) this, "ClonePredecessor"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetCollection(this, "ClonePredecessor"); }
         }
 
         /// <summary>
@@ -1167,14 +1167,14 @@ namespace pd.PdOOM
         /// ILink abbreviation used by DistanceFromILink.
         /// </summary>
         public ICollection<IModelElement> InstanceLinkSymbol {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetCollection((IModelElement) this, "InstanceLinkSymbol"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetCollection(this, "InstanceLinkSymbol"); }
         }
 
         /// <summary>
         /// Read-only. This is the counterpart of ClonePredecessor and uses the same Reader check.
         /// </summary>
         public ICollection<IModelElement> CloneSuccessor {
-            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetCollection((IModelElement) this, "CloneSuccessor"); }
+            get { if (Reader == null) throw new NotSupportedException(); return Reader.GetCollection(this, "CloneSuccessor"); }
         }
     }
 }

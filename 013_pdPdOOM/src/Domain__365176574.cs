@@ -20,7 +20,7 @@ namespace pd.PdOOM {
             // reader itself returns for an unset property.
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<string>(this, (string) "ObjectID");
+            return this.Reader.GetProperty<string>(this, "ObjectID");
         }
         set {
             // The property setter always writes without validation and drops the result, so
@@ -42,7 +42,7 @@ namespace pd.PdOOM {
             throw new NotSupportedException();
         // The writer is called in both modes. The validate flag is forwarded to it and also
         // decides whether its answer is passed back.
-        bool result = this.Writer.SetProperty<string>(this, (string) "ObjectID", value, validate);
+        bool result = this.Writer.SetProperty<string>(this, "ObjectID", value, validate);
         // With validate false the writer's result is discarded. Every set_ method in this class
         // follows the same split, so callers can treat any false return the same way.
         if (validate)
@@ -57,7 +57,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<string>(this, (string) "Name");
+            return this.Reader.GetProperty<string>(this, "Name");
         }
         set {
             bool validate = false;
@@ -67,7 +67,7 @@ namespace pd.PdOOM {
     public bool set_Name(string value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<string>(this, (string) "Name", value, validate);
+        bool result = this.Writer.SetProperty<string>(this, "Name", value, validate);
         if (validate)
             return result;
         return true;
@@ -80,7 +80,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<string>(this, (string) "Code");
+            return this.Reader.GetProperty<string>(this, "Code");
         }
         set {
             bool validate = false;
@@ -90,7 +90,7 @@ namespace pd.PdOOM {
     public bool set_Code(string value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<string>(this, (string) "Code", value, validate);
+        bool result = this.Writer.SetProperty<string>(this, "Code", value, validate);
         if (validate)
             return result;
         return true;
@@ -104,7 +104,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<IModelElement>(this, (string) "MetaClass");
+            return this.Reader.GetProperty<IModelElement>(this, "MetaClass");
         }
         set {
             bool validate = false;
@@ -117,7 +117,7 @@ namespace pd.PdOOM {
     public bool set_MetaClass(IModelElement value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<IModelElement>(this, (string) "MetaClass", value, validate);
+        bool result = this.Writer.SetProperty<IModelElement>(this, "MetaClass", value, validate);
         if (validate)
             return result;
         return true;
@@ -130,7 +130,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<IModelElement>(this, (string) "Parent");
+            return this.Reader.GetProperty<IModelElement>(this, "Parent");
         }
         set {
             bool validate = false;
@@ -140,7 +140,7 @@ namespace pd.PdOOM {
     public bool set_Parent(IModelElement value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<IModelElement>(this, (string) "Parent", value, validate);
+        bool result = this.Writer.SetProperty<IModelElement>(this, "Parent", value, validate);
         if (validate)
             return result;
         return true;
@@ -153,7 +153,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<string>(this, (string) "DisplayName");
+            return this.Reader.GetProperty<string>(this, "DisplayName");
         }
         set {
             bool validate = false;
@@ -163,7 +163,7 @@ namespace pd.PdOOM {
     public bool set_DisplayName(string value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<string>(this, (string) "DisplayName", value, validate);
+        bool result = this.Writer.SetProperty<string>(this, "DisplayName", value, validate);
         if (validate)
             return result;
         return true;
@@ -176,7 +176,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<string>(this, (string) "ObjectType");
+            return this.Reader.GetProperty<string>(this, "ObjectType");
         }
         set {
             bool validate = false;
@@ -186,7 +186,7 @@ namespace pd.PdOOM {
     public bool set_ObjectType(string value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<string>(this, (string) "ObjectType", value, validate);
+        bool result = this.Writer.SetProperty<string>(this, "ObjectType", value, validate);
         if (validate)
             return result;
         return true;
@@ -200,7 +200,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<string>(this, (string) "CreationDate");
+            return this.Reader.GetProperty<string>(this, "CreationDate");
         }
         set {
             bool validate = false;
@@ -210,7 +210,7 @@ namespace pd.PdOOM {
     public bool set_CreationDate(string value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<string>(this, (string) "CreationDate", value, validate);
+        bool result = this.Writer.SetProperty<string>(this, "CreationDate", value, validate);
         if (validate)
             return result;
         return true;
@@ -223,7 +223,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<string>(this, (string) "Creator");
+            return this.Reader.GetProperty<string>(this, "Creator");
         }
         set {
             bool validate = false;
@@ -233,7 +233,7 @@ namespace pd.PdOOM {
     public bool set_Creator(string value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<string>(this, (string) "Creator", value, validate);
+        bool result = this.Writer.SetProperty<string>(this, "Creator", value, validate);
         if (validate)
             return result;
         return true;
@@ -246,7 +246,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<string>(this, (string) "ModificationDate");
+            return this.Reader.GetProperty<string>(this, "ModificationDate");
         }
         set {
             bool validate = false;
@@ -256,7 +256,7 @@ namespace pd.PdOOM {
     public bool set_ModificationDate(string value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<string>(this, (string) "ModificationDate", value, validate);
+        bool result = this.Writer.SetProperty<string>(this, "ModificationDate", value, validate);
         if (validate)
             return result;
         return true;
@@ -265,7 +265,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<string>(this, (string) "Modifier");
+            return this.Reader.GetProperty<string>(this, "Modifier");
         }
         set {
             bool validate = false;
@@ -275,7 +275,7 @@ namespace pd.PdOOM {
     public bool set_Modifier(string value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<string>(this, (string) "Modifier", value, validate);
+        bool result = this.Writer.SetProperty<string>(this, "Modifier", value, validate);
         if (validate)
             return result;
         return true;
@@ -288,7 +288,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<string>(this, (string) "OverallModificationDate");
+            return this.Reader.GetProperty<string>(this, "OverallModificationDate");
         }
         set {
             bool validate = false;
@@ -298,7 +298,7 @@ namespace pd.PdOOM {
     public bool set_OverallModificationDate(string value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<string>(this, (string) "OverallModificationDate", value, validate);
+        bool result = this.Writer.SetProperty<string>(this, "OverallModificationDate", value, validate);
         if (validate)
             return result;
         return true;
@@ -311,7 +311,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<string>(this, (string) "ClassName");
+            return this.Reader.GetProperty<string>(this, "ClassName");
         }
         set {
             bool validate = false;
@@ -321,7 +321,7 @@ namespace pd.PdOOM {
     public bool set_ClassName(string value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<string>(this, (string) "ClassName", value, validate);
+        bool result = this.Writer.SetProperty<string>(this, "ClassName", value, validate);
         if (validate)
             return result;
         return true;
@@ -334,7 +334,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<IModelElement>(this, (string) "Folder");
+            return this.Reader.GetProperty<IModelElement>(this, "Folder");
         }
         set {
             bool validate = false;
@@ -344,7 +344,7 @@ namespace pd.PdOOM {
     public bool set_Folder(IModelElement value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<IModelElement>(this, (string) "Folder", value, validate);
+        bool result = this.Writer.SetProperty<IModelElement>(this, "Folder", value, validate);
         if (validate)
             return result;
         return true;
@@ -353,7 +353,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<string>(this, (string) "ShortDescription");
+            return this.Reader.GetProperty<string>(this, "ShortDescription");
         }
         set {
             bool validate = false;
@@ -363,7 +363,7 @@ namespace pd.PdOOM {
     public bool set_ShortDescription(string value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<string>(this, (string) "ShortDescription", value, validate);
+        bool result = this.Writer.SetProperty<string>(this, "ShortDescription", value, validate);
         if (validate)
             return result;
         return true;
@@ -376,7 +376,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<string>(this, (string) "ClassKind");
+            return this.Reader.GetProperty<string>(this, "ClassKind");
         }
         set {
             bool validate = false;
@@ -386,7 +386,7 @@ namespace pd.PdOOM {
     public bool set_ClassKind(string value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<string>(this, (string) "ClassKind", value, validate);
+        bool result = this.Writer.SetProperty<string>(this, "ClassKind", value, validate);
         if (validate)
             return result;
         return true;
@@ -395,7 +395,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<string>(this, (string) "ObjectLocation");
+            return this.Reader.GetProperty<string>(this, "ObjectLocation");
         }
         set {
             bool validate = false;
@@ -405,7 +405,7 @@ namespace pd.PdOOM {
     public bool set_ObjectLocation(string value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<string>(this, (string) "ObjectLocation", value, validate);
+        bool result = this.Writer.SetProperty<string>(this, "ObjectLocation", value, validate);
         if (validate)
             return result;
         return true;
@@ -417,7 +417,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<string>(this, (string) "UOL");
+            return this.Reader.GetProperty<string>(this, "UOL");
         }
         set {
             bool validate = false;
@@ -427,7 +427,7 @@ namespace pd.PdOOM {
     public bool set_UOL(string value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<string>(this, (string) "UOL", value, validate);
+        bool result = this.Writer.SetProperty<string>(this, "UOL", value, validate);
         if (validate)
             return result;
         return true;
@@ -436,7 +436,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<string>(this, (string) "IconPicture");
+            return this.Reader.GetProperty<string>(this, "IconPicture");
         }
         set {
             bool validate = false;
@@ -446,7 +446,7 @@ namespace pd.PdOOM {
     public bool set_IconPicture(string value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<string>(this, (string) "IconPicture", value, validate);
+        bool result = this.Writer.SetProperty<string>(this, "IconPicture", value, validate);
         if (validate)
             return result;
         return true;
@@ -459,7 +459,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<IModelElement>(this, (string) "Package");
+            return this.Reader.GetProperty<IModelElement>(this, "Package");
         }
         set {
             bool validate = false;
@@ -469,7 +469,7 @@ namespace pd.PdOOM {
     public bool set_Package(IModelElement value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<IModelElement>(this, (string) "Package", value, validate);
+        bool result = this.Writer.SetProperty<IModelElement>(this, "Package", value, validate);
         if (validate)
             return result;
         return true;
@@ -482,7 +482,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<string>(this, (string) "DependenciesText");
+            return this.Reader.GetProperty<string>(this, "DependenciesText");
         }
         set {
             bool validate = false;
@@ -492,7 +492,7 @@ namespace pd.PdOOM {
     public bool set_DependenciesText(string value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<string>(this, (string) "DependenciesText", value, validate);
+        bool result = this.Writer.SetProperty<string>(this, "DependenciesText", value, validate);
         if (validate)
             return result;
         return true;
@@ -504,7 +504,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<string>(this, (string) "Preview");
+            return this.Reader.GetProperty<string>(this, "Preview");
         }
         set {
             bool validate = false;
@@ -514,7 +514,7 @@ namespace pd.PdOOM {
     public bool set_Preview(string value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<string>(this, (string) "Preview", value, validate);
+        bool result = this.Writer.SetProperty<string>(this, "Preview", value, validate);
         if (validate)
             return result;
         return true;
@@ -527,7 +527,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<string>(this, (string) "KeywordList");
+            return this.Reader.GetProperty<string>(this, "KeywordList");
         }
         set {
             bool validate = false;
@@ -537,7 +537,7 @@ namespace pd.PdOOM {
     public bool set_KeywordList(string value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<string>(this, (string) "KeywordList", value, validate);
+        bool result = this.Writer.SetProperty<string>(this, "KeywordList", value, validate);
         if (validate)
             return result;
         return true;
@@ -546,7 +546,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<string>(this, (string) "Comment");
+            return this.Reader.GetProperty<string>(this, "Comment");
         }
         set {
             bool validate = false;
@@ -556,7 +556,7 @@ namespace pd.PdOOM {
     public bool set_Comment(string value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<string>(this, (string) "Comment", value, validate);
+        bool result = this.Writer.SetProperty<string>(this, "Comment", value, validate);
         if (validate)
             return result;
         return true;
@@ -569,7 +569,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<IModelElement>(this, (string) "GenerationOrigin");
+            return this.Reader.GetProperty<IModelElement>(this, "GenerationOrigin");
         }
         set {
             bool validate = false;
@@ -579,7 +579,7 @@ namespace pd.PdOOM {
     public bool set_GenerationOrigin(IModelElement value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<IModelElement>(this, (string) "GenerationOrigin", value, validate);
+        bool result = this.Writer.SetProperty<IModelElement>(this, "GenerationOrigin", value, validate);
         if (validate)
             return result;
         return true;
@@ -588,7 +588,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<string>(this, (string) "History");
+            return this.Reader.GetProperty<string>(this, "History");
         }
         set {
             bool validate = false;
@@ -598,7 +598,7 @@ namespace pd.PdOOM {
     public bool set_History(string value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<string>(this, (string) "History", value, validate);
+        bool result = this.Writer.SetProperty<string>(this, "History", value, validate);
         if (validate)
             return result;
         return true;
@@ -611,7 +611,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<string>(this, (string) "Stereotype");
+            return this.Reader.GetProperty<string>(this, "Stereotype");
         }
         set {
             bool validate = false;
@@ -621,7 +621,7 @@ namespace pd.PdOOM {
     public bool set_Stereotype(string value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<string>(this, (string) "Stereotype", value, validate);
+        bool result = this.Writer.SetProperty<string>(this, "Stereotype", value, validate);
         if (validate)
             return result;
         return true;
@@ -633,7 +633,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<IModelElement>(this, (string) "StereotypeObject");
+            return this.Reader.GetProperty<IModelElement>(this, "StereotypeObject");
         }
         set {
             bool validate = false;
@@ -643,7 +643,7 @@ namespace pd.PdOOM {
     public bool set_StereotypeObject(IModelElement value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<IModelElement>(this, (string) "StereotypeObject", value, validate);
+        bool result = this.Writer.SetProperty<IModelElement>(this, "StereotypeObject", value, validate);
         if (validate)
             return result;
         return true;
@@ -656,7 +656,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<IModelElement>(this, (string) "Model");
+            return this.Reader.GetProperty<IModelElement>(this, "Model");
         }
         set {
             bool validate = false;
@@ -666,7 +666,7 @@ namespace pd.PdOOM {
     public bool set_Model(IModelElement value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<IModelElement>(this, (string) "Model", value, validate);
+        bool result = this.Writer.SetProperty<IModelElement>(this, "Model", value, validate);
         if (validate)
             return result;
         return true;
@@ -678,7 +678,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<string>(this, (string) "Unit");
+            return this.Reader.GetProperty<string>(this, "Unit");
         }
         set {
             bool validate = false;
@@ -688,7 +688,7 @@ namespace pd.PdOOM {
     public bool set_Unit(string value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<string>(this, (string) "Unit", value, validate);
+        bool result = this.Writer.SetProperty<string>(this, "Unit", value, validate);
         if (validate)
             return result;
         return true;
@@ -697,7 +697,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<string>(this, (string) "Format");
+            return this.Reader.GetProperty<string>(this, "Format");
         }
         set {
             bool validate = false;
@@ -707,7 +707,7 @@ namespace pd.PdOOM {
     public bool set_Format(string value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<string>(this, (string) "Format", value, validate);
+        bool result = this.Writer.SetProperty<string>(this, "Format", value, validate);
         if (validate)
             return result;
         return true;
@@ -721,7 +721,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<string>(this, (string) "LowValue");
+            return this.Reader.GetProperty<string>(this, "LowValue");
         }
         set {
             bool validate = false;
@@ -731,7 +731,7 @@ namespace pd.PdOOM {
     public bool set_LowValue(string value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<string>(this, (string) "LowValue", value, validate);
+        bool result = this.Writer.SetProperty<string>(this, "LowValue", value, validate);
         if (validate)
             return result;
         return true;
@@ -743,7 +743,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<string>(this, (string) "HighValue");
+            return this.Reader.GetProperty<string>(this, "HighValue");
         }
         set {
             bool validate = false;
@@ -753,7 +753,7 @@ namespace pd.PdOOM {
     public bool set_HighValue(string value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<string>(this, (string) "HighValue", value, validate);
+        bool result = this.Writer.SetProperty<string>(this, "HighValue", value, validate);
         if (validate)
             return result;
         return true;
@@ -766,7 +766,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<string>(this, (string) "DefaultValue");
+            return this.Reader.GetProperty<string>(this, "DefaultValue");
         }
         set {
             bool validate = false;
@@ -776,7 +776,7 @@ namespace pd.PdOOM {
     public bool set_DefaultValue(string value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<string>(this, (string) "DefaultValue", value, validate);
+        bool result = this.Writer.SetProperty<string>(this, "DefaultValue", value, validate);
         if (validate)
             return result;
         return true;
@@ -790,7 +790,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<bool>(this, (string) "Uppercase");
+            return this.Reader.GetProperty<bool>(this, "Uppercase");
         }
         set {
             bool validate = false;
@@ -800,7 +800,7 @@ namespace pd.PdOOM {
     public bool set_Uppercase(bool value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<bool>(this, (string) "Uppercase", value, validate);
+        bool result = this.Writer.SetProperty<bool>(this, "Uppercase", value, validate);
         if (validate)
             return result;
         return true;
@@ -809,7 +809,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<bool>(this, (string) "Lowercase");
+            return this.Reader.GetProperty<bool>(this, "Lowercase");
         }
         set {
             bool validate = false;
@@ -819,7 +819,7 @@ namespace pd.PdOOM {
     public bool set_Lowercase(bool value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<bool>(this, (string) "Lowercase", value, validate);
+        bool result = this.Writer.SetProperty<bool>(this, "Lowercase", value, validate);
         if (validate)
             return result;
         return true;
@@ -832,7 +832,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<bool>(this, (string) "CannotModify");
+            return this.Reader.GetProperty<bool>(this, "CannotModify");
         }
         set {
             bool validate = false;
@@ -842,7 +842,7 @@ namespace pd.PdOOM {
     public bool set_CannotModify(bool value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<bool>(this, (string) "CannotModify", value, validate);
+        bool result = this.Writer.SetProperty<bool>(this, "CannotModify", value, validate);
         if (validate)
             return result;
         return true;
@@ -854,7 +854,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<string>(this, (string) "ListOfValues");
+            return this.Reader.GetProperty<string>(this, "ListOfValues");
         }
         set {
             bool validate = false;
@@ -864,7 +864,7 @@ namespace pd.PdOOM {
     public bool set_ListOfValues(string value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<string>(this, (string) "ListOfValues", value, validate);
+        bool result = this.Writer.SetProperty<string>(this, "ListOfValues", value, validate);
         if (validate)
             return result;
         return true;
@@ -876,7 +876,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<string>(this, (string) "ClientCheckExpression");
+            return this.Reader.GetProperty<string>(this, "ClientCheckExpression");
         }
         set {
             bool validate = false;
@@ -886,7 +886,7 @@ namespace pd.PdOOM {
     public bool set_ClientCheckExpression(string value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<string>(this, (string) "ClientCheckExpression", value, validate);
+        bool result = this.Writer.SetProperty<string>(this, "ClientCheckExpression", value, validate);
         if (validate)
             return result;
         return true;
@@ -899,7 +899,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<string>(this, (string) "ServerCheckExpression");
+            return this.Reader.GetProperty<string>(this, "ServerCheckExpression");
         }
         set {
             bool validate = false;
@@ -909,7 +909,7 @@ namespace pd.PdOOM {
     public bool set_ServerCheckExpression(string value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<string>(this, (string) "ServerCheckExpression", value, validate);
+        bool result = this.Writer.SetProperty<string>(this, "ServerCheckExpression", value, validate);
         if (validate)
             return result;
         return true;
@@ -922,7 +922,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<string>(this, (string) "DataType");
+            return this.Reader.GetProperty<string>(this, "DataType");
         }
         set {
             bool validate = false;
@@ -932,7 +932,7 @@ namespace pd.PdOOM {
     public bool set_DataType(string value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<string>(this, (string) "DataType", value, validate);
+        bool result = this.Writer.SetProperty<string>(this, "DataType", value, validate);
         if (validate)
             return result;
         return true;
@@ -945,7 +945,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<int>(this, (string) "Length");
+            return this.Reader.GetProperty<int>(this, "Length");
         }
         set {
             bool validate = false;
@@ -959,7 +959,7 @@ namespace pd.PdOOM {
     public bool set_Length(int value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<int>(this, (string) "Length", value, validate);
+        bool result = this.Writer.SetProperty<int>(this, "Length", value, validate);
         if (validate)
             return result;
         return true;
@@ -972,7 +972,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<int>(this, (string) "Precision");
+            return this.Reader.GetProperty<int>(this, "Precision");
         }
         set {
             bool validate = false;
@@ -982,7 +982,7 @@ namespace pd.PdOOM {
     public bool set_Precision(int value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<int>(this, (string) "Precision", value, validate);
+        bool result = this.Writer.SetProperty<int>(this, "Precision", value, validate);
         if (validate)
             return result;
         return true;
@@ -995,7 +995,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<bool>(this, (string) "Complete");
+            return this.Reader.GetProperty<bool>(this, "Complete");
         }
         set {
             bool validate = false;
@@ -1005,7 +1005,7 @@ namespace pd.PdOOM {
     public bool set_Complete(bool value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<bool>(this, (string) "Complete", value, validate);
+        bool result = this.Writer.SetProperty<bool>(this, "Complete", value, validate);
         if (validate)
             return result;
         return true;
@@ -1014,7 +1014,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<bool>(this, (string) "NoSpace");
+            return this.Reader.GetProperty<bool>(this, "NoSpace");
         }
         set {
             bool validate = false;
@@ -1024,7 +1024,7 @@ namespace pd.PdOOM {
     public bool set_NoSpace(bool value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<bool>(this, (string) "NoSpace", value, validate);
+        bool result = this.Writer.SetProperty<bool>(this, "NoSpace", value, validate);
         if (validate)
             return result;
         return true;
@@ -1037,7 +1037,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<int>(this, (string) "CharacterCase");
+            return this.Reader.GetProperty<int>(this, "CharacterCase");
         }
         set {
             bool validate = false;
@@ -1047,7 +1047,7 @@ namespace pd.PdOOM {
     public bool set_CharacterCase(int value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<int>(this, (string) "CharacterCase", value, validate);
+        bool result = this.Writer.SetProperty<int>(this, "CharacterCase", value, validate);
         if (validate)
             return result;
         return true;
@@ -1060,7 +1060,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<IModelElement>(this, (string) "FormatObject");
+            return this.Reader.GetProperty<IModelElement>(this, "FormatObject");
         }
         set {
             bool validate = false;
@@ -1070,7 +1070,7 @@ namespace pd.PdOOM {
     public bool set_FormatObject(IModelElement value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<IModelElement>(this, (string) "FormatObject", value, validate);
+        bool result = this.Writer.SetProperty<IModelElement>(this, "FormatObject", value, validate);
         if (validate)
             return result;
         return true;
@@ -1083,7 +1083,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<string>(this, (string) "MetaClassStereotype");
+            return this.Reader.GetProperty<string>(this, "MetaClassStereotype");
         }
         set {
             bool validate = false;
@@ -1093,7 +1093,7 @@ namespace pd.PdOOM {
     public bool set_MetaClassStereotype(string value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<string>(this, (string) "MetaClassStereotype", value, validate);
+        bool result = this.Writer.SetProperty<string>(this, "MetaClassStereotype", value, validate);
         if (validate)
             return result;
         return true;
@@ -1102,7 +1102,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<IModelElement>(this, (string) "MetaClassStereotypeObject");
+            return this.Reader.GetProperty<IModelElement>(this, "MetaClassStereotypeObject");
         }
         set {
             bool validate = false;
@@ -1112,7 +1112,7 @@ namespace pd.PdOOM {
     public bool set_MetaClassStereotypeObject(IModelElement value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<IModelElement>(this, (string) "MetaClassStereotypeObject", value, validate);
+        bool result = this.Writer.SetProperty<IModelElement>(this, "MetaClassStereotypeObject", value, validate);
         if (validate)
             return result;
         return true;
@@ -1125,7 +1125,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<IModelElement>(this, (string) "DefaultMapping");
+            return this.Reader.GetProperty<IModelElement>(this, "DefaultMapping");
         }
         set {
             bool validate = false;
@@ -1135,7 +1135,7 @@ namespace pd.PdOOM {
     public bool set_DefaultMapping(IModelElement value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<IModelElement>(this, (string) "DefaultMapping", value, validate);
+        bool result = this.Writer.SetProperty<IModelElement>(this, "DefaultMapping", value, validate);
         if (validate)
             return result;
         return true;
@@ -1144,7 +1144,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<IModelElement>(this, (string) "Transformation");
+            return this.Reader.GetProperty<IModelElement>(this, "Transformation");
         }
         set {
             bool validate = false;
@@ -1154,7 +1154,7 @@ namespace pd.PdOOM {
     public bool set_Transformation(IModelElement value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<IModelElement>(this, (string) "Transformation", value, validate);
+        bool result = this.Writer.SetProperty<IModelElement>(this, "Transformation", value, validate);
         if (validate)
             return result;
         return true;
@@ -1166,7 +1166,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<IModelElement>(this, (string) "DataTypeObject");
+            return this.Reader.GetProperty<IModelElement>(this, "DataTypeObject");
         }
         set {
             bool validate = false;
@@ -1176,7 +1176,7 @@ namespace pd.PdOOM {
     public bool set_DataTypeObject(IModelElement value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<IModelElement>(this, (string) "DataTypeObject", value, validate);
+        bool result = this.Writer.SetProperty<IModelElement>(this, "DataTypeObject", value, validate);
         if (validate)
             return result;
         return true;
@@ -1189,7 +1189,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<string>(this, (string) "QualifiedDataType");
+            return this.Reader.GetProperty<string>(this, "QualifiedDataType");
         }
         set {
             bool validate = false;
@@ -1199,7 +1199,7 @@ namespace pd.PdOOM {
     public bool set_QualifiedDataType(string value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<string>(this, (string) "QualifiedDataType", value, validate);
+        bool result = this.Writer.SetProperty<string>(this, "QualifiedDataType", value, validate);
         if (validate)
             return result;
         return true;
@@ -1212,7 +1212,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<string>(this, (string) "PersistentDataType");
+            return this.Reader.GetProperty<string>(this, "PersistentDataType");
         }
         set {
             bool validate = false;
@@ -1222,7 +1222,7 @@ namespace pd.PdOOM {
     public bool set_PersistentDataType(string value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<string>(this, (string) "PersistentDataType", value, validate);
+        bool result = this.Writer.SetProperty<string>(this, "PersistentDataType", value, validate);
         if (validate)
             return result;
         return true;
@@ -1234,7 +1234,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<int>(this, (string) "PersistentLength");
+            return this.Reader.GetProperty<int>(this, "PersistentLength");
         }
         set {
             bool validate = false;
@@ -1244,7 +1244,7 @@ namespace pd.PdOOM {
     public bool set_PersistentLength(int value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<int>(this, (string) "PersistentLength", value, validate);
+        bool result = this.Writer.SetProperty<int>(this, "PersistentLength", value, validate);
         if (validate)
             return result;
         return true;
@@ -1253,7 +1253,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<int>(this, (string) "PersistentPrecision");
+            return this.Reader.GetProperty<int>(this, "PersistentPrecision");
         }
         set {
             bool validate = false;
@@ -1263,7 +1263,7 @@ namespace pd.PdOOM {
     public bool set_PersistentPrecision(int value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<int>(this, (string) "PersistentPrecision", value, validate);
+        bool result = this.Writer.SetProperty<int>(this, "PersistentPrecision", value, validate);
         if (validate)
             return result;
         return true;
@@ -1272,7 +1272,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<bool>(this, (string) "UseQualifiedDataType");
+            return this.Reader.GetProperty<bool>(this, "UseQualifiedDataType");
         }
         set {
             bool validate = false;
@@ -1282,7 +1282,7 @@ namespace pd.PdOOM {
     public bool set_UseQualifiedDataType(bool value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<bool>(this, (string) "UseQualifiedDataType", value, validate);
+        bool result = this.Writer.SetProperty<bool>(this, "UseQualifiedDataType", value, validate);
         if (validate)
             return result;
         return true;
@@ -1294,7 +1294,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<string>(this, (string) "Multiplicity");
+            return this.Reader.GetProperty<string>(this, "Multiplicity");
         }
         set {
             bool validate = false;
@@ -1304,7 +1304,7 @@ namespace pd.PdOOM {
     public bool set_Multiplicity(string value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<string>(this, (string) "Multiplicity", value, validate);
+        bool result = this.Writer.SetProperty<string>(this, "Multiplicity", value, validate);
         if (validate)
             return result;
         return true;
@@ -1317,7 +1317,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<bool>(this, (string) "Persistent");
+            return this.Reader.GetProperty<bool>(this, "Persistent");
         }
         set {
             bool validate = false;
@@ -1327,7 +1327,7 @@ namespace pd.PdOOM {
     public bool set_Persistent(bool value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<bool>(this, (string) "Persistent", value, validate);
+        bool result = this.Writer.SetProperty<bool>(this, "Persistent", value, validate);
         if (validate)
             return result;
         return true;
@@ -1340,7 +1340,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<string>(this, (string) "Description");
+            return this.Reader.GetProperty<string>(this, "Description");
         }
         set {
             bool validate = false;
@@ -1350,7 +1350,7 @@ namespace pd.PdOOM {
     public bool set_Description(string value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<string>(this, (string) "Description", value, validate);
+        bool result = this.Writer.SetProperty<string>(this, "Description", value, validate);
         if (validate)
             return result;
         return true;
@@ -1359,7 +1359,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<string>(this, (string) "Annotation");
+            return this.Reader.GetProperty<string>(this, "Annotation");
         }
         set {
             bool validate = false;
@@ -1369,7 +1369,7 @@ namespace pd.PdOOM {
     public bool set_Annotation(string value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<string>(this, (string) "Annotation", value, validate);
+        bool result = this.Writer.SetProperty<string>(this, "Annotation", value, validate);
         if (validate)
             return result;
         return true;
@@ -1382,7 +1382,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<bool>(this, (string) "Annotated");
+            return this.Reader.GetProperty<bool>(this, "Annotated");
         }
         set {
             bool validate = false;
@@ -1392,7 +1392,7 @@ namespace pd.PdOOM {
     public bool set_Annotated(bool value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<bool>(this, (string) "Annotated", value, validate);
+        bool result = this.Writer.SetProperty<bool>(this, "Annotated", value, validate);
         if (validate)
             return result;
         return true;
@@ -1405,7 +1405,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<IModelElement>(this, (string) "SourceReplication");
+            return this.Reader.GetProperty<IModelElement>(this, "SourceReplication");
         }
         set {
             bool validate = false;
@@ -1415,7 +1415,7 @@ namespace pd.PdOOM {
     public bool set_SourceReplication(IModelElement value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<IModelElement>(this, (string) "SourceReplication", value, validate);
+        bool result = this.Writer.SetProperty<IModelElement>(this, "SourceReplication", value, validate);
         if (validate)
             return result;
         return true;
@@ -1424,7 +1424,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<bool>(this, (string) "Replica");
+            return this.Reader.GetProperty<bool>(this, "Replica");
         }
         set {
             bool validate = false;
@@ -1434,7 +1434,7 @@ namespace pd.PdOOM {
     public bool set_Replica(bool value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<bool>(this, (string) "Replica", value, validate);
+        bool result = this.Writer.SetProperty<bool>(this, "Replica", value, validate);
         if (validate)
             return result;
         return true;
@@ -1447,7 +1447,7 @@ namespace pd.PdOOM {
         get {
             if (this.Reader == null)
                 throw new NotSupportedException();
-            return this.Reader.GetProperty<string>(this, (string) "ExtendedAttributesText");
+            return this.Reader.GetProperty<string>(this, "ExtendedAttributesText");
         }
         set {
             bool validate = false;
@@ -1457,7 +1457,7 @@ namespace pd.PdOOM {
     public bool set_ExtendedAttributesText(string value, bool validate) {
         if (this.Writer == null)
             throw new NotSupportedException();
-        bool result = this.Writer.SetProperty<string>(this, (string) "ExtendedAttributesText", value, validate);
+        bool result = this.Writer.SetProperty<string>(this, "ExtendedAttributesText", value, validate);
         if (validate)
             return result;
         return true;

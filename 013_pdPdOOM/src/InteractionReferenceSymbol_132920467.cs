@@ -1330,7 +1330,7 @@ namespace pd.PdOOM
 				if (Reader==null) throw new NotSupportedException();
 				// Whether changes made to the returned collection reach the model depends on the
 				// Reader's implementation.
-				return (ICollection<IModelElement>)Reader.GetCollection(this, "AttachedLifelines");
+				return Reader.GetCollection(this, "AttachedLifelines");
 			} 
 		}
 
@@ -1344,7 +1344,7 @@ namespace pd.PdOOM
 		public ICollection<IModelElement> ClonePredecessor {
 			get {
 				if (Reader==null) throw new NotSupportedException();
-				return (ICollection<IModelElement>)Reader.GetCollection(this, "ClonePredecessor");
+				return Reader.GetCollection(this, "ClonePredecessor");
 			} 
 		}
 
@@ -1354,7 +1354,7 @@ namespace pd.PdOOM
 		public ICollection<IModelElement> Constraints {
 			get {
 				if (Reader==null) throw new NotSupportedException();
-				return (ICollection<IModelElement>)Reader.GetCollection(this, "Constraints");
+				return Reader.GetCollection(this, "Constraints");
 			} 
 		}
 
@@ -1364,7 +1364,7 @@ namespace pd.PdOOM
 		public ICollection<IModelElement> CloneSuccessor {
 			get {
 				if (Reader==null) throw new NotSupportedException();
-				return (ICollection<IModelElement>)Reader.GetCollection(this, "CloneSuccessor");
+				return Reader.GetCollection(this, "CloneSuccessor");
 			} 
 		}
 
@@ -1378,7 +1378,7 @@ namespace pd.PdOOM
 		public ICollection<IModelElement> OutputLinkSymbols {
 			get {
 				if (Reader==null) throw new NotSupportedException();
-				return (ICollection<IModelElement>)Reader.GetCollection(this, "OutputLinkSymbols");
+				return Reader.GetCollection(this, "OutputLinkSymbols");
 			} 
 		}
 
@@ -1388,7 +1388,7 @@ namespace pd.PdOOM
 		public ICollection<IModelElement> InputLinkSymbols {
 			get {
 				if (Reader==null) throw new NotSupportedException();
-				return (ICollection<IModelElement>)Reader.GetCollection(this, "InputLinkSymbols");
+				return Reader.GetCollection(this, "InputLinkSymbols");
 			} 
 		}
 

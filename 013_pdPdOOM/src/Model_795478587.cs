@@ -26,7 +26,7 @@ namespace pd.PdOOM
         }
         // The string passed here must match the property name the host knows. Renaming the C#
         // property does not change it, and a typo only shows up at run time inside the reader.
-        return this.Reader.GetProperty<string>((IModelElement)this, "ObjectID");
+        return this.Reader.GetProperty<string>(this, "ObjectID");
       }
       set {
         // The property setter always passes validate as false and has no return value, so a
@@ -49,7 +49,7 @@ namespace pd.PdOOM
       }
       // The writer's result is captured before the branch so the store always happens, whatever
       // the validate flag. The flag only decides whether the caller sees that result.
-      bool isSet = this.Writer.SetProperty<string>((IModelElement)this, "ObjectID", value, validate);
+      bool isSet = this.Writer.SetProperty<string>(this, "ObjectID", value, validate);
       if (validate) {
         return isSet;
       }
@@ -61,7 +61,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<string>((IModelElement)this, "Name");
+        return this.Reader.GetProperty<string>(this, "Name");
       }
       set {
         this.set_Name(value, false);
@@ -72,7 +72,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<string>((IModelElement)this, "Name", value, validate);
+      bool isSet = this.Writer.SetProperty<string>(this, "Name", value, validate);
       if (validate) {
         return isSet;
       }
@@ -84,7 +84,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<string>((IModelElement)this, "Code");
+        return this.Reader.GetProperty<string>(this, "Code");
       }
       set {
         this.set_Code(value, false);
@@ -95,7 +95,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<string>((IModelElement)this, "Code", value, validate);
+      bool isSet = this.Writer.SetProperty<string>(this, "Code", value, validate);
       if (validate) {
         return isSet;
       }
@@ -111,7 +111,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<IModelElement>((IModelElement)this, "MetaClass");
+        return this.Reader.GetProperty<IModelElement>(this, "MetaClass");
       }
       set {
         this.set_MetaClass(value, false);
@@ -126,7 +126,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<IModelElement>((IModelElement)this, "MetaClass", value, validate);
+      bool isSet = this.Writer.SetProperty<IModelElement>(this, "MetaClass", value, validate);
       if (validate) {
         return isSet;
       }
@@ -142,7 +142,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<IModelElement>((IModelElement)this, "Parent");
+        return this.Reader.GetProperty<IModelElement>(this, "Parent");
       }
       set {
         this.set_Parent(value, false);
@@ -156,7 +156,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<IModelElement>((IModelElement)this, "Parent", value, validate);
+      bool isSet = this.Writer.SetProperty<IModelElement>(this, "Parent", value, validate);
       if (validate) {
         return isSet;
       }
@@ -168,7 +168,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<string>((IModelElement)this, "DisplayName");
+        return this.Reader.GetProperty<string>(this, "DisplayName");
       }
       set {
         this.set_DisplayName(value, false);
@@ -179,7 +179,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<string>((IModelElement)this, "DisplayName", value, validate);
+      bool isSet = this.Writer.SetProperty<string>(this, "DisplayName", value, validate);
       if (validate) {
         return isSet;
       }
@@ -191,7 +191,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<string>((IModelElement)this, "ObjectType");
+        return this.Reader.GetProperty<string>(this, "ObjectType");
       }
       set {
         this.set_ObjectType(value, false);
@@ -202,7 +202,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<string>((IModelElement)this, "ObjectType", value, validate);
+      bool isSet = this.Writer.SetProperty<string>(this, "ObjectType", value, validate);
       if (validate) {
         return isSet;
       }
@@ -214,7 +214,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<string>((IModelElement)this, "RepositoryID");
+        return this.Reader.GetProperty<string>(this, "RepositoryID");
       }
       set {
         this.set_RepositoryID(value, false);
@@ -225,7 +225,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<string>((IModelElement)this, "RepositoryID", value, validate);
+      bool isSet = this.Writer.SetProperty<string>(this, "RepositoryID", value, validate);
       if (validate) {
         return isSet;
       }
@@ -241,7 +241,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<int>((IModelElement)this, "ExtractionVersionID");
+        return this.Reader.GetProperty<int>(this, "ExtractionVersionID");
       }
       set {
         this.set_ExtractionVersionID(value, false);
@@ -256,7 +256,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<int>((IModelElement)this, "ExtractionVersionID", value, validate);
+      bool isSet = this.Writer.SetProperty<int>(this, "ExtractionVersionID", value, validate);
       if (validate) {
         return isSet;
       }
@@ -268,7 +268,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<int>((IModelElement)this, "ExtractionBranchID");
+        return this.Reader.GetProperty<int>(this, "ExtractionBranchID");
       }
       set {
         this.set_ExtractionBranchID(value, false);
@@ -279,7 +279,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<int>((IModelElement)this, "ExtractionBranchID", value, validate);
+      bool isSet = this.Writer.SetProperty<int>(this, "ExtractionBranchID", value, validate);
       if (validate) {
         return isSet;
       }
@@ -295,7 +295,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<string>((IModelElement)this, "CreationDate");
+        return this.Reader.GetProperty<string>(this, "CreationDate");
       }
       set {
         this.set_CreationDate(value, false);
@@ -310,7 +310,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<string>((IModelElement)this, "CreationDate", value, validate);
+      bool isSet = this.Writer.SetProperty<string>(this, "CreationDate", value, validate);
       if (validate) {
         return isSet;
       }
@@ -322,7 +322,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<string>((IModelElement)this, "Creator");
+        return this.Reader.GetProperty<string>(this, "Creator");
       }
       set {
         this.set_Creator(value, false);
@@ -333,7 +333,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<string>((IModelElement)this, "Creator", value, validate);
+      bool isSet = this.Writer.SetProperty<string>(this, "Creator", value, validate);
       if (validate) {
         return isSet;
       }
@@ -345,7 +345,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<string>((IModelElement)this, "ModificationDate");
+        return this.Reader.GetProperty<string>(this, "ModificationDate");
       }
       set {
         this.set_ModificationDate(value, false);
@@ -356,7 +356,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<string>((IModelElement)this, "ModificationDate", value, validate);
+      bool isSet = this.Writer.SetProperty<string>(this, "ModificationDate", value, validate);
       if (validate) {
         return isSet;
       }
@@ -368,7 +368,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<string>((IModelElement)this, "Modifier");
+        return this.Reader.GetProperty<string>(this, "Modifier");
       }
       set {
         this.set_Modifier(value, false);
@@ -379,7 +379,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<string>((IModelElement)this, "Modifier", value, validate);
+      bool isSet = this.Writer.SetProperty<string>(this, "Modifier", value, validate);
       if (validate) {
         return isSet;
       }
@@ -391,7 +391,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<string>((IModelElement)this, "OverallModificationDate");
+        return this.Reader.GetProperty<string>(this, "OverallModificationDate");
       }
       set {
         this.set_OverallModificationDate(value, false);
@@ -402,7 +402,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<string>((IModelElement)this, "OverallModificationDate", value, validate);
+      bool isSet = this.Writer.SetProperty<string>(this, "OverallModificationDate", value, validate);
       if (validate) {
         return isSet;
       }
@@ -414,7 +414,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<string>((IModelElement)this, "ExtractionVersion");
+        return this.Reader.GetProperty<string>(this, "ExtractionVersion");
       }
       set {
         this.set_ExtractionVersion(value, false);
@@ -425,7 +425,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<string>((IModelElement)this, "ExtractionVersion", value, validate);
+      bool isSet = this.Writer.SetProperty<string>(this, "ExtractionVersion", value, validate);
       if (validate) {
         return isSet;
       }
@@ -437,7 +437,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<string>((IModelElement)this, "ClassName");
+        return this.Reader.GetProperty<string>(this, "ClassName");
       }
       set {
         this.set_ClassName(value, false);
@@ -448,7 +448,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<string>((IModelElement)this, "ClassName", value, validate);
+      bool isSet = this.Writer.SetProperty<string>(this, "ClassName", value, validate);
       if (validate) {
         return isSet;
       }
@@ -464,7 +464,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<IModelElement>((IModelElement)this, "Folder");
+        return this.Reader.GetProperty<IModelElement>(this, "Folder");
       }
       set {
         this.set_Folder(value, false);
@@ -478,7 +478,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<IModelElement>((IModelElement)this, "Folder", value, validate);
+      bool isSet = this.Writer.SetProperty<IModelElement>(this, "Folder", value, validate);
       if (validate) {
         return isSet;
       }
@@ -490,7 +490,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<string>((IModelElement)this, "ShortDescription");
+        return this.Reader.GetProperty<string>(this, "ShortDescription");
       }
       set {
         this.set_ShortDescription(value, false);
@@ -501,7 +501,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<string>((IModelElement)this, "ShortDescription", value, validate);
+      bool isSet = this.Writer.SetProperty<string>(this, "ShortDescription", value, validate);
       if (validate) {
         return isSet;
       }
@@ -513,7 +513,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<string>((IModelElement)this, "ClassKind");
+        return this.Reader.GetProperty<string>(this, "ClassKind");
       }
       set {
         this.set_ClassKind(value, false);
@@ -524,7 +524,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<string>((IModelElement)this, "ClassKind", value, validate);
+      bool isSet = this.Writer.SetProperty<string>(this, "ClassKind", value, validate);
       if (validate) {
         return isSet;
       }
@@ -536,7 +536,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<string>((IModelElement)this, "ObjectLocation");
+        return this.Reader.GetProperty<string>(this, "ObjectLocation");
       }
       set {
         this.set_ObjectLocation(value, false);
@@ -547,7 +547,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<string>((IModelElement)this, "ObjectLocation", value, validate);
+      bool isSet = this.Writer.SetProperty<string>(this, "ObjectLocation", value, validate);
       if (validate) {
         return isSet;
       }
@@ -559,7 +559,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<string>((IModelElement)this, "UOL");
+        return this.Reader.GetProperty<string>(this, "UOL");
       }
       set {
         this.set_UOL(value, false);
@@ -570,7 +570,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<string>((IModelElement)this, "UOL", value, validate);
+      bool isSet = this.Writer.SetProperty<string>(this, "UOL", value, validate);
       if (validate) {
         return isSet;
       }
@@ -582,7 +582,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<string>((IModelElement)this, "IconPicture");
+        return this.Reader.GetProperty<string>(this, "IconPicture");
       }
       set {
         this.set_IconPicture(value, false);
@@ -593,7 +593,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<string>((IModelElement)this, "IconPicture", value, validate);
+      bool isSet = this.Writer.SetProperty<string>(this, "IconPicture", value, validate);
       if (validate) {
         return isSet;
       }
@@ -608,7 +608,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<IModelElement>((IModelElement)this, "Package");
+        return this.Reader.GetProperty<IModelElement>(this, "Package");
       }
       set {
         this.set_Package(value, false);
@@ -622,7 +622,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<IModelElement>((IModelElement)this, "Package", value, validate);
+      bool isSet = this.Writer.SetProperty<IModelElement>(this, "Package", value, validate);
       if (validate) {
         return isSet;
       }
@@ -634,7 +634,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<IModelElement>((IModelElement)this, "ObjectLanguage");
+        return this.Reader.GetProperty<IModelElement>(this, "ObjectLanguage");
       }
       set {
         this.set_ObjectLanguage(value, false);
@@ -645,7 +645,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<IModelElement>((IModelElement)this, "ObjectLanguage", value, validate);
+      bool isSet = this.Writer.SetProperty<IModelElement>(this, "ObjectLanguage", value, validate);
       if (validate) {
         return isSet;
       }
@@ -657,7 +657,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<string>((IModelElement)this, "DependenciesText");
+        return this.Reader.GetProperty<string>(this, "DependenciesText");
       }
       set {
         this.set_DependenciesText(value, false);
@@ -668,7 +668,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<string>((IModelElement)this, "DependenciesText", value, validate);
+      bool isSet = this.Writer.SetProperty<string>(this, "DependenciesText", value, validate);
       if (validate) {
         return isSet;
       }
@@ -680,7 +680,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<string>((IModelElement)this, "Preview");
+        return this.Reader.GetProperty<string>(this, "Preview");
       }
       set {
         this.set_Preview(value, false);
@@ -691,7 +691,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<string>((IModelElement)this, "Preview", value, validate);
+      bool isSet = this.Writer.SetProperty<string>(this, "Preview", value, validate);
       if (validate) {
         return isSet;
       }
@@ -703,7 +703,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<string>((IModelElement)this, "KeywordList");
+        return this.Reader.GetProperty<string>(this, "KeywordList");
       }
       set {
         this.set_KeywordList(value, false);
@@ -714,7 +714,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<string>((IModelElement)this, "KeywordList", value, validate);
+      bool isSet = this.Writer.SetProperty<string>(this, "KeywordList", value, validate);
       if (validate) {
         return isSet;
       }
@@ -726,7 +726,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<string>((IModelElement)this, "ExtractionBranchName");
+        return this.Reader.GetProperty<string>(this, "ExtractionBranchName");
       }
       set {
         this.set_ExtractionBranchName(value, false);
@@ -737,7 +737,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<string>((IModelElement)this, "ExtractionBranchName", value, validate);
+      bool isSet = this.Writer.SetProperty<string>(this, "ExtractionBranchName", value, validate);
       if (validate) {
         return isSet;
       }
@@ -749,7 +749,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<string>((IModelElement)this, "ExtractionFullVersion");
+        return this.Reader.GetProperty<string>(this, "ExtractionFullVersion");
       }
       set {
         this.set_ExtractionFullVersion(value, false);
@@ -760,7 +760,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<string>((IModelElement)this, "ExtractionFullVersion", value, validate);
+      bool isSet = this.Writer.SetProperty<string>(this, "ExtractionFullVersion", value, validate);
       if (validate) {
         return isSet;
       }
@@ -772,7 +772,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<int>((IModelElement)this, "ExtractionOriginalID");
+        return this.Reader.GetProperty<int>(this, "ExtractionOriginalID");
       }
       set {
         this.set_ExtractionOriginalID(value, false);
@@ -783,7 +783,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<int>((IModelElement)this, "ExtractionOriginalID", value, validate);
+      bool isSet = this.Writer.SetProperty<int>(this, "ExtractionOriginalID", value, validate);
       if (validate) {
         return isSet;
       }
@@ -795,7 +795,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<string>((IModelElement)this, "ExtractionDateOriginal");
+        return this.Reader.GetProperty<string>(this, "ExtractionDateOriginal");
       }
       set {
         this.set_ExtractionDateOriginal(value, false);
@@ -806,7 +806,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<string>((IModelElement)this, "ExtractionDateOriginal", value, validate);
+      bool isSet = this.Writer.SetProperty<string>(this, "ExtractionDateOriginal", value, validate);
       if (validate) {
         return isSet;
       }
@@ -818,7 +818,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<int>((IModelElement)this, "ExtractionOriginalBranchID");
+        return this.Reader.GetProperty<int>(this, "ExtractionOriginalBranchID");
       }
       set {
         this.set_ExtractionOriginalBranchID(value, false);
@@ -829,7 +829,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<int>((IModelElement)this, "ExtractionOriginalBranchID", value, validate);
+      bool isSet = this.Writer.SetProperty<int>(this, "ExtractionOriginalBranchID", value, validate);
       if (validate) {
         return isSet;
       }
@@ -841,7 +841,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<string>((IModelElement)this, "ExtractionDate");
+        return this.Reader.GetProperty<string>(this, "ExtractionDate");
       }
       set {
         this.set_ExtractionDate(value, false);
@@ -852,7 +852,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<string>((IModelElement)this, "ExtractionDate", value, validate);
+      bool isSet = this.Writer.SetProperty<string>(this, "ExtractionDate", value, validate);
       if (validate) {
         return isSet;
       }
@@ -864,7 +864,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<string>((IModelElement)this, "ExtractionEndDate");
+        return this.Reader.GetProperty<string>(this, "ExtractionEndDate");
       }
       set {
         this.set_ExtractionEndDate(value, false);
@@ -875,7 +875,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<string>((IModelElement)this, "ExtractionEndDate", value, validate);
+      bool isSet = this.Writer.SetProperty<string>(this, "ExtractionEndDate", value, validate);
       if (validate) {
         return isSet;
       }
@@ -887,7 +887,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<string>((IModelElement)this, "Comment");
+        return this.Reader.GetProperty<string>(this, "Comment");
       }
       set {
         this.set_Comment(value, false);
@@ -898,7 +898,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<string>((IModelElement)this, "Comment", value, validate);
+      bool isSet = this.Writer.SetProperty<string>(this, "Comment", value, validate);
       if (validate) {
         return isSet;
       }
@@ -910,7 +910,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<IModelElement>((IModelElement)this, "GenerationOrigin");
+        return this.Reader.GetProperty<IModelElement>(this, "GenerationOrigin");
       }
       set {
         this.set_GenerationOrigin(value, false);
@@ -921,7 +921,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<IModelElement>((IModelElement)this, "GenerationOrigin", value, validate);
+      bool isSet = this.Writer.SetProperty<IModelElement>(this, "GenerationOrigin", value, validate);
       if (validate) {
         return isSet;
       }
@@ -933,7 +933,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<string>((IModelElement)this, "History");
+        return this.Reader.GetProperty<string>(this, "History");
       }
       set {
         this.set_History(value, false);
@@ -944,7 +944,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<string>((IModelElement)this, "History", value, validate);
+      bool isSet = this.Writer.SetProperty<string>(this, "History", value, validate);
       if (validate) {
         return isSet;
       }
@@ -956,7 +956,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<IModelElement>((IModelElement)this, "StereotypeObject");
+        return this.Reader.GetProperty<IModelElement>(this, "StereotypeObject");
       }
       set {
         this.set_StereotypeObject(value, false);
@@ -967,7 +967,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<IModelElement>((IModelElement)this, "StereotypeObject", value, validate);
+      bool isSet = this.Writer.SetProperty<IModelElement>(this, "StereotypeObject", value, validate);
       if (validate) {
         return isSet;
       }
@@ -979,7 +979,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<IModelElement>((IModelElement)this, "DefaultDiagram");
+        return this.Reader.GetProperty<IModelElement>(this, "DefaultDiagram");
       }
       set {
         this.set_DefaultDiagram(value, false);
@@ -990,7 +990,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<IModelElement>((IModelElement)this, "DefaultDiagram", value, validate);
+      bool isSet = this.Writer.SetProperty<IModelElement>(this, "DefaultDiagram", value, validate);
       if (validate) {
         return isSet;
       }
@@ -1006,7 +1006,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<IModelElement>((IModelElement)this, "Model");
+        return this.Reader.GetProperty<IModelElement>(this, "Model");
       }
       set {
         this.set_Model(value, false);
@@ -1021,7 +1021,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<IModelElement>((IModelElement)this, "Model", value, validate);
+      bool isSet = this.Writer.SetProperty<IModelElement>(this, "Model", value, validate);
       if (validate) {
         return isSet;
       }
@@ -1033,7 +1033,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<string>((IModelElement)this, "PackageOptionsText");
+        return this.Reader.GetProperty<string>(this, "PackageOptionsText");
       }
       set {
         this.set_PackageOptionsText(value, false);
@@ -1044,7 +1044,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<string>((IModelElement)this, "PackageOptionsText", value, validate);
+      bool isSet = this.Writer.SetProperty<string>(this, "PackageOptionsText", value, validate);
       if (validate) {
         return isSet;
       }
@@ -1056,7 +1056,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<string>((IModelElement)this, "MetaClassStereotype");
+        return this.Reader.GetProperty<string>(this, "MetaClassStereotype");
       }
       set {
         this.set_MetaClassStereotype(value, false);
@@ -1067,7 +1067,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<string>((IModelElement)this, "MetaClassStereotype", value, validate);
+      bool isSet = this.Writer.SetProperty<string>(this, "MetaClassStereotype", value, validate);
       if (validate) {
         return isSet;
       }
@@ -1079,7 +1079,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<IModelElement>((IModelElement)this, "MetaClassStereotypeObject");
+        return this.Reader.GetProperty<IModelElement>(this, "MetaClassStereotypeObject");
       }
       set {
         this.set_MetaClassStereotypeObject(value, false);
@@ -1090,7 +1090,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<IModelElement>((IModelElement)this, "MetaClassStereotypeObject", value, validate);
+      bool isSet = this.Writer.SetProperty<IModelElement>(this, "MetaClassStereotypeObject", value, validate);
       if (validate) {
         return isSet;
       }
@@ -1102,7 +1102,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<string>((IModelElement)this, "ModelOptionsText");
+        return this.Reader.GetProperty<string>(this, "ModelOptionsText");
       }
       set {
         this.set_ModelOptionsText(value, false);
@@ -1113,7 +1113,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<string>((IModelElement)this, "ModelOptionsText", value, validate);
+      bool isSet = this.Writer.SetProperty<string>(this, "ModelOptionsText", value, validate);
       if (validate) {
         return isSet;
       }
@@ -1125,7 +1125,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<string>((IModelElement)this, "RepositoryInformation");
+        return this.Reader.GetProperty<string>(this, "RepositoryInformation");
       }
       set {
         this.set_RepositoryInformation(value, false);
@@ -1136,7 +1136,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<string>((IModelElement)this, "RepositoryInformation", value, validate);
+      bool isSet = this.Writer.SetProperty<string>(this, "RepositoryInformation", value, validate);
       if (validate) {
         return isSet;
       }
@@ -1148,7 +1148,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<string>((IModelElement)this, "Author");
+        return this.Reader.GetProperty<string>(this, "Author");
       }
       set {
         this.set_Author(value, false);
@@ -1159,7 +1159,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<string>((IModelElement)this, "Author", value, validate);
+      bool isSet = this.Writer.SetProperty<string>(this, "Author", value, validate);
       if (validate) {
         return isSet;
       }
@@ -1175,7 +1175,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<string>((IModelElement)this, "Version");
+        return this.Reader.GetProperty<string>(this, "Version");
       }
       set {
         this.set_Version(value, false);
@@ -1186,7 +1186,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<string>((IModelElement)this, "Version", value, validate);
+      bool isSet = this.Writer.SetProperty<string>(this, "Version", value, validate);
       if (validate) {
         return isSet;
       }
@@ -1198,7 +1198,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<string>((IModelElement)this, "ApplicationVersion");
+        return this.Reader.GetProperty<string>(this, "ApplicationVersion");
       }
       set {
         this.set_ApplicationVersion(value, false);
@@ -1209,7 +1209,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<string>((IModelElement)this, "ApplicationVersion", value, validate);
+      bool isSet = this.Writer.SetProperty<string>(this, "ApplicationVersion", value, validate);
       if (validate) {
         return isSet;
       }
@@ -1225,7 +1225,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<string>((IModelElement)this, "Filename");
+        return this.Reader.GetProperty<string>(this, "Filename");
       }
       set {
         this.set_Filename(value, false);
@@ -1240,7 +1240,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<string>((IModelElement)this, "Filename", value, validate);
+      bool isSet = this.Writer.SetProperty<string>(this, "Filename", value, validate);
       if (validate) {
         return isSet;
       }
@@ -1252,7 +1252,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<string>((IModelElement)this, "UpToDateStatus");
+        return this.Reader.GetProperty<string>(this, "UpToDateStatus");
       }
       set {
         this.set_UpToDateStatus(value, false);
@@ -1263,7 +1263,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<string>((IModelElement)this, "UpToDateStatus", value, validate);
+      bool isSet = this.Writer.SetProperty<string>(this, "UpToDateStatus", value, validate);
       if (validate) {
         return isSet;
       }
@@ -1279,7 +1279,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<bool>((IModelElement)this, "Modified");
+        return this.Reader.GetProperty<bool>(this, "Modified");
       }
       set {
         this.set_Modified(value, false);
@@ -1294,7 +1294,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<bool>((IModelElement)this, "Modified", value, validate);
+      bool isSet = this.Writer.SetProperty<bool>(this, "Modified", value, validate);
       if (validate) {
         return isSet;
       }
@@ -1306,7 +1306,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<IModelElement>((IModelElement)this, "SourceModelDocument");
+        return this.Reader.GetProperty<IModelElement>(this, "SourceModelDocument");
       }
       set {
         this.set_SourceModelDocument(value, false);
@@ -1317,7 +1317,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<IModelElement>((IModelElement)this, "SourceModelDocument", value, validate);
+      bool isSet = this.Writer.SetProperty<IModelElement>(this, "SourceModelDocument", value, validate);
       if (validate) {
         return isSet;
       }
@@ -1329,7 +1329,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<IModelElement>((IModelElement)this, "Transformation");
+        return this.Reader.GetProperty<IModelElement>(this, "Transformation");
       }
       set {
         this.set_Transformation(value, false);
@@ -1340,7 +1340,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<IModelElement>((IModelElement)this, "Transformation", value, validate);
+      bool isSet = this.Writer.SetProperty<IModelElement>(this, "Transformation", value, validate);
       if (validate) {
         return isSet;
       }
@@ -1356,7 +1356,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<int>((IModelElement)this, "ModifiedObjects");
+        return this.Reader.GetProperty<int>(this, "ModifiedObjects");
       }
       set {
         this.set_ModifiedObjects(value, false);
@@ -1370,7 +1370,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<int>((IModelElement)this, "ModifiedObjects", value, validate);
+      bool isSet = this.Writer.SetProperty<int>(this, "ModifiedObjects", value, validate);
       if (validate) {
         return isSet;
       }
@@ -1382,7 +1382,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<string>((IModelElement)this, "PBLastError");
+        return this.Reader.GetProperty<string>(this, "PBLastError");
       }
       set {
         this.set_PBLastError(value, false);
@@ -1393,7 +1393,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<string>((IModelElement)this, "PBLastError", value, validate);
+      bool isSet = this.Writer.SetProperty<string>(this, "PBLastError", value, validate);
       if (validate) {
         return isSet;
       }
@@ -1405,7 +1405,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<string>((IModelElement)this, "AllAnnotations");
+        return this.Reader.GetProperty<string>(this, "AllAnnotations");
       }
       set {
         this.set_AllAnnotations(value, false);
@@ -1416,7 +1416,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<string>((IModelElement)this, "AllAnnotations", value, validate);
+      bool isSet = this.Writer.SetProperty<string>(this, "AllAnnotations", value, validate);
       if (validate) {
         return isSet;
       }
@@ -1428,7 +1428,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<string>((IModelElement)this, "Description");
+        return this.Reader.GetProperty<string>(this, "Description");
       }
       set {
         this.set_Description(value, false);
@@ -1439,7 +1439,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<string>((IModelElement)this, "Description", value, validate);
+      bool isSet = this.Writer.SetProperty<string>(this, "Description", value, validate);
       if (validate) {
         return isSet;
       }
@@ -1451,7 +1451,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<string>((IModelElement)this, "Annotation");
+        return this.Reader.GetProperty<string>(this, "Annotation");
       }
       set {
         this.set_Annotation(value, false);
@@ -1462,7 +1462,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<string>((IModelElement)this, "Annotation", value, validate);
+      bool isSet = this.Writer.SetProperty<string>(this, "Annotation", value, validate);
       if (validate) {
         return isSet;
       }
@@ -1478,7 +1478,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<bool>((IModelElement)this, "Annotated");
+        return this.Reader.GetProperty<bool>(this, "Annotated");
       }
       set {
         this.set_Annotated(value, false);
@@ -1489,7 +1489,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<bool>((IModelElement)this, "Annotated", value, validate);
+      bool isSet = this.Writer.SetProperty<bool>(this, "Annotated", value, validate);
       if (validate) {
         return isSet;
       }
@@ -1501,7 +1501,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<bool>((IModelElement)this, "SymbolDisplayed");
+        return this.Reader.GetProperty<bool>(this, "SymbolDisplayed");
       }
       set {
         this.set_SymbolDisplayed(value, false);
@@ -1512,7 +1512,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<bool>((IModelElement)this, "SymbolDisplayed", value, validate);
+      bool isSet = this.Writer.SetProperty<bool>(this, "SymbolDisplayed", value, validate);
       if (validate) {
         return isSet;
       }
@@ -1524,7 +1524,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<string>((IModelElement)this, "ExternalDependenciesText");
+        return this.Reader.GetProperty<string>(this, "ExternalDependenciesText");
       }
       set {
         this.set_ExternalDependenciesText(value, false);
@@ -1535,7 +1535,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<string>((IModelElement)this, "ExternalDependenciesText", value, validate);
+      bool isSet = this.Writer.SetProperty<string>(this, "ExternalDependenciesText", value, validate);
       if (validate) {
         return isSet;
       }
@@ -1547,7 +1547,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<IModelElement>((IModelElement)this, "SourceReplication");
+        return this.Reader.GetProperty<IModelElement>(this, "SourceReplication");
       }
       set {
         this.set_SourceReplication(value, false);
@@ -1558,7 +1558,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<IModelElement>((IModelElement)this, "SourceReplication", value, validate);
+      bool isSet = this.Writer.SetProperty<IModelElement>(this, "SourceReplication", value, validate);
       if (validate) {
         return isSet;
       }
@@ -1574,7 +1574,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<bool>((IModelElement)this, "Replica");
+        return this.Reader.GetProperty<bool>(this, "Replica");
       }
       set {
         this.set_Replica(value, false);
@@ -1588,7 +1588,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<bool>((IModelElement)this, "Replica", value, validate);
+      bool isSet = this.Writer.SetProperty<bool>(this, "Replica", value, validate);
       if (validate) {
         return isSet;
       }
@@ -1603,7 +1603,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetProperty<string>((IModelElement)this, "ExtendedAttributesText");
+        return this.Reader.GetProperty<string>(this, "ExtendedAttributesText");
       }
       set {
         this.set_ExtendedAttributesText(value, false);
@@ -1614,7 +1614,7 @@ namespace pd.PdOOM
       if (this.Writer == null) {
         throw new System.NotSupportedException();
       }
-      bool isSet = this.Writer.SetProperty<string>((IModelElement)this, "ExtendedAttributesText", value, validate);
+      bool isSet = this.Writer.SetProperty<string>(this, "ExtendedAttributesText", value, validate);
       if (validate) {
         return isSet;
       }
@@ -1631,7 +1631,7 @@ namespace pd.PdOOM
         // Collections have no setter. Any change to the related objects goes through the returned
         // collection, whose behaviour depends on the reader. The class keeps no copy, so each get
         // asks the reader again.
-        return this.Reader.GetCollection((IModelElement)this, "RelatedTerms");
+        return this.Reader.GetCollection(this, "RelatedTerms");
       }
     }
 
@@ -1640,7 +1640,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "RelatedCodeTerms");
+        return this.Reader.GetCollection(this, "RelatedCodeTerms");
       }
     }
 
@@ -1649,7 +1649,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "AttachedRules");
+        return this.Reader.GetCollection(this, "AttachedRules");
       }
     }
 
@@ -1658,7 +1658,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "RelatedDiagrams");
+        return this.Reader.GetCollection(this, "RelatedDiagrams");
       }
     }
 
@@ -1667,7 +1667,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "AttachedRequirements");
+        return this.Reader.GetCollection(this, "AttachedRequirements");
       }
     }
 
@@ -1676,7 +1676,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "RelatedNameTerms");
+        return this.Reader.GetCollection(this, "RelatedNameTerms");
       }
     }
 
@@ -1685,7 +1685,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "ExtendedInverseCollections");
+        return this.Reader.GetCollection(this, "ExtendedInverseCollections");
       }
     }
 
@@ -1694,7 +1694,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "ObjectsInRelatedDiagrams");
+        return this.Reader.GetCollection(this, "ObjectsInRelatedDiagrams");
       }
     }
 
@@ -1707,7 +1707,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "Children");
+        return this.Reader.GetCollection(this, "Children");
       }
     }
 
@@ -1716,7 +1716,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "AllDiagrams");
+        return this.Reader.GetCollection(this, "AllDiagrams");
       }
     }
 
@@ -1725,7 +1725,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "ChildShortcuts");
+        return this.Reader.GetCollection(this, "ChildShortcuts");
       }
     }
 
@@ -1734,7 +1734,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "CompositeObjects");
+        return this.Reader.GetCollection(this, "CompositeObjects");
       }
     }
 
@@ -1743,7 +1743,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "ClassifierSources");
+        return this.Reader.GetCollection(this, "ClassifierSources");
       }
     }
 
@@ -1752,7 +1752,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "AllExtendedModelDefinitions");
+        return this.Reader.GetCollection(this, "AllExtendedModelDefinitions");
       }
     }
 
@@ -1761,7 +1761,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "AllGraphicalDiagrams");
+        return this.Reader.GetCollection(this, "AllGraphicalDiagrams");
       }
     }
 
@@ -1770,7 +1770,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "ChildExtendedDependencies");
+        return this.Reader.GetCollection(this, "ChildExtendedDependencies");
       }
     }
 
@@ -1779,7 +1779,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "ExtendedDependencies");
+        return this.Reader.GetCollection(this, "ExtendedDependencies");
       }
     }
 
@@ -1788,7 +1788,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "ExtendedInfluences");
+        return this.Reader.GetCollection(this, "ExtendedInfluences");
       }
     }
 
@@ -1797,7 +1797,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "DiagramContainers");
+        return this.Reader.GetCollection(this, "DiagramContainers");
       }
     }
 
@@ -1806,7 +1806,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "AllArtifacts");
+        return this.Reader.GetCollection(this, "AllArtifacts");
       }
     }
 
@@ -1815,7 +1815,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "TargetModelsSet");
+        return this.Reader.GetCollection(this, "TargetModelsSet");
       }
     }
 
@@ -1824,7 +1824,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "ClassAttributes");
+        return this.Reader.GetCollection(this, "ClassAttributes");
       }
     }
 
@@ -1833,7 +1833,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "ClassOperations");
+        return this.Reader.GetCollection(this, "ClassOperations");
       }
     }
 
@@ -1842,7 +1842,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "ClassIdentifiers");
+        return this.Reader.GetCollection(this, "ClassIdentifiers");
       }
     }
 
@@ -1851,7 +1851,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "ClassPorts");
+        return this.Reader.GetCollection(this, "ClassPorts");
       }
     }
 
@@ -1860,7 +1860,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "ClassParts");
+        return this.Reader.GetCollection(this, "ClassParts");
       }
     }
 
@@ -1869,7 +1869,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "ClassAssemblyConnectors");
+        return this.Reader.GetCollection(this, "ClassAssemblyConnectors");
       }
     }
 
@@ -1878,7 +1878,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "ClassDelegationConnectors");
+        return this.Reader.GetCollection(this, "ClassDelegationConnectors");
       }
     }
 
@@ -1887,7 +1887,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "InterfaceAttributes");
+        return this.Reader.GetCollection(this, "InterfaceAttributes");
       }
     }
 
@@ -1896,7 +1896,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "InterfaceOperations");
+        return this.Reader.GetCollection(this, "InterfaceOperations");
       }
     }
 
@@ -1905,7 +1905,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "ComponentPorts");
+        return this.Reader.GetCollection(this, "ComponentPorts");
       }
     }
 
@@ -1914,7 +1914,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "ComponentParts");
+        return this.Reader.GetCollection(this, "ComponentParts");
       }
     }
 
@@ -1923,7 +1923,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "ClassMappings");
+        return this.Reader.GetCollection(this, "ClassMappings");
       }
     }
 
@@ -1932,7 +1932,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "ClassAttributesMappings");
+        return this.Reader.GetCollection(this, "ClassAttributesMappings");
       }
     }
 
@@ -1941,7 +1941,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "ClassOperationsMappings");
+        return this.Reader.GetCollection(this, "ClassOperationsMappings");
       }
     }
 
@@ -1950,7 +1950,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "ClassAssociationsMappings");
+        return this.Reader.GetCollection(this, "ClassAssociationsMappings");
       }
     }
 
@@ -1959,7 +1959,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "Classifiers");
+        return this.Reader.GetCollection(this, "Classifiers");
       }
     }
 
@@ -1968,7 +1968,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "AllExternalObjects");
+        return this.Reader.GetCollection(this, "AllExternalObjects");
       }
     }
 
@@ -1977,7 +1977,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "AllDependencies");
+        return this.Reader.GetCollection(this, "AllDependencies");
       }
     }
 
@@ -1986,7 +1986,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "ExternalImportLinks");
+        return this.Reader.GetCollection(this, "ExternalImportLinks");
       }
     }
 
@@ -1995,7 +1995,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "ExternalExportLinks");
+        return this.Reader.GetCollection(this, "ExternalExportLinks");
       }
     }
 
@@ -2004,7 +2004,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "InputExtendedLinks");
+        return this.Reader.GetCollection(this, "InputExtendedLinks");
       }
     }
 
@@ -2013,7 +2013,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "OutputExtendedLinks");
+        return this.Reader.GetCollection(this, "OutputExtendedLinks");
       }
     }
 
@@ -2022,7 +2022,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "InputLinks");
+        return this.Reader.GetCollection(this, "InputLinks");
       }
     }
 
@@ -2031,7 +2031,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "OutputLinks");
+        return this.Reader.GetCollection(this, "OutputLinks");
       }
     }
 
@@ -2040,7 +2040,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "DataSourceTargets");
+        return this.Reader.GetCollection(this, "DataSourceTargets");
       }
     }
 
@@ -2049,7 +2049,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "DependentModels");
+        return this.Reader.GetCollection(this, "DependentModels");
       }
     }
 
@@ -2058,7 +2058,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "RelatedArtifacts");
+        return this.Reader.GetCollection(this, "RelatedArtifacts");
       }
     }
 
@@ -2067,7 +2067,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "ExternalImportExportLinks");
+        return this.Reader.GetCollection(this, "ExternalImportExportLinks");
       }
     }
 
@@ -2076,7 +2076,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "EnterpriseContracts");
+        return this.Reader.GetCollection(this, "EnterpriseContracts");
       }
     }
 
@@ -2085,7 +2085,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "EnterpriseDocuments");
+        return this.Reader.GetCollection(this, "EnterpriseDocuments");
       }
     }
 
@@ -2094,7 +2094,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "EnterpriseDatabases");
+        return this.Reader.GetCollection(this, "EnterpriseDatabases");
       }
     }
 
@@ -2103,7 +2103,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "OutgoingTraceabilityLinks");
+        return this.Reader.GetCollection(this, "OutgoingTraceabilityLinks");
       }
     }
 
@@ -2112,7 +2112,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "IncomingTraceabilityLinks");
+        return this.Reader.GetCollection(this, "IncomingTraceabilityLinks");
       }
     }
 
@@ -2121,7 +2121,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "TransientGenerationDependencies");
+        return this.Reader.GetCollection(this, "TransientGenerationDependencies");
       }
     }
 
@@ -2130,7 +2130,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "Symbols");
+        return this.Reader.GetCollection(this, "Symbols");
       }
     }
 
@@ -2139,7 +2139,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "LinkShortcuts");
+        return this.Reader.GetCollection(this, "LinkShortcuts");
       }
     }
 
@@ -2148,7 +2148,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "Shortcuts");
+        return this.Reader.GetCollection(this, "Shortcuts");
       }
     }
 
@@ -2157,7 +2157,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "ModelConnectors");
+        return this.Reader.GetCollection(this, "ModelConnectors");
       }
     }
 
@@ -2166,7 +2166,7 @@ namespace pd.PdOOM
         if (this.Reader == null) {
           throw new System.NotSupportedException();
         }
-        return this.Reader.GetCollection((IModelElement)this, "AnalysisObjects");
+        return this.Reader.GetCollection(this, "AnalysisObjects");
       }
     }
 	}

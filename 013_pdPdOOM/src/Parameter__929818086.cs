@@ -28,7 +28,7 @@ namespace pd.PdOOM {
                 // The key must match the runtime's property name exactly. Renaming the C# property
                 // leaves this string unchanged, and the compiler never checks the key. The cast
                 // hands this object to the Reader as an IModelElement, the type its lookup takes.
-                return base.Reader.GetProperty<string>(((IModelElement)(this)), "ObjectID");
+                return base.Reader.GetProperty<string>(this, "ObjectID");
             }
             set {
                 // Plain assignment never validates and drops the bool that set_ObjectID returns,
@@ -49,7 +49,7 @@ namespace pd.PdOOM {
             }
             // validate is passed straight to the Writer, so any checking is the Writer's. This
             // method adds no checks of its own.
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "ObjectID", value, validate);
+            bool result = base.Writer.SetProperty(this, "ObjectID", value, validate);
             // Example: if the Writer returns false, set_ObjectID(v, true) returns false but
             // set_ObjectID(v, false) returns true, so a false result is seen only when validating.
             if (validate) {
@@ -67,7 +67,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<string>(((IModelElement)(this)), "Name");
+                return base.Reader.GetProperty<string>(this, "Name");
             }
             set {
                 // As with every setter here, assignment passes validate false, so a failed write
@@ -85,7 +85,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "Name", value, validate);
+            bool result = base.Writer.SetProperty(this, "Name", value, validate);
             if (validate) {
                 return result;
             }
@@ -100,7 +100,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<string>(((IModelElement)(this)), "Code");
+                return base.Reader.GetProperty<string>(this, "Code");
             }
             set {
                 bool validate = false;
@@ -115,7 +115,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "Code", value, validate);
+            bool result = base.Writer.SetProperty(this, "Code", value, validate);
             if (validate) {
                 return result;
             }
@@ -132,7 +132,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<IModelElement>(((IModelElement)(this)), "MetaClass");
+                return base.Reader.GetProperty<IModelElement>(this, "MetaClass");
             }
             set {
                 bool validate = false;
@@ -148,7 +148,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "MetaClass", value, validate);
+            bool result = base.Writer.SetProperty(this, "MetaClass", value, validate);
             if (validate) {
                 return result;
             }
@@ -164,7 +164,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<IModelElement>(((IModelElement)(this)), "Parent");
+                return base.Reader.GetProperty<IModelElement>(this, "Parent");
             }
             set {
                 bool validate = false;
@@ -180,7 +180,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "Parent", value, validate);
+            bool result = base.Writer.SetProperty(this, "Parent", value, validate);
             if (validate) {
                 return result;
             }
@@ -195,7 +195,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<string>(((IModelElement)(this)), "DisplayName");
+                return base.Reader.GetProperty<string>(this, "DisplayName");
             }
             set {
                 bool validate = false;
@@ -210,7 +210,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "DisplayName", value, validate);
+            bool result = base.Writer.SetProperty(this, "DisplayName", value, validate);
             if (validate) {
                 return result;
             }
@@ -225,7 +225,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<string>(((IModelElement)(this)), "ObjectType");
+                return base.Reader.GetProperty<string>(this, "ObjectType");
             }
             set {
                 bool validate = false;
@@ -241,7 +241,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "ObjectType", value, validate);
+            bool result = base.Writer.SetProperty(this, "ObjectType", value, validate);
             if (validate) {
                 return result;
             }
@@ -257,7 +257,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<string>(((IModelElement)(this)), "CreationDate");
+                return base.Reader.GetProperty<string>(this, "CreationDate");
             }
             set {
                 bool validate = false;
@@ -272,7 +272,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "CreationDate", value, validate);
+            bool result = base.Writer.SetProperty(this, "CreationDate", value, validate);
             if (validate) {
                 return result;
             }
@@ -287,7 +287,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<string>(((IModelElement)(this)), "Creator");
+                return base.Reader.GetProperty<string>(this, "Creator");
             }
             set {
                 bool validate = false;
@@ -302,7 +302,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "Creator", value, validate);
+            bool result = base.Writer.SetProperty(this, "Creator", value, validate);
             if (validate) {
                 return result;
             }
@@ -317,7 +317,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<string>(((IModelElement)(this)), "ModificationDate");
+                return base.Reader.GetProperty<string>(this, "ModificationDate");
             }
             set {
                 bool validate = false;
@@ -332,7 +332,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "ModificationDate", value, validate);
+            bool result = base.Writer.SetProperty(this, "ModificationDate", value, validate);
             if (validate) {
                 return result;
             }
@@ -347,7 +347,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<string>(((IModelElement)(this)), "Modifier");
+                return base.Reader.GetProperty<string>(this, "Modifier");
             }
             set {
                 bool validate = false;
@@ -362,7 +362,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "Modifier", value, validate);
+            bool result = base.Writer.SetProperty(this, "Modifier", value, validate);
             if (validate) {
                 return result;
             }
@@ -377,7 +377,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<string>(((IModelElement)(this)), "OverallModificationDate");
+                return base.Reader.GetProperty<string>(this, "OverallModificationDate");
             }
             set {
                 bool validate = false;
@@ -392,7 +392,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "OverallModificationDate", value, validate);
+            bool result = base.Writer.SetProperty(this, "OverallModificationDate", value, validate);
             if (validate) {
                 return result;
             }
@@ -407,7 +407,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<string>(((IModelElement)(this)), "ClassName");
+                return base.Reader.GetProperty<string>(this, "ClassName");
             }
             set {
                 bool validate = false;
@@ -422,7 +422,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "ClassName", value, validate);
+            bool result = base.Writer.SetProperty(this, "ClassName", value, validate);
             if (validate) {
                 return result;
             }
@@ -437,7 +437,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<IModelElement>(((IModelElement)(this)), "Folder");
+                return base.Reader.GetProperty<IModelElement>(this, "Folder");
             }
             set {
                 bool validate = false;
@@ -452,7 +452,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "Folder", value, validate);
+            bool result = base.Writer.SetProperty(this, "Folder", value, validate);
             if (validate) {
                 return result;
             }
@@ -467,7 +467,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<string>(((IModelElement)(this)), "ShortDescription");
+                return base.Reader.GetProperty<string>(this, "ShortDescription");
             }
             set {
                 bool validate = false;
@@ -482,7 +482,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "ShortDescription", value, validate);
+            bool result = base.Writer.SetProperty(this, "ShortDescription", value, validate);
             if (validate) {
                 return result;
             }
@@ -497,7 +497,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<string>(((IModelElement)(this)), "ClassKind");
+                return base.Reader.GetProperty<string>(this, "ClassKind");
             }
             set {
                 bool validate = false;
@@ -512,7 +512,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "ClassKind", value, validate);
+            bool result = base.Writer.SetProperty(this, "ClassKind", value, validate);
             if (validate) {
                 return result;
             }
@@ -527,7 +527,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<string>(((IModelElement)(this)), "ObjectLocation");
+                return base.Reader.GetProperty<string>(this, "ObjectLocation");
             }
             set {
                 bool validate = false;
@@ -542,7 +542,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "ObjectLocation", value, validate);
+            bool result = base.Writer.SetProperty(this, "ObjectLocation", value, validate);
             if (validate) {
                 return result;
             }
@@ -557,7 +557,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<string>(((IModelElement)(this)), "UOL");
+                return base.Reader.GetProperty<string>(this, "UOL");
             }
             set {
                 bool validate = false;
@@ -572,7 +572,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "UOL", value, validate);
+            bool result = base.Writer.SetProperty(this, "UOL", value, validate);
             if (validate) {
                 return result;
             }
@@ -587,7 +587,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<string>(((IModelElement)(this)), "IconPicture");
+                return base.Reader.GetProperty<string>(this, "IconPicture");
             }
             set {
                 bool validate = false;
@@ -602,7 +602,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "IconPicture", value, validate);
+            bool result = base.Writer.SetProperty(this, "IconPicture", value, validate);
             if (validate) {
                 return result;
             }
@@ -617,7 +617,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<IModelElement>(((IModelElement)(this)), "Package");
+                return base.Reader.GetProperty<IModelElement>(this, "Package");
             }
             set {
                 bool validate = false;
@@ -632,7 +632,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "Package", value, validate);
+            bool result = base.Writer.SetProperty(this, "Package", value, validate);
             if (validate) {
                 return result;
             }
@@ -648,7 +648,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<string>(((IModelElement)(this)), "DependenciesText");
+                return base.Reader.GetProperty<string>(this, "DependenciesText");
             }
             set {
                 bool validate = false;
@@ -663,7 +663,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "DependenciesText", value, validate);
+            bool result = base.Writer.SetProperty(this, "DependenciesText", value, validate);
             if (validate) {
                 return result;
             }
@@ -678,7 +678,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<string>(((IModelElement)(this)), "Preview");
+                return base.Reader.GetProperty<string>(this, "Preview");
             }
             set {
                 bool validate = false;
@@ -693,7 +693,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "Preview", value, validate);
+            bool result = base.Writer.SetProperty(this, "Preview", value, validate);
             if (validate) {
                 return result;
             }
@@ -708,7 +708,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<string>(((IModelElement)(this)), "KeywordList");
+                return base.Reader.GetProperty<string>(this, "KeywordList");
             }
             set {
                 bool validate = false;
@@ -723,7 +723,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "KeywordList", value, validate);
+            bool result = base.Writer.SetProperty(this, "KeywordList", value, validate);
             if (validate) {
                 return result;
             }
@@ -739,7 +739,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<string>(((IModelElement)(this)), "Comment");
+                return base.Reader.GetProperty<string>(this, "Comment");
             }
             set {
                 bool validate = false;
@@ -754,7 +754,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "Comment", value, validate);
+            bool result = base.Writer.SetProperty(this, "Comment", value, validate);
             if (validate) {
                 return result;
             }
@@ -769,7 +769,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<IModelElement>(((IModelElement)(this)), "GenerationOrigin");
+                return base.Reader.GetProperty<IModelElement>(this, "GenerationOrigin");
             }
             set {
                 bool validate = false;
@@ -784,7 +784,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "GenerationOrigin", value, validate);
+            bool result = base.Writer.SetProperty(this, "GenerationOrigin", value, validate);
             if (validate) {
                 return result;
             }
@@ -799,7 +799,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<string>(((IModelElement)(this)), "History");
+                return base.Reader.GetProperty<string>(this, "History");
             }
             set {
                 bool validate = false;
@@ -814,7 +814,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "History", value, validate);
+            bool result = base.Writer.SetProperty(this, "History", value, validate);
             if (validate) {
                 return result;
             }
@@ -830,7 +830,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<string>(((IModelElement)(this)), "Stereotype");
+                return base.Reader.GetProperty<string>(this, "Stereotype");
             }
             set {
                 bool validate = false;
@@ -845,7 +845,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "Stereotype", value, validate);
+            bool result = base.Writer.SetProperty(this, "Stereotype", value, validate);
             if (validate) {
                 return result;
             }
@@ -860,7 +860,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<IModelElement>(((IModelElement)(this)), "StereotypeObject");
+                return base.Reader.GetProperty<IModelElement>(this, "StereotypeObject");
             }
             set {
                 bool validate = false;
@@ -875,7 +875,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "StereotypeObject", value, validate);
+            bool result = base.Writer.SetProperty(this, "StereotypeObject", value, validate);
             if (validate) {
                 return result;
             }
@@ -890,7 +890,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<IModelElement>(((IModelElement)(this)), "Model");
+                return base.Reader.GetProperty<IModelElement>(this, "Model");
             }
             set {
                 bool validate = false;
@@ -905,7 +905,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "Model", value, validate);
+            bool result = base.Writer.SetProperty(this, "Model", value, validate);
             if (validate) {
                 return result;
             }
@@ -920,7 +920,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<string>(((IModelElement)(this)), "DefaultValue");
+                return base.Reader.GetProperty<string>(this, "DefaultValue");
             }
             set {
                 bool validate = false;
@@ -935,7 +935,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "DefaultValue", value, validate);
+            bool result = base.Writer.SetProperty(this, "DefaultValue", value, validate);
             if (validate) {
                 return result;
             }
@@ -950,7 +950,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<string>(((IModelElement)(this)), "MetaClassStereotype");
+                return base.Reader.GetProperty<string>(this, "MetaClassStereotype");
             }
             set {
                 bool validate = false;
@@ -965,7 +965,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "MetaClassStereotype", value, validate);
+            bool result = base.Writer.SetProperty(this, "MetaClassStereotype", value, validate);
             if (validate) {
                 return result;
             }
@@ -980,7 +980,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<IModelElement>(((IModelElement)(this)), "MetaClassStereotypeObject");
+                return base.Reader.GetProperty<IModelElement>(this, "MetaClassStereotypeObject");
             }
             set {
                 bool validate = false;
@@ -995,7 +995,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "MetaClassStereotypeObject", value, validate);
+            bool result = base.Writer.SetProperty(this, "MetaClassStereotypeObject", value, validate);
             if (validate) {
                 return result;
             }
@@ -1010,7 +1010,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<IModelElement>(((IModelElement)(this)), "Transformation");
+                return base.Reader.GetProperty<IModelElement>(this, "Transformation");
             }
             set {
                 bool validate = false;
@@ -1025,7 +1025,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "Transformation", value, validate);
+            bool result = base.Writer.SetProperty(this, "Transformation", value, validate);
             if (validate) {
                 return result;
             }
@@ -1041,7 +1041,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<IModelElement>(((IModelElement)(this)), "DataTypeObject");
+                return base.Reader.GetProperty<IModelElement>(this, "DataTypeObject");
             }
             set {
                 bool validate = false;
@@ -1056,7 +1056,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "DataTypeObject", value, validate);
+            bool result = base.Writer.SetProperty(this, "DataTypeObject", value, validate);
             if (validate) {
                 return result;
             }
@@ -1071,7 +1071,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<string>(((IModelElement)(this)), "QualifiedDataType");
+                return base.Reader.GetProperty<string>(this, "QualifiedDataType");
             }
             set {
                 bool validate = false;
@@ -1086,7 +1086,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "QualifiedDataType", value, validate);
+            bool result = base.Writer.SetProperty(this, "QualifiedDataType", value, validate);
             if (validate) {
                 return result;
             }
@@ -1102,7 +1102,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<bool>(((IModelElement)(this)), "UseQualifiedDataType");
+                return base.Reader.GetProperty<bool>(this, "UseQualifiedDataType");
             }
             set {
                 bool validate = false;
@@ -1118,7 +1118,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "UseQualifiedDataType", value, validate);
+            bool result = base.Writer.SetProperty(this, "UseQualifiedDataType", value, validate);
             if (validate) {
                 return result;
             }
@@ -1133,7 +1133,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<string>(((IModelElement)(this)), "AllAnnotations");
+                return base.Reader.GetProperty<string>(this, "AllAnnotations");
             }
             set {
                 bool validate = false;
@@ -1148,7 +1148,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "AllAnnotations", value, validate);
+            bool result = base.Writer.SetProperty(this, "AllAnnotations", value, validate);
             if (validate) {
                 return result;
             }
@@ -1164,7 +1164,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<string>(((IModelElement)(this)), "ArraySize");
+                return base.Reader.GetProperty<string>(this, "ArraySize");
             }
             set {
                 bool validate = false;
@@ -1180,7 +1180,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "ArraySize", value, validate);
+            bool result = base.Writer.SetProperty(this, "ArraySize", value, validate);
             if (validate) {
                 return result;
             }
@@ -1195,7 +1195,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<string>(((IModelElement)(this)), "WSDLDataType");
+                return base.Reader.GetProperty<string>(this, "WSDLDataType");
             }
             set {
                 bool validate = false;
@@ -1210,7 +1210,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "WSDLDataType", value, validate);
+            bool result = base.Writer.SetProperty(this, "WSDLDataType", value, validate);
             if (validate) {
                 return result;
             }
@@ -1225,7 +1225,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<string>(((IModelElement)(this)), "DataType");
+                return base.Reader.GetProperty<string>(this, "DataType");
             }
             set {
                 bool validate = false;
@@ -1240,7 +1240,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "DataType", value, validate);
+            bool result = base.Writer.SetProperty(this, "DataType", value, validate);
             if (validate) {
                 return result;
             }
@@ -1255,7 +1255,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<string>(((IModelElement)(this)), "ParameterType");
+                return base.Reader.GetProperty<string>(this, "ParameterType");
             }
             set {
                 bool validate = false;
@@ -1270,7 +1270,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "ParameterType", value, validate);
+            bool result = base.Writer.SetProperty(this, "ParameterType", value, validate);
             if (validate) {
                 return result;
             }
@@ -1285,7 +1285,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<IModelElement>(((IModelElement)(this)), "Operation");
+                return base.Reader.GetProperty<IModelElement>(this, "Operation");
             }
             set {
                 bool validate = false;
@@ -1300,7 +1300,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "Operation", value, validate);
+            bool result = base.Writer.SetProperty(this, "Operation", value, validate);
             if (validate) {
                 return result;
             }
@@ -1316,7 +1316,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<bool>(((IModelElement)(this)), "Array");
+                return base.Reader.GetProperty<bool>(this, "Array");
             }
             set {
                 bool validate = false;
@@ -1331,7 +1331,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "Array", value, validate);
+            bool result = base.Writer.SetProperty(this, "Array", value, validate);
             if (validate) {
                 return result;
             }
@@ -1346,7 +1346,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<bool>(((IModelElement)(this)), "VariableArgument");
+                return base.Reader.GetProperty<bool>(this, "VariableArgument");
             }
             set {
                 bool validate = false;
@@ -1361,7 +1361,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "VariableArgument", value, validate);
+            bool result = base.Writer.SetProperty(this, "VariableArgument", value, validate);
             if (validate) {
                 return result;
             }
@@ -1376,7 +1376,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<string>(((IModelElement)(this)), "Description");
+                return base.Reader.GetProperty<string>(this, "Description");
             }
             set {
                 bool validate = false;
@@ -1391,7 +1391,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "Description", value, validate);
+            bool result = base.Writer.SetProperty(this, "Description", value, validate);
             if (validate) {
                 return result;
             }
@@ -1406,7 +1406,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<string>(((IModelElement)(this)), "Annotation");
+                return base.Reader.GetProperty<string>(this, "Annotation");
             }
             set {
                 bool validate = false;
@@ -1421,7 +1421,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "Annotation", value, validate);
+            bool result = base.Writer.SetProperty(this, "Annotation", value, validate);
             if (validate) {
                 return result;
             }
@@ -1436,7 +1436,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<bool>(((IModelElement)(this)), "Annotated");
+                return base.Reader.GetProperty<bool>(this, "Annotated");
             }
             set {
                 bool validate = false;
@@ -1451,7 +1451,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "Annotated", value, validate);
+            bool result = base.Writer.SetProperty(this, "Annotated", value, validate);
             if (validate) {
                 return result;
             }
@@ -1466,7 +1466,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<IModelElement>(((IModelElement)(this)), "SourceReplication");
+                return base.Reader.GetProperty<IModelElement>(this, "SourceReplication");
             }
             set {
                 bool validate = false;
@@ -1481,7 +1481,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "SourceReplication", value, validate);
+            bool result = base.Writer.SetProperty(this, "SourceReplication", value, validate);
             if (validate) {
                 return result;
             }
@@ -1496,7 +1496,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<bool>(((IModelElement)(this)), "Replica");
+                return base.Reader.GetProperty<bool>(this, "Replica");
             }
             set {
                 bool validate = false;
@@ -1511,7 +1511,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "Replica", value, validate);
+            bool result = base.Writer.SetProperty(this, "Replica", value, validate);
             if (validate) {
                 return result;
             }
@@ -1526,7 +1526,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetProperty<string>(((IModelElement)(this)), "ExtendedAttributesText");
+                return base.Reader.GetProperty<string>(this, "ExtendedAttributesText");
             }
             set {
                 bool validate = false;
@@ -1541,7 +1541,7 @@ namespace pd.PdOOM {
             if ((base.Writer == null)) {
                 throw new NotSupportedException();
             }
-            bool result = base.Writer.SetProperty(((IModelElement)(this)), "ExtendedAttributesText", value, validate);
+            bool result = base.Writer.SetProperty(this, "ExtendedAttributesText", value, validate);
             if (validate) {
                 return result;
             }
@@ -1558,7 +1558,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetCollection(((IModelElement)(this)), "RelatedTerms");
+                return base.Reader.GetCollection(this, "RelatedTerms");
             }
         }
         
@@ -1570,7 +1570,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetCollection(((IModelElement)(this)), "RelatedCodeTerms");
+                return base.Reader.GetCollection(this, "RelatedCodeTerms");
             }
         }
         
@@ -1582,7 +1582,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetCollection(((IModelElement)(this)), "AttachedRules");
+                return base.Reader.GetCollection(this, "AttachedRules");
             }
         }
         
@@ -1595,7 +1595,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetCollection(((IModelElement)(this)), "RelatedDiagrams");
+                return base.Reader.GetCollection(this, "RelatedDiagrams");
             }
         }
         
@@ -1607,7 +1607,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetCollection(((IModelElement)(this)), "AttachedRequirements");
+                return base.Reader.GetCollection(this, "AttachedRequirements");
             }
         }
         
@@ -1619,7 +1619,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetCollection(((IModelElement)(this)), "RelatedNameTerms");
+                return base.Reader.GetCollection(this, "RelatedNameTerms");
             }
         }
         
@@ -1631,7 +1631,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetCollection(((IModelElement)(this)), "ExtendedInverseCollections");
+                return base.Reader.GetCollection(this, "ExtendedInverseCollections");
             }
         }
         
@@ -1643,7 +1643,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetCollection(((IModelElement)(this)), "ObjectsInRelatedDiagrams");
+                return base.Reader.GetCollection(this, "ObjectsInRelatedDiagrams");
             }
         }
         
@@ -1655,7 +1655,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetCollection(((IModelElement)(this)), "ExtendedDependencies");
+                return base.Reader.GetCollection(this, "ExtendedDependencies");
             }
         }
         
@@ -1667,7 +1667,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetCollection(((IModelElement)(this)), "ExtendedInfluences");
+                return base.Reader.GetCollection(this, "ExtendedInfluences");
             }
         }
         
@@ -1679,7 +1679,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetCollection(((IModelElement)(this)), "DiagramContainers");
+                return base.Reader.GetCollection(this, "DiagramContainers");
             }
         }
         
@@ -1691,7 +1691,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetCollection(((IModelElement)(this)), "AllDependencies");
+                return base.Reader.GetCollection(this, "AllDependencies");
             }
         }
         
@@ -1703,7 +1703,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetCollection(((IModelElement)(this)), "ExternalImportLinks");
+                return base.Reader.GetCollection(this, "ExternalImportLinks");
             }
         }
         
@@ -1715,7 +1715,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetCollection(((IModelElement)(this)), "ExternalExportLinks");
+                return base.Reader.GetCollection(this, "ExternalExportLinks");
             }
         }
         
@@ -1727,7 +1727,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetCollection(((IModelElement)(this)), "InputExtendedLinks");
+                return base.Reader.GetCollection(this, "InputExtendedLinks");
             }
         }
         
@@ -1739,7 +1739,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetCollection(((IModelElement)(this)), "OutputExtendedLinks");
+                return base.Reader.GetCollection(this, "OutputExtendedLinks");
             }
         }
         
@@ -1751,7 +1751,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetCollection(((IModelElement)(this)), "InputLinks");
+                return base.Reader.GetCollection(this, "InputLinks");
             }
         }
         
@@ -1763,7 +1763,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetCollection(((IModelElement)(this)), "OutputLinks");
+                return base.Reader.GetCollection(this, "OutputLinks");
             }
         }
         
@@ -1775,7 +1775,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetCollection(((IModelElement)(this)), "RelatedArtifacts");
+                return base.Reader.GetCollection(this, "RelatedArtifacts");
             }
         }
         
@@ -1787,7 +1787,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetCollection(((IModelElement)(this)), "AttachedActivityParameters");
+                return base.Reader.GetCollection(this, "AttachedActivityParameters");
             }
         }
         
@@ -1799,7 +1799,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetCollection(((IModelElement)(this)), "ExternalImportExportLinks");
+                return base.Reader.GetCollection(this, "ExternalImportExportLinks");
             }
         }
         
@@ -1811,7 +1811,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetCollection(((IModelElement)(this)), "OutgoingTraceabilityLinks");
+                return base.Reader.GetCollection(this, "OutgoingTraceabilityLinks");
             }
         }
         
@@ -1823,7 +1823,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetCollection(((IModelElement)(this)), "IncomingTraceabilityLinks");
+                return base.Reader.GetCollection(this, "IncomingTraceabilityLinks");
             }
         }
         
@@ -1835,7 +1835,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetCollection(((IModelElement)(this)), "TransientGenerationDependencies");
+                return base.Reader.GetCollection(this, "TransientGenerationDependencies");
             }
         }
         
@@ -1847,7 +1847,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetCollection(((IModelElement)(this)), "LinkShortcuts");
+                return base.Reader.GetCollection(this, "LinkShortcuts");
             }
         }
         
@@ -1859,7 +1859,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetCollection(((IModelElement)(this)), "Shortcuts");
+                return base.Reader.GetCollection(this, "Shortcuts");
             }
         }
         
@@ -1871,7 +1871,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetCollection(((IModelElement)(this)), "TargetReplications");
+                return base.Reader.GetCollection(this, "TargetReplications");
             }
         }
         
@@ -1883,7 +1883,7 @@ namespace pd.PdOOM {
                 if ((base.Reader == null)) {
                     throw new NotSupportedException();
                 }
-                return base.Reader.GetCollection(((IModelElement)(this)), "AnalysisObjects");
+                return base.Reader.GetCollection(this, "AnalysisObjects");
             }
         }
     }

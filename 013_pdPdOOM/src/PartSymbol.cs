@@ -2622,7 +2622,7 @@ namespace pd.PdOOM
 				// GetCollection's result is cast, not converted. An object that does not implement
 				// ICollection<IModelElement> raises InvalidCastException here, and a null result
 				// comes back as null.
-				return (global::System.Collections.Generic.ICollection<global::Sybase.Modeling.NMap.Runtime.IModelElement>) Reader.GetCollection(this, "ClonePredecessor");
+				return Reader.GetCollection(this, "ClonePredecessor");
 			}
 		}
 		
@@ -2637,7 +2637,7 @@ namespace pd.PdOOM
 					throw new global::System.NotSupportedException();
 				// Constraints is read by key like the other collections, with the same cast and
 				// the same null pass-through.
-				return (global::System.Collections.Generic.ICollection<global::Sybase.Modeling.NMap.Runtime.IModelElement>) Reader.GetCollection(this, "Constraints");
+				return Reader.GetCollection(this, "Constraints");
 			}
 		}
 		
@@ -2652,7 +2652,7 @@ namespace pd.PdOOM
 					throw new global::System.NotSupportedException();
 				// ClonePredecessor and CloneSuccessor are read by separate keys. This class does
 				// not check that they mirror each other.
-				return (global::System.Collections.Generic.ICollection<global::Sybase.Modeling.NMap.Runtime.IModelElement>) Reader.GetCollection(this, "CloneSuccessor");
+				return Reader.GetCollection(this, "CloneSuccessor");
 			}
 		}
 		
@@ -2667,7 +2667,7 @@ namespace pd.PdOOM
 					throw new global::System.NotSupportedException();
 				// OutputLinkSymbols and InputLinkSymbols are fetched separately on each access. A
 				// reference kept from an earlier call is not refreshed by this getter.
-				return (global::System.Collections.Generic.ICollection<global::Sybase.Modeling.NMap.Runtime.IModelElement>) Reader.GetCollection(this, "OutputLinkSymbols");
+				return Reader.GetCollection(this, "OutputLinkSymbols");
 			}
 		}
 		
@@ -2680,7 +2680,7 @@ namespace pd.PdOOM
 			get  { 
 				if( Reader==null )
 					throw new global::System.NotSupportedException();
-				return (global::System.Collections.Generic.ICollection<global::Sybase.Modeling.NMap.Runtime.IModelElement>) Reader.GetCollection(this, "InputLinkSymbols");
+				return Reader.GetCollection(this, "InputLinkSymbols");
 			}
 		}
 	}
