@@ -30,7 +30,7 @@ namespace Sybase.MileLia.NMap
 			string metamodelName = null;
 			if (pModel != null)
 			{
-				PdCommon.MetaClass pMetaClass = pModel.MetaClass as PdCommon.MetaClass;
+				PdCommon.MetaClass pMetaClass = pModel.MetaClass;
 				if (pMetaClass != null)
 				{
 					PdCommon.MetaLibrary pMetaLibrary = pMetaClass.Library as PdCommon.MetaLibrary;

@@ -10,7 +10,7 @@ namespace Sybase.MileLia.NMap
 		/// Passes null for both base dictionaries and keeps only the mapping object.
 		/// </summary>
 		public SpecificReferenceSolver(PdCommon.BaseObject pMapping)
-			: base((Dictionary<string, bool>)null, (Dictionary<string, string>)null)
+			: base(null, null)
 		{
 			m_pMapping = pMapping;
 		}
