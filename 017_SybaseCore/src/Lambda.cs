@@ -81,7 +81,7 @@ namespace Sybase.Core
                 return null;
 
             // The null check boxes the value, so it works for both reference and value types.
-            if ((object) arg == null)
+            if (arg == null)
                 throw new ArgumentNullException("Expecting non-null argument", "arg");
 
             // A non-static delegate holds its target strongly, which may keep the argument
@@ -114,10 +114,10 @@ namespace Sybase.Core
             if (action == null)
                 return null;
 
-            if ((object) arg1 == null)
+            if (arg1 == null)
                 throw new ArgumentNullException("Expecting non-null argument", "arg1");
 
-            if ((object) arg2 == null)
+            if (arg2 == null)
                 throw new ArgumentNullException("Expecting non-null argument", "arg2");
 
             if (!allowNonStatic && !IsStatic(action))
@@ -147,7 +147,7 @@ namespace Sybase.Core
             if (func == null)
                 return null;
 
-            if ((object) arg == null)
+            if (arg == null)
                 throw new ArgumentNullException("Expecting non-null argument", "arg");
 
             if (!allowNonStatic && !IsStatic(func))
@@ -174,7 +174,7 @@ namespace Sybase.Core
             if (action == null)
                 return null;
 
-            if ((object) arg1 == null)
+            if (arg1 == null)
                 throw new ArgumentNullException("Expecting non-null argument", "arg1");
 
             if (!allowNonStatic && !IsStatic(action))
@@ -199,7 +199,7 @@ namespace Sybase.Core
             if (func == null)
                 return null;
 
-            if ((object) arg1 == null)
+            if (arg1 == null)
                 throw new ArgumentNullException("Expecting non-null argument", "arg");
 
             if (!allowNonStatic && !IsStatic(func))
@@ -223,7 +223,7 @@ namespace Sybase.Core
             if (action == null)
                 return null;
 
-            if ((object) arg1 == null)
+            if (arg1 == null)
                 throw new ArgumentNullException("Expecting non-null argument", "arg1");
 
             if (!allowNonStatic && !IsStatic(action))
@@ -249,10 +249,10 @@ namespace Sybase.Core
             if (action == null)
                 return null;
 
-            if ((object) arg1 == null)
+            if (arg1 == null)
                 throw new ArgumentNullException("Expecting non-null argument", "arg1");
 
-            if ((object) arg2 == null)
+            if (arg2 == null)
                 throw new ArgumentNullException("Expecting non-null argument", "arg2");
 
             if (!allowNonStatic && !IsStatic(action))
@@ -278,7 +278,7 @@ namespace Sybase.Core
             if (action == null)
                 return null;
 
-            if ((object) arg1 == null)
+            if (arg1 == null)
                 throw new ArgumentNullException("Expecting non-null argument", "arg1");
 
             if (!allowNonStatic && !IsStatic(action))
@@ -304,10 +304,10 @@ namespace Sybase.Core
             if (action == null)
                 return null;
 
-            if ((object) arg1 == null)
+            if (arg1 == null)
                 throw new ArgumentNullException("Expecting non-null argument", "arg1");
 
-            if ((object) arg2 == null)
+            if (arg2 == null)
                 throw new ArgumentNullException("Expecting non-null argument", "arg2");
 
             if (!allowNonStatic && !IsStatic(action))

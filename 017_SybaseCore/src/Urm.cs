@@ -31,7 +31,7 @@ namespace Sybase.Core
         /// </summary>
         public static Urm Create(string text)
         {
-            return (text != null && text.StartsWith("urn:", StringComparison.OrdinalIgnoreCase)) ? (Urm)Urn.Create(text) : Url.Create(text);
+            return (text != null && text.StartsWith("urn:", StringComparison.OrdinalIgnoreCase)) ? Urn.Create(text) : Url.Create(text);
         }
 
         public static bool TryCreate(string text, out Urm urm)

@@ -194,7 +194,7 @@ namespace Sybase.Core.Collections
         {
             // The key is looked up through its weak reference object, so the match depends on how
             // GetWeakReference and the dictionary's comparer identify references to the same key.
-            return this.Remove(((object)key).GetWeakReference());
+            return this.Remove(key.GetWeakReference());
         }
 
         /// <summary>

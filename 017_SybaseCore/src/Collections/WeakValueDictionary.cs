@@ -97,7 +97,7 @@ namespace Sybase.Core.Collections
                     {
                         // Only live values, or nulls from entries stored with a null reference,
                         // reach the copy.
-                        result.Add((TValue)value);
+                        result.Add(value);
                     }
                 }
                 return result;

@@ -154,7 +154,7 @@ namespace Sybase.Core.IO.Compression {
     public virtual int DateTimeToPacked (DateTime time) {
       var packedDate = (UInt16)((time.Day & 0x001F) | ((time.Month << 5) & 0x01E0) | (((time.Year - 1980) << 9) & 0xFE00));
       var packedTime = (UInt16)((time.Second & 0x001F) | ((time.Minute << 5) & 0x07E0) | ((time.Hour << 11) & 0xF800));
-      return ((int)packedDate << 16 | packedTime);
+      return (packedDate << 16 | packedTime);
     }
   }
 
@@ -497,7 +497,7 @@ namespace Sybase.Core.IO.Compression {
       var block = new byte [lenFilename];
       _formatter.BufferFromString (filename, block);
 
-      s.Write (block, 0, (int)lenFilename);
+      s.Write (block, 0, lenFilename);
       input.Position = 0;
       return input;
     }
