@@ -168,7 +168,7 @@ namespace Sybase.Core.Windows
             {
                 // The cached roots object is assumed to also implement the non-generic interface;
                 // otherwise this cast throws.
-                return (IObservableEnumerable)Roots;
+                return Roots;
             }
         }
         #endregion

@@ -109,7 +109,7 @@ namespace Sybase.Core.Windows
                             {
                                 // The surface is cast rather than tested, so a design surface that
                                 // does not provide a context bar throws here.
-                                commands = GetCommands(((IContextBarProvider)designSurface).ContextBar.Children);
+                                commands = GetCommands(designSurface.ContextBar.Children);
                             }
                         }
 

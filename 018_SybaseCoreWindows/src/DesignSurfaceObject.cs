@@ -238,7 +238,7 @@ namespace Sybase.Core.Windows {
         /// </summary>
         ISelectionProvider ISelectableViewModel.SelectionProvider {
             get {
-                return (ISelectionProvider)DesignSurface;
+                return DesignSurface;
             }
         }
         #endregion

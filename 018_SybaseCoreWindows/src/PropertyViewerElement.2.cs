@@ -65,7 +65,7 @@ namespace Sybase.Core.Windows
                 get
                 {
                     return GetDerivedValue(((Metadata)ObjectMetadata).Image,
-                        () => ((factory == null) ? null : (object)factory.Image));
+                        () => ((factory == null) ? null : factory.Image));
                 }
             }
 

@@ -137,7 +137,7 @@ namespace Sybase.Core.Windows
             if (that == null)
                 return null;
             // Applying the template first makes template-generated children visible to the search.
-            var candidate = (FrameworkElement)(that as FrameworkElement);
+            var candidate = that as FrameworkElement;
             if (candidate != null)
                 candidate.ApplyTemplate();
 

@@ -279,7 +279,7 @@ namespace Sybase.Core.Windows.DnD
 
 		public virtual T GetDropTargetDataContext(FrameworkElement dropTarget)
 		{
-			FrameworkElement dropTargetFrameworkElement = dropTarget as FrameworkElement;
+			FrameworkElement dropTargetFrameworkElement = dropTarget;
 
 			if (dropTargetFrameworkElement == null)
 			{

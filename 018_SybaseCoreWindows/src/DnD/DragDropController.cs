@@ -103,7 +103,7 @@ namespace Sybase.Core.Windows.DnD
 
 					// When the handler names a separate event target, the handler is copied onto
 					// it so GetDragHandler(sender) in the mouse handlers finds it there.
-					FrameworkElement eventTarget = handler.DragEventTarget as FrameworkElement;
+					FrameworkElement eventTarget = handler.DragEventTarget;
 					if( eventTarget != null )
 					{
 						eventTarget.SetValue( DragHandlerProperty, handler );

@@ -72,7 +72,7 @@ namespace Sybase.Core.Windows.Monitoring
 			return IsCachedVisualHierarchyToString(element)
 				?? (element.CheckAccess()
 					? UnsafeConvertVisualHierarchyToString(element)
-					: (string)element.Dispatcher.Invoke(new Func<string>(() => UnsafeConvertVisualHierarchyToString(element))));
+					: element.Dispatcher.Invoke(new Func<string>(() => UnsafeConvertVisualHierarchyToString(element))));
 		}
 
 		public static void Cleanup()

@@ -19,7 +19,7 @@ namespace Sybase.Core.Windows.Data.Converters
 		/// </summary>
 		public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
 		{
-			return (bool)value ? (object)ToEnum(parameter) : Binding.DoNothing;
+			return (bool)value ? ToEnum(parameter) : Binding.DoNothing;
 		}
 
 		private static T ToEnum(object parameter)

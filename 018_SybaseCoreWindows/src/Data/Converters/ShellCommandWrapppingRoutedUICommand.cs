@@ -21,7 +21,7 @@ namespace Sybase.Core.Windows.Data.Converters
 		/// <param name="wrappedCommand">The wrapped <see cref="Sybase.Core.Shell.Commands.ICommand"/>.</param>
 		/// <exception cref="System.ArgumentNullException">wrappedCommand is null</exception>
 		public ShellCommandWrapppingRoutedUICommand(ICommand wrappedCommand)
-			: base(((ICommandGroupElement)wrappedCommand).Caption, ((ICommandGroupElement)wrappedCommand).Id, typeof(CommandConverter))
+			: base(wrappedCommand.Caption, wrappedCommand.Id, typeof(CommandConverter))
 		{
 			// The base constructor call casts and reads Caption and Id before this check runs, so
 			// a null command fails there first and this guard is never what reports it.

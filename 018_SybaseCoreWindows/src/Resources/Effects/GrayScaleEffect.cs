@@ -105,7 +105,7 @@ namespace Sybase.Core.Windows.Resources.Effects
                 else if (value > 1)
                     value = 1;
 
-                SetValue(SaturationProperty, (double)value);
+                SetValue(SaturationProperty, value);
             }
         }
     }
