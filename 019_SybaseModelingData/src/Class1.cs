@@ -712,7 +712,7 @@ namespace Sybase.Modeling.Data
                         break;
                     }
 
-                    outer = ((IScopeDescriptor)descriptor).OuterScopeDescriptor as GarmenoScopeDescriptor;
+                    outer = descriptor.OuterScopeDescriptor as GarmenoScopeDescriptor;
 
                     if (outer != null)
                     {
@@ -825,7 +825,7 @@ namespace Sybase.Modeling.Data
                                                                                         typeof(IClass),
                                                                                         Cardinality.One,
                                                                                         MemberKind.Reference,
-                                                                                        (IScopeDescriptor)null);
+                                                                                        null);
         #endregion
     }
 

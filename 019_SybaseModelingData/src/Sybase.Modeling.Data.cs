@@ -139,10 +139,10 @@ namespace Sybase.Modeling.Data.Expressions {
         [NContainment(NCollectionFlags.None)]
         public Sybase.Modeling.Data.Expressions.ListExpression<T> Target {
             get {
-                return (ListExpression<T>)((NCollectionHandler)targetHandler).GetObject(this);
+                return (ListExpression<T>)targetHandler.GetObject(this);
             }
             set {
-                ((NCollectionHandler)targetHandler).SetObject(this, value);
+                targetHandler.SetObject(this, value);
             }
         }
         
@@ -571,7 +571,7 @@ namespace Sybase.Modeling.Data.Expressions.Constrained {
             if (HasFiniteDomain) {
                 IEnumerable<T> allowedValues = allowedValuesHandler(scopeDescriptor);
                 // A null allowed list rejects every item.
-                if (allowedValues == null || allowedValues.IndexOf(item, (IEqualityComparer<T>)null) == -1) {
+                if (allowedValues == null || allowedValues.IndexOf(item, null) == -1) {
                     return false;
                 }
             }

@@ -138,7 +138,7 @@ namespace Sybase.Modeling.Data.Expressions
 			}
 			if (expressionType.Equals(typeof(StringExpression)))
 			{
-				return ((IExpression)this).AsStringExpression(transient);
+				return this.AsStringExpression(transient);
 			}
 
 			throw new NotSupportedException();

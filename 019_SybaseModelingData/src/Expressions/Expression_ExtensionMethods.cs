@@ -15,7 +15,7 @@ namespace Sybase.Modeling.Data.Expressions
 		public static T Eval<T, TTypedExpressionBase>(this Expression<T, TTypedExpressionBase> @this)
 			where TTypedExpressionBase : Expression<T, TTypedExpressionBase>
 		{
-			return @this.Eval((IScope)null);
+			return @this.Eval(null);
 		}
 	}
 }

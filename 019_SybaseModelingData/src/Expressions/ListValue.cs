@@ -129,7 +129,7 @@ namespace Sybase.Modeling.Data.Expressions
           value = new ObservableList<T>();
         }
         // The lazily created backing list serves as the notification source.
-        return value as INotifyCollectionChanged;
+        return value;
       }
     }
 

@@ -29,7 +29,7 @@ namespace Sybase.Modeling.Data.Expressions
         {
             get
             {
-                return (ObjectExpression)((NCollectionHandler)ObjectExpressionHandler).GetObject(this);
+                return (ObjectExpression)ObjectExpressionHandler.GetObject(this);
             }
             set { ObjectExpressionHandler.SetObject(this, value); }
         }
@@ -182,7 +182,7 @@ namespace Sybase.Modeling.Data.Expressions
         {
             get
             {
-                return (ObjectExpression)((NCollectionHandler)ObjectExpressionHandler).GetObject(this);
+                return (ObjectExpression)ObjectExpressionHandler.GetObject(this);
             }
             set { ObjectExpressionHandler.SetObject(this, value); }
         }
@@ -331,7 +331,7 @@ namespace Sybase.Modeling.Data.Expressions
         {
             get
             {
-                return (ObjectExpression)((NCollectionHandler)ObjectExpressionHandler).GetObject(this);
+                return (ObjectExpression)ObjectExpressionHandler.GetObject(this);
             }
             set { ObjectExpressionHandler.SetObject(this, value); }
         }

@@ -60,7 +60,7 @@ namespace Sybase.Modeling.Data.Expressions
 		[BasicCLRProperty]
 		public IExpression InnerExpression
 		{
-			get { return (IExpression)StringExpression; }
+			get { return StringExpression; }
 		}
 
 		#endregion

@@ -116,7 +116,7 @@ namespace Sybase.Modeling.Data.Expressions
 		[BasicCLRProperty]
 		public IExpression InnerExpression
 		{
-			get { return (IExpression)StringExpression; }
+			get { return StringExpression; }
 		}
 
 		#endregion

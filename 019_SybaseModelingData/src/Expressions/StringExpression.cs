@@ -51,7 +51,7 @@ namespace Sybase.Modeling.Data.Expressions
 		public virtual BooleanExpression AsBooleanExpression(Boolean transient = false)
 		{
 			if (transient) {
-				return (BooleanExpression)NUtils.CreateAsPoco<StringAsBooleanExpression>(e => {
+				return NUtils.CreateAsPoco<StringAsBooleanExpression>(e => {
 					e.StringExpression = this;
 				});
 			}
@@ -63,7 +63,7 @@ namespace Sybase.Modeling.Data.Expressions
 		public virtual IntegerExpression AsIntegerExpression(Boolean transient = false)
 		{
 			if (transient) {
-				return (IntegerExpression)NUtils.CreateAsPoco<StringAsIntegerExpression>(e => {
+				return NUtils.CreateAsPoco<StringAsIntegerExpression>(e => {
 					e.StringExpression = this;
 				});
 			}
@@ -75,7 +75,7 @@ namespace Sybase.Modeling.Data.Expressions
 		public virtual ObjectExpression AsObjectExpression(Boolean transient = false)
 		{
 			if (transient) {
-				return (ObjectExpression)NUtils.CreateAsPoco<StringAsObjectExpression>(e => {
+				return NUtils.CreateAsPoco<StringAsObjectExpression>(e => {
 					e.StringExpression = this;
 				});
 			}
@@ -87,7 +87,7 @@ namespace Sybase.Modeling.Data.Expressions
 		public virtual ScopeExpression AsScopeExpression(Boolean transient = false)
 		{
 			if (transient) {
-				return (ScopeExpression)NUtils.CreateAsPoco<StringAsScopeExpression>(e => {
+				return NUtils.CreateAsPoco<StringAsScopeExpression>(e => {
 					e.StringExpression = this;
 				});
 			}
@@ -103,7 +103,7 @@ namespace Sybase.Modeling.Data.Expressions
 		public virtual ObjectExpression AsTemplateExpression(Boolean transient = false, Boolean nonStrictEval = false)
 		{
 			if (transient) {
-				return (ObjectExpression)NUtils.CreateAsPoco<StringAsTemplateExpression>(e => {
+				return NUtils.CreateAsPoco<StringAsTemplateExpression>(e => {
 					e.StringExpression = this;
 					e.NonStrictEval = nonStrictEval;
 				});
@@ -116,7 +116,7 @@ namespace Sybase.Modeling.Data.Expressions
 		public virtual StringExpression AsStringTemplateExpression(Boolean transient = false, Boolean nonStrictEval = false)
 		{
 			if (transient) {
-				return (StringExpression)NUtils.CreateAsPoco<StringAsStringTemplateExpression>(e => {
+				return NUtils.CreateAsPoco<StringAsStringTemplateExpression>(e => {
 					e.StringExpression = this;
 					e.NonStrictEval = nonStrictEval;
 				});

@@ -26,7 +26,7 @@ namespace Sybase.Modeling.Data.Expressions
         {
             get
             {
-                return (StringExpression)((NCollectionHandler)StringExpressionHandler).GetObject(this);
+                return (StringExpression)StringExpressionHandler.GetObject(this);
             }
             set { StringExpressionHandler.SetObject(this, value); }
         }
@@ -156,7 +156,7 @@ namespace Sybase.Modeling.Data.Expressions
         {
             get
             {
-                return (StringExpression)((NCollectionHandler)StringExpressionHandler).GetObject(this);
+                return (StringExpression)StringExpressionHandler.GetObject(this);
             }
             set { StringExpressionHandler.SetObject(this, value); }
         }
@@ -289,7 +289,7 @@ namespace Sybase.Modeling.Data.Expressions
         {
             get
             {
-                return (StringExpression)((NCollectionHandler)StringExpressionHandler).GetObject(this);
+                return (StringExpression)StringExpressionHandler.GetObject(this);
             }
             set { StringExpressionHandler.SetObject(this, value); }
         }

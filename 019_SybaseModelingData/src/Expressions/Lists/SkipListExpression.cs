@@ -100,7 +100,7 @@ namespace Sybase.Modeling.Data.Expressions.Lists
       {
         // With no comparer given, the default equality of T is used; otherwise the delegate is
         // wrapped as an IEqualityComparer.
-        var index = lazyEval().IndexOf(item, equalityComparer == null? (IEqualityComparer<T>)EqualityComparer<T>.Default : new RelayEqualityComparer<T>(equalityComparer));
+        var index = lazyEval().IndexOf(item, equalityComparer == null? EqualityComparer<T>.Default : new RelayEqualityComparer<T>(equalityComparer));
         if (index != -1)
         {
           DoRemoveAt(index);

@@ -127,7 +127,7 @@ namespace Sybase.Modeling.Data.Expressions.Lists
       Func<IEnumerable<T>> lazyEval;
       if (TryLazyEval(null, out lazyEval) && (lazyEval != null))
       {
-        var index = lazyEval().IndexOf(item, equalityComparer == null ? (IEqualityComparer<T>)EqualityComparer<T>.Default : new RelayEqualityComparer<T>(equalityComparer));
+        var index = lazyEval().IndexOf(item, equalityComparer == null ? EqualityComparer<T>.Default : new RelayEqualityComparer<T>(equalityComparer));
         if (index != -1)
         {
           DoRemoveAt(index);
