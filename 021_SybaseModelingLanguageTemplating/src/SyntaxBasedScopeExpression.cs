@@ -26,21 +26,21 @@ namespace Sybase.Modeling.Language.Templating
 
     /// <NProperty Kind="Persistent" Direction="None" Subsets="None" 
     /// Implementation="FastProperty" Opposite="" SubsettedBy="None" />
-    [Sybase.Modeling.Net.Metamodel.NPropertyAttribute((Sybase.Modeling.Net.Metamodel.NPropertyFlags
-      )(0), Implementation = (Sybase.Modeling.Net.Metamodel.ImplementationKind)(1))]
+    [Sybase.Modeling.Net.Metamodel.NPropertyAttribute(
+      0, Implementation = (Sybase.Modeling.Net.Metamodel.ImplementationKind)(1))]
     public virtual string ScopeString
     {
       get
       {
-        return (string)SyntaxBasedScopeExpression.ScopeStringHandler.FastGetValue(
-          (Sybase.Modeling.Net.NObject)this,
+        return SyntaxBasedScopeExpression.ScopeStringHandler.FastGetValue(
+          this,
           ((SyntaxBasedScopeExpression.ObservableState)this.ObjectObservableState).ScopeString);
       }
 
       set
       {
         SyntaxBasedScopeExpression.ScopeStringHandler.FastSetValue(
-          (Sybase.Modeling.Net.NObject)this,
+          this,
           ((SyntaxBasedScopeExpression.ObservableState)this.ObjectObservableState).ScopeString,
           value);
       }

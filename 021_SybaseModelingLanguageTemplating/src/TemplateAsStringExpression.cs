@@ -14,7 +14,7 @@ namespace Sybase.Modeling.Language.Templating
 
     /// <NProperty Kind="Persistent" Direction="None" Subsets="None" 
     /// Implementation="FastProperty" Opposite="" SubsettedBy="None" />
-    [Sybase.Modeling.Net.Metamodel.NContainmentAttribute((Sybase.Modeling.Net.Metamodel.NCollectionFlags)(0),
+    [Sybase.Modeling.Net.Metamodel.NContainmentAttribute(0,
         Implementation = (Sybase.Modeling.Net.Metamodel.ImplementationKind)(1))]
     public Sybase.Modeling.Language.Templating.TemplateExpression TemplateExpression
     {
@@ -93,8 +93,7 @@ namespace Sybase.Modeling.Language.Templating
       // The cast selects the object-returning Eval of the base expression, so the template result
       // is formatted here rather than by the template itself.
       return this.GetResultAsString(
-        ((Sybase.Modeling.Data.Expressions.Expression<object, 
-        Sybase.Modeling.Data.Expressions.ObjectExpression>)templateExpr).Eval(scope));
+        templateExpr.Eval(scope));
     }
 
     /// <summary>
@@ -116,8 +115,7 @@ namespace Sybase.Modeling.Language.Templating
       // On failure, or when there is no template, result stays the empty string and false is
       // returned.
       if (templateExpr != null
-        && ((Sybase.Modeling.Data.Expressions.Expression<object,
-        Sybase.Modeling.Data.Expressions.ObjectExpression>)templateExpr).TryEval(
+        && templateExpr.TryEval(
         scopeDescriptor, out tempResult))
       {
         result = this.GetResultAsString(tempResult);

@@ -74,21 +74,21 @@ namespace Sybase.Modeling.Language.Templating
 
     /// <NProperty Kind="Persistent" Direction="None" Subsets="None" 
     /// Implementation="FastProperty" Opposite="" SubsettedBy="None" />
-    [Sybase.Modeling.Net.Metamodel.NPropertyAttribute((Sybase.Modeling.Net.Metamodel.NPropertyFlags
-      )(0), Implementation = (Sybase.Modeling.Net.Metamodel.ImplementationKind)(1))]
+    [Sybase.Modeling.Net.Metamodel.NPropertyAttribute(
+      0, Implementation = (Sybase.Modeling.Net.Metamodel.ImplementationKind)(1))]
     public virtual string TemplateString
     {
       get
       {
-        return (string)TemplateExpression.TemplateStringHandler.FastGetValue(
-          (Sybase.Modeling.Net.NObject)this,
+        return TemplateExpression.TemplateStringHandler.FastGetValue(
+          this,
           ((TemplateExpression.ObservableState)this.ObjectObservableState).TemplateString);
       }
 
       set
       {
         TemplateExpression.TemplateStringHandler.FastSetValue(
-          (Sybase.Modeling.Net.NObject)this,
+          this,
           ((TemplateExpression.ObservableState)this.ObjectObservableState).TemplateString,
           value);
       }
@@ -96,22 +96,22 @@ namespace Sybase.Modeling.Language.Templating
 
     /// <NProperty Kind="Persistent" Direction="None" Subsets="None" 
     /// Implementation="FastProperty" Opposite="" SubsettedBy="None" />
-    [Sybase.Modeling.Net.Metamodel.NPropertyAttribute((Sybase.Modeling.Net.Metamodel.NPropertyFlags
-      )(0), Implementation = (Sybase.Modeling.Net.Metamodel.ImplementationKind)(1))]
+    [Sybase.Modeling.Net.Metamodel.NPropertyAttribute(
+      0, Implementation = (Sybase.Modeling.Net.Metamodel.ImplementationKind)(1))]
     [Sybase.Modeling.Net.ComponentModel.DefaultValueAttribute(false)]
     public bool UseStrictEval
     {
       get
       {
-        return (bool)TemplateExpression.UseStrictEvalHandler.FastGetValue(
-          (Sybase.Modeling.Net.NObject)this,
+        return TemplateExpression.UseStrictEvalHandler.FastGetValue(
+          this,
           ((TemplateExpression.ObservableState)this.ObjectObservableState).UseStrictEval);
       }
 
       set
       {
         TemplateExpression.UseStrictEvalHandler.FastSetValue(
-          (Sybase.Modeling.Net.NObject)this,
+          this,
           ((TemplateExpression.ObservableState)this.ObjectObservableState).UseStrictEval, value);
       }
     }

@@ -45,9 +45,8 @@ namespace Sybase.Modeling.Language.Templating.Runtime.Operations
       {
         // An item without the member throws MissingMemberException; a null value sorts as
         // empty text.
-        Sybase.Modeling.Data.IScope value = ((Sybase.Modeling.Data.Expressions.Expression<
-          Sybase.Modeling.Data.IScope, Sybase.Modeling.Data.Expressions.ScopeExpression>)
-          this.memberExpression).Eval(scope.CreateInnerScope(item, false));
+        Sybase.Modeling.Data.IScope value =
+          memberExpression.Eval(scope.CreateInnerScope(item, false));
         return value != null && value.Instance != null
           ? Convert.ToString(value.Instance, CultureInfo.InvariantCulture) : string.Empty;
       }, Comparer<string>.Create(CompareValues)).ToList();

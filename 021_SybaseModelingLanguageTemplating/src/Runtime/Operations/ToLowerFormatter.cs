@@ -41,8 +41,7 @@ namespace Sybase.Modeling.Language.Templating.Runtime.Operations
     {
       // The index expression is evaluated against the scope on every execution.
       return this.CoreExecute(input,
-        ((Sybase.Modeling.Data.Expressions.Expression<int, 
-        Sybase.Modeling.Data.Expressions.IntegerExpression>)this.indexExpression).Eval(scope));
+        indexExpression.Eval(scope));
     }
 
     /// <summary>
@@ -62,8 +61,7 @@ namespace Sybase.Modeling.Language.Templating.Runtime.Operations
       int index;
       // If the index cannot be evaluated, false is returned with a null output and the input is
       // left unconverted.
-      if (((Sybase.Modeling.Data.Expressions.Expression<int,
-        Sybase.Modeling.Data.Expressions.IntegerExpression>)this.indexExpression)
+      if (indexExpression
         .TryEval(scopeDescriptor, out index))
       {
         output = this.CoreExecute(input, index);

@@ -41,8 +41,7 @@ namespace Sybase.Modeling.Language.Templating.Runtime.Operations
     {
       // The index is evaluated in the same scope on every call, so it may depend on template data.
       return this.CoreExecute(input,
-        ((Sybase.Modeling.Data.Expressions.Expression<int, 
-        Sybase.Modeling.Data.Expressions.IntegerExpression>)this.indexExpression).Eval(scope));
+        indexExpression.Eval(scope));
     }
 
     /// <summary>
@@ -62,8 +61,7 @@ namespace Sybase.Modeling.Language.Templating.Runtime.Operations
       int index;
       // If the index cannot be evaluated, output stays null and false is returned. The input is
       // not converted.
-      if (((Sybase.Modeling.Data.Expressions.Expression<int,
-        Sybase.Modeling.Data.Expressions.IntegerExpression>)this.indexExpression)
+      if (indexExpression
         .TryEval(scopeDescriptor, out index))
       {
         output = this.CoreExecute(input, index);

@@ -37,8 +37,7 @@ namespace Sybase.Modeling.Language.Templating.Runtime.Operations
       }
 
       return ((IEnumerable)input).Cast<object>().Where(item =>
-        ((Sybase.Modeling.Data.Expressions.Expression<bool,
-        Sybase.Modeling.Data.Expressions.BooleanExpression>)this.conditionExpression)
+        conditionExpression
         .Eval(scope.CreateInnerScope(item, false))).ToList();
     }
 
