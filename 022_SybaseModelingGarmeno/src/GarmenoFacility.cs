@@ -554,7 +554,7 @@ namespace Sybase.Modeling.Garmeno
 			IMetamodelSet metamodelSet = null;
 			// The first platform that returns a non-null set wins; later platforms are not asked.
 			metamodelSet = GetSupportedPlatforms(ensureIsAvailable: true)
-				.Select(platform => ((IMetaObjectFacility)platform).LoadMetamodelSet(metamodelUrms))
+				.Select(platform => platform.LoadMetamodelSet(metamodelUrms))
 				.Where(set => (set != null)).FirstOrDefault();
 
 			// Don't throw an exception if no metamodels were specified, even though the result MetamodelSet will be null
@@ -797,7 +797,7 @@ namespace Sybase.Modeling.Garmeno
 				return this;
 			}
 
-			return (IMetaObjectFacility)this.GetSupportedPlatforms().FirstOrDefault(p => p.UrnNamespace == urnNamespace);
+			return this.GetSupportedPlatforms().FirstOrDefault(p => p.UrnNamespace == urnNamespace);
 		}
 
 		/// <summary>

@@ -47,25 +47,25 @@ namespace Sybase.Modeling.Garmeno
                 // package fails here with an invalid cast.
                 if (typeof(TStructure).Equals(typeof(IClass)))
                 {
-                    lookupDomain = (m) => (IEnumerable<TStructure>)((IPackage)m).Classes;
+                    lookupDomain = (m) => (IEnumerable<TStructure>)m.Classes;
                 } else if (typeof(TStructure).Equals(typeof(IRelationship)))
                 {
-                    lookupDomain = (m) => (IEnumerable<TStructure>)((IPackage)m).Relationships;
+                    lookupDomain = (m) => (IEnumerable<TStructure>)m.Relationships;
                 } else if (typeof(TStructure).Equals(typeof(IInterface)))
                 {
-                    lookupDomain = (m) => (IEnumerable<TStructure>)((IPackage)m).Interfaces;
+                    lookupDomain = (m) => (IEnumerable<TStructure>)m.Interfaces;
                 } else if (typeof(TStructure).Equals(typeof(IStereotype)))
                 {
-                    lookupDomain = (m) => (IEnumerable<TStructure>)((IPackage)m).Stereotypes;
+                    lookupDomain = (m) => (IEnumerable<TStructure>)m.Stereotypes;
                 } else if (typeof(TStructure).Equals(typeof(ICriterion)))
                 {
-                    lookupDomain = (m) => (IEnumerable<TStructure>)((IPackage)m).Criteria;
+                    lookupDomain = (m) => (IEnumerable<TStructure>)m.Criteria;
                 } else if (typeof(TStructure).Equals(typeof(IImplementationExtension)))
                 {
-                    lookupDomain = (m) => (IEnumerable<TStructure>)((IPackage)m).ImplementationExtensions;
+                    lookupDomain = (m) => (IEnumerable<TStructure>)m.ImplementationExtensions;
                 } else if (typeof(TStructure).Equals(typeof(IStructure)))
                 {
-                    lookupDomain = (m) => (IEnumerable<TStructure>)((IPackage)m).Structures;
+                    lookupDomain = (m) => (IEnumerable<TStructure>)m.Structures;
                 } else
                 {
                     // Any structure type without a matching package collection is rejected rather

@@ -23,7 +23,7 @@ namespace Sybase.Modeling.Garmeno
 
         public static Urn CreateCompoundMetamodelUrn(System.Collections.Generic.IEnumerable<Urn> metamodelPartUrns)
         {
-            var csv = System.Linq.Enumerable.Aggregate(metamodelPartUrns, new StringBuilder(CompoundMetamodelPartsStartDelimiter), (buf, urn) => buf.Append((buf.Length > CompoundMetamodelPartsStartDelimiter.Length ? CompoundMetamodelPartSeparator : "") + (string)urn.ToString().Substring("urn:".Length))).Append(CompoundMetamodelPartsEndDelimiter);
+            var csv = System.Linq.Enumerable.Aggregate(metamodelPartUrns, new StringBuilder(CompoundMetamodelPartsStartDelimiter), (buf, urn) => buf.Append((buf.Length > CompoundMetamodelPartsStartDelimiter.Length ? CompoundMetamodelPartSeparator : "") + urn.ToString().Substring("urn:".Length))).Append(CompoundMetamodelPartsEndDelimiter);
 
             // e.g. urn:garmeno:{com.sybase.m5_web/deploy-1.0;system/structure-1.0}
             return new Urn("garmeno", csv.ToString());

@@ -59,7 +59,7 @@ namespace Sybase.Modeling.Garmeno.Internal
                 // ToList runs the casts at once, so a proxy lacking the interface throws here
                 // rather than on later use. An empty source yields an empty collection, not null.
                 return Metamodel.Dependencies.Select(
-                    d => (IMetamodel)ProxyFactory.CreateProxy(d)).ToList().AsReadOnly();
+                    d => ProxyFactory.CreateProxy(d)).ToList().AsReadOnly();
             }
         }
 
@@ -82,7 +82,7 @@ namespace Sybase.Modeling.Garmeno.Internal
         {
             // The getters from here on follow the Dependencies pattern: a fresh read-only snapshot
             // of per-call proxies.
-            get { return this.Metamodel.Packages.Select(p => (IPackage)ProxyFactory.CreateProxy(p)).ToList().AsReadOnly(); }
+            get { return this.Metamodel.Packages.Select(p => ProxyFactory.CreateProxy(p)).ToList().AsReadOnly(); }
         }
 
         /// <summary>
@@ -91,7 +91,7 @@ namespace Sybase.Modeling.Garmeno.Internal
         /// <value>The classes.</value>
         public ReadOnlyCollection<IClass> Classes
         {
-            get { return this.Metamodel.Classes.Select(c => (IClass)ProxyFactory.CreateProxy(c)).ToList().AsReadOnly(); }
+            get { return this.Metamodel.Classes.Select(c => ProxyFactory.CreateProxy(c)).ToList().AsReadOnly(); }
         }
 
         /// <summary>
@@ -100,7 +100,7 @@ namespace Sybase.Modeling.Garmeno.Internal
         /// <value>The criteria.</value>
         public ReadOnlyCollection<ICriterion> Criteria
         {
-            get { return this.Metamodel.Criteria.Select(e => (ICriterion)ProxyFactory.CreateProxy(e)).ToList().AsReadOnly(); }
+            get { return this.Metamodel.Criteria.Select(e => ProxyFactory.CreateProxy(e)).ToList().AsReadOnly(); }
         }
 
         /// <summary>
@@ -109,7 +109,7 @@ namespace Sybase.Modeling.Garmeno.Internal
         /// <value>The enums.</value>
         public ReadOnlyCollection<IEnum> Enums
         {
-            get { return this.Metamodel.Enums.Select(e => (IEnum)ProxyFactory.CreateProxy(e)).ToList().AsReadOnly(); }
+            get { return this.Metamodel.Enums.Select(e => ProxyFactory.CreateProxy(e)).ToList().AsReadOnly(); }
         }
         
         /// <summary>
@@ -118,7 +118,7 @@ namespace Sybase.Modeling.Garmeno.Internal
         /// <value>The interfaces.</value>
         public ReadOnlyCollection<IInterface> Interfaces
         {
-            get { return this.Metamodel.Interfaces.Select(e => (IInterface)ProxyFactory.CreateProxy(e)).ToList().AsReadOnly(); }
+            get { return this.Metamodel.Interfaces.Select(e => ProxyFactory.CreateProxy(e)).ToList().AsReadOnly(); }
         }
         
         /// <summary>
@@ -127,7 +127,7 @@ namespace Sybase.Modeling.Garmeno.Internal
         /// <value>The implementation extensions.</value>
         public ReadOnlyCollection<IImplementationExtension> ImplementationExtensions
         {
-            get { return this.Metamodel.ImplementationExtensions.Select(e => (IImplementationExtension)ProxyFactory.CreateProxy(e)).ToList().AsReadOnly(); }
+            get { return this.Metamodel.ImplementationExtensions.Select(e => ProxyFactory.CreateProxy(e)).ToList().AsReadOnly(); }
         }
 
         /// <summary>
@@ -136,7 +136,7 @@ namespace Sybase.Modeling.Garmeno.Internal
         /// <value>The record types.</value>
         public ReadOnlyCollection<IRecordType> RecordTypes
         {
-            get { return this.Metamodel.RecordTypes.Select(r => (IRecordType)ProxyFactory.CreateProxy(r)).ToList().AsReadOnly(); }
+            get { return this.Metamodel.RecordTypes.Select(r => ProxyFactory.CreateProxy(r)).ToList().AsReadOnly(); }
         }
 
         /// <summary>
@@ -145,7 +145,7 @@ namespace Sybase.Modeling.Garmeno.Internal
         /// <value>The relationships.</value>
         public ReadOnlyCollection<IRelationship> Relationships
         {
-            get { return this.Metamodel.Relationships.Select(r => (IRelationship)ProxyFactory.CreateProxy(r)).ToList().AsReadOnly(); }
+            get { return this.Metamodel.Relationships.Select(r => ProxyFactory.CreateProxy(r)).ToList().AsReadOnly(); }
         }
 
         /// <summary>
@@ -154,7 +154,7 @@ namespace Sybase.Modeling.Garmeno.Internal
         /// <value>The stereotypes.</value>
         public ReadOnlyCollection<IStereotype> Stereotypes
         {
-            get { return this.Metamodel.Stereotypes.Select(s => (IStereotype)ProxyFactory.CreateProxy(s)).ToList().AsReadOnly(); }
+            get { return this.Metamodel.Stereotypes.Select(s => ProxyFactory.CreateProxy(s)).ToList().AsReadOnly(); }
         }
 
         /// <summary>
@@ -163,7 +163,7 @@ namespace Sybase.Modeling.Garmeno.Internal
         /// <value>The structures.</value>
         public ReadOnlyCollection<IStructure> Structures
         {
-            get { return this.Metamodel.Structures.Select(s => (IStructure)ProxyFactory.CreateProxy(s)).ToList().AsReadOnly(); }
+            get { return this.Metamodel.Structures.Select(s => ProxyFactory.CreateProxy(s)).ToList().AsReadOnly(); }
         }
 
         /// <summary>

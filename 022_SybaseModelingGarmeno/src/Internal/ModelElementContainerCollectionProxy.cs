@@ -19,11 +19,11 @@ namespace Sybase.Modeling.Garmeno.Internal {
         /// A container collection to access.
         /// </param>
         public ModelElementContainerCollectionProxy(IModelElementContainerCollection containerCollectionProxy)
-            : base((IModelElementCollection)containerCollectionProxy) { }
+            : base(containerCollectionProxy) { }
 
         //same for derived types
         protected ModelElementContainerCollectionProxy(IModelElementContainerCollection containerCollectionProxy, IOperationPermissions permissions, bool allowNull)
-            : base((IModelElementCollection<IModelElement>)containerCollectionProxy, permissions, allowNull) { }
+            : base(containerCollectionProxy, permissions, allowNull) { }
 
         //IModelElementCollection impl is overriden to cast to derived type
         protected override IModelElementCollection<T> Create(IModelElementCollection<IModelElement> collectionProxy, IOperationPermissions permissions, bool allowNull) {

@@ -120,12 +120,12 @@ namespace Sybase.Modeling.Garmeno.Internal
 
         public T GetFeature<T>(int id) where T : class, IFeature
         {
-            return ReflectionProxyFactory.CreateProxy((IFeature)InnerObject.GetFeature<T>(id)) as T;
+            return ReflectionProxyFactory.CreateProxy(InnerObject.GetFeature<T>(id)) as T;
         }
 
         public T GetFeature<T>(string name) where T : class, IFeature
         {
-            return ReflectionProxyFactory.CreateProxy((IFeature)InnerObject.GetFeature<T>(name)) as T;
+            return ReflectionProxyFactory.CreateProxy(InnerObject.GetFeature<T>(name)) as T;
         }
 
         #endregion
@@ -221,7 +221,7 @@ namespace Sybase.Modeling.Garmeno.Internal
                         foreach (var restore in References(item, element))
                             yield return restore;
                     else if (IsWithin(item, element))
-                        yield return collection == null ? (Action)(() => owner.Set(featureId, item))
+                        yield return collection == null ? (() => owner.Set(featureId, item))
                             : () => { if (!collection.Contains(item)) collection.Insert(index, item); };
                 }
             }

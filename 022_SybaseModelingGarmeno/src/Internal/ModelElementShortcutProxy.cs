@@ -58,7 +58,7 @@ namespace Sybase.Modeling.Garmeno.Internal
       get
       {
         // No proxy factory is passed for the metaclass proxy.
-        return Sybase.Modeling.Garmeno.Reflection.Internal.ProxyFactory.CreateProxy(this.InnerObject.TargetClass, (Sybase.Modeling.Garmeno.Reflection.Internal.IProxyFactory)null);
+        return Sybase.Modeling.Garmeno.Reflection.Internal.ProxyFactory.CreateProxy(this.InnerObject.TargetClass, null);
       }
     }
 

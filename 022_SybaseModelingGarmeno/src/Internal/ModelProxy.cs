@@ -46,7 +46,7 @@ namespace Sybase.Modeling.Garmeno.Internal
         /// </summary>
         public IMetamodel FullMetamodel
         {
-            get { return ProxyFactory.CreateProxy((IMetamodel)ActiveMetamodel.ForModel(InnerObject)); }
+            get { return ProxyFactory.CreateProxy(ActiveMetamodel.ForModel(InnerObject)); }
         }
 
         public IMetamodelExtensionCollection MetamodelExtensions

@@ -39,7 +39,7 @@ namespace Sybase.Modeling.Garmeno.Internal
             {
                 // A proxy is built on each call, so repeated reads may return instances that are
                 // not reference-equal.
-                return ProxyFactory.CreateProxy(this.InnerObject.Metamodel, (IProxyFactory)null);
+                return ProxyFactory.CreateProxy(this.InnerObject.Metamodel, null);
             }
         }
 

@@ -200,7 +200,7 @@ namespace Sybase.Modeling.Garmeno.Internal {
               // Creates each factory just to find its assembly, so the factory constructors run
               // during this scan.
               foreach (var descriptor in ((IPluggableComponentRegistry<ExtensionDescriptor>)Registry.Instance.ExtensionRegistry).GetDescriptors<ExternalProxyFactory>()) {
-                IExternalProxyFactory factory = ((ExternalProxyFactory)descriptor).CreateInstance<IExternalProxyFactory>();
+                IExternalProxyFactory factory = descriptor.CreateInstance<IExternalProxyFactory>();
                 foreach (var t in factory.GetType().Assembly.GetTypes().Where(t => t.IsEnum)) {
                   var attr = t.GetCustomAttribute<GarmenoEnumAttribute>(false);
                   if (attr == null) {

@@ -75,7 +75,7 @@ namespace Sybase.Modeling.Garmeno.Reflection
                 throw new ArgumentNullException("@this");
             }
 
-            var package = (IPackage)@this;
+            var package = @this;
             // Walks up Parent until it reaches a metamodel. The result is null if the chain ends
             // without one.
             while ((package != null) && !(package is IMetamodel)) {

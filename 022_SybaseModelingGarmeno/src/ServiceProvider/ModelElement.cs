@@ -116,7 +116,7 @@ namespace Sybase.Modeling.Garmeno.ServiceProvider
         public virtual IEnumerable<ModelElementLink> GetLinks(IReference reference)
         {
             var collection = Get(reference) as IModelElementCollection_;
-            return collection != null ? (IEnumerable<ModelElementLink>)collection.Links : new ModelElementLink[0];
+            return collection != null ? collection.Links : new ModelElementLink[0];
         }
 
         #endregion

@@ -334,7 +334,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal {
     #region Sybase.Core.ComponentModel
 
     public virtual Sybase.Core.ComponentModel.IAnnotation CreateProxy(Sybase.Core.ComponentModel.IAnnotation annotation) {
-      if ((object) annotation == null) {
+      if (annotation == null) {
         return null;
       }
 

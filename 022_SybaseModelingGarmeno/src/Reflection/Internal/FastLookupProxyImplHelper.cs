@@ -11,7 +11,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
     {
         public static IFastLookup GetSupport<TInnerObject>(Proxy<TInnerObject> proxy)
         {
-            var inner = ((object)proxy.InnerObject).QueryInterface<IFastLookup>();
+            var inner = proxy.InnerObject.QueryInterface<IFastLookup>();
             return inner == null ? null : new FastLookupProxy(inner);
         }
 

@@ -39,7 +39,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
         // factory.
         return (
           from p in InnerObject.Parameters
-            select (IParameter)Sybase.Modeling.Garmeno.Reflection.Internal.ProxyFactory.CreateProxy(p, ProxyFactory)
+            select (p.CreateProxy(ProxyFactory))
           ).ToList().AsReadOnly();
       }
     }
@@ -48,7 +48,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
     {
       get
       {
-        return ((IType)Sybase.Modeling.Garmeno.Reflection.Internal.ProxyFactory.CreateProxy(InnerObject.ReturnType, ProxyFactory));
+        return InnerObject.ReturnType.CreateProxy(ProxyFactory);
       }
     }
   }

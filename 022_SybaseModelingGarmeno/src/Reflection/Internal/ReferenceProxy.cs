@@ -21,7 +21,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
     {
       get
       {
-        return (base.IsBrowsable && ((IType)(ContentType)).IsBrowsable);
+        return (base.IsBrowsable && ContentType.IsBrowsable);
       }
     }
 
@@ -39,8 +39,8 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
     {
       get
       {
-        return ((IRelationshipRole)Sybase.Modeling.Garmeno.Reflection.Internal.ProxyFactory.CreateProxy(
-          InnerObject.Role, ProxyFactory));
+        return InnerObject.Role.CreateProxy(
+ProxyFactory);
       }
     }
 
@@ -50,8 +50,8 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
       {
         // Wraps the content type with this proxy's factory; IsBrowsable reads it through this
         // property.
-        return ((IStructure)Sybase.Modeling.Garmeno.Reflection.Internal.ProxyFactory.CreateProxy(
-          InnerObject.ContentType, ProxyFactory));
+        return InnerObject.ContentType.CreateProxy(
+ProxyFactory);
       }
     }
   }

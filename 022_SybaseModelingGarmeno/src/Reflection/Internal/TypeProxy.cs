@@ -77,7 +77,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 				// The result is lazy: every enumeration wraps the annotations again, so two passes
 				// give two sets of proxy instances.
 				return 
-					InnerObject.Annotations.Select(a => (IAnnotation)ProxyFactory.CreateProxy(a));
+					InnerObject.Annotations.Select(a => a.CreateProxy());
 			}
 		}
 
@@ -101,7 +101,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 		{
 			get
 			{
-				return (IPackage)ProxyFactory.CreateProxy(InnerObject.Package);
+				return InnerObject.Package.CreateProxy();
 			}
 		}
 		#endregion IMetadataMember Implementation
@@ -192,7 +192,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 				// The list is materialised on every read, so the caller gets a snapshot of the
 				// arguments at that moment, wrapped as proxies.
 				return this.InnerObject.GenericArguments
-					.Select(a => (IType)ProxyFactory.CreateProxy(a))
+					.Select(a => a.CreateProxy())
 					.ToList().AsReadOnly();
 			}
 		}
@@ -205,18 +205,18 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 			// IType is passed through unchanged. The bound result is wrapped again, so the caller
 			// gets a proxy back.
 			return
-				(IStructure)ProxyFactory.CreateProxy(
-					this.InnerObject.BindGeneric
-						(
-							types.Select(t => t is TypeProxy ? ((TypeProxy)t).InnerObject : t)
-						)
-				);
+                this.InnerObject.BindGeneric
+                        (
+                            types.Select(t => t is TypeProxy ? ((TypeProxy)t).InnerObject : t)
+                        )
+.CreateProxy(
+                );
 		}
 
 		/// <see cref="Sybase.Modeling.Garmeno.IStructure.GetOpenGenericDefinition" />
 		public IStructure GetOpenGenericDefinition()
 		{
-			return (IStructure)ProxyFactory.CreateProxy(this.InnerObject.GetOpenGenericDefinition());
+			return this.InnerObject.GetOpenGenericDefinition().CreateProxy();
 		}
 
 		System.Collections.ObjectModel.ReadOnlyCollection<IStructure> IStructure.Parents
@@ -224,7 +224,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 			get 
 			{
 				return this.InnerObject.Parents
-					.Select(p => (IStructure)ProxyFactory.CreateProxy(p))
+					.Select(p => p.CreateProxy())
 					.ToList().AsReadOnly();
 			}
 		}
@@ -234,7 +234,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 			get 
 			{
 				return this.InnerObject.Features
-					.Select(f => (IFeature)ProxyFactory.CreateProxy(f))
+					.Select(f => f.CreateProxy())
 					.ToList().AsReadOnly();
 			}
 		}
@@ -248,7 +248,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 			// returning a proxy that still implements the requested feature type.
 			return from i in 
 					(from f in InnerObject.GetFeatures<TFeature>(includeInstance) 
-					 select (IFeature)ProxyFactory.CreateProxy((IFeature)f)) 
+					 select (f.CreateProxy())) 
 						select (TFeature)i;
 		}
 
@@ -258,14 +258,14 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 		{
 			// The cast through IFeature lets a generic TFeature reach the non-generic factory. The
 			// double cast back assumes the proxy for a TFeature also implements TFeature.
-			return (TFeature)(IFeature)ProxyFactory.CreateProxy((IFeature)this.InnerObject.GetFeatureById<TFeature>(id));
+			return (TFeature)this.InnerObject.GetFeatureById<TFeature>(id).CreateProxy();
 		}
 
 		/// <see cref="Sybase.Modeling.Garmeno.IStructure.GetFeatureByName" />
 		public TFeature GetFeatureByName<TFeature>(string name)
 			where TFeature: class, IFeature
 		{
-			return (TFeature)(IFeature)ProxyFactory.CreateProxy((IFeature)this.InnerObject.GetFeatureByName<TFeature>(name));
+			return (TFeature)this.InnerObject.GetFeatureByName<TFeature>(name).CreateProxy();
 		}
 
 		/// <see cref="Sybase.Modeling.Garmeno.IStructure.GetFeatureId" />
@@ -341,7 +341,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 		{
 			get 
 			{
-				return this.InnerObject.SupportedInterfaces.Select(i => (IInterface)ProxyFactory.CreateProxy(i)).ToList().AsReadOnly();
+				return this.InnerObject.SupportedInterfaces.Select(i => i.CreateProxy()).ToList().AsReadOnly();
 			}
 		}
 		#endregion IImplementation Implementation
@@ -378,7 +378,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 			get
 			{
 				return this.InnerObject.Parents
-					.Select(p => (IClass)ProxyFactory.CreateProxy(p))
+					.Select(p => p.CreateProxy())
 					.ToList().AsReadOnly();
 			}
 		}
@@ -437,7 +437,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 			{
 				// Lazy like Annotations: constraints are wrapped again on each enumeration, with
 				// no list materialised.
-				return this.InnerObject.Constraints.Select(c => (IType)ProxyFactory.CreateProxy(c));
+				return this.InnerObject.Constraints.Select(c => c.CreateProxy());
 			}
 		}
 		#endregion IGenericParameter Implementation
@@ -472,7 +472,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 		{
 			get 
 			{
-				return (IImplementation)ProxyFactory.CreateProxy(this.InnerObject.ExtendedImplementation);
+				return InnerObject.ExtendedImplementation.CreateProxy();
 			}
 		}
 
@@ -514,7 +514,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 			get
 			{
 				return this.InnerObject.Parents
-					.Select(p => (ICriterion)ProxyFactory.CreateProxy(p))
+					.Select(p => p.CreateProxy())
 					.ToList().AsReadOnly();
 			}
 		}
@@ -656,7 +656,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 			{
 				return
 					this.InnerObject.Parents
-					.Select(i => (IInterface)ProxyFactory.CreateProxy(i))
+					.Select(i => i.CreateProxy())
 					.ToList().AsReadOnly();
 			}
 		}
@@ -697,7 +697,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 		{
 			get
 			{
-				return (IParameter)base.InnerObject;
+				return base.InnerObject;
 			}
 		}
 		#endregion InnerProxy
@@ -761,7 +761,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 				// Lazy: entries are wrapped again on each enumeration, with no list materialised.
 				return
 					this.InnerObject.Entries
-						.Select(e => (IRecordTypeEntry)ProxyFactory.CreateProxy(e));
+						.Select(e => e.CreateProxy());
 			}
 		}
 		#endregion IRecordType Implementation
@@ -830,7 +830,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 			get
 			{
 				return this.InnerObject.Parents
-					.Select(p => (IRelationship)ProxyFactory.CreateProxy(p))
+					.Select(p => p.CreateProxy())
 						.ToList().AsReadOnly();
 			}
 		}
@@ -845,14 +845,14 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 		{
 			get
 			{
-				return (IRelationshipRole)ProxyFactory.CreateProxy(this.InnerObject.Source);
+				return InnerObject.Source.CreateProxy();
 			}
 		}
 		public IRelationshipRole Target
 		{
 			get
 			{
-				return (IRelationshipRole)ProxyFactory.CreateProxy(this.InnerObject.Target);
+				return InnerObject.Target.CreateProxy();
 			}
 		}
 		#endregion IRelationship Implementation
@@ -876,7 +876,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 		{
 			get
 			{
-				return (IRelationshipRole)base.InnerObject;
+				return base.InnerObject;
 			}
 		}
 		#endregion Inner Proxy 
@@ -898,7 +898,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 		{
 			get
 			{
-				return (IRelationship)ProxyFactory.CreateProxy(this.InnerObject.Container);
+				return InnerObject.Container.CreateProxy();
 			}
 		}
 		public System.Collections.ObjectModel.ReadOnlyCollection<IReference> References
@@ -907,7 +907,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 			{
 				return 
 					this.InnerObject.References
-						.Select(r => (IReference)ProxyFactory.CreateProxy(r))
+						.Select(r => r.CreateProxy())
 							.ToList().AsReadOnly();
 			}
 		}
@@ -918,7 +918,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 			{
 				// The cast picks the IRelationshipRole Name when the inner type exposes more than
 				// one Name member.
-				return ((IRelationshipRole)InnerObject).Name;
+				return InnerObject.Name;
 			}
 		}
 		#endregion IRelationshipRole Implementation
@@ -999,7 +999,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 			{
 				return
 					this.InnerObject.Parents
-						.Select(p => (IStereotype)ProxyFactory.CreateProxy(p))
+						.Select(p => p.CreateProxy())
 							.ToList().AsReadOnly();
 			}
 		}

@@ -173,12 +173,12 @@ namespace Sybase.Modeling.Garmeno.ServiceProvider.Notifications
 
         var element = target as ModelElement;
         // The hook is called only for features that have no subscription of this kind left.
-        if ((object)element != null && goneFeatures.Count > 0)
+        if (element != null && goneFeatures.Count > 0)
           Unsubscribe(subscription.Kind, eventArgsType, element, goneFeatures.ToArray());
         if (featureMap.Count == 0)
         {
           targetMap.Remove(target);
-          if ((object)element != null)
+          if (element != null)
             Unsubscribe(subscription.Kind, eventArgsType, element, null);
         }
       }
@@ -187,7 +187,7 @@ namespace Sybase.Modeling.Garmeno.ServiceProvider.Notifications
       {
         subscriptionMap.Remove(eventArgsType);
         // A null element tells the subclass no element has subscriptions left for this event type.
-        Unsubscribe(subscription.Kind, eventArgsType, (ModelElement)null, null);
+        Unsubscribe(subscription.Kind, eventArgsType, null, null);
       }
     }
     #endregion

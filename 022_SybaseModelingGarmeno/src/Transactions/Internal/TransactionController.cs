@@ -34,7 +34,7 @@ namespace Sybase.Modeling.Garmeno.Transactions.Internal
 
         public ITransaction BeginTransaction(string name = "", TransactionFlags flags = TransactionFlags.None)
         {
-            var inner = ((IEnumerable<Session>)Session)
+            var inner = Session
                 .Where(s => s.TransactionController != null)
                 .Select(s => s.TransactionController.BeginTransaction(name ?? string.Empty)).ToList();
             var transaction = new Transaction(this, (Transaction)ActiveTransaction, name, flags, inner);

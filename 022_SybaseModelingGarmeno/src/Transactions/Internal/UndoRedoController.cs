@@ -80,7 +80,7 @@ namespace Sybase.Modeling.Garmeno.Transactions.Internal
 
         private List<ServiceProvider.Transactions.UndoRedoController> DriverControllers()
         {
-            return ((IEnumerable<Session>)Session).Select(s => s.UndoRedoController).Where(c => c != null).ToList();
+            return Session.Select(s => s.UndoRedoController).Where(c => c != null).ToList();
         }
     }
 }

@@ -183,7 +183,7 @@ namespace Sybase.Modeling.Garmeno.ServiceProvider.Reflection.Internal
         /// </summary>
         private TFeature Activate<TFeature>(TFeature feature) where TFeature : class, IFeature
         {
-            return feature == null ? null : package.ProxyFactory.CreateProxy((IFeature)feature) as TFeature;
+            return feature == null ? null : package.ProxyFactory.CreateProxy(feature) as TFeature;
         }
 
         #endregion

@@ -205,7 +205,7 @@ namespace Sybase.Modeling.Garmeno.ServiceProvider.Reflection.Internal {
       if (extensionCollection == null) {
         throw new ArgumentNullException("extensionCollection");
       }
-      if ((object) facility == null) {
+      if (facility == null) {
         throw new ArgumentNullException("facility");
       }
 

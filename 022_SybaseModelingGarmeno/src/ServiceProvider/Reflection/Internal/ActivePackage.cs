@@ -115,7 +115,7 @@ namespace Sybase.Modeling.Garmeno.ServiceProvider.Reflection.Internal
         // Child packages are not cached; a new wrapper is built on every read and resolves its
         // definition lazily by name.
         return CompoundPackage.Packages
-          .Select(p => (IPackage)new ActivePackage(this, ((INamed)p).Name))
+          .Select(p => (IPackage)new ActivePackage(this, p.Name))
           .ToList().AsReadOnly();
       }
     }

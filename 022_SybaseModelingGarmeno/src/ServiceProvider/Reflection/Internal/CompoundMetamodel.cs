@@ -125,7 +125,7 @@ namespace Sybase.Modeling.Garmeno.ServiceProvider.Reflection.Internal
                 {
                     // Names are pushed while walking up, so popping later replays the path from
                     // the metamodel root down to the original package.
-                    path.Push(((INamed)package).Name);
+                    path.Push(package.Name);
 
                     package = package.Parent;
                 }

@@ -63,7 +63,7 @@ namespace Sybase.Modeling.Garmeno.ServiceProvider.Reflection.Internal
             get
             {
                 return parts.SelectMany(p => p.Packages).Select(p => p.Name).Distinct()
-                    .Select(name => (IPackage)FindPackage(name)).ToList().AsReadOnly();
+                    .Select(name => FindPackage(name)).ToList().AsReadOnly();
             }
         }
 
