@@ -122,7 +122,7 @@ namespace Sybase.Modeling.Garmeno.Emf
 				// The class is resolved again by name in the package registry of this model's
 				// resource set, so that registry's EClass is used rather than the one held by the
 				// wrapper.
-				string nsURI = ((org.eclipse.emf.ecore.EClassifier)((Ecore.Class)metaClass).EClass).getEPackage().getNsURI();
+				string nsURI = ((Class)metaClass).EClass.getEPackage().getNsURI();
 				eClass = Model.Resource.getResourceSet().getPackageRegistry().getEPackage(nsURI).getEClassifier(metaClass.Name) as org.eclipse.emf.ecore.EClass;
 			}
 			else  // Ecore.Structure
@@ -251,7 +251,7 @@ namespace Sybase.Modeling.Garmeno.Emf
 							java.lang.Class enumType = enumJ.getClass();
 							// Case-insensitive match; Single throws if no constant, or more than
 							// one, matches.
-							value = ((object[])enumType.getEnumConstants()).OfType<java.lang.Enum>().Single( (java.lang.Enum c) => { return System.String.Equals( c.toString() , (string) value , StringComparison.InvariantCultureIgnoreCase ); } );
+							value = enumType.getEnumConstants().OfType<java.lang.Enum>().Single( (java.lang.Enum c) => { return System.String.Equals( c.toString() , (string) value , StringComparison.InvariantCultureIgnoreCase ); } );
 						}
 						
 					}

@@ -24,7 +24,7 @@ namespace Sybase.Modeling.Garmeno.Emf.Ecore
         {
             // Only metamodels that are RuntimeEcoreModel are searched; other supported model types
             // are skipped.
-            IPackage package = ((EmfFacility)EmfFacility.Instance).GetSupportedModelTypes()
+            IPackage package = EmfFacility.Instance.GetSupportedModelTypes()
                 .Select(mt => mt.Metamodel).OfType<RuntimeEcoreModel>()
                 .FirstOrDefault(m => m.Package.EPackage.Equals(ePackage));
 
