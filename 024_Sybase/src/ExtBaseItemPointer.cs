@@ -97,7 +97,7 @@ internal class ExtBaseItemPointer : ManagedPtrBase, IDisposable
         ISExtBaseItem* current = m_ptr;
         if (current != null && current != ptr)
         {
-            Module1.delete((void*)current);
+            Module1.delete(current);
         }
 
         m_ptr = ptr;
@@ -108,7 +108,7 @@ internal class ExtBaseItemPointer : ManagedPtrBase, IDisposable
         ISExtBaseItem* current = m_ptr;
         if (current != null)
         {
-            Module1.delete((void*)current);
+            Module1.delete(current);
             m_ptr = null;
         }
     }

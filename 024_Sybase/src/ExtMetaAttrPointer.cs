@@ -98,7 +98,7 @@ internal class ExtMetaAttrPointer : ManagedPtrBase, IDisposable
         ISExtMetaAttr* current = m_ptr;
         if (current != null && current != ptr)
         {
-            Module1.delete((void*)current);
+            Module1.delete(current);
         }
 
         m_ptr = ptr;
@@ -109,7 +109,7 @@ internal class ExtMetaAttrPointer : ManagedPtrBase, IDisposable
         ISExtMetaAttr* current = m_ptr;
         if (current != null)
         {
-            Module1.delete((void*)current);
+            Module1.delete(current);
             m_ptr = null;
         }
     }

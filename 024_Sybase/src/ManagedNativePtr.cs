@@ -61,7 +61,7 @@ internal class ManagedNativePtr : ManagedPtrBase, System.IDisposable
 		// first.
 		if (current != null && current != ptr)
 		{
-			Module1.@delete((void*)current);
+			Module1.@delete(current);
 		}
 		m_ptr = ptr;
 	}
@@ -71,7 +71,7 @@ internal class ManagedNativePtr : ManagedPtrBase, System.IDisposable
 		ISExtMetaTmpl* current = m_ptr;
 		if (current != null)
 		{
-			Module1.@delete((void*)current);
+			Module1.@delete(current);
 			m_ptr = null;
 		}
 	}

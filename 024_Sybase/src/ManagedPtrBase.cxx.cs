@@ -88,7 +88,7 @@ internal unsafe class SttpPtr : ManagedPtrBase, IDisposable
         ISExtMetaSttp* current = m_ptr;
         if ((null != current) && current != ptr)
         {
-            Module1.delete((void*)current);
+            Module1.delete(current);
         }
         m_ptr = ptr;
     }
@@ -102,7 +102,7 @@ internal unsafe class SttpPtr : ManagedPtrBase, IDisposable
         ISExtMetaSttp* current = m_ptr;
         if (null != current)
         {
-            Module1.delete((void*)current);
+            Module1.delete(current);
             m_ptr = null;
         }
     }

@@ -25,9 +25,9 @@ static class Marshal {
     public static unsafe System.Guid ConvertGUID(_GUID* guid) {
         // Copies the native GUID field by field: Data1 as 32 bits, Data2 and Data3 as 16 bits,
         // then the eight Data4 bytes in order.
-        return new System.Guid((uint) guid->Data1, (ushort) guid->Data2, (ushort) guid->Data3,
-			(byte) guid->Data4[0], (byte) guid->Data4[1], (byte) guid->Data4[2], (byte) guid->Data4[3], 
-			(byte) guid->Data4[4], (byte) guid->Data4[5], (byte) guid->Data4[6], (byte) guid->Data4[7]); 
+        return new System.Guid(guid->Data1, guid->Data2, guid->Data3,
+             guid->Data4[0], guid->Data4[1], guid->Data4[2], guid->Data4[3],
+             guid->Data4[4], guid->Data4[5], guid->Data4[6], guid->Data4[7]); 
 	}
 	
 	/// <summary>

@@ -25,7 +25,7 @@ internal partial class Module1
             PdModelElement item = PdModelElement.FromRepObject(pObj);
             // The new value is read at send time through Get, so listeners see the object's
             // current state rather than a captured one.
-            GetEventController(controller).Notify(notification, item, new PropertyChangedEventArgs((ModelElement)item, dispid, ((ModelElement)item).Get(dispid)));
+            GetEventController(controller).Notify(notification, item, new PropertyChangedEventArgs(item, dispid, item.Get(dispid)));
         }
     }
 
@@ -689,7 +689,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int Advise(TargetSink* sink, ISObjTarget* item)
     {
-        return hav((ISNotificationSink*)sink, 29, (void*)item);
+        return hav((ISNotificationSink*)sink, 29, item);
     }
 
     internal static unsafe int Disconnect(TargetSink* sink)
@@ -833,17 +833,17 @@ internal partial class Module1
 
     internal static unsafe int Advise(SessionSinkFr* sink, ISRepSession* item)
     {
-        return hav((ISNotificationSink*)sink, 15, (void*)item);
+        return hav((ISNotificationSink*)sink, 15, item);
     }
 
     internal static unsafe int Unadvise(SessionSinkFr* sink, ISRepSession* item)
     {
-        return hau((ISNotificationSink*)sink, 15, (void*)item);
+        return hau((ISNotificationSink*)sink, 15, item);
     }
 
     internal static unsafe int Query(SessionSinkFr* sink, ISRepSession* item)
     {
-        return hat((ISNotificationSink*)sink, 15, (void*)item);
+        return hat((ISNotificationSink*)sink, 15, item);
     }
 
     internal static unsafe int Disconnect(SessionSinkFr* sink)
@@ -853,17 +853,17 @@ internal partial class Module1
 
     internal static unsafe int Advise(SessionSinkFt* sink, ISRepSession* item)
     {
-        return hav((ISNotificationSink*)sink, 6, (void*)item);
+        return hav((ISNotificationSink*)sink, 6, item);
     }
 
     internal static unsafe int Unadvise(SessionSinkFt* sink, ISRepSession* item)
     {
-        return hau((ISNotificationSink*)sink, 6, (void*)item);
+        return hau((ISNotificationSink*)sink, 6, item);
     }
 
     internal static unsafe int Query(SessionSinkFt* sink, ISRepSession* item)
     {
-        return hat((ISNotificationSink*)sink, 6, (void*)item);
+        return hat((ISNotificationSink*)sink, 6, item);
     }
 
     internal static unsafe int Disconnect(SessionSinkFt* sink)
@@ -873,17 +873,17 @@ internal partial class Module1
 
     internal static unsafe int Advise(SessionSinkFv* sink, ISRepSession* item)
     {
-        return hav((ISNotificationSink*)sink, 7, (void*)item);
+        return hav((ISNotificationSink*)sink, 7, item);
     }
 
     internal static unsafe int Unadvise(SessionSinkFv* sink, ISRepSession* item)
     {
-        return hau((ISNotificationSink*)sink, 7, (void*)item);
+        return hau((ISNotificationSink*)sink, 7, item);
     }
 
     internal static unsafe int Query(SessionSinkFv* sink, ISRepSession* item)
     {
-        return hat((ISNotificationSink*)sink, 7, (void*)item);
+        return hat((ISNotificationSink*)sink, 7, item);
     }
 
     internal static unsafe int Disconnect(SessionSinkFv* sink)
@@ -893,17 +893,17 @@ internal partial class Module1
 
     internal static unsafe int Advise(SessionSinkFx* sink, ISRepSession* item)
     {
-        return hav((ISNotificationSink*)sink, 5, (void*)item);
+        return hav((ISNotificationSink*)sink, 5, item);
     }
 
     internal static unsafe int Unadvise(SessionSinkFx* sink, ISRepSession* item)
     {
-        return hau((ISNotificationSink*)sink, 5, (void*)item);
+        return hau((ISNotificationSink*)sink, 5, item);
     }
 
     internal static unsafe int Query(SessionSinkFx* sink, ISRepSession* item)
     {
-        return hat((ISNotificationSink*)sink, 5, (void*)item);
+        return hat((ISNotificationSink*)sink, 5, item);
     }
 
     internal static unsafe int Disconnect(SessionSinkFx* sink)
@@ -913,17 +913,17 @@ internal partial class Module1
 
     internal static unsafe int Advise(SessionSinkFz* sink, ISRepSession* item)
     {
-        return hav((ISNotificationSink*)sink, 30, (void*)item);
+        return hav((ISNotificationSink*)sink, 30, item);
     }
 
     internal static unsafe int Unadvise(SessionSinkFz* sink, ISRepSession* item)
     {
-        return hau((ISNotificationSink*)sink, 30, (void*)item);
+        return hau((ISNotificationSink*)sink, 30, item);
     }
 
     internal static unsafe int Query(SessionSinkFz* sink, ISRepSession* item)
     {
-        return hat((ISNotificationSink*)sink, 30, (void*)item);
+        return hat((ISNotificationSink*)sink, 30, item);
     }
 
     internal static unsafe int Disconnect(SessionSinkFz* sink)
@@ -933,27 +933,27 @@ internal partial class Module1
 
     internal static unsafe int Unadvise(TargetSink* sink, ISObjTarget* item)
     {
-        return hau((ISNotificationSink*)sink, 29, (void*)item);
+        return hau((ISNotificationSink*)sink, 29, item);
     }
 
     internal static unsafe int Query(TargetSink* sink, ISObjTarget* item)
     {
-        return hat((ISNotificationSink*)sink, 29, (void*)item);
+        return hat((ISNotificationSink*)sink, 29, item);
     }
 
     internal static unsafe int Advise(HostFrameSink* sink, ISShellHostFrame* item)
     {
-        return hav((ISNotificationSink*)sink, 36, (void*)item);
+        return hav((ISNotificationSink*)sink, 36, item);
     }
 
     internal static unsafe int Unadvise(HostFrameSink* sink, ISShellHostFrame* item)
     {
-        return hau((ISNotificationSink*)sink, 36, (void*)item);
+        return hau((ISNotificationSink*)sink, 36, item);
     }
 
     internal static unsafe int Query(HostFrameSink* sink, ISShellHostFrame* item)
     {
-        return hat((ISNotificationSink*)sink, 36, (void*)item);
+        return hat((ISNotificationSink*)sink, 36, item);
     }
 
     internal static unsafe int Disconnect(HostFrameSink* sink)
@@ -1103,7 +1103,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int AddTypeLib(TypeLibTable* table, ISRepTypeLib** t)
     {
-        gwu((__STableDumb*)table, gwt((__STableDumb*)table), (void*)t);
+        gwu((__STableDumb*)table, gwt((__STableDumb*)table), t);
         return gwt((__STableDumb*)table) - 1;
     }
 

@@ -50,7 +50,7 @@ internal static VariantArray* ResetWithSize(VariantArray* self, int n) { *(int*)
 /// The slot is cleared before the array is released, so a second call sees zero and does nothing;
 /// the 3 passed to hbj is kept as written.
 /// </summary>
-internal static void ReleaseVariant(VariantArray* self) { uint ptr = (uint)(*(int*)self); if (ptr != 0) { SVariant* variants = (SVariant*)ptr; *(int*)self = 0; if (variants != null) { hbj(variants, (uint)3); } } }
+internal static void ReleaseVariant(VariantArray* self) { uint ptr = (uint)(*(int*)self); if (ptr != 0) { SVariant* variants = (SVariant*)ptr; *(int*)self = 0; if (variants != null) { hbj(variants, 3); } } }
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 internal static bool IsAllocated(VariantArray* self) { return *(int*)self != 0; }
 /// <summary>
@@ -61,14 +61,14 @@ internal static SVariant* ItemAt(VariantArray* self, int n) { return (SVariant*)
 /// <summary>
 /// Same steps as ReleaseVariant: zero the slot first, then release, so repeated calls are harmless.
 /// </summary>
-internal static void ClearVariant(VariantArray* self) { uint ptr = (uint)(*(int*)self); if (ptr != 0) { SVariant* variants = (SVariant*)ptr; *(int*)self = 0; if (variants != null) { hbj(variants, (uint)3); } } }
+internal static void ClearVariant(VariantArray* self) { uint ptr = (uint)(*(int*)self); if (ptr != 0) { SVariant* variants = (SVariant*)ptr; *(int*)self = 0; if (variants != null) { hbj(variants, 3); } } }
 internal static ListRef* ResetList(ListRef* self) { *(int*)self = 0; return self; }
 internal static ISRepObjectCol* GetObjectList(ListRef* self) { return (ISRepObjectCol*)(*(int*)self); }
 /// <summary>
 /// Tears down the list contents first; the memory itself is freed only when bit 0 of flags is set,
 /// and the pointer is returned in either case.
 /// </summary>
-internal static void* Destroy(SRepListObject* self, uint flags) { ebe(self); if (((flags & 0x01)) != 0) { delete((void*)self); } return (void*)self; }
+internal static void* Destroy(SRepListObject* self, uint flags) { ebe(self); if (((flags & 0x01)) != 0) { delete(self); } return self; }
 /// <summary>
 /// Sorts the whole array, from index 0 to the count at offset 8 minus one; an empty array passes
 /// the range 0 to -1.
@@ -78,8 +78,8 @@ internal static void SortRange(GrowArrayHeader* self, delegate*<ISRepObject*,ISR
 /// Inserts at the current count, which appends, and returns the new count minus one, the index of
 /// the item just added; the count is read again after the insert.
 /// </summary>
-internal static int Append(PointTable* self, SRep_Point* t) { gwu((__STableDumb*)self, gwt((__STableDumb*)self), (void*)t); return (gwt((__STableDumb*)self)) - 1; }
-internal static void InsertAt(PointTable* self, int nPos, SRep_Point* t) { gwu((__STableDumb*)self, nPos, (void*)t); }
+internal static int Append(PointTable* self, SRep_Point* t) { gwu((__STableDumb*)self, gwt((__STableDumb*)self), t); return (gwt((__STableDumb*)self)) - 1; }
+internal static void InsertAt(PointTable* self, int nPos, SRep_Point* t) { gwu((__STableDumb*)self, nPos, t); }
 internal static void RemoveAt(PointTable* self, int nPos) { hbl((__STableDumb*)self, nPos); }
 internal static SRep_Point* GetAt(PointTable* self, int nPos) { return (SRep_Point*)hbd((__STableDumb*)self, nPos); }
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -93,7 +93,7 @@ internal static TableIterator* MoveIterator(TableIterator* self) { int n = (*(in
 /// <summary>
 /// Entries are fixed at 44 bytes and are released with free.
 /// </summary>
-internal static void* AllocateEntry(EntryPool* self) { return malloc(((nint)(nuint)(uint)((uint)44))); }
+internal static void* AllocateEntry(EntryPool* self) { return malloc(((nint)(nuint)(uint)44)); }
 internal static void FreeEntry(EntryPool* self, void* pEntry) { free(pEntry); }
 internal static void DestroyEntry(EntryPool* self, void* p) { flf((PoolEntry*)p); }
 /// <summary>
@@ -107,9 +107,9 @@ internal static StringKeyMap* FindValue(NodeTree* self, SString* k) { TreeNode* 
 /// <summary>
 /// Nodes are fixed at 32 bytes.
 /// </summary>
-internal static void* AllocateNode(NodeTree* self) { return malloc(((nint)(nuint)(uint)((uint)32))); }
+internal static void* AllocateNode(NodeTree* self) { return malloc(((nint)(nuint)(uint)32)); }
 internal static void FreeNode(NodeTree* self, void* pEntry) { free(pEntry); }
-internal static void DestroyNode(NodeTree* self, void* p) { flk((TreeNode*)p, (uint)0); }
+internal static void DestroyNode(NodeTree* self, void* p) { flk((TreeNode*)p, 0); }
 internal static int CompareKeys(NodeTree* self, int k1, int k2) { return gyc(k1, gyp(k2)); }
 internal static int NodeHashCode(NodeTree* self, void* pv) { return (int)pv; }
 /// <summary>
@@ -124,7 +124,7 @@ internal static Position* AsPosition(Position* self) { return self; }
 /// <summary>
 /// Map entries are fixed at 36 bytes.
 /// </summary>
-internal static void* AllocateMapEntry(Map* self) { return malloc(((nint)(nuint)(uint)((uint)36))); }
+internal static void* AllocateMapEntry(Map* self) { return malloc(((nint)(nuint)(uint)36)); }
 internal static void FreeMapEntry(Map* self, void* pEntry) { free(pEntry); }
 /// <summary>
 /// If fpa throws, the finally block releases the target entry; a null target counts as done and is
@@ -134,7 +134,7 @@ internal static void CopyMapEntry(Map* self, void* pTo, void* pFrom) { MapEntry*
 bool committed = false;
 // The flag is set only after fpa returns, so the cleanup runs only when the copy fails.
 try { if (pTo == null) { committed = true; return; } fpa((MapEntry*)pTo, (MapEntry*)pFrom); committed = true; }
-finally { if (!(committed)) { delete((void*)pThis, pTo); } }
+finally { if (!(committed)) { delete(pThis, pTo); } }
 }
 internal static void DestroyMapEntry(Map* self, void* p) { foz((MapEntry*)p); }
 internal static int CompareMapKeys(Map* self, int k1, int k2) { return gyc(k1, gyp(k2)); }
@@ -142,7 +142,7 @@ internal static int MapEntryHashCode(Map* self, void* pv) { return (int)pv; }
 /// <summary>
 /// Bag entries are fixed at 20 bytes.
 /// </summary>
-internal static void* AllocateBagEntry(Bag* self) { return malloc(((nint)(nuint)(uint)((uint)20))); }
+internal static void* AllocateBagEntry(Bag* self) { return malloc(((nint)(nuint)(uint)20)); }
 internal static void FreeBagEntry(Bag* self, void* pEntry) { free(pEntry); }
 /// <summary>
 /// Copies only the first 32-bit field; a null target is skipped.
@@ -366,7 +366,7 @@ internal static MemTable.const_iterator* InitMemIter(MemTable.const_iterator* se
 /// The value sits 16 bytes into the node, after the key.
 /// </summary>
 internal static StringKeyMap* FindMapEntry(ClsidStringMap* self, _GUID* k) { MapNode* node = (MapNode*)gwz((__STree*)self, k); return node == null ? null : (StringKeyMap*)((nint)node + 16); }
-internal static void* AllocateMapNode(ClsidStringMap* self) { return malloc(((nint)(nuint)(uint)((uint)44))); }
+internal static void* AllocateMapNode(ClsidStringMap* self) { return malloc(((nint)(nuint)(uint)44)); }
 internal static void FreeMapNode(ClsidStringMap* self, void* pEntry) { free(pEntry); }
 internal static void DestroyMapNode(ClsidStringMap* self, void* p) { fvq((MapNode*)p); }
 internal static int MapNodeHashCode(ClsidStringMap* self, void* pv) { return (int)pv; }

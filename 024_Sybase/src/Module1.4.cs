@@ -157,7 +157,7 @@ internal partial class Module1
 	internal static unsafe StringMap.const_iterator* InitStringMapIterator(StringMap.const_iterator* iterator, StringMap* map)
 	{
 		*(int*)iterator = (int)map;
-		*(int*)((byte*)iterator + 4) = (int)GetFirstPosition((__STree*)map);
+		*(int*)((byte*)iterator + 4) = GetFirstPosition((__STree*)map);
 		*(int*)((byte*)iterator + 8) = 0;
 		return iterator;
 	}
@@ -171,7 +171,7 @@ internal partial class Module1
 	internal static unsafe MthdDefTable.iterator* InitEntryIterator(MthdDefTable.iterator* iterator, MthdDefTable* map)
 	{
 		*(int*)iterator = (int)map;
-		*(int*)((byte*)iterator + 4) = (int)GetFirstPosition((__STree*)map);
+		*(int*)((byte*)iterator + 4) = GetFirstPosition((__STree*)map);
 		*(int*)((byte*)iterator + 8) = 0;
 		return iterator;
 	}
@@ -179,7 +179,7 @@ internal partial class Module1
 	internal static unsafe HashMap.iterator* InitHashIterator(HashMap.iterator* iterator, HashMap* map)
 	{
 		*(int*)iterator = (int)map;
-		*(int*)((byte*)iterator + 4) = (int)GetFirstPosition((__STree*)map);
+		*(int*)((byte*)iterator + 4) = GetFirstPosition((__STree*)map);
 		*(int*)((byte*)iterator + 8) = 0;
 		return iterator;
 	}
@@ -394,7 +394,7 @@ internal partial class Module1
 	internal static unsafe StringMapEntry.const_iterator* InitAnrIterator(StringMapEntry.const_iterator* iterator, StringMapEntry* bag)
 	{
 		*(int*)iterator = (int)bag;
-		*(int*)((byte*)iterator + 4) = (int)GetFirstPosition((__STree*)bag);
+		*(int*)((byte*)iterator + 4) = GetFirstPosition((__STree*)bag);
 		*(int*)((byte*)iterator + 8) = 0;
 		return iterator;
 	}
@@ -451,7 +451,7 @@ internal partial class Module1
 	internal static unsafe StringFormat* CloneStringFormat(StringFormat* target, StringFormat* source)
 	{
 		*(int*)target = 0;
-		*(int*)((byte*)target + 4) = (int)GdipCloneStringFormat((GpStringFormat*)*(int*)source, (GpStringFormat**)target);
+		*(int*)((byte*)target + 4) = GdipCloneStringFormat((GpStringFormat*)*(int*)source, (GpStringFormat**)target);
 		return target;
 	}
 
@@ -875,7 +875,7 @@ internal partial class Module1
 	internal static unsafe StrStrListMap.const_iterator* InitAqnIterator(StrStrListMap.const_iterator* iterator, StrStrListMap* map)
 	{
 		*(int*)iterator = (int)map;
-		*(int*)((byte*)iterator + 4) = (int)GetFirstPosition((__STree*)map);
+		*(int*)((byte*)iterator + 4) = GetFirstPosition((__STree*)map);
 		*(int*)((byte*)iterator + 8) = 0;
 		return iterator;
 	}
@@ -883,7 +883,7 @@ internal partial class Module1
 	internal static unsafe StrListMap.const_iterator* InitAqoIterator(StrListMap.const_iterator* iterator, StrListMap* map)
 	{
 		*(int*)iterator = (int)map;
-		*(int*)((byte*)iterator + 4) = (int)GetFirstPosition((__STree*)map);
+		*(int*)((byte*)iterator + 4) = GetFirstPosition((__STree*)map);
 		*(int*)((byte*)iterator + 8) = 0;
 		return iterator;
 	}
@@ -891,7 +891,7 @@ internal partial class Module1
 	internal static unsafe StrVsMap.const_iterator* InitAqpIterator(StrVsMap.const_iterator* iterator, StrVsMap* map)
 	{
 		*(int*)iterator = (int)map;
-		*(int*)((byte*)iterator + 4) = (int)GetFirstPosition((__STree*)map);
+		*(int*)((byte*)iterator + 4) = GetFirstPosition((__STree*)map);
 		*(int*)((byte*)iterator + 8) = 0;
 		return iterator;
 	}
@@ -899,7 +899,7 @@ internal partial class Module1
 	internal static unsafe ConstStringMap.const_iterator* InitAsdIterator(ConstStringMap.const_iterator* iterator, ConstStringMap* map)
 	{
 		*(int*)iterator = (int)map;
-		*(int*)((byte*)iterator + 4) = (int)GetFirstPosition((__STree*)map);
+		*(int*)((byte*)iterator + 4) = GetFirstPosition((__STree*)map);
 		*(int*)((byte*)iterator + 8) = 0;
 		return iterator;
 	}
@@ -912,7 +912,7 @@ internal partial class Module1
 	internal static unsafe ConstStringVsMap.const_iterator* InitAseIterator(ConstStringVsMap.const_iterator* iterator, ConstStringVsMap* map)
 	{
 		*(int*)iterator = (int)map;
-		*(int*)((byte*)iterator + 4) = (int)GetFirstPosition((__STree*)map);
+		*(int*)((byte*)iterator + 4) = GetFirstPosition((__STree*)map);
 		*(int*)((byte*)iterator + 8) = 0;
 		return iterator;
 	}
@@ -925,7 +925,7 @@ internal partial class Module1
 	internal static unsafe GuidKeyMap.const_iterator* InitAsfIterator(GuidKeyMap.const_iterator* iterator, GuidKeyMap* map)
 	{
 		*(int*)iterator = (int)map;
-		*(int*)((byte*)iterator + 4) = (int)GetFirstPosition((__STree*)map);
+		*(int*)((byte*)iterator + 4) = GetFirstPosition((__STree*)map);
 		*(int*)((byte*)iterator + 8) = 0;
 		return iterator;
 	}

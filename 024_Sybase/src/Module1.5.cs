@@ -60,7 +60,7 @@ internal unsafe partial class Module1
       if (pTo != null)
       {
         *(int*) pTo = *(int*) pFrom;
-        *(int*) ((void*) ((nint) pTo + (nint) 4)) = *(int*) ((void*) ((nint) pFrom + (nint) 4));
+        *(int*) ((void*) ((nint) pTo + 4)) = *(int*) ((void*) ((nint) pFrom + 4));
       }
       flag = true;
     }
@@ -69,7 +69,7 @@ internal unsafe partial class Module1
       // The cleanup only runs if the copy throws, which then frees the target slot so a half-built
       // entry is not left in the table.
       if (!flag)
-        Module1.delete((void*) pairPtr1, pTo);
+        Module1.delete(pairPtr1, pTo);
     }
   }
 
@@ -92,14 +92,14 @@ internal unsafe partial class Module1
       if (pTo != null)
       {
         *(int*) pTo = *(int*) pFrom;
-        *(int*) ((void*) ((nint) pTo + (nint) 4)) = *(int*) ((void*) ((nint) pFrom + (nint) 4));
+        *(int*) ((void*) ((nint) pTo + 4)) = *(int*) ((void*) ((nint) pFrom + 4));
       }
       flag = true;
     }
     finally
     {
       if (!flag)
-        Module1.delete((void*) pairPtr1, pTo);
+        Module1.delete(pairPtr1, pTo);
     }
   }
 
@@ -154,16 +154,16 @@ internal unsafe partial class Module1
     // Only the first field is tested; any nonzero value counts as holding a value, whatever the
     // second argument is.
     if (*(int*) a == 0)
-      num = (sbyte) 0;
+      num = 0;
     else
-      num = (sbyte) 1;
-    return num != (sbyte) 0;
+      num = 1;
+    return num != 0;
   }
 
   internal static auf* InitPointerPair(auf* a, ISRepObject** t1, ISRepObject** t2)
   {
     *(int*) a = *(int*) t1;
-    *(int*) ((nint) a + (nint) 4) = *(int*) t2;
+    *(int*) ((nint) a + 4) = *(int*) t2;
     return a;
   }
 
@@ -205,14 +205,14 @@ internal unsafe partial class Module1
       Module1.gmu(a);
       // The old buffer is freed after gmu, then the pointer at offset 12 is reset from offset 4
       // when that is positive, otherwise from the first field, which is then zeroed.
-      Module1.free(*(int*) ((nint) a + (nint) 12));
-      nint num1 = *(int*) ((nint) a + (nint) 4);
+      Module1.free(*(int*) ((nint) a + 12));
+      nint num1 = *(int*) ((nint) a + 4);
       nint num2;
-      if (num1 > (nint) 0)
+      if (num1 > 0)
         num2 = num1;
       else
         num2 = *(int*) a;
-      *(int*) ((nint) a + (nint) 12) = (int) num2;
+      *(int*) ((nint) a + 12) = (int) num2;
       *(int*) a = 0;
     }
   }
@@ -259,7 +259,7 @@ internal unsafe partial class Module1
     finally
     {
       if (!flag)
-        Module1.delete((void*) awyPtr1, pTo);
+        Module1.delete(awyPtr1, pTo);
     }
   }
 
@@ -287,10 +287,10 @@ internal unsafe partial class Module1
 
   internal static void* AllocateIntArray(awu* a, int nCount)
   {
-    nint num1 = (nint) nCount;
+    nint num1 = nCount;
     // A negative count is clamped to zero before sizing; 5 ints take 20 bytes.
-    if (num1 < (nint) 0)
-      num1 = (nint) 0;
+    if (num1 < 0)
+      num1 = 0;
     void* voidPtr = Module1.malloc((uint) num1 << 2);
     return voidPtr;
   }
@@ -335,11 +335,11 @@ internal unsafe partial class Module1
   internal static SRepCollPathItem* AssignCollPathItem(SRepCollPathItem* a, SRepCollPathItem* b)
   {
     *(int*) a = *(int*) b;
-    *(int*) ((nint) a + (nint) 4) = *(int*) ((nint) b + (nint) 4);
-    *(int*) ((nint) a + (nint) 8) = *(int*) ((nint) b + (nint) 8);
+    *(int*) ((nint) a + 4) = *(int*) ((nint) b + 4);
+    *(int*) ((nint) a + 8) = *(int*) ((nint) b + 8);
     // The first three 32-bit fields are copied as plain values; the string at offset 12 goes
     // through gxh so it is assigned rather than bit-copied.
-    Module1.gxh((SString*) ((nint) a + (nint) 12), (SString*) ((nint) b + (nint) 12));
+    Module1.gxh((SString*) ((nint) a + 12), (SString*) ((nint) b + 12));
     return a;
   }
 
@@ -347,7 +347,7 @@ internal unsafe partial class Module1
   internal static auf* AssignPointerPair(auf* a, auf* p)
   {
     *(int*) a = *(int*) p;
-    *(int*) ((nint) a + (nint) 4) = *(int*) ((nint) p + (nint) 4);
+    *(int*) ((nint) a + 4) = *(int*) ((nint) p + 4);
     return a;
   }
 
@@ -360,7 +360,7 @@ internal unsafe partial class Module1
   internal static avo* AssignIntPair(avo* a, avo* p)
   {
     *(int*) a = *(int*) p;
-    *(int*) ((nint) a + (nint) 4) = *(int*) ((nint) p + (nint) 4);
+    *(int*) ((nint) a + 4) = *(int*) ((nint) p + 4);
     return a;
   }
 
@@ -369,7 +369,7 @@ internal unsafe partial class Module1
   {
     *(int*) a = *(int*) p;
     // Only the first field is a plain value; the table at offset 4 is copied through gmx.
-    Module1.gmx((awu*) ((nint) a + (nint) 4), (awu*) ((nint) p + (nint) 4));
+    Module1.gmx((awu*) ((nint) a + 4), (awu*) ((nint) p + 4));
     return a;
   }
 
@@ -377,7 +377,7 @@ internal unsafe partial class Module1
   internal static awg* AssignAwgPair(awg* a, awg* p)
   {
     *(int*) a = *(int*) p;
-    *(int*) ((nint) a + (nint) 4) = *(int*) ((nint) p + (nint) 4);
+    *(int*) ((nint) a + 4) = *(int*) ((nint) p + 4);
     return a;
   }
 
@@ -395,7 +395,7 @@ internal unsafe partial class Module1
   internal static avw* AssignAvwPair(avw* a, avw* p)
   {
     *(int*) a = *(int*) p;
-    *(int*) ((nint) a + (nint) 4) = *(int*) ((nint) p + (nint) 4);
+    *(int*) ((nint) a + 4) = *(int*) ((nint) p + 4);
     return a;
   }
 
@@ -552,16 +552,16 @@ internal unsafe partial class Module1
   internal static awt.const_iterator* InitTreeConstIterator(awt.const_iterator* a, awt* map)
   {
     *(int*) a = (int) map;
-    *(int*) ((nint) a + (nint) 4) = Module1.gxf((__STree*) map);
-    *(int*) ((nint) a + (nint) 8) = 0;
+    *(int*) ((nint) a + 4) = Module1.gxf((__STree*) map);
+    *(int*) ((nint) a + 8) = 0;
     return a;
   }
 
   internal static awv.const_iterator* InitTreeConstIteratorAlt(awv.const_iterator* a, awv* map)
   {
     *(int*) a = (int) map;
-    *(int*) ((nint) a + (nint) 4) = Module1.gxf((__STree*) map);
-    *(int*) ((nint) a + (nint) 8) = 0;
+    *(int*) ((nint) a + 4) = Module1.gxf((__STree*) map);
+    *(int*) ((nint) a + 8) = 0;
     return a;
   }
 
@@ -605,23 +605,23 @@ internal unsafe partial class Module1
     sbyte num;
     // Valid only while the position is at least zero and below the table's count from gzh; a
     // negative position set by a removal counts as not valid.
-    if (*(int*) ((nint) a + (nint) 4) >= 0 && *(int*) ((nint) a + (nint) 4) < Module1.gzh(*(int*) a))
-      num = (sbyte) 1;
+    if (*(int*) ((nint) a + 4) >= 0 && *(int*) ((nint) a + 4) < Module1.gzh(*(int*) a))
+      num = 1;
     else
-      num = (sbyte) 0;
-    return num != (sbyte) 0;
+      num = 0;
+    return num != 0;
   }
 
   internal static axg* InitTableIterator(axg* a, awu* table)
   {
     *(int*) a = (int) table;
-    *(int*) ((nint) a + (nint) 4) = 0;
+    *(int*) ((nint) a + 4) = 0;
     return a;
   }
 
   internal static ISRepContext** GetCurrentContext(axg* a)
   {
-    nint num1 = *(int*) ((nint) a + (nint) 4);
+    nint num1 = *(int*) ((nint) a + 4);
     ISRepContext** repContextPtr1 = (ISRepContext**) Module1.gze(*(int*) a, (int) num1);
     return repContextPtr1;
   }
@@ -630,11 +630,11 @@ internal unsafe partial class Module1
   {
     // A negative position p means "step onto index -1 - p", so -1 goes to 0 and -3 goes to 2; a
     // position of zero or more simply moves to the next index.
-    nint num1 = *(int*) ((nint) a + (nint) 4);
-    if (num1 < (nint) 0)
-      *(int*) ((nint) a + (nint) 4) = (int) (-(nint) 1 - num1);
+    nint num1 = *(int*) ((nint) a + 4);
+    if (num1 < 0)
+      *(int*) ((nint) a + 4) = (int) (-(nint) 1 - num1);
     else
-      *(int*) ((nint) a + (nint) 4) = (int) (num1 + (nint) 1);
+      *(int*) ((nint) a + 4) = (int) (num1 + 1);
     return a;
   }
 
@@ -646,24 +646,24 @@ internal unsafe partial class Module1
   internal static axf* InitTableIteratorAlt(axf* a, awu* table)
   {
     *(int*) a = (int) table;
-    *(int*) ((nint) a + (nint) 4) = 0;
+    *(int*) ((nint) a + 4) = 0;
     return a;
   }
 
   internal static ISRepContext** GetCurrentContextAlt(axf* a)
   {
-    nint num1 = *(int*) ((nint) a + (nint) 4);
+    nint num1 = *(int*) ((nint) a + 4);
     ISRepContext** repContextPtr1 = (ISRepContext**) Module1.gze(*(int*) a, (int) num1);
     return repContextPtr1;
   }
 
   internal static axf* AdvanceIteratorAlt(axf* a)
   {
-    nint num1 = *(int*) ((nint) a + (nint) 4);
-    if (num1 < (nint) 0)
-      *(int*) ((nint) a + (nint) 4) = (int) (-(nint) 1 - num1);
+    nint num1 = *(int*) ((nint) a + 4);
+    if (num1 < 0)
+      *(int*) ((nint) a + 4) = (int) (-(nint) 1 - num1);
     else
-      *(int*) ((nint) a + (nint) 4) = (int) (num1 + (nint) 1);
+      *(int*) ((nint) a + 4) = (int) (num1 + 1);
     return a;
   }
 
@@ -673,13 +673,13 @@ internal unsafe partial class Module1
     // Bit 0 of b decides deletion, as in the other dispose helpers: the bag is always released,
     // but its storage is deleted only when the bit is set.
     if (((int) b & 1) != 0)
-      Module1.delete((void*) a);
-    return (void*) a;
+      Module1.delete(a);
+    return a;
   }
 
   internal static ISRepContext** GetContextAt(awu* a, int nPos)
   {
-    nint num1 = (nint) nPos;
+    nint num1 = nPos;
     ISRepContext** repContextPtr1 = (ISRepContext**) Module1.gze((__STable*) a, (int) num1);
     return repContextPtr1;
   }
@@ -695,16 +695,16 @@ internal unsafe partial class Module1
   {
     sbyte num;
     if (*(int*) a == (nint) 0)
-      num = (sbyte) 0;
+      num = 0;
     else
-      num = (sbyte) 1;
-    return num != (sbyte) 0;
+      num = 1;
+    return num != 0;
   }
 
   internal static SortedTableHandle.const_iterator* InitFhIterator(SortedTableHandle.const_iterator* a, SortedTableHandle* t)
   {
     *(int*) a = (int) t;
-    *(int*) ((nint) a + (nint) 4) = 0;
+    *(int*) ((nint) a + 4) = 0;
     return a;
   }
 
@@ -714,27 +714,27 @@ internal unsafe partial class Module1
     sbyte num;
     // Same range test as IsInRange, but the count comes from gwt on the table stored in the first
     // field.
-    if (*(int*) ((nint) a + (nint) 4) >= 0 && *(int*) ((nint) a + (nint) 4) < Module1.gwt(*(int*) a))
-      num = (sbyte) 1;
+    if (*(int*) ((nint) a + 4) >= 0 && *(int*) ((nint) a + 4) < Module1.gwt(*(int*) a))
+      num = 1;
     else
-      num = (sbyte) 0;
-    return num != (sbyte) 0;
+      num = 0;
+    return num != 0;
   }
 
   internal static bfi* InitBfiIterator(bfi* a, TypeLibTable* table)
   {
     *(int*) a = (int) table;
-    *(int*) ((nint) a + (nint) 4) = 0;
+    *(int*) ((nint) a + 4) = 0;
     return a;
   }
 
   internal static bfi* AdvanceBfi(bfi* a)
   {
-    nint num1 = *(int*) ((nint) a + (nint) 4);
-    if (num1 < (nint) 0)
-      *(int*) ((nint) a + (nint) 4) = (int) (-(nint) 1 - num1);
+    nint num1 = *(int*) ((nint) a + 4);
+    if (num1 < 0)
+      *(int*) ((nint) a + 4) = (int) (-(nint) 1 - num1);
     else
-      *(int*) ((nint) a + (nint) 4) = (int) (num1 + (nint) 1);
+      *(int*) ((nint) a + 4) = (int) (num1 + 1);
     return a;
   }
 
@@ -742,50 +742,50 @@ internal unsafe partial class Module1
   internal static bool IsBfjIteratorValid(bfj* a)
   {
     sbyte num;
-    if (*(int*) ((nint) a + (nint) 4) >= 0 && *(int*) ((nint) a + (nint) 4) < Module1.gwt(*(int*) a))
-      num = (sbyte) 1;
+    if (*(int*) ((nint) a + 4) >= 0 && *(int*) ((nint) a + 4) < Module1.gwt(*(int*) a))
+      num = 1;
     else
-      num = (sbyte) 0;
-    return num != (sbyte) 0;
+      num = 0;
+    return num != 0;
   }
 
   internal static bfk* InitBfkIterator(bfk* a, IntSortedTable* table)
   {
     *(int*) a = (int) table;
-    *(int*) ((nint) a + (nint) 4) = 0;
+    *(int*) ((nint) a + 4) = 0;
     return a;
   }
 
   internal static bfk* AdvanceBfk(bfk* a)
   {
-    nint num1 = *(int*) ((nint) a + (nint) 4);
-    if (num1 < (nint) 0)
-      *(int*) ((nint) a + (nint) 4) = (int) (-(nint) 1 - num1);
+    nint num1 = *(int*) ((nint) a + 4);
+    if (num1 < 0)
+      *(int*) ((nint) a + 4) = (int) (-(nint) 1 - num1);
     else
-      *(int*) ((nint) a + (nint) 4) = (int) (num1 + (nint) 1);
+      *(int*) ((nint) a + 4) = (int) (num1 + 1);
     return a;
   }
 
   internal static bfh* InitBfhIterator(bfh* a, TypeLibTable* table)
   {
     *(int*) a = (int) table;
-    *(int*) ((nint) a + (nint) 4) = 0;
+    *(int*) ((nint) a + 4) = 0;
     return a;
   }
 
   internal static bfh* AdvanceBfh(bfh* a)
   {
-    nint num1 = *(int*) ((nint) a + (nint) 4);
-    if (num1 < (nint) 0)
-      *(int*) ((nint) a + (nint) 4) = (int) (-(nint) 1 - num1);
+    nint num1 = *(int*) ((nint) a + 4);
+    if (num1 < 0)
+      *(int*) ((nint) a + 4) = (int) (-(nint) 1 - num1);
     else
-      *(int*) ((nint) a + (nint) 4) = (int) (num1 + (nint) 1);
+      *(int*) ((nint) a + 4) = (int) (num1 + 1);
     return a;
   }
 
   internal static ISRepTypeLib** GetTypeLibAt(TypeLibTable* a, int nPos)
   {
-    nint num1 = (nint) nPos;
+    nint num1 = nPos;
     // hja and hbd both look up a slot by position; the Base variants use hbd.
     ISRepTypeLib** repTypeLibPtr1 = (ISRepTypeLib**) Module1.hja((__STableDumb*) a, (int) num1);
     return repTypeLibPtr1;
@@ -793,21 +793,21 @@ internal unsafe partial class Module1
 
   internal static ISRepTypeLib** GetTypeLibAtBase(TypeLibTable* a, int nPos)
   {
-    nint num1 = (nint) nPos;
+    nint num1 = nPos;
     ISRepTypeLib** repTypeLibPtr1 = (ISRepTypeLib**) Module1.hbd((__STableDumb*) a, (int) num1);
     return repTypeLibPtr1;
   }
 
   internal static int* GetIntAt(IntSortedTable* a, int nPos)
   {
-    nint num1 = (nint) nPos;
+    nint num1 = nPos;
     int* numPtr1 = (int*) Module1.hja((__STableDumb*) a, (int) num1);
     return numPtr1;
   }
 
   internal static int* GetIntAtBase(IntSortedTable* a, int nPos)
   {
-    nint num1 = (nint) nPos;
+    nint num1 = nPos;
     int* numPtr1 = (int*) Module1.hbd((__STableDumb*) a, (int) num1);
     return numPtr1;
   }
@@ -815,17 +815,17 @@ internal unsafe partial class Module1
   internal static bfj* InitBfjIterator(bfj* a, IntSortedTable* table)
   {
     *(int*) a = (int) table;
-    *(int*) ((nint) a + (nint) 4) = 0;
+    *(int*) ((nint) a + 4) = 0;
     return a;
   }
 
   internal static bfj* AdvanceBfj(bfj* a)
   {
-    nint num1 = *(int*) ((nint) a + (nint) 4);
-    if (num1 < (nint) 0)
-      *(int*) ((nint) a + (nint) 4) = (int) (-(nint) 1 - num1);
+    nint num1 = *(int*) ((nint) a + 4);
+    if (num1 < 0)
+      *(int*) ((nint) a + 4) = (int) (-(nint) 1 - num1);
     else
-      *(int*) ((nint) a + (nint) 4) = (int) (num1 + (nint) 1);
+      *(int*) ((nint) a + 4) = (int) (num1 + 1);
     return a;
   }
 
@@ -840,10 +840,10 @@ internal unsafe partial class Module1
   {
     sbyte num;
     if (*(int*) a == (nint) 0)
-      num = (sbyte) 0;
+      num = 0;
     else
-      num = (sbyte) 1;
-    return num != (sbyte) 0;
+      num = 1;
+    return num != 0;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
@@ -851,10 +851,10 @@ internal unsafe partial class Module1
   {
     sbyte num;
     if (Module1.goy(a, p) == 0)
-      num = (sbyte) 0;
+      num = 0;
     else
-      num = (sbyte) 1;
-    return num != (sbyte) 0;
+      num = 1;
+    return num != 0;
   }
 
   internal static ISRepClassMemberDef* GetFirstMemberDef(RefHandle* a)
@@ -869,14 +869,14 @@ internal unsafe partial class Module1
 
   internal static ISRepObject* GetAttrColInfoObject(SObjExtCollDefaultColFilterHelper.SAttrColInfo* a)
   {
-    return (ISRepObject*) *(int*) ((nint) a + (nint) 4);
+    return (ISRepObject*) *(int*) ((nint) a + 4);
   }
 
   internal static int GetAttrColInfoFlags(SObjExtCollDefaultColFilterHelper.SAttrColInfo* a)
   {
     // The flags word lies at byte offset 80 of the 92-byte record; the key is at offset 0 and the
     // object at offset 4.
-    return *(int*) ((nint) a + (nint) 80);
+    return *(int*) ((nint) a + 80);
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
@@ -884,10 +884,10 @@ internal unsafe partial class Module1
   {
     sbyte num;
     if (*(int*) a == (nint) 0)
-      num = (sbyte) 0;
+      num = 0;
     else
-      num = (sbyte) 1;
-    return num != (sbyte) 0;
+      num = 1;
+    return num != 0;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
@@ -906,10 +906,10 @@ internal unsafe partial class Module1
   {
     sbyte num;
     if (Module1.gqu(a, p) == 0)
-      num = (sbyte) 0;
+      num = 0;
     else
-      num = (sbyte) 1;
-    return num != (sbyte) 0;
+      num = 1;
+    return num != 0;
   }
 
   internal static void CopyAttrColInfo(bfx* a, void* pTo, void* pFrom)
@@ -927,7 +927,7 @@ internal unsafe partial class Module1
     finally
     {
       if (!flag)
-        Module1.delete((void*) saAttrColInfoPtr1, pTo);
+        Module1.delete(saAttrColInfoPtr1, pTo);
     }
   }
 
@@ -938,12 +938,12 @@ internal unsafe partial class Module1
 
   internal static void* AllocateAttrColInfoArray(bfx* a, int nCount)
   {
-    nint num1 = (nint) nCount;
+    nint num1 = nCount;
     // A negative count is clamped to zero; each record takes 92 bytes, so 3 records need 276
     // bytes.
-    if (num1 < (nint) 0)
-      num1 = (nint) 0;
-    void* voidPtr1 = Module1.malloc((uint) (num1 * (nint) 92));
+    if (num1 < 0)
+      num1 = 0;
+    void* voidPtr1 = Module1.malloc((uint) (num1 * 92));
     return voidPtr1;
   }
 
@@ -955,24 +955,24 @@ internal unsafe partial class Module1
   internal static bfy* InitBfyIterator(bfy* a, bfx* table)
   {
     *(int*) a = (int) table;
-    *(int*) ((nint) a + (nint) 4) = 0;
+    *(int*) ((nint) a + 4) = 0;
     return a;
   }
 
   internal static SObjExtCollDefaultColFilterHelper.SAttrColInfo* GetCurrentAttrColInfo(bfy* a)
   {
-    nint num1 = *(int*) ((nint) a + (nint) 4);
+    nint num1 = *(int*) ((nint) a + 4);
     SObjExtCollDefaultColFilterHelper.SAttrColInfo* saAttrColInfoPtr1 = (SObjExtCollDefaultColFilterHelper.SAttrColInfo*) Module1.gze(*(int*) a, (int) num1);
     return saAttrColInfoPtr1;
   }
 
   internal static bfy* AdvanceBfy(bfy* a)
   {
-    nint num1 = *(int*) ((nint) a + (nint) 4);
-    if (num1 < (nint) 0)
-      *(int*) ((nint) a + (nint) 4) = (int) (-(nint) 1 - num1);
+    nint num1 = *(int*) ((nint) a + 4);
+    if (num1 < 0)
+      *(int*) ((nint) a + 4) = (int) (-(nint) 1 - num1);
     else
-      *(int*) ((nint) a + (nint) 4) = (int) (num1 + (nint) 1);
+      *(int*) ((nint) a + 4) = (int) (num1 + 1);
     return a;
   }
 
@@ -980,16 +980,16 @@ internal unsafe partial class Module1
   internal static bool IsBfyIteratorValid(bfy* a)
   {
     sbyte num;
-    if (*(int*) ((nint) a + (nint) 4) >= 0 && *(int*) ((nint) a + (nint) 4) < Module1.gzh(*(int*) a))
-      num = (sbyte) 1;
+    if (*(int*) ((nint) a + 4) >= 0 && *(int*) ((nint) a + 4) < Module1.gzh(*(int*) a))
+      num = 1;
     else
-      num = (sbyte) 0;
-    return num != (sbyte) 0;
+      num = 0;
+    return num != 0;
   }
 
   internal static SObjExtCollDefaultColFilterHelper.SAttrColInfo* GetAttrColInfoAtPos(bfx* a, int nPos)
   {
-    nint num1 = (nint) nPos;
+    nint num1 = nPos;
     SObjExtCollDefaultColFilterHelper.SAttrColInfo* saAttrColInfoPtr1 = (SObjExtCollDefaultColFilterHelper.SAttrColInfo*) Module1.gze((__STable*) a, (int) num1);
     return saAttrColInfoPtr1;
   }
@@ -1017,15 +1017,15 @@ internal unsafe partial class Module1
       if (pTo != null)
       {
         *(int*) pTo = *(int*) pFrom;
-        nxPtr1 = (nx*) ((void*) ((nint) pTo + (nint) 4));
-        Module1.gwv((__STableDumb*) nxPtr1, (__STableDumb*) ((void*) ((nint) pFrom + (nint) 4)));
+        nxPtr1 = (nx*) ((void*) ((nint) pTo + 4));
+        Module1.gwv((__STableDumb*) nxPtr1, (__STableDumb*) ((void*) ((nint) pFrom + 4)));
       }
       flag = true;
     }
     finally
     {
       if (!flag)
-        Module1.delete((void*) k, pTo);
+        Module1.delete(k, pTo);
     }
   }
 
@@ -1043,7 +1043,7 @@ internal unsafe partial class Module1
   {
     // The column is appended at the current count, so the new entry's index is the count minus
     // one; for an empty list the result is 0.
-    Module1.gwu((__STableDumb*) a, Module1.gwt((__STableDumb*) a), (void*) t);
+    Module1.gwu((__STableDumb*) a, Module1.gwt((__STableDumb*) a), t);
     return Module1.gwt((__STableDumb*) a) - 1;
   }
 
@@ -1068,15 +1068,15 @@ internal unsafe partial class Module1
       if (pTo != null)
       {
         *(int*) pTo = *(int*) pFrom;
-        nzPtr1 = (nz*) ((void*) ((nint) pTo + (nint) 4));
-        Module1.gwv((__STableDumb*) nzPtr1, (__STableDumb*) ((void*) ((nint) pFrom + (nint) 4)));
+        nzPtr1 = (nz*) ((void*) ((nint) pTo + 4));
+        Module1.gwv((__STableDumb*) nzPtr1, (__STableDumb*) ((void*) ((nint) pFrom + 4)));
       }
       flag = true;
     }
     finally
     {
       if (!flag)
-        Module1.delete((void*) k, pTo);
+        Module1.delete(k, pTo);
     }
   }
 
@@ -1093,13 +1093,13 @@ internal unsafe partial class Module1
   internal static int AddAttrDef(bgc* a, ISRepClassAttrDef** t)
   {
     // Appends at the end, just like AddColDef, and returns the index of the new attribute.
-    Module1.gwu((__STableDumb*) a, Module1.gwt((__STableDumb*) a), (void*) t);
+    Module1.gwu((__STableDumb*) a, Module1.gwt((__STableDumb*) a), t);
     return Module1.gwt((__STableDumb*) a) - 1;
   }
 
   internal static ISRepClassAttrDef** GetAttrDefAt(bgc* a, int nPos)
   {
-    nint num1 = (nint) nPos;
+    nint num1 = nPos;
     ISRepClassAttrDef** repClassAttrDefPtr1 = (ISRepClassAttrDef**) Module1.hja((__STableDumb*) a, (int) num1);
     return repClassAttrDefPtr1;
   }
@@ -1108,27 +1108,27 @@ internal unsafe partial class Module1
   internal static bool IsBgdValid(bgd* a)
   {
     sbyte num;
-    if (*(int*) ((nint) a + (nint) 4) >= 0 && *(int*) ((nint) a + (nint) 4) < Module1.gwt(*(int*) a))
-      num = (sbyte) 1;
+    if (*(int*) ((nint) a + 4) >= 0 && *(int*) ((nint) a + 4) < Module1.gwt(*(int*) a))
+      num = 1;
     else
-      num = (sbyte) 0;
-    return num != (sbyte) 0;
+      num = 0;
+    return num != 0;
   }
 
   internal static bge* InitBgeIterator(bge* a, bgc* table)
   {
     *(int*) a = (int) table;
-    *(int*) ((nint) a + (nint) 4) = 0;
+    *(int*) ((nint) a + 4) = 0;
     return a;
   }
 
   internal static bge* AdvanceBge(bge* a)
   {
-    nint num1 = *(int*) ((nint) a + (nint) 4);
-    if (num1 < (nint) 0)
-      *(int*) ((nint) a + (nint) 4) = (int) (-(nint) 1 - num1);
+    nint num1 = *(int*) ((nint) a + 4);
+    if (num1 < 0)
+      *(int*) ((nint) a + 4) = (int) (-(nint) 1 - num1);
     else
-      *(int*) ((nint) a + (nint) 4) = (int) (num1 + (nint) 1);
+      *(int*) ((nint) a + 4) = (int) (num1 + 1);
     return a;
   }
 
@@ -1152,7 +1152,7 @@ internal unsafe partial class Module1
   internal static bgf* InitColDefEntry(bgf* a, int* t1, nx* t2)
   {
     *(int*) a = *t1;
-    nx* nxPtr1 = (nx*) ((nint) a + (nint) 4);
+    nx* nxPtr1 = (nx*) ((nint) a + 4);
     Module1.gwv((__STableDumb*) nxPtr1, (__STableDumb*) t2);
     return a;
   }
@@ -1160,7 +1160,7 @@ internal unsafe partial class Module1
   internal static bgi* InitAttrDefEntry(bgi* a, int* t1, nz* t2)
   {
     *(int*) a = *t1;
-    nz* nzPtr1 = (nz*) ((nint) a + (nint) 4);
+    nz* nzPtr1 = (nz*) ((nint) a + 4);
     Module1.gwv((__STableDumb*) nzPtr1, (__STableDumb*) t2);
     return a;
   }
@@ -1237,7 +1237,7 @@ internal unsafe partial class Module1
 
   internal static ISRepClassAttrDef** GetAttrDefAtBase(bgc* a, int nPos)
   {
-    nint num1 = (nint) nPos;
+    nint num1 = nPos;
     ISRepClassAttrDef** repClassAttrDefPtr1 = (ISRepClassAttrDef**) Module1.hbd((__STableDumb*) a, (int) num1);
     return repClassAttrDefPtr1;
   }
@@ -1245,17 +1245,17 @@ internal unsafe partial class Module1
   internal static bgd* InitBgdIterator(bgd* a, bgc* table)
   {
     *(int*) a = (int) table;
-    *(int*) ((nint) a + (nint) 4) = 0;
+    *(int*) ((nint) a + 4) = 0;
     return a;
   }
 
   internal static bgd* AdvanceBgd(bgd* a)
   {
-    nint num1 = *(int*) ((nint) a + (nint) 4);
-    if (num1 < (nint) 0)
-      *(int*) ((nint) a + (nint) 4) = (int) (-(nint) 1 - num1);
+    nint num1 = *(int*) ((nint) a + 4);
+    if (num1 < 0)
+      *(int*) ((nint) a + 4) = (int) (-(nint) 1 - num1);
     else
-      *(int*) ((nint) a + (nint) 4) = (int) (num1 + (nint) 1);
+      *(int*) ((nint) a + 4) = (int) (num1 + 1);
     return a;
   }
 
@@ -1263,8 +1263,8 @@ internal unsafe partial class Module1
   internal static bgf* AssignColDefEntry(bgf* a, bgf* p)
   {
     *(int*) a = *(int*) p;
-    nx* nxPtr1 = (nx*) ((nint) a + (nint) 4);
-    Module1.gwv((__STableDumb*) nxPtr1, (__STableDumb*) ((nint) p + (nint) 4));
+    nx* nxPtr1 = (nx*) ((nint) a + 4);
+    Module1.gwv((__STableDumb*) nxPtr1, (__STableDumb*) ((nint) p + 4));
     return a;
   }
 
@@ -1272,14 +1272,14 @@ internal unsafe partial class Module1
   internal static bgi* AssignAttrDefEntry(bgi* a, bgi* p)
   {
     *(int*) a = *(int*) p;
-    nz* nzPtr1 = (nz*) ((nint) a + (nint) 4);
-    Module1.gwv((__STableDumb*) nzPtr1, (__STableDumb*) ((nint) p + (nint) 4));
+    nz* nzPtr1 = (nz*) ((nint) a + 4);
+    Module1.gwv((__STableDumb*) nzPtr1, (__STableDumb*) ((nint) p + 4));
     return a;
   }
 
   internal static void* GetReadOnlyLockHandle(SBlobReadOnlyLock* a)
   {
-    void* voidPtr1 = (void*) *(int*) ((nint) a + (nint) 4);
+    void* voidPtr1 = (void*) *(int*) ((nint) a + 4);
     return voidPtr1;
   }
 
@@ -1287,9 +1287,9 @@ internal unsafe partial class Module1
   {
     // The lock handle at offset 4 is zero when nothing is held; release runs only for a live
     // handle, and the field is always cleared so a second release does nothing.
-    if (*(int*) ((nint) a + (nint) 4) != (nint) 0)
+    if (*(int*) ((nint) a + 4) != (nint) 0)
       Module1.hfa((SBlob*) *(int*) a);
-    *(int*) ((nint) a + (nint) 4) = 0;
+    *(int*) ((nint) a + 4) = 0;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
@@ -1302,29 +1302,29 @@ internal unsafe partial class Module1
 
   internal static void* GetBlobLockHandle(SBlobLock* a)
   {
-    void* voidPtr1 = (void*) *(int*) ((nint) a + (nint) 4);
+    void* voidPtr1 = (void*) *(int*) ((nint) a + 4);
     return voidPtr1;
   }
 
   internal static void ReleaseBlobLock(SBlobLock* a)
   {
     // Like the read-only lock, this one passes the blob stored in the first field to hfa.
-    if (*(int*) ((nint) a + (nint) 4) != (nint) 0)
+    if (*(int*) ((nint) a + 4) != (nint) 0)
       Module1.hfa(*(int*) a);
-    *(int*) ((nint) a + (nint) 4) = 0;
+    *(int*) ((nint) a + 4) = 0;
   }
 
   internal static void ReleaseBlobLockAlt(SBlobLock* a)
   {
-    if (*(int*) ((nint) a + (nint) 4) != (nint) 0)
+    if (*(int*) ((nint) a + 4) != (nint) 0)
       Module1.hfa(*(int*) a);
-    *(int*) ((nint) a + (nint) 4) = 0;
+    *(int*) ((nint) a + 4) = 0;
   }
 
   internal static SBlobLock* InitBlobLock(SBlobLock* a, SBlob* blob)
   {
     *(int*) a = (int) blob;
-    *(int*) ((nint) a + (nint) 4) = Module1.hfb(blob);
+    *(int*) ((nint) a + 4) = Module1.hfb(blob);
     return a;
   }
 
@@ -1332,14 +1332,14 @@ internal unsafe partial class Module1
   {
     // The controller handle sits at byte offset 12 in the sink, so releasing the sink frees only
     // that handle.
-    Module1.FreeControllerHandle((EventControllerHandle*) ((nint) a + (nint) 12));
+    Module1.FreeControllerHandle((EventControllerHandle*) ((nint) a + 12));
   }
 
   internal static EventControllerHandle* InitControllerHandle(EventControllerHandle* a, PdEventController t)
   {
     // The GCHandle keeps the controller reachable from native code until FreeControllerHandle
     // runs; the pointer is narrowed to 32 bits, so this layout assumes a 32-bit process.
-    IntPtr num1 = (IntPtr) GCHandle.Alloc((object) t);
+    IntPtr num1 = (IntPtr) GCHandle.Alloc(t);
     void* voidPtr1 = num1.ToPointer();
     *(int*) a = (int) voidPtr1;
     return a;
@@ -1365,8 +1365,8 @@ internal unsafe partial class Module1
     // Bit 0 of b asks for the memory to be freed too; with b clear only the contained handle is
     // released, as for an object embedded in another.
     if (((int) b & 1) != 0)
-      Module1.delete((void*) a);
-    return (void*) a;
+      Module1.delete(a);
+    return a;
   }
 
   internal static void ReleaseStringMapNotificationHelper(StringMapKeyValueSetNotificationHelper* a)
@@ -1378,7 +1378,7 @@ internal unsafe partial class Module1
   {
     // Same pinning rule as the controller handle: the set stays reachable until
     // FreeStringMapHandle frees the handle and clears the slot.
-    IntPtr num1 = (IntPtr) GCHandle.Alloc((object) t);
+    IntPtr num1 = (IntPtr) GCHandle.Alloc(t);
     void* voidPtr1 = num1.ToPointer();
     *(int*) a = (int) voidPtr1;
     return a;

@@ -93,7 +93,7 @@ internal partial class Module1
     {
       // This decodes the miss encoding of SearchIntTable. A result of -3 gives insert position 2.
       pos = -1 - found;
-      gwu((__STableDumb*)self, pos, (void*)key);
+      gwu((__STableDumb*)self, pos, key);
     }
     return pos;
   }
@@ -417,7 +417,7 @@ internal partial class Module1
   {
     gxe(self);
     if ((flags & 1u) != 0)
-      @delete((void*)self);
+      @delete(self);
     return self;
   }
 
@@ -579,7 +579,7 @@ internal partial class Module1
 
   internal static unsafe void SetIntSortedTableEntry(IntSortedTable* self, int nPos, int* item)
   {
-    gwu((__STableDumb*)self, nPos, (void*)item);
+    gwu((__STableDumb*)self, nPos, item);
   }
 
   /// <summary>
@@ -669,7 +669,7 @@ internal partial class Module1
     finally
     {
       if (!done)
-        @delete((void*)target, pTo);
+        @delete(target, pTo);
     }
   }
 
@@ -754,7 +754,7 @@ internal partial class Module1
     finally
     {
       if (!done)
-        @delete((void*)target, pTo);
+        @delete(target, pTo);
     }
   }
 
@@ -802,7 +802,7 @@ internal partial class Module1
     finally
     {
       if (!done)
-        @delete((void*)target, pTo);
+        @delete(target, pTo);
     }
   }
 
@@ -1266,7 +1266,7 @@ internal partial class Module1
     finally
     {
       if (!done)
-        @delete((void*)target, pTo);
+        @delete(target, pTo);
     }
   }
 

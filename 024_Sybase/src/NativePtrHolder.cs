@@ -71,7 +71,7 @@ internal class NativePtrHolder : ManagedPtrBase, IDisposable
 		ISExtMetaColl* ptr2 = this.m_ptr;
 		if (ptr2 != null && (IntPtr)ptr2 != (IntPtr)ptr)
 		{
-			Module1.delete((void*)ptr2);
+			Module1.delete(ptr2);
 		}
 		this.m_ptr = ptr;
 	}
@@ -81,7 +81,7 @@ internal class NativePtrHolder : ManagedPtrBase, IDisposable
 		ISExtMetaColl* ptr = this.m_ptr;
 		if (ptr != null)
 		{
-			Module1.delete((void*)ptr);
+			Module1.delete(ptr);
 			this.m_ptr = null;
 		}
 	}

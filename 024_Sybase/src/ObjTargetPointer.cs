@@ -99,7 +99,7 @@ internal class ObjTargetPointer : ManagedPtrBase, IDisposable
         ISObjTarget* current = m_ptr;
         if (current != null && current != ptr)
         {
-            Module1.delete((void*)current);
+            Module1.delete(current);
         }
 
         m_ptr = ptr;
@@ -110,7 +110,7 @@ internal class ObjTargetPointer : ManagedPtrBase, IDisposable
         ISObjTarget* current = m_ptr;
         if (current != null)
         {
-            Module1.delete((void*)current);
+            Module1.delete(current);
             m_ptr = null;
         }
     }

@@ -74,7 +74,7 @@ internal unsafe class ManagedPlugoutPointer : ManagedPtrBase, IDisposable
         _IPlugout* current = m_ptr;
         if ((null != current) && current != ptr)
         {
-            Module1.delete((void*)current);
+            Module1.delete(current);
         }
         m_ptr = ptr;
     }
@@ -88,7 +88,7 @@ internal unsafe class ManagedPlugoutPointer : ManagedPtrBase, IDisposable
         _IPlugout* current = m_ptr;
         if (null != current)
         {
-            Module1.delete((void*)current);
+            Module1.delete(current);
             m_ptr = null;
         }
     }

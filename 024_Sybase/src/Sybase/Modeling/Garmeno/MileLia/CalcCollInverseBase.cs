@@ -24,7 +24,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 				return MetaExt == null;
 			}
 			CalcCollReferenceBase other = obj as CalcCollReferenceBase;
-			if ((object)other == null)
+			if (other == null)
 			{
 				return false;
 			}

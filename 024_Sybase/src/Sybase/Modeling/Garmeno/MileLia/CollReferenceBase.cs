@@ -24,7 +24,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 				return MetaExt == null;
 			}
 			CollReferenceBase other = obj as CollReferenceBase;
-			if ((object)other == null)
+			if (other == null)
 			{
 				return false;
 			}

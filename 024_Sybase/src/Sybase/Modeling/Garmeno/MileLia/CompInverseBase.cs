@@ -25,7 +25,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 				return MetaExt == null;
 			}
 			CompReferenceBase other = obj as CompReferenceBase;
-			if ((object)other == null)
+			if (other == null)
 			{
 				return false;
 			}

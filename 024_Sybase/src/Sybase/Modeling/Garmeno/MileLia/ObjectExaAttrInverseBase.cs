@@ -24,7 +24,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 				return MetaExt == null;
 			}
 			ObjectExaAttrInverseBase other = obj as ObjectExaAttrInverseBase;
-			if ((object)other == null)
+			if (other == null)
 			{
 				return false;
 			}

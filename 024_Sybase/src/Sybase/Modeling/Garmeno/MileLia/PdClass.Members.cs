@@ -82,7 +82,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
             {
                 case 1:
                     return ((ISRepClassAttrDef*)pMember)->GetDataType() == (uint)PdRepresentationDataType.enumBaseObject
-                        ? (IFeature)PdAttrDefReference.FromAttrDef((ISRepClassAttrDef*)pMember)
+                        ? PdAttrDefReference.FromAttrDef((ISRepClassAttrDef*)pMember)
                         : PdAttrDefProperty.FromAttrDef((ISRepClassAttrDef*)pMember);
                 case 2:
                     return PdCollDefReference.FromCollDef((ISRepClassColDef*)pMember);

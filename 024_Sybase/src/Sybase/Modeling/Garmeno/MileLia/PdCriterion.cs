@@ -22,7 +22,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
         public override string UniqueId
         {
             // For example, a criterion named Active on type T gives "T<Active>".
-            get { return string.Format("{0}<{1}>", ((IType)ExtendedImplementation).UniqueId, Name); }
+            get { return string.Format("{0}<{1}>", ExtendedImplementation.UniqueId, Name); }
         }
 
         /// <summary>

@@ -35,20 +35,20 @@ namespace Sybase.Modeling.Garmeno.MileLia
             // Comparing with null counts as equal when the wrapped pointer is empty, so a property
             // over an empty pointer is treated like null.
             if (obj == null)
-                return !(bool) (ExtMetaAttrPointer) m_pExaAttr;
+                return !(bool)m_pExaAttr;
             PdExaAttrProperty prop = obj as PdExaAttrProperty;
             // Two properties are equal when they wrap the same native attribute, not when they are
             // the same managed object.
             return (prop == null) ? false : (
-                ((ExtMetaAttrPointer) m_pExaAttr).op_Equality(
-                (ExtMetaAttrPointer) prop.m_pExaAttr));
+                m_pExaAttr.op_Equality(
+                 prop.m_pExaAttr));
         }
 
         public override int GetHashCode()
         {
             // The hash only reflects whether a pointer is held, so every live property lands in
             // the same bucket; it stays consistent with Equals but makes hashing cost linear.
-            return (bool) (ExtMetaAttrPointer) m_pExaAttr ? 1 : 0;
+            return (bool)m_pExaAttr ? 1 : 0;
         }
 
         /// <summary>
@@ -104,7 +104,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
                 // different IDs under different structures.
                 var featureIdMapper =
                     DefaultFeatureIdMapper.ForStructure(this.Structure);
-                return featureIdMapper.GetFeatureId((IFeature) this);
+                return featureIdMapper.GetFeatureId(this);
             }
         }
 
@@ -170,7 +170,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
             {
                 // This is read on every access, so after the holder is disposed or detached it
                 // yields an empty pointer instead of a stale one.
-                return (ISExtMetaAttr *) (ExtMetaAttrPointer) m_pExaAttr;
+                return (ISExtMetaAttr *)m_pExaAttr;
             }
         }
 
@@ -263,7 +263,7 @@ internal class SpyHelperManagedPtr : ManagedPtrBase, IDisposable
             // The native cleanup call runs before the memory is freed, in this order, for both
             // Attach and Destroy.
             Module1.gxe(oldPtr);
-            Module1.delete((void*) oldPtr);
+            Module1.delete(oldPtr);
         }
         m_ptr = ptr;
     }
@@ -274,7 +274,7 @@ internal class SpyHelperManagedPtr : ManagedPtrBase, IDisposable
         if (ptr != null)
         {
             Module1.gxe(ptr);
-            Module1.delete((void*) ptr);
+            Module1.delete(ptr);
             // The pointer is cleared after deletion so a second Destroy or Dispose does nothing.
             m_ptr = null;
         }

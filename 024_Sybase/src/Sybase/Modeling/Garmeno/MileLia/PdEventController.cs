@@ -355,7 +355,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 					m_eventSink.op_Assign(new_m_eventSink);
 				}
 
-				return (PdControllerEventSink*)(ManagedControllerEventSinkPtr)m_eventSink;
+				return (PdControllerEventSink*)m_eventSink;
 			}
 		}
 

@@ -93,7 +93,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 			get
 			{
 				Annotation annotation = new Annotation("Sybase.Modeling.Garmeno.Reflection.FeatureInfo");
-				((global::Sybase.Core.Collections.KeyValueCollection)annotation).Add("Description", new Func<object>(() => this.Description));
+                annotation.Add("Description", new Func<object>(() => this.Description));
 				List<IAnnotation> list = new List<IAnnotation>();
 				list.Add(annotation);
 				return list.AsReadOnly();
@@ -104,7 +104,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 		{
 			get
 			{
-				return DefaultFeatureIdMapper.ForStructure(this.Structure).GetFeatureId((IFeature)this);
+				return DefaultFeatureIdMapper.ForStructure(this.Structure).GetFeatureId(this);
 			}
 		}
 
@@ -311,7 +311,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 		{
 			get
 			{
-				return (ISExtMetaColl*)base.MetaExt;
+				return MetaExt;
 			}
 		}
 

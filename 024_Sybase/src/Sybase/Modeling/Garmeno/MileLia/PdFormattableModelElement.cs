@@ -11,7 +11,7 @@ namespace Sybase.Modeling.Garmeno.MileLia {
     /// </summary>
     public static unsafe PdModelElement FromRepObject(ISRepObject * pObject, PdModelElement pFeatureOwner, int featureId) {
       return (pObject == null)
-        ? (PdModelElement)null
+        ? null
         : (featureId > 0)
           ? new PdFormattableModelElement(pObject, pFeatureOwner, featureId)
           : PdModelElement.FromRepObject(pObject);

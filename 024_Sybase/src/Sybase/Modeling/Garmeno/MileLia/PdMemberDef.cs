@@ -113,7 +113,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 		{
 			get
 			{
-				return (ISRepClassColDef*)this.m_pMemberDef;
+				return m_pMemberDef;
 			}
 		}
 		/// <summary>
@@ -214,7 +214,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 		{
 			get
 			{
-				return (ISRepClassAttrDef*)this.m_pMemberDef;
+				return m_pMemberDef;
 			}
 		}
 
@@ -344,7 +344,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 			get
 			{
 				// Id is assigned by the structure's feature id mapper rather than stored.
-				return DefaultFeatureIdMapper.ForStructure(this.Structure).GetFeatureId((IFeature)this);
+				return DefaultFeatureIdMapper.ForStructure(this.Structure).GetFeatureId(this);
 			}
 		}
 

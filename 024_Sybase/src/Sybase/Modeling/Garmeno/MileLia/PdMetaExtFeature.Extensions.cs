@@ -23,7 +23,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
             if (pContainer != null && pContainer->GetItemKind() == ISExtBaseItem.Stereotype)
             {
                 return pContainer->IsUsedAsMetaClass()
-                    ? (IStructure)PdSAMClass.FromSttp((ISExtMetaSttp*)pContainer)
+                    ? PdSAMClass.FromSttp((ISExtMetaSttp*)pContainer)
                     : PdStereotype.FromSttp((ISExtMetaSttp*)pContainer);
             }
             if (pContainer != null)
@@ -66,7 +66,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
             {
                 case ISExtBaseItem.ExtendedAttribute:
                     return pItem->GetExaDataType() == 15
-                        ? (IFeature)PdObjectExaAttrReference.FromExaAttr((ISExtMetaAttr*)pItem)
+                        ? PdObjectExaAttrReference.FromExaAttr((ISExtMetaAttr*)pItem)
                         : PdExaAttrProperty.FromExaAttr((ISExtMetaAttr*)pItem);
                 case ISExtBaseItem.ExtendedCollection:
                     return PdExtCollReference.FromExtColl((ISExtMetaColl*)pItem);

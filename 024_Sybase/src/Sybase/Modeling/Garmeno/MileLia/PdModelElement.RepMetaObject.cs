@@ -70,7 +70,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 
 				if (result == null)
 				{
-					result = (IFeature)FullClass.GetFeatureByName<T>(name);
+					result = FullClass.GetFeatureByName<T>(name);
 
 					if (result == null)
 					{
@@ -97,7 +97,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 
 				if (result == null)
 				{
-					result = (IFeature)FullClass.GetFeatureById<T>(id);
+					result = FullClass.GetFeatureById<T>(id);
 
 					if (result == null)
 					{

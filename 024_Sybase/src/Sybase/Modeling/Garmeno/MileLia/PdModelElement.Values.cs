@@ -49,7 +49,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 			get
 			{
 				ISExtMetaSttp* pSttp = RepObject->GetSttp();
-				return pSttp != null ? (PdAClass)PdSAMClass.FromSttp(pSttp) : Class;
+				return pSttp != null ? PdSAMClass.FromSttp(pSttp) : Class;
 			}
 		}
 

@@ -26,7 +26,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 				return m_pMthdDef == null;
 			}
 			PdMthdDefOperation other = obj as PdMthdDefOperation;
-			if ((object)other == null)
+			if (other == null)
 			{
 				return false;
 			}

@@ -35,7 +35,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
             GC.SuppressFinalize(this);
         }
 
-        public override int Id { get { return DefaultFeatureIdMapper.ForStructure(Structure).GetFeatureId((IFeature)this); } }
+        public override int Id { get { return DefaultFeatureIdMapper.ForStructure(Structure).GetFeatureId(this); } }
         /// <summary>
         /// A null argument counts as equal exactly when the native method is gone, so a released
         /// feature compares equal to null.
@@ -101,7 +101,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 
         public override IType ReturnType
         {
-            get { return new ForeignType(typeof(object), (IPackage)null); }
+            get { return new ForeignType(typeof(object), null); }
         }
 
         public override ReadOnlyCollection<IParameter> Parameters

@@ -25,23 +25,23 @@ namespace Sybase.Modeling.Garmeno.MileLia
 			// Null counts as equal only when this wrapper no longer holds a pointer.
 			if (obj == null)
 			{
-				return !(bool)(ExtMetaAttrPointer)m_pMetaExt;
+				return !(bool)m_pMetaExt;
 			}
 			PdRelationship other = obj as PdRelationship;
-			if ((object)other == null)
+			if (other == null)
 			{
 				return false;
 			}
 			// Two relationships are equal when their wrappers hold the same native pointer,
 			// whatever their concrete subclass.
-			return ((ExtMetaAttrPointer)m_pMetaExt).op_Equality(other.m_pMetaExt);
+			return m_pMetaExt.op_Equality(other.m_pMetaExt);
 		}
 
 		public override int GetHashCode()
 		{
 			// Hashes to 1 or 0 only by whether a pointer is held, so instances that are equal
 			// always share a hash code.
-			return (bool)(ExtMetaAttrPointer)m_pMetaExt ? 1 : 0;
+			return (bool)m_pMetaExt ? 1 : 0;
 		}
 
 		public virtual unsafe Sybase.Core.Collections.IKeyValueSet GetMetadata(string id, System.Collections.Generic.IEnumerable<System.Tuple<string, object>> context, Sybase.Modeling.Garmeno.Reflection.IStructure structure)
@@ -165,7 +165,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 		{
 			// Reads through the owning wrapper; this becomes null once the wrapper has been
 			// disposed or detached.
-			get { return (ISExtMetaAttr*)(ExtMetaAttrPointer)m_pMetaExt; }
+			get { return (ISExtMetaAttr*)m_pMetaExt; }
 		}
 
 		/// <summary>

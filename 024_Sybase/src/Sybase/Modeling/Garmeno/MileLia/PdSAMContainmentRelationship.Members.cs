@@ -15,7 +15,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 
         public override unsafe IPackage Package
         {
-            get { return PdMetaExtFeature.GetPackage((ISExtBaseItem*)(ISExtMetaSttp*)(SttpPtr)m_pSttp); }
+            get { return PdMetaExtFeature.GetPackage((ISExtBaseItem*)(ISExtMetaSttp*)m_pSttp); }
         }
     }
 }

@@ -20,7 +20,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
         {
             get
             {
-                ISExtBaseItem* pSttp = (ISExtBaseItem*)(ISExtMetaSttp*)(SttpPtr)m_pSttp;
+                ISExtBaseItem* pSttp = (ISExtBaseItem*)(ISExtMetaSttp*)m_pSttp;
                 ISRepClassMemberDef* pMember = pSttp->GetOwnerClass()->FindMember(m_dispid & ~0x00800000);
                 return IsSource && pMember != null ? pMember->GetPublicName() : pSttp->GetName();
             }
@@ -33,7 +33,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
                 var references = new List<IReference>();
                 if (IsSource)
                 {
-                    ISExtMetaSttp* pSttp = (ISExtMetaSttp*)(SttpPtr)m_pSttp;
+                    ISExtMetaSttp* pSttp = (ISExtMetaSttp*)m_pSttp;
                     for (int i = 0; ; i++)
                     {
                         ISRepClassMemberDef* pMember = Module1.SRep_GetMemberDef(m_dispid, i);

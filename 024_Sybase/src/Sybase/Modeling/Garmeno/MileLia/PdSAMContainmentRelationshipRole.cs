@@ -30,8 +30,8 @@ namespace Sybase.Modeling.Garmeno.MileLia
                 return false;
             return (
                 (m_dispid == role.m_dispid) &&
-                ((SttpPtr) m_pSttp).op_Equality(
-                (SttpPtr) role.m_pSttp));
+                m_pSttp.op_Equality(
+                 role.m_pSttp));
         }
 
         public sealed override int GetHashCode()
@@ -54,7 +54,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
             {
                 // Each call builds a new relationship over the same raw pointer, which gets its
                 // own handle.
-                return PdSAMContainmentRelationship.FromDispid(m_dispid, (ISExtMetaSttp*) (SttpPtr) m_pSttp);
+                return PdSAMContainmentRelationship.FromDispid(m_dispid, (ISExtMetaSttp*)m_pSttp);
             }
         }
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]

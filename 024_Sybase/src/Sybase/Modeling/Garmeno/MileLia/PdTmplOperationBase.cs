@@ -36,7 +36,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
             GC.SuppressFinalize(this);
         }
 
-        public override int Id { get { return DefaultFeatureIdMapper.ForStructure(Structure).GetFeatureId((IFeature)this); } }
+        public override int Id { get { return DefaultFeatureIdMapper.ForStructure(Structure).GetFeatureId(this); } }
         /// <summary>
         /// A null argument counts as equal exactly when this feature's native item is gone, so a
         /// released feature compares equal to null.
@@ -103,7 +103,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 
         public override IType ReturnType
         {
-            get { return new ForeignType(typeof(object), (IPackage)null); }
+            get { return new ForeignType(typeof(object), null); }
         }
 
         public override ReadOnlyCollection<IParameter> Parameters
