@@ -16,7 +16,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         public BaseData(ModelElement modelElement) : base(modelElement) {}
         public int Type {
             get {
-                return (int)Get(Features.Type).ToM3alcWrapperValue<int>();
+                return Get(Features.Type).ToM3alcWrapperValue<int>();
             }
             set {
                 Set(Features.Type, value.FromM3alcWrapperValue());
@@ -28,7 +28,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         /// </summary>
         public bool Used {
             get {
-                return (bool)Get(Features.Used).ToM3alcWrapperValue<bool>();
+                return Get(Features.Used).ToM3alcWrapperValue<bool>();
             }
         }
 

@@ -28,13 +28,13 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         public int Scale {
             // The id is taken from BaseDiagram.Features directly, because this class's Features
             // adds no Scale id.
-            get { return ValueHelper.ToM3alcWrapperValue<int>((object)Get(BaseDiagram.Features.Scale)); }
-            set { Set(BaseDiagram.Features.Scale, (object)ValueHelper.FromM3alcWrapperValue((object)value)); }
+            get { return ValueHelper.ToM3alcWrapperValue<int>(Get(BaseDiagram.Features.Scale)); }
+            set { Set(BaseDiagram.Features.Scale, value.FromM3alcWrapperValue()); }
         }
 
         /// <summary>
         /// Each read wraps the raw collection in a new proxy typed as SymbolPen.
         /// </summary>
-        public IModelElementCollection<SymbolPen> Symbols { get { IModelElementCollection mec = (IModelElementCollection)(object)(Get(BaseDiagram.Features.Symbols)); return new ModelElementCollectionProxy<SymbolPen>(mec); } }
+        public IModelElementCollection<SymbolPen> Symbols { get { IModelElementCollection mec = (IModelElementCollection)Get(BaseDiagram.Features.Symbols); return new ModelElementCollectionProxy<SymbolPen>(mec); } }
     }
 }

@@ -32,21 +32,21 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         /// <summary>
         /// The object is unwrapped before the call; the tool decides the bool result.
         /// </summary>
-        public bool ObjectMatchFilter(BaseObject obj) { return ValueHelper.ToM3alcWrapperValue<bool>(Invoke(Features.ObjectMatchFilter, new object[] { ValueHelper.FromM3alcWrapperValue((object)obj) })); }
+        public bool ObjectMatchFilter(BaseObject obj) { return ValueHelper.ToM3alcWrapperValue<bool>(Invoke(Features.ObjectMatchFilter, new object[] { ValueHelper.FromM3alcWrapperValue(obj) })); }
 
         public string RowPreferences {
-            get { return ValueHelper.ToM3alcWrapperValue<string>((object)Get(Features.RowPreferences)); }
-            set { Set(Features.RowPreferences, (object)ValueHelper.FromM3alcWrapperValue((object)value)); }
+            get { return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.RowPreferences)); }
+            set { Set(Features.RowPreferences, value.FromM3alcWrapperValue()); }
         }
 
         public string ColumnPreferences {
-            get { return ValueHelper.ToM3alcWrapperValue<string>((object)Get(Features.ColumnPreferences)); }
-            set { Set(Features.ColumnPreferences, (object)ValueHelper.FromM3alcWrapperValue((object)value)); }
+            get { return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.ColumnPreferences)); }
+            set { Set(Features.ColumnPreferences, value.FromM3alcWrapperValue()); }
         }
 
         /// <summary>
         /// Read-only; it has no setter.
         /// </summary>
-        public string FullDescription { get { return ValueHelper.ToM3alcWrapperValue<string>((object)Get(Features.FullDescription)); } }
+        public string FullDescription { get { return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.FullDescription)); } }
     }
 }

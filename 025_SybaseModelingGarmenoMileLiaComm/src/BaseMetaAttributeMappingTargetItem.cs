@@ -23,7 +23,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (string) ValueHelper.ToM3alcWrapperValue<string>(Get(Features.TransformationScript));
+				return Get(Features.TransformationScript).ToM3alcWrapperValue<string>();
 			}
 			set
 			{
@@ -38,7 +38,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (string) ValueHelper.ToM3alcWrapperValue<string>(Get(Features.MappedTo));
+				return Get(Features.MappedTo).ToM3alcWrapperValue<string>();
 			}
 		}
 

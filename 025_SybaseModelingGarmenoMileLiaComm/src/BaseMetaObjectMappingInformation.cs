@@ -30,26 +30,26 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
             ValueHelper.FromM3alcWrapperValue(identifier),
             ValueHelper.FromM3alcWrapperValue(source)};
             retValue = base.Invoke(Features.GetMetaObject, args );
-            return (BaseObject)ValueHelper.ToM3alcWrapperValue<BaseObject>(retValue);
+            return retValue.ToM3alcWrapperValue<BaseObject>();
         }
 
         public string SourceObjectPublicName {
-            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.SourceObjectPublicName)); }
+            get { return Get(Features.SourceObjectPublicName).ToM3alcWrapperValue<string>(); }
             set { Set(Features.SourceObjectPublicName, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         public string TargetObjectPublicName {
-            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.TargetObjectPublicName)); }
+            get { return Get(Features.TargetObjectPublicName).ToM3alcWrapperValue<string>(); }
             set { Set(Features.TargetObjectPublicName, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         public Guid SourceObjectID {
-            get { return (Guid)ValueHelper.ToM3alcWrapperValue<Guid>(Get(Features.SourceObjectID)); }
+            get { return Get(Features.SourceObjectID).ToM3alcWrapperValue<Guid>(); }
             set { Set(Features.SourceObjectID, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         public Guid TargetObjectID {
-            get { return (Guid)ValueHelper.ToM3alcWrapperValue<Guid>(Get(Features.TargetObjectID)); }
+            get { return Get(Features.TargetObjectID).ToM3alcWrapperValue<Guid>(); }
             set { Set(Features.TargetObjectID, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 

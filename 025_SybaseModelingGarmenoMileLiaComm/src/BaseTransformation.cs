@@ -83,7 +83,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         /// </summary>
         public string Name {
             get {
-                return (string)Get(Features.Name).ToM3alcWrapperValue<string>();
+                return Get(Features.Name).ToM3alcWrapperValue<string>();
             }
             set {
                 Set(Features.Name, value.FromM3alcWrapperValue());
@@ -91,7 +91,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         }
         public string Code {
             get {
-                return (string)Get(Features.Code).ToM3alcWrapperValue<string>();
+                return Get(Features.Code).ToM3alcWrapperValue<string>();
             }
             set {
                 Set(Features.Code, value.FromM3alcWrapperValue());
@@ -99,7 +99,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         }
         public string DisplayName {
             get {
-                return (string)Get(Features.DisplayName).ToM3alcWrapperValue<string>();
+                return Get(Features.DisplayName).ToM3alcWrapperValue<string>();
             }
             set {
                 Set(Features.DisplayName, value.FromM3alcWrapperValue());
@@ -107,7 +107,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         }
         public string Comment {
             get {
-                return (string)Get(Features.Comment).ToM3alcWrapperValue<string>();
+                return Get(Features.Comment).ToM3alcWrapperValue<string>();
             }
             set {
                 Set(Features.Comment, value.FromM3alcWrapperValue());

@@ -47,7 +47,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (string)ValueHelper.ToM3alcWrapperValue<string>(this.Get(Features.Text) );
+				return this.Get(Features.Text).ToM3alcWrapperValue<string>();
 			}
 			set
 			{
@@ -65,7 +65,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 			// as the summary above says.
 			get
 			{
-				return (bool)ValueHelper.ToM3alcWrapperValue<bool>(this.Get(Features.ImplicitOrder) );
+				return this.Get(Features.ImplicitOrder).ToM3alcWrapperValue<bool>();
 			}
 			set
 			{
@@ -82,7 +82,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 			// hit the same stored value whichever type the caller uses.
 			get
 			{
-				return (bool)ValueHelper.ToM3alcWrapperValue<bool>(this.Get(Features.ShowSubItemsInHTMLToc) );
+				return this.Get(Features.ShowSubItemsInHTMLToc).ToM3alcWrapperValue<bool>();
 			}
 			set
 			{

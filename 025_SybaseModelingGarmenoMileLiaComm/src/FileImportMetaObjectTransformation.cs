@@ -57,7 +57,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (string) ValueHelper.ToM3alcWrapperValue<string>(Get(Features.TransformationType));
+				return Get(Features.TransformationType).ToM3alcWrapperValue<string>();
 			}
 			set
 			{
@@ -69,7 +69,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (string) ValueHelper.ToM3alcWrapperValue<string>(Get(Features.TransformationParameter));
+				return Get(Features.TransformationParameter).ToM3alcWrapperValue<string>();
 			}
 			set
 			{
@@ -84,7 +84,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (string) ValueHelper.ToM3alcWrapperValue<string>(Get(Features.SourceFullQualifiedName));
+				return Get(Features.SourceFullQualifiedName).ToM3alcWrapperValue<string>();
 			}
 		}
 

@@ -22,7 +22,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         /// </summary>
         public new string Name {
             get {
-                return (string)Get(Features.Name).ToM3alcWrapperValue<string>();
+                return Get(Features.Name).ToM3alcWrapperValue<string>();
             }
             set {
                 Set(Features.Name, value.FromM3alcWrapperValue());
@@ -30,7 +30,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         }
         public new string Code {
             get {
-                return (string)Get(Features.Code).ToM3alcWrapperValue<string>();
+                return Get(Features.Code).ToM3alcWrapperValue<string>();
             }
             set {
                 Set(Features.Code, value.FromM3alcWrapperValue());
@@ -38,7 +38,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         }
         public new string Stereotype {
             get {
-                return (string)Get(Features.Stereotype).ToM3alcWrapperValue<string>();
+                return Get(Features.Stereotype).ToM3alcWrapperValue<string>();
             }
             set {
                 Set(Features.Stereotype, value.FromM3alcWrapperValue());

@@ -71,7 +71,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         }
         public string TransformationList {
             get {
-                return (string)Get(Features.TransformationList).ToM3alcWrapperValue<string>();
+                return Get(Features.TransformationList).ToM3alcWrapperValue<string>();
             }
             set {
                 Set(Features.TransformationList, value.FromM3alcWrapperValue());

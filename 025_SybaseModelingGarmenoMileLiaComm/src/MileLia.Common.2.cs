@@ -58,7 +58,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
             get {
                 // Primitive features are read in two steps: the raw framework value is converted
                 // by ValueHelper, then cast to the CLR type.
-                return ((System.String)(ValueHelper.ToM3alcWrapperValue<System.String>(base.Get(Features.TypePublicName))));
+                return ValueHelper.ToM3alcWrapperValue<System.String>(base.Get(Features.TypePublicName));
             }
             set {
                // Values are converted to the framework form before storing. The getter reverses
@@ -75,7 +75,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
             get {
                 // This is read-only here because there is no setter. The framework value is
                 // converted with ValueHelper and then unboxed to Guid.
-                return ((System.Guid)(ValueHelper.ToM3alcWrapperValue<System.Guid>(base.Get(Features.TypeClassKind))));
+                return ValueHelper.ToM3alcWrapperValue<System.Guid>(base.Get(Features.TypeClassKind));
             }
         }        
         
@@ -87,7 +87,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
             get {
                 // This is read-only. The value is converted to Boolean through ValueHelper before
                 // the cast.
-                return ((System.Boolean)(ValueHelper.ToM3alcWrapperValue<System.Boolean>(base.Get(Features.Free))));
+                return ValueHelper.ToM3alcWrapperValue<System.Boolean>(base.Get(Features.Free));
             }
         }        
         
@@ -302,7 +302,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
             get {
                 // Label is stored as a string feature. PluralLabel is kept separately and is not
                 // derived from this value.
-                return ((System.String)(ValueHelper.ToM3alcWrapperValue<System.String>(base.Get(Features.Label))));
+                return ValueHelper.ToM3alcWrapperValue<System.String>(base.Get(Features.Label));
             }
             set {
                // Setting Label leaves PluralLabel unchanged; each has its own feature id.
@@ -315,7 +315,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         /// </summary>
         public System.String PluralLabel {
             get {
-                return ((System.String)(ValueHelper.ToM3alcWrapperValue<System.String>(base.Get(Features.PluralLabel))));
+                return ValueHelper.ToM3alcWrapperValue<System.String>(base.Get(Features.PluralLabel));
             }
             set {
                base.Set(Features.PluralLabel, ValueHelper.FromM3alcWrapperValue(value));
@@ -327,7 +327,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         /// </summary>
         public System.Boolean Abstract {
             get {
-                return ((System.Boolean)(ValueHelper.ToM3alcWrapperValue<System.Boolean>(base.Get(Features.Abstract))));
+                return ValueHelper.ToM3alcWrapperValue<System.Boolean>(base.Get(Features.Abstract));
             }
             set {
                base.Set(Features.Abstract, ValueHelper.FromM3alcWrapperValue(value));
@@ -339,7 +339,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         /// </summary>
         public System.Boolean NoSymbol {
             get {
-                return ((System.Boolean)(ValueHelper.ToM3alcWrapperValue<System.Boolean>(base.Get(Features.NoSymbol))));
+                return ValueHelper.ToM3alcWrapperValue<System.Boolean>(base.Get(Features.NoSymbol));
             }
             set {
                base.Set(Features.NoSymbol, ValueHelper.FromM3alcWrapperValue(value));
@@ -352,7 +352,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         /// </summary>
         public System.Boolean EnableTool {
             get {
-                return ((System.Boolean)(ValueHelper.ToM3alcWrapperValue<System.Boolean>(base.Get(Features.EnableTool))));
+                return ValueHelper.ToM3alcWrapperValue<System.Boolean>(base.Get(Features.EnableTool));
             }
             set {
                base.Set(Features.EnableTool, ValueHelper.FromM3alcWrapperValue(value));
@@ -367,7 +367,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
             get {
                 // The blob goes through the same ValueHelper conversion as the strings in both
                 // directions.
-                return ((Sybase.Modeling.Garmeno.Blob)(ValueHelper.ToM3alcWrapperValue<Sybase.Modeling.Garmeno.Blob>(base.Get(Features.ToolIcon))));
+                return ValueHelper.ToM3alcWrapperValue<Sybase.Modeling.Garmeno.Blob>(base.Get(Features.ToolIcon));
             }
             set {
                // The blob is converted before storing, mirroring the getter.
@@ -380,7 +380,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         /// </summary>
         public System.String DefaultName {
             get {
-                return ((System.String)(ValueHelper.ToM3alcWrapperValue<System.String>(base.Get(Features.DefaultName))));
+                return ValueHelper.ToM3alcWrapperValue<System.String>(base.Get(Features.DefaultName));
             }
             set {
                base.Set(Features.DefaultName, ValueHelper.FromM3alcWrapperValue(value));
@@ -395,7 +395,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
             get {
                 // This is read-only and has no setter, unlike ToolIcon. The Integer feature is
                 // exposed as Int32.
-                return ((System.Int32)(ValueHelper.ToM3alcWrapperValue<System.Int32>(base.Get(Features.ToolPicture))));
+                return ValueHelper.ToM3alcWrapperValue<System.Int32>(base.Get(Features.ToolPicture));
             }
         }        
         
@@ -405,7 +405,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         public System.Boolean UseAsMetaClass {
             get {
                 // The flag is read through ValueHelper and then cast to Boolean.
-                return ((System.Boolean)(ValueHelper.ToM3alcWrapperValue<System.Boolean>(base.Get(Features.UseAsMetaClass))));
+                return ValueHelper.ToM3alcWrapperValue<System.Boolean>(base.Get(Features.UseAsMetaClass));
             }
             set {
                base.Set(Features.UseAsMetaClass, ValueHelper.FromM3alcWrapperValue(value));
@@ -575,7 +575,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         /// </summary>
         public System.String Value {
             get {
-                return ((System.String)(ValueHelper.ToM3alcWrapperValue<System.String>(base.Get(Features.Value))));
+                return ValueHelper.ToM3alcWrapperValue<System.String>(base.Get(Features.Value));
             }
             set {
                base.Set(Features.Value, ValueHelper.FromM3alcWrapperValue(value));
@@ -588,7 +588,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         public System.String Condition {
             get {
                 // This is read-only here, even though the sibling Value property can be written.
-                return ((System.String)(ValueHelper.ToM3alcWrapperValue<System.String>(base.Get(Features.Condition))));
+                return ValueHelper.ToM3alcWrapperValue<System.String>(base.Get(Features.Condition));
             }
         }        
         
@@ -667,7 +667,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
             get {
                 // This shares the name Value with other classes but uses the id declared in
                 // TemplateTargetItem.Features. The ids are not interchangeable.
-                return ((System.String)(ValueHelper.ToM3alcWrapperValue<System.String>(base.Get(Features.Value))));
+                return ValueHelper.ToM3alcWrapperValue<System.String>(base.Get(Features.Value));
             }
             set {
                base.Set(Features.Value, ValueHelper.FromM3alcWrapperValue(value));
@@ -731,7 +731,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
             get {
                 // This uses the Value id from LanguageMetaClassTargetItem.Features, which is
                 // distinct from CriterionTargetItem.Value and TemplateTargetItem.Value.
-                return ((System.String)(ValueHelper.ToM3alcWrapperValue<System.String>(base.Get(Features.Value))));
+                return ValueHelper.ToM3alcWrapperValue<System.String>(base.Get(Features.Value));
             }
             set {
                base.Set(Features.Value, ValueHelper.FromM3alcWrapperValue(value));
@@ -746,7 +746,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
                 // The string form of the variables is a separate feature from the
                 // LinguisticVariables list. Writing one here does not touch the other through this
                 // wrapper.
-                return ((System.String)(ValueHelper.ToM3alcWrapperValue<System.String>(base.Get(Features.LinguisticVariablesList))));
+                return ValueHelper.ToM3alcWrapperValue<System.String>(base.Get(Features.LinguisticVariablesList));
             }
             set {
                base.Set(Features.LinguisticVariablesList, ValueHelper.FromM3alcWrapperValue(value));
@@ -838,7 +838,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         public System.String LinguisticVariable {
             get {
                 // This is read and written through ValueHelper, like the other string features.
-                return ((System.String)(ValueHelper.ToM3alcWrapperValue<System.String>(base.Get(Features.LinguisticVariable))));
+                return ValueHelper.ToM3alcWrapperValue<System.String>(base.Get(Features.LinguisticVariable));
             }
             set {
                base.Set(Features.LinguisticVariable, ValueHelper.FromM3alcWrapperValue(value));
@@ -851,7 +851,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         public System.String Value {
             get {
                 // This uses the Value id declared for LinguisticVariableInstance.
-                return ((System.String)(ValueHelper.ToM3alcWrapperValue<System.String>(base.Get(Features.Value))));
+                return ValueHelper.ToM3alcWrapperValue<System.String>(base.Get(Features.Value));
             }
             set {
                base.Set(Features.Value, ValueHelper.FromM3alcWrapperValue(value));

@@ -104,7 +104,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         /// The destination wrapper is unwrapped before the call, and the int result is converted
         /// back from the tool's value.
         /// </summary>
-        public int MoveToPackage(BaseObject destPackage) { return ValueHelper.ToM3alcWrapperValue<int>(Invoke(Features.MoveToPackage, new object[] { ValueHelper.FromM3alcWrapperValue((object)destPackage) })); }
+        public int MoveToPackage(BaseObject destPackage) { return ValueHelper.ToM3alcWrapperValue<int>(Invoke(Features.MoveToPackage, new object[] { ValueHelper.FromM3alcWrapperValue(destPackage) })); }
 
         public bool AttachAllObjects() { return ValueHelper.ToM3alcWrapperValue<bool>(Invoke(Features.AttachAllObjects, new object[0])); }
 
@@ -122,13 +122,13 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         /// Both arguments go through FromM3alcWrapperValue in declared order, and Invoke matches
         /// them by position, so their order must stay the same.
         /// </summary>
-        public bool CenterAndScaleView(BaseObject centerObject, int zoomFactor) { return ValueHelper.ToM3alcWrapperValue<bool>(Invoke(Features.CenterAndScaleView, new object[] { ValueHelper.FromM3alcWrapperValue((object)centerObject), ValueHelper.FromM3alcWrapperValue((object)zoomFactor) })); }
+        public bool CenterAndScaleView(BaseObject centerObject, int zoomFactor) { return ValueHelper.ToM3alcWrapperValue<bool>(Invoke(Features.CenterAndScaleView, new object[] { ValueHelper.FromM3alcWrapperValue(centerObject), ValueHelper.FromM3alcWrapperValue(zoomFactor) })); }
 
         /// <summary>
         /// Name, code and the uniqueness flag are passed by position in this order; swapping name
         /// and code would assign each to the other field.
         /// </summary>
-        public int SetNameAndCode(string name, string code, bool enforceUniqueness) { return ValueHelper.ToM3alcWrapperValue<int>(Invoke(Features.SetNameAndCode, new object[] { ValueHelper.FromM3alcWrapperValue((object)name), ValueHelper.FromM3alcWrapperValue((object)code), ValueHelper.FromM3alcWrapperValue((object)enforceUniqueness) })); }
+        public int SetNameAndCode(string name, string code, bool enforceUniqueness) { return ValueHelper.ToM3alcWrapperValue<int>(Invoke(Features.SetNameAndCode, new object[] { ValueHelper.FromM3alcWrapperValue(name), ValueHelper.FromM3alcWrapperValue(code), ValueHelper.FromM3alcWrapperValue(enforceUniqueness) })); }
 
         public int SetNameToCode() { return ValueHelper.ToM3alcWrapperValue<int>(Invoke(Features.SetNameToCode, new object[0])); }
 
@@ -138,7 +138,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         /// symbol is already an object, so no cast is needed before unwrapping; updateCustomSymbol
         /// is boxed to object first.
         /// </summary>
-        public int InitializeSymbol(object symbol, bool updateCustomSymbol) { return ValueHelper.ToM3alcWrapperValue<int>(Invoke(Features.InitializeSymbol, new object[] { ValueHelper.FromM3alcWrapperValue(symbol), ValueHelper.FromM3alcWrapperValue((object)updateCustomSymbol) })); }
+        public int InitializeSymbol(object symbol, bool updateCustomSymbol) { return ValueHelper.ToM3alcWrapperValue<int>(Invoke(Features.InitializeSymbol, new object[] { ValueHelper.FromM3alcWrapperValue(symbol), ValueHelper.FromM3alcWrapperValue(updateCustomSymbol) })); }
 
         public ISequence<BaseObject> GetSelection() { return ValueHelper.ToM3alcWrapperValue<ISequence<BaseObject>>(Invoke(Features.GetSelection, new object[0])); }
 
@@ -148,126 +148,126 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         /// createEmpty is passed through unchanged, and the tool decides what comes back when no
         /// collection by that name exists.
         /// </summary>
-        public ISequence<BaseObject> GetExtendedCollection(string qualifiedName, bool createEmpty) { return ValueHelper.ToM3alcWrapperValue<ISequence<BaseObject>>(Invoke(Features.GetExtendedCollection, new object[] { ValueHelper.FromM3alcWrapperValue((object)qualifiedName), ValueHelper.FromM3alcWrapperValue((object)createEmpty) })); }
+        public ISequence<BaseObject> GetExtendedCollection(string qualifiedName, bool createEmpty) { return ValueHelper.ToM3alcWrapperValue<ISequence<BaseObject>>(Invoke(Features.GetExtendedCollection, new object[] { ValueHelper.FromM3alcWrapperValue(qualifiedName), ValueHelper.FromM3alcWrapperValue(createEmpty) })); }
 
-        public ISequence<BaseObject> GetCalculatedCollection(string qualifiedName) { return ValueHelper.ToM3alcWrapperValue<ISequence<BaseObject>>(Invoke(Features.GetCalculatedCollection, new object[] { ValueHelper.FromM3alcWrapperValue((object)qualifiedName) })); }
+        public ISequence<BaseObject> GetCalculatedCollection(string qualifiedName) { return ValueHelper.ToM3alcWrapperValue<ISequence<BaseObject>>(Invoke(Features.GetCalculatedCollection, new object[] { ValueHelper.FromM3alcWrapperValue(qualifiedName) })); }
 
-        public ISequence<BaseObject> GetCollectionByName(string name) { return ValueHelper.ToM3alcWrapperValue<ISequence<BaseObject>>(Invoke(Features.GetCollectionByName, new object[] { ValueHelper.FromM3alcWrapperValue((object)name) })); }
+        public ISequence<BaseObject> GetCollectionByName(string name) { return ValueHelper.ToM3alcWrapperValue<ISequence<BaseObject>>(Invoke(Features.GetCollectionByName, new object[] { ValueHelper.FromM3alcWrapperValue(name) })); }
 
         /// <summary>
         /// Settable properties convert in both directions: the getter wraps the raw value into the
         /// .NET type and the setter unwraps it before Set.
         /// </summary>
         public string ExtendedAttributesText {
-            get { return ValueHelper.ToM3alcWrapperValue<string>((object)Get(Features.ExtendedAttributesText)); }
-            set { Set(Features.ExtendedAttributesText, (object)ValueHelper.FromM3alcWrapperValue((object)value)); }
+            get { return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.ExtendedAttributesText)); }
+            set { Set(Features.ExtendedAttributesText, value.FromM3alcWrapperValue()); }
         }
 
         public int ModelType {
-            get { return ValueHelper.ToM3alcWrapperValue<int>((object)Get(Features.ModelType)); }
-            set { Set(Features.ModelType, (object)ValueHelper.FromM3alcWrapperValue((object)value)); }
+            get { return ValueHelper.ToM3alcWrapperValue<int>(Get(Features.ModelType)); }
+            set { Set(Features.ModelType, value.FromM3alcWrapperValue()); }
         }
 
         public string History {
-            get { return ValueHelper.ToM3alcWrapperValue<string>((object)Get(Features.History)); }
-            set { Set(Features.History, (object)ValueHelper.FromM3alcWrapperValue((object)value)); }
+            get { return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.History)); }
+            set { Set(Features.History, value.FromM3alcWrapperValue()); }
         }
 
         public bool SetAsDefault {
-            get { return ValueHelper.ToM3alcWrapperValue<bool>((object)Get(Features.SetAsDefault)); }
-            set { Set(Features.SetAsDefault, (object)ValueHelper.FromM3alcWrapperValue((object)value)); }
+            get { return ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.SetAsDefault)); }
+            set { Set(Features.SetAsDefault, value.FromM3alcWrapperValue()); }
         }
 
         public string Stereotype {
-            get { return ValueHelper.ToM3alcWrapperValue<string>((object)Get(Features.Stereotype)); }
-            set { Set(Features.Stereotype, (object)ValueHelper.FromM3alcWrapperValue((object)value)); }
+            get { return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.Stereotype)); }
+            set { Set(Features.Stereotype, value.FromM3alcWrapperValue()); }
         }
 
         public string KeywordList {
-            get { return ValueHelper.ToM3alcWrapperValue<string>((object)Get(Features.KeywordList)); }
-            set { Set(Features.KeywordList, (object)ValueHelper.FromM3alcWrapperValue((object)value)); }
+            get { return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.KeywordList)); }
+            set { Set(Features.KeywordList, value.FromM3alcWrapperValue()); }
         }
 
         /// <summary>
         /// Read-only: there is no setter, so this value can only be read through the wrapper.
         /// </summary>
-        public string FullTitle { get { return ValueHelper.ToM3alcWrapperValue<string>((object)Get(Features.FullTitle)); } }
+        public string FullTitle { get { return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.FullTitle)); } }
 
-        public string SvgGraphic { get { return ValueHelper.ToM3alcWrapperValue<string>((object)Get(Features.SvgGraphic)); } }
+        public string SvgGraphic { get { return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.SvgGraphic)); } }
 
         /// <summary>
         /// Unlike the value properties, object references are cast directly without ValueHelper, so
         /// Get must already return a PackageDiagram or null; any other type throws
         /// InvalidCastException.
         /// </summary>
-        public PackageDiagram GenerationOrigin { get { return ((PackageDiagram)(object)(Get(Features.GenerationOrigin)) ); } }
+        public PackageDiagram GenerationOrigin { get { return ((PackageDiagram)Get(Features.GenerationOrigin)); } }
 
-        public StereotypeTargetItem StereotypeObject { get { return ((StereotypeTargetItem)(object)(Get(Features.StereotypeObject)) ); } }
+        public StereotypeTargetItem StereotypeObject { get { return ((StereotypeTargetItem)Get(Features.StereotypeObject)); } }
 
         /// <summary>
         /// Each read builds a new typed proxy over the raw collection the element returns, so two
         /// reads give different proxy objects over the same underlying data.
         /// </summary>
-        public IModelElementCollection<IdentifiedObject> RelatedObjects { get { IModelElementCollection mec = (IModelElementCollection)(object)(Get(Features.RelatedObjects)); return new ModelElementCollectionProxy<IdentifiedObject>(mec); } }
+        public IModelElementCollection<IdentifiedObject> RelatedObjects { get { IModelElementCollection mec = (IModelElementCollection)Get(Features.RelatedObjects); return new ModelElementCollectionProxy<IdentifiedObject>(mec); } }
 
-        public IModelElementCollection<ExtensibleObject> DisplayedObjects { get { IModelElementCollection mec = (IModelElementCollection)(object)(Get(Features.DisplayedObjects)); return new ModelElementCollectionProxy<ExtensibleObject>(mec); } }
+        public IModelElementCollection<ExtensibleObject> DisplayedObjects { get { IModelElementCollection mec = (IModelElementCollection)Get(Features.DisplayedObjects); return new ModelElementCollectionProxy<ExtensibleObject>(mec); } }
 
-        public IModelElementCollection<AbstractRequirement> AttachedRequirements { get { IModelElementCollection mec = (IModelElementCollection)(object)(Get(Features.AttachedRequirements)); return new ModelElementCollectionProxy<AbstractRequirement>(mec); } }
+        public IModelElementCollection<AbstractRequirement> AttachedRequirements { get { IModelElementCollection mec = (IModelElementCollection)Get(Features.AttachedRequirements); return new ModelElementCollectionProxy<AbstractRequirement>(mec); } }
 
-        public IModelElementCollection<CompositionLink> RequirementLinks { get { IModelElementCollection mec = (IModelElementCollection)(object)(Get(Features.RequirementLinks)); return new ModelElementCollectionProxy<CompositionLink>(mec); } }
+        public IModelElementCollection<CompositionLink> RequirementLinks { get { IModelElementCollection mec = (IModelElementCollection)Get(Features.RequirementLinks); return new ModelElementCollectionProxy<CompositionLink>(mec); } }
 
-        public IModelElementCollection<DiagramSymbol> DiagramSymbols { get { IModelElementCollection mec = (IModelElementCollection)(object)(Get(Features.DiagramSymbols)); return new ModelElementCollectionProxy<DiagramSymbol>(mec); } }
+        public IModelElementCollection<DiagramSymbol> DiagramSymbols { get { IModelElementCollection mec = (IModelElementCollection)Get(Features.DiagramSymbols); return new ModelElementCollectionProxy<DiagramSymbol>(mec); } }
 
         /// <summary>
         /// List-typed features use IModelElementList and a list proxy; the interface must match
         /// what Get returns, or the cast fails at run time.
         /// </summary>
-        public IModelElementList<PackageDiagram> RelatedDiagrams { get { IModelElementList mel = (IModelElementList)(object)(Get(Features.RelatedDiagrams)); return new ModelElementListProxy<PackageDiagram>(mel); } }
+        public IModelElementList<PackageDiagram> RelatedDiagrams { get { IModelElementList mel = (IModelElementList)Get(Features.RelatedDiagrams); return new ModelElementListProxy<PackageDiagram>(mel); } }
 
-        public IModelElementList<Keyword> AttachedKeywords { get { IModelElementList mel = (IModelElementList)(object)(Get(Features.AttachedKeywords)); return new ModelElementListProxy<Keyword>(mel); } }
+        public IModelElementList<Keyword> AttachedKeywords { get { IModelElementList mel = (IModelElementList)Get(Features.AttachedKeywords); return new ModelElementListProxy<Keyword>(mel); } }
 
-        public IModelElementCollection<BaseTermObject> RelatedNameTerms { get { IModelElementCollection mec = (IModelElementCollection)(object)(Get(Features.RelatedNameTerms)); return new ModelElementCollectionProxy<BaseTermObject>(mec); } }
+        public IModelElementCollection<BaseTermObject> RelatedNameTerms { get { IModelElementCollection mec = (IModelElementCollection)Get(Features.RelatedNameTerms); return new ModelElementCollectionProxy<BaseTermObject>(mec); } }
 
-        public IModelElementCollection<BaseTermObject> RelatedCodeTerms { get { IModelElementCollection mec = (IModelElementCollection)(object)(Get(Features.RelatedCodeTerms)); return new ModelElementCollectionProxy<BaseTermObject>(mec); } }
+        public IModelElementCollection<BaseTermObject> RelatedCodeTerms { get { IModelElementCollection mec = (IModelElementCollection)Get(Features.RelatedCodeTerms); return new ModelElementCollectionProxy<BaseTermObject>(mec); } }
 
-        public IModelElementCollection<BaseTermObject> RelatedTerms { get { IModelElementCollection mec = (IModelElementCollection)(object)(Get(Features.RelatedTerms)); return new ModelElementCollectionProxy<BaseTermObject>(mec); } }
+        public IModelElementCollection<BaseTermObject> RelatedTerms { get { IModelElementCollection mec = (IModelElementCollection)Get(Features.RelatedTerms); return new ModelElementCollectionProxy<BaseTermObject>(mec); } }
 
-        public IModelElementCollection<IdentifiedObject> InputLinks { get { IModelElementCollection mec = (IModelElementCollection)(object)(Get(Features.InputLinks)); return new ModelElementCollectionProxy<IdentifiedObject>(mec); } }
+        public IModelElementCollection<IdentifiedObject> InputLinks { get { IModelElementCollection mec = (IModelElementCollection)Get(Features.InputLinks); return new ModelElementCollectionProxy<IdentifiedObject>(mec); } }
 
-        public IModelElementCollection<IdentifiedObject> OutputLinks { get { IModelElementCollection mec = (IModelElementCollection)(object)(Get(Features.OutputLinks)); return new ModelElementCollectionProxy<IdentifiedObject>(mec); } }
+        public IModelElementCollection<IdentifiedObject> OutputLinks { get { IModelElementCollection mec = (IModelElementCollection)Get(Features.OutputLinks); return new ModelElementCollectionProxy<IdentifiedObject>(mec); } }
 
         /// <summary>
         /// Container collections use their own interface and proxy type, separate from plain
         /// collections.
         /// </summary>
-        public IModelElementContainerCollection<ExtendedCollection> ExtendedCollections { get { IModelElementContainerCollection mecc = (IModelElementContainerCollection)(object)(Get(Features.ExtendedCollections)); return new ModelElementContainerCollectionProxy<ExtendedCollection>(mecc); } }
+        public IModelElementContainerCollection<ExtendedCollection> ExtendedCollections { get { IModelElementContainerCollection mecc = (IModelElementContainerCollection)Get(Features.ExtendedCollections); return new ModelElementContainerCollectionProxy<ExtendedCollection>(mecc); } }
 
-        public IModelElementContainerCollection<ExtendedComposition> ExtendedCompositions { get { IModelElementContainerCollection mecc = (IModelElementContainerCollection)(object)(Get(Features.ExtendedCompositions)); return new ModelElementContainerCollectionProxy<ExtendedComposition>(mecc); } }
+        public IModelElementContainerCollection<ExtendedComposition> ExtendedCompositions { get { IModelElementContainerCollection mecc = (IModelElementContainerCollection)Get(Features.ExtendedCompositions); return new ModelElementContainerCollectionProxy<ExtendedComposition>(mecc); } }
 
-        public IModelElementList<ExtendedSubObject> AllExtendedSubObjects { get { IModelElementList mel = (IModelElementList)(object)(Get(Features.AllExtendedSubObjects)); return new ModelElementListProxy<ExtendedSubObject>(mel); } }
+        public IModelElementList<ExtendedSubObject> AllExtendedSubObjects { get { IModelElementList mel = (IModelElementList)Get(Features.AllExtendedSubObjects); return new ModelElementListProxy<ExtendedSubObject>(mel); } }
 
-        public IModelElementCollection<ExtendedCollection> ExtendedInverseCollections { get { IModelElementCollection mec = (IModelElementCollection)(object)(Get(Features.ExtendedInverseCollections)); return new ModelElementCollectionProxy<ExtendedCollection>(mec); } }
+        public IModelElementCollection<ExtendedCollection> ExtendedInverseCollections { get { IModelElementCollection mec = (IModelElementCollection)Get(Features.ExtendedInverseCollections); return new ModelElementCollectionProxy<ExtendedCollection>(mec); } }
 
-        public IModelElementCollection<TemporaryCalculatedCollection> CalculatedCollections { get { IModelElementCollection mec = (IModelElementCollection)(object)(Get(Features.CalculatedCollections)); return new ModelElementCollectionProxy<TemporaryCalculatedCollection>(mec); } }
+        public IModelElementCollection<TemporaryCalculatedCollection> CalculatedCollections { get { IModelElementCollection mec = (IModelElementCollection)Get(Features.CalculatedCollections); return new ModelElementCollectionProxy<TemporaryCalculatedCollection>(mec); } }
 
-        public IModelElementCollection<TemporaryCalculatedCollection> CalculatedInverseCollections { get { IModelElementCollection mec = (IModelElementCollection)(object)(Get(Features.CalculatedInverseCollections)); return new ModelElementCollectionProxy<TemporaryCalculatedCollection>(mec); } }
+        public IModelElementCollection<TemporaryCalculatedCollection> CalculatedInverseCollections { get { IModelElementCollection mec = (IModelElementCollection)Get(Features.CalculatedInverseCollections); return new ModelElementCollectionProxy<TemporaryCalculatedCollection>(mec); } }
 
-        public IModelElementCollection<ExtendedDependency> IncomingTraceabilityLinks { get { IModelElementCollection mec = (IModelElementCollection)(object)(Get(Features.IncomingTraceabilityLinks)); return new ModelElementCollectionProxy<ExtendedDependency>(mec); } }
+        public IModelElementCollection<ExtendedDependency> IncomingTraceabilityLinks { get { IModelElementCollection mec = (IModelElementCollection)Get(Features.IncomingTraceabilityLinks); return new ModelElementCollectionProxy<ExtendedDependency>(mec); } }
 
         /// <summary>
         /// Retained for callers that still use it; it reads through the obsolete feature id.
         /// </summary>
         [Obsolete]
-        public IModelElementCollection<ExtendedDependency> ExtendedInfluences { get { IModelElementCollection mec = (IModelElementCollection)(object)(Get(Features.ExtendedInfluences)); return new ModelElementCollectionProxy<ExtendedDependency>(mec); } }
+        public IModelElementCollection<ExtendedDependency> ExtendedInfluences { get { IModelElementCollection mec = (IModelElementCollection)Get(Features.ExtendedInfluences); return new ModelElementCollectionProxy<ExtendedDependency>(mec); } }
 
-        public IModelElementCollection<ExtendedDependency> OutgoingTraceabilityLinks { get { IModelElementCollection mec = (IModelElementCollection)(object)(Get(Features.OutgoingTraceabilityLinks)); return new ModelElementCollectionProxy<ExtendedDependency>(mec); } }
+        public IModelElementCollection<ExtendedDependency> OutgoingTraceabilityLinks { get { IModelElementCollection mec = (IModelElementCollection)Get(Features.OutgoingTraceabilityLinks); return new ModelElementCollectionProxy<ExtendedDependency>(mec); } }
 
         [Obsolete]
-        public IModelElementCollection<ExtendedDependency> ExtendedDependencies { get { IModelElementCollection mec = (IModelElementCollection)(object)(Get(Features.ExtendedDependencies)); return new ModelElementCollectionProxy<ExtendedDependency>(mec); } }
+        public IModelElementCollection<ExtendedDependency> ExtendedDependencies { get { IModelElementCollection mec = (IModelElementCollection)Get(Features.ExtendedDependencies); return new ModelElementCollectionProxy<ExtendedDependency>(mec); } }
 
-        public IModelElementCollection<TransientExtendedAttribute> ExtendedAttributeObjects { get { IModelElementCollection mec = (IModelElementCollection)(object)(Get(Features.ExtendedAttributeObjects)); return new ModelElementCollectionProxy<TransientExtendedAttribute>(mec); } }
+        public IModelElementCollection<TransientExtendedAttribute> ExtendedAttributeObjects { get { IModelElementCollection mec = (IModelElementCollection)Get(Features.ExtendedAttributeObjects); return new ModelElementCollectionProxy<TransientExtendedAttribute>(mec); } }
 
-        public IModelElementCollection<PackageDiagram> DiagramContainers { get { IModelElementCollection mec = (IModelElementCollection)(object)(Get(Features.DiagramContainers)); return new ModelElementCollectionProxy<PackageDiagram>(mec); } }
+        public IModelElementCollection<PackageDiagram> DiagramContainers { get { IModelElementCollection mec = (IModelElementCollection)Get(Features.DiagramContainers); return new ModelElementCollectionProxy<PackageDiagram>(mec); } }
 
     }
 }

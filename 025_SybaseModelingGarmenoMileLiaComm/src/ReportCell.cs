@@ -92,7 +92,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 			get
 			{
 				// Read-only: the model works out the shown name, so it has no setter here.
-				return (string)ValueHelper.ToM3alcWrapperValue<string>(this.Get(Features.DisplayName) );
+				return this.Get(Features.DisplayName).ToM3alcWrapperValue<string>();
 			}
 		}
 
@@ -105,7 +105,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 			{
 				// The path is stored as a single string; its segments are neither split nor
 				// checked here.
-				return (string)ValueHelper.ToM3alcWrapperValue<string>(this.Get(Features.TitlePath) );
+				return this.Get(Features.TitlePath).ToM3alcWrapperValue<string>();
 			}
 			set
 			{
@@ -120,7 +120,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (string)ValueHelper.ToM3alcWrapperValue<string>(this.Get(Features.DefaultTableCellText) );
+				return this.Get(Features.DefaultTableCellText).ToM3alcWrapperValue<string>();
 			}
 			set
 			{
@@ -137,7 +137,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 			{
 				// StringResourceID, TextTableResource and StringID are stored each on their own;
 				// the wrapper does not keep them consistent with one another.
-				return (int)ValueHelper.ToM3alcWrapperValue<int>(this.Get(Features.StringResourceID) );
+				return this.Get(Features.StringResourceID).ToM3alcWrapperValue<int>();
 			}
 			set
 			{
@@ -152,7 +152,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (string)ValueHelper.ToM3alcWrapperValue<string>(this.Get(Features.TextTableResource) );
+				return this.Get(Features.TextTableResource).ToM3alcWrapperValue<string>();
 			}
 			set
 			{
@@ -168,7 +168,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (int)ValueHelper.ToM3alcWrapperValue<int>(this.Get(Features.StringID) );
+				return this.Get(Features.StringID).ToM3alcWrapperValue<int>();
 			}
 			set
 			{
@@ -185,7 +185,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 			{
 				// Int16, so the width can be at most 32767 twips, about 22.7 inches at 1440 twips
 				// per inch; a larger value does not fit the property type.
-				return (Int16)ValueHelper.ToM3alcWrapperValue<Int16>(this.Get(Features.Width) );
+				return this.Get(Features.Width).ToM3alcWrapperValue<Int16>();
 			}
 			set
 			{
@@ -204,7 +204,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 			{
 				// The name does not match the summary above; the getter and setter only move a
 				// Boolean to and from the ItemKeyword feature.
-				return (bool)ValueHelper.ToM3alcWrapperValue<bool>(this.Get(Features.ItemKeyword) );
+				return this.Get(Features.ItemKeyword).ToM3alcWrapperValue<bool>();
 			}
 			set
 			{
@@ -219,7 +219,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (bool)ValueHelper.ToM3alcWrapperValue<bool>(this.Get(Features.TitleCell) );
+				return this.Get(Features.TitleCell).ToM3alcWrapperValue<bool>();
 			}
 			set
 			{
@@ -236,7 +236,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 			get
 			{
 				// Passed on without checks, so values outside 0 to 3 are stored as they are.
-				return (Int16)ValueHelper.ToM3alcWrapperValue<Int16>(this.Get(Features.VerticalAlignment) );
+				return this.Get(Features.VerticalAlignment).ToM3alcWrapperValue<Int16>();
 			}
 			set
 			{
@@ -259,7 +259,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 			{
 				// Only 0 to 5 are listed above, but any Int16 is written unchanged; the wrapper
 				// does not check the range.
-				return (Int16)ValueHelper.ToM3alcWrapperValue<Int16>(this.Get(Features.BorderType) );
+				return this.Get(Features.BorderType).ToM3alcWrapperValue<Int16>();
 			}
 			set
 			{
@@ -275,7 +275,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 			get
 			{
 				// The unit of the border width is not stated; values are stored as given.
-				return (Int16)ValueHelper.ToM3alcWrapperValue<Int16>(this.Get(Features.BorderWidth) );
+				return this.Get(Features.BorderWidth).ToM3alcWrapperValue<Int16>();
 			}
 			set
 			{
@@ -290,7 +290,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (bool)ValueHelper.ToM3alcWrapperValue<bool>(this.Get(Features.Enabled) );
+				return this.Get(Features.Enabled).ToM3alcWrapperValue<bool>();
 			}
 			set
 			{

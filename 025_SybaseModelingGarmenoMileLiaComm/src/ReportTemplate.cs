@@ -27,7 +27,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (short)ValueHelper.ToM3alcWrapperValue<short>(Get(Features.ZoomFactor));
+				return Get(Features.ZoomFactor).ToM3alcWrapperValue<short>();
 			}
 			
 		}
@@ -40,7 +40,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.DisplayHeader));
+				return Get(Features.DisplayHeader).ToM3alcWrapperValue<string>();
 			}
 			
 		}
@@ -49,7 +49,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.ExtendedDefaultHeader));
+				return Get(Features.ExtendedDefaultHeader).ToM3alcWrapperValue<string>();
 			}
 			
 		}
@@ -58,7 +58,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.DisplayFooter));
+				return Get(Features.DisplayFooter).ToM3alcWrapperValue<string>();
 			}
 			
 		}
@@ -67,7 +67,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.ExtendedDefaultFooter));
+				return Get(Features.ExtendedDefaultFooter).ToM3alcWrapperValue<string>();
 			}
 			
 		}
@@ -80,7 +80,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.Name));
+				return Get(Features.Name).ToM3alcWrapperValue<string>();
 			}
 			set
 			{
@@ -92,7 +92,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.Code));
+				return Get(Features.Code).ToM3alcWrapperValue<string>();
 			}
 			set
 			{
@@ -108,7 +108,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.Header));
+				return Get(Features.Header).ToM3alcWrapperValue<string>();
 			}
 			set
 			{
@@ -124,7 +124,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.ExpandedHeader));
+				return Get(Features.ExpandedHeader).ToM3alcWrapperValue<string>();
 			}
 			set
 			{
@@ -140,7 +140,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (bool)ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.HeaderNeedsToBeExpanded));
+				return Get(Features.HeaderNeedsToBeExpanded).ToM3alcWrapperValue<bool>();
 			}
 			set
 			{
@@ -152,7 +152,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (bool)ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.HeaderHasBorder));
+				return Get(Features.HeaderHasBorder).ToM3alcWrapperValue<bool>();
 			}
 			set
 			{
@@ -164,7 +164,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.Footer));
+				return Get(Features.Footer).ToM3alcWrapperValue<string>();
 			}
 			set
 			{
@@ -180,7 +180,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.ExpandedFooter));
+				return Get(Features.ExpandedFooter).ToM3alcWrapperValue<string>();
 			}
 			set
 			{
@@ -195,7 +195,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (bool)ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.FooterNeedsToBeExpanded));
+				return Get(Features.FooterNeedsToBeExpanded).ToM3alcWrapperValue<bool>();
 			}
 			set
 			{
@@ -207,7 +207,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (bool)ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.FooterHasBorder));
+				return Get(Features.FooterHasBorder).ToM3alcWrapperValue<bool>();
 			}
 			set
 			{
@@ -219,7 +219,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (bool)ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.UserDefinedHeader));
+				return Get(Features.UserDefinedHeader).ToM3alcWrapperValue<bool>();
 			}
 			set
 			{
@@ -231,7 +231,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (bool)ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.UserDefinedFooter));
+				return Get(Features.UserDefinedFooter).ToM3alcWrapperValue<bool>();
 			}
 			set
 			{
@@ -247,7 +247,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (Rect)ValueHelper.ToM3alcWrapperValue<Rect>(Get(Features.Margin));
+				return Get(Features.Margin).ToM3alcWrapperValue<Rect>();
 			}
 			set
 			{
@@ -263,7 +263,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (Rect)ValueHelper.ToM3alcWrapperValue<Rect>(Get(Features.MinimumMargin));
+				return Get(Features.MinimumMargin).ToM3alcWrapperValue<Rect>();
 			}
 			set
 			{
@@ -279,7 +279,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (Point)ValueHelper.ToM3alcWrapperValue<Point>(Get(Features.PaperSize));
+				return Get(Features.PaperSize).ToM3alcWrapperValue<Point>();
 			}
 			set
 			{
@@ -295,7 +295,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (short)ValueHelper.ToM3alcWrapperValue<short>(Get(Features.Orientation));
+				return Get(Features.Orientation).ToM3alcWrapperValue<short>();
 			}
 			set
 			{
@@ -307,7 +307,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (short)ValueHelper.ToM3alcWrapperValue<short>(Get(Features.PaperFormat));
+				return Get(Features.PaperFormat).ToM3alcWrapperValue<short>();
 			}
 			set
 			{

@@ -17,7 +17,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         public TransformationSource(ModelElement modelElement) : base(modelElement) {}
         public string Name {
             get {
-                return (string)Get(Features.Name).ToM3alcWrapperValue<string>();
+                return Get(Features.Name).ToM3alcWrapperValue<string>();
             }
             set {
                 Set(Features.Name, value.FromM3alcWrapperValue());
@@ -25,7 +25,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         }
         public string Code {
             get {
-                return (string)Get(Features.Code).ToM3alcWrapperValue<string>();
+                return Get(Features.Code).ToM3alcWrapperValue<string>();
             }
             set {
                 Set(Features.Code, value.FromM3alcWrapperValue());
@@ -33,7 +33,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         }
         public string DisplayName {
             get {
-                return (string)Get(Features.DisplayName).ToM3alcWrapperValue<string>();
+                return Get(Features.DisplayName).ToM3alcWrapperValue<string>();
             }
             set {
                 Set(Features.DisplayName, value.FromM3alcWrapperValue());
@@ -41,7 +41,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         }
         public string Comment {
             get {
-                return (string)Get(Features.Comment).ToM3alcWrapperValue<string>();
+                return Get(Features.Comment).ToM3alcWrapperValue<string>();
             }
             set {
                 Set(Features.Comment, value.FromM3alcWrapperValue());
@@ -52,7 +52,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         /// </summary>
         public Guid SourceObjectID {
             get {
-                return (Guid)Get(Features.SourceObjectID).ToM3alcWrapperValue<Guid>();
+                return Get(Features.SourceObjectID).ToM3alcWrapperValue<Guid>();
             }
             set {
                 Set(Features.SourceObjectID, value.FromM3alcWrapperValue());
@@ -60,7 +60,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         }
         public Guid SourceOriginID {
             get {
-                return (Guid)Get(Features.SourceOriginID).ToM3alcWrapperValue<Guid>();
+                return Get(Features.SourceOriginID).ToM3alcWrapperValue<Guid>();
             }
             set {
                 Set(Features.SourceOriginID, value.FromM3alcWrapperValue());

@@ -16,7 +16,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         public TransformationTarget(ModelElement modelElement) : base(modelElement) {}
         public string Name {
             get {
-                return (string)Get(Features.Name).ToM3alcWrapperValue<string>();
+                return Get(Features.Name).ToM3alcWrapperValue<string>();
             }
             set {
                 Set(Features.Name, value.FromM3alcWrapperValue());
@@ -24,7 +24,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         }
         public string Code {
             get {
-                return (string)Get(Features.Code).ToM3alcWrapperValue<string>();
+                return Get(Features.Code).ToM3alcWrapperValue<string>();
             }
             set {
                 Set(Features.Code, value.FromM3alcWrapperValue());
@@ -32,7 +32,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         }
         public string DisplayName {
             get {
-                return (string)Get(Features.DisplayName).ToM3alcWrapperValue<string>();
+                return Get(Features.DisplayName).ToM3alcWrapperValue<string>();
             }
             set {
                 Set(Features.DisplayName, value.FromM3alcWrapperValue());
@@ -40,7 +40,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         }
         public string Comment {
             get {
-                return (string)Get(Features.Comment).ToM3alcWrapperValue<string>();
+                return Get(Features.Comment).ToM3alcWrapperValue<string>();
             }
             set {
                 Set(Features.Comment, value.FromM3alcWrapperValue());
@@ -48,7 +48,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         }
         public string HistoryMap {
             get {
-                return (string)Get(Features.HistoryMap).ToM3alcWrapperValue<string>();
+                return Get(Features.HistoryMap).ToM3alcWrapperValue<string>();
             }
             set {
                 Set(Features.HistoryMap, value.FromM3alcWrapperValue());

@@ -30,7 +30,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             }
             set 
             {
-                Set( Features.WrappedMetaCollection, ( System.Object ) value );
+                Set( Features.WrappedMetaCollection, value);
             }
         }
         #endregion

@@ -26,7 +26,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (short)ValueHelper.ToM3alcWrapperValue<short>(Get(Features.GraphicsFormat));
+				return Get(Features.GraphicsFormat).ToM3alcWrapperValue<short>();
 			}
 			set
 			{
@@ -42,7 +42,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (bool)ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.UseZoomFactor));
+				return Get(Features.UseZoomFactor).ToM3alcWrapperValue<bool>();
 			}
 			set
 			{
@@ -57,7 +57,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (short)ValueHelper.ToM3alcWrapperValue<short>(Get(Features.ZoomMode));
+				return Get(Features.ZoomMode).ToM3alcWrapperValue<short>();
 			}
 			set
 			{
@@ -69,7 +69,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (short)ValueHelper.ToM3alcWrapperValue<short>(Get(Features.OnePageType));
+				return Get(Features.OnePageType).ToM3alcWrapperValue<short>();
 			}
 			set
 			{
@@ -85,7 +85,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (short)ValueHelper.ToM3alcWrapperValue<short>(Get(Features.ZoomFactor));
+				return Get(Features.ZoomFactor).ToM3alcWrapperValue<short>();
 			}
 			set
 			{

@@ -16,7 +16,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         public XmlNamespaceBase(ModelElement modelElement) : base(modelElement) {}
         public string Prefix {
             get {
-                return (string)Get(Features.Prefix).ToM3alcWrapperValue<string>();
+                return Get(Features.Prefix).ToM3alcWrapperValue<string>();
             }
             set {
                 Set(Features.Prefix, value.FromM3alcWrapperValue());
@@ -24,7 +24,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         }
         public string Uri {
             get {
-                return (string)Get(Features.Uri).ToM3alcWrapperValue<string>();
+                return Get(Features.Uri).ToM3alcWrapperValue<string>();
             }
             set {
                 Set(Features.Uri, value.FromM3alcWrapperValue());
@@ -32,7 +32,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         }
         public string Comment {
             get {
-                return (string)Get(Features.Comment).ToM3alcWrapperValue<string>();
+                return Get(Features.Comment).ToM3alcWrapperValue<string>();
             }
             set {
                 Set(Features.Comment, value.FromM3alcWrapperValue());
@@ -43,7 +43,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         /// </summary>
         public string DisplayName {
             get {
-                return (string)Get(Features.DisplayName).ToM3alcWrapperValue<string>();
+                return Get(Features.DisplayName).ToM3alcWrapperValue<string>();
             }
         }
 

@@ -17,7 +17,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         public XsdDocumentBase(ModelElement modelElement) : base(modelElement) {}
         public string TargetNamespace {
             get {
-                return (string)Get(Features.TargetNamespace).ToM3alcWrapperValue<string>();
+                return Get(Features.TargetNamespace).ToM3alcWrapperValue<string>();
             }
             set {
                 Set(Features.TargetNamespace, value.FromM3alcWrapperValue());
@@ -25,7 +25,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         }
         public string Location {
             get {
-                return (string)Get(Features.Location).ToM3alcWrapperValue<string>();
+                return Get(Features.Location).ToM3alcWrapperValue<string>();
             }
             set {
                 Set(Features.Location, value.FromM3alcWrapperValue());
@@ -37,7 +37,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         /// </summary>
         public string XSDText {
             get {
-                return (string)Get(Features.XSDText).ToM3alcWrapperValue<string>();
+                return Get(Features.XSDText).ToM3alcWrapperValue<string>();
             }
             set {
                 Set(Features.XSDText, value.FromM3alcWrapperValue());
