@@ -53,7 +53,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.PRJ
         return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.HelpFile));
       }
       set {
-        Set(Features.HelpFile, ValueHelper.FromM3alcWrapperValue((string)value));
+        Set(Features.HelpFile, ValueHelper.FromM3alcWrapperValue(value));
       }
     }
     /// <summary>

@@ -65,7 +65,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.PRJ
       set {
         // The setter converts the value before storing so the service receives its own boolean
         // representation.
-        Set(Features.CheckSubPackages, ValueHelper.FromM3alcWrapperValue((bool)value));
+        Set(Features.CheckSubPackages, ValueHelper.FromM3alcWrapperValue(value));
       }
     }
     /// <summary>
@@ -78,7 +78,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.PRJ
       set {
         // The rebuild flags each map to a separate feature id, so a flag can be changed without
         // affecting the others.
-        Set(Features.RebuildFile, ValueHelper.FromM3alcWrapperValue((bool)value));
+        Set(Features.RebuildFile, ValueHelper.FromM3alcWrapperValue(value));
       }
     }
     /// <summary>
@@ -89,7 +89,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.PRJ
         return ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.RebuildGeneration));
       }
       set {
-        Set(Features.RebuildGeneration, ValueHelper.FromM3alcWrapperValue((bool)value));
+        Set(Features.RebuildGeneration, ValueHelper.FromM3alcWrapperValue(value));
       }
     }
     /// <summary>
@@ -100,7 +100,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.PRJ
         return ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.RebuildReference));
       }
       set {
-        Set(Features.RebuildReference, ValueHelper.FromM3alcWrapperValue((bool)value));
+        Set(Features.RebuildReference, ValueHelper.FromM3alcWrapperValue(value));
       }
     }
     /// <summary>
@@ -111,7 +111,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.PRJ
         return ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.RebuildMapping));
       }
       set {
-        Set(Features.RebuildMapping, ValueHelper.FromM3alcWrapperValue((bool)value));
+        Set(Features.RebuildMapping, ValueHelper.FromM3alcWrapperValue(value));
       }
     }
     /// <summary>
@@ -124,7 +124,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.PRJ
         return ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.OpenModels));
       }
       set {
-        Set(Features.OpenModels, ValueHelper.FromM3alcWrapperValue((bool)value));
+        Set(Features.OpenModels, ValueHelper.FromM3alcWrapperValue(value));
       }
     }
 /// <summary>

@@ -87,7 +87,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.PRJ
       // The argument array length and order must match the signature declared for the AttachModel
       // operation feature, or the invocation is not matched to that operation.
       object[] _args = new object[1];
-      _args[0] = ValueHelper.FromM3alcWrapperValue((Sybase.Modeling.Garmeno.MileLia.Common.BaseObject)modelObject);
+      _args[0] = ValueHelper.FromM3alcWrapperValue(modelObject);
       // Invoke looks up the operation by its feature id, so the id used here must be the one taken
       // from this class's own Features table.
       _return = Invoke(Features.AttachModel, _args); 
@@ -102,7 +102,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.PRJ
       object _return = null;
       
       object[] _args = new object[1];
-      _args[0] = ValueHelper.FromM3alcWrapperValue((string)filename);
+      _args[0] = ValueHelper.FromM3alcWrapperValue(filename);
       // The result is returned as a BaseObject wrapper, so a caller that needs a more specific
       // type must cast it.
       _return = Invoke(Features.AttachDocument, _args); 
@@ -151,7 +151,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.PRJ
       set {
         // The boolean is converted to its metamodel representation before storing; the getter
         // applies the reverse conversion.
-        Set(Features.EditMode, ValueHelper.FromM3alcWrapperValue((bool)value));
+        Set(Features.EditMode, ValueHelper.FromM3alcWrapperValue(value));
       }
     }
     /// <summary>
@@ -162,7 +162,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.PRJ
         return ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.Template));
       }
       set {
-        Set(Features.Template, ValueHelper.FromM3alcWrapperValue((bool)value));
+        Set(Features.Template, ValueHelper.FromM3alcWrapperValue(value));
       }
     }
 /// <summary>

@@ -64,7 +64,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.PRJ
       object _return = null;
       
       object[] _args = new object[1];
-      _args[0] = ValueHelper.FromM3alcWrapperValue((Sybase.Modeling.Garmeno.MileLia.Common.BaseObject)modelObject);
+      _args[0] = ValueHelper.FromM3alcWrapperValue(modelObject);
       _return = Invoke(Features.AttachModel, _args); 
       return ValueHelper.ToM3alcWrapperValue<Sybase.Modeling.Garmeno.MileLia.Common.BaseObject>(_return);
     }
@@ -77,7 +77,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.PRJ
       object _return = null;
       
       object[] _args = new object[1];
-      _args[0] = ValueHelper.FromM3alcWrapperValue((string)filename);
+      _args[0] = ValueHelper.FromM3alcWrapperValue(filename);
       _return = Invoke(Features.AttachDocument, _args); 
       return ValueHelper.ToM3alcWrapperValue<Sybase.Modeling.Garmeno.MileLia.Common.BaseObject>(_return);
     }
@@ -91,7 +91,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.PRJ
         return ValueHelper.ToM3alcWrapperValue<int>(Get(Features.FolderID));
       }
       set {
-        Set(Features.FolderID, ValueHelper.FromM3alcWrapperValue((int)value));
+        Set(Features.FolderID, ValueHelper.FromM3alcWrapperValue(value));
       }
     }
 /// <summary>
