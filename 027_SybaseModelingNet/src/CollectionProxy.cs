@@ -94,9 +94,9 @@ namespace Sybase.Modeling.Net
        // handler are passed instead, and the handler must then be usable as an
        // ObservableObject.IMemberReference or the cast throws.
        if (member != null)
-         nObject.FireMemberRead((ObservableObject.MemberHandle) member);
+         nObject.FireMemberRead(member);
        else
-         nObject.FireMemberRead(collectionOwner, (ObservableObject.IMemberReference) handler);
+         nObject.FireMemberRead(collectionOwner, handler);
      }
 
       #endregion

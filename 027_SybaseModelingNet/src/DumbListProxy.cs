@@ -83,9 +83,9 @@ namespace Sybase.Modeling.Net
       // Without a member handle, the handler must be usable as an
       // ObservableObject.IMemberReference, or the cast throws.
       if (member != null)
-        nObject.FireMemberRead((ObservableObject.MemberHandle) member);
+        nObject.FireMemberRead(member);
       else
-        nObject.FireMemberRead(collectionOwner, (ObservableObject.IMemberReference) handler);
+        nObject.FireMemberRead(collectionOwner, handler);
     }
 
     /// <summary>
@@ -97,9 +97,9 @@ namespace Sybase.Modeling.Net
       if (collectionOwner is not NObject nObject)
         nObject = NInternalUtils.GetNObject(collectionOwner);
       if (member != null)
-        nObject.FireMemberChanged((ObservableObject.MemberHandle) member);
+        nObject.FireMemberChanged(member);
       else
-        nObject.FireMemberChanged(collectionOwner, (ObservableObject.IMemberReference) handler);
+        nObject.FireMemberChanged(collectionOwner, handler);
     }
 
 		#endregion

@@ -82,9 +82,9 @@ namespace Sybase.Modeling.Net
       if (collectionOwner is not NObject nObject)
         nObject = NInternalUtils.GetNObject(collectionOwner);
       if (member != null)
-        nObject.FireMemberRead((ObservableObject.MemberHandle) member);
+        nObject.FireMemberRead(member);
       else
-        nObject.FireMemberRead(collectionOwner, (ObservableObject.IMemberReference) handler);
+        nObject.FireMemberRead(collectionOwner, handler);
     }
 
     #endregion

@@ -23,7 +23,7 @@ namespace Sybase.Modeling.Net {
 			// A virtual collection is replaced by the concrete one of the same name on the
 			// instance's own structure. It must resolve to an NCollection.
 			if (collection.IsVirtual) {
-				collection= NUtils.GetStructure(instanceOrPart).GetCollection(collection.Name, false, false) as NCollection;
+				collection= NUtils.GetStructure(instanceOrPart).GetCollection(collection.Name, false, false);
 				if (collection == null)
 					throw new ArgumentException("collection");
 			}

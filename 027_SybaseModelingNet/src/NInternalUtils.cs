@@ -485,7 +485,7 @@ namespace Sybase.Modeling.Net
             }
             else
             {
-                newInstance = NUtils.Create(@class, (NSession) null);
+                newInstance = NUtils.Create(@class, null);
             }
 
             NObject newInstanceAsNObject = newInstance.GetNObject();

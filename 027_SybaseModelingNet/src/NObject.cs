@@ -1018,7 +1018,7 @@ namespace Sybase.Modeling.Net
 			if (this.IsPoco)
 			{
 				var instance = this.CoreInstance;
-				var container = (object)instance;
+				var container = instance;
 				var styleClass = string.Empty;
 				while ((container != null) && container.IsPoco())
 				{
@@ -1103,7 +1103,7 @@ namespace Sybase.Modeling.Net
 			if (this.flags.HasFlag( NObjectFlags.Poco ) && !this.flags.HasFlag( NObjectFlags.HasLoadedValueMap ))
 			{
 				var instance = this.CoreInstance;
-				var container = (object)instance;
+				var container = instance;
 				var styleClass = string.Empty;
 				// The path is built inner to outer. For example, a poco classed "b" inside a poco
 				// classed "a" yields "a.b.", which is the same prefix SetStyledProperty writes
@@ -1615,7 +1615,7 @@ namespace Sybase.Modeling.Net
 					foreach (var propertyHandler in structure.GetPropertyHandlers( false, true ))
 					{
 						var propertyDescriptor =
-							ComponentModel.PropertyDescriptor.FromMember( (NStructuralMember)propertyHandler.Property, objectType, clrType );
+							ComponentModel.PropertyDescriptor.FromMember(propertyHandler.Property, objectType, clrType );
 						if (propertyDescriptor != null)
 						{
 							propertyDescriptors.Add( propertyDescriptor );
@@ -1625,7 +1625,7 @@ namespace Sybase.Modeling.Net
 					foreach (var collectionHandler in structure.GetCollectionHandlers( false ))
 					{
 						var collectionDescriptor =
-							ComponentModel.PropertyDescriptor.FromMember( (NStructuralMember)collectionHandler.Collection, objectType, clrType );
+							ComponentModel.PropertyDescriptor.FromMember(collectionHandler.Collection, objectType, clrType );
 						if (collectionDescriptor != null)
 						{
 							propertyDescriptors.Add( collectionDescriptor );

@@ -83,7 +83,7 @@ namespace Sybase.Modeling.Net {
     public static string GetBranchHash(NObject nObject) {
       var container = NInternalUtils.GetNObject(nObject.GetContainer());
       if (container == null) {
-        return GetBranchHash(nObject, (string)null);
+        return GetBranchHash(nObject, null);
       }
       return GetBranchHash(nObject, GetBranchHash(container));
     }

@@ -137,7 +137,7 @@ namespace Sybase.Modeling.Net
 				if ((this.isMany) && (typeof(TPropertyType).IsAssignableFrom(NPropertyHandler.defaultCollectionType.MakeGenericType(this.Property.CLRContentType))))
 				{
 					Type concreteType = NPropertyHandler.defaultCollectionType.MakeGenericType(this.Property.CLRContentType);
-					this.fastgetdefault = (instance) => { return (TPropertyType)(object)concreteType.CreateInstance(); };
+					this.fastgetdefault = (instance) => { return (TPropertyType)concreteType.CreateInstance(); };
 				}
 				else
 				{

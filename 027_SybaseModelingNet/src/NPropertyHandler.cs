@@ -170,7 +170,7 @@ namespace Sybase.Modeling.Net
                         // When a getter is defined, the try-getter relies on the isset storage.
                         if (getter != null)
                             this.trygetter = instance => this.isset(instance)
-                                                             ? Tuple.Create(true, getter((object)instance))
+                                                             ? Tuple.Create(true, getter(instance))
                                                              : Tuple.Create(false, (object)null);
                     }
                 }
@@ -204,7 +204,7 @@ namespace Sybase.Modeling.Net
 
             // Dynamic properties are held weakly so this handler does not keep their types from
             // unloading; Property may then return null, which the get and set paths check.
-            this.propertyWeakOrStrongRef = isDynamic ? (object)property.GetWeakReference() : (object)property;
+            this.propertyWeakOrStrongRef = isDynamic ? property.GetWeakReference() : property;
 
             if (!isBlobbed)
             {

@@ -133,7 +133,7 @@ namespace Sybase.Modeling.Net
 
         public static T FindAncestor<T>(object instanceOrPart, bool allowSelf = false)
         {
-            return FindAncestor<T>(instanceOrPart, (Predicate<T>)null, allowSelf);
+            return FindAncestor<T>(instanceOrPart, null, allowSelf);
         }
 
         public static T FindAncestor<T>(object instanceOrPart, Predicate<T> predicate, bool allowSelf = false)
@@ -419,8 +419,8 @@ namespace Sybase.Modeling.Net
         public static void TraverseSubtree(object instanceOrPart, Func<object, bool> enter, Action<object> leave = null)
         {
             TraverseSubtree(instanceOrPart, 
-                            enter != null ? (child, parent, collection) => enter(child) : (Func<object, object, NCollection, bool>)null, 
-                            leave != null ? (child, parent, collection) => leave(child) : (Action<object, object, NCollection>)null);
+                            enter != null ? (child, parent, collection) => enter(child) : null, 
+                            leave != null ? (child, parent, collection) => leave(child) : null);
         }
 
         /// <summary>
@@ -440,8 +440,8 @@ namespace Sybase.Modeling.Net
         {
             return TraverseSubtreeWhile(instanceOrPart, 
                                         condition, 
-                                        enter != null ? (child, parent, collection) => enter(child) : (Func<object, object, NCollection, bool>)null, 
-                                        leave != null ? (child, parent, collection) => leave(child) : (Action<object, object, NCollection>)null);
+                                        enter != null ? (child, parent, collection) => enter(child) : null, 
+                                        leave != null ? (child, parent, collection) => leave(child) : null);
         }
 
         /// <summary>

@@ -9,9 +9,9 @@ namespace Sybase.Modeling.Net.Metamodel {
     public enum NCollectionFlags {
         None = 0,
 
-        Stored = (int)NStructuralMemberFlags.Stored,
+        Stored = NStructuralMemberFlags.Stored,
 
-        Derived = (int)NStructuralMemberFlags.Derived,
+        Derived = NStructuralMemberFlags.Derived,
 
         /// <summary>
         /// Content starts at bit 8, above the shared structural member bits.

@@ -9,9 +9,9 @@ namespace Sybase.Modeling.Net.Metamodel {
     public enum NPropertyFlags {
         None = 0,
 
-        Stored = (int)NStructuralMemberFlags.Stored,
+        Stored = NStructuralMemberFlags.Stored,
 
-        Derived = (int)NStructuralMemberFlags.Derived,
+        Derived = NStructuralMemberFlags.Derived,
 
         Blobbed = 0x00000100,
 

@@ -29,7 +29,7 @@ namespace Sybase.Modeling.Net.Metamodel {
 			get {
 				// Only the low eight bits of FlagBits are read as structural flags, and higher
 				// bits are dropped; for example, flag bits 259 give 3.
-				return (NStructuralMemberFlags)((int)FlagBits & (int)NStructuralMemberFlagsMask);
+				return (NStructuralMemberFlags)(FlagBits & NStructuralMemberFlagsMask);
 			}
 		}
 

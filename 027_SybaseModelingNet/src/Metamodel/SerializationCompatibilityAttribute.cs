@@ -17,7 +17,7 @@ namespace Sybase.Modeling.Net.Metamodel {
 		/// <param name="typeName">
 		/// The type name to substitute during serialization and deserialization.
 		/// </param>
-		public SerializationCompatibilityAttribute(string typeName) : this(typeName, (string) null) {
+		public SerializationCompatibilityAttribute(string typeName) : this(typeName, null) {
 		}
 	
 		/// <summary>

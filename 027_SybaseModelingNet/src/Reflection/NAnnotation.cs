@@ -97,7 +97,7 @@ namespace Sybase.Modeling.Net.Reflection
       {
         // Lets callers read the attribute from a lookup that may have found nothing, without
         // checking for null first.
-        return (TAnnotationAttribute)null;
+        return null;
       }
       return @this.CLRAttribute;
     }

@@ -57,7 +57,7 @@ namespace Sybase.Modeling.Net.Reflection
     public override bool Equals(object obj)
     {
       NCollectionOverride other = obj as NCollectionOverride;
-      if ((object)other == null)
+      if (other == null)
       {
         return false;
       }

@@ -951,7 +951,7 @@ namespace Sybase.Modeling.Net.Reflection
             // No existing entry, so add new one
             List<Tuple<Object, NPropertyHandler>> changeset = propertyToVirtualHandler != null ? new List<Tuple<Object, NPropertyHandler>>(propertyToVirtualHandler) : new List<Tuple<Object, NPropertyHandler>>();
             // Dynamic base properties are held weakly, so this table does not keep them alive.
-            changeset.Add(new Tuple<Object, NPropertyHandler>(baseProperty.IsDynamic ? (Object) baseProperty.GetWeakReference() : baseProperty, propertyOverrideHandler));
+            changeset.Add(new Tuple<Object, NPropertyHandler>(baseProperty.IsDynamic ? baseProperty.GetWeakReference() : baseProperty, propertyOverrideHandler));
             propertyToVirtualHandler = changeset.ToArray();
         }
 
@@ -981,7 +981,7 @@ namespace Sybase.Modeling.Net.Reflection
             // No existing entry, so add new one
             var changeset = collectionToVirtualHandler != null ? new List<Tuple<Object, NCollectionHandler>>(collectionToVirtualHandler) : new List<Tuple<Object, NCollectionHandler>>();
             // Dynamic base collections are held weakly, so this table does not keep them alive.
-            changeset.Add(new Tuple<Object, NCollectionHandler>(baseCollection.IsDynamic ? (Object)baseCollection.GetWeakReference() : baseCollection, collectionOverrideHandler));
+            changeset.Add(new Tuple<Object, NCollectionHandler>(baseCollection.IsDynamic ? baseCollection.GetWeakReference() : baseCollection, collectionOverrideHandler));
             collectionToVirtualHandler = changeset.ToArray();
         }
 

@@ -401,7 +401,7 @@ namespace Sybase.Modeling.Net.Reflection.Internal
 			return this.CLRType.GetCustomAttributes<AnnotationAttribute> (!declaredOnly)
 				.Select (attribute =>
 				{
-					var annotationType = typeof (NAnnotation<>).MakeGenericType (((FAnnotationAttribute)attribute).GetAnnotationAttributeClass ());
+					var annotationType = typeof (NAnnotation<>).MakeGenericType (attribute.GetAnnotationAttributeClass ());
 					return (NAnnotation)Activator.CreateInstance (annotationType, attribute);
 				}).ToArray ();
 		}
