@@ -111,7 +111,7 @@ namespace Sybase.Modeling.Net.Serialization
                                 desc,
                                 typeof(Type),
                                 new Func<Object, Object>(container => ((Container)container).collectionType.Type),
-                                (Action<Object, Object>)null);
+                                null);
                         }
 
                         if (desc.Name == "T")
@@ -120,7 +120,7 @@ namespace Sybase.Modeling.Net.Serialization
                                 desc,
                                 typeof(Type),
                                 new Func<Object, Object>(container => ((Container)container).elementType.Type),
-                                (Action<Object, Object>)null);
+                                null);
                         }
 
                         return desc;

@@ -279,7 +279,7 @@ namespace Sybase.Modeling.Net.Serialization
                         if (deserialized != null)
                         {
                             var items =
-                                    ((IEnumerable<KeyValuePair<String, Object>>)deserialized).Select(kv =>
+                                    deserialized.Select(kv =>
                                     {
                                         Object val = kv.Value;
                                         Object wrapped;
@@ -299,7 +299,7 @@ namespace Sybase.Modeling.Net.Serialization
 
                                 foreach (var item in items)
                                 {
-                                    ((Dictionary<String, Object>)wrappedValueBlob).Add(item.Item1, item.Item2);
+                                    wrappedValueBlob.Add(item.Item1, item.Item2);
                                 }
                             }
                             else
