@@ -123,7 +123,7 @@ namespace Sybase.Modeling.NMap.Language.Ast
         }
         public T Accept<T>(Action<Node, Nullable2<T>> leave)
         {
-            return Accept((Func<Node, Nullable2<T>, bool>)null, leave);
+            return Accept(null, leave);
         }
         public T Accept<T>(Func<Node, Nullable2<T>, bool> visit, Action<Node, Nullable2<T>> leave)
         {
