@@ -6,7 +6,7 @@ namespace Sybase.Modeling.NMap.Pmd
 	{
 		public static PdCommon.MetaClass GetMetaClass(this BaseObject @this)
 		{
-			return (PdCommon.MetaClass)@this.MetaClass;
+			return @this.MetaClass;
 		}
 
 		/// <summary>

@@ -154,7 +154,7 @@ namespace Sybase.Modeling.NMap.Pmd
 						// same code ignoring case.
 						if (CommonModuleCode.Equals(m.Code))
 						{
-							this.commonModule = (PdCommon.ApplicationModule)m;
+							this.commonModule = m;
 							break;
 						}
 					}
@@ -753,7 +753,7 @@ namespace Sybase.Modeling.NMap.Pmd
 		{
 			get
 			{
-				return (PdCommon.MetaLibrary)(this.Module.Library as PdCommon.MetaLibrary);
+				return this.Module.Library as PdCommon.MetaLibrary;
 			}
 		}
 
@@ -804,7 +804,7 @@ namespace Sybase.Modeling.NMap.Pmd
 						}
 						if (target != null)
 						{
-							IDomainConcept concept = MetaClass.GetInstance((DomainAdapter)@this.DomainAdapter, null, null, (PdCommon.MetaClass)target.MetaClass);
+							IDomainConcept concept = MetaClass.GetInstance((DomainAdapter)@this.DomainAdapter, null, null, target.MetaClass);
 							return (T)concept.CreateInstance(null, @this, target);
 						}
 					}
@@ -904,7 +904,7 @@ namespace Sybase.Modeling.NMap.Pmd
 								{
 									return null;
 								}
-								IDomainConcept concept = MetaClass.GetInstance((DomainAdapter)@this.DomainAdapter, null, null, (PdCommon.MetaClass)target.MetaClass);
+								IDomainConcept concept = MetaClass.GetInstance((DomainAdapter)@this.DomainAdapter, null, null, target.MetaClass);
 								return concept.CreateInstance(null, @this, target);
 							}
 						);

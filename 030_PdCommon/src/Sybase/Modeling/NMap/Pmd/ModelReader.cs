@@ -70,7 +70,7 @@ namespace Sybase.Modeling.NMap.Pmd
             // Uses the collection named on the container when one is set, otherwise the default
             // collection of the requested concept; both name and metadata must come from the same
             // choice.
-            var metaCollection = string.IsNullOrEmpty(container.Collection) ? conceptType.Collection : ((PdCommon.MetaClass) baseObject.MetaClass).GetMetaMemberByPublicName(container.Collection) as PdCommon.MetaCollection;
+            var metaCollection = string.IsNullOrEmpty(container.Collection) ? conceptType.Collection : baseObject.MetaClass.GetMetaMemberByPublicName(container.Collection) as PdCommon.MetaCollection;
 			var objectBag = baseObject.GetCollection(collectionName);
 
 			if (objectBag != null)
@@ -79,7 +79,7 @@ namespace Sybase.Modeling.NMap.Pmd
                     var pmObj = (BaseObject)item;
                     // Each item's concept is resolved from its own metaclass, so a collection may
                     // yield subtypes of the requested concept.
-                    var itemConcept = MetaClass.GetInstance(DomainAdapter, baseObjectType, metaCollection, (PdCommon.MetaClass)pmObj.MetaClass);
+                    var itemConcept = MetaClass.GetInstance(DomainAdapter, baseObjectType, metaCollection, pmObj.MetaClass);
 
                     // Items whose concept is not the requested one or a descendant of it are
                     // skipped, so mixed collections yield only matching elements.
@@ -154,10 +154,10 @@ namespace Sybase.Modeling.NMap.Pmd
             if (propertyValue is BaseObject)
             {
                 BaseObject pmObj = propertyValue as BaseObject;
-                pmObj = pmObj == null ? null : ((BaseObject)pmObj).ResolveIfShortcut();
+                pmObj = pmObj == null ? null : pmObj.ResolveIfShortcut();
                 if (pmObj != null)
                 {
-                    IDomainConcept concept = MetaClass.GetInstance(DomainAdapter, null, null, (PdCommon.MetaClass)pmObj.MetaClass);
+                    IDomainConcept concept = MetaClass.GetInstance(DomainAdapter, null, null, pmObj.MetaClass);
                     propertyValue = concept.CreateInstance(null, this, pmObj);
                 }
             }
@@ -183,10 +183,10 @@ namespace Sybase.Modeling.NMap.Pmd
                     if (propertyValue is BaseObject)
                     {
                         BaseObject pmObj = propertyValue as BaseObject;
-                        pmObj = pmObj == null ? null : ((BaseObject)pmObj).ResolveIfShortcut();
+                        pmObj = pmObj == null ? null : pmObj.ResolveIfShortcut();
                         if (pmObj != null)
                         {
-                            IDomainConcept concept = MetaClass.GetInstance(DomainAdapter, null, null, (PdCommon.MetaClass)pmObj.MetaClass);
+                            IDomainConcept concept = MetaClass.GetInstance(DomainAdapter, null, null, pmObj.MetaClass);
                             propertyValue = concept.CreateInstance(null, this, pmObj);
                         }
                     }
@@ -257,10 +257,10 @@ namespace Sybase.Modeling.NMap.Pmd
                         if (item is BaseObject)
                         {
                             BaseObject pmObj = item as BaseObject;
-                            pmObj = pmObj == null ? null : ((BaseObject)pmObj).ResolveIfShortcut();
+                            pmObj = pmObj == null ? null : pmObj.ResolveIfShortcut();
                             if (pmObj != null)
                             {
-                                IDomainConcept concept = MetaClass.GetInstance(DomainAdapter, null, null, (PdCommon.MetaClass)pmObj.MetaClass);
+                                IDomainConcept concept = MetaClass.GetInstance(DomainAdapter, null, null, pmObj.MetaClass);
                                 concepts.Add(concept.CreateInstance(null, this, pmObj));
                             }
                         }

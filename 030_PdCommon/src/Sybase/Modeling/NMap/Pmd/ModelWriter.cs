@@ -665,7 +665,7 @@ namespace Sybase.Modeling.NMap.Pmd
 						arguments.Append(firstDiagramType);
 					}
 
-                    this.model = (BaseModel)((IApplication)DomainAdapter.Application).CreateModel(modelKind, arguments.ToString(), OpenModelFlags.omf_DontOpenView);
+                    this.model = (BaseModel)DomainAdapter.Application.CreateModel(modelKind, arguments.ToString(), OpenModelFlags.omf_DontOpenView);
 					// "None" (this comparison is case-sensitive) suppresses the default diagram.
 					// The model is then created without a Diagram argument, and the default
 					// diagram it gets is deleted.
@@ -835,7 +835,7 @@ namespace Sybase.Modeling.NMap.Pmd
 				this.stereotypes.Add(classKind, stereotypesForClassKind = new Dictionary<string, StereotypeTargetItem>());
 
 				// Initialize the dictionary with the available stereotypes related to this class kind
-				PdCommon.MetaClass metaClass = (PdCommon.MetaClass)extensibleObject.MetaClass;
+				PdCommon.MetaClass metaClass = extensibleObject.MetaClass;
 				PdCommon.MetaAttribute metaAttribute = (PdCommon.MetaAttribute)metaClass.GetMetaMemberByPublicName("Stereotype");
 				if (metaAttribute.HasListOfValues)
 				{
