@@ -87,7 +87,7 @@ namespace Sybase.Modeling.NMap.Runtime
 					var item = enumerator.Current;
 					// Items for which createFromHandle returns null are skipped, so the
 					// enumeration can be shorter than the wrapped collection.
-					var element = (IModelElement) this.createFromHandle(item);
+					var element = this.createFromHandle(item);
 					if (element != null)
 						yield return element;
 				}

@@ -1495,7 +1495,7 @@ namespace Sybase.Modeling.NMap.Runtime
                 {
                     //Push the new (and fresh) source element (time tag etc) onto the virtual stem stack
 
-                    rules = ((Rule)GetOutermostMapRule(context.ActiveRuleInstance.Rule)).SubRules;
+                    rules = GetOutermostMapRule(context.ActiveRuleInstance.Rule).SubRules;
 
                     VirtualModelReader sourceModelReader =
                         (VirtualModelReader)context.VirtualContext.SourceModelReader;
@@ -1642,7 +1642,7 @@ namespace Sybase.Modeling.NMap.Runtime
                     }
 
                     ret = this.EvaluateReferenceExpression(e.Reference, targetElement, context);
-                    foreach (Transform transform in ((TransformableExpression)e.Reference).Transforms)
+                    foreach (Transform transform in e.Reference.Transforms)
                     {
                         if (ret == null) break;
                         ret = this.ApplyTransform(transform, ret, context);
@@ -1830,7 +1830,7 @@ namespace Sybase.Modeling.NMap.Runtime
                 }
 
                 preprocessedPart.Init = new ObjectInit();
-                preprocessedPart.Init.Parent = (ReferenceExpression)null;
+                preprocessedPart.Init.Parent = null;
 
                 preprocessedPart.Moniker = new Moniker();
                 preprocessedPart.Moniker.Namespace = part.Moniker.Namespace;
