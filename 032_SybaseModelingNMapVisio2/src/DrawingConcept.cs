@@ -39,7 +39,7 @@ namespace Sybase.Modeling.NMap.Visio2
 		{
 			get
 			{
-				yield return (IDomainConcept)DomainAdapter.PageConcept;
+				yield return DomainAdapter.PageConcept;
 			}
 		}
 

@@ -173,7 +173,7 @@ namespace Sybase.Modeling.NMap.Visio2
                     // Without Scratch cells, the size comes from the master's exported image in
                     // pixels, divided by SCALE_METER; an image 15000 pixels wide gives a width of
                     // 2. GetMasterImage returns null when there is no master.
-                    var tuple = (Tuple)VisioUtil.GetPNGImageSize(@this.GetMasterImage());
+                    var tuple = VisioUtil.GetPNGImageSize(@this.GetMasterImage());
                     width = (double)tuple.Values.ElementAt(0) / SCALE_METER;
                     height = (double)tuple.Values.ElementAt(1) / SCALE_METER;
                 }
@@ -446,7 +446,7 @@ namespace Sybase.Modeling.NMap.Visio2
             {
                 short sectionIdx = (short)VisSectionIndices.visSectionProp;
 
-                if (@this.get_SectionExists(sectionIdx, (short)0) == 0)
+                if (@this.get_SectionExists(sectionIdx, 0) == 0)
                 {
                     return new Tuple(props);
                 }
@@ -503,7 +503,7 @@ namespace Sybase.Modeling.NMap.Visio2
             var valueList = new List<object>();
             short sectionIdx = (short)VisSectionIndices.visSectionProp;
             
-            if (@this.get_SectionExists(sectionIdx, (short)0) == 0)
+            if (@this.get_SectionExists(sectionIdx, 0) == 0)
             {
                 return null;
             }
