@@ -177,7 +177,7 @@ namespace Sybase.Modeling.NMap.Xsd
                 {
                     foreach (XmlNode child in xmlElt.ChildNodes)
                     {
-                        if (child is XmlElement && property.Equals(((XmlNode)child).LocalName,
+                        if (child is XmlElement && property.Equals(child.LocalName,
                                                                     System.StringComparison.InvariantCultureIgnoreCase))
                         {
                             var childElt = (XmlElement)child;
