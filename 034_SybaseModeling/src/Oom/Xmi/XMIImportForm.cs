@@ -97,7 +97,7 @@ namespace Sybase.Modeling.Oom.Xmi
 
         private void Report(BaseModel model)
         {
-            output(string.Format("{0}: {1} classes", model.Name, ((BaseFolder)model).GetCollection("Classes").Count));
+            output(string.Format("{0}: {1} classes", model.Name, model.GetCollection("Classes").Count));
         }
     }
 }

@@ -638,7 +638,7 @@ namespace Sybase.Modeling.Oom.Xmi
                     // concept is not null侧面验证，root concept没有正确的标签（uml:model ），另外与<package:Model>,实际上不是重复的根元素，而是真正的根元素包含了类似<Model>的所有节点
                     // 这些元素名是namespace下的叶子节点，根节点的race in就是找到这种叶子节点的type。
                     // leftElement itself has not link concept,握着ele
-                    foreach (DomainConcept dConcept in ((AbstractDomainConcept)parentConcept).Concepts)
+                    foreach (DomainConcept dConcept in parentConcept.Concepts)
                     {
                         // 不关心该类型的属性是 isfeature还是embeddings。为什么获取叶子节点的策略也作用于containment属性。
                         foreach (IReference containment in parentConcept.GetEmbeddingsForConcept(dConcept))
@@ -652,7 +652,7 @@ namespace Sybase.Modeling.Oom.Xmi
                         if (concept != null)
                         {
                             //有一个不符合我们模型的错误原则的错误xmi，在extension的nested元素ownedEnd没有指定的namespace的情况下却有xsi:type。
-                            if (((AbstractDomainConcept)parentConcept).Name == "Extension"
+                            if (parentConcept.Name == "Extension"
                                 && leftElement.Name == "ownedEnd")
                             {
                                 concept = parentConcept.GetConceptByMoniker("uml.ExtensionEnd") as DomainConcept;
@@ -778,14 +778,14 @@ namespace Sybase.Modeling.Oom.Xmi
         /// <returns></returns>
         DomainConcept FindDerivedConcreteConcept(DomainConcept concept)
         {
-            switch (((AbstractDomainConcept)concept).Name)
+            switch (concept.Name)
             {
                 case "Action":
-                    return ((AbstractDomainConcept)concept).GetConceptByMoniker("uml.OpaqueAction") as DomainConcept;
+                    return concept.GetConceptByMoniker("uml.OpaqueAction") as DomainConcept;
                 case "ObjectNode":
-                    return ((AbstractDomainConcept)concept).GetConceptByMoniker("uml.Pin") as DomainConcept;
+                    return concept.GetConceptByMoniker("uml.Pin") as DomainConcept;
                 case "ValueSpecification":
-                    return ((AbstractDomainConcept)concept).GetConceptByMoniker("uml.LiteralString") as DomainConcept;
+                    return concept.GetConceptByMoniker("uml.LiteralString") as DomainConcept;
                 default:
                     break;
             }
