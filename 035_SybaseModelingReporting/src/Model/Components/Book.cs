@@ -179,7 +179,7 @@ namespace Sybase.Modeling.Reporting.Model.Components {
                 return null;
             }
             set {
-                ((NCollectionHandler<ComponentExpression>)Book.containmentItemTitle).SetObject(this, value);
+                containmentItemTitle.SetObject(this, value);
             }
         }
 
@@ -267,10 +267,10 @@ namespace Sybase.Modeling.Reporting.Model.Components {
         [ComponentModel.DisplayNameAttribute("containment_displayname_Collection")]
         public ScopeExpression Collection {
             get {
-                return (ScopeExpression)((NCollectionHandler)Book.containmentCollection).GetObject(this);
+                return (ScopeExpression)containmentCollection.GetObject(this);
             }
             set {
-                ((NCollectionHandler<ScopeExpression>)Book.containmentCollection).SetObject(this, value);
+                containmentCollection.SetObject(this, value);
             }
         }
 
@@ -284,9 +284,9 @@ namespace Sybase.Modeling.Reporting.Model.Components {
         [ComponentModel.DisplayNameAttribute("containment_displayname_ItemTitle")]
         public ComponentExpression ItemTitle {
             get {
-                return (ComponentExpression)((NCollectionHandler)Book.containmentItemTitle).GetObject(this);
+                return (ComponentExpression)containmentItemTitle.GetObject(this);
             }
-            set { ((NCollectionHandler)Book.containmentItemTitle).SetObject(this, value); }
+            set { containmentItemTitle.SetObject(this, value); }
         }
 
         
@@ -299,10 +299,10 @@ namespace Sybase.Modeling.Reporting.Model.Components {
         [ComponentModel.DisplayNameAttribute("containment_displayname_Selection")]
         public PersistentSelection Selection {
             get {
-                return (PersistentSelection)((NCollectionHandler)Book.containmentSelection).GetObject(this);
+                return (PersistentSelection)containmentSelection.GetObject(this);
             }
             set {
-                ((NCollectionHandler<PersistentSelection>)Book.containmentSelection).SetObject(this, value);
+                containmentSelection.SetObject(this, value);
             }
         }
 
@@ -339,7 +339,7 @@ namespace Sybase.Modeling.Reporting.Model.Components {
         [NContainmentAttribute(NCollectionFlags.None, Implementation = ImplementationKind.Field)]
         public ComponentExpression Title {
             get {
-                return (ComponentExpression)((NCollectionHandler)Book.containmentTitle).GetObject(this);
+                return (ComponentExpression)containmentTitle.GetObject(this);
             }
         }
 

@@ -270,7 +270,7 @@ namespace Sybase.Modeling.Reporting.Model.Components
 						{
 							IEnumerable<IScope> scopes = GetItemScopes(itemScopes);
 							return scopes.Select(
-								elementScope => Tuple.Create((Component)row, (IScope)new DataScope(elementScope, listScope, ((IDataScope)listScope).Report, row)));
+								elementScope => Tuple.Create(row, (IScope)new DataScope(elementScope, listScope, ((IDataScope)listScope).Report, row)));
 						}
 						else
 						{
@@ -304,7 +304,7 @@ namespace Sybase.Modeling.Reporting.Model.Components
 							// itemScopeDescriptor stays null when the collection cannot be
 							// evaluated or has no item descriptor; the row is still returned with
 							// a null descriptor.
-							return Tuple.Create((Component)row, itemScopeDescriptor);
+							return Tuple.Create(row, itemScopeDescriptor);
 						}
 						else
 						{
@@ -493,7 +493,7 @@ namespace Sybase.Modeling.Reporting.Model.Components
 					// The item creation handler is attached only if it is not already
 					// CreateColumn. Without this, each coercion would wrap the list in another
 					// constraint layer.
-					if (handler == null || handler.ItemCreationHandler != (Func<ListColumn>)CreateColumn)
+					if (handler == null || handler.ItemCreationHandler != CreateColumn)
 					{
 						obj = obj.Constrain()
 							.AttachItemCreationHandler(CreateColumn);

@@ -57,19 +57,19 @@ namespace Sybase.Modeling.Reporting.Model.Components
 		/// </summary>
 		[NProperty(NPropertyFlags.DesignerSerializable | NPropertyFlags.RawDataSerializable, Implementation=ImplementationKind.LightWeight)]
 		[DisplayName("property_displayname_ShowColumnHeadersGridLine")]
-		public bool ShowColumnHeadersGridLine { get { return (bool)LightWeightShowColumnHeadersGridLine; } set { LightWeightShowColumnHeadersGridLine=value; } }
+		public bool ShowColumnHeadersGridLine { get { return LightWeightShowColumnHeadersGridLine; } set { LightWeightShowColumnHeadersGridLine=value; } }
 		
 		[DisplayName("property_displayname_ShowRowHeadersGridLine")]
 		[NProperty(NPropertyFlags.DesignerSerializable | NPropertyFlags.RawDataSerializable, Implementation=ImplementationKind.LightWeight)]
-		public bool ShowRowHeadersGridLine { get { return (bool)LightWeightShowRowHeadersGridLine; } set { LightWeightShowRowHeadersGridLine=value; } }
+		public bool ShowRowHeadersGridLine { get { return LightWeightShowRowHeadersGridLine; } set { LightWeightShowRowHeadersGridLine=value; } }
 
 		[DisplayName("property_displayname_ShowHorizontalGridLines")]
 		[NProperty(NPropertyFlags.DesignerSerializable | NPropertyFlags.RawDataSerializable, Implementation=ImplementationKind.LightWeight)]
-		public bool ShowHorizontalGridLines { get { return (bool)LightWeightShowHorizontalGridLines; } set { LightWeightShowHorizontalGridLines=value; } }
+		public bool ShowHorizontalGridLines { get { return LightWeightShowHorizontalGridLines; } set { LightWeightShowHorizontalGridLines=value; } }
 
 		[NProperty(NPropertyFlags.DesignerSerializable | NPropertyFlags.RawDataSerializable, Implementation=ImplementationKind.LightWeight)]
 		[DisplayName("property_displayname_ShowVerticalGridLines")]
-		public bool ShowVerticalGridLines { get { return (bool)LightWeightShowVerticalGridLines; } set { LightWeightShowVerticalGridLines=value; } }
+		public bool ShowVerticalGridLines { get { return LightWeightShowVerticalGridLines; } set { LightWeightShowVerticalGridLines=value; } }
 		
 		/// <summary>
 		/// Read through a cast to double; the same rule applies to every grid line size below, so a
@@ -97,7 +97,7 @@ namespace Sybase.Modeling.Reporting.Model.Components
 		/// </summary>
 		[DisplayName("property_displayname_AlternateRowBackgroundBrushes")]
 		[NProperty(NPropertyFlags.DesignerSerializable | NPropertyFlags.RawDataSerializable, Implementation=ImplementationKind.LightWeight)]
-		public IList<Shade> AlternateRowBackgroundBrushes { get { return (IList<Shade>)LightWeightAlternateRowBackgroundBrushes; } set { LightWeightAlternateRowBackgroundBrushes=value; } }
+		public IList<Shade> AlternateRowBackgroundBrushes { get { return LightWeightAlternateRowBackgroundBrushes; } set { LightWeightAlternateRowBackgroundBrushes=value; } }
 		
 		/// <summary>
 		/// Returns false as soon as the base step reports failure; this class adds no

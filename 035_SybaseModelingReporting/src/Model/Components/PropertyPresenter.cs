@@ -196,8 +196,8 @@ namespace Sybase.Modeling.Reporting.Model.Components
             // non-empty string form. A failed evaluation, a null value and a value whose
             // ToString() is "" all count as no content, so the presenter emits nothing in those
             // cases.
-            return ((Expression<Object, ObjectExpression>)("%(" + this.Property + ")")
-                  .AsTemplateExpression())
+            return ("%(" + this.Property + ")")
+                  .AsTemplateExpression()
                   .TryEval(scope, out value) 
                   && value != null && !String.IsNullOrEmpty(value.ToString());
         }
@@ -381,7 +381,7 @@ namespace Sybase.Modeling.Reporting.Model.Components
                         // annotation exists and holds the key. A stored value that is not a boxed
                         // bool would make the cast throw.
                         if ((memberInfo != null)
-                             && ((IKeyValueSet)memberInfo).TryGetValue(
+                             && memberInfo.TryGetValue(
                                         "IsMultiLineString",
                                         out memberIsMultilineString)
                              && ((bool)memberIsMultilineString))

@@ -289,7 +289,7 @@ namespace Sybase.Modeling.Reporting.Model.Components
       // there is no scope.
       anchor.Id = RelayStringExpression.Create(scope => scope != null ? scope.PersistableId : String.Empty, descriptor => new Tuple<string, bool>(String.Empty, false));
   
-      ListView card = (ListView)CreateTransient<ListView>(TemplatePart.Table);
+      ListView card = CreateTransient<ListView>(TemplatePart.Table);
       var thicknessValues = card.BorderThickness;
       // The thickest of the four border sides drives all grid line sizes, e.g. Top 1, Bottom 2,
       // Left 1, Right 3 gives 3.
@@ -300,28 +300,28 @@ namespace Sybase.Modeling.Reporting.Model.Components
       card.RowHeadersGridLineWidth = borderThickness;
       card.HorizontalGridLinesHeight = borderThickness;
       card.VerticalGridLinesWidth = borderThickness;
-      var labelColumn = (ListViewColumn)CreateTransient<ListViewColumn>();
+      var labelColumn = CreateTransient<ListViewColumn>();
       // The label column width comes from the attached "LabelWidth" value and falls back to "*"
       // when none is set.
       labelColumn.Width = GetAttachedValue<StringValue>("LabelWidth", () => new StringValue("*"));
       card.Columns.Add(labelColumn);
-      var contentColumn = (ListViewColumn)CreateTransient<ListViewColumn>();
+      var contentColumn = CreateTransient<ListViewColumn>();
       card.Columns.Add(contentColumn);
 
       // Create Card items
       card.Children = this.Fields.Select(field =>
       {   
         //Label
-        var label = (ContentComponent)field.CreateTransient<ContentComponent>(Card.TemplatePart.Label);
+        var label = field.CreateTransient<ContentComponent>(Card.TemplatePart.Label);
         label.Content = field.Label;
         label.IsFocusable = true;
 
         // Content
-        var content = (ContentComponent)field.CreateTransient<ContentComponent>(Card.TemplatePart.Value);
+        var content = field.CreateTransient<ContentComponent>(Card.TemplatePart.Value);
         content.Content = field.Value;
         content.IsFocusable = true;
 
-        var item = (ListViewRow)field.CreateTransient<ListViewRow>();
+        var item = field.CreateTransient<ListViewRow>();
         item.Children = new ListValue<Model.Component>(new Model.Component[] { label, content });
         // Required by the reverse selector above, which recovers the field from the row.
         item.Component = field;
@@ -354,7 +354,7 @@ namespace Sybase.Modeling.Reporting.Model.Components
         // Re-wraps only when the list is not already constrained with CreateField as its item
         // creator, so repeated coercion does not stack wrappers. A null list passes through
         // unchanged.
-        if (obj != null && !(obj is Sybase.Modeling.Data.Expressions.Constrained.ListExpressionContentHandler<CardField> && ((Sybase.Modeling.Data.Expressions.Constrained.ListExpressionContentHandler<CardField>)obj).ItemCreationHandler == (Func<CardField>)CreateField))
+        if (obj != null && !(obj is Sybase.Modeling.Data.Expressions.Constrained.ListExpressionContentHandler<CardField> && ((Sybase.Modeling.Data.Expressions.Constrained.ListExpressionContentHandler<CardField>)obj).ItemCreationHandler == CreateField))
         {
           obj = obj.Constrain().AttachItemCreationHandler(CreateField);
         }

@@ -85,8 +85,8 @@ public class ComponentValue : ComponentExpression, IFastReflection2, IFastReflec
 	[NContainment(NCollectionFlags.None, Implementation = ImplementationKind.UPRI), SerializationBehaviour(SerializationFlags.Refer)]
 	public Component Value
 	{
-		get { return (Component)((NCollectionHandler)ComponentValue.value).GetObject(this); }
-		set { ((NCollectionHandler<Component>)ComponentValue.value).SetObject(this, value); }
+		get { return (Component)value.GetObject(this); }
+		set { ComponentValue.value.SetObject(this, value); }
 	}
 
 	#endregion

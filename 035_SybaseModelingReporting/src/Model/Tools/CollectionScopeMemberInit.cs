@@ -105,7 +105,7 @@ namespace Sybase.Modeling.Reporting.Model.Tools
 							// Try to adjust the member title
 							if (this.titleMember != null)
 							{
-								var expression = ((NMemberDelegate)this.titleMember.CreateDelegate(component)).Value as IExpression;
+								var expression = this.titleMember.CreateDelegate(component).Value as IExpression;
 								if (expression is IConversionExpression)
 								{
 									var stringExp = ((IConversionExpression)expression).GetInnerMostExpression() as LocalizedValueExpression;

@@ -923,7 +923,7 @@ namespace Sybase.Modeling.Reporting.Model.Tools
                     if (rootContainerComponent is IScopingObject scopingObject)
                     {
                         NCollection rootCC =
-                            ((NStructure)NUtils.GetClass(rootContainerComponent)).ContentCollection;
+                            NUtils.GetClass(rootContainerComponent).ContentCollection;
                         rootContainerScopeDescriptor =
                             scopingObject.GetInnerScopeDescriptor(rootCC); // Find type
                     }

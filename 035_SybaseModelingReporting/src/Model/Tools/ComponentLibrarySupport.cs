@@ -110,7 +110,7 @@ namespace Sybase.Modeling.Reporting.Model.Tools
             StringExpression templateExpression = displayNameTemplate.AsStringTemplateExpression(false);
             scope = scope.CreateInnerScopeDescriptor(false);
             if (member != null)
-                scope.DefineVariable("!Member", (ObjectExpression)NUtils.CreateAsPoco<ObjectValue>(memberValue => memberValue.Value = member, null, false, false));
+                scope.DefineVariable("!Member", NUtils.CreateAsPoco<ObjectValue>(memberValue => memberValue.Value = member, null, false, false));
 
             // If evaluation fails, the raw template text is shown instead.
             if (!templateExpression.TryEval(scope, out result))

@@ -209,7 +209,7 @@ namespace Sybase.Modeling.Reporting.Runtime.Generation
 					{
 						// Stack.ToArray lists the top first; reversing puts the root counter
 						// first, e.g. 2, 1, 3 for 2.1.3.
-						titleNumber = titleStack.Reverse().Select(t => new FormattedNumber(t.Item1, t.Item2 != null ? (NumberFormat)t.Item2.GetNumbering() : NumberFormat.None)).ToArray();
+						titleNumber = titleStack.Reverse().Select(t => new FormattedNumber(t.Item1, t.Item2 != null ? t.Item2.GetNumbering() : NumberFormat.None)).ToArray();
 						// HasMatchingTocEntry stays true through titleNumber.
 						titleStack = null;
 					}

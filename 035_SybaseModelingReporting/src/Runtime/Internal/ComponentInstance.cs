@@ -129,7 +129,7 @@ namespace Sybase.Modeling.Reporting.Runtime.Internal
 			}
 			// Returns an empty sequence, not null, when there is no expression, no data scope or
 			// no evaluation result.
-			return children ?? (IEnumerable<ComponentInstance>)new ComponentInstance[0];
+			return children ?? (new ComponentInstance[0]);
 		}
 
 		protected string Evaluate(StringExpression expression)
@@ -423,7 +423,7 @@ namespace Sybase.Modeling.Reporting.Runtime.Internal
 						// If this component is a topicref, then the containing component determines whether or not it is generated.
 						if (kind == TopicHierarchyItemKind.TopicRef)
 						{
-							var container = (IComponentInstance)this.FindAncestor(c => (c is IContainerComponent));
+							var container = this.FindAncestor(c => (c is IContainerComponent));
 							if (container != null && !((IContainerComponent)container.Component).GenerateTopicRefs)
 								kind = TopicHierarchyItemKind.None;
 						}

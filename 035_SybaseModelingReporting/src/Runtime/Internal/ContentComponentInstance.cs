@@ -64,7 +64,7 @@ namespace Sybase.Modeling.Reporting.Runtime.Internal
             get
             {
                 // The cast always succeeds because TComponent is constrained to ContentComponent.
-                return (ContentComponent)this.Component;
+                return Component;
             }
         }
 
@@ -75,7 +75,7 @@ namespace Sybase.Modeling.Reporting.Runtime.Internal
         {
             get
             {
-                return (ContentComponent)this.VirtualComponent;
+                return VirtualComponent;
             }
         }
     }

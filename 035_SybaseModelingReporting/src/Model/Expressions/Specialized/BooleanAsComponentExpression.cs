@@ -45,8 +45,8 @@ public class BooleanAsComponentExpression :
 	[DisplayName("containment_displayname_BooleanExpression")]
 	public Sybase.Modeling.Data.Expressions.BooleanExpression BooleanExpression
 	{
-        get { return (Sybase.Modeling.Data.Expressions.BooleanExpression)((NCollectionHandler)booleanExpression).GetObject(this); }
-        set { ((NCollectionHandler<Sybase.Modeling.Data.Expressions.BooleanExpression>)booleanExpression).SetObject(this, value); }
+        get { return (Sybase.Modeling.Data.Expressions.BooleanExpression)booleanExpression.GetObject(this); }
+        set { booleanExpression.SetObject(this, value); }
 	}
 	
 	Sybase.Modeling.Data.Expressions.BooleanExpression IExpression.AsBooleanExpression(bool transient)

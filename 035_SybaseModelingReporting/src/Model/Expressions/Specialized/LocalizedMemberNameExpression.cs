@@ -117,7 +117,7 @@ namespace Sybase.Modeling.Reporting.Model.Expressions.Specialized
 
 					if (string.IsNullOrEmpty(result))
 					{
-						result = ((IDisplayable)memberDefinition).DisplayName;
+						result = memberDefinition.DisplayName;
 					}
 				}
 			}

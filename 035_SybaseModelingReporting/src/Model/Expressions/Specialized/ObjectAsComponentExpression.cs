@@ -46,8 +46,8 @@ public class ObjectAsComponentExpression :
 	[DisplayName("containment_displayname_ObjectExpression")]
 	public Sybase.Modeling.Data.Expressions.ObjectExpression ObjectExpression
 	{
-        get { return (Sybase.Modeling.Data.Expressions.ObjectExpression)((NCollectionHandler)objectExpression).GetObject(this); }
-        set { ((NCollectionHandler<Sybase.Modeling.Data.Expressions.ObjectExpression>)objectExpression).SetObject(this, value); }
+        get { return (Sybase.Modeling.Data.Expressions.ObjectExpression)objectExpression.GetObject(this); }
+        set { objectExpression.SetObject(this, value); }
 	}
 	
 	Sybase.Modeling.Data.Expressions.ObjectExpression IExpression.AsObjectExpression(bool transient)

@@ -44,8 +44,8 @@ public class StringAsComponentExpression :
 	[DisplayName("containment_displayname_StringExpression")]
 	public StringExpression StringExpression
 	{
-		get { return (StringExpression)((NCollectionHandler)stringExpression).GetObject(this); }
-		set { ((NCollectionHandler<StringExpression>)stringExpression).SetObject(this, value); }
+		get { return (StringExpression)stringExpression.GetObject(this); }
+		set { stringExpression.SetObject(this, value); }
 	}
 	
 	/// <summary>
