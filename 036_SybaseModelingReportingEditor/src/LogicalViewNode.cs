@@ -185,7 +185,7 @@ namespace Sybase.Modeling.Reporting.Editor
 
 			if (browsableState != UIBrowsableState.Hidden)
 			{
-				NStructure structure = (NStructure)NUtils.GetClass(Component);
+				NStructure structure = NUtils.GetClass(Component);
 
 				// add children
 				NCollection collection = structure.ContentCollection;

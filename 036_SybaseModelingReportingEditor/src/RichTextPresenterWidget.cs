@@ -43,7 +43,7 @@ namespace Sybase.Modeling.Reporting.Editor
           () =>
           {
             string value = null;
-            StringExpression text = ((TextPresenter) Component).Text;
+            StringExpression text = Component.Text;
             if (text != null)
             {
               if (DataScope != null)
@@ -61,7 +61,7 @@ namespace Sybase.Modeling.Reporting.Editor
       {
         // The component is cast to TextPresenter, so the wrapped RichTextPresenter must derive
         // from it or this throws InvalidCastException.
-        StringExpression text = ((TextPresenter) Component).Text;
+        StringExpression text = Component.Text;
         // The write is dropped without any error when there is no expression or it refuses the
         // value; otherwise it goes through RunUndoableAction so the edit can be undone.
         if (text != null && text.CanSetValue(value, DataScopeDescriptor))

@@ -74,7 +74,7 @@ namespace Sybase.Modeling.Reporting.Editor.Commands
               };
           // A stored raw kind of 0 falls back to the enum kind, so documents that never stored a
           // raw kind still select their paper.
-          settings.PaperSize.RawKind = (int)document.PaperSizeRawKind != 0 ? (int)document.PaperSizeRawKind : (int)document.PaperSizeKind;
+          settings.PaperSize.RawKind = document.PaperSizeRawKind != 0 ? document.PaperSizeRawKind : (int)document.PaperSizeKind;
           settings.PaperSource.RawKind = document.PageSourceRawKind;
           dialog.PageSettings = settings;
 

@@ -40,7 +40,7 @@ namespace Sybase.Modeling.Reporting.Editor.PropertySheets
 		protected override object GetContent()
 		{
 			// create a propertysheet
-			PropertySheet sheet = new PropertySheet(new Selection((object)Instance));
+			PropertySheet sheet = new PropertySheet(new Selection(Instance));
 
 			// create a page
 			PropertyPage page = new PropertyPage(sheet);

@@ -92,15 +92,15 @@ namespace Sybase.Modeling.Reporting.Editor.PropertySheets
          var borderContainer = new PropertyContainer(propertySheet, null) { CaptionVisibility = Visibility.Collapsed, Orientation = System.Windows.Controls.Orientation.Horizontal };
 
          /* Border Controls */
-         borderContainer.Elements.Add(propertySheet, (string)Component.BorderThicknessProperty.Name, ValueDataTemplateProviders.ThicknessPointValue, 150);
+         borderContainer.Elements.Add(propertySheet, Component.BorderThicknessProperty.Name, ValueDataTemplateProviders.ThicknessPointValue, 150);
          // BorderThickness is bound a second time with a different provider. The first element
          // edits the point value, 150 wide, and this one toggles which sides are visible. Both
          // edit the same property.
-         borderContainer.Elements.Add(propertySheet, (string)Component.BorderThicknessProperty.Name, ValueDataTemplateProviders.ThicknessBorderVisibility, 0,
+         borderContainer.Elements.Add(propertySheet, Component.BorderThicknessProperty.Name, ValueDataTemplateProviders.ThicknessBorderVisibility, 0,
              PropertyElementStyleKeys.DropDownEditorButtonEmbeddedStyle);
-         borderContainer.Elements.Add(propertySheet, (string)Component.BorderShadeProperty.Name, ValueDataTemplateProviders.BorderColor, 0,
+         borderContainer.Elements.Add(propertySheet, Component.BorderShadeProperty.Name, ValueDataTemplateProviders.BorderColor, 0,
              PropertyElementStyleKeys.DropDownEditorButtonEmbeddedStyle);
-         borderContainer.Elements.Add(propertySheet, (string)Component.BackgroundProperty.Name, ValueDataTemplateProviders.BackgroundColor, 0,
+         borderContainer.Elements.Add(propertySheet, Component.BackgroundProperty.Name, ValueDataTemplateProviders.BackgroundColor, 0,
              PropertyElementStyleKeys.DropDownEditorButtonEmbeddedStyle);
          // Borders and margins sit in separate horizontal rows stacked by the vertical layout
          // container.
@@ -112,21 +112,21 @@ namespace Sybase.Modeling.Reporting.Editor.PropertySheets
          // All twelve margin steppers bind the same Margin property. Each provider decides which
          // sides it changes and in which direction. The order gives vertical, top and bottom, then
          // a separator, then horizontal, left and right.
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.VerticalMarginsIncrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.VerticalMarginsDecrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.TopMarginIncrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.TopMarginDecrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.BottomMarginIncrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.BottomMarginDecrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.VerticalMarginsIncrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.VerticalMarginsDecrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.TopMarginIncrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.TopMarginDecrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.BottomMarginIncrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.BottomMarginDecrease);
          // This separator splits the vertical-side steppers from the horizontal-side ones within
          // the one horizontal row.
          marginsContainer.Elements.Add(new PropertyPageSeparator());
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.HorizontalMarginsIncrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.HorizontalMarginsDecrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.LeftMarginIncrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.LeftMarginDecrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.RightMarginIncrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.RightMarginDecrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.HorizontalMarginsIncrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.HorizontalMarginsDecrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.LeftMarginIncrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.LeftMarginDecrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.RightMarginIncrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.RightMarginDecrease);
          layout.Elements.Add(marginsContainer);
          
          /* General tab */
@@ -148,36 +148,36 @@ namespace Sybase.Modeling.Reporting.Editor.PropertySheets
          var borderAndBackground = new PropertyContainer(propertySheet, null) { CaptionVisibility = Visibility.Collapsed, Orientation = System.Windows.Controls.Orientation.Horizontal };
 
          /* Border Controls */
-         borderAndBackground.Elements.Add(propertySheet, (string)Component.BorderThicknessProperty.Name, ValueDataTemplateProviders.ThicknessPointValue, 150);
-         borderAndBackground.Elements.Add(propertySheet, (string)Component.BorderThicknessProperty.Name, ValueDataTemplateProviders.ThicknessBorderVisibility, 0,
+         borderAndBackground.Elements.Add(propertySheet, Component.BorderThicknessProperty.Name, ValueDataTemplateProviders.ThicknessPointValue, 150);
+         borderAndBackground.Elements.Add(propertySheet, Component.BorderThicknessProperty.Name, ValueDataTemplateProviders.ThicknessBorderVisibility, 0,
              PropertyElementStyleKeys.DropDownEditorButtonEmbeddedStyle);
-         borderAndBackground.Elements.Add(propertySheet, (string)Component.BorderShadeProperty.Name, ValueDataTemplateProviders.BorderColor, 0,
+         borderAndBackground.Elements.Add(propertySheet, Component.BorderShadeProperty.Name, ValueDataTemplateProviders.BorderColor, 0,
              PropertyElementStyleKeys.DropDownEditorButtonEmbeddedStyle);
-         borderAndBackground.Elements.Add(propertySheet, (string)Component.BackgroundProperty.Name, ValueDataTemplateProviders.BackgroundColor, 0,
+         borderAndBackground.Elements.Add(propertySheet, Component.BackgroundProperty.Name, ValueDataTemplateProviders.BackgroundColor, 0,
              PropertyElementStyleKeys.DropDownEditorButtonEmbeddedStyle);
          borderAndBackground.Elements.Add(new PropertyPageSeparator());
 
          /* Grid lines */
-         borderAndBackground.Elements.Add(propertySheet, (string)ListView.ShowHorizontalGridLinesProperty.Name, ValueDataTemplateProviders.ShowHorizontalGridLines);
-         borderAndBackground.Elements.Add(propertySheet, (string)ListView.ShowVerticalGridLinesProperty.Name, ValueDataTemplateProviders.ShowVerticalGridLines);
+         borderAndBackground.Elements.Add(propertySheet, ListView.ShowHorizontalGridLinesProperty.Name, ValueDataTemplateProviders.ShowHorizontalGridLines);
+         borderAndBackground.Elements.Add(propertySheet, ListView.ShowVerticalGridLinesProperty.Name, ValueDataTemplateProviders.ShowVerticalGridLines);
          layout.Elements.Add(borderAndBackground);
          layout.Elements.Add(new PropertyPageSeparator());
 
          /* Margins container */
          var marginsContainer = new PropertyContainer(propertySheet, null) { CaptionVisibility = Visibility.Collapsed, Orientation = System.Windows.Controls.Orientation.Horizontal };
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.VerticalMarginsIncrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.VerticalMarginsDecrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.TopMarginIncrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.TopMarginDecrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.BottomMarginIncrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.BottomMarginDecrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.VerticalMarginsIncrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.VerticalMarginsDecrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.TopMarginIncrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.TopMarginDecrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.BottomMarginIncrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.BottomMarginDecrease);
          marginsContainer.Elements.Add(new PropertyPageSeparator());
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.HorizontalMarginsIncrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.HorizontalMarginsDecrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.LeftMarginIncrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.LeftMarginDecrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.RightMarginIncrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.RightMarginDecrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.HorizontalMarginsIncrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.HorizontalMarginsDecrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.LeftMarginIncrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.LeftMarginDecrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.RightMarginIncrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.RightMarginDecrease);
          layout.Elements.Add(marginsContainer);
          
          /* General tab */
@@ -198,37 +198,37 @@ namespace Sybase.Modeling.Reporting.Editor.PropertySheets
          var borderAndBackground = new PropertyContainer(propertySheet, null) { CaptionVisibility = Visibility.Collapsed, Orientation = System.Windows.Controls.Orientation.Horizontal };
 
          /* Border Controls */
-         borderAndBackground.Elements.Add(propertySheet, (string)Component.BorderThicknessProperty.Name, ValueDataTemplateProviders.ThicknessPointValue, 150);
-         borderAndBackground.Elements.Add(propertySheet, (string)Component.BorderThicknessProperty.Name, ValueDataTemplateProviders.ThicknessBorderVisibility, 0,
+         borderAndBackground.Elements.Add(propertySheet, Component.BorderThicknessProperty.Name, ValueDataTemplateProviders.ThicknessPointValue, 150);
+         borderAndBackground.Elements.Add(propertySheet, Component.BorderThicknessProperty.Name, ValueDataTemplateProviders.ThicknessBorderVisibility, 0,
              PropertyElementStyleKeys.DropDownEditorButtonEmbeddedStyle);
-         borderAndBackground.Elements.Add(propertySheet, (string)Component.BorderShadeProperty.Name, ValueDataTemplateProviders.BorderColor, 0,
+         borderAndBackground.Elements.Add(propertySheet, Component.BorderShadeProperty.Name, ValueDataTemplateProviders.BorderColor, 0,
              PropertyElementStyleKeys.DropDownEditorButtonEmbeddedStyle);
-         borderAndBackground.Elements.Add(propertySheet, (string)Component.BackgroundProperty.Name, ValueDataTemplateProviders.BackgroundColor, 0,
+         borderAndBackground.Elements.Add(propertySheet, Component.BackgroundProperty.Name, ValueDataTemplateProviders.BackgroundColor, 0,
              PropertyElementStyleKeys.DropDownEditorButtonEmbeddedStyle);
          borderAndBackground.Elements.Add(new PropertyPageSeparator());
 
          /* Grid lines */
-         borderAndBackground.Elements.Add(propertySheet, (string)ListView.ShowColumnHeadersGridLineProperty.Name, ValueDataTemplateProviders.ShowColumnHeadersGridLine);
-         borderAndBackground.Elements.Add(propertySheet, (string)ListView.ShowHorizontalGridLinesProperty.Name, ValueDataTemplateProviders.ShowHorizontalGridLines);
-         borderAndBackground.Elements.Add(propertySheet, (string)ListView.ShowVerticalGridLinesProperty.Name, ValueDataTemplateProviders.ShowVerticalGridLines);
+         borderAndBackground.Elements.Add(propertySheet, ListView.ShowColumnHeadersGridLineProperty.Name, ValueDataTemplateProviders.ShowColumnHeadersGridLine);
+         borderAndBackground.Elements.Add(propertySheet, ListView.ShowHorizontalGridLinesProperty.Name, ValueDataTemplateProviders.ShowHorizontalGridLines);
+         borderAndBackground.Elements.Add(propertySheet, ListView.ShowVerticalGridLinesProperty.Name, ValueDataTemplateProviders.ShowVerticalGridLines);
          layout.Elements.Add(borderAndBackground);
          layout.Elements.Add(new PropertyPageSeparator());
 
          /* Margins container */
          var marginsContainer = new PropertyContainer(propertySheet, null) { CaptionVisibility = Visibility.Collapsed, Orientation = System.Windows.Controls.Orientation.Horizontal };
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.VerticalMarginsIncrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.VerticalMarginsDecrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.TopMarginIncrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.TopMarginDecrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.BottomMarginIncrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.BottomMarginDecrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.VerticalMarginsIncrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.VerticalMarginsDecrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.TopMarginIncrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.TopMarginDecrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.BottomMarginIncrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.BottomMarginDecrease);
          marginsContainer.Elements.Add(new PropertyPageSeparator());
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.HorizontalMarginsIncrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.HorizontalMarginsDecrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.LeftMarginIncrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.LeftMarginDecrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.RightMarginIncrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.RightMarginDecrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.HorizontalMarginsIncrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.HorizontalMarginsDecrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.LeftMarginIncrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.LeftMarginDecrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.RightMarginIncrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.RightMarginDecrease);
          layout.Elements.Add(marginsContainer);
          
          /* General tab */
@@ -249,38 +249,38 @@ namespace Sybase.Modeling.Reporting.Editor.PropertySheets
          var borderAndBackground = new PropertyContainer(propertySheet, null) { CaptionVisibility = Visibility.Collapsed, Orientation = System.Windows.Controls.Orientation.Horizontal };
 
          /* Border Controls */
-         borderAndBackground.Elements.Add(propertySheet, (string)Component.BorderThicknessProperty.Name, ValueDataTemplateProviders.ThicknessPointValue, 150);
-         borderAndBackground.Elements.Add(propertySheet, (string)Component.BorderThicknessProperty.Name, ValueDataTemplateProviders.ThicknessBorderVisibility, 0,
+         borderAndBackground.Elements.Add(propertySheet, Component.BorderThicknessProperty.Name, ValueDataTemplateProviders.ThicknessPointValue, 150);
+         borderAndBackground.Elements.Add(propertySheet, Component.BorderThicknessProperty.Name, ValueDataTemplateProviders.ThicknessBorderVisibility, 0,
              PropertyElementStyleKeys.DropDownEditorButtonEmbeddedStyle);
-         borderAndBackground.Elements.Add(propertySheet, (string)Component.BorderShadeProperty.Name, ValueDataTemplateProviders.BorderColor, 0,
+         borderAndBackground.Elements.Add(propertySheet, Component.BorderShadeProperty.Name, ValueDataTemplateProviders.BorderColor, 0,
              PropertyElementStyleKeys.DropDownEditorButtonEmbeddedStyle);
-         borderAndBackground.Elements.Add(propertySheet, (string)Component.BackgroundProperty.Name, ValueDataTemplateProviders.BackgroundColor, 0,
+         borderAndBackground.Elements.Add(propertySheet, Component.BackgroundProperty.Name, ValueDataTemplateProviders.BackgroundColor, 0,
              PropertyElementStyleKeys.DropDownEditorButtonEmbeddedStyle);
          borderAndBackground.Elements.Add(new PropertyPageSeparator());
 
          /* Grid lines */
-         borderAndBackground.Elements.Add(propertySheet, (string)ListView.ShowRowHeadersGridLineProperty.Name, ValueDataTemplateProviders.ShowRowHeadersGridLine);
-         borderAndBackground.Elements.Add(propertySheet, (string)ListView.ShowColumnHeadersGridLineProperty.Name, ValueDataTemplateProviders.ShowColumnHeadersGridLine);
-         borderAndBackground.Elements.Add(propertySheet, (string)ListView.ShowHorizontalGridLinesProperty.Name, ValueDataTemplateProviders.ShowHorizontalGridLines);
-         borderAndBackground.Elements.Add(propertySheet, (string)ListView.ShowVerticalGridLinesProperty.Name, ValueDataTemplateProviders.ShowVerticalGridLines);
+         borderAndBackground.Elements.Add(propertySheet, ListView.ShowRowHeadersGridLineProperty.Name, ValueDataTemplateProviders.ShowRowHeadersGridLine);
+         borderAndBackground.Elements.Add(propertySheet, ListView.ShowColumnHeadersGridLineProperty.Name, ValueDataTemplateProviders.ShowColumnHeadersGridLine);
+         borderAndBackground.Elements.Add(propertySheet, ListView.ShowHorizontalGridLinesProperty.Name, ValueDataTemplateProviders.ShowHorizontalGridLines);
+         borderAndBackground.Elements.Add(propertySheet, ListView.ShowVerticalGridLinesProperty.Name, ValueDataTemplateProviders.ShowVerticalGridLines);
          layout.Elements.Add(borderAndBackground);
          layout.Elements.Add(new PropertyPageSeparator());
 
          /* Margins container */
          var marginsContainer = new PropertyContainer(propertySheet, null) { CaptionVisibility = Visibility.Collapsed, Orientation = System.Windows.Controls.Orientation.Horizontal };
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.VerticalMarginsIncrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.VerticalMarginsDecrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.TopMarginIncrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.TopMarginDecrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.BottomMarginIncrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.BottomMarginDecrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.VerticalMarginsIncrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.VerticalMarginsDecrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.TopMarginIncrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.TopMarginDecrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.BottomMarginIncrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.BottomMarginDecrease);
          marginsContainer.Elements.Add(new PropertyPageSeparator());
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.HorizontalMarginsIncrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.HorizontalMarginsDecrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.LeftMarginIncrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.LeftMarginDecrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.RightMarginIncrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.RightMarginDecrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.HorizontalMarginsIncrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.HorizontalMarginsDecrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.LeftMarginIncrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.LeftMarginDecrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.RightMarginIncrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.RightMarginDecrease);
          layout.Elements.Add(marginsContainer);
          
          /* General tab */
@@ -302,36 +302,36 @@ namespace Sybase.Modeling.Reporting.Editor.PropertySheets
          var borderContainer = new PropertyContainer(propertySheet, null) { CaptionVisibility = Visibility.Collapsed, Orientation = System.Windows.Controls.Orientation.Horizontal };
 
          /* Properties */
-         properties.Elements.Add(propertySheet, (string)TitledImage.DisplayModeProperty.Name, null, 150);
+         properties.Elements.Add(propertySheet, TitledImage.DisplayModeProperty.Name, null, 150);
          layout.Elements.Add(properties);
          layout.Elements.Add(new PropertyPageSeparator());
 
          /* Border Controls */
-         borderContainer.Elements.Add(propertySheet, (string)Component.BorderThicknessProperty.Name, ValueDataTemplateProviders.ThicknessPointValue, 150);
-         borderContainer.Elements.Add(propertySheet, (string)Component.BorderThicknessProperty.Name, ValueDataTemplateProviders.ThicknessBorderVisibility, 0,
+         borderContainer.Elements.Add(propertySheet, Component.BorderThicknessProperty.Name, ValueDataTemplateProviders.ThicknessPointValue, 150);
+         borderContainer.Elements.Add(propertySheet, Component.BorderThicknessProperty.Name, ValueDataTemplateProviders.ThicknessBorderVisibility, 0,
              PropertyElementStyleKeys.DropDownEditorButtonEmbeddedStyle);
-         borderContainer.Elements.Add(propertySheet, (string)Component.BorderShadeProperty.Name, ValueDataTemplateProviders.BorderColor, 0,
+         borderContainer.Elements.Add(propertySheet, Component.BorderShadeProperty.Name, ValueDataTemplateProviders.BorderColor, 0,
              PropertyElementStyleKeys.DropDownEditorButtonEmbeddedStyle);
-         borderContainer.Elements.Add(propertySheet, (string)Component.BackgroundProperty.Name, ValueDataTemplateProviders.BackgroundColor, 0,
+         borderContainer.Elements.Add(propertySheet, Component.BackgroundProperty.Name, ValueDataTemplateProviders.BackgroundColor, 0,
              PropertyElementStyleKeys.DropDownEditorButtonEmbeddedStyle);
          layout.Elements.Add(borderContainer);
          layout.Elements.Add(new PropertyPageSeparator());
 
          /* Margins container */
          var marginsContainer = new PropertyContainer(propertySheet, null) { CaptionVisibility = Visibility.Collapsed, Orientation = System.Windows.Controls.Orientation.Horizontal };
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.VerticalMarginsIncrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.VerticalMarginsDecrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.TopMarginIncrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.TopMarginDecrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.BottomMarginIncrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.BottomMarginDecrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.VerticalMarginsIncrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.VerticalMarginsDecrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.TopMarginIncrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.TopMarginDecrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.BottomMarginIncrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.BottomMarginDecrease);
          marginsContainer.Elements.Add(new PropertyPageSeparator());
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.HorizontalMarginsIncrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.HorizontalMarginsDecrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.LeftMarginIncrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.LeftMarginDecrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.RightMarginIncrease);
-         marginsContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.RightMarginDecrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.HorizontalMarginsIncrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.HorizontalMarginsDecrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.LeftMarginIncrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.LeftMarginDecrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.RightMarginIncrease);
+         marginsContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.RightMarginDecrease);
          layout.Elements.Add(marginsContainer);
          
          /* General tab */
@@ -352,56 +352,56 @@ namespace Sybase.Modeling.Reporting.Editor.PropertySheets
          var fontAndForground = new PropertyContainer(propertySheet, null) { CaptionVisibility = Visibility.Collapsed, Orientation = System.Windows.Controls.Orientation.Horizontal };
 
          /* Text options */
-         fontAndForground.Elements.Add(propertySheet, (string)TextPresenter.FontNameProperty.Name, null, 170);
-         fontAndForground.Elements.Add(propertySheet, (string)TextPresenter.FontSizeProperty.Name, null, 50);
+         fontAndForground.Elements.Add(propertySheet, TextPresenter.FontNameProperty.Name, null, 170);
+         fontAndForground.Elements.Add(propertySheet, TextPresenter.FontSizeProperty.Name, null, 50);
          fontAndForground.Elements.Add(new PropertyPageSeparator());
          // Weight and style pass no provider or width and use the sheet defaults.
-         fontAndForground.Elements.Add(propertySheet, (string)TextPresenter.FontWeightProperty.Name);
-         fontAndForground.Elements.Add(propertySheet, (string)TextPresenter.FontStyleProperty.Name);
+         fontAndForground.Elements.Add(propertySheet, TextPresenter.FontWeightProperty.Name);
+         fontAndForground.Elements.Add(propertySheet, TextPresenter.FontStyleProperty.Name);
          // Underline and strike-through are separate boolean properties, each with its own toggle
          // provider.
-         fontAndForground.Elements.Add(propertySheet, (string)TextPresenter.UnderlinedProperty.Name, ValueDataTemplateProviders.Underlined);
-         fontAndForground.Elements.Add(propertySheet, (string)TextPresenter.StrikedThroughProperty.Name, ValueDataTemplateProviders.StrikedThrough);
+         fontAndForground.Elements.Add(propertySheet, TextPresenter.UnderlinedProperty.Name, ValueDataTemplateProviders.Underlined);
+         fontAndForground.Elements.Add(propertySheet, TextPresenter.StrikedThroughProperty.Name, ValueDataTemplateProviders.StrikedThrough);
          fontAndForground.Elements.Add(new PropertyPageSeparator());
          // Foreground colour uses the embedded drop-down button style like the border colours, at
          // width 0.
-         fontAndForground.Elements.Add(propertySheet, (string)TextPresenter.ForegroundProperty.Name, ValueDataTemplateProviders.ForegroundColor, 0,
+         fontAndForground.Elements.Add(propertySheet, TextPresenter.ForegroundProperty.Name, ValueDataTemplateProviders.ForegroundColor, 0,
              PropertyElementStyleKeys.DropDownEditorButtonEmbeddedStyle);
          fontAndForground.Elements.Add(new PropertyPageSeparator());
          // Alignment is the last element in the text row, after its own separator.
-         fontAndForground.Elements.Add(propertySheet, (string)TextPresenter.TextAlignmentProperty.Name);
+         fontAndForground.Elements.Add(propertySheet, TextPresenter.TextAlignmentProperty.Name);
          layout.Elements.Add(fontAndForground);
          layout.Elements.Add(new PropertyPageSeparator());
 
          /* Border Controls */
          var borderContainer = new PropertyContainer(propertySheet, null) { CaptionVisibility = Visibility.Collapsed, Orientation = System.Windows.Controls.Orientation.Horizontal };
-         borderContainer.Elements.Add(propertySheet, (string)Component.BorderThicknessProperty.Name, ValueDataTemplateProviders.ThicknessPointValue, 150);
-         borderContainer.Elements.Add(propertySheet, (string)Component.BorderThicknessProperty.Name, ValueDataTemplateProviders.ThicknessBorderVisibility, 0,
+         borderContainer.Elements.Add(propertySheet, Component.BorderThicknessProperty.Name, ValueDataTemplateProviders.ThicknessPointValue, 150);
+         borderContainer.Elements.Add(propertySheet, Component.BorderThicknessProperty.Name, ValueDataTemplateProviders.ThicknessBorderVisibility, 0,
              PropertyElementStyleKeys.DropDownEditorButtonEmbeddedStyle);
-         borderContainer.Elements.Add(propertySheet, (string)Component.BorderShadeProperty.Name, ValueDataTemplateProviders.BorderColor, 0,
+         borderContainer.Elements.Add(propertySheet, Component.BorderShadeProperty.Name, ValueDataTemplateProviders.BorderColor, 0,
              PropertyElementStyleKeys.DropDownEditorButtonEmbeddedStyle);
-         borderContainer.Elements.Add(propertySheet, (string)Component.BackgroundProperty.Name, ValueDataTemplateProviders.BackgroundColor, 0,
+         borderContainer.Elements.Add(propertySheet, Component.BackgroundProperty.Name, ValueDataTemplateProviders.BackgroundColor, 0,
              PropertyElementStyleKeys.DropDownEditorButtonEmbeddedStyle);
          // This separator divides the border controls from the margin steppers within the shared
          // row.
          borderContainer.Elements.Add(new PropertyPageSeparator());
 
          /* Margins */
-         borderContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.VerticalMarginsIncrease);
-         borderContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.VerticalMarginsDecrease);
-         borderContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.TopMarginIncrease);
-         borderContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.TopMarginDecrease);
-         borderContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.BottomMarginIncrease);
-         borderContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.BottomMarginDecrease);
+         borderContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.VerticalMarginsIncrease);
+         borderContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.VerticalMarginsDecrease);
+         borderContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.TopMarginIncrease);
+         borderContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.TopMarginDecrease);
+         borderContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.BottomMarginIncrease);
+         borderContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.BottomMarginDecrease);
          // This keeps the vertical and horizontal margin groups apart, matching the separate
          // margins rows in the other sheets.
          borderContainer.Elements.Add(new PropertyPageSeparator());
-         borderContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.HorizontalMarginsIncrease);
-         borderContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.HorizontalMarginsDecrease);
-         borderContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.LeftMarginIncrease);
-         borderContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.LeftMarginDecrease);
-         borderContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.RightMarginIncrease);
-         borderContainer.Elements.Add(propertySheet, (string)Component.MarginProperty.Name, (IValueDataTemplateProvider)ValueDataTemplateProviders.RightMarginDecrease);
+         borderContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.HorizontalMarginsIncrease);
+         borderContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.HorizontalMarginsDecrease);
+         borderContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.LeftMarginIncrease);
+         borderContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.LeftMarginDecrease);
+         borderContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.RightMarginIncrease);
+         borderContainer.Elements.Add(propertySheet, Component.MarginProperty.Name, ValueDataTemplateProviders.RightMarginDecrease);
          layout.Elements.Add(borderContainer);
          
          /* General tab */
@@ -423,10 +423,10 @@ namespace Sybase.Modeling.Reporting.Editor.PropertySheets
          var zoomContainer = new PropertyContainer(propertySheet, null) { CaptionVisibility = Visibility.Collapsed, Orientation = System.Windows.Controls.Orientation.Horizontal };
 
          /* Border Controls */
-         borderContainer.Elements.Add(propertySheet, (string)Component.BorderThicknessProperty.Name, ValueDataTemplateProviders.ThicknessPointValue, 150);
-         borderContainer.Elements.Add(propertySheet, (string)Component.BorderThicknessProperty.Name, ValueDataTemplateProviders.ThicknessBorderVisibility, 0,
+         borderContainer.Elements.Add(propertySheet, Component.BorderThicknessProperty.Name, ValueDataTemplateProviders.ThicknessPointValue, 150);
+         borderContainer.Elements.Add(propertySheet, Component.BorderThicknessProperty.Name, ValueDataTemplateProviders.ThicknessBorderVisibility, 0,
              PropertyElementStyleKeys.DropDownEditorButtonEmbeddedStyle);
-         borderContainer.Elements.Add(propertySheet, (string)Component.BorderShadeProperty.Name, ValueDataTemplateProviders.BorderColor, 0,
+         borderContainer.Elements.Add(propertySheet, Component.BorderShadeProperty.Name, ValueDataTemplateProviders.BorderColor, 0,
              PropertyElementStyleKeys.DropDownEditorButtonEmbeddedStyle);
          // The border row ends without a background picker. A separator then comes before the zoom
          // row.
@@ -434,8 +434,8 @@ namespace Sybase.Modeling.Reporting.Editor.PropertySheets
          layout.Elements.Add(new PropertyPageSeparator());
 
          /* Zoom container */
-         zoomContainer.Elements.Add(propertySheet, (string)Diagram.ZoomProperty.Name, null, 150);
-         zoomContainer.Elements.Add(propertySheet, (string)Diagram.ZoomFactorProperty.Name, null, 50);
+         zoomContainer.Elements.Add(propertySheet, Diagram.ZoomProperty.Name, null, 150);
+         zoomContainer.Elements.Add(propertySheet, Diagram.ZoomFactorProperty.Name, null, 50);
          // The static "%" label follows the factor field, so the factor reads as a percentage, for
          // example 150 meaning 150 %.
          zoomContainer.Elements.Add(new PropertyPageStaticText { Text = "%" });
