@@ -257,7 +257,7 @@ namespace Sybase.Modeling.Reporting.Html.Runtime.Generation
             CurrentContent.PushContentBuffer(false);
             // itemSpacing is shared state. It is set by the document and reset when the document
             // is left, so sections and stack panels inside reuse the document's spacing.
-            this.itemSpacing = ((ContainerComponent)documentCI.VirtualComponent).ItemSpacing;
+            this.itemSpacing = documentCI.VirtualComponent.ItemSpacing;
             return true;
         }
 
@@ -965,7 +965,7 @@ namespace Sybase.Modeling.Reporting.Html.Runtime.Generation
             {
                 if (this.htmlPresentation == null)
                 {
-                    this.htmlPresentation = FNExtensibleObjectImpl.QueryImplementation<HtmlPresentation>((FNExtensibleObject)this.Run.RootPresentation);
+                    this.htmlPresentation = FNExtensibleObjectImpl.QueryImplementation<HtmlPresentation>(Run.RootPresentation);
                 }
                 return this.htmlPresentation;
             }
@@ -1628,7 +1628,7 @@ namespace Sybase.Modeling.Reporting.Html.Runtime.Generation
                             // The original relative path is kept under resources/. Duplicate paths
                             // are added to the run once per reference.
                             string resourceRelativeRootPath = System.IO.Path.Combine("resources/", imagePath);
-                            Run.Add(resourceRelativeRootPath, new FileResource((string)null, resourceLocation, (string)null, (string)null, (Sybase.Core.Collections.IKeyValueCollection)null));
+                            Run.Add(resourceRelativeRootPath, new FileResource(null, resourceLocation, null, null, null));
                             replacement = match.Value.Replace(imagePath, System.IO.Path.Combine(relativeRootPath ?? "", resourceRelativeRootPath));
                         }
                     }

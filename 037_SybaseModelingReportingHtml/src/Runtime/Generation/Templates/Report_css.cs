@@ -24,7 +24,7 @@ namespace Sybase.Modeling.Reporting.Html.Runtime.Generation.Templates {
 
                     // Values is cast to Dictionary<string, object>; any other type throws
                     // InvalidCastException.
-                    foreach (KeyValuePair<string, object> value in (Dictionary<string, object>)style.Values) {
+                    foreach (KeyValuePair<string, object> value in style.Values) {
                         declarations = context.GetCssDeclarations(value);
                         if (!string.IsNullOrEmpty(declarations)) {
                             // A single value can yield several declarations separated by newlines.
