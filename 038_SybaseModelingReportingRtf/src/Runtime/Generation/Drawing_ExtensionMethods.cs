@@ -12,7 +12,7 @@ namespace Sybase.Modeling.Reporting.Rtf.Runtime.Generation
 		internal static Color ToColor(this Shade @this)
 		{
 			// Cast to object skips any overloaded == on Shade.
-			if ((object)@this == null)
+			if (@this == null)
 			{
 				throw new System.NullReferenceException();
 			}
