@@ -760,7 +760,7 @@ namespace Sybase.Modeling.Reporting.Xps.Runtime.Generation
         // paragraph. Otherwise each text presenter gets a new paragraph of its own.
         var paragraph = (blockColl == null) ? this.currentBlockCollectionStack.Peek().Item2 as Paragraph : null;
         if (paragraph == null) {
-          paragraph = new Paragraph() as Paragraph;
+          paragraph = new Paragraph();
           blockColl.Add(paragraph);
           }
 
