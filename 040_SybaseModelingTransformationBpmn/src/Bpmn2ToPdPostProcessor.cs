@@ -208,7 +208,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2
             // iterated, which is harmless because it has none.
             if (defaultPackageD != null && pdFolder.AllDiagrams.Count > 1 && defaultPackageD.Symbols.Count == 0)
             {
-                _diagrams.Remove(defaultPackageD as PdC.BaseObject);
+                _diagrams.Remove(defaultPackageD);
                 defaultPackageD.delete();
             }
 
@@ -241,7 +241,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2
                     // The key pairs the subprocess object with the diagram of this symbol.
                     // Children are moved only into a subprocess symbol on the same diagram they
                     // were collected from.
-                    KeyValuePair<PdC.BaseObject, PdC.BaseDiagram> subPair = new KeyValuePair<PdC.BaseObject, PdC.BaseDiagram>(subSymbol.Object as PdC.BaseObject, parentD);
+                    KeyValuePair<PdC.BaseObject, PdC.BaseDiagram> subPair = new KeyValuePair<PdC.BaseObject, PdC.BaseDiagram>(subSymbol.Object, parentD);
                     List<PdC.BaseSymbol> children = null;
                     // reset composite view option.
                     bool subComposite = subSymbol.CompositeView;
@@ -257,7 +257,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2
                             // Removing with false detaches the child from the diagram's top level
                             // without deleting it, so it survives once it is added to SubSymbols
                             // above.
-                            parentD.Symbols.Remove(child as PdC.BaseObject, false);
+                            parentD.Symbols.Remove(child, false);
                         }
                     }
 
@@ -492,7 +492,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2
             // if event has no flow, means we should create the flow from the event because of pool/event issue.
             if (evt != null && evt.FlowEventHandlers.Count == 0)
             {
-                PdC.BaseObject attachedTo = evt.GetExtendedAttribute("AttachedTo", (short)1) as PdC.BaseObject;
+                PdC.BaseObject attachedTo = evt.GetExtendedAttribute("AttachedTo", 1) as PdC.BaseObject;
                 if (attachedTo != null)
                 {
                     // when proces has shortcuts, will cause issue.
@@ -539,7 +539,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2
 
                                             if (diagram != null)
                                             {
-                                                PdC.BaseSymbol newSym = diagram.AttachObject(handlerProc as PdC.BaseObject) as PdC.BaseSymbol;
+                                                PdC.BaseSymbol newSym = diagram.AttachObject(handlerProc) as PdC.BaseSymbol;
                                                 newSym.Position.X = objSym.Position.X;
                                                 // The handler symbol keeps the source's X and is
                                                 // placed above it by half the source height plus
@@ -547,7 +547,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2
                                                 // at Y 1000, height 400, and a new symbol of height
                                                 // 300, Y becomes 1000 - 200 - 600 = 200.
                                                 newSym.Position.Y = objSym.Position.Y - objSym.Height / 2 - newSym.Height * 2;
-                                                diagram.AttachLinkObject(edgeHandlerFlow as PdC.BaseObject, symbol, newSym as PdC.BaseObject);
+                                                diagram.AttachLinkObject(edgeHandlerFlow, symbol, newSym);
                                             }
                                         }
                                     }
@@ -812,7 +812,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2
                         PdC.BaseSymbol symbol = param as PdC.BaseSymbol;
                         if (symbol != null && symbol.diagram == pdLinkSymbol.diagram)
                         {
-                            pdLinkSymbol.SourceSymbol = symbol as PdC.BaseObject;
+                            pdLinkSymbol.SourceSymbol = symbol;
                             break;
                         }
                     }
@@ -824,7 +824,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2
                         PdC.BaseSymbol symbol2 = param2 as PdC.BaseSymbol;
                         if (symbol2 != null && symbol2.diagram == pdLinkSymbol.diagram)
                         {
-                            pdLinkSymbol.DestinationSymbol = symbol2 as PdC.BaseObject;
+                            pdLinkSymbol.DestinationSymbol = symbol2;
                             break;
                         }
                     }
@@ -841,7 +841,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2
                 if (extendObj != null && extendObj.Stereotype == "Data Store Reference")
                 {
                     // find the data store resource for the first sheap.
-                    PdB.Resource dataStoreResource = extendObj.GetExtendedAttribute("ExtendedMetadata.DataStore", (short)1)
+                    PdB.Resource dataStoreResource = extendObj.GetExtendedAttribute("ExtendedMetadata.DataStore", 1)
                                                         as PdB.Resource;
                     if (dataStoreResource != null)
                     {
@@ -859,7 +859,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2
                                 diagram.InitializeSymbol(objSym);
 
                                 List<PdC.BaseSymbol> swimLaneList = null;
-                                if (_swimlaneSymbols.TryGetValue((PdC.BaseDiagram)diagram, out swimLaneList))
+                                if (_swimlaneSymbols.TryGetValue(diagram, out swimLaneList))
                                 {
                                     PdC.BaseSymbol symbol = objSym as PdC.BaseSymbol;
                                     if (symbol != null && symbol.Parent == diagram)

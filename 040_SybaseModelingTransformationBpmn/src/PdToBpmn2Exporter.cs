@@ -297,7 +297,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2
                     // Create GARMENO adapter that creates the model in memory
                     using (IDomainAdapter garmeNoDomainAdapter = DomainAdapterRegistry.Instance.CreateAdapter(Consts.GARMENO_MONIKER))
                     {
-                        garmeNoDomainAdapter.Initialize(null, (IDomainExtensionProvider)generator, namedArgs);
+                        garmeNoDomainAdapter.Initialize(null, generator, namedArgs);
 
                         // Create PD adapter that reads a PD model into the in-memory model
                         using (DomainAdapter pdDomainAdapter = DomainAdapterRegistry.Instance.CreateAdapter(Consts.PD_MONIKER) as DomainAdapter)
@@ -309,7 +309,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2
 
                             pdDomainAdapter.Application = this._pdApplication;
                             
-                            pdDomainAdapter.Initialize(Consts.PD.BPM_MODULE_NAME, (IDomainExtensionProvider)generator, new Dictionary<string, object>());
+                            pdDomainAdapter.Initialize(Consts.PD.BPM_MODULE_NAME, generator, new Dictionary<string, object>());
 
                             var modelReader = 
                                 pdDomainAdapter.CreateModelReader(this._pdModel);

@@ -325,7 +325,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2
 				var symbol = sym.Parent as ObjectSymbol;
 				if(symbol is SwimlaneSymbol)
 				{
-					return diagram.Parent as BaseObject;
+					return diagram.Parent;
 				}
 				else
 				{
@@ -338,7 +338,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2
 				return linkSymbol.Object;
 			}
 
-			return diagram.Parent as BaseObject;
+			return diagram.Parent;
 		}
 
 		/// <summary>
@@ -412,8 +412,8 @@ namespace Sybase.Modeling.Transformation.Bpmn2
 				if (iPtCount >= 2)
 				{
 					var srcSimbol = symFlow.SourceSymbol as BaseSymbol;
-					APoint ptIn = symFlow.ListOfPoints.Item(0) as APoint;
-					APoint ptOut = symFlow.ListOfPoints.Item(1) as APoint;
+					APoint ptIn = symFlow.ListOfPoints.Item(0);
+					APoint ptOut = symFlow.ListOfPoints.Item(1);
 
 					var pCross = GetEdgePoint(srcSimbol, ptIn, ptOut);
 					if (pCross != null)
@@ -421,19 +421,19 @@ namespace Sybase.Modeling.Transformation.Bpmn2
 						// The point is removed and then inserted at index 0 so that the segment
 						// end is replaced in place.
 						symFlow.ListOfPoints.Remove(0);
-						symFlow.ListOfPoints.Insert(0, pCross as PdBPM.APoint);
+						symFlow.ListOfPoints.Insert(0, pCross);
 					}
 
 					var destSymbol = symFlow.DestinationSymbol as BaseSymbol;
-					ptIn = symFlow.ListOfPoints.Item(iPtCount - 1) as APoint;
-					ptOut = symFlow.ListOfPoints.Item(iPtCount - 2) as APoint;
+					ptIn = symFlow.ListOfPoints.Item(iPtCount - 1);
+					ptOut = symFlow.ListOfPoints.Item(iPtCount - 2);
 
 					var ptCross = GetEdgePoint(destSymbol, ptIn, ptOut);
 
 					if (ptCross != null)
 					{
 						symFlow.ListOfPoints.Remove(iPtCount - 1);
-						symFlow.ListOfPoints.Add(ptCross as PdBPM.APoint);
+						symFlow.ListOfPoints.Add(ptCross);
 					}
 				}
 			}
@@ -637,8 +637,8 @@ namespace Sybase.Modeling.Transformation.Bpmn2
 			{
 				foreach (BusinessProcessDiagram diagram in (pdmodel as Model).BusinessProcessDiagrams)
 				{
-					var rect = diagram.GetUsedRectangle() as ARect;
-					ChangeDiagramSymbolPosition(diagram as BaseDiagram, rect);
+					var rect = diagram.GetUsedRectangle();
+					ChangeDiagramSymbolPosition(diagram, rect);
 				}
 			}
 
@@ -650,8 +650,8 @@ namespace Sybase.Modeling.Transformation.Bpmn2
 					{
 						foreach (BusinessProcessDiagram diagram in obj.GetCollection(PROPNAME_BP_DIAGRAMS))
 						{
-							var rect = diagram.GetUsedRectangle() as ARect;
-							ChangeDiagramSymbolPosition(diagram as BaseDiagram, rect);
+							var rect = diagram.GetUsedRectangle();
+							ChangeDiagramSymbolPosition(diagram, rect);
 						}
 					}
 
@@ -813,7 +813,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2
 					var noteSymbol = noteLinkSymbol.DestinationSymbol as NoteSymbol;
 					if (noteSymbol != null)
 					{
-						var parent = GetParentObject(diagram, noteSymbol as BaseSymbol);
+						var parent = GetParentObject(diagram, noteSymbol);
 						if (parent != null)
 						{
 							var extObj = parent.CreateExtendedObject();
@@ -846,7 +846,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2
 									var extLinkSym = diagram.AttachObject(extLink as PdBPM.BaseObject) as PdCommon.ExtendedLinkSymbol;
 									extLinkSym.ListOfPoints = noteLinkSymbol.ListOfPoints;
 									extLinkSym.SourceSymbol = noteLinkSymbol.SourceSymbol;
-									extLinkSym.DestinationSymbol = extObjSym as BaseObject;
+									extLinkSym.DestinationSymbol = extObjSym;
 								}
 							}
 						}
@@ -855,7 +855,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2
 				else if (symbol is ExtendedDependencySymbol)
 				{
 					var extDepSymbol = symbol as ExtendedDependencySymbol;
-					var parent = GetParentObject(diagram, extDepSymbol as BaseSymbol);
+					var parent = GetParentObject(diagram, extDepSymbol);
 					if (parent != null)
 					{
 						var extLink = (parent as BaseFolder).CreateExtendedLink(((ObjectSymbol)extDepSymbol.SourceSymbol).Object, ((ObjectSymbol)extDepSymbol.DestinationSymbol).Object);
@@ -872,7 +872,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2
 				else if (symbol is RoundRectangleSymbol)
 				{
 					var groupSymbol = symbol as RoundRectangleSymbol;
-					var parent = GetParentObject(diagram, groupSymbol as BaseSymbol);
+					var parent = GetParentObject(diagram, groupSymbol);
 					if (parent != null)
 					{
 						var extObj = parent.CreateExtendedObject();
@@ -905,7 +905,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2
 					var groupSymbol = symbol as RoundRectangleSymbol;
 					if (!convertedList.Contains(groupSymbol))
 					{
-						var parent = GetParentObject(diagram, groupSymbol as BaseSymbol);
+						var parent = GetParentObject(diagram, groupSymbol);
 						if (parent != null)
 						{
 							var extObj = parent.CreateExtendedObject();
@@ -1054,7 +1054,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2
 									foreach (PdBPM.Process createdActivity in process.Implement)
 									{
 										if(createdActivity != null)
-											createdActivity.Implementer = createdProcess as PdBPM.BaseObject;
+											createdActivity.Implementer = createdProcess;
 									}
 
 									process.Stereotype = STEREOTYPE_CALLACTIVITY;
@@ -1092,20 +1092,20 @@ namespace Sybase.Modeling.Transformation.Bpmn2
 					VerifyExtendedBpmn2Metadata();
 
 					// create extend object & extend LinkItem
-					CreateExtendObjectOrLink(m as BaseFolder);
+					CreateExtendObjectOrLink(m);
 					
 					// create Data Store references
 					CreateDataStoreReferences(m);
 
-					CreateCallActivity(m as BaseFolder);
+					CreateCallActivity(m);
 
 					//fix message flow parent
-					FixMessageFlowParent(m as BaseFolder);
+					FixMessageFlowParent(m);
 
 					// change symbol position 
-					FixSymbolPosition(m as BaseFolder);
+					FixSymbolPosition(m);
 
-					FixFlowExtremitiesPosition(m as BaseFolder);
+					FixFlowExtremitiesPosition(m);
 
 					result = true;
 					DiagnosticsHelper.Trace("End pre process.");
@@ -1191,7 +1191,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2
 
 												inFlowDup = DuplicateResourceFlow(proFolder, inFlow, pro, ds);
 												duplicatedFlows.Add(inFlow, inFlowDup);
-												referencesToRemove.Add(inFlow as BaseObject);
+												referencesToRemove.Add(inFlow);
 											}
 
 											if (ds == null && dsSymbol == null && inFlowDup != null)
@@ -1225,7 +1225,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2
 				referenceId.delete();
 			}
 
-			UpdateResourceFlowExtremities(pdModel as BaseFolder);
+			UpdateResourceFlowExtremities(pdModel);
 		}
 
 		/// <summary>
@@ -1245,7 +1245,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2
 							flow.Resource.IsKindOf(CLASSID_RESOURCE) && flow.Stereotype == STEREOTYPE_DATAASSOCIATION &&
 							flow.Symbols.Count <= 0)
 						{
-							var proc = flow.Process as BaseObject;
+							var proc = flow.Process;
 							var procFolder = proc.Folder as BaseFolder;
 							if (procFolder != null)
 							{

@@ -23,7 +23,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2.Utils
             // Objects that are not ExtensibleObject never match. The stereotype comparison is
             // ordinal and case-sensitive.
             PdCommon.ExtensibleObject thisObj = @this as PdCommon.ExtensibleObject;
-            return (thisObj != null && @this.IsKindOf(classKind) && ((thisObj as PdCommon.ExtensibleObject).Stereotype.Equals(stereotype)));
+            return (thisObj != null && @this.IsKindOf(classKind) && (thisObj.Stereotype.Equals(stereotype)));
         }
 
         // Stereotype check
@@ -211,7 +211,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2.Utils
                 PdCommon.BaseObject baseObj = objSymbol.Object;
                 if (baseObj != null)
                 {
-                    String className = (baseObj.MetaClass as PdCommon.MetaClass).PublicName;
+                    String className = baseObj.MetaClass.PublicName;
                     String symbolContent = @this.GetAttributeText(Consts.PD.SYMBOL_CONTENT);
                     String optionContent = className + "." + option;
                     // Attatch option name and value
