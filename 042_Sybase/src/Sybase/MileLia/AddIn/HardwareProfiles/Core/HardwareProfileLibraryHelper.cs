@@ -70,7 +70,7 @@ namespace Sybase.MileLia.AddIn.HardwareProfiles.Core
                     {
                         helper.SetPdExtendedAttributeText(pdAttributeName, libFileName, "");
 
-                        return pdLibrary as PdCommon.BaseObject;
+                        return pdLibrary;
                     }
                 }
             }

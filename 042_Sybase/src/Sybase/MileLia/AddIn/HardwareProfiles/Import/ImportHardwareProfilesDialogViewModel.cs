@@ -319,7 +319,7 @@ namespace Sybase.MileLia.AddIn.HardwareProfiles.Import
 
                 // totalFilesSize is 0 when every file is empty, which makes this NaN. For an empty
                 // file in a non-empty set it is 0.
-                double filePercentage = (double)item.FileSize / (double)totalFilesSize;
+                double filePercentage = item.FileSize / (double)totalFilesSize;
                 // Baseline for this file, so per-row progress is added to it rather than
                 // accumulated.
                 double progressCopy = this._progress;
