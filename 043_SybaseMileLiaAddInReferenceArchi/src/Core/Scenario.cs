@@ -367,7 +367,7 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Core
                 pdModels.Add(pdModel);
             PdCommon.ObjectBag pdTables = LogicalServerRequirement.ScenarioCollection(pdObject, PDMeta.BulkLoadTablesCollection);
             foreach (SourceTable table in BulkLoadTables)
-                pdTables.Add(table.PDTable as BaseObject);
+                pdTables.Add(table.PDTable);
             PdCommon.ObjectBag pdQueries = LogicalServerRequirement.ScenarioCollection(pdObject, PDMeta.QueryRequirementsCollection);
             foreach (QueryType query in QueryRequirements)
                 query.ExportTo(pdQueries.CreateNew(QueryType.PDMeta.Kind));

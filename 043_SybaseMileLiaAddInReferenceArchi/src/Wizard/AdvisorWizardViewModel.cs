@@ -541,7 +541,7 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Wizard
 		public void AddDataModel(DataModelViewModel dataModel)
 		{
 			_dataModels.Add(dataModel);
-			_scenario.DataModels.Add(dataModel.PDModel as PdCommon.BaseObject);
+			_scenario.DataModels.Add(dataModel.PDModel);
 			RaisePropertyChanged(SAProperty.DataModels);
 			RaisePropertyChanged(SAProperty.IsNextEnabled);
 			RaisePropertyChanged(SAProperty.SupportLogicalServerRequirements);
@@ -550,7 +550,7 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Wizard
 		public void RemoveDataModel(DataModelViewModel dataModel)
 		{
 			_dataModels.Remove(dataModel);
-			_scenario.DataModels.Remove(dataModel.PDModel as PdCommon.BaseObject);
+			_scenario.DataModels.Remove(dataModel.PDModel);
 			RaisePropertyChanged(SAProperty.DataModels);
 			RaisePropertyChanged(SAProperty.IsNextEnabled);
 			RaisePropertyChanged(SAProperty.SupportLogicalServerRequirements);
@@ -619,7 +619,7 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Wizard
 			{
 				foreach (DataModelViewModel i in _dataModels)
 				{
-					bag.Objects.Add(i.PDModel as PdCommon.BaseObject);
+					bag.Objects.Add(i.PDModel);
 				}
 
 				excludeBag = (_pdModel as PdCommon.BaseModel).CreateSelection() as PdCommon.ObjectSelection;
@@ -744,7 +744,7 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Wizard
 						IQVersionHelper.IsSupportedDatabase(dbms) == false ||
 						(currentDbms != "" && dbms.Code != currentDbms))
 					{
-						pdExcludeBag.Add(model as PdCommon.BaseObject);
+						pdExcludeBag.Add(model);
 					}
 				}
 			}
@@ -825,7 +825,7 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Wizard
 					}
 				}
 				selectedDataModels.Add(i);
-				selectedPDModels.Add(i.PDModel as PdCommon.BaseObject);
+				selectedPDModels.Add(i.PDModel);
 				foreach (SourceTable j in refTables)
 				{
 					_scenario.RemoveBulkLoadTable(j);
@@ -1569,7 +1569,7 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Wizard
 			{
 				foreach (SourceTable i in _scenario.BulkLoadTables)
 				{
-					pdSelection.Objects.Add(i.PDTable as PdCommon.BaseObject);
+					pdSelection.Objects.Add(i.PDTable);
 				}
 
 				try
@@ -1592,7 +1592,7 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Wizard
 				}
 				catch (System.Exception ) {}
 
-                pdSelection.ShowAdvancedObjMultiSelection(_dataModels[0].PDModel as PdCommon.BaseObject, Sybase.MileLia.Consts.Table, "",  null);
+                pdSelection.ShowAdvancedObjMultiSelection(_dataModels[0].PDModel, Sybase.MileLia.Consts.Table, "",  null);
 				System.Text.StringBuilder invalidTables = new System.Text.StringBuilder();
 				foreach (PdCommon.BaseObject i in pdSelection.Objects)
 				{

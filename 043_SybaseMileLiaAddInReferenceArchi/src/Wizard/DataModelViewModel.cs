@@ -51,7 +51,7 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Wizard
         {
             // The uint year count is cast to int. Values above int.MaxValue would wrap to
             // negative.
-            RecursivlySetTableEstimatedRows(PDModel as BaseObject, (int) years);
+            RecursivlySetTableEstimatedRows(PDModel, (int) years);
             string sizeUnitUsed;
             // The estimate is always stored in gigabytes. The unit the model reports in
             // sizeUnitUsed is ignored.
@@ -151,7 +151,7 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Wizard
             _tables.Clear();
             // The cast yields null if the model is not a BaseFolder, and AddTables would then
             // throw.
-            AddTables(PDModel as BaseFolder, _tables);
+            AddTables(PDModel, _tables);
 
             _detailsDialog.ShowInTaskbar = false;
             _detailsDialog.WindowStartupLocation = WindowStartupLocation.CenterOwner;
