@@ -438,7 +438,7 @@ namespace Sybase.MileLia.BusinessObjects.AddIn.Launcher
                             newBO = BoHelper.CreateDimensionDetail(dimove, attr.Name, ref boAttribute);
                             if (newBO == BoHelper.CreateObjectStatus.Success)
                             {
-                                AddPD2BOMatch("DimensionAttribute", attr as PdCommon.NamedObject, boAttribute.Id.ToString());
+                                AddPD2BOMatch("DimensionAttribute", attr, boAttribute.Id.ToString());
                                 boAttribute.Description = attr.Comment;
                                 boAttribute.Select = attr.MappedTo;
                                 // An attribute with no mapping gets the constant "1". The type set
@@ -451,7 +451,7 @@ namespace Sybase.MileLia.BusinessObjects.AddIn.Launcher
                                 }
                                 SetObjectTableList(boAttribute, attr.SourceMaps);
 
-                                boAttribute.Type = GetMappedToBODataType(attr as PdCommon.NamedObject);
+                                boAttribute.Type = GetMappedToBODataType(attr);
 
                                 BoHelper.ParseObject(boAttribute, attr.ShortDescription);
                             }
@@ -1637,10 +1637,10 @@ namespace Sybase.MileLia.BusinessObjects.AddIn.Launcher
 
             if (oMeasure != null)
             {
-                AddPD2BOMatch("Measure", pdMeasure as PdCommon.NamedObject, oMeasure.Id.ToString());
+                AddPD2BOMatch("Measure", pdMeasure, oMeasure.Id.ToString());
                 oMeasure.Qualification = DsObjectQualification.dsMeasureObject;
                 oMeasure.Type = DsObjectType.dsNumericObject;
-                oMeasure.AggregateFunction = BoHelper.GetAggregate(pdMeasure as PdCommon.NamedObject);
+                oMeasure.AggregateFunction = BoHelper.GetAggregate(pdMeasure);
 
                 if (pdMeasure.Formula == false)
                     oMeasure.Select = pdMeasure.AggregateFunction + "(" + pdMeasure.MappedTo + ")";
@@ -1710,7 +1710,7 @@ namespace Sybase.MileLia.BusinessObjects.AddIn.Launcher
 
             // Create Count Measure
             Designer.Object boCountMeasure = BoHelper.CreateMeasure(boClass, pdFactTable);
-            AddPD2BOMatch("Measure.Count", pdFactTable as PdCommon.NamedObject, boCountMeasure.Id.ToString());
+            AddPD2BOMatch("Measure.Count", pdFactTable, boCountMeasure.Id.ToString());
 
             // Create a BO measure for all numeric columns
             List<PdPDM.BaseColumn> intColumns = new List<PdPDM.BaseColumn>();
@@ -1737,7 +1737,7 @@ namespace Sybase.MileLia.BusinessObjects.AddIn.Launcher
             foreach (PdPDM.BaseColumn pdColumn in intColumns)
             {
                 Designer.Object boSumMeasure = BoHelper.CreateMeasure(boClass, pdColumn, DsObjectAggregate.dsAggregateBySumObject);
-                AddPD2BOMatch("Measure.Sum", pdColumn as PdCommon.NamedObject, boSumMeasure.Id.ToString());
+                AddPD2BOMatch("Measure.Sum", pdColumn, boSumMeasure.Id.ToString());
             }
         }
 
@@ -1986,7 +1986,7 @@ namespace Sybase.MileLia.BusinessObjects.AddIn.Launcher
                 {
                     // register new ObjectTable
                     DFTableMap.Add(boTable.Name, pdTable);
-                    AddPD2BOMatch("Table", pdTable as PdCommon.NamedObject, boTable.Id.ToString());
+                    AddPD2BOMatch("Table", pdTable, boTable.Id.ToString());
                     return BoHelper.CreateObjectStatus.Success;
                 }
             }
@@ -2045,7 +2045,7 @@ namespace Sybase.MileLia.BusinessObjects.AddIn.Launcher
         private Designer.Column AddDFTableColumn(Designer.Table table, PdPDM.BaseColumn pdColumn)
         {
             Designer.Column boColumn = BoHelper.CreateColumn(table, pdColumn);            
-            AddPD2BOMatch("Column", pdColumn as PdCommon.NamedObject, boColumn.Name);
+            AddPD2BOMatch("Column", pdColumn, boColumn.Name);
 
             return boColumn;
         }

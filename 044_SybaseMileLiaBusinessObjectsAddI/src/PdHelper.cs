@@ -144,7 +144,7 @@ namespace Sybase.MileLia.BusinessObjects.AddIn.Launcher
                     {
                         foreach (object obj1 in pdAttributeMapping.SourceFeatures)
                         {
-                            object obj2 = obj1 as object;
+                            object obj2 = obj1;
                             PdPDM.BaseColumn pdSourceColumn = obj2 as PdPDM.BaseColumn;
                             if (pdSourceColumn != null)
                             {

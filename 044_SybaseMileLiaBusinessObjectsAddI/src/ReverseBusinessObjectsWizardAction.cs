@@ -313,7 +313,7 @@ namespace Sybase.MileLia.BusinessObjects.AddIn.Launcher
             var tbIds = universe.Tables.Cast<Designer.Table>();
             foreach (BaseTable pdTable in PD2BOActiveModel.BaseTables)
             {
-                var uri = PD2BOHistory.GetExternalURI(pdTable as PdCommon.NamedObject);
+                var uri = PD2BOHistory.GetExternalURI(pdTable);
                 // This keeps only the numeric id captured from the external URI. A table whose URI
                 // lacks the pattern keeps its whole URI, which matches no universe table id.
                 var stableid = urifinder.Replace(uri, "$1");
@@ -359,7 +359,7 @@ namespace Sybase.MileLia.BusinessObjects.AddIn.Launcher
             var ref_ = PD2BOActiveModel.References.CreateNew(0) as Reference;
             // The join is registered before its end tables are resolved. A later call with the
             // same Id then returns this reference even if its tables turn out invalid.
-            PD2BOGeneratedReferences.Add(boJoin.Id, ref_ as PdCommon.NamedLinkObject);
+            PD2BOGeneratedReferences.Add(boJoin.Id, ref_);
 
             var parentTable = createPDTable(boJoin.FirstTable);
             var childTable = createPDTable(boJoin.SecondTable);
@@ -374,7 +374,7 @@ namespace Sybase.MileLia.BusinessObjects.AddIn.Launcher
             else
                 pdApplication.Output("createPDReference::Invalid reference: " + boJoin.Expression);
 
-            return ref_ as PdCommon.NamedLinkObject;
+            return ref_;
         }
 
         private BaseTable createPDTable(Designer.Table boTable)
