@@ -189,7 +189,7 @@ namespace Sybase.MileLia.Core.UIModel
                     {
                         // Entries are stored relative to the model root directory, so archive
                         // names match the relative names passed to GetModelFileStream.
-                        this.compressedCommandModel = new CustomArchiveFile(compressedPath, this.expandedModelRootDirectory, (CustomArchiveFormatter)null);
+                        this.compressedCommandModel = new CustomArchiveFile(compressedPath, this.expandedModelRootDirectory, null);
                         foreach (var subDirectoryName in System.IO.Directory.GetDirectories(this.expandedModelRootDirectory))
                             this.compressedCommandModel.AddDirectory(subDirectoryName);
                         foreach (var filename in System.IO.Directory.GetFiles(this.expandedModelRootDirectory))
@@ -223,7 +223,7 @@ namespace Sybase.MileLia.Core.UIModel
                 Local.Trace("Reading from archive file : " + compressedPath);
                 // The archive stays open in this field after reading, because GetModelFileStream
                 // serves later file requests from it.
-                this.compressedCommandModel = CustomArchiveFile.Read(compressedPath, (CustomArchiveFormatter)null);
+                this.compressedCommandModel = CustomArchiveFile.Read(compressedPath, null);
                 var reader = new UIModelReader(this);
                 var sr = this.compressedCommandModel[CommandModelFilename].UncompressedReadStream;
                 reader.Read(this, sr);
@@ -369,7 +369,7 @@ namespace Sybase.MileLia.Core.UIModel
         protected object CreateModule(object container, string qualifiedName, Guid moduleId, string modulePubName,
             string moduleCode, string moduleName, string moduleDLL)
         {
-            IUIModelFactory mf = this as IUIModelFactory;
+            IUIModelFactory mf = this;
             if (mf == null)
                 return null;
             return mf.CreateModule(container, qualifiedName, moduleId, modulePubName, moduleCode, moduleName,
@@ -694,7 +694,7 @@ namespace Sybase.MileLia.Core.UIModel
             string ctxtCode, string ctxtClass, string ctxtDependsOn, string ctxtDependencyOf,
             string localizedName, string guidListString, string editorID)
         {
-            IUIModelFactory cmdFactory = this as IUIModelFactory;
+            IUIModelFactory cmdFactory = this;
             if (cmdFactory == null)
                 return null;
             return cmdFactory.CreateContext(container, qualifiedName, ctxtCode, ctxtClass, ctxtDependsOn,
@@ -712,7 +712,7 @@ namespace Sybase.MileLia.Core.UIModel
             var itemAsUIModelCollectionItem = item as UIModelCollectionItem;
             // Moving within the same parent puts the item first. Its weight is halved below the
             // previous first item, for example first weight 20 gives 10.
-            if ((object)parentMustNotBeNull == (object)newParentAsCollection)
+            if (parentMustNotBeNull == newParentAsCollection)
             {
                 var firstItem = parentMustNotBeNull.children.FirstOrDefault();
                 parentMustNotBeNull.children.Insert(0, item);
@@ -733,11 +733,11 @@ namespace Sybase.MileLia.Core.UIModel
                     // registered under that new key. Add throws if the key is already used.
                     IUIModelCommandProperties oldCommand;
                     if (this.commands.TryGetValue(itemAsUIModelCollectionItem.qualifiedName, out oldCommand) &&
-                      (object)oldCommand == (object)item)
+                      oldCommand == item)
                         this.commands.Remove(itemAsUIModelCollectionItem.qualifiedName);
                     IUIModelCollection oldGroup;
                     bool isGroup = this.groups.TryGetValue(itemAsUIModelCollectionItem.qualifiedName, out oldGroup) &&
-                      (object)oldGroup == (object)item;
+                      oldGroup == item;
                     if (isGroup)
                         this.groups.Remove(itemAsUIModelCollectionItem.qualifiedName);
                     itemAsUIModelCollectionItem.qualifiedName = newParentAsCollection.qualifiedName + "." +
@@ -869,7 +869,7 @@ namespace Sybase.MileLia.Core.UIModel
                             if (collection != null)
                             {
                                 // If we add a command, we don't want to actually copy it, but to add a copied version in container LOCALLY...
-                                var localCommandInstance = ((IUIModelCollectionItem)aSpecificInstance).Duplicate(collection as IUIModelCollection) as IUIModelCommandInstance;
+                                var localCommandInstance = aSpecificInstance.Duplicate(collection as IUIModelCollection) as IUIModelCommandInstance;
                                 if (localCommandInstance != null)
                                 {
                                     collection.children.Add(localCommandInstance);

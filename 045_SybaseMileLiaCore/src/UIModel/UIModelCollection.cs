@@ -571,11 +571,11 @@ namespace Sybase.MileLia.Core.UIModel
             if (position == -1)
             {
                 (Item as UIModelCollectionItem).weight = target.children.Count == 0 ? 10 : target.children.Last().Weight + 10;
-                target.children.Add((IUIModelCollectionItem)Item);
+                target.children.Add(Item);
             }
             else if (position == 0)
             {
-                target.children.Insert(position, (IUIModelCollectionItem)Item);
+                target.children.Insert(position, Item);
                 if (target.children.Count == 1)
                 {
                     (Item as UIModelCollectionItem).weight = 10;
@@ -587,7 +587,7 @@ namespace Sybase.MileLia.Core.UIModel
             }
             else
             {
-                target.children.Insert(position, (IUIModelCollectionItem)Item);
+                target.children.Insert(position, Item);
                 double previousWeight = target.children[position - 1].Weight;
                 if (position == target.children.Count - 1)
                 {
@@ -1044,7 +1044,7 @@ namespace Sybase.MileLia.Core.UIModel
                                     newItem.Weight = targetWeight;
                                     action.Item = null;
                                     origCollectionMap.Add(newItem.QualifiedName, newItem);
-                                    (CompleteGlobalUIModel.Instance as CompleteGlobalUIModel).IncreaseMenuNameCounter();
+                                    CompleteGlobalUIModel.Instance.IncreaseMenuNameCounter();
                                 }
                             }
                         }

@@ -143,7 +143,7 @@ namespace Sybase.MileLia.Core.UIModel {
     public virtual IUIModelCommandDefinition Definition {
       get {
         if (definition == null) {
-          IUserInterfaceModel uiModel = (CompleteGlobalUIModel.Instance as IUserInterfaceModel);
+          IUserInterfaceModel uiModel = CompleteGlobalUIModel.Instance;
           if (uiModel != null) {
             definition = uiModel.GetCommand(Name);
 
