@@ -282,7 +282,7 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
             string name = dradarelAttr.getName();
             _dimAttr.SetNameAndCode(name, name, true);
 
-            Descriptions descriptions = ((dramevel.ndb.studio.repository.model.resource.EcoreIDObjectWithDescription)dradarelAttr).getDescriptions();
+            Descriptions descriptions = dradarelAttr.getDescriptions();
             if (descriptions != null)
                 _dimAttr.Comment = descriptions.getDefaultDescription();
 
@@ -290,10 +290,10 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
             // The drill-down flag is the inverse of the display-attribute flag.
             _dimAttr.SetExtendedAttributeText("DrillDownEnabled", (!dradarelAttr.isDisplayAttribute()).ToString());
 
-            annotationText = ((dramevel.ndb.studio.bi.model.datafoundation.LogicalColumn)dradarelAttr).getInfoObject();
+            annotationText = dradarelAttr.getInfoObject();
             if (annotationText != null)
                 _dimAttr.SetExtendedAttributeText("InfoObject", annotationText);
-            _dimAttr.SetExtendedAttributeText("IsHidden", ((dramevel.ndb.studio.bi.model.datafoundation.LogicalColumn)dradarelAttr).isHidden().ToString());
+            _dimAttr.SetExtendedAttributeText("IsHidden", dradarelAttr.isHidden().ToString());
 
             annotationText = dradarelAttr.getAttributeHierarchyDefaultMember();
             if (annotationText != null)
@@ -311,7 +311,7 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
                         // skipped silently, so relationships to later attributes are lost.
                         PDDimensionAttributes.TryGetValue(parentAttribute, out parentDimAttr);
                         if (parentDimAttr != null)
-                            _dimAttr.DetailAttributes.Add((PdPDM.BaseObject)parentDimAttr);
+                            _dimAttr.DetailAttributes.Add(parentDimAttr);
                     }
                 }
             }
@@ -324,8 +324,8 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
                 {
                     // The mapping reads as "<table SQL name>.<column>", for example "T.ID"; the
                     // casts assume the key mapping also implements the qualified name types.
-                    _dimAttr.MappedTo = ((QualifiedSQLObjectName)columnMapping).getSqlName() + "." + columnMapping.getColumnName();
-                    annotationText = ((QualifiedColumnObjectName)columnMapping).getAlias();
+                    _dimAttr.MappedTo = columnMapping.getSqlName() + "." + columnMapping.getColumnName();
+                    annotationText = columnMapping.getAlias();
                     if (annotationText != null)
                         _dimAttr.SetExtendedAttributeText("Alias", annotationText);
                 }
@@ -345,10 +345,10 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
                     // Only calculated attributes that have a key calculation get a formula and
                     // datatype details; the others keep just the common properties.
                     _dimAttr.Formula = true;
-                    _dimAttr.FormulaExpression = ((ICalculated)calculation).getFormula();
-                    _dimAttr.SetExtendedAttributeText("AttributeDataType", ((IDatatyped)calculation).getDatatype().getLiteral());
-                    _dimAttr.SetExtendedAttributeText("AttributeLength", ((IDatatyped)calculation).getLength().ToString());
-                    _dimAttr.SetExtendedAttributeText("AttributeScale", ((IDatatyped)calculation).getScale().ToString());
+                    _dimAttr.FormulaExpression = calculation.getFormula();
+                    _dimAttr.SetExtendedAttributeText("AttributeDataType", calculation.getDatatype().getLiteral());
+                    _dimAttr.SetExtendedAttributeText("AttributeLength", calculation.getLength().ToString());
+                    _dimAttr.SetExtendedAttributeText("AttributeScale", calculation.getScale().ToString());
                 }
             }
         }
@@ -376,7 +376,7 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
             string name = dradarelHier.getName();
             _hierarchy.SetNameAndCode(name, name, true);
 
-            Descriptions descriptions = ((dramevel.ndb.studio.repository.model.resource.EcoreIDObjectWithDescription)dradarelHier).getDescriptions();
+            Descriptions descriptions = dradarelHier.getDescriptions();
             if (descriptions != null)
                 _hierarchy.Comment = descriptions.getDefaultDescription();
 
@@ -399,7 +399,7 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
                         PdPDM.DimensionAttribute dimAttr = null;
                         PDDimensionAttributes.TryGetValue(levelAttribute, out dimAttr);
                         if (dimAttr != null)
-                            _hierarchy.Attributes.Add((PdPDM.BaseObject)dimAttr);
+                            _hierarchy.Attributes.Add(dimAttr);
                     }
                 }
             }

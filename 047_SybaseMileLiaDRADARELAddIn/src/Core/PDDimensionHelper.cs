@@ -546,7 +546,7 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
 
             string value = string.Empty;
             //Drilldown
-            bool bDrill = !GetExtendedAttributeBool(pdmAttr as ExtensibleObject, "DrillDownEnabled");
+            bool bDrill = !GetExtendedAttributeBool(pdmAttr, "DrillDownEnabled");
             m_dradarelAttribute.setDisplayAttribute(bDrill);
 
             value = pdmAttr.GetExtendedAttributeText("InfoObject");
@@ -556,7 +556,7 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
             }
 
             //IsHidden
-            bool bHidden = GetExtendedAttributeBool(pdmAttr as ExtensibleObject, "IsHidden");
+            bool bHidden = GetExtendedAttributeBool(pdmAttr, "IsHidden");
             m_dradarelAttribute.setHidden(bHidden);
 
             //Default member
@@ -655,19 +655,19 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
                 }
 
                 //Key
-                bool bKey = GetExtendedAttributeBool(pdmAttr as ExtensibleObject, "KeyAttribute");
+                bool bKey = GetExtendedAttributeBool(pdmAttr, "KeyAttribute");
                 if (bKey)
                 {
                     attribute.setKey(true);
                 }
                 //Principal key
-                bool bPrincipalKey = GetExtendedAttributeBool(pdmAttr as ExtensibleObject, "PrincipalKey");
+                bool bPrincipalKey = GetExtendedAttributeBool(pdmAttr, "PrincipalKey");
                 if (bPrincipalKey)
                 {
                     attribute.setPrincipalKey(true);
                 }
                 //Attribute Hierarchy
-                bool bAttrHierActive = GetExtendedAttributeBool(pdmAttr as ExtensibleObject, "AttributeHierarchyActive");
+                bool bAttrHierActive = GetExtendedAttributeBool(pdmAttr, "AttributeHierarchyActive");
                 if (bAttrHierActive)
                 {
                     attribute.setAttributeHierarchyActive(true);
@@ -837,7 +837,7 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
             }
 
             //Aggregate all nodes
-            bool aggregate = GetExtendedAttributeBool(pdmHier as ExtensibleObject, "AggregateAllNodes");
+            bool aggregate = GetExtendedAttributeBool(pdmHier, "AggregateAllNodes");
             m_dradarelHierarchy.setAggregateAllNodes(aggregate);
 
             if (m_dradarelDimension.getHierarchies().getHierarchy() != null)

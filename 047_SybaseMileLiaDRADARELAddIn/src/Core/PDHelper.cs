@@ -277,13 +277,13 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
                         if (citem.name == "SerialColumnNumber"
                             || citem.name == "EmptyColl - ALLOLINKCOL")
                         {
-                            citem.Severity = ((short)(1));
+                            citem.Severity = 1;
                         }
                         if (citem.name == "EmptyColl - HIERCOL"
                             || citem.name == "EmptyColl - Hierarchy")
                         {
-                            citem.Severity = ((short)(1));
-                            citem.Execution = ((short)(0));
+                            citem.Severity = 1;
+                            citem.Execution = 0;
                         }
                     }
                 }
@@ -1403,7 +1403,7 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
                         {
                             importParameters.ThrowIfCancellationRequested();
                             pdDiagram.AttachAllObjects();
-                            pdDiagram.AutoLayoutWithOptions((short)2, (short)(-1), false);
+                            pdDiagram.AutoLayoutWithOptions(2, -1, false);
                         }
                     }
                 }
@@ -1586,7 +1586,7 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
                 {
                     mdDiag.SetNameAndCode(DRADAREL_DiagramName, DRADAREL_DiagramCode, true);
                     mdDiag.AttachAllObjects();
-                    mdDiag.AutoLayoutWithOptions((short)2, (short)(-1), false);
+                    mdDiag.AutoLayoutWithOptions(2, -1, false);
                 }
                 else
                 {
@@ -1611,8 +1611,8 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
                 if (defaultDiagram != null)
                 {
                     defaultDiagram.AttachAllObjects();
-                    PdPDM.PhysicalDiagram pdDiagram = defaultDiagram as PhysicalDiagram;
-                    pdDiagram.AutoLayoutWithOptions((short)2, (short)(-1), false);
+                    PdPDM.PhysicalDiagram pdDiagram = defaultDiagram;
+                    pdDiagram.AutoLayoutWithOptions(2, -1, false);
                 }
             }
             return true;
@@ -1649,20 +1649,20 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
                     {
                         bAdd = UsedPackages.Contains(package.PackageResource.getName());
                     }
-                    bAdd |= HideNotImportedPackages(child as PdCommon.BasePackage,
+                    bAdd |= HideNotImportedPackages(child,
                      package.ChildItems, mrgHelper, HiddenObjects, UsedPackages);
                     if (child != null)
                     {
                         if (!bAdd)
                         {
-                            mrgHelper.HideObject(child as PdCommon.BaseObject);
+                            mrgHelper.HideObject(child);
                             HiddenObjects.Add(child.ObjectID);
                         }
                         else if (!package.IsSelected)
                         {
                             foreach (PdCommon.IdentifiedObject childx in child.Children)
                             {
-                                mrgHelper.HideObject(childx as PdCommon.BaseObject);
+                                mrgHelper.HideObject(childx);
                                 HiddenObjects.Add(childx.ObjectID);
                             }
                         }
@@ -1681,10 +1681,10 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
         {
             if (clsr != null)
             {
-                mrgHelper.HideObject(clsr as PdCommon.BaseObject);
+                mrgHelper.HideObject(clsr);
                 if (clsr.DefaultMapping != null)
                 {
-                    mrgHelper.HideObject(clsr.DefaultMapping as PdCommon.BaseObject);
+                    mrgHelper.HideObject(clsr.DefaultMapping);
                 }
             }
         }
@@ -1693,10 +1693,10 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
         {
             if (clsr != null)
             {
-                mrgHelper.HideObject(clsr as PdCommon.BaseObject);
+                mrgHelper.HideObject(clsr);
                 if (clsr.DefaultMapping != null)
                 {
-                    mrgHelper.HideObject(clsr.DefaultMapping as PdCommon.BaseObject);
+                    mrgHelper.HideObject(clsr.DefaultMapping);
                 }
             }
         }
@@ -1779,7 +1779,7 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
                     UsedPackages.Add(atViewModel.SDKObject.getPackage());
                 }
             }
-            HideNotImportedPackages(TargetModel as PdCommon.BasePackage, importParameters.ImportObjectsSelectionViewModel.PackageTreeItems,
+            HideNotImportedPackages(TargetModel, importParameters.ImportObjectsSelectionViewModel.PackageTreeItems,
                 mrgHelper, HiddenObjects, UsedPackages);
             {
                 List<string> IsolatedDimensions = new List<string>();
@@ -1848,7 +1848,7 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
                             DRADAREL_Schema, null, true, false) as PdPDM.User;
                         if (user != null)
                         {
-                            mrgHelper.HideObject(user as PdCommon.BaseObject);
+                            mrgHelper.HideObject(user);
                         }
                     }
                 }
@@ -1866,7 +1866,7 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
                             PdPDM.User user = tbl.Owner as PdPDM.User;
                             if (user != null && user.Code == table.Schema)
                             {
-                                mrgHelper.HideObject(tbl as PdCommon.BaseObject);
+                                mrgHelper.HideObject(tbl);
                                 break;
                             }
                             tbl = TargetModel.FindChildByCode(
@@ -2218,7 +2218,7 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
                 foreach (PdPDM.CubeDimensionAssociation assoc in package.CubeDimensionAssociations)
                 {
                     assocsToDelete.Add(assoc);
-                    PdCommon.BaseObject baseObject = assoc.Reference as PdCommon.BaseObject;
+                    PdCommon.BaseObject baseObject = assoc.Reference;
                     PdPDM.Reference baseSharedReference = null;
                     if (baseObject is PdCommon.Shortcut)
                     {
@@ -2665,7 +2665,7 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
                 }
                 else
                 {
-                    mrgHelper.HideObject(pdPackage.Package as PdCommon.BaseObject);
+                    mrgHelper.HideObject(pdPackage.Package);
                 }
             }
         }

@@ -230,7 +230,7 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Wizard
                             Version = ver,
                             LastUpdated = lastUpdated,
                             BaseTable = dim.MappedTo,
-                            Object = (PdCommon.BaseObject)dim
+                            Object = dim
                         };
 
                         Dimensions.Add(dimVm);
@@ -273,7 +273,7 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Wizard
                             Version = ver,
                             LastUpdated = lastUpdated,
                             BaseTable = fact.MappedTo,
-                            Object = (PdCommon.BaseObject)fact
+                            Object = fact
                         };
 
                         Facts.Add(factVM);

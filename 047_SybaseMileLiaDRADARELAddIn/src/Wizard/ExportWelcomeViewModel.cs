@@ -67,7 +67,7 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Wizard
                         PDHelper.Application.InteractiveMode = PdCommon.InteractiveModeValue.im_Batch;
 
                         //do check model
-                        PdCommon.BaseModel defModel = PDHelper.CurrentModel as PdCommon.BaseModel;
+                        PdCommon.BaseModel defModel = PDHelper.CurrentModel;
                         PdCommon.BasePackageOptions defOptions = defModel.GetPackageOptions() as PdCommon.BasePackageOptions;
                         PdCommon.CheckModelControler defCheckModelControler = defOptions.GetCheckModelControler(true) as PdCommon.CheckModelControler;
 

@@ -73,7 +73,7 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Wizard
                                 {
                                     // Matched by reference, because the list rows hold the same
                                     // COM objects.
-                                    if ((object)dimensionVM.Object == (object)dimension)
+                                    if (dimensionVM.Object == dimension)
                                     {
                                         // IsNotUsed has to change before IsSelected; while a
                                         // dimension is still marked used, its setter ignores a
