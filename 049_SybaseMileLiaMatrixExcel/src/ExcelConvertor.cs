@@ -112,7 +112,7 @@ namespace Sybase.MileLia.Matrix.Excel
                 {
                     range = (Excel.Range)worksheet.Rows[i + 1, misValue];
 
-                    height = (double)table.GetRowHeight(i);
+                    height = table.GetRowHeight(i);
                     if (height > MAX_ROW_HEIGHT)
                     {
                         height = MAX_ROW_HEIGHT;
@@ -126,7 +126,7 @@ namespace Sybase.MileLia.Matrix.Excel
                 {
                     range = (Excel.Range)worksheet.Columns[j + 1, misValue];
 
-                    width = (double)table.GetColWidth(j) * unitWidthRatio;
+                    width = table.GetColWidth(j) * unitWidthRatio;
                     if (width > MAX_COL_WIDTH)
                     {
                         width = MAX_COL_WIDTH;
