@@ -24,7 +24,7 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
             {
                 // This cast assumes that every BaseModel passed in is a ModelElementProxy. Any
                 // other implementation throws InvalidCastException.
-                INotifyUnloading iModel = ((ModelElementProxy)@this).Model.QueryINotifyUnloading();
+                INotifyUnloading iModel = @this.Model.QueryINotifyUnloading();
                 if (iModel != null)
                 {
                     result = iModel.IsUnloading;

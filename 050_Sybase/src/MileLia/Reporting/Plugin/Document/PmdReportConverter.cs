@@ -266,7 +266,7 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
 
                 this.nreportDocument.Footer = nreportFooter;
 
-                foreach (BaseReportItem item in ((BaseReportItem)lSection).Items)
+                foreach (BaseReportItem item in lSection.Items)
                 {
                     if (pmdReport is Sybase.Modeling.Garmeno.MileLia.Common.MultiModelReport || pmdReport.Sections.Count > 1)
                     {
@@ -353,7 +353,7 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
 
             Component convertedComponent = null;
 
-            switch ((item as BaseObject).ObjectType)
+            switch (item.ObjectType)
             {
                 case "PackageBookReportItem":
                     convertedComponent = ConvertPackageBook(item as PackageBookReportItem, factory);
@@ -936,7 +936,7 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
             }
             // Zoom modes other than one-page and custom, such as the diagram-layout mode, keep the
             // default zoom mode, but the zoom factor is always copied.
-            diagramView.ZoomFactor = (int)userGraphicItem.ZoomFactor;
+            diagramView.ZoomFactor = userGraphicItem.ZoomFactor;
             diagramView.HasOwnPage = false; // Do not render the diagram on its own page
 
             //Convert the title and title paragraph of the graph
@@ -1287,7 +1287,7 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
             // Worked example: 2000 HIMETRIC units give 2000 * 56.693 / 2000 + 0.5 = 57.193,
             // truncated to 57 points. Adding 0.5 before the cast rounds to the nearest whole point
             // for non-negative input only, because the cast truncates toward zero.
-            return (long)((float)himtrc * 56.693 / 2000.0 + 0.5);
+            return (long)(himtrc * 56.693 / 2000.0 + 0.5);
         }
 
         /// <summary>

@@ -171,7 +171,7 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
 				// so later calls with the same pointer return this instance.
 				if (documentAdapter == null)
 				{
-					BaseReport host = MOPPDPlatform.WrapModelElement((IntPtr)pReport) as BaseReport;
+					BaseReport host = MOPPDPlatform.WrapModelElement(pReport) as BaseReport;
 					documentAdapter = new ReportDocumentAdapter(document, documentAdapterKey, host, pReport);
 				}
 				return documentAdapter;
@@ -518,7 +518,7 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
 			nreport = ConvertPmdReport(nreportHost);
 			if (nreport != null)
 			{
-				((PmdReportParagraphContainer)nreportHost).Paragraphs.DeleteAll();
+                nreportHost.Paragraphs.DeleteAll();
 
 				if (!IsReportTemplate)
 				{
@@ -528,8 +528,8 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
 				{
 					foreach (PmdReportTemplate section in nreportHost.Sections)
 					{
-						((PmdBaseReportItem)section).Items.DeleteAll();
-						((PmdReportParagraphContainer)section).Paragraphs.DeleteAll();
+                        section.Items.DeleteAll();
+                        section.Paragraphs.DeleteAll();
 					}
 				}
 			}
@@ -1298,13 +1298,13 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
 				// the first one, or a multi-model report. Conversion marks both host and session
 				// dirty, so the result gets saved.
 				if (pmdSections.Count > 1
-					|| ((PmdBaseReportItem)pmdSections[0]).Items.Count > 0
+					|| pmdSections[0].Items.Count > 0
 					|| pmdReport is MultiModelReport)
 				{
 					NSession session = nreport.GetSession();
 					session.SafeRunAction(delegate()
 					{
-						PmdBaseObject modelElemToConvert = pmdSection == null ? (PmdBaseObject) pmdReport : pmdSection;
+						PmdBaseObject modelElemToConvert = pmdSection == null ? pmdReport : pmdSection;
 						PmdReportConverter pmdReportConverter = new PmdReportConverter(modelElemToConvert, document);
 						pmdReportConverter.Run();
 					}, false);

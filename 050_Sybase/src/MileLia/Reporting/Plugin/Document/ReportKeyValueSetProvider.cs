@@ -30,7 +30,7 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
             get
             {
                 object value;
-                if (!((IKeyValueSet)this).TryGetValue(key, out value))
+                if (!this.TryGetValue(key, out value))
                 {
                     throw new KeyNotFoundException();
                 }
@@ -129,19 +129,19 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
                         // model code are empty there.
                         value = adapter.NReportHost is MultiModelReport
                                     ? string.Empty
-                                    : ((IStructure)((ModelElementProxy)adapter.NReportHost).RootElement.Class).DisplayName;
+                                    : adapter.NReportHost.RootElement.Class.DisplayName;
                         break;
 
                     case "%MODELNAME%":
                         value = adapter.NReportHost is MultiModelReport
                                     ? string.Empty
-                                    : ((ModelElementProxy)adapter.NReportHost).RootElement.Get(NamedObject.Features.Name).SafeToString();
+                                    : adapter.NReportHost.RootElement.Get(NamedObject.Features.Name).SafeToString();
                         break;
 
                     case "%MODELCODE%":
                         value = adapter.NReportHost is MultiModelReport
                                     ? string.Empty
-                                    : ((ModelElementProxy)adapter.NReportHost).RootElement.Get(NamedObject.Features.Code).SafeToString();
+                                    : adapter.NReportHost.RootElement.Get(NamedObject.Features.Code).SafeToString();
                         break;
 
                     case "%REPORTNAME%":
@@ -165,7 +165,7 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
                         // itself; in those cases today's short date is used, so the placeholder
                         // never echoes itself.
                         value = !string.IsNullOrEmpty(adapter.NReportHost.ReportFirstPageDate) &&
-                                !key.Equals(adapter.NReportHost.ReportFirstPageDate) ? (object)adapter.NReportHost.ReportFirstPageDate : DateTime.Now.ToShortDateString();
+                                !key.Equals(adapter.NReportHost.ReportFirstPageDate) ? adapter.NReportHost.ReportFirstPageDate : DateTime.Now.ToShortDateString();
                         break;
 
                     case "%TIME%":

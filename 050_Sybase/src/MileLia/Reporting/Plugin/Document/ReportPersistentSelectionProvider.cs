@@ -241,7 +241,7 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
 						case 0:
 							// Use the selection criterion to filter the Items collection first.
 							var templateCompiler = new NTemplateCompiler();
-							var operationChain = (string) persistentSelection.AsNTemplateWhereOperationChain();
+							var operationChain = persistentSelection.AsNTemplateWhereOperationChain();
 							object unfilteredItems = GetCollection(selectionScope, persistentSelection.IncludeShortcuts);
 
                             // The scope does not already include sub-objects, so the saved

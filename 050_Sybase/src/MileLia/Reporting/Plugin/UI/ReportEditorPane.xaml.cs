@@ -178,7 +178,7 @@ namespace Sybase.MileLia.Reporting.Plugin.UI
                     {
                         throw new InvalidOperationException( "Invalid scope provider" );
                     }
-                    Report report = documentAdapter.NReport; IDataScope dataScope = report.GetExtendedScope( scopeProvider.GetScope( report ) ) as IDataScope;
+                    Report report = documentAdapter.NReport; IDataScope dataScope = report.GetExtendedScope( scopeProvider.GetScope( report ) );
                     visualEditor = new VisualEditor( report, dataScope );
                 }
 

@@ -38,7 +38,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.PRJ
                 foreach (ProjectFolder childFolder in this.Folders)
                 {
                     // Ignore alias folders.
-                    if (!((ModelElementProxy)childFolder).IsShortcut)
+                    if (!childFolder.IsShortcut)
                     {
                         yield return new ProjectFolderNode(childFolder);
                     }
