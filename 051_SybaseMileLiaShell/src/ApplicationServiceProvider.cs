@@ -88,7 +88,7 @@ namespace Sybase.MileLia.Shell
         /// most recently created provider is reachable through Instance.
         /// </summary>
         internal ApplicationServiceProvider(bool isRunningInProc = false) 
-			: base((IShellPluginNotification)null)
+			: base(null)
 		{
 			CoreDiagnosticsAPI.AppendToExceptionLogTimed(this.GetType().Name + " Started" + (isRunningInProc ? " (in-proc)." : "."));
 

@@ -136,7 +136,7 @@ namespace Sybase.MileLia.Shell {
                 get {
                     // Auto-adjusted panes use advanced formats and the others use auto hints; a
                     // pane without a border also gets sbNoBorders added.
-                    PdPlugout.StatusBarPaneStyles style = (PdPlugout.StatusBarPaneStyles)(isAutoAdjusted ? PdPlugout.StatusBarPaneStyles.sbUseAdvFormats : PdPlugout.StatusBarPaneStyles.sbAutoHint);
+                    PdPlugout.StatusBarPaneStyles style = isAutoAdjusted ? PdPlugout.StatusBarPaneStyles.sbUseAdvFormats : PdPlugout.StatusBarPaneStyles.sbAutoHint;
                     if (!isBordered) {
                         style |= PdPlugout.StatusBarPaneStyles.sbNoBorders;
                     }

@@ -1101,7 +1101,7 @@ namespace Sybase.MileLia.Shell
 
 					// Only second-level collections under the main menu bar's root menus become
 					// popups here.
-					var mainMenus = CompleteGlobalUIModel.Instance.Roots.FirstOrDefault (c => ((IUIModelNamedElement) c).QualifiedName == "MainMenuBar");
+					var mainMenus = CompleteGlobalUIModel.Instance.Roots.FirstOrDefault (c => c.QualifiedName == "MainMenuBar");
 					if (Check.IsNotNull (mainMenus))
 					{
 						foreach (var openedRootMenuWPF in mainMenus.Children.OfType<IUIModelCollection> ())
@@ -1651,7 +1651,7 @@ namespace Sybase.MileLia.Shell
 
 				if (editorView != null)
 				{
-					SetActive (editorView as Sybase.MileLia.Shell.Plugin.UI.EditorView);
+					SetActive (editorView);
 				}
 			}
 			#endregion

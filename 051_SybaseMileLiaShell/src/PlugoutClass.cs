@@ -303,7 +303,7 @@ namespace Sybase.MileLia.Shell
             get
             {
                 // Zero flags signals the disconnected state.
-                return this.implementation == null ? (InProcFlags)0 : this.implementation.flags;
+                return this.implementation == null ? 0 : this.implementation.flags;
             }
         }
 

@@ -82,7 +82,7 @@ namespace Sybase.MileLia.Shell.ApplicationPlugin
 					// CompareExchange, retrying if another thread changed the field in between, so
 					// no concurrent subscription is lost.
 					original = System.Threading.Interlocked.CompareExchange(ref this.canExecuteChanged, value2, comparand);
-				} while ((object)original != (object)comparand);
+				} while (original != (object)comparand);
 			}
 			remove
 			{
@@ -97,7 +97,7 @@ namespace Sybase.MileLia.Shell.ApplicationPlugin
 					// keeps both changes.
 					EventHandler value2 = (EventHandler)Delegate.Remove(comparand, value);
 					original = System.Threading.Interlocked.CompareExchange(ref this.canExecuteChanged, value2, comparand);
-				} while ((object)original != (object)comparand);
+				} while (original != (object)comparand);
 			}
 		}
 

@@ -260,7 +260,7 @@ namespace Sybase.MileLia.Shell.Contexts
                 // before the UI model is read.
                 return WithdrawableSingleton<ContextManager>.Instance != null
                     && AggregatedShellPlugin<ContextManager, ShellContextManager>.Instance != null
-                    && ((ShellPluginStateHandler)AggregatedShellPlugin<ContextManager, ShellContextManager>.Instance).IsReady;
+                    && AggregatedShellPlugin<ContextManager, ShellContextManager>.Instance.IsReady;
             }
         }
 
@@ -551,7 +551,7 @@ namespace Sybase.MileLia.Shell.Contexts
                     // This costs less *practically* than building cache'ed dictionary/map to take advantage of O(1) lookup of hashes
                     // (several microseconds for about a thousand of "defCtxt" which is way more than we actually need in practice)
                     foreach (IUIModelContext ctxt in GetCascadedContextSet())
-                        activeContextNames += ((IUIModelNamedElement)ctxt).QualifiedName + ";";
+                        activeContextNames += ctxt.QualifiedName + ";";
                 }
                 return activeContextNames;
             }
@@ -658,8 +658,8 @@ namespace Sybase.MileLia.Shell.Contexts
                     if (!mapCodeContext.ContainsKey(ctxt.Code))
                         mapCodeContext.Add(ctxt.Code, ctxt);
 
-                    if (!mapNameContext.ContainsKey(((IUIModelNamedElement)ctxt).QualifiedName))
-                        mapNameContext.Add(((IUIModelNamedElement)ctxt).QualifiedName, ctxt);
+                    if (!mapNameContext.ContainsKey(ctxt.QualifiedName))
+                        mapNameContext.Add(ctxt.QualifiedName, ctxt);
                 }
             }
 

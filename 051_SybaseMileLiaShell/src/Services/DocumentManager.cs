@@ -18,9 +18,9 @@ namespace Sybase.MileLia.Shell.Services
 	{
 		protected class Metadata : Sybase.Core.ComponentModel.ManagedStateObject.Metadata
 		{
-			public readonly Sybase.Core.ComponentModel.ManagedStateObject.PropertyHandle DocumentChange = new Sybase.Core.ComponentModel.ManagedStateObject.PropertyHandle("DocumentChange", (Sybase.Core.ComponentModel.ManagedStateObject.PropertyFlags)0);
+			public readonly Sybase.Core.ComponentModel.ManagedStateObject.PropertyHandle DocumentChange = new Sybase.Core.ComponentModel.ManagedStateObject.PropertyHandle("DocumentChange", 0);
 
-			public readonly Sybase.Core.ComponentModel.ManagedStateObject.PropertyHandle RegisteredDocuments = new Sybase.Core.ComponentModel.ManagedStateObject.PropertyHandle("RegisteredDocuments", (Sybase.Core.ComponentModel.ManagedStateObject.PropertyFlags)0);
+			public readonly Sybase.Core.ComponentModel.ManagedStateObject.PropertyHandle RegisteredDocuments = new Sybase.Core.ComponentModel.ManagedStateObject.PropertyHandle("RegisteredDocuments", 0);
 
 			public static readonly DocumentManager.Metadata instance = new DocumentManager.Metadata();
 		}

@@ -83,7 +83,7 @@ namespace Sybase.MileLia.Shell.Services
             /// The default console starts bound to tab id 0, so it never creates a dynamic tab. Its
             /// name and display name are null.
             /// </summary>
-            internal static readonly LogTab Default = new LogTab((UInt32)0);
+            internal static readonly LogTab Default = new LogTab(0);
 
             //
             // Description: picks up the specific metadata

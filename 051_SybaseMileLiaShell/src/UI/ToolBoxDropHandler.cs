@@ -20,13 +20,13 @@ namespace Sybase.MileLia.Shell.UI
             var categoryModel = child as ICommandCollectionViewModel;
             if (categoryModel != null)
             {
-                return ToolBoxViewModel.Instance as ViewModel;
+                return ToolBoxViewModel.Instance;
             }
             // find the child's parent
             var toolsModel = child as ICommandOrCommandCollectionViewModel;
             if (toolsModel != null)
             {
-                return (toolsModel as IChildOf<ICommandCollectionViewModel>).Parent as ViewModel;
+                return toolsModel.Parent as ViewModel;
             }
             return null;
         }
@@ -64,7 +64,7 @@ namespace Sybase.MileLia.Shell.UI
             var toolsGroupModel = parent as ICommandCollectionViewModel;
             if (toolsGroupModel != null)
             {
-                return (toolsGroupModel as IViewModelContainer<ICommandOrCommandCollectionViewModel>).Children;
+                return toolsGroupModel.Children;
             }
             return null;
         }

@@ -311,8 +311,8 @@ namespace Sybase.MileLia.Shell.UI
 		{
 			// Forwards subscriptions to the Children collection, so listeners see changes to the
 			// filtered tree.
-			add { ((INotifyCollectionChanged)Children).CollectionChanged += value; }
-			remove { ((INotifyCollectionChanged)Children).CollectionChanged -= value; }
+			add { Children.CollectionChanged += value; }
+			remove { Children.CollectionChanged -= value; }
 		}
 
         #endregion
@@ -353,7 +353,7 @@ namespace Sybase.MileLia.Shell.UI
                     // Leaves the field null when the service is missing, so each later access
                     // retries the lookup.
                     if (Check.IsNotNull(uiModelElement, "The toolbox could not be correctly initialized due to missing IMainUIModelElements service"))
-                        rootToolsViewModel = uiModelElement.ToolBoxViewModel as ICommandCollectionViewModel;
+                        rootToolsViewModel = uiModelElement.ToolBoxViewModel;
                 }
 
                 return rootToolsViewModel;

@@ -297,7 +297,7 @@ namespace Sybase.MileLia.Shell.UI.Customization
                         RelayCommand command = new RelayCommand(c =>
                         {
                             FindNext<CustomizedItemFactory>();
-                        }, parameter => true, (Predicate<object>)null);
+                        }, parameter => true, null);
                         return command;
                     });
             }

@@ -124,7 +124,7 @@ namespace Sybase.MileLia.Shell.UI.MenuBar
 					data.mapCommandInstancesByTag = null;
 					// The root location is the grandparent of the insertion point, so this
 					// requires both Parent links to be non-null and of the cast types.
-					data.rootLocationQualifiedName = ((child.Parent as IUIModelCollectionItem).Parent as IUIModelNamedElement).QualifiedName;
+					data.rootLocationQualifiedName = child.Parent.Parent.QualifiedName;
 				}
 				return null;
 			}

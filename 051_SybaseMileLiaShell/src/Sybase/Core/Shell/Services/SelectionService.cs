@@ -181,7 +181,7 @@ namespace Sybase.Core.Shell.Services
 		{
 			// Views that are not WPF Controls, or have no provider on the control or its
 			// DataContext, leave the current provider in place.
-			var view = dockManager == null ? null : dockManager.GetActiveView(true) as Control;
+			var view = dockManager == null ? null : dockManager.GetActiveView(true);
 			if (view != null)
 			{
 				var provider = GetSelectionProviderFromControl(view);
