@@ -44,7 +44,7 @@ namespace Sybase.MileLia.Shell.AddIn
                 extensionCode = _extensionCode;
 
             string extendedAttributeName = (extensionCode == "") ? attributeName : extensionCode + "." + attributeName;
-            return _pdObject.GetExtendedAttribute(extendedAttributeName, (short)1);
+            return _pdObject.GetExtendedAttribute(extendedAttributeName, 1);
         }
 
         /// <summary>
@@ -61,7 +61,7 @@ namespace Sybase.MileLia.Shell.AddIn
             string extendedAttributeName = (extensionCode == "") ? attributeName : extensionCode + "." + attributeName;
             // This is an unboxing cast: a stored value that is not a bool throws
             // InvalidCastException, and null throws NullReferenceException.
-            return (bool)_pdObject.GetExtendedAttribute(extendedAttributeName, (short)1);
+            return (bool)_pdObject.GetExtendedAttribute(extendedAttributeName, 1);
         }
 
         /// <summary>

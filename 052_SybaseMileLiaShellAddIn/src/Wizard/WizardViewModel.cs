@@ -273,7 +273,7 @@ namespace Sybase.MileLia.Shell.AddIn.Wizard
             // A help ID of 0 means no help topic, so F1 and the help button then do nothing.
             if (_pdApp != null && _helpID != 0)
             {
-                ((IApplication)_pdApp).ShowHelp(_helpID);
+                _pdApp.ShowHelp(_helpID);
             }
         }
 
