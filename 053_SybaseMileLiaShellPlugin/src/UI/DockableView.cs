@@ -346,7 +346,7 @@ namespace Sybase.MileLia.Shell.Plugin.UI
 			string iconName = string.Format(viewDef.DockingIconResourceName, GetType().Name);
 			// An empty icon name maps to -1, which SelfDock turns into a null icon. A lookup that
 			// finds nothing passes null, which means no icon is set.
-			object icon = string.IsNullOrEmpty(iconName) ? (object)-1 : Get<System.Drawing.Icon>(iconName);
+			object icon = string.IsNullOrEmpty(iconName) ? -1 : Get<System.Drawing.Icon>(iconName);
 			Initialize(caption, icon, shellView,
 				(Point)Size.Empty, Size.Empty,
 				viewDef.DockSide, viewDef.DockingSize,
