@@ -189,7 +189,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core {
 
 						BaseFolder process = processObject as BaseFolder;
 						if (process != null) {
-							BaseDiagram processFlowDiagram = process.DefaultDiagram as BaseDiagram;
+							BaseDiagram processFlowDiagram = process.DefaultDiagram;
 							// Each process flow diagram is exported once per run, and never when
 							// the diagram is already covered by a delete.
 							if (processFlowDiagram != null && !_handledDiagrams.Contains(processFlowDiagram) 
@@ -270,7 +270,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core {
 							ExtensibleObject parentObject = sourceObject.Parent as ExtensibleObject;
 							if (parentObject != null) {
 								IChangable changable = 
-										ExportCollection(parentObject as ExtensibleObject, 
+										ExportCollection(parentObject, 
 												(sourceObject as ExtensibleObject).PdType()) as IChangable;
 								if (changable != null) {
 									BuildSpecificChanges(ChangeType.Modify, changable);

@@ -311,7 +311,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
         public static string GetDefaultConnection()
         {
             // Returns null when the value is absent and an empty string when it was cleared.
-            return GlobalSettings.GetValue(REGISTRY_KEY, DEFAULTCONN_KEY, null) as string;
+            return GlobalSettings.GetValue(REGISTRY_KEY, DEFAULTCONN_KEY, null);
         }
 
         public static void SetDefaultConnection(ConnectionProfile connection)

@@ -121,7 +121,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
                     if (!ImportMasterDatas()) { bImportSucess = false; }
                 }
 
-                if (!ImportBusinessScenarios(_targetModel as BaseObject)) { bImportSucess = false; }
+                if (!ImportBusinessScenarios(_targetModel)) { bImportSucess = false; }
 
                 // Diagrams are updated last, after all packages, processes and organization units
                 // exist.
@@ -228,7 +228,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
             {
                 tempValue = bsFullElement.Element(_bsc + "Title").Value;
                 bSObject.SetNameAndCode(tempValue, tempValue, true);
-                ImportObjectGeneralAttribute(bSObject as BaseObject, bsFullElement);
+                ImportObjectGeneralAttribute(bSObject, bsFullElement);
 
                 string description = bsFullElement.Element(_bsc + "Description").Value;
                 if (!string.IsNullOrEmpty(description))
@@ -256,7 +256,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
 
                 /// Retrive the document result.
                 bool getResultBSDoc = true;
-                getResultBSDoc = ImportDocumentations(bsFullElement, bSObject as BaseObject, true);
+                getResultBSDoc = ImportDocumentations(bsFullElement, bSObject, true);
 
                 /// Retrieve the related processes of the business scenario.
                 bool getResultBSBP = true;
@@ -280,7 +280,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
                             if (getResponseValue.Equals(true))
                             {
                                 XElement bpFullElement = XElement.Parse(responseXml);
-                                if (!ImportOneProcess(bSObject as BaseObject, bpFullElement, true))
+                                if (!ImportOneProcess(bSObject, bpFullElement, true))
                                 {
                                     getResultBSBP = false;
                                 }
@@ -294,7 +294,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
                 bool getResultTransations = true;
                 if (_importParameter.ImportOptionsViewModel.IsImportMasterData)
                 {
-                    PDImportExportHelper pdImportHelper = new PDImportExportHelper(bSObject as BaseObject, "SolutionManager7.1");
+                    PDImportExportHelper pdImportHelper = new PDImportExportHelper(bSObject, "SolutionManager7.1");
                     XElement masterDatasElement = bsFullElement.Element(_bsc + "MasterData");
                     if (masterDatasElement != null)
                     {
@@ -306,7 +306,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
                                 _importParameter.ThrowIfCancellationRequested();
                             }
 
-                            if (!ImportOneMasterData(mdrItem, bSObject as BaseObject, true))
+                            if (!ImportOneMasterData(mdrItem, bSObject, true))
                             {
                                 getResultTransations = false;
                             }
@@ -328,7 +328,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
                             _importParameter.ThrowIfCancellationRequested();
                         }
 
-                        if (!ImportOrGetOneOrganizationUnit(ouItem, _targetModel as BaseObject, bSObject))
+                        if (!ImportOrGetOneOrganizationUnit(ouItem, _targetModel, bSObject))
                         {
                             getResultBSOU = false;
                         }
@@ -372,7 +372,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
                     _importParameter.ThrowIfCancellationRequested();
                 }
 
-                if (!ImportOneMasterData(maseterdataTypeItem, _targetModel as BaseObject, true))
+                if (!ImportOneMasterData(maseterdataTypeItem, _targetModel, true))
                 {
                     bRetValue = false;
                 }
@@ -493,7 +493,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
                         _importParameter.ThrowIfCancellationRequested();
                     }
 
-                    if (!ImportOneLogicalComponent(kk, _targetModel as BaseObject))
+                    if (!ImportOneLogicalComponent(kk, _targetModel))
                     {
                         bReturn = false;
                     }
@@ -523,7 +523,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
                 PdBPM.OrganizationUnit tmpObject = PDImportExportHelper.CreatePdObject(parent, OrganizationUnitKind, "Logical Component") as PdBPM.OrganizationUnit;
                 if (tmpObject != null)
                 {
-                    _pdImportHelper = new PDImportExportHelper(tmpObject as BaseObject, "SolutionManager7.1");
+                    _pdImportHelper = new PDImportExportHelper(tmpObject, "SolutionManager7.1");
 
                     string extendedAttributeName;
                     string tempValue;
@@ -543,7 +543,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
                     //Save the solution manager ids of object and pd logical components' object.
                     if (!_pdObjects.ContainsKey(extendedAttributeName))
                     {
-                        _pdObjects.Add(extendedAttributeName, tmpObject as BaseObject);
+                        _pdObjects.Add(extendedAttributeName, tmpObject);
                     }
 
                     #region Product Instance
@@ -646,7 +646,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
                 foreach (XElement ouElement in ouFullElements)
                 {
                     _importParameter.ThrowIfCancellationRequested();
-                    if (!ImportOrGetOneOrganizationUnit(ouElement, _targetModel as BaseObject, null))
+                    if (!ImportOrGetOneOrganizationUnit(ouElement, _targetModel, null))
                     {
                         bRetureMessage = false;
                     }
@@ -700,7 +700,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
 
                 if (ouObject != null)
                 {
-                    _pdImportHelper = new PDImportExportHelper(ouObject as BaseObject, "SolutionManager7.1");
+                    _pdImportHelper = new PDImportExportHelper(ouObject, "SolutionManager7.1");
 
                     if (!string.IsNullOrEmpty(extendedAttributeName))
                     {
@@ -784,7 +784,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
                     }
                     #endregion
 
-                    ImportObjectGeneralAttribute(processObject as BaseObject, processFullElement);
+                    ImportObjectGeneralAttribute(processObject, processFullElement);
 
                     tempValue = processFullElement.Element(_bsc + "Description").Value;
                     if (!string.IsNullOrEmpty(tempValue))
@@ -797,11 +797,11 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
                 {
                     /// Retrive the document result.
                     bool getResultDoc = true;
-                    getResultDoc = ImportDocumentations(processFullElement, processObject as BaseObject, false);
+                    getResultDoc = ImportDocumentations(processFullElement, processObject, false);
 
                     ///Import Master data
                     bool getResultTransation = true;
-                    getResultTransation = ImportTransactions(processFullElement, processObject as BaseObject);
+                    getResultTransation = ImportTransactions(processFullElement, processObject);
 
                     /// Retrieve the Process steps of this process and the related OU of Process Step
                     bool getResultPS = true;
@@ -825,7 +825,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
                             // The content is parsed only when the request succeeded. A failed
                             // request marks the process steps as not fully imported.
                             XElement psFullElements1 = getResponseValue ? XElement.Parse(responseXml) : null;
-                            if (getResponseValue.Equals(false) || !ImportOneProcessStep(processObject as BaseObject, psFullElements1, true))
+                            if (getResponseValue.Equals(false) || !ImportOneProcessStep(processObject, psFullElements1, true))
                             {
                                 getResultPS = false;
                             }
@@ -834,7 +834,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
 
                     //ProcessFlows and Symbols
                     bool GetResultPFD = true;
-                    GetResultPFD = ImportProcessesFlows(processFullElement, processObject as BaseObject);
+                    GetResultPFD = ImportProcessesFlows(processFullElement, processObject);
 
                     if (_importParameter != null)
                     {
@@ -1144,7 +1144,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
                 if (newTDObject != null)
                 {
                     newTDObject.SetNameAndCode(name, name, true);
-                    var pdImportHelper = new PDImportExportHelper(newTDObject as BaseObject, "SolutionManager7.1");
+                    var pdImportHelper = new PDImportExportHelper(newTDObject, "SolutionManager7.1");
 
                     PdBPM.OrganizationUnit logicComponent = ImportOrGetLogicalComponent(logicalComponentID, true);
                     if (logicComponent != null)
@@ -1350,13 +1350,13 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
                 // new one.
                 if (retDocObject == null)
                 {
-                    retDocObject = PDImportExportHelper.CreatePdObject(_targetModel as BaseObject, FileObjectKind, stereotype) as FileObject;
+                    retDocObject = PDImportExportHelper.CreatePdObject(_targetModel, FileObjectKind, stereotype) as FileObject;
                 }
                 retDocObject.SetNameAndCode(name, name, true);
                 retDocObject.SetExtendedAttributeText("SolutionManager7.1.ID", extendedAttributeName);
                 retDocObject.Location = url;
                 //Set Location Type to URL related.
-                retDocObject.LocationType = (short)2;
+                retDocObject.LocationType = 2;
 
                 string reElementStatus = docElement.Element(_bsc + "Status").Value;
 
@@ -1423,7 +1423,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
                         titleValue = processStepFullElement.Element(_bsc + "Title").Value;
                         processStepObject.SetNameAndCode(titleValue, titleValue, true);
                         #endregion
-                        ImportObjectGeneralAttribute(processStepObject as BaseObject, processStepFullElement);
+                        ImportObjectGeneralAttribute(processStepObject, processStepFullElement);
 
                         if (retrieveDetail.Equals(true))
                         {
@@ -1442,13 +1442,13 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
 
                             #region Retreive detailed information of document
                             bool getResultDoc = true;
-                            getResultDoc = ImportDocumentations(processStepFullElement, processStepObject as BaseObject, true);
+                            getResultDoc = ImportDocumentations(processStepFullElement, processStepObject, true);
                             #endregion
 
                             #region Retrieve detailed information of master data.
                             //Import master data
                             bool getResultTransation = true;
-                            getResultTransation = ImportTransactions(processStepFullElement, processStepObject as BaseObject);
+                            getResultTransation = ImportTransactions(processStepFullElement, processStepObject);
 
                             #endregion
 
@@ -1523,7 +1523,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
 
                 if (_prjElement != null)
                 {
-                    _pdImportHelper = new PDImportExportHelper(_targetModel as BaseObject, "SolutionManager7.1");
+                    _pdImportHelper = new PDImportExportHelper(_targetModel, "SolutionManager7.1");
 
                     string project_ID = _prjElement.Attribute(_bsc + "ID").Value;
                     if (!string.IsNullOrEmpty(project_ID))
@@ -1538,7 +1538,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
                     }
 
                     #region Doument
-                    ImportDocumentations(_prjElement, _targetModel as BaseObject, true);
+                    ImportDocumentations(_prjElement, _targetModel, true);
                     #endregion
 
                     XElement adminElement = _prjElement.Element(_bsc + "Administration");
@@ -1945,7 +1945,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
                                     APoint ptSwim = null;
                                     string laneID = swimlane.Attribute(_bsc + "referenceID").Value;
                                     Shape lanesShape = lanesShapes.Find(delegate(Shape s) { return s.SocoModelId.Equals(laneID); });
-                                    if (ImportOneSwimlane(swimlane, lanesShape, diagram as PdBPM.BusinessProcessDiagram, swimGroupSubGroup, swimlanePoint, out ptSwim, out swimlaneSymbol) && swimlaneSymbol != null)
+                                    if (ImportOneSwimlane(swimlane, lanesShape, diagram, swimGroupSubGroup, swimlanePoint, out ptSwim, out swimlaneSymbol) && swimlaneSymbol != null)
                                     {
                                         // These IDs decide which activities, events and gateways
                                         // belong to this lane. An element listed in no lane gets
@@ -1995,7 +1995,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
                                                 if (tempObject != null)
                                                 {
                                                     activityShape = activitiesShape.Find(delegate(Shape s) { return s.SocoId.Equals(ID); });
-                                                    ImportOneProcessStepSymbol(psElement, activityShape, diagram as PdBPM.BusinessProcessDiagram, swimlaneSymbol, ptSwim, tempObject as PdBPM.Process);
+                                                    ImportOneProcessStepSymbol(psElement, activityShape, diagram, swimlaneSymbol, ptSwim, tempObject as PdBPM.Process);
                                                 }
 
                                             }
@@ -2018,7 +2018,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
 
                                                 if (tempObject != null)
                                                 {
-                                                    ImportOneObjectSymbol(psElement, null, tempObject, StartSymbolKind, diagram as PdBPM.BusinessProcessDiagram, swimlaneSymbol, ptSwim);
+                                                    ImportOneObjectSymbol(psElement, null, tempObject, StartSymbolKind, diagram, swimlaneSymbol, ptSwim);
                                                 }
                                             }
                                         }
@@ -2039,7 +2039,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
 
                                                 if (tempObject != null)
                                                 {
-                                                    ImportOneObjectSymbol(psElement, null, tempObject, EndSymbolKind, diagram as PdBPM.BusinessProcessDiagram, swimlaneSymbol, ptSwim);
+                                                    ImportOneObjectSymbol(psElement, null, tempObject, EndSymbolKind, diagram, swimlaneSymbol, ptSwim);
                                                 }
                                             }
                                         }
@@ -2060,7 +2060,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
 
                                                 if (tempObject != null)
                                                 {
-                                                    ImportOneObjectSymbol(psElement, null, tempObject, ProcessSymbolKind, diagram as PdBPM.BusinessProcessDiagram, swimlaneSymbol, ptSwim);
+                                                    ImportOneObjectSymbol(psElement, null, tempObject, ProcessSymbolKind, diagram, swimlaneSymbol, ptSwim);
                                                 }
                                             }
                                         }
@@ -2081,7 +2081,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
 
                                                 if (tempObject != null)
                                                 {
-                                                    ImportOneObjectSymbol(psElement, null, tempObject, GatewaySymbolKind, diagram as PdBPM.BusinessProcessDiagram, swimlaneSymbol, ptSwim);
+                                                    ImportOneObjectSymbol(psElement, null, tempObject, GatewaySymbolKind, diagram, swimlaneSymbol, ptSwim);
                                                 }
                                             }
                                         }
@@ -2090,7 +2090,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
 
                                 // Flow symbols are drawn after every lane's symbols exist, because
                                 // a flow is drawn only when both ends already have symbols.
-                                ImportFlowSymbols(processData, diagram as PdBPM.BusinessProcessDiagram);
+                                ImportFlowSymbols(processData, diagram);
 
                                 //Import Annotation outside of <bsc:Pool>
                                 IEnumerable<XElement> laneAnnotations = pfFullElement.Elements(_bsc + "Annotation");
@@ -2101,7 +2101,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
                                     {
                                         _importParameter.ThrowIfCancellationRequested();
                                     }
-                                    ImportNoneObjectSymbol(groupAnnotationItem, pfFullElement, diagram as PdBPM.BusinessProcessDiagram, swimlanePoint, false);
+                                    ImportNoneObjectSymbol(groupAnnotationItem, pfFullElement, diagram, swimlanePoint, false);
                                 }
 
                                 //“move the body of the swimpool and all subsymbols to the right by about 1 inch”
@@ -2126,7 +2126,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
                         IEnumerable<XElement> poolAnnotations = pfFullElement.Element(_bsc + "Pool").Elements(_bsc + "Annotation");
                         foreach (var groupAnnotationItem in poolAnnotations)
                         {
-                            ImportNoneObjectSymbol(groupAnnotationItem, pfFullElement, diagram as PdBPM.BusinessProcessDiagram, swimlanePoint, true);
+                            ImportNoneObjectSymbol(groupAnnotationItem, pfFullElement, diagram, swimlanePoint, true);
                         }
 
                         //Move the swimgroup symbol to the bottom. (move the notes and Bas to the front)
@@ -2270,7 +2270,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
 
                                         if (noteLinkSymbol != null)
                                         {
-                                            noteLinkSymbol.DestinationSymbol = noteSymbol as PdCommon.BaseObject;
+                                            noteLinkSymbol.DestinationSymbol = noteSymbol;
                                             noteLinkSymbol.SourceSymbol = fromSymbol;
                                         }
                                     }
@@ -2355,7 +2355,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
 
                                         if (noteLinkSymbol != null)
                                         {
-                                            noteLinkSymbol.DestinationSymbol = noteSymbol as PdCommon.BaseObject;
+                                            noteLinkSymbol.DestinationSymbol = noteSymbol;
                                             noteLinkSymbol.SourceSymbol = fromSymbol;
                                         }
                                     }
@@ -2621,7 +2621,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
 
                         if (!_pdObjects.ContainsKey(tempValue))
                         {
-                            _pdObjects.Add(tempValue, (BaseObject)bpbObject);
+                            _pdObjects.Add(tempValue, bpbObject);
                         }
                     }
                 }
@@ -2706,8 +2706,8 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
                                     }
                                 }
                                 //设置图形和对象的关系
-                                procFlowItem.Symbols.Add(FromToSymbol as PdBPM.BaseObject);
-                                diagram.InitializeSymbol(FromToSymbol as PdBPM.BaseObject, true);
+                                procFlowItem.Symbols.Add(FromToSymbol);
+                                diagram.InitializeSymbol(FromToSymbol, true);
                                 FromToSymbol.ArrowStyle = ArrowAtDestination;
                             }
                         }
@@ -2783,12 +2783,12 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
                 PdBPM.ProcessSymbol processStepSymbol = swimlane.CreateObject(ProcessSymbolKind, "SubSymbols", -1, true) as PdBPM.ProcessSymbol;
                 if (processStepSymbol != null)
                 {
-                    processStepObject.Symbols.Add(processStepSymbol as PdBPM.BaseObject);
-                    diagram.InitializeSymbol(processStepSymbol as PdBPM.BaseObject, true);
+                    processStepObject.Symbols.Add(processStepSymbol);
+                    diagram.InitializeSymbol(processStepSymbol, true);
                     APoint ptAct = null;
                     // The rectangle is set after InitializeSymbol, and resizing is then fixed so
                     // that the layout does not override the imported geometry.
-                    processStepSymbol.Rect = SymbolRectCalculate(processStepElement, activityShape, swimlanePoint, out ptAct) as PdBPM.ARect;
+                    processStepSymbol.Rect = SymbolRectCalculate(processStepElement, activityShape, swimlanePoint, out ptAct);
                     processStepSymbol.ManuallyResized = true;
                     processStepSymbol.AutoAdjustToText = false;
                 }
@@ -2845,9 +2845,9 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
 
                     if (swimlane != null)
                     {
-                        ou.Symbols.Add(swimlane as PdBPM.BaseObject);
-                        diagram.InitializeSymbol(swimlane as PdBPM.BaseObject, true);
-                        swimlane.Rect = SymbolRectCalculate(laneElement, laneShape, swimGroupPoint, out swimlanePoint) as PdBPM.ARect;
+                        ou.Symbols.Add(swimlane);
+                        diagram.InitializeSymbol(swimlane, true);
+                        swimlane.Rect = SymbolRectCalculate(laneElement, laneShape, swimGroupPoint, out swimlanePoint);
 
                         swimlane.AutoAdjustToText = false;
                         swimlane.ManuallyResized = true;
@@ -2903,7 +2903,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
                 // the shape value when a shape is given.
                 if (psx.Equals("0"))
                 {
-                    psx = solmanShape != null ? ((int)solmanShape.X).ToString() : "0";
+                    psx = solmanShape != null ? solmanShape.X.ToString() : "0";
                 }
                 if (string.IsNullOrEmpty(psx))
                 {
@@ -2914,7 +2914,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
                 string psy = solmanElement.Element(_bsc + "Position").Attribute(_bsc + "y").Value;
                 if (psy.Equals("0"))
                 {
-                    psy = solmanShape != null ? ((int)solmanShape.Y).ToString() : "0";
+                    psy = solmanShape != null ? solmanShape.Y.ToString() : "0";
                 }
                 if (string.IsNullOrEmpty(psy))
                 {
@@ -2925,7 +2925,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
                 string sh = solmanElement.Element(_bsc + "Size").Attribute(_bsc + "height").Value;
                 if (sh.Equals("0"))
                 {
-                    sh = solmanShape != null ? ((int)solmanShape.Height).ToString() : "0";
+                    sh = solmanShape != null ? solmanShape.Height.ToString() : "0";
                 }
                 if (string.IsNullOrEmpty(sh))
                 {
@@ -2936,7 +2936,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
                 string sw = solmanElement.Element(_bsc + "Size").Attribute(_bsc + "width").Value;
                 if (sw.Equals("0"))
                 {
-                    sw = solmanShape != null ? ((int)solmanShape.Width).ToString() : "0";
+                    sw = solmanShape != null ? solmanShape.Width.ToString() : "0";
                 }
                 if (string.IsNullOrEmpty(sw))
                 {
@@ -2999,7 +2999,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
                     string lcIDValue = lcObject.GetExtendedAttributeText("SolutionManager7.1.ID");
                     if (lcObject.Stereotype.Equals("Logical Component") && sLogicalComponentID.Equals(lcIDValue))
                     {
-                        logicalComponentObject = lcObject as BaseObject;
+                        logicalComponentObject = lcObject;
                         bFoundLC = true;
                         break;
                     }
@@ -3007,7 +3007,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
             }
             if (bFoundLC.Equals(false) && bCreateNew.Equals(true))
             {
-                PdBPM.OrganizationUnit lcObject = PDImportExportHelper.CreatePdObject(_targetModel as BaseObject, OrganizationUnitKind, "Logical Component") as PdBPM.OrganizationUnit;
+                PdBPM.OrganizationUnit lcObject = PDImportExportHelper.CreatePdObject(_targetModel, OrganizationUnitKind, "Logical Component") as PdBPM.OrganizationUnit;
                 if (lcObject != null)
                 {
                     lcObject.SetNameAndCode(sLogicalComponentID, sLogicalComponentID, true);
@@ -3015,7 +3015,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
                     {
                         lcObject.SetExtendedAttributeText("SolutionManager7.1.ID", sLogicalComponentID);
                     }
-                    logicalComponentObject = lcObject as BaseObject;
+                    logicalComponentObject = lcObject;
 
                     if (logicalComponentObject != null)
                     {
@@ -3028,7 +3028,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
 
             // Only an organization unit stereotyped "Logical Component" is returned. An ID cached
             // for any other object yields null.
-            if (logicalComponentObject != null && logicalComponentObject.IsKindOf(OrganizationUnitKind) && logicalComponentObject.HasAttribute("Stereotype") && "Logical Component".Equals((object)logicalComponentObject.GetAttribute("Stereotype")))
+            if (logicalComponentObject != null && logicalComponentObject.IsKindOf(OrganizationUnitKind) && logicalComponentObject.HasAttribute("Stereotype") && "Logical Component".Equals(logicalComponentObject.GetAttribute("Stereotype")))
             {
                 return logicalComponentObject as PdBPM.OrganizationUnit;
             }

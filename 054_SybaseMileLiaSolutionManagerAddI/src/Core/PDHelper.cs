@@ -121,7 +121,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
                     {
                         if (isFiltered)
                         {
-                            check.Execution = (short)0;
+                            check.Execution = 0;
                         }
                         else if (
                         check.name == "CheckPrcsFlow" ||
@@ -140,7 +140,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
                         check.name == "CheckFlowAttatchedMoreCts"
                         )
                         {
-                            check.Execution = (short)0;
+                            check.Execution = 0;
                         }
                     }
                 }
@@ -650,11 +650,11 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
             // not a key of the filter is hidden and skipped.
             Action<BaseModel, IDictionary<string, IObjectInfo>> removeNotFiltered = (model, filter) =>
             {
-                foreach (BaseObject item in ((ExtensibleObject)model).ExtendedCollections)
+                foreach (BaseObject item in model.ExtendedCollections)
                 {
                     helper.HideObject(item);
                 }
-                foreach (BaseObject item in ((ExtensibleObject)model).ExtendedCompositions)
+                foreach (BaseObject item in model.ExtendedCompositions)
                 {
                     helper.HideObject(item);
                 }

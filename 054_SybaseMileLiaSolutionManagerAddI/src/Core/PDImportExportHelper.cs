@@ -79,7 +79,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
       // An empty code leaves the name unqualified. Otherwise the code is joined with a dot, e.g.
       // code "EXT" and name "Owner" give "EXT.Owner".
       string attributeCode = ((extensionCode == "") ? attributeName : (extensionCode + "." + attributeName));
-      object result = _pdObject.GetExtendedAttribute(attributeCode, (short)1);
+      object result = _pdObject.GetExtendedAttribute(attributeCode, 1);
       return result;
     }
 
@@ -92,7 +92,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
       }
       string attributeCode = ((extensionCode == "") ? attributeName : (extensionCode + "." + attributeName));
       // The cast throws if the attribute holds null or a value that is not a boolean.
-      bool result = (bool)_pdObject.GetExtendedAttribute(attributeCode, (short)1);
+      bool result = (bool)_pdObject.GetExtendedAttribute(attributeCode, 1);
       return result;
     }
 

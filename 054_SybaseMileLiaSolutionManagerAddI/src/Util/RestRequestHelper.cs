@@ -63,7 +63,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Util
 
                 if (response != null)
                 {
-                    var resp = response as HttpWebResponse;
+                    var resp = response;
                     DiagnosticHelper.Log("Response: [{0}] {1}", resp.StatusCode, resp.StatusDescription);
                 }
 

@@ -27,7 +27,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core.Diagnostic
             {
                 // The tool's own settings path is used to read its ExceptionDialog option; logging
                 // is switched on only when that value is exactly "Yes".
-                string path = ((PdCommon.IApplication)pdApp).RegistryHome;
+                string path = pdApp.RegistryHome;
                 // Trimming avoids a doubled backslash when the path already ends with one.
                 path = path.TrimEnd(new char[] { '\\' }) + "\\General";
                 RegistryKey key = Registry.CurrentUser.OpenSubKey(path);
