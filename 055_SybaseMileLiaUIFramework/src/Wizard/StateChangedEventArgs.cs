@@ -51,7 +51,7 @@ namespace Sybase.MileLia.UIFramework.Wizard
         /// <summary>
         /// 新的属性值
         /// </summary>
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public object NewValue
         {
             get { return this.newValue; }
@@ -61,7 +61,7 @@ namespace Sybase.MileLia.UIFramework.Wizard
         /// <summary>
         /// 老的属性值
         /// </summary>
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public object OldValue
         {
             get { return this.oldValue; }
