@@ -23,7 +23,7 @@ namespace Sybase.MileLia.VisualStudio.BPM
 	[Guid("E6F19427-0DCC-4B52-AEBA-8E494CFAE421")]
 	[PackageRegistration(UseManagedResourcesOnly = true)]
 
-	[ProvideMenuResource((short) 1000, 1)] 
+	[ProvideMenuResource(1000, 1)] 
 
 	//the following is used by visual studio loadkey mechanism
 	[ProvideLoadKeyAttribute("Standard", "16.5", "Sybase.MileLia.VisualStudio.BPM", "Sybase, Inc.", 3000)]	
@@ -32,15 +32,15 @@ namespace Sybase.MileLia.VisualStudio.BPM
 	[DefaultRegistryRoot("Software\\Microsoft\\VisualStudio\\8.0")]
 
 	#region Editor factory definitions
-	[ProvideEditorFactoryAttribute(typeof(BpmPackage.ModelEditorFactory), (short) (int) ResourceID.NUMBER_202)]
+	[ProvideEditorFactoryAttribute(typeof(BpmPackage.ModelEditorFactory), ((int)ResourceID.NUMBER_202))]
 	[ProvideEditorExtensionAttribute(typeof(BpmPackage.ModelEditorFactory), ".BPM", 42, NameResourceID = 202, DefaultName = "Business Process Model Editor (MileLia)")]
 
-	[ProvideEditorFactoryAttribute(typeof(BpmPackage.BPMBpmEditorFactory), (short) (int) ResourceID.NUMBER_500)]
-	[ProvideEditorFactoryAttribute(typeof(BpmPackage.BPMBpmMtxEditorFactory), (short) (int) ResourceID.NUMBER_501)]
-	[ProvideEditorFactoryAttribute(typeof(BpmPackage.BPMCodEditorFactory), (short) (int) ResourceID.NUMBER_502)]
-	[ProvideEditorFactoryAttribute(typeof(BpmPackage.BPMCvdEditorFactory), (short) (int) ResourceID.NUMBER_503)]
-	[ProvideEditorFactoryAttribute(typeof(BpmPackage.BPMPhdEditorFactory), (short) (int) ResourceID.NUMBER_504)]
-	[ProvideEditorFactoryAttribute(typeof(BpmPackage.BPMSpdEditorFactory), (short) (int) ResourceID.NUMBER_505)]
+	[ProvideEditorFactoryAttribute(typeof(BpmPackage.BPMBpmEditorFactory), ((int)ResourceID.NUMBER_500))]
+	[ProvideEditorFactoryAttribute(typeof(BpmPackage.BPMBpmMtxEditorFactory), ((int)ResourceID.NUMBER_501))]
+	[ProvideEditorFactoryAttribute(typeof(BpmPackage.BPMCodEditorFactory), ((int)ResourceID.NUMBER_502))]
+	[ProvideEditorFactoryAttribute(typeof(BpmPackage.BPMCvdEditorFactory), ((int)ResourceID.NUMBER_503))]
+	[ProvideEditorFactoryAttribute(typeof(BpmPackage.BPMPhdEditorFactory), ((int)ResourceID.NUMBER_504))]
+	[ProvideEditorFactoryAttribute(typeof(BpmPackage.BPMSpdEditorFactory), ((int)ResourceID.NUMBER_505))]
 	#endregion
 
 	//The main package
