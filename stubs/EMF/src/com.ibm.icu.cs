@@ -44,7 +44,7 @@ namespace com.ibm.icu.lang
                 default: return isUnicodeIdentifierStart(ch);
             }
         }
-        public static int digit(int ch) => isDigit(ch) ? (int)CharUnicodeInfo.GetDecimalDigitValue(S(ch), 0) : -1;
+        public static int digit(int ch) => isDigit(ch) ? CharUnicodeInfo.GetDecimalDigitValue(S(ch), 0) : -1;
     }
 }
 

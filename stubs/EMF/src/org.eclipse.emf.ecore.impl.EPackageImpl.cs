@@ -214,7 +214,7 @@ namespace org.eclipse.emf.ecore.impl
                 case "long": case "java.lang.Long": case "System.Int64": return s == null ? (className == "long" ? java.lang.Long.valueOf(0L) : null) : java.lang.Long.valueOf(s.Trim());
                 case "float": case "java.lang.Float": case "System.Single": return s == null ? (className == "float" ? java.lang.Float.valueOf(0f) : null) : java.lang.Float.valueOf(s.Trim());
                 case "double": case "java.lang.Double": case "System.Double": return s == null ? (className == "double" ? java.lang.Double.valueOf(0d) : null) : java.lang.Double.valueOf(s.Trim());
-                case "short": case "java.lang.Short": case "System.Int16": return s == null ? (className == "short" ? java.lang.Short.valueOf((short)0) : null) : java.lang.Short.valueOf(short.Parse(s.Trim()));
+                case "short": case "java.lang.Short": case "System.Int16": return s == null ? (className == "short" ? java.lang.Short.valueOf(0) : null) : java.lang.Short.valueOf(short.Parse(s.Trim()));
                 default: return s;
             }
         }

@@ -148,7 +148,7 @@ namespace org.eclipse.emf.ecore.util
         }
         internal NotificationChain Detach(object o, NotificationChain msgs)
             => feature == null ? ((InternalEObject)o).eInverseRemove(owner, InternalEObject.EOPPOSITE_FEATURE_BASE - featureID, null, msgs)
-                : ((BasicEObjectImpl)o).eBasicSetContainer(null, (EReference)null, msgs);
+                : ((BasicEObjectImpl)o).eBasicSetContainer(null, null, msgs);
     }
 
     public class EObjectEList : EcoreEList

@@ -63,7 +63,7 @@ namespace java.lang.reflect
 {
     public class InvocationTargetException : ReflectiveOperationException
     {
-        public InvocationTargetException(global::System.Exception target) : base((string)null, target) { }
+        public InvocationTargetException(global::System.Exception target) : base(null, target) { }
         public InvocationTargetException(global::System.Exception target, string m) : base(m, target) { }
     }
 }

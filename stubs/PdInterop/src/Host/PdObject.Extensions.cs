@@ -114,7 +114,7 @@ namespace PdInterop
             Snapshot(((PdObject)Instance).MetaExtensions().Where(e => e.IsKindOf(MetaExtensionClassKind)));
 
         public C.ObjectBag GetMetaExtensionsForStereotype(int ClassKind, string Stereotype, int MetaExtensionClassKind) =>
-            Snapshot(MetaExtensions(Stereotype, Meta.Get(ClassKind)).Where(e => e.IsKindOf(MetaExtensionClassKind) && (e.Up as PdObject)?.Name == Stereotype));
+            Snapshot(MetaExtensions(Stereotype, Meta.Get(ClassKind)).Where(e => e.IsKindOf(MetaExtensionClassKind) && e.Up?.Name == Stereotype));
 
         PdCollection Snapshot(IEnumerable<PdObject> l)
         {

@@ -131,7 +131,7 @@ namespace PdInterop
             Reference = ((PdObject)Cube)?.CreateReference(Table(Cube), Name, Table(Dimension), Code);
         }
 
-        PdCollection Joined(PdObject side, string column) => Set(((side as PdObject)?.Attributes.Cast<PdObject>() ?? Enumerable.Empty<PdObject>())
+        PdCollection Joined(PdObject side, string column) => Set((side?.Attributes.Cast<PdObject>() ?? Enumerable.Empty<PdObject>())
             .Where(a => (Reference as PdObject)?.Joins.Cast<PdObject>().Any(j => (j.G<PdObject>(column))?.Code == a.Code) == true));
         public C.ObjectCol GetForeignAttributes() => Joined((PdObject)Cube, "ChildTableColumn");
         public C.ObjectCol GetPrimaryAttributes() => Joined((PdObject)Dimension, "ParentTableColumn");

@@ -105,7 +105,7 @@ namespace PdInterop
         {
             var p = Prop(Member);
             var t = p != null ? p.PropertyType : Cls.Attr(Member) is MAttr a ? ClrType(a.T) : throw NoMember(Member);
-            SetAttribute(Member, t == typeof(bool) ? Text == "1" || Meta.Eq(Text, "true") || Meta.Eq(Text, "yes") : t.IsPrimitive ? (object)Text : t == typeof(string) ? Text : throw new InvalidCastException(Member + " cannot be set from text"));
+            SetAttribute(Member, t == typeof(bool) ? Text == "1" || Meta.Eq(Text, "true") || Meta.Eq(Text, "yes") : t.IsPrimitive ? Text : t == typeof(string) ? Text : throw new InvalidCastException(Member + " cannot be set from text"));
         }
 
         internal static string TextOf(object v) => v is PdObject o ? (o.A.TryGetValue("Name", out var n) ? (string)n : o.ObjectID) : v is bool b ? (b ? "true" : "false")
