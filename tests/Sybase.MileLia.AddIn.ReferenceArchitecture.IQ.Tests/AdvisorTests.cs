@@ -41,7 +41,7 @@ public class AdvisorTests
         column.DataType = "char(10)";
         var index = (PdPDM.index)table.Indexes.CreateNew(0x380BAA42);
         index.Type = "HG";
-        ((PdPDM.IndexColumn)index.IndexColumns.CreateNew(0x380BAA43)).Column = (BaseObject)column;
+        ((PdPDM.IndexColumn)index.IndexColumns.CreateNew(0x380BAA43)).Column = column;
 
         var source = new SourceTable(table);
         Assert.Equal(1e6, source.RowCount);

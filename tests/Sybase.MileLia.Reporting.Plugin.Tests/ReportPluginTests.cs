@@ -132,7 +132,7 @@ public class ReportPluginTests
         string dir = Path.Combine(Path.GetTempPath(), "report-" + Guid.NewGuid() + "_files");
         try
         {
-            var nreport = ReportDocumentAdapter.FromNReportHostAddress("0x" + ((long)PdKernel.Native.SRep_FromCCW((C.BaseObject)list.Parent.Parent)).ToString("X")).NReport;
+            var nreport = ReportDocumentAdapter.FromNReportHostAddress("0x" + ((long)PdKernel.Native.SRep_FromCCW(list.Parent.Parent)).ToString("X")).NReport;
             var generator = ApplicationRegistry.GetExtensionDescriptors<ReportGenerator>().First(g => g.Code == "HTML").CreateInstance<IGenerator>();
             var presentation = nreport.Presentations[0];
             var data = nreport.GetExtendedScope(nreport.GetService<IScopeProvider>().GetScope(nreport), null, presentation.Content);
@@ -161,9 +161,9 @@ public class ReportPluginTests
         Assert.Equal(new[] { "Name", "Mike", "Delta" }, Listed(s =>
         {
             s.SetAttribute("SelectionType", 1);
-            var classes = ((C.BaseObject)s.Parent.Parent.Parent.Parent).GetCollection("Classes");
-            s.Add((C.BaseObject)classes.Item(3));
-            s.Add((C.BaseObject)classes.Item(1));
+            var classes = s.Parent.Parent.Parent.Parent.GetCollection("Classes");
+            s.Add(classes.Item(3));
+            s.Add(classes.Item(1));
         }));
     }
 
@@ -217,7 +217,7 @@ public class ReportPluginTests
     {
         var app = new C.ApplicationClass();
         int kind = ReportPluginTests.OomKind(app);
-        var report = (C.MultiModelReport)app.CreateModel(unchecked((int)0x585CBB28), "|NAME=Both");
+        var report = (C.MultiModelReport)app.CreateModel(unchecked(0x585CBB28), "|NAME=Both");
         foreach (var name in new[] { "Shop", "Store", "Depot" })
         {
             var model = (C.BaseModel)app.CreateModel(kind, "|NAME=" + name);

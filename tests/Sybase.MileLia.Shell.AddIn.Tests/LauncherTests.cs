@@ -38,7 +38,7 @@ public class LauncherTests
     public void MenusComeBackAsXmlAndTheCommandRunsItsAction()
     {
         var app = new ApplicationClass();
-        var model = app.CreateModel(unchecked((int)0x5215C79E));
+        var model = app.CreateModel(unchecked(0x5215C79E));
         var launcher = new Launcher();
         launcher.Initialize(app);
 

@@ -16,7 +16,7 @@ public class SolutionManagerTests
     /// <summary>A business process model of the solution-manager language: a scenario BS1 with a process BP1.</summary>
     internal static BaseModel Model(ApplicationClass app)
     {
-        var model = (BaseModel)PDHelper.CreateEmptySolutionManagerBpm(app, "SolutionManager7.1");
+        var model = PDHelper.CreateEmptySolutionManagerBpm(app, "SolutionManager7.1");
         var xem = (ExtendedModelDefinition)model.ExtendedModelDefinitions.CreateNew(0x186C8AC3);
         xem.Code = "SolutionManager7.1";
         foreach (int kind in new[] { 0x3D3C409D, ProcessKind })

@@ -53,8 +53,8 @@ public class XmiTests
 
         var classes = model.GetCollection("Classes");
         Assert.Equal(new[] { "Order", "Item" }, Names(classes));
-        Assert.Equal(new[] { "number" }, Names(((BaseObject)classes.Item(0)).GetCollection("Attributes")));
-        Assert.Equal(new[] { "total" }, Names(((BaseObject)classes.Item(0)).GetCollection("Operations")));
+        Assert.Equal(new[] { "number" }, Names(classes.Item(0).GetCollection("Attributes")));
+        Assert.Equal(new[] { "total" }, Names(classes.Item(0).GetCollection("Operations")));
         // the post-processing drew the classes on a class diagram
         Assert.Equal(2, ((BaseDiagram)model.AllDiagrams.Item(0)).Symbols.Count);
     }
@@ -80,9 +80,9 @@ public class XmiTests
     [Fact]
     public void ExportWritesHostModelAsXmi()
     {
-        var order = (NamedObject)((BaseObject)model).CreateObject(0x18112005);
+        var order = (NamedObject)model.CreateObject(0x18112005);
         order.Name = "Order";
-        ((NamedObject)((BaseObject)order).CreateObject(0x18112006)).Name = "number";
+        ((NamedObject)order.CreateObject(0x18112006)).Name = "number";
         string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xmi");
         var namedArgs = new Dictionary<string, object> { { "UpdateOutputCallBack", Marshal.GetFunctionPointerForDelegate(output) } };
 
@@ -99,14 +99,14 @@ public class XmiTests
     [Fact]
     public void PostProcessCleansModel()
     {
-        var order = (NamedObject)((BaseObject)model).CreateObject(0x18112005);
+        var order = (NamedObject)model.CreateObject(0x18112005);
         order.SetNameAndCode("Order\nLine", "ORDER", true);
-        var dangling = ((BaseObject)model).CreateObject(0x33C7DA5B);
+        var dangling = model.CreateObject(0x33C7DA5B);
 
         PDXmiImportUtil.PostProcess(model, new Dictionary<string, string> { { "Order Line", "entity" } });
 
         Assert.Equal("Order Line", order.Name);
-        Assert.Equal("entity", ((ExtensibleObject)order).Stereotype);
+        Assert.Equal("entity", order.Stereotype);
         Assert.Empty(Names(model.GetCollection("ExtendedLinks")));
         Assert.Equal(1, ((BaseDiagram)model.AllDiagrams.Item(0)).Symbols.Count);
     }

@@ -44,7 +44,7 @@ public class HtmlListHeaderTests : IDisposable
         var list = NUtils.Create<List>(session, l => l.Collection = "Tools");
         list.Columns.Add(new ListColumn("Name"));
         document.Children.Add(list);
-        var scope = (IDataScope)report.GetExtendedScope(new PocoScope(new Shed { Tools = new List<Tool> { new Tool { Name = "Spade" } } }), null, document);
+        var scope = report.GetExtendedScope(new PocoScope(new Shed { Tools = new List<Tool> { new Tool { Name = "Spade" } } }), null, document);
 
         var generator = ApplicationRegistry.GetExtensionDescriptors<ReportGenerator>().First(g => g.Code == "HTML").CreateInstance<IGenerator>();
         Assert.True(generator.GenerateFiles(presentation, scope, new GenerationOptions(document) { OutputLocation = output }, null));

@@ -70,7 +70,7 @@ public class ReportTests : IDisposable
         document.Children.Add(card);
 
         var catalog = new Catalog { Name = "Spring", Products = new List<Product> { new Product { Name = "Rake", Price = 12 }, new Product { Name = "Hoe", Price = 7 } } };
-        scope = (IDataScope)report.GetExtendedScope(new PocoScope(catalog), null, document);
+        scope = report.GetExtendedScope(new PocoScope(catalog), null, document);
         return report;
     }
 
@@ -139,7 +139,7 @@ public class ReportTests : IDisposable
         book.Children.Add(NUtils.Create<TextPresenter>(session, t => t.Text = "Item %(Name)".ToExpression().AsStringTemplateExpression(false, true)));
         document.Children.Add(book);
         var catalog = new Catalog { Name = "Spring", Products = new List<Product> { new Product { Name = "Rake" }, new Product { Name = "Hoe" } } };
-        var scope = (IDataScope)report.GetExtendedScope(new PocoScope(catalog), null, document);
+        var scope = report.GetExtendedScope(new PocoScope(catalog), null, document);
 
         var generator = ApplicationRegistry.GetExtensionDescriptors<ReportGenerator>().First(g => g.Code == "HTML").CreateInstance<IGenerator>();
         Assert.True(generator.GenerateFiles(report.Presentations[0], scope, new GenerationOptions(document) { OutputLocation = output }, null));
