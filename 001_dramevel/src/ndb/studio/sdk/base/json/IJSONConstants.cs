@@ -1,7 +1,7 @@
 namespace dramevel.ndb.studio.sdk.@base.json
 {
 	/// <summary>
-	/// Empty marker interface that every JSON parser implements; it declares no members.
+	/// The JSON token constants that every JSON parser and data structure implements (its members are in IJSONConstants.Tokens.cs).
 	/// </summary>
 	public partial interface IJSONConstants
 	{
