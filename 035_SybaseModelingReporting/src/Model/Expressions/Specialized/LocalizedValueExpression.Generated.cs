@@ -7,7 +7,7 @@ namespace Sybase.Modeling.Reporting.Model.Expressions.Specialized
 	/// <summary>
 	/// The post-compiler's half of LocalizedValueExpression: handlers of FallbackValue and
 	/// UseFallback, its state and its own fast reflection (taken in from the repeat
-	/// LocalizedValueExpression.2.cs).
+	/// LocalizedValueExpression.ObservableState.cs).
 	/// </summary>
 	public partial class LocalizedValueExpression : IFastReflection2, IFastReflection
 	{

@@ -1,4 +1,0 @@
-namespace Sybase.Modeling.Reporting.Model.Tools
-{
-
-}
