@@ -35,7 +35,7 @@ namespace dramevel.db.jdbc
 		private bool releaseSavePointSupported = true;
 		private int cursorCount;
 
-		public static void fjk()
+		public static void EnsureClassInitialized()
 		{
 		}
 

@@ -13,7 +13,7 @@ namespace dramevel.db.jdbc
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.Runtime.CompilerServices.SpecialName]
-        public static void  flp()
+        public static void  EnsureClassInitialized()
         {
         }
         
@@ -56,7 +56,7 @@ namespace dramevel.db.jdbc
         [HideFromJava]
         static ConnectionWelriMexFinalize()
         {
-            ConnectionWelriMex.fjk();
+            ConnectionWelriMex.EnsureClassInitialized();
         }
     }
 }

@@ -12,7 +12,7 @@ namespace dramevel.db.jdbc.exceptions
 	[Serializable()]
 	public class ConnectionException : SQLExceptionWelriMex, SQLExceptionWelriMexInterface
 	{
-		public static void flo()
+		public static void EnsureClassInitialized()
 		{
 		}
 
@@ -50,7 +50,7 @@ namespace dramevel.db.jdbc.exceptions
 		[HideFromJava]
 		static ConnectionException()
 		{
-			SQLExceptionWelriMex.fji();
+			SQLExceptionWelriMex.EnsureClassInitialized();
 		}
 
 #if !FIRST_PASS

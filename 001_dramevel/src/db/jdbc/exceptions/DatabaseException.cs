@@ -21,7 +21,7 @@ namespace dramevel.db.jdbc.exceptions
 		
 		[SpecialName]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static  void  fmk()
+		public static  void  EnsureClassInitialized()
 		{
 		}
 		
@@ -30,7 +30,7 @@ namespace dramevel.db.jdbc.exceptions
 		{
 			// Calling a static member of the base class forces its static constructor to run
 			// before this type is used.
-			SQLExceptionWelriMex.fji();
+			SQLExceptionWelriMex.EnsureClassInitialized();
 		}
 		
 		[HideFromJava]

@@ -18,7 +18,7 @@ namespace dramevel.db.jdbc.exceptions
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void fji()
+		public static void EnsureClassInitialized()
 		{
 		}
 		

@@ -17,7 +17,7 @@ namespace dramevel.db.jdbc.translators
 		{
 		}
 
-		protected internal static void fni()
+		protected internal static void EnsureClassInitialized()
 		{
 		}
 

@@ -20,7 +20,7 @@ namespace dramevel.db.jdbc.translators
 		{
 		}
 
-		protected internal static void fnq()
+		protected internal static void EnsureClassInitialized()
 		{
 		}
 

@@ -12,7 +12,7 @@ namespace dramevel.db.jdbc.translators
 		{
 		}
 
-        public static void fnr()
+        public static void EnsureClassInitialized()
         {
         }
 
@@ -114,7 +114,7 @@ namespace dramevel.db.jdbc.translators
         [HideFromJava]
         static DayDateTranslator()
         {
-            DateTranslator.fnq();
+            DateTranslator.EnsureClassInitialized();
         }
     }
 }

@@ -33,7 +33,7 @@ namespace dramevel.db.jdbc.translators
 		}
 
 		[HideFromJava]
-		protected internal static void fng()
+		protected internal static void EnsureClassInitialized()
 		{
 		}
 	}

@@ -16,7 +16,7 @@ namespace dramevel.db.jdbc.translators
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining), SpecialName]
-		public static void fnx()
+		public static void EnsureClassInitialized()
 		{
 		}
 
@@ -119,7 +119,7 @@ namespace dramevel.db.jdbc.translators
 		[HideFromJava]
 		static IntegerTranslater()
 		{
-			BigIntegerTranslator.fni();
+			BigIntegerTranslator.EnsureClassInitialized();
 		}
 	}
 }

@@ -22,7 +22,7 @@ namespace dramevel.db.jdbc.translators
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining), SpecialName]
-		public static void fny()
+		public static void EnsureClassInitialized()
 		{
 		}
 
@@ -574,7 +574,7 @@ namespace dramevel.db.jdbc.translators
 		[HideFromJava]
 		static LOBTranslator()
 		{
-			DBTechTranslator.fjr();
+			DBTechTranslator.EnsureClassInitialized();
 		}
 	}
 }

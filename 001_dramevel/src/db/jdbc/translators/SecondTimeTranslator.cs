@@ -25,7 +25,7 @@ namespace dramevel.db.jdbc.translators
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void fof()
+		public static void EnsureClassInitialized()
 		{
 		}
 
@@ -186,7 +186,7 @@ namespace dramevel.db.jdbc.translators
 		[HideFromJava]
 		static SecondTimeTranslator()
 		{
-			TimeTranslator.foe();
+			TimeTranslator.EnsureClassInitialized();
 		}
 	}
 }

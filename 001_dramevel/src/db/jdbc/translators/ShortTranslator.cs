@@ -24,7 +24,7 @@ namespace dramevel.db.jdbc.translators
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void fog()
+		public static void EnsureClassInitialized()
 		{
 		}
 
@@ -80,7 +80,7 @@ namespace dramevel.db.jdbc.translators
 		[HideFromJava]
 		static ShortTranslator()
 		{
-			BigIntegerTranslator.fni();
+			BigIntegerTranslator.EnsureClassInitialized();
 		}
 	}
 }

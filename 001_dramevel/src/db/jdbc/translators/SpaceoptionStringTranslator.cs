@@ -24,7 +24,7 @@ namespace dramevel.db.jdbc.translators
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void foi()
+		public static void EnsureClassInitialized()
 		{
 		}
 
@@ -185,7 +185,7 @@ namespace dramevel.db.jdbc.translators
 		[HideFromJava]
 		static SpaceoptionStringTranslator()
 		{
-			StringTranslator.foh();
+			StringTranslator.EnsureClassInitialized();
 		}
 	}
 }

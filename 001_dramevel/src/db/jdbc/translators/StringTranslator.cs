@@ -26,7 +26,7 @@ namespace dramevel.db.jdbc.translators
 
 		[SpecialName]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void foh()
+		public static void EnsureClassInitialized()
 		{
 		}
 
@@ -384,7 +384,7 @@ namespace dramevel.db.jdbc.translators
 		[HideFromJava]
 		static StringTranslator()
 		{
-			VariableDataLengthTranslator.fnl();
+			VariableDataLengthTranslator.EnsureClassInitialized();
 		}
 	}
 }

@@ -12,7 +12,7 @@ namespace dramevel.db.jdbc.translators
 		{
 		}
 
-		protected internal static void fnl()
+		protected internal static void EnsureClassInitialized()
 		{
 		}
 

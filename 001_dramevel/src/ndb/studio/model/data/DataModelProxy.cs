@@ -741,7 +741,7 @@ namespace dramevel.ndb.studio.model.data
 		}
 
 		[SpecialName]
-		public static void ekv()
+		public static void EnsureClassInitialized()
 		{
 		}
 

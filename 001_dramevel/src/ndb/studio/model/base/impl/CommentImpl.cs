@@ -33,7 +33,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void ekn()
+		public static void EnsureClassInitialized()
 		{
 		}
 

@@ -49,7 +49,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void ekm()
+		public static void EnsureClassInitialized()
 		{
 		}
 

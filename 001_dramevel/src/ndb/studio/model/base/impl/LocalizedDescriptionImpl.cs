@@ -27,7 +27,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void eko()
+		public static void EnsureClassInitialized()
 		{
 		}
 

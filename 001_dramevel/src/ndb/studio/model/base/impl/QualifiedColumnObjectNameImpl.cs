@@ -19,7 +19,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 	{
 		[SpecialName]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void ede()
+		public static void EnsureClassInitialized()
 		{
 		}
 
@@ -274,7 +274,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 
 		static QualifiedColumnObjectNameImpl()
 		{
-			QualifiedSQLObjectNameImpl.edd();
+			QualifiedSQLObjectNameImpl.EnsureClassInitialized();
 			ALIAS_EDEFAULT = null;
 		}
 		[LineNumberTable(77)]

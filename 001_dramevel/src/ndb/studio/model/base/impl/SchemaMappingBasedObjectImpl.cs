@@ -46,7 +46,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 
 		[SpecialName]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void edc()
+		public static void EnsureClassInitialized()
 		{
 		}
 

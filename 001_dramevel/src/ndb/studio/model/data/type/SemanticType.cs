@@ -85,7 +85,7 @@ namespace dramevel.ndb.studio.model.data.type
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [SpecialName]
-        public static void enr()
+        public static void EnsureClassInitialized()
         {
         }
         

@@ -15,7 +15,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 	public abstract class AbstractAttributeMappingImpl : EObjectImpl, AbstractAttributeMapping
 	{
 		// Class-initialisation hook that subclasses call from their static constructors.
-		public static void dxd()
+		public static void EnsureClassInitialized()
 		{
 		}
 

@@ -180,7 +180,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialName]
-		public static void dxp()
+		public static void EnsureClassInitialized()
 		{
 		}
 	}

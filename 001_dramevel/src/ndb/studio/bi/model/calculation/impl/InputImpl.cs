@@ -11,7 +11,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialName]
-		public static void dxw() { }
+		public static void EnsureClassInitialized() { }
 
 [global::IKVM.Attributes.LineNumberTable(new byte[] {66, 104, 146})]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

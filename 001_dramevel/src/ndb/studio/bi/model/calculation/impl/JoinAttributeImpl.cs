@@ -9,7 +9,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialName]
-		public static void dxx() { }
+		public static void EnsureClassInitialized() { }
 
 	[global::IKVM.Attributes.LineNumberTable(new byte[] {7, 232, 56, 235, 73})]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

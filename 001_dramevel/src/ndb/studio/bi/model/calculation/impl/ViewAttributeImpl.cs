@@ -75,7 +75,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialName]
-		public static void dxn()
+		public static void EnsureClassInitialized()
 		{
 		}
 		

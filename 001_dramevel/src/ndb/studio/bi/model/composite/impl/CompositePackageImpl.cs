@@ -41,7 +41,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void dzf()
+		public static void EnsureClassInitialized()
 		{
 		}
 

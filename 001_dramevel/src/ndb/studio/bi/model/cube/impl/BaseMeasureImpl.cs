@@ -13,12 +13,12 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
     [HideFromJava]
     static BaseMeasureImpl()
     {
-      MeasureImpl.ebo();
+      MeasureImpl.EnsureClassInitialized();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     [SpecialName]
-    public static void ebp()
+    public static void EnsureClassInitialized()
     {
     }
 

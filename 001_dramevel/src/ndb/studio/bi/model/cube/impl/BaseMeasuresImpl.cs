@@ -40,7 +40,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void ebq()
+		public static void EnsureClassInitialized()
 		{
 		}
 

@@ -36,7 +36,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining), SpecialName]
-		public static void ect()
+		public static void EnsureClassInitialized()
 		{
 		}
 

@@ -47,7 +47,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		[HideFromJava]
 		static AttributeImpl()
 		{
-			AbstractAttributeImpl.ecs();
+			AbstractAttributeImpl.EnsureClassInitialized();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[]

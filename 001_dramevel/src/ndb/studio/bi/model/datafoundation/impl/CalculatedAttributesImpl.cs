@@ -25,7 +25,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void eda()
+		public static void EnsureClassInitialized()
 		{
 		}
 

@@ -23,7 +23,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void edb()
+		public static void EnsureClassInitialized()
 		{
 		}
 

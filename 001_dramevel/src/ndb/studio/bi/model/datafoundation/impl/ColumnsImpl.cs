@@ -20,7 +20,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void edg()
+		public static void EnsureClassInitialized()
 		{
 		}
 

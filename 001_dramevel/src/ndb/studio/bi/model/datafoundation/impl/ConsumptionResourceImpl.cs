@@ -28,7 +28,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void edh()
+		public static void EnsureClassInitialized()
 		{
 		}
 

@@ -11,7 +11,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 	{
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialNameAttribute]
-		public static void edi()
+		public static void EnsureClassInitialized()
 		{
 		}
 		

@@ -131,7 +131,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		// attribute name is null.
 		static FeaturedAttributeReferenceImpl()
 		{
-			AliasWithDescriptionImpl.ect();
+			AliasWithDescriptionImpl.EnsureClassInitialized();
 			FeaturedAttributeReferenceImpl.ATTRIBUTE_NAME_EDEFAULT = null;
 		}
 

@@ -25,7 +25,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 		protected internal dramevel.ndb.studio.model.@base.QualifiedColumnObjectName rightTable;
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), System.Runtime.CompilerServices.SpecialName]
-		public static void edn() {
+		public static void EnsureClassInitialized() {
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[]{79, 232, 56, 235, 73})]

@@ -16,7 +16,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 	[Implements(new string[] {"dramevel.ndb.studio.bi.model.datafoundation.JoinProperties"})]
     public class JoinPropertiesImpl : EObjectImpl, Notifier, EObject, JoinProperties       
     {
-    	public static void edo() {}
+    	public static void EnsureClassInitialized() {}
 
 		[Modifiers(Modifiers.Protected | Modifiers.Static | Modifiers.Final)]
 		protected internal static dramevel.ndb.studio.model.@base.Cardinality CARDINALITY_EDEFAULT;

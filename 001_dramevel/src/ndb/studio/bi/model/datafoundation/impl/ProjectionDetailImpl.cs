@@ -287,7 +287,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		
 		[System.Runtime.CompilerServices.SpecialName]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static void edv()
+		public static void EnsureClassInitialized()
 		{
 		}
 	}

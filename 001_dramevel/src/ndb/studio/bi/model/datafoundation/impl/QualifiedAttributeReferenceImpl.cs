@@ -175,7 +175,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		
 		[System.Runtime.CompilerServices.SpecialName]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static void edy()
+		public static void EnsureClassInitialized()
 		{
 		}
 	}

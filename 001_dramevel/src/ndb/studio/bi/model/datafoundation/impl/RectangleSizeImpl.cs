@@ -15,7 +15,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         [SpecialName]
-        public static void edz()
+        public static void EnsureClassInitialized()
         {
         }
 

@@ -11,7 +11,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialName]
-		public static void eeb()
+		public static void EnsureClassInitialized()
 		{
 		}
 		
@@ -233,7 +233,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			// Touching the base class first makes sure its static setup runs before this class is
 			// used.
-			global::dramevel.ndb.studio.bi.model.datafoundation.impl.ShapeImpl.eea();
+			global::dramevel.ndb.studio.bi.model.datafoundation.impl.ShapeImpl.EnsureClassInitialized();
 		}
 		
 		protected internal global::dramevel.ndb.studio.bi.model.datafoundation.RectangleSize size;

@@ -12,7 +12,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 	{
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[System.Runtime.CompilerServices.SpecialName]
-		public static void dzd()
+		public static void EnsureClassInitialized()
 		{
 		}
 

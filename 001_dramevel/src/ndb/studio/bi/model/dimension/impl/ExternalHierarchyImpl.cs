@@ -37,14 +37,14 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		/// <seealso cref= #getHierarchyTableName() </seealso>
 		protected internal QualifiedColumnObjectName hierarchyTableName;
 
-		public static void efc()
+		public static void EnsureClassInitialized()
 		{
 		}
 
 		[HideFromJavaAttribute]
 		static ExternalHierarchyImpl()
 		{
-			HierarchyImpl.efb();
+			HierarchyImpl.EnsureClassInitialized();
 		}
 
 		protected internal ExternalHierarchyImpl() : base()

@@ -42,7 +42,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		[SignatureAttribute("Lorg/eclipse/emf/common/util/EList<Lcom/sap/ndb/studio/bi/model/dimension/Hierarchy;>;")]
 		protected internal EList hierarchy;
 
-		public static void efd()
+		public static void EnsureClassInitialized()
 		{
 		}
 

@@ -155,7 +155,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		/// <seealso cref= DimensionPackage#literalHierarchy_WithRootNode() </seealso>
 		protected internal const bool WITH_ROOT_NODE_EDEFAULT = false;
 
-		protected internal static void efb()
+		protected internal static void EnsureClassInitialized()
 		{
 		}
 
@@ -167,7 +167,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		/// </summary>
 		static HierarchyImpl()
 		{
-			dramevel.ndb.studio.repository.model.resource.impl.EcoreIDObjectWithDescriptionImpl.dxf();
+			dramevel.ndb.studio.repository.model.resource.impl.EcoreIDObjectWithDescriptionImpl.EnsureClassInitialized();
 		}
 
 		/// <summary>

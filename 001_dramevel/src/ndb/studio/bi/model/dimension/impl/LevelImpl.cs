@@ -39,7 +39,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
         // set.
         protected internal bool orderESet;
 
-        public static void efe()
+        public static void EnsureClassInitialized()
         {
         }
 

@@ -27,7 +27,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
         // set.
         protected internal bool nodeStyleESet;
 
-        public static void eff()
+        public static void EnsureClassInitialized()
         {
         }
 
@@ -35,7 +35,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
         static LeveledHierarchyImpl()
         {
         // The base class's static setup runs before the default below is assigned.
-        global::dramevel.ndb.studio.bi.model.dimension.impl.HierarchyImpl.efb();
+        global::dramevel.ndb.studio.bi.model.dimension.impl.HierarchyImpl.EnsureClassInitialized();
             NODE_STYLE_EDEFAULT = NodeStyle.LEVELNAME;
         }
 

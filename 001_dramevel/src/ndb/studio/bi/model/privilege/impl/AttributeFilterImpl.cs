@@ -59,7 +59,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.Runtime.CompilerServices.SpecialName]
-        public static void  egb()
+        public static void  EnsureClassInitialized()
         {
 		}
 
@@ -110,7 +110,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 		
 		static AttributeFilterImpl()
 		{
-			FilterImpl.ega();
+			FilterImpl.EnsureClassInitialized();
 			// The default is null, so a new filter starts with no attribute name.
 			ATTRIBUTE_NAME_EDEFAULT = null;
 		}

@@ -30,7 +30,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[System.Runtime.CompilerServices.SpecialName]
-		protected internal static void ega()
+		protected internal static void EnsureClassInitialized()
 		{
 		}
 		

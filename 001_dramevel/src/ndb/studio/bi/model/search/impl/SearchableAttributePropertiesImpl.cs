@@ -330,7 +330,7 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 
 	[SpecialName]
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public static void ego(){}
+	public static void EnsureClassInitialized(){}
 
 	/// <summary>
 	/// <!-- begin-user-doc -->

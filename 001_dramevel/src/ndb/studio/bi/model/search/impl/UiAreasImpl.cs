@@ -22,7 +22,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		protected internal global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReference icon;
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::System.Runtime.CompilerServices.SpecialName]
-		public static void egs()
+		public static void EnsureClassInitialized()
 		{
 		}
 		

@@ -30,7 +30,7 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		protected internal static void eml()
+		protected internal static void EnsureClassInitialized()
 		{
 		}
 

@@ -16,7 +16,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialName()]
-		protected internal static void enw() {
+		protected internal static void EnsureClassInitialized() {
 		}
 		
 		public virtual string getTargetName() {

@@ -18,7 +18,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialName()]
-		public static void enx() {
+		public static void EnsureClassInitialized() {
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

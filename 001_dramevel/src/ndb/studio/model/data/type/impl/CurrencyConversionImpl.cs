@@ -14,7 +14,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void enz()
+		public static void EnsureClassInitialized()
 		{
 		}
 
@@ -710,7 +710,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		static CurrencyConversionImpl()
 		{
 			// Runs the base class's static hook before this type is first used.
-			global::dramevel.ndb.studio.model.data.type.impl.BaseUserDefinedFunctionImpl.enx();
+			global::dramevel.ndb.studio.model.data.type.impl.BaseUserDefinedFunctionImpl.EnsureClassInitialized();
 		}
 	}
 }

@@ -360,10 +360,10 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		[HideFromJava]
 		static TypedObjectImpl()
 		{
-			NamedObjectWithEndUserTextsImpl.eoc();
+			NamedObjectWithEndUserTextsImpl.EnsureClassInitialized();
 		}
 
-		protected internal static void eod()
+		protected internal static void EnsureClassInitialized()
 		{
 		}
 	}

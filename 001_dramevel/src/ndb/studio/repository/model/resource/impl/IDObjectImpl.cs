@@ -22,7 +22,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		protected internal static string ID_EDEFAULT;
 		protected internal string id;
 
-		protected internal static void edq()
+		protected internal static void EnsureClassInitialized()
 		{
 		}
 

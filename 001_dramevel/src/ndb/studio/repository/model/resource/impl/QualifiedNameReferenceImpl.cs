@@ -31,7 +31,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [SpecialName]
-        public static void epl()
+        public static void EnsureClassInitialized()
         {
         }
 

@@ -22,7 +22,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 
 		private IResourceManagerInput resourceManagerInput;
 
-		public static void euk()
+		public static void EnsureClassInitialized()
 		{
 		}
 
@@ -205,7 +205,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 		[HideFromJava]
 		static CubeDimensionDeploymentExecutor()
 		{
-			ColumnViewDeploymentExecutor.eug();
+			ColumnViewDeploymentExecutor.EnsureClassInitialized();
 		}
 	}
 }

@@ -23,7 +23,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		}
 		
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static void ezy()
+		public static void EnsureClassInitialized()
 		{
 		}
 		

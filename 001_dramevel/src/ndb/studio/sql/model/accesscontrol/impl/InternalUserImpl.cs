@@ -9,7 +9,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		protected internal string password;
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialName]
-		public static void ezu()
+		public static void EnsureClassInitialized()
 		{
 		}
 		
@@ -182,7 +182,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 
 		static InternalUserImpl()
 		{
-			global::dramevel.ndb.studio.sql.model.accesscontrol.impl.UserImpl.ezs();
+			global::dramevel.ndb.studio.sql.model.accesscontrol.impl.UserImpl.EnsureClassInitialized();
 			// The base class's static initialisation runs before the default is assigned.
 			global::dramevel.ndb.studio.sql.model.accesscontrol.impl.InternalUserImpl.PASSWORD_EDEFAULT = null;
 		}

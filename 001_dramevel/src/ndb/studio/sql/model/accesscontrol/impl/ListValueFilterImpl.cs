@@ -13,7 +13,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-        public static void ezo()
+        public static void EnsureClassInitialized()
         {
         }
 		
@@ -139,7 +139,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		[HideFromJava]
 		static ListValueFilterImpl()
 		{
-			ValueFilterImpl.ezl();
+			ValueFilterImpl.EnsureClassInitialized();
 		}
 		
 		[Signature("Lorg/eclipse/emf/common/util/EList<Lcom/sap/ndb/studio/sql/model/accesscontrol/ValueFilterOperand;>;")]

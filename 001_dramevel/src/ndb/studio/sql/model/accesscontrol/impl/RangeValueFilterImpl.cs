@@ -23,7 +23,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-        public static void ezn()
+        public static void EnsureClassInitialized()
         {
         }
 		
@@ -79,7 +79,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		static RangeValueFilterImpl()
 		{
 			// Runs the parent's static setup before the bound defaults are assigned.
-			ValueFilterImpl.ezl();
+			ValueFilterImpl.EnsureClassInitialized();
 			LOW_VALUE_EDEFAULT = null;
 			HIGH_VALUE_EDEFAULT = null;
 		}

@@ -29,7 +29,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [SpecialName]
-        public static void eze()
+        public static void EnsureClassInitialized()
         {
         }
 
@@ -138,7 +138,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		})]
         static SchemaPrivilegeImpl()
         {
-            FlatPrivilegeImpl.ezc();
+            FlatPrivilegeImpl.EnsureClassInitialized();
             // The base class static setup runs first, before the default action is assigned.
             SchemaPrivilegeImpl.ACTION_EDEFAULT = SchemaAction.DROP;
         }

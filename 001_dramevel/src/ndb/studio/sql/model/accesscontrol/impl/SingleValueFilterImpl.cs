@@ -19,7 +19,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-        public static void ezm()
+        public static void EnsureClassInitialized()
         {
         }
 		
@@ -53,7 +53,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		static SingleValueFilterImpl()
 		{
 			// Runs the parent's static setup before assigning this class's default.
-			ValueFilterImpl.ezl();
+			ValueFilterImpl.EnsureClassInitialized();
 			VALUE_EDEFAULT = null;
 		}
 		

@@ -20,7 +20,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		protected internal static void  ezl()
+		protected internal static void  EnsureClassInitialized()
 		{
 		}
 		

@@ -19,7 +19,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-        public static void ezk()
+        public static void EnsureClassInitialized()
         {
         }
 		

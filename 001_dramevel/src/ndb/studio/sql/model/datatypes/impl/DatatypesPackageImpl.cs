@@ -87,7 +87,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void fax()
+		public static void EnsureClassInitialized()
 		{
 		}
 

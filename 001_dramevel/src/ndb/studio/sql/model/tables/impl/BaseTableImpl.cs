@@ -336,7 +336,7 @@ public abstract class BaseTableImpl : TableImpl, org.eclipse.emf.common.notify.N
 	static BaseTableImpl()
 	{
 		// Runs the base type's static initialiser before this type is used.
-		TableImpl.fel();
+		TableImpl.EnsureClassInitialized();
 	}
 }
 }

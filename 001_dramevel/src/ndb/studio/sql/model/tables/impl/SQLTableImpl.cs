@@ -1130,7 +1130,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			}
 		}
 
-		public static void fes()
+		public static void EnsureClassInitialized()
 		{
 		}
 

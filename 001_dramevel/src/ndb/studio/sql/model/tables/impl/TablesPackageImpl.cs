@@ -5,7 +5,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 	{
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[System.Runtime.CompilerServices.SpecialName]
-		public static void fav()
+		public static void EnsureClassInitialized()
 		{
 		}
 

@@ -9,7 +9,7 @@ namespace dramevel.ndb.studio.sql.model.tables.util
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[System.Runtime.CompilerServices.SpecialName]
-		public static void fey()
+		public static void EnsureClassInitialized()
 		{
 		}
 

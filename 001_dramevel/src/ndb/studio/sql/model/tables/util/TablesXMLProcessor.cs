@@ -10,7 +10,7 @@ namespace dramevel.ndb.studio.sql.model.tables.util
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[System.Runtime.CompilerServices.SpecialName]
-		public static void fez()
+		public static void EnsureClassInitialized()
 		{
 		}
 

@@ -14,7 +14,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialName]
-		public static void ffm()
+		public static void EnsureClassInitialized()
 		{
 		}
 		
@@ -38,7 +38,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 		
 		static ProcedureParameterImpl()
 		{
-			UDEParameterImpl.ffj();
+			UDEParameterImpl.EnsureClassInitialized();
 		}
 	}
 }

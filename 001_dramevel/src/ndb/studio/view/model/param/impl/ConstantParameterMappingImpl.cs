@@ -16,7 +16,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void fhi()
+		public static void EnsureClassInitialized()
 		{
 		}
 

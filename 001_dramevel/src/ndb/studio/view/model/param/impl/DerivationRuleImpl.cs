@@ -21,7 +21,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void fhj()
+		public static void EnsureClassInitialized()
 		{
 		}
 

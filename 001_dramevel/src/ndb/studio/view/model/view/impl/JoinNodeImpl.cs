@@ -17,7 +17,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		protected internal Input centralEntity;
 
 		[HideFromJava]
-		public static void fic()
+		public static void EnsureClassInitialized()
 		{
 		}
 
@@ -209,7 +209,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		[HideFromJava]
 		static JoinNodeImpl()
 		{
-			ViewNodeImpl.fhu();
+			ViewNodeImpl.EnsureClassInitialized();
 		}
 	}
 }

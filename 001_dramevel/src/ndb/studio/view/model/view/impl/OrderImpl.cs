@@ -22,7 +22,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		protected internal dramevel.ndb.studio.model.data.type.Element element;
 
 		[HideFromJava]
-		protected internal static void fid()
+		protected internal static void EnsureClassInitialized()
 		{
 		}
 

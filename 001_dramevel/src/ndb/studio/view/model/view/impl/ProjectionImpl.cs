@@ -19,7 +19,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		protected internal const bool DATA_SOURCE_EDEFAULT = false;
 
 		[HideFromJava]
-		public static void fie()
+		public static void EnsureClassInitialized()
 		{
 		}
 
@@ -189,7 +189,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		[HideFromJava]
 		static ProjectionImpl()
 		{
-			ViewNodeImpl.fhu();
+			ViewNodeImpl.EnsureClassInitialized();
 		}
 	}
 }

@@ -34,7 +34,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 
 			private Dimension dimension;
 
-			public static void ewq()
+			public static void EnsureClassInitialized()
 			{
 			}
 
@@ -159,7 +159,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 			[HideFromJava]
 			static AttributeHierarchy()
 			{
-				HierarchyImpl.efb();
+				HierarchyImpl.EnsureClassInitialized();
 			}
 		}
 
