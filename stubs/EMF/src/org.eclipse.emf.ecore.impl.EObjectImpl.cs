@@ -299,7 +299,7 @@ namespace org.eclipse.emf.ecore.impl
 
     public class EObjectImpl : BasicEObjectImpl
     {
-        public static void bhl() { }
+        public static void EnsureClassInitialized() { }
         public static void _clinit_() { }
     }
 

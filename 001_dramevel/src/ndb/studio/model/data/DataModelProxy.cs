@@ -748,7 +748,7 @@ namespace dramevel.ndb.studio.model.data
 		[HideFromJava]
 		static DataModelProxy()
 		{
-			EObjectImpl.bhl();
+			EObjectImpl.EnsureClassInitialized();
 		}
 	}
 }

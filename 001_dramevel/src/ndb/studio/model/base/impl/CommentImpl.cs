@@ -117,7 +117,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 
 		static CommentImpl()
 		{
-			org.eclipse.emf.ecore.impl.EObjectImpl.bhl();
+			org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
 			CommentImpl.CONTENT_EDEFAULT = null;
 			CommentImpl.USER_EDEFAULT = null;
 			CommentImpl.TIMESTAMP_EDEFAULT = null;

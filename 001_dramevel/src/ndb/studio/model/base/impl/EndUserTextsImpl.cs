@@ -201,7 +201,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 		static EndUserTextsImpl()
 		{
 			// Runs base class static setup before the defaults are assigned.
-			org.eclipse.emf.ecore.impl.EObjectImpl.bhl();
+			org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
 			EndUserTextsImpl.LABEL_EDEFAULT = null;
 			EndUserTextsImpl.QUICK_INFO_EDEFAULT = null;
 		}

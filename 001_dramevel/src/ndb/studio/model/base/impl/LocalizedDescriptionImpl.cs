@@ -88,7 +88,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 
 		static LocalizedDescriptionImpl()
 		{
-			org.eclipse.emf.ecore.impl.EObjectImpl.bhl();
+			org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
 			LocalizedDescriptionImpl.DESCRIPTION_EDEFAULT = null;
 			LocalizedDescriptionImpl.LANGUAGE_EDEFAULT = null;
 		}

@@ -242,7 +242,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 		static SchemaMappingBasedObjectImpl()
 		{
 			// Runs the base class's static setup before the defaults are assigned.
-			EObjectImpl.bhl();
+			EObjectImpl.EnsureClassInitialized();
 			PHYSICAL_SCHEMA_NAME_EDEFAULT = null;
 			SCHEMA_NAME_EDEFAULT = null;
 		}

@@ -344,7 +344,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
             // This call comes before RESULT_CODE_EDEFAULT is read from DeployResultCode. That read
             // runs the DeployResultCode static constructor, so NO_OP already exists when it is
             // copied.
-            org.eclipse.emf.ecore.impl.EObjectImpl.bhl();
+            org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
             dramevel.ndb.studio.sql.model.interfaces.impl.DeployResultImpl.RESULT_CODE_EDEFAULT = dramevel.ndb.studio.sql.model.interfaces.DeployResultCode.NO_OP;
         }
 

@@ -53,7 +53,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 
 		static AbstractAttributeMappingImpl()
 		{
-			EObjectImpl.bhl();
+			EObjectImpl.EnsureClassInitialized();
 			AbstractAttributeMappingImpl.TARGET_EDEFAULT = null;
 		}
 

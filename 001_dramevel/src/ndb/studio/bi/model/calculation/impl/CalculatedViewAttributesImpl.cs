@@ -13,7 +13,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		[HideFromJava]
 		static CalculatedViewAttributesImpl()
 		{
-			org.eclipse.emf.ecore.impl.EObjectImpl.bhl();
+			org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
 		}
 		
 		[Signature("Lorg/eclipse/emf/common/util/EList<Lcom/sap/ndb/studio/bi/model/calculation/CalculatedViewAttribute;>;")]

@@ -318,7 +318,7 @@ protected internal InputImpl() : base()
 [global::IKVM.Attributes.HideFromJava]
 static InputImpl()
 {
-	global::org.eclipse.emf.ecore.impl.EObjectImpl.bhl();
+	global::org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
 }
 	}
 }

@@ -144,7 +144,7 @@ public override string toString()
 	
 static JoinAttributeImpl()
 {
-	global::org.eclipse.emf.ecore.impl.EObjectImpl.bhl();
+	global::org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
 	NAME_EDEFAULT = null;
 }
 	}

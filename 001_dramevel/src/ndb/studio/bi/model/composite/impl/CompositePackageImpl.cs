@@ -571,7 +571,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 
 		static CompositePackageImpl()
 		{
-			EPackageImpl.bco();
+			EPackageImpl.EnsureClassInitialized();
 			isInited = false;
 		}
 

@@ -217,7 +217,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 
 		static ParameterizationImpl()
 		{
-			org.eclipse.emf.ecore.impl.EObjectImpl.bhl();
+			org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
 		}
 
 		/// <summary>

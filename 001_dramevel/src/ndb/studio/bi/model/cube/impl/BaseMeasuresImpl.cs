@@ -14,7 +14,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		[HideFromJava]
 		static BaseMeasuresImpl()
 		{
-			org.eclipse.emf.ecore.impl.EObjectImpl.bhl();
+			org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
 		}
 
 		[LineNumberTable(new byte[] { 22, 104, 146 })]

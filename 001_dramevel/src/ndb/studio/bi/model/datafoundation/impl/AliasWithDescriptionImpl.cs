@@ -29,7 +29,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 
 		static AliasWithDescriptionImpl()
 		{
-			EObjectImpl.bhl();
+			EObjectImpl.EnsureClassInitialized();
 			// A null default means a newly created alias counts as not set in eIsSet until a
 			// non-null value is assigned.
 			AliasWithDescriptionImpl.ALIAS_EDEFAULT = null;

@@ -183,7 +183,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		[HideFromJava]
 		static CalculatedAttributesImpl()
 		{
-			EObjectImpl.bhl();
+			EObjectImpl.EnsureClassInitialized();
 		}
 	}
 }

@@ -245,7 +245,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 
 		static ColumnFilterImpl()
 		{
-			EObjectImpl.bhl();
+			EObjectImpl.EnsureClassInitialized();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -134,7 +134,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		[HideFromJava]
 		static ColumnsImpl()
 		{
-			EObjectImpl.bhl();
+			EObjectImpl.EnsureClassInitialized();
 		}
 	}
 }

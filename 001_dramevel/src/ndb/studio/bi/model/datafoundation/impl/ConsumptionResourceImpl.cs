@@ -141,7 +141,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		[LineNumberTable(new byte[] { 159, 129, 133, 234, 45 })]
 		static ConsumptionResourceImpl()
 		{
-			EObjectImpl.bhl();
+			EObjectImpl.EnsureClassInitialized();
 			// Default usage; the constructor and unsetUsage both fall back to it.
 			USAGE_EDEFAULT = ConsumptionUsage.INFORMATION_MODEL_DATA;
 		}

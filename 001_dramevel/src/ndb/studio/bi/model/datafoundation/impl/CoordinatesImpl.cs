@@ -288,7 +288,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		static CoordinatesImpl()
 		{
-			org.eclipse.emf.ecore.impl.EObjectImpl.bhl();
+			org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
 		}
 	}
 }

@@ -307,7 +307,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 		}
 
 	    static JoinImpl() {
-			EObjectImpl.bhl();
+			EObjectImpl.EnsureClassInitialized();
 			LANGUAGE_COLUMN_EDEFAULT = null;
 		}
  

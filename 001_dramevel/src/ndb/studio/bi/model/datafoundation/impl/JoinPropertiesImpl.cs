@@ -176,7 +176,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		})]
 		static JoinPropertiesImpl()
 		{
-			EObjectImpl.bhl();
+			EObjectImpl.EnsureClassInitialized();
 			JoinPropertiesImpl.CARDINALITY_EDEFAULT = dramevel.ndb.studio.model.@base.Cardinality.C11;
 			JoinPropertiesImpl.JOIN_OPERATOR_EDEFAULT = JoinOperator.EQUAL;
 			JoinPropertiesImpl.JOIN_TYPE_EDEFAULT = dramevel.ndb.studio.model.@base.JoinType.REFERENTIAL;

@@ -118,7 +118,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		
 		static LogicalJoinsImpl()
 		{
-			org.eclipse.emf.ecore.impl.EObjectImpl.bhl();
+			org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
 		}
 		
 		[System.Runtime.CompilerServices.SpecialName]

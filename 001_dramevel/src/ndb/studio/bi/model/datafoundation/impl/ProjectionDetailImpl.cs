@@ -135,7 +135,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		
 		static ProjectionDetailImpl()
 		{
-			org.eclipse.emf.ecore.impl.EObjectImpl.bhl();
+			org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
 			ATTRIBUTE_NAME_EDEFAULT = null;
 		}
 		

@@ -62,7 +62,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		
 		static QualifiedAttributeReferenceImpl()
 		{
-			org.eclipse.emf.ecore.impl.EObjectImpl.bhl();
+			org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
 			ATTRIBUTE_NAME_EDEFAULT = null;
 			DIMENSION_URI_EDEFAULT = null;
 		}

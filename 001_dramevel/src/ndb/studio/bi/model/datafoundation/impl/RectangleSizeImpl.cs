@@ -280,7 +280,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
         static RectangleSizeImpl()
         {
             // The type initializer runs EObjectImpl's static setup before any instance is used.
-            org.eclipse.emf.ecore.impl.EObjectImpl.bhl();
+            org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
         }
     }
 }

@@ -175,7 +175,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		static TableProxiesImpl()
 		{
 			// Forces the base class's static setup to run first.
-			global::org.eclipse.emf.ecore.impl.EObjectImpl.bhl();
+			global::org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
 		}
 		
 		[global::IKVM.Attributes.Signature(@"Lorg/eclipse/emf/common/util/EList<Lcom/sap/ndb/studio/bi/model/datafoundation/TableProxy;>;")]

@@ -438,7 +438,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		
 		static TableProxyImpl()
 		{
-			global::org.eclipse.emf.ecore.impl.EObjectImpl.bhl();
+			global::org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
 			// The default is assigned here after the base class's static setup has run.
 			global::dramevel.ndb.studio.bi.model.datafoundation.impl.TableProxyImpl.CLIENT_COLUMN_EDEFAULT = null;
 		}

@@ -864,7 +864,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 
 		static DimensionPackageImpl()
 		{
-			org.eclipse.emf.ecore.impl.EPackageImpl.bco();
+			org.eclipse.emf.ecore.impl.EPackageImpl.EnsureClassInitialized();
 			isInited = false;
 		}
 

@@ -165,7 +165,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		[HideFromJavaAttribute]
 		static HierarchiesImpl()
 		{
-			org.eclipse.emf.ecore.impl.EObjectImpl.bhl();
+			org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
 		}
 	}
 }

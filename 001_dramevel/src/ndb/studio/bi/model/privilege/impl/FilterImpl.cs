@@ -59,7 +59,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 		[HideFromJavaAttribute]
 		static FilterImpl()
 		{
-			org.eclipse.emf.ecore.impl.EObjectImpl.bhl();
+			org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
 		}
 		
     }

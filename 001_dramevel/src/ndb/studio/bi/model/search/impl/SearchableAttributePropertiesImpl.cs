@@ -1203,7 +1203,7 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 
 	static SearchableAttributePropertiesImpl()
 	{
-		bhl();
+		EObjectImpl.EnsureClassInitialized();
 		USED_SYNONYM_LIST_EDEFAULT = null;
 	}
 }

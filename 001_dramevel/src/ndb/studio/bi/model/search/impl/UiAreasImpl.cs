@@ -30,7 +30,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		[global::IKVM.Attributes.HideFromJava]
 		static UiAreasImpl()
 		{
-			global::org.eclipse.emf.ecore.impl.EObjectImpl.bhl();
+			global::org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
 		}
 		
 		// Protected so instances come from the package factory and not from direct construction.

@@ -133,7 +133,7 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 		})]
 		static ValueFilterImpl()
 		{
-			EObjectImpl.bhl();
+			EObjectImpl.EnsureClassInitialized();
 			// Must come before any instance exists, because the constructor and setOperator read
 			// this default.
 			OPERATOR_EDEFAULT = ValueFilterOperator.EQUAL;

@@ -45,7 +45,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 		}
 		
 		static AbstractElementMappingImpl() {
-			org.eclipse.emf.ecore.impl.EObjectImpl.bhl();
+			org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
 			AbstractElementMappingImpl.TARGET_NAME_EDEFAULT = null;
 		}
 		

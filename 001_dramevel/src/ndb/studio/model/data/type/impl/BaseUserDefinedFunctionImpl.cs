@@ -426,7 +426,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 		
 		[global::IKVM.Attributes.HideFromJavaAttribute()]
 		static BaseUserDefinedFunctionImpl() {
-			org.eclipse.emf.ecore.impl.EObjectImpl.bhl();
+			org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
 		}
 	}
 }

@@ -46,7 +46,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 
 		static IDObjectImpl()
 		{
-			EObjectImpl.bhl();
+			EObjectImpl.EnsureClassInitialized();
 			IDObjectImpl.ID_EDEFAULT = null;
 		}
 

@@ -96,7 +96,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		[LineNumberTable(new byte[]{159, 132, 101, 234, 55})]
 		static ValueFilterImpl()
 		{
-			org.eclipse.emf.ecore.impl.EObjectImpl.bhl();
+			org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
 			// Runs after the base class setup, so the default operator is known before any
 			// instance is built.
 			OPERATOR_EDEFAULT = ValueFilterOperator.EQUAL;

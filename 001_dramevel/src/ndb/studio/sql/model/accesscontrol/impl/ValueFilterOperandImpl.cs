@@ -54,7 +54,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		static ValueFilterOperandImpl()
 		{
 			// The base class static setup is triggered before the default is assigned.
-			org.eclipse.emf.ecore.impl.EObjectImpl.bhl();
+			org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
 			VALUE_EDEFAULT = null;
 		}
 		

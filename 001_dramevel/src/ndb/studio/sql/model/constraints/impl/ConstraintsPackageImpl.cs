@@ -627,7 +627,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 
 		static ConstraintsPackageImpl()
 		{
-			global::org.eclipse.emf.ecore.impl.EPackageImpl.bco();
+			global::org.eclipse.emf.ecore.impl.EPackageImpl.EnsureClassInitialized();
 			isInited = false;
 		}
 		

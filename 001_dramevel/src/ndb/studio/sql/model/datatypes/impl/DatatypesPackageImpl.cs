@@ -771,7 +771,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 
 		static DatatypesPackageImpl()
 		{
-			EPackageImpl.bco();
+			EPackageImpl.EnsureClassInitialized();
 			DatatypesPackageImpl.isInited = false;
 		}
 

@@ -469,7 +469,7 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 	static CatalogImpl()
 	{
 		// Runs the EMF base type's static initialiser first.
-		org.eclipse.emf.ecore.impl.EObjectImpl.bhl();
+		org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
 	}
 }
 }

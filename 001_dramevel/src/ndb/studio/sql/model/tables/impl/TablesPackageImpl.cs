@@ -829,7 +829,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 
 		static TablesPackageImpl()
 		{
-			org.eclipse.emf.ecore.impl.EPackageImpl.bco();
+			org.eclipse.emf.ecore.impl.EPackageImpl.EnsureClassInitialized();
 			// No instance is built here. The package is built only when init() is first called.
 			isInited = false;
 		}

@@ -25,7 +25,7 @@ namespace dramevel.ndb.studio.sql.model.tables.util
 		[HideFromJava]
 		static TablesResourceImpl()
 		{
-			org.eclipse.emf.ecore.xmi.impl.XMLResourceImpl.bdy();
+			org.eclipse.emf.ecore.xmi.impl.XMLResourceImpl.EnsureClassInitialized();
 		}
 	}
 }

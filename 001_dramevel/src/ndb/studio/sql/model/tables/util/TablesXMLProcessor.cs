@@ -51,7 +51,7 @@ namespace dramevel.ndb.studio.sql.model.tables.util
 		[HideFromJava]
 		static TablesXMLProcessor()
 		{
-			org.eclipse.emf.ecore.xmi.util.XMLProcessor.bgr();
+			org.eclipse.emf.ecore.xmi.util.XMLProcessor.EnsureClassInitialized();
 		}
 	}
 }

@@ -55,7 +55,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 		/// </summary>
 		static AbstractParameterMappingImpl()
 		{
-			org.eclipse.emf.ecore.impl.EObjectImpl.bhl();
+			org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
 			PARAMETER_NAME_OF_INPUT_EDEFAULT = null;
 		}
 

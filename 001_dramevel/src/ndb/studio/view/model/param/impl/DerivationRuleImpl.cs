@@ -130,7 +130,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 
 		static DerivationRuleImpl()
 		{
-			org.eclipse.emf.ecore.impl.EObjectImpl.bhl();
+			org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
 			DerivationRuleImpl.RESULT_ELEMENT_NAME_EDEFAULT = null;
 		}
 

@@ -129,7 +129,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		})]
 		static OrderImpl()
 		{
-			org.eclipse.emf.ecore.impl.EObjectImpl.bhl();
+			org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
 			// Must run before any instance is built, as the constructor copies this default.
 			DIRECTION_EDEFAULT = dramevel.ndb.studio.model.data.type.SortDirection.ASC;
 		}
