@@ -3317,7 +3317,7 @@ namespace dramevel.db.jdbc
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(1416)]
-            internal PutvalComparator(CallableStatementWelriMex.adv a)
+            internal PutvalComparator(CallableStatementWelriMex.ConstructorMarker a)
                 : this()
             {
             }
@@ -3351,7 +3351,7 @@ namespace dramevel.db.jdbc
 
         [SourceFile("CallableStatementWelriMex.java")]
         [InnerClass(null, Modifiers.Static)]
-        internal sealed class adv : global::java.lang.Object
+        internal sealed class ConstructorMarker : global::java.lang.Object
         {
         }
     }

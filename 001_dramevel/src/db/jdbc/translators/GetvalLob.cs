@@ -304,7 +304,7 @@ namespace dramevel.db.jdbc.translators
 		{
 			[LineNumberTable(96)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal InputStream(GetvalLob lob, adz marker)
+			internal InputStream(GetvalLob lob, ConstructorMarker marker)
 				: this(lob)
 			{
 			}
@@ -436,9 +436,9 @@ namespace dramevel.db.jdbc.translators
 
 		[SourceFile("GetvalLob.java")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class adz : java.lang.Object
+		internal sealed class ConstructorMarker : java.lang.Object
 		{
-			internal adz()
+			internal ConstructorMarker()
 			{
 				throw null;
 			}

@@ -69,7 +69,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 			EcorePackage.eINSTANCE.eClass();
 			thePackage.createPackageContents();
 			thePackage.initializePackageContents();
-			EValidator.Registry.INSTANCE.put(thePackage, new acx());
+			EValidator.Registry.INSTANCE.put(thePackage, new BaseValidatorDescriptor());
 			thePackage.freeze();
 			EPackage.Registry.INSTANCE.put("http://www.sap.com/ndb/BaseModelBase.ecore", thePackage);
 			return thePackage;

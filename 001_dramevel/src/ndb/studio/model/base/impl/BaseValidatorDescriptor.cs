@@ -14,14 +14,14 @@ namespace dramevel.ndb.studio.model.@base.impl
 	[SourceFile("BasePackageImpl.java")]
 	[Modifiers(Modifiers.Super)]
 	[InnerClass(null, default(Modifiers))]
-	internal sealed class acx : java.lang.Object, org.eclipse.emf.ecore.EValidator.Descriptor
+	internal sealed class BaseValidatorDescriptor : java.lang.Object, org.eclipse.emf.ecore.EValidator.Descriptor
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[]
 		{
 			160, 255, 230, 158, 144
 		})]
-		internal acx()
+		internal BaseValidatorDescriptor()
 			: base()
 		{
 		}
