@@ -35,9 +35,9 @@ namespace Sybase.Modeling.Reporting.Model
 			}
 		}
 
-		protected class ap : ComponentObservableState
+		protected class TitledComponentObservableState : ComponentObservableState
 		{
-			protected ap()
+			protected TitledComponentObservableState()
 			{
 			}
 		}

@@ -193,7 +193,7 @@ namespace Sybase.Modeling.Reporting.Model.Components
             return classInfo;
         }
 
-        protected class DiagramObservableState : TitledTemplatedComponent.ap
+        protected class DiagramObservableState : TitledTemplatedComponent.TitledComponentObservableState
         {
             public readonly NObject.ObservableState.MemberHandle Zoom;
             public readonly NObject.ObservableState.MemberHandle ZoomFactor;
