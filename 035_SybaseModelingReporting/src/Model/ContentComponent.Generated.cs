@@ -9,10 +9,10 @@ namespace Sybase.Modeling.Reporting.Model
     /// </summary>
     public partial class ContentComponent
     {
-        private static readonly NCollectionHandler<ContentComponent, ComponentExpression> fx =
+        private static readonly NCollectionHandler<ContentComponent, ComponentExpression> containmentContent =
             new NCollectionHandler<ContentComponent, ComponentExpression>(_ => _.Content, _ => _.content);
 
-        private static NClass fy { get { return nclassof<ContentComponent>.Class; } }
+        private static NClass classInfo { get { return nclassof<ContentComponent>.Class; } }
 
         private ComponentExpression content;
     }

@@ -48,8 +48,8 @@ namespace Sybase.Modeling.Reporting.Model
         [NContainment(NCollectionFlags.None, Implementation=ImplementationKind.New)]
         public ComponentExpression Content
         {
-            get { return (ComponentExpression)fx.GetObject(this); }
-            set { fx.SetObject(this, value); }
+            get { return (ComponentExpression)containmentContent.GetObject(this); }
+            set { containmentContent.SetObject(this, value); }
         }
         
         /// <summary>
@@ -138,18 +138,18 @@ namespace Sybase.Modeling.Reporting.Model
             get { return ObservableState.Instance; }
         }
 
-        private static void fz()
+        private static void InitializeStatics()
         {
         }
 
         Sybase.Modeling.Net.Reflection.NClass IFastReflection2.GetClass()
         {
-            return fy;
+            return classInfo;
         }
 
         Sybase.Modeling.Net.Reflection.NStructure IFastReflection.GetStructure()
         {
-            return fy;
+            return classInfo;
         }
 
         /// <summary>
@@ -171,7 +171,7 @@ namespace Sybase.Modeling.Reporting.Model
             {
                 // The handle is built per storage object; subclasses inherit it via their base
                 // constructor before adding their own handles.
-                Content = new MemberHandle(this, fx);
+                Content = new MemberHandle(this, containmentContent);
             }
 
             static ObservableState()

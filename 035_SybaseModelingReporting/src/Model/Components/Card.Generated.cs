@@ -11,11 +11,11 @@ namespace Sybase.Modeling.Reporting.Model.Components
   /// </summary>
   public partial class Card
   {
-    private static readonly NCollectionHandler<Card, ListExpression<CardField>> sy =
+    private static readonly NCollectionHandler<Card, ListExpression<CardField>> containmentFields =
       new NCollectionHandler<Card, ListExpression<CardField>>(_ => _.Fields, _ => _.fields);
-    private static readonly NCollectionHandler<Card, ListExpression<string>> sz =
+    private static readonly NCollectionHandler<Card, ListExpression<string>> containmentObjectProperties =
       new NCollectionHandler<Card, ListExpression<string>>(_ => _.ObjectProperties, _ => _.objectProperties);
-    private static readonly NCollectionHandler<Card, ListExpression<IMemberDefinition>> ta =
+    private static readonly NCollectionHandler<Card, ListExpression<IMemberDefinition>> containmentObjectPropertyDefinitions =
       new NCollectionHandler<Card, ListExpression<IMemberDefinition>>(_ => _.ObjectPropertyDefinitions, _ => _.objectPropertyDefinitions);
 
     private ListExpression<string> objectProperties;

@@ -8,14 +8,14 @@ namespace Sybase.Modeling.Reporting.Model.Components
     /// </summary>
     public partial class PropertyPresenter
     {
-        private static readonly NPropertyHandler<PropertyPresenter, string> ps =
+        private static readonly NPropertyHandler<PropertyPresenter, string> FieldProperty =
             new NPropertyHandler<PropertyPresenter, string>(_ => _.Property, _ => _.property);
 
         private string property;
 
         static PropertyPresenter()
         {
-            PropertyProperty = ps.Property;
+            PropertyProperty = FieldProperty.Property;
             classInfo = nclassof<PropertyPresenter>.Class;
         }
     }

@@ -92,13 +92,13 @@ namespace Sybase.Modeling.Reporting.Model.Components
         {
             // The value is stored through the fast property store under this class's handle, which
             // lets observers of the component see the change.
-            set { ps.FastSetValue(this, ((ObservableState)ObjectObservableState).Property, value); }
+            set { FieldProperty.FastSetValue(this, ((ObservableState)ObjectObservableState).Property, value); }
 
             get
             {
                 // The value is read back through the same handle the setter uses, so both
                 // accessors always refer to one stored value.
-                return ps.FastGetValue(this,
+                return FieldProperty.FastGetValue(this,
                     ((ObservableState)ObjectObservableState).Property);
             }
         }
@@ -275,7 +275,7 @@ namespace Sybase.Modeling.Reporting.Model.Components
             {
                 // The handle is created once, when the singleton Instance is built. Property
                 // getters and setters on all presenters use this one handle.
-                Property = new MemberHandle(this, ps);
+                Property = new MemberHandle(this, FieldProperty);
             }
 
             /// <summary>

@@ -75,7 +75,7 @@ namespace Sybase.Modeling.Reporting.Model.Components
     {
       get
       {
-        return (ListExpression<CardField>)sy.GetObject(this);
+        return (ListExpression<CardField>)containmentFields.GetObject(this);
       }
     }
 
@@ -91,7 +91,7 @@ namespace Sybase.Modeling.Reporting.Model.Components
     {
       get
       {
-        return (ListExpression<string>)sz.GetObject(this);
+        return (ListExpression<string>)containmentObjectProperties.GetObject(this);
       }
     }
 
@@ -108,7 +108,7 @@ namespace Sybase.Modeling.Reporting.Model.Components
     {
       get
       {
-        return (ListExpression<IMemberDefinition>)ta.GetObject(this);
+        return (ListExpression<IMemberDefinition>)containmentObjectPropertyDefinitions.GetObject(this);
       }
     }
 
@@ -272,11 +272,11 @@ namespace Sybase.Modeling.Reporting.Model.Components
       protected ObservableState()
       {
         // initialization of observable state handles 
-        Fields = new NObject.ObservableState.MemberHandle(this, Card.sy);
-        // These handles must use the same descriptors as the property getters (sz, ta) so that
+        Fields = new NObject.ObservableState.MemberHandle(this, Card.containmentFields);
+        // These handles must use the same descriptors as the property getters (containmentObjectProperties, containmentObjectPropertyDefinitions) so that
         // change notifications match the stored values.
-        ObjectProperties = new NObject.ObservableState.MemberHandle(this, Card.sz);
-        ObjectPropertyDefinitions = new NObject.ObservableState.MemberHandle(this, Card.ta);
+        ObjectProperties = new NObject.ObservableState.MemberHandle(this, Card.containmentObjectProperties);
+        ObjectPropertyDefinitions = new NObject.ObservableState.MemberHandle(this, Card.containmentObjectPropertyDefinitions);
       }
     }
 

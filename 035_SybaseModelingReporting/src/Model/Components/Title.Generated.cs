@@ -8,10 +8,10 @@ namespace Sybase.Modeling.Reporting.Model.Components
     /// </summary>
     public partial class Title
     {
-        private static readonly NPropertyHandler<Title, NumberFormat> gb =
+        private static readonly NPropertyHandler<Title, NumberFormat> FieldNumbering =
             new NPropertyHandler<Title, NumberFormat>(_ => _.Numbering, _ => _.numbering, _ => _.flags, 0);
 
-        private static NClass gc { get { return nclassof<Title>.Class; } }
+        private static NClass classInfo { get { return nclassof<Title>.Class; } }
 
         private NumberFormat numbering;
         private byte flags;

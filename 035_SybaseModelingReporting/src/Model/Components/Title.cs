@@ -37,10 +37,10 @@ namespace Sybase.Modeling.Reporting.Model.Components
         {
             // The cast holds because ObjectObservableState is overridden here to return Title's
             // storage; a subclass overriding it with another storage type would make this throw.
-            get { return (NumberFormat)gb.GetValue(this, ((ObservableState)ObjectObservableState).Numbering); }
+            get { return (NumberFormat)FieldNumbering.GetValue(this, ((ObservableState)ObjectObservableState).Numbering); }
             // The property is Observable, so setting goes through the storage handle rather than a
             // field so observers are notified.
-            set { gb.SetValue(this, ((ObservableState)ObjectObservableState).Numbering, value); }
+            set { FieldNumbering.SetValue(this, ((ObservableState)ObjectObservableState).Numbering, value); }
         }
 
         /// <summary>
@@ -53,18 +53,18 @@ namespace Sybase.Modeling.Reporting.Model.Components
             get { return ObservableState.Instance; }
         }
 
-        private static void gd()
+        private static void InitializeStatics()
         {
         }
 
         Sybase.Modeling.Net.Reflection.NClass IFastReflection2.GetClass()
         {
-            return gc;
+            return classInfo;
         }
 
         Sybase.Modeling.Net.Reflection.NStructure IFastReflection.GetStructure()
         {
-            return gc;
+            return classInfo;
         }
 
         /// <summary>
@@ -86,7 +86,7 @@ namespace Sybase.Modeling.Reporting.Model.Components
             {
                 // The base constructor runs first, so the inherited Content handle exists before
                 // Numbering is created.
-                Numbering = new MemberHandle(this, gb);
+                Numbering = new MemberHandle(this, FieldNumbering);
             }
 
             static ObservableState()
