@@ -57,7 +57,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.Runtime.CompilerServices.SpecialName]
-        public static void fbf( )
+        public static void EnsureClassInitialized( )
         {
         }
 
@@ -243,7 +243,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.Runtime.CompilerServices.SpecialName]
-        public static void fbk( )
+        public static void EnsureClassInitialized( )
         {
         }
 

@@ -52,7 +52,7 @@ public abstract class BaseTableImpl : TableImpl, org.eclipse.emf.common.notify.N
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 	[global::System.Runtime.CompilerServices.SpecialName]
-	protected internal static new void fem()
+	protected internal static new void EnsureClassInitialized()
 	{
 		
 	}

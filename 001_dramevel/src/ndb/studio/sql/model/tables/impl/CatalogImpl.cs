@@ -77,7 +77,7 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 	[global::System.Runtime.CompilerServices.SpecialName]
-	public static new void fen()
+	public static new void EnsureClassInitialized()
 	{
 		
 	}

@@ -1137,7 +1137,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		[HideFromJava]
 		static SQLTableImpl()
 		{
-			BaseTableImpl.fem();
+			BaseTableImpl.EnsureClassInitialized();
 		}
 
 		private bool tableTypePopulated;

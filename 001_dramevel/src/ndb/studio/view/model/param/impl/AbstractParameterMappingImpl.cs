@@ -17,7 +17,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		protected static internal void fhh()
+		protected static internal void EnsureClassInitialized()
 		{
 		}
 

@@ -49,7 +49,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 		{
 			// Calling the base class's empty static method forces its static initializer to run
 			// before this one.
-			AbstractParameterMappingImpl.fhh();
+			AbstractParameterMappingImpl.EnsureClassInitialized();
 			VALUE_EDEFAULT = null;
 		}
 
