@@ -265,7 +265,7 @@ namespace org.eclipse.emf.common
     {
         protected internal ResourceLocator[] delegateResourceLocators;
         protected EMFPlugin(ResourceLocator[] delegateResourceLocators) { this.delegateResourceLocators = delegateResourceLocators; }
-        public static void EnsureClassInitialized() { }
+        public static void ensureInitialized() { }
         public abstract ResourceLocator getPluginResourceLocator();
         public virtual string getString(string key) => key;
         public virtual string getString(string key, object[] substitutions) => java.text.MessageFormat.format(getString(key), substitutions);

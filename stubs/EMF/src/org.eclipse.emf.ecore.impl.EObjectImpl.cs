@@ -299,8 +299,7 @@ namespace org.eclipse.emf.ecore.impl
 
     public class EObjectImpl : BasicEObjectImpl
     {
-        public static void EnsureClassInitialized() { }
-        public static void _clinit_() { }
+        public static void ensureInitialized() { }
     }
 
     public class DynamicEObjectImpl : EObjectImpl

@@ -20,7 +20,7 @@ namespace org.eclipse.emf.ecore.impl
             EPackage.Registry.INSTANCE.put(packageURI, this);
             setEFactoryInstance(factory);
         }
-        public static void EnsureClassInitialized() { }
+        public static void ensureInitialized() { }
         protected internal EcorePackage ecorePackage => EcorePackage.eINSTANCE;
 
         protected internal override EClass eStaticClass() => E.EPACKAGE_C;

@@ -59,7 +59,7 @@ namespace org.eclipse.emf.ecore.xmi.impl
 
         public XMLResourceImpl() { }
         public XMLResourceImpl(URI uri) : base(uri) { }
-        public static void EnsureClassInitialized() { }
+        public static void ensureInitialized() { }
 
         public virtual java.util.Map getDefaultSaveOptions() => defaultSaveOptions ?? (defaultSaveOptions = new java.util.HashMap());
         public virtual java.util.Map getDefaultLoadOptions() => defaultLoadOptions ?? (defaultLoadOptions = new java.util.HashMap());
@@ -310,7 +310,7 @@ namespace org.eclipse.emf.ecore.xmi.util
         public XMLProcessor() : this(EPackage.Registry.INSTANCE) { }
         public XMLProcessor(EPackage.Registry registry) { this.registry = registry; }
         public XMLProcessor(java.util.Map registry) : this((EPackage.Registry)registry) { }
-        public static void EnsureClassInitialized() { }
+        public static void ensureInitialized() { }
 
         protected internal virtual java.util.Map getRegistrations()
         {

@@ -3294,7 +3294,7 @@ namespace dramevel.db.jdbc
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [SpecialName]
-        public static void EnsureClassInitialized()
+        public static void ensureInitialized()
         {
         }
 

@@ -35,7 +35,7 @@ namespace dramevel.db.jdbc
 		private bool releaseSavePointSupported = true;
 		private int cursorCount;
 
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 

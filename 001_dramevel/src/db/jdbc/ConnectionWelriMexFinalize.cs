@@ -13,7 +13,7 @@ namespace dramevel.db.jdbc
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.Runtime.CompilerServices.SpecialName]
-        public static void  EnsureClassInitialized()
+        public static void  ensureInitialized()
         {
         }
         
@@ -56,7 +56,7 @@ namespace dramevel.db.jdbc
         [HideFromJava]
         static ConnectionWelriMexFinalize()
         {
-            ConnectionWelriMex.EnsureClassInitialized();
+            ConnectionWelriMex.ensureInitialized();
         }
     }
 }

@@ -9,7 +9,7 @@ namespace dramevel.db.util
 	{
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[System.Runtime.CompilerServices.SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 		
@@ -267,7 +267,7 @@ namespace dramevel.db.util
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.HideFromJava]
 		static FullswapMem()
 		{
-			StructuredBytes.EnsureClassInitialized();
+			StructuredBytes.ensureInitialized();
 		}
 	}
 }

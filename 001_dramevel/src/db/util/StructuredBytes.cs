@@ -10,7 +10,7 @@ namespace dramevel.db.util
 		protected internal byte[] data;
 		protected internal int ptrOffs;
 
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 

@@ -28,7 +28,7 @@ namespace dramevel.db.vsp001
 			toString = new System.String[] { "None", "Normal", "Iso", "Usa", "Eur", "Jis", "Oracle_date", "Was_ansi_now_is_same_as_iso", "Ts_eur", "Future" };
 		}
 
-	    public static void EnsureClassInitialized()
+	    public static void ensureInitialized()
 	    {
 	    }
 	}

@@ -12,7 +12,7 @@ namespace dramevel.db.jdbc.exceptions
 	[Serializable()]
 	public class ConnectionException : SQLExceptionWelriMex, SQLExceptionWelriMexInterface
 	{
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -50,7 +50,7 @@ namespace dramevel.db.jdbc.exceptions
 		[HideFromJava]
 		static ConnectionException()
 		{
-			SQLExceptionWelriMex.EnsureClassInitialized();
+			SQLExceptionWelriMex.ensureInitialized();
 		}
 
 #if !FIRST_PASS

@@ -21,7 +21,7 @@ namespace dramevel.db.jdbc.exceptions
 		
 		[SpecialName]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static  void  EnsureClassInitialized()
+		public static  void  ensureInitialized()
 		{
 		}
 		
@@ -30,7 +30,7 @@ namespace dramevel.db.jdbc.exceptions
 		{
 			// Calling a static member of the base class forces its static constructor to run
 			// before this type is used.
-			SQLExceptionWelriMex.EnsureClassInitialized();
+			SQLExceptionWelriMex.ensureInitialized();
 		}
 		
 		[HideFromJava]

@@ -14,7 +14,7 @@ namespace dramevel.db.jdbc.exceptions
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[System.Runtime.CompilerServices.SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 

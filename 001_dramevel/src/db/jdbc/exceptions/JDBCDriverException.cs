@@ -24,7 +24,7 @@ namespace dramevel.db.jdbc.exceptions
 		
 		[SpecialName]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static  void  EnsureClassInitialized()
+		public static  void  ensureInitialized()
 		{
 		}
 		
@@ -33,7 +33,7 @@ namespace dramevel.db.jdbc.exceptions
 		{
 			// Calling a static member of the base class makes its static constructor run before
 			// this class's own static setup completes.
-			SQLExceptionWelriMex.EnsureClassInitialized();
+			SQLExceptionWelriMex.ensureInitialized();
 		}
 		
 		[HideFromJava]

@@ -21,7 +21,7 @@ namespace dramevel.db.jdbc.exceptions
 		
 		[SpecialName]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static  void  EnsureClassInitialized()
+		public static  void  ensureInitialized()
 		{
 		}
 		
@@ -30,7 +30,7 @@ namespace dramevel.db.jdbc.exceptions
 		{
 			// Calling the parent's static member runs the parent's static constructor first, and
 			// that one chains on to its own base.
-			JDBCDriverException.EnsureClassInitialized();
+			JDBCDriverException.ensureInitialized();
 		}
 		
 		[HideFromJava]

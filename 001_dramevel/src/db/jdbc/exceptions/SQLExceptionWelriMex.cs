@@ -18,7 +18,7 @@ namespace dramevel.db.jdbc.exceptions
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 		

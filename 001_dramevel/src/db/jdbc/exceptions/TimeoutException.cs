@@ -35,7 +35,7 @@ namespace dramevel.db.jdbc.exceptions
 
 		[SpecialName]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static  void  EnsureClassInitialized()
+		public static  void  ensureInitialized()
 		{
 		}
 		
@@ -43,7 +43,7 @@ namespace dramevel.db.jdbc.exceptions
 		{
 			// Static setup of DatabaseException, and through it SQLExceptionWelriMex, runs before
 			// extendedTrace is set to null.
-			DatabaseException.EnsureClassInitialized();
+			DatabaseException.ensureInitialized();
 			extendedTrace = null;
 		}
 		

@@ -145,7 +145,7 @@ namespace dramevel.db.jdbc.translators
                 array[i2] = memberTranslator[i2].getObject(rawData, (int)i * recordSize);
                 i2++;
             }
-            Structure.EnsureClassInitialized();
+            Structure.ensureInitialized();
             Structure result = new Structure(array, baseTypeName);
             return result;
         }

@@ -111,7 +111,7 @@ namespace dramevel.db.jdbc.translators
 			dataPart.addArg(1, 41 + patternLength);
 			dataPart.close();
 			dramevel.db.jdbc.packet.ReplyPacket replyPacket = connection.execute(requestPacket, this, 2, m_session, false);
-			StructuredBytes.EnsureClassInitialized();
+			StructuredBytes.ensureInitialized();
 			dramevel.db.util.StructuredBytes structuredDesc = new dramevel.db.util.StructuredBytes(getDescriptorFromReply(replyPacket));
 			long position = -1L;
 			// A value of 3 at offset 27 of the returned descriptor means no match, so -1 is

@@ -8,7 +8,7 @@ namespace dramevel.db.jdbc.translators
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialName]
-		protected internal static void EnsureClassInitialized()
+		protected internal static void ensureInitialized()
 		{
 		}
 
@@ -37,7 +37,7 @@ namespace dramevel.db.jdbc.translators
 		[global::IKVM.Attributes.HideFromJava]
 		static BinaryDataTranslator()
 		{
-			LegacyTranslator.EnsureClassInitialized();
+			LegacyTranslator.ensureInitialized();
 		}
 	}
 }

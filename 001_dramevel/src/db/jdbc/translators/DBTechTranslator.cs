@@ -42,7 +42,7 @@ namespace dramevel.db.jdbc.translators
 			this.autoIncre = autoIncre;
 		}
 
-		protected internal static void EnsureClassInitialized()
+		protected internal static void ensureInitialized()
 		{
 		}
 

@@ -20,7 +20,7 @@ namespace dramevel.db.jdbc.translators
 		{
 		}
 
-		protected internal static void EnsureClassInitialized()
+		protected internal static void ensureInitialized()
 		{
 		}
 

@@ -12,7 +12,7 @@ namespace dramevel.db.jdbc.translators
 		{
 		}
 
-        public static void EnsureClassInitialized()
+        public static void ensureInitialized()
         {
         }
 
@@ -114,7 +114,7 @@ namespace dramevel.db.jdbc.translators
         [HideFromJava]
         static DayDateTranslator()
         {
-            DateTranslator.EnsureClassInitialized();
+            DateTranslator.ensureInitialized();
         }
     }
 }

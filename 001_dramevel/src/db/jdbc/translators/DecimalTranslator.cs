@@ -31,7 +31,7 @@ namespace dramevel.db.jdbc.translators
         protected internal const long D_NULLBIT = 8070450532247928832L;
         protected internal const long D_BITMASK = 562949953421311L;
 
-        public static void EnsureClassInitialized()
+        public static void ensureInitialized()
         {
         }
 
@@ -333,7 +333,7 @@ namespace dramevel.db.jdbc.translators
         [HideFromJava]
         static DecimalTranslator()
         {
-            NumericTranslator.EnsureClassInitialized();
+            NumericTranslator.ensureInitialized();
         }
     }
 }

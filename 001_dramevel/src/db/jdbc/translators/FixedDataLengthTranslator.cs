@@ -33,7 +33,7 @@ namespace dramevel.db.jdbc.translators
 		}
 
 		[HideFromJava]
-		protected internal static void EnsureClassInitialized()
+		protected internal static void ensureInitialized()
 		{
 		}
 	}

@@ -16,7 +16,7 @@ namespace dramevel.db.jdbc.translators
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining), SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -119,7 +119,7 @@ namespace dramevel.db.jdbc.translators
 		[HideFromJava]
 		static IntegerTranslater()
 		{
-			BigIntegerTranslator.EnsureClassInitialized();
+			BigIntegerTranslator.ensureInitialized();
 		}
 	}
 }

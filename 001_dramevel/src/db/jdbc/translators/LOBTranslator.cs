@@ -22,7 +22,7 @@ namespace dramevel.db.jdbc.translators
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining), SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -574,7 +574,7 @@ namespace dramevel.db.jdbc.translators
 		[HideFromJava]
 		static LOBTranslator()
 		{
-			DBTechTranslator.EnsureClassInitialized();
+			DBTechTranslator.ensureInitialized();
 		}
 	}
 }

@@ -21,7 +21,7 @@ namespace dramevel.db.jdbc.translators
 		}
 
 		[HideFromJava]
-		protected internal static void EnsureClassInitialized()
+		protected internal static void ensureInitialized()
 		{
 		}
 

@@ -25,7 +25,7 @@ namespace dramevel.db.jdbc.translators
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -186,7 +186,7 @@ namespace dramevel.db.jdbc.translators
 		[HideFromJava]
 		static SecondTimeTranslator()
 		{
-			TimeTranslator.EnsureClassInitialized();
+			TimeTranslator.ensureInitialized();
 		}
 	}
 }

@@ -24,7 +24,7 @@ namespace dramevel.db.jdbc.translators
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -80,7 +80,7 @@ namespace dramevel.db.jdbc.translators
 		[HideFromJava]
 		static ShortTranslator()
 		{
-			BigIntegerTranslator.EnsureClassInitialized();
+			BigIntegerTranslator.ensureInitialized();
 		}
 	}
 }

@@ -24,7 +24,7 @@ namespace dramevel.db.jdbc.translators
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -185,7 +185,7 @@ namespace dramevel.db.jdbc.translators
 		[HideFromJava]
 		static SpaceoptionStringTranslator()
 		{
-			StringTranslator.EnsureClassInitialized();
+			StringTranslator.ensureInitialized();
 		}
 	}
 }

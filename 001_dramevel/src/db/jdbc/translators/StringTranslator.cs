@@ -26,7 +26,7 @@ namespace dramevel.db.jdbc.translators
 
 		[SpecialName]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -384,7 +384,7 @@ namespace dramevel.db.jdbc.translators
 		[HideFromJava]
 		static StringTranslator()
 		{
-			VariableDataLengthTranslator.EnsureClassInitialized();
+			VariableDataLengthTranslator.ensureInitialized();
 		}
 	}
 }

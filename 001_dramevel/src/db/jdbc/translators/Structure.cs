@@ -6,7 +6,7 @@ namespace dramevel.db.jdbc.translators
 		private readonly object[] attributes;
 		private readonly string typeName;
 
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 

@@ -17,7 +17,7 @@ namespace dramevel.db.jdbc.translators
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[System.Runtime.CompilerServices.SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -274,7 +274,7 @@ namespace dramevel.db.jdbc.translators
 		[LineNumberTable(35)]
 		static VoidTranslator()
 		{
-			global::dramevel.db.jdbc.translators.LegacyTranslator.EnsureClassInitialized();
+			global::dramevel.db.jdbc.translators.LegacyTranslator.ensureInitialized();
 			// One zero-length array is shared by every call and instance; nothing here writes into
 			// it, and a zero-length array has no elements that could be changed.
 			VoidTranslator.ZERO = new byte[0];

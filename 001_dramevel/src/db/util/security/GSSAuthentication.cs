@@ -93,7 +93,7 @@ namespace dramevel.db.util.security
 		/// </summary>
 		internal override byte[] evaluate(DataPartVariable vData, Tracer tracer)
 		{
-			StructuredBytes.EnsureClassInitialized();
+			StructuredBytes.ensureInitialized();
 			DataPartVariable dataPartVariable = new DataPartVariable(new StructuredBytes(vData.getBytes(vData.getCurrentOffset(), vData.getCurrentFieldLen())), 1);
 			if (!dataPartVariable.nextField())
 			{

@@ -66,7 +66,7 @@ namespace dramevel.db.util.security
 		{
 			if (isUnicode)
 			{
-				StructuredBytes.EnsureClassInitialized();
+				StructuredBytes.ensureInitialized();
 				StructuredBytes structuredBytes = new StructuredBytes(String.instancehelper_length(password) * 2);
 				structuredBytes.putBigUnicode(String.instancehelper_toCharArray(password), 0, String.instancehelper_length(password) * 2);
 				return structuredBytes.getBytes(0, structuredBytes.size());
@@ -140,7 +140,7 @@ namespace dramevel.db.util.security
 			}
 			else
 			{
-				StructuredBytes.EnsureClassInitialized();
+				StructuredBytes.ensureInitialized();
 				DataPartVariable dataPartVariable = new DataPartVariable(new StructuredBytes(vData.getBase().getBytes(vData.getCurrentOffset(), vData.getCurrentFieldLen())), 1);
 				if (!dataPartVariable.nextField())
 				{
@@ -157,7 +157,7 @@ namespace dramevel.db.util.security
 				// length throws.
 				if (vData.nextField())
 				{
-					StructuredBytes.EnsureClassInitialized();
+					StructuredBytes.ensureInitialized();
 					DataPartVariable dataPartVariable2 = new DataPartVariable(new StructuredBytes(vData.getBase().getBytes(vData.getCurrentOffset(), vData.getCurrentFieldLen())), 1);
 					if (!dataPartVariable2.nextField())
 					{

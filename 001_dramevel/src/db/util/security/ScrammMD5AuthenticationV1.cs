@@ -105,7 +105,7 @@ namespace dramevel.db.util.security
 		internal override byte[] evaluate(DataPartVariable datapart, Tracer tracer)
 		{
 			ScrammMD5Authentication.internalseed += java.lang.System.currentTimeMillis();
-			FullswapMem.EnsureClassInitialized();
+			FullswapMem.ensureInitialized();
 			// This method reads the same field layout as parseServerChallenge, but from
 			// FullswapMem.
 			FullswapMem dataPartVariablefSwap = new FullswapMem(datapart.getBase().getBytes(datapart.getCurrentOffset(), datapart.getCurrentFieldLen()));

@@ -120,7 +120,7 @@ namespace dramevel.db.util.security
 		internal override byte[] evaluate(DataPartVariable datapart, Tracer tracer)
 		{
 			ScrammMD5Authentication.internalseed += java.lang.System.currentTimeMillis();
-			FullswapMem.EnsureClassInitialized();
+			FullswapMem.ensureInitialized();
 			// The field is wrapped in FullswapMem rather than StructuredBytes as in
 			// parseServerChallenge. The field layout is parsed the same way.
 			FullswapMem fswap = new FullswapMem(datapart.getBase().getBytes(datapart.getCurrentOffset(), datapart.getCurrentFieldLen()));

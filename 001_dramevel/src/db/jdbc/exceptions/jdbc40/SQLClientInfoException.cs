@@ -13,7 +13,7 @@ namespace dramevel.db.jdbc.exceptions.jdbc40
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 

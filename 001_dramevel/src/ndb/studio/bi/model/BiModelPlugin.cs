@@ -48,7 +48,7 @@ namespace dramevel.ndb.studio.bi.model
 		static BiModelPlugin()
 		{
 			// Runs before INSTANCE is assigned, so the base type is set up first.
-			global::org.eclipse.emf.common.EMFPlugin.EnsureClassInitialized();
+			global::org.eclipse.emf.common.EMFPlugin.ensureInitialized();
 			global::dramevel.ndb.studio.bi.model.BiModelPlugin.INSTANCE = new global::dramevel.ndb.studio.bi.model.BiModelPlugin();
 		}
 

@@ -118,7 +118,7 @@ namespace dramevel.ndb.studio.model.@base
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void initializeClass()
+		public static void ensureInitialized()
 		{
 		}
 		

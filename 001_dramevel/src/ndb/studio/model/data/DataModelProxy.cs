@@ -741,14 +741,14 @@ namespace dramevel.ndb.studio.model.data
 		}
 
 		[SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
 		[HideFromJava]
 		static DataModelProxy()
 		{
-			EObjectImpl.EnsureClassInitialized();
+			EObjectImpl.ensureInitialized();
 		}
 	}
 }

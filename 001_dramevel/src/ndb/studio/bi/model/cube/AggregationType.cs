@@ -59,7 +59,7 @@ namespace dramevel.ndb.studio.bi.model.cube
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialName]
-		public static void ensureClassInitialized() {
+		public static void ensureInitialized() {
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable(new byte[] {

@@ -37,7 +37,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation
 		public const int ANALYTICAL_PRIVILEGE_VALUE = 3;
 
 		[System.Runtime.CompilerServices.SpecialName]
-		public static void EnsureInitialized()
+		public static void ensureInitialized()
 		{
 		}
 

@@ -58,7 +58,7 @@ namespace dramevel.ndb.studio.bi.model.dimension
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void initializeClass()
+		public static void ensureInitialized()
 		{
 		}
 		

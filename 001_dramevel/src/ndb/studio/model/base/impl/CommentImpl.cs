@@ -33,7 +33,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -117,7 +117,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 
 		static CommentImpl()
 		{
-			org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
+			org.eclipse.emf.ecore.impl.EObjectImpl.ensureInitialized();
 			CommentImpl.CONTENT_EDEFAULT = null;
 			CommentImpl.USER_EDEFAULT = null;
 			CommentImpl.TIMESTAMP_EDEFAULT = null;

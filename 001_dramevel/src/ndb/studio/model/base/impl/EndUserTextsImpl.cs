@@ -49,7 +49,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -201,7 +201,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 		static EndUserTextsImpl()
 		{
 			// Runs base class static setup before the defaults are assigned.
-			org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
+			org.eclipse.emf.ecore.impl.EObjectImpl.ensureInitialized();
 			EndUserTextsImpl.LABEL_EDEFAULT = null;
 			EndUserTextsImpl.QUICK_INFO_EDEFAULT = null;
 		}

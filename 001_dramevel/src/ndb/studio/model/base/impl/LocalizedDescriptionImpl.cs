@@ -27,7 +27,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -88,7 +88,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 
 		static LocalizedDescriptionImpl()
 		{
-			org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
+			org.eclipse.emf.ecore.impl.EObjectImpl.ensureInitialized();
 			LocalizedDescriptionImpl.DESCRIPTION_EDEFAULT = null;
 			LocalizedDescriptionImpl.LANGUAGE_EDEFAULT = null;
 		}

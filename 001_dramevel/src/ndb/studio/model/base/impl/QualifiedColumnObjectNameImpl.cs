@@ -19,7 +19,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 	{
 		[SpecialName]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -274,7 +274,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 
 		static QualifiedColumnObjectNameImpl()
 		{
-			QualifiedSQLObjectNameImpl.EnsureClassInitialized();
+			QualifiedSQLObjectNameImpl.ensureInitialized();
 			ALIAS_EDEFAULT = null;
 		}
 		[LineNumberTable(77)]

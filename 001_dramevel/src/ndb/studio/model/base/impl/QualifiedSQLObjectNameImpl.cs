@@ -18,7 +18,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 	{
 		[SpecialName]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -309,7 +309,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 
 		static QualifiedSQLObjectNameImpl()
 		{
-			SchemaMappingBasedObjectImpl.EnsureClassInitialized();
+			SchemaMappingBasedObjectImpl.ensureInitialized();
 			COLUMN_OBJECT_NAME_EDEFAULT = null;
 			CONCATENATED_NAME_EDEFAULT = null;
 			SQL_NAME_EDEFAULT = null;

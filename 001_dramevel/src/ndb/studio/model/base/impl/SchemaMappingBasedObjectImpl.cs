@@ -46,7 +46,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 
 		[SpecialName]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -242,7 +242,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 		static SchemaMappingBasedObjectImpl()
 		{
 			// Runs the base class's static setup before the defaults are assigned.
-			EObjectImpl.EnsureClassInitialized();
+			EObjectImpl.ensureInitialized();
 			PHYSICAL_SCHEMA_NAME_EDEFAULT = null;
 			SCHEMA_NAME_EDEFAULT = null;
 		}

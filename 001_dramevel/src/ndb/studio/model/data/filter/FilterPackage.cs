@@ -388,7 +388,7 @@ namespace dramevel.ndb.studio.model.data.filter
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 

@@ -179,7 +179,7 @@ namespace dramevel.ndb.studio.model.data.type
 		}
 
 		[SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 

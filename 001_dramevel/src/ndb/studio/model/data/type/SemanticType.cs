@@ -85,7 +85,7 @@ namespace dramevel.ndb.studio.model.data.type
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [SpecialName]
-        public static void EnsureClassInitialized()
+        public static void ensureInitialized()
         {
         }
         

@@ -173,7 +173,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialName]
-		public static void ensureClassInitialized() {
+		public static void ensureInitialized() {
 		}
 		
 		// Maps an SQL type to its native column-store type by testing the integer value against

@@ -57,7 +57,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.Runtime.CompilerServices.SpecialName]
-        public static void EnsureClassInitialized( )
+        public static void ensureInitialized( )
         {
         }
 
@@ -243,7 +243,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.Runtime.CompilerServices.SpecialName]
-        public static void EnsureClassInitialized( )
+        public static void ensureInitialized( )
         {
         }
 
@@ -344,7 +344,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
             // This call comes before RESULT_CODE_EDEFAULT is read from DeployResultCode. That read
             // runs the DeployResultCode static constructor, so NO_OP already exists when it is
             // copied.
-            org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
+            org.eclipse.emf.ecore.impl.EObjectImpl.ensureInitialized();
             dramevel.ndb.studio.sql.model.interfaces.impl.DeployResultImpl.RESULT_CODE_EDEFAULT = dramevel.ndb.studio.sql.model.interfaces.DeployResultCode.NO_OP;
         }
 

@@ -46,7 +46,7 @@ namespace dramevel.ndb.studio.sql.model.ude
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[System.Runtime.CompilerServices.SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 

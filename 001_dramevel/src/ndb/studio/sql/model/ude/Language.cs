@@ -50,7 +50,7 @@ namespace dramevel.ndb.studio.sql.model.ude
 		public const int RLANG_VALUE = 3;
 
 		[System.Runtime.CompilerServices.SpecialName, MethodImpl(MethodImplOptions.NoInlining)]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 

@@ -58,7 +58,7 @@ namespace dramevel.ndb.studio.sql.model.ude
 		public const int UNKNOWN_VALUE = 0;
 
 		[System.Runtime.CompilerServices.SpecialName, MethodImpl(MethodImplOptions.NoInlining)]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 

@@ -15,7 +15,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 	public abstract class AbstractAttributeMappingImpl : EObjectImpl, AbstractAttributeMapping
 	{
 		// Class-initialisation hook that subclasses call from their static constructors.
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -53,7 +53,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 
 		static AbstractAttributeMappingImpl()
 		{
-			EObjectImpl.EnsureClassInitialized();
+			EObjectImpl.ensureInitialized();
 			AbstractAttributeMappingImpl.TARGET_EDEFAULT = null;
 		}
 

@@ -14,7 +14,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -49,7 +49,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		// exist before any instance of this class is built.
 		static AttributeMappingImpl()
 		{
-			AbstractAttributeMappingImpl.EnsureClassInitialized();
+			AbstractAttributeMappingImpl.ensureInitialized();
 			SOURCE_EDEFAULT = null;
 		}
 

@@ -15,7 +15,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		// up before this class's own.
 		static CalculatedViewAttributeImpl()
 		{
-			dramevel.ndb.studio.bi.model.calculation.impl.ViewAttributeImpl.EnsureClassInitialized();
+			dramevel.ndb.studio.bi.model.calculation.impl.ViewAttributeImpl.ensureInitialized();
 			FORMULA_EDEFAULT = null;
 		}
 		
@@ -315,7 +315,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 	}

@@ -13,7 +13,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		[HideFromJava]
 		static CalculatedViewAttributesImpl()
 		{
-			org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
+			org.eclipse.emf.ecore.impl.EObjectImpl.ensureInitialized();
 		}
 		
 		[Signature("Lorg/eclipse/emf/common/util/EList<Lcom/sap/ndb/studio/bi/model/calculation/CalculatedViewAttribute;>;")]
@@ -180,7 +180,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 	}

@@ -23,7 +23,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 	public class CalculationViewImpl : NodeImpl, Notifier, EObject, INamedObject, IObjectWithDescription, dramevel.ndb.studio.repository.model.resource.EcoreIDObject, dramevel.ndb.studio.repository.model.resource.EcoreIDObjectWithDescription, Node, IExpressionBased, CalculationView
 	{
 		// Class-initialisation hook that subclasses call from their static constructors.
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 

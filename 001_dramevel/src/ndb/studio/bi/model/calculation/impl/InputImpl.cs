@@ -11,7 +11,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialName]
-		public static void EnsureClassInitialized() { }
+		public static void ensureInitialized() { }
 
 [global::IKVM.Attributes.LineNumberTable(new byte[] {66, 104, 146})]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -318,7 +318,7 @@ protected internal InputImpl() : base()
 [global::IKVM.Attributes.HideFromJava]
 static InputImpl()
 {
-	global::org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
+	global::org.eclipse.emf.ecore.impl.EObjectImpl.ensureInitialized();
 }
 	}
 }

@@ -9,7 +9,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialName]
-		public static void EnsureClassInitialized() { }
+		public static void ensureInitialized() { }
 
 	[global::IKVM.Attributes.LineNumberTable(new byte[] {7, 232, 56, 235, 73})]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -144,7 +144,7 @@ public override string toString()
 	
 static JoinAttributeImpl()
 {
-	global::org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
+	global::org.eclipse.emf.ecore.impl.EObjectImpl.ensureInitialized();
 	NAME_EDEFAULT = null;
 }
 	}

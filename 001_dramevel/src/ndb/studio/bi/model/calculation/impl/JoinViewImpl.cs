@@ -11,7 +11,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialName]
-		public static void EnsureClassInitialized() { }
+		public static void ensureInitialized() { }
 
 [global::IKVM.Attributes.LineNumberTable(new byte[] {106, 104, 146})]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -127,7 +127,7 @@ public virtual void unsetJoinType()
 	{
 		// The base class's static setup runs first so inherited state exists before the defaults
 		// below are assigned.
-		global::dramevel.ndb.studio.bi.model.calculation.impl.CalculationViewImpl.EnsureClassInitialized();
+		global::dramevel.ndb.studio.bi.model.calculation.impl.CalculationViewImpl.ensureInitialized();
 		CARDINALITY_EDEFAULT = global::dramevel.ndb.studio.model.@base.Cardinality.C11;
 		JOIN_TYPE_EDEFAULT = global::dramevel.ndb.studio.model.@base.JoinType.REFERENTIAL;
 		LANGUAGE_COLUMN_EDEFAULT = null;

@@ -75,7 +75,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 		
@@ -391,7 +391,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		[LineNumberTable(new byte[] {159, 127, 101, 234, 93, 234, 160, 97, 234, 93, 230, 159, 92})]
 		static ViewAttributeImpl()
 		{
-			org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
+			org.eclipse.emf.ecore.impl.EObjectImpl.ensureInitialized();
 			// These defaults must agree with the values the unset methods restore and with the
 			// fallback used when a setter receives null.
 			COLUMN_STORE_DATATYPE_EDEFAULT = dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeNative.ALPHANUM;

@@ -41,7 +41,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -571,7 +571,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 
 		static CompositePackageImpl()
 		{
-			EPackageImpl.EnsureClassInitialized();
+			EPackageImpl.ensureInitialized();
 			isInited = false;
 		}
 

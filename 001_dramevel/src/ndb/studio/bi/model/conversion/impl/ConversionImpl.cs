@@ -13,7 +13,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 	public abstract class ConversionImpl : EObjectImpl, Conversion
 	{
 		// Class-initialisation hook that subclasses call from their static constructors.
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 

@@ -342,7 +342,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 		static ConversionPackageImpl()
 		{
 			// Runs the base class's static setup before this class's static state is reset.
-			global::org.eclipse.emf.ecore.impl.EPackageImpl.EnsureClassInitialized();
+			global::org.eclipse.emf.ecore.impl.EPackageImpl.ensureInitialized();
 			isInited = false;
 		}
 

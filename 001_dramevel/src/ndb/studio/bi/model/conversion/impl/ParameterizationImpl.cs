@@ -28,7 +28,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 	public class ParameterizationImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.emf.common.notify.Notifier, org.eclipse.emf.ecore.EObject, dramevel.ndb.studio.bi.model.variable.IVariableEnabled, Parameterization
 	{
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -217,7 +217,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 
 		static ParameterizationImpl()
 		{
-			org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
+			org.eclipse.emf.ecore.impl.EObjectImpl.ensureInitialized();
 		}
 
 		/// <summary>

@@ -26,7 +26,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 	public class UnitConversionImpl : dramevel.ndb.studio.bi.model.conversion.impl.ConversionImpl, org.eclipse.emf.common.notify.Notifier, org.eclipse.emf.ecore.EObject, dramevel.ndb.studio.bi.model.conversion.Conversion, UnitConversion
 	{
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -301,7 +301,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 		[HideFromJava]
 		static UnitConversionImpl()
 		{
-			dramevel.ndb.studio.bi.model.conversion.impl.ConversionImpl.EnsureClassInitialized();
+			dramevel.ndb.studio.bi.model.conversion.impl.ConversionImpl.ensureInitialized();
 		}
 	}
 

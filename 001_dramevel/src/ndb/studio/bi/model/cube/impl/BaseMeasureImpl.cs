@@ -13,12 +13,12 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
     [HideFromJava]
     static BaseMeasureImpl()
     {
-      MeasureImpl.EnsureClassInitialized();
+      MeasureImpl.ensureInitialized();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     [SpecialName]
-    public static void EnsureClassInitialized()
+    public static void ensureInitialized()
     {
     }
 

@@ -14,7 +14,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		[HideFromJava]
 		static BaseMeasuresImpl()
 		{
-			org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
+			org.eclipse.emf.ecore.impl.EObjectImpl.ensureInitialized();
 		}
 
 		[LineNumberTable(new byte[] { 22, 104, 146 })]
@@ -40,7 +40,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 

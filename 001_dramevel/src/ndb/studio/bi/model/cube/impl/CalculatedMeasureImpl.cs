@@ -51,7 +51,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		protected internal const bool CALCULATE_BEFORE_AGGREGATION_EDEFAULT = false;
 
 		[MethodImpl(MethodImplOptions.NoInlining), SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -374,7 +374,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		[LineNumberTable(new byte[] { 159, 129, 101, 234, 93, 234, 160, 87, 230, 113, 234, 159, 82 })]
 		static CalculatedMeasureImpl()
 		{
-			MeasureImpl.EnsureClassInitialized();
+			MeasureImpl.ensureInitialized();
 			// The ALPHANUM and CHAR defaults must be assigned before any instance is built,
 			// because the constructor and the setters' null fallback read them.
 			CalculatedMeasureImpl.COLUMN_STORE_DATATYPE_EDEFAULT = dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeNative.ALPHANUM;

@@ -34,7 +34,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		protected internal bool exceptionAggregationTypeESet;
         [MethodImpl(MethodImplOptions.NoInlining)]
         [SpecialName]
-        public static void EnsureClassInitialized()
+        public static void ensureInitialized()
         {
         }
         [LineNumberTable(new byte[]

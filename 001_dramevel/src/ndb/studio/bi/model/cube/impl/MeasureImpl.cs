@@ -37,7 +37,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		[Modifiers(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Static)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -383,7 +383,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		})]
 		static MeasureImpl()
 		{
-			LogicalColumnImpl.EnsureClassInitialized();
+			LogicalColumnImpl.ensureInitialized();
 			MeasureImpl.FIXED_CURRENCY_EDEFAULT = null;
 			MeasureImpl.FIXED_UNIT_EDEFAULT = null;
 			MeasureImpl.AGGREGATION_TYPE_EDEFAULT = AggregationType.SUM;

@@ -9,7 +9,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 	public abstract class AbstractAttributeImpl : dramevel.ndb.studio.bi.model.datafoundation.impl.LogicalColumnImpl, org.eclipse.emf.common.notify.Notifier, org.eclipse.emf.ecore.EObject, dramevel.ndb.studio.model.@base.INamedObject, dramevel.ndb.studio.model.@base.IObjectWithDescription, dramevel.ndb.studio.repository.model.resource.EcoreIDObject, dramevel.ndb.studio.repository.model.resource.EcoreIDObjectWithDescription, dramevel.ndb.studio.bi.model.datafoundation.LogicalColumn, dramevel.ndb.studio.bi.model.variable.IVariableEnabled, dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute
 	{
 		// Class-initialisation hook that subclasses call from their static constructors.
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 

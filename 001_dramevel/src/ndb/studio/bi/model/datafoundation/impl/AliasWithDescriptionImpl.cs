@@ -29,14 +29,14 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 
 		static AliasWithDescriptionImpl()
 		{
-			EObjectImpl.EnsureClassInitialized();
+			EObjectImpl.ensureInitialized();
 			// A null default means a newly created alias counts as not set in eIsSet until a
 			// non-null value is assigned.
 			AliasWithDescriptionImpl.ALIAS_EDEFAULT = null;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining), SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 

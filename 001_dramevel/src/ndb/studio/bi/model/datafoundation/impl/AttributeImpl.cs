@@ -47,7 +47,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		[HideFromJava]
 		static AttributeImpl()
 		{
-			AbstractAttributeImpl.EnsureClassInitialized();
+			AbstractAttributeImpl.ensureInitialized();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[]

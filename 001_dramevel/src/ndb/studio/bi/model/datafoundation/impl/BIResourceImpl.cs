@@ -7,7 +7,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 	public abstract class BIResourceImpl : dramevel.ndb.studio.repository.model.resource.impl.ResourceObjectImpl, dramevel.ndb.studio.bi.model.datafoundation.BIResource
 	{
 		// Class-initialisation hook that subclasses call from their static constructors.
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 

@@ -28,7 +28,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -358,7 +358,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		static CalculatedAttributeImpl()
 		{
 			// Forces the base type's static initialisation to run before this type is used.
-			AbstractAttributeImpl.EnsureClassInitialized();
+			AbstractAttributeImpl.ensureInitialized();
 		}
 	}
 }

@@ -25,7 +25,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -183,7 +183,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		[HideFromJava]
 		static CalculatedAttributesImpl()
 		{
-			EObjectImpl.EnsureClassInitialized();
+			EObjectImpl.ensureInitialized();
 		}
 	}
 }

@@ -23,7 +23,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -245,7 +245,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 
 		static ColumnFilterImpl()
 		{
-			EObjectImpl.EnsureClassInitialized();
+			EObjectImpl.ensureInitialized();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

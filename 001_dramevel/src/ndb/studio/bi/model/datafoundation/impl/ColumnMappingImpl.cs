@@ -25,7 +25,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -51,7 +51,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		static ColumnMappingImpl()
 		{
 			// The base class is initialised before this class's default is assigned.
-			QualifiedColumnObjectNameImpl.EnsureClassInitialized();
+			QualifiedColumnObjectNameImpl.ensureInitialized();
 			COLUMN_NAME_EDEFAULT = null;
 		}
 

@@ -20,7 +20,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -134,7 +134,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		[HideFromJava]
 		static ColumnsImpl()
 		{
-			EObjectImpl.EnsureClassInitialized();
+			EObjectImpl.ensureInitialized();
 		}
 	}
 }

@@ -28,7 +28,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -141,7 +141,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		[LineNumberTable(new byte[] { 159, 129, 133, 234, 45 })]
 		static ConsumptionResourceImpl()
 		{
-			EObjectImpl.EnsureClassInitialized();
+			EObjectImpl.ensureInitialized();
 			// Default usage; the constructor and unsetUsage both fall back to it.
 			USAGE_EDEFAULT = ConsumptionUsage.INFORMATION_MODEL_DATA;
 		}

@@ -11,7 +11,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 	{
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialNameAttribute]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 		
@@ -288,7 +288,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		static CoordinatesImpl()
 		{
-			org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
+			org.eclipse.emf.ecore.impl.EObjectImpl.ensureInitialized();
 		}
 	}
 }

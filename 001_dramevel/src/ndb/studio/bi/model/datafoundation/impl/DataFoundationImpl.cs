@@ -11,7 +11,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 	{
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialNameAttribute]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 		
@@ -509,7 +509,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		static DataFoundationImpl()
 		{
-			dramevel.ndb.studio.bi.model.datafoundation.impl.BIResourceImpl.EnsureClassInitialized();
+			dramevel.ndb.studio.bi.model.datafoundation.impl.BIResourceImpl.ensureInitialized();
 		}
 	}
 }

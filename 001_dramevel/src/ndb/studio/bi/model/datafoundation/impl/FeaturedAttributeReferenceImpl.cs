@@ -131,7 +131,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		// attribute name is null.
 		static FeaturedAttributeReferenceImpl()
 		{
-			AliasWithDescriptionImpl.EnsureClassInitialized();
+			AliasWithDescriptionImpl.ensureInitialized();
 			FeaturedAttributeReferenceImpl.ATTRIBUTE_NAME_EDEFAULT = null;
 		}
 

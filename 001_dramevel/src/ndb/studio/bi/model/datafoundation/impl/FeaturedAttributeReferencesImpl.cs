@@ -112,7 +112,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		[HideFromJava]
 		static FeaturedAttributeReferencesImpl()
 		{
-			global::org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
+			global::org.eclipse.emf.ecore.impl.EObjectImpl.ensureInitialized();
 		}
 	}
 }

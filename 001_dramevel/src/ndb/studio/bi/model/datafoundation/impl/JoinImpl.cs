@@ -25,7 +25,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 		protected internal dramevel.ndb.studio.model.@base.QualifiedColumnObjectName rightTable;
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), System.Runtime.CompilerServices.SpecialName]
-		public static void EnsureClassInitialized() {
+		public static void ensureInitialized() {
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[]{79, 232, 56, 235, 73})]
@@ -307,7 +307,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 		}
 
 	    static JoinImpl() {
-			EObjectImpl.EnsureClassInitialized();
+			EObjectImpl.ensureInitialized();
 			LANGUAGE_COLUMN_EDEFAULT = null;
 		}
  

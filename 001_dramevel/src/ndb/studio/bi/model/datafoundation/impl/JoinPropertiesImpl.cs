@@ -16,7 +16,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 	[Implements(new string[] {"dramevel.ndb.studio.bi.model.datafoundation.JoinProperties"})]
     public class JoinPropertiesImpl : EObjectImpl, Notifier, EObject, JoinProperties       
     {
-    	public static void EnsureClassInitialized() {}
+    	public static void ensureInitialized() {}
 
 		[Modifiers(Modifiers.Protected | Modifiers.Static | Modifiers.Final)]
 		protected internal static dramevel.ndb.studio.model.@base.Cardinality CARDINALITY_EDEFAULT;
@@ -176,7 +176,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		})]
 		static JoinPropertiesImpl()
 		{
-			EObjectImpl.EnsureClassInitialized();
+			EObjectImpl.ensureInitialized();
 			JoinPropertiesImpl.CARDINALITY_EDEFAULT = dramevel.ndb.studio.model.@base.Cardinality.C11;
 			JoinPropertiesImpl.JOIN_OPERATOR_EDEFAULT = JoinOperator.EQUAL;
 			JoinPropertiesImpl.JOIN_TYPE_EDEFAULT = dramevel.ndb.studio.model.@base.JoinType.REFERENTIAL;

@@ -19,7 +19,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 	[Implements(new string[] {"dramevel.ndb.studio.bi.model.datafoundation.Joins"})]
     public class JoinsImpl : EObjectImpl, Notifier, EObject, Joins       
     {
-    	public static void EnsureClassInitialized() {}
+    	public static void ensureInitialized() {}
 
 		[Signature("Lorg/eclipse/emf/common/util/EList<Lcom/sap/ndb/studio/bi/model/datafoundation/Join;>;")]
       	protected internal EList join;
@@ -130,7 +130,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		[HideFromJava]
 		static JoinsImpl()
 		{
-			EObjectImpl.EnsureClassInitialized();
+			EObjectImpl.ensureInitialized();
 		}
 	}
 }

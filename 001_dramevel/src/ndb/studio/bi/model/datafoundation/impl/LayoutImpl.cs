@@ -14,7 +14,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 		
@@ -365,7 +365,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 static LayoutImpl()
 		{
 			// The base class static setup runs before any use of this type.
-			dramevel.ndb.studio.repository.model.resource.impl.IDObjectImpl.EnsureClassInitialized();
+			dramevel.ndb.studio.repository.model.resource.impl.IDObjectImpl.ensureInitialized();
 		}
 		
 	}

@@ -35,7 +35,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 	public abstract class LogicalColumnImpl:dramevel.ndb.studio.repository.model.resource.impl.EcoreIDObjectWithDescriptionImpl, org.eclipse.emf.common.notify.Notifier, org.eclipse.emf.ecore.EObject, dramevel.ndb.studio.model.@base.INamedObject, dramevel.ndb.studio.model.@base.IObjectWithDescription, dramevel.ndb.studio.repository.model.resource.EcoreIDObject, dramevel.ndb.studio.repository.model.resource.EcoreIDObjectWithDescription, LogicalColumn
 	{
 		// Class-initialisation hook that subclasses call from their static constructors.
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 

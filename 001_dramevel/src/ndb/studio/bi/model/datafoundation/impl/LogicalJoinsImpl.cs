@@ -118,12 +118,12 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		
 		static LogicalJoinsImpl()
 		{
-			org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
+			org.eclipse.emf.ecore.impl.EObjectImpl.ensureInitialized();
 		}
 		
 		[System.Runtime.CompilerServices.SpecialName]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 	}

@@ -135,7 +135,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		
 		static ProjectionDetailImpl()
 		{
-			org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
+			org.eclipse.emf.ecore.impl.EObjectImpl.ensureInitialized();
 			ATTRIBUTE_NAME_EDEFAULT = null;
 		}
 		
@@ -287,7 +287,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		
 		[System.Runtime.CompilerServices.SpecialName]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 	}

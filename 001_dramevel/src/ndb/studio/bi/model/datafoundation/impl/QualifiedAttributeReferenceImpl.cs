@@ -62,7 +62,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		
 		static QualifiedAttributeReferenceImpl()
 		{
-			org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
+			org.eclipse.emf.ecore.impl.EObjectImpl.ensureInitialized();
 			ATTRIBUTE_NAME_EDEFAULT = null;
 			DIMENSION_URI_EDEFAULT = null;
 		}
@@ -175,7 +175,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		
 		[System.Runtime.CompilerServices.SpecialName]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 	}

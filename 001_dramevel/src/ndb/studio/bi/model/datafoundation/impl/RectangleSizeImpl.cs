@@ -15,7 +15,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         [SpecialName]
-        public static void EnsureClassInitialized()
+        public static void ensureInitialized()
         {
         }
 
@@ -280,7 +280,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
         static RectangleSizeImpl()
         {
             // The type initializer runs EObjectImpl's static setup before any instance is used.
-            org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
+            org.eclipse.emf.ecore.impl.EObjectImpl.ensureInitialized();
         }
     }
 }

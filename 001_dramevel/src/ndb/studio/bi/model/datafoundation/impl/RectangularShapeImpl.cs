@@ -11,7 +11,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 		
@@ -233,7 +233,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			// Touching the base class first makes sure its static setup runs before this class is
 			// used.
-			global::dramevel.ndb.studio.bi.model.datafoundation.impl.ShapeImpl.EnsureClassInitialized();
+			global::dramevel.ndb.studio.bi.model.datafoundation.impl.ShapeImpl.ensureInitialized();
 		}
 		
 		protected internal global::dramevel.ndb.studio.bi.model.datafoundation.RectangleSize size;

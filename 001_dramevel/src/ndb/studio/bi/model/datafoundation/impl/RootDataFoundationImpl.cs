@@ -34,7 +34,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		protected internal EMap xSISchemaLocation;
 
 		// Empty static hook with no body; nothing in this class calls it.
-		new public static void EnsureClassInitialized()
+		new public static void ensureInitialized()
 		{
 		}
 

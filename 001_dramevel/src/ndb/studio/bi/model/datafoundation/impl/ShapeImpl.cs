@@ -17,7 +17,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 	public class ShapeImpl : EObjectImpl, Shape
 	{
 		// Class-initialisation hook that subclasses call from their static constructors.
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 

@@ -10,7 +10,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 		
@@ -177,7 +177,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		static ShapesImpl()
 		{
 			// Forces the base class's static setup to run first.
-			global::org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
+			global::org.eclipse.emf.ecore.impl.EObjectImpl.ensureInitialized();
 		}
 		
 		[global::IKVM.Attributes.Signature(@"Lorg/eclipse/emf/common/util/EList<Lcom/sap/ndb/studio/bi/model/datafoundation/Shape;>;")]

@@ -12,7 +12,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 		
@@ -438,7 +438,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		
 		static TableProxyImpl()
 		{
-			global::org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
+			global::org.eclipse.emf.ecore.impl.EObjectImpl.ensureInitialized();
 			// The default is assigned here after the base class's static setup has run.
 			global::dramevel.ndb.studio.bi.model.datafoundation.impl.TableProxyImpl.CLIENT_COLUMN_EDEFAULT = null;
 		}

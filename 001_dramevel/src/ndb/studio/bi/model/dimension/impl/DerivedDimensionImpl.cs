@@ -15,7 +15,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -144,7 +144,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		static DerivedDimensionImpl()
 		{
 			// Base class static setup runs first, before this class's own default is assigned.
-			global::dramevel.ndb.studio.bi.model.dimension.impl.DimensionImpl.EnsureClassInitialized();
+			global::dramevel.ndb.studio.bi.model.dimension.impl.DimensionImpl.ensureInitialized();
 			global::dramevel.ndb.studio.bi.model.dimension.impl.DerivedDimensionImpl.BASE_DIMENSION_URI_EDEFAULT = null;
 		}
 

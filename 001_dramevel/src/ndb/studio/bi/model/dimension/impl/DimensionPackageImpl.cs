@@ -12,7 +12,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 	{
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[System.Runtime.CompilerServices.SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -864,7 +864,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 
 		static DimensionPackageImpl()
 		{
-			org.eclipse.emf.ecore.impl.EPackageImpl.EnsureClassInitialized();
+			org.eclipse.emf.ecore.impl.EPackageImpl.ensureInitialized();
 			isInited = false;
 		}
 

@@ -37,14 +37,14 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		/// <seealso cref= #getHierarchyTableName() </seealso>
 		protected internal QualifiedColumnObjectName hierarchyTableName;
 
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
 		[HideFromJavaAttribute]
 		static ExternalHierarchyImpl()
 		{
-			HierarchyImpl.EnsureClassInitialized();
+			HierarchyImpl.ensureInitialized();
 		}
 
 		protected internal ExternalHierarchyImpl() : base()

@@ -42,7 +42,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		[SignatureAttribute("Lorg/eclipse/emf/common/util/EList<Lcom/sap/ndb/studio/bi/model/dimension/Hierarchy;>;")]
 		protected internal EList hierarchy;
 
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -165,7 +165,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		[HideFromJavaAttribute]
 		static HierarchiesImpl()
 		{
-			org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
+			org.eclipse.emf.ecore.impl.EObjectImpl.ensureInitialized();
 		}
 	}
 }

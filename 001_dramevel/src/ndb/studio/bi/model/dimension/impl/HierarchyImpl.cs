@@ -155,7 +155,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		/// <seealso cref= DimensionPackage#literalHierarchy_WithRootNode() </seealso>
 		protected internal const bool WITH_ROOT_NODE_EDEFAULT = false;
 
-		protected internal static void EnsureClassInitialized()
+		protected internal static void ensureInitialized()
 		{
 		}
 
@@ -167,7 +167,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		/// </summary>
 		static HierarchyImpl()
 		{
-			dramevel.ndb.studio.repository.model.resource.impl.EcoreIDObjectWithDescriptionImpl.EnsureClassInitialized();
+			dramevel.ndb.studio.repository.model.resource.impl.EcoreIDObjectWithDescriptionImpl.ensureInitialized();
 		}
 
 		/// <summary>

@@ -39,7 +39,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
         // set.
         protected internal bool orderESet;
 
-        public static void EnsureClassInitialized()
+        public static void ensureInitialized()
         {
         }
 
@@ -48,7 +48,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
         {
         // The base type's static setup is called first, before this class fills in its own
         // defaults.
-        global::org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
+        global::org.eclipse.emf.ecore.impl.EObjectImpl.ensureInitialized();
             ID_EDEFAULT = null;
             // This is the value that setLevelType(null), unsetLevelType and a new instance all
             // fall back to.

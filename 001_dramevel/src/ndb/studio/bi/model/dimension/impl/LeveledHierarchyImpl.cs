@@ -27,7 +27,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
         // set.
         protected internal bool nodeStyleESet;
 
-        public static void EnsureClassInitialized()
+        public static void ensureInitialized()
         {
         }
 
@@ -35,7 +35,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
         static LeveledHierarchyImpl()
         {
         // The base class's static setup runs before the default below is assigned.
-        global::dramevel.ndb.studio.bi.model.dimension.impl.HierarchyImpl.EnsureClassInitialized();
+        global::dramevel.ndb.studio.bi.model.dimension.impl.HierarchyImpl.ensureInitialized();
             NODE_STYLE_EDEFAULT = NodeStyle.LEVELNAME;
         }
 

@@ -177,7 +177,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 		
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		static LevelsImpl() {
-			EObjectImpl.EnsureClassInitialized();
+			EObjectImpl.ensureInitialized();
 		}
 
 	}

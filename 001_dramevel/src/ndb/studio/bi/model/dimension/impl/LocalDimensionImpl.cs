@@ -265,7 +265,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 		
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 123, 101, 230, 84, 234, 15 })]
 		static LocalDimensionImpl() {
-			EcoreIDObjectWithDescriptionImpl.EnsureClassInitialized();
+			EcoreIDObjectWithDescriptionImpl.ensureInitialized();
 			DEFAULT_MEMBER_EDEFAULT = null;
 			DIMENSION_TYPE_EDEFAULT = DimensionType.UNKNOWN;
 		}

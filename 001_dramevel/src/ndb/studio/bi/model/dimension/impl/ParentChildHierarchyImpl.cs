@@ -248,7 +248,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		static ParentChildHierarchyImpl() {
-			HierarchyImpl.EnsureClassInitialized();
+			HierarchyImpl.ensureInitialized();
 		}
 
 	}

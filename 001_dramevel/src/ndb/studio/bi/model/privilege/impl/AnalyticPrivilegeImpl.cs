@@ -66,7 +66,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.Runtime.CompilerServices.SpecialName]
-        public static void  EnsureClassInitialized()
+        public static void  ensureInitialized()
         {
 		}
 		
@@ -468,7 +468,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
         [HideFromJavaAttribute]
         static AnalyticPrivilegeImpl()
         {
-            BIResourceImpl.EnsureClassInitialized();
+            BIResourceImpl.ensureInitialized();
         }
         
     }

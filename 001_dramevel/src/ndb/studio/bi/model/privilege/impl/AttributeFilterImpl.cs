@@ -59,7 +59,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.Runtime.CompilerServices.SpecialName]
-        public static void  EnsureClassInitialized()
+        public static void  ensureInitialized()
         {
 		}
 
@@ -110,7 +110,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 		
 		static AttributeFilterImpl()
 		{
-			FilterImpl.EnsureClassInitialized();
+			FilterImpl.ensureInitialized();
 			// The default is null, so a new filter starts with no attribute name.
 			ATTRIBUTE_NAME_EDEFAULT = null;
 		}

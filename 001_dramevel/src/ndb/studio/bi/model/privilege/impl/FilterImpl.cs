@@ -30,7 +30,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[System.Runtime.CompilerServices.SpecialName]
-		protected internal static void EnsureClassInitialized()
+		protected internal static void ensureInitialized()
 		{
 		}
 		
@@ -59,7 +59,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 		[HideFromJavaAttribute]
 		static FilterImpl()
 		{
-			org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
+			org.eclipse.emf.ecore.impl.EObjectImpl.ensureInitialized();
 		}
 		
     }

@@ -16,7 +16,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.Runtime.CompilerServices.SpecialName()]
-        public static void EnsureClassInitialized() {
+        public static void ensureInitialized() {
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -239,7 +239,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.Runtime.CompilerServices.SpecialName()]
-        public static void EnsureClassInitialized() {
+        public static void ensureInitialized() {
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -457,7 +457,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.Runtime.CompilerServices.SpecialName()]
-        public static void EnsureClassInitialized() {
+        public static void ensureInitialized() {
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -330,7 +330,7 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 
 	[SpecialName]
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public static void EnsureClassInitialized(){}
+	public static void ensureInitialized(){}
 
 	/// <summary>
 	/// <!-- begin-user-doc -->
@@ -1203,7 +1203,7 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 
 	static SearchableAttributePropertiesImpl()
 	{
-		EObjectImpl.EnsureClassInitialized();
+		EObjectImpl.ensureInitialized();
 		USED_SYNONYM_LIST_EDEFAULT = null;
 	}
 }

@@ -41,7 +41,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		/// @generated
 		/// </summary>
 		[SpecialName]
-		public static new void _clinit_()
+		public static new void ensureInitialized()
 		{
 		}
 
@@ -259,7 +259,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		[HideFromJava]
 		static UiAreaAttributeReferencesImpl()
 		{
-			EObjectImpl._clinit_();
+			EObjectImpl.ensureInitialized();
 		}
 	}
 }

@@ -22,7 +22,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		protected internal global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReference icon;
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::System.Runtime.CompilerServices.SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 		
@@ -30,7 +30,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		[global::IKVM.Attributes.HideFromJava]
 		static UiAreasImpl()
 		{
-			global::org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
+			global::org.eclipse.emf.ecore.impl.EObjectImpl.ensureInitialized();
 		}
 		
 		// Protected so instances come from the package factory and not from direct construction.

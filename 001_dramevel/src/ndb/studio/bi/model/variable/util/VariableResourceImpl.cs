@@ -29,7 +29,7 @@ namespace dramevel.ndb.studio.bi.model.variable.util {
         /// </summary>
         [HideFromJava]
         static VariableResourceImpl() {
-            global::org.eclipse.emf.ecore.xmi.impl.XMLResourceImpl.EnsureClassInitialized();
+            global::org.eclipse.emf.ecore.xmi.impl.XMLResourceImpl.ensureInitialized();
         }
     }
 }

@@ -51,7 +51,7 @@ namespace dramevel.ndb.studio.bi.model.variable.util {
         /// </summary>
         [HideFromJava]
         static VariableXMLProcessor() {
-            global::org.eclipse.emf.ecore.xmi.util.XMLProcessor.EnsureClassInitialized();
+            global::org.eclipse.emf.ecore.xmi.util.XMLProcessor.ensureInitialized();
         }
     }
 }

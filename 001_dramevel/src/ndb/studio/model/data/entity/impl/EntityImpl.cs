@@ -81,7 +81,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 		
 		protected internal const bool REPLICATION_ENABLED_EDEFAULT = false;
 
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -638,7 +638,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 		{
 			// The base class is initialized first, so its static state exists before the defaults
 			// here are assigned and used.
-			dramevel.ndb.studio.model.data.type.impl.StructureTypeImpl.EnsureClassInitialized();
+			dramevel.ndb.studio.model.data.type.impl.StructureTypeImpl.ensureInitialized();
 			EntityImpl.AUTHORING_SCHEMA_NAME_EDEFAULT = null;
 			EntityImpl.DATA_CATEGORY_EDEFAULT = DataCategory.DEFAULT;
 			EntityImpl.DEFAULT_MEMBER_EDEFAULT = null;

@@ -30,7 +30,7 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		protected internal static void EnsureClassInitialized()
+		protected internal static void ensureInitialized()
 		{
 		}
 
@@ -133,7 +133,7 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 		})]
 		static ValueFilterImpl()
 		{
-			EObjectImpl.EnsureClassInitialized();
+			EObjectImpl.ensureInitialized();
 			// Must come before any instance exists, because the constructor and setOperator read
 			// this default.
 			OPERATOR_EDEFAULT = ValueFilterOperator.EQUAL;

@@ -16,7 +16,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialName()]
-		protected internal static void EnsureClassInitialized() {
+		protected internal static void ensureInitialized() {
 		}
 		
 		public virtual string getTargetName() {
@@ -45,7 +45,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 		}
 		
 		static AbstractElementMappingImpl() {
-			org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
+			org.eclipse.emf.ecore.impl.EObjectImpl.ensureInitialized();
 			AbstractElementMappingImpl.TARGET_NAME_EDEFAULT = null;
 		}
 		

@@ -18,7 +18,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialName()]
-		public static void EnsureClassInitialized() {
+		public static void ensureInitialized() {
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -426,7 +426,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 		
 		[global::IKVM.Attributes.HideFromJavaAttribute()]
 		static BaseUserDefinedFunctionImpl() {
-			org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
+			org.eclipse.emf.ecore.impl.EObjectImpl.ensureInitialized();
 		}
 	}
 }

@@ -24,7 +24,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialName()]
-		public static void EnsureClassInitialized() {
+		public static void ensureInitialized() {
 		}
 		
 		public virtual bool isNull() {
@@ -105,7 +105,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 		static ConstantElementMappingImpl() {
 			// Makes sure the base class's static state, including its default, is set up before
 			// this class uses it.
-			AbstractElementMappingImpl.EnsureClassInitialized();
+			AbstractElementMappingImpl.ensureInitialized();
 			ConstantElementMappingImpl.VALUE_EDEFAULT = null;
 		}
 		

@@ -14,7 +14,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -710,7 +710,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		static CurrencyConversionImpl()
 		{
 			// Runs the base class's static hook before this type is first used.
-			global::dramevel.ndb.studio.model.data.type.impl.BaseUserDefinedFunctionImpl.EnsureClassInitialized();
+			global::dramevel.ndb.studio.model.data.type.impl.BaseUserDefinedFunctionImpl.ensureInitialized();
 		}
 	}
 }

@@ -28,9 +28,9 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		// and not left to their type defaults.
 		static ElementImpl()
 		{
-			// The base type's EnsureClassInitialized() is called before this class's defaults are assigned, so
+			// The base type's ensureInitialized() is called before this class's defaults are assigned, so
 			// whatever it sets up is in place first. Keep it as the first statement.
-			dramevel.ndb.studio.model.data.type.impl.TypedObjectImpl.EnsureClassInitialized();
+			dramevel.ndb.studio.model.data.type.impl.TypedObjectImpl.ensureInitialized();
 			// This is the value unsetAggregationBehavior restores, and the value that
 			// setAggregationBehavior substitutes when it is passed null. The aggregation behavior
 			// therefore never holds null through these setters.

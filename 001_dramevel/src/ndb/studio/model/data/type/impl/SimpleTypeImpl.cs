@@ -72,7 +72,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::System.Runtime.CompilerServices.SpecialName()]
-        public static void EnsureClassInitialized()
+        public static void ensureInitialized()
         {
         }
         

@@ -36,7 +36,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 	[Implements(new string[]{"dramevel.ndb.studio.model.data.type.StructureType"})]
 	public class StructureTypeImpl : DataTypeImpl, Notifier, EObject, ILifeTimeEvents, INamedObject, IRepositoryObject, AbstractRepositoryObject, RepositoryObject, DataType, IProxyEnabled, StructureType {
 		// Runs this class's static initialisation; subclasses call it from theirs.
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 

@@ -360,10 +360,10 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		[HideFromJava]
 		static TypedObjectImpl()
 		{
-			NamedObjectWithEndUserTextsImpl.EnsureClassInitialized();
+			NamedObjectWithEndUserTextsImpl.ensureInitialized();
 		}
 
-		protected internal static void EnsureClassInitialized()
+		protected internal static void ensureInitialized()
 		{
 		}
 	}

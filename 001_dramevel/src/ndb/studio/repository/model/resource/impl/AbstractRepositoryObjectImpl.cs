@@ -22,7 +22,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 	public abstract class AbstractRepositoryObjectImpl : EObjectImpl, AbstractRepositoryObject
 	{
 		// Runs this class's static initialisation; subclasses call it from theirs.
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 

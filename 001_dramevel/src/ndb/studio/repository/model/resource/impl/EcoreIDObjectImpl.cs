@@ -49,7 +49,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 
 		static EcoreIDObjectImpl()
 		{
-			EObjectImpl.EnsureClassInitialized();
+			EObjectImpl.ensureInitialized();
 			EcoreIDObjectImpl.ID_EDEFAULT = null;
 		}
 

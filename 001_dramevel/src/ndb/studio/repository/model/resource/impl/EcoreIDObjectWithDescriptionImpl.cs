@@ -20,7 +20,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 	public abstract class EcoreIDObjectWithDescriptionImpl : EcoreIDObjectImpl, Notifier, EObject, INamedObject, IObjectWithDescription, EcoreIDObject, EcoreIDObjectWithDescription
 	{
 		// Runs this class's static initialisation; subclasses call it from theirs.
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 

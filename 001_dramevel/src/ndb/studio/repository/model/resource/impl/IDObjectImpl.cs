@@ -22,7 +22,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		protected internal static string ID_EDEFAULT;
 		protected internal string id;
 
-		protected internal static void EnsureClassInitialized()
+		protected internal static void ensureInitialized()
 		{
 		}
 
@@ -46,7 +46,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 
 		static IDObjectImpl()
 		{
-			EObjectImpl.EnsureClassInitialized();
+			EObjectImpl.ensureInitialized();
 			IDObjectImpl.ID_EDEFAULT = null;
 		}
 

@@ -11,7 +11,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 	public abstract class NamedObjectWithEndUserTextsImpl : NamedObjectImpl, NamedObjectWithEndUserTexts, NamedObject, INamedObject, IObjectWithEndUserTexts
 	{
 		// Runs this class's static initialisation; subclasses call it from theirs.
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 

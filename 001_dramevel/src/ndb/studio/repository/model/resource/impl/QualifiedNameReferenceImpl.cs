@@ -31,7 +31,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [SpecialName]
-        public static void EnsureClassInitialized()
+        public static void ensureInitialized()
         {
         }
 

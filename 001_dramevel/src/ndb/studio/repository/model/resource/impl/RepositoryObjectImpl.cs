@@ -125,7 +125,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		// Runs the base class static setup before the defaults are assigned.
 		static RepositoryObjectImpl()
 {
-			AbstractRepositoryObjectImpl.EnsureClassInitialized();
+			AbstractRepositoryObjectImpl.ensureInitialized();
 			NAME_EDEFAULT = null;
 			NAME_QUALIFIER_EDEFAULT = null;
 		}

@@ -24,7 +24,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [SpecialName]
-        public static void EnsureClassInitialized()
+        public static void ensureInitialized()
         {
         }
 

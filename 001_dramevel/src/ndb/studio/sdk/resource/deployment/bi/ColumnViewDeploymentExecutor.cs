@@ -8,7 +8,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 	public abstract class ColumnViewDeploymentExecutor : DeploymentExecutor
 	{
 		// Class-initialisation hook that subclasses call from their static constructors.
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 

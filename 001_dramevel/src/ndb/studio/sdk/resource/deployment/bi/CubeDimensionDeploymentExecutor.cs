@@ -22,7 +22,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 
 		private IResourceManagerInput resourceManagerInput;
 
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -205,7 +205,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 		[HideFromJava]
 		static CubeDimensionDeploymentExecutor()
 		{
-			ColumnViewDeploymentExecutor.EnsureClassInitialized();
+			ColumnViewDeploymentExecutor.ensureInitialized();
 		}
 	}
 }

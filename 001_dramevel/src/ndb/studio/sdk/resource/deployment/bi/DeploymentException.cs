@@ -21,7 +21,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 

@@ -9,7 +9,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 	public abstract class DeploymentExecutor : global::java.lang.Object
 	{
 		// Class-initialisation hook that subclasses call from their static constructors.
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 

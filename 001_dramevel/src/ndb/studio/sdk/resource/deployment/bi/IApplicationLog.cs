@@ -120,7 +120,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[SpecialName]
-			public static void EnsureClassInitialized()
+			public static void ensureInitialized()
 			{
 			}
 

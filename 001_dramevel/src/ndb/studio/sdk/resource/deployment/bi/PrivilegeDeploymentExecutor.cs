@@ -30,7 +30,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[System.Runtime.CompilerServices.SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -333,7 +333,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 		[IKVM.Attributes.HideFromJava]
 		static PrivilegeDeploymentExecutor()
 		{
-			DeploymentExecutor.EnsureClassInitialized();
+			DeploymentExecutor.ensureInitialized();
 		}
 	}
 }

@@ -15,7 +15,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[System.Runtime.CompilerServices.SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -96,7 +96,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 				this.context.addItem(IApplicationLog.Severity.ERROR, org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sdk.resource.deployment.bi.i18n.Messages.NO_SCRIPT_VIEW_DEFINED_XMSG, this.calculationScenario.getName()));
 				// The error is logged into the context before the throw, so the exception carries
 				// the message with it.
-				DeploymentException.EnsureClassInitialized();
+				DeploymentException.ensureInitialized();
 				throw new DeploymentException(this.context);
 			}
 			// A missing composite attributes object and an empty measure list are handled alike
@@ -104,7 +104,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 			if (scriptView.getCompositeAttributes() == null || scriptView.getCompositeAttributes().getMeasure().size() == 0)
 			{
 				this.context.addItem(IApplicationLog.Severity.ERROR, org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sdk.resource.deployment.bi.i18n.Messages.ONE_MEASURE_FOR_CALCULATION_VIEW_XMSG, this.calculationScenario.getName()));
-				DeploymentException.EnsureClassInitialized();
+				DeploymentException.ensureInitialized();
 				throw new DeploymentException(this.context);
 			}
 		}
@@ -210,7 +210,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 		[IKVM.Attributes.HideFromJava]
 		static ScenarioDeploymentExecutor()
 		{
-			ColumnViewDeploymentExecutor.EnsureClassInitialized();
+			ColumnViewDeploymentExecutor.ensureInitialized();
 		}
 	}
 }

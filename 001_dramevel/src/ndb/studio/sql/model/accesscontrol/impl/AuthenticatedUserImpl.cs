@@ -41,14 +41,14 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
 		[LineNumberTable(new byte[] { 159, 126, 69, 106, 121, 121, 249, 61, 234, 61 })]
 		static AuthenticatedUserImpl()
 		{
-			UserImpl.EnsureClassInitialized();
+			UserImpl.ensureInitialized();
 			// The name columns of the flag query are the same keys populate uses to read the
 			// values back.
 			SELECT_USER_STATMENT = "SELECT " + UsersImpl.UserTableColumns.IS_PASSWORD_ENABLED.toString() + "," + UsersImpl.UserTableColumns.IS_KERBEROS_ENABLED.toString() + "," + UsersImpl.UserTableColumns.IS_SAML_ENABLED.toString() + " FROM PUBLIC.USERS WHERE USER_NAME = ?";

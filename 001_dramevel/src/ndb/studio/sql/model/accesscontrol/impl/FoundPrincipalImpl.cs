@@ -24,7 +24,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
         protected internal string creator;
         
         [global::System.Runtime.CompilerServices.SpecialName]
-        public static void EnsureClassInitialized() {
+        public static void ensureInitialized() {
         }
         
         public FoundPrincipalImpl() : 

@@ -9,7 +9,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		protected internal string password;
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 		
@@ -182,7 +182,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 
 		static InternalUserImpl()
 		{
-			global::dramevel.ndb.studio.sql.model.accesscontrol.impl.UserImpl.EnsureClassInitialized();
+			global::dramevel.ndb.studio.sql.model.accesscontrol.impl.UserImpl.ensureInitialized();
 			// The base class's static initialisation runs before the default is assigned.
 			global::dramevel.ndb.studio.sql.model.accesscontrol.impl.InternalUserImpl.PASSWORD_EDEFAULT = null;
 		}

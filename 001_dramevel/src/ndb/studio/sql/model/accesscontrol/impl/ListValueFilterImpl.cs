@@ -13,7 +13,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-        public static void EnsureClassInitialized()
+        public static void ensureInitialized()
         {
         }
 		
@@ -139,7 +139,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		[HideFromJava]
 		static ListValueFilterImpl()
 		{
-			ValueFilterImpl.EnsureClassInitialized();
+			ValueFilterImpl.ensureInitialized();
 		}
 		
 		[Signature("Lorg/eclipse/emf/common/util/EList<Lcom/sap/ndb/studio/sql/model/accesscontrol/ValueFilterOperand;>;")]

@@ -23,7 +23,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-        public static void EnsureClassInitialized()
+        public static void ensureInitialized()
         {
         }
 		
@@ -79,7 +79,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		static RangeValueFilterImpl()
 		{
 			// Runs the parent's static setup before the bound defaults are assigned.
-			ValueFilterImpl.EnsureClassInitialized();
+			ValueFilterImpl.ensureInitialized();
 			LOW_VALUE_EDEFAULT = null;
 			HIGH_VALUE_EDEFAULT = null;
 		}

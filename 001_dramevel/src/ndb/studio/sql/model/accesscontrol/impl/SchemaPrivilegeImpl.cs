@@ -29,7 +29,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [SpecialName]
-        public static void EnsureClassInitialized()
+        public static void ensureInitialized()
         {
         }
 
@@ -138,7 +138,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		})]
         static SchemaPrivilegeImpl()
         {
-            FlatPrivilegeImpl.EnsureClassInitialized();
+            FlatPrivilegeImpl.ensureInitialized();
             // The base class static setup runs first, before the default action is assigned.
             SchemaPrivilegeImpl.ACTION_EDEFAULT = SchemaAction.DROP;
         }

@@ -19,7 +19,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-        public static void EnsureClassInitialized()
+        public static void ensureInitialized()
         {
         }
 		
@@ -53,7 +53,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		static SingleValueFilterImpl()
 		{
 			// Runs the parent's static setup before assigning this class's default.
-			ValueFilterImpl.EnsureClassInitialized();
+			ValueFilterImpl.ensureInitialized();
 			VALUE_EDEFAULT = null;
 		}
 		

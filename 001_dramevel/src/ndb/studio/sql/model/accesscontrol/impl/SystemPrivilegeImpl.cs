@@ -7,7 +7,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
         }
 
         protected internal dramevel.ndb.studio.model.@base.INamedObject @object;
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), System.Runtime.CompilerServices.SpecialName] protected internal static void EnsureClassInitialized() {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), System.Runtime.CompilerServices.SpecialName] protected internal static void ensureInitialized() {
         }
         // Resolves a proxy object on first access and replaces the stored reference. A RESOLVE
         // notification (type 9) for feature 13 fires only when resolution yields a different
@@ -124,14 +124,14 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
         }
         [IKVM.Attributes.HideFromJava, System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         static FlatPrivilegeImpl() {
-            PrivilegeImpl.EnsureClassInitialized();
+            PrivilegeImpl.ensureInitialized();
         }
     }
     [IKVM.Attributes.ImplementsAttribute(new string[] { "dramevel.ndb.studio.sql.model.accesscontrol.SystemPrivilege" })]
     public class SystemPrivilegeImpl : FlatPrivilegeImpl, org.eclipse.emf.common.notify.Notifier, org.eclipse.emf.ecore.EObject, dramevel.ndb.studio.repository.model.resource.ILifeTimeEvents, dramevel.ndb.studio.model.@base.INamedObject, dramevel.ndb.studio.repository.model.resource.IRepositoryObject, dramevel.ndb.studio.repository.model.resource.AbstractRepositoryObject, dramevel.ndb.studio.model.@base.IObjectWithDescription, dramevel.ndb.studio.repository.model.resource.IObjectWithInnerDescriptions, dramevel.ndb.studio.repository.model.resource.IResourceObject, dramevel.ndb.studio.repository.model.resource.ResourceObject, dramevel.ndb.studio.sql.model.interfaces.IDeployable, dramevel.ndb.studio.sql.model.sqlbase.NamedResourceObject, dramevel.ndb.studio.sql.model.interfaces.IRetrievable, dramevel.ndb.studio.sql.model.interfaces.IDropable, dramevel.ndb.studio.sql.model.sqlbase.SQLObject,IPrivilegedObject, AuthorizationObject, Privilege, FlatPrivilege, SystemPrivilege {
         [IKVM.Attributes.Modifiers((IKVM.Attributes.Modifiers) 28)] protected internal static SystemAction ACTION_EDEFAULT;
         protected internal SystemAction action;
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), System.Runtime.CompilerServices.SpecialName] public static void EnsureClassInitialized() {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), System.Runtime.CompilerServices.SpecialName] public static void ensureInitialized() {
         }
         // Every new instance starts with the UNKNOWN action until setAction is called.
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[] {
@@ -190,7 +190,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
         // copies it into the field.
         [IKVM.Attributes.LineNumberTable(new byte[] {
             159, 129, 69, 234, 55})] static SystemPrivilegeImpl() {
-            FlatPrivilegeImpl.EnsureClassInitialized();
+            FlatPrivilegeImpl.ensureInitialized();
             ACTION_EDEFAULT = SystemAction.UNKNOWN;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable((ushort) 79)] protected internal override org.eclipse.emf.ecore.EClass eStaticClass() {

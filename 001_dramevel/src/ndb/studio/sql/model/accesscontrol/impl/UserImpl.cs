@@ -7,7 +7,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 	public class UserImpl : global::dramevel.ndb.studio.sql.model.accesscontrol.impl.PrincipalImpl, global::org.eclipse.emf.common.notify.Notifier, global::org.eclipse.emf.ecore.EObject, global::dramevel.ndb.studio.repository.model.resource.ILifeTimeEvents, global::dramevel.ndb.studio.model.@base.INamedObject, global::dramevel.ndb.studio.repository.model.resource.IRepositoryObject, global::dramevel.ndb.studio.repository.model.resource.AbstractRepositoryObject, global::dramevel.ndb.studio.model.@base.IObjectWithDescription, global::dramevel.ndb.studio.repository.model.resource.IObjectWithInnerDescriptions, global::dramevel.ndb.studio.repository.model.resource.IResourceObject, global::dramevel.ndb.studio.repository.model.resource.ResourceObject, global::dramevel.ndb.studio.sql.model.interfaces.IDeployable, global::dramevel.ndb.studio.sql.model.sqlbase.NamedResourceObject, global::dramevel.ndb.studio.sql.model.interfaces.IRetrievable, global::dramevel.ndb.studio.sql.model.interfaces.IModifiable, global::dramevel.ndb.studio.sql.model.interfaces.IDropable, global::dramevel.ndb.studio.sql.model.sqlbase.SQLObject, IPrivilegedObject, AuthorizationObject, Principal, User
 	{
 		// Runs this class's static initialisation; subclasses call it from theirs.
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -187,7 +187,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			// The base class's static setup runs first so that inherited statics exist before this
 			// class assigns its own defaults.
-			global::dramevel.ndb.studio.sql.model.accesscontrol.impl.PrincipalImpl.EnsureClassInitialized();
+			global::dramevel.ndb.studio.sql.model.accesscontrol.impl.PrincipalImpl.ensureInitialized();
 			// The query reads the user's CLIENT parameter row; the single placeholder is bound to
 			// the user name in populate, so the name never becomes part of the SQL text.
 			global::dramevel.ndb.studio.sql.model.accesscontrol.impl.UserImpl.SQL_GET_CLIENT_ID = "select value from USER_PARAMETERS where user_name = ? and parameter = 'CLIENT'";

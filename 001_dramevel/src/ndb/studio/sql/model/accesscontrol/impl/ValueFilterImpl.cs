@@ -20,7 +20,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		protected internal static void  EnsureClassInitialized()
+		protected internal static void  ensureInitialized()
 		{
 		}
 		
@@ -96,7 +96,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		[LineNumberTable(new byte[]{159, 132, 101, 234, 55})]
 		static ValueFilterImpl()
 		{
-			org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
+			org.eclipse.emf.ecore.impl.EObjectImpl.ensureInitialized();
 			// Runs after the base class setup, so the default operator is known before any
 			// instance is built.
 			OPERATOR_EDEFAULT = ValueFilterOperator.EQUAL;

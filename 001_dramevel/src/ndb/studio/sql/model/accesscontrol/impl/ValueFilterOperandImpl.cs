@@ -19,7 +19,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-        public static void EnsureClassInitialized()
+        public static void ensureInitialized()
         {
         }
 		
@@ -54,7 +54,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		static ValueFilterOperandImpl()
 		{
 			// The base class static setup is triggered before the default is assigned.
-			org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
+			org.eclipse.emf.ecore.impl.EObjectImpl.ensureInitialized();
 			VALUE_EDEFAULT = null;
 		}
 		

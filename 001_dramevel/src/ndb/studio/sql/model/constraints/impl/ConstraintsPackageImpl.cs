@@ -627,7 +627,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 
 		static ConstraintsPackageImpl()
 		{
-			global::org.eclipse.emf.ecore.impl.EPackageImpl.EnsureClassInitialized();
+			global::org.eclipse.emf.ecore.impl.EPackageImpl.ensureInitialized();
 			isInited = false;
 		}
 		

@@ -14,7 +14,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 		protected internal global::dramevel.ndb.studio.sql.model.tables.Column referencedColumns;
 		protected internal global::dramevel.ndb.studio.sql.model.constraints.SQLIndex uniqueIndex;
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::System.Runtime.CompilerServices.SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.LineNumberTable(new byte[]
@@ -434,7 +434,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 		static ForeignKeyImpl()
 		{
 			// Triggers the parent's static initialization before this class's.
-			global::dramevel.ndb.studio.sql.model.constraints.impl.ReferentialConstraintImpl.EnsureClassInitialized();
+			global::dramevel.ndb.studio.sql.model.constraints.impl.ReferentialConstraintImpl.ensureInitialized();
 		}
 	}
 }

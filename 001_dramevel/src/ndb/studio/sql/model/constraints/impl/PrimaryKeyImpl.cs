@@ -12,7 +12,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 	{
 		// Empty static hook that keeps the class-initialization chain consistent for any subclass.
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::System.Runtime.CompilerServices.SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.LineNumberTable(new byte[]
@@ -36,7 +36,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 		{
 			// Triggers UniqueConstraintImpl's static initialization first, which in turn triggers
 			// the base classes' initialization.
-			global::dramevel.ndb.studio.sql.model.constraints.impl.UniqueConstraintImpl.EnsureClassInitialized();
+			global::dramevel.ndb.studio.sql.model.constraints.impl.UniqueConstraintImpl.ensureInitialized();
 		}
 	}
 }

@@ -16,7 +16,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 		// Empty static hook that subclasses call from their static constructors, so this class's
 		// static initialization runs before theirs.
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::System.Runtime.CompilerServices.SpecialName]
-		protected internal static void EnsureClassInitialized()
+		protected internal static void ensureInitialized()
 		{
 		}
 		[global::IKVM.Attributes.Signature("()Lorg/eclipse/emf/common/util/EList<Lcom/sap/ndb/studio/sql/model/constraints/ConstraintColumn;>;"), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.LineNumberTable(new byte[]
@@ -345,7 +345,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 		[global::IKVM.Attributes.HideFromJava]
 		static ReferentialConstraintImpl()
 		{
-			global::dramevel.ndb.studio.sql.model.constraints.impl.TableConstraintImpl.EnsureClassInitialized();
+			global::dramevel.ndb.studio.sql.model.constraints.impl.TableConstraintImpl.ensureInitialized();
 		}
 	}
 }

@@ -624,7 +624,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
         [global::IKVM.Attributes.HideFromJava]
         static SQLIndexImpl()
         {
-            global::dramevel.ndb.studio.sql.model.sqlbase.impl.SQLObjectImpl.EnsureClassInitialized();
+            global::dramevel.ndb.studio.sql.model.sqlbase.impl.SQLObjectImpl.ensureInitialized();
         }
     }
 }

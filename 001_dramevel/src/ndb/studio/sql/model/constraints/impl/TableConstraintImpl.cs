@@ -17,7 +17,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 	public abstract class TableConstraintImpl : ConstraintImpl, Notifier, EObject, ILifeTimeEvents, dramevel.ndb.studio.model.@base.INamedObject, IRepositoryObject, AbstractRepositoryObject, dramevel.ndb.studio.model.@base.IObjectWithDescription, IObjectWithInnerDescriptions, IResourceObject, ResourceObject, dramevel.ndb.studio.sql.model.sqlbase.NamedResourceObject, dramevel.ndb.studio.sql.model.sqlbase.SQLObject, Constraint, TableConstraint
 	{
 		// Runs this class's static initialisation; subclasses call it from theirs.
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 

@@ -13,7 +13,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 		// Empty static hook that subclasses such as PrimaryKeyImpl call, so this class initializes
 		// before them.
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::System.Runtime.CompilerServices.SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.LineNumberTable(new byte[]
@@ -36,7 +36,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 		static UniqueConstraintImpl()
 		{
 			// Triggers the parent's static initialization first.
-			global::dramevel.ndb.studio.sql.model.constraints.impl.ReferentialConstraintImpl.EnsureClassInitialized();
+			global::dramevel.ndb.studio.sql.model.constraints.impl.ReferentialConstraintImpl.ensureInitialized();
 		}
 	}
 }

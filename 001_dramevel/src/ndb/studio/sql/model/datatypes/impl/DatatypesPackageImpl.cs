@@ -87,7 +87,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -771,7 +771,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 
 		static DatatypesPackageImpl()
 		{
-			EPackageImpl.EnsureClassInitialized();
+			EPackageImpl.ensureInitialized();
 			DatatypesPackageImpl.isInited = false;
 		}
 

@@ -51,7 +51,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl {
         {
             // Runs the base class static step before this class is used, keeping the base
             // initialized first.
-            SQLDataTypeImpl.EnsureClassInitialized();
+            SQLDataTypeImpl.ensureInitialized();
         }
     }
 }

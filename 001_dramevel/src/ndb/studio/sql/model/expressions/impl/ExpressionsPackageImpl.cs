@@ -160,7 +160,7 @@ namespace dramevel.ndb.studio.sql.model.expressions.impl
 
 		static ExpressionsPackageImpl()
 		{
-			org.eclipse.emf.ecore.impl.EPackageImpl.EnsureClassInitialized();
+			org.eclipse.emf.ecore.impl.EPackageImpl.ensureInitialized();
 			// Cleared here so that the first call to init builds and registers the package.
 			dramevel.ndb.studio.sql.model.expressions.impl.ExpressionsPackageImpl.isInited = false;
 		}

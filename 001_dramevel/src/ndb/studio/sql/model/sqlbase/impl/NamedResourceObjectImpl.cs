@@ -19,7 +19,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl
     public abstract class NamedResourceObjectImpl : ResourceObjectImpl, Notifier, EObject, ILifeTimeEvents, INamedObject, IRepositoryObject, AbstractRepositoryObject, IObjectWithDescription, IObjectWithInnerDescriptions, IResourceObject, dramevel.ndb.studio.repository.model.resource.ResourceObject, NamedResourceObject
     {
 		// Runs this class's static initialisation; subclasses call it from theirs.
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 

@@ -499,7 +499,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl
 		{
 			// Runs when the class is first loaded. isInited starts false, so the first init call
 			// builds the package.
-			EPackageImpl.EnsureClassInitialized();
+			EPackageImpl.ensureInitialized();
 			isInited = false;
 		}
 

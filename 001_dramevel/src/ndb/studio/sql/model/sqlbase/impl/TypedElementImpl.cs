@@ -25,7 +25,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl {
     /// </summary>
     public abstract class TypedElementImpl : dramevel.ndb.studio.sql.model.sqlbase.impl.SQLObjectImpl, dramevel.ndb.studio.sql.model.sqlbase.TypedElement {
         // Runs this class's static initialisation; subclasses call it from theirs.
-        public static void EnsureClassInitialized()
+        public static void ensureInitialized()
         {
         }
 

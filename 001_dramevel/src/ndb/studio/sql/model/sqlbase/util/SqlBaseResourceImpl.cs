@@ -26,7 +26,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.util
 		static SqlBaseResourceImpl()
 		{
 			// Runs the base class static setup before this class is used.
-			XMLResourceImpl.EnsureClassInitialized();
+			XMLResourceImpl.ensureInitialized();
 		}
 	}
 }

@@ -48,7 +48,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.util
 		static SqlBaseXMLProcessor()
 		{
 			// Runs the base processor's static setup first.
-			XMLProcessor.EnsureClassInitialized();
+			XMLProcessor.ensureInitialized();
 		}
 	}
 }

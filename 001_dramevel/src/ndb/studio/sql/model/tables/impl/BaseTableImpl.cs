@@ -52,7 +52,7 @@ public abstract class BaseTableImpl : TableImpl, org.eclipse.emf.common.notify.N
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 	[global::System.Runtime.CompilerServices.SpecialName]
-	protected internal static new void EnsureClassInitialized()
+	protected internal static new void ensureInitialized()
 	{
 		
 	}
@@ -336,7 +336,7 @@ public abstract class BaseTableImpl : TableImpl, org.eclipse.emf.common.notify.N
 	static BaseTableImpl()
 	{
 		// Runs the base type's static initialiser before this type is used.
-		TableImpl.EnsureClassInitialized();
+		TableImpl.ensureInitialized();
 	}
 }
 }

@@ -77,7 +77,7 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 	[global::System.Runtime.CompilerServices.SpecialName]
-	public static new void EnsureClassInitialized()
+	public static new void ensureInitialized()
 	{
 		
 	}
@@ -469,7 +469,7 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 	static CatalogImpl()
 	{
 		// Runs the EMF base type's static initialiser first.
-		org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
+		org.eclipse.emf.ecore.impl.EObjectImpl.ensureInitialized();
 	}
 }
 }

@@ -31,7 +31,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 
 		static ColumnImpl()
 		{
-			TypedElementImpl.EnsureClassInitialized();
+			TypedElementImpl.ensureInitialized();
 			DEFAULT_VALUE_EDEFAULT = null;
 		}
 
@@ -55,7 +55,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 
 		[SpecialName]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 

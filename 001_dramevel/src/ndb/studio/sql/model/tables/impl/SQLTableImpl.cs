@@ -1130,14 +1130,14 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			}
 		}
 
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
 		[HideFromJava]
 		static SQLTableImpl()
 		{
-			BaseTableImpl.EnsureClassInitialized();
+			BaseTableImpl.ensureInitialized();
 		}
 
 		private bool tableTypePopulated;

@@ -26,7 +26,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 	public abstract class TableImpl:ColumnBasedObjectImpl, dramevel.ndb.studio.sql.model.tables.Table
 	{
 		// Runs this class's static initialisation; subclasses call it from theirs.
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 

@@ -5,7 +5,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 	{
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[System.Runtime.CompilerServices.SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -829,7 +829,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 
 		static TablesPackageImpl()
 		{
-			org.eclipse.emf.ecore.impl.EPackageImpl.EnsureClassInitialized();
+			org.eclipse.emf.ecore.impl.EPackageImpl.ensureInitialized();
 			// No instance is built here. The package is built only when init() is first called.
 			isInited = false;
 		}

@@ -9,7 +9,7 @@ namespace dramevel.ndb.studio.sql.model.tables.util
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[System.Runtime.CompilerServices.SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -25,7 +25,7 @@ namespace dramevel.ndb.studio.sql.model.tables.util
 		[HideFromJava]
 		static TablesResourceImpl()
 		{
-			org.eclipse.emf.ecore.xmi.impl.XMLResourceImpl.EnsureClassInitialized();
+			org.eclipse.emf.ecore.xmi.impl.XMLResourceImpl.ensureInitialized();
 		}
 	}
 }

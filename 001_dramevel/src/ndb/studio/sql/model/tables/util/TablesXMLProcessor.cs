@@ -10,7 +10,7 @@ namespace dramevel.ndb.studio.sql.model.tables.util
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[System.Runtime.CompilerServices.SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -51,7 +51,7 @@ namespace dramevel.ndb.studio.sql.model.tables.util
 		[HideFromJava]
 		static TablesXMLProcessor()
 		{
-			org.eclipse.emf.ecore.xmi.util.XMLProcessor.EnsureClassInitialized();
+			org.eclipse.emf.ecore.xmi.util.XMLProcessor.ensureInitialized();
 		}
 	}
 }

@@ -6,7 +6,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
         protected internal global::org.eclipse.emf.common.util.EList parameters;
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static void EnsureClassInitialized() {
+        public static void ensureInitialized() {
         }
         
         [global::IKVM.Attributes.SignatureAttribute("()Lorg/eclipse/emf/common/util/EList<Lcom/sap/ndb/studio/sql/model/ude/FunctionParameter;>;")]

@@ -13,7 +13,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 	public class FunctionParameterImpl : UDEParameterImpl, org.eclipse.emf.common.notify.Notifier, org.eclipse.emf.ecore.EObject, dramevel.ndb.studio.repository.model.resource.ILifeTimeEvents, dramevel.ndb.studio.model.@base.INamedObject, dramevel.ndb.studio.repository.model.resource.IRepositoryObject, dramevel.ndb.studio.repository.model.resource.AbstractRepositoryObject, dramevel.ndb.studio.model.@base.IObjectWithDescription, dramevel.ndb.studio.repository.model.resource.IObjectWithInnerDescriptions, dramevel.ndb.studio.repository.model.resource.IResourceObject, dramevel.ndb.studio.repository.model.resource.ResourceObject, dramevel.ndb.studio.sql.model.sqlbase.NamedResourceObject, dramevel.ndb.studio.sql.model.ude.UDEParameter, dramevel.ndb.studio.sql.model.ude.FunctionParameter
 	{
 		[MethodImpl(MethodImplOptions.NoInlining), SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 		[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[]
@@ -37,7 +37,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 		{
 			// The base class is initialised first, so its default direction is set before this
 			// type is used.
-			UDEParameterImpl.EnsureClassInitialized();
+			UDEParameterImpl.ensureInitialized();
 		}
 	}
 }

@@ -26,7 +26,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 		
@@ -558,7 +558,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 		
 		static ProcedureImpl()
 		{
-			UDEImpl.EnsureClassInitialized();
+			UDEImpl.ensureInitialized();
 		}
 	}
 }

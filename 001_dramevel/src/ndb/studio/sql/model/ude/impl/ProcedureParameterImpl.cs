@@ -14,7 +14,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 		
@@ -38,7 +38,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 		
 		static ProcedureParameterImpl()
 		{
-			UDEParameterImpl.EnsureClassInitialized();
+			UDEParameterImpl.ensureInitialized();
 		}
 	}
 }

@@ -13,7 +13,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 		
@@ -71,7 +71,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 		
 		static TriggerImpl()
 		{
-			UDEImpl.EnsureClassInitialized();
+			UDEImpl.ensureInitialized();
 		}
 	}
 }

@@ -17,7 +17,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 	public abstract class UDEImpl : global::dramevel.ndb.studio.sql.model.sqlbase.impl.NamedResourceObjectImpl, global::dramevel.ndb.studio.sql.model.ude.UDE
 	{
 		// Runs this class's static initialisation; subclasses call it from theirs.
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 

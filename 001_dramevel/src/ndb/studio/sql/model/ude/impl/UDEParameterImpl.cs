@@ -20,7 +20,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 		protected internal dramevel.ndb.studio.sql.model.datatypes.SQLDataType type;
 		protected internal dramevel.ndb.studio.repository.model.resource.SimpleQualifiedName typeReference;
 		[MethodImpl(MethodImplOptions.NoInlining), SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 		[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[]
@@ -328,7 +328,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 		static UDEParameterImpl()
 		{
 			// The base class is initialised before PARAM_TYPE_EDEFAULT is assigned.
-			dramevel.ndb.studio.sql.model.sqlbase.impl.NamedResourceObjectImpl.EnsureClassInitialized();
+			dramevel.ndb.studio.sql.model.sqlbase.impl.NamedResourceObjectImpl.ensureInitialized();
 			UDEParameterImpl.PARAM_TYPE_EDEFAULT = ParamType.IN;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[]

@@ -11,7 +11,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 	public abstract class AbstractParameterImpl : dramevel.ndb.studio.model.data.type.impl.TypedObjectImpl, org.eclipse.emf.common.notify.Notifier, org.eclipse.emf.ecore.EObject, dramevel.ndb.studio.model.@base.INamedObject, dramevel.ndb.studio.model.@base.IObjectWithEndUserTexts, dramevel.ndb.studio.repository.model.resource.NamedObject, dramevel.ndb.studio.repository.model.resource.NamedObjectWithEndUserTexts, dramevel.ndb.studio.model.data.type.TypedObject, AbstractParameter
 	{
 		// Class-initialisation hook that subclasses call from their static constructors.
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -114,7 +114,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 		// it, so it must be in place before any instance exists.
 		static AbstractParameterImpl()
 		{
-			dramevel.ndb.studio.model.data.type.impl.TypedObjectImpl.EnsureClassInitialized();
+			dramevel.ndb.studio.model.data.type.impl.TypedObjectImpl.ensureInitialized();
 			DEFAULT_VALUE_EDEFAULT = null;
 		}
 		

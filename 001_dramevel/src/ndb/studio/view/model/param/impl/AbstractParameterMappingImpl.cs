@@ -17,7 +17,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		protected static internal void EnsureClassInitialized()
+		protected static internal void ensureInitialized()
 		{
 		}
 
@@ -55,7 +55,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 		/// </summary>
 		static AbstractParameterMappingImpl()
 		{
-			org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
+			org.eclipse.emf.ecore.impl.EObjectImpl.ensureInitialized();
 			PARAMETER_NAME_OF_INPUT_EDEFAULT = null;
 		}
 

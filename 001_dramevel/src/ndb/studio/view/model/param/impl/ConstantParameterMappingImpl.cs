@@ -16,7 +16,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -49,7 +49,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 		{
 			// Calling the base class's empty static method forces its static initializer to run
 			// before this one.
-			AbstractParameterMappingImpl.EnsureClassInitialized();
+			AbstractParameterMappingImpl.ensureInitialized();
 			VALUE_EDEFAULT = null;
 		}
 

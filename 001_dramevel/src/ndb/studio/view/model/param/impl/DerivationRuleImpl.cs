@@ -21,7 +21,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -130,7 +130,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 
 		static DerivationRuleImpl()
 		{
-			org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
+			org.eclipse.emf.ecore.impl.EObjectImpl.ensureInitialized();
 			DerivationRuleImpl.RESULT_ELEMENT_NAME_EDEFAULT = null;
 		}
 

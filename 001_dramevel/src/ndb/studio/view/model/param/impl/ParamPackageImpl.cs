@@ -31,7 +31,7 @@ public class ParamPackageImpl : org.eclipse.emf.ecore.impl.EPackageImpl, drameve
     private bool isInitialized = false;
     
     static ParamPackageImpl() {
-        EnsureClassInitialized();
+        ensureInitialized();
         isInited = false;
     }
     

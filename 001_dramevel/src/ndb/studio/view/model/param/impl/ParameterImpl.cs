@@ -14,7 +14,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -242,7 +242,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 		static ParameterImpl()
 		{
 			// Forces the base class's static initializer to run before this class is used.
-			AbstractParameterImpl.EnsureClassInitialized();
+			AbstractParameterImpl.ensureInitialized();
 		}
 	}
 }

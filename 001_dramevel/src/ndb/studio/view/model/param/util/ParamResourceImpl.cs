@@ -25,7 +25,7 @@ namespace dramevel.ndb.studio.view.model.param.util
 		{
 			// Runs the base type's static initialisation first so it is ready before this type is
 			// used.
-			XMLResourceImpl.EnsureClassInitialized();
+			XMLResourceImpl.ensureInitialized();
 		}
 	}
 }

@@ -42,7 +42,7 @@ namespace dramevel.ndb.studio.view.model.param.util
 		[HideFromJava]
 		static ParamXMLProcessor()
 		{
-			XMLProcessor.EnsureClassInitialized();
+			XMLProcessor.ensureInitialized();
 		}
 	}
 }

@@ -61,7 +61,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		
 		/// The flag representing whether the Script Parameters Case Sensitive attribute has been set or not.
 		protected internal bool scriptParametersCaseSensitiveESet;
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 		

@@ -17,7 +17,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		protected internal Input centralEntity;
 
 		[HideFromJava]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -209,7 +209,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		[HideFromJava]
 		static JoinNodeImpl()
 		{
-			ViewNodeImpl.EnsureClassInitialized();
+			ViewNodeImpl.ensureInitialized();
 		}
 	}
 }

@@ -22,7 +22,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		protected internal dramevel.ndb.studio.model.data.type.Element element;
 
 		[HideFromJava]
-		protected internal static void EnsureClassInitialized()
+		protected internal static void ensureInitialized()
 		{
 		}
 
@@ -129,7 +129,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		})]
 		static OrderImpl()
 		{
-			org.eclipse.emf.ecore.impl.EObjectImpl.EnsureClassInitialized();
+			org.eclipse.emf.ecore.impl.EObjectImpl.ensureInitialized();
 			// Must run before any instance is built, as the constructor copies this default.
 			DIRECTION_EDEFAULT = dramevel.ndb.studio.model.data.type.SortDirection.ASC;
 		}

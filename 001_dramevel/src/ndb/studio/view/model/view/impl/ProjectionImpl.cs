@@ -19,7 +19,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		protected internal const bool DATA_SOURCE_EDEFAULT = false;
 
 		[HideFromJava]
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -189,7 +189,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		[HideFromJava]
 		static ProjectionImpl()
 		{
-			ViewNodeImpl.EnsureClassInitialized();
+			ViewNodeImpl.ensureInitialized();
 		}
 	}
 }

@@ -32,7 +32,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		{
 		}
 
-		public static void EnsureClassInitialized()
+		public static void ensureInitialized()
 		{
 		}
 

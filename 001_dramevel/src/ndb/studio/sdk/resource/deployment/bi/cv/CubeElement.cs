@@ -173,7 +173,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 				else if (!hlpFactTableName.Equals(factTable.getSqlName()))
 				{
 					context.addItem(IApplicationLog.Severity.ERROR, NLS.bind(Messages.MORE_THAN_ONE_FACT_TABLE_XMSG, factTable, hlpFactTableName));
-					dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException.EnsureClassInitialized();
+					dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException.ensureInitialized();
 					DeploymentContext dpContext = context;
 					throw new dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException(dpContext);
 				}
@@ -204,7 +204,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 				if (hlpCalculationDetail == null)
 				{
 					context.addItem(IApplicationLog.Severity.ERROR, "Calculation detail not found for calculated measure: " + hlpCalcMeasure.getName());
-					dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException.EnsureClassInitialized();
+					dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException.ensureInitialized();
 					DeploymentContext dpContext = context;
 					throw new dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException(dpContext);
 				}
@@ -347,7 +347,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 					catch (dramevel.ndb.studio.sdk.@base.exceptions.InvalidURIException e)
 					{
 						context.getLog().addItem(IApplicationLog.Severity.ERROR, dramevel.ndb.studio.sdk.resource.deployment.bi.i18n.Messages.ERROR_RETRIEVING_URI + e.Message);
-						dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException.EnsureClassInitialized();
+						dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException.ensureInitialized();
 						DeploymentContext dpContext = context;
 						throw new dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException(dpContext, e);
 					}
@@ -362,7 +362,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 						catch (dramevel.ndb.studio.sdk.@base.exceptions.InvalidInputException e)
 						{
 							context.getLog().addItem(IApplicationLog.Severity.ERROR, dramevel.ndb.studio.sdk.resource.deployment.bi.i18n.Messages.ERROR_RETRIEVING_URI + e.Message);
-							dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException.EnsureClassInitialized();
+							dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException.ensureInitialized();
 							DeploymentContext dpContext = context;
 							throw new dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException(dpContext, e);
 						}
@@ -379,7 +379,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 						catch (dramevel.ndb.studio.sdk.@base.exceptions.InformationModelException e)
 						{
 							context.getLog().addItem(IApplicationLog.Severity.ERROR, dramevel.ndb.studio.sdk.resource.deployment.bi.i18n.Messages.ERROR_RETRIEVING_DEPENDENT_DIMENSION + uri + " : " + e.Message);
-							dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException.EnsureClassInitialized();
+							dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException.ensureInitialized();
 							DeploymentContext dpContext = context;
 							throw new dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException(dpContext, e);
 						}
@@ -400,7 +400,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 						if (!resourceType.getRepositoryVersion().Equals(dramevel.ndb.studio.sdk.resource.@base.MDResourceType.REPOSITORY_ACTIVE))
 						{
 							context.getLog().addItem(IApplicationLog.Severity.ERROR, dramevel.ndb.studio.sdk.resource.deployment.bi.i18n.Messages.DIMENSION_NOT_ACTIVE + uri);
-							dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException.EnsureClassInitialized();
+							dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException.ensureInitialized();
 							DeploymentContext dpContext = context;
 							throw new dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException(dpContext);
 						}
@@ -420,7 +420,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 				{
 					context.getLog().addItem(IApplicationLog.Severity.ERROR, dramevel.ndb.studio.sdk.resource.deployment.bi.i18n.Messages.DIMENSION_COULDNT_BE_READ + associatedObjectUri);
 
-					dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException.EnsureClassInitialized();
+					dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException.ensureInitialized();
 					DeploymentContext dpContext = context;
 					throw new dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException(dpContext);
 				} //else stop the deployment
@@ -479,7 +479,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 			catch (dramevel.ndb.studio.sdk.resource.sql.service.dbutil.ConnectionErrorException e)
 			{
 				context.getLog().addItem(IApplicationLog.Severity.ERROR, Messages.ERROR_READING_SQL_METADATA);
-				dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException.EnsureClassInitialized();
+				dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException.ensureInitialized();
 				DeploymentContext dpContext = context;
 				throw new dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException(dpContext, e);
 			}
@@ -789,7 +789,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 					}
 					if (currentProxy == null)
 					{
-						dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException.EnsureClassInitialized();
+						dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException.ensureInitialized();
 						throw new dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException("Inner Table " + joinTable.getInnerTable() + " not found in current table list");
 					}
 
@@ -958,7 +958,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 			if (centralTable == null && modelAdapter.isDimension())
 			{
 				context.addItem(IApplicationLog.Severity.ERROR, NLS.bind(Messages.ATTRIBUTE_VIEW_MAPPED_TO_SAME_TABLE_XMSG, modelAdapter.modelObject.getName()));
-				dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException.EnsureClassInitialized();
+				dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException.ensureInitialized();
 				DeploymentContext dpContext = context;
 				throw new dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException(dpContext);
 			}

@@ -34,7 +34,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 
 			private Dimension dimension;
 
-			public static void EnsureClassInitialized()
+			public static void ensureInitialized()
 			{
 			}
 
@@ -159,7 +159,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 			[HideFromJava]
 			static AttributeHierarchy()
 			{
-				HierarchyImpl.EnsureClassInitialized();
+				HierarchyImpl.ensureInitialized();
 			}
 		}
 

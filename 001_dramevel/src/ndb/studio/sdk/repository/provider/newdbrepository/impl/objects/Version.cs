@@ -55,7 +55,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
 			private int versTypVal;
 
 			[MethodImpl(MethodImplOptions.NoInlining), SpecialName]
-			public static void EnsureClassInitialized()
+			public static void ensureInitialized()
 			{
 			}
 
