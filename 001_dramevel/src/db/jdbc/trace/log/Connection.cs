@@ -9,8 +9,8 @@ namespace dramevel.db.jdbc.trace.log
 		public static java.sql.Connection createNew(java.sql.Connection obj, dramevel.db.util.Tracer m_tracerP) { return new Connection(obj, m_tracerP); }
 		public virtual java.sql.Connection getInner() { return (java.sql.Connection)_inner; }
 		internal static java.sql.Connection getInner(java.sql.Connection obj) { return obj is Connection w ? w.getInner() : null; }
-		public virtual bool isWrapperFor(java.lang.Class arg0) { return Log.call(m_tracer, _inner, "isWrapperFor", () => ((java.sql.Wrapper)_inner).isWrapperFor(arg0), arg0); }
-		public virtual object unwrap(java.lang.Class arg0) { return Log.call(m_tracer, _inner, "unwrap", () => ((java.sql.Wrapper)_inner).unwrap(arg0), arg0); }
+		public virtual bool isWrapperFor(java.lang.Class iface) { return Log.call(m_tracer, _inner, "isWrapperFor", () => ((java.sql.Wrapper)_inner).isWrapperFor(iface), iface); }
+		public virtual object unwrap(java.lang.Class iface) { return Log.call(m_tracer, _inner, "unwrap", () => ((java.sql.Wrapper)_inner).unwrap(iface), iface); }
 		public virtual void close() { Log.run(m_tracer, _inner, "close", () => ((java.lang.AutoCloseable)_inner).close()); }
 		public virtual java.sql.Statement createStatement() { return Log.call(m_tracer, _inner, "createStatement", () => Statement.createNew(((java.sql.Connection)_inner).createStatement(), m_tracer)); }
 		public virtual java.sql.PreparedStatement prepareStatement(string sql) { return Log.call(m_tracer, _inner, "prepareStatement", () => PreparedStatement.createNew(((java.sql.Connection)_inner).prepareStatement(sql), m_tracer), sql); }

@@ -259,15 +259,15 @@ namespace dramevel.db.jdbc.trace.log
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 172, 108, 159, 43, 110, 255, 58, 80, 229, 50, 98, 112, 109, 136, 98, 112, 109, 136, 98, 112, 109, 136 })]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-		public virtual bool supportsConvert(int arg0, int arg1)
+		public virtual bool supportsConvert(int fromType, int toType)
 		{
-			// Unlike the other queries, both arguments go into the entry line, so arg0 = 4 and
-			// arg1 = 12 give "<inner>.supportsConvert (4, 12)".
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".supportsConvert (").append(arg0).append(", ").append(arg1).append(")")
+			// Unlike the other queries, both arguments go into the entry line, so fromType = 4 and
+			// toType = 12 give "<inner>.supportsConvert (4, 12)".
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".supportsConvert (").append(fromType).append(", ").append(toType).append(")")
 					.toString());
 			try
 			{
-				bool result = _inner.supportsConvert(arg0, arg1);
+				bool result = _inner.supportsConvert(fromType, toType);
 				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 				return result;
 			}

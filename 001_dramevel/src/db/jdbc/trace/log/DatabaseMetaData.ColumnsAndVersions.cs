@@ -12,12 +12,12 @@ namespace dramevel.db.jdbc.trace.log {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[] {"java.sql.SQLException"})]
 		[LineNumberTable(new byte[] {161, 192, 159, 76, 113, 127, 6, 99, 255, 34, 81, 229, 50, 98, 112, 109, 136, 98, 112, 109, 136, 98, 112, 109, 136})]
-		public virtual java.sql.ResultSet getColumns(string arg0, string arg1, string arg2, string arg3) {
+		public virtual java.sql.ResultSet getColumns(string catalog, string schemaPattern, string tableNamePattern, string columnNamePattern) {
 			// The call is logged before the try block, so it appears in the trace even when the
 			// inner call fails; a null argument is appended as the text "null".
-			m_tracer.println(((new StringBuffer()).append(_inner).append(".getColumns (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(", ").append(arg3).append(")")).toString());
+			m_tracer.println(((new StringBuffer()).append(_inner).append(".getColumns (").append(catalog).append(", ").append(schemaPattern).append(", ").append(tableNamePattern).append(", ").append(columnNamePattern).append(")")).toString());
 			try {
-				java.sql.ResultSet result = _inner.getColumns(arg0, arg1, arg2, arg3);
+				java.sql.ResultSet result = _inner.getColumns(catalog, schemaPattern, tableNamePattern, columnNamePattern);
 				m_tracer.println(((new StringBuffer()).append("=> ").append(result)).toString());
 				// A null result is returned as null rather than wrapped, so callers of this method
 				// must still check for null.
@@ -64,10 +64,10 @@ namespace dramevel.db.jdbc.trace.log {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[] {161, 228, 159, 110, 117, 127, 6, 99, 255, 34, 81, 229, 50, 98, 112, 109, 136, 98, 112, 109, 136, 98, 112, 109, 136})]
 		[Throws(new string[] {"java.sql.SQLException"})]
-		public virtual java.sql.ResultSet getCrossReference(string arg0, string arg1, string arg2, string arg3, string arg4, string arg5) {
-			m_tracer.println(((new StringBuffer()).append(_inner).append(".getCrossReference (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(", ").append(arg3).append(", ").append(arg4).append(", ").append(arg5).append(")")).toString());
+		public virtual java.sql.ResultSet getCrossReference(string parentCatalog, string parentSchema, string parentTable, string foreignCatalog, string foreignSchema, string foreignTable) {
+			m_tracer.println(((new StringBuffer()).append(_inner).append(".getCrossReference (").append(parentCatalog).append(", ").append(parentSchema).append(", ").append(parentTable).append(", ").append(foreignCatalog).append(", ").append(foreignSchema).append(", ").append(foreignTable).append(")")).toString());
 			try {
-				java.sql.ResultSet result = _inner.getCrossReference(arg0, arg1, arg2, arg3, arg4, arg5);
+				java.sql.ResultSet result = _inner.getCrossReference(parentCatalog, parentSchema, parentTable, foreignCatalog, foreignSchema, foreignTable);
 				// The inner result is logged before wrapping, so the trace names the driver's own
 				// result set object.
 				m_tracer.println(((new StringBuffer()).append("=> ").append(result)).toString());

@@ -83,9 +83,9 @@ namespace dramevel.db.jdbc.trace.log
         [MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[]{"java.sql.SQLException"})]
 		[LineNumberTable(new byte[]{162, 236, 159, 59, 111, 127, 6, 99, 255, 34, 81, 229, 50, 98, 112, 109, 136, 98, 112, 109, 136, 98, 112, 109, 136})]
-		public virtual java.sql.ResultSet getExportedKeys(string arg0, string arg1, string arg2)
+		public virtual java.sql.ResultSet getExportedKeys(string catalog, string schema, string table)
 		{
-			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getExportedKeys (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(")").toString());
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getExportedKeys (").append(catalog).append(", ").append(schema).append(", ").append(table).append(")").toString());
 
 			java.sql.ResultSet result;
 			try
@@ -94,7 +94,7 @@ namespace dramevel.db.jdbc.trace.log
 				{
 					try
 					{
-						result = _inner.getExportedKeys(arg0, arg1, arg2);
+						result = _inner.getExportedKeys(catalog, schema, table);
 						// The object is appended through its string form, so a null result prints
 						// as "null" and does not fail.
 						m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
@@ -208,9 +208,9 @@ namespace dramevel.db.jdbc.trace.log
         [MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[]{163, 41, 159, 76, 113, 127, 6, 99, 255, 34, 81, 229, 50, 98, 112, 109, 136, 98, 112, 109, 136, 98, 112, 109, 136})]
 		[Throws(new string[]{"java.sql.SQLException"})]
-		public virtual java.sql.ResultSet getFunctionColumns(string arg0, string arg1, string arg2, string arg3)
+		public virtual java.sql.ResultSet getFunctionColumns(string catalog, string schemaPattern, string functionNamePattern, string columnNamePattern)
 		{
-			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getFunctionColumns (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(", ").append(arg3).append(")").toString());
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getFunctionColumns (").append(catalog).append(", ").append(schemaPattern).append(", ").append(functionNamePattern).append(", ").append(columnNamePattern).append(")").toString());
 
 			java.sql.ResultSet result;
 			try
@@ -219,7 +219,7 @@ namespace dramevel.db.jdbc.trace.log
 				{
 					try
 					{
-						result = _inner.getFunctionColumns(arg0, arg1, arg2, arg3);
+						result = _inner.getFunctionColumns(catalog, schemaPattern, functionNamePattern, columnNamePattern);
 						m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
 						if (result != null)
 						{
@@ -272,9 +272,9 @@ namespace dramevel.db.jdbc.trace.log
         [MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[]{"java.sql.SQLException"})]
 		[LineNumberTable(new byte[]{163, 74, 159, 59, 111, 127, 6, 99, 255, 34, 81, 229, 50, 98, 112, 109, 136, 98, 112, 109, 136, 98, 112, 109, 136})]
-		public virtual java.sql.ResultSet getFunctions(string arg0, string arg1, string arg2)
+		public virtual java.sql.ResultSet getFunctions(string catalog, string schemaPattern, string functionNamePattern)
 		{
-			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getFunctions (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(")").toString());
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getFunctions (").append(catalog).append(", ").append(schemaPattern).append(", ").append(functionNamePattern).append(")").toString());
 
 			java.sql.ResultSet result;
 			try
@@ -283,7 +283,7 @@ namespace dramevel.db.jdbc.trace.log
 				{
 					try
 					{
-						result = _inner.getFunctions(arg0, arg1, arg2);
+						result = _inner.getFunctions(catalog, schemaPattern, functionNamePattern);
 						m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
 						if (result != null)
 						{
@@ -392,9 +392,9 @@ namespace dramevel.db.jdbc.trace.log
         [MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[]{163, 134, 159, 59, 111, 127, 6, 99, 255, 34, 81, 229, 50, 98, 112, 109, 136, 98, 112, 109, 136, 98, 112, 109, 136})]
 		[Throws(new string[]{"java.sql.SQLException"})]
-		public virtual java.sql.ResultSet getImportedKeys(string arg0, string arg1, string arg2)
+		public virtual java.sql.ResultSet getImportedKeys(string catalog, string schema, string table)
 		{
-			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getImportedKeys (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(")").toString());
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getImportedKeys (").append(catalog).append(", ").append(schema).append(", ").append(table).append(")").toString());
 
 			java.sql.ResultSet result;
 			try
@@ -403,7 +403,7 @@ namespace dramevel.db.jdbc.trace.log
 				{
 					try
 					{
-						result = _inner.getImportedKeys(arg0, arg1, arg2);
+						result = _inner.getImportedKeys(catalog, schema, table);
 						m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
 						if (result != null)
 						{
@@ -448,20 +448,15 @@ namespace dramevel.db.jdbc.trace.log
 		}
 
         /// <summary>
-        /// The two flags are held as 0/1 ints and turned back into booleans both for the trace and
-        /// for the inner call, so the trace shows true/false and the driver gets the values the
-        /// caller passed.
+        /// The two flags go unchanged both into the trace and into the inner call, so the trace
+        /// shows true/false and the driver gets the values the caller passed.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[]{158, 136, 166, 159, 91, 113, 127, 6, 99, 255, 38, 81, 229, 50, 98, 112, 109, 136, 98, 112, 109, 136, 98, 112, 109, 136})]
 		[Throws(new string[]{"java.sql.SQLException"})]
-		public virtual java.sql.ResultSet getIndexInfo(string arg0, string arg1, string arg2, bool arg3, bool arg4)
+		public virtual java.sql.ResultSet getIndexInfo(string catalog, string schema, string table, bool unique, bool approximate)
 		{
-			// 1 when arg3 is true, otherwise 0. "unique != 0" below restores the original boolean,
-			// for example arg3 true gives 1, which gives true.
-			int unique = arg3 ? 1 : 0;
-            int approximate = arg4 ? 1 : 0;
-			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getIndexInfo (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(", ").append(unique != 0).append(", ").append(approximate != 0).append(")").toString());
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getIndexInfo (").append(catalog).append(", ").append(schema).append(", ").append(table).append(", ").append(unique).append(", ").append(approximate).append(")").toString());
 
 			java.sql.ResultSet result;
 			try
@@ -472,7 +467,7 @@ namespace dramevel.db.jdbc.trace.log
 					{
 						// Same flag order as the call line traced above, so the trace matches the
 						// arguments actually forwarded.
-						result = _inner.getIndexInfo(arg0, arg1, arg2, unique != 0, approximate != 0);
+						result = _inner.getIndexInfo(catalog, schema, table, unique, approximate);
 						m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
 						if (result != null)
 						{

@@ -169,11 +169,11 @@ namespace dramevel.db.jdbc.trace.log
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws("java.sql.SQLException")]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 55, 159, 59, 111, 127, 6, 99, 255, 34, 81, 229, 50, 98, 112, 109, 136, 98, 112, 109, 136, 98, 112, 109, 136 })]
-		public virtual global::java.sql.ResultSet getPrimaryKeys(string arg0, string arg1, string arg2)
+		public virtual global::java.sql.ResultSet getPrimaryKeys(string catalog, string schema, string table)
 		{
 			// Each argument is logged as given. A null catalog or pattern is written as "null", so
 			// it cannot be told apart from the string "null" in the trace.
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getPrimaryKeys (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getPrimaryKeys (").append(catalog).append(", ").append(schema).append(", ").append(table).append(")").toString());
 			global::java.sql.ResultSet result;
 			try
 			{
@@ -181,7 +181,7 @@ namespace dramevel.db.jdbc.trace.log
 				{
 					try
 					{
-						result = _inner.getPrimaryKeys(arg0, arg1, arg2);
+						result = _inner.getPrimaryKeys(catalog, schema, table);
 						// The unwrapped driver result is logged before wrapping, so the trace
 						// names the inner result set object, not the wrapper.
 						m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
@@ -250,11 +250,11 @@ namespace dramevel.db.jdbc.trace.log
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 89, 159, 76, 113, 127, 6, 99, 255, 34, 81, 229, 50, 98, 112, 109, 136, 98, 112, 109, 136, 98, 112, 109, 136 })]
 		[global::IKVM.Attributes.Throws("java.sql.SQLException")]
-		public virtual global::java.sql.ResultSet getProcedureColumns(string arg0, string arg1, string arg2, string arg3)
+		public virtual global::java.sql.ResultSet getProcedureColumns(string catalog, string schemaPattern, string procedureNamePattern, string columnNamePattern)
 		{
 			// Arguments are logged in the order they are passed, separated by ", ". For example,
 			// (null, "S", "P", "%") is written as "null, S, P, %".
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getProcedureColumns (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(", ").append(arg3).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getProcedureColumns (").append(catalog).append(", ").append(schemaPattern).append(", ").append(procedureNamePattern).append(", ").append(columnNamePattern).append(")").toString());
 			global::java.sql.ResultSet result;
 			try
 			{
@@ -262,7 +262,7 @@ namespace dramevel.db.jdbc.trace.log
 				{
 					try
 					{
-						result = _inner.getProcedureColumns(arg0, arg1, arg2, arg3);
+						result = _inner.getProcedureColumns(catalog, schemaPattern, procedureNamePattern, columnNamePattern);
 						// The inner result set is logged before wrapping, as in getPrimaryKeys.
 						m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 						// A null result is passed through unwrapped.
@@ -391,10 +391,10 @@ namespace dramevel.db.jdbc.trace.log
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 149, 159, 59, 111, 127, 6, 99, 255, 34, 81, 229, 50, 98, 112, 109, 136, 98, 112, 109, 136, 98, 112, 109, 136 })]
 		[global::IKVM.Attributes.Throws("java.sql.SQLException")]
-		public virtual global::java.sql.ResultSet getProcedures(string arg0, string arg1, string arg2)
+		public virtual global::java.sql.ResultSet getProcedures(string catalog, string schemaPattern, string procedureNamePattern)
 		{
 			// Null arguments appear as "null" in the trace line.
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getProcedures (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getProcedures (").append(catalog).append(", ").append(schemaPattern).append(", ").append(procedureNamePattern).append(")").toString());
 			global::java.sql.ResultSet result;
 			try
 			{
@@ -402,7 +402,7 @@ namespace dramevel.db.jdbc.trace.log
 				{
 					try
 					{
-						result = _inner.getProcedures(arg0, arg1, arg2);
+						result = _inner.getProcedures(catalog, schemaPattern, procedureNamePattern);
 						m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 						// A null result is passed through unwrapped.
 						if (result != null)

@@ -74,13 +74,13 @@ namespace dramevel.db.jdbc.trace.log
 			229, 50, 98, 112, 109, 136, 98, 112, 
 			109, 136, 98, 112, 109, 136
 		})]
-		public virtual bool supportsResultSetConcurrency(int arg0, int arg1)
+		public virtual bool supportsResultSetConcurrency(int type, int concurrency)
 		{
 			// The two int arguments are logged in call order, separated by ", ". For example,
 			// arguments 1003 and 1007 are written as "(1003, 1007)", so a trace line can be
 			// matched to the exact capability that was queried.
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".supportsResultSetConcurrency (").append(arg0).append(", ")
-				.append(arg1)
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".supportsResultSetConcurrency (").append(type).append(", ")
+				.append(concurrency)
 				.append(")")
 				.toString());
 			bool result;
@@ -89,7 +89,7 @@ namespace dramevel.db.jdbc.trace.log
 				// Arguments are passed through unchanged; this wrapper performs no range check, so
 				// any rejection of an unknown type or concurrency value comes from _inner and is
 				// traced by the catch below.
-				result = _inner.supportsResultSetConcurrency(arg0, arg1);
+				result = _inner.supportsResultSetConcurrency(type, concurrency);
 				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 			}
 			catch (global::System.Exception ex)
@@ -123,18 +123,18 @@ namespace dramevel.db.jdbc.trace.log
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 			"java.sql.SQLException"
 		})]
-		public virtual bool supportsResultSetHoldability(int arg0)
+		public virtual bool supportsResultSetHoldability(int holdability)
 		{
 			// The single holdability argument is written as its raw int value, not as a constant
 			// name.
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".supportsResultSetHoldability (").append(arg0).append(")")
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".supportsResultSetHoldability (").append(holdability).append(")")
 				.toString());
 			bool result;
 			try
 			{
 				// The argument is forwarded as is; a value _inner does not accept surfaces as an
 				// exception or a false result, and either one is logged.
-				result = _inner.supportsResultSetHoldability(arg0);
+				result = _inner.supportsResultSetHoldability(holdability);
 				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 			}
 			catch (global::System.Exception ex)
@@ -168,16 +168,16 @@ namespace dramevel.db.jdbc.trace.log
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 			"java.sql.SQLException"
 		})]
-		public virtual bool supportsResultSetType(int arg0)
+		public virtual bool supportsResultSetType(int type)
 		{
 			// The result set type argument is logged as its raw int value, so readers of the trace
 			// must map the number to a type themselves.
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".supportsResultSetType (").append(arg0).append(")")
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".supportsResultSetType (").append(type).append(")")
 				.toString());
 			bool result;
 			try
 			{
-				result = _inner.supportsResultSetType(arg0);
+				result = _inner.supportsResultSetType(type);
 				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 			}
 			catch (global::System.Exception ex)

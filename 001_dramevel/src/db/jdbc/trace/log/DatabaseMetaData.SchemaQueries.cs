@@ -11,16 +11,16 @@ namespace dramevel.db.jdbc.trace.log
 		/// result, and returns the result set wrapped for tracing; failures are logged and rethrown
 		/// as described below.
 		/// </summary>
-		public virtual java.sql.ResultSet getSchemas(string arg0, string arg1)
+		public virtual java.sql.ResultSet getSchemas(string catalog, string schemaPattern)
 		{
 			// The entry line is written before the inner call, so it appears even when that call
 			// throws. A null argument is appended by the Java StringBuffer as the text "null", so
 			// an empty pattern can be told apart from a missing one.
-			m_tracer.println(new StringBuffer().append(_inner).append(".getSchemas (").append(arg0).append(", ").append(arg1).append(")").ToString());
+			m_tracer.println(new StringBuffer().append(_inner).append(".getSchemas (").append(catalog).append(", ").append(schemaPattern).append(")").ToString());
 			java.sql.ResultSet result;
 			try
 			{
-				result = this._inner.getSchemas(arg0, arg1);
+				result = this._inner.getSchemas(catalog, schemaPattern);
 				// The raw result is logged before it is wrapped, so the trace shows the inner
 				// driver's object and not the tracing wrapper handed to the caller.
 				m_tracer.println(new StringBuffer().append("=> ").append(result).ToString());
@@ -204,13 +204,13 @@ namespace dramevel.db.jdbc.trace.log
         /// The three arguments are logged in call order, separated by ", ", before the inner call
         /// is made. For example, arguments a, b and null give "(a, b, null)".
         /// </summary>
-        public virtual java.sql.ResultSet getSuperTables(string arg0, string arg1, string arg2)
+        public virtual java.sql.ResultSet getSuperTables(string catalog, string schemaPattern, string tableNamePattern)
         {
-            m_tracer.println(new StringBuffer().append(_inner).append(".getSuperTables (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(")").ToString());
+            m_tracer.println(new StringBuffer().append(_inner).append(".getSuperTables (").append(catalog).append(", ").append(schemaPattern).append(", ").append(tableNamePattern).append(")").ToString());
             java.sql.ResultSet result;
             try
             {
-                result = this._inner.getSuperTables(arg0, arg1, arg2);
+                result = this._inner.getSuperTables(catalog, schemaPattern, tableNamePattern);
                 m_tracer.println(new StringBuffer().append("=> ").append(result).ToString());
                 if (result != null)
                 {
@@ -249,13 +249,13 @@ namespace dramevel.db.jdbc.trace.log
         /// Same wrapping and failure handling as getSuperTables, forwarded to getSuperTypes with
         /// all three arguments.
         /// </summary>
-        public virtual java.sql.ResultSet getSuperTypes(string arg0, string arg1, string arg2)
+        public virtual java.sql.ResultSet getSuperTypes(string catalog, string schemaPattern, string typeNamePattern)
         {
-            m_tracer.println(new StringBuffer().append(_inner).append(".getSuperTypes (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(")").ToString());
+            m_tracer.println(new StringBuffer().append(_inner).append(".getSuperTypes (").append(catalog).append(", ").append(schemaPattern).append(", ").append(typeNamePattern).append(")").ToString());
             java.sql.ResultSet result;
             try
             {
-                result = this._inner.getSuperTypes(arg0, arg1, arg2);
+                result = this._inner.getSuperTypes(catalog, schemaPattern, typeNamePattern);
                 m_tracer.println(new StringBuffer().append("=> ").append(result).ToString());
                 if (result != null)
                 {
@@ -334,13 +334,13 @@ namespace dramevel.db.jdbc.trace.log
         /// The result set is wrapped only when it is not null, and the trace line "=&gt; " shows
         /// the inner driver's object before it is wrapped.
         /// </summary>
-        public virtual java.sql.ResultSet getTablePrivileges(string arg0, string arg1, string arg2)
+        public virtual java.sql.ResultSet getTablePrivileges(string catalog, string schemaPattern, string tableNamePattern)
         {
-            m_tracer.println(new StringBuffer().append(_inner).append(".getTablePrivileges (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(")").ToString());
+            m_tracer.println(new StringBuffer().append(_inner).append(".getTablePrivileges (").append(catalog).append(", ").append(schemaPattern).append(", ").append(tableNamePattern).append(")").ToString());
             java.sql.ResultSet result;
             try
             {
-                result = this._inner.getTablePrivileges(arg0, arg1, arg2);
+                result = this._inner.getTablePrivileges(catalog, schemaPattern, tableNamePattern);
                 m_tracer.println(new StringBuffer().append("=> ").append(result).ToString());
                 if (result != null)
                 {

@@ -149,15 +149,15 @@ namespace dramevel.db.jdbc.trace.log
 			58, 80, 229, 50, 98, 112, 109, 136, 98, 112, 109, 136, 98, 112, 
 			109, 136 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual bool othersDeletesAreVisible(int arg0)
+		public virtual bool othersDeletesAreVisible(int type)
 		{
-			// The int argument is appended between the parentheses, so with arg0 = 1003 the line
+			// The int argument is appended between the parentheses, so with type = 1003 the line
 			// reads "<inner>.othersDeletesAreVisible (1003)". Any int is passed on unchecked; the
 			// inner object decides whether it is valid.
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".othersDeletesAreVisible (").append(arg0).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".othersDeletesAreVisible (").append(type).append(")").toString());
 			try
 			{
-				bool flag = _inner.othersDeletesAreVisible(arg0);
+				bool flag = _inner.othersDeletesAreVisible(type);
 				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(flag).toString());
 				return flag;
 			}
@@ -181,14 +181,14 @@ namespace dramevel.db.jdbc.trace.log
 			58, 80, 229, 50, 98, 112, 109, 136, 98, 112, 109, 136, 98, 112, 
 			109, 136 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual bool othersInsertsAreVisible(int arg0)
+		public virtual bool othersInsertsAreVisible(int type)
 		{
 			// The argument is traced as given, for example "(1004)", before the inner object sees
 			// it. An invalid value is still traced, and its failure then follows as " <-!".
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".othersInsertsAreVisible (").append(arg0).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".othersInsertsAreVisible (").append(type).append(")").toString());
 			try
 			{
-				bool flag = _inner.othersInsertsAreVisible(arg0);
+				bool flag = _inner.othersInsertsAreVisible(type);
 				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(flag).toString());
 				return flag;
 			}
@@ -212,14 +212,14 @@ namespace dramevel.db.jdbc.trace.log
 			58, 80, 229, 50, 98, 112, 109, 136, 98, 112, 109, 136, 98, 112, 
 			109, 136 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual bool othersUpdatesAreVisible(int arg0)
+		public virtual bool othersUpdatesAreVisible(int type)
 		{
 			// The argument is traced as given, for example "(1004)", before the inner object sees
 			// it. An invalid value is still traced, and its failure then follows as " <-!".
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".othersUpdatesAreVisible (").append(arg0).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".othersUpdatesAreVisible (").append(type).append(")").toString());
 			try
 			{
-				bool flag = _inner.othersUpdatesAreVisible(arg0);
+				bool flag = _inner.othersUpdatesAreVisible(type);
 				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(flag).toString());
 				return flag;
 			}
@@ -243,14 +243,14 @@ namespace dramevel.db.jdbc.trace.log
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 170, 22, 159, 27, 109, 255, 
 			58, 80, 229, 50, 98, 112, 109, 136, 98, 112, 109, 136, 98, 112, 
 			109, 136 })]
-		public virtual bool ownDeletesAreVisible(int arg0)
+		public virtual bool ownDeletesAreVisible(int type)
 		{
 			// The argument is traced as given, for example "(1004)", before the inner object sees
 			// it. An invalid value is still traced, and its failure then follows as " <-!".
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".ownDeletesAreVisible (").append(arg0).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".ownDeletesAreVisible (").append(type).append(")").toString());
 			try
 			{
-				bool flag = _inner.ownDeletesAreVisible(arg0);
+				bool flag = _inner.ownDeletesAreVisible(type);
 				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(flag).toString());
 				return flag;
 			}
@@ -274,14 +274,14 @@ namespace dramevel.db.jdbc.trace.log
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 170, 50, 159, 27, 109, 255, 
 			58, 80, 229, 50, 98, 112, 109, 136, 98, 112, 109, 136, 98, 112, 
 			109, 136 })]
-		public virtual bool ownInsertsAreVisible(int arg0)
+		public virtual bool ownInsertsAreVisible(int type)
 		{
 			// The argument is traced as given, for example "(1004)", before the inner object sees
 			// it. An invalid value is still traced, and its failure then follows as " <-!".
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".ownInsertsAreVisible (").append(arg0).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".ownInsertsAreVisible (").append(type).append(")").toString());
 			try
 			{
-				bool flag = _inner.ownInsertsAreVisible(arg0);
+				bool flag = _inner.ownInsertsAreVisible(type);
 				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(flag).toString());
 				return flag;
 			}
@@ -305,14 +305,14 @@ namespace dramevel.db.jdbc.trace.log
 			58, 80, 229, 50, 98, 112, 109, 136, 98, 112, 109, 136, 98, 112, 
 			109, 136 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual bool ownUpdatesAreVisible(int arg0)
+		public virtual bool ownUpdatesAreVisible(int type)
 		{
 			// The argument is traced as given, for example "(1004)", before the inner object sees
 			// it. An invalid value is still traced, and its failure then follows as " <-!".
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".ownUpdatesAreVisible (").append(arg0).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".ownUpdatesAreVisible (").append(type).append(")").toString());
 			try
 			{
-				bool flag = _inner.ownUpdatesAreVisible(arg0);
+				bool flag = _inner.ownUpdatesAreVisible(type);
 				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(flag).toString());
 				return flag;
 			}

@@ -304,17 +304,17 @@ namespace dramevel.db.jdbc.trace.log {
         [IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                 177, 183, 159, 27, 109, 255, 58, 80, 229, 50, 98, 112, 109, 136, 98, 112, 
                 109, 136, 98, 112, 109, 136})]
-        public virtual bool supportsTransactionIsolationLevel(int arg0) {
+        public virtual bool supportsTransactionIsolationLevel(int level) {
             // This is the only check here that takes an argument. The requested isolation level is
             // written into the call line, so the trace shows which level was asked about. It is
             // logged as the raw number, exactly as the caller passed it, and this wrapper does not
             // check whether it is in range. Any level the inner driver rejects comes back through
             // the catch clauses below.
-            this.m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".supportsTransactionIsolationLevel (").append(arg0).append(")").toString());
+            this.m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".supportsTransactionIsolationLevel (").append(level).append(")").toString());
             try {
                 // The level reaches the inner driver unchanged. Whether an unknown level gives
                 // false or an exception is decided by the inner driver, not here.
-                bool retVal = this._inner.supportsTransactionIsolationLevel(arg0);
+                bool retVal = this._inner.supportsTransactionIsolationLevel(level);
                 this.m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(retVal).toString());
                 return retVal;
             }

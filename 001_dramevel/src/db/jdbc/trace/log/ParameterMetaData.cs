@@ -58,11 +58,11 @@ namespace dramevel.db.jdbc.trace.log
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[]{"java.sql.SQLException"})]
-		public virtual int getPrecision(int arg0)
+		public virtual int getPrecision(int param)
 		{
 			// The call is logged before it is forwarded. A failing call therefore still leaves its
 			// name and argument in the trace, followed by " <-!" instead of "=> result".
-			this.m_tracer.println(new StringBuffer().append(this._inner).append(".getPrecision (").append(arg0).append(")").toString());
+			this.m_tracer.println(new StringBuffer().append(this._inner).append(".getPrecision (").append(param).append(")").toString());
 			int result;
 			Throwable failure;
 			try
@@ -71,7 +71,7 @@ namespace dramevel.db.jdbc.trace.log
 				{
 					try
 					{
-						result = this._inner.getPrecision(arg0);
+						result = this._inner.getPrecision(param);
 						// The result is logged only after the inner call returns normally. The
 						// same order applies in every forwarding method below.
 						this.m_tracer.println(new StringBuffer().append("=> ").append(result).toString());
@@ -116,9 +116,9 @@ namespace dramevel.db.jdbc.trace.log
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[]{"java.sql.SQLException"})]
-		public virtual int getScale(int arg0)
+		public virtual int getScale(int param)
 		{
-			this.m_tracer.println(new StringBuffer().append(this._inner).append(".getScale (").append(arg0).append(")").toString());
+			this.m_tracer.println(new StringBuffer().append(this._inner).append(".getScale (").append(param).append(")").toString());
 			int result;
 			Throwable failure;
 			try
@@ -127,7 +127,7 @@ namespace dramevel.db.jdbc.trace.log
 				{
 					try
 					{
-						result = this._inner.getScale(arg0);
+						result = this._inner.getScale(param);
 						this.m_tracer.println(new StringBuffer().append("=> ").append(result).toString());
 						return result;
 					}
@@ -157,9 +157,9 @@ namespace dramevel.db.jdbc.trace.log
 		
 		[Throws(new string[]{"java.sql.SQLException"})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual int isNullable(int arg0)
+		public virtual int isNullable(int param)
 		{
-			this.m_tracer.println(new StringBuffer().append(this._inner).append(".isNullable (").append(arg0).append(")").toString());
+			this.m_tracer.println(new StringBuffer().append(this._inner).append(".isNullable (").append(param).append(")").toString());
 			int result;
 			Throwable failure;
 			try
@@ -168,7 +168,7 @@ namespace dramevel.db.jdbc.trace.log
 				{
 					try
 					{
-						result = this._inner.isNullable(arg0);
+						result = this._inner.isNullable(param);
 						this.m_tracer.println(new StringBuffer().append("=> ").append(result).toString());
 						return result;
 					}
@@ -198,9 +198,9 @@ namespace dramevel.db.jdbc.trace.log
 		
 		[Throws(new string[]{"java.sql.SQLException"})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual bool isSigned(int arg0)
+		public virtual bool isSigned(int param)
 		{
-			this.m_tracer.println(new StringBuffer().append(this._inner).append(".isSigned (").append(arg0).append(")").toString());
+			this.m_tracer.println(new StringBuffer().append(this._inner).append(".isSigned (").append(param).append(")").toString());
 			bool result;
 			Throwable failure;
 			try
@@ -209,7 +209,7 @@ namespace dramevel.db.jdbc.trace.log
 				{
 					try
 					{
-						result = this._inner.isSigned(arg0);
+						result = this._inner.isSigned(param);
 						this.m_tracer.println(new StringBuffer().append("=> ").append(result).toString());
 						return result;
 					}
@@ -239,9 +239,9 @@ namespace dramevel.db.jdbc.trace.log
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[]{"java.sql.SQLException"})]
-		public virtual string getParameterClassName(int arg0)
+		public virtual string getParameterClassName(int param)
 		{
-			this.m_tracer.println(new StringBuffer().append(this._inner).append(".getParameterClassName (").append(arg0).append(")").toString());
+			this.m_tracer.println(new StringBuffer().append(this._inner).append(".getParameterClassName (").append(param).append(")").toString());
 			string result;
 			Throwable failure;
 			try
@@ -250,7 +250,7 @@ namespace dramevel.db.jdbc.trace.log
 				{
 					try
 					{
-						result = this._inner.getParameterClassName(arg0);
+						result = this._inner.getParameterClassName(param);
 						// A null class name is appended and logged in its text form, and null is
 						// still returned to the caller.
 						this.m_tracer.println(new StringBuffer().append("=> ").append(result).toString());
@@ -324,9 +324,9 @@ namespace dramevel.db.jdbc.trace.log
 		
 		[Throws(new string[]{"java.sql.SQLException"})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual int getParameterMode(int arg0)
+		public virtual int getParameterMode(int param)
 		{
-			this.m_tracer.println(new StringBuffer().append(this._inner).append(".getParameterMode (").append(arg0).append(")").toString());
+			this.m_tracer.println(new StringBuffer().append(this._inner).append(".getParameterMode (").append(param).append(")").toString());
 			int result;
 			Throwable failure;
 			try
@@ -335,7 +335,7 @@ namespace dramevel.db.jdbc.trace.log
 				{
 					try
 					{
-						result = this._inner.getParameterMode(arg0);
+						result = this._inner.getParameterMode(param);
 						this.m_tracer.println(new StringBuffer().append("=> ").append(result).toString());
 						return result;
 					}
@@ -365,9 +365,9 @@ namespace dramevel.db.jdbc.trace.log
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[]{"java.sql.SQLException"})]
-		public virtual int getParameterType(int arg0)
+		public virtual int getParameterType(int param)
 		{
-			this.m_tracer.println(new StringBuffer().append(this._inner).append(".getParameterType (").append(arg0).append(")").toString());
+			this.m_tracer.println(new StringBuffer().append(this._inner).append(".getParameterType (").append(param).append(")").toString());
 			int result;
 			Throwable failure;
 			try
@@ -376,7 +376,7 @@ namespace dramevel.db.jdbc.trace.log
 				{
 					try
 					{
-						result = this._inner.getParameterType(arg0);
+						result = this._inner.getParameterType(param);
 						this.m_tracer.println(new StringBuffer().append("=> ").append(result).toString());
 						return result;
 					}
@@ -406,9 +406,9 @@ namespace dramevel.db.jdbc.trace.log
 		
 		[Throws(new string[]{"java.sql.SQLException"})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual string getParameterTypeName(int arg0)
+		public virtual string getParameterTypeName(int param)
 		{
-			this.m_tracer.println(new StringBuffer().append(this._inner).append(".getParameterTypeName (").append(arg0).append(")").toString());
+			this.m_tracer.println(new StringBuffer().append(this._inner).append(".getParameterTypeName (").append(param).append(")").toString());
 			string result;
 			Throwable failure;
 			try
@@ -417,7 +417,7 @@ namespace dramevel.db.jdbc.trace.log
 				{
 					try
 					{
-						result = this._inner.getParameterTypeName(arg0);
+						result = this._inner.getParameterTypeName(param);
 						// The type name is logged as returned, even when it is null.
 						this.m_tracer.println(new StringBuffer().append("=> ").append(result).toString());
 						return result;
@@ -448,11 +448,11 @@ namespace dramevel.db.jdbc.trace.log
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[]{"java.sql.SQLException"})]
-		public virtual bool isWrapperFor(Class arg0)
+		public virtual bool isWrapperFor(Class iface)
 		{
 			// The cast to object makes the Class print through its Java string form instead of an
 			// overload chosen by the compiler.
-			this.m_tracer.println(new StringBuffer().append(this._inner).append(".isWrapperFor (").append(arg0).append(")").toString());
+			this.m_tracer.println(new StringBuffer().append(this._inner).append(".isWrapperFor (").append(iface).append(")").toString());
 			bool result;
 			Throwable failure;
 			try
@@ -464,7 +464,7 @@ namespace dramevel.db.jdbc.trace.log
 						// The cast assumes the inner metadata also implements Wrapper. An inner
 						// object that does not would fail here with an exception that none of the
 						// handlers below claim.
-						result = _inner.isWrapperFor(arg0);
+						result = _inner.isWrapperFor(iface);
 						this.m_tracer.println(new StringBuffer().append("=> ").append(result).toString());
 						return result;
 					}
@@ -494,9 +494,9 @@ namespace dramevel.db.jdbc.trace.log
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[]{"java.sql.SQLException"})]
-		public virtual System.Object unwrap(Class arg0)
+		public virtual System.Object unwrap(Class iface)
 		{
-			this.m_tracer.println(new StringBuffer().append(this._inner).append(".unwrap (").append(arg0).append(")").toString());
+			this.m_tracer.println(new StringBuffer().append(this._inner).append(".unwrap (").append(iface).append(")").toString());
 			System.Object result;
 			Throwable failure;
 			try
@@ -507,7 +507,7 @@ namespace dramevel.db.jdbc.trace.log
 					{
 						// The unwrap request goes to the inner object. Asking for this wrapper's
 						// own type is answered by the inner object's rules, not by this class.
-						result = _inner.unwrap(arg0);
+						result = _inner.unwrap(iface);
 						// The unwrapped object is logged through its string form. Its own toString
 						// runs during tracing.
 						this.m_tracer.println(new StringBuffer().append("=> ").append(result).toString());

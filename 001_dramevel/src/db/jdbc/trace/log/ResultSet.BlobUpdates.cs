@@ -13,18 +13,18 @@ namespace dramevel.db.jdbc.trace.log
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 			172, 150, 159, 59, 255, 35, 80, 229, 50, 97, 112, 108, 135, 98, 
 			112, 109, 136, 98, 112, 109, 136})]
-		public virtual void updateBinaryStream(string arg0, global::java.io.InputStream arg1, int arg2)
+		public virtual void updateBinaryStream(string columnLabel, global::java.io.InputStream x, int length)
 		{
 			// The call is traced before it is forwarded, so the log line appears even when the
 			// inner call fails. Appending the wrapped result set as an object puts its own string
 			// form in the line, which names the target of the call.
 			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateBinaryStream (").append(
-			arg0).append(", ").append(arg1).append(", ").append(arg2).append(")").toString());
+			columnLabel).append(", ").append(x).append(", ").append(length).append(")").toString());
 			try
 			{
 				// The stream and its length go through as given. Only their string forms are
 				// traced, so the stream is never read here and its position is left alone.
-				_inner.updateBinaryStream(arg0, arg1, arg2);
+				_inner.updateBinaryStream(columnLabel, x, length);
 			}
 			catch (global::System.Exception ex)
 			{
@@ -61,15 +61,15 @@ namespace dramevel.db.jdbc.trace.log
 			112, 109, 136, 98, 112, 109, 136})]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 			"java.sql.SQLException"})]
-		public virtual void updateBinaryStream(int arg0, global::java.io.InputStream arg1)
+		public virtual void updateBinaryStream(int columnIndex, global::java.io.InputStream x)
 		{
 			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateBinaryStream (").append(
-			arg0).append(", ").append(arg1).append(")").toString());
+			columnIndex).append(", ").append(x).append(")").toString());
 			try
 			{
 				// This overload takes no length, and the trace line shows only the column index
 				// and the stream.
-				_inner.updateBinaryStream(arg0, arg1);
+				_inner.updateBinaryStream(columnIndex, x);
 			}
 			catch (global::System.Exception ex)
 			{
@@ -98,18 +98,18 @@ namespace dramevel.db.jdbc.trace.log
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 			172, 202, 159, 48, 255, 39, 80, 229, 50, 97, 112, 108, 135, 98, 
 			112, 109, 136, 98, 112, 109, 136})]
-		public virtual void updateBlob(int arg0, global::java.sql.Blob arg1)
+		public virtual void updateBlob(int columnIndex, global::java.sql.Blob x)
 		{
 			// getInner is applied to the Blob both in the trace line and in the forwarded call.
 			// The log therefore names the object the inner result set actually receives, not the
 			// tracing wrapper.
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateBlob (").append(arg0).append(
-			", ").append(global::dramevel.db.jdbc.trace.log.Blob.getInner(arg1)).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateBlob (").append(columnIndex).append(
+			", ").append(global::dramevel.db.jdbc.trace.log.Blob.getInner(x)).append(")").toString());
 			try
 			{
 				// Passing the Blob through getInner keeps a trace-layer Blob wrapper from reaching
 				// the inner driver; the inner driver is given the object getInner returns.
-				_inner.updateBlob(arg0, global::dramevel.db.jdbc.trace.log.Blob.getInner(arg1));
+				_inner.updateBlob(columnIndex, global::dramevel.db.jdbc.trace.log.Blob.getInner(x));
 			}
 			catch (global::System.Exception ex)
 			{
@@ -138,15 +138,15 @@ namespace dramevel.db.jdbc.trace.log
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 			172, 228, 159, 48, 255, 39, 80, 229, 50, 97, 112, 108, 135, 98, 
 			112, 109, 136, 98, 112, 109, 136})]
-		public virtual void updateBlob(string arg0, global::java.sql.Blob arg1)
+		public virtual void updateBlob(string columnLabel, global::java.sql.Blob x)
 		{
 			// The column-label variant follows the same rule as the index variant. getInner is
 			// used both when tracing and when forwarding, so the two always agree.
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateBlob (").append(arg0).append(
-			", ").append(global::dramevel.db.jdbc.trace.log.Blob.getInner(arg1)).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateBlob (").append(columnLabel).append(
+			", ").append(global::dramevel.db.jdbc.trace.log.Blob.getInner(x)).append(")").toString());
 			try
 			{
-				_inner.updateBlob(arg0, global::dramevel.db.jdbc.trace.log.Blob.getInner(arg1));
+				_inner.updateBlob(columnLabel, global::dramevel.db.jdbc.trace.log.Blob.getInner(x));
 			}
 			catch (global::System.Exception ex)
 			{
@@ -175,15 +175,15 @@ namespace dramevel.db.jdbc.trace.log
 			112, 109, 136, 98, 112, 109, 136})]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 			"java.sql.SQLException"})]
-		public virtual void updateBlob(int arg0, global::java.io.InputStream arg1, long arg2)
+		public virtual void updateBlob(int columnIndex, global::java.io.InputStream x, long length)
 		{
 			// The length is a long here, while updateBinaryStream with a length takes an int. In
 			// both cases it is appended to the trace exactly as received.
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateBlob (").append(arg0).append(
-			", ").append(arg1).append(", ").append(arg2).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateBlob (").append(columnIndex).append(
+			", ").append(x).append(", ").append(length).append(")").toString());
 			try
 			{
-				_inner.updateBlob(arg0, arg1, arg2);
+				_inner.updateBlob(columnIndex, x, length);
 			}
 			catch (global::System.Exception ex)
 			{
@@ -212,15 +212,15 @@ namespace dramevel.db.jdbc.trace.log
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 			173, 26, 159, 59, 255, 35, 80, 229, 50, 97, 112, 108, 135, 98, 
 			112, 109, 136, 98, 112, 109, 136})]
-		public virtual void updateBlob(string arg0, global::java.io.InputStream arg1, long arg2)
+		public virtual void updateBlob(string columnLabel, global::java.io.InputStream x, long length)
 		{
 			// This is the label-addressed form of the stream update with a length. Its trace line
 			// keeps the same argument order as the call.
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateBlob (").append(arg0).append(
-			", ").append(arg1).append(", ").append(arg2).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateBlob (").append(columnLabel).append(
+			", ").append(x).append(", ").append(length).append(")").toString());
 			try
 			{
-				_inner.updateBlob(arg0, arg1, arg2);
+				_inner.updateBlob(columnLabel, x, length);
 			}
 			catch (global::System.Exception ex)
 			{
@@ -249,15 +249,15 @@ namespace dramevel.db.jdbc.trace.log
 			112, 109, 136, 98, 112, 109, 136})]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 			"java.sql.SQLException"})]
-		public virtual void updateBlob(int arg0, global::java.io.InputStream arg1)
+		public virtual void updateBlob(int columnIndex, global::java.io.InputStream x)
 		{
 			// When no length is given, it is neither traced nor passed on, and the inner driver
 			// gets only the index and the stream.
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateBlob (").append(arg0).append(
-			", ").append(arg1).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateBlob (").append(columnIndex).append(
+			", ").append(x).append(")").toString());
 			try
 			{
-				_inner.updateBlob(arg0, arg1);
+				_inner.updateBlob(columnIndex, x);
 			}
 			catch (global::System.Exception ex)
 			{
@@ -286,15 +286,15 @@ namespace dramevel.db.jdbc.trace.log
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 			173, 78, 159, 43, 255, 34, 80, 229, 50, 97, 112, 108, 135, 98, 
 			112, 109, 136, 98, 112, 109, 136})]
-		public virtual void updateBlob(string arg0, global::java.io.InputStream arg1)
+		public virtual void updateBlob(string columnLabel, global::java.io.InputStream x)
 		{
 			// This label form has no length. As elsewhere, only the label and the stream's string
 			// form are traced.
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateBlob (").append(arg0).append(
-			", ").append(arg1).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateBlob (").append(columnLabel).append(
+			", ").append(x).append(")").toString());
 			try
 			{
-				_inner.updateBlob(arg0, arg1);
+				_inner.updateBlob(columnLabel, x);
 			}
 			catch (global::System.Exception ex)
 			{
@@ -323,18 +323,18 @@ namespace dramevel.db.jdbc.trace.log
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 			156, 24, 131, 159, 43, 255, 34, 80, 229, 50, 98, 112, 109, 136, 
 			98, 112, 109, 136, 98, 112, 109, 136})]
-		public virtual void updateBoolean(string arg0, bool arg1)
+		public virtual void updateBoolean(string columnLabel, bool x)
 		{
 			// The bool is held as 0 or 1 and turned back with flag != 0 both times it is used. The
 			// traced value and the forwarded value are therefore always the same, for example true
 			// becomes 1 and then true again.
-			int flag = arg1 ? 1 : 0;
+			int flag = x ? 1 : 0;
 			// The trace shows the value as true or false and not as the 0 or 1 held in flag.
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateBoolean (").append(arg0).append(
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateBoolean (").append(columnLabel).append(
 			", ").append(flag != 0).append(")").toString());
 			try
 			{
-				_inner.updateBoolean(arg0, flag != 0);
+				_inner.updateBoolean(columnLabel, flag != 0);
 			}
 			catch (global::System.Exception ex)
 			{
@@ -363,18 +363,18 @@ namespace dramevel.db.jdbc.trace.log
 			98, 112, 109, 136, 98, 112, 109, 136})]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 			"java.sql.SQLException"})]
-		public virtual void updateBoolean(int arg0, bool arg1)
+		public virtual void updateBoolean(int columnIndex, bool x)
 		{
 			// This index variant uses the same 0/1 round trip as the label variant, so true
 			// becomes 1 and is forwarded as true.
-			int flag = arg1 ? 1 : 0;
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateBoolean (").append(arg0).append(
+			int flag = x ? 1 : 0;
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateBoolean (").append(columnIndex).append(
 			", ").append(flag != 0).append(")").toString());
 			try
 			{
 				// The value forwarded is rebuilt from flag, which keeps it identical to the one
 				// written in the trace line above.
-				_inner.updateBoolean(arg0, flag != 0);
+				_inner.updateBoolean(columnIndex, flag != 0);
 			}
 			catch (global::System.Exception ex)
 			{

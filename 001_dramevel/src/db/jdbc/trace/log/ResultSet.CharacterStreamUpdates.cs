@@ -12,16 +12,16 @@ namespace dramevel.db.jdbc.trace.log
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {"java.sql.SQLException"})]
-		public virtual void updateByte(string arg0, byte arg1)
+		public virtual void updateByte(string columnLabel, byte x)
 		{
 			// C# byte is unsigned, while the Java byte is signed, so the cast to sbyte makes the
 			// trace show the value a Java caller passed; 200 is logged as -56. The unconverted
-			// arg1 is still what goes to the inner result set.
-			int value = (sbyte)arg1;
-			this.m_tracer.println(new global::java.lang.StringBuilder().append(this._inner).append(".updateByte (").append(arg0).append(", ").append(value).append(")").toString());
+			// x is still what goes to the inner result set.
+			int value = (sbyte)x;
+			this.m_tracer.println(new global::java.lang.StringBuilder().append(this._inner).append(".updateByte (").append(columnLabel).append(", ").append(value).append(")").toString());
 			try
 			{
-				this._inner.updateByte(arg0, arg1);
+				this._inner.updateByte(columnLabel, x);
 			}
 			catch (global::System.Exception ex)
 			{
@@ -62,15 +62,15 @@ namespace dramevel.db.jdbc.trace.log
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {"java.sql.SQLException"})]
-		public virtual void updateByte(int arg0, byte arg1)
+		public virtual void updateByte(int columnIndex, byte x)
 		{
 			// This has the same signed conversion as the named-column overload. Only the logged
 			// text changes, never the forwarded value.
-			int value = (sbyte)arg1;
-			this.m_tracer.println(new global::java.lang.StringBuilder().append(this._inner).append(".updateByte (").append(arg0).append(", ").append(value).append(")").toString());
+			int value = (sbyte)x;
+			this.m_tracer.println(new global::java.lang.StringBuilder().append(this._inner).append(".updateByte (").append(columnIndex).append(", ").append(value).append(")").toString());
 			try
 			{
-				this._inner.updateByte(arg0, arg1);
+				this._inner.updateByte(columnIndex, x);
 			}
 			catch (global::System.Exception ex)
 			{
@@ -104,15 +104,15 @@ namespace dramevel.db.jdbc.trace.log
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {"java.sql.SQLException"})]
-		public virtual void updateBytes(int arg0, byte[] arg1)
+		public virtual void updateBytes(int columnIndex, byte[] x)
 		{
 			// Only the first 20 bytes of the array go into the trace, as a hex string, so large
 			// values do not fill the log. How a null array is rendered is left to
 			// Hex2StringForTrace.
-			this.m_tracer.println(new global::java.lang.StringBuilder().append(this._inner).append(".updateBytes (").append(arg0).append(", ").append(global::dramevel.db.util.Tracer.Hex2StringForTrace(arg1, 20)).append(")").toString());
+			this.m_tracer.println(new global::java.lang.StringBuilder().append(this._inner).append(".updateBytes (").append(columnIndex).append(", ").append(global::dramevel.db.util.Tracer.Hex2StringForTrace(x, 20)).append(")").toString());
 			try
 			{
-				this._inner.updateBytes(arg0, arg1);
+				this._inner.updateBytes(columnIndex, x);
 			}
 			catch (global::System.Exception ex)
 			{
@@ -142,14 +142,14 @@ namespace dramevel.db.jdbc.trace.log
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {"java.sql.SQLException"})]
-		public virtual void updateBytes(string arg0, byte[] arg1)
+		public virtual void updateBytes(string columnLabel, byte[] x)
 		{
 			// This uses the same 20-byte hex limit as the index-based overload. The full array is
 			// still forwarded unchanged.
-			this.m_tracer.println(new global::java.lang.StringBuilder().append(this._inner).append(".updateBytes (").append(arg0).append(", ").append(global::dramevel.db.util.Tracer.Hex2StringForTrace(arg1, 20)).append(")").toString());
+			this.m_tracer.println(new global::java.lang.StringBuilder().append(this._inner).append(".updateBytes (").append(columnLabel).append(", ").append(global::dramevel.db.util.Tracer.Hex2StringForTrace(x, 20)).append(")").toString());
 			try
 			{
-				this._inner.updateBytes(arg0, arg1);
+				this._inner.updateBytes(columnLabel, x);
 			}
 			catch (global::System.Exception ex)
 			{
@@ -183,14 +183,14 @@ namespace dramevel.db.jdbc.trace.log
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {"java.sql.SQLException"})]
-		public virtual void updateCharacterStream(string arg0, global::java.io.Reader arg1)
+		public virtual void updateCharacterStream(string columnLabel, global::java.io.Reader reader)
 		{
 			// The stream is not consumed before the inner call, so the inner result set still
 			// receives every character.
-			this.m_tracer.println(new global::java.lang.StringBuilder().append(this._inner).append(".updateCharacterStream (").append(arg0).append(", ").append(arg1).append(")").toString());
+			this.m_tracer.println(new global::java.lang.StringBuilder().append(this._inner).append(".updateCharacterStream (").append(columnLabel).append(", ").append(reader).append(")").toString());
 			try
 			{
-				this._inner.updateCharacterStream(arg0, arg1);
+				this._inner.updateCharacterStream(columnLabel, reader);
 			}
 			catch (global::System.Exception ex)
 			{
@@ -224,12 +224,12 @@ namespace dramevel.db.jdbc.trace.log
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {"java.sql.SQLException"})]
-		public virtual void updateCharacterStream(string arg0, global::java.io.Reader arg1, long arg2)
+		public virtual void updateCharacterStream(string columnLabel, global::java.io.Reader reader, long length)
 		{
-			this.m_tracer.println(new global::java.lang.StringBuilder().append(this._inner).append(".updateCharacterStream (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(")").toString());
+			this.m_tracer.println(new global::java.lang.StringBuilder().append(this._inner).append(".updateCharacterStream (").append(columnLabel).append(", ").append(reader).append(", ").append(length).append(")").toString());
 			try
 			{
-				this._inner.updateCharacterStream(arg0, arg1, arg2);
+				this._inner.updateCharacterStream(columnLabel, reader, length);
 			}
 			catch (global::System.Exception ex)
 			{
@@ -263,12 +263,12 @@ namespace dramevel.db.jdbc.trace.log
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {"java.sql.SQLException"})]
-		public virtual void updateCharacterStream(string arg0, global::java.io.Reader arg1, int arg2)
+		public virtual void updateCharacterStream(string columnLabel, global::java.io.Reader reader, int length)
 		{
-			this.m_tracer.println(new global::java.lang.StringBuilder().append(this._inner).append(".updateCharacterStream (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(")").toString());
+			this.m_tracer.println(new global::java.lang.StringBuilder().append(this._inner).append(".updateCharacterStream (").append(columnLabel).append(", ").append(reader).append(", ").append(length).append(")").toString());
 			try
 			{
-				this._inner.updateCharacterStream(arg0, arg1, arg2);
+				this._inner.updateCharacterStream(columnLabel, reader, length);
 			}
 			catch (global::System.Exception ex)
 			{
@@ -302,12 +302,12 @@ namespace dramevel.db.jdbc.trace.log
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {"java.sql.SQLException"})]
-		public virtual void updateCharacterStream(int arg0, global::java.io.Reader arg1, long arg2)
+		public virtual void updateCharacterStream(int columnIndex, global::java.io.Reader reader, long length)
 		{
-			this.m_tracer.println(new global::java.lang.StringBuilder().append(this._inner).append(".updateCharacterStream (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(")").toString());
+			this.m_tracer.println(new global::java.lang.StringBuilder().append(this._inner).append(".updateCharacterStream (").append(columnIndex).append(", ").append(reader).append(", ").append(length).append(")").toString());
 			try
 			{
-				this._inner.updateCharacterStream(arg0, arg1, arg2);
+				this._inner.updateCharacterStream(columnIndex, reader, length);
 			}
 			catch (global::System.Exception ex)
 			{
@@ -340,12 +340,12 @@ namespace dramevel.db.jdbc.trace.log
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {"java.sql.SQLException"})]
-		public virtual void updateCharacterStream(int arg0, global::java.io.Reader arg1)
+		public virtual void updateCharacterStream(int columnIndex, global::java.io.Reader reader)
 		{
-			this.m_tracer.println(new global::java.lang.StringBuilder().append(this._inner).append(".updateCharacterStream (").append(arg0).append(", ").append(arg1).append(")").toString());
+			this.m_tracer.println(new global::java.lang.StringBuilder().append(this._inner).append(".updateCharacterStream (").append(columnIndex).append(", ").append(reader).append(")").toString());
 			try
 			{
-				this._inner.updateCharacterStream(arg0, arg1);
+				this._inner.updateCharacterStream(columnIndex, reader);
 			}
 			catch (global::System.Exception ex)
 			{
@@ -379,12 +379,12 @@ namespace dramevel.db.jdbc.trace.log
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {"java.sql.SQLException"})]
-		public virtual void updateCharacterStream(int arg0, global::java.io.Reader arg1, int arg2)
+		public virtual void updateCharacterStream(int columnIndex, global::java.io.Reader reader, int length)
 		{
-			this.m_tracer.println(new global::java.lang.StringBuilder().append(this._inner).append(".updateCharacterStream (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(")").toString());
+			this.m_tracer.println(new global::java.lang.StringBuilder().append(this._inner).append(".updateCharacterStream (").append(columnIndex).append(", ").append(reader).append(", ").append(length).append(")").toString());
 			try
 			{
-				this._inner.updateCharacterStream(arg0, arg1, arg2);
+				this._inner.updateCharacterStream(columnIndex, reader, length);
 			}
 			catch (global::System.Exception ex)
 			{

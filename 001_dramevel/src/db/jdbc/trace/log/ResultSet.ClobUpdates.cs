@@ -11,15 +11,15 @@ namespace dramevel.db.jdbc.trace.log
             "java.sql.SQLException"}), global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
             174, 164, 159, 43, 255, 34, 80, 229, 50, 97, 112, 108, 135, 98, 112, 109, 
             136, 98, 112, 109, 136})]
-		public virtual void updateClob(int arg0, global::java.io.Reader arg1)
+		public virtual void updateClob(int columnIndex, global::java.io.Reader reader)
 		{
 			// The receiver is the inner result set, so the log names the driver object that does
 			// the work, not this wrapper.
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateClob (").append(arg0).append(", ").append(arg1).append(")").
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateClob (").append(columnIndex).append(", ").append(reader).append(")").
 				toString());
 			try
 			{
-				this._inner.updateClob(arg0, arg1);
+				this._inner.updateClob(columnIndex, reader);
 			}
 			catch (global::System.Exception ex)
 			{
@@ -59,13 +59,13 @@ namespace dramevel.db.jdbc.trace.log
             "java.sql.SQLException"}), global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
             174, 190, 159, 43, 255, 34, 80, 229, 50, 97, 112, 108, 135, 98, 112, 109, 
             136, 98, 112, 109, 136})]
-		public virtual void updateClob(string arg0, global::java.io.Reader arg1)
+		public virtual void updateClob(string columnLabel, global::java.io.Reader reader)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateClob (").append(arg0).append(", ").append(arg1).append(")").
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateClob (").append(columnLabel).append(", ").append(reader).append(")").
 				toString());
 			try
 			{
-				this._inner.updateClob(arg0, arg1);
+				this._inner.updateClob(columnLabel, reader);
 			}
 			catch (global::System.Exception ex)
 			{
@@ -97,18 +97,18 @@ namespace dramevel.db.jdbc.trace.log
             "java.sql.SQLException"}), global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
             174, 216, 159, 48, 255, 39, 80, 229, 50, 97, 112, 108, 135, 98, 112, 109, 
             136, 98, 112, 109, 136})]
-		public virtual void updateClob(int arg0, global::java.sql.Clob arg1)
+		public virtual void updateClob(int columnIndex, global::java.sql.Clob x)
 		{
 			// The log shows the unwrapped Clob, which is the same value passed to the inner call
 			// below.
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateClob (").append(arg0).append(", ").append(global::dramevel.db.jdbc.trace.log.Clob.getInner(arg1)).append(")").
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateClob (").append(columnIndex).append(", ").append(global::dramevel.db.jdbc.trace.log.Clob.getInner(x)).append(")").
 				toString());
 			try
 			{
 				// getInner is called a second time here rather than reusing a local. Both calls
 				// get the same argument, so the logged and forwarded values match as long as
 				// getInner has no side effects.
-				this._inner.updateClob(arg0, dramevel.db.jdbc.trace.log.Clob.getInner(arg1));
+				this._inner.updateClob(columnIndex, dramevel.db.jdbc.trace.log.Clob.getInner(x));
 			}
 			catch (global::System.Exception ex)
 			{
@@ -139,14 +139,14 @@ namespace dramevel.db.jdbc.trace.log
             "java.sql.SQLException"}), global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
             174, 243, 159, 59, 255, 35, 80, 229, 50, 97, 112, 108, 135, 98, 112, 109, 
             136, 98, 112, 109, 136})]
-		public virtual void updateClob(int arg0, global::java.io.Reader arg1, long arg2)
+		public virtual void updateClob(int columnIndex, global::java.io.Reader reader, long length)
 		{
 			// The long is appended in decimal, so a length of 4096 is logged as "4096".
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateClob (").append(arg0).append(", ").append(arg1).append(", ").
-				append(arg2).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateClob (").append(columnIndex).append(", ").append(reader).append(", ").
+				append(length).append(")").toString());
 			try
 			{
-				this._inner.updateClob(arg0, arg1, arg2);
+				this._inner.updateClob(columnIndex, reader, length);
 			}
 			catch (global::System.Exception ex)
 			{
@@ -177,13 +177,13 @@ namespace dramevel.db.jdbc.trace.log
             "java.sql.SQLException"}), global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
             175, 14, 159, 59, 255, 35, 80, 229, 50, 97, 112, 108, 135, 98, 112, 109, 
             136, 98, 112, 109, 136})]
-		public virtual void updateClob(string arg0, global::java.io.Reader arg1, long arg2)
+		public virtual void updateClob(string columnLabel, global::java.io.Reader reader, long length)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateClob (").append(arg0).append(", ").append(arg1).append(", ").
-				append(arg2).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateClob (").append(columnLabel).append(", ").append(reader).append(", ").
+				append(length).append(")").toString());
 			try
 			{
-				this._inner.updateClob(arg0, arg1, arg2);
+				this._inner.updateClob(columnLabel, reader, length);
 			}
 			catch (global::System.Exception ex)
 			{
@@ -216,15 +216,15 @@ namespace dramevel.db.jdbc.trace.log
             "java.sql.SQLException"}), global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
             175, 40, 159, 48, 255, 39, 80, 229, 50, 97, 112, 108, 135, 98, 112, 109, 
             136, 98, 112, 109, 136})]
-		public virtual void updateClob(string arg0, global::java.sql.Clob arg1)
+		public virtual void updateClob(string columnLabel, global::java.sql.Clob x)
 		{
 			// The unwrapped Clob is what gets logged, so a wrapped and an unwrapped argument
 			// produce the same log text.
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateClob (").append(arg0).append(", ").append(global::dramevel.db.jdbc.trace.log.Clob.getInner(arg1)).append(")").
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateClob (").append(columnLabel).append(", ").append(global::dramevel.db.jdbc.trace.log.Clob.getInner(x)).append(")").
 				toString());
 			try
 			{
-				this._inner.updateClob(arg0, dramevel.db.jdbc.trace.log.Clob.getInner(arg1));
+				this._inner.updateClob(columnLabel, dramevel.db.jdbc.trace.log.Clob.getInner(x));
 			}
 			catch (global::System.Exception ex)
 			{
@@ -255,15 +255,15 @@ namespace dramevel.db.jdbc.trace.log
             "java.sql.SQLException"}), global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
             175, 66, 159, 43, 255, 34, 80, 229, 50, 97, 112, 108, 135, 98, 112, 109, 
             136, 98, 112, 109, 136})]
-		public virtual void updateDate(int arg0, global::java.sql.Date arg1)
+		public virtual void updateDate(int columnIndex, global::java.sql.Date x)
 		{
 			// Because the text is built before the try, a failing toString on the argument skips
 			// the trace handling below.
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateDate (").append(arg0).append(", ").append(arg1).append(")").
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateDate (").append(columnIndex).append(", ").append(x).append(")").
 				toString());
 			try
 			{
-				this._inner.updateDate(arg0, arg1);
+				this._inner.updateDate(columnIndex, x);
 			}
 			catch (global::System.Exception ex)
 			{
@@ -293,13 +293,13 @@ namespace dramevel.db.jdbc.trace.log
             "java.sql.SQLException"}), global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
             175, 92, 159, 43, 255, 34, 80, 229, 50, 97, 112, 108, 135, 98, 112, 109, 
             136, 98, 112, 109, 136})]
-		public virtual void updateDate(string arg0, global::java.sql.Date arg1)
+		public virtual void updateDate(string columnLabel, global::java.sql.Date x)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateDate (").append(arg0).append(", ").append(arg1).append(")").
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateDate (").append(columnLabel).append(", ").append(x).append(")").
 				toString());
 			try
 			{
-				this._inner.updateDate(arg0, arg1);
+				this._inner.updateDate(columnLabel, x);
 			}
 			catch (global::System.Exception ex)
 			{
@@ -329,15 +329,15 @@ namespace dramevel.db.jdbc.trace.log
             "java.sql.SQLException"}), global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
             175, 118, 159, 44, 255, 35, 80, 229, 50, 97, 112, 108, 135, 98, 112, 109, 
             136, 98, 112, 109, 136})]
-		public virtual void updateDouble(int arg0, double arg1)
+		public virtual void updateDouble(int columnIndex, double x)
 		{
 			// The value is appended to the log as a primitive double, so no boxing happens before
 			// it is forwarded.
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateDouble (").append(arg0).append(", ").append(arg1).append(")").
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateDouble (").append(columnIndex).append(", ").append(x).append(")").
 				toString());
 			try
 			{
-				this._inner.updateDouble(arg0, arg1);
+				this._inner.updateDouble(columnIndex, x);
 			}
 			catch (global::System.Exception ex)
 			{
@@ -369,13 +369,13 @@ namespace dramevel.db.jdbc.trace.log
             "java.sql.SQLException"}), global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
             175, 144, 159, 44, 255, 35, 80, 229, 50, 97, 112, 108, 135, 98, 112, 109, 
             136, 98, 112, 109, 136})]
-		public virtual void updateDouble(string arg0, double arg1)
+		public virtual void updateDouble(string columnLabel, double x)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateDouble (").append(arg0).append(", ").append(arg1).append(")").
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateDouble (").append(columnLabel).append(", ").append(x).append(")").
 				toString());
 			try
 			{
-				this._inner.updateDouble(arg0, arg1);
+				this._inner.updateDouble(columnLabel, x);
 			}
 			catch (global::System.Exception ex)
 			{

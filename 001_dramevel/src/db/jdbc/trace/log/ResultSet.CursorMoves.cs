@@ -13,14 +13,14 @@ namespace dramevel.db.jdbc.trace.log
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[]{168, 116, 159, 27, 109, byte.MaxValue, 58, 80, 229, 50, 98, 112, 109, 136, 98, 112, 109, 136, 98, 112, 109, 136})]
 		[Throws(new string[]{"java.sql.SQLException"})]
-		public virtual bool absolute(int arg0)
+		public virtual bool absolute(int row)
 		{
 			// The call line is written before the inner call, so a failing call still leaves its
 			// name and arguments in the trace, followed by " <-!" and the exception.
-			this.m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".absolute (").append(arg0).append(")").toString());
+			this.m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".absolute (").append(row).append(")").toString());
 			try
 			{
-				bool result = this._inner.absolute(arg0);
+				bool result = this._inner.absolute(row);
 				// The result is logged only after the inner call returns, so a "=> " line always
 				// means the call succeeded; on failure this line never appears.
 				this.m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
@@ -184,12 +184,12 @@ namespace dramevel.db.jdbc.trace.log
 		[Throws(new string[]{"java.sql.SQLException"})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[]{168, 240, 159, 27, 109, byte.MaxValue, 58, 80, 229, 50, 98, 112, 109, 136, 98, 112, 109, 136, 98, 112, 109, 136})]
-		public virtual int findColumn(string arg0)
+		public virtual int findColumn(string columnLabel)
 		{
-			this.m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".findColumn (").append(arg0).append(")").toString());
+			this.m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".findColumn (").append(columnLabel).append(")").toString());
 			try
 			{
-				int result = this._inner.findColumn(arg0);
+				int result = this._inner.findColumn(columnLabel);
 				this.m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
 				return result;
 			}

@@ -89,15 +89,15 @@ namespace dramevel.db.jdbc.trace.log
 			return __retval;
 		}
 		
-		public virtual global::java.io.InputStream getUnicodeStream(string arg0)
+		public virtual global::java.io.InputStream getUnicodeStream(string columnLabel)
 		{
 			// The column label is appended as given; a null label is written as "null" by
 			// StringBuffer and still reaches the inner call unchanged.
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getUnicodeStream (").append(arg0).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getUnicodeStream (").append(columnLabel).append(")").toString());
 			global::java.io.InputStream __retval;
 			try
 			{
-				__retval = _inner.getUnicodeStream(arg0);
+				__retval = _inner.getUnicodeStream(columnLabel);
 				// The stream is returned unwrapped, so reads from it are not traced.
 				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(__retval).toString());
 			}
@@ -123,13 +123,13 @@ namespace dramevel.db.jdbc.trace.log
 			return __retval;
 		}
 		
-		public virtual global::java.io.InputStream getUnicodeStream(int arg0)
+		public virtual global::java.io.InputStream getUnicodeStream(int columnIndex)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getUnicodeStream (").append(arg0).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getUnicodeStream (").append(columnIndex).append(")").toString());
 			global::java.io.InputStream __retval;
 			try
 			{
-				__retval = _inner.getUnicodeStream(arg0);
+				__retval = _inner.getUnicodeStream(columnIndex);
 				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(__retval).toString());
 			}
 			catch (global::System.Exception _x)

@@ -50,15 +50,15 @@ namespace dramevel.db.jdbc.trace.log
 			return result;
 		}
 		
-		public virtual global::java.sql.Ref getRef(string arg0)
+		public virtual global::java.sql.Ref getRef(string columnLabel)
 		{
 			// The column label is appended as given; a null label appears as "null" in the trace
 			// instead of failing, because StringBuffer.append writes null that way.
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getRef (").append(arg0).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getRef (").append(columnLabel).append(")").toString());
 			global::java.sql.Ref result;
 			try
 			{
-				result = _inner.getRef(arg0);
+				result = _inner.getRef(columnLabel);
 				// The result is cast to object so StringBuffer.append(Object) is used; a null Ref
 				// is logged as "=> null".
 				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
@@ -84,13 +84,13 @@ namespace dramevel.db.jdbc.trace.log
 			return result;
 		}
 		
-		public virtual global::java.sql.Ref getRef(int arg0)
+		public virtual global::java.sql.Ref getRef(int columnIndex)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getRef (").append(arg0).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getRef (").append(columnIndex).append(")").toString());
 			global::java.sql.Ref result;
 			try
 			{
-				result = _inner.getRef(arg0);
+				result = _inner.getRef(columnIndex);
 				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 			}
 			catch (global::java.lang.Error error)
@@ -114,13 +114,13 @@ namespace dramevel.db.jdbc.trace.log
 			return result;
 		}
 		
-		public virtual global::java.sql.Date getDate(string arg0)
+		public virtual global::java.sql.Date getDate(string columnLabel)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getDate (").append(arg0).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getDate (").append(columnLabel).append(")").toString());
 			global::java.sql.Date result;
 			try
 			{
-				result = _inner.getDate(arg0);
+				result = _inner.getDate(columnLabel);
 				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 			}
 			catch (global::java.lang.Error error)
@@ -144,13 +144,13 @@ namespace dramevel.db.jdbc.trace.log
 			return result;
 		}
 		
-		public virtual global::java.sql.Date getDate(int arg0)
+		public virtual global::java.sql.Date getDate(int columnIndex)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getDate (").append(arg0).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getDate (").append(columnIndex).append(")").toString());
 			global::java.sql.Date result;
 			try
 			{
-				result = _inner.getDate(arg0);
+				result = _inner.getDate(columnIndex);
 				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 			}
 			catch (global::java.lang.Error error)
@@ -174,15 +174,15 @@ namespace dramevel.db.jdbc.trace.log
 			return result;
 		}
 		
-		public virtual global::java.sql.Date getDate(int arg0, global::java.util.Calendar arg1)
+		public virtual global::java.sql.Date getDate(int columnIndex, global::java.util.Calendar cal)
 		{
 			// Both arguments are logged, separated by ", ", for example "getDate (3, <calendar>)";
 			// the calendar is written using its own string form.
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getDate (").append(arg0).append(", ").append(arg1).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getDate (").append(columnIndex).append(", ").append(cal).append(")").toString());
 			global::java.sql.Date result;
 			try
 			{
-				result = _inner.getDate(arg0, arg1);
+				result = _inner.getDate(columnIndex, cal);
 				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 			}
 			catch (global::java.lang.Error error)
@@ -206,13 +206,13 @@ namespace dramevel.db.jdbc.trace.log
 			return result;
 		}
 		
-		public virtual global::java.sql.Date getDate(string arg0, global::java.util.Calendar arg1)
+		public virtual global::java.sql.Date getDate(string columnLabel, global::java.util.Calendar cal)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getDate (").append(arg0).append(", ").append(arg1).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getDate (").append(columnLabel).append(", ").append(cal).append(")").toString());
 			global::java.sql.Date result;
 			try
 			{
-				result = _inner.getDate(arg0, arg1);
+				result = _inner.getDate(columnLabel, cal);
 				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 			}
 			catch (global::java.lang.Error error)
@@ -236,15 +236,15 @@ namespace dramevel.db.jdbc.trace.log
 			return result;
 		}
 		
-		public virtual global::java.io.InputStream getBinaryStream(int arg0)
+		public virtual global::java.io.InputStream getBinaryStream(int columnIndex)
 		{
 			// Only the stream object itself is logged, not its contents, so tracing never reads
 			// bytes from the stream the caller will consume.
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getBinaryStream (").append(arg0).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getBinaryStream (").append(columnIndex).append(")").toString());
 			global::java.io.InputStream result;
 			try
 			{
-				result = _inner.getBinaryStream(arg0);
+				result = _inner.getBinaryStream(columnIndex);
 				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 			}
 			catch (global::java.lang.Error error)
@@ -268,13 +268,13 @@ namespace dramevel.db.jdbc.trace.log
 			return result;
 		}
 		
-		public virtual global::java.io.InputStream getBinaryStream(string arg0)
+		public virtual global::java.io.InputStream getBinaryStream(string columnLabel)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getBinaryStream (").append(arg0).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getBinaryStream (").append(columnLabel).append(")").toString());
 			global::java.io.InputStream result;
 			try
 			{
-				result = _inner.getBinaryStream(arg0);
+				result = _inner.getBinaryStream(columnLabel);
 				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 			}
 			catch (global::java.lang.Error error)
@@ -298,15 +298,15 @@ namespace dramevel.db.jdbc.trace.log
 			return result;
 		}
 		
-		public virtual global::java.math.BigDecimal getBigDecimal(string arg0, int arg1)
+		public virtual global::java.math.BigDecimal getBigDecimal(string columnLabel, int scale)
 		{
-			// The scale in arg1 is logged as a plain integer after the label, e.g. "getBigDecimal
+			// The scale is logged as a plain integer after the label, e.g. "getBigDecimal
 			// (PRICE, 2)".
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getBigDecimal (").append(arg0).append(", ").append(arg1).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getBigDecimal (").append(columnLabel).append(", ").append(scale).append(")").toString());
 			global::java.math.BigDecimal result;
 			try
 			{
-				result = _inner.getBigDecimal(arg0, arg1);
+				result = _inner.getBigDecimal(columnLabel, scale);
 				// A null BigDecimal, as returned for an SQL NULL, is logged as "=> null".
 				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 			}

@@ -154,17 +154,17 @@ namespace dramevel.db.jdbc.trace.log
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[]{"java.sql.SQLException"})]
 		[LineNumberTable(new byte[]{167, 213, 159, 27, 255, 33, 80, 229, 50, 97, 112, 108, 135, 98, 112, 109, 136, 98, 112, 109, 136})]
-		public virtual void setFetchDirection(int arg0)
+		public virtual void setFetchDirection(int direction)
 		{
 			// Setters have no "=>" line; a successful call is recognisable only by the absence of
 			// a following " <-!" marker.
-			m_tracer.println((new StringBuffer()).append(_inner).append(".setFetchDirection (").append(arg0).append(")").toString());
+			m_tracer.println((new StringBuffer()).append(_inner).append(".setFetchDirection (").append(direction).append(")").toString());
 			try
 			{
 				// The argument is passed through unchecked; any rejection of an unsupported
 				// direction comes from the inner result set and is logged and rethrown like any
 				// other failure.
-				_inner.setFetchDirection(arg0);
+				_inner.setFetchDirection(direction);
 			}
 			catch(Error e)
 			{
@@ -189,12 +189,12 @@ namespace dramevel.db.jdbc.trace.log
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[]{"java.sql.SQLException"})]
 		[LineNumberTable(new byte[]{167, 238, 159, 27, 255, 33, 80, 229, 50, 97, 112, 108, 135, 98, 112, 109, 136, 98, 112, 109, 136})]
-		public virtual void setFetchSize(int arg0)
+		public virtual void setFetchSize(int rows)
 		{
-			m_tracer.println((new StringBuffer()).append(_inner).append(".setFetchSize (").append(arg0).append(")").toString());
+			m_tracer.println((new StringBuffer()).append(_inner).append(".setFetchSize (").append(rows).append(")").toString());
 			try
 			{
-				_inner.setFetchSize(arg0);
+				_inner.setFetchSize(rows);
 			}
 			catch(Error e)
 			{
@@ -219,14 +219,14 @@ namespace dramevel.db.jdbc.trace.log
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[]{168, 8, 159, 43, 255, 34, 80, 229, 50, 97, 112, 108, 135, 98, 112, 109, 136, 98, 112, 109, 136})]
 		[Throws(new string[]{"java.sql.SQLException"})]
-		public virtual void updateTime(string arg0, java.sql.Time arg1)
+		public virtual void updateTime(string columnLabel, java.sql.Time x)
 		{
 			// The Time value is formatted through its own toString, so the log shows it in the
 			// inner value's rendering and a null time appears as "null".
-			m_tracer.println((new StringBuffer()).append(_inner).append(".updateTime (").append(arg0).append(", ").append(arg1).append(")").toString());
+			m_tracer.println((new StringBuffer()).append(_inner).append(".updateTime (").append(columnLabel).append(", ").append(x).append(")").toString());
 			try
 			{
-				_inner.updateTime(arg0, arg1);
+				_inner.updateTime(columnLabel, x);
 			}
 			catch(Error e)
 			{
@@ -255,12 +255,12 @@ namespace dramevel.db.jdbc.trace.log
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[]{"java.sql.SQLException"})]
 		[LineNumberTable(new byte[]{168, 34, 159, 43, 255, 34, 80, 229, 50, 97, 112, 108, 135, 98, 112, 109, 136, 98, 112, 109, 136})]
-		public virtual void updateTime(int arg0, java.sql.Time arg1)
+		public virtual void updateTime(int columnIndex, java.sql.Time x)
 		{
-			m_tracer.println((new StringBuffer()).append(_inner).append(".updateTime (").append(arg0).append(", ").append(arg1).append(")").toString());
+			m_tracer.println((new StringBuffer()).append(_inner).append(".updateTime (").append(columnIndex).append(", ").append(x).append(")").toString());
 			try
 			{
-				_inner.updateTime(arg0, arg1);
+				_inner.updateTime(columnIndex, x);
 			}
 			catch(Error e)
 			{
@@ -285,12 +285,12 @@ namespace dramevel.db.jdbc.trace.log
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[]{168, 60, 159, 27, 109, 255, 58, 80, 229, 50, 98, 112, 109, 136, 98, 112, 109, 136, 98, 112, 109, 136})]
 		[Throws(new string[]{"java.sql.SQLException"})]
-		public virtual java.io.InputStream getAsciiStream(string arg0)
+		public virtual java.io.InputStream getAsciiStream(string columnLabel)
 		{
-			m_tracer.println((new StringBuffer()).append(_inner).append(".getAsciiStream (").append(arg0).append(")").toString());
+			m_tracer.println((new StringBuffer()).append(_inner).append(".getAsciiStream (").append(columnLabel).append(")").toString());
 			try
 			{
-				java.io.InputStream result = _inner.getAsciiStream(arg0);
+				java.io.InputStream result = _inner.getAsciiStream(columnLabel);
 				// Only the stream reference is logged, never its contents; reading the stream
 				// afterwards bypasses this wrapper and is not traced.
 				m_tracer.println((new StringBuffer()).append("=> ").append(result).toString());
@@ -319,12 +319,12 @@ namespace dramevel.db.jdbc.trace.log
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[]{"java.sql.SQLException"})]
 		[LineNumberTable(new byte[]{168, 88, 159, 27, 109, 255, 58, 80, 229, 50, 98, 112, 109, 136, 98, 112, 109, 136, 98, 112, 109, 136})]
-		public virtual java.io.InputStream getAsciiStream(int arg0)
+		public virtual java.io.InputStream getAsciiStream(int columnIndex)
 		{
-			m_tracer.println((new StringBuffer()).append(_inner).append(".getAsciiStream (").append(arg0).append(")").toString());
+			m_tracer.println((new StringBuffer()).append(_inner).append(".getAsciiStream (").append(columnIndex).append(")").toString());
 			try
 			{
-				java.io.InputStream result = _inner.getAsciiStream(arg0);
+				java.io.InputStream result = _inner.getAsciiStream(columnIndex);
 				m_tracer.println((new StringBuffer()).append("=> ").append(result).toString());
 				return result;
 			}

@@ -16,17 +16,17 @@ namespace dramevel.db.jdbc.trace.log
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-		public virtual void updateNClob(int arg0, java.io.Reader arg1, long arg2)
+		public virtual void updateNClob(int columnIndex, java.io.Reader reader, long length)
 		{
 			// The entry is built from _inner and the arguments by their own text forms, so the
 			// reader and the length show as passed; nothing is read from the reader here, which
 			// leaves it unconsumed for the wrapped call.
-			m_tracer.println(new StringBuffer().append(_inner).append(".updateNClob (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(")").toString());
+			m_tracer.println(new StringBuffer().append(_inner).append(".updateNClob (").append(columnIndex).append(", ").append(reader).append(", ").append(length).append(")").toString());
 			try
 			{
 				// Arguments are handed on unchanged and in the same order, so the wrapped result
 				// set sees exactly what the caller gave.
-				_inner.updateNClob(arg0, arg1, arg2);
+				_inner.updateNClob(columnIndex, reader, length);
 				return ;
 			}
 			catch (java.lang.Error error)
@@ -59,12 +59,12 @@ namespace dramevel.db.jdbc.trace.log
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-		public virtual void updateNClob(int arg0, java.sql.NClob arg1)
+		public virtual void updateNClob(int columnIndex, java.sql.NClob x)
 		{
-			m_tracer.println(new StringBuffer().append(_inner).append(".updateNClob (").append(arg0).append(", ").append(arg1).append(")").toString());
+			m_tracer.println(new StringBuffer().append(_inner).append(".updateNClob (").append(columnIndex).append(", ").append(x).append(")").toString());
 			try
 			{
-				_inner.updateNClob(arg0, arg1);
+				_inner.updateNClob(columnIndex, x);
 				return ;
 			}
 			catch (java.lang.Error error)
@@ -92,12 +92,12 @@ namespace dramevel.db.jdbc.trace.log
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-		public virtual void updateNClob(string arg0, java.sql.NClob arg1)
+		public virtual void updateNClob(string columnLabel, java.sql.NClob x)
 		{
-			m_tracer.println(new StringBuffer().append(_inner).append(".updateNClob (").append(arg0).append(", ").append(arg1).append(")").toString());
+			m_tracer.println(new StringBuffer().append(_inner).append(".updateNClob (").append(columnLabel).append(", ").append(x).append(")").toString());
 			try
 			{
-				_inner.updateNClob(arg0, arg1);
+				_inner.updateNClob(columnLabel, x);
 				return ;
 			}
 			catch (java.lang.Error error)
@@ -125,12 +125,12 @@ namespace dramevel.db.jdbc.trace.log
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-		public virtual void updateNClob(int arg0, java.io.Reader arg1)
+		public virtual void updateNClob(int columnIndex, java.io.Reader reader)
 		{
-			m_tracer.println(new StringBuffer().append(_inner).append(".updateNClob (").append(arg0).append(", ").append(arg1).append(")").toString());
+			m_tracer.println(new StringBuffer().append(_inner).append(".updateNClob (").append(columnIndex).append(", ").append(reader).append(")").toString());
 			try
 			{
-				_inner.updateNClob(arg0, arg1);
+				_inner.updateNClob(columnIndex, reader);
 				return ;
 			}
 			catch (java.lang.Error error)
@@ -155,12 +155,12 @@ namespace dramevel.db.jdbc.trace.log
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-		public virtual void updateNClob(string arg0, java.io.Reader arg1, long arg2)
+		public virtual void updateNClob(string columnLabel, java.io.Reader reader, long length)
 		{
-			m_tracer.println(new StringBuffer().append(_inner).append(".updateNClob (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(")").toString());
+			m_tracer.println(new StringBuffer().append(_inner).append(".updateNClob (").append(columnLabel).append(", ").append(reader).append(", ").append(length).append(")").toString());
 			try
 			{
-				_inner.updateNClob(arg0, arg1, arg2);
+				_inner.updateNClob(columnLabel, reader, length);
 				return ;
 			}
 			catch (java.lang.Error error)
@@ -185,12 +185,12 @@ namespace dramevel.db.jdbc.trace.log
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-		public virtual void updateNClob(string arg0, java.io.Reader arg1)
+		public virtual void updateNClob(string columnLabel, java.io.Reader reader)
 		{
-			m_tracer.println(new StringBuffer().append(_inner).append(".updateNClob (").append(arg0).append(", ").append(arg1).append(")").toString());
+			m_tracer.println(new StringBuffer().append(_inner).append(".updateNClob (").append(columnLabel).append(", ").append(reader).append(")").toString());
 			try
 			{
-				_inner.updateNClob(arg0, arg1);
+				_inner.updateNClob(columnLabel, reader);
 				return ;
 			}
 			catch (java.lang.Error error)
@@ -219,12 +219,12 @@ namespace dramevel.db.jdbc.trace.log
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-		public virtual void updateNString(int arg0, string arg1)
+		public virtual void updateNString(int columnIndex, string x)
 		{
-			m_tracer.println(new StringBuffer().append(_inner).append(".updateNString (").append(arg0).append(", ").append(arg1).append(")").toString());
+			m_tracer.println(new StringBuffer().append(_inner).append(".updateNString (").append(columnIndex).append(", ").append(x).append(")").toString());
 			try
 			{
-				_inner.updateNString(arg0, arg1);
+				_inner.updateNString(columnIndex, x);
 				return ;
 			}
 			catch (java.lang.Error error)
@@ -249,12 +249,12 @@ namespace dramevel.db.jdbc.trace.log
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-		public virtual void updateNString(string arg0, string arg1)
+		public virtual void updateNString(string columnLabel, string x)
 		{
-			m_tracer.println(new StringBuffer().append(_inner).append(".updateNString (").append(arg0).append(", ").append(arg1).append(")").toString());
+			m_tracer.println(new StringBuffer().append(_inner).append(".updateNString (").append(columnLabel).append(", ").append(x).append(")").toString());
 			try
 			{
-				_inner.updateNString(arg0, arg1);
+				_inner.updateNString(columnLabel, x);
 				return ;
 			}
 			catch (java.lang.Error error)
@@ -283,12 +283,12 @@ namespace dramevel.db.jdbc.trace.log
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-		public virtual void updateNull(int arg0)
+		public virtual void updateNull(int columnIndex)
 		{
-			m_tracer.println(new StringBuffer().append(_inner).append(".updateNull (").append(arg0).append(")").toString());
+			m_tracer.println(new StringBuffer().append(_inner).append(".updateNull (").append(columnIndex).append(")").toString());
 			try
 			{
-				_inner.updateNull(arg0);
+				_inner.updateNull(columnIndex);
 				return ;
 			}
 			catch (java.lang.Error error)
@@ -317,12 +317,12 @@ namespace dramevel.db.jdbc.trace.log
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-		public virtual void updateNull(string arg0)
+		public virtual void updateNull(string columnLabel)
 		{
-			m_tracer.println(new StringBuffer().append(_inner).append(".updateNull (").append(arg0).append(")").toString());
+			m_tracer.println(new StringBuffer().append(_inner).append(".updateNull (").append(columnLabel).append(")").toString());
 			try
 			{
-				_inner.updateNull(arg0);
+				_inner.updateNull(columnLabel);
 				return ;
 			}
 			catch (java.lang.Error error)

@@ -33,18 +33,18 @@ namespace dramevel.db.jdbc.trace.log
 		})]
 		[Throws(new string[] { "java.sql.SQLException" })]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual global::java.io.Reader getNCharacterStream(string arg0)
+		public virtual global::java.io.Reader getNCharacterStream(string columnLabel)
 		{
 			// Write the call line before delegating, so a call that hangs or throws still leaves
 			// its name and argument in the trace. StringBuffer writes a null argument as "null",
 			// so a null column label shows up rather than failing here.
-			this.m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".getNCharacterStream (").append(arg0).append(")").toString());
+			this.m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".getNCharacterStream (").append(columnLabel).append(")").toString());
 			global::java.io.Reader nCharacterStream;
 			try
 			{
 				// The wrapper adds no checks of its own. The argument goes to the wrapped result
 				// set exactly as given, and any validation or failure comes from that object.
-				nCharacterStream = this._inner.getNCharacterStream(arg0);
+				nCharacterStream = this._inner.getNCharacterStream(columnLabel);
 				// The result is logged inside the try block, so a runtime failure while printing
 				// it is traced and rethrown like a failure of the call itself, and the stream is
 				// then never returned. A null result prints as "null".
@@ -125,15 +125,15 @@ namespace dramevel.db.jdbc.trace.log
 			136
 		})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual global::java.sql.NClob getNClob(int arg0)
+		public virtual global::java.sql.NClob getNClob(int columnIndex)
 		{
 			// This overload takes a column index. The index is logged as a plain number and passed
 			// through unchanged, with no range check here.
-			this.m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".getNClob (").append(arg0).append(")").toString());
+			this.m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".getNClob (").append(columnIndex).append(")").toString());
 			global::java.sql.NClob nclob;
 			try
 			{
-				nclob = this._inner.getNClob(arg0);
+				nclob = this._inner.getNClob(columnIndex);
 				// A null NClob from the delegate is logged as "null" and returned as null.
 				this.m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(nclob).toString());
 			}
@@ -195,15 +195,15 @@ namespace dramevel.db.jdbc.trace.log
 			109,
 			136
 		})]
-		public virtual global::java.sql.NClob getNClob(string arg0)
+		public virtual global::java.sql.NClob getNClob(string columnLabel)
 		{
 			// This is the column label overload. The label is logged exactly as given, including a
 			// null label.
-			this.m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".getNClob (").append(arg0).append(")").toString());
+			this.m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".getNClob (").append(columnLabel).append(")").toString());
 			global::java.sql.NClob nclob;
 			try
 			{
-				nclob = this._inner.getNClob(arg0);
+				nclob = this._inner.getNClob(columnLabel);
 				this.m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(nclob).toString());
 			}
 			catch (global::System.Exception ex)
@@ -263,15 +263,15 @@ namespace dramevel.db.jdbc.trace.log
 			136
 		})]
 		[Throws(new string[] { "java.sql.SQLException" })]
-		public virtual string getNString(string arg0)
+		public virtual string getNString(string columnLabel)
 		{
 			// The call line for the label overload of getNString. The result string is logged
 			// after success just as returned, and a null string logs as "null".
-			this.m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".getNString (").append(arg0).append(")").toString());
+			this.m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".getNString (").append(columnLabel).append(")").toString());
 			string text;
 			try
 			{
-				text = this._inner.getNString(arg0);
+				text = this._inner.getNString(columnLabel);
 				// The whole string value goes into the trace, so long text columns produce long
 				// trace lines.
 				this.m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(text).toString());
@@ -333,15 +333,15 @@ namespace dramevel.db.jdbc.trace.log
 		})]
 		[Throws(new string[] { "java.sql.SQLException" })]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual string getNString(int arg0)
+		public virtual string getNString(int columnIndex)
 		{
 			// This is the column index overload of getNString, with the same logging as the label
 			// overload.
-			this.m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".getNString (").append(arg0).append(")").toString());
+			this.m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".getNString (").append(columnIndex).append(")").toString());
 			string text;
 			try
 			{
-				text = this._inner.getNString(arg0);
+				text = this._inner.getNString(columnIndex);
 				this.m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(text).toString());
 			}
 			catch (global::System.Exception ex)
@@ -400,15 +400,15 @@ namespace dramevel.db.jdbc.trace.log
 		})]
 		[Throws(new string[] { "java.sql.SQLException" })]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual global::java.sql.RowId getRowId(string arg0)
+		public virtual global::java.sql.RowId getRowId(string columnLabel)
 		{
 			// The call line for the label overload of getRowId. The returned RowId is logged
 			// through its string form.
-			this.m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".getRowId (").append(arg0).append(")").toString());
+			this.m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".getRowId (").append(columnLabel).append(")").toString());
 			global::java.sql.RowId rowId;
 			try
 			{
-				rowId = this._inner.getRowId(arg0);
+				rowId = this._inner.getRowId(columnLabel);
 				this.m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(rowId).toString());
 			}
 			catch (global::System.Exception ex)
@@ -467,14 +467,14 @@ namespace dramevel.db.jdbc.trace.log
 		})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[] { "java.sql.SQLException" })]
-		public virtual global::java.sql.RowId getRowId(int arg0)
+		public virtual global::java.sql.RowId getRowId(int columnIndex)
 		{
 			// This is the column index overload of getRowId.
-			this.m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".getRowId (").append(arg0).append(")").toString());
+			this.m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".getRowId (").append(columnIndex).append(")").toString());
 			global::java.sql.RowId rowId;
 			try
 			{
-				rowId = this._inner.getRowId(arg0);
+				rowId = this._inner.getRowId(columnIndex);
 				this.m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(rowId).toString());
 			}
 			catch (global::System.Exception ex)
@@ -533,15 +533,15 @@ namespace dramevel.db.jdbc.trace.log
 		})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[] { "java.sql.SQLException" })]
-		public virtual global::java.sql.SQLXML getSQLXML(string arg0)
+		public virtual global::java.sql.SQLXML getSQLXML(string columnLabel)
 		{
 			// The call line for the label overload of getSQLXML. The SQLXML object itself is
 			// logged, not its XML content, so logging does not read the value.
-			this.m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".getSQLXML (").append(arg0).append(")").toString());
+			this.m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".getSQLXML (").append(columnLabel).append(")").toString());
 			global::java.sql.SQLXML sqlxml;
 			try
 			{
-				sqlxml = this._inner.getSQLXML(arg0);
+				sqlxml = this._inner.getSQLXML(columnLabel);
 				// Only the object's string form is appended here. The caller still gets the object
 				// to read.
 				this.m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(sqlxml).toString());
@@ -602,15 +602,15 @@ namespace dramevel.db.jdbc.trace.log
 		})]
 		[Throws(new string[] { "java.sql.SQLException" })]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual global::java.sql.SQLXML getSQLXML(int arg0)
+		public virtual global::java.sql.SQLXML getSQLXML(int columnIndex)
 		{
 			// This is the column index overload of getSQLXML. Its logging and return are the same
 			// as the label overload.
-			this.m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".getSQLXML (").append(arg0).append(")").toString());
+			this.m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".getSQLXML (").append(columnIndex).append(")").toString());
 			global::java.sql.SQLXML sqlxml;
 			try
 			{
-				sqlxml = this._inner.getSQLXML(arg0);
+				sqlxml = this._inner.getSQLXML(columnIndex);
 				this.m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(sqlxml).toString());
 			}
 			catch (global::System.Exception ex)
@@ -669,15 +669,15 @@ namespace dramevel.db.jdbc.trace.log
 			136
 		})]
 		[Throws(new string[] { "java.sql.SQLException" })]
-		public virtual global::java.sql.Time getTime(int arg0)
+		public virtual global::java.sql.Time getTime(int columnIndex)
 		{
 			// This is the getTime overload for a column index. The Time value is logged through
 			// its string form once the call succeeds.
-			this.m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".getTime (").append(arg0).append(")").toString());
+			this.m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".getTime (").append(columnIndex).append(")").toString());
 			global::java.sql.Time time;
 			try
 			{
-				time = this._inner.getTime(arg0);
+				time = this._inner.getTime(columnIndex);
 				// A null Time, returned for an SQL NULL column, is logged as "null".
 				this.m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(time).toString());
 			}

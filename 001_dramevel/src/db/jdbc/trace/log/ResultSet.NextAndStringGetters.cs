@@ -10,12 +10,12 @@ namespace dramevel.db.jdbc.trace.log
 		/// is written even if the inner call then fails. For example, getArray("TAGS") logs
 		/// "&lt;inner&gt;.getArray (TAGS)".
 		/// </summary>
-		public virtual global::java.sql.Array getArray(global::System.String arg0)
+		public virtual global::java.sql.Array getArray(global::System.String columnLabel)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((global::java.lang.Object) _inner).append(".getArray (").append(arg0).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append((global::java.lang.Object) _inner).append(".getArray (").append(columnLabel).append(")").toString());
 			try
 			{
-				global::java.sql.Array result = _inner.getArray(arg0);
+				global::java.sql.Array result = _inner.getArray(columnLabel);
 				// The result is logged before it is returned. A null Array therefore appears as
 				// "=> null", because StringBuffer.append(Object) writes "null" for a null
 				// reference.
@@ -49,12 +49,12 @@ namespace dramevel.db.jdbc.trace.log
 		/// This is the column-index overload. The int argument is appended as its decimal text, so
 		/// getArray(3) logs "&lt;inner&gt;.getArray (3)".
 		/// </summary>
-		public virtual global::java.sql.Array getArray(int arg0)
+		public virtual global::java.sql.Array getArray(int columnIndex)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((global::java.lang.Object) _inner).append(".getArray (").append(arg0).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append((global::java.lang.Object) _inner).append(".getArray (").append(columnIndex).append(")").toString());
 			try
 			{
-				global::java.sql.Array result = _inner.getArray(arg0);
+				global::java.sql.Array result = _inner.getArray(columnIndex);
 				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append((global::java.lang.Object) result).toString());
 				return result;
 			}
@@ -111,12 +111,12 @@ namespace dramevel.db.jdbc.trace.log
 			}
 		}
 		
-		public virtual global::java.net.URL getURL(global::System.String arg0)
+		public virtual global::java.net.URL getURL(global::System.String columnLabel)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((global::java.lang.Object) _inner).append(".getURL (").append(arg0).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append((global::java.lang.Object) _inner).append(".getURL (").append(columnLabel).append(")").toString());
 			try
 			{
-				global::java.net.URL result = _inner.getURL(arg0);
+				global::java.net.URL result = _inner.getURL(columnLabel);
 				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 				return result;
 			}
@@ -140,12 +140,12 @@ namespace dramevel.db.jdbc.trace.log
 			}
 		}
 		
-		public virtual global::java.net.URL getURL(int arg0)
+		public virtual global::java.net.URL getURL(int columnIndex)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((global::java.lang.Object) _inner).append(".getURL (").append(arg0).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append((global::java.lang.Object) _inner).append(".getURL (").append(columnIndex).append(")").toString());
 			try
 			{
-				global::java.net.URL result = _inner.getURL(arg0);
+				global::java.net.URL result = _inner.getURL(columnIndex);
 				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 				return result;
 			}
@@ -266,12 +266,12 @@ namespace dramevel.db.jdbc.trace.log
 			}
 		}
 		
-		public virtual global::System.String getString(int arg0)
+		public virtual global::System.String getString(int columnIndex)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((global::java.lang.Object) _inner).append(".getString (").append(arg0).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append((global::java.lang.Object) _inner).append(".getString (").append(columnIndex).append(")").toString());
 			try
 			{
-				global::System.String result = _inner.getString(arg0);
+				global::System.String result = _inner.getString(columnIndex);
 				// append is called with a String value here, so a null column value is traced as
 				// "=> null". An empty string is traced as "=> " followed by nothing.
 				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
@@ -300,12 +300,12 @@ namespace dramevel.db.jdbc.trace.log
 		/// <summary>
 		/// This is the column-label overload. The label is written verbatim inside the parentheses.
 		/// </summary>
-		public virtual global::System.String getString(global::System.String arg0)
+		public virtual global::System.String getString(global::System.String columnLabel)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append((global::java.lang.Object) _inner).append(".getString (").append(arg0).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append((global::java.lang.Object) _inner).append(".getString (").append(columnLabel).append(")").toString());
 			try
 			{
-				global::System.String result = _inner.getString(arg0);
+				global::System.String result = _inner.getString(columnLabel);
 				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 				return result;
 			}

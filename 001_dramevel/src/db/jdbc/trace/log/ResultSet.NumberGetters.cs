@@ -8,17 +8,17 @@ public partial class ResultSet : global::java.lang.Object, java.sql.ResultSet, j
     /// </summary>
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     [global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-    public virtual int getInt(string arg0)
+    public virtual int getInt(string columnLabel)
     {
         // The call is logged before the inner result set is touched. If the inner call fails, the
         // trace still shows which column was asked for, followed by the failure.
-        m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getInt (").append(arg0).append(")").toString());
+        m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getInt (").append(columnLabel).append(")").toString());
         int result;
         try
         {
             // The column is passed by name here. Resolving the name, and raising an error when no
             // column matches, are left entirely to the inner result set.
-            result = this._inner.getInt(arg0);
+            result = this._inner.getInt(columnLabel);
             // The "=> " line is printed only once the inner call has returned. If the result line
             // is missing after a call line, that call threw.
             m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
@@ -62,17 +62,17 @@ public partial class ResultSet : global::java.lang.Object, java.sql.ResultSet, j
     /// </summary>
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     [global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-    public virtual int getInt(int arg0)
+    public virtual int getInt(int columnIndex)
     {
         // Logging the inner object first ties each trace line to the particular result set
         // instance being wrapped.
-        m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getInt (").append(arg0).append(")").toString());
+        m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getInt (").append(columnIndex).append(")").toString());
         int result;
         try
         {
             // The index goes to the inner result set unchecked, so out-of-range indexes fail there
             // and are then traced by the catch block below.
-            result = this._inner.getInt(arg0);
+            result = this._inner.getInt(columnIndex);
             m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
         }
         catch (global::System.Exception ex)
@@ -98,13 +98,13 @@ public partial class ResultSet : global::java.lang.Object, java.sql.ResultSet, j
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     [global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-    public virtual long getLong(int arg0)
+    public virtual long getLong(int columnIndex)
     {
-        m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getLong (").append(arg0).append(")").toString());
+        m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getLong (").append(columnIndex).append(")").toString());
         long result;
         try
         {
-            result = this._inner.getLong(arg0);
+            result = this._inner.getLong(columnIndex);
             // A long is appended at its full width, so large values such as 9000000000 appear in
             // the trace unchanged.
             m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
@@ -132,13 +132,13 @@ public partial class ResultSet : global::java.lang.Object, java.sql.ResultSet, j
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     [global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-    public virtual long getLong(string arg0)
+    public virtual long getLong(string columnLabel)
     {
-        m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getLong (").append(arg0).append(")").toString());
+        m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getLong (").append(columnLabel).append(")").toString());
         long result;
         try
         {
-            result = this._inner.getLong(arg0);
+            result = this._inner.getLong(columnLabel);
             m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
         }
         catch (global::System.Exception ex)
@@ -164,13 +164,13 @@ public partial class ResultSet : global::java.lang.Object, java.sql.ResultSet, j
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     [global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-    public virtual float getFloat(int arg0)
+    public virtual float getFloat(int columnIndex)
     {
-        m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getFloat (").append(arg0).append(")").toString());
+        m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getFloat (").append(columnIndex).append(")").toString());
         float result;
         try
         {
-            result = this._inner.getFloat(arg0);
+            result = this._inner.getFloat(columnIndex);
             // The float goes through StringBuffer.append, so it is logged in Java's float text
             // form. For example, 1.5f appears as "1.5" in the trace.
             m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
@@ -198,13 +198,13 @@ public partial class ResultSet : global::java.lang.Object, java.sql.ResultSet, j
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     [global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-    public virtual float getFloat(string arg0)
+    public virtual float getFloat(string columnLabel)
     {
-        m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getFloat (").append(arg0).append(")").toString());
+        m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getFloat (").append(columnLabel).append(")").toString());
         float result;
         try
         {
-            result = this._inner.getFloat(arg0);
+            result = this._inner.getFloat(columnLabel);
             m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
         }
         catch (global::System.Exception ex)
@@ -234,13 +234,13 @@ public partial class ResultSet : global::java.lang.Object, java.sql.ResultSet, j
     /// </summary>
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     [global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-    public virtual double getDouble(int arg0)
+    public virtual double getDouble(int columnIndex)
     {
-        m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getDouble (").append(arg0).append(")").toString());
+        m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getDouble (").append(columnIndex).append(")").toString());
         double result;
         try
         {
-            result = this._inner.getDouble(arg0);
+            result = this._inner.getDouble(columnIndex);
             m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
         }
         catch (global::System.Exception ex)
@@ -266,13 +266,13 @@ public partial class ResultSet : global::java.lang.Object, java.sql.ResultSet, j
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     [global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-    public virtual double getDouble(string arg0)
+    public virtual double getDouble(string columnLabel)
     {
-        m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getDouble (").append(arg0).append(")").toString());
+        m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getDouble (").append(columnLabel).append(")").toString());
         double result;
         try
         {
-            result = this._inner.getDouble(arg0);
+            result = this._inner.getDouble(columnLabel);
             m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
         }
         catch (global::System.Exception ex)
@@ -302,15 +302,15 @@ public partial class ResultSet : global::java.lang.Object, java.sql.ResultSet, j
     /// </summary>
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     [global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-    public virtual byte[] getBytes(string arg0)
+    public virtual byte[] getBytes(string columnLabel)
     {
-        m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getBytes (").append(arg0).append(")").toString());
+        m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getBytes (").append(columnLabel).append(")").toString());
         byte[] result;
         try
         {
             // The returned array is handed back to the caller exactly as the inner result set
             // returned it. The trace formatting only reads it.
-            result = this._inner.getBytes(arg0);
+            result = this._inner.getBytes(columnLabel);
             // For byte arrays the value is not printed in full. It is formatted with a limit of
             // 20, which keeps each trace line short even when the column holds a large binary
             // value.
@@ -339,13 +339,13 @@ public partial class ResultSet : global::java.lang.Object, java.sql.ResultSet, j
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     [global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-    public virtual byte[] getBytes(int arg0)
+    public virtual byte[] getBytes(int columnIndex)
     {
-        m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getBytes (").append(arg0).append(")").toString());
+        m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getBytes (").append(columnIndex).append(")").toString());
         byte[] result;
         try
         {
-            result = this._inner.getBytes(arg0);
+            result = this._inner.getBytes(columnIndex);
             // Uses the same formatting and the same limit of 20 as the by-name overload, so byte
             // results look alike in the trace whichever way the column is chosen.
             m_tracer.println(new java.lang.StringBuffer().append("=> ").append(dramevel.db.util.Tracer.Hex2StringForTrace(result, 20)).toString());

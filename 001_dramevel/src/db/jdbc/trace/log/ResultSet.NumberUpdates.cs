@@ -11,16 +11,16 @@ namespace dramevel.db.jdbc.trace.log
 		/// to _inner, and on failure traces the exception and rethrows it. Nothing is retried or
 		/// swallowed, and the column index or label is passed through without any check here.
 		/// </summary>
-		public virtual void  updateFloat(int arg0, float arg1)
+		public virtual void  updateFloat(int columnIndex, float x)
 		{
 			// The call is logged before it is forwarded, so a call that hangs or fails still
 			// leaves its arguments in the trace. The line reads as the inner result set's string
 			// form, then ".updateFloat (", then the arguments in order, for example
 			// "rs.updateFloat (3, 1.5)".
-			m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".updateFloat (").append(arg0).append(", ").append(arg1).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".updateFloat (").append(columnIndex).append(", ").append(x).append(")").toString());
 			try
 			{
-				_inner.updateFloat(arg0, arg1);
+				_inner.updateFloat(columnIndex, x);
 			}
 			catch (System.Exception ex)
 			{
@@ -68,12 +68,12 @@ namespace dramevel.db.jdbc.trace.log
 		/// This overload takes a column label instead of an index. A null label is appended to the
 		/// trace before the inner call sees it.
 		/// </summary>
-		public virtual void  updateFloat(System.String arg0, float arg1)
+		public virtual void  updateFloat(System.String columnLabel, float x)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".updateFloat (").append(arg0).append(", ").append(arg1).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".updateFloat (").append(columnLabel).append(", ").append(x).append(")").toString());
 			try
 			{
-				_inner.updateFloat(arg0, arg1);
+				_inner.updateFloat(columnLabel, x);
 			}
 			catch (System.Exception ex)
 			{
@@ -105,12 +105,12 @@ namespace dramevel.db.jdbc.trace.log
 		/// <summary>
 		/// Same pattern as updateFloat, with an int value.
 		/// </summary>
-		public virtual void  updateInt(int arg0, int arg1)
+		public virtual void  updateInt(int columnIndex, int x)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".updateInt (").append(arg0).append(", ").append(arg1).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".updateInt (").append(columnIndex).append(", ").append(x).append(")").toString());
 			try
 			{
-				_inner.updateInt(arg0, arg1);
+				_inner.updateInt(columnIndex, x);
 			}
 			catch (System.Exception ex)
 			{
@@ -139,12 +139,12 @@ namespace dramevel.db.jdbc.trace.log
 			}
 		}
 		
-		public virtual void  updateInt(System.String arg0, int arg1)
+		public virtual void  updateInt(System.String columnLabel, int x)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".updateInt (").append(arg0).append(", ").append(arg1).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".updateInt (").append(columnLabel).append(", ").append(x).append(")").toString());
 			try
 			{
-				_inner.updateInt(arg0, arg1);
+				_inner.updateInt(columnLabel, x);
 			}
 			catch (System.Exception ex)
 			{
@@ -176,12 +176,12 @@ namespace dramevel.db.jdbc.trace.log
 		/// <summary>
 		/// Same pattern as updateFloat, with a long value that is logged in full.
 		/// </summary>
-		public virtual void  updateLong(int arg0, long arg1)
+		public virtual void  updateLong(int columnIndex, long x)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".updateLong (").append(arg0).append(", ").append(arg1).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".updateLong (").append(columnIndex).append(", ").append(x).append(")").toString());
 			try
 			{
-				_inner.updateLong(arg0, arg1);
+				_inner.updateLong(columnIndex, x);
 			}
 			catch (System.Exception ex)
 			{
@@ -210,12 +210,12 @@ namespace dramevel.db.jdbc.trace.log
 			}
 		}
 		
-		public virtual void  updateLong(System.String arg0, long arg1)
+		public virtual void  updateLong(System.String columnLabel, long x)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".updateLong (").append(arg0).append(", ").append(arg1).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".updateLong (").append(columnLabel).append(", ").append(x).append(")").toString());
 			try
 			{
-				_inner.updateLong(arg0, arg1);
+				_inner.updateLong(columnLabel, x);
 			}
 			catch (System.Exception ex)
 			{
@@ -248,12 +248,12 @@ namespace dramevel.db.jdbc.trace.log
 		/// The reader is logged through its string form only, so nothing is read from the stream
 		/// while tracing and the inner result set still receives it unread.
 		/// </summary>
-		public virtual void  updateNCharacterStream(System.String arg0, global::java.io.Reader arg1)
+		public virtual void  updateNCharacterStream(System.String columnLabel, global::java.io.Reader reader)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".updateNCharacterStream (").append(arg0).append(", ").append(arg1).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".updateNCharacterStream (").append(columnLabel).append(", ").append(reader).append(")").toString());
 			try
 			{
-				_inner.updateNCharacterStream(arg0, arg1);
+				_inner.updateNCharacterStream(columnLabel, reader);
 			}
 			catch (System.Exception ex)
 			{
@@ -286,12 +286,12 @@ namespace dramevel.db.jdbc.trace.log
 		/// The length argument is logged and forwarded as given. Any check on negative or oversized
 		/// lengths is left to the inner result set.
 		/// </summary>
-		public virtual void  updateNCharacterStream(System.String arg0, global::java.io.Reader arg1, long arg2)
+		public virtual void  updateNCharacterStream(System.String columnLabel, global::java.io.Reader reader, long length)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".updateNCharacterStream (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".updateNCharacterStream (").append(columnLabel).append(", ").append(reader).append(", ").append(length).append(")").toString());
 			try
 			{
-				_inner.updateNCharacterStream(arg0, arg1, arg2);
+				_inner.updateNCharacterStream(columnLabel, reader, length);
 			}
 			catch (System.Exception ex)
 			{
@@ -323,12 +323,12 @@ namespace dramevel.db.jdbc.trace.log
 		/// <summary>
 		/// Same as the label form above, but the column is chosen by index.
 		/// </summary>
-		public virtual void  updateNCharacterStream(int arg0, global::java.io.Reader arg1, long arg2)
+		public virtual void  updateNCharacterStream(int columnIndex, global::java.io.Reader reader, long length)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".updateNCharacterStream (").append(arg0).append(", ").append(arg1).append(", ").append(arg2).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".updateNCharacterStream (").append(columnIndex).append(", ").append(reader).append(", ").append(length).append(")").toString());
 			try
 			{
-				_inner.updateNCharacterStream(arg0, arg1, arg2);
+				_inner.updateNCharacterStream(columnIndex, reader, length);
 			}
 			catch (System.Exception ex)
 			{
@@ -357,12 +357,12 @@ namespace dramevel.db.jdbc.trace.log
 			}
 		}
 		
-		public virtual void  updateNCharacterStream(int arg0, global::java.io.Reader arg1)
+		public virtual void  updateNCharacterStream(int columnIndex, global::java.io.Reader reader)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".updateNCharacterStream (").append(arg0).append(", ").append(arg1).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".updateNCharacterStream (").append(columnIndex).append(", ").append(reader).append(")").toString());
 			try
 			{
-				_inner.updateNCharacterStream(arg0, arg1);
+				_inner.updateNCharacterStream(columnIndex, reader);
 			}
 			catch (System.Exception ex)
 			{

@@ -13,20 +13,20 @@ namespace dramevel.db.jdbc.trace.log
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {171, 140, 159, 43, 255, 34, 80, 229, 50, 97, 112, 108, 135, 98, 112, 109, 136, 98, 112, 109, 136})]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {@"java.sql.SQLException"})]
-		public virtual void  updateAsciiStream(int arg0, global::java.io.InputStream arg1)
+		public virtual void  updateAsciiStream(int columnIndex, global::java.io.InputStream x)
 		{
 			// The call is traced before it is forwarded, so a call that hangs or fails still
 			// leaves its line in the log. StringBuffer.append on an object uses its string form,
 			// so the stream is never read here and its position is left for the inner call. A null
 			// argument prints as "null" rather than failing.
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(@".updateAsciiStream (").append(arg0).append(@", ").append(arg1).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(@".updateAsciiStream (").append(columnIndex).append(@", ").append(x).append(")").toString());
 			// Nothing is written on success. A call line with no following " <-!" line means the
 			// inner call returned normally.
 			try
 			{
 				// Arguments pass through untouched. Range checks on the column index or length,
 				// and any error for a null stream, are left to the wrapped result set.
-				_inner.updateAsciiStream(arg0, arg1);
+				_inner.updateAsciiStream(columnIndex, x);
 			}
 			catch (global::java.lang.Error d)
 			{
@@ -61,14 +61,14 @@ namespace dramevel.db.jdbc.trace.log
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {171, 167, 159, 59, 255, 35, 80, 229, 50, 97, 112, 108, 135, 98, 112, 109, 136, 98, 112, 109, 136})]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {@"java.sql.SQLException"})]
-		public virtual void  updateAsciiStream(string arg0, global::java.io.InputStream arg1, int arg2)
+		public virtual void  updateAsciiStream(string columnLabel, global::java.io.InputStream x, int length)
 		{
 			// This overload takes the column by label and the length as int. Labels are appended
 			// as given, so an empty label shows as nothing between the parentheses.
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(@".updateAsciiStream (").append(arg0).append(@", ").append(arg1).append(@", ").append(arg2).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(@".updateAsciiStream (").append(columnLabel).append(@", ").append(x).append(@", ").append(length).append(")").toString());
 			try
 			{
-				_inner.updateAsciiStream(arg0, arg1, arg2);
+				_inner.updateAsciiStream(columnLabel, x, length);
 			}
 			catch (global::java.lang.Error d)
 			{
@@ -93,14 +93,14 @@ namespace dramevel.db.jdbc.trace.log
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {171, 193, 159, 43, 255, 34, 80, 229, 50, 97, 112, 108, 135, 98, 112, 109, 136, 98, 112, 109, 136})]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {@"java.sql.SQLException"})]
-		public virtual void  updateAsciiStream(string arg0, global::java.io.InputStream arg1)
+		public virtual void  updateAsciiStream(string columnLabel, global::java.io.InputStream x)
 		{
 			// This is the label-based overload with no length. The inner result set decides how
 			// much of the stream to consume.
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(@".updateAsciiStream (").append(arg0).append(@", ").append(arg1).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(@".updateAsciiStream (").append(columnLabel).append(@", ").append(x).append(")").toString());
 			try
 			{
-				_inner.updateAsciiStream(arg0, arg1);
+				_inner.updateAsciiStream(columnLabel, x);
 			}
 			catch (global::java.lang.Error d)
 			{
@@ -125,14 +125,14 @@ namespace dramevel.db.jdbc.trace.log
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {171, 220, 159, 59, 255, 35, 80, 229, 50, 97, 112, 108, 135, 98, 112, 109, 136, 98, 112, 109, 136})]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {@"java.sql.SQLException"})]
-		public virtual void  updateAsciiStream(int arg0, global::java.io.InputStream arg1, long arg2)
+		public virtual void  updateAsciiStream(int columnIndex, global::java.io.InputStream x, long length)
 		{
 			// This overload takes the length as long, and it is logged in full. For example, a
 			// length of 5000000000 prints as 5000000000 without truncation.
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(@".updateAsciiStream (").append(arg0).append(@", ").append(arg1).append(@", ").append(arg2).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(@".updateAsciiStream (").append(columnIndex).append(@", ").append(x).append(@", ").append(length).append(")").toString());
 			try
 			{
-				_inner.updateAsciiStream(arg0, arg1, arg2);
+				_inner.updateAsciiStream(columnIndex, x, length);
 			}
 			catch (global::java.lang.Error d)
 			{
@@ -157,14 +157,14 @@ namespace dramevel.db.jdbc.trace.log
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {171, 246, 159, 43, 255, 34, 80, 229, 50, 97, 112, 108, 135, 98, 112, 109, 136, 98, 112, 109, 136})]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {@"java.sql.SQLException"})]
-		public virtual void  updateBigDecimal(string arg0, global::java.math.BigDecimal arg1)
+		public virtual void  updateBigDecimal(string columnLabel, global::java.math.BigDecimal x)
 		{
 			// The decimal prints through its own string form, so both scale and value appear in
 			// the log. For example, 12.50 prints with its trailing zero.
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(@".updateBigDecimal (").append(arg0).append(@", ").append(arg1).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(@".updateBigDecimal (").append(columnLabel).append(@", ").append(x).append(")").toString());
 			try
 			{
-				_inner.updateBigDecimal(arg0, arg1);
+				_inner.updateBigDecimal(columnLabel, x);
 			}
 			catch (global::java.lang.Error d)
 			{
@@ -189,14 +189,14 @@ namespace dramevel.db.jdbc.trace.log
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {172, 16, 159, 43, 255, 34, 80, 229, 50, 97, 112, 108, 135, 98, 112, 109, 136, 98, 112, 109, 136})]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {@"java.sql.SQLException"})]
-		public virtual void  updateBigDecimal(int arg0, global::java.math.BigDecimal arg1)
+		public virtual void  updateBigDecimal(int columnIndex, global::java.math.BigDecimal x)
 		{
 			// This overload takes the column by index and otherwise traces like the label overload
 			// above.
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(@".updateBigDecimal (").append(arg0).append(@", ").append(arg1).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(@".updateBigDecimal (").append(columnIndex).append(@", ").append(x).append(")").toString());
 			try
 			{
-				_inner.updateBigDecimal(arg0, arg1);
+				_inner.updateBigDecimal(columnIndex, x);
 			}
 			catch (global::java.lang.Error d)
 			{
@@ -221,14 +221,14 @@ namespace dramevel.db.jdbc.trace.log
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {172, 43, 159, 59, 255, 35, 80, 229, 50, 97, 112, 108, 135, 98, 112, 109, 136, 98, 112, 109, 136})]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {@"java.sql.SQLException"})]
-		public virtual void  updateBinaryStream(int arg0, global::java.io.InputStream arg1, long arg2)
+		public virtual void  updateBinaryStream(int columnIndex, global::java.io.InputStream x, long length)
 		{
 			// Binary streams follow the same rule as ASCII streams. The stream object is logged by
 			// its string form and is never read here.
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(@".updateBinaryStream (").append(arg0).append(@", ").append(arg1).append(@", ").append(arg2).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(@".updateBinaryStream (").append(columnIndex).append(@", ").append(x).append(@", ").append(length).append(")").toString());
 			try
 			{
-				_inner.updateBinaryStream(arg0, arg1, arg2);
+				_inner.updateBinaryStream(columnIndex, x, length);
 			}
 			catch (global::java.lang.Error d)
 			{
@@ -253,13 +253,13 @@ namespace dramevel.db.jdbc.trace.log
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {172, 69, 159, 43, 255, 34, 80, 229, 50, 97, 112, 108, 135, 98, 112, 109, 136, 98, 112, 109, 136})]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {@"java.sql.SQLException"})]
-		public virtual void  updateBinaryStream(string arg0, global::java.io.InputStream arg1)
+		public virtual void  updateBinaryStream(string columnLabel, global::java.io.InputStream x)
 		{
 			// With no length given, the trace line has only two arguments.
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(@".updateBinaryStream (").append(arg0).append(@", ").append(arg1).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(@".updateBinaryStream (").append(columnLabel).append(@", ").append(x).append(")").toString());
 			try
 			{
-				_inner.updateBinaryStream(arg0, arg1);
+				_inner.updateBinaryStream(columnLabel, x);
 			}
 			catch (global::java.lang.Error d)
 			{
@@ -284,14 +284,14 @@ namespace dramevel.db.jdbc.trace.log
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {172, 96, 159, 59, 255, 35, 80, 229, 50, 97, 112, 108, 135, 98, 112, 109, 136, 98, 112, 109, 136})]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {@"java.sql.SQLException"})]
-		public virtual void  updateBinaryStream(int arg0, global::java.io.InputStream arg1, int arg2)
+		public virtual void  updateBinaryStream(int columnIndex, global::java.io.InputStream x, int length)
 		{
 			// This overload takes an int length. Widening to long, or narrowing from it, is left
 			// to the inner call.
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(@".updateBinaryStream (").append(arg0).append(@", ").append(arg1).append(@", ").append(arg2).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(@".updateBinaryStream (").append(columnIndex).append(@", ").append(x).append(@", ").append(length).append(")").toString());
 			try
 			{
-				_inner.updateBinaryStream(arg0, arg1, arg2);
+				_inner.updateBinaryStream(columnIndex, x, length);
 			}
 			catch (global::java.lang.Error d)
 			{
@@ -316,14 +316,14 @@ namespace dramevel.db.jdbc.trace.log
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {172, 123, 159, 59, 255, 35, 80, 229, 50, 97, 112, 108, 135, 98, 112, 109, 136, 98, 112, 109, 136})]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {@"java.sql.SQLException"})]
-		public virtual void  updateBinaryStream(string arg0, global::java.io.InputStream arg1, long arg2)
+		public virtual void  updateBinaryStream(string columnLabel, global::java.io.InputStream x, long length)
 		{
 			// This overload takes a label and a long length. It is the last of the binary stream
 			// overloads and keeps the same trace order of label, stream, then length.
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(@".updateBinaryStream (").append(arg0).append(@", ").append(arg1).append(@", ").append(arg2).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(@".updateBinaryStream (").append(columnLabel).append(@", ").append(x).append(@", ").append(length).append(")").toString());
 			try
 			{
-				_inner.updateBinaryStream(arg0, arg1, arg2);
+				_inner.updateBinaryStream(columnLabel, x, length);
 			}
 			catch (global::java.lang.Error d)
 			{

@@ -15,17 +15,17 @@ namespace dramevel.db.jdbc.trace.log
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void updateSQLXML(int arg0, SQLXML arg1)
+		public virtual void updateSQLXML(int columnIndex, SQLXML xmlObject)
 		{
-			m_tracer.println(new StringBuffer().append(_inner).append(".updateSQLXML (").append(arg0).append(", ").append(arg1).append(")")
+			m_tracer.println(new StringBuffer().append(_inner).append(".updateSQLXML (").append(columnIndex).append(", ").append(xmlObject).append(")")
 				.toString());
 			try
 			{
-				_inner.updateSQLXML(arg0, arg1);
+				_inner.updateSQLXML(columnIndex, xmlObject);
 			}
-			catch (System.Exception x)
+			catch (System.Exception caught)
 			{
-				Throwable ex = ByteCodeHelper.MapException<Throwable>(x, ByteCodeHelper.MapFlags.None);
+				Throwable ex = ByteCodeHelper.MapException<Throwable>(caught, ByteCodeHelper.MapFlags.None);
 				// Only Error, RuntimeException and SQLException are traced; any other mapped
 				// exception is rethrown untouched, so it never reaches the trace.
 				if (!(ex is Error) && !(ex is RuntimeException) && !(ex is SQLException))
@@ -44,21 +44,21 @@ namespace dramevel.db.jdbc.trace.log
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void updateShort(string arg0, short arg1)
+		public virtual void updateShort(string columnLabel, short x)
 		{
 			// Widening to int makes the short go through the int append overload; a value of -5 is
 			// traced as "-5".
-			int num = arg1;
-			m_tracer.println(new StringBuffer().append(_inner).append(".updateShort (").append(arg0).append(", ").append(num)
+			int num = x;
+			m_tracer.println(new StringBuffer().append(_inner).append(".updateShort (").append(columnLabel).append(", ").append(num)
 				.append(")")
 				.toString());
 			try
 			{
-				_inner.updateShort(arg0, arg1);
+				_inner.updateShort(columnLabel, x);
 			}
-			catch (System.Exception x)
+			catch (System.Exception caught)
 			{
-				Throwable ex = ByteCodeHelper.MapException<Throwable>(x, ByteCodeHelper.MapFlags.None);
+				Throwable ex = ByteCodeHelper.MapException<Throwable>(caught, ByteCodeHelper.MapFlags.None);
 				if (!(ex is Error) && !(ex is RuntimeException) && !(ex is SQLException))
 				{
 					throw;
@@ -71,19 +71,19 @@ namespace dramevel.db.jdbc.trace.log
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void updateShort(int arg0, short arg1)
+		public virtual void updateShort(int columnIndex, short x)
 		{
-			int num = arg1;
-			m_tracer.println(new StringBuffer().append(_inner).append(".updateShort (").append(arg0).append(", ").append(num)
+			int num = x;
+			m_tracer.println(new StringBuffer().append(_inner).append(".updateShort (").append(columnIndex).append(", ").append(num)
 				.append(")")
 				.toString());
 			try
 			{
-				_inner.updateShort(arg0, arg1);
+				_inner.updateShort(columnIndex, x);
 			}
-			catch (System.Exception x)
+			catch (System.Exception caught)
 			{
-				Throwable ex = ByteCodeHelper.MapException<Throwable>(x, ByteCodeHelper.MapFlags.None);
+				Throwable ex = ByteCodeHelper.MapException<Throwable>(caught, ByteCodeHelper.MapFlags.None);
 				if (!(ex is Error) && !(ex is RuntimeException) && !(ex is SQLException))
 				{
 					throw;
@@ -96,18 +96,18 @@ namespace dramevel.db.jdbc.trace.log
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void updateString(string arg0, string arg1)
+		public virtual void updateString(string columnLabel, string x)
 		{
-			m_tracer.println(new StringBuffer().append(_inner).append(".updateString (").append(arg0).append(", ").append(arg1)
+			m_tracer.println(new StringBuffer().append(_inner).append(".updateString (").append(columnLabel).append(", ").append(x)
 				.append(")")
 				.toString());
 			try
 			{
-				_inner.updateString(arg0, arg1);
+				_inner.updateString(columnLabel, x);
 			}
-			catch (System.Exception x)
+			catch (System.Exception caught)
 			{
-				Throwable ex = ByteCodeHelper.MapException<Throwable>(x, ByteCodeHelper.MapFlags.None);
+				Throwable ex = ByteCodeHelper.MapException<Throwable>(caught, ByteCodeHelper.MapFlags.None);
 				if (!(ex is Error) && !(ex is RuntimeException) && !(ex is SQLException))
 				{
 					throw;
@@ -120,18 +120,18 @@ namespace dramevel.db.jdbc.trace.log
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void updateString(int arg0, string arg1)
+		public virtual void updateString(int columnIndex, string x)
 		{
-			m_tracer.println(new StringBuffer().append(_inner).append(".updateString (").append(arg0).append(", ").append(arg1)
+			m_tracer.println(new StringBuffer().append(_inner).append(".updateString (").append(columnIndex).append(", ").append(x)
 				.append(")")
 				.toString());
 			try
 			{
-				_inner.updateString(arg0, arg1);
+				_inner.updateString(columnIndex, x);
 			}
-			catch (System.Exception x)
+			catch (System.Exception caught)
 			{
-				Throwable ex = ByteCodeHelper.MapException<Throwable>(x, ByteCodeHelper.MapFlags.None);
+				Throwable ex = ByteCodeHelper.MapException<Throwable>(caught, ByteCodeHelper.MapFlags.None);
 				if (!(ex is Error) && !(ex is RuntimeException) && !(ex is SQLException))
 				{
 					throw;
@@ -144,18 +144,18 @@ namespace dramevel.db.jdbc.trace.log
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void updateTimestamp(string arg0, Timestamp arg1)
+		public virtual void updateTimestamp(string columnLabel, Timestamp x)
 		{
-			m_tracer.println(new StringBuffer().append(_inner).append(".updateTimestamp (").append(arg0).append(", ").append(arg1)
+			m_tracer.println(new StringBuffer().append(_inner).append(".updateTimestamp (").append(columnLabel).append(", ").append(x)
 				.append(")")
 				.toString());
 			try
 			{
-				_inner.updateTimestamp(arg0, arg1);
+				_inner.updateTimestamp(columnLabel, x);
 			}
-			catch (System.Exception x)
+			catch (System.Exception caught)
 			{
-				Throwable ex = ByteCodeHelper.MapException<Throwable>(x, ByteCodeHelper.MapFlags.None);
+				Throwable ex = ByteCodeHelper.MapException<Throwable>(caught, ByteCodeHelper.MapFlags.None);
 				if (!(ex is Error) && !(ex is RuntimeException) && !(ex is SQLException))
 				{
 					throw;
@@ -168,18 +168,18 @@ namespace dramevel.db.jdbc.trace.log
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void updateTimestamp(int arg0, Timestamp arg1)
+		public virtual void updateTimestamp(int columnIndex, Timestamp x)
 		{
-			m_tracer.println(new StringBuffer().append(_inner).append(".updateTimestamp (").append(arg0).append(", ").append(arg1)
+			m_tracer.println(new StringBuffer().append(_inner).append(".updateTimestamp (").append(columnIndex).append(", ").append(x)
 				.append(")")
 				.toString());
 			try
 			{
-				_inner.updateTimestamp(arg0, arg1);
+				_inner.updateTimestamp(columnIndex, x);
 			}
-			catch (System.Exception x)
+			catch (System.Exception caught)
 			{
-				Throwable ex = ByteCodeHelper.MapException<Throwable>(x, ByteCodeHelper.MapFlags.None);
+				Throwable ex = ByteCodeHelper.MapException<Throwable>(caught, ByteCodeHelper.MapFlags.None);
 				if (!(ex is Error) && !(ex is RuntimeException) && !(ex is SQLException))
 				{
 					throw;
@@ -192,9 +192,9 @@ namespace dramevel.db.jdbc.trace.log
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[] { "java.sql.SQLException" })]
-		public virtual bool isWrapperFor(Class arg0)
+		public virtual bool isWrapperFor(Class iface)
 		{
-			m_tracer.println(new StringBuffer().append(_inner).append(".isWrapperFor (").append(arg0)
+			m_tracer.println(new StringBuffer().append(_inner).append(".isWrapperFor (").append(iface)
 				.append(")")
 				.toString());
 			// Declared outside the try so it can be returned after the catch, which always ends by
@@ -202,14 +202,14 @@ namespace dramevel.db.jdbc.trace.log
 			bool result;
 			try
 			{
-				result = _inner.isWrapperFor(arg0);
+				result = _inner.isWrapperFor(iface);
 				// The result is traced only after the inner call returns; on failure the trace
 				// shows " <-!" instead of a "=> " line.
 				m_tracer.println(new StringBuffer().append("=> ").append(result).toString());
 			}
-			catch (System.Exception x)
+			catch (System.Exception caught)
 			{
-				Throwable ex = ByteCodeHelper.MapException<Throwable>(x, ByteCodeHelper.MapFlags.None);
+				Throwable ex = ByteCodeHelper.MapException<Throwable>(caught, ByteCodeHelper.MapFlags.None);
 				if (!(ex is Error) && !(ex is RuntimeException) && !(ex is SQLException))
 				{
 					throw;
@@ -223,22 +223,22 @@ namespace dramevel.db.jdbc.trace.log
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[] { "java.sql.SQLException" })]
-		public virtual object unwrap(Class arg0)
+		public virtual object unwrap(Class iface)
 		{
-			m_tracer.println(new StringBuffer().append(_inner).append(".unwrap (").append(arg0)
+			m_tracer.println(new StringBuffer().append(_inner).append(".unwrap (").append(iface)
 				.append(")")
 				.toString());
 			object obj;
 			try
 			{
-				obj = _inner.unwrap(arg0);
+				obj = _inner.unwrap(iface);
 				// The unwrapped object is appended through its string form, so the trace shows
 				// whatever that object's toString returns, or "null" for a null result.
 				m_tracer.println(new StringBuffer().append("=> ").append(obj).toString());
 			}
-			catch (System.Exception x)
+			catch (System.Exception caught)
 			{
-				Throwable ex = ByteCodeHelper.MapException<Throwable>(x, ByteCodeHelper.MapFlags.None);
+				Throwable ex = ByteCodeHelper.MapException<Throwable>(caught, ByteCodeHelper.MapFlags.None);
 				if (!(ex is Error) && !(ex is RuntimeException) && !(ex is SQLException))
 				{
 					throw;

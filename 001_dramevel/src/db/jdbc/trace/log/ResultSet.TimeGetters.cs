@@ -17,15 +17,15 @@ namespace dramevel.db.jdbc.trace.log
 			98, 112, 109, 136, 98, 112, 109, 136, 98, 112,
 			109, 136
 		})]
-		public virtual global::java.sql.Time getTime(string arg0, global::java.util.Calendar arg1)
+		public virtual global::java.sql.Time getTime(string columnLabel, global::java.util.Calendar cal)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getTime (").append(arg0).append(", ").append(arg1).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getTime (").append(columnLabel).append(", ").append(cal).append(")").toString());
 			global::java.sql.Time time;
 			try
 			{
 				try
 				{
-					time = _inner.getTime(arg0, arg1);
+					time = _inner.getTime(columnLabel, cal);
 					// A null result is still logged, as "=> null", so a null time is visible in
 					// the trace.
 					m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(time).toString());
@@ -94,15 +94,15 @@ namespace dramevel.db.jdbc.trace.log
 			98, 112, 109, 136, 98, 112, 109, 136, 98, 112,
 			109, 136
 		})]
-		public virtual global::java.sql.Time getTime(int arg0, global::java.util.Calendar arg1)
+		public virtual global::java.sql.Time getTime(int columnIndex, global::java.util.Calendar cal)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getTime (").append(arg0).append(", ").append(arg1).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getTime (").append(columnIndex).append(", ").append(cal).append(")").toString());
 			global::java.sql.Time time;
 			try
 			{
 				try
 				{
-					time = _inner.getTime(arg0, arg1);
+					time = _inner.getTime(columnIndex, cal);
 					m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(time).toString());
 				}
 				catch (global::System.Exception ex)
@@ -151,15 +151,15 @@ namespace dramevel.db.jdbc.trace.log
 			98, 112, 109, 136, 98, 112, 109, 136, 98, 112,
 			109, 136
 		}), Throws(new string[] { "java.sql.SQLException" }), MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual global::java.sql.Time getTime(string arg0)
+		public virtual global::java.sql.Time getTime(string columnLabel)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getTime (").append(arg0).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getTime (").append(columnLabel).append(")").toString());
 			global::java.sql.Time time;
 			try
 			{
 				try
 				{
-					time = _inner.getTime(arg0);
+					time = _inner.getTime(columnLabel);
 					m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(time).toString());
 				}
 				catch (global::System.Exception ex)
@@ -208,15 +208,15 @@ namespace dramevel.db.jdbc.trace.log
 			98, 112, 109, 136, 98, 112, 109, 136, 98, 112,
 			109, 136
 		})]
-		public virtual global::java.sql.Timestamp getTimestamp(string arg0, global::java.util.Calendar arg1)
+		public virtual global::java.sql.Timestamp getTimestamp(string columnLabel, global::java.util.Calendar cal)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getTimestamp (").append(arg0).append(", ").append(arg1).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getTimestamp (").append(columnLabel).append(", ").append(cal).append(")").toString());
 			global::java.sql.Timestamp timestamp;
 			try
 			{
 				try
 				{
-					timestamp = _inner.getTimestamp(arg0, arg1);
+					timestamp = _inner.getTimestamp(columnLabel, cal);
 					m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(timestamp).toString());
 				}
 				catch (global::System.Exception ex)
@@ -264,15 +264,15 @@ namespace dramevel.db.jdbc.trace.log
 			98, 112, 109, 136, 98, 112, 109, 136, 98, 112,
 			109, 136
 		})]
-		public virtual global::java.sql.Timestamp getTimestamp(int arg0, global::java.util.Calendar arg1)
+		public virtual global::java.sql.Timestamp getTimestamp(int columnIndex, global::java.util.Calendar cal)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getTimestamp (").append(arg0).append(", ").append(arg1).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getTimestamp (").append(columnIndex).append(", ").append(cal).append(")").toString());
 			global::java.sql.Timestamp timestamp;
 			try
 			{
 				try
 				{
-					timestamp = _inner.getTimestamp(arg0, arg1);
+					timestamp = _inner.getTimestamp(columnIndex, cal);
 					m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(timestamp).toString());
 				}
 				catch (global::System.Exception ex)
@@ -320,15 +320,15 @@ namespace dramevel.db.jdbc.trace.log
 			98, 112, 109, 136, 98, 112, 109, 136, 98, 112,
 			109, 136
 		})]
-		public virtual global::java.sql.Timestamp getTimestamp(string arg0)
+		public virtual global::java.sql.Timestamp getTimestamp(string columnLabel)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getTimestamp (").append(arg0).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getTimestamp (").append(columnLabel).append(")").toString());
 			global::java.sql.Timestamp timestamp;
 			try
 			{
 				try
 				{
-					timestamp = _inner.getTimestamp(arg0);
+					timestamp = _inner.getTimestamp(columnLabel);
 					m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(timestamp).toString());
 				}
 				catch (global::System.Exception ex)
@@ -376,15 +376,15 @@ namespace dramevel.db.jdbc.trace.log
 			98, 112, 109, 136, 98, 112, 109, 136, 98, 112,
 			109, 136
 		}), MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual global::java.sql.Timestamp getTimestamp(int arg0)
+		public virtual global::java.sql.Timestamp getTimestamp(int columnIndex)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getTimestamp (").append(arg0).append(")").toString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getTimestamp (").append(columnIndex).append(")").toString());
 			global::java.sql.Timestamp timestamp;
 			try
 			{
 				try
 				{
-					timestamp = _inner.getTimestamp(arg0);
+					timestamp = _inner.getTimestamp(columnIndex);
 					m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(timestamp).toString());
 				}
 				catch (global::System.Exception ex)

@@ -88,21 +88,21 @@ namespace dramevel.db.jdbc.trace.log
 		                 		109, 136
 		                 	}), MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[] {"java.sql.SQLException"})]
-		public virtual System.Object getObject(int arg0, java.util.Map arg1)
+		public virtual System.Object getObject(int columnIndex, java.util.Map map)
 		{
 			// The call is logged before it is passed on, so the trace shows the attempt even if
 			// the inner call throws. The receiver is printed through the inner result's own
 			// toString. A null map argument is written as "null".
 			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getObject (")
-				.append(arg0)
+				.append(columnIndex)
 				.append(", ")
-				.append(arg1)
+				.append(map)
 				.append(")")
 				.toString());
 			System.Object t;
 			try {
 				// The inner result is called with the same arguments, unchanged.
-				t = _inner.getObject(arg0, arg1);
+				t = _inner.getObject(columnIndex, map);
 				// The value is formatted through its own toString, so a large value is written out
 				// in full and a null value appears as "=> null".
 				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(t)
@@ -129,17 +129,17 @@ namespace dramevel.db.jdbc.trace.log
 		                 		136
 		                 	}), MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[] {"java.sql.SQLException"})]
-		public virtual System.Object getObject(string arg0)
+		public virtual System.Object getObject(string columnLabel)
 		{
 			// This overload works the same way as the index overload: it traces, delegates, then
 			// traces the outcome. Only the column label is logged.
 			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getObject (")
-				.append(arg0)
+				.append(columnLabel)
 				.append(")")
 				.toString());
 			System.Object t;
 			try {
-				t = _inner.getObject(arg0);
+				t = _inner.getObject(columnLabel);
 				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(t)
 					.toString());
 			}
@@ -160,15 +160,15 @@ namespace dramevel.db.jdbc.trace.log
 		                 		136
 		                 	}), MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[] {"java.sql.SQLException"})]
-		public virtual System.Object getObject(int arg0)
+		public virtual System.Object getObject(int columnIndex)
 		{
 			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getObject (")
-				.append(arg0)
+				.append(columnIndex)
 				.append(")")
 				.toString());
 			System.Object t;
 			try {
-				t = _inner.getObject(arg0);
+				t = _inner.getObject(columnIndex);
 				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(t)
 					.toString());
 			}
@@ -189,17 +189,17 @@ namespace dramevel.db.jdbc.trace.log
 		                 		136
 		                 	}), MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[] {"java.sql.SQLException"})]
-		public virtual System.Object getObject(string arg0, java.util.Map arg1)
+		public virtual System.Object getObject(string columnLabel, java.util.Map map)
 		{
 			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getObject (")
-				.append(arg0)
+				.append(columnLabel)
 				.append(", ")
-				.append(arg1)
+				.append(map)
 				.append(")")
 				.toString());
 			System.Object t;
 			try {
-				t = _inner.getObject(arg0, arg1);
+				t = _inner.getObject(columnLabel, map);
 				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(t)
 					.toString());
 			}
@@ -219,18 +219,18 @@ namespace dramevel.db.jdbc.trace.log
 		                 		136, 98, 112, 109, 
 		                 		136
 		                 	}), MethodImpl(MethodImplOptions.NoInlining), Throws(new string[] {"java.sql.SQLException"})]
-		public virtual bool getBoolean(int arg0)
+		public virtual bool getBoolean(int columnIndex)
 		{
 			// Booleans are traced as "true" or "false" after the "=>" marker.
 			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getBoolean (")
-				.append(arg0)
+				.append(columnIndex)
 				.append(")")
 				.toString());
 			int i;
 			try {
 				// The flag is kept as 1 or 0 and turned back into a bool for both the trace and
 				// the return, so both show what the inner result gave.
-				i = _inner.getBoolean(arg0) ? 1 : 0;
+				i = _inner.getBoolean(columnIndex) ? 1 : 0;
 				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(i != 0)
 					.toString());
 			}
@@ -250,15 +250,15 @@ namespace dramevel.db.jdbc.trace.log
 		                 		109, 136, 98, 112, 
 		                 		109, 136
 		                 	}), MethodImpl(MethodImplOptions.NoInlining), Throws(new string[] {"java.sql.SQLException"})]
-		public virtual bool getBoolean(string arg0)
+		public virtual bool getBoolean(string columnLabel)
 		{
 			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getBoolean (")
-				.append(arg0)
+				.append(columnLabel)
 				.append(")")
 				.toString());
 			int i;
 			try {
-				i = _inner.getBoolean(arg0) ? 1 : 0;
+				i = _inner.getBoolean(columnLabel) ? 1 : 0;
 				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(i != 0)
 					.toString());
 			}
@@ -278,19 +278,19 @@ namespace dramevel.db.jdbc.trace.log
 		                 		109, 136, 98, 112, 
 		                 		109, 136
 		                 	}), MethodImpl(MethodImplOptions.NoInlining), Throws(new string[] {"java.sql.SQLException"})]
-		public virtual byte getByte(int arg0)
+		public virtual byte getByte(int columnIndex)
 		{
 			// This is logged before the read, so a bad column index still shows up in the trace
 			// before the failure line.
 			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getByte (")
-				.append(arg0)
+				.append(columnIndex)
 				.append(")")
 				.toString());
 			int value;
 			try {
 				// The Java byte is held as an unsigned .NET byte. Casting it to sbyte makes the
 				// trace show the signed Java value, so a stored 200 is logged as -56.
-				value = (sbyte)_inner.getByte(arg0);
+				value = (sbyte)_inner.getByte(columnIndex);
 				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(value)
 					.toString());
 			}
@@ -312,15 +312,15 @@ namespace dramevel.db.jdbc.trace.log
 		                 		109, 136, 98, 112, 
 		                 		109, 136
 		                 	}), MethodImpl(MethodImplOptions.NoInlining), Throws(new string[] {"java.sql.SQLException"})]
-		public virtual byte getByte(string arg0)
+		public virtual byte getByte(string columnLabel)
 		{
 			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getByte (")
-				.append(arg0)
+				.append(columnLabel)
 				.append(")")
 				.toString());
 			int value;
 			try {
-				value = (sbyte)_inner.getByte(arg0);
+				value = (sbyte)_inner.getByte(columnLabel);
 				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(value)
 					.toString());
 			}
@@ -340,17 +340,17 @@ namespace dramevel.db.jdbc.trace.log
 		                 		109, 136, 98, 112, 
 		                 		109, 136
 		                 	}), MethodImpl(MethodImplOptions.NoInlining), Throws(new string[] {"java.sql.SQLException"})]
-		public virtual short getShort(int arg0)
+		public virtual short getShort(int columnIndex)
 		{
 			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getShort (")
-				.append(arg0)
+				.append(columnIndex)
 				.append(")")
 				.toString());
 			int value;
 			try {
 				// Every short fits in an int, so widening here and narrowing on return loses
 				// nothing.
-				value = _inner.getShort(arg0);
+				value = _inner.getShort(columnIndex);
 				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(value)
 					.toString());
 			}
@@ -371,15 +371,15 @@ namespace dramevel.db.jdbc.trace.log
 		                 		109, 136, 98, 112, 
 		                 		109, 136
 		                 	}), MethodImpl(MethodImplOptions.NoInlining), Throws(new string[] {"java.sql.SQLException"})]
-		public virtual short getShort(string arg0)
+		public virtual short getShort(string columnLabel)
 		{
 			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getShort (")
-				.append(arg0)
+				.append(columnLabel)
 				.append(")")
 				.toString());
 			int value;
 			try {
-				value = _inner.getShort(arg0);
+				value = _inner.getShort(columnLabel);
 				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(value)
 					.toString());
 			}

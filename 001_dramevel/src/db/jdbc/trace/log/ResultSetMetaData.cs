@@ -63,15 +63,15 @@ namespace dramevel.db.jdbc.trace.log
 			return wrapper._inner;
 		}
 
-		public virtual bool isReadOnly(int arg0)
+		public virtual bool isReadOnly(int column)
 		{
 			// The call line is written before the inner call is made, so a call that hangs or
 			// fails still shows in the trace with its column index. The line is the inner object's
 			// string form, the method name and the argument, for example "X.isReadOnly (3)".
-			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".isReadOnly (").append(arg0).append(")").toString());
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".isReadOnly (").append(column).append(")").toString());
 			try
 			{
-				bool result = _inner.isReadOnly(arg0);
+				bool result = _inner.isReadOnly(column);
 				// Only a normal return reaches this line; the answer is written as "=> " followed
 				// by its string form, for example "=> true", and then returned unchanged.
 				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
@@ -102,12 +102,12 @@ namespace dramevel.db.jdbc.trace.log
 			}
 		}
 
-		public virtual string getCatalogName(int arg0)
+		public virtual string getCatalogName(int column)
 		{
-			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getCatalogName (").append(arg0).append(")").toString());
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getCatalogName (").append(column).append(")").toString());
 			try
 			{
-				string result = _inner.getCatalogName(arg0);
+				string result = _inner.getCatalogName(column);
 				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
 				return result;
 			}
@@ -131,12 +131,12 @@ namespace dramevel.db.jdbc.trace.log
 			}
 		}
 
-		public virtual string getColumnClassName(int arg0)
+		public virtual string getColumnClassName(int column)
 		{
-			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getColumnClassName (").append(arg0).append(")").toString());
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getColumnClassName (").append(column).append(")").toString());
 			try
 			{
-				string result = _inner.getColumnClassName(arg0);
+				string result = _inner.getColumnClassName(column);
 				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
 				return result;
 			}
@@ -191,12 +191,12 @@ namespace dramevel.db.jdbc.trace.log
 			}
 		}
 
-		public virtual int getColumnDisplaySize(int arg0)
+		public virtual int getColumnDisplaySize(int column)
 		{
-			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getColumnDisplaySize (").append(arg0).append(")").toString());
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getColumnDisplaySize (").append(column).append(")").toString());
 			try
 			{
-				int result = _inner.getColumnDisplaySize(arg0);
+				int result = _inner.getColumnDisplaySize(column);
 				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
 				return result;
 			}
@@ -220,12 +220,12 @@ namespace dramevel.db.jdbc.trace.log
 			}
 		}
 
-		public virtual string getColumnLabel(int arg0)
+		public virtual string getColumnLabel(int column)
 		{
-			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getColumnLabel (").append(arg0).append(")").toString());
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getColumnLabel (").append(column).append(")").toString());
 			try
 			{
-				string result = _inner.getColumnLabel(arg0);
+				string result = _inner.getColumnLabel(column);
 				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
 				return result;
 			}
@@ -249,12 +249,12 @@ namespace dramevel.db.jdbc.trace.log
 			}
 		}
 
-		public virtual string getColumnName(int arg0)
+		public virtual string getColumnName(int column)
 		{
-			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getColumnName (").append(arg0).append(")").toString());
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getColumnName (").append(column).append(")").toString());
 			try
 			{
-				string result = _inner.getColumnName(arg0);
+				string result = _inner.getColumnName(column);
 				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
 				return result;
 			}
@@ -278,12 +278,12 @@ namespace dramevel.db.jdbc.trace.log
 			}
 		}
 
-		public virtual int getColumnType(int arg0)
+		public virtual int getColumnType(int column)
 		{
-			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getColumnType (").append(arg0).append(")").toString());
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getColumnType (").append(column).append(")").toString());
 			try
 			{
-				int result = _inner.getColumnType(arg0);
+				int result = _inner.getColumnType(column);
 				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
 				return result;
 			}
@@ -307,12 +307,12 @@ namespace dramevel.db.jdbc.trace.log
 			}
 		}
 
-		public virtual string getColumnTypeName(int arg0)
+		public virtual string getColumnTypeName(int column)
 		{
-			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getColumnTypeName (").append(arg0).append(")").toString());
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getColumnTypeName (").append(column).append(")").toString());
 			try
 			{
-				string result = _inner.getColumnTypeName(arg0);
+				string result = _inner.getColumnTypeName(column);
 				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
 				return result;
 			}
@@ -336,12 +336,12 @@ namespace dramevel.db.jdbc.trace.log
 			}
 		}
 
-		public virtual int getPrecision(int arg0)
+		public virtual int getPrecision(int column)
 		{
-			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getPrecision (").append(arg0).append(")").toString());
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getPrecision (").append(column).append(")").toString());
 			try
 			{
-				int result = _inner.getPrecision(arg0);
+				int result = _inner.getPrecision(column);
 				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
 				return result;
 			}
@@ -365,12 +365,12 @@ namespace dramevel.db.jdbc.trace.log
 			}
 		}
 
-		public virtual int getScale(int arg0)
+		public virtual int getScale(int column)
 		{
-			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getScale (").append(arg0).append(")").toString());
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getScale (").append(column).append(")").toString());
 			try
 			{
-				int result = _inner.getScale(arg0);
+				int result = _inner.getScale(column);
 				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
 				return result;
 			}
@@ -394,12 +394,12 @@ namespace dramevel.db.jdbc.trace.log
 			}
 		}
 
-		public virtual string getSchemaName(int arg0)
+		public virtual string getSchemaName(int column)
 		{
-			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getSchemaName (").append(arg0).append(")").toString());
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getSchemaName (").append(column).append(")").toString());
 			try
 			{
-				string result = _inner.getSchemaName(arg0);
+				string result = _inner.getSchemaName(column);
 				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
 				return result;
 			}
@@ -423,12 +423,12 @@ namespace dramevel.db.jdbc.trace.log
 			}
 		}
 
-		public virtual string getTableName(int arg0)
+		public virtual string getTableName(int column)
 		{
-			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getTableName (").append(arg0).append(")").toString());
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getTableName (").append(column).append(")").toString());
 			try
 			{
-				string result = _inner.getTableName(arg0);
+				string result = _inner.getTableName(column);
 				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
 				return result;
 			}
@@ -452,12 +452,12 @@ namespace dramevel.db.jdbc.trace.log
 			}
 		}
 
-		public virtual bool isAutoIncrement(int arg0)
+		public virtual bool isAutoIncrement(int column)
 		{
-			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".isAutoIncrement (").append(arg0).append(")").toString());
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".isAutoIncrement (").append(column).append(")").toString());
 			try
 			{
-				bool result = _inner.isAutoIncrement(arg0);
+				bool result = _inner.isAutoIncrement(column);
 				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
 				return result;
 			}
@@ -481,12 +481,12 @@ namespace dramevel.db.jdbc.trace.log
 			}
 		}
 
-		public virtual bool isCaseSensitive(int arg0)
+		public virtual bool isCaseSensitive(int column)
 		{
-			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".isCaseSensitive (").append(arg0).append(")").toString());
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".isCaseSensitive (").append(column).append(")").toString());
 			try
 			{
-				bool result = _inner.isCaseSensitive(arg0);
+				bool result = _inner.isCaseSensitive(column);
 				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
 				return result;
 			}
@@ -510,12 +510,12 @@ namespace dramevel.db.jdbc.trace.log
 			}
 		}
 
-		public virtual bool isCurrency(int arg0)
+		public virtual bool isCurrency(int column)
 		{
-			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".isCurrency (").append(arg0).append(")").toString());
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".isCurrency (").append(column).append(")").toString());
 			try
 			{
-				bool result = _inner.isCurrency(arg0);
+				bool result = _inner.isCurrency(column);
 				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
 				return result;
 			}
@@ -539,12 +539,12 @@ namespace dramevel.db.jdbc.trace.log
 			}
 		}
 
-		public virtual bool isDefinitelyWritable(int arg0)
+		public virtual bool isDefinitelyWritable(int column)
 		{
-			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".isDefinitelyWritable (").append(arg0).append(")").toString());
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".isDefinitelyWritable (").append(column).append(")").toString());
 			try
 			{
-				bool result = _inner.isDefinitelyWritable(arg0);
+				bool result = _inner.isDefinitelyWritable(column);
 				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
 				return result;
 			}
@@ -568,14 +568,14 @@ namespace dramevel.db.jdbc.trace.log
 			}
 		}
 
-		public virtual int isNullable(int arg0)
+		public virtual int isNullable(int column)
 		{
-			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".isNullable (").append(arg0).append(")").toString());
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".isNullable (").append(column).append(")").toString());
 			try
 			{
 				// The nullability code is traced as a plain number, not as a name, because the
 				// inner int is appended as it stands.
-				int result = _inner.isNullable(arg0);
+				int result = _inner.isNullable(column);
 				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
 				return result;
 			}
@@ -599,12 +599,12 @@ namespace dramevel.db.jdbc.trace.log
 			}
 		}
 
-		public virtual bool isSearchable(int arg0)
+		public virtual bool isSearchable(int column)
 		{
-			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".isSearchable (").append(arg0).append(")").toString());
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".isSearchable (").append(column).append(")").toString());
 			try
 			{
-				bool result = _inner.isSearchable(arg0);
+				bool result = _inner.isSearchable(column);
 				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
 				return result;
 			}
@@ -628,12 +628,12 @@ namespace dramevel.db.jdbc.trace.log
 			}
 		}
 
-		public virtual bool isSigned(int arg0)
+		public virtual bool isSigned(int column)
 		{
-			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".isSigned (").append(arg0).append(")").toString());
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".isSigned (").append(column).append(")").toString());
 			try
 			{
-				bool result = _inner.isSigned(arg0);
+				bool result = _inner.isSigned(column);
 				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
 				return result;
 			}
@@ -657,12 +657,12 @@ namespace dramevel.db.jdbc.trace.log
 			}
 		}
 
-		public virtual bool isWritable(int arg0)
+		public virtual bool isWritable(int column)
 		{
-			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".isWritable (").append(arg0).append(")").toString());
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".isWritable (").append(column).append(")").toString());
 			try
 			{
-				bool result = _inner.isWritable(arg0);
+				bool result = _inner.isWritable(column);
 				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
 				return result;
 			}
@@ -686,17 +686,17 @@ namespace dramevel.db.jdbc.trace.log
 			}
 		}
 
-		public virtual bool isWrapperFor(java.lang.Class arg0)
+		public virtual bool isWrapperFor(java.lang.Class iface)
 		{
 			// The class argument is cast to object so that append takes the object overload and
 			// the class is written by its string form.
-			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".isWrapperFor (").append(arg0).append(")").toString());
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".isWrapperFor (").append(iface).append(")").toString());
 			try
 			{
 				// The inner object is cast to java.sql.Wrapper, so if it does not implement that
 				// interface the cast throws; such a failure is raised outside the try and is not
 				// traced.
-				bool result = _inner.isWrapperFor(arg0);
+				bool result = _inner.isWrapperFor(iface);
 				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
 				return result;
 			}
@@ -720,14 +720,14 @@ namespace dramevel.db.jdbc.trace.log
 			}
 		}
 
-		public virtual object unwrap(java.lang.Class arg0)
+		public virtual object unwrap(java.lang.Class iface)
 		{
-			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".unwrap (").append(arg0).append(")").toString());
+			m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".unwrap (").append(iface).append(")").toString());
 			try
 			{
 				// Same cast as in isWrapperFor, and the same rule applies: a failed cast happens
 				// outside the try and leaves no failure line in the trace.
-				object result = _inner.unwrap(arg0);
+				object result = _inner.unwrap(iface);
 				// The unwrapped object is written to the trace through its own string form, so
 				// whatever that object's toString produces shows up in the log.
 				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());

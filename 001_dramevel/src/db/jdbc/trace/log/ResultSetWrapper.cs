@@ -6,16 +6,16 @@ namespace dramevel.db.jdbc.trace.log
 		/// Each getter logs the call with its arguments, forwards it to the wrapped result set,
 		/// then logs the returned value after "=&gt; ".
 		/// </summary>
-		public virtual global::java.math.BigDecimal getBigDecimal(string arg0)
+		public virtual global::java.math.BigDecimal getBigDecimal(string columnLabel)
 		{
 			// The call line goes out before the inner call runs, so a failure still leaves the
 			// call and its arguments in the log, followed by the " <-!" marker.
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getBigDecimal (").append(arg0).append(")").ToString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getBigDecimal (").append(columnLabel).append(")").ToString());
 			try
 			{
 				// A null result, as for SQL NULL, is logged through the object append rather than
 				// being skipped, so the line still shows the call returned.
-				global::java.math.BigDecimal result = _inner.getBigDecimal(arg0);
+				global::java.math.BigDecimal result = _inner.getBigDecimal(columnLabel);
 				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).ToString());
 				return result;
 			}
@@ -40,15 +40,15 @@ namespace dramevel.db.jdbc.trace.log
 		}
 		
 		/// <summary>
-		/// The two-int overload takes a second int, arg1, which is handed to the inner result set
-		/// unchanged and logged after arg0, separated by ", ".
+		/// The two-int overload takes a second int, scale, which is handed to the inner result set
+		/// unchanged and logged after columnIndex, separated by ", ".
 		/// </summary>
-		public virtual global::java.math.BigDecimal getBigDecimal(int arg0, int arg1)
+		public virtual global::java.math.BigDecimal getBigDecimal(int columnIndex, int scale)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getBigDecimal (").append(arg0).append(", ").append(arg1).append(")").ToString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getBigDecimal (").append(columnIndex).append(", ").append(scale).append(")").ToString());
 			try
 			{
-				global::java.math.BigDecimal result = _inner.getBigDecimal(arg0, arg1);
+				global::java.math.BigDecimal result = _inner.getBigDecimal(columnIndex, scale);
 				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).ToString());
 				return result;
 			}
@@ -72,12 +72,12 @@ namespace dramevel.db.jdbc.trace.log
 			}
 		}
 		
-		public virtual global::java.math.BigDecimal getBigDecimal(int arg0)
+		public virtual global::java.math.BigDecimal getBigDecimal(int columnIndex)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getBigDecimal (").append(arg0).append(")").ToString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getBigDecimal (").append(columnIndex).append(")").ToString());
 			try
 			{
-				global::java.math.BigDecimal result = _inner.getBigDecimal(arg0);
+				global::java.math.BigDecimal result = _inner.getBigDecimal(columnIndex);
 				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).ToString());
 				return result;
 			}
@@ -101,12 +101,12 @@ namespace dramevel.db.jdbc.trace.log
 			}
 		}
 		
-		public virtual global::java.sql.Blob getBlob(int arg0)
+		public virtual global::java.sql.Blob getBlob(int columnIndex)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getBlob (").append(arg0).append(")").ToString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getBlob (").append(columnIndex).append(")").ToString());
 			try
 			{
-				global::java.sql.Blob result = _inner.getBlob(arg0);
+				global::java.sql.Blob result = _inner.getBlob(columnIndex);
 				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).ToString());
 				// The result is logged before wrapping, so the trace shows the driver's own Blob;
 				// a null result is returned as is, unwrapped, so callers still see null for SQL
@@ -139,12 +139,12 @@ namespace dramevel.db.jdbc.trace.log
 			}
 		}
 		
-		public virtual global::java.sql.Blob getBlob(string arg0)
+		public virtual global::java.sql.Blob getBlob(string columnLabel)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getBlob (").append(arg0).append(")").ToString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getBlob (").append(columnLabel).append(")").ToString());
 			try
 			{
-				global::java.sql.Blob result = _inner.getBlob(arg0);
+				global::java.sql.Blob result = _inner.getBlob(columnLabel);
 				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).ToString());
 				if (result != null)
 				{
@@ -172,14 +172,14 @@ namespace dramevel.db.jdbc.trace.log
 			}
 		}
 		
-		public virtual global::java.io.Reader getCharacterStream(string arg0)
+		public virtual global::java.io.Reader getCharacterStream(string columnLabel)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getCharacterStream (").append(arg0).append(")").ToString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getCharacterStream (").append(columnLabel).append(")").ToString());
 			try
 			{
 				// The Reader is passed back unwrapped, so reads from the stream itself leave no
 				// trace; only the call and the Reader object are logged.
-				global::java.io.Reader result = _inner.getCharacterStream(arg0);
+				global::java.io.Reader result = _inner.getCharacterStream(columnLabel);
 				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).ToString());
 				return result;
 			}
@@ -203,12 +203,12 @@ namespace dramevel.db.jdbc.trace.log
 			}
 		}
 		
-		public virtual global::java.io.Reader getCharacterStream(int arg0)
+		public virtual global::java.io.Reader getCharacterStream(int columnIndex)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getCharacterStream (").append(arg0).append(")").ToString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getCharacterStream (").append(columnIndex).append(")").ToString());
 			try
 			{
-				global::java.io.Reader result = _inner.getCharacterStream(arg0);
+				global::java.io.Reader result = _inner.getCharacterStream(columnIndex);
 				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).ToString());
 				return result;
 			}
@@ -232,12 +232,12 @@ namespace dramevel.db.jdbc.trace.log
 			}
 		}
 		
-		public virtual global::java.sql.Clob getClob(int arg0)
+		public virtual global::java.sql.Clob getClob(int columnIndex)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getClob (").append(arg0).append(")").ToString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getClob (").append(columnIndex).append(")").ToString());
 			try
 			{
-				global::java.sql.Clob result = _inner.getClob(arg0);
+				global::java.sql.Clob result = _inner.getClob(columnIndex);
 				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).ToString());
 				if (result != null)
 				{
@@ -267,12 +267,12 @@ namespace dramevel.db.jdbc.trace.log
 			}
 		}
 		
-		public virtual global::java.sql.Clob getClob(string arg0)
+		public virtual global::java.sql.Clob getClob(string columnLabel)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getClob (").append(arg0).append(")").ToString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getClob (").append(columnLabel).append(")").ToString());
 			try
 			{
-				global::java.sql.Clob result = _inner.getClob(arg0);
+				global::java.sql.Clob result = _inner.getClob(columnLabel);
 				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).ToString());
 				if (result != null)
 				{
@@ -300,12 +300,12 @@ namespace dramevel.db.jdbc.trace.log
 			}
 		}
 		
-		public virtual global::java.io.Reader getNCharacterStream(int arg0)
+		public virtual global::java.io.Reader getNCharacterStream(int columnIndex)
 		{
-			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getNCharacterStream (").append(arg0).append(")").ToString());
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".getNCharacterStream (").append(columnIndex).append(")").ToString());
 			try
 			{
-				global::java.io.Reader result = _inner.getNCharacterStream(arg0);
+				global::java.io.Reader result = _inner.getNCharacterStream(columnIndex);
 				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).ToString());
 				return result;
 			}

@@ -9,8 +9,8 @@ namespace dramevel.db.jdbc.trace.log
 		public static java.sql.Statement createNew(java.sql.Statement obj, dramevel.db.util.Tracer m_tracerP) { return new Statement(obj, m_tracerP); }
 		public virtual java.sql.Statement getInner() { return (java.sql.Statement)_inner; }
 		internal static java.sql.Statement getInner(java.sql.Statement obj) { return obj is Statement w ? w.getInner() : null; }
-		public virtual bool isWrapperFor(java.lang.Class arg0) { return Log.call(m_tracer, _inner, "isWrapperFor", () => ((java.sql.Wrapper)_inner).isWrapperFor(arg0), arg0); }
-		public virtual object unwrap(java.lang.Class arg0) { return Log.call(m_tracer, _inner, "unwrap", () => ((java.sql.Wrapper)_inner).unwrap(arg0), arg0); }
+		public virtual bool isWrapperFor(java.lang.Class iface) { return Log.call(m_tracer, _inner, "isWrapperFor", () => ((java.sql.Wrapper)_inner).isWrapperFor(iface), iface); }
+		public virtual object unwrap(java.lang.Class iface) { return Log.call(m_tracer, _inner, "unwrap", () => ((java.sql.Wrapper)_inner).unwrap(iface), iface); }
 		public virtual void close() { Log.run(m_tracer, _inner, "close", () => ((java.lang.AutoCloseable)_inner).close()); }
 		public virtual java.sql.SQLWarning getWarnings() { return Log.call(m_tracer, _inner, "getWarnings", () => ((java.sql.Statement)_inner).getWarnings()); }
 		public virtual void clearWarnings() { Log.run(m_tracer, _inner, "clearWarnings", () => ((java.sql.Statement)_inner).clearWarnings()); }

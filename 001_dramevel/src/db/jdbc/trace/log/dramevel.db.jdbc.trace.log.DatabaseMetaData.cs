@@ -68,14 +68,14 @@ namespace dramevel.db.jdbc.trace.log
 		}
 
 		[Throws(new string[] { "java.sql.SQLException" })]
-		public virtual bool updatesAreDetected(int arg0)
+		public virtual bool updatesAreDetected(int type)
 		{
-			// arg0 is passed through unchecked; the inner metadata object alone decides whether
+			// The type is passed through unchecked; the inner metadata object alone decides whether
 			// the result-set type is valid.
-			m_tracer.println(new StringBuffer().append(_inner).append(".updatesAreDetected (").append(arg0).append(")").toString());
+			m_tracer.println(new StringBuffer().append(_inner).append(".updatesAreDetected (").append(type).append(")").toString());
 			try
 			{
-				bool result = _inner.updatesAreDetected(arg0);
+				bool result = _inner.updatesAreDetected(type);
 				m_tracer.println(new StringBuffer().append("=> ").append(result).toString());
 				return result;
 			}
@@ -124,14 +124,14 @@ namespace dramevel.db.jdbc.trace.log
 		}
 
 		[Throws(new string[] { "java.sql.SQLException" })]
-		public virtual bool isWrapperFor(java.lang.Class arg0)
+		public virtual bool isWrapperFor(java.lang.Class iface)
 		{
 			// The cast to object picks the append overload for objects, so the class prints
 			// through its string form; a null argument appends "null".
-			m_tracer.println(new StringBuffer().append(_inner).append(".isWrapperFor (").append(arg0).append(")").toString());
+			m_tracer.println(new StringBuffer().append(_inner).append(".isWrapperFor (").append(iface).append(")").toString());
 			try
 			{
-				bool result = _inner.isWrapperFor(arg0);
+				bool result = _inner.isWrapperFor(iface);
 				m_tracer.println(new StringBuffer().append("=> ").append(result).toString());
 				return result;
 			}
@@ -144,12 +144,12 @@ namespace dramevel.db.jdbc.trace.log
 		}
 
 		[Throws(new string[] { "java.sql.SQLException" })]
-		public virtual object unwrap(java.lang.Class arg0)
+		public virtual object unwrap(java.lang.Class iface)
 		{
-			m_tracer.println(new StringBuffer().append(_inner).append(".unwrap (").append(arg0).append(")").toString());
+			m_tracer.println(new StringBuffer().append(_inner).append(".unwrap (").append(iface).append(")").toString());
 			try
 			{
-				object result = _inner.unwrap(arg0);
+				object result = _inner.unwrap(iface);
 				// The unwrapped object is appended through its string form, so tracing calls its
 				// toString before the caller receives it.
 				m_tracer.println(new StringBuffer().append("=> ").append(result).toString());
