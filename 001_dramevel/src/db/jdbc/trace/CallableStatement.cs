@@ -102,404 +102,404 @@ namespace dramevel.db.jdbc.trace
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 23, 142 })]
-		public virtual object getObject(string arg0, global::java.util.Map arg1)
+		public virtual object getObject(string parameterName, global::java.util.Map map)
 		{
-			object obj = this._inner.getObject(arg0, arg1);
+			object obj = this._inner.getObject(parameterName, map);
 			return obj;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 32, 141 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual object getObject(string arg0)
+		public virtual object getObject(string parameterName)
 		{
-			object obj = this._inner.getObject(arg0);
+			object obj = this._inner.getObject(parameterName);
 			return obj;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 42, 142 })]
-		public virtual object getObject(int arg0, global::java.util.Map arg1)
+		public virtual object getObject(int parameterIndex, global::java.util.Map map)
 		{
-			object obj = this._inner.getObject(arg0, arg1);
+			object obj = this._inner.getObject(parameterIndex, map);
 			return obj;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 51, 141 })]
-		public virtual object getObject(int arg0)
+		public virtual object getObject(int parameterIndex)
 		{
-			object obj = this._inner.getObject(arg0);
+			object obj = this._inner.getObject(parameterIndex);
 			return obj;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 60, 141 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual bool getBoolean(int arg0)
+		public virtual bool getBoolean(int parameterIndex)
 		{
-			bool b = this._inner.getBoolean(arg0);
+			bool b = this._inner.getBoolean(parameterIndex);
 			return b;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 69, 141 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual bool getBoolean(string arg0)
+		public virtual bool getBoolean(string parameterName)
 		{
-			bool b = this._inner.getBoolean(arg0);
+			bool b = this._inner.getBoolean(parameterName);
 			return b;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 78, 142 })]
-		public virtual byte getByte(string arg0)
+		public virtual byte getByte(string parameterName)
 		{
-			byte b = this._inner.getByte(arg0);
+			byte b = this._inner.getByte(parameterName);
 			return b;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 87, 142 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual byte getByte(int arg0)
+		public virtual byte getByte(int parameterIndex)
 		{
-			byte b = this._inner.getByte(arg0);
+			byte b = this._inner.getByte(parameterIndex);
 			return b;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 96, 141 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual short getShort(string arg0)
+		public virtual short getShort(string parameterName)
 		{
-			short s = this._inner.getShort(arg0);
+			short s = this._inner.getShort(parameterName);
 			return s;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 105, 141 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual short getShort(int arg0)
+		public virtual short getShort(int parameterIndex)
 		{
-			short s = this._inner.getShort(arg0);
+			short s = this._inner.getShort(parameterIndex);
 			return s;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 114, 141 })]
-		public virtual int getInt(string arg0)
+		public virtual int getInt(string parameterName)
 		{
-			int i = this._inner.getInt(arg0);
+			int i = this._inner.getInt(parameterName);
 			return i;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 123, 141 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual int getInt(int arg0)
+		public virtual int getInt(int parameterIndex)
 		{
-			int i = this._inner.getInt(arg0);
+			int i = this._inner.getInt(parameterIndex);
 			return i;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 68, 141 })]
-		public virtual long getLong(string arg0)
+		public virtual long getLong(string parameterName)
 		{
-			long l = this._inner.getLong(arg0);
+			long l = this._inner.getLong(parameterName);
 			return l;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 77, 141 })]
-		public virtual long getLong(int arg0)
+		public virtual long getLong(int parameterIndex)
 		{
-			long l = this._inner.getLong(arg0);
+			long l = this._inner.getLong(parameterIndex);
 			return l;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 86, 141 })]
-		public virtual float getFloat(string arg0)
+		public virtual float getFloat(string parameterName)
 		{
-			float f = this._inner.getFloat(arg0);
+			float f = this._inner.getFloat(parameterName);
 			return f;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 95, 141 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual float getFloat(int arg0)
+		public virtual float getFloat(int parameterIndex)
 		{
-			float f = this._inner.getFloat(arg0);
+			float f = this._inner.getFloat(parameterIndex);
 			return f;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 104, 142 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual double getDouble(int arg0)
+		public virtual double getDouble(int parameterIndex)
 		{
-			double d = this._inner.getDouble(arg0);
+			double d = this._inner.getDouble(parameterIndex);
 			return d;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 113, 142 })]
-		public virtual double getDouble(string arg0)
+		public virtual double getDouble(string parameterName)
 		{
-			double d = this._inner.getDouble(arg0);
+			double d = this._inner.getDouble(parameterName);
 			return d;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 122, 141 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual byte[] getBytes(string arg0)
+		public virtual byte[] getBytes(string parameterName)
 		{
-			byte[] array = this._inner.getBytes(arg0);
+			byte[] array = this._inner.getBytes(parameterName);
 			return array;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 131, 141 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual byte[] getBytes(int arg0)
+		public virtual byte[] getBytes(int parameterIndex)
 		{
-			byte[] array = this._inner.getBytes(arg0);
+			byte[] array = this._inner.getBytes(parameterIndex);
 			return array;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 140, 141 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual global::java.sql.Array getArray(string arg0)
+		public virtual global::java.sql.Array getArray(string parameterName)
 		{
-			global::java.sql.Array array = this._inner.getArray(arg0);
+			global::java.sql.Array array = this._inner.getArray(parameterName);
 			return array;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 149, 141 })]
-		public virtual global::java.sql.Array getArray(int arg0)
+		public virtual global::java.sql.Array getArray(int parameterIndex)
 		{
-			global::java.sql.Array array = this._inner.getArray(arg0);
+			global::java.sql.Array array = this._inner.getArray(parameterIndex);
 			return array;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 158, 141 })]
-		public virtual global::java.net.URL getURL(int arg0)
+		public virtual global::java.net.URL getURL(int parameterIndex)
 		{
-			global::java.net.URL uRL = this._inner.getURL(arg0);
+			global::java.net.URL uRL = this._inner.getURL(parameterIndex);
 			return uRL;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 167, 141 })]
-		public virtual global::java.net.URL getURL(string arg0)
+		public virtual global::java.net.URL getURL(string parameterName)
 		{
-			global::java.net.URL uRL = this._inner.getURL(arg0);
+			global::java.net.URL uRL = this._inner.getURL(parameterName);
 			return uRL;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 70, 163, 109 })]
-		public virtual void setBoolean(string arg0, bool arg1)
+		public virtual void setBoolean(string parameterName, bool x)
 		{
-			this._inner.setBoolean(arg0, arg1);
+			this._inner.setBoolean(parameterName, x);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 68, 164, 109 })]
-		public virtual void setByte(string arg0, byte arg1)
+		public virtual void setByte(string parameterName, byte x)
 		{
-			this._inner.setByte(arg0, arg1);
+			this._inner.setByte(parameterName, x);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 193, 110 })]
-		public virtual void setDouble(string arg0, double arg1)
+		public virtual void setDouble(string parameterName, double x)
 		{
-			this._inner.setDouble(arg0, arg1);
+			this._inner.setDouble(parameterName, x);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 201, 110 })]
-		public virtual void setFloat(string arg0, float arg1)
+		public virtual void setFloat(string parameterName, float x)
 		{
-			this._inner.setFloat(arg0, arg1);
+			this._inner.setFloat(parameterName, x);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 209, 109 })]
-		public virtual void setInt(string arg0, int arg1)
+		public virtual void setInt(string parameterName, int x)
 		{
-			this._inner.setInt(arg0, arg1);
+			this._inner.setInt(parameterName, x);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 217, 109 })]
-		public virtual void setLong(string arg0, long arg1)
+		public virtual void setLong(string parameterName, long x)
 		{
-			this._inner.setLong(arg0, arg1);
+			this._inner.setLong(parameterName, x);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 58, 163, 109 })]
-		public virtual void setShort(string arg0, short arg1)
+		public virtual void setShort(string parameterName, short x)
 		{
-			this._inner.setShort(arg0, arg1);
+			this._inner.setShort(parameterName, x);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 233, 109 })]
-		public virtual void setTimestamp(string arg0, global::java.sql.Timestamp arg1)
+		public virtual void setTimestamp(string parameterName, global::java.sql.Timestamp x)
 		{
-			this._inner.setTimestamp(arg0, arg1);
+			this._inner.setTimestamp(parameterName, x);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 242, 110 })]
-		public virtual void setTimestamp(string arg0, global::java.sql.Timestamp arg1, global::java.util.Calendar arg2)
+		public virtual void setTimestamp(string parameterName, global::java.sql.Timestamp x, global::java.util.Calendar cal)
 		{
-			this._inner.setTimestamp(arg0, arg1, arg2);
+			this._inner.setTimestamp(parameterName, x, cal);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 249, 141 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual string getString(int arg0)
+		public virtual string getString(int parameterIndex)
 		{
-			string str = this._inner.getString(arg0);
+			string str = this._inner.getString(parameterIndex);
 			return str;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 2, 141 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual string getString(string arg0)
+		public virtual string getString(string parameterName)
 		{
-			string str = this._inner.getString(arg0);
+			string str = this._inner.getString(parameterName);
 			return str;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 11, 141 })]
-		public virtual global::java.sql.Ref getRef(string arg0)
+		public virtual global::java.sql.Ref getRef(string parameterName)
 		{
-			global::java.sql.Ref r = this._inner.getRef(arg0);
+			global::java.sql.Ref r = this._inner.getRef(parameterName);
 			return r;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 20, 141 })]
-		public virtual global::java.sql.Ref getRef(int arg0)
+		public virtual global::java.sql.Ref getRef(int parameterIndex)
 		{
-			global::java.sql.Ref r = this._inner.getRef(arg0);
+			global::java.sql.Ref r = this._inner.getRef(parameterIndex);
 			return r;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 30, 109 })]
-		public virtual void setURL(string arg0, global::java.net.URL arg1)
+		public virtual void setURL(string parameterName, global::java.net.URL x)
 		{
-			this._inner.setURL(arg0, arg1);
+			this._inner.setURL(parameterName, x);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 38, 142 })]
-		public virtual global::java.sql.Date getDate(int arg0, global::java.util.Calendar arg1)
+		public virtual global::java.sql.Date getDate(int parameterIndex, global::java.util.Calendar cal)
 		{
-			global::java.sql.Date date = this._inner.getDate(arg0, arg1);
+			global::java.sql.Date date = this._inner.getDate(parameterIndex, cal);
 			return date;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 47, 141 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual global::java.sql.Date getDate(int arg0)
+		public virtual global::java.sql.Date getDate(int parameterIndex)
 		{
-			global::java.sql.Date date = this._inner.getDate(arg0);
+			global::java.sql.Date date = this._inner.getDate(parameterIndex);
 			return date;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 57, 142 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual global::java.sql.Date getDate(string arg0, global::java.util.Calendar arg1)
+		public virtual global::java.sql.Date getDate(string parameterName, global::java.util.Calendar cal)
 		{
-			global::java.sql.Date date = this._inner.getDate(arg0, arg1);
+			global::java.sql.Date date = this._inner.getDate(parameterName, cal);
 			return date;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 66, 141 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual global::java.sql.Date getDate(string arg0)
+		public virtual global::java.sql.Date getDate(string parameterName)
 		{
-			global::java.sql.Date date = this._inner.getDate(arg0);
+			global::java.sql.Date date = this._inner.getDate(parameterName);
 			return date;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 75, 141 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual global::java.math.BigDecimal getBigDecimal(int arg0)
+		public virtual global::java.math.BigDecimal getBigDecimal(int parameterIndex)
 		{
-			global::java.math.BigDecimal bigDecimal = this._inner.getBigDecimal(arg0);
+			global::java.math.BigDecimal bigDecimal = this._inner.getBigDecimal(parameterIndex);
 			return bigDecimal;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 85, 142 })]
-		public virtual global::java.math.BigDecimal getBigDecimal(int arg0, int arg1)
+		public virtual global::java.math.BigDecimal getBigDecimal(int parameterIndex, int scale)
 		{
-			global::java.math.BigDecimal bigDecimal = this._inner.getBigDecimal(arg0, arg1);
+			global::java.math.BigDecimal bigDecimal = this._inner.getBigDecimal(parameterIndex, scale);
 			return bigDecimal;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 94, 141 })]
-		public virtual global::java.math.BigDecimal getBigDecimal(string arg0)
+		public virtual global::java.math.BigDecimal getBigDecimal(string parameterName)
 		{
-			global::java.math.BigDecimal bigDecimal = this._inner.getBigDecimal(arg0);
+			global::java.math.BigDecimal bigDecimal = this._inner.getBigDecimal(parameterName);
 			return bigDecimal;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 103, 141, 99, 142 })]
-		public virtual global::java.sql.Blob getBlob(string arg0)
+		public virtual global::java.sql.Blob getBlob(string parameterName)
 		{
-			global::java.sql.Blob blob = this._inner.getBlob(arg0);
+			global::java.sql.Blob blob = this._inner.getBlob(parameterName);
 			// A null LOB is returned as it is. Only real values are wrapped, with this statement
 			// as their creator.
 			if (blob != null)
@@ -510,9 +510,9 @@ namespace dramevel.db.jdbc.trace
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 115, 141, 99, 142 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual global::java.sql.Blob getBlob(int arg0)
+		public virtual global::java.sql.Blob getBlob(int parameterIndex)
 		{
-			global::java.sql.Blob blob = this._inner.getBlob(arg0);
+			global::java.sql.Blob blob = this._inner.getBlob(parameterIndex);
 			if (blob != null)
 				blob = Blob.createNew(blob, this, this.m_trcCtl);
 			return blob;
@@ -521,27 +521,27 @@ namespace dramevel.db.jdbc.trace
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 127, 141 })]
-		public virtual global::java.io.Reader getCharacterStream(string arg0)
+		public virtual global::java.io.Reader getCharacterStream(string parameterName)
 		{
-			global::java.io.Reader reader = this._inner.getCharacterStream(arg0);
+			global::java.io.Reader reader = this._inner.getCharacterStream(parameterName);
 			return reader;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 136, 141 })]
-		public virtual global::java.io.Reader getCharacterStream(int arg0)
+		public virtual global::java.io.Reader getCharacterStream(int parameterIndex)
 		{
-			global::java.io.Reader reader = this._inner.getCharacterStream(arg0);
+			global::java.io.Reader reader = this._inner.getCharacterStream(parameterIndex);
 			return reader;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 145, 141, 99, 142 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual global::java.sql.Clob getClob(int arg0)
+		public virtual global::java.sql.Clob getClob(int parameterIndex)
 		{
-			global::java.sql.Clob clob = this._inner.getClob(arg0);
+			global::java.sql.Clob clob = this._inner.getClob(parameterIndex);
 			// A null Clob is returned as it is. Non-null values are wrapped so that calls on them
 			// can be traced too.
 			if (clob != null)
@@ -552,9 +552,9 @@ namespace dramevel.db.jdbc.trace
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 157, 141, 99, 142 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual global::java.sql.Clob getClob(string arg0)
+		public virtual global::java.sql.Clob getClob(string parameterName)
 		{
-			global::java.sql.Clob clob = this._inner.getClob(arg0);
+			global::java.sql.Clob clob = this._inner.getClob(parameterName);
 			if (clob != null)
 				clob = Clob.createNew(clob, this, this.m_trcCtl);
 			return clob;
@@ -563,495 +563,495 @@ namespace dramevel.db.jdbc.trace
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 169, 141 })]
-		public virtual global::java.io.Reader getNCharacterStream(string arg0)
+		public virtual global::java.io.Reader getNCharacterStream(string parameterName)
 		{
-			global::java.io.Reader reader = this._inner.getNCharacterStream(arg0);
+			global::java.io.Reader reader = this._inner.getNCharacterStream(parameterName);
 			return reader;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 178, 141 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual global::java.io.Reader getNCharacterStream(int arg0)
+		public virtual global::java.io.Reader getNCharacterStream(int parameterIndex)
 		{
-			global::java.io.Reader reader = this._inner.getNCharacterStream(arg0);
+			global::java.io.Reader reader = this._inner.getNCharacterStream(parameterIndex);
 			return reader;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 187, 141 })]
-		public virtual global::java.sql.NClob getNClob(string arg0)
+		public virtual global::java.sql.NClob getNClob(string parameterName)
 		{
-			global::java.sql.NClob nClob = this._inner.getNClob(arg0);
+			global::java.sql.NClob nClob = this._inner.getNClob(parameterName);
 			return nClob;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 196, 141 })]
-		public virtual global::java.sql.NClob getNClob(int arg0)
+		public virtual global::java.sql.NClob getNClob(int parameterIndex)
 		{
-			global::java.sql.NClob nClob = this._inner.getNClob(arg0);
+			global::java.sql.NClob nClob = this._inner.getNClob(parameterIndex);
 			return nClob;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 205, 141 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual string getNString(string arg0)
+		public virtual string getNString(string parameterName)
 		{
-			string str = this._inner.getNString(arg0);
+			string str = this._inner.getNString(parameterName);
 			return str;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 214, 141 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual string getNString(int arg0)
+		public virtual string getNString(int parameterIndex)
 		{
-			string str = this._inner.getNString(arg0);
+			string str = this._inner.getNString(parameterIndex);
 			return str;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 223, 141 })]
-		public virtual global::java.sql.RowId getRowId(int arg0)
+		public virtual global::java.sql.RowId getRowId(int parameterIndex)
 		{
-			global::java.sql.RowId rowId = this._inner.getRowId(arg0);
+			global::java.sql.RowId rowId = this._inner.getRowId(parameterIndex);
 			return rowId;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 232, 141 })]
-		public virtual global::java.sql.RowId getRowId(string arg0)
+		public virtual global::java.sql.RowId getRowId(string parameterName)
 		{
-			global::java.sql.RowId rowId = this._inner.getRowId(arg0);
+			global::java.sql.RowId rowId = this._inner.getRowId(parameterName);
 			return rowId;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 241, 141 })]
-		public virtual global::java.sql.SQLXML getSQLXML(int arg0)
+		public virtual global::java.sql.SQLXML getSQLXML(int parameterIndex)
 		{
-			global::java.sql.SQLXML xML = this._inner.getSQLXML(arg0);
+			global::java.sql.SQLXML xML = this._inner.getSQLXML(parameterIndex);
 			return xML;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 250, 141 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual global::java.sql.SQLXML getSQLXML(string arg0)
+		public virtual global::java.sql.SQLXML getSQLXML(string parameterName)
 		{
-			global::java.sql.SQLXML xML = this._inner.getSQLXML(arg0);
+			global::java.sql.SQLXML xML = this._inner.getSQLXML(parameterName);
 			return xML;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 4, 142 })]
-		public virtual global::java.sql.Time getTime(int arg0, global::java.util.Calendar arg1)
+		public virtual global::java.sql.Time getTime(int parameterIndex, global::java.util.Calendar cal)
 		{
-			global::java.sql.Time time = this._inner.getTime(arg0, arg1);
+			global::java.sql.Time time = this._inner.getTime(parameterIndex, cal);
 			return time;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 13, 141 })]
-		public virtual global::java.sql.Time getTime(string arg0)
+		public virtual global::java.sql.Time getTime(string parameterName)
 		{
-			global::java.sql.Time time = this._inner.getTime(arg0);
+			global::java.sql.Time time = this._inner.getTime(parameterName);
 			return time;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 23, 142 })]
-		public virtual global::java.sql.Time getTime(string arg0, global::java.util.Calendar arg1)
+		public virtual global::java.sql.Time getTime(string parameterName, global::java.util.Calendar cal)
 		{
-			global::java.sql.Time time = this._inner.getTime(arg0, arg1);
+			global::java.sql.Time time = this._inner.getTime(parameterName, cal);
 			return time;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 32, 141 })]
-		public virtual global::java.sql.Time getTime(int arg0)
+		public virtual global::java.sql.Time getTime(int parameterIndex)
 		{
-			global::java.sql.Time time = this._inner.getTime(arg0);
+			global::java.sql.Time time = this._inner.getTime(parameterIndex);
 			return time;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 42, 142 })]
-		public virtual global::java.sql.Timestamp getTimestamp(string arg0, global::java.util.Calendar arg1)
+		public virtual global::java.sql.Timestamp getTimestamp(string parameterName, global::java.util.Calendar cal)
 		{
-			global::java.sql.Timestamp timestamp = this._inner.getTimestamp(arg0, arg1);
+			global::java.sql.Timestamp timestamp = this._inner.getTimestamp(parameterName, cal);
 			return timestamp;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 51, 141 })]
-		public virtual global::java.sql.Timestamp getTimestamp(string arg0)
+		public virtual global::java.sql.Timestamp getTimestamp(string parameterName)
 		{
-			global::java.sql.Timestamp timestamp = this._inner.getTimestamp(arg0);
+			global::java.sql.Timestamp timestamp = this._inner.getTimestamp(parameterName);
 			return timestamp;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 61, 142 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual global::java.sql.Timestamp getTimestamp(int arg0, global::java.util.Calendar arg1)
+		public virtual global::java.sql.Timestamp getTimestamp(int parameterIndex, global::java.util.Calendar cal)
 		{
-			global::java.sql.Timestamp timestamp = this._inner.getTimestamp(arg0, arg1);
+			global::java.sql.Timestamp timestamp = this._inner.getTimestamp(parameterIndex, cal);
 			return timestamp;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 70, 141 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual global::java.sql.Timestamp getTimestamp(int arg0)
+		public virtual global::java.sql.Timestamp getTimestamp(int parameterIndex)
 		{
-			global::java.sql.Timestamp timestamp = this._inner.getTimestamp(arg0);
+			global::java.sql.Timestamp timestamp = this._inner.getTimestamp(parameterIndex);
 			return timestamp;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 81, 110 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void registerOutParameter(int arg0, int arg1, int arg2)
+		public virtual void registerOutParameter(int parameterIndex, int sqlType, int scale)
 		{
-			this._inner.registerOutParameter(arg0, arg1, arg2);
+			this._inner.registerOutParameter(parameterIndex, sqlType, scale);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 90, 110 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void registerOutParameter(int arg0, int arg1, string arg2)
+		public virtual void registerOutParameter(int parameterIndex, int sqlType, string typeName)
 		{
-			this._inner.registerOutParameter(arg0, arg1, arg2);
+			this._inner.registerOutParameter(parameterIndex, sqlType, typeName);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 98, 109 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void registerOutParameter(string arg0, int arg1)
+		public virtual void registerOutParameter(string parameterName, int sqlType)
 		{
-			this._inner.registerOutParameter(arg0, arg1);
+			this._inner.registerOutParameter(parameterName, sqlType);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 107, 110 })]
-		public virtual void registerOutParameter(string arg0, int arg1, int arg2)
+		public virtual void registerOutParameter(string parameterName, int sqlType, int scale)
 		{
-			this._inner.registerOutParameter(arg0, arg1, arg2);
+			this._inner.registerOutParameter(parameterName, sqlType, scale);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 116, 110 })]
-		public virtual void registerOutParameter(string arg0, int arg1, string arg2)
+		public virtual void registerOutParameter(string parameterName, int sqlType, string typeName)
 		{
-			this._inner.registerOutParameter(arg0, arg1, arg2);
+			this._inner.registerOutParameter(parameterName, sqlType, typeName);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 124, 109 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void registerOutParameter(int arg0, int arg1)
+		public virtual void registerOutParameter(int parameterIndex, int sqlType)
 		{
-			this._inner.registerOutParameter(arg0, arg1);
+			this._inner.registerOutParameter(parameterIndex, sqlType);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 133, 110 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setAsciiStream(string arg0, global::java.io.InputStream arg1, long arg2)
+		public virtual void setAsciiStream(string parameterName, global::java.io.InputStream x, long length)
 		{
-			this._inner.setAsciiStream(arg0, arg1, arg2);
+			this._inner.setAsciiStream(parameterName, x, length);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 142, 110 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setAsciiStream(string arg0, global::java.io.InputStream arg1, int arg2)
+		public virtual void setAsciiStream(string parameterName, global::java.io.InputStream x, int length)
 		{
-			this._inner.setAsciiStream(arg0, arg1, arg2);
+			this._inner.setAsciiStream(parameterName, x, length);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 150, 109 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setAsciiStream(string arg0, global::java.io.InputStream arg1)
+		public virtual void setAsciiStream(string parameterName, global::java.io.InputStream x)
 		{
-			this._inner.setAsciiStream(arg0, arg1);
+			this._inner.setAsciiStream(parameterName, x);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 158, 109 })]
-		public virtual void setBigDecimal(string arg0, global::java.math.BigDecimal arg1)
+		public virtual void setBigDecimal(string parameterName, global::java.math.BigDecimal x)
 		{
-			this._inner.setBigDecimal(arg0, arg1);
+			this._inner.setBigDecimal(parameterName, x);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 166, 109 })]
-		public virtual void setBinaryStream(string arg0, global::java.io.InputStream arg1)
+		public virtual void setBinaryStream(string parameterName, global::java.io.InputStream x)
 		{
-			this._inner.setBinaryStream(arg0, arg1);
+			this._inner.setBinaryStream(parameterName, x);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 175, 110 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setBinaryStream(string arg0, global::java.io.InputStream arg1, int arg2)
+		public virtual void setBinaryStream(string parameterName, global::java.io.InputStream x, int length)
 		{
-			this._inner.setBinaryStream(arg0, arg1, arg2);
+			this._inner.setBinaryStream(parameterName, x, length);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 184, 110 })]
-		public virtual void setBinaryStream(string arg0, global::java.io.InputStream arg1, long arg2)
+		public virtual void setBinaryStream(string parameterName, global::java.io.InputStream x, long length)
 		{
-			this._inner.setBinaryStream(arg0, arg1, arg2);
+			this._inner.setBinaryStream(parameterName, x, length);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 192, 114 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setBlob(string arg0, global::java.sql.Blob arg1)
+		public virtual void setBlob(string parameterName, global::java.sql.Blob x)
 		{
 			// Blob.getInner removes this layer's tracing wrapper, so the inner statement receives
 			// its own kind of object. It returns null for a null or foreign Blob, and that null is
 			// passed on.
-			this._inner.setBlob(arg0, Blob.getInner(arg1));
+			this._inner.setBlob(parameterName, Blob.getInner(x));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 201, 110 })]
-		public virtual void setBlob(string arg0, global::java.io.InputStream arg1, long arg2)
+		public virtual void setBlob(string parameterName, global::java.io.InputStream inputStream, long length)
 		{
-			this._inner.setBlob(arg0, arg1, arg2);
+			this._inner.setBlob(parameterName, inputStream, length);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 209, 109 })]
-		public virtual void setBlob(string arg0, global::java.io.InputStream arg1)
+		public virtual void setBlob(string parameterName, global::java.io.InputStream inputStream)
 		{
-			this._inner.setBlob(arg0, arg1);
+			this._inner.setBlob(parameterName, inputStream);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 217, 109 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setBytes(string arg0, byte[] arg1)
+		public virtual void setBytes(string parameterName, byte[] x)
 		{
-			this._inner.setBytes(arg0, arg1);
+			this._inner.setBytes(parameterName, x);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 225, 109 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setCharacterStream(string arg0, global::java.io.Reader arg1)
+		public virtual void setCharacterStream(string parameterName, global::java.io.Reader reader)
 		{
-			this._inner.setCharacterStream(arg0, arg1);
+			this._inner.setCharacterStream(parameterName, reader);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 234, 110 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setCharacterStream(string arg0, global::java.io.Reader arg1, int arg2)
+		public virtual void setCharacterStream(string parameterName, global::java.io.Reader reader, int length)
 		{
-			this._inner.setCharacterStream(arg0, arg1, arg2);
+			this._inner.setCharacterStream(parameterName, reader, length);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 243, 110 })]
-		public virtual void setCharacterStream(string arg0, global::java.io.Reader arg1, long arg2)
+		public virtual void setCharacterStream(string parameterName, global::java.io.Reader reader, long length)
 		{
-			this._inner.setCharacterStream(arg0, arg1, arg2);
+			this._inner.setCharacterStream(parameterName, reader, length);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 251, 114 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setClob(string arg0, global::java.sql.Clob arg1)
+		public virtual void setClob(string parameterName, global::java.sql.Clob x)
 		{
 			// Clob.getInner removes this layer's tracing wrapper before the value is handed on.
-			this._inner.setClob(arg0, Clob.getInner(arg1));
+			this._inner.setClob(parameterName, Clob.getInner(x));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 3, 109 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setClob(string arg0, global::java.io.Reader arg1)
+		public virtual void setClob(string parameterName, global::java.io.Reader reader)
 		{
-			this._inner.setClob(arg0, arg1);
+			this._inner.setClob(parameterName, reader);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 12, 110 })]
-		public virtual void setClob(string arg0, global::java.io.Reader arg1, long arg2)
+		public virtual void setClob(string parameterName, global::java.io.Reader reader, long length)
 		{
-			this._inner.setClob(arg0, arg1, arg2);
+			this._inner.setClob(parameterName, reader, length);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 21, 110 })]
-		public virtual void setDate(string arg0, global::java.sql.Date arg1, global::java.util.Calendar arg2)
+		public virtual void setDate(string parameterName, global::java.sql.Date x, global::java.util.Calendar cal)
 		{
-			this._inner.setDate(arg0, arg1, arg2);
+			this._inner.setDate(parameterName, x, cal);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 29, 109 })]
-		public virtual void setDate(string arg0, global::java.sql.Date arg1)
+		public virtual void setDate(string parameterName, global::java.sql.Date x)
 		{
-			this._inner.setDate(arg0, arg1);
+			this._inner.setDate(parameterName, x);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 37, 109 })]
-		public virtual void setNCharacterStream(string arg0, global::java.io.Reader arg1)
+		public virtual void setNCharacterStream(string parameterName, global::java.io.Reader value)
 		{
-			this._inner.setNCharacterStream(arg0, arg1);
+			this._inner.setNCharacterStream(parameterName, value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 46, 110 })]
-		public virtual void setNCharacterStream(string arg0, global::java.io.Reader arg1, long arg2)
+		public virtual void setNCharacterStream(string parameterName, global::java.io.Reader value, long length)
 		{
-			this._inner.setNCharacterStream(arg0, arg1, arg2);
+			this._inner.setNCharacterStream(parameterName, value, length);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 54, 109 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setNClob(string arg0, global::java.sql.NClob arg1)
+		public virtual void setNClob(string parameterName, global::java.sql.NClob value)
 		{
-			this._inner.setNClob(arg0, arg1);
+			this._inner.setNClob(parameterName, value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 63, 110 })]
-		public virtual void setNClob(string arg0, global::java.io.Reader arg1, long arg2)
+		public virtual void setNClob(string parameterName, global::java.io.Reader reader, long length)
 		{
-			this._inner.setNClob(arg0, arg1, arg2);
+			this._inner.setNClob(parameterName, reader, length);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 71, 109 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setNClob(string arg0, global::java.io.Reader arg1)
+		public virtual void setNClob(string parameterName, global::java.io.Reader reader)
 		{
-			this._inner.setNClob(arg0, arg1);
+			this._inner.setNClob(parameterName, reader);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 79, 109 })]
-		public virtual void setNString(string arg0, string arg1)
+		public virtual void setNString(string parameterName, string value)
 		{
-			this._inner.setNString(arg0, arg1);
+			this._inner.setNString(parameterName, value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 87, 109 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setNull(string arg0, int arg1)
+		public virtual void setNull(string parameterName, int sqlType)
 		{
-			this._inner.setNull(arg0, arg1);
+			this._inner.setNull(parameterName, sqlType);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 96, 110 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setNull(string arg0, int arg1, string arg2)
+		public virtual void setNull(string parameterName, int sqlType, string typeName)
 		{
-			this._inner.setNull(arg0, arg1, arg2);
+			this._inner.setNull(parameterName, sqlType, typeName);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 106, 112 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setObject(string arg0, object arg1, int arg2, int arg3)
+		public virtual void setObject(string parameterName, object x, int targetSqlType, int scale)
 		{
-			this._inner.setObject(arg0, arg1, arg2, arg3);
+			this._inner.setObject(parameterName, x, targetSqlType, scale);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 114, 109 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setObject(string arg0, object arg1)
+		public virtual void setObject(string parameterName, object x)
 		{
-			this._inner.setObject(arg0, arg1);
+			this._inner.setObject(parameterName, x);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 123, 110 })]
-		public virtual void setObject(string arg0, object arg1, int arg2)
+		public virtual void setObject(string parameterName, object x, int targetSqlType)
 		{
-			this._inner.setObject(arg0, arg1, arg2);
+			this._inner.setObject(parameterName, x, targetSqlType);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 131, 109 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setRowId(string arg0, global::java.sql.RowId arg1)
+		public virtual void setRowId(string parameterName, global::java.sql.RowId x)
 		{
-			this._inner.setRowId(arg0, arg1);
+			this._inner.setRowId(parameterName, x);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 139, 109 })]
-		public virtual void setSQLXML(string arg0, global::java.sql.SQLXML arg1)
+		public virtual void setSQLXML(string parameterName, global::java.sql.SQLXML xmlObject)
 		{
-			this._inner.setSQLXML(arg0, arg1);
+			this._inner.setSQLXML(parameterName, xmlObject);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 147, 109 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setString(string arg0, string arg1)
+		public virtual void setString(string parameterName, string x)
 		{
-			this._inner.setString(arg0, arg1);
+			this._inner.setString(parameterName, x);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 155, 109 })]
-		public virtual void setTime(string arg0, global::java.sql.Time arg1)
+		public virtual void setTime(string parameterName, global::java.sql.Time x)
 		{
-			this._inner.setTime(arg0, arg1);
+			this._inner.setTime(parameterName, x);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 164, 110 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setTime(string arg0, global::java.sql.Time arg1, global::java.util.Calendar arg2)
+		public virtual void setTime(string parameterName, global::java.sql.Time x, global::java.util.Calendar cal)
 		{
-			this._inner.setTime(arg0, arg1, arg2);
+			this._inner.setTime(parameterName, x, cal);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1066,81 +1066,81 @@ namespace dramevel.db.jdbc.trace
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 158, 133, 131, 109 })]
-		public virtual void setBoolean(int arg0, bool arg1)
+		public virtual void setBoolean(int parameterIndex, bool x)
 		{
-            _inner.setBoolean(arg0, arg1);
+            _inner.setBoolean(parameterIndex, x);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 158, 131, 132, 109 })]
-		public virtual void setByte(int arg0, byte arg1)
+		public virtual void setByte(int parameterIndex, byte x)
 		{
-            _inner.setByte(arg0, arg1);
+            _inner.setByte(parameterIndex, x);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 196, 110 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setDouble(int arg0, double arg1)
+		public virtual void setDouble(int parameterIndex, double x)
 		{
-            _inner.setDouble(arg0, arg1);
+            _inner.setDouble(parameterIndex, x);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 204, 110 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setFloat(int arg0, float arg1)
+		public virtual void setFloat(int parameterIndex, float x)
 		{
-            _inner.setFloat(arg0, arg1);
+            _inner.setFloat(parameterIndex, x);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 212, 109 })]
-		public virtual void setInt(int arg0, int arg1)
+		public virtual void setInt(int parameterIndex, int x)
 		{
-            _inner.setInt(arg0, arg1);
+            _inner.setInt(parameterIndex, x);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 220, 109 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setLong(int arg0, long arg1)
+		public virtual void setLong(int parameterIndex, long x)
 		{
-            _inner.setLong(arg0, arg1);
+            _inner.setLong(parameterIndex, x);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 158, 121, 131, 109 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setShort(int arg0, short arg1)
+		public virtual void setShort(int parameterIndex, short x)
 		{
-            _inner.setShort(arg0, arg1);
+            _inner.setShort(parameterIndex, x);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 237, 110 })]
-		public virtual void setTimestamp(int arg0, global::java.sql.Timestamp arg1, global::java.util.Calendar arg2)
+		public virtual void setTimestamp(int parameterIndex, global::java.sql.Timestamp x, global::java.util.Calendar cal)
 		{
-            _inner.setTimestamp(arg0, arg1, arg2);
+            _inner.setTimestamp(parameterIndex, x, cal);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 245, 109 })]
-		public virtual void setTimestamp(int arg0, global::java.sql.Timestamp arg1)
+		public virtual void setTimestamp(int parameterIndex, global::java.sql.Timestamp x)
 		{
-            _inner.setTimestamp(arg0, arg1);
+            _inner.setTimestamp(parameterIndex, x);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 253, 109 })]
-		public virtual void setURL(int arg0, global::java.net.URL arg1)
+		public virtual void setURL(int parameterIndex, global::java.net.URL x)
 		{
-            _inner.setURL(arg0, arg1);
+            _inner.setURL(parameterIndex, x);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1223,281 +1223,281 @@ namespace dramevel.db.jdbc.trace
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 61, 110 })]
-		public virtual void setAsciiStream(int arg0, global::java.io.InputStream arg1, int arg2)
+		public virtual void setAsciiStream(int parameterIndex, global::java.io.InputStream x, int length)
 		{
-            _inner.setAsciiStream(arg0, arg1, arg2);
+            _inner.setAsciiStream(parameterIndex, x, length);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 69, 109 })]
-		public virtual void setAsciiStream(int arg0, global::java.io.InputStream arg1)
+		public virtual void setAsciiStream(int parameterIndex, global::java.io.InputStream x)
 		{
-            _inner.setAsciiStream(arg0, arg1);
+            _inner.setAsciiStream(parameterIndex, x);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 78, 110 })]
-		public virtual void setAsciiStream(int arg0, global::java.io.InputStream arg1, long arg2)
+		public virtual void setAsciiStream(int parameterIndex, global::java.io.InputStream x, long length)
 		{
-            _inner.setAsciiStream(arg0, arg1, arg2);
+            _inner.setAsciiStream(parameterIndex, x, length);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 86, 109 })]
-		public virtual void setBigDecimal(int arg0, global::java.math.BigDecimal arg1)
+		public virtual void setBigDecimal(int parameterIndex, global::java.math.BigDecimal x)
 		{
-            _inner.setBigDecimal(arg0, arg1);
+            _inner.setBigDecimal(parameterIndex, x);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 95, 110 })]
-		public virtual void setBinaryStream(int arg0, global::java.io.InputStream arg1, long arg2)
+		public virtual void setBinaryStream(int parameterIndex, global::java.io.InputStream x, long length)
 		{
-            _inner.setBinaryStream(arg0, arg1, arg2);
+            _inner.setBinaryStream(parameterIndex, x, length);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 103, 109 })]
-		public virtual void setBinaryStream(int arg0, global::java.io.InputStream arg1)
+		public virtual void setBinaryStream(int parameterIndex, global::java.io.InputStream x)
 		{
-            _inner.setBinaryStream(arg0, arg1);
+            _inner.setBinaryStream(parameterIndex, x);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 112, 110 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setBinaryStream(int arg0, global::java.io.InputStream arg1, int arg2)
+		public virtual void setBinaryStream(int parameterIndex, global::java.io.InputStream x, int length)
 		{
-            _inner.setBinaryStream(arg0, arg1, arg2);
+            _inner.setBinaryStream(parameterIndex, x, length);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 120, 109 })]
-		public virtual void setBlob(int arg0, global::java.io.InputStream arg1)
+		public virtual void setBlob(int parameterIndex, global::java.io.InputStream inputStream)
 		{
-            _inner.setBlob(arg0, arg1);
+            _inner.setBlob(parameterIndex, inputStream);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 129, 110 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setBlob(int arg0, global::java.io.InputStream arg1, long arg2)
+		public virtual void setBlob(int parameterIndex, global::java.io.InputStream inputStream, long length)
 		{
-            _inner.setBlob(arg0, arg1, arg2);
+            _inner.setBlob(parameterIndex, inputStream, length);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 137, 114 })]
-		public virtual void setBlob(int arg0, global::java.sql.Blob arg1)
+		public virtual void setBlob(int parameterIndex, global::java.sql.Blob x)
 		{
-            _inner.setBlob(arg0, Blob.getInner(arg1));
+            _inner.setBlob(parameterIndex, Blob.getInner(x));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 145, 109 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setBytes(int arg0, byte[] arg1)
+		public virtual void setBytes(int parameterIndex, byte[] x)
 		{
-            _inner.setBytes(arg0, arg1);
+            _inner.setBytes(parameterIndex, x);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 153, 109 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setCharacterStream(int arg0, global::java.io.Reader arg1)
+		public virtual void setCharacterStream(int parameterIndex, global::java.io.Reader reader)
 		{
-            _inner.setCharacterStream(arg0, arg1);
+            _inner.setCharacterStream(parameterIndex, reader);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 162, 110 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setCharacterStream(int arg0, global::java.io.Reader arg1, long arg2)
+		public virtual void setCharacterStream(int parameterIndex, global::java.io.Reader reader, long length)
 		{
-            _inner.setCharacterStream(arg0, arg1, arg2);
+            _inner.setCharacterStream(parameterIndex, reader, length);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 171, 110 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setCharacterStream(int arg0, global::java.io.Reader arg1, int arg2)
+		public virtual void setCharacterStream(int parameterIndex, global::java.io.Reader reader, int length)
 		{
-            _inner.setCharacterStream(arg0, arg1, arg2);
+            _inner.setCharacterStream(parameterIndex, reader, length);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 179, 109 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setClob(int arg0, global::java.io.Reader arg1)
+		public virtual void setClob(int parameterIndex, global::java.io.Reader reader)
 		{
-            _inner.setClob(arg0, arg1);
+            _inner.setClob(parameterIndex, reader);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 187, 114 })]
-		public virtual void setClob(int arg0, global::java.sql.Clob arg1)
+		public virtual void setClob(int parameterIndex, global::java.sql.Clob x)
 		{
-            _inner.setClob(arg0, Clob.getInner(arg1));
+            _inner.setClob(parameterIndex, Clob.getInner(x));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 196, 110 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setClob(int arg0, global::java.io.Reader arg1, long arg2)
+		public virtual void setClob(int parameterIndex, global::java.io.Reader reader, long length)
 		{
-            _inner.setClob(arg0, arg1, arg2);
+            _inner.setClob(parameterIndex, reader, length);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 205, 110 })]
-		public virtual void setDate(int arg0, global::java.sql.Date arg1, global::java.util.Calendar arg2)
+		public virtual void setDate(int parameterIndex, global::java.sql.Date x, global::java.util.Calendar cal)
 		{
-            _inner.setDate(arg0, arg1, arg2);
+            _inner.setDate(parameterIndex, x, cal);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 213, 109 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setDate(int arg0, global::java.sql.Date arg1)
+		public virtual void setDate(int parameterIndex, global::java.sql.Date x)
 		{
-            _inner.setDate(arg0, arg1);
+            _inner.setDate(parameterIndex, x);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 221, 109 })]
-		public virtual void setNCharacterStream(int arg0, global::java.io.Reader arg1)
+		public virtual void setNCharacterStream(int parameterIndex, global::java.io.Reader value)
 		{
-            _inner.setNCharacterStream(arg0, arg1);
+            _inner.setNCharacterStream(parameterIndex, value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 230, 110 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setNCharacterStream(int arg0, global::java.io.Reader arg1, long arg2)
+		public virtual void setNCharacterStream(int parameterIndex, global::java.io.Reader value, long length)
 		{
-            _inner.setNCharacterStream(arg0, arg1, arg2);
+            _inner.setNCharacterStream(parameterIndex, value, length);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 238, 109 })]
-		public virtual void setNClob(int arg0, global::java.sql.NClob arg1)
+		public virtual void setNClob(int parameterIndex, global::java.sql.NClob value)
 		{
-            _inner.setNClob(arg0, arg1);
+            _inner.setNClob(parameterIndex, value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 247, 110 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setNClob(int arg0, global::java.io.Reader arg1, long arg2)
+		public virtual void setNClob(int parameterIndex, global::java.io.Reader reader, long length)
 		{
-            _inner.setNClob(arg0, arg1, arg2);
+            _inner.setNClob(parameterIndex, reader, length);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 255, 109 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setNClob(int arg0, global::java.io.Reader arg1)
+		public virtual void setNClob(int parameterIndex, global::java.io.Reader reader)
 		{
-            _inner.setNClob(arg0, arg1);
+            _inner.setNClob(parameterIndex, reader);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 7, 109 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setNString(int arg0, string arg1)
+		public virtual void setNString(int parameterIndex, string value)
 		{
-            _inner.setNString(arg0, arg1);
+            _inner.setNString(parameterIndex, value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 15, 109 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setNull(int arg0, int arg1)
+		public virtual void setNull(int parameterIndex, int sqlType)
 		{
-            _inner.setNull(arg0, arg1);
+            _inner.setNull(parameterIndex, sqlType);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 24, 110 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setNull(int arg0, int arg1, string arg2)
+		public virtual void setNull(int parameterIndex, int sqlType, string typeName)
 		{
-            _inner.setNull(arg0, arg1, arg2);
+            _inner.setNull(parameterIndex, sqlType, typeName);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 33, 110 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setObject(int arg0, object arg1, int arg2)
+		public virtual void setObject(int parameterIndex, object x, int targetSqlType)
 		{
-            _inner.setObject(arg0, arg1, arg2);
+            _inner.setObject(parameterIndex, x, targetSqlType);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 43, 112 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setObject(int arg0, object arg1, int arg2, int arg3)
+		public virtual void setObject(int parameterIndex, object x, int targetSqlType, int scale)
 		{
-            _inner.setObject(arg0, arg1, arg2, arg3);
+            _inner.setObject(parameterIndex, x, targetSqlType, scale);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 51, 109 })]
-		public virtual void setObject(int arg0, object arg1)
+		public virtual void setObject(int parameterIndex, object x)
 		{
-            _inner.setObject(arg0, arg1);
+            _inner.setObject(parameterIndex, x);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 59, 109 })]
-		public virtual void setRowId(int arg0, global::java.sql.RowId arg1)
+		public virtual void setRowId(int parameterIndex, global::java.sql.RowId x)
 		{
-            _inner.setRowId(arg0, arg1);
+            _inner.setRowId(parameterIndex, x);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 67, 109 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setSQLXML(int arg0, global::java.sql.SQLXML arg1)
+		public virtual void setSQLXML(int parameterIndex, global::java.sql.SQLXML xmlObject)
 		{
-            _inner.setSQLXML(arg0, arg1);
+            _inner.setSQLXML(parameterIndex, xmlObject);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 75, 109 })]
-		public virtual void setString(int arg0, string arg1)
+		public virtual void setString(int parameterIndex, string x)
 		{
-            _inner.setString(arg0, arg1);
+            _inner.setString(parameterIndex, x);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 83, 109 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setTime(int arg0, global::java.sql.Time arg1)
+		public virtual void setTime(int parameterIndex, global::java.sql.Time x)
 		{
-            _inner.setTime(arg0, arg1);
+            _inner.setTime(parameterIndex, x);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 92, 110 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setTime(int arg0, global::java.sql.Time arg1, global::java.util.Calendar arg2)
+		public virtual void setTime(int parameterIndex, global::java.sql.Time x, global::java.util.Calendar cal)
 		{
-            _inner.setTime(arg0, arg1, arg2);
+            _inner.setTime(parameterIndex, x, cal);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1519,25 +1519,25 @@ namespace dramevel.db.jdbc.trace
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 112, 109 })]
-		public virtual void setArray(int arg0, global::java.sql.Array arg1)
+		public virtual void setArray(int parameterIndex, global::java.sql.Array x)
 		{
-            _inner.setArray(arg0, arg1);
+            _inner.setArray(parameterIndex, x);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 120, 109 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setRef(int arg0, global::java.sql.Ref arg1)
+		public virtual void setRef(int parameterIndex, global::java.sql.Ref x)
 		{
-            _inner.setRef(arg0, arg1);
+            _inner.setRef(parameterIndex, x);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 129, 110 })]
-		public virtual void setUnicodeStream(int arg0, global::java.io.InputStream arg1, int arg2)
+		public virtual void setUnicodeStream(int parameterIndex, global::java.io.InputStream x, int length)
 		{
-            _inner.setUnicodeStream(arg0, arg1, arg2);
+            _inner.setUnicodeStream(parameterIndex, x, length);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1555,40 +1555,40 @@ namespace dramevel.db.jdbc.trace
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 144, 103, 109 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual bool execute(string arg0)
+		public virtual bool execute(string sql)
 		{
 			this._wrapped_ResultSet = null;
-			bool b = _inner.execute(arg0);
+			bool b = _inner.execute(sql);
 			return b;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 154, 103, 110 })]
-		public virtual bool execute(string arg0, int[] arg1)
+		public virtual bool execute(string sql, int[] columnIndexes)
 		{
 			this._wrapped_ResultSet = null;
-			bool b = _inner.execute(arg0, arg1);
+			bool b = _inner.execute(sql, columnIndexes);
 			return b;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 164, 103, 110 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual bool execute(string arg0, string[] arg1)
+		public virtual bool execute(string sql, string[] columnNames)
 		{
 			this._wrapped_ResultSet = null;
-			bool b = _inner.execute(arg0, arg1);
+			bool b = _inner.execute(sql, columnNames);
 			return b;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 174, 103, 110 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual bool execute(string arg0, int arg1)
+		public virtual bool execute(string sql, int autoGeneratedKeys)
 		{
 			this._wrapped_ResultSet = null;
-			bool b = _inner.execute(arg0, arg1);
+			bool b = _inner.execute(sql, autoGeneratedKeys);
 			return b;
 		}
 
@@ -1613,12 +1613,12 @@ namespace dramevel.db.jdbc.trace
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 196, 103, 109, 99, 142, 135 })]
-		public virtual global::java.sql.ResultSet executeQuery(string arg0)
+		public virtual global::java.sql.ResultSet executeQuery(string sql)
 		{
 			this._wrapped_ResultSet = null;
 			// The cast to Statement selects the plain-SQL overload, which takes the statement
 			// text. The parameterless executeQuery runs the prepared call itself.
-			global::java.sql.ResultSet resultSet = _inner.executeQuery(arg0);
+			global::java.sql.ResultSet resultSet = _inner.executeQuery(sql);
 			if (resultSet != null)
 				resultSet = ResultSet.createNew(resultSet, this, this.m_trcCtl);
 			this._wrapped_ResultSet = resultSet;
@@ -1638,40 +1638,40 @@ namespace dramevel.db.jdbc.trace
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 219, 103, 110 })]
-		public virtual int executeUpdate(string arg0, int arg1)
+		public virtual int executeUpdate(string sql, int autoGeneratedKeys)
 		{
 			this._wrapped_ResultSet = null;
-			int i = _inner.executeUpdate(arg0, arg1);
+			int i = _inner.executeUpdate(sql, autoGeneratedKeys);
 			return i;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 228, 103, 109 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual int executeUpdate(string arg0)
+		public virtual int executeUpdate(string sql)
 		{
 			this._wrapped_ResultSet = null;
-			int i = _inner.executeUpdate(arg0);
+			int i = _inner.executeUpdate(sql);
 			return i;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 238, 103, 110 })]
-		public virtual int executeUpdate(string arg0, int[] arg1)
+		public virtual int executeUpdate(string sql, int[] columnIndexes)
 		{
 			this._wrapped_ResultSet = null;
-			int i = _inner.executeUpdate(arg0, arg1);
+			int i = _inner.executeUpdate(sql, columnIndexes);
 			return i;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 248, 103, 110 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual int executeUpdate(string arg0, string[] arg1)
+		public virtual int executeUpdate(string sql, string[] columnNames)
 		{
 			this._wrapped_ResultSet = null;
-			int i = _inner.executeUpdate(arg0, arg1);
+			int i = _inner.executeUpdate(sql, columnNames);
 			return i;
 		}
 
@@ -1688,9 +1688,9 @@ namespace dramevel.db.jdbc.trace
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 8, 108 })]
-		public virtual void addBatch(string arg0)
+		public virtual void addBatch(string sql)
 		{
-            _inner.addBatch(arg0);
+            _inner.addBatch(sql);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1780,10 +1780,10 @@ namespace dramevel.db.jdbc.trace
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 85, 103, 141 })]
-		public virtual bool getMoreResults(int arg0)
+		public virtual bool getMoreResults(int current)
 		{
 			this._wrapped_ResultSet = null;
-			bool b = _inner.getMoreResults(arg0);
+			bool b = _inner.getMoreResults(current);
 			return b;
 		}
 
@@ -1862,89 +1862,89 @@ namespace dramevel.db.jdbc.trace
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 159, 108 })]
-		public virtual void setCursorName(string arg0)
+		public virtual void setCursorName(string name)
 		{
-            _inner.setCursorName(arg0);
+            _inner.setCursorName(name);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 157, 200, 67, 108 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setEscapeProcessing(bool arg0)
+		public virtual void setEscapeProcessing(bool enable)
 		{
-            _inner.setEscapeProcessing(arg0);
+            _inner.setEscapeProcessing(enable);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 173, 108 })]
-		public virtual void setFetchDirection(int arg0)
+		public virtual void setFetchDirection(int direction)
 		{
-            _inner.setFetchDirection(arg0);
+            _inner.setFetchDirection(direction);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 180, 108 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setFetchSize(int arg0)
+		public virtual void setFetchSize(int rows)
 		{
-            _inner.setFetchSize(arg0);
+            _inner.setFetchSize(rows);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 187, 108 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setMaxFieldSize(int arg0)
+		public virtual void setMaxFieldSize(int max)
 		{
-            _inner.setMaxFieldSize(arg0);
+            _inner.setMaxFieldSize(max);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 194, 108 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setMaxRows(int arg0)
+		public virtual void setMaxRows(int max)
 		{
-            _inner.setMaxRows(arg0);
+            _inner.setMaxRows(max);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 157, 192, 163, 108 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setPoolable(bool arg0)
+		public virtual void setPoolable(bool poolable)
 		{
-            _inner.setPoolable(arg0);
+            _inner.setPoolable(poolable);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 208, 108 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual void setQueryTimeout(int arg0)
+		public virtual void setQueryTimeout(int seconds)
 		{
-            _inner.setQueryTimeout(arg0);
+            _inner.setQueryTimeout(seconds);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 215, 104 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public virtual bool isWrapperFor(global::java.lang.Class arg0)
+		public virtual bool isWrapperFor(global::java.lang.Class iface)
 		{
 			// The check is made against this wrapper alone. The inner statement is never
 			// consulted, so only interfaces implemented here count.
-			bool b = arg0.isInstance(this);
+			bool b = iface.isInstance(this);
 			return b;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 225, 189, 2, 97, 145 })]
-		public virtual object unwrap(global::java.lang.Class arg0)
+		public virtual object unwrap(global::java.lang.Class iface)
 		{
 			object obj;
 			try
 			{
 				// A failed cast is turned into null, so it is reported through the SQLException
 				// below and not as a ClassCastException.
-				obj = arg0.cast(this);
+				obj = iface.cast(this);
 			}
 			catch (global::java.lang.ClassCastException)
 			{

@@ -107,18 +107,18 @@ namespace dramevel.db.jdbc.trace
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual long position(java.sql.Clob arg0, long arg1)
+		public virtual long position(java.sql.Clob searchstr, long start)
 		{
 			// Only this wrapper type is unwrapped here; any other Clob argument, and null, reaches
 			// the inner search as given.
-			long result = this._inner.position(Clob.getInner(arg0), arg1);
+			long result = this._inner.position(Clob.getInner(searchstr), start);
 			return result;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual long position(string arg0, long arg1)
+		public virtual long position(string searchstr, long start)
 		{
-			long result = this._inner.position(arg0, arg1);
+			long result = this._inner.position(searchstr, start);
 			return result;
 		}
 
@@ -130,37 +130,37 @@ namespace dramevel.db.jdbc.trace
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual Reader getCharacterStream(long arg0, long arg1)
+		public virtual Reader getCharacterStream(long pos, long length)
 		{
-			Reader result = this._inner.getCharacterStream(arg0, arg1);
+			Reader result = this._inner.getCharacterStream(pos, length);
 			return result;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual OutputStream setAsciiStream(long arg0)
+		public virtual OutputStream setAsciiStream(long pos)
 		{
-			OutputStream result = this._inner.setAsciiStream(arg0);
+			OutputStream result = this._inner.setAsciiStream(pos);
 			return result;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual Writer setCharacterStream(long arg0)
+		public virtual Writer setCharacterStream(long pos)
 		{
-			Writer result = this._inner.setCharacterStream(arg0);
+			Writer result = this._inner.setCharacterStream(pos);
 			return result;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual int setString(long arg0, string arg1, int arg2, int arg3)
+		public virtual int setString(long pos, string str, int offset, int len)
 		{
-			int result = this._inner.setString(arg0, arg1, arg2, arg3);
+			int result = this._inner.setString(pos, str, offset, len);
 			return result;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual int setString(long arg0, string arg1)
+		public virtual int setString(long pos, string str)
 		{
-			int result = this._inner.setString(arg0, arg1);
+			int result = this._inner.setString(pos, str);
 			return result;
 		}
 
@@ -178,15 +178,15 @@ namespace dramevel.db.jdbc.trace
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual void truncate(long arg0)
+		public virtual void truncate(long len)
 		{
-			this._inner.truncate(arg0);
+			this._inner.truncate(len);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual string getSubString(long arg0, int arg1)
+		public virtual string getSubString(long pos, int length)
 		{
-			string result = this._inner.getSubString(arg0, arg1);
+			string result = this._inner.getSubString(pos, length);
 			return result;
 		}
 

@@ -98,9 +98,9 @@ namespace dramevel.db.jdbc.trace
 		/*
 		* Added methods from ParameterMetaData
 		*/
-		public virtual System.String getParameterClassName(int arg0)
+		public virtual System.String getParameterClassName(int param)
 		{
-			return(_inner.getParameterClassName(arg0));
+			return(_inner.getParameterClassName(param));
 		}
 
 
@@ -110,62 +110,62 @@ namespace dramevel.db.jdbc.trace
 		}
 
 
-		public virtual int getParameterMode(int arg0)
+		public virtual int getParameterMode(int param)
 		{
-			return(_inner.getParameterMode(arg0));
+			return(_inner.getParameterMode(param));
 		}
 
 
-		public virtual int getParameterType(int arg0)
+		public virtual int getParameterType(int param)
 		{
-			return(_inner.getParameterType(arg0));
+			return(_inner.getParameterType(param));
 		}
 
 
-		public virtual System.String getParameterTypeName(int arg0)
+		public virtual System.String getParameterTypeName(int param)
 		{
-			return(_inner.getParameterTypeName(arg0));
+			return(_inner.getParameterTypeName(param));
 		}
 
 
-		public virtual int getPrecision(int arg0)
+		public virtual int getPrecision(int param)
 		{
-			return(_inner.getPrecision(arg0));
+			return(_inner.getPrecision(param));
 		}
 
 
-		public virtual int getScale(int arg0)
+		public virtual int getScale(int param)
 		{
-			return(_inner.getScale(arg0));
+			return(_inner.getScale(param));
 		}
 
 
-		public virtual int isNullable(int arg0)
+		public virtual int isNullable(int param)
 		{
-			return(_inner.isNullable(arg0));
+			return(_inner.isNullable(param));
 		}
 	
 
-		public virtual bool isSigned(int arg0)
+		public virtual bool isSigned(int param)
 		{
-			return(_inner.isSigned(arg0));
+			return(_inner.isSigned(param));
 		}
 
 		/*
 		* Added methods from Wrapper
 		*/
-		public virtual bool isWrapperFor(java.lang.Class arg0)
+		public virtual bool isWrapperFor(java.lang.Class iface)
 		{
 			// Checks only this wrapper's type, never that of the inner object.
-			return(arg0.isInstance(this));
+			return(iface.isInstance(this));
 		}
 
 
-		public virtual System.Object unwrap(java.lang.Class arg0)
+		public virtual System.Object unwrap(java.lang.Class iface)
 		{
 			try
 			{
-				return(arg0.cast(this));
+				return(iface.cast(this));
 			}
 			catch (java.lang.ClassCastException)
 			{

@@ -101,45 +101,45 @@ namespace dramevel.db.jdbc.trace
 		/*
 		* Added methods from ResultSetMetaData
 		*/
-		public virtual bool isReadOnly(int arg0)
+		public virtual bool isReadOnly(int column)
 		{
-			return(_inner.isReadOnly(arg0));
+			return(_inner.isReadOnly(column));
 		}
 		
 
-		public virtual int getPrecision(int arg0)
+		public virtual int getPrecision(int column)
 		{
-			return(_inner.getPrecision(arg0));
+			return(_inner.getPrecision(column));
 		}
 
 
-		public virtual int getScale(int arg0)
+		public virtual int getScale(int column)
 		{
-			return(_inner.getScale(arg0));
+			return(_inner.getScale(column));
 		}
 
 
-		public virtual int isNullable(int arg0)
+		public virtual int isNullable(int column)
 		{
-			return(_inner.isNullable(arg0));
-		}
-	
-
-		public virtual bool isSigned(int arg0)
-		{
-			return(_inner.isSigned(arg0));
+			return(_inner.isNullable(column));
 		}
 	
 
-		public virtual System.String getCatalogName(int arg0)
+		public virtual bool isSigned(int column)
 		{
-			return(_inner.getCatalogName(arg0));
+			return(_inner.isSigned(column));
+		}
+	
+
+		public virtual System.String getCatalogName(int column)
+		{
+			return(_inner.getCatalogName(column));
 		}
 
 
-		public virtual System.String getColumnClassName(int arg0)
+		public virtual System.String getColumnClassName(int column)
 		{
-			return(_inner.getColumnClassName(arg0));
+			return(_inner.getColumnClassName(column));
 		}
 
 
@@ -149,92 +149,92 @@ namespace dramevel.db.jdbc.trace
 		}
 
 
-		public virtual int getColumnDisplaySize(int arg0)
+		public virtual int getColumnDisplaySize(int column)
 		{
-			return(_inner.getColumnDisplaySize(arg0));
+			return(_inner.getColumnDisplaySize(column));
 		}
 
 
-		public virtual System.String getColumnLabel(int arg0)
+		public virtual System.String getColumnLabel(int column)
 		{
-			return(_inner.getColumnLabel(arg0));
+			return(_inner.getColumnLabel(column));
 		}
 
 
-		public virtual System.String getColumnName(int arg0)
+		public virtual System.String getColumnName(int column)
 		{
-			return(_inner.getColumnName(arg0));
+			return(_inner.getColumnName(column));
 		}
 
 
-		public virtual int getColumnType(int arg0)
+		public virtual int getColumnType(int column)
 		{
-			return(_inner.getColumnType(arg0));
+			return(_inner.getColumnType(column));
 		}
 
 
-		public virtual System.String getColumnTypeName(int arg0)
+		public virtual System.String getColumnTypeName(int column)
 		{
-			return(_inner.getColumnTypeName(arg0));
-		}
-	
-
-		public virtual System.String getSchemaName(int arg0)
-		{
-			return(_inner.getSchemaName(arg0));
-		}
-
-
-		public virtual System.String getTableName(int arg0)
-		{
-			return(_inner.getTableName(arg0));
+			return(_inner.getColumnTypeName(column));
 		}
 	
 
-		public virtual bool isAutoIncrement(int arg0)
+		public virtual System.String getSchemaName(int column)
 		{
-			return(_inner.isAutoIncrement(arg0));
+			return(_inner.getSchemaName(column));
 		}
 
 
-		public virtual bool isCaseSensitive(int arg0)
+		public virtual System.String getTableName(int column)
 		{
-			return(_inner.isCaseSensitive(arg0));
-		}
-
-
-		public virtual bool isCurrency(int arg0)
-		{
-			return(_inner.isCurrency(arg0));
-		}
-
-
-		public virtual bool isDefinitelyWritable(int arg0)
-		{
-			return(_inner.isDefinitelyWritable(arg0));
-		}
-
-
-		public virtual bool isSearchable(int arg0)
-		{
-			return(_inner.isSearchable(arg0));
+			return(_inner.getTableName(column));
 		}
 	
 
-		public virtual bool isWritable(int arg0)
+		public virtual bool isAutoIncrement(int column)
 		{
-			return(_inner.isWritable(arg0));
+			return(_inner.isAutoIncrement(column));
+		}
+
+
+		public virtual bool isCaseSensitive(int column)
+		{
+			return(_inner.isCaseSensitive(column));
+		}
+
+
+		public virtual bool isCurrency(int column)
+		{
+			return(_inner.isCurrency(column));
+		}
+
+
+		public virtual bool isDefinitelyWritable(int column)
+		{
+			return(_inner.isDefinitelyWritable(column));
+		}
+
+
+		public virtual bool isSearchable(int column)
+		{
+			return(_inner.isSearchable(column));
+		}
+	
+
+		public virtual bool isWritable(int column)
+		{
+			return(_inner.isWritable(column));
 		}
 	
 
 		/*
 		* Added methods from Wrapper
 		*/
-		public virtual bool isWrapperFor(java.lang.Class arg0)
+		public virtual bool isWrapperFor(java.lang.Class iface)
 		{
 			// Tests this wrapper itself, not _inner, so asking about the driver's own type gives
 			// false.
-			return(arg0.isInstance(this));
+			return(iface.isInstance(this));
 		}
 
 
@@ -242,11 +242,11 @@ namespace dramevel.db.jdbc.trace
 		/// Casts this wrapper only and reports a failed cast as an SQLException, as the JDBC
 		/// Wrapper contract expects.
 		/// </summary>
-		public virtual System.Object unwrap(java.lang.Class arg0)
+		public virtual System.Object unwrap(java.lang.Class iface)
 		{
 			try
 			{
-				return(arg0.cast(this));
+				return(iface.cast(this));
 			}
 			catch (java.lang.ClassCastException)
 			{

@@ -164,89 +164,89 @@ namespace dramevel.db.jdbc.trace
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 159, 124, 99, 109 })]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-        public virtual void setBoolean(int arg0, bool arg1)
+        public virtual void setBoolean(int parameterIndex, bool x)
         {
             // The bool is turned into an int and compared back, so the value passed on is always
-            // the original arg1.
-            int num = arg1 ? 1 : 0;
-            _inner.setBoolean(arg0, num != 0);
+            // the original x.
+            int num = x ? 1 : 0;
+            _inner.setBoolean(parameterIndex, num != 0);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         [LineNumberTable(new byte[] { 159, 122, 100, 109 })]
-        public virtual void setByte(int arg0, byte arg1)
+        public virtual void setByte(int parameterIndex, byte x)
         {
             // The cast to sbyte and back keeps the bit pattern, so the inner statement gets the
             // same byte. For example, 200 becomes -56 and then 200 again.
-            sbyte b = (sbyte)arg1;
-            _inner.setByte(arg0, (byte)b);
+            sbyte b = (sbyte)x;
+            _inner.setByte(parameterIndex, (byte)b);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         [LineNumberTable(new byte[] { 39, 110 })]
-        public virtual void setDouble(int arg0, double arg1)
+        public virtual void setDouble(int parameterIndex, double x)
         {
-            _inner.setDouble(arg0, (double)arg1);
+            _inner.setDouble(parameterIndex, (double)x);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         [LineNumberTable(new byte[] { 47, 110 })]
-        public virtual void setFloat(int arg0, float arg1)
+        public virtual void setFloat(int parameterIndex, float x)
         {
-            _inner.setFloat(arg0, (float)arg1);
+            _inner.setFloat(parameterIndex, (float)x);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 55, 109 })]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-        public virtual void setInt(int arg0, int arg1)
+        public virtual void setInt(int parameterIndex, int x)
         {
-            _inner.setInt(arg0, arg1);
+            _inner.setInt(parameterIndex, x);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 63, 109 })]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-        public virtual void setLong(int arg0, long arg1)
+        public virtual void setLong(int parameterIndex, long x)
         {
-            _inner.setLong(arg0, arg1);
+            _inner.setLong(parameterIndex, x);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         [LineNumberTable(new byte[] { 159, 112, 99, 109 })]
-        public virtual void setShort(int arg0, short arg1)
+        public virtual void setShort(int parameterIndex, short x)
         {
             // Widening to int and narrowing back gives the original short for every input.
-            int num = arg1;
-            _inner.setShort(arg0, (short)num);
+            int num = x;
+            _inner.setShort(parameterIndex, (short)num);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 80, 110 })]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-        public virtual void setTimestamp(int arg0, global::java.sql.Timestamp arg1, global::java.util.Calendar arg2)
+        public virtual void setTimestamp(int parameterIndex, global::java.sql.Timestamp x, global::java.util.Calendar cal)
         {
-            _inner.setTimestamp(arg0, arg1, arg2);
+            _inner.setTimestamp(parameterIndex, x, cal);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         [LineNumberTable(new byte[] { 88, 109 })]
-        public virtual void setTimestamp(int arg0, global::java.sql.Timestamp arg1)
+        public virtual void setTimestamp(int parameterIndex, global::java.sql.Timestamp x)
         {
-            _inner.setTimestamp(arg0, arg1);
+            _inner.setTimestamp(parameterIndex, x);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         [LineNumberTable(new byte[] { 96, 109 })]
-        public virtual void setURL(int arg0, global::java.net.URL arg1)
+        public virtual void setURL(int parameterIndex, global::java.net.URL x)
         {
-            _inner.setURL(arg0, arg1);
+            _inner.setURL(parameterIndex, x);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -334,73 +334,73 @@ namespace dramevel.db.jdbc.trace
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 160, 96, 110 })]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-        public virtual void setAsciiStream(int arg0, global::java.io.InputStream arg1, int arg2)
+        public virtual void setAsciiStream(int parameterIndex, global::java.io.InputStream x, int length)
         {
-            _inner.setAsciiStream(arg0, arg1, arg2);
+            _inner.setAsciiStream(parameterIndex, x, length);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         [LineNumberTable(new byte[] { 160, 104, 109 })]
-        public virtual void setAsciiStream(int arg0, global::java.io.InputStream arg1)
+        public virtual void setAsciiStream(int parameterIndex, global::java.io.InputStream x)
         {
-            _inner.setAsciiStream(arg0, arg1);
+            _inner.setAsciiStream(parameterIndex, x);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         [LineNumberTable(new byte[] { 160, 113, 110 })]
-        public virtual void setAsciiStream(int arg0, global::java.io.InputStream arg1, long arg2)
+        public virtual void setAsciiStream(int parameterIndex, global::java.io.InputStream x, long length)
         {
-            _inner.setAsciiStream(arg0, arg1, arg2);
+            _inner.setAsciiStream(parameterIndex, x, length);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 160, 121, 109 })]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-        public virtual void setBigDecimal(int arg0, global::java.math.BigDecimal arg1)
+        public virtual void setBigDecimal(int parameterIndex, global::java.math.BigDecimal x)
         {
-            _inner.setBigDecimal(arg0, arg1);
+            _inner.setBigDecimal(parameterIndex, x);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         [LineNumberTable(new byte[] { 160, 130, 110 })]
-        public virtual void setBinaryStream(int arg0, global::java.io.InputStream arg1, long arg2)
+        public virtual void setBinaryStream(int parameterIndex, global::java.io.InputStream x, long length)
         {
-            _inner.setBinaryStream(arg0, arg1, arg2);
+            _inner.setBinaryStream(parameterIndex, x, length);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         [LineNumberTable(new byte[] { 160, 138, 109 })]
-        public virtual void setBinaryStream(int arg0, global::java.io.InputStream arg1)
+        public virtual void setBinaryStream(int parameterIndex, global::java.io.InputStream x)
         {
-            _inner.setBinaryStream(arg0, arg1);
+            _inner.setBinaryStream(parameterIndex, x);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         [LineNumberTable(new byte[] { 160, 147, 110 })]
-        public virtual void setBinaryStream(int arg0, global::java.io.InputStream arg1, int arg2)
+        public virtual void setBinaryStream(int parameterIndex, global::java.io.InputStream x, int length)
         {
-            _inner.setBinaryStream(arg0, arg1, arg2);
+            _inner.setBinaryStream(parameterIndex, x, length);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         [LineNumberTable(new byte[] { 160, 155, 109 })]
-        public virtual void setBlob(int arg0, global::java.io.InputStream arg1)
+        public virtual void setBlob(int parameterIndex, global::java.io.InputStream inputStream)
         {
-            _inner.setBlob(arg0, arg1);
+            _inner.setBlob(parameterIndex, inputStream);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         [LineNumberTable(new byte[] { 160, 164, 110 })]
-        public virtual void setBlob(int arg0, global::java.io.InputStream arg1, long arg2)
+        public virtual void setBlob(int parameterIndex, global::java.io.InputStream inputStream, long length)
         {
-            _inner.setBlob(arg0, arg1, arg2);
+            _inner.setBlob(parameterIndex, inputStream, length);
         }
         
         // The Blob goes through trace.Blob.getInner before it is passed on. This differs from
@@ -408,49 +408,49 @@ namespace dramevel.db.jdbc.trace
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 160, 172, 114 })]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-        public virtual void setBlob(int arg0, global::java.sql.Blob arg1)
+        public virtual void setBlob(int parameterIndex, global::java.sql.Blob x)
         {
-            _inner.setBlob(arg0, dramevel.db.jdbc.trace.Blob.getInner(arg1));
+            _inner.setBlob(parameterIndex, dramevel.db.jdbc.trace.Blob.getInner(x));
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 160, 180, 109 })]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-        public virtual void setBytes(int arg0, byte[] arg1)
+        public virtual void setBytes(int parameterIndex, byte[] x)
         {
-            _inner.setBytes(arg0, arg1);
+            _inner.setBytes(parameterIndex, x);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 160, 188, 109 })]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-        public virtual void setCharacterStream(int arg0, global::java.io.Reader arg1)
+        public virtual void setCharacterStream(int parameterIndex, global::java.io.Reader reader)
         {
-            _inner.setCharacterStream(arg0, arg1);
+            _inner.setCharacterStream(parameterIndex, reader);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 160, 197, 110 })]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-        public virtual void setCharacterStream(int arg0, global::java.io.Reader arg1, long arg2)
+        public virtual void setCharacterStream(int parameterIndex, global::java.io.Reader reader, long length)
         {
-            _inner.setCharacterStream(arg0, arg1, arg2);
+            _inner.setCharacterStream(parameterIndex, reader, length);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 160, 206, 110 })]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-        public virtual void setCharacterStream(int arg0, global::java.io.Reader arg1, int arg2)
+        public virtual void setCharacterStream(int parameterIndex, global::java.io.Reader reader, int length)
         {
-            _inner.setCharacterStream(arg0, arg1, arg2);
+            _inner.setCharacterStream(parameterIndex, reader, length);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         [LineNumberTable(new byte[] { 160, 214, 109 })]
-        public virtual void setClob(int arg0, global::java.io.Reader arg1)
+        public virtual void setClob(int parameterIndex, global::java.io.Reader reader)
         {
-            _inner.setClob(arg0, arg1);
+            _inner.setClob(parameterIndex, reader);
         }
         
         // The Clob goes through trace.Clob.getInner before it is passed on. The NClob overloads do
@@ -458,161 +458,161 @@ namespace dramevel.db.jdbc.trace
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 160, 222, 114 })]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-        public virtual void setClob(int arg0, global::java.sql.Clob arg1)
+        public virtual void setClob(int parameterIndex, global::java.sql.Clob x)
         {
-            _inner.setClob(arg0, dramevel.db.jdbc.trace.Clob.getInner(arg1));
+            _inner.setClob(parameterIndex, dramevel.db.jdbc.trace.Clob.getInner(x));
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         [LineNumberTable(new byte[] { 160, 231, 110 })]
-        public virtual void setClob(int arg0, global::java.io.Reader arg1, long arg2)
+        public virtual void setClob(int parameterIndex, global::java.io.Reader reader, long length)
         {
-            _inner.setClob(arg0, arg1, arg2);
+            _inner.setClob(parameterIndex, reader, length);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 160, 240, 110 })]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-        public virtual void setDate(int arg0, global::java.sql.Date arg1, global::java.util.Calendar arg2)
+        public virtual void setDate(int parameterIndex, global::java.sql.Date x, global::java.util.Calendar cal)
         {
-            _inner.setDate(arg0, arg1, arg2);
+            _inner.setDate(parameterIndex, x, cal);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         [LineNumberTable(new byte[] { 160, 248, 109 })]
-        public virtual void setDate(int arg0, global::java.sql.Date arg1)
+        public virtual void setDate(int parameterIndex, global::java.sql.Date x)
         {
-            _inner.setDate(arg0, arg1);
+            _inner.setDate(parameterIndex, x);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         [LineNumberTable(new byte[] { 161, 0, 109 })]
-        public virtual void setNCharacterStream(int arg0, global::java.io.Reader arg1)
+        public virtual void setNCharacterStream(int parameterIndex, global::java.io.Reader value)
         {
-            _inner.setNCharacterStream(arg0, arg1);
+            _inner.setNCharacterStream(parameterIndex, value);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         [LineNumberTable(new byte[] { 161, 9, 110 })]
-        public virtual void setNCharacterStream(int arg0, global::java.io.Reader arg1, long arg2)
+        public virtual void setNCharacterStream(int parameterIndex, global::java.io.Reader value, long length)
         {
-            _inner.setNCharacterStream(arg0, arg1, arg2);
+            _inner.setNCharacterStream(parameterIndex, value, length);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 161, 17, 109 })]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-        public virtual void setNClob(int arg0, global::java.sql.NClob arg1)
+        public virtual void setNClob(int parameterIndex, global::java.sql.NClob value)
         {
-            _inner.setNClob(arg0, arg1);
+            _inner.setNClob(parameterIndex, value);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 161, 26, 110 })]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-        public virtual void setNClob(int arg0, global::java.io.Reader arg1, long arg2)
+        public virtual void setNClob(int parameterIndex, global::java.io.Reader reader, long length)
         {
-            _inner.setNClob(arg0, arg1, arg2);
+            _inner.setNClob(parameterIndex, reader, length);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 161, 34, 109 })]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-        public virtual void setNClob(int arg0, global::java.io.Reader arg1)
+        public virtual void setNClob(int parameterIndex, global::java.io.Reader reader)
         {
-            _inner.setNClob(arg0, arg1);
+            _inner.setNClob(parameterIndex, reader);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         [LineNumberTable(new byte[] { 161, 42, 109 })]
-        public virtual void setNString(int arg0, string arg1)
+        public virtual void setNString(int parameterIndex, string value)
         {
-            _inner.setNString(arg0, arg1);
+            _inner.setNString(parameterIndex, value);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         [LineNumberTable(new byte[] { 161, 50, 109 })]
-        public virtual void setNull(int arg0, int arg1)
+        public virtual void setNull(int parameterIndex, int sqlType)
         {
-            _inner.setNull(arg0, arg1);
+            _inner.setNull(parameterIndex, sqlType);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 161, 59, 110 })]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-        public virtual void setNull(int arg0, int arg1, string arg2)
+        public virtual void setNull(int parameterIndex, int sqlType, string typeName)
         {
-            _inner.setNull(arg0, arg1, arg2);
+            _inner.setNull(parameterIndex, sqlType, typeName);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 161, 68, 110 })]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-        public virtual void setObject(int arg0, object arg1, int arg2)
+        public virtual void setObject(int parameterIndex, object x, int targetSqlType)
         {
-            _inner.setObject(arg0, arg1, arg2);
+            _inner.setObject(parameterIndex, x, targetSqlType);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 161, 78, 112 })]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-        public virtual void setObject(int arg0, object arg1, int arg2, int arg3)
+        public virtual void setObject(int parameterIndex, object x, int targetSqlType, int scale)
         {
-            _inner.setObject(arg0, arg1, arg2, arg3);
+            _inner.setObject(parameterIndex, x, targetSqlType, scale);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         [LineNumberTable(new byte[] { 161, 86, 109 })]
-        public virtual void setObject(int arg0, object arg1)
+        public virtual void setObject(int parameterIndex, object x)
         {
-            _inner.setObject(arg0, arg1);
+            _inner.setObject(parameterIndex, x);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 161, 94, 109 })]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-        public virtual void setRowId(int arg0, global::java.sql.RowId arg1)
+        public virtual void setRowId(int parameterIndex, global::java.sql.RowId x)
         {
-            _inner.setRowId(arg0, arg1);
+            _inner.setRowId(parameterIndex, x);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         [LineNumberTable(new byte[] { 161, 102, 109 })]
-        public virtual void setSQLXML(int arg0, global::java.sql.SQLXML arg1)
+        public virtual void setSQLXML(int parameterIndex, global::java.sql.SQLXML xmlObject)
         {
-            _inner.setSQLXML(arg0, arg1);
+            _inner.setSQLXML(parameterIndex, xmlObject);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         [LineNumberTable(new byte[] { 161, 110, 109 })]
-        public virtual void setString(int arg0, string arg1)
+        public virtual void setString(int parameterIndex, string x)
         {
-            _inner.setString(arg0, arg1);
+            _inner.setString(parameterIndex, x);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         [LineNumberTable(new byte[] { 161, 118, 109 })]
-        public virtual void setTime(int arg0, global::java.sql.Time arg1)
+        public virtual void setTime(int parameterIndex, global::java.sql.Time x)
         {
-            _inner.setTime(arg0, arg1);
+            _inner.setTime(parameterIndex, x);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 161, 127, 110 })]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-        public virtual void setTime(int arg0, global::java.sql.Time arg1, global::java.util.Calendar arg2)
+        public virtual void setTime(int parameterIndex, global::java.sql.Time x, global::java.util.Calendar cal)
         {
-            _inner.setTime(arg0, arg1, arg2);
+            _inner.setTime(parameterIndex, x, cal);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -634,25 +634,25 @@ namespace dramevel.db.jdbc.trace
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 161, 147, 109 })]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-        public virtual void setArray(int arg0, global::java.sql.Array arg1)
+        public virtual void setArray(int parameterIndex, global::java.sql.Array x)
         {
-            _inner.setArray(arg0, arg1);
+            _inner.setArray(parameterIndex, x);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 161, 155, 109 })]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-        public virtual void setRef(int arg0, global::java.sql.Ref arg1)
+        public virtual void setRef(int parameterIndex, global::java.sql.Ref x)
         {
-            _inner.setRef(arg0, arg1);
+            _inner.setRef(parameterIndex, x);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         [LineNumberTable(new byte[] { 161, 164, 110 })]
-        public virtual void setUnicodeStream(int arg0, global::java.io.InputStream arg1, int arg2)
+        public virtual void setUnicodeStream(int parameterIndex, global::java.io.InputStream x, int length)
         {
-            _inner.setUnicodeStream(arg0, arg1, arg2);
+            _inner.setUnicodeStream(parameterIndex, x, length);
         }
         
         // The listener is removed before _inner.close. Even if the inner close throws, this
@@ -673,40 +673,40 @@ namespace dramevel.db.jdbc.trace
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 161, 179, 103, 109 })]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-        public virtual bool execute(string arg0)
+        public virtual bool execute(string sql)
         {
             _wrapped_ResultSet = null;
-            int num = (_inner.execute(arg0)) ? 1 : 0;
+            int num = (_inner.execute(sql)) ? 1 : 0;
             return num != 0;
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         [LineNumberTable(new byte[] { 161, 189, 103, 110 })]
-        public virtual bool execute(string arg0, int[] arg1)
+        public virtual bool execute(string sql, int[] columnIndexes)
         {
             _wrapped_ResultSet = null;
-            int num = (_inner.execute(arg0, arg1)) ? 1 : 0;
+            int num = (_inner.execute(sql, columnIndexes)) ? 1 : 0;
             return num != 0;
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         [LineNumberTable(new byte[] { 161, 199, 103, 110 })]
-        public virtual bool execute(string arg0, string[] arg1)
+        public virtual bool execute(string sql, string[] columnNames)
         {
             _wrapped_ResultSet = null;
-            int num = (_inner.execute(arg0, arg1)) ? 1 : 0;
+            int num = (_inner.execute(sql, columnNames)) ? 1 : 0;
             return num != 0;
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 161, 209, 103, 110 })]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-        public virtual bool execute(string arg0, int arg1)
+        public virtual bool execute(string sql, int autoGeneratedKeys)
         {
             _wrapped_ResultSet = null;
-            int num = (_inner.execute(arg0, arg1)) ? 1 : 0;
+            int num = (_inner.execute(sql, autoGeneratedKeys)) ? 1 : 0;
             return num != 0;
         }
         
@@ -733,12 +733,12 @@ namespace dramevel.db.jdbc.trace
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         [LineNumberTable(new byte[] { 161, 231, 103, 109, 99, 142, 135 })]
-        public virtual global::java.sql.ResultSet executeQuery(string arg0)
+        public virtual global::java.sql.ResultSet executeQuery(string sql)
         {
             // This clears the cache before delegating, in the same way as the parameterless
             // executeQuery.
             _wrapped_ResultSet = null;
-            global::java.sql.ResultSet resultSet = _inner.executeQuery(arg0);
+            global::java.sql.ResultSet resultSet = _inner.executeQuery(sql);
             if (resultSet != null)
             {
                 resultSet = global::dramevel.db.jdbc.trace.ResultSet.createNew(resultSet, this, m_trcCtl);
@@ -762,40 +762,40 @@ namespace dramevel.db.jdbc.trace
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         [LineNumberTable(new byte[] { 161, 254, 103, 110 })]
-        public virtual int executeUpdate(string arg0, int arg1)
+        public virtual int executeUpdate(string sql, int autoGeneratedKeys)
         {
             _wrapped_ResultSet = null;
-            int result = _inner.executeUpdate(arg0, arg1);
+            int result = _inner.executeUpdate(sql, autoGeneratedKeys);
             return result;
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         [LineNumberTable(new byte[] { 162, 7, 103, 109 })]
-        public virtual int executeUpdate(string arg0)
+        public virtual int executeUpdate(string sql)
         {
             _wrapped_ResultSet = null;
-            int result = _inner.executeUpdate(arg0);
+            int result = _inner.executeUpdate(sql);
             return result;
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 162, 17, 103, 110 })]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-        public virtual int executeUpdate(string arg0, int[] arg1)
+        public virtual int executeUpdate(string sql, int[] columnIndexes)
         {
             _wrapped_ResultSet = null;
-            int result = _inner.executeUpdate(arg0, arg1);
+            int result = _inner.executeUpdate(sql, columnIndexes);
             return result;
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 162, 27, 103, 110 })]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-        public virtual int executeUpdate(string arg0, string[] arg1)
+        public virtual int executeUpdate(string sql, string[] columnNames)
         {
             _wrapped_ResultSet = null;
-            int result = _inner.executeUpdate(arg0, arg1);
+            int result = _inner.executeUpdate(sql, columnNames);
             return result;
         }
         
@@ -813,9 +813,9 @@ namespace dramevel.db.jdbc.trace
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 162, 43, 108 })]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-        public virtual void addBatch(string arg0)
+        public virtual void addBatch(string sql)
         {
-            _inner.addBatch(arg0);
+            _inner.addBatch(sql);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -906,14 +906,14 @@ namespace dramevel.db.jdbc.trace
         }
         
         // This clears the cache for the same reason as the overload without arguments, whatever
-        // the arg0 mode.
+        // the current mode.
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         [LineNumberTable(new byte[] { 162, 120, 103, 141 })]
-        public virtual bool getMoreResults(int arg0)
+        public virtual bool getMoreResults(int current)
         {
             _wrapped_ResultSet = null;
-            int num = (_inner.getMoreResults(arg0)) ? 1 : 0;
+            int num = (_inner.getMoreResults(current)) ? 1 : 0;
             return num != 0;
         }
         
@@ -992,77 +992,77 @@ namespace dramevel.db.jdbc.trace
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         [LineNumberTable(new byte[] { 162, 194, 108 })]
-        public virtual void setCursorName(string arg0)
+        public virtual void setCursorName(string name)
         {
-            _inner.setCursorName(arg0);
+            _inner.setCursorName(name);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         [LineNumberTable(new byte[] { 158, 192, 163, 108 })]
-        public virtual void setEscapeProcessing(bool arg0)
+        public virtual void setEscapeProcessing(bool enable)
         {
-            int num = arg0 ? 1 : 0;
+            int num = enable ? 1 : 0;
             _inner.setEscapeProcessing(num != 0);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         [LineNumberTable(new byte[] { 162, 208, 108 })]
-        public virtual void setFetchDirection(int arg0)
+        public virtual void setFetchDirection(int direction)
         {
-            _inner.setFetchDirection(arg0);
+            _inner.setFetchDirection(direction);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 162, 215, 108 })]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-        public virtual void setFetchSize(int arg0)
+        public virtual void setFetchSize(int rows)
         {
-            _inner.setFetchSize(arg0);
+            _inner.setFetchSize(rows);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 162, 222, 108 })]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-        public virtual void setMaxFieldSize(int arg0)
+        public virtual void setMaxFieldSize(int max)
         {
-            _inner.setMaxFieldSize(arg0);
+            _inner.setMaxFieldSize(max);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         [LineNumberTable(new byte[] { 162, 229, 108 })]
-        public virtual void setMaxRows(int arg0)
+        public virtual void setMaxRows(int max)
         {
-            _inner.setMaxRows(arg0);
+            _inner.setMaxRows(max);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         [LineNumberTable(new byte[] { 158, 183, 131, 108 })]
-        public virtual void setPoolable(bool arg0)
+        public virtual void setPoolable(bool poolable)
         {
-            int num = arg0 ? 1 : 0;
+            int num = poolable ? 1 : 0;
             _inner.setPoolable(num != 0);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 162, 243, 108 })]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-        public virtual void setQueryTimeout(int arg0)
+        public virtual void setQueryTimeout(int seconds)
         {
-            _inner.setQueryTimeout(arg0);
+            _inner.setQueryTimeout(seconds);
         }
         
         // This only tests this wrapper's own type. It never asks _inner, so it answers false for
-        // interfaces that only the underlying statement implements. arg0 must not be null.
+        // interfaces that only the underlying statement implements. iface must not be null.
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         [LineNumberTable(new byte[] { 162, 250, 104 })]
-        public virtual bool isWrapperFor(global::java.lang.Class arg0)
+        public virtual bool isWrapperFor(global::java.lang.Class iface)
         {
-            int num = (arg0.isInstance(this)) ? 1 : 0;
+            int num = (iface.isInstance(this)) ? 1 : 0;
             return num != 0;
         }
         
@@ -1071,11 +1071,11 @@ namespace dramevel.db.jdbc.trace
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         [LineNumberTable(new byte[] { 163, 4, 189, 2, 97, 145 })]
-        public virtual object unwrap(global::java.lang.Class arg0)
+        public virtual object unwrap(global::java.lang.Class iface)
         {
             try
             {
-                object result = arg0.cast(this);
+                object result = iface.cast(this);
                 return result;
             }
             catch (global::java.lang.ClassCastException)
