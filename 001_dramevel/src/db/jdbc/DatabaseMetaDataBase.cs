@@ -347,7 +347,7 @@ namespace dramevel.db.jdbc
             return true;
         }
 
-        public virtual bool othersDeletesAreVisible(int arg0)
+        public virtual bool othersDeletesAreVisible(int type)
         {
             return false;
         }
@@ -356,32 +356,32 @@ namespace dramevel.db.jdbc
         /// The visibility and detection flags ignore the result-set type argument, so the same
         /// answer is given for every type.
         /// </summary>
-        public virtual bool othersInsertsAreVisible(int arg0)
+        public virtual bool othersInsertsAreVisible(int type)
         {
             return true;
         }
 
-        public virtual bool othersUpdatesAreVisible(int arg0)
+        public virtual bool othersUpdatesAreVisible(int type)
         {
             return true;
         }
 
-        public virtual bool deletesAreDetected(int arg0)
+        public virtual bool deletesAreDetected(int type)
         {
             return false;
         }
 
-        public virtual bool ownDeletesAreVisible(int arg0)
+        public virtual bool ownDeletesAreVisible(int type)
         {
             return true;
         }
 
-        public virtual bool ownInsertsAreVisible(int arg0)
+        public virtual bool ownInsertsAreVisible(int type)
         {
             return true;
         }
 
-        public virtual bool ownUpdatesAreVisible(int arg0)
+        public virtual bool ownUpdatesAreVisible(int type)
         {
             return true;
         }
@@ -510,7 +510,7 @@ namespace dramevel.db.jdbc
             return false;
         }
 
-        public virtual bool supportsConvert(int arg0, int arg1)
+        public virtual bool supportsConvert(int fromType, int toType)
         {
             return false;
         }

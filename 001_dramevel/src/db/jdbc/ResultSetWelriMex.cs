@@ -161,108 +161,108 @@ namespace dramevel.db.jdbc
 		public virtual JdbcCommunication getSession(bool isWriteRequest) { return statement.getSession(true); }
 		public virtual AbstractABAPStreamGetval getOMSGetval(int columnIndex) { throw notSupported("getOMSGetval"); }
 
-		public virtual java.io.Reader getNCharacterStream(string arg0) { return getNCharacterStream(findColumn(arg0)); }
-		public virtual java.sql.NClob getNClob(int arg0) { return column(arg0).getNClob(this, record(), null); }
-		public virtual java.sql.NClob getNClob(string arg0) { return getNClob(findColumn(arg0)); }
-		public virtual string getNString(string arg0) { return getNString(findColumn(arg0)); }
-		public virtual string getNString(int arg0) { return getString(arg0); }
-		public virtual java.sql.RowId getRowId(string arg0) { return getRowId(findColumn(arg0)); }
-		public virtual java.sql.RowId getRowId(int arg0) { throw notSupported("getRowId"); }
-		public virtual java.sql.SQLXML getSQLXML(string arg0) { return getSQLXML(findColumn(arg0)); }
-		public virtual java.sql.SQLXML getSQLXML(int arg0) { throw notSupported("getSQLXML"); }
-		public virtual java.sql.Time getTime(int arg0) { return column(arg0).getTime(this, record(), null); }
-		public virtual java.math.BigDecimal getBigDecimal(string arg0) { return getBigDecimal(findColumn(arg0)); }
-		public virtual java.math.BigDecimal getBigDecimal(int arg0, int arg1) { return column(arg0).getBigDecimal(arg1, this, record()); }
-		public virtual java.math.BigDecimal getBigDecimal(int arg0) { return column(arg0).getBigDecimal(this, record()); }
-		public virtual java.sql.Blob getBlob(int arg0) { return column(arg0).getBlob(this, record(), null); }
-		public virtual java.sql.Blob getBlob(string arg0) { return getBlob(findColumn(arg0)); }
-		public virtual java.io.Reader getCharacterStream(string arg0) { return getCharacterStream(findColumn(arg0)); }
-		public virtual java.io.Reader getCharacterStream(int arg0) { return column(arg0).getCharacterStream(this, record(), null); }
-		public virtual java.sql.Clob getClob(int arg0) { return column(arg0).getClob(this, record(), null); }
-		public virtual java.sql.Clob getClob(string arg0) { return getClob(findColumn(arg0)); }
-		public virtual java.io.Reader getNCharacterStream(int arg0) { return column(arg0).getNCharacterStream(this, record(), null); }
-		public virtual java.sql.Array getArray(string arg0) { return getArray(findColumn(arg0)); }
-		public virtual java.sql.Array getArray(int arg0) { throw notSupported("getArray"); }
-		public virtual java.net.URL getURL(string arg0) { return getURL(findColumn(arg0)); }
-		public virtual java.net.URL getURL(int arg0) { throw notSupported("getURL"); }
-		public virtual string getString(int arg0) { return column(arg0).getString(this, record()); }
-		public virtual string getString(string arg0) { return getString(findColumn(arg0)); }
-		public virtual void updateFloat(int arg0, float arg1) { throw notUpdatable(); }
-		public virtual void updateFloat(string arg0, float arg1) { throw notUpdatable(); }
-		public virtual void updateInt(int arg0, int arg1) { throw notUpdatable(); }
-		public virtual void updateInt(string arg0, int arg1) { throw notUpdatable(); }
-		public virtual void updateLong(int arg0, long arg1) { throw notUpdatable(); }
-		public virtual void updateLong(string arg0, long arg1) { throw notUpdatable(); }
-		public virtual void updateNCharacterStream(string arg0, java.io.Reader arg1) { throw notUpdatable(); }
-		public virtual void updateNCharacterStream(string arg0, java.io.Reader arg1, long arg2) { throw notUpdatable(); }
-		public virtual void updateNCharacterStream(int arg0, java.io.Reader arg1, long arg2) { throw notUpdatable(); }
-		public virtual void updateNCharacterStream(int arg0, java.io.Reader arg1) { throw notUpdatable(); }
-		public virtual void updateByte(string arg0, byte arg1) { throw notUpdatable(); }
-		public virtual void updateByte(int arg0, byte arg1) { throw notUpdatable(); }
-		public virtual void updateBytes(int arg0, byte[] arg1) { throw notUpdatable(); }
-		public virtual void updateBytes(string arg0, byte[] arg1) { throw notUpdatable(); }
-		public virtual void updateCharacterStream(string arg0, java.io.Reader arg1) { throw notUpdatable(); }
-		public virtual void updateCharacterStream(string arg0, java.io.Reader arg1, long arg2) { throw notUpdatable(); }
-		public virtual void updateCharacterStream(string arg0, java.io.Reader arg1, int arg2) { throw notUpdatable(); }
-		public virtual void updateCharacterStream(int arg0, java.io.Reader arg1, long arg2) { throw notUpdatable(); }
-		public virtual void updateCharacterStream(int arg0, java.io.Reader arg1) { throw notUpdatable(); }
-		public virtual void updateCharacterStream(int arg0, java.io.Reader arg1, int arg2) { throw notUpdatable(); }
-		public virtual java.io.InputStream getUnicodeStream(string arg0) { return getUnicodeStream(findColumn(arg0)); }
-		public virtual java.io.InputStream getUnicodeStream(int arg0) { return column(arg0).getUnicodeStream(this, record()); }
+		public virtual java.io.Reader getNCharacterStream(string columnLabel) { return getNCharacterStream(findColumn(columnLabel)); }
+		public virtual java.sql.NClob getNClob(int columnIndex) { return column(columnIndex).getNClob(this, record(), null); }
+		public virtual java.sql.NClob getNClob(string columnLabel) { return getNClob(findColumn(columnLabel)); }
+		public virtual string getNString(string columnLabel) { return getNString(findColumn(columnLabel)); }
+		public virtual string getNString(int columnIndex) { return getString(columnIndex); }
+		public virtual java.sql.RowId getRowId(string columnLabel) { return getRowId(findColumn(columnLabel)); }
+		public virtual java.sql.RowId getRowId(int columnIndex) { throw notSupported("getRowId"); }
+		public virtual java.sql.SQLXML getSQLXML(string columnLabel) { return getSQLXML(findColumn(columnLabel)); }
+		public virtual java.sql.SQLXML getSQLXML(int columnIndex) { throw notSupported("getSQLXML"); }
+		public virtual java.sql.Time getTime(int columnIndex) { return column(columnIndex).getTime(this, record(), null); }
+		public virtual java.math.BigDecimal getBigDecimal(string columnLabel) { return getBigDecimal(findColumn(columnLabel)); }
+		public virtual java.math.BigDecimal getBigDecimal(int columnIndex, int scale) { return column(columnIndex).getBigDecimal(scale, this, record()); }
+		public virtual java.math.BigDecimal getBigDecimal(int columnIndex) { return column(columnIndex).getBigDecimal(this, record()); }
+		public virtual java.sql.Blob getBlob(int columnIndex) { return column(columnIndex).getBlob(this, record(), null); }
+		public virtual java.sql.Blob getBlob(string columnLabel) { return getBlob(findColumn(columnLabel)); }
+		public virtual java.io.Reader getCharacterStream(string columnLabel) { return getCharacterStream(findColumn(columnLabel)); }
+		public virtual java.io.Reader getCharacterStream(int columnIndex) { return column(columnIndex).getCharacterStream(this, record(), null); }
+		public virtual java.sql.Clob getClob(int columnIndex) { return column(columnIndex).getClob(this, record(), null); }
+		public virtual java.sql.Clob getClob(string columnLabel) { return getClob(findColumn(columnLabel)); }
+		public virtual java.io.Reader getNCharacterStream(int columnIndex) { return column(columnIndex).getNCharacterStream(this, record(), null); }
+		public virtual java.sql.Array getArray(string columnLabel) { return getArray(findColumn(columnLabel)); }
+		public virtual java.sql.Array getArray(int columnIndex) { throw notSupported("getArray"); }
+		public virtual java.net.URL getURL(string columnLabel) { return getURL(findColumn(columnLabel)); }
+		public virtual java.net.URL getURL(int columnIndex) { throw notSupported("getURL"); }
+		public virtual string getString(int columnIndex) { return column(columnIndex).getString(this, record()); }
+		public virtual string getString(string columnLabel) { return getString(findColumn(columnLabel)); }
+		public virtual void updateFloat(int columnIndex, float x) { throw notUpdatable(); }
+		public virtual void updateFloat(string columnLabel, float x) { throw notUpdatable(); }
+		public virtual void updateInt(int columnIndex, int x) { throw notUpdatable(); }
+		public virtual void updateInt(string columnLabel, int x) { throw notUpdatable(); }
+		public virtual void updateLong(int columnIndex, long x) { throw notUpdatable(); }
+		public virtual void updateLong(string columnLabel, long x) { throw notUpdatable(); }
+		public virtual void updateNCharacterStream(string columnLabel, java.io.Reader reader) { throw notUpdatable(); }
+		public virtual void updateNCharacterStream(string columnLabel, java.io.Reader reader, long length) { throw notUpdatable(); }
+		public virtual void updateNCharacterStream(int columnIndex, java.io.Reader reader, long length) { throw notUpdatable(); }
+		public virtual void updateNCharacterStream(int columnIndex, java.io.Reader reader) { throw notUpdatable(); }
+		public virtual void updateByte(string columnLabel, byte x) { throw notUpdatable(); }
+		public virtual void updateByte(int columnIndex, byte x) { throw notUpdatable(); }
+		public virtual void updateBytes(int columnIndex, byte[] x) { throw notUpdatable(); }
+		public virtual void updateBytes(string columnLabel, byte[] x) { throw notUpdatable(); }
+		public virtual void updateCharacterStream(string columnLabel, java.io.Reader reader) { throw notUpdatable(); }
+		public virtual void updateCharacterStream(string columnLabel, java.io.Reader reader, long length) { throw notUpdatable(); }
+		public virtual void updateCharacterStream(string columnLabel, java.io.Reader reader, int length) { throw notUpdatable(); }
+		public virtual void updateCharacterStream(int columnIndex, java.io.Reader reader, long length) { throw notUpdatable(); }
+		public virtual void updateCharacterStream(int columnIndex, java.io.Reader reader) { throw notUpdatable(); }
+		public virtual void updateCharacterStream(int columnIndex, java.io.Reader reader, int length) { throw notUpdatable(); }
+		public virtual java.io.InputStream getUnicodeStream(string columnLabel) { return getUnicodeStream(findColumn(columnLabel)); }
+		public virtual java.io.InputStream getUnicodeStream(int columnIndex) { return column(columnIndex).getUnicodeStream(this, record()); }
 		public virtual void insertRow() { throw notUpdatable(); }
 		public virtual void moveToCurrentRow() { throw notUpdatable(); }
 		public virtual void cancelRowUpdates() { throw notUpdatable(); }
 		public virtual void deleteRow() { throw notUpdatable(); }
-		public virtual void updateTime(string arg0, java.sql.Time arg1) { throw notUpdatable(); }
-		public virtual void updateTime(int arg0, java.sql.Time arg1) { throw notUpdatable(); }
-		public virtual java.io.InputStream getAsciiStream(string arg0) { return getAsciiStream(findColumn(arg0)); }
-		public virtual java.io.InputStream getAsciiStream(int arg0) { return column(arg0).getAsciiStream(this, record(), null); }
-		public virtual java.sql.Time getTime(string arg0, java.util.Calendar arg1) { return getTime(findColumn(arg0), arg1); }
-		public virtual java.sql.Time getTime(int arg0, java.util.Calendar arg1) { return column(arg0).getTime(this, record(), arg1); }
-		public virtual java.sql.Time getTime(string arg0) { return getTime(findColumn(arg0)); }
-		public virtual java.sql.Timestamp getTimestamp(string arg0, java.util.Calendar arg1) { return getTimestamp(findColumn(arg0), arg1); }
-		public virtual java.sql.Timestamp getTimestamp(int arg0, java.util.Calendar arg1) { return column(arg0).getTimestamp(this, record(), arg1); }
-		public virtual java.sql.Timestamp getTimestamp(string arg0) { return getTimestamp(findColumn(arg0)); }
-		public virtual java.sql.Timestamp getTimestamp(int arg0) { return column(arg0).getTimestamp(this, record(), null); }
-		public virtual void updateAsciiStream(int arg0, java.io.InputStream arg1) { throw notUpdatable(); }
-		public virtual void updateAsciiStream(string arg0, java.io.InputStream arg1, int arg2) { throw notUpdatable(); }
-		public virtual void updateAsciiStream(string arg0, java.io.InputStream arg1) { throw notUpdatable(); }
-		public virtual void updateAsciiStream(int arg0, java.io.InputStream arg1, long arg2) { throw notUpdatable(); }
-		public virtual void updateBigDecimal(string arg0, java.math.BigDecimal arg1) { throw notUpdatable(); }
-		public virtual void updateBigDecimal(int arg0, java.math.BigDecimal arg1) { throw notUpdatable(); }
-		public virtual void updateBinaryStream(int arg0, java.io.InputStream arg1, long arg2) { throw notUpdatable(); }
-		public virtual void updateBinaryStream(string arg0, java.io.InputStream arg1) { throw notUpdatable(); }
-		public virtual void updateBinaryStream(int arg0, java.io.InputStream arg1, int arg2) { throw notUpdatable(); }
-		public virtual void updateBinaryStream(string arg0, java.io.InputStream arg1, long arg2) { throw notUpdatable(); }
-		public virtual java.sql.Ref getRef(string arg0) { return getRef(findColumn(arg0)); }
-		public virtual java.sql.Ref getRef(int arg0) { throw notSupported("getRef"); }
-		public virtual java.sql.Date getDate(string arg0) { return getDate(findColumn(arg0)); }
-		public virtual java.sql.Date getDate(int arg0) { return column(arg0).getDate(this, record(), null); }
-		public virtual java.sql.Date getDate(int arg0, java.util.Calendar arg1) { return column(arg0).getDate(this, record(), arg1); }
-		public virtual java.sql.Date getDate(string arg0, java.util.Calendar arg1) { return getDate(findColumn(arg0), arg1); }
-		public virtual java.io.InputStream getBinaryStream(int arg0) { return column(arg0).getBinaryStream(this, record(), null); }
-		public virtual java.io.InputStream getBinaryStream(string arg0) { return getBinaryStream(findColumn(arg0)); }
-		public virtual java.math.BigDecimal getBigDecimal(string arg0, int arg1) { return getBigDecimal(findColumn(arg0), arg1); }
-		public virtual int getInt(string arg0) { return getInt(findColumn(arg0)); }
-		public virtual int getInt(int arg0) { return column(arg0).getInt(this, record()); }
-		public virtual long getLong(int arg0) { return column(arg0).getLong(this, record()); }
-		public virtual long getLong(string arg0) { return getLong(findColumn(arg0)); }
-		public virtual float getFloat(int arg0) { return column(arg0).getFloat(this, record()); }
-		public virtual float getFloat(string arg0) { return getFloat(findColumn(arg0)); }
-		public virtual double getDouble(int arg0) { return column(arg0).getDouble(this, record()); }
-		public virtual double getDouble(string arg0) { return getDouble(findColumn(arg0)); }
-		public virtual byte[] getBytes(string arg0) { return getBytes(findColumn(arg0)); }
-		public virtual byte[] getBytes(int arg0) { return column(arg0).getBytes(this, record()); }
-		public virtual void updateClob(int arg0, java.io.Reader arg1) { throw notUpdatable(); }
-		public virtual void updateClob(string arg0, java.io.Reader arg1) { throw notUpdatable(); }
-		public virtual void updateClob(int arg0, java.sql.Clob arg1) { throw notUpdatable(); }
-		public virtual void updateClob(int arg0, java.io.Reader arg1, long arg2) { throw notUpdatable(); }
-		public virtual void updateClob(string arg0, java.io.Reader arg1, long arg2) { throw notUpdatable(); }
-		public virtual void updateClob(string arg0, java.sql.Clob arg1) { throw notUpdatable(); }
-		public virtual void updateDate(int arg0, java.sql.Date arg1) { throw notUpdatable(); }
-		public virtual void updateDate(string arg0, java.sql.Date arg1) { throw notUpdatable(); }
-		public virtual void updateDouble(int arg0, double arg1) { throw notUpdatable(); }
-		public virtual void updateDouble(string arg0, double arg1) { throw notUpdatable(); }
+		public virtual void updateTime(string columnLabel, java.sql.Time x) { throw notUpdatable(); }
+		public virtual void updateTime(int columnIndex, java.sql.Time x) { throw notUpdatable(); }
+		public virtual java.io.InputStream getAsciiStream(string columnLabel) { return getAsciiStream(findColumn(columnLabel)); }
+		public virtual java.io.InputStream getAsciiStream(int columnIndex) { return column(columnIndex).getAsciiStream(this, record(), null); }
+		public virtual java.sql.Time getTime(string columnLabel, java.util.Calendar cal) { return getTime(findColumn(columnLabel), cal); }
+		public virtual java.sql.Time getTime(int columnIndex, java.util.Calendar cal) { return column(columnIndex).getTime(this, record(), cal); }
+		public virtual java.sql.Time getTime(string columnLabel) { return getTime(findColumn(columnLabel)); }
+		public virtual java.sql.Timestamp getTimestamp(string columnLabel, java.util.Calendar cal) { return getTimestamp(findColumn(columnLabel), cal); }
+		public virtual java.sql.Timestamp getTimestamp(int columnIndex, java.util.Calendar cal) { return column(columnIndex).getTimestamp(this, record(), cal); }
+		public virtual java.sql.Timestamp getTimestamp(string columnLabel) { return getTimestamp(findColumn(columnLabel)); }
+		public virtual java.sql.Timestamp getTimestamp(int columnIndex) { return column(columnIndex).getTimestamp(this, record(), null); }
+		public virtual void updateAsciiStream(int columnIndex, java.io.InputStream x) { throw notUpdatable(); }
+		public virtual void updateAsciiStream(string columnLabel, java.io.InputStream x, int length) { throw notUpdatable(); }
+		public virtual void updateAsciiStream(string columnLabel, java.io.InputStream x) { throw notUpdatable(); }
+		public virtual void updateAsciiStream(int columnIndex, java.io.InputStream x, long length) { throw notUpdatable(); }
+		public virtual void updateBigDecimal(string columnLabel, java.math.BigDecimal x) { throw notUpdatable(); }
+		public virtual void updateBigDecimal(int columnIndex, java.math.BigDecimal x) { throw notUpdatable(); }
+		public virtual void updateBinaryStream(int columnIndex, java.io.InputStream x, long length) { throw notUpdatable(); }
+		public virtual void updateBinaryStream(string columnLabel, java.io.InputStream x) { throw notUpdatable(); }
+		public virtual void updateBinaryStream(int columnIndex, java.io.InputStream x, int length) { throw notUpdatable(); }
+		public virtual void updateBinaryStream(string columnLabel, java.io.InputStream x, long length) { throw notUpdatable(); }
+		public virtual java.sql.Ref getRef(string columnLabel) { return getRef(findColumn(columnLabel)); }
+		public virtual java.sql.Ref getRef(int columnIndex) { throw notSupported("getRef"); }
+		public virtual java.sql.Date getDate(string columnLabel) { return getDate(findColumn(columnLabel)); }
+		public virtual java.sql.Date getDate(int columnIndex) { return column(columnIndex).getDate(this, record(), null); }
+		public virtual java.sql.Date getDate(int columnIndex, java.util.Calendar cal) { return column(columnIndex).getDate(this, record(), cal); }
+		public virtual java.sql.Date getDate(string columnLabel, java.util.Calendar cal) { return getDate(findColumn(columnLabel), cal); }
+		public virtual java.io.InputStream getBinaryStream(int columnIndex) { return column(columnIndex).getBinaryStream(this, record(), null); }
+		public virtual java.io.InputStream getBinaryStream(string columnLabel) { return getBinaryStream(findColumn(columnLabel)); }
+		public virtual java.math.BigDecimal getBigDecimal(string columnLabel, int scale) { return getBigDecimal(findColumn(columnLabel), scale); }
+		public virtual int getInt(string columnLabel) { return getInt(findColumn(columnLabel)); }
+		public virtual int getInt(int columnIndex) { return column(columnIndex).getInt(this, record()); }
+		public virtual long getLong(int columnIndex) { return column(columnIndex).getLong(this, record()); }
+		public virtual long getLong(string columnLabel) { return getLong(findColumn(columnLabel)); }
+		public virtual float getFloat(int columnIndex) { return column(columnIndex).getFloat(this, record()); }
+		public virtual float getFloat(string columnLabel) { return getFloat(findColumn(columnLabel)); }
+		public virtual double getDouble(int columnIndex) { return column(columnIndex).getDouble(this, record()); }
+		public virtual double getDouble(string columnLabel) { return getDouble(findColumn(columnLabel)); }
+		public virtual byte[] getBytes(string columnLabel) { return getBytes(findColumn(columnLabel)); }
+		public virtual byte[] getBytes(int columnIndex) { return column(columnIndex).getBytes(this, record()); }
+		public virtual void updateClob(int columnIndex, java.io.Reader reader) { throw notUpdatable(); }
+		public virtual void updateClob(string columnLabel, java.io.Reader reader) { throw notUpdatable(); }
+		public virtual void updateClob(int columnIndex, java.sql.Clob x) { throw notUpdatable(); }
+		public virtual void updateClob(int columnIndex, java.io.Reader reader, long length) { throw notUpdatable(); }
+		public virtual void updateClob(string columnLabel, java.io.Reader reader, long length) { throw notUpdatable(); }
+		public virtual void updateClob(string columnLabel, java.sql.Clob x) { throw notUpdatable(); }
+		public virtual void updateDate(int columnIndex, java.sql.Date x) { throw notUpdatable(); }
+		public virtual void updateDate(string columnLabel, java.sql.Date x) { throw notUpdatable(); }
+		public virtual void updateDouble(int columnIndex, double x) { throw notUpdatable(); }
+		public virtual void updateDouble(string columnLabel, double x) { throw notUpdatable(); }
 		public virtual void updateObject(int columnIndex, object value, int scaleOrLength) { throw notUpdatable(); }
 		public virtual void updateObject(int columnIndex, object value) { throw notUpdatable(); }
 		public virtual void updateObject(string columnLabel, object value, int scaleOrLength) { throw notUpdatable(); }
@@ -273,23 +273,23 @@ namespace dramevel.db.jdbc
 		public virtual void updateRowId(int columnIndex, java.sql.RowId value) { throw notUpdatable(); }
 		public virtual void updateRowId(string columnLabel, java.sql.RowId value) { throw notUpdatable(); }
 		public virtual void updateSQLXML(string columnLabel, java.sql.SQLXML value) { throw notUpdatable(); }
-		public virtual object getObject(int arg0, java.util.Map arg1) { return getObject(arg0); }
-		public virtual object getObject(string arg0) { return getObject(findColumn(arg0)); }
-		public virtual object getObject(int arg0) { return column(arg0).getObject(this, record()); }
-		public virtual object getObject(string arg0, java.util.Map arg1) { return getObject(findColumn(arg0), arg1); }
-		public virtual bool getBoolean(int arg0) { return column(arg0).getBoolean(this, record()); }
-		public virtual bool getBoolean(string arg0) { return getBoolean(findColumn(arg0)); }
-		public virtual byte getByte(int arg0) { return column(arg0).getByte(this, record()); }
-		public virtual byte getByte(string arg0) { return getByte(findColumn(arg0)); }
-		public virtual short getShort(int arg0) { return column(arg0).getShort(this, record()); }
-		public virtual short getShort(string arg0) { return getShort(findColumn(arg0)); }
-		public virtual void updateSQLXML(int arg0, java.sql.SQLXML arg1) { throw notUpdatable(); }
-		public virtual void updateShort(string arg0, short arg1) { throw notUpdatable(); }
-		public virtual void updateShort(int arg0, short arg1) { throw notUpdatable(); }
-		public virtual void updateString(string arg0, string arg1) { throw notUpdatable(); }
-		public virtual void updateString(int arg0, string arg1) { throw notUpdatable(); }
-		public virtual void updateTimestamp(string arg0, java.sql.Timestamp arg1) { throw notUpdatable(); }
-		public virtual void updateTimestamp(int arg0, java.sql.Timestamp arg1) { throw notUpdatable(); }
+		public virtual object getObject(int columnIndex, java.util.Map map) { return getObject(columnIndex); }
+		public virtual object getObject(string columnLabel) { return getObject(findColumn(columnLabel)); }
+		public virtual object getObject(int columnIndex) { return column(columnIndex).getObject(this, record()); }
+		public virtual object getObject(string columnLabel, java.util.Map map) { return getObject(findColumn(columnLabel), map); }
+		public virtual bool getBoolean(int columnIndex) { return column(columnIndex).getBoolean(this, record()); }
+		public virtual bool getBoolean(string columnLabel) { return getBoolean(findColumn(columnLabel)); }
+		public virtual byte getByte(int columnIndex) { return column(columnIndex).getByte(this, record()); }
+		public virtual byte getByte(string columnLabel) { return getByte(findColumn(columnLabel)); }
+		public virtual short getShort(int columnIndex) { return column(columnIndex).getShort(this, record()); }
+		public virtual short getShort(string columnLabel) { return getShort(findColumn(columnLabel)); }
+		public virtual void updateSQLXML(int columnIndex, java.sql.SQLXML xmlObject) { throw notUpdatable(); }
+		public virtual void updateShort(string columnLabel, short x) { throw notUpdatable(); }
+		public virtual void updateShort(int columnIndex, short x) { throw notUpdatable(); }
+		public virtual void updateString(string columnLabel, string x) { throw notUpdatable(); }
+		public virtual void updateString(int columnIndex, string x) { throw notUpdatable(); }
+		public virtual void updateTimestamp(string columnLabel, java.sql.Timestamp x) { throw notUpdatable(); }
+		public virtual void updateTimestamp(int columnIndex, java.sql.Timestamp x) { throw notUpdatable(); }
 		public virtual void moveToInsertRow() { throw notUpdatable(); }
 		public virtual void refreshRow() { throw notUpdatable(); }
 		public virtual bool rowDeleted() { return false; }
@@ -299,25 +299,25 @@ namespace dramevel.db.jdbc
 		public virtual void updateArray(int columnIndex, java.sql.Array value) { throw notUpdatable(); }
 		public virtual void updateAsciiStream(int columnIndex, java.io.InputStream stream, int length) { throw notUpdatable(); }
 		public virtual void updateAsciiStream(string columnLabel, java.io.InputStream stream, long length) { throw notUpdatable(); }
-		public virtual void updateNClob(int arg0, java.io.Reader arg1, long arg2) { throw notUpdatable(); }
-		public virtual void updateNClob(int arg0, java.sql.NClob arg1) { throw notUpdatable(); }
-		public virtual void updateNClob(string arg0, java.sql.NClob arg1) { throw notUpdatable(); }
-		public virtual void updateNClob(int arg0, java.io.Reader arg1) { throw notUpdatable(); }
-		public virtual void updateNClob(string arg0, java.io.Reader arg1, long arg2) { throw notUpdatable(); }
-		public virtual void updateNClob(string arg0, java.io.Reader arg1) { throw notUpdatable(); }
-		public virtual void updateNString(int arg0, string arg1) { throw notUpdatable(); }
-		public virtual void updateNString(string arg0, string arg1) { throw notUpdatable(); }
-		public virtual void updateNull(int arg0) { throw notUpdatable(); }
-		public virtual void updateNull(string arg0) { throw notUpdatable(); }
-		public virtual void updateBinaryStream(string arg0, java.io.InputStream arg1, int arg2) { throw notUpdatable(); }
-		public virtual void updateBinaryStream(int arg0, java.io.InputStream arg1) { throw notUpdatable(); }
-		public virtual void updateBlob(int arg0, java.sql.Blob arg1) { throw notUpdatable(); }
-		public virtual void updateBlob(string arg0, java.sql.Blob arg1) { throw notUpdatable(); }
-		public virtual void updateBlob(int arg0, java.io.InputStream arg1, long arg2) { throw notUpdatable(); }
-		public virtual void updateBlob(string arg0, java.io.InputStream arg1, long arg2) { throw notUpdatable(); }
-		public virtual void updateBlob(int arg0, java.io.InputStream arg1) { throw notUpdatable(); }
-		public virtual void updateBlob(string arg0, java.io.InputStream arg1) { throw notUpdatable(); }
-		public virtual void updateBoolean(string arg0, bool arg1) { throw notUpdatable(); }
-		public virtual void updateBoolean(int arg0, bool arg1) { throw notUpdatable(); }
+		public virtual void updateNClob(int columnIndex, java.io.Reader reader, long length) { throw notUpdatable(); }
+		public virtual void updateNClob(int columnIndex, java.sql.NClob x) { throw notUpdatable(); }
+		public virtual void updateNClob(string columnLabel, java.sql.NClob x) { throw notUpdatable(); }
+		public virtual void updateNClob(int columnIndex, java.io.Reader reader) { throw notUpdatable(); }
+		public virtual void updateNClob(string columnLabel, java.io.Reader reader, long length) { throw notUpdatable(); }
+		public virtual void updateNClob(string columnLabel, java.io.Reader reader) { throw notUpdatable(); }
+		public virtual void updateNString(int columnIndex, string x) { throw notUpdatable(); }
+		public virtual void updateNString(string columnLabel, string x) { throw notUpdatable(); }
+		public virtual void updateNull(int columnIndex) { throw notUpdatable(); }
+		public virtual void updateNull(string columnLabel) { throw notUpdatable(); }
+		public virtual void updateBinaryStream(string columnLabel, java.io.InputStream x, int length) { throw notUpdatable(); }
+		public virtual void updateBinaryStream(int columnIndex, java.io.InputStream x) { throw notUpdatable(); }
+		public virtual void updateBlob(int columnIndex, java.sql.Blob x) { throw notUpdatable(); }
+		public virtual void updateBlob(string columnLabel, java.sql.Blob x) { throw notUpdatable(); }
+		public virtual void updateBlob(int columnIndex, java.io.InputStream x, long length) { throw notUpdatable(); }
+		public virtual void updateBlob(string columnLabel, java.io.InputStream x, long length) { throw notUpdatable(); }
+		public virtual void updateBlob(int columnIndex, java.io.InputStream x) { throw notUpdatable(); }
+		public virtual void updateBlob(string columnLabel, java.io.InputStream x) { throw notUpdatable(); }
+		public virtual void updateBoolean(string columnLabel, bool x) { throw notUpdatable(); }
+		public virtual void updateBoolean(int columnIndex, bool x) { throw notUpdatable(); }
 	}
 }

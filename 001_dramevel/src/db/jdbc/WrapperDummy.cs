@@ -12,12 +12,12 @@ namespace dramevel.db.jdbc
 		{
 		}
 		/// <exception cref="java.sql.SQLException"></exception>
-		public bool isWrapperFor(java.lang.Class arg0)
+		public bool isWrapperFor(java.lang.Class iface)
 		{
 			throw SQLExceptionWelriMex.generateSQLException("error.method.unsupported", "isWrapperFor", GetType().FullName);
 		}
 		/// <exception cref="java.sql.SQLException"></exception>
-		public System.Object unwrap(java.lang.Class arg0)
+		public System.Object unwrap(java.lang.Class iface)
 		{
 			throw SQLExceptionWelriMex.generateSQLException("error.method.unsupported", "unwrap", GetType().FullName);
 		}

@@ -203,7 +203,7 @@ namespace dramevel.db.jdbc.translators
         [Throws(new string[] {
                 "java.sql.SQLException"
         })]
-        public virtual java.sql.ResultSet getResultSet(long arg0, int arg1)
+        public virtual java.sql.ResultSet getResultSet(long index, int count)
         {
             return null;
         }
@@ -211,7 +211,7 @@ namespace dramevel.db.jdbc.translators
         [Throws(new string[] {
                 "java.sql.SQLException"
         })]   
-        public virtual object getArray(long arg0, int arg1, java.util.Map arg2)
+        public virtual object getArray(long index, int count, java.util.Map map)
         {
             return null;
         }
@@ -219,7 +219,7 @@ namespace dramevel.db.jdbc.translators
         [Throws(new string[] {
                 "java.sql.SQLException"
         })]   
-        public virtual object getArray(java.util.Map arg0)
+        public virtual object getArray(java.util.Map map)
         {
             return null;
         }
@@ -227,7 +227,7 @@ namespace dramevel.db.jdbc.translators
         [Throws(new string[] {
                 "java.sql.SQLException"
         })]    
-        public virtual java.sql.ResultSet getResultSet(long arg0, int arg1, java.util.Map arg2)
+        public virtual java.sql.ResultSet getResultSet(long index, int count, java.util.Map map)
         {
             return null;
         }
@@ -235,7 +235,7 @@ namespace dramevel.db.jdbc.translators
         [Throws(new string[] {
                 "java.sql.SQLException"
         })]
-        public virtual java.sql.ResultSet getResultSet(java.util.Map arg0)
+        public virtual java.sql.ResultSet getResultSet(java.util.Map map)
         {
             return null;
         }
