@@ -1220,9 +1220,9 @@ namespace dramevel.db.jdbc
         [Throws(new string[] {
             "java.sql.SQLException"
         })]
-        public virtual void setNull(int paramIndex, int sqlType, string typeName)
+        public virtual void setNull(int parameterIndex, int sqlType, string typeName)
         {
-            this.setNull(paramIndex, sqlType);
+            this.setNull(parameterIndex, sqlType);
         }
 
         [Throws(new string[] {
@@ -1271,10 +1271,10 @@ namespace dramevel.db.jdbc
         [LineNumberTable(new byte[] {
             167, 105, 116, 107
         })]
-        public virtual void setBlob(int i, Blob x)
+        public virtual void setBlob(int parameterIndex, Blob x)
         {
-            object obj = this.findColInfo(i).transBlobForInput(x, this.connection);
-            this.inputArgs[i - 1] = obj;
+            object obj = this.findColInfo(parameterIndex).transBlobForInput(x, this.connection);
+            this.inputArgs[parameterIndex - 1] = obj;
         }
 
         [Throws(new string[] {
@@ -1336,10 +1336,10 @@ namespace dramevel.db.jdbc
         [LineNumberTable(new byte[] {
             167, 184, 116, 107
         })]
-        public virtual void setClob(int i, Clob x)
+        public virtual void setClob(int parameterIndex, Clob x)
         {
-            object value = this.findColInfo(i).transClobForInput(x, this.connection);
-            this.inputArgs[i - 1] = value;
+            object value = this.findColInfo(parameterIndex).transClobForInput(x, this.connection);
+            this.inputArgs[parameterIndex - 1] = value;
         }
 
         [Throws(new string[] {
@@ -1542,7 +1542,7 @@ namespace dramevel.db.jdbc
         })]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(942)]
-        public virtual global::java.sql.Array getArray(int i)
+        public virtual global::java.sql.Array getArray(int parameterIndex)
         {
             throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.array.unsupported");
         }
@@ -1580,10 +1580,10 @@ namespace dramevel.db.jdbc
             163, 110, 102
         })]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual Blob getBlob(int i)
+        public virtual Blob getBlob(int parameterIndex)
         {
             this.assertOpen();
-            return this.findColInfo(i).getBlob(this, this.getReplyData(), this.getReplyData());
+            return this.findColInfo(parameterIndex).getBlob(this, this.getReplyData(), this.getReplyData());
         }
 
         [Throws(new string[] {
@@ -1632,10 +1632,10 @@ namespace dramevel.db.jdbc
             163, 158, 102
         })]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual Clob getClob(int i)
+        public virtual Clob getClob(int parameterIndex)
         {
             this.assertOpen();
-            return this.findColInfo(i).getClob(this, this.getReplyData(), this.getReplyData());
+            return this.findColInfo(parameterIndex).getClob(this, this.getReplyData(), this.getReplyData());
         }
 
         [Throws(new string[] {
@@ -1851,7 +1851,7 @@ namespace dramevel.db.jdbc
         })]
         [LineNumberTable(1292)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual object getObject(int i, global::java.util.Map map)
+        public virtual object getObject(int parameterIndex, global::java.util.Map map)
         {
             throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", "CallableStatement", nameof(getObject));
         }
@@ -1861,7 +1861,7 @@ namespace dramevel.db.jdbc
             "java.sql.SQLException"
         })]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual Ref getRef(int i)
+        public virtual Ref getRef(int parameterIndex)
         {
             throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.ref.unsupported");
         }
@@ -1979,9 +1979,9 @@ namespace dramevel.db.jdbc
             "java.sql.SQLException"
         })]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual void registerOutParameter(int paramIndex, int sqlType, string typeName)
+        public virtual void registerOutParameter(int parameterIndex, int sqlType, string typeName)
         {
-            this.registerOutParameter(paramIndex, sqlType, -1);
+            this.registerOutParameter(parameterIndex, sqlType, -1);
         }
 
         [LineNumberTable(new byte[] {
@@ -2006,7 +2006,7 @@ namespace dramevel.db.jdbc
         [Throws(new string[] {
             "java.sql.SQLException"
         })]
-        public virtual void setArray(int i, global::java.sql.Array x)
+        public virtual void setArray(int parameterIndex, global::java.sql.Array x)
         {
             throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.array.unsupported");
         }
@@ -2022,7 +2022,7 @@ namespace dramevel.db.jdbc
         })]
         [LineNumberTable(2302)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual void setRef(int i, Ref x)
+        public virtual void setRef(int parameterIndex, Ref x)
         {
             throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.ref.unsupported");
         }
@@ -2134,7 +2134,7 @@ namespace dramevel.db.jdbc
             "java.sql.SQLException"
         })]
         [LineNumberTable(2496)]
-        public virtual global::java.net.URL getURL(int parm1)
+        public virtual global::java.net.URL getURL(int parameterIndex)
         {
             throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", nameof(getURL), "CallableStatementWelriMex");
         }
@@ -2144,7 +2144,7 @@ namespace dramevel.db.jdbc
         })]
         [LineNumberTable(2499)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual void setURL(string parm1, global::java.net.URL parm2)
+        public virtual void setURL(string parameterName, global::java.net.URL x)
         {
             throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", "setURL", "CallableStatementWelriMex");
         }
@@ -2734,7 +2734,7 @@ namespace dramevel.db.jdbc
         [Throws(new string[] {
             "java.sql.SQLException"
         })]
-        public virtual global::java.net.URL getURL(string parm1)
+        public virtual global::java.net.URL getURL(string parameterName)
         {
             throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.url.unsupported");
         }
@@ -2744,7 +2744,7 @@ namespace dramevel.db.jdbc
             "java.sql.SQLException"
         })]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual void setURL(int parm1, global::java.net.URL parm2)
+        public virtual void setURL(int parameterIndex, global::java.net.URL x)
         {
             throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.url.unsupported");
         }

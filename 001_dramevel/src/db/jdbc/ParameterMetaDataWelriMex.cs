@@ -26,13 +26,13 @@ namespace dramevel.db.jdbc
 		}
 
 		public virtual int getParameterCount() { return parameters.Length; }
-		public virtual string getParameterClassName(int index) { return parameter(index).getColumnClassName(); }
-		public virtual int getParameterMode(int index) { return parameter(index).getParameterMode(); }
-		public virtual int getParameterType(int index) { return parameter(index).getColumnType(); }
-		public virtual string getParameterTypeName(int index) { return parameter(index).getColumnTypeName(); }
-		public virtual int getPrecision(int index) { return parameter(index).getPrecision(); }
-		public virtual int getScale(int index) { return parameter(index).getScale(); }
-		public virtual int isNullable(int index) { return parameter(index).isNullable(); }
-		public virtual bool isSigned(int index) { return parameter(index).isSigned(); }
+		public virtual string getParameterClassName(int param) { return parameter(param).getColumnClassName(); }
+		public virtual int getParameterMode(int param) { return parameter(param).getParameterMode(); }
+		public virtual int getParameterType(int param) { return parameter(param).getColumnType(); }
+		public virtual string getParameterTypeName(int param) { return parameter(param).getColumnTypeName(); }
+		public virtual int getPrecision(int param) { return parameter(param).getPrecision(); }
+		public virtual int getScale(int param) { return parameter(param).getScale(); }
+		public virtual int isNullable(int param) { return parameter(param).isNullable(); }
+		public virtual bool isSigned(int param) { return parameter(param).isSigned(); }
 	}
 }
