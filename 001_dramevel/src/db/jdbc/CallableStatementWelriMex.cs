@@ -1997,8 +1997,7 @@ namespace dramevel.db.jdbc
             // connection's current statement context. The parseAgain flag marks a reparse of a
             // known statement.
             request.initParseCommand(sqlCmd, true, parseAgain, this.resultSetType, this.resultSetHoldability, this.connection.getStatementContext());
-            ReplyPacket replyPacket = this.connection.execute(request, false, true, this, mode, session, false);
-            return replyPacket;
+            return this.connection.execute(request, false, true, this, mode, session, false);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

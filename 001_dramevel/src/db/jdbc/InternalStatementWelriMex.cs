@@ -47,8 +47,7 @@ namespace dramevel.db.jdbc {
             // statement's result set type and holdability.
             requestPacket.initDbsCommandThrowSQLExc(connection.m_transaction.m_autocommit, sql, resultSetType, resultSetHoldability, connection.getStatementContext());
             // Runs on the given session rather than only the connection's default one.
-            ReplyPacket replyPacket = connection.execute(requestPacket, this, executeMode, session, false);
-            return replyPacket;
+            return connection.execute(requestPacket, this, executeMode, session, false);
         }
     }
 }
