@@ -139,24 +139,21 @@ namespace dramevel.db.jdbc.topology
 		public  override bool equals(object obj)
 		{
 			Location location = (Location) obj;
-			bool flag = m_volumeID == location.getVolumeID() && m_host.equals(location.getPrimarayHostPort()) && java.lang.String.instancehelper_equals(m_tenantName, location.getTenantName()) && flg == location.isMaster();
-			return flag;
+			return m_volumeID == location.getVolumeID() && m_host.equals(location.getPrimarayHostPort()) && java.lang.String.instancehelper_equals(m_tenantName, location.getTenantName()) && flg == location.isMaster();
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(93)]
 		public virtual bool isSameTarget(Location host)
 		{
-			bool flag = m_host.equals(host.getPrimarayHostPort());
-			return flag;
+			return m_host.equals(host.getPrimarayHostPort());
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(100)]
 		public  override int hashCode()
 		{
-			int num = java.lang.String.instancehelper_hashCode(m_host.host) * m_host.port;
-			return num;
+			return java.lang.String.instancehelper_hashCode(m_host.host) * m_host.port;
 		}
 		
 		public virtual System getSystem()
