@@ -104,8 +104,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 23, 142 })]
 		public virtual object getObject(string parameterName, global::java.util.Map map)
 		{
-			object obj = this._inner.getObject(parameterName, map);
-			return obj;
+			return this._inner.getObject(parameterName, map);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -113,8 +112,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual object getObject(string parameterName)
 		{
-			object obj = this._inner.getObject(parameterName);
-			return obj;
+			return this._inner.getObject(parameterName);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -122,8 +120,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 42, 142 })]
 		public virtual object getObject(int parameterIndex, global::java.util.Map map)
 		{
-			object obj = this._inner.getObject(parameterIndex, map);
-			return obj;
+			return this._inner.getObject(parameterIndex, map);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -131,8 +128,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 51, 141 })]
 		public virtual object getObject(int parameterIndex)
 		{
-			object obj = this._inner.getObject(parameterIndex);
-			return obj;
+			return this._inner.getObject(parameterIndex);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -140,8 +136,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual bool getBoolean(int parameterIndex)
 		{
-			bool b = this._inner.getBoolean(parameterIndex);
-			return b;
+			return this._inner.getBoolean(parameterIndex);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -149,8 +144,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual bool getBoolean(string parameterName)
 		{
-			bool b = this._inner.getBoolean(parameterName);
-			return b;
+			return this._inner.getBoolean(parameterName);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -158,8 +152,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 78, 142 })]
 		public virtual byte getByte(string parameterName)
 		{
-			byte b = this._inner.getByte(parameterName);
-			return b;
+			return this._inner.getByte(parameterName);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -167,8 +160,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual byte getByte(int parameterIndex)
 		{
-			byte b = this._inner.getByte(parameterIndex);
-			return b;
+			return this._inner.getByte(parameterIndex);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -176,8 +168,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual short getShort(string parameterName)
 		{
-			short s = this._inner.getShort(parameterName);
-			return s;
+			return this._inner.getShort(parameterName);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -185,8 +176,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual short getShort(int parameterIndex)
 		{
-			short s = this._inner.getShort(parameterIndex);
-			return s;
+			return this._inner.getShort(parameterIndex);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -194,8 +184,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 114, 141 })]
 		public virtual int getInt(string parameterName)
 		{
-			int i = this._inner.getInt(parameterName);
-			return i;
+			return this._inner.getInt(parameterName);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -203,8 +192,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual int getInt(int parameterIndex)
 		{
-			int i = this._inner.getInt(parameterIndex);
-			return i;
+			return this._inner.getInt(parameterIndex);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -212,8 +200,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 68, 141 })]
 		public virtual long getLong(string parameterName)
 		{
-			long l = this._inner.getLong(parameterName);
-			return l;
+			return this._inner.getLong(parameterName);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -221,8 +208,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 77, 141 })]
 		public virtual long getLong(int parameterIndex)
 		{
-			long l = this._inner.getLong(parameterIndex);
-			return l;
+			return this._inner.getLong(parameterIndex);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -230,8 +216,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 86, 141 })]
 		public virtual float getFloat(string parameterName)
 		{
-			float f = this._inner.getFloat(parameterName);
-			return f;
+			return this._inner.getFloat(parameterName);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -239,8 +224,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual float getFloat(int parameterIndex)
 		{
-			float f = this._inner.getFloat(parameterIndex);
-			return f;
+			return this._inner.getFloat(parameterIndex);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -248,8 +232,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual double getDouble(int parameterIndex)
 		{
-			double d = this._inner.getDouble(parameterIndex);
-			return d;
+			return this._inner.getDouble(parameterIndex);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -257,8 +240,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 113, 142 })]
 		public virtual double getDouble(string parameterName)
 		{
-			double d = this._inner.getDouble(parameterName);
-			return d;
+			return this._inner.getDouble(parameterName);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -266,8 +248,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual byte[] getBytes(string parameterName)
 		{
-			byte[] array = this._inner.getBytes(parameterName);
-			return array;
+			return this._inner.getBytes(parameterName);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -275,8 +256,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual byte[] getBytes(int parameterIndex)
 		{
-			byte[] array = this._inner.getBytes(parameterIndex);
-			return array;
+			return this._inner.getBytes(parameterIndex);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -284,8 +264,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual global::java.sql.Array getArray(string parameterName)
 		{
-			global::java.sql.Array array = this._inner.getArray(parameterName);
-			return array;
+			return this._inner.getArray(parameterName);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -293,8 +272,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 149, 141 })]
 		public virtual global::java.sql.Array getArray(int parameterIndex)
 		{
-			global::java.sql.Array array = this._inner.getArray(parameterIndex);
-			return array;
+			return this._inner.getArray(parameterIndex);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -302,8 +280,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 158, 141 })]
 		public virtual global::java.net.URL getURL(int parameterIndex)
 		{
-			global::java.net.URL uRL = this._inner.getURL(parameterIndex);
-			return uRL;
+			return this._inner.getURL(parameterIndex);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -311,8 +288,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 167, 141 })]
 		public virtual global::java.net.URL getURL(string parameterName)
 		{
-			global::java.net.URL uRL = this._inner.getURL(parameterName);
-			return uRL;
+			return this._inner.getURL(parameterName);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -392,8 +368,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual string getString(int parameterIndex)
 		{
-			string str = this._inner.getString(parameterIndex);
-			return str;
+			return this._inner.getString(parameterIndex);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -401,8 +376,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual string getString(string parameterName)
 		{
-			string str = this._inner.getString(parameterName);
-			return str;
+			return this._inner.getString(parameterName);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -410,8 +384,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 11, 141 })]
 		public virtual global::java.sql.Ref getRef(string parameterName)
 		{
-			global::java.sql.Ref r = this._inner.getRef(parameterName);
-			return r;
+			return this._inner.getRef(parameterName);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -419,8 +392,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 20, 141 })]
 		public virtual global::java.sql.Ref getRef(int parameterIndex)
 		{
-			global::java.sql.Ref r = this._inner.getRef(parameterIndex);
-			return r;
+			return this._inner.getRef(parameterIndex);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -436,8 +408,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 38, 142 })]
 		public virtual global::java.sql.Date getDate(int parameterIndex, global::java.util.Calendar cal)
 		{
-			global::java.sql.Date date = this._inner.getDate(parameterIndex, cal);
-			return date;
+			return this._inner.getDate(parameterIndex, cal);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -445,8 +416,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual global::java.sql.Date getDate(int parameterIndex)
 		{
-			global::java.sql.Date date = this._inner.getDate(parameterIndex);
-			return date;
+			return this._inner.getDate(parameterIndex);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -454,8 +424,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual global::java.sql.Date getDate(string parameterName, global::java.util.Calendar cal)
 		{
-			global::java.sql.Date date = this._inner.getDate(parameterName, cal);
-			return date;
+			return this._inner.getDate(parameterName, cal);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -463,8 +432,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual global::java.sql.Date getDate(string parameterName)
 		{
-			global::java.sql.Date date = this._inner.getDate(parameterName);
-			return date;
+			return this._inner.getDate(parameterName);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -472,8 +440,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual global::java.math.BigDecimal getBigDecimal(int parameterIndex)
 		{
-			global::java.math.BigDecimal bigDecimal = this._inner.getBigDecimal(parameterIndex);
-			return bigDecimal;
+			return this._inner.getBigDecimal(parameterIndex);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -481,8 +448,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 85, 142 })]
 		public virtual global::java.math.BigDecimal getBigDecimal(int parameterIndex, int scale)
 		{
-			global::java.math.BigDecimal bigDecimal = this._inner.getBigDecimal(parameterIndex, scale);
-			return bigDecimal;
+			return this._inner.getBigDecimal(parameterIndex, scale);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -490,8 +456,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 94, 141 })]
 		public virtual global::java.math.BigDecimal getBigDecimal(string parameterName)
 		{
-			global::java.math.BigDecimal bigDecimal = this._inner.getBigDecimal(parameterName);
-			return bigDecimal;
+			return this._inner.getBigDecimal(parameterName);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -523,8 +488,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 127, 141 })]
 		public virtual global::java.io.Reader getCharacterStream(string parameterName)
 		{
-			global::java.io.Reader reader = this._inner.getCharacterStream(parameterName);
-			return reader;
+			return this._inner.getCharacterStream(parameterName);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -532,8 +496,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 136, 141 })]
 		public virtual global::java.io.Reader getCharacterStream(int parameterIndex)
 		{
-			global::java.io.Reader reader = this._inner.getCharacterStream(parameterIndex);
-			return reader;
+			return this._inner.getCharacterStream(parameterIndex);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -565,8 +528,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 169, 141 })]
 		public virtual global::java.io.Reader getNCharacterStream(string parameterName)
 		{
-			global::java.io.Reader reader = this._inner.getNCharacterStream(parameterName);
-			return reader;
+			return this._inner.getNCharacterStream(parameterName);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -574,8 +536,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual global::java.io.Reader getNCharacterStream(int parameterIndex)
 		{
-			global::java.io.Reader reader = this._inner.getNCharacterStream(parameterIndex);
-			return reader;
+			return this._inner.getNCharacterStream(parameterIndex);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -583,8 +544,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 187, 141 })]
 		public virtual global::java.sql.NClob getNClob(string parameterName)
 		{
-			global::java.sql.NClob nClob = this._inner.getNClob(parameterName);
-			return nClob;
+			return this._inner.getNClob(parameterName);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -592,8 +552,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 196, 141 })]
 		public virtual global::java.sql.NClob getNClob(int parameterIndex)
 		{
-			global::java.sql.NClob nClob = this._inner.getNClob(parameterIndex);
-			return nClob;
+			return this._inner.getNClob(parameterIndex);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -601,8 +560,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual string getNString(string parameterName)
 		{
-			string str = this._inner.getNString(parameterName);
-			return str;
+			return this._inner.getNString(parameterName);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -610,8 +568,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual string getNString(int parameterIndex)
 		{
-			string str = this._inner.getNString(parameterIndex);
-			return str;
+			return this._inner.getNString(parameterIndex);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -619,8 +576,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 223, 141 })]
 		public virtual global::java.sql.RowId getRowId(int parameterIndex)
 		{
-			global::java.sql.RowId rowId = this._inner.getRowId(parameterIndex);
-			return rowId;
+			return this._inner.getRowId(parameterIndex);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -628,8 +584,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 232, 141 })]
 		public virtual global::java.sql.RowId getRowId(string parameterName)
 		{
-			global::java.sql.RowId rowId = this._inner.getRowId(parameterName);
-			return rowId;
+			return this._inner.getRowId(parameterName);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -637,8 +592,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 241, 141 })]
 		public virtual global::java.sql.SQLXML getSQLXML(int parameterIndex)
 		{
-			global::java.sql.SQLXML xML = this._inner.getSQLXML(parameterIndex);
-			return xML;
+			return this._inner.getSQLXML(parameterIndex);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -646,8 +600,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual global::java.sql.SQLXML getSQLXML(string parameterName)
 		{
-			global::java.sql.SQLXML xML = this._inner.getSQLXML(parameterName);
-			return xML;
+			return this._inner.getSQLXML(parameterName);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -655,8 +608,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 4, 142 })]
 		public virtual global::java.sql.Time getTime(int parameterIndex, global::java.util.Calendar cal)
 		{
-			global::java.sql.Time time = this._inner.getTime(parameterIndex, cal);
-			return time;
+			return this._inner.getTime(parameterIndex, cal);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -664,8 +616,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 13, 141 })]
 		public virtual global::java.sql.Time getTime(string parameterName)
 		{
-			global::java.sql.Time time = this._inner.getTime(parameterName);
-			return time;
+			return this._inner.getTime(parameterName);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -673,8 +624,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 23, 142 })]
 		public virtual global::java.sql.Time getTime(string parameterName, global::java.util.Calendar cal)
 		{
-			global::java.sql.Time time = this._inner.getTime(parameterName, cal);
-			return time;
+			return this._inner.getTime(parameterName, cal);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -682,8 +632,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 32, 141 })]
 		public virtual global::java.sql.Time getTime(int parameterIndex)
 		{
-			global::java.sql.Time time = this._inner.getTime(parameterIndex);
-			return time;
+			return this._inner.getTime(parameterIndex);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -691,8 +640,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 42, 142 })]
 		public virtual global::java.sql.Timestamp getTimestamp(string parameterName, global::java.util.Calendar cal)
 		{
-			global::java.sql.Timestamp timestamp = this._inner.getTimestamp(parameterName, cal);
-			return timestamp;
+			return this._inner.getTimestamp(parameterName, cal);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -700,8 +648,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 51, 141 })]
 		public virtual global::java.sql.Timestamp getTimestamp(string parameterName)
 		{
-			global::java.sql.Timestamp timestamp = this._inner.getTimestamp(parameterName);
-			return timestamp;
+			return this._inner.getTimestamp(parameterName);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -709,8 +656,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual global::java.sql.Timestamp getTimestamp(int parameterIndex, global::java.util.Calendar cal)
 		{
-			global::java.sql.Timestamp timestamp = this._inner.getTimestamp(parameterIndex, cal);
-			return timestamp;
+			return this._inner.getTimestamp(parameterIndex, cal);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -718,8 +664,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual global::java.sql.Timestamp getTimestamp(int parameterIndex)
 		{
-			global::java.sql.Timestamp timestamp = this._inner.getTimestamp(parameterIndex);
-			return timestamp;
+			return this._inner.getTimestamp(parameterIndex);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1059,8 +1004,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual bool wasNull()
 		{
-			bool b = this._inner.wasNull();
-			return b;
+			return this._inner.wasNull();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1151,8 +1095,7 @@ namespace dramevel.db.jdbc.trace
 			// Every execute variant clears the cached result set first. Without this, getResultSet
 			// would keep returning the wrapper of the previous result.
 			this._wrapped_ResultSet = null;
-			bool b = _inner.execute();
-			return b;
+			return _inner.execute();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1178,8 +1121,7 @@ namespace dramevel.db.jdbc.trace
 		public virtual int executeUpdate()
 		{
 			this._wrapped_ResultSet = null;
-			int i = _inner.executeUpdate();
-			return i;
+			return _inner.executeUpdate();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1198,8 +1140,7 @@ namespace dramevel.db.jdbc.trace
 				if (this._wrapped_ResultSetMetaData != null)
 					this._wrapped_ResultSetMetaData = ResultSetMetaData.createNew(this._wrapped_ResultSetMetaData, this, this.m_trcCtl);
 			}
-			global::java.sql.ResultSetMetaData resultSetMetaData = this._wrapped_ResultSetMetaData;
-			return resultSetMetaData;
+			return this._wrapped_ResultSetMetaData;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1216,8 +1157,7 @@ namespace dramevel.db.jdbc.trace
 				if (this._wrapped_ParameterMetaData != null)
 					this._wrapped_ParameterMetaData = ParameterMetaData.createNew(this._wrapped_ParameterMetaData, this, this.m_trcCtl);
 			}
-			global::java.sql.ParameterMetaData parameterMetaData = this._wrapped_ParameterMetaData;
-			return parameterMetaData;
+			return this._wrapped_ParameterMetaData;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1558,8 +1498,7 @@ namespace dramevel.db.jdbc.trace
 		public virtual bool execute(string sql)
 		{
 			this._wrapped_ResultSet = null;
-			bool b = _inner.execute(sql);
-			return b;
+			return _inner.execute(sql);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1568,8 +1507,7 @@ namespace dramevel.db.jdbc.trace
 		public virtual bool execute(string sql, int[] columnIndexes)
 		{
 			this._wrapped_ResultSet = null;
-			bool b = _inner.execute(sql, columnIndexes);
-			return b;
+			return _inner.execute(sql, columnIndexes);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1578,8 +1516,7 @@ namespace dramevel.db.jdbc.trace
 		public virtual bool execute(string sql, string[] columnNames)
 		{
 			this._wrapped_ResultSet = null;
-			bool b = _inner.execute(sql, columnNames);
-			return b;
+			return _inner.execute(sql, columnNames);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1588,8 +1525,7 @@ namespace dramevel.db.jdbc.trace
 		public virtual bool execute(string sql, int autoGeneratedKeys)
 		{
 			this._wrapped_ResultSet = null;
-			bool b = _inner.execute(sql, autoGeneratedKeys);
-			return b;
+			return _inner.execute(sql, autoGeneratedKeys);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1606,8 +1542,7 @@ namespace dramevel.db.jdbc.trace
 				if (this._wrapped_ResultSet != null)
 					this._wrapped_ResultSet = ResultSet.createNew(this._wrapped_ResultSet, this, this.m_trcCtl);
 			}
-			global::java.sql.ResultSet resultSet = this._wrapped_ResultSet;
-			return resultSet;
+			return this._wrapped_ResultSet;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1631,8 +1566,7 @@ namespace dramevel.db.jdbc.trace
 		public virtual int[] executeBatch()
 		{
 			this._wrapped_ResultSet = null;
-			int[] ints = ((global::java.sql.Statement)this._inner).executeBatch();
-			return ints;
+			return ((global::java.sql.Statement)this._inner).executeBatch();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1641,8 +1575,7 @@ namespace dramevel.db.jdbc.trace
 		public virtual int executeUpdate(string sql, int autoGeneratedKeys)
 		{
 			this._wrapped_ResultSet = null;
-			int i = _inner.executeUpdate(sql, autoGeneratedKeys);
-			return i;
+			return _inner.executeUpdate(sql, autoGeneratedKeys);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1651,8 +1584,7 @@ namespace dramevel.db.jdbc.trace
 		public virtual int executeUpdate(string sql)
 		{
 			this._wrapped_ResultSet = null;
-			int i = _inner.executeUpdate(sql);
-			return i;
+			return _inner.executeUpdate(sql);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1661,8 +1593,7 @@ namespace dramevel.db.jdbc.trace
 		public virtual int executeUpdate(string sql, int[] columnIndexes)
 		{
 			this._wrapped_ResultSet = null;
-			int i = _inner.executeUpdate(sql, columnIndexes);
-			return i;
+			return _inner.executeUpdate(sql, columnIndexes);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1671,8 +1602,7 @@ namespace dramevel.db.jdbc.trace
 		public virtual int executeUpdate(string sql, string[] columnNames)
 		{
 			this._wrapped_ResultSet = null;
-			int i = _inner.executeUpdate(sql, columnNames);
-			return i;
+			return _inner.executeUpdate(sql, columnNames);
 		}
 
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
@@ -1681,8 +1611,7 @@ namespace dramevel.db.jdbc.trace
 		{
 			// The creator given at construction is returned as the connection. If that creator is
 			// not a java.sql.Connection, this cast throws.
-			global::java.sql.Connection connection = (global::java.sql.Connection)this._creater;
-			return connection;
+			return (global::java.sql.Connection)this._creater;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1722,8 +1651,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 32, 140 })]
 		public virtual int getFetchDirection()
 		{
-			int i = _inner.getFetchDirection();
-			return i;
+			return _inner.getFetchDirection();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1731,8 +1659,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual int getFetchSize()
 		{
-			int i = _inner.getFetchSize();
-			return i;
+			return _inner.getFetchSize();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1752,8 +1679,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 59, 140 })]
 		public virtual int getMaxFieldSize()
 		{
-			int i = _inner.getMaxFieldSize();
-			return i;
+			return _inner.getMaxFieldSize();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1761,8 +1687,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual int getMaxRows()
 		{
-			int i = _inner.getMaxRows();
-			return i;
+			return _inner.getMaxRows();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1773,8 +1698,7 @@ namespace dramevel.db.jdbc.trace
 			// Moving to the next result makes the cached wrapper stale, so the cache is cleared
 			// and getResultSet fetches and wraps the new one.
 			this._wrapped_ResultSet = null;
-			bool b = _inner.getMoreResults();
-			return b;
+			return _inner.getMoreResults();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1783,8 +1707,7 @@ namespace dramevel.db.jdbc.trace
 		public virtual bool getMoreResults(int current)
 		{
 			this._wrapped_ResultSet = null;
-			bool b = _inner.getMoreResults(current);
-			return b;
+			return _inner.getMoreResults(current);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1792,8 +1715,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 94, 140 })]
 		public virtual int getQueryTimeout()
 		{
-			int i = _inner.getQueryTimeout();
-			return i;
+			return _inner.getQueryTimeout();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1801,8 +1723,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual int getResultSetConcurrency()
 		{
-			int i = _inner.getResultSetConcurrency();
-			return i;
+			return _inner.getResultSetConcurrency();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1810,8 +1731,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 110, 140 })]
 		public virtual int getResultSetHoldability()
 		{
-			int i = _inner.getResultSetHoldability();
-			return i;
+			return _inner.getResultSetHoldability();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1819,8 +1739,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual int getResultSetType()
 		{
-			int i = _inner.getResultSetType();
-			return i;
+			return _inner.getResultSetType();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1828,8 +1747,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 126, 140 })]
 		public virtual int getUpdateCount()
 		{
-			int i = _inner.getUpdateCount();
-			return i;
+			return _inner.getUpdateCount();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1837,8 +1755,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual global::java.sql.SQLWarning getWarnings()
 		{
-			global::java.sql.SQLWarning warnings = _inner.getWarnings();
-			return warnings;
+			return _inner.getWarnings();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1846,8 +1763,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual bool isClosed()
 		{
-			bool b = this._inner.isClosed();
-			return b;
+			return this._inner.isClosed();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1855,8 +1771,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual bool isPoolable()
 		{
-			bool b = this._inner.isPoolable();
-			return b;
+			return this._inner.isPoolable();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1930,8 +1845,7 @@ namespace dramevel.db.jdbc.trace
 		{
 			// The check is made against this wrapper alone. The inner statement is never
 			// consulted, so only interfaces implemented here count.
-			bool b = iface.isInstance(this);
-			return b;
+			return iface.isInstance(this);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1964,8 +1878,7 @@ namespace dramevel.db.jdbc.trace
 			// getInnermost peels off at most one logging layer. The result is then cast straight
 			// to CallableStatementWelriMex, so this call throws InvalidCastException if the object
 			// underneath is any other CallableStatement.
-			long num = ((CallableStatementWelriMex)(object)this.getInnermost()).getServerProcessingTime();
-			return num;
+			return ((CallableStatementWelriMex)(object)this.getInnermost()).getServerProcessingTime();
 		}
 
 		// True while _inner is a logging wrapper created by traceOn.

@@ -102,8 +102,7 @@ namespace dramevel.db.jdbc.trace
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual long length()
 		{
-			long result = this._inner.length();
-			return result;
+			return this._inner.length();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -111,64 +110,55 @@ namespace dramevel.db.jdbc.trace
 		{
 			// Only this wrapper type is unwrapped here; any other Clob argument, and null, reaches
 			// the inner search as given.
-			long result = this._inner.position(Clob.getInner(searchstr), start);
-			return result;
+			return this._inner.position(Clob.getInner(searchstr), start);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual long position(string searchstr, long start)
 		{
-			long result = this._inner.position(searchstr, start);
-			return result;
+			return this._inner.position(searchstr, start);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual Reader getCharacterStream()
 		{
-			Reader result = this._inner.getCharacterStream();
-			return result;
+			return this._inner.getCharacterStream();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual Reader getCharacterStream(long pos, long length)
 		{
-			Reader result = this._inner.getCharacterStream(pos, length);
-			return result;
+			return this._inner.getCharacterStream(pos, length);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual OutputStream setAsciiStream(long pos)
 		{
-			OutputStream result = this._inner.setAsciiStream(pos);
-			return result;
+			return this._inner.setAsciiStream(pos);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual Writer setCharacterStream(long pos)
 		{
-			Writer result = this._inner.setCharacterStream(pos);
-			return result;
+			return this._inner.setCharacterStream(pos);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual int setString(long pos, string str, int offset, int len)
 		{
-			int result = this._inner.setString(pos, str, offset, len);
-			return result;
+			return this._inner.setString(pos, str, offset, len);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual int setString(long pos, string str)
 		{
-			int result = this._inner.setString(pos, str);
-			return result;
+			return this._inner.setString(pos, str);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual java.io.InputStream getAsciiStream()
 		{
-			java.io.InputStream result = this._inner.getAsciiStream();
-			return result;
+			return this._inner.getAsciiStream();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -186,8 +176,7 @@ namespace dramevel.db.jdbc.trace
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual string getSubString(long pos, int length)
 		{
-			string result = this._inner.getSubString(pos, length);
-			return result;
+			return this._inner.getSubString(pos, length);
 		}
 
 		private java.sql.Clob _inner;

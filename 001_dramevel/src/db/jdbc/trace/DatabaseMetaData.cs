@@ -163,8 +163,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual string getURL()
 		{
-			string s = this._inner.getURL();
-			return s;
+			return this._inner.getURL();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -172,8 +171,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool isReadOnly()
 		{
-			bool result = this._inner.isReadOnly();
-			return result;
+			return this._inner.isReadOnly();
 		}
 		
 		// Patterns and null arguments follow the JDBC rules of the delegate. This wrapper does not
@@ -183,8 +181,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual global::java.sql.ResultSet getAttributes(string catalog, string schemaPattern, string typeNamePattern, string attributeNamePattern)
 		{
-			global::java.sql.ResultSet r = this._inner.getAttributes(catalog, schemaPattern, typeNamePattern, attributeNamePattern);
-			return r;
+			return this._inner.getAttributes(catalog, schemaPattern, typeNamePattern, attributeNamePattern);
 		}
 		
 		// Does not ask the delegate. It returns the creator given at construction, so the caller
@@ -203,8 +200,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual int getResultSetHoldability()
 		{
-			int i = this._inner.getResultSetHoldability();
-			return i;
+			return this._inner.getResultSetHoldability();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -212,8 +208,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool allProceduresAreCallable()
 		{
-			bool result = this._inner.allProceduresAreCallable();
-			return result;
+			return this._inner.allProceduresAreCallable();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -221,8 +216,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool allTablesAreSelectable()
 		{
-			bool result = this._inner.allTablesAreSelectable();
-			return result;
+			return this._inner.allTablesAreSelectable();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -230,8 +224,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool autoCommitFailureClosesAllResultSets()
 		{
-			bool result = this._inner.autoCommitFailureClosesAllResultSets();
-			return result;
+			return this._inner.autoCommitFailureClosesAllResultSets();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -239,8 +232,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool dataDefinitionCausesTransactionCommit()
 		{
-			bool result = this._inner.dataDefinitionCausesTransactionCommit();
-			return result;
+			return this._inner.dataDefinitionCausesTransactionCommit();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -248,8 +240,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool dataDefinitionIgnoredInTransactions()
 		{
-			bool result = this._inner.dataDefinitionIgnoredInTransactions();
-			return result;
+			return this._inner.dataDefinitionIgnoredInTransactions();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -257,8 +248,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool deletesAreDetected(int type)
 		{
-			bool result = this._inner.deletesAreDetected(type);
-			return result;
+			return this._inner.deletesAreDetected(type);
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -266,8 +256,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool doesMaxRowSizeIncludeBlobs()
 		{
-			bool result = this._inner.doesMaxRowSizeIncludeBlobs();
-			return result;
+			return this._inner.doesMaxRowSizeIncludeBlobs();
 		}
 		
 		// scope and nullable go through untouched. Valid values are those of
@@ -277,8 +266,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual global::java.sql.ResultSet getBestRowIdentifier(string catalog, string schema, string table, int scope, bool nullable)
 		{
-			global::java.sql.ResultSet r = this._inner.getBestRowIdentifier(catalog, schema, table, scope, nullable);
-			return r;
+			return this._inner.getBestRowIdentifier(catalog, schema, table, scope, nullable);
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -286,8 +274,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual string getCatalogSeparator()
 		{
-			string s = this._inner.getCatalogSeparator();
-			return s;
+			return this._inner.getCatalogSeparator();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -295,8 +282,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual string getCatalogTerm()
 		{
-			string s = this._inner.getCatalogTerm();
-			return s;
+			return this._inner.getCatalogTerm();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -304,8 +290,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual global::java.sql.ResultSet getCatalogs()
 		{
-			global::java.sql.ResultSet r = this._inner.getCatalogs();
-			return r;
+			return this._inner.getCatalogs();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -313,8 +298,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual global::java.sql.ResultSet getClientInfoProperties()
 		{
-			global::java.sql.ResultSet r = this._inner.getClientInfoProperties();
-			return r;
+			return this._inner.getClientInfoProperties();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -322,8 +306,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual global::java.sql.ResultSet getColumnPrivileges(string catalog, string schema, string table, string columnNamePattern)
 		{
-			global::java.sql.ResultSet r = this._inner.getColumnPrivileges(catalog, schema, table, columnNamePattern);
-			return r;
+			return this._inner.getColumnPrivileges(catalog, schema, table, columnNamePattern);
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -331,8 +314,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual global::java.sql.ResultSet getColumns(string catalog, string schemaPattern, string tableNamePattern, string columnNamePattern)
 		{
-			global::java.sql.ResultSet r = this._inner.getColumns(catalog, schemaPattern, tableNamePattern, columnNamePattern);
-			return r;
+			return this._inner.getColumns(catalog, schemaPattern, tableNamePattern, columnNamePattern);
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -340,8 +322,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual global::java.sql.ResultSet getCrossReference(string parentCatalog, string parentSchema, string parentTable, string foreignCatalog, string foreignSchema, string foreignTable)
 		{
-			global::java.sql.ResultSet r = this._inner.getCrossReference(parentCatalog, parentSchema, parentTable, foreignCatalog, foreignSchema, foreignTable);
-			return r;
+			return this._inner.getCrossReference(parentCatalog, parentSchema, parentTable, foreignCatalog, foreignSchema, foreignTable);
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -349,8 +330,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual int getDatabaseMajorVersion()
 		{
-			int i = this._inner.getDatabaseMajorVersion();
-			return i;
+			return this._inner.getDatabaseMajorVersion();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -358,8 +338,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual int getDatabaseMinorVersion()
 		{
-			int i = this._inner.getDatabaseMinorVersion();
-			return i;
+			return this._inner.getDatabaseMinorVersion();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -367,8 +346,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual string getDatabaseProductName()
 		{
-			string s = this._inner.getDatabaseProductName();
-			return s;
+			return this._inner.getDatabaseProductName();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -376,8 +354,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual string getDatabaseProductVersion()
 		{
-			string s = this._inner.getDatabaseProductVersion();
-			return s;
+			return this._inner.getDatabaseProductVersion();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -385,8 +362,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual int getDefaultTransactionIsolation()
 		{
-			int i = this._inner.getDefaultTransactionIsolation();
-			return i;
+			return this._inner.getDefaultTransactionIsolation();
 		}
 		
 		// These driver version getters declare no SQLException, matching the
@@ -395,16 +371,14 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 176, 140 })]
 		public virtual int getDriverMajorVersion()
 		{
-			int i = this._inner.getDriverMajorVersion();
-			return i;
+			return this._inner.getDriverMajorVersion();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 183, 140 })]
 		public virtual int getDriverMinorVersion()
 		{
-			int i = this._inner.getDriverMinorVersion();
-			return i;
+			return this._inner.getDriverMinorVersion();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -412,8 +386,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual string getDriverName()
 		{
-			string s = this._inner.getDriverName();
-			return s;
+			return this._inner.getDriverName();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -421,8 +394,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual string getDriverVersion()
 		{
-			string s = this._inner.getDriverVersion();
-			return s;
+			return this._inner.getDriverVersion();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -430,8 +402,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual global::java.sql.ResultSet getExportedKeys(string catalog, string schema, string table)
 		{
-			global::java.sql.ResultSet r = this._inner.getExportedKeys(catalog, schema, table);
-			return r;
+			return this._inner.getExportedKeys(catalog, schema, table);
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -439,8 +410,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual string getExtraNameCharacters()
 		{
-			string s = this._inner.getExtraNameCharacters();
-			return s;
+			return this._inner.getExtraNameCharacters();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -448,8 +418,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual global::java.sql.ResultSet getFunctionColumns(string catalog, string schemaPattern, string functionNamePattern, string columnNamePattern)
 		{
-			global::java.sql.ResultSet r = this._inner.getFunctionColumns(catalog, schemaPattern, functionNamePattern, columnNamePattern);
-			return r;
+			return this._inner.getFunctionColumns(catalog, schemaPattern, functionNamePattern, columnNamePattern);
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -457,8 +426,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual global::java.sql.ResultSet getFunctions(string catalog, string schemaPattern, string functionNamePattern)
 		{
-			global::java.sql.ResultSet r = this._inner.getFunctions(catalog, schemaPattern, functionNamePattern);
-			return r;
+			return this._inner.getFunctions(catalog, schemaPattern, functionNamePattern);
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -466,8 +434,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual string getIdentifierQuoteString()
 		{
-			string s = this._inner.getIdentifierQuoteString();
-			return s;
+			return this._inner.getIdentifierQuoteString();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -475,8 +442,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual global::java.sql.ResultSet getImportedKeys(string catalog, string schema, string table)
 		{
-			global::java.sql.ResultSet r = this._inner.getImportedKeys(catalog, schema, table);
-			return r;
+			return this._inner.getImportedKeys(catalog, schema, table);
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -484,8 +450,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual global::java.sql.ResultSet getIndexInfo(string catalog, string schema, string table, bool unique, bool approximate)
 		{
-			global::java.sql.ResultSet r = this._inner.getIndexInfo(catalog, schema, table, unique, approximate);
-			return r;
+			return this._inner.getIndexInfo(catalog, schema, table, unique, approximate);
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -493,8 +458,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual int getJDBCMajorVersion()
 		{
-			int i = this._inner.getJDBCMajorVersion();
-			return i;
+			return this._inner.getJDBCMajorVersion();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -502,8 +466,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual int getJDBCMinorVersion()
 		{
-			int i = this._inner.getJDBCMinorVersion();
-			return i;
+			return this._inner.getJDBCMinorVersion();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -511,8 +474,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual int getMaxBinaryLiteralLength()
 		{
-			int i = this._inner.getMaxBinaryLiteralLength();
-			return i;
+			return this._inner.getMaxBinaryLiteralLength();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -520,8 +482,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual int getMaxCatalogNameLength()
 		{
-			int i = this._inner.getMaxCatalogNameLength();
-			return i;
+			return this._inner.getMaxCatalogNameLength();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -529,8 +490,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual int getMaxCharLiteralLength()
 		{
-			int i = this._inner.getMaxCharLiteralLength();
-			return i;
+			return this._inner.getMaxCharLiteralLength();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -538,8 +498,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual int getMaxColumnNameLength()
 		{
-			int i = this._inner.getMaxColumnNameLength();
-			return i;
+			return this._inner.getMaxColumnNameLength();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -547,8 +506,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual int getMaxColumnsInGroupBy()
 		{
-			int i = this._inner.getMaxColumnsInGroupBy();
-			return i;
+			return this._inner.getMaxColumnsInGroupBy();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -556,8 +514,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual int getMaxColumnsInIndex()
 		{
-			int i = this._inner.getMaxColumnsInIndex();
-			return i;
+			return this._inner.getMaxColumnsInIndex();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -565,8 +522,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual int getMaxColumnsInOrderBy()
 		{
-			int i = this._inner.getMaxColumnsInOrderBy();
-			return i;
+			return this._inner.getMaxColumnsInOrderBy();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -574,8 +530,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual int getMaxColumnsInSelect()
 		{
-			int i = this._inner.getMaxColumnsInSelect();
-			return i;
+			return this._inner.getMaxColumnsInSelect();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -583,8 +538,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual int getMaxColumnsInTable()
 		{
-			int i = this._inner.getMaxColumnsInTable();
-			return i;
+			return this._inner.getMaxColumnsInTable();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -592,8 +546,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual int getMaxConnections()
 		{
-			int i = this._inner.getMaxConnections();
-			return i;
+			return this._inner.getMaxConnections();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -601,8 +554,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual int getMaxCursorNameLength()
 		{
-			int i = this._inner.getMaxCursorNameLength();
-			return i;
+			return this._inner.getMaxCursorNameLength();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -610,8 +562,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual int getMaxIndexLength()
 		{
-			int i = this._inner.getMaxIndexLength();
-			return i;
+			return this._inner.getMaxIndexLength();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -619,8 +570,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual int getMaxProcedureNameLength()
 		{
-			int i = this._inner.getMaxProcedureNameLength();
-			return i;
+			return this._inner.getMaxProcedureNameLength();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -628,8 +578,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual int getMaxRowSize()
 		{
-			int i = this._inner.getMaxRowSize();
-			return i;
+			return this._inner.getMaxRowSize();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -637,8 +586,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual int getMaxSchemaNameLength()
 		{
-			int i = this._inner.getMaxSchemaNameLength();
-			return i;
+			return this._inner.getMaxSchemaNameLength();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -646,8 +594,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual int getMaxStatementLength()
 		{
-			int i = this._inner.getMaxStatementLength();
-			return i;
+			return this._inner.getMaxStatementLength();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -655,8 +602,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual int getMaxStatements()
 		{
-			int i = this._inner.getMaxStatements();
-			return i;
+			return this._inner.getMaxStatements();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -664,8 +610,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual int getMaxTableNameLength()
 		{
-			int i = this._inner.getMaxTableNameLength();
-			return i;
+			return this._inner.getMaxTableNameLength();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -673,8 +618,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual int getMaxTablesInSelect()
 		{
-			int i = this._inner.getMaxTablesInSelect();
-			return i;
+			return this._inner.getMaxTablesInSelect();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -682,8 +626,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual int getMaxUserNameLength()
 		{
-			int i = this._inner.getMaxUserNameLength();
-			return i;
+			return this._inner.getMaxUserNameLength();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -691,8 +634,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual string getNumericFunctions()
 		{
-			string s = this._inner.getNumericFunctions();
-			return s;
+			return this._inner.getNumericFunctions();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -700,8 +642,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual global::java.sql.ResultSet getPrimaryKeys(string catalog, string schema, string table)
 		{
-			global::java.sql.ResultSet r = this._inner.getPrimaryKeys(catalog, schema, table);
-			return r;
+			return this._inner.getPrimaryKeys(catalog, schema, table);
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -709,8 +650,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual global::java.sql.ResultSet getProcedureColumns(string catalog, string schemaPattern, string procedureNamePattern, string columnNamePattern)
 		{
-			global::java.sql.ResultSet r = this._inner.getProcedureColumns(catalog, schemaPattern, procedureNamePattern, columnNamePattern);
-			return r;
+			return this._inner.getProcedureColumns(catalog, schemaPattern, procedureNamePattern, columnNamePattern);
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -718,8 +658,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual string getProcedureTerm()
 		{
-			string s = this._inner.getProcedureTerm();
-			return s;
+			return this._inner.getProcedureTerm();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -727,8 +666,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual global::java.sql.ResultSet getProcedures(string catalog, string schemaPattern, string procedureNamePattern)
 		{
-			global::java.sql.ResultSet r = this._inner.getProcedures(catalog, schemaPattern, procedureNamePattern);
-			return r;
+			return this._inner.getProcedures(catalog, schemaPattern, procedureNamePattern);
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -736,8 +674,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual global::java.sql.RowIdLifetime getRowIdLifetime()
 		{
-			global::java.sql.RowIdLifetime r = this._inner.getRowIdLifetime();
-			return r;
+			return this._inner.getRowIdLifetime();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -745,8 +682,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual string getSQLKeywords()
 		{
-			string s = this._inner.getSQLKeywords();
-			return s;
+			return this._inner.getSQLKeywords();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -754,8 +690,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual int getSQLStateType()
 		{
-			int i = this._inner.getSQLStateType();
-			return i;
+			return this._inner.getSQLStateType();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -763,8 +698,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual string getSchemaTerm()
 		{
-			string s = this._inner.getSchemaTerm();
-			return s;
+			return this._inner.getSchemaTerm();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -772,8 +706,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual global::java.sql.ResultSet getSchemas(string catalog, string schemaPattern)
 		{
-			global::java.sql.ResultSet r = this._inner.getSchemas(catalog, schemaPattern);
-			return r;
+			return this._inner.getSchemas(catalog, schemaPattern);
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -781,8 +714,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual global::java.sql.ResultSet getSchemas()
 		{
-			global::java.sql.ResultSet r = this._inner.getSchemas();
-			return r;
+			return this._inner.getSchemas();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -790,8 +722,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual string getSearchStringEscape()
 		{
-			string s = this._inner.getSearchStringEscape();
-			return s;
+			return this._inner.getSearchStringEscape();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -799,8 +730,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual string getStringFunctions()
 		{
-			string s = this._inner.getStringFunctions();
-			return s;
+			return this._inner.getStringFunctions();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -808,8 +738,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual global::java.sql.ResultSet getSuperTables(string catalog, string schemaPattern, string tableNamePattern)
 		{
-			global::java.sql.ResultSet r = this._inner.getSuperTables(catalog, schemaPattern, tableNamePattern);
-			return r;
+			return this._inner.getSuperTables(catalog, schemaPattern, tableNamePattern);
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -817,8 +746,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual global::java.sql.ResultSet getSuperTypes(string catalog, string schemaPattern, string typeNamePattern)
 		{
-			global::java.sql.ResultSet r = this._inner.getSuperTypes(catalog, schemaPattern, typeNamePattern);
-			return r;
+			return this._inner.getSuperTypes(catalog, schemaPattern, typeNamePattern);
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -826,8 +754,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual string getSystemFunctions()
 		{
-			string s = this._inner.getSystemFunctions();
-			return s;
+			return this._inner.getSystemFunctions();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -835,8 +762,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual global::java.sql.ResultSet getTablePrivileges(string catalog, string schemaPattern, string tableNamePattern)
 		{
-			global::java.sql.ResultSet r = this._inner.getTablePrivileges(catalog, schemaPattern, tableNamePattern);
-			return r;
+			return this._inner.getTablePrivileges(catalog, schemaPattern, tableNamePattern);
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -844,8 +770,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual global::java.sql.ResultSet getTableTypes()
 		{
-			global::java.sql.ResultSet r = this._inner.getTableTypes();
-			return r;
+			return this._inner.getTableTypes();
 		}
 		
 		// The types array is passed by reference as given. A null array means no type filter under
@@ -855,8 +780,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual global::java.sql.ResultSet getTables(string catalog, string schemaPattern, string tableNamePattern, string[] types)
 		{
-			global::java.sql.ResultSet r = this._inner.getTables(catalog, schemaPattern, tableNamePattern, types);
-			return r;
+			return this._inner.getTables(catalog, schemaPattern, tableNamePattern, types);
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -864,8 +788,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual string getTimeDateFunctions()
 		{
-			string s = this._inner.getTimeDateFunctions();
-			return s;
+			return this._inner.getTimeDateFunctions();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -873,8 +796,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual global::java.sql.ResultSet getTypeInfo()
 		{
-			global::java.sql.ResultSet r = this._inner.getTypeInfo();
-			return r;
+			return this._inner.getTypeInfo();
 		}
 		
 		// The types array is passed through as given. It is not copied here.
@@ -883,8 +805,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual global::java.sql.ResultSet getUDTs(string catalog, string schemaPattern, string typeNamePattern, int[] types)
 		{
-			global::java.sql.ResultSet r = this._inner.getUDTs(catalog, schemaPattern, typeNamePattern, types);
-			return r;
+			return this._inner.getUDTs(catalog, schemaPattern, typeNamePattern, types);
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -892,8 +813,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual string getUserName()
 		{
-			string s = this._inner.getUserName();
-			return s;
+			return this._inner.getUserName();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -901,8 +821,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual global::java.sql.ResultSet getVersionColumns(string catalog, string schema, string table)
 		{
-			global::java.sql.ResultSet r = this._inner.getVersionColumns(catalog, schema, table);
-			return r;
+			return this._inner.getVersionColumns(catalog, schema, table);
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -910,8 +829,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool insertsAreDetected(int type)
 		{
-			bool result = this._inner.insertsAreDetected(type);
-			return result;
+			return this._inner.insertsAreDetected(type);
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -919,8 +837,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool isCatalogAtStart()
 		{
-			bool result = this._inner.isCatalogAtStart();
-			return result;
+			return this._inner.isCatalogAtStart();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -928,8 +845,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool locatorsUpdateCopy()
 		{
-			bool result = this._inner.locatorsUpdateCopy();
-			return result;
+			return this._inner.locatorsUpdateCopy();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -937,8 +853,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool nullPlusNonNullIsNull()
 		{
-			bool result = this._inner.nullPlusNonNullIsNull();
-			return result;
+			return this._inner.nullPlusNonNullIsNull();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -946,8 +861,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool nullsAreSortedAtEnd()
 		{
-			bool result = this._inner.nullsAreSortedAtEnd();
-			return result;
+			return this._inner.nullsAreSortedAtEnd();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -955,8 +869,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool nullsAreSortedAtStart()
 		{
-			bool result = this._inner.nullsAreSortedAtStart();
-			return result;
+			return this._inner.nullsAreSortedAtStart();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -964,8 +877,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool nullsAreSortedHigh()
 		{
-			bool result = this._inner.nullsAreSortedHigh();
-			return result;
+			return this._inner.nullsAreSortedHigh();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -973,8 +885,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool nullsAreSortedLow()
 		{
-			bool result = this._inner.nullsAreSortedLow();
-			return result;
+			return this._inner.nullsAreSortedLow();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -982,8 +893,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool othersDeletesAreVisible(int type)
 		{
-			bool result = this._inner.othersDeletesAreVisible(type);
-			return result;
+			return this._inner.othersDeletesAreVisible(type);
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -991,8 +901,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool othersInsertsAreVisible(int type)
 		{
-			bool result = this._inner.othersInsertsAreVisible(type);
-			return result;
+			return this._inner.othersInsertsAreVisible(type);
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1000,8 +909,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool othersUpdatesAreVisible(int type)
 		{
-			bool result = this._inner.othersUpdatesAreVisible(type);
-			return result;
+			return this._inner.othersUpdatesAreVisible(type);
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1009,8 +917,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool ownDeletesAreVisible(int type)
 		{
-			bool result = this._inner.ownDeletesAreVisible(type);
-			return result;
+			return this._inner.ownDeletesAreVisible(type);
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1018,8 +925,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool ownInsertsAreVisible(int type)
 		{
-			bool result = this._inner.ownInsertsAreVisible(type);
-			return result;
+			return this._inner.ownInsertsAreVisible(type);
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1027,8 +933,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool ownUpdatesAreVisible(int type)
 		{
-			bool result = this._inner.ownUpdatesAreVisible(type);
-			return result;
+			return this._inner.ownUpdatesAreVisible(type);
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1036,8 +941,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool storesLowerCaseIdentifiers()
 		{
-			bool result = this._inner.storesLowerCaseIdentifiers();
-			return result;
+			return this._inner.storesLowerCaseIdentifiers();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1045,8 +949,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool storesLowerCaseQuotedIdentifiers()
 		{
-			bool result = this._inner.storesLowerCaseQuotedIdentifiers();
-			return result;
+			return this._inner.storesLowerCaseQuotedIdentifiers();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1054,8 +957,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool storesMixedCaseIdentifiers()
 		{
-			bool result = this._inner.storesMixedCaseIdentifiers();
-			return result;
+			return this._inner.storesMixedCaseIdentifiers();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1063,8 +965,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool storesMixedCaseQuotedIdentifiers()
 		{
-			bool result = this._inner.storesMixedCaseQuotedIdentifiers();
-			return result;
+			return this._inner.storesMixedCaseQuotedIdentifiers();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1072,8 +973,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool storesUpperCaseIdentifiers()
 		{
-			bool result = this._inner.storesUpperCaseIdentifiers();
-			return result;
+			return this._inner.storesUpperCaseIdentifiers();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1081,8 +981,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool storesUpperCaseQuotedIdentifiers()
 		{
-			bool result = this._inner.storesUpperCaseQuotedIdentifiers();
-			return result;
+			return this._inner.storesUpperCaseQuotedIdentifiers();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1090,8 +989,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsANSI92EntryLevelSQL()
 		{
-			bool result = this._inner.supportsANSI92EntryLevelSQL();
-			return result;
+			return this._inner.supportsANSI92EntryLevelSQL();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1099,8 +997,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsANSI92FullSQL()
 		{
-			bool result = this._inner.supportsANSI92FullSQL();
-			return result;
+			return this._inner.supportsANSI92FullSQL();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1108,8 +1005,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsANSI92IntermediateSQL()
 		{
-			bool result = this._inner.supportsANSI92IntermediateSQL();
-			return result;
+			return this._inner.supportsANSI92IntermediateSQL();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1117,8 +1013,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsAlterTableWithAddColumn()
 		{
-			bool result = this._inner.supportsAlterTableWithAddColumn();
-			return result;
+			return this._inner.supportsAlterTableWithAddColumn();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1126,8 +1021,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsAlterTableWithDropColumn()
 		{
-			bool result = this._inner.supportsAlterTableWithDropColumn();
-			return result;
+			return this._inner.supportsAlterTableWithDropColumn();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1135,8 +1029,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsBatchUpdates()
 		{
-			bool result = this._inner.supportsBatchUpdates();
-			return result;
+			return this._inner.supportsBatchUpdates();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1144,8 +1037,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsCatalogsInDataManipulation()
 		{
-			bool result = this._inner.supportsCatalogsInDataManipulation();
-			return result;
+			return this._inner.supportsCatalogsInDataManipulation();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1153,8 +1045,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsCatalogsInIndexDefinitions()
 		{
-			bool result = this._inner.supportsCatalogsInIndexDefinitions();
-			return result;
+			return this._inner.supportsCatalogsInIndexDefinitions();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1162,8 +1053,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsCatalogsInPrivilegeDefinitions()
 		{
-			bool result = this._inner.supportsCatalogsInPrivilegeDefinitions();
-			return result;
+			return this._inner.supportsCatalogsInPrivilegeDefinitions();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1171,8 +1061,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsCatalogsInProcedureCalls()
 		{
-			bool result = this._inner.supportsCatalogsInProcedureCalls();
-			return result;
+			return this._inner.supportsCatalogsInProcedureCalls();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1180,8 +1069,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsCatalogsInTableDefinitions()
 		{
-			bool result = this._inner.supportsCatalogsInTableDefinitions();
-			return result;
+			return this._inner.supportsCatalogsInTableDefinitions();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1189,8 +1077,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsColumnAliasing()
 		{
-			bool result = this._inner.supportsColumnAliasing();
-			return result;
+			return this._inner.supportsColumnAliasing();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1198,8 +1085,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsConvert()
 		{
-			bool result = this._inner.supportsConvert();
-			return result;
+			return this._inner.supportsConvert();
 		}
 		
 		// This overload with two arguments is forwarded separately from the supportsConvert
@@ -1209,8 +1095,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsConvert(int fromType, int toType)
 		{
-			bool result = this._inner.supportsConvert(fromType, toType);
-			return result;
+			return this._inner.supportsConvert(fromType, toType);
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1218,8 +1103,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsCoreSQLGrammar()
 		{
-			bool result = this._inner.supportsCoreSQLGrammar();
-			return result;
+			return this._inner.supportsCoreSQLGrammar();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1227,8 +1111,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsCorrelatedSubqueries()
 		{
-			bool result = this._inner.supportsCorrelatedSubqueries();
-			return result;
+			return this._inner.supportsCorrelatedSubqueries();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1236,8 +1119,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsDataDefinitionAndDataManipulationTransactions()
 		{
-			bool result = this._inner.supportsDataDefinitionAndDataManipulationTransactions();
-			return result;
+			return this._inner.supportsDataDefinitionAndDataManipulationTransactions();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1245,8 +1127,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsDataManipulationTransactionsOnly()
 		{
-			bool result = this._inner.supportsDataManipulationTransactionsOnly();
-			return result;
+			return this._inner.supportsDataManipulationTransactionsOnly();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1254,8 +1135,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsDifferentTableCorrelationNames()
 		{
-			bool result = this._inner.supportsDifferentTableCorrelationNames();
-			return result;
+			return this._inner.supportsDifferentTableCorrelationNames();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1263,8 +1143,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsExpressionsInOrderBy()
 		{
-			bool result = this._inner.supportsExpressionsInOrderBy();
-			return result;
+			return this._inner.supportsExpressionsInOrderBy();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1272,8 +1151,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsExtendedSQLGrammar()
 		{
-			bool result = this._inner.supportsExtendedSQLGrammar();
-			return result;
+			return this._inner.supportsExtendedSQLGrammar();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1281,8 +1159,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsFullOuterJoins()
 		{
-			bool result = this._inner.supportsFullOuterJoins();
-			return result;
+			return this._inner.supportsFullOuterJoins();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1290,8 +1167,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsGetGeneratedKeys()
 		{
-			bool result = this._inner.supportsGetGeneratedKeys();
-			return result;
+			return this._inner.supportsGetGeneratedKeys();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1299,8 +1175,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsGroupBy()
 		{
-			bool result = this._inner.supportsGroupBy();
-			return result;
+			return this._inner.supportsGroupBy();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1308,8 +1183,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsGroupByBeyondSelect()
 		{
-			bool result = this._inner.supportsGroupByBeyondSelect();
-			return result;
+			return this._inner.supportsGroupByBeyondSelect();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1317,8 +1191,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsGroupByUnrelated()
 		{
-			bool result = this._inner.supportsGroupByUnrelated();
-			return result;
+			return this._inner.supportsGroupByUnrelated();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1326,8 +1199,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsIntegrityEnhancementFacility()
 		{
-			bool result = this._inner.supportsIntegrityEnhancementFacility();
-			return result;
+			return this._inner.supportsIntegrityEnhancementFacility();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1335,8 +1207,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsLikeEscapeClause()
 		{
-			bool result = this._inner.supportsLikeEscapeClause();
-			return result;
+			return this._inner.supportsLikeEscapeClause();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1344,8 +1215,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsLimitedOuterJoins()
 		{
-			bool result = this._inner.supportsLimitedOuterJoins();
-			return result;
+			return this._inner.supportsLimitedOuterJoins();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1353,8 +1223,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsMinimumSQLGrammar()
 		{
-			bool result = this._inner.supportsMinimumSQLGrammar();
-			return result;
+			return this._inner.supportsMinimumSQLGrammar();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1362,8 +1231,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsMixedCaseIdentifiers()
 		{
-			bool result = this._inner.supportsMixedCaseIdentifiers();
-			return result;
+			return this._inner.supportsMixedCaseIdentifiers();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1371,8 +1239,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsMixedCaseQuotedIdentifiers()
 		{
-			bool result = this._inner.supportsMixedCaseQuotedIdentifiers();
-			return result;
+			return this._inner.supportsMixedCaseQuotedIdentifiers();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1380,8 +1247,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsMultipleOpenResults()
 		{
-			bool result = this._inner.supportsMultipleOpenResults();
-			return result;
+			return this._inner.supportsMultipleOpenResults();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1389,8 +1255,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsMultipleResultSets()
 		{
-			bool result = this._inner.supportsMultipleResultSets();
-			return result;
+			return this._inner.supportsMultipleResultSets();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1398,8 +1263,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsMultipleTransactions()
 		{
-			bool result = this._inner.supportsMultipleTransactions();
-			return result;
+			return this._inner.supportsMultipleTransactions();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1407,8 +1271,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsNamedParameters()
 		{
-			bool result = this._inner.supportsNamedParameters();
-			return result;
+			return this._inner.supportsNamedParameters();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1416,8 +1279,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsNonNullableColumns()
 		{
-			bool result = this._inner.supportsNonNullableColumns();
-			return result;
+			return this._inner.supportsNonNullableColumns();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1425,8 +1287,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsOpenCursorsAcrossCommit()
 		{
-			bool result = this._inner.supportsOpenCursorsAcrossCommit();
-			return result;
+			return this._inner.supportsOpenCursorsAcrossCommit();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1434,8 +1295,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsOpenCursorsAcrossRollback()
 		{
-			bool result = this._inner.supportsOpenCursorsAcrossRollback();
-			return result;
+			return this._inner.supportsOpenCursorsAcrossRollback();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1443,8 +1303,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsOpenStatementsAcrossCommit()
 		{
-			bool result = this._inner.supportsOpenStatementsAcrossCommit();
-			return result;
+			return this._inner.supportsOpenStatementsAcrossCommit();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1452,8 +1311,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsOpenStatementsAcrossRollback()
 		{
-			bool result = this._inner.supportsOpenStatementsAcrossRollback();
-			return result;
+			return this._inner.supportsOpenStatementsAcrossRollback();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1461,8 +1319,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsOrderByUnrelated()
 		{
-			bool result = this._inner.supportsOrderByUnrelated();
-			return result;
+			return this._inner.supportsOrderByUnrelated();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1470,8 +1327,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsOuterJoins()
 		{
-			bool result = this._inner.supportsOuterJoins();
-			return result;
+			return this._inner.supportsOuterJoins();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1479,8 +1335,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsPositionedDelete()
 		{
-			bool result = this._inner.supportsPositionedDelete();
-			return result;
+			return this._inner.supportsPositionedDelete();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1488,8 +1343,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsPositionedUpdate()
 		{
-			bool result = this._inner.supportsPositionedUpdate();
-			return result;
+			return this._inner.supportsPositionedUpdate();
 		}
 		
 		// type and concurrency are the JDBC result set constants. They go through without checks.
@@ -1498,8 +1352,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsResultSetConcurrency(int type, int concurrency)
 		{
-			bool result = this._inner.supportsResultSetConcurrency(type, concurrency);
-			return result;
+			return this._inner.supportsResultSetConcurrency(type, concurrency);
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1507,8 +1360,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsResultSetHoldability(int holdability)
 		{
-			bool result = this._inner.supportsResultSetHoldability(holdability);
-			return result;
+			return this._inner.supportsResultSetHoldability(holdability);
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1516,8 +1368,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsResultSetType(int type)
 		{
-			bool result = this._inner.supportsResultSetType(type);
-			return result;
+			return this._inner.supportsResultSetType(type);
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1525,8 +1376,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsSavepoints()
 		{
-			bool result = this._inner.supportsSavepoints();
-			return result;
+			return this._inner.supportsSavepoints();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1534,8 +1384,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsSchemasInDataManipulation()
 		{
-			bool result = this._inner.supportsSchemasInDataManipulation();
-			return result;
+			return this._inner.supportsSchemasInDataManipulation();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1543,8 +1392,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsSchemasInIndexDefinitions()
 		{
-			bool result = this._inner.supportsSchemasInIndexDefinitions();
-			return result;
+			return this._inner.supportsSchemasInIndexDefinitions();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1552,8 +1400,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsSchemasInPrivilegeDefinitions()
 		{
-			bool result = this._inner.supportsSchemasInPrivilegeDefinitions();
-			return result;
+			return this._inner.supportsSchemasInPrivilegeDefinitions();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1561,8 +1408,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsSchemasInProcedureCalls()
 		{
-			bool result = this._inner.supportsSchemasInProcedureCalls();
-			return result;
+			return this._inner.supportsSchemasInProcedureCalls();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1570,8 +1416,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsSchemasInTableDefinitions()
 		{
-			bool result = this._inner.supportsSchemasInTableDefinitions();
-			return result;
+			return this._inner.supportsSchemasInTableDefinitions();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1579,8 +1424,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsSelectForUpdate()
 		{
-			bool result = this._inner.supportsSelectForUpdate();
-			return result;
+			return this._inner.supportsSelectForUpdate();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1588,8 +1432,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsStatementPooling()
 		{
-			bool result = this._inner.supportsStatementPooling();
-			return result;
+			return this._inner.supportsStatementPooling();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1597,8 +1440,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsStoredFunctionsUsingCallSyntax()
 		{
-			bool result = this._inner.supportsStoredFunctionsUsingCallSyntax();
-			return result;
+			return this._inner.supportsStoredFunctionsUsingCallSyntax();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1606,8 +1448,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsStoredProcedures()
 		{
-			bool result = this._inner.supportsStoredProcedures();
-			return result;
+			return this._inner.supportsStoredProcedures();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1615,8 +1456,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsSubqueriesInComparisons()
 		{
-			bool result = this._inner.supportsSubqueriesInComparisons();
-			return result;
+			return this._inner.supportsSubqueriesInComparisons();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1624,8 +1464,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsSubqueriesInExists()
 		{
-			bool result = this._inner.supportsSubqueriesInExists();
-			return result;
+			return this._inner.supportsSubqueriesInExists();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1633,8 +1472,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsSubqueriesInIns()
 		{
-			bool result = this._inner.supportsSubqueriesInIns();
-			return result;
+			return this._inner.supportsSubqueriesInIns();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1642,8 +1480,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsSubqueriesInQuantifieds()
 		{
-			bool result = this._inner.supportsSubqueriesInQuantifieds();
-			return result;
+			return this._inner.supportsSubqueriesInQuantifieds();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1651,8 +1488,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsTableCorrelationNames()
 		{
-			bool result = this._inner.supportsTableCorrelationNames();
-			return result;
+			return this._inner.supportsTableCorrelationNames();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1660,8 +1496,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsTransactionIsolationLevel(int level)
 		{
-			bool result = this._inner.supportsTransactionIsolationLevel(level);
-			return result;
+			return this._inner.supportsTransactionIsolationLevel(level);
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1669,8 +1504,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsTransactions()
 		{
-			bool result = this._inner.supportsTransactions();
-			return result;
+			return this._inner.supportsTransactions();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1678,8 +1512,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsUnion()
 		{
-			bool result = this._inner.supportsUnion();
-			return result;
+			return this._inner.supportsUnion();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1687,8 +1520,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool supportsUnionAll()
 		{
-			bool result = this._inner.supportsUnionAll();
-			return result;
+			return this._inner.supportsUnionAll();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1696,8 +1528,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool updatesAreDetected(int type)
 		{
-			bool result = this._inner.updatesAreDetected(type);
-			return result;
+			return this._inner.updatesAreDetected(type);
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1705,8 +1536,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool usesLocalFilePerTable()
 		{
-			bool result = this._inner.usesLocalFilePerTable();
-			return result;
+			return this._inner.usesLocalFilePerTable();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1714,8 +1544,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.ThrowsAttribute(typeof(global::java.sql.SQLException))]
 		public virtual bool usesLocalFiles()
 		{
-			bool result = this._inner.usesLocalFiles();
-			return result;
+			return this._inner.usesLocalFiles();
 		}
 		
 		// Checks only this wrapper's own type. The delegate is not asked, so the driver's object
@@ -1726,8 +1555,7 @@ namespace dramevel.db.jdbc.trace
 		public virtual bool isWrapperFor(global::java.lang.Class iface)
 		{
 			// Throws if iface is null, because the call is made on iface.
-			bool result = iface.isInstance(this);
-			return result;
+			return iface.isInstance(this);
 		}
 		
 		// Like isWrapperFor, this can only return this wrapper itself. It never returns the

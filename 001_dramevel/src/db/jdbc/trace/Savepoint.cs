@@ -101,16 +101,14 @@ namespace dramevel.db.jdbc.trace {
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new string[] { "java.sql.SQLException" })]
         public virtual int getSavepointId() {
-            int id = _inner.getSavepointId();
-            return id;
+            return _inner.getSavepointId();
         }
 
         [LineNumberTable(new byte[] { 26, 140 })]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new string[] { "java.sql.SQLException" })]
         public virtual string getSavepointName() {
-            string name = _inner.getSavepointName();
-            return name;
+            return _inner.getSavepointName();
         }
     }
 }
