@@ -209,8 +209,7 @@ namespace dramevel.db.jdbc.translators
 		{
 			// The search pattern is turned into bytes as ISO-8859-1, the same mapping getSubString
 			// uses to turn bytes back into text.
-			byte[] array = StringUtil.bytes_iso8859_1(pattern);
-			return array;
+			return StringUtil.bytes_iso8859_1(pattern);
 		}
 
 		[LineNumberTable(new byte[]

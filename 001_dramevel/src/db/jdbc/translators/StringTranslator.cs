@@ -167,8 +167,7 @@ namespace dramevel.db.jdbc.translators
 			{
 				return null;
 			}
-			java.io.Reader reader = new StringReader(text);
-			return reader;
+			return new StringReader(text);
 		}
 
 		[LineNumberTable(new byte[]
@@ -185,8 +184,7 @@ namespace dramevel.db.jdbc.translators
 				return null;
 			}
 			// StringBufferInputStream keeps only the low byte of each character.
-			java.io.InputStream inputStream = new StringBufferInputStream(text);
-			return inputStream;
+			return new StringBufferInputStream(text);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
