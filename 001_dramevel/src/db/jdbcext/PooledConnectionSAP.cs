@@ -197,15 +197,13 @@ namespace dramevel.db.jdbcext
 				// caller treats as nothing to reinitialize.
 				if (this.pooledConnection.physicalConnection == null || this.pooledConnection.physicalConnection is dramevel.db.jdbc.ConnectionWelriMex)
 				{
-					dramevel.db.jdbc.ConnectionWelriMex connectionWelriMex = (dramevel.db.jdbc.ConnectionWelriMex) this.pooledConnection.physicalConnection;
-					return connectionWelriMex;
+					return (dramevel.db.jdbc.ConnectionWelriMex) this.pooledConnection.physicalConnection;
 				}
 				// A tracing wrapper is unwrapped one level to reach the ConnectionWelriMex inside it.
 				dramevel.db.jdbc.trace.log.Connection connection2 = this.pooledConnection.physicalConnection as dramevel.db.jdbc.trace.log.Connection;
 				if (connection2 != null)
 				{
-					dramevel.db.jdbc.ConnectionWelriMex connectionWelriMex2 = connection2.getInner() as dramevel.db.jdbc.ConnectionWelriMex;
-					return connectionWelriMex2;
+					return connection2.getInner() as dramevel.db.jdbc.ConnectionWelriMex;
 				}
 				return null;
 			}
