@@ -84,30 +84,30 @@ namespace dramevel.db.jdbc.translators
         {
             // First pass fills null slots already present in the list; second pass appends the
             // rest up to count, so each element is decoded once and kept.
-            long num = index;
+            long elementIndex = index;
             while (true)
             {
-                if (num >= count || num >= elements.size())
+                if (elementIndex >= count || elementIndex >= elements.size())
                 {
                     break;
                 }
-                if (elements.get((int)num) == null)
+                if (elements.get((int)elementIndex) == null)
                 {
-                    elements.set((int)num, getObject(num));
+                    elements.set((int)elementIndex, getObject(elementIndex));
                 }
-                num++;
+                elementIndex++;
             }
             // Appending starts at the current list size, so indexes below it are never added
             // twice.
-            num = elements.size();
+            elementIndex = elements.size();
             while (true)
             {
-                if (num >= count)
+                if (elementIndex >= count)
                 {
                     break;
                 }
-                elements.add(getObject(num));
-                num++;
+                elements.add(getObject(elementIndex));
+                elementIndex++;
             }
         }
 

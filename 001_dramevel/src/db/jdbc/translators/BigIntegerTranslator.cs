@@ -25,12 +25,12 @@ namespace dramevel.db.jdbc.translators
         {
             // NULL gives a null BigDecimal, while the special null value cannot be shown as a
             // BigDecimal and so raises a conversion error.
-            int num = checkDefineByte(controller, mem);
-            if (num == 1)
+            int defineByte = checkDefineByte(controller, mem);
+            if (defineByte == 1)
             {
                 return null;
             }
-            if (num == 2)
+            if (defineByte == 2)
             {
                 throw SQLExceptionWelriMex.generateSQLException("error.conversion.SpecialNullValue");
             }
@@ -46,12 +46,12 @@ namespace dramevel.db.jdbc.translators
         public override long getLong(SQLParamController controller, DataPart mem)
         {
             long result = 0L;
-            int num = checkDefineByte(controller, mem);
-            if (num == 1)
+            int defineByte = checkDefineByte(controller, mem);
+            if (defineByte == 1)
             {
                 return result;
             }
-            if (num == 2)
+            if (defineByte == 2)
             {
                 throw SQLExceptionWelriMex.generateSQLException("error.conversion.SpecialNullValue");
             }
@@ -87,12 +87,12 @@ namespace dramevel.db.jdbc.translators
         {
             // NULL maps to 0 and the special null value maps to NaN. The float variant and
             // getString ("NaN") follow the same mapping.
-            int num = checkDefineByte(controller, mem);
-            if (num == 1)
+            int defineByte = checkDefineByte(controller, mem);
+            if (defineByte == 1)
             {
                 return 0f;
             }
-            if (num == 2)
+            if (defineByte == 2)
             {
                 return BitConverter.Int64BitsToDouble(9221120237041090560L);
             }
@@ -103,12 +103,12 @@ namespace dramevel.db.jdbc.translators
 
         public override float getFloat(SQLParamController controller, DataPart mem)
         {
-            int num = checkDefineByte(controller, mem);
-            if (num == 1)
+            int defineByte = checkDefineByte(controller, mem);
+            if (defineByte == 1)
             {
                 return 0f;
             }
-            if (num == 2)
+            if (defineByte == 2)
             {
                 return float.NaN;
             }
@@ -197,12 +197,12 @@ namespace dramevel.db.jdbc.translators
 
         public override String getString(SQLParamController controller, DataPart mem)
         {
-            int num = checkDefineByte(controller, mem);
-            if (num == 1)
+            int defineByte = checkDefineByte(controller, mem);
+            if (defineByte == 1)
             {
                 return null;
             }
-            if (num == 2)
+            if (defineByte == 2)
             {
                 return "NaN";
             }

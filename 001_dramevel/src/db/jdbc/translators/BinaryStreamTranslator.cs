@@ -30,12 +30,12 @@ namespace dramevel.db.jdbc.translators
             {
                 // Reads in 4096-byte chunks. A short read is treated as the end of the data, so
                 // the loop stops without waiting for read to return -1 or 0.
-                byte[] array = new byte[4096];
+                byte[] buffer = new byte[4096];
                 byteArrayOutputStream = new java.io.ByteArrayOutputStream();
-                for (int num = binaryStream.read(array); num > 0; num = binaryStream.read(array))
+                for (int bytesRead = binaryStream.read(buffer); bytesRead > 0; bytesRead = binaryStream.read(buffer))
                 {
-                    byteArrayOutputStream.write(array, 0, num);
-                    if (num < 4096)
+                    byteArrayOutputStream.write(buffer, 0, bytesRead);
+                    if (bytesRead < 4096)
                     {
                         break;
                     }

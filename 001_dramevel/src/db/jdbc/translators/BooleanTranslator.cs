@@ -124,8 +124,8 @@ namespace dramevel.db.jdbc.translators
             }
             else if (obj is java.lang.Number)
             {
-                int num = ((java.lang.Number)obj).intValue();
-                if (num == 0)
+                int number = ((java.lang.Number)obj).intValue();
+                if (number == 0)
                 {
                     result = transBooleanForInput(false);
                 }

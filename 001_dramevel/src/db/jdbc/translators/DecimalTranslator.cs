@@ -149,9 +149,9 @@ namespace dramevel.db.jdbc.translators
         })]
         public override bool getBoolean(SQLParamController controller, packet.DataPart mem)
         {
-            long num = getLong(controller, mem);
+            long longValue = getLong(controller, mem);
             // Any nonzero integer part is true, so 0.5 truncates to 0 and reads as false.
-            return (num != 0L);
+            return (longValue != 0L);
         }
 
         [LineNumberTable(136)]

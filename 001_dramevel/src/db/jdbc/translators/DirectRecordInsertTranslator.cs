@@ -35,7 +35,7 @@ namespace dramevel.db.jdbc.translators
             {
                 return null;
             }
-            byte[] array;
+            byte[] bytes;
 
             switch ((sbyte)dataType)
             {
@@ -45,7 +45,7 @@ namespace dramevel.db.jdbc.translators
                 // The value is narrowed to a Date and re-encoded through transDateForInput, so
                 // only its day part is kept.
                 Date date = new Date(val.getTime());
-                array = (byte[])transDateForInput(date, cal);
+                bytes = (byte[])transDateForInput(date, cal);
                 break;
             }
             case 15:
@@ -54,12 +54,12 @@ namespace dramevel.db.jdbc.translators
                 // The value is narrowed to a Time and re-encoded through transTimeForInput, so
                 // only its time of day is kept.
                 Time time = new Time(val.getTime());
-                array = (byte[])transTimeForInput(time, cal);
+                bytes = (byte[])transTimeForInput(time, cal);
                 break;
             }
             case 62:
             {
-                array = new byte[8];
+                bytes = new byte[8];
                 // The Calendar passed in is mutated by setTime. A null cal throws here, unlike a
                 // null value, which returns null.
                 cal.setTime(val);
@@ -70,13 +70,13 @@ namespace dramevel.db.jdbc.translators
                 // counted in whole seconds plus one. Example: a millis value of 0 in a zone with
                 // offset 0 gives 62135769600 + 1 = 62135769601.
                 long seconds = (millis + 62135769600000L + offset) / 1000L + 1L;
-                DBTechTranslator.dataFormat.putInt8(array, seconds, 0);
+                DBTechTranslator.dataFormat.putInt8(bytes, seconds, 0);
                 break;
             }
             case 16:
             case 61:
             {
-                array = new byte[8];
+                bytes = new byte[8];
                 cal.setTime(val);
                 TimeZone timeZone = cal.getTimeZone();
                 long millis = cal.getTimeInMillis();
@@ -88,15 +88,15 @@ namespace dramevel.db.jdbc.translators
                 // + 5 + 1. Sub-second millis are dropped by the division, and only the nanos
                 // supply the fraction.
                 long value = (millis + 62135769600000L + offset) / 1000L * 10000000L + ticks + 1L;
-                DBTechTranslator.dataFormat.putInt8(array, value, 0);
+                DBTechTranslator.dataFormat.putInt8(bytes, value, 0);
                 break;
             }
             default:
-                string str = "error.invalid.argumentvalue";
+                string errorKey = "error.invalid.argumentvalue";
                 Integer type = new Integer((sbyte)dataType);
-                throw SQLExceptionWelriMex.generateSQLException(str, type);
+                throw SQLExceptionWelriMex.generateSQLException(errorKey, type);
             }
-            return array;
+            return bytes;
         }
 
         [LineNumberTable(new byte[]{ 162, 249, 133, 130, 250, 69, 103, 103, 105, 105, 105, 156, 130, 159, 2 }), Throws(
@@ -117,22 +117,22 @@ namespace dramevel.db.jdbc.translators
             case 15:
             case 64:
             {
-                byte[] array = new byte[4];
+                byte[] bytes = new byte[4];
                 cal.setTime(val);
-                int hours = cal.get(11);
-                int minutes = cal.get(12);
-                int seconds = cal.get(13);
+                int hours = cal.get(Calendar.HOUR_OF_DAY);
+                int minutes = cal.get(Calendar.MINUTE);
+                int seconds = cal.get(Calendar.SECOND);
                 // The value is seconds since midnight plus one. Example: 01:02:03 gives 3600 + 120
-                // + 3 + 1 = 3724. Calendar fields 11, 12 and 13 are HOUR_OF_DAY, MINUTE and
-                // SECOND, so milliseconds are dropped.
-                DBTechTranslator.dataFormat.putInt4(array, hours * 60 * 60 + minutes * 60 + seconds + 1, 0);
-                result = array;
+                // + 3 + 1 = 3724. Only HOUR_OF_DAY, MINUTE and SECOND are read, so milliseconds
+                // are dropped.
+                DBTechTranslator.dataFormat.putInt4(bytes, hours * 60 * 60 + minutes * 60 + seconds + 1, 0);
+                result = bytes;
                 break;
             }
             default:
-                string str = "error.invalid.argumentvalue";
+                string errorKey = "error.invalid.argumentvalue";
                 Integer type = new Integer((sbyte)dataType);
-                throw SQLExceptionWelriMex.generateSQLException(str, type);
+                throw SQLExceptionWelriMex.generateSQLException(errorKey, type);
             }
             return result;
         }
@@ -146,7 +146,7 @@ namespace dramevel.db.jdbc.translators
             {
                 return null;
             }
-            byte[] array;
+            byte[] bytes;
 
             switch ((sbyte)dataType)
             {
@@ -154,7 +154,7 @@ namespace dramevel.db.jdbc.translators
             case 64:
             {
                 Time time = new Time(val.getTime());
-                array = (byte[])transTimeForInput(time, cal);
+                bytes = (byte[])transTimeForInput(time, cal);
                 break;
             }
             case 16:
@@ -164,13 +164,13 @@ namespace dramevel.db.jdbc.translators
                 // The date is widened to a Timestamp at its millisecond instant and encoded as a
                 // timestamp, so the time part comes from the Date's own millis.
                 Timestamp timestamp = new Timestamp(val.getTime());
-                array = (byte[])transTimestampForInput(timestamp, cal);
+                bytes = (byte[])transTimestampForInput(timestamp, cal);
                 break;
             }
             case 14:
             case 63:
             {
-                array = new byte[4];
+                bytes = new byte[4];
                 cal.setTime(val);
                 TimeZone timeZone = cal.getTimeZone();
                 long millis = cal.getTimeInMillis();
@@ -179,15 +179,15 @@ namespace dramevel.db.jdbc.translators
                 // offset 0 gives 62135769600000 / 86400000 + 1 = 719163. The result is cast to int
                 // and fits easily for ordinary dates.
                 long days = (millis + 62135769600000L + offset) / 86400000L + 1L;
-                DBTechTranslator.dataFormat.putInt4(array, (int)days, 0);
+                DBTechTranslator.dataFormat.putInt4(bytes, (int)days, 0);
                 break;
             }
             default:
-                string str = "error.invalid.argumentvalue";
+                string errorKey = "error.invalid.argumentvalue";
                 Integer type = new Integer((sbyte)dataType);
-                throw SQLExceptionWelriMex.generateSQLException(str, type);
+                throw SQLExceptionWelriMex.generateSQLException(errorKey, type);
             }
-            return array;
+            return bytes;
         }
 
         /// <summary>
@@ -208,49 +208,49 @@ namespace dramevel.db.jdbc.translators
             {
                 return null;
             }
-            byte[] array;
+            byte[] bytes;
             switch ((sbyte)this.dataType)
             {
             case 1:
             {
                 Byte byteInput = new Byte(val);
-                array = (byte[])this.transTinyIntForInput(byteInput.byteValue());
+                bytes = (byte[])this.transTinyIntForInput(byteInput.byteValue());
                 break;
             }
             case 2:
             {
                 Short shortInput = new Short(val);
-                array = (byte[])this.transShortForInput(shortInput.shortValue());
+                bytes = (byte[])this.transShortForInput(shortInput.shortValue());
                 break;
             }
             case 3:
             {
                 Integer intInput = new Integer(val);
-                array = (byte[])this.transIntForInput(intInput.intValue());
+                bytes = (byte[])this.transIntForInput(intInput.intValue());
                 break;
             }
             case 4:
             {
                 Long longInput = new Long(val);
-                array = (byte[])this.transLongForInput(longInput.longValue());
+                bytes = (byte[])this.transLongForInput(longInput.longValue());
                 break;
             }
             case 6:
             {
                 Float floatInput = new Float(val);
-                array = (byte[])this.transFloatForInput(floatInput.floatValue());
+                bytes = (byte[])this.transFloatForInput(floatInput.floatValue());
                 break;
             }
             case 7:
             {
                 Double doubleInput = new Double(val);
-                array = (byte[])this.transDoubleForInput(doubleInput.doubleValue());
+                bytes = (byte[])this.transDoubleForInput(doubleInput.doubleValue());
                 break;
             }
             case 5:
             {
                 BigDecimal bigDecimal = new BigDecimal(val);
-                array = (byte[])this.transBigDecimalForInput(bigDecimal);
+                bytes = (byte[])this.transBigDecimalForInput(bigDecimal);
                 break;
             }
             case 12:
@@ -259,7 +259,7 @@ namespace dramevel.db.jdbc.translators
             {
                 // Binary columns take the text's bytes in the platform default charset, not the
                 // UTF-8 style encoding used for character columns below.
-                array = (byte[])this.transBStringForInput(String.instancehelper_getBytes(val));
+                bytes = (byte[])this.transBStringForInput(String.instancehelper_getBytes(val));
                 break;
             }
             case 8:
@@ -286,31 +286,31 @@ namespace dramevel.db.jdbc.translators
                         length += 2;
                     }
                 }
-                array = new byte[length + 2];
+                bytes = new byte[length + 2];
                 // Header byte 0 holds the low bits 3 and bits 0..4 of the length shifted left by
                 // 3, and byte 1 holds bits 8..15. Bits 5..7 of the length are not stored, so the
                 // header is lossless only for lengths under 32 or with those bits clear. Example:
                 // length 5 gives 0x2B, 0x00.
-                array[0] = (byte)(3 | ((length & 31) << 3));
-                array[1] = (byte)((length >> 8) & 255);
+                bytes[0] = (byte)(3 | ((length & 31) << 3));
+                bytes[1] = (byte)((length >> 8) & 255);
                 int position = 2;
                 for (int i = 0; i < chars.Length; i++)
                 {
                     int c = chars[i];
                     if (c >= 1 && c <= 127)
                     {
-                        array[position++] = (byte)c;
+                        bytes[position++] = (byte)c;
                     }
                     else if (c > 2047)
                     {
-                        array[position++] = (byte)(224 | ((c >> 12) & 15));
-                        array[position++] = (byte)(128 | ((c >> 6) & 63));
-                        array[position++] = (byte)(128 | (c & 63));
+                        bytes[position++] = (byte)(224 | ((c >> 12) & 15));
+                        bytes[position++] = (byte)(128 | ((c >> 6) & 63));
+                        bytes[position++] = (byte)(128 | (c & 63));
                     }
                     else
                     {
-                        array[position++] = (byte)(192 | ((c >> 6) & 31));
-                        array[position++] = (byte)(128 | (c & 63));
+                        bytes[position++] = (byte)(192 | ((c >> 6) & 31));
+                        bytes[position++] = (byte)(128 | (c & 63));
                     }
                 }
                 break;
@@ -339,25 +339,25 @@ namespace dramevel.db.jdbc.translators
                         length += 2;
                     }
                 }
-                array = new byte[length];
+                bytes = new byte[length];
                 int position = 0;
                 for (int i = 0; i < chars.Length; i++)
                 {
                     int c = chars[i];
                     if (c >= 1 && c <= 127)
                     {
-                        array[position++] = (byte)c;
+                        bytes[position++] = (byte)c;
                     }
                     else if (c > 2047)
                     {
-                        array[position++] = (byte)(224 | ((c >> 12) & 15));
-                        array[position++] = (byte)(128 | ((c >> 6) & 63));
-                        array[position++] = (byte)(128 | (c & 63));
+                        bytes[position++] = (byte)(224 | ((c >> 12) & 15));
+                        bytes[position++] = (byte)(128 | ((c >> 6) & 63));
+                        bytes[position++] = (byte)(128 | (c & 63));
                     }
                     else
                     {
-                        array[position++] = (byte)(192 | ((c >> 6) & 31));
-                        array[position++] = (byte)(128 | (c & 63));
+                        bytes[position++] = (byte)(192 | ((c >> 6) & 31));
+                        bytes[position++] = (byte)(128 | (c & 63));
                     }
                 }
                 break;
@@ -372,7 +372,7 @@ namespace dramevel.db.jdbc.translators
                     // Other forms throw IllegalArgumentException, which is turned into
                     // SQLException carrying the input text. The default-zone Calendar is used.
                     Timestamp timestamp = Timestamp.valueOf(val);
-                    array = (byte[])this.transTimestampForInput(timestamp, Calendar.getInstance());
+                    bytes = (byte[])this.transTimestampForInput(timestamp, Calendar.getInstance());
                 }
                 catch (IllegalArgumentException)
                 {
@@ -386,7 +386,7 @@ namespace dramevel.db.jdbc.translators
                 try
                 {
                     Time time = Time.valueOf(val);
-                    array = (byte[])this.transTimeForInput(time, Calendar.getInstance());
+                    bytes = (byte[])this.transTimeForInput(time, Calendar.getInstance());
                 }
                 catch (IllegalArgumentException)
                 {
@@ -400,7 +400,7 @@ namespace dramevel.db.jdbc.translators
                 try
                 {
                     Date date = Date.valueOf(val);
-                    array = (byte[])this.transDateForInput(date, Calendar.getInstance());
+                    bytes = (byte[])this.transDateForInput(date, Calendar.getInstance());
                 }
                 catch (IllegalArgumentException)
                 {
@@ -410,12 +410,12 @@ namespace dramevel.db.jdbc.translators
             }
             default:
             {
-                string str = "error.invalid.argumentvalue";
+                string errorKey = "error.invalid.argumentvalue";
                 Integer type = new Integer((sbyte)this.dataType);
-                throw SQLExceptionWelriMex.generateSQLException(str, type);
+                throw SQLExceptionWelriMex.generateSQLException(errorKey, type);
             }
             }
-            return array;
+            return bytes;
         }
 
         [LineNumberTable(new byte[]
@@ -582,13 +582,13 @@ namespace dramevel.db.jdbc.translators
             {
                 // A nullable column, where isNullable() returns 1, gets one extra trailing byte
                 // set to 1 after the value. The same rule applies for 2-, 4- and 8-byte integers.
-                byte[] array = new byte[(this.isNullable() != 1) ? 1 : 2];
-                DBTechTranslator.dataFormat.putInt1(array, value, 0);
+                byte[] bytes = new byte[(this.isNullable() != 1) ? 1 : 2];
+                DBTechTranslator.dataFormat.putInt1(bytes, value, 0);
                 if (this.isNullable() == 1)
                 {
-                    DBTechTranslator.dataFormat.putInt1(array, 1, 1);
+                    DBTechTranslator.dataFormat.putInt1(bytes, 1, 1);
                 }
-                result = array;
+                result = bytes;
                 break;
             }
             case 2:
@@ -634,9 +634,9 @@ namespace dramevel.db.jdbc.translators
             }
             default:
             {
-                string str = "error.invalid.argumentvalue";
+                string errorKey = "error.invalid.argumentvalue";
                 Integer type = new Integer((sbyte)this.dataType);
-                throw SQLExceptionWelriMex.generateSQLException(str, type);
+                throw SQLExceptionWelriMex.generateSQLException(errorKey, type);
             }
             }
             return result;
@@ -658,13 +658,13 @@ namespace dramevel.db.jdbc.translators
                 break;
             case 2:
             {
-                byte[] array = new byte[(this.isNullable() != 1) ? 2 : 3];
-                DBTechTranslator.dataFormat.putInt2(array, value, 0);
+                byte[] bytes = new byte[(this.isNullable() != 1) ? 2 : 3];
+                DBTechTranslator.dataFormat.putInt2(bytes, value, 0);
                 if (this.isNullable() == 1)
                 {
-                    DBTechTranslator.dataFormat.putInt1(array, 1, 2);
+                    DBTechTranslator.dataFormat.putInt1(bytes, 1, 2);
                 }
-                result = array;
+                result = bytes;
                 break;
             }
             case 3:
@@ -705,9 +705,9 @@ namespace dramevel.db.jdbc.translators
             }
             default:
             {
-                string str = "error.invalid.argumentvalue";
+                string errorKey = "error.invalid.argumentvalue";
                 Integer type = new Integer((sbyte)this.dataType);
-                throw SQLExceptionWelriMex.generateSQLException(str, type);
+                throw SQLExceptionWelriMex.generateSQLException(errorKey, type);
             }
             }
             return result;
@@ -729,13 +729,13 @@ namespace dramevel.db.jdbc.translators
                 break;
             case 3:
             {
-                byte[] array = new byte[(this.isNullable() != 1) ? 4 : 5];
-                DBTechTranslator.dataFormat.putInt4(array, val, 0);
+                byte[] bytes = new byte[(this.isNullable() != 1) ? 4 : 5];
+                DBTechTranslator.dataFormat.putInt4(bytes, val, 0);
                 if (this.isNullable() == 1)
                 {
-                    DBTechTranslator.dataFormat.putInt1(array, 1, 4);
+                    DBTechTranslator.dataFormat.putInt1(bytes, 1, 4);
                 }
-                result = array;
+                result = bytes;
                 break;
             }
             case 4:
@@ -773,9 +773,9 @@ namespace dramevel.db.jdbc.translators
             }
             default:
             {
-                string str = "error.invalid.argumentvalue";
+                string errorKey = "error.invalid.argumentvalue";
                 Integer type = new Integer((sbyte)this.dataType);
-                throw SQLExceptionWelriMex.generateSQLException(str, type);
+                throw SQLExceptionWelriMex.generateSQLException(errorKey, type);
             }
             }
             return result;
@@ -800,13 +800,13 @@ namespace dramevel.db.jdbc.translators
                 break;
             case 4:
             {
-                byte[] array = new byte[(this.isNullable() != 1) ? 8 : 9];
-                DBTechTranslator.dataFormat.putInt8(array, val, 0);
+                byte[] bytes = new byte[(this.isNullable() != 1) ? 8 : 9];
+                DBTechTranslator.dataFormat.putInt8(bytes, val, 0);
                 if (this.isNullable() == 1)
                 {
-                    DBTechTranslator.dataFormat.putInt1(array, 1, 8);
+                    DBTechTranslator.dataFormat.putInt1(bytes, 1, 8);
                 }
-                result = array;
+                result = bytes;
                 break;
             }
             case 6:
@@ -841,9 +841,9 @@ namespace dramevel.db.jdbc.translators
             }
             default:
             {
-                string str = "error.invalid.argumentvalue";
+                string errorKey = "error.invalid.argumentvalue";
                 Integer type = new Integer((sbyte)this.dataType);
-                throw SQLExceptionWelriMex.generateSQLException(str, type);
+                throw SQLExceptionWelriMex.generateSQLException(errorKey, type);
             }
             }
             return result;
@@ -881,9 +881,9 @@ namespace dramevel.db.jdbc.translators
             }
             case 6:
             {
-                byte[] array = new byte[4];
-                DBTechTranslator.dataFormat.putFloat(array, (float)val, 0);
-                result = array;
+                byte[] bytes = new byte[4];
+                DBTechTranslator.dataFormat.putFloat(bytes, (float)val, 0);
+                result = bytes;
                 break;
             }
             case 7:
@@ -909,9 +909,9 @@ namespace dramevel.db.jdbc.translators
             }
             default:
             {
-                string str = "error.invalid.argumentvalue";
+                string errorKey = "error.invalid.argumentvalue";
                 Integer type = new Integer((sbyte)this.dataType);
-                throw SQLExceptionWelriMex.generateSQLException(str, type);
+                throw SQLExceptionWelriMex.generateSQLException(errorKey, type);
             }
             }
             return result;
@@ -950,9 +950,9 @@ namespace dramevel.db.jdbc.translators
                 break;
             case 7:
             {
-                byte[] array = new byte[8];
-                DBTechTranslator.dataFormat.putDouble(array, val, 0);
-                result = array;
+                byte[] bytes = new byte[8];
+                DBTechTranslator.dataFormat.putDouble(bytes, val, 0);
+                result = bytes;
                 break;
             }
             case 12:
@@ -975,9 +975,9 @@ namespace dramevel.db.jdbc.translators
             }
             default:
             {
-                string str = "error.invalid.argumentvalue";
+                string errorKey = "error.invalid.argumentvalue";
                 Integer type = new Integer((sbyte)this.dataType);
-                throw SQLExceptionWelriMex.generateSQLException(str, type);
+                throw SQLExceptionWelriMex.generateSQLException(errorKey, type);
             }
             }
             return result;
@@ -998,16 +998,16 @@ namespace dramevel.db.jdbc.translators
             case 12:
             {
                 int length = val.Length;
-                byte[] array = new byte[length + 2];
-                array[0] = 0;
-                array[1] = 0;
+                byte[] bytes = new byte[length + 2];
+                bytes[0] = 0;
+                bytes[1] = 0;
                 // Same 2-byte length header as character columns: bits 0..4 of the length in byte
                 // 0 above the low bits 3, and bits 8..15 in byte 1.
-                array[0] = (byte)(array[0] | 3);
-                array[0] = (byte)(array[0] | ((length & 31) << 3));
-                array[1] = (byte)(array[1] | ((length >> 8) & 255));
-                ByteCodeHelper.arraycopy_primitive_1(val, 0, array, 2, length);
-                result = array;
+                bytes[0] = (byte)(bytes[0] | 3);
+                bytes[0] = (byte)(bytes[0] | ((length & 31) << 3));
+                bytes[1] = (byte)(bytes[1] | ((length >> 8) & 255));
+                ByteCodeHelper.arraycopy_primitive_1(val, 0, bytes, 2, length);
+                result = bytes;
                 break;
             }
             case 13:
@@ -1018,9 +1018,9 @@ namespace dramevel.db.jdbc.translators
                 break;
             default:
             {
-                string str = "error.invalid.argumentvalue";
+                string errorKey = "error.invalid.argumentvalue";
                 Integer type = new Integer((sbyte)this.dataType);
-                throw SQLExceptionWelriMex.generateSQLException(str, type);
+                throw SQLExceptionWelriMex.generateSQLException(errorKey, type);
             }
             }
             return result;
@@ -1175,9 +1175,9 @@ namespace dramevel.db.jdbc.translators
             case 13:
             case 33:
             {
-                byte[] array = new byte[1];
-                array[0] = (byte)value;
-                result = (byte[])this.transBStringForInput(array);
+                byte[] bytes = new byte[1];
+                bytes[0] = (byte)value;
+                result = (byte[])this.transBStringForInput(bytes);
                 break;
             }
             case 8:
@@ -1188,18 +1188,18 @@ namespace dramevel.db.jdbc.translators
             case 30:
             case 35:
             {
-                byte[] array = new byte[1];
-                array[0] = (byte)value;
+                byte[] bytes = new byte[1];
+                bytes[0] = (byte)value;
                 // The single byte is decoded with the platform default charset before character
                 // encoding, so values 128..255 depend on that charset.
-                result = (byte[])this.transStringForInput(String.newhelper(array));
+                result = (byte[])this.transStringForInput(String.newhelper(bytes));
                 break;
             }
             default:
             {
-                string str = "error.invalid.argumentvalue";
+                string errorKey = "error.invalid.argumentvalue";
                 Integer type = new Integer((sbyte)this.dataType);
-                throw SQLExceptionWelriMex.generateSQLException(str, type);
+                throw SQLExceptionWelriMex.generateSQLException(errorKey, type);
             }
             }
             return result;
@@ -1242,9 +1242,9 @@ namespace dramevel.db.jdbc.translators
             }
             default:
             {
-                string str = "error.invalid.argumentvalue";
+                string errorKey = "error.invalid.argumentvalue";
                 Integer type = new Integer((sbyte)this.dataType);
-                throw SQLExceptionWelriMex.generateSQLException(str, type);
+                throw SQLExceptionWelriMex.generateSQLException(errorKey, type);
             }
             }
             return result;

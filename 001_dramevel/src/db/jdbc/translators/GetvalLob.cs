@@ -123,23 +123,23 @@ namespace dramevel.db.jdbc.translators
 					// which moves longPosition forward.
 					inputStream.skip(aPosition - this.longPosition);
 				}
-				byte[] array = new byte[aLength];
+				byte[] bytes = new byte[aLength];
 				// A single read may return fewer than aLength bytes, or -1 at the end; -1 is
 				// treated as zero bytes.
-				int num = inputStream.read(array, 0, aLength);
-				if (num < 0)
+				int bytesRead = inputStream.read(bytes, 0, aLength);
+				if (bytesRead < 0)
 				{
-					num = 0;
+					bytesRead = 0;
 				}
 				// The result is cut to the bytes actually read, so reading at the end gives an
 				// empty array rather than null.
-				if (num < aLength)
+				if (bytesRead < aLength)
 				{
-					byte[] array2 = new byte[num];
-					ByteCodeHelper.arraycopy_primitive_1(array, 0, array2, 0, num);
-					array = array2;
+					byte[] shortened = new byte[bytesRead];
+					ByteCodeHelper.arraycopy_primitive_1(bytes, 0, shortened, 0, bytesRead);
+					bytes = shortened;
 				}
-				return array;
+				return bytes;
 			}
 			catch (StreamIOException ex)
 			{
@@ -388,8 +388,8 @@ namespace dramevel.db.jdbc.translators
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public override int read(byte[] b, int offset, int len)
 			{
-				int num = 0;
-				int num2 = 0;
+				int copied = 0;
+				int result = 0;
 				while (true)
 				{
 					// The loop copies across chunk boundaries until len is filled or the data
@@ -413,17 +413,17 @@ namespace dramevel.db.jdbc.translators
 					len -= count;
 					offset += count;
 					this.lob.itemsInBuffer -= count;
-					num += count;
-					num2 = num;
+					copied += count;
+					result = copied;
 					this.lob.longPosition += count;
 				}
 				// Returns -1 only when nothing was copied and the data has ended. A len of zero
 				// before the end returns 0.
-				if (num == 0 && this.lob.atEnd)
+				if (copied == 0 && this.lob.atEnd)
 				{
 					return -1;
 				}
-				return num2;
+				return result;
 			}
 
 			[HideFromJava]

@@ -33,10 +33,10 @@ namespace dramevel.db.jdbc.translators
 		[global::IKVM.Attributes.Throws("java.io.IOException")]
 		public override int read()
 		{
-			long num = this.maxlength;
-			long num2 = this.readlength;
-			this.readlength = num2 + 1L;
-			if (num <= num2)
+			long max = this.maxlength;
+			long alreadyRead = this.readlength;
+			this.readlength = alreadyRead + 1L;
+			if (max <= alreadyRead)
 			{
 				return -1;
 			}

@@ -68,8 +68,8 @@ namespace dramevel.db.jdbc.translators
 			{
 				// The 4-byte value is widened to long before valueOf, which makes the decimal
 				// exact with scale 0.
-				long num = mem.getInt4(bufpos_output);
-				BigDecimal result = BigDecimal.valueOf(num);
+				long value = mem.getInt4(bufpos_output);
+				BigDecimal result = BigDecimal.valueOf(value);
 				return result;
 			}
 			}

@@ -136,14 +136,14 @@ namespace dramevel.db.jdbc.translators
 			}
 			try
 			{
-				char[] array = new char[4096];
-				int num;
+				char[] buffer = new char[4096];
+				int charsRead;
 				// Reading stops at the first short chunk as well as at end of stream, so a Reader
 				// that returns fewer than 4096 chars before its end cuts the string short.
-				while ((num = reader.read(array)) > 0)
+				while ((charsRead = reader.read(buffer)) > 0)
 				{
-					stringBuffer.append(java.lang.String.newhelper(array, 0, num));
-					if (num < 4096)
+					stringBuffer.append(java.lang.String.newhelper(buffer, 0, charsRead));
+					if (charsRead < 4096)
 					{
 						break;
 					}
@@ -304,9 +304,9 @@ namespace dramevel.db.jdbc.translators
 			// The byte is sent as a one-element binary LOB; the sbyte round trip keeps the same
 			// bit pattern.
 			int num = (sbyte)val;
-			byte[] array = new byte[1];
-			array[0] = (byte)num;
-			return transBytesForInput(array);
+			byte[] bytes = new byte[1];
+			bytes[0] = (byte)num;
+			return transBytesForInput(bytes);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining), Throws(new[]

@@ -37,31 +37,31 @@ namespace dramevel.db.jdbc.translators
 			int offset;
 			// The stored value is one more than the count of 100-nanosecond ticks, so 1 is taken
 			// off first and added back on input, leaving 0 free.
-			long num = mem.getInt8(this.bufpos_output) - 1L;
-			long num2 = num;
+			long ticks = mem.getInt8(this.bufpos_output) - 1L;
+			long allTicks = ticks;
 			ulong accum = 10000000uL;
-			long num3;
+			long subSecondRemainder;
 			if (10000000L == -1L)
 			{
-				num3 = 0L;
+				subSecondRemainder = 0L;
 			}
 			else
 			{
 				// Splits off the sub-second ticks: 10,000,000 ticks make one second, so 12,345,678
 				// ticks leave 2,345,678 here.
-				num3 = num2 % (long)accum;
+				subSecondRemainder = allTicks % (long)accum;
 			}
-			long num4 = num3;
+			long subSecondTicks = subSecondRemainder;
 			// Whole seconds become milliseconds, then the fixed epoch shift and the zone offset
 			// are taken off so the calendar gets local wall-clock time.
-			num = (num - num4) / 10000000L * 1000L - 62135769600000L;
-			offset = timeZone.getOffset(num - timeZone.getOffset(num));
-			num -= offset;
+			ticks = (ticks - subSecondTicks) / 10000000L * 1000L - 62135769600000L;
+			offset = timeZone.getOffset(ticks - timeZone.getOffset(ticks));
+			ticks -= offset;
 			cal.clear();
-			cal.setTimeInMillis(num);
+			cal.setTimeInMillis(ticks);
 			// The remaining ticks are restored as nanoseconds; 2,345,678 ticks become 234,567,800
 			// ns.
-			return dramevel.db.jdbc.translators.DBTechTranslator.CalendarUtil.getTimestampFromCalendar(cal, (int)num4 * 100);
+			return dramevel.db.jdbc.translators.DBTechTranslator.CalendarUtil.getTimestampFromCalendar(cal, (int)subSecondTicks * 100);
 		}
 
 		[LineNumberTable(new byte[] { 159, 189, 99, 162, 103, 103, 103, 104, 106, 127, 5, 105, 102, 111 })]
@@ -76,18 +76,18 @@ namespace dramevel.db.jdbc.translators
 			// cal must not be null here, unlike in getTimestamp where a default calendar is made.
 			cal.setTime(val);
 			java.util.TimeZone timeZone = cal.getTimeZone();
-			long num = cal.getTimeInMillis();
-			int offset = timeZone.getOffset(num);
-			int num2 = val.getNanos() / 100;
+			long millis = cal.getTimeInMillis();
+			int offset = timeZone.getOffset(millis);
+			int nanoTicks = val.getNanos() / 100;
 			// Inverse of getTimestamp: sub-millisecond precision below 100 ns is dropped by the
 			// division, and the milliseconds of the calendar are dropped by dividing by 1000
 			// before nanos are added.
-			long num3 = (num + (62135769600000L + offset)) / 1000L * 10000000L + num2 + 1L;
+			long ticks = (millis + (62135769600000L + offset)) / 1000L * 10000000L + nanoTicks + 1L;
 			// One leading marker byte followed by the eight-byte tick value written at offset 1.
-			byte[] array = new byte[9];
-			array[0] = 61;
-			dramevel.db.jdbc.translators.DBTechTranslator.dataFormat.putInt8(array, num3, 1);
-			return array;
+			byte[] bytes = new byte[9];
+			bytes[0] = 61;
+			dramevel.db.jdbc.translators.DBTechTranslator.dataFormat.putInt8(bytes, ticks, 1);
+			return bytes;
 		}
 
 		[HideFromJava]

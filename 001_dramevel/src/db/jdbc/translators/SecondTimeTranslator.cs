@@ -56,16 +56,16 @@ namespace dramevel.db.jdbc.translators
 			// value is dropped.
 			cal.setTime(val);
 			// The buffer is five bytes: one leading byte and then a four-byte integer at offset 1.
-			int num = 5;
-			byte[] array = new byte[num];
-			array[num - num] = 64;
-			int num2 = cal.get(11);
-			int num3 = cal.get(12);
-			int num4 = cal.get(13);
+			int length = 5;
+			byte[] bytes = new byte[length];
+			bytes[length - length] = 64;
+			int hours = cal.get(Calendar.HOUR_OF_DAY);
+			int minutes = cal.get(Calendar.MINUTE);
+			int seconds = cal.get(Calendar.SECOND);
 			// Seconds since midnight plus one go into the four bytes after the leading byte, e.g.
 			// 01:02:03 is 3723 seconds, so 3724 is written.
-			DBTechTranslator.dataFormat.putInt4(array, num2 * 60 * 60 + num3 * 60 + num4 + 1, num - 4);
-			return array;
+			DBTechTranslator.dataFormat.putInt4(bytes, hours * 60 * 60 + minutes * 60 + seconds + 1, length - 4);
+			return bytes;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -83,40 +83,40 @@ namespace dramevel.db.jdbc.translators
 			{
 				// The stored value is seconds plus one, so one is taken off first, e.g. 3724
 				// becomes 3723, which is 1 h 2 min 3 s.
-				int num = mem.getInt4(this.bufpos_output) - 1;
-				int number = num;
+				int remaining = mem.getInt4(this.bufpos_output) - 1;
+				int number = remaining;
 				int divisor = 60;
-				int num2;
+				int secondsRemainder;
 				if (divisor == -1)
 				{
-					num2 = 0;
+					secondsRemainder = 0;
 				}
 				else
 				{
-					num2 = number % divisor;
+					secondsRemainder = number % divisor;
 				}
-				int num3 = num2;
-				num /= 60;
-				int number2 = num;
+				int seconds = secondsRemainder;
+				remaining /= 60;
+				int number2 = remaining;
 				int divisor2 = 60;
-				int num4;
+				int minutesRemainder;
 				if (divisor2 == -1)
 				{
-					num4 = 0;
+					minutesRemainder = 0;
 				}
 				else
 				{
-					num4 = number2 % divisor2;
+					minutesRemainder = number2 % divisor2;
 				}
-				int num5 = num4;
-				int num6 = num / 60;
+				int minutes = minutesRemainder;
+				int hours = remaining / 60;
 				// The date part is the current time rounded down to a whole number of days. The
 				// time read from the buffer then replaces its hours, minutes and seconds.
-				long num7 = java.lang.System.currentTimeMillis() / 86400000L * 86400000L;
-				timestamp = new Timestamp(num7);
-                timestamp.setHours(num6);
-                timestamp.setMinutes(num5);
-                timestamp.setSeconds(num3);
+				long today = java.lang.System.currentTimeMillis() / 86400000L * 86400000L;
+				timestamp = new Timestamp(today);
+                timestamp.setHours(hours);
+                timestamp.setMinutes(minutes);
+                timestamp.setSeconds(seconds);
 				if (cal != null)
 				{
 					// The calendar is cleared so that no earlier field settings are mixed into the
@@ -143,34 +143,34 @@ namespace dramevel.db.jdbc.translators
 			{
 				// The stored value is seconds plus one, e.g. 3724 becomes 3723, which gives
 				// Time(1, 2, 3).
-				int num = mem.getInt4(this.bufpos_output) - 1;
-				int number = num;
+				int remaining = mem.getInt4(this.bufpos_output) - 1;
+				int number = remaining;
 				int divisor = 60;
-				int num2;
+				int secondsRemainder;
 				if (divisor == -1)
 				{
-					num2 = 0;
+					secondsRemainder = 0;
 				}
 				else
 				{
-					num2 = number % divisor;
+					secondsRemainder = number % divisor;
 				}
-				int num3 = num2;
-				num /= 60;
-				int number2 = num;
+				int seconds = secondsRemainder;
+				remaining /= 60;
+				int number2 = remaining;
 				int divisor2 = 60;
-				int num4;
+				int minutesRemainder;
 				if (divisor2 == -1)
 				{
-					num4 = 0;
+					minutesRemainder = 0;
 				}
 				else
 				{
-					num4 = number2 % divisor2;
+					minutesRemainder = number2 % divisor2;
 				}
-				int num5 = num4;
-				int num6 = num / 60;
-				time = new Time(num6, num5, num3);
+				int minutes = minutesRemainder;
+				int hours = remaining / 60;
+				time = new Time(hours, minutes, seconds);
 				if (cal != null)
 				{
 					// The calendar is cleared before it is reused, so only the decoded time is

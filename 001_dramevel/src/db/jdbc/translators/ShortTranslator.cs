@@ -38,19 +38,19 @@ namespace dramevel.db.jdbc.translators
 		{
 			// A define byte of 1 means SQL NULL. A value of 2 is a special null that cannot be
 			// converted, so it raises an error.
-			int num = checkDefineByte(controller, mem);
-			if (num == 1)
+			int defineByte = checkDefineByte(controller, mem);
+			if (defineByte == 1)
 			{
 				return null;
 			}
-			if (num == 2)
+			if (defineByte == 2)
 			{
 				throw SQLExceptionWelriMex.generateSQLException("error.conversion.SpecialNullValue");
 			}
 			// The two-byte integer is widened with its sign kept, so negative small integers stay
 			// negative.
-			long num2 = mem.getInt2(this.bufpos_output);
-			return BigDecimal.valueOf(num2);
+			long value = mem.getInt2(this.bufpos_output);
+			return BigDecimal.valueOf(value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -61,20 +61,20 @@ namespace dramevel.db.jdbc.translators
 		})]
 		public override long getLong(SQLParamController controller, DataPart mem)
 		{
-			long num = 0L;
+			long value = 0L;
 			// SQL NULL reads as 0, which matches the JDBC getLong convention. The special null is
 			// an error.
-			int num2 = checkDefineByte(controller, mem);
-			if (num2 == 1)
+			int defineByte = checkDefineByte(controller, mem);
+			if (defineByte == 1)
 			{
-				return num;
+				return value;
 			}
-			if (num2 == 2)
+			if (defineByte == 2)
 			{
 				throw SQLExceptionWelriMex.generateSQLException("error.conversion.SpecialNullValue");
 			}
-			num = mem.getInt2(this.bufpos_output);
-			return num;
+			value = mem.getInt2(this.bufpos_output);
+			return value;
 		}
 
 		[HideFromJava]

@@ -117,9 +117,9 @@ namespace dramevel.db.jdbc.translators
 			}
 			try
 			{
-				double num = java.lang.Double.parseDouble(text);
-				int num2 = ((num != 0.0) ? 1 : 0);
-				return num2 != 0;
+				double number = java.lang.Double.parseDouble(text);
+				int isNonZero = ((number != 0.0) ? 1 : 0);
+				return isNonZero != 0;
 			}
 			catch (NumberFormatException)
 			{
@@ -257,31 +257,31 @@ namespace dramevel.db.jdbc.translators
 				if (length == -1L)
 				{
 					StringBuffer stringBuffer = new StringBuffer(128);
-					char[] array = new char[128];
-					int num;
-					while ((num = reader.read(array)) != -1)
+					char[] buffer = new char[128];
+					int charsRead;
+					while ((charsRead = reader.read(buffer)) != -1)
 					{
-						stringBuffer.append(array, 0, num);
+						stringBuffer.append(buffer, 0, charsRead);
 					}
 					text = stringBuffer.toString();
 				}
 				else
 				{
-					char[] array2 = new char[(int)length];
+					char[] chars = new char[(int)length];
 					// Only one read call is made. If it returns fewer characters, the text is cut
 					// to what was returned, and end of stream gives empty text.
-					int num = reader.read(array2);
-					if (num != length)
+					int charsRead = reader.read(chars);
+					if (charsRead != length)
 					{
-						if (num == -1)
+						if (charsRead == -1)
 						{
-							num = 0;
+							charsRead = 0;
 						}
-						char[] sourceArray = array2;
-						array2 = new char[num];
-						java.lang.System.arraycopy(sourceArray, 0, array2, 0, num);
+						char[] sourceArray = chars;
+						chars = new char[charsRead];
+						java.lang.System.arraycopy(sourceArray, 0, chars, 0, charsRead);
 					}
-					text = new string(array2);
+					text = new string(chars);
 				}
 				return this.transStringForInput(text);
 			}
@@ -317,33 +317,33 @@ namespace dramevel.db.jdbc.translators
 				if (length == -1L)
 				{
 					StringBuffer stringBuffer = new StringBuffer(128);
-					byte[] array = new byte[128];
-					int num;
-					while ((num = stream.read(array)) != -1)
+					byte[] buffer = new byte[128];
+					int bytesRead;
+					while ((bytesRead = stream.read(buffer)) != -1)
 					{
 						// Each chunk is decoded separately with the default charset, so a
 						// multi-byte character split across chunks is not joined.
-						stringBuffer.append(java.lang.String.newhelper(array, 0, num));
+						stringBuffer.append(java.lang.String.newhelper(buffer, 0, bytesRead));
 					}
 					text = stringBuffer.toString();
 				}
 				else
 				{
-					byte[] array2 = new byte[(int)length];
+					byte[] bytes = new byte[(int)length];
 					// Only one read call is made. Short reads truncate the data, and -1 gives
 					// empty text.
-					int num = stream.read(array2);
-					if (num != length)
+					int bytesRead = stream.read(bytes);
+					if (bytesRead != length)
 					{
-						if (num == -1)
+						if (bytesRead == -1)
 						{
-							num = 0;
+							bytesRead = 0;
 						}
-						byte[] sourceArray = array2;
-						array2 = new byte[num];
-						java.lang.System.arraycopy(sourceArray, 0, array2, 0, num);
+						byte[] sourceArray = bytes;
+						bytes = new byte[bytesRead];
+						java.lang.System.arraycopy(sourceArray, 0, bytes, 0, bytesRead);
 					}
-					text = java.lang.String.newhelper(array2);
+					text = java.lang.String.newhelper(bytes);
 				}
 				return this.transStringForInput(text);
 			}

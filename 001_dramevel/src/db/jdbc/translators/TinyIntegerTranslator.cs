@@ -20,10 +20,10 @@ namespace dramevel.db.jdbc.translators
 
 		public override long getLong(SQLParamController controller, DataPart mem)
 		{
-			int num = checkDefineByte(controller, mem);
-			if (num == 1)
+			int defineByte = checkDefineByte(controller, mem);
+			if (defineByte == 1)
 				return 0L;
-			if (num == 2)
+			if (defineByte == 2)
 				throw SQLExceptionWelriMex.generateSQLException("error.conversion.SpecialNullValue");
 			return mem.getUInt1(bufpos_output);
 		}
