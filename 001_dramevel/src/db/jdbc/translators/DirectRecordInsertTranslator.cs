@@ -9,6 +9,7 @@ using java.sql;
 using java.util;
 using Date = java.sql.Date;
 using String = java.lang.String;
+using DataType = dramevel.db.comunication.protocol.DataType;
 
 namespace dramevel.db.jdbc.translators
 {
@@ -39,8 +40,8 @@ namespace dramevel.db.jdbc.translators
 
             switch ((sbyte)dataType)
             {
-            case 14:
-            case 63:
+            case DataType.TypeCode_DATE:
+            case DataType.TypeCode_DAYDATE:
             {
                 // The value is narrowed to a Date and re-encoded through transDateForInput, so
                 // only its day part is kept.
@@ -48,8 +49,8 @@ namespace dramevel.db.jdbc.translators
                 bytes = (byte[])transDateForInput(date, cal);
                 break;
             }
-            case 15:
-            case 64:
+            case DataType.TypeCode_TIME:
+            case DataType.TypeCode_SECONDTIME:
             {
                 // The value is narrowed to a Time and re-encoded through transTimeForInput, so
                 // only its time of day is kept.
@@ -57,7 +58,7 @@ namespace dramevel.db.jdbc.translators
                 bytes = (byte[])transTimeForInput(time, cal);
                 break;
             }
-            case 62:
+            case DataType.TypeCode_SECONDDATE:
             {
                 bytes = new byte[8];
                 // The Calendar passed in is mutated by setTime. A null cal throws here, unlike a
@@ -73,8 +74,8 @@ namespace dramevel.db.jdbc.translators
                 DBTechTranslator.dataFormat.putInt8(bytes, seconds, 0);
                 break;
             }
-            case 16:
-            case 61:
+            case DataType.TypeCode_TIMESTAMP:
+            case DataType.TypeCode_LONGDATE:
             {
                 bytes = new byte[8];
                 cal.setTime(val);
@@ -114,8 +115,8 @@ namespace dramevel.db.jdbc.translators
             byte[] result;
             switch ((sbyte)dataType)
             {
-            case 15:
-            case 64:
+            case DataType.TypeCode_TIME:
+            case DataType.TypeCode_SECONDTIME:
             {
                 byte[] bytes = new byte[4];
                 cal.setTime(val);
@@ -150,16 +151,16 @@ namespace dramevel.db.jdbc.translators
 
             switch ((sbyte)dataType)
             {
-            case 15:
-            case 64:
+            case DataType.TypeCode_TIME:
+            case DataType.TypeCode_SECONDTIME:
             {
                 Time time = new Time(val.getTime());
                 bytes = (byte[])transTimeForInput(time, cal);
                 break;
             }
-            case 16:
-            case 61:
-            case 62:
+            case DataType.TypeCode_TIMESTAMP:
+            case DataType.TypeCode_LONGDATE:
+            case DataType.TypeCode_SECONDDATE:
             {
                 // The date is widened to a Timestamp at its millisecond instant and encoded as a
                 // timestamp, so the time part comes from the Date's own millis.
@@ -167,8 +168,8 @@ namespace dramevel.db.jdbc.translators
                 bytes = (byte[])transTimestampForInput(timestamp, cal);
                 break;
             }
-            case 14:
-            case 63:
+            case DataType.TypeCode_DATE:
+            case DataType.TypeCode_DAYDATE:
             {
                 bytes = new byte[4];
                 cal.setTime(val);
@@ -211,59 +212,59 @@ namespace dramevel.db.jdbc.translators
             byte[] bytes;
             switch ((sbyte)this.dataType)
             {
-            case 1:
+            case DataType.TypeCode_TINYINT:
             {
                 Byte byteInput = new Byte(val);
                 bytes = (byte[])this.transTinyIntForInput(byteInput.byteValue());
                 break;
             }
-            case 2:
+            case DataType.TypeCode_SMALLINT:
             {
                 Short shortInput = new Short(val);
                 bytes = (byte[])this.transShortForInput(shortInput.shortValue());
                 break;
             }
-            case 3:
+            case DataType.TypeCode_INT:
             {
                 Integer intInput = new Integer(val);
                 bytes = (byte[])this.transIntForInput(intInput.intValue());
                 break;
             }
-            case 4:
+            case DataType.TypeCode_BIGINT:
             {
                 Long longInput = new Long(val);
                 bytes = (byte[])this.transLongForInput(longInput.longValue());
                 break;
             }
-            case 6:
+            case DataType.TypeCode_REAL:
             {
                 Float floatInput = new Float(val);
                 bytes = (byte[])this.transFloatForInput(floatInput.floatValue());
                 break;
             }
-            case 7:
+            case DataType.TypeCode_DOUBLE:
             {
                 Double doubleInput = new Double(val);
                 bytes = (byte[])this.transDoubleForInput(doubleInput.doubleValue());
                 break;
             }
-            case 5:
+            case DataType.TypeCode_DECIMAL:
             {
                 BigDecimal bigDecimal = new BigDecimal(val);
                 bytes = (byte[])this.transBigDecimalForInput(bigDecimal);
                 break;
             }
-            case 12:
-            case 13:
-            case 33:
+            case DataType.TypeCode_BINARY:
+            case DataType.TypeCode_VARBINARY:
+            case DataType.TypeCode_BSTRING:
             {
                 // Binary columns take the text's bytes in the platform default charset, not the
                 // UTF-8 style encoding used for character columns below.
                 bytes = (byte[])this.transBStringForInput(String.instancehelper_getBytes(val));
                 break;
             }
-            case 8:
-            case 10:
+            case DataType.TypeCode_CHAR:
+            case DataType.TypeCode_NCHAR:
             {
                 char[] chars = String.instancehelper_toCharArray(val);
                 // The length is counted in a first pass so the array can be sized exactly before
@@ -315,11 +316,11 @@ namespace dramevel.db.jdbc.translators
                 }
                 break;
             }
-            case 9:
-            case 11:
-            case 29:
-            case 30:
-            case 35:
+            case DataType.TypeCode_VARCHAR1:
+            case DataType.TypeCode_NVARCHAR:
+            case DataType.TypeCode_STRING:
+            case DataType.TypeCode_NSTRING:
+            case DataType.TypeCode_VARCHAR2:
             {
                 char[] chars = String.instancehelper_toCharArray(val);
                 int length = 0;
@@ -362,9 +363,9 @@ namespace dramevel.db.jdbc.translators
                 }
                 break;
             }
-            case 16:
-            case 61:
-            case 62:
+            case DataType.TypeCode_TIMESTAMP:
+            case DataType.TypeCode_LONGDATE:
+            case DataType.TypeCode_SECONDDATE:
             {
                 try
                 {
@@ -380,8 +381,8 @@ namespace dramevel.db.jdbc.translators
                 }
                 break;
             }
-            case 15:
-            case 64:
+            case DataType.TypeCode_TIME:
+            case DataType.TypeCode_SECONDTIME:
             {
                 try
                 {
@@ -394,8 +395,8 @@ namespace dramevel.db.jdbc.translators
                 }
                 break;
             }
-            case 14:
-            case 63:
+            case DataType.TypeCode_DATE:
+            case DataType.TypeCode_DAYDATE:
             {
                 try
                 {
@@ -578,7 +579,7 @@ namespace dramevel.db.jdbc.translators
             byte[] result;
             switch ((sbyte)this.dataType)
             {
-            case 1:
+            case DataType.TypeCode_TINYINT:
             {
                 // A nullable column, where isNullable() returns 1, gets one extra trailing byte
                 // set to 1 after the value. The same rule applies for 2-, 4- and 8-byte integers.
@@ -591,43 +592,43 @@ namespace dramevel.db.jdbc.translators
                 result = bytes;
                 break;
             }
-            case 2:
+            case DataType.TypeCode_SMALLINT:
                 result = (byte[])this.transShortForInput((short)value);
                 break;
-            case 3:
+            case DataType.TypeCode_INT:
                 result = (byte[])this.transIntForInput(value);
                 break;
-            case 4:
+            case DataType.TypeCode_BIGINT:
                 result = (byte[])this.transLongForInput(value);
                 break;
-            case 6:
+            case DataType.TypeCode_REAL:
                 result = (byte[])this.transFloatForInput(value);
                 break;
-            case 7:
+            case DataType.TypeCode_DOUBLE:
                 result = (byte[])this.transDoubleForInput(value);
                 break;
-            case 5:
+            case DataType.TypeCode_DECIMAL:
             {
                 BigDecimal bigDecimal = new BigDecimal(value);
                 result = (byte[])this.transBigDecimalForInput(bigDecimal);
                 break;
             }
-            case 12:
-            case 13:
-            case 33:
+            case DataType.TypeCode_BINARY:
+            case DataType.TypeCode_VARBINARY:
+            case DataType.TypeCode_BSTRING:
             {
                 // Binary columns receive the decimal text of the number as bytes, not its binary
                 // value.
                 result = (byte[])this.transBStringForInput(String.instancehelper_getBytes(Byte.toString((byte)value)));
                 break;
             }
-            case 8:
-            case 9:
-            case 10:
-            case 11:
-            case 29:
-            case 30:
-            case 35:
+            case DataType.TypeCode_CHAR:
+            case DataType.TypeCode_VARCHAR1:
+            case DataType.TypeCode_NCHAR:
+            case DataType.TypeCode_NVARCHAR:
+            case DataType.TypeCode_STRING:
+            case DataType.TypeCode_NSTRING:
+            case DataType.TypeCode_VARCHAR2:
             {
                 result = (byte[])this.transStringForInput(Byte.toString((byte)value));
                 break;
@@ -651,12 +652,12 @@ namespace dramevel.db.jdbc.translators
             byte[] result;
             switch ((sbyte)this.dataType)
             {
-            case 1:
+            case DataType.TypeCode_TINYINT:
                 // Narrowing casts wrap silently. For example, 300 sent to a tiny-int column
                 // becomes 44.
                 result = (byte[])this.transTinyIntForInput((byte)value);
                 break;
-            case 2:
+            case DataType.TypeCode_SMALLINT:
             {
                 byte[] bytes = new byte[(this.isNullable() != 1) ? 2 : 3];
                 DBTechTranslator.dataFormat.putInt2(bytes, value, 0);
@@ -667,38 +668,38 @@ namespace dramevel.db.jdbc.translators
                 result = bytes;
                 break;
             }
-            case 3:
+            case DataType.TypeCode_INT:
                 result = (byte[])this.transIntForInput(value);
                 break;
-            case 4:
+            case DataType.TypeCode_BIGINT:
                 result = (byte[])this.transLongForInput(value);
                 break;
-            case 6:
+            case DataType.TypeCode_REAL:
                 result = (byte[])this.transFloatForInput(value);
                 break;
-            case 7:
+            case DataType.TypeCode_DOUBLE:
                 result = (byte[])this.transDoubleForInput(value);
                 break;
-            case 5:
+            case DataType.TypeCode_DECIMAL:
             {
                 BigDecimal bigDecimal = new BigDecimal(value);
                 result = (byte[])this.transBigDecimalForInput(bigDecimal);
                 break;
             }
-            case 12:
-            case 13:
-            case 33:
+            case DataType.TypeCode_BINARY:
+            case DataType.TypeCode_VARBINARY:
+            case DataType.TypeCode_BSTRING:
             {
                 result = (byte[])this.transBStringForInput(String.instancehelper_getBytes(Short.toString((short)value)));
                 break;
             }
-            case 8:
-            case 9:
-            case 10:
-            case 11:
-            case 29:
-            case 30:
-            case 35:
+            case DataType.TypeCode_CHAR:
+            case DataType.TypeCode_VARCHAR1:
+            case DataType.TypeCode_NCHAR:
+            case DataType.TypeCode_NVARCHAR:
+            case DataType.TypeCode_STRING:
+            case DataType.TypeCode_NSTRING:
+            case DataType.TypeCode_VARCHAR2:
             {
                 result = (byte[])this.transStringForInput(Short.toString((short)value));
                 break;
@@ -721,13 +722,13 @@ namespace dramevel.db.jdbc.translators
             byte[] result;
             switch ((sbyte)this.dataType)
             {
-            case 1:
+            case DataType.TypeCode_TINYINT:
                 result = (byte[])this.transTinyIntForInput((byte)val);
                 break;
-            case 2:
+            case DataType.TypeCode_SMALLINT:
                 result = (byte[])this.transShortForInput((short)val);
                 break;
-            case 3:
+            case DataType.TypeCode_INT:
             {
                 byte[] bytes = new byte[(this.isNullable() != 1) ? 4 : 5];
                 DBTechTranslator.dataFormat.putInt4(bytes, val, 0);
@@ -738,35 +739,35 @@ namespace dramevel.db.jdbc.translators
                 result = bytes;
                 break;
             }
-            case 4:
+            case DataType.TypeCode_BIGINT:
                 result = (byte[])this.transLongForInput(val);
                 break;
-            case 6:
+            case DataType.TypeCode_REAL:
                 result = (byte[])this.transFloatForInput(val);
                 break;
-            case 7:
+            case DataType.TypeCode_DOUBLE:
                 result = (byte[])this.transDoubleForInput(val);
                 break;
-            case 5:
+            case DataType.TypeCode_DECIMAL:
             {
                 BigDecimal bigDecimal = new BigDecimal(val);
                 result = (byte[])this.transBigDecimalForInput(bigDecimal);
                 break;
             }
-            case 12:
-            case 13:
-            case 33:
+            case DataType.TypeCode_BINARY:
+            case DataType.TypeCode_VARBINARY:
+            case DataType.TypeCode_BSTRING:
             {
                 result = (byte[])this.transBStringForInput(String.instancehelper_getBytes(Integer.toString(val)));
                 break;
             }
-            case 8:
-            case 9:
-            case 10:
-            case 11:
-            case 29:
-            case 30:
-            case 35:
+            case DataType.TypeCode_CHAR:
+            case DataType.TypeCode_VARCHAR1:
+            case DataType.TypeCode_NCHAR:
+            case DataType.TypeCode_NVARCHAR:
+            case DataType.TypeCode_STRING:
+            case DataType.TypeCode_NSTRING:
+            case DataType.TypeCode_VARCHAR2:
             {
                 result = (byte[])this.transStringForInput(Integer.toString(val));
                 break;
@@ -789,16 +790,16 @@ namespace dramevel.db.jdbc.translators
             byte[] result;
             switch ((sbyte)this.dataType)
             {
-            case 1:
+            case DataType.TypeCode_TINYINT:
                 result = (byte[])this.transTinyIntForInput((byte)((int)val));
                 break;
-            case 2:
+            case DataType.TypeCode_SMALLINT:
                 result = (byte[])this.transShortForInput((short)((int)val));
                 break;
-            case 3:
+            case DataType.TypeCode_INT:
                 result = (byte[])this.transIntForInput((int)val);
                 break;
-            case 4:
+            case DataType.TypeCode_BIGINT:
             {
                 byte[] bytes = new byte[(this.isNullable() != 1) ? 8 : 9];
                 DBTechTranslator.dataFormat.putInt8(bytes, val, 0);
@@ -809,32 +810,32 @@ namespace dramevel.db.jdbc.translators
                 result = bytes;
                 break;
             }
-            case 6:
+            case DataType.TypeCode_REAL:
                 result = (byte[])this.transFloatForInput(val);
                 break;
-            case 7:
+            case DataType.TypeCode_DOUBLE:
                 result = (byte[])this.transDoubleForInput(val);
                 break;
-            case 5:
+            case DataType.TypeCode_DECIMAL:
             {
                 BigDecimal bigDecimal = new BigDecimal(val);
                 result = (byte[])this.transBigDecimalForInput(bigDecimal);
                 break;
             }
-            case 12:
-            case 13:
-            case 33:
+            case DataType.TypeCode_BINARY:
+            case DataType.TypeCode_VARBINARY:
+            case DataType.TypeCode_BSTRING:
             {
                 result = (byte[])this.transBStringForInput(String.instancehelper_getBytes(Long.toString(val)));
                 break;
             }
-            case 8:
-            case 9:
-            case 10:
-            case 11:
-            case 29:
-            case 30:
-            case 35:
+            case DataType.TypeCode_CHAR:
+            case DataType.TypeCode_VARCHAR1:
+            case DataType.TypeCode_NCHAR:
+            case DataType.TypeCode_NVARCHAR:
+            case DataType.TypeCode_STRING:
+            case DataType.TypeCode_NSTRING:
+            case DataType.TypeCode_VARCHAR2:
             {
                 result = (byte[])this.transStringForInput(Long.toString(val));
                 break;
@@ -857,21 +858,21 @@ namespace dramevel.db.jdbc.translators
             byte[] result;
             switch ((sbyte)this.dataType)
             {
-            case 1:
+            case DataType.TypeCode_TINYINT:
                 // f2i and f2l use Java's cast rules: NaN becomes 0, and out-of-range values clamp
                 // to the int or long limits before any further narrowing wraps.
                 result = (byte[])this.transTinyIntForInput((byte)ByteCodeHelper.f2i((float)val));
                 break;
-            case 2:
+            case DataType.TypeCode_SMALLINT:
                 result = (byte[])this.transShortForInput((short)ByteCodeHelper.f2i((float)val));
                 break;
-            case 3:
+            case DataType.TypeCode_INT:
                 result = (byte[])this.transIntForInput(ByteCodeHelper.f2i((float)val));
                 break;
-            case 4:
+            case DataType.TypeCode_BIGINT:
                 result = (byte[])this.transLongForInput(ByteCodeHelper.f2l((float)val));
                 break;
-            case 5:
+            case DataType.TypeCode_DECIMAL:
             {
                 // Goes through double, so the float's binary value is expanded exactly. For
                 // example, 0.1f becomes 0.100000001490116...
@@ -879,30 +880,30 @@ namespace dramevel.db.jdbc.translators
                 result = (byte[])this.transBigDecimalForInput(bigDecimal);
                 break;
             }
-            case 6:
+            case DataType.TypeCode_REAL:
             {
                 byte[] bytes = new byte[4];
                 DBTechTranslator.dataFormat.putFloat(bytes, (float)val, 0);
                 result = bytes;
                 break;
             }
-            case 7:
+            case DataType.TypeCode_DOUBLE:
                 result = (byte[])this.transDoubleForInput((double)val);
                 break;
-            case 12:
-            case 13:
-            case 33:
+            case DataType.TypeCode_BINARY:
+            case DataType.TypeCode_VARBINARY:
+            case DataType.TypeCode_BSTRING:
             {
                 result = (byte[])this.transBStringForInput(String.instancehelper_getBytes(Float.toString((float)val)));
                 break;
             }
-            case 8:
-            case 9:
-            case 10:
-            case 11:
-            case 29:
-            case 30:
-            case 35:
+            case DataType.TypeCode_CHAR:
+            case DataType.TypeCode_VARCHAR1:
+            case DataType.TypeCode_NCHAR:
+            case DataType.TypeCode_NVARCHAR:
+            case DataType.TypeCode_STRING:
+            case DataType.TypeCode_NSTRING:
+            case DataType.TypeCode_VARCHAR2:
             {
                 result = (byte[])this.transStringForInput(Float.toString((float)val));
                 break;
@@ -925,19 +926,19 @@ namespace dramevel.db.jdbc.translators
             byte[] result;
             switch ((sbyte)this.dataType)
             {
-            case 1:
+            case DataType.TypeCode_TINYINT:
                 result = (byte[])this.transTinyIntForInput((byte)ByteCodeHelper.d2i((double)val));
                 break;
-            case 2:
+            case DataType.TypeCode_SMALLINT:
                 result = (byte[])this.transShortForInput((short)ByteCodeHelper.d2i((double)val));
                 break;
-            case 3:
+            case DataType.TypeCode_INT:
                 result = (byte[])this.transIntForInput(ByteCodeHelper.d2i((double)val));
                 break;
-            case 4:
+            case DataType.TypeCode_BIGINT:
                 result = (byte[])this.transLongForInput(ByteCodeHelper.d2l((double)val));
                 break;
-            case 5:
+            case DataType.TypeCode_DECIMAL:
             {
                 // new BigDecimal(double) keeps the exact binary expansion, not the shortest
                 // decimal text.
@@ -945,30 +946,30 @@ namespace dramevel.db.jdbc.translators
                 result = (byte[])this.transBigDecimalForInput(bigDecimal);
                 break;
             }
-            case 6:
+            case DataType.TypeCode_REAL:
                 result = (byte[])this.transFloatForInput((float)val);
                 break;
-            case 7:
+            case DataType.TypeCode_DOUBLE:
             {
                 byte[] bytes = new byte[8];
                 DBTechTranslator.dataFormat.putDouble(bytes, val, 0);
                 result = bytes;
                 break;
             }
-            case 12:
-            case 13:
-            case 33:
+            case DataType.TypeCode_BINARY:
+            case DataType.TypeCode_VARBINARY:
+            case DataType.TypeCode_BSTRING:
             {
                 result = (byte[])this.transBStringForInput(String.instancehelper_getBytes(Double.toString(val)));
                 break;
             }
-            case 8:
-            case 9:
-            case 10:
-            case 11:
-            case 29:
-            case 30:
-            case 35:
+            case DataType.TypeCode_CHAR:
+            case DataType.TypeCode_VARCHAR1:
+            case DataType.TypeCode_NCHAR:
+            case DataType.TypeCode_NVARCHAR:
+            case DataType.TypeCode_STRING:
+            case DataType.TypeCode_NSTRING:
+            case DataType.TypeCode_VARCHAR2:
             {
                 result = (byte[])this.transStringForInput(Double.toString(val));
                 break;
@@ -995,7 +996,7 @@ namespace dramevel.db.jdbc.translators
             byte[] result;
             switch ((sbyte)this.dataType)
             {
-            case 12:
+            case DataType.TypeCode_BINARY:
             {
                 int length = val.Length;
                 byte[] bytes = new byte[length + 2];
@@ -1010,8 +1011,8 @@ namespace dramevel.db.jdbc.translators
                 result = bytes;
                 break;
             }
-            case 13:
-            case 33:
+            case DataType.TypeCode_VARBINARY:
+            case DataType.TypeCode_BSTRING:
                 // The caller's array is returned as is, not copied, so later changes to it alter
                 // the encoded value.
                 result = val;
@@ -1147,46 +1148,46 @@ namespace dramevel.db.jdbc.translators
             byte[] result;
             switch ((sbyte)this.dataType)
             {
-            case 1:
+            case DataType.TypeCode_TINYINT:
                 result = (byte[])this.transTinyIntForInput((byte)value);
                 break;
-            case 2:
+            case DataType.TypeCode_SMALLINT:
                 result = (byte[])this.transShortForInput((short)value);
                 break;
-            case 3:
+            case DataType.TypeCode_INT:
                 result = (byte[])this.transIntForInput(value);
                 break;
-            case 4:
+            case DataType.TypeCode_BIGINT:
                 result = (byte[])this.transLongForInput(value);
                 break;
-            case 5:
+            case DataType.TypeCode_DECIMAL:
             {
                 BigDecimal bigDecimal = new BigDecimal(value);
                 result = (byte[])this.transBigDecimalForInput(bigDecimal);
                 break;
             }
-            case 6:
+            case DataType.TypeCode_REAL:
                 result = (byte[])this.transFloatForInput(value);
                 break;
-            case 7:
+            case DataType.TypeCode_DOUBLE:
                 result = (byte[])this.transDoubleForInput(value);
                 break;
-            case 12:
-            case 13:
-            case 33:
+            case DataType.TypeCode_BINARY:
+            case DataType.TypeCode_VARBINARY:
+            case DataType.TypeCode_BSTRING:
             {
                 byte[] bytes = new byte[1];
                 bytes[0] = (byte)value;
                 result = (byte[])this.transBStringForInput(bytes);
                 break;
             }
-            case 8:
-            case 9:
-            case 10:
-            case 11:
-            case 29:
-            case 30:
-            case 35:
+            case DataType.TypeCode_CHAR:
+            case DataType.TypeCode_VARCHAR1:
+            case DataType.TypeCode_NCHAR:
+            case DataType.TypeCode_NVARCHAR:
+            case DataType.TypeCode_STRING:
+            case DataType.TypeCode_NSTRING:
+            case DataType.TypeCode_VARCHAR2:
             {
                 byte[] bytes = new byte[1];
                 bytes[0] = (byte)value;
@@ -1220,20 +1221,20 @@ namespace dramevel.db.jdbc.translators
             byte[] result;
             switch ((sbyte)this.dataType)
             {
-            case 12:
-            case 13:
-            case 33:
+            case DataType.TypeCode_BINARY:
+            case DataType.TypeCode_VARBINARY:
+            case DataType.TypeCode_BSTRING:
             {
                 result = (byte[])this.transBStringForInput(val);
                 break;
             }
-            case 8:
-            case 9:
-            case 10:
-            case 11:
-            case 29:
-            case 30:
-            case 35:
+            case DataType.TypeCode_CHAR:
+            case DataType.TypeCode_VARCHAR1:
+            case DataType.TypeCode_NCHAR:
+            case DataType.TypeCode_NVARCHAR:
+            case DataType.TypeCode_STRING:
+            case DataType.TypeCode_NSTRING:
+            case DataType.TypeCode_VARCHAR2:
             {
                 // Bytes are decoded with the platform default charset, then re-encoded by the
                 // character-column rules.

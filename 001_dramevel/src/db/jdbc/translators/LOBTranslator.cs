@@ -9,6 +9,7 @@ using java.io;
 using java.lang;
 using java.sql;
 using java.util;
+using DataType = dramevel.db.comunication.protocol.DataType;
 namespace dramevel.db.jdbc.translators
 {
 	/// <summary>
@@ -344,7 +345,7 @@ namespace dramevel.db.jdbc.translators
 			GetvalLob lob = getLob(controller, mem, longData);
 			// Data type 27 is rejected before the null check, so even a NULL of that type fails
 			// rather than returning null.
-			if ((sbyte)dataType == 27)
+			if ((sbyte)dataType == DataType.TypeCode_BLOB)
 			{
 				throw newGetException("Clob");
 			}
@@ -417,7 +418,7 @@ namespace dramevel.db.jdbc.translators
 		public override NClob getNClob(SQLParamController controller, DataPart mem, StructuredMem longData)
 		{
 			GetvalLob lob = getLob(controller, mem, longData);
-			if ((sbyte)dataType == 27)
+			if ((sbyte)dataType == DataType.TypeCode_BLOB)
 			{
 				throw newGetException("NClob");
 			}

@@ -2,6 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using IKVM.Runtime;
+using DataType = dramevel.db.comunication.protocol.DataType;
 
 namespace dramevel.db.jdbc.translators
 {
@@ -27,7 +28,7 @@ namespace dramevel.db.jdbc.translators
 
 		public override int getScale()
 		{
-			if ((sbyte)this.dataType == 5)
+			if ((sbyte)this.dataType == DataType.TypeCode_DECIMAL)
 			{
 				// For data type 5, a fraction of 32767 is reported as scale 0.
 				return (this.fraction != 32767) ? this.fraction : 0;
@@ -55,39 +56,39 @@ namespace dramevel.db.jdbc.translators
 		{
 			switch ((sbyte)this.dataType)
 			{
-			case 1:
+			case DataType.TypeCode_TINYINT:
 			{
 				// Width is the character count of the type's maximum, so 127 gives 3, 32767 gives
 				// 5, and Long.MAX_VALUE gives 19.
 				string @string = new java.lang.Byte(127).toString();
 				return java.lang.String.instancehelper_length(@string);
 			}
-			case 2:
+			case DataType.TypeCode_SMALLINT:
 			{
 				string string2 = new java.lang.Short(32767).toString();
 				return java.lang.String.instancehelper_length(string2);
 			}
-			case 3:
+			case DataType.TypeCode_INT:
 			{
 				string string3 = new java.lang.Integer(2147483647).toString();
 				return java.lang.String.instancehelper_length(string3);
 			}
-			case 4:
+			case DataType.TypeCode_BIGINT:
 			{
 				string string4 = new java.lang.Long(9223372036854775807L).toString();
 				return java.lang.String.instancehelper_length(string4);
 			}
-			case 6:
+			case DataType.TypeCode_REAL:
 			{
 				string string5 = new java.lang.Float(float.MaxValue).toString();
 				return java.lang.String.instancehelper_length(string5);
 			}
-			case 7:
+			case DataType.TypeCode_DOUBLE:
 			{
 				string string6 = new java.lang.Double(double.MaxValue).toString();
 				return java.lang.String.instancehelper_length(string6);
 			}
-			case 5:
+			case DataType.TypeCode_DECIMAL:
 				break;
 			default:
 				return this.logicalLength;

@@ -7,6 +7,7 @@ namespace dramevel.db.jdbc.translators
 	using BigDecimal = java.math.BigDecimal;
 	using SQLException = java.sql.SQLException;
 	using ByteCodeHelper = IKVM.Runtime.ByteCodeHelper;
+	using DataType = dramevel.db.comunication.protocol.DataType;
 
 	public class RealTranslator : NumericTranslator
 	{
@@ -31,7 +32,7 @@ namespace dramevel.db.jdbc.translators
 			{
 				// With data type 6 the value goes through float; otherwise it goes through
 				// getDouble.
-				if ((sbyte)dataType == 6)
+				if ((sbyte)dataType == DataType.TypeCode_REAL)
 				{
 					float val = getFloat(controller, mem);
 					// The float is widened to double first, so the decimal shows the float's
@@ -196,7 +197,7 @@ namespace dramevel.db.jdbc.translators
 				// The special null value is reported as the string "NaN".
 				return "NaN";
 			}
-			if ((sbyte)dataType == 6)
+			if ((sbyte)dataType == DataType.TypeCode_REAL)
 			{
 				return java.lang.String.valueOf(getFloat(controller, mem));
 			}

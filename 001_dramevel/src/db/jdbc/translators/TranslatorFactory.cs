@@ -51,76 +51,76 @@ namespace dramevel.db.jdbc.translators
 				{
 				// Unlike create, each integer width gets its own translator here instead of
 				// sharing BigIntegerTranslator.
-				case 1:
+				case DataType.TypeCode_TINYINT:
 					result = new dramevel.db.jdbc.translators.TinyIntegerTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
 					break;
-				case 2:
+				case DataType.TypeCode_SMALLINT:
 					result = new dramevel.db.jdbc.translators.ShortTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
 					break;
-				case 3:
+				case DataType.TypeCode_INT:
 					result = new dramevel.db.jdbc.translators.IntegerTranslater(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
 					break;
-				case 4:
+				case DataType.TypeCode_BIGINT:
 					result = new dramevel.db.jdbc.translators.BigIntegerTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
 					break;
 				// Codes 52 and 55 are accepted only by this factory; create rejects them.
-				case 8:
-				case 9:
-				case 10:
-				case 11:
-				case 29:
-				case 30:
-				case 35:
-				case 52:
-				case 55:
+				case DataType.TypeCode_CHAR:
+				case DataType.TypeCode_VARCHAR1:
+				case DataType.TypeCode_NCHAR:
+				case DataType.TypeCode_NVARCHAR:
+				case DataType.TypeCode_STRING:
+				case DataType.TypeCode_NSTRING:
+				case DataType.TypeCode_VARCHAR2:
+				case DataType.TypeCode_SHORTTEXT:
+				case DataType.TypeCode_ALPHANUM:
 					result = new dramevel.db.jdbc.translators.StringTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
 					break;
-				case 12:
-				case 13:
-				case 33:
+				case DataType.TypeCode_BINARY:
+				case DataType.TypeCode_VARBINARY:
+				case DataType.TypeCode_BSTRING:
 					result = new dramevel.db.jdbc.translators.BytesTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
 					break;
 				// Codes 14, 15, 61, 62, 63 and 64 map to the newer date and time translators;
 				// create maps only 14, 15 and 16.
-				case 14:
+				case DataType.TypeCode_DATE:
 					result = new dramevel.db.jdbc.translators.Date2Translator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
 					break;
-				case 63:
+				case DataType.TypeCode_DAYDATE:
 					result = new dramevel.db.jdbc.translators.DayDateTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
 					break;
-				case 15:
+				case DataType.TypeCode_TIME:
 					result = new dramevel.db.jdbc.translators.Time2Translator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
 					break;
-				case 64:
+				case DataType.TypeCode_SECONDTIME:
 					result = new dramevel.db.jdbc.translators.SecondTimeTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
 					break;
-				case 16:
+				case DataType.TypeCode_TIMESTAMP:
 					result = new dramevel.db.jdbc.translators.TimestampTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
 					break;
-				case 61:
+				case DataType.TypeCode_LONGDATE:
 					result = new dramevel.db.jdbc.translators.LongDateTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
 					break;
-				case 62:
+				case DataType.TypeCode_SECONDDATE:
 					result = new dramevel.db.jdbc.translators.SecondDateTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
 					break;
-				case 27:
-				case 31:
+				case DataType.TypeCode_BLOB:
+				case DataType.TypeCode_LOCATOR:
 					result = new dramevel.db.jdbc.translators.LOBTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
 					break;
 				// Code 51 is NCLOB only in this factory.
-				case 25:
-				case 26:
-				case 32:
-				case 51:
+				case DataType.TypeCode_CLOB:
+				case DataType.TypeCode_NCLOB:
+				case DataType.TypeCode_NLOCATOR:
+				case DataType.TypeCode_TEXT:
 					result = new dramevel.db.jdbc.translators.NCLOBTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
 					break;
-				case 7:
+				case DataType.TypeCode_DOUBLE:
 					result = new dramevel.db.jdbc.translators.DoubleTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
 					break;
-				case 6:
+				case DataType.TypeCode_REAL:
 					result = new dramevel.db.jdbc.translators.RealTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
 					break;
-				case 5:
+				case DataType.TypeCode_DECIMAL:
 					result = new dramevel.db.jdbc.translators.DecimalTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
 					break;
 				default:
@@ -169,53 +169,53 @@ namespace dramevel.db.jdbc.translators
 				switch (dataType)
 				{
 				// Codes 1 to 4 all share BigIntegerTranslator here.
-				case 1:
-				case 2:
-				case 3:
-				case 4:
+				case DataType.TypeCode_TINYINT:
+				case DataType.TypeCode_SMALLINT:
+				case DataType.TypeCode_INT:
+				case DataType.TypeCode_BIGINT:
 					result = new dramevel.db.jdbc.translators.BigIntegerTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
 					break;
-				case 8:
-				case 9:
-				case 10:
-				case 11:
-				case 29:
-				case 30:
-				case 35:
+				case DataType.TypeCode_CHAR:
+				case DataType.TypeCode_VARCHAR1:
+				case DataType.TypeCode_NCHAR:
+				case DataType.TypeCode_NVARCHAR:
+				case DataType.TypeCode_STRING:
+				case DataType.TypeCode_NSTRING:
+				case DataType.TypeCode_VARCHAR2:
 					result = new dramevel.db.jdbc.translators.StringTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
 					break;
-				case 12:
-				case 13:
-				case 33:
+				case DataType.TypeCode_BINARY:
+				case DataType.TypeCode_VARBINARY:
+				case DataType.TypeCode_BSTRING:
 					result = new dramevel.db.jdbc.translators.BytesTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
 					break;
 				// Dates and times use the older Date, Time and Timestamp translators; codes 61 to
 				// 64 are rejected.
-				case 14:
+				case DataType.TypeCode_DATE:
 					result = new dramevel.db.jdbc.translators.DateTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
 					break;
-				case 15:
+				case DataType.TypeCode_TIME:
 					result = new dramevel.db.jdbc.translators.TimeTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
 					break;
-				case 16:
+				case DataType.TypeCode_TIMESTAMP:
 					result = new dramevel.db.jdbc.translators.TimestampTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
 					break;
-				case 27:
-				case 31:
+				case DataType.TypeCode_BLOB:
+				case DataType.TypeCode_LOCATOR:
 					result = new dramevel.db.jdbc.translators.LOBTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
 					break;
-				case 25:
-				case 26:
-				case 32:
+				case DataType.TypeCode_CLOB:
+				case DataType.TypeCode_NCLOB:
+				case DataType.TypeCode_NLOCATOR:
 					result = new dramevel.db.jdbc.translators.NCLOBTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
 					break;
-				case 7:
+				case DataType.TypeCode_DOUBLE:
 					result = new dramevel.db.jdbc.translators.DoubleTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
 					break;
-				case 6:
+				case DataType.TypeCode_REAL:
 					result = new dramevel.db.jdbc.translators.RealTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
 					break;
-				case 5:
+				case DataType.TypeCode_DECIMAL:
 					result = new dramevel.db.jdbc.translators.DecimalTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
 					break;
 				default:
