@@ -263,148 +263,148 @@ namespace dramevel.db.comunication.protocol
             {
                 // VOID, the interval types, the digit array type and every unlisted code,
                 // including all nullable codes, map to OTHER (1111).
-                case 0:
+                case TypeCode_NULL:
                     ret = 1111;
                     break;
-                case 1:
+                case TypeCode_TINYINT:
                     ret = -6;
                     break;
-                case 2:
+                case TypeCode_SMALLINT:
                     ret = 5;
                     break;
-                case 3:
+                case TypeCode_INT:
                     ret = 4;
                     break;
-                case 4:
+                case TypeCode_BIGINT:
                     ret = -5;
                     break;
-                case 5:
+                case TypeCode_DECIMAL:
                     ret = 3;
                     break;
-                case 6:
+                case TypeCode_REAL:
                     ret = 7;
                     break;
-                case 7:
+                case TypeCode_DOUBLE:
                     ret = 8;
                     break;
-                case 8:
+                case TypeCode_CHAR:
                     ret = 1;
                     break;
-                case 9:
+                case TypeCode_VARCHAR1:
                     ret = 12;
                     break;
                 // National character types map to the same CHAR and VARCHAR numbers as plain ones,
                 // so callers cannot tell them apart by this number alone.
-                case 10:
+                case TypeCode_NCHAR:
                     ret = 1;
                     break;
-                case 11:
+                case TypeCode_NVARCHAR:
                     ret = 12;
                     break;
-                case 12:
+                case TypeCode_BINARY:
                     ret = -2;
                     break;
-                case 13:
+                case TypeCode_VARBINARY:
                     ret = -3;
                     break;
-                case 14:
+                case TypeCode_DATE:
                     ret = 91;
                     break;
-                case 15:
+                case TypeCode_TIME:
                     ret = 92;
                     break;
-                case 16:
+                case TypeCode_TIMESTAMP:
                     ret = 93;
                     break;
                 // Time zone variants lose their zone here and report plain TIME (92) or TIMESTAMP
                 // (93).
-                case 17:
+                case TypeCode_TIME_TZ:
                     ret = 92;
                     break;
-                case 18:
+                case TypeCode_TIME_LTZ:
                     ret = 92;
                     break;
-                case 19:
+                case TypeCode_TIMESTAMP_TZ:
                     ret = 93;
                     break;
-                case 20:
+                case TypeCode_TIMESTAMP_LTZ:
                     ret = 93;
                     break;
-                case 21:
+                case TypeCode_INTERVAL_YM:
                     ret = 1111;
                     break;
-                case 22:
+                case TypeCode_INTERVAL_DS:
                     ret = 1111;
                     break;
-                case 23:
+                case TypeCode_ROWID:
                     ret = -8;
                     break;
-                case 24:
+                case TypeCode_UROWID:
                     ret = -8;
                     break;
-                case 25:
+                case TypeCode_CLOB:
                     ret = 2005;
                     break;
-                case 26:
+                case TypeCode_NCLOB:
                     ret = 2011;
                     break;
-                case 27:
+                case TypeCode_BLOB:
                     ret = 2004;
                     break;
-                case 28:
+                case TypeCode_BOOLEAN:
                     ret = 16;
                     break;
-                case 29:
+                case TypeCode_STRING:
                     ret = 1;
                     break;
-                case 30:
+                case TypeCode_NSTRING:
                     ret = 1;
                     break;
                 // A locator is reported as BLOB (2004) and an n-locator as NCLOB (2011), the same
                 // as the large object types they refer to.
-                case 31:
+                case TypeCode_LOCATOR:
                     ret = 2004;
                     break;
-                case 32:
+                case TypeCode_NLOCATOR:
                     ret = 2011;
                     break;
-                case 33:
+                case TypeCode_BSTRING:
                     ret = -2;
                     break;
-                case 34:
+                case TypeCode_DECIMAL_DIGIT_ARRAY:
                     ret = 1111;
                     break;
-                case 35:
+                case TypeCode_VARCHAR2:
                     ret = 12;
                     break;
                 // Both ABAP types report STRUCT (2002).
-                case 48:
+                case TypeCode_ABAPSTREAM:
                     ret = 2002;
                     break;
-                case 49:
+                case TypeCode_ABAPSTRUCT:
                     ret = 2002;
                     break;
-                case 51:
+                case TypeCode_TEXT:
                     ret = 2005;
                     break;
-                case 52:
+                case TypeCode_SHORTTEXT:
                     ret = 12;
                     break;
-                case 55:
+                case TypeCode_ALPHANUM:
                     ret = 12;
                     break;
                 // LONGDATE and SECONDDATE both report TIMESTAMP, DAYDATE reports DATE and
                 // SECONDTIME reports TIME.
-                case 61:
+                case TypeCode_LONGDATE:
                     ret = 93;
                     break;
-                case 62:
+                case TypeCode_SECONDDATE:
                     ret = 93;
                     break;
-                case 63:
+                case TypeCode_DAYDATE:
                     ret = 91;
                     break;
-                case 64:
+                case TypeCode_SECONDTIME:
                     ret = 92;
                     break;
                 default:
@@ -434,114 +434,114 @@ namespace dramevel.db.comunication.protocol
             string ret;
             switch (dataType)
             {
-                case 0:
+                case TypeCode_NULL:
                     ret = "VOID";
                     break;
-                case 1:
+                case TypeCode_TINYINT:
                     ret = "TINYINT";
                     break;
-                case 2:
+                case TypeCode_SMALLINT:
                     ret = "SMALLINT";
                     break;
-                case 3:
+                case TypeCode_INT:
                     ret = "INTEGER";
                     break;
-                case 4:
+                case TypeCode_BIGINT:
                     ret = "BIGINT";
                     break;
-                case 5:
+                case TypeCode_DECIMAL:
                     ret = "DECIMAL";
                     break;
-                case 6:
+                case TypeCode_REAL:
                     ret = "REAL";
                     break;
-                case 7:
+                case TypeCode_DOUBLE:
                     ret = "DOUBLE";
                     break;
-                case 8:
+                case TypeCode_CHAR:
                     ret = "CHAR";
                     break;
-                case 9:
+                case TypeCode_VARCHAR1:
                     ret = "VARCHAR";
                     break;
-                case 10:
+                case TypeCode_NCHAR:
                     ret = "NCHAR";
                     break;
-                case 11:
+                case TypeCode_NVARCHAR:
                     ret = "NVARCHAR";
                     break;
-                case 12:
+                case TypeCode_BINARY:
                     ret = "BINARY";
                     break;
-                case 13:
+                case TypeCode_VARBINARY:
                     ret = "VARBINARY";
                     break;
-                case 14:
+                case TypeCode_DATE:
                     ret = "DATE";
                     break;
-                case 15:
+                case TypeCode_TIME:
                     ret = "TIME";
                     break;
-                case 16:
+                case TypeCode_TIMESTAMP:
                     ret = "TIMESTAMP";
                     break;
                 // Codes 17 to 24 and 34 have no entry here and fall to the translated unknown type
                 // text, although getSQLType maps them.
-                case 25:
+                case TypeCode_CLOB:
                     ret = "CLOB";
                     break;
-                case 26:
+                case TypeCode_NCLOB:
                     ret = "NCLOB";
                     break;
-                case 27:
+                case TypeCode_BLOB:
                     ret = "BLOB";
                     break;
-                case 28:
+                case TypeCode_BOOLEAN:
                     ret = "BOOLEAN";
                     break;
-                case 29:
+                case TypeCode_STRING:
                     ret = "CHAR";
                     break;
-                case 30:
+                case TypeCode_NSTRING:
                     ret = "NCHAR";
                     break;
-                case 31:
+                case TypeCode_LOCATOR:
                     ret = "BLOB";
                     break;
-                case 32:
+                case TypeCode_NLOCATOR:
                     ret = "NCLOB";
                     break;
-                case 33:
+                case TypeCode_BSTRING:
                     ret = "BINARY";
                     break;
-                case 35:
+                case TypeCode_VARCHAR2:
                     ret = "VARCHAR";
                     break;
-                case 48:
+                case TypeCode_ABAPSTREAM:
                     ret = "ABAPSTREAM";
                     break;
-                case 49:
+                case TypeCode_ABAPSTRUCT:
                     ret = "ABAPSTRUCT";
                     break;
-                case 51:
+                case TypeCode_TEXT:
                     ret = "TEXT";
                     break;
-                case 52:
+                case TypeCode_SHORTTEXT:
                     ret = "SHORTTEXT";
                     break;
-                case 55:
+                case TypeCode_ALPHANUM:
                     ret = "ALPHANUM";
                     break;
-                case 61:
+                case TypeCode_LONGDATE:
                     ret = "TIMESTAMP";
                     break;
-                case 62:
+                case TypeCode_SECONDDATE:
                     ret = "SECONDDATE";
                     break;
-                case 63:
+                case TypeCode_DAYDATE:
                     ret = "DATE";
                     break;
-                case 64:
+                case TypeCode_SECONDTIME:
                     ret = "TIME";
                     break;
                 // The unknown type text is translated at call time, so its wording depends on the
@@ -566,11 +566,11 @@ namespace dramevel.db.comunication.protocol
             int flag = 0;
             switch (dataType)
             {
-                case 25:
-                case 26:
-                case 27:
-                case 31:
-                case 32:
+                case TypeCode_CLOB:
+                case TypeCode_NCLOB:
+                case TypeCode_BLOB:
+                case TypeCode_LOCATOR:
+                case TypeCode_NLOCATOR:
                     flag = 1;
                     break;
             }
@@ -590,13 +590,13 @@ namespace dramevel.db.comunication.protocol
             int flag = 0;
             switch (dataType)
             {
-                case 1:
-                case 2:
-                case 3:
-                case 4:
-                case 5:
-                case 6:
-                case 7:
+                case TypeCode_TINYINT:
+                case TypeCode_SMALLINT:
+                case TypeCode_INT:
+                case TypeCode_BIGINT:
+                case TypeCode_DECIMAL:
+                case TypeCode_REAL:
+                case TypeCode_DOUBLE:
                     flag = 1;
                     break;
             }
