@@ -375,8 +375,8 @@ namespace dramevel.db.jdbc
             this.inputOMSStreams = new Vector();
             for (int index = 0; index < this.parseinfo.paramInfos.Length; ++index)
             {
-                object obj = this.inputArgs[index];
-                if (obj != null)
+                object inputArg = this.inputArgs[index];
+                if (inputArg != null)
                 {
                     try
                     {
@@ -836,8 +836,8 @@ namespace dramevel.db.jdbc
             // time and timestamp setters follow the same rule.
             if (cal == null)
                 cal = global::java.util.Calendar.getInstance();
-            object obj = this.findColInfo(parameterIndex).transDateForInput(x, cal);
-            this.inputArgs[parameterIndex - 1] = obj;
+            object value = this.findColInfo(parameterIndex).transDateForInput(x, cal);
+            this.inputArgs[parameterIndex - 1] = value;
         }
 
         [LineNumberTable(new byte[] {
@@ -862,8 +862,8 @@ namespace dramevel.db.jdbc
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void setInt(int parameterIndex, int x)
         {
-            object obj = this.findColInfo(parameterIndex).transIntForInput(x);
-            this.inputArgs[parameterIndex - 1] = obj;
+            object value = this.findColInfo(parameterIndex).transIntForInput(x);
+            this.inputArgs[parameterIndex - 1] = value;
         }
 
         [LineNumberTable(new byte[] {
@@ -875,8 +875,8 @@ namespace dramevel.db.jdbc
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void setLong(int parameterIndex, long x)
         {
-            object obj = this.findColInfo(parameterIndex).transLongForInput(x);
-            this.inputArgs[parameterIndex - 1] = obj;
+            object value = this.findColInfo(parameterIndex).transLongForInput(x);
+            this.inputArgs[parameterIndex - 1] = value;
         }
 
         [Throws(new string[] {
@@ -888,8 +888,8 @@ namespace dramevel.db.jdbc
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void setObject(int parameterIndex, object x)
         {
-            object obj = this.findColInfo(parameterIndex).transObjectForInput(x);
-            this.inputArgs[parameterIndex - 1] = obj;
+            object value = this.findColInfo(parameterIndex).transObjectForInput(x);
+            this.inputArgs[parameterIndex - 1] = value;
         }
 
         [LineNumberTable(new byte[] {
@@ -938,8 +938,8 @@ namespace dramevel.db.jdbc
         {
             if (cal == null)
                 cal = global::java.util.Calendar.getInstance();
-            object obj = this.findColInfo(parameterIndex).transTimeForInput(x, cal);
-            this.inputArgs[parameterIndex - 1] = obj;
+            object value = this.findColInfo(parameterIndex).transTimeForInput(x, cal);
+            this.inputArgs[parameterIndex - 1] = value;
         }
 
         [LineNumberTable(new byte[] {
@@ -953,8 +953,8 @@ namespace dramevel.db.jdbc
         {
             if (cal == null)
                 cal = global::java.util.Calendar.getInstance();
-            object obj = this.findColInfo(parameterIndex).transTimestampForInput(x, cal);
-            this.inputArgs[parameterIndex - 1] = obj;
+            object value = this.findColInfo(parameterIndex).transTimestampForInput(x, cal);
+            this.inputArgs[parameterIndex - 1] = value;
         }
 
         [LineNumberTable(new byte[] {
@@ -1026,8 +1026,8 @@ namespace dramevel.db.jdbc
         public virtual void setBoolean(int parameterIndex, bool x)
         {
             int flag1 = x ? 1 : 0;
-            object obj = this.findColInfo(parameterIndex).transBooleanForInput(flag1 != 0);
-            this.inputArgs[parameterIndex - 1] = obj;
+            object value = this.findColInfo(parameterIndex).transBooleanForInput(flag1 != 0);
+            this.inputArgs[parameterIndex - 1] = value;
         }
 
         [Throws(new string[] {
@@ -1040,8 +1040,8 @@ namespace dramevel.db.jdbc
         public virtual void setByte(int parameterIndex, byte x)
         {
             int num = (sbyte)x;
-            object obj = this.findColInfo(parameterIndex).transByteForInput((byte)num);
-            this.inputArgs[parameterIndex - 1] = obj;
+            object value = this.findColInfo(parameterIndex).transByteForInput((byte)num);
+            this.inputArgs[parameterIndex - 1] = value;
         }
 
         [LineNumberTable(new byte[] {
@@ -1054,8 +1054,8 @@ namespace dramevel.db.jdbc
         public virtual void setShort(int parameterIndex, short x)
         {
             int num = x;
-            object obj = this.findColInfo(parameterIndex).transShortForInput((short)num);
-            this.inputArgs[parameterIndex - 1] = obj;
+            object value = this.findColInfo(parameterIndex).transShortForInput((short)num);
+            this.inputArgs[parameterIndex - 1] = value;
         }
 
         [Throws(new string[] {
@@ -1067,8 +1067,8 @@ namespace dramevel.db.jdbc
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void setFloat(int parameterIndex, float x)
         {
-            object obj = this.findColInfo(parameterIndex).transFloatForInput(x);
-            this.inputArgs[parameterIndex - 1] = obj;
+            object value = this.findColInfo(parameterIndex).transFloatForInput(x);
+            this.inputArgs[parameterIndex - 1] = value;
         }
 
         [Throws(new string[] {
@@ -1080,8 +1080,8 @@ namespace dramevel.db.jdbc
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void setDouble(int parameterIndex, double x)
         {
-            object obj = this.findColInfo(parameterIndex).transDoubleForInput(x);
-            this.inputArgs[parameterIndex - 1] = obj;
+            object value = this.findColInfo(parameterIndex).transDoubleForInput(x);
+            this.inputArgs[parameterIndex - 1] = value;
         }
 
         [LineNumberTable(new byte[] {
@@ -1093,8 +1093,8 @@ namespace dramevel.db.jdbc
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void setBigDecimal(int parameterIndex, global::java.math.BigDecimal x)
         {
-            object obj = this.findColInfo(parameterIndex).transBigDecimalForInput(x);
-            this.inputArgs[parameterIndex - 1] = obj;
+            object value = this.findColInfo(parameterIndex).transBigDecimalForInput(x);
+            this.inputArgs[parameterIndex - 1] = value;
         }
 
         [LineNumberTable(new byte[] {
@@ -1107,8 +1107,8 @@ namespace dramevel.db.jdbc
         public virtual void setString(int parameterIndex, string x)
         {
             this.assertOpen();
-            object obj = this.findColInfo(parameterIndex).transStringForInput(x);
-            this.inputArgs[parameterIndex - 1] = obj;
+            object value = this.findColInfo(parameterIndex).transStringForInput(x);
+            this.inputArgs[parameterIndex - 1] = value;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1120,8 +1120,8 @@ namespace dramevel.db.jdbc
         })]
         public virtual void setBytes(int parameterIndex, byte[] x)
         {
-            object obj = this.findColInfo(parameterIndex).transBytesForInput(x);
-            this.inputArgs[parameterIndex - 1] = obj;
+            object value = this.findColInfo(parameterIndex).transBytesForInput(x);
+            this.inputArgs[parameterIndex - 1] = value;
         }
 
         [Throws(new string[] {
@@ -1171,8 +1171,8 @@ namespace dramevel.db.jdbc
         {
             // The int length is widened to long. The overloads without a length pass -1, the same
             // as UNLIMITED_STREAM_LENGTH, for a stream of unknown length.
-            object obj = this.findColInfo(parameterIndex).transAsciiStreamForInput(x, length);
-            this.inputArgs[parameterIndex - 1] = obj;
+            object value = this.findColInfo(parameterIndex).transAsciiStreamForInput(x, length);
+            this.inputArgs[parameterIndex - 1] = value;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1184,8 +1184,8 @@ namespace dramevel.db.jdbc
         })]
         public virtual void setBinaryStream(int parameterIndex, InputStream x, int length)
         {
-            object obj = this.findColInfo(parameterIndex).transBinaryStreamForInput(x, length);
-            this.inputArgs[parameterIndex - 1] = obj;
+            object value = this.findColInfo(parameterIndex).transBinaryStreamForInput(x, length);
+            this.inputArgs[parameterIndex - 1] = value;
         }
 
         [Throws(new string[] {
@@ -1209,8 +1209,8 @@ namespace dramevel.db.jdbc
         })]
         public virtual void setCharacterStream(int parameterIndex, Reader reader, int length)
         {
-            object obj = this.findColInfo(parameterIndex).transCharacterStreamForInput(reader, length);
-            this.inputArgs[parameterIndex - 1] = obj;
+            object value = this.findColInfo(parameterIndex).transCharacterStreamForInput(reader, length);
+            this.inputArgs[parameterIndex - 1] = value;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1234,8 +1234,8 @@ namespace dramevel.db.jdbc
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void setAsciiStream(int parameterIndex, InputStream x, long length)
         {
-            object obj = this.findColInfo(parameterIndex).transAsciiStreamForInput(x, length);
-            this.inputArgs[parameterIndex - 1] = obj;
+            object value = this.findColInfo(parameterIndex).transAsciiStreamForInput(x, length);
+            this.inputArgs[parameterIndex - 1] = value;
         }
 
         [LineNumberTable(new byte[] {
@@ -1273,8 +1273,8 @@ namespace dramevel.db.jdbc
         })]
         public virtual void setBlob(int parameterIndex, Blob x)
         {
-            object obj = this.findColInfo(parameterIndex).transBlobForInput(x, this.connection);
-            this.inputArgs[parameterIndex - 1] = obj;
+            object value = this.findColInfo(parameterIndex).transBlobForInput(x, this.connection);
+            this.inputArgs[parameterIndex - 1] = value;
         }
 
         [Throws(new string[] {
@@ -1764,37 +1764,37 @@ namespace dramevel.db.jdbc
         public virtual object getObject(int parameterIndex)
         {
             this.assertOpen();
-            object obj = null;
+            object result = null;
             DBTechTranslator dbTechTranslator = this.findColInfo(parameterIndex);
             DataPart replyData = this.getReplyData();
-            int num;
+            int outputType;
             if (this.outPutTypes == null)
-                num = 0;
+                outputType = 0;
             else
-                num = this.outPutTypes[parameterIndex];
-            switch (num)
+                outputType = this.outPutTypes[parameterIndex];
+            switch (outputType)
             {
                 case -7:
                     if (!dbTechTranslator.isNull(this, replyData))
-                        obj = new global::java.lang.Boolean(dbTechTranslator.getBoolean(this, replyData));
+                        result = new global::java.lang.Boolean(dbTechTranslator.getBoolean(this, replyData));
                     break;
                 case -6:
                     if (!dbTechTranslator.isNull(this, replyData))
-                        obj = new global::java.lang.Byte(dbTechTranslator.getByte(this, replyData));
+                        result = new global::java.lang.Byte(dbTechTranslator.getByte(this, replyData));
                     break;
                 case -5:
                     if (!dbTechTranslator.isNull(this, replyData))
-                        obj = new global::java.lang.Long(dbTechTranslator.getLong(this, replyData));
+                        result = new global::java.lang.Long(dbTechTranslator.getLong(this, replyData));
                     break;
                 case -4:
                 case -3:
                 case -2:
-                    obj = dbTechTranslator.getBytes(this, replyData);
+                    result = dbTechTranslator.getBytes(this, replyData);
                     break;
                 case -1:
                 case 1:
                 case 12:
-                    obj = dbTechTranslator.getString(this, replyData);
+                    result = dbTechTranslator.getString(this, replyData);
                     break;
                 case 2:
                 case 3:
@@ -1805,45 +1805,45 @@ namespace dramevel.db.jdbc
                     // registerOutParameter(3, NUMERIC, 2) stores 2, so getObject(3) returns a
                     // BigDecimal with scale 2.
                     int scale = (sbyte)this.outPutScale[parameterIndex];
-                    obj = scale != -1 ? dbTechTranslator.getBigDecimal(scale, this, replyData) : dbTechTranslator.getBigDecimal(this, replyData);
+                    result = scale != -1 ? dbTechTranslator.getBigDecimal(scale, this, replyData) : dbTechTranslator.getBigDecimal(this, replyData);
                     break;
                 case 4:
                     if (!dbTechTranslator.isNull(this, replyData))
-                        obj = new global::java.lang.Integer(dbTechTranslator.getInt(this, replyData));
+                        result = new global::java.lang.Integer(dbTechTranslator.getInt(this, replyData));
                     break;
                 case 5:
                     if (!dbTechTranslator.isNull(this, replyData))
-                        obj = new global::java.lang.Short(dbTechTranslator.getShort(this, replyData));
+                        result = new global::java.lang.Short(dbTechTranslator.getShort(this, replyData));
                     break;
                 case 6:
                 case 8:
                     if (!dbTechTranslator.isNull(this, replyData))
-                        obj = new global::java.lang.Double(dbTechTranslator.getDouble(this, replyData));
+                        result = new global::java.lang.Double(dbTechTranslator.getDouble(this, replyData));
                     break;
                 case 7:
                     if (!dbTechTranslator.isNull(this, replyData))
-                        obj = new global::java.lang.Float(dbTechTranslator.getFloat(this, replyData));
+                        result = new global::java.lang.Float(dbTechTranslator.getFloat(this, replyData));
                     break;
                 case 91:
-                    obj = dbTechTranslator.getDate(this, replyData, null);
+                    result = dbTechTranslator.getDate(this, replyData, null);
                     break;
                 case 92:
-                    obj = dbTechTranslator.getTime(this, replyData, null);
+                    result = dbTechTranslator.getTime(this, replyData, null);
                     break;
                 case 93:
-                    obj = dbTechTranslator.getTimestamp(this, replyData, null);
+                    result = dbTechTranslator.getTimestamp(this, replyData, null);
                     break;
                 case 2004:
-                    obj = dbTechTranslator.getBlob(this, replyData, replyData);
+                    result = dbTechTranslator.getBlob(this, replyData, replyData);
                     break;
                 case 2005:
-                    obj = dbTechTranslator.getClob(this, replyData, replyData);
+                    result = dbTechTranslator.getClob(this, replyData, replyData);
                     break;
                 default:
-                    obj = dbTechTranslator.getObject(this, replyData);
+                    result = dbTechTranslator.getObject(this, replyData);
                     break;
             }
-            return obj;
+            return result;
         }
 
         [Throws(new string[] {
@@ -1943,12 +1943,12 @@ namespace dramevel.db.jdbc
             {
                 // This reads the statement's own inputArgs, not the args parameter, so during
                 // batch execution the values bound most recently are scanned.
-                object obj = this.inputArgs[index];
-                if (obj != null)
+                object inputArg = this.inputArgs[index];
+                if (inputArg != null)
                 {
                     try
                     {
-                        AbstractProcedurePutval procedurePutval = (AbstractProcedurePutval)obj;
+                        AbstractProcedurePutval procedurePutval = (AbstractProcedurePutval)inputArg;
                         this.inputProcedureLongs.addElement(procedurePutval);
                         procedurePutval.updateIndex(this.inputProcedureLongs.size() - 1);
                     }
@@ -2037,8 +2037,8 @@ namespace dramevel.db.jdbc
         {
             // The length argument is not passed on. The translator reads the stream without a
             // declared length.
-            object obj = this.findColInfo(parameterIndex).transUnicodeStreamForInput(x);
-            this.inputArgs[parameterIndex - 1] = obj;
+            object value = this.findColInfo(parameterIndex).transUnicodeStreamForInput(x);
+            this.inputArgs[parameterIndex - 1] = value;
         }
 
         [Throws(new string[] {
@@ -3170,8 +3170,8 @@ namespace dramevel.db.jdbc
         })]
         public virtual void setAsciiStream(int parameterIndex, InputStream x)
         {
-            object obj = this.findColInfo(parameterIndex).transAsciiStreamForInput(x, -1L);
-            this.inputArgs[parameterIndex - 1] = obj;
+            object value = this.findColInfo(parameterIndex).transAsciiStreamForInput(x, -1L);
+            this.inputArgs[parameterIndex - 1] = value;
         }
 
         [Throws(new string[] {

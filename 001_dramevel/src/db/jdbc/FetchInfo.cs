@@ -330,32 +330,32 @@ namespace dramevel.db.jdbc
 			}
 			// Lookup order is exact name, upper-cased name, exact label, then upper-cased label;
 			// null is returned if none match.
-			object obj = columnMapping.get(name);
-			if (obj == null)
+			object column = columnMapping.get(name);
+			if (column == null)
 			{
-				string text = java.lang.String.instancehelper_toUpperCase(name);
-				obj = columnMapping.get(text);
-				if (obj != null)
+				string upperName = java.lang.String.instancehelper_toUpperCase(name);
+				column = columnMapping.get(upperName);
+				if (column != null)
 				{
 					// Caches the caller's spelling as an extra key so the next lookup with it hits
 					// on the first try.
-					columnMapping.put(text, obj);
+					columnMapping.put(upperName, column);
 				}
 			}
-			if (obj == null)
+			if (column == null)
 			{
-				obj = columnLabelMapping.get(name);
-				if (obj == null)
+				column = columnLabelMapping.get(name);
+				if (column == null)
 				{
-					string text = java.lang.String.instancehelper_toUpperCase(name);
-					obj = columnLabelMapping.get(text);
-					if (obj != null)
+					string upperName = java.lang.String.instancehelper_toUpperCase(name);
+					column = columnLabelMapping.get(upperName);
+					if (column != null)
 					{
-						columnLabelMapping.put(text, obj);
+						columnLabelMapping.put(upperName, column);
 					}
 				}
 			}
-			return (DBTechTranslator)obj;
+			return (DBTechTranslator)column;
 		}
 
 		[LineNumberTable(347)]
