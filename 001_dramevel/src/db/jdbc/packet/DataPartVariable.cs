@@ -153,28 +153,28 @@ namespace dramevel.db.jdbc.packet
             // Values 0..245 are the length itself. 255 or 246 means a 2-byte length follows. 254, 251 and
             // 249 map to the -1, -2 and -3 indicators. Any other byte is rejected, so a misaligned
             // offset usually fails here rather than returning garbage.
-            int num = mem.getUInt1(offset);
-            if (num <= 245)
+            int lengthByte = mem.getUInt1(offset);
+            if (lengthByte <= 245)
             {
-                return num;
+                return lengthByte;
             }
 
-            if (num == 255 || num == 246)
+            if (lengthByte == 255 || lengthByte == 246)
             {
                 return mem.getInt2(offset + 1);
             }
 
-            if (num == 254)
+            if (lengthByte == 254)
             {
                 return -1;
             }
 
-            if (num == 251)
+            if (lengthByte == 251)
             {
                 return -2;
             }
 
-            if (num == 249)
+            if (lengthByte == 249)
             {
                 return -3;
             }
@@ -218,19 +218,19 @@ namespace dramevel.db.jdbc.packet
         }), MethodImpl(MethodImplOptions.NoInlining)]
         public override int putBytes(byte[] value, int offset)
         {
-            int num = value.Length;
+            int length = value.Length;
             // The header is written at extent; the offset argument is not used. The return value
             // counts header plus data bytes. For example, 300 bytes returns 3 + 300 = 303.
-            int num2 = putFieldLength(num, extent);
-            extent += num2;
+            int headerLength = putFieldLength(length, extent);
+            extent += headerLength;
             // Returning -1 leaves extent already advanced past the header.
             if (-1 == base.putBytes(value, extent))
             {
                 return -1;
             }
 
-            extent += num;
-            return num2 + num;
+            extent += length;
+            return headerLength + length;
         }
 
         [LineNumberTable(new byte[]
@@ -252,16 +252,16 @@ namespace dramevel.db.jdbc.packet
             // The loop walks the remaining fields of the current record so that extent ends up at
             // the last field's data. The step after the loop then jumps past that data to the next
             // record's field count.
-            var num = currentFieldCount;
+            var fieldIndex = currentFieldCount;
             while (true)
             {
-                if (num >= fieldCount)
+                if (fieldIndex >= fieldCount)
                 {
                     break;
                 }
 
                 nextField();
-                num++;
+                fieldIndex++;
             }
 
             // This skips the data of the last field visited, whether that was reached by the loop
@@ -376,19 +376,19 @@ namespace dramevel.db.jdbc.packet
         }), MethodImpl(MethodImplOptions.NoInlining)]
         public override int putBigUnicode(char[] value, int offsetInBytes, int lenInBytes)
         {
-            var num = 0;
+            var headerLength = 0;
             // The length prefix counts bytes, two per char. For example, 10 chars get a prefix of
             // 20.
-            var num2 = value.Length * 2;
-            num += putFieldLength(num2, extent);
-            extent += num;
-            if (-1 == base.putBigUnicode(value, extent, num2))
+            var length = value.Length * 2;
+            headerLength += putFieldLength(length, extent);
+            extent += headerLength;
+            if (-1 == base.putBigUnicode(value, extent, length))
             {
                 return -1;
             }
 
-            extent += num2;
-            return num + num2;
+            extent += length;
+            return headerLength + length;
         }
 
         [LineNumberTable(new byte[]
@@ -397,16 +397,16 @@ namespace dramevel.db.jdbc.packet
         }), MethodImpl(MethodImplOptions.NoInlining)]
         public override int putBytes(byte[] value, int offset, int len)
         {
-            var num = value.Length;
-            var num2 = putFieldLength(num, extent);
-            extent += num2;
-            if (-1 == base.putBytes(value, extent, num))
+            var length = value.Length;
+            var headerLength = putFieldLength(length, extent);
+            extent += headerLength;
+            if (-1 == base.putBytes(value, extent, length))
             {
                 return -1;
             }
 
-            extent += num;
-            return num2 + num;
+            extent += length;
+            return headerLength + length;
         }
 
         [LineNumberTable(new byte[]
@@ -415,16 +415,16 @@ namespace dramevel.db.jdbc.packet
         }), MethodImpl(MethodImplOptions.NoInlining)]
         public override int putInt1(int value, int offset)
         {
-            var num = 1;
-            var num2 = putFieldLength(num, extent);
-            extent += num2;
+            var length = 1;
+            var headerLength = putFieldLength(length, extent);
+            extent += headerLength;
             if (-1 == base.putInt1(value, extent))
             {
                 return -1;
             }
 
-            extent += num;
-            return num2 + num;
+            extent += length;
+            return headerLength + length;
         }
 
         [LineNumberTable(new byte[]
@@ -433,16 +433,16 @@ namespace dramevel.db.jdbc.packet
         }), MethodImpl(MethodImplOptions.NoInlining)]
         public override int putInt2(int value, int offset)
         {
-            var num = 2;
-            var num2 = putFieldLength(num, extent);
-            extent += num2;
+            var length = 2;
+            var headerLength = putFieldLength(length, extent);
+            extent += headerLength;
             if (-1 == base.putInt2(value, extent))
             {
                 return -1;
             }
 
-            extent += num;
-            return num2 + num;
+            extent += length;
+            return headerLength + length;
         }
 
         [LineNumberTable(new byte[]
@@ -451,16 +451,16 @@ namespace dramevel.db.jdbc.packet
         }), MethodImpl(MethodImplOptions.NoInlining)]
         public override int putInt4(int value, int offset)
         {
-            var num = 4;
-            var num2 = putFieldLength(num, extent);
-            extent += num2;
+            var length = 4;
+            var headerLength = putFieldLength(length, extent);
+            extent += headerLength;
             if (-1 == base.putInt4(value, extent))
             {
                 return -1;
             }
 
-            extent += num;
-            return num2 + num;
+            extent += length;
+            return headerLength + length;
         }
 
         [LineNumberTable(new byte[]
@@ -469,16 +469,16 @@ namespace dramevel.db.jdbc.packet
         }), MethodImpl(MethodImplOptions.NoInlining)]
         public override int putInt8(long value, int offset)
         {
-            var num = 8;
-            var num2 = putFieldLength(num, extent);
-            extent += num2;
+            var length = 8;
+            var headerLength = putFieldLength(length, extent);
+            extent += headerLength;
             if (-1 == base.putInt8(value, extent))
             {
                 return -1;
             }
 
-            extent += num;
-            return num2 + num;
+            extent += length;
+            return headerLength + length;
         }
 
         [LineNumberTable(new byte[]
@@ -489,10 +489,10 @@ namespace dramevel.db.jdbc.packet
         {
             // extent advances by the character count. This matches the bytes written only when
             // each character is stored as one byte.
-            var num = value.Length;
-            extent += putFieldLength(num, extent);
+            var charCount = value.Length;
+            extent += putFieldLength(charCount, extent);
             var result = base.putString(value, extent, length);
-            extent += num;
+            extent += charCount;
             return result;
         }
 
@@ -515,16 +515,16 @@ namespace dramevel.db.jdbc.packet
         }), MethodImpl(MethodImplOptions.NoInlining)]
         public override int putStringBytes(byte[] value, int offset, int length)
         {
-            int num = value.Length;
-            int num2 = putFieldLength(num, extent);
-            extent += num2;
-            if (-1 == base.putStringBytes(value, extent, num))
+            int valueLength = value.Length;
+            int headerLength = putFieldLength(valueLength, extent);
+            extent += headerLength;
+            if (-1 == base.putStringBytes(value, extent, valueLength))
             {
                 return -1;
             }
 
-            extent += num;
-            return num2 + num;
+            extent += valueLength;
+            return headerLength + valueLength;
         }
 
         [LineNumberTable(new byte[]
@@ -533,16 +533,16 @@ namespace dramevel.db.jdbc.packet
         }), MethodImpl(MethodImplOptions.NoInlining)]
         public override int putUnicodeBytes(byte[] value, int offset, int length)
         {
-            int num = value.Length;
-            int num2 = putFieldLength(num, extent);
-            extent += num2;
-            if (-1 == base.putUnicodeBytes(value, extent, num))
+            int valueLength = value.Length;
+            int headerLength = putFieldLength(valueLength, extent);
+            extent += headerLength;
+            if (-1 == base.putUnicodeBytes(value, extent, valueLength))
             {
                 return -1;
             }
 
-            extent += num;
-            return num2 + num;
+            extent += valueLength;
+            return headerLength + valueLength;
         }
 
         [LineNumberTable(new byte[]
@@ -553,10 +553,10 @@ namespace dramevel.db.jdbc.packet
         {
             // A null is a single indicator byte with no length or data. It is still counted as an
             // argument.
-            var num = base.putInt1(254, extent);
+            var written = base.putInt1(254, extent);
             extent++;
             addArg(pos, len);
-            return num == -1 ? -1 : 1;
+            return written == -1 ? -1 : 1;
         }
 
         [LineNumberTable(new byte[]
@@ -656,9 +656,9 @@ namespace dramevel.db.jdbc.packet
         public virtual void putRawData(byte[] value, int offset)
         {
             // No length header is written; the bytes must already be in wire form.
-            var num = value.Length;
+            var length = value.Length;
             base.putBytes(value, extent);
-            extent += num;
+            extent += length;
         }
 
         [LineNumberTable(new byte[]
@@ -674,13 +674,13 @@ namespace dramevel.db.jdbc.packet
             // Records are also forward-only. A negative offset restarts from the first record and
             // steps forward to the target. Stepping stops at argCount even if the target lies
             // beyond it.
-            var num = currentArgCount + offset;
-            if (num < currentArgCount)
+            var targetRow = currentArgCount + offset;
+            if (targetRow < currentArgCount)
             {
                 reset();
             }
 
-            while (currentArgCount < num && nextRow())
+            while (currentArgCount < targetRow && nextRow())
             {
             }
         }
@@ -709,9 +709,9 @@ namespace dramevel.db.jdbc.packet
         {
             moveColumnPointer(bufpos);
             // Only the -1 indicator counts as null. A special null (-2) reads as not null.
-            bool flag = getCurrentFieldLen() == -1;
-            controller.setLastWasNull(flag);
-            return flag;
+            bool wasNull = getCurrentFieldLen() == -1;
+            controller.setLastWasNull(wasNull);
+            return wasNull;
         }
 
         [LineNumberTable(new byte[]
@@ -721,11 +721,11 @@ namespace dramevel.db.jdbc.packet
         public override byte[] getBytesFillUp(int offset, int len)
         {
             moveColumnPointer(offset);
-            var array = new byte[len];
+            var bytes = new byte[len];
             // Only the field's actual bytes are copied. The rest of the len-sized array stays
             // zero-filled.
-            mem.getBytes(array, getCurrentOffset(), getCurrentFieldLen());
-            return array;
+            mem.getBytes(bytes, getCurrentOffset(), getCurrentFieldLen());
+            return bytes;
         }
 
         [LineNumberTable(new byte[]
@@ -872,10 +872,10 @@ namespace dramevel.db.jdbc.packet
         public override int checkDefineByte(SQLParamController controller, DataPart mem, int bufpos)
         {
             moveColumnPointer(bufpos);
-            var num = getCurrentFieldLen();
+            var fieldLength = getCurrentFieldLen();
             // -2 returns 2 and -1 returns 1, both with the matching null flag. Any real length
             // returns -1 and clears the flag.
-            switch (num)
+            switch (fieldLength)
             {
                 case -2:
                     controller.setLastWasNull(false);

@@ -19,9 +19,9 @@ namespace dramevel.db.jdbc.packet
 		{
 			char[] charArray = java.lang.String.instancehelper_toCharArray(data);
 			// Two bytes per character: a 5-character string adds 10 to partLength.
-			int num = charArray.Length * 2;
-			mem.putBigUnicode(charArray, dataPos(), num);
-			partLength += num;
+			int byteLength = charArray.Length * 2;
+			mem.putBigUnicode(charArray, dataPos(), byteLength);
+			partLength += byteLength;
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
