@@ -40,8 +40,8 @@ namespace dramevel.db.jdbc.topology
 			this.port = port;
 			// The plain host name is always the first entry in hostList.
 			this.hostList.add(host);
-			bool flag = networkDomain != null;
-            if (flag)
+			bool hasNetworkDomain = networkDomain != null;
+            if (hasNetworkDomain)
             {
                 // Each comma-separated domain yields a qualified name, for example "db" and
                 // "corp,lan" give "db.corp" and "db.lan". Empty tokens are skipped by
@@ -62,8 +62,8 @@ namespace dramevel.db.jdbc.topology
 					string address = tokenizer3.nextToken();
 					// Loopback addresses starting with "127." are left out, so only non-loopback
 					// addresses are added.
-					bool flag2 = !java.lang.String.instancehelper_startsWith(address, "127.");
-					if (flag2)
+					bool notLoopback = !java.lang.String.instancehelper_startsWith(address, "127.");
+					if (notLoopback)
 					{
 						this.hostList.add(address);
 					}

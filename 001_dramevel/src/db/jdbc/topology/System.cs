@@ -237,13 +237,13 @@ namespace dramevel.db.jdbc.topology {
             // gives an empty message.
             if (failureCount > 1)
             {
-                string str = new StringBuffer().append("None of the hosts could be reached. [").append(stringBuffer).append("]").toString();
-                throw new RTEException(str, tracer, 1);
+                string message = new StringBuffer().append("None of the hosts could be reached. [").append(stringBuffer).append("]").toString();
+                throw new RTEException(message, tracer, 1);
             }
             else
             {
-                string str = stringBuffer.toString();
-                throw new RTEException(str, tracer, 1);
+                string message = stringBuffer.toString();
+                throw new RTEException(message, tracer, 1);
             }
         }
 
@@ -331,12 +331,12 @@ namespace dramevel.db.jdbc.topology {
         /// Routing counts as on for modes 0 and 2. The initial -1 and all other values turn it off.
         /// </summary>
         public virtual bool IsEngineConnectionRoutingOn() {
-            bool flag;
+            bool routingOn;
             if (m_engineDistributionMode == 0)
-                flag = true;
+                routingOn = true;
             else
-                flag = m_engineDistributionMode == 2 ? true : false;
-            return flag;
+                routingOn = m_engineDistributionMode == 2 ? true : false;
+            return routingOn;
         }
 
         /// <summary>
@@ -419,18 +419,18 @@ namespace dramevel.db.jdbc.topology {
         public virtual JdbcCommunication getSession(ArrayList preferedHostList, Properties info, bool connectionRoutingEnabled, TraceControl mytrc)
         {
             int routingEnabled = connectionRoutingEnabled ? 1 : 0;
-            string str;
+            string transport;
             if (Driver.getBooleanProperty(info, "encrypt", false))
-                str = "secure";
+                transport = "secure";
             else
-                str = info.getProperty("transport", "socket");
+                transport = info.getProperty("transport", "socket");
             JdbcCommFactory jdbcCommFactory;
-            if (String.instancehelper_equals(str, "socket"))
+            if (String.instancehelper_equals(transport, "socket"))
                 jdbcCommFactory = SocketComm.factory;
-            else if (String.instancehelper_equals(str, "secure"))
+            else if (String.instancehelper_equals(transport, "secure"))
                 jdbcCommFactory = SecureCommunication.factory;
             else
-                throw new RTEException(MessageTranslator.translate("error.invalid.transport", str), -10899, mytrc.tracer, 1);
+                throw new RTEException(MessageTranslator.translate("error.invalid.transport", transport), -10899, mytrc.tracer, 1);
             StringBuffer stringBuffer = new StringBuffer();
             RTEException localFaultException = null;
             int failureCount = 0;
