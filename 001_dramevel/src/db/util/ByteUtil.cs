@@ -17,27 +17,27 @@ namespace dramevel.db.util
 		{
 			// Number of pattern bytes matched so far; the search is a Knuth-Morris-Pratt scan, so
 			// the data is never re-read backwards.
-			int num = 0;
+			int matched = 0;
 			if (data.Length == 0 || start > data.Length)
 			{
 				return -1;
 			}
-			// array[k] is the length of the longest proper prefix of pattern[0..k] that is also
+			// failure[k] is the length of the longest proper prefix of pattern[0..k] that is also
 			// its suffix, used to fall back after a mismatch.
-			int[] array = computeFailure(pattern);
+			int[] failure = computeFailure(pattern);
 			for (int i = start; i < data.Length; i++)
 			{
-				while (num > 0 && pattern[num] != data[i])
+				while (matched > 0 && pattern[matched] != data[i])
 				{
 					// Fall back to the next shorter prefix that can still match, instead of
 					// restarting at zero.
-					num = array[num - 1];
+					matched = failure[matched - 1];
 				}
-				if (pattern[num] == data[i])
+				if (pattern[matched] == data[i])
 				{
-					num++;
+					matched++;
 				}
-				if (num == pattern.Length)
+				if (matched == pattern.Length)
 				{
 					// Match ends at i, so it starts pattern.Length - 1 bytes earlier; for example
 					// a 3-byte match ending at index 7 starts at 5.
@@ -53,22 +53,22 @@ namespace dramevel.db.util
 		})]
 		private static int[] computeFailure(byte[] pattern)
 		{
-			int[] array = new int[pattern.Length];
-			int num = 0;
+			int[] failure = new int[pattern.Length];
+			int prefixLength = 0;
 			// Entry 0 stays zero because a single byte has no proper prefix.
 			for (int i = 1; i < pattern.Length; i++)
 			{
-				while (num > 0 && pattern[num] != pattern[i])
+				while (prefixLength > 0 && pattern[prefixLength] != pattern[i])
 				{
-					num = array[num - 1];
+					prefixLength = failure[prefixLength - 1];
 				}
-				if (pattern[num] == pattern[i])
+				if (pattern[prefixLength] == pattern[i])
 				{
-					num++;
+					prefixLength++;
 				}
-				array[i] = num;
+				failure[i] = prefixLength;
 			}
-			return array;
+			return failure;
 		}
 		[LineNumberTable(3), MethodImpl(MethodImplOptions.NoInlining)]
 		public ByteUtil()
@@ -83,18 +83,18 @@ namespace dramevel.db.util
 		{
 			// Longer arrays sort first: a result is positive when a2 is longer than a, so length
 			// decides before content.
-			int num = a2.Length - a.Length;
-			if (num != 0)
+			int lengthDiff = a2.Length - a.Length;
+			if (lengthDiff != 0)
 			{
-				return num;
+				return lengthDiff;
 			}
 			for (int i = 0; i < a.Length; i++)
 			{
 				// Bytes are compared as signed values, so 0x80 (-128) sorts below 0x7F (127).
-				int num2 = (sbyte)a2[i] - (sbyte)a[i];
-				if (num2 != 0)
+				int byteDiff = (sbyte)a2[i] - (sbyte)a[i];
+				if (byteDiff != 0)
 				{
-					return num2;
+					return byteDiff;
 				}
 			}
 			return 0;
@@ -109,15 +109,15 @@ namespace dramevel.db.util
 			{
 				return 0;
 			}
-			int num = 1;
+			int hash = 1;
 			for (int i = 0; i < byteArr.Length; i++)
 			{
 				// Same formula as Java's Arrays.hashCode: start at 1, multiply by 31 and add each
 				// signed byte; overflow wraps silently. For {1, 2} the result is (31 + 1) * 31 + 2
 				// = 994.
-				num = 31 * num + (sbyte)byteArr[i];
+				hash = 31 * hash + (sbyte)byteArr[i];
 			}
-			return num;
+			return hash;
 		}
 		[LineNumberTable(new byte[]
 		{
@@ -131,18 +131,18 @@ namespace dramevel.db.util
 			{
 				return 0;
 			}
-			int num = 1;
+			int hash = 1;
 			for (int i = 0; i < byteArr.Length; i++)
 			{
-				num = 31 * num + (sbyte)byteArr[i];
+				hash = 31 * hash + (sbyte)byteArr[i];
 			}
 			// Continues the same running hash, so the result equals hashing the two arrays
 			// concatenated.
 			for (int i = 0; i < byteArr2.Length; i++)
 			{
-				num = 31 * num + (sbyte)byteArr2[i];
+				hash = 31 * hash + (sbyte)byteArr2[i];
 			}
-			return num;
+			return hash;
 		}
 	}
 }

@@ -39,23 +39,23 @@ namespace dramevel.db.util
 			global::java.util.Enumeration enumeration = this.garbage.keys();
 			if (enumeration.hasMoreElements())
 			{
-				object obj = this.garbage.remove(enumeration.nextElement());
+				object cursor = this.garbage.remove(enumeration.nextElement());
 				// The first cursor opens the drop part and the rest are appended to it. A cursor
 				// that no longer fits is put back for the next packet.
-				packetFull = !requestpacket.initdropCursorPart((global::dramevel.db.jdbc.Cursor)obj, false);
+				packetFull = !requestpacket.initdropCursorPart((global::dramevel.db.jdbc.Cursor)cursor, false);
 				if (packetFull)
 				{
-					this.garbage.put(obj, obj);
+					this.garbage.put(cursor, cursor);
 				}
 				else
 				{
 					while (enumeration.hasMoreElements() && !packetFull)
 					{
-						obj = this.garbage.remove(enumeration.nextElement());
-						packetFull = !requestpacket.addCursorToDropCursorPart((global::dramevel.db.jdbc.Cursor)obj);
+						cursor = this.garbage.remove(enumeration.nextElement());
+						packetFull = !requestpacket.addCursorToDropCursorPart((global::dramevel.db.jdbc.Cursor)cursor);
 						if (packetFull)
 						{
-							this.garbage.put(obj, obj);
+							this.garbage.put(cursor, cursor);
 						}
 					}
 				}

@@ -89,47 +89,47 @@ namespace dramevel.db.util
 			{
 				// Asks the stream for len characters' worth of bytes. A single read may return
 				// fewer.
-				byte[] array = new byte[len * this.characterSizeInByte];
-				int num = this.stream.read(array);
-				if (num == -1)
+				byte[] bytes = new byte[len * this.characterSizeInByte];
+				int bytesRead = this.stream.read(bytes);
+				if (bytesRead == -1)
 				{
 					return -1;
 				}
-				while (num % this.characterSizeInByte != 0)
+				while (bytesRead % this.characterSizeInByte != 0)
 				{
-					int num4 = this.stream.read(array, num, array.Length - num);
-					if (num4 == -1)
+					int moreBytes = this.stream.read(bytes, bytesRead, bytes.Length - bytesRead);
+					if (moreBytes == -1)
 					{
 						break;
 					}
-					num += num4;
+					bytesRead += moreBytes;
 				}
 				// With two-byte characters, reading goes on until the byte count is even. Only a
 				// lone last byte at the end of the stream is dropped.
-				int num2 = num / this.characterSizeInByte;
-				int num3 = off;
+				int charsRead = bytesRead / this.characterSizeInByte;
+				int target = off;
 				if (this.characterSizeInByte == 1)
 				{
-					for (int i = 0; i < num2; i++)
+					for (int i = 0; i < charsRead; i++)
 					{
 						// Narrowing an unsigned byte to char keeps 0 to 255, which matches
 						// ISO-8859-1.
-						cbuf[num3] = (char)array[i];
-						num3++;
+						cbuf[target] = (char)bytes[i];
+						target++;
 					}
 				}
 				else
 				{
-					for (int i = 0; i < num2; i++)
+					for (int i = 0; i < charsRead; i++)
 					{
 						// Example: bytes 0x00 and 0x41 give (0x00 << 8) | 0x41 = 'A'.
-						cbuf[num3] = (char)(sbyte)array[2 * i];
-						cbuf[num3] = (char)(cbuf[num3] << 8);
-						cbuf[num3] = (char)(cbuf[num3] | array[2 * i + 1]);
-						num3++;
+						cbuf[target] = (char)(sbyte)bytes[2 * i];
+						cbuf[target] = (char)(cbuf[target] << 8);
+						cbuf[target] = (char)(cbuf[target] | bytes[2 * i + 1]);
+						target++;
 					}
 				}
-				return num2;
+				return charsRead;
 			}
 			catch (IOException)
 			{

@@ -269,10 +269,10 @@ namespace dramevel.db.util
 			}
 			// A differing value means another process (or this one) raised the flag; the local
 			// copy is updated so each change is reported only once.
-			long num = this.shm.getLong(0);
-			if (this.traceswitchcount != num)
+			long switchCount = this.shm.getLong(0);
+			if (this.traceswitchcount != switchCount)
 			{
-				this.traceswitchcount = num;
+				this.traceswitchcount = switchCount;
 				return true;
 			}
 			return false;

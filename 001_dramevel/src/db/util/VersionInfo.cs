@@ -193,29 +193,29 @@ namespace dramevel.db.util
 				for (i = 0; java.lang.Character.isSpaceChar(text[i]); i++)
 				{
 				}
-				int num = i;
+				int start = i;
 				while (text[i] != '.')
 				{
 					i++;
 				}
-				int num2 = i;
-				this.majorVersion = java.lang.Integer.parseInt(text.Substring(num, num2 - num));
+				int end = i;
+				this.majorVersion = java.lang.Integer.parseInt(text.Substring(start, end - start));
 				i++;
-				num = i;
+				start = i;
 				while (text[i] != '.')
 				{
 					i++;
 				}
-				num2 = i;
-				this.minorVersion = java.lang.Integer.parseInt(text.Substring(num, num2 - num));
+				end = i;
+				this.minorVersion = java.lang.Integer.parseInt(text.Substring(start, end - start));
 				i++;
-				num = i;
+				start = i;
 				while (text[i] != '.')
 				{
 					i++;
 				}
-				num2 = i;
-				this.patchLevel = java.lang.Integer.parseInt(text.Substring(num, num2 - num));
+				end = i;
+				this.patchLevel = java.lang.Integer.parseInt(text.Substring(start, end - start));
 				i++;
 				this.changelist = text.Substring(i);
 			}
@@ -239,29 +239,29 @@ namespace dramevel.db.util
 			for (i = 0; java.lang.Character.isSpaceChar(text[i]); i++)
 			{
 			}
-			int num = i;
+			int start = i;
 			while (text[i] != '.')
 			{
 				i++;
 			}
-			int num2 = i;
-			this.majorVersion = java.lang.Integer.parseInt(text.Substring(num, num2 - num));
+			int end = i;
+			this.majorVersion = java.lang.Integer.parseInt(text.Substring(start, end - start));
 			i++;
-			num = i;
+			start = i;
 			while (text[i] != '.')
 			{
 				i++;
 			}
-			num2 = i;
-			this.minorVersion = java.lang.Integer.parseInt(text.Substring(num, num2 - num));
+			end = i;
+			this.minorVersion = java.lang.Integer.parseInt(text.Substring(start, end - start));
 			i++;
-			num = i;
+			start = i;
 			while (!java.lang.Character.isSpaceChar(text[i]))
 			{
 				i++;
 			}
-			num2 = i;
-			this.patchLevel = java.lang.Integer.parseInt(text.Substring(num, num2 - num));
+			end = i;
+			this.patchLevel = java.lang.Integer.parseInt(text.Substring(start, end - start));
 			while (java.lang.Character.isSpaceChar(text[i]))
 			{
 				i++;
