@@ -42,7 +42,7 @@ namespace dramevel.db.util.printf
 		[Throws(new string[] { "dramevel.db.util.printf.FormatException" })]
 		private void parseFormatString(string s)
 		{
-			var flag = true;
+			var inFlags = true;
 			var c = '\x0001';
 			var i = 0;
 			
@@ -50,13 +50,13 @@ namespace dramevel.db.util.printf
 			// check.
 			if (String.instancehelper_charAt(s, 0) != '%')
 			{
-				var text = MessageTranslator.translate("error.format.percent");
-				throw new FormatException(text);
+				var message = MessageTranslator.translate("error.format.percent");
+				throw new FormatException(message);
 			}
 
 			for (;;)
 			{
-				if (!flag)
+				if (!inFlags)
 				{
 					break;
 				}
@@ -84,7 +84,7 @@ namespace dramevel.db.util.printf
 					}
 
 					default:
-						flag = false;
+						inFlags = false;
 						break;
 				}
 			}
@@ -100,18 +100,18 @@ namespace dramevel.db.util.printf
 			{
 				// Digits accumulate left to right, so "12" gives 1*10+2 = 12; a zero width keeps
 				// the default of -1.
-				var num = 0;
+				var parsedWidth = 0;
 				while (c >= '0' && c <= '9')
 				{
-					num *= 10;
-					num += c - '0';
+					parsedWidth *= 10;
+					parsedWidth += c - '0';
 					i++;
 					c = String.instancehelper_charAt(s, i);
 				}
 
-				if (num != 0)
+				if (parsedWidth != 0)
 				{
-					width = num;
+					width = parsedWidth;
 				}
 			}
 
@@ -129,18 +129,18 @@ namespace dramevel.db.util.printf
 				}
 				else
 				{
-					var num2 = 0;
+					var parsedPrecision = 0;
 					while (c >= '0' && c <= '9')
 					{
-						num2 *= 10;
-						num2 += c - '0';
+						parsedPrecision *= 10;
+						parsedPrecision += c - '0';
 						i++;
 						c = String.instancehelper_charAt(s, i);
 					}
 
-					if (num2 != 0)
+					if (parsedPrecision != 0)
 					{
-						precision = num2;
+						precision = parsedPrecision;
 					}
 				}
 			}
@@ -175,9 +175,9 @@ namespace dramevel.db.util.printf
 		{
 			// Locals hold the resolved sizes so a '*' value from one call never overwrites the
 			// parsed fields.
-			var num = width;
-			var num2 = precision;
-			object obj;
+			var actualWidth = width;
+			var actualPrecision = precision;
+			object value;
 			try
 			{
 				// Order matters: a '*' width argument comes before a '*' precision argument, and
@@ -186,27 +186,27 @@ namespace dramevel.db.util.printf
 				{
 					var number = (Number)params2.nextElement();
 
-					num = number.intValue();
+					actualWidth = number.intValue();
 				}
 
 				if (precision == -2)
 				{
 					var number2 = (Number)params2.nextElement();
 
-					num2 = number2.intValue();
+					actualPrecision = number2.intValue();
 				}
 
-				obj = params2.nextElement();
+				value = params2.nextElement();
 			}
 			catch (IndexOutOfRangeException)
 			{
 				// Running past the argument array surfaces as IndexOutOfRangeException and is
 				// reported as too few arguments.
-				var text = MessageTranslator.translate("error.format.toofewargs");
-				throw new PrintfArgumentMismatch(text);
+				var message = MessageTranslator.translate("error.format.toofewargs");
+				throw new PrintfArgumentMismatch(message);
 			}
 
-			var result = formatObject(obj, kind, num, num2, alignRight, padChar);
+			var result = formatObject(value, kind, actualWidth, actualPrecision, alignRight, padChar);
 
 			return result;
 		}
@@ -222,12 +222,12 @@ namespace dramevel.db.util.printf
 		})]
 		protected internal virtual string formatString(string what, int forceWidth, int testWidth, int testPrecision, bool alignRight, char padChar)
 		{
-			var flag = alignRight;
+			var rightAligned = alignRight;
 			var c = padChar;
 
 			if (testWidth > String.instancehelper_length(what))
 			{
-				if (flag)
+				if (rightAligned)
 				{
 					what = StringUtil.padLeft(what, testWidth, c);
 				}

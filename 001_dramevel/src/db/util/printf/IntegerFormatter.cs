@@ -50,8 +50,8 @@ namespace dramevel.db.util.printf
 		protected internal override string formatObject(object toFormat, int forceKind, int forceWidth,
 			int forcePrecision, bool alignRight, char fillChar)
 		{
-			var flag = alignRight;
-			int num = fillChar;
+			var rightAligned = alignRight;
+			int fill = fillChar;
 			Number number;
 			try
 			{
@@ -61,23 +61,23 @@ namespace dramevel.db.util.printf
 			}
 			catch (InvalidCastException)
 			{
-				var text = MessageTranslator.translate("error.format.notanumber",
+				var message = MessageTranslator.translate("error.format.notanumber",
 										 Object.instancehelper_toString(toFormat));
-				throw new PrintfArgumentMismatch(text);
+				throw new PrintfArgumentMismatch(message);
 			}
 
 			// Zero padding applies only together with the '-' flag; otherwise the fill is forced
 			// to a space (32).
-			if (!flag)
+			if (!rightAligned)
 			{
-				num = 32;
+				fill = 32;
 			}
 
 			// The value is widened to long, so fractions of floating types are dropped before
 			// conversion.
 			var longValue = number.longValue();
-			var text2 = Long.toString(longValue, radix);
-			return formatString(text2, forceKind, forceWidth, forcePrecision, flag, (char)num);
+			var digits = Long.toString(longValue, radix);
+			return formatString(digits, forceKind, forceWidth, forcePrecision, rightAligned, (char)fill);
 		}
 	}
 }

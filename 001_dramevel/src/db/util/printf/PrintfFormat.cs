@@ -66,8 +66,8 @@ namespace dramevel.db.util.printf
 			// Arguments left over after every formatter has run are rejected rather than ignored.
 			if (arrayEnumeration.hasMoreElements())
 			{
-				string text = MessageTranslator.translate("error.format.toomanyargs");
-				throw new PrintfArgumentMismatch(text);
+				string message = MessageTranslator.translate("error.format.toomanyargs");
+				throw new PrintfArgumentMismatch(message);
 			}
 			return stringBuffer.toString();
 		}
@@ -211,8 +211,8 @@ namespace dramevel.db.util.printf
 			}
 			else
 			{
-				string text = MessageTranslator.translate("error.format.unknown", java.lang.String.valueOf(conversion));
-				throw new FormatException(text);
+				string message = MessageTranslator.translate("error.format.unknown", java.lang.String.valueOf(conversion));
+				throw new FormatException(message);
 			}
 			return dataFormatter;
 		}

@@ -23,8 +23,8 @@ namespace dramevel.db.util.printf
 		protected internal override string formatObject(object what, int forceKind, int forceWidth,
 			int forcePrecision, bool alignRight, char fillChar)
 		{
-			bool flag = alignRight;
-			int i = fillChar;
+			bool rightAligned = alignRight;
+			int fill = fillChar;
 			string text;
 			// A null argument prints as "(null)" and is then padded like any other text.
 			if (what == null)
@@ -35,7 +35,7 @@ namespace dramevel.db.util.printf
 			{
 				text = Object.instancehelper_toString(what);
 			}
-			return formatString(text, forceKind, forceWidth, forcePrecision, flag, (char)i);
+			return formatString(text, forceKind, forceWidth, forcePrecision, rightAligned, (char)fill);
 		}
 	}
 }
