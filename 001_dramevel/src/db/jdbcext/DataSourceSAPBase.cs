@@ -32,49 +32,49 @@ namespace dramevel.db.jdbcext
 			return 30115;
 		}
 
-		private string serverNamesFromUrl(string text)
+		private string serverNamesFromUrl(string url)
 		{
-			int num = String.instancehelper_length(text);
-			string text2 = "";
+			int urlLength = String.instancehelper_length(url);
+			string separator = "";
 			StringBuffer stringBuffer = new StringBuffer();
-			int num2 = String.instancehelper_length("jdbc:sap:");
+			int prefixLength = String.instancehelper_length("jdbc:sap:");
 			// The URL needs at least three characters after the prefix, "//" plus one more. The
 			// prefix itself is not checked, only skipped by its length.
-			if (num >= num2 + 3 && String.instancehelper_equals(String.instancehelper_substring(text, num2, num2 + 2), "//"))
+			if (urlLength >= prefixLength + 3 && String.instancehelper_equals(String.instancehelper_substring(url, prefixLength, prefixLength + 2), "//"))
 			{
 				// The host list ends at the first '/' after "//", or at the end of the text if
 				// there is none.
-				int num3 = String.instancehelper_indexOf(text, 47, num2 + 2);
-				if (num3 == -1)
+				int hostListEnd = String.instancehelper_indexOf(url, 47, prefixLength + 2);
+				if (hostListEnd == -1)
 				{
-					num3 = num;
+					hostListEnd = urlLength;
 				}
-				string text3 = String.instancehelper_substring(text, num2 + 2, num3);
-				if (text3 != null && String.instancehelper_length(text3) > 0)
+				string hostList = String.instancehelper_substring(url, prefixLength + 2, hostListEnd);
+				if (hostList != null && String.instancehelper_length(hostList) > 0)
 				{
-					StringTokenizer stringTokenizer = new StringTokenizer(text3, ";");
+					StringTokenizer stringTokenizer = new StringTokenizer(hostList, ";");
 					while (stringTokenizer.hasMoreTokens())
 					{
-						string text4 = stringTokenizer.nextToken();
-						int num4 = String.instancehelper_indexOf(text4, 58);
-						string text5;
-						string text7;
-						if (num4 == -1)
+						string entry = stringTokenizer.nextToken();
+						int colon = String.instancehelper_indexOf(entry, 58);
+						string port;
+						string host;
+						if (colon == -1)
 						{
-							text5 = "30015";
-							string text6 = text4;
-							text7 = text6;
+							port = "30015";
+							string wholeEntry = entry;
+							host = wholeEntry;
 						}
 						else
 						{
-							text7 = String.instancehelper_substring(text4, 0, num4);
-							text5 = String.instancehelper_substring(text4, num4 + 1);
+							host = String.instancehelper_substring(entry, 0, colon);
+							port = String.instancehelper_substring(entry, colon + 1);
 						}
-                        stringBuffer.append((object)text2).append(text7).append(":")
-							.append(text5);
+                        stringBuffer.append((object)separator).append(host).append(":")
+							.append(port);
 						// The separator is empty before the first entry, so no leading ';' is
 						// written.
-						text2 = ";";
+						separator = ";";
 					}
 				}
 			}
@@ -330,19 +330,19 @@ namespace dramevel.db.jdbcext
 		public virtual global::java.sql.Connection openPhysicalConnection()
 		{
 			Properties properties = (Properties)connectProperties.clone();
-			string property = properties.getProperty("hostlist");
-			string text = "jdbc:sap://";
-			if (property != null)
+			string hostList = properties.getProperty("hostlist");
+			string url = "jdbc:sap://";
+			if (hostList != null)
 			{
-				text = new StringBuffer().append(text).append(property).append("/").toString();
+				url = new StringBuffer().append(url).append(hostList).append("/").toString();
 			}
 			else
 			{
 				// If serverName was cleared through setProperties, "localhost" is used instead.
-				string property2 = properties.getProperty("serverName", "localhost");
-				text = new StringBuffer().append(text).append(property2).append(":").append(getPort()).append("/").toString();
+				string serverName = properties.getProperty("serverName", "localhost");
+				url = new StringBuffer().append(url).append(serverName).append(":").append(getPort()).append("/").toString();
 			}
-			return dramevel.db.jdbc.Driver.singleton().connect(text, properties);
+			return dramevel.db.jdbc.Driver.singleton().connect(url, properties);
 		}
 
 		/// <summary>
@@ -354,18 +354,18 @@ namespace dramevel.db.jdbcext
 			Properties properties = (Properties)connectProperties.clone();
 			properties.setProperty("user", username);
 			properties.setProperty("password", password);
-			string property = properties.getProperty("hostlist");
-			string text = "jdbc:sap://";
-			if (property != null)
+			string hostList = properties.getProperty("hostlist");
+			string url = "jdbc:sap://";
+			if (hostList != null)
 			{
-				text = new StringBuffer().append(text).append(property).append("/").toString();
+				url = new StringBuffer().append(url).append(hostList).append("/").toString();
 			}
 			else
 			{
-				string property2 = properties.getProperty("serverName", "localhost");
-				text = new StringBuffer().append(text).append(property2).append(":").append(getPort()).append("/").toString();
+				string serverName = properties.getProperty("serverName", "localhost");
+				url = new StringBuffer().append(url).append(serverName).append(":").append(getPort()).append("/").toString();
 			}
-			return dramevel.db.jdbc.Driver.singleton().connect(text, properties);
+			return dramevel.db.jdbc.Driver.singleton().connect(url, properties);
 		}
 
 		/// <summary>
@@ -374,19 +374,19 @@ namespace dramevel.db.jdbcext
 		/// </summary>
 		public virtual global::java.sql.Connection openPhysicalConnection(Properties p)
 		{
-			string property = p.getProperty("hostlist");
-			string text = "jdbc:sap://";
-			if (property != null)
+			string hostList = p.getProperty("hostlist");
+			string url = "jdbc:sap://";
+			if (hostList != null)
 			{
-				text = new StringBuffer().append(text).append(property).append("/").toString();
+				url = new StringBuffer().append(url).append(hostList).append("/").toString();
 			}
 			else
 			{
-				string property2 = p.getProperty("serverName", "localhost");
+				string serverName = p.getProperty("serverName", "localhost");
 				// The port is read from connectProperties, not from p.
-				text = new StringBuffer().append(text).append(property2).append(":").append(getPort()).append("/").toString();
+				url = new StringBuffer().append(url).append(serverName).append(":").append(getPort()).append("/").toString();
 			}
-			return dramevel.db.jdbc.Driver.singleton().connect(text, p);
+			return dramevel.db.jdbc.Driver.singleton().connect(url, p);
 		}
 
 		/// <summary>

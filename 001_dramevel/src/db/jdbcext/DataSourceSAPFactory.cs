@@ -41,8 +41,8 @@ namespace dramevel.db.jdbcext
 			java.util.Properties properties = new java.util.Properties();
 			while (all.hasMoreElements())
 			{
-				object obj = all.nextElement();
-				javax.naming.StringRefAddr stringRefAddr = obj as javax.naming.StringRefAddr;
+				object entry = all.nextElement();
+				javax.naming.StringRefAddr stringRefAddr = entry as javax.naming.StringRefAddr;
 				// Entries that are not string addresses are skipped silently.
 				if (stringRefAddr == null || dramevel.db.jdbcext.DataSourceSAPFactory.forbiddenproperties.contains(stringRefAddr.getType()))
 				{
@@ -54,10 +54,10 @@ namespace dramevel.db.jdbcext
 				if (!stringRefAddr.getType().Equals("isolation", StringComparison.Ordinal))
 				{
 					text = stringRefAddr.getType();
-					string text2 = (string) stringRefAddr.getContent();
-					if (text2 != null)
+					string content = (string) stringRefAddr.getContent();
+					if (content != null)
 					{
-						properties.setProperty(text, text2);
+						properties.setProperty(text, content);
 					}
 				}
 				else

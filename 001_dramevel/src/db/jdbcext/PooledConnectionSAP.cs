@@ -74,12 +74,12 @@ namespace dramevel.db.jdbcext
 					{
 						PooledConnectionSAP.PooledClientConnectionWelriMex pooledClientConnectionWelriMex = (PooledConnectionSAP.PooledClientConnectionWelriMex) temp;
 						dramevel.db.jdbc.ConnectionWelriMex connectionWelriMex = this.physicalConnection as dramevel.db.jdbc.ConnectionWelriMex;
-						int num = pooledClientConnectionWelriMex.statementContainer.size();
+						int statementCount = pooledClientConnectionWelriMex.statementContainer.size();
 						// Statements are kept as weak references, so entries whose statement was
 						// already collected come back null and are skipped.
-						for (int num2 = 0; num2 < num; num2++)
+						for (int i = 0; i < statementCount; i++)
 						{
-							java.sql.Statement statement = (java.sql.Statement) ((java.lang.@ref.WeakReference) pooledClientConnectionWelriMex.statementContainer.get(num2)).get();
+							java.sql.Statement statement = (java.sql.Statement) ((java.lang.@ref.WeakReference) pooledClientConnectionWelriMex.statementContainer.get(i)).get();
 							if (statement != null)
 							{
 								statement.close();
@@ -227,10 +227,10 @@ namespace dramevel.db.jdbcext
 				// release and a new checkout never interleave.
 				lock (pooledConnectionSAP = PooledConnectionSAP.accessSelf(this.pooledConnection))
 				{
-					int num = this.statementContainer.size();
-					for (int num2 = 0; num2 < num; num2++)
+					int statementCount = this.statementContainer.size();
+					for (int i = 0; i < statementCount; i++)
 					{
-						java.sql.Statement statement = (java.sql.Statement) ((java.lang.@ref.WeakReference) this.statementContainer.get(num2)).get();
+						java.sql.Statement statement = (java.sql.Statement) ((java.lang.@ref.WeakReference) this.statementContainer.get(i)).get();
 						if (statement != null)
 						{
 							statement.close();
