@@ -41,26 +41,26 @@ namespace dramevel.db.jdbc.trace.log
 			// failure it writes " <-!", traces the exception and rethrows it unchanged. The answer
 			// is never altered or cached, so each call reaches the inner metadata object.
 			global::dramevel.db.util.Tracer tracer = m_tracer;
-			object obj = _inner;
+			object inner = _inner;
 			global::java.lang.StringBuffer sb = new global::java.lang.StringBuffer();
 			// The prefix uses the inner object's own string form, so trace lines identify which
 			// wrapped metadata instance answered. With two connections traced at once, the lines
 			// can be told apart by that prefix.
-			global::java.lang.StringBuffer prefix = sb.append(obj).append(".supportsGroupByBeyondSelect (");
-			string str = ")";
+			global::java.lang.StringBuffer prefix = sb.append(inner).append(".supportsGroupByBeyondSelect (");
+			string suffix = ")";
 			// The call line is written before the inner call, so it still appears when the inner
 			// call throws. That lets every " <-!" line be matched to the call that failed.
-			tracer.println(prefix.append(str).toString());
+			tracer.println(prefix.append(suffix).toString());
 			int result;
 			try
 			{
 				// The boolean is held as 0 or 1 and converted back on return. This does not change
 				// the result: true from the inner object is returned as true.
-				int flag = _inner.supportsGroupByBeyondSelect() ? 1 : 0;
+				int answer = _inner.supportsGroupByBeyondSelect() ? 1 : 0;
 				// The answer is traced only after the inner call returns normally, so an "=> "
 				// line never appears for a failed call.
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(flag != 0).toString());
-				result = flag;
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(answer != 0).toString());
+				result = answer;
 			}
 			catch (global::java.sql.SQLException ex)
 			{
@@ -70,32 +70,32 @@ namespace dramevel.db.jdbc.trace.log
 				m_tracer.traceException(ex);
 				throw;
 			}
-			catch (global::System.Exception ex2)
+			catch (global::System.Exception thrown)
 			{
 				// Errors reach this generic catch as CLR exceptions, so java.lang.Error and
 				// java.lang.RuntimeException are recovered by mapping. Error is tested first, and
 				// anything mapping to neither is rethrown untraced.
-				bool flag2 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
-				if (flag2)
+				bool isError = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
+				if (isError)
 				{
-					global::java.lang.Error ex3 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-					global::java.lang.Error e = ex3;
+					global::java.lang.Error mappedError = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+					global::java.lang.Error e = mappedError;
 					m_tracer.println(" <-!");
 					m_tracer.traceException(e);
 					// A bare throw rethrows the original CLR exception with its stack intact. The
 					// mapped Error is used only for tracing and is never what the caller receives.
 					throw;
 				}
-				bool flag3 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
-				if (!flag3)
+				bool isRuntimeException = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
+				if (!isRuntimeException)
 				{
 					// Exceptions that map to neither Error nor RuntimeException are rethrown
 					// without a " <-!" line, so the trace shows the call opened but no outcome
 					// logged.
 					throw;
 				}
-				global::java.lang.RuntimeException ex4 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-				global::java.lang.RuntimeException e2 = ex4;
+				global::java.lang.RuntimeException mappedRuntimeException = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+				global::java.lang.RuntimeException e2 = mappedRuntimeException;
 				m_tracer.println(" <-!");
 				m_tracer.traceException(e2);
 				throw;
@@ -138,17 +138,17 @@ namespace dramevel.db.jdbc.trace.log
 			// then the result line or " <-!" with the exception, and the original exception always
 			// propagates.
 			global::dramevel.db.util.Tracer tracer = m_tracer;
-			object obj = _inner;
+			object inner = _inner;
 			global::java.lang.StringBuffer sb = new global::java.lang.StringBuffer();
-			global::java.lang.StringBuffer prefix = sb.append(obj).append(".supportsGroupByUnrelated (");
-			string str = ")";
-			tracer.println(prefix.append(str).toString());
+			global::java.lang.StringBuffer prefix = sb.append(inner).append(".supportsGroupByUnrelated (");
+			string suffix = ")";
+			tracer.println(prefix.append(suffix).toString());
 			int result;
 			try
 			{
-				int flag = _inner.supportsGroupByUnrelated() ? 1 : 0;
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(flag != 0).toString());
-				result = flag;
+				int answer = _inner.supportsGroupByUnrelated() ? 1 : 0;
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(answer != 0).toString());
+				result = answer;
 			}
 			catch (global::java.sql.SQLException ex)
 			{
@@ -156,26 +156,26 @@ namespace dramevel.db.jdbc.trace.log
 				m_tracer.traceException(ex);
 				throw;
 			}
-			catch (global::System.Exception ex2)
+			catch (global::System.Exception thrown)
 			{
 				// Error is checked before RuntimeException here too. Unmapped exceptions pass
 				// through without any failure line in the trace.
-				bool flag2 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
-				if (flag2)
+				bool isError = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
+				if (isError)
 				{
-					global::java.lang.Error ex3 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-					global::java.lang.Error e = ex3;
+					global::java.lang.Error mappedError = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+					global::java.lang.Error e = mappedError;
 					m_tracer.println(" <-!");
 					m_tracer.traceException(e);
 					throw;
 				}
-				bool flag3 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
-				if (!flag3)
+				bool isRuntimeException = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
+				if (!isRuntimeException)
 				{
 					throw;
 				}
-				global::java.lang.RuntimeException ex4 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-				global::java.lang.RuntimeException e2 = ex4;
+				global::java.lang.RuntimeException mappedRuntimeException = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+				global::java.lang.RuntimeException e2 = mappedRuntimeException;
 				m_tracer.println(" <-!");
 				m_tracer.traceException(e2);
 				throw;
@@ -218,17 +218,17 @@ namespace dramevel.db.jdbc.trace.log
 			// true" or "=> false". Any SQLException, Error or RuntimeException is traced and then
 			// rethrown unchanged.
 			global::dramevel.db.util.Tracer tracer = m_tracer;
-			object obj = _inner;
+			object inner = _inner;
 			global::java.lang.StringBuffer sb = new global::java.lang.StringBuffer();
-			global::java.lang.StringBuffer prefix = sb.append(obj).append(".supportsIntegrityEnhancementFacility (");
-			string str = ")";
-			tracer.println(prefix.append(str).toString());
+			global::java.lang.StringBuffer prefix = sb.append(inner).append(".supportsIntegrityEnhancementFacility (");
+			string suffix = ")";
+			tracer.println(prefix.append(suffix).toString());
 			int result;
 			try
 			{
-				int flag = _inner.supportsIntegrityEnhancementFacility() ? 1 : 0;
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(flag != 0).toString());
-				result = flag;
+				int answer = _inner.supportsIntegrityEnhancementFacility() ? 1 : 0;
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(answer != 0).toString());
+				result = answer;
 			}
 			catch (global::java.sql.SQLException ex)
 			{
@@ -236,26 +236,26 @@ namespace dramevel.db.jdbc.trace.log
 				m_tracer.traceException(ex);
 				throw;
 			}
-			catch (global::System.Exception ex2)
+			catch (global::System.Exception thrown)
 			{
 				// Mapping is tried for Error and then RuntimeException. Only those two families,
 				// plus SQLException above, get a failure trace.
-				bool flag2 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
-				if (flag2)
+				bool isError = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
+				if (isError)
 				{
-					global::java.lang.Error ex3 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-					global::java.lang.Error e = ex3;
+					global::java.lang.Error mappedError = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+					global::java.lang.Error e = mappedError;
 					m_tracer.println(" <-!");
 					m_tracer.traceException(e);
 					throw;
 				}
-				bool flag3 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
-				if (!flag3)
+				bool isRuntimeException = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
+				if (!isRuntimeException)
 				{
 					throw;
 				}
-				global::java.lang.RuntimeException ex4 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-				global::java.lang.RuntimeException e2 = ex4;
+				global::java.lang.RuntimeException mappedRuntimeException = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+				global::java.lang.RuntimeException e2 = mappedRuntimeException;
 				m_tracer.println(" <-!");
 				m_tracer.traceException(e2);
 				throw;
@@ -297,17 +297,17 @@ namespace dramevel.db.jdbc.trace.log
 			// Same pattern: the trace records the call, then either the inner object's answer or
 			// the failure, and the caller always sees the inner result or exception.
 			global::dramevel.db.util.Tracer tracer = m_tracer;
-			object obj = _inner;
+			object inner = _inner;
 			global::java.lang.StringBuffer sb = new global::java.lang.StringBuffer();
-			global::java.lang.StringBuffer prefix = sb.append(obj).append(".supportsLikeEscapeClause (");
-			string str = ")";
-			tracer.println(prefix.append(str).toString());
+			global::java.lang.StringBuffer prefix = sb.append(inner).append(".supportsLikeEscapeClause (");
+			string suffix = ")";
+			tracer.println(prefix.append(suffix).toString());
 			int result;
 			try
 			{
-				int flag = _inner.supportsLikeEscapeClause() ? 1 : 0;
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(flag != 0).toString());
-				result = flag;
+				int answer = _inner.supportsLikeEscapeClause() ? 1 : 0;
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(answer != 0).toString());
+				result = answer;
 			}
 			catch (global::java.sql.SQLException ex)
 			{
@@ -315,26 +315,26 @@ namespace dramevel.db.jdbc.trace.log
 				m_tracer.traceException(ex);
 				throw;
 			}
-			catch (global::System.Exception ex2)
+			catch (global::System.Exception thrown)
 			{
 				// Error first, then RuntimeException, and anything else is rethrown with no " <-!"
 				// trace line.
-				bool flag2 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
-				if (flag2)
+				bool isError = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
+				if (isError)
 				{
-					global::java.lang.Error ex3 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-					global::java.lang.Error e = ex3;
+					global::java.lang.Error mappedError = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+					global::java.lang.Error e = mappedError;
 					m_tracer.println(" <-!");
 					m_tracer.traceException(e);
 					throw;
 				}
-				bool flag3 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
-				if (!flag3)
+				bool isRuntimeException = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
+				if (!isRuntimeException)
 				{
 					throw;
 				}
-				global::java.lang.RuntimeException ex4 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-				global::java.lang.RuntimeException e2 = ex4;
+				global::java.lang.RuntimeException mappedRuntimeException = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+				global::java.lang.RuntimeException e2 = mappedRuntimeException;
 				m_tracer.println(" <-!");
 				m_tracer.traceException(e2);
 				throw;
@@ -376,17 +376,17 @@ namespace dramevel.db.jdbc.trace.log
 			// Same pattern: logged call, forwarded answer, and traced-then-rethrown failures. The
 			// return value is exactly what _inner reported.
 			global::dramevel.db.util.Tracer tracer = m_tracer;
-			object obj = _inner;
+			object inner = _inner;
 			global::java.lang.StringBuffer sb = new global::java.lang.StringBuffer();
-			global::java.lang.StringBuffer prefix = sb.append(obj).append(".supportsLimitedOuterJoins (");
-			string str = ")";
-			tracer.println(prefix.append(str).toString());
+			global::java.lang.StringBuffer prefix = sb.append(inner).append(".supportsLimitedOuterJoins (");
+			string suffix = ")";
+			tracer.println(prefix.append(suffix).toString());
 			int result;
 			try
 			{
-				int flag = _inner.supportsLimitedOuterJoins() ? 1 : 0;
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(flag != 0).toString());
-				result = flag;
+				int answer = _inner.supportsLimitedOuterJoins() ? 1 : 0;
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(answer != 0).toString());
+				result = answer;
 			}
 			catch (global::java.sql.SQLException ex)
 			{
@@ -394,26 +394,26 @@ namespace dramevel.db.jdbc.trace.log
 				m_tracer.traceException(ex);
 				throw;
 			}
-			catch (global::System.Exception ex2)
+			catch (global::System.Exception thrown)
 			{
 				// Same error mapping order as the other methods, and exceptions that map to
 				// neither type skip the failure trace.
-				bool flag2 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
-				if (flag2)
+				bool isError = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
+				if (isError)
 				{
-					global::java.lang.Error ex3 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-					global::java.lang.Error e = ex3;
+					global::java.lang.Error mappedError = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+					global::java.lang.Error e = mappedError;
 					m_tracer.println(" <-!");
 					m_tracer.traceException(e);
 					throw;
 				}
-				bool flag3 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
-				if (!flag3)
+				bool isRuntimeException = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
+				if (!isRuntimeException)
 				{
 					throw;
 				}
-				global::java.lang.RuntimeException ex4 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-				global::java.lang.RuntimeException e2 = ex4;
+				global::java.lang.RuntimeException mappedRuntimeException = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+				global::java.lang.RuntimeException e2 = mappedRuntimeException;
 				m_tracer.println(" <-!");
 				m_tracer.traceException(e2);
 				throw;
@@ -455,17 +455,17 @@ namespace dramevel.db.jdbc.trace.log
 			// Same pattern: call line, then "=> " with the inner answer, or " <-!" with the traced
 			// exception before rethrowing.
 			global::dramevel.db.util.Tracer tracer = m_tracer;
-			object obj = _inner;
+			object inner = _inner;
 			global::java.lang.StringBuffer sb = new global::java.lang.StringBuffer();
-			global::java.lang.StringBuffer prefix = sb.append(obj).append(".supportsMinimumSQLGrammar (");
-			string str = ")";
-			tracer.println(prefix.append(str).toString());
+			global::java.lang.StringBuffer prefix = sb.append(inner).append(".supportsMinimumSQLGrammar (");
+			string suffix = ")";
+			tracer.println(prefix.append(suffix).toString());
 			int result;
 			try
 			{
-				int flag = _inner.supportsMinimumSQLGrammar() ? 1 : 0;
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(flag != 0).toString());
-				result = flag;
+				int answer = _inner.supportsMinimumSQLGrammar() ? 1 : 0;
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(answer != 0).toString());
+				result = answer;
 			}
 			catch (global::java.sql.SQLException ex)
 			{
@@ -473,26 +473,26 @@ namespace dramevel.db.jdbc.trace.log
 				m_tracer.traceException(ex);
 				throw;
 			}
-			catch (global::System.Exception ex2)
+			catch (global::System.Exception thrown)
 			{
 				// Error is matched before RuntimeException, and unmapped exceptions propagate
 				// untraced.
-				bool flag2 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
-				if (flag2)
+				bool isError = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
+				if (isError)
 				{
-					global::java.lang.Error ex3 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-					global::java.lang.Error e = ex3;
+					global::java.lang.Error mappedError = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+					global::java.lang.Error e = mappedError;
 					m_tracer.println(" <-!");
 					m_tracer.traceException(e);
 					throw;
 				}
-				bool flag3 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
-				if (!flag3)
+				bool isRuntimeException = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
+				if (!isRuntimeException)
 				{
 					throw;
 				}
-				global::java.lang.RuntimeException ex4 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-				global::java.lang.RuntimeException e2 = ex4;
+				global::java.lang.RuntimeException mappedRuntimeException = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+				global::java.lang.RuntimeException e2 = mappedRuntimeException;
 				m_tracer.println(" <-!");
 				m_tracer.traceException(e2);
 				throw;
@@ -534,17 +534,17 @@ namespace dramevel.db.jdbc.trace.log
 			// Same pattern: the inner answer passes through unchanged and is echoed to the trace.
 			// Failures are traced and rethrown.
 			global::dramevel.db.util.Tracer tracer = m_tracer;
-			object obj = _inner;
+			object inner = _inner;
 			global::java.lang.StringBuffer sb = new global::java.lang.StringBuffer();
-			global::java.lang.StringBuffer prefix = sb.append(obj).append(".supportsMixedCaseIdentifiers (");
-			string str = ")";
-			tracer.println(prefix.append(str).toString());
+			global::java.lang.StringBuffer prefix = sb.append(inner).append(".supportsMixedCaseIdentifiers (");
+			string suffix = ")";
+			tracer.println(prefix.append(suffix).toString());
 			int result;
 			try
 			{
-				int flag = _inner.supportsMixedCaseIdentifiers() ? 1 : 0;
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(flag != 0).toString());
-				result = flag;
+				int answer = _inner.supportsMixedCaseIdentifiers() ? 1 : 0;
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(answer != 0).toString());
+				result = answer;
 			}
 			catch (global::java.sql.SQLException ex)
 			{
@@ -552,26 +552,26 @@ namespace dramevel.db.jdbc.trace.log
 				m_tracer.traceException(ex);
 				throw;
 			}
-			catch (global::System.Exception ex2)
+			catch (global::System.Exception thrown)
 			{
 				// Same mapping order: Error, then RuntimeException, and otherwise a rethrow with
 				// no failure line.
-				bool flag2 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
-				if (flag2)
+				bool isError = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
+				if (isError)
 				{
-					global::java.lang.Error ex3 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-					global::java.lang.Error e = ex3;
+					global::java.lang.Error mappedError = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+					global::java.lang.Error e = mappedError;
 					m_tracer.println(" <-!");
 					m_tracer.traceException(e);
 					throw;
 				}
-				bool flag3 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
-				if (!flag3)
+				bool isRuntimeException = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
+				if (!isRuntimeException)
 				{
 					throw;
 				}
-				global::java.lang.RuntimeException ex4 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-				global::java.lang.RuntimeException e2 = ex4;
+				global::java.lang.RuntimeException mappedRuntimeException = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+				global::java.lang.RuntimeException e2 = mappedRuntimeException;
 				m_tracer.println(" <-!");
 				m_tracer.traceException(e2);
 				throw;
@@ -613,17 +613,17 @@ namespace dramevel.db.jdbc.trace.log
 			// Same pattern: the call, then the result or failure, goes to m_tracer, and the inner
 			// result or exception reaches the caller unchanged.
 			global::dramevel.db.util.Tracer tracer = m_tracer;
-			object obj = _inner;
+			object inner = _inner;
 			global::java.lang.StringBuffer sb = new global::java.lang.StringBuffer();
-			global::java.lang.StringBuffer prefix = sb.append(obj).append(".supportsMixedCaseQuotedIdentifiers (");
-			string str = ")";
-			tracer.println(prefix.append(str).toString());
+			global::java.lang.StringBuffer prefix = sb.append(inner).append(".supportsMixedCaseQuotedIdentifiers (");
+			string suffix = ")";
+			tracer.println(prefix.append(suffix).toString());
 			int result;
 			try
 			{
-				int flag = _inner.supportsMixedCaseQuotedIdentifiers() ? 1 : 0;
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(flag != 0).toString());
-				result = flag;
+				int answer = _inner.supportsMixedCaseQuotedIdentifiers() ? 1 : 0;
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(answer != 0).toString());
+				result = answer;
 			}
 			catch (global::java.sql.SQLException ex)
 			{
@@ -631,25 +631,25 @@ namespace dramevel.db.jdbc.trace.log
 				m_tracer.traceException(ex);
 				throw;
 			}
-			catch (global::System.Exception ex2)
+			catch (global::System.Exception thrown)
 			{
 				// Error first, then RuntimeException. Other exceptions leave no " <-!" entry.
-				bool flag2 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
-				if (flag2)
+				bool isError = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
+				if (isError)
 				{
-					global::java.lang.Error ex3 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-					global::java.lang.Error e = ex3;
+					global::java.lang.Error mappedError = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+					global::java.lang.Error e = mappedError;
 					m_tracer.println(" <-!");
 					m_tracer.traceException(e);
 					throw;
 				}
-				bool flag3 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
-				if (!flag3)
+				bool isRuntimeException = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
+				if (!isRuntimeException)
 				{
 					throw;
 				}
-				global::java.lang.RuntimeException ex4 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-				global::java.lang.RuntimeException e2 = ex4;
+				global::java.lang.RuntimeException mappedRuntimeException = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+				global::java.lang.RuntimeException e2 = mappedRuntimeException;
 				m_tracer.println(" <-!");
 				m_tracer.traceException(e2);
 				throw;
@@ -691,17 +691,17 @@ namespace dramevel.db.jdbc.trace.log
 			// Same pattern: logged call forwarded to _inner, the answer echoed as "=> true" or "=>
 			// false", and failures traced then rethrown.
 			global::dramevel.db.util.Tracer tracer = m_tracer;
-			object obj = _inner;
+			object inner = _inner;
 			global::java.lang.StringBuffer sb = new global::java.lang.StringBuffer();
-			global::java.lang.StringBuffer prefix = sb.append(obj).append(".supportsMultipleOpenResults (");
-			string str = ")";
-			tracer.println(prefix.append(str).toString());
+			global::java.lang.StringBuffer prefix = sb.append(inner).append(".supportsMultipleOpenResults (");
+			string suffix = ")";
+			tracer.println(prefix.append(suffix).toString());
 			int result;
 			try
 			{
-				int flag = _inner.supportsMultipleOpenResults() ? 1 : 0;
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(flag != 0).toString());
-				result = flag;
+				int answer = _inner.supportsMultipleOpenResults() ? 1 : 0;
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(answer != 0).toString());
+				result = answer;
 			}
 			catch (global::java.sql.SQLException ex)
 			{
@@ -709,26 +709,26 @@ namespace dramevel.db.jdbc.trace.log
 				m_tracer.traceException(ex);
 				throw;
 			}
-			catch (global::System.Exception ex2)
+			catch (global::System.Exception thrown)
 			{
 				// Same mapping order as above, and unmapped exceptions are rethrown without
 				// tracing.
-				bool flag2 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
-				if (flag2)
+				bool isError = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
+				if (isError)
 				{
-					global::java.lang.Error ex3 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-					global::java.lang.Error e = ex3;
+					global::java.lang.Error mappedError = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+					global::java.lang.Error e = mappedError;
 					m_tracer.println(" <-!");
 					m_tracer.traceException(e);
 					throw;
 				}
-				bool flag3 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
-				if (!flag3)
+				bool isRuntimeException = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
+				if (!isRuntimeException)
 				{
 					throw;
 				}
-				global::java.lang.RuntimeException ex4 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-				global::java.lang.RuntimeException e2 = ex4;
+				global::java.lang.RuntimeException mappedRuntimeException = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+				global::java.lang.RuntimeException e2 = mappedRuntimeException;
 				m_tracer.println(" <-!");
 				m_tracer.traceException(e2);
 				throw;
@@ -770,17 +770,17 @@ namespace dramevel.db.jdbc.trace.log
 			// Same pattern: call line first, then the inner answer or the traced failure. Nothing
 			// is cached, so every call reaches _inner.
 			global::dramevel.db.util.Tracer tracer = m_tracer;
-			object obj = _inner;
+			object inner = _inner;
 			global::java.lang.StringBuffer sb = new global::java.lang.StringBuffer();
-			global::java.lang.StringBuffer prefix = sb.append(obj).append(".supportsMultipleResultSets (");
-			string str = ")";
-			tracer.println(prefix.append(str).toString());
+			global::java.lang.StringBuffer prefix = sb.append(inner).append(".supportsMultipleResultSets (");
+			string suffix = ")";
+			tracer.println(prefix.append(suffix).toString());
 			int result;
 			try
 			{
-				int flag = _inner.supportsMultipleResultSets() ? 1 : 0;
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(flag != 0).toString());
-				result = flag;
+				int answer = _inner.supportsMultipleResultSets() ? 1 : 0;
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(answer != 0).toString());
+				result = answer;
 			}
 			catch (global::java.sql.SQLException ex)
 			{
@@ -788,26 +788,26 @@ namespace dramevel.db.jdbc.trace.log
 				m_tracer.traceException(ex);
 				throw;
 			}
-			catch (global::System.Exception ex2)
+			catch (global::System.Exception thrown)
 			{
 				// Error is matched before RuntimeException, and anything else propagates with no
 				// failure trace.
-				bool flag2 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
-				if (flag2)
+				bool isError = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
+				if (isError)
 				{
-					global::java.lang.Error ex3 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-					global::java.lang.Error e = ex3;
+					global::java.lang.Error mappedError = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+					global::java.lang.Error e = mappedError;
 					m_tracer.println(" <-!");
 					m_tracer.traceException(e);
 					throw;
 				}
-				bool flag3 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
-				if (!flag3)
+				bool isRuntimeException = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
+				if (!isRuntimeException)
 				{
 					throw;
 				}
-				global::java.lang.RuntimeException ex4 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-				global::java.lang.RuntimeException e2 = ex4;
+				global::java.lang.RuntimeException mappedRuntimeException = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+				global::java.lang.RuntimeException e2 = mappedRuntimeException;
 				m_tracer.println(" <-!");
 				m_tracer.traceException(e2);
 				throw;
