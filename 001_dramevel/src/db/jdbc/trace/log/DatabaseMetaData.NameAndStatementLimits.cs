@@ -35,27 +35,27 @@ namespace dramevel.db.jdbc.trace.log
 				// same catches and is rethrown like a driver failure.
 				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
 			}
-			catch (java.lang.Error ex)
+			catch (java.lang.Error error)
 			{
 				// The failure marker goes on its own line ahead of the exception trace, so a
 				// reader can match it to the entry line above.
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex);
+				m_tracer.traceException(error);
 				// Rethrowing the same object keeps the caller seeing exactly what the driver
 				// threw; the wrapper adds logging only, never translation.
-				throw ex;
+				throw error;
 			}
-			catch (java.lang.RuntimeException ex2)
+			catch (java.lang.RuntimeException runtimeException)
 			{
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex2);
-				throw ex2;
+				m_tracer.traceException(runtimeException);
+				throw runtimeException;
 			}
-			catch (java.sql.SQLException ex3)
+			catch (java.sql.SQLException sqlException)
 			{
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex3);
-				throw ex3;
+				m_tracer.traceException(sqlException);
+				throw sqlException;
 			}
 			// A zero here is passed through unchanged; in JDBC it means the limit is unknown or
 			// there is none.
@@ -73,23 +73,23 @@ namespace dramevel.db.jdbc.trace.log
 				result = _inner.getMaxCursorNameLength();
 				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
 			}
-			catch (java.lang.Error ex)
+			catch (java.lang.Error error)
 			{
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex);
-				throw ex;
+				m_tracer.traceException(error);
+				throw error;
 			}
-			catch (java.lang.RuntimeException ex2)
+			catch (java.lang.RuntimeException runtimeException)
 			{
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex2);
-				throw ex2;
+				m_tracer.traceException(runtimeException);
+				throw runtimeException;
 			}
-			catch (java.sql.SQLException ex3)
+			catch (java.sql.SQLException sqlException)
 			{
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex3);
-				throw ex3;
+				m_tracer.traceException(sqlException);
+				throw sqlException;
 			}
 			return result;
 		}
@@ -105,23 +105,23 @@ namespace dramevel.db.jdbc.trace.log
 				result = _inner.getMaxIndexLength();
 				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
 			}
-			catch (java.lang.Error ex)
+			catch (java.lang.Error error)
 			{
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex);
-				throw ex;
+				m_tracer.traceException(error);
+				throw error;
 			}
-			catch (java.lang.RuntimeException ex2)
+			catch (java.lang.RuntimeException runtimeException)
 			{
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex2);
-				throw ex2;
+				m_tracer.traceException(runtimeException);
+				throw runtimeException;
 			}
-			catch (java.sql.SQLException ex3)
+			catch (java.sql.SQLException sqlException)
 			{
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex3);
-				throw ex3;
+				m_tracer.traceException(sqlException);
+				throw sqlException;
 			}
 			return result;
 		}
@@ -137,23 +137,23 @@ namespace dramevel.db.jdbc.trace.log
 				result = _inner.getMaxProcedureNameLength();
 				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
 			}
-			catch (java.lang.Error ex)
+			catch (java.lang.Error error)
 			{
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex);
-				throw ex;
+				m_tracer.traceException(error);
+				throw error;
 			}
-			catch (java.lang.RuntimeException ex2)
+			catch (java.lang.RuntimeException runtimeException)
 			{
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex2);
-				throw ex2;
+				m_tracer.traceException(runtimeException);
+				throw runtimeException;
 			}
-			catch (java.sql.SQLException ex3)
+			catch (java.sql.SQLException sqlException)
 			{
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex3);
-				throw ex3;
+				m_tracer.traceException(sqlException);
+				throw sqlException;
 			}
 			return result;
 		}
@@ -169,23 +169,23 @@ namespace dramevel.db.jdbc.trace.log
 				result = _inner.getMaxRowSize();
 				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
 			}
-			catch (java.lang.Error ex)
+			catch (java.lang.Error error)
 			{
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex);
-				throw ex;
+				m_tracer.traceException(error);
+				throw error;
 			}
-			catch (java.lang.RuntimeException ex2)
+			catch (java.lang.RuntimeException runtimeException)
 			{
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex2);
-				throw ex2;
+				m_tracer.traceException(runtimeException);
+				throw runtimeException;
 			}
-			catch (java.sql.SQLException ex3)
+			catch (java.sql.SQLException sqlException)
 			{
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex3);
-				throw ex3;
+				m_tracer.traceException(sqlException);
+				throw sqlException;
 			}
 			return result;
 		}
@@ -201,23 +201,23 @@ namespace dramevel.db.jdbc.trace.log
 				result = _inner.getMaxSchemaNameLength();
 				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
 			}
-			catch (java.lang.Error ex)
+			catch (java.lang.Error error)
 			{
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex);
-				throw ex;
+				m_tracer.traceException(error);
+				throw error;
 			}
-			catch (java.lang.RuntimeException ex2)
+			catch (java.lang.RuntimeException runtimeException)
 			{
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex2);
-				throw ex2;
+				m_tracer.traceException(runtimeException);
+				throw runtimeException;
 			}
-			catch (java.sql.SQLException ex3)
+			catch (java.sql.SQLException sqlException)
 			{
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex3);
-				throw ex3;
+				m_tracer.traceException(sqlException);
+				throw sqlException;
 			}
 			return result;
 		}
@@ -233,23 +233,23 @@ namespace dramevel.db.jdbc.trace.log
 				result = _inner.getMaxStatementLength();
 				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
 			}
-			catch (java.lang.Error ex)
+			catch (java.lang.Error error)
 			{
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex);
-				throw ex;
+				m_tracer.traceException(error);
+				throw error;
 			}
-			catch (java.lang.RuntimeException ex2)
+			catch (java.lang.RuntimeException runtimeException)
 			{
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex2);
-				throw ex2;
+				m_tracer.traceException(runtimeException);
+				throw runtimeException;
 			}
-			catch (java.sql.SQLException ex3)
+			catch (java.sql.SQLException sqlException)
 			{
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex3);
-				throw ex3;
+				m_tracer.traceException(sqlException);
+				throw sqlException;
 			}
 			return result;
 		}
@@ -265,23 +265,23 @@ namespace dramevel.db.jdbc.trace.log
 				result = _inner.getMaxStatements();
 				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
 			}
-			catch (java.lang.Error ex)
+			catch (java.lang.Error error)
 			{
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex);
-				throw ex;
+				m_tracer.traceException(error);
+				throw error;
 			}
-			catch (java.lang.RuntimeException ex2)
+			catch (java.lang.RuntimeException runtimeException)
 			{
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex2);
-				throw ex2;
+				m_tracer.traceException(runtimeException);
+				throw runtimeException;
 			}
-			catch (java.sql.SQLException ex3)
+			catch (java.sql.SQLException sqlException)
 			{
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex3);
-				throw ex3;
+				m_tracer.traceException(sqlException);
+				throw sqlException;
 			}
 			return result;
 		}
@@ -297,23 +297,23 @@ namespace dramevel.db.jdbc.trace.log
 				result = _inner.getMaxTableNameLength();
 				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
 			}
-			catch (java.lang.Error ex)
+			catch (java.lang.Error error)
 			{
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex);
-				throw ex;
+				m_tracer.traceException(error);
+				throw error;
 			}
-			catch (java.lang.RuntimeException ex2)
+			catch (java.lang.RuntimeException runtimeException)
 			{
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex2);
-				throw ex2;
+				m_tracer.traceException(runtimeException);
+				throw runtimeException;
 			}
-			catch (java.sql.SQLException ex3)
+			catch (java.sql.SQLException sqlException)
 			{
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex3);
-				throw ex3;
+				m_tracer.traceException(sqlException);
+				throw sqlException;
 			}
 			return result;
 		}
@@ -329,23 +329,23 @@ namespace dramevel.db.jdbc.trace.log
 				result = _inner.getMaxTablesInSelect();
 				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
 			}
-			catch (java.lang.Error ex)
+			catch (java.lang.Error error)
 			{
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex);
-				throw ex;
+				m_tracer.traceException(error);
+				throw error;
 			}
-			catch (java.lang.RuntimeException ex2)
+			catch (java.lang.RuntimeException runtimeException)
 			{
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex2);
-				throw ex2;
+				m_tracer.traceException(runtimeException);
+				throw runtimeException;
 			}
-			catch (java.sql.SQLException ex3)
+			catch (java.sql.SQLException sqlException)
 			{
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex3);
-				throw ex3;
+				m_tracer.traceException(sqlException);
+				throw sqlException;
 			}
 			return result;
 		}

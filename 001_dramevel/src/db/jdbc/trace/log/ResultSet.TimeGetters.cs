@@ -34,50 +34,47 @@ namespace dramevel.db.jdbc.trace.log
 				{
 					// Only a java.lang.Error is handled at this level. Any other exception gets
 					// null here and is rethrown unchanged, so the outer handlers deal with it.
-					global::java.lang.Error ex2 = ByteCodeHelper.MapException<global::java.lang.Error>(ex, ByteCodeHelper.MapFlags.None);
-					if (ex2 == null)
+					global::java.lang.Error error = ByteCodeHelper.MapException<global::java.lang.Error>(ex, ByteCodeHelper.MapFlags.None);
+					if (error == null)
 					{
 						// A bare rethrow keeps the original exception object and stack. An
 						// SQLException passing through here therefore reaches the SQLException
 						// handler below.
 						throw;
 					}
-					global::java.lang.Error ex3 = ex2;
 					m_tracer.println(" <-!");
-					m_tracer.traceException(ex3);
+					m_tracer.traceException(error);
 					// This Error also leaves through the outer general handler. There it maps to
 					// null as a RuntimeException and is rethrown without a second trace, so an
 					// Error is logged once.
-					throw ex3;
+					throw error;
 				}
 			}
-			catch (global::java.sql.SQLException ex4)
+			catch (global::java.sql.SQLException sqlException)
 			{
 				// NoRemapping keeps the SQLException as thrown, so the caller receives the same
 				// object that was traced.
-				global::java.sql.SQLException ex5 = ByteCodeHelper.MapException<global::java.sql.SQLException>(ex4, ByteCodeHelper.MapFlags.NoRemapping);
-				global::java.sql.SQLException ex6 = ex5;
+				global::java.sql.SQLException mappedSqlException = ByteCodeHelper.MapException<global::java.sql.SQLException>(sqlException, ByteCodeHelper.MapFlags.NoRemapping);
 				// The " <-!" marker sits between the call line and the exception trace. It tells a
 				// failed call apart from a returned result in the log.
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex6);
-				throw ex6;
+				m_tracer.traceException(mappedSqlException);
+				throw mappedSqlException;
 			}
-			catch (global::System.Exception ex7)
+			catch (global::System.Exception caught)
 			{
 				// This catches what the inner level let through other than SQLException. Only
 				// RuntimeExceptions are traced and rethrown as mapped; anything else maps to null.
-				global::java.lang.RuntimeException ex8 = ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex7, ByteCodeHelper.MapFlags.None);
-				if (ex8 == null)
+				global::java.lang.RuntimeException runtimeException = ByteCodeHelper.MapException<global::java.lang.RuntimeException>(caught, ByteCodeHelper.MapFlags.None);
+				if (runtimeException == null)
 				{
 					// Exceptions that are neither Error, SQLException nor RuntimeException leave
 					// untraced, as the original object.
 					throw;
 				}
-				global::java.lang.RuntimeException ex9 = ex8;
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex9);
-				throw ex9;
+				m_tracer.traceException(runtimeException);
+				throw runtimeException;
 			}
 			// Every handler rethrows, so this is reached only after a successful call whose result
 			// was already logged.
@@ -107,36 +104,33 @@ namespace dramevel.db.jdbc.trace.log
 				}
 				catch (global::System.Exception ex)
 				{
-					global::java.lang.Error ex2 = ByteCodeHelper.MapException<global::java.lang.Error>(ex, ByteCodeHelper.MapFlags.None);
-					if (ex2 == null)
+					global::java.lang.Error error = ByteCodeHelper.MapException<global::java.lang.Error>(ex, ByteCodeHelper.MapFlags.None);
+					if (error == null)
 					{
 						throw;
 					}
-					global::java.lang.Error ex3 = ex2;
 					m_tracer.println(" <-!");
-					m_tracer.traceException(ex3);
-					throw ex3;
+					m_tracer.traceException(error);
+					throw error;
 				}
 			}
-			catch (global::java.sql.SQLException ex4)
+			catch (global::java.sql.SQLException sqlException)
 			{
-				global::java.sql.SQLException ex5 = ByteCodeHelper.MapException<global::java.sql.SQLException>(ex4, ByteCodeHelper.MapFlags.NoRemapping);
-				global::java.sql.SQLException ex6 = ex5;
+				global::java.sql.SQLException mappedSqlException = ByteCodeHelper.MapException<global::java.sql.SQLException>(sqlException, ByteCodeHelper.MapFlags.NoRemapping);
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex6);
-				throw ex6;
+				m_tracer.traceException(mappedSqlException);
+				throw mappedSqlException;
 			}
-			catch (global::System.Exception ex7)
+			catch (global::System.Exception caught)
 			{
-				global::java.lang.RuntimeException ex8 = ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex7, ByteCodeHelper.MapFlags.None);
-				if (ex8 == null)
+				global::java.lang.RuntimeException runtimeException = ByteCodeHelper.MapException<global::java.lang.RuntimeException>(caught, ByteCodeHelper.MapFlags.None);
+				if (runtimeException == null)
 				{
 					throw;
 				}
-				global::java.lang.RuntimeException ex9 = ex8;
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex9);
-				throw ex9;
+				m_tracer.traceException(runtimeException);
+				throw runtimeException;
 			}
 			return time;
 		}
@@ -164,36 +158,33 @@ namespace dramevel.db.jdbc.trace.log
 				}
 				catch (global::System.Exception ex)
 				{
-					global::java.lang.Error ex2 = ByteCodeHelper.MapException<global::java.lang.Error>(ex, ByteCodeHelper.MapFlags.None);
-					if (ex2 == null)
+					global::java.lang.Error error = ByteCodeHelper.MapException<global::java.lang.Error>(ex, ByteCodeHelper.MapFlags.None);
+					if (error == null)
 					{
 						throw;
 					}
-					global::java.lang.Error ex3 = ex2;
 					m_tracer.println(" <-!");
-					m_tracer.traceException(ex3);
-					throw ex3;
+					m_tracer.traceException(error);
+					throw error;
 				}
 			}
-			catch (global::java.sql.SQLException ex4)
+			catch (global::java.sql.SQLException sqlException)
 			{
-				global::java.sql.SQLException ex5 = ByteCodeHelper.MapException<global::java.sql.SQLException>(ex4, ByteCodeHelper.MapFlags.NoRemapping);
-				global::java.sql.SQLException ex6 = ex5;
+				global::java.sql.SQLException mappedSqlException = ByteCodeHelper.MapException<global::java.sql.SQLException>(sqlException, ByteCodeHelper.MapFlags.NoRemapping);
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex6);
-				throw ex6;
+				m_tracer.traceException(mappedSqlException);
+				throw mappedSqlException;
 			}
-			catch (global::System.Exception ex7)
+			catch (global::System.Exception caught)
 			{
-				global::java.lang.RuntimeException ex8 = ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex7, ByteCodeHelper.MapFlags.None);
-				if (ex8 == null)
+				global::java.lang.RuntimeException runtimeException = ByteCodeHelper.MapException<global::java.lang.RuntimeException>(caught, ByteCodeHelper.MapFlags.None);
+				if (runtimeException == null)
 				{
 					throw;
 				}
-				global::java.lang.RuntimeException ex9 = ex8;
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex9);
-				throw ex9;
+				m_tracer.traceException(runtimeException);
+				throw runtimeException;
 			}
 			return time;
 		}
@@ -221,36 +212,33 @@ namespace dramevel.db.jdbc.trace.log
 				}
 				catch (global::System.Exception ex)
 				{
-					global::java.lang.Error ex2 = ByteCodeHelper.MapException<global::java.lang.Error>(ex, ByteCodeHelper.MapFlags.None);
-					if (ex2 == null)
+					global::java.lang.Error error = ByteCodeHelper.MapException<global::java.lang.Error>(ex, ByteCodeHelper.MapFlags.None);
+					if (error == null)
 					{
 						throw;
 					}
-					global::java.lang.Error ex3 = ex2;
 					m_tracer.println(" <-!");
-					m_tracer.traceException(ex3);
-					throw ex3;
+					m_tracer.traceException(error);
+					throw error;
 				}
 			}
-			catch (global::java.sql.SQLException ex4)
+			catch (global::java.sql.SQLException sqlException)
 			{
-				global::java.sql.SQLException ex5 = ByteCodeHelper.MapException<global::java.sql.SQLException>(ex4, ByteCodeHelper.MapFlags.NoRemapping);
-				global::java.sql.SQLException ex6 = ex5;
+				global::java.sql.SQLException mappedSqlException = ByteCodeHelper.MapException<global::java.sql.SQLException>(sqlException, ByteCodeHelper.MapFlags.NoRemapping);
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex6);
-				throw ex6;
+				m_tracer.traceException(mappedSqlException);
+				throw mappedSqlException;
 			}
-			catch (global::System.Exception ex7)
+			catch (global::System.Exception caught)
 			{
-				global::java.lang.RuntimeException ex8 = ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex7, ByteCodeHelper.MapFlags.None);
-				if (ex8 == null)
+				global::java.lang.RuntimeException runtimeException = ByteCodeHelper.MapException<global::java.lang.RuntimeException>(caught, ByteCodeHelper.MapFlags.None);
+				if (runtimeException == null)
 				{
 					throw;
 				}
-				global::java.lang.RuntimeException ex9 = ex8;
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex9);
-				throw ex9;
+				m_tracer.traceException(runtimeException);
+				throw runtimeException;
 			}
 			return timestamp;
 		}
@@ -277,36 +265,33 @@ namespace dramevel.db.jdbc.trace.log
 				}
 				catch (global::System.Exception ex)
 				{
-					global::java.lang.Error ex2 = ByteCodeHelper.MapException<global::java.lang.Error>(ex, ByteCodeHelper.MapFlags.None);
-					if (ex2 == null)
+					global::java.lang.Error error = ByteCodeHelper.MapException<global::java.lang.Error>(ex, ByteCodeHelper.MapFlags.None);
+					if (error == null)
 					{
 						throw;
 					}
-					global::java.lang.Error ex3 = ex2;
 					m_tracer.println(" <-!");
-					m_tracer.traceException(ex3);
-					throw ex3;
+					m_tracer.traceException(error);
+					throw error;
 				}
 			}
-			catch (global::java.sql.SQLException ex4)
+			catch (global::java.sql.SQLException sqlException)
 			{
-				global::java.sql.SQLException ex5 = ByteCodeHelper.MapException<global::java.sql.SQLException>(ex4, ByteCodeHelper.MapFlags.NoRemapping);
-				global::java.sql.SQLException ex6 = ex5;
+				global::java.sql.SQLException mappedSqlException = ByteCodeHelper.MapException<global::java.sql.SQLException>(sqlException, ByteCodeHelper.MapFlags.NoRemapping);
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex6);
-				throw ex6;
+				m_tracer.traceException(mappedSqlException);
+				throw mappedSqlException;
 			}
-			catch (global::System.Exception ex7)
+			catch (global::System.Exception caught)
 			{
-				global::java.lang.RuntimeException ex8 = ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex7, ByteCodeHelper.MapFlags.None);
-				if (ex8 == null)
+				global::java.lang.RuntimeException runtimeException = ByteCodeHelper.MapException<global::java.lang.RuntimeException>(caught, ByteCodeHelper.MapFlags.None);
+				if (runtimeException == null)
 				{
 					throw;
 				}
-				global::java.lang.RuntimeException ex9 = ex8;
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex9);
-				throw ex9;
+				m_tracer.traceException(runtimeException);
+				throw runtimeException;
 			}
 			return timestamp;
 		}
@@ -333,36 +318,33 @@ namespace dramevel.db.jdbc.trace.log
 				}
 				catch (global::System.Exception ex)
 				{
-					global::java.lang.Error ex2 = ByteCodeHelper.MapException<global::java.lang.Error>(ex, ByteCodeHelper.MapFlags.None);
-					if (ex2 == null)
+					global::java.lang.Error error = ByteCodeHelper.MapException<global::java.lang.Error>(ex, ByteCodeHelper.MapFlags.None);
+					if (error == null)
 					{
 						throw;
 					}
-					global::java.lang.Error ex3 = ex2;
 					m_tracer.println(" <-!");
-					m_tracer.traceException(ex3);
-					throw ex3;
+					m_tracer.traceException(error);
+					throw error;
 				}
 			}
-			catch (global::java.sql.SQLException ex4)
+			catch (global::java.sql.SQLException sqlException)
 			{
-				global::java.sql.SQLException ex5 = ByteCodeHelper.MapException<global::java.sql.SQLException>(ex4, ByteCodeHelper.MapFlags.NoRemapping);
-				global::java.sql.SQLException ex6 = ex5;
+				global::java.sql.SQLException mappedSqlException = ByteCodeHelper.MapException<global::java.sql.SQLException>(sqlException, ByteCodeHelper.MapFlags.NoRemapping);
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex6);
-				throw ex6;
+				m_tracer.traceException(mappedSqlException);
+				throw mappedSqlException;
 			}
-			catch (global::System.Exception ex7)
+			catch (global::System.Exception caught)
 			{
-				global::java.lang.RuntimeException ex8 = ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex7, ByteCodeHelper.MapFlags.None);
-				if (ex8 == null)
+				global::java.lang.RuntimeException runtimeException = ByteCodeHelper.MapException<global::java.lang.RuntimeException>(caught, ByteCodeHelper.MapFlags.None);
+				if (runtimeException == null)
 				{
 					throw;
 				}
-				global::java.lang.RuntimeException ex9 = ex8;
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex9);
-				throw ex9;
+				m_tracer.traceException(runtimeException);
+				throw runtimeException;
 			}
 			return timestamp;
 		}
@@ -389,36 +371,33 @@ namespace dramevel.db.jdbc.trace.log
 				}
 				catch (global::System.Exception ex)
 				{
-					global::java.lang.Error ex2 = ByteCodeHelper.MapException<global::java.lang.Error>(ex, ByteCodeHelper.MapFlags.None);
-					if (ex2 == null)
+					global::java.lang.Error error = ByteCodeHelper.MapException<global::java.lang.Error>(ex, ByteCodeHelper.MapFlags.None);
+					if (error == null)
 					{
 						throw;
 					}
-					global::java.lang.Error ex3 = ex2;
 					m_tracer.println(" <-!");
-					m_tracer.traceException(ex3);
-					throw ex3;
+					m_tracer.traceException(error);
+					throw error;
 				}
 			}
-			catch (global::java.sql.SQLException ex4)
+			catch (global::java.sql.SQLException sqlException)
 			{
-				global::java.sql.SQLException ex5 = ByteCodeHelper.MapException<global::java.sql.SQLException>(ex4, ByteCodeHelper.MapFlags.NoRemapping);
-				global::java.sql.SQLException ex6 = ex5;
+				global::java.sql.SQLException mappedSqlException = ByteCodeHelper.MapException<global::java.sql.SQLException>(sqlException, ByteCodeHelper.MapFlags.NoRemapping);
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex6);
-				throw ex6;
+				m_tracer.traceException(mappedSqlException);
+				throw mappedSqlException;
 			}
-			catch (global::System.Exception ex7)
+			catch (global::System.Exception caught)
 			{
-				global::java.lang.RuntimeException ex8 = ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex7, ByteCodeHelper.MapFlags.None);
-				if (ex8 == null)
+				global::java.lang.RuntimeException runtimeException = ByteCodeHelper.MapException<global::java.lang.RuntimeException>(caught, ByteCodeHelper.MapFlags.None);
+				if (runtimeException == null)
 				{
 					throw;
 				}
-				global::java.lang.RuntimeException ex9 = ex8;
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex9);
-				throw ex9;
+				m_tracer.traceException(runtimeException);
+				throw runtimeException;
 			}
 			return timestamp;
 		}
@@ -449,36 +428,33 @@ namespace dramevel.db.jdbc.trace.log
 				}
 				catch (global::System.Exception ex)
 				{
-					global::java.lang.Error ex2 = ByteCodeHelper.MapException<global::java.lang.Error>(ex, ByteCodeHelper.MapFlags.None);
-					if (ex2 == null)
+					global::java.lang.Error error = ByteCodeHelper.MapException<global::java.lang.Error>(ex, ByteCodeHelper.MapFlags.None);
+					if (error == null)
 					{
 						throw;
 					}
-					global::java.lang.Error ex3 = ex2;
 					m_tracer.println(" <-!");
-					m_tracer.traceException(ex3);
-					throw ex3;
+					m_tracer.traceException(error);
+					throw error;
 				}
 			}
-			catch (global::java.sql.SQLException ex4)
+			catch (global::java.sql.SQLException sqlException)
 			{
-				global::java.sql.SQLException ex5 = ByteCodeHelper.MapException<global::java.sql.SQLException>(ex4, ByteCodeHelper.MapFlags.NoRemapping);
-				global::java.sql.SQLException ex6 = ex5;
+				global::java.sql.SQLException mappedSqlException = ByteCodeHelper.MapException<global::java.sql.SQLException>(sqlException, ByteCodeHelper.MapFlags.NoRemapping);
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex6);
-				throw ex6;
+				m_tracer.traceException(mappedSqlException);
+				throw mappedSqlException;
 			}
-			catch (global::System.Exception ex7)
+			catch (global::System.Exception caught)
 			{
-				global::java.lang.RuntimeException ex8 = ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex7, ByteCodeHelper.MapFlags.None);
-				if (ex8 == null)
+				global::java.lang.RuntimeException runtimeException = ByteCodeHelper.MapException<global::java.lang.RuntimeException>(caught, ByteCodeHelper.MapFlags.None);
+				if (runtimeException == null)
 				{
 					throw;
 				}
-				global::java.lang.RuntimeException ex9 = ex8;
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex9);
-				throw ex9;
+				m_tracer.traceException(runtimeException);
+				throw runtimeException;
 			}
 			return flag;
 		}
@@ -516,36 +492,33 @@ namespace dramevel.db.jdbc.trace.log
 				}
 				catch (global::System.Exception ex)
 				{
-					global::java.lang.Error ex2 = ByteCodeHelper.MapException<global::java.lang.Error>(ex, ByteCodeHelper.MapFlags.None);
-					if (ex2 == null)
+					global::java.lang.Error error = ByteCodeHelper.MapException<global::java.lang.Error>(ex, ByteCodeHelper.MapFlags.None);
+					if (error == null)
 					{
 						throw;
 					}
-					global::java.lang.Error ex3 = ex2;
 					m_tracer.println(" <-!");
-					m_tracer.traceException(ex3);
-					throw ex3;
+					m_tracer.traceException(error);
+					throw error;
 				}
 			}
-			catch (global::java.sql.SQLException ex4)
+			catch (global::java.sql.SQLException sqlException)
 			{
-				global::java.sql.SQLException ex5 = ByteCodeHelper.MapException<global::java.sql.SQLException>(ex4, ByteCodeHelper.MapFlags.NoRemapping);
-				global::java.sql.SQLException ex6 = ex5;
+				global::java.sql.SQLException mappedSqlException = ByteCodeHelper.MapException<global::java.sql.SQLException>(sqlException, ByteCodeHelper.MapFlags.NoRemapping);
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex6);
-				throw ex6;
+				m_tracer.traceException(mappedSqlException);
+				throw mappedSqlException;
 			}
-			catch (global::System.Exception ex7)
+			catch (global::System.Exception caught)
 			{
-				global::java.lang.RuntimeException ex8 = ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex7, ByteCodeHelper.MapFlags.None);
-				if (ex8 == null)
+				global::java.lang.RuntimeException runtimeException = ByteCodeHelper.MapException<global::java.lang.RuntimeException>(caught, ByteCodeHelper.MapFlags.None);
+				if (runtimeException == null)
 				{
 					throw;
 				}
-				global::java.lang.RuntimeException ex9 = ex8;
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex9);
-				throw ex9;
+				m_tracer.traceException(runtimeException);
+				throw runtimeException;
 			}
 			return result;
 		}
@@ -573,36 +546,33 @@ namespace dramevel.db.jdbc.trace.log
 				}
 				catch (global::System.Exception ex)
 				{
-					global::java.lang.Error ex2 = ByteCodeHelper.MapException<global::java.lang.Error>(ex, ByteCodeHelper.MapFlags.None);
-					if (ex2 == null)
+					global::java.lang.Error error = ByteCodeHelper.MapException<global::java.lang.Error>(ex, ByteCodeHelper.MapFlags.None);
+					if (error == null)
 					{
 						throw;
 					}
-					global::java.lang.Error ex3 = ex2;
 					m_tracer.println(" <-!");
-					m_tracer.traceException(ex3);
-					throw ex3;
+					m_tracer.traceException(error);
+					throw error;
 				}
 			}
-			catch (global::java.sql.SQLException ex4)
+			catch (global::java.sql.SQLException sqlException)
 			{
-				global::java.sql.SQLException ex5 = ByteCodeHelper.MapException<global::java.sql.SQLException>(ex4, ByteCodeHelper.MapFlags.NoRemapping);
-				global::java.sql.SQLException ex6 = ex5;
+				global::java.sql.SQLException mappedSqlException = ByteCodeHelper.MapException<global::java.sql.SQLException>(sqlException, ByteCodeHelper.MapFlags.NoRemapping);
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex6);
-				throw ex6;
+				m_tracer.traceException(mappedSqlException);
+				throw mappedSqlException;
 			}
-			catch (global::System.Exception ex7)
+			catch (global::System.Exception caught)
 			{
-				global::java.lang.RuntimeException ex8 = ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex7, ByteCodeHelper.MapFlags.None);
-				if (ex8 == null)
+				global::java.lang.RuntimeException runtimeException = ByteCodeHelper.MapException<global::java.lang.RuntimeException>(caught, ByteCodeHelper.MapFlags.None);
+				if (runtimeException == null)
 				{
 					throw;
 				}
-				global::java.lang.RuntimeException ex9 = ex8;
 				m_tracer.println(" <-!");
-				m_tracer.traceException(ex9);
-				throw ex9;
+				m_tracer.traceException(runtimeException);
+				throw runtimeException;
 			}
 		}
 	}
