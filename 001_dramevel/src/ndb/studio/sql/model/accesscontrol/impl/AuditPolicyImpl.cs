@@ -723,7 +723,6 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			// With alterIfExists the policy is dropped and then created again, not altered.
 			// Validation runs first so nothing is dropped for a policy that could not be
 			// recreated.
-			bool flag = alterIfExists;
 			string message = Messages.ERROR_AUDIT_POLICY_CREATE_xmsg;
 			global::dramevel.ndb.studio.sql.model.interfaces.DeployResult result = validate();
 			if (result.getResultCode() == interfaces.DeployResultCode.FAILURE)
@@ -732,7 +731,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			}
 			// On this path every error is reported with the alter message, including errors from
 			// the create and enable steps that follow.
-			if (flag)
+			if (alterIfExists)
 			{
 				message = Messages.ERROR_AUDIT_POLICY_ALTER_xmsg;
 				result = executeSQL(connection, getDropDDL(), global::org.eclipse.osgi.util.NLS.bind(message, getPolicyName()));

@@ -322,8 +322,6 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int num = (resolve ? 1 : 0);
-			int num2 = (coreType ? 1 : 0);
 			switch (featureID)
 			{
 			case 22:
@@ -335,7 +333,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			case 25:
 				return java.lang.Boolean.valueOf(isSamlActive());
 			default:
-				return base.eGet(featureID, (num != 0) ? true : false, (num2 != 0) ? true : false);
+				return base.eGet(featureID, (resolve) ? true : false, (coreType) ? true : false);
 			}
 		}
 

@@ -58,35 +58,29 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		INamedObject namedObject = this.getObject();
 		Schema schema = null;
 		string objectSchemaName = null;
-		bool flag = namedObject is Table;
-		if (flag)
+		if (namedObject is Table)
 		{
 			schema = ((Table)namedObject).getSchema();
 		}
-		bool flag2 = namedObject is Sequence;
-		if (flag2)
+		if (namedObject is Sequence)
 		{
 			schema = ((Sequence)namedObject).getSchema();
 		}
-		bool flag3 = namedObject is Synonym;
-		if (flag3)
+		if (namedObject is Synonym)
 		{
 			schema = ((Synonym)namedObject).getSchema();
 		}
-		bool flag4 = namedObject is UDE;
-		if (flag4)
+		if (namedObject is UDE)
 		{
 			schema = ((UDE)namedObject).getSchema();
 		}
-		bool flag5 = namedObject is FoundCatalogObject;
-		if (flag5)
+		if (namedObject is FoundCatalogObject)
 		{
 			objectSchemaName = ((FoundCatalogObject)namedObject).getSchemaName();
 		}
 		else
 		{
-			bool flag6 = schema != null;
-			if (flag6)
+			if (schema != null)
 			{
 				objectSchemaName = schema.getName();
 			}
@@ -112,8 +106,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 	protected internal virtual string getObjectName()
 	{
 		string objectName;
-		bool flag = this.getObject() is FoundCatalogObject;
-		if (flag)
+		if (this.getObject() is FoundCatalogObject)
 		{
 			// The schema name is appended without quotes around it.
 			objectName = new StringBuilder().append(((FoundCatalogObject)this.getObject()).getSchemaName()).append(".\"").append(((FoundCatalogObject)this.getObject()).getName()).append("\"").toString();
@@ -121,28 +114,23 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		else
 		{
 			Schema objectSchema = null;
-			bool flag2 = @object is Table;
-			if (flag2)
+			if (@object is Table)
 			{
 				objectSchema = ((Table)@object).getSchema();
 			}
-			bool flag3 = @object is Sequence;
-			if (flag3)
+			if (@object is Sequence)
 			{
 				objectSchema = ((Sequence)@object).getSchema();
 			}
-			bool flag4 = @object is Synonym;
-			if (flag4)
+			if (@object is Synonym)
 			{
 				objectSchema = ((Synonym)@object).getSchema();
 			}
-			bool flag5 = @object is UDE;
-			if (flag5)
+			if (@object is UDE)
 			{
 				objectSchema = ((UDE)@object).getSchema();
 			}
-			bool flag6 = objectSchema != null;
-			if (flag6)
+			if (objectSchema != null)
 			{
 				objectName = new StringBuilder().append(objectSchema.getName()).append(".\"").append(((NamedResourceObject)this.getObject()).getName()).append("\"").toString();
 			}
@@ -163,8 +151,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		buffer.append(this.getAction().getLiteral());
 		buffer.append(" on ");
 		string objectSchema = this.getObjectSchema();
-		bool flag = objectSchema != null;
-		if (flag)
+		if (objectSchema != null)
 		{
 			buffer.append("\"");
 			buffer.append(escapeIdentifier(objectSchema));
@@ -195,15 +182,13 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 	private string getNameForErrorMEssage()
 	{
 		string objectName = this.getObject().getName();
-		bool flag = this.getObject() is FoundCatalogObject;
-		if (flag)
+		if (this.getObject() is FoundCatalogObject)
 		{
 			objectName = ((FoundCatalogObject)this.getObject()).getDisplayString();
 		}
 		else
 		{
-			bool flag2 = this.getObject() is NamedResourceObject;
-			if (flag2)
+			if (this.getObject() is NamedResourceObject)
 			{
 				objectName = ((NamedResourceObject)this.getObject()).getDisplayName();
 			}
@@ -224,8 +209,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		buffer.append(this.getAction().getLiteral());
 		buffer.append(" on ");
 		string objectSchema = this.getObjectSchema();
-		bool flag = objectSchema != null;
-		if (flag)
+		if (objectSchema != null)
 		{
 			buffer.append("\"");
 			buffer.append(escapeIdentifier(objectSchema));
@@ -251,8 +235,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		ObjectAction objectAction = this.action;
 		// A null action is replaced by the default (INSERT), so the field is never null.
 		this.action = ((newAction != null) ? newAction : ObjectPrivilegeImpl.ACTION_EDEFAULT);
-		bool flag = this.eNotificationRequired();
-		if (flag)
+		if (this.eNotificationRequired())
 		{
 			// 14 is the feature ID of action. It must stay in step with eGet, eSet, eUnset and
 			// eIsSet.
@@ -267,13 +250,11 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		PreparedStatement pStat = null;
 		// Objects that are not NamedResourceObject are skipped. The result is returned untouched,
 		// with no result code set.
-		bool flag = this.getObject() is NamedResourceObject;
-		if (flag)
+		if (this.getObject() is NamedResourceObject)
 		{
 			try
 			{
-				bool flag3 = PredefinedUsers._SYS_REPO.getName().Equals(this.getGrantor().getName());
-				if (flag3)
+				if (PredefinedUsers._SYS_REPO.getName().Equals(this.getGrantor().getName()))
 				{
 					pStat = connection.prepareStatement(this.executeRevokeProcedure());
 					pStat.setString(1, this.getAction().getLiteral());
@@ -365,8 +346,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 	{
 		DeployResultImpl result = new DeployResultImpl();
 		PreparedStatement pStat = null;
-		bool flag = this.getObject() is NamedResourceObject;
-		if (flag)
+		if (this.getObject() is NamedResourceObject)
 		{
 			try
 			{
@@ -374,8 +354,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				// Plain grant DDL is used unless both conditions hold: the object is activated and
 				// the grantor is _SYS_REPO. Only that pairing goes through the activated-content
 				// procedure.
-				bool flag3 = !namedResourceObject.isActivated() || !PredefinedUsers._SYS_REPO.getName().Equals(this.getGrantor().getName());
-				if (flag3)
+				if (!namedResourceObject.isActivated() || !PredefinedUsers._SYS_REPO.getName().Equals(this.getGrantor().getName()))
 				{
 					string stmntSQL = this.getCreateDDL();
 					pStat = connection.prepareStatement(stmntSQL);
@@ -479,8 +458,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 	{
 		bool resolveBool = resolve;
 		bool coreTypeBool = coreType;
-		int num = featureID;
-		if (num == 14)
+		if (featureID == 14)
 		{
 			return this.getAction();
 		}
@@ -489,8 +467,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 
 	public override void eSet(int featureID, object newValue)
 	{
-		int num = featureID;
-		if (num == 14)
+		if (featureID == 14)
 		{
 			this.setAction((ObjectAction)newValue);
 			return;
@@ -500,8 +477,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 
 	public override void eUnset(int featureID)
 	{
-		int num = featureID;
-		if (num == 14)
+		if (featureID == 14)
 		{
 			this.setAction(ObjectPrivilegeImpl.ACTION_EDEFAULT);
 			return;
@@ -511,8 +487,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 
 	public override bool eIsSet(int featureID)
 	{
-		int num = featureID;
-		if (num == 14)
+		if (featureID == 14)
 		{
 			// Unset means equal to the default. An explicitly set INSERT therefore counts as not
 			// set.
@@ -551,8 +526,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		else
 		{
 			ObjectPrivilege objectPrivArg = (ObjectPrivilege)arg0;
-			bool flag = objectPrivArg == this;
-			if (flag)
+			if (objectPrivArg == this)
 			{
 				result = true;
 			}
@@ -580,8 +554,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		else
 		{
 			ObjectPrivilege objectPrivArg = (ObjectPrivilege)arg0;
-			bool flag = objectPrivArg == this;
-			if (flag)
+			if (objectPrivArg == this)
 			{
 				result = true;
 			}

@@ -389,13 +389,11 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override object eGet(int featureID, bool resolve, bool coreType)
         {
-            int num = resolve ? 1 : 0;
-            int num2 = coreType ? 1 : 0;
             if (featureID == 14)
             {
                 return this.getAction();
             }
-            return base.eGet(featureID, num != 0, num2 != 0);
+            return base.eGet(featureID, resolve, coreType);
         }
 
         [LineNumberTable(new byte[]

@@ -45,22 +45,21 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 			// Stores the new value without touching the opposite end, which is the caller's job. A
 			// SET notification (type 1) is queued onto the chain, or becomes the chain if there
 			// was none, so the caller can dispatch everything together.
-			object obj = msgs;
 			global::dramevel.ndb.studio.sql.model.constraints.UniqueConstraint uniqueConstraint = this.uniqueConstraint;
 			this.uniqueConstraint = newUniqueConstraint;
 			if (this.eNotificationRequired())
 			{
 				global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 11, uniqueConstraint, newUniqueConstraint);
-				if ((global::org.eclipse.emf.common.notify.NotificationChain)obj == null)
+				if (msgs == null)
 				{
-					obj = eNotificationImpl;
+					msgs = eNotificationImpl;
 				}
 				else
 				{
-					((global::org.eclipse.emf.common.notify.NotificationChain)obj).add(eNotificationImpl);
+					msgs.add(eNotificationImpl);
 				}
 			}
-			return (global::org.eclipse.emf.common.notify.NotificationChain)obj;
+			return msgs;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.LineNumberTable(new byte[]
 		{

@@ -94,15 +94,13 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 		})]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int num = resolve ? 1 : 0;
-			int num2 = coreType ? 1 : 0;
 			switch (featureID)
 			{
 			// Feature 9 is the primitive type. Every other ID goes to the base class.
 			case 9:
 				return this.getPrimitiveABAPType();
 			default:
-				return base.eGet(featureID, num != 0, num2 != 0);
+				return base.eGet(featureID, resolve, coreType);
 			}
 		}
 
@@ -116,8 +114,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 		})]
 		public override void eSet(int featureID, object newValue)
 		{
-			int num = featureID;
-			switch (num)
+			switch (featureID)
 			{
 			case 9:
 				// This cast throws if newValue is not a PrimitiveTypeABAP. A null is stored as the
@@ -140,8 +137,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 		})]
 		public override void eUnset(int featureID)
 		{
-			int num = featureID;
-			switch (num)
+			switch (featureID)
 			{
 			case 9:
 				// Unsetting stores null through the setter, so listeners still see the change.
@@ -161,8 +157,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 		})]
 		public override bool eIsSet(int featureID)
 		{
-			int num = featureID;
-			switch (num)
+			switch (featureID)
 			{
 			case 9:
 				// The field counts as set only when it is non-null, since the default is null.

@@ -102,15 +102,13 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 		})]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int num = resolve ? 1 : 0;
-			int num2 = coreType ? 1 : 0;
 			switch (featureID)
 			{
 			// Feature 9 is the primitive type. Every other ID goes to the base class.
 			case 9:
 				return this.getPrimitiveNativeType();
 			default:
-				return base.eGet(featureID, num != 0, num2 != 0);
+				return base.eGet(featureID, resolve, coreType);
 			}
 		}
 
@@ -124,8 +122,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 		})]
 		public override void eSet(int featureID, object newValue)
 		{
-			int num = featureID;
-			switch (num)
+			switch (featureID)
 			{
 			case 9:
 				// This cast throws if newValue is not a PrimitiveTypeNative. A null passes through
@@ -148,8 +145,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 		})]
 		public override void eUnset(int featureID)
 		{
-			int num = featureID;
-			switch (num)
+			switch (featureID)
 			{
 			case 9:
 				// Unsetting goes through the setter, so listeners are notified and the field
@@ -170,8 +166,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 		})]
 		public override bool eIsSet(int featureID)
 		{
-			int num = featureID;
-			switch (num)
+			switch (featureID)
 			{
 			case 9:
 				// This compares references, which is enough for enum literals. The field counts as

@@ -84,339 +84,339 @@ namespace dramevel.ndb.studio.sql.model.datatypes.util
 					// The base data type goes straight to the inherited SQL object, resource and
 					// naming handlers. No data-type subtype handler applies here.
 					DataType dataType = (DataType)theEObject;
-					object obj = this.caseDataType(dataType);
-					if (obj == null)
+					object result = this.caseDataType(dataType);
+					if (result == null)
 					{
-						obj = this.caseSQLObject(dataType);
+						result = this.caseSQLObject(dataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseNamedResourceObject(dataType);
+						result = this.caseNamedResourceObject(dataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseResourceObject(dataType);
+						result = this.caseResourceObject(dataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseAbstractRepositoryObject(dataType);
+						result = this.caseAbstractRepositoryObject(dataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIResourceObject(dataType);
+						result = this.caseIResourceObject(dataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIRepositoryObject(dataType);
+						result = this.caseIRepositoryObject(dataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithDescription(dataType);
+						result = this.caseIObjectWithDescription(dataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithInnerDescriptions(dataType);
+						result = this.caseIObjectWithInnerDescriptions(dataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseILifeTimeEvents(dataType);
+						result = this.caseILifeTimeEvents(dataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseINamedObject(dataType);
+						result = this.caseINamedObject(dataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.defaultCase(theEObject);
+						result = this.defaultCase(theEObject);
 					}
-					return obj;
+					return result;
 				}
 				case 1:
 				{
 					// The chain is the base data type chain with caseSQLDataType placed in front.
 					SQLDataType sQLDataType = (SQLDataType)theEObject;
-					object obj = this.caseSQLDataType(sQLDataType);
-					if (obj == null)
+					object result = this.caseSQLDataType(sQLDataType);
+					if (result == null)
 					{
-						obj = this.caseDataType(sQLDataType);
+						result = this.caseDataType(sQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseSQLObject(sQLDataType);
+						result = this.caseSQLObject(sQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseNamedResourceObject(sQLDataType);
+						result = this.caseNamedResourceObject(sQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseResourceObject(sQLDataType);
+						result = this.caseResourceObject(sQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseAbstractRepositoryObject(sQLDataType);
+						result = this.caseAbstractRepositoryObject(sQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIResourceObject(sQLDataType);
+						result = this.caseIResourceObject(sQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIRepositoryObject(sQLDataType);
+						result = this.caseIRepositoryObject(sQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithDescription(sQLDataType);
+						result = this.caseIObjectWithDescription(sQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithInnerDescriptions(sQLDataType);
+						result = this.caseIObjectWithInnerDescriptions(sQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseILifeTimeEvents(sQLDataType);
+						result = this.caseILifeTimeEvents(sQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseINamedObject(sQLDataType);
+						result = this.caseINamedObject(sQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.defaultCase(theEObject);
+						result = this.defaultCase(theEObject);
 					}
-					return obj;
+					return result;
 				}
 				case 2:
 				{
 					// Native types fall back to caseDataType, not caseSQLDataType. An override of
 					// caseSQLDataType never sees them.
 					NativeDataType nativeDataType = (NativeDataType)theEObject;
-					object obj = this.caseNativeDataType(nativeDataType);
-					if (obj == null)
+					object result = this.caseNativeDataType(nativeDataType);
+					if (result == null)
 					{
-						obj = this.caseDataType(nativeDataType);
+						result = this.caseDataType(nativeDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseSQLObject(nativeDataType);
+						result = this.caseSQLObject(nativeDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseNamedResourceObject(nativeDataType);
+						result = this.caseNamedResourceObject(nativeDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseResourceObject(nativeDataType);
+						result = this.caseResourceObject(nativeDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseAbstractRepositoryObject(nativeDataType);
+						result = this.caseAbstractRepositoryObject(nativeDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIResourceObject(nativeDataType);
+						result = this.caseIResourceObject(nativeDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIRepositoryObject(nativeDataType);
+						result = this.caseIRepositoryObject(nativeDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithDescription(nativeDataType);
+						result = this.caseIObjectWithDescription(nativeDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithInnerDescriptions(nativeDataType);
+						result = this.caseIObjectWithInnerDescriptions(nativeDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseILifeTimeEvents(nativeDataType);
+						result = this.caseILifeTimeEvents(nativeDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseINamedObject(nativeDataType);
+						result = this.caseINamedObject(nativeDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.defaultCase(theEObject);
+						result = this.defaultCase(theEObject);
 					}
-					return obj;
+					return result;
 				}
 				case 3:
 				{
 					// ABAP types skip caseSQLDataType in the same way and rejoin the chain at
 					// caseDataType.
 					ABAPDataType aBAPDataType = (ABAPDataType)theEObject;
-					object obj = this.caseABAPDataType(aBAPDataType);
-					if (obj == null)
+					object result = this.caseABAPDataType(aBAPDataType);
+					if (result == null)
 					{
-						obj = this.caseDataType(aBAPDataType);
+						result = this.caseDataType(aBAPDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseSQLObject(aBAPDataType);
+						result = this.caseSQLObject(aBAPDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseNamedResourceObject(aBAPDataType);
+						result = this.caseNamedResourceObject(aBAPDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseResourceObject(aBAPDataType);
+						result = this.caseResourceObject(aBAPDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseAbstractRepositoryObject(aBAPDataType);
+						result = this.caseAbstractRepositoryObject(aBAPDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIResourceObject(aBAPDataType);
+						result = this.caseIResourceObject(aBAPDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIRepositoryObject(aBAPDataType);
+						result = this.caseIRepositoryObject(aBAPDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithDescription(aBAPDataType);
+						result = this.caseIObjectWithDescription(aBAPDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithInnerDescriptions(aBAPDataType);
+						result = this.caseIObjectWithInnerDescriptions(aBAPDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseILifeTimeEvents(aBAPDataType);
+						result = this.caseILifeTimeEvents(aBAPDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseINamedObject(aBAPDataType);
+						result = this.caseINamedObject(aBAPDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.defaultCase(theEObject);
+						result = this.defaultCase(theEObject);
 					}
-					return obj;
+					return result;
 				}
 				case 4:
 				{
 					// Predefined SQL types try their own handler, then the SQL data type handler,
 					// then the shared base chain.
 					PredefinedSQLDataType predefinedSQLDataType = (PredefinedSQLDataType)theEObject;
-					object obj = this.casePredefinedSQLDataType(predefinedSQLDataType);
-					if (obj == null)
+					object result = this.casePredefinedSQLDataType(predefinedSQLDataType);
+					if (result == null)
 					{
-						obj = this.caseSQLDataType(predefinedSQLDataType);
+						result = this.caseSQLDataType(predefinedSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseDataType(predefinedSQLDataType);
+						result = this.caseDataType(predefinedSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseSQLObject(predefinedSQLDataType);
+						result = this.caseSQLObject(predefinedSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseNamedResourceObject(predefinedSQLDataType);
+						result = this.caseNamedResourceObject(predefinedSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseResourceObject(predefinedSQLDataType);
+						result = this.caseResourceObject(predefinedSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseAbstractRepositoryObject(predefinedSQLDataType);
+						result = this.caseAbstractRepositoryObject(predefinedSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIResourceObject(predefinedSQLDataType);
+						result = this.caseIResourceObject(predefinedSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIRepositoryObject(predefinedSQLDataType);
+						result = this.caseIRepositoryObject(predefinedSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithDescription(predefinedSQLDataType);
+						result = this.caseIObjectWithDescription(predefinedSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithInnerDescriptions(predefinedSQLDataType);
+						result = this.caseIObjectWithInnerDescriptions(predefinedSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseILifeTimeEvents(predefinedSQLDataType);
+						result = this.caseILifeTimeEvents(predefinedSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseINamedObject(predefinedSQLDataType);
+						result = this.caseINamedObject(predefinedSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.defaultCase(theEObject);
+						result = this.defaultCase(theEObject);
 					}
-					return obj;
+					return result;
 				}
 				case 5:
 				{
 					// User-defined types sit beside the predefined ones. casePredefinedSQLDataType
 					// is not part of this chain.
 					UserDefinedSQLDataType userDefinedSQLDataType = (UserDefinedSQLDataType)theEObject;
-					object obj = this.caseUserDefinedSQLDataType(userDefinedSQLDataType);
-					if (obj == null)
+					object result = this.caseUserDefinedSQLDataType(userDefinedSQLDataType);
+					if (result == null)
 					{
-						obj = this.caseSQLDataType(userDefinedSQLDataType);
+						result = this.caseSQLDataType(userDefinedSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseDataType(userDefinedSQLDataType);
+						result = this.caseDataType(userDefinedSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseSQLObject(userDefinedSQLDataType);
+						result = this.caseSQLObject(userDefinedSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseNamedResourceObject(userDefinedSQLDataType);
+						result = this.caseNamedResourceObject(userDefinedSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseResourceObject(userDefinedSQLDataType);
+						result = this.caseResourceObject(userDefinedSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseAbstractRepositoryObject(userDefinedSQLDataType);
+						result = this.caseAbstractRepositoryObject(userDefinedSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIResourceObject(userDefinedSQLDataType);
+						result = this.caseIResourceObject(userDefinedSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIRepositoryObject(userDefinedSQLDataType);
+						result = this.caseIRepositoryObject(userDefinedSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithDescription(userDefinedSQLDataType);
+						result = this.caseIObjectWithDescription(userDefinedSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithInnerDescriptions(userDefinedSQLDataType);
+						result = this.caseIObjectWithInnerDescriptions(userDefinedSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseILifeTimeEvents(userDefinedSQLDataType);
+						result = this.caseILifeTimeEvents(userDefinedSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseINamedObject(userDefinedSQLDataType);
+						result = this.caseINamedObject(userDefinedSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.defaultCase(theEObject);
+						result = this.defaultCase(theEObject);
 					}
-					return obj;
+					return result;
 				}
 				case 6:
 				{
@@ -426,262 +426,262 @@ namespace dramevel.ndb.studio.sql.model.datatypes.util
 					// override of caseUserDefinedSQLDataType therefore shadows
 					// caseColumnBasedObject for table types.
 					TableDataType tableDataType = (TableDataType)theEObject;
-					object obj = this.caseTableDataType(tableDataType);
+					object result = this.caseTableDataType(tableDataType);
 					// A non-null result from caseTableDataType stops the chain here. Every later
 					// handler is skipped, including the column-based one.
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseUserDefinedSQLDataType(tableDataType);
+						result = this.caseUserDefinedSQLDataType(tableDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIRetrievable(tableDataType);
+						result = this.caseIRetrievable(tableDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIDeployable(tableDataType);
+						result = this.caseIDeployable(tableDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseColumnBasedObject(tableDataType);
+						result = this.caseColumnBasedObject(tableDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseSQLDataType(tableDataType);
+						result = this.caseSQLDataType(tableDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseDataType(tableDataType);
+						result = this.caseDataType(tableDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseSQLObject(tableDataType);
+						result = this.caseSQLObject(tableDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseNamedResourceObject(tableDataType);
+						result = this.caseNamedResourceObject(tableDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseResourceObject(tableDataType);
+						result = this.caseResourceObject(tableDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseAbstractRepositoryObject(tableDataType);
+						result = this.caseAbstractRepositoryObject(tableDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIResourceObject(tableDataType);
+						result = this.caseIResourceObject(tableDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIRepositoryObject(tableDataType);
+						result = this.caseIRepositoryObject(tableDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithDescription(tableDataType);
+						result = this.caseIObjectWithDescription(tableDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithInnerDescriptions(tableDataType);
+						result = this.caseIObjectWithInnerDescriptions(tableDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseILifeTimeEvents(tableDataType);
+						result = this.caseILifeTimeEvents(tableDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseINamedObject(tableDataType);
+						result = this.caseINamedObject(tableDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.defaultCase(theEObject);
+						result = this.defaultCase(theEObject);
 					}
-					return obj;
+					return result;
 				}
 				case 7:
 				{
 					// Predefined native types go through caseNativeDataType and then caseDataType.
 					// caseSQLDataType is never consulted for them.
 					PredefinedNativeDataType predefinedNativeDataType = (PredefinedNativeDataType)theEObject;
-					object obj = this.casePredefinedNativeDataType(predefinedNativeDataType);
-					if (obj == null)
+					object result = this.casePredefinedNativeDataType(predefinedNativeDataType);
+					if (result == null)
 					{
-						obj = this.caseNativeDataType(predefinedNativeDataType);
+						result = this.caseNativeDataType(predefinedNativeDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseDataType(predefinedNativeDataType);
+						result = this.caseDataType(predefinedNativeDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseSQLObject(predefinedNativeDataType);
+						result = this.caseSQLObject(predefinedNativeDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseNamedResourceObject(predefinedNativeDataType);
+						result = this.caseNamedResourceObject(predefinedNativeDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseResourceObject(predefinedNativeDataType);
+						result = this.caseResourceObject(predefinedNativeDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseAbstractRepositoryObject(predefinedNativeDataType);
+						result = this.caseAbstractRepositoryObject(predefinedNativeDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIResourceObject(predefinedNativeDataType);
+						result = this.caseIResourceObject(predefinedNativeDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIRepositoryObject(predefinedNativeDataType);
+						result = this.caseIRepositoryObject(predefinedNativeDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithDescription(predefinedNativeDataType);
+						result = this.caseIObjectWithDescription(predefinedNativeDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithInnerDescriptions(predefinedNativeDataType);
+						result = this.caseIObjectWithInnerDescriptions(predefinedNativeDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseILifeTimeEvents(predefinedNativeDataType);
+						result = this.caseILifeTimeEvents(predefinedNativeDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseINamedObject(predefinedNativeDataType);
+						result = this.caseINamedObject(predefinedNativeDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.defaultCase(theEObject);
+						result = this.defaultCase(theEObject);
 					}
-					return obj;
+					return result;
 				}
 				case 8:
 				{
 					// Predefined ABAP types go through caseABAPDataType and then caseDataType. The
 					// SQL-specific handlers are never reached.
 					PredefinedABAPDataType predefinedABAPDataType = (PredefinedABAPDataType)theEObject;
-					object obj = this.casePredefinedABAPDataType(predefinedABAPDataType);
-					if (obj == null)
+					object result = this.casePredefinedABAPDataType(predefinedABAPDataType);
+					if (result == null)
 					{
-						obj = this.caseABAPDataType(predefinedABAPDataType);
+						result = this.caseABAPDataType(predefinedABAPDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseDataType(predefinedABAPDataType);
+						result = this.caseDataType(predefinedABAPDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseSQLObject(predefinedABAPDataType);
+						result = this.caseSQLObject(predefinedABAPDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseNamedResourceObject(predefinedABAPDataType);
+						result = this.caseNamedResourceObject(predefinedABAPDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseResourceObject(predefinedABAPDataType);
+						result = this.caseResourceObject(predefinedABAPDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseAbstractRepositoryObject(predefinedABAPDataType);
+						result = this.caseAbstractRepositoryObject(predefinedABAPDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIResourceObject(predefinedABAPDataType);
+						result = this.caseIResourceObject(predefinedABAPDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIRepositoryObject(predefinedABAPDataType);
+						result = this.caseIRepositoryObject(predefinedABAPDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithDescription(predefinedABAPDataType);
+						result = this.caseIObjectWithDescription(predefinedABAPDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithInnerDescriptions(predefinedABAPDataType);
+						result = this.caseIObjectWithInnerDescriptions(predefinedABAPDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseILifeTimeEvents(predefinedABAPDataType);
+						result = this.caseILifeTimeEvents(predefinedABAPDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseINamedObject(predefinedABAPDataType);
+						result = this.caseINamedObject(predefinedABAPDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.defaultCase(theEObject);
+						result = this.defaultCase(theEObject);
 					}
-					return obj;
+					return result;
 				}
 				case 9:
 				{
 					// Numerical types put their handler in front of the predefined SQL chain. The
 					// predefined handler therefore still sees any numerical type left unhandled.
 					NumericalSQLDataType numericalSQLDataType = (NumericalSQLDataType)theEObject;
-					object obj = this.caseNumericalSQLDataType(numericalSQLDataType);
-					if (obj == null)
+					object result = this.caseNumericalSQLDataType(numericalSQLDataType);
+					if (result == null)
 					{
-						obj = this.casePredefinedSQLDataType(numericalSQLDataType);
+						result = this.casePredefinedSQLDataType(numericalSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseSQLDataType(numericalSQLDataType);
+						result = this.caseSQLDataType(numericalSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseDataType(numericalSQLDataType);
+						result = this.caseDataType(numericalSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseSQLObject(numericalSQLDataType);
+						result = this.caseSQLObject(numericalSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseNamedResourceObject(numericalSQLDataType);
+						result = this.caseNamedResourceObject(numericalSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseResourceObject(numericalSQLDataType);
+						result = this.caseResourceObject(numericalSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseAbstractRepositoryObject(numericalSQLDataType);
+						result = this.caseAbstractRepositoryObject(numericalSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIResourceObject(numericalSQLDataType);
+						result = this.caseIResourceObject(numericalSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIRepositoryObject(numericalSQLDataType);
+						result = this.caseIRepositoryObject(numericalSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithDescription(numericalSQLDataType);
+						result = this.caseIObjectWithDescription(numericalSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithInnerDescriptions(numericalSQLDataType);
+						result = this.caseIObjectWithInnerDescriptions(numericalSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseILifeTimeEvents(numericalSQLDataType);
+						result = this.caseILifeTimeEvents(numericalSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseINamedObject(numericalSQLDataType);
+						result = this.caseINamedObject(numericalSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.defaultCase(theEObject);
+						result = this.defaultCase(theEObject);
 					}
-					return obj;
+					return result;
 				}
 				case 10:
 				{
@@ -689,196 +689,196 @@ namespace dramevel.ndb.studio.sql.model.datatypes.util
 					// casePredefinedSQLDataType. Logic placed in the numerical handler does not
 					// apply to them.
 					FloatingPointNumericalSQLDataType floatingPointNumericalSQLDataType = (FloatingPointNumericalSQLDataType)theEObject;
-					object obj = this.caseFloatingPointNumericalSQLDataType(floatingPointNumericalSQLDataType);
-					if (obj == null)
+					object result = this.caseFloatingPointNumericalSQLDataType(floatingPointNumericalSQLDataType);
+					if (result == null)
 					{
-						obj = this.casePredefinedSQLDataType(floatingPointNumericalSQLDataType);
+						result = this.casePredefinedSQLDataType(floatingPointNumericalSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseSQLDataType(floatingPointNumericalSQLDataType);
+						result = this.caseSQLDataType(floatingPointNumericalSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseDataType(floatingPointNumericalSQLDataType);
+						result = this.caseDataType(floatingPointNumericalSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseSQLObject(floatingPointNumericalSQLDataType);
+						result = this.caseSQLObject(floatingPointNumericalSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseNamedResourceObject(floatingPointNumericalSQLDataType);
+						result = this.caseNamedResourceObject(floatingPointNumericalSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseResourceObject(floatingPointNumericalSQLDataType);
+						result = this.caseResourceObject(floatingPointNumericalSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseAbstractRepositoryObject(floatingPointNumericalSQLDataType);
+						result = this.caseAbstractRepositoryObject(floatingPointNumericalSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIResourceObject(floatingPointNumericalSQLDataType);
+						result = this.caseIResourceObject(floatingPointNumericalSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIRepositoryObject(floatingPointNumericalSQLDataType);
+						result = this.caseIRepositoryObject(floatingPointNumericalSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithDescription(floatingPointNumericalSQLDataType);
+						result = this.caseIObjectWithDescription(floatingPointNumericalSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithInnerDescriptions(floatingPointNumericalSQLDataType);
+						result = this.caseIObjectWithInnerDescriptions(floatingPointNumericalSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseILifeTimeEvents(floatingPointNumericalSQLDataType);
+						result = this.caseILifeTimeEvents(floatingPointNumericalSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseINamedObject(floatingPointNumericalSQLDataType);
+						result = this.caseINamedObject(floatingPointNumericalSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.defaultCase(theEObject);
+						result = this.defaultCase(theEObject);
 					}
-					return obj;
+					return result;
 				}
 				case 11:
 				{
 					// Character strings rank only above the predefined SQL chain. No intermediate
 					// string handler exists here.
 					CharacterStringSQLDataType characterStringSQLDataType = (CharacterStringSQLDataType)theEObject;
-					object obj = this.caseCharacterStringSQLDataType(characterStringSQLDataType);
-					if (obj == null)
+					object result = this.caseCharacterStringSQLDataType(characterStringSQLDataType);
+					if (result == null)
 					{
-						obj = this.casePredefinedSQLDataType(characterStringSQLDataType);
+						result = this.casePredefinedSQLDataType(characterStringSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseSQLDataType(characterStringSQLDataType);
+						result = this.caseSQLDataType(characterStringSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseDataType(characterStringSQLDataType);
+						result = this.caseDataType(characterStringSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseSQLObject(characterStringSQLDataType);
+						result = this.caseSQLObject(characterStringSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseNamedResourceObject(characterStringSQLDataType);
+						result = this.caseNamedResourceObject(characterStringSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseResourceObject(characterStringSQLDataType);
+						result = this.caseResourceObject(characterStringSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseAbstractRepositoryObject(characterStringSQLDataType);
+						result = this.caseAbstractRepositoryObject(characterStringSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIResourceObject(characterStringSQLDataType);
+						result = this.caseIResourceObject(characterStringSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIRepositoryObject(characterStringSQLDataType);
+						result = this.caseIRepositoryObject(characterStringSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithDescription(characterStringSQLDataType);
+						result = this.caseIObjectWithDescription(characterStringSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithInnerDescriptions(characterStringSQLDataType);
+						result = this.caseIObjectWithInnerDescriptions(characterStringSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseILifeTimeEvents(characterStringSQLDataType);
+						result = this.caseILifeTimeEvents(characterStringSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseINamedObject(characterStringSQLDataType);
+						result = this.caseINamedObject(characterStringSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.defaultCase(theEObject);
+						result = this.defaultCase(theEObject);
 					}
-					return obj;
+					return result;
 				}
 				case 12:
 				{
 					// Exact numerical types fall back to the numerical handler, unlike floating
 					// point types.
 					ExactNumericalSQLDataType exactNumericalSQLDataType = (ExactNumericalSQLDataType)theEObject;
-					object obj = this.caseExactNumericalSQLDataType(exactNumericalSQLDataType);
-					if (obj == null)
+					object result = this.caseExactNumericalSQLDataType(exactNumericalSQLDataType);
+					if (result == null)
 					{
-						obj = this.caseNumericalSQLDataType(exactNumericalSQLDataType);
+						result = this.caseNumericalSQLDataType(exactNumericalSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.casePredefinedSQLDataType(exactNumericalSQLDataType);
+						result = this.casePredefinedSQLDataType(exactNumericalSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseSQLDataType(exactNumericalSQLDataType);
+						result = this.caseSQLDataType(exactNumericalSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseDataType(exactNumericalSQLDataType);
+						result = this.caseDataType(exactNumericalSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseSQLObject(exactNumericalSQLDataType);
+						result = this.caseSQLObject(exactNumericalSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseNamedResourceObject(exactNumericalSQLDataType);
+						result = this.caseNamedResourceObject(exactNumericalSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseResourceObject(exactNumericalSQLDataType);
+						result = this.caseResourceObject(exactNumericalSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseAbstractRepositoryObject(exactNumericalSQLDataType);
+						result = this.caseAbstractRepositoryObject(exactNumericalSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIResourceObject(exactNumericalSQLDataType);
+						result = this.caseIResourceObject(exactNumericalSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIRepositoryObject(exactNumericalSQLDataType);
+						result = this.caseIRepositoryObject(exactNumericalSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithDescription(exactNumericalSQLDataType);
+						result = this.caseIObjectWithDescription(exactNumericalSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithInnerDescriptions(exactNumericalSQLDataType);
+						result = this.caseIObjectWithInnerDescriptions(exactNumericalSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseILifeTimeEvents(exactNumericalSQLDataType);
+						result = this.caseILifeTimeEvents(exactNumericalSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseINamedObject(exactNumericalSQLDataType);
+						result = this.caseINamedObject(exactNumericalSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.defaultCase(theEObject);
+						result = this.defaultCase(theEObject);
 					}
-					return obj;
+					return result;
 				}
 				case 13:
 				{
@@ -886,463 +886,463 @@ namespace dramevel.ndb.studio.sql.model.datatypes.util
 					// reaching the predefined handler. At five data-type levels, this is one of
 					// the two deepest chains here.
 					FixedPrecisionSQLDataType fixedPrecisionSQLDataType = (FixedPrecisionSQLDataType)theEObject;
-					object obj = this.caseFixedPrecisionSQLDataType(fixedPrecisionSQLDataType);
-					if (obj == null)
+					object result = this.caseFixedPrecisionSQLDataType(fixedPrecisionSQLDataType);
+					if (result == null)
 					{
-						obj = this.caseExactNumericalSQLDataType(fixedPrecisionSQLDataType);
+						result = this.caseExactNumericalSQLDataType(fixedPrecisionSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseNumericalSQLDataType(fixedPrecisionSQLDataType);
+						result = this.caseNumericalSQLDataType(fixedPrecisionSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.casePredefinedSQLDataType(fixedPrecisionSQLDataType);
+						result = this.casePredefinedSQLDataType(fixedPrecisionSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseSQLDataType(fixedPrecisionSQLDataType);
+						result = this.caseSQLDataType(fixedPrecisionSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseDataType(fixedPrecisionSQLDataType);
+						result = this.caseDataType(fixedPrecisionSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseSQLObject(fixedPrecisionSQLDataType);
+						result = this.caseSQLObject(fixedPrecisionSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseNamedResourceObject(fixedPrecisionSQLDataType);
+						result = this.caseNamedResourceObject(fixedPrecisionSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseResourceObject(fixedPrecisionSQLDataType);
+						result = this.caseResourceObject(fixedPrecisionSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseAbstractRepositoryObject(fixedPrecisionSQLDataType);
+						result = this.caseAbstractRepositoryObject(fixedPrecisionSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIResourceObject(fixedPrecisionSQLDataType);
+						result = this.caseIResourceObject(fixedPrecisionSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIRepositoryObject(fixedPrecisionSQLDataType);
+						result = this.caseIRepositoryObject(fixedPrecisionSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithDescription(fixedPrecisionSQLDataType);
+						result = this.caseIObjectWithDescription(fixedPrecisionSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithInnerDescriptions(fixedPrecisionSQLDataType);
+						result = this.caseIObjectWithInnerDescriptions(fixedPrecisionSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseILifeTimeEvents(fixedPrecisionSQLDataType);
+						result = this.caseILifeTimeEvents(fixedPrecisionSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseINamedObject(fixedPrecisionSQLDataType);
+						result = this.caseINamedObject(fixedPrecisionSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.defaultCase(theEObject);
+						result = this.defaultCase(theEObject);
 					}
-					return obj;
+					return result;
 				}
 				case 14:
 				{
 					// Integer types share the fixed precision path and go through exact numerical
 					// and then numerical.
 					IntegerSQLDataType integerSQLDataType = (IntegerSQLDataType)theEObject;
-					object obj = this.caseIntegerSQLDataType(integerSQLDataType);
-					if (obj == null)
+					object result = this.caseIntegerSQLDataType(integerSQLDataType);
+					if (result == null)
 					{
-						obj = this.caseExactNumericalSQLDataType(integerSQLDataType);
+						result = this.caseExactNumericalSQLDataType(integerSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseNumericalSQLDataType(integerSQLDataType);
+						result = this.caseNumericalSQLDataType(integerSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.casePredefinedSQLDataType(integerSQLDataType);
+						result = this.casePredefinedSQLDataType(integerSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseSQLDataType(integerSQLDataType);
+						result = this.caseSQLDataType(integerSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseDataType(integerSQLDataType);
+						result = this.caseDataType(integerSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseSQLObject(integerSQLDataType);
+						result = this.caseSQLObject(integerSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseNamedResourceObject(integerSQLDataType);
+						result = this.caseNamedResourceObject(integerSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseResourceObject(integerSQLDataType);
+						result = this.caseResourceObject(integerSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseAbstractRepositoryObject(integerSQLDataType);
+						result = this.caseAbstractRepositoryObject(integerSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIResourceObject(integerSQLDataType);
+						result = this.caseIResourceObject(integerSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIRepositoryObject(integerSQLDataType);
+						result = this.caseIRepositoryObject(integerSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithDescription(integerSQLDataType);
+						result = this.caseIObjectWithDescription(integerSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithInnerDescriptions(integerSQLDataType);
+						result = this.caseIObjectWithInnerDescriptions(integerSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseILifeTimeEvents(integerSQLDataType);
+						result = this.caseILifeTimeEvents(integerSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseINamedObject(integerSQLDataType);
+						result = this.caseINamedObject(integerSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.defaultCase(theEObject);
+						result = this.defaultCase(theEObject);
 					}
-					return obj;
+					return result;
 				}
 				case 15:
 				{
 					// Binary strings fall back to the predefined handler.
 					// caseCharacterStringSQLDataType is not offered them.
 					BinaryStringSQLDataType binaryStringSQLDataType = (BinaryStringSQLDataType)theEObject;
-					object obj = this.caseBinaryStringSQLDataType(binaryStringSQLDataType);
-					if (obj == null)
+					object result = this.caseBinaryStringSQLDataType(binaryStringSQLDataType);
+					if (result == null)
 					{
-						obj = this.casePredefinedSQLDataType(binaryStringSQLDataType);
+						result = this.casePredefinedSQLDataType(binaryStringSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseSQLDataType(binaryStringSQLDataType);
+						result = this.caseSQLDataType(binaryStringSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseDataType(binaryStringSQLDataType);
+						result = this.caseDataType(binaryStringSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseSQLObject(binaryStringSQLDataType);
+						result = this.caseSQLObject(binaryStringSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseNamedResourceObject(binaryStringSQLDataType);
+						result = this.caseNamedResourceObject(binaryStringSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseResourceObject(binaryStringSQLDataType);
+						result = this.caseResourceObject(binaryStringSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseAbstractRepositoryObject(binaryStringSQLDataType);
+						result = this.caseAbstractRepositoryObject(binaryStringSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIResourceObject(binaryStringSQLDataType);
+						result = this.caseIResourceObject(binaryStringSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIRepositoryObject(binaryStringSQLDataType);
+						result = this.caseIRepositoryObject(binaryStringSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithDescription(binaryStringSQLDataType);
+						result = this.caseIObjectWithDescription(binaryStringSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithInnerDescriptions(binaryStringSQLDataType);
+						result = this.caseIObjectWithInnerDescriptions(binaryStringSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseILifeTimeEvents(binaryStringSQLDataType);
+						result = this.caseILifeTimeEvents(binaryStringSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseINamedObject(binaryStringSQLDataType);
+						result = this.caseINamedObject(binaryStringSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.defaultCase(theEObject);
+						result = this.defaultCase(theEObject);
 					}
-					return obj;
+					return result;
 				}
 				case 16:
 				{
 					// Time and date types have a single specific handler ahead of the predefined
 					// SQL chain.
 					TimeDateSQLDataType timeDateSQLDataType = (TimeDateSQLDataType)theEObject;
-					object obj = this.caseTimeDateSQLDataType(timeDateSQLDataType);
-					if (obj == null)
+					object result = this.caseTimeDateSQLDataType(timeDateSQLDataType);
+					if (result == null)
 					{
-						obj = this.casePredefinedSQLDataType(timeDateSQLDataType);
+						result = this.casePredefinedSQLDataType(timeDateSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseSQLDataType(timeDateSQLDataType);
+						result = this.caseSQLDataType(timeDateSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseDataType(timeDateSQLDataType);
+						result = this.caseDataType(timeDateSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseSQLObject(timeDateSQLDataType);
+						result = this.caseSQLObject(timeDateSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseNamedResourceObject(timeDateSQLDataType);
+						result = this.caseNamedResourceObject(timeDateSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseResourceObject(timeDateSQLDataType);
+						result = this.caseResourceObject(timeDateSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseAbstractRepositoryObject(timeDateSQLDataType);
+						result = this.caseAbstractRepositoryObject(timeDateSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIResourceObject(timeDateSQLDataType);
+						result = this.caseIResourceObject(timeDateSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIRepositoryObject(timeDateSQLDataType);
+						result = this.caseIRepositoryObject(timeDateSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithDescription(timeDateSQLDataType);
+						result = this.caseIObjectWithDescription(timeDateSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithInnerDescriptions(timeDateSQLDataType);
+						result = this.caseIObjectWithInnerDescriptions(timeDateSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseILifeTimeEvents(timeDateSQLDataType);
+						result = this.caseILifeTimeEvents(timeDateSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseINamedObject(timeDateSQLDataType);
+						result = this.caseINamedObject(timeDateSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.defaultCase(theEObject);
+						result = this.defaultCase(theEObject);
 					}
-					return obj;
+					return result;
 				}
 				case 17:
 				{
 					// CLOB, NCLOB and BLOB are siblings, and each falls back directly to the
 					// predefined handler. An NCLOB never reaches caseCLOBSQLDataType.
 					CLOBSQLDataType cLOBSQLDataType = (CLOBSQLDataType)theEObject;
-					object obj = this.caseCLOBSQLDataType(cLOBSQLDataType);
-					if (obj == null)
+					object result = this.caseCLOBSQLDataType(cLOBSQLDataType);
+					if (result == null)
 					{
-						obj = this.casePredefinedSQLDataType(cLOBSQLDataType);
+						result = this.casePredefinedSQLDataType(cLOBSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseSQLDataType(cLOBSQLDataType);
+						result = this.caseSQLDataType(cLOBSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseDataType(cLOBSQLDataType);
+						result = this.caseDataType(cLOBSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseSQLObject(cLOBSQLDataType);
+						result = this.caseSQLObject(cLOBSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseNamedResourceObject(cLOBSQLDataType);
+						result = this.caseNamedResourceObject(cLOBSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseResourceObject(cLOBSQLDataType);
+						result = this.caseResourceObject(cLOBSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseAbstractRepositoryObject(cLOBSQLDataType);
+						result = this.caseAbstractRepositoryObject(cLOBSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIResourceObject(cLOBSQLDataType);
+						result = this.caseIResourceObject(cLOBSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIRepositoryObject(cLOBSQLDataType);
+						result = this.caseIRepositoryObject(cLOBSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithDescription(cLOBSQLDataType);
+						result = this.caseIObjectWithDescription(cLOBSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithInnerDescriptions(cLOBSQLDataType);
+						result = this.caseIObjectWithInnerDescriptions(cLOBSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseILifeTimeEvents(cLOBSQLDataType);
+						result = this.caseILifeTimeEvents(cLOBSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseINamedObject(cLOBSQLDataType);
+						result = this.caseINamedObject(cLOBSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.defaultCase(theEObject);
+						result = this.defaultCase(theEObject);
 					}
-					return obj;
+					return result;
 				}
 				case 18:
 				{
 					// NCLOB has its own handler and does not pass through caseCLOBSQLDataType.
 					NCLOBSQLDataType nCLOBSQLDataType = (NCLOBSQLDataType)theEObject;
-					object obj = this.caseNCLOBSQLDataType(nCLOBSQLDataType);
-					if (obj == null)
+					object result = this.caseNCLOBSQLDataType(nCLOBSQLDataType);
+					if (result == null)
 					{
-						obj = this.casePredefinedSQLDataType(nCLOBSQLDataType);
+						result = this.casePredefinedSQLDataType(nCLOBSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseSQLDataType(nCLOBSQLDataType);
+						result = this.caseSQLDataType(nCLOBSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseDataType(nCLOBSQLDataType);
+						result = this.caseDataType(nCLOBSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseSQLObject(nCLOBSQLDataType);
+						result = this.caseSQLObject(nCLOBSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseNamedResourceObject(nCLOBSQLDataType);
+						result = this.caseNamedResourceObject(nCLOBSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseResourceObject(nCLOBSQLDataType);
+						result = this.caseResourceObject(nCLOBSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseAbstractRepositoryObject(nCLOBSQLDataType);
+						result = this.caseAbstractRepositoryObject(nCLOBSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIResourceObject(nCLOBSQLDataType);
+						result = this.caseIResourceObject(nCLOBSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIRepositoryObject(nCLOBSQLDataType);
+						result = this.caseIRepositoryObject(nCLOBSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithDescription(nCLOBSQLDataType);
+						result = this.caseIObjectWithDescription(nCLOBSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithInnerDescriptions(nCLOBSQLDataType);
+						result = this.caseIObjectWithInnerDescriptions(nCLOBSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseILifeTimeEvents(nCLOBSQLDataType);
+						result = this.caseILifeTimeEvents(nCLOBSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseINamedObject(nCLOBSQLDataType);
+						result = this.caseINamedObject(nCLOBSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.defaultCase(theEObject);
+						result = this.defaultCase(theEObject);
 					}
-					return obj;
+					return result;
 				}
 				case 19:
 				{
 					// BLOB goes straight to the predefined handler. caseBinaryStringSQLDataType is
 					// not part of its chain.
 					BLOBSQLDataType bLOBSQLDataType = (BLOBSQLDataType)theEObject;
-					object obj = this.caseBLOBSQLDataType(bLOBSQLDataType);
-					if (obj == null)
+					object result = this.caseBLOBSQLDataType(bLOBSQLDataType);
+					if (result == null)
 					{
-						obj = this.casePredefinedSQLDataType(bLOBSQLDataType);
+						result = this.casePredefinedSQLDataType(bLOBSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseSQLDataType(bLOBSQLDataType);
+						result = this.caseSQLDataType(bLOBSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseDataType(bLOBSQLDataType);
+						result = this.caseDataType(bLOBSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseSQLObject(bLOBSQLDataType);
+						result = this.caseSQLObject(bLOBSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseNamedResourceObject(bLOBSQLDataType);
+						result = this.caseNamedResourceObject(bLOBSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseResourceObject(bLOBSQLDataType);
+						result = this.caseResourceObject(bLOBSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseAbstractRepositoryObject(bLOBSQLDataType);
+						result = this.caseAbstractRepositoryObject(bLOBSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIResourceObject(bLOBSQLDataType);
+						result = this.caseIResourceObject(bLOBSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIRepositoryObject(bLOBSQLDataType);
+						result = this.caseIRepositoryObject(bLOBSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithDescription(bLOBSQLDataType);
+						result = this.caseIObjectWithDescription(bLOBSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithInnerDescriptions(bLOBSQLDataType);
+						result = this.caseIObjectWithInnerDescriptions(bLOBSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseILifeTimeEvents(bLOBSQLDataType);
+						result = this.caseILifeTimeEvents(bLOBSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseINamedObject(bLOBSQLDataType);
+						result = this.caseINamedObject(bLOBSQLDataType);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.defaultCase(theEObject);
+						result = this.defaultCase(theEObject);
 					}
-					return obj;
+					return result;
 				}
 			}
 			// IDs with no branch above get the default result without any typed handler being

@@ -75,8 +75,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		})]
 		public virtual dramevel.ndb.studio.sql.model.interfaces.DeployResult __ne7061ecc7157e3ccccaa9916(Connection c, bool b)
 		{
-			bool flag = b;
-			return this.deploy(c, flag);
+			return this.deploy(c, b);
 		}
 
 		[NameSig("deploy", "(Ljava.sql.Connection;ZZ)Ldramevel.ndb.studio.sql.model.interfaces.DeployResult;"), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), EditorBrowsable(EditorBrowsableState.Never), Throws(new string[]
@@ -85,9 +84,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		})]
 		public virtual dramevel.ndb.studio.sql.model.interfaces.DeployResult __ne7061ecc7157e3ccccaa9916(Connection c, bool b1, bool b2)
 		{
-			bool flag = b1;
-			bool flag2 = b2;
-			return this.deploy(c, flag, flag2);
+			return this.deploy(c, b1, b2);
 		}
 
 		[Throws(new string[]
@@ -96,16 +93,13 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		})]
 		private dramevel.ndb.studio.sql.model.interfaces.impl.DeployResultImpl internalDeploy(Connection connection, bool alterIfExists, bool forceDrop, bool simulate)
 		{
-			bool flag = alterIfExists;
-			bool flag2 = simulate;
 			// The model with the same schema and name is filled from the live database. Only when
 			// it finds at least one column does the table count as existing, so the code alters it
 			// instead of creating it.
-			bool flag3 = forceDrop;
 			SQLTable sQLTable = null;
 			dramevel.ndb.studio.sql.model.interfaces.impl.DeployResultImpl deployResultImpl = new dramevel.ndb.studio.sql.model.interfaces.impl.DeployResultImpl();
 			int num = 0;
-			if (flag)
+			if (alterIfExists)
 			{
 				Schema schema = TablesFactory.eINSTANCE.createSchema();
 				schema.setName(this.getSchema().getName());
@@ -128,10 +122,10 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			}
 			// Create when alter was not requested or no existing columns were found. In simulate
 			// mode the DDL is still built and the result filled, but nothing is executed.
-			if (num == 0 || !flag)
+			if (num == 0 || !alterIfExists)
 			{
 				this.internalGetCreateDDL(deployResultImpl);
-				if (!flag2)
+				if (!simulate)
 				{
 					// The commands run in the order internalGetCreateDDL put them in m_sqlCmds.
 					// The create statement always comes first, so the comments and indices that
@@ -148,7 +142,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				// Links this model's columns, key and indices to their counterparts in the live
 				// table before the modify DDL is worked out.
 				this.prepareForModify(sQLTable);
-				deployResultImpl = this.internalDeployModifications(connection, flag3, flag2);
+				deployResultImpl = this.internalDeployModifications(connection, forceDrop, simulate);
 			}
 			return deployResultImpl;
 		}
@@ -161,16 +155,14 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		})]
 		private dramevel.ndb.studio.sql.model.interfaces.impl.DeployResultImpl internalDeployModifications(Connection connection, bool forceDrop, bool simulate)
 		{
-			bool flag = forceDrop;
-			bool flag2 = simulate;
 			dramevel.ndb.studio.sql.model.interfaces.impl.DeployResultImpl deployResultImpl = new dramevel.ndb.studio.sql.model.interfaces.impl.DeployResultImpl();
 			this.internalGetModifyDDL(deployResultImpl);
-			if (!flag2)
+			if (!simulate)
 			{
 				// When the change would drop columns or indices, no statement at all runs unless
 				// forceDrop is set. None of the other changes run either. The caller can read
 				// getDeletedSQLObjects to see what would be lost.
-				if (flag || deployResultImpl.getDeletedSQLObjects().size() < 1)
+				if (forceDrop || deployResultImpl.getDeletedSQLObjects().size() < 1)
 				{
 					for (int i = 0; i < this.m_sqlCmds.size(); i++)
 					{
