@@ -70,8 +70,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation
 			for (int i = 0; i < AttributeRelationshipType.VALUES_ARRAY.Length; i++)
 			{
 				AttributeRelationshipType result = AttributeRelationshipType.VALUES_ARRAY[i];
-				bool flag = global::java.lang.String.instancehelper_equals(result.toString(), literal);
-				if (flag)
+				if (global::java.lang.String.instancehelper_equals(result.toString(), literal))
 				{
 					return result;
 				}
@@ -88,8 +87,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation
 			for (int i = 0; i < AttributeRelationshipType.VALUES_ARRAY.Length; i++)
 			{
 				AttributeRelationshipType result = AttributeRelationshipType.VALUES_ARRAY[i];
-				bool flag = global::java.lang.String.instancehelper_equals(result.getName(), name);
-				if (flag)
+				if (global::java.lang.String.instancehelper_equals(result.getName(), name))
 				{
 					return result;
 				}
@@ -99,9 +97,8 @@ namespace dramevel.ndb.studio.bi.model.datafoundation
 
 		public static AttributeRelationshipType @get(int value)
 		{
-			int num = value;
 			// Only SYSTEM_VALUE and MANUAL_VALUE map to constants; any other number gives null.
-			switch (num)
+			switch (value)
 			{
 			case 0:
 				return AttributeRelationshipType.SYSTEM;

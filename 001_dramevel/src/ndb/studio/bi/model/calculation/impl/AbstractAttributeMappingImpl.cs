@@ -39,7 +39,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		})]
 		public virtual void setTarget(string newTarget)
 		{
-			string text = this.target;
+			string oldTarget = this.target;
 			// The old value is captured before assignment so the notification reports both the old
 			// and the new target.
 			this.target = newTarget;
@@ -47,7 +47,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			{
 				// SET notification for feature 0; it is sent even when the new value equals the
 				// old one.
-				this.eNotify(new ENotificationImpl(this, 1, 0, text, this.target));
+				this.eNotify(new ENotificationImpl(this, 1, 0, oldTarget, this.target));
 			}
 		}
 

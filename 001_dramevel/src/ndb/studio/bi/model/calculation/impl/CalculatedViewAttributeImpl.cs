@@ -124,8 +124,6 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		})]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int num = resolve ? 1 : 0;
-			bool flag = coreType;
 			// Feature 10 is the formula; every other ID falls through to the base class, which
 			// owns the inherited features.
 			switch (featureID)
@@ -133,7 +131,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			case 10:
 				return getFormula();
 			default:
-				return base.eGet(featureID, num != 0, flag);
+				return base.eGet(featureID, resolve, coreType);
 			}
 		}
 		

@@ -92,14 +92,12 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		})]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int num = resolve ? 1 : 0;
-			bool flag = coreType;
 			switch (featureID)
 			{
 			case 0:
 				return getCalculatedViewAttribute();
 			default:
-				return base.eGet(featureID, num != 0, flag);
+				return base.eGet(featureID, resolve, coreType);
 			}
 		}
 		

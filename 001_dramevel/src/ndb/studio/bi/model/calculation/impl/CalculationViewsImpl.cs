@@ -65,11 +65,10 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		})]
 		public override org.eclipse.emf.common.notify.NotificationChain eInverseRemove(org.eclipse.emf.ecore.InternalEObject otherEnd, int featureID, org.eclipse.emf.common.notify.NotificationChain msgs)
 		{
-			int num = featureID;
 			// Feature ID 0 is the Calculation View list; a contained view moving to another
 			// container calls back here so it is dropped from this list without a second
 			// notification cascade.
-			return num switch
+			return featureID switch
 			{
 				0 => ((org.eclipse.emf.ecore.util.InternalEList)getCalculationView()).basicRemove(otherEnd, msgs), 
 				_ => base.eInverseRemove(otherEnd, featureID, msgs), 
@@ -83,13 +82,10 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		})]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int num = (resolve ? 1 : 0);
-			int num2 = (coreType ? 1 : 0);
-			int num3 = featureID;
-			return num3 switch
+			return featureID switch
 			{
 				0 => getCalculationView(), 
-				_ => base.eGet(featureID, num != 0, num2 != 0), 
+				_ => base.eGet(featureID, resolve, coreType), 
 			};
 		}
 
@@ -142,10 +138,9 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		})]
 		public override bool eIsSet(int featureID)
 		{
-			int num = featureID;
 			// An empty list counts as unset, so a list that was created but holds nothing reports
 			// false.
-			return num switch
+			return featureID switch
 			{
 				0 => calculationView != null && !calculationView.isEmpty(), 
 				_ => base.eIsSet(featureID), 

@@ -152,14 +152,12 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		})]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int num = (resolve ? 1 : 0);
 			int flag = (coreType ? 1 : 0);
-			int num2 = featureID;
-			return num2 switch
+			return featureID switch
 			{
 				1 => java.lang.Boolean.valueOf(isNull()), 
 				2 => getValue(), 
-				_ => base.eGet(featureID, num != 0, flag != 0), 
+				_ => base.eGet(featureID, resolve, flag != 0), 
 			};
 		}
 

@@ -241,8 +241,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		})]
 		public override org.eclipse.emf.common.notify.NotificationChain eInverseRemove(org.eclipse.emf.ecore.InternalEObject otherEnd, int featureID, org.eclipse.emf.common.notify.NotificationChain msgs)
 		{
-			int num = featureID;
-			return num switch
+			return featureID switch
 			{
 				5 => basicSetColumnObject(null, msgs), 
 				_ => base.eInverseRemove(otherEnd, featureID, msgs), 
@@ -257,15 +256,12 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		})]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int num = (resolve ? 1 : 0);
-			int num2 = (coreType ? 1 : 0);
-			int num3 = featureID;
-			return num3 switch
+			return featureID switch
 			{
 				4 => getResourceUri(), 
 				5 => getColumnObject(), 
 				6 => getType(), 
-				_ => base.eGet(featureID, num != 0, num2 != 0), 
+				_ => base.eGet(featureID, resolve, coreType), 
 			};
 		}
 

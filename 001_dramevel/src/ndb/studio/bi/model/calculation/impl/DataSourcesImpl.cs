@@ -64,10 +64,9 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		})]
 		public override org.eclipse.emf.common.notify.NotificationChain eInverseRemove(org.eclipse.emf.ecore.InternalEObject otherEnd, int featureID, org.eclipse.emf.common.notify.NotificationChain msgs)
 		{
-			int num = featureID;
 			// A contained data source moving to another container calls back here, so it is
 			// removed from this list through basicRemove.
-			return num switch
+			return featureID switch
 			{
 				0 => ((org.eclipse.emf.ecore.util.InternalEList)getDataSource()).basicRemove(otherEnd, msgs), 
 				_ => base.eInverseRemove(otherEnd, featureID, msgs), 
@@ -81,13 +80,10 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		})]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int num = (resolve ? 1 : 0);
-			int num2 = (coreType ? 1 : 0);
-			int num3 = featureID;
-			return num3 switch
+			return featureID switch
 			{
 				0 => getDataSource(), 
-				_ => base.eGet(featureID, num != 0, num2 != 0), 
+				_ => base.eGet(featureID, resolve, coreType), 
 			};
 		}
 
@@ -139,8 +135,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		})]
 		public override bool eIsSet(int featureID)
 		{
-			int num = featureID;
-			return num switch
+			return featureID switch
 			{
 				0 => dataSource != null && !dataSource.isEmpty(), 
 				_ => base.eIsSet(featureID), 

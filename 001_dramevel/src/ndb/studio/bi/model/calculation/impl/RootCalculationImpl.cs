@@ -152,26 +152,24 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int num = (coreType ? 1 : 0);
-			int num2 = (resolve ? 1 : 0);
 			switch (featureID)
 			{
 			case 0:
 				// With coreType the raw feature map or EMap is returned; otherwise callers get the
 				// list wrapper or a plain map view.
-				if (num != 0)
+				if (coreType)
 				{
 					return getMixed();
 				}
 				return ((org.eclipse.emf.ecore.util.FeatureMap.Internal)getMixed()).getWrapper();
 			case 1:
-				if (num != 0)
+				if (coreType)
 				{
 					return getXMLNSPrefixMap();
 				}
 				return getXMLNSPrefixMap().map();
 			case 2:
-				if (num != 0)
+				if (coreType)
 				{
 					return getXSISchemaLocation();
 				}
@@ -179,7 +177,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			case 3:
 				return getScenario();
 			default:
-				return base.eGet(featureID, num2 != 0, num != 0);
+				return base.eGet(featureID, resolve, coreType);
 			}
 		}
 

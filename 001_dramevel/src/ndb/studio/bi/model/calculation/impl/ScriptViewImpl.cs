@@ -103,8 +103,6 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			// Booleans are turned into ints and back only to pass them through to the base call
 			// unchanged.
-			int num = resolve ? 1 : 0;
-			int num2 = (coreType ? 1 : 0);
 			switch (featureID)
 			{
 			case 7:
@@ -112,7 +110,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			case 8:
 				return getDefinition();
 			default:
-				return base.eGet(featureID, num != 0, num2 != 0);
+				return base.eGet(featureID, resolve, coreType);
 			}
 		}
 

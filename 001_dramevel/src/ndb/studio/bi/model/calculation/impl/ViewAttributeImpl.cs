@@ -170,10 +170,10 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			// The old set-flag is captured before being overwritten. The notification's last
 			// argument is true only when this call moves the feature from unset to set, for
 			// example on the first set after construction or after an unset.
-			int num = this.columnStoreDatatypeESet ? 1 : 0;
+			int oldColumnStoreDatatypeESet = this.columnStoreDatatypeESet ? 1 : 0;
 			this.columnStoreDatatypeESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, val, columnStoreDatatype, num == 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, val, columnStoreDatatype, oldColumnStoreDatatypeESet == 0));
 		}
 		
 		[LineNumberTable(new byte[] {161, 64, 103, 113, 103, 103, 104, 124})]
@@ -183,10 +183,10 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL val = this.datatype;
 			// A null argument falls back to the CHAR default, and the feature still counts as set.
 			this.datatype = (newDatatype == null ? DATATYPE_EDEFAULT : newDatatype);
-			int num = this.datatypeESet ? 1 : 0;
+			int oldDatatypeESet = this.datatypeESet ? 1 : 0;
 			this.datatypeESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, val, datatype, num == 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, val, datatype, oldDatatypeESet == 0));
 		}
 		
 		[LineNumberTable(new byte[] {159, 1, 163, 103, 103, 103, 103, 104, 124})]
@@ -198,10 +198,10 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			int num1 = newLength;
 			int num2 = length;
 			this.length = (short) num1;
-			int num3 = this.lengthESet ? 1 : 0;
+			int oldLengthESet = this.lengthESet ? 1 : 0;
 			this.lengthESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, (short) num2, this.length, num3 == 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, (short) num2, this.length, oldLengthESet == 0));
 		}
 		
 		[LineNumberTable(new byte[] {158, 234, 163, 103, 103, 103, 103, 104, 124})]
@@ -211,10 +211,10 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			int num1 = newScale;
 			int num2 = scale;
 			this.scale = (short) num1;
-			int num3 = this.scaleESet ? 1 : 0;
+			int oldScaleESet = this.scaleESet ? 1 : 0;
 			this.scaleESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 3, (short) num2, this.scale, num3 == 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 3, (short) num2, this.scale, oldScaleESet == 0));
 		}
 		
 		[LineNumberTable(new byte[] {160, 228, 103, 113, 103, 103, 104, 124})]
@@ -225,10 +225,10 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			// A null argument falls back to SUM, but the set-flag still becomes true. As a result
 			// the attribute is reported as a measure.
 			this.aggregationType = (newAggregationType == null ? AGGREGATION_TYPE_EDEFAULT : newAggregationType);
-			int num = this.aggregationTypeESet ? 1 : 0;
+			int oldAggregationTypeESet = this.aggregationTypeESet ? 1 : 0;
 			this.aggregationTypeESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 5, val, aggregationType, num == 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 5, val, aggregationType, oldAggregationTypeESet == 0));
 		}
 		
 		[LineNumberTable(503)]
@@ -246,24 +246,24 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			// Setting false is different from unsetting. The value matches the default, but
 			// isSetKeepFlag then returns true and toString shows the value instead of "<unset>".
 			int num1 = newKeepFlag ? 1 : 0;
-			int num2 = this.keepFlag ? 1 : 0;
+			int oldKeepFlag = this.keepFlag ? 1 : 0;
 			this.keepFlag = num1 != 0;
-			int num3 = this.keepFlagESet ? 1 : 0;
+			int oldKeepFlagESet = this.keepFlagESet ? 1 : 0;
 			this.keepFlagESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 8, num2 != 0, this.keepFlag, num3 == 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 8, oldKeepFlag != 0, this.keepFlag, oldKeepFlagESet == 0));
 		}
 		
 		[LineNumberTable(new byte[] {161, 243, 103, 103, 103, 103, 104, 125})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void setOrder(int newOrder)
 		{
-			int num1 = this.order;
+			int oldOrder = this.order;
 			this.order = newOrder;
-			int num2 = this.orderESet ? 1 : 0;
+			int oldOrderESet = this.orderESet ? 1 : 0;
 			this.orderESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 9, num1, this.order, num2 == 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 9, oldOrder, this.order, oldOrderESet == 0));
 		}
 		
 		[LineNumberTable(new byte[] {161, 32, 103, 103, 107, 103, 104, 117})]
@@ -274,11 +274,11 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			// For unset the order is: capture the old value and flag, reset to the default, then
 			// clear the flag. The notification's last argument is true only if the feature had
 			// been set before, so a repeated unset reports no change of set-state.
-			int num = this.columnStoreDatatypeESet ? 1 : 0;
+			int oldColumnStoreDatatypeESet = this.columnStoreDatatypeESet ? 1 : 0;
 			this.columnStoreDatatype = COLUMN_STORE_DATATYPE_EDEFAULT;
 			this.columnStoreDatatypeESet = false;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 0, val, COLUMN_STORE_DATATYPE_EDEFAULT, num != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 0, val, COLUMN_STORE_DATATYPE_EDEFAULT, oldColumnStoreDatatypeESet != 0));
 		}
 		
 		[LineNumberTable(new byte[] {161, 78, 103, 103, 107, 103, 104, 117})]
@@ -286,11 +286,11 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		public virtual void unsetDatatype()
 		{
 			dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL val = this.datatype;
-			int num = this.datatypeESet ? 1 : 0;
+			int oldDatatypeESet = this.datatypeESet ? 1 : 0;
 			this.datatype = DATATYPE_EDEFAULT;
 			this.datatypeESet = false;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 1, val, DATATYPE_EDEFAULT, num != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 1, val, DATATYPE_EDEFAULT, oldDatatypeESet != 0));
 		}
 		
 		[LineNumberTable(new byte[] {161, 211, 103, 103, 103, 103, 104, 113})]
@@ -298,13 +298,13 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		public virtual void unsetLength()
 		{
 			int num1 = length;
-			int num2 = this.lengthESet ? 1 : 0;
+			int oldLengthESet = this.lengthESet ? 1 : 0;
 			// 0 is LENGTH_EDEFAULT, and the unset value must stay equal to the constructor's
 			// initial value.
 			this.length = 0;
 			this.lengthESet = false;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 2, (short) num1, 0, num2 != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 2, (short) num1, 0, oldLengthESet != 0));
 		}
 		
 		[LineNumberTable(new byte[] {162, 47, 103, 103, 103, 103, 104, 113})]
@@ -312,12 +312,12 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		public virtual void unsetScale()
 		{
 			int num1 = scale;
-			int num2 = this.scaleESet ? 1 : 0;
+			int oldScaleESet = this.scaleESet ? 1 : 0;
 			// 0 is SCALE_EDEFAULT.
 			this.scale = 0;
 			this.scaleESet = false;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 3, (short) num1, 0, num2 != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 3, (short) num1, 0, oldScaleESet != 0));
 		}
 		
 		[LineNumberTable(new byte[] {160, 242, 103, 103, 107, 103, 104, 117})]
@@ -325,37 +325,37 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		public virtual void unsetAggregationType()
 		{
 			dramevel.ndb.studio.bi.model.cube.AggregationType val = this.aggregationType;
-			int num = this.aggregationTypeESet ? 1 : 0;
+			int oldAggregationTypeESet = this.aggregationTypeESet ? 1 : 0;
 			this.aggregationType = AGGREGATION_TYPE_EDEFAULT;
 			this.aggregationTypeESet = false;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 5, val, AGGREGATION_TYPE_EDEFAULT, num != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 5, val, AGGREGATION_TYPE_EDEFAULT, oldAggregationTypeESet != 0));
 		}
 		
 		[LineNumberTable(new byte[] {161, 165, 103, 103, 103, 103, 104, 113})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void unsetKeepFlag()
 		{
-			int num1 = this.keepFlag ? 1 : 0;
-			int num2 = this.keepFlagESet ? 1 : 0;
+			int oldKeepFlag = this.keepFlag ? 1 : 0;
+			int oldKeepFlagESet = this.keepFlagESet ? 1 : 0;
 			// false is KEEP_FLAG_EDEFAULT.
 			this.keepFlag = false;
 			this.keepFlagESet = false;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 8, num1 != 0, false, num2 != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 8, oldKeepFlag != 0, false, oldKeepFlagESet != 0));
 		}
 		
 		[LineNumberTable(new byte[] {162, 1, 103, 103, 103, 103, 104, 114})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void unsetOrder()
 		{
-			int num1 = this.order;
-			int num2 = this.orderESet ? 1 : 0;
+			int oldOrder = this.order;
+			int oldOrderESet = this.orderESet ? 1 : 0;
 			// 0 is ORDER_EDEFAULT.
 			this.order = 0;
 			this.orderESet = false;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 9, num1, 0, num2 != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 9, oldOrder, 0, oldOrderESet != 0));
 		}
 		
 		public virtual bool isSetColumnStoreDatatype()
@@ -458,8 +458,6 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int num1 = resolve ? 1 : 0;
-			int num2 = coreType ? 1 : 0;
 			switch (featureID)
 			{
 				case 0:
@@ -485,7 +483,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 				case 9:
 					return java.lang.Integer.valueOf(this.getOrder());
 				default:
-					return base.eGet(featureID, num1 != 0, num2 != 0);
+					return base.eGet(featureID, resolve, coreType);
 			}
 		}
 		

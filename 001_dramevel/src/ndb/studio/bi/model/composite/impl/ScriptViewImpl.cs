@@ -185,11 +185,11 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 		{
 			// Definition is a plain attribute with no inverse, so it notifies directly with
 			// feature 4 and sends a notification even when the value is unchanged.
-			string text = this.definition;
+			string oldDefinition = this.definition;
 			this.definition = newDefinition;
 			if (eNotificationRequired())
 			{
-				this.eNotify((Notification)(object)new ENotificationImpl((InternalEObject)(object)this, 1, 4, text, definition));
+				this.eNotify((Notification)(object)new ENotificationImpl((InternalEObject)(object)this, 1, 4, oldDefinition, definition));
 			}
 		}
 		

@@ -113,14 +113,12 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
     [LineNumberTable(new byte[] {159, 111, 134, 143, 137})]
     public override object eGet(int featureID, bool resolve, bool coreType)
     {
-      int num1 = resolve ? 1 : 0;
-      int num2 = coreType ? 1 : 0;
       switch (featureID)
       {
         case 13:
           return this.getMeasureMapping();
         default:
-          return base.eGet(featureID, num1 != 0, num2 != 0);
+          return base.eGet(featureID, resolve, coreType);
       }
     }
 

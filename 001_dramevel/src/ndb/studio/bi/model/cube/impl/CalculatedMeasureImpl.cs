@@ -63,13 +63,13 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		[LineNumberTable(new byte[] { 160, 150, 103, 103, 104, 118 }), MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void setFormula(string newFormula)
 		{
-			string text = this.formula;
+			string oldFormula = this.formula;
 			this.formula = newFormula;
 			if (this.eNotificationRequired())
 			{
 				// The event type is 1 (a SET event) on feature 17. There is no set/unset tracking
 				// for the formula, so the notification carries no set-state change.
-				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 17, text, formula));
+				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 17, oldFormula, formula));
 			}
 		}
 
@@ -110,7 +110,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			// Null is never stored. It is replaced by the ALPHANUM default, and the value still
 			// counts as explicitly set afterwards.
 			this.columnStoreDatatype = ((newColumnStoreDatatype != null) ? newColumnStoreDatatype : CalculatedMeasureImpl.COLUMN_STORE_DATATYPE_EDEFAULT);
-			bool flag = this.columnStoreDatatypeESet;
+			bool oldColumnStoreDatatypeESet = this.columnStoreDatatypeESet;
 			this.columnStoreDatatypeESet = true;
 			if (this.eNotificationRequired())
 			{
@@ -123,7 +123,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				int ifFalse;
 				// The last notification argument marks a set-state change. It is true only on the
 				// first explicit set, while the flag was still false.
-				if (flag)
+				if (oldColumnStoreDatatypeESet)
 				{
 					ifFalse = 0;
 				}
@@ -141,7 +141,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL primitiveTypeSQL = this.datatype;
 			// Null falls back to the CHAR default and is still recorded as explicitly set.
 			this.datatype = ((newDatatype != null) ? newDatatype : CalculatedMeasureImpl.DATATYPE_EDEFAULT);
-			bool flag = this.datatypeESet;
+			bool oldDatatypeESet = this.datatypeESet;
 			this.datatypeESet = true;
 			if (this.eNotificationRequired())
 			{
@@ -152,7 +152,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				object @object = primitiveTypeSQL;
 				object object2 = this.datatype;
 				int ifFalse;
-				if (flag)
+				if (oldDatatypeESet)
 				{
 					ifFalse = 0;
 				}
@@ -172,7 +172,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			int num = newLength;
 			int num2 = length;
 			this.length = (short)num;
-			bool flag = this.lengthESet;
+			bool oldLengthESet = this.lengthESet;
 			this.lengthESet = true;
 			if (this.eNotificationRequired())
 			{
@@ -183,7 +183,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				int @object = num2;
 				short newValue = this.length;
 				int ifFalse;
-				if (flag)
+				if (oldLengthESet)
 				{
 					ifFalse = 0;
 				}
@@ -202,7 +202,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			int num = newScale;
 			int num2 = scale;
 			this.scale = (short)num;
-			bool flag = this.scaleESet;
+			bool oldScaleESet = this.scaleESet;
 			this.scaleESet = true;
 			if (this.eNotificationRequired())
 			{
@@ -213,7 +213,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				int @object = num2;
 				short newValue = this.scale;
 				int ifFalse;
-				if (flag)
+				if (oldScaleESet)
 				{
 					ifFalse = 0;
 				}
@@ -233,7 +233,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			// The flag is set even when the value is unchanged. Setting false explicitly therefore
 			// differs from the unset state, although both hold false.
 			this.calculateBeforeAggregation = (num != 0);
-			bool flag = this.calculateBeforeAggregationESet;
+			bool oldCalculateBeforeAggregationESet = this.calculateBeforeAggregationESet;
 			this.calculateBeforeAggregationESet = true;
 			if (this.eNotificationRequired())
 			{
@@ -244,7 +244,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				bool @object = num2 != 0;
 				bool newValue = this.calculateBeforeAggregation;
 				int ifFalse;
-				if (flag)
+				if (oldCalculateBeforeAggregationESet)
 				{
 					ifFalse = 0;
 				}
@@ -278,12 +278,12 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeNative primitiveTypeNative = this.columnStoreDatatype;
 			// The old set flag must be read before it is cleared, because it is passed as the
 			// set-state change argument of the notification.
-			bool flag = this.columnStoreDatatypeESet;
+			bool oldColumnStoreDatatypeESet = this.columnStoreDatatypeESet;
 			this.columnStoreDatatype = CalculatedMeasureImpl.COLUMN_STORE_DATATYPE_EDEFAULT;
 			this.columnStoreDatatypeESet = false;
 			if (this.eNotificationRequired())
 			{
-				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 13, primitiveTypeNative, COLUMN_STORE_DATATYPE_EDEFAULT, flag));
+				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 13, primitiveTypeNative, COLUMN_STORE_DATATYPE_EDEFAULT, oldColumnStoreDatatypeESet));
 			}
 		}
 
@@ -293,12 +293,12 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		public virtual void unsetDatatype()
 		{
 			dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL primitiveTypeSQL = this.datatype;
-			bool flag = this.datatypeESet;
+			bool oldDatatypeESet = this.datatypeESet;
 			this.datatype = CalculatedMeasureImpl.DATATYPE_EDEFAULT;
 			this.datatypeESet = false;
 			if (this.eNotificationRequired())
 			{
-				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 14, primitiveTypeSQL, DATATYPE_EDEFAULT, flag));
+				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 14, primitiveTypeSQL, DATATYPE_EDEFAULT, oldDatatypeESet));
 			}
 		}
 
@@ -308,12 +308,12 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		public virtual void unsetLength()
 		{
 			int num = length;
-			bool flag = this.lengthESet;
+			bool oldLengthESet = this.lengthESet;
 			this.length = 0;
 			this.lengthESet = false;
 			if (this.eNotificationRequired())
 			{
-				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 15, (short)num, 0, flag));
+				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 15, (short)num, 0, oldLengthESet));
 			}
 		}
 
@@ -322,12 +322,12 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		public virtual void unsetScale()
 		{
 			int num = scale;
-			bool flag = this.scaleESet;
+			bool oldScaleESet = this.scaleESet;
 			this.scale = 0;
 			this.scaleESet = false;
 			if (this.eNotificationRequired())
 			{
-				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 16, (short)num, 0, flag));
+				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 16, (short)num, 0, oldScaleESet));
 			}
 		}
 
@@ -337,12 +337,12 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		public virtual void unsetCalculateBeforeAggregation()
 		{
 			int num = Convert.ToInt32(this.calculateBeforeAggregation);
-			bool flag = this.calculateBeforeAggregationESet;
+			bool oldCalculateBeforeAggregationESet = this.calculateBeforeAggregationESet;
 			this.calculateBeforeAggregation = false;
 			this.calculateBeforeAggregationESet = false;
 			if (this.eNotificationRequired())
 			{
-				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 18, num != 0, false, flag));
+				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 18, num != 0, false, oldCalculateBeforeAggregationESet));
 			}
 		}
 
@@ -561,15 +561,14 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			// feature 15 (length) maps to 2. IDs outside this range return -1.
 			if (baseClass == ikvm.@internal.ClassLiteral<dramevel.ndb.studio.bi.model.datafoundation.IDatatyped>.Value)
 			{
-				int num = derivedFeatureID;
 				int result;
-				if (num != 13)
+				if (derivedFeatureID != 13)
 				{
-					if (num != 14)
+					if (derivedFeatureID != 14)
 					{
-						if (num != 15)
+						if (derivedFeatureID != 15)
 						{
-							if (num != 16)
+							if (derivedFeatureID != 16)
 							{
 								result = -1;
 							}
@@ -605,8 +604,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			// maps to -1.
 			if (baseClass == ikvm.@internal.ClassLiteral<dramevel.ndb.studio.bi.model.datafoundation.ICalculated>.Value)
 			{
-				int num2 = derivedFeatureID;
-				if (num2 == 17)
+				if (derivedFeatureID == 17)
 				{
 					result2 = 4;
 				}
@@ -627,15 +625,14 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			// step. IDatatyped index 2 maps back to 15, and ICalculated index 4 maps back to 17.
 			if (baseClass == ikvm.@internal.ClassLiteral<dramevel.ndb.studio.bi.model.datafoundation.IDatatyped>.Value)
 			{
-				int num = baseFeatureID;
 				int result;
-				if (num != 0)
+				if (baseFeatureID != 0)
 				{
-					if (num != 1)
+					if (baseFeatureID != 1)
 					{
-						if (num != 2)
+						if (baseFeatureID != 2)
 						{
-							if (num != 3)
+							if (baseFeatureID != 3)
 							{
 								result = -1;
 							}
@@ -667,8 +664,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			int result2;
 			if (baseClass == ikvm.@internal.ClassLiteral<dramevel.ndb.studio.bi.model.datafoundation.ICalculated>.Value)
 			{
-				int num2 = baseFeatureID;
-				if (num2 == 4)
+				if (baseFeatureID == 4)
 				{
 					result2 = 17;
 				}

@@ -799,8 +799,6 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		})]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int num = resolve ? 1 : 0;
-			bool flag = coreType;
 			switch (featureID)
 			{
 			case 20:
@@ -820,7 +818,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			case 27:
 				return getLayout();
 			default:
-				return base.eGet(featureID, num != 0, (flag ? 1 : 0) != 0);
+				return base.eGet(featureID, resolve, (coreType ? 1 : 0) != 0);
 			}
 		}
 

@@ -212,11 +212,11 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		})]
 		public virtual void setFixedCurrency(string newFixedCurrency)
 		{
-			string text = this.fixedCurrency;
+			string oldFixedCurrency = this.fixedCurrency;
 			this.fixedCurrency = newFixedCurrency;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 6, text, this.fixedCurrency));
+				this.eNotify(new ENotificationImpl(this, 1, 6, oldFixedCurrency, this.fixedCurrency));
 			}
 		}
 
@@ -227,11 +227,11 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		})]
 		public virtual void setFixedUnit(string newFixedUnit)
 		{
-			string text = this.fixedUnit;
+			string oldFixedUnit = this.fixedUnit;
 			this.fixedUnit = newFixedUnit;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 7, text, this.fixedUnit));
+				this.eNotify(new ENotificationImpl(this, 1, 7, oldFixedUnit, this.fixedUnit));
 			}
 		}
 
@@ -306,11 +306,11 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		{
 			AggregationType aggregationType = this.aggregationType;
 			this.aggregationType = ((newAggregationType != null) ? newAggregationType : MeasureImpl.AGGREGATION_TYPE_EDEFAULT);
-			bool flag = this.aggregationTypeESet;
+			bool oldAggregationTypeESet = this.aggregationTypeESet;
 			this.aggregationTypeESet = true;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 11, aggregationType, this.aggregationType, !flag));
+				this.eNotify(new ENotificationImpl(this, 1, 11, aggregationType, this.aggregationType, !oldAggregationTypeESet));
 			}
 		}
 
@@ -323,11 +323,11 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		{
 			MeasureType measureType = this.measureType;
 			this.measureType = ((newMeasureType != null) ? newMeasureType : MeasureImpl.MEASURE_TYPE_EDEFAULT);
-			bool flag = this.measureTypeESet;
+			bool oldMeasureTypeESet = this.measureTypeESet;
 			this.measureTypeESet = true;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 12, measureType, this.measureType, !flag));
+				this.eNotify(new ENotificationImpl(this, 1, 12, measureType, this.measureType, !oldMeasureTypeESet));
 			}
 		}
 
@@ -339,12 +339,12 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		public virtual void unsetAggregationType()
 		{
 			AggregationType aggregationType = this.aggregationType;
-			bool flag = this.aggregationTypeESet;
+			bool oldAggregationTypeESet = this.aggregationTypeESet;
 			this.aggregationType = MeasureImpl.AGGREGATION_TYPE_EDEFAULT;
 			this.aggregationTypeESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 2, 11, aggregationType, MeasureImpl.AGGREGATION_TYPE_EDEFAULT, flag));
+				this.eNotify(new ENotificationImpl(this, 2, 11, aggregationType, MeasureImpl.AGGREGATION_TYPE_EDEFAULT, oldAggregationTypeESet));
 			}
 		}
 
@@ -356,12 +356,12 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		public virtual void unsetMeasureType()
 		{
 			MeasureType measureType = this.measureType;
-			bool flag = this.measureTypeESet;
+			bool oldMeasureTypeESet = this.measureTypeESet;
 			this.measureType = MeasureImpl.MEASURE_TYPE_EDEFAULT;
 			this.measureTypeESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 2, 12, measureType, MeasureImpl.MEASURE_TYPE_EDEFAULT, flag));
+				this.eNotify(new ENotificationImpl(this, 2, 12, measureType, MeasureImpl.MEASURE_TYPE_EDEFAULT, oldMeasureTypeESet));
 			}
 		}
 

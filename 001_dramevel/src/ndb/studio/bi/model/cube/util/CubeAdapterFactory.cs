@@ -23,8 +23,7 @@ namespace dramevel.ndb.studio.bi.model.cube.util
 			this.modelSwitch = new CubeAdapterFactorySwitch(this);
 			// modelPackage is static and is set only by the first instance; later instances reuse
 			// the same package and never overwrite it.
-			bool flag = CubeAdapterFactory.modelPackage == null;
-			if (flag)
+			if (CubeAdapterFactory.modelPackage == null)
 			{
 				CubeAdapterFactory.modelPackage = CubePackage.eINSTANCE;
 			}
@@ -47,11 +46,9 @@ namespace dramevel.ndb.studio.bi.model.cube.util
 				// Any other object qualifies only if it is an EObject whose EClass lives in this
 				// same package. EObjects of other packages and non-EObjects, including null, give
 				// false.
-				bool flag2 = @object is org.eclipse.emf.ecore.EObject;
-				if (flag2)
+				if (@object is org.eclipse.emf.ecore.EObject)
 				{
-					bool flag3 = ((org.eclipse.emf.ecore.EObject)@object).eClass().getEPackage() == modelPackage;
-					if (flag3)
+					if (((org.eclipse.emf.ecore.EObject)@object).eClass().getEPackage() == modelPackage)
 					{
 						result2 = true;
 					}

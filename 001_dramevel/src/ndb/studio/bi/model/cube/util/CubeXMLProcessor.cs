@@ -28,8 +28,7 @@ namespace dramevel.ndb.studio.bi.model.cube.util
 			// Registrations are built once, lazily. base.getRegistrations fills the map first, and
 			// then the XML extension and the "*" wildcard are both mapped to the cube factory. As
 			// a result, a file with any extension loads as a cube resource.
-			bool flag = this.registrations == null;
-			if (flag)
+			if (this.registrations == null)
 			{
 				base.getRegistrations();
 				this.registrations.put(org.eclipse.emf.ecore.xmi.util.XMLProcessor.XML_EXTENSION, new CubeResourceFactoryImpl());

@@ -404,11 +404,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		})]
 		public virtual void setAttributeHierarchyDefaultMember(string newAttributeHierarchyDefaultMember)
 		{
-			string text = this.attributeHierarchyDefaultMember;
+			string oldAttributeHierarchyDefaultMember = this.attributeHierarchyDefaultMember;
 			this.attributeHierarchyDefaultMember = newAttributeHierarchyDefaultMember;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 11, text, attributeHierarchyDefaultMember));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 11, oldAttributeHierarchyDefaultMember, attributeHierarchyDefaultMember));
 			}
 		}
 

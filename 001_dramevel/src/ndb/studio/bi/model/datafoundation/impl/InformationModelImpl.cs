@@ -38,7 +38,6 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetDefaultSchema(global::dramevel.ndb.studio.model.@base.SchemaMappingBasedObject newDefaultSchema, global::org.eclipse.emf.common.notify.NotificationChain msgs)
         {
-            object obj = msgs;
             global::dramevel.ndb.studio.model.@base.SchemaMappingBasedObject objSchemaMappingBasedObject = this.defaultSchema;
             this.defaultSchema = newDefaultSchema;
             if (this.eNotificationRequired())
@@ -48,12 +47,12 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
                 var ennotify = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 8, objSchemaMappingBasedObject, newDefaultSchema);
                 // With no chain passed in, the single notification itself serves as the chain, so
                 // one event needs no list.
-                if (((global::org.eclipse.emf.common.notify.NotificationChain)obj) == null)
-                    obj = ennotify;
+                if (msgs == null)
+                    msgs = ennotify;
                 else
-                    ((global::org.eclipse.emf.common.notify.NotificationChain)obj).add(ennotify);
+                    msgs.add(ennotify);
             }
-            var result = obj;
+            var result = msgs;
             var chain = (result as global::org.eclipse.emf.common.notify.NotificationChain);
             // Guards the cast back to a chain; a non-null object that is not a chain is reported
             // as a class-change error instead of being returned.
@@ -66,7 +65,6 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetSearchProperties(global::dramevel.ndb.studio.bi.model.search.SearchableObjectProperties newSearchProperties, global::org.eclipse.emf.common.notify.NotificationChain msgs)
         {
-            object obj = msgs;
             global::dramevel.ndb.studio.bi.model.search.SearchableObjectProperties objSearchableObjectProperties = searchProperties;
             searchProperties = newSearchProperties;
             // The notification is built only when listeners are attached, so with none attached
@@ -74,12 +72,12 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             if (eNotificationRequired())
             {
                 var ennotify = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 9, objSearchableObjectProperties, newSearchProperties);
-                if (((global::org.eclipse.emf.common.notify.NotificationChain)obj) == null)
-                    obj = ennotify;
+                if (msgs == null)
+                    msgs = ennotify;
                 else
-                    ((global::org.eclipse.emf.common.notify.NotificationChain)obj).add(ennotify);
+                    msgs.add(ennotify);
             }
-            var result = obj;
+            var result = msgs;
             var chain = (result as global::org.eclipse.emf.common.notify.NotificationChain);
             if (!(result is global::org.eclipse.emf.common.notify.NotificationChain) && result != null)
                 throw new global::java.lang.IncompatibleClassChangeError();
@@ -90,18 +88,17 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetLocalVariables(global::dramevel.ndb.studio.bi.model.variable.LocalVariables newLocalVariables, global::org.eclipse.emf.common.notify.NotificationChain msgs)
         {
-            object obj = msgs;
             global::dramevel.ndb.studio.bi.model.variable.LocalVariables objLocalVariables = localVariables;
             localVariables = newLocalVariables;
             if (eNotificationRequired())
             {
                 var ennotify = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 10, objLocalVariables, newLocalVariables);
-                if (((global::org.eclipse.emf.common.notify.NotificationChain)obj) == null)
-                    obj = ennotify;
+                if (msgs == null)
+                    msgs = ennotify;
                 else
-                    ((global::org.eclipse.emf.common.notify.NotificationChain)obj).add(ennotify);
+                    msgs.add(ennotify);
             }
-            var result = obj;
+            var result = msgs;
             var chain = (result as global::org.eclipse.emf.common.notify.NotificationChain);
             if (!(result is global::org.eclipse.emf.common.notify.NotificationChain) && result != null)
                 throw new global::java.lang.IncompatibleClassChangeError();
@@ -112,18 +109,17 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetVariableMappings(global::dramevel.ndb.studio.bi.model.variable.VariableMappings newVariableMappings, global::org.eclipse.emf.common.notify.NotificationChain msgs)
         {
-            object obj = msgs;
             global::dramevel.ndb.studio.bi.model.variable.VariableMappings objVariableMappings = variableMappings;
             variableMappings = newVariableMappings;
             if (eNotificationRequired())
             {
                 var ennotify = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 11, objVariableMappings, newVariableMappings);
-                if (((global::org.eclipse.emf.common.notify.NotificationChain)obj) == null)
-                    obj = ennotify;
+                if (msgs == null)
+                    msgs = ennotify;
                 else
-                    ((global::org.eclipse.emf.common.notify.NotificationChain)obj).add(ennotify);
+                    msgs.add(ennotify);
             }
-            var result = obj;
+            var result = msgs;
             var chain = (result as global::org.eclipse.emf.common.notify.NotificationChain);
             if (!(result is global::org.eclipse.emf.common.notify.NotificationChain) && result != null)
                 throw new global::java.lang.IncompatibleClassChangeError();
@@ -285,11 +281,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void setDefaultClient(string newDefaultClient)
         {
-            string str = this.defaultClient;
+            string oldDefaultClient = this.defaultClient;
             this.defaultClient = newDefaultClient;
             if (!this.eNotificationRequired())
                 return;
-            this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 12, str, defaultClient));
+            this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 12, oldDefaultClient, defaultClient));
         }
 
         // A null argument falls back to the default language (DYNAMIC) instead of being stored, so

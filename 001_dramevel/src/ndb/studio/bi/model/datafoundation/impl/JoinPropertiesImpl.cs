@@ -195,8 +195,6 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		})]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int num = resolve ? 1 : 0;
-			int num2 = coreType ? 1 : 0;
 			switch (featureID)
 			{
 			case 0:
@@ -206,7 +204,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			case 2:
 				return getJoinType();
 			default:
-				return base.eGet(featureID, num != 0, num2 != 0);
+				return base.eGet(featureID, resolve, coreType);
 			}
 		}
 

@@ -67,14 +67,12 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		[LineNumberTable(new byte[] {159, 118, 166, 140, 137})]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int num = resolve ? 1 : 0;
-			int num2 = coreType ? 1 : 0;
 			switch (featureID)
 			{
 			case 0:
 				return getJoin();
 			default:
-				return base.eGet(featureID, num != 0, num2 != 0);
+				return base.eGet(featureID, resolve, coreType);
 			}
 		}
 

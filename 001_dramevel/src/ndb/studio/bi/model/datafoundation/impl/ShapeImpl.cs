@@ -152,11 +152,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		})]
 		public virtual void setModelObjectNameSpace(string newModelObjectNameSpace)
 		{
-			string text = this.modelObjectNameSpace;
+			string oldModelObjectNameSpace = this.modelObjectNameSpace;
 			this.modelObjectNameSpace = newModelObjectNameSpace;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 3, text, this.modelObjectNameSpace));
+				this.eNotify(new ENotificationImpl(this, 1, 3, oldModelObjectNameSpace, this.modelObjectNameSpace));
 			}
 		}
 
@@ -172,11 +172,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		})]
 		public virtual void setPhysicalModelObjectNameSpace(string newPhysicalModelObjectNameSpace)
 		{
-			string text = this.physicalModelObjectNameSpace;
+			string oldPhysicalModelObjectNameSpace = this.physicalModelObjectNameSpace;
 			this.physicalModelObjectNameSpace = newPhysicalModelObjectNameSpace;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 5, text, this.physicalModelObjectNameSpace));
+				this.eNotify(new ENotificationImpl(this, 1, 5, oldPhysicalModelObjectNameSpace, this.physicalModelObjectNameSpace));
 			}
 		}
 
@@ -302,11 +302,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		})]
 		public virtual void setModelObjectName(string newModelObjectName)
 		{
-			string text = this.modelObjectName;
+			string oldModelObjectName = this.modelObjectName;
 			this.modelObjectName = newModelObjectName;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 2, text, this.modelObjectName));
+				this.eNotify(new ENotificationImpl(this, 1, 2, oldModelObjectName, this.modelObjectName));
 			}
 		}
 

@@ -28,13 +28,11 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		[global::IKVM.Attributes.LineNumberTable(new byte[] {  159, 102, 70, 144, 108, 137, 108, 137 })]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int num = resolve ? 1 : 0;
-			int num2 = coreType ? 1 : 0;
 			switch (featureID)
 			{
 				case 0: 
 				{
-					if (num != 0)
+					if (resolve)
 					{
 						return getAttribute();
 					}
@@ -43,7 +41,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 				
 				case 1: 
 				{
-					if (num != 0)
+					if (resolve)
 					{
 						return getParentAttribute();
 					}
@@ -52,7 +50,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 				
 				default: 
 				{
-					return base.eGet(featureID, num != 0, num2 != 0);
+					return base.eGet(featureID, resolve, coreType);
 				}
 
 			}

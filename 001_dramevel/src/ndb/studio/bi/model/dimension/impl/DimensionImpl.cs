@@ -22,18 +22,17 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 103, 131, 103, 103, 104, 108, 153 })]
 		public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetHierarchies(global::dramevel.ndb.studio.bi.model.dimension.Hierarchies newHierarchies, global::org.eclipse.emf.common.notify.NotificationChain msgs)
 		{
-			object obj = msgs;
 			global::dramevel.ndb.studio.bi.model.dimension.Hierarchies hierarchies = this.hierarchies;
 			this.hierarchies = newHierarchies;
 			if (eNotificationRequired())
 			{
 				global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 20, hierarchies, newHierarchies);
-				if (obj == null)
-					obj = eNotificationImpl;
+				if (msgs == null)
+					msgs = eNotificationImpl;
 				else
-					((global::org.eclipse.emf.common.notify.NotificationChain) obj).add(eNotificationImpl);
+					((global::org.eclipse.emf.common.notify.NotificationChain) msgs).add(eNotificationImpl);
 			}
-			return (global::org.eclipse.emf.common.notify.NotificationChain) obj;
+			return (global::org.eclipse.emf.common.notify.NotificationChain) msgs;
 		}
 		
 		// Defaults: no default member (null) and the UNKNOWN dimension type.
@@ -99,8 +98,6 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 57, 166, 155, 137, 137, 142, 137 })]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int num = resolve ? 1 : 0;
-			int num2 = coreType ? 1 : 0;
 			switch (featureID)
 			{
 				case 20: 
@@ -125,7 +122,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 				
 				default: 
 				{
-					return base.eGet(featureID, num != 0, num2 != 0);
+					return base.eGet(featureID, resolve, coreType);
 				}
 
 			}

@@ -197,10 +197,9 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		{
 			// coreType true returns the raw EMF list or map object. False returns the feature-map
 			// wrapper or a map view instead.
-			bool flag = coreType;
-			int num = flag ? 1 : 0;
-			flag = resolve;
-			int num2 = flag ? 1 : 0;
+			int num = coreType ? 1 : 0;
+			coreType = resolve;
+			int num2 = coreType ? 1 : 0;
 			object result;
 			switch (featureID)
 			{

@@ -206,8 +206,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.util
 		{
 			// The package is cached in a static field shared by every instance. It is set once, by
 			// the first instance built.
-			bool flag = DimensionSwitch.modelPackage == null;
-			if (flag)
+			if (DimensionSwitch.modelPackage == null)
 			{
 				DimensionSwitch.modelPackage = DimensionPackage.eINSTANCE;
 			}
@@ -340,7 +339,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.util
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining | System.Runtime.CompilerServices.MethodImplOptions.NoOptimization)]
 		protected internal override object doSwitch(int classifierID, EObject theEObject)
 		{
-			object obj;
+			object result;
 			// classifierID is the class's ID within DimensionPackage and must match that package's
 			// numbering. Each cast below assumes the ID was taken from the object's own class. IDs
 			// with no case here go straight to defaultCase.
@@ -349,11 +348,10 @@ namespace dramevel.ndb.studio.bi.model.dimension.util
 			case 0:
 			{
 				AttributeParentPair attributeParentPair = (AttributeParentPair)theEObject;
-				obj = this.caseAttributeParentPair(attributeParentPair);
-				bool flag = obj == null;
-				if (flag)
+				result = this.caseAttributeParentPair(attributeParentPair);
+				if (result == null)
 				{
-					obj = this.defaultCase(theEObject);
+					result = this.defaultCase(theEObject);
 				}
 				break;
 			}
@@ -363,89 +361,73 @@ namespace dramevel.ndb.studio.bi.model.dimension.util
 				// the same order as case 2. A non-null caseDimension result therefore handles both
 				// plain and derived dimensions.
 				DerivedDimension derivedDimension = (DerivedDimension)theEObject;
-				obj = this.caseDerivedDimension(derivedDimension);
-				bool flag2 = obj == null;
-				if (flag2)
+				result = this.caseDerivedDimension(derivedDimension);
+				if (result == null)
 				{
-					obj = this.caseDimension(derivedDimension);
+					result = this.caseDimension(derivedDimension);
 				}
-				bool flag3 = obj == null;
-				if (flag3)
+				if (result == null)
 				{
 					// From here the chain walks the supertypes: logical object, then IDimension,
 					// then the information model and repository interfaces. The first non-null
 					// result ends the chain.
-					obj = this.caseLogicalObject(derivedDimension);
+					result = this.caseLogicalObject(derivedDimension);
 				}
-				bool flag4 = obj == null;
-				if (flag4)
+				if (result == null)
 				{
-					obj = this.caseIDimension(derivedDimension);
+					result = this.caseIDimension(derivedDimension);
 				}
-				bool flag5 = obj == null;
-				if (flag5)
+				if (result == null)
 				{
-					obj = this.caseInformationModel(derivedDimension);
+					result = this.caseInformationModel(derivedDimension);
 				}
-				bool flag6 = obj == null;
-				if (flag6)
+				if (result == null)
 				{
-					obj = this.caseISchemaDependentContainer(derivedDimension);
+					result = this.caseISchemaDependentContainer(derivedDimension);
 				}
-				bool flag7 = obj == null;
-				if (flag7)
+				if (result == null)
 				{
-					obj = this.caseBIResource(derivedDimension);
+					result = this.caseBIResource(derivedDimension);
 				}
-				bool flag8 = obj == null;
-				if (flag8)
+				if (result == null)
 				{
-					obj = this.caseResourceObject(derivedDimension);
+					result = this.caseResourceObject(derivedDimension);
 				}
-				bool flag9 = obj == null;
-				if (flag9)
+				if (result == null)
 				{
-					obj = this.caseIConsumableObject(derivedDimension);
+					result = this.caseIConsumableObject(derivedDimension);
 				}
-				bool flag10 = obj == null;
-				if (flag10)
+				if (result == null)
 				{
-					obj = this.caseAbstractRepositoryObject(derivedDimension);
+					result = this.caseAbstractRepositoryObject(derivedDimension);
 				}
-				bool flag11 = obj == null;
-				if (flag11)
+				if (result == null)
 				{
-					obj = this.caseIResourceObject(derivedDimension);
+					result = this.caseIResourceObject(derivedDimension);
 				}
-				bool flag12 = obj == null;
-				if (flag12)
+				if (result == null)
 				{
-					obj = this.caseIRepositoryObject(derivedDimension);
+					result = this.caseIRepositoryObject(derivedDimension);
 				}
-				bool flag13 = obj == null;
-				if (flag13)
+				if (result == null)
 				{
-					obj = this.caseIObjectWithDescription(derivedDimension);
+					result = this.caseIObjectWithDescription(derivedDimension);
 				}
-				bool flag14 = obj == null;
-				if (flag14)
+				if (result == null)
 				{
-					obj = this.caseIObjectWithInnerDescriptions(derivedDimension);
+					result = this.caseIObjectWithInnerDescriptions(derivedDimension);
 				}
-				bool flag15 = obj == null;
-				if (flag15)
+				if (result == null)
 				{
-					obj = this.caseILifeTimeEvents(derivedDimension);
+					result = this.caseILifeTimeEvents(derivedDimension);
 				}
-				bool flag16 = obj == null;
-				if (flag16)
+				if (result == null)
 				{
-					obj = this.caseINamedObject(derivedDimension);
+					result = this.caseINamedObject(derivedDimension);
 				}
-				bool flag17 = obj == null;
-				if (flag17)
+				if (result == null)
 				{
-					obj = this.defaultCase(theEObject);
+					result = this.defaultCase(theEObject);
 				}
 				break;
 			}
@@ -454,81 +436,66 @@ namespace dramevel.ndb.studio.bi.model.dimension.util
 				// Same chain as the derived case, minus its first step. Keep the two orders in
 				// step when the type hierarchy changes.
 				Dimension dimension = (Dimension)theEObject;
-				obj = this.caseDimension(dimension);
-				bool flag18 = obj == null;
-				if (flag18)
+				result = this.caseDimension(dimension);
+				if (result == null)
 				{
-					obj = this.caseLogicalObject(dimension);
+					result = this.caseLogicalObject(dimension);
 				}
-				bool flag19 = obj == null;
-				if (flag19)
+				if (result == null)
 				{
-					obj = this.caseIDimension(dimension);
+					result = this.caseIDimension(dimension);
 				}
-				bool flag20 = obj == null;
-				if (flag20)
+				if (result == null)
 				{
-					obj = this.caseInformationModel(dimension);
+					result = this.caseInformationModel(dimension);
 				}
-				bool flag21 = obj == null;
-				if (flag21)
+				if (result == null)
 				{
-					obj = this.caseISchemaDependentContainer(dimension);
+					result = this.caseISchemaDependentContainer(dimension);
 				}
-				bool flag22 = obj == null;
-				if (flag22)
+				if (result == null)
 				{
-					obj = this.caseBIResource(dimension);
+					result = this.caseBIResource(dimension);
 				}
-				bool flag23 = obj == null;
-				if (flag23)
+				if (result == null)
 				{
-					obj = this.caseResourceObject(dimension);
+					result = this.caseResourceObject(dimension);
 				}
-				bool flag24 = obj == null;
-				if (flag24)
+				if (result == null)
 				{
-					obj = this.caseIConsumableObject(dimension);
+					result = this.caseIConsumableObject(dimension);
 				}
-				bool flag25 = obj == null;
-				if (flag25)
+				if (result == null)
 				{
-					obj = this.caseAbstractRepositoryObject(dimension);
+					result = this.caseAbstractRepositoryObject(dimension);
 				}
-				bool flag26 = obj == null;
-				if (flag26)
+				if (result == null)
 				{
-					obj = this.caseIResourceObject(dimension);
+					result = this.caseIResourceObject(dimension);
 				}
-				bool flag27 = obj == null;
-				if (flag27)
+				if (result == null)
 				{
-					obj = this.caseIRepositoryObject(dimension);
+					result = this.caseIRepositoryObject(dimension);
 				}
-				bool flag28 = obj == null;
-				if (flag28)
+				if (result == null)
 				{
-					obj = this.caseIObjectWithDescription(dimension);
+					result = this.caseIObjectWithDescription(dimension);
 				}
-				bool flag29 = obj == null;
-				if (flag29)
+				if (result == null)
 				{
-					obj = this.caseIObjectWithInnerDescriptions(dimension);
+					result = this.caseIObjectWithInnerDescriptions(dimension);
 				}
-				bool flag30 = obj == null;
-				if (flag30)
+				if (result == null)
 				{
-					obj = this.caseILifeTimeEvents(dimension);
+					result = this.caseILifeTimeEvents(dimension);
 				}
-				bool flag31 = obj == null;
-				if (flag31)
+				if (result == null)
 				{
-					obj = this.caseINamedObject(dimension);
+					result = this.caseINamedObject(dimension);
 				}
-				bool flag32 = obj == null;
-				if (flag32)
+				if (result == null)
 				{
-					obj = this.defaultCase(theEObject);
+					result = this.defaultCase(theEObject);
 				}
 				break;
 			}
@@ -537,43 +504,36 @@ namespace dramevel.ndb.studio.bi.model.dimension.util
 				// External hierarchies fall back to caseHierarchy, then the shared
 				// ID-and-description chain also used by the hierarchy cases 5, 8 and 11.
 				ExternalHierarchy externalHierarchy = (ExternalHierarchy)theEObject;
-				obj = this.caseExternalHierarchy(externalHierarchy);
-				bool flag33 = obj == null;
-				if (flag33)
+				result = this.caseExternalHierarchy(externalHierarchy);
+				if (result == null)
 				{
-					obj = this.caseHierarchy(externalHierarchy);
+					result = this.caseHierarchy(externalHierarchy);
 				}
-				bool flag34 = obj == null;
-				if (flag34)
+				if (result == null)
 				{
 					// IConsumableObject comes between the two ID-object cases. Overriding it will
 					// catch every hierarchy kind whose earlier cases returned null.
-					obj = this.caseEcoreIDObjectWithDescription(externalHierarchy);
+					result = this.caseEcoreIDObjectWithDescription(externalHierarchy);
 				}
-				bool flag35 = obj == null;
-				if (flag35)
+				if (result == null)
 				{
-					obj = this.caseIConsumableObject(externalHierarchy);
+					result = this.caseIConsumableObject(externalHierarchy);
 				}
-				bool flag36 = obj == null;
-				if (flag36)
+				if (result == null)
 				{
-					obj = this.caseEcoreIDObject(externalHierarchy);
+					result = this.caseEcoreIDObject(externalHierarchy);
 				}
-				bool flag37 = obj == null;
-				if (flag37)
+				if (result == null)
 				{
-					obj = this.caseIObjectWithDescription(externalHierarchy);
+					result = this.caseIObjectWithDescription(externalHierarchy);
 				}
-				bool flag38 = obj == null;
-				if (flag38)
+				if (result == null)
 				{
-					obj = this.caseINamedObject(externalHierarchy);
+					result = this.caseINamedObject(externalHierarchy);
 				}
-				bool flag39 = obj == null;
-				if (flag39)
+				if (result == null)
 				{
-					obj = this.defaultCase(theEObject);
+					result = this.defaultCase(theEObject);
 				}
 				break;
 			}
@@ -582,121 +542,104 @@ namespace dramevel.ndb.studio.bi.model.dimension.util
 				// Hierarchies, Levels, Level, IDimension and RootDimension have no supertype
 				// cases. They fall back directly to defaultCase.
 				Hierarchies hierarchies = (Hierarchies)theEObject;
-				obj = this.caseHierarchies(hierarchies);
-				bool flag40 = obj == null;
-				if (flag40)
+				result = this.caseHierarchies(hierarchies);
+				if (result == null)
 				{
-					obj = this.defaultCase(theEObject);
+					result = this.defaultCase(theEObject);
 				}
 				break;
 			}
 			case 5:
 			{
 				Hierarchy hierarchy = (Hierarchy)theEObject;
-				obj = this.caseHierarchy(hierarchy);
-				bool flag41 = obj == null;
-				if (flag41)
+				result = this.caseHierarchy(hierarchy);
+				if (result == null)
 				{
-					obj = this.caseEcoreIDObjectWithDescription(hierarchy);
+					result = this.caseEcoreIDObjectWithDescription(hierarchy);
 				}
-				bool flag42 = obj == null;
-				if (flag42)
+				if (result == null)
 				{
-					obj = this.caseIConsumableObject(hierarchy);
+					result = this.caseIConsumableObject(hierarchy);
 				}
-				bool flag43 = obj == null;
-				if (flag43)
+				if (result == null)
 				{
-					obj = this.caseEcoreIDObject(hierarchy);
+					result = this.caseEcoreIDObject(hierarchy);
 				}
-				bool flag44 = obj == null;
-				if (flag44)
+				if (result == null)
 				{
-					obj = this.caseIObjectWithDescription(hierarchy);
+					result = this.caseIObjectWithDescription(hierarchy);
 				}
-				bool flag45 = obj == null;
-				if (flag45)
+				if (result == null)
 				{
-					obj = this.caseINamedObject(hierarchy);
+					result = this.caseINamedObject(hierarchy);
 				}
-				bool flag46 = obj == null;
-				if (flag46)
+				if (result == null)
 				{
-					obj = this.defaultCase(theEObject);
+					result = this.defaultCase(theEObject);
 				}
 				break;
 			}
 			case 6:
 			{
 				IDimension dimension2 = (IDimension)theEObject;
-				obj = this.caseIDimension(dimension2);
-				bool flag47 = obj == null;
-				if (flag47)
+				result = this.caseIDimension(dimension2);
+				if (result == null)
 				{
-					obj = this.defaultCase(theEObject);
+					result = this.defaultCase(theEObject);
 				}
 				break;
 			}
 			case 7:
 			{
 				Level level = (Level)theEObject;
-				obj = this.caseLevel(level);
-				bool flag48 = obj == null;
-				if (flag48)
+				result = this.caseLevel(level);
+				if (result == null)
 				{
-					obj = this.defaultCase(theEObject);
+					result = this.defaultCase(theEObject);
 				}
 				break;
 			}
 			case 8:
 			{
 				LeveledHierarchy leveledHierarchy = (LeveledHierarchy)theEObject;
-				obj = this.caseLeveledHierarchy(leveledHierarchy);
-				bool flag49 = obj == null;
-				if (flag49)
+				result = this.caseLeveledHierarchy(leveledHierarchy);
+				if (result == null)
 				{
-					obj = this.caseHierarchy(leveledHierarchy);
+					result = this.caseHierarchy(leveledHierarchy);
 				}
-				bool flag50 = obj == null;
-				if (flag50)
+				if (result == null)
 				{
-					obj = this.caseEcoreIDObjectWithDescription(leveledHierarchy);
+					result = this.caseEcoreIDObjectWithDescription(leveledHierarchy);
 				}
-				bool flag51 = obj == null;
-				if (flag51)
+				if (result == null)
 				{
-					obj = this.caseIConsumableObject(leveledHierarchy);
+					result = this.caseIConsumableObject(leveledHierarchy);
 				}
-				bool flag52 = obj == null;
-				if (flag52)
+				if (result == null)
 				{
-					obj = this.caseEcoreIDObject(leveledHierarchy);
+					result = this.caseEcoreIDObject(leveledHierarchy);
 				}
-				bool flag53 = obj == null;
-				if (flag53)
+				if (result == null)
 				{
-					obj = this.caseIObjectWithDescription(leveledHierarchy);
+					result = this.caseIObjectWithDescription(leveledHierarchy);
 				}
-				bool flag54 = obj == null;
-				if (flag54)
+				if (result == null)
 				{
-					obj = this.caseINamedObject(leveledHierarchy);
+					result = this.caseINamedObject(leveledHierarchy);
 				}
-				bool flag55 = obj == null;
-				if (flag55)
+				if (result == null)
 				{
-					obj = this.defaultCase(theEObject);
+					result = this.defaultCase(theEObject);
 				}
 				break;
 			}
 			case 9:
 			{
 				Levels levels = (Levels)theEObject;
-				obj = this.caseLevels(levels);
-				bool flag56 = obj == null;
-				if (flag56)
+				result = this.caseLevels(levels);
+				if (result == null)
 				{
-					obj = this.defaultCase(theEObject);
+					result = this.defaultCase(theEObject);
 				}
 				break;
 			}
@@ -706,77 +649,64 @@ namespace dramevel.ndb.studio.bi.model.dimension.util
 				// caseLogicalObject. Its chain goes from the ID-with-description case to
 				// IDimension, then the ID, description and name cases.
 				LocalDimension localDimension = (LocalDimension)theEObject;
-				obj = this.caseLocalDimension(localDimension);
-				bool flag57 = obj == null;
-				if (flag57)
+				result = this.caseLocalDimension(localDimension);
+				if (result == null)
 				{
-					obj = this.caseEcoreIDObjectWithDescription(localDimension);
+					result = this.caseEcoreIDObjectWithDescription(localDimension);
 				}
-				bool flag58 = obj == null;
-				if (flag58)
+				if (result == null)
 				{
-					obj = this.caseIDimension(localDimension);
+					result = this.caseIDimension(localDimension);
 				}
-				bool flag59 = obj == null;
-				if (flag59)
+				if (result == null)
 				{
-					obj = this.caseEcoreIDObject(localDimension);
+					result = this.caseEcoreIDObject(localDimension);
 				}
-				bool flag60 = obj == null;
-				if (flag60)
+				if (result == null)
 				{
-					obj = this.caseIObjectWithDescription(localDimension);
+					result = this.caseIObjectWithDescription(localDimension);
 				}
-				bool flag61 = obj == null;
-				if (flag61)
+				if (result == null)
 				{
-					obj = this.caseINamedObject(localDimension);
+					result = this.caseINamedObject(localDimension);
 				}
-				bool flag62 = obj == null;
-				if (flag62)
+				if (result == null)
 				{
-					obj = this.defaultCase(theEObject);
+					result = this.defaultCase(theEObject);
 				}
 				break;
 			}
 			case 11:
 			{
 				ParentChildHierarchy parentChildHierarchy = (ParentChildHierarchy)theEObject;
-				obj = this.caseParentChildHierarchy(parentChildHierarchy);
-				bool flag63 = obj == null;
-				if (flag63)
+				result = this.caseParentChildHierarchy(parentChildHierarchy);
+				if (result == null)
 				{
-					obj = this.caseHierarchy(parentChildHierarchy);
+					result = this.caseHierarchy(parentChildHierarchy);
 				}
-				bool flag64 = obj == null;
-				if (flag64)
+				if (result == null)
 				{
-					obj = this.caseEcoreIDObjectWithDescription(parentChildHierarchy);
+					result = this.caseEcoreIDObjectWithDescription(parentChildHierarchy);
 				}
-				bool flag65 = obj == null;
-				if (flag65)
+				if (result == null)
 				{
-					obj = this.caseIConsumableObject(parentChildHierarchy);
+					result = this.caseIConsumableObject(parentChildHierarchy);
 				}
-				bool flag66 = obj == null;
-				if (flag66)
+				if (result == null)
 				{
-					obj = this.caseEcoreIDObject(parentChildHierarchy);
+					result = this.caseEcoreIDObject(parentChildHierarchy);
 				}
-				bool flag67 = obj == null;
-				if (flag67)
+				if (result == null)
 				{
-					obj = this.caseIObjectWithDescription(parentChildHierarchy);
+					result = this.caseIObjectWithDescription(parentChildHierarchy);
 				}
-				bool flag68 = obj == null;
-				if (flag68)
+				if (result == null)
 				{
-					obj = this.caseINamedObject(parentChildHierarchy);
+					result = this.caseINamedObject(parentChildHierarchy);
 				}
-				bool flag69 = obj == null;
-				if (flag69)
+				if (result == null)
 				{
-					obj = this.defaultCase(theEObject);
+					result = this.defaultCase(theEObject);
 				}
 				break;
 			}
@@ -785,21 +715,20 @@ namespace dramevel.ndb.studio.bi.model.dimension.util
 				// The root is matched only by caseRootDimension. The dimension it holds is not
 				// visited, so callers must switch on getDimension themselves.
 				RootDimension rootDimension = (RootDimension)theEObject;
-				obj = this.caseRootDimension(rootDimension);
-				bool flag70 = obj == null;
-				if (flag70)
+				result = this.caseRootDimension(rootDimension);
+				if (result == null)
 				{
-					obj = this.defaultCase(theEObject);
+					result = this.defaultCase(theEObject);
 				}
 				break;
 			}
 			default:
 				// This branch covers classifier IDs above 12 or negative ones, and ends in
 				// defaultCase without a cast.
-				obj = this.defaultCase(theEObject);
+				result = this.defaultCase(theEObject);
 				break;
 			}
-			return obj;
+			return result;
 		}
 
 		/// <summary>

@@ -463,13 +463,13 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public virtual void setRankingWeight(float newRankingWeight)
 	{
-		float num = this.rankingWeight;
+		float oldRankingWeight = this.rankingWeight;
 		this.rankingWeight = newRankingWeight;
-		int num2 = (this.rankingWeightESet ? 1 : 0);
+		int oldRankingWeightESet = (this.rankingWeightESet ? 1 : 0);
 		this.rankingWeightESet = true;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, 1, 0, num, this.rankingWeight, (num2 == 0) ? true : false));
+			eNotify(new ENotificationImpl(this, 1, 0, oldRankingWeight, this.rankingWeight, (oldRankingWeightESet == 0) ? true : false));
 		}
 	}
 
@@ -483,13 +483,13 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	public virtual void setFreestyleSearch(bool newFreestyleSearch)
 	{
 		int num = (newFreestyleSearch ? 1 : 0);
-		int num2 = (this.freestyleSearch ? 1 : 0);
+		int oldFreestyleSearch = (this.freestyleSearch ? 1 : 0);
 		this.freestyleSearch = (num != 0);
-		int num3 = (this.freestyleSearchESet ? 1 : 0);
+		int oldFreestyleSearchESet = (this.freestyleSearchESet ? 1 : 0);
 		this.freestyleSearchESet = true;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, 1, 1, num2 != 0, this.freestyleSearch, (num3 == 0) ? true : false));
+			eNotify(new ENotificationImpl(this, 1, 1, oldFreestyleSearch != 0, this.freestyleSearch, (oldFreestyleSearchESet == 0) ? true : false));
 		}
 	}
 
@@ -502,13 +502,13 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public virtual void setFuzzinessThreshold(float newFuzzinessThreshold)
 	{
-		float num = this.fuzzinessThreshold;
+		float oldFuzzinessThreshold = this.fuzzinessThreshold;
 		this.fuzzinessThreshold = newFuzzinessThreshold;
-		int num2 = (this.fuzzinessThresholdESet ? 1 : 0);
+		int oldFuzzinessThresholdESet = (this.fuzzinessThresholdESet ? 1 : 0);
 		this.fuzzinessThresholdESet = true;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, 1, 2, num, this.fuzzinessThreshold, (num2 == 0) ? true : false));
+			eNotify(new ENotificationImpl(this, 1, 2, oldFuzzinessThreshold, this.fuzzinessThreshold, (oldFuzzinessThresholdESet == 0) ? true : false));
 		}
 	}
 
@@ -522,13 +522,13 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	public virtual void setAttributeSearch(bool newAttributeSearch)
 	{
 		int num = (newAttributeSearch ? 1 : 0);
-		int num2 = (this.attributeSearch ? 1 : 0);
+		int oldAttributeSearch = (this.attributeSearch ? 1 : 0);
 		this.attributeSearch = (num != 0);
-		int num3 = (this.attributeSearchESet ? 1 : 0);
+		int oldAttributeSearchESet = (this.attributeSearchESet ? 1 : 0);
 		this.attributeSearchESet = true;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, 1, 3, num2 != 0, this.attributeSearch, (num3 == 0) ? true : false));
+			eNotify(new ENotificationImpl(this, 1, 3, oldAttributeSearch != 0, this.attributeSearch, (oldAttributeSearchESet == 0) ? true : false));
 		}
 	}
 
@@ -542,13 +542,13 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	public virtual void setInteractiveNavigation(bool newInteractiveNavigation)
 	{
 		int num = (newInteractiveNavigation ? 1 : 0);
-		int num2 = (this.interactiveNavigation ? 1 : 0);
+		int oldInteractiveNavigation = (this.interactiveNavigation ? 1 : 0);
 		this.interactiveNavigation = (num != 0);
-		int num3 = (this.interactiveNavigationESet ? 1 : 0);
+		int oldInteractiveNavigationESet = (this.interactiveNavigationESet ? 1 : 0);
 		this.interactiveNavigationESet = true;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, 1, 4, num2 != 0, this.interactiveNavigation, (num3 == 0) ? true : false));
+			eNotify(new ENotificationImpl(this, 1, 4, oldInteractiveNavigation != 0, this.interactiveNavigation, (oldInteractiveNavigationESet == 0) ? true : false));
 		}
 	}
 
@@ -562,13 +562,13 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	public virtual void setValueHelp(bool newValueHelp)
 	{
 		int num = (newValueHelp ? 1 : 0);
-		int num2 = (this.valueHelp ? 1 : 0);
+		int oldValueHelp = (this.valueHelp ? 1 : 0);
 		this.valueHelp = (num != 0);
-		int num3 = (this.valueHelpESet ? 1 : 0);
+		int oldValueHelpESet = (this.valueHelpESet ? 1 : 0);
 		this.valueHelpESet = true;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, 1, 5, num2 != 0, this.valueHelp, (num3 == 0) ? true : false));
+			eNotify(new ENotificationImpl(this, 1, 5, oldValueHelp != 0, this.valueHelp, (oldValueHelpESet == 0) ? true : false));
 		}
 	}
 
@@ -582,13 +582,13 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	public virtual void setSearchResponse(bool newSearchResponse)
 	{
 		int num = (newSearchResponse ? 1 : 0);
-		int num2 = (this.searchResponse ? 1 : 0);
+		int oldSearchResponse = (this.searchResponse ? 1 : 0);
 		this.searchResponse = (num != 0);
-		int num3 = (this.searchResponseESet ? 1 : 0);
+		int oldSearchResponseESet = (this.searchResponseESet ? 1 : 0);
 		this.searchResponseESet = true;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, 1, 6, num2 != 0, this.searchResponse, (num3 == 0) ? true : false));
+			eNotify(new ENotificationImpl(this, 1, 6, oldSearchResponse != 0, this.searchResponse, (oldSearchResponseESet == 0) ? true : false));
 		}
 	}
 
@@ -602,13 +602,13 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	public virtual void setExternalIdentifier(bool newExternalIdentifier)
 	{
 		int num = (newExternalIdentifier ? 1 : 0);
-		int num2 = (this.externalIdentifier ? 1 : 0);
+		int oldExternalIdentifier = (this.externalIdentifier ? 1 : 0);
 		this.externalIdentifier = (num != 0);
-		int num3 = (this.externalIdentifierESet ? 1 : 0);
+		int oldExternalIdentifierESet = (this.externalIdentifierESet ? 1 : 0);
 		this.externalIdentifierESet = true;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, 1, 7, num2 != 0, this.externalIdentifier, (num3 == 0) ? true : false));
+			eNotify(new ENotificationImpl(this, 1, 7, oldExternalIdentifier != 0, this.externalIdentifier, (oldExternalIdentifierESet == 0) ? true : false));
 		}
 	}
 
@@ -621,13 +621,13 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public virtual void setDefaultFuzziness(int newDefaultFuzziness)
 	{
-		int num = this.defaultFuzziness;
+		int oldDefaultFuzziness = this.defaultFuzziness;
 		this.defaultFuzziness = newDefaultFuzziness;
-		int num2 = (this.defaultFuzzinessESet ? 1 : 0);
+		int oldDefaultFuzzinessESet = (this.defaultFuzzinessESet ? 1 : 0);
 		this.defaultFuzzinessESet = true;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, 1, 8, num, this.defaultFuzziness, (num2 == 0) ? true : false));
+			eNotify(new ENotificationImpl(this, 1, 8, oldDefaultFuzziness, this.defaultFuzziness, (oldDefaultFuzzinessESet == 0) ? true : false));
 		}
 	}
 
@@ -657,13 +657,13 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public virtual void unsetRankingWeight()
 	{
-		float num = this.rankingWeight;
-		int num2 = (this.rankingWeightESet ? 1 : 0);
+		float oldRankingWeight = this.rankingWeight;
+		int oldRankingWeightESet = (this.rankingWeightESet ? 1 : 0);
 		this.rankingWeight = 0.5f;
 		this.rankingWeightESet = false;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, 2, 0, num, 0.5f, num2 != 0));
+			eNotify(new ENotificationImpl(this, 2, 0, oldRankingWeight, 0.5f, oldRankingWeightESet != 0));
 		}
 	}
 
@@ -676,13 +676,13 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public virtual void unsetFreestyleSearch()
 	{
-		int num = (this.freestyleSearch ? 1 : 0);
-		int num2 = (this.freestyleSearchESet ? 1 : 0);
+		int oldFreestyleSearch = (this.freestyleSearch ? 1 : 0);
+		int oldFreestyleSearchESet = (this.freestyleSearchESet ? 1 : 0);
 		this.freestyleSearch = false;
 		this.freestyleSearchESet = false;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, 2, 1, num != 0, false, num2 != 0));
+			eNotify(new ENotificationImpl(this, 2, 1, oldFreestyleSearch != 0, false, oldFreestyleSearchESet != 0));
 		}
 	}
 
@@ -695,13 +695,13 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public virtual void unsetFuzzinessThreshold()
 	{
-		float num = this.fuzzinessThreshold;
-		int num2 = (this.fuzzinessThresholdESet ? 1 : 0);
+		float oldFuzzinessThreshold = this.fuzzinessThreshold;
+		int oldFuzzinessThresholdESet = (this.fuzzinessThresholdESet ? 1 : 0);
 		this.fuzzinessThreshold = (0f);
 		this.fuzzinessThresholdESet = false;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, 2, 2, num, 0f, num2 != 0));
+			eNotify(new ENotificationImpl(this, 2, 2, oldFuzzinessThreshold, 0f, oldFuzzinessThresholdESet != 0));
 		}
 	}
 
@@ -714,13 +714,13 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public virtual void unsetAttributeSearch()
 	{
-		int num = (this.attributeSearch ? 1 : 0);
-		int num2 = (this.attributeSearchESet ? 1 : 0);
+		int oldAttributeSearch = (this.attributeSearch ? 1 : 0);
+		int oldAttributeSearchESet = (this.attributeSearchESet ? 1 : 0);
 		this.attributeSearch = false;
 		this.attributeSearchESet = false;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, 2, 3, num != 0, false, num2 != 0));
+			eNotify(new ENotificationImpl(this, 2, 3, oldAttributeSearch != 0, false, oldAttributeSearchESet != 0));
 		}
 	}
 
@@ -733,13 +733,13 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public virtual void unsetInteractiveNavigation()
 	{
-		int num = (this.interactiveNavigation ? 1 : 0);
-		int num2 = (this.interactiveNavigationESet ? 1 : 0);
+		int oldInteractiveNavigation = (this.interactiveNavigation ? 1 : 0);
+		int oldInteractiveNavigationESet = (this.interactiveNavigationESet ? 1 : 0);
 		this.interactiveNavigation = false;
 		this.interactiveNavigationESet = false;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, 2, 4, num != 0, false, num2 != 0));
+			eNotify(new ENotificationImpl(this, 2, 4, oldInteractiveNavigation != 0, false, oldInteractiveNavigationESet != 0));
 		}
 	}
 
@@ -752,13 +752,13 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public virtual void unsetValueHelp()
 	{
-		int num = (this.valueHelp ? 1 : 0);
-		int num2 = (this.valueHelpESet ? 1 : 0);
+		int oldValueHelp = (this.valueHelp ? 1 : 0);
+		int oldValueHelpESet = (this.valueHelpESet ? 1 : 0);
 		this.valueHelp = false;
 		this.valueHelpESet = false;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, 2, 5, num != 0, false, num2 != 0));
+			eNotify(new ENotificationImpl(this, 2, 5, oldValueHelp != 0, false, oldValueHelpESet != 0));
 		}
 	}
 
@@ -771,13 +771,13 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public virtual void unsetSearchResponse()
 	{
-		int num = (this.searchResponse ? 1 : 0);
-		int num2 = (this.searchResponseESet ? 1 : 0);
+		int oldSearchResponse = (this.searchResponse ? 1 : 0);
+		int oldSearchResponseESet = (this.searchResponseESet ? 1 : 0);
 		this.searchResponse = false;
 		this.searchResponseESet = false;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, 2, 6, num != 0, false, num2 != 0));
+			eNotify(new ENotificationImpl(this, 2, 6, oldSearchResponse != 0, false, oldSearchResponseESet != 0));
 		}
 	}
 
@@ -790,13 +790,13 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public virtual void unsetExternalIdentifier()
 	{
-		int num = (this.externalIdentifier ? 1 : 0);
-		int num2 = (this.externalIdentifierESet ? 1 : 0);
+		int oldExternalIdentifier = (this.externalIdentifier ? 1 : 0);
+		int oldExternalIdentifierESet = (this.externalIdentifierESet ? 1 : 0);
 		this.externalIdentifier = false;
 		this.externalIdentifierESet = false;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, 2, 7, num != 0, false, num2 != 0));
+			eNotify(new ENotificationImpl(this, 2, 7, oldExternalIdentifier != 0, false, oldExternalIdentifierESet != 0));
 		}
 	}
 
@@ -809,13 +809,13 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public virtual void unsetDefaultFuzziness()
 	{
-		int num = this.defaultFuzziness;
-		int num2 = (this.defaultFuzzinessESet ? 1 : 0);
+		int oldDefaultFuzziness = this.defaultFuzziness;
+		int oldDefaultFuzzinessESet = (this.defaultFuzzinessESet ? 1 : 0);
 		this.defaultFuzziness = 0;
 		this.defaultFuzzinessESet = false;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, 2, 8, num, 0, num2 != 0));
+			eNotify(new ENotificationImpl(this, 2, 8, oldDefaultFuzziness, 0, oldDefaultFuzzinessESet != 0));
 		}
 	}
 
@@ -930,8 +930,6 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public override object eGet(int featureID, bool resolve, bool coreType)
 	{
-		int num = (resolve ? 1 : 0);
-		int num2 = (coreType ? 1 : 0);
 		switch (featureID)
 		{
 		case 0:
@@ -955,7 +953,7 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 		case 9:
 			return getUsedSynonymList();
 		default:
-			return base.eGet(featureID, num != 0, num2 != 0);
+			return base.eGet(featureID, resolve, coreType);
 		}
 	}
 

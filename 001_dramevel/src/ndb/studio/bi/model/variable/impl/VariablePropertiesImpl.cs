@@ -199,7 +199,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             // The earlier set state is captured before the flag is raised. The notification's
             // final argument says "was previously unset", which lets an undo restore the unset
             // state instead of just the old value.
-            int num = this.columnStoreDatatypeESet ? 1 : 0;
+            int oldColumnStoreDatatypeESet = this.columnStoreDatatypeESet ? 1 : 0;
             this.columnStoreDatatypeESet = true;
             if (eNotificationRequired())
             {
@@ -209,7 +209,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
                 int num3 = 0;
                 object obj = this.columnStoreDatatype;
                 int num4;
-                if (num == 0)
+                if (oldColumnStoreDatatypeESet == 0)
                 {
                     num4 = 1;
                 }
@@ -227,7 +227,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
         {
             PrimitiveTypeSQL primitiveTypeSQL = this.datatype;
             this.datatype = ((newDatatype == null) ? DATATYPE_EDEFAULT : newDatatype);
-            int num = this.datatypeESet ? 1 : 0;
+            int oldDatatypeESet = this.datatypeESet ? 1 : 0;
             this.datatypeESet = true;
             if (eNotificationRequired())
             {
@@ -237,7 +237,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
                 int num3 = 1;
                 object obj = this.datatype;
                 int num4;
-                if (num == 0)
+                if (oldDatatypeESet == 0)
                 {
                     num4 = 1;
                 }
@@ -256,7 +256,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             int i = newLength;
             int num = length;
             this.length = (short)i;
-            int num2 = this.lengthESet ? 1 : 0;
+            int oldLengthESet = this.lengthESet ? 1 : 0;
             this.lengthESet = true;
             if (eNotificationRequired())
             {
@@ -267,7 +267,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
                 int j = num;
                 int num5 = length;
                 int num6;
-                if (num2 == 0)
+                if (oldLengthESet == 0)
                 {
                     num6 = 1;
                 }
@@ -285,7 +285,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             int i = newScale;
             int num = scale;
             this.scale = (short)i;
-            int num2 = this.scaleESet ? 1 : 0;
+            int oldScaleESet = this.scaleESet ? 1 : 0;
             this.scaleESet = true;
             if (eNotificationRequired())
             {
@@ -296,7 +296,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
                 int j = num;
                 int num5 = scale;
                 int num6;
-                if (num2 == 0)
+                if (oldScaleESet == 0)
                 {
                     num6 = 1;
                 }
@@ -401,11 +401,11 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
         // null here is the same as unsetting.
         public virtual void setDefaultValue(string newDefaultValue)
         {
-            string text = this.defaultValue;
+            string oldDefaultValue = this.defaultValue;
             this.defaultValue = newDefaultValue;
             if (eNotificationRequired())
             {
-                eNotify(new ENotificationImpl(this, 1, 7, text, this.defaultValue));
+                eNotify(new ENotificationImpl(this, 1, 7, oldDefaultValue, this.defaultValue));
             }
         }
 
@@ -414,9 +414,9 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
         public virtual void setMandatory(bool newMandatory)
         {
             int num = newMandatory ? 1 : 0;
-            int num2 = this.mandatory ? 1 : 0;
+            int oldMandatory = this.mandatory ? 1 : 0;
             this.mandatory = (num != 0);
-            int num3 = this.mandatoryESet ? 1 : 0;
+            int oldMandatoryESet = this.mandatoryESet ? 1 : 0;
             this.mandatoryESet = true;
             if (eNotificationRequired())
             {
@@ -427,7 +427,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
                 int num6;
                 // The old value is converted back to bool for the notification. The final argument
                 // again means "was unset before".
-                if (num2 == 0)
+                if (oldMandatory == 0)
                 {
                     num6 = 0;
                 }
@@ -437,7 +437,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
                 }
                 bool flag = this.mandatory;
                 int num7;
-                if (num3 == 0)
+                if (oldMandatoryESet == 0)
                 {
                     num7 = 1;
                 }
@@ -454,24 +454,24 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
         public virtual void unsetColumnStoreDatatype()
         {
             PrimitiveTypeNative primitiveTypeNative = this.columnStoreDatatype;
-            int num = this.columnStoreDatatypeESet ? 1 : 0;
+            int oldColumnStoreDatatypeESet = this.columnStoreDatatypeESet ? 1 : 0;
             this.columnStoreDatatype = COLUMN_STORE_DATATYPE_EDEFAULT;
             this.columnStoreDatatypeESet = false;
             if (eNotificationRequired())
             {
-                eNotify(new ENotificationImpl(this, 2, 0, primitiveTypeNative, COLUMN_STORE_DATATYPE_EDEFAULT, num != 0));
+                eNotify(new ENotificationImpl(this, 2, 0, primitiveTypeNative, COLUMN_STORE_DATATYPE_EDEFAULT, oldColumnStoreDatatypeESet != 0));
             }
         }
 
         public virtual void unsetDatatype()
         {
             PrimitiveTypeSQL primitiveTypeSQL = this.datatype;
-            int num = this.datatypeESet ? 1 : 0;
+            int oldDatatypeESet = this.datatypeESet ? 1 : 0;
             this.datatype = DATATYPE_EDEFAULT;
             this.datatypeESet = false;
             if (eNotificationRequired())
             {
-                eNotify(new ENotificationImpl(this, 2, 1, primitiveTypeSQL, DATATYPE_EDEFAULT, num != 0));
+                eNotify(new ENotificationImpl(this, 2, 1, primitiveTypeSQL, DATATYPE_EDEFAULT, oldDatatypeESet != 0));
             }
         }
 
@@ -480,37 +480,37 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
         public virtual void unsetLength()
         {
             int num = length;
-            int num2 = this.lengthESet ? 1 : 0;
+            int oldLengthESet = this.lengthESet ? 1 : 0;
             this.length = 0;
             this.lengthESet = false;
             if (eNotificationRequired())
             {
-                eNotify(new ENotificationImpl(this, 2, 2, (short)num, 0, num2 != 0));
+                eNotify(new ENotificationImpl(this, 2, 2, (short)num, 0, oldLengthESet != 0));
             }
         }
 
         public virtual void unsetScale()
         {
             int num = scale;
-            int num2 = this.scaleESet ? 1 : 0;
+            int oldScaleESet = this.scaleESet ? 1 : 0;
             this.scale = 0;
             this.scaleESet = false;
             if (eNotificationRequired())
             {
-                eNotify(new ENotificationImpl(this, 2, 3, (short)num, 0, num2 != 0));
+                eNotify(new ENotificationImpl(this, 2, 3, (short)num, 0, oldScaleESet != 0));
             }
         }
 
         // After this call mandatory reads false and isSetMandatory reads false.
         public virtual void unsetMandatory()
         {
-            int num = this.mandatory ? 1 : 0;
-            int num2 = this.mandatoryESet ? 1 : 0;
+            int oldMandatory = this.mandatory ? 1 : 0;
+            int oldMandatoryESet = this.mandatoryESet ? 1 : 0;
             this.mandatory = false;
             this.mandatoryESet = false;
             if (eNotificationRequired())
             {
-                eNotify(new ENotificationImpl(this, 2, 8, num != 0, false, num2 != 0));
+                eNotify(new ENotificationImpl(this, 2, 8, oldMandatory != 0, false, oldMandatoryESet != 0));
             }
         }
 
@@ -565,7 +565,6 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
         public override object eGet(int featureID, bool resolve, bool coreType)
         {
             int resolve2 = resolve ? 1 : 0;
-            int num = coreType ? 1 : 0;
             if (featureID == 0)
             {
                 return getColumnStoreDatatype();
@@ -600,7 +599,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             }
             if (featureID != 8)
             {
-                return base.eGet(featureID, resolve2 != 0, num != 0);
+                return base.eGet(featureID, resolve2 != 0, coreType);
             }
             return Boolean.valueOf(isMandatory());
         }

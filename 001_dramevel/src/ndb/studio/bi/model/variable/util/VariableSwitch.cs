@@ -196,193 +196,193 @@ namespace dramevel.ndb.studio.bi.model.variable.util
 			case 0:
 			{
 				AbstractVariableMapping abstractVariableMapping = (AbstractVariableMapping)(object)theEObject;
-				object obj = caseAbstractVariableMapping(abstractVariableMapping);
-				if(obj == null)
+				object result = caseAbstractVariableMapping(abstractVariableMapping);
+				if(result == null)
 				{
-					obj = defaultCase(theEObject);
+					result = defaultCase(theEObject);
 				}
-				return obj;
+				return result;
 			}
 			case 1:
 			{
 				ConstantVariableMapping constantVariableMapping = (ConstantVariableMapping)(object)theEObject;
-				object obj = caseConstantVariableMapping(constantVariableMapping);
-				if(obj == null)
+				object result = caseConstantVariableMapping(constantVariableMapping);
+				if(result == null)
 				{
 					// ConstantVariableMapping falls back only to AbstractVariableMapping before
 					// the default.
-					obj = caseAbstractVariableMapping(constantVariableMapping);
+					result = caseAbstractVariableMapping(constantVariableMapping);
 				}
-				if(obj == null)
+				if(result == null)
 				{
-					obj = defaultCase(theEObject);
+					result = defaultCase(theEObject);
 				}
-				return obj;
+				return result;
 			}
 			case 2:
 			{
 				DerivationRule derivationRule = (DerivationRule)(object)theEObject;
-				object obj = caseDerivationRule(derivationRule);
-				if(obj == null)
+				object result = caseDerivationRule(derivationRule);
+				if(result == null)
 				{
-					obj = defaultCase(theEObject);
+					result = defaultCase(theEObject);
 				}
-				return obj;
+				return result;
 			}
 			case 3:
 			{
 				IMultiVariableEnabled iMultiVariableEnabled = (IMultiVariableEnabled)(object)theEObject;
-				object obj = caseIMultiVariableEnabled(iMultiVariableEnabled);
-				if(obj == null)
+				object result = caseIMultiVariableEnabled(iMultiVariableEnabled);
+				if(result == null)
 				{
-					obj = defaultCase(theEObject);
+					result = defaultCase(theEObject);
 				}
-				return obj;
+				return result;
 			}
 			case 4:
 			{
 				IVariableEnabled iVariableEnabled = (IVariableEnabled)(object)theEObject;
-				object obj = caseIVariableEnabled(iVariableEnabled);
-				if(obj == null)
+				object result = caseIVariableEnabled(iVariableEnabled);
+				if(result == null)
 				{
-					obj = defaultCase(theEObject);
+					result = defaultCase(theEObject);
 				}
-				return obj;
+				return result;
 			}
 			case 5:
 			{
 				LocalVariable localVariable = (LocalVariable)(object)theEObject;
-				object obj = caseLocalVariable(localVariable);
-				if(obj == null)
+				object result = caseLocalVariable(localVariable);
+				if(result == null)
 				{
 					// LocalVariable tries EcoreIDObjectWithDescription, then EcoreIDObject, then
 					// IObjectWithDescription, then INamedObject, in that order.
-					obj = caseEcoreIDObjectWithDescription(localVariable);
+					result = caseEcoreIDObjectWithDescription(localVariable);
 				}
-				if(obj == null)
+				if(result == null)
 				{
-					obj = caseEcoreIDObject(localVariable);
+					result = caseEcoreIDObject(localVariable);
 				}
-				if(obj == null)
+				if(result == null)
 				{
-					obj = caseIObjectWithDescription(localVariable);
+					result = caseIObjectWithDescription(localVariable);
 				}
-				if(obj == null)
+				if(result == null)
 				{
-					obj = caseINamedObject(localVariable);
+					result = caseINamedObject(localVariable);
 				}
-				if(obj == null)
+				if(result == null)
 				{
-					obj = defaultCase(theEObject);
+					result = defaultCase(theEObject);
 				}
-				return obj;
+				return result;
 			}
 			case 6:
 			{
 				LocalVariables localVariables = (LocalVariables)(object)theEObject;
-				object obj = caseLocalVariables(localVariables);
-				if(obj == null)
+				object result = caseLocalVariables(localVariables);
+				if(result == null)
 				{
-					obj = defaultCase(theEObject);
+					result = defaultCase(theEObject);
 				}
-				return obj;
+				return result;
 			}
 			case 7:
 			{
 				Selection selection = (Selection)(object)theEObject;
-				object obj = caseSelection(selection);
-				if(obj == null)
+				object result = caseSelection(selection);
+				if(result == null)
 				{
-					obj = defaultCase(theEObject);
+					result = defaultCase(theEObject);
 				}
-				return obj;
+				return result;
 			}
 			case 8:
 			{
 				ValueDomain valueDomain = (ValueDomain)(object)theEObject;
-				object obj = caseValueDomain(valueDomain);
-				if(obj == null)
+				object result = caseValueDomain(valueDomain);
+				if(result == null)
 				{
-					obj = defaultCase(theEObject);
+					result = defaultCase(theEObject);
 				}
-				return obj;
+				return result;
 			}
 			case 9:
 			{
 				ValueListEntry valueListEntry = (ValueListEntry)(object)theEObject;
-				object obj = caseValueListEntry(valueListEntry);
-				if(obj == null)
+				object result = caseValueListEntry(valueListEntry);
+				if(result == null)
 				{
 					// ValueListEntry follows the same pattern as LocalVariable, but through
 					// IDObjectWithDescription and IDObject instead of the Ecore-prefixed kinds.
-					obj = caseIDObjectWithDescription(valueListEntry);
+					result = caseIDObjectWithDescription(valueListEntry);
 				}
-				if(obj == null)
+				if(result == null)
 				{
-					obj = caseIDObject(valueListEntry);
+					result = caseIDObject(valueListEntry);
 				}
-				if(obj == null)
+				if(result == null)
 				{
-					obj = caseIObjectWithDescription(valueListEntry);
+					result = caseIObjectWithDescription(valueListEntry);
 				}
-				if(obj == null)
+				if(result == null)
 				{
-					obj = caseINamedObject(valueListEntry);
+					result = caseINamedObject(valueListEntry);
 				}
-				if(obj == null)
+				if(result == null)
 				{
-					obj = defaultCase(theEObject);
+					result = defaultCase(theEObject);
 				}
-				return obj;
+				return result;
 			}
 			case 10:
 			{
 				VariableMapping variableMapping = (VariableMapping)(object)theEObject;
-				object obj = caseVariableMapping(variableMapping);
-				if(obj == null)
+				object result = caseVariableMapping(variableMapping);
+				if(result == null)
 				{
 					// VariableMapping tries AbstractVariableMapping before IVariableEnabled, so an
 					// override of the abstract case hides the IVariableEnabled case for this kind.
-					obj = caseAbstractVariableMapping(variableMapping);
+					result = caseAbstractVariableMapping(variableMapping);
 				}
-				if(obj == null)
+				if(result == null)
 				{
-					obj = caseIVariableEnabled(variableMapping);
+					result = caseIVariableEnabled(variableMapping);
 				}
-				if(obj == null)
+				if(result == null)
 				{
-					obj = defaultCase(theEObject);
+					result = defaultCase(theEObject);
 				}
-				return obj;
+				return result;
 			}
 			case 11:
 			{
 				VariableMappings variableMappings = (VariableMappings)(object)theEObject;
-				object obj = caseVariableMappings(variableMappings);
-				if(obj == null)
+				object result = caseVariableMappings(variableMappings);
+				if(result == null)
 				{
-					obj = defaultCase(theEObject);
+					result = defaultCase(theEObject);
 				}
-				return obj;
+				return result;
 			}
 			case 12:
 			{
 				VariableProperties variableProperties = (VariableProperties)(object)theEObject;
-				object obj = caseVariableProperties(variableProperties);
-				if(obj == null)
+				object result = caseVariableProperties(variableProperties);
+				if(result == null)
 				{
 					// VariableProperties tries IDatatyped, then INamedObject.
-					obj = caseIDatatyped(variableProperties);
+					result = caseIDatatyped(variableProperties);
 				}
-				if(obj == null)
+				if(result == null)
 				{
-					obj = caseINamedObject(variableProperties);
+					result = caseINamedObject(variableProperties);
 				}
-				if(obj == null)
+				if(result == null)
 				{
-					obj = defaultCase(theEObject);
+					result = defaultCase(theEObject);
 				}
-				return obj;
+				return result;
 			}
 			// Ids outside 0 to 12 skip every typed case and go straight to the default.
 			default:
