@@ -33,8 +33,6 @@ namespace dramevel.ndb.studio.model.@base.impl
 		})]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int obj = resolve ? 1 : 0;
-			int obj2 = coreType ? 1 : 0;
 			object result;
 			if (featureID == 5)
 			{
@@ -42,7 +40,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 			}
 			else
 			{
-				result = base.eGet(featureID, obj != 0, obj2 != 0);
+				result = base.eGet(featureID, resolve, coreType);
 			}
 			return result;
 		}
@@ -213,11 +211,11 @@ namespace dramevel.ndb.studio.model.@base.impl
 		})]
 		public virtual void setAlias(string newAlias)
 		{
-			string text = this.@alias;
+			string oldAlias = this.@alias;
 			this.@alias = newAlias;
 			// The previous set-state is recorded before it is forced to true, so the notification
 			// can report whether the alias was already set.
-			int num = this.aliasESet ? 1 : 0;
+			int oldAliasESet = this.aliasESet ? 1 : 0;
 			this.aliasESet = true;
 			if (eNotificationRequired())
 			{
@@ -225,10 +223,10 @@ namespace dramevel.ndb.studio.model.@base.impl
 				QualifiedColumnObjectNameImpl qualifiedColumnObjectNameImpl2 = this;
 				int eventType = 1;
 				int featureID = 5;
-				string oldString = text;
+				string oldString = oldAlias;
 				string alias = this.@alias;
 				int num2;
-				if (num != 0)
+				if (oldAliasESet != 0)
 				{
 					// The last argument is true only when the alias was unset before this call;
 					// EMF reads it as the prior set-state.
@@ -255,15 +253,15 @@ namespace dramevel.ndb.studio.model.@base.impl
 		})]
 		public virtual void unsetAlias()
 		{
-			string text = this.@alias;
-			int num = this.aliasESet ? 1 : 0;
+			string oldAlias = this.@alias;
+			int oldAliasESet = this.aliasESet ? 1 : 0;
 			this.@alias = ALIAS_EDEFAULT;
 			// Event type 2 is an UNSET; the flag passed on tells listeners whether the alias was
 			// set before.
 			this.aliasESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 2, 5, text, ALIAS_EDEFAULT, num != 0));
+				eNotify(new ENotificationImpl(this, 2, 5, oldAlias, ALIAS_EDEFAULT, oldAliasESet != 0));
 			}
 		}
 

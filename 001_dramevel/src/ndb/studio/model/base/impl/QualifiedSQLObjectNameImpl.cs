@@ -34,8 +34,6 @@ namespace dramevel.ndb.studio.model.@base.impl
 		})]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int obj = resolve ? 1 : 0;
-			int obj2 = coreType ? 1 : 0;
 			object result;
 			switch (featureID)
 			{
@@ -51,7 +49,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 				result = getSqlName();
 				break;
 			default:
-				result = base.eGet(featureID, obj != 0, obj2 != 0);
+				result = base.eGet(featureID, resolve, coreType);
 				break;
 			}
 			return result;
@@ -283,13 +281,13 @@ namespace dramevel.ndb.studio.model.@base.impl
 		})]
 		public virtual void setColumnObjectName(string newColumnObjectName)
 		{
-			string text = this.columnObjectName;
+			string oldColumnObjectName = this.columnObjectName;
 			this.columnObjectName = newColumnObjectName;
 			if (eNotificationRequired())
 			{
 				// Changing feature 2 also changes the derived features 3 and 4, but only feature 2
 				// is notified.
-				eNotify(new ENotificationImpl(this, 1, 2, text, this.columnObjectName));
+				eNotify(new ENotificationImpl(this, 1, 2, oldColumnObjectName, this.columnObjectName));
 			}
 		}
 

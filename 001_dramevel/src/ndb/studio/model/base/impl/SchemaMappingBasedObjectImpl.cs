@@ -24,8 +24,6 @@ namespace dramevel.ndb.studio.model.@base.impl
 		{
 			// Booleans are passed through as ints and back unchanged; the values reach the base
 			// call as given.
-			int obj = resolve ? 1 : 0;
-			int obj2 = coreType ? 1 : 0;
 			object result;
 			switch (featureID)
 			{
@@ -38,7 +36,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 			default:
 				// Unknown feature IDs go to the base class, which keeps subclass dispatch chains
 				// working.
-				result = base.eGet(featureID, obj != 0, obj2 != 0);
+				result = base.eGet(featureID, resolve, coreType);
 				break;
 			}
 			return result;
@@ -210,13 +208,13 @@ namespace dramevel.ndb.studio.model.@base.impl
 		{
 			// The old value is captured before assignment so the notification carries both old and
 			// new values.
-			string text = this.physicalSchemaName;
+			string oldPhysicalSchemaName = this.physicalSchemaName;
 			this.physicalSchemaName = newPhysicalSchemaName;
 			if (eNotificationRequired())
 			{
 				// Event type 1 is a SET and feature 0 is the physical schema name; it fires even
 				// when old and new are equal.
-				eNotify(new ENotificationImpl(this, 1, 0, text, this.physicalSchemaName));
+				eNotify(new ENotificationImpl(this, 1, 0, oldPhysicalSchemaName, this.physicalSchemaName));
 			}
 		}
 
@@ -230,12 +228,12 @@ namespace dramevel.ndb.studio.model.@base.impl
 		})]
 		public virtual void setSchemaName(string newSchemaName)
 		{
-			string text = this.schemaName;
+			string oldSchemaName = this.schemaName;
 			this.schemaName = newSchemaName;
 			if (eNotificationRequired())
 			{
 				// Feature 1 is the schema name, matching the IDs used in eGet and eSet.
-				eNotify(new ENotificationImpl(this, 1, 1, text, this.schemaName));
+				eNotify(new ENotificationImpl(this, 1, 1, oldSchemaName, this.schemaName));
 			}
 		}
 

@@ -178,13 +178,13 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 		})]
 		public virtual void setAuthoringSchemaName(string newAuthoringSchemaName)
 		{
-			string text = this.authoringSchemaName;
+			string oldAuthoringSchemaName = this.authoringSchemaName;
 			this.authoringSchemaName = newAuthoringSchemaName;
 			if (this.eNotificationRequired())
 			{
 				// String features keep no "set" flag. Whether they count as set depends only on
 				// whether the value differs from the default.
-				this.eNotify(new ENotificationImpl(this, 1, 8, text, this.authoringSchemaName));
+				this.eNotify(new ENotificationImpl(this, 1, 8, oldAuthoringSchemaName, this.authoringSchemaName));
 			}
 		}
 
@@ -231,11 +231,11 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 		})]
 		public virtual void setDefaultMember(string newDefaultMember)
 		{
-			string text = this.defaultMember;
+			string oldDefaultMember = this.defaultMember;
 			this.defaultMember = newDefaultMember;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 11, text, this.defaultMember));
+				this.eNotify(new ENotificationImpl(this, 1, 11, oldDefaultMember, this.defaultMember));
 			}
 		}
 
@@ -278,11 +278,11 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 		})]
 		public virtual void setPhysicalSchemaName(string newPhysicalSchemaName)
 		{
-			string text = this.physicalSchemaName;
+			string oldPhysicalSchemaName = this.physicalSchemaName;
 			this.physicalSchemaName = newPhysicalSchemaName;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 14, text, this.physicalSchemaName));
+				this.eNotify(new ENotificationImpl(this, 1, 14, oldPhysicalSchemaName, this.physicalSchemaName));
 			}
 		}
 

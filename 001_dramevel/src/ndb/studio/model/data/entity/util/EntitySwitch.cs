@@ -115,48 +115,48 @@ namespace dramevel.ndb.studio.model.data.entity.util
 					{
 						// The cast assumes classifier ID 0 is always Entity in this package.
 						dramevel.ndb.studio.model.data.entity.Entity entity = (dramevel.ndb.studio.model.data.entity.Entity)theEObject;
-						object obj = caseEntity(entity);
+						object result = caseEntity(entity);
 						// Order goes from Entity through its supertypes up to INamedObject; a
 						// result from an earlier case hides the later ones.
-						if (obj == null)
+						if (result == null)
 						{
-							obj = caseStructureType(entity);
+							result = caseStructureType(entity);
 						}
-						if (obj == null)
+						if (result == null)
 						{
-							obj = caseDataType(entity);
+							result = caseDataType(entity);
 						}
-						if (obj == null)
+						if (result == null)
 						{
-							obj = caseIProxyEnabled(entity);
+							result = caseIProxyEnabled(entity);
 						}
-						if (obj == null)
+						if (result == null)
 						{
-							obj = caseRepositoryObject(entity);
+							result = caseRepositoryObject(entity);
 						}
-						if (obj == null)
+						if (result == null)
 						{
-							obj = caseAbstractRepositoryObject(entity);
+							result = caseAbstractRepositoryObject(entity);
 						}
-						if (obj == null)
+						if (result == null)
 						{
-							obj = caseIRepositoryObject(entity);
+							result = caseIRepositoryObject(entity);
 						}
-						if (obj == null)
+						if (result == null)
 						{
-							obj = caseILifeTimeEvents(entity);
+							result = caseILifeTimeEvents(entity);
 						}
-						if (obj == null)
+						if (result == null)
 						{
-							obj = caseINamedObject(entity);
+							result = caseINamedObject(entity);
 						}
 						// defaultCase is reached when every case returned null, which the base
 						// implementations all do.
-						if (obj == null)
+						if (result == null)
 						{
-							obj = defaultCase(theEObject);
+							result = defaultCase(theEObject);
 						}
-						return obj;
+						return result;
 					}
 				default:
 					// Any other classifier ID goes straight to defaultCase.

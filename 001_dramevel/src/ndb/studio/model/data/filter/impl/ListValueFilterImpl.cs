@@ -55,8 +55,7 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 		})]
 		public override NotificationChain eInverseRemove(InternalEObject otherEnd, int featureID, NotificationChain msgs)
 		{
-			int num = featureID;
-			if (num != 2)
+			if (featureID != 2)
 			{
 				return base.eInverseRemove(otherEnd, featureID, msgs);
 			}
@@ -72,9 +71,8 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 		})]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int num = featureID;
 			object result;
-			if (num != 2)
+			if (featureID != 2)
 			{
 				result = base.eGet(featureID, resolve, coreType);
 			}
@@ -94,8 +92,7 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 		})]
 		public override void eSet(int featureID, object newValue)
 		{
-			int num = featureID;
-			if (num != 2)
+			if (featureID != 2)
 			{
 				// Feature 2 is cleared first and then every element of newValue is added, so the
 				// result holds exactly the given collection; newValue must be a collection of
@@ -134,9 +131,8 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 		})]
 		public override bool eIsSet(int featureID)
 		{
-			int num = featureID;
 			bool result;
-			if (num != 2)
+			if (featureID != 2)
 			{
 				result = base.eIsSet(featureID);
 			}

@@ -94,13 +94,12 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 		})]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int num = featureID;
 			object result;
 			// Feature IDs 2 and 3 must match the order in the package literals; any other ID goes
 			// to the base class.
-			if (num != 2)
+			if (featureID != 2)
 			{
-				if (num != 3)
+				if (featureID != 3)
 				{
 					result = base.eGet(featureID, resolve, coreType);
 				}
@@ -123,10 +122,9 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 		})]
 		public override void eSet(int featureID, object newValue)
 		{
-			int num = featureID;
-			if (num != 2)
+			if (featureID != 2)
 			{
-				if (num != 3)
+				if (featureID != 3)
 				{
 					base.eSet(featureID, newValue);
 					return;
@@ -170,11 +168,10 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 		})]
 		public override bool eIsSet(int featureID)
 		{
-			int num = featureID;
 			bool result;
-			if (num != 2)
+			if (featureID != 2)
 			{
-				if (num != 3)
+				if (featureID != 3)
 				{
 					result = base.eIsSet(featureID);
 				}

@@ -65,10 +65,9 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 		})]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int num = featureID;
 			object result;
 			// Only feature 0 is handled here; every other ID is left to EObjectImpl.
-			if (num != 0)
+			if (featureID != 0)
 			{
 				result = base.eGet(featureID, resolve, coreType);
 			}
@@ -86,8 +85,7 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 		})]
 		public override void eSet(int featureID, object newValue)
 		{
-			int num = featureID;
-			if (num != 0)
+			if (featureID != 0)
 			{
 				base.eSet(featureID, newValue);
 			}
@@ -123,9 +121,8 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 		})]
 		public override bool eIsSet(int featureID)
 		{
-			int num = featureID;
 			bool result;
-			if (num != 0)
+			if (featureID != 0)
 			{
 				result = base.eIsSet(featureID);
 			}

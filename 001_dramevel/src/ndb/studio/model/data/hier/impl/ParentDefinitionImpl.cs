@@ -62,14 +62,14 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void setElementName(string newElementName)
 		{
-			string text = this.elementName;
+			string oldElementName = this.elementName;
 			this.elementName = newElementName;
 			// The field is written before the listener check, so the new value is stored even when
 			// nobody listens; the notification carries old and new values with event type 1 and
 			// feature ID 0.
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, text, elementName));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, oldElementName, elementName));
 			}
 		}
 
@@ -77,12 +77,12 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void setNextName(string newNextName)
 		{
-			string text = this.nextName;
+			string oldNextName = this.nextName;
 			this.nextName = newNextName;
 			if (this.eNotificationRequired())
 			{
 				// Same pattern as the element name, but with feature ID 1.
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, text, nextName));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, oldNextName, nextName));
 			}
 		}
 
@@ -90,12 +90,12 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void setParentName(string newParentName)
 		{
-			string text = this.parentName;
+			string oldParentName = this.parentName;
 			this.parentName = newParentName;
 			if (this.eNotificationRequired())
 			{
 				// Same pattern as the element name, but with feature ID 2.
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, text, parentName));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, oldParentName, parentName));
 			}
 		}
 

@@ -218,118 +218,118 @@ namespace dramevel.ndb.studio.model.data.hier.util
 			case 0:
 			{
 				InlineHierarchy inlineHierarchy = (InlineHierarchy)theEObject;
-				object obj2 = this.caseInlineHierarchy(inlineHierarchy);
-				if (obj2 == null)
+				object result = this.caseInlineHierarchy(inlineHierarchy);
+				if (result == null)
 				{
 					// Supertype cases are tried from most to least specific: the described named
 					// object, the named object, the described object and finally the named object
 					// base interface; reordering them changes which handler wins.
-					obj2 = this.caseNamedObjectWithDescription(inlineHierarchy);
+					result = this.caseNamedObjectWithDescription(inlineHierarchy);
 				}
-				if (obj2 == null)
+				if (result == null)
 				{
-					obj2 = this.caseNamedObject(inlineHierarchy);
+					result = this.caseNamedObject(inlineHierarchy);
 				}
-				if (obj2 == null)
+				if (result == null)
 				{
-					obj2 = this.caseIObjectWithDescription(inlineHierarchy);
+					result = this.caseIObjectWithDescription(inlineHierarchy);
 				}
-				if (obj2 == null)
+				if (result == null)
 				{
-					obj2 = this.caseINamedObject(inlineHierarchy);
+					result = this.caseINamedObject(inlineHierarchy);
 				}
-				if (obj2 == null)
+				if (result == null)
 				{
-					obj2 = this.defaultCase(theEObject);
+					result = this.defaultCase(theEObject);
 				}
-				return obj2;
+				return result;
 			}
 			case 1:
 			{
 				Level level = (Level)theEObject;
 				// A level has no supertypes in this package, so it falls straight to the default
 				// case.
-				object obj2 = this.caseLevel(level);
-				if (obj2 == null)
+				object result = this.caseLevel(level);
+				if (result == null)
 				{
-					obj2 = this.defaultCase(theEObject);
+					result = this.defaultCase(theEObject);
 				}
-				return obj2;
+				return result;
 			}
 			case 2:
 			{
 				LeveledHierarchy leveledHierarchy = (LeveledHierarchy)theEObject;
-				object obj2 = this.caseLeveledHierarchy(leveledHierarchy);
-				if (obj2 == null)
+				object result = this.caseLeveledHierarchy(leveledHierarchy);
+				if (result == null)
 				{
 					// A leveled hierarchy tries the inline hierarchy case before the inherited
 					// chain, so a handler for inline hierarchies also covers it unless its own
 					// case answers first.
-					obj2 = this.caseInlineHierarchy(leveledHierarchy);
+					result = this.caseInlineHierarchy(leveledHierarchy);
 				}
-				if (obj2 == null)
+				if (result == null)
 				{
-					obj2 = this.caseNamedObjectWithDescription(leveledHierarchy);
+					result = this.caseNamedObjectWithDescription(leveledHierarchy);
 				}
-				if (obj2 == null)
+				if (result == null)
 				{
-					obj2 = this.caseNamedObject(leveledHierarchy);
+					result = this.caseNamedObject(leveledHierarchy);
 				}
-				if (obj2 == null)
+				if (result == null)
 				{
-					obj2 = this.caseIObjectWithDescription(leveledHierarchy);
+					result = this.caseIObjectWithDescription(leveledHierarchy);
 				}
-				if (obj2 == null)
+				if (result == null)
 				{
-					obj2 = this.caseINamedObject(leveledHierarchy);
+					result = this.caseINamedObject(leveledHierarchy);
 				}
-				if (obj2 == null)
+				if (result == null)
 				{
-					obj2 = this.defaultCase(theEObject);
+					result = this.defaultCase(theEObject);
 				}
-				return obj2;
+				return result;
 			}
 			case 3:
 			{
 				ParentChildHierarchy parentChildHierarchy = (ParentChildHierarchy)theEObject;
-				object obj2 = this.caseParentChildHierarchy(parentChildHierarchy);
-				if (obj2 == null)
+				object result = this.caseParentChildHierarchy(parentChildHierarchy);
+				if (result == null)
 				{
 					// Same fallback chain as for leveled hierarchies, so a handler for inline
 					// hierarchies also covers parent-child hierarchies.
-					obj2 = this.caseInlineHierarchy(parentChildHierarchy);
+					result = this.caseInlineHierarchy(parentChildHierarchy);
 				}
-				if (obj2 == null)
+				if (result == null)
 				{
-					obj2 = this.caseNamedObjectWithDescription(parentChildHierarchy);
+					result = this.caseNamedObjectWithDescription(parentChildHierarchy);
 				}
-				if (obj2 == null)
+				if (result == null)
 				{
-					obj2 = this.caseNamedObject(parentChildHierarchy);
+					result = this.caseNamedObject(parentChildHierarchy);
 				}
-				if (obj2 == null)
+				if (result == null)
 				{
-					obj2 = this.caseIObjectWithDescription(parentChildHierarchy);
+					result = this.caseIObjectWithDescription(parentChildHierarchy);
 				}
-				if (obj2 == null)
+				if (result == null)
 				{
-					obj2 = this.caseINamedObject(parentChildHierarchy);
+					result = this.caseINamedObject(parentChildHierarchy);
 				}
-				if (obj2 == null)
+				if (result == null)
 				{
-					obj2 = this.defaultCase(theEObject);
+					result = this.defaultCase(theEObject);
 				}
-				return obj2;
+				return result;
 			}
 			case 4:
 			{
 				ParentDefinition parentDefinition = (ParentDefinition)theEObject;
-				object obj2 = this.caseParentDefinition(parentDefinition);
-				if (obj2 == null)
+				object result = this.caseParentDefinition(parentDefinition);
+				if (result == null)
 				{
-					obj2 = this.defaultCase(theEObject);
+					result = this.defaultCase(theEObject);
 				}
-				return obj2;
+				return result;
 			}
 			default:
 			{

@@ -356,9 +356,8 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		})]
 		public virtual void setErpDecimalShift(bool newErpDecimalShift)
 		{
-			bool flag = newErpDecimalShift;
 			bool flag2 = erpDecimalShift;
-			erpDecimalShift = flag;
+			erpDecimalShift = newErpDecimalShift;
 			bool flag3 = erpDecimalShiftESet;
 			// Any set, even to the current value, marks the flag as explicitly set until
 			// unsetErpDecimalShift is called.
@@ -394,9 +393,8 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		})]
 		public virtual void setRound(bool newRound)
 		{
-			bool flag = newRound;
 			bool flag2 = round;
-			round = flag;
+			round = newRound;
 			bool flag3 = roundESet;
 			// Any set marks round as explicitly set, even when the value matches the default.
 			roundESet = true;
@@ -498,24 +496,22 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override global::org.eclipse.emf.common.notify.NotificationChain eInverseRemove(global::org.eclipse.emf.ecore.InternalEObject otherEnd, int featureID, global::org.eclipse.emf.common.notify.NotificationChain msgs)
 		{
-			int num = featureID;
-			int num2 = num;
 			// This is called when a contained parameter is removed from this object. It clears
 			// only the field and its notification. No further inverse call is made, because the
 			// other end is already detaching.
-			if (num2 == 3)
+			if (featureID == 3)
 			{
 				return basicSetSourceCurrency(null, msgs);
 			}
-			if (num2 == 4)
+			if (featureID == 4)
 			{
 				return basicSetTargetCurrency(null, msgs);
 			}
-			if (num2 == 5)
+			if (featureID == 5)
 			{
 				return basicSetReferenceDate(null, msgs);
 			}
-			if (num2 != 6)
+			if (featureID != 6)
 			{
 				// IDs outside 3 to 6 belong to the base class.
 				return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -531,12 +527,9 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			bool flag = resolve;
-			bool flag2 = coreType;
-			int num = featureID;
 			// Boolean features are boxed as java.lang.Boolean, as generic EMF callers expect. IDs
 			// outside 3 to 8 fall to the base class.
-			switch (num)
+			switch (featureID)
 			{
 			case 3:
 				return getSourceCurrency();
@@ -551,7 +544,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			case 8:
 				return java.lang.Boolean.valueOf(isRound());
 			default:
-				return base.eGet(featureID, flag, flag2);
+				return base.eGet(featureID, resolve, coreType);
 			}
 		}
 
@@ -564,34 +557,32 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void eSet(int featureID, object newValue)
 		{
-			object obj = newValue;
-			int num = featureID;
-			switch (num)
+			switch (featureID)
 			{
 			case 3:
 				// This goes through the full setter, so containment moves and notifications fire,
 				// just as with a direct call.
-				setSourceCurrency((global::dramevel.ndb.studio.model.data.type.UDFParameter)obj);
+				setSourceCurrency((global::dramevel.ndb.studio.model.data.type.UDFParameter)newValue);
 				break;
 			case 4:
-				setTargetCurrency((global::dramevel.ndb.studio.model.data.type.UDFParameter)obj);
+				setTargetCurrency((global::dramevel.ndb.studio.model.data.type.UDFParameter)newValue);
 				break;
 			case 5:
-				setReferenceDate((global::dramevel.ndb.studio.model.data.type.UDFParameter)obj);
+				setReferenceDate((global::dramevel.ndb.studio.model.data.type.UDFParameter)newValue);
 				break;
 			case 6:
-				setExchangeRateType((global::dramevel.ndb.studio.model.data.type.UDFParameter)obj);
+				setExchangeRateType((global::dramevel.ndb.studio.model.data.type.UDFParameter)newValue);
 				break;
 			case 7:
 				// This cast needs a non-null java.lang.Boolean. A null or another type throws
 				// before any state changes.
-				setErpDecimalShift(((java.lang.Boolean)obj).booleanValue());
+				setErpDecimalShift(((java.lang.Boolean)newValue).booleanValue());
 				break;
 			case 8:
-				setRound(((java.lang.Boolean)obj).booleanValue());
+				setRound(((java.lang.Boolean)newValue).booleanValue());
 				break;
 			default:
-				base.eSet(featureID, obj);
+				base.eSet(featureID, newValue);
 				break;
 			}
 		}
@@ -605,8 +596,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		})]
 		public override void eUnset(int featureID)
 		{
-			int num = featureID;
-			switch (num)
+			switch (featureID)
 			{
 			case 3:
 				// For references, unset means setting null through the setter. The old child is
@@ -644,8 +634,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		})]
 		public override bool eIsSet(int featureID)
 		{
-			int num = featureID;
-			switch (num)
+			switch (featureID)
 			{
 			// A reference counts as set whenever it is non-null. There is no separate flag, unlike
 			// the boolean features.

@@ -118,20 +118,18 @@ namespace dramevel.ndb.studio.model.data.type.impl
 
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int num = coreType ? 1 : 0;
-			int num2 = resolve ? 1 : 0;
 			switch (featureID)
 			{
 			case 0:
 				// With coreType the raw map is returned; otherwise callers get the wrapper view of
 				// the feature map.
-				if (num != 0)
+				if (coreType)
 				{
 					return getMixed();
 				}
 				return ((FeatureMap.Internal)getMixed()).getWrapper();
 			case 1:
-				if (num != 0)
+				if (coreType)
 				{
 					return getXMLNSPrefixMap();
 				}
@@ -139,7 +137,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 				// entries.
 				return getXMLNSPrefixMap().map();
 			case 2:
-				if (num != 0)
+				if (coreType)
 				{
 					return getXSISchemaLocation();
 				}
@@ -149,7 +147,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			case 4:
 				return getStructureType();
 			default:
-				return base.eGet(featureID, num2 != 0, num != 0);
+				return base.eGet(featureID, resolve, coreType);
 			}
 		}
 

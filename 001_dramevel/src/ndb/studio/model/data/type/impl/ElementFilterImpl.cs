@@ -69,8 +69,6 @@ namespace dramevel.ndb.studio.model.data.type.impl
 
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int num = resolve ? 1 : 0;
-			int num2 = coreType ? 1 : 0;
 			switch (featureID)
 			{
 			case 0:
@@ -78,7 +76,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			case 1:
 				return getElementName();
 			default:
-				return base.eGet(featureID, num != 0, num2 != 0);
+				return base.eGet(featureID, resolve, coreType);
 			}
 		}
 

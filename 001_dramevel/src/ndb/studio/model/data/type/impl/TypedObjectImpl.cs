@@ -243,12 +243,10 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		})]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int num = resolve ? 1 : 0;
-			int num2 = coreType ? 1 : 0;
 			switch (featureID)
 			{
 			case 2:
-				if (num != 0)
+				if (resolve)
 				{
 					return getType();
 				}
@@ -256,19 +254,19 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			case 3:
 				return getInlineType();
 			case 4:
-				if (num != 0)
+				if (resolve)
 				{
 					return getLikeElement();
 				}
 				return basicGetLikeElement();
 			case 5:
-				if (num != 0)
+				if (resolve)
 				{
 					return getLikeStructureType();
 				}
 				return basicGetLikeStructureType();
 			default:
-				return base.eGet(featureID, num != 0, num2 != 0);
+				return base.eGet(featureID, resolve, coreType);
 			}
 		}
 
