@@ -93,14 +93,12 @@ namespace dramevel.ndb.studio.view.model.param.impl
 		{
 			// Unknown feature IDs fall through to the base class, so subclasses can add features
 			// with higher IDs.
-			int num = resolve ? 1 : 0;
-			int num2 = coreType ? 1 : 0;
 			switch (featureID)
 			{
 			case 0:
 				return this.getParameterNameOfInput();
 			default:
-				return base.eGet(featureID, num != 0, num2 != 0);
+				return base.eGet(featureID, resolve, coreType);
 			}
 		}
 

@@ -85,15 +85,13 @@ namespace dramevel.ndb.studio.view.model.param.impl
 		})]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int num = resolve ? 1 : 0;
-			int num2 = coreType ? 1 : 0;
 			switch (featureID)
 			{
 			// Only feature 1 is handled here; feature 0 and any others go to the base class.
 			case 1:
 				return this.getValue();
 			default:
-				return base.eGet(featureID, num != 0, num2 != 0);
+				return base.eGet(featureID, resolve, coreType);
 			}
 		}
 

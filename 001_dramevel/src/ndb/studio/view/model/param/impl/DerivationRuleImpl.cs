@@ -190,14 +190,12 @@ namespace dramevel.ndb.studio.view.model.param.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int num = resolve ? 1 : 0;
-			int num2 = coreType ? 1 : 0;
 			switch (featureID)
 			{
 			case 0:
 				// resolve=false lets generic callers inspect a reference without loading the
 				// resource behind it.
-				if (num != 0)
+				if (resolve)
 				{
 					return this.getLookupEntity();
 				}
@@ -207,7 +205,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 			case 2:
 				return this.getElementFilters();
 			default:
-				return base.eGet(featureID, num != 0, num2 != 0);
+				return base.eGet(featureID, resolve, coreType);
 			}
 		}
 

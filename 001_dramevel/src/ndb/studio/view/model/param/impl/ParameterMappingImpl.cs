@@ -59,14 +59,13 @@ namespace dramevel.ndb.studio.view.model.param.impl
         [MethodImpl (MethodImplOptions.NoInlining)]
         public override object eGet(int featureID, bool resolve, bool coreType)
         {
-            int num = resolve ? 1 : 0;
             bool z = coreType;
             switch (featureID)
             {
                 case 1:
                     return this.getParameterName();
                 default:
-                    return base.eGet(featureID, num != 0, z);
+                    return base.eGet(featureID, resolve, z);
             }
         }
         [LineNumberTable(new byte[]{59, 142, 108, 131, 104})]

@@ -70,7 +70,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
             int num1 = newMultipleSelections ? 1 : 0;
             bool multipleSelections = this.multipleSelections;
             this.multipleSelections = num1 != 0;
-            int num2 = this.multipleSelectionsESet ? 1 : 0;
+            int oldMultipleSelectionsESet = this.multipleSelectionsESet ? 1 : 0;
             // The set flag is raised even when the new value equals the old or the default, so
             // eIsSet then reports true; only unsetMultipleSelections clears it.
             this.multipleSelectionsESet = true;
@@ -84,7 +84,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
                 int num6 = this.multipleSelections ? 1 : 0;
                 // The notification flag is the inverse of the previous set flag, so it is true
                 // only on the first assignment since construction or the last unset.
-                int num7 = num2 != 0 ? 0 : 1;
+                int num7 = oldMultipleSelectionsESet != 0 ? 0 : 1;
                 variableImpl1.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(variableImpl2, num3, num4, (num5 != 0), (num6 != 0), (num7 != 0)));
             }
         }
@@ -104,7 +104,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
             else
                 obj1 = newSelectionType;
             this.selectionType = (SelectionType)obj1;
-            int num = this.selectionTypeESet ? 1 : 0;
+            int oldSelectionTypeESet = this.selectionTypeESet ? 1 : 0;
             this.selectionTypeESet = true;
             if (eNotificationRequired())
             {
@@ -114,7 +114,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
                 int num2 = 10;
                 SelectionType selectionType1 = selectionType;
                 SelectionType selectionType2 = this.selectionType;
-                int num3 = num != 0 ? 0 : 1;
+                int num3 = oldSelectionTypeESet != 0 ? 0 : 1;
                 variableImpl.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(obj2, num1, num2, selectionType1, selectionType2, (num3 != 0)));
             }
         }
@@ -123,25 +123,25 @@ namespace dramevel.ndb.studio.view.model.param.impl
         [MethodImpl (MethodImplOptions.NoInlining)]
         public virtual void unsetMultipleSelections()
         {
-            int num1 = this.multipleSelections ? 1 : 0;
-            int num2 = this.multipleSelectionsESet ? 1 : 0;
+            int oldMultipleSelections = this.multipleSelections ? 1 : 0;
+            int oldMultipleSelectionsESet = this.multipleSelectionsESet ? 1 : 0;
             this.multipleSelections = false;
             this.multipleSelectionsESet = false;
             if (eNotificationRequired())
-                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 9, (num1 != 0), (false), (num2 != 0)));
+                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 9, (oldMultipleSelections != 0), (false), (oldMultipleSelectionsESet != 0)));
         }
         [LineNumberTable(new byte[]{160, 97, 103, 103, 107, 103, 104, 118})]
         [MethodImpl (MethodImplOptions.NoInlining)]
         public virtual void unsetSelectionType()
         {
             SelectionType selectionType = this.selectionType;
-            int num = this.selectionTypeESet ? 1 : 0;
+            int oldSelectionTypeESet = this.selectionTypeESet ? 1 : 0;
             // Unset restores SINGLE and clears the flag, unlike setSelectionType(null), which
             // stores SINGLE but leaves the feature marked as set.
             this.selectionType = SELECTION_TYPE_EDEFAULT;
             this.selectionTypeESet = false;
             if (eNotificationRequired())
-                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 10, selectionType, SELECTION_TYPE_EDEFAULT, (num != 0)));
+                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 10, selectionType, SELECTION_TYPE_EDEFAULT, (oldSelectionTypeESet != 0)));
         }
         
         public virtual bool isSetMultipleSelections()
@@ -171,8 +171,6 @@ namespace dramevel.ndb.studio.view.model.param.impl
         [MethodImpl (MethodImplOptions.NoInlining)]
         public override object eGet(int featureID, bool resolve, bool coreType)
         {
-            int num1 = resolve ? 1 : 0;
-            int num2 = coreType ? 1 : 0;
             switch (featureID)
             {
                 case 8:
@@ -183,7 +181,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
                 case 10:
                     return this.getSelectionType();
                 default:
-                    return base.eGet(featureID, num1 != 0, num2 != 0);
+                    return base.eGet(featureID, resolve, coreType);
             }
         }
         [LineNumberTable(new byte[]{160, 140, 150, 107, 114, 129, 113, 131, 108, 131, 104})]

@@ -143,158 +143,158 @@ namespace dramevel.ndb.studio.view.model.param.util
 				// The cast relies on the classifier ID matching the object's real type; a mismatch
 				// throws here.
 				AbstractParameter abstractParameter = (AbstractParameter)theEObject;
-				object obj = this.caseAbstractParameter(abstractParameter);
-				if (obj == null)
+				object result = this.caseAbstractParameter(abstractParameter);
+				if (result == null)
 				{
 					// Supertype order matters: a subclass overriding both caseTypedObject and
 					// caseNamedObject gets the TypedObject result, since the first non-null wins.
-					obj = this.caseTypedObject(abstractParameter);
+					result = this.caseTypedObject(abstractParameter);
 				}
-				if (obj == null)
+				if (result == null)
 				{
-					obj = this.caseNamedObjectWithEndUserTexts(abstractParameter);
+					result = this.caseNamedObjectWithEndUserTexts(abstractParameter);
 				}
-				if (obj == null)
+				if (result == null)
 				{
-					obj = this.caseNamedObject(abstractParameter);
+					result = this.caseNamedObject(abstractParameter);
 				}
-				if (obj == null)
+				if (result == null)
 				{
-					obj = this.caseIObjectWithEndUserTexts(abstractParameter);
+					result = this.caseIObjectWithEndUserTexts(abstractParameter);
 				}
-				if (obj == null)
+				if (result == null)
 				{
-					obj = this.caseINamedObject(abstractParameter);
+					result = this.caseINamedObject(abstractParameter);
 				}
-				if (obj == null)
+				if (result == null)
 				{
-					obj = this.defaultCase(theEObject);
+					result = this.defaultCase(theEObject);
 				}
-				return obj;
+				return result;
 			}
 			case 1:
 			{
 				// An abstract parameter mapping has no further supertypes in this package, so it
 				// falls straight to defaultCase.
 				AbstractParameterMapping abstractParameterMapping = (AbstractParameterMapping)theEObject;
-				object obj = this.caseAbstractParameterMapping(abstractParameterMapping);
-				if (obj == null)
+				object result = this.caseAbstractParameterMapping(abstractParameterMapping);
+				if (result == null)
 				{
-					obj = this.defaultCase(theEObject);
+					result = this.defaultCase(theEObject);
 				}
-				return obj;
+				return result;
 			}
 			case 2:
 			{
 				ConstantParameterMapping constantParameterMapping = (ConstantParameterMapping)theEObject;
-				object obj = this.caseConstantParameterMapping(constantParameterMapping);
-				if (obj == null)
+				object result = this.caseConstantParameterMapping(constantParameterMapping);
+				if (result == null)
 				{
 					// A constant mapping is tried as itself first and then as an
 					// AbstractParameterMapping.
-					obj = this.caseAbstractParameterMapping(constantParameterMapping);
+					result = this.caseAbstractParameterMapping(constantParameterMapping);
 				}
-				if (obj == null)
+				if (result == null)
 				{
-					obj = this.defaultCase(theEObject);
+					result = this.defaultCase(theEObject);
 				}
-				return obj;
+				return result;
 			}
 			case 3:
 			{
 				DerivationRule derivationRule = (DerivationRule)theEObject;
-				object obj = this.caseDerivationRule(derivationRule);
-				if (obj == null)
+				object result = this.caseDerivationRule(derivationRule);
+				if (result == null)
 				{
-					obj = this.defaultCase(theEObject);
+					result = this.defaultCase(theEObject);
 				}
-				return obj;
+				return result;
 			}
 			case 4:
 			{
 				Parameter parameter = (Parameter)theEObject;
-				object obj = this.caseParameter(parameter);
-				if (obj == null)
+				object result = this.caseParameter(parameter);
+				if (result == null)
 				{
 					// Parameter inherits the whole AbstractParameter chain, so a handler for
 					// AbstractParameter also covers parameters unless caseParameter answers first.
-					obj = this.caseAbstractParameter(parameter);
+					result = this.caseAbstractParameter(parameter);
 				}
-				if (obj == null)
+				if (result == null)
 				{
-					obj = this.caseTypedObject(parameter);
+					result = this.caseTypedObject(parameter);
 				}
-				if (obj == null)
+				if (result == null)
 				{
-					obj = this.caseNamedObjectWithEndUserTexts(parameter);
+					result = this.caseNamedObjectWithEndUserTexts(parameter);
 				}
-				if (obj == null)
+				if (result == null)
 				{
-					obj = this.caseNamedObject(parameter);
+					result = this.caseNamedObject(parameter);
 				}
-				if (obj == null)
+				if (result == null)
 				{
-					obj = this.caseIObjectWithEndUserTexts(parameter);
+					result = this.caseIObjectWithEndUserTexts(parameter);
 				}
-				if (obj == null)
+				if (result == null)
 				{
-					obj = this.caseINamedObject(parameter);
+					result = this.caseINamedObject(parameter);
 				}
-				if (obj == null)
+				if (result == null)
 				{
-					obj = this.defaultCase(theEObject);
+					result = this.defaultCase(theEObject);
 				}
-				return obj;
+				return result;
 			}
 			case 5:
 			{
 				ParameterMapping parameterMapping = (ParameterMapping)theEObject;
-				object obj = this.caseParameterMapping(parameterMapping);
-				if (obj == null)
+				object result = this.caseParameterMapping(parameterMapping);
+				if (result == null)
 				{
-					obj = this.caseAbstractParameterMapping(parameterMapping);
+					result = this.caseAbstractParameterMapping(parameterMapping);
 				}
-				if (obj == null)
+				if (result == null)
 				{
-					obj = this.defaultCase(theEObject);
+					result = this.defaultCase(theEObject);
 				}
-				return obj;
+				return result;
 			}
 			case 6:
 			{
 				Variable variable = (Variable)theEObject;
-				object obj = this.caseVariable(variable);
-				if (obj == null)
+				object result = this.caseVariable(variable);
+				if (result == null)
 				{
 					// Variable shares the AbstractParameter chain with Parameter; only the first
 					// step differs.
-					obj = this.caseAbstractParameter(variable);
+					result = this.caseAbstractParameter(variable);
 				}
-				if (obj == null)
+				if (result == null)
 				{
-					obj = this.caseTypedObject(variable);
+					result = this.caseTypedObject(variable);
 				}
-				if (obj == null)
+				if (result == null)
 				{
-					obj = this.caseNamedObjectWithEndUserTexts(variable);
+					result = this.caseNamedObjectWithEndUserTexts(variable);
 				}
-				if (obj == null)
+				if (result == null)
 				{
-					obj = this.caseNamedObject(variable);
+					result = this.caseNamedObject(variable);
 				}
-				if (obj == null)
+				if (result == null)
 				{
-					obj = this.caseIObjectWithEndUserTexts(variable);
+					result = this.caseIObjectWithEndUserTexts(variable);
 				}
-				if (obj == null)
+				if (result == null)
 				{
-					obj = this.caseINamedObject(variable);
+					result = this.caseINamedObject(variable);
 				}
-				if (obj == null)
+				if (result == null)
 				{
-					obj = this.defaultCase(theEObject);
+					result = this.defaultCase(theEObject);
 				}
-				return obj;
+				return result;
 			}
 			default:
 				return this.defaultCase(theEObject);

@@ -41,8 +41,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 		private void processLayout(InformationModel informationModel, ColumnView node)
 		{
 			M2MLogManager.getLogger().fine("Processing layout...");
-			bool flag = informationModel is Dimension || informationModel is Cube;
-			if (flag)
+			if (informationModel is Dimension || informationModel is Cube)
 			{
 				DataFoundation dataFoundation = null;
 				ViewNode viewNode = null;
@@ -62,8 +61,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					while (enumerator.hasNext())
 					{
 						ViewNode viewNode2 = (ViewNode)enumerator.next();
-						bool flag2 = viewNode2 != node.getDefaultNode();
-						if (flag2)
+						if (viewNode2 != node.getDefaultNode())
 						{
 							viewNode = viewNode2;
 							break;
@@ -79,8 +77,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					// A table with no alias (null or empty) is matched by its object name. An
 					// aliased table is matched by its alias, with the prefixed flag set so a shape
 					// lacking a namespace can still match.
-					bool flag3 = table.getAlias() == null || table.getAlias().Length == 0;
-					if (flag3)
+					if (table.getAlias() == null || table.getAlias().Length == 0)
 					{
 						shape = getShape(informationModel, table.getColumnObjectName(), table.getPhysicalSchemaName(), ModelObjectType.CATALOG);
 					}
@@ -88,8 +85,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					{
 						shape = getShape(informationModel, table.getAlias(), table.getPhysicalSchemaName(), ModelObjectType.CATALOG, true);
 					}
-					bool flag4 = shape != null;
-					if (flag4)
+					if (shape != null)
 					{
 						// A shape without a matching Input is skipped. No new Input is created
 						// just to hold a position.
@@ -97,15 +93,13 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 						ShapeLayoutProperties shapeLayoutProperties = ViewFactory.eINSTANCE.createShapeLayoutProperties();
 						shapeLayoutProperties.setXCoordinate(shape.getUpperLeftCorner().getX());
 						shapeLayoutProperties.setYCoordinate(shape.getUpperLeftCorner().getY());
-						bool flag5 = inputByQualifiedColumnObjectName != null;
-						if (flag5)
+						if (inputByQualifiedColumnObjectName != null)
 						{
 							inputByQualifiedColumnObjectName.setLayout(shapeLayoutProperties);
 						}
 					}
 				}
-				bool flag6 = informationModel is Cube;
-				if (flag6)
+				if (informationModel is Cube)
 				{
 					LogicalJoins sharedDimensions = ((Cube)informationModel).getPrivateMeasureGroup().getSharedDimensions();
 					enumerator = sharedDimensions.getLogicalJoin().iterator();
@@ -117,15 +111,13 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 						// layout rather than the data foundation's. Shapes in that layout are
 						// keyed by the relative URI with suffix.
 						Shape shape2 = getShape(informationModel, getRelativeUriWithSuffix(associatedObjectUri), null, ModelObjectType.REPOSITORY);
-						bool flag7 = shape2 != null;
-						if (flag7)
+						if (shape2 != null)
 						{
 							Input inputForEntityURI = getHelper().getInputForEntityURI(logicalJoin.getAssociatedObjectUri(), node.getDefaultNode());
 							ShapeLayoutProperties shapeLayoutProperties2 = ViewFactory.eINSTANCE.createShapeLayoutProperties();
 							shapeLayoutProperties2.setXCoordinate(shape2.getUpperLeftCorner().getX());
 							shapeLayoutProperties2.setYCoordinate(shape2.getUpperLeftCorner().getY());
-							bool flag8 = inputForEntityURI != null;
-							if (flag8)
+							if (inputForEntityURI != null)
 							{
 								inputForEntityURI.setLayout(shapeLayoutProperties2);
 							}
@@ -134,23 +126,20 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					// The measure group shape is placed on the first default-node input that wraps
 					// another view node. If no input does, its position is dropped.
 					Shape shape3 = getShape(informationModel, "MEASURE_GROUP", null, ModelObjectType.REPOSITORY);
-					bool flag9 = shape3 != null;
-					if (flag9)
+					if (shape3 != null)
 					{
 						Input input = null;
 						enumerator = node.getDefaultNode().getInputs().iterator();
 						while (enumerator.hasNext())
 						{
 							Input input2 = (Input)enumerator.next();
-							bool flag10 = input2.getViewNode() != null;
-							if (flag10)
+							if (input2.getViewNode() != null)
 							{
 								input = input2;
 								break;
 							}
 						}
-						bool flag11 = input != null;
-						if (flag11)
+						if (input != null)
 						{
 							ShapeLayoutProperties shapeLayoutProperties3 = ViewFactory.eINSTANCE.createShapeLayoutProperties();
 							shapeLayoutProperties3.setXCoordinate(shape3.getUpperLeftCorner().getX());
@@ -172,8 +161,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 		/// </summary>
 		protected internal virtual TransformationHelper getHelper()
 		{
-			bool flag = helper == null;
-			if (flag)
+			if (helper == null)
 			{
 				helper = new TransformationHelper(resController);
 			}
@@ -195,15 +183,13 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			while (enumerator.hasNext())
 			{
 				ViewNode viewNode = (ViewNode)enumerator.next();
-				bool flag = viewNode is JoinNode && viewNode.getName().Equals(AbstractTransformation.JOIN_NODE_DATA_FOUNDATION);
-				if (flag)
+				if (viewNode is JoinNode && viewNode.getName().Equals(AbstractTransformation.JOIN_NODE_DATA_FOUNDATION))
 				{
 					joinNode = (JoinNode)viewNode;
 					break;
 				}
 			}
-			bool flag2 = joinNode != null && joinNode.getJoins() != null;
-			if (flag2)
+			if (joinNode != null && joinNode.getJoins() != null)
 			{
 				// Joins are first gathered here and removed after the scan. Removing them from the
 				// list while its iterator is still running would make the iterator fail.
@@ -221,8 +207,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					{
 						string text = (string)enumerator3.next();
 						Element elementByName = join.getLeftInput().getStructure().getElementByName(text);
-						bool flag3 = elementByName != null && elementByName is ElementDeletedProxy;
-						if (flag3)
+						if (elementByName != null && elementByName is ElementDeletedProxy)
 						{
 							arrayList.add(join);
 							string text2 = NLS.bind(Messages.JOIN_REMOVED_JOIN_COLUMN_MISSING_YMSG, new string[]
@@ -237,8 +222,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 							break;
 						}
 					}
-					bool flag4 = removed;
-					if (flag4)
+					if (removed)
 					{
 						continue;
 					}
@@ -247,8 +231,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					{
 						string text = (string)enumerator3.next();
 						Element elementByName2 = join.getRightInput().getStructure().getElementByName(text);
-						bool flag5 = elementByName2 != null && elementByName2 is ElementDeletedProxy;
-						if (flag5)
+						if (elementByName2 != null && elementByName2 is ElementDeletedProxy)
 						{
 							arrayList.add(join);
 							string text2 = NLS.bind(Messages.JOIN_REMOVED_JOIN_COLUMN_MISSING_YMSG, new string[]
@@ -263,20 +246,17 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 							break;
 						}
 					}
-					bool flag6 = removed;
-					if (flag6)
+					if (removed)
 					{
 						continue;
 					}
 					// Only text-table joins carry a language column. It is looked up on the right
 					// input.
-					bool flag7 = join.getJoinType() == JoinType.TEXT_TABLE;
-					if (flag7)
+					if (join.getJoinType() == JoinType.TEXT_TABLE)
 					{
 						string textJoinLanguageElementName = join.getTextJoinLanguageElementName();
 						Element elementByName3 = join.getRightInput().getStructure().getElementByName(textJoinLanguageElementName);
-						bool flag8 = elementByName3 != null && elementByName3 is ElementDeletedProxy;
-						if (flag8)
+						if (elementByName3 != null && elementByName3 is ElementDeletedProxy)
 						{
 							arrayList.add(join);
 							string text3 = NLS.bind(Messages.JOIN_REMOVED_LANGU_COLUMN_MISSING_YMSG, new string[]
@@ -294,13 +274,11 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					// then the from-element on the right, then the to-element on the right. Only
 					// the first missing one is reported.
 					TemporalJoinProperties temporalJoinProperties = join.getTemporalJoinProperties();
-					bool flag9 = temporalJoinProperties != null;
-					if (flag9)
+					if (temporalJoinProperties != null)
 					{
 						string temporalElementName = temporalJoinProperties.getTemporalElementName();
 						Element elementByName2 = join.getLeftInput().getStructure().getElementByName(temporalElementName);
-						bool flag10 = elementByName2 != null && elementByName2 is ElementDeletedProxy;
-						if (flag10)
+						if (elementByName2 != null && elementByName2 is ElementDeletedProxy)
 						{
 							arrayList.add(join);
 							string text4 = NLS.bind(Messages.JOIN_REMOVED_TEMPORAL_COLUMN_MISSING_YMSG, new string[]
@@ -317,8 +295,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 						{
 							temporalElementName = temporalJoinProperties.getFromElementName();
 							elementByName2 = join.getRightInput().getStructure().getElementByName(temporalElementName);
-							bool flag11 = elementByName2 != null && elementByName2 is ElementDeletedProxy;
-							if (flag11)
+							if (elementByName2 != null && elementByName2 is ElementDeletedProxy)
 							{
 								arrayList.add(join);
 								string text5 = NLS.bind(Messages.JOIN_REMOVED_TEMPORAL_COLUMN_MISSING_YMSG, new string[]
@@ -335,8 +312,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 							{
 								temporalElementName = temporalJoinProperties.getToElementName();
 								elementByName2 = join.getRightInput().getStructure().getElementByName(temporalElementName);
-								bool flag12 = elementByName2 != null && elementByName2 is ElementDeletedProxy;
-								if (flag12)
+								if (elementByName2 != null && elementByName2 is ElementDeletedProxy)
 								{
 									arrayList.add(join);
 									string text6 = NLS.bind(Messages.JOIN_REMOVED_TEMPORAL_COLUMN_MISSING_YMSG, new string[]
@@ -376,18 +352,15 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 		private Shape getShape(InformationModel informationModel, string objectName, string nameSpace, ModelObjectType objectType, bool isShapeConceptPrefixed)
 		{
 			Layout layout = null;
-			bool flag = informationModel is Dimension;
-			if (flag)
+			if (informationModel is Dimension)
 			{
 				layout = ((Dimension)informationModel).getPrivateDataFoundation().getLayout();
 			}
 			else
 			{
-				bool flag2 = informationModel is Cube;
-				if (flag2)
+				if (informationModel is Cube)
 				{
-					bool flag3 = nameSpace == null || nameSpace.Length == 0;
-					if (flag3)
+					if (nameSpace == null || nameSpace.Length == 0)
 					{
 						layout = ((Cube)informationModel).getPrivateMeasureGroup().getLayout();
 					}
@@ -398,8 +371,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				}
 				else
 				{
-					bool flag4 = informationModel is CalculationScenario;
-					if (flag4)
+					if (informationModel is CalculationScenario)
 					{
 						layout = ((CalculationScenario)informationModel).getLayout();
 					}
@@ -409,17 +381,14 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			while (enumerator.hasNext())
 			{
 				Shape shape = (Shape)enumerator.next();
-				bool flag5 = objectName == null && shape.getModelObjectName() == null || objectName.Equals(shape.getModelObjectName());
-				if (flag5)
+				if (objectName == null && shape.getModelObjectName() == null || objectName.Equals(shape.getModelObjectName()))
 				{
 					bool flag6 = isShapeConceptPrefixed && shape.getNameSpace() == null;
 					if (!flag6)
 					{
-						bool flag7 = nameSpace == null && shape.getNameSpace() == null || nameSpace != null && nameSpace.Equals(shape.getNameSpace());
-						if (flag7)
+						if (nameSpace == null && shape.getNameSpace() == null || nameSpace != null && nameSpace.Equals(shape.getNameSpace()))
 						{
-							bool flag8 = objectType == null && shape.getModelObjectType() == null || objectType.Equals(shape.getModelObjectType());
-							if (flag8)
+							if (objectType == null && shape.getModelObjectType() == null || objectType.Equals(shape.getModelObjectType()))
 							{
 								return shape;
 							}
@@ -427,8 +396,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					}
 					else
 					{
-						bool flag9 = objectType == null && shape.getModelObjectType() == null || objectType.Equals(shape.getModelObjectType());
-						if (flag9)
+						if (objectType == null && shape.getModelObjectType() == null || objectType.Equals(shape.getModelObjectType()))
 						{
 							return shape;
 						}
@@ -464,20 +432,17 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 		/// </summary>
 		protected internal override IStatusMessage transformInternal(object sourceModel, object targetModel)
 		{
-			bool flag = sourceModel is InformationModel && targetModel is ColumnView;
-			if (flag)
+			if (sourceModel is InformationModel && targetModel is ColumnView)
 			{
 				InformationModel informationModel = (InformationModel)sourceModel;
 				ColumnView columnView = (ColumnView)targetModel;
 				columnView.setName(informationModel.getId());
 				columnView.setNameQualifier(informationModel.getMetadata().getPackageName());
-				bool flag2 = informationModel.getDescriptions() != null && informationModel.getDescriptions().getDefaultDescription() != null;
-				if (flag2)
+				if (informationModel.getDescriptions() != null && informationModel.getDescriptions().getDefaultDescription() != null)
 				{
 					// End-user texts are created only when a default description exists. A view
 					// without a description keeps whatever texts it already has.
-					bool flag3 = columnView.getEndUserTexts() == null;
-					if (flag3)
+					if (columnView.getEndUserTexts() == null)
 					{
 						columnView.setEndUserTexts(BaseFactory.eINSTANCE.createEndUserTexts());
 					}
@@ -485,11 +450,9 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				}
 				// Only REPORTING_ENABLED yields a visible DIMENSION or CUBE view. Every other
 				// visibility gives a hidden DEFAULT view.
-				bool flag4 = informationModel.getVisibility() == dramevel.ndb.studio.bi.model.datafoundation.Visibility.REPORTING_ENABLED;
-				if (flag4)
+				if (informationModel.getVisibility() == dramevel.ndb.studio.bi.model.datafoundation.Visibility.REPORTING_ENABLED)
 				{
-					bool flag5 = informationModel is Dimension;
-					if (flag5)
+					if (informationModel is Dimension)
 					{
 						columnView.setDataCategory(DataCategory.DIMENSION);
 					}
@@ -504,8 +467,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					columnView.setDataCategory(DataCategory.DEFAULT);
 					columnView.setHidden(true);
 				}
-				bool flag6 = ((AbstractRepositoryObject)informationModel).getOrigin() != null;
-				if (flag6)
+				if (((AbstractRepositoryObject)informationModel).getOrigin() != null)
 				{
 					// The origin is deep-copied so the source model keeps its own instance. An EMF
 					// object can have only one container.
@@ -513,22 +475,18 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				}
 				// Derived dimensions keep the schema and client settings of the view they derive
 				// from, so this block is skipped for them.
-				bool flag7 = !(informationModel is DerivedDimension);
-				if (flag7)
+				if (!(informationModel is DerivedDimension))
 				{
-					bool flag8 = informationModel.getDefaultSchema() != null;
-					if (flag8)
+					if (informationModel.getDefaultSchema() != null)
 					{
 						columnView.setDefaultSchema((SchemaMappingBasedObject)EcoreUtil.copy(informationModel.getDefaultSchema()));
 					}
-					bool flag9 = informationModel.getDefaultClient() != null && informationModel.getDefaultClient().Length != 0;
-					if (flag9)
+					if (informationModel.getDefaultClient() != null && informationModel.getDefaultClient().Length != 0)
 					{
 						columnView.setClientDependent(true);
 						// The literal $$client$$ makes the view client dependent without setting a
 						// fixed client.
-						bool flag10 = !informationModel.getDefaultClient().Equals("$$client$$");
-						if (flag10)
+						if (!informationModel.getDefaultClient().Equals("$$client$$"))
 						{
 							string text = informationModel.getDefaultClient();
 							try
@@ -559,45 +517,38 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			// The base transformation runs first, so the view nodes and inputs exist before
 			// processLayout looks them up.
 			IStatusMessage statusMessage = base.transform(sourceModel, targetModel);
-			bool flag = sourceModel is InformationModel && targetModel is ColumnView && !(sourceModel is DerivedDimension);
-			if (flag)
+			if (sourceModel is InformationModel && targetModel is ColumnView && !(sourceModel is DerivedDimension))
 			{
 				processLayout((InformationModel)sourceModel, (ColumnView)targetModel);
 			}
 			// Maps each ElementDeletedProxy to the entity or column view that owns it.
 			java.util.Map elementDeletedProxies = getHelper().getElementDeletedProxies();
-			bool flag2 = targetModel is ColumnView && elementDeletedProxies != null && elementDeletedProxies.size() > 0;
-			if (flag2)
+			if (targetModel is ColumnView && elementDeletedProxies != null && elementDeletedProxies.size() > 0)
 			{
 				// With the option set, references are repaired. Without it, each missing column is
 				// only reported.
-				bool flag3 = Configuration.existsCommandLineParameter("adjustdeletedelements");
-				if (flag3)
+				if (Configuration.existsCommandLineParameter("adjustdeletedelements"))
 				{
 					M2MLogManager.getLogger().info("Removing references to missing elements if any");
 					// Joins are removed before the proxies are taken out of their owners. The join
 					// check finds missing columns by resolving names to ElementDeletedProxy, which
 					// needs the proxies still in place.
 					IStatusMessage statusMessage2 = removeDeletedElementReferences((ColumnView)targetModel);
-					bool flag4 = elementDeletedProxies != null && elementDeletedProxies.size() > 0;
-					if (flag4)
+					if (elementDeletedProxies != null && elementDeletedProxies.size() > 0)
 					{
 						java.util.Iterator enumerator = elementDeletedProxies.entrySet().iterator();
 						while (enumerator.hasNext())
 						{
 							java.util.Map.Entry dictionaryEntry = (java.util.Map.Entry)enumerator.next();
-							bool flag5 = dictionaryEntry.getKey() != null && dictionaryEntry.getValue() != null;
-							if (flag5)
+							if (dictionaryEntry.getKey() != null && dictionaryEntry.getValue() != null)
 							{
 								// Proxies are removed from a column view's default node, or from a
 								// catalog-only entity. Proxies owned by other entities stay where
 								// they are.
-								bool flag6 = dictionaryEntry.getValue() is ColumnView;
-								if (flag6)
+								if (dictionaryEntry.getValue() is ColumnView)
 								{
 									ViewNode defaultNode = ((ColumnView)dictionaryEntry.getValue()).getDefaultNode();
-									bool flag7 = defaultNode != null;
-									if (flag7)
+									if (defaultNode != null)
 									{
                                         defaultNode.getElements().remove(dictionaryEntry.getKey());
 									}
@@ -616,8 +567,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					// Join-removal messages are merged whenever their status is not OK.
 					// removeDeletedElementReferences always returns NONE, so this check always
 					// passes.
-					bool flag8 = statusMessage2.getStatus() != IStatusMessage.StatusType.OK;
-					if (flag8)
+					if (statusMessage2.getStatus() != IStatusMessage.StatusType.OK)
 					{
 						statusMessage.getChildren().addAll(statusMessage2.getChildren());
 					}
@@ -646,12 +596,10 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 						}
 						else
 						{
-							bool flag9 = dictionaryEntry2.getValue() is ColumnView;
-							if (flag9)
+							if (dictionaryEntry2.getValue() is ColumnView)
 							{
 								ExecutionHints executionHints = ((ColumnView)dictionaryEntry2.getValue()).getExecutionHints();
-								bool flag10 = executionHints.getEngine() == ColumnEngine.JOIN;
-								if (flag10)
+								if (executionHints.getEngine() == ColumnEngine.JOIN)
 								{
 									text = NLS.bind(Messages.ATV_COLUMN_MISSING_YMSG, new string[]
                     {
@@ -676,8 +624,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			// Resets a target that already exists before it is filled again, so values left over
 			// from an earlier run do not mix with the new ones. Derived column views are left
 			// untouched.
-			bool flag = targetModel is ColumnView && !(targetModel is DerivedColumnView);
-			if (flag)
+			if (targetModel is ColumnView && !(targetModel is DerivedColumnView))
 			{
 				ColumnView columnView = (ColumnView)targetModel;
 				columnView.unsetDataCategory();
@@ -693,38 +640,31 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				columnView.setPhysicalSchemaName(null);
 				columnView.setQueryExpression(null);
 				columnView.setSchemaVersion(null);
-				bool flag2 = columnView.getElements() != null;
-				if (flag2)
+				if (columnView.getElements() != null)
 				{
                     columnView.getElements().clear();
 				}
-				bool flag3 = columnView.getInlineHierarchies() != null;
-				if (flag3)
+				if (columnView.getInlineHierarchies() != null)
 				{
                     columnView.getInlineHierarchies().clear();
 				}
-				bool flag4 = columnView.getKeyElements() != null;
-				if (flag4)
+				if (columnView.getKeyElements() != null)
 				{
                     columnView.getKeyElements().clear();
 				}
-				bool flag5 = columnView.getParameters() != null;
-				if (flag5)
+				if (columnView.getParameters() != null)
 				{
                     columnView.getParameters().clear();
 				}
-				bool flag6 = columnView.getRequiredObjects() != null;
-				if (flag6)
+				if (columnView.getRequiredObjects() != null)
 				{
                     columnView.getRequiredObjects().clear();
 				}
-				bool flag7 = columnView.getVariables() != null;
-				if (flag7)
+				if (columnView.getVariables() != null)
 				{
                     columnView.getVariables().clear();
 				}
-				bool flag8 = columnView.getViewNodes() != null;
-				if (flag8)
+				if (columnView.getViewNodes() != null)
 				{
                     columnView.getViewNodes().clear();
 				}

@@ -70,7 +70,6 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetQueryExpression(global::dramevel.ndb.studio.model.data.type.Expression newQueryExpression, global::org.eclipse.emf.common.notify.NotificationChain msgs)
 		{
-			object obj = msgs;
 			dramevel.ndb.studio.model.data.type.Expression expression = queryExpression;
 			queryExpression = newQueryExpression;
 			global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl;
@@ -82,16 +81,16 @@ namespace dramevel.ndb.studio.view.model.view.impl
 
 				// When the caller passed no chain, this single notification becomes the chain.
 				// Whoever receives the return value must dispatch it.
-				if ((global::org.eclipse.emf.common.notify.NotificationChain)obj == null)
+				if (msgs == null)
 				{
-					obj = eNotificationImpl;
+					msgs = eNotificationImpl;
 				}
 				else
 				{
-					((global::org.eclipse.emf.common.notify.NotificationChain)obj).add(eNotificationImpl);
+					msgs.add(eNotificationImpl);
 				}
 			}
-			object o2 = obj;
+			object o2 = msgs;
 			global::org.eclipse.emf.common.notify.NotificationChain notificationChain = o2 as global::org.eclipse.emf.common.notify.NotificationChain;
 			// The value here is either the caller's chain or a notification that also acts as a
 			// chain. Any other type is treated as a class mismatch.
@@ -106,7 +105,6 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetDefaultSchema(global::dramevel.ndb.studio.model.@base.SchemaMappingBasedObject newDefaultSchema, global::org.eclipse.emf.common.notify.NotificationChain msgs)
 		{
-			object obj = msgs;
 			dramevel.ndb.studio.model.@base.SchemaMappingBasedObject schemaMappingBasedObject = defaultSchema;
 			defaultSchema = newDefaultSchema;
 			global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl;
@@ -114,16 +112,16 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			{
 				eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 18, schemaMappingBasedObject, newDefaultSchema);
 
-				if ((global::org.eclipse.emf.common.notify.NotificationChain)obj == null)
+				if (msgs == null)
 				{
-					obj = eNotificationImpl;
+					msgs = eNotificationImpl;
 				}
 				else
 				{
-					((global::org.eclipse.emf.common.notify.NotificationChain)obj).add(eNotificationImpl);
+					msgs.add(eNotificationImpl);
 				}
 			}
-			object o2 = obj;
+			object o2 = msgs;
 			global::org.eclipse.emf.common.notify.NotificationChain notificationChain = o2 as global::org.eclipse.emf.common.notify.NotificationChain;
 			if (!(o2 is global::org.eclipse.emf.common.notify.NotificationChain) && o2 != null)
 			{
@@ -136,7 +134,6 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetExecutionHints(ExecutionHints newExecutionHints, global::org.eclipse.emf.common.notify.NotificationChain msgs)
 		{
-			object obj = msgs;
 			ExecutionHints executionHints = this.executionHints;
 			this.executionHints = newExecutionHints;
 			global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl;
@@ -144,16 +141,16 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			{
 				eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 19, executionHints, newExecutionHints);
 
-				if ((global::org.eclipse.emf.common.notify.NotificationChain)obj == null)
+				if (msgs == null)
 				{
-					obj = eNotificationImpl;
+					msgs = eNotificationImpl;
 				}
 				else
 				{
-					((global::org.eclipse.emf.common.notify.NotificationChain)obj).add(eNotificationImpl);
+					msgs.add(eNotificationImpl);
 				}
 			}
-			object o2 = obj;
+			object o2 = msgs;
 			global::org.eclipse.emf.common.notify.NotificationChain notificationChain = o2 as global::org.eclipse.emf.common.notify.NotificationChain;
 			if (!(o2 is global::org.eclipse.emf.common.notify.NotificationChain) && o2 != null)
 			{
@@ -356,9 +353,8 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void setClientDependent(bool newClientDependent)
 		{
-			bool flag = newClientDependent;
 			bool flag2 = clientDependent;
-			clientDependent = flag;
+			clientDependent = newClientDependent;
 			bool flag3 = clientDependentESet;
 			clientDependentESet = true;
 			if (eNotificationRequired())
@@ -412,9 +408,8 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void setScriptParametersCaseSensitive(bool newScriptParametersCaseSensitive)
 		{
-			bool flag = newScriptParametersCaseSensitive;
 			bool flag2 = scriptParametersCaseSensitive;
-			scriptParametersCaseSensitive = flag;
+			scriptParametersCaseSensitive = newScriptParametersCaseSensitive;
 			bool flag3 = scriptParametersCaseSensitiveESet;
 			scriptParametersCaseSensitiveESet = true;
 			if (this.eNotificationRequired())

@@ -320,12 +320,10 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		{
 			// Feature IDs 0 to 5 map to this class's own features. Other IDs go to the base
 			// implementation.
-			int num = (resolve ? 1 : 0);
-			int num2 = (coreType ? 1 : 0);
 			switch (featureID)
 			{
 			case 0:
-				if (num != 0)
+				if (resolve)
 				{
 					return getCountStarElement();
 				}
@@ -342,7 +340,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			case 5:
 				return getSemantic();
 			default:
-				return base.eGet(featureID, num != 0, num2 != 0);
+				return base.eGet(featureID, resolve, coreType);
 			}
 		}
 

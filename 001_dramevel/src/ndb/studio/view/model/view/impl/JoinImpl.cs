@@ -304,14 +304,14 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			// Null is not stored; it falls back to C11, so getCardinality never returns null. The
 			// feature still counts as explicitly set, which differs from unsetCardinality.
 			this.cardinality = ((newCardinality != null) ? newCardinality : JoinImpl.CARDINALITY_EDEFAULT);
-			bool flag = this.cardinalityESet;
+			bool oldCardinalityESet = this.cardinalityESet;
 			this.cardinalityESet = true;
 			if (this.eNotificationRequired())
 			{
 				// The final argument is true only on the first set since construction or the last
 				// unset. That lets listeners tell a first set apart from a change between two set
 				// values.
-				this.eNotify(new ENotificationImpl(this, 1, 3, cardinality, this.cardinality, !flag));
+				this.eNotify(new ENotificationImpl(this, 1, 3, cardinality, this.cardinality, !oldCardinalityESet));
 			}
 		}
 
@@ -333,13 +333,13 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			bool dimensionJoin = newDimensionJoin;
 			bool oldDimensionJoin = this.dimensionJoin;
 			this.dimensionJoin = dimensionJoin;
-			bool flag = this.dimensionJoinESet;
+			bool oldDimensionJoinESet = this.dimensionJoinESet;
 			this.dimensionJoinESet = true;
 			if (this.eNotificationRequired())
 			{
 				// Even writing false, the default, marks the feature as set, so isSetDimensionJoin
 				// becomes true.
-				this.eNotify(new ENotificationImpl(this, 1, 4, oldDimensionJoin, this.dimensionJoin, !flag));
+				this.eNotify(new ENotificationImpl(this, 1, 4, oldDimensionJoin, this.dimensionJoin, !oldDimensionJoinESet));
 			}
 		}
 
@@ -361,11 +361,11 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			// Null falls back to REFERENTIAL, and the value is marked set just as in
 			// setCardinality.
 			this.joinType = ((newJoinType != null) ? newJoinType : JoinImpl.JOIN_TYPE_EDEFAULT);
-			bool flag = this.joinTypeESet;
+			bool oldJoinTypeESet = this.joinTypeESet;
 			this.joinTypeESet = true;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 5, joinType, this.joinType, !flag));
+				this.eNotify(new ENotificationImpl(this, 1, 5, joinType, this.joinType, !oldJoinTypeESet));
 			}
 		}
 
@@ -429,12 +429,12 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			bool textJoin = newTextJoin;
 			bool oldTextJoin = this.textJoin;
 			this.textJoin = textJoin;
-			bool flag = this.textJoinESet;
+			bool oldTextJoinESet = this.textJoinESet;
 			this.textJoinESet = true;
 			if (this.eNotificationRequired())
 			{
 				// Even writing false marks textJoin as set; only unsetTextJoin clears the flag.
-				this.eNotify(new ENotificationImpl(this, 1, 8, oldTextJoin, this.textJoin, !flag));
+				this.eNotify(new ENotificationImpl(this, 1, 8, oldTextJoin, this.textJoin, !oldTextJoinESet));
 			}
 		}
 
@@ -475,14 +475,14 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		public virtual void unsetCardinality()
 		{
 			Cardinality cardinality = this.cardinality;
-			bool flag = this.cardinalityESet;
+			bool oldCardinalityESet = this.cardinalityESet;
 			// Restores the default and clears the set flag together, so eIsSet reports false even
 			// though the value equals C11. The UNSET event (type 2) carries the previous set flag.
 			this.cardinality = JoinImpl.CARDINALITY_EDEFAULT;
 			this.cardinalityESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 2, 3, cardinality, JoinImpl.CARDINALITY_EDEFAULT, flag));
+				this.eNotify(new ENotificationImpl(this, 2, 3, cardinality, JoinImpl.CARDINALITY_EDEFAULT, oldCardinalityESet));
 			}
 		}
 
@@ -501,14 +501,14 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		public virtual void unsetDimensionJoin()
 		{
 			bool oldDimensionJoin = this.dimensionJoin;
-			bool flag = this.dimensionJoinESet;
+			bool oldDimensionJoinESet = this.dimensionJoinESet;
 			// Clears the set flag as well as the value. A plain setDimensionJoin(false) would
 			// leave the flag true.
 			this.dimensionJoin = false;
 			this.dimensionJoinESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 2, 4, oldDimensionJoin, false, flag));
+				this.eNotify(new ENotificationImpl(this, 2, 4, oldDimensionJoin, false, oldDimensionJoinESet));
 			}
 		}
 
@@ -527,13 +527,13 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		public virtual void unsetJoinType()
 		{
 			JoinType joinType = this.joinType;
-			bool flag = this.joinTypeESet;
+			bool oldJoinTypeESet = this.joinTypeESet;
 			// Back to REFERENTIAL and marked unset, matching the constructor's state.
 			this.joinType = JoinImpl.JOIN_TYPE_EDEFAULT;
 			this.joinTypeESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 2, 5, joinType, JoinImpl.JOIN_TYPE_EDEFAULT, flag));
+				this.eNotify(new ENotificationImpl(this, 2, 5, joinType, JoinImpl.JOIN_TYPE_EDEFAULT, oldJoinTypeESet));
 			}
 		}
 
@@ -552,13 +552,13 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		public virtual void unsetTextJoin()
 		{
 			bool oldTextJoin = this.textJoin;
-			bool flag = this.textJoinESet;
+			bool oldTextJoinESet = this.textJoinESet;
 			// Clears both value and flag, so toString shows "<unset>" again.
 			this.textJoin = false;
 			this.textJoinESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 2, 8, oldTextJoin, false, flag));
+				this.eNotify(new ENotificationImpl(this, 2, 8, oldTextJoin, false, oldTextJoinESet));
 			}
 		}
 
@@ -692,8 +692,6 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		{
 			// Feature ids 0 to 9 must match those used in eSet, eUnset, eIsSet and the
 			// notifications. Ids outside that range go to the base class.
-			int num = resolve ? 1 : 0;
-			int num2 = coreType ? 1 : 0;
 			checked
 			{
 				switch (featureID)
@@ -715,13 +713,13 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				case 6:
 					// With resolve false the stored reference comes back as is, possibly a proxy,
 					// and no RESOLVE event fires.
-					if (num != 0)
+					if (resolve)
 					{
 						return this.getLeftInput();
 					}
 					return this.basicGetLeftInput();
 				case 7:
-					if (num != 0)
+					if (resolve)
 					{
 						return this.getRightInput();
 					}
@@ -731,7 +729,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				case 9:
 					return this.getTextJoinLanguageElementName();
 				default:
-					return base.eGet(featureID, num != 0, num2 != 0);
+					return base.eGet(featureID, resolve, coreType);
 				}
 			}
 		}

@@ -26,13 +26,13 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			// must carry both old and new state.
 			int height = this.height;
 			this.height = newHeight;
-			bool flag = this.heightESet;
+			bool oldHeightESet = this.heightESet;
 			this.heightESet = true;
 			if (this.eNotificationRequired())
 			{
 				// Feature ID 0 is height; the last argument is true when this call turned the flag
 				// from unset to set, even if the value did not change.
-				ENotificationImpl notification = new ENotificationImpl(this, 1, 0, height, this.height, !flag);
+				ENotificationImpl notification = new ENotificationImpl(this, 1, 0, height, this.height, !oldHeightESet);
 				this.eNotify(notification);
 			}
 		}
@@ -44,16 +44,15 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		})]
 		public virtual void setVisibleInDetailPane(bool newVisibleInDetailPane)
 		{
-			bool flag = newVisibleInDetailPane;
-			bool flag2 = this.visibleInDetailPane;
-			this.visibleInDetailPane = flag;
-			bool flag3 = this.visibleInDetailPaneESet;
+			bool oldVisibleInDetailPane = this.visibleInDetailPane;
+			this.visibleInDetailPane = newVisibleInDetailPane;
+			bool oldVisibleInDetailPaneESet = this.visibleInDetailPaneESet;
 			this.visibleInDetailPaneESet = true;
 			if (this.eNotificationRequired())
 			{
 				// Feature ID 1 is visibility; the flag order mirrors setHeight so listeners see
 				// the set-state transition.
-				ENotificationImpl notification = new ENotificationImpl(this, 1, 1, flag2, this.visibleInDetailPane, !flag3);
+				ENotificationImpl notification = new ENotificationImpl(this, 1, 1, oldVisibleInDetailPane, this.visibleInDetailPane, !oldVisibleInDetailPaneESet);
 				this.eNotify(notification);
 			}
 		}
@@ -64,15 +63,15 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		})]
 		public virtual void setWidth(int newWidth)
 		{
-			int num = this.width;
+			int oldWidth = this.width;
 			this.width = newWidth;
-			bool flag = this.widthESet;
+			bool oldWidthESet = this.widthESet;
 			this.widthESet = true;
 			if (this.eNotificationRequired())
 			{
 				// Feature ID 2 is width; these IDs must match the cases in eGet, eSet, eUnset and
 				// eIsSet.
-				ENotificationImpl notification = new ENotificationImpl(this, 1, 2, num, this.width, !flag);
+				ENotificationImpl notification = new ENotificationImpl(this, 1, 2, oldWidth, this.width, !oldWidthESet);
 				this.eNotify(notification);
 			}
 		}
@@ -83,13 +82,13 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		})]
 		public virtual void setXCoordinate(int newXCoordinate)
 		{
-			int num = this.xCoordinate;
+			int oldXCoordinate = this.xCoordinate;
 			this.xCoordinate = newXCoordinate;
 			if (this.eNotificationRequired())
 			{
 				// Coordinates have no set flag, so the notification carries only old and new
 				// values.
-				this.eNotify(new ENotificationImpl(this, 1, 3, num, this.xCoordinate));
+				this.eNotify(new ENotificationImpl(this, 1, 3, oldXCoordinate, this.xCoordinate));
 			}
 		}
 
@@ -99,11 +98,11 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		})]
 		public virtual void setYCoordinate(int newYCoordinate)
 		{
-			int num = this.yCoordinate;
+			int oldYCoordinate = this.yCoordinate;
 			this.yCoordinate = newYCoordinate;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 4, num, this.yCoordinate));
+				this.eNotify(new ENotificationImpl(this, 1, 4, oldYCoordinate, this.yCoordinate));
 			}
 		}
 
@@ -115,15 +114,15 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		{
 			// Old value and flag are kept so listeners learn both the previous value and whether
 			// it had been explicitly set.
-			int num = this.height;
-			bool flag = this.heightESet;
+			int oldHeight = this.height;
+			bool oldHeightESet = this.heightESet;
 			this.height = 0;
 			this.heightESet = false;
 			if (this.eNotificationRequired())
 			{
 				// Notification type 2 is unset; it fires even if the feature was already unset,
 				// with the old-set argument false.
-				this.eNotify(new ENotificationImpl(this, 2, 0, num, 0, flag));
+				this.eNotify(new ENotificationImpl(this, 2, 0, oldHeight, 0, oldHeightESet));
 			}
 		}
 
@@ -133,13 +132,13 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		})]
 		public virtual void unsetVisibleInDetailPane()
 		{
-			bool num = this.visibleInDetailPane;
-			bool flag = this.visibleInDetailPaneESet;
+			bool oldVisibleInDetailPane = this.visibleInDetailPane;
+			bool oldVisibleInDetailPaneESet = this.visibleInDetailPaneESet;
 			this.visibleInDetailPane = false;
 			this.visibleInDetailPaneESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 2, 1, num, false, flag));
+				this.eNotify(new ENotificationImpl(this, 2, 1, oldVisibleInDetailPane, false, oldVisibleInDetailPaneESet));
 			}
 		}
 
@@ -149,13 +148,13 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		})]
 		public virtual void unsetWidth()
 		{
-			int num = this.width;
-			bool flag = this.widthESet;
+			int oldWidth = this.width;
+			bool oldWidthESet = this.widthESet;
 			this.width = 0;
 			this.widthESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 2, 2, num, 0, flag));
+				this.eNotify(new ENotificationImpl(this, 2, 2, oldWidth, 0, oldWidthESet));
 			}
 		}
 
