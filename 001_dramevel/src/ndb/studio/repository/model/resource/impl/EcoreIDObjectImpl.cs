@@ -36,14 +36,14 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		})]
 		public virtual void setId(string newId)
 		{
-			string text = this.id;
+			string oldId = this.id;
 			// The previous id is kept for the notification's old value.
 			this.id = newId;
 			if (this.eNotificationRequired())
 			{
 				// Listeners receive the id change as a SET on feature 0 whenever notification is
 				// required.
-				this.eNotify(new ENotificationImpl(this, 1, 0, text, this.id));
+				this.eNotify(new ENotificationImpl(this, 1, 0, oldId, this.id));
 			}
 		}
 

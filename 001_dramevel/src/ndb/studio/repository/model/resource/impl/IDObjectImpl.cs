@@ -78,14 +78,12 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		[LineNumberTable(new byte[] {159, 113, 70, 140, 137})]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int num = resolve ? 1 : 0;
-			int num2 = coreType ? 1 : 0;
 			switch (featureID)
 			{
 			case 0:
 				return getId();
 			default:
-				return base.eGet(featureID, num != 0, num2 != 0);
+				return base.eGet(featureID, resolve, coreType);
 			}
 		}
 

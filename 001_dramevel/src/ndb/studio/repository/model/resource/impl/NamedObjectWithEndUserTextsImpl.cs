@@ -96,13 +96,11 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int num = resolve ? 1 : 0;
-			int num2 = coreType ? 1 : 0;
 			if (featureID == 1)
 			{
 				return getEndUserTexts();
 			}
-			return base.eGet(featureID, num != 0, num2 != 0);
+			return base.eGet(featureID, resolve, coreType);
 		}
 
 		public override void eSet(int featureID, object newValue)

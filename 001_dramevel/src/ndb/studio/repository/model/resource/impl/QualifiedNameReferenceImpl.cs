@@ -58,7 +58,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
         {
             // The old value is captured before assignment so the notification can carry both old
             // and new values.
-            string text = this.name;
+            string oldName = this.name;
             this.name = newName;
             // Notifications are built only when an adapter is listening, so setting the value with
             // no observers costs no allocation.
@@ -66,7 +66,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
             {
                 // Event type 1 with feature ID 0 marks a set of the name feature; the IDs must
                 // match those used in eGet, eSet, eUnset and eIsSet.
-                base.eNotify(new ENotificationImpl(this, 1, 0, text, name));
+                base.eNotify(new ENotificationImpl(this, 1, 0, oldName, name));
             }
         }
 
@@ -81,13 +81,13 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
         })]
         public virtual void setResourceUri(string newResourceUri)
         {
-            string text = this.resourceUri;
+            string oldResourceUri = this.resourceUri;
             this.resourceUri = newResourceUri;
             if (base.eNotificationRequired())
             {
                 // Feature ID 1 is the resource URI; a set to the same value still notifies, since
                 // old and new are not compared.
-                base.eNotify(new ENotificationImpl(this, 1, 1, text, resourceUri));
+                base.eNotify(new ENotificationImpl(this, 1, 1, oldResourceUri, resourceUri));
             }
         }
 
@@ -139,11 +139,10 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
             // and 1.
             int num = (!resolve) ? 0 : 1;
             int num2 = (!coreType) ? 0 : 1;
-            int num3 = featureID;
             object result;
-            if (num3 != 0)
+            if (featureID != 0)
             {
-                if (num3 != 1)
+                if (featureID != 1)
                 {
                     result = base.eGet(featureID, num != 0, num2 != 0);
                 }
@@ -172,10 +171,9 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
         })]
         public override void eSet(int featureID, object newValue)
         {
-            int num = featureID;
-            if (num != 0)
+            if (featureID != 0)
             {
-                if (num != 1)
+                if (featureID != 1)
                 {
                     base.eSet(featureID, newValue);
                 }
@@ -205,10 +203,9 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
         })]
         public override void eUnset(int featureID)
         {
-            int num = featureID;
-            if (num != 0)
+            if (featureID != 0)
             {
-                if (num != 1)
+                if (featureID != 1)
                 {
                     base.eUnset(featureID);
                 }
@@ -238,11 +235,10 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
         })]
         public override bool eIsSet(int featureID)
         {
-            int num = featureID;
             bool result;
-            if (num != 0)
+            if (featureID != 0)
             {
-                if (num != 1)
+                if (featureID != 1)
                 {
                     result = base.eIsSet(featureID);
                 }

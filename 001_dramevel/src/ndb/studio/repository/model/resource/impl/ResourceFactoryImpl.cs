@@ -243,9 +243,8 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			// Null maps to null instead of throwing, so an unset value is written as absent.
 			// Otherwise toString yields the literal, so the text round-trips through
 			// createStatusFromString.
-			object obj = instanceValue;
 			
-			return (obj != null) ? global::java.lang.Object.instancehelper_toString(obj) : null;
+			return (instanceValue != null) ? global::java.lang.Object.instancehelper_toString(instanceValue) : null;
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -253,9 +252,8 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		public virtual string convertVersionToString(global::org.eclipse.emf.ecore.EDataType eDataType, object instanceValue)
 		{
 			// Null maps to null; otherwise the enumerator's toString is written out.
-			object obj = instanceValue;
 			
-			return (obj != null) ? global::java.lang.Object.instancehelper_toString(obj) : null;
+			return (instanceValue != null) ? global::java.lang.Object.instancehelper_toString(instanceValue) : null;
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -263,9 +261,8 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		public virtual string convertAnnotationConstantsToString(global::org.eclipse.emf.ecore.EDataType eDataType, object instanceValue)
 		{
 			// Null maps to null; otherwise the enumerator's toString is written out.
-			object obj = instanceValue;
 			
-			return (obj != null) ? global::java.lang.Object.instancehelper_toString(obj) : null;
+			return (instanceValue != null) ? global::java.lang.Object.instancehelper_toString(instanceValue) : null;
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -59,13 +59,13 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
         })]
         public virtual void setName(string newName)
         {
-            string text = this.name;
+            string oldName = this.name;
             this.name = newName;
             if (base.eNotificationRequired())
             {
                 // Feature ID 0 is the name; listeners get both the previous and the new value,
                 // even when they are equal.
-                base.eNotify(new ENotificationImpl(this, 1, 0, text, name));
+                base.eNotify(new ENotificationImpl(this, 1, 0, oldName, name));
             }
         }
 
@@ -89,9 +89,8 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
         {
             int num = (!resolve) ? 0 : 1;
             int num2 = (!coreType) ? 0 : 1;
-            int num3 = featureID;
             object result;
-            if (num3 != 0)
+            if (featureID != 0)
             {
                 result = base.eGet(featureID, num != 0, num2 != 0);
             }
@@ -113,8 +112,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
         })]
         public override void eSet(int featureID, object newValue)
         {
-            int num = featureID;
-            if (num != 0)
+            if (featureID != 0)
             {
                 base.eSet(featureID, newValue);
             }
@@ -137,8 +135,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
         })]
         public override void eUnset(int featureID)
         {
-            int num = featureID;
-            if (num != 0)
+            if (featureID != 0)
             {
                 base.eUnset(featureID);
             }
@@ -159,9 +156,8 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
         })]
         public override bool eIsSet(int featureID)
         {
-            int num = featureID;
             bool result;
-            if (num != 0)
+            if (featureID != 0)
             {
                 result = base.eIsSet(featureID);
             }

@@ -209,16 +209,16 @@ namespace dramevel.ndb.studio.repository.model.resource.util
 			case 0:
 				{
 					EcoreIDObject eCoreIDObject = (EcoreIDObject)theEObject;
-					object obj = this.caseEcoreIDObject(eCoreIDObject);
-					if (obj == null)
+					object result = this.caseEcoreIDObject(eCoreIDObject);
+					if (result == null)
 					{
-						obj = this.caseINamedObject(eCoreIDObject);
+						result = this.caseINamedObject(eCoreIDObject);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.defaultCase(theEObject);
+						result = this.defaultCase(theEObject);
 					}
-					return obj;
+					return result;
 				}
 			case 1:
 				{
@@ -226,182 +226,182 @@ namespace dramevel.ndb.studio.repository.model.resource.util
 					// the IObjectWithDescription interface, so a handler for EcoreIDObject takes
 					// precedence.
 					EcoreIDObjectWithDescription eCoreIDObjectWithDescription = (EcoreIDObjectWithDescription)theEObject;
-					object obj = this.caseEcoreIDObjectWithDescription(eCoreIDObjectWithDescription);
-					if (obj == null)
+					object result = this.caseEcoreIDObjectWithDescription(eCoreIDObjectWithDescription);
+					if (result == null)
 					{
-						obj = this.caseEcoreIDObject(eCoreIDObjectWithDescription);
+						result = this.caseEcoreIDObject(eCoreIDObjectWithDescription);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithDescription(eCoreIDObjectWithDescription);
+						result = this.caseIObjectWithDescription(eCoreIDObjectWithDescription);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseINamedObject(eCoreIDObjectWithDescription);
+						result = this.caseINamedObject(eCoreIDObjectWithDescription);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.defaultCase(theEObject);
+						result = this.defaultCase(theEObject);
 					}
-					return obj;
+					return result;
 				}
 			case 2:
 				{
 					IDObject iDObject = (IDObject)theEObject;
-					object obj = this.caseIDObject(iDObject);
-					if (obj == null)
+					object result = this.caseIDObject(iDObject);
+					if (result == null)
 					{
-						obj = this.caseINamedObject(iDObject);
+						result = this.caseINamedObject(iDObject);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.defaultCase(theEObject);
+						result = this.defaultCase(theEObject);
 					}
-					return obj;
+					return result;
 				}
 			case 3:
 				{
 					IDObjectWithDescription iDObjectWithDescription = (IDObjectWithDescription)theEObject;
-					object obj = this.caseIDObjectWithDescription(iDObjectWithDescription);
-					if (obj == null)
+					object result = this.caseIDObjectWithDescription(iDObjectWithDescription);
+					if (result == null)
 					{
-						obj = this.caseIDObject(iDObjectWithDescription);
+						result = this.caseIDObject(iDObjectWithDescription);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithDescription(iDObjectWithDescription);
+						result = this.caseIObjectWithDescription(iDObjectWithDescription);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseINamedObject(iDObjectWithDescription);
+						result = this.caseINamedObject(iDObjectWithDescription);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.defaultCase(theEObject);
+						result = this.defaultCase(theEObject);
 					}
-					return obj;
+					return result;
 				}
 			case 4:
 				{
 					NamedObject namedObject = (NamedObject)theEObject;
-					object obj = this.caseNamedObject(namedObject);
-					if (obj == null)
+					object result = this.caseNamedObject(namedObject);
+					if (result == null)
 					{
-						obj = this.caseINamedObject(namedObject);
+						result = this.caseINamedObject(namedObject);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.defaultCase(theEObject);
+						result = this.defaultCase(theEObject);
 					}
-					return obj;
+					return result;
 				}
 			case 5:
 				{
 					NamedObjectWithDescription namedObjectWithDescription = (NamedObjectWithDescription)theEObject;
-					object obj = this.caseNamedObjectWithDescription(namedObjectWithDescription);
-					if (obj == null)
+					object result = this.caseNamedObjectWithDescription(namedObjectWithDescription);
+					if (result == null)
 					{
-						obj = this.caseNamedObject(namedObjectWithDescription);
+						result = this.caseNamedObject(namedObjectWithDescription);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithDescription(namedObjectWithDescription);
+						result = this.caseIObjectWithDescription(namedObjectWithDescription);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseINamedObject(namedObjectWithDescription);
+						result = this.caseINamedObject(namedObjectWithDescription);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.defaultCase(theEObject);
+						result = this.defaultCase(theEObject);
 					}
-					return obj;
+					return result;
 				}
 			case 6:
 				{
 					NamedObjectWithEndUserTexts namedObjectWithEndUserTexts = (NamedObjectWithEndUserTexts)theEObject;
-					object obj = this.caseNamedObjectWithEndUserTexts(namedObjectWithEndUserTexts);
-					if (obj == null)
+					object result = this.caseNamedObjectWithEndUserTexts(namedObjectWithEndUserTexts);
+					if (result == null)
 					{
-						obj = this.caseNamedObject(namedObjectWithEndUserTexts);
+						result = this.caseNamedObject(namedObjectWithEndUserTexts);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithEndUserTexts(namedObjectWithEndUserTexts);
+						result = this.caseIObjectWithEndUserTexts(namedObjectWithEndUserTexts);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseINamedObject(namedObjectWithEndUserTexts);
+						result = this.caseINamedObject(namedObjectWithEndUserTexts);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.defaultCase(theEObject);
+						result = this.defaultCase(theEObject);
 					}
-					return obj;
+					return result;
 				}
 			case 7:
 				{
 					ILifeTimeEvents iLifeTimeEvents = (ILifeTimeEvents)theEObject;
-					object obj = this.caseILifeTimeEvents(iLifeTimeEvents);
-					if (obj == null)
+					object result = this.caseILifeTimeEvents(iLifeTimeEvents);
+					if (result == null)
 					{
-						obj = this.defaultCase(theEObject);
+						result = this.defaultCase(theEObject);
 					}
-					return obj;
+					return result;
 				}
 			case 8:
 				{
 					IRefactoringParameterization iRefactoringParameterization = (IRefactoringParameterization)theEObject;
-					object obj = this.caseIRefactoringParameterization(iRefactoringParameterization);
-					if (obj == null)
+					object result = this.caseIRefactoringParameterization(iRefactoringParameterization);
+					if (result == null)
 					{
-						obj = this.defaultCase(theEObject);
+						result = this.defaultCase(theEObject);
 					}
-					return obj;
+					return result;
 				}
 			case 9:
 				{
 					Origin origin = (Origin)theEObject;
-					object obj = this.caseOrigin(origin);
-					if (obj == null)
+					object result = this.caseOrigin(origin);
+					if (result == null)
 					{
-						obj = this.defaultCase(theEObject);
+						result = this.defaultCase(theEObject);
 					}
-					return obj;
+					return result;
 				}
 			case 10:
 				{
 					Package package = (Package)theEObject;
-					object obj = this.casePackage(package);
-					if (obj == null)
+					object result = this.casePackage(package);
+					if (result == null)
 					{
-						obj = this.caseINamedObject(package);
+						result = this.caseINamedObject(package);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.defaultCase(theEObject);
+						result = this.defaultCase(theEObject);
 					}
-					return obj;
+					return result;
 				}
 			case 11:
 				{
 					SimpleQualifiedName simpleQualifiedName = (SimpleQualifiedName)theEObject;
-					object obj = this.caseSimpleQualifiedName(simpleQualifiedName);
-					if (obj == null)
+					object result = this.caseSimpleQualifiedName(simpleQualifiedName);
+					if (result == null)
 					{
-						obj = this.defaultCase(theEObject);
+						result = this.defaultCase(theEObject);
 					}
-					return obj;
+					return result;
 				}
 			case 12:
 				{
 					ResourceMetadata resourceMetadata = (ResourceMetadata)theEObject;
-					object obj = this.caseResourceMetadata(resourceMetadata);
-					if (obj == null)
+					object result = this.caseResourceMetadata(resourceMetadata);
+					if (result == null)
 					{
-						obj = this.defaultCase(theEObject);
+						result = this.defaultCase(theEObject);
 					}
-					return obj;
+					return result;
 				}
 			case 13:
 				{
@@ -409,32 +409,32 @@ namespace dramevel.ndb.studio.repository.model.resource.util
 					// is tried before IRepositoryObject, so if both cases return non-null, the
 					// description case wins.
 					IResourceObject iResourceObject = (IResourceObject)theEObject;
-					object obj = this.caseIResourceObject(iResourceObject);
-					if (obj == null)
+					object result = this.caseIResourceObject(iResourceObject);
+					if (result == null)
 					{
-						obj = this.caseIObjectWithDescription(iResourceObject);
+						result = this.caseIObjectWithDescription(iResourceObject);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithInnerDescriptions(iResourceObject);
+						result = this.caseIObjectWithInnerDescriptions(iResourceObject);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIRepositoryObject(iResourceObject);
+						result = this.caseIRepositoryObject(iResourceObject);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseINamedObject(iResourceObject);
+						result = this.caseINamedObject(iResourceObject);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseILifeTimeEvents(iResourceObject);
+						result = this.caseILifeTimeEvents(iResourceObject);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.defaultCase(theEObject);
+						result = this.defaultCase(theEObject);
 					}
-					return obj;
+					return result;
 				}
 			case 14:
 				{
@@ -442,138 +442,138 @@ namespace dramevel.ndb.studio.repository.model.resource.util
 					// IResourceObject interface, then the interfaces both of them share, and
 					// INamedObject last.
 					ResourceObject resourceObject = (ResourceObject)theEObject;
-					object obj = this.caseResourceObject(resourceObject);
-					if (obj == null)
+					object result = this.caseResourceObject(resourceObject);
+					if (result == null)
 					{
-						obj = this.caseAbstractRepositoryObject(resourceObject);
+						result = this.caseAbstractRepositoryObject(resourceObject);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIResourceObject(resourceObject);
+						result = this.caseIResourceObject(resourceObject);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIRepositoryObject(resourceObject);
+						result = this.caseIRepositoryObject(resourceObject);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithDescription(resourceObject);
+						result = this.caseIObjectWithDescription(resourceObject);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIObjectWithInnerDescriptions(resourceObject);
+						result = this.caseIObjectWithInnerDescriptions(resourceObject);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseILifeTimeEvents(resourceObject);
+						result = this.caseILifeTimeEvents(resourceObject);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseINamedObject(resourceObject);
+						result = this.caseINamedObject(resourceObject);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.defaultCase(theEObject);
+						result = this.defaultCase(theEObject);
 					}
-					return obj;
+					return result;
 				}
 			case 15:
 				{
 					QualifiedNameReference qualifiedNameReference = (QualifiedNameReference)theEObject;
-					object obj = this.caseQualifiedNameReference(qualifiedNameReference);
-					if (obj == null)
+					object result = this.caseQualifiedNameReference(qualifiedNameReference);
+					if (result == null)
 					{
-						obj = this.defaultCase(theEObject);
+						result = this.defaultCase(theEObject);
 					}
-					return obj;
+					return result;
 				}
 			case 16:
 				{
 					IRepositoryObject iRepositoryObject = (IRepositoryObject)theEObject;
-					object obj = this.caseIRepositoryObject(iRepositoryObject);
-					if (obj == null)
+					object result = this.caseIRepositoryObject(iRepositoryObject);
+					if (result == null)
 					{
-						obj = this.caseILifeTimeEvents(iRepositoryObject);
+						result = this.caseILifeTimeEvents(iRepositoryObject);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseINamedObject(iRepositoryObject);
+						result = this.caseINamedObject(iRepositoryObject);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.defaultCase(theEObject);
+						result = this.defaultCase(theEObject);
 					}
-					return obj;
+					return result;
 				}
 			case 17:
 				{
 					AbstractRepositoryObject abstractRepositoryObject = (AbstractRepositoryObject)theEObject;
-					object obj = this.caseAbstractRepositoryObject(abstractRepositoryObject);
-					if (obj == null)
+					object result = this.caseAbstractRepositoryObject(abstractRepositoryObject);
+					if (result == null)
 					{
-						obj = this.caseIRepositoryObject(abstractRepositoryObject);
+						result = this.caseIRepositoryObject(abstractRepositoryObject);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseILifeTimeEvents(abstractRepositoryObject);
+						result = this.caseILifeTimeEvents(abstractRepositoryObject);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseINamedObject(abstractRepositoryObject);
+						result = this.caseINamedObject(abstractRepositoryObject);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.defaultCase(theEObject);
+						result = this.defaultCase(theEObject);
 					}
-					return obj;
+					return result;
 				}
 			case 18:
 				{
 					// RepositoryObject follows AbstractRepositoryObject and then its interfaces,
 					// matching the order used in case 17.
 					RepositoryObject repositoryObject = (RepositoryObject)theEObject;
-					object obj = this.caseRepositoryObject(repositoryObject);
-					if (obj == null)
+					object result = this.caseRepositoryObject(repositoryObject);
+					if (result == null)
 					{
-						obj = this.caseAbstractRepositoryObject(repositoryObject);
+						result = this.caseAbstractRepositoryObject(repositoryObject);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseIRepositoryObject(repositoryObject);
+						result = this.caseIRepositoryObject(repositoryObject);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseILifeTimeEvents(repositoryObject);
+						result = this.caseILifeTimeEvents(repositoryObject);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.caseINamedObject(repositoryObject);
+						result = this.caseINamedObject(repositoryObject);
 					}
-					if (obj == null)
+					if (result == null)
 					{
-						obj = this.defaultCase(theEObject);
+						result = this.defaultCase(theEObject);
 					}
-					return obj;
+					return result;
 				}
 			case 19:
 				{
 					ISchemaDependentContainer iSchemaDependentContainer = (ISchemaDependentContainer)theEObject;
-					object obj = this.caseISchemaDependentContainer(iSchemaDependentContainer);
-					if (obj == null)
+					object result = this.caseISchemaDependentContainer(iSchemaDependentContainer);
+					if (result == null)
 					{
-						obj = this.defaultCase(theEObject);
+						result = this.defaultCase(theEObject);
 					}
-					return obj;
+					return result;
 				}
 			case 20:
 				{
 					IObjectWithInnerDescriptions iObjectWithInnerDescriptions = (IObjectWithInnerDescriptions)theEObject;
-					object obj = this.caseIObjectWithInnerDescriptions(iObjectWithInnerDescriptions);
-					if (obj == null)
+					object result = this.caseIObjectWithInnerDescriptions(iObjectWithInnerDescriptions);
+					if (result == null)
 					{
-						obj = this.defaultCase(theEObject);
+						result = this.defaultCase(theEObject);
 					}
-					return obj;
+					return result;
 				}
 			}
 			// A classifier ID outside 0 to 20 does not throw; the object gets the default case.

@@ -108,8 +108,6 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 		{
 			// The booleans are converted to ints and back again only to pass them on unchanged to
 			// the base call.
-			int num = (resolve ? 1 : 0);
-			int num2 = (coreType ? 1 : 0);
 			switch (featureID)
 			{
 			// Feature 0 is the key and feature 1 is the value. Any other ID is delegated to the
@@ -119,7 +117,7 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 			case 1:
 				return getValue();
 			}
-			return base.eGet(featureID, num != 0, num2 != 0);
+			return base.eGet(featureID, resolve, coreType);
 		}
 
 		
