@@ -159,7 +159,6 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview
 		{
 			// When true, the input is the vertical union; the flag only decides the row count key
 			// figure's boolean flag.
-			bool flag = isSummarizable;
 			AggregationViewElement element = new AggregationViewElement("finalAggregation", true, context);
 			calculationViewCollectionElement.addElement(element);
 			InputCollectionElement inputCollectionElement = element.addInputs();
@@ -252,7 +251,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview
 				int rowCountFlag;
 				// The row count flag is set only when there is no currency conversion and the
 				// input is the raw data source.
-				if (flag) {
+				if (isSummarizable) {
 					rowCountFlag = 0;
 				} else {
 					rowCountFlag = 1;
@@ -289,7 +288,6 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview
 
 		private void addCalculatedAttributes(AttributeCollectionElement.AttributeType attributeType, AttributeCollectionElement attributeCollectionElement, bool summarizable)
 		{
-			bool flag = summarizable;
 			Iterator iterator = cubeElement.getCalculationViewFeatures().getCalculatedAttributes().values().iterator();
 			while (true) {
 				if (!iterator.hasNext()) {
@@ -309,7 +307,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview
 				bool contains = currencyAttributeNames.contains(qualifiedName);
 				// An attribute is kept only when its currency use equals summarizable. Each
 				// calculated attribute therefore lands in exactly one of the two calls.
-				if (flag != contains) {
+				if (summarizable != contains) {
 					continue;
 				}
 				attributeCollectionElement.addElement(new CalculatedAttributeElement(attributeType, cubeElement.getModelAdapter().getCentralLogicalObject(), calculatedAttributeMapEntry.logicalJoin, calculatedAttributeMapEntry.calculatedAttribute.getKeyCalculation(), calculatedAttributeMapEntry.calculatedAttribute.getName(), ColumnType.KEY, true, context));

@@ -31,8 +31,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 			global::dramevel.ndb.studio.sdk.@base.StatusMessage rootMessage = null;
 			// The root message only exists when more than one URI is given. A single URI returns
 			// that object's own status instead, and an empty list falls through to return null.
-			bool flag = uriList.size() > 1;
-			if (flag)
+			if (uriList.size() > 1)
 			{
 				rootMessage = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.NONE, global::dramevel.ndb.studio.sdk.resource.repository.i18n.Messages.ACTIVATION_OF_MULTIPLE_OBJECTS);
 			}
@@ -40,8 +39,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 			global::dramevel.ndb.studio.sdk.@base.StatusMessage detailMessage = null;
 			// The summary and detail messages exist only in the multi-object case. Later steps
 			// check them for null to tell the two modes apart.
-			bool flag2 = uriList.size() > 1;
-			if (flag2)
+			if (uriList.size() > 1)
 			{
 				summaryMessage = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.NONE, global::dramevel.ndb.studio.sdk.resource.repository.i18n.Messages.SUMMARY_OF_ACTIVATION);
 				detailMessage = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.NONE, global::dramevel.ndb.studio.sdk.resource.repository.i18n.Messages.DETAILED_ACTIVATION_RESULT);
@@ -68,8 +66,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 				// This message is listed under the summary before activation runs. Its status is
 				// filled in afterwards from the activation result.
 				global::dramevel.ndb.studio.sdk.@base.StatusMessage objectMessage = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.NONE, global::dramevel.ndb.studio.sdk.resource.repository.i18n.Messages.ACTIVATION_YMSG + text + "." + text2);
-				bool flag3 = objectMessage != null && summaryMessage != null;
-				if (flag3)
+				if (objectMessage != null && summaryMessage != null)
 				{
 					((global::dramevel.ndb.studio.sdk.@base.IStatusMessage)summaryMessage).getChildren().add(objectMessage);
 				}
@@ -81,14 +78,12 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 					statusMessage = resourceController.activate(activationFlag);
 					// With exactly one URI, the controller's own status is returned as is, with no
 					// root, summary or detail wrapping.
-					bool flag4 = uriList.size() == 1;
-					if (flag4)
+					if (uriList.size() == 1)
 					{
 						resourceController.dispose();
 						return statusMessage;
 					}
-					bool flag5 = detailMessage != null;
-					if (flag5)
+					if (detailMessage != null)
 					{
 						((global::dramevel.ndb.studio.sdk.@base.IStatusMessage)detailMessage).getChildren().add(statusMessage);
 					}
@@ -98,8 +93,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 					// With one URI, the error itself becomes the result. With several, it is
 					// recorded under the detail message, and the loop goes on to the next URI.
 					global::dramevel.ndb.studio.sdk.@base.StatusMessage statusMessage2 = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, global::dramevel.ndb.studio.sdk.resource.repository.i18n.Messages.UNSUPPORTED_OP, ex);
-					bool flag6 = uriList.size() == 1;
-					if (flag6)
+					if (uriList.size() == 1)
 					{
 						return statusMessage2;
 					}
@@ -110,8 +104,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 					// The error text is taken from the cause's message, not from the outer
 					// exception.
 					global::dramevel.ndb.studio.sdk.@base.StatusMessage statusMessage2 = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, Throwable.instancehelper_getMessage(Throwable.instancehelper_getCause(ex3)));
-					bool flag7 = uriList.size() == 1;
-					if (flag7)
+					if (uriList.size() == 1)
 					{
 						return statusMessage2;
 					}
@@ -128,8 +121,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 				}
 				// This is true only in the multi-object case after a successful activate call. An
 				// object whose activation threw keeps the NONE status in the summary.
-				bool flag9 = objectMessage != null && detailMessage != null && statusMessage != null;
-				if (flag9)
+				if (objectMessage != null && detailMessage != null && statusMessage != null)
 				{
                     objectMessage.setStatus(statusMessage.getStatus());
 				}
@@ -158,8 +150,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 			long startLog = PerformanceLogger.getInstance().startLog(Messages.PERF_INITIALIZE_NOTR);
 			this.resourceManagerInput = resourceManagerInput;
 			resourceManager.schemaMapping = SchemaMappingService.getSchemaMapping(resourceManagerInput.getSystemURI(), resourceManagerInput.getConnectionProvider().getConnection());
-			bool flag = resourceManager.schemaMapping == null;
-			if (flag)
+			if (resourceManager.schemaMapping == null)
 			{
 				// After initialization, the mapping is fetched again by system URI only, without
 				// passing the connection.
@@ -190,8 +181,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 			// The compatibility check runs at most once per manager once it succeeds. If a
 			// ConnectionException occurs, the value stays null, so the next call retries, and this
 			// call takes the per-file path.
-			bool flag = this.fullServerSideActivationEnabled == null;
-			if (flag)
+			if (this.fullServerSideActivationEnabled == null)
 			{
 				try
 				{
@@ -204,8 +194,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 			// Server-side redeployment is used only when it is known to be supported and the list
 			// is non-empty. An empty list always goes through the per-file path and hands an empty
 			// list to activateAllFiles.
-			bool flag2 = this.fullServerSideActivationEnabled != null && this.fullServerSideActivationEnabled.booleanValue() && urilist.size() > 0;
-			if (flag2)
+			if (this.fullServerSideActivationEnabled != null && this.fullServerSideActivationEnabled.booleanValue() && urilist.size() > 0)
 			{
 				StatusMessage statusMessage2 = new StatusMessage(IStatusMessage.StatusType.NONE, Messages.DETAIL_ACTIVATION_STATUS);
 				statusMessage.getChildren().add(statusMessage2);
@@ -238,13 +227,11 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 							continue;
 						}
 						IRepositoryFile file = this.getRepository().getFile(uRI);
-						bool flag3 = file is IActivable;
-						if (flag3)
+						if (file is IActivable)
 						{
 							// Only files that are already active are redeployed. Inactive ones are
 							// skipped with a warning rather than an error.
-							bool flag4 = ((IActivable)file).isActive();
-							if (flag4)
+							if (((IActivable)file).isActive())
 							{
 								((List)arrayList).add(file);
 							}
@@ -277,8 +264,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 				// All collected active files are activated in one call, sharing the same summary.
 				// The trailing true is passed through to activateAllFiles.
 				IStatusMessage statusMessage6 = this.activateAllFiles(arrayList, summaryStatusMessage, true);
-				bool flag5 = statusMessage6 != null;
-				if (flag5)
+				if (statusMessage6 != null)
 				{
 					statusMessage.getChildren().add(statusMessage6);
 				}
