@@ -35,9 +35,8 @@ namespace dramevel.ndb.studio.common.operation
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public OperationQueue(int numberOfWorkerThreads, bool suspended)
 		{
-			bool flag = suspended;
 			this.number = numberOfWorkerThreads;
-			this.suspended = flag;
+			this.suspended = suspended;
 			this.queue = new global::java.util.LinkedList();
 			this.threads = new global::dramevel.ndb.studio.common.operation.OperationQueue.OperationThread[numberOfWorkerThreads];
 			for (int num = 0; num < numberOfWorkerThreads; num++)
