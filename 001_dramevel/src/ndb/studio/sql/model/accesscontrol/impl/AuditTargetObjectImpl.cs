@@ -184,12 +184,12 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void setSchema(string newSchema)
 		{
-			string text = schema;
+			string oldSchema = schema;
 			schema = newSchema;
 			if (eNotificationRequired())
 			{
 				// Feature 1 is schema, matching the feature switches below.
-				eNotify(new ENotificationImpl(this, 1, 1, text, schema));
+				eNotify(new ENotificationImpl(this, 1, 1, oldSchema, schema));
 			}
 		}
 

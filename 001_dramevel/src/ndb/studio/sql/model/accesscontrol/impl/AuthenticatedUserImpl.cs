@@ -118,16 +118,15 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void setPasswordActive(bool newPasswordActive)
 		{
-			int num = (newPasswordActive ? 1 : 0);
-			int num2 = (passwordActive ? 1 : 0);
-			passwordActive = (num != 0);
+			int oldPasswordActive = (passwordActive ? 1 : 0);
+			passwordActive = newPasswordActive;
 			// The notification carries the old and new values and is sent even when they are
 			// equal.
 			if (eNotificationRequired())
 			{
 				// Feature id 23 must match the id that eGet, eSet, eUnset and eIsSet use for this
 				// flag.
-				eNotify(new ENotificationImpl(this, 1, 23, ((num2 != 0) ? true : false), passwordActive));
+				eNotify(new ENotificationImpl(this, 1, 23, ((oldPasswordActive != 0) ? true : false), passwordActive));
 			}
 		}
 
@@ -135,13 +134,12 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void setKerberosActive(bool newKerberosActive)
 		{
-			int num = (newKerberosActive ? 1 : 0);
-			int num2 = (kerberosActive ? 1 : 0);
-			kerberosActive = (num != 0);
+			int oldKerberosActive = (kerberosActive ? 1 : 0);
+			kerberosActive = newKerberosActive;
 			if (eNotificationRequired())
 			{
 				// Feature id 24 is the Kerberos flag in every reflective switch.
-				eNotify(new ENotificationImpl(this, 1, 24, ((num2 != 0) ? true : false), kerberosActive));
+				eNotify(new ENotificationImpl(this, 1, 24, ((oldKerberosActive != 0) ? true : false), kerberosActive));
 			}
 		}
 
@@ -149,13 +147,12 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void setSamlActive(bool newSamlActive)
 		{
-			int num = (newSamlActive ? 1 : 0);
-			int num2 = (samlActive ? 1 : 0);
-			samlActive = (num != 0);
+			int oldSamlActive = (samlActive ? 1 : 0);
+			samlActive = newSamlActive;
 			if (eNotificationRequired())
 			{
 				// Feature id 25 is the SAML flag in every reflective switch.
-				eNotify(new ENotificationImpl(this, 1, 25, ((num2 != 0) ? true : false), samlActive));
+				eNotify(new ENotificationImpl(this, 1, 25, ((oldSamlActive != 0) ? true : false), samlActive));
 			}
 		}
 

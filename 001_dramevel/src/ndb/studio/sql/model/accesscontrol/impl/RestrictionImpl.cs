@@ -65,13 +65,13 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
         [LineNumberTable(new byte[] { 63, 103, 103, 104, 117 })]
         public virtual void setType(string newType)
         {
-            string text = type;
+            string oldType = type;
             type = newType;
             if (eNotificationRequired())
             {
                 // Event type 1 is a set notification for feature 0, the type. It fires even if the
                 // value is unchanged.
-                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, text, type));
+                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, oldType, type));
             }
         }
 

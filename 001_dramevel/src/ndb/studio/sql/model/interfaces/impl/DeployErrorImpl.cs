@@ -94,12 +94,12 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
         [LineNumberTable(new byte[] { 109, 103, 103, 104, 117 })]
         public virtual void setMessage(string newMessage)
         {
-            string text = message;
+            string oldMessage = message;
             message = newMessage;
             if (eNotificationRequired())
             {
                 // Feature ID 1 is the message. It matches case 1 in eGet, eSet, eUnset and eIsSet.
-                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, text, message));
+                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, oldMessage, message));
             }
         }
 

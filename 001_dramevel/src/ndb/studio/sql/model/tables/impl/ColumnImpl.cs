@@ -174,11 +174,11 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void setDefaultValue(string newDefaultValue)
 		{
-			string text = defaultValue;
+			string oldDefaultValue = defaultValue;
 			defaultValue = newDefaultValue;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 13, text, defaultValue));
+				eNotify(new ENotificationImpl(this, 1, 13, oldDefaultValue, defaultValue));
 			}
 		}
 
@@ -204,11 +204,11 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void setPosition(int newPosition)
 		{
-			int num = position;
+			int oldPosition = position;
 			position = newPosition;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 16, num, position));
+				eNotify(new ENotificationImpl(this, 1, 16, oldPosition, position));
 			}
 		}
 
