@@ -230,9 +230,8 @@ namespace dramevel.ndb.studio.bi.sdk
 		{
 			// With isNew the package is created rather than looked up, and the lookup exceptions
 			// below do not apply.
-			int num = isNew ? 1 : 0;
 			global::dramevel.ndb.studio.bi.sdk.resource.ISDKPackage iSDKPackage;
-			if (num != 0)
+			if (isNew)
 			{
 				iSDKPackage = global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.createPackage(name, this.sdkInput, this.getSDKUniqueId());
 			}
@@ -271,9 +270,8 @@ namespace dramevel.ndb.studio.bi.sdk
 		[global::IKVM.Attributes.Throws(new string[] { "dramevel.ndb.studio.bi.sdk.exception.SDKResourceNotFoundException" })]
 		public virtual global::dramevel.ndb.studio.bi.sdk.resource.ISDKObject getModelerObject(global::dramevel.ndb.studio.bi.sdk.resource.SDKResourceType resourceType, string name, string packageName, bool isNew)
 		{
-			int num = isNew ? 1 : 0;
 			global::dramevel.ndb.studio.bi.sdk.resource.ISDKObject iSDKObject;
-			if (num != 0)
+			if (isNew)
 			{
 				iSDKObject = global::dramevel.ndb.studio.bi.sdk.@internal.SDKResourceFactory.createResource(resourceType, name, packageName, this.sdkInput, this.getSDKUniqueId());
 			}

@@ -155,26 +155,22 @@ namespace dramevel.ndb.studio.bi.model.impl
 
 		public virtual void setDeployedInCalcView(bool isDeployedInCalcView)
 		{
-			int num = isDeployedInCalcView ? 1 : 0;
-			deployedInCalcView = num != 0;
+			deployedInCalcView = isDeployedInCalcView;
 		}
 
 		public virtual void setHasAttributeAsOperand(bool hasAttributeAsOperand)
 		{
-			int num = hasAttributeAsOperand ? 1 : 0;
-			attributeAsOperand = num != 0;
+			attributeAsOperand = hasAttributeAsOperand;
 		}
 
 		public virtual void setOperandInFormulaWithAttributes(bool isOperandInFormulaWithAttributes)
 		{
-			int num = isOperandInFormulaWithAttributes ? 1 : 0;
-			attributeAsOperandInFormula = num != 0;
+			attributeAsOperandInFormula = isOperandInFormulaWithAttributes;
 		}
 
 		public virtual void setHasCurrencyConversion(bool hasCurrencyConversion)
 		{
-			int num = hasCurrencyConversion ? 1 : 0;
-			currencyConversion = num != 0;
+			currencyConversion = hasCurrencyConversion;
 		}
 
 		public virtual bool hasFormulaVariable()

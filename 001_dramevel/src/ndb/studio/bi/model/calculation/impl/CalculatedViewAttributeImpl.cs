@@ -44,12 +44,12 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			// The old value is captured before the field changes so the notification can report
 			// both the old and the new formula.
-			string text = formula;
+			string oldFormula = formula;
 			formula = newFormula;
 			// The notification is built only when something may be listening, so setting a value
 			// with no adapters allocates nothing.
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 10, text, formula));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 10, oldFormula, formula));
 		}
 		
 		

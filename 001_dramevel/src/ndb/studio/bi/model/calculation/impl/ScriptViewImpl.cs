@@ -60,7 +60,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		})]
 		public virtual void setDefinition(string newDefinition)
 		{
-			string text = definition;
+			string oldDefinition = definition;
 			definition = newDefinition;
 			// The old value is captured first so the notification carries both old and new text;
 			// it is only built when a listener exists.
@@ -68,7 +68,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			{
 				// Event type 1 is a plain set; feature ID 8 must stay in step with the switch
 				// cases below.
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 8, text, definition));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 8, oldDefinition, definition));
 			}
 		}
 

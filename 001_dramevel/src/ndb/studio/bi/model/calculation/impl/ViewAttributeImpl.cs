@@ -196,12 +196,12 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			// Length is a short, so callers must narrow wider values themselves. No range check is
 			// made here.
 			int num1 = newLength;
-			int num2 = length;
+			int oldLength = length;
 			this.length = (short) num1;
 			int oldLengthESet = this.lengthESet ? 1 : 0;
 			this.lengthESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, (short) num2, this.length, oldLengthESet == 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, (short) oldLength, this.length, oldLengthESet == 0));
 		}
 		
 		[LineNumberTable(new byte[] {158, 234, 163, 103, 103, 103, 103, 104, 124})]
@@ -209,12 +209,12 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		public virtual void setScale(short newScale)
 		{
 			int num1 = newScale;
-			int num2 = scale;
+			int oldScale = scale;
 			this.scale = (short) num1;
 			int oldScaleESet = this.scaleESet ? 1 : 0;
 			this.scaleESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 3, (short) num2, this.scale, oldScaleESet == 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 3, (short) oldScale, this.scale, oldScaleESet == 0));
 		}
 		
 		[LineNumberTable(new byte[] {160, 228, 103, 113, 103, 103, 104, 124})]
@@ -245,9 +245,8 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			// Setting false is different from unsetting. The value matches the default, but
 			// isSetKeepFlag then returns true and toString shows the value instead of "<unset>".
-			int num1 = newKeepFlag ? 1 : 0;
 			int oldKeepFlag = this.keepFlag ? 1 : 0;
-			this.keepFlag = num1 != 0;
+			this.keepFlag = newKeepFlag;
 			int oldKeepFlagESet = this.keepFlagESet ? 1 : 0;
 			this.keepFlagESet = true;
 			if (this.eNotificationRequired())
@@ -297,27 +296,27 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void unsetLength()
 		{
-			int num1 = length;
+			int oldLength = length;
 			int oldLengthESet = this.lengthESet ? 1 : 0;
 			// 0 is LENGTH_EDEFAULT, and the unset value must stay equal to the constructor's
 			// initial value.
 			this.length = 0;
 			this.lengthESet = false;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 2, (short) num1, 0, oldLengthESet != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 2, (short) oldLength, 0, oldLengthESet != 0));
 		}
 		
 		[LineNumberTable(new byte[] {162, 47, 103, 103, 103, 103, 104, 113})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void unsetScale()
 		{
-			int num1 = scale;
+			int oldScale = scale;
 			int oldScaleESet = this.scaleESet ? 1 : 0;
 			// 0 is SCALE_EDEFAULT.
 			this.scale = 0;
 			this.scaleESet = false;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 3, (short) num1, 0, oldScaleESet != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 3, (short) oldScale, 0, oldScaleESet != 0));
 		}
 		
 		[LineNumberTable(new byte[] {160, 242, 103, 103, 107, 103, 104, 117})]

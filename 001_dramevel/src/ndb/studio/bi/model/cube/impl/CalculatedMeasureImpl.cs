@@ -170,7 +170,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			// No range check is done, so any short, including a negative value or 0, is accepted.
 			// Setting 0 explicitly still marks the length as set, which unsetLength does not.
 			int num = newLength;
-			int num2 = length;
+			int oldLength = length;
 			this.length = (short)num;
 			bool oldLengthESet = this.lengthESet;
 			this.lengthESet = true;
@@ -180,7 +180,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				CalculatedMeasureImpl calculatedMeasureImpl2 = this;
 				int notifier = 1;
 				int featureID = 15;
-				int @object = num2;
+				int @object = oldLength;
 				short newValue = this.length;
 				int ifFalse;
 				if (oldLengthESet)
@@ -200,7 +200,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		{
 			// No range check is done on the scale, and it is not compared with the length.
 			int num = newScale;
-			int num2 = scale;
+			int oldScale = scale;
 			this.scale = (short)num;
 			bool oldScaleESet = this.scaleESet;
 			this.scaleESet = true;
@@ -210,7 +210,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				CalculatedMeasureImpl calculatedMeasureImpl2 = this;
 				int notifier = 1;
 				int featureID = 16;
-				int @object = num2;
+				int @object = oldScale;
 				short newValue = this.scale;
 				int ifFalse;
 				if (oldScaleESet)
@@ -307,13 +307,13 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		[LineNumberTable(new byte[] { 161, 116, 103, 103, 103, 103, 104, 114 }), MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void unsetLength()
 		{
-			int num = length;
+			int oldLength = length;
 			bool oldLengthESet = this.lengthESet;
 			this.length = 0;
 			this.lengthESet = false;
 			if (this.eNotificationRequired())
 			{
-				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 15, (short)num, 0, oldLengthESet));
+				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 15, (short)oldLength, 0, oldLengthESet));
 			}
 		}
 
@@ -321,13 +321,13 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		[LineNumberTable(new byte[] { 161, 162, 103, 103, 103, 103, 104, 114 }), MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void unsetScale()
 		{
-			int num = scale;
+			int oldScale = scale;
 			bool oldScaleESet = this.scaleESet;
 			this.scale = 0;
 			this.scaleESet = false;
 			if (this.eNotificationRequired())
 			{
-				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 16, (short)num, 0, oldScaleESet));
+				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 16, (short)oldScale, 0, oldScaleESet));
 			}
 		}
 

@@ -444,11 +444,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		})]
 		public virtual void setDescriptionColumnName(string newDescriptionColumnName)
 		{
-			string text = descriptionColumnName;
+			string oldDescriptionColumnName = descriptionColumnName;
 			descriptionColumnName = newDescriptionColumnName;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 13, text, descriptionColumnName));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 13, oldDescriptionColumnName, descriptionColumnName));
 			}
 		}
 
@@ -484,11 +484,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		})]
 		public virtual void setFlatHierarchyDefaultMember(string newFlatHierarchyDefaultMember)
 		{
-			string text = flatHierarchyDefaultMember;
+			string oldFlatHierarchyDefaultMember = flatHierarchyDefaultMember;
 			flatHierarchyDefaultMember = newFlatHierarchyDefaultMember;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 15, text, flatHierarchyDefaultMember));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 15, oldFlatHierarchyDefaultMember, flatHierarchyDefaultMember));
 			}
 		}
 

@@ -84,11 +84,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		[LineNumberTable(new byte[] { 117, 103, 103, 104, 117 })]
 		public virtual void setAttributeName(string newAttributeName)
 		{
-			string text = attributeName;
+			string oldAttributeName = attributeName;
 			attributeName = newAttributeName;
 			if (eNotificationRequired())
 			{
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 3, text, attributeName));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 3, oldAttributeName, attributeName));
 			}
 		}
 

@@ -312,10 +312,10 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 87, 103, 103, 104, 118 })]
 		public virtual void setDefaultMember(string newDefaultMember)
 		{
-			string text = defaultMember;
+			string oldDefaultMember = defaultMember;
 			defaultMember = newDefaultMember;
 			if (eNotificationRequired())
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 21, text, defaultMember));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 21, oldDefaultMember, defaultMember));
 		}
 		
 		// The derived flag is fixed at false for this class.

@@ -482,9 +482,8 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public virtual void setFreestyleSearch(bool newFreestyleSearch)
 	{
-		int num = (newFreestyleSearch ? 1 : 0);
 		int oldFreestyleSearch = (this.freestyleSearch ? 1 : 0);
-		this.freestyleSearch = (num != 0);
+		this.freestyleSearch = newFreestyleSearch;
 		int oldFreestyleSearchESet = (this.freestyleSearchESet ? 1 : 0);
 		this.freestyleSearchESet = true;
 		if (eNotificationRequired())
@@ -521,9 +520,8 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public virtual void setAttributeSearch(bool newAttributeSearch)
 	{
-		int num = (newAttributeSearch ? 1 : 0);
 		int oldAttributeSearch = (this.attributeSearch ? 1 : 0);
-		this.attributeSearch = (num != 0);
+		this.attributeSearch = newAttributeSearch;
 		int oldAttributeSearchESet = (this.attributeSearchESet ? 1 : 0);
 		this.attributeSearchESet = true;
 		if (eNotificationRequired())
@@ -541,9 +539,8 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public virtual void setInteractiveNavigation(bool newInteractiveNavigation)
 	{
-		int num = (newInteractiveNavigation ? 1 : 0);
 		int oldInteractiveNavigation = (this.interactiveNavigation ? 1 : 0);
-		this.interactiveNavigation = (num != 0);
+		this.interactiveNavigation = newInteractiveNavigation;
 		int oldInteractiveNavigationESet = (this.interactiveNavigationESet ? 1 : 0);
 		this.interactiveNavigationESet = true;
 		if (eNotificationRequired())
@@ -561,9 +558,8 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public virtual void setValueHelp(bool newValueHelp)
 	{
-		int num = (newValueHelp ? 1 : 0);
 		int oldValueHelp = (this.valueHelp ? 1 : 0);
-		this.valueHelp = (num != 0);
+		this.valueHelp = newValueHelp;
 		int oldValueHelpESet = (this.valueHelpESet ? 1 : 0);
 		this.valueHelpESet = true;
 		if (eNotificationRequired())
@@ -581,9 +577,8 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public virtual void setSearchResponse(bool newSearchResponse)
 	{
-		int num = (newSearchResponse ? 1 : 0);
 		int oldSearchResponse = (this.searchResponse ? 1 : 0);
-		this.searchResponse = (num != 0);
+		this.searchResponse = newSearchResponse;
 		int oldSearchResponseESet = (this.searchResponseESet ? 1 : 0);
 		this.searchResponseESet = true;
 		if (eNotificationRequired())
@@ -601,9 +596,8 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public virtual void setExternalIdentifier(bool newExternalIdentifier)
 	{
-		int num = (newExternalIdentifier ? 1 : 0);
 		int oldExternalIdentifier = (this.externalIdentifier ? 1 : 0);
-		this.externalIdentifier = (num != 0);
+		this.externalIdentifier = newExternalIdentifier;
 		int oldExternalIdentifierESet = (this.externalIdentifierESet ? 1 : 0);
 		this.externalIdentifierESet = true;
 		if (eNotificationRequired())

@@ -254,7 +254,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
         public virtual void setLength(short newLength)
         {
             int i = newLength;
-            int num = length;
+            int oldLength = length;
             this.length = (short)i;
             int oldLengthESet = this.lengthESet ? 1 : 0;
             this.lengthESet = true;
@@ -264,7 +264,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
                 VariablePropertiesImpl _this2 = this;
                 int num3 = 1;
                 int num4 = 2;
-                int j = num;
+                int j = oldLength;
                 int num5 = length;
                 int num6;
                 if (oldLengthESet == 0)
@@ -283,7 +283,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
         public virtual void setScale(short newScale)
         {
             int i = newScale;
-            int num = scale;
+            int oldScale = scale;
             this.scale = (short)i;
             int oldScaleESet = this.scaleESet ? 1 : 0;
             this.scaleESet = true;
@@ -293,7 +293,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
                 VariablePropertiesImpl _this2 = this;
                 int num3 = 1;
                 int num4 = 3;
-                int j = num;
+                int j = oldScale;
                 int num5 = scale;
                 int num6;
                 if (oldScaleESet == 0)
@@ -413,9 +413,8 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
         // the unset default false.
         public virtual void setMandatory(bool newMandatory)
         {
-            int num = newMandatory ? 1 : 0;
             int oldMandatory = this.mandatory ? 1 : 0;
-            this.mandatory = (num != 0);
+            this.mandatory = newMandatory;
             int oldMandatoryESet = this.mandatoryESet ? 1 : 0;
             this.mandatoryESet = true;
             if (eNotificationRequired())
@@ -479,25 +478,25 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
         // even though getLength still returns 0.
         public virtual void unsetLength()
         {
-            int num = length;
+            int oldLength = length;
             int oldLengthESet = this.lengthESet ? 1 : 0;
             this.length = 0;
             this.lengthESet = false;
             if (eNotificationRequired())
             {
-                eNotify(new ENotificationImpl(this, 2, 2, (short)num, 0, oldLengthESet != 0));
+                eNotify(new ENotificationImpl(this, 2, 2, (short)oldLength, 0, oldLengthESet != 0));
             }
         }
 
         public virtual void unsetScale()
         {
-            int num = scale;
+            int oldScale = scale;
             int oldScaleESet = this.scaleESet ? 1 : 0;
             this.scale = 0;
             this.scaleESet = false;
             if (eNotificationRequired())
             {
-                eNotify(new ENotificationImpl(this, 2, 3, (short)num, 0, oldScaleESet != 0));
+                eNotify(new ENotificationImpl(this, 2, 3, (short)oldScale, 0, oldScaleESet != 0));
             }
         }
 

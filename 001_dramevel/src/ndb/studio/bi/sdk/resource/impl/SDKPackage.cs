@@ -183,9 +183,8 @@ public class SDKPackage : Object, ISDKResource, dramevel.ndb.studio.bi.sdk.resou
   })]
   public virtual void setStructural(bool structural)
   {
-    int num = (structural ? 1 : 0);
     if (folder is IRepositoryPackage)
-      ((IRepositoryPackage)(object)folder).setStructural(num != 0);
+      ((IRepositoryPackage)(object)folder).setStructural(structural);
   }
   
   [LineNumberTable(148)]
