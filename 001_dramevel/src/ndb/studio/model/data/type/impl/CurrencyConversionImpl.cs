@@ -356,9 +356,9 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		})]
 		public virtual void setErpDecimalShift(bool newErpDecimalShift)
 		{
-			bool flag2 = erpDecimalShift;
+			bool oldErpDecimalShift = erpDecimalShift;
 			erpDecimalShift = newErpDecimalShift;
-			bool flag3 = erpDecimalShiftESet;
+			bool oldErpDecimalShiftESet = erpDecimalShiftESet;
 			// Any set, even to the current value, marks the flag as explicitly set until
 			// unsetErpDecimalShift is called.
 			erpDecimalShiftESet = true;
@@ -368,12 +368,12 @@ namespace dramevel.ndb.studio.model.data.type.impl
 				CurrencyConversionImpl currencyConversionImpl2 = this;
 				int eventType = 1;
 				int featureID = 7;
-				bool oldValue = flag2;
+				bool oldValue = oldErpDecimalShift;
 				bool newValue = erpDecimalShift;
 				bool isUnset;
 				// The notification reports whether the feature was unset before this call. If so,
 				// listeners see an unset-to-set change even when the value stays the same.
-				if (flag3)
+				if (oldErpDecimalShiftESet)
 				{
 					isUnset = false;
 				}
@@ -393,9 +393,9 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		})]
 		public virtual void setRound(bool newRound)
 		{
-			bool flag2 = round;
+			bool oldRound = round;
 			round = newRound;
-			bool flag3 = roundESet;
+			bool oldRoundESet = roundESet;
 			// Any set marks round as explicitly set, even when the value matches the default.
 			roundESet = true;
 			if (eNotificationRequired())
@@ -404,11 +404,11 @@ namespace dramevel.ndb.studio.model.data.type.impl
 				CurrencyConversionImpl currencyConversionImpl2 = this;
 				int eventType = 1;
 				int featureID = 8;
-				bool oldValue = flag2;
+				bool oldValue = oldRound;
 				bool newValue = round;
 				bool isUnset;
 				// The last argument is true when round was unset before this call.
-				if (flag3)
+				if (oldRoundESet)
 				{
 					isUnset = false;
 				}
@@ -427,8 +427,8 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		})]
 		public virtual void unsetErpDecimalShift()
 		{
-			bool flag = erpDecimalShift;
-			bool flag2 = erpDecimalShiftESet;
+			bool oldErpDecimalShift = erpDecimalShift;
+			bool oldErpDecimalShiftESet = erpDecimalShiftESet;
 			// This restores the default, true. If ERP_DECIMAL_SHIFT_EDEFAULT changes, this value
 			// and the one in the constructor must change with it.
 			erpDecimalShift = true;
@@ -437,7 +437,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			{
 				// Event type 2 is UNSET. The last argument reports whether the flag had been set
 				// before, so unsetting twice gives false the second time.
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 7, flag, true, flag2));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 7, oldErpDecimalShift, true, oldErpDecimalShiftESet));
 			}
 		}
 
@@ -448,14 +448,14 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void unsetRound()
 		{
-			bool flag = round;
-			bool flag2 = roundESet;
+			bool oldRound = round;
+			bool oldRoundESet = roundESet;
 			// This restores the default, false, and must match ROUND_EDEFAULT.
 			round = false;
 			roundESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 8, flag, false, flag2));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 8, oldRound, false, oldRoundESet));
 			}
 		}
 
