@@ -39,13 +39,13 @@ namespace dramevel.ndb.studio.view.model.param.impl
 		{
 			// The old value is kept so listeners receive both old and new; the notification is
 			// built only when someone listens.
-			string obj = parameterNameOfInput;
+			string oldParameterNameOfInput = parameterNameOfInput;
 			parameterNameOfInput = newParameterNameOfInput;
 			if (this.eNotificationRequired())
 			{
 				// Event type 1 is a set and feature 0 is parameterNameOfInput, matching the
 				// eGet/eSet/eUnset switches below.
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, obj, parameterNameOfInput));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, oldParameterNameOfInput, parameterNameOfInput));
 			}
 		}
 

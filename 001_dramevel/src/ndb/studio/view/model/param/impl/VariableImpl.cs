@@ -67,9 +67,8 @@ namespace dramevel.ndb.studio.view.model.param.impl
         [MethodImpl (MethodImplOptions.NoInlining)]
         public virtual void setMultipleSelections(bool newMultipleSelections)
         {
-            int num1 = newMultipleSelections ? 1 : 0;
             bool multipleSelections = this.multipleSelections;
-            this.multipleSelections = num1 != 0;
+            this.multipleSelections = newMultipleSelections;
             int oldMultipleSelectionsESet = this.multipleSelectionsESet ? 1 : 0;
             // The set flag is raised even when the new value equals the old or the default, so
             // eIsSet then reports true; only unsetMultipleSelections clears it.

@@ -353,13 +353,13 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void setClientDependent(bool newClientDependent)
 		{
-			bool flag2 = clientDependent;
+			bool oldClientDependent = clientDependent;
 			clientDependent = newClientDependent;
-			bool flag3 = clientDependentESet;
+			bool oldClientDependentESet = clientDependentESet;
 			clientDependentESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 24, flag2, clientDependent, !flag3));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 24, oldClientDependent, clientDependent, !oldClientDependentESet));
 			}
 		}
 		
@@ -381,13 +381,13 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		public virtual void setFixedClient(short newFixedClient)
 		{
 			int num = newFixedClient;
-			int num2 = fixedClient;
+			int oldFixedClient = fixedClient;
 			fixedClient = (short)num;
-			bool flag = fixedClientESet;
+			bool oldFixedClientESet = fixedClientESet;
 			fixedClientESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 26, (short)num2, fixedClient, !flag));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 26, (short)oldFixedClient, fixedClient, !oldFixedClientESet));
 			}
 		}
 		
@@ -408,13 +408,13 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void setScriptParametersCaseSensitive(bool newScriptParametersCaseSensitive)
 		{
-			bool flag2 = scriptParametersCaseSensitive;
+			bool oldScriptParametersCaseSensitive = scriptParametersCaseSensitive;
 			scriptParametersCaseSensitive = newScriptParametersCaseSensitive;
-			bool flag3 = scriptParametersCaseSensitiveESet;
+			bool oldScriptParametersCaseSensitiveESet = scriptParametersCaseSensitiveESet;
 			scriptParametersCaseSensitiveESet = true;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 28, flag2, scriptParametersCaseSensitive, !flag3));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 28, oldScriptParametersCaseSensitive, scriptParametersCaseSensitive, !oldScriptParametersCaseSensitiveESet));
 			}
 		}
 		
@@ -423,13 +423,13 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void unsetClientDependent()
 		{
-			bool flag = clientDependent;
-			bool flag2 = clientDependentESet;
+			bool oldClientDependent = clientDependent;
+			bool oldClientDependentESet = clientDependentESet;
 			clientDependent = true;
 			clientDependentESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 24, flag, true, flag2));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 24, oldClientDependent, true, oldClientDependentESet));
 			}
 		}
 		
@@ -437,13 +437,13 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void unsetFixedClient()
 		{
-			int num = fixedClient;
-			bool flag = fixedClientESet;
+			int oldFixedClient = fixedClient;
+			bool oldFixedClientESet = fixedClientESet;
 			fixedClient = 0;
 			fixedClientESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 26, (short)num, 0, flag));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 26, (short)oldFixedClient, 0, oldFixedClientESet));
 			}
 		}
 		
@@ -451,13 +451,13 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void unsetScriptParametersCaseSensitive()
 		{
-			bool flag = scriptParametersCaseSensitive;
-			bool flag2 = scriptParametersCaseSensitiveESet;
+			bool oldScriptParametersCaseSensitive = scriptParametersCaseSensitive;
+			bool oldScriptParametersCaseSensitiveESet = scriptParametersCaseSensitiveESet;
 			scriptParametersCaseSensitive = false;
 			scriptParametersCaseSensitiveESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 28, flag, false, flag2));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 28, oldScriptParametersCaseSensitive, false, oldScriptParametersCaseSensitiveESet));
 			}
 		}
 		
@@ -538,7 +538,6 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			// A nonzero value means the caller only wants references reported, as from
 			// getReferencesOfParameter. Zero means a real delete is in progress, and the "not
 			// deleted" message variants are chosen.
-			int num = searchForReference ? 1 : 0;
 		// Variables are never searched for usages, so no message is produced for them.
 		if (param == null || param is dramevel.ndb.studio.view.model.param.Variable)
 			{
@@ -561,7 +560,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 					var eList = element.getParameters();
 					if (eList.contains(param.getName()))
 					{
-						if (num != 0)
+						if (searchForReference)
 						{
                             messages.add(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.USAGE_PARAM_IN_EXPRESSION_CALC_COLUMN_YINF, new string[]
 							{
@@ -582,7 +581,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 					}
 				// This runs for every element, whether or not the element's parameter list named
 				// the parameter.
-				hlpRemoveTypeObjectFromConversionOfElement(element, param, param.getName(), num != 0, messages);
+				hlpRemoveTypeObjectFromConversionOfElement(element, param, param.getName(), searchForReference, messages);
 				}
 		enumerator2 = viewNode.getElementFilters().iterator();
 		while (enumerator2.hasNext())
@@ -633,7 +632,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 					}
 					if (num2 != 0)
 					{
-						if (num != 0)
+						if (searchForReference)
 						{
                             messages.add(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.USAGE_EXPRESSION_COLUMN_FILTER_YINF, new string[]
 							{
@@ -657,7 +656,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				var eList2 = viewNode.getParameters();
 				if (eList2.contains(param.getName()))
 				{
-					if (num != 0)
+					if (searchForReference)
 					{
                         messages.add(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.USAGE_EXPRESSION_FILTER_YINF, new string[]
 						{

@@ -212,14 +212,14 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		public virtual void unsetEngine()
 		{
 			ColumnEngine columnEngine = engine;
-			int num = (engineESet ? 1 : 0);
+			int oldEngineESet = (engineESet ? 1 : 0);
 			// Restores the default and clears the flag, so isSetEngine turns false even though
 			// getEngine still returns CALC.
 			engine = ENGINE_EDEFAULT;
 			engineESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 2, 2, columnEngine, ENGINE_EDEFAULT, num != 0));
+				eNotify(new ENotificationImpl(this, 2, 2, columnEngine, ENGINE_EDEFAULT, oldEngineESet != 0));
 			}
 		}
 
@@ -227,12 +227,12 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		public virtual void unsetPreferredEngine()
 		{
 			ColumnEngine columnEngine = preferredEngine;
-			int num = (preferredEngineESet ? 1 : 0);
+			int oldPreferredEngineESet = (preferredEngineESet ? 1 : 0);
 			preferredEngine = PREFERRED_ENGINE_EDEFAULT;
 			preferredEngineESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 2, 3, columnEngine, PREFERRED_ENGINE_EDEFAULT, num != 0));
+				eNotify(new ENotificationImpl(this, 2, 3, columnEngine, PREFERRED_ENGINE_EDEFAULT, oldPreferredEngineESet != 0));
 			}
 		}
 
@@ -253,12 +253,12 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		public virtual void unsetSemantic()
 		{
 			ExecutionSemantic executionSemantic = semantic;
-			int num = (semanticESet ? 1 : 0);
+			int oldSemanticESet = (semanticESet ? 1 : 0);
 			semantic = SEMANTIC_EDEFAULT;
 			semanticESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 2, 5, executionSemantic, SEMANTIC_EDEFAULT, num != 0));
+				eNotify(new ENotificationImpl(this, 2, 5, executionSemantic, SEMANTIC_EDEFAULT, oldSemanticESet != 0));
 			}
 		}
 

@@ -72,13 +72,13 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				direction = ((newDirection != null) ? newDirection : DIRECTION_EDEFAULT);
 				// Captured before the flag is raised so the notification can report whether the
 				// field was unset before this call.
-				int num = directionESet ? 1 : 0;
+				int oldDirectionESet = directionESet ? 1 : 0;
 				directionESet = true;
 				if (eNotificationRequired())
 				{
 					// The last argument is true only when this set is the first one after an unset
 					// state.
-					this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, sortDirection, direction, num == 0));
+					this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, sortDirection, direction, oldDirectionESet == 0));
 				}
 			}
 		}
@@ -106,14 +106,14 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			unchecked
 			{
 				dramevel.ndb.studio.model.data.type.SortDirection sortDirection = direction;
-				int num = directionESet ? 1 : 0;
+				int oldDirectionESet = directionESet ? 1 : 0;
 				// Resets to ASC and clears the flag; the notification reports whether the field
 				// had been set, so an unset on an already unset field says so.
 				direction = DIRECTION_EDEFAULT;
 				directionESet = false;
 				if (eNotificationRequired())
 				{
-					this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 0, sortDirection, DIRECTION_EDEFAULT, num != 0));
+					this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 0, sortDirection, DIRECTION_EDEFAULT, oldDirectionESet != 0));
 				}
 			}
 		}

@@ -36,17 +36,16 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		{
 			unchecked
 			{
-				int num = newDataSource ? 1 : 0;
 				// Old value and old flag are read before either field changes so the notification
 				// carries the prior state.
-				int num2 = dataSource ? 1 : 0;
-				dataSource = (num != 0);
-				int num3 = dataSourceESet ? 1 : 0;
+				int oldDataSource = dataSource ? 1 : 0;
+				dataSource = newDataSource;
+				int oldDataSourceESet = dataSourceESet ? 1 : 0;
 				dataSourceESet = true;
 				if (eNotificationRequired())
 				{
 					// The final argument marks whether this call moved the flag from unset to set.
-					eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 12, num2 != 0, dataSource, num3 == 0));
+					eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 12, oldDataSource != 0, dataSource, oldDataSourceESet == 0));
 				}
 			}
 		}
@@ -57,15 +56,15 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		})]
 		public virtual void unsetDataSource()
 		{
-			int num = dataSource ? 1 : 0;
-			int num2 = dataSourceESet ? 1 : 0;
+			int oldDataSource = dataSource ? 1 : 0;
+			int oldDataSourceESet = dataSourceESet ? 1 : 0;
 			// Unsetting always restores false and clears the flag, even if the value was already
 			// false.
 			dataSource = false;
 			dataSourceESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 12, num != 0, false, num2 != 0));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 12, oldDataSource != 0, false, oldDataSourceESet != 0));
 			}
 		}
 
