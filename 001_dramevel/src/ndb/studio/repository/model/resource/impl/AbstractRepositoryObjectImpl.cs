@@ -234,11 +234,11 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[]{73, 103, 103, 104, 117})]
 		public virtual void setSchemaVersion(string newSchemaVersion)
 		{
-			string text = schemaVersion;
+			string oldSchemaVersion = schemaVersion;
 			schemaVersion = newSchemaVersion;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 0, text, schemaVersion));
+				eNotify(new ENotificationImpl(this, 1, 0, oldSchemaVersion, schemaVersion));
 			}
 		}
 

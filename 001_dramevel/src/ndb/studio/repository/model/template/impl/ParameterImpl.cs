@@ -48,7 +48,7 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 		{
 			// The old value is kept so that the notification carries both the old and the new
 			// value.
-			string text = key;
+			string oldKey = key;
 			key = newKey;
 			// The notification is built only when listeners exist, which avoids allocating for
 			// unobserved objects.
@@ -56,7 +56,7 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 			{
 				// The arguments are 1 for a set event and 0 for PARAMETER__KEY, followed by the
 				// old and new values.
-				eNotify(new ENotificationImpl(this, 1, 0, text, key));
+				eNotify(new ENotificationImpl(this, 1, 0, oldKey, key));
 			}
 		}
 
@@ -65,12 +65,12 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void setValue(string newValue)
 		{
-			string text = value;
+			string oldValue = value;
 			value = newValue;
 			if (eNotificationRequired())
 			{
 				// The arguments are 1 for a set event and 1 for PARAMETER__VALUE.
-				eNotify(new ENotificationImpl(this, 1, 1, text, value));
+				eNotify(new ENotificationImpl(this, 1, 1, oldValue, value));
 			}
 		}
 
