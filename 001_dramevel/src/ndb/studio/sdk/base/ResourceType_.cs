@@ -323,9 +323,8 @@ namespace dramevel.ndb.studio.sdk.@base
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public virtual void registerResourceType(string name, string lastPathFragment, string fileSuffix, string displayName, string lastPathFragmentDisplayName, bool @virtual, int serverObjectType, string currentSchemaVersion)
 			{
-				int num = @virtual ? 1 : 0;
 				// The bundle name, icon path and factory are left null for this overload.
-				this.registerResourceType(name, lastPathFragment, fileSuffix, displayName, lastPathFragmentDisplayName, num != 0, serverObjectType, currentSchemaVersion, null, null, null);
+				this.registerResourceType(name, lastPathFragment, fileSuffix, displayName, lastPathFragmentDisplayName, @virtual, serverObjectType, currentSchemaVersion, null, null, null);
 			}
 
 			[LineNumberTable(new byte[]
@@ -336,10 +335,9 @@ namespace dramevel.ndb.studio.sdk.@base
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public virtual void registerResourceType(string name, string lastPathFragment, string fileSuffix, string displayName, string lastPathFragmentDisplayName, bool @virtual, int serverObjectType, string currentSchemaVersion, string bundleName, string iconPath, object resourceFactory)
 			{
-				int num = @virtual ? 1 : 0;
 				// The MIME type is left null, so getMimeType returns null for types registered
 				// this way.
-				this.registerResourceType(new ResourceType.LocalResourceType(name, lastPathFragment, fileSuffix, displayName, lastPathFragmentDisplayName, num != 0, serverObjectType, currentSchemaVersion, bundleName, iconPath, resourceFactory, null));
+				this.registerResourceType(new ResourceType.LocalResourceType(name, lastPathFragment, fileSuffix, displayName, lastPathFragmentDisplayName, @virtual, serverObjectType, currentSchemaVersion, bundleName, iconPath, resourceFactory, null));
 			}
 
 			[LineNumberTable(new byte[]
@@ -360,9 +358,8 @@ namespace dramevel.ndb.studio.sdk.@base
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public virtual void registerResourceType(string name, string lastPathFragment, string fileSuffix, string displayName, string lastPathFragmentDisplayName, bool @virtual, string serverObjectType, string currentSchemaVersion, string bundleName, string iconPath, object resourceFactory)
 			{
-				int num = @virtual ? 1 : 0;
 				// The server object type string is stored as given, with no conversion.
-				this.registerResourceType(new ResourceType.LocalResourceType(name, lastPathFragment, fileSuffix, displayName, lastPathFragmentDisplayName, num != 0, serverObjectType, currentSchemaVersion, bundleName, iconPath, resourceFactory, null));
+				this.registerResourceType(new ResourceType.LocalResourceType(name, lastPathFragment, fileSuffix, displayName, lastPathFragmentDisplayName, @virtual, serverObjectType, currentSchemaVersion, bundleName, iconPath, resourceFactory, null));
 			}
 
 			[LineNumberTable(new byte[]
@@ -373,10 +370,9 @@ namespace dramevel.ndb.studio.sdk.@base
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public virtual void registerResourceType(string name, string lastPathFragment, string fileSuffix, string displayName, string lastPathFragmentDisplayName, bool @virtual, int serverObjectType, string currentSchemaVersion, object resourceFactory, string mimeType)
 			{
-				int num = @virtual ? 1 : 0;
 				// The bundle name and icon path are null, while the factory and MIME type are
 				// kept.
-				this.registerResourceType(new ResourceType.LocalResourceType(name, lastPathFragment, fileSuffix, displayName, lastPathFragmentDisplayName, num != 0, serverObjectType, currentSchemaVersion, null, null, resourceFactory, mimeType, null));
+				this.registerResourceType(new ResourceType.LocalResourceType(name, lastPathFragment, fileSuffix, displayName, lastPathFragmentDisplayName, @virtual, serverObjectType, currentSchemaVersion, null, null, resourceFactory, mimeType, null));
 			}
 
 			[LineNumberTable(new byte[] { 65, 123 })]
@@ -397,9 +393,8 @@ namespace dramevel.ndb.studio.sdk.@base
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public virtual void registerResourceType(string name, string lastPathFragment, string fileSuffix, string displayName, string lastPathFragmentDisplayName, bool @virtual, int serverObjectType, string currentSchemaVersion, string bundleName, string iconPath)
 			{
-				int num = @virtual ? 1 : 0;
 				// Only the factory is left null here; the bundle name and icon path are kept.
-				this.registerResourceType(name, lastPathFragment, fileSuffix, displayName, lastPathFragmentDisplayName, num != 0, serverObjectType, currentSchemaVersion, bundleName, iconPath, null);
+				this.registerResourceType(name, lastPathFragment, fileSuffix, displayName, lastPathFragmentDisplayName, @virtual, serverObjectType, currentSchemaVersion, bundleName, iconPath, null);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -420,9 +415,8 @@ namespace dramevel.ndb.studio.sdk.@base
 			})]
 			public virtual void registerResourceType(string name, string lastPathFragment, string fileSuffix, string displayName, string lastPathFragmentDisplayName, bool @virtual, int serverObjectType, string currentSchemaVersion, object resourceFactory)
 			{
-				int num = @virtual ? 1 : 0;
 				// The bundle name and icon path are left null, and the factory is kept.
-				this.registerResourceType(new ResourceType.LocalResourceType(name, lastPathFragment, fileSuffix, displayName, lastPathFragmentDisplayName, num != 0, serverObjectType, currentSchemaVersion, null, null, resourceFactory, null));
+				this.registerResourceType(new ResourceType.LocalResourceType(name, lastPathFragment, fileSuffix, displayName, lastPathFragmentDisplayName, @virtual, serverObjectType, currentSchemaVersion, null, null, resourceFactory, null));
 			}
 
 			[LineNumberTable(new byte[] { 31, 114, 108, 146 })]

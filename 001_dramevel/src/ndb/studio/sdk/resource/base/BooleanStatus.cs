@@ -21,8 +21,7 @@ namespace dramevel.ndb.studio.sdk.resource.@base
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public BooleanStatus(bool value, string message) : base()
 		{
-			int num = value ? 1 : 0;
-			this.isEditable = num != 0;
+			this.isEditable = value;
 			this.message = message;
 		}
 

@@ -275,8 +275,7 @@ namespace dramevel.ndb.studio.sdk.resource.@base
 		[Signature("(Lorg/eclipse/emf/common/util/URI;ZLjava/util/Map<Ljava/lang/String;Ljava/lang/O" + "bject;>;)Ljava/io/InputStream;")]
 		public virtual InputStream createInputStream(URI uri, bool withBulkRead, Map parameters)
 		{
-			int num = withBulkRead ? 1 : 0;
-			return this.createInputStream(uri, MDResourceType.REPOSITORY_LATEST, -1, null, num != 0, parameters);
+			return this.createInputStream(uri, MDResourceType.REPOSITORY_LATEST, -1, null, withBulkRead, parameters);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -285,8 +284,7 @@ namespace dramevel.ndb.studio.sdk.resource.@base
 		[LineNumberTable(69)]
 		public virtual InputStream createInputStream(URI uri, dramevel.ndb.studio.sdk.repository.capability.IWorkspace requestedForeignWorkspace, bool withBulkRead, Map parameters)
 		{
-			int num = withBulkRead ? 1 : 0;
-			return this.createInputStream(uri, MDResourceType.REPOSITORY_LATEST, -1, requestedForeignWorkspace, num != 0, parameters);
+			return this.createInputStream(uri, MDResourceType.REPOSITORY_LATEST, -1, requestedForeignWorkspace, withBulkRead, parameters);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

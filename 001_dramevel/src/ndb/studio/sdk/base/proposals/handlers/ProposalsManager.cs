@@ -59,7 +59,6 @@ namespace dramevel.ndb.studio.sdk.@base.proposals.handlers
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void prepareModel(global::java.util.HashMap masterTableHashMap, string tableName, string connectedTableName, string fieldName, string cardinalityValue, bool isRight)
         {
-            int num1 = isRight ? 1 : 0;
             dramevel.ndb.studio.sdk.@base.proposals.impl.TableInfo tableInfo;
             if (!masterTableHashMap.containsKey(tableName))
             {
@@ -100,7 +99,7 @@ namespace dramevel.ndb.studio.sdk.@base.proposals.handlers
             // join.
             joinInfo.getLeftColumns().add(fieldName);
             joinInfo.getRightColumns().add(fieldName);
-            if (num1 != 0)
+            if (isRight)
             {
                 joinInfo.setLeftTable(connectedTableName);
                 joinInfo.setRightTable(tableName);

@@ -180,7 +180,6 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 		{
 			// Activation decides whether grantees are saved before the drop, and test mode decides
 			// whether the drop really runs; the drop text is returned either way.
-			int num = activation ? 1 : 0;
 			int num2 = testMode ? 1 : 0;
 			// Without a connection nothing can be checked, so no drop text is returned.
 			if (this.jdbcConnection == null)
@@ -200,7 +199,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 				{
 					// Grantees must be read before the drop, because dropping the privilege also
 					// removes its grants and the list could not be read afterwards.
-					if (num != 0)
+					if (activation)
 					{
 						this.fillGranteeSet(columnObjectName);
 					}

@@ -182,7 +182,6 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 		})]
 		public override void getAndExecuteActivationDDl(global::java.lang.StringBuffer ddlLog, bool testMode)
 		{
-			int num = testMode ? 1 : 0;
 			// The warning is logged on every deployment, in test mode too.
 			this.context.addItem(IApplicationLog.Severity.WARNING, "Please migrate the old calculation view to the new format by running migrate from the Quick Launch Page - the deployment of the old format is not supported anymore!");
 			try
@@ -204,7 +203,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 				throw;
 			}
 			// Base activation runs only after the scenario's own deploy has succeeded.
-			base.getAndExecuteActivationDDl(ddlLog, num != 0);
+			base.getAndExecuteActivationDDl(ddlLog, testMode);
 		}
 
 		[IKVM.Attributes.HideFromJava]

@@ -174,7 +174,6 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview
 			}), MethodImpl(MethodImplOptions.NoInlining)]
 			internal AttributeElement(AttributeCollectionElement owner, string name, string attributeName, bool keepFlag, dramevel.ndb.studio.bi.model.datafoundation.IDatatyped dataTypeObject, CalculationViewFeatures.RestrictedMeasureMapEntry rkfMapEntry) : base(name, null)
 			{
-				int num = keepFlag ? 1 : 0;
 				this.owner = owner;
 				aggregationType = null;
 				isKeyfigure = false;
@@ -184,7 +183,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview
 				attributes.addAttribute("", "name", null, TYPE_STRING, attributeName);
 				// keepFlag is written only when true; false means the attribute is absent rather
 				// than "false".
-				if (num != 0)
+				if (keepFlag)
 				{
 					attributes.addAttribute("", "keepFlag", null, TYPE_BOOLEAN, BOOLEAN_TRUE);
 				}
@@ -284,8 +283,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview
 
 		public virtual AttributeElement addAttribute(string attributeName, bool keepFlag)
 		{
-			int num = keepFlag ? 1 : 0;
-			AttributeElement attributeElement = new AttributeElement(this, attributeType.getElementName(), attributeName, num != 0, null, null);
+			AttributeElement attributeElement = new AttributeElement(this, attributeType.getElementName(), attributeName, keepFlag, null, null);
 			addElement(attributeElement);
 			return attributeElement;
 		}
@@ -296,18 +294,16 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview
 		}), MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual AttributeElement addAttributeWithHint(string attributeName, bool pushDownCountOnAttributeFlag)
 		{
-			int num = pushDownCountOnAttributeFlag ? 1 : 0;
 			// Hinted attributes never carry keepFlag.
 			AttributeElement attributeElement = new AttributeElement(this, attributeType.getElementName(), attributeName, false, null, null);
-			attributeElement.setPushDownCountOnAttributeFlag(num != 0);
+			attributeElement.setPushDownCountOnAttributeFlag(pushDownCountOnAttributeFlag);
 			addElement(attributeElement);
 			return attributeElement;
 		}
 
 		public virtual AttributeElement addAttribute(string attributeName, bool keepFlag, dramevel.ndb.studio.bi.model.datafoundation.IDatatyped dataTypeObject)
 		{
-			int num = keepFlag ? 1 : 0;
-			AttributeElement attributeElement = new AttributeElement(this, attributeType.getElementName(), attributeName, num != 0, dataTypeObject, null);
+			AttributeElement attributeElement = new AttributeElement(this, attributeType.getElementName(), attributeName, keepFlag, dataTypeObject, null);
 			addElement(attributeElement);
 			return attributeElement;
 		}

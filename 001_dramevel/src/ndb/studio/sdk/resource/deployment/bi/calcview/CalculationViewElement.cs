@@ -25,10 +25,9 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview
 		{
 			// The default flag is always written, as either true or false, so the attribute is
 			// present on every view node.
-			int num = defaultFlag ? 1 : 0;
 			inputCollectionElement = null;
 			countStarAttribute = null;
-			if (num != 0)
+			if (defaultFlag)
 			{
 				attributes.addAttribute(null, "defaultViewFlag", null, TYPE_BOOLEAN, BOOLEAN_TRUE);
 				return;

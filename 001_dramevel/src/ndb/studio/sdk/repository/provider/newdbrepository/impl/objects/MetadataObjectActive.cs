@@ -136,8 +136,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
 
 		public virtual void setEdit(bool edit)
 		{
-			int num = (edit ? 1 : 0);
-			this.edit = num != 0;
+			this.edit = edit;
 		}
 
 		public virtual void setObjectStatus(string objectStatus)

@@ -153,8 +153,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
 		/// </summary>
 		public virtual void setDeletion(bool isDel)
 		{
-			int num = (isDel ? 1 : 0);
-			this.isDel = num != 0;
+			this.isDel = isDel;
 		}
 
 		/// <summary>

@@ -97,14 +97,12 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
 
 		public virtual void setEdit(bool edit)
 		{
-			int num = (edit ? 1 : 0);
-			this.edit = num != 0;
+			this.edit = edit;
 		}
 
 		public virtual void setDeletion(bool deletion)
 		{
-			int num = (deletion ? 1 : 0);
-			this.deletion = num != 0;
+			this.deletion = deletion;
 		}
 
 		public virtual void setLastChangedAt(string lastChangedAt)
