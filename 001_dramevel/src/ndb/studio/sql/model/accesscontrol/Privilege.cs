@@ -22,6 +22,6 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol {
 		
 		// Takes an object rather than a Privilege, so callers may pass any value; how a mismatched
 		// type is handled is left to the implementation.
-		bool isSamePrivilege(object obj);
+		bool isSamePrivilege(object other);
 	}
 }

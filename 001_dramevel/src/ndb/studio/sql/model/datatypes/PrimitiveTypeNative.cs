@@ -388,8 +388,8 @@ namespace dramevel.ndb.studio.sql.model.datatypes
 		/// <generated></generated>
 		[LineNumberTable(new byte[] { 161, 147, 106, 103, 104, 104 })]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private PrimitiveTypeNative(string arg0, int arg1, int value, string name, string literal) : 
-				base(arg0, arg1)
+		private PrimitiveTypeNative(string enumName, int ordinal, int value, string name, string literal) : 
+				base(enumName, ordinal)
 		{
 			// For this type, name and literal are both the constant's identifier, such as
 			// "TEXT_AE", so get(string) and getByName(string) accept the same strings.

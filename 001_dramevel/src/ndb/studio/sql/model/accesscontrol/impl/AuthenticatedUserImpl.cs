@@ -507,8 +507,8 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				// the order the statements run in.
 				if (authenticatedUserImpl.isKerberosActive() != isKerberosActive())
 				{
-					string arg2 = (!isKerberosActive()) ? "DISABLE" : "ENABLE";
-					((List)arrayList).add(new StringBuilder("alter user ").append(this.getName()).append(" ").append(arg2)
+					string kerberosKeyword = (!isKerberosActive()) ? "DISABLE" : "ENABLE";
+					((List)arrayList).add(new StringBuilder("alter user ").append(this.getName()).append(" ").append(kerberosKeyword)
                         .append(" KERBEROS")
                         .toString());
 				}
@@ -521,8 +521,8 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				}
 				if (authenticatedUserImpl.isSamlActive() != isSamlActive())
 				{
-					string arg3 = (!isSamlActive()) ? "DISABLE" : "ENABLE";
-					((List)arrayList).add(new StringBuilder("alter user ").append(this.getName()).append(" ").append(arg3)
+					string samlKeyword = (!isSamlActive()) ? "DISABLE" : "ENABLE";
+					((List)arrayList).add(new StringBuilder("alter user ").append(this.getName()).append(" ").append(samlKeyword)
                         .append(" SAML")
                         .toString());
 				}
@@ -530,34 +530,34 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				// from the snapshot value.
 				if (getClientId() != null && !java.lang.String.instancehelper_equals(getClientId(), authenticatedUserImpl.getClientId()))
 				{
-					string text = new StringBuilder("alter user ").append(this.getName()).toString();
+					string clientCommand = new StringBuilder("alter user ").append(this.getName()).toString();
 					if (getClientId() == null || java.lang.String.instancehelper_length(java.lang.String.instancehelper_trim(getClientId())) == 0)
 					{
-						text = new StringBuilder(java.lang.String.valueOf(text)).append(" CLEAR PARAMETER CLIENT").toString();
+						clientCommand = new StringBuilder(java.lang.String.valueOf(clientCommand)).append(" CLEAR PARAMETER CLIENT").toString();
 					}
 					else
 					{
-						text = new StringBuilder(java.lang.String.valueOf(text)).append(" SET PARAMETER CLIENT='").append(getClientId().Replace("'", "''"))
+						clientCommand = new StringBuilder(java.lang.String.valueOf(clientCommand)).append(" SET PARAMETER CLIENT='").append(getClientId().Replace("'", "''"))
 							.append("'")
 							.toString();
 					}
-					((List)arrayList).add(text);
+					((List)arrayList).add(clientCommand);
 				}
 				bool firstChange = true;
 				Iterator enumerator = ((List)arrayList).iterator();
 				while (enumerator.hasNext())
 				{
-					string text2 = (string)enumerator.next();
+					string command = (string)enumerator.next();
 					// A null entry means the matching authentication method was not in the list,
 					// so nothing runs for it and it does not affect the result code.
-					if (text2 == null)
+					if (command == null)
 					{
 						continue;
 					}
 					DeployResultImpl deployResultImpl2 = new DeployResultImpl();
 					try
 					{
-						PreparedStatement preparedStatement = connection.prepareStatement(text2);
+						PreparedStatement preparedStatement = connection.prepareStatement(command);
 						preparedStatement.execute();
 						// Warnings on a statement that otherwise succeeded count as
 						// PARTIAL_SUCCESS, so the merged code cannot stay plain SUCCESS.

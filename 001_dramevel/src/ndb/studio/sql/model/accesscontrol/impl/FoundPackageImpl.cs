@@ -305,13 +305,13 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			160, 116, 104, 135, 100,
 			130, 115, 162
 		})]
-		public override bool equals(object arg0)
+		public override bool equals(object other)
 		{
 			// Equality rests on the name alone; two packages with the same name but different
 			// types are equal.
-			if (arg0 is FoundPackage)
+			if (other is FoundPackage)
 			{
-				FoundPackage foundPackage = (FoundPackage)arg0;
+				FoundPackage foundPackage = (FoundPackage)other;
 				if (foundPackage == this)
 				{
 					return true;

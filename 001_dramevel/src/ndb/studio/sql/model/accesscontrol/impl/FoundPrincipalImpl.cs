@@ -247,9 +247,9 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
         
         // No hashCode override is shown, so equal principals are not guaranteed to share a hash
         // code.
-        public override bool equals(object arg0) {
-            if (arg0 is global::dramevel.ndb.studio.sql.model.accesscontrol.FoundPrincipal) {
-                global::dramevel.ndb.studio.sql.model.accesscontrol.FoundPrincipal theFoundPrincipal = ((global::dramevel.ndb.studio.sql.model.accesscontrol.FoundPrincipal)(arg0));
+        public override bool equals(object other) {
+            if (other is global::dramevel.ndb.studio.sql.model.accesscontrol.FoundPrincipal) {
+                global::dramevel.ndb.studio.sql.model.accesscontrol.FoundPrincipal theFoundPrincipal = ((global::dramevel.ndb.studio.sql.model.accesscontrol.FoundPrincipal)(other));
                 // Names match when both are the same reference (this covers both null) or when
                 // this name is non-null and equal by value; a null name never equals a non-null
                 // one.

@@ -515,17 +515,17 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		return result;
 	}
 
-	public override bool equals(object arg0)
+	public override bool equals(object other)
 	{
 		bool isEq = false;
 		bool result;
-		if (!(arg0 is ObjectPrivilege))
+		if (!(other is ObjectPrivilege))
 		{
 			result = isEq;
 		}
 		else
 		{
-			ObjectPrivilege objectPrivArg = (ObjectPrivilege)arg0;
+			ObjectPrivilege objectPrivArg = (ObjectPrivilege)other;
 			if (objectPrivArg == this)
 			{
 				result = true;
@@ -534,7 +534,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			{
 				// Full equality also requires the same grant option. The remaining fields are left
 				// to the base class.
-				isEq = (objectPrivArg.getAction() == this.getAction() && objectPrivArg.isGrantOption() == this.isGrantOption() && base.equals(arg0));
+				isEq = (objectPrivArg.getAction() == this.getAction() && objectPrivArg.isGrantOption() == this.isGrantOption() && base.equals(other));
 				result = isEq;
 			}
 		}
@@ -543,24 +543,24 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 
 	// Like equals, but ignores the grant option. Two privileges that differ only by "with grant
 	// option" count as the same privilege.
-	public override bool isSamePrivilege(object arg0)
+	public override bool isSamePrivilege(object other)
 	{
 		bool isEq = false;
 		bool result;
-		if (!(arg0 is ObjectPrivilege))
+		if (!(other is ObjectPrivilege))
 		{
 			result = isEq;
 		}
 		else
 		{
-			ObjectPrivilege objectPrivArg = (ObjectPrivilege)arg0;
+			ObjectPrivilege objectPrivArg = (ObjectPrivilege)other;
 			if (objectPrivArg == this)
 			{
 				result = true;
 			}
 			else
 			{
-				isEq = (objectPrivArg.getAction() == this.getAction() && base.equals(arg0));
+				isEq = (objectPrivArg.getAction() == this.getAction() && base.equals(other));
 				result = isEq;
 			}
 		}

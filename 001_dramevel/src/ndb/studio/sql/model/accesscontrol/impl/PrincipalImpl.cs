@@ -1513,16 +1513,16 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		/// <!-- end-user-doc -->
 		/// @generated
 		/// </summary>
-		public override bool equals(object arg0)
+		public override bool equals(object other)
 		{
-			if (arg0 is Principal)
+			if (other is Principal)
 			{
-				if (arg0 == this)
+				if (other == this)
 				{
 					return true;
 				}
 
-				Principal p = (Principal) arg0;
+				Principal p = (Principal) other;
 				if (getName().Equals(p.getName()))
 				{
 					return true;

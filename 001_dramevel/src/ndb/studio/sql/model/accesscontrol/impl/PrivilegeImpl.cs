@@ -442,7 +442,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
         }
 
 
-        public virtual bool isSamePrivilege(object arg0)
+        public virtual bool isSamePrivilege(object other)
         {
             return true;
         }

@@ -479,11 +479,11 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				161, 75, 107, 103, 100, 130, 127, 2, 112, 98,
 				115, 130, 130, 162
 			})]
-		public override bool equals(object arg0)
+		public override bool equals(object other)
 		{
-			if (arg0 is Role)
+			if (other is Role)
 			{
-				Role role = (Role)arg0;
+				Role role = (Role)other;
 				if (role == this)
 				{
 					return true;
@@ -503,7 +503,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				}
 				return false;
 			}
-			return base.equals(arg0);
+			return base.equals(other);
 		}
 	}
 }

@@ -472,16 +472,16 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			162
 		})]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override bool equals(object arg0)
+        public override bool equals(object other)
         {
             bool result;
-            if (!(arg0 is SchemaPrivilege))
+            if (!(other is SchemaPrivilege))
             {
                 result = false;
             }
             else
             {
-                SchemaPrivilege schemaPrivilege = (SchemaPrivilege)arg0;
+                SchemaPrivilege schemaPrivilege = (SchemaPrivilege)other;
                 if (schemaPrivilege == this)
                 {
                     result = true;
@@ -490,7 +490,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
                 {
                     // Two privileges are equal only when action, grant option and the base-class
                     // fields all match.
-                    result = (this.getAction() == schemaPrivilege.getAction() && (this.isGrantOption() == schemaPrivilege.isGrantOption() && base.equals(arg0)));
+                    result = (this.getAction() == schemaPrivilege.getAction() && (this.isGrantOption() == schemaPrivilege.isGrantOption() && base.equals(other)));
                 }
             }
             return result;
@@ -502,16 +502,16 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			130, 110, 138, 162
 		})]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override bool isSamePrivilege(object arg0)
+        public override bool isSamePrivilege(object other)
         {
             bool result;
-            if (!(arg0 is SchemaPrivilege))
+            if (!(other is SchemaPrivilege))
             {
                 result = false;
             }
             else
             {
-                SchemaPrivilege schemaPrivilege = (SchemaPrivilege)arg0;
+                SchemaPrivilege schemaPrivilege = (SchemaPrivilege)other;
                 if (schemaPrivilege == this)
                 {
                     result = true;
@@ -520,7 +520,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
                 {
                     // Unlike equals, this ignores the grant option, so a grant with and without
                     // grant option count as the same privilege.
-                    result = (this.getAction() == schemaPrivilege.getAction() && base.equals(arg0));
+                    result = (this.getAction() == schemaPrivilege.getAction() && base.equals(other));
                 }
             }
             return result;

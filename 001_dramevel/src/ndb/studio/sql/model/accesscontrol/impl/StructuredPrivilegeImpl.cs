@@ -375,16 +375,16 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 16, 104, 135, 100, 130, 115, 170 })]
-		public override bool isSamePrivilege(object arg0) {
-			if (arg0 is StructuredPrivilege) {
-				StructuredPrivilege tempObj = (StructuredPrivilege)arg0;
+		public override bool isSamePrivilege(object other) {
+			if (other is StructuredPrivilege) {
+				StructuredPrivilege tempObj = (StructuredPrivilege)other;
 				if (tempObj == this) {
 					return true;
 				}
 				// getName() is called on this object, so a null name here throws before the
 				// comparison is made.
 				if (global::java.lang.String.instancehelper_equals(getName(), tempObj.getName())) {
-					return base.equals(arg0);
+					return base.equals(other);
 				}
 			}
 			return false;

@@ -103,9 +103,9 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
         // comparison also passes. getObject is used, so proxies are resolved before comparing.
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[] {
             112, 104, 135, 100, 98, 104, 104, 98, 
-            115, 98, 138})] public override bool equals(object arg0) {
-            if (arg0 is FlatPrivilege) {
-                FlatPrivilege privilege = (FlatPrivilege) arg0;
+            115, 98, 138})] public override bool equals(object other) {
+            if (other is FlatPrivilege) {
+                FlatPrivilege privilege = (FlatPrivilege) other;
                 if (privilege == this) {
                     return true;
                 }
@@ -117,7 +117,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
                     return false;
                 }
 
-                return base.equals(arg0);
+                return base.equals(other);
             }
 
             return false;
@@ -399,9 +399,9 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
         // Compares only the action: two system privileges with the same action match regardless of
         // grantee or grant option.
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[] {
-            160, 208, 104, 135, 100, 130, 110, 130})] public override bool isSamePrivilege(object arg0) {
-            if (arg0 is SystemPrivilege) {
-                SystemPrivilege privilege = (SystemPrivilege) arg0;
+            160, 208, 104, 135, 100, 130, 110, 130})] public override bool isSamePrivilege(object other) {
+            if (other is SystemPrivilege) {
+                SystemPrivilege privilege = (SystemPrivilege) other;
                 if (privilege == this) {
                     return true;
                 }

@@ -468,42 +468,42 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
         [LineNumberTable(new byte[] {
             160, 253, 104, 135, 100, 130, 110, 138, 162
         }), MethodImpl(MethodImplOptions.NoInlining)]
-        public override bool isSamePrivilege(object arg0)
+        public override bool isSamePrivilege(object other)
         {
             // Like equals, but it ignores the grant option. So a privilege with and one without
             // the option count as the same privilege.
-            if (!(arg0 is PackagePrivilege))
+            if (!(other is PackagePrivilege))
             {
                 return false;
             }
-            PackagePrivilege obj = (PackagePrivilege)arg0;
+            PackagePrivilege obj = (PackagePrivilege)other;
             if (obj == this)
             {
                 return true;
             }
             // The actions are compared by reference, which is how these enum literals are
             // compared.
-            return this.getAction() == obj.getAction() && base.equals(arg0);
+            return this.getAction() == obj.getAction() && base.equals(other);
         }
 
         [LineNumberTable(new byte[] {
             161, 19, 104, 135, 100, 130, 110, 110, 138, 130,
             162
         }), MethodImpl(MethodImplOptions.NoInlining)]
-        public override bool equals(object arg0)
+        public override bool equals(object other)
         {
             // Two privileges are equal only if they match on the action, the grant option and
             // every check in the parent's equals.
-            if (!(arg0 is PackagePrivilege))
+            if (!(other is PackagePrivilege))
             {
                 return false;
             }
-            PackagePrivilege obj = (PackagePrivilege)arg0;
+            PackagePrivilege obj = (PackagePrivilege)other;
             if (obj == this)
             {
                 return true;
             }
-            return this.getAction() == obj.getAction() && this.isGrantOption() == obj.isGrantOption() && base.equals(arg0);
+            return this.getAction() == obj.getAction() && this.isGrantOption() == obj.isGrantOption() && base.equals(other);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining), SpecialName]

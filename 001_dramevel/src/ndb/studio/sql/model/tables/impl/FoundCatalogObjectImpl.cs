@@ -216,10 +216,10 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			161, 72, 107, 135, 100, 130, 147, 112, 98, 120,
 			104, 130, 115, 130, 194
 		})]
-		public override bool equals(object arg0)
+		public override bool equals(object obj)
 		{
-			if (arg0 is dramevel.ndb.studio.sql.model.tables.FoundCatalogObject) {
-				dramevel.ndb.studio.sql.model.tables.FoundCatalogObject other = (dramevel.ndb.studio.sql.model.tables.FoundCatalogObject)arg0;
+			if (obj is dramevel.ndb.studio.sql.model.tables.FoundCatalogObject) {
+				dramevel.ndb.studio.sql.model.tables.FoundCatalogObject other = (dramevel.ndb.studio.sql.model.tables.FoundCatalogObject)obj;
 				if (other == this) {
 					return true;
 				}
@@ -237,7 +237,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 					return java.lang.String.instancehelper_equals(getSchemaName(), other.getSchemaName());
 				}
 			}
-			return base.equals(arg0);
+			return base.equals(obj);
 		}
 
 		public virtual string getSchemaName()

@@ -338,11 +338,11 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		/// <!-- begin-user-doc -->
 		/// <!-- end-user-doc -->
 		/// </summary>
-		public override bool equals(System.Object arg0)
+		public override bool equals(System.Object other)
 		{
-			if (arg0 is dramevel.ndb.studio.sql.model.tables.Table)
+			if (other is dramevel.ndb.studio.sql.model.tables.Table)
 			{
-				dramevel.ndb.studio.sql.model.tables.Table tpInput = (dramevel.ndb.studio.sql.model.tables.Table) arg0;
+				dramevel.ndb.studio.sql.model.tables.Table tpInput = (dramevel.ndb.studio.sql.model.tables.Table) other;
 				if (tpInput == this)
 				{
 					return true;
@@ -368,8 +368,8 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 					return false;
 				}
 			}
-			// Reached when arg0 is not a Table or the names differ; the base equality decides.
-			return base.equals(arg0);
+			// Reached when other is not a Table or the names differ; the base equality decides.
+			return base.equals(other);
 		}
 		
 		/// <summary>

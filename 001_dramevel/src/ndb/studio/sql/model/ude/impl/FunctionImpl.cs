@@ -384,11 +384,11 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                 161, 29, 104, 103, 100, 130, 115, 130, 130})]
-        public override bool equals(object arg0) {
+        public override bool equals(object obj) {
             // Two Function objects are equal when their names are equal, even if their schemas
             // differ. Objects that are not a Function fall back to the base equality.
-            if (arg0 is dramevel.ndb.studio.sql.model.ude.Function) {
-                dramevel.ndb.studio.sql.model.ude.Function other = ((dramevel.ndb.studio.sql.model.ude.Function)(arg0));
+            if (obj is dramevel.ndb.studio.sql.model.ude.Function) {
+                dramevel.ndb.studio.sql.model.ude.Function other = ((dramevel.ndb.studio.sql.model.ude.Function)(obj));
                 if (other == this) {
                     return true;
                 }
@@ -399,7 +399,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
                 }
                 return false;
             }
-            return base.equals(arg0);
+            return base.equals(obj);
         }
     }
 }

@@ -479,13 +479,13 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 			160, 99, 104, 103, 100, 130, 115,
 			130, 130
 		})]
-		public override bool equals(object arg0)
+		public override bool equals(object other)
 		{
 			// Two procedures are equal when their names are equal. Schema and definition are not
 			// compared, so same-named procedures in different schemas are equal.
-			if (arg0 is global::dramevel.ndb.studio.sql.model.ude.Procedure)
+			if (other is global::dramevel.ndb.studio.sql.model.ude.Procedure)
 			{
-				global::dramevel.ndb.studio.sql.model.ude.Procedure procedure = (global::dramevel.ndb.studio.sql.model.ude.Procedure) arg0;
+				global::dramevel.ndb.studio.sql.model.ude.Procedure procedure = (global::dramevel.ndb.studio.sql.model.ude.Procedure) other;
 				if (procedure == this)
 				{
 					return true;
@@ -497,7 +497,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 				}
 				return false;
 			}
-			return base.equals(arg0);
+			return base.equals(other);
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
