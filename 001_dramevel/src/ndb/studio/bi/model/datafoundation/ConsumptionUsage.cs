@@ -198,8 +198,8 @@ namespace dramevel.ndb.studio.bi.model.datafoundation
 		/// <generated></generated>
 		[LineNumberTable(new byte[] { 160, 145, 106, 103, 104, 104 })]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private ConsumptionUsage(string arg0, int arg1, int value, string name, string literal) : 
-				base(arg0, arg1)
+		private ConsumptionUsage(string enumName, int ordinal, int value, string name, string literal) : 
+				base(enumName, ordinal)
 		{
 			// Value, name and literal are three independent keys: OLAP_VIEW has value 4, name
 			// "OlapView" and literal "O", so a lookup must use the matching get method.

@@ -102,10 +102,10 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 			[LineNumberTable(new byte[] {
 				172, 89, 106, 103
 			})]
-			private PrivilegeType(string arg0, int arg1, string arg2) :
-				base(arg0, arg1)
+			private PrivilegeType(string enumName, int ordinal, string value) :
+				base(enumName, ordinal)
 			{
-				this.value = arg2;
+				this.value = value;
 				GC.KeepAlive(this);
 			}
 
@@ -205,10 +205,10 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 				{
 					172, 114, 106, 103
 				})]
-			private ReferencingFilesFilterTypes(string arg0, int arg1, string arg2) :
-				base(arg0, arg1)
+			private ReferencingFilesFilterTypes(string enumName, int ordinal, string value) :
+				base(enumName, ordinal)
 			{
-				this.value = arg2;
+				this.value = value;
 				GC.KeepAlive(this);
 			}
 
@@ -274,8 +274,8 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 
 			[LineNumberTable(161)]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			private Severity(string arg0, int arg1) :
-				base(arg0, arg1)
+			private Severity(string enumName, int ordinal) :
+				base(enumName, ordinal)
 			{
 				GC.KeepAlive(this);
 			}
