@@ -224,13 +224,13 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			// Returns only the size suffix, or an empty string when the type has no positive size.
 			// A length of 10 gives " (10)". Precision 10 with scale 2 gives " (10,2)", and a scale
 			// of 0 is left out, giving " (10)".
-			string text = "";
+			string sizeSuffix = "";
 			if (datatypeSQL is CharacterStringSQLDataType)
 			{
 				int length = ((CharacterStringSQLDataType) datatypeSQL).getLength();
 				if (length > 0)
 				{
-					text = "" + text + " (" + length + ")";
+					sizeSuffix = "" + sizeSuffix + " (" + length + ")";
 				}
 			}
 			else if (datatypeSQL is BinaryStringSQLDataType)
@@ -238,7 +238,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				int length2 = ((BinaryStringSQLDataType) datatypeSQL).getLength();
 				if (length2 > 0)
 				{
-					text = "" + text + " (" + length2 + ")";
+					sizeSuffix = "" + sizeSuffix + " (" + length2 + ")";
 				}
 			}
 			else if (datatypeSQL is NumericalSQLDataType)
@@ -246,16 +246,16 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				int precision = ((NumericalSQLDataType) datatypeSQL).getPrecision();
 				if (precision > 0)
 				{
-					text = "" + text + " (" + precision;
+					sizeSuffix = "" + sizeSuffix + " (" + precision;
 					int scale = (datatypeSQL is ExactNumericalSQLDataType) ? ((ExactNumericalSQLDataType) datatypeSQL).getScale() : 0;
 					if (scale > 0)
 					{
-						text = "" + text + "," + scale;
+						sizeSuffix = "" + sizeSuffix + "," + scale;
 					}
-					text = "" + text + ")";
+					sizeSuffix = "" + sizeSuffix + ")";
 				}
 			}
-			return text;
+			return sizeSuffix;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -266,25 +266,25 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				})]
 		private string getDefaultSQL()
 		{
-			string text = "";
+			string defaultClause = "";
 			// A null default value emits no default clause at all.
 			if (defaultValue != null)
 			{
-				string text2 = SQLCoreModelPlugin.escapeQualifier(defaultValue);
-				string text3 = "";
+				string escapedValue = SQLCoreModelPlugin.escapeQualifier(defaultValue);
+				string quote = "";
 				// Character, time/date, BLOB and CLOB defaults are wrapped in single quotes, and
 				// all other types are written bare. A string default abc gives " default 'abc'",
 				// and a numeric 5 gives " default 5".
 				if (datatypeSQL is CharacterStringSQLDataType || datatypeSQL is TimeDateSQLDataType || datatypeSQL is BLOBSQLDataType || datatypeSQL is CLOBSQLDataType)
 				{
-					text3 = "'";
+					quote = "'";
 				}
-				text = "" + text + " default ";
-				text = "" + text + text3;
-				text = "" + text + text2;
-				text = "" + text + text3;
+				defaultClause = "" + defaultClause + " default ";
+				defaultClause = "" + defaultClause + quote;
+				defaultClause = "" + defaultClause + escapedValue;
+				defaultClause = "" + defaultClause + quote;
 			}
-			return text;
+			return defaultClause;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -303,18 +303,18 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			}
 			// Yields a clause like "\"ID\" INTEGER not null default 0". The name is always quoted,
 			// so its case is kept.
-			string text = "\"" + SQLCoreModelPlugin.escapeIdentifier(getName()) + "\" ";
-			text = "" + text + datatypeSQL.getName() + getSQLCodeType();
+			string ddl = "\"" + SQLCoreModelPlugin.escapeIdentifier(getName()) + "\" ";
+			ddl = "" + ddl + datatypeSQL.getName() + getSQLCodeType();
 			if (!isNullable())
 			{
-				text = "" + text + " not null";
+				ddl = "" + ddl + " not null";
 			}
 			else
 			{
-				text = "" + text + " null";
+				ddl = "" + ddl + " null";
 			}
-			text = "" + text + getDefaultSQL();
-			return text;
+			ddl = "" + ddl + getDefaultSQL();
+			return ddl;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -324,9 +324,9 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				})]
 		private static string getCMDSeparatorWithNewLine()
 		{
-			string text = SQLCoreModelPlugin.LINE_SEP;
-			text = "" + text + "//";
-			return text + SQLCoreModelPlugin.LINE_SEP;
+			string separator = SQLCoreModelPlugin.LINE_SEP;
+			separator = "" + separator + "//";
+			return separator + SQLCoreModelPlugin.LINE_SEP;
 		}
 
 		[LineNumberTable(new byte[]
@@ -497,23 +497,23 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual string getCreateCommentDDL()
 		{
-			string text = "";
+			string qualifiedColumn = "";
 			// Only tables get a schema prefix; other column based objects are named as
 			// "object"."column".
 			if (getColumnBasedObject() is TableImpl)
 			{
-				string text2 = SQLCoreModelPlugin.escapeIdentifier(((TableImpl) getColumnBasedObject()).getSchema().getName());
-				text = "" + text + "\"" + text2 + "\".";
+				string schemaName = SQLCoreModelPlugin.escapeIdentifier(((TableImpl) getColumnBasedObject()).getSchema().getName());
+				qualifiedColumn = "" + qualifiedColumn + "\"" + schemaName + "\".";
 			}
-			string text3 = SQLCoreModelPlugin.escapeIdentifier(getColumnBasedObject().getName());
-			string text4 = SQLCoreModelPlugin.escapeIdentifier(getName());
-			text = "" + text + "\"" + text3 + "\".\"" + text4 + "\"";
+			string tableName = SQLCoreModelPlugin.escapeIdentifier(getColumnBasedObject().getName());
+			string columnName = SQLCoreModelPlugin.escapeIdentifier(getName());
+			qualifiedColumn = "" + qualifiedColumn + "\"" + tableName + "\".\"" + columnName + "\"";
 			Descriptions descriptions = getDescriptions();
 			// Without a non-empty default description the result is null, not an empty string.
 			if (descriptions != null && descriptions.getDefaultDescription() != null && descriptions.getDefaultDescription().Length > 0)
 			{
 				string description = descriptions.getDefaultDescription();
-				return "comment on column " + text + " is '" + SQLCoreModelPlugin.escapeQualifier(description) + "'";
+				return "comment on column " + qualifiedColumn + " is '" + SQLCoreModelPlugin.escapeQualifier(description) + "'";
 			}
 			return null;
 		}
@@ -527,15 +527,15 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			{
 				return null;
 			}
-			string text = "";
+			string qualifiedColumn = "";
 			if (getColumnBasedObject() is TableImpl)
 			{
-				string text2 = SQLCoreModelPlugin.escapeIdentifier(((TableImpl) getColumnBasedObject()).getSchema().getName());
-				text = "" + text + "\"" + text2 + "\".";
+				string schemaName = SQLCoreModelPlugin.escapeIdentifier(((TableImpl) getColumnBasedObject()).getSchema().getName());
+				qualifiedColumn = "" + qualifiedColumn + "\"" + schemaName + "\".";
 			}
-			string text3 = SQLCoreModelPlugin.escapeIdentifier(getColumnBasedObject().getName());
-			string text4 = SQLCoreModelPlugin.escapeIdentifier(getName());
-			text = "" + text + "\"" + text3 + "\".\"" + text4 + "\"";
+			string tableName = SQLCoreModelPlugin.escapeIdentifier(getColumnBasedObject().getName());
+			string columnName = SQLCoreModelPlugin.escapeIdentifier(getName());
+			qualifiedColumn = "" + qualifiedColumn + "\"" + tableName + "\".\"" + columnName + "\"";
 			string newDescription = null;
 			Descriptions descriptions = getDescriptions();
 			if (descriptions != null && descriptions.getDefaultDescription() != null && descriptions.getDefaultDescription().Length > 0)
@@ -552,7 +552,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			// old one. Clearing a description therefore produces no command.
 			if (newDescription != null && (oldDescription == null || !newDescription.Equals(oldDescription)))
 			{
-				return "comment on column " + text + " is '" + SQLCoreModelPlugin.escapeQualifier(newDescription) + "'";
+				return "comment on column " + qualifiedColumn + " is '" + SQLCoreModelPlugin.escapeQualifier(newDescription) + "'";
 			}
 			return null;
 		}
@@ -615,16 +615,16 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			{
 				return "";
 			}
-			string text = SQLCoreModelPlugin.escapeIdentifier(getName());
-			string text2 = SQLCoreModelPlugin.escapeIdentifier(getColumnBasedObject().getName());
-			string text3 = "alter table ";
-			string text4 = null;
+			string columnName = SQLCoreModelPlugin.escapeIdentifier(getName());
+			string tableName = SQLCoreModelPlugin.escapeIdentifier(getColumnBasedObject().getName());
+			string alterPrefix = "alter table ";
+			string schemaName = null;
 			if (getColumnBasedObject() is TableImpl)
 			{
-				text4 = SQLCoreModelPlugin.escapeIdentifier(((TableImpl) getColumnBasedObject()).getSchema().getName());
-				text3 = "" + text3 + "\"" + text4 + "\".";
+				schemaName = SQLCoreModelPlugin.escapeIdentifier(((TableImpl) getColumnBasedObject()).getSchema().getName());
+				alterPrefix = "" + alterPrefix + "\"" + schemaName + "\".";
 			}
-			text3 = "" + text3 + "\"" + text2 + "\"";
+			alterPrefix = "" + alterPrefix + "\"" + tableName + "\"";
 			// With an original snapshot the column already exists and is altered in place; without
 			// one it is new and gets an add command.
 			if (originalColumn != null)
@@ -633,13 +633,13 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				{
 					// The rename goes first so that it comes before any alter in the joined
 					// script.
-					m_sqlCmds.add(new StringBuilder().append("rename column ").append(text4 != null ? "\"" + text4 + "\"." : "").append("\"").append(text2)
+					m_sqlCmds.add(new StringBuilder().append("rename column ").append(schemaName != null ? "\"" + schemaName + "\"." : "").append("\"").append(tableName)
 						.append("\".")
 						.append("\"")
 						.append(SQLCoreModelPlugin.escapeIdentifier(originalColumn.getName()))
 						.append("\" to ")
 						.append("\"")
-						.append(text)
+						.append(columnName)
 						.append("\"")
 						.ToString());
 				}
@@ -647,44 +647,44 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				// pure rename does not also cause an alter. The cut uses the unescaped name length
 				// plus the two quotes. For a column ID, "\"ID\" INTEGER null" becomes " INTEGER
 				// null".
-				int num = 0;
-				string text5 = getCreateDDL();
-				if (text5.Length > getName().Length + 2)
+				int typeChanged = 0;
+				string newClause = getCreateDDL();
+				if (newClause.Length > getName().Length + 2)
 				{
-					text5 = text5.Substring(getName().Length + 2);
+					newClause = newClause.Substring(getName().Length + 2);
 				}
-				string text6 = originalColumn.getCreateDDL();
-				if (text6.Length > originalColumn.getName().Length + 2)
+				string oldClause = originalColumn.getCreateDDL();
+				if (oldClause.Length > originalColumn.getName().Length + 2)
 				{
-					text6 = text6.Substring(originalColumn.getName().Length + 2);
+					oldClause = oldClause.Substring(originalColumn.getName().Length + 2);
 				}
-				if (!text5.Equals(text6))
+				if (!newClause.Equals(oldClause))
 				{
-					num = 1;
+					typeChanged = 1;
 				}
-				if (num != 0)
+				if (typeChanged != 0)
 				{
 					// The alter carries the full create clause, new name included, which fits with
 					// the rename being emitted first.
-					m_sqlCmds.add("" + text3 + " alter (" + getCreateDDL() + ")");
+					m_sqlCmds.add("" + alterPrefix + " alter (" + getCreateDDL() + ")");
 				}
 			}
 			else
 			{
-				m_sqlCmds.add("" + text3 + " add (" + getCreateDDL() + ")");
+				m_sqlCmds.add("" + alterPrefix + " add (" + getCreateDDL() + ")");
 			}
-			string text7 = "";
+			string script = "";
 			// Commands are joined with the separator only between them: one command gives no
 			// separator, and two give one separator with no trailing one.
 			for (int i = 0; i < m_sqlCmds.size(); i++)
 			{
-				text7 = "" + text7 + ((string) m_sqlCmds.get(i));
+				script = "" + script + ((string) m_sqlCmds.get(i));
 				if (i < m_sqlCmds.size() - 1)
 				{
-					text7 = "" + text7 + getCMDSeparatorWithNewLine();
+					script = "" + script + getCMDSeparatorWithNewLine();
 				}
 			}
-			return text7;
+			return script;
 		}
 
 		[LineNumberTable(new byte[]
@@ -695,15 +695,15 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual string getFullEscapedName()
 		{
-			string text = "";
-			string text2 = SQLCoreModelPlugin.escapeIdentifier(getName());
-			string text3 = SQLCoreModelPlugin.escapeIdentifier(getColumnBasedObject().getName());
+			string schemaPrefix = "";
+			string columnName = SQLCoreModelPlugin.escapeIdentifier(getName());
+			string tableName = SQLCoreModelPlugin.escapeIdentifier(getColumnBasedObject().getName());
 			if (getColumnBasedObject() is TableImpl)
 			{
-				string text4 = SQLCoreModelPlugin.escapeIdentifier(((TableImpl) getColumnBasedObject()).getSchema().getName());
-				text = "" + text + "\"" + text4 + "\".";
+				string schemaName = SQLCoreModelPlugin.escapeIdentifier(((TableImpl) getColumnBasedObject()).getSchema().getName());
+				schemaPrefix = "" + schemaPrefix + "\"" + schemaName + "\".";
 			}
-			return "" + text + "\"" + text3 + "\".\"" + text2 + "\"";
+			return "" + schemaPrefix + "\"" + tableName + "\".\"" + columnName + "\"";
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

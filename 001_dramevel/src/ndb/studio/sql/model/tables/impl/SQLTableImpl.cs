@@ -98,7 +98,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			// instead of creating it.
 			SQLTable sQLTable = null;
 			dramevel.ndb.studio.sql.model.interfaces.impl.DeployResultImpl deployResultImpl = new dramevel.ndb.studio.sql.model.interfaces.impl.DeployResultImpl();
-			int num = 0;
+			int tableExists = 0;
 			if (alterIfExists)
 			{
 				Schema schema = TablesFactory.eINSTANCE.createSchema();
@@ -113,7 +113,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 					sQLTable.populate(connection);
 					if (sQLTable.getColumns().size() > 0)
 					{
-						num = 1;
+						tableExists = 1;
 					}
 				}
 				catch (SQLException)
@@ -122,7 +122,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			}
 			// Create when alter was not requested or no existing columns were found. In simulate
 			// mode the DDL is still built and the result filled, but nothing is executed.
-			if (num == 0 || !alterIfExists)
+			if (tableExists == 0 || !alterIfExists)
 			{
 				this.internalGetCreateDDL(deployResultImpl);
 				if (!simulate)
@@ -592,38 +592,38 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		// nor row gives "create  table" with no store keyword.
 		private string internalGetCreateDDL(dramevel.ndb.studio.sql.model.interfaces.impl.DeployResultImpl deployResult)
 		{
-			int num = 0;
+			int hasColumnDDL = 0;
 			this.m_sqlCmds = new Vector();
 			if (this.getColumns().size() < 1)
 			{
 				string yMSG = dramevel.ndb.studio.sql.model.i18n.Messages.Table_Col_YMSG;
 				throw new UnsupportedOperationException(yMSG);
 			}
-			string text = SQLCoreModelPlugin.escapeIdentifier(this.schema.getName());
-			string text2 = SQLCoreModelPlugin.escapeIdentifier(this.getName());
-			string text3 = "";
-			string text4 = new StringBuilder().append("\"").append(text).append("\".\"").ToString();
-			text4 = new StringBuilder().append(text4).append(text2).append("\"").ToString();
-			string text5;
+			string escapedSchema = SQLCoreModelPlugin.escapeIdentifier(this.schema.getName());
+			string escapedTable = SQLCoreModelPlugin.escapeIdentifier(this.getName());
+			string storeKeyword = "";
+			string qualifiedName = new StringBuilder().append("\"").append(escapedSchema).append("\".\"").ToString();
+			qualifiedName = new StringBuilder().append(qualifiedName).append(escapedTable).append("\"").ToString();
+			string ddl;
 			if (this.getTableType() == TableType.USERDEFINED)
 			{
-				text5 = new StringBuilder().append("create type ").append(text4).ToString();
-				text5 = new StringBuilder().append(text5).append(" as table (").ToString();
-				text5 = new StringBuilder().append(text5).append(SQLCoreModelPlugin.LINE_SEP).ToString();
+				ddl = new StringBuilder().append("create type ").append(qualifiedName).ToString();
+				ddl = new StringBuilder().append(ddl).append(" as table (").ToString();
+				ddl = new StringBuilder().append(ddl).append(SQLCoreModelPlugin.LINE_SEP).ToString();
 			}
 			else
 			{
 				if (this.getTableType() == TableType.COLUMNSTORE)
 				{
-					text3 = "column";
+					storeKeyword = "column";
 				}
 				else if (this.getTableType() == TableType.ROWSTORE)
 				{
-					text3 = "row";
+					storeKeyword = "row";
 				}
-				text5 = new StringBuilder().append("create ").append(text3).ToString();
-				text5 = new StringBuilder().append(text5).append(" table ").append(text4).append("(").ToString();
-				text5 = new StringBuilder().append(text5).append(SQLCoreModelPlugin.LINE_SEP).ToString();
+				ddl = new StringBuilder().append("create ").append(storeKeyword).ToString();
+				ddl = new StringBuilder().append(ddl).append(" table ").append(qualifiedName).append("(").ToString();
+				ddl = new StringBuilder().append(ddl).append(SQLCoreModelPlugin.LINE_SEP).ToString();
 			}
 			Vector vector = new Vector();
 			StringBuilder stringBuilder = new StringBuilder();
@@ -633,10 +633,10 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				string createDDL = column.getCreateDDL();
 				if (createDDL != null && createDDL.Length > 0)
 				{
-					// Each column line ends in ",", then LINE_SEP. num records whether any column
+					// Each column line ends in ",", then LINE_SEP. hasColumnDDL records whether any column
 					// gave DDL at all.
 					stringBuilder.append(new StringBuilder().append("\t").append(createDDL).append(",").append(SQLCoreModelPlugin.LINE_SEP).ToString());
-					num = 1;
+					hasColumnDDL = 1;
 					createDDL = column.getCreateCommentDDL();
 					if (createDDL != null && createDDL.Length > 0)
 					{
@@ -646,22 +646,22 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				// Every column is reported as added, including one whose DDL came back empty.
 				deployResult.getAddedSQLObjects().add(column);
 			}
-			text5 = new StringBuilder().append(text5).append(stringBuilder).ToString();
-			if (num == 0)
+			ddl = new StringBuilder().append(ddl).append(stringBuilder).ToString();
+			if (hasColumnDDL == 0)
 			{
 				string yMSG2 = dramevel.ndb.studio.sql.model.i18n.Messages.Table_Col_YMSG;
 				throw new UnsupportedOperationException(yMSG2);
 			}
-			// getKeySQL ends in ",", then LINE_SEP, or is empty. Either way the text now ends in a
+			// getKeySQL ends in ",", then LINE_SEP, or is empty. Either way the escapedSchema now ends in a
 			// trailing comma and separator, which the next step strips. For example, "\tA int," +
 			// LINE_SEP becomes "\tA int" before the ")" is added.
-			text5 = new StringBuilder().append(text5).append(this.getKeySQL()).ToString();
-			if (java.lang.String.instancehelper_equals(java.lang.String.instancehelper_substring(text5, java.lang.String.instancehelper_length(text5) - (1 + java.lang.String.instancehelper_length(SQLCoreModelPlugin.LINE_SEP)), java.lang.String.instancehelper_length(text5)), new StringBuilder().append(",").append(SQLCoreModelPlugin.LINE_SEP).ToString()))
+			ddl = new StringBuilder().append(ddl).append(this.getKeySQL()).ToString();
+			if (java.lang.String.instancehelper_equals(java.lang.String.instancehelper_substring(ddl, java.lang.String.instancehelper_length(ddl) - (1 + java.lang.String.instancehelper_length(SQLCoreModelPlugin.LINE_SEP)), java.lang.String.instancehelper_length(ddl)), new StringBuilder().append(",").append(SQLCoreModelPlugin.LINE_SEP).ToString()))
 			{
-				text5 = Utf16String.limitLength(text5, java.lang.String.instancehelper_length(text5) - (1 + java.lang.String.instancehelper_length(SQLCoreModelPlugin.LINE_SEP)));
+				ddl = Utf16String.limitLength(ddl, java.lang.String.instancehelper_length(ddl) - (1 + java.lang.String.instancehelper_length(SQLCoreModelPlugin.LINE_SEP)));
 			}
-			text5 = new StringBuilder().append(text5).append(")").ToString();
-			this.m_sqlCmds.add(text5);
+			ddl = new StringBuilder().append(ddl).append(")").ToString();
+			this.m_sqlCmds.add(ddl);
 			for (int i = 0; i < vector.size(); i++)
 			{
 				this.m_sqlCmds.add((string)vector.get(i));
@@ -678,21 +678,21 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			if (descriptions != null && descriptions.getDefaultDescription() != null && java.lang.String.instancehelper_length(descriptions.getDefaultDescription()) > 0)
 			{
 				string defaultDescription = descriptions.getDefaultDescription();
-				text5 = new StringBuilder().append("comment on table ").append(text4).ToString();
-				text5 = new StringBuilder().append(text5).append(" is '").append(SQLCoreModelPlugin.escapeQualifier(defaultDescription)).ToString();
-				text5 = new StringBuilder().append(text5).append("'").ToString();
-				this.m_sqlCmds.add(text5);
+				ddl = new StringBuilder().append("comment on table ").append(qualifiedName).ToString();
+				ddl = new StringBuilder().append(ddl).append(" is '").append(SQLCoreModelPlugin.escapeQualifier(defaultDescription)).ToString();
+				ddl = new StringBuilder().append(ddl).append("'").ToString();
+				this.m_sqlCmds.add(ddl);
 			}
-			text5 = "";
+			ddl = "";
 			for (int i = 0; i < this.m_sqlCmds.size(); i++)
 			{
-				text5 = new StringBuilder().append(text5).append(java.lang.String.instancehelper_toString((string)this.m_sqlCmds.get(i))).ToString();
+				ddl = new StringBuilder().append(ddl).append(java.lang.String.instancehelper_toString((string)this.m_sqlCmds.get(i))).ToString();
 				if (i < this.m_sqlCmds.size() - 1)
 				{
-					text5 = new StringBuilder().append(text5).append(SQLCoreModelPlugin.getCMDSeparatorWithNewLine()).ToString();
+					ddl = new StringBuilder().append(ddl).append(SQLCoreModelPlugin.getCMDSeparatorWithNewLine()).ToString();
 				}
 			}
-			return text5;
+			return ddl;
 		}
 
 		// Example: for type "table", schema S, old name A and new name B, this gives rename table
@@ -757,15 +757,15 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			{
 				return "";
 			}
-			string text = "";
-			text = new StringBuilder().append(text).append("primary key ").ToString();
-			text = new StringBuilder().append(text).append(this.getPrimKeyCols()).ToString();
-			text = new StringBuilder().append(text).append(",").append(SQLCoreModelPlugin.LINE_SEP).ToString();
-			if (this.originalTable != null && text != null && java.lang.String.instancehelper_length(text) > 2)
+			string keySql = "";
+			keySql = new StringBuilder().append(keySql).append("primary key ").ToString();
+			keySql = new StringBuilder().append(keySql).append(this.getPrimKeyCols()).ToString();
+			keySql = new StringBuilder().append(keySql).append(",").append(SQLCoreModelPlugin.LINE_SEP).ToString();
+			if (this.originalTable != null && keySql != null && java.lang.String.instancehelper_length(keySql) > 2)
 			{
-				text = new StringBuilder().append(Utf16String.limitLength(text, java.lang.String.instancehelper_length(text) - (1 + java.lang.String.instancehelper_length(SQLCoreModelPlugin.LINE_SEP)))).append(SQLCoreModelPlugin.LINE_SEP).ToString();
+				keySql = new StringBuilder().append(Utf16String.limitLength(keySql, java.lang.String.instancehelper_length(keySql) - (1 + java.lang.String.instancehelper_length(SQLCoreModelPlugin.LINE_SEP)))).append(SQLCoreModelPlugin.LINE_SEP).ToString();
 			}
-			return text;
+			return keySql;
 		}
 
 		private bool hasPrimaryKeys()
@@ -795,10 +795,10 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			{
 				string searchStringEscape = connection.getMetaData().getSearchStringEscape();
 				string name = this.getName();
-				string text = SQLCoreModelPlugin.escapeMatchCharsForJDBC(searchStringEscape, name);
+				string tableNamePattern = SQLCoreModelPlugin.escapeMatchCharsForJDBC(searchStringEscape, name);
 				name = this.getSchema().getName();
-				string text2 = SQLCoreModelPlugin.escapeMatchCharsForJDBC(searchStringEscape, name);
-				resultSet = connection.getMetaData().getColumns(null, text2, text, null);
+				string schemaNamePattern = SQLCoreModelPlugin.escapeMatchCharsForJDBC(searchStringEscape, name);
+				resultSet = connection.getMetaData().getColumns(null, schemaNamePattern, tableNamePattern, null);
 				name = this.schema.getName();
 				resultSet2 = connection.getMetaData().getPrimaryKeys(null, name, this.getName());
 				// Maps each key column name to its 1-based KEY_SEQ before the columns are read, so
@@ -824,39 +824,39 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				while (resultSet.next())
 				{
 					name = resultSet.getString("COLUMN_NAME");
-					int num = resultSet.getInt("ORDINAL_POSITION");
-					string text3 = resultSet.getString("TYPE_NAME");
-					int num2 = resultSet.getInt("COLUMN_SIZE");
-					int num3 = resultSet.getInt("DECIMAL_DIGITS");
-					int num4 = resultSet.getBoolean("NULLABLE") ? 1 : 0;
-					string text4 = resultSet.getString("REMARKS");
-					string text5 = resultSet.getString("COLUMN_DEF");
+					int position = resultSet.getInt("ORDINAL_POSITION");
+					string typeName = resultSet.getString("TYPE_NAME");
+					int columnSize = resultSet.getInt("COLUMN_SIZE");
+					int decimalDigits = resultSet.getInt("DECIMAL_DIGITS");
+					int nullable = resultSet.getBoolean("NULLABLE") ? 1 : 0;
+					string remarks = resultSet.getString("REMARKS");
+					string defaultValue = resultSet.getString("COLUMN_DEF");
 					Column column = TablesFactory.eINSTANCE.createColumn();
 					column.setColumnBasedObject(this);
 					column.setName(name);
-					column.setNullable(num4 != 0);
-					column.setDefaultValue(text5);
-					column.setPosition(num);
-					SQLDataType datatypeSQL = SQLCoreModelPlugin.createSQLDataType(PrimitiveTypeSQL.getByName(text3), num2, num3);
+					column.setNullable(nullable != 0);
+					column.setDefaultValue(defaultValue);
+					column.setPosition(position);
+					SQLDataType datatypeSQL = SQLCoreModelPlugin.createSQLDataType(PrimitiveTypeSQL.getByName(typeName), columnSize, decimalDigits);
 					column.setDatatypeSQL(datatypeSQL);
 					Descriptions descriptions = BaseFactory.eINSTANCE.createDescriptions();
-					descriptions.setDefaultDescription(text4);
+					descriptions.setDefaultDescription(remarks);
 					column.setDescriptions(descriptions);
 					this.getColumns().add(column);
 					Integer integer = (Integer)hashtable.get(name);
 					if (integer != null)
 					{
-						int num5 = integer.intValue();
+						int keySequence = integer.intValue();
 						// KEY_SEQ is 1-based. If it lies past the current end, the column is
 						// appended. Otherwise it is inserted at KEY_SEQ-1. For example, with
 						// sequences 2 and then 1, the key becomes the columns in order 1, 2.
-						if (num5 > primaryKey.getConstraintColumns().size())
+						if (keySequence > primaryKey.getConstraintColumns().size())
 						{
 							primaryKey.addColumn(column);
 						}
 						else
 						{
-							primaryKey.addColumn(num5 - 1, column);
+							primaryKey.addColumn(keySequence - 1, column);
 						}
 					}
 				}
@@ -905,23 +905,23 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				while (resultSet.next())
 				{
 					name = resultSet.getString("INDEX_NAME");
-					string text = resultSet.getString("COLUMN_NAME");
-					int num = resultSet.getBoolean("NON_UNIQUE") ? 1 : 0;
-					int num2 = resultSet.getInt("ORDINAL_POSITION");
-					string text2 = resultSet.getString("ASC_OR_DESC");
-					object obj = (SQLIndex)hashtable.get(name);
-					if ((SQLIndex)obj == null)
+					string columnName = resultSet.getString("COLUMN_NAME");
+					int nonUnique = resultSet.getBoolean("NON_UNIQUE") ? 1 : 0;
+					int position = resultSet.getInt("ORDINAL_POSITION");
+					string ascOrDesc = resultSet.getString("ASC_OR_DESC");
+					object index = (SQLIndex)hashtable.get(name);
+					if ((SQLIndex)index == null)
 					{
-						obj = new SQLIndexImpl();
+						index = new SQLIndexImpl();
 						Schema schema = TablesFactory.eINSTANCE.createSchema();
 						schema.setName(this.getSchema().getName());
-						((SQLIndexImpl)obj).setSchema(schema);
-						((SQLIndexImpl)obj).setTable(this);
-						((SQLIndexImpl)obj).setName(name);
-						SQLIndexImpl sQLIndexImpl = (SQLIndexImpl)obj;
+						((SQLIndexImpl)index).setSchema(schema);
+						((SQLIndexImpl)index).setTable(this);
+						((SQLIndexImpl)index).setName(name);
+						SQLIndexImpl sQLIndexImpl = (SQLIndexImpl)index;
 						int unique;
 						// NON_UNIQUE is inverted into the unique flag.
-						if (num != 0)
+						if (nonUnique != 0)
 						{
 							unique = 0;
 						}
@@ -930,14 +930,14 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 							unique = 1;
 						}
 						((SQLIndex)sQLIndexImpl).setUnique(unique != 0);
-						this.getIndices().add((SQLIndexImpl)obj);
-						hashtable.put(name, (SQLIndexImpl)obj);
+						this.getIndices().add((SQLIndexImpl)index);
+						hashtable.put(name, (SQLIndexImpl)index);
 					}
 					SQLIndexColumnImpl sQLIndexColumnImpl = new SQLIndexColumnImpl();
-					((INamedObject)sQLIndexColumnImpl).setName(text);
+					((INamedObject)sQLIndexColumnImpl).setName(columnName);
 					// Only "A" counts as ascending. Any other value, null included, is stored as
 					// DESC.
-					if (java.lang.String.instancehelper_equalsIgnoreCase(text2, "A"))
+					if (java.lang.String.instancehelper_equalsIgnoreCase(ascOrDesc, "A"))
 					{
 						((SQLIndexColumn)sQLIndexColumnImpl).setIncrementType(IncrementType.ASC);
 					}
@@ -945,16 +945,16 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 					{
 						((SQLIndexColumn)sQLIndexColumnImpl).setIncrementType(IncrementType.DESC);
 					}
-					SQLIndex sQLIndex = (SQLIndex)obj;
+					SQLIndex sQLIndex = (SQLIndex)index;
 					// Orders index columns by the 1-based ORDINAL_POSITION, using the same
 					// append-or-insert rule as the key columns.
-					if (num2 > sQLIndex.getIndexColumns().size())
+					if (position > sQLIndex.getIndexColumns().size())
 					{
 						sQLIndex.getIndexColumns().add(sQLIndexColumnImpl);
 					}
 					else
 					{
-						sQLIndex.getIndexColumns().add(num2 - 1, sQLIndexColumnImpl);
+						sQLIndex.getIndexColumns().add(position - 1, sQLIndexColumnImpl);
 					}
 				}
 			}
@@ -1003,15 +1003,15 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			{
 				return "";
 			}
-			string text = "(";
+			string keyColumnList = "(";
 			for (int i = 0; i < primaryKey.getConstraintColumns().size(); i++)
 			{
 				Column column = ((ConstraintColumn)primaryKey.getConstraintColumns().get(i)).getColumn();
 				string name = ((ResourceObjectImpl)column).getName();
-				text = new StringBuilder().append(text).append("\"").append(SQLCoreModelPlugin.escapeIdentifier(name)).append("\",").ToString();
+				keyColumnList = new StringBuilder().append(keyColumnList).append("\"").append(SQLCoreModelPlugin.escapeIdentifier(name)).append("\",").ToString();
 			}
-			text = new StringBuilder().append(Utf16String.limitLength(text, java.lang.String.instancehelper_length(text) - 1)).append(")").ToString();
-			return text;
+			keyColumnList = new StringBuilder().append(Utf16String.limitLength(keyColumnList, java.lang.String.instancehelper_length(keyColumnList) - 1)).append(")").ToString();
+			return keyColumnList;
 		}
 
 		// Looks for a unique index whose column names equal the key columns in the same order.
@@ -1061,8 +1061,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			Iterator enumerator = columns.iterator();
 			while (enumerator.hasNext())
 			{
-				object obj = enumerator.next();
-				Column column = (Column)obj;
+				Column column = (Column)enumerator.next();
 				if (column.getColumnBasedObject() == null)
 				{
 					column.setColumnBasedObject(this);
@@ -1072,21 +1071,18 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			Iterator enumerator2 = indices.iterator();
 			while (enumerator2.hasNext())
 			{
-				object obj2 = enumerator2.next();
-				SQLIndex sQLIndex = (SQLIndex)obj2;
+				SQLIndex sQLIndex = (SQLIndex)enumerator2.next();
 				if (sQLIndex.getTable() == null)
 				{
 					sQLIndex.setTable(this);
 					Iterator enumerator3 = sQLIndex.getIndexColumns().iterator();
 					while (enumerator3.hasNext())
 					{
-						object obj3 = enumerator3.next();
-						SQLIndexColumn sQLIndexColumn = (SQLIndexColumn)obj3;
+						SQLIndexColumn sQLIndexColumn = (SQLIndexColumn)enumerator3.next();
 						Iterator enumerator4 = columns.iterator();
 						while (enumerator4.hasNext())
 						{
-							object obj4 = enumerator4.next();
-							Column column2 = (Column)obj4;
+							Column column2 = (Column)enumerator4.next();
 							if (java.lang.String.instancehelper_equals(((ResourceObjectImpl)column2).getName(), sQLIndexColumn.getName()))
 							{
 								sQLIndexColumn.setColumn(column2);
@@ -1105,13 +1101,11 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				Iterator enumerator5 = primaryKey.getConstraintColumns().iterator();
 				while (enumerator5.hasNext())
 				{
-					object obj5 = enumerator5.next();
-					ConstraintColumn constraintColumn = (ConstraintColumn)obj5;
+					ConstraintColumn constraintColumn = (ConstraintColumn)enumerator5.next();
 					Iterator enumerator6 = columns.iterator();
 					while (enumerator6.hasNext())
 					{
-						object obj6 = enumerator6.next();
-						Column column3 = (Column)obj6;
+						Column column3 = (Column)enumerator6.next();
 						if (java.lang.String.instancehelper_equals(((ResourceObjectImpl)column3).getName(), constraintColumn.getName()))
 						{
 							constraintColumn.setColumn(column3);
