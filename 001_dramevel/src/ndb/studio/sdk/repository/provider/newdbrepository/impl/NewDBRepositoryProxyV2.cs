@@ -146,21 +146,21 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
         {
             ArrayList arrayList = new ArrayList();
             byte[] inBytes1 = java.lang.String.instancehelper_getBytes(jsonRequest, "UTF-8");
-            int num1 = 0;
+            int totalLength = 0;
             byte[] inBytes2 = java.lang.String.instancehelper_getBytes(this.protocolVersion, "UTF-8");
             arrayList.add(inBytes2);
-            num1 += inBytes2.Length;
+            totalLength += inBytes2.Length;
             // Part count: 1 for the JSON, plus 2 for each content item (a text part and a binary
             // part). With one item it is 3, with none it is 1.
             int val = 1 + repositoryTextAndBinaryContentList.size() * 2;
             byte[] byteArrayFromInt1 = NewDBRepositoryProxyV2.convertIntToByteArray(val, ByteOrder.LITTLE_ENDIAN);
             arrayList.add(byteArrayFromInt1);
-            num1 += byteArrayFromInt1.Length;
+            totalLength += byteArrayFromInt1.Length;
             byte[] byteArrayFromInt2 = NewDBRepositoryProxyV2.convertIntToByteArray(inBytes1.Length, ByteOrder.LITTLE_ENDIAN);
             arrayList.add(byteArrayFromInt2);
-            num1 += byteArrayFromInt2.Length;
+            totalLength += byteArrayFromInt2.Length;
             arrayList.add(inBytes1);
-            num1 += inBytes1.Length;
+            totalLength += inBytes1.Length;
 
             Iterator contentIterator = repositoryTextAndBinaryContentList.iterator();
             while (contentIterator.hasNext())
@@ -174,9 +174,9 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
                     byte[] inBytes3 = java.lang.String.instancehelper_getBytes(textData, "UTF-8");
                     byte[] byteArrayFromInt3 = NewDBRepositoryProxyV2.convertIntToByteArray(inBytes3.Length, ByteOrder.LITTLE_ENDIAN);
                     arrayList.add(byteArrayFromInt3);
-                    num1 += byteArrayFromInt3.Length;
+                    totalLength += byteArrayFromInt3.Length;
                     arrayList.add(inBytes3);
-                    num1 += inBytes3.Length;
+                    totalLength += inBytes3.Length;
                     byte[] binaryData = andBinaryContent.getBinaryData();
                     // A null binary is sent as a zero length with no data, so the reader still
                     // finds a length field after every text.
@@ -184,28 +184,28 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
                     {
                         byte[] byteArrayFromInt4 = NewDBRepositoryProxyV2.convertIntToByteArray(0, ByteOrder.LITTLE_ENDIAN);
                         arrayList.add(byteArrayFromInt4);
-                        num1 += byteArrayFromInt4.Length;
+                        totalLength += byteArrayFromInt4.Length;
                     }
                     else
                     {
                         byte[] byteArrayFromInt4 = NewDBRepositoryProxyV2.convertIntToByteArray(binaryData.Length, ByteOrder.LITTLE_ENDIAN);
                         arrayList.add(byteArrayFromInt4);
-                        num1 += byteArrayFromInt4.Length;
+                        totalLength += byteArrayFromInt4.Length;
                         arrayList.add(binaryData);
-                        num1 += binaryData.Length;
+                        totalLength += binaryData.Length;
                     }
                 }
             }
-            // num1 was summed from exactly the parts queued in arrayList. The copy loop below
+            // totalLength was summed from exactly the parts queued in arrayList. The copy loop below
             // therefore fills the buffer completely, in queue order.
-            byte[] numArray = new byte[num1];
-            int num10 = 0;
+            byte[] numArray = new byte[totalLength];
+            int offset = 0;
             Iterator partIterator = arrayList.iterator();
             while (partIterator.hasNext())
             {
                 byte[] sourceArray = (byte[])partIterator.next();
-                Array.Copy(sourceArray, 0, numArray, num10, sourceArray.Length);
-                num10 += sourceArray.Length;
+                Array.Copy(sourceArray, 0, numArray, offset, sourceArray.Length);
+                offset += sourceArray.Length;
             }
             return numArray;
         }
@@ -231,49 +231,49 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
             Array.Copy(this.respAsByteArr, 6, numArray1, 0, 4);
             // Part count written by the server: 1 for the JSON, plus 2 for each attachment (its
             // text and its binary).
-            int num1 = this.convertByteArrayToInt(numArray1, ByteOrder.LITTLE_ENDIAN);
+            int partCount = this.convertByteArrayToInt(numArray1, ByteOrder.LITTLE_ENDIAN);
             byte[] numArray2 = new byte[4];
             Array.Copy(this.respAsByteArr, 10, numArray2, 0, 4);
-            int num2 = this.convertByteArrayToInt(numArray2, ByteOrder.LITTLE_ENDIAN);
+            int jsonLength = this.convertByteArrayToInt(numArray2, ByteOrder.LITTLE_ENDIAN);
             int srcPos = 14;
 
             try
             {
-                oString = java.lang.String.newhelper(this.respAsByteArr, srcPos, num2, "UTF-8");
+                oString = java.lang.String.newhelper(this.respAsByteArr, srcPos, jsonLength, "UTF-8");
             }
             catch (UnsupportedEncodingException)
             {
             }
-            int num3 = srcPos + num2;
+            int offset = srcPos + jsonLength;
             // Attachments start at index 2 and take two steps each. With a count of 3 this runs
             // once, at index 2. It reads that attachment's text, then its binary because 3 <= 3.
-            for (int index = 2; index <= num1; index += 2)
+            for (int index = 2; index <= partCount; index += 2)
             {
                 byte[] numArray3 = new byte[4];
-                Array.Copy(this.respAsByteArr, num3, numArray3, 0, 4);
-                int num4 = this.convertByteArrayToInt(numArray3, ByteOrder.LITTLE_ENDIAN);
-                int num5 = num3 + 4;
+                Array.Copy(this.respAsByteArr, offset, numArray3, 0, 4);
+                int textLength = this.convertByteArrayToInt(numArray3, ByteOrder.LITTLE_ENDIAN);
+                int textStart = offset + 4;
                 RepositoryTextAndBinaryContent andBinaryContent = new RepositoryTextAndBinaryContent();
                 try
                 {
-                    andBinaryContent.setTextData(java.lang.String.newhelper(this.respAsByteArr, num5, num4, "UTF-8"));
+                    andBinaryContent.setTextData(java.lang.String.newhelper(this.respAsByteArr, textStart, textLength, "UTF-8"));
                 }
                 catch (UnsupportedEncodingException)
                 {
                 }
-                int num6 = num5 + num4;
+                int binaryLengthStart = textStart + textLength;
                 // A binary block is read only when the part count covers it. The read offset moves
                 // past the binary data only inside this branch.
-                if (index + 1 <= num1)
+                if (index + 1 <= partCount)
                 {
                     byte[] numArray4 = new byte[4];
-                    Array.Copy(this.respAsByteArr, num6, numArray4, 0, 4);
-                    int num7 = this.convertByteArrayToInt(numArray4, ByteOrder.LITTLE_ENDIAN);
-                    int srcPos2 = num6 + 4;
-                    byte[] destinationArray = new byte[num7];
-                    Array.Copy(this.respAsByteArr, srcPos2, destinationArray, 0, num7);
+                    Array.Copy(this.respAsByteArr, binaryLengthStart, numArray4, 0, 4);
+                    int binaryLength = this.convertByteArrayToInt(numArray4, ByteOrder.LITTLE_ENDIAN);
+                    int srcPos2 = binaryLengthStart + 4;
+                    byte[] destinationArray = new byte[binaryLength];
+                    Array.Copy(this.respAsByteArr, srcPos2, destinationArray, 0, binaryLength);
                     andBinaryContent.setBinaryData(destinationArray);
-                    num3 = srcPos2 + num7;
+                    offset = srcPos2 + binaryLength;
                 }
                 repositoryTextAndBinaryContentList.add(andBinaryContent);
             }
@@ -363,7 +363,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
             int val = 1;
             byte[] byteArrayFromInt1 = NewDBRepositoryProxyV2.convertIntToByteArray(val, ByteOrder.LITTLE_ENDIAN);
             byte[] byteArrayFromInt2 = NewDBRepositoryProxyV2.convertIntToByteArray(inBytes1.Length, ByteOrder.LITTLE_ENDIAN);
-            int num = 0;
+            int offset = 0;
             if (repositoryTextAndBinaryContentList != null && repositoryTextAndBinaryContentList.size() > 0)
             {
                 Iterator countIterator = repositoryTextAndBinaryContentList.iterator();
@@ -379,7 +379,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
             {
                 numArray1 = new byte[inBytes2.Length + byteArrayFromInt1.Length + byteArrayFromInt2.Length + inBytes1.Length];
                 Array.Copy(inBytes2, 0, numArray1, 0, inBytes2.Length);
-                int srcOffset = num + inBytes2.Length;
+                int srcOffset = offset + inBytes2.Length;
                 Array.Copy(byteArrayFromInt1, 0, numArray1, srcOffset, byteArrayFromInt1.Length);
                 int num2 = srcOffset + byteArrayFromInt1.Length;
                 Array.Copy(byteArrayFromInt2, 0, numArray1, num2, byteArrayFromInt2.Length);
@@ -404,25 +404,25 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
                             numArray1 = new byte[inBytes2.Length + byteArrayFromInt1.Length + byteArrayFromInt2.Length + inBytes1.Length + byteArrayFromInt3.Length + inBytes4.Length + inBytes3.Length];
                         }
                         Array.Copy(inBytes2, 0, numArray1, 0, inBytes2.Length);
-                        num += inBytes2.Length;
-                        Array.Copy(byteArrayFromInt1, 0, numArray1, num, byteArrayFromInt1.Length);
-                        num += byteArrayFromInt1.Length;
-                        Array.Copy(byteArrayFromInt2, 0, numArray1, num, byteArrayFromInt2.Length);
-                        num += byteArrayFromInt2.Length;
-                        Array.Copy(inBytes1, 0, numArray1, num, inBytes1.Length);
-                        num += inBytes1.Length;
-                        Array.Copy(byteArrayFromInt3, 0, numArray1, num, byteArrayFromInt3.Length);
-                        num += byteArrayFromInt3.Length;
-                        Array.Copy(inBytes4, 0, numArray1, num, inBytes4.Length);
-                        num += inBytes4.Length;
-                        Array.Copy(inBytes3, 0, numArray1, num, inBytes3.Length);
+                        offset += inBytes2.Length;
+                        Array.Copy(byteArrayFromInt1, 0, numArray1, offset, byteArrayFromInt1.Length);
+                        offset += byteArrayFromInt1.Length;
+                        Array.Copy(byteArrayFromInt2, 0, numArray1, offset, byteArrayFromInt2.Length);
+                        offset += byteArrayFromInt2.Length;
+                        Array.Copy(inBytes1, 0, numArray1, offset, inBytes1.Length);
+                        offset += inBytes1.Length;
+                        Array.Copy(byteArrayFromInt3, 0, numArray1, offset, byteArrayFromInt3.Length);
+                        offset += byteArrayFromInt3.Length;
+                        Array.Copy(inBytes4, 0, numArray1, offset, inBytes4.Length);
+                        offset += inBytes4.Length;
+                        Array.Copy(inBytes3, 0, numArray1, offset, inBytes3.Length);
                         if (binaryData != null)
                         {
                             inBytes3 = NewDBRepositoryProxyV2.convertIntToByteArray(binaryData.Length, ByteOrder.LITTLE_ENDIAN);
-                            num += inBytes3.Length;
-                            Array.Copy(inBytes3, 0, numArray1, num, inBytes3.Length);
-                            num += inBytes3.Length;
-                            Array.Copy(binaryData, 0, numArray1, num, binaryData.Length);
+                            offset += inBytes3.Length;
+                            Array.Copy(inBytes3, 0, numArray1, offset, inBytes3.Length);
+                            offset += inBytes3.Length;
+                            Array.Copy(binaryData, 0, numArray1, offset, binaryData.Length);
                         }
                     }
                 }

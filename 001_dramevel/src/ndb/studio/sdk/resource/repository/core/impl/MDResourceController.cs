@@ -225,24 +225,22 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl {
                 // proxies. A ResourceException from getModelObject ends the whole merge with no
                 // error.
                 for (eCont = org.eclipse.emf.ecore.util.EcoreUtil.getAllProperContents(this.mainObjectResource, false); eCont.hasNext(); ) {
-                    object obj;
                     org.eclipse.emf.ecore.EObject contentObject = ((org.eclipse.emf.ecore.EObject)(eCont.next()));
-                    obj = contentObject;
-                    if ((obj is dramevel.ndb.studio.model.@base.IObjectWithDescription)) {
-                        if ((obj is dramevel.ndb.studio.repository.model.resource.IResourceObject)) {
+                    if ((contentObject is dramevel.ndb.studio.model.@base.IObjectWithDescription)) {
+                        if ((contentObject is dramevel.ndb.studio.repository.model.resource.IResourceObject)) {
                             // Object-level text is merged only into MAIN-type resources, and only
                             // when the repository text has a text id.
                             if (((repoObjText != null) 
                                         && ((repoObjText.getTextId() != null) 
                                         && (String.instancehelper_equals(this.getType().getType(), dramevel.ndb.studio.sdk.resource.@base.MDResourceType.MAIN) 
-                                        && (((dramevel.ndb.studio.repository.model.resource.IResourceObject)(obj)).getDescriptions() != null))))) {
-                                ((dramevel.ndb.studio.repository.model.resource.IResourceObject)(obj)).getDescriptions().setDefaultDescription(repoObjText.getContent());
+                                        && (((dramevel.ndb.studio.repository.model.resource.IResourceObject)(contentObject)).getDescriptions() != null))))) {
+                                ((dramevel.ndb.studio.repository.model.resource.IResourceObject)(contentObject)).getDescriptions().setDefaultDescription(repoObjText.getContent());
                             }
                         }
                         else if ((repoObjTxto != null)) {
                             // Other described objects receive content text matched by text id. An
                             // object whose id is null is left unchanged.
-                            string txtOId = this.getModelObject().getTextID(((dramevel.ndb.studio.model.@base.IObjectWithDescription)(obj)));
+                            string txtOId = this.getModelObject().getTextID(((dramevel.ndb.studio.model.@base.IObjectWithDescription)(contentObject)));
                             if ((txtOId == null)) {
                                 continue;
                             }
@@ -252,10 +250,10 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl {
                                 // The first repository text with an equal id is used. An object
                                 // without a descriptions container is skipped.
                                 if (String.instancehelper_equals(txto.getTextId(), txtOId)) {
-                                    if ((((dramevel.ndb.studio.model.@base.IObjectWithDescription)(obj)).getDescriptions() == null)) {
+                                    if ((((dramevel.ndb.studio.model.@base.IObjectWithDescription)(contentObject)).getDescriptions() == null)) {
                                         break;
                                     }
-                                    ((dramevel.ndb.studio.model.@base.IObjectWithDescription)(obj)).getDescriptions().setDefaultDescription(txto.getContent());
+                                    ((dramevel.ndb.studio.model.@base.IObjectWithDescription)(contentObject)).getDescriptions().setDefaultDescription(txto.getContent());
                                     break;
                                 }
                             }
@@ -633,11 +631,9 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl {
             // system name and the resource type are not compared.
             java.util.Iterator objIter = this.resourceSet.getResources().iterator();
             while (objIter.hasNext()) {
-                object obj;
                 org.eclipse.emf.ecore.resource.Resource res = ((org.eclipse.emf.ecore.resource.Resource)(objIter.next()));
-                obj = res;
-                if ((obj is MDResource)) {
-                    MDResourceController mdrc = ((MDResource)(obj)).getResourceController();
+                if ((res is MDResource)) {
+                    MDResourceController mdrc = ((MDResource)(res)).getResourceController();
                     if ((String.instancehelper_equals(mdrc.getQualifier(), qualifier) 
                                 && String.instancehelper_equals(mdrc.getObjectName(), objectName))) {
                         return true;
@@ -664,13 +660,11 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl {
         protected internal virtual dramevel.ndb.studio.repository.model.resource.IRepositoryObject getResourceObjectFromResourceSet(string qualifier, string objectName) {
             java.util.Iterator objIter = this.resourceSet.getResources().iterator();
             while (objIter.hasNext()) {
-                object obj;
                 org.eclipse.emf.ecore.resource.Resource res = ((org.eclipse.emf.ecore.resource.Resource)(objIter.next()));
-                obj = res;
-                if ((obj is MDResource)) {
+                if ((res is MDResource)) {
                     // The first resource in the shared set with equal qualifier and name wins. Its
                     // model object is loaded on demand through getModelObject.
-                    MDResourceController mdrc = ((MDResource)(obj)).getResourceController();
+                    MDResourceController mdrc = ((MDResource)(res)).getResourceController();
                     if ((String.instancehelper_equals(mdrc.getQualifier(), qualifier) 
                                 && String.instancehelper_equals(mdrc.getObjectName(), objectName))) {
                         return mdrc.getModelObject();
@@ -1571,14 +1565,12 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl {
             java.util.HashMap txtIDNmaeMap = new java.util.HashMap();
             TreeIterator eCont = org.eclipse.emf.ecore.util.EcoreUtil.getAllProperContents(this.mainObjectResource, false);
             while (eCont.hasNext()) {
-                object obj;
                 org.eclipse.emf.ecore.EObject contentObject = ((org.eclipse.emf.ecore.EObject)(eCont.next()));
-                obj = contentObject;
-                if (((obj is dramevel.ndb.studio.model.@base.IObjectWithDescription) 
-                            && !(obj is dramevel.ndb.studio.repository.model.resource.IResourceObject))) {
+                if (((contentObject is dramevel.ndb.studio.model.@base.IObjectWithDescription) 
+                            && !(contentObject is dramevel.ndb.studio.repository.model.resource.IResourceObject))) {
                     string txtOId;
                     try {
-                        txtOId = this.getModelObject().getTextID(((dramevel.ndb.studio.model.@base.IObjectWithDescription)(obj)));
+                        txtOId = this.getModelObject().getTextID(((dramevel.ndb.studio.model.@base.IObjectWithDescription)(contentObject)));
                     }
                     catch (dramevel.ndb.studio.sdk.resource.@base.exception.ResourceException) {
                         // If the model object cannot be obtained, the caller receives null rather
@@ -1593,8 +1585,8 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl {
                         txtO.setMaxLength(120);
                         txtO.setTextType(dramevel.ndb.studio.model.@base.TextType.COLUMN_HEADING.getLiteral());
                         string strGetDefDesc;
-                        if ((((dramevel.ndb.studio.model.@base.IObjectWithDescription)(obj)).getDescriptions() != null)) {
-                            strGetDefDesc = ((dramevel.ndb.studio.model.@base.IObjectWithDescription)(obj)).getDescriptions().getDefaultDescription();
+                        if ((((dramevel.ndb.studio.model.@base.IObjectWithDescription)(contentObject)).getDescriptions() != null)) {
+                            strGetDefDesc = ((dramevel.ndb.studio.model.@base.IObjectWithDescription)(contentObject)).getDescriptions().getDefaultDescription();
                             if ((strGetDefDesc == null)) {
                                 strGetDefDesc = "";
                             }
@@ -1626,15 +1618,13 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl {
             dramevel.ndb.studio.sdk.repository.model.IRepositoryText retTxtElem = null;
             TreeIterator eCont = org.eclipse.emf.ecore.util.EcoreUtil.getAllProperContents(this.mainObjectResource, false);
             while (eCont.hasNext()) {
-                object obj;
                 org.eclipse.emf.ecore.EObject contentObject = ((org.eclipse.emf.ecore.EObject)(eCont.next()));
-                obj = contentObject;
-                if ((obj is dramevel.ndb.studio.repository.model.resource.IResourceObject)) {
+                if ((contentObject is dramevel.ndb.studio.repository.model.resource.IResourceObject)) {
                     try {
                         // Only the first resource object in content order that has both a text id
                         // and descriptions is used. Resource objects lacking either are skipped.
-                        if (((this.getModelObject().getTextID(((dramevel.ndb.studio.model.@base.IObjectWithDescription)(obj))) != null) 
-                                    && (((dramevel.ndb.studio.model.@base.IObjectWithDescription)(obj)).getDescriptions() != null))) {
+                        if (((this.getModelObject().getTextID(((dramevel.ndb.studio.model.@base.IObjectWithDescription)(contentObject))) != null) 
+                                    && (((dramevel.ndb.studio.model.@base.IObjectWithDescription)(contentObject)).getDescriptions() != null))) {
                             retTxtElem = dramevel.ndb.studio.sdk.repository.model.RepositoryTextFactory.createText();
                             // The object-level text always uses the id "caption", a 255-character
                             // limit and the title text type.
@@ -1642,8 +1632,8 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl {
                             retTxtElem.setMaxLength(255);
                             retTxtElem.setTextType(dramevel.ndb.studio.model.@base.TextType.TITLE.getLiteral());
                             string strGetDefDesc;
-                            if ((((dramevel.ndb.studio.model.@base.IObjectWithDescription)(obj)).getDescriptions() != null)) {
-                                strGetDefDesc = ((dramevel.ndb.studio.model.@base.IObjectWithDescription)(obj)).getDescriptions().getDefaultDescription();
+                            if ((((dramevel.ndb.studio.model.@base.IObjectWithDescription)(contentObject)).getDescriptions() != null)) {
+                                strGetDefDesc = ((dramevel.ndb.studio.model.@base.IObjectWithDescription)(contentObject)).getDescriptions().getDefaultDescription();
                                 if ((strGetDefDesc == null)) {
                                     strGetDefDesc = "";
                                 }
