@@ -33,7 +33,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
         /// </summary>
         [LineNumberTable(187)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override object caseValueFilterOperand(ValueFilterOperand obj)
+        public override object caseValueFilterOperand(ValueFilterOperand @object)
         {
             return adapterFactory.createValueFilterOperandAdapter();
         }
@@ -43,14 +43,14 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
         /// </summary>
         [LineNumberTable(307)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override object caseSamlIdentityProviders(SamlIdentityProviders obj)
+        public override object caseSamlIdentityProviders(SamlIdentityProviders @object)
         {
             return adapterFactory.createSamlIdentityProvidersAdapter();
         }
 
         [LineNumberTable(197)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override object caseRangeValueFilter(RangeValueFilter obj)
+        public override object caseRangeValueFilter(RangeValueFilter @object)
         {
             return adapterFactory.createRangeValueFilterAdapter();
         }
@@ -61,21 +61,21 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
         /// </summary>
         [LineNumberTable(407)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override object caseIPasswordChangeable(dramevel.ndb.studio.sql.model.interfaces.IPasswordChangeable obj)
+        public override object caseIPasswordChangeable(dramevel.ndb.studio.sql.model.interfaces.IPasswordChangeable @object)
         {
             return adapterFactory.createIPasswordChangeableAdapter();
         }
 
         [LineNumberTable(202)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override object caseListValueFilter(ListValueFilter obj)
+        public override object caseListValueFilter(ListValueFilter @object)
         {
             return adapterFactory.createListValueFilterAdapter();
         }
 
         [LineNumberTable(192)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override object caseSingleValueFilter(SingleValueFilter obj)
+        public override object caseSingleValueFilter(SingleValueFilter @object)
         {
             return adapterFactory.createSingleValueFilterAdapter();
         }
@@ -86,7 +86,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(362)]
-        public override object caseIObjectWithInnerDescriptions(dramevel.ndb.studio.repository.model.resource.IObjectWithInnerDescriptions obj)
+        public override object caseIObjectWithInnerDescriptions(dramevel.ndb.studio.repository.model.resource.IObjectWithInnerDescriptions @object)
         {
             return adapterFactory.createIObjectWithInnerDescriptionsAdapter();
         }
@@ -97,7 +97,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(132)]
-        public override object casePrivilege(Privilege obj)
+        public override object casePrivilege(Privilege @object)
         {
             return adapterFactory.createPrivilegeAdapter();
         }
@@ -108,7 +108,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
         /// </summary>
         [LineNumberTable(382)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override object caseSQLObject(dramevel.ndb.studio.sql.model.sqlbase.SQLObject obj)
+        public override object caseSQLObject(dramevel.ndb.studio.sql.model.sqlbase.SQLObject @object)
         {
             return adapterFactory.createSQLObjectAdapter();
         }
@@ -119,28 +119,28 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
         /// </summary>
         [LineNumberTable(327)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override object caseGlobalAuditSettings(GlobalAuditSettings obj)
+        public override object caseGlobalAuditSettings(GlobalAuditSettings @object)
         {
             return adapterFactory.createGlobalAuditSettingsAdapter();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(142)]
-        public override object caseSystemPrivilege(SystemPrivilege obj)
+        public override object caseSystemPrivilege(SystemPrivilege @object)
         {
             return adapterFactory.createSystemPrivilegeAdapter();
         }
 
         [LineNumberTable(317)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override object caseAuditPolicy(AuditPolicy obj)
+        public override object caseAuditPolicy(AuditPolicy @object)
         {
             return adapterFactory.createAuditPolicyAdapter();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(157)]
-        public override object caseRepositoryPrivilege(RepositoryPrivilege obj)
+        public override object caseRepositoryPrivilege(RepositoryPrivilege @object)
         {
             return adapterFactory.createRepositoryPrivilegeAdapter();
         }
@@ -150,7 +150,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
         /// </summary>
         [LineNumberTable(247)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override object caseRoles(Roles obj)
+        public override object caseRoles(Roles @object)
         {
             return adapterFactory.createRolesAdapter();
         }
@@ -160,21 +160,21 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(277)]
-        public override object caseFoundPackage(FoundPackage obj)
+        public override object caseFoundPackage(FoundPackage @object)
         {
             return adapterFactory.createFoundPackageAdapter();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(332)]
-        public override object caseAuditTargetObject(AuditTargetObject obj)
+        public override object caseAuditTargetObject(AuditTargetObject @object)
         {
             return adapterFactory.createAuditTargetObjectAdapter();
         }
 
         [LineNumberTable(152)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override object caseObjectPrivilege(ObjectPrivilege obj)
+        public override object caseObjectPrivilege(ObjectPrivilege @object)
         {
             return adapterFactory.createObjectPrivilegeAdapter();
         }
@@ -184,21 +184,21 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(257)]
-        public override object caseFoundPrincipal(FoundPrincipal obj)
+        public override object caseFoundPrincipal(FoundPrincipal @object)
         {
             return adapterFactory.createFoundPrincipalAdapter();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(412)]
-        public override object caseIValidable(dramevel.ndb.studio.sql.model.interfaces.IValidable obj)
+        public override object caseIValidable(dramevel.ndb.studio.sql.model.interfaces.IValidable @object)
         {
             return adapterFactory.createIValidableAdapter();
         }
 
         [LineNumberTable(272)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override object caseIPrivilegedObject(IPrivilegedObject obj)
+        public override object caseIPrivilegedObject(IPrivilegedObject @object)
         {
             return adapterFactory.createIPrivilegedObjectAdapter();
         }
@@ -208,14 +208,14 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(122)]
-        public override object caseAuthorizationObject(AuthorizationObject obj)
+        public override object caseAuthorizationObject(AuthorizationObject @object)
         {
             return adapterFactory.createAuthorizationObjectAdapter();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(227)]
-        public override object caseGlobalUser(GlobalUser obj)
+        public override object caseGlobalUser(GlobalUser @object)
         {
             return adapterFactory.createGlobalUserAdapter();
         }
@@ -226,7 +226,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
         /// </summary>
         [LineNumberTable(282)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override object caseAuthenticationMethod(AuthenticationMethod obj)
+        public override object caseAuthenticationMethod(AuthenticationMethod @object)
         {
             return adapterFactory.createAuthenticationMethodAdapter();
         }
@@ -236,21 +236,21 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
         /// </summary>
         [LineNumberTable(262)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override object caseGrantedRole(GrantedRole obj)
+        public override object caseGrantedRole(GrantedRole @object)
         {
             return adapterFactory.createGrantedRoleAdapter();
         }
 
         [LineNumberTable(267)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override object caseGrantedRoles(GrantedRoles obj)
+        public override object caseGrantedRoles(GrantedRoles @object)
         {
             return adapterFactory.createGrantedRolesAdapter();
         }
 
         [LineNumberTable(167)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override object caseCustomPrivilege(CustomPrivilege obj)
+        public override object caseCustomPrivilege(CustomPrivilege @object)
         {
             return adapterFactory.createCustomPrivilegeAdapter();
         }
@@ -260,42 +260,42 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
         /// </summary>
         [LineNumberTable(252)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override object casePrivileges(Privileges obj)
+        public override object casePrivileges(Privileges @object)
         {
             return adapterFactory.createPrivilegesAdapter();
         }
 
         [LineNumberTable(237)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override object caseAuthorization(Authorization obj)
+        public override object caseAuthorization(Authorization @object)
         {
             return adapterFactory.createAuthorizationAdapter();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(177)]
-        public override object caseRestriction(Restriction obj)
+        public override object caseRestriction(Restriction @object)
         {
             return adapterFactory.createRestrictionAdapter();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(217)]
-        public override object caseInternalUser(InternalUser obj)
+        public override object caseInternalUser(InternalUser @object)
         {
             return adapterFactory.createInternalUserAdapter();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(392)]
-        public override object caseIRetrievable(dramevel.ndb.studio.sql.model.interfaces.IRetrievable obj)
+        public override object caseIRetrievable(dramevel.ndb.studio.sql.model.interfaces.IRetrievable @object)
         {
             return adapterFactory.createIRetrievableAdapter();
         }
 
         [LineNumberTable(287)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override object caseAuthenticatedUser(AuthenticatedUser obj)
+        public override object caseAuthenticatedUser(AuthenticatedUser @object)
         {
             return adapterFactory.createAuthenticatedUserAdapter();
         }
@@ -305,14 +305,14 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
         /// </summary>
         [LineNumberTable(322)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override object caseAuditPolicies(AuditPolicies obj)
+        public override object caseAuditPolicies(AuditPolicies @object)
         {
             return adapterFactory.createAuditPoliciesAdapter();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(397)]
-        public override object caseIModifiable(dramevel.ndb.studio.sql.model.interfaces.IModifiable obj)
+        public override object caseIModifiable(dramevel.ndb.studio.sql.model.interfaces.IModifiable @object)
         {
             return adapterFactory.createIModifiableAdapter();
         }
@@ -322,7 +322,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
         /// </summary>
         [LineNumberTable(357)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override object caseIObjectWithDescription(dramevel.ndb.studio.model.@base.IObjectWithDescription obj)
+        public override object caseIObjectWithDescription(dramevel.ndb.studio.model.@base.IObjectWithDescription @object)
         {
             return adapterFactory.createIObjectWithDescriptionAdapter();
         }
@@ -332,7 +332,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
         /// </summary>
         [LineNumberTable(182)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override object caseValueFilter(ValueFilter obj)
+        public override object caseValueFilter(ValueFilter @object)
         {
             return adapterFactory.createValueFilterAdapter();
         }
@@ -343,14 +343,14 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
         /// </summary>
         [LineNumberTable(342)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override object caseINamedObject(dramevel.ndb.studio.model.@base.INamedObject obj)
+        public override object caseINamedObject(dramevel.ndb.studio.model.@base.INamedObject @object)
         {
             return adapterFactory.createINamedObjectAdapter();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(242)]
-        public override object caseUsers(Users obj)
+        public override object caseUsers(Users @object)
         {
             return adapterFactory.createUsersAdapter();
         }
@@ -360,21 +360,21 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(372)]
-        public override object caseResourceObject(dramevel.ndb.studio.repository.model.resource.ResourceObject obj)
+        public override object caseResourceObject(dramevel.ndb.studio.repository.model.resource.ResourceObject @object)
         {
             return adapterFactory.createResourceObjectAdapter();
         }
 
         [LineNumberTable(377)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override object caseNamedResourceObject(dramevel.ndb.studio.sql.model.sqlbase.NamedResourceObject obj)
+        public override object caseNamedResourceObject(dramevel.ndb.studio.sql.model.sqlbase.NamedResourceObject @object)
         {
             return adapterFactory.createNamedResourceObjectAdapter();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(212)]
-        public override object caseConnectedUser(ConnectedUser obj)
+        public override object caseConnectedUser(ConnectedUser @object)
         {
             return adapterFactory.createConnectedUserAdapter();
         }
@@ -384,42 +384,42 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(337)]
-        public override object caseILifeTimeEvents(dramevel.ndb.studio.repository.model.resource.ILifeTimeEvents obj)
+        public override object caseILifeTimeEvents(dramevel.ndb.studio.repository.model.resource.ILifeTimeEvents @object)
         {
             return adapterFactory.createILifeTimeEventsAdapter();
         }
 
         [LineNumberTable(297)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override object caseKerberosAuthentication(KerberosAuthentication obj)
+        public override object caseKerberosAuthentication(KerberosAuthentication @object)
         {
             return adapterFactory.createKerberosAuthenticationAdapter();
         }
 
         [LineNumberTable(387)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override object caseIDeployable(dramevel.ndb.studio.sql.model.interfaces.IDeployable obj)
+        public override object caseIDeployable(dramevel.ndb.studio.sql.model.interfaces.IDeployable @object)
         {
             return adapterFactory.createIDeployableAdapter();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(222)]
-        public override object caseExternalUser(ExternalUser obj)
+        public override object caseExternalUser(ExternalUser @object)
         {
             return adapterFactory.createExternalUserAdapter();
         }
 
         [LineNumberTable(302)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override object caseSamlAuthentication(SamlAuthentication obj)
+        public override object caseSamlAuthentication(SamlAuthentication @object)
         {
             return adapterFactory.createSamlAuthenticationAdapter();
         }
 
         [LineNumberTable(172)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override object caseStructuredPrivilege(StructuredPrivilege obj)
+        public override object caseStructuredPrivilege(StructuredPrivilege @object)
         {
             return adapterFactory.createStructuredPrivilegeAdapter();
         }
@@ -429,28 +429,28 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(312)]
-        public override object caseSamlIdentityProvider(SamlIdentityProvider obj)
+        public override object caseSamlIdentityProvider(SamlIdentityProvider @object)
         {
             return adapterFactory.createSamlIdentityProviderAdapter();
         }
 
         [LineNumberTable(137)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override object caseFlatPrivilege(FlatPrivilege obj)
+        public override object caseFlatPrivilege(FlatPrivilege @object)
         {
             return adapterFactory.createFlatPrivilegeAdapter();
         }
 
         [LineNumberTable(292)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override object casePasswordAuthentication(PasswordAuthentication obj)
+        public override object casePasswordAuthentication(PasswordAuthentication @object)
         {
             return adapterFactory.createPasswordAuthenticationAdapter();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(147)]
-        public override object caseSchemaPrivilege(SchemaPrivilege obj)
+        public override object caseSchemaPrivilege(SchemaPrivilege @object)
         {
             return adapterFactory.createSchemaPrivilegeAdapter();
         }
@@ -461,7 +461,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
         /// </summary>
         [LineNumberTable(207)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override object caseUser(User obj)
+        public override object caseUser(User @object)
         {
             return adapterFactory.createUserAdapter();
         }
@@ -473,14 +473,14 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
         /// </summary>
         [LineNumberTable(417)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override object defaultCase(EObject obj)
+        public override object defaultCase(EObject @object)
         {
             return adapterFactory.createEObjectAdapter();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(367)]
-        public override object caseIResourceObject(dramevel.ndb.studio.repository.model.resource.IResourceObject obj)
+        public override object caseIResourceObject(dramevel.ndb.studio.repository.model.resource.IResourceObject @object)
         {
             return adapterFactory.createIResourceObjectAdapter();
         }
@@ -490,7 +490,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(232)]
-        public override object caseRole(Role obj)
+        public override object caseRole(Role @object)
         {
             return adapterFactory.createRoleAdapter();
         }
@@ -500,14 +500,14 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
         /// </summary>
         [LineNumberTable(127)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override object casePrincipal(Principal obj)
+        public override object casePrincipal(Principal @object)
         {
             return adapterFactory.createPrincipalAdapter();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(402)]
-        public override object caseIDropable(dramevel.ndb.studio.sql.model.interfaces.IDropable obj)
+        public override object caseIDropable(dramevel.ndb.studio.sql.model.interfaces.IDropable @object)
         {
             return adapterFactory.createIDropableAdapter();
         }
@@ -517,21 +517,21 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
         /// </summary>
         [LineNumberTable(352)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override object caseAbstractRepositoryObject(dramevel.ndb.studio.repository.model.resource.AbstractRepositoryObject obj)
+        public override object caseAbstractRepositoryObject(dramevel.ndb.studio.repository.model.resource.AbstractRepositoryObject @object)
         {
             return adapterFactory.createAbstractRepositoryObjectAdapter();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(347)]
-        public override object caseIRepositoryObject(dramevel.ndb.studio.repository.model.resource.IRepositoryObject obj)
+        public override object caseIRepositoryObject(dramevel.ndb.studio.repository.model.resource.IRepositoryObject @object)
         {
             return adapterFactory.createIRepositoryObjectAdapter();
         }
 
         [LineNumberTable(162)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override object casePackagePrivilege(PackagePrivilege obj)
+        public override object casePackagePrivilege(PackagePrivilege @object)
         {
             return adapterFactory.createPackagePrivilegeAdapter();
         }

@@ -25,47 +25,47 @@ namespace dramevel.ndb.studio.sql.model.datatypes.util
 		/// The object argument goes unused: the adapter depends only on which case is chosen, so
 		/// two objects of the same type get the same kind of adapter.
 		/// </summary>
-		public override object caseIObjectWithInnerDescriptions(dramevel.ndb.studio.repository.model.resource.IObjectWithInnerDescriptions obj)
+		public override object caseIObjectWithInnerDescriptions(dramevel.ndb.studio.repository.model.resource.IObjectWithInnerDescriptions @object)
 		{
 			return factory.createIObjectWithInnerDescriptionsAdapter();
 		}
 
-		public override object caseExactNumericalSQLDataType(ExactNumericalSQLDataType obj)
+		public override object caseExactNumericalSQLDataType(ExactNumericalSQLDataType @object)
 		{
 			return factory.createExactNumericalSQLDataTypeAdapter();
 		}
 
-		public override object caseIResourceObject(dramevel.ndb.studio.repository.model.resource.IResourceObject obj)
+		public override object caseIResourceObject(dramevel.ndb.studio.repository.model.resource.IResourceObject @object)
 		{
 			return factory.createIResourceObjectAdapter();
 		}
 
-		public override object caseFloatingPointNumericalSQLDataType(FloatingPointNumericalSQLDataType obj)
+		public override object caseFloatingPointNumericalSQLDataType(FloatingPointNumericalSQLDataType @object)
 		{
 			return factory.createFloatingPointNumericalSQLDataTypeAdapter();
 		}
 
-		public override object caseNumericalSQLDataType(NumericalSQLDataType obj)
+		public override object caseNumericalSQLDataType(NumericalSQLDataType @object)
 		{
 			return factory.createNumericalSQLDataTypeAdapter();
 		}
 
-		public override object caseFixedPrecisionSQLDataType(FixedPrecisionSQLDataType obj)
+		public override object caseFixedPrecisionSQLDataType(FixedPrecisionSQLDataType @object)
 		{
 			return factory.createFixedPrecisionSQLDataTypeAdapter();
 		}
 
-		public override object caseTableDataType(TableDataType obj)
+		public override object caseTableDataType(TableDataType @object)
 		{
 			return factory.createTableDataTypeAdapter();
 		}
 
-		public override object caseNativeDataType(NativeDataType obj)
+		public override object caseNativeDataType(NativeDataType @object)
 		{
 			return factory.createNativeDataTypeAdapter();
 		}
 
-		public override object casePredefinedNativeDataType(PredefinedNativeDataType obj)
+		public override object casePredefinedNativeDataType(PredefinedNativeDataType @object)
 		{
 			return factory.createPredefinedNativeDataTypeAdapter();
 		}
@@ -74,57 +74,57 @@ namespace dramevel.ndb.studio.sql.model.datatypes.util
 		/// Reached only when no case for the object's types yields a result, so anything the other
 		/// cases don't cover gets the generic object adapter.
 		/// </summary>
-		public override object defaultCase(org.eclipse.emf.ecore.EObject obj)
+		public override object defaultCase(org.eclipse.emf.ecore.EObject @object)
 		{
 			return factory.createEObjectAdapter();
 		}
 
-		public override object caseABAPDataType(ABAPDataType obj)
+		public override object caseABAPDataType(ABAPDataType @object)
 		{
 			return factory.createABAPDataTypeAdapter();
 		}
 
-		public override object caseIRetrievable(dramevel.ndb.studio.sql.model.interfaces.IRetrievable obj)
+		public override object caseIRetrievable(dramevel.ndb.studio.sql.model.interfaces.IRetrievable @object)
 		{
 			return factory.createIRetrievableAdapter();
 		}
 
-		public override object caseIObjectWithDescription(dramevel.ndb.studio.model.@base.IObjectWithDescription obj)
+		public override object caseIObjectWithDescription(dramevel.ndb.studio.model.@base.IObjectWithDescription @object)
 		{
 			return factory.createIObjectWithDescriptionAdapter();
 		}
 
-		public override object caseINamedObject(dramevel.ndb.studio.model.@base.INamedObject obj)
+		public override object caseINamedObject(dramevel.ndb.studio.model.@base.INamedObject @object)
 		{
 			return factory.createINamedObjectAdapter();
 		}
 
-		public override object caseAbstractRepositoryObject(dramevel.ndb.studio.repository.model.resource.AbstractRepositoryObject obj)
+		public override object caseAbstractRepositoryObject(dramevel.ndb.studio.repository.model.resource.AbstractRepositoryObject @object)
 		{
 			return factory.createAbstractRepositoryObjectAdapter();
 		}
 
-		public override object caseIRepositoryObject(dramevel.ndb.studio.repository.model.resource.IRepositoryObject obj)
+		public override object caseIRepositoryObject(dramevel.ndb.studio.repository.model.resource.IRepositoryObject @object)
 		{
 			return factory.createIRepositoryObjectAdapter();
 		}
 
-		public override object caseBinaryStringSQLDataType(BinaryStringSQLDataType obj)
+		public override object caseBinaryStringSQLDataType(BinaryStringSQLDataType @object)
 		{
 			return factory.createBinaryStringSQLDataTypeAdapter();
 		}
 
-		public override object caseCharacterStringSQLDataType(CharacterStringSQLDataType obj)
+		public override object caseCharacterStringSQLDataType(CharacterStringSQLDataType @object)
 		{
 			return factory.createCharacterStringSQLDataTypeAdapter();
 		}
 
-		public override object caseILifeTimeEvents(dramevel.ndb.studio.repository.model.resource.ILifeTimeEvents obj)
+		public override object caseILifeTimeEvents(dramevel.ndb.studio.repository.model.resource.ILifeTimeEvents @object)
 		{
 			return factory.createILifeTimeEventsAdapter();
 		}
 
-		public override object caseIDeployable(dramevel.ndb.studio.sql.model.interfaces.IDeployable obj)
+		public override object caseIDeployable(dramevel.ndb.studio.sql.model.interfaces.IDeployable @object)
 		{
 			return factory.createIDeployableAdapter();
 		}
@@ -133,72 +133,72 @@ namespace dramevel.ndb.studio.sql.model.datatypes.util
 		/// Every case returns non-null, so the first case that matches an object's type decides its
 		/// adapter and any later, more general case is never consulted for that object.
 		/// </summary>
-		public override object caseDataType(DataType obj)
+		public override object caseDataType(DataType @object)
 		{
 			return factory.createDataTypeAdapter();
 		}
 
-		public override object casePredefinedABAPDataType(PredefinedABAPDataType obj)
+		public override object casePredefinedABAPDataType(PredefinedABAPDataType @object)
 		{
 			return factory.createPredefinedABAPDataTypeAdapter();
 		}
 
-		public override object caseColumnBasedObject(dramevel.ndb.studio.sql.model.tables.ColumnBasedObject obj)
+		public override object caseColumnBasedObject(dramevel.ndb.studio.sql.model.tables.ColumnBasedObject @object)
 		{
 			return factory.createColumnBasedObjectAdapter();
 		}
 
-		public override object casePredefinedSQLDataType(PredefinedSQLDataType obj)
+		public override object casePredefinedSQLDataType(PredefinedSQLDataType @object)
 		{
 			return factory.createPredefinedSQLDataTypeAdapter();
 		}
 
-		public override object caseUserDefinedSQLDataType(UserDefinedSQLDataType obj)
+		public override object caseUserDefinedSQLDataType(UserDefinedSQLDataType @object)
 		{
 			return factory.createUserDefinedSQLDataTypeAdapter();
 		}
 
-		public override object caseSQLObject(dramevel.ndb.studio.sql.model.sqlbase.SQLObject obj)
+		public override object caseSQLObject(dramevel.ndb.studio.sql.model.sqlbase.SQLObject @object)
 		{
 			return factory.createSQLObjectAdapter();
 		}
 
-		public override object caseIntegerSQLDataType(IntegerSQLDataType obj)
+		public override object caseIntegerSQLDataType(IntegerSQLDataType @object)
 		{
 			return factory.createIntegerSQLDataTypeAdapter();
 		}
 
-		public override object caseResourceObject(dramevel.ndb.studio.repository.model.resource.ResourceObject obj)
+		public override object caseResourceObject(dramevel.ndb.studio.repository.model.resource.ResourceObject @object)
 		{
 			return factory.createResourceObjectAdapter();
 		}
 
-		public override object caseNamedResourceObject(dramevel.ndb.studio.sql.model.sqlbase.NamedResourceObject obj)
+		public override object caseNamedResourceObject(dramevel.ndb.studio.sql.model.sqlbase.NamedResourceObject @object)
 		{
 			return factory.createNamedResourceObjectAdapter();
 		}
 
-		public override object caseCLOBSQLDataType(CLOBSQLDataType obj)
+		public override object caseCLOBSQLDataType(CLOBSQLDataType @object)
 		{
 			return factory.createCLOBSQLDataTypeAdapter();
 		}
 
-		public override object caseNCLOBSQLDataType(NCLOBSQLDataType obj)
+		public override object caseNCLOBSQLDataType(NCLOBSQLDataType @object)
 		{
 			return factory.createNCLOBSQLDataTypeAdapter();
 		}
 
-		public override object caseBLOBSQLDataType(BLOBSQLDataType obj)
+		public override object caseBLOBSQLDataType(BLOBSQLDataType @object)
 		{
 			return factory.createBLOBSQLDataTypeAdapter();
 		}
 
-		public override object caseSQLDataType(SQLDataType obj)
+		public override object caseSQLDataType(SQLDataType @object)
 		{
 			return factory.createSQLDataTypeAdapter();
 		}
 
-		public override object caseTimeDateSQLDataType(TimeDateSQLDataType obj)
+		public override object caseTimeDateSQLDataType(TimeDateSQLDataType @object)
 		{
 			return factory.createTimeDateSQLDataTypeAdapter();
 		}
