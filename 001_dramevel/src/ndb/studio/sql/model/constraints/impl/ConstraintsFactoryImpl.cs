@@ -136,8 +136,8 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 			IncrementType incrementType = IncrementType.get(initialValue);
 			if (incrementType == null)
 			{
-				string str = new java.lang.StringBuilder("The value '").append(initialValue).append("' is not a valid enumerator of '").append(eDataType.getName()).append("'").toString();
-				throw new java.lang.IllegalArgumentException(str);
+				string message = new java.lang.StringBuilder("The value '").append(initialValue).append("' is not a valid enumerator of '").append(eDataType.getName()).append("'").toString();
+				throw new java.lang.IllegalArgumentException(message);
 			}
 			return incrementType;
 		}
