@@ -37,27 +37,25 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		}), MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual NotificationChain basicSetViewAttributes(ViewAttributes newViewAttributes, NotificationChain msgs)
 		{
-			object obj = msgs;
 			ViewAttributes viewAttributes = this.viewAttributes;
 			this.viewAttributes = newViewAttributes;
 			NotificationChain result;
 			if (eNotificationRequired())
 			{
 				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, 1, 2, viewAttributes, newViewAttributes);
-				if (obj == null)
+				if (msgs == null)
 				{
-					obj = eNotificationImpl;
+					msgs = eNotificationImpl;
 				}
 				else
 				{
-					((NotificationChain)obj).add(eNotificationImpl);
+					msgs.add(eNotificationImpl);
 				}
 			}
-			object obj2 = obj;
 			NotificationChain chain;
-			if ((chain = (obj2 as NotificationChain)) == null)
+			if ((chain = (msgs as NotificationChain)) == null)
 			{
-				if (obj2 != null)
+				if (msgs != null)
 				{
 					throw new java.lang.IncompatibleClassChangeError();
 				}
@@ -83,27 +81,25 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		}), MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual NotificationChain basicSetCalculatedViewAttributes(CalculatedViewAttributes newCalculatedViewAttributes, NotificationChain msgs)
 		{
-			object obj = msgs;
 			CalculatedViewAttributes calculatedViewAttributes = this.calculatedViewAttributes;
 			this.calculatedViewAttributes = newCalculatedViewAttributes;
 			NotificationChain result;
 			if (eNotificationRequired())
 			{
 				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, 1, 3, calculatedViewAttributes, newCalculatedViewAttributes);
-				if (obj == null)
+				if (msgs == null)
 				{
-					obj = eNotificationImpl;
+					msgs = eNotificationImpl;
 				}
 				else
 				{
-					((NotificationChain)obj).add(eNotificationImpl);
+					msgs.add(eNotificationImpl);
 				}
 			}
-			object obj2 = obj;
 			NotificationChain chain;
-			if ((chain = (obj2 as NotificationChain)) == null)
+			if ((chain = (msgs as NotificationChain)) == null)
 			{
-				if (obj2 != null)
+				if (msgs != null)
 				{
 					throw new java.lang.IncompatibleClassChangeError();
 				}

@@ -24,16 +24,15 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 		[LineNumberTable(new byte[] {159, 123, 131, 103, 103, 104, 107, 153})]
 		public virtual NotificationChain basicSetCompositeAttributes(CompositeAttributes newCompositeAttributes, NotificationChain msgs)
 		{
-			object obj = msgs;
 			CompositeAttributes compositeAttributes = this.compositeAttributes;
 			this.compositeAttributes = newCompositeAttributes;
 			if (eNotificationRequired())
 			{
 				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, 1, 2, compositeAttributes, newCompositeAttributes);
-				var matchValue = obj;
+				var matchValue = msgs;
 				if (matchValue == null)
 				{
-					obj = eNotificationImpl;
+					msgs = eNotificationImpl;
 				}
 				else
 				{
@@ -42,11 +41,10 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 				}
 			}
 
-			object obj2 = obj;
-			NotificationChain result = obj2 as NotificationChain;
+			NotificationChain result = msgs as NotificationChain;
 			// The chain is held as object here, so anything other than a NotificationChain or null
 			// is rejected rather than returned.
-			if (!(obj2 is NotificationChain) && obj2 != null)
+			if (!(msgs is NotificationChain) && msgs != null)
 			{
 				throw new IncompatibleClassChangeError();
 			}

@@ -63,7 +63,6 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 		{
 			// Called from setScriptParts and eInverseRemove. It writes the field without touching
 			// the opposite end, which the caller already handled.
-			object obj = msgs;
 			ScriptParts scriptParts = this.scriptParts;
 			this.scriptParts = newScriptParts;
 			if (eNotificationRequired())
@@ -71,18 +70,17 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 				// Feature 5 is the script parts. When no chain is passed in, the notification
 				// itself becomes the chain returned to the caller, who then dispatches it.
 				ENotificationImpl eNotificationImpl = new ENotificationImpl((InternalEObject)(object)this, 1, 5, scriptParts, newScriptParts);
-				if (obj == null)
+				if (msgs == null)
 				{
-					obj = eNotificationImpl;
+					msgs = eNotificationImpl;
 				}
 				else
 				{
-					((NotificationChain)obj).add((Notification)(object)eNotificationImpl);
+					msgs.add((Notification)(object)eNotificationImpl);
 				}
 			}
-			object obj2 = obj;
-			NotificationChain notificationChain = obj2 as NotificationChain;
-			if (!(obj2 is NotificationChain) && obj2 != null)
+			NotificationChain notificationChain = msgs as NotificationChain;
+			if (!(msgs is NotificationChain) && msgs != null)
 			{
 				// Reached only when a non-null msgs is not a NotificationChain; a null msgs with
 				// notification off returns null, so callers must null-check before dispatch.
@@ -99,7 +97,6 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 		{
 			// Called from setFunction and eInverseRemove. It changes the field only, and any
 			// notification is added to msgs.
-			object obj = msgs;
 			QualifiedSQLObjectName function = this.function;
 			this.function = newFunction;
 			if (eNotificationRequired())
@@ -107,18 +104,17 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 				// Feature 6 is the function. The notification is queued on the chain rather than
 				// sent, so setFunction can dispatch it together with the inverse updates.
 				ENotificationImpl eNotificationImpl = new ENotificationImpl((InternalEObject)(object)this, 1, 6, function, newFunction);
-				if (obj == null)
+				if (msgs == null)
 				{
-					obj = eNotificationImpl;
+					msgs = eNotificationImpl;
 				}
 				else
 				{
-					((NotificationChain)obj).add((Notification)(object)eNotificationImpl);
+					msgs.add((Notification)(object)eNotificationImpl);
 				}
 			}
-			object obj2 = obj;
-			NotificationChain notificationChain = obj2 as NotificationChain;
-			if (!(obj2 is NotificationChain) && obj2 != null)
+			NotificationChain notificationChain = msgs as NotificationChain;
+			if (!(msgs is NotificationChain) && msgs != null)
 			{
 				throw new IncompatibleClassChangeError();
 			}
@@ -133,25 +129,23 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 		{
 			// Called from setTable and eInverseRemove. It changes the field only, and any
 			// notification is added to msgs.
-			object obj = msgs;
 			QualifiedColumnObjectName table = this.table;
 			this.table = newTable;
 			if (eNotificationRequired())
 			{
 				// Feature 7 is the table, queued the same way as the other two references.
 				ENotificationImpl eNotificationImpl = new ENotificationImpl((InternalEObject)(object)this, 1, 7, table, newTable);
-				if (obj == null)
+				if (msgs == null)
 				{
-					obj = eNotificationImpl;
+					msgs = eNotificationImpl;
 				}
 				else
 				{
-					((NotificationChain)obj).add((Notification)(object)eNotificationImpl);
+					msgs.add((Notification)(object)eNotificationImpl);
 				}
 			}
-			object obj2 = obj;
-			NotificationChain notificationChain = obj2 as NotificationChain;
-			if (!(obj2 is NotificationChain) && obj2 != null)
+			NotificationChain notificationChain = msgs as NotificationChain;
+			if (!(msgs is NotificationChain) && msgs != null)
 			{
 				throw new IncompatibleClassChangeError();
 			}

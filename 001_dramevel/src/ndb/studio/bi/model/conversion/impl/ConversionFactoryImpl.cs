@@ -99,8 +99,8 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
         default:
           // An unknown classifier is a caller error and ends in IllegalArgumentException, never in
           // null.
-          string str = new StringBuilder().append("The class '").append(eClass.getName()).append("' is not a valid classifier").toString();
-          throw new IllegalArgumentException(str);
+          string message = new StringBuilder().append("The class '").append(eClass.getName()).append("' is not a valid classifier").toString();
+          throw new IllegalArgumentException(message);
       }
     }
 

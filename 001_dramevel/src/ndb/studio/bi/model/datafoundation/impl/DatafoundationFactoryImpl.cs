@@ -229,8 +229,8 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// The message names both the rejected text and the data type. A null initialValue
 				// shows up as the word "null" in the message.
-				string text = new java.lang.StringBuilder().append("The value '").append(initialValue).append("' is not a valid enumerator of '").append(eDataType.getName()).append("'").toString();
-				throw new java.lang.IllegalArgumentException(text);
+				string message = new java.lang.StringBuilder().append("The value '").append(initialValue).append("' is not a valid enumerator of '").append(eDataType.getName()).append("'").toString();
+				throw new java.lang.IllegalArgumentException(message);
 			}
 			return result;
 		}
@@ -240,8 +240,8 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			ColumnType result = ColumnType.@get(initialValue);
 			if (result == null)
 			{
-				string text = new java.lang.StringBuilder().append("The value '").append(initialValue).append("' is not a valid enumerator of '").append(eDataType.getName()).append("'").toString();
-				throw new java.lang.IllegalArgumentException(text);
+				string message = new java.lang.StringBuilder().append("The value '").append(initialValue).append("' is not a valid enumerator of '").append(eDataType.getName()).append("'").toString();
+				throw new java.lang.IllegalArgumentException(message);
 			}
 			return result;
 		}
@@ -251,8 +251,8 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			Constants result = Constants.@get(initialValue);
 			if (result == null)
 			{
-				string text = new java.lang.StringBuilder().append("The value '").append(initialValue).append("' is not a valid enumerator of '").append(eDataType.getName()).append("'").toString();
-				throw new java.lang.IllegalArgumentException(text);
+				string message = new java.lang.StringBuilder().append("The value '").append(initialValue).append("' is not a valid enumerator of '").append(eDataType.getName()).append("'").toString();
+				throw new java.lang.IllegalArgumentException(message);
 			}
 			return result;
 		}
@@ -262,8 +262,8 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			ConsumptionUsage result = ConsumptionUsage.@get(initialValue);
 			if (result == null)
 			{
-				string text = new java.lang.StringBuilder().append("The value '").append(initialValue).append("' is not a valid enumerator of '").append(eDataType.getName()).append("'").toString();
-				throw new java.lang.IllegalArgumentException(text);
+				string message = new java.lang.StringBuilder().append("The value '").append(initialValue).append("' is not a valid enumerator of '").append(eDataType.getName()).append("'").toString();
+				throw new java.lang.IllegalArgumentException(message);
 			}
 			return result;
 		}
@@ -273,8 +273,8 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			DeploymentType result = DeploymentType.@get(initialValue);
 			if (result == null)
 			{
-				string text = new java.lang.StringBuilder().append("The value '").append(initialValue).append("' is not a valid enumerator of '").append(eDataType.getName()).append("'").toString();
-				throw new java.lang.IllegalArgumentException(text);
+				string message = new java.lang.StringBuilder().append("The value '").append(initialValue).append("' is not a valid enumerator of '").append(eDataType.getName()).append("'").toString();
+				throw new java.lang.IllegalArgumentException(message);
 			}
 			return result;
 		}
@@ -284,8 +284,8 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			JoinOperator result = JoinOperator.@get(initialValue);
 			if (result == null)
 			{
-				string text = new java.lang.StringBuilder().append("The value '").append(initialValue).append("' is not a valid enumerator of '").append(eDataType.getName()).append("'").toString();
-				throw new java.lang.IllegalArgumentException(text);
+				string message = new java.lang.StringBuilder().append("The value '").append(initialValue).append("' is not a valid enumerator of '").append(eDataType.getName()).append("'").toString();
+				throw new java.lang.IllegalArgumentException(message);
 			}
 			return result;
 		}
@@ -295,8 +295,8 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			Language result = Language.@get(initialValue);
 			if (result == null)
 			{
-				string text = new java.lang.StringBuilder().append("The value '").append(initialValue).append("' is not a valid enumerator of '").append(eDataType.getName()).append("'").toString();
-				throw new java.lang.IllegalArgumentException(text);
+				string message = new java.lang.StringBuilder().append("The value '").append(initialValue).append("' is not a valid enumerator of '").append(eDataType.getName()).append("'").toString();
+				throw new java.lang.IllegalArgumentException(message);
 			}
 			return result;
 		}
@@ -306,8 +306,8 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			ModelObjectType result = ModelObjectType.@get(initialValue);
 			if (result == null)
 			{
-				string text = new java.lang.StringBuilder().append("The value '").append(initialValue).append("' is not a valid enumerator of '").append(eDataType.getName()).append("'").toString();
-				throw new java.lang.IllegalArgumentException(text);
+				string message = new java.lang.StringBuilder().append("The value '").append(initialValue).append("' is not a valid enumerator of '").append(eDataType.getName()).append("'").toString();
+				throw new java.lang.IllegalArgumentException(message);
 			}
 			return result;
 		}
@@ -317,8 +317,8 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			OperandType result = OperandType.@get(initialValue);
 			if (result == null)
 			{
-				string text = new java.lang.StringBuilder().append("The value '").append(initialValue).append("' is not a valid enumerator of '").append(eDataType.getName()).append("'").toString();
-				throw new java.lang.IllegalArgumentException(text);
+				string message = new java.lang.StringBuilder().append("The value '").append(initialValue).append("' is not a valid enumerator of '").append(eDataType.getName()).append("'").toString();
+				throw new java.lang.IllegalArgumentException(message);
 			}
 			return result;
 		}
@@ -328,8 +328,8 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			Status result = Status.@get(initialValue);
 			if (result == null)
 			{
-				string text = new java.lang.StringBuilder().append("The value '").append(initialValue).append("' is not a valid enumerator of '").append(eDataType.getName()).append("'").toString();
-				throw new java.lang.IllegalArgumentException(text);
+				string message = new java.lang.StringBuilder().append("The value '").append(initialValue).append("' is not a valid enumerator of '").append(eDataType.getName()).append("'").toString();
+				throw new java.lang.IllegalArgumentException(message);
 			}
 			return result;
 		}
@@ -339,8 +339,8 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			Visibility result = Visibility.@get(initialValue);
 			if (result == null)
 			{
-				string text = new java.lang.StringBuilder().append("The value '").append(initialValue).append("' is not a valid enumerator of '").append(eDataType.getName()).append("'").toString();
-				throw new java.lang.IllegalArgumentException(text);
+				string message = new java.lang.StringBuilder().append("The value '").append(initialValue).append("' is not a valid enumerator of '").append(eDataType.getName()).append("'").toString();
+				throw new java.lang.IllegalArgumentException(message);
 			}
 			return result;
 		}
@@ -643,8 +643,8 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// The message uses the class name, not the id, so an error can be traced back to a
 				// model class.
-				string text = new java.lang.StringBuilder().append("The class '").append(eClass.getName()).append("' is not a valid classifier").toString();
-				throw new java.lang.IllegalArgumentException(text);
+				string message = new java.lang.StringBuilder().append("The class '").append(eClass.getName()).append("' is not a valid classifier").toString();
+				throw new java.lang.IllegalArgumentException(message);
 			}
 			}
 		}
@@ -710,8 +710,8 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			default:
 			{
 				// Unknown data types throw here instead of returning the raw string.
-				string text = new java.lang.StringBuilder().append("The datatype '").append(eDataType.getName()).append("' is not a valid classifier").toString();
-				throw new java.lang.IllegalArgumentException(text);
+				string message = new java.lang.StringBuilder().append("The datatype '").append(eDataType.getName()).append("' is not a valid classifier").toString();
+				throw new java.lang.IllegalArgumentException(message);
 			}
 			}
 		}
@@ -777,8 +777,8 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// Same rejection as in createFromString, so reading and writing fail on the same
 				// ids.
-				string text = new java.lang.StringBuilder().append("The datatype '").append(eDataType.getName()).append("' is not a valid classifier").toString();
-				throw new java.lang.IllegalArgumentException(text);
+				string message = new java.lang.StringBuilder().append("The datatype '").append(eDataType.getName()).append("' is not a valid classifier").toString();
+				throw new java.lang.IllegalArgumentException(message);
 			}
 			}
 		}
