@@ -65,8 +65,8 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 			case 4:
 				return this.createValueFilterOperand();
 			default:
-				string text = new java.lang.StringBuilder("The class '").append(eClass.getName()).append("' is not a valid classifier").toString();
-				throw new java.lang.IllegalArgumentException(text);
+				string message = new java.lang.StringBuilder("The class '").append(eClass.getName()).append("' is not a valid classifier").toString();
+				throw new java.lang.IllegalArgumentException(message);
 			}
 		}
 
@@ -82,8 +82,8 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 			case 6:
 				return this.createValueFilterOperatorObjectFromString(eDataType, initialValue);
 			default:
-				string text = new java.lang.StringBuilder("The datatype '").append(eDataType.getName()).append("' is not a valid classifier").toString();
-				throw new java.lang.IllegalArgumentException(text);
+				string message = new java.lang.StringBuilder("The datatype '").append(eDataType.getName()).append("' is not a valid classifier").toString();
+				throw new java.lang.IllegalArgumentException(message);
 			}
 		}
 
@@ -99,8 +99,8 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 			case 6:
 				return this.convertValueFilterOperatorObjectToString(eDataType, instanceValue);
 			default:
-				string text = new java.lang.StringBuilder("The datatype '").append(eDataType.getName()).append("' is not a valid classifier").toString();
-				throw new java.lang.IllegalArgumentException(text);
+				string message = new java.lang.StringBuilder("The datatype '").append(eDataType.getName()).append("' is not a valid classifier").toString();
+				throw new java.lang.IllegalArgumentException(message);
 			}
 		}
 
@@ -140,8 +140,8 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 			ValueFilterOperator valueFilterOperator = ValueFilterOperator.@get(initialValue);
 			if (valueFilterOperator == null)
 			{
-				string text = new java.lang.StringBuilder("The value '").append(initialValue).append("' is not a valid enumerator of '").append(eDataType.getName()).append("'").toString();
-				throw new java.lang.IllegalArgumentException(text);
+				string message = new java.lang.StringBuilder("The value '").append(initialValue).append("' is not a valid enumerator of '").append(eDataType.getName()).append("'").toString();
+				throw new java.lang.IllegalArgumentException(message);
 			}
 			return valueFilterOperator;
 		}

@@ -27,8 +27,8 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			case 4:
 				return this.createParentDefinition();
 			default:
-				string text = new global::java.lang.StringBuilder("The class '").append(eClass.getName()).append("' is not a valid classifier").toString();
-				throw new IllegalArgumentException(text);
+				string message = new global::java.lang.StringBuilder("The class '").append(eClass.getName()).append("' is not a valid classifier").toString();
+				throw new IllegalArgumentException(message);
 			}
 		}
 

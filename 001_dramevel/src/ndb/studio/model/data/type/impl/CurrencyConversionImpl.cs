@@ -51,7 +51,6 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		})]
 		public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetSourceCurrency(global::dramevel.ndb.studio.model.data.type.UDFParameter newSourceCurrency, global::org.eclipse.emf.common.notify.NotificationChain msgs)
 		{
-			object obj = msgs;
 			// Keep the old value so the notification can report both old and new.
 			global::dramevel.ndb.studio.model.data.type.UDFParameter udfparameter = sourceCurrency;
 			sourceCurrency = newSourceCurrency;
@@ -64,20 +63,19 @@ namespace dramevel.ndb.studio.model.data.type.impl
 				global::org.eclipse.emf.ecore.impl.ENotificationImpl enotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 3, udfparameter, newSourceCurrency);
 				// With no chain passed in, the notification itself starts the chain. Otherwise it
 				// is appended, and the caller must dispatch it.
-				if ((global::org.eclipse.emf.common.notify.NotificationChain)obj == null)
+				if (msgs == null)
 				{
-					obj = enotificationImpl;
+					msgs = enotificationImpl;
 				}
 				else
 				{
-					global::org.eclipse.emf.common.notify.NotificationChain notificationChain = (global::org.eclipse.emf.common.notify.NotificationChain)obj;
+					global::org.eclipse.emf.common.notify.NotificationChain notificationChain = msgs;
 					notificationChain.add(enotificationImpl);
 				}
 			}
-			object obj2 = obj;
-			global::org.eclipse.emf.common.notify.NotificationChain notificationChain2 = obj2 as global::org.eclipse.emf.common.notify.NotificationChain;
+			global::org.eclipse.emf.common.notify.NotificationChain notificationChain2 = msgs as global::org.eclipse.emf.common.notify.NotificationChain;
 			// The returned object must be a NotificationChain or null. Anything else throws.
-			if (!(obj2 is global::org.eclipse.emf.common.notify.NotificationChain) && obj2 != null)
+			if (!(msgs is global::org.eclipse.emf.common.notify.NotificationChain) && msgs != null)
 			{
 				throw new global::java.lang.IncompatibleClassChangeError();
 			}
@@ -91,26 +89,24 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		})]
 		public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetTargetCurrency(global::dramevel.ndb.studio.model.data.type.UDFParameter newTargetCurrency, global::org.eclipse.emf.common.notify.NotificationChain msgs)
 		{
-			object obj = msgs;
 			global::dramevel.ndb.studio.model.data.type.UDFParameter udfparameter = targetCurrency;
 			targetCurrency = newTargetCurrency;
 			if (eNotificationRequired())
 			{
 				// Feature ID 4 is the target currency.
 				global::org.eclipse.emf.ecore.impl.ENotificationImpl enotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 4, udfparameter, newTargetCurrency);
-				if ((global::org.eclipse.emf.common.notify.NotificationChain)obj == null)
+				if (msgs == null)
 				{
-					obj = enotificationImpl;
+					msgs = enotificationImpl;
 				}
 				else
 				{
-					global::org.eclipse.emf.common.notify.NotificationChain notificationChain = (global::org.eclipse.emf.common.notify.NotificationChain)obj;
+					global::org.eclipse.emf.common.notify.NotificationChain notificationChain = msgs;
 					notificationChain.add(enotificationImpl);
 				}
 			}
-			object obj2 = obj;
-			global::org.eclipse.emf.common.notify.NotificationChain notificationChain2 = obj2 as global::org.eclipse.emf.common.notify.NotificationChain;
-			if (!(obj2 is global::org.eclipse.emf.common.notify.NotificationChain) && obj2 != null)
+			global::org.eclipse.emf.common.notify.NotificationChain notificationChain2 = msgs as global::org.eclipse.emf.common.notify.NotificationChain;
+			if (!(msgs is global::org.eclipse.emf.common.notify.NotificationChain) && msgs != null)
 			{
 				throw new global::java.lang.IncompatibleClassChangeError();
 			}
@@ -124,26 +120,24 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetReferenceDate(global::dramevel.ndb.studio.model.data.type.UDFParameter newReferenceDate, global::org.eclipse.emf.common.notify.NotificationChain msgs)
 		{
-			object obj = msgs;
 			global::dramevel.ndb.studio.model.data.type.UDFParameter udfparameter = referenceDate;
 			referenceDate = newReferenceDate;
 			if (eNotificationRequired())
 			{
 				// Feature ID 5 is the reference date.
 				global::org.eclipse.emf.ecore.impl.ENotificationImpl enotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 5, udfparameter, newReferenceDate);
-				if ((global::org.eclipse.emf.common.notify.NotificationChain)obj == null)
+				if (msgs == null)
 				{
-					obj = enotificationImpl;
+					msgs = enotificationImpl;
 				}
 				else
 				{
-					global::org.eclipse.emf.common.notify.NotificationChain notificationChain = (global::org.eclipse.emf.common.notify.NotificationChain)obj;
+					global::org.eclipse.emf.common.notify.NotificationChain notificationChain = msgs;
 					notificationChain.add(enotificationImpl);
 				}
 			}
-			object obj2 = obj;
-			global::org.eclipse.emf.common.notify.NotificationChain notificationChain2 = obj2 as global::org.eclipse.emf.common.notify.NotificationChain;
-			if (!(obj2 is global::org.eclipse.emf.common.notify.NotificationChain) && obj2 != null)
+			global::org.eclipse.emf.common.notify.NotificationChain notificationChain2 = msgs as global::org.eclipse.emf.common.notify.NotificationChain;
+			if (!(msgs is global::org.eclipse.emf.common.notify.NotificationChain) && msgs != null)
 			{
 				throw new global::java.lang.IncompatibleClassChangeError();
 			}
@@ -157,26 +151,24 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetExchangeRateType(global::dramevel.ndb.studio.model.data.type.UDFParameter newExchangeRateType, global::org.eclipse.emf.common.notify.NotificationChain msgs)
 		{
-			object obj = msgs;
 			global::dramevel.ndb.studio.model.data.type.UDFParameter udfparameter = exchangeRateType;
 			exchangeRateType = newExchangeRateType;
 			if (eNotificationRequired())
 			{
 				// Feature ID 6 is the exchange rate type.
 				global::org.eclipse.emf.ecore.impl.ENotificationImpl enotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 6, udfparameter, newExchangeRateType);
-				if ((global::org.eclipse.emf.common.notify.NotificationChain)obj == null)
+				if (msgs == null)
 				{
-					obj = enotificationImpl;
+					msgs = enotificationImpl;
 				}
 				else
 				{
-					global::org.eclipse.emf.common.notify.NotificationChain notificationChain = (global::org.eclipse.emf.common.notify.NotificationChain)obj;
+					global::org.eclipse.emf.common.notify.NotificationChain notificationChain = msgs;
 					notificationChain.add(enotificationImpl);
 				}
 			}
-			object obj2 = obj;
-			global::org.eclipse.emf.common.notify.NotificationChain notificationChain2 = obj2 as global::org.eclipse.emf.common.notify.NotificationChain;
-			if (!(obj2 is global::org.eclipse.emf.common.notify.NotificationChain) && obj2 != null)
+			global::org.eclipse.emf.common.notify.NotificationChain notificationChain2 = msgs as global::org.eclipse.emf.common.notify.NotificationChain;
+			if (!(msgs is global::org.eclipse.emf.common.notify.NotificationChain) && msgs != null)
 			{
 				throw new global::java.lang.IncompatibleClassChangeError();
 			}
