@@ -45,26 +45,24 @@ namespace dramevel.ndb.studio.view.model.param.impl
 		{
 			// Notifications are gathered in the chain passed in, so the caller can send them all
 			// together after the containment change.
-			object obj = msgs;
 			DerivationRule derivationRule = this.derivationRule;
 			this.derivationRule = newDerivationRule;
 			if (this.eNotificationRequired())
 			{
 				org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 8, derivationRule, newDerivationRule);
 				// With no chain yet, the single notification becomes the chain.
-				if ((org.eclipse.emf.common.notify.NotificationChain)obj == null)
+				if (msgs == null)
 				{
-					obj = eNotificationImpl;
+					msgs = eNotificationImpl;
 				}
 				else
 				{
-					((org.eclipse.emf.common.notify.NotificationChain)obj).add(eNotificationImpl);
+					msgs.add(eNotificationImpl);
 				}
 			}
-			object obj2 = obj;
-			org.eclipse.emf.common.notify.NotificationChain result = obj2 as org.eclipse.emf.common.notify.NotificationChain;
+			org.eclipse.emf.common.notify.NotificationChain result = msgs as org.eclipse.emf.common.notify.NotificationChain;
 			// The object is typed as a chain, so this check is not expected to fail.
-			if (!(obj2 is org.eclipse.emf.common.notify.NotificationChain) && obj2 != null)
+			if (!(msgs is org.eclipse.emf.common.notify.NotificationChain) && msgs != null)
 			{
 				throw new global::java.lang.IncompatibleClassChangeError();
 			}

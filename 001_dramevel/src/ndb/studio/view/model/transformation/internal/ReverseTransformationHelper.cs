@@ -118,12 +118,12 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 				if (variable.getAssignedElementNames() != null) {
 					global::java.util.Iterator iterator = variable.getAssignedElementNames().iterator();
 					while (iterator.hasNext()) {
-						string text = (string) iterator.next();
+						string elementName = (string) iterator.next();
 						if (mg.getAllAttributes() != null) {
 							global::java.util.Iterator iterator2 = mg.getAllAttributes().iterator();
 							while (iterator2.hasNext()) {
 								global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute attribute = (global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute) iterator2.next();
-								if (global::java.lang.String.instancehelper_equals(attribute.getName(), text)) {
+								if (global::java.lang.String.instancehelper_equals(attribute.getName(), elementName)) {
 									attribute.setLocalVariable(LocalVariable);
 									break;
 								}
@@ -614,12 +614,12 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 							// The input name is split on colons. The first part becomes the first
 							// path segment of the dimension URI, and the third part becomes the
 							// attribute-view name.
-							string[] array = global::java.lang.String.instancehelper_split(input.getName(), ":");
-							if ((array != null) && (array.Length > 2)) {
-								string text = array[0];
-								string text2 = array[2];
-								string text3 = new global::java.lang.StringBuilder("/").append(text).append("/").append("attributeview").append("/").append(text2).toString();
-								QualifiedAttributeReference.setDimensionUri(text3);
+							string[] nameParts = global::java.lang.String.instancehelper_split(input.getName(), ":");
+							if ((nameParts != null) && (nameParts.Length > 2)) {
+								string firstPart = nameParts[0];
+								string attributeViewName = nameParts[2];
+								string dimensionUri = new global::java.lang.StringBuilder("/").append(firstPart).append("/").append("attributeview").append("/").append(attributeViewName).toString();
+								QualifiedAttributeReference.setDimensionUri(dimensionUri);
                                 MeasureDimensionality.getAttribute().add(QualifiedAttributeReference);
 							}
 						}
@@ -820,19 +820,19 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 			}
 			global::java.util.Iterator iterator = join.getLeftElementNames().iterator();
 			while (iterator.hasNext()) {
-				string text = (string) iterator.next();
+				string leftColumnName = (string) iterator.next();
 				if (Join.getLeftColumns() == null) {
 					Join.setLeftColumns(global::dramevel.ndb.studio.bi.model.datafoundation.DatafoundationFactory.eINSTANCE.createColumns());
 				}
-                Join.getLeftColumns().getColumnName().add(text);
+                Join.getLeftColumns().getColumnName().add(leftColumnName);
 			}
 			iterator = join.getRightElementNames().iterator();
 			while (iterator.hasNext()) {
-				string text2 = (string) iterator.next();
+				string rightColumnName = (string) iterator.next();
 				if (Join.getRightColumns() == null) {
 					Join.setRightColumns(global::dramevel.ndb.studio.bi.model.datafoundation.DatafoundationFactory.eINSTANCE.createColumns());
 				}
-                Join.getRightColumns().getColumnName().add(text2);
+                Join.getRightColumns().getColumnName().add(rightColumnName);
 			}
 			// Text-table joins always get a language column. An unnamed language element is
 			// written as an empty string, not left unset.
@@ -859,11 +859,11 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 		/// hierarchy kind returns null and adds nothing.
 		/// </summary>
 		public virtual global::dramevel.ndb.studio.bi.model.dimension.Hierarchy createHierarchyForInlineHierarchy(global::dramevel.ndb.studio.model.data.hier.InlineHierarchy inlineHierarchy, global::dramevel.ndb.studio.bi.model.dimension.Dimension dimensionModel) {
-			object obj = null;
+			object hierarchy = null;
 			if (inlineHierarchy is global::dramevel.ndb.studio.model.data.hier.LeveledHierarchy) {
 				global::dramevel.ndb.studio.model.data.hier.LeveledHierarchy leveledHierarchy = (global::dramevel.ndb.studio.model.data.hier.LeveledHierarchy) inlineHierarchy;
 				global::dramevel.ndb.studio.bi.model.dimension.LeveledHierarchy LeveledHierarchy = global::dramevel.ndb.studio.bi.model.dimension.DimensionFactory.eINSTANCE.createLeveledHierarchy();
-				obj = LeveledHierarchy;
+				hierarchy = LeveledHierarchy;
 				if (leveledHierarchy.isSetAddUniqueRootNode()) {
 					LeveledHierarchy.setWithRootNode(leveledHierarchy.isAddUniqueRootNode());
 				}
@@ -877,7 +877,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 					LeveledHierarchy.setLevels(global::dramevel.ndb.studio.bi.model.dimension.DimensionFactory.eINSTANCE.createLevels());
 					// Levels are numbered from 1 in list order. For example, three levels get
 					// orders 1, 2 and 3.
-					int num = 1;
+					int levelOrder = 1;
 					global::java.util.Iterator iterator = leveledHierarchy.getLevels().iterator();
 					while (iterator.hasNext()) {
 						global::dramevel.ndb.studio.model.data.hier.Level level = (global::dramevel.ndb.studio.model.data.hier.Level) iterator.next();
@@ -887,15 +887,15 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 						global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute abstractAttributeForElement = this.getAbstractAttributeForElement(level.getElementName(), dimensionModel);
 						Level.setLevelAttribute(abstractAttributeForElement);
 						Level.setLevelType(level.getLevelType());
-						Level.setOrder(num);
-						num++;
+						Level.setOrder(levelOrder);
+						levelOrder++;
                         LeveledHierarchy.getLevels().getLevel().add(Level);
 					}
 				}
 			} else if (inlineHierarchy is global::dramevel.ndb.studio.model.data.hier.ParentChildHierarchy) {
 				global::dramevel.ndb.studio.model.data.hier.ParentChildHierarchy parentChildHierarchy = (global::dramevel.ndb.studio.model.data.hier.ParentChildHierarchy) inlineHierarchy;
 				global::dramevel.ndb.studio.bi.model.dimension.ParentChildHierarchy ParentChildHierarchy = global::dramevel.ndb.studio.bi.model.dimension.DimensionFactory.eINSTANCE.createParentChildHierarchy();
-				obj = ParentChildHierarchy;
+				hierarchy = ParentChildHierarchy;
 				if (parentChildHierarchy.isSetAddUniqueRootNode()) {
 					ParentChildHierarchy.setWithRootNode(parentChildHierarchy.isAddUniqueRootNode());
 				}
@@ -928,12 +928,12 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 					}
 				}
 			}
-			if (obj != null) {
-				((global::dramevel.ndb.studio.bi.model.dimension.Hierarchy) obj).setName(inlineHierarchy.getName());
-				this.setDescription(inlineHierarchy, (global::dramevel.ndb.studio.repository.model.resource.EcoreIDObjectWithDescription) obj);
-                dimensionModel.getHierarchies().getHierarchy().add(obj);
+			if (hierarchy != null) {
+				((global::dramevel.ndb.studio.bi.model.dimension.Hierarchy) hierarchy).setName(inlineHierarchy.getName());
+				this.setDescription(inlineHierarchy, (global::dramevel.ndb.studio.repository.model.resource.EcoreIDObjectWithDescription) hierarchy);
+                dimensionModel.getHierarchies().getHierarchy().add(hierarchy);
 			}
-			return (global::dramevel.ndb.studio.bi.model.dimension.Hierarchy) obj;
+			return (global::dramevel.ndb.studio.bi.model.dimension.Hierarchy) hierarchy;
 		}
 		
 		/// <summary>
@@ -1070,11 +1070,11 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 		/// constant mapping and carries only its value.
 		/// </summary>
 		public virtual void createVariableMapping(global::dramevel.ndb.studio.view.model.param.AbstractParameterMapping absParamMappings, string entityUri, global::dramevel.ndb.studio.bi.model.calculation.CalculationScenario calcSc) {
-			object obj;
+			object variableMapping;
 			if (absParamMappings is global::dramevel.ndb.studio.view.model.param.ParameterMapping) {
 				global::dramevel.ndb.studio.view.model.param.ParameterMapping parameterMapping = (global::dramevel.ndb.studio.view.model.param.ParameterMapping) absParamMappings;
 				global::dramevel.ndb.studio.bi.model.variable.VariableMapping VariableMapping = global::dramevel.ndb.studio.bi.model.variable.VariableFactory.eINSTANCE.createVariableMapping();
-				obj = VariableMapping;
+				variableMapping = VariableMapping;
 				if (calcSc.getLocalVariables() == null) {
 					throw new global::dramevel.ndb.studio.view.model.transformation.TransformationException(global::org.eclipse.osgi.util.NLS.bind(global::dramevel.ndb.studio.view.model.transformation.i18n.Messages.VAR_NOT_FOUND_YMSG, parameterMapping.getParameterName()));
 				}
@@ -1094,7 +1094,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 				}
 			} else {
 				global::dramevel.ndb.studio.bi.model.variable.ConstantVariableMapping ConstantVariableMapping = global::dramevel.ndb.studio.bi.model.variable.VariableFactory.eINSTANCE.createConstantVariableMapping();
-				obj = ConstantVariableMapping;
+				variableMapping = ConstantVariableMapping;
 				ConstantVariableMapping.setValue(((global::dramevel.ndb.studio.view.model.param.ConstantParameterMapping) absParamMappings).getValue());
 			}
 			// The target variable reference is attached only when the input-side parameter name is
@@ -1103,10 +1103,10 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 				global::dramevel.ndb.studio.repository.model.resource.QualifiedNameReference QualifiedNameReference = global::dramevel.ndb.studio.repository.model.resource.ResourceFactory.eINSTANCE.createQualifiedNameReference();
 				QualifiedNameReference.setName(absParamMappings.getParameterNameOfInput());
 				QualifiedNameReference.setResourceUri(entityUri);
-				((global::dramevel.ndb.studio.bi.model.variable.AbstractVariableMapping) obj).setTargetVariable(QualifiedNameReference);
+				((global::dramevel.ndb.studio.bi.model.variable.AbstractVariableMapping) variableMapping).setTargetVariable(QualifiedNameReference);
 			}
-			if (obj != null) {
-                calcSc.getVariableMappings().getMapping().add(obj);
+			if (variableMapping != null) {
+                calcSc.getVariableMappings().getMapping().add(variableMapping);
 			}
 		}
 		
@@ -1523,12 +1523,12 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 		/// constant mappings are ignored and give null.
 		/// </summary>
 		private global::dramevel.ndb.studio.bi.model.calculation.AbstractAttributeMapping createCVAttributeMappingForMapping(global::dramevel.ndb.studio.model.data.type.AbstractElementMapping mapping, global::dramevel.ndb.studio.bi.model.calculation.Input cvInput) {
-			object obj = null;
+			object newMapping = null;
 			if (mapping is global::dramevel.ndb.studio.model.data.type.ElementMapping) {
 				global::dramevel.ndb.studio.bi.model.calculation.AttributeMapping AttributeMapping = global::dramevel.ndb.studio.bi.model.calculation.CalculationFactory.eINSTANCE.createAttributeMapping();
 				AttributeMapping.setSource(((global::dramevel.ndb.studio.model.data.type.ElementMapping) mapping).getSourceName());
 				AttributeMapping.setTarget(mapping.getTargetName());
-				obj = AttributeMapping;
+				newMapping = AttributeMapping;
 			} else if (mapping is global::dramevel.ndb.studio.model.data.type.ConstantElementMapping) {
 				global::dramevel.ndb.studio.bi.model.calculation.ConstantAttributeMapping ConstantAttributeMapping = global::dramevel.ndb.studio.bi.model.calculation.CalculationFactory.eINSTANCE.createConstantAttributeMapping();
 				if (((global::dramevel.ndb.studio.model.data.type.ConstantElementMapping) mapping).isSetNull()) {
@@ -1536,12 +1536,12 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 				}
 				ConstantAttributeMapping.setTarget(mapping.getTargetName());
 				ConstantAttributeMapping.setValue(((global::dramevel.ndb.studio.model.data.type.ConstantElementMapping) mapping).getValue());
-				obj = ConstantAttributeMapping;
+				newMapping = ConstantAttributeMapping;
 			}
-			if (obj != null) {
-                cvInput.getMapping().add(obj);
+			if (newMapping != null) {
+                cvInput.getMapping().add(newMapping);
 			}
-			return (global::dramevel.ndb.studio.bi.model.calculation.AbstractAttributeMapping) obj;
+			return (global::dramevel.ndb.studio.bi.model.calculation.AbstractAttributeMapping) newMapping;
 		}
 		
 		/// <summary>
@@ -1657,7 +1657,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 			if (calcView.getCalculatedViewAttributes() == null) {
 				calcView.setCalculatedViewAttributes(global::dramevel.ndb.studio.bi.model.calculation.CalculationFactory.eINSTANCE.createCalculatedViewAttributes());
 			}
-			object obj;
+			object viewAttribute;
 			if (element.getCalculationDefinition() != null) {
 				global::dramevel.ndb.studio.bi.model.calculation.CalculatedViewAttribute CalculatedViewAttribute = global::dramevel.ndb.studio.bi.model.calculation.CalculationFactory.eINSTANCE.createCalculatedViewAttribute();
 				CalculatedViewAttribute.setFormula(element.getCalculationDefinition().getFormula());
@@ -1677,10 +1677,10 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 				if (calcView != null) {
                     calcView.getCalculatedViewAttributes().getCalculatedViewAttribute().add(CalculatedViewAttribute);
 				}
-				obj = CalculatedViewAttribute;
+				viewAttribute = CalculatedViewAttribute;
 			} else {
 				global::dramevel.ndb.studio.bi.model.calculation.ViewAttribute ViewAttribute = global::dramevel.ndb.studio.bi.model.calculation.CalculationFactory.eINSTANCE.createViewAttribute();
-				obj = ViewAttribute;
+				viewAttribute = ViewAttribute;
 				if (calcView != null) {
 					if (calcView.getViewAttributes() == null) {
 						calcView.setViewAttributes(global::dramevel.ndb.studio.bi.model.calculation.CalculationFactory.eINSTANCE.createViewAttributes());
@@ -1698,13 +1698,13 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
                     calcView.getViewAttributes().getViewAttribute().add(ViewAttribute);
 				}
 			}
-			if (obj != null) {
-				((global::dramevel.ndb.studio.bi.model.calculation.ViewAttribute) obj).setName(element.getName());
+			if (viewAttribute != null) {
+				((global::dramevel.ndb.studio.bi.model.calculation.ViewAttribute) viewAttribute).setName(element.getName());
 				if (element.isSetKeep()) {
-					((global::dramevel.ndb.studio.bi.model.calculation.ViewAttribute) obj).setKeepFlag(element.isKeep());
+					((global::dramevel.ndb.studio.bi.model.calculation.ViewAttribute) viewAttribute).setKeepFlag(element.isKeep());
 				}
 			}
-			return (global::dramevel.ndb.studio.bi.model.calculation.ViewAttribute) obj;
+			return (global::dramevel.ndb.studio.bi.model.calculation.ViewAttribute) viewAttribute;
 		}
 		
 		/// <summary>
@@ -1988,23 +1988,23 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 		/// object to name.
 		/// </summary>
 		private global::dramevel.ndb.studio.bi.model.calculation.ScriptView createCVScriptViewForScript(global::dramevel.ndb.studio.view.model.view.Script script, global::dramevel.ndb.studio.bi.model.calculation.CalculationScenario calcSc) {
-			object obj = null;
+			object scriptView = null;
 			if (script.getLanguage() == global::dramevel.ndb.studio.model.data.type.ProcedureLanguage.LLANG) {
-				obj = global::dramevel.ndb.studio.bi.model.calculation.CalculationFactory.eINSTANCE.createLScriptView();
+				scriptView = global::dramevel.ndb.studio.bi.model.calculation.CalculationFactory.eINSTANCE.createLScriptView();
 			} else if (script.getLanguage() == global::dramevel.ndb.studio.model.data.type.ProcedureLanguage.SQLSCRIPT) {
-				obj = global::dramevel.ndb.studio.bi.model.calculation.CalculationFactory.eINSTANCE.createSqlScriptView();
+				scriptView = global::dramevel.ndb.studio.bi.model.calculation.CalculationFactory.eINSTANCE.createSqlScriptView();
 			}
-			((global::dramevel.ndb.studio.bi.model.calculation.ScriptView) obj).setName(script.getName());
-			this.setDescription((global::dramevel.ndb.studio.repository.model.resource.EcoreIDObjectWithDescription) obj, script.getEndUserTexts());
+			((global::dramevel.ndb.studio.bi.model.calculation.ScriptView) scriptView).setName(script.getName());
+			this.setDescription((global::dramevel.ndb.studio.repository.model.resource.EcoreIDObjectWithDescription) scriptView, script.getEndUserTexts());
 			global::java.util.Iterator iterator = script.getElements().iterator();
 			while (iterator.hasNext()) {
 				global::dramevel.ndb.studio.model.data.type.Element element = (global::dramevel.ndb.studio.model.data.type.Element) iterator.next();
-				global::dramevel.ndb.studio.bi.model.calculation.ViewAttribute viewAttribute = this.createCVViewAttributeForElement(element, (global::dramevel.ndb.studio.bi.model.calculation.CalculationView) obj);
+				global::dramevel.ndb.studio.bi.model.calculation.ViewAttribute viewAttribute = this.createCVViewAttributeForElement(element, (global::dramevel.ndb.studio.bi.model.calculation.CalculationView) scriptView);
 				if ((viewAttribute is global::dramevel.ndb.studio.bi.model.calculation.CalculatedViewAttribute) && (element.getRestrictions() != null)) {
 					this.createValueFiltersForElementFilters(element, viewAttribute);
 				}
 			}
-			return (global::dramevel.ndb.studio.bi.model.calculation.ScriptView) obj;
+			return (global::dramevel.ndb.studio.bi.model.calculation.ScriptView) scriptView;
 		}
 		
 		/// <summary>

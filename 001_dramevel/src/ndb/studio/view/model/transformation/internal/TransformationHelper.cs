@@ -211,8 +211,8 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					}
 					else
 					{
-						string text = "Input not associated with any ViewNode or Entity";
-						throw new dramevel.ndb.studio.view.model.transformation.TransformationException(text);
+						string message = "Input not associated with any ViewNode or Entity";
+						throw new dramevel.ndb.studio.view.model.transformation.TransformationException(message);
 					}
 				// When the source element is not found by the mapped name, the measure keeps its
 				// type unchanged.

@@ -512,18 +512,17 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override global::org.eclipse.emf.common.util.EList getElements()
 		{
-			object obj = null;
+			object elements = null;
 			if (getDefaultNode() != null)
 			{
-				obj = getDefaultNode().getElements();
+				elements = getDefaultNode().getElements();
 			}
-			if ((global::org.eclipse.emf.common.util.EList)obj == null)
+			if ((global::org.eclipse.emf.common.util.EList)elements == null)
 			{
-				obj = new global::org.eclipse.emf.ecore.util.BasicInternalEList(global::ikvm.@internal.ClassLiteral<dramevel.ndb.studio.model.data.type.Element>.Value);
+				elements = new global::org.eclipse.emf.ecore.util.BasicInternalEList(global::ikvm.@internal.ClassLiteral<dramevel.ndb.studio.model.data.type.Element>.Value);
 			}
-			object obj2 = obj;
-			global::org.eclipse.emf.common.util.EList eList = obj2 as global::org.eclipse.emf.common.util.EList;
-			if (!(obj2 is global::org.eclipse.emf.common.util.EList) && obj2 != null)
+			global::org.eclipse.emf.common.util.EList eList = elements as global::org.eclipse.emf.common.util.EList;
+			if (!(elements is global::org.eclipse.emf.common.util.EList) && elements != null)
 			{
 				throw new global::java.lang.IncompatibleClassChangeError();
 			}
@@ -589,7 +588,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 					dramevel.ndb.studio.model.data.type.ElementFilter elementFilter = (dramevel.ndb.studio.model.data.type.ElementFilter)enumerator2.next();
 					// This is set when any value filter of this element filter uses the
 					// placeholder, so one message is produced per element filter, not per match.
-					int num2 = 0;
+					int usesPlaceholder = 0;
 				var enumerator3 = elementFilter.getValueFilters().iterator();
 				while (enumerator3.hasNext())
 					{
@@ -601,7 +600,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 							dramevel.ndb.studio.model.data.filter.SingleValueFilter singleValueFilter = (dramevel.ndb.studio.model.data.filter.SingleValueFilter)valueFilter;
 							if (global::java.lang.String.instancehelper_equals(singleValueFilter.getValue(), placeholder))
 							{
-								num2 = 1;
+								usesPlaceholder = 1;
 							}
 						}
 						if (valueFilter is dramevel.ndb.studio.model.data.filter.RangeValueFilter)
@@ -609,11 +608,11 @@ namespace dramevel.ndb.studio.view.model.view.impl
 							dramevel.ndb.studio.model.data.filter.RangeValueFilter rangeValueFilter = (dramevel.ndb.studio.model.data.filter.RangeValueFilter)valueFilter;
 							if (global::java.lang.String.instancehelper_equals(rangeValueFilter.getHighValue(), placeholder))
 							{
-								num2 = 1;
+								usesPlaceholder = 1;
 							}
 							if (global::java.lang.String.instancehelper_equals(rangeValueFilter.getLowValue(), placeholder))
 							{
-								num2 = 1;
+								usesPlaceholder = 1;
 							}
 						}
 						if (valueFilter is dramevel.ndb.studio.model.data.filter.ListValueFilter)
@@ -625,12 +624,12 @@ namespace dramevel.ndb.studio.view.model.view.impl
 								dramevel.ndb.studio.model.data.filter.ValueFilterOperand valueFilterOperand = (dramevel.ndb.studio.model.data.filter.ValueFilterOperand)enumerator4.next();
 								if (global::java.lang.String.instancehelper_equals(placeholder, valueFilterOperand.getValue()))
 								{
-									num2 = 1;
+									usesPlaceholder = 1;
 								}
 							}
 						}
 					}
-					if (num2 != 0)
+					if (usesPlaceholder != 0)
 					{
 						if (searchForReference)
 						{
@@ -945,22 +944,22 @@ namespace dramevel.ndb.studio.view.model.view.impl
 					return isSetFixedClient();
 				case 27:
 				{
-					bool flag;
+					bool isSet;
 					// The default is null, so this branch decides: the attribute counts as set
 					// exactly when the name is non-null.
 					if (PRINCIPAL_KEY_ELEMENT_NAME_EDEFAULT == null)
 					{
-						flag = !((object)principalKeyElementName == null);
+						isSet = !((object)principalKeyElementName == null);
 					}
 					else if (global::java.lang.String.instancehelper_equals(PRINCIPAL_KEY_ELEMENT_NAME_EDEFAULT, principalKeyElementName))
 					{
-						flag = false;
+						isSet = false;
 					}
 					else
 					{
-						flag = true;
+						isSet = true;
 					}
-					return flag;
+					return isSet;
 				}
 				case 28:
 					return isSetScriptParametersCaseSensitive();
@@ -1020,21 +1019,21 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		{
 			if (parameterName == null || newParameterName == null)
 			{
-				string text = global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.PARAMETER_MUST_NOT_BE_NULL_YINF, null);
-				throw new dramevel.ndb.studio.model.data.DataModelException(text);
+				string message = global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.PARAMETER_MUST_NOT_BE_NULL_YINF, null);
+				throw new dramevel.ndb.studio.model.data.DataModelException(message);
 			}
 			dramevel.ndb.studio.view.model.param.AbstractParameter parameterByName = getParameterByName(parameterName);
 			if (parameterByName == null)
 			{
-				string text2 = global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.PARAMETER_NOT_FOUND_YINF, parameterName, getName());
-				throw new dramevel.ndb.studio.model.data.DataModelException(text2);
+				string notFoundMessage = global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.PARAMETER_NOT_FOUND_YINF, parameterName, getName());
+				throw new dramevel.ndb.studio.model.data.DataModelException(notFoundMessage);
 			}
 			dramevel.ndb.studio.view.model.param.AbstractParameter parameterByName2 = getParameterByName(newParameterName);
 			dramevel.ndb.studio.model.data.type.Element elementByName = getElementByName(newParameterName);
 			if (parameterByName2 != null || elementByName != null)
 			{
-				string text3 = global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.PARAMETER_ALREADY_THERE_YINF, newParameterName);
-				throw new dramevel.ndb.studio.model.data.DataModelException(text3);
+				string duplicateMessage = global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.PARAMETER_ALREADY_THERE_YINF, newParameterName);
+				throw new dramevel.ndb.studio.model.data.DataModelException(duplicateMessage);
 			}
 			// A variable passes the checks above but is returned unchanged. None of its usages are
 			// rewritten.
@@ -1118,15 +1117,15 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::org.eclipse.emf.common.util.EList deleteParameter(string parameterName, global::org.eclipse.emf.common.util.EList messages)
 		{
-			object obj = messages;
-			if ((global::org.eclipse.emf.common.util.EList)obj == null)
+			object messageList = messages;
+			if ((global::org.eclipse.emf.common.util.EList)messageList == null)
 			{
-				obj = new global::org.eclipse.emf.ecore.util.BasicInternalEList(global::ikvm.@internal.ClassLiteral<string>.Value);
+				messageList = new global::org.eclipse.emf.ecore.util.BasicInternalEList(global::ikvm.@internal.ClassLiteral<string>.Value);
 			}
 		global::org.eclipse.emf.ecore.util.BasicInternalEList basicInternalEList = new global::org.eclipse.emf.ecore.util.BasicInternalEList(global::ikvm.@internal.ClassLiteral<dramevel.ndb.studio.view.model.param.AbstractParameter>.Value);
 			dramevel.ndb.studio.view.model.param.AbstractParameter abstractParameter = getParameterByName(parameterName);
 			dramevel.ndb.studio.view.model.param.AbstractParameter param = abstractParameter;
-			object messages2 = obj;
+			object messages2 = messageList;
 			// Usages are collected before removal, while the parameter is still in the view.
 			// Messages go to the local list when the caller passed null, and are then discarded.
 			hlpDeleteParameter(param, false, messages2 as global::org.eclipse.emf.common.util.EList);
@@ -1151,14 +1150,14 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void getReferencesOfParameter(string parameterName, global::org.eclipse.emf.common.util.EList messages)
 		{
-			object obj = messages;
-			if ((global::org.eclipse.emf.common.util.EList)obj == null)
+			object messageList = messages;
+			if ((global::org.eclipse.emf.common.util.EList)messageList == null)
 			{
-				obj = new global::org.eclipse.emf.ecore.util.BasicInternalEList(global::ikvm.@internal.ClassLiteral<string>.Value);
+				messageList = new global::org.eclipse.emf.ecore.util.BasicInternalEList(global::ikvm.@internal.ClassLiteral<string>.Value);
 			}
 			dramevel.ndb.studio.view.model.param.AbstractParameter abstractParameter = getParameterByName(parameterName);
 			dramevel.ndb.studio.view.model.param.AbstractParameter param = abstractParameter;
-			object messages2 = obj;
+			object messages2 = messageList;
 			hlpDeleteParameter(param, true, messages2 as global::org.eclipse.emf.common.util.EList);
 		}
 		

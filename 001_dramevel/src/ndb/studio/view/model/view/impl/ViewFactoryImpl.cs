@@ -158,8 +158,8 @@ namespace dramevel.ndb.studio.view.model.view.impl
             ColumnEngine columnEngine = ColumnEngine.get(initialValue);
             if (columnEngine == null)
             {
-                string text = new StringBuilder().append("The value '").append(initialValue).append("' is not a valid enumerator of '").append(eDataType.getName()).append("'").toString();
-                throw new IllegalArgumentException(text);
+                string message = new StringBuilder().append("The value '").append(initialValue).append("' is not a valid enumerator of '").append(eDataType.getName()).append("'").toString();
+                throw new IllegalArgumentException(message);
             }
             return columnEngine;
         }
@@ -225,8 +225,8 @@ namespace dramevel.ndb.studio.view.model.view.impl
                 return createUnion();
             default:
                 {
-                    string text = new StringBuilder().append("The class '").append(eClass.getName()).append("' is not a valid classifier").toString();
-                    throw new IllegalArgumentException(text);
+                    string message = new StringBuilder().append("The class '").append(eClass.getName()).append("' is not a valid classifier").toString();
+                    throw new IllegalArgumentException(message);
                 }
             }
         }
@@ -245,8 +245,8 @@ namespace dramevel.ndb.studio.view.model.view.impl
                 return createColumnEngineObjectFromString(eDataType, initialValue);
             default:
                 {
-                    string text = new StringBuilder().append("The datatype '").append(eDataType.getName()).append("' is not a valid classifier").toString();
-                    throw new IllegalArgumentException(text);
+                    string message = new StringBuilder().append("The datatype '").append(eDataType.getName()).append("' is not a valid classifier").toString();
+                    throw new IllegalArgumentException(message);
                 }
             }
         }
@@ -265,8 +265,8 @@ namespace dramevel.ndb.studio.view.model.view.impl
                 return convertColumnEngineObjectToString(eDataType, instanceValue);
             default:
                 {
-                    string text = new StringBuilder().append("The datatype '").append(eDataType.getName()).append("' is not a valid classifier").toString();
-                    throw new IllegalArgumentException(text);
+                    string message = new StringBuilder().append("The datatype '").append(eDataType.getName()).append("' is not a valid classifier").toString();
+                    throw new IllegalArgumentException(message);
                 }
             }
         }
