@@ -116,8 +116,8 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			org.eclipse.emf.ecore.resource.Resource resource = eResource();
 			if (resource == null)
 			{
-				string text = "No Resource available for schema mapping!";
-				throw new RuntimeException(text);
+				string message = "No Resource available for schema mapping!";
+				throw new RuntimeException(message);
 			}
 
 			string text2 = resource.getURI().toString();

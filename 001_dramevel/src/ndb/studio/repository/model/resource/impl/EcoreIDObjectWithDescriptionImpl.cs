@@ -32,27 +32,25 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		}), MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual NotificationChain basicSetDescriptions(Descriptions newDescriptions, NotificationChain msgs)
 		{
-			object obj = msgs;
 			Descriptions descriptions = this.descriptions;
 			this.descriptions = newDescriptions;
 			NotificationChain result;
 			if (eNotificationRequired())
 			{
 				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, 1, 1, descriptions, newDescriptions);
-				if (obj == null)
+				if (msgs == null)
 				{
-					obj = eNotificationImpl;
+					msgs = eNotificationImpl;
 				}
 				else
 				{
-					((NotificationChain)obj).add(eNotificationImpl);
+					msgs.add(eNotificationImpl);
 				}
 			}
-			object obj2 = obj;
 			NotificationChain chain;
-			if ((chain = (obj2 as NotificationChain)) == null)
+			if ((chain = (msgs as NotificationChain)) == null)
 			{
-				if (obj2 != null)
+				if (msgs != null)
 				{
 					// Reached only if the accumulated value is neither null nor a
 					// NotificationChain.
