@@ -58,8 +58,8 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 			}
 			// A first root that is not a RootCalculation is treated as an older model format and
 			// refused instead of being loaded partially.
-			string text = Messages.DEPRECATED_MODEL;
-			throw new ResourceException(text);
+			string message = Messages.DEPRECATED_MODEL;
+			throw new ResourceException(message);
 		}
 
 		protected internal override void setModelObject(IResourceObject newResourceObject)

@@ -291,11 +291,10 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 			{
 				obj = this.dimension;
 			}
-			object obj2 = obj;
-			LogicalObject result = obj2 as LogicalObject;
+			LogicalObject result = obj as LogicalObject;
 			// A non-null object that is not a LogicalObject is treated as a class-structure
 			// mismatch rather than returned as null.
-			if (!(obj2 is LogicalObject) && obj2 != null)
+			if (!(obj is LogicalObject) && obj != null)
 			{
 				throw new IncompatibleClassChangeError();
 			}

@@ -99,8 +99,8 @@ if (elements.containsKey("object") && elements.containsKey("error-code") && elem
  }
  else
  {
- string str = "Response does not contain all attributes";
- throw new dramevel.ndb.studio.sdk.repository.exception.InvalidResponseObjectException(str);
+ string message = "Response does not contain all attributes";
+ throw new dramevel.ndb.studio.sdk.repository.exception.InvalidResponseObjectException(message);
  }}
 public virtual string getLocation()
 {

@@ -76,7 +76,7 @@ if (elements.containsKey("error-arg") && elements.containsKey("error-code") && e
  }
  else
  {
- string str = "Response does not contain all attributes";
- throw new dramevel.ndb.studio.sdk.repository.exception.InvalidResponseObjectException(str);
+ string message = "Response does not contain all attributes";
+ throw new dramevel.ndb.studio.sdk.repository.exception.InvalidResponseObjectException(message);
  }}
 } }

@@ -92,7 +92,7 @@ if (elements.containsKey("name") && elements.containsKey("vendor") && elements.c
  else
  {
  // Thrown before any setter runs, so a partial response leaves the object exactly as it was.
- string str = "Response does not contain all attributes";
- throw new dramevel.ndb.studio.sdk.repository.exception.InvalidResponseObjectException(str);
+ string message = "Response does not contain all attributes";
+ throw new dramevel.ndb.studio.sdk.repository.exception.InvalidResponseObjectException(message);
  }}
 } }

@@ -124,8 +124,8 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
 				}
 				setObjectText(arrayList2);
 			} else {
-				string text = "Response does not contain all attributes";
-				throw new InvalidResponseObjectException(text);
+				string message = "Response does not contain all attributes";
+				throw new InvalidResponseObjectException(message);
 			}
 		}
 

@@ -47,7 +47,7 @@ if (elements.containsKey("object") && elements.containsKey("version"))
  }
  else
  {
- string str = "Response does not contain all attributes";
- throw new dramevel.ndb.studio.sdk.repository.exception.InvalidResponseObjectException(str);
+ string message = "Response does not contain all attributes";
+ throw new dramevel.ndb.studio.sdk.repository.exception.InvalidResponseObjectException(message);
  }}
 } }
