@@ -7,7 +7,7 @@ namespace com.businessobjects.mds.integrity
 		/// </summary>
 		object createContext();
 
-		void disposeContext(object obj);
+		void disposeContext(object context);
 	}
 
 }

@@ -10,11 +10,11 @@ namespace com.businessobjects.mds.integrity
 		/// Runs the rule against an object, reports progress to the monitor, and returns the
 		/// outcome as a status.
 		/// </summary>
-		com.businessobjects.dsl.commons.status.IStatus execute(object obj, com.businessobjects.dsl.commons.monitor.ITaskMonitor itm);
+		com.businessobjects.dsl.commons.status.IStatus execute(object context, com.businessobjects.dsl.commons.monitor.ITaskMonitor monitor);
 
 		Rule getRule();
 
-		void setCheckedObject(object obj);
+		void setCheckedObject(object checkedObject);
 	}
 
 }

@@ -9,24 +9,24 @@ namespace com.businessobjects.mds.integrity {
 	/// </summary>
 	public interface IRuleScheduler
 	{
-		void setMonitorProvider(IRuleMonitorProvider irmp);
+		void setMonitorProvider(IRuleMonitorProvider monitorProvider);
 
-		void setContextProvider(IContextProvider icp);
+		void setContextProvider(IContextProvider contextProvider);
 
 		int getMaxThread();
 
-		void setMaxThread(int i);
+		void setMaxThread(int maxThread);
 
 		[Signature("(Ljava/util/Collection<+Lcom/businessobjects/mds/integrity/Rule;>;Ljava/lang/Object;)Lcom/businessobjects/dsl/commons/status/IStatus;")]
-		com.businessobjects.dsl.commons.status.IStatus execute(java.util.Collection c, object obj);
+		com.businessobjects.dsl.commons.status.IStatus execute(java.util.Collection rules, object checkedObject);
 
 		void cancel();
 
 		bool isCanceled();
 
-		void addListener(IRuleSchedulerListener irsl);
+		void addListener(IRuleSchedulerListener listener);
 
-		void removeListener(IRuleSchedulerListener irsl);
+		void removeListener(IRuleSchedulerListener listener);
 
 		[SourceFile("IRuleScheduler.java")]
 		[InnerClass(null, Modifiers.Public | Modifiers.Static)]

@@ -126,9 +126,9 @@ namespace com.businessobjects.mds.integrity {
                 // single call.
                 int acceptedStatusMask = com.businessobjects.dsl.commons.status.Severity.OK.getValue() | com.businessobjects.dsl.commons.status.Severity.INFO.getValue() | com.businessobjects.dsl.commons.status.Severity.WARNING.getValue();
                 string[] dependencies = getDependencies();
-                for (int num = 0; num < dependencies.Length; num++)
+                for (int i = 0; i < dependencies.Length; i++)
                 {
-                    string id = dependencies[num];
+                    string id = dependencies[i];
                     com.businessobjects.dsl.commons.status.IStatus status = (com.businessobjects.dsl.commons.status.IStatus)results.get(id);
                     if (status == null || !status.getSeverity().match(acceptedStatusMask))
                     {

@@ -92,13 +92,13 @@ namespace com.businessobjects.mds.integrity.@internal
                     // when nothing is pending.
                     return null;
                 }
-                int num = pendingRules.size();
-                if (num > 0)
+                int pendingCount = pendingRules.size();
+                if (pendingCount > 0)
                 {
                     // Rules are taken from the end of the sorted list, so they start in reverse
                     // comparator order, and removing the last element avoids shifting the
                     // ArrayList.
-                    Rule rule = (Rule)pendingRules.remove(num - 1);
+                    Rule rule = (Rule)pendingRules.remove(pendingCount - 1);
                     context = new ExecutionContext(rule, checkedObject);
                     // Every handed-out context sits in runningRules until executionDone moves it
                     // to endedRules.
@@ -122,15 +122,15 @@ namespace com.businessobjects.mds.integrity.@internal
 
         private void FireAboutToRun(ExecutionContext execCtx)
         {
-            IRuleSchedulerListener[] array = GetListeners();
-            if (array == null)
+            IRuleSchedulerListener[] currentListeners = GetListeners();
+            if (currentListeners == null)
             {
                 return;
             }
             Rule rule = execCtx.getRule();
             IRuleExecutor executor = execCtx.getExecutor();
             object checkedObject = execCtx.getCheckedObject();
-            foreach (IRuleSchedulerListener listener in array)
+            foreach (IRuleSchedulerListener listener in currentListeners)
             {
                 try
                 {
@@ -145,8 +145,8 @@ namespace com.businessobjects.mds.integrity.@internal
 
         private void FireRuleDone(ExecutionContext execCtx)
         {
-            IRuleSchedulerListener[] array = GetListeners();
-            if (array == null)
+            IRuleSchedulerListener[] currentListeners = GetListeners();
+            if (currentListeners == null)
             {
                 return;
             }
@@ -154,7 +154,7 @@ namespace com.businessobjects.mds.integrity.@internal
             IRuleExecutor executor = execCtx.getExecutor();
             object checkedObject = execCtx.getCheckedObject();
             IStatus status = execCtx.getStatus();
-            foreach (IRuleSchedulerListener listener in array)
+            foreach (IRuleSchedulerListener listener in currentListeners)
             {
                 try
                 {
@@ -169,8 +169,8 @@ namespace com.businessobjects.mds.integrity.@internal
 
         private List CreatePendingList(Collection rules)
         {
-            int num = rules.size();
-            List list = new ArrayList(num);
+            int ruleCount = rules.size();
+            List list = new ArrayList(ruleCount);
             list.addAll(rules);
             // Rules are copied before sorting, so the caller's collection is left unchanged.
             Collections.sort(list, new RuleComparator(this));
@@ -220,12 +220,12 @@ namespace com.businessobjects.mds.integrity.@internal
 
         private void FireScheduleStart()
         {
-            IRuleSchedulerListener[] array = GetListeners();
-            if (array == null)
+            IRuleSchedulerListener[] currentListeners = GetListeners();
+            if (currentListeners == null)
             {
                 return;
             }
-            foreach (IRuleSchedulerListener listener in array)
+            foreach (IRuleSchedulerListener listener in currentListeners)
             {
                 try
                 {
@@ -242,26 +242,26 @@ namespace com.businessobjects.mds.integrity.@internal
         {
             // One thread per rule up to maxThread, for example 3 rules with maxThread 8 gives 3
             // threads, and no rules gives none, so the wait loop exits at once.
-            int num = Math.Min(pendingRules.size(), maxThread);
-            runningThreads = new ArrayList(num);
-            for (int i = 0; i < num; i++)
+            int threadCount = Math.Min(pendingRules.size(), maxThread);
+            runningThreads = new ArrayList(threadCount);
+            for (int i = 0; i < threadCount; i++)
             {
                 runningThreads.add(new IntegrityThread(this));
             }
-            bool flag = true;
+            bool startFailed = true;
             try
             {
-                for (int j = 0; j < num; j++)
+                for (int j = 0; j < threadCount; j++)
                 {
                     ((IntegrityThread)runningThreads.get(j)).start();
                 }
-                flag = false;
+                startFailed = false;
             }
             finally
             {
                 // If starting a thread throws, the run is cancelled so threads already started
                 // stop taking rules before the exception propagates.
-                if (flag)
+                if (startFailed)
                 {
                     cancel();
                 }
@@ -324,12 +324,12 @@ namespace com.businessobjects.mds.integrity.@internal
 
         private void FireScheduleDone(IStatus status)
         {
-            IRuleSchedulerListener[] array = GetListeners();
-            if (array == null)
+            IRuleSchedulerListener[] currentListeners = GetListeners();
+            if (currentListeners == null)
             {
                 return;
             }
-            foreach (IRuleSchedulerListener listener in array)
+            foreach (IRuleSchedulerListener listener in currentListeners)
             {
                 try
                 {
@@ -364,23 +364,23 @@ namespace com.businessobjects.mds.integrity.@internal
 
         private void DoCancel()
         {
-            ExecutionContext[] array = null;
+            ExecutionContext[] runningContexts = null;
             lock (@lock)
             {
                 // runningRules is null outside a run, so a cancel then finds nothing to stop.
-                int num = ((runningRules != null) ? runningRules.size() : 0);
-                if (num > 0)
+                int runningCount = ((runningRules != null) ? runningRules.size() : 0);
+                if (runningCount > 0)
                 {
-                    array = new ExecutionContext[num];
+                    runningContexts = new ExecutionContext[runningCount];
                     // The running contexts are copied under the lock, so the cancel calls below
                     // run without holding it.
-                    runningRules.toArray(array);
+                    runningRules.toArray(runningContexts);
                 }
             }
-            if (array != null)
+            if (runningContexts != null)
             {
                 // All task monitors are marked cancelled before any executor is told to cancel.
-                foreach (ExecutionContext executionContext in array)
+                foreach (ExecutionContext executionContext in runningContexts)
                 {
                     ITaskMonitor taskMonitor = executionContext.getTaskMonitor();
                     if (taskMonitor != null)
@@ -395,7 +395,7 @@ namespace com.businessobjects.mds.integrity.@internal
                         }
                     }
                 }
-                foreach (ExecutionContext executionContext in array)
+                foreach (ExecutionContext executionContext in runningContexts)
                 {
                     IRuleExecutor executor = executionContext.getExecutor();
                     if (executor != null)
@@ -419,18 +419,18 @@ namespace com.businessobjects.mds.integrity.@internal
         /// </summary>
         private IRuleSchedulerListener[] GetListeners()
         {
-            IRuleSchedulerListener[] array = null;
+            IRuleSchedulerListener[] listenerArray = null;
             // The listener list is guarded by its own monitor, not @lock, so registering listeners
             // never waits on a running batch.
             lock (listeners)
             {
-                int num = listeners.size();
-                if (num > 0)
+                int listenerCount = listeners.size();
+                if (listenerCount > 0)
                 {
-                    array = (IRuleSchedulerListener[])listeners.toArray(new IRuleSchedulerListener[num]);
+                    listenerArray = (IRuleSchedulerListener[])listeners.toArray(new IRuleSchedulerListener[listenerCount]);
                 }
             }
-            return array;
+            return listenerArray;
         }
 
         public virtual int getMaxThread()
