@@ -12,8 +12,8 @@ namespace dramevel.ndb.studio.common.operation
         /// <summary>
         /// Called before the operation starts. done is called after it finishes.
         /// </summary>
-        void aboutToRun(global::dramevel.ndb.studio.common.operation.IOperation io);
+        void aboutToRun(global::dramevel.ndb.studio.common.operation.IOperation operation);
         
-        void done(global::dramevel.ndb.studio.common.operation.IOperation io);
+        void done(global::dramevel.ndb.studio.common.operation.IOperation operation);
     }
 }
