@@ -91,8 +91,8 @@ namespace dramevel.dradarel.sdk.util {
     /// Sets _nextIdx even when it only peeks, and it skips whitespace recursively. Returns null
     /// past the end of the input.
     /// </summary>
-    private string GetNextChar(int num1, bool bIgnoreSpace) {
-      this._nextIdx = num1;
+    private string GetNextChar(int index, bool bIgnoreSpace) {
+      this._nextIdx = index;
       if (_nextIdx >= this._sConfig.Length) {
         return null;
       }            
@@ -109,19 +109,19 @@ namespace dramevel.dradarel.sdk.util {
       return GetStringUnicode(true);
     }
     protected internal virtual object GetNextValue() {
-      object obj1 = null;
+      object value = null;
       // This peek also positions _nextIdx at the first character of the value, which the nested
       // parsers rely on.
       string c = GetNextChar();
       try {
         if (String.Equals(c, STRING_VALUE_START)) {
-          obj1 = GetStringValue();
+          value = GetStringValue();
           try {
             // A quoted value whose text is null, in any case, becomes a null reference.
-            obj1 = TryGetNullValue(obj1);
+            value = TryGetNullValue(value);
           } catch (Exception) {
           }
-          return obj1;
+          return value;
         }
       } catch (Exception) {
       }
@@ -138,11 +138,11 @@ namespace dramevel.dradarel.sdk.util {
         if (sWord != null) {
           sWord = sWord.Trim();
         }
-        obj1 = sWord;
+        value = sWord;
       } catch (Exception) {
       }
 
-      return obj1;
+      return value;
     }
     private IDictionary<string, object> GetObjectValue() {
       ConfigObjectParser objectParser = new ConfigObjectParser(_sConfig, _nextIdx);
@@ -187,9 +187,9 @@ namespace dramevel.dradarel.sdk.util {
     private string GetStringValue() {
       return GetStringUnicode(false);
     }
-    private void MoveCurrIndexTo(int num1) {
+    private void MoveCurrIndexTo(int index) {
       this._prevIdx = this._currIdx;
-      this._currIdx = num1;
+      this._currIdx = index;
     }
     protected internal virtual void MoveOverArrayEnd() {
       if (String.Equals(GetNextChar(), ARRAY_END)) {
@@ -248,15 +248,15 @@ namespace dramevel.dradarel.sdk.util {
     protected internal virtual void Put(object element) {
       this.ParsedObjects.Add(element);
     }
-    private object TryGetNullValue(object obj1) {
-      // num1 is set but never read.
-      int num1 = 0;
-      String str1 = (String)obj1;
-      if (String.Compare(str1, "null", true) == 0) {
-        obj1 = null;
-        num1 = 1;
+    private object TryGetNullValue(object value) {
+      // wasNull is set but never read.
+      int wasNull = 0;
+      String sValue = (String)value;
+      if (String.Compare(sValue, "null", true) == 0) {
+        value = null;
+        wasNull = 1;
       }
-      return obj1;
+      return value;
     }
     protected internal virtual string GetExpressionFromNextChar() {
       return this._sConfig.Substring(this._nextIdx);
