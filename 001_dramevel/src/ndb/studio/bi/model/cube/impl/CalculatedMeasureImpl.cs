@@ -336,13 +336,13 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		[LineNumberTable(new byte[] { 160, 185, 103, 103, 103, 103, 104, 114 }), MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void unsetCalculateBeforeAggregation()
 		{
-			int num = Convert.ToInt32(this.calculateBeforeAggregation);
+			int oldValue = Convert.ToInt32(this.calculateBeforeAggregation);
 			bool oldCalculateBeforeAggregationESet = this.calculateBeforeAggregationESet;
 			this.calculateBeforeAggregation = false;
 			this.calculateBeforeAggregationESet = false;
 			if (this.eNotificationRequired())
 			{
-				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 18, num != 0, false, oldCalculateBeforeAggregationESet));
+				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 18, oldValue != 0, false, oldCalculateBeforeAggregationESet));
 			}
 		}
 

@@ -352,11 +352,11 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		public virtual void unsetDimensionType()
 		{
 			global::dramevel.ndb.studio.bi.model.dimension.DimensionType dimensionType = this.dimensionType;
-			int num = dimensionTypeESet ? 1 : 0;
+			int oldDimensionTypeESet = dimensionTypeESet ? 1 : 0;
 			this.dimensionType = DIMENSION_TYPE_EDEFAULT;
 			dimensionTypeESet = false;
 			if (eNotificationRequired())
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 23, dimensionType, DIMENSION_TYPE_EDEFAULT, num != 0));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 23, dimensionType, DIMENSION_TYPE_EDEFAULT, oldDimensionTypeESet != 0));
 		}
 		
 		public virtual bool isSetDimensionType()

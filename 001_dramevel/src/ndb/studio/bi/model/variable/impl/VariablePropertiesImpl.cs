@@ -205,19 +205,19 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             {
                 VariablePropertiesImpl _this = this;
                 VariablePropertiesImpl _this2 = this;
-                int num2 = 1;
-                int num3 = 0;
-                object obj = this.columnStoreDatatype;
-                int num4;
+                int eventType = 1;
+                int featureID = 0;
+                object newValue = this.columnStoreDatatype;
+                int isSetChange;
                 if (oldColumnStoreDatatypeESet == 0)
                 {
-                    num4 = 1;
+                    isSetChange = 1;
                 }
                 else
                 {
-                    num4 = 0;
+                    isSetChange = 0;
                 }
-                _this.eNotify(new ENotificationImpl(_this2, num2, num3, primitiveTypeNative, obj, num4 != 0));
+                _this.eNotify(new ENotificationImpl(_this2, eventType, featureID, primitiveTypeNative, newValue, isSetChange != 0));
             }
         }
 
@@ -233,19 +233,19 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             {
                 VariablePropertiesImpl _this = this;
                 VariablePropertiesImpl _this2 = this;
-                int num2 = 1;
-                int num3 = 1;
-                object obj = this.datatype;
-                int num4;
+                int eventType = 1;
+                int featureID = 1;
+                object newValue = this.datatype;
+                int isSetChange;
                 if (oldDatatypeESet == 0)
                 {
-                    num4 = 1;
+                    isSetChange = 1;
                 }
                 else
                 {
-                    num4 = 0;
+                    isSetChange = 0;
                 }
-                _this.eNotify(new ENotificationImpl(_this2, num2, num3, primitiveTypeSQL, obj, num4 != 0));
+                _this.eNotify(new ENotificationImpl(_this2, eventType, featureID, primitiveTypeSQL, newValue, isSetChange != 0));
             }
         }
 
@@ -262,20 +262,20 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             {
                 VariablePropertiesImpl _this = this;
                 VariablePropertiesImpl _this2 = this;
-                int num3 = 1;
-                int num4 = 2;
+                int eventType = 1;
+                int featureID = 2;
                 int j = oldLength;
-                int num5 = length;
-                int num6;
+                int newValue = length;
+                int isSetChange;
                 if (oldLengthESet == 0)
                 {
-                    num6 = 1;
+                    isSetChange = 1;
                 }
                 else
                 {
-                    num6 = 0;
+                    isSetChange = 0;
                 }
-                _this.eNotify(new ENotificationImpl(_this2, num3, num4, (short)j, (short)num5, num6 != 0));
+                _this.eNotify(new ENotificationImpl(_this2, eventType, featureID, (short)j, (short)newValue, isSetChange != 0));
             }
         }
 
@@ -291,20 +291,20 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             {
                 VariablePropertiesImpl _this = this;
                 VariablePropertiesImpl _this2 = this;
-                int num3 = 1;
-                int num4 = 3;
+                int eventType = 1;
+                int featureID = 3;
                 int j = oldScale;
-                int num5 = scale;
-                int num6;
+                int newValue = scale;
+                int isSetChange;
                 if (oldScaleESet == 0)
                 {
-                    num6 = 1;
+                    isSetChange = 1;
                 }
                 else
                 {
-                    num6 = 0;
+                    isSetChange = 0;
                 }
-                _this.eNotify(new ENotificationImpl(_this2, num3, num4, (short)j, (short)num5, num6 != 0));
+                _this.eNotify(new ENotificationImpl(_this2, eventType, featureID, (short)j, (short)newValue, isSetChange != 0));
             }
         }
 
@@ -421,30 +421,30 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             {
                 VariablePropertiesImpl _this = this;
                 VariablePropertiesImpl _this2 = this;
-                int num4 = 1;
-                int num5 = 8;
-                int num6;
+                int eventType = 1;
+                int featureID = 8;
+                int oldValue;
                 // The old value is converted back to bool for the notification. The final argument
                 // again means "was unset before".
                 if (oldMandatory == 0)
                 {
-                    num6 = 0;
+                    oldValue = 0;
                 }
                 else
                 {
-                    num6 = 1;
+                    oldValue = 1;
                 }
-                bool flag = this.mandatory;
-                int num7;
+                bool newValue = this.mandatory;
+                int isSetChange;
                 if (oldMandatoryESet == 0)
                 {
-                    num7 = 1;
+                    isSetChange = 1;
                 }
                 else
                 {
-                    num7 = 0;
+                    isSetChange = 0;
                 }
-                _this.eNotify(new ENotificationImpl(_this2, num4, num5, num6 != 0, flag, num7 != 0));
+                _this.eNotify(new ENotificationImpl(_this2, eventType, featureID, oldValue != 0, newValue, isSetChange != 0));
             }
         }
 
