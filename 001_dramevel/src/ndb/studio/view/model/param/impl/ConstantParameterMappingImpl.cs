@@ -36,12 +36,12 @@ namespace dramevel.ndb.studio.view.model.param.impl
 		})]
 		public virtual void setValue(string newValue)
 		{
-			string obj = value;
+			string oldValue = value;
 			value = newValue;
 			if (this.eNotificationRequired())
 			{
 				// Feature ID 1 is value; ID 0 stays with the inherited parameterNameOfInput.
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, obj, value));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, oldValue, value));
 			}
 		}
 

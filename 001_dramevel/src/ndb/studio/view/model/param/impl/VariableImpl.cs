@@ -77,14 +77,14 @@ namespace dramevel.ndb.studio.view.model.param.impl
             {
                 VariableImpl variableImpl1 = this;
                 VariableImpl variableImpl2 = this;
-                int num3 = 1;
-                int num4 = 9;
+                int eventType = 1;
+                int featureID = 9;
                 int num5 = multipleSelections ? 1 : 0;
                 int num6 = this.multipleSelections ? 1 : 0;
                 // The notification flag is the inverse of the previous set flag, so it is true
                 // only on the first assignment since construction or the last unset.
                 int num7 = oldMultipleSelectionsESet != 0 ? 0 : 1;
-                variableImpl1.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(variableImpl2, num3, num4, (num5 != 0), (num6 != 0), (num7 != 0)));
+                variableImpl1.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(variableImpl2, eventType, featureID, (num5 != 0), (num6 != 0), (num7 != 0)));
             }
         }
         [LineNumberTable(new byte[]{160, 83, 103, 113, 103, 103, 104, 125})]
@@ -109,12 +109,12 @@ namespace dramevel.ndb.studio.view.model.param.impl
             {
                 VariableImpl variableImpl = this;
                 VariableImpl obj2 = this;
-                int num1 = 1;
-                int num2 = 10;
+                int eventType = 1;
+                int featureID = 10;
                 SelectionType selectionType1 = selectionType;
                 SelectionType selectionType2 = this.selectionType;
                 int num3 = oldSelectionTypeESet != 0 ? 0 : 1;
-                variableImpl.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(obj2, num1, num2, selectionType1, selectionType2, (num3 != 0)));
+                variableImpl.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(obj2, eventType, featureID, selectionType1, selectionType2, (num3 != 0)));
             }
         }
         

@@ -143,11 +143,11 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			engine = ((newEngine != null) ? newEngine : ENGINE_EDEFAULT);
 			// Must be read before engineESet is forced to true, or the notification would never
 			// report the unset-to-set change.
-			int num = ((!engineESet) ? 1 : 0);
+			int isSetChange = ((!engineESet) ? 1 : 0);
 			engineESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 2, columnEngine, engine, num != 0));
+				eNotify(new ENotificationImpl(this, 1, 2, columnEngine, engine, isSetChange != 0));
 			}
 		}
 
@@ -157,11 +157,11 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			ColumnEngine columnEngine = preferredEngine;
 			// As in setEngine, null becomes the default but still counts as set.
 			preferredEngine = ((newPreferredEngine != null) ? newPreferredEngine : PREFERRED_ENGINE_EDEFAULT);
-			int num = ((!preferredEngineESet) ? 1 : 0);
+			int isSetChange = ((!preferredEngineESet) ? 1 : 0);
 			preferredEngineESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 3, columnEngine, preferredEngine, num != 0));
+				eNotify(new ENotificationImpl(this, 1, 3, columnEngine, preferredEngine, isSetChange != 0));
 			}
 		}
 
@@ -184,11 +184,11 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			ExecutionSemantic executionSemantic = semantic;
 			// Null becomes UNDEFINED, and the setting is still marked as set.
 			semantic = ((newSemantic != null) ? newSemantic : SEMANTIC_EDEFAULT);
-			int num = ((!semanticESet) ? 1 : 0);
+			int isSetChange = ((!semanticESet) ? 1 : 0);
 			semanticESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 5, executionSemantic, semantic, num != 0));
+				eNotify(new ENotificationImpl(this, 1, 5, executionSemantic, semantic, isSetChange != 0));
 			}
 		}
 
@@ -198,13 +198,13 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			// Old value and old flag are read before both are reset. The notification reports a
 			// set-state change only if the setting had been set. For example, unsetting twice
 			// reports true and then false.
-			int num = (enforceSqlExecution ? 1 : 0);
-			int num2 = (enforceSqlExecutionESet ? 1 : 0);
+			int oldValue = (enforceSqlExecution ? 1 : 0);
+			int oldEnforceSqlExecutionESet = (enforceSqlExecutionESet ? 1 : 0);
 			enforceSqlExecution = false;
 			enforceSqlExecutionESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 2, 1, num != 0, false, num2 != 0));
+				eNotify(new ENotificationImpl(this, 2, 1, oldValue != 0, false, oldEnforceSqlExecutionESet != 0));
 			}
 		}
 
@@ -239,13 +239,13 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void unsetRunWithInvokerPrivileges()
 		{
-			int num = (runWithInvokerPrivileges ? 1 : 0);
-			int num2 = (runWithInvokerPrivilegesESet ? 1 : 0);
+			int oldValue = (runWithInvokerPrivileges ? 1 : 0);
+			int oldRunWithInvokerPrivilegesESet = (runWithInvokerPrivilegesESet ? 1 : 0);
 			runWithInvokerPrivileges = false;
 			runWithInvokerPrivilegesESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 2, 4, num != 0, false, num2 != 0));
+				eNotify(new ENotificationImpl(this, 2, 4, oldValue != 0, false, oldRunWithInvokerPrivilegesESet != 0));
 			}
 		}
 
