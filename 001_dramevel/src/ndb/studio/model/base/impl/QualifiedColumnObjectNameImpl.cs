@@ -225,18 +225,18 @@ namespace dramevel.ndb.studio.model.@base.impl
 				int featureID = 5;
 				string oldString = oldAlias;
 				string alias = this.@alias;
-				int num2;
+				int isSetChange;
 				if (oldAliasESet != 0)
 				{
 					// The last argument is true only when the alias was unset before this call;
 					// EMF reads it as the prior set-state.
-					num2 = 0;
+					isSetChange = 0;
 				}
 				else
 				{
-					num2 = 1;
+					isSetChange = 1;
 				}
-				qualifiedColumnObjectNameImpl.eNotify(new ENotificationImpl(qualifiedColumnObjectNameImpl2, eventType, featureID, oldString, alias, num2 != 0));
+				qualifiedColumnObjectNameImpl.eNotify(new ENotificationImpl(qualifiedColumnObjectNameImpl2, eventType, featureID, oldString, alias, isSetChange != 0));
 			}
 		}
 
