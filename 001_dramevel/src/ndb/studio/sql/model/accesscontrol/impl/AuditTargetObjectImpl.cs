@@ -54,13 +54,13 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void setName(string newName)
 		{
-			string text = name;
+			string oldValue = name;
 			name = newName;
 			if (eNotificationRequired())
 			{
 				// Event type 1 is SET and feature 0 is name; the feature IDs here must match those
 				// used in eGet, eSet, eUnset and eIsSet.
-				eNotify(new ENotificationImpl(this, 1, 0, text, name));
+				eNotify(new ENotificationImpl(this, 1, 0, oldValue, name));
 			}
 		}
 
