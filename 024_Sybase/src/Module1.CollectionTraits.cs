@@ -54,7 +54,7 @@ internal unsafe partial class Module1
     // The pair is two 32-bit fields copied one by one; with a null target nothing is copied and
     // the call still counts as a success.
     DispidAttrDefPair* pairPtr1 = (DispidAttrDefPair*) pTo;
-    bool flag = false;
+    bool constructed = false;
     try
     {
       if (pTo != null)
@@ -62,13 +62,13 @@ internal unsafe partial class Module1
         *(int*) pTo = *(int*) pFrom;
         *(int*) ((void*) ((nint) pTo + 4)) = *(int*) ((void*) ((nint) pFrom + 4));
       }
-      flag = true;
+      constructed = true;
     }
     finally
     {
       // The cleanup only runs if the copy throws, which then frees the target slot so a half-built
       // entry is not left in the table.
-      if (!flag)
+      if (!constructed)
         Module1.delete(pairPtr1, pTo);
     }
   }
@@ -85,7 +85,7 @@ internal unsafe partial class Module1
   internal static void CopyColumnDefPair(ColDefMap* a, void* pTo, void* pFrom)
   {
     DispidColDefPair* pairPtr1 = (DispidColDefPair*) pTo;
-    bool flag = false;
+    bool constructed = false;
     try
     {
       // Same two-field copy as CopyIntPair; a null target is skipped without error.
@@ -94,11 +94,11 @@ internal unsafe partial class Module1
         *(int*) pTo = *(int*) pFrom;
         *(int*) ((void*) ((nint) pTo + 4)) = *(int*) ((void*) ((nint) pFrom + 4));
       }
-      flag = true;
+      constructed = true;
     }
     finally
     {
-      if (!flag)
+      if (!constructed)
         Module1.delete(pairPtr1, pTo);
     }
   }
@@ -150,14 +150,14 @@ internal unsafe partial class Module1
   [return: MarshalAs(UnmanagedType.U1)]
   internal static bool HasValue(ContentFlag* a, int @null)
   {
-    sbyte num;
+    sbyte hasValue;
     // Only the first field is tested; any nonzero value counts as holding a value, whatever the
     // second argument is.
     if (*(int*) a == 0)
-      num = 0;
+      hasValue = 0;
     else
-      num = 1;
-    return num != 0;
+      hasValue = 1;
+    return hasValue != 0;
   }
 
   internal static auf* InitPointerPair(auf* a, ISRepObject** t1, ISRepObject** t2)
@@ -246,7 +246,7 @@ internal unsafe partial class Module1
   internal static void CopyEntry(awt* a, void* pTo, void* pFrom)
   {
     awy* awyPtr1 = (awy*) pTo;
-    bool flag = false;
+    bool constructed = false;
     try
     {
       // The entry copy is delegated to gnd; a null target leaves the table entry untouched.
@@ -254,11 +254,11 @@ internal unsafe partial class Module1
       {
         Module1.gnd((awy*) pTo, (awy*) pFrom);
       }
-      flag = true;
+      constructed = true;
     }
     finally
     {
-      if (!flag)
+      if (!constructed)
         Module1.delete(awyPtr1, pTo);
     }
   }
@@ -287,11 +287,11 @@ internal unsafe partial class Module1
 
   internal static void* AllocateIntArray(awu* a, int nCount)
   {
-    nint num1 = nCount;
+    nint count = nCount;
     // A negative count is clamped to zero before sizing; 5 ints take 20 bytes.
-    if (num1 < 0)
-      num1 = 0;
-    void* voidPtr = Module1.malloc((uint) num1 << 2);
+    if (count < 0)
+      count = 0;
+    void* voidPtr = Module1.malloc((uint) count << 2);
     return voidPtr;
   }
 
@@ -602,14 +602,14 @@ internal unsafe partial class Module1
   [return: MarshalAs(UnmanagedType.U1)]
   internal static bool IsInRange(axf* a)
   {
-    sbyte num;
+    sbyte inRange;
     // Valid only while the position is at least zero and below the table's count from gzh; a
     // negative position set by a removal counts as not valid.
     if (*(int*) ((nint) a + 4) >= 0 && *(int*) ((nint) a + 4) < Module1.gzh(*(int*) a))
-      num = 1;
+      inRange = 1;
     else
-      num = 0;
-    return num != 0;
+      inRange = 0;
+    return inRange != 0;
   }
 
   internal static axg* InitTableIterator(axg* a, awu* table)
@@ -621,8 +621,8 @@ internal unsafe partial class Module1
 
   internal static ISRepContext** GetCurrentContext(axg* a)
   {
-    nint num1 = *(int*) ((nint) a + 4);
-    ISRepContext** repContextPtr1 = (ISRepContext**) Module1.gze(*(int*) a, (int) num1);
+    nint position = *(int*) ((nint) a + 4);
+    ISRepContext** repContextPtr1 = (ISRepContext**) Module1.gze(*(int*) a, (int) position);
     return repContextPtr1;
   }
 
@@ -630,11 +630,11 @@ internal unsafe partial class Module1
   {
     // A negative position p means "step onto index -1 - p", so -1 goes to 0 and -3 goes to 2; a
     // position of zero or more simply moves to the next index.
-    nint num1 = *(int*) ((nint) a + 4);
-    if (num1 < 0)
-      *(int*) ((nint) a + 4) = (int) (-(nint) 1 - num1);
+    nint position = *(int*) ((nint) a + 4);
+    if (position < 0)
+      *(int*) ((nint) a + 4) = (int) (-(nint) 1 - position);
     else
-      *(int*) ((nint) a + 4) = (int) (num1 + 1);
+      *(int*) ((nint) a + 4) = (int) (position + 1);
     return a;
   }
 
@@ -652,18 +652,18 @@ internal unsafe partial class Module1
 
   internal static ISRepContext** GetCurrentContextAlt(axf* a)
   {
-    nint num1 = *(int*) ((nint) a + 4);
-    ISRepContext** repContextPtr1 = (ISRepContext**) Module1.gze(*(int*) a, (int) num1);
+    nint position = *(int*) ((nint) a + 4);
+    ISRepContext** repContextPtr1 = (ISRepContext**) Module1.gze(*(int*) a, (int) position);
     return repContextPtr1;
   }
 
   internal static axf* AdvanceIteratorAlt(axf* a)
   {
-    nint num1 = *(int*) ((nint) a + 4);
-    if (num1 < 0)
-      *(int*) ((nint) a + 4) = (int) (-(nint) 1 - num1);
+    nint position = *(int*) ((nint) a + 4);
+    if (position < 0)
+      *(int*) ((nint) a + 4) = (int) (-(nint) 1 - position);
     else
-      *(int*) ((nint) a + 4) = (int) (num1 + 1);
+      *(int*) ((nint) a + 4) = (int) (position + 1);
     return a;
   }
 
@@ -679,8 +679,7 @@ internal unsafe partial class Module1
 
   internal static ISRepContext** GetContextAt(awu* a, int nPos)
   {
-    nint num1 = nPos;
-    ISRepContext** repContextPtr1 = (ISRepContext**) Module1.gze((__STable*) a, (int) num1);
+    ISRepContext** repContextPtr1 = (ISRepContext**) Module1.gze((__STable*) a, nPos);
     return repContextPtr1;
   }
 
@@ -693,12 +692,12 @@ internal unsafe partial class Module1
   [return: MarshalAs(UnmanagedType.U1)]
   internal static bool HasFfValue(FlagHandle* a)
   {
-    sbyte num;
+    sbyte hasValue;
     if (*(int*) a == (nint) 0)
-      num = 0;
+      hasValue = 0;
     else
-      num = 1;
-    return num != 0;
+      hasValue = 1;
+    return hasValue != 0;
   }
 
   internal static SortedTableHandle.const_iterator* InitFhIterator(SortedTableHandle.const_iterator* a, SortedTableHandle* t)
@@ -711,14 +710,14 @@ internal unsafe partial class Module1
   [return: MarshalAs(UnmanagedType.U1)]
   internal static bool IsBfhIteratorValid(bfh* a)
   {
-    sbyte num;
+    sbyte isValid;
     // Same range test as IsInRange, but the count comes from gwt on the table stored in the first
     // field.
     if (*(int*) ((nint) a + 4) >= 0 && *(int*) ((nint) a + 4) < Module1.gwt(*(int*) a))
-      num = 1;
+      isValid = 1;
     else
-      num = 0;
-    return num != 0;
+      isValid = 0;
+    return isValid != 0;
   }
 
   internal static bfi* InitBfiIterator(bfi* a, TypeLibTable* table)
@@ -730,23 +729,23 @@ internal unsafe partial class Module1
 
   internal static bfi* AdvanceBfi(bfi* a)
   {
-    nint num1 = *(int*) ((nint) a + 4);
-    if (num1 < 0)
-      *(int*) ((nint) a + 4) = (int) (-(nint) 1 - num1);
+    nint position = *(int*) ((nint) a + 4);
+    if (position < 0)
+      *(int*) ((nint) a + 4) = (int) (-(nint) 1 - position);
     else
-      *(int*) ((nint) a + 4) = (int) (num1 + 1);
+      *(int*) ((nint) a + 4) = (int) (position + 1);
     return a;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
   internal static bool IsBfjIteratorValid(bfj* a)
   {
-    sbyte num;
+    sbyte isValid;
     if (*(int*) ((nint) a + 4) >= 0 && *(int*) ((nint) a + 4) < Module1.gwt(*(int*) a))
-      num = 1;
+      isValid = 1;
     else
-      num = 0;
-    return num != 0;
+      isValid = 0;
+    return isValid != 0;
   }
 
   internal static bfk* InitBfkIterator(bfk* a, IntSortedTable* table)
@@ -758,11 +757,11 @@ internal unsafe partial class Module1
 
   internal static bfk* AdvanceBfk(bfk* a)
   {
-    nint num1 = *(int*) ((nint) a + 4);
-    if (num1 < 0)
-      *(int*) ((nint) a + 4) = (int) (-(nint) 1 - num1);
+    nint position = *(int*) ((nint) a + 4);
+    if (position < 0)
+      *(int*) ((nint) a + 4) = (int) (-(nint) 1 - position);
     else
-      *(int*) ((nint) a + 4) = (int) (num1 + 1);
+      *(int*) ((nint) a + 4) = (int) (position + 1);
     return a;
   }
 
@@ -775,40 +774,36 @@ internal unsafe partial class Module1
 
   internal static bfh* AdvanceBfh(bfh* a)
   {
-    nint num1 = *(int*) ((nint) a + 4);
-    if (num1 < 0)
-      *(int*) ((nint) a + 4) = (int) (-(nint) 1 - num1);
+    nint position = *(int*) ((nint) a + 4);
+    if (position < 0)
+      *(int*) ((nint) a + 4) = (int) (-(nint) 1 - position);
     else
-      *(int*) ((nint) a + 4) = (int) (num1 + 1);
+      *(int*) ((nint) a + 4) = (int) (position + 1);
     return a;
   }
 
   internal static ISRepTypeLib** GetTypeLibAt(TypeLibTable* a, int nPos)
   {
-    nint num1 = nPos;
     // hja and hbd both look up a slot by position; the Base variants use hbd.
-    ISRepTypeLib** repTypeLibPtr1 = (ISRepTypeLib**) Module1.hja((__STableDumb*) a, (int) num1);
+    ISRepTypeLib** repTypeLibPtr1 = (ISRepTypeLib**) Module1.hja((__STableDumb*) a, nPos);
     return repTypeLibPtr1;
   }
 
   internal static ISRepTypeLib** GetTypeLibAtBase(TypeLibTable* a, int nPos)
   {
-    nint num1 = nPos;
-    ISRepTypeLib** repTypeLibPtr1 = (ISRepTypeLib**) Module1.hbd((__STableDumb*) a, (int) num1);
+    ISRepTypeLib** repTypeLibPtr1 = (ISRepTypeLib**) Module1.hbd((__STableDumb*) a, nPos);
     return repTypeLibPtr1;
   }
 
   internal static int* GetIntAt(IntSortedTable* a, int nPos)
   {
-    nint num1 = nPos;
-    int* numPtr1 = (int*) Module1.hja((__STableDumb*) a, (int) num1);
+    int* numPtr1 = (int*) Module1.hja((__STableDumb*) a, nPos);
     return numPtr1;
   }
 
   internal static int* GetIntAtBase(IntSortedTable* a, int nPos)
   {
-    nint num1 = nPos;
-    int* numPtr1 = (int*) Module1.hbd((__STableDumb*) a, (int) num1);
+    int* numPtr1 = (int*) Module1.hbd((__STableDumb*) a, nPos);
     return numPtr1;
   }
 
@@ -821,11 +816,11 @@ internal unsafe partial class Module1
 
   internal static bfj* AdvanceBfj(bfj* a)
   {
-    nint num1 = *(int*) ((nint) a + 4);
-    if (num1 < 0)
-      *(int*) ((nint) a + 4) = (int) (-(nint) 1 - num1);
+    nint position = *(int*) ((nint) a + 4);
+    if (position < 0)
+      *(int*) ((nint) a + 4) = (int) (-(nint) 1 - position);
     else
-      *(int*) ((nint) a + 4) = (int) (num1 + 1);
+      *(int*) ((nint) a + 4) = (int) (position + 1);
     return a;
   }
 
@@ -838,23 +833,23 @@ internal unsafe partial class Module1
   [return: MarshalAs(UnmanagedType.U1)]
   internal static bool HasHaValue(RefHandle* a, int @null)
   {
-    sbyte num;
+    sbyte hasValue;
     if (*(int*) a == (nint) 0)
-      num = 0;
+      hasValue = 0;
     else
-      num = 1;
-    return num != 0;
+      hasValue = 1;
+    return hasValue != 0;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
   internal static bool ContainsAttrDef(RefHandle* a, ISRepClassAttrDef* p)
   {
-    sbyte num;
+    sbyte found;
     if (Module1.goy(a, p) == 0)
-      num = 0;
+      found = 0;
     else
-      num = 1;
-    return num != 0;
+      found = 1;
+    return found != 0;
   }
 
   internal static ISRepClassMemberDef* GetFirstMemberDef(RefHandle* a)
@@ -882,12 +877,12 @@ internal unsafe partial class Module1
   [return: MarshalAs(UnmanagedType.U1)]
   internal static bool HasBfwValue(bfw* a)
   {
-    sbyte num;
+    sbyte hasValue;
     if (*(int*) a == (nint) 0)
-      num = 0;
+      hasValue = 0;
     else
-      num = 1;
-    return num != 0;
+      hasValue = 1;
+    return hasValue != 0;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
@@ -904,29 +899,29 @@ internal unsafe partial class Module1
   [return: MarshalAs(UnmanagedType.U1)]
   internal static bool ContainsColDef(RefHandle* a, ISRepClassColDef* p)
   {
-    sbyte num;
+    sbyte found;
     if (Module1.gqu(a, p) == 0)
-      num = 0;
+      found = 0;
     else
-      num = 1;
-    return num != 0;
+      found = 1;
+    return found != 0;
   }
 
   internal static void CopyAttrColInfo(bfx* a, void* pTo, void* pFrom)
   {
     SObjExtCollDefaultColFilterHelper.SAttrColInfo* saAttrColInfoPtr1 = (SObjExtCollDefaultColFilterHelper.SAttrColInfo*) pTo;
-    bool flag = false;
+    bool constructed = false;
     try
     {
       if (pTo != null)
       {
         Module1.gqx((SObjExtCollDefaultColFilterHelper.SAttrColInfo*) pTo, (SObjExtCollDefaultColFilterHelper.SAttrColInfo*) pFrom);
       }
-      flag = true;
+      constructed = true;
     }
     finally
     {
-      if (!flag)
+      if (!constructed)
         Module1.delete(saAttrColInfoPtr1, pTo);
     }
   }
@@ -938,12 +933,12 @@ internal unsafe partial class Module1
 
   internal static void* AllocateAttrColInfoArray(bfx* a, int nCount)
   {
-    nint num1 = nCount;
+    nint count = nCount;
     // A negative count is clamped to zero; each record takes 92 bytes, so 3 records need 276
     // bytes.
-    if (num1 < 0)
-      num1 = 0;
-    void* voidPtr1 = Module1.malloc((uint) (num1 * 92));
+    if (count < 0)
+      count = 0;
+    void* voidPtr1 = Module1.malloc((uint) (count * 92));
     return voidPtr1;
   }
 
@@ -961,36 +956,35 @@ internal unsafe partial class Module1
 
   internal static SObjExtCollDefaultColFilterHelper.SAttrColInfo* GetCurrentAttrColInfo(bfy* a)
   {
-    nint num1 = *(int*) ((nint) a + 4);
-    SObjExtCollDefaultColFilterHelper.SAttrColInfo* saAttrColInfoPtr1 = (SObjExtCollDefaultColFilterHelper.SAttrColInfo*) Module1.gze(*(int*) a, (int) num1);
+    nint position = *(int*) ((nint) a + 4);
+    SObjExtCollDefaultColFilterHelper.SAttrColInfo* saAttrColInfoPtr1 = (SObjExtCollDefaultColFilterHelper.SAttrColInfo*) Module1.gze(*(int*) a, (int) position);
     return saAttrColInfoPtr1;
   }
 
   internal static bfy* AdvanceBfy(bfy* a)
   {
-    nint num1 = *(int*) ((nint) a + 4);
-    if (num1 < 0)
-      *(int*) ((nint) a + 4) = (int) (-(nint) 1 - num1);
+    nint position = *(int*) ((nint) a + 4);
+    if (position < 0)
+      *(int*) ((nint) a + 4) = (int) (-(nint) 1 - position);
     else
-      *(int*) ((nint) a + 4) = (int) (num1 + 1);
+      *(int*) ((nint) a + 4) = (int) (position + 1);
     return a;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
   internal static bool IsBfyIteratorValid(bfy* a)
   {
-    sbyte num;
+    sbyte isValid;
     if (*(int*) ((nint) a + 4) >= 0 && *(int*) ((nint) a + 4) < Module1.gzh(*(int*) a))
-      num = 1;
+      isValid = 1;
     else
-      num = 0;
-    return num != 0;
+      isValid = 0;
+    return isValid != 0;
   }
 
   internal static SObjExtCollDefaultColFilterHelper.SAttrColInfo* GetAttrColInfoAtPos(bfx* a, int nPos)
   {
-    nint num1 = nPos;
-    SObjExtCollDefaultColFilterHelper.SAttrColInfo* saAttrColInfoPtr1 = (SObjExtCollDefaultColFilterHelper.SAttrColInfo*) Module1.gze((__STable*) a, (int) num1);
+    SObjExtCollDefaultColFilterHelper.SAttrColInfo* saAttrColInfoPtr1 = (SObjExtCollDefaultColFilterHelper.SAttrColInfo*) Module1.gze((__STable*) a, nPos);
     return saAttrColInfoPtr1;
   }
 
@@ -1009,7 +1003,7 @@ internal unsafe partial class Module1
   {
     nx* nxPtr1;
     bgf* k = (bgf*) pTo;
-    bool flag = false;
+    bool constructed = false;
     try
     {
       // The key at offset 0 is copied as a value, while the table at offset 4 is copied through
@@ -1020,11 +1014,11 @@ internal unsafe partial class Module1
         nxPtr1 = (nx*) ((void*) ((nint) pTo + 4));
         Module1.gwv((__STableDumb*) nxPtr1, (__STableDumb*) ((void*) ((nint) pFrom + 4)));
       }
-      flag = true;
+      constructed = true;
     }
     finally
     {
-      if (!flag)
+      if (!constructed)
         Module1.delete(k, pTo);
     }
   }
@@ -1061,7 +1055,7 @@ internal unsafe partial class Module1
   {
     nz* nzPtr1;
     bgi* k = (bgi*) pTo;
-    bool flag = false;
+    bool constructed = false;
     try
     {
       // Same layout as CopyNy: a key at offset 0 followed by a table at offset 4.
@@ -1071,11 +1065,11 @@ internal unsafe partial class Module1
         nzPtr1 = (nz*) ((void*) ((nint) pTo + 4));
         Module1.gwv((__STableDumb*) nzPtr1, (__STableDumb*) ((void*) ((nint) pFrom + 4)));
       }
-      flag = true;
+      constructed = true;
     }
     finally
     {
-      if (!flag)
+      if (!constructed)
         Module1.delete(k, pTo);
     }
   }
@@ -1099,20 +1093,19 @@ internal unsafe partial class Module1
 
   internal static ISRepClassAttrDef** GetAttrDefAt(bgc* a, int nPos)
   {
-    nint num1 = nPos;
-    ISRepClassAttrDef** repClassAttrDefPtr1 = (ISRepClassAttrDef**) Module1.hja((__STableDumb*) a, (int) num1);
+    ISRepClassAttrDef** repClassAttrDefPtr1 = (ISRepClassAttrDef**) Module1.hja((__STableDumb*) a, nPos);
     return repClassAttrDefPtr1;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
   internal static bool IsBgdValid(bgd* a)
   {
-    sbyte num;
+    sbyte isValid;
     if (*(int*) ((nint) a + 4) >= 0 && *(int*) ((nint) a + 4) < Module1.gwt(*(int*) a))
-      num = 1;
+      isValid = 1;
     else
-      num = 0;
-    return num != 0;
+      isValid = 0;
+    return isValid != 0;
   }
 
   internal static bge* InitBgeIterator(bge* a, bgc* table)
@@ -1124,11 +1117,11 @@ internal unsafe partial class Module1
 
   internal static bge* AdvanceBge(bge* a)
   {
-    nint num1 = *(int*) ((nint) a + 4);
-    if (num1 < 0)
-      *(int*) ((nint) a + 4) = (int) (-(nint) 1 - num1);
+    nint position = *(int*) ((nint) a + 4);
+    if (position < 0)
+      *(int*) ((nint) a + 4) = (int) (-(nint) 1 - position);
     else
-      *(int*) ((nint) a + 4) = (int) (num1 + 1);
+      *(int*) ((nint) a + 4) = (int) (position + 1);
     return a;
   }
 
@@ -1237,8 +1230,7 @@ internal unsafe partial class Module1
 
   internal static ISRepClassAttrDef** GetAttrDefAtBase(bgc* a, int nPos)
   {
-    nint num1 = nPos;
-    ISRepClassAttrDef** repClassAttrDefPtr1 = (ISRepClassAttrDef**) Module1.hbd((__STableDumb*) a, (int) num1);
+    ISRepClassAttrDef** repClassAttrDefPtr1 = (ISRepClassAttrDef**) Module1.hbd((__STableDumb*) a, nPos);
     return repClassAttrDefPtr1;
   }
 
@@ -1251,11 +1243,11 @@ internal unsafe partial class Module1
 
   internal static bgd* AdvanceBgd(bgd* a)
   {
-    nint num1 = *(int*) ((nint) a + 4);
-    if (num1 < 0)
-      *(int*) ((nint) a + 4) = (int) (-(nint) 1 - num1);
+    nint position = *(int*) ((nint) a + 4);
+    if (position < 0)
+      *(int*) ((nint) a + 4) = (int) (-(nint) 1 - position);
     else
-      *(int*) ((nint) a + 4) = (int) (num1 + 1);
+      *(int*) ((nint) a + 4) = (int) (position + 1);
     return a;
   }
 
@@ -1295,9 +1287,9 @@ internal unsafe partial class Module1
   [return: MarshalAs(UnmanagedType.U1)]
   internal static bool BlobEquals(SBlob* a, SBlob* blob)
   {
-    int num1 = Module1.hez(a, blob);
+    int comparison = Module1.hez(a, blob);
     // hez returns zero for equal blobs, as in a three-way compare.
-    return num1 == 0;
+    return comparison == 0;
   }
 
   internal static void* GetBlobLockHandle(SBlobLock* a)
@@ -1339,8 +1331,8 @@ internal unsafe partial class Module1
   {
     // The GCHandle keeps the controller reachable from native code until FreeControllerHandle
     // runs; the pointer is narrowed to 32 bits, so this layout assumes a 32-bit process.
-    IntPtr num1 = (IntPtr) GCHandle.Alloc(t);
-    void* voidPtr1 = num1.ToPointer();
+    IntPtr handle = (IntPtr) GCHandle.Alloc(t);
+    void* voidPtr1 = handle.ToPointer();
     *(int*) a = (int) voidPtr1;
     return a;
   }
@@ -1351,9 +1343,9 @@ internal unsafe partial class Module1
   {
     // The slot holds the GCHandle made by InitControllerHandle; freeing it drops the pin on the
     // controller, and zeroing the slot keeps a stale handle from being freed a second time.
-    IntPtr num1 = new IntPtr(*(int*) a);
-    GCHandle num2 = (GCHandle) num1;
-    num2.Free();
+    IntPtr handlePtr = new IntPtr(*(int*) a);
+    GCHandle handle = (GCHandle) handlePtr;
+    handle.Free();
     *(int*) a = 0;
   }
 
@@ -1378,8 +1370,8 @@ internal unsafe partial class Module1
   {
     // Same pinning rule as the controller handle: the set stays reachable until
     // FreeStringMapHandle frees the handle and clears the slot.
-    IntPtr num1 = (IntPtr) GCHandle.Alloc(t);
-    void* voidPtr1 = num1.ToPointer();
+    IntPtr handle = (IntPtr) GCHandle.Alloc(t);
+    void* voidPtr1 = handle.ToPointer();
     *(int*) a = (int) voidPtr1;
     return a;
   }
@@ -1390,9 +1382,9 @@ internal unsafe partial class Module1
   {
     // The slot must hold a handle made by InitStringMapHandle and not yet freed; freeing an
     // already freed or zeroed handle throws, so the slot is cleared right after.
-    IntPtr num1 = new IntPtr(*(int*) a);
-    GCHandle num2 = (GCHandle) num1;
-    num2.Free();
+    IntPtr handlePtr = new IntPtr(*(int*) a);
+    GCHandle handle = (GCHandle) handlePtr;
+    handle.Free();
     *(int*) a = 0;
   }
 }

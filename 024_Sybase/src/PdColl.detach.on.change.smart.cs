@@ -11,15 +11,15 @@ internal class CallbackComPtr : OwnedComPtr
 	public unsafe CallbackComPtr(ISExtMetaColl* ptr, [MarshalAs(UnmanagedType.U1)] bool bTrack, Action<bool> onChange)
 		: base(ptr, bTrack)
 	{
-		bool flag = false;
+		bool constructed = false;
 		try
 		{
 			this.onChange = onChange;
-			flag = true;
+			constructed = true;
 		}
 		finally
 		{
-			if (!flag)
+			if (!constructed)
 			{
 				base.Dispose(true);
 			}

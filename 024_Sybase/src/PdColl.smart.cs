@@ -10,15 +10,15 @@ internal class OwnedComPtr : NativePtrHolder, IManagedComPtr
 		: base(bTrack)
 	{
 		// If Attach throws, the partly built holder is disposed before the exception propagates.
-		bool flag = false;
+		bool constructed = false;
 		try
 		{
 			this.Attach(ptr);
-			flag = true;
+			constructed = true;
 		}
 		finally
 		{
-			if (!flag)
+			if (!constructed)
 			{
 				base.Dispose(true);
 			}

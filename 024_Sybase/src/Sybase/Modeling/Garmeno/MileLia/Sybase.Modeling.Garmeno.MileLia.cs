@@ -128,15 +128,15 @@ internal class OwnedMetaCompPtr : MetaCompPtr, IManagedComPtr
 	{
 		// If Attach throws, the tracked holder is disposed here so it is not left registered with
 		// a half-set pointer.
-		bool flag = false;
+		bool constructed = false;
 		try
 		{
 			Attach(ptr);
-			flag = true;
+			constructed = true;
 		}
 		finally
 		{
-			if (!flag)
+			if (!constructed)
 			{
 				base.Dispose(true);
 			}
@@ -194,15 +194,15 @@ internal class NotifyingMetaCompPtr : OwnedMetaCompPtr
 	{
 		// Same guard as the base constructor: a failure after the pointer was attached still
 		// releases it.
-		bool flag = false;
+		bool constructed = false;
 		try
 		{
 			this.onChange = onChange;
-			flag = true;
+			constructed = true;
 		}
 		finally
 		{
-			if (!flag)
+			if (!constructed)
 			{
 				base.Dispose(true);
 			}
@@ -728,15 +728,15 @@ internal class OwnedMetaCalcCollPtr : MetaCalcCollPtr, IManagedComPtr
 	{
 		// If Attach throws, the tracked holder is disposed here so it is not left registered with
 		// a half-set pointer.
-		bool flag = false;
+		bool constructed = false;
 		try
 		{
 			Attach(ptr);
-			flag = true;
+			constructed = true;
 		}
 		finally
 		{
-			if (!flag)
+			if (!constructed)
 			{
 				base.Dispose(true);
 			}
@@ -794,15 +794,15 @@ internal class NotifyingMetaCalcCollPtr : OwnedMetaCalcCollPtr
 	{
 		// Same guard as the base constructor: a failure after the pointer was attached still
 		// releases it.
-		bool flag = false;
+		bool constructed = false;
 		try
 		{
 			this.onChange = onChange;
-			flag = true;
+			constructed = true;
 		}
 		finally
 		{
-			if (!flag)
+			if (!constructed)
 			{
 				base.Dispose(true);
 			}
