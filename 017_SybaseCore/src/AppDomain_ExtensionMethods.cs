@@ -456,14 +456,14 @@ namespace Sybase.Core
 		/// <returns>Success of the operation.</returns>
 		public static bool CreateInstanceAndUnwrap<T>(this System.AppDomain @this, out T instance)
 		{
-			object obj = @this.CreateInstanceFromAndUnwrap(typeof(T).Assembly.CodeBase, typeof(T).FullName);
-			if (obj == null)
+			object unwrapped = @this.CreateInstanceFromAndUnwrap(typeof(T).Assembly.CodeBase, typeof(T).FullName);
+			if (unwrapped == null)
 			{
 				instance = default(T);
 				return false;
 			}
 
-			instance = (T)obj;
+			instance = (T)unwrapped;
 			return true;
 		}
 	}

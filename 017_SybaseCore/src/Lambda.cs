@@ -375,11 +375,11 @@ namespace Sybase.Core
                 }
                 else
                 {
-                    THash value2 = signal();
-                    if (!Object.Equals(hash, value2))
+                    THash currentHash = signal();
+                    if (!Object.Equals(hash, currentHash))
                     {
                         value = func();
-                        hash = value2;
+                        hash = currentHash;
                     }
                 }
 

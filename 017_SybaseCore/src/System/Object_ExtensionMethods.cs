@@ -15,14 +15,14 @@ namespace System
 		public static TInterface QueryInterface<TInterface>(this object @this)
 			where TInterface : class
 		{
-			TInterface obj = null;
+			TInterface implementation = null;
 
 			IQueryInterface<TInterface> clientMediated = @this as IQueryInterface<TInterface>;
 
 			if (clientMediated != null)
 			{
 				// "this" supports lookups for this interface lookups via client-mediated interrogation
-				obj = clientMediated.QuerySupport();
+				implementation = clientMediated.QuerySupport();
 			}
 			else
 			{
@@ -30,16 +30,16 @@ namespace System
 
 				if (serviceProvider != null)
 				{
-					obj = serviceProvider.GetService<TInterface>();
+					implementation = serviceProvider.GetService<TInterface>();
 				}
 
-				if (obj == null)
+				if (implementation == null)
 				{
-					obj = @this as TInterface;
+					implementation = @this as TInterface;
 				}
 			}
 
-			return obj;
+			return implementation;
 		}
 
 		public static object QueryInterface(this object @this, Type typeInterface)

@@ -26,12 +26,12 @@ namespace System {
 
 			if ( @this != other ) {
 				
-				// num1 and num2 collect the digit run each string is in; notYetDigit is just the
+				// number1 and number2 collect the digit run each string is in; notYetDigit is just the
 				// base, 10.
 				int i = 0;
 				int direction = 0;
-				var num1 = 0;
-				var num2 = 0;
+				var number1 = 0;
+				var number2 = 0;
 
 				var length = Math.Min( @this.Length, other.Length );
 				var notYetDigit = 10;
@@ -44,11 +44,11 @@ namespace System {
 					var isDigit2 = char.IsDigit(char2);
 
 					if ( isDigit1 ) {
-						num1 = ( num1 * notYetDigit ) + ( char1 - '0' );
+						number1 = ( number1 * notYetDigit ) + ( char1 - '0' );
 						if ( !isDigit2 ) {
 							// A digit against a non-digit: a number of two or more digits sorts
 							// after, so "a10" comes after "ab".
-							if ( num1 >= notYetDigit ) { result = +1; break; }
+							if ( number1 >= notYetDigit ) { result = +1; break; }
 							// A single digit against a non-digit falls back to plain character
 							// order.
 							result = char1 - char2; break;
@@ -56,9 +56,9 @@ namespace System {
 					}
 
 					if ( isDigit2 ) {
-						num2 = ( num2 * notYetDigit ) + ( char2 - '0' );
+						number2 = ( number2 * notYetDigit ) + ( char2 - '0' );
 						if ( !isDigit1 ) {
-							if ( num2 >= notYetDigit ) { result = -1; break; }
+							if ( number2 >= notYetDigit ) { result = -1; break; }
 							result = char1 - char2; break;
 						}
 					}
@@ -67,10 +67,10 @@ namespace System {
 						
 						// Once both runs have ended, the numbers are compared before the current
 						// characters, so "foo 9x" comes before "foo 22x".
-						if ( num1 > 0 || num2 > 0 ) {
-							result = num1 - num2;
+						if ( number1 > 0 || number2 > 0 ) {
+							result = number1 - number2;
 							if ( result != 0 ) break;
-							num1 = 0; num2 = 0;
+							number1 = 0; number2 = 0;
 						}
 						
 						result = char1 - char2;
@@ -86,13 +86,13 @@ namespace System {
 					// numbers differ.
 					result = @this.Length - other.Length;
 					
-					if ( num1 > 0 || num2 > 0 ) {
-						if ( num1 != num2 ) {
+					if ( number1 > 0 || number2 > 0 ) {
+						if ( number1 != number2 ) {
 							// A longer string whose next character is still a digit has the larger
 							// number, so the length result stands; otherwise the collected values
 							// decide.
 							if ( ( result > 0 && !char.IsDigit( @this[i] ) ) || ( result < 0 && !char.IsDigit( other[i] ) ) || ( result == 0 ) ) {
-								result = num1 - num2;
+								result = number1 - number2;
 							}
 						}
 					}
