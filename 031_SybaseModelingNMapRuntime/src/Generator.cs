@@ -1093,20 +1093,20 @@ namespace Sybase.Modeling.NMap.Runtime
                                 // references. Other value types leave succeeded unchanged.
                                 if (expressionResult is string)
                                 {
-                                    string string1 = element.GetProperty(lvalue) as string;
-                                    succeeded = element.SetProperty(lvalue, string1 + (string)expressionResult, isTry);
+                                    string currentText = element.GetProperty(lvalue) as string;
+                                    succeeded = element.SetProperty(lvalue, currentText + (string)expressionResult, isTry);
                                 }
                                 else if (expressionResult is int)
                                 {
                                     // The current value must already be a boxed int. A null or a
                                     // different type throws here.
-                                    int value1 = (int)element.GetProperty(lvalue);
-                                    succeeded = element.SetProperty(lvalue, value1 + (int)expressionResult, isTry);
+                                    int currentValue = (int)element.GetProperty(lvalue);
+                                    succeeded = element.SetProperty(lvalue, currentValue + (int)expressionResult, isTry);
                                 }
                                 else if (expressionResult is float)
                                 {
-                                    float value1 = (float)element.GetProperty(lvalue);
-                                    succeeded = element.SetProperty(lvalue, value1 + (float)expressionResult, isTry);
+                                    float currentValue = (float)element.GetProperty(lvalue);
+                                    succeeded = element.SetProperty(lvalue, currentValue + (float)expressionResult, isTry);
                                 }
                                 else if (expressionResult is IModelElement)
                                 {
@@ -1236,12 +1236,12 @@ namespace Sybase.Modeling.NMap.Runtime
 
         protected object EvaluateQueryObjectExpression(QueryObjectExpression e, GeneratorContext context)
         {
-            object obj1;
-            context.TryGetReference(e.Qualifier, out obj1);
+            object current;
+            context.TryGetReference(e.Qualifier, out current);
 
             // A missing or null qualifier is an error, so the null branch in the loop below only
             // handles results that become null after indexing.
-            if (obj1 == null)
+            if (current == null)
             {
                 throw new ArgumentException("No identifier: " + e.Qualifier);
             }
@@ -1251,15 +1251,15 @@ namespace Sybase.Modeling.NMap.Runtime
 
             foreach (SelectExpression selectExpression in e.SelectExpressions)
             {
-                if (obj1 is IModelElement)
+                if (current is IModelElement)
                 {
-                    list = this.GetSelectedModelElement((IModelElement)obj1, selectExpression, context);
+                    list = this.GetSelectedModelElement((IModelElement)current, selectExpression, context);
                 }
-                else if (obj1 is List<IModelElement>)
+                else if (current is List<IModelElement>)
                 {
-                    list = this.GetSelectedModelElement((List<IModelElement>)obj1, selectExpression, context);
+                    list = this.GetSelectedModelElement((List<IModelElement>)current, selectExpression, context);
                 }
-                else if (obj1 == null)
+                else if (current == null)
                 {
                     break;
                 }
@@ -1272,49 +1272,49 @@ namespace Sybase.Modeling.NMap.Runtime
                 {
                     // An index that fails to evaluate or convert to int becomes -1, so it is
                     // treated as out of range and the result is null instead of an exception.
-                    int num = -1;
+                    int position = -1;
                     try
                     {
-                        num = (int)this.EvaluateExpression(selectExpression.ElementAtExpression, context);
+                        position = (int)this.EvaluateExpression(selectExpression.ElementAtExpression, context);
                     }
                     catch
                     {
-                        num = -1;
+                        position = -1;
                     }
-                    if (num >= list.Count || num < 0)
+                    if (position >= list.Count || position < 0)
                     {
-                        obj1 = null;
+                        current = null;
                         break;
                     }
                     else
                     {
-                        obj1 = list[num];
+                        current = list[position];
                     }
                 }
                 else
                 {
                     // Without an index, the whole selection is passed on, and the next select
                     // expression applies to every element in it.
-                    obj1 = list;
+                    current = list;
                 }
             }
 
             if (e.RefExpr != null
-                && obj1 != null)
+                && current != null)
             {
-                if (obj1 is IModelElement)
+                if (current is IModelElement)
                 {
-                    obj1 = this.EvaluateReferenceExpression(e.RefExpr, (IModelElement)obj1, context);
+                    current = this.EvaluateReferenceExpression(e.RefExpr, (IModelElement)current, context);
                 }
-                else if (obj1 is List<IModelElement>)
+                else if (current is List<IModelElement>)
                 {
                     // The projection is lazy, and the result is an IEnumerable of values, not a
                     // List.
-                    obj1 = ((List<IModelElement>)obj1).Select(element => this.EvaluateReferenceExpression(e.RefExpr, element, context));
+                    current = ((List<IModelElement>)current).Select(element => this.EvaluateReferenceExpression(e.RefExpr, element, context));
                 }
             }
 
-            return obj1;
+            return current;
         }
 
         private bool EvaluateSubConditionExpression(SubConditionExpression e, GeneratorContext context, IModelElement contextElement)
