@@ -469,14 +469,14 @@ namespace Sybase.Modeling.Transformation.Bpmn2
 
                     invalidLinks.ForEach(l =>
                     {
-                        PdC.NamedObject obj1 = l.Object1 as PdC.NamedObject;
-                        PdC.NamedObject obj2 = l.Object2 as PdC.NamedObject;
-                        if (l.HasAttribute("Name") && obj1 != null && obj2 != null)
+                        PdC.NamedObject sourceObject = l.Object1 as PdC.NamedObject;
+                        PdC.NamedObject destinationObject = l.Object2 as PdC.NamedObject;
+                        if (l.HasAttribute("Name") && sourceObject != null && destinationObject != null)
                         {
                             // The removal is reported in the output window only when the link has
                             // a name and both ends are named objects. The link is deleted either
                             // way.
-                            _pdApp.Output(string.Format(Resources.Resources.InvalidFlowRemoved, l.GetAttributeText("Name"), obj1.name, obj2.name));
+                            _pdApp.Output(string.Format(Resources.Resources.InvalidFlowRemoved, l.GetAttributeText("Name"), sourceObject.name, destinationObject.name));
                         }
 
                         l.delete();
@@ -803,11 +803,11 @@ namespace Sybase.Modeling.Transformation.Bpmn2
                 {
                     return;
                 }
-                PdC.BaseObject obj1 = pdLink.Object1;
-                PdC.BaseObject obj2 = pdLink.Object2;
-                if (obj1 != null && obj1.HasCollection("Symbols"))
+                PdC.BaseObject sourceObject = pdLink.Object1;
+                PdC.BaseObject destinationObject = pdLink.Object2;
+                if (sourceObject != null && sourceObject.HasCollection("Symbols"))
                 {
-                    foreach (PdC.BaseObject param in obj1.GetCollection("Symbols"))
+                    foreach (PdC.BaseObject param in sourceObject.GetCollection("Symbols"))
                     {
                         PdC.BaseSymbol symbol = param as PdC.BaseSymbol;
                         if (symbol != null && symbol.diagram == pdLinkSymbol.diagram)
@@ -817,9 +817,9 @@ namespace Sybase.Modeling.Transformation.Bpmn2
                         }
                     }
                 }
-                if (obj2 != null && obj2.HasCollection("Symbols"))
+                if (destinationObject != null && destinationObject.HasCollection("Symbols"))
                 {
-                    foreach (PdC.BaseObject param2 in obj2.GetCollection("Symbols"))
+                    foreach (PdC.BaseObject param2 in destinationObject.GetCollection("Symbols"))
                     {
                         PdC.BaseSymbol symbol2 = param2 as PdC.BaseSymbol;
                         if (symbol2 != null && symbol2.diagram == pdLinkSymbol.diagram)

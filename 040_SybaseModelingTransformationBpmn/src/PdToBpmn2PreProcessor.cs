@@ -447,44 +447,44 @@ namespace Sybase.Modeling.Transformation.Bpmn2
 		private APoint GetEdgePoint(BaseSymbol symbol, APoint inPoint, APoint outPoint)
 		{
 			APoint pCross = null;
-			APoint p = _pdApplication.newPoint(0, 0);
-			APoint p1 = _pdApplication.newPoint(0, 0);
+			APoint edgeStart = _pdApplication.newPoint(0, 0);
+			APoint edgeEnd = _pdApplication.newPoint(0, 0);
 
-			p.X = symbol.rect.Right;
-			p.Y = symbol.rect.Top;
-			p1.X = symbol.rect.Right;
-			p1.Y = symbol.rect.Bottom;
+			edgeStart.X = symbol.rect.Right;
+			edgeStart.Y = symbol.rect.Top;
+			edgeEnd.X = symbol.rect.Right;
+			edgeEnd.Y = symbol.rect.Bottom;
 
-			pCross = GetCrossPoint(inPoint, outPoint, p, p1);
+			pCross = GetCrossPoint(inPoint, outPoint, edgeStart, edgeEnd);
 
 			if (pCross == null)
 			{
-				p.X = symbol.rect.Left;
-				p.Y = symbol.rect.Bottom;
-				p1.X = symbol.rect.Right;
-				p1.Y = symbol.rect.Bottom;
+				edgeStart.X = symbol.rect.Left;
+				edgeStart.Y = symbol.rect.Bottom;
+				edgeEnd.X = symbol.rect.Right;
+				edgeEnd.Y = symbol.rect.Bottom;
 
-				pCross = GetCrossPoint(inPoint, outPoint, p, p1);
+				pCross = GetCrossPoint(inPoint, outPoint, edgeStart, edgeEnd);
 			}
 
 			if (pCross == null)
 			{
-				p.X = symbol.rect.Left;
-				p.Y = symbol.rect.Bottom;
-				p1.X = symbol.rect.Left;
-				p1.Y = symbol.rect.Top;
+				edgeStart.X = symbol.rect.Left;
+				edgeStart.Y = symbol.rect.Bottom;
+				edgeEnd.X = symbol.rect.Left;
+				edgeEnd.Y = symbol.rect.Top;
 
-				pCross = GetCrossPoint(inPoint, outPoint, p, p1);
+				pCross = GetCrossPoint(inPoint, outPoint, edgeStart, edgeEnd);
 			}
 
 			if (pCross == null)
 			{
-				p.X = symbol.rect.Right;
-				p.Y = symbol.rect.Top;
-				p1.X = symbol.rect.Left;
-				p1.Y = symbol.rect.Top;
+				edgeStart.X = symbol.rect.Right;
+				edgeStart.Y = symbol.rect.Top;
+				edgeEnd.X = symbol.rect.Left;
+				edgeEnd.Y = symbol.rect.Top;
 
-				pCross = GetCrossPoint(inPoint, outPoint, p, p1);
+				pCross = GetCrossPoint(inPoint, outPoint, edgeStart, edgeEnd);
 			}
 
 			// The three configuration values must all be present and numeric. Convert.ToInt32
