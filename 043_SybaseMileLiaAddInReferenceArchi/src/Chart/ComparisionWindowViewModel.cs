@@ -316,8 +316,8 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Chart
                         if (item is PdCommon.BasePackage)
                         {
                             bool found = false;
-                            foreach (PdCommon.BaseObject item2 in _comparision.PDRaObjects)
-                                if (object.ReferenceEquals(item, item2))
+                            foreach (PdCommon.BaseObject comparedObject in _comparision.PDRaObjects)
+                                if (object.ReferenceEquals(item, comparedObject))
                                 {
                                     found = true;
                                     break;

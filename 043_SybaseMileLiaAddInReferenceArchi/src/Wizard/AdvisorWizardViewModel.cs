@@ -334,13 +334,13 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Wizard
 				if (key == null) {
 					continue;
 				}
-				string value1 = key.GetValue("ObjectID") as string;
-				if (value1 == null) {
+				string objectId = key.GetValue("ObjectID") as string;
+				if (objectId == null) {
 					continue;
 				}
 				PdCommon.BaseModel model;
 				string errorMessage;
-				if (openedModels.TryGetValue(value1.ToUpper(), out model) 
+				if (openedModels.TryGetValue(objectId.ToUpper(), out model) 
 					&& (model as PdPDM.Model) != null 
 					&& AddDataModel(model as PdPDM.Model, out errorMessage)) {
 					string critialTablesValue = key.GetValue("CriticalTablesToLoad") as string;
