@@ -77,11 +77,11 @@ namespace Sybase.MileLia.Shell.ApplicationPlugin
 				do
 				{
 					comparand = original;
-					EventHandler value2 = (EventHandler)Delegate.Combine(comparand, value);
+					EventHandler combined = (EventHandler)Delegate.Combine(comparand, value);
 					// Lock-free subscribe: rebuild the delegate chain and publish it with
 					// CompareExchange, retrying if another thread changed the field in between, so
 					// no concurrent subscription is lost.
-					original = System.Threading.Interlocked.CompareExchange(ref this.canExecuteChanged, value2, comparand);
+					original = System.Threading.Interlocked.CompareExchange(ref this.canExecuteChanged, combined, comparand);
 				} while (original != (object)comparand);
 			}
 			remove
@@ -95,8 +95,8 @@ namespace Sybase.MileLia.Shell.ApplicationPlugin
 					comparand = original;
 					// Same retry loop as add, so an unsubscribe racing with another add or remove
 					// keeps both changes.
-					EventHandler value2 = (EventHandler)Delegate.Remove(comparand, value);
-					original = System.Threading.Interlocked.CompareExchange(ref this.canExecuteChanged, value2, comparand);
+					EventHandler remaining = (EventHandler)Delegate.Remove(comparand, value);
+					original = System.Threading.Interlocked.CompareExchange(ref this.canExecuteChanged, remaining, comparand);
 				} while (original != (object)comparand);
 			}
 		}

@@ -335,12 +335,12 @@ namespace Sybase.MileLia.Shell.Services
 		{
 			if (registeredDocuments != null)
 			{
-				List<object> list = new List<object>(registeredDocuments.Values);
-				foreach (object current in list)
+				List<object> registered = new List<object>(registeredDocuments.Values);
+				foreach (object document in registered)
 				{
 					try
 					{
-						OnDocumentClosed(current);
+						OnDocumentClosed(document);
 					}
 					catch
 					{
@@ -351,12 +351,12 @@ namespace Sybase.MileLia.Shell.Services
 			}
 			if (shellDocumentStatus != null)
 			{
-				List<object> list2 = new List<object>(shellDocumentStatus.Keys);
-				foreach (object current2 in list2)
+				List<object> withStatus = new List<object>(shellDocumentStatus.Keys);
+				foreach (object document in withStatus)
 				{
 					try
 					{
-						OnDocumentClosed(current2);
+						OnDocumentClosed(document);
 					}
 					catch
 					{

@@ -162,8 +162,8 @@ namespace Sybase.MileLia.Shell.Services
 				do
 				{
 					current = original;
-					DocumentEventHandler value2 = (DocumentEventHandler)Delegate.Combine(current, value);
-					original = Interlocked.CompareExchange(ref documentOpened, value2, current);
+					DocumentEventHandler combined = (DocumentEventHandler)Delegate.Combine(current, value);
+					original = Interlocked.CompareExchange(ref documentOpened, combined, current);
 				} while (original != current);
 			}
 
@@ -174,8 +174,8 @@ namespace Sybase.MileLia.Shell.Services
 				do
 				{
 					current = original;
-					DocumentEventHandler value2 = (DocumentEventHandler) Delegate.Remove(current, value);
-					original = Interlocked.CompareExchange(ref documentOpened, value2, current);
+					DocumentEventHandler remaining = (DocumentEventHandler) Delegate.Remove(current, value);
+					original = Interlocked.CompareExchange(ref documentOpened, remaining, current);
 				} while (original != current);
 			}
 		}
@@ -189,8 +189,8 @@ namespace Sybase.MileLia.Shell.Services
 				do
 				{
 					current = original;
-					DocumentEventHandler value2 = (DocumentEventHandler)Delegate.Combine(current, value);
-					original = Interlocked.CompareExchange(ref documentClosing, value2, current);
+					DocumentEventHandler combined = (DocumentEventHandler)Delegate.Combine(current, value);
+					original = Interlocked.CompareExchange(ref documentClosing, combined, current);
 				} while (original != current);
 			}
 
@@ -201,8 +201,8 @@ namespace Sybase.MileLia.Shell.Services
 				do
 				{
 					current = original;
-					DocumentEventHandler value2 = (DocumentEventHandler)Delegate.Remove(current, value);
-					original = Interlocked.CompareExchange(ref documentClosing, value2, current);
+					DocumentEventHandler remaining = (DocumentEventHandler)Delegate.Remove(current, value);
+					original = Interlocked.CompareExchange(ref documentClosing, remaining, current);
 				} while (original != current);
 			}
 		}
@@ -216,8 +216,8 @@ namespace Sybase.MileLia.Shell.Services
 				do
 				{
 					current = original;
-					DocumentEventHandler value2 = (DocumentEventHandler)Delegate.Combine(current, value);
-					original = Interlocked.CompareExchange(ref documentClosed, value2, current);
+					DocumentEventHandler combined = (DocumentEventHandler)Delegate.Combine(current, value);
+					original = Interlocked.CompareExchange(ref documentClosed, combined, current);
 				} while (original != current);
 			}
 
@@ -228,8 +228,8 @@ namespace Sybase.MileLia.Shell.Services
 				do
 				{
 					current = original;
-					DocumentEventHandler value2 = (DocumentEventHandler)Delegate.Remove(current, value);
-					original = Interlocked.CompareExchange(ref documentClosed, value2, current);
+					DocumentEventHandler remaining = (DocumentEventHandler)Delegate.Remove(current, value);
+					original = Interlocked.CompareExchange(ref documentClosed, remaining, current);
 				} while (original != current);
 			}
 		}
