@@ -517,11 +517,11 @@ namespace Sybase.Modeling.Reporting.Model.Tools
                     //
                     var fullScopeURL = new Stack<string>();
                     item.Accept(new BasicRelayVisitor<ICategorizedObject>(
-                        delegate(ICategorizedObject item2)
+                        delegate(ICategorizedObject visitedItem)
                         {
                             // Case #1: Scope:
                             //
-                            var scope = item2 as IComponentScope;
+                            var scope = visitedItem as IComponentScope;
                             if (scope != null)
                             {
                                 // A nested scope's full URL is the enclosing URL, with trailing
@@ -548,7 +548,7 @@ namespace Sybase.Modeling.Reporting.Model.Tools
 
                             // Case #2: Configurations
                             //
-                            var config = item2 as IComponentConfiguration;
+                            var config = visitedItem as IComponentConfiguration;
                             if (config != null)
                             {
                                 // Get the conceptual engine type that is bound to the source component type
@@ -585,11 +585,11 @@ namespace Sybase.Modeling.Reporting.Model.Tools
                             //
                             return false;
                         },
-                        delegate(ICategorizedObject item2)
+                        delegate(ICategorizedObject visitedItem)
                         {
                             // Pop the scope URL if we are backing out of a scope.
                             //
-                            var scope = item2 as IComponentScope;
+                            var scope = visitedItem as IComponentScope;
                             if (scope != null)
                             {
                                 fullScopeURL.Pop();
