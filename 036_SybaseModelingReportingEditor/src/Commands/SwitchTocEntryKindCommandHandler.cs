@@ -84,9 +84,9 @@ namespace Sybase.Modeling.Reporting.Editor.Commands
                                       = mainComponent.OwnerComponent as Components.Book;
                                     // The book is dereferenced without a null check, so this
                                     // relies on CanExecute having confirmed a book owner.
-                                    bool flag = book.TopicItemDisplay
+                                    bool isDetailed = book.TopicItemDisplay
                                                 == Components.TopicItemDisplay.Detailed;
-                                    book.TopicItemDisplay = flag
+                                    book.TopicItemDisplay = isDetailed
                                                             ? Components.TopicItemDisplay.Simple
                                                             : Components.TopicItemDisplay.
                                                                 Detailed;
