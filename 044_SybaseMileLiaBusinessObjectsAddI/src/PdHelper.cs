@@ -137,15 +137,14 @@ namespace Sybase.MileLia.BusinessObjects.AddIn.Launcher
         public static IEnumerable<PdPDM.BaseColumn> GetSourceColumns(DimensionAttribute pdDimensionAttribute)
         {
             if (pdDimensionAttribute != null)
-                foreach (object obj in pdDimensionAttribute.SourceMaps)
+                foreach (object sourceMap in pdDimensionAttribute.SourceMaps)
                 {
-                    PdPDM.AttributeMapping pdAttributeMapping = obj as PdPDM.AttributeMapping;
+                    PdPDM.AttributeMapping pdAttributeMapping = sourceMap as PdPDM.AttributeMapping;
                     if (pdAttributeMapping != null)
                     {
-                        foreach (object obj1 in pdAttributeMapping.SourceFeatures)
+                        foreach (object sourceFeature in pdAttributeMapping.SourceFeatures)
                         {
-                            object obj2 = obj1;
-                            PdPDM.BaseColumn pdSourceColumn = obj2 as PdPDM.BaseColumn;
+                            PdPDM.BaseColumn pdSourceColumn = sourceFeature as PdPDM.BaseColumn;
                             if (pdSourceColumn != null)
                             {
                                 yield return pdSourceColumn;
