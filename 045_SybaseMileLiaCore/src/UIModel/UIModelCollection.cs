@@ -117,16 +117,16 @@ namespace Sybase.MileLia.Core.UIModel
             }
         }
         
-        internal void Replace(IUIModelCollectionItem item1, IUIModelCollectionItem item2)
+        internal void Replace(IUIModelCollectionItem oldItem, IUIModelCollectionItem newItem)
         {
             // The slot is found by qualified name so that the replacement takes the same position.
-            // If item1 is not the instance held in the list, Remove deletes nothing and item2 is
+            // If oldItem is not the instance held in the list, Remove deletes nothing and newItem is
             // still inserted, which leaves both entries.
-            int position = children.FindIndex(i => i.QualifiedName == item1.QualifiedName);
+            int position = children.FindIndex(i => i.QualifiedName == oldItem.QualifiedName);
             if (position >= 0)
             {
-                children.Remove(item1);
-                children.Insert(position, item2);
+                children.Remove(oldItem);
+                children.Insert(position, newItem);
             }
         }
 
