@@ -601,10 +601,10 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
 				{
 					'.'
 				}, StringSplitOptions.RemoveEmptyEntries);
-                int num = strs.GetLength(0);
-                if (num > 1)
+                int partCount = strs.GetLength(0);
+                if (partCount > 1)
                 {
-                    int i = num;
+                    int i = partCount;
                     string[] array = strs;
                     for (int j = 0; j < array.Length; j++)
                     {

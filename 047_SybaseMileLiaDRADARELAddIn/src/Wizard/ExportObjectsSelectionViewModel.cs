@@ -281,15 +281,15 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Wizard
                         // dimensions of the fact
                         foreach (CubeDimensionAssociation dimConnector in fact.CubeDimensionAssociations)
                         {
-                            PdPDM.BaseObject obj2 = dimConnector.Dimension;
+                            PdPDM.BaseObject dimensionObject = dimConnector.Dimension;
                             PdPDM.Dimension dim2 = null;
-                            if (obj2.IsShortcut())
+                            if (dimensionObject.IsShortcut())
                             {
-                                dim2 = (obj2 as PdCommon.Shortcut).TargetObject as PdPDM.Dimension;
+                                dim2 = (dimensionObject as PdCommon.Shortcut).TargetObject as PdPDM.Dimension;
                             }
                             else
                             {
-                                dim2 = obj2 as PdPDM.Dimension;
+                                dim2 = dimensionObject as PdPDM.Dimension;
                             }
 
                             // Dimensions owned directly by the model rather than a package are not
