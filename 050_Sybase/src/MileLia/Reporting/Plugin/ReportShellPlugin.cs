@@ -260,10 +260,10 @@ namespace Sybase.MileLia.Reporting.Plugin
                         if (r != null)
                         {
                             // Only the first presentation of the destination report is used.
-                            Presentation p1 = r.Presentations[0];
-                            if (p1 != null)
+                            Presentation presentation = r.Presentations[0];
+                            if (presentation != null)
                             {
-                                Component component = p1.Content;
+                                Component component = presentation.Content;
                                 if (component != null)
                                 {
                                     // find the template 
