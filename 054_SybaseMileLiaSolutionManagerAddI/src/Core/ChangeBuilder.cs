@@ -776,9 +776,9 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core {
 
 				// A NumberID that does not parse as an integer leaves OrderNumber unchanged.
 				string numberID = source.Property("NumberID");
-				int num;
-				if (int.TryParse(numberID, out num)) {
-					objectInfo.OrderNumber = num;
+				int orderNumber;
+				if (int.TryParse(numberID, out orderNumber)) {
+					objectInfo.OrderNumber = orderNumber;
 				}
 
 				// Remove if no content

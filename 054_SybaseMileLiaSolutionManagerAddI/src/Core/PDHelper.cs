@@ -751,7 +751,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
                 }
 
                 var id = ((PdCommon.ExtensibleObject)orgunit).Property("ID");
-                var flag = false;
+                var foundInSource = false;
                 foreach (BaseObject sso in sourceModel.Collection("OrganizationUnits"))
                 {
                     if (sso.IsShortcut()) continue;
@@ -761,12 +761,12 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
                     // soid.Equals throws if a source unit has no ID value.
                     if (soid.Equals(id))
                     {
-                        flag = true;
+                        foundInSource = true;
                         break;
                     }
                 }
 
-                if (!flag)
+                if (!foundInSource)
                 {
                     helper.HideObject(orgunit);
                 }
