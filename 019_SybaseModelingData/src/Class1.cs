@@ -345,7 +345,7 @@ namespace Sybase.Modeling.Data
                         {
                             // Starts with no URN match modes set. Each allowed TypeURL mode adds
                             // its URN counterpart.
-                            var urnMatchMode = (UrnMatchMode)0;
+                            var urnMatchMode = UrnMatchMode.Strict;
 
                             if ((matchMode & TypeURLMatchMode.AllowEarlierVersions) == TypeURLMatchMode.AllowEarlierVersions)
                             {
