@@ -16,10 +16,9 @@ namespace Sybase.Modeling.Language.Templating.Compiler.Ast
             {
                 switch (Token.Type)
                 {
-                    // Values 4 and 5 are lexer token numbers and must stay in step with the
-                    // generated grammar.
-                    case 4: return BooleanOperationKind.And;
-                    case 5: return BooleanOperationKind.Or;
+                    // The token types are the generated parser's constants.
+                    case NTemplateParser.BooleanAndOperator: return BooleanOperationKind.And;
+                    case NTemplateParser.BooleanOrOperator: return BooleanOperationKind.Or;
                     // Only And and Or are recognised; any other token throws.
                     default: throw new NotImplementedException();
                 }

@@ -16,16 +16,14 @@ namespace Sybase.Modeling.Language.Templating.Compiler.Ast
             {
                 switch (Token.Type)
                 {
-                    // Token type numbers must match the ones the generated lexer assigns;
-                    // regenerating the grammar can renumber them and silently remap or break these
-                    // cases.
-                    case 11: return ComparisonKind.Equal;
-                    case 13: return ComparisonKind.GreaterThan;
-                    case 14: return ComparisonKind.GreaterThanOrEqual;
-                    case 20: return ComparisonKind.LessThan;
-                    case 21: return ComparisonKind.LessThanOrEqual;
-                    case 26: return ComparisonKind.NotEqual;
-                    case 30: return ComparisonKind.PatternMatch;
+                    // The token types are the generated parser's constants.
+                    case NTemplateParser.EqualOperator: return ComparisonKind.Equal;
+                    case NTemplateParser.GreaterThanOperator: return ComparisonKind.GreaterThan;
+                    case NTemplateParser.GreaterThanOrEqualOperator: return ComparisonKind.GreaterThanOrEqual;
+                    case NTemplateParser.LessThanOperator: return ComparisonKind.LessThan;
+                    case NTemplateParser.LessThanOrEqualOperator: return ComparisonKind.LessThanOrEqual;
+                    case NTemplateParser.NotEqualOperator: return ComparisonKind.NotEqual;
+                    case NTemplateParser.PatternMatchOperator: return ComparisonKind.PatternMatch;
                     // Any other token type throws, so the node must only wrap a comparison token.
                     default: throw new NotImplementedException();
                 }

@@ -8,13 +8,13 @@ namespace Sybase.Modeling.Language.Templating.Compiler.Ast
     public class VariableNode : NodeCollection<MemberExpressionNode>
     {
         /// <summary>
-        /// Depends on the lexer number of the start token; regenerating the grammar can change it.
+        /// True when the start token is the variable-is-defined delimiter.
         /// </summary>
         public bool IsAvailabilityCheck
         {
             get
             {
-                return this.StartToken.Type == 41;
+                return this.StartToken.Type == NTemplateParser.VariableIsDefinedDelimiter;
             }
         }
 
