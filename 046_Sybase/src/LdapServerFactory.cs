@@ -25,15 +25,15 @@ public class LdapServerFactory
     /// </summary>
     static public LdapServer Instance(int iKey)
     {
-        LdapServer obj;
+        LdapServer server;
         if(ServerInstances.ContainsKey(iKey))
         {
-            obj = ServerInstances[iKey];
+            server = ServerInstances[iKey];
         } else
         {
-            obj = null;
+            server = null;
         }
-        return obj;
+        return server;
     }
 
     /// <summary>
@@ -63,26 +63,26 @@ public class LdapServerFactory
     /// </summary>
     static public LdapServer Instance(string serverType, string hostURL, string defaultSearchBase, bool useSSL)
     {
-        LdapServer obj;
+        LdapServer server;
         // The comparison ignores case, so "MSAD2K" also yields an ActiveDirectoryServer; any other
         // text, including null, falls back to StandardLdapServer.
         switch (String.Compare(serverType, "msad2k", true))
         {
             case 0:
-                obj = new ActiveDirectoryServer();
+                server = new ActiveDirectoryServer();
                 break;
             default:
-                obj = new StandardLdapServer();
+                server = new StandardLdapServer();
                 break;
         }
         // ServerType keeps the string exactly as passed in, not a normalized form.
-        obj.ServerType = serverType;
-        if( obj == null)
+        server.ServerType = serverType;
+        if( server == null)
         {
             return null;
         }
-        obj.Initialize(hostURL, defaultSearchBase, useSSL);
-        return obj;
+        server.Initialize(hostURL, defaultSearchBase, useSSL);
+        return server;
     }
 
     /// <summary>
@@ -90,18 +90,18 @@ public class LdapServerFactory
     /// </summary>
     static public LdapServer Instance(string serverType)
     {
-        LdapServer obj;
+        LdapServer server;
         switch (String.Compare(serverType, "msad2k", true))
         {
             case 0:
-                obj = new ActiveDirectoryServer();
+                server = new ActiveDirectoryServer();
                 break;
             default:
-                obj = new StandardLdapServer();
+                server = new StandardLdapServer();
                 break;
         }
-        obj.ServerType = serverType;
-        return obj;
+        server.ServerType = serverType;
+        return server;
     }
 
     /// <summary>

@@ -49,12 +49,12 @@ internal class SPdSmtp : IDisposable
 
     internal void Initialize(string sServer, int iPort)
     {
-        SmtpClient obj;
-        obj = new SmtpClient(sServer, iPort);
-        client = obj;
+        SmtpClient newClient;
+        newClient = new SmtpClient(sServer, iPort);
+        client = newClient;
         
         // By default, we expect to use the current windows user's credentials
-        obj.UseDefaultCredentials = true;
+        newClient.UseDefaultCredentials = true;
     }
 
     internal void EnableSSL(bool fEnableSSL)
@@ -88,10 +88,10 @@ internal class SPdSmtp : IDisposable
     /// </summary>
     internal void MessageInitialize(string sFrom, string sTo)
     {
-        MailMessage obj;
-        obj = new MailMessage(sFrom, sTo);
-        message = obj;
-        if (obj == null)
+        MailMessage newMessage;
+        newMessage = new MailMessage(sFrom, sTo);
+        message = newMessage;
+        if (newMessage == null)
         {
             throw new NullReferenceException();
         }
@@ -138,11 +138,11 @@ internal class SPdSmtp : IDisposable
         {
             throw new NullReferenceException();
         }
-        Attachment obj;
+        Attachment attachment;
         // The file is opened when the attachment is built, so a missing path throws here rather
         // than at send time.
-        obj = new Attachment(sFileName);
-        message.Attachments.Add(obj);
+        attachment = new Attachment(sFileName);
+        message.Attachments.Add(attachment);
     }
 
     internal void MessageSetSubject(string sSubject)

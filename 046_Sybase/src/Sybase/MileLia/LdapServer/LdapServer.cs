@@ -630,7 +630,7 @@ namespace Sybase.MileLia.LdapServer
         /// </returns>
         public static string EscapeSearchFilterParam(string sSearchFilterParam)
         {
-            StringBuilder str = new StringBuilder();
+            StringBuilder escaped = new StringBuilder();
 
             if (!String.IsNullOrEmpty(sSearchFilterParam))
             {
@@ -645,40 +645,40 @@ namespace Sybase.MileLia.LdapServer
                     if (ch == ' ' && fSpaceAllowed)
                     {
                         // escape leading spaces
-                        str.Append("\\");
-                        str.Append(' ');
+                        escaped.Append("\\");
+                        escaped.Append(' ');
                     }
                     else
                     {
                         switch (ch)
                         {
                             case (char)40 :
-                                str.Append("\\28");
+                                escaped.Append("\\28");
                                 break;
                             case (char)41 :
-                                str.Append("\\29");
+                                escaped.Append("\\29");
                                 break;
                             case (char)61 :
-                                str.Append("\\3d");
+                                escaped.Append("\\3d");
                                 break;
                             case (char)42 :
-                                str.Append(ch);
+                                escaped.Append(ch);
                                 break;
                             case (char)92 :
-                                str.Append("\\5c");
+                                escaped.Append("\\5c");
                                 break;
                             case (char)0 :
-                                str.Append("\\00");
+                                escaped.Append("\\00");
                                 break;
                             case (char)44 :
-                                str.Append("\\2c");
+                                escaped.Append("\\2c");
                                 break;
                             case (char)47 :
-                                str.Append("\\2f");
+                                escaped.Append("\\2f");
                                 break;
 
                             default :
-                                str.Append(ch);
+                                escaped.Append(ch);
                                 break;
                         }
 
@@ -688,11 +688,11 @@ namespace Sybase.MileLia.LdapServer
 
                 for (int i = 0; i < iStrLenOrg1 - iStrLenOrg2; i++)
                 {
-                    str.Append("\\ ");
+                    escaped.Append("\\ ");
                 }
             }
 
-            return str.ToString();
+            return escaped.ToString();
         }
 
         public DirectoryAttribute FindProperty(List<DirectoryAttribute> properties, string propName)
