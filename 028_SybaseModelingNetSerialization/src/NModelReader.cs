@@ -59,7 +59,7 @@ namespace Sybase.Modeling.Net.Serialization
                     "location");
             }
 
-            object obj = null;
+            object model = null;
             if (uncompress)
             {
                 // Only the base stream is used; the StreamReader is there to open the file and to
@@ -68,7 +68,7 @@ namespace Sybase.Modeling.Net.Serialization
                 {
                     // The stream overload raises Starting, XamlLoadComplete and Done itself, so
                     // this branch raises none of them.
-                    obj = Load(sr.BaseStream, targetSession, true);
+                    model = Load(sr.BaseStream, targetSession, true);
                 }
             } else {
                 if (Starting != null)
@@ -82,7 +82,7 @@ namespace Sybase.Modeling.Net.Serialization
                 // skipped, but Done still fires.
                 if (serializationProxy != null)
                 {
-                    obj = serializationProxy.GetSerializedInstance();
+                    model = serializationProxy.GetSerializedInstance();
                     if (XamlLoadComplete != null)
                     {
                         XamlLoadComplete(this, new System.EventArgs());
@@ -95,7 +95,7 @@ namespace Sybase.Modeling.Net.Serialization
                     Done((this), new System.EventArgs());
                 }
             }
-            return obj;
+            return model;
         }
 
         /// <summary>
@@ -118,7 +118,7 @@ namespace Sybase.Modeling.Net.Serialization
                     return Load(gzipInputStream, targetSession, false);
                 }
             }
-            object obj = null;
+            object model = null;
             if (Starting != null)
             {
                 Starting(this, new Core.EventArgs<NSession>(targetSession));
@@ -128,7 +128,7 @@ namespace Sybase.Modeling.Net.Serialization
             SerializationProxy serializationProxy = CustomXamlReader.Load(stream) as SerializationProxy;
             if (serializationProxy != null)
             {
-                obj = serializationProxy.GetSerializedInstance();
+                model = serializationProxy.GetSerializedInstance();
                 if (XamlLoadComplete != null)
                 {
                     XamlLoadComplete(this, new System.EventArgs());
@@ -138,7 +138,7 @@ namespace Sybase.Modeling.Net.Serialization
             {
                 Done((this), new System.EventArgs());
             }
-            return obj;
+            return model;
         }
 
         /// <summary>
@@ -150,7 +150,7 @@ namespace Sybase.Modeling.Net.Serialization
         /// <returns>The model object</returns>
         public object Load(TextReader reader, NSession targetSession = null)
         {
-            object obj = null;
+            object model = null;
             if (Starting != null)
             {
                 Starting(this, new Core.EventArgs<NSession>(targetSession));
@@ -160,7 +160,7 @@ namespace Sybase.Modeling.Net.Serialization
             SerializationProxy serializationProxy = CustomXamlReader.Load(reader) as SerializationProxy;
             if (serializationProxy != null)
             {
-                obj = serializationProxy.GetSerializedInstance();
+                model = serializationProxy.GetSerializedInstance();
                 if (XamlLoadComplete != null)
                 {
                     XamlLoadComplete(this, new System.EventArgs());
@@ -170,7 +170,7 @@ namespace Sybase.Modeling.Net.Serialization
             {
                 Done((this), new System.EventArgs());
             }
-            return obj;
+            return model;
         }
 
         /// <summary>
@@ -182,7 +182,7 @@ namespace Sybase.Modeling.Net.Serialization
         /// <returns>The model object</returns>
         public object Load(XmlReader xmlReader, NSession targetSession = null)
         {
-            object obj = null;
+            object model = null;
             if (Starting != null)
             {
                 Starting(this, new Core.EventArgs<NSession>(targetSession));
@@ -192,7 +192,7 @@ namespace Sybase.Modeling.Net.Serialization
             SerializationProxy serializationProxy = CustomXamlReader.Load(xmlReader) as SerializationProxy;
             if (serializationProxy != null)
             {
-                obj = serializationProxy.GetSerializedInstance();
+                model = serializationProxy.GetSerializedInstance();
                 if (XamlLoadComplete != null)
                 {
                     XamlLoadComplete(this, new System.EventArgs());
@@ -202,7 +202,7 @@ namespace Sybase.Modeling.Net.Serialization
             {
                 Done((this), new System.EventArgs());
             }
-            return obj;
+            return model;
         }
 
         #region IDisposable Members
