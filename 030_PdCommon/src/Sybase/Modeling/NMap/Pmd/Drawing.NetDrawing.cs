@@ -772,11 +772,11 @@ namespace Sybase.Modeling.NMap.Pmd
 
 		protected override void CoreAdd(object handle)
 		{
-			PdCommon.BaseObject obj = handle as PdCommon.BaseObject;
-			if (obj != null)
+			PdCommon.BaseObject pdObject = handle as PdCommon.BaseObject;
+			if (pdObject != null)
 			{
 				// Handles that are not tool objects are ignored silently.
-				this.WrappedCollection.Add(obj);
+				this.WrappedCollection.Add(pdObject);
 			}
 		}
 		#endregion
@@ -789,13 +789,13 @@ namespace Sybase.Modeling.NMap.Pmd
 			Object handle = element.GetHandle();
 			if (handle is PdCommon.BaseObject)
 			{
-				PdCommon.BaseObject obj = (PdCommon.BaseObject)handle;
+				PdCommon.BaseObject pdObject = (PdCommon.BaseObject)handle;
 				try
 				{
 					if (typeof(T).Equals(typeof(IModelElement))
 						)
 					{
-						PdCommon.BaseObject target = obj.GetAttribute(property) as PdCommon.BaseObject;
+						PdCommon.BaseObject target = pdObject.GetAttribute(property) as PdCommon.BaseObject;
 						if (target != null)
 						{
 							// Shortcuts are resolved so the returned element wraps the target
@@ -816,13 +816,13 @@ namespace Sybase.Modeling.NMap.Pmd
 						// rectangle four values, a point list gives X1, Y1, X2, Y2 and so on; an
 						// absent value gives an empty tuple.
 						List<long> elements = new List<long>();
-						PdCommon.MetaClass metaClass = obj.GetMetaClass();
+						PdCommon.MetaClass metaClass = pdObject.GetMetaClass();
 						PdCommon.MetaAttribute att = (PdCommon.MetaAttribute)metaClass.GetMetaMemberByPublicName(property);
 						switch (att.Type)
 						{
 							case AttributeTypeCodes.Point:
 								{
-									PdCommon.APoint point = obj.GetAttribute(property) as PdCommon.APoint;
+									PdCommon.APoint point = pdObject.GetAttribute(property) as PdCommon.APoint;
 									if (point != null)
 									{
 										elements.Add(point.X);
@@ -832,7 +832,7 @@ namespace Sybase.Modeling.NMap.Pmd
 								break;
 							case AttributeTypeCodes.Rectangle:
 								{
-									PdCommon.ARect rect = obj.GetAttribute(property) as PdCommon.ARect;
+									PdCommon.ARect rect = pdObject.GetAttribute(property) as PdCommon.ARect;
 									if (rect != null)
 									{
 										elements.Add(rect.Left);
@@ -847,7 +847,7 @@ namespace Sybase.Modeling.NMap.Pmd
 								break;
 							case AttributeTypeCodes.PointList:
 								{
-									PdCommon.PtList points = obj.GetAttribute(property) as PdCommon.PtList;
+									PdCommon.PtList points = pdObject.GetAttribute(property) as PdCommon.PtList;
 									// A missing point list makes this throw, and the catch below
 									// then returns default(T) instead of an empty tuple.
 									if (points.Count > 0)
@@ -865,7 +865,7 @@ namespace Sybase.Modeling.NMap.Pmd
 					}
 					else
 					{
-						Object attributeValue = obj.GetAttribute(property);
+						Object attributeValue = pdObject.GetAttribute(property);
 						return (T)attributeValue;
 					}
 				}
@@ -883,10 +883,10 @@ namespace Sybase.Modeling.NMap.Pmd
 			ICollection<IModelElement> result = null;
 			if (handle is PdCommon.BaseObject)
 			{
-				PdCommon.BaseObject obj = (PdCommon.BaseObject)handle;
+				PdCommon.BaseObject pdObject = (PdCommon.BaseObject)handle;
 				try
 				{
-					PdCommon.ObjectBag ob = obj.GetCollection(reference);
+					PdCommon.ObjectBag ob = pdObject.GetCollection(reference);
 					if (ob != null)
 					{
 						result = new Collection(

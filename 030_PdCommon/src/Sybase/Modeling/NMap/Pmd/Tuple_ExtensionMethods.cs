@@ -11,17 +11,17 @@ namespace Sybase.Modeling.NMap.Pmd
 		/// </summary>
 		public static APoint TryGetAsPoint(this Tuple @this, Application application)
 		{
-			APoint obj = null;
+			APoint point = null;
 			if (@this != null && @this.Count == 2)
 			{
 				// Both elements must already be boxed ints; a long or a string of digits gives
 				// null rather than being converted.
 				if (@this.All(kc => kc.Value is int))
 				{
-					obj = application.newPoint((int)@this[0].Value, (int)@this[1].Value);
+					point = application.newPoint((int)@this[0].Value, (int)@this[1].Value);
 				}
 			}
-			return obj;
+			return point;
 		}
 
 		/// <summary>
@@ -30,15 +30,15 @@ namespace Sybase.Modeling.NMap.Pmd
 		/// </summary>
 		public static ARect TryGetAsRect(this Tuple @this, Application application)
 		{
-			ARect obj = null;
+			ARect rect = null;
 			if (@this != null && @this.Count == 4)
 			{
 				if (@this.All(kc => kc.Value is int))
 				{
-					obj = application.NewRect((int)@this[0].Value, (int)@this[1].Value, (int)@this[2].Value, (int)@this[3].Value);
+					rect = application.NewRect((int)@this[0].Value, (int)@this[1].Value, (int)@this[2].Value, (int)@this[3].Value);
 				}
 			}
-			return obj;
+			return rect;
 		}
 
 		/// <summary>
@@ -47,20 +47,20 @@ namespace Sybase.Modeling.NMap.Pmd
 		/// </summary>
 		public static PtList TryGetAsPtList(this Tuple @this, Application application)
 		{
-			PtList obj = null;
+			PtList points = null;
 			if (@this != null)
 			{
 				if (@this.All(kp => kp.Value is Tuple && ((Tuple)kp.Value).Count == 2 && ((Tuple)kp.Value).All(kc => kc.Value is int)))
 				{
-					obj = application.NewPtList();
+					points = application.NewPtList();
 					foreach (var kp in @this)
 					{
 						var subtuple = (Tuple)kp.Value;
-						obj.AddPoint((int)subtuple[0].Value, (int)subtuple[1].Value);
+						points.AddPoint((int)subtuple[0].Value, (int)subtuple[1].Value);
 					}
 				}
 			}
-			return obj;
+			return points;
 		}
 	}
 }
