@@ -1326,39 +1326,39 @@ namespace Sybase.Modeling.NMap.Runtime
             }
             else
             {
-                object obj;
+                object conditionValue;
 
                 //polymorphic dynamic condition checking, it it is a reference, pass execution context directly 
                 if (e.TransExpression is ReferenceExpression && contextElement != null)
                 {
-                    obj = this.EvaluateReferenceExpression((ReferenceExpression)e.TransExpression, contextElement, context);
+                    conditionValue = this.EvaluateReferenceExpression((ReferenceExpression)e.TransExpression, contextElement, context);
                     if (e.TransExpression.Transforms != null)
                     {
                         foreach (Transform transform in e.TransExpression.Transforms)
                         {
-                            if (obj == null) break;
-                            obj = this.ApplyTransform(transform, obj, context);
+                            if (conditionValue == null) break;
+                            conditionValue = this.ApplyTransform(transform, conditionValue, context);
                         }
                     }
                 }
                 else
                 {
-                    obj = this.EvaluateExpression(e.TransExpression, context);
+                    conditionValue = this.EvaluateExpression(e.TransExpression, context);
                 }
 
                 // Truthiness: null is false, bool is its own value, a string is true when
                 // non-empty, and any other object is true.
-                if (obj == null)
+                if (conditionValue == null)
                 {
                     result = false;
                 }
-                else if (obj is bool)
+                else if (conditionValue is bool)
                 {
-                    result = (bool)obj;
+                    result = (bool)conditionValue;
                 }
-                else if (obj is string)
+                else if (conditionValue is string)
                 {
-                    string s = (string)obj;
+                    string s = (string)conditionValue;
                     result = !s.Equals(string.Empty);
                 }
                 else
@@ -1968,8 +1968,8 @@ namespace Sybase.Modeling.NMap.Runtime
                         refExpr.Scope.Add(targetParent.Scope[i]);
                     }
                     refExpr.Reference = targetParent.Scope[scopeCount - 1];
-                    object obj = this.EvaluateReferenceExpression(refExpr, context);
-                    elementContainer.Parent = (IModelElement)obj;
+                    object parentElement = this.EvaluateReferenceExpression(refExpr, context);
+                    elementContainer.Parent = (IModelElement)parentElement;
                 }
                 else
                 {
