@@ -53,7 +53,7 @@ internal unsafe partial class Module1
   {
     // The pair is two 32-bit fields copied one by one; with a null target nothing is copied and
     // the call still counts as a success.
-    DispidAttrDefPair* pairPtr1 = (DispidAttrDefPair*) pTo;
+    DispidAttrDefPair* target = (DispidAttrDefPair*) pTo;
     bool constructed = false;
     try
     {
@@ -69,7 +69,7 @@ internal unsafe partial class Module1
       // The cleanup only runs if the copy throws, which then frees the target slot so a half-built
       // entry is not left in the table.
       if (!constructed)
-        Module1.delete(pairPtr1, pTo);
+        Module1.delete(target, pTo);
     }
   }
 
@@ -84,7 +84,7 @@ internal unsafe partial class Module1
 
   internal static void CopyColumnDefPair(ColDefMap* a, void* pTo, void* pFrom)
   {
-    DispidColDefPair* pairPtr1 = (DispidColDefPair*) pTo;
+    DispidColDefPair* target = (DispidColDefPair*) pTo;
     bool constructed = false;
     try
     {
@@ -99,7 +99,7 @@ internal unsafe partial class Module1
     finally
     {
       if (!constructed)
-        Module1.delete(pairPtr1, pTo);
+        Module1.delete(target, pTo);
     }
   }
 
@@ -173,8 +173,7 @@ internal unsafe partial class Module1
     // bytes.
     if (_N < 0)
       _N = 0;
-    IUnknown** unknownPtr1 = (IUnknown**) Module1.malloc((uint) (_N << 2));
-    return unknownPtr1;
+    return (IUnknown**) Module1.malloc((uint) (_N << 2));
   }
 
   internal static aug* GetAugAddress(aug* a)
@@ -245,7 +244,7 @@ internal unsafe partial class Module1
 
   internal static void CopyEntry(awt* a, void* pTo, void* pFrom)
   {
-    awy* awyPtr1 = (awy*) pTo;
+    awy* target = (awy*) pTo;
     bool constructed = false;
     try
     {
@@ -259,7 +258,7 @@ internal unsafe partial class Module1
     finally
     {
       if (!constructed)
-        Module1.delete(awyPtr1, pTo);
+        Module1.delete(target, pTo);
     }
   }
 
@@ -291,8 +290,7 @@ internal unsafe partial class Module1
     // A negative count is clamped to zero before sizing; 5 ints take 20 bytes.
     if (count < 0)
       count = 0;
-    void* voidPtr = Module1.malloc((uint) count << 2);
-    return voidPtr;
+    return Module1.malloc((uint) count << 2);
   }
 
   internal static void FreeIntArray(awu* a, void* pArray)
@@ -622,8 +620,7 @@ internal unsafe partial class Module1
   internal static ISRepContext** GetCurrentContext(axg* a)
   {
     nint position = *(int*) ((nint) a + 4);
-    ISRepContext** repContextPtr1 = (ISRepContext**) Module1.gze(*(int*) a, (int) position);
-    return repContextPtr1;
+    return (ISRepContext**) Module1.gze(*(int*) a, (int) position);
   }
 
   internal static axg* AdvanceIterator(axg* a)
@@ -653,8 +650,7 @@ internal unsafe partial class Module1
   internal static ISRepContext** GetCurrentContextAlt(axf* a)
   {
     nint position = *(int*) ((nint) a + 4);
-    ISRepContext** repContextPtr1 = (ISRepContext**) Module1.gze(*(int*) a, (int) position);
-    return repContextPtr1;
+    return (ISRepContext**) Module1.gze(*(int*) a, (int) position);
   }
 
   internal static axf* AdvanceIteratorAlt(axf* a)
@@ -679,8 +675,7 @@ internal unsafe partial class Module1
 
   internal static ISRepContext** GetContextAt(awu* a, int nPos)
   {
-    ISRepContext** repContextPtr1 = (ISRepContext**) Module1.gze((__STable*) a, nPos);
-    return repContextPtr1;
+    return (ISRepContext**) Module1.gze((__STable*) a, nPos);
   }
 
   internal static FlagHandle* ResetFf(FlagHandle* a)
@@ -785,26 +780,22 @@ internal unsafe partial class Module1
   internal static ISRepTypeLib** GetTypeLibAt(TypeLibTable* a, int nPos)
   {
     // hja and hbd both look up a slot by position; the Base variants use hbd.
-    ISRepTypeLib** repTypeLibPtr1 = (ISRepTypeLib**) Module1.hja((__STableDumb*) a, nPos);
-    return repTypeLibPtr1;
+    return (ISRepTypeLib**) Module1.hja((__STableDumb*) a, nPos);
   }
 
   internal static ISRepTypeLib** GetTypeLibAtBase(TypeLibTable* a, int nPos)
   {
-    ISRepTypeLib** repTypeLibPtr1 = (ISRepTypeLib**) Module1.hbd((__STableDumb*) a, nPos);
-    return repTypeLibPtr1;
+    return (ISRepTypeLib**) Module1.hbd((__STableDumb*) a, nPos);
   }
 
   internal static int* GetIntAt(IntSortedTable* a, int nPos)
   {
-    int* numPtr1 = (int*) Module1.hja((__STableDumb*) a, nPos);
-    return numPtr1;
+    return (int*) Module1.hja((__STableDumb*) a, nPos);
   }
 
   internal static int* GetIntAtBase(IntSortedTable* a, int nPos)
   {
-    int* numPtr1 = (int*) Module1.hbd((__STableDumb*) a, nPos);
-    return numPtr1;
+    return (int*) Module1.hbd((__STableDumb*) a, nPos);
   }
 
   internal static bfj* InitBfjIterator(bfj* a, IntSortedTable* table)
@@ -909,7 +900,7 @@ internal unsafe partial class Module1
 
   internal static void CopyAttrColInfo(bfx* a, void* pTo, void* pFrom)
   {
-    SObjExtCollDefaultColFilterHelper.SAttrColInfo* saAttrColInfoPtr1 = (SObjExtCollDefaultColFilterHelper.SAttrColInfo*) pTo;
+    SObjExtCollDefaultColFilterHelper.SAttrColInfo* target = (SObjExtCollDefaultColFilterHelper.SAttrColInfo*) pTo;
     bool constructed = false;
     try
     {
@@ -922,7 +913,7 @@ internal unsafe partial class Module1
     finally
     {
       if (!constructed)
-        Module1.delete(saAttrColInfoPtr1, pTo);
+        Module1.delete(target, pTo);
     }
   }
 
@@ -938,8 +929,7 @@ internal unsafe partial class Module1
     // bytes.
     if (count < 0)
       count = 0;
-    void* voidPtr1 = Module1.malloc((uint) (count * 92));
-    return voidPtr1;
+    return Module1.malloc((uint) (count * 92));
   }
 
   internal static void FreeAttrColInfoArray(bfx* a, void* pArray)
@@ -957,8 +947,7 @@ internal unsafe partial class Module1
   internal static SObjExtCollDefaultColFilterHelper.SAttrColInfo* GetCurrentAttrColInfo(bfy* a)
   {
     nint position = *(int*) ((nint) a + 4);
-    SObjExtCollDefaultColFilterHelper.SAttrColInfo* saAttrColInfoPtr1 = (SObjExtCollDefaultColFilterHelper.SAttrColInfo*) Module1.gze(*(int*) a, (int) position);
-    return saAttrColInfoPtr1;
+    return (SObjExtCollDefaultColFilterHelper.SAttrColInfo*) Module1.gze(*(int*) a, (int) position);
   }
 
   internal static bfy* AdvanceBfy(bfy* a)
@@ -984,8 +973,7 @@ internal unsafe partial class Module1
 
   internal static SObjExtCollDefaultColFilterHelper.SAttrColInfo* GetAttrColInfoAtPos(bfx* a, int nPos)
   {
-    SObjExtCollDefaultColFilterHelper.SAttrColInfo* saAttrColInfoPtr1 = (SObjExtCollDefaultColFilterHelper.SAttrColInfo*) Module1.gze((__STable*) a, nPos);
-    return saAttrColInfoPtr1;
+    return (SObjExtCollDefaultColFilterHelper.SAttrColInfo*) Module1.gze((__STable*) a, nPos);
   }
 
   internal static void* AllocateNy(ClassColDefsTable* a)
@@ -1001,7 +989,7 @@ internal unsafe partial class Module1
 
   internal static void CopyNy(ClassColDefsTable* a, void* pTo, void* pFrom)
   {
-    nx* nxPtr1;
+    nx* table;
     bgf* k = (bgf*) pTo;
     bool constructed = false;
     try
@@ -1011,8 +999,8 @@ internal unsafe partial class Module1
       if (pTo != null)
       {
         *(int*) pTo = *(int*) pFrom;
-        nxPtr1 = (nx*) ((void*) ((nint) pTo + 4));
-        Module1.gwv((__STableDumb*) nxPtr1, (__STableDumb*) ((void*) ((nint) pFrom + 4)));
+        table = (nx*) ((void*) ((nint) pTo + 4));
+        Module1.gwv((__STableDumb*) table, (__STableDumb*) ((void*) ((nint) pFrom + 4)));
       }
       constructed = true;
     }
@@ -1053,7 +1041,7 @@ internal unsafe partial class Module1
 
   internal static void CopyOa(ObjAttrDefsTable* a, void* pTo, void* pFrom)
   {
-    nz* nzPtr1;
+    nz* table;
     bgi* k = (bgi*) pTo;
     bool constructed = false;
     try
@@ -1062,8 +1050,8 @@ internal unsafe partial class Module1
       if (pTo != null)
       {
         *(int*) pTo = *(int*) pFrom;
-        nzPtr1 = (nz*) ((void*) ((nint) pTo + 4));
-        Module1.gwv((__STableDumb*) nzPtr1, (__STableDumb*) ((void*) ((nint) pFrom + 4)));
+        table = (nz*) ((void*) ((nint) pTo + 4));
+        Module1.gwv((__STableDumb*) table, (__STableDumb*) ((void*) ((nint) pFrom + 4)));
       }
       constructed = true;
     }
@@ -1093,8 +1081,7 @@ internal unsafe partial class Module1
 
   internal static ISRepClassAttrDef** GetAttrDefAt(bgc* a, int nPos)
   {
-    ISRepClassAttrDef** repClassAttrDefPtr1 = (ISRepClassAttrDef**) Module1.hja((__STableDumb*) a, nPos);
-    return repClassAttrDefPtr1;
+    return (ISRepClassAttrDef**) Module1.hja((__STableDumb*) a, nPos);
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
@@ -1145,16 +1132,16 @@ internal unsafe partial class Module1
   internal static bgf* InitColDefEntry(bgf* a, int* t1, nx* t2)
   {
     *(int*) a = *t1;
-    nx* nxPtr1 = (nx*) ((nint) a + 4);
-    Module1.gwv((__STableDumb*) nxPtr1, (__STableDumb*) t2);
+    nx* table = (nx*) ((nint) a + 4);
+    Module1.gwv((__STableDumb*) table, (__STableDumb*) t2);
     return a;
   }
 
   internal static bgi* InitAttrDefEntry(bgi* a, int* t1, nz* t2)
   {
     *(int*) a = *t1;
-    nz* nzPtr1 = (nz*) ((nint) a + 4);
-    Module1.gwv((__STableDumb*) nzPtr1, (__STableDumb*) t2);
+    nz* table = (nz*) ((nint) a + 4);
+    Module1.gwv((__STableDumb*) table, (__STableDumb*) t2);
     return a;
   }
 
@@ -1230,8 +1217,7 @@ internal unsafe partial class Module1
 
   internal static ISRepClassAttrDef** GetAttrDefAtBase(bgc* a, int nPos)
   {
-    ISRepClassAttrDef** repClassAttrDefPtr1 = (ISRepClassAttrDef**) Module1.hbd((__STableDumb*) a, nPos);
-    return repClassAttrDefPtr1;
+    return (ISRepClassAttrDef**) Module1.hbd((__STableDumb*) a, nPos);
   }
 
   internal static bgd* InitBgdIterator(bgd* a, bgc* table)
@@ -1255,8 +1241,8 @@ internal unsafe partial class Module1
   internal static bgf* AssignColDefEntry(bgf* a, bgf* p)
   {
     *(int*) a = *(int*) p;
-    nx* nxPtr1 = (nx*) ((nint) a + 4);
-    Module1.gwv((__STableDumb*) nxPtr1, (__STableDumb*) ((nint) p + 4));
+    nx* table = (nx*) ((nint) a + 4);
+    Module1.gwv((__STableDumb*) table, (__STableDumb*) ((nint) p + 4));
     return a;
   }
 
@@ -1264,15 +1250,14 @@ internal unsafe partial class Module1
   internal static bgi* AssignAttrDefEntry(bgi* a, bgi* p)
   {
     *(int*) a = *(int*) p;
-    nz* nzPtr1 = (nz*) ((nint) a + 4);
-    Module1.gwv((__STableDumb*) nzPtr1, (__STableDumb*) ((nint) p + 4));
+    nz* table = (nz*) ((nint) a + 4);
+    Module1.gwv((__STableDumb*) table, (__STableDumb*) ((nint) p + 4));
     return a;
   }
 
   internal static void* GetReadOnlyLockHandle(SBlobReadOnlyLock* a)
   {
-    void* voidPtr1 = (void*) *(int*) ((nint) a + 4);
-    return voidPtr1;
+    return (void*) *(int*) ((nint) a + 4);
   }
 
   internal static void ReleaseReadOnlyLock(SBlobReadOnlyLock* a)
@@ -1294,8 +1279,7 @@ internal unsafe partial class Module1
 
   internal static void* GetBlobLockHandle(SBlobLock* a)
   {
-    void* voidPtr1 = (void*) *(int*) ((nint) a + 4);
-    return voidPtr1;
+    return (void*) *(int*) ((nint) a + 4);
   }
 
   internal static void ReleaseBlobLock(SBlobLock* a)

@@ -68,10 +68,10 @@ internal class NativePtrHolder : ManagedPtrBase, IDisposable
 	/// </summary>
 	public virtual unsafe void Attach(ISExtMetaColl* ptr)
 	{
-		ISExtMetaColl* ptr2 = this.m_ptr;
-		if (ptr2 != null && (IntPtr)ptr2 != (IntPtr)ptr)
+		ISExtMetaColl* oldPtr = this.m_ptr;
+		if (oldPtr != null && (IntPtr)oldPtr != (IntPtr)ptr)
 		{
-			Module1.delete(ptr2);
+			Module1.delete(oldPtr);
 		}
 		this.m_ptr = ptr;
 	}
