@@ -85,8 +85,8 @@ namespace Sybase.MileLia.Spellchecker
 
         public static bool IsSupportedWord()
         {
-            bool functionReturnValue;
-            functionReturnValue = false;
+            bool isSupported;
+            isSupported = false;
             // Without a Word instance the version counts as unsupported.
             if (WordApp != null)
             {
@@ -95,41 +95,41 @@ namespace Sybase.MileLia.Spellchecker
                 string WordMainVersion;
 
                 {
-                    var _with7 = WordApp.Version;
+                    var wordVersion = WordApp.Version;
                     // The major version is the text before the first "."; a version string with no
                     // "." gives Pos 0, and Left with -1 throws.
-                    Pos = checked((short)Strings.InStr(_with7, ".", Microsoft.VisualBasic.CompareMethod.Binary));
-                    WordMainVersion = Strings.Left(_with7, checked(Pos - 1));
+                    Pos = checked((short)Strings.InStr(wordVersion, ".", Microsoft.VisualBasic.CompareMethod.Binary));
+                    WordMainVersion = Strings.Left(wordVersion, checked(Pos - 1));
                 }
 
                 // The major version is compared as a number, not as text, so "16" counts as newer
                 // than "9". A string comparison would put "16" before "9".
                 if (Conversions.ToShort(WordMainVersion) < Conversions.ToShort(sConstWordVersion))
                 {
-                    functionReturnValue = false;
+                    isSupported = false;
                 }
                 else
                 {
-                    functionReturnValue = true;
+                    isSupported = true;
                 }
             }
-            return functionReturnValue;
+            return isSupported;
         }
         public static int IsWordAppLoaded(string varClassName)
         {
-            int functionReturnValue;
+            int windowHandle;
 
             // A string is never DBNull, so this branch is never taken and FindWindow always runs.
             if (Information.IsDBNull(varClassName))
             {
-                functionReturnValue = 0;
+                windowHandle = 0;
             }
             else
             {
                 //NoParent & find only top level parent windows
-                functionReturnValue = FindWindow(ref varClassName, 0);
+                windowHandle = FindWindow(ref varClassName, 0);
             }
-            return functionReturnValue;
+            return windowHandle;
         }
     }
 }
@@ -171,24 +171,24 @@ namespace Sybase.MileLia.Spellchecker.Sybase.MileLia.Spellchecker
         /// </summary>
         public string ProvideMenuItems(string sMenu, object pObject)
         {
-            string functionReturnValue = "";
+            string menuXml = "";
             if (IsSpellContext(sMenu, pObject))
             {
-                functionReturnValue = "<Menu>" + MenuCommand(Shared_Renamed.sMenuItem_CheckSpelling, sCommand_CheckSpelling)
+                menuXml = "<Menu>" + MenuCommand(Shared_Renamed.sMenuItem_CheckSpelling, sCommand_CheckSpelling)
                     + MenuCommand(Shared_Renamed.sMenuItem_SpellingOptions, sCommand_SpellingOptions) + "</Menu>";
             }
-            return functionReturnValue;
+            return menuXml;
         }
 
         public int IsCommandSupported(string sMenu, object pObject, string sCommandName)
         {
-            int functionReturnValue = 0;
+            int supported = 0;
             if (IsSpellContext(sMenu, pObject) && (string.Compare(sCommandName, sCommand_CheckSpelling, false) == 0
                 || string.Compare(sCommandName, sCommand_SpellingOptions, false) == 0))
             {
-                functionReturnValue = 1;
+                supported = 1;
             }
-            return functionReturnValue;
+            return supported;
         }
 
         public void DoCommand(string sMenu, object pObject, string sCommandName)
@@ -223,9 +223,7 @@ namespace Sybase.MileLia.Spellchecker.Sybase.MileLia.Spellchecker
         /// </summary>
         public PdCommon.Application GetApplication()
         {
-            PdCommon.Application functionReturnValue;
-            functionReturnValue = Shared_Renamed.PDApp;
-            return functionReturnValue;
+            return Shared_Renamed.PDApp;
         }
 
         private void LaunchCheck(ref PdCommon.BaseObject oObject)

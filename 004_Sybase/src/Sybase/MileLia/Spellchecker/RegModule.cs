@@ -89,7 +89,7 @@ namespace Sybase.MileLia.Spellchecker
         public static string QueryValue(ref string sKeyName, ref string sValueName)
         {
             int lKeyHandle = 0, lResult;
-            string functionReturnValue;
+            string value;
             object vRegData = null;
 
             // Open the key
@@ -100,64 +100,56 @@ namespace Sybase.MileLia.Spellchecker
             lResult = RegModule.QueryValueEx(lKeyHandle, sValueName, ref vRegData);
 
             // vRegData must be non-null after the query, or this line throws.
-            functionReturnValue = vRegData.ToString();
+            value = vRegData.ToString();
 
-            var _with1 = RegModule.RegCloseKey(lKeyHandle);
-            return functionReturnValue;
+            RegModule.RegCloseKey(lKeyHandle);
+            return value;
         }
         public static bool GetWordCurVersion(ref string sCurVersion)
         {
             string ModuleName = "";
             string rc;
-            bool functionReturnValue;
+            bool found;
             int lHandle = 0;
             string sVerIndVersion = "";
-            functionReturnValue = false;
+            found = false;
 
             rc = "Word.Application\\CurVer";
-            RegOpenKeyEx(HKEY_CLASSES_ROOT, ref rc, 0, 1, ref lHandle);
-            int argHkey = lHandle;
-            string argsValueName = "";
-            object argvData = ModuleName;
-            QueryValueEx(argHkey, argsValueName, ref argvData);
-            ModuleName = Conversions.ToString(argvData);
-            int tempLHandle = lHandle;
-            RegCloseKey(tempLHandle);
+            RegOpenKeyEx(HKEY_CLASSES_ROOT, ref rc, 0, KEY_QUERY_VALUE, ref lHandle);
+            object progIdData = ModuleName;
+            QueryValueEx(lHandle, "", ref progIdData);
+            ModuleName = Conversions.ToString(progIdData);
+            RegCloseKey(lHandle);
             // Each step reads the default value of the key opened before it:
             // Word.Application\CurVer gives a versioned ProgID, its CLSID subkey gives a class id,
             // and the CLSID key must then exist. sCurVersion is set only when all three succeed.
             if (Operators.CompareString(ModuleName, "", false) != 0)
             {
                 rc = ModuleName + "\\CLSID";
-                RegOpenKeyEx(HKEY_CLASSES_ROOT, ref rc, 0, 1, ref lHandle);
-                int argHkey1 = lHandle;
-                string argsValueName1 = "";
-                object argvData1 = sVerIndVersion;
-                QueryValueEx(argHkey1, argsValueName1, ref argvData1);
-                sVerIndVersion = Conversions.ToString(argvData1);
-                int tempLHandle1 = lHandle;
-                RegCloseKey(tempLHandle1);
+                RegOpenKeyEx(HKEY_CLASSES_ROOT, ref rc, 0, KEY_QUERY_VALUE, ref lHandle);
+                object classIdData = sVerIndVersion;
+                QueryValueEx(lHandle, "", ref classIdData);
+                sVerIndVersion = Conversions.ToString(classIdData);
+                RegCloseKey(lHandle);
                 if (Operators.CompareString(sVerIndVersion, "", false) != 0)
                 {
                     rc = "CLSID\\" + sVerIndVersion;
-                    RegOpenKeyEx(HKEY_CLASSES_ROOT, ref rc, 0, 1, ref lHandle);
+                    RegOpenKeyEx(HKEY_CLASSES_ROOT, ref rc, 0, KEY_QUERY_VALUE, ref lHandle);
                     // A zero handle means the CLSID key did not open, so the version is not
                     // reported and the method returns false.
                     if (lHandle != 0)
                     {
                         sCurVersion = ModuleName;
-                        functionReturnValue = true;
+                        found = true;
                     }
-                    int tempLHandle2 = lHandle;
-                    RegCloseKey(tempLHandle2);
+                    RegCloseKey(lHandle);
                 }
             }
 
-            return functionReturnValue;
+            return found;
         }
         public static string GetResStringLocal(ref int nRes)
         {
-            string functionReturnValue;
             string sValue = "";
             string sString;
 
@@ -184,22 +176,21 @@ namespace Sybase.MileLia.Spellchecker
             } while (!(Operators.CompareString(Strings.Right(sString, 1), "_", false) != 0));
             // Resource texts hold the two literal characters "\r\n" as escapes; they become a real
             // carriage return and line feed only after every piece is joined.
-            functionReturnValue = Strings.Replace(sValue, "\\r\\n", "\r\n", 1, -1, CompareMethod.Binary);
-            return functionReturnValue;
+            return Strings.Replace(sValue, "\\r\\n", "\r\n", 1, -1, CompareMethod.Binary);
         }
         public static string GetField(ref string sBuffer, ref string sSep)
         {
-            string functionReturnValue;
+            string field;
             // Appending the separator to the buffer makes InStr always find it, so a buffer
             // without a separator returns whole and leaves the buffer empty. For "a;b" and ";" the
             // call returns "a" and leaves "b". The position is cast to short, so a separator past
             // position 32767 overflows.
             short intPos = checked((short)Strings.InStr(sBuffer + sSep, sSep, CompareMethod.Binary));
-            functionReturnValue = Strings.Left(sBuffer, checked(intPos - 1));
+            field = Strings.Left(sBuffer, checked(intPos - 1));
             // The buffer is passed by reference and is consumed field by field; calling again in a
             // loop walks through every field.
             sBuffer = Strings.Mid(sBuffer, checked(intPos + Strings.Len(sSep)));
-            return functionReturnValue;
+            return field;
         }
         /// <summary>
         /// Shows a message box whose text is read from resources. nResId advances past the pieces
@@ -207,10 +198,8 @@ namespace Sybase.MileLia.Spellchecker
         /// </summary>
         public static Microsoft.VisualBasic.MsgBoxResult LocalMsgBox(ref int nResId, [Optional, DefaultParameterValue(0)] ref int buttons, [Optional, DefaultParameterValue("")] ref string sTitle)
         {
-            Microsoft.VisualBasic.MsgBoxResult functionReturnValue;
             string sMsg = GetResString(ref nResId);
-            functionReturnValue = Interaction.MsgBox(sMsg, (Microsoft.VisualBasic.MsgBoxStyle)buttons, sTitle);
-            return functionReturnValue;
+            return Interaction.MsgBox(sMsg, (Microsoft.VisualBasic.MsgBoxStyle)buttons, sTitle);
         }
         /// <summary>
         /// Returns an empty string until PDApp has been set, so callers must not build paths before
@@ -218,13 +207,11 @@ namespace Sybase.MileLia.Spellchecker
         /// </summary>
         public static string GetAddinDirectory()
         {
-            string functionReturnValue;
             string sPath = "";
 
             if (Shared_Renamed.PDApp != null)
             {
-                functionReturnValue = Shared_Renamed.PDApp.HomeDirectory + "\\Add-ins\\Spell Checker";
-                sPath = functionReturnValue;
+                sPath = Shared_Renamed.PDApp.HomeDirectory + "\\Add-ins\\Spell Checker";
             }
 
             return sPath;
@@ -304,10 +291,7 @@ namespace Sybase.MileLia.Spellchecker
 
         public static string GetResString(ref int nRes)
         {
-            string functionReturnValue;
-            functionReturnValue = GetResStringLocal(ref nRes);
-
-            return functionReturnValue;
+            return GetResStringLocal(ref nRes);
         }
     }
 
