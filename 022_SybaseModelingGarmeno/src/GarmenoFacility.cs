@@ -193,8 +193,8 @@ namespace Sybase.Modeling.Garmeno
 						{
 							// Platforms are static and shared by all facilities, so they are
 							// released only here, when the count reaches zero.
-							MetaObjectPlatform[] array = platforms.ToArray();
-							foreach(MetaObjectPlatform platform in array)
+							MetaObjectPlatform[] snapshot = platforms.ToArray();
+							foreach(MetaObjectPlatform platform in snapshot)
 							{
 								platform.Dispose();
 							}
