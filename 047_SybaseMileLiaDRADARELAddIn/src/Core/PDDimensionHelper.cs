@@ -597,34 +597,33 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
                 // is the table, and the third from the end is the schema. For "S.T.C", dbName is
                 // S, tblName is T and colName is C. "T.C" has no schema, so no key mapping is
                 // made. A single part sets nothing.
-                string[] strs = strMappedTo.Split(new char[]
+                string[] parts = strMappedTo.Split(new char[]
 				{
 					'.'
 				}, StringSplitOptions.RemoveEmptyEntries);
-                int partCount = strs.GetLength(0);
+                int partCount = parts.GetLength(0);
                 if (partCount > 1)
                 {
-                    int i = partCount;
-                    string[] array = strs;
-                    for (int j = 0; j < array.Length; j++)
+                    int positionFromEnd = partCount;
+                    for (int j = 0; j < parts.Length; j++)
                     {
-                        string str = array[j];
-                        if (i == 3)
+                        string part = parts[j];
+                        if (positionFromEnd == 3)
                         {
-                            dbName = str;
+                            dbName = part;
                         }
                         else
                         {
-                            if (i == 2)
+                            if (positionFromEnd == 2)
                             {
-                                tblName = str;
+                                tblName = part;
                             }
                             else
                             {
-                                colName = str;
+                                colName = part;
                             }
                         }
-                        i--;
+                        positionFromEnd--;
                     }
                 }
                 
