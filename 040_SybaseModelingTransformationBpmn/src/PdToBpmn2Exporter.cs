@@ -283,14 +283,14 @@ namespace Sybase.Modeling.Transformation.Bpmn2
 
                     // These metamodel URNs are passed to the in-memory adapter under the
                     // "Metamodels" argument.
-                    string[] array = new string[] {
+                    string[] metamodelUrns = new string[] {
                         Consts.URN_PREFIX + Consts.Bpmn2.Namespace.ECORE_LITERAL, 
                         Consts.URN_PREFIX + Consts.Bpmn2.Namespace.DC_LITERAL,
                         Consts.URN_PREFIX + Consts.Bpmn2.Namespace.DI_LITERAL,
                         Consts.URN_PREFIX + Consts.Bpmn2.Namespace.BPMN2DI_LITERAL,
                         Consts.URN_PREFIX + Consts.Bpmn2.Namespace.BPMN2_LITERAL };
 
-                    Tuple tuple = new Tuple(array);
+                    Tuple tuple = new Tuple(metamodelUrns);
                     IDictionary<string, object> namedArgs = new Dictionary<string, object>();
                     namedArgs.Add("Metamodels", tuple);
 
