@@ -807,9 +807,9 @@ namespace Sybase.Modeling.Transformation.Bpmn2
                 PdC.BaseObject destinationObject = pdLink.Object2;
                 if (sourceObject != null && sourceObject.HasCollection("Symbols"))
                 {
-                    foreach (PdC.BaseObject param in sourceObject.GetCollection("Symbols"))
+                    foreach (PdC.BaseObject entry in sourceObject.GetCollection("Symbols"))
                     {
-                        PdC.BaseSymbol symbol = param as PdC.BaseSymbol;
+                        PdC.BaseSymbol symbol = entry as PdC.BaseSymbol;
                         if (symbol != null && symbol.diagram == pdLinkSymbol.diagram)
                         {
                             pdLinkSymbol.SourceSymbol = symbol;
@@ -819,12 +819,12 @@ namespace Sybase.Modeling.Transformation.Bpmn2
                 }
                 if (destinationObject != null && destinationObject.HasCollection("Symbols"))
                 {
-                    foreach (PdC.BaseObject param2 in destinationObject.GetCollection("Symbols"))
+                    foreach (PdC.BaseObject entry in destinationObject.GetCollection("Symbols"))
                     {
-                        PdC.BaseSymbol symbol2 = param2 as PdC.BaseSymbol;
-                        if (symbol2 != null && symbol2.diagram == pdLinkSymbol.diagram)
+                        PdC.BaseSymbol symbol = entry as PdC.BaseSymbol;
+                        if (symbol != null && symbol.diagram == pdLinkSymbol.diagram)
                         {
-                            pdLinkSymbol.DestinationSymbol = symbol2;
+                            pdLinkSymbol.DestinationSymbol = symbol;
                             break;
                         }
                     }
