@@ -101,11 +101,11 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Chart
             Collection<ColumnFilterDefinition> cfdSelections = new Collection<ColumnFilterDefinition>();
             foreach (ColumnFilterDefinition current in ColumnFilters)
             {
-                foreach (ColumnFilterDefinition current1 in _columnFilterDialog._listControl.SelectedItems)
+                foreach (ColumnFilterDefinition selected in _columnFilterDialog._listControl.SelectedItems)
                 {
                     // Selected items are matched to list entries by Oid, so the entry from
                     // ColumnFilters is moved.
-                    if (current.Oid == current1.Oid)
+                    if (current.Oid == selected.Oid)
                         cfdSelections.Add(current);
                 }
             }
@@ -170,9 +170,9 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Chart
             // before the ones above it.
             foreach (ColumnFilterDefinition current in ColumnFilters.Reverse())
             {
-                foreach (ColumnFilterDefinition current1 in _columnFilterDialog._listControl.SelectedItems)
+                foreach (ColumnFilterDefinition selected in _columnFilterDialog._listControl.SelectedItems)
                 {
-                    if (current.Oid == current1.Oid)
+                    if (current.Oid == selected.Oid)
                         cfdSelections.Add(current);
                 }
             }
