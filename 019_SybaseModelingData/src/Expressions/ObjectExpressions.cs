@@ -56,8 +56,8 @@ namespace Sybase.Modeling.Data.Expressions
             ObjectExpression expression = ObjectExpression;
             if (expression != null)
             {
-                object obj = expression.Eval(scope);
-                TryConvert(obj, out result);
+                object evaluated = expression.Eval(scope);
+                TryConvert(evaluated, out result);
             }
 
             return result;
@@ -72,10 +72,10 @@ namespace Sybase.Modeling.Data.Expressions
             bool bOK = false;
             result = false;
 
-            object obj;
+            object evaluated;
             ObjectExpression expression = ObjectExpression;
-            if (expression != null && expression.TryEval(scopeDescriptor, out obj) &&
-                TryConvert(obj, out result)
+            if (expression != null && expression.TryEval(scopeDescriptor, out evaluated) &&
+                TryConvert(evaluated, out result)
                 )
             {
                 bOK = true;
@@ -95,14 +95,14 @@ namespace Sybase.Modeling.Data.Expressions
         /// Maps an evaluated object to a Boolean; only null, bool and string are accepted, anything
         /// else returns false so TryEval reports failure while Eval still yields false.
         /// </summary>
-        private bool TryConvert(object obj, out bool value)
+        private bool TryConvert(object evaluated, out bool value)
         {
             bool bOK = false;
             value = false;
 
             // A null object counts as a successful conversion to false, so a missing value never
             // makes TryEval fail.
-            if (obj == null)
+            if (evaluated == null)
             {
                 value = false;
                 bOK = true;
@@ -110,14 +110,14 @@ namespace Sybase.Modeling.Data.Expressions
 
             // This is a separate if rather than an else-if; null matches neither branch below, so
             // the null result above is kept.
-            if (obj is bool)
+            if (evaluated is bool)
             {
-                value = (bool)obj;
+                value = (bool)evaluated;
                 bOK = true;
             }
-            else if (obj is string)
+            else if (evaluated is string)
             {
-                string s = (string)obj;
+                string s = (string)evaluated;
                 // Matching is case-sensitive and exact: "true" and any other non-empty text give
                 // true, while "", "false" and "null" give false. For example "False" and "0" both
                 // give true.
@@ -206,8 +206,8 @@ namespace Sybase.Modeling.Data.Expressions
             ObjectExpression expression = ObjectExpression;
             if (expression != null)
             {
-                object obj = expression.Eval(scope);
-                TryConvert(obj, out s);
+                object evaluated = expression.Eval(scope);
+                TryConvert(evaluated, out s);
             }
 
             return s;
@@ -218,10 +218,10 @@ namespace Sybase.Modeling.Data.Expressions
             bool bOK = false;
             result = string.Empty;
 
-            object obj;
+            object evaluated;
             ObjectExpression expression = ObjectExpression;
-            if (expression != null && expression.TryEval(scopeDescriptor, out obj) &&
-                TryConvert(obj, out result)
+            if (expression != null && expression.TryEval(scopeDescriptor, out evaluated) &&
+                TryConvert(evaluated, out result)
                 )
             {
                 bOK = true;
@@ -238,13 +238,13 @@ namespace Sybase.Modeling.Data.Expressions
         /// <summary>
         /// Always returns true; every input yields some string, with null giving the empty string.
         /// </summary>
-        private bool TryConvert(object obj, out string value)
+        private bool TryConvert(object evaluated, out string value)
         {
             value = string.Empty;
-            System.Collections.IEnumerable enums = obj as System.Collections.IEnumerable;
+            System.Collections.IEnumerable enums = evaluated as System.Collections.IEnumerable;
             // Strings are IEnumerable of chars, so they are excluded here to keep them whole
             // instead of rebuilding them char by char.
-            if (enums != null && !(obj is string))
+            if (enums != null && !(evaluated is string))
             {
                 // Concatenates the items with no separator, writing null items as empty text; for
                 // example a list of 1, null and 2 gives "12".
@@ -252,9 +252,9 @@ namespace Sybase.Modeling.Data.Expressions
                     (sb, o) => sb.Append(o != null ? o.ToString() : string.Empty),
                     sb => sb.ToString());
             }
-            else if (obj != null)    
+            else if (evaluated != null)    
             {
-                value = obj.ToString();
+                value = evaluated.ToString();
             }
 
             return true;
@@ -365,11 +365,11 @@ namespace Sybase.Modeling.Data.Expressions
                 }
                 else if (scope != null)
                 {
-                    object obj = expression.Eval(scope);
-                    if (obj != null)
+                    object evaluated = expression.Eval(scope);
+                    if (evaluated != null)
                     {
                         // Wraps the evaluated object as a nested scope inside the current one.
-                        newScope = scope.CreateInnerScope(obj, false);
+                        newScope = scope.CreateInnerScope(evaluated, false);
                     }
                 }
             }
@@ -386,7 +386,7 @@ namespace Sybase.Modeling.Data.Expressions
             bool bOK = false;
             result = null;
 
-            object obj;
+            object evaluated;
             ObjectExpression expression = ObjectExpression;
             if (expression != null)
             {
@@ -395,11 +395,11 @@ namespace Sybase.Modeling.Data.Expressions
                 {
                     bOK = expScoping.TryEval(scopeDescriptor, out result);
                 }
-                else if (expression.TryEval(scopeDescriptor, out obj))
+                else if (expression.TryEval(scopeDescriptor, out evaluated))
                 {
-                    if (obj != null)
+                    if (evaluated != null)
                     {
-                        result = scopeDescriptor.CreateScope(obj);
+                        result = scopeDescriptor.CreateScope(evaluated);
                     }
                     bOK = true;
                 }
@@ -418,7 +418,7 @@ namespace Sybase.Modeling.Data.Expressions
             bool bOK = false;
             result = null;
 
-            object obj;
+            object evaluated;
             ObjectExpression expression = ObjectExpression;
             if (expression != null)
             {
@@ -427,11 +427,11 @@ namespace Sybase.Modeling.Data.Expressions
                 {
                     bOK = expScoping.TryEval(scopeDescriptor, out result);
                 }
-                else if (expression.TryEval(scopeDescriptor, out obj))
+                else if (expression.TryEval(scopeDescriptor, out evaluated))
                 {
-                    if (obj != null)
+                    if (evaluated != null)
                     {
-                        IScope scope = scopeDescriptor.CreateScope(obj);
+                        IScope scope = scopeDescriptor.CreateScope(evaluated);
                         if (scope != null)
                         {
                             // Clones from the built scope's descriptor against the caller's

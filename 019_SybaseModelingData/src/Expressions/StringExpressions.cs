@@ -308,15 +308,15 @@ namespace Sybase.Modeling.Data.Expressions
         /// </summary>
         public override object Eval(IScope scope)
         {
-            object obj = null;
+            object evaluated = null;
 
             StringExpression expression = StringExpression;
             if (expression != null)
             {
-                obj = expression.Eval(scope);
+                evaluated = expression.Eval(scope);
             }
 
-            return obj;
+            return evaluated;
         }
 
         /// <summary>
