@@ -299,8 +299,8 @@ namespace Sybase.Modeling.Net
                     // values exists only in that case and is copied key by key.
                     if (structure is NClass) // ... this is a NClass instance and, thus, must be an NObject:
                     {
-                        NObject obj = objectPart.GetNObject();
-                        ValueBlob blob = obj.SerializableValueMap;
+                        NObject originalAsNObject = objectPart.GetNObject();
+                        ValueBlob blob = originalAsNObject.SerializableValueMap;
                         if (blob != null)
                         {
                             foreach (KeyValuePair<string, object> entry in blob)
