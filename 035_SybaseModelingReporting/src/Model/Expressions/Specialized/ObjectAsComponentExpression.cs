@@ -75,8 +75,8 @@ public class ObjectAsComponentExpression :
 		ObjectExpression e = this.ObjectExpression;
 		if( e != null )
 		{
-		    object obj = e.SafeEval(scope, Expression.ConsoleLogger);
-		    this.TryConvert(obj, scope, createTransientComponent, out result);
+		    object evaluated = e.SafeEval(scope, Expression.ConsoleLogger);
+		    this.TryConvert(evaluated, scope, createTransientComponent, out result);
 		}
 
 		return result;
@@ -85,18 +85,18 @@ public class ObjectAsComponentExpression :
     public override bool TryEval(IScopeDescriptor scopeDescriptor, Func<Type, Component> createTransientComponent, out Component result)
     {
         result = null; 
-        object obj;
+        object evaluated;
         ObjectExpression e = this.ObjectExpression;
         // A missing or unevaluable expression is treated as an empty string, so conversion still
         // produces a text component.
-        if (e == null || !e.TryEval(scopeDescriptor, out obj))
+        if (e == null || !e.TryEval(scopeDescriptor, out evaluated))
 	    {
-	        obj = String.Empty;
+	        evaluated = String.Empty;
 	    }
 
         // we have no scope to resolve relative links, so we limit ourselves to absolute links and such
 
-	    return this.TryConvert(obj, null, createTransientComponent, out result);
+	    return this.TryConvert(evaluated, null, createTransientComponent, out result);
     }
 
 	object ITypeConversionWrapper.InnerObject
