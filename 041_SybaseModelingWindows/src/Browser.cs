@@ -23,11 +23,11 @@ namespace Sybase.Modeling.Windows
         public override BrowserNodeBase FindNode(object element)
         {
             var contentProvider = ContentProvider;
-            var obj = contentProvider.GetObject(element);
+            var modelObject = contentProvider.GetObject(element);
 
             // Searches each root's subtree in order. Returns the first match, or null when no root
             // contains the object.
-            return Roots.Select(root => root.FindDescendant<BrowserNodeBase>(node => contentProvider.GetObject(node.Element) == obj)).FirstOrDefault(node => node != null);
+            return Roots.Select(root => root.FindDescendant<BrowserNodeBase>(node => contentProvider.GetObject(node.Element) == modelObject)).FirstOrDefault(node => node != null);
         }
 
         protected TContentProvider ContentProvider

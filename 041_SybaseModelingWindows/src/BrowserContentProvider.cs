@@ -128,17 +128,17 @@ namespace Sybase.Modeling.Windows
         public virtual System.Windows.Media.ImageSource GetImage(object element)
         {
             var contentProvider = this;
-            object obj = contentProvider.GetObject(element);
+            object modelObject = contentProvider.GetObject(element);
 
-            return ImageToImageSourceConverter.Convert(UIUtils.GetImage(obj));
+            return ImageToImageSourceConverter.Convert(UIUtils.GetImage(modelObject));
         }
 
         public virtual string GetText(object element)
         {
             var contentProvider = this;
-            object obj = contentProvider.GetObject(element);
+            object modelObject = contentProvider.GetObject(element);
 
-            return UIUtils.GetDisplayName(obj);
+            return UIUtils.GetDisplayName(modelObject);
         }
 
         #endregion
