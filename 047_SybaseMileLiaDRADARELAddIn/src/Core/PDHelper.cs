@@ -962,12 +962,12 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
                             comparisonAction.TargetObject.ClassKind == (int)PdPDM.ClassType.clsDimensionAttribute ||
                             comparisonAction.TargetObject.ClassKind == (int)PdPDM.ClassType.clsDimensionHierarchy)
                         {
-                            PdCommon.NamedObject obj = comparisonAction.TargetObject.Parent
+                            PdCommon.NamedObject targetParent = comparisonAction.TargetObject.Parent
                                 as PdCommon.NamedObject;
-                            if (obj != null)
+                            if (targetParent != null)
                             {
                                 PdCommon.NamedObject ro = mrgHelper.GetMatchingObject(
-                                    obj) as PdCommon.NamedObject;
+                                    targetParent) as PdCommon.NamedObject;
                                 if (ro != null)
                                 {
                                     string sId = ro.ObjectID;
