@@ -425,19 +425,19 @@ namespace Sybase.MileLia.LegacyPlugin.UI
                 viewIsNotReadyYet = false;
 
                 
-                var obj = activeView as PdCommon.IdentifiedObject;
+                var viewObject = activeView as PdCommon.IdentifiedObject;
                 string paletteName;
-                if (obj == null)
+                if (viewObject == null)
                     paletteName = "Diagram Palette";
                 else
                 {
-                    if (obj.IsKindOf(-1497708335))
+                    if (viewObject.IsKindOf(-1497708335))
                     {
                         mapToolCategories.Clear();
                         return true;
                     }
 
-                    paletteName = obj.ClassName;
+                    paletteName = viewObject.ClassName;
                 }
                 optionalPaletteNameToExpand = paletteName;
 
