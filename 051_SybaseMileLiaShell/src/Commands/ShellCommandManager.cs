@@ -156,12 +156,12 @@ namespace Sybase.MileLia.Shell.Commands
 						persistence = ApplicationServiceProvider.QueryInterface<IShellPluginCustomizationPersistenceProvider>();
 						if (persistence != null)
 						{
-							object obj = null;
-							// Load fills obj through ref; a missing or empty store leaves it null.
-							persistence.Load(ref obj, CustomizationFileName);
-							if(obj != null)
+							object savedCustomization = null;
+							// Load fills savedCustomization through ref; a missing or empty store leaves it null.
+							persistence.Load(ref savedCustomization, CustomizationFileName);
+							if(savedCustomization != null)
 							{
-								customizableUIModelRoot.OnApplyCustomization(obj);
+								customizableUIModelRoot.OnApplyCustomization(savedCustomization);
 							}
 							else
 							{

@@ -27,8 +27,8 @@ namespace Sybase.MileLia.Shell.UI.Customization
             {
                 // Matches the nearest ancestor that implements ISelectionManager, whatever its
                 // concrete type; null when none is found.
-                object obj = this.FindAncestor<ViewModel>((x) => { return x as ISelectionManager != null; });
-                return obj as ISelectionManager;
+                object ancestor = this.FindAncestor<ViewModel>((x) => { return x as ISelectionManager != null; });
+                return ancestor as ISelectionManager;
             }
         }
 
