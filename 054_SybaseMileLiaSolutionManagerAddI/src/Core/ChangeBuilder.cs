@@ -324,12 +324,12 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core {
 
 			// An object counts as handled when it or any ancestor is in the set, so deleting a
 			// parent suppresses separate deletes of its descendants.
-			BaseObject obj = source;
-			while (obj != null) {
-				if (objs.Contains(obj)) {
+			BaseObject current = source;
+			while (current != null) {
+				if (objs.Contains(current)) {
 					return true;
 				}
-				obj = obj.Parent;
+				current = current.Parent;
 			}
 
 			return false;
@@ -475,7 +475,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core {
 					_changes.Add(collChange);
 				}
 			} else if (changable is ObjectInfo) {
-				ObjectInfo obj = (ObjectInfo)changable;
+				ObjectInfo objectInfo = (ObjectInfo)changable;
 
 				IChange change = BuildChange(type, changable);
 				// A child change that came back null as a duplicate is still passed to AddChild
@@ -489,14 +489,14 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core {
 				// Only adds recurse into children; modify and delete changes carry the object
 				// alone.
 				if (type == ChangeType.Add) {
-					foreach (IObjectInfo child in obj.Children) {
+					foreach (IObjectInfo child in objectInfo.Children) {
 						// Top layer AddChange need all space in XML file
 						BuildSpecificChanges(type, child as IChangable, change); 
 					}
 
 					// Top layer AddChange will also add CollectionChange
 					// If CollectionChange is contained in AddChange, then order of objects will not be exported if objects are reordered
-					BuildSpecificChanges(ChangeType.Modify, obj.ParentCollection as IChangable);
+					BuildSpecificChanges(ChangeType.Modify, objectInfo.ParentCollection as IChangable);
 				}
 			}
 		}

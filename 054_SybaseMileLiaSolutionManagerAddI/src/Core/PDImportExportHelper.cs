@@ -53,12 +53,12 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
     /// </summary>
     public PDImportExportHelper(PdCommon.BaseObject pdObject, string extensionCode = "")
     {
-      ExtensibleObject obj = pdObject as ExtensibleObject;
-      if (obj == null)
+      ExtensibleObject extensible = pdObject as ExtensibleObject;
+      if (extensible == null)
       {
         throw new InvalidCastException();
       }
-      _pdObject = obj;
+      _pdObject = extensible;
       _extensionCode = extensionCode;
     }
 
@@ -393,14 +393,14 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
       {
         // A stereotype can be set only on an extensible object. Otherwise the object just created
         // is deleted, so no unstereotyped object is left behind.
-        ExtensibleObject obj = newObject as ExtensibleObject;
-        if (obj == null)
+        ExtensibleObject extensible = newObject as ExtensibleObject;
+        if (extensible == null)
         {
           // The object kind is not an ExtensibleObject kind
           newObject.delete();
           return null;
         }
-        obj.Stereotype = stereotype;
+        extensible.Stereotype = stereotype;
       }
       return newObject;
     }

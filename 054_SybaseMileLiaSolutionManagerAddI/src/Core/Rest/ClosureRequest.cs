@@ -36,10 +36,10 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core.Rest
           // Duplicates are dropped, which relies on the equality defined by ObjectInfo.
           foreach (XElement xobject in xroot.Descendants().Where(d => d.Attribute(Consts.SolutionManager.Namespace.Bsc + "ID") != null))
           {
-            IObjectInfo obj = new ObjectInfo(xobject.Name.LocalName, xobject.Attribute(Consts.SolutionManager.Namespace.Bsc + "ID").Value, null, null);
-            if (!_objects.Contains(obj))
+            IObjectInfo objectInfo = new ObjectInfo(xobject.Name.LocalName, xobject.Attribute(Consts.SolutionManager.Namespace.Bsc + "ID").Value, null, null);
+            if (!_objects.Contains(objectInfo))
             {
-              _objects.Add(obj);
+              _objects.Add(objectInfo);
             }
           }
 
