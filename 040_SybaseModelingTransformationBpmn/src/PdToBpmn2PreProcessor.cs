@@ -1421,10 +1421,10 @@ namespace Sybase.Modeling.Transformation.Bpmn2
 					}
 					else if (parent.HasAttribute(PROPNAME_OBJECT))
 					{
-						var obj = parent.GetAttribute(PROPNAME_OBJECT) as BaseObject;
-						if (obj != null && obj.IsKindOf(CLASSID_FOLDER))
+						var referencedObject = parent.GetAttribute(PROPNAME_OBJECT) as BaseObject;
+						if (referencedObject != null && referencedObject.IsKindOf(CLASSID_FOLDER))
 						{
-							folder = obj as BaseFolder;
+							folder = referencedObject as BaseFolder;
 							break;
 						}
 					}
