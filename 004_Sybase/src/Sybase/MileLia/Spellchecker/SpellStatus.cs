@@ -110,7 +110,7 @@ namespace Sybase.MileLia.Spellchecker
             m_bCheckChildren = false;
 
             string key;
-            int resId = 40078;
+            int resId = Shared_Renamed.sApplicationName;
             key = RegModule.GetResString(ref resId);
 
             if (Conversions.ToDouble(Interaction.GetSetting(key, "Options", "CheckComments", 1.ToString())) == 1)
@@ -134,7 +134,7 @@ namespace Sybase.MileLia.Spellchecker
                 m_bCheckChildren = true;
             }
 
-            resId = 40011;
+            resId = Shared_Renamed.sText_DefaultLanguage;
             m_sLanguageName = Interaction.GetSetting(key, "Options", "DefaultLanguage", RegModule.GetResString(ref resId));
 
         }
@@ -146,7 +146,7 @@ namespace Sybase.MileLia.Spellchecker
             Language sCurLanguage;
             Microsoft.Office.Interop.Word.Document oDoc;
 
-            int resId = 40011;
+            int resId = Shared_Renamed.sText_DefaultLanguage;
             // Fallback when no Word language matches: French if the resource language name is
             // "French (France)", otherwise US English.
             sLanguage = (WdLanguageID)Conversions.ToInteger(Interaction.IIf((string.Compare(RegModule.GetResString(ref resId), "French (France)", false) == 0), WdLanguageID.wdFrench, WdLanguageID.wdEnglishUS));
@@ -187,9 +187,9 @@ namespace Sybase.MileLia.Spellchecker
             // anything to check.
             if ((!m_bCheckComment) & (!m_bCheckName) & (!m_bCheckDescr) & (!m_bCheckAnnot))
             {
-                int msgId = 40016;
-                int msgStyle = 48;
-                int titleId = 40078;
+                int msgId = Shared_Renamed.sText_NothingToCheck;
+                int msgStyle = (int)MsgBoxStyle.Exclamation;
+                int titleId = Shared_Renamed.sApplicationName;
                 string title = RegModule.GetResString(ref titleId);
                 RegModule.LocalMsgBox(ref msgId, ref msgStyle, ref title);
                 bHasSomethingToCheck = false;
@@ -206,50 +206,45 @@ namespace Sybase.MileLia.Spellchecker
             // Scripting.Dictionary.Add throws on a key that is already present, so the map must be
             // emptied before it is rebuilt on a repeated call.
             AttrMap.RemoveAll();
-            object objTemp;
+            object key;
 
             {
-                var withBlock = AttrMap;
-                objTemp = "Comment";
-                object argitem = m_bCheckComment;
-                withBlock.Add(ref objTemp, ref argitem);
+                key = "Comment";
+                object value = m_bCheckComment;
+                AttrMap.Add(ref key, ref value);
                 // Add takes its arguments by reference, so the flag is read back from the boxed
                 // value it was given.
-                m_bCheckComment = Conversions.ToBoolean(argitem);
+                m_bCheckComment = Conversions.ToBoolean(value);
             }
             
             {
-                var withBlock = AttrMap;
-                objTemp = "Name";
-                object argitem1 = m_bCheckName;
-                withBlock.Add(ref objTemp, ref argitem1);
-                m_bCheckName = Conversions.ToBoolean(argitem1);
+                key = "Name";
+                object value = m_bCheckName;
+                AttrMap.Add(ref key, ref value);
+                m_bCheckName = Conversions.ToBoolean(value);
             }
             
             {
-                var withBlock = AttrMap;
-                objTemp = "Description";
-                object argitem2 = m_bCheckDescr;
-                withBlock.Add(ref objTemp, ref argitem2);
-                m_bCheckDescr = Conversions.ToBoolean(argitem2);
+                key = "Description";
+                object value = m_bCheckDescr;
+                AttrMap.Add(ref key, ref value);
+                m_bCheckDescr = Conversions.ToBoolean(value);
             }
             
             {
-                var withBlock = AttrMap;
-                objTemp = "Annotation";
-                object argitem3 = m_bCheckAnnot;
-                withBlock.Add(ref objTemp, ref argitem3);
-                m_bCheckAnnot = Conversions.ToBoolean(argitem3);
+                key = "Annotation";
+                object value = m_bCheckAnnot;
+                AttrMap.Add(ref key, ref value);
+                m_bCheckAnnot = Conversions.ToBoolean(value);
             }
 
             // --- Always Check the text
             {
-                var withBlock = AttrMap;
-                objTemp = "Text";
+                key = "Text";
                 // Text has no registry option and is not among the flags tested by
                 // HasSomethingToCheck.
-                object argitem4 = true;
-                withBlock.Add(ref objTemp, ref argitem4);
+                object value = true;
+                AttrMap.Add(ref key, ref value);
             }
         }
 
@@ -306,7 +301,7 @@ namespace Sybase.MileLia.Spellchecker
             // test, so m_progress is only used when it was created here.
             if (m_nbObjects > 1)
             {
-                int resId = 40001;
+                int resId = Shared_Renamed.sMenuItem_CheckSpelling;
                 m_progress = PDApp.Progress(RegModule.GetResString(ref resId), false);
                 NewLateBinding.LateSet(m_progress, null, "Min", new object[] { 0 }, null, null);
                 NewLateBinding.LateSet(m_progress, null, "Max", new object[] { m_nbObjects }, null, null);
@@ -315,10 +310,10 @@ namespace Sybase.MileLia.Spellchecker
                 NewLateBinding.LateSet(m_progress, null, "Stepping", new object[] { 1 }, null, null);
                 // The progress object takes an OLE colour value rather than a .NET Color.
                 NewLateBinding.LateSet(m_progress, null, "BarColor", new object[] { System.Drawing.ColorTranslator.ToOle(Blue) }, null, null);
-                resId = 40018;
+                resId = Shared_Renamed.sText_CheckObject;
                 NewLateBinding.LateSet(m_progress, null, "TextFormat", new object[] { RegModule.GetResString(ref resId) }, null, null);
                 NewLateBinding.LateSet(m_progress, null, "Animation", new object[] { "" }, null, null);
-                resId = 40017;
+                resId = Shared_Renamed.sText_Abort;
                 NewLateBinding.LateSet(m_progress, null, "ConfirmMessage", new object[] { RegModule.GetResString(ref resId) }, null, null);
                 NewLateBinding.LateSet(m_progress, null, "PositiveConfirm", new object[] { true }, null, null);
 
@@ -657,9 +652,9 @@ namespace Sybase.MileLia.Spellchecker
                 WordApp.Quit();
             }
 
-            int msgId = bSpellCancel ? 40010 : 40009;
-            int msgStyle = 64;
-            int titleId = 40078;
+            int msgId = bSpellCancel ? Shared_Renamed.sText_SpellCheckingCancelled : Shared_Renamed.sText_SpellCheckingSuccessful;
+            int msgStyle = (int)MsgBoxStyle.Information;
+            int titleId = Shared_Renamed.sApplicationName;
             string title = RegModule.GetResString(ref titleId);
             RegModule.LocalMsgBox(ref msgId, ref msgStyle, ref title);
         }
@@ -716,7 +711,7 @@ namespace Sybase.MileLia.Spellchecker
                     }
                     string sBad = oBad.Text;
 
-                    int labelId = IsRepeatedWord(ref oDoc, ref oBad) ? 40022 : 40021;
+                    int labelId = IsRepeatedWord(ref oDoc, ref oBad) ? Shared_Renamed.sSpellDialog_RepeatedWord : Shared_Renamed.sSpellDialog_BadTextLabel;
                     SD.BadTextLabel.Text = RegModule.GetResString(ref labelId);
                     SD.CurrentText.Text = oDoc.Range().Text;
                     SD.CurrentText.SelectionStart = oBad.Start;
