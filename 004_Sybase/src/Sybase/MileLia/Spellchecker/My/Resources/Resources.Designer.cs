@@ -345,7 +345,8 @@ namespace Sybase.MileLia.Spellchecker.My.Resources
 		{
 			get
 			{
-				return Resources.ResourceManager.GetString("str40076", Resources.resourceCulture);
+				string text = Resources.ResourceManager.GetString("str40076", Resources.resourceCulture);
+				return text;
 			}
 		}
 		internal static string str40077
