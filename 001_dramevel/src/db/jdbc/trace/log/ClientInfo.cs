@@ -27,9 +27,9 @@ namespace dramevel.db.jdbc.trace.log
             {
                 throw (java.sql.SQLClientInfoException)ex;
             }
-            string text = "Expected java.sql.SQLClientInfoException.";
+            string message = "Expected java.sql.SQLClientInfoException.";
             java.sql.SQLException cause = ex;
-            throw new java.lang.RuntimeException(text, cause);
+            throw new java.lang.RuntimeException(message, cause);
         }
     }
 }

@@ -28,13 +28,13 @@ namespace dramevel.db.jdbc.trace.log
             m_tracer.println(new StringBuffer().append(_inner).append(".storesLowerCaseIdentifiers (").append(")").toString());
             // The local is assigned only inside the try block. It is read only after the block
             // ends normally, because every catch ends in a throw.
-            bool flag;
+            bool result;
             try
             {
-                flag = _inner.storesLowerCaseIdentifiers();
+                result = _inner.storesLowerCaseIdentifiers();
                 // The result is logged only after the inner call returns. An exception from the
                 // inner call skips this line and goes to the matching catch below.
-                m_tracer.println(new StringBuffer().append("=> ").append(flag).toString());
+                m_tracer.println(new StringBuffer().append("=> ").append(result).toString());
             }
             catch (Error error)
             {
@@ -63,7 +63,7 @@ namespace dramevel.db.jdbc.trace.log
             }
             // The value returned is exactly what the wrapped metadata returned. The tracer never
             // alters it.
-            return flag;
+            return result;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -74,11 +74,11 @@ namespace dramevel.db.jdbc.trace.log
             // unquoted ones. The two are traced separately so the log shows which one a caller
             // asked about.
             m_tracer.println(new StringBuffer().append(_inner).append(".storesLowerCaseQuotedIdentifiers (").append(")").toString());
-            bool flag;
+            bool result;
             try
             {
-                flag = _inner.storesLowerCaseQuotedIdentifiers();
-                m_tracer.println(new StringBuffer().append("=> ").append(flag).toString());
+                result = _inner.storesLowerCaseQuotedIdentifiers();
+                m_tracer.println(new StringBuffer().append("=> ").append(result).toString());
             }
             catch (Error error)
             {
@@ -98,7 +98,7 @@ namespace dramevel.db.jdbc.trace.log
                 m_tracer.traceException(ex);
                 throw;
             }
-            return flag;
+            return result;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -106,11 +106,11 @@ namespace dramevel.db.jdbc.trace.log
         public virtual bool storesMixedCaseIdentifiers()
         {
             m_tracer.println(new StringBuffer().append(_inner).append(".storesMixedCaseIdentifiers (").append(")").toString());
-            bool flag;
+            bool result;
             try
             {
-                flag = _inner.storesMixedCaseIdentifiers();
-                m_tracer.println(new StringBuffer().append("=> ").append(flag).toString());
+                result = _inner.storesMixedCaseIdentifiers();
+                m_tracer.println(new StringBuffer().append("=> ").append(result).toString());
             }
             catch (Error error)
             {
@@ -130,7 +130,7 @@ namespace dramevel.db.jdbc.trace.log
                 m_tracer.traceException(ex);
                 throw;
             }
-            return flag;
+            return result;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -138,11 +138,11 @@ namespace dramevel.db.jdbc.trace.log
         public virtual bool storesMixedCaseQuotedIdentifiers()
         {
             m_tracer.println(new StringBuffer().append(_inner).append(".storesMixedCaseQuotedIdentifiers (").append(")").toString());
-            bool flag;
+            bool result;
             try
             {
-                flag = _inner.storesMixedCaseQuotedIdentifiers();
-                m_tracer.println(new StringBuffer().append("=> ").append(flag).toString());
+                result = _inner.storesMixedCaseQuotedIdentifiers();
+                m_tracer.println(new StringBuffer().append("=> ").append(result).toString());
             }
             catch (Error error)
             {
@@ -162,7 +162,7 @@ namespace dramevel.db.jdbc.trace.log
                 m_tracer.traceException(ex);
                 throw;
             }
-            return flag;
+            return result;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -170,11 +170,11 @@ namespace dramevel.db.jdbc.trace.log
         public virtual bool storesUpperCaseIdentifiers()
         {
             m_tracer.println(new StringBuffer().append(_inner).append(".storesUpperCaseIdentifiers (").append(")").toString());
-            bool flag;
+            bool result;
             try
             {
-                flag = _inner.storesUpperCaseIdentifiers();
-                m_tracer.println(new StringBuffer().append("=> ").append(flag).toString());
+                result = _inner.storesUpperCaseIdentifiers();
+                m_tracer.println(new StringBuffer().append("=> ").append(result).toString());
             }
             catch (Error error)
             {
@@ -194,7 +194,7 @@ namespace dramevel.db.jdbc.trace.log
                 m_tracer.traceException(ex);
                 throw;
             }
-            return flag;
+            return result;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -202,11 +202,11 @@ namespace dramevel.db.jdbc.trace.log
         public virtual bool storesUpperCaseQuotedIdentifiers()
         {
             m_tracer.println(new StringBuffer().append(_inner).append(".storesUpperCaseQuotedIdentifiers (").append(")").toString());
-            bool flag;
+            bool result;
             try
             {
-                flag = _inner.storesUpperCaseQuotedIdentifiers();
-                m_tracer.println(new StringBuffer().append("=> ").append(flag).toString());
+                result = _inner.storesUpperCaseQuotedIdentifiers();
+                m_tracer.println(new StringBuffer().append("=> ").append(result).toString());
             }
             catch (Error error)
             {
@@ -226,7 +226,7 @@ namespace dramevel.db.jdbc.trace.log
                 m_tracer.traceException(ex);
                 throw;
             }
-            return flag;
+            return result;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -236,11 +236,11 @@ namespace dramevel.db.jdbc.trace.log
             // This is the first of the SQL standard level queries. Entry, intermediate and full
             // level are each passed through separately, and none is derived from another here.
             m_tracer.println(new StringBuffer().append(_inner).append(".supportsANSI92EntryLevelSQL (").append(")").toString());
-            bool flag;
+            bool result;
             try
             {
-                flag = _inner.supportsANSI92EntryLevelSQL();
-                m_tracer.println(new StringBuffer().append("=> ").append(flag).toString());
+                result = _inner.supportsANSI92EntryLevelSQL();
+                m_tracer.println(new StringBuffer().append("=> ").append(result).toString());
             }
             catch (Error error)
             {
@@ -260,7 +260,7 @@ namespace dramevel.db.jdbc.trace.log
                 m_tracer.traceException(ex);
                 throw;
             }
-            return flag;
+            return result;
         }
 
         [Throws("java.sql.SQLException")]
@@ -268,11 +268,11 @@ namespace dramevel.db.jdbc.trace.log
         public virtual bool supportsANSI92FullSQL()
         {
             m_tracer.println(new StringBuffer().append(_inner).append(".supportsANSI92FullSQL (").append(")").toString());
-            bool flag;
+            bool result;
             try
             {
-                flag = _inner.supportsANSI92FullSQL();
-                m_tracer.println(new StringBuffer().append("=> ").append(flag).toString());
+                result = _inner.supportsANSI92FullSQL();
+                m_tracer.println(new StringBuffer().append("=> ").append(result).toString());
             }
             catch (Error error)
             {
@@ -292,7 +292,7 @@ namespace dramevel.db.jdbc.trace.log
                 m_tracer.traceException(ex);
                 throw;
             }
-            return flag;
+            return result;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -300,11 +300,11 @@ namespace dramevel.db.jdbc.trace.log
         public virtual bool supportsANSI92IntermediateSQL()
         {
             m_tracer.println(new StringBuffer().append(_inner).append(".supportsANSI92IntermediateSQL (").append(")").toString());
-            bool flag;
+            bool result;
             try
             {
-                flag = _inner.supportsANSI92IntermediateSQL();
-                m_tracer.println(new StringBuffer().append("=> ").append(flag).toString());
+                result = _inner.supportsANSI92IntermediateSQL();
+                m_tracer.println(new StringBuffer().append("=> ").append(result).toString());
             }
             catch (Error error)
             {
@@ -324,7 +324,7 @@ namespace dramevel.db.jdbc.trace.log
                 m_tracer.traceException(ex);
                 throw;
             }
-            return flag;
+            return result;
         }
 
         [Throws("java.sql.SQLException")]
@@ -333,11 +333,11 @@ namespace dramevel.db.jdbc.trace.log
         {
             // This follows the same pass-through shape as the identifier case queries.
             m_tracer.println(new StringBuffer().append(_inner).append(".supportsAlterTableWithAddColumn (").append(")").toString());
-            bool flag;
+            bool result;
             try
             {
-                flag = _inner.supportsAlterTableWithAddColumn();
-                m_tracer.println(new StringBuffer().append("=> ").append(flag).toString());
+                result = _inner.supportsAlterTableWithAddColumn();
+                m_tracer.println(new StringBuffer().append("=> ").append(result).toString());
             }
             catch (Error error)
             {
@@ -357,7 +357,7 @@ namespace dramevel.db.jdbc.trace.log
                 m_tracer.traceException(ex);
                 throw;
             }
-            return flag;
+            return result;
         }
     }
 }

@@ -22,11 +22,11 @@ namespace dramevel.db.jdbc.trace.log
 			{
 				// The result is passed through unchanged; this wrapper never alters what the inner
 				// driver reports.
-				bool flag = _inner.nullsAreSortedAtEnd();
+				bool result = _inner.nullsAreSortedAtEnd();
 				// The result line is written only after a successful return, for example "=>
 				// true".
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(flag).toString());
-				return flag;
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
+				return result;
 			}
 			catch (global::System.Exception ex)
 			{
@@ -63,9 +63,9 @@ namespace dramevel.db.jdbc.trace.log
 			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".nullsAreSortedAtStart (").append(")").toString());
 			try
 			{
-				bool flag = _inner.nullsAreSortedAtStart();
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(flag).toString());
-				return flag;
+				bool result = _inner.nullsAreSortedAtStart();
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
+				return result;
 			}
 			catch (global::System.Exception ex)
 			{
@@ -94,9 +94,9 @@ namespace dramevel.db.jdbc.trace.log
 			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".nullsAreSortedHigh (").append(")").toString());
 			try
 			{
-				bool flag = _inner.nullsAreSortedHigh();
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(flag).toString());
-				return flag;
+				bool result = _inner.nullsAreSortedHigh();
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
+				return result;
 			}
 			catch (global::System.Exception ex)
 			{
@@ -125,9 +125,9 @@ namespace dramevel.db.jdbc.trace.log
 			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".nullsAreSortedLow (").append(")").toString());
 			try
 			{
-				bool flag = _inner.nullsAreSortedLow();
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(flag).toString());
-				return flag;
+				bool result = _inner.nullsAreSortedLow();
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
+				return result;
 			}
 			catch (global::System.Exception ex)
 			{
@@ -157,9 +157,9 @@ namespace dramevel.db.jdbc.trace.log
 			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".othersDeletesAreVisible (").append(type).append(")").toString());
 			try
 			{
-				bool flag = _inner.othersDeletesAreVisible(type);
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(flag).toString());
-				return flag;
+				bool result = _inner.othersDeletesAreVisible(type);
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
+				return result;
 			}
 			catch (global::System.Exception ex)
 			{
@@ -188,9 +188,9 @@ namespace dramevel.db.jdbc.trace.log
 			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".othersInsertsAreVisible (").append(type).append(")").toString());
 			try
 			{
-				bool flag = _inner.othersInsertsAreVisible(type);
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(flag).toString());
-				return flag;
+				bool result = _inner.othersInsertsAreVisible(type);
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
+				return result;
 			}
 			catch (global::System.Exception ex)
 			{
@@ -219,9 +219,9 @@ namespace dramevel.db.jdbc.trace.log
 			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".othersUpdatesAreVisible (").append(type).append(")").toString());
 			try
 			{
-				bool flag = _inner.othersUpdatesAreVisible(type);
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(flag).toString());
-				return flag;
+				bool result = _inner.othersUpdatesAreVisible(type);
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
+				return result;
 			}
 			catch (global::System.Exception ex)
 			{
@@ -250,9 +250,9 @@ namespace dramevel.db.jdbc.trace.log
 			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".ownDeletesAreVisible (").append(type).append(")").toString());
 			try
 			{
-				bool flag = _inner.ownDeletesAreVisible(type);
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(flag).toString());
-				return flag;
+				bool result = _inner.ownDeletesAreVisible(type);
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
+				return result;
 			}
 			catch (global::System.Exception ex)
 			{
@@ -281,9 +281,9 @@ namespace dramevel.db.jdbc.trace.log
 			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".ownInsertsAreVisible (").append(type).append(")").toString());
 			try
 			{
-				bool flag = _inner.ownInsertsAreVisible(type);
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(flag).toString());
-				return flag;
+				bool result = _inner.ownInsertsAreVisible(type);
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
+				return result;
 			}
 			catch (global::System.Exception ex)
 			{
@@ -312,9 +312,9 @@ namespace dramevel.db.jdbc.trace.log
 			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".ownUpdatesAreVisible (").append(type).append(")").toString());
 			try
 			{
-				bool flag = _inner.ownUpdatesAreVisible(type);
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(flag).toString());
-				return flag;
+				bool result = _inner.ownUpdatesAreVisible(type);
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
+				return result;
 			}
 			catch (global::System.Exception ex)
 			{

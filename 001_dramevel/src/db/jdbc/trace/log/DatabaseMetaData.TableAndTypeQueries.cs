@@ -222,10 +222,10 @@ namespace dramevel.db.jdbc.trace.log
 			bool result;
 			try
 			{
-				bool flag = this._inner.insertsAreDetected(type);
+				bool answer = this._inner.insertsAreDetected(type);
 				// Boolean results are logged as "=> true" or "=> false" before being returned.
-				this.m_tracer.println(new java.lang.StringBuffer().append("=> ").append(flag).toString());
-				result = flag;
+				this.m_tracer.println(new java.lang.StringBuffer().append("=> ").append(answer).toString());
+				result = answer;
 			}
 			catch (System.Exception ex)
 			{
@@ -248,9 +248,9 @@ namespace dramevel.db.jdbc.trace.log
 			bool result;
 			try
 			{
-				bool flag = this._inner.isCatalogAtStart();
-				this.m_tracer.println(new java.lang.StringBuffer().append("=> ").append(flag).toString());
-				result = flag;
+				bool answer = this._inner.isCatalogAtStart();
+				this.m_tracer.println(new java.lang.StringBuffer().append("=> ").append(answer).toString());
+				result = answer;
 			}
 			catch (System.Exception ex)
 			{
@@ -273,9 +273,9 @@ namespace dramevel.db.jdbc.trace.log
 			bool result;
 			try
 			{
-				bool flag = this._inner.locatorsUpdateCopy();
-				this.m_tracer.println(new java.lang.StringBuffer().append("=> ").append(flag).toString());
-				result = flag;
+				bool answer = this._inner.locatorsUpdateCopy();
+				this.m_tracer.println(new java.lang.StringBuffer().append("=> ").append(answer).toString());
+				result = answer;
 			}
 			catch (System.Exception ex)
 			{
@@ -298,9 +298,9 @@ namespace dramevel.db.jdbc.trace.log
 			bool result;
 			try
 			{
-				bool flag = this._inner.nullPlusNonNullIsNull();
-				this.m_tracer.println(new java.lang.StringBuffer().append("=> ").append(flag).toString());
-				result = flag;
+				bool answer = this._inner.nullPlusNonNullIsNull();
+				this.m_tracer.println(new java.lang.StringBuffer().append("=> ").append(answer).toString());
+				result = answer;
 			}
 			catch (System.Exception ex)
 			{

@@ -74,9 +74,9 @@ namespace dramevel.db.jdbc.trace.log
 			m_tracer.println(string.Concat(new global::java.lang.StringBuffer().append(_inner).append(".getURL (").toString(), ")"));
 			try
 			{
-				string text = _inner.getURL();
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(text).toString());
-				return text;
+				string result = _inner.getURL();
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
+				return result;
 			}
 			catch (global::System.Exception ex)
 			{
@@ -99,9 +99,9 @@ namespace dramevel.db.jdbc.trace.log
 			m_tracer.println(string.Concat(new global::java.lang.StringBuffer().append(_inner).append(".isReadOnly (").toString(), ")"));
 			try
 			{
-				bool flag2 = _inner.isReadOnly();
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(flag2).toString());
-				return flag2;
+				bool result = _inner.isReadOnly();
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
+				return result;
 			}
 			catch (global::System.Exception ex)
 			{
@@ -197,9 +197,9 @@ namespace dramevel.db.jdbc.trace.log
 			m_tracer.println(string.Concat(new global::java.lang.StringBuffer().append(_inner).append(".allProceduresAreCallable (").toString(), ")"));
 			try
 			{
-				bool flag2 = _inner.allProceduresAreCallable();
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(flag2).toString());
-				return flag2;
+				bool result = _inner.allProceduresAreCallable();
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
+				return result;
 			}
 			catch (global::System.Exception ex)
 			{
@@ -218,9 +218,9 @@ namespace dramevel.db.jdbc.trace.log
 			m_tracer.println(string.Concat(new global::java.lang.StringBuffer().append(_inner).append(".allTablesAreSelectable (").toString(), ")"));
 			try
 			{
-				bool flag2 = _inner.allTablesAreSelectable();
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(flag2).toString());
-				return flag2;
+				bool result = _inner.allTablesAreSelectable();
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
+				return result;
 			}
 			catch (global::System.Exception ex)
 			{
@@ -239,9 +239,9 @@ namespace dramevel.db.jdbc.trace.log
 			m_tracer.println(string.Concat(new global::java.lang.StringBuffer().append(_inner).append(".autoCommitFailureClosesAllResultSets (").toString(), ")"));
 			try
 			{
-				bool flag2 = _inner.autoCommitFailureClosesAllResultSets();
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(flag2).toString());
-				return flag2;
+				bool result = _inner.autoCommitFailureClosesAllResultSets();
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
+				return result;
 			}
 			catch (global::System.Exception ex)
 			{
@@ -260,9 +260,9 @@ namespace dramevel.db.jdbc.trace.log
 			m_tracer.println(string.Concat(new global::java.lang.StringBuffer().append(_inner).append(".dataDefinitionCausesTransactionCommit (").toString(), ")"));
 			try
 			{
-				bool flag2 = _inner.dataDefinitionCausesTransactionCommit();
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(flag2).toString());
-				return flag2;
+				bool result = _inner.dataDefinitionCausesTransactionCommit();
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
+				return result;
 			}
 			catch (global::System.Exception ex)
 			{

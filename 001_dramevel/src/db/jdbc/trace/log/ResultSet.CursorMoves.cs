@@ -291,9 +291,9 @@ namespace dramevel.db.jdbc.trace.log
 			{
 				// Only the inner result set is queried; the wrapper keeps no cursor state of its
 				// own, so every answer comes from the inner object.
-				string text = this._inner.getCursorName();
-				this.m_tracer.println(new java.lang.StringBuffer().append("=> ").append(text).toString());
-				return text;
+				string result = this._inner.getCursorName();
+				this.m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result).toString());
+				return result;
 			}
 			catch (java.sql.SQLException ex)
 			{

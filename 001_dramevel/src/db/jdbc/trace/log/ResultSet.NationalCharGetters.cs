@@ -268,13 +268,13 @@ namespace dramevel.db.jdbc.trace.log
 			// The call line for the label overload of getNString. The result string is logged
 			// after success just as returned, and a null string logs as "null".
 			this.m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".getNString (").append(columnLabel).append(")").toString());
-			string text;
+			string result;
 			try
 			{
-				text = this._inner.getNString(columnLabel);
+				result = this._inner.getNString(columnLabel);
 				// The whole string value goes into the trace, so long text columns produce long
 				// trace lines.
-				this.m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(text).toString());
+				this.m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 			}
 			catch (global::System.Exception ex)
 			{
@@ -303,7 +303,7 @@ namespace dramevel.db.jdbc.trace.log
 				this.m_tracer.traceException(sqlException);
 				throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(sqlException);
 			}
-			return text;
+			return result;
 		}
 
 		[LineNumberTable(new byte[]
@@ -338,11 +338,11 @@ namespace dramevel.db.jdbc.trace.log
 			// This is the column index overload of getNString, with the same logging as the label
 			// overload.
 			this.m_tracer.println(new global::java.lang.StringBuffer().append(this._inner).append(".getNString (").append(columnIndex).append(")").toString());
-			string text;
+			string result;
 			try
 			{
-				text = this._inner.getNString(columnIndex);
-				this.m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(text).toString());
+				result = this._inner.getNString(columnIndex);
+				this.m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 			}
 			catch (global::System.Exception ex)
 			{
@@ -370,7 +370,7 @@ namespace dramevel.db.jdbc.trace.log
 				this.m_tracer.traceException(sqlException);
 				throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(sqlException);
 			}
-			return text;
+			return result;
 		}
 
 		[LineNumberTable(new byte[]

@@ -48,8 +48,8 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// Widening to int makes the short go through the int append overload; a value of -5 is
 			// traced as "-5".
-			int num = x;
-			m_tracer.println(new StringBuffer().append(_inner).append(".updateShort (").append(columnLabel).append(", ").append(num)
+			int widened = x;
+			m_tracer.println(new StringBuffer().append(_inner).append(".updateShort (").append(columnLabel).append(", ").append(widened)
 				.append(")")
 				.toString());
 			try
@@ -73,8 +73,8 @@ namespace dramevel.db.jdbc.trace.log
 		[Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void updateShort(int columnIndex, short x)
 		{
-			int num = x;
-			m_tracer.println(new StringBuffer().append(_inner).append(".updateShort (").append(columnIndex).append(", ").append(num)
+			int widened = x;
+			m_tracer.println(new StringBuffer().append(_inner).append(".updateShort (").append(columnIndex).append(", ").append(widened)
 				.append(")")
 				.toString());
 			try
@@ -228,13 +228,13 @@ namespace dramevel.db.jdbc.trace.log
 			m_tracer.println(new StringBuffer().append(_inner).append(".unwrap (").append(iface)
 				.append(")")
 				.toString());
-			object obj;
+			object result;
 			try
 			{
-				obj = _inner.unwrap(iface);
+				result = _inner.unwrap(iface);
 				// The unwrapped object is appended through its string form, so the trace shows
 				// whatever that object's toString returns, or "null" for a null result.
-				m_tracer.println(new StringBuffer().append("=> ").append(obj).toString());
+				m_tracer.println(new StringBuffer().append("=> ").append(result).toString());
 			}
 			catch (System.Exception caught)
 			{
@@ -247,7 +247,7 @@ namespace dramevel.db.jdbc.trace.log
 				m_tracer.traceException(ex);
 				throw;
 			}
-			return obj;
+			return result;
 		}
 
 		[Throws(new string[] { "java.sql.SQLException" })]

@@ -415,7 +415,7 @@ namespace dramevel.db.jdbc.trace.log
 		public virtual bool wasNull()
 		{
 			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".wasNull (").append(")").toString());
-			bool flag;
+			bool result;
 			try
 			{
 				try
@@ -423,8 +423,8 @@ namespace dramevel.db.jdbc.trace.log
 					// The inner boolean is passed through as is. The result is logged as "=> true"
 					// or "=> false".
 					int num = (_inner.wasNull() ? 1 : 0);
-					flag = num != 0;
-					m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(flag).toString());
+					result = num != 0;
+					m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 				}
 				catch (global::System.Exception ex)
 				{
@@ -456,7 +456,7 @@ namespace dramevel.db.jdbc.trace.log
 				m_tracer.traceException(runtimeException);
 				throw runtimeException;
 			}
-			return flag;
+			return result;
 		}
 
 		/// <summary>
