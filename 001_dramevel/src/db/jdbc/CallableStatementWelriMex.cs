@@ -1025,8 +1025,7 @@ namespace dramevel.db.jdbc
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void setBoolean(int parameterIndex, bool x)
         {
-            int flag1 = x ? 1 : 0;
-            object value = this.findColInfo(parameterIndex).transBooleanForInput(flag1 != 0);
+            object value = this.findColInfo(parameterIndex).transBooleanForInput(x);
             this.inputArgs[parameterIndex - 1] = value;
         }
 
@@ -2012,8 +2011,7 @@ namespace dramevel.db.jdbc
 
         public virtual void setLastWasNull(bool wasNull)
         {
-            int flag = wasNull ? 1 : 0;
-            this.lastWasNull = flag != 0;
+            this.lastWasNull = wasNull;
         }
 
         [Throws(new string[] {
@@ -2181,8 +2179,7 @@ namespace dramevel.db.jdbc
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void setBoolean(string parameterName, bool x)
         {
-            int num = x ? 1 : 0;
-            this.setBoolean(this.findParamInfo(parameterName).getColIndex() + 1, num != 0);
+            this.setBoolean(this.findParamInfo(parameterName).getColIndex() + 1, x);
         }
 
         [LineNumberTable(new byte[] {

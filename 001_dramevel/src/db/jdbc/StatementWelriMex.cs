@@ -1143,9 +1143,8 @@ namespace dramevel.db.jdbc
 		})]
 		public virtual void setPoolable(bool poolable)
 		{
-			int n = poolable ? 1 : 0;
 			this.assertOpen();
-			this.poolable = (n != 0);
+			this.poolable = poolable;
 		}
 		[Throws(new string[]
 		{
@@ -1237,7 +1236,6 @@ namespace dramevel.db.jdbc
 		})]
 		protected internal virtual bool parseResult(ReplyPacket replyPacket, string sqlCmd, DBTechTranslator[] infos, bool resetrowcount)
 		{
-			int n = resetrowcount ? 1 : 0;
 			string tablename = null;
 			int queryType = 0;
 			int isRowNotFound = 0;
@@ -1248,7 +1246,7 @@ namespace dramevel.db.jdbc
 			this.serverProcessingTime = -1L;
 			// When resetrowcount is false, the previous count survives. This lets a caller
 			// accumulate counts across several replies.
-			if (n != 0)
+			if (resetrowcount)
 			{
 				this.rowsAffected = -1;
 				this.hasRowCount = false;

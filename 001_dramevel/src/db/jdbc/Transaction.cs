@@ -224,7 +224,6 @@ namespace dramevel.db.jdbc
 		/// </summary>
 		public virtual bool setTransactionState(int functionCode, JdbcCommunication session, bool isDDLCommitted)
 		{
-			int isDDLCommitted_Renamed = isDDLCommitted?1:0;
 			int newState;
 			int commitPerformed = 0;
 			// Function codes are mapped to states. Codes in the return-false group leave the state
@@ -266,7 +265,7 @@ namespace dramevel.db.jdbc
 				
 				case 1: 
 					
-					if (isDDLCommitted_Renamed != 0)
+					if (isDDLCommitted)
 					{
 						newState = transactionStateNone;
 						commitPerformed = 1;
