@@ -46,10 +46,7 @@ namespace dramevel.db.jdbc.packet
 		{
 			// ioLen, spaceoption and dateTimeFormatInternal are not passed on; direct record
 			// passing is always off on this path.
-			int procedureFlag = isDBProcedure ? 1 : 0;
-			int readOnlyFlag = readOnly ? 1 : 0;
-			int autoIncreFlag = autoIncre ? 1 : 0;
-			return global::dramevel.db.jdbc.translators.TranslatorFactory.create(mode, ioType, dataType, frac, len, bufpos_in, bufpos_out, procedureFlag != 0, procParamInfo, readOnlyFlag != 0, autoIncreFlag != 0, false);
+			return global::dramevel.db.jdbc.translators.TranslatorFactory.create(mode, ioType, dataType, frac, len, bufpos_in, bufpos_out, isDBProcedure, procParamInfo, readOnly, autoIncre, false);
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
