@@ -89,15 +89,13 @@ namespace dramevel.db.jdbc.topology
 		[LineNumberTable(new byte[]{159, 137, 134, 104, 104, 103, 103, 103, 106, 103, 103, 104, 103})]
 		public Location(int m_volumeID, Host ahost, string m_tenantName, double m_Loadfactor, bool isMaster, bool isStandby, int serviceType, System system)
 		{
-			int master = isMaster?1:0;
-			int standby = isStandby?1:0;
 			m_system = system;
 			this.m_volumeID = m_volumeID;
 			m_host = ahost;
 			this.m_tenantName = m_tenantName;
 			this.m_Loadfactor = m_Loadfactor;
-			flg = master != 0;
-			flh = standby != 0;
+			flg = isMaster;
+			flh = isStandby;
 			this.serviceType = serviceType;
 			fli = true;
 		}
@@ -175,14 +173,12 @@ namespace dramevel.db.jdbc.topology
 		
 		public virtual void  setAvailable(bool isAvailable)
 		{
-			int available = isAvailable?1:0;
-			fli = available != 0;
+			fli = isAvailable;
 		}
 		
 		public virtual void  setMaster(bool isMaster)
 		{
-			int master = isMaster?1:0;
-			flg = master != 0;
+			flg = isMaster;
 		}
 		
 		public virtual void  setVolumeID(int m_volumeID)

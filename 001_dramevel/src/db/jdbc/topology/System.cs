@@ -195,11 +195,10 @@ namespace dramevel.db.jdbc.topology {
         [LineNumberTable(new byte[] {159, 57, 131, 102, 162, 102, 136, 116, 142, 104, 127, 0, 97, 98, 99, 144, 108, 159, 20, 108, 110, 140, 104, 100, 229, 70, 100, 191, 18})]
         public virtual void reconnect(JdbcCommunication session, Tracer tracer, bool connectionRoutingEnabled)
         {
-            int routingEnabled = connectionRoutingEnabled ? 1 : 0;
             StringBuffer stringBuffer = new StringBuffer();
             int failureCount = 0;
             ArrayList hosts = new ArrayList();
-            getLocationsList(hosts, routingEnabled != 0);
+            getLocationsList(hosts, connectionRoutingEnabled);
             Iterator iterator = hosts.iterator();
             while (iterator.hasNext())
             {
@@ -261,9 +260,7 @@ namespace dramevel.db.jdbc.topology {
         [LineNumberTable(new byte[] {159, 97, 166, 177, 109, 110, 111})]
         private Location addLocation(int m_volumeID, Host m_hostName, string m_tenantName, double m_Loadfactor, bool isMaster, bool isStandby, int serviceType)
         {
-            int master = isMaster ? 1 : 0;
-            int standby = isStandby ? 1 : 0;
-            Location location = new Location(m_volumeID, m_hostName, m_tenantName, m_Loadfactor, master != 0, standby != 0, serviceType, this);
+            Location location = new Location(m_volumeID, m_hostName, m_tenantName, m_Loadfactor, isMaster, isStandby, serviceType, this);
             lock (m_locations)
                 m_locations.put(m_hostName, location);
             return location;
@@ -382,9 +379,7 @@ namespace dramevel.db.jdbc.topology {
         [LineNumberTable(177)]
         public virtual Location addLocation_for_test_only(int m_volumeID, Host m_hostName, string m_tenantName, double m_Loadfactor, bool isMaster, bool isStandby, int serviceType)
         {
-            int master = isMaster ? 1 : 0;
-            int standby = isStandby ? 1 : 0;
-            return addLocation(m_volumeID, m_hostName, m_tenantName, m_Loadfactor, master != 0, standby != 0, serviceType);
+            return addLocation(m_volumeID, m_hostName, m_tenantName, m_Loadfactor, isMaster, isStandby, serviceType);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -418,7 +413,6 @@ namespace dramevel.db.jdbc.topology {
         [LineNumberTable(new byte[] {159, 83, 131, 110, 136, 177, 109, 104, 109, 136, byte.MaxValue, 4, 69, 102, 131, 131, 135, 113, 110, 120, 106, 130, 233, 76, 117, 142, 127, 53, 98, byte.MaxValue, 15, 69, 98, 100, 144, 108, 159, 20, 108, 110, 140, 104, 102, 100, 132, 101, 98, 100, 144, 108, 159, 20, 108, 110, 140, 104, 102, 229, 70, 101, 191, 24, 100, 185})]
         public virtual JdbcCommunication getSession(ArrayList preferedHostList, Properties info, bool connectionRoutingEnabled, TraceControl mytrc)
         {
-            int routingEnabled = connectionRoutingEnabled ? 1 : 0;
             string transport;
             if (Driver.getBooleanProperty(info, "encrypt", false))
                 transport = "secure";
@@ -444,7 +438,7 @@ namespace dramevel.db.jdbc.topology {
                 Location location = new Location(0, host, "", 0.0f, false, false, 3, this);
                 hosts.add(location);
             }
-            getLocationsList(hosts, routingEnabled != 0);
+            getLocationsList(hosts, connectionRoutingEnabled);
             Iterator iterator2 = hosts.iterator();
             while (iterator2.hasNext())
             {
