@@ -35,13 +35,12 @@ namespace dramevel.db.jdbc.translators
 		{
 			// Direct record passing ignores the type code entirely and always yields a
 			// DirectRecordInsertTranslator.
-			int direct = directRecordPassing ? 1 : 0;
 			int readOnlyFlag = readOnly ? 1 : 0;
 			int autoIncreFlag = autoIncre ? 1 : 0;
 			// The index passed to every translator is always 0 here.
 			int index = 0;
 			dramevel.db.jdbc.translators.DBTechTranslator result;
-			if (direct != 0)
+			if (directRecordPassing)
 			{
 				result = new dramevel.db.jdbc.translators.DirectRecordInsertTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
 			}
@@ -155,12 +154,11 @@ namespace dramevel.db.jdbc.translators
 		public static dramevel.db.jdbc.translators.DBTechTranslator create(int mode, int ioType, int dataType, int frac, int len, int bufpos_in, int bufpos_out, bool isDBProcedure, dramevel.db.jdbc.packet.DBProcParameterInfo procParamInfo, bool readOnly, bool autoIncre, bool directRecordPassing)
 		{
 			// Same flow as createCompleteDataTypes but over a smaller set of type codes.
-			int direct = directRecordPassing ? 1 : 0;
 			int readOnlyFlag = readOnly ? 1 : 0;
 			int autoIncreFlag = autoIncre ? 1 : 0;
 			int index = 0;
 			dramevel.db.jdbc.translators.DBTechTranslator result;
-			if (direct != 0)
+			if (directRecordPassing)
 			{
 				result = new dramevel.db.jdbc.translators.DirectRecordInsertTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
 			}
