@@ -32,8 +32,7 @@ namespace dramevel.db.rte.comm
 		private static dramevel.db.util.UniqueID m_globalSessionContextCount;
 		public virtual void  setSendSessionContextInfo(bool m_sendSessionContext)
 		{
-			int a = (m_sendSessionContext)?1:0;
-			m_sendSessionContextInfo = a != 0;
+			m_sendSessionContextInfo = m_sendSessionContext;
 		}
 		public virtual bool isPartOfDistributedTransaction()
 		{
