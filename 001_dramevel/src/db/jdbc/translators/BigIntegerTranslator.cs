@@ -153,44 +153,44 @@ namespace dramevel.db.jdbc.translators
         /// Types not listed here give null. The caller then decides how to handle that, for example
         /// through another conversion path or an error.
         /// </summary>
-        protected internal override Object transSpecificForInput(Object obj)
+        protected internal override Object transSpecificForInput(Object value)
         {
             Object result = null;
-            if (obj == null)
+            if (value == null)
             {
                 return null;
             }
-            if (obj is BigDecimal)
+            if (value is BigDecimal)
             {
-                result = transBigDecimalForInput((BigDecimal)obj);
+                result = transBigDecimalForInput((BigDecimal)value);
             }
-            else if (obj is java.lang.Boolean)
+            else if (value is java.lang.Boolean)
             {
-                result = transBooleanForInput(((java.lang.Boolean)obj).booleanValue());
+                result = transBooleanForInput(((java.lang.Boolean)value).booleanValue());
             }
-            else if (obj is java.lang.Byte)
+            else if (value is java.lang.Byte)
             {
-                result = transByteForInput(((java.lang.Byte)obj).byteValue());
+                result = transByteForInput(((java.lang.Byte)value).byteValue());
             }
-            else if (obj is java.lang.Double)
+            else if (value is java.lang.Double)
             {
-                result = transDoubleForInput(((java.lang.Double)obj).doubleValue());
+                result = transDoubleForInput(((java.lang.Double)value).doubleValue());
             }
-            else if (obj is java.lang.Float)
+            else if (value is java.lang.Float)
             {
-                result = transFloatForInput(((java.lang.Float)obj).floatValue());
+                result = transFloatForInput(((java.lang.Float)value).floatValue());
             }
-            else if (obj is java.lang.Integer)
+            else if (value is java.lang.Integer)
             {
-                result = transIntForInput(((java.lang.Integer)obj).intValue());
+                result = transIntForInput(((java.lang.Integer)value).intValue());
             }
-            else if (obj is java.lang.Long)
+            else if (value is java.lang.Long)
             {
-                result = transLongForInput(((java.lang.Long)obj).longValue());
+                result = transLongForInput(((java.lang.Long)value).longValue());
             }
-            else if (obj is java.lang.Short)
+            else if (value is java.lang.Short)
             {
-                result = transShortForInput(((java.lang.Short)obj).shortValue());
+                result = transShortForInput(((java.lang.Short)value).shortValue());
             }
             return result;
         }

@@ -112,12 +112,12 @@ namespace dramevel.db.jdbc.translators
         /// Only InputStream is handled here, with an unknown length of -1. Every other type gives
         /// null.
         /// </summary>
-        protected internal override Object transSpecificForInput(Object obj)
+        protected internal override Object transSpecificForInput(Object value)
         {
             Object result = null;
-            if (obj is InputStream)
+            if (value is InputStream)
             {
-                result = transBinaryStreamForInput((InputStream)obj, -1L);
+                result = transBinaryStreamForInput((InputStream)value, -1L);
             }
             return result;
         }

@@ -115,16 +115,16 @@ namespace dramevel.db.jdbc.translators
             return (getBoolean(controller, mem) ? (short)1 : (short)0);
         }
 
-        protected internal override Object transSpecificForInput(Object obj)
+        protected internal override Object transSpecificForInput(Object value)
         {
             Object result = null;
-            if (obj is java.lang.Boolean)
+            if (value is java.lang.Boolean)
             {
-                result = transBooleanForInput(((java.lang.Boolean)obj).booleanValue());
+                result = transBooleanForInput(((java.lang.Boolean)value).booleanValue());
             }
-            else if (obj is java.lang.Number)
+            else if (value is java.lang.Number)
             {
-                int number = ((java.lang.Number)obj).intValue();
+                int number = ((java.lang.Number)value).intValue();
                 if (number == 0)
                 {
                     result = transBooleanForInput(false);
@@ -134,9 +134,9 @@ namespace dramevel.db.jdbc.translators
                     result = transBooleanForInput(true);
                 }
             }
-            else if (obj is java.util.Date)
+            else if (value is java.util.Date)
             {
-                throw newSetException(ikvm.runtime.Util.getClassFromObject(obj).getName());
+                throw newSetException(ikvm.runtime.Util.getClassFromObject(value).getName());
             }
             return result;
         }

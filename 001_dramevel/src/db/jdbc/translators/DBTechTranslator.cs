@@ -98,9 +98,9 @@ namespace dramevel.db.jdbc.translators
 		}
 
 		/// <summary>A batch row starts from the previous row's value; immutable values are shared.</summary>
-		public virtual object cloneObjectForBatch(object obj)
+		public virtual object cloneObjectForBatch(object value)
 		{
-			return obj;
+			return value;
 		}
 
 		protected internal virtual void checkFieldLimits(int byteLength)
@@ -156,17 +156,17 @@ namespace dramevel.db.jdbc.translators
 		public virtual java.sql.NClob getNClob(SQLParamController controller, DataPart mem, StructuredMem longData) { throw newGetException("NClob"); }
 
 		/// <summary>Converts an object of any supported Java type; types the subclass does not know fail.</summary>
-		public virtual object transObjectForInput(object obj)
+		public virtual object transObjectForInput(object value)
 		{
-			if (obj == null)
+			if (value == null)
 				return null;
-			object result = transSpecificForInput(obj);
+			object result = transSpecificForInput(value);
 			if (result == null)
-				throw newSetException(ikvm.runtime.Util.getClassFromObject(obj).getName());
+				throw newSetException(ikvm.runtime.Util.getClassFromObject(value).getName());
 			return result;
 		}
 
-		protected internal virtual object transSpecificForInput(object obj) { return null; }
+		protected internal virtual object transSpecificForInput(object value) { return null; }
 		public virtual object transStringForInput(string val) { throw newSetException("String"); }
 		public virtual object transBooleanForInput(bool val) { throw newSetException("boolean"); }
 		public virtual object transByteForInput(byte val) { throw newSetException("byte"); }

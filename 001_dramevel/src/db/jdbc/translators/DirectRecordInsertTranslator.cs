@@ -1089,38 +1089,38 @@ namespace dramevel.db.jdbc.translators
                 136, 241, 69
             }), Throws(new string[]{ "java.sql.SQLException" })]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected internal override object transSpecificForInput(object obj)
+        protected internal override object transSpecificForInput(object value)
         {
             // Types other than those listed fall through and return null.
             object result = null;
-            if (obj is Timestamp)
+            if (value is Timestamp)
             {
-                result = this.transTimestampForInput((Timestamp)obj, Calendar.getInstance());
+                result = this.transTimestampForInput((Timestamp)value, Calendar.getInstance());
             }
-            else if (obj is Time)
+            else if (value is Time)
             {
-                result = this.transTimeForInput((Time)obj, Calendar.getInstance());
+                result = this.transTimeForInput((Time)value, Calendar.getInstance());
             }
-            else if (obj is Date)
+            else if (value is Date)
             {
-                result = this.transDateForInput((Date)obj, Calendar.getInstance());
+                result = this.transDateForInput((Date)value, Calendar.getInstance());
             }
-            else if (obj is java.util.Date)
+            else if (value is java.util.Date)
             {
-                java.util.Date date = (java.util.Date)obj;
+                java.util.Date date = (java.util.Date)value;
                 // A java.util.Date is reduced to a java.sql.Date at the same instant and encoded
                 // by the date path.
                 result = this.transDateForInput(new Date(date.getTime()), Calendar.getInstance());
             }
-            else if (obj is string)
+            else if (value is string)
             {
-                result = this.transStringForInput((string)obj);
+                result = this.transStringForInput((string)value);
             }
-            else if (obj is BigDecimal)
+            else if (value is BigDecimal)
             {
-                result = this.transBigDecimalForInput((BigDecimal)obj);
+                result = this.transBigDecimalForInput((BigDecimal)value);
             }
-            else if (obj is byte[])
+            else if (value is byte[])
             {
                 // Raw byte arrays are rejected here through newSetException rather than encoded.
                 throw this.newSetException("byte[]");

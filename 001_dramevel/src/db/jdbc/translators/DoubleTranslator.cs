@@ -197,46 +197,46 @@ namespace dramevel.db.jdbc.translators
 		/// <summary>
 		/// Convert any java object to double
 		/// </summary>
-		/// <param name="obj">object for conversion</param>
+		/// <param name="value">object for conversion</param>
 		/// <exception cref="java.sql.SQLException"/>
-		protected internal override System.Object transSpecificForInput(System.Object obj)
+		protected internal override System.Object transSpecificForInput(System.Object value)
 		{
 			System.Object newObj = null;
-			if (obj == null)
+			if (value == null)
 				return null;
 
 			// Each supported boxed Java number is dispatched to its own input converter.
-			if (obj is java.math.BigDecimal)
+			if (value is java.math.BigDecimal)
 			{
-				newObj = transBigDecimalForInput((java.math.BigDecimal)obj);
+				newObj = transBigDecimalForInput((java.math.BigDecimal)value);
 			}
-			else if (obj is java.lang.Boolean)
+			else if (value is java.lang.Boolean)
 			{
-				newObj = transBooleanForInput(((java.lang.Boolean)obj).booleanValue());
+				newObj = transBooleanForInput(((java.lang.Boolean)value).booleanValue());
 			}
-			else if (obj is java.lang.Byte)
+			else if (value is java.lang.Byte)
 			{
-				newObj = transByteForInput(((java.lang.Byte)obj).byteValue());
+				newObj = transByteForInput(((java.lang.Byte)value).byteValue());
 			}
-			else if (obj is java.lang.Double)
+			else if (value is java.lang.Double)
 			{
-				newObj = transDoubleForInput(((java.lang.Double)obj).doubleValue());
+				newObj = transDoubleForInput(((java.lang.Double)value).doubleValue());
 			}
-			else if (obj is java.lang.Float)
+			else if (value is java.lang.Float)
 			{
-				newObj = transFloatForInput(((java.lang.Float)obj).floatValue());
+				newObj = transFloatForInput(((java.lang.Float)value).floatValue());
 			}
-			else if (obj is java.lang.Integer)
+			else if (value is java.lang.Integer)
 			{
-				newObj = transIntForInput(((java.lang.Integer)obj).intValue());
+				newObj = transIntForInput(((java.lang.Integer)value).intValue());
 			}
-			else if (obj is java.lang.Long)
+			else if (value is java.lang.Long)
 			{
-				newObj = transLongForInput(((java.lang.Long)obj).longValue());
+				newObj = transLongForInput(((java.lang.Long)value).longValue());
 			}
-			else if (obj is java.lang.Short)
+			else if (value is java.lang.Short)
 			{
-				newObj = transShortForInput(((java.lang.Short)obj).shortValue());
+				newObj = transShortForInput(((java.lang.Short)value).shortValue());
 			}
 				
 			// Types that are not listed, such as strings, leave newObj null, so they give the same

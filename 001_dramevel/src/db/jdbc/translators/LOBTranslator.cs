@@ -204,7 +204,7 @@ namespace dramevel.db.jdbc.translators
 		{
 			"java.sql.SQLException"
 		})]
-		protected internal override object transSpecificForInput(object obj)
+		protected internal override object transSpecificForInput(object value)
 		{
 			// Generic object input is not accepted for LOBs; callers must use the stream, string
 			// or byte forms.

@@ -266,14 +266,14 @@ namespace dramevel.db.jdbc.translators
 		[LineNumberTable(new byte[] { 64, 130, 104, 143 })]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[] { "java.sql.SQLException" })]
-		protected internal override object transSpecificForInput(object obj)
+		protected internal override object transSpecificForInput(object value)
 		{
 			object result = null;
-			if (obj is java.io.InputStream)
+			if (value is java.io.InputStream)
 			{
 				// Only InputStream objects are accepted, sent as ASCII with unknown length;
 				// anything else gives null.
-				result = this.transAsciiStreamForInput((java.io.InputStream)obj, -1L);
+				result = this.transAsciiStreamForInput((java.io.InputStream)value, -1L);
 			}
 			return result;
 		}

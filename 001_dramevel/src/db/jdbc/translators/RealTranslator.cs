@@ -143,44 +143,44 @@ namespace dramevel.db.jdbc.translators
 			return (short)ByteCodeHelper.f2i(getFloat(controller, mem));
 		}
 
-		protected internal override object transSpecificForInput(object obj)
+		protected internal override object transSpecificForInput(object value)
 		{
 			object retarg = null;
-			if (obj == null)
+			if (value == null)
 			{
 				return null;
 			}
-			if (obj is BigDecimal)
+			if (value is BigDecimal)
 			{
-				retarg = transBigDecimalForInput((BigDecimal) obj);
+				retarg = transBigDecimalForInput((BigDecimal) value);
 			}
-			else if (obj is java.lang.Boolean)
+			else if (value is java.lang.Boolean)
 			{
-				retarg = transBooleanForInput(((java.lang.Boolean) obj).booleanValue());
+				retarg = transBooleanForInput(((java.lang.Boolean) value).booleanValue());
 			}
-			else if (obj is java.lang.Byte)
+			else if (value is java.lang.Byte)
 			{
-				retarg = transByteForInput(((java.lang.Byte) obj).byteValue());
+				retarg = transByteForInput(((java.lang.Byte) value).byteValue());
 			}
-			else if (obj is java.lang.Double)
+			else if (value is java.lang.Double)
 			{
-				retarg = transDoubleForInput(((java.lang.Double) obj).doubleValue());
+				retarg = transDoubleForInput(((java.lang.Double) value).doubleValue());
 			}
-			else if (obj is java.lang.Float)
+			else if (value is java.lang.Float)
 			{
-				retarg = transFloatForInput(((java.lang.Float) obj).floatValue());
+				retarg = transFloatForInput(((java.lang.Float) value).floatValue());
 			}
-			else if (obj is java.lang.Integer)
+			else if (value is java.lang.Integer)
 			{
-				retarg = transIntForInput(((java.lang.Integer) obj).intValue());
+				retarg = transIntForInput(((java.lang.Integer) value).intValue());
 			}
-			else if (obj is java.lang.Long)
+			else if (value is java.lang.Long)
 			{
-				retarg = transLongForInput(((java.lang.Long) obj).longValue());
+				retarg = transLongForInput(((java.lang.Long) value).longValue());
 			}
-			else if (obj is java.lang.Short)
+			else if (value is java.lang.Short)
 			{
-				retarg = transShortForInput(((java.lang.Short) obj).shortValue());
+				retarg = transShortForInput(((java.lang.Short) value).shortValue());
 			}
 			return retarg;
 		}

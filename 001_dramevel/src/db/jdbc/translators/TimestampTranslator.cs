@@ -413,21 +413,21 @@ namespace dramevel.db.jdbc.translators
 		[LineNumberTable(new byte[]{161, 13, 130, 104, 151, 104, 151, 104, 
 			148, 104, 103, 124, 98, 104, 103, 136}), 
 		Throws(new String[]{"java.sql.SQLException"})]
-		protected internal override System.Object transSpecificForInput(System.Object obj)
+		protected internal override System.Object transSpecificForInput(System.Object value)
 		{
 			// The Timestamp, Time and Date checks must come before the java.util.Date check,
 			// because those types derive from it. An unsupported type gives null.
 			System.Object @out = null;
-			if (obj is Timestamp)
-				@out = transTimestampForInput((Timestamp) obj, Calendar.getInstance());
-			else if (obj is java.sql.Time)
-				@out = transTimeForInput((java.sql.Time) obj, Calendar.getInstance());
-			else if (obj is java.sql.Date)
-				@out = transDateForInput((java.sql.Date) obj, Calendar.getInstance());
-			else if (obj is java.util.Date)
-				@out = transDateForInput(new java.sql.Date(((java.util.Date) obj).getTime()), Calendar.getInstance());
-			else if (obj is System.String)
-				@out = transStringForInput((System.String) obj);
+			if (value is Timestamp)
+				@out = transTimestampForInput((Timestamp) value, Calendar.getInstance());
+			else if (value is java.sql.Time)
+				@out = transTimeForInput((java.sql.Time) value, Calendar.getInstance());
+			else if (value is java.sql.Date)
+				@out = transDateForInput((java.sql.Date) value, Calendar.getInstance());
+			else if (value is java.util.Date)
+				@out = transDateForInput(new java.sql.Date(((java.util.Date) value).getTime()), Calendar.getInstance());
+			else if (value is System.String)
+				@out = transStringForInput((System.String) value);
 			
 			return @out;
 		}

@@ -25,12 +25,12 @@ namespace dramevel.db.jdbc.translators
 		{
 			"java.sql.SQLException"
 		})]
-		protected internal override object transSpecificForInput(object obj)
+		protected internal override object transSpecificForInput(object value)
 		{
 			object result;
 			// Null is passed through so that a NULL parameter stays distinguishable from a
 			// non-null one; only the latter collapses to the empty array.
-			if (obj == null)
+			if (value == null)
 			{
 				result = null;
 			}
