@@ -12,9 +12,9 @@ namespace dramevel.db.jdbc.trace
 		private java.lang.@ref.WeakReference weakRef;
 		private object _creater;
 
-		public static java.sql.Blob createNew(java.sql.Blob obj, object _creater, TraceControl m_trcCtlP)
+		public static java.sql.Blob createNew(java.sql.Blob inner, object _creater, TraceControl m_trcCtlP)
 		{
-			return new Blob(obj, _creater, m_trcCtlP);
+			return new Blob(inner, _creater, m_trcCtlP);
 		}
 
 		internal static java.sql.Blob getInner(java.sql.Blob blob)

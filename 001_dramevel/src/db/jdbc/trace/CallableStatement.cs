@@ -91,11 +91,11 @@ namespace dramevel.db.jdbc.trace
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 4, 105 })]
-		public static global::java.sql.CallableStatement createNew(global::java.sql.CallableStatement obj, object _creater, TraceControl m_trcCtlP)
+		public static global::java.sql.CallableStatement createNew(global::java.sql.CallableStatement inner, object _creater, TraceControl m_trcCtlP)
 		{
 			// This is the factory used to create the wrapper. It registers the new object with the
 			// trace control at once.
-			CallableStatement callableStatement = new CallableStatement(obj, _creater, m_trcCtlP);
+			CallableStatement callableStatement = new CallableStatement(inner, _creater, m_trcCtlP);
 			return callableStatement;
 		}
 
@@ -1853,21 +1853,21 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 225, 189, 2, 97, 145 })]
 		public virtual object unwrap(global::java.lang.Class iface)
 		{
-			object obj;
+			object result;
 			try
 			{
 				// A failed cast is turned into null, so it is reported through the SQLException
 				// below and not as a ClassCastException.
-				obj = iface.cast(this);
+				result = iface.cast(this);
 			}
 			catch (global::java.lang.ClassCastException)
 			{
-				obj = null;
+				result = null;
 			}
 			// Any failed unwrap becomes the driver's own SQLException with key "error.wrapperfor".
-			if (obj == null)
+			if (result == null)
 				throw global::dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.wrapperfor", this);
-			return obj;
+			return result;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -11,9 +11,9 @@ namespace dramevel.db.jdbc.trace
 	public class Clob : java.lang.Object, java.util.EventListener, java.sql.Clob, TraceEventListener
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static java.sql.Clob createNew(java.sql.Clob obj, object _creater, TraceControl m_trcCtlP)
+		public static java.sql.Clob createNew(java.sql.Clob inner, object _creater, TraceControl m_trcCtlP)
 		{
-			Clob clob = new Clob(obj, _creater, m_trcCtlP);
+			Clob clob = new Clob(inner, _creater, m_trcCtlP);
 			return clob;
 		}
 
@@ -55,8 +55,8 @@ namespace dramevel.db.jdbc.trace
 		public virtual void traceOn()
 		{
 			// The flag makes repeated traceOn calls add only one logging layer.
-			bool flag = !this.wrapped;
-			if (flag)
+			bool notWrapped = !this.wrapped;
+			if (notWrapped)
 			{
 				this._inner = dramevel.db.jdbc.trace.log.Clob.createNew(this._inner, this.m_trcCtl.tracer);
 			}
@@ -66,8 +66,8 @@ namespace dramevel.db.jdbc.trace
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void traceOff()
 		{
-			bool flag = this.wrapped;
-			if (flag)
+			bool isWrapped = this.wrapped;
+			if (isWrapped)
 			{
 				// While wrapped is true, _inner is always the logging wrapper made in traceOn, so
 				// the cast holds.
@@ -82,8 +82,8 @@ namespace dramevel.db.jdbc.trace
 		{
 			// Strips at most one logging layer, which is all traceOn ever adds.
 			java.sql.Clob sql = this.getInner();
-			bool flag = sql is dramevel.db.jdbc.trace.log.Clob;
-			if (flag)
+			bool isLogWrapper = sql is dramevel.db.jdbc.trace.log.Clob;
+			if (isLogWrapper)
 			{
 				sql = ((dramevel.db.jdbc.trace.log.Clob)sql).getInner();
 			}

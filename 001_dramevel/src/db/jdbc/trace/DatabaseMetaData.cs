@@ -33,11 +33,11 @@ namespace dramevel.db.jdbc.trace
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 1, 105 })]
-		public static global::java.sql.DatabaseMetaData createNew(global::java.sql.DatabaseMetaData obj, object _creater, TraceControl m_trcCtlP)
+		public static global::java.sql.DatabaseMetaData createNew(global::java.sql.DatabaseMetaData inner, object _creater, TraceControl m_trcCtlP)
 		{
 			// Always builds a new wrapper. Tracing starts off, with wrapped false, until the trace
 			// control calls traceOn.
-			global::dramevel.db.jdbc.trace.DatabaseMetaData dm = new global::dramevel.db.jdbc.trace.DatabaseMetaData(obj, _creater, m_trcCtlP);
+			global::dramevel.db.jdbc.trace.DatabaseMetaData dm = new global::dramevel.db.jdbc.trace.DatabaseMetaData(inner, _creater, m_trcCtlP);
 			return dm;
 		}
 		

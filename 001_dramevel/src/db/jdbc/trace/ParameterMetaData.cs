@@ -25,9 +25,9 @@ namespace dramevel.db.jdbc.trace
 		private java.lang.@ref.WeakReference weakRef;
 		private System.Object _creater;
 
-		public static java.sql.ParameterMetaData createNew(java.sql.ParameterMetaData obj, System.Object _creater, TraceControl m_trcCtlP)
+		public static java.sql.ParameterMetaData createNew(java.sql.ParameterMetaData inner, System.Object _creater, TraceControl m_trcCtlP)
 		{
-			ParameterMetaData t = new ParameterMetaData(obj, _creater, m_trcCtlP);
+			ParameterMetaData t = new ParameterMetaData(inner, _creater, m_trcCtlP);
 			return t;
 		}
 

@@ -54,10 +54,10 @@ namespace dramevel.db.jdbc.trace
         // Factory used in place of the constructor. It has the same preconditions, and m_trcCtlP
         // must not be null.
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static global::java.sql.ResultSet createNew(global::java.sql.ResultSet obj, object _creater, TraceControl m_trcCtlP)
+        public static global::java.sql.ResultSet createNew(global::java.sql.ResultSet inner, object _creater, TraceControl m_trcCtlP)
         {
             global::dramevel.db.jdbc.trace.ResultSet t =
-                    new dramevel.db.jdbc.trace.ResultSet(obj, _creater, m_trcCtlP);
+                    new dramevel.db.jdbc.trace.ResultSet(inner, _creater, m_trcCtlP);
             return t;
         }
 

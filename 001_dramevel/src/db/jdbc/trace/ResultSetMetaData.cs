@@ -27,9 +27,9 @@ namespace dramevel.db.jdbc.trace
 		private java.lang.@ref.WeakReference weakRef;
 		private System.Object _creater;
 
-		public static java.sql.ResultSetMetaData createNew(java.sql.ResultSetMetaData obj, System.Object _creater, TraceControl m_trcCtlP)
+		public static java.sql.ResultSetMetaData createNew(java.sql.ResultSetMetaData inner, System.Object _creater, TraceControl m_trcCtlP)
 		{
-			ResultSetMetaData t = new ResultSetMetaData(obj, _creater, m_trcCtlP);
+			ResultSetMetaData t = new ResultSetMetaData(inner, _creater, m_trcCtlP);
 			return t;
 		}
 

@@ -26,8 +26,8 @@ namespace dramevel.db.jdbc.trace {
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 1, 105 })]
-        public static java.sql.Savepoint createNew(java.sql.Savepoint obj, object _creater, TraceControl m_trcCtlP) {
-            Savepoint savepoint = new Savepoint(obj, _creater, m_trcCtlP);
+        public static java.sql.Savepoint createNew(java.sql.Savepoint inner, object _creater, TraceControl m_trcCtlP) {
+            Savepoint savepoint = new Savepoint(inner, _creater, m_trcCtlP);
             return savepoint;
         }
 

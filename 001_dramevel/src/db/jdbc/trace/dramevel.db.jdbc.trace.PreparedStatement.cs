@@ -55,9 +55,9 @@ namespace dramevel.db.jdbc.trace
         // with m_trcCtlP before it is returned.
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 4, 105 })]
-        public static global::java.sql.PreparedStatement createNew(global::java.sql.PreparedStatement obj, object _creater, global::dramevel.db.jdbc.trace.TraceControl m_trcCtlP)
+        public static global::java.sql.PreparedStatement createNew(global::java.sql.PreparedStatement inner, object _creater, global::dramevel.db.jdbc.trace.TraceControl m_trcCtlP)
         {
-            global::dramevel.db.jdbc.trace.PreparedStatement preparedStatement = new global::dramevel.db.jdbc.trace.PreparedStatement(obj, _creater, m_trcCtlP);
+            global::dramevel.db.jdbc.trace.PreparedStatement preparedStatement = new global::dramevel.db.jdbc.trace.PreparedStatement(inner, _creater, m_trcCtlP);
             return preparedStatement;
         }
         

@@ -4,7 +4,7 @@ namespace dramevel.db.jdbc.trace.log
 	public class CallableStatement : PreparedStatement, java.sql.CallableStatement
 	{
 		public CallableStatement(java.sql.CallableStatement _innerP, dramevel.db.util.Tracer m_tracerP) : base(_innerP, m_tracerP) { }
-		public static java.sql.CallableStatement createNew(java.sql.CallableStatement obj, dramevel.db.util.Tracer m_tracerP) { return new CallableStatement(obj, m_tracerP); }
+		public static java.sql.CallableStatement createNew(java.sql.CallableStatement inner, dramevel.db.util.Tracer m_tracerP) { return new CallableStatement(inner, m_tracerP); }
 		public new virtual java.sql.CallableStatement getInner() { return (java.sql.CallableStatement)_inner; }
 		internal static java.sql.CallableStatement getInner(java.sql.CallableStatement obj) { return obj is CallableStatement w ? w.getInner() : null; }
 		public virtual object getObject(string parameterName, java.util.Map map) { return Log.call(m_tracer, _inner, "getObject", () => ((java.sql.CallableStatement)_inner).getObject(parameterName, map), parameterName, map); }

@@ -18,10 +18,10 @@ namespace dramevel.db.jdbc.trace.log
 		private global::dramevel.db.util.Tracer m_tracer;
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static global::java.sql.Clob createNew(global::java.sql.Clob obj, global::dramevel.db.util.Tracer m_tracerP)
+		public static global::java.sql.Clob createNew(global::java.sql.Clob inner, global::dramevel.db.util.Tracer m_tracerP)
 		{
 			global::dramevel.db.jdbc.trace.log.Clob clob;
-			clob = new global::dramevel.db.jdbc.trace.log.Clob(obj, m_tracerP);
+			clob = new global::dramevel.db.jdbc.trace.log.Clob(inner, m_tracerP);
 			return clob;
 		}
 		

@@ -6,7 +6,7 @@ namespace dramevel.db.jdbc.trace.log
 		protected object _inner;
 		protected dramevel.db.util.Tracer m_tracer;
 		public Connection(java.sql.Connection _innerP, dramevel.db.util.Tracer m_tracerP) { _inner = _innerP; m_tracer = m_tracerP; }
-		public static java.sql.Connection createNew(java.sql.Connection obj, dramevel.db.util.Tracer m_tracerP) { return new Connection(obj, m_tracerP); }
+		public static java.sql.Connection createNew(java.sql.Connection inner, dramevel.db.util.Tracer m_tracerP) { return new Connection(inner, m_tracerP); }
 		public virtual java.sql.Connection getInner() { return (java.sql.Connection)_inner; }
 		internal static java.sql.Connection getInner(java.sql.Connection obj) { return obj is Connection w ? w.getInner() : null; }
 		public virtual bool isWrapperFor(java.lang.Class iface) { return Log.call(m_tracer, _inner, "isWrapperFor", () => ((java.sql.Wrapper)_inner).isWrapperFor(iface), iface); }

@@ -8,11 +8,11 @@ namespace dramevel.db.jdbc.trace.log
 	[Implements(new string[] { "java.sql.DatabaseMetaData" })]
 	public partial class DatabaseMetaData : global::java.lang.Object, global::java.sql.DatabaseMetaData, global::java.sql.Wrapper
 	{
-		// Always returns a new wrapper, even when obj is already one of these wrappers, so
+		// Always returns a new wrapper, even when inner is already one of these wrappers, so
 		// wrapping twice nests the logging.
-		public static global::java.sql.DatabaseMetaData createNew(global::java.sql.DatabaseMetaData obj, global::dramevel.db.util.Tracer m_tracerP)
+		public static global::java.sql.DatabaseMetaData createNew(global::java.sql.DatabaseMetaData inner, global::dramevel.db.util.Tracer m_tracerP)
 		{
-			global::dramevel.db.jdbc.trace.log.DatabaseMetaData databaseMetaData = new global::dramevel.db.jdbc.trace.log.DatabaseMetaData(obj, m_tracerP);
+			global::dramevel.db.jdbc.trace.log.DatabaseMetaData databaseMetaData = new global::dramevel.db.jdbc.trace.log.DatabaseMetaData(inner, m_tracerP);
 			return databaseMetaData;
 		}
 		
@@ -31,13 +31,13 @@ namespace dramevel.db.jdbc.trace.log
 		
 		// Returns null both for null and for any object that is not this wrapper. Callers cannot
 		// use this method to unwrap another driver's metadata object.
-		internal static global::java.sql.DatabaseMetaData getInner(global::java.sql.DatabaseMetaData obj)
+		internal static global::java.sql.DatabaseMetaData getInner(global::java.sql.DatabaseMetaData metaData)
 		{
-			if (obj == null || !(obj is global::dramevel.db.jdbc.trace.log.DatabaseMetaData))
+			if (metaData == null || !(metaData is global::dramevel.db.jdbc.trace.log.DatabaseMetaData))
 			{
 				return null;
 			}
-			global::dramevel.db.jdbc.trace.log.DatabaseMetaData databaseMetaData = (global::dramevel.db.jdbc.trace.log.DatabaseMetaData)obj;
+			global::dramevel.db.jdbc.trace.log.DatabaseMetaData databaseMetaData = (global::dramevel.db.jdbc.trace.log.DatabaseMetaData)metaData;
 			return databaseMetaData._inner;
 		}
 		

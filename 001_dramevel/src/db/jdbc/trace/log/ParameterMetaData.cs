@@ -19,11 +19,11 @@ namespace dramevel.db.jdbc.trace.log
 	public class ParameterMetaData:System.Object, Wrapper_, ParameterMetaData_
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static ParameterMetaData_ createNew(ParameterMetaData_ obj, Tracer m_tracerP)
+		public static ParameterMetaData_ createNew(ParameterMetaData_ inner, Tracer m_tracerP)
 		{
 			// A new wrapper is built on every call. Wrapping an object that is already a wrapper
 			// nests the trace output.
-			ParameterMetaData parameterMetaData = new ParameterMetaData(obj, m_tracerP);
+			ParameterMetaData parameterMetaData = new ParameterMetaData(inner, m_tracerP);
 			return parameterMetaData;
 		}
 		

@@ -4,7 +4,7 @@ namespace dramevel.db.jdbc.trace.log
 	public class PreparedStatement : Statement, java.sql.PreparedStatement
 	{
 		public PreparedStatement(java.sql.PreparedStatement _innerP, dramevel.db.util.Tracer m_tracerP) : base(_innerP, m_tracerP) { }
-		public static java.sql.PreparedStatement createNew(java.sql.PreparedStatement obj, dramevel.db.util.Tracer m_tracerP) { return new PreparedStatement(obj, m_tracerP); }
+		public static java.sql.PreparedStatement createNew(java.sql.PreparedStatement inner, dramevel.db.util.Tracer m_tracerP) { return new PreparedStatement(inner, m_tracerP); }
 		public new virtual java.sql.PreparedStatement getInner() { return (java.sql.PreparedStatement)_inner; }
 		internal static java.sql.PreparedStatement getInner(java.sql.PreparedStatement obj) { return obj is PreparedStatement w ? w.getInner() : null; }
 		public virtual void setBoolean(int parameterIndex, bool x) { Log.run(m_tracer, _inner, "setBoolean", () => ((java.sql.PreparedStatement)_inner).setBoolean(parameterIndex, x), parameterIndex, x); }

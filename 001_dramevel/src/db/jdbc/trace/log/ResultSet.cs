@@ -19,11 +19,11 @@ namespace dramevel.db.jdbc.trace.log
 		                 	{
 		                 		159, 166, 104
 		                 	})]
-		public static java.sql.ResultSet createNew(java.sql.ResultSet obj, dramevel.db.util.Tracer m_tracerP)
+		public static java.sql.ResultSet createNew(java.sql.ResultSet inner, dramevel.db.util.Tracer m_tracerP)
 		{
 			// Neither argument is checked. A null tracer only fails when the first traced call is
 			// made.
-			dramevel.db.jdbc.trace.log.ResultSet result = new dramevel.db.jdbc.trace.log.ResultSet(obj, m_tracerP);
+			dramevel.db.jdbc.trace.log.ResultSet result = new dramevel.db.jdbc.trace.log.ResultSet(inner, m_tracerP);
 			return result;
 		}
 		

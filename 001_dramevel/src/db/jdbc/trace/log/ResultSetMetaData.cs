@@ -23,9 +23,9 @@ namespace dramevel.db.jdbc.trace.log
 		/// Factory that always builds a new wrapper and never reuses one; it is typed as the
 		/// interface so callers do not depend on this class.
 		/// </summary>
-		public static java.sql.ResultSetMetaData createNew(java.sql.ResultSetMetaData obj, Tracer m_tracerP)
+		public static java.sql.ResultSetMetaData createNew(java.sql.ResultSetMetaData inner, Tracer m_tracerP)
 		{
-			ResultSetMetaData result = new ResultSetMetaData(obj, m_tracerP);
+			ResultSetMetaData result = new ResultSetMetaData(inner, m_tracerP);
 			return result;
 		}
 

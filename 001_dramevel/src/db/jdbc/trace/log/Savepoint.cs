@@ -14,8 +14,8 @@ namespace dramevel.db.jdbc.trace.log {
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] {
                 159, 166, 104})]
-        public static java.sql.Savepoint createNew(java.sql.Savepoint obj, dramevel.db.util.Tracer m_tracerP) {
-            Savepoint savepoint = new Savepoint(obj, m_tracerP);
+        public static java.sql.Savepoint createNew(java.sql.Savepoint inner, dramevel.db.util.Tracer m_tracerP) {
+            Savepoint savepoint = new Savepoint(inner, m_tracerP);
             return savepoint;
         }
         
