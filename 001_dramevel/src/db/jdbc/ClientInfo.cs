@@ -51,10 +51,10 @@ namespace dramevel.db.jdbc
 				{
 					// Stored keys are already upper-case. Upper-casing again keeps the remove key
 					// identical to the stored one.
-					string text = global::java.lang.String.instancehelper_toUpperCase((string)enumeration.nextElement());
-					if (null != m_properties.remove(text))
+					string upperKey = global::java.lang.String.instancehelper_toUpperCase((string)enumeration.nextElement());
+					if (null != m_properties.remove(upperKey))
 					{
-						this.m_unsetProperties.add(text);
+						this.m_unsetProperties.add(upperKey);
 					}
 				}
 				// Marked as changed even when nothing was stored before.
@@ -100,9 +100,9 @@ namespace dramevel.db.jdbc
 			global::java.util.Enumeration enumeration = m_properties.keys();
 			while (enumeration.hasMoreElements())
 			{
-				string text = (string)enumeration.nextElement();
-				string value = (string)m_properties.get(text);
-                properties.put(text, value);
+				string key = (string)enumeration.nextElement();
+				string value = (string)m_properties.get(key);
+                properties.put(key, value);
 			}
 			return properties;
 		}
