@@ -93,8 +93,8 @@ namespace dramevel.db.jdbc.packet
 				return null;
 			int pos = getPartDataPos();
 			string sqlState = new string(System.Array.ConvertAll(mem.getBytes(pos + ErrorPart.SQLState_O, 5), b => (char)b));
-			string text = mem.getString(pos + ErrorPart.ErrorText_O, mem.getInt4(pos + ErrorPart.ErrorTextLength_O));
-			return dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException(text, sqlState, mem.getInt4(pos + ErrorPart.ErrorCode_O), mem.getInt4(pos + ErrorPart.ErrorPosition_O), null, null);
+			string message = mem.getString(pos + ErrorPart.ErrorText_O, mem.getInt4(pos + ErrorPart.ErrorTextLength_O));
+			return dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException(message, sqlState, mem.getInt4(pos + ErrorPart.ErrorCode_O), mem.getInt4(pos + ErrorPart.ErrorPosition_O), null, null);
 		}
 
 		/// <summary>The row count of the reply (the first entry when it holds one per batch row), -1 when none.</summary>

@@ -341,15 +341,15 @@ namespace dramevel.db.jdbc.packet
 		public virtual void addErrorPart(int errorCode, int errorPosition, int errorLevel, string sqlState, string message)
 		{
 			newPart(PartKind.Error_C);
-			byte[] text = StringUtil.bytes_cesu8(message ?? "");
+			byte[] messageBytes = StringUtil.bytes_cesu8(message ?? "");
 			int pos = dataPos();
 			mem.putInt4(errorCode, pos + ErrorPart.ErrorCode_O);
 			mem.putInt4(errorPosition, pos + ErrorPart.ErrorPosition_O);
-			mem.putInt4(text.Length, pos + ErrorPart.ErrorTextLength_O);
+			mem.putInt4(messageBytes.Length, pos + ErrorPart.ErrorTextLength_O);
 			mem.putInt1(errorLevel, pos + ErrorPart.ErrorLevel_O);
 			mem.putBytes(StringUtil.bytes_iso8859_1(sqlState), pos + ErrorPart.SQLState_O, 5);
-			mem.putBytes(text, pos + ErrorPart.ErrorText_O);
-			closePart(ErrorPart.ErrorText_O + text.Length, 1);
+			mem.putBytes(messageBytes, pos + ErrorPart.ErrorText_O);
+			closePart(ErrorPart.ErrorText_O + messageBytes.Length, 1);
 		}
 	}
 }
