@@ -152,15 +152,15 @@ namespace dramevel.db.jdbc.translators
 			}
 			catch (StreamIOException ex)
 			{
-				StreamIOException ex2 = ex;
+				StreamIOException streamException = ex;
 				// Stream errors carrying an SQLException are unwrapped so callers see the driver's
 				// own error, not a wrapped IOException.
-				throw ex2.getSqlException();
+				throw streamException.getSqlException();
 			}
 			catch (IOException ex3)
 			{
-				IOException ex4 = ex3;
-				throw SQLExceptionWelriMex.generateSQLException("error.stream.ioexception", Throwable.instancehelper_getMessage(ex4));
+				IOException ioException = ex3;
+				throw SQLExceptionWelriMex.generateSQLException("error.stream.ioexception", Throwable.instancehelper_getMessage(ioException));
 			}
 			return stringBuffer.toString();
 		}
@@ -468,14 +468,14 @@ namespace dramevel.db.jdbc.translators
 		{
 			// Timestamps are parsed from the LOB text; a full timestamp form is tried first, then
 			// a plain date.
-			string text = getString(controller, mem);
-			if (text == null)
+			string value = getString(controller, mem);
+			if (value == null)
 			{
 				return null;
 			}
 			try
 			{
-				Timestamp timestamp = Timestamp.valueOf(text);
+				Timestamp timestamp = Timestamp.valueOf(value);
 				Timestamp result;
 				if (cal == null)
 				{
@@ -495,7 +495,7 @@ namespace dramevel.db.jdbc.translators
 			}
 			try
 			{
-				java.sql.Date date = java.sql.Date.valueOf(text);
+				java.sql.Date date = java.sql.Date.valueOf(value);
 				Timestamp result2;
 				if (cal == null)
 				{
@@ -513,7 +513,7 @@ namespace dramevel.db.jdbc.translators
 			{
 			}
 			// Reached only when neither the timestamp nor the date form parses.
-			throw newParseException(text, "Timestamp");
+			throw newParseException(value, "Timestamp");
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining), Throws(new[]

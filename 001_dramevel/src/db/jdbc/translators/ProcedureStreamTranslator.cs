@@ -134,17 +134,17 @@ namespace dramevel.db.jdbc.translators
 			{
 				// Reading stops after the first short read, so a stream that returns fewer than
 				// 4096 bytes before its end yields a truncated result.
-				byte[] array = new byte[4096];
+				byte[] buffer = new byte[4096];
 				byteArrayOutputStream = new java.io.ByteArrayOutputStream();
-				int count = binaryStream.read(array);
+				int count = binaryStream.read(buffer);
 				while (count > 0)
 				{
-					byteArrayOutputStream.write(array, 0, count);
+					byteArrayOutputStream.write(buffer, 0, count);
 					if (count < 4096)
 					{
 						break;
 					}
-					count = binaryStream.read(array);
+					count = binaryStream.read(buffer);
 				}
 			}
 			catch (dramevel.db.jdbc.exceptions.StreamIOException ex)
@@ -322,12 +322,12 @@ namespace dramevel.db.jdbc.translators
 			}
 			try
 			{
-				char[] array = new char[4096];
+				char[] buffer = new char[4096];
 				int count;
 				// Same rule as getBytes: a read shorter than the buffer ends the loop.
-				while ((count = characterStream.read(array)) > 0)
+				while ((count = characterStream.read(buffer)) > 0)
 				{
-					stringBuffer.append(new string(array, 0, count));
+					stringBuffer.append(new string(buffer, 0, count));
 					if (count < 4096)
 					{
 						break;

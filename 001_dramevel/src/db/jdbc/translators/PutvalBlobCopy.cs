@@ -29,11 +29,11 @@ namespace dramevel.db.jdbc.translators
 			// The copy gets its flag bits and position set to 1. This is done on a fresh array, so
 			// the caller's descriptor stays as it was.
 			this.alreadyRead = false;
-			byte[] array = new byte[ablob.Length];
-			ByteCodeHelper.arraycopy_primitive_1(ablob, 0, array, 0, ablob.Length);
-			LongDesc.addLD_State(array, 64);
-			LongDesc.setValmode(array, 1);
-			LongDesc.setInternPos(array, 1L);
+			byte[] copy = new byte[ablob.Length];
+			ByteCodeHelper.arraycopy_primitive_1(ablob, 0, copy, 0, ablob.Length);
+			LongDesc.addLD_State(copy, 64);
+			LongDesc.setValmode(copy, 1);
+			LongDesc.setInternPos(copy, 1L);
 		}
 
 		[LineNumberTable(new byte[]

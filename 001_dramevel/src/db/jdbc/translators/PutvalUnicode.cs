@@ -94,8 +94,8 @@ namespace dramevel.db.jdbc.translators
 			// yet sent, so it goes out first.
 			if (this.requestedData != null)
 			{
-				char[] array = this.requestedData.getBigUnicode(0, this.requestedLen);
-				java.io.CharArrayReader charArrayReader = new java.io.CharArrayReader(array);
+				char[] chars = this.requestedData.getBigUnicode(0, this.requestedLen);
+				java.io.CharArrayReader charArrayReader = new java.io.CharArrayReader(chars);
 				if (this.reader == null)
 				{
 					this.reader = charArrayReader;

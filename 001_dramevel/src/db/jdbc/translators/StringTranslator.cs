@@ -57,10 +57,10 @@ namespace dramevel.db.jdbc.translators
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override BigDecimal getBigDecimal(SQLParamController controller, DataPart mem)
 		{
-			string text = this.getString(controller, mem);
+			string value = this.getString(controller, mem);
 			BigDecimal result;
 			// A NULL column converts to null. The primitive numeric getters below read it as zero.
-			if (text == null)
+			if (value == null)
 			{
 				result = null;
 			}
@@ -68,7 +68,7 @@ namespace dramevel.db.jdbc.translators
 			{
 				try
 				{
-					result = new BigDecimal(text);
+					result = new BigDecimal(value);
 				}
 				catch (NumberFormatException)
 				{
@@ -76,11 +76,11 @@ namespace dramevel.db.jdbc.translators
 					// parse. Only when both fail is a parse error raised.
 					try
 					{
-						result = new BigDecimal(java.lang.String.instancehelper_trim(text));
+						result = new BigDecimal(java.lang.String.instancehelper_trim(value));
 					}
 					catch (NumberFormatException)
 					{
-						throw this.newParseException(text, "BigDecimal");
+						throw this.newParseException(value, "BigDecimal");
 					}
 				}
 			}
@@ -104,20 +104,20 @@ namespace dramevel.db.jdbc.translators
 		[Throws(new string[] { "java.sql.SQLException" })]
 		public override bool getBoolean(SQLParamController controller, DataPart mem)
 		{
-			string text = this.getString(controller, mem);
-			if (text == null)
+			string value = this.getString(controller, mem);
+			if (value == null)
 			{
 				return false;
 			}
 			// "true" in any letter case is true. Any other text is true only if it parses as a
 			// nonzero number, e.g. "0.5" gives true and "abc" gives false.
-			if (java.lang.Boolean.parseBoolean(text))
+			if (java.lang.Boolean.parseBoolean(value))
 			{
 				return true;
 			}
 			try
 			{
-				double number = java.lang.Double.parseDouble(text);
+				double number = java.lang.Double.parseDouble(value);
 				int isNonZero = ((number != 0.0) ? 1 : 0);
 				return isNonZero != 0;
 			}
@@ -135,11 +135,11 @@ namespace dramevel.db.jdbc.translators
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override byte[] getBytes(SQLParamController controller, DataPart mem)
 		{
-			string text = this.getString(controller, mem);
-			if (text != null)
+			string value = this.getString(controller, mem);
+			if (value != null)
 			{
 				// Encodes with the platform default charset.
-				return java.lang.String.instancehelper_getBytes(text);
+				return java.lang.String.instancehelper_getBytes(value);
 			}
 			return null;
 		}
@@ -162,12 +162,12 @@ namespace dramevel.db.jdbc.translators
 		[Throws(new string[] { "java.sql.SQLException" })]
 		public override java.io.Reader getCharacterStream(SQLParamController controller, DataPart mem, StructuredMem structuredMem)
 		{
-			string text = this.getString(controller, mem);
-			if (text == null)
+			string value = this.getString(controller, mem);
+			if (value == null)
 			{
 				return null;
 			}
-			return new StringReader(text);
+			return new StringReader(value);
 		}
 
 		[LineNumberTable(new byte[]
@@ -178,13 +178,13 @@ namespace dramevel.db.jdbc.translators
 		[Throws(new string[] { "java.sql.SQLException" })]
 		public override java.io.InputStream getAsciiStream(SQLParamController controller, DataPart mem, StructuredMem structuredMem)
 		{
-			string text = this.getString(controller, mem);
-			if (text == null)
+			string value = this.getString(controller, mem);
+			if (value == null)
 			{
 				return null;
 			}
 			// StringBufferInputStream keeps only the low byte of each character.
-			return new StringBufferInputStream(text);
+			return new StringBufferInputStream(value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
