@@ -86,15 +86,15 @@ namespace dramevel.db.jdbc
 
         [global::IKVM.Attributes.HideFromReflection]
         public abstract global::java.sql.ResultSet
-                                            getProcedures(string p0, string p1, string p2);
+                                            getProcedures(string catalog, string schemaPattern, string procedureNamePattern);
 
         [global::IKVM.Attributes.HideFromReflection]
         public abstract global::java.sql.ResultSet
-                                            getProcedureColumns(string p0, string p1, string p2, string p3);
+                                            getProcedureColumns(string catalog, string schemaPattern, string procedureNamePattern, string columnNamePattern);
 
         [global::IKVM.Attributes.HideFromReflection]
         public abstract global::java.sql.ResultSet
-                                            getTables(string p0, string p1, string p2, string[] p3);
+                                            getTables(string catalog, string schemaPattern, string tableNamePattern, string[] types);
 
         [global::IKVM.Attributes.HideFromReflection]
         public abstract global::java.sql.ResultSet getSchemas();
@@ -107,55 +107,55 @@ namespace dramevel.db.jdbc
 
         [global::IKVM.Attributes.HideFromReflection]
         public abstract global::java.sql.ResultSet
-                                            getColumns(string p0, string p1, string p2, string p3);
+                                            getColumns(string catalog, string schemaPattern, string tableNamePattern, string columnNamePattern);
 
         [global::IKVM.Attributes.HideFromReflection]
         public abstract global::java.sql.ResultSet
-                                            getColumnPrivileges(string p0, string p1, string p2, string p3);
+                                            getColumnPrivileges(string catalog, string schema, string table, string columnNamePattern);
 
         [global::IKVM.Attributes.HideFromReflection]
         public abstract global::java.sql.ResultSet
-                                            getTablePrivileges(string p0, string p1, string p2);
+                                            getTablePrivileges(string catalog, string schemaPattern, string tableNamePattern);
 
         [global::IKVM.Attributes.HideFromReflection]
         public abstract global::java.sql.ResultSet
-                                            getBestRowIdentifier(string p0, string p1, string p2, int p3, bool p4);
+                                            getBestRowIdentifier(string catalog, string schema, string table, int scope, bool nullable);
 
         [global::IKVM.Attributes.HideFromReflection]
-        public abstract global::java.sql.ResultSet getVersionColumns(string p0, string p1, string p2);
+        public abstract global::java.sql.ResultSet getVersionColumns(string catalog, string schema, string table);
 
         [global::IKVM.Attributes.HideFromReflection]
-        public abstract global::java.sql.ResultSet getPrimaryKeys(string p0, string p1, string p2);
+        public abstract global::java.sql.ResultSet getPrimaryKeys(string catalog, string schema, string table);
 
         [global::IKVM.Attributes.HideFromReflection]
-        public abstract global::java.sql.ResultSet getImportedKeys(string p0, string p1, string p2);
+        public abstract global::java.sql.ResultSet getImportedKeys(string catalog, string schema, string table);
 
         [global::IKVM.Attributes.HideFromReflection]
-        public abstract global::java.sql.ResultSet getExportedKeys(string p0, string p1, string p2);
+        public abstract global::java.sql.ResultSet getExportedKeys(string catalog, string schema, string table);
 
         [global::IKVM.Attributes.HideFromReflection]
         public abstract global::java.sql.ResultSet
-                                            getCrossReference(string p0, string p1, string p2, string p3, string p4, string p5);
+                                            getCrossReference(string parentCatalog, string parentSchema, string parentTable, string foreignCatalog, string foreignSchema, string foreignTable);
 
         [global::IKVM.Attributes.HideFromReflection]
         public abstract global::java.sql.ResultSet getTypeInfo();
 
         [global::IKVM.Attributes.HideFromReflection]
         public abstract global::java.sql.ResultSet
-                                            getIndexInfo(string p0, string p1, string p2, bool p3, bool p4);
+                                            getIndexInfo(string catalog, string schema, string table, bool unique, bool approximate);
 
         [global::IKVM.Attributes.HideFromReflection]
-        public abstract global::java.sql.ResultSet getUDTs(string p0, string p1, string p2, int[] p3);
+        public abstract global::java.sql.ResultSet getUDTs(string catalog, string schemaPattern, string typeNamePattern, int[] types);
 
         [global::IKVM.Attributes.HideFromReflection]
-        public abstract global::java.sql.ResultSet getSuperTypes(string p0, string p1, string p2);
+        public abstract global::java.sql.ResultSet getSuperTypes(string catalog, string schemaPattern, string typeNamePattern);
 
         [global::IKVM.Attributes.HideFromReflection]
-        public abstract global::java.sql.ResultSet getSuperTables(string p0, string p1, string p2);
+        public abstract global::java.sql.ResultSet getSuperTables(string catalog, string schemaPattern, string tableNamePattern);
 
         [global::IKVM.Attributes.HideFromReflection]
         public abstract global::java.sql.ResultSet
-                                            getAttributes(string p0, string p1, string p2, string p3);
+                                            getAttributes(string catalog, string schemaPattern, string typeNamePattern, string attributeNamePattern);
 
         [global::IKVM.Attributes.HideFromReflection]
         public abstract int getDatabaseMajorVersion();
@@ -164,7 +164,7 @@ namespace dramevel.db.jdbc
         public abstract int getDatabaseMinorVersion();
 
         [global::IKVM.Attributes.HideFromReflection]
-        public abstract global::java.sql.ResultSet getFunctions(string p0, string p1, string p2);
+        public abstract global::java.sql.ResultSet getFunctions(string catalog, string schemaPattern, string functionNamePattern);
 
         /// <summary>
         /// 2 is the JDBC code for TRANSACTION_READ_COMMITTED.
