@@ -6,7 +6,7 @@ namespace dramevel.db.jdbc.trace.log
 		public CallableStatement(java.sql.CallableStatement _innerP, dramevel.db.util.Tracer m_tracerP) : base(_innerP, m_tracerP) { }
 		public static java.sql.CallableStatement createNew(java.sql.CallableStatement inner, dramevel.db.util.Tracer m_tracerP) { return new CallableStatement(inner, m_tracerP); }
 		public new virtual java.sql.CallableStatement getInner() { return (java.sql.CallableStatement)_inner; }
-		internal static java.sql.CallableStatement getInner(java.sql.CallableStatement obj) { return obj is CallableStatement w ? w.getInner() : null; }
+		internal static java.sql.CallableStatement getInner(java.sql.CallableStatement statement) { return statement is CallableStatement w ? w.getInner() : null; }
 		public virtual object getObject(string parameterName, java.util.Map map) { return Log.call(m_tracer, _inner, "getObject", () => ((java.sql.CallableStatement)_inner).getObject(parameterName, map), parameterName, map); }
 		public virtual object getObject(string parameterName) { return Log.call(m_tracer, _inner, "getObject", () => ((java.sql.CallableStatement)_inner).getObject(parameterName), parameterName); }
 		public virtual object getObject(int parameterIndex, java.util.Map map) { return Log.call(m_tracer, _inner, "getObject", () => ((java.sql.CallableStatement)_inner).getObject(parameterIndex, map), parameterIndex, map); }

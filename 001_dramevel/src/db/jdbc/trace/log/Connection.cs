@@ -8,7 +8,7 @@ namespace dramevel.db.jdbc.trace.log
 		public Connection(java.sql.Connection _innerP, dramevel.db.util.Tracer m_tracerP) { _inner = _innerP; m_tracer = m_tracerP; }
 		public static java.sql.Connection createNew(java.sql.Connection inner, dramevel.db.util.Tracer m_tracerP) { return new Connection(inner, m_tracerP); }
 		public virtual java.sql.Connection getInner() { return (java.sql.Connection)_inner; }
-		internal static java.sql.Connection getInner(java.sql.Connection obj) { return obj is Connection w ? w.getInner() : null; }
+		internal static java.sql.Connection getInner(java.sql.Connection connection) { return connection is Connection w ? w.getInner() : null; }
 		public virtual bool isWrapperFor(java.lang.Class iface) { return Log.call(m_tracer, _inner, "isWrapperFor", () => ((java.sql.Wrapper)_inner).isWrapperFor(iface), iface); }
 		public virtual object unwrap(java.lang.Class iface) { return Log.call(m_tracer, _inner, "unwrap", () => ((java.sql.Wrapper)_inner).unwrap(iface), iface); }
 		public virtual void close() { Log.run(m_tracer, _inner, "close", () => ((java.lang.AutoCloseable)_inner).close()); }

@@ -6,7 +6,7 @@ namespace dramevel.db.jdbc.trace.log
 		public PreparedStatement(java.sql.PreparedStatement _innerP, dramevel.db.util.Tracer m_tracerP) : base(_innerP, m_tracerP) { }
 		public static java.sql.PreparedStatement createNew(java.sql.PreparedStatement inner, dramevel.db.util.Tracer m_tracerP) { return new PreparedStatement(inner, m_tracerP); }
 		public new virtual java.sql.PreparedStatement getInner() { return (java.sql.PreparedStatement)_inner; }
-		internal static java.sql.PreparedStatement getInner(java.sql.PreparedStatement obj) { return obj is PreparedStatement w ? w.getInner() : null; }
+		internal static java.sql.PreparedStatement getInner(java.sql.PreparedStatement statement) { return statement is PreparedStatement w ? w.getInner() : null; }
 		public virtual void setBoolean(int parameterIndex, bool x) { Log.run(m_tracer, _inner, "setBoolean", () => ((java.sql.PreparedStatement)_inner).setBoolean(parameterIndex, x), parameterIndex, x); }
 		public virtual void setByte(int parameterIndex, byte x) { Log.run(m_tracer, _inner, "setByte", () => ((java.sql.PreparedStatement)_inner).setByte(parameterIndex, x), parameterIndex, x); }
 		public virtual void setDouble(int parameterIndex, double x) { Log.run(m_tracer, _inner, "setDouble", () => ((java.sql.PreparedStatement)_inner).setDouble(parameterIndex, x), parameterIndex, x); }

@@ -8,7 +8,7 @@ namespace dramevel.db.jdbc.trace.log
 		public Statement(java.sql.Statement _innerP, dramevel.db.util.Tracer m_tracerP) { _inner = _innerP; m_tracer = m_tracerP; }
 		public static java.sql.Statement createNew(java.sql.Statement inner, dramevel.db.util.Tracer m_tracerP) { return new Statement(inner, m_tracerP); }
 		public virtual java.sql.Statement getInner() { return (java.sql.Statement)_inner; }
-		internal static java.sql.Statement getInner(java.sql.Statement obj) { return obj is Statement w ? w.getInner() : null; }
+		internal static java.sql.Statement getInner(java.sql.Statement statement) { return statement is Statement w ? w.getInner() : null; }
 		public virtual bool isWrapperFor(java.lang.Class iface) { return Log.call(m_tracer, _inner, "isWrapperFor", () => ((java.sql.Wrapper)_inner).isWrapperFor(iface), iface); }
 		public virtual object unwrap(java.lang.Class iface) { return Log.call(m_tracer, _inner, "unwrap", () => ((java.sql.Wrapper)_inner).unwrap(iface), iface); }
 		public virtual void close() { Log.run(m_tracer, _inner, "close", () => ((java.lang.AutoCloseable)_inner).close()); }
