@@ -29,9 +29,9 @@ namespace dramevel.db.jdbc.translators
 		}
 
 		[global::IKVM.Attributes.HideFromReflection]
-		public override void transferStream(dramevel.db.jdbc.packet.DataPart paramDataPart, short paramShort)
+		public override void transferStream(dramevel.db.jdbc.packet.DataPart dataPart, short rowCount)
 		{
-			base.transferStream(paramDataPart, paramShort);
+			base.transferStream(dataPart, rowCount);
 		}
 
 		[global::IKVM.Attributes.HideFromReflection]

@@ -79,10 +79,10 @@ namespace dramevel.db.jdbc.translators
 			103
 		})]
 		[global::IKVM.Attributes.Throws("java.sql.SQLException")]
-		public override void transferStream(dramevel.db.jdbc.packet.DataPart paramDataPart, short paramShort)
+		public override void transferStream(dramevel.db.jdbc.packet.DataPart dataPart, short rowCount)
 		{
-			int num = paramShort;
-			if (num != -2)
+			int rows = rowCount;
+			if (rows != -2)
 			{
 				if (this.atBegin && this.marksupported)
 				{
@@ -116,9 +116,9 @@ namespace dramevel.db.jdbc.translators
 						throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.stream.ioexception", ex.getMessage());
 					}
 				}
-				num = 32767;
+				rows = 32767;
 			}
-			paramDataPart.fillWithProcedureStream(this.stream, (short)num);
+			dataPart.fillWithProcedureStream(this.stream, (short)rows);
 			this.atBegin = false;
 		}
 

@@ -20,16 +20,16 @@ namespace dramevel.db.jdbc.translators
 			108
 		})]
 		[global::IKVM.Attributes.Throws("java.sql.SQLException")]
-		protected internal override int putSpecific(dramevel.db.jdbc.packet.DataPart paramDataPart, object paramObject)
+		protected internal override int putSpecific(dramevel.db.jdbc.packet.DataPart dataPart, object data)
 		{
-			byte[] paramArrayOfByte = (byte[])paramObject;
-			return paramDataPart.putBytes(paramArrayOfByte, this.bufpos_input, this.physicalLength - 1);
+			byte[] paramArrayOfByte = (byte[])data;
+			return dataPart.putBytes(paramArrayOfByte, this.bufpos_input, this.physicalLength - 1);
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(54)]
 		[global::IKVM.Attributes.Throws("java.sql.SQLException")]
-		public virtual int getFieldLength(dramevel.db.jdbc.packet.DataPart paramDataPart)
+		public virtual int getFieldLength(dramevel.db.jdbc.packet.DataPart dataPart)
 		{
 			throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.method.unsupported", "getFieldLength", this.getClass().toString());
 		}
