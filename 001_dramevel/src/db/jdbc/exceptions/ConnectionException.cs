@@ -38,7 +38,7 @@ namespace dramevel.db.jdbc.exceptions
 			175,
 			141
 		})]
-		internal ConnectionException(string text, string text2, int num, int num2, int[] array) : base(text, text2, num, num2, array)
+		internal ConnectionException(string reason, string sqlState, int vendorCode, int errpos, int[] updateCountsFromLastPacket) : base(reason, sqlState, vendorCode, errpos, updateCountsFromLastPacket)
 		{
 		}
 
