@@ -171,7 +171,7 @@ namespace dramevel.db.util.printf
 			159, 187, 103, 231, 70, 106, 108, 135, 106, 108,
 			135, 220, 2, 97, 149, 157
 		})]
-		internal override string format(OArrayEnumeration params2)
+		internal override string format(OArrayEnumeration @params)
 		{
 			// Locals hold the resolved sizes so a '*' value from one call never overwrites the
 			// parsed fields.
@@ -184,19 +184,19 @@ namespace dramevel.db.util.printf
 				// both before the value.
 				if (width == -2)
 				{
-					var number = (Number)params2.nextElement();
+					var number = (Number)@params.nextElement();
 
 					actualWidth = number.intValue();
 				}
 
 				if (precision == -2)
 				{
-					var number2 = (Number)params2.nextElement();
+					var number2 = (Number)@params.nextElement();
 
 					actualPrecision = number2.intValue();
 				}
 
-				value = params2.nextElement();
+				value = @params.nextElement();
 			}
 			catch (IndexOutOfRangeException)
 			{
