@@ -45,13 +45,13 @@ namespace dramevel.db.jdbc.trace
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 161, 107, 130, 103 })]
-		internal static global::java.sql.CallableStatement getInner(global::java.sql.CallableStatement a)
+		internal static global::java.sql.CallableStatement getInner(global::java.sql.CallableStatement statement)
 		{
 			// Returns null for null or for any statement that is not this tracing type. Callers
 			// must handle null.
-			if (a == null || !(a is CallableStatement))
+			if (statement == null || !(statement is CallableStatement))
 				return null;
-			CallableStatement callableStatement = (CallableStatement)a;
+			CallableStatement callableStatement = (CallableStatement)statement;
 			return callableStatement._inner;
 		}
 

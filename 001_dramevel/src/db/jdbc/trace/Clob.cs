@@ -19,14 +19,14 @@ namespace dramevel.db.jdbc.trace
 
 		// Returns the value the wrapper currently forwards to, which is the logging layer while
 		// tracing is on.
-		internal static java.sql.Clob getInner(java.sql.Clob a)
+		internal static java.sql.Clob getInner(java.sql.Clob lob)
 		{
 			// Gives the argument itself for null and for anything that is not this wrapper.
-			if (a == null || !(a is Clob))
+			if (lob == null || !(lob is Clob))
 			{
-				return a;
+				return lob;
 			}
-			Clob clob = (Clob)a;
+			Clob clob = (Clob)lob;
 			return clob._inner;
 		}
 

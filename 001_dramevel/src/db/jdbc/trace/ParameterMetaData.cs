@@ -55,13 +55,13 @@ namespace dramevel.db.jdbc.trace
 		/// Yields null for null or foreign implementations, and may return the logging layer rather
 		/// than the driver's object.
 		/// </summary>
-		internal static java.sql.ParameterMetaData getInner(java.sql.ParameterMetaData a)
+		internal static java.sql.ParameterMetaData getInner(java.sql.ParameterMetaData metaData)
 		{
-			if (a == null || !(a is ParameterMetaData))
+			if (metaData == null || !(metaData is ParameterMetaData))
 				return null;
-			ParameterMetaData t = (ParameterMetaData) a;
+			ParameterMetaData wrapper = (ParameterMetaData) metaData;
 			
-			return t._inner;
+			return wrapper._inner;
 		}
 		
 		public virtual void  traceOn()

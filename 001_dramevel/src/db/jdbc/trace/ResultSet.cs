@@ -98,16 +98,16 @@ namespace dramevel.db.jdbc.trace
         /// @param a A result-set object
         /// @return The the inner object, or null if the argument is null or not a trace-object wrapper
         /// </summary>
-        internal static global::java.sql.ResultSet getInner(global::java.sql.ResultSet a)
+        internal static global::java.sql.ResultSet getInner(global::java.sql.ResultSet resultSet)
         {
             // Returns null both for a null argument and for a result set that is not this wrapper
             // type. Callers cannot tell those two cases apart.
-            if ((a == null) || (!(a is ResultSet)))
+            if ((resultSet == null) || (!(resultSet is ResultSet)))
                 return null;
-            ResultSet r = (ResultSet)a;
+            ResultSet wrapper = (ResultSet)resultSet;
             // Returns the current _inner, which is the logging layer rather than the driver object
             // while tracing is on.
-            return r._inner;
+            return wrapper._inner;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -57,13 +57,13 @@ namespace dramevel.db.jdbc.trace
 		/// Returns null for null or for any object that is not this wrapper type; otherwise it
 		/// returns the current inner object, which may still be the logging layer.
 		/// </summary>
-		internal static java.sql.ResultSetMetaData getInner(java.sql.ResultSetMetaData a)
+		internal static java.sql.ResultSetMetaData getInner(java.sql.ResultSetMetaData metaData)
 		{
-			if (a == null || !(a is ResultSetMetaData))
+			if (metaData == null || !(metaData is ResultSetMetaData))
 				return null;
-			ResultSetMetaData t = (ResultSetMetaData) a;
+			ResultSetMetaData wrapper = (ResultSetMetaData) metaData;
 			
-			return t._inner;
+			return wrapper._inner;
 		}
 		
 		public virtual void  traceOn()
