@@ -267,9 +267,9 @@ namespace dramevel.db.jdbc.translators
 		/// <summary>
 		/// Return true if all byte are 0xFF
 		/// </summary>
-		private static bool isNull(byte[] a)
+		private static bool isNull(byte[] bytes)
 		{
-			return (a[0] == 0xFF && a[1] == 0xFF && a[2] == 0xFF && a[3] == 0xFF && a[4] == 0xFF && a[5] == 0xFF && a[6] == 0xFF && a[7] == 0xFF);
+			return (bytes[0] == 0xFF && bytes[1] == 0xFF && bytes[2] == 0xFF && bytes[3] == 0xFF && bytes[4] == 0xFF && bytes[5] == 0xFF && bytes[6] == 0xFF && bytes[7] == 0xFF);
 		}
 	}
 }
