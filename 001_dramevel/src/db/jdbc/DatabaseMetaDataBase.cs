@@ -877,10 +877,9 @@ namespace dramevel.db.jdbc
             connection.tracer.println(new global::java.lang.StringBuffer().append("<Internal Query routine=").append(
                                                 routine).append(" >\n").append(cmd).append(
                                                 "\n</Internal Query>\n").toString());
-            // 1005 and 1007 are the JDBC codes for TYPE_SCROLL_SENSITIVE and CONCUR_READ_ONLY, so
-            // catalog results can be scrolled but not updated. This is the same value as
-            // dbmdResultSetType.
-            v = connection.createStatement(1005, 1007).executeQuery(cmd);
+            // dbmdResultSetType (1005, TYPE_SCROLL_SENSITIVE) and 1007 (CONCUR_READ_ONLY) let
+            // catalog results be scrolled but not updated.
+            v = connection.createStatement(dbmdResultSetType, 1007).executeQuery(cmd);
             // Only the driver's own result set can carry the metadata flag. If the statement
             // returns any other ResultSet, the cast fails and the result is returned unmarked
             // instead of failing the call.
@@ -908,7 +907,7 @@ namespace dramevel.db.jdbc
             connection.tracer.println(new global::java.lang.StringBuffer().append("<Internal Query routine=").append(
                                                         routine).append(" >\n").append(cmd).append(
                                                         "\n</Internal Query>\n").toString());
-            callablestatement = connection.prepareCall(cmd, 1005, 1007);
+            callablestatement = connection.prepareCall(cmd, dbmdResultSetType, 1007);
             // The callable statement is run through the PreparedStatement interface, so
             // executeQuery takes no SQL text and runs the prepared command.
             resultset = callablestatement.executeQuery();

@@ -455,7 +455,7 @@ namespace dramevel.db.jdbc
 			// Defaults are assigned before validation. If a check below throws, no partially valid
 			// object escapes, because the constructor fails.
 			this.rowsAffected = -1;
-			this.resultSetConcurrency = 1007;
+			this.resultSetConcurrency = defaultConcurrency_C;
 			this.resultSetHoldability = 1;
 			this.fetchDirection = 1000;
 			this.maxRows = 0;
