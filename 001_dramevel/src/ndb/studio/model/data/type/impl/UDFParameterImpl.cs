@@ -143,8 +143,6 @@ public class UDFParameterImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.ecli
     public override object eGet(int featureID, bool resolve, bool coreType) {
         // The flags become ints but are passed on unchanged to the base class for features it
         // owns.
-        int num = resolve ? 1 : 0;
-        int num2 = coreType ? 1 : 0;
         switch (featureID) {
             case 0: {
                 return this.getConstantValue();
@@ -152,21 +150,21 @@ public class UDFParameterImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.ecli
             
             case 1: {
                 // With resolve false, callers get the raw field, which may still be a proxy.
-                if (num != 0) {
+                if (resolve) {
                     return this.getElement();
                 }
                 return this.basicGetElement();
             }
             
             case 2: {
-                if (num != 0) {
+                if (resolve) {
                     return this.getParameter();
                 }
                 return this.basicGetParameter();
             }
             
             default: {
-                return base.eGet(featureID, num != 0, num2 != 0);
+                return base.eGet(featureID, resolve, coreType);
             }
         }
     }

@@ -182,8 +182,6 @@ public class UnitConversionImpl : BaseUserDefinedFunctionImpl, org.eclipse.emf.c
     })]
     [MethodImpl(MethodImplOptions.NoInlining)]
     public override object eGet(int featureID, bool resolve, bool coreType) {
-        int num = resolve ? 1 : 0;
-        int num2 = coreType ? 1 : 0;
         switch (featureID) {
             // No proxy resolution here: the units are contained objects, so the resolve flag is
             // ignored for them.
@@ -196,7 +194,7 @@ public class UnitConversionImpl : BaseUserDefinedFunctionImpl, org.eclipse.emf.c
             }
             
             default: {
-                return base.eGet(featureID, num != 0, num2 != 0);
+                return base.eGet(featureID, resolve, coreType);
             }
         }
     }

@@ -163,8 +163,6 @@ public class ValueRangeImpl : DataTypeImpl, org.eclipse.emf.common.notify.Notifi
     })]
     [MethodImpl(MethodImplOptions.NoInlining)]
     public override object eGet(int featureID, bool resolve, bool coreType) {
-        int num = resolve ? 1 : 0;
-        int num2 = coreType ? 1 : 0;
         switch (featureID) {
             case 5: {
                 return this.getValue();
@@ -179,7 +177,7 @@ public class ValueRangeImpl : DataTypeImpl, org.eclipse.emf.common.notify.Notifi
             }
             
             default: {
-                return base.eGet(featureID, num != 0, num2 != 0);
+                return base.eGet(featureID, resolve, coreType);
             }
         }
     }
