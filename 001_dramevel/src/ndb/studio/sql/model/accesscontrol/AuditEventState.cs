@@ -113,11 +113,11 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static AuditEventState get(string literal)
         {
-            AuditEventState[] array = VALUES_ARRAY;
-            int num = array.Length;
-            for (int index = 0; index < num; index++)
+            AuditEventState[] literals = VALUES_ARRAY;
+            int count = literals.Length;
+            for (int index = 0; index < count; index++)
             {
-                AuditEventState eventState = array[index];
+                AuditEventState eventState = literals[index];
                 if (java.lang.String.instancehelper_equals(eventState.toString(), literal))
                     return eventState;
             }
@@ -133,11 +133,11 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static AuditEventState getByName(string name)
         {
-            AuditEventState[] array = VALUES_ARRAY;
-            int num = array.Length;
-            for (int index = 0; index < num; index++)
+            AuditEventState[] literals = VALUES_ARRAY;
+            int count = literals.Length;
+            for (int index = 0; index < count; index++)
             {
-                AuditEventState eventState = array[index];
+                AuditEventState eventState = literals[index];
                 if (java.lang.String.instancehelper_equals(eventState.getName(), name))
                     return eventState;
             }

@@ -119,11 +119,11 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static AuditLevel get(string literal)
         {
-            AuditLevel[] array = VALUES_ARRAY;
-            int num = array.Length;
-            for (int index = 0; index < num; index++)
+            AuditLevel[] literals = VALUES_ARRAY;
+            int count = literals.Length;
+            for (int index = 0; index < count; index++)
             {
-                AuditLevel auditLevel = array[index];
+                AuditLevel auditLevel = literals[index];
                 if (java.lang.String.instancehelper_equals(auditLevel.toString(), literal))
                     return auditLevel;
             }
@@ -138,11 +138,11 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static AuditLevel getByName(string name)
         {
-            AuditLevel[] array = VALUES_ARRAY;
-            int num = array.Length;
-            for (int index = 0; index < num; index++)
+            AuditLevel[] literals = VALUES_ARRAY;
+            int count = literals.Length;
+            for (int index = 0; index < count; index++)
             {
-                AuditLevel auditLevel = array[index];
+                AuditLevel auditLevel = literals[index];
                 if (java.lang.String.instancehelper_equals(auditLevel.getName(), name))
                     return auditLevel;
             }

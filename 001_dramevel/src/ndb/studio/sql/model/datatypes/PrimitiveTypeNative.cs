@@ -627,8 +627,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes
 		// not reach ENUM_VALUES.
 		public static PrimitiveTypeNative[] values()
 		{
-			var array = ENUM_VALUES;
-			return (PrimitiveTypeNative[])array.Clone();
+			return (PrimitiveTypeNative[])ENUM_VALUES.Clone();
 		}
 		
 		// Resolves by the Java constant identifier through java.lang.Enum and throws on an unknown

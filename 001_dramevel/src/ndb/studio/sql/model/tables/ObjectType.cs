@@ -119,11 +119,11 @@ namespace dramevel.ndb.studio.sql.model.tables
         })]
         public static ObjectType get(string literal)
         {
-            ObjectType[] array = VALUES_ARRAY;
-            int num = array.Length;
-            for (int index = 0; index < num; index++)
+            ObjectType[] literals = VALUES_ARRAY;
+            int count = literals.Length;
+            for (int index = 0; index < count; index++)
             {
-                ObjectType objectType = array[index];
+                ObjectType objectType = literals[index];
                 if (java.lang.String.instancehelper_equals(objectType.toString(), literal))
                     return objectType;
             }
@@ -223,11 +223,11 @@ namespace dramevel.ndb.studio.sql.model.tables
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ObjectType getByName(string name)
         {
-            ObjectType[] array = VALUES_ARRAY;
-            int num = array.Length;
-            for (int index = 0; index < num; index++)
+            ObjectType[] literals = VALUES_ARRAY;
+            int count = literals.Length;
+            for (int index = 0; index < count; index++)
             {
-                ObjectType objectType = array[index];
+                ObjectType objectType = literals[index];
                 if (java.lang.String.instancehelper_equals(objectType.getName(), name))
                     return objectType;
             }
