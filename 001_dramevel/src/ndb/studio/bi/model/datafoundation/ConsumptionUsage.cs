@@ -368,8 +368,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation
 		// enumeration.
 		public static ConsumptionUsage[] values()
 		{
-			var array = ENUM_VALUES;
-			return (ConsumptionUsage[])array.Clone();
+			return (ConsumptionUsage[])ENUM_VALUES.Clone();
 		}
 		
 		// Looks up by the Java constant identifier such as "OLAP_VIEW", not by name or literal,
