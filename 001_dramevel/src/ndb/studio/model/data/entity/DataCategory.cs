@@ -192,8 +192,7 @@ namespace dramevel.ndb.studio.model.data.entity
 		{
 			// Cloned so callers can overwrite or reorder the result without changing the shared
 			// array.
-			DataCategory[] array = enumValues;
-			return (DataCategory[])array.Clone();
+			return (DataCategory[])enumValues.Clone();
 		}
 		
         [LineNumberTable(1)]

@@ -149,9 +149,8 @@ namespace dramevel.ndb.studio.model.data.entity
 		[LineNumberTable(1)]
 		public static DimensionType[] values()
 		{
-			DimensionType[] array = enumValues;
 			// A copy, so changes by callers never reach the shared array.
-			return (DimensionType[])array.Clone();
+			return (DimensionType[])enumValues.Clone();
 		}
 		
 		[LineNumberTable(1)]

@@ -150,9 +150,8 @@ namespace dramevel.ndb.studio.model.data.entity
         [LineNumberTable(1)]
 		public static TableType[] values()
 		{
-			TableType[] array = enumValues;
 			// Returns a copy so callers cannot alter the shared array.
-			return (TableType[])array.Clone();
+			return (TableType[])enumValues.Clone();
 		}
 		
         [LineNumberTable(1)]
