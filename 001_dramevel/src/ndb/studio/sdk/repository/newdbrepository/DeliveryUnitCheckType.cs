@@ -60,8 +60,7 @@ namespace dramevel.ndb.studio.sdk.repository.newdbrepository
         [LineNumberTable(1)]
         public static DeliveryUnitCheckType[] values()
         {
-            DeliveryUnitCheckType[] obj = allValues;
-            return (DeliveryUnitCheckType[])obj.Clone();
+            return (DeliveryUnitCheckType[])allValues.Clone();
         }
 
         /// <summary>

@@ -103,8 +103,7 @@ namespace dramevel.ndb.studio.sdk.repository.newdbrepository
             [LineNumberTable(1)]
             public static IImportedObjectStatus.ImportStatus[] values()
             {
-                IImportedObjectStatus.ImportStatus[] obj = allValues;
-                return (IImportedObjectStatus.ImportStatus[])obj.Clone();
+                return (IImportedObjectStatus.ImportStatus[])allValues.Clone();
             }
 
             [LineNumberTable(1)]
