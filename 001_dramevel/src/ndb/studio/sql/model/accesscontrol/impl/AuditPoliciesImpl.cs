@@ -446,7 +446,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			this.version = newVersion;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 1, oldVersion, this.version));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.AUDIT_POLICIES__VERSION, oldVersion, this.version));
 			}
 			// Every contained policy gets the same version, which keeps the collection and its
 			// policies in step.
@@ -634,7 +634,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case AccesscontrolPackage.AUDIT_POLICIES__POLICIES:
 				return ((InternalEList)this.getPolicies()).basicRemove(otherEnd, msgs);
 			default:
 				return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -645,9 +645,9 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case AccesscontrolPackage.AUDIT_POLICIES__POLICIES:
 				return this.getPolicies();
-			case 1:
+			case AccesscontrolPackage.AUDIT_POLICIES__VERSION:
 				return Integer.valueOf(this.getVersion());
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -658,11 +658,11 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case AccesscontrolPackage.AUDIT_POLICIES__POLICIES:
 				this.getPolicies().clear();
 				this.getPolicies().addAll((Collection)newValue);
 				break;
-			case 1:
+			case AccesscontrolPackage.AUDIT_POLICIES__VERSION:
 				this.setVersion(((Integer)newValue).intValue());
 				break;
 			default:
@@ -675,10 +675,10 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case AccesscontrolPackage.AUDIT_POLICIES__POLICIES:
 				this.getPolicies().clear();
 				break;
-			case 1:
+			case AccesscontrolPackage.AUDIT_POLICIES__VERSION:
 				this.setVersion(AuditPoliciesImpl.VERSION_EDEFAULT);
 				break;
 			default:
@@ -691,9 +691,9 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case AccesscontrolPackage.AUDIT_POLICIES__POLICIES:
 				return this.policies != null && !this.policies.isEmpty();
-			case 1:
+			case AccesscontrolPackage.AUDIT_POLICIES__VERSION:
 				return this.version != AuditPoliciesImpl.VERSION_EDEFAULT;
 			default:
 				return base.eIsSet(featureID);

@@ -536,7 +536,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			enabled = newEnabled;
 			if (eNotificationRequired())
 			{
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, oldEnabled, enabled));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.AUDIT_POLICY__ENABLED, oldEnabled, enabled));
 			}
 		}
 
@@ -553,7 +553,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			eventState = ((newEventState == null) ? EVENT_STATE_EDEFAULT : newEventState);
 			if (eNotificationRequired())
 			{
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, oldEventState, eventState));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.AUDIT_POLICY__EVENT_STATE, oldEventState, eventState));
 			}
 		}
 
@@ -569,7 +569,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			policyName = newPolicyName;
 			if (eNotificationRequired())
 			{
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 3, oldPolicyName, policyName));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.AUDIT_POLICY__POLICY_NAME, oldPolicyName, policyName));
 			}
 		}
 
@@ -585,7 +585,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			auditLevel = ((newAuditLevel == null) ? AUDIT_LEVEL_EDEFAULT : newAuditLevel);
 			if (eNotificationRequired())
 			{
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 4, oldAuditLevel, auditLevel));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.AUDIT_POLICY__AUDIT_LEVEL, oldAuditLevel, auditLevel));
 			}
 		}
 
@@ -600,7 +600,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			version = newVersion;
 			if (eNotificationRequired())
 			{
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 7, oldVersion, version));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.AUDIT_POLICY__VERSION, oldVersion, version));
 			}
 		}
 
@@ -793,7 +793,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			switch (featureID)
 			{
-			case 6:
+			case AccesscontrolPackage.AUDIT_POLICY__OBJECTS:
 				// Objects is the only containment feature, so it is the only one needing an
 				// inverse remove.
 				return ((global::org.eclipse.emf.ecore.util.InternalEList)getObjects()).basicRemove(otherEnd, msgs);
@@ -812,21 +812,21 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case AccesscontrolPackage.AUDIT_POLICY__AUDIT_ACTIONS:
 				return getAuditActions();
-			case 1:
+			case AccesscontrolPackage.AUDIT_POLICY__ENABLED:
 				return global::java.lang.Boolean.valueOf(isEnabled());
-			case 2:
+			case AccesscontrolPackage.AUDIT_POLICY__EVENT_STATE:
 				return getEventState();
-			case 3:
+			case AccesscontrolPackage.AUDIT_POLICY__POLICY_NAME:
 				return getPolicyName();
-			case 4:
+			case AccesscontrolPackage.AUDIT_POLICY__AUDIT_LEVEL:
 				return getAuditLevel();
-			case 5:
+			case AccesscontrolPackage.AUDIT_POLICY__SUBJECTS:
 				return getSubjects();
-			case 6:
+			case AccesscontrolPackage.AUDIT_POLICY__OBJECTS:
 				return getObjects();
-			case 7:
+			case AccesscontrolPackage.AUDIT_POLICY__VERSION:
 				return global::java.lang.Integer.valueOf(getVersion());
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -844,33 +844,33 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case AccesscontrolPackage.AUDIT_POLICY__AUDIT_ACTIONS:
 				// Lists are cleared and refilled rather than replaced, which keeps the same list
 				// instance and its owner wiring.
 				getAuditActions().clear();
 				getAuditActions().addAll((global::java.util.Collection)newValue);
 				break;
-			case 1:
+			case AccesscontrolPackage.AUDIT_POLICY__ENABLED:
 				setEnabled(((global::java.lang.Boolean)newValue).booleanValue());
 				break;
-			case 2:
+			case AccesscontrolPackage.AUDIT_POLICY__EVENT_STATE:
 				setEventState((global::dramevel.ndb.studio.sql.model.accesscontrol.AuditEventState)newValue);
 				break;
-			case 3:
+			case AccesscontrolPackage.AUDIT_POLICY__POLICY_NAME:
 				setPolicyName((string)newValue);
 				break;
-			case 4:
+			case AccesscontrolPackage.AUDIT_POLICY__AUDIT_LEVEL:
 				setAuditLevel((global::dramevel.ndb.studio.sql.model.accesscontrol.AuditLevel)newValue);
 				break;
-			case 5:
+			case AccesscontrolPackage.AUDIT_POLICY__SUBJECTS:
 				getSubjects().clear();
 				getSubjects().addAll((global::java.util.Collection)newValue);
 				break;
-			case 6:
+			case AccesscontrolPackage.AUDIT_POLICY__OBJECTS:
 				getObjects().clear();
 				getObjects().addAll((global::java.util.Collection)newValue);
 				break;
-			case 7:
+			case AccesscontrolPackage.AUDIT_POLICY__VERSION:
 				setVersion(((global::java.lang.Integer)newValue).intValue());
 				break;
 			default:
@@ -890,28 +890,28 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case AccesscontrolPackage.AUDIT_POLICY__AUDIT_ACTIONS:
 				getAuditActions().clear();
 				break;
-			case 1:
+			case AccesscontrolPackage.AUDIT_POLICY__ENABLED:
 				setEnabled(true);
 				break;
-			case 2:
+			case AccesscontrolPackage.AUDIT_POLICY__EVENT_STATE:
 				setEventState(EVENT_STATE_EDEFAULT);
 				break;
-			case 3:
+			case AccesscontrolPackage.AUDIT_POLICY__POLICY_NAME:
 				setPolicyName("");
 				break;
-			case 4:
+			case AccesscontrolPackage.AUDIT_POLICY__AUDIT_LEVEL:
 				setAuditLevel(AUDIT_LEVEL_EDEFAULT);
 				break;
-			case 5:
+			case AccesscontrolPackage.AUDIT_POLICY__SUBJECTS:
 				getSubjects().clear();
 				break;
-			case 6:
+			case AccesscontrolPackage.AUDIT_POLICY__OBJECTS:
 				getObjects().clear();
 				break;
-			case 7:
+			case AccesscontrolPackage.AUDIT_POLICY__VERSION:
 				setVersion(0);
 				break;
 			default:
@@ -930,24 +930,24 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case AccesscontrolPackage.AUDIT_POLICY__AUDIT_ACTIONS:
 				// An empty list counts as unset, just like a list that was never created.
 				return auditActions != null && !auditActions.isEmpty();
-			case 1:
+			case AccesscontrolPackage.AUDIT_POLICY__ENABLED:
 				// Enabled defaults to true, so it counts as set only when false.
 				return !enabled;
-			case 2:
+			case AccesscontrolPackage.AUDIT_POLICY__EVENT_STATE:
 				return eventState != EVENT_STATE_EDEFAULT;
-			case 3:
+			case AccesscontrolPackage.AUDIT_POLICY__POLICY_NAME:
 				// A null name counts as set because it differs from the empty default.
 				return POLICY_NAME_EDEFAULT == null ? policyName != null : !global::java.lang.String.instancehelper_equals(POLICY_NAME_EDEFAULT, policyName);
-			case 4:
+			case AccesscontrolPackage.AUDIT_POLICY__AUDIT_LEVEL:
 				return auditLevel != AUDIT_LEVEL_EDEFAULT;
-			case 5:
+			case AccesscontrolPackage.AUDIT_POLICY__SUBJECTS:
 				return subjects != null && !subjects.isEmpty();
-			case 6:
+			case AccesscontrolPackage.AUDIT_POLICY__OBJECTS:
 				return objects != null && !objects.isEmpty();
-			case 7:
+			case AccesscontrolPackage.AUDIT_POLICY__VERSION:
 				return version != 0;
 			default:
 				return base.eIsSet(featureID);

@@ -60,7 +60,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			{
 				// Event type 1 is SET and feature 0 is name; the feature IDs here must match those
 				// used in eGet, eSet, eUnset and eIsSet.
-				eNotify(new ENotificationImpl(this, 1, 0, oldValue, name));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.AUDIT_TARGET_OBJECT__NAME, oldValue, name));
 			}
 		}
 
@@ -84,13 +84,13 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case AccesscontrolPackage.AUDIT_TARGET_OBJECT__NAME:
 					setName((string)newValue);
 					break;
-				case 1:
+				case AccesscontrolPackage.AUDIT_TARGET_OBJECT__SCHEMA:
 					setSchema((string)newValue);
 					break;
-				case 2:
+				case AccesscontrolPackage.AUDIT_TARGET_OBJECT__TYPE:
 					setType((ObjectType)newValue);
 					break;
 				default:
@@ -107,13 +107,13 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			// change.
 			switch (featureID)
 			{
-				case 0:
+				case AccesscontrolPackage.AUDIT_TARGET_OBJECT__NAME:
 					setName(NAME_EDEFAULT);
 					break;
-				case 1:
+				case AccesscontrolPackage.AUDIT_TARGET_OBJECT__SCHEMA:
 					setSchema(SCHEMA_EDEFAULT);
 					break;
-				case 2:
+				case AccesscontrolPackage.AUDIT_TARGET_OBJECT__TYPE:
 					setType(TYPE_EDEFAULT);
 					break;
 				default:
@@ -128,7 +128,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case AccesscontrolPackage.AUDIT_TARGET_OBJECT__NAME:
 					// With a null default, name counts as set whenever it is non-null, including
 					// an empty string.
 					if (NAME_EDEFAULT != null)
@@ -136,13 +136,13 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 						return !java.lang.String.instancehelper_equals(NAME_EDEFAULT, name);
 					}
 					return name != null;
-				case 1:
+				case AccesscontrolPackage.AUDIT_TARGET_OBJECT__SCHEMA:
 					if (SCHEMA_EDEFAULT != null)
 					{
 						return !java.lang.String.instancehelper_equals(SCHEMA_EDEFAULT, schema);
 					}
 					return schema != null;
-				case 2:
+				case AccesscontrolPackage.AUDIT_TARGET_OBJECT__TYPE:
 					// Type is compared by reference, which relies on ObjectType values being
 					// shared instances.
 					if (type == TYPE_EDEFAULT)
@@ -189,7 +189,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			if (eNotificationRequired())
 			{
 				// Feature 1 is schema, matching the feature switches below.
-				eNotify(new ENotificationImpl(this, 1, 1, oldSchema, schema));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.AUDIT_TARGET_OBJECT__SCHEMA, oldSchema, schema));
 			}
 		}
 
@@ -210,7 +210,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			{
 				// Feature 2 is type; the old value is captured before the null fallback so a
 				// change from a real type to null still fires with UNKNOWN as the new value.
-				eNotify(new ENotificationImpl(this, 1, 2, oldType, type));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.AUDIT_TARGET_OBJECT__TYPE, oldType, type));
 			}
 		}
 

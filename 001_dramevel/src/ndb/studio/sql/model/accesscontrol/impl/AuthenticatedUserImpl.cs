@@ -126,7 +126,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			{
 				// Feature id 23 must match the id that eGet, eSet, eUnset and eIsSet use for this
 				// flag.
-				eNotify(new ENotificationImpl(this, 1, 23, ((oldPasswordActive != 0) ? true : false), passwordActive));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.AUTHENTICATED_USER__PASSWORD_ACTIVE, ((oldPasswordActive != 0) ? true : false), passwordActive));
 			}
 		}
 
@@ -139,7 +139,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			if (eNotificationRequired())
 			{
 				// Feature id 24 is the Kerberos flag in every reflective switch.
-				eNotify(new ENotificationImpl(this, 1, 24, ((oldKerberosActive != 0) ? true : false), kerberosActive));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.AUTHENTICATED_USER__KERBEROS_ACTIVE, ((oldKerberosActive != 0) ? true : false), kerberosActive));
 			}
 		}
 
@@ -152,7 +152,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			if (eNotificationRequired())
 			{
 				// Feature id 25 is the SAML flag in every reflective switch.
-				eNotify(new ENotificationImpl(this, 1, 25, ((oldSamlActive != 0) ? true : false), samlActive));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.AUTHENTICATED_USER__SAML_ACTIVE, ((oldSamlActive != 0) ? true : false), samlActive));
 			}
 		}
 
@@ -295,7 +295,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			switch (featureID)
 			{
-			case 22:
+			case AccesscontrolPackage.AUTHENTICATED_USER__AUTHENTICATION_METHODS:
 				return ((InternalEList)getAuthenticationMethods()).basicAdd(otherEnd, msgs);
 			default:
 				return base.eInverseAdd(otherEnd, featureID, msgs);
@@ -308,7 +308,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			switch (featureID)
 			{
-			case 22:
+			case AccesscontrolPackage.AUTHENTICATED_USER__AUTHENTICATION_METHODS:
 				return ((InternalEList)getAuthenticationMethods()).basicRemove(otherEnd, msgs);
 			default:
 				return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -321,13 +321,13 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			switch (featureID)
 			{
-			case 22:
+			case AccesscontrolPackage.AUTHENTICATED_USER__AUTHENTICATION_METHODS:
 				return getAuthenticationMethods();
-			case 23:
+			case AccesscontrolPackage.AUTHENTICATED_USER__PASSWORD_ACTIVE:
 				return java.lang.Boolean.valueOf(isPasswordActive());
-			case 24:
+			case AccesscontrolPackage.AUTHENTICATED_USER__KERBEROS_ACTIVE:
 				return java.lang.Boolean.valueOf(isKerberosActive());
-			case 25:
+			case AccesscontrolPackage.AUTHENTICATED_USER__SAML_ACTIVE:
 				return java.lang.Boolean.valueOf(isSamlActive());
 			default:
 				return base.eGet(featureID, (resolve) ? true : false, (coreType) ? true : false);
@@ -342,17 +342,17 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			{
 			// Replacing the methods clears the list first, so the result holds exactly the
 			// collection passed in.
-			case 22:
+			case AccesscontrolPackage.AUTHENTICATED_USER__AUTHENTICATION_METHODS:
                     getAuthenticationMethods().clear();
                     getAuthenticationMethods().addAll((Collection)newValue);
 				break;
-			case 23:
+			case AccesscontrolPackage.AUTHENTICATED_USER__PASSWORD_ACTIVE:
 				setPasswordActive(((java.lang.Boolean)newValue).booleanValue());
 				break;
-			case 24:
+			case AccesscontrolPackage.AUTHENTICATED_USER__KERBEROS_ACTIVE:
 				setKerberosActive(((java.lang.Boolean)newValue).booleanValue());
 				break;
-			case 25:
+			case AccesscontrolPackage.AUTHENTICATED_USER__SAML_ACTIVE:
 				setSamlActive(((java.lang.Boolean)newValue).booleanValue());
 				break;
 			default:
@@ -369,16 +369,16 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			{
 			// Unsetting empties the list, which leaves every credential getter returning null
 			// until methods are added again.
-			case 22:
+			case AccesscontrolPackage.AUTHENTICATED_USER__AUTHENTICATION_METHODS:
                     getAuthenticationMethods().clear();
 				break;
-			case 23:
+			case AccesscontrolPackage.AUTHENTICATED_USER__PASSWORD_ACTIVE:
 				setPasswordActive(false);
 				break;
-			case 24:
+			case AccesscontrolPackage.AUTHENTICATED_USER__KERBEROS_ACTIVE:
 				setKerberosActive(false);
 				break;
-			case 25:
+			case AccesscontrolPackage.AUTHENTICATED_USER__SAML_ACTIVE:
 				setSamlActive(false);
 				break;
 			default:
@@ -395,17 +395,17 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			{
 			// The list counts as set only if it was created and is not empty. Checking the field
 			// directly avoids creating the list as a side effect.
-			case 22:
+			case AccesscontrolPackage.AUTHENTICATED_USER__AUTHENTICATION_METHODS:
 				if (authenticationMethods != null && !authenticationMethods.isEmpty())
 				{
 					return true;
 				}
 				return false;
-			case 23:
+			case AccesscontrolPackage.AUTHENTICATED_USER__PASSWORD_ACTIVE:
 				return passwordActive != false;
-			case 24:
+			case AccesscontrolPackage.AUTHENTICATED_USER__KERBEROS_ACTIVE:
 				return kerberosActive != false;
-			case 25:
+			case AccesscontrolPackage.AUTHENTICATED_USER__SAML_ACTIVE:
 				return samlActive != false;
 			default:
 				return base.eIsSet(featureID);

@@ -200,7 +200,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				if (!object.ReferenceEquals(this.userList, oldUserList))
 				{
 					if (eNotificationRequired())
-						eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 0, oldUserList, this.userList));
+						eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, AccesscontrolPackage.AUTHORIZATION__USER_LIST, oldUserList, this.userList));
 				}
 			}
 			
@@ -294,7 +294,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				if (!object.ReferenceEquals(this.roleList, oldRoleList))
 				{
 					if (eNotificationRequired())
-						eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 1, oldRoleList, this.roleList));
+						eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, AccesscontrolPackage.AUTHORIZATION__ROLE_LIST, oldRoleList, this.roleList));
 				}
 			}
 			return this.roleList;
@@ -326,7 +326,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				if (!object.ReferenceEquals(this.privilegeList, oldPrivilegeList))
 				{
 					if (eNotificationRequired())
-						eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 2, oldPrivilegeList, this.privilegeList));
+						eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, AccesscontrolPackage.AUTHORIZATION__PRIVILEGE_LIST, oldPrivilegeList, this.privilegeList));
 				}
 			}
 			
@@ -370,7 +370,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				if (!object.ReferenceEquals(this.structuredPrivilegeList, oldStructuredPrivilegeList))
 				{
 					if (eNotificationRequired())
-						eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 4, oldStructuredPrivilegeList, this.structuredPrivilegeList));
+						eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, AccesscontrolPackage.AUTHORIZATION__STRUCTURED_PRIVILEGE_LIST, oldStructuredPrivilegeList, this.structuredPrivilegeList));
 				}
 			}
 			
@@ -392,7 +392,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			Users oldUserList = this.userList;
 			this.userList = newUserList;
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, oldUserList, this.userList));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.AUTHORIZATION__USER_LIST, oldUserList, this.userList));
 		}
 		
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -403,7 +403,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			Roles oldRoleList = this.roleList;
 			this.roleList = newRoleList;
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, oldRoleList, this.roleList));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.AUTHORIZATION__ROLE_LIST, oldRoleList, this.roleList));
 		}
 		
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -414,7 +414,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			Privileges oldPrivilegeList = this.privilegeList;
 			this.privilegeList = newPrivilegeList;
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, oldPrivilegeList, this.privilegeList));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.AUTHORIZATION__PRIVILEGE_LIST, oldPrivilegeList, this.privilegeList));
 		}
 		
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -425,7 +425,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			Privileges oldStructuredPrivilegeList = this.structuredPrivilegeList;
 			this.structuredPrivilegeList = newStructuredPrivilegeList;
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 4, oldStructuredPrivilegeList, this.structuredPrivilegeList));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.AUTHORIZATION__STRUCTURED_PRIVILEGE_LIST, oldStructuredPrivilegeList, this.structuredPrivilegeList));
 		}
 		
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -586,7 +586,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			// above.
 			switch (featureID)
 			{
-				case 0:	{
+				case AccesscontrolPackage.AUTHORIZATION__USER_LIST:	{
 						// When resolve is false the stored reference is returned as is, so it may
 						// still be a proxy.
 						if (resolveRaw != 0)
@@ -597,7 +597,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 						return basicGetUserList();
 					}
 				
-				case 1:	{
+				case AccesscontrolPackage.AUTHORIZATION__ROLE_LIST:	{
 						if (resolveRaw != 0)
 						{
 							return getRoleList();
@@ -606,7 +606,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 						return basicGetRoleList();
 					}
 				
-				case 2:	{
+				case AccesscontrolPackage.AUTHORIZATION__PRIVILEGE_LIST:	{
 						if (resolveRaw != 0)
 						{
 							return getPrivilegeList();
@@ -616,11 +616,11 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 					}
 				
 				// Feature 3 has no proxy resolution, so the resolve flag does not affect it.
-				case 3:	{
+				case AccesscontrolPackage.AUTHORIZATION__PRINCIPAL_NAMES:	{
 						return getPrincipalNames();
 					}
 				
-				case 4:	{
+				case AccesscontrolPackage.AUTHORIZATION__STRUCTURED_PRIVILEGE_LIST:	{
 						if (resolveRaw != 0)
 						{
 							return getStructuredPrivilegeList();
@@ -643,19 +643,19 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			switch (featureID)
 			{
-				case 0:	{
+				case AccesscontrolPackage.AUTHORIZATION__USER_LIST:	{
 						setUserList((Users) newValue);
 						
 						return ;
 					}
 				
-				case 1:	{
+				case AccesscontrolPackage.AUTHORIZATION__ROLE_LIST:	{
 						setRoleList((Roles) newValue);
 						
 						return ;
 					}
 				
-				case 2:	{
+				case AccesscontrolPackage.AUTHORIZATION__PRIVILEGE_LIST:	{
 						setPrivilegeList((Privileges) newValue);
 						
 						return ;
@@ -664,13 +664,13 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				// Feature 3 is set by replacing the contents of the list rather than the list
 				// itself, so any earlier returned reference stays current. newValue must be a
 				// collection.
-				case 3:	{
+				case AccesscontrolPackage.AUTHORIZATION__PRINCIPAL_NAMES:	{
                         getPrincipalNames().clear();
                         getPrincipalNames().addAll((java.util.Collection) newValue);
 						return ;
 					}
 				
-				case 4:	{
+				case AccesscontrolPackage.AUTHORIZATION__STRUCTURED_PRIVILEGE_LIST:	{
 						setStructuredPrivilegeList((Privileges) newValue);
 						
 						return ;
@@ -692,31 +692,31 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			switch (featureID)
 			{
-				case 0:	{
+				case AccesscontrolPackage.AUTHORIZATION__USER_LIST:	{
 						setUserList(null);
 						
 						return ;
 					}
 				
-				case 1:	{
+				case AccesscontrolPackage.AUTHORIZATION__ROLE_LIST:	{
 						setRoleList(null);
 						
 						return ;
 					}
 				
-				case 2:	{
+				case AccesscontrolPackage.AUTHORIZATION__PRIVILEGE_LIST:	{
 						setPrivilegeList(null);
 						
 						return ;
 					}
 				
 				// Unsetting feature 3 empties the list but keeps the list object.
-				case 3:	{
+				case AccesscontrolPackage.AUTHORIZATION__PRINCIPAL_NAMES:	{
                         getPrincipalNames().clear();
 						return ;
 					}
 				
-				case 4:	{
+				case AccesscontrolPackage.AUTHORIZATION__STRUCTURED_PRIVILEGE_LIST:	{
 						setStructuredPrivilegeList(null);
 						
 						return ;
@@ -738,7 +738,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			switch (featureID)
 			{
-				case 0:	{
+				case AccesscontrolPackage.AUTHORIZATION__USER_LIST:	{
 						if (userList != null)
 						{
 							return true;
@@ -747,7 +747,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 						return false;
 					}
 				
-				case 1:	{
+				case AccesscontrolPackage.AUTHORIZATION__ROLE_LIST:	{
 						if (roleList != null)
 						{
 							return true;
@@ -756,7 +756,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 						return false;
 					}
 				
-				case 2:	{
+				case AccesscontrolPackage.AUTHORIZATION__PRIVILEGE_LIST:	{
 						if (privilegeList != null)
 						{
 							return true;
@@ -765,7 +765,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 						return false;
 					}
 				
-				case 3:	{
+				case AccesscontrolPackage.AUTHORIZATION__PRINCIPAL_NAMES:	{
 						// Feature 3 counts as set only when the list exists and holds at least one
 						// entry. An empty list reads as unset.
 						if (principalNames != null && !principalNames.isEmpty())
@@ -776,7 +776,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 						return false;
 					}
 				
-				case 4:	{
+				case AccesscontrolPackage.AUTHORIZATION__STRUCTURED_PRIVILEGE_LIST:	{
 						if (structuredPrivilegeList != null)
 						{
 							return true;

@@ -57,7 +57,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				user = (global::dramevel.ndb.studio.sql.model.accesscontrol.User) eResolveProxy(internalEObject);
 				if (user != internalEObject && eNotificationRequired())
 				{
-					eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 23, internalEObject, user));
+					eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, AccesscontrolPackage.CONNECTED_USER__USER, internalEObject, user));
 				}
 			}
 			return user;
@@ -98,7 +98,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			{
 				// The last argument is true only when the feature was previously unset, so
 				// listeners can tell a first set from a replacement.
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 22, oldAdminPrivileges, adminPrivileges, !oldAdminPrivilegesESet));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.CONNECTED_USER__ADMIN_PRIVILEGES, oldAdminPrivileges, adminPrivileges, !oldAdminPrivilegesESet));
 			}
 		}
 		
@@ -112,7 +112,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			user = newUser;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 23, oldUser, user));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.CONNECTED_USER__USER, oldUser, user));
 			}
 		}
 		
@@ -133,7 +133,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			{
 				// Feature ID 22 is adminPrivileges and 23 is user. These IDs must stay the same in
 				// eGet, eSet, eUnset and eIsSet.
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 22, oldAdminPrivileges, null, oldAdminPrivilegesESet));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, AccesscontrolPackage.CONNECTED_USER__ADMIN_PRIVILEGES, oldAdminPrivileges, null, oldAdminPrivilegesESet));
 			}
 		}
 		
@@ -215,9 +215,9 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			switch (featureID)
 			{
-				case 22:
+				case AccesscontrolPackage.CONNECTED_USER__ADMIN_PRIVILEGES:
 					return getAdminPrivileges();
-				case 23:
+				case AccesscontrolPackage.CONNECTED_USER__USER:
 					if (resolve)
 					{
 						return getUser();
@@ -236,12 +236,12 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			switch (featureID)
 			{
-				case 22:
+				case AccesscontrolPackage.CONNECTED_USER__ADMIN_PRIVILEGES:
 					// The cast requires a HashSet. Any other collection type throws a
 					// ClassCastException.
 					setAdminPrivileges((java.util.HashSet) newValue);
 					return;
-				case 23:
+				case AccesscontrolPackage.CONNECTED_USER__USER:
 					setUser((global::dramevel.ndb.studio.sql.model.accesscontrol.User) newValue);
 					return;
 				default:
@@ -258,10 +258,10 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			switch (featureID)
 			{
-				case 22:
+				case AccesscontrolPackage.CONNECTED_USER__ADMIN_PRIVILEGES:
 					unsetAdminPrivileges();
 					return;
-				case 23:
+				case AccesscontrolPackage.CONNECTED_USER__USER:
 					// Unsetting the user goes through setUser(null), which sends an ordinary set
 					// notification rather than an unset one.
 					setUser(null);
@@ -280,9 +280,9 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			switch (featureID)
 			{
-				case 22:
+				case AccesscontrolPackage.CONNECTED_USER__ADMIN_PRIVILEGES:
 					return isSetAdminPrivileges();
-				case 23:
+				case AccesscontrolPackage.CONNECTED_USER__USER:
 					// The user feature has no separate set flag, so it counts as set whenever it
 					// is non-null.
 					return user != null;

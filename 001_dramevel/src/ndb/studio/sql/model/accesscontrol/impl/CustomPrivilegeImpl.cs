@@ -26,7 +26,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 			if (eNotificationRequired()) {
 				// The feature id 13 must match the case labels in eGet, eSet, eUnset and eIsSet.
 				// Otherwise listeners and reflective access would refer to different features.
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 13, oldAction, action));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.CUSTOM_PRIVILEGE__ACTION, oldAction, action));
 			}
 		}
 		static CustomPrivilegeImpl() {
@@ -45,7 +45,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 			int resolveValue = resolve ? 1 : 0;
 			int coreTypeValue = coreType ? 1 : 0;
 			switch (featureID) {
-				case 13: 
+				case AccesscontrolPackage.CUSTOM_PRIVILEGE__ACTION: 
 				{
 					return getAction();
 				}
@@ -61,7 +61,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 60, 143, 108, 131, 104 })]
 		public override void eSet(int featureID, object newValue) {
 			switch (featureID) {
-				case 13: 
+				case AccesscontrolPackage.CUSTOM_PRIVILEGE__ACTION: 
 				{
 					setAction((string)newValue);
 					return ;
@@ -79,7 +79,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 75, 143, 107, 131, 103 })]
 		public override void eUnset(int featureID) {
 			switch (featureID) {
-				case 13: 
+				case AccesscontrolPackage.CUSTOM_PRIVILEGE__ACTION: 
 				{
 					setAction(ACTION_EDEFAULT);
 					return ;
@@ -97,7 +97,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 90, 143, 159, 13 })]
 		public override bool eIsSet(int featureID) {
 			switch (featureID) {
-				case 13: 
+				case AccesscontrolPackage.CUSTOM_PRIVILEGE__ACTION: 
 				{
 					int isSet;
 					if (ACTION_EDEFAULT == null) {

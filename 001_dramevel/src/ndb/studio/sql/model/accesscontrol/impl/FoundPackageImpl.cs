@@ -117,7 +117,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			{
 				// Feature ID 1 in the notification is the name feature; observers get both old and
 				// new values, even when they are equal.
-				this.eNotify(new ENotificationImpl(this, 1, 0, oldName, this.name));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.FOUND_PACKAGE__NAME, oldName, this.name));
 			}
 		}
 
@@ -140,7 +140,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			{
 				// The reported new value is the stored value after the null mapping, so passing
 				// null notifies NATIVE.
-				this.eNotify(new ENotificationImpl(this, 1, 1, oldType, this.type));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.FOUND_PACKAGE__TYPE, oldType, this.type));
 			}
 		}
 		[LineNumberTable(new byte[]
@@ -181,9 +181,9 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case AccesscontrolPackage.FOUND_PACKAGE__NAME:
 				return this.getName();
-			case 1:
+			case AccesscontrolPackage.FOUND_PACKAGE__TYPE:
 				return this.getType();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -204,10 +204,10 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case AccesscontrolPackage.FOUND_PACKAGE__NAME:
 				this.setName((string)newValue);
 				break;
-			case 1:
+			case AccesscontrolPackage.FOUND_PACKAGE__TYPE:
 				this.setType((PackageType)newValue);
 				break;
 			default:
@@ -230,10 +230,10 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case AccesscontrolPackage.FOUND_PACKAGE__NAME:
 				this.setName(NAME_EDEFAULT);
 				break;
-			case 1:
+			case AccesscontrolPackage.FOUND_PACKAGE__TYPE:
 				this.setType(TYPE_EDEFAULT);
 				break;
 			default:
@@ -256,11 +256,11 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case AccesscontrolPackage.FOUND_PACKAGE__NAME:
 				// The name default is null, so any non-null name, even an empty string, counts as
 				// set.
 				return NAME_EDEFAULT == null ? this.name != null : !java.lang.String.instancehelper_equals(NAME_EDEFAULT, name);
-			case 1:
+			case AccesscontrolPackage.FOUND_PACKAGE__TYPE:
 				// Reference comparison is enough because enum literals are single instances;
 				// assigning NATIVE explicitly still reads as unset.
 				return type != TYPE_EDEFAULT;

@@ -61,7 +61,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
             if (this.eNotificationRequired()) {
                 // The third argument is the feature number and must match the case numbers in
                 // eGet, eSet, eUnset and eIsSet: 0 name, 1 type, 2 mode, 3 creator.
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, OldName, this.name));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.FOUND_PRINCIPAL__NAME, OldName, this.name));
             }
         }
         
@@ -71,7 +71,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
             // this setter; the notification then carries USER as the new value, not null.
             this.type = ((global::dramevel.ndb.studio.sql.model.accesscontrol.PrincipalType)(newType != null ? newType : (object)TYPE_EDEFAULT));
             if (this.eNotificationRequired()) {
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, OldType, this.type));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.FOUND_PRINCIPAL__TYPE, OldType, this.type));
             }
         }
         
@@ -81,7 +81,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
             // this call.
             this.mode = ((global::dramevel.ndb.studio.sql.model.accesscontrol.PrincipalMode)(newMode != null ? newMode : (object)MODE_EDEFAULT));
             if (this.eNotificationRequired()) {
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, OldMode, this.mode));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.FOUND_PRINCIPAL__MODE, OldMode, this.mode));
             }
         }
         
@@ -89,7 +89,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
             string OldCreator = this.creator;
             this.creator = newCreator;
             if (this.eNotificationRequired()) {
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 3, OldCreator, this.creator));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.FOUND_PRINCIPAL__CREATOR, OldCreator, this.creator));
             }
         }
         
@@ -116,16 +116,16 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
         // Feature numbers outside 0 to 3 are passed to the base class.
         public override object eGet(int featureID, bool resolve, bool coreType) {
             switch (featureID) {
-            case 0: {
+            case AccesscontrolPackage.FOUND_PRINCIPAL__NAME: {
                     return this.getName();
                 }
-            case 1: {
+            case AccesscontrolPackage.FOUND_PRINCIPAL__TYPE: {
                     return this.getType();
                 }
-            case 2: {
+            case AccesscontrolPackage.FOUND_PRINCIPAL__MODE: {
                     return this.getMode();
                 }
-            case 3: {
+            case AccesscontrolPackage.FOUND_PRINCIPAL__CREATOR: {
                     return this.getCreator();
                 }
             default: {
@@ -136,21 +136,21 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
         
         public override void eSet(int featureID, global::System.Object newValue) {
             switch (featureID) {
-            case 0: {
+            case AccesscontrolPackage.FOUND_PRINCIPAL__NAME: {
                     this.setName((string)newValue);
                     return ;
                 }
-            case 1: {
+            case AccesscontrolPackage.FOUND_PRINCIPAL__TYPE: {
                     // The cast throws if newValue is not a PrincipalType; a null value falls back
                     // to the default in setType.
                     this.setType((global::dramevel.ndb.studio.sql.model.accesscontrol.PrincipalType)newValue);
                     return ;
                 }
-            case 2: {
+            case AccesscontrolPackage.FOUND_PRINCIPAL__MODE: {
                     this.setMode((global::dramevel.ndb.studio.sql.model.accesscontrol.PrincipalMode)newValue);
                     return ;
                 }
-            case 3: {
+            case AccesscontrolPackage.FOUND_PRINCIPAL__CREATOR: {
                     this.setCreator((string)newValue);
                     return ;
                 }
@@ -163,21 +163,21 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
         
         public override void eUnset(int featureID) {
             switch (featureID) {
-            case 0: {
+            case AccesscontrolPackage.FOUND_PRINCIPAL__NAME: {
                     // Unsetting goes through the setter, so listeners are still notified and the
                     // usual null handling applies.
                     this.setName(NAME_EDEFAULT);
                     return ;
                 }
-            case 1: {
+            case AccesscontrolPackage.FOUND_PRINCIPAL__TYPE: {
                     this.setType(TYPE_EDEFAULT);
                     return ;
                 }
-            case 2: {
+            case AccesscontrolPackage.FOUND_PRINCIPAL__MODE: {
                     this.setMode(MODE_EDEFAULT);
                     return ;
                 }
-            case 3: {
+            case AccesscontrolPackage.FOUND_PRINCIPAL__CREATOR: {
                     this.setCreator(CREATOR_EDEFAULT);
                     return ;
                 }
@@ -190,7 +190,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
         
         public override bool eIsSet(int featureID) {
             switch (featureID) {
-            case 0: {
+            case AccesscontrolPackage.FOUND_PRINCIPAL__NAME: {
                     bool isSet;
                     // With a null default, the name counts as set whenever it is non-null, so even
                     // an empty string counts as set.
@@ -202,15 +202,15 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
                     }
                     return isSet;
                 }
-            case 1: {
+            case AccesscontrolPackage.FOUND_PRINCIPAL__TYPE: {
                     // Reference comparison against the default literal; after eUnset or a null
                     // setType this returns false.
                     return this.type != TYPE_EDEFAULT;
                 }
-            case 2: {
+            case AccesscontrolPackage.FOUND_PRINCIPAL__MODE: {
                     return this.mode != MODE_EDEFAULT;
                 }
-            case 3: {
+            case AccesscontrolPackage.FOUND_PRINCIPAL__CREATOR: {
                     bool isSet;
                     if (CREATOR_EDEFAULT == null) {
                         isSet = this.creator != null;

@@ -386,23 +386,23 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
         {
             switch (featureID)
             {
-                case 0:
+                case AccesscontrolPackage.GRANTED_ROLE__GRANTEE:
                     return getGrantee();
-                case 1:
+                case AccesscontrolPackage.GRANTED_ROLE__GRANTEE_TYPE:
                     return getGranteeType();
-                case 2:
+                case AccesscontrolPackage.GRANTED_ROLE__ROLE:
                     // A caller that passes resolve=false gets the stored role without proxy
                     // resolution or a RESOLVE notification.
                     if (resolve)
                         return getRole();
                     return basicGetRole();
-                case 3:
+                case AccesscontrolPackage.GRANTED_ROLE__GRANTOR:
                     return getGrantor();
-                case 4:
+                case AccesscontrolPackage.GRANTED_ROLE__GRANTABLE:
                     return java.lang.Boolean.valueOf(isGrantable());
-                case 5:
+                case AccesscontrolPackage.GRANTED_ROLE__QUOTED_ROLE_SUPPORT:
                     return java.lang.Boolean.valueOf(isQuotedRoleSupport());
-                case 6:
+                case AccesscontrolPackage.GRANTED_ROLE__GRANT_AS_REPO:
                     return java.lang.Boolean.valueOf(isGrantAsRepo());
             }
             return base.eGet(featureID, resolve, coreType);
@@ -412,27 +412,27 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
         {
             switch (featureID)
             {
-                case 0:
+                case AccesscontrolPackage.GRANTED_ROLE__GRANTEE:
                     setGrantee((String) newValue);
                     return;
-                case 1:
+                case AccesscontrolPackage.GRANTED_ROLE__GRANTEE_TYPE:
                     setGranteeType((PrincipalType) newValue);
                     return;
-                case 2:
+                case AccesscontrolPackage.GRANTED_ROLE__ROLE:
                     setRole((Role) newValue);
                     return;
-                case 3:
+                case AccesscontrolPackage.GRANTED_ROLE__GRANTOR:
                     setGrantor((String) newValue);
                     return;
-                case 4:
+                case AccesscontrolPackage.GRANTED_ROLE__GRANTABLE:
                     // A null value for a boolean feature fails on unboxing instead of falling back
                     // to a default.
                     setGrantable(((java.lang.Boolean) newValue).booleanValue());
                     return;
-                case 5:
+                case AccesscontrolPackage.GRANTED_ROLE__QUOTED_ROLE_SUPPORT:
                     setQuotedRoleSupport(((java.lang.Boolean) newValue).booleanValue());
                     return;
-                case 6:
+                case AccesscontrolPackage.GRANTED_ROLE__GRANT_AS_REPO:
                     setGrantAsRepo(((java.lang.Boolean) newValue).booleanValue());
                     return;
             }
@@ -443,25 +443,25 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
         {
             switch (featureID)
             {
-                case 0:
+                case AccesscontrolPackage.GRANTED_ROLE__GRANTEE:
                     setGrantee(GRANTEE_EDEFAULT);
                     return;
-                case 1:
+                case AccesscontrolPackage.GRANTED_ROLE__GRANTEE_TYPE:
                     setGranteeType(GRANTEE_TYPE_EDEFAULT);
                     return;
-                case 2:
+                case AccesscontrolPackage.GRANTED_ROLE__ROLE:
                     setRole(null);
                     return;
-                case 3:
+                case AccesscontrolPackage.GRANTED_ROLE__GRANTOR:
                     setGrantor(GRANTOR_EDEFAULT);
                     return;
-                case 4:
+                case AccesscontrolPackage.GRANTED_ROLE__GRANTABLE:
                     setGrantable(GRANTABLE_EDEFAULT);
                     return;
-                case 5:
+                case AccesscontrolPackage.GRANTED_ROLE__QUOTED_ROLE_SUPPORT:
                     setQuotedRoleSupport(QUOTED_ROLE_SUPPORT_EDEFAULT);
                     return;
-                case 6:
+                case AccesscontrolPackage.GRANTED_ROLE__GRANT_AS_REPO:
                     setGrantAsRepo(GRANT_AS_REPO_EDEFAULT);
                     return;
             }
@@ -472,25 +472,25 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
         {
             switch (featureID)
             {
-                case 0:
+                case AccesscontrolPackage.GRANTED_ROLE__GRANTEE:
                     if (GRANTEE_EDEFAULT == null) return grantee != null;
                     else
                         return !GRANTEE_EDEFAULT.Equals(grantee);
-                case 1:
+                case AccesscontrolPackage.GRANTED_ROLE__GRANTEE_TYPE:
                     // Because setGranteeType maps null to USER, a grantee type set to USER reports
                     // as not set.
                     return granteeType != GRANTEE_TYPE_EDEFAULT;
-                case 2:
+                case AccesscontrolPackage.GRANTED_ROLE__ROLE:
                     return role != null;
-                case 3:
+                case AccesscontrolPackage.GRANTED_ROLE__GRANTOR:
                     if (GRANTOR_EDEFAULT == null) return grantor != null;
                     else
                         return !GRANTOR_EDEFAULT.Equals(grantor);
-                case 4:
+                case AccesscontrolPackage.GRANTED_ROLE__GRANTABLE:
                     return grantable != GRANTABLE_EDEFAULT;
-                case 5:
+                case AccesscontrolPackage.GRANTED_ROLE__QUOTED_ROLE_SUPPORT:
                     return quotedRoleSupport != QUOTED_ROLE_SUPPORT_EDEFAULT;
-                case 6:
+                case AccesscontrolPackage.GRANTED_ROLE__GRANT_AS_REPO:
                     return grantAsRepo != GRANT_AS_REPO_EDEFAULT;
             }
             return base.eIsSet(featureID);

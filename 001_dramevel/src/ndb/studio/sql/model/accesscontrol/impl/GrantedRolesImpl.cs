@@ -150,7 +150,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			// rejects features this class does not know.
 			switch (featureID)
 			{
-			case 0:
+			case AccesscontrolPackage.GRANTED_ROLES__ROLES:
 				return this.getRoles();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -173,7 +173,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			{
 			// Setting replaces the whole list in place: it is cleared first and then refilled, so
 			// the list instance returned earlier stays valid and now shows the new contents.
-			case 0:
+			case AccesscontrolPackage.GRANTED_ROLES__ROLES:
                     this.getRoles().clear();
                     this.getRoles().addAll((Collection)newValue);
 				break;
@@ -199,7 +199,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			{
 			// Unsetting empties the list but keeps the instance, so a later eIsSet call reports
 			// false.
-			case 0:
+			case AccesscontrolPackage.GRANTED_ROLES__ROLES:
                     this.getRoles().clear();
 				break;
 			default:
@@ -221,7 +221,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case AccesscontrolPackage.GRANTED_ROLES__ROLES:
 				// Checks the field and not getRoles, so asking whether roles are set never creates
 				// the list; an empty list counts as unset.
 				return this.roles != null && !roles.isEmpty();

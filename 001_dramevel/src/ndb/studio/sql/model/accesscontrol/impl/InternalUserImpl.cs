@@ -176,7 +176,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			{
 				// Feature id 22 must match the one handled in eGet, eSet, eUnset and eIsSet; the
 				// event carries the old and new values.
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 22, oldPassword, password));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.INTERNAL_USER__PASSWORD, oldPassword, password));
 			}
 		}
 

@@ -51,7 +51,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			switch (featureID)
 			{
 				
-				case 2: 
+				case AccesscontrolPackage.LIST_VALUE_FILTER__OPERANDS: 
 					// Called when an operand leaves this container, so it is taken out of the list
 					// without a second round of inverse bookkeeping.
 					return ((org.eclipse.emf.ecore.util.InternalEList) getOperands()).basicRemove(otherEnd, msgs);
@@ -69,7 +69,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			switch (featureID)
 			{
 				
-				case 2: 
+				case AccesscontrolPackage.LIST_VALUE_FILTER__OPERANDS: 
 					return getOperands();
 				
 				default: 
@@ -85,7 +85,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			switch (featureID)
 			{
 				
-				case 2: 
+				case AccesscontrolPackage.LIST_VALUE_FILTER__OPERANDS: 
 					// Clearing before adding makes eSet a replacement, not a merge. A null or
 					// non-Collection argument fails after the list has already been cleared.
 					getOperands().clear();
@@ -106,7 +106,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			switch (featureID)
 			{
 				
-				case 2: 
+				case AccesscontrolPackage.LIST_VALUE_FILTER__OPERANDS: 
 					// Unsetting empties the list but keeps the list object.
 					getOperands().clear();
 					break;
@@ -125,7 +125,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			switch (featureID)
 			{
 				
-				case 2: 
+				case AccesscontrolPackage.LIST_VALUE_FILTER__OPERANDS: 
 					// Checks the field directly, so asking whether the list is set never creates
 					// it; an empty list counts as unset.
 					return operands != null && !(operands.isEmpty());

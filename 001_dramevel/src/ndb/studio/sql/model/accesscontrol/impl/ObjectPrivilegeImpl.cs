@@ -239,7 +239,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			// 14 is the feature ID of action. It must stay in step with eGet, eSet, eUnset and
 			// eIsSet.
-			this.eNotify(new ENotificationImpl(this, 1, 14, objectAction, this.action));
+			this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.OBJECT_PRIVILEGE__ACTION, objectAction, this.action));
 		}
 	}
 
@@ -458,7 +458,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 	{
 		bool resolveBool = resolve;
 		bool coreTypeBool = coreType;
-		if (featureID == 14)
+		if (featureID == AccesscontrolPackage.OBJECT_PRIVILEGE__ACTION)
 		{
 			return this.getAction();
 		}
@@ -467,7 +467,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 
 	public override void eSet(int featureID, object newValue)
 	{
-		if (featureID == 14)
+		if (featureID == AccesscontrolPackage.OBJECT_PRIVILEGE__ACTION)
 		{
 			this.setAction((ObjectAction)newValue);
 			return;
@@ -477,7 +477,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 
 	public override void eUnset(int featureID)
 	{
-		if (featureID == 14)
+		if (featureID == AccesscontrolPackage.OBJECT_PRIVILEGE__ACTION)
 		{
 			this.setAction(ObjectPrivilegeImpl.ACTION_EDEFAULT);
 			return;
@@ -487,7 +487,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 
 	public override bool eIsSet(int featureID)
 	{
-		if (featureID == 14)
+		if (featureID == AccesscontrolPackage.OBJECT_PRIVILEGE__ACTION)
 		{
 			// Unset means equal to the default. An explicitly set INSERT therefore counts as not
 			// set.

@@ -45,7 +45,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
                 {
                     // The event type 9 is used for a resolve and 10 is the grantee feature ID.
                     // These must match the feature IDs in eGet, eSet, eUnset and eIsSet.
-                    eNotify(new ENotificationImpl(this, 9, 10, internalEObject, grantee));
+                    eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, AccesscontrolPackage.PRIVILEGE__GRANTEE, internalEObject, grantee));
                 }
             }
             return grantee;
@@ -62,7 +62,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
                 grantor = (Principal)eResolveProxy(internalEObject);
                 if (grantor != internalEObject && eNotificationRequired())
                 {
-                    eNotify(new ENotificationImpl(this, 9, 9, internalEObject, grantor));
+                    eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, AccesscontrolPackage.PRIVILEGE__GRANTOR, internalEObject, grantor));
                 }
             }
             return grantor;
@@ -104,7 +104,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
             grantor = newGrantor;
             if (eNotificationRequired())
             {
-                eNotify(new ENotificationImpl(this, 1, 9, old, grantor));
+                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.PRIVILEGE__GRANTOR, old, grantor));
             }
         }
 
@@ -116,7 +116,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
             grantee = newGrantee;
             if (eNotificationRequired())
             {
-                eNotify(new ENotificationImpl(this, 1, 10, old, grantee));
+                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.PRIVILEGE__GRANTEE, old, grantee));
             }
         }
 
@@ -128,7 +128,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
             grantOption = newGrantOption;
             if (eNotificationRequired())
             {
-                eNotify(new ENotificationImpl(this, 1, 11, old, grantOption));
+                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.PRIVILEGE__GRANT_OPTION, old, grantOption));
             }
         }
 
@@ -140,7 +140,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
             quotedRoleSupport = newQuotedRoleSupport;
             if (eNotificationRequired())
             {
-                eNotify(new ENotificationImpl(this, 1, 12, old, quotedRoleSupport));
+                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.PRIVILEGE__QUOTED_ROLE_SUPPORT, old, quotedRoleSupport));
             }
         }
 
@@ -244,7 +244,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
         {
             switch (featureID)
             {
-                case 9:
+                case AccesscontrolPackage.PRIVILEGE__GRANTOR:
                     // With resolve false, a proxy is returned unresolved, avoiding loading the
                     // referenced principal.
                     if (resolve)
@@ -253,19 +253,19 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
                     }
                     return basicGetGrantor();
 
-                case 10:
+                case AccesscontrolPackage.PRIVILEGE__GRANTEE:
                     if (resolve)
                     {
                         return getGrantee();
                     }
                     return basicGetGrantee();
 
-                case 11:
+                case AccesscontrolPackage.PRIVILEGE__GRANT_OPTION:
                     // Booleans are boxed as java.lang.Boolean because EMF reflective access works
                     // on objects.
                     return global::java.lang.Boolean.valueOf(isGrantOption());
 
-                case 12:
+                case AccesscontrolPackage.PRIVILEGE__QUOTED_ROLE_SUPPORT:
                     return global::java.lang.Boolean.valueOf(isQuotedRoleSupport());
             }
             return base.eGet(featureID, resolve, coreType);
@@ -277,21 +277,21 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
         {
             switch (featureID)
             {
-                case 9:
+                case AccesscontrolPackage.PRIVILEGE__GRANTOR:
                     setGrantor((Principal)newValue);
                     break;
 
-                case 10:
+                case AccesscontrolPackage.PRIVILEGE__GRANTEE:
                     setGrantee((Principal)newValue);
                     break;
 
-                case 11:
+                case AccesscontrolPackage.PRIVILEGE__GRANT_OPTION:
                     // The caller must pass a java.lang.Boolean. Null or another type fails at the
                     // cast or at the unboxing.
                     setGrantOption(((global::java.lang.Boolean)newValue).booleanValue());
                     break;
 
-                case 12:
+                case AccesscontrolPackage.PRIVILEGE__QUOTED_ROLE_SUPPORT:
                     setQuotedRoleSupport(((global::java.lang.Boolean)newValue).booleanValue());
                     break;
 
@@ -309,21 +309,21 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
         {
             switch (featureID)
             {
-                case 9:
+                case AccesscontrolPackage.PRIVILEGE__GRANTOR:
                     setGrantor(null);
                     break;
 
-                case 10:
+                case AccesscontrolPackage.PRIVILEGE__GRANTEE:
                     setGrantee(null);
                     break;
 
                 // Unsetting restores GRANT_OPTION_EDEFAULT (false), which eIsSet then reports as
                 // not set.
-                case 11:
+                case AccesscontrolPackage.PRIVILEGE__GRANT_OPTION:
                     setGrantOption(false);
                     break;
 
-                case 12:
+                case AccesscontrolPackage.PRIVILEGE__QUOTED_ROLE_SUPPORT:
                     setQuotedRoleSupport(false);
                     break;
 
@@ -339,14 +339,14 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
         {
             switch (featureID)
             {
-                case 9:
+                case AccesscontrolPackage.PRIVILEGE__GRANTOR:
                     if (grantor != null)
                     {
                         return true;
                     }
                     return false;
 
-                case 10:
+                case AccesscontrolPackage.PRIVILEGE__GRANTEE:
                     if (grantee != null)
                     {
                         return true;
@@ -354,10 +354,10 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
                     return false;
 
                 // A boolean feature counts as set only when it differs from its default of false.
-                case 11:
+                case AccesscontrolPackage.PRIVILEGE__GRANT_OPTION:
                     return grantOption;
 
-                case 12:
+                case AccesscontrolPackage.PRIVILEGE__QUOTED_ROLE_SUPPORT:
                     return quotedRoleSupport;
             }
             return base.eIsSet(featureID);

@@ -58,7 +58,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			// Low and high notify under different feature IDs (2 and 3), so observers can tell
 			// which bound changed.
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, oldLowValue, lowValue));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.RANGE_VALUE_FILTER__LOW_VALUE, oldLowValue, lowValue));
 		}
 		
 		
@@ -73,7 +73,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			string oldHighValue = highValue;
 			highValue = newHighValue;
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 3, oldHighValue, highValue));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.RANGE_VALUE_FILTER__HIGH_VALUE, oldHighValue, highValue));
 		}
 		
 		static RangeValueFilterImpl()
@@ -98,12 +98,12 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			switch (featureID)
 			{
 				
-				case 2: 
+				case AccesscontrolPackage.RANGE_VALUE_FILTER__LOW_VALUE: 
 					// Feature 2 is the low bound and feature 3 the high bound; these IDs must stay
 					// in step with the setters' notifications.
 					return getLowValue();
 				
-				case 3: 
+				case AccesscontrolPackage.RANGE_VALUE_FILTER__HIGH_VALUE: 
 					return getHighValue();
 				
 				default: 
@@ -119,12 +119,12 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			switch (featureID)
 			{
 				
-				case 2: 
+				case AccesscontrolPackage.RANGE_VALUE_FILTER__LOW_VALUE: 
 					// A non-string argument throws an invalid cast.
 					setLowValue((string) newValue);
 					break;
 				
-				case 3: 
+				case AccesscontrolPackage.RANGE_VALUE_FILTER__HIGH_VALUE: 
 					setHighValue((string) newValue);
 					break;
 				
@@ -142,13 +142,13 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			switch (featureID)
 			{
 				
-				case 2: 
+				case AccesscontrolPackage.RANGE_VALUE_FILTER__LOW_VALUE: 
 					// Each bound is unset on its own, back to null, and the setter notifies
 					// observers.
 					setLowValue(LOW_VALUE_EDEFAULT);
 					break;
 				
-				case 3: 
+				case AccesscontrolPackage.RANGE_VALUE_FILTER__HIGH_VALUE: 
 					setHighValue(HIGH_VALUE_EDEFAULT);
 					break;
 				
@@ -166,7 +166,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			switch (featureID)
 			{
 				
-				case 2: 
+				case AccesscontrolPackage.RANGE_VALUE_FILTER__LOW_VALUE: 
 					int lowIsSet;
 					// A bound counts as set whenever it is non-null; an empty string still counts.
 					if (LOW_VALUE_EDEFAULT == null)
@@ -177,7 +177,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 						lowIsSet = 1;
 					return lowIsSet != 0;
 				
-				case 3: 
+				case AccesscontrolPackage.RANGE_VALUE_FILTER__HIGH_VALUE: 
 					int highIsSet;
 					if (HIGH_VALUE_EDEFAULT == null)
 						highIsSet = (highValue == null)?0: 1;

@@ -71,7 +71,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
             {
                 // Event type 1 is a set notification for feature 0, the type. It fires even if the
                 // value is unchanged.
-                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, oldType, type));
+                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.RESTRICTION__TYPE, oldType, type));
             }
         }
 
@@ -93,13 +93,13 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
         {
             switch (featureID)
             {
-                case 0:
+                case AccesscontrolPackage.RESTRICTION__TYPE:
                     return getType();
-                case 1:
+                case AccesscontrolPackage.RESTRICTION__OBJECT:
                     // Returns the live list rather than a copy, so changes made through it notify
                     // listeners. Reading it creates the list if it does not yet exist.
                     return getObject();
-                case 2:
+                case AccesscontrolPackage.RESTRICTION__VALUE_FILTERS:
                     return getValueFilters();
                 default:
                     return base.eGet(featureID, resolve, coreType);
@@ -111,14 +111,14 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
         {
             switch (featureID)
             {
-                case 0:
+                case AccesscontrolPackage.RESTRICTION__TYPE:
                     setType((string)newValue);
                     return;
-                case 1:
+                case AccesscontrolPackage.RESTRICTION__OBJECT:
                     getObject().clear();
                     getObject().addAll((java.util.Collection)newValue);
                     return;
-                case 2:
+                case AccesscontrolPackage.RESTRICTION__VALUE_FILTERS:
                     getValueFilters().clear();
                     getValueFilters().addAll((java.util.Collection)newValue);
                     return;
@@ -131,13 +131,13 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
         {
             switch (featureID)
             {
-                case 0:
+                case AccesscontrolPackage.RESTRICTION__TYPE:
                     setType(TYPE_EDEFAULT);
                     return;
-                case 1:
+                case AccesscontrolPackage.RESTRICTION__OBJECT:
                     getObject().clear();
                     return;
-                case 2:
+                case AccesscontrolPackage.RESTRICTION__VALUE_FILTERS:
                     getValueFilters().clear();
                     return;
             }
@@ -150,14 +150,14 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
         {
             switch (featureID)
             {
-                case 0:
+                case AccesscontrolPackage.RESTRICTION__TYPE:
                     // With a null default, the type counts as set exactly when it is non-null.
                     if (TYPE_EDEFAULT != null)
                     {
                         return !TYPE_EDEFAULT.Equals((object)type);
                     }
                     return type != null;
-                case 1:
+                case AccesscontrolPackage.RESTRICTION__OBJECT:
                     // Checks the field instead of calling getObject, so asking whether the feature
                     // is set does not create the list. A list that exists but is empty counts as
                     // unset.
@@ -166,7 +166,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
                         return !@object.isEmpty();
                     }
                     return false;
-                case 2:
+                case AccesscontrolPackage.RESTRICTION__VALUE_FILTERS:
                     if (valueFilters != null)
                     {
                         return !valueFilters.isEmpty();

@@ -68,7 +68,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			if (eNotificationRequired())
 			{
 				// Feature ID 19 must match the globalId case in eGet, eSet, eUnset and eIsSet.
-				eNotify(new ENotificationImpl(this, 1, 19, oldGlobalId, globalId));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.ROLE__GLOBAL_ID, oldGlobalId, globalId));
 			}
 		}
 
@@ -86,7 +86,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				partOfRoles = (GrantedRoles)eResolveProxy(oldPartOfRoles);
 				if (partOfRoles != oldPartOfRoles && eNotificationRequired())
 				{
-					eNotify(new ENotificationImpl(this, 9, 20, oldPartOfRoles, partOfRoles));
+					eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, AccesscontrolPackage.ROLE__PART_OF_ROLES, oldPartOfRoles, partOfRoles));
 				}
 			}
 			return partOfRoles;
@@ -103,7 +103,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			if (eNotificationRequired())
 			{
 				// Feature ID 20 must match the partOfRoles case in the reflective switches.
-				eNotify(new ENotificationImpl(this, 1, 20, oldPartOfRoles, partOfRoles));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.ROLE__PART_OF_ROLES, oldPartOfRoles, partOfRoles));
 			}
 		}
 
@@ -135,7 +135,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			if (eNotificationRequired())
 			{
 				// Feature ID 18 must match the visibility case in the reflective switches.
-				eNotify(new ENotificationImpl(this, 1, 18, oldVisibility, visibility));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.ROLE__VISIBILITY, oldVisibility, visibility));
 			}
 		}
 
@@ -359,11 +359,11 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			switch (featureID)
 			{
-			case 18:
+			case AccesscontrolPackage.ROLE__VISIBILITY:
 				return getVisibility();
-			case 19:
+			case AccesscontrolPackage.ROLE__GLOBAL_ID:
 				return getGlobalId();
-			case 20:
+			case AccesscontrolPackage.ROLE__PART_OF_ROLES:
 				// When resolve is false, a proxy is returned unresolved.
 				if (resolve)
 				{
@@ -383,13 +383,13 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			switch (featureID)
 			{
-			case 18:
+			case AccesscontrolPackage.ROLE__VISIBILITY:
 				setVisibility((PrincipalMode)newValue);
 				return;
-			case 19:
+			case AccesscontrolPackage.ROLE__GLOBAL_ID:
 				setGlobalId((string)newValue);
 				return;
-			case 20:
+			case AccesscontrolPackage.ROLE__PART_OF_ROLES:
 				setPartOfRoles((GrantedRoles)newValue);
 				return;
 			default:
@@ -406,13 +406,13 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			switch (featureID)
 			{
-			case 18:
+			case AccesscontrolPackage.ROLE__VISIBILITY:
 				setVisibility(VISIBILITY_EDEFAULT);
 				return;
-			case 19:
+			case AccesscontrolPackage.ROLE__GLOBAL_ID:
 				setGlobalId(GLOBAL_ID_EDEFAULT);
 				return;
-			case 20:
+			case AccesscontrolPackage.ROLE__PART_OF_ROLES:
 				// Unsetting leaves partOfRoles null, not an empty GrantedRoles, so callers of
 				// getPartOfRoles must handle null.
 				setPartOfRoles(null);
@@ -431,20 +431,20 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			switch (featureID)
 			{
-			case 18:
+			case AccesscontrolPackage.ROLE__VISIBILITY:
 				// Reference comparison is enough because PrincipalMode values are singletons.
 				if (visibility != VISIBILITY_EDEFAULT)
 				{
 					return true;
 				}
 				return false;
-			case 19:
+			case AccesscontrolPackage.ROLE__GLOBAL_ID:
 				if (GLOBAL_ID_EDEFAULT == null)
 				{
 					return globalId != null;
 				}
 				return !global::java.lang.String.instancehelper_equals(GLOBAL_ID_EDEFAULT, globalId);
-			case 20:
+			case AccesscontrolPackage.ROLE__PART_OF_ROLES:
 				// Any non-null list counts as set, even an empty one. The constructor creates one,
 				// so this is true by default.
 				if (partOfRoles != null)

@@ -135,7 +135,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
             {
                 // Event type 1 with feature index 0; the index must match case 0 in eGet, eSet,
                 // eUnset and eIsSet.
-                eNotify(new ENotificationImpl(this, 1, 0, samlProviderName, this.samlProviderName));
+                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.SAML_IDENTITY_PROVIDER__SAML_PROVIDER_NAME, samlProviderName, this.samlProviderName));
             }
         }
 
@@ -147,7 +147,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
             if (eNotificationRequired())
             {
                 // Feature index 1 matches case 1 of the reflective accessors below.
-                eNotify(new ENotificationImpl(this, 1, 1, subjectName, this.subjectName));
+                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.SAML_IDENTITY_PROVIDER__SUBJECT_NAME, subjectName, this.subjectName));
             }
         }
 
@@ -159,7 +159,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
             if (eNotificationRequired())
             {
                 // Feature index 2 matches case 2 of the reflective accessors below.
-                eNotify(new ENotificationImpl(this, 1, 2, issuerName, this.issuerName));
+                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.SAML_IDENTITY_PROVIDER__ISSUER_NAME, issuerName, this.issuerName));
             }
         }
 
@@ -241,11 +241,11 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
             // indexes the setters notify with; anything else falls to the base class.
             switch (featureID)
             {
-                case 0:
+                case AccesscontrolPackage.SAML_IDENTITY_PROVIDER__SAML_PROVIDER_NAME:
                     return getSamlProviderName();
-                case 1:
+                case AccesscontrolPackage.SAML_IDENTITY_PROVIDER__SUBJECT_NAME:
                     return getSubjectName();
-                case 2:
+                case AccesscontrolPackage.SAML_IDENTITY_PROVIDER__ISSUER_NAME:
                     return getIssuerName();
                 default:
                     return base.eGet(featureID, resolve, coreType);
@@ -257,15 +257,15 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
         {
             switch (featureID)
             {
-                case 0:
+                case AccesscontrolPackage.SAML_IDENTITY_PROVIDER__SAML_PROVIDER_NAME:
                     // The cast throws if newValue is not a string; null passes through and clears
                     // the field.
                     setSamlProviderName((string)newValue);
                     break;
-                case 1:
+                case AccesscontrolPackage.SAML_IDENTITY_PROVIDER__SUBJECT_NAME:
                     setSubjectName((string)newValue);
                     break;
-                case 2:
+                case AccesscontrolPackage.SAML_IDENTITY_PROVIDER__ISSUER_NAME:
                     setIssuerName((string)newValue);
                     break;
                 default:
@@ -279,15 +279,15 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
         {
             switch (featureID)
             {
-                case 0:
+                case AccesscontrolPackage.SAML_IDENTITY_PROVIDER__SAML_PROVIDER_NAME:
                     // Unsetting restores the default through the setter, so listeners are notified
                     // as for any other change.
                     setSamlProviderName(SAML_PROVIDER_NAME_EDEFAULT);
                     break;
-                case 1:
+                case AccesscontrolPackage.SAML_IDENTITY_PROVIDER__SUBJECT_NAME:
                     setSubjectName(SUBJECT_NAME_EDEFAULT);
                     break;
-                case 2:
+                case AccesscontrolPackage.SAML_IDENTITY_PROVIDER__ISSUER_NAME:
                     setIssuerName(ISSUER_NAME_EDEFAULT);
                     break;
                 default:
@@ -301,13 +301,13 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
         {
             switch (featureID)
             {
-                case 0:
+                case AccesscontrolPackage.SAML_IDENTITY_PROVIDER__SAML_PROVIDER_NAME:
                     // When the default is null, a feature counts as set exactly when its field is
                     // non-null; otherwise it is set when it differs from the default.
                     return (SAML_PROVIDER_NAME_EDEFAULT == null) ? samlProviderName != null : (!SAML_PROVIDER_NAME_EDEFAULT.Equals(samlProviderName));
-                case 1:
+                case AccesscontrolPackage.SAML_IDENTITY_PROVIDER__SUBJECT_NAME:
                     return (SUBJECT_NAME_EDEFAULT == null) ? subjectName != null : (!SUBJECT_NAME_EDEFAULT.Equals(subjectName));
-                case 2:
+                case AccesscontrolPackage.SAML_IDENTITY_PROVIDER__ISSUER_NAME:
                     return (ISSUER_NAME_EDEFAULT == null) ? issuerName != null : (!ISSUER_NAME_EDEFAULT.Equals(issuerName));
                 default:
                     return base.eIsSet(featureID);

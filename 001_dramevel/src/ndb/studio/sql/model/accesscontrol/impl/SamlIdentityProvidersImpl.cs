@@ -120,7 +120,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case AccesscontrolPackage.SAML_IDENTITY_PROVIDERS__IDENTITY_PROVIDERS:
 				return (Object)this.getIdentityProviders();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -136,7 +136,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			switch (featureID)
 			{
 			// Replaces the whole contents; newValue must be a Collection of providers.
-			case 0:
+			case AccesscontrolPackage.SAML_IDENTITY_PROVIDERS__IDENTITY_PROVIDERS:
                     this.getIdentityProviders().clear();
                     this.getIdentityProviders().addAll((java.util.Collection)newValue);
 				break;
@@ -154,7 +154,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case AccesscontrolPackage.SAML_IDENTITY_PROVIDERS__IDENTITY_PROVIDERS:
                     this.getIdentityProviders().clear();
 				break;
 			default:
@@ -171,7 +171,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case AccesscontrolPackage.SAML_IDENTITY_PROVIDERS__IDENTITY_PROVIDERS:
 				// A list that was never created and an empty list both count as unset.
 				if (this.identityProviders != null && !identityProviders.isEmpty())
 				{

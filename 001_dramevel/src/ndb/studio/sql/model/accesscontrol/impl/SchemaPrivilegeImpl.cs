@@ -128,7 +128,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
             {
                 // Feature ID 14 is the action feature; eGet, eSet, eUnset and eIsSet must use the
                 // same ID.
-                this.eNotify(new ENotificationImpl(this, 1, 14, schemaAction, this.action));
+                this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.SCHEMA_PRIVILEGE__ACTION, schemaAction, this.action));
             }
         }
 
@@ -389,7 +389,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override object eGet(int featureID, bool resolve, bool coreType)
         {
-            if (featureID == 14)
+            if (featureID == AccesscontrolPackage.SCHEMA_PRIVILEGE__ACTION)
             {
                 return this.getAction();
             }
@@ -404,7 +404,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void eSet(int featureID, object newValue)
         {
-            if (featureID != 14)
+            if (featureID != AccesscontrolPackage.SCHEMA_PRIVILEGE__ACTION)
             {
                 base.eSet(featureID, newValue);
                 return;
@@ -420,7 +420,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void eUnset(int featureID)
         {
-            if (featureID != 14)
+            if (featureID != AccesscontrolPackage.SCHEMA_PRIVILEGE__ACTION)
             {
                 base.eUnset(featureID);
                 return;
@@ -436,7 +436,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool eIsSet(int featureID)
         {
-            if (featureID == 14)
+            if (featureID == AccesscontrolPackage.SCHEMA_PRIVILEGE__ACTION)
             {
                 // Action counts as set only when it differs from the default, so explicitly
                 // setting DROP still reads as unset.

@@ -47,7 +47,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			value = newValue;
 			// The feature ID 2 in the notification must match the ID used by eGet and eSet below.
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, oldValue, value));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.SINGLE_VALUE_FILTER__VALUE, oldValue, value));
 		}
 
 		static SingleValueFilterImpl()
@@ -71,7 +71,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			switch (featureID)
 			{
 				
-				case 2: 
+				case AccesscontrolPackage.SINGLE_VALUE_FILTER__VALUE: 
 					// IDs 0 and 1 reach the ValueFilterImpl handlers through the default branch.
 					return getValue();
 				
@@ -88,7 +88,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			switch (featureID)
 			{
 				
-				case 2: 
+				case AccesscontrolPackage.SINGLE_VALUE_FILTER__VALUE: 
 					setValue((string) newValue);
 					break;
 				
@@ -106,7 +106,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			switch (featureID)
 			{
 				
-				case 2: 
+				case AccesscontrolPackage.SINGLE_VALUE_FILTER__VALUE: 
 					// Unsetting goes through the setter, so observers receive the change back to
 					// null.
 					setValue(VALUE_EDEFAULT);
@@ -126,7 +126,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			switch (featureID)
 			{
 				
-				case 2: 
+				case AccesscontrolPackage.SINGLE_VALUE_FILTER__VALUE: 
 					int isSet;
 					// The value counts as set whenever it is non-null, even when it is empty.
 					if (VALUE_EDEFAULT == null)

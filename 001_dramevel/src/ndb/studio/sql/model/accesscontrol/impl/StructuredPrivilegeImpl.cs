@@ -71,7 +71,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 			string oldType = type;
 			type = newType;
 			if (eNotificationRequired()) {
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 13, oldType, type));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.STRUCTURED_PRIVILEGE__TYPE, oldType, type));
 			}
 		}
 		static StructuredPrivilegeImpl() {
@@ -230,12 +230,12 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 			int resolveValue = resolve ? 1 : 0;
 			int coreTypeValue = coreType ? 1 : 0;
 			switch (featureID) {
-				case 13: 
+				case AccesscontrolPackage.STRUCTURED_PRIVILEGE__TYPE: 
 				{
 					return getType();
 				}
 
-				case 14: 
+				case AccesscontrolPackage.STRUCTURED_PRIVILEGE__RESTRICTIONS: 
 				{
 					return getRestrictions();
 				}
@@ -251,13 +251,13 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 182, 147, 108, 131, 107, 114, 129, 104 })]
 		public override void eSet(int featureID, object newValue) {
 			switch (featureID) {
-				case 13: 
+				case AccesscontrolPackage.STRUCTURED_PRIVILEGE__TYPE: 
 				{
 					setType((string)newValue);
 					return ;
 				}
 
-				case 14: 
+				case AccesscontrolPackage.STRUCTURED_PRIVILEGE__RESTRICTIONS: 
 				{
                         getRestrictions().clear();
                         getRestrictions().addAll((global::java.util.Collection)newValue);
@@ -276,13 +276,13 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 201, 147, 107, 131, 107, 131, 103 })]
 		public override void eUnset(int featureID) {
 			switch (featureID) {
-				case 13: 
+				case AccesscontrolPackage.STRUCTURED_PRIVILEGE__TYPE: 
 				{
 					setType(TYPE_EDEFAULT);
 					return ;
 				}
 
-				case 14: 
+				case AccesscontrolPackage.STRUCTURED_PRIVILEGE__RESTRICTIONS: 
 				{
                         getRestrictions().clear();
 					return ;
@@ -300,7 +300,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 219, 147, 159, 13, 153 })]
 		public override bool eIsSet(int featureID) {
 			switch (featureID) {
-				case 13: 
+				case AccesscontrolPackage.STRUCTURED_PRIVILEGE__TYPE: 
 				{
 					int isSet;
 					if (TYPE_EDEFAULT == null) {
@@ -315,7 +315,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 					return isSet != 0;
 				}
 
-				case 14: 
+				case AccesscontrolPackage.STRUCTURED_PRIVILEGE__RESTRICTIONS: 
 				{
 					if ((restrictions != null) && (!restrictions.isEmpty())) {
 						return true;

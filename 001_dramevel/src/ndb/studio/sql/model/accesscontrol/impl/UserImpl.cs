@@ -64,7 +64,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			{
 				// Feature id 21 must match the clientId case in eGet, eSet, eUnset and eIsSet; the
 				// old value is captured before the assignment so listeners receive both.
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 21, a, this.clientId));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.USER__CLIENT_ID, a, this.clientId));
 			}
 		}
 		
@@ -140,7 +140,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			this.type = ((newType != null) ? newType : global::dramevel.ndb.studio.sql.model.accesscontrol.impl.UserImpl.TYPE_EDEFAULT);
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 18, a, this.type));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.USER__TYPE, a, this.type));
 			}
 		}
 		
@@ -156,7 +156,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			this.identified = ((newIdentified != null) ? newIdentified : global::dramevel.ndb.studio.sql.model.accesscontrol.impl.UserImpl.IDENTIFIED_EDEFAULT);
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 19, a, this.identified));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.USER__IDENTIFIED, a, this.identified));
 			}
 		}
 		
@@ -174,7 +174,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			{
 				// The bool values are passed through the boolean overload of ENotificationImpl, so
 				// listeners see old and new as booleans for feature 20.
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 20, oldDropCascading, this.dropCascading));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.USER__DROP_CASCADING, oldDropCascading, this.dropCascading));
 			}
 		}
 		
@@ -255,13 +255,13 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			// base class, so these numbers must not collide with inherited ones.
 			switch (featureID)
 			{
-			case 18:
+			case AccesscontrolPackage.USER__TYPE:
 				return this.getType();
-			case 19:
+			case AccesscontrolPackage.USER__IDENTIFIED:
 				return this.getIdentified();
-			case 20:
+			case AccesscontrolPackage.USER__DROP_CASCADING:
 				return global::java.lang.Boolean.valueOf(this.isDropCascading());
-			case 21:
+			case AccesscontrolPackage.USER__CLIENT_ID:
 				return this.getClientId();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -278,17 +278,17 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			switch (featureID)
 			{
-			case 18:
+			case AccesscontrolPackage.USER__TYPE:
 				this.setType((global::dramevel.ndb.studio.sql.model.accesscontrol.PrincipalMode)newValue);
 				break;
-			case 19:
+			case AccesscontrolPackage.USER__IDENTIFIED:
 				this.setIdentified((global::dramevel.ndb.studio.sql.model.accesscontrol.PrincipalMode)newValue);
 				break;
-			case 20:
+			case AccesscontrolPackage.USER__DROP_CASCADING:
 				// A null newValue here throws, because the Boolean is unboxed without a check.
 				this.setDropCascading(((global::java.lang.Boolean)newValue).booleanValue());
 				break;
-			case 21:
+			case AccesscontrolPackage.USER__CLIENT_ID:
 				this.setClientId((string)newValue);
 				break;
 			default:
@@ -307,16 +307,16 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			switch (featureID)
 			{
-			case 18:
+			case AccesscontrolPackage.USER__TYPE:
 				this.setType(global::dramevel.ndb.studio.sql.model.accesscontrol.impl.UserImpl.TYPE_EDEFAULT);
 				break;
-			case 19:
+			case AccesscontrolPackage.USER__IDENTIFIED:
 				this.setIdentified(global::dramevel.ndb.studio.sql.model.accesscontrol.impl.UserImpl.IDENTIFIED_EDEFAULT);
 				break;
-			case 20:
+			case AccesscontrolPackage.USER__DROP_CASCADING:
 				this.setDropCascading(false);
 				break;
-			case 21:
+			case AccesscontrolPackage.USER__CLIENT_ID:
 				// Unsetting the client id restores the empty string, not null, which matches
 				// CLIENT_ID_EDEFAULT.
 				this.setClientId("");
@@ -336,14 +336,14 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			switch (featureID)
 			{
-			case 18:
+			case AccesscontrolPackage.USER__TYPE:
 				return this.type != global::dramevel.ndb.studio.sql.model.accesscontrol.impl.UserImpl.TYPE_EDEFAULT;
-			case 19:
+			case AccesscontrolPackage.USER__IDENTIFIED:
 				return this.identified != global::dramevel.ndb.studio.sql.model.accesscontrol.impl.UserImpl.IDENTIFIED_EDEFAULT;
-			case 20:
+			case AccesscontrolPackage.USER__DROP_CASCADING:
 				// dropCascading counts as set only when true, since its default is false.
 				return this.dropCascading;
-			case 21:
+			case AccesscontrolPackage.USER__CLIENT_ID:
 				// A null client id counts as set, because it differs from the empty-string
 				// default.
 				return (CLIENT_ID_EDEFAULT == null) ? (this.clientId != null) : !CLIENT_ID_EDEFAULT.Equals(this.clientId);

@@ -296,7 +296,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
     public override object eGet(int featureID, bool resolve, bool coreType) {
       switch (featureID) {
         // Feature 0 is the users list, and it is the only feature this class handles itself.
-        case 0:
+        case AccesscontrolPackage.USERS__USERS:
         {
           return this.getUsers();
         }
@@ -314,7 +314,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
       switch (featureID) {
         // Setting the feature replaces the whole contents. newValue must be a Collection of User,
         // or the cast fails.
-        case 0:
+        case AccesscontrolPackage.USERS__USERS:
         {
                         this.getUsers().clear();
                         this.getUsers().addAll(((global::java.util.Collection) newValue));
@@ -334,7 +334,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
     public override void eUnset(int featureID) {
       switch (featureID) {
         // Unsetting empties the list but keeps the list object.
-        case 0:
+        case AccesscontrolPackage.USERS__USERS:
         {
                         this.getUsers().clear();
           break;
@@ -352,7 +352,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
             160, 219, 140, 153})]
     public override bool eIsSet(int featureID) {
       switch (featureID) {
-        case 0:
+        case AccesscontrolPackage.USERS__USERS:
         {
           // Counts as set only when at least one user is loaded. An empty list and a list never
           // created both count as unset.

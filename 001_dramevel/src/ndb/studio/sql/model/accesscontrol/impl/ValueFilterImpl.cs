@@ -48,7 +48,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			// never returns null.
 			@operator = (newOperator == null)?OPERATOR_EDEFAULT:newOperator;
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, oldOperator, @operator));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.VALUE_FILTER__OPERATOR, oldOperator, @operator));
 		}
 		
 		
@@ -65,7 +65,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			bool oldIncludingESet = includingESet;
 			includingESet = true;
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, oldIncluding, including, !oldIncludingESet));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.VALUE_FILTER__INCLUDING, oldIncluding, including, !oldIncludingESet));
 		}
 		
 		
@@ -82,7 +82,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			including = true;
 			includingESet = false;
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 1, oldIncluding, true, oldIncludingESet));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, AccesscontrolPackage.VALUE_FILTER__INCLUDING, oldIncluding, true, oldIncludingESet));
 		}
 		
 		public virtual bool isSetIncluding()
@@ -126,10 +126,10 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			switch (featureID)
 			{
 				
-				case 0: 
+				case AccesscontrolPackage.VALUE_FILTER__OPERATOR: 
 					return getOperator();
 				
-				case 1: 
+				case AccesscontrolPackage.VALUE_FILTER__INCLUDING: 
 					// The bool is boxed as a Java Boolean because generic callers expect Java
 					// objects.
 					return java.lang.Boolean.valueOf(isIncluding());
@@ -147,11 +147,11 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			switch (featureID)
 			{
 				
-				case 0: 
+				case AccesscontrolPackage.VALUE_FILTER__OPERATOR: 
 					setOperator((ValueFilterOperator) newValue);
 					break;
 				
-				case 1: 
+				case AccesscontrolPackage.VALUE_FILTER__INCLUDING: 
 					// A null or non-Boolean argument fails here with a null reference or invalid
 					// cast.
 					setIncluding(((java.lang.Boolean) newValue).booleanValue());
@@ -171,13 +171,13 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			switch (featureID)
 			{
 				
-				case 0: 
+				case AccesscontrolPackage.VALUE_FILTER__OPERATOR: 
 					// Unsetting the operator reassigns EQUAL through the setter, which still
 					// notifies observers.
 					setOperator(OPERATOR_EDEFAULT);
 					break;
 				
-				case 1: 
+				case AccesscontrolPackage.VALUE_FILTER__INCLUDING: 
 					unsetIncluding();
 					break;
 				
@@ -195,12 +195,12 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			switch (featureID)
 			{
 				
-				case 0: 
+				case AccesscontrolPackage.VALUE_FILTER__OPERATOR: 
 					// Enum literals are singletons, so reference comparison suffices; EQUAL counts
 					// as unset even if it was assigned explicitly.
 					return @operator != OPERATOR_EDEFAULT;
 				
-				case 1: 
+				case AccesscontrolPackage.VALUE_FILTER__INCLUDING: 
 					return isSetIncluding();
 				
 				default: 

@@ -48,7 +48,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			// Notifications are only built when observers are attached, so setting a value costs
 			// nothing extra without listeners.
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, oldValue, value));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.VALUE_FILTER_OPERAND__VALUE, oldValue, value));
 		}
 
 		static ValueFilterOperandImpl()
@@ -72,7 +72,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			// Feature 0 is the value; unknown IDs are handled by the base class.
 			switch (featureID)
 			{
-				case 0: 
+				case AccesscontrolPackage.VALUE_FILTER_OPERAND__VALUE: 
 					return getValue();
 			}
 			return base.eGet(featureID, resolve, coreType);
@@ -84,7 +84,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			switch (featureID)
 			{
-				case 0: 
+				case AccesscontrolPackage.VALUE_FILTER_OPERAND__VALUE: 
 					// A non-string argument throws an invalid cast here.
 					setValue((string) newValue);
 					break;
@@ -102,7 +102,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			switch (featureID)
 			{
-				case 0: 
+				case AccesscontrolPackage.VALUE_FILTER_OPERAND__VALUE: 
 					// Unsetting restores the null default through the setter, so observers still
 					// see a change notification.
 					setValue(VALUE_EDEFAULT);
@@ -121,7 +121,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			switch (featureID)
 			{
-				case 0: 
+				case AccesscontrolPackage.VALUE_FILTER_OPERAND__VALUE: 
 					int isSet;
 					// With a null default, "set" means non-null; an empty string therefore still
 					// counts as set.

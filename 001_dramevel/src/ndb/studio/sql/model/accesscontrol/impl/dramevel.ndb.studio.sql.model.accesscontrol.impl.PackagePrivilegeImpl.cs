@@ -74,7 +74,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
             {
                 // Listeners get the old and the new value. When null was passed, the new value is
                 // the default action, not null.
-                this.eNotify(new ENotificationImpl(this, 1, 14, actionLocal, this.action));
+                this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.PACKAGE_PRIVILEGE__ACTION, actionLocal, this.action));
             }
         }
 
@@ -187,7 +187,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
             int coreType2 = coreType ? 1 : 0;
             switch (featureID)
             {
-                case 14:
+                case AccesscontrolPackage.PACKAGE_PRIVILEGE__ACTION:
                     return this.getAction();
                 default:
                     {
@@ -203,7 +203,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
         {
             switch (featureID)
             {
-                case 14:
+                case AccesscontrolPackage.PACKAGE_PRIVILEGE__ACTION:
                     {
                         // A null value is turned into the default action by setAction.
                         this.setAction((PackageAction)newValue);
@@ -224,7 +224,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
         {
             switch (featureID)
             {
-                case 14:
+                case AccesscontrolPackage.PACKAGE_PRIVILEGE__ACTION:
                     {
                         // Unsetting restores the default action and sends a change notification
                         // like any other set.
@@ -246,7 +246,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
         {
             switch (featureID)
             {
-                case 14:
+                case AccesscontrolPackage.PACKAGE_PRIVILEGE__ACTION:
                     {
                         // This compares by reference against the default enum literal, so an
                         // explicit set to REPO_READ also counts as unset.

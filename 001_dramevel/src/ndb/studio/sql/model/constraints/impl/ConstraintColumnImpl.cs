@@ -38,7 +38,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 				// actually produced a different object.
 				if (column != columnProxy && eNotificationRequired())
 				{
-					eNotify(new ENotificationImpl(this, 9, 9, columnProxy, column));
+					eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, ConstraintsPackage.CONSTRAINT_COLUMN__COLUMN, columnProxy, column));
 				}
 			}
 			return column;
@@ -61,7 +61,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 			column = newColumn;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 9, oldColumn, column));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ConstraintsPackage.CONSTRAINT_COLUMN__COLUMN, oldColumn, column));
 			}
 		}
 
@@ -115,7 +115,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 		{
 			switch (featureID)
 			{
-				case 9:
+				case ConstraintsPackage.CONSTRAINT_COLUMN__COLUMN:
 				{
 					// When resolve is false, the raw field is returned, which may be an unresolved
 					// proxy.
@@ -140,7 +140,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 		{
 			switch (featureID)
 			{
-				case 9:
+				case ConstraintsPackage.CONSTRAINT_COLUMN__COLUMN:
 				{
 					setColumn((dramevel.ndb.studio.sql.model.tables.Column)newValue);
 					return;
@@ -161,7 +161,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 		{
 			switch (featureID)
 			{
-				case 9:
+				case ConstraintsPackage.CONSTRAINT_COLUMN__COLUMN:
 				{
 					setColumn(null);
 					return;
@@ -182,7 +182,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 		{
 			switch (featureID)
 			{
-				case 9:
+				case ConstraintsPackage.CONSTRAINT_COLUMN__COLUMN:
 				{
 					// Tests the raw field, so an unresolved proxy still counts as set.
 					if (column != null)

@@ -49,7 +49,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 			this.uniqueConstraint = newUniqueConstraint;
 			if (this.eNotificationRequired())
 			{
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 11, uniqueConstraint, newUniqueConstraint);
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ConstraintsPackage.FOREIGN_KEY__UNIQUE_CONSTRAINT, uniqueConstraint, newUniqueConstraint);
 				if (msgs == null)
 				{
 					msgs = eNotificationImpl;
@@ -110,7 +110,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 					{
 						// Type 9 is a RESOLVE notification. It is sent only when resolution
 						// actually produced a different object.
-						this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 11, internalEObject, this.uniqueConstraint));
+						this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, ConstraintsPackage.FOREIGN_KEY__UNIQUE_CONSTRAINT, internalEObject, this.uniqueConstraint));
 					}
 				}
 			}
@@ -143,7 +143,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 				this.referencedColumns = (global::dramevel.ndb.studio.sql.model.tables.Column)this.eResolveProxy(oldObject);
 				if (referencedColumns != oldObject && this.eNotificationRequired())
 				{
-					this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 12, oldObject, this.referencedColumns));
+					this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, ConstraintsPackage.FOREIGN_KEY__REFERENCED_COLUMNS, oldObject, this.referencedColumns));
 				}
 			}
 			return this.referencedColumns;
@@ -174,7 +174,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 				this.uniqueIndex = (global::dramevel.ndb.studio.sql.model.constraints.SQLIndex)this.eResolveProxy(oldObject);
 				if (uniqueIndex != oldObject && this.eNotificationRequired())
 				{
-					this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 13, oldObject, this.uniqueIndex));
+					this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, ConstraintsPackage.FOREIGN_KEY__UNIQUE_INDEX, oldObject, this.uniqueIndex));
 				}
 			}
 			return this.uniqueIndex;
@@ -229,7 +229,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 			{
 				// Setting the same instance again still sends a touch notification with equal old
 				// and new values.
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 11, newUniqueConstraint, newUniqueConstraint));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ConstraintsPackage.FOREIGN_KEY__UNIQUE_CONSTRAINT, newUniqueConstraint, newUniqueConstraint));
 			}
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.LineNumberTable(new byte[]
@@ -251,7 +251,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 			this.referencedColumns = newReferencedColumns;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 12, column, this.referencedColumns));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ConstraintsPackage.FOREIGN_KEY__REFERENCED_COLUMNS, column, this.referencedColumns));
 			}
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.LineNumberTable(new byte[]
@@ -269,7 +269,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 			this.uniqueIndex = newUniqueIndex;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 13, sQLIndex, this.uniqueIndex));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ConstraintsPackage.FOREIGN_KEY__UNIQUE_INDEX, sQLIndex, this.uniqueIndex));
 			}
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.LineNumberTable(83)]
@@ -290,7 +290,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 			// field without calling back into it, so the removal does not loop.
 			switch (featureID)
 			{
-			case 11:
+			case ConstraintsPackage.FOREIGN_KEY__UNIQUE_CONSTRAINT:
 				return this.basicSetUniqueConstraint(null, msgs);
 			default:
 				return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -318,19 +318,19 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 			// anything.
 			switch (featureID)
 			{
-			case 11:
+			case ConstraintsPackage.FOREIGN_KEY__UNIQUE_CONSTRAINT:
 				if (resolve)
 				{
 					return this.getUniqueConstraint();
 				}
 				return this.basicGetUniqueConstraint();
-			case 12:
+			case ConstraintsPackage.FOREIGN_KEY__REFERENCED_COLUMNS:
 				if (resolve)
 				{
 					return this.getReferencedColumns();
 				}
 				return this.basicGetReferencedColumns();
-			case 13:
+			case ConstraintsPackage.FOREIGN_KEY__UNIQUE_INDEX:
 				if (resolve)
 				{
 					return this.getUniqueIndex();
@@ -359,13 +359,13 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 			// happen.
 			switch (featureID)
 			{
-			case 11:
+			case ConstraintsPackage.FOREIGN_KEY__UNIQUE_CONSTRAINT:
 				this.setUniqueConstraint((global::dramevel.ndb.studio.sql.model.constraints.UniqueConstraint)newValue);
 				return;
-			case 12:
+			case ConstraintsPackage.FOREIGN_KEY__REFERENCED_COLUMNS:
 				this.setReferencedColumns((global::dramevel.ndb.studio.sql.model.tables.Column)newValue);
 				return;
-			case 13:
+			case ConstraintsPackage.FOREIGN_KEY__UNIQUE_INDEX:
 				this.setUniqueIndex((global::dramevel.ndb.studio.sql.model.constraints.SQLIndex)newValue);
 				return;
 			default:
@@ -392,13 +392,13 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 			// also removed.
 			switch (featureID)
 			{
-			case 11:
+			case ConstraintsPackage.FOREIGN_KEY__UNIQUE_CONSTRAINT:
 				this.setUniqueConstraint(null);
 				return;
-			case 12:
+			case ConstraintsPackage.FOREIGN_KEY__REFERENCED_COLUMNS:
 				this.setReferencedColumns(null);
 				return;
-			case 13:
+			case ConstraintsPackage.FOREIGN_KEY__UNIQUE_INDEX:
 				this.setUniqueIndex(null);
 				return;
 			default:
@@ -419,11 +419,11 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 		{
 			switch (featureID)
 			{
-			case 11:
+			case ConstraintsPackage.FOREIGN_KEY__UNIQUE_CONSTRAINT:
 				return this.uniqueConstraint != null;
-			case 12:
+			case ConstraintsPackage.FOREIGN_KEY__REFERENCED_COLUMNS:
 				return this.referencedColumns != null;
-			case 13:
+			case ConstraintsPackage.FOREIGN_KEY__UNIQUE_INDEX:
 				return this.uniqueIndex != null;
 			default:
 				return base.eIsSet(featureID);

@@ -250,7 +250,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 		{
 			switch (featureID)
 			{
-			case 10:
+			case ConstraintsPackage.REFERENTIAL_CONSTRAINT__CONSTRAINT_COLUMNS:
 				return ((global::org.eclipse.emf.ecore.util.InternalEList)this.getConstraintColumns()).basicRemove(otherEnd, msgs);
 			default:
 				return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -270,7 +270,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 		{
 			switch (featureID)
 			{
-			case 10:
+			case ConstraintsPackage.REFERENTIAL_CONSTRAINT__CONSTRAINT_COLUMNS:
 				return this.getConstraintColumns();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -292,7 +292,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 		{
 			switch (featureID)
 			{
-			case 10:
+			case ConstraintsPackage.REFERENTIAL_CONSTRAINT__CONSTRAINT_COLUMNS:
 				this.getConstraintColumns().clear();
 				this.getConstraintColumns().addAll((global::java.util.Collection)newValue);
 				return;
@@ -314,7 +314,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 		{
 			switch (featureID)
 			{
-			case 10:
+			case ConstraintsPackage.REFERENTIAL_CONSTRAINT__CONSTRAINT_COLUMNS:
 				this.getConstraintColumns().clear();
 				return;
 			default:
@@ -335,7 +335,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 			// the list. Both null and empty count as unset.
 			switch (featureID)
 			{
-			case 10:
+			case ConstraintsPackage.REFERENTIAL_CONSTRAINT__CONSTRAINT_COLUMNS:
 				return this.constraintColumns != null && !this.constraintColumns.isEmpty();
 			default:
 				return base.eIsSet(featureID);

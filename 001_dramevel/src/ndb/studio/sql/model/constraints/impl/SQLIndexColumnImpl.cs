@@ -34,7 +34,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl {
                     // Feature 9 is the column reference; the event type differs from the one
                     // setColumn sends so listeners can tell proxy resolution apart from an
                     // ordinary set.
-                    this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 9, oldColumn, this.column));
+                    this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, ConstraintsPackage.SQL_INDEX_COLUMN__COLUMN, oldColumn, this.column));
                 }
             }
             return this.column;
@@ -58,7 +58,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl {
             this.column = newColumn;
             if (this.eNotificationRequired()) {
                 // Old and new values are both reported, even when they are the same object.
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 9, oldColumn, this.column));
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ConstraintsPackage.SQL_INDEX_COLUMN__COLUMN, oldColumn, this.column));
             }
         }
         
@@ -71,7 +71,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl {
             if (this.eNotificationRequired()) {
                 // Feature 10 is the sort order; the reported new value is the stored one, so
                 // passing null shows ASC as the new value.
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 10, oldIncrementType, this.incrementType));
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ConstraintsPackage.SQL_INDEX_COLUMN__INCREMENT_TYPE, oldIncrementType, this.incrementType));
             }
         }
 
@@ -92,14 +92,14 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl {
             159, 104, 70, 147, 99, 105, 137, 137})]
         public override  object eGet(int featureID, bool resolve, bool coreType) {
             switch (featureID) {
-                case 9:
+                case ConstraintsPackage.SQL_INDEX_COLUMN__COLUMN:
                     // With resolve false a proxy is returned unresolved and no resolve
                     // notification is sent.
                     if (resolve) {
                         return this.getColumn();
                     }
                     return this.basicGetColumn();
-                case 10:
+                case ConstraintsPackage.SQL_INDEX_COLUMN__INCREMENT_TYPE:
                     return this.getIncrementType();
             }
             return base.eGet(featureID, resolve, coreType);
@@ -110,10 +110,10 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl {
             120, 147, 108, 131, 108, 131, 104})]
         public override  void eSet(int featureID, object newValue) {
             switch (featureID) {
-                case 9:
+                case ConstraintsPackage.SQL_INDEX_COLUMN__COLUMN:
                     this.setColumn(((dramevel.ndb.studio.sql.model.tables.Column)(newValue)));
                     return;
-                case 10:
+                case ConstraintsPackage.SQL_INDEX_COLUMN__INCREMENT_TYPE:
                     this.setIncrementType(((IncrementType)(newValue)));
                     return;
             }
@@ -125,10 +125,10 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl {
             160, 74, 147, 103, 131, 107, 131, 103})]
         public override  void eUnset(int featureID) {
             switch (featureID) {
-                case 9:
+                case ConstraintsPackage.SQL_INDEX_COLUMN__COLUMN:
                     this.setColumn(null);
                     return;
-                case 10:
+                case ConstraintsPackage.SQL_INDEX_COLUMN__INCREMENT_TYPE:
                     this.setIncrementType(INCREMENT_TYPE_EDEFAULT);
                     return;
             }
@@ -140,9 +140,9 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl {
             160, 92, 147, 140, 145})]
         public override  bool eIsSet(int featureID) {
             switch (featureID) {
-                case 9:
+                case ConstraintsPackage.SQL_INDEX_COLUMN__COLUMN:
                     return (this.column != null);
-                case 10:
+                case ConstraintsPackage.SQL_INDEX_COLUMN__INCREMENT_TYPE:
                     return (this.incrementType != INCREMENT_TYPE_EDEFAULT);
             }
             return base.eIsSet(featureID);

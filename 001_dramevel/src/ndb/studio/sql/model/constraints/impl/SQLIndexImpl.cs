@@ -46,7 +46,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
             this.schema = newSchema;
             if (this.eNotificationRequired())
             {
-                global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 14, oldSchema, newSchema);
+                global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ConstraintsPackage.SQL_INDEX__SCHEMA, oldSchema, newSchema);
                 if (((global::org.eclipse.emf.common.notify.NotificationChain)temp_msgs) == null)
                     temp_msgs = notification;
                 else
@@ -107,7 +107,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
                     if (msgs != null)
                         msgs.dispatch();
                     if (this.eNotificationRequired())
-                        this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 14, oldSchema, schema));
+                        this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, ConstraintsPackage.SQL_INDEX__SCHEMA, oldSchema, schema));
                 }
             }
             return this.schema;
@@ -128,7 +128,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
                 global::org.eclipse.emf.ecore.InternalEObject oldTable = (global::org.eclipse.emf.ecore.InternalEObject)this.table;
                 this.table = (global::dramevel.ndb.studio.sql.model.tables.BaseTable)this.eResolveProxy(oldTable);
                 if (table != oldTable && this.eNotificationRequired())
-                    this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 11, oldTable, table));
+                    this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, ConstraintsPackage.SQL_INDEX__TABLE, oldTable, table));
             }
             return this.table;
         }
@@ -180,7 +180,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
                 global::org.eclipse.emf.ecore.InternalEObject oldOriginalIndex = (global::org.eclipse.emf.ecore.InternalEObject)this.originalIndex;
                 this.originalIndex = (global::dramevel.ndb.studio.sql.model.constraints.SQLIndex)this.eResolveProxy(oldOriginalIndex);
                 if (originalIndex != oldOriginalIndex && this.eNotificationRequired())
-                    this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 15, oldOriginalIndex, originalIndex));
+                    this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, ConstraintsPackage.SQL_INDEX__ORIGINAL_INDEX, oldOriginalIndex, originalIndex));
             }
             return this.originalIndex;
         }
@@ -196,7 +196,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
             bool oldUnique = this.unique;
             this.unique = newUnique;
             if (this.eNotificationRequired())
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 9, oldUnique, this.unique));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ConstraintsPackage.SQL_INDEX__UNIQUE, oldUnique, this.unique));
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -205,7 +205,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
             bool oldSystemIndex = this.systemIndex;
             this.systemIndex = newSystemIndex;
             if (this.eNotificationRequired())
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 10, oldSystemIndex, this.systemIndex));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ConstraintsPackage.SQL_INDEX__SYSTEM_INDEX, oldSystemIndex, this.systemIndex));
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -214,7 +214,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
             global::dramevel.ndb.studio.sql.model.tables.BaseTable temp_table = this.table;
             this.table = newTable;
             if (this.eNotificationRequired())
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 11, temp_table, table));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ConstraintsPackage.SQL_INDEX__TABLE, temp_table, table));
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -235,7 +235,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
                     msgs.dispatch();
             }
             else if (this.eNotificationRequired())
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 14, newSchema, newSchema));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ConstraintsPackage.SQL_INDEX__SCHEMA, newSchema, newSchema));
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -386,17 +386,17 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
                 // Called by the other end when a contained column, a foreign key or the schema
                 // drops its link; only the local side is changed here, without calling back, to
                 // avoid an endless inverse loop.
-                case 12:
+                case ConstraintsPackage.SQL_INDEX__INDEX_COLUMNS:
                 {
                     return ((global::org.eclipse.emf.ecore.util.InternalEList)this.getIndexColumns()).basicRemove(otherEnd, msgs);
                 }
 
-                case 13:
+                case ConstraintsPackage.SQL_INDEX__FOREIGN_KEY:
                 {
                     return ((global::org.eclipse.emf.ecore.util.InternalEList)this.getForeignKey()).basicRemove(otherEnd, msgs);
                 }
 
-                case 14:
+                case ConstraintsPackage.SQL_INDEX__SCHEMA:
                 {
                     // Clears the schema field only through basicSetSchema, since the schema itself
                     // starts this removal.
@@ -414,17 +414,17 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
             // match the numbers used in the notifications above.
             switch (featureID)
             {
-                case 9:
+                case ConstraintsPackage.SQL_INDEX__UNIQUE:
                 {
                     return global::java.lang.Boolean.valueOf(this.isUnique());
                 }
 
-                case 10:
+                case ConstraintsPackage.SQL_INDEX__SYSTEM_INDEX:
                 {
                     return global::java.lang.Boolean.valueOf(this.isSystemIndex());
                 }
 
-                case 11:
+                case ConstraintsPackage.SQL_INDEX__TABLE:
                 {
                     // With resolve false the stored reference is returned as is, possibly still a
                     // proxy.
@@ -433,17 +433,17 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
                     return this.basicGetTable();
                 }
 
-                case 12:
+                case ConstraintsPackage.SQL_INDEX__INDEX_COLUMNS:
                 {
                     return this.getIndexColumns();
                 }
 
-                case 13:
+                case ConstraintsPackage.SQL_INDEX__FOREIGN_KEY:
                 {
                     return this.getForeignKey();
                 }
 
-                case 14:
+                case ConstraintsPackage.SQL_INDEX__SCHEMA:
                 {
                     if (resolve)
                         return this.getSchema();
@@ -453,7 +453,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
                 // The original index is readable here but has no case in eSet or eUnset, so
                 // reflective writes to feature 15 fall to the base class; use prepareForModify to
                 // set it.
-                case 15:
+                case ConstraintsPackage.SQL_INDEX__ORIGINAL_INDEX:
                 {
                     if (resolve)
                         return this.getOriginalIndex();
@@ -470,19 +470,19 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
             {
                 // newValue must be a java.lang.Boolean; a null or other type fails on the cast or
                 // unboxing.
-                case 9:
+                case ConstraintsPackage.SQL_INDEX__UNIQUE:
                 {
                     this.setUnique(((global::java.lang.Boolean)newValue).booleanValue());
                     return;
                 }
 
-                case 10:
+                case ConstraintsPackage.SQL_INDEX__SYSTEM_INDEX:
                 {
                     this.setSystemIndex(((global::java.lang.Boolean)newValue).booleanValue());
                     return;
                 }
 
-                case 11:
+                case ConstraintsPackage.SQL_INDEX__TABLE:
                 {
                     this.setTable((global::dramevel.ndb.studio.sql.model.tables.BaseTable)newValue);
                     return;
@@ -491,21 +491,21 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
                 // Replacing a list clears it first and then adds the whole collection, so
                 // listeners see a remove followed by an add rather than one replace event.
                 // newValue must be a Collection.
-                case 12:
+                case ConstraintsPackage.SQL_INDEX__INDEX_COLUMNS:
                 {
                     this.getIndexColumns().clear();
                     this.getIndexColumns().addAll((global::java.util.Collection)newValue);
                     return;
                 }
 
-                case 13:
+                case ConstraintsPackage.SQL_INDEX__FOREIGN_KEY:
                 {
                     this.getForeignKey().clear();
                     this.getForeignKey().addAll((global::java.util.Collection)newValue);
                     return;
                 }
 
-                case 14:
+                case ConstraintsPackage.SQL_INDEX__SCHEMA:
                 {
                     this.setSchema((global::dramevel.ndb.studio.sql.model.tables.Schema)newValue);
                     return;
@@ -521,37 +521,37 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
             {
                 // Unsetting restores the defaults: false for the flags, null for references, empty
                 // for lists.
-                case 9:
+                case ConstraintsPackage.SQL_INDEX__UNIQUE:
                 {
                     this.setUnique(false);
                     return;
                 }
 
-                case 10:
+                case ConstraintsPackage.SQL_INDEX__SYSTEM_INDEX:
                 {
                     this.setSystemIndex(false);
                     return;
                 }
 
-                case 11:
+                case ConstraintsPackage.SQL_INDEX__TABLE:
                 {
                     this.setTable(null);
                     return;
                 }
 
-                case 12:
+                case ConstraintsPackage.SQL_INDEX__INDEX_COLUMNS:
                 {
                     this.getIndexColumns().clear();
                     return;
                 }
 
-                case 13:
+                case ConstraintsPackage.SQL_INDEX__FOREIGN_KEY:
                 {
                     this.getForeignKey().clear();
                     return;
                 }
 
-                case 14:
+                case ConstraintsPackage.SQL_INDEX__SCHEMA:
                 {
                     this.setSchema(null);
                     return;
@@ -565,40 +565,40 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
         {
             switch (featureID)
             {
-                case 9:
+                case ConstraintsPackage.SQL_INDEX__UNIQUE:
                 {
                     // A flag counts as set only when it differs from the default false, so
                     // explicitly setting false reads as unset.
                     return this.unique != false;
                 }
 
-                case 10:
+                case ConstraintsPackage.SQL_INDEX__SYSTEM_INDEX:
                 {
                     return this.systemIndex != false;
                 }
 
-                case 11:
+                case ConstraintsPackage.SQL_INDEX__TABLE:
                 {
                     return this.table != null;
                 }
 
-                case 12:
+                case ConstraintsPackage.SQL_INDEX__INDEX_COLUMNS:
                 {
                     // A list counts as set only when it exists and holds at least one element.
                     return this.indexColumns != null && !this.indexColumns.isEmpty();
                 }
 
-                case 13:
+                case ConstraintsPackage.SQL_INDEX__FOREIGN_KEY:
                 {
                     return this.foreignKey != null && !this.foreignKey.isEmpty();
                 }
 
-                case 14:
+                case ConstraintsPackage.SQL_INDEX__SCHEMA:
                 {
                     return this.schema != null;
                 }
 
-                case 15:
+                case ConstraintsPackage.SQL_INDEX__ORIGINAL_INDEX:
                 {
                     return this.originalIndex != null;
                 }

@@ -38,7 +38,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 				// If resolution fails, the proxy is returned unchanged and nothing is sent.
 				if (baseTable != baseTableProxy && eNotificationRequired())
 				{
-					eNotify(new ENotificationImpl(this, 9, 9, baseTableProxy, baseTable));
+					eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, ConstraintsPackage.TABLE_CONSTRAINT__BASE_TABLE, baseTableProxy, baseTable));
 				}
 			}
 			return baseTable;
@@ -61,7 +61,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 			baseTable = newBaseTable;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 9, oldBaseTable, baseTable));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ConstraintsPackage.TABLE_CONSTRAINT__BASE_TABLE, oldBaseTable, baseTable));
 			}
 		}
 
@@ -87,7 +87,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 		{
 			switch (featureID)
 			{
-				case 9:
+				case ConstraintsPackage.TABLE_CONSTRAINT__BASE_TABLE:
 				{
 					// Callers that must not trigger loading pass resolve false and get the raw,
 					// possibly proxied, reference.
@@ -112,7 +112,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 		{
 			switch (featureID)
 			{
-				case 9:
+				case ConstraintsPackage.TABLE_CONSTRAINT__BASE_TABLE:
 				{
 					setBaseTable((dramevel.ndb.studio.sql.model.tables.BaseTable)newValue);
 					return;
@@ -133,7 +133,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 		{
 			switch (featureID)
 			{
-				case 9:
+				case ConstraintsPackage.TABLE_CONSTRAINT__BASE_TABLE:
 				{
 					// Unset is the same as setting null, so a SET notification is sent with null
 					// as the new value.
@@ -156,7 +156,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 		{
 			switch (featureID)
 			{
-				case 9:
+				case ConstraintsPackage.TABLE_CONSTRAINT__BASE_TABLE:
 				{
 					// A proxy that was never resolved still counts as set.
 					if (baseTable != null)

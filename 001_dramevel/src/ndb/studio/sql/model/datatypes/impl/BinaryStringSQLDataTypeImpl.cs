@@ -35,7 +35,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 			{
 				// Listeners receive event type 1 on feature 10 with old and new values, even when
 				// the length did not actually change.
-				eNotify(new ENotificationImpl(this, 1, 10, oldLength, length));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatatypesPackage.BINARY_STRING_SQL_DATA_TYPE__LENGTH, oldLength, length));
 			}
 		}
 
@@ -50,7 +50,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 		{
 			switch (featureID)
 			{
-				case 10:
+				case DatatypesPackage.BINARY_STRING_SQL_DATA_TYPE__LENGTH:
 				{
 					return java.lang.Integer.valueOf(getLength());
 				}
@@ -63,7 +63,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 		{
 			switch (featureID)
 			{
-				case 10:
+				case DatatypesPackage.BINARY_STRING_SQL_DATA_TYPE__LENGTH:
 				{
 					// Expects a java.lang.Integer; a null or other boxed type throws here instead
 					// of falling through to the base class.
@@ -79,7 +79,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 		{
 			switch (featureID)
 			{
-				case 10:
+				case DatatypesPackage.BINARY_STRING_SQL_DATA_TYPE__LENGTH:
 				{
 					// Unsetting restores the default of zero through the setter, so listeners are
 					// notified as for any other change.
@@ -95,7 +95,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 		{
 			switch (featureID)
 			{
-				case 10:
+				case DatatypesPackage.BINARY_STRING_SQL_DATA_TYPE__LENGTH:
 				{
 					// Set-ness is judged only by difference from the default, so an explicit
 					// length of 0 reports as unset.

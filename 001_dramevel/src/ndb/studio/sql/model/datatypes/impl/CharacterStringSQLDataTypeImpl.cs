@@ -40,7 +40,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 			{
 				// Notification kind 1 is SET in EMF; feature ID 10 must match the one used in
 				// eGet, eSet, eUnset and eIsSet.
-				this.eNotify(new ENotificationImpl(this, 1, 10, oldLength, this.length));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatatypesPackage.CHARACTER_STRING_SQL_DATA_TYPE__LENGTH, oldLength, this.length));
 			}
 		}
 
@@ -55,7 +55,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 		{
 			switch (featureID)
 			{
-			case 10:
+			case DatatypesPackage.CHARACTER_STRING_SQL_DATA_TYPE__LENGTH:
 				return Integer.valueOf(this.getLength());
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -67,7 +67,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 		{
 			switch (featureID)
 			{
-			case 10:
+			case DatatypesPackage.CHARACTER_STRING_SQL_DATA_TYPE__LENGTH:
 				// Throws if newValue is not an Integer; a null value fails here as well.
 				this.setLength(((Integer)newValue).intValue());
 				break;
@@ -82,7 +82,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 		{
 			switch (featureID)
 			{
-			case 10:
+			case DatatypesPackage.CHARACTER_STRING_SQL_DATA_TYPE__LENGTH:
 				// Unset writes the default 0 back through setLength, so listeners still hear of
 				// the change.
 				this.setLength(0);
@@ -98,7 +98,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 		{
 			switch (featureID)
 			{
-			case 10:
+			case DatatypesPackage.CHARACTER_STRING_SQL_DATA_TYPE__LENGTH:
 				// An explicit length of 0 cannot be told apart from an unset one.
 				return this.length != 0;
 			default:

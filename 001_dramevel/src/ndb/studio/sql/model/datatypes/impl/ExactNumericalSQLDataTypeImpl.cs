@@ -29,7 +29,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 			{
 				// Uses ID 11; giving scale ID 10 would make it hide precision in the switches
 				// below.
-				this.eNotify(new ENotificationImpl(this, 1, 11, oldScale, this.scale));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatatypesPackage.EXACT_NUMERICAL_SQL_DATA_TYPE__SCALE, oldScale, this.scale));
 			}
 		}
 
@@ -56,7 +56,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 			switch (featureID)
 			{
 			// Every ID other than 11, precision included, passes on to the numeric base.
-			case 11:
+			case DatatypesPackage.EXACT_NUMERICAL_SQL_DATA_TYPE__SCALE:
 				return Integer.valueOf(this.getScale());
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -68,7 +68,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 		{
 			switch (featureID)
 			{
-			case 11:
+			case DatatypesPackage.EXACT_NUMERICAL_SQL_DATA_TYPE__SCALE:
 				this.setScale(((Integer)newValue).intValue());
 				break;
 			default:
@@ -82,7 +82,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 		{
 			switch (featureID)
 			{
-			case 11:
+			case DatatypesPackage.EXACT_NUMERICAL_SQL_DATA_TYPE__SCALE:
 				// Unset writes the default 0 through setScale, so listeners get a SET
 				// notification.
 				this.setScale(0);
@@ -98,7 +98,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 		{
 			switch (featureID)
 			{
-			case 11:
+			case DatatypesPackage.EXACT_NUMERICAL_SQL_DATA_TYPE__SCALE:
 				// A scale of 0 counts as unset, the same as the default.
 				return this.scale != 0;
 			default:

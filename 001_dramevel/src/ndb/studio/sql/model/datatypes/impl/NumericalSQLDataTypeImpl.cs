@@ -29,7 +29,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 				// Feature ID 10 here is the same ID as length in the character string class; both
 				// come after the features of the shared base, and the two classes are on separate
 				// branches.
-				this.eNotify(new ENotificationImpl(this, 1, 10, oldPrecision, this.precision));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatatypesPackage.NUMERICAL_SQL_DATA_TYPE__PRECISION, oldPrecision, this.precision));
 			}
 		}
 
@@ -55,7 +55,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 		{
 			switch (featureID)
 			{
-			case 10:
+			case DatatypesPackage.NUMERICAL_SQL_DATA_TYPE__PRECISION:
 				return Integer.valueOf(this.getPrecision());
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -67,7 +67,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 		{
 			switch (featureID)
 			{
-			case 10:
+			case DatatypesPackage.NUMERICAL_SQL_DATA_TYPE__PRECISION:
 				// A null or non-Integer value throws instead of being ignored.
 				this.setPrecision(((Integer)newValue).intValue());
 				break;
@@ -82,7 +82,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 		{
 			switch (featureID)
 			{
-			case 10:
+			case DatatypesPackage.NUMERICAL_SQL_DATA_TYPE__PRECISION:
 				// Resets to 0, the same value eIsSet treats as not set.
 				this.setPrecision(0);
 				break;
@@ -97,7 +97,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 		{
 			switch (featureID)
 			{
-			case 10:
+			case DatatypesPackage.NUMERICAL_SQL_DATA_TYPE__PRECISION:
 				// A precision set to 0 reports as unset and so is left out when the model is
 				// saved.
 				return this.precision != 0;

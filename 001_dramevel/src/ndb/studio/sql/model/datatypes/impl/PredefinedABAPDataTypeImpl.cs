@@ -67,7 +67,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 			{
 				// Listeners get the old and the new value even when both are equal. The 9 must
 				// match the feature ID in eGet, eSet, eUnset and eIsSet.
-				this.eNotify(new ENotificationImpl(this, 1, 9, value, primitiveTypeABAP));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatatypesPackage.PREDEFINED_ABAP_DATA_TYPE__PRIMITIVE_ABAP_TYPE, value, primitiveTypeABAP));
 			}
 		}
 
@@ -97,7 +97,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 			switch (featureID)
 			{
 			// Feature 9 is the primitive type. Every other ID goes to the base class.
-			case 9:
+			case DatatypesPackage.PREDEFINED_ABAP_DATA_TYPE__PRIMITIVE_ABAP_TYPE:
 				return this.getPrimitiveABAPType();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -116,7 +116,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 		{
 			switch (featureID)
 			{
-			case 9:
+			case DatatypesPackage.PREDEFINED_ABAP_DATA_TYPE__PRIMITIVE_ABAP_TYPE:
 				// This cast throws if newValue is not a PrimitiveTypeABAP. A null is stored as the
 				// null default.
 				this.setPrimitiveABAPType((PrimitiveTypeABAP)newValue);
@@ -139,7 +139,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 		{
 			switch (featureID)
 			{
-			case 9:
+			case DatatypesPackage.PREDEFINED_ABAP_DATA_TYPE__PRIMITIVE_ABAP_TYPE:
 				// Unsetting stores null through the setter, so listeners still see the change.
 				this.setPrimitiveABAPType(PredefinedABAPDataTypeImpl.PRIMITIVE_ABAP_TYPE_EDEFAULT);
 				break;
@@ -159,7 +159,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 		{
 			switch (featureID)
 			{
-			case 9:
+			case DatatypesPackage.PREDEFINED_ABAP_DATA_TYPE__PRIMITIVE_ABAP_TYPE:
 				// The field counts as set only when it is non-null, since the default is null.
 				if (primitiveABAPType != PRIMITIVE_ABAP_TYPE_EDEFAULT)
 				{

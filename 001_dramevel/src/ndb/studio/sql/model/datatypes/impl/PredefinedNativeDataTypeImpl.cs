@@ -67,7 +67,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 			{
 				// Listeners get the old and the new value even when both are equal. The 9 must
 				// match the feature ID handled in eGet, eSet, eUnset and eIsSet.
-				this.eNotify(new ENotificationImpl(this, 1, 9, value, primitiveTypeNative));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatatypesPackage.PREDEFINED_NATIVE_DATA_TYPE__PRIMITIVE_NATIVE_TYPE, value, primitiveTypeNative));
 			}
 		}
 
@@ -105,7 +105,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 			switch (featureID)
 			{
 			// Feature 9 is the primitive type. Every other ID goes to the base class.
-			case 9:
+			case DatatypesPackage.PREDEFINED_NATIVE_DATA_TYPE__PRIMITIVE_NATIVE_TYPE:
 				return this.getPrimitiveNativeType();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -124,7 +124,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 		{
 			switch (featureID)
 			{
-			case 9:
+			case DatatypesPackage.PREDEFINED_NATIVE_DATA_TYPE__PRIMITIVE_NATIVE_TYPE:
 				// This cast throws if newValue is not a PrimitiveTypeNative. A null passes through
 				// and becomes ALPHANUM.
 				this.setPrimitiveNativeType((PrimitiveTypeNative)newValue);
@@ -147,7 +147,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 		{
 			switch (featureID)
 			{
-			case 9:
+			case DatatypesPackage.PREDEFINED_NATIVE_DATA_TYPE__PRIMITIVE_NATIVE_TYPE:
 				// Unsetting goes through the setter, so listeners are notified and the field
 				// returns to ALPHANUM.
 				this.setPrimitiveNativeType(PredefinedNativeDataTypeImpl.PRIMITIVE_NATIVE_TYPE_EDEFAULT);
@@ -168,7 +168,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 		{
 			switch (featureID)
 			{
-			case 9:
+			case DatatypesPackage.PREDEFINED_NATIVE_DATA_TYPE__PRIMITIVE_NATIVE_TYPE:
 				// This compares references, which is enough for enum literals. The field counts as
 				// set only when it differs from ALPHANUM, so an explicit ALPHANUM reads as unset.
 				if (primitiveNativeType != PRIMITIVE_NATIVE_TYPE_EDEFAULT)

@@ -36,7 +36,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
             {
                 // The notification reports the stored value, which is the default when null was
                 // passed in.
-                eNotify(new ENotificationImpl(this, 1, 9, oldPrimitiveSQLType, primitiveSQLType));
+                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatatypesPackage.PREDEFINED_SQL_DATA_TYPE__PRIMITIVE_SQL_TYPE, oldPrimitiveSQLType, primitiveSQLType));
             }
         }
 
@@ -76,7 +76,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
             int coreType_ = (coreType ? 1 : 0);
             switch (featureID)
             {
-                case 9:
+                case DatatypesPackage.PREDEFINED_SQL_DATA_TYPE__PRIMITIVE_SQL_TYPE:
                     return getPrimitiveSQLType();
             }
             return base.eGet(featureID, resolve_ != 0, coreType_ != 0);
@@ -88,7 +88,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
         {
             switch (featureID)
             {
-                case 9:
+                case DatatypesPackage.PREDEFINED_SQL_DATA_TYPE__PRIMITIVE_SQL_TYPE:
                     // The cast throws for values that are not PrimitiveTypeSQL; null falls back to
                     // the default in the setter.
                     setPrimitiveSQLType((PrimitiveTypeSQL)newValue);
@@ -103,7 +103,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
         {
             switch (featureID)
             {
-                case 9:
+                case DatatypesPackage.PREDEFINED_SQL_DATA_TYPE__PRIMITIVE_SQL_TYPE:
                     // Resetting goes through the setter so listeners still get a notification.
                     setPrimitiveSQLType(PRIMITIVE_SQL_TYPE_EDEFAULT);
                     return;
@@ -117,7 +117,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
         {
             switch (featureID)
             {
-                case 9:
+                case DatatypesPackage.PREDEFINED_SQL_DATA_TYPE__PRIMITIVE_SQL_TYPE:
                     // Reference comparison against the default instance; set means anything other
                     // than CHAR.
                     return (primitiveSQLType != PRIMITIVE_SQL_TYPE_EDEFAULT);

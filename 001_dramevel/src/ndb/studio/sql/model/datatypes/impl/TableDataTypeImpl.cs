@@ -40,7 +40,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
             this.schema = newSchema;
             if (eNotificationRequired())
             {
-                org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 10, oldSchema, newSchema);
+                org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatatypesPackage.TABLE_DATA_TYPE__SCHEMA, oldSchema, newSchema);
                 if (result == null)
                     result = notification;
                 else
@@ -218,7 +218,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
                     if (msgs != null)
                         msgs.dispatch();
                     if (eNotificationRequired())
-                        eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 10, oldSchema, schema));
+                        eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, DatatypesPackage.TABLE_DATA_TYPE__SCHEMA, oldSchema, schema));
                 }
             }
 
@@ -248,7 +248,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
                     msgs.dispatch();
             }
             else if (eNotificationRequired())
-                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 10, newSchema, newSchema));
+                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatatypesPackage.TABLE_DATA_TYPE__SCHEMA, newSchema, newSchema));
         }
 
         protected internal override org.eclipse.emf.ecore.EClass eStaticClass()
@@ -297,9 +297,9 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
         {
             switch (featureID)
             {
-                case 9:
+                case DatatypesPackage.TABLE_DATA_TYPE__COLUMNS:
                     return ((org.eclipse.emf.ecore.util.InternalEList)this.getColumns()).basicRemove(otherEnd, msgs);
-                case 10:
+                case DatatypesPackage.TABLE_DATA_TYPE__SCHEMA:
                     return this.basicSetSchema(null, msgs);
                 default:
                     return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -315,9 +315,9 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
             int coreType_m1 = coreType ? 1 : 0;
             switch (featureID)
             {
-                case 9:
+                case DatatypesPackage.TABLE_DATA_TYPE__COLUMNS:
                     return this.getColumns();
-                case 10:
+                case DatatypesPackage.TABLE_DATA_TYPE__SCHEMA:
                     if (resolve_m0 != 0)
                         return this.getSchema();
                     return this.basicGetSchema();
@@ -334,11 +334,11 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
         {
             switch (featureID)
             {
-                case 9:
+                case DatatypesPackage.TABLE_DATA_TYPE__COLUMNS:
                     this.getColumns().clear();
                     this.getColumns().addAll((java.util.Collection)newValue);
                     return;
-                case 10:
+                case DatatypesPackage.TABLE_DATA_TYPE__SCHEMA:
                     this.setSchema((dramevel.ndb.studio.sql.model.tables.Schema)newValue);
                     return;
                 default:
@@ -351,10 +351,10 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
         {
             switch (featureID)
             {
-                case 9:
+                case DatatypesPackage.TABLE_DATA_TYPE__COLUMNS:
                     this.getColumns().clear();
                     return;
-                case 10:
+                case DatatypesPackage.TABLE_DATA_TYPE__SCHEMA:
                     this.setSchema(null);
                     return;
                 default:
@@ -370,9 +370,9 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
         {
             switch (featureID)
             {
-                case 9:
+                case DatatypesPackage.TABLE_DATA_TYPE__COLUMNS:
                     return this.columns != null && !columns.isEmpty();
-                case 10:
+                case DatatypesPackage.TABLE_DATA_TYPE__SCHEMA:
                     return this.schema != null;
                 default:
                     return base.eIsSet(featureID);

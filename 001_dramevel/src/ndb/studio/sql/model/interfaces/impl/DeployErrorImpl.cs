@@ -52,7 +52,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
                     {
                         // Event type 9 is the EMF resolve notification for feature 0. It carries
                         // the proxy as the old value and the resolved object as the new value.
-                        eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 0, internalEObject, @object));
+                        eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, InterfacesPackage.DEPLOY_ERROR__OBJECT, internalEObject, @object));
                     }
                 }
             }
@@ -87,7 +87,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
             {
                 // Event type 1 is an EMF set notification, and 0 is the feature ID of the
                 // deployable object. It is sent even when the new value equals the old one.
-                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, deployable, @object));
+                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, InterfacesPackage.DEPLOY_ERROR__OBJECT, deployable, @object));
             }
         }
 
@@ -99,7 +99,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
             if (eNotificationRequired())
             {
                 // Feature ID 1 is the message. It matches case 1 in eGet, eSet, eUnset and eIsSet.
-                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, oldMessage, message));
+                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, InterfacesPackage.DEPLOY_ERROR__MESSAGE, oldMessage, message));
             }
         }
 
@@ -112,7 +112,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
             {
                 // Feature ID 2 is the exception. These IDs must stay in step with the switch cases
                 // below.
-                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, sQLException, exception));
+                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, InterfacesPackage.DEPLOY_ERROR__EXCEPTION, sQLException, exception));
             }
         }
 
@@ -135,7 +135,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
         {
             switch (featureID)
             {
-                case 0:
+                case InterfacesPackage.DEPLOY_ERROR__OBJECT:
                     // With resolve false, a proxy is returned as is and no resolve notification is
                     // sent.
                     if (resolve)
@@ -143,9 +143,9 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
                         return getObject();
                     }
                     return basicGetObject();
-                case 1:
+                case InterfacesPackage.DEPLOY_ERROR__MESSAGE:
                     return getMessage();
-                case 2:
+                case InterfacesPackage.DEPLOY_ERROR__EXCEPTION:
                     return getException();
                 default:
                     return base.eGet(featureID, resolve, coreType);
@@ -157,14 +157,14 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
         {
             switch (featureID)
             {
-                case 0:
+                case InterfacesPackage.DEPLOY_ERROR__OBJECT:
                     // A value of the wrong type throws an invalid cast before the field changes.
                     setObject((IDeployable)newValue);
                     return;
-                case 1:
+                case InterfacesPackage.DEPLOY_ERROR__MESSAGE:
                     setMessage((string)newValue);
                     return;
-                case 2:
+                case InterfacesPackage.DEPLOY_ERROR__EXCEPTION:
                     setException((SQLException)newValue);
                     return;
             }
@@ -176,14 +176,14 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
         {
             switch (featureID)
             {
-                case 0:
+                case InterfacesPackage.DEPLOY_ERROR__OBJECT:
                     // Unsetting the object goes through setObject, so listeners see a set to null.
                     setObject(null);
                     return;
-                case 1:
+                case InterfacesPackage.DEPLOY_ERROR__MESSAGE:
                     setMessage(MESSAGE_EDEFAULT);
                     return;
-                case 2:
+                case InterfacesPackage.DEPLOY_ERROR__EXCEPTION:
                     setException(EXCEPTION_EDEFAULT);
                     return;
             }
@@ -195,9 +195,9 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
         {
             switch (featureID)
             {
-                case 0:
+                case InterfacesPackage.DEPLOY_ERROR__OBJECT:
                     return @object != null;
-                case 1:
+                case InterfacesPackage.DEPLOY_ERROR__MESSAGE:
                     // With a null default, a feature counts as set exactly when its value is
                     // non-null. An empty message string therefore counts as set.
                     if (MESSAGE_EDEFAULT != null)
@@ -205,7 +205,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
                         return !MESSAGE_EDEFAULT.Equals((object)message);
                     }
                     return message != null;
-                case 2:
+                case InterfacesPackage.DEPLOY_ERROR__EXCEPTION:
                     if (EXCEPTION_EDEFAULT != null)
                     {
                         return !EXCEPTION_EDEFAULT.Equals(exception);

@@ -56,7 +56,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl
             {
                 // Event type 1 is a set, and 7 is the feature ID that eGet and eSet use for
                 // activated.
-                eNotify(new ENotificationImpl(this, 1, 7, oldActivated_ != 0, activated));
+                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SqlBasePackage.NAMED_RESOURCE_OBJECT__ACTIVATED, oldActivated_ != 0, activated));
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -70,7 +70,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl
             if (eNotificationRequired())
             {
                 // Feature ID 8 must match the owner case in eGet, eSet, eUnset and eIsSet.
-                eNotify(new ENotificationImpl(this, 1, 8, oldOwner, owner));
+                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SqlBasePackage.NAMED_RESOURCE_OBJECT__OWNER, oldOwner, owner));
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -112,9 +112,9 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl
             switch (featureID)
             {
                 // Booleans are boxed as java.lang.Boolean, which eSet casts back on the way in.
-                case 7:
+                case SqlBasePackage.NAMED_RESOURCE_OBJECT__ACTIVATED:
                     return java.lang.Boolean.valueOf(isActivated());
-                case 8:
+                case SqlBasePackage.NAMED_RESOURCE_OBJECT__OWNER:
                     return getOwner();
             }
             return base.eGet(featureID, resolve_ != 0, coreType_ != 0);
@@ -125,12 +125,12 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl
         {
             switch (featureID)
             {
-                case 7:
+                case SqlBasePackage.NAMED_RESOURCE_OBJECT__ACTIVATED:
                     // The cast throws if newValue is not a java.lang.Boolean, and a null value
                     // fails on unboxing.
                     setActivated(((java.lang.Boolean)newValue).booleanValue());
                     return;
-                case 8:
+                case SqlBasePackage.NAMED_RESOURCE_OBJECT__OWNER:
                     setOwner((string)newValue);
                     return;
             }
@@ -142,10 +142,10 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl
         {
             switch (featureID)
             {
-                case 7:
+                case SqlBasePackage.NAMED_RESOURCE_OBJECT__ACTIVATED:
                     setActivated(false);
                     return;
-                case 8:
+                case SqlBasePackage.NAMED_RESOURCE_OBJECT__OWNER:
                     // Resets to the empty default rather than null, so eIsSet reports false
                     // afterwards.
                     setOwner(OWNER_EDEFAULT);
@@ -159,11 +159,11 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl
         {
             switch (featureID)
             {
-                case 7:
+                case SqlBasePackage.NAMED_RESOURCE_OBJECT__ACTIVATED:
                     // Activated defaults to false, so the flag itself says whether it differs from
                     // the default.
                     return activated;
-                case 8:
+                case SqlBasePackage.NAMED_RESOURCE_OBJECT__OWNER:
                     // Set means the owner differs from the empty default; a null owner counts as
                     // set.
                     return OWNER_EDEFAULT == null ? owner != null : !java.lang.String.instancehelper_equals(OWNER_EDEFAULT, owner);

@@ -71,7 +71,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl {
             dramevel.ndb.studio.sql.model.datatypes.SQLDataType oldDatatypeSQL = datatypeSQL;
             datatypeSQL = newDatatypeSQL;
             if (eNotificationRequired()) {
-                org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 9, oldDatatypeSQL, newDatatypeSQL);
+                org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SqlBasePackage.TYPED_ELEMENT__DATATYPE_SQL, oldDatatypeSQL, newDatatypeSQL);
                 if (msgs == null) {
                     msgs = notification;
                 }
@@ -90,7 +90,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl {
             dramevel.ndb.studio.sql.model.datatypes.ABAPDataType oldDatatypeABAP = datatypeABAP;
             datatypeABAP = newDatatypeABAP;
             if (eNotificationRequired()) {
-                org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 10, oldDatatypeABAP, newDatatypeABAP);
+                org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SqlBasePackage.TYPED_ELEMENT__DATATYPE_ABAP, oldDatatypeABAP, newDatatypeABAP);
                 if (msgs == null) {
                     msgs = notification;
                 }
@@ -109,7 +109,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl {
             dramevel.ndb.studio.sql.model.datatypes.NativeDataType oldNativeDatatype = nativeDatatype;
             nativeDatatype = newNativeDatatype;
             if (eNotificationRequired()) {
-                org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 11, oldNativeDatatype, newNativeDatatype);
+                org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SqlBasePackage.TYPED_ELEMENT__NATIVE_DATATYPE, oldNativeDatatype, newNativeDatatype);
                 if (msgs == null) {
                     msgs = notification;
                 }
@@ -137,7 +137,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl {
                     if (msgs != null)
                         msgs.dispatch();
                     if (eNotificationRequired())
-                        eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 9, oldDatatypeSQL, datatypeSQL));
+                        eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, SqlBasePackage.TYPED_ELEMENT__DATATYPE_SQL, oldDatatypeSQL, datatypeSQL));
                 }
             }
             return datatypeSQL;
@@ -170,7 +170,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl {
                     if (msgs != null)
                         msgs.dispatch();
                     if (eNotificationRequired())
-                        eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 10, oldDatatypeABAP, datatypeABAP));
+                        eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, SqlBasePackage.TYPED_ELEMENT__DATATYPE_ABAP, oldDatatypeABAP, datatypeABAP));
                 }
             }
             return datatypeABAP;
@@ -203,7 +203,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl {
                     if (msgs != null)
                         msgs.dispatch();
                     if (eNotificationRequired())
-                        eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 11, oldNativeDatatype, nativeDatatype));
+                        eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, SqlBasePackage.TYPED_ELEMENT__NATIVE_DATATYPE, oldNativeDatatype, nativeDatatype));
                 }
             }
             return nativeDatatype;
@@ -235,7 +235,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl {
                     msgs.dispatch();
             }
             else if (eNotificationRequired())
-                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 9, newDatatypeSQL, newDatatypeSQL));
+                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SqlBasePackage.TYPED_ELEMENT__DATATYPE_SQL, newDatatypeSQL, newDatatypeSQL));
         }
 
         /// <summary>
@@ -255,7 +255,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl {
                     msgs.dispatch();
             }
             else if (eNotificationRequired())
-                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 10, newDatatypeABAP, newDatatypeABAP));
+                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SqlBasePackage.TYPED_ELEMENT__DATATYPE_ABAP, newDatatypeABAP, newDatatypeABAP));
         }
 
         /// <summary>
@@ -275,7 +275,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl {
                     msgs.dispatch();
             }
             else if (eNotificationRequired())
-                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 11, newNativeDatatype, newNativeDatatype));
+                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SqlBasePackage.TYPED_ELEMENT__NATIVE_DATATYPE, newNativeDatatype, newNativeDatatype));
         }
 
         /// <summary>
@@ -293,11 +293,11 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl {
 
         public override org.eclipse.emf.common.notify.NotificationChain eInverseRemove(org.eclipse.emf.ecore.InternalEObject otherEnd, int featureID, org.eclipse.emf.common.notify.NotificationChain msgs) {
             switch (featureID) {
-                case 9:
+                case SqlBasePackage.TYPED_ELEMENT__DATATYPE_SQL:
                     return basicSetDatatypeSQL(null, msgs);
-                case 10:
+                case SqlBasePackage.TYPED_ELEMENT__DATATYPE_ABAP:
                     return basicSetDatatypeABAP(null, msgs);
-                case 11:
+                case SqlBasePackage.TYPED_ELEMENT__NATIVE_DATATYPE:
                     return basicSetNativeDatatype(null, msgs);
             }
             return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -305,15 +305,15 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl {
 
         public override object eGet(int featureID, bool resolve, bool coreType) {
             switch (featureID) {
-                case 9:
+                case SqlBasePackage.TYPED_ELEMENT__DATATYPE_SQL:
                     if (resolve)
                         return getDatatypeSQL();
                     return basicGetDatatypeSQL();
-                case 10:
+                case SqlBasePackage.TYPED_ELEMENT__DATATYPE_ABAP:
                     if (resolve)
                         return getDatatypeABAP();
                     return basicGetDatatypeABAP();
-                case 11:
+                case SqlBasePackage.TYPED_ELEMENT__NATIVE_DATATYPE:
                     if (resolve)
                         return getNativeDatatype();
                     return basicGetNativeDatatype();
@@ -323,13 +323,13 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl {
 
         public override void eSet(int featureID, object newValue) {
             switch (featureID) {
-                case 9:
+                case SqlBasePackage.TYPED_ELEMENT__DATATYPE_SQL:
                     setDatatypeSQL(((dramevel.ndb.studio.sql.model.datatypes.SQLDataType)newValue));
                     return ;
-                case 10:
+                case SqlBasePackage.TYPED_ELEMENT__DATATYPE_ABAP:
                     setDatatypeABAP(((dramevel.ndb.studio.sql.model.datatypes.ABAPDataType)newValue));
                     return ;
-                case 11:
+                case SqlBasePackage.TYPED_ELEMENT__NATIVE_DATATYPE:
                     setNativeDatatype(((dramevel.ndb.studio.sql.model.datatypes.NativeDataType)newValue));
                     return ;
             }
@@ -338,13 +338,13 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl {
 
         public override void eUnset(int featureID) {
             switch (featureID) {
-                case 9:
+                case SqlBasePackage.TYPED_ELEMENT__DATATYPE_SQL:
                     setDatatypeSQL(null);
                     return ;
-                case 10:
+                case SqlBasePackage.TYPED_ELEMENT__DATATYPE_ABAP:
                     setDatatypeABAP(null);
                     return ;
-                case 11:
+                case SqlBasePackage.TYPED_ELEMENT__NATIVE_DATATYPE:
                     setNativeDatatype(null);
                     return ;
             }
@@ -353,11 +353,11 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl {
 
         public override bool eIsSet(int featureID) {
             switch (featureID) {
-                case 9:
+                case SqlBasePackage.TYPED_ELEMENT__DATATYPE_SQL:
                     return datatypeSQL != null;
-                case 10:
+                case SqlBasePackage.TYPED_ELEMENT__DATATYPE_ABAP:
                     return datatypeABAP != null;
-                case 11:
+                case SqlBasePackage.TYPED_ELEMENT__NATIVE_DATATYPE:
                     return nativeDatatype != null;
             }
             return base.eIsSet(featureID);

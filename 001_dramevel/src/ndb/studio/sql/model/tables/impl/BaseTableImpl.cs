@@ -155,17 +155,17 @@ public abstract class BaseTableImpl : TableImpl, org.eclipse.emf.common.notify.N
 		// matching list without sending a second inverse notification.
 		switch (featureID)
 		{
-			case 15:
+			case TablesPackage.__Fields.BASE_TABLE__CONSTRAINTS:
 			{
 				return ((global::org.eclipse.emf.ecore.util.InternalEList)(object)this.getConstraints()).basicRemove(otherEnd, msgs);
 			}
 
-			case 16:
+			case TablesPackage.__Fields.BASE_TABLE__REFERENCING_FOREIGN_KEYS:
 			{
 				return ((global::org.eclipse.emf.ecore.util.InternalEList)(object)this.getReferencingForeignKeys()).basicRemove(otherEnd, msgs);
 			}
 
-			case 17:
+			case TablesPackage.__Fields.BASE_TABLE__INDICES:
 			{
 				return ((global::org.eclipse.emf.ecore.util.InternalEList)(object)this.getIndices()).basicRemove(otherEnd, msgs);
 			}
@@ -186,17 +186,17 @@ public abstract class BaseTableImpl : TableImpl, org.eclipse.emf.common.notify.N
 		int coreTypeFlag = (coreType ? 1 : 0);
 		switch (featureID)
 		{
-			case 15:
+			case TablesPackage.__Fields.BASE_TABLE__CONSTRAINTS:
 			{
 				return this.getConstraints();
 			}
 
-			case 16:
+			case TablesPackage.__Fields.BASE_TABLE__REFERENCING_FOREIGN_KEYS:
 			{
 				return this.getReferencingForeignKeys();
 			}
 
-			case 17:
+			case TablesPackage.__Fields.BASE_TABLE__INDICES:
 			{
 				return this.getIndices();
 			}
@@ -215,21 +215,21 @@ public abstract class BaseTableImpl : TableImpl, org.eclipse.emf.common.notify.N
 		// same list instance stays attached; newValue must be a Collection or the cast fails.
 		switch (featureID)
 		{
-			case 15:
+			case TablesPackage.__Fields.BASE_TABLE__CONSTRAINTS:
 			{
                         this.getConstraints().clear();
                         this.getConstraints().addAll((global::java.util.Collection)newValue);
 				return;
 			}
 
-			case 16:
+			case TablesPackage.__Fields.BASE_TABLE__REFERENCING_FOREIGN_KEYS:
 			{
                         this.getReferencingForeignKeys().clear();
                         this.getReferencingForeignKeys().addAll((global::java.util.Collection)newValue);
 				return;
 			}
 
-			case 17:
+			case TablesPackage.__Fields.BASE_TABLE__INDICES:
 			{
                         this.getIndices().clear();
                         this.getIndices().addAll((global::java.util.Collection)newValue);
@@ -250,19 +250,19 @@ public abstract class BaseTableImpl : TableImpl, org.eclipse.emf.common.notify.N
 		// Unsetting a list feature empties it but keeps the list object.
 		switch (featureID)
 		{
-			case 15:
+			case TablesPackage.__Fields.BASE_TABLE__CONSTRAINTS:
 			{
                         this.getConstraints().clear();
 				return;
 			}
 
-			case 16:
+			case TablesPackage.__Fields.BASE_TABLE__REFERENCING_FOREIGN_KEYS:
 			{
                         this.getReferencingForeignKeys().clear();
 				return;
 			}
 
-			case 17:
+			case TablesPackage.__Fields.BASE_TABLE__INDICES:
 			{
                         this.getIndices().clear();
 				return;
@@ -283,7 +283,7 @@ public abstract class BaseTableImpl : TableImpl, org.eclipse.emf.common.notify.N
 		// list and a null field both report false.
 		switch (featureID)
 		{
-			case 15:
+			case TablesPackage.__Fields.BASE_TABLE__CONSTRAINTS:
 			{
 				if (this.constraints != null && !constraints.isEmpty())
 				{
@@ -293,7 +293,7 @@ public abstract class BaseTableImpl : TableImpl, org.eclipse.emf.common.notify.N
 				return false;
 			}
 
-			case 16:
+			case TablesPackage.__Fields.BASE_TABLE__REFERENCING_FOREIGN_KEYS:
 			{
 				if (this.referencingForeignKeys != null && !referencingForeignKeys.isEmpty())
 				{
@@ -303,7 +303,7 @@ public abstract class BaseTableImpl : TableImpl, org.eclipse.emf.common.notify.N
 				return false;
 			}
 
-			case 17:
+			case TablesPackage.__Fields.BASE_TABLE__INDICES:
 			{
 				if (this.indices != null && !indices.isEmpty())
 				{

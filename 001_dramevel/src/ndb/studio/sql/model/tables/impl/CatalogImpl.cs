@@ -256,7 +256,7 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 			this.authorization = (global::dramevel.ndb.studio.sql.model.accesscontrol.Authorization)(object)this.eResolveProxy(oldAuthorization);
 			if (authorization != oldAuthorization && this.eNotificationRequired())
 			{
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 1, oldAuthorization, authorization));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, TablesPackage.__Fields.CATALOG__AUTHORIZATION, oldAuthorization, authorization));
 			}
 		}
 
@@ -289,7 +289,7 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 		if (this.eNotificationRequired())
 		{
 			// Notification type 1 is a set; it is sent only when listeners are present.
-			this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, oldAuthorization, authorization));
+			this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TablesPackage.__Fields.CATALOG__AUTHORIZATION, oldAuthorization, authorization));
 		}
 	}
 
@@ -329,12 +329,12 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 		int coreTypeFlag = (coreType ? 1 : 0);
 		switch (featureID)
 		{
-			case 0:
+			case TablesPackage.__Fields.CATALOG__SCHEMAS:
 			{
 				return this.getSchemas();
 			}
 
-			case 1:
+			case TablesPackage.__Fields.CATALOG__AUTHORIZATION:
 			{
 				// Proxy resolution happens only when the caller asks for it.
 				if (resolveFlag != 0)
@@ -345,7 +345,7 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 				return this.basicGetAuthorization();
 			}
 
-			case 2:
+			case TablesPackage.__Fields.CATALOG__CATALOG_OBJECTS:
 			{
 				return this.getCatalogObjects();
 			}
@@ -362,21 +362,21 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 	{
 		switch (featureID)
 		{
-			case 0:
+			case TablesPackage.__Fields.CATALOG__SCHEMAS:
 			{
                         this.getSchemas().clear();
                         this.getSchemas().addAll((global::java.util.Collection)newValue);
 				return;
 			}
 
-			case 1:
+			case TablesPackage.__Fields.CATALOG__AUTHORIZATION:
 			{
 				// Goes through setAuthorization so that listeners are notified.
 				this.setAuthorization((global::dramevel.ndb.studio.sql.model.accesscontrol.Authorization)newValue);
 				return;
 			}
 
-			case 2:
+			case TablesPackage.__Fields.CATALOG__CATALOG_OBJECTS:
 			{
                         this.getCatalogObjects().clear();
                         this.getCatalogObjects().addAll((global::java.util.Collection)newValue);
@@ -396,20 +396,20 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 	{
 		switch (featureID)
 		{
-			case 0:
+			case TablesPackage.__Fields.CATALOG__SCHEMAS:
 			{
                         this.getSchemas().clear();
 				return;
 			}
 
-			case 1:
+			case TablesPackage.__Fields.CATALOG__AUTHORIZATION:
 			{
 				// Unset stores null, which eIsSet then reports as false.
 				this.setAuthorization(null);
 				return;
 			}
 
-			case 2:
+			case TablesPackage.__Fields.CATALOG__CATALOG_OBJECTS:
 			{
                         this.getCatalogObjects().clear();
 				return;
@@ -428,7 +428,7 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 	{
 		switch (featureID)
 		{
-			case 0:
+			case TablesPackage.__Fields.CATALOG__SCHEMAS:
 			{
 				if (this.schemas != null && !schemas.isEmpty())
 				{
@@ -438,7 +438,7 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 				return false;
 			}
 
-			case 1:
+			case TablesPackage.__Fields.CATALOG__AUTHORIZATION:
 			{
 				if (this.authorization != null)
 				{
@@ -448,7 +448,7 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 				return false;
 			}
 
-			case 2:
+			case TablesPackage.__Fields.CATALOG__CATALOG_OBJECTS:
 			{
 				if (this.catalogObjects != null && !catalogObjects.isEmpty())
 				{

@@ -71,7 +71,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			switch (featureID)
 			{
 				
-				case 9:
+				case TablesPackage.__Fields.COLUMN_BASED_OBJECT__COLUMNS:
 				{
 					// Called when a contained column is detached elsewhere; it only drops the
 					// column from the list and appends to msgs, without sending a second inverse
@@ -93,7 +93,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			switch (featureID)
 			{
 				
-				case 9:
+				case TablesPackage.__Fields.COLUMN_BASED_OBJECT__COLUMNS:
 				{
 					return getColumns();
 				}
@@ -111,7 +111,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			switch (featureID)
 			{
 				
-				case 9:
+				case TablesPackage.__Fields.COLUMN_BASED_OBJECT__COLUMNS:
 				{
                         getColumns().clear();
                         getColumns().addAll((java.util.Collection) newValue);
@@ -130,7 +130,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			switch (featureID)
 			{
 				
-				case 9:
+				case TablesPackage.__Fields.COLUMN_BASED_OBJECT__COLUMNS:
 				{
                         getColumns().clear();
 					return ;
@@ -148,7 +148,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			switch (featureID)
 			{
 				
-				case 9:
+				case TablesPackage.__Fields.COLUMN_BASED_OBJECT__COLUMNS:
 				{
 					// A list that was never created and a list that is empty both count as unset,
 					// so reading the columns alone does not make the feature set.

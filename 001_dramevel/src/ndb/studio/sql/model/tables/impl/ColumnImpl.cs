@@ -95,7 +95,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				{
 					// Type 9 is an EMF RESOLVE notification. It is sent only when proxy resolution
 					// actually replaced the object.
-					eNotify(new ENotificationImpl(this, 9, 14, internalEObject, columnBasedObject));
+					eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, TablesPackage.__Fields.COLUMN__COLUMN_BASED_OBJECT, internalEObject, columnBasedObject));
 				}
 			}
 			return columnBasedObject;
@@ -131,7 +131,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				originalColumn = (Column) eResolveProxy(internalEObject);
 				if (originalColumn != internalEObject && eNotificationRequired())
 				{
-					eNotify(new ENotificationImpl(this, 9, 15, internalEObject, originalColumn));
+					eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, TablesPackage.__Fields.COLUMN__ORIGINAL_COLUMN, internalEObject, originalColumn));
 				}
 			}
 			return originalColumn;
@@ -163,7 +163,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			{
 				// Type 1 is an EMF SET notification for feature 12. The feature ids 12 to 16 used
 				// here must match those in eGet, eSet, eUnset and eIsSet.
-				eNotify(new ENotificationImpl(this, 1, 12, i2 != 0, nullable));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TablesPackage.__Fields.COLUMN__NULLABLE, i2 != 0, nullable));
 			}
 		}
 
@@ -178,7 +178,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			defaultValue = newDefaultValue;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 13, oldDefaultValue, defaultValue));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TablesPackage.__Fields.COLUMN__DEFAULT_VALUE, oldDefaultValue, defaultValue));
 			}
 		}
 
@@ -193,7 +193,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			this.columnBasedObject = newColumnBasedObject;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 14, columnBasedObject, this.columnBasedObject));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TablesPackage.__Fields.COLUMN__COLUMN_BASED_OBJECT, columnBasedObject, this.columnBasedObject));
 			}
 		}
 
@@ -208,7 +208,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			position = newPosition;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 16, oldPosition, position));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TablesPackage.__Fields.COLUMN__POSITION, oldPosition, position));
 			}
 		}
 
@@ -341,25 +341,25 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			int i2 = (coreType?1:0);
 			switch (featureID)
 			{
-				case 12:
+				case TablesPackage.__Fields.COLUMN__NULLABLE:
 					return java.lang.Boolean.valueOf(isNullable());
-				case 13:
+				case TablesPackage.__Fields.COLUMN__DEFAULT_VALUE:
 					return getDefaultValue();
 				// With resolve false the raw reference is returned, which may still be an
 				// unresolved proxy.
-				case 14:
+				case TablesPackage.__Fields.COLUMN__COLUMN_BASED_OBJECT:
 					if (i != 0)
 					{
 						return getColumnBasedObject();
 					}
 					return basicGetColumnBasedObject();
-				case 15:
+				case TablesPackage.__Fields.COLUMN__ORIGINAL_COLUMN:
 					if (i != 0)
 					{
 						return getOriginalColumn();
 					}
 					return basicGetOriginalColumn();
-				case 16:
+				case TablesPackage.__Fields.COLUMN__POSITION:
 					return java.lang.Integer.valueOf(getPosition());
 				default:
 					return base.eGet(featureID, i != 0, i2 != 0);
@@ -377,16 +377,16 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			switch (featureID)
 			{
 				// Feature 15, the original column, has no case here and goes to the base class.
-				case 12:
+				case TablesPackage.__Fields.COLUMN__NULLABLE:
 					setNullable(((java.lang.Boolean) newValue).booleanValue());
 					break;
-				case 13:
+				case TablesPackage.__Fields.COLUMN__DEFAULT_VALUE:
 					setDefaultValue((string) newValue);
 					break;
-				case 14:
+				case TablesPackage.__Fields.COLUMN__COLUMN_BASED_OBJECT:
 					setColumnBasedObject((ColumnBasedObject) newValue);
 					break;
-				case 16:
+				case TablesPackage.__Fields.COLUMN__POSITION:
 					setPosition(((java.lang.Integer) newValue).intValue());
 					break;
 				default:
@@ -406,16 +406,16 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			switch (featureID)
 			{
 				// Unsetting restores the same defaults the constructor assigns.
-				case 12:
+				case TablesPackage.__Fields.COLUMN__NULLABLE:
 					setNullable(true);
 					break;
-				case 13:
+				case TablesPackage.__Fields.COLUMN__DEFAULT_VALUE:
 					setDefaultValue(DEFAULT_VALUE_EDEFAULT);
 					break;
-				case 14:
+				case TablesPackage.__Fields.COLUMN__COLUMN_BASED_OBJECT:
 					setColumnBasedObject(null);
 					break;
-				case 16:
+				case TablesPackage.__Fields.COLUMN__POSITION:
 					setPosition(0);
 					break;
 				default:
@@ -433,13 +433,13 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		{
 			switch (featureID)
 			{
-				case 12:
+				case TablesPackage.__Fields.COLUMN__NULLABLE:
 					if (nullable)
 					{
 						return false;
 					}
 					return true;
-				case 13:
+				case TablesPackage.__Fields.COLUMN__DEFAULT_VALUE:
 					// The default value is null, so a set default value is any non-null string,
 					// including an empty one.
 					if (DEFAULT_VALUE_EDEFAULT == null)
@@ -447,20 +447,20 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 						return defaultValue != null;
 					}
 					return !DEFAULT_VALUE_EDEFAULT.Equals(defaultValue);
-				case 14:
+				case TablesPackage.__Fields.COLUMN__COLUMN_BASED_OBJECT:
 					if (columnBasedObject != null)
 					{
 						return true;
 					}
 					return false;
-				case 15:
+				case TablesPackage.__Fields.COLUMN__ORIGINAL_COLUMN:
 					if (originalColumn != null)
 					{
 						return true;
 					}
 					return false;
 				// Position 0 is the default, so it reads as unset.
-				case 16:
+				case TablesPackage.__Fields.COLUMN__POSITION:
 					if (position != 0)
 					{
 						return true;

@@ -115,7 +115,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			compression = newCompression == null ? COMPRESSION_EDEFAULT : newCompression;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 0, oldCompression, compression));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TablesPackage.__Fields.COLUMN_PARAMETERS__COMPRESSION, oldCompression, compression));
 			}
 		}
 
@@ -140,7 +140,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			invertedIndex = newInvertedIndex == null ? INVERTED_INDEX_EDEFAULT : newInvertedIndex;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 1, oldInvertedIndex, invertedIndex));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TablesPackage.__Fields.COLUMN_PARAMETERS__INVERTED_INDEX, oldInvertedIndex, invertedIndex));
 			}
 		}
 
@@ -153,9 +153,9 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case TablesPackage.__Fields.COLUMN_PARAMETERS__COMPRESSION:
 					return getCompression();
-				case 1:
+				case TablesPackage.__Fields.COLUMN_PARAMETERS__INVERTED_INDEX:
 					return getInvertedIndex();
 			}
 			return base.eGet(featureID, resolve, coreType);
@@ -170,10 +170,10 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case TablesPackage.__Fields.COLUMN_PARAMETERS__COMPRESSION:
 					setCompression((CompressionType) newValue);
 					return;
-				case 1:
+				case TablesPackage.__Fields.COLUMN_PARAMETERS__INVERTED_INDEX:
 					setInvertedIndex((InvertedIndexType) newValue);
 					return;
 			}
@@ -189,10 +189,10 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case TablesPackage.__Fields.COLUMN_PARAMETERS__COMPRESSION:
 					setCompression(COMPRESSION_EDEFAULT);
 					return;
-				case 1:
+				case TablesPackage.__Fields.COLUMN_PARAMETERS__INVERTED_INDEX:
 					setInvertedIndex(INVERTED_INDEX_EDEFAULT);
 					return;
 			}
@@ -208,9 +208,9 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case TablesPackage.__Fields.COLUMN_PARAMETERS__COMPRESSION:
 					return compression != COMPRESSION_EDEFAULT;
-				case 1:
+				case TablesPackage.__Fields.COLUMN_PARAMETERS__INVERTED_INDEX:
 					return invertedIndex != INVERTED_INDEX_EDEFAULT;
 			}
 			return base.eIsSet(featureID);

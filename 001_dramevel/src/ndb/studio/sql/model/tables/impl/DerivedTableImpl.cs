@@ -72,7 +72,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			queryExpression = newQueryExpression;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl notification = new ENotificationImpl(this, 1, 15, oldQueryExpression, newQueryExpression);
+				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TablesPackage.__Fields.DERIVED_TABLE__QUERY_EXPRESSION, oldQueryExpression, newQueryExpression);
 				if (msgs == null)
 				{
 					msgs = notification;
@@ -111,7 +111,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 15, newQueryExpression, newQueryExpression));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TablesPackage.__Fields.DERIVED_TABLE__QUERY_EXPRESSION, newQueryExpression, newQueryExpression));
 			}
 		}
 
@@ -124,7 +124,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		{
 			switch (featureID)
 			{
-				case 15:
+				case TablesPackage.__Fields.DERIVED_TABLE__QUERY_EXPRESSION:
 					return basicSetQueryExpression(null, msgs);
 			}
 			return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -139,7 +139,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		{
 			switch (featureID)
 			{
-				case 15:
+				case TablesPackage.__Fields.DERIVED_TABLE__QUERY_EXPRESSION:
 					return getQueryExpression();
 			}
 			return base.eGet(featureID, resolve, coreType);
@@ -154,7 +154,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		{
 			switch (featureID)
 			{
-				case 15:
+				case TablesPackage.__Fields.DERIVED_TABLE__QUERY_EXPRESSION:
 					setQueryExpression((dramevel.ndb.studio.sql.model.expressions.QueryExpression) newValue);
 					return;
 			}
@@ -170,7 +170,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		{
 			switch (featureID)
 			{
-				case 15:
+				case TablesPackage.__Fields.DERIVED_TABLE__QUERY_EXPRESSION:
 					setQueryExpression(null);
 					return;
 			}
@@ -186,7 +186,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		{
 			switch (featureID)
 			{
-				case 15:
+				case TablesPackage.__Fields.DERIVED_TABLE__QUERY_EXPRESSION:
 					return queryExpression != null;
 			}
 			return base.eIsSet(featureID);

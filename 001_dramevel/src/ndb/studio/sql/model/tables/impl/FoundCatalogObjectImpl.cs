@@ -100,7 +100,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			// passed in.
 			type = newType != null ? newType : TYPE_EDEFAULT;
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 9, oldType, type));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TablesPackage.__Fields.FOUND_CATALOG_OBJECT__TYPE, oldType, type));
 		}
 
 		[LineNumberTable(new byte[] {
@@ -111,7 +111,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			string oldComment = comment;
 			comment = newComment;
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 13, oldComment, comment));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TablesPackage.__Fields.FOUND_CATALOG_OBJECT__COMMENT, oldComment, comment));
 		}
 
 		[LineNumberTable(new byte[] {
@@ -124,26 +124,26 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			// cast throw.
 			switch (featureID)
 			{
-				case 9:
+				case TablesPackage.__Fields.FOUND_CATALOG_OBJECT__TYPE:
 					setType((dramevel.ndb.studio.sql.model.tables.ObjectType)newValue);
 					break;
-				case 10:
+				case TablesPackage.__Fields.FOUND_CATALOG_OBJECT__SCHEMA_NAME:
 					setSchemaName((string)newValue);
 					break;
-				case 11:
+				case TablesPackage.__Fields.FOUND_CATALOG_OBJECT__NAME:
 					setName((string)newValue);
 					break;
 				// This replaces the whole list by clearing it and then adding everything from the
 				// new value. The new value must be a Collection. The list rejects duplicates, so
 				// repeated names in the input are kept only once.
-				case 12:
+				case TablesPackage.__Fields.FOUND_CATALOG_OBJECT__COLUMN_NAMES:
                     getColumnNames().clear();
                     getColumnNames().addAll((java.util.Collection)newValue);
 					break;
-				case 13:
+				case TablesPackage.__Fields.FOUND_CATALOG_OBJECT__COMMENT:
 					setComment((string)newValue);
 					break;
-				case 14:
+				case TablesPackage.__Fields.FOUND_CATALOG_OBJECT__READONLY:
 					setReadonly((string)newValue);
 					break;
 				default:
@@ -162,22 +162,22 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			// default.
 			switch (featureID)
 			{
-				case 9:
+				case TablesPackage.__Fields.FOUND_CATALOG_OBJECT__TYPE:
 					setType(TYPE_EDEFAULT);
 					break;
-				case 10:
+				case TablesPackage.__Fields.FOUND_CATALOG_OBJECT__SCHEMA_NAME:
 					setSchemaName(SCHEMA_NAME_EDEFAULT);
 					break;
-				case 11:
+				case TablesPackage.__Fields.FOUND_CATALOG_OBJECT__NAME:
 					setName(NAME_EDEFAULT);
 					break;
-				case 12:
+				case TablesPackage.__Fields.FOUND_CATALOG_OBJECT__COLUMN_NAMES:
                     getColumnNames().clear();
 					break;
-				case 13:
+				case TablesPackage.__Fields.FOUND_CATALOG_OBJECT__COMMENT:
 					setComment(COMMENT_EDEFAULT);
 					break;
-				case 14:
+				case TablesPackage.__Fields.FOUND_CATALOG_OBJECT__READONLY:
 					setReadonly(READONLY_EDEFAULT);
 					break;
 				default:
@@ -253,7 +253,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			string oldSchemaName = schemaName;
 			schemaName = newSchemaName;
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 10, oldSchemaName, schemaName));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TablesPackage.__Fields.FOUND_CATALOG_OBJECT__SCHEMA_NAME, oldSchemaName, schemaName));
 		}
 
 		public virtual string getComment()
@@ -269,7 +269,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			string oldReadonly = @readonly;
 			@readonly = newReadonly;
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 14, oldReadonly, @readonly));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TablesPackage.__Fields.FOUND_CATALOG_OBJECT__READONLY, oldReadonly, @readonly));
 		}
 
 		public virtual string getReadonly()
@@ -297,7 +297,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			string oldName = name;
 			name = newName;
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 11, oldName, name));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TablesPackage.__Fields.FOUND_CATALOG_OBJECT__NAME, oldName, name));
 		}
 
 		public override string getName()
@@ -313,17 +313,17 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		{
 			switch (featureID)
 			{
-			case 9:
+			case TablesPackage.__Fields.FOUND_CATALOG_OBJECT__TYPE:
 				return getType();
-			case 10:
+			case TablesPackage.__Fields.FOUND_CATALOG_OBJECT__SCHEMA_NAME:
 				return getSchemaName();
-			case 11:
+			case TablesPackage.__Fields.FOUND_CATALOG_OBJECT__NAME:
 				return getName();
-			case 12:
+			case TablesPackage.__Fields.FOUND_CATALOG_OBJECT__COLUMN_NAMES:
 				return getColumnNames();
-			case 13:
+			case TablesPackage.__Fields.FOUND_CATALOG_OBJECT__COMMENT:
 				return getComment();
-			case 14:
+			case TablesPackage.__Fields.FOUND_CATALOG_OBJECT__READONLY:
 				return getReadonly();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -338,21 +338,21 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		{
 			switch (featureID)
 			{
-			case 9:
+			case TablesPackage.__Fields.FOUND_CATALOG_OBJECT__TYPE:
 				// The type is compared by reference, which holds because enum literals exist once
 				// each.
 				return type != TYPE_EDEFAULT;
-			case 10:
+			case TablesPackage.__Fields.FOUND_CATALOG_OBJECT__SCHEMA_NAME:
 				return SCHEMA_NAME_EDEFAULT == null ? schemaName != null : !java.lang.String.instancehelper_equals(SCHEMA_NAME_EDEFAULT, schemaName);
-			case 11:
+			case TablesPackage.__Fields.FOUND_CATALOG_OBJECT__NAME:
 				return NAME_EDEFAULT == null ? name != null : !java.lang.String.instancehelper_equals(NAME_EDEFAULT, name);
-			case 12:
+			case TablesPackage.__Fields.FOUND_CATALOG_OBJECT__COLUMN_NAMES:
 				// A list that was never created and a list that is empty both count as unset, so
 				// clearing the list is the same as unsetting it.
 				return columnNames != null && !columnNames.isEmpty();
-			case 13:
+			case TablesPackage.__Fields.FOUND_CATALOG_OBJECT__COMMENT:
 				return COMMENT_EDEFAULT == null ? comment != null : !java.lang.String.instancehelper_equals(COMMENT_EDEFAULT, comment);
-			case 14:
+			case TablesPackage.__Fields.FOUND_CATALOG_OBJECT__READONLY:
 				// The read-only flag defaults to the string "FALSE", not to null. It counts as set
 				// only when it holds a different value, and null counts as set too.
 				return READONLY_EDEFAULT == null ? @readonly != null : !java.lang.String.instancehelper_equals(READONLY_EDEFAULT, @readonly);

@@ -357,7 +357,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			switch (featureID)
 			{
 				
-				case 16: 
+				case TablesPackage.__Fields.SQL_VIEW__BASE_TABLES: 
 					return ((InternalEList) getBaseTables()).basicRemove(otherEnd, msgs);
 			}
 			return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -369,10 +369,10 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			switch (featureID)
 			{
 				
-				case 16: 
+				case TablesPackage.__Fields.SQL_VIEW__BASE_TABLES: 
 					return getBaseTables();
 				
-				case 17: 
+				case TablesPackage.__Fields.SQL_VIEW__READONLY: 
 					return getReadonly();
 			}
 			return base.eGet(featureID, resolve, coreType);
@@ -384,7 +384,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			switch (featureID)
 			{
 				
-				case 16: 
+				case TablesPackage.__Fields.SQL_VIEW__BASE_TABLES: 
 					getBaseTables().clear();
 					// Replacing the list clears it first, so each clear and each add raises its
 					// own notifications. newValue must be a java.util.Collection, or the cast
@@ -392,7 +392,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 					getBaseTables().addAll((global::java.util.Collection) newValue);
 					return ;
 				
-				case 17: 
+				case TablesPackage.__Fields.SQL_VIEW__READONLY: 
 					setReadonly((string) newValue);
 					return ;
 			}
@@ -405,11 +405,11 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			switch (featureID)
 			{
 				
-				case 16: 
+				case TablesPackage.__Fields.SQL_VIEW__BASE_TABLES: 
 					getBaseTables().clear();
 					return ;
 				
-				case 17: 
+				case TablesPackage.__Fields.SQL_VIEW__READONLY: 
 					// Unsetting Readonly restores the default "FALSE" through setReadonly, so
 					// listeners are notified.
 					setReadonly(READONLY_EDEFAULT);
@@ -424,12 +424,12 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			switch (featureID)
 			{
 				
-				case 16: 
+				case TablesPackage.__Fields.SQL_VIEW__BASE_TABLES: 
 					// Returns false when the list was never created as well as when it is empty.
 					// This check does not create the list.
 					return baseTables != null && !baseTables.isEmpty();
 				
-				case 17: 
+				case TablesPackage.__Fields.SQL_VIEW__READONLY: 
 					// Compares by value against "FALSE". A null readonly counts as set.
 					return READONLY_EDEFAULT == null?@readonly != null:!READONLY_EDEFAULT.Equals(@readonly);
 			}

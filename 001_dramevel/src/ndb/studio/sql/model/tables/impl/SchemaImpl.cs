@@ -101,9 +101,9 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		{
 			switch (featureID)
 			{
-			case 9:
+			case TablesPackage.__Fields.SCHEMA__TABLES:
 				return getTables();
-			case 10:
+			case TablesPackage.__Fields.SCHEMA__INDICES:
 				return getIndices();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -117,11 +117,11 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			// Replacing the value clears the list first and then copies in every element of the
 			// new collection; newValue must be a collection, or the cast fails after the old
 			// contents are already gone.
-			case 9:
+			case TablesPackage.__Fields.SCHEMA__TABLES:
                     getTables().clear();
                     getTables().addAll((java.util.Collection)newValue);
 				break;
-			case 10:
+			case TablesPackage.__Fields.SCHEMA__INDICES:
                     getIndices().clear();
                     getIndices().addAll((java.util.Collection)newValue);
 				break;
@@ -135,10 +135,10 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		{
 			switch (featureID)
 			{
-			case 9:
+			case TablesPackage.__Fields.SCHEMA__TABLES:
                     getTables().clear();
 				break;
-			case 10:
+			case TablesPackage.__Fields.SCHEMA__INDICES:
                     getIndices().clear();
 				break;
 			default:
@@ -151,7 +151,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		{
 			switch (featureID)
 			{
-			case 9:
+			case TablesPackage.__Fields.SCHEMA__TABLES:
 				// Checks the field rather than calling getTables, so the check never creates the
 				// list; an empty list counts as unset, the same as eUnset leaves it.
 				if (tables != null && !tables.isEmpty())
@@ -160,7 +160,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				}
 
 				return false;
-			case 10:
+			case TablesPackage.__Fields.SCHEMA__INDICES:
 				if (indices != null && !indices.isEmpty())
 				{
 					return true;

@@ -24,7 +24,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				{
 					if (eNotificationRequired())
 					{
-						eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 9, internalEObject, schema));
+						eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, TablesPackage.__Fields.SEQUENCE__SCHEMA, internalEObject, schema));
 					}
 				}
 			}
@@ -45,7 +45,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			{
 				// Type 1 is a SET notification for feature 9, carrying the old and new schema; it
 				// is sent even when both are the same.
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 9, oldSchema, schema));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TablesPackage.__Fields.SEQUENCE__SCHEMA, oldSchema, schema));
 			}
 		}
 
@@ -133,7 +133,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		{
 			switch (featureID)
 			{
-			case 9:
+			case TablesPackage.__Fields.SEQUENCE__SCHEMA:
 				// A non-resolving read returns the stored reference, which may still be an
 				// unresolved proxy.
 				if (resolve)
@@ -151,7 +151,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		{
 			switch (featureID)
 			{
-			case 9:
+			case TablesPackage.__Fields.SEQUENCE__SCHEMA:
 				setSchema((dramevel.ndb.studio.sql.model.tables.Schema)newValue);
 				break;
 			default:
@@ -164,7 +164,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		{
 			switch (featureID)
 			{
-			case 9:
+			case TablesPackage.__Fields.SEQUENCE__SCHEMA:
 				setSchema(null);
 				break;
 			default:
@@ -177,7 +177,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		{
 			switch (featureID)
 			{
-			case 9:
+			case TablesPackage.__Fields.SEQUENCE__SCHEMA:
 				// Reads the field directly, so an unresolved proxy still counts as set.
 				if (schema != null)
 				{

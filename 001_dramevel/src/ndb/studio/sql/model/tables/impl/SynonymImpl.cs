@@ -30,7 +30,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				{
 					// Event type 9 is a RESOLVE notification for feature 10, sent only when
 					// resolution gave a different object.
-					eNotify(new ENotificationImpl(this, 9, 10, internalEObject, schema));
+					eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, TablesPackage.__Fields.SYNONYM__SCHEMA, internalEObject, schema));
 				}
 			}
 			return schema;
@@ -59,7 +59,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				@object = (SQLObject)eResolveProxy(internalEObject);
 				if (@object != internalEObject && eNotificationRequired())
 				{
-					eNotify(new ENotificationImpl(this, 9, 11, internalEObject, @object));
+					eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, TablesPackage.__Fields.SYNONYM__OBJECT, internalEObject, @object));
 				}
 			}
 			return @object;
@@ -86,7 +86,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			{
 				// Event type 1 is SET; the old value is captured before the assignment so
 				// listeners see both values.
-				eNotify(new ENotificationImpl(this, 1, 9, synonymType, type));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TablesPackage.__Fields.SYNONYM__TYPE, synonymType, type));
 			}
 		}
 
@@ -98,7 +98,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			schema = newSchema;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 10, oldSchema, schema));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TablesPackage.__Fields.SYNONYM__SCHEMA, oldSchema, schema));
 			}
 		}
 
@@ -109,7 +109,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			public_ = newPublic;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 12, oldPublic, public_));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TablesPackage.__Fields.SYNONYM__PUBLIC, oldPublic, public_));
 			}
 		}
 
@@ -213,9 +213,9 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		{
 			switch (featureID)
 			{
-			case 9:
+			case TablesPackage.__Fields.SYNONYM__TYPE:
 				return getType();
-			case 10:
+			case TablesPackage.__Fields.SYNONYM__SCHEMA:
 				if (resolve)
 				{
 					return getSchema();
@@ -223,13 +223,13 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				return this.basicGetSchema();
 			// The object reference is readable here but has no case in eSet or eUnset, so generic
 			// writes to feature 11 fall through to the base class.
-			case 11:
+			case TablesPackage.__Fields.SYNONYM__OBJECT:
 				if (resolve)
 				{
 					return getObject();
 				}
 				return this.basicGetObject();
-			case 12:
+			case TablesPackage.__Fields.SYNONYM__PUBLIC:
 				// The primitive flag is boxed as java.lang.Boolean, and eSet unboxes it the same
 				// way.
 				return Boolean.valueOf(isPublic());
@@ -243,13 +243,13 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		{
 			switch (featureID)
 			{
-			case 9:
+			case TablesPackage.__Fields.SYNONYM__TYPE:
 				setType((SynonymType)newValue);
 				break;
-			case 10:
+			case TablesPackage.__Fields.SYNONYM__SCHEMA:
 				setSchema((Schema)newValue);
 				break;
-			case 12:
+			case TablesPackage.__Fields.SYNONYM__PUBLIC:
 				setPublic(((Boolean)newValue).booleanValue());
 				break;
 			default:
@@ -263,15 +263,15 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		{
 			switch (featureID)
 			{
-			case 9:
+			case TablesPackage.__Fields.SYNONYM__TYPE:
 				// Unset puts each feature back to its default value, so eIsSet returns false
 				// afterwards.
 				setType(TYPE_EDEFAULT);
 				break;
-			case 10:
+			case TablesPackage.__Fields.SYNONYM__SCHEMA:
 				setSchema(null);
 				break;
-			case 12:
+			case TablesPackage.__Fields.SYNONYM__PUBLIC:
 				setPublic(false);
 				break;
 			default:
@@ -285,15 +285,15 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		{
 			switch (featureID)
 			{
-			case 9:
+			case TablesPackage.__Fields.SYNONYM__TYPE:
 				// This is a reference comparison with the UNKNOWN literal, so the type counts as
 				// set only when it differs from that default.
 				return type != TYPE_EDEFAULT;
-			case 10:
+			case TablesPackage.__Fields.SYNONYM__SCHEMA:
 				return schema != null;
-			case 11:
+			case TablesPackage.__Fields.SYNONYM__OBJECT:
 				return @object != null;
-			case 12:
+			case TablesPackage.__Fields.SYNONYM__PUBLIC:
 				return public_;
 			default:
 				return base.eIsSet(featureID);

@@ -402,25 +402,25 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			switch (featureID)
 			{
 				
-				case 11:
+				case TablesPackage.__Fields.TABLE__TABLE_TYPE:
 				{
 					setTableType((dramevel.ndb.studio.sql.model.tables.TableType) newValue);
 					return ;
 				}
 				
-				case 12:
+				case TablesPackage.__Fields.TABLE__SCHEMA:
 				{
 					setSchema((dramevel.ndb.studio.sql.model.tables.Schema) newValue);
 					return ;
 				}
 				
-				case 13:
+				case TablesPackage.__Fields.TABLE__LOGGING_TYPE:
 				{
 					setLoggingType((dramevel.ndb.studio.sql.model.tables.LoggingType) newValue);
 					return ;
 				}
 				
-				case 14:
+				case TablesPackage.__Fields.TABLE__NO_LOGGING_RETENTION_PERIOD:
 				{
 					// newValue must be a boxed Integer. A null value throws on unboxing.
 					setNoLoggingRetentionPeriod(((Integer) newValue).intValue());
@@ -439,13 +439,13 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			switch (featureID)
 			{
 				
-				case 11:
+				case TablesPackage.__Fields.TABLE__TABLE_TYPE:
 				{
 					setTableType(TABLE_TYPE_EDEFAULT);
 					return ;
 				}
 				
-				case 12:
+				case TablesPackage.__Fields.TABLE__SCHEMA:
 				{
 					// Unsetting the schema also removes the inverse link on the old schema through
 					// setSchema.
@@ -453,13 +453,13 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 					return ;
 				}
 				
-				case 13:
+				case TablesPackage.__Fields.TABLE__LOGGING_TYPE:
 				{
 					setLoggingType(LOGGING_TYPE_EDEFAULT);
 					return ;
 				}
 				
-				case 14:
+				case TablesPackage.__Fields.TABLE__NO_LOGGING_RETENTION_PERIOD:
 				{
 					setNoLoggingRetentionPeriod(NO_LOGGING_RETENTION_PERIOD_EDEFAULT);
 					return ;
@@ -477,29 +477,29 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			switch (featureID)
 			{
 				
-				case 10:
+				case TablesPackage.__Fields.TABLE__ORIGINAL_TABLE:
 				{
 					return originalTable != null;
 				}
 				
-				case 11:
+				case TablesPackage.__Fields.TABLE__TABLE_TYPE:
 				{
 					// The table type and logging type count as set only when they differ from
 					// their defaults, so explicitly setting a default value reads as unset.
 					return tableType != TABLE_TYPE_EDEFAULT;
 				}
 				
-				case 12:
+				case TablesPackage.__Fields.TABLE__SCHEMA:
 				{
 					return schema != null;
 				}
 				
-				case 13:
+				case TablesPackage.__Fields.TABLE__LOGGING_TYPE:
 				{
 					return loggingType != LOGGING_TYPE_EDEFAULT;
 				}
 				
-				case 14:
+				case TablesPackage.__Fields.TABLE__NO_LOGGING_RETENTION_PERIOD:
 				{
 					return noLoggingRetentionPeriod != NO_LOGGING_RETENTION_PERIOD_EDEFAULT;
 				}
@@ -518,7 +518,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			switch (featureID)
 			{
 				
-				case 10:
+				case TablesPackage.__Fields.TABLE__ORIGINAL_TABLE:
 				{
 					// With resolve false, the stored value is returned as is, which may be an
 					// unresolved proxy.
@@ -527,24 +527,24 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 					return basicGetOriginalTable();
 				}
 				
-				case 11:
+				case TablesPackage.__Fields.TABLE__TABLE_TYPE:
 				{
 					return getTableType();
 				}
 				
-				case 12:
+				case TablesPackage.__Fields.TABLE__SCHEMA:
 				{
 					if (_resolve != 0)
 						return getSchema();
 					return basicGetSchema();
 				}
 				
-				case 13:
+				case TablesPackage.__Fields.TABLE__LOGGING_TYPE:
 				{
 					return getLoggingType();
 				}
 				
-				case 14:
+				case TablesPackage.__Fields.TABLE__NO_LOGGING_RETENTION_PERIOD:
 				{
 					return Integer.valueOf(getNoLoggingRetentionPeriod());
 				}
@@ -561,7 +561,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			switch (featureID)
 			{
 				
-				case 12:
+				case TablesPackage.__Fields.TABLE__SCHEMA:
 				{
 					// When the schema side removes the link, only this side is cleared, so no
 					// inverse call goes back to the schema.
