@@ -47,7 +47,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			{
 				// SET notification for feature 0; it is sent even when the new value equals the
 				// old one.
-				this.eNotify(new ENotificationImpl(this, 1, 0, oldTarget, this.target));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.ABSTRACT_ATTRIBUTE_MAPPING__TARGET, oldTarget, this.target));
 			}
 		}
 
@@ -88,7 +88,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case CalculationPackage.ABSTRACT_ATTRIBUTE_MAPPING__TARGET:
 				return this.getTarget();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -107,7 +107,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case CalculationPackage.ABSTRACT_ATTRIBUTE_MAPPING__TARGET:
 				this.setTarget((string)newValue);
 				break;
 			default:
@@ -128,7 +128,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case CalculationPackage.ABSTRACT_ATTRIBUTE_MAPPING__TARGET:
 				// Unsetting restores the default, null, through setTarget, so listeners still get
 				// notified.
 				this.setTarget(AbstractAttributeMappingImpl.TARGET_EDEFAULT);
@@ -150,7 +150,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case CalculationPackage.ABSTRACT_ATTRIBUTE_MAPPING__TARGET:
 				// With a null default, any non-null target counts as set, including an empty
 				// string.
 				if (AbstractAttributeMappingImpl.TARGET_EDEFAULT == null)

@@ -91,7 +91,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			{
 			// Feature 1 is the source attribute; every other feature number is passed to the base
 			// class unchanged.
-			case 1:
+			case CalculationPackage.ATTRIBUTE_MAPPING__SOURCE:
 				return getSource();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -111,7 +111,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			switch (featureID)
 			{
-			case 1:
+			case CalculationPackage.ATTRIBUTE_MAPPING__SOURCE:
 				// The cast throws if a caller passes a non-string value for feature 1.
 				setSource((string)newValue);
 				break;
@@ -134,7 +134,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			switch (featureID)
 			{
-			case 1:
+			case CalculationPackage.ATTRIBUTE_MAPPING__SOURCE:
 				// Unsetting goes through setSource so listeners still receive a change notice back
 				// to the default.
 				setSource(SOURCE_EDEFAULT);
@@ -157,7 +157,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			switch (featureID)
 			{
-			case 1:
+			case CalculationPackage.ATTRIBUTE_MAPPING__SOURCE:
 				if (SOURCE_EDEFAULT == null)
 				{
 					// With a null default, any non-null source counts as set, including an empty

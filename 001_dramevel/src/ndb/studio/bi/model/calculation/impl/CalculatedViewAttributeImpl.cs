@@ -49,7 +49,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			// The notification is built only when something may be listening, so setting a value
 			// with no adapters allocates nothing.
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 10, oldFormula, formula));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.CALCULATED_VIEW_ATTRIBUTE__FORMULA, oldFormula, formula));
 		}
 		
 		
@@ -128,7 +128,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			// owns the inherited features.
 			switch (featureID)
 			{
-			case 10:
+			case CalculationPackage.CALCULATED_VIEW_ATTRIBUTE__FORMULA:
 				return getFormula();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -149,7 +149,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			switch (featureID)
 			{
-			case 10:
+			case CalculationPackage.CALCULATED_VIEW_ATTRIBUTE__FORMULA:
 				setFormula((string)newValue);
 				return;
 			default:
@@ -172,7 +172,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			switch (featureID)
 			{
-			case 10:
+			case CalculationPackage.CALCULATED_VIEW_ATTRIBUTE__FORMULA:
 				// Unset goes through setFormula, so resetting to the default still raises a change
 				// notification.
 				setFormula(FORMULA_EDEFAULT);
@@ -196,7 +196,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			switch (featureID)
 			{
-			case 10:
+			case CalculationPackage.CALCULATED_VIEW_ATTRIBUTE__FORMULA:
 				int num;
 				// With a null default, any non-null formula counts as set; otherwise it is set
 				// only when it differs from the default by equals.

@@ -71,7 +71,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case CalculationPackage.CALCULATED_VIEW_ATTRIBUTES__CALCULATED_VIEW_ATTRIBUTE:
 				// Called when a contained attribute leaves this container; basicRemove takes it
 				// out of the list without sending the inverse call back to it.
 				return ((org.eclipse.emf.ecore.util.InternalEList)(object)getCalculatedViewAttribute()).basicRemove(otherEnd, msgs);
@@ -94,7 +94,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case CalculationPackage.CALCULATED_VIEW_ATTRIBUTES__CALCULATED_VIEW_ATTRIBUTE:
 				return getCalculatedViewAttribute();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -118,7 +118,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			{
 			// The set replaces the whole list: the existing items are cleared first, then every
 			// item of the given collection is added in its order.
-			case 0:
+			case CalculationPackage.CALCULATED_VIEW_ATTRIBUTES__CALCULATED_VIEW_ATTRIBUTE:
                     getCalculatedViewAttribute().clear();
                     getCalculatedViewAttribute().addAll((java.util.Collection)newValue);
 				return;
@@ -144,7 +144,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			{
 			// Unset empties the list but keeps the list object, so later gets return the same
 			// instance.
-			case 0:
+			case CalculationPackage.CALCULATED_VIEW_ATTRIBUTES__CALCULATED_VIEW_ATTRIBUTE:
                     getCalculatedViewAttribute().clear();
 				return;
 			default:
@@ -165,7 +165,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case CalculationPackage.CALCULATED_VIEW_ATTRIBUTES__CALCULATED_VIEW_ATTRIBUTE:
 				// A list never created and an empty list both count as not set, so reading the
 				// list alone does not make the feature set.
 				if (calculatedViewAttribute != null && !calculatedViewAttribute.isEmpty())

@@ -92,7 +92,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
             this.dataSources = newDataSources;
             if (this.eNotificationRequired())
             {
-                global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 16, oldDataSources, newDataSources);
+                global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.CALCULATION_SCENARIO__DATA_SOURCES, oldDataSources, newDataSources);
                 // A null chain is replaced by this notification, so the caller receives a usable
                 // chain even when none was passed in.
                 if (msgs == null)
@@ -109,7 +109,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
             this.calculationViews = newCalculationViews;
             if (this.eNotificationRequired())
             {
-                global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 17, oldCalculationViews, newCalculationViews);
+                global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.CALCULATION_SCENARIO__CALCULATION_VIEWS, oldCalculationViews, newCalculationViews);
                 if (msgs == null)
                     msgs = notification;
                 else
@@ -124,7 +124,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
             this.logicalModel = newLogicalModel;
             if (this.eNotificationRequired())
             {
-                global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 18, oldLogicalModel, newLogicalModel);
+                global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.CALCULATION_SCENARIO__LOGICAL_MODEL, oldLogicalModel, newLogicalModel);
                 if (msgs == null)
                     msgs = notification;
                 else
@@ -139,7 +139,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
             this.layout = newLayout;
             if (this.eNotificationRequired())
             {
-                global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 19, oldLayout, newLayout);
+                global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.CALCULATION_SCENARIO__LAYOUT, oldLayout, newLayout);
                 if (msgs == null)
                     msgs = notification;
                 else
@@ -230,7 +230,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
             }
             else if (this.eNotificationRequired())
             {
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 16, newDataSources, newDataSources));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.CALCULATION_SCENARIO__DATA_SOURCES, newDataSources, newDataSources));
             }
         }
 
@@ -249,7 +249,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			}
 			else if (this.eNotificationRequired())
 			{
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 17, newCalculationViews, newCalculationViews));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.CALCULATION_SCENARIO__CALCULATION_VIEWS, newCalculationViews, newCalculationViews));
 			}
 		}
 
@@ -268,7 +268,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			}
 			else if (this.eNotificationRequired())
 			{
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 18, newLogicalModel, newLogicalModel));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.CALCULATION_SCENARIO__LOGICAL_MODEL, newLogicalModel, newLogicalModel));
 			}
 		}
 
@@ -287,7 +287,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			}
 			else if (this.eNotificationRequired())
 			{
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 19, newLayout, newLayout));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.CALCULATION_SCENARIO__LAYOUT, newLayout, newLayout));
 			}
 		}
 
@@ -303,7 +303,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
             bool oldCalculationScenarioTypeESet = this.calculationScenarioTypeESet;
             this.calculationScenarioTypeESet = true;
             if (this.eNotificationRequired())
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 20, oldCalculationScenarioType, calculationScenarioType, !oldCalculationScenarioTypeESet));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.CALCULATION_SCENARIO__CALCULATION_SCENARIO_TYPE, oldCalculationScenarioType, calculationScenarioType, !oldCalculationScenarioTypeESet));
         }
 
         /// <summary>
@@ -315,7 +315,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
             string oldCountStarAttributeName = this.countStarAttributeName;
             this.countStarAttributeName = newCountStarAttributeName;
             if (this.eNotificationRequired())
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 21, oldCountStarAttributeName, countStarAttributeName));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.CALCULATION_SCENARIO__COUNT_STAR_ATTRIBUTE_NAME, oldCountStarAttributeName, countStarAttributeName));
         }
 
         public virtual void setEnforceSqlExecution(bool newEnforceSqlExecution)
@@ -325,7 +325,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
             bool oldEnforceSqlExecutionESet = this.enforceSqlExecutionESet;
             this.enforceSqlExecutionESet = true;
             if (this.eNotificationRequired())
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 22, oldEnforceSqlExecution, this.enforceSqlExecution, !oldEnforceSqlExecutionESet));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.CALCULATION_SCENARIO__ENFORCE_SQL_EXECUTION, oldEnforceSqlExecution, this.enforceSqlExecution, !oldEnforceSqlExecutionESet));
         }
 
         public virtual void setExecutionSemantic(global::dramevel.ndb.studio.model.@base.ExecutionSemantic newExecutionSemantic)
@@ -335,7 +335,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
             bool oldExecutionSemanticESet = this.executionSemanticESet;
             this.executionSemanticESet = true;
             if (this.eNotificationRequired())
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 23, oldExecutionSemantic, executionSemantic, !oldExecutionSemanticESet));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.CALCULATION_SCENARIO__EXECUTION_SEMANTIC, oldExecutionSemantic, executionSemantic, !oldExecutionSemanticESet));
         }
 
         public virtual void setOutputViewType(global::dramevel.ndb.studio.bi.model.calculation.CalculationViewType newOutputViewType)
@@ -345,7 +345,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
             bool oldOutputViewTypeESet = this.outputViewTypeESet;
             this.outputViewTypeESet = true;
             if (this.eNotificationRequired())
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 24, oldOutputViewType, outputViewType, !oldOutputViewTypeESet));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.CALCULATION_SCENARIO__OUTPUT_VIEW_TYPE, oldOutputViewType, outputViewType, !oldOutputViewTypeESet));
         }
 
 		public virtual void setRunWithInvokerPrivileges(bool newRunWithInvokerPrivileges)
@@ -355,7 +355,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			bool oldRunWithInvokerPrivilegesESet = this.runWithInvokerPrivilegesESet;
 			this.runWithInvokerPrivilegesESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 25, oldRunWithInvokerPrivileges, this.runWithInvokerPrivileges, !oldRunWithInvokerPrivilegesESet));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.CALCULATION_SCENARIO__RUN_WITH_INVOKER_PRIVILEGES, oldRunWithInvokerPrivileges, this.runWithInvokerPrivileges, !oldRunWithInvokerPrivilegesESet));
 		}
 
 		public virtual void setScriptParametersCaseSensitive(bool newScriptParametersCaseSensitive)
@@ -365,7 +365,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			bool oldScriptParametersCaseSensitiveESet = this.scriptParametersCaseSensitiveESet;
 			this.scriptParametersCaseSensitiveESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 26, oldScriptParametersCaseSensitive, this.scriptParametersCaseSensitive, !oldScriptParametersCaseSensitiveESet));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.CALCULATION_SCENARIO__SCRIPT_PARAMETERS_CASE_SENSITIVE, oldScriptParametersCaseSensitive, this.scriptParametersCaseSensitive, !oldScriptParametersCaseSensitiveESet));
 		}
 
         /// <summary>
@@ -379,7 +379,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
             this.calculationScenarioType = CALCULATION_SCENARIO_TYPE_EDEFAULT;
             this.calculationScenarioTypeESet = false;
             if (this.eNotificationRequired())
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 20, oldCalculationScenarioType, CALCULATION_SCENARIO_TYPE_EDEFAULT, oldCalculationScenarioTypeESet));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CalculationPackage.CALCULATION_SCENARIO__CALCULATION_SCENARIO_TYPE, oldCalculationScenarioType, CALCULATION_SCENARIO_TYPE_EDEFAULT, oldCalculationScenarioTypeESet));
         }
 
         public virtual void unsetEnforceSqlExecution()
@@ -389,7 +389,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
             this.enforceSqlExecution = false;
             this.enforceSqlExecutionESet = false;
             if (this.eNotificationRequired())
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 22, oldEnforceSqlExecution, false, oldEnforceSqlExecutionESet));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CalculationPackage.CALCULATION_SCENARIO__ENFORCE_SQL_EXECUTION, oldEnforceSqlExecution, false, oldEnforceSqlExecutionESet));
         }
 
         public virtual void unsetExecutionSemantic()
@@ -399,7 +399,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
             this.executionSemantic = EXECUTION_SEMANTIC_EDEFAULT;
             this.executionSemanticESet = false;
             if (this.eNotificationRequired())
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 23, oldExecutionSemantic, EXECUTION_SEMANTIC_EDEFAULT, oldExecutionSemanticESet));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CalculationPackage.CALCULATION_SCENARIO__EXECUTION_SEMANTIC, oldExecutionSemantic, EXECUTION_SEMANTIC_EDEFAULT, oldExecutionSemanticESet));
         }
 
         public virtual void unsetOutputViewType()
@@ -409,7 +409,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
             this.outputViewType = OUTPUT_VIEW_TYPE_EDEFAULT;
             this.outputViewTypeESet = false;
             if (this.eNotificationRequired())
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 24, oldOutputViewType, OUTPUT_VIEW_TYPE_EDEFAULT, oldOutputViewTypeESet));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CalculationPackage.CALCULATION_SCENARIO__OUTPUT_VIEW_TYPE, oldOutputViewType, OUTPUT_VIEW_TYPE_EDEFAULT, oldOutputViewTypeESet));
         }
 
         public virtual void unsetRunWithInvokerPrivileges()
@@ -419,7 +419,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
             this.runWithInvokerPrivileges = false;
             this.runWithInvokerPrivilegesESet = false;
             if (this.eNotificationRequired())
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 25, oldRunWithInvokerPrivileges, false, oldRunWithInvokerPrivilegesESet));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CalculationPackage.CALCULATION_SCENARIO__RUN_WITH_INVOKER_PRIVILEGES, oldRunWithInvokerPrivileges, false, oldRunWithInvokerPrivilegesESet));
         }
 
         public virtual void unsetScriptParametersCaseSensitive()
@@ -429,7 +429,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
             this.scriptParametersCaseSensitive = false;
             this.scriptParametersCaseSensitiveESet = false;
             if (this.eNotificationRequired())
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 26, oldScriptParametersCaseSensitive, false, oldScriptParametersCaseSensitiveESet));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CalculationPackage.CALCULATION_SCENARIO__SCRIPT_PARAMETERS_CASE_SENSITIVE, oldScriptParametersCaseSensitive, false, oldScriptParametersCaseSensitiveESet));
         }
 
         public virtual bool isSetCalculationScenarioType()
@@ -488,13 +488,13 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
         {
             switch (featureID)
             {
-                case 16:
+                case CalculationPackage.CALCULATION_SCENARIO__DATA_SOURCES:
                     return this.basicSetDataSources(null, msgs);
-                case 17:
+                case CalculationPackage.CALCULATION_SCENARIO__CALCULATION_VIEWS:
                     return this.basicSetCalculationViews(null, msgs);
-                case 18:
+                case CalculationPackage.CALCULATION_SCENARIO__LOGICAL_MODEL:
                     return this.basicSetLogicalModel(null, msgs);
-                case 19:
+                case CalculationPackage.CALCULATION_SCENARIO__LAYOUT:
                     return this.basicSetLayout(null, msgs);
                 default:
                     return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -508,29 +508,29 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		public override object eGet(int featureID, bool resolve, bool coreType) {
 			switch (featureID)
 			{
-				case 16:
+				case CalculationPackage.CALCULATION_SCENARIO__DATA_SOURCES:
                     return this.getDataSources();
-				case 17:
+				case CalculationPackage.CALCULATION_SCENARIO__CALCULATION_VIEWS:
                     return this.getCalculationViews();
-				case 18:
+				case CalculationPackage.CALCULATION_SCENARIO__LOGICAL_MODEL:
                     return this.getLogicalModel();
-				case 19:
+				case CalculationPackage.CALCULATION_SCENARIO__LAYOUT:
                     return this.getLayout();
-				case 20:
+				case CalculationPackage.CALCULATION_SCENARIO__CALCULATION_SCENARIO_TYPE:
                     return this.getCalculationScenarioType();
-				case 21:
+				case CalculationPackage.CALCULATION_SCENARIO__COUNT_STAR_ATTRIBUTE_NAME:
                     return this.getCountStarAttributeName();
-				case 22:
+				case CalculationPackage.CALCULATION_SCENARIO__ENFORCE_SQL_EXECUTION:
                     // Boolean features are boxed as Java booleans, and eSet unboxes the same type,
                     // so callers passing a .NET bool to eSet would fail the cast.
                     return java.lang.Boolean.valueOf(this.isEnforceSqlExecution());
-				case 23:
+				case CalculationPackage.CALCULATION_SCENARIO__EXECUTION_SEMANTIC:
                     return this.getExecutionSemantic();
-				case 24:
+				case CalculationPackage.CALCULATION_SCENARIO__OUTPUT_VIEW_TYPE:
                     return this.getOutputViewType();
-				case 25:
+				case CalculationPackage.CALCULATION_SCENARIO__RUN_WITH_INVOKER_PRIVILEGES:
                     return java.lang.Boolean.valueOf(this.isRunWithInvokerPrivileges());
-				case 26:
+				case CalculationPackage.CALCULATION_SCENARIO__SCRIPT_PARAMETERS_CASE_SENSITIVE:
                     return java.lang.Boolean.valueOf(this.isScriptParametersCaseSensitive());
 			}
 			return base.eGet(featureID, resolve, coreType);
@@ -540,37 +540,37 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
         {
             switch (featureID)
             {
-                case 16:
+                case CalculationPackage.CALCULATION_SCENARIO__DATA_SOURCES:
                     this.setDataSources((DataSources)newValue);
                     break;
-                case 17:
+                case CalculationPackage.CALCULATION_SCENARIO__CALCULATION_VIEWS:
                     this.setCalculationViews((CalculationViews)newValue);
                     break;
-                case 18:
+                case CalculationPackage.CALCULATION_SCENARIO__LOGICAL_MODEL:
                     this.setLogicalModel((ndb.studio.bi.model.cube.MeasureGroup)newValue);
                     break;
-                case 19:
+                case CalculationPackage.CALCULATION_SCENARIO__LAYOUT:
                     this.setLayout((ndb.studio.bi.model.datafoundation.Layout)newValue);
                     break;
-                case 20:
+                case CalculationPackage.CALCULATION_SCENARIO__CALCULATION_SCENARIO_TYPE:
                     this.setCalculationScenarioType((CalculationScenarioType)newValue);
                     break;
-                case 21:
+                case CalculationPackage.CALCULATION_SCENARIO__COUNT_STAR_ATTRIBUTE_NAME:
                     this.setCountStarAttributeName((string)newValue);
                     break;
-                case 22:
+                case CalculationPackage.CALCULATION_SCENARIO__ENFORCE_SQL_EXECUTION:
                     this.setEnforceSqlExecution(((java.lang.Boolean)newValue).booleanValue());
                     break;
-                case 23:
+                case CalculationPackage.CALCULATION_SCENARIO__EXECUTION_SEMANTIC:
                     this.setExecutionSemantic((global::dramevel.ndb.studio.model.@base.ExecutionSemantic)newValue);
                     break;
-                case 24:
+                case CalculationPackage.CALCULATION_SCENARIO__OUTPUT_VIEW_TYPE:
                     this.setOutputViewType((CalculationViewType)newValue);
                     break;
-                case 25:
+                case CalculationPackage.CALCULATION_SCENARIO__RUN_WITH_INVOKER_PRIVILEGES:
                     this.setRunWithInvokerPrivileges(((java.lang.Boolean)newValue).booleanValue());
                     break;
-                case 26:
+                case CalculationPackage.CALCULATION_SCENARIO__SCRIPT_PARAMETERS_CASE_SENSITIVE:
                     this.setScriptParametersCaseSensitive(((java.lang.Boolean)newValue).booleanValue());
                     break;
                 default:
@@ -587,37 +587,37 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
         {
             switch (featureID)
             {
-                case 16:
+                case CalculationPackage.CALCULATION_SCENARIO__DATA_SOURCES:
                     this.setDataSources(null);
                     break;
-                case 17:
+                case CalculationPackage.CALCULATION_SCENARIO__CALCULATION_VIEWS:
                     this.setCalculationViews(null);
                     break;
-                case 18:
+                case CalculationPackage.CALCULATION_SCENARIO__LOGICAL_MODEL:
                     this.setLogicalModel(null);
                     break;
-                case 19:
+                case CalculationPackage.CALCULATION_SCENARIO__LAYOUT:
                     this.setLayout(null);
                     break;
-                case 20:
+                case CalculationPackage.CALCULATION_SCENARIO__CALCULATION_SCENARIO_TYPE:
                     this.unsetCalculationScenarioType();
                     break;
-                case 21:
+                case CalculationPackage.CALCULATION_SCENARIO__COUNT_STAR_ATTRIBUTE_NAME:
                     this.setCountStarAttributeName(CalculationScenarioImpl.COUNT_STAR_ATTRIBUTE_NAME_EDEFAULT);
                     break;
-                case 22:
+                case CalculationPackage.CALCULATION_SCENARIO__ENFORCE_SQL_EXECUTION:
                     this.unsetEnforceSqlExecution();
                     break;
-                case 23:
+                case CalculationPackage.CALCULATION_SCENARIO__EXECUTION_SEMANTIC:
                     this.unsetExecutionSemantic();
                     break;
-                case 24:
+                case CalculationPackage.CALCULATION_SCENARIO__OUTPUT_VIEW_TYPE:
                     this.unsetOutputViewType();
                     break;
-                case 25:
+                case CalculationPackage.CALCULATION_SCENARIO__RUN_WITH_INVOKER_PRIVILEGES:
                     this.unsetRunWithInvokerPrivileges();
                     break;
-                case 26:
+                case CalculationPackage.CALCULATION_SCENARIO__SCRIPT_PARAMETERS_CASE_SENSITIVE:
                     this.unsetScriptParametersCaseSensitive();
                     break;
 				default:
@@ -629,32 +629,32 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		public override bool eIsSet(int featureID) {
 			switch (featureID)
 			{
-				case 16:
+				case CalculationPackage.CALCULATION_SCENARIO__DATA_SOURCES:
 					return this.dataSources != null;
-				case 17:
+				case CalculationPackage.CALCULATION_SCENARIO__CALCULATION_VIEWS:
 					return this.calculationViews != null;
-				case 18:
+				case CalculationPackage.CALCULATION_SCENARIO__LOGICAL_MODEL:
 					return this.logicalModel != null;
-				case 19:
+				case CalculationPackage.CALCULATION_SCENARIO__LAYOUT:
 					return this.layout != null;
-				case 20:
+				case CalculationPackage.CALCULATION_SCENARIO__CALCULATION_SCENARIO_TYPE:
 					return this.isSetCalculationScenarioType();
-				case 21:
+				case CalculationPackage.CALCULATION_SCENARIO__COUNT_STAR_ATTRIBUTE_NAME:
 					// With a null default, any non-null name counts as set, including an empty
 					// string.
 					if (COUNT_STAR_ATTRIBUTE_NAME_EDEFAULT == null) {
 						return this.countStarAttributeName != null;
 					}
 					return !COUNT_STAR_ATTRIBUTE_NAME_EDEFAULT.Equals(this.countStarAttributeName);
-				case 22:
+				case CalculationPackage.CALCULATION_SCENARIO__ENFORCE_SQL_EXECUTION:
 					return this.isSetEnforceSqlExecution();
-				case 23:
+				case CalculationPackage.CALCULATION_SCENARIO__EXECUTION_SEMANTIC:
 					return this.isSetExecutionSemantic();
-				case 24:
+				case CalculationPackage.CALCULATION_SCENARIO__OUTPUT_VIEW_TYPE:
 					return this.isSetOutputViewType();
-				case 25:
+				case CalculationPackage.CALCULATION_SCENARIO__RUN_WITH_INVOKER_PRIVILEGES:
 					return this.isSetRunWithInvokerPrivileges();
-				case 26:
+				case CalculationPackage.CALCULATION_SCENARIO__SCRIPT_PARAMETERS_CASE_SENSITIVE:
 					return this.isSetScriptParametersCaseSensitive();
 			}
 			return base.eIsSet(featureID);

@@ -65,7 +65,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			filter = newFilter;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 5, oldFilter, filter));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.CALCULATION_VIEW__FILTER, oldFilter, filter));
 			}
 		}
 
@@ -117,7 +117,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			defaultViewESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 6, oldDefaultView != 0, defaultView, oldDefaultViewESet == 0));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.CALCULATION_VIEW__DEFAULT_VIEW, oldDefaultView != 0, defaultView, oldDefaultViewESet == 0));
 			}
 		}
 
@@ -136,7 +136,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			{
 				// Event type 2 is UNSET; the new value is the false default and the last argument
 				// reports whether it had been set before.
-				eNotify(new ENotificationImpl(this, 2, 6, oldDefaultView != 0, false, oldDefaultViewESet != 0));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CalculationPackage.CALCULATION_VIEW__DEFAULT_VIEW, oldDefaultView != 0, false, oldDefaultViewESet != 0));
 			}
 		}
 
@@ -197,7 +197,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			{
 			// Called when an Input is moved out of this view; basicRemove takes it out of the list
 			// without another inverse call.
-			case 4:
+			case CalculationPackage.CALCULATION_VIEW__INPUT:
 				result = ((InternalEList)getInput()).basicRemove(otherEnd, msgs);
 				break;
 			default:
@@ -217,13 +217,13 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			object result;
 			switch (featureID)
 			{
-			case 4:
+			case CalculationPackage.CALCULATION_VIEW__INPUT:
 				result = getInput();
 				break;
-			case 5:
+			case CalculationPackage.CALCULATION_VIEW__FILTER:
 				result = getFilter();
 				break;
-			case 6:
+			case CalculationPackage.CALCULATION_VIEW__DEFAULT_VIEW:
 				// Boxed as java.lang.Boolean because EMF reflective callers expect Java wrapper
 				// types.
 				result = java.lang.Boolean.valueOf(isDefaultView());
@@ -247,14 +247,14 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			{
 			// Replaces the whole list: clear first, then add all. newValue must be a
 			// java.util.Collection of Input.
-			case 4:
+			case CalculationPackage.CALCULATION_VIEW__INPUT:
                     getInput().clear();
                     getInput().addAll((java.util.Collection)newValue);
 				break;
-			case 5:
+			case CalculationPackage.CALCULATION_VIEW__FILTER:
 				setFilter((string)newValue);
 				break;
-			case 6:
+			case CalculationPackage.CALCULATION_VIEW__DEFAULT_VIEW:
 				// A null or non-Boolean value throws rather than setting false.
 				setDefaultView(((java.lang.Boolean)newValue).booleanValue());
 				break;
@@ -273,13 +273,13 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			switch (featureID)
 			{
-			case 4:
+			case CalculationPackage.CALCULATION_VIEW__INPUT:
                     getInput().clear();
 				break;
-			case 5:
+			case CalculationPackage.CALCULATION_VIEW__FILTER:
 				setFilter(FILTER_EDEFAULT);
 				break;
-			case 6:
+			case CalculationPackage.CALCULATION_VIEW__DEFAULT_VIEW:
 				unsetDefaultView();
 				break;
 			default:
@@ -298,16 +298,16 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			bool result;
 			switch (featureID)
 			{
-			case 4:
+			case CalculationPackage.CALCULATION_VIEW__INPUT:
 				// An empty but allocated list counts as unset, the same as no list.
 				result = (this.input != null && !this.input.isEmpty());
 				break;
-			case 5:
+			case CalculationPackage.CALCULATION_VIEW__FILTER:
 				// Compares with the default; since the default is null, any non-null filter, even
 				// an empty string, counts as set.
 				result = ((FILTER_EDEFAULT != null) ? (!java.lang.String.instancehelper_equals(FILTER_EDEFAULT, filter)) : (filter != null));
 				break;
-			case 6:
+			case CalculationPackage.CALCULATION_VIEW__DEFAULT_VIEW:
 				result = isSetDefaultView();
 				break;
 			default:

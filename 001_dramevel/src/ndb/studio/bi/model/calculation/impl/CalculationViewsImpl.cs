@@ -100,7 +100,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			// followed by an add rather than a single set.
 			switch (featureID)
 			{
-			case 0:
+			case CalculationPackage.CALCULATION_VIEWS__CALCULATION_VIEW:
 				getCalculationView().clear();
 				// The new value must be a java.util.Collection; any other type throws here, after
 				// the clear has already run, leaving the list empty.
@@ -122,7 +122,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			// Unsetting the list means emptying it; the list object itself is kept.
 			switch (featureID)
 			{
-			case 0:
+			case CalculationPackage.CALCULATION_VIEWS__CALCULATION_VIEW:
 				getCalculationView().clear();
 				break;
 			default:

@@ -85,7 +85,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			if (eNotificationRequired())
 			{
 				// The last argument tells listeners whether this call is the first explicit set.
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, oldNull, null_, !oldNullESet));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.CONSTANT_ATTRIBUTE_MAPPING__NULL, oldNull, null_, !oldNullESet));
 			}
 		}
 
@@ -102,7 +102,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			if (eNotificationRequired())
 			{
 				// The notification is sent even when the new value equals the old one.
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, oldValue, value));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.CONSTANT_ATTRIBUTE_MAPPING__VALUE, oldValue, value));
 			}
 		}
 
@@ -123,7 +123,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			{
 				// Event type 2 is an unset; the last argument reports whether the attribute was
 				// set before.
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 1, oldNull, NULL_EDEFAULT, oldNullESet));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CalculationPackage.CONSTANT_ATTRIBUTE_MAPPING__NULL, oldNull, NULL_EDEFAULT, oldNullESet));
 			}
 		}
 
@@ -170,11 +170,11 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			switch (featureID)
 			{
-			case 1:
+			case CalculationPackage.CONSTANT_ATTRIBUTE_MAPPING__NULL:
 				// The value must be a java.lang.Boolean; null or another type throws here.
 				setNull(((java.lang.Boolean)newValue).booleanValue());
 				break;
-			case 2:
+			case CalculationPackage.CONSTANT_ATTRIBUTE_MAPPING__VALUE:
 				setValue((string)newValue);
 				break;
 			default:
@@ -192,10 +192,10 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			switch (featureID)
 			{
-			case 1:
+			case CalculationPackage.CONSTANT_ATTRIBUTE_MAPPING__NULL:
 				unsetNull();
 				break;
-			case 2:
+			case CalculationPackage.CONSTANT_ATTRIBUTE_MAPPING__VALUE:
 				// Value has no set flag, so unsetting it means restoring the null default.
 				setValue(VALUE_EDEFAULT);
 				break;
@@ -214,9 +214,9 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			switch (featureID)
 			{
-			case 1:
+			case CalculationPackage.CONSTANT_ATTRIBUTE_MAPPING__NULL:
 				return isSetNull();
-			case 2:
+			case CalculationPackage.CONSTANT_ATTRIBUTE_MAPPING__VALUE:
 				// With a null default, Value counts as set whenever it is non-null, including an
 				// empty string.
 				return (VALUE_EDEFAULT == null) ? (value != null) : !VALUE_EDEFAULT.Equals(value);

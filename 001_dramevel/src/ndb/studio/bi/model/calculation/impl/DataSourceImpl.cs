@@ -80,7 +80,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			columnObject = newColumnObject;
 			if (eNotificationRequired())
 			{
-				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 5, oldColumnObject, newColumnObject);
+				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.DATA_SOURCE__COLUMN_OBJECT, oldColumnObject, newColumnObject);
 				// The caller either passes an existing chain, which gets this notification
 				// appended, or passes null, in which case this notification becomes the chain.
 				if (msgs == null)
@@ -125,7 +125,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			resourceUri = newResourceUri;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 4, oldResourceUri, resourceUri));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.DATA_SOURCE__RESOURCE_URI, oldResourceUri, resourceUri));
 			}
 		}
 
@@ -165,7 +165,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			else if (eNotificationRequired())
 			{
 				// Setting the same object again still notifies, with identical old and new values.
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 5, newColumnObject, newColumnObject));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.DATA_SOURCE__COLUMN_OBJECT, newColumnObject, newColumnObject));
 			}
 		}
 
@@ -186,7 +186,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			typeESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 6, oldType, type, !oldTypeESet));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.DATA_SOURCE__TYPE, oldType, type, !oldTypeESet));
 			}
 		}
 
@@ -206,7 +206,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			typeESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 6, oldType, TYPE_EDEFAULT, oldTypeESet));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CalculationPackage.DATA_SOURCE__TYPE, oldType, TYPE_EDEFAULT, oldTypeESet));
 			}
 		}
 
@@ -275,13 +275,13 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			switch (featureID)
 			{
-			case 4:
+			case CalculationPackage.DATA_SOURCE__RESOURCE_URI:
 				setResourceUri((string)newValue);
 				break;
-			case 5:
+			case CalculationPackage.DATA_SOURCE__COLUMN_OBJECT:
 				setColumnObject((dramevel.ndb.studio.model.@base.QualifiedColumnObjectName)newValue);
 				break;
-			case 6:
+			case CalculationPackage.DATA_SOURCE__TYPE:
 				// A null value reaches setType and is stored as ATTRIBUTE_VIEW, not as null.
 				setType((DataSourceType)newValue);
 				break;
@@ -301,15 +301,15 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			switch (featureID)
 			{
-			case 4:
+			case CalculationPackage.DATA_SOURCE__RESOURCE_URI:
 				setResourceUri(RESOURCE_URI_EDEFAULT);
 				break;
-			case 5:
+			case CalculationPackage.DATA_SOURCE__COLUMN_OBJECT:
 				// Clearing the reference goes through setColumnObject so the old column object is
 				// detached on its side as well.
 				setColumnObject(null);
 				break;
-			case 6:
+			case CalculationPackage.DATA_SOURCE__TYPE:
 				unsetType();
 				break;
 			default:
@@ -328,13 +328,13 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			switch (featureID)
 			{
-			case 4:
+			case CalculationPackage.DATA_SOURCE__RESOURCE_URI:
 				// With a null default, the resource URI counts as set whenever it is non-null,
 				// including an empty string.
 				return (RESOURCE_URI_EDEFAULT == null) ? (resourceUri != null) : !RESOURCE_URI_EDEFAULT.Equals(resourceUri);
-			case 5:
+			case CalculationPackage.DATA_SOURCE__COLUMN_OBJECT:
 				return columnObject != null;
-			case 6:
+			case CalculationPackage.DATA_SOURCE__TYPE:
 				return isSetType();
 			default:
 				return base.eIsSet(featureID);

@@ -96,7 +96,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case CalculationPackage.DATA_SOURCES__DATA_SOURCE:
 				// The list is cleared before the adds, so listeners see a removal and then an
 				// addition.
 				getDataSource().clear();
@@ -119,7 +119,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case CalculationPackage.DATA_SOURCES__DATA_SOURCE:
 				getDataSource().clear();
 				break;
 			default:

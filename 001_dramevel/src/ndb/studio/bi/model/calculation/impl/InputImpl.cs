@@ -125,7 +125,7 @@ public override global::org.eclipse.emf.common.notify.NotificationChain eInverse
 		// list is a containment here, and other ids go to the base class.
 		switch (featureID)
 		{
-			case 0:
+			case CalculationPackage.INPUT__MAPPING:
 			{
 				// basicRemove takes the element out without sending further inverse updates back
 				// to it, which keeps the two sides from recursing into each other.
@@ -145,19 +145,19 @@ public override object eGet(int featureID, bool resolve, bool coreType)
 	{
 		switch (featureID)
 		{
-			case 0:
+			case CalculationPackage.INPUT__MAPPING:
 			{
 				return getMapping();
 			}
 			
-			case 1:
+			case CalculationPackage.INPUT__MAP_ALL:
 			{
 				// Boxed through java.lang.Boolean because reflective callers expect the Java
 				// wrapper type.
 				return java.lang.Boolean.valueOf(isMapAll());
 			}
 			
-			case 2:
+			case CalculationPackage.INPUT__NODE:
 			{
 				// Only the resolve path can replace a proxy in the field and send a notification.
 				if (resolve)
@@ -180,14 +180,14 @@ public override void eSet(int featureID, object newValue)
 		{
 			// Replaces the whole list content. newValue must be a java.util.Collection; another
 			// type fails at the cast after the list has already been cleared.
-			case 0:
+			case CalculationPackage.INPUT__MAPPING:
 			{
                         getMapping().clear();
                         getMapping().addAll((java.util.Collection) newValue);
 				return ;
 			}
 			
-			case 1:
+			case CalculationPackage.INPUT__MAP_ALL:
 			{
 				// A null or non-Boolean newValue fails at the cast or unboxing; mapAll is left
 				// unchanged in that case.
@@ -195,7 +195,7 @@ public override void eSet(int featureID, object newValue)
 				return ;
 			}
 			
-			case 2:
+			case CalculationPackage.INPUT__NODE:
 			{
 				setNode((dramevel.ndb.studio.bi.model.calculation.Node) newValue);
 				return ;
@@ -216,19 +216,19 @@ public override void eUnset(int featureID)
 		switch (featureID)
 		{
 			// Unsetting the mapping empties the list rather than dropping it.
-			case 0:
+			case CalculationPackage.INPUT__MAPPING:
 			{
                         getMapping().clear();
 				return ;
 			}
 			
-			case 1:
+			case CalculationPackage.INPUT__MAP_ALL:
 			{
 				unsetMapAll();
 				return ;
 			}
 			
-			case 2:
+			case CalculationPackage.INPUT__NODE:
 			{
 				// The node reference has no unset flag, so unsetting means setting null, and that
 				// sends a SET notification.
@@ -250,19 +250,19 @@ public override bool eIsSet(int featureID)
 	{
 		switch (featureID)
 		{
-			case 0:
+			case CalculationPackage.INPUT__MAPPING:
 			{
 				// A list never created or an empty list both count as not set, so reading the list
 				// alone does not make it set.
 				return mapping != null && !mapping.isEmpty();
 			}
 			
-			case 1:
+			case CalculationPackage.INPUT__MAP_ALL:
 			{
 				return isSetMapAll();
 			}
 			
-			case 2:
+			case CalculationPackage.INPUT__NODE:
 			{
 				return node != null;
 			}

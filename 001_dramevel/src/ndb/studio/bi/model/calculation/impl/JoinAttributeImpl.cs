@@ -46,7 +46,7 @@ public override object eGet(int featureID, bool resolve, bool coreType)
 	{
 		switch (featureID)
 		{
-			case 0:
+			case CalculationPackage.JOIN_ATTRIBUTE__NAME:
 			{
 				return getName();
 			}
@@ -64,7 +64,7 @@ public override void eSet(int featureID, object newValue)
 	{
 		switch (featureID)
 		{
-			case 0:
+			case CalculationPackage.JOIN_ATTRIBUTE__NAME:
 			{
 				// A non-string value fails at the cast before the name changes; null is accepted
 				// and sets the name to null.
@@ -86,7 +86,7 @@ public override void eUnset(int featureID)
 	{
 		switch (featureID)
 		{
-			case 0:
+			case CalculationPackage.JOIN_ATTRIBUTE__NAME:
 			{
 				// The default is null, so unsetting clears the name and notifies as a SET.
 				setName(NAME_EDEFAULT);
@@ -107,7 +107,7 @@ public override bool eIsSet(int featureID)
 	{
 		switch (featureID)
 		{
-			case 0:
+			case CalculationPackage.JOIN_ATTRIBUTE__NAME:
 			{
 				// With a null default, any non-null name, including an empty string, counts as
 				// set.

@@ -148,7 +148,7 @@ public override global::org.eclipse.emf.common.notify.NotificationChain eInverse
 	{
 		switch (featureID)
 		{
-			case 7:
+			case CalculationPackage.JOIN_VIEW__JOIN_ATTRIBUTE:
 			{
 				// The join attribute list is the only containment this class adds; other ids fall
 				// back to the base class.
@@ -168,22 +168,22 @@ public override object eGet(int featureID, bool resolve, bool coreType)
 	{
 		switch (featureID)
 		{
-			case 7:
+			case CalculationPackage.JOIN_VIEW__JOIN_ATTRIBUTE:
 			{
 				return this.getJoinAttribute();
 			}
 			
-			case 8:
+			case CalculationPackage.JOIN_VIEW__CARDINALITY:
 			{
 				return this.getCardinality();
 			}
 			
-			case 9:
+			case CalculationPackage.JOIN_VIEW__JOIN_TYPE:
 			{
 				return this.getJoinType();
 			}
 			
-			case 10:
+			case CalculationPackage.JOIN_VIEW__LANGUAGE_COLUMN:
 			{
 				return this.getLanguageColumn();
 			}
@@ -201,14 +201,14 @@ public override void eSet(int featureID, object newValue)
 	{
 		switch (featureID)
 		{
-			case 7:
+			case CalculationPackage.JOIN_VIEW__JOIN_ATTRIBUTE:
 			{
                         this.getJoinAttribute().clear();
                         this.getJoinAttribute().addAll((java.util.Collection) newValue);
 				return ;
 			}
 			
-			case 8:
+			case CalculationPackage.JOIN_VIEW__CARDINALITY:
 			{
 				// Passing null through this path sets the default C11 and marks cardinality set,
 				// unlike eUnset which clears the flag.
@@ -216,13 +216,13 @@ public override void eSet(int featureID, object newValue)
 				return ;
 			}
 			
-			case 9:
+			case CalculationPackage.JOIN_VIEW__JOIN_TYPE:
 			{
 				this.setJoinType((global::dramevel.ndb.studio.model.@base.JoinType) newValue);
 				return ;
 			}
 			
-			case 10:
+			case CalculationPackage.JOIN_VIEW__LANGUAGE_COLUMN:
 			{
 				this.setLanguageColumn((string) newValue);
 				return ;
@@ -242,25 +242,25 @@ public override void eUnset(int featureID)
 	{
 		switch (featureID)
 		{
-			case 7:
+			case CalculationPackage.JOIN_VIEW__JOIN_ATTRIBUTE:
 			{
                         this.getJoinAttribute().clear();
 				return ;
 			}
 			
-			case 8:
+			case CalculationPackage.JOIN_VIEW__CARDINALITY:
 			{
 				this.unsetCardinality();
 				return ;
 			}
 			
-			case 9:
+			case CalculationPackage.JOIN_VIEW__JOIN_TYPE:
 			{
 				this.unsetJoinType();
 				return ;
 			}
 			
-			case 10:
+			case CalculationPackage.JOIN_VIEW__LANGUAGE_COLUMN:
 			{
 				// Setting the null default clears the column and sends a SET notification.
 				this.setLanguageColumn(LANGUAGE_COLUMN_EDEFAULT);
@@ -281,23 +281,23 @@ public override bool eIsSet(int featureID)
 	{
 		switch (featureID)
 		{
-			case 7:
+			case CalculationPackage.JOIN_VIEW__JOIN_ATTRIBUTE:
 			{
 				// A list never created and an empty list both report not set.
 				return this.joinAttribute != null && !joinAttribute.isEmpty();
 			}
 			
-			case 8:
+			case CalculationPackage.JOIN_VIEW__CARDINALITY:
 			{
 				return this.isSetCardinality();
 			}
 			
-			case 9:
+			case CalculationPackage.JOIN_VIEW__JOIN_TYPE:
 			{
 				return this.isSetJoinType();
 			}
 			
-			case 10:
+			case CalculationPackage.JOIN_VIEW__LANGUAGE_COLUMN:
 			{
 				// With a null default, any non-null column value, even an empty string, counts as
 				// set.

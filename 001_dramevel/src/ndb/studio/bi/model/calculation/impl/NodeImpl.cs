@@ -42,7 +42,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			NotificationChain result;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, 1, 2, viewAttributes, newViewAttributes);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.NODE__VIEW_ATTRIBUTES, viewAttributes, newViewAttributes);
 				if (msgs == null)
 				{
 					msgs = eNotificationImpl;
@@ -86,7 +86,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			NotificationChain result;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, 1, 3, calculatedViewAttributes, newCalculatedViewAttributes);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.NODE__CALCULATED_VIEW_ATTRIBUTES, calculatedViewAttributes, newCalculatedViewAttributes);
 				if (msgs == null)
 				{
 					msgs = eNotificationImpl;
@@ -157,7 +157,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 2, newViewAttributes, newViewAttributes));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.NODE__VIEW_ATTRIBUTES, newViewAttributes, newViewAttributes));
 			}
 		}
 
@@ -196,7 +196,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 3, newCalculatedViewAttributes, newCalculatedViewAttributes));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.NODE__CALCULATED_VIEW_ATTRIBUTES, newCalculatedViewAttributes, newCalculatedViewAttributes));
 			}
 		}
 
@@ -227,9 +227,9 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			// Called when a contained child leaves this node; only the matching field is nulled,
 			// with no further inverse calls.
 			NotificationChain result;
-			if (featureID != 2)
+			if (featureID != CalculationPackage.NODE__VIEW_ATTRIBUTES)
 			{
-				if (featureID != 3)
+				if (featureID != CalculationPackage.NODE__CALCULATED_VIEW_ATTRIBUTES)
 				{
 					result = base.eInverseRemove(otherEnd, featureID, msgs);
 				}
@@ -257,9 +257,9 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
 			object result;
-			if (featureID != 2)
+			if (featureID != CalculationPackage.NODE__VIEW_ATTRIBUTES)
 			{
-				if (featureID != 3)
+				if (featureID != CalculationPackage.NODE__CALCULATED_VIEW_ATTRIBUTES)
 				{
 					result = base.eGet(featureID, resolve, coreType);
 				}
@@ -288,9 +288,9 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		}), MethodImpl(MethodImplOptions.NoInlining)]
 		public override void eSet(int featureID, object newValue)
 		{
-			if (featureID != 2)
+			if (featureID != CalculationPackage.NODE__VIEW_ATTRIBUTES)
 			{
-				if (featureID != 3)
+				if (featureID != CalculationPackage.NODE__CALCULATED_VIEW_ATTRIBUTES)
 				{
 					base.eSet(featureID, newValue);
 				}
@@ -319,9 +319,9 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		public override void eUnset(int featureID)
 		{
 			// Unsetting means setting null, which detaches the child and notifies.
-			if (featureID != 2)
+			if (featureID != CalculationPackage.NODE__VIEW_ATTRIBUTES)
 			{
-				if (featureID != 3)
+				if (featureID != CalculationPackage.NODE__CALCULATED_VIEW_ATTRIBUTES)
 				{
 					base.eUnset(featureID);
 				}
@@ -347,9 +347,9 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		public override bool eIsSet(int featureID)
 		{
 			bool result;
-			if (featureID != 2)
+			if (featureID != CalculationPackage.NODE__VIEW_ATTRIBUTES)
 			{
-				if (featureID != 3)
+				if (featureID != CalculationPackage.NODE__CALCULATED_VIEW_ATTRIBUTES)
 				{
 					result = base.eIsSet(featureID);
 				}

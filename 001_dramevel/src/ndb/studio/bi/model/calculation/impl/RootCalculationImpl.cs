@@ -129,15 +129,15 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case CalculationPackage.ROOT_CALCULATION__MIXED:
 				// Each collection feature removes the other end from its own list; the scenario is
 				// cleared by setting it to null.
 				return ((org.eclipse.emf.ecore.util.InternalEList)getMixed()).basicRemove(otherEnd, msgs);
-			case 1:
+			case CalculationPackage.ROOT_CALCULATION__XMLNS_PREFIX_MAP:
 				return ((org.eclipse.emf.ecore.util.InternalEList)getXMLNSPrefixMap()).basicRemove(otherEnd, msgs);
-			case 2:
+			case CalculationPackage.ROOT_CALCULATION__XSI_SCHEMA_LOCATION:
 				return ((org.eclipse.emf.ecore.util.InternalEList)getXSISchemaLocation()).basicRemove(otherEnd, msgs);
-			case 3:
+			case CalculationPackage.ROOT_CALCULATION__SCENARIO:
 				return basicSetScenario(null, msgs);
 			default:
 				return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -154,7 +154,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case CalculationPackage.ROOT_CALCULATION__MIXED:
 				// With coreType the raw feature map or EMap is returned; otherwise callers get the
 				// list wrapper or a plain map view.
 				if (coreType)
@@ -162,19 +162,19 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 					return getMixed();
 				}
 				return ((org.eclipse.emf.ecore.util.FeatureMap.Internal)getMixed()).getWrapper();
-			case 1:
+			case CalculationPackage.ROOT_CALCULATION__XMLNS_PREFIX_MAP:
 				if (coreType)
 				{
 					return getXMLNSPrefixMap();
 				}
 				return getXMLNSPrefixMap().map();
-			case 2:
+			case CalculationPackage.ROOT_CALCULATION__XSI_SCHEMA_LOCATION:
 				if (coreType)
 				{
 					return getXSISchemaLocation();
 				}
 				return getXSISchemaLocation().map();
-			case 3:
+			case CalculationPackage.ROOT_CALCULATION__SCENARIO:
 				return getScenario();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -193,16 +193,16 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			{
 			// Each collection is replaced as a whole through its Setting view, so newValue must
 			// have the shape that view accepts.
-			case 0:
+			case CalculationPackage.ROOT_CALCULATION__MIXED:
 				((org.eclipse.emf.ecore.EStructuralFeature.Setting)getMixed()).set(newValue);
 				return;
-			case 1:
+			case CalculationPackage.ROOT_CALCULATION__XMLNS_PREFIX_MAP:
 				((org.eclipse.emf.ecore.EStructuralFeature.Setting)getXMLNSPrefixMap()).set(newValue);
 				return;
-			case 2:
+			case CalculationPackage.ROOT_CALCULATION__XSI_SCHEMA_LOCATION:
 				((org.eclipse.emf.ecore.EStructuralFeature.Setting)getXSISchemaLocation()).set(newValue);
 				return;
-			case 3:
+			case CalculationPackage.ROOT_CALCULATION__SCENARIO:
 				setScenario((CalculationScenario)newValue);
 				return;
 			default:
@@ -221,16 +221,16 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case CalculationPackage.ROOT_CALCULATION__MIXED:
 				((java.util.List)(object)getMixed()).clear();
 				break;
-			case 1:
+			case CalculationPackage.ROOT_CALCULATION__XMLNS_PREFIX_MAP:
 				((java.util.List)(object)getXMLNSPrefixMap()).clear();
 				break;
-			case 2:
+			case CalculationPackage.ROOT_CALCULATION__XSI_SCHEMA_LOCATION:
 				((java.util.List)(object)getXSISchemaLocation()).clear();
 				break;
-			case 3:
+			case CalculationPackage.ROOT_CALCULATION__SCENARIO:
 				// Clearing the scenario removes its entry from mixed content.
 				setScenario(null);
 				break;
@@ -249,7 +249,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case CalculationPackage.ROOT_CALCULATION__MIXED:
 				// A collection that was never created counts as unset, so reading these fields
 				// directly never creates them.
 				if (mixed != null && !mixed.isEmpty())
@@ -257,19 +257,19 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 					return true;
 				}
 				return false;
-			case 1:
+			case CalculationPackage.ROOT_CALCULATION__XMLNS_PREFIX_MAP:
 				if (xMLNSPrefixMap != null && !((java.util.List)(object)xMLNSPrefixMap).isEmpty())
 				{
 					return true;
 				}
 				return false;
-			case 2:
+			case CalculationPackage.ROOT_CALCULATION__XSI_SCHEMA_LOCATION:
 				if (xSISchemaLocation != null && !((java.util.List)(object)xSISchemaLocation).isEmpty())
 				{
 					return true;
 				}
 				return false;
-			case 3:
+			case CalculationPackage.ROOT_CALCULATION__SCENARIO:
 				// Calls getScenario and so may create the mixed map; the scenario counts as set
 				// whenever one is present.
 				if (getScenario() != null)

@@ -105,9 +105,9 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			// unchanged.
 			switch (featureID)
 			{
-			case 7:
+			case CalculationPackage.SCRIPT_VIEW__LOCAL_VARIABLE:
 				return getLocalVariable();
-			case 8:
+			case CalculationPackage.SCRIPT_VIEW__DEFINITION:
 				return getDefinition();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -127,11 +127,11 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			// Replacing the list means clearing and then adding every element of the given
 			// collection, so listeners see a clear followed by an add; newValue must be a
 			// collection.
-			case 7:
+			case CalculationPackage.SCRIPT_VIEW__LOCAL_VARIABLE:
 				((java.util.List)(object)getLocalVariable()).clear();
 				((java.util.List)(object)getLocalVariable()).addAll((java.util.Collection)newValue);
 				return;
-			case 8:
+			case CalculationPackage.SCRIPT_VIEW__DEFINITION:
 				setDefinition((string)newValue);
 				return;
 			default:
@@ -150,10 +150,10 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			switch (featureID)
 			{
-			case 7:
+			case CalculationPackage.SCRIPT_VIEW__LOCAL_VARIABLE:
 				((java.util.List)(object)getLocalVariable()).clear();
 				break;
-			case 8:
+			case CalculationPackage.SCRIPT_VIEW__DEFINITION:
 				// Unsetting restores the default through setDefinition, so listeners are notified
 				// as for any other change.
 				setDefinition(DEFINITION_EDEFAULT);
@@ -173,14 +173,14 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			switch (featureID)
 			{
-			case 7:
+			case CalculationPackage.SCRIPT_VIEW__LOCAL_VARIABLE:
 				// A list that was never created or is empty both count as unset.
 				if (localVariable != null && !((java.util.List)(object)localVariable).isEmpty())
 				{
 					return true;
 				}
 				return false;
-			case 8:
+			case CalculationPackage.SCRIPT_VIEW__DEFINITION:
 				int num;
 				// The null-default branch avoids calling equals on a null default; with the
 				// current null default any non-null definition, even an empty one, counts as set.

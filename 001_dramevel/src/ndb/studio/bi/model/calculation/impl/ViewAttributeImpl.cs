@@ -98,7 +98,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			string val = id;
 			id = newId;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 6, val, id));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__ID, val, id));
 		}
 		
 		[LineNumberTable(new byte[] {160, 207, 104, 146})]
@@ -173,7 +173,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			int oldColumnStoreDatatypeESet = this.columnStoreDatatypeESet ? 1 : 0;
 			this.columnStoreDatatypeESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, val, columnStoreDatatype, oldColumnStoreDatatypeESet == 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__COLUMN_STORE_DATATYPE, val, columnStoreDatatype, oldColumnStoreDatatypeESet == 0));
 		}
 		
 		[LineNumberTable(new byte[] {161, 64, 103, 113, 103, 103, 104, 124})]
@@ -186,7 +186,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			int oldDatatypeESet = this.datatypeESet ? 1 : 0;
 			this.datatypeESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, val, datatype, oldDatatypeESet == 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__DATATYPE, val, datatype, oldDatatypeESet == 0));
 		}
 		
 		[LineNumberTable(new byte[] {159, 1, 163, 103, 103, 103, 103, 104, 124})]
@@ -201,7 +201,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			int oldLengthESet = this.lengthESet ? 1 : 0;
 			this.lengthESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, (short) oldLength, this.length, oldLengthESet == 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__LENGTH, (short) oldLength, this.length, oldLengthESet == 0));
 		}
 		
 		[LineNumberTable(new byte[] {158, 234, 163, 103, 103, 103, 103, 104, 124})]
@@ -214,7 +214,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			int oldScaleESet = this.scaleESet ? 1 : 0;
 			this.scaleESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 3, (short) oldScale, this.scale, oldScaleESet == 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__SCALE, (short) oldScale, this.scale, oldScaleESet == 0));
 		}
 		
 		[LineNumberTable(new byte[] {160, 228, 103, 113, 103, 103, 104, 124})]
@@ -228,7 +228,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			int oldAggregationTypeESet = this.aggregationTypeESet ? 1 : 0;
 			this.aggregationTypeESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 5, val, aggregationType, oldAggregationTypeESet == 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__AGGREGATION_TYPE, val, aggregationType, oldAggregationTypeESet == 0));
 		}
 		
 		[LineNumberTable(503)]
@@ -250,7 +250,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			int oldKeepFlagESet = this.keepFlagESet ? 1 : 0;
 			this.keepFlagESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 8, oldKeepFlag != 0, this.keepFlag, oldKeepFlagESet == 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__KEEP_FLAG, oldKeepFlag != 0, this.keepFlag, oldKeepFlagESet == 0));
 		}
 		
 		[LineNumberTable(new byte[] {161, 243, 103, 103, 103, 103, 104, 125})]
@@ -262,7 +262,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			int oldOrderESet = this.orderESet ? 1 : 0;
 			this.orderESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 9, oldOrder, this.order, oldOrderESet == 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__ORDER, oldOrder, this.order, oldOrderESet == 0));
 		}
 		
 		[LineNumberTable(new byte[] {161, 32, 103, 103, 107, 103, 104, 117})]
@@ -277,7 +277,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			this.columnStoreDatatype = COLUMN_STORE_DATATYPE_EDEFAULT;
 			this.columnStoreDatatypeESet = false;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 0, val, COLUMN_STORE_DATATYPE_EDEFAULT, oldColumnStoreDatatypeESet != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CalculationPackage.VIEW_ATTRIBUTE__COLUMN_STORE_DATATYPE, val, COLUMN_STORE_DATATYPE_EDEFAULT, oldColumnStoreDatatypeESet != 0));
 		}
 		
 		[LineNumberTable(new byte[] {161, 78, 103, 103, 107, 103, 104, 117})]
@@ -289,7 +289,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			this.datatype = DATATYPE_EDEFAULT;
 			this.datatypeESet = false;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 1, val, DATATYPE_EDEFAULT, oldDatatypeESet != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CalculationPackage.VIEW_ATTRIBUTE__DATATYPE, val, DATATYPE_EDEFAULT, oldDatatypeESet != 0));
 		}
 		
 		[LineNumberTable(new byte[] {161, 211, 103, 103, 103, 103, 104, 113})]
@@ -303,7 +303,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			this.length = 0;
 			this.lengthESet = false;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 2, (short) oldLength, 0, oldLengthESet != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CalculationPackage.VIEW_ATTRIBUTE__LENGTH, (short) oldLength, 0, oldLengthESet != 0));
 		}
 		
 		[LineNumberTable(new byte[] {162, 47, 103, 103, 103, 103, 104, 113})]
@@ -316,7 +316,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			this.scale = 0;
 			this.scaleESet = false;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 3, (short) oldScale, 0, oldScaleESet != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CalculationPackage.VIEW_ATTRIBUTE__SCALE, (short) oldScale, 0, oldScaleESet != 0));
 		}
 		
 		[LineNumberTable(new byte[] {160, 242, 103, 103, 107, 103, 104, 117})]
@@ -328,7 +328,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			this.aggregationType = AGGREGATION_TYPE_EDEFAULT;
 			this.aggregationTypeESet = false;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 5, val, AGGREGATION_TYPE_EDEFAULT, oldAggregationTypeESet != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CalculationPackage.VIEW_ATTRIBUTE__AGGREGATION_TYPE, val, AGGREGATION_TYPE_EDEFAULT, oldAggregationTypeESet != 0));
 		}
 		
 		[LineNumberTable(new byte[] {161, 165, 103, 103, 103, 103, 104, 113})]
@@ -341,7 +341,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			this.keepFlag = false;
 			this.keepFlagESet = false;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 8, oldKeepFlag != 0, false, oldKeepFlagESet != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CalculationPackage.VIEW_ATTRIBUTE__KEEP_FLAG, oldKeepFlag != 0, false, oldKeepFlagESet != 0));
 		}
 		
 		[LineNumberTable(new byte[] {162, 1, 103, 103, 103, 103, 104, 114})]
@@ -354,7 +354,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			this.order = 0;
 			this.orderESet = false;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 9, oldOrder, 0, oldOrderESet != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CalculationPackage.VIEW_ATTRIBUTE__ORDER, oldOrder, 0, oldOrderESet != 0));
 		}
 		
 		public virtual bool isSetColumnStoreDatatype()
@@ -444,7 +444,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			switch (featureID)
 			{
-				case 4:
+				case CalculationPackage.VIEW_ATTRIBUTE__FILTER:
 					// Called when a contained filter is moved elsewhere or removed. The filter is
 					// dropped from this list without a second inverse call.
 					return ((org.eclipse.emf.ecore.util.InternalEList) this.getFilter()).basicRemove(otherEnd, msgs);
@@ -459,27 +459,27 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case CalculationPackage.VIEW_ATTRIBUTE__COLUMN_STORE_DATATYPE:
 					return this.getColumnStoreDatatype();
-				case 1:
+				case CalculationPackage.VIEW_ATTRIBUTE__DATATYPE:
 					return this.getDatatype();
-				case 2:
+				case CalculationPackage.VIEW_ATTRIBUTE__LENGTH:
 					// Primitive values are boxed as Java wrapper objects, because reflective EMF
 					// callers expect java.lang.Short, Boolean and Integer.
 					return java.lang.Short.valueOf(this.getLength());
-				case 3:
+				case CalculationPackage.VIEW_ATTRIBUTE__SCALE:
 					return java.lang.Short.valueOf(this.getScale());
-				case 4:
+				case CalculationPackage.VIEW_ATTRIBUTE__FILTER:
 					return this.getFilter();
-				case 5:
+				case CalculationPackage.VIEW_ATTRIBUTE__AGGREGATION_TYPE:
 					return this.getAggregationType();
-				case 6:
+				case CalculationPackage.VIEW_ATTRIBUTE__ID:
 					return this.getId();
-				case 7:
+				case CalculationPackage.VIEW_ATTRIBUTE__IS_MEASURE:
 					return java.lang.Boolean.valueOf(this.isIsMeasure());
-				case 8:
+				case CalculationPackage.VIEW_ATTRIBUTE__KEEP_FLAG:
 					return java.lang.Boolean.valueOf(this.isKeepFlag());
-				case 9:
+				case CalculationPackage.VIEW_ATTRIBUTE__ORDER:
 					return java.lang.Integer.valueOf(this.getOrder());
 				default:
 					return base.eGet(featureID, resolve, coreType);
@@ -492,39 +492,39 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case CalculationPackage.VIEW_ATTRIBUTE__COLUMN_STORE_DATATYPE:
 					this.setColumnStoreDatatype((dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeNative) newValue);
 					return;
-				case 1:
+				case CalculationPackage.VIEW_ATTRIBUTE__DATATYPE:
 					this.setDatatype((dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL) newValue);
 					return;
-				case 2:
+				case CalculationPackage.VIEW_ATTRIBUTE__LENGTH:
 					// newValue must be a java.lang.Short. A null or a different box type fails on
 					// the cast or the unboxing.
 					this.setLength(((java.lang.Short) newValue).shortValue());
 					return;
-				case 3:
+				case CalculationPackage.VIEW_ATTRIBUTE__SCALE:
 					this.setScale(((java.lang.Short) newValue).shortValue());
 					return;
 				// Filter assignment replaces the whole contents. Passing the list returned by
 				// getFilter itself would empty it before the addAll.
-				case 4:
+				case CalculationPackage.VIEW_ATTRIBUTE__FILTER:
                     this.getFilter().clear();
                     this.getFilter().addAll((java.util.Collection) newValue);
 					return;
-				case 5:
+				case CalculationPackage.VIEW_ATTRIBUTE__AGGREGATION_TYPE:
 					this.setAggregationType((dramevel.ndb.studio.bi.model.cube.AggregationType) newValue);
 					return;
-				case 6:
+				case CalculationPackage.VIEW_ATTRIBUTE__ID:
 					this.setId((string) newValue);
 					return;
-				case 7:
+				case CalculationPackage.VIEW_ATTRIBUTE__IS_MEASURE:
 					this.setIsMeasure(((java.lang.Boolean) newValue).booleanValue());
 					return;
-				case 8:
+				case CalculationPackage.VIEW_ATTRIBUTE__KEEP_FLAG:
 					this.setKeepFlag(((java.lang.Boolean) newValue).booleanValue());
 					return;
-				case 9:
+				case CalculationPackage.VIEW_ATTRIBUTE__ORDER:
 					this.setOrder(((java.lang.Integer) newValue).intValue());
 					return;
 				default:
@@ -539,36 +539,36 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case CalculationPackage.VIEW_ATTRIBUTE__COLUMN_STORE_DATATYPE:
 					this.unsetColumnStoreDatatype();
 					return;
-				case 1:
+				case CalculationPackage.VIEW_ATTRIBUTE__DATATYPE:
 					this.unsetDatatype();
 					return;
-				case 2:
+				case CalculationPackage.VIEW_ATTRIBUTE__LENGTH:
 					this.unsetLength();
 					return;
-				case 3:
+				case CalculationPackage.VIEW_ATTRIBUTE__SCALE:
 					this.unsetScale();
 					return;
-				case 4:
+				case CalculationPackage.VIEW_ATTRIBUTE__FILTER:
                     this.getFilter().clear();
 					return;
-				case 5:
+				case CalculationPackage.VIEW_ATTRIBUTE__AGGREGATION_TYPE:
 					this.unsetAggregationType();
 					return;
-				case 6:
+				case CalculationPackage.VIEW_ATTRIBUTE__ID:
 					// id has no unset method, so it is reset by setting the default. This raises a
 					// SET notification, not an UNSET.
 					this.setId(ID_EDEFAULT);
 					return;
-				case 7:
+				case CalculationPackage.VIEW_ATTRIBUTE__IS_MEASURE:
 					this.setIsMeasure(false);
 					return;
-				case 8:
+				case CalculationPackage.VIEW_ATTRIBUTE__KEEP_FLAG:
 					this.unsetKeepFlag();
 					return;
-				case 9:
+				case CalculationPackage.VIEW_ATTRIBUTE__ORDER:
 					this.unsetOrder();
 					return;
 				default:
@@ -583,32 +583,32 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case CalculationPackage.VIEW_ATTRIBUTE__COLUMN_STORE_DATATYPE:
 					return this.isSetColumnStoreDatatype();
-				case 1:
+				case CalculationPackage.VIEW_ATTRIBUTE__DATATYPE:
 					return this.isSetDatatype();
-				case 2:
+				case CalculationPackage.VIEW_ATTRIBUTE__LENGTH:
 					return this.isSetLength();
-				case 3:
+				case CalculationPackage.VIEW_ATTRIBUTE__SCALE:
 					return this.isSetScale();
-				case 4:
+				case CalculationPackage.VIEW_ATTRIBUTE__FILTER:
 					// An empty filter list counts as not set, and so does a list that was never
 					// created. Reading here does not force the list to be created.
 					if (this.filter != null && !filter.isEmpty())
 						return true;
 					return false;
-				case 5:
+				case CalculationPackage.VIEW_ATTRIBUTE__AGGREGATION_TYPE:
 					return this.isSetAggregationType();
-				case 6:
+				case CalculationPackage.VIEW_ATTRIBUTE__ID:
 					// ID_EDEFAULT is null, so the first branch applies: id counts as set whenever
 					// it is non-null, including when it is an empty string.
 					bool flag = ID_EDEFAULT == null ? this.id != null : !java.lang.String.instancehelper_equals(ID_EDEFAULT, id);
 					return flag;
-				case 7:
+				case CalculationPackage.VIEW_ATTRIBUTE__IS_MEASURE:
 					return this.isIsMeasure();
-				case 8:
+				case CalculationPackage.VIEW_ATTRIBUTE__KEEP_FLAG:
 					return this.isSetKeepFlag();
-				case 9:
+				case CalculationPackage.VIEW_ATTRIBUTE__ORDER:
 					return this.isSetOrder();
 				default:
 					return base.eIsSet(featureID);

@@ -120,7 +120,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			bool oldAllViewAttributesESet = this.allViewAttributesESet;
 			this.allViewAttributesESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, oldAllViewAttributes, this.allViewAttributes, !oldAllViewAttributesESet));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.VIEW_ATTRIBUTES__ALL_VIEW_ATTRIBUTES, oldAllViewAttributes, this.allViewAttributes, !oldAllViewAttributesESet));
 		}
 		
 		/// <summary>
@@ -137,7 +137,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
             this.allViewAttributes = ALL_VIEW_ATTRIBUTES_EDEFAULT;
 			this.allViewAttributesESet = false;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 1, oldAllViewAttribute != 0, false, oldAllViewAttributesESet != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CalculationPackage.VIEW_ATTRIBUTES__ALL_VIEW_ATTRIBUTES, oldAllViewAttribute != 0, false, oldAllViewAttributesESet != 0));
 		}
 		
 		/// <summary>
@@ -171,7 +171,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			switch (featureID)
 			{
 				
-				case 0: 
+				case CalculationPackage.VIEW_ATTRIBUTES__VIEW_ATTRIBUTE: 
                     return ((org.eclipse.emf.ecore.util.InternalEList)this.getViewAttribute()).basicRemove(otherEnd, msgs);
 				default: 
 					return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -191,10 +191,10 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			switch (featureID)
 			{
 				
-				case 0: 
+				case CalculationPackage.VIEW_ATTRIBUTES__VIEW_ATTRIBUTE: 
 					return this.getViewAttribute();
 				
-				case 1: 
+				case CalculationPackage.VIEW_ATTRIBUTES__ALL_VIEW_ATTRIBUTES: 
 					return (this.isAllViewAttributes())?java.lang.Boolean.valueOf(true):java.lang.Boolean.valueOf(false);
 				
 				default: 
@@ -215,12 +215,12 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			switch (featureID)
 			{
 				
-				case 0:
+				case CalculationPackage.VIEW_ATTRIBUTES__VIEW_ATTRIBUTE:
                     this.getViewAttribute().clear();
                     this.getViewAttribute().addAll((java.util.Collection)newValue);
 					break;
 				
-				case 1: 
+				case CalculationPackage.VIEW_ATTRIBUTES__ALL_VIEW_ATTRIBUTES: 
 					this.setAllViewAttributes(((java.lang.Boolean) newValue).booleanValue());
 					break;
 				
@@ -243,11 +243,11 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			switch (featureID)
 			{
 				
-				case 0:
+				case CalculationPackage.VIEW_ATTRIBUTES__VIEW_ATTRIBUTE:
                     this.getViewAttribute().clear();
 					return ;
 				
-				case 1: 
+				case CalculationPackage.VIEW_ATTRIBUTES__ALL_VIEW_ATTRIBUTES: 
 					this.unsetAllViewAttributes();
 					return ;
 				
@@ -269,12 +269,12 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			switch (featureID)
 			{
 				
-				case 0: 
+				case CalculationPackage.VIEW_ATTRIBUTES__VIEW_ATTRIBUTE: 
                     if (this.viewAttribute != null && !viewAttribute.isEmpty())
                         return true;
                     return false;
 				
-				case 1: 
+				case CalculationPackage.VIEW_ATTRIBUTES__ALL_VIEW_ATTRIBUTES: 
 					return isSetAllViewAttributes();
 				
 				default: 

@@ -89,7 +89,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 			allAttributesESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 2, oldAllAttributes, allAttributes, !oldAllAttributesESet));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CompositePackage.COMPOSITE_ATTRIBUTES__ALL_ATTRIBUTES, oldAllAttributes, allAttributes, !oldAllAttributesESet));
 			}
 		}
 
@@ -103,7 +103,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 			allAttributesESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 2, 2, oldAllAttributes, ALL_ATTRIBUTES_EDEFAULT, oldAllAttributesESet));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CompositePackage.COMPOSITE_ATTRIBUTES__ALL_ATTRIBUTES, oldAllAttributes, ALL_ATTRIBUTES_EDEFAULT, oldAllAttributesESet));
 			}
 		}
 
@@ -128,12 +128,12 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case CompositePackage.COMPOSITE_ATTRIBUTES__ATTRIBUTE:
 				{
 					return ((InternalEList)getAttribute()).basicRemove(otherEnd, msgs);
 				}
 
-				case 1:
+				case CompositePackage.COMPOSITE_ATTRIBUTES__MEASURE:
 				{
 					return ((InternalEList)getMeasure()).basicRemove(otherEnd, msgs);
 				}
@@ -151,17 +151,17 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case CompositePackage.COMPOSITE_ATTRIBUTES__ATTRIBUTE:
 				{
 					return getAttribute();
 				}
 
-				case 1:
+				case CompositePackage.COMPOSITE_ATTRIBUTES__MEASURE:
 				{
 					return getMeasure();
 				}
 
-				case 2:
+				case CompositePackage.COMPOSITE_ATTRIBUTES__ALL_ATTRIBUTES:
 				{
 					return global::java.lang.Boolean.valueOf(isAllAttributes());
 				}
@@ -180,21 +180,21 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case CompositePackage.COMPOSITE_ATTRIBUTES__ATTRIBUTE:
 				{
                         getAttribute().clear();
                         getAttribute().addAll((global::java.util.Collection)newValue);
 					return;
 				}
 
-				case 1:
+				case CompositePackage.COMPOSITE_ATTRIBUTES__MEASURE:
 				{
                         getMeasure().clear();
                         getMeasure().addAll((global::java.util.Collection)newValue);
 					return;
 				}
 
-				case 2:
+				case CompositePackage.COMPOSITE_ATTRIBUTES__ALL_ATTRIBUTES:
 				{
 					setAllAttributes(((global::java.lang.Boolean)newValue).booleanValue());
 					return;
@@ -213,19 +213,19 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case CompositePackage.COMPOSITE_ATTRIBUTES__ATTRIBUTE:
 				{
                         getAttribute().clear();
 					return;
 				}
 
-				case 1:
+				case CompositePackage.COMPOSITE_ATTRIBUTES__MEASURE:
 				{
                         getMeasure().clear();
 					return;
 				}
 
-				case 2:
+				case CompositePackage.COMPOSITE_ATTRIBUTES__ALL_ATTRIBUTES:
 				{
 					unsetAllAttributes();
 					return;
@@ -245,17 +245,17 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case CompositePackage.COMPOSITE_ATTRIBUTES__ATTRIBUTE:
 				{
 					return attribute != null && !attribute.isEmpty();
 				}
 
-				case 1:
+				case CompositePackage.COMPOSITE_ATTRIBUTES__MEASURE:
 				{
 					return measure != null && !measure.isEmpty();
 				}
 
-				case 2:
+				case CompositePackage.COMPOSITE_ATTRIBUTES__ALL_ATTRIBUTES:
 				{
 					return isSetAllAttributes();
 				}

@@ -75,7 +75,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 			this.defaultViewESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 2, 3, defaultView != 0, false, defaultViewESet != 0));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CompositePackage.COMPOSITE_VIEW__DEFAULT_VIEW, defaultView != 0, false, defaultViewESet != 0));
 			}
 		}
 
@@ -97,7 +97,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 			int coreType2 = coreType ? 1 : 0;
 			switch (featureID)
 			{
-				case 3:
+				case CompositePackage.COMPOSITE_VIEW__DEFAULT_VIEW:
 				{
 					return Boolean.valueOf(isDefaultView());
 				}
@@ -113,7 +113,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 		{
 			switch (featureID)
 			{
-				case 3:
+				case CompositePackage.COMPOSITE_VIEW__DEFAULT_VIEW:
 				{
 					setDefaultView(((Boolean)newValue).booleanValue());
 					return;
@@ -131,7 +131,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 		{
 			switch (featureID)
 			{
-				case 3:
+				case CompositePackage.COMPOSITE_VIEW__DEFAULT_VIEW:
 				{
 					unsetDefaultView();
 					return;
@@ -149,7 +149,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 		{
 			switch (featureID)
 			{
-				case 3:
+				case CompositePackage.COMPOSITE_VIEW__DEFAULT_VIEW:
 				{
 					return isSetDefaultView();
 				}

@@ -52,7 +52,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case CompositePackage.COMPOSITE_VIEWS__COMPOSITE_VIEW:
 				{
 					return ((InternalEList)getCompositeView()).basicRemove(otherEnd, msgs);
 				}
@@ -70,7 +70,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 			int coreType2 = coreType ? 1 : 0;
 			switch (featureID)
 			{
-				case 0:
+				case CompositePackage.COMPOSITE_VIEWS__COMPOSITE_VIEW:
 				{
 					return getCompositeView();
 				}
@@ -89,7 +89,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 				// Replaces the whole contents: clear first, then add all from newValue, which must
 				// be a Collection; with null the cast passes and addAll throws after the list is
 				// already emptied.
-				case 0:
+				case CompositePackage.COMPOSITE_VIEWS__COMPOSITE_VIEW:
 				{
                         getCompositeView().clear();
                         getCompositeView().addAll((Collection)newValue);
@@ -108,7 +108,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case CompositePackage.COMPOSITE_VIEWS__COMPOSITE_VIEW:
 				{
                         getCompositeView().clear();
 					return;
@@ -126,7 +126,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case CompositePackage.COMPOSITE_VIEWS__COMPOSITE_VIEW:
 				{
 					// An empty list counts as unset, same as a list never created.
 					return this.compositeView != null && !compositeView.isEmpty();

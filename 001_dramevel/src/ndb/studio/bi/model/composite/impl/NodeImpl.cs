@@ -28,7 +28,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 			this.compositeAttributes = newCompositeAttributes;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, 1, 2, compositeAttributes, newCompositeAttributes);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CompositePackage.NODE__COMPOSITE_ATTRIBUTES, compositeAttributes, newCompositeAttributes);
 				var matchValue = msgs;
 				if (matchValue == null)
 				{
@@ -85,7 +85,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 2, newCompositeAttributes, newCompositeAttributes));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CompositePackage.NODE__COMPOSITE_ATTRIBUTES, newCompositeAttributes, newCompositeAttributes));
 			}
 		}
 
@@ -107,7 +107,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 			// the child has already done its own side.
 			switch (featureID)
 			{
-				case 2:
+				case CompositePackage.NODE__COMPOSITE_ATTRIBUTES:
 				{
 					return basicSetCompositeAttributes(null, msgs);
 				}
@@ -125,7 +125,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 			int coreType2 = coreType ? 1 : 0;
 			switch (featureID)
 			{
-				case 2:
+				case CompositePackage.NODE__COMPOSITE_ATTRIBUTES:
 				{
 					return getCompositeAttributes();
 				}
@@ -141,7 +141,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 		{
 			switch (featureID)
 			{
-				case 2:
+				case CompositePackage.NODE__COMPOSITE_ATTRIBUTES:
 				{
 					setCompositeAttributes((CompositeAttributes)newValue);
 					return;
@@ -159,7 +159,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 		{
 			switch (featureID)
 			{
-				case 2:
+				case CompositePackage.NODE__COMPOSITE_ATTRIBUTES:
 				{
 					setCompositeAttributes(null);
 					return;
@@ -177,7 +177,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 		{
 			switch (featureID)
 			{
-				case 2:
+				case CompositePackage.NODE__COMPOSITE_ATTRIBUTES:
 				{
 					// Null counts as unset; there is no separate set flag for this feature.
 					return compositeAttributes != null;

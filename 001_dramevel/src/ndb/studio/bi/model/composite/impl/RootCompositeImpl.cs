@@ -105,19 +105,19 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case CompositePackage.ROOT_COMPOSITE__MIXED:
 				{
 					return ((InternalEList)getMixed()).basicRemove(otherEnd, msgs);
 				}
-				case 1:
+				case CompositePackage.ROOT_COMPOSITE__XMLNS_PREFIX_MAP:
 				{
 					return ((InternalEList)getXMLNSPrefixMap()).basicRemove(otherEnd, msgs);
 				}
-				case 2:
+				case CompositePackage.ROOT_COMPOSITE__XSI_SCHEMA_LOCATION:
 				{
 					return ((InternalEList)getXSISchemaLocation()).basicRemove(otherEnd, msgs);
 				}
-				case 3:
+				case CompositePackage.ROOT_COMPOSITE__SCENARIO:
 				{
 					// A scenario leaving this root is removed from the mixed map by passing null.
 					return basicSetScenario(null, msgs);
@@ -136,7 +136,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 			int resolve2 = resolve ? 1 : 0;
 			switch (featureID)
 			{
-				case 0:
+				case CompositePackage.ROOT_COMPOSITE__MIXED:
 				{
 					// coreType asks for the raw EMF structure; otherwise callers get the
 					// feature-map wrapper or a java.util.Map view of the entries.
@@ -147,7 +147,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 
 					return ((FeatureMap.Internal)getMixed()).getWrapper();
 				}
-				case 1:
+				case CompositePackage.ROOT_COMPOSITE__XMLNS_PREFIX_MAP:
 				{
 					if (coreType2 != 0)
 					{
@@ -156,7 +156,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 
 					return getXMLNSPrefixMap().map();
 				}
-				case 2:
+				case CompositePackage.ROOT_COMPOSITE__XSI_SCHEMA_LOCATION:
 				{
 					if (coreType2 != 0)
 					{
@@ -165,7 +165,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 
 					return getXSISchemaLocation().map();
 				}
-				case 3:
+				case CompositePackage.ROOT_COMPOSITE__SCENARIO:
 				{
 					return getScenario();
 				}
@@ -183,22 +183,22 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 			{
 				// Setting replaces the whole contents of the map with newValue, which is expected
 				// to be a list of entries of a matching type.
-				case 0:
+				case CompositePackage.ROOT_COMPOSITE__MIXED:
 				{
 					((EStructuralFeature.Setting)getMixed()).set(newValue);
 					return;
 				}
-				case 1:
+				case CompositePackage.ROOT_COMPOSITE__XMLNS_PREFIX_MAP:
 				{
 					((EStructuralFeature.Setting)getXMLNSPrefixMap()).set(newValue);
 					return;
 				}
-				case 2:
+				case CompositePackage.ROOT_COMPOSITE__XSI_SCHEMA_LOCATION:
 				{
 					((EStructuralFeature.Setting)getXSISchemaLocation()).set(newValue);
 					return;
 				}
-				case 3:
+				case CompositePackage.ROOT_COMPOSITE__SCENARIO:
 				{
 					setScenario((Scenario)newValue);
 					return;
@@ -218,22 +218,22 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 			{
 				// Clearing the mixed map also drops the scenario, since the scenario is stored in
 				// it.
-				case 0:
+				case CompositePackage.ROOT_COMPOSITE__MIXED:
 				{
                         getMixed().clear();
 					return;
 				}
-				case 1:
+				case CompositePackage.ROOT_COMPOSITE__XMLNS_PREFIX_MAP:
 				{
                         getXMLNSPrefixMap().clear();
 					return;
 				}
-				case 2:
+				case CompositePackage.ROOT_COMPOSITE__XSI_SCHEMA_LOCATION:
 				{
                         getXSISchemaLocation().clear();
 					return;
 				}
-				case 3:
+				case CompositePackage.ROOT_COMPOSITE__SCENARIO:
 				{
 					setScenario(null);
 					return;
@@ -253,19 +253,19 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 			{
 				// Fields are read directly so that asking does not create empty maps; empty counts
 				// as unset.
-				case 0:
+				case CompositePackage.ROOT_COMPOSITE__MIXED:
 				{
 					return this.mixed != null && !mixed.isEmpty();
 				}
-				case 1:
+				case CompositePackage.ROOT_COMPOSITE__XMLNS_PREFIX_MAP:
 				{
 					return this.xMLNSPrefixMap != null && !xMLNSPrefixMap.isEmpty();
 				}
-				case 2:
+				case CompositePackage.ROOT_COMPOSITE__XSI_SCHEMA_LOCATION:
 				{
 					return this.xSISchemaLocation != null && !xSISchemaLocation.isEmpty();
 				}
-				case 3:
+				case CompositePackage.ROOT_COMPOSITE__SCENARIO:
 				{
 					// Goes through getScenario, since the scenario has no field of its own and
 					// exists only as an entry in the mixed map.

@@ -35,7 +35,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl {
             this.compositeViews = newCompositeViews;
             if (this.eNotificationRequired())
             {
-                global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl1 = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 16, compositeViews1, newCompositeViews);
+                global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl1 = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CompositePackage.SCENARIO__COMPOSITE_VIEWS, compositeViews1, newCompositeViews);
                 if (notificationChain1 == null)
                     notificationChain1 = eNotificationImpl1;
                 else
@@ -160,7 +160,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl {
             {
                 if (!this.eNotificationRequired())
                     return;
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 16, newCompositeViews, newCompositeViews));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CompositePackage.SCENARIO__COMPOSITE_VIEWS, newCompositeViews, newCompositeViews));
             }
         }
 
@@ -218,7 +218,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl {
         {
             switch (featureID)
             {
-                case 16:
+                case CompositePackage.SCENARIO__COMPOSITE_VIEWS:
                     return this.basicSetCompositeViews(null, msgs);
                 default:
                     return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -229,7 +229,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl {
         {
             switch (featureID)
             {
-                case 16:
+                case CompositePackage.SCENARIO__COMPOSITE_VIEWS:
                     return this.getCompositeViews();
                 default:
                     return base.eGet(featureID, resolve, coreType);
@@ -240,7 +240,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl {
         {
             switch (featureID)
             {
-                case 16:
+                case CompositePackage.SCENARIO__COMPOSITE_VIEWS:
                     this.setCompositeViews((global::dramevel.ndb.studio.bi.model.composite.CompositeViews) newValue);
                     return;
                 default:
@@ -253,7 +253,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl {
         {
             switch (featureID)
             {
-                case 16:
+                case CompositePackage.SCENARIO__COMPOSITE_VIEWS:
                     this.setCompositeViews(null);
                     return;
                 default:
@@ -268,7 +268,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl {
             {
                 // Unset means a null container. An existing but empty container still counts as
                 // set.
-                case 16:
+                case CompositePackage.SCENARIO__COMPOSITE_VIEWS:
                     return this.compositeViews != null;
                 default:
                     return base.eIsSet(featureID);

@@ -33,7 +33,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl {
         {
             switch (featureID)
             {
-                case 0:
+                case CompositePackage.SCRIPT_PARTS__SCRIPT_PART:
                     return this.getScriptPart();
                 default:
                     return base.eGet(featureID, resolve, coreType);
@@ -44,7 +44,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl {
         {
             switch (featureID)
             {
-                case 0:
+                case CompositePackage.SCRIPT_PARTS__SCRIPT_PART:
                     // Replaces the whole content: clear, then add all. newValue must be a
                     // java.util.Collection of strings, and a null value fails at addAll after the
                     // list has already been cleared.
@@ -61,7 +61,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl {
         {
             switch (featureID)
             {
-                case 0:
+                case CompositePackage.SCRIPT_PARTS__SCRIPT_PART:
                     this.getScriptPart().clear();
                     return;
                 default:
@@ -74,7 +74,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl {
         {
             switch (featureID)
             {
-                case 0:
+                case CompositePackage.SCRIPT_PARTS__SCRIPT_PART:
                     // Counts as set only when the list exists and holds at least one part, so an
                     // empty list is treated the same as unset.
                     if (this.scriptPart != null && !this.scriptPart.isEmpty())

@@ -306,15 +306,15 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 			// because the child already handles its own side.
 			switch (featureID)
 			{
-				case 5:
+				case CompositePackage.SCRIPT_VIEW__SCRIPT_PARTS:
 				{
 					return this.basicSetScriptParts(null, msgs);
 				}
-				case 6:
+				case CompositePackage.SCRIPT_VIEW__FUNCTION:
 				{
 					return this.basicSetFunction(null, msgs);
 				}
-				case 7:
+				case CompositePackage.SCRIPT_VIEW__TABLE:
 				{
 					return this.basicSetTable(null, msgs);
 				}
@@ -334,19 +334,19 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 		{
 			switch (featureID)
 			{
-				case 4:
+				case CompositePackage.SCRIPT_VIEW__DEFINITION:
 				{
 					return this.getDefinition();
 				}
-				case 5:
+				case CompositePackage.SCRIPT_VIEW__SCRIPT_PARTS:
 				{
 					return this.getScriptParts();
 				}
-				case 6:
+				case CompositePackage.SCRIPT_VIEW__FUNCTION:
 				{
 					return this.getFunction();
 				}
-				case 7:
+				case CompositePackage.SCRIPT_VIEW__TABLE:
 				{
 					return this.getTable();
 				}
@@ -365,24 +365,24 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 		{
 			switch (featureID)
 			{
-				case 4:
+				case CompositePackage.SCRIPT_VIEW__DEFINITION:
 				{
 					// A value that is not a string throws InvalidCastException. The other cases
 					// below cast the same way to their types.
 					this.setDefinition((string)newValue);
 					break;
 				}
-				case 5:
+				case CompositePackage.SCRIPT_VIEW__SCRIPT_PARTS:
 				{
 					this.setScriptParts((ScriptParts)newValue);
 					break;
 				}
-				case 6:
+				case CompositePackage.SCRIPT_VIEW__FUNCTION:
 				{
 					this.setFunction((QualifiedSQLObjectName)newValue);
 					break;
 				}
-				case 7:
+				case CompositePackage.SCRIPT_VIEW__TABLE:
 				{
 					this.setTable((QualifiedColumnObjectName)newValue);
 					break;
@@ -403,25 +403,25 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 		{
 			switch (featureID)
 			{
-				case 4:
+				case CompositePackage.SCRIPT_VIEW__DEFINITION:
 				{
 					// The default is null, so unsetting makes eIsSet(4) return false.
 					this.setDefinition(DEFINITION_EDEFAULT);
 					break;
 				}
-				case 5:
+				case CompositePackage.SCRIPT_VIEW__SCRIPT_PARTS:
 				{
 					// The null goes through the full setter, so the old child is detached and
 					// notified.
 					this.setScriptParts(null);
 					break;
 				}
-				case 6:
+				case CompositePackage.SCRIPT_VIEW__FUNCTION:
 				{
 					this.setFunction(null);
 					break;
 				}
-				case 7:
+				case CompositePackage.SCRIPT_VIEW__TABLE:
 				{
 					this.setTable(null);
 					break;
@@ -442,7 +442,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 		{
 			switch (featureID)
 			{
-				case 4:
+				case CompositePackage.SCRIPT_VIEW__DEFINITION:
 				{
 					// Compares against the default, which is null here: the result is true only
 					// when the definition is non-null. For example, an empty string still counts
@@ -458,7 +458,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 					}
 					return num;
 				}
-				case 5:
+				case CompositePackage.SCRIPT_VIEW__SCRIPT_PARTS:
 				{
 					// References count as set whenever they are non-null, because their default is
 					// null.
@@ -468,7 +468,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 					}
 					return true;
 				}
-				case 6:
+				case CompositePackage.SCRIPT_VIEW__FUNCTION:
 				{
 					if (this.function == null)
 					{
@@ -476,7 +476,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 					}
 					return true;
 				}
-				case 7:
+				case CompositePackage.SCRIPT_VIEW__TABLE:
 				{
 					if (this.table == null)
 					{

@@ -37,7 +37,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
         // The event type 1 and feature 13 are used here and in the same-value branch of
         // setMeasureMapping, and they must match. Feature 13 also selects this field in eGet,
         // eSet, eUnset and eIsSet.
-        org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 13, measureMapping, newMeasureMapping);
+        org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.BASE_MEASURE__MEASURE_MAPPING, measureMapping, newMeasureMapping);
         if (notificationChain == null)
           notificationChain = notification;
         else
@@ -78,7 +78,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
         // and new values are the same object, so the model reports the touch without a change.
         if (!this.eNotificationRequired())
           return;
-        this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 13, newMeasureMapping, newMeasureMapping));
+        this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.BASE_MEASURE__MEASURE_MAPPING, newMeasureMapping, newMeasureMapping));
       }
     }
 
@@ -115,7 +115,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
     {
       switch (featureID)
       {
-        case 13:
+        case CubePackage.BASE_MEASURE__MEASURE_MAPPING:
           return this.getMeasureMapping();
         default:
           return base.eGet(featureID, resolve, coreType);
@@ -127,7 +127,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
     {
       switch (featureID)
       {
-        case 13:
+        case CubePackage.BASE_MEASURE__MEASURE_MAPPING:
           // A value that is not a ColumnMapping throws on this cast.
           this.setMeasureMapping((dramevel.ndb.studio.bi.model.datafoundation.ColumnMapping) newValue);
           break;
@@ -142,7 +142,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
     {
       switch (featureID)
       {
-        case 13:
+        case CubePackage.BASE_MEASURE__MEASURE_MAPPING:
           // Unsetting goes through the setter with null. This detaches the inverse end and
           // notifies listeners, and afterwards eIsSet reports false.
           this.setMeasureMapping(null);
@@ -158,7 +158,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
     {
       switch (featureID)
       {
-        case 13:
+        case CubePackage.BASE_MEASURE__MEASURE_MAPPING:
           // A null mapping counts as unset, so there is no separate unset flag.
           return this.measureMapping != null;
         default:

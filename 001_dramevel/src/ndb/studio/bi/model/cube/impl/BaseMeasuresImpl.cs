@@ -57,7 +57,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case CubePackage.BASE_MEASURES__MEASURE:
 				// Detaches the measure from the list without a new inverse call back to the
 				// measure.
 				return ((org.eclipse.emf.ecore.util.InternalEList)this.getMeasure()).basicRemove(otherEnd, msgs);
@@ -72,7 +72,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case CubePackage.BASE_MEASURES__MEASURE:
 				return this.getMeasure();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -87,7 +87,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			{
 			// Replacing keeps the same list instance; newValue must be a collection, and null or a
 			// non-collection fails at addAll.
-			case 0:
+			case CubePackage.BASE_MEASURES__MEASURE:
                     this.getMeasure().clear();
                     this.getMeasure().addAll((java.util.Collection)newValue);
 				break;
@@ -104,7 +104,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			switch (featureID)
 			{
 			// Unset empties the list rather than dropping it, so eIsSet then reports false.
-			case 0:
+			case CubePackage.BASE_MEASURES__MEASURE:
                     this.getMeasure().clear();
 				return;
 			default:
@@ -119,7 +119,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case CubePackage.BASE_MEASURES__MEASURE:
 				// Reads the field, not getMeasure, so checking never creates the list; an empty
 				// list counts as not set.
 				if (this.measure != null && !measure.isEmpty())

@@ -69,7 +69,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			{
 				// The event type is 1 (a SET event) on feature 17. There is no set/unset tracking
 				// for the formula, so the notification carries no set-state change.
-				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 17, oldFormula, formula));
+				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.CALCULATED_MEASURE__FORMULA, oldFormula, formula));
 			}
 		}
 
@@ -265,7 +265,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			this.calculatedMeasureType = ((newCalculatedMeasureType != null) ? newCalculatedMeasureType : CalculatedMeasureImpl.CALCULATED_MEASURE_TYPE_EDEFAULT);
 			if (this.eNotificationRequired())
 			{
-				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 19, calculatedMeasureType, this.calculatedMeasureType));
+				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.CALCULATED_MEASURE__CALCULATED_MEASURE_TYPE, calculatedMeasureType, this.calculatedMeasureType));
 			}
 		}
 
@@ -283,7 +283,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			this.columnStoreDatatypeESet = false;
 			if (this.eNotificationRequired())
 			{
-				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 13, primitiveTypeNative, COLUMN_STORE_DATATYPE_EDEFAULT, oldColumnStoreDatatypeESet));
+				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CubePackage.CALCULATED_MEASURE__COLUMN_STORE_DATATYPE, primitiveTypeNative, COLUMN_STORE_DATATYPE_EDEFAULT, oldColumnStoreDatatypeESet));
 			}
 		}
 
@@ -298,7 +298,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			this.datatypeESet = false;
 			if (this.eNotificationRequired())
 			{
-				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 14, primitiveTypeSQL, DATATYPE_EDEFAULT, oldDatatypeESet));
+				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CubePackage.CALCULATED_MEASURE__DATATYPE, primitiveTypeSQL, DATATYPE_EDEFAULT, oldDatatypeESet));
 			}
 		}
 
@@ -313,7 +313,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			this.lengthESet = false;
 			if (this.eNotificationRequired())
 			{
-				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 15, (short)oldLength, 0, oldLengthESet));
+				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CubePackage.CALCULATED_MEASURE__LENGTH, (short)oldLength, 0, oldLengthESet));
 			}
 		}
 
@@ -327,7 +327,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			this.scaleESet = false;
 			if (this.eNotificationRequired())
 			{
-				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 16, (short)oldScale, 0, oldScaleESet));
+				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CubePackage.CALCULATED_MEASURE__SCALE, (short)oldScale, 0, oldScaleESet));
 			}
 		}
 
@@ -342,7 +342,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			this.calculateBeforeAggregationESet = false;
 			if (this.eNotificationRequired())
 			{
-				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 18, oldValue != 0, false, oldCalculateBeforeAggregationESet));
+				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CubePackage.CALCULATED_MEASURE__CALCULATE_BEFORE_AGGREGATION, oldValue != 0, false, oldCalculateBeforeAggregationESet));
 			}
 		}
 
@@ -435,19 +435,19 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			int coreTypeFlag = ((!coreType) ? 0 : 1);
 			switch (featureID)
 			{
-			case 13:
+			case CubePackage.CALCULATED_MEASURE__COLUMN_STORE_DATATYPE:
 				return this.getColumnStoreDatatype();
-			case 14:
+			case CubePackage.CALCULATED_MEASURE__DATATYPE:
 				return this.getDatatype();
-			case 15:
+			case CubePackage.CALCULATED_MEASURE__LENGTH:
 				return java.lang.Short.valueOf(this.getLength());
-			case 16:
+			case CubePackage.CALCULATED_MEASURE__SCALE:
 				return java.lang.Short.valueOf(this.getScale());
-			case 17:
+			case CubePackage.CALCULATED_MEASURE__FORMULA:
 				return this.getFormula();
-			case 18:
+			case CubePackage.CALCULATED_MEASURE__CALCULATE_BEFORE_AGGREGATION:
 				return java.lang.Boolean.valueOf(this.isCalculateBeforeAggregation());
-			case 19:
+			case CubePackage.CALCULATED_MEASURE__CALCULATED_MEASURE_TYPE:
 				return this.getCalculatedMeasureType();
 			default:
 				return base.eGet(featureID, resolveFlag != 0, coreTypeFlag != 0);
@@ -462,25 +462,25 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		{
 			switch (featureID)
 			{
-			case 13:
+			case CubePackage.CALCULATED_MEASURE__COLUMN_STORE_DATATYPE:
 				this.setColumnStoreDatatype((dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeNative)newValue);
 				break;
-			case 14:
+			case CubePackage.CALCULATED_MEASURE__DATATYPE:
 				this.setDatatype((dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL)newValue);
 				break;
-			case 15:
+			case CubePackage.CALCULATED_MEASURE__LENGTH:
 				this.setLength(((java.lang.Short)newValue).shortValue());
 				break;
-			case 16:
+			case CubePackage.CALCULATED_MEASURE__SCALE:
 				this.setScale(((java.lang.Short)newValue).shortValue());
 				break;
-			case 17:
+			case CubePackage.CALCULATED_MEASURE__FORMULA:
 				this.setFormula((string)newValue);
 				break;
-			case 18:
+			case CubePackage.CALCULATED_MEASURE__CALCULATE_BEFORE_AGGREGATION:
 				this.setCalculateBeforeAggregation(((java.lang.Boolean)newValue).booleanValue());
 				break;
-			case 19:
+			case CubePackage.CALCULATED_MEASURE__CALCULATED_MEASURE_TYPE:
 				this.setCalculatedMeasureType((CalculatedMeasureType)newValue);
 				break;
 			default:
@@ -496,25 +496,25 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		{
 			switch (featureID)
 			{
-			case 13:
+			case CubePackage.CALCULATED_MEASURE__COLUMN_STORE_DATATYPE:
 				this.unsetColumnStoreDatatype();
 				break;
-			case 14:
+			case CubePackage.CALCULATED_MEASURE__DATATYPE:
 				this.unsetDatatype();
 				break;
-			case 15:
+			case CubePackage.CALCULATED_MEASURE__LENGTH:
 				this.unsetLength();
 				break;
-			case 16:
+			case CubePackage.CALCULATED_MEASURE__SCALE:
 				this.unsetScale();
 				break;
-			case 17:
+			case CubePackage.CALCULATED_MEASURE__FORMULA:
 				this.setFormula(CalculatedMeasureImpl.FORMULA_EDEFAULT);
 				break;
-			case 18:
+			case CubePackage.CALCULATED_MEASURE__CALCULATE_BEFORE_AGGREGATION:
 				this.unsetCalculateBeforeAggregation();
 				break;
-			case 19:
+			case CubePackage.CALCULATED_MEASURE__CALCULATED_MEASURE_TYPE:
 				this.setCalculatedMeasureType(CalculatedMeasureImpl.CALCULATED_MEASURE_TYPE_EDEFAULT);
 				break;
 			default:
@@ -528,22 +528,22 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		{
 			switch (featureID)
 			{
-			case 13:
+			case CubePackage.CALCULATED_MEASURE__COLUMN_STORE_DATATYPE:
 				return this.isSetColumnStoreDatatype();
-			case 14:
+			case CubePackage.CALCULATED_MEASURE__DATATYPE:
 				return this.isSetDatatype();
-			case 15:
+			case CubePackage.CALCULATED_MEASURE__LENGTH:
 				return this.isSetLength();
-			case 16:
+			case CubePackage.CALCULATED_MEASURE__SCALE:
 				return this.isSetScale();
-			case 17:
+			case CubePackage.CALCULATED_MEASURE__FORMULA:
 				// Formula has no explicit-set flag, so it counts as set whenever it differs from
 				// the default. The default is null, so any non-null formula, even an empty string,
 				// reports as set.
 				return (CalculatedMeasureImpl.FORMULA_EDEFAULT == null) ? (this.formula != null) : !CalculatedMeasureImpl.FORMULA_EDEFAULT.Equals(this.formula);
-			case 18:
+			case CubePackage.CALCULATED_MEASURE__CALCULATE_BEFORE_AGGREGATION:
 				return this.isSetCalculateBeforeAggregation();
-			case 19:
+			case CubePackage.CALCULATED_MEASURE__CALCULATED_MEASURE_TYPE:
 				// Calculated measure type also has no explicit-set flag. Setting REGULAR
 				// explicitly therefore reads as unset here, and toString cannot tell the two apart
 				// either.

@@ -72,7 +72,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case CubePackage.CALCULATED_MEASURES__MEASURE:
 			{
 				// Called when a contained measure is moved elsewhere; basicRemove drops it from
 				// the list and adds its notification to msgs.
@@ -97,7 +97,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case CubePackage.CALCULATED_MEASURES__MEASURE:
 				return getMeasure();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -120,7 +120,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			{
 			// Replaces the whole contents: clears first, then adds every element of newValue,
 			// which must be a Collection.
-			case 0:
+			case CubePackage.CALCULATED_MEASURES__MEASURE:
                     getMeasure().clear();
                     getMeasure().addAll((Collection)newValue);
 				return;
@@ -144,7 +144,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			switch (featureID)
 			{
 			// Unset empties the list but keeps the list object.
-			case 0:
+			case CubePackage.CALCULATED_MEASURES__MEASURE:
                     getMeasure().clear();
 				return;
 			default:
@@ -164,7 +164,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case CubePackage.CALCULATED_MEASURES__MEASURE:
 				// A null list and an empty list both count as unset, so reading the list through
 				// getMeasure alone does not make the feature set.
 				if (measure != null && !measure.isEmpty())

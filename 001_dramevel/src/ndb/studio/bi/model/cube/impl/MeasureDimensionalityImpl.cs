@@ -88,7 +88,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			{
                 // The last argument tells listeners whether the set state changed: it is true only
                 // when the feature was unset before this call.
-                eNotify(new ENotificationImpl(this, 1, 1, oldExceptionAggregationType, exceptionAggregationType, !oldExceptionAggregationTypeESet));
+                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE_DIMENSIONALITY__EXCEPTION_AGGREGATION_TYPE, oldExceptionAggregationType, exceptionAggregationType, !oldExceptionAggregationTypeESet));
 			}
 		}
 
@@ -110,7 +110,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			{
                 // Unlike the setter, this passes the old set flag, so listeners learn whether the
                 // feature was set before it was reset to the default.
-                eNotify(new ENotificationImpl(this, 2, 1, oldExceptionAggregationType, MeasureDimensionalityImpl.EXCEPTION_AGGREGATION_TYPE_EDEFAULT, oldExceptionAggregationTypeESet));
+                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CubePackage.MEASURE_DIMENSIONALITY__EXCEPTION_AGGREGATION_TYPE, oldExceptionAggregationType, MeasureDimensionalityImpl.EXCEPTION_AGGREGATION_TYPE_EDEFAULT, oldExceptionAggregationTypeESet));
 			}
 		}
 
@@ -145,7 +145,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case CubePackage.MEASURE_DIMENSIONALITY__ATTRIBUTE:
                 // A contained reference that leaves this list is removed without sending its own
                 // inverse notification back, and the chain is handed on to the caller.
                 return ((InternalEList)getAttribute()).basicRemove(otherEnd, msgs);
@@ -163,9 +163,9 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case CubePackage.MEASURE_DIMENSIONALITY__ATTRIBUTE:
 				return getAttribute();
-			case 1:
+			case CubePackage.MEASURE_DIMENSIONALITY__EXCEPTION_AGGREGATION_TYPE:
 				return getExceptionAggregationType();
 			}
 			return base.eGet(featureID, resolve, coreType);
@@ -181,11 +181,11 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case CubePackage.MEASURE_DIMENSIONALITY__ATTRIBUTE:
                     getAttribute().clear();
                     getAttribute().addAll((global::java.util.Collection)newValue);
 				return;
-			case 1:
+			case CubePackage.MEASURE_DIMENSIONALITY__EXCEPTION_AGGREGATION_TYPE:
                 setExceptionAggregationType((ExceptionAggregationType)newValue);
 				return;
 			}
@@ -202,10 +202,10 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case CubePackage.MEASURE_DIMENSIONALITY__ATTRIBUTE:
                     getAttribute().clear();
 				return;
-			case 1:
+			case CubePackage.MEASURE_DIMENSIONALITY__EXCEPTION_AGGREGATION_TYPE:
 				unsetExceptionAggregationType();
 				return;
 			}
@@ -219,9 +219,9 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		})]
 		public override bool eIsSet(int featureID)
 		{
-			if (featureID != 0)
+			if (featureID != CubePackage.MEASURE_DIMENSIONALITY__ATTRIBUTE)
 			{
-				if (featureID != 1)
+				if (featureID != CubePackage.MEASURE_DIMENSIONALITY__EXCEPTION_AGGREGATION_TYPE)
 				{
 					return base.eIsSet(featureID);
 				}

@@ -71,7 +71,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			this.baseMeasures = newBaseMeasures;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, 1, 20, oldBaseMeasures, newBaseMeasures);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE_GROUP__BASE_MEASURES, oldBaseMeasures, newBaseMeasures);
 				if (chain == null)
 				{
 					chain = eNotificationImpl;
@@ -102,7 +102,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			this.calculatedMeasures = newCalculatedMeasures;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, 1, 21, oldCalculatedMeasures, newCalculatedMeasures);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE_GROUP__CALCULATED_MEASURES, oldCalculatedMeasures, newCalculatedMeasures);
 				if (chain == null)
 				{
 					chain = eNotificationImpl;
@@ -133,7 +133,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			this.restrictedMeasures = newRestrictedMeasures;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, 1, 22, oldRestrictedMeasures, newRestrictedMeasures);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE_GROUP__RESTRICTED_MEASURES, oldRestrictedMeasures, newRestrictedMeasures);
 				if (chain == null)
 				{
 					chain = eNotificationImpl;
@@ -179,7 +179,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			this.localDimensions = newLocalDimensions;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, 1, 24, oldLocalDimensions, newLocalDimensions);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE_GROUP__LOCAL_DIMENSIONS, oldLocalDimensions, newLocalDimensions);
 				if (chain == null)
 				{
 					chain = eNotificationImpl;
@@ -210,7 +210,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			this.sharedDimensions = newSharedDimensions;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, 1, 25, oldSharedDimensions, newSharedDimensions);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE_GROUP__SHARED_DIMENSIONS, oldSharedDimensions, newSharedDimensions);
 				if (chain == null)
 				{
 					chain = eNotificationImpl;
@@ -246,7 +246,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			this.layout = newLayout;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, 1, 27, oldLayout, newLayout);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE_GROUP__LAYOUT, oldLayout, newLayout);
 				if (chain == null)
 				{
 					chain = eNotificationImpl;
@@ -397,7 +397,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			{
 				if (eNotificationRequired())
 				{
-					eNotify(new ENotificationImpl(this, 1, 20, newBaseMeasures, newBaseMeasures));
+					eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE_GROUP__BASE_MEASURES, newBaseMeasures, newBaseMeasures));
 				}
 				return;
 			}
@@ -443,7 +443,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			{
 				if (eNotificationRequired())
 				{
-					eNotify(new ENotificationImpl(this, 1, 21, newCalculatedMeasures, newCalculatedMeasures));
+					eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE_GROUP__CALCULATED_MEASURES, newCalculatedMeasures, newCalculatedMeasures));
 				}
 				return;
 			}
@@ -484,7 +484,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			{
 				if (eNotificationRequired())
 				{
-					eNotify(new ENotificationImpl(this, 1, 22, newRestrictedMeasures, newRestrictedMeasures));
+					eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE_GROUP__RESTRICTED_MEASURES, newRestrictedMeasures, newRestrictedMeasures));
 				}
 				return;
 			}
@@ -525,7 +525,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			{
 				if (eNotificationRequired())
 				{
-					eNotify(new ENotificationImpl(this, 1, 24, newLocalDimensions, newLocalDimensions));
+					eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE_GROUP__LOCAL_DIMENSIONS, newLocalDimensions, newLocalDimensions));
 				}
 				return;
 			}
@@ -566,7 +566,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			{
 				if (eNotificationRequired())
 				{
-					eNotify(new ENotificationImpl(this, 1, 25, newSharedDimensions, newSharedDimensions));
+					eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE_GROUP__SHARED_DIMENSIONS, newSharedDimensions, newSharedDimensions));
 				}
 				return;
 			}
@@ -607,7 +607,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			{
 				if (eNotificationRequired())
 				{
-					eNotify(new ENotificationImpl(this, 1, 27, newLayout, newLayout));
+					eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE_GROUP__LAYOUT, newLayout, newLayout));
 				}
 				return;
 			}
@@ -759,23 +759,23 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		{
 			switch (featureID)
 			{
-			case 20:
+			case CubePackage.MEASURE_GROUP__BASE_MEASURES:
 				return basicSetBaseMeasures(null, msgs);
-			case 21:
+			case CubePackage.MEASURE_GROUP__CALCULATED_MEASURES:
 				return basicSetCalculatedMeasures(null, msgs);
-			case 22:
+			case CubePackage.MEASURE_GROUP__RESTRICTED_MEASURES:
 				return basicSetRestrictedMeasures(null, msgs);
-			case 23:
+			case CubePackage.MEASURE_GROUP__MEASURES:
 				// Measures and unjoined attributes are derived lists built on demand, so removing
 				// from them here does not alter the stored containers.
 				return ((InternalEList)getMeasures()).basicRemove(otherEnd, msgs);
-			case 24:
+			case CubePackage.MEASURE_GROUP__LOCAL_DIMENSIONS:
 				return basicSetLocalDimensions(null, msgs);
-			case 25:
+			case CubePackage.MEASURE_GROUP__SHARED_DIMENSIONS:
 				return basicSetSharedDimensions(null, msgs);
-			case 26:
+			case CubePackage.MEASURE_GROUP__UNJOINED_ATTRIBUTES:
 				return ((InternalEList)getUnjoinedAttributes()).basicRemove(otherEnd, msgs);
-			case 27:
+			case CubePackage.MEASURE_GROUP__LAYOUT:
 				return basicSetLayout(null, msgs);
 			}
 			return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -801,21 +801,21 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		{
 			switch (featureID)
 			{
-			case 20:
+			case CubePackage.MEASURE_GROUP__BASE_MEASURES:
 				return getBaseMeasures();
-			case 21:
+			case CubePackage.MEASURE_GROUP__CALCULATED_MEASURES:
 				return getCalculatedMeasures();
-			case 22:
+			case CubePackage.MEASURE_GROUP__RESTRICTED_MEASURES:
 				return getRestrictedMeasures();
-			case 23:
+			case CubePackage.MEASURE_GROUP__MEASURES:
 				return getMeasures();
-			case 24:
+			case CubePackage.MEASURE_GROUP__LOCAL_DIMENSIONS:
 				return getLocalDimensions();
-			case 25:
+			case CubePackage.MEASURE_GROUP__SHARED_DIMENSIONS:
 				return getSharedDimensions();
-			case 26:
+			case CubePackage.MEASURE_GROUP__UNJOINED_ATTRIBUTES:
 				return getUnjoinedAttributes();
-			case 27:
+			case CubePackage.MEASURE_GROUP__LAYOUT:
 				return getLayout();
 			default:
 				return base.eGet(featureID, resolve, (coreType ? 1 : 0) != 0);
@@ -852,30 +852,30 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		{
 			switch (featureID)
 			{
-			case 20:
+			case CubePackage.MEASURE_GROUP__BASE_MEASURES:
 				setBaseMeasures((BaseMeasures)newValue);
 				break;
-			case 21:
+			case CubePackage.MEASURE_GROUP__CALCULATED_MEASURES:
 				setCalculatedMeasures((CalculatedMeasures)newValue);
 				break;
-			case 22:
+			case CubePackage.MEASURE_GROUP__RESTRICTED_MEASURES:
 				setRestrictedMeasures((RestrictedMeasures)newValue);
 				break;
-			case 23:
+			case CubePackage.MEASURE_GROUP__MEASURES:
                     getMeasures().clear();
                     getMeasures().addAll((Collection)newValue);
 				break;
-			case 24:
+			case CubePackage.MEASURE_GROUP__LOCAL_DIMENSIONS:
 				setLocalDimensions((LocalDimensions)newValue);
 				break;
-			case 25:
+			case CubePackage.MEASURE_GROUP__SHARED_DIMENSIONS:
 				setSharedDimensions((LogicalJoins)newValue);
 				break;
-			case 26:
+			case CubePackage.MEASURE_GROUP__UNJOINED_ATTRIBUTES:
                     getUnjoinedAttributes().clear();
                     getUnjoinedAttributes().addAll((Collection)newValue);
 				break;
-			case 27:
+			case CubePackage.MEASURE_GROUP__LAYOUT:
 				setLayout((Layout)newValue);
 				break;
 			default:
@@ -912,28 +912,28 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		{
 			switch (featureID)
 			{
-			case 20:
+			case CubePackage.MEASURE_GROUP__BASE_MEASURES:
 				setBaseMeasures(null);
 				return;
-			case 21:
+			case CubePackage.MEASURE_GROUP__CALCULATED_MEASURES:
 				setCalculatedMeasures(null);
 				return;
-			case 22:
+			case CubePackage.MEASURE_GROUP__RESTRICTED_MEASURES:
 				setRestrictedMeasures(null);
 				return;
-			case 23:
+			case CubePackage.MEASURE_GROUP__MEASURES:
                     getMeasures().clear();
 				return;
-			case 24:
+			case CubePackage.MEASURE_GROUP__LOCAL_DIMENSIONS:
 				setLocalDimensions(null);
 				return;
-			case 25:
+			case CubePackage.MEASURE_GROUP__SHARED_DIMENSIONS:
 				setSharedDimensions(null);
 				return;
-			case 26:
+			case CubePackage.MEASURE_GROUP__UNJOINED_ATTRIBUTES:
                     getUnjoinedAttributes().clear();
 				return;
-			case 27:
+			case CubePackage.MEASURE_GROUP__LAYOUT:
 				setLayout(null);
 				return;
 			default:
@@ -962,30 +962,30 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			bool result;
 			switch (featureID)
 			{
-			case 20:
+			case CubePackage.MEASURE_GROUP__BASE_MEASURES:
 				result = this.baseMeasures != null;
 				break;
-			case 21:
+			case CubePackage.MEASURE_GROUP__CALCULATED_MEASURES:
 				result = this.calculatedMeasures != null;
 				break;
-			case 22:
+			case CubePackage.MEASURE_GROUP__RESTRICTED_MEASURES:
 				result = this.restrictedMeasures != null;
 				break;
-			case 23:
+			case CubePackage.MEASURE_GROUP__MEASURES:
 				// Reported as set whenever any of the three measure containers holds at least one
 				// measure.
 				result = !this.getMeasures().isEmpty();
 				break;
-			case 24:
+			case CubePackage.MEASURE_GROUP__LOCAL_DIMENSIONS:
 				result = this.localDimensions != null;
 				break;
-			case 25:
+			case CubePackage.MEASURE_GROUP__SHARED_DIMENSIONS:
 				result = this.sharedDimensions != null;
 				break;
-			case 26:
+			case CubePackage.MEASURE_GROUP__UNJOINED_ATTRIBUTES:
 				result = !this.getUnjoinedAttributes().isEmpty();
 				break;
-			case 27:
+			case CubePackage.MEASURE_GROUP__LAYOUT:
 				result = this.layout != null;
 				break;
 			default:

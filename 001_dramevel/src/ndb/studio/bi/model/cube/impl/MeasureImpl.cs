@@ -55,7 +55,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			ENotificationImpl eNotificationImpl;
 			if (this.eNotificationRequired())
 			{
-				eNotificationImpl = new ENotificationImpl(this, 1, 5, qualifiedAttributeReference, newUnitCurrencyAttribute);
+				eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE__UNIT_CURRENCY_ATTRIBUTE, qualifiedAttributeReference, newUnitCurrencyAttribute);
 				if (notificationChain == null)
 				{
 					notificationChain = eNotificationImpl;
@@ -82,7 +82,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			ENotificationImpl eNotificationImpl;
 			if (this.eNotificationRequired())
 			{
-				eNotificationImpl = new ENotificationImpl(this, 1, 8, currencyConversion, newCurrencyConversion);
+				eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE__CURRENCY_CONVERSION, currencyConversion, newCurrencyConversion);
 				if (notificationChain == null)
 				{
 					notificationChain = eNotificationImpl;
@@ -109,7 +109,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			ENotificationImpl eNotificationImpl;
 			if (this.eNotificationRequired())
 			{
-				eNotificationImpl = new ENotificationImpl(this, 1, 9, unitConversion, newUnitConversion);
+				eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE__UNIT_CONVERSION, unitConversion, newUnitConversion);
 				if (notificationChain == null)
 				{
 					notificationChain = eNotificationImpl;
@@ -200,7 +200,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			}
 			else if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 5, newUnitCurrencyAttribute, newUnitCurrencyAttribute));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE__UNIT_CURRENCY_ATTRIBUTE, newUnitCurrencyAttribute, newUnitCurrencyAttribute));
 			}
 		}
 
@@ -216,7 +216,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			this.fixedCurrency = newFixedCurrency;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 6, oldFixedCurrency, this.fixedCurrency));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE__FIXED_CURRENCY, oldFixedCurrency, this.fixedCurrency));
 			}
 		}
 
@@ -231,7 +231,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			this.fixedUnit = newFixedUnit;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 7, oldFixedUnit, this.fixedUnit));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE__FIXED_UNIT, oldFixedUnit, this.fixedUnit));
 			}
 		}
 
@@ -262,7 +262,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			}
 			else if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 8, newCurrencyConversion, newCurrencyConversion));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE__CURRENCY_CONVERSION, newCurrencyConversion, newCurrencyConversion));
 			}
 		}
 
@@ -293,7 +293,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			}
 			else if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 9, newUnitConversion, newUnitConversion));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE__UNIT_CONVERSION, newUnitConversion, newUnitConversion));
 			}
 		}
 
@@ -310,7 +310,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			this.aggregationTypeESet = true;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 11, aggregationType, this.aggregationType, !oldAggregationTypeESet));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE__AGGREGATION_TYPE, aggregationType, this.aggregationType, !oldAggregationTypeESet));
 			}
 		}
 
@@ -327,7 +327,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			this.measureTypeESet = true;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 12, measureType, this.measureType, !oldMeasureTypeESet));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE__MEASURE_TYPE, measureType, this.measureType, !oldMeasureTypeESet));
 			}
 		}
 
@@ -344,7 +344,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			this.aggregationTypeESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 2, 11, aggregationType, MeasureImpl.AGGREGATION_TYPE_EDEFAULT, oldAggregationTypeESet));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CubePackage.MEASURE__AGGREGATION_TYPE, aggregationType, MeasureImpl.AGGREGATION_TYPE_EDEFAULT, oldAggregationTypeESet));
 			}
 		}
 
@@ -361,7 +361,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			this.measureTypeESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 2, 12, measureType, MeasureImpl.MEASURE_TYPE_EDEFAULT, oldMeasureTypeESet));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CubePackage.MEASURE__MEASURE_TYPE, measureType, MeasureImpl.MEASURE_TYPE_EDEFAULT, oldMeasureTypeESet));
 			}
 		}
 
@@ -423,13 +423,13 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		{
 			switch (featureID)
 			{
-			case 5:
+			case CubePackage.MEASURE__UNIT_CURRENCY_ATTRIBUTE:
 				return this.basicSetUnitCurrencyAttribute(null, msgs);
-			case 8:
+			case CubePackage.MEASURE__CURRENCY_CONVERSION:
 				return this.basicSetCurrencyConversion(null, msgs);
-			case 9:
+			case CubePackage.MEASURE__UNIT_CONVERSION:
 				return this.basicSetUnitConversion(null, msgs);
-			case 10:
+			case CubePackage.MEASURE__EXCEPTION_AGGREGATION:
 				return ((InternalEList)this.getExceptionAggregation()).basicRemove(otherEnd, msgs);
 			default:
 				return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -448,21 +448,21 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		{
 			switch (featureID)
 			{
-			case 5:
+			case CubePackage.MEASURE__UNIT_CURRENCY_ATTRIBUTE:
 				return this.getUnitCurrencyAttribute();
-			case 6:
+			case CubePackage.MEASURE__FIXED_CURRENCY:
 				return this.getFixedCurrency();
-			case 7:
+			case CubePackage.MEASURE__FIXED_UNIT:
 				return this.getFixedUnit();
-			case 8:
+			case CubePackage.MEASURE__CURRENCY_CONVERSION:
 				return this.getCurrencyConversion();
-			case 9:
+			case CubePackage.MEASURE__UNIT_CONVERSION:
 				return this.getUnitConversion();
-			case 10:
+			case CubePackage.MEASURE__EXCEPTION_AGGREGATION:
 				return this.getExceptionAggregation();
-			case 11:
+			case CubePackage.MEASURE__AGGREGATION_TYPE:
 				return this.getAggregationType();
-			case 12:
+			case CubePackage.MEASURE__MEASURE_TYPE:
 				return this.getMeasureType();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -483,29 +483,29 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		{
 			switch (featureID)
 			{
-			case 5:
+			case CubePackage.MEASURE__UNIT_CURRENCY_ATTRIBUTE:
 				this.setUnitCurrencyAttribute((QualifiedAttributeReference)newValue);
 				return;
-			case 6:
+			case CubePackage.MEASURE__FIXED_CURRENCY:
 				this.setFixedCurrency((string)newValue);
 				return;
-			case 7:
+			case CubePackage.MEASURE__FIXED_UNIT:
 				this.setFixedUnit((string)newValue);
 				return;
-			case 8:
+			case CubePackage.MEASURE__CURRENCY_CONVERSION:
 				this.setCurrencyConversion((CurrencyConversion)newValue);
 				return;
-			case 9:
+			case CubePackage.MEASURE__UNIT_CONVERSION:
 				this.setUnitConversion((UnitConversion)newValue);
 				return;
-			case 10:
+			case CubePackage.MEASURE__EXCEPTION_AGGREGATION:
                     this.getExceptionAggregation().clear();
                     this.getExceptionAggregation().addAll((Collection)newValue);
 				return;
-			case 11:
+			case CubePackage.MEASURE__AGGREGATION_TYPE:
 				this.setAggregationType((AggregationType)newValue);
 				return;
-			case 12:
+			case CubePackage.MEASURE__MEASURE_TYPE:
 				this.setMeasureType((MeasureType)newValue);
 				return;
 			default:
@@ -528,28 +528,28 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		{
 			switch (featureID)
 			{
-			case 5:
+			case CubePackage.MEASURE__UNIT_CURRENCY_ATTRIBUTE:
 				this.setUnitCurrencyAttribute(null);
 				return;
-			case 6:
+			case CubePackage.MEASURE__FIXED_CURRENCY:
 				this.setFixedCurrency(MeasureImpl.FIXED_CURRENCY_EDEFAULT);
 				return;
-			case 7:
+			case CubePackage.MEASURE__FIXED_UNIT:
 				this.setFixedUnit(MeasureImpl.FIXED_UNIT_EDEFAULT);
 				return;
-			case 8:
+			case CubePackage.MEASURE__CURRENCY_CONVERSION:
 				this.setCurrencyConversion(null);
 				return;
-			case 9:
+			case CubePackage.MEASURE__UNIT_CONVERSION:
 				this.setUnitConversion(null);
 				return;
-			case 10:
+			case CubePackage.MEASURE__EXCEPTION_AGGREGATION:
                     this.getExceptionAggregation().clear();
 				return;
-			case 11:
+			case CubePackage.MEASURE__AGGREGATION_TYPE:
 				this.unsetAggregationType();
 				return;
-			case 12:
+			case CubePackage.MEASURE__MEASURE_TYPE:
 				this.unsetMeasureType();
 				return;
 			default:
@@ -570,21 +570,21 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		{
 			switch (featureID)
 			{
-			case 5:
+			case CubePackage.MEASURE__UNIT_CURRENCY_ATTRIBUTE:
 				return this.unitCurrencyAttribute != null;
-			case 6:
+			case CubePackage.MEASURE__FIXED_CURRENCY:
 				return (MeasureImpl.FIXED_CURRENCY_EDEFAULT == null) ? (this.fixedCurrency != null) : !java.lang.String.instancehelper_equals(MeasureImpl.FIXED_CURRENCY_EDEFAULT, this.fixedCurrency);
-			case 7:
+			case CubePackage.MEASURE__FIXED_UNIT:
 				return (MeasureImpl.FIXED_UNIT_EDEFAULT == null) ? (this.fixedUnit != null) : !java.lang.String.instancehelper_equals(MeasureImpl.FIXED_UNIT_EDEFAULT, this.fixedUnit);
-			case 8:
+			case CubePackage.MEASURE__CURRENCY_CONVERSION:
 				return this.currencyConversion != null;
-			case 9:
+			case CubePackage.MEASURE__UNIT_CONVERSION:
 				return this.unitConversion != null;
-			case 10:
+			case CubePackage.MEASURE__EXCEPTION_AGGREGATION:
 				return this.exceptionAggregation != null && !exceptionAggregation.isEmpty();
-			case 11:
+			case CubePackage.MEASURE__AGGREGATION_TYPE:
 				return this.isSetAggregationType();
-			case 12:
+			case CubePackage.MEASURE__MEASURE_TYPE:
 				return this.isSetMeasureType();
 			default:
 				return base.eIsSet(featureID);

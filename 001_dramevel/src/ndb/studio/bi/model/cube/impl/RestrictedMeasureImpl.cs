@@ -158,7 +158,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl {
             // Only the restriction list is contained here; every other feature ID is passed to
             // MeasureImpl.
             switch (featureID) {
-            case 13:
+            case CubePackage.RESTRICTED_MEASURE__RESTRICTION:
                 return ((org.eclipse.emf.ecore.util.InternalEList)(object)getRestriction()).basicRemove(otherEnd, msgs);
             }
             return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -173,12 +173,12 @@ namespace dramevel.ndb.studio.bi.model.cube.impl {
             int resolve_ = resolve ? 1 : 0;
             int coreType_ = coreType ? 1 : 0;
             switch (featureID) {
-            case 13:
+            case CubePackage.RESTRICTED_MEASURE__RESTRICTION:
                 return getRestriction();
-            case 14:
+            case CubePackage.RESTRICTED_MEASURE__BASE_ATTRIBUTE:
                 if (resolve_ != 0) return getBaseAttribute();
                 return basicGetBaseAttribute();
-            case 15:
+            case CubePackage.RESTRICTED_MEASURE__BASE_MEASURE:
                 if (resolve_ != 0) return getBaseMeasure();
                 return basicGetBaseMeasure();
             }
@@ -192,14 +192,14 @@ namespace dramevel.ndb.studio.bi.model.cube.impl {
             // Setting the restriction list replaces its whole content: it is cleared first, then
             // the given collection is added, so newValue must be a collection.
             switch (featureID) {
-            case 13:
+            case CubePackage.RESTRICTED_MEASURE__RESTRICTION:
                 ((global::java.util.List)(object)getRestriction()).clear();
                 ((global::java.util.List)(object)getRestriction()).addAll((global::java.util.Collection)newValue);
                 return;
-            case 14:
+            case CubePackage.RESTRICTED_MEASURE__BASE_ATTRIBUTE:
                 setBaseAttribute((dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute)newValue);
                 return;
-            case 15:
+            case CubePackage.RESTRICTED_MEASURE__BASE_MEASURE:
                 setBaseMeasure((dramevel.ndb.studio.bi.model.cube.BaseMeasure)newValue);
                 return;
             }
@@ -213,13 +213,13 @@ namespace dramevel.ndb.studio.bi.model.cube.impl {
             // Unsetting the list clears it but keeps the list object, while references are set
             // back to null.
             switch (featureID) {
-            case 13:
+            case CubePackage.RESTRICTED_MEASURE__RESTRICTION:
                 ((global::java.util.List)(object)getRestriction()).clear();
                 return;
-            case 14:
+            case CubePackage.RESTRICTED_MEASURE__BASE_ATTRIBUTE:
                 setBaseAttribute(null);
                 return;
-            case 15:
+            case CubePackage.RESTRICTED_MEASURE__BASE_MEASURE:
                 setBaseMeasure(null);
                 return;
             }
@@ -231,13 +231,13 @@ namespace dramevel.ndb.studio.bi.model.cube.impl {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool eIsSet(int featureID) {
             switch (featureID) {
-            case 13:
+            case CubePackage.RESTRICTED_MEASURE__RESTRICTION:
                 // A list that was never created or is empty counts as unset, which keeps it out of
                 // serialization.
                 return restriction != null && !((global::java.util.List)(object)restriction).isEmpty();
-            case 14:
+            case CubePackage.RESTRICTED_MEASURE__BASE_ATTRIBUTE:
                 return baseAttribute != null;
-            case 15:
+            case CubePackage.RESTRICTED_MEASURE__BASE_MEASURE:
                 return baseMeasure != null;
             }
             return base.eIsSet(featureID);

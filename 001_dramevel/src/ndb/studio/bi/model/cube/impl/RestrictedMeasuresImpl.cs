@@ -65,7 +65,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl {
             // Called when a contained measure moves elsewhere; it is dropped from this list
             // without a second inverse notification.
             switch (featureID) {
-            case 0:
+            case CubePackage.RESTRICTED_MEASURES__MEASURE:
                 return ((org.eclipse.emf.ecore.util.InternalEList)(object)getMeasure()).basicRemove(otherEnd, msgs);
             }
             return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -78,7 +78,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl {
             int resolve_ = resolve ? 1 : 0;
             int coreType_ = coreType ? 1 : 0;
             switch (featureID) {
-            case 0:
+            case CubePackage.RESTRICTED_MEASURES__MEASURE:
                 return getMeasure();
             }
             return base.eGet(featureID, resolve_ != 0, coreType_ != 0);
@@ -91,7 +91,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl {
             // Replacing the measures clears the list and then adds the given collection in order;
             // newValue must be a collection.
             switch (featureID) {
-            case 0:
+            case CubePackage.RESTRICTED_MEASURES__MEASURE:
                 ((global::java.util.List)(object)getMeasure()).clear();
                 ((global::java.util.List)(object)getMeasure()).addAll((global::java.util.Collection)newValue);
                 return;
@@ -104,7 +104,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void eUnset(int featureID) {
             switch (featureID) {
-            case 0:
+            case CubePackage.RESTRICTED_MEASURES__MEASURE:
                 ((global::java.util.List)(object)getMeasure()).clear();
                 return;
             }
@@ -116,7 +116,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool eIsSet(int featureID) {
             switch (featureID) {
-            case 0:
+            case CubePackage.RESTRICTED_MEASURES__MEASURE:
                 // An absent or empty list counts as unset.
                 return measure != null && !((global::java.util.List)(object)measure).isEmpty();
             }

@@ -140,13 +140,13 @@ namespace dramevel.ndb.studio.bi.model.cube.impl {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override org.eclipse.emf.common.notify.NotificationChain eInverseRemove(org.eclipse.emf.ecore.InternalEObject otherEnd, int featureID, org.eclipse.emf.common.notify.NotificationChain msgs) {
             switch (featureID) {
-            case 0:
+            case CubePackage.ROOT_CUBE__MIXED:
                 return ((org.eclipse.emf.ecore.util.InternalEList)(object)getMixed()).basicRemove(otherEnd, msgs);
-            case 1:
+            case CubePackage.ROOT_CUBE__XMLNS_PREFIX_MAP:
                 return ((org.eclipse.emf.ecore.util.InternalEList)(object)getXMLNSPrefixMap()).basicRemove(otherEnd, msgs);
-            case 2:
+            case CubePackage.ROOT_CUBE__XSI_SCHEMA_LOCATION:
                 return ((org.eclipse.emf.ecore.util.InternalEList)(object)getXSISchemaLocation()).basicRemove(otherEnd, msgs);
-            case 3:
+            case CubePackage.ROOT_CUBE__CUBE:
                 // The cube lives in the feature map, so removing it is done by basic-setting null.
                 return basicSetCube(null, msgs);
             }
@@ -160,18 +160,18 @@ namespace dramevel.ndb.studio.bi.model.cube.impl {
             int coreType_ = coreType ? 1 : 0;
             int resolve_ = resolve ? 1 : 0;
             switch (featureID) {
-            case 0:
+            case CubePackage.ROOT_CUBE__MIXED:
                 // When coreType is false the raw map or feature map is wrapped in a view such as a
                 // java.util.Map; reflective callers expecting a map rely on this.
                 if (coreType_ != 0) return getMixed();
                 return ((org.eclipse.emf.ecore.util.FeatureMap.Internal)(object)getMixed()).getWrapper();
-            case 1:
+            case CubePackage.ROOT_CUBE__XMLNS_PREFIX_MAP:
                 if (coreType_ != 0) return getXMLNSPrefixMap();
                 return getXMLNSPrefixMap().map();
-            case 2:
+            case CubePackage.ROOT_CUBE__XSI_SCHEMA_LOCATION:
                 if (coreType_ != 0) return getXSISchemaLocation();
                 return getXSISchemaLocation().map();
-            case 3:
+            case CubePackage.ROOT_CUBE__CUBE:
                 return getCube();
             }
             return base.eGet(featureID, resolve_ != 0, coreType_ != 0);
@@ -182,16 +182,16 @@ namespace dramevel.ndb.studio.bi.model.cube.impl {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void eSet(int featureID, object newValue) {
             switch (featureID) {
-            case 0:
+            case CubePackage.ROOT_CUBE__MIXED:
                 ((org.eclipse.emf.ecore.EStructuralFeature.Setting)(object)((org.eclipse.emf.ecore.util.FeatureMap.Internal)(object)getMixed())).set(newValue);
                 return;
-            case 1:
+            case CubePackage.ROOT_CUBE__XMLNS_PREFIX_MAP:
                 ((org.eclipse.emf.ecore.EStructuralFeature.Setting)(object)getXMLNSPrefixMap()).set(newValue);
                 return;
-            case 2:
+            case CubePackage.ROOT_CUBE__XSI_SCHEMA_LOCATION:
                 ((org.eclipse.emf.ecore.EStructuralFeature.Setting)(object)getXSISchemaLocation()).set(newValue);
                 return;
-            case 3:
+            case CubePackage.ROOT_CUBE__CUBE:
                 setCube((dramevel.ndb.studio.bi.model.cube.Cube)newValue);
                 return;
             }
@@ -203,16 +203,16 @@ namespace dramevel.ndb.studio.bi.model.cube.impl {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void eUnset(int featureID) {
             switch (featureID) {
-            case 0:
+            case CubePackage.ROOT_CUBE__MIXED:
                 ((global::java.util.List)(object)getMixed()).clear();
                 return;
-            case 1:
+            case CubePackage.ROOT_CUBE__XMLNS_PREFIX_MAP:
                 ((global::java.util.List)(object)getXMLNSPrefixMap()).clear();
                 return;
-            case 2:
+            case CubePackage.ROOT_CUBE__XSI_SCHEMA_LOCATION:
                 ((global::java.util.List)(object)getXSISchemaLocation()).clear();
                 return;
-            case 3:
+            case CubePackage.ROOT_CUBE__CUBE:
                 setCube(null);
                 return;
             }
@@ -224,13 +224,13 @@ namespace dramevel.ndb.studio.bi.model.cube.impl {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool eIsSet(int featureID) {
             switch (featureID) {
-            case 0:
+            case CubePackage.ROOT_CUBE__MIXED:
                 return mixed != null && !((global::java.util.List)(object)mixed).isEmpty();
-            case 1:
+            case CubePackage.ROOT_CUBE__XMLNS_PREFIX_MAP:
                 return xMLNSPrefixMap != null && !((global::java.util.List)(object)xMLNSPrefixMap).isEmpty();
-            case 2:
+            case CubePackage.ROOT_CUBE__XSI_SCHEMA_LOCATION:
                 return xSISchemaLocation != null && !((global::java.util.List)(object)xSISchemaLocation).isEmpty();
-            case 3:
+            case CubePackage.ROOT_CUBE__CUBE:
                 // The cube has no field of its own, so eIsSet has to read it from the feature map.
                 return getCube() != null;
             }

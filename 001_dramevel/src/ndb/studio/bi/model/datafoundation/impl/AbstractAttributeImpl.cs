@@ -85,7 +85,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			searchProperties = newSearchProperties;
 			if (eNotificationRequired())
 			{
-				org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 7, searchableAttributeProperties, newSearchProperties);
+				org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ABSTRACT_ATTRIBUTE__SEARCH_PROPERTIES, searchableAttributeProperties, newSearchProperties);
 				if (msgs == null)
 				{
 					msgs = eNotificationImpl;
@@ -113,7 +113,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.currencyConversion = newCurrencyConversion;
 			if (eNotificationRequired())
 			{
-				org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 8, currencyConversion, newCurrencyConversion);
+				org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ABSTRACT_ATTRIBUTE__CURRENCY_CONVERSION, currencyConversion, newCurrencyConversion);
 				if (msgs == null)
 				{
 					msgs = eNotificationImpl;
@@ -141,7 +141,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.unitConversion = newUnitConversion;
 			if (eNotificationRequired())
 			{
-				org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 9, unitConversion, newUnitConversion);
+				org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ABSTRACT_ATTRIBUTE__UNIT_CONVERSION, unitConversion, newUnitConversion);
 				if (msgs == null)
 				{
 					msgs = eNotificationImpl;
@@ -190,7 +190,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				localVariable = (dramevel.ndb.studio.bi.model.variable.LocalVariable)eResolveProxy(internalEObject);
 				if (localVariable != internalEObject && eNotificationRequired())
 				{
-					eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 5, internalEObject, localVariable));
+					eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, DatafoundationPackage.ABSTRACT_ATTRIBUTE__LOCAL_VARIABLE, internalEObject, localVariable));
 				}
 			}
 			return localVariable;
@@ -266,7 +266,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.localVariable = newLocalVariable;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 5, localVariable, this.localVariable));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ABSTRACT_ATTRIBUTE__LOCAL_VARIABLE, localVariable, this.localVariable));
 			}
 		}
 
@@ -300,7 +300,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 7, newSearchProperties, newSearchProperties));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ABSTRACT_ATTRIBUTE__SEARCH_PROPERTIES, newSearchProperties, newSearchProperties));
 			}
 		}
 
@@ -334,7 +334,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 8, newCurrencyConversion, newCurrencyConversion));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ABSTRACT_ATTRIBUTE__CURRENCY_CONVERSION, newCurrencyConversion, newCurrencyConversion));
 			}
 		}
 
@@ -368,7 +368,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 9, newUnitConversion, newUnitConversion));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ABSTRACT_ATTRIBUTE__UNIT_CONVERSION, newUnitConversion, newUnitConversion));
 			}
 		}
 
@@ -389,7 +389,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			attributeHierarchyActiveESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 10, oldAttributeHierarchyActive, attributeHierarchyActive, !oldAttributeHierarchyActiveESet));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ABSTRACT_ATTRIBUTE__ATTRIBUTE_HIERARCHY_ACTIVE, oldAttributeHierarchyActive, attributeHierarchyActive, !oldAttributeHierarchyActiveESet));
 			}
 		}
 
@@ -408,7 +408,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.attributeHierarchyDefaultMember = newAttributeHierarchyDefaultMember;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 11, oldAttributeHierarchyDefaultMember, attributeHierarchyDefaultMember));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ABSTRACT_ATTRIBUTE__ATTRIBUTE_HIERARCHY_DEFAULT_MEMBER, oldAttributeHierarchyDefaultMember, attributeHierarchyDefaultMember));
 			}
 		}
 
@@ -429,7 +429,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			currencyESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 12, oldCurrency, currency, !oldCurrencyESet));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ABSTRACT_ATTRIBUTE__CURRENCY, oldCurrency, currency, !oldCurrencyESet));
 			}
 		}
 
@@ -448,7 +448,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			descriptionColumnName = newDescriptionColumnName;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 13, oldDescriptionColumnName, descriptionColumnName));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ABSTRACT_ATTRIBUTE__DESCRIPTION_COLUMN_NAME, oldDescriptionColumnName, descriptionColumnName));
 			}
 		}
 
@@ -469,7 +469,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			displayAttributeESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 14, oldDisplayAttribute, displayAttribute, !oldDisplayAttributeESet));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ABSTRACT_ATTRIBUTE__DISPLAY_ATTRIBUTE, oldDisplayAttribute, displayAttribute, !oldDisplayAttributeESet));
 			}
 		}
 
@@ -488,7 +488,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			flatHierarchyDefaultMember = newFlatHierarchyDefaultMember;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 15, oldFlatHierarchyDefaultMember, flatHierarchyDefaultMember));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ABSTRACT_ATTRIBUTE__FLAT_HIERARCHY_DEFAULT_MEMBER, oldFlatHierarchyDefaultMember, flatHierarchyDefaultMember));
 			}
 		}
 
@@ -509,7 +509,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			unitOfMeasureESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 16, oldUnitOfMeasure, unitOfMeasure, !oldUnitOfMeasureESet));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ABSTRACT_ATTRIBUTE__UNIT_OF_MEASURE, oldUnitOfMeasure, unitOfMeasure, !oldUnitOfMeasureESet));
 			}
 		}
 
@@ -530,7 +530,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			attributeHierarchyActiveESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 10, oldAttributeHierarchyActive, false, oldAttributeHierarchyActiveESet));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.ABSTRACT_ATTRIBUTE__ATTRIBUTE_HIERARCHY_ACTIVE, oldAttributeHierarchyActive, false, oldAttributeHierarchyActiveESet));
 			}
 		}
 
@@ -551,7 +551,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			currencyESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 12, oldCurrency, false, oldCurrencyESet));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.ABSTRACT_ATTRIBUTE__CURRENCY, oldCurrency, false, oldCurrencyESet));
 			}
 		}
 
@@ -572,7 +572,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			displayAttributeESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 14, oldDisplayAttribute, false, oldDisplayAttributeESet));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.ABSTRACT_ATTRIBUTE__DISPLAY_ATTRIBUTE, oldDisplayAttribute, false, oldDisplayAttributeESet));
 			}
 		}
 
@@ -593,7 +593,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			unitOfMeasureESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 16, oldUnitOfMeasure, false, oldUnitOfMeasureESet));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.ABSTRACT_ATTRIBUTE__UNIT_OF_MEASURE, oldUnitOfMeasure, false, oldUnitOfMeasureESet));
 			}
 		}
 
@@ -662,13 +662,13 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 6:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__ATTRIBUTE_RELATIONSHIP:
 				return ((org.eclipse.emf.ecore.util.InternalEList)getAttributeRelationship()).basicRemove(otherEnd, msgs);
-			case 7:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__SEARCH_PROPERTIES:
 				return basicSetSearchProperties(null, msgs);
-			case 8:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__CURRENCY_CONVERSION:
 				return basicSetCurrencyConversion(null, msgs);
-			case 9:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__UNIT_CONVERSION:
 				return basicSetUnitConversion(null, msgs);
 			default:
 				return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -689,33 +689,33 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 5:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__LOCAL_VARIABLE:
 				if (resolve)
 				{
 					return getLocalVariable();
 				}
 				return basicGetLocalVariable();
-			case 6:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__ATTRIBUTE_RELATIONSHIP:
 				return getAttributeRelationship();
-			case 7:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__SEARCH_PROPERTIES:
 				return getSearchProperties();
-			case 8:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__CURRENCY_CONVERSION:
 				return getCurrencyConversion();
-			case 9:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__UNIT_CONVERSION:
 				return getUnitConversion();
-			case 10:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__ATTRIBUTE_HIERARCHY_ACTIVE:
 				return java.lang.Boolean.valueOf(isAttributeHierarchyActive());
-			case 11:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__ATTRIBUTE_HIERARCHY_DEFAULT_MEMBER:
 				return getAttributeHierarchyDefaultMember();
-			case 12:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__CURRENCY:
 				return java.lang.Boolean.valueOf(isCurrency());
-			case 13:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__DESCRIPTION_COLUMN_NAME:
 				return getDescriptionColumnName();
-			case 14:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__DISPLAY_ATTRIBUTE:
 				return java.lang.Boolean.valueOf(isDisplayAttribute());
-			case 15:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__FLAT_HIERARCHY_DEFAULT_MEMBER:
 				return getFlatHierarchyDefaultMember();
-			case 16:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__UNIT_OF_MEASURE:
 				return java.lang.Boolean.valueOf(isUnitOfMeasure());
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -737,41 +737,41 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 5:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__LOCAL_VARIABLE:
 				setLocalVariable((dramevel.ndb.studio.bi.model.variable.LocalVariable)newValue);
 				break;
-			case 6:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__ATTRIBUTE_RELATIONSHIP:
                     getAttributeRelationship().clear();
                     getAttributeRelationship().addAll((java.util.Collection)newValue);
 				break;
-			case 7:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__SEARCH_PROPERTIES:
 				setSearchProperties((dramevel.ndb.studio.bi.model.search.SearchableAttributeProperties)newValue);
 				break;
-			case 8:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__CURRENCY_CONVERSION:
 				setCurrencyConversion((dramevel.ndb.studio.bi.model.conversion.CurrencyConversion)newValue);
 				break;
-			case 9:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__UNIT_CONVERSION:
 				setUnitConversion((dramevel.ndb.studio.bi.model.conversion.UnitConversion)newValue);
 				break;
-			case 10:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__ATTRIBUTE_HIERARCHY_ACTIVE:
 				setAttributeHierarchyActive(((java.lang.Boolean)newValue).booleanValue());
 				break;
-			case 11:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__ATTRIBUTE_HIERARCHY_DEFAULT_MEMBER:
 				setAttributeHierarchyDefaultMember((string)newValue);
 				break;
-			case 12:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__CURRENCY:
 				setCurrency(((java.lang.Boolean)newValue).booleanValue());
 				break;
-			case 13:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__DESCRIPTION_COLUMN_NAME:
 				setDescriptionColumnName((string)newValue);
 				break;
-			case 14:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__DISPLAY_ATTRIBUTE:
 				setDisplayAttribute(((java.lang.Boolean)newValue).booleanValue());
 				break;
-			case 15:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__FLAT_HIERARCHY_DEFAULT_MEMBER:
 				setFlatHierarchyDefaultMember((string)newValue);
 				break;
-			case 16:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__UNIT_OF_MEASURE:
 				setUnitOfMeasure(((java.lang.Boolean)newValue).booleanValue());
 				break;
 			default:
@@ -795,40 +795,40 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 5:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__LOCAL_VARIABLE:
 				setLocalVariable(null);
 				break;
-			case 6:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__ATTRIBUTE_RELATIONSHIP:
                     getAttributeRelationship().clear();
 				break;
-			case 7:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__SEARCH_PROPERTIES:
 				setSearchProperties(null);
 				break;
-			case 8:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__CURRENCY_CONVERSION:
 				setCurrencyConversion(null);
 				break;
-			case 9:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__UNIT_CONVERSION:
 				setUnitConversion(null);
 				break;
-			case 10:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__ATTRIBUTE_HIERARCHY_ACTIVE:
 				unsetAttributeHierarchyActive();
 				break;
-			case 11:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__ATTRIBUTE_HIERARCHY_DEFAULT_MEMBER:
 				setAttributeHierarchyDefaultMember(ATTRIBUTE_HIERARCHY_DEFAULT_MEMBER_EDEFAULT);
 				break;
-			case 12:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__CURRENCY:
 				unsetCurrency();
 				break;
-			case 13:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__DESCRIPTION_COLUMN_NAME:
 				setDescriptionColumnName(DESCRIPTION_COLUMN_NAME_EDEFAULT);
 				break;
-			case 14:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__DISPLAY_ATTRIBUTE:
 				unsetDisplayAttribute();
 				break;
-			case 15:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__FLAT_HIERARCHY_DEFAULT_MEMBER:
 				setFlatHierarchyDefaultMember(FLAT_HIERARCHY_DEFAULT_MEMBER_EDEFAULT);
 				break;
-			case 16:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__UNIT_OF_MEASURE:
 				unsetUnitOfMeasure();
 				break;
 			default:
@@ -851,35 +851,35 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 5:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__LOCAL_VARIABLE:
 				return localVariable != null;
-			case 6:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__ATTRIBUTE_RELATIONSHIP:
 				return attributeRelationship != null && !attributeRelationship.isEmpty();
-			case 7:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__SEARCH_PROPERTIES:
 				return searchProperties != null;
-			case 8:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__CURRENCY_CONVERSION:
 				return currencyConversion != null;
-			case 9:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__UNIT_CONVERSION:
 				return unitConversion != null;
-			case 10:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__ATTRIBUTE_HIERARCHY_ACTIVE:
 				return isSetAttributeHierarchyActive();
-			case 11:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__ATTRIBUTE_HIERARCHY_DEFAULT_MEMBER:
 				return ATTRIBUTE_HIERARCHY_DEFAULT_MEMBER_EDEFAULT == null
 					? attributeHierarchyDefaultMember != null
 					: !java.lang.String.instancehelper_equals(ATTRIBUTE_HIERARCHY_DEFAULT_MEMBER_EDEFAULT, attributeHierarchyDefaultMember);
-			case 12:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__CURRENCY:
 				return isSetCurrency();
-			case 13:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__DESCRIPTION_COLUMN_NAME:
 				return DESCRIPTION_COLUMN_NAME_EDEFAULT == null
 					? descriptionColumnName != null
 					: !java.lang.String.instancehelper_equals(DESCRIPTION_COLUMN_NAME_EDEFAULT, descriptionColumnName);
-			case 14:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__DISPLAY_ATTRIBUTE:
 				return isSetDisplayAttribute();
-			case 15:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__FLAT_HIERARCHY_DEFAULT_MEMBER:
 				return FLAT_HIERARCHY_DEFAULT_MEMBER_EDEFAULT == null
 					? flatHierarchyDefaultMember != null
 					: !java.lang.String.instancehelper_equals(FLAT_HIERARCHY_DEFAULT_MEMBER_EDEFAULT, flatHierarchyDefaultMember);
-			case 16:
+			case DatafoundationPackage.ABSTRACT_ATTRIBUTE__UNIT_OF_MEASURE:
 				return isSetUnitOfMeasure();
 			default:
 				return base.eIsSet(featureID);

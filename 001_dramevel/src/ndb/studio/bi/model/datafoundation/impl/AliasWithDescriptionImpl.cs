@@ -60,7 +60,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.descriptions = newDescriptions;
 			if (base.eNotificationRequired())
 			{
-				ENotificationImpl notification = new ENotificationImpl(this, 1, 0, oldDescriptions, newDescriptions);
+				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ALIAS_WITH_DESCRIPTION__DESCRIPTIONS, oldDescriptions, newDescriptions);
 				// With no chain yet, this notification becomes the chain, so callers must keep the
 				// returned value rather than the one they passed in.
 				if (msgs == null)
@@ -122,7 +122,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// Assigning the current value still sends a notification with equal old and new
 				// values, so listeners hear about every set call.
-				this.eNotify(new ENotificationImpl(this, 1, 0, newDescriptions, newDescriptions));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ALIAS_WITH_DESCRIPTION__DESCRIPTIONS, newDescriptions, newDescriptions));
 			}
 		}
 
@@ -138,7 +138,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// Alias has no separate is-set flag; setting it back to null makes eIsSet report
 				// it as not set again.
-				this.eNotify(new ENotificationImpl(this, 1, 1, oldAlias, this.alias));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ALIAS_WITH_DESCRIPTION__ALIAS, oldAlias, this.alias));
 			}
 		}
 
@@ -156,7 +156,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.ALIAS_WITH_DESCRIPTION__DESCRIPTIONS:
 				// Called when the Descriptions child is moved elsewhere. Only the field is cleared
 				// here because the child already handles its own side.
 				return this.basicSetDescriptions(null, msgs);
@@ -173,9 +173,9 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.ALIAS_WITH_DESCRIPTION__DESCRIPTIONS:
 				return this.getDescriptions();
-			case 1:
+			case DatafoundationPackage.ALIAS_WITH_DESCRIPTION__ALIAS:
 				return this.getAlias();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -190,10 +190,10 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.ALIAS_WITH_DESCRIPTION__DESCRIPTIONS:
 				this.setDescriptions((Descriptions)newValue);
 				return;
-			case 1:
+			case DatafoundationPackage.ALIAS_WITH_DESCRIPTION__ALIAS:
 				this.setAlias((string)newValue);
 				return;
 			default:
@@ -210,10 +210,10 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.ALIAS_WITH_DESCRIPTION__DESCRIPTIONS:
 				this.setDescriptions(null);
 				return;
-			case 1:
+			case DatafoundationPackage.ALIAS_WITH_DESCRIPTION__ALIAS:
 				this.setAlias(AliasWithDescriptionImpl.ALIAS_EDEFAULT);
 				return;
 			default:
@@ -230,9 +230,9 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.ALIAS_WITH_DESCRIPTION__DESCRIPTIONS:
 				return this.descriptions != null;
-			case 1:
+			case DatafoundationPackage.ALIAS_WITH_DESCRIPTION__ALIAS:
 				// With a null default this reduces to alias != null. The equals branch runs only
 				// if the default is non-null.
 				return (AliasWithDescriptionImpl.ALIAS_EDEFAULT != null) ? (!java.lang.String.instancehelper_equals(AliasWithDescriptionImpl.ALIAS_EDEFAULT, this.alias)) : (this.alias != null);

@@ -72,7 +72,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.keyMapping = newKeyMapping;
 			if (base.eNotificationRequired())
 			{
-				ENotificationImpl notification = new ENotificationImpl(this, 1, 17, oldKeyMapping, newKeyMapping);
+				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ATTRIBUTE__KEY_MAPPING, oldKeyMapping, newKeyMapping);
 				if (msgs == null)
 				{
 					msgs = notification;
@@ -95,7 +95,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.descriptionMapping = newDescriptionMapping;
 			if (base.eNotificationRequired())
 			{
-				ENotificationImpl notification = new ENotificationImpl(this, 1, 18, oldDescriptionMapping, newDescriptionMapping);
+				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ATTRIBUTE__DESCRIPTION_MAPPING, oldDescriptionMapping, newDescriptionMapping);
 				if (msgs == null)
 				{
 					msgs = notification;
@@ -166,7 +166,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// Setting the same mapping again only sends a notification with equal old and new
 				// values. No inverse calls are made.
-				this.eNotify(new ENotificationImpl(this, 1, 17, newKeyMapping, newKeyMapping));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ATTRIBUTE__KEY_MAPPING, newKeyMapping, newKeyMapping));
 			}
 		}
 
@@ -198,7 +198,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			}
 			else if (base.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 18, newDescriptionMapping, newDescriptionMapping));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ATTRIBUTE__DESCRIPTION_MAPPING, newDescriptionMapping, newDescriptionMapping));
 			}
 		}
 
@@ -219,7 +219,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				// The last argument is true only on the first set after an unset state, which
 				// tells listeners that the is-set state changed. For example, the first
 				// setKeepFlag(false) sends old false, new false, flag true.
-				this.eNotify(new ENotificationImpl(this, 1, 19, oldKeepFlag, this.keepFlag, !oldKeepFlagESet));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ATTRIBUTE__KEEP_FLAG, oldKeepFlag, this.keepFlag, !oldKeepFlagESet));
 			}
 		}
 
@@ -237,7 +237,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			if (base.eNotificationRequired())
 			{
 				// The same pattern as keepFlag, applied to feature 20.
-				this.eNotify(new ENotificationImpl(this, 1, 20, oldKey, this.key, !oldKeyESet));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ATTRIBUTE__KEY, oldKey, this.key, !oldKeyESet));
 			}
 		}
 
@@ -255,7 +255,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			if (base.eNotificationRequired())
 			{
 				// The same pattern as keepFlag, applied to feature 21.
-				this.eNotify(new ENotificationImpl(this, 1, 21, oldPrincipalKey, this.principalKey, !oldPrincipalKeyESet));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ATTRIBUTE__PRINCIPAL_KEY, oldPrincipalKey, this.principalKey, !oldPrincipalKeyESet));
 			}
 		}
 
@@ -274,7 +274,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				// This is an UNSET notification (event type 2). Its last argument is true only
 				// when the flag had been set, so unsetting twice reports no is-set change the
 				// second time.
-				this.eNotify(new ENotificationImpl(this, 2, 19, oldKeepFlag, false, oldKeepFlagESet));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.ATTRIBUTE__KEEP_FLAG, oldKeepFlag, false, oldKeepFlagESet));
 			}
 		}
 
@@ -290,7 +290,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.keyESet = false;
 			if (base.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 2, 20, oldKey, false, oldKeyESet));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.ATTRIBUTE__KEY, oldKey, false, oldKeyESet));
 			}
 		}
 
@@ -306,7 +306,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.principalKeyESet = false;
 			if (base.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 2, 21, oldPrincipalKey, false, oldPrincipalKeyESet));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.ATTRIBUTE__PRINCIPAL_KEY, oldPrincipalKey, false, oldPrincipalKeyESet));
 			}
 		}
 
@@ -339,11 +339,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 17:
+			case DatafoundationPackage.ATTRIBUTE__KEY_MAPPING:
 				// Called when the key mapping is moved to another owner. Only this side's field is
 				// cleared.
 				return this.basicSetKeyMapping(null, msgs);
-			case 18:
+			case DatafoundationPackage.ATTRIBUTE__DESCRIPTION_MAPPING:
 				return this.basicSetDescriptionMapping(null, msgs);
 			default:
 				return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -359,17 +359,17 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 17:
+			case DatafoundationPackage.ATTRIBUTE__KEY_MAPPING:
 				return this.getKeyMapping();
-			case 18:
+			case DatafoundationPackage.ATTRIBUTE__DESCRIPTION_MAPPING:
 				return this.getDescriptionMapping();
-			case 19:
+			case DatafoundationPackage.ATTRIBUTE__KEEP_FLAG:
 				// The flags are boxed as java.lang.Boolean because the generic eSet casts back
 				// from that type. Passing a plain bool there would fail the cast.
 				return java.lang.Boolean.valueOf(this.isKeepFlag());
-			case 20:
+			case DatafoundationPackage.ATTRIBUTE__KEY:
 				return java.lang.Boolean.valueOf(this.isKey());
-			case 21:
+			case DatafoundationPackage.ATTRIBUTE__PRINCIPAL_KEY:
 				return java.lang.Boolean.valueOf(this.isPrincipalKey());
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -385,19 +385,19 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 17:
+			case DatafoundationPackage.ATTRIBUTE__KEY_MAPPING:
 				this.setKeyMapping((ColumnMapping)newValue);
 				return;
-			case 18:
+			case DatafoundationPackage.ATTRIBUTE__DESCRIPTION_MAPPING:
 				this.setDescriptionMapping((ColumnMapping)newValue);
 				return;
-			case 19:
+			case DatafoundationPackage.ATTRIBUTE__KEEP_FLAG:
 				this.setKeepFlag(((java.lang.Boolean)newValue).booleanValue());
 				return;
-			case 20:
+			case DatafoundationPackage.ATTRIBUTE__KEY:
 				this.setKey(((java.lang.Boolean)newValue).booleanValue());
 				return;
-			case 21:
+			case DatafoundationPackage.ATTRIBUTE__PRINCIPAL_KEY:
 				this.setPrincipalKey(((java.lang.Boolean)newValue).booleanValue());
 				return;
 			default:
@@ -415,23 +415,23 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 17:
+			case DatafoundationPackage.ATTRIBUTE__KEY_MAPPING:
 				// Mappings have no is-set flag, so unsetting one means setting it to null, which
 				// also detaches the old child.
 				this.setKeyMapping(null);
 				return;
-			case 18:
+			case DatafoundationPackage.ATTRIBUTE__DESCRIPTION_MAPPING:
 				this.setDescriptionMapping(null);
 				return;
-			case 19:
+			case DatafoundationPackage.ATTRIBUTE__KEEP_FLAG:
 				// Flags go through unset rather than set(false), so their is-set state is cleared
 				// as well.
 				this.unsetKeepFlag();
 				return;
-			case 20:
+			case DatafoundationPackage.ATTRIBUTE__KEY:
 				this.unsetKey();
 				return;
-			case 21:
+			case DatafoundationPackage.ATTRIBUTE__PRINCIPAL_KEY:
 				this.unsetPrincipalKey();
 				return;
 			default:
@@ -449,16 +449,16 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 17:
+			case DatafoundationPackage.ATTRIBUTE__KEY_MAPPING:
 				// A mapping counts as set exactly when it is non-null.
 				return this.keyMapping != null;
-			case 18:
+			case DatafoundationPackage.ATTRIBUTE__DESCRIPTION_MAPPING:
 				return this.descriptionMapping != null;
-			case 19:
+			case DatafoundationPackage.ATTRIBUTE__KEEP_FLAG:
 				return this.isSetKeepFlag();
-			case 20:
+			case DatafoundationPackage.ATTRIBUTE__KEY:
 				return this.isSetKey();
-			case 21:
+			case DatafoundationPackage.ATTRIBUTE__PRINCIPAL_KEY:
 				return this.isSetPrincipalKey();
 			default:
 				return base.eIsSet(featureID);

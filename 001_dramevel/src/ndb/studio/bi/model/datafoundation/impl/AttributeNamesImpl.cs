@@ -56,7 +56,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.ATTRIBUTE_NAMES__ATTRIBUTE_NAME:
 				return getAttributeName();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -73,7 +73,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 			// Set replaces the contents instead of the list, so the lazily created instance stays
 			// in place. A null newValue fails in addAll after the list has already been cleared.
-			case 0:
+			case DatafoundationPackage.ATTRIBUTE_NAMES__ATTRIBUTE_NAME:
                     getAttributeName().clear();
                     getAttributeName().addAll((Collection)newValue);
 				return;
@@ -91,7 +91,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.ATTRIBUTE_NAMES__ATTRIBUTE_NAME:
                     getAttributeName().clear();
 				return;
 			default:
@@ -108,7 +108,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.ATTRIBUTE_NAMES__ATTRIBUTE_NAME:
 				// A list that was created but is now empty counts as unset, the same as one never
 				// created, so eUnset followed by eIsSet gives false.
 				return (attributeName != null && !attributeName.isEmpty()) ? true : false;

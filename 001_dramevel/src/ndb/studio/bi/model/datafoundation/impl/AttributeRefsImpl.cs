@@ -54,7 +54,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.ATTRIBUTE_REFS__ATTRIBUTE_REF:
 				return getAttributeRef();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -72,7 +72,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			// Contents are cleared and refilled rather than the list being swapped, so the lazily
 			// created instance and its feature binding survive. A null newValue throws after the
 			// clear.
-			case 0:
+			case DatafoundationPackage.ATTRIBUTE_REFS__ATTRIBUTE_REF:
                     getAttributeRef().clear();
                     getAttributeRef().addAll((Collection)newValue);
 				return;
@@ -90,7 +90,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.ATTRIBUTE_REFS__ATTRIBUTE_REF:
                     getAttributeRef().clear();
 				return;
 			default:
@@ -107,7 +107,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.ATTRIBUTE_REFS__ATTRIBUTE_REF:
 				// Empty and never-created lists both report unset.
 				return (attributeRef != null && !attributeRef.isEmpty()) ? true : false;
 			default:

@@ -59,7 +59,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				// unresolvable proxy comes back as itself and raises no event.
 				if (parentAttribute != oldParentAttribute && eNotificationRequired())
 				{
-					eNotify(new ENotificationImpl(this, 9, 0, oldParentAttribute, parentAttribute));
+					eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, DatafoundationPackage.ATTRIBUTE_RELATIONSHIP__PARENT_ATTRIBUTE, oldParentAttribute, parentAttribute));
 				}
 			}
 			return parentAttribute;
@@ -82,7 +82,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			parentAttribute = newParentAttribute;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 0, oldParentAttribute, parentAttribute));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ATTRIBUTE_RELATIONSHIP__PARENT_ATTRIBUTE, oldParentAttribute, parentAttribute));
 			}
 		}
 
@@ -103,7 +103,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// The final argument is true only when the flag was previously false. It reports
 				// that this call moved the feature from unset to set.
-				eNotify(new ENotificationImpl(this, 1, 1, oldType, type, (oldTypeESet != 0) ? false : true));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ATTRIBUTE_RELATIONSHIP__TYPE, oldType, type, (oldTypeESet != 0) ? false : true));
 			}
 		}
 
@@ -122,7 +122,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			typeESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 2, 1, oldType, TYPE_EDEFAULT, (oldTypeESet != 0) ? true : false));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.ATTRIBUTE_RELATIONSHIP__TYPE, oldType, TYPE_EDEFAULT, (oldTypeESet != 0) ? true : false));
 			}
 		}
 
@@ -135,13 +135,13 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.ATTRIBUTE_RELATIONSHIP__PARENT_ATTRIBUTE:
 				if (resolve)
 				{
 					return getParentAttribute();
 				}
 				return basicGetParentAttribute();
-			case 1:
+			case DatafoundationPackage.ATTRIBUTE_RELATIONSHIP__TYPE:
 				return getType();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -162,10 +162,10 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.ATTRIBUTE_RELATIONSHIP__PARENT_ATTRIBUTE:
 				setParentAttribute((AbstractAttribute)newValue);
 				return;
-			case 1:
+			case DatafoundationPackage.ATTRIBUTE_RELATIONSHIP__TYPE:
 				setType((AttributeRelationshipType)newValue);
 				return;
 			default:
@@ -183,10 +183,10 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.ATTRIBUTE_RELATIONSHIP__PARENT_ATTRIBUTE:
 				setParentAttribute(null);
 				return;
-			case 1:
+			case DatafoundationPackage.ATTRIBUTE_RELATIONSHIP__TYPE:
 				unsetType();
 				return;
 			default:
@@ -203,11 +203,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.ATTRIBUTE_RELATIONSHIP__PARENT_ATTRIBUTE:
 				// Parent counts as set whenever a reference is held, even an unresolved proxy.
 				// eUnset clears it through setParentAttribute(null), which still notifies.
 				return (parentAttribute != null) ? true : false;
-			case 1:
+			case DatafoundationPackage.ATTRIBUTE_RELATIONSHIP__TYPE:
 				return isSetType();
 			default:
 				return base.eIsSet(featureID);

@@ -39,7 +39,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.ATTRIBUTES__ATTRIBUTE:
 				return getAttribute();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -54,7 +54,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.ATTRIBUTES__ATTRIBUTE:
 				// This list owns its elements, so moving an attribute to another container calls
 				// back here. basicRemove drops it without firing a second inverse update and
 				// appends its notification to msgs.
@@ -75,7 +75,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			// The list is cleared and then refilled, and a null newValue throws after the clear.
 			// Because this is containment, clearing detaches the removed attributes from this
 			// container.
-			case 0:
+			case DatafoundationPackage.ATTRIBUTES__ATTRIBUTE:
                     getAttribute().clear();
                     getAttribute().addAll((Collection)newValue);
 				return;
@@ -93,7 +93,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.ATTRIBUTES__ATTRIBUTE:
                     getAttribute().clear();
 				return;
 			default:
@@ -110,7 +110,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.ATTRIBUTES__ATTRIBUTE:
 				// An existing but empty list reports unset.
 				return (attribute != null && !attribute.isEmpty()) ? true : false;
 			default:

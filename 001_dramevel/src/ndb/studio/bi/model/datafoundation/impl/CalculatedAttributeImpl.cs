@@ -57,7 +57,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.keyCalculation = newKeyCalculation;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, 1, 17, calculation, newKeyCalculation);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.CALCULATED_ATTRIBUTE__KEY_CALCULATION, calculation, newKeyCalculation);
 				// A null chain means this is the first notification of the operation, so the
 				// notification itself becomes the chain the caller dispatches.
 				if (notificationChain == null)
@@ -91,7 +91,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.descriptionCalculation = newDescriptionCalculation;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, 1, 18, calculation, newDescriptionCalculation);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.CALCULATED_ATTRIBUTE__DESCRIPTION_CALCULATION, calculation, newDescriptionCalculation);
 				if (notificationChain == null)
 				{
 					notificationChain = eNotificationImpl;
@@ -160,7 +160,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 17, newKeyCalculation, newKeyCalculation));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.CALCULATED_ATTRIBUTE__KEY_CALCULATION, newKeyCalculation, newKeyCalculation));
 			}
 		}
 
@@ -202,7 +202,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 18, newDescriptionCalculation, newDescriptionCalculation));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.CALCULATED_ATTRIBUTE__DESCRIPTION_CALCULATION, newDescriptionCalculation, newDescriptionCalculation));
 			}
 		}
 
@@ -237,9 +237,9 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			// here, because the inverse side is already handled by the caller.
 			switch (featureID)
 			{
-			case 17:
+			case DatafoundationPackage.CALCULATED_ATTRIBUTE__KEY_CALCULATION:
 				return basicSetKeyCalculation(null, msgs);
-			case 18:
+			case DatafoundationPackage.CALCULATED_ATTRIBUTE__DESCRIPTION_CALCULATION:
 				return basicSetDescriptionCalculation(null, msgs);
 			default:
 				return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -264,9 +264,9 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			int coreTypeFlag = coreType ? 1 : 0;
 			switch (featureID)
 			{
-			case 17:
+			case DatafoundationPackage.CALCULATED_ATTRIBUTE__KEY_CALCULATION:
 				return getKeyCalculation();
-			case 18:
+			case DatafoundationPackage.CALCULATED_ATTRIBUTE__DESCRIPTION_CALCULATION:
 				return getDescriptionCalculation();
 			default:
 				return base.eGet(featureID, resolveFlag != 0, coreTypeFlag != 0);
@@ -289,10 +289,10 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 17:
+			case DatafoundationPackage.CALCULATED_ATTRIBUTE__KEY_CALCULATION:
 				setKeyCalculation((Calculation)newValue);
 				break;
-			case 18:
+			case DatafoundationPackage.CALCULATED_ATTRIBUTE__DESCRIPTION_CALCULATION:
 				setDescriptionCalculation((Calculation)newValue);
 				break;
 			default:
@@ -317,12 +317,12 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 17:
+			case DatafoundationPackage.CALCULATED_ATTRIBUTE__KEY_CALCULATION:
 				// Unsetting detaches the calculation through the full setter, so the inverse
 				// removal and the notifications still happen.
 				setKeyCalculation(null);
 				break;
-			case 18:
+			case DatafoundationPackage.CALCULATED_ATTRIBUTE__DESCRIPTION_CALCULATION:
 				setDescriptionCalculation(null);
 				break;
 			default:
@@ -344,10 +344,10 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 17:
+			case DatafoundationPackage.CALCULATED_ATTRIBUTE__KEY_CALCULATION:
 				// With no default value, "set" simply means a calculation is present.
 				return keyCalculation != null;
-			case 18:
+			case DatafoundationPackage.CALCULATED_ATTRIBUTE__DESCRIPTION_CALCULATION:
 				return descriptionCalculation != null;
 			default:
 				return base.eIsSet(featureID);

@@ -81,7 +81,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.CALCULATED_ATTRIBUTES__CALCULATED_ATTRIBUTE:
 				// Removes the attribute from the list without triggering the inverse call back to
 				// the attribute again.
 				return ((InternalEList)(object)getCalculatedAttribute()).basicRemove(otherEnd, msgs);
@@ -105,7 +105,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			int coreTypeFlag = coreType ? 1 : 0;
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.CALCULATED_ATTRIBUTES__CALCULATED_ATTRIBUTE:
 				return getCalculatedAttribute();
 			default:
 				return base.eGet(featureID, resolveFlag != 0, coreTypeFlag != 0);
@@ -128,7 +128,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 			// Setting replaces the whole contents: the list is cleared first, then the given
 			// collection is added, which must be a Collection of CalculatedAttribute.
-			case 0:
+			case DatafoundationPackage.CALCULATED_ATTRIBUTES__CALCULATED_ATTRIBUTE:
                     getCalculatedAttribute().clear();
                     getCalculatedAttribute().addAll((Collection)newValue);
 				break;
@@ -151,7 +151,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.CALCULATED_ATTRIBUTES__CALCULATED_ATTRIBUTE:
                     getCalculatedAttribute().clear();
 				break;
 			default:
@@ -171,7 +171,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.CALCULATED_ATTRIBUTES__CALCULATED_ATTRIBUTE:
 				// A list that was created but is now empty counts as unset, the same as a list
 				// that was never created.
 				return calculatedAttribute != null && !calculatedAttribute.isEmpty();

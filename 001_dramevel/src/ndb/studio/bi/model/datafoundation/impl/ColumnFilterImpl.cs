@@ -66,7 +66,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			if (eNotificationRequired())
 			{
 				// ValueFilter is feature 0 here, so its containment inverse ID is -1.
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, 1, 0, valueFilter, newValueFilter);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.COLUMN_FILTER__VALUE_FILTER, valueFilter, newValueFilter);
 				if (notificationChain == null)
 				{
 					notificationChain = eNotificationImpl;
@@ -137,7 +137,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 0, newValueFilter, newValueFilter));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.COLUMN_FILTER__VALUE_FILTER, newValueFilter, newValueFilter));
 			}
 		}
 
@@ -159,7 +159,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.columnName = newColumnName;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 1, oldColumnName, this.columnName));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.COLUMN_FILTER__COLUMN_NAME, oldColumnName, this.columnName));
 			}
 		}
 
@@ -179,7 +179,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.filterExpression = newFilterExpression;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 2, oldFilterExpression, this.filterExpression));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.COLUMN_FILTER__FILTER_EXPRESSION, oldFilterExpression, this.filterExpression));
 			}
 		}
 
@@ -207,7 +207,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			if (eNotificationRequired())
 			{
 				// The last argument is true when the flag was unset before this call.
-				eNotify(new ENotificationImpl(this, 1, 3, oldForced, this.forced, !oldForcedESet));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.COLUMN_FILTER__FORCED, oldForced, this.forced, !oldForcedESet));
 			}
 		}
 
@@ -234,7 +234,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// Event type 2 marks an unset; the last argument reports whether the flag was set
 				// before.
-				eNotify(new ENotificationImpl(this, 2, 3, oldForced, false, oldForcedESet));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.COLUMN_FILTER__FORCED, oldForced, false, oldForcedESet));
 			}
 		}
 
@@ -288,7 +288,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.COLUMN_FILTER__VALUE_FILTER:
 				return basicSetValueFilter(null, msgs);
 			default:
 				return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -313,13 +313,13 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			int coreTypeFlag = coreType ? 1 : 0;
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.COLUMN_FILTER__VALUE_FILTER:
 				return getValueFilter();
-			case 1:
+			case DatafoundationPackage.COLUMN_FILTER__COLUMN_NAME:
 				return getColumnName();
-			case 2:
+			case DatafoundationPackage.COLUMN_FILTER__FILTER_EXPRESSION:
 				return getFilterExpression();
-			case 3:
+			case DatafoundationPackage.COLUMN_FILTER__FORCED:
 				// The bool is boxed as java.lang.Boolean, which is the type eSet casts back from.
 				return java.lang.Boolean.valueOf(isForced());
 			default:
@@ -347,16 +347,16 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.COLUMN_FILTER__VALUE_FILTER:
 				setValueFilter((ValueFilter)newValue);
 				break;
-			case 1:
+			case DatafoundationPackage.COLUMN_FILTER__COLUMN_NAME:
 				setColumnName((String)newValue);
 				break;
-			case 2:
+			case DatafoundationPackage.COLUMN_FILTER__FILTER_EXPRESSION:
 				setFilterExpression((String)newValue);
 				break;
-			case 3:
+			case DatafoundationPackage.COLUMN_FILTER__FORCED:
 				// A null or non-Boolean value throws here and does not clear the flag; use eUnset
 				// to clear it.
 				setForced(((java.lang.Boolean)newValue).booleanValue());
@@ -387,16 +387,16 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.COLUMN_FILTER__VALUE_FILTER:
 				setValueFilter(null);
 				break;
-			case 1:
+			case DatafoundationPackage.COLUMN_FILTER__COLUMN_NAME:
 				setColumnName(COLUMN_NAME_EDEFAULT);
 				break;
-			case 2:
+			case DatafoundationPackage.COLUMN_FILTER__FILTER_EXPRESSION:
 				setFilterExpression(FILTER_EXPRESSION_EDEFAULT);
 				break;
-			case 3:
+			case DatafoundationPackage.COLUMN_FILTER__FORCED:
 				unsetForced();
 				break;
 			default:
@@ -422,9 +422,9 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.COLUMN_FILTER__VALUE_FILTER:
 				return this.valueFilter != null;
-			case 1:
+			case DatafoundationPackage.COLUMN_FILTER__COLUMN_NAME:
 				// With the current null defaults only the null comparison runs, but the equality
 				// branch keeps this correct if a default is ever given.
 				if (COLUMN_NAME_EDEFAULT != null)
@@ -432,13 +432,13 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 					return !java.lang.String.instancehelper_equals(COLUMN_NAME_EDEFAULT, this.columnName);
 				}
 				return this.columnName != null;
-			case 2:
+			case DatafoundationPackage.COLUMN_FILTER__FILTER_EXPRESSION:
 				if (FILTER_EXPRESSION_EDEFAULT != null)
 				{
 					return !java.lang.String.instancehelper_equals(FILTER_EXPRESSION_EDEFAULT, this.filterExpression);
 				}
 				return this.filterExpression != null;
-			case 3:
+			case DatafoundationPackage.COLUMN_FILTER__FORCED:
 				// Uses the explicit-set marker rather than comparing the value, so a forced value
 				// of false that was set explicitly still counts as set.
 				return isSetForced();

@@ -44,7 +44,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// Notification type 1 is a plain set and feature 6 is the column name; it fires
 				// even when old and new values are equal.
-				eNotify(new ENotificationImpl(this, 1, 6, oldColumnName, this.columnName));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.COLUMN_MAPPING__COLUMN_NAME, oldColumnName, this.columnName));
 			}
 		}
 
@@ -94,7 +94,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 6:
+			case DatafoundationPackage.COLUMN_MAPPING__COLUMN_NAME:
 				return getColumnName();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -107,7 +107,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 6:
+			case DatafoundationPackage.COLUMN_MAPPING__COLUMN_NAME:
 				setColumnName((string)newValue);
 				break;
 			default:
@@ -122,7 +122,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 6:
+			case DatafoundationPackage.COLUMN_MAPPING__COLUMN_NAME:
 				// Unsetting just writes the null default back, so it notifies like an ordinary
 				// set.
 				setColumnName(COLUMN_NAME_EDEFAULT);
@@ -139,7 +139,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 6:
+			case DatafoundationPackage.COLUMN_MAPPING__COLUMN_NAME:
 				// With a null default, the name counts as set whenever it is non-null; an empty
 				// string still counts as set.
 				return (COLUMN_NAME_EDEFAULT == null) ? (this.columnName != null) : !java.lang.String.instancehelper_equals(COLUMN_NAME_EDEFAULT, this.columnName);

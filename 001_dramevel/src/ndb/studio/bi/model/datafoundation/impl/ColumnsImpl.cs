@@ -59,7 +59,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.COLUMNS__COLUMN_NAME:
 				return getColumnName();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -75,7 +75,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			// Replaces the whole content: clear first, then add all; each step notifies
 			// separately, so listeners see an empty list in between. newValue must be a
 			// Collection.
-			case 0:
+			case DatafoundationPackage.COLUMNS__COLUMN_NAME:
                     getColumnName().clear();
                     getColumnName().addAll((Collection)newValue);
 				break;
@@ -91,7 +91,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.COLUMNS__COLUMN_NAME:
                     getColumnName().clear();
 				break;
 			default:
@@ -106,7 +106,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.COLUMNS__COLUMN_NAME:
 				// Reads the field directly so that checking never creates the list; null and empty
 				// both count as unset.
 				return this.columnName != null && !columnName.isEmpty();

@@ -44,7 +44,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.sqlObject = newSqlObject;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, 1, 0, qualifiedColumnObjectName, newSqlObject);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.CONSUMPTION_RESOURCE__SQL_OBJECT, qualifiedColumnObjectName, newSqlObject);
 				if (notificationChain == null)
 				{
 					notificationChain = eNotificationImpl;
@@ -95,7 +95,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// Setting the same object still reports a set (old equals new) to listeners
 				// without changing any links.
-				eNotify(new ENotificationImpl(this, 1, 0, newSqlObject, newSqlObject));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.CONSUMPTION_RESOURCE__SQL_OBJECT, newSqlObject, newSqlObject));
 			}
 		}
 
@@ -113,7 +113,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// The last argument tells listeners whether the feature was unset before this
 				// call.
-				eNotify(new ENotificationImpl(this, 1, 1, consumptionUsage, this.usage, !oldUsageESet));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.CONSUMPTION_RESOURCE__USAGE, consumptionUsage, this.usage, !oldUsageESet));
 			}
 		}
 
@@ -129,7 +129,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// Notification type 2 is an unset; listeners get the old value and whether it had
 				// been set.
-				eNotify(new ENotificationImpl(this, 2, 1, consumptionUsage, USAGE_EDEFAULT, oldUsageESet));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.CONSUMPTION_RESOURCE__USAGE, consumptionUsage, USAGE_EDEFAULT, oldUsageESet));
 			}
 		}
 
@@ -169,7 +169,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 			default:
 				return base.eInverseRemove(otherEnd, featureID, msgs);
-			case 0:
+			case DatafoundationPackage.CONSUMPTION_RESOURCE__SQL_OBJECT:
 				// Clears only this side, since the other end is already removing itself.
 				return basicSetSqlObject(null, msgs);
 			}
@@ -181,9 +181,9 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.CONSUMPTION_RESOURCE__SQL_OBJECT:
 				return getSqlObject();
-			case 1:
+			case DatafoundationPackage.CONSUMPTION_RESOURCE__USAGE:
 				return getUsage();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -196,10 +196,10 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.CONSUMPTION_RESOURCE__SQL_OBJECT:
 				setSqlObject((QualifiedColumnObjectName)newValue);
 				break;
-			case 1:
+			case DatafoundationPackage.CONSUMPTION_RESOURCE__USAGE:
 				setUsage((ConsumptionUsage)newValue);
 				break;
 			default:
@@ -214,12 +214,12 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.CONSUMPTION_RESOURCE__SQL_OBJECT:
 				// Unsetting the SQL object goes through the full setter, so the other end is
 				// detached too.
 				setSqlObject(null);
 				break;
-			case 1:
+			case DatafoundationPackage.CONSUMPTION_RESOURCE__USAGE:
 				unsetUsage();
 				break;
 			default:
@@ -234,9 +234,9 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.CONSUMPTION_RESOURCE__SQL_OBJECT:
 				return this.sqlObject != null;
-			case 1:
+			case DatafoundationPackage.CONSUMPTION_RESOURCE__USAGE:
 				return isSetUsage();
 			default:
 				return base.eIsSet(featureID);

@@ -55,7 +55,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// Notification type 1 is an EMF SET on feature 0. The last argument marks a
 				// set-state change, which is true only when X was unset before this call.
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, oldX, this.x, !oldXESet));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.COORDINATES__X, oldX, this.x, !oldXESet));
 			}
 		}
 		
@@ -72,7 +72,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.yESet = true;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, oldY, this.y, !oldYESet));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.COORDINATES__Y, oldY, this.y, !oldYESet));
 			}
 		}
 		
@@ -91,7 +91,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			if (this.eNotificationRequired())
 			{
 				// Type 2 is an EMF UNSET. The reported new value is always the default 0.
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 0, oldX, 0, oldXESet != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.COORDINATES__X, oldX, 0, oldXESet != 0));
 			}
 		}
 		
@@ -108,7 +108,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.yESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 1, oldY, 0, oldYESet != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.COORDINATES__Y, oldY, 0, oldYESet != 0));
 			}
 		}
 		
@@ -152,12 +152,12 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			// reflective EMF access.
 			switch (featureID)
 			{
-				case 0: 
+				case DatafoundationPackage.COORDINATES__X: 
 					{
 						return java.lang.Integer.valueOf(this.getX());
 					}
 
-				case 1: 
+				case DatafoundationPackage.COORDINATES__Y: 
 					{
 						return java.lang.Integer.valueOf(this.getY());
 					}
@@ -178,7 +178,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case 0: 
+				case DatafoundationPackage.COORDINATES__X: 
 					{
 						// The value must be a java.lang.Integer. A null or any other type fails at
 						// the cast or unboxing.
@@ -186,7 +186,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 						return ;
 					}
 
-				case 1: 
+				case DatafoundationPackage.COORDINATES__Y: 
 					{
 						this.setY(((java.lang.Integer) newValue).intValue());
 						return ;
@@ -209,13 +209,13 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case 0: 
+				case DatafoundationPackage.COORDINATES__X: 
 					{
 						this.unsetX();
 						return ;
 					}
 
-				case 1: 
+				case DatafoundationPackage.COORDINATES__Y: 
 					{
 						this.unsetY();
 						return ;
@@ -238,12 +238,12 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case 0: 
+				case DatafoundationPackage.COORDINATES__X: 
 					{
 						return this.isSetX();
 					}
 
-				case 1: 
+				case DatafoundationPackage.COORDINATES__Y: 
 					{
 						return this.isSetY();
 					}

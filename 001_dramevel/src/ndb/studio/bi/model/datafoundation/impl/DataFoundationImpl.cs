@@ -39,7 +39,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.tableProxies = newTableProxies;
 			if (this.eNotificationRequired())
 			{
-				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 8, oldTableProxies, newTableProxies);
+				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.DATA_FOUNDATION__TABLE_PROXIES, oldTableProxies, newTableProxies);
 				// A chain passed in collects this notification too, so one dispatch delivers the
 				// remove, add and set notifications together.
 				if (result == null)
@@ -62,7 +62,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.joins = newJoins;
 			if (this.eNotificationRequired())
 			{
-				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 9, oldJoins, newJoins);
+				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.DATA_FOUNDATION__JOINS, oldJoins, newJoins);
 				if (result == null)
 					result = notification;
 				else
@@ -83,7 +83,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.layout = newLayout;
 			if (this.eNotificationRequired())
 			{
-				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 10, oldLayout, newLayout);
+				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.DATA_FOUNDATION__LAYOUT, oldLayout, newLayout);
 				if (result == null)
 					result = notification;
 				else
@@ -129,7 +129,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
                     msgs.dispatch();
 			}
 			else if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 8, newTableProxies, newTableProxies));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.DATA_FOUNDATION__TABLE_PROXIES, newTableProxies, newTableProxies));
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -152,7 +152,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
                     msgs.dispatch();
 			}
 			else if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 9, newJoins, newJoins));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.DATA_FOUNDATION__JOINS, newJoins, newJoins));
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -175,7 +175,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
                     msgs.dispatch();
 			}
 			else if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 10, newLayout, newLayout));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.DATA_FOUNDATION__LAYOUT, newLayout, newLayout));
 		}
 		
 		[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/Map<Ljava/lang/String;Ljava/lang/String;>;")]
@@ -343,17 +343,17 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			// and its notification is added to the caller's chain.
 			switch (featureID)
 			{
-				case 8: 
+				case DatafoundationPackage.DATA_FOUNDATION__TABLE_PROXIES: 
 				{
 					return this.basicSetTableProxies(null, msgs);
 				}
 
-				case 9: 
+				case DatafoundationPackage.DATA_FOUNDATION__JOINS: 
 				{
 					return this.basicSetJoins(null, msgs);
 				}
 
-				case 10: 
+				case DatafoundationPackage.DATA_FOUNDATION__LAYOUT: 
 				{
 					return this.basicSetLayout(null, msgs);
 				}
@@ -376,17 +376,17 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			// to the base resource.
 			switch (featureID)
 			{
-				case 8: 
+				case DatafoundationPackage.DATA_FOUNDATION__TABLE_PROXIES: 
 				{
 					return this.getTableProxies();
 				}
 
-				case 9: 
+				case DatafoundationPackage.DATA_FOUNDATION__JOINS: 
 				{
 					return this.getJoins();
 				}
 
-				case 10: 
+				case DatafoundationPackage.DATA_FOUNDATION__LAYOUT: 
 				{
 					return this.getLayout();
 				}
@@ -407,7 +407,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case 8: 
+				case DatafoundationPackage.DATA_FOUNDATION__TABLE_PROXIES: 
 				{
 					// A value of the wrong type fails at the cast. A null value detaches the
 					// current child.
@@ -415,13 +415,13 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 					return ;
 				}
 
-				case 9: 
+				case DatafoundationPackage.DATA_FOUNDATION__JOINS: 
 				{
 					this.setJoins((dramevel.ndb.studio.bi.model.datafoundation.Joins) newValue);
 					return ;
 				}
 
-				case 10: 
+				case DatafoundationPackage.DATA_FOUNDATION__LAYOUT: 
 				{
 					this.setLayout((dramevel.ndb.studio.bi.model.datafoundation.Layout) newValue);
 					return ;
@@ -444,7 +444,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case 8: 
+				case DatafoundationPackage.DATA_FOUNDATION__TABLE_PROXIES: 
 				{
 					// Unsetting means setting null, so the child is detached and the usual
 					// notifications are sent.
@@ -452,13 +452,13 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 					return ;
 				}
 
-				case 9: 
+				case DatafoundationPackage.DATA_FOUNDATION__JOINS: 
 				{
 					this.setJoins(null);
 					return ;
 				}
 
-				case 10: 
+				case DatafoundationPackage.DATA_FOUNDATION__LAYOUT: 
 				{
 					this.setLayout(null);
 					return ;
@@ -483,17 +483,17 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// These features count as set whenever they are non-null. There is no separate
 				// flag, unlike the coordinates.
-				case 8: 
+				case DatafoundationPackage.DATA_FOUNDATION__TABLE_PROXIES: 
 				{
 					return this.tableProxies != null;
 				}
 
-				case 9: 
+				case DatafoundationPackage.DATA_FOUNDATION__JOINS: 
 				{
 					return this.joins != null;
 				}
 
-				case 10: 
+				case DatafoundationPackage.DATA_FOUNDATION__LAYOUT: 
 				{
 					return this.layout != null;
 				}

@@ -146,15 +146,15 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 2:
+			case DatafoundationPackage.FEATURED_ATTRIBUTE_REFERENCE__LOCAL_VARIABLE:
 				if (resolve)
 				{
 					return getLocalVariable();
 				}
 				return basicGetLocalVariable();
-			case 3:
+			case DatafoundationPackage.FEATURED_ATTRIBUTE_REFERENCE__ATTRIBUTE_NAME:
 				return getAttributeName();
-			case 4:
+			case DatafoundationPackage.FEATURED_ATTRIBUTE_REFERENCE__HIDDEN:
 				// The flag is boxed as a Java Boolean so generic callers receive an object, and
 				// eSet expects the same boxed type back.
 				return global::java.lang.Boolean.valueOf(isHidden());
@@ -168,13 +168,13 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 2:
+			case DatafoundationPackage.FEATURED_ATTRIBUTE_REFERENCE__LOCAL_VARIABLE:
 				setLocalVariable((global::dramevel.ndb.studio.bi.model.variable.LocalVariable)newValue);
 				break;
-			case 3:
+			case DatafoundationPackage.FEATURED_ATTRIBUTE_REFERENCE__ATTRIBUTE_NAME:
 				setAttributeName((string)newValue);
 				break;
-			case 4:
+			case DatafoundationPackage.FEATURED_ATTRIBUTE_REFERENCE__HIDDEN:
 				// A null or non-Boolean value here throws, since the cast and unboxing have no
 				// fallback.
 				setHidden(((global::java.lang.Boolean)newValue).booleanValue());
@@ -190,15 +190,15 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 2:
+			case DatafoundationPackage.FEATURED_ATTRIBUTE_REFERENCE__LOCAL_VARIABLE:
 				setLocalVariable(null);
 				break;
-			case 3:
+			case DatafoundationPackage.FEATURED_ATTRIBUTE_REFERENCE__ATTRIBUTE_NAME:
 				// Unsetting the name writes the null default through the setter, so listeners
 				// still get a set notification.
 				setAttributeName(ATTRIBUTE_NAME_EDEFAULT);
 				break;
-			case 4:
+			case DatafoundationPackage.FEATURED_ATTRIBUTE_REFERENCE__HIDDEN:
 				unsetHidden();
 				break;
 			default:
@@ -212,17 +212,17 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 2:
+			case DatafoundationPackage.FEATURED_ATTRIBUTE_REFERENCE__LOCAL_VARIABLE:
 				if (localVariable != null)
 				{
 					return true;
 				}
 				return false;
-			case 3:
+			case DatafoundationPackage.FEATURED_ATTRIBUTE_REFERENCE__ATTRIBUTE_NAME:
 				// With a null default, the name counts as set whenever it is non-null; an empty
 				// string counts as set.
 				return (ATTRIBUTE_NAME_EDEFAULT == null) ? attributeName != null : !global::java.lang.String.instancehelper_equals(ATTRIBUTE_NAME_EDEFAULT, attributeName);
-			case 4:
+			case DatafoundationPackage.FEATURED_ATTRIBUTE_REFERENCE__HIDDEN:
 				// Hidden counts as set by its explicit flag, not by comparing with the default, so
 				// an explicit false is still set.
 				return isSetHidden();

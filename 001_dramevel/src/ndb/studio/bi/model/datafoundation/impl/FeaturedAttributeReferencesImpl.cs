@@ -44,7 +44,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.FEATURED_ATTRIBUTE_REFERENCES__ATTRIBUTE_REFERENCE:
 				// Called when a contained reference is moved elsewhere; removes it from the list
 				// without sending the inverse update back.
 				return (global::org.eclipse.emf.common.notify.NotificationChain)(object)((global::org.eclipse.emf.ecore.util.InternalEList)(object)getAttributeReference()).@basicRemove(otherEnd, msgs);
@@ -56,7 +56,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		[LineNumberTable(new byte[] { 159, 118, 166, 140, 137 })]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			if (featureID != 0)
+			if (featureID != DatafoundationPackage.FEATURED_ATTRIBUTE_REFERENCES__ATTRIBUTE_REFERENCE)
 			{
 				return base.eGet(featureID, resolve, coreType);
 			}
@@ -66,7 +66,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		[LineNumberTable(new byte[] { 64, 140, 107, 114, 129, 104 })]
 		public override void eSet(int featureID, object newValue)
 		{
-			if (featureID == 0)
+			if (featureID == DatafoundationPackage.FEATURED_ATTRIBUTE_REFERENCES__ATTRIBUTE_REFERENCE)
 			{
 				((global::java.util.List)(object)getAttributeReference()).clear();
 				((global::java.util.List)(object)getAttributeReference()).addAll((global::java.util.Collection)newValue);
@@ -78,7 +78,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		[LineNumberTable(new byte[] { 80, 140, 107, 131, 103 })]
 		public override void eUnset(int featureID)
 		{
-			if (featureID == 0)
+			if (featureID == DatafoundationPackage.FEATURED_ATTRIBUTE_REFERENCES__ATTRIBUTE_REFERENCE)
 			{
 				((global::java.util.List)(object)getAttributeReference()).clear();
 			}
@@ -91,7 +91,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		[LineNumberTable(new byte[] { 95, 140, 153 })]
 		public override bool eIsSet(int featureID)
 		{
-			if (featureID == 0)
+			if (featureID == DatafoundationPackage.FEATURED_ATTRIBUTE_REFERENCES__ATTRIBUTE_REFERENCE)
 			{
 				// An empty or never-created list counts as unset, matching eUnset, which only
 				// clears it.

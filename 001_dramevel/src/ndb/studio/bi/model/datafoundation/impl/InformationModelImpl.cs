@@ -44,7 +44,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             {
                 // Event type 1 is SET and 8 is this feature's id; the same id is used by eGet,
                 // eSet, eUnset, eIsSet and eInverseRemove, so they must stay in step.
-                var ennotify = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 8, objSchemaMappingBasedObject, newDefaultSchema);
+                var ennotify = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.INFORMATION_MODEL__DEFAULT_SCHEMA, objSchemaMappingBasedObject, newDefaultSchema);
                 // With no chain passed in, the single notification itself serves as the chain, so
                 // one event needs no list.
                 if (msgs == null)
@@ -71,7 +71,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             // the field changes and the caller's chain comes back untouched.
             if (eNotificationRequired())
             {
-                var ennotify = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 9, objSearchableObjectProperties, newSearchProperties);
+                var ennotify = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.INFORMATION_MODEL__SEARCH_PROPERTIES, objSearchableObjectProperties, newSearchProperties);
                 if (msgs == null)
                     msgs = ennotify;
                 else
@@ -92,7 +92,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             localVariables = newLocalVariables;
             if (eNotificationRequired())
             {
-                var ennotify = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 10, objLocalVariables, newLocalVariables);
+                var ennotify = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.INFORMATION_MODEL__LOCAL_VARIABLES, objLocalVariables, newLocalVariables);
                 if (msgs == null)
                     msgs = ennotify;
                 else
@@ -113,7 +113,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             variableMappings = newVariableMappings;
             if (eNotificationRequired())
             {
-                var ennotify = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 11, objVariableMappings, newVariableMappings);
+                var ennotify = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.INFORMATION_MODEL__VARIABLE_MAPPINGS, objVariableMappings, newVariableMappings);
                 if (msgs == null)
                     msgs = ennotify;
                 else
@@ -199,7 +199,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
                 // listeners that count touches see it.
                 if (!this.eNotificationRequired())
                     return;
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 8, newDefaultSchema, newDefaultSchema));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.INFORMATION_MODEL__DEFAULT_SCHEMA, newDefaultSchema, newDefaultSchema));
             }
         }
 
@@ -223,7 +223,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             {
                 if (!this.eNotificationRequired())
                     return;
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 9, newSearchProperties, newSearchProperties));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.INFORMATION_MODEL__SEARCH_PROPERTIES, newSearchProperties, newSearchProperties));
             }
         }
 
@@ -247,7 +247,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             {
                 if (!this.eNotificationRequired())
                     return;
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 10, newLocalVariables, newLocalVariables));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.INFORMATION_MODEL__LOCAL_VARIABLES, newLocalVariables, newLocalVariables));
             }
         }
 
@@ -271,7 +271,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             {
                 if (!this.eNotificationRequired())
                     return;
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 11, newVariableMappings, newVariableMappings));
+                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.INFORMATION_MODEL__VARIABLE_MAPPINGS, newVariableMappings, newVariableMappings));
             }
         }
 
@@ -285,7 +285,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             this.defaultClient = newDefaultClient;
             if (!this.eNotificationRequired())
                 return;
-            this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 12, oldDefaultClient, defaultClient));
+            this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.INFORMATION_MODEL__DEFAULT_CLIENT, oldDefaultClient, defaultClient));
         }
 
         // A null argument falls back to the default language (DYNAMIC) instead of being stored, so
@@ -304,7 +304,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
                 return;
             // The last argument is true when the feature was unset before, letting listeners tell
             // a first set from an ordinary change.
-            this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 13, language, defaultLanguage, oldLanguageESet == 0));
+            this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.INFORMATION_MODEL__DEFAULT_LANGUAGE, language, defaultLanguage, oldLanguageESet == 0));
         }
 
         // Marks hidden as explicitly set even when the value stays false, so isSetHidden can
@@ -319,7 +319,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             this.hiddenESet = true;
             if (!this.eNotificationRequired())
                 return;
-            this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 14, oldHidden != 0, this.hidden, oldHiddenESet == 0));
+            this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.INFORMATION_MODEL__HIDDEN, oldHidden != 0, this.hidden, oldHiddenESet == 0));
         }
 
         // As with language, a null visibility falls back to the default, REPORTING_ENABLED.
@@ -333,7 +333,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             this.visibilityESet = true;
             if (!this.eNotificationRequired())
                 return;
-            this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 15, visibility, this.visibility, oldVisibilityESet == 0));
+            this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.INFORMATION_MODEL__VISIBILITY, visibility, this.visibility, oldVisibilityESet == 0));
         }
 
         // Restores the default language and clears the set flag; event type 2 is UNSET and carries
@@ -348,7 +348,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             this.defaultLanguageESet = false;
             if (!this.eNotificationRequired())
                 return;
-            this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 13, language, DEFAULT_LANGUAGE_EDEFAULT, oldLanguageESet != 0));
+            this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.INFORMATION_MODEL__DEFAULT_LANGUAGE, language, DEFAULT_LANGUAGE_EDEFAULT, oldLanguageESet != 0));
         }
 
         // Resets hidden to false and clears its set flag, notifying with the previous set-state.
@@ -362,7 +362,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             this.hiddenESet = false;
             if (!this.eNotificationRequired())
                 return;
-            this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 14, oldHidden != 0, false, oldHiddenESet != 0));
+            this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.INFORMATION_MODEL__HIDDEN, oldHidden != 0, false, oldHiddenESet != 0));
         }
 
         // Restores the default visibility and clears its set flag, so later defaulting treats the
@@ -377,7 +377,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             this.visibilityESet = false;
             if (!this.eNotificationRequired())
                 return;
-            this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 15, visibility, VISIBILITY_EDEFAULT, oldVisibilityESet != 0));
+            this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.INFORMATION_MODEL__VISIBILITY, visibility, VISIBILITY_EDEFAULT, oldVisibilityESet != 0));
         }
 
         public virtual bool isSetDefaultLanguage()
@@ -458,13 +458,13 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
         {
             switch (featureID)
             {
-                case 8:
+                case DatafoundationPackage.INFORMATION_MODEL__DEFAULT_SCHEMA:
                     return this.basicSetDefaultSchema(null, msgs);
-                case 9:
+                case DatafoundationPackage.INFORMATION_MODEL__SEARCH_PROPERTIES:
                     return this.basicSetSearchProperties(null, msgs);
-                case 10:
+                case DatafoundationPackage.INFORMATION_MODEL__LOCAL_VARIABLES:
                     return this.basicSetLocalVariables(null, msgs);
-                case 11:
+                case DatafoundationPackage.INFORMATION_MODEL__VARIABLE_MAPPINGS:
                     return this.basicSetVariableMappings(null, msgs);
                 // Feature ids below 8 belong to the base class, so unknown ids are passed up.
                 default:
@@ -480,21 +480,21 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
         {
             switch (featureID)
             {
-                case 8:
+                case DatafoundationPackage.INFORMATION_MODEL__DEFAULT_SCHEMA:
                     return this.getDefaultSchema();
-                case 9:
+                case DatafoundationPackage.INFORMATION_MODEL__SEARCH_PROPERTIES:
                     return this.getSearchProperties();
-                case 10:
+                case DatafoundationPackage.INFORMATION_MODEL__LOCAL_VARIABLES:
                     return this.getLocalVariables();
-                case 11:
+                case DatafoundationPackage.INFORMATION_MODEL__VARIABLE_MAPPINGS:
                     return this.getVariableMappings();
-                case 12:
+                case DatafoundationPackage.INFORMATION_MODEL__DEFAULT_CLIENT:
                     return this.getDefaultClient();
-                case 13:
+                case DatafoundationPackage.INFORMATION_MODEL__DEFAULT_LANGUAGE:
                     return this.getDefaultLanguage();
-                case 14:
+                case DatafoundationPackage.INFORMATION_MODEL__HIDDEN:
                     return global::java.lang.Boolean.valueOf(this.isHidden());
-                case 15:
+                case DatafoundationPackage.INFORMATION_MODEL__VISIBILITY:
                     return this.getVisibility();
                 default:
                     return base.eGet(featureID, resolve, coreType);
@@ -509,28 +509,28 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
         {
             switch (featureID)
             {
-                case 8:
+                case DatafoundationPackage.INFORMATION_MODEL__DEFAULT_SCHEMA:
                     this.setDefaultSchema((global::dramevel.ndb.studio.model.@base.SchemaMappingBasedObject)newValue);
                     break;
-                case 9:
+                case DatafoundationPackage.INFORMATION_MODEL__SEARCH_PROPERTIES:
                     this.setSearchProperties((global::dramevel.ndb.studio.bi.model.search.SearchableObjectProperties)newValue);
                     break;
-                case 10:
+                case DatafoundationPackage.INFORMATION_MODEL__LOCAL_VARIABLES:
                     this.setLocalVariables((global::dramevel.ndb.studio.bi.model.variable.LocalVariables)newValue);
                     break;
-                case 11:
+                case DatafoundationPackage.INFORMATION_MODEL__VARIABLE_MAPPINGS:
                     this.setVariableMappings((global::dramevel.ndb.studio.bi.model.variable.VariableMappings)newValue);
                     break;
-                case 12:
+                case DatafoundationPackage.INFORMATION_MODEL__DEFAULT_CLIENT:
                     this.setDefaultClient((string)newValue);
                     break;
-                case 13:
+                case DatafoundationPackage.INFORMATION_MODEL__DEFAULT_LANGUAGE:
                     this.setDefaultLanguage((global::dramevel.ndb.studio.bi.model.datafoundation.Language)newValue);
                     break;
-                case 14:
+                case DatafoundationPackage.INFORMATION_MODEL__HIDDEN:
                     this.setHidden(((global::java.lang.Boolean)newValue).booleanValue());
                     break;
-                case 15:
+                case DatafoundationPackage.INFORMATION_MODEL__VISIBILITY:
                     this.setVisibility((global::dramevel.ndb.studio.bi.model.datafoundation.Visibility)newValue);
                     break;
                 default:
@@ -547,28 +547,28 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
         {
             switch (featureID)
             {
-                case 8:
+                case DatafoundationPackage.INFORMATION_MODEL__DEFAULT_SCHEMA:
                     this.setDefaultSchema(null);
                     break;
-                case 9:
+                case DatafoundationPackage.INFORMATION_MODEL__SEARCH_PROPERTIES:
                     this.setSearchProperties(null);
                     break;
-                case 10:
+                case DatafoundationPackage.INFORMATION_MODEL__LOCAL_VARIABLES:
                     this.setLocalVariables(null);
                     break;
-                case 11:
+                case DatafoundationPackage.INFORMATION_MODEL__VARIABLE_MAPPINGS:
                     this.setVariableMappings(null);
                     break;
-                case 12:
+                case DatafoundationPackage.INFORMATION_MODEL__DEFAULT_CLIENT:
                     this.setDefaultClient(global::dramevel.ndb.studio.bi.model.datafoundation.impl.InformationModelImpl.DEFAULT_CLIENT_EDEFAULT);
                     break;
-                case 13:
+                case DatafoundationPackage.INFORMATION_MODEL__DEFAULT_LANGUAGE:
                     this.unsetDefaultLanguage();
                     break;
-                case 14:
+                case DatafoundationPackage.INFORMATION_MODEL__HIDDEN:
                     this.unsetHidden();
                     break;
-                case 15:
+                case DatafoundationPackage.INFORMATION_MODEL__VISIBILITY:
                     this.unsetVisibility();
                     break;
                 default:
@@ -585,15 +585,15 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
         {
             switch (featureID)
             {
-                case 8:
+                case DatafoundationPackage.INFORMATION_MODEL__DEFAULT_SCHEMA:
                     return this.defaultSchema != null;
-                case 9:
+                case DatafoundationPackage.INFORMATION_MODEL__SEARCH_PROPERTIES:
                     return this.searchProperties != null;
-                case 10:
+                case DatafoundationPackage.INFORMATION_MODEL__LOCAL_VARIABLES:
                     return this.localVariables != null;
-                case 11:
+                case DatafoundationPackage.INFORMATION_MODEL__VARIABLE_MAPPINGS:
                     return this.variableMappings != null;
-                case 12:
+                case DatafoundationPackage.INFORMATION_MODEL__DEFAULT_CLIENT:
                     int clientSet;
                     // Both branches handle a default that may or may not be null; with the null
                     // default, any non-null client counts as set.
@@ -604,11 +604,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
                     else
                         clientSet = 1;
                     return clientSet != 0;
-                case 13:
+                case DatafoundationPackage.INFORMATION_MODEL__DEFAULT_LANGUAGE:
                     return this.isSetDefaultLanguage();
-                case 14:
+                case DatafoundationPackage.INFORMATION_MODEL__HIDDEN:
                     return this.isSetHidden();
-                case 15:
+                case DatafoundationPackage.INFORMATION_MODEL__VISIBILITY:
                     return this.isSetVisibility();
                 default:
                     return base.eIsSet(featureID);

@@ -43,7 +43,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 			if (!this.eNotificationRequired()) {
 				return _msgs;
 			}
-			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 3, oldRightColumns, newRightColumns);
+			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.JOIN__RIGHT_COLUMNS, oldRightColumns, newRightColumns);
 			// With no chain yet, this notification becomes the chain itself, so later
 			// notifications are added to it.
 			if (_msgs == null) {
@@ -62,7 +62,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 			if (!this.eNotificationRequired()) {
 				return _msgs;
 			}
-			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 4, oldProperties, newProperties);
+			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.JOIN__PROPERTIES, oldProperties, newProperties);
 			if (_msgs == null) {
 				_msgs = notification;
 			} else {
@@ -79,7 +79,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 			if (!this.eNotificationRequired()) {
 				return _msgs;
 			}
-			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 5, oldTemporalJoinProperties, newTemporalJoinProperties);
+			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.JOIN__TEMPORAL_JOIN_PROPERTIES, oldTemporalJoinProperties, newTemporalJoinProperties);
 			if (_msgs == null) {
 				_msgs = notification;
 			} else {
@@ -96,7 +96,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 			if (!this.eNotificationRequired()) {
 				return _msgs;
 			}
-			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, oldLeftColumns, newLeftColumns);
+			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.JOIN__LEFT_COLUMNS, oldLeftColumns, newLeftColumns);
 			if (_msgs == null) {
 				_msgs = notification;
 			} else {
@@ -113,7 +113,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 			if (!this.eNotificationRequired()) {
 				return _msgs;
 			}
-			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, oldLeftTable, newLeftTable);
+			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.JOIN__LEFT_TABLE, oldLeftTable, newLeftTable);
 			if (_msgs == null) {
 				_msgs = notification;
 			} else {
@@ -130,7 +130,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 			if (!this.eNotificationRequired()) {
 				return _msgs;
 			}
-			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, oldRightTable, newRightTable);
+			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.JOIN__RIGHT_TABLE, oldRightTable, newRightTable);
 			if (_msgs == null) {
 				_msgs = notification;
 			} else {
@@ -196,7 +196,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 			} else if (this.eNotificationRequired()) {
 				// The old and new values are both the current value here. Listeners still learn
 				// that a set happened even though nothing changed.
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, newLeftTable, newLeftTable));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.JOIN__LEFT_TABLE, newLeftTable, newLeftTable));
 			}
 		}
 
@@ -215,7 +215,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 					msgs.dispatch();
 				}
 			} else if (this.eNotificationRequired()) {
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, newRightTable, newRightTable));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.JOIN__RIGHT_TABLE, newRightTable, newRightTable));
 			}
 		}
 
@@ -234,7 +234,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 					msgs.dispatch();
 				}
 			} else if (this.eNotificationRequired()) {
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, newLeftColumns, newLeftColumns));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.JOIN__LEFT_COLUMNS, newLeftColumns, newLeftColumns));
 			}
 		}
 
@@ -253,7 +253,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 					msgs.dispatch();
 				}
 			} else if (this.eNotificationRequired()) {
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 3, newRightColumns, newRightColumns));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.JOIN__RIGHT_COLUMNS, newRightColumns, newRightColumns));
 			}
 		}
 
@@ -272,7 +272,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 					msgs.dispatch();
 				}
 			} else if (this.eNotificationRequired()) {
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 4, newProperties, newProperties));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.JOIN__PROPERTIES, newProperties, newProperties));
 			}
 		}
 
@@ -291,7 +291,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 					msgs.dispatch();
 				}
 			} else if (this.eNotificationRequired()) {
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 5, newTemporalJoinProperties, newTemporalJoinProperties));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.JOIN__TEMPORAL_JOIN_PROPERTIES, newTemporalJoinProperties, newTemporalJoinProperties));
 			}
 		}
 
@@ -302,7 +302,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 			string oldLanguageColumn = this.languageColumn;
 			this.languageColumn = newLanguageColumn;
 			if (this.eNotificationRequired()) {
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 6, oldLanguageColumn, languageColumn));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.JOIN__LANGUAGE_COLUMN, oldLanguageColumn, languageColumn));
 			}
 		}
 
@@ -319,22 +319,22 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[]{161, 58, 159, 1, 139, 139, 139, 139, 139, 139})]
 		public override org.eclipse.emf.common.notify.NotificationChain eInverseRemove(InternalEObject otherEnd, int featureID, NotificationChain msgs) {
 			switch (featureID) {
-				case 0: {
+				case DatafoundationPackage.JOIN__LEFT_TABLE: {
 					return this.basicSetLeftTable(null, msgs);
 				}
-				case 1: {
+				case DatafoundationPackage.JOIN__RIGHT_TABLE: {
 					return this.basicSetRightTable(null, msgs);
 				}
-				case 2: {
+				case DatafoundationPackage.JOIN__LEFT_COLUMNS: {
 					return this.basicSetLeftColumns(null, msgs);
 				}
-				case 3: {
+				case DatafoundationPackage.JOIN__RIGHT_COLUMNS: {
 					return this.basicSetRightColumns(null, msgs);
 				}
-				case 4: {
+				case DatafoundationPackage.JOIN__PROPERTIES: {
 					return this.basicSetProperties(null, msgs);
 				}
-				case 5: {
+				case DatafoundationPackage.JOIN__TEMPORAL_JOIN_PROPERTIES: {
 					return this.basicSetTemporalJoinProperties(null, msgs);
 				}
 			}
@@ -344,19 +344,19 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[]{159, 29, 70, 159, 5, 137, 137, 137, 137, 137, 137, 137})]
 		public override object eGet(int featureID, bool resolve, bool coreType) {
 			switch (featureID) {
-				case 0:
+				case DatafoundationPackage.JOIN__LEFT_TABLE:
 				return this.getLeftTable();
-				case 1:
+				case DatafoundationPackage.JOIN__RIGHT_TABLE:
 				return this.getRightTable();
-				case 2:
+				case DatafoundationPackage.JOIN__LEFT_COLUMNS:
 				return this.getLeftColumns();
-				case 3:
+				case DatafoundationPackage.JOIN__RIGHT_COLUMNS:
 				return this.getRightColumns();
-				case 4:
+				case DatafoundationPackage.JOIN__PROPERTIES:
 				return this.getProperties();
-				case 5:
+				case DatafoundationPackage.JOIN__TEMPORAL_JOIN_PROPERTIES:
 				return this.getTemporalJoinProperties();
-				case 6:
+				case DatafoundationPackage.JOIN__LANGUAGE_COLUMN:
 				return this.getLanguageColumn();
 			}
 			return base.eGet(featureID, resolve, coreType);
@@ -365,31 +365,31 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[]{161, 108, 159, 5, 108, 131, 108, 131, 108, 131, 108, 131, 108, 131, 108, 131, 108, 131, 104})]
 		public override void eSet(int featureID, object newValue) {
 			switch (featureID) {
-				case 0: {
+				case DatafoundationPackage.JOIN__LEFT_TABLE: {
 					this.setLeftTable((dramevel.ndb.studio.model.@base.QualifiedColumnObjectName)newValue);
 					break;
 				}
-				case 1: {
+				case DatafoundationPackage.JOIN__RIGHT_TABLE: {
 					this.setRightTable((dramevel.ndb.studio.model.@base.QualifiedColumnObjectName)newValue);
 					break;
 				}
-				case 2: {
+				case DatafoundationPackage.JOIN__LEFT_COLUMNS: {
 					this.setLeftColumns((Columns)newValue);
 					break;
 				}
-				case 3: {
+				case DatafoundationPackage.JOIN__RIGHT_COLUMNS: {
 					this.setRightColumns((Columns)newValue);
 					break;
 				}
-				case 4: {
+				case DatafoundationPackage.JOIN__PROPERTIES: {
 					this.setProperties((JoinProperties)newValue);
 					break;
 				}
-				case 5: {
+				case DatafoundationPackage.JOIN__TEMPORAL_JOIN_PROPERTIES: {
 					this.setTemporalJoinProperties((TemporalJoinProperties)newValue);
 					break;
 				}
-				case 6: {
+				case DatafoundationPackage.JOIN__LANGUAGE_COLUMN: {
 					this.setLanguageColumn((string)newValue);
 					break;
 				}
@@ -403,31 +403,31 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[]{161, 141, 159, 5, 103, 131, 103, 131, 103, 131, 103, 131, 103, 131, 103, 131, 107, 131, 103})]
 		public override void eUnset(int featureID) {
 			switch (featureID) {
-				case 0: {
+				case DatafoundationPackage.JOIN__LEFT_TABLE: {
 					this.setLeftTable(null);
 					break;
 				}
-				case 1: {
+				case DatafoundationPackage.JOIN__RIGHT_TABLE: {
 					this.setRightTable(null);
 					break;
 				}
-				case 2: {
+				case DatafoundationPackage.JOIN__LEFT_COLUMNS: {
 					this.setLeftColumns(null);
 					break;
 				}
-				case 3: {
+				case DatafoundationPackage.JOIN__RIGHT_COLUMNS: {
 					this.setRightColumns(null);
 					break;
 				}
-				case 4: {
+				case DatafoundationPackage.JOIN__PROPERTIES: {
 					this.setProperties(null);
 					break;
 				}
-				case 5: {
+				case DatafoundationPackage.JOIN__TEMPORAL_JOIN_PROPERTIES: {
 					this.setTemporalJoinProperties(null);
 					break;
 				}
-				case 6: {
+				case DatafoundationPackage.JOIN__LANGUAGE_COLUMN: {
 					this.setLanguageColumn(LANGUAGE_COLUMN_EDEFAULT);
 					break;
 				}
@@ -441,19 +441,19 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[]{161, 174, 159, 8, 140, 140, 140, 140, 140, 140, 159, 13})]
 		public override bool eIsSet(int featureID) {
 			switch (featureID) {
-				case 0:
+				case DatafoundationPackage.JOIN__LEFT_TABLE:
 				return this.leftTable != null;
-				case 1:
+				case DatafoundationPackage.JOIN__RIGHT_TABLE:
 				return this.rightTable != null;
-				case 2:
+				case DatafoundationPackage.JOIN__LEFT_COLUMNS:
 				return this.leftColumns != null;
-				case 3:
+				case DatafoundationPackage.JOIN__RIGHT_COLUMNS:
 				return this.rightColumns != null;
-				case 4:
+				case DatafoundationPackage.JOIN__PROPERTIES:
 				return this.properties != null;
-				case 5:
+				case DatafoundationPackage.JOIN__TEMPORAL_JOIN_PROPERTIES:
 				return this.temporalJoinProperties != null;
-				case 6:
+				case DatafoundationPackage.JOIN__LANGUAGE_COLUMN:
 				// The language column defaults to null, so it counts as set whenever it holds any
 				// non-null string, the empty string included. The equals branch only matters if
 				// the default is ever changed to a non-null value.

@@ -71,7 +71,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			// unset to set, so listeners can tell a first set from an overwrite.
 			if (eNotificationRequired())
 			{
-                this.eNotify(new ENotificationImpl(this, 1, 0, fTEMP_cardinality, cardinality, !bl));
+                this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.JOIN_PROPERTIES__CARDINALITY, fTEMP_cardinality, cardinality, !bl));
 			}
 		}
 
@@ -86,7 +86,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			joinOperatorESet = true;
 			if (eNotificationRequired())
 			{
-                this.eNotify(new ENotificationImpl(this, 1, 1, fTEMP_joinOperator, joinOperator, !bl));
+                this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.JOIN_PROPERTIES__JOIN_OPERATOR, fTEMP_joinOperator, joinOperator, !bl));
 			}
 		}
 
@@ -101,7 +101,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			joinTypeESet = true;
 			if (eNotificationRequired())
 			{
-                this.eNotify(new ENotificationImpl(this, 1, 2, fTEMP_joinType, joinType, !bl));
+                this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.JOIN_PROPERTIES__JOIN_TYPE, fTEMP_joinType, joinType, !bl));
 			}
 		}
 
@@ -120,7 +120,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			cardinalityESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 2, 0, fTEMP_cardinality, CARDINALITY_EDEFAULT, bl));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.JOIN_PROPERTIES__CARDINALITY, fTEMP_cardinality, CARDINALITY_EDEFAULT, bl));
 			}
 		}
 
@@ -135,7 +135,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			joinOperatorESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 2, 1, fTEMP_joinOperator, JOIN_OPERATOR_EDEFAULT, bl));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.JOIN_PROPERTIES__JOIN_OPERATOR, fTEMP_joinOperator, JOIN_OPERATOR_EDEFAULT, bl));
 			}
 		}
 
@@ -150,7 +150,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			joinTypeESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 2, 2, fTEMP_joinType, JOIN_TYPE_EDEFAULT, bl));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.JOIN_PROPERTIES__JOIN_TYPE, fTEMP_joinType, JOIN_TYPE_EDEFAULT, bl));
 			}
 		}
 
@@ -197,11 +197,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.JOIN_PROPERTIES__CARDINALITY:
 				return getCardinality();
-			case 1:
+			case DatafoundationPackage.JOIN_PROPERTIES__JOIN_OPERATOR:
 				return getJoinOperator();
-			case 2:
+			case DatafoundationPackage.JOIN_PROPERTIES__JOIN_TYPE:
 				return getJoinType();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -217,13 +217,13 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.JOIN_PROPERTIES__CARDINALITY:
 				setCardinality((dramevel.ndb.studio.model.@base.Cardinality) newValue);
 				break;
-			case 1:
+			case DatafoundationPackage.JOIN_PROPERTIES__JOIN_OPERATOR:
 				setJoinOperator((JoinOperator) newValue);
 				break;
-			case 2:
+			case DatafoundationPackage.JOIN_PROPERTIES__JOIN_TYPE:
 				setJoinType((dramevel.ndb.studio.model.@base.JoinType) newValue);
 				break;
 			default:
@@ -239,13 +239,13 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.JOIN_PROPERTIES__CARDINALITY:
 				unsetCardinality();
 				break;
-			case 1:
+			case DatafoundationPackage.JOIN_PROPERTIES__JOIN_OPERATOR:
 				unsetJoinOperator();
 				break;
-			case 2:
+			case DatafoundationPackage.JOIN_PROPERTIES__JOIN_TYPE:
 				unsetJoinType();
 				break;
 			default:
@@ -262,11 +262,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.JOIN_PROPERTIES__CARDINALITY:
 				return isSetCardinality();
-			case 1:
+			case DatafoundationPackage.JOIN_PROPERTIES__JOIN_OPERATOR:
 				return isSetJoinOperator();
-			case 2:
+			case DatafoundationPackage.JOIN_PROPERTIES__JOIN_TYPE:
 				return isSetJoinType();
 			default:
 				return base.eIsSet(featureID);

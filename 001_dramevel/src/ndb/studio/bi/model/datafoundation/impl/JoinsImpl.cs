@@ -57,7 +57,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.JOINS__JOIN:
 				return ((InternalEList) getJoin()).basicRemove(otherEnd, msgs);
 			default:
 				return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -69,7 +69,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.JOINS__JOIN:
 				return getJoin();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -83,7 +83,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.JOINS__JOIN:
 				getJoin().clear();
 				getJoin().addAll((Collection) newValue);
 				break;
@@ -98,7 +98,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.JOINS__JOIN:
 				getJoin().clear();
 				break;
 			default:
@@ -114,7 +114,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.JOINS__JOIN:
 				if (join != null && !join.isEmpty())
 				{
 					return true;

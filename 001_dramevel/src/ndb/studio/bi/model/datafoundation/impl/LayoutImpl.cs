@@ -44,7 +44,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// Event type 1 means SET, and the second argument is the feature id for size,
 				// which eInverseRemove and eGet also use.
-				notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, oldSize, newSize);
+				notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.LAYOUT__SIZE, oldSize, newSize);
 				if (msgs_ == null)
 					msgs_ = notification;
 				else
@@ -69,7 +69,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			org.eclipse.emf.ecore.impl.ENotificationImpl notification;
 			if (eNotificationRequired())
 			{
-				notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, oldViewPaneUpperLeftCoordinates, newViewPaneUpperLeftCoordinates);
+				notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.LAYOUT__VIEW_PANE_UPPER_LEFT_COORDINATES, oldViewPaneUpperLeftCoordinates, newViewPaneUpperLeftCoordinates);
 				if (msgs_ == null)
 					msgs_ = notification;
 				else
@@ -92,7 +92,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			org.eclipse.emf.ecore.impl.ENotificationImpl notification;
 			if (eNotificationRequired())
 			{
-				notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 3, oldShapes, newShapes);
+				notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.LAYOUT__SHAPES, oldShapes, newShapes);
 				if (msgs_ == null)
 					msgs_ = notification;
 				else
@@ -148,7 +148,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 					msgs.dispatch();
 			}
 			else if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, newSize, newSize));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.LAYOUT__SIZE, newSize, newSize));
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -167,7 +167,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 					msgs.dispatch();
 			}
 			else if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, newViewPaneUpperLeftCoordinates, newViewPaneUpperLeftCoordinates));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.LAYOUT__VIEW_PANE_UPPER_LEFT_COORDINATES, newViewPaneUpperLeftCoordinates, newViewPaneUpperLeftCoordinates));
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -186,7 +186,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 					msgs.dispatch();
 			}
 			else if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 3, newShapes, newShapes));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.LAYOUT__SHAPES, newShapes, newShapes));
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -200,7 +200,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			// treated as set, while the initial 100 is not.
 			zoomFactorESet = true;
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 4, oldZoomFactor, zoomFactor, !oldZoomFactorESet));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.LAYOUT__ZOOM_FACTOR, oldZoomFactor, zoomFactor, !oldZoomFactorESet));
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -214,7 +214,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			zoomFactor = ZOOM_FACTOR_EDEFAULT;
 			zoomFactorESet = false;
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 4, oldZoomFactor, ZOOM_FACTOR_EDEFAULT, oldZoomFactorESet));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.LAYOUT__ZOOM_FACTOR, oldZoomFactor, ZOOM_FACTOR_EDEFAULT, oldZoomFactorESet));
 		}
 
 		public virtual bool isSetZoomFactor()
@@ -238,11 +238,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			// without calling the child back, which avoids recursing into eInverseRemove.
 			switch (featureID)
 			{
-				case 1:
+				case DatafoundationPackage.LAYOUT__SIZE:
 					return basicSetSize(null, msgs);
-				case 2:
+				case DatafoundationPackage.LAYOUT__VIEW_PANE_UPPER_LEFT_COORDINATES:
 					return basicSetViewPaneUpperLeftCoordinates(null, msgs);
-				case 3:
+				case DatafoundationPackage.LAYOUT__SHAPES:
 					return basicSetShapes(null, msgs);
 				default:
 					return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -255,15 +255,15 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case 1:
+				case DatafoundationPackage.LAYOUT__SIZE:
 					return getSize();
-				case 2:
+				case DatafoundationPackage.LAYOUT__VIEW_PANE_UPPER_LEFT_COORDINATES:
 					return getViewPaneUpperLeftCoordinates();
-				case 3:
+				case DatafoundationPackage.LAYOUT__SHAPES:
 					return getShapes();
 				// Zoom factor is an int, so it is boxed as a java.lang.Integer because the
 				// reflective EMF getter returns object.
-				case 4:
+				case DatafoundationPackage.LAYOUT__ZOOM_FACTOR:
 					return global::java.lang.Integer.valueOf(getZoomFactor());
 				default:
 					return base.eGet(featureID, resolve, coreType);
@@ -276,16 +276,16 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case 1:
+				case DatafoundationPackage.LAYOUT__SIZE:
 					setSize((RectangleSize)newValue);
 					return;
-				case 2:
+				case DatafoundationPackage.LAYOUT__VIEW_PANE_UPPER_LEFT_COORDINATES:
 					setViewPaneUpperLeftCoordinates((Coordinates)newValue);
 					return;
-				case 3:
+				case DatafoundationPackage.LAYOUT__SHAPES:
 					setShapes((Shapes)newValue);
 					return;
-				case 4:
+				case DatafoundationPackage.LAYOUT__ZOOM_FACTOR:
 					// The caller must pass a java.lang.Integer. Any other boxed type fails the
 					// cast and throws before the setter is reached.
 					setZoomFactor(((global::java.lang.Integer)newValue).intValue());
@@ -302,18 +302,18 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case 1:
+				case DatafoundationPackage.LAYOUT__SIZE:
 					// For the contained references, unsetting means storing null. eIsSet treats
 					// null as not set.
 					setSize(null);
 					return;
-				case 2:
+				case DatafoundationPackage.LAYOUT__VIEW_PANE_UPPER_LEFT_COORDINATES:
 					setViewPaneUpperLeftCoordinates(null);
 					return;
-				case 3:
+				case DatafoundationPackage.LAYOUT__SHAPES:
 					setShapes(null);
 					return;
-				case 4:
+				case DatafoundationPackage.LAYOUT__ZOOM_FACTOR:
 					unsetZoomFactor();
 					return;
 				default:
@@ -328,15 +328,15 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case 1:
+				case DatafoundationPackage.LAYOUT__SIZE:
 					// Contained references have no default, so they count as set exactly when they
 					// are non-null.
 					return size != null;
-				case 2:
+				case DatafoundationPackage.LAYOUT__VIEW_PANE_UPPER_LEFT_COORDINATES:
 					return viewPaneUpperLeftCoordinates != null;
-				case 3:
+				case DatafoundationPackage.LAYOUT__SHAPES:
 					return shapes != null;
-				case 4:
+				case DatafoundationPackage.LAYOUT__ZOOM_FACTOR:
 					return isSetZoomFactor();
 				default:
 					return base.eIsSet(featureID);

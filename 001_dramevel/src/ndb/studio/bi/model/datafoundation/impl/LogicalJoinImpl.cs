@@ -71,7 +71,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
             if (this.eNotificationRequired()) {
                 // Feature ID 0 identifies attributes. The same ID is used in eGet, eSet, eUnset,
                 // eIsSet and eInverseRemove, so all of them must agree.
-                notification = new ENotificationImpl(this, 1, 0, oldAttributes, newAttributes);
+                notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.LOGICAL_JOIN__ATTRIBUTES, oldAttributes, newAttributes);
                 // When the caller passes no chain, this notification becomes the chain. Otherwise
                 // it is appended to the existing one, and the caller remains responsible for
                 // dispatching it.
@@ -96,7 +96,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
             if (this.eNotificationRequired()) {
                 // Feature ID 1 identifies associatedAttributeNames, and the same ID is used in
                 // every reflective switch.
-                notification = new ENotificationImpl(this, 1, 1, oldAssociatedAttributeNames, newAssociatedAttributeNames);
+                notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.LOGICAL_JOIN__ASSOCIATED_ATTRIBUTE_NAMES, oldAssociatedAttributeNames, newAssociatedAttributeNames);
                 if (((NotificationChain)result) == null) {
                     result = notification;
                 }
@@ -118,7 +118,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
             if (this.eNotificationRequired()) {
                 // Feature ID 2 identifies properties, and the same ID is used in every reflective
                 // switch.
-                notification = new ENotificationImpl(this, 1, 2, oldProperties, newProperties);
+                notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.LOGICAL_JOIN__PROPERTIES, oldProperties, newProperties);
                 if (((NotificationChain)result) == null) {
                     result = notification;
                 }
@@ -140,7 +140,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
             if (this.eNotificationRequired()) {
                 // Feature ID 3 identifies temporalJoinProperties, and the same ID is used in every
                 // reflective switch.
-                notification = new ENotificationImpl(this, 1, 3, oldTemporalJoinProperties, newTemporalJoinProperties);
+                notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.LOGICAL_JOIN__TEMPORAL_JOIN_PROPERTIES, oldTemporalJoinProperties, newTemporalJoinProperties);
                 if (((NotificationChain)result) == null) {
                     result = notification;
                 }
@@ -180,7 +180,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
             else if (this.eNotificationRequired()) {
                 // Setting the same instance again still sends a notification, with identical old
                 // and new values, so listeners can observe the call even though nothing changed.
-                this.eNotify(new ENotificationImpl(this, 1, 4, newAssociatedAttributeFeatures, newAssociatedAttributeFeatures));
+                this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.LOGICAL_JOIN__ASSOCIATED_ATTRIBUTE_FEATURES, newAssociatedAttributeFeatures, newAssociatedAttributeFeatures));
             }
         }
         
@@ -195,7 +195,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
             if (this.eNotificationRequired()) {
                 // Feature ID 4 identifies associatedAttributeFeatures. The same ID is used by the
                 // touch notification in setAssociatedAttributeFeatures.
-                notification = new ENotificationImpl(this, 1, 4, oldAssociatedAttributeFeatures, newAssociatedAttributeFeatures);
+                notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.LOGICAL_JOIN__ASSOCIATED_ATTRIBUTE_FEATURES, oldAssociatedAttributeFeatures, newAssociatedAttributeFeatures);
                 if (((NotificationChain)result) == null) {
                     result = notification;
                 }
@@ -267,7 +267,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
             else if (this.eNotificationRequired()) {
                 // Re-setting the same value sends a notification whose old and new values are the
                 // same object. The containment links are left untouched.
-                this.eNotify(new ENotificationImpl(this, 1, 0, newAttributes, newAttributes));
+                this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.LOGICAL_JOIN__ATTRIBUTES, newAttributes, newAttributes));
             }
         }
         
@@ -292,7 +292,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
                 }
             }
             else if (this.eNotificationRequired()) {
-                this.eNotify(new ENotificationImpl(this, 1, 1, newAssociatedAttributeNames, newAssociatedAttributeNames));
+                this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.LOGICAL_JOIN__ASSOCIATED_ATTRIBUTE_NAMES, newAssociatedAttributeNames, newAssociatedAttributeNames));
             }
         }
         
@@ -317,7 +317,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
                 }
             }
             else if (this.eNotificationRequired()) {
-                this.eNotify(new ENotificationImpl(this, 1, 2, newProperties, newProperties));
+                this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.LOGICAL_JOIN__PROPERTIES, newProperties, newProperties));
             }
         }
         
@@ -342,7 +342,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
                 }
             }
             else if (this.eNotificationRequired()) {
-                this.eNotify(new ENotificationImpl(this, 1, 3, newTemporalJoinProperties, newTemporalJoinProperties));
+                this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.LOGICAL_JOIN__TEMPORAL_JOIN_PROPERTIES, newTemporalJoinProperties, newTemporalJoinProperties));
             }
         }
         
@@ -358,7 +358,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
                 // Feature ID 5 identifies associatedObjectUri. Because equals and hashCode depend
                 // on this value, listeners here may need to re-key the object in any collection
                 // that holds it.
-                this.eNotify(new ENotificationImpl(this, 1, 5, oldAssociatedObjectUri, this.associatedObjectUri));
+                this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.LOGICAL_JOIN__ASSOCIATED_OBJECT_URI, oldAssociatedObjectUri, this.associatedObjectUri));
             }
         }
         
@@ -370,7 +370,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
             this.languageAttributeName = newLanguageAttributeName;
             if (this.eNotificationRequired()) {
                 // Feature ID 6 identifies languageAttributeName.
-                this.eNotify(new ENotificationImpl(this, 1, 6, oldLanguageAttributeName, this.languageAttributeName));
+                this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.LOGICAL_JOIN__LANGUAGE_ATTRIBUTE_NAME, oldLanguageAttributeName, this.languageAttributeName));
             }
         }
         
@@ -389,15 +389,15 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
                 // This is called when a contained child is being detached from this object. It
                 // only clears the field and queues a notification; it does not call back into the
                 // child.
-                case 0:
+                case DatafoundationPackage.LOGICAL_JOIN__ATTRIBUTES:
                     return this.basicSetAttributes(null, msgs);
-                case 1:
+                case DatafoundationPackage.LOGICAL_JOIN__ASSOCIATED_ATTRIBUTE_NAMES:
                     return this.basicSetAssociatedAttributeNames(null, msgs);
-                case 2:
+                case DatafoundationPackage.LOGICAL_JOIN__PROPERTIES:
                     return this.basicSetProperties(null, msgs);
-                case 3:
+                case DatafoundationPackage.LOGICAL_JOIN__TEMPORAL_JOIN_PROPERTIES:
                     return this.basicSetTemporalJoinProperties(null, msgs);
-                case 4:
+                case DatafoundationPackage.LOGICAL_JOIN__ASSOCIATED_ATTRIBUTE_FEATURES:
                     return this.basicSetAssociatedAttributeFeatures(null, msgs);
                 // Feature IDs outside 0 to 6 are handed to the base class, which handles
                 // everything else.
@@ -414,19 +414,19 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
             // Reading feature 4 goes through the lazy getter, so reflective access can also create
             // and attach a child.
             switch (featureID) {
-                case 0:
+                case DatafoundationPackage.LOGICAL_JOIN__ATTRIBUTES:
                     return this.getAttributes();
-                case 1:
+                case DatafoundationPackage.LOGICAL_JOIN__ASSOCIATED_ATTRIBUTE_NAMES:
                     return this.getAssociatedAttributeNames();
-                case 2:
+                case DatafoundationPackage.LOGICAL_JOIN__PROPERTIES:
                     return this.getProperties();
-                case 3:
+                case DatafoundationPackage.LOGICAL_JOIN__TEMPORAL_JOIN_PROPERTIES:
                     return this.getTemporalJoinProperties();
-                case 4:
+                case DatafoundationPackage.LOGICAL_JOIN__ASSOCIATED_ATTRIBUTE_FEATURES:
                     return this.getAssociatedAttributeFeatures();
-                case 5:
+                case DatafoundationPackage.LOGICAL_JOIN__ASSOCIATED_OBJECT_URI:
                     return this.getAssociatedObjectUri();
-                case 6:
+                case DatafoundationPackage.LOGICAL_JOIN__LANGUAGE_ATTRIBUTE_NAME:
                     return this.getLanguageAttributeName();
                 default:
                     return base.eGet(featureID, resolve, coreType);
@@ -440,29 +440,29 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
                     108, 131, 104})]
         public override void eSet(int featureID, object newValue) {
             switch (featureID) {
-                case 0:
+                case DatafoundationPackage.LOGICAL_JOIN__ATTRIBUTES:
                     // The casts throw when newValue has the wrong type. Null passes through every
                     // cast and clears the feature.
                     this.setAttributes((AttributeRefs)newValue);
                     return;
-                case 1:
+                case DatafoundationPackage.LOGICAL_JOIN__ASSOCIATED_ATTRIBUTE_NAMES:
                     this.setAssociatedAttributeNames((AttributeNames)newValue);
                     return;
-                case 2:
+                case DatafoundationPackage.LOGICAL_JOIN__PROPERTIES:
                     this.setProperties((JoinProperties)newValue);
                     return;
-                case 3:
+                case DatafoundationPackage.LOGICAL_JOIN__TEMPORAL_JOIN_PROPERTIES:
                     this.setTemporalJoinProperties((TemporalJoinProperties)newValue);
                     return;
-                case 4:
+                case DatafoundationPackage.LOGICAL_JOIN__ASSOCIATED_ATTRIBUTE_FEATURES:
                     this.setAssociatedAttributeFeatures((FeaturedAttributeReferences)newValue);
                     return;
-                case 5:
+                case DatafoundationPackage.LOGICAL_JOIN__ASSOCIATED_OBJECT_URI:
                     // A null newValue clears the URI. The next hashCode call then hashes a null
                     // value.
                     this.setAssociatedObjectUri((string)newValue);
                     return;
-                case 6:
+                case DatafoundationPackage.LOGICAL_JOIN__LANGUAGE_ATTRIBUTE_NAME:
                     this.setLanguageAttributeName((string)newValue);
                     return;
                 default:
@@ -478,31 +478,31 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
                     107, 131, 103})]
         public override void eUnset(int featureID) {
             switch (featureID) {
-                case 0:
+                case DatafoundationPackage.LOGICAL_JOIN__ATTRIBUTES:
                     // Unsetting a containment feature detaches the current child through the full
                     // setter, so the child is released and listeners are notified.
                     this.setAttributes(null);
                     return;
-                case 1:
+                case DatafoundationPackage.LOGICAL_JOIN__ASSOCIATED_ATTRIBUTE_NAMES:
                     this.setAssociatedAttributeNames(null);
                     return;
-                case 2:
+                case DatafoundationPackage.LOGICAL_JOIN__PROPERTIES:
                     this.setProperties(null);
                     return;
-                case 3:
+                case DatafoundationPackage.LOGICAL_JOIN__TEMPORAL_JOIN_PROPERTIES:
                     this.setTemporalJoinProperties(null);
                     return;
-                case 4:
+                case DatafoundationPackage.LOGICAL_JOIN__ASSOCIATED_ATTRIBUTE_FEATURES:
                     // After this unset, the next call to getAssociatedAttributeFeatures creates a
                     // fresh empty child again.
                     this.setAssociatedAttributeFeatures(null);
                     return;
-                case 5:
+                case DatafoundationPackage.LOGICAL_JOIN__ASSOCIATED_OBJECT_URI:
                     // Unsetting the string features restores their defaults, and both defaults are
                     // null.
                     this.setAssociatedObjectUri(ASSOCIATED_OBJECT_URI_EDEFAULT);
                     return;
-                case 6:
+                case DatafoundationPackage.LOGICAL_JOIN__LANGUAGE_ATTRIBUTE_NAME:
                     this.setLanguageAttributeName(LANGUAGE_ATTRIBUTE_NAME_EDEFAULT);
                     return;
                 default:
@@ -517,24 +517,24 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
                     140, 159, 13, 159, 13})]
         public override bool eIsSet(int featureID) {
             switch (featureID) {
-                case 0:
+                case DatafoundationPackage.LOGICAL_JOIN__ATTRIBUTES:
                     return ((this.attributes != null ? 1 : 0) == 0 ? false : true);
-                case 1:
+                case DatafoundationPackage.LOGICAL_JOIN__ASSOCIATED_ATTRIBUTE_NAMES:
                     return ((this.associatedAttributeNames != null ? 1 : 0) == 0 ? false : true);
-                case 2:
+                case DatafoundationPackage.LOGICAL_JOIN__PROPERTIES:
                     return ((this.properties != null ? 1 : 0) == 0 ? false : true);
-                case 3:
+                case DatafoundationPackage.LOGICAL_JOIN__TEMPORAL_JOIN_PROPERTIES:
                     return ((this.temporalJoinProperties != null ? 1 : 0) == 0 ? false : true);
-                case 4:
+                case DatafoundationPackage.LOGICAL_JOIN__ASSOCIATED_ATTRIBUTE_FEATURES:
                     // This reads the field directly rather than calling the getter. That way
                     // eIsSet never triggers the lazy creation in getAssociatedAttributeFeatures,
                     // and it reports false until a child has actually been attached.
                     return ((this.associatedAttributeFeatures != null ? 1 : 0) == 0 ? false : true);
-                case 5:
+                case DatafoundationPackage.LOGICAL_JOIN__ASSOCIATED_OBJECT_URI:
                     // With a null default, the URI counts as set whenever it is non-null. A
                     // non-null default would instead be compared by string value.
                     return ((ASSOCIATED_OBJECT_URI_EDEFAULT == null) ? ((this.associatedObjectUri != null ? 1 : 0) != 0) : (!global::java.lang.String.instancehelper_equals(ASSOCIATED_OBJECT_URI_EDEFAULT, this.associatedObjectUri) ? true : false));
-                case 6:
+                case DatafoundationPackage.LOGICAL_JOIN__LANGUAGE_ATTRIBUTE_NAME:
                     return ((LANGUAGE_ATTRIBUTE_NAME_EDEFAULT == null) ? ((this.languageAttributeName != null ? 1 : 0) != 0) : (!global::java.lang.String.instancehelper_equals(LANGUAGE_ATTRIBUTE_NAME_EDEFAULT, this.languageAttributeName) ? true : false));
                 default:
                     return base.eIsSet(featureID);

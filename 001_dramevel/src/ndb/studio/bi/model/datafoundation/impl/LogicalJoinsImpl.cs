@@ -46,7 +46,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case 0: 
+				case DatafoundationPackage.LOGICAL_JOINS__LOGICAL_JOIN: 
 				{
 					// Called when a contained join is moved elsewhere; only removes it from this
 					// list, without a second inverse call back to the join.
@@ -61,7 +61,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case 0: 
+				case DatafoundationPackage.LOGICAL_JOINS__LOGICAL_JOIN: 
 				{
 					return getLogicalJoin();
 				}
@@ -76,7 +76,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// Setting replaces the whole list: clear, then add every element of newValue,
 				// which must be a collection.
-				case 0: 
+				case DatafoundationPackage.LOGICAL_JOINS__LOGICAL_JOIN: 
 				{
                         getLogicalJoin().clear();
                         getLogicalJoin().addAll((java.util.Collection)newValue);
@@ -91,7 +91,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case 0: 
+				case DatafoundationPackage.LOGICAL_JOINS__LOGICAL_JOIN: 
 				{
                         getLogicalJoin().clear();
 					// Unset leaves an empty list in place rather than dropping it back to null.
@@ -106,7 +106,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case 0: 
+				case DatafoundationPackage.LOGICAL_JOINS__LOGICAL_JOIN: 
 				{
 					// Counts as set only when the list exists and holds at least one join, so an
 					// empty list reads as unset.

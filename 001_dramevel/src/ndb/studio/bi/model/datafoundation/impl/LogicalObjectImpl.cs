@@ -212,7 +212,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.attributes = newAttributes;
 			if (this.eNotificationRequired())
 			{
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 16, oldAttributes, newAttributes);
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.LOGICAL_OBJECT__ATTRIBUTES, oldAttributes, newAttributes);
 				if (msgs == null)
 				{
 					msgs = notification;
@@ -233,7 +233,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.calculatedAttributes = newCalculatedAttributes;
 			if (this.eNotificationRequired())
 			{
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 17, oldCalculatedAttributes, newCalculatedAttributes);
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.LOGICAL_OBJECT__CALCULATED_ATTRIBUTES, oldCalculatedAttributes, newCalculatedAttributes);
 				if (msgs == null)
 				{
 					msgs = notification;
@@ -254,7 +254,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.privateDataFoundation = newPrivateDataFoundation;
 			if (this.eNotificationRequired())
 			{
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 19, oldPrivateDataFoundation, newPrivateDataFoundation);
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.LOGICAL_OBJECT__PRIVATE_DATA_FOUNDATION, oldPrivateDataFoundation, newPrivateDataFoundation);
 				if (msgs == null)
 				{
 					msgs = notification;
@@ -309,7 +309,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			}
 			else if (this.eNotificationRequired())
 			{
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 16, newAttributes, newAttributes));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.LOGICAL_OBJECT__ATTRIBUTES, newAttributes, newAttributes));
 			}
 		}
 
@@ -337,7 +337,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			}
 			else if (this.eNotificationRequired())
 			{
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 17, newCalculatedAttributes, newCalculatedAttributes));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.LOGICAL_OBJECT__CALCULATED_ATTRIBUTES, newCalculatedAttributes, newCalculatedAttributes));
 			}
 		}
 
@@ -365,7 +365,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			}
 			else if (this.eNotificationRequired())
 			{
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 19, newPrivateDataFoundation, newPrivateDataFoundation));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.LOGICAL_OBJECT__PRIVATE_DATA_FOUNDATION, newPrivateDataFoundation, newPrivateDataFoundation));
 			}
 		}
 
@@ -377,22 +377,22 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case 16:
+				case DatafoundationPackage.LOGICAL_OBJECT__ATTRIBUTES:
 				{
 					return this.basicSetAttributes(null, msgs);
 				}
 
-				case 17:
+				case DatafoundationPackage.LOGICAL_OBJECT__CALCULATED_ATTRIBUTES:
 				{
 					return this.basicSetCalculatedAttributes(null, msgs);
 				}
 
-				case 18:
+				case DatafoundationPackage.LOGICAL_OBJECT__ALL_ATTRIBUTES:
 				{
 					return ((global::org.eclipse.emf.ecore.util.InternalEList)this.getAllAttributes()).basicRemove(otherEnd, msgs);
 				}
 
-				case 19:
+				case DatafoundationPackage.LOGICAL_OBJECT__PRIVATE_DATA_FOUNDATION:
 				{
 					return this.basicSetPrivateDataFoundation(null, msgs);
 				}
@@ -407,22 +407,22 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case 16:
+				case DatafoundationPackage.LOGICAL_OBJECT__ATTRIBUTES:
 				{
 					return this.getAttributes();
 				}
 
-				case 17:
+				case DatafoundationPackage.LOGICAL_OBJECT__CALCULATED_ATTRIBUTES:
 				{
 					return this.getCalculatedAttributes();
 				}
 
-				case 18:
+				case DatafoundationPackage.LOGICAL_OBJECT__ALL_ATTRIBUTES:
 				{
 					return this.getAllAttributes();
 				}
 
-				case 19:
+				case DatafoundationPackage.LOGICAL_OBJECT__PRIVATE_DATA_FOUNDATION:
 				{
 					return this.getPrivateDataFoundation();
 				}
@@ -444,26 +444,26 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case 16:
+				case DatafoundationPackage.LOGICAL_OBJECT__ATTRIBUTES:
 				{
 					this.setAttributes((global::dramevel.ndb.studio.bi.model.datafoundation.Attributes)newValue);
 					return;
 				}
 
-				case 17:
+				case DatafoundationPackage.LOGICAL_OBJECT__CALCULATED_ATTRIBUTES:
 				{
 					this.setCalculatedAttributes((global::dramevel.ndb.studio.bi.model.datafoundation.CalculatedAttributes)newValue);
 					return;
 				}
 
-				case 18:
+				case DatafoundationPackage.LOGICAL_OBJECT__ALL_ATTRIBUTES:
 				{
 					this.getAllAttributes().clear();
                         this.getAllAttributes().addAll((global::java.util.Collection)newValue);
 					return;
 				}
 
-				case 19:
+				case DatafoundationPackage.LOGICAL_OBJECT__PRIVATE_DATA_FOUNDATION:
 				{
 					this.setPrivateDataFoundation((global::dramevel.ndb.studio.bi.model.datafoundation.DataFoundation)newValue);
 					return;
@@ -479,25 +479,25 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case 16:
+				case DatafoundationPackage.LOGICAL_OBJECT__ATTRIBUTES:
 				{
 					this.setAttributes(null);
 					return;
 				}
 
-				case 17:
+				case DatafoundationPackage.LOGICAL_OBJECT__CALCULATED_ATTRIBUTES:
 				{
 					this.setCalculatedAttributes(null);
 					return;
 				}
 
-				case 18:
+				case DatafoundationPackage.LOGICAL_OBJECT__ALL_ATTRIBUTES:
 				{
 					this.getAllAttributes().clear();
 					return;
 				}
 
-				case 19:
+				case DatafoundationPackage.LOGICAL_OBJECT__PRIVATE_DATA_FOUNDATION:
 				{
 					this.setPrivateDataFoundation(null);
 					return;
@@ -513,22 +513,22 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case 16:
+				case DatafoundationPackage.LOGICAL_OBJECT__ATTRIBUTES:
 				{
 					return this.attributes != null;
 				}
 
-				case 17:
+				case DatafoundationPackage.LOGICAL_OBJECT__CALCULATED_ATTRIBUTES:
 				{
 					return this.calculatedAttributes != null;
 				}
 
-				case 18:
+				case DatafoundationPackage.LOGICAL_OBJECT__ALL_ATTRIBUTES:
 				{
 					return !this.getAllAttributes().isEmpty();
 				}
 
-				case 19:
+				case DatafoundationPackage.LOGICAL_OBJECT__PRIVATE_DATA_FOUNDATION:
 				{
 					return this.privateDataFoundation != null;
 				}

@@ -57,7 +57,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// Notification type 1 is a set on feature 0; it is sent only when some listener
 				// needs it.
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, oldAttributeName, attributeName));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.PROJECTION_DETAIL__ATTRIBUTE_NAME, oldAttributeName, attributeName));
 			}
 		}
 		
@@ -76,7 +76,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// The last argument is true when this call is the first set, so listeners can see
 				// the set-state change.
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, oldShowCubeAttribute != 0, this.showCubeAttribute, oldShowCubeAttributeESet == 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.PROJECTION_DETAIL__SHOW_CUBE_ATTRIBUTE, oldShowCubeAttribute != 0, this.showCubeAttribute, oldShowCubeAttributeESet == 0));
 			}
 		}
 		
@@ -89,7 +89,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.showDimensionAttributeESet = true;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, oldShowDimensionAttribute != 0, this.showDimensionAttribute, oldShowDimensionAttributeESet == 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.PROJECTION_DETAIL__SHOW_DIMENSION_ATTRIBUTE, oldShowDimensionAttribute != 0, this.showDimensionAttribute, oldShowDimensionAttributeESet == 0));
 			}
 		}
 		
@@ -106,7 +106,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// The notification reports the old value, false as the new value, and whether the
 				// flag had been set before.
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 1, oldShowCubeAttribute != 0, false, oldShowCubeAttributeESet != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.PROJECTION_DETAIL__SHOW_CUBE_ATTRIBUTE, oldShowCubeAttribute != 0, false, oldShowCubeAttributeESet != 0));
 			}
 		}
 		
@@ -119,7 +119,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.showDimensionAttributeESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 2, oldShowDimensionAttribute != 0, false, oldShowDimensionAttributeESet != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.PROJECTION_DETAIL__SHOW_DIMENSION_ATTRIBUTE, oldShowDimensionAttribute != 0, false, oldShowDimensionAttributeESet != 0));
 			}
 		}
 		
@@ -150,18 +150,18 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case 0: 
+				case DatafoundationPackage.PROJECTION_DETAIL__ATTRIBUTE_NAME: 
 				{
 					return this.getAttributeName();
 				}
 				
-				case 1: 
+				case DatafoundationPackage.PROJECTION_DETAIL__SHOW_CUBE_ATTRIBUTE: 
 				{
 					// Flags are boxed as Java Boolean objects, matching what eSet casts back from.
 					return this.isShowCubeAttribute() ? java.lang.Boolean.TRUE : java.lang.Boolean.FALSE;
 				}
 				
-				case 2: 
+				case DatafoundationPackage.PROJECTION_DETAIL__SHOW_DIMENSION_ATTRIBUTE: 
 				{
 					return this.isShowDimensionAttribute() ? java.lang.Boolean.TRUE : java.lang.Boolean.FALSE;
 				}
@@ -174,20 +174,20 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case 0: 
+				case DatafoundationPackage.PROJECTION_DETAIL__ATTRIBUTE_NAME: 
 				{
 					this.setAttributeName((string)newValue);
 					return ;
 				}
 				
-				case 1: 
+				case DatafoundationPackage.PROJECTION_DETAIL__SHOW_CUBE_ATTRIBUTE: 
 				{
 					// newValue must be a java.lang.Boolean; any other type fails the cast.
 					this.setShowCubeAttribute(((java.lang.Boolean)newValue).booleanValue());
 					return ;
 				}
 				
-				case 2: 
+				case DatafoundationPackage.PROJECTION_DETAIL__SHOW_DIMENSION_ATTRIBUTE: 
 				{
 					this.setShowDimensionAttribute(((java.lang.Boolean)newValue).booleanValue());
 					return ;
@@ -201,20 +201,20 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case 0: 
+				case DatafoundationPackage.PROJECTION_DETAIL__ATTRIBUTE_NAME: 
 				{
 					// The name has no set marker, so unset just writes the null default back.
 					this.setAttributeName(ATTRIBUTE_NAME_EDEFAULT);
 					return ;
 				}
 				
-				case 1: 
+				case DatafoundationPackage.PROJECTION_DETAIL__SHOW_CUBE_ATTRIBUTE: 
 				{
 					this.unsetShowCubeAttribute();
 					return ;
 				}
 				
-				case 2: 
+				case DatafoundationPackage.PROJECTION_DETAIL__SHOW_DIMENSION_ATTRIBUTE: 
 				{
 					this.unsetShowDimensionAttribute();
 					return ;
@@ -228,21 +228,21 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case 0: 
+				case DatafoundationPackage.PROJECTION_DETAIL__ATTRIBUTE_NAME: 
 				{
 					// With a null default, the name counts as set exactly when it is not null; an
 					// empty string still counts as set.
 					return ATTRIBUTE_NAME_EDEFAULT == null ? this.attributeName != null : !java.lang.String.instancehelper_equals(ATTRIBUTE_NAME_EDEFAULT, attributeName) ? true : false;
 				}
 				
-				case 1: 
+				case DatafoundationPackage.PROJECTION_DETAIL__SHOW_CUBE_ATTRIBUTE: 
 				{
 					// The flags use their set markers, not their values, so an explicitly set
 					// false still counts as set.
 					return this.isSetShowCubeAttribute();
 				}
 				
-				case 2: 
+				case DatafoundationPackage.PROJECTION_DETAIL__SHOW_DIMENSION_ATTRIBUTE: 
 				{
 					return this.isSetShowDimensionAttribute();
 				}

@@ -46,7 +46,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case 0: 
+				case DatafoundationPackage.PROJECTION_DETAILS__PROJECTION_DETAILS: 
 				{
 					// Called when a contained detail is moved elsewhere; only removes it from this
 					// list, without a second inverse call back to the detail.
@@ -61,7 +61,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case 0: 
+				case DatafoundationPackage.PROJECTION_DETAILS__PROJECTION_DETAILS: 
 				{
 					return getProjectionDetails();
 				}
@@ -76,7 +76,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// Setting replaces the whole list: clear, then add every element of newValue,
 				// which must be a collection.
-				case 0: 
+				case DatafoundationPackage.PROJECTION_DETAILS__PROJECTION_DETAILS: 
 				{
                         getProjectionDetails().clear();
                         getProjectionDetails().addAll((java.util.Collection)newValue);
@@ -91,7 +91,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case 0: 
+				case DatafoundationPackage.PROJECTION_DETAILS__PROJECTION_DETAILS: 
 				{
                         getProjectionDetails().clear();
 					// Unset empties the list but keeps the list object.
@@ -106,7 +106,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case 0: 
+				case DatafoundationPackage.PROJECTION_DETAILS__PROJECTION_DETAILS: 
 				{
 					// Counts as set only when the list exists and is non-empty, so an empty list
 					// reads as unset.

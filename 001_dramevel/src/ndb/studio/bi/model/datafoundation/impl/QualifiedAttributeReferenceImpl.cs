@@ -44,7 +44,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// Notification type 1 is a set on feature 0; it goes out even when the old and new
 				// name are equal.
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, oldAttributeName, attributeName));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.QUALIFIED_ATTRIBUTE_REFERENCE__ATTRIBUTE_NAME, oldAttributeName, attributeName));
 			}
 		}
 		
@@ -56,7 +56,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			if (this.eNotificationRequired())
 			{
 				// Same pattern for feature 1, the dimension URI.
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, oldDimensionUri, dimensionUri));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.QUALIFIED_ATTRIBUTE_REFERENCE__DIMENSION_URI, oldDimensionUri, dimensionUri));
 			}
 		}
 		
@@ -78,12 +78,12 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case 0: 
+				case DatafoundationPackage.QUALIFIED_ATTRIBUTE_REFERENCE__ATTRIBUTE_NAME: 
 				{
 					return this.getAttributeName();
 				}
 				
-				case 1: 
+				case DatafoundationPackage.QUALIFIED_ATTRIBUTE_REFERENCE__DIMENSION_URI: 
 				{
 					return this.getDimensionUri();
 				}
@@ -96,13 +96,13 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case 0: 
+				case DatafoundationPackage.QUALIFIED_ATTRIBUTE_REFERENCE__ATTRIBUTE_NAME: 
 				{
 					this.setAttributeName((string)newValue);
 					return ;
 				}
 				
-				case 1: 
+				case DatafoundationPackage.QUALIFIED_ATTRIBUTE_REFERENCE__DIMENSION_URI: 
 				{
 					// newValue must be a string or null; any other type fails the cast.
 					this.setDimensionUri((string)newValue);
@@ -117,7 +117,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case 0: 
+				case DatafoundationPackage.QUALIFIED_ATTRIBUTE_REFERENCE__ATTRIBUTE_NAME: 
 				{
 					// Unset writes the null default through the setter, so listeners get a normal
 					// set notification, not an unset one.
@@ -125,7 +125,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 					return ;
 				}
 				
-				case 1: 
+				case DatafoundationPackage.QUALIFIED_ATTRIBUTE_REFERENCE__DIMENSION_URI: 
 				{
 					this.setDimensionUri(DIMENSION_URI_EDEFAULT);
 					return ;
@@ -139,14 +139,14 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case 0: 
+				case DatafoundationPackage.QUALIFIED_ATTRIBUTE_REFERENCE__ATTRIBUTE_NAME: 
 				{
 					// With a null default this is true exactly when the name is not null; an empty
 					// string counts as set.
 					return ATTRIBUTE_NAME_EDEFAULT == null ? this.attributeName != null : !java.lang.String.instancehelper_equals(ATTRIBUTE_NAME_EDEFAULT, attributeName) ? true : false;
 				}
 				
-				case 1: 
+				case DatafoundationPackage.QUALIFIED_ATTRIBUTE_REFERENCE__DIMENSION_URI: 
 				{
 					// Same rule for the dimension URI.
 					return DIMENSION_URI_EDEFAULT == null ? this.dimensionUri != null : !java.lang.String.instancehelper_equals(DIMENSION_URI_EDEFAULT, dimensionUri) ? true : false;

@@ -71,7 +71,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             {
                 // The last argument is "was unset before": it tells listeners the set state
                 // changed, so it is true only on the first explicit set.
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, oldHeight, this.height, !oldHeightESet));
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.RECTANGLE_SIZE__HEIGHT, oldHeight, this.height, !oldHeightESet));
             }
         }
 
@@ -88,7 +88,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             if (this.eNotificationRequired())
             {
                 // Feature ID 1 is width, matching the IDs used in eGet, eSet, eUnset and eIsSet.
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, oldWidth, this.width, !oldWidthESet));
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.RECTANGLE_SIZE__WIDTH, oldWidth, this.width, !oldWidthESet));
             }
         }
 
@@ -108,7 +108,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             {
                 // Event type 2 is an unset; the new value reported is the default 0, and the last
                 // argument is true only if the feature had been set.
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 0, oldHeight, 0, oldHeightESet));
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.RECTANGLE_SIZE__HEIGHT, oldHeight, 0, oldHeightESet));
             }
         }
 
@@ -124,7 +124,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             this.widthESet = false;
             if (this.eNotificationRequired())
             {
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 1, oldWidth, 0, oldWidthESet));
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.RECTANGLE_SIZE__WIDTH, oldWidth, 0, oldWidthESet));
             }
         }
 
@@ -152,9 +152,9 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
         public override object eGet(int featureID, bool resolve, bool coreType)
         {
             object result;
-            if (featureID != 0)
+            if (featureID != DatafoundationPackage.RECTANGLE_SIZE__HEIGHT)
             {
-                if (featureID != 1)
+                if (featureID != DatafoundationPackage.RECTANGLE_SIZE__WIDTH)
                 {
                     result = base.eGet(featureID, resolve, coreType);
                 }
@@ -178,12 +178,12 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
         {
             switch (featureID)
             {
-                case 0:
+                case DatafoundationPackage.RECTANGLE_SIZE__HEIGHT:
                     // Cast assumes newValue is a non-null java.lang.Integer; any other value fails
                     // the cast or the unboxing.
                     setHeight(((j.lang.Integer)newValue).intValue());
                     return;
-                case 1:
+                case DatafoundationPackage.RECTANGLE_SIZE__WIDTH:
                     setWidth(((j.lang.Integer)newValue).intValue());
                     return;
             }
@@ -199,10 +199,10 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
         {
             switch (featureID)
             {
-                case 0:
+                case DatafoundationPackage.RECTANGLE_SIZE__HEIGHT:
                     unsetHeight();
                     return;
-                case 1:
+                case DatafoundationPackage.RECTANGLE_SIZE__WIDTH:
                     unsetWidth();
                     return;
             }
@@ -216,9 +216,9 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
         public override bool eIsSet(int featureID)
         {
             bool result;
-            if (featureID != 0)
+            if (featureID != DatafoundationPackage.RECTANGLE_SIZE__HEIGHT)
             {
-                if (featureID != 1)
+                if (featureID != DatafoundationPackage.RECTANGLE_SIZE__WIDTH)
                 {
                     result = base.eIsSet(featureID);
                 }

@@ -39,7 +39,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			// nothing beyond the assignment.
 			if (this.eNotificationRequired())
 			{
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 7, oldSize, newSize);
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.RECTANGULAR_SHAPE__SIZE, oldSize, newSize);
 				// The first notification becomes the chain itself; later ones are appended, so the
 				// caller dispatches them all at once.
 				if (msgs == null)
@@ -94,7 +94,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// Setting the same object again still tells listeners, with old and new value
 				// identical, so views can refresh.
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 7, newSize, newSize));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.RECTANGULAR_SHAPE__SIZE, newSize, newSize));
 			}
 			
 		}
@@ -117,7 +117,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// Called when the size is attached elsewhere; only the field is cleared here,
 				// since the other end already handles its own side.
-				case 7:
+				case DatafoundationPackage.RECTANGULAR_SHAPE__SIZE:
 					{
 						return this.basicSetSize(null, msgs);
 					}
@@ -141,7 +141,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			int coreType_ = coreType ? 1 : 0;
 			switch (featureID)
 			{
-				case 7:
+				case DatafoundationPackage.RECTANGULAR_SHAPE__SIZE:
 					{
 						return this.getSize();
 					}
@@ -164,7 +164,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			switch (featureID)
 			{
 				// A value of another type throws an invalid cast; null clears the size.
-				case 7:
+				case DatafoundationPackage.RECTANGULAR_SHAPE__SIZE:
 					{
 						this.setSize((global::dramevel.ndb.studio.bi.model.datafoundation.RectangleSize) newValue);
 						return;
@@ -188,7 +188,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case 7:
+				case DatafoundationPackage.RECTANGULAR_SHAPE__SIZE:
 					{
 						// Unsetting means no size at all, which eIsSet then reports as not set.
 						this.setSize(null);
@@ -213,7 +213,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case 7:
+				case DatafoundationPackage.RECTANGULAR_SHAPE__SIZE:
 					{
 						// Any non-null size counts as set, even one whose fields all hold
 						// defaults.

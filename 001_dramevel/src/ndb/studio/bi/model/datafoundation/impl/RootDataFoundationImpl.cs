@@ -147,13 +147,13 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			// extended instead of firing a second set.
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.ROOT_DATA_FOUNDATION__MIXED:
 				return ((InternalEList)(object)getMixed()).basicRemove(otherEnd, msgs);
-			case 1:
+			case DatafoundationPackage.ROOT_DATA_FOUNDATION__XMLNS_PREFIX_MAP:
 				return ((InternalEList)(object)getXMLNSPrefixMap()).basicRemove(otherEnd, msgs);
-			case 2:
+			case DatafoundationPackage.ROOT_DATA_FOUNDATION__XSI_SCHEMA_LOCATION:
 				return ((InternalEList)(object)getXSISchemaLocation()).basicRemove(otherEnd, msgs);
-			case 3:
+			case DatafoundationPackage.ROOT_DATA_FOUNDATION__DATA_FOUNDATION:
 				return basicSetDataFoundation(null, msgs);
 			default:
 				return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -174,7 +174,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			int resolveFlag = resolve ? 1 : 0;
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.ROOT_DATA_FOUNDATION__MIXED:
 				// Core type wants the raw list; otherwise the caller gets the feature-map wrapper,
 				// and the two string maps are handed out as java.util.Map views.
 				if (coreTypeFlag != 0)
@@ -182,19 +182,19 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 					return getMixed();
 				}
 				return ((FeatureMap.Internal)(object)getMixed()).getWrapper();
-			case 1:
+			case DatafoundationPackage.ROOT_DATA_FOUNDATION__XMLNS_PREFIX_MAP:
 				if (coreTypeFlag != 0)
 				{
 					return getXMLNSPrefixMap();
 				}
 				return getXMLNSPrefixMap().map();
-			case 2:
+			case DatafoundationPackage.ROOT_DATA_FOUNDATION__XSI_SCHEMA_LOCATION:
 				if (coreTypeFlag != 0)
 				{
 					return getXSISchemaLocation();
 				}
 				return getXSISchemaLocation().map();
-			case 3:
+			case DatafoundationPackage.ROOT_DATA_FOUNDATION__DATA_FOUNDATION:
 				return getDataFoundation();
 			default:
 				return base.eGet(featureID, resolveFlag != 0, coreTypeFlag != 0);
@@ -213,16 +213,16 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 			// Setting replaces the whole content of each collection with newValue; a
 			// non-collection value for cases 0 to 2 is not handled here.
-			case 0:
+			case DatafoundationPackage.ROOT_DATA_FOUNDATION__MIXED:
 				((FeatureMap.Internal)(object)getMixed()).set(newValue);
 				return;
-			case 1:
+			case DatafoundationPackage.ROOT_DATA_FOUNDATION__XMLNS_PREFIX_MAP:
 				((EStructuralFeature.Setting)(object)getXMLNSPrefixMap()).set(newValue);
 				return;
-			case 2:
+			case DatafoundationPackage.ROOT_DATA_FOUNDATION__XSI_SCHEMA_LOCATION:
 				((EStructuralFeature.Setting)(object)getXSISchemaLocation()).set(newValue);
 				return;
-			case 3:
+			case DatafoundationPackage.ROOT_DATA_FOUNDATION__DATA_FOUNDATION:
 				// The cast throws if newValue is not a DataFoundation; null unsets.
 				setDataFoundation((DataFoundation)newValue);
 				return;
@@ -244,16 +244,16 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 			// Clearing goes through the getters, so unsetting a never-used feature first creates
 			// an empty collection.
-			case 0:
+			case DatafoundationPackage.ROOT_DATA_FOUNDATION__MIXED:
                     getMixed().clear();
 				return;
-			case 1:
+			case DatafoundationPackage.ROOT_DATA_FOUNDATION__XMLNS_PREFIX_MAP:
                     getXMLNSPrefixMap().clear();
 				return;
-			case 2:
+			case DatafoundationPackage.ROOT_DATA_FOUNDATION__XSI_SCHEMA_LOCATION:
                     getXSISchemaLocation().clear();
 				return;
-			case 3:
+			case DatafoundationPackage.ROOT_DATA_FOUNDATION__DATA_FOUNDATION:
 				setDataFoundation(null);
 				return;
 			default:
@@ -271,7 +271,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.ROOT_DATA_FOUNDATION__MIXED:
 				// Null and empty both count as unset, and the fields are read without calling the
 				// getters so a query never allocates.
 				if (mixed != null && !mixed.isEmpty())
@@ -279,19 +279,19 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 					return true;
 				}
 				return false;
-			case 1:
+			case DatafoundationPackage.ROOT_DATA_FOUNDATION__XMLNS_PREFIX_MAP:
 				if (xMLNSPrefixMap != null && !xMLNSPrefixMap.isEmpty())
 				{
 					return true;
 				}
 				return false;
-			case 2:
+			case DatafoundationPackage.ROOT_DATA_FOUNDATION__XSI_SCHEMA_LOCATION:
 				if (xSISchemaLocation != null && !xSISchemaLocation.isEmpty())
 				{
 					return true;
 				}
 				return false;
-			case 3:
+			case DatafoundationPackage.ROOT_DATA_FOUNDATION__DATA_FOUNDATION:
 				// Unlike the other cases this calls the getter, which creates the mixed map and
 				// may resolve a proxy.
 				if (getDataFoundation() != null)

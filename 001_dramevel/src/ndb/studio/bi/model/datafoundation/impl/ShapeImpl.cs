@@ -74,7 +74,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.upperLeftCorner = newUpperLeftCorner;
 			if (this.eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, 1, 0, coordinates, newUpperLeftCorner);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.SHAPE__UPPER_LEFT_CORNER, coordinates, newUpperLeftCorner);
 				// With no chain passed in, the single notification becomes the chain; otherwise it
 				// is appended so the caller dispatches everything at once.
 				if (msgs == null)
@@ -107,7 +107,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.rectangleSize = newRectangleSize;
 			if (this.eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, 1, 1, rectangleSize, newRectangleSize);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.SHAPE__RECTANGLE_SIZE, rectangleSize, newRectangleSize);
 				if (msgs == null)
 				{
 					msgs = eNotificationImpl;
@@ -156,7 +156,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.modelObjectNameSpace = newModelObjectNameSpace;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 3, oldModelObjectNameSpace, this.modelObjectNameSpace));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.SHAPE__MODEL_OBJECT_NAME_SPACE, oldModelObjectNameSpace, this.modelObjectNameSpace));
 			}
 		}
 
@@ -176,7 +176,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.physicalModelObjectNameSpace = newPhysicalModelObjectNameSpace;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 5, oldPhysicalModelObjectNameSpace, this.physicalModelObjectNameSpace));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.SHAPE__PHYSICAL_MODEL_OBJECT_NAME_SPACE, oldPhysicalModelObjectNameSpace, this.physicalModelObjectNameSpace));
 			}
 		}
 
@@ -244,7 +244,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			}
 			else if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 0, newUpperLeftCorner, newUpperLeftCorner));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.SHAPE__UPPER_LEFT_CORNER, newUpperLeftCorner, newUpperLeftCorner));
 			}
 		}
 
@@ -286,7 +286,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			}
 			else if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 1, newRectangleSize, newRectangleSize));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.SHAPE__RECTANGLE_SIZE, newRectangleSize, newRectangleSize));
 			}
 		}
 
@@ -306,7 +306,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.modelObjectName = newModelObjectName;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 2, oldModelObjectName, this.modelObjectName));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.SHAPE__MODEL_OBJECT_NAME, oldModelObjectName, this.modelObjectName));
 			}
 		}
 
@@ -335,7 +335,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				// The last argument tells listeners whether this call turned an unset feature into
 				// a set one, so it is true only on the first set since construction or the last
 				// unset.
-				this.eNotify(new ENotificationImpl(this, 1, 4, oldModelObjectType, this.modelObjectType, !oldModelObjectTypeESet));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.SHAPE__MODEL_OBJECT_TYPE, oldModelObjectType, this.modelObjectType, !oldModelObjectTypeESet));
 			}
 		}
 
@@ -362,7 +362,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// As with the model object type, the last argument is true only when this call
 				// moves the flag from unset to set, even if the value itself stays false.
-				this.eNotify(new ENotificationImpl(this, 1, 6, oldVisibleInDetailPane, this.visibleInDetailPane, !oldVisibleInDetailPaneESet));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.SHAPE__VISIBLE_IN_DETAIL_PANE, oldVisibleInDetailPane, this.visibleInDetailPane, !oldVisibleInDetailPaneESet));
 			}
 		}
 
@@ -388,7 +388,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// The notification type is 2 here rather than 1, and the last argument carries
 				// whether the feature was set before the call.
-				this.eNotify(new ENotificationImpl(this, 2, 4, oldModelObjectType, ShapeImpl.MODEL_OBJECT_TYPE_EDEFAULT, oldModelObjectTypeESet));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.SHAPE__MODEL_OBJECT_TYPE, oldModelObjectType, ShapeImpl.MODEL_OBJECT_TYPE_EDEFAULT, oldModelObjectTypeESet));
 			}
 		}
 
@@ -412,7 +412,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.visibleInDetailPaneESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 2, 6, oldVisibleInDetailPane, false, oldVisibleInDetailPaneESet));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.SHAPE__VISIBLE_IN_DETAIL_PANE, oldVisibleInDetailPane, false, oldVisibleInDetailPaneESet));
 			}
 		}
 
@@ -513,9 +513,9 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			// without another inverse call, which would recurse.
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.SHAPE__UPPER_LEFT_CORNER:
 				return this.basicSetUpperLeftCorner(null, msgs);
-			case 1:
+			case DatafoundationPackage.SHAPE__RECTANGLE_SIZE:
 				return this.basicSetRectangleSize(null, msgs);
 			default:
 				return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -542,19 +542,19 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.SHAPE__UPPER_LEFT_CORNER:
 				return this.getUpperLeftCorner();
-			case 1:
+			case DatafoundationPackage.SHAPE__RECTANGLE_SIZE:
 				return this.getRectangleSize();
-			case 2:
+			case DatafoundationPackage.SHAPE__MODEL_OBJECT_NAME:
 				return this.getModelObjectName();
-			case 3:
+			case DatafoundationPackage.SHAPE__MODEL_OBJECT_NAME_SPACE:
 				return this.getModelObjectNameSpace();
-			case 4:
+			case DatafoundationPackage.SHAPE__MODEL_OBJECT_TYPE:
 				return this.getModelObjectType();
-			case 5:
+			case DatafoundationPackage.SHAPE__PHYSICAL_MODEL_OBJECT_NAME_SPACE:
 				return this.getPhysicalModelObjectNameSpace();
-			case 6:
+			case DatafoundationPackage.SHAPE__VISIBLE_IN_DETAIL_PANE:
 				// The flag is boxed as a Java Boolean because reflective EMF callers expect an
 				// object.
 				return Boolean.valueOf(this.isVisibleInDetailPane());
@@ -590,27 +590,27 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.SHAPE__UPPER_LEFT_CORNER:
 				this.setUpperLeftCorner((Coordinates)newValue);
 				return;
-			case 1:
+			case DatafoundationPackage.SHAPE__RECTANGLE_SIZE:
 				this.setRectangleSize((RectangleSize)newValue);
 				return;
-			case 2:
+			case DatafoundationPackage.SHAPE__MODEL_OBJECT_NAME:
 				this.setModelObjectName((string)newValue);
 				return;
-			case 3:
+			case DatafoundationPackage.SHAPE__MODEL_OBJECT_NAME_SPACE:
 				this.setModelObjectNameSpace((string)newValue);
 				return;
-			case 4:
+			case DatafoundationPackage.SHAPE__MODEL_OBJECT_TYPE:
 				// Every cast here throws if newValue has the wrong type. For feature 6 a null
 				// newValue fails when it is unboxed.
 				this.setModelObjectType((ModelObjectType)newValue);
 				return;
-			case 5:
+			case DatafoundationPackage.SHAPE__PHYSICAL_MODEL_OBJECT_NAME_SPACE:
 				this.setPhysicalModelObjectNameSpace((string)newValue);
 				return;
-			case 6:
+			case DatafoundationPackage.SHAPE__VISIBLE_IN_DETAIL_PANE:
 				this.setVisibleInDetailPane(((Boolean)newValue).booleanValue());
 				return;
 			default:
@@ -646,29 +646,29 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.SHAPE__UPPER_LEFT_CORNER:
 				// Unsetting a containment feature means detaching the child, so eIsSet for
 				// features 0 and 1 then returns false.
 				this.setUpperLeftCorner(null);
 				return;
-			case 1:
+			case DatafoundationPackage.SHAPE__RECTANGLE_SIZE:
 				this.setRectangleSize(null);
 				return;
-			case 2:
+			case DatafoundationPackage.SHAPE__MODEL_OBJECT_NAME:
 				this.setModelObjectName(ShapeImpl.MODEL_OBJECT_NAME_EDEFAULT);
 				return;
-			case 3:
+			case DatafoundationPackage.SHAPE__MODEL_OBJECT_NAME_SPACE:
 				this.setModelObjectNameSpace(ShapeImpl.MODEL_OBJECT_NAME_SPACE_EDEFAULT);
 				return;
-			case 4:
+			case DatafoundationPackage.SHAPE__MODEL_OBJECT_TYPE:
 				// Only the type and the detail-pane flag keep a separate set flag. The string
 				// features count as set whenever they differ from their null default.
 				this.unsetModelObjectType();
 				return;
-			case 5:
+			case DatafoundationPackage.SHAPE__PHYSICAL_MODEL_OBJECT_NAME_SPACE:
 				this.setPhysicalModelObjectNameSpace(ShapeImpl.PHYSICAL_MODEL_OBJECT_NAME_SPACE_EDEFAULT);
 				return;
-			case 6:
+			case DatafoundationPackage.SHAPE__VISIBLE_IN_DETAIL_PANE:
 				this.unsetVisibleInDetailPane();
 				return;
 			default:
@@ -699,7 +699,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case DatafoundationPackage.SHAPE__UPPER_LEFT_CORNER:
 			{
 				bool result;
 				if (this.upperLeftCorner == null)
@@ -712,7 +712,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				}
 				return result;
 			}
-			case 1:
+			case DatafoundationPackage.SHAPE__RECTANGLE_SIZE:
 			{
 				bool result2;
 				if (this.rectangleSize == null)
@@ -725,7 +725,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				}
 				return result2;
 			}
-			case 2:
+			case DatafoundationPackage.SHAPE__MODEL_OBJECT_NAME:
 			{
 				int flag;
 				// With a null default, any non-null name, including an empty string, counts as
@@ -744,7 +744,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				}
 				return flag != 0;
 			}
-			case 3:
+			case DatafoundationPackage.SHAPE__MODEL_OBJECT_NAME_SPACE:
 			{
 				int flag2;
 				if (ShapeImpl.MODEL_OBJECT_NAME_SPACE_EDEFAULT == null)
@@ -761,9 +761,9 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				}
 				return flag2 != 0;
 			}
-			case 4:
+			case DatafoundationPackage.SHAPE__MODEL_OBJECT_TYPE:
 				return this.isSetModelObjectType();
-			case 5:
+			case DatafoundationPackage.SHAPE__PHYSICAL_MODEL_OBJECT_NAME_SPACE:
 			{
 				int flag3;
 				if (ShapeImpl.PHYSICAL_MODEL_OBJECT_NAME_SPACE_EDEFAULT == null)
@@ -780,7 +780,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				}
 				return flag3 != 0;
 			}
-			case 6:
+			case DatafoundationPackage.SHAPE__VISIBLE_IN_DETAIL_PANE:
 				return this.isSetVisibleInDetailPane();
 			default:
 				return base.eIsSet(featureID);

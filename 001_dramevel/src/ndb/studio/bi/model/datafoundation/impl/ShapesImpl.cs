@@ -59,7 +59,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case DatafoundationPackage.SHAPES__SHAPE:
 					{
 						// Used when a shape moves to another container; removes it from the list
 						// without sending it back another inverse call.
@@ -85,7 +85,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			int coreType_ = coreType ? 1 : 0;
 			switch (featureID)
 			{
-				case 0:
+				case DatafoundationPackage.SHAPES__SHAPE:
 					{
 						return this.getShape();
 					}
@@ -109,7 +109,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// Replace semantics: the list is cleared, then refilled from the given collection.
 				// A null value fails in addAll once the list is already empty.
-				case 0:
+				case DatafoundationPackage.SHAPES__SHAPE:
 					{
                         this.getShape().clear();
                         this.getShape().addAll((global::java.util.Collection) (newValue));
@@ -134,7 +134,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case DatafoundationPackage.SHAPES__SHAPE:
 					{
                         this.getShape().clear();
 						return ;
@@ -158,7 +158,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case DatafoundationPackage.SHAPES__SHAPE:
 					{
 						// A list that was never created or is empty both count as unset, so
 						// reading the list alone never makes it look set.

@@ -58,7 +58,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case DatafoundationPackage.TABLE_PROXIES__TABLE_PROXY:
 					{
 						// Removes a proxy that moved to another container without triggering a
 						// second inverse update.
@@ -84,7 +84,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			int coreType_ = coreType ? 1 : 0;
 			switch (featureID)
 			{
-				case 0:
+				case DatafoundationPackage.TABLE_PROXIES__TABLE_PROXY:
 					{
 						return this.getTableProxy();
 					}
@@ -108,7 +108,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// Whole-list replacement: existing proxies are dropped before the new ones are
 				// added, so duplicates from the old list do not linger.
-				case 0:
+				case DatafoundationPackage.TABLE_PROXIES__TABLE_PROXY:
 					{
                         this.getTableProxy().clear();
                         this.getTableProxy().addAll((global::java.util.Collection) (newValue));
@@ -133,7 +133,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case DatafoundationPackage.TABLE_PROXIES__TABLE_PROXY:
 					{
                         this.getTableProxy().clear();
 						return ;
@@ -157,7 +157,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case DatafoundationPackage.TABLE_PROXIES__TABLE_PROXY:
 					{
 						// Both a missing list and an empty one count as unset.
 						return (this.tableProxy != null) && (!tableProxy.isEmpty());

@@ -43,7 +43,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			// Nothing is allocated unless an adapter is listening.
 			if (this.eNotificationRequired())
 			{
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, oldTable, newTable);
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.TABLE_PROXY__TABLE, oldTable, newTable);
 				// The first notification starts the chain; any further ones are appended to it.
 				if (msgs == null)
 				{
@@ -124,7 +124,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			else if (this.eNotificationRequired())
 			{
 				// Setting the same object again still notifies listeners, with old equal to new.
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, newTable, newTable));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.TABLE_PROXY__TABLE, newTable, newTable));
 			}
 			
 		}
@@ -145,7 +145,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.centralTableESet = true;
 			// The last argument says whether the flag was unset before this call.
 			if (this.eNotificationRequired())
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, oldCentralTable, this.centralTable, !oldCentralTableESet));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.TABLE_PROXY__CENTRAL_TABLE, oldCentralTable, this.centralTable, !oldCentralTableESet));
 			
 		}
 		
@@ -161,7 +161,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.clientColumn = newClientColumn;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 3, oldClientColumn, clientColumn));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.TABLE_PROXY__CLIENT_COLUMN, oldClientColumn, clientColumn));
 			}
 			
 		}
@@ -182,7 +182,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.centralTableESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 2, oldCentralTable != 0, false, oldCentralTableESet != 0));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.TABLE_PROXY__CENTRAL_TABLE, oldCentralTable != 0, false, oldCentralTableESet != 0));
 			}
 			
 		}
@@ -211,14 +211,14 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			switch (featureID)
 			{
 				// Called when the table name is taken by another owner; only this side is cleared.
-				case 0:
+				case DatafoundationPackage.TABLE_PROXY__TABLE:
 					{
 						return this.basicSetTable(null, msgs);
 					}
 
 				// A filter moved elsewhere is dropped from this list without a second inverse
 				// call.
-				case 1:
+				case DatafoundationPackage.TABLE_PROXY__COLUMN_FILTER:
 					{
 						return ((global::org.eclipse.emf.ecore.util.InternalEList) this.getColumnFilter()).basicRemove(otherEnd, msgs);
 					}
@@ -242,24 +242,24 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			int coreType_ = coreType ? 1 : 0;
 			switch (featureID)
 			{
-				case 0:
+				case DatafoundationPackage.TABLE_PROXY__TABLE:
 					{
 						return this.getTable();
 					}
 
-				case 1:
+				case DatafoundationPackage.TABLE_PROXY__COLUMN_FILTER:
 					{
 						return this.getColumnFilter();
 					}
 
-				case 2:
+				case DatafoundationPackage.TABLE_PROXY__CENTRAL_TABLE:
 					{
 						// The flag is returned boxed; eSet expects a boxed Boolean back and a null
 						// value throws there.
 						return global::java.lang.Boolean.valueOf(this.isCentralTable());
 					}
 
-				case 3:
+				case DatafoundationPackage.TABLE_PROXY__CLIENT_COLUMN:
 					{
 						return this.getClientColumn();
 					}
@@ -282,26 +282,26 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case DatafoundationPackage.TABLE_PROXY__TABLE:
 					{
 						this.setTable((global::dramevel.ndb.studio.model.@base.QualifiedColumnObjectName) newValue);
 						return ;
 					}
 
-				case 1:
+				case DatafoundationPackage.TABLE_PROXY__COLUMN_FILTER:
 					{
                         this.getColumnFilter().clear();
                         this.getColumnFilter().addAll((global::java.util.Collection) (newValue));
 						return ;
 					}
 
-				case 2:
+				case DatafoundationPackage.TABLE_PROXY__CENTRAL_TABLE:
 					{
 						this.setCentralTable(((global::java.lang.Boolean) newValue).booleanValue());
 						return ;
 					}
 
-				case 3:
+				case DatafoundationPackage.TABLE_PROXY__CLIENT_COLUMN:
 					{
 						this.setClientColumn((string) newValue);
 						return ;
@@ -326,19 +326,19 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case DatafoundationPackage.TABLE_PROXY__TABLE:
 					{
 						this.setTable(null);
 						return ;
 					}
 
-				case 1:
+				case DatafoundationPackage.TABLE_PROXY__COLUMN_FILTER:
 					{
                         this.getColumnFilter().clear();
 						return ;
 					}
 
-				case 2:
+				case DatafoundationPackage.TABLE_PROXY__CENTRAL_TABLE:
 					{
 						// Unset clears both the value and the set marker, unlike eSet with false,
 						// which leaves the flag marked as set.
@@ -346,7 +346,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 						return ;
 					}
 
-				case 3:
+				case DatafoundationPackage.TABLE_PROXY__CLIENT_COLUMN:
 					{
 						// Unset restores the null default, which eIsSet then reports as not set.
 						this.setClientColumn(CLIENT_COLUMN_EDEFAULT);
@@ -371,25 +371,25 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case DatafoundationPackage.TABLE_PROXY__TABLE:
 					{
 						// Any non-null table name counts as set.
 						return this.table != null;
 					}
 
-				case 1:
+				case DatafoundationPackage.TABLE_PROXY__COLUMN_FILTER:
 					{
 						return (this.columnFilter != null) && (!columnFilter.isEmpty());
 					}
 
-				case 2:
+				case DatafoundationPackage.TABLE_PROXY__CENTRAL_TABLE:
 					{
 						// Uses the explicit set marker, not the value, so a flag set to false
 						// still reports as set.
 						return this.isSetCentralTable();
 					}
 
-				case 3:
+				case DatafoundationPackage.TABLE_PROXY__CLIENT_COLUMN:
 					{
 						// Compares with the default that is null, so any non-null client column,
 						// even an empty string, counts as set.

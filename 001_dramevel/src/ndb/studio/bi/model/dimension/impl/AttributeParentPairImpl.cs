@@ -30,7 +30,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		{
 			switch (featureID)
 			{
-				case 0: 
+				case DimensionPackage.ATTRIBUTE_PARENT_PAIR__ATTRIBUTE: 
 				{
 					if (resolve)
 					{
@@ -39,7 +39,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 					return basicGetAttribute();
 				}
 				
-				case 1: 
+				case DimensionPackage.ATTRIBUTE_PARENT_PAIR__PARENT_ATTRIBUTE: 
 				{
 					if (resolve)
 					{
@@ -61,13 +61,13 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		{
 			switch (featureID)
 			{
-				case 0: 
+				case DimensionPackage.ATTRIBUTE_PARENT_PAIR__ATTRIBUTE: 
 				{
 					setAttribute((global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute) newValue);
 					break;
 				}
 				
-				case 1: 
+				case DimensionPackage.ATTRIBUTE_PARENT_PAIR__PARENT_ATTRIBUTE: 
 				{
 					setParentAttribute((global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute) newValue);
 					break;
@@ -87,13 +87,13 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		{
 			switch (featureID)
 			{
-				case 0: 
+				case DimensionPackage.ATTRIBUTE_PARENT_PAIR__ATTRIBUTE: 
 				{
 					setAttribute(null);
 					break;
 				}
 				
-				case 1: 
+				case DimensionPackage.ATTRIBUTE_PARENT_PAIR__PARENT_ATTRIBUTE: 
 				{
 					setParentAttribute(null);
 					break;
@@ -115,12 +115,12 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		{
 			switch (featureID)
 			{
-				case 0: 
+				case DimensionPackage.ATTRIBUTE_PARENT_PAIR__ATTRIBUTE: 
 				{
 					return attribute != null;
 				}
 				
-				case 1: 
+				case DimensionPackage.ATTRIBUTE_PARENT_PAIR__PARENT_ATTRIBUTE: 
 				{
 					return parentAttribute != null;
 				}
@@ -147,7 +147,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 				// Notification type 9 marks a resolve, not a user change; it is sent only when
 				// resolution returned a different object.
 				if (attribute != internalEObject && eNotificationRequired())
-					eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 0, internalEObject, attribute));
+					eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, DimensionPackage.ATTRIBUTE_PARENT_PAIR__ATTRIBUTE, internalEObject, attribute));
 			}
 			return attribute;
 		}
@@ -165,7 +165,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute abstractAttribute = attribute;
 			attribute = newAttribute;
 			if (eNotificationRequired())
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, abstractAttribute, attribute));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DimensionPackage.ATTRIBUTE_PARENT_PAIR__ATTRIBUTE, abstractAttribute, attribute));
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 71, 117, 108, 114, 105, 104, 182 })]
@@ -177,7 +177,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 				global::org.eclipse.emf.ecore.InternalEObject internalEObject = (global::org.eclipse.emf.ecore.InternalEObject) parentAttribute;
 				parentAttribute = (global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute) eResolveProxy(internalEObject);
 				if (parentAttribute != internalEObject && eNotificationRequired())
-					eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 1, internalEObject, parentAttribute));
+					eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, DimensionPackage.ATTRIBUTE_PARENT_PAIR__PARENT_ATTRIBUTE, internalEObject, parentAttribute));
 			}
 			return parentAttribute;
 		}
@@ -193,7 +193,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute abstractAttribute = parentAttribute;
 			parentAttribute = newParentAttribute;
 			if (eNotificationRequired())
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, abstractAttribute, parentAttribute));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DimensionPackage.ATTRIBUTE_PARENT_PAIR__PARENT_ATTRIBUTE, abstractAttribute, parentAttribute));
 		}
 	}
 }

@@ -42,7 +42,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			{
 				// Notification type 1 is EMF's SET. Feature 25 is the baseDimension reference, the
 				// same id that eGet, eSet and eIsSet use.
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 25, oldBaseDimension, newBaseDimension);
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DimensionPackage.DERIVED_DIMENSION__BASE_DIMENSION, oldBaseDimension, newBaseDimension);
 				if (result == null)
 				{
 					// With no chain passed in, the single notification becomes the chain, and the
@@ -84,7 +84,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			{
 				// Feature 24 is the baseDimensionUri attribute. The URI is stored separately from
 				// the baseDimension object, and setting one never updates the other.
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 24, oldBaseDimensionUri, baseDimensionUri));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DimensionPackage.DERIVED_DIMENSION__BASE_DIMENSION_URI, oldBaseDimensionUri, baseDimensionUri));
 			}
 		}
 
@@ -137,7 +137,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			{
 				// Setting the same instance again changes nothing, but a SET notification with
 				// equal old and new values is still sent to any listeners.
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 25, newBaseDimension, newBaseDimension));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DimensionPackage.DERIVED_DIMENSION__BASE_DIMENSION, newBaseDimension, newBaseDimension));
 			}
 		}
 
@@ -182,7 +182,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		{
 			// Only the baseDimension reference (25) is handled here. It is cleared without a call
 			// back to the other end, because that end is already removing its own side.
-			if (featureID != 25)
+			if (featureID != DimensionPackage.DERIVED_DIMENSION__BASE_DIMENSION)
 			{
 				return base.eInverseRemove(otherEnd, featureID, msgs);
 			}
@@ -206,12 +206,12 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			bool bl2 = coreType;
 			switch (featureID)
 			{
-				case 24:
+				case DimensionPackage.DERIVED_DIMENSION__BASE_DIMENSION_URI:
 				{
 					// Feature 24: the base dimension URI.
 					return this.getBaseDimensionUri();
 				}
-				case 25:
+				case DimensionPackage.DERIVED_DIMENSION__BASE_DIMENSION:
 				{
 					// Feature 25: the linked base dimension. The resolve flag is not used here.
 					return this.getBaseDimension();
@@ -238,14 +238,14 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		{
 			switch (featureID)
 			{
-				case 24:
+				case DimensionPackage.DERIVED_DIMENSION__BASE_DIMENSION_URI:
 				{
 					// The cast throws if newValue is not a string. A null value is allowed and
 					// clears the URI.
 					this.setBaseDimensionUri((global::System.String)newValue);
 					break;
 				}
-				case 25:
+				case DimensionPackage.DERIVED_DIMENSION__BASE_DIMENSION:
 				{
 					// Goes through the full setter, so the inverse link on the base dimension is
 					// kept in step.
@@ -275,13 +275,13 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		{
 			switch (featureID)
 			{
-				case 24:
+				case DimensionPackage.DERIVED_DIMENSION__BASE_DIMENSION_URI:
 				{
 					// Unsetting restores the null default and sends a SET notification.
 					this.setBaseDimensionUri(BASE_DIMENSION_URI_EDEFAULT);
 					break;
 				}
-				case 25:
+				case DimensionPackage.DERIVED_DIMENSION__BASE_DIMENSION:
 				{
 					// Unsetting the reference goes through setBaseDimension, so the inverse side
 					// is also detached and listeners are notified.
@@ -309,7 +309,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		{
 			switch (featureID)
 			{
-				case 24:
+				case DimensionPackage.DERIVED_DIMENSION__BASE_DIMENSION_URI:
 				{
 					bool result;
 					// The default is null, so only this branch runs now. The equals branch only
@@ -325,7 +325,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 					}
 					return result;
 				}
-				case 25:
+				case DimensionPackage.DERIVED_DIMENSION__BASE_DIMENSION:
 				{
 					// eIsSet reports only whether a base dimension is linked, not whether the URI
 					// is set.

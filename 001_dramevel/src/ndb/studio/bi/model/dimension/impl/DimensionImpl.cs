@@ -26,7 +26,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			this.hierarchies = newHierarchies;
 			if (eNotificationRequired())
 			{
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 20, hierarchies, newHierarchies);
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DimensionPackage.DIMENSION__HIERARCHIES, hierarchies, newHierarchies);
 				if (msgs == null)
 					msgs = eNotificationImpl;
 				else
@@ -88,7 +88,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		{
 			// Called when the contained hierarchies are detached from the other end; it clears the
 			// field without making a second inverse call.
-			if (featureID == 20)
+			if (featureID == DimensionPackage.DIMENSION__HIERARCHIES)
 				return basicSetHierarchies(null, msgs);
 			return base.eInverseRemove(otherEnd, featureID, msgs);
 		}
@@ -100,22 +100,22 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		{
 			switch (featureID)
 			{
-				case 20: 
+				case DimensionPackage.DIMENSION__HIERARCHIES: 
 				{
 					return getHierarchies();
 				}
 				
-				case 21: 
+				case DimensionPackage.DIMENSION__DEFAULT_MEMBER: 
 				{
 					return getDefaultMember();
 				}
 				
-				case 22: 
+				case DimensionPackage.DIMENSION__DERIVED: 
 				{
 					return global::java.lang.Boolean.valueOf(isDerived());
 				}
 				
-				case 23: 
+				case DimensionPackage.DIMENSION__DIMENSION_TYPE: 
 				{
 					return getDimensionType();
 				}
@@ -133,13 +133,13 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		{
 			switch (featureID)
 			{
-				case 20: 
+				case DimensionPackage.DIMENSION__HIERARCHIES: 
 				{
 					setHierarchies((global::dramevel.ndb.studio.bi.model.dimension.Hierarchies) newValue);
 					break;
 				}
 				
-				case 21: 
+				case DimensionPackage.DIMENSION__DEFAULT_MEMBER: 
 				{
 					setDefaultMember((string) newValue);
 					break;
@@ -147,13 +147,13 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 				
 				// Goes through setDerived, which always throws, so a generic set of feature 22
 				// fails.
-				case 22: 
+				case DimensionPackage.DIMENSION__DERIVED: 
 				{
 					setDerived(((global::java.lang.Boolean) newValue).booleanValue());
 					break;
 				}
 				
-				case 23: 
+				case DimensionPackage.DIMENSION__DIMENSION_TYPE: 
 				{
 					setDimensionType((global::dramevel.ndb.studio.bi.model.dimension.DimensionType) newValue);
 					break;
@@ -173,27 +173,27 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		{
 			switch (featureID)
 			{
-				case 20: 
+				case DimensionPackage.DIMENSION__HIERARCHIES: 
 				{
 					setHierarchies(null);
 					break;
 				}
 				
-				case 21: 
+				case DimensionPackage.DIMENSION__DEFAULT_MEMBER: 
 				{
 					setDefaultMember(DEFAULT_MEMBER_EDEFAULT);
 					break;
 				}
 				
 				// setDerived always throws, so unsetting feature 22 fails as well.
-				case 22: 
+				case DimensionPackage.DIMENSION__DERIVED: 
 				{
 					setDerived(false);
 					break;
 				}
 				
 				// Clears the explicit-set flag as well as the value, unlike setting it to UNKNOWN.
-				case 23: 
+				case DimensionPackage.DIMENSION__DIMENSION_TYPE: 
 				{
 					unsetDimensionType();
 					break;
@@ -213,27 +213,27 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		{
 			switch (featureID)
 			{
-				case 20: 
+				case DimensionPackage.DIMENSION__HIERARCHIES: 
 				{
 					return hierarchies != null;
 				}
 				
 				// A default member counts as set when it differs from the null default.
-				case 21: 
+				case DimensionPackage.DIMENSION__DEFAULT_MEMBER: 
 				{
 					if (DEFAULT_MEMBER_EDEFAULT == null)
 						return defaultMember != null;
 					return !global::java.lang.String.instancehelper_equals(DEFAULT_MEMBER_EDEFAULT, defaultMember);
 				}
 				
-				case 22: 
+				case DimensionPackage.DIMENSION__DERIVED: 
 				{
 					return isDerived();
 				}
 				
 				// Set-ness depends on the flag, not the value, so an explicit UNKNOWN still counts
 				// as set.
-				case 23: 
+				case DimensionPackage.DIMENSION__DIMENSION_TYPE: 
 				{
 					return isSetDimensionType();
 				}
@@ -301,7 +301,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 					notificationChain.dispatch();
 			}
 			else if (eNotificationRequired())
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 20, newHierarchies, newHierarchies));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DimensionPackage.DIMENSION__HIERARCHIES, newHierarchies, newHierarchies));
 		}
 		
 		public virtual string getDefaultMember()
@@ -315,7 +315,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			string oldDefaultMember = defaultMember;
 			defaultMember = newDefaultMember;
 			if (eNotificationRequired())
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 21, oldDefaultMember, defaultMember));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DimensionPackage.DIMENSION__DEFAULT_MEMBER, oldDefaultMember, defaultMember));
 		}
 		
 		// The derived flag is fixed at false for this class.
@@ -345,7 +345,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			bool oldDimensionTypeESet = dimensionTypeESet;
 			dimensionTypeESet = true;
 			if (eNotificationRequired())
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 23, dimensionType, this.dimensionType, !oldDimensionTypeESet));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DimensionPackage.DIMENSION__DIMENSION_TYPE, dimensionType, this.dimensionType, !oldDimensionTypeESet));
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 166, 103, 103, 107, 103, 104, 118 })]
@@ -356,7 +356,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			this.dimensionType = DIMENSION_TYPE_EDEFAULT;
 			dimensionTypeESet = false;
 			if (eNotificationRequired())
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 23, dimensionType, DIMENSION_TYPE_EDEFAULT, oldDimensionTypeESet != 0));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DimensionPackage.DIMENSION__DIMENSION_TYPE, dimensionType, DIMENSION_TYPE_EDEFAULT, oldDimensionTypeESet != 0));
 		}
 		
 		public virtual bool isSetDimensionType()

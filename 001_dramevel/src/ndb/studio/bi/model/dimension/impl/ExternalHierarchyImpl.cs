@@ -139,7 +139,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		{
 			switch (featureID)
 			{
-				case 6:
+				case DimensionPackage.EXTERNAL_HIERARCHY__HIERARCHY_TABLE_NAME:
 					return basicSetHierarchyTableName(null, msgs);
 				default:
 					return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -156,7 +156,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		{
 			switch (featureID)
 			{
-				case 6:
+				case DimensionPackage.EXTERNAL_HIERARCHY__HIERARCHY_TABLE_NAME:
 					return getHierarchyTableName();
 			}
 			return base.eGet(featureID, resolve, coreType);
@@ -172,7 +172,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		{
 			switch (featureID)
 			{
-				case 6:
+				case DimensionPackage.EXTERNAL_HIERARCHY__HIERARCHY_TABLE_NAME:
 					setHierarchyTableName((QualifiedColumnObjectName) newValue);
 					return;
 			}
@@ -189,7 +189,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		{
 			switch (featureID)
 			{
-				case 6:
+				case DimensionPackage.EXTERNAL_HIERARCHY__HIERARCHY_TABLE_NAME:
 					setHierarchyTableName(null);
 					return;
 			}
@@ -206,7 +206,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		{
 			switch (featureID)
 			{
-				case 6:
+				case DimensionPackage.EXTERNAL_HIERARCHY__HIERARCHY_TABLE_NAME:
 					return hierarchyTableName != null;
 			}
 			return base.eIsSet(featureID);

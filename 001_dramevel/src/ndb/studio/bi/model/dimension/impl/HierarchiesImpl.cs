@@ -88,7 +88,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case DimensionPackage.HIERARCHIES__HIERARCHY:
 					return ((InternalEList)(object) getHierarchy()).basicRemove(otherEnd, msgs);
 				default:
 					return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -105,7 +105,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case DimensionPackage.HIERARCHIES__HIERARCHY:
 					return getHierarchy();
 			}
 			return base.eGet(featureID, resolve, coreType);
@@ -121,7 +121,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case DimensionPackage.HIERARCHIES__HIERARCHY:
 					getHierarchy().clear();
 					getHierarchy().addAll((Collection) newValue);
 					return;
@@ -139,7 +139,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case DimensionPackage.HIERARCHIES__HIERARCHY:
 					getHierarchy().clear();
 					return;
 			}
@@ -156,7 +156,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case DimensionPackage.HIERARCHIES__HIERARCHY:
 					return hierarchy != null && !hierarchy.isEmpty();
 			}
 			return base.eIsSet(featureID);

@@ -413,7 +413,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		{
 			switch (featureID)
 			{
-				case 2:
+				case DimensionPackage.HIERARCHY__CONSUMPTION_RESOURCE:
 					return ((InternalEList)(object) getConsumptionResource()).basicRemove(otherEnd, msgs);
 				default:
 					return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -430,13 +430,13 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		{
 			switch (featureID)
 			{
-				case 2:
+				case DimensionPackage.HIERARCHY__CONSUMPTION_RESOURCE:
 					return getConsumptionResource();
-				case 3:
+				case DimensionPackage.HIERARCHY__AGGREGATE_ALL_NODES:
 					return isAggregateAllNodes() ? Boolean.TRUE : Boolean.FALSE;
-				case 4:
+				case DimensionPackage.HIERARCHY__DEFAULT_MEMBER:
 					return getDefaultMember();
-				case 5:
+				case DimensionPackage.HIERARCHY__WITH_ROOT_NODE:
 					return isWithRootNode() ? Boolean.TRUE : Boolean.FALSE;
 			}
 			return base.eGet(featureID, resolve, coreType);
@@ -452,17 +452,17 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		{
 			switch (featureID)
 			{
-				case 2:
+				case DimensionPackage.HIERARCHY__CONSUMPTION_RESOURCE:
 					getConsumptionResource().clear();
 					getConsumptionResource().addAll((Collection) newValue);
 					return;
-				case 3:
+				case DimensionPackage.HIERARCHY__AGGREGATE_ALL_NODES:
 					setAggregateAllNodes(((Boolean) newValue).booleanValue());
 					return;
-				case 4:
+				case DimensionPackage.HIERARCHY__DEFAULT_MEMBER:
 					setDefaultMember((string) newValue);
 					return;
-				case 5:
+				case DimensionPackage.HIERARCHY__WITH_ROOT_NODE:
 					setWithRootNode(((Boolean) newValue).booleanValue());
 					return;
 			}
@@ -479,16 +479,16 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		{
 			switch (featureID)
 			{
-				case 2:
+				case DimensionPackage.HIERARCHY__CONSUMPTION_RESOURCE:
 					getConsumptionResource().clear();
 					return;
-				case 3:
+				case DimensionPackage.HIERARCHY__AGGREGATE_ALL_NODES:
 					unsetAggregateAllNodes();
 					return;
-				case 4:
+				case DimensionPackage.HIERARCHY__DEFAULT_MEMBER:
 					setDefaultMember(DEFAULT_MEMBER_EDEFAULT);
 					return;
-				case 5:
+				case DimensionPackage.HIERARCHY__WITH_ROOT_NODE:
 					unsetWithRootNode();
 					return;
 			}
@@ -505,13 +505,13 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		{
 			switch (featureID)
 			{
-				case 2:
+				case DimensionPackage.HIERARCHY__CONSUMPTION_RESOURCE:
 					return consumptionResource != null && !consumptionResource.isEmpty();
-				case 3:
+				case DimensionPackage.HIERARCHY__AGGREGATE_ALL_NODES:
 					return isSetAggregateAllNodes();
-				case 4:
+				case DimensionPackage.HIERARCHY__DEFAULT_MEMBER:
 					return DEFAULT_MEMBER_EDEFAULT == null ? defaultMember != null : !String.instancehelper_equals(DEFAULT_MEMBER_EDEFAULT, defaultMember);
-				case 5:
+				case DimensionPackage.HIERARCHY__WITH_ROOT_NODE:
 					return isSetWithRootNode();
 			}
 			return base.eIsSet(featureID);

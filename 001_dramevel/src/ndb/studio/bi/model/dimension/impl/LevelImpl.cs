@@ -106,7 +106,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
                 if (levelAttribute != oldLevelAttribute)
                 {
                     if (this.eNotificationRequired())
-                        this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 2, oldLevelAttribute, levelAttribute));
+                        this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, DimensionPackage.LEVEL__LEVEL_ATTRIBUTE, oldLevelAttribute, levelAttribute));
                 }
             }
             return levelAttribute;
@@ -148,7 +148,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
             dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute oldLevelAttribute = this.levelAttribute;
             this.levelAttribute = newLevelAttribute;
         if (this.eNotificationRequired())
-            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, oldLevelAttribute, levelAttribute));
+            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DimensionPackage.LEVEL__LEVEL_ATTRIBUTE, oldLevelAttribute, levelAttribute));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -164,7 +164,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
         // The final argument tells listeners that the feature was unset before this call. It is
         // true on the first explicit set, so a listener can treat that as a change from unset.
         if (this.eNotificationRequired())
-            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 3, oldLevelType, levelType, !oldLevelTypeESet));
+            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DimensionPackage.LEVEL__LEVEL_TYPE, oldLevelType, levelType, !oldLevelTypeESet));
         }
 
 
@@ -178,7 +178,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
             bool oldOrderESet = this.orderESet;
             this.orderESet = true;
         if (this.eNotificationRequired())
-            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 4, oldOrder, this.order, !oldOrderESet));
+            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DimensionPackage.LEVEL__ORDER, oldOrder, this.order, !oldOrderESet));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -192,7 +192,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
             this.levelType = LEVEL_TYPE_EDEFAULT;
             this.levelTypeESet = false;
         if (this.eNotificationRequired())
-            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 3, oldLevelType, LEVEL_TYPE_EDEFAULT, oldLevelTypeESet));
+            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DimensionPackage.LEVEL__LEVEL_TYPE, oldLevelType, LEVEL_TYPE_EDEFAULT, oldLevelTypeESet));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -206,7 +206,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
         this.order = ORDER_EDEFAULT;
             this.orderESet = false;
         if (this.eNotificationRequired())
-            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 4, oldOrder, ORDER_EDEFAULT, oldOrderESet));
+            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DimensionPackage.LEVEL__ORDER, oldOrder, ORDER_EDEFAULT, oldOrderESet));
         }
 
         public virtual bool isSetLevelType()
@@ -234,7 +234,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
             // the base class.
             switch (featureID)
             {
-                case 0:
+                case DimensionPackage.LEVEL__DESCRIPTIONS:
                     return this.basicSetDescriptions(null, msgs);
             }
             return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -250,17 +250,17 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
             int _coreType = coreType ? 1 : 0;
             switch (featureID)
             {
-                case 0:
+                case DimensionPackage.LEVEL__DESCRIPTIONS:
                     return this.getDescriptions();
-                case 1:
+                case DimensionPackage.LEVEL__ID:
                     return this.getId();
-                case 2:
+                case DimensionPackage.LEVEL__LEVEL_ATTRIBUTE:
                     if (_resolve != 0)
                         return this.getLevelAttribute();
                     return this.basicGetLevelAttribute();
-                case 3:
+                case DimensionPackage.LEVEL__LEVEL_TYPE:
                     return this.getLevelType();
-                case 4:
+                case DimensionPackage.LEVEL__ORDER:
                     // order is returned boxed as java.lang.Integer, which is the type eSet case 4
                     // expects back.
                     return global::java.lang.Integer.valueOf(this.getOrder());
@@ -274,19 +274,19 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
         {
             switch (featureID)
             {
-                case 0:
+                case DimensionPackage.LEVEL__DESCRIPTIONS:
                     this.setDescriptions((dramevel.ndb.studio.model.@base.Descriptions)newValue);
                     return;
-                case 1:
+                case DimensionPackage.LEVEL__ID:
                     this.setId((string)newValue);
                     return;
-                case 2:
+                case DimensionPackage.LEVEL__LEVEL_ATTRIBUTE:
                     this.setLevelAttribute((dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute)newValue);
                     return;
-                case 3:
+                case DimensionPackage.LEVEL__LEVEL_TYPE:
                     this.setLevelType((dramevel.ndb.studio.model.@base.LevelType)newValue);
                     return;
-                case 4:
+                case DimensionPackage.LEVEL__ORDER:
                     // newValue must be a java.lang.Integer. A null or any other type throws when
                     // cast or unboxed.
                     this.setOrder(((global::java.lang.Integer)newValue).intValue());
@@ -301,20 +301,20 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
         {
             switch (featureID)
             {
-                case 0:
+                case DimensionPackage.LEVEL__DESCRIPTIONS:
                     this.setDescriptions(null);
                     return;
-                case 1:
+                case DimensionPackage.LEVEL__ID:
                     // Unsetting id sets it back to its default, null.
                     this.setId(ID_EDEFAULT);
                     return;
-                case 2:
+                case DimensionPackage.LEVEL__LEVEL_ATTRIBUTE:
                     this.setLevelAttribute(null);
                     return;
-                case 3:
+                case DimensionPackage.LEVEL__LEVEL_TYPE:
                     this.unsetLevelType();
                     return;
-                case 4:
+                case DimensionPackage.LEVEL__ORDER:
                     this.unsetOrder();
                     return;
             }
@@ -327,18 +327,18 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
         {
             switch (featureID)
             {
-                case 0:
+                case DimensionPackage.LEVEL__DESCRIPTIONS:
                     return false;
-                case 1:
+                case DimensionPackage.LEVEL__ID:
                     // With a null default, id counts as set whenever it is non-null. The equals
                     // branch is only used if the default is non-null.
                     return LevelImpl.ID_EDEFAULT == null ? this.getId() != null : !global::java.lang.String.instancehelper_equals(LevelImpl.ID_EDEFAULT, this.getId());
-                case 2:
+                case DimensionPackage.LEVEL__LEVEL_ATTRIBUTE:
                     // The raw field is checked so that asking eIsSet does not resolve a proxy.
                     return this.levelAttribute != null;
-                case 3:
+                case DimensionPackage.LEVEL__LEVEL_TYPE:
                     return this.isSetLevelType();
-                case 4:
+                case DimensionPackage.LEVEL__ORDER:
                     return this.isSetOrder();
             }
             return base.eIsSet(featureID);

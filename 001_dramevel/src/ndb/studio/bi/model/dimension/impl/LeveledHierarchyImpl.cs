@@ -58,7 +58,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 
         if (this.eNotificationRequired())
             {
-        org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 6, oldLevels, newLevels);
+        org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DimensionPackage.LEVELED_HIERARCHY__LEVELS, oldLevels, newLevels);
                 // The notification is appended to the caller's chain, or starts a new chain, so
                 // that all events from one change are dispatched together.
                 if (msgs == null)
@@ -98,7 +98,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
                     msgs.dispatch();
             }
             else if (this.eNotificationRequired())
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 6, newLevels, newLevels));
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DimensionPackage.LEVELED_HIERARCHY__LEVELS, newLevels, newLevels));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -113,7 +113,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
         // The last argument is true when nodeStyle was unset before, so listeners can see a change
         // from unset.
         if (this.eNotificationRequired())
-            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 7, oldNodeStyle, nodeStyle, !oldNodeStyleESet));
+            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DimensionPackage.LEVELED_HIERARCHY__NODE_STYLE, oldNodeStyle, nodeStyle, !oldNodeStyleESet));
         }
 
 
@@ -128,7 +128,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
             this.nodeStyle = NODE_STYLE_EDEFAULT;
         this.nodeStyleESet = false;
         if (this.eNotificationRequired())
-            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 7, oldNodeStyle, NODE_STYLE_EDEFAULT, oldNodeStyleESet));
+            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DimensionPackage.LEVELED_HIERARCHY__NODE_STYLE, oldNodeStyle, NODE_STYLE_EDEFAULT, oldNodeStyleESet));
         }
 
         public virtual bool isSetNodeStyle()
@@ -149,7 +149,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
         {
             switch (featureID)
             {
-                case 6:
+                case DimensionPackage.LEVELED_HIERARCHY__LEVELS:
                     // Called when the contained Levels detaches itself. Only the field is cleared
                     // here and the chain is returned to the caller.
                     return this.basicSetLevels(null, msgs);
@@ -165,9 +165,9 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
             int _coreType = coreType ? 1 : 0;
             switch (featureID)
             {
-                case 6:
+                case DimensionPackage.LEVELED_HIERARCHY__LEVELS:
                     return this.getLevels();
-                case 7:
+                case DimensionPackage.LEVELED_HIERARCHY__NODE_STYLE:
                     return this.getNodeStyle();
             }
             return base.eGet(featureID, _resolve != 0, _coreType != 0);
@@ -179,10 +179,10 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
         {
             switch (featureID)
             {
-                case 6:
+                case DimensionPackage.LEVELED_HIERARCHY__LEVELS:
                     this.setLevels((Levels)newValue);
                     return;
-                case 7:
+                case DimensionPackage.LEVELED_HIERARCHY__NODE_STYLE:
                     this.setNodeStyle((NodeStyle)newValue);
                     return;
             }
@@ -195,12 +195,12 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
         {
             switch (featureID)
             {
-                case 6:
+                case DimensionPackage.LEVELED_HIERARCHY__LEVELS:
                     // Unsetting levels goes through setLevels(null), so the old Levels is detached
                     // from this container before the field is cleared.
                     this.setLevels(null);
                     return;
-                case 7:
+                case DimensionPackage.LEVELED_HIERARCHY__NODE_STYLE:
                     this.unsetNodeStyle();
                     return;
             }
@@ -213,9 +213,9 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
         {
             switch (featureID)
             {
-                case 6:
+                case DimensionPackage.LEVELED_HIERARCHY__LEVELS:
                     return this.levels != null;
-                case 7:
+                case DimensionPackage.LEVELED_HIERARCHY__NODE_STYLE:
                     return this.isSetNodeStyle();
             }
             return base.eIsSet(featureID);

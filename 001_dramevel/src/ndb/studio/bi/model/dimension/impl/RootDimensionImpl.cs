@@ -165,13 +165,13 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			// through basicSetDimension, so the removal joins msgs and is not sent separately.
 			switch (featureID)
 			{
-			case 0:
+			case DimensionPackage.ROOT_DIMENSION__MIXED:
 				return ((InternalEList)this.getMixed()).basicRemove(otherEnd, msgs);
-			case 1:
+			case DimensionPackage.ROOT_DIMENSION__XMLNS_PREFIX_MAP:
 				return ((InternalEList)this.getXMLNSPrefixMap()).basicRemove(otherEnd, msgs);
-			case 2:
+			case DimensionPackage.ROOT_DIMENSION__XSI_SCHEMA_LOCATION:
 				return ((InternalEList)this.getXSISchemaLocation()).basicRemove(otherEnd, msgs);
-			case 3:
+			case DimensionPackage.ROOT_DIMENSION__DIMENSION:
 				return this.basicSetDimension(null, msgs);
 			default:
 				return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -203,16 +203,16 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			object result;
 			switch (featureID)
 			{
-			case 0:
+			case DimensionPackage.ROOT_DIMENSION__MIXED:
 				result = ((num != 0) ? (object)this.getMixed() : ((FeatureMap.Internal)this.getMixed()).getWrapper());
 				break;
-			case 1:
+			case DimensionPackage.ROOT_DIMENSION__XMLNS_PREFIX_MAP:
 				result = ((num != 0) ? this.getXMLNSPrefixMap() : this.getXMLNSPrefixMap().map());
 				break;
-			case 2:
+			case DimensionPackage.ROOT_DIMENSION__XSI_SCHEMA_LOCATION:
 				result = ((num != 0) ? this.getXSISchemaLocation() : this.getXSISchemaLocation().map());
 				break;
-			case 3:
+			case DimensionPackage.ROOT_DIMENSION__DIMENSION:
 				// The dimension is always resolved here, whatever the resolve flag says. resolve
 				// is only passed on to the base class for IDs it does not know.
 				result = this.getDimension();
@@ -246,16 +246,16 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			{
 			// The list-valued features are replaced with the contents of newValue, not swapped for
 			// a new object. The lazy getters create them first when needed.
-			case 0:
+			case DimensionPackage.ROOT_DIMENSION__MIXED:
 				((EStructuralFeature.Setting)this.getMixed()).set(newValue);
 				break;
-			case 1:
+			case DimensionPackage.ROOT_DIMENSION__XMLNS_PREFIX_MAP:
 				((EStructuralFeature.Setting)this.getXMLNSPrefixMap()).set(newValue);
 				break;
-			case 2:
+			case DimensionPackage.ROOT_DIMENSION__XSI_SCHEMA_LOCATION:
 				((EStructuralFeature.Setting)this.getXSISchemaLocation()).set(newValue);
 				break;
-			case 3:
+			case DimensionPackage.ROOT_DIMENSION__DIMENSION:
 				this.setDimension((Dimension)newValue);
 				break;
 			default:
@@ -286,16 +286,16 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			{
 			// Unsetting a list feature empties it but leaves the object in place. After this,
 			// eIsSet reports false because the list is empty.
-			case 0:
+			case DimensionPackage.ROOT_DIMENSION__MIXED:
                     this.getMixed().clear();
 				break;
-			case 1:
+			case DimensionPackage.ROOT_DIMENSION__XMLNS_PREFIX_MAP:
                     this.getXMLNSPrefixMap().clear();
 				break;
-			case 2:
+			case DimensionPackage.ROOT_DIMENSION__XSI_SCHEMA_LOCATION:
                     this.getXSISchemaLocation().clear();
 				break;
-			case 3:
+			case DimensionPackage.ROOT_DIMENSION__DIMENSION:
 				this.setDimension(null);
 				break;
 			default:
@@ -320,18 +320,18 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			bool result;
 			switch (featureID)
 			{
-			case 0:
+			case DimensionPackage.ROOT_DIMENSION__MIXED:
 				// Reads the field directly so that a query does not create an empty map. An absent
 				// map and an empty map both count as unset.
 				result = (this.mixed != null && !mixed.isEmpty());
 				break;
-			case 1:
+			case DimensionPackage.ROOT_DIMENSION__XMLNS_PREFIX_MAP:
 				result = (this.xMLNSPrefixMap != null && !xMLNSPrefixMap.isEmpty());
 				break;
-			case 2:
+			case DimensionPackage.ROOT_DIMENSION__XSI_SCHEMA_LOCATION:
 				result = (this.xSISchemaLocation != null && !xSISchemaLocation.isEmpty());
 				break;
-			case 3:
+			case DimensionPackage.ROOT_DIMENSION__DIMENSION:
 				// Unlike IDs 0 to 2, this goes through the getter, so it may create the mixed map
 				// as a side effect.
 				result = (this.getDimension() != null);

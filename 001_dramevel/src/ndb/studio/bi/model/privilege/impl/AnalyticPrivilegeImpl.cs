@@ -209,13 +209,13 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 				
 				// An inverse remove on a single-valued containment just clears the field and does
 				// not call setSecuredModels again.
-				case 8: 
+				case PrivilegePackage.ANALYTIC_PRIVILEGE__SECURED_MODELS: 
 					return basicSetSecuredModels(null, msgs);
 				
-				case 9: 
+				case PrivilegePackage.ANALYTIC_PRIVILEGE__VALIDITY: 
 					return ((InternalEList) getValidity()).basicRemove(otherEnd, msgs);
 				
-				case 10: 
+				case PrivilegePackage.ANALYTIC_PRIVILEGE__RESTRICTION: 
 					return ((InternalEList) getRestriction()).basicRemove(otherEnd, msgs);
 				
 				default: 
@@ -236,13 +236,13 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 			switch (featureID)
 			{
 				
-				case 8: 
+				case PrivilegePackage.ANALYTIC_PRIVILEGE__SECURED_MODELS: 
 					return getSecuredModels();
 				
-				case 9: 
+				case PrivilegePackage.ANALYTIC_PRIVILEGE__VALIDITY: 
 					return getValidity();
 				
-				case 10: 
+				case PrivilegePackage.ANALYTIC_PRIVILEGE__RESTRICTION: 
 					return getRestriction();
 				
 				default: 
@@ -262,18 +262,18 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 			switch (featureID)
 			{
 				
-				case 8: 
+				case PrivilegePackage.ANALYTIC_PRIVILEGE__SECURED_MODELS: 
 					setSecuredModels((SecuredModels) newValue);
 					return ;
 				
 				// eSet replaces list contents: it clears first, so a null newValue throws only
 				// after the old entries are gone.
-				case 9:
+				case PrivilegePackage.ANALYTIC_PRIVILEGE__VALIDITY:
                     getValidity().clear();
                     getValidity().addAll((java.util.Collection) newValue);
 					return ;
 				
-				case 10:
+				case PrivilegePackage.ANALYTIC_PRIVILEGE__RESTRICTION:
                     getRestriction().clear();
                     getRestriction().addAll((java.util.Collection) newValue);
 					return ;
@@ -296,15 +296,15 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 			switch (featureID)
 			{
 				
-				case 8: 
+				case PrivilegePackage.ANALYTIC_PRIVILEGE__SECURED_MODELS: 
 					setSecuredModels(null);
 					return ;
 				
-				case 9:
+				case PrivilegePackage.ANALYTIC_PRIVILEGE__VALIDITY:
                     getValidity().clear();
 					return ;
 				
-				case 10:
+				case PrivilegePackage.ANALYTIC_PRIVILEGE__RESTRICTION:
                     getRestriction().clear();
 					return ;
 				
@@ -326,16 +326,16 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 			switch (featureID)
 			{
 				
-				case 8: 
+				case PrivilegePackage.ANALYTIC_PRIVILEGE__SECURED_MODELS: 
 					// Secured Models counts as set whenever the field is non-null, even if its
 					// model list is empty.
 					return securedModels != null;
 				
-				case 9: 
+				case PrivilegePackage.ANALYTIC_PRIVILEGE__VALIDITY: 
 					// An empty list counts as unset, just like a list that was never created.
 					return validity != null && !validity.isEmpty();
 				
-				case 10: 
+				case PrivilegePackage.ANALYTIC_PRIVILEGE__RESTRICTION: 
 					return restriction != null && !restriction.isEmpty();
 				
 				default: 

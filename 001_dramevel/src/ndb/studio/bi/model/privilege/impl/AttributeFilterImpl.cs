@@ -172,7 +172,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 			switch (featureID)
 			{
 				
-				case 0: 
+				case PrivilegePackage.ATTRIBUTE_FILTER__VALUE_FILTER: 
 					return ((InternalEList) getValueFilter()).basicRemove(otherEnd, msgs);
 				
 				default: 
@@ -192,10 +192,10 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 			switch (featureID)
 			{
 				
-				case 0: 
+				case PrivilegePackage.ATTRIBUTE_FILTER__VALUE_FILTER: 
 					return getValueFilter();
 				
-				case 1: 
+				case PrivilegePackage.ATTRIBUTE_FILTER__ATTRIBUTE_NAME: 
 					return getAttributeName();
 				
 				default: 
@@ -215,12 +215,12 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 			switch (featureID)
 			{
 				
-				case 0:
+				case PrivilegePackage.ATTRIBUTE_FILTER__VALUE_FILTER:
                     getValueFilter().clear();
                     getValueFilter().addAll((java.util.Collection) newValue);
 					return ;
 				
-				case 1: 
+				case PrivilegePackage.ATTRIBUTE_FILTER__ATTRIBUTE_NAME: 
 					setAttributeName((string) newValue);
 					return ;
 				
@@ -242,11 +242,11 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 			switch (featureID)
 			{
 				
-				case 0:
+				case PrivilegePackage.ATTRIBUTE_FILTER__VALUE_FILTER:
                     getValueFilter().clear();
 					return ;
 				
-				case 1: 
+				case PrivilegePackage.ATTRIBUTE_FILTER__ATTRIBUTE_NAME: 
 					setAttributeName(ATTRIBUTE_NAME_EDEFAULT);
 					return ;
 				
@@ -268,10 +268,10 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 			switch (featureID)
 			{
 				
-				case 0: 
+				case PrivilegePackage.ATTRIBUTE_FILTER__VALUE_FILTER: 
 					return valueFilter != null && !valueFilter.isEmpty();
 				
-				case 1: 
+				case PrivilegePackage.ATTRIBUTE_FILTER__ATTRIBUTE_NAME: 
 					// With a null default, the name counts as set whenever it is non-null,
 					// including an empty string.
 					return ATTRIBUTE_NAME_EDEFAULT == null?attributeName != null:!ATTRIBUTE_NAME_EDEFAULT.Equals(attributeName);

@@ -74,7 +74,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 			bool oldAllInformationModelsESet = allInformationModelsESet;
 			allInformationModelsESet = true;
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, oldAllInformationModels, allInformationModels, !oldAllInformationModelsESet));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, PrivilegePackage.SECURED_MODELS__ALL_INFORMATION_MODELS, oldAllInformationModels, allInformationModels, !oldAllInformationModelsESet));
 		}
 		
 		[LineNumberTable(new byte[]
@@ -100,7 +100,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 			// The notification carries the old set-state, letting listeners tell an unset of an
 			// explicitly set false from one that changed nothing.
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 1, oldAllInformationModels, ALL_INFORMATION_MODELS_EDEFAULT, oldAllInformationModelsESet));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, PrivilegePackage.SECURED_MODELS__ALL_INFORMATION_MODELS, oldAllInformationModels, ALL_INFORMATION_MODELS_EDEFAULT, oldAllInformationModelsESet));
 		}
 		
 		public virtual bool isSetAllInformationModels()
@@ -131,10 +131,10 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 			// and eIsSet; other IDs go to the base class.
 			switch (featureID)
 			{
-			case 0: 
+			case PrivilegePackage.SECURED_MODELS__MODEL_URI: 
 				return getModelUri();
 			
-			case 1: 
+			case PrivilegePackage.SECURED_MODELS__ALL_INFORMATION_MODELS: 
 				// The flag is boxed as a Java Boolean because the reflective API returns objects.
 				return java.lang.Boolean.valueOf(isAllInformationModels());
 			}
@@ -160,12 +160,12 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 					
 				// Replaces the whole list content; newValue must be a collection, and a null or
 				// non-collection value fails after the list was already cleared.
-				case 0:
+				case PrivilegePackage.SECURED_MODELS__MODEL_URI:
                     getModelUri().clear();
                     getModelUri().addAll((java.util.Collection) newValue);
 					return ;
 					
-				case 1: 
+				case PrivilegePackage.SECURED_MODELS__ALL_INFORMATION_MODELS: 
 					// newValue must be a Java Boolean; a null or other type throws here.
 					setAllInformationModels(((java.lang.Boolean) newValue).booleanValue());
 					return ;
@@ -190,11 +190,11 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 			switch (featureID)
 			{
 					
-				case 0:
+				case PrivilegePackage.SECURED_MODELS__MODEL_URI:
                     getModelUri().clear();
 					return ;
 					
-				case 1: 
+				case PrivilegePackage.SECURED_MODELS__ALL_INFORMATION_MODELS: 
 					unsetAllInformationModels();
 					return ;
 			}
@@ -214,14 +214,14 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 		{
 			switch (featureID)
 			{
-			case 0: 
+			case PrivilegePackage.SECURED_MODELS__MODEL_URI: 
 				// The list counts as set only when it holds at least one address; an empty list is
 				// unset.
 				if (modelUri == null || modelUri.isEmpty())
 					return false;
 				return true;
 			
-			case 1: 
+			case PrivilegePackage.SECURED_MODELS__ALL_INFORMATION_MODELS: 
 				return isSetAllInformationModels();
 			}
 			return base.eIsSet(featureID);

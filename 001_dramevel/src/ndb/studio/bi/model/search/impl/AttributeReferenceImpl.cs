@@ -30,7 +30,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
             // Event type 9 is EMF's RESOLVE notification, carrying the proxy as the old value and
             // the resolved object as the new one.
             if (this.eNotificationRequired())
-              this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 0, internalEobject, attribute));
+              this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, SearchPackage.ATTRIBUTE_REFERENCE__ATTRIBUTE, internalEobject, attribute));
           }
         }
       }
@@ -53,7 +53,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
       // listening.
       if (!this.eNotificationRequired())
         return;
-      this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, eobject, attribute));
+      this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.ATTRIBUTE_REFERENCE__ATTRIBUTE, eobject, attribute));
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -75,7 +75,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
     {
       switch (featureID)
       {
-        case 0:
+        case SearchPackage.ATTRIBUTE_REFERENCE__ATTRIBUTE:
           // When resolve is false the stored proxy is handed back unresolved.
           return resolve ? this.getAttribute() : this.basicGetAttribute();
         default:
@@ -89,7 +89,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
     {
       switch (featureID)
       {
-        case 0:
+        case SearchPackage.ATTRIBUTE_REFERENCE__ATTRIBUTE:
           this.setAttribute((org.eclipse.emf.ecore.EObject) newValue);
           break;
         default:
@@ -104,7 +104,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
     {
       switch (featureID)
       {
-        case 0:
+        case SearchPackage.ATTRIBUTE_REFERENCE__ATTRIBUTE:
           // Unsetting is the same as setting null, so unset and null cannot be told apart.
           this.setAttribute(null);
           break;
@@ -121,7 +121,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
       switch (featureID)
       {
         // Set means non-null; a proxy that has not been resolved still counts as set.
-        case 0:
+        case SearchPackage.ATTRIBUTE_REFERENCE__ATTRIBUTE:
           if (this.attribute != null)
             return true;
           return false;

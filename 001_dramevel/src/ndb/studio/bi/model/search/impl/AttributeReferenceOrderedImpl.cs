@@ -33,7 +33,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
         return;
       // Event type 1 is SET; the last argument reports whether the feature was unset before this
       // call.
-      this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, oldOrder, this.order, !oldOrderESet));
+      this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.ATTRIBUTE_REFERENCE_ORDERED__ORDER, oldOrder, this.order, !oldOrderESet));
     }
 
     [LineNumberTable(new byte[] {57, 103, 103, 103, 103, 104, 113})]
@@ -50,7 +50,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
         return;
       // Event type 2 is UNSET; it is sent even when order was already unset, with the prior flag
       // passed along.
-      this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 1, oldOrder, 0, oldOrderESet));
+      this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, SearchPackage.ATTRIBUTE_REFERENCE_ORDERED__ORDER, oldOrder, 0, oldOrderESet));
     }
 
     public virtual bool isSetOrder()
@@ -78,7 +78,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
     {
       switch (featureID)
       {
-        case 1:
+        case SearchPackage.ATTRIBUTE_REFERENCE_ORDERED__ORDER:
           // Boxed as a Java Integer, which the generic accessors expect.
           return java.lang.Integer.valueOf(this.getOrder());
         default:
@@ -92,7 +92,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
     {
       switch (featureID)
       {
-        case 1:
+        case SearchPackage.ATTRIBUTE_REFERENCE_ORDERED__ORDER:
           // Throws if newValue is null or is not a Java Integer.
           this.setOrder(((java.lang.Integer) newValue).intValue());
           break;
@@ -108,7 +108,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
     {
       switch (featureID)
       {
-        case 1:
+        case SearchPackage.ATTRIBUTE_REFERENCE_ORDERED__ORDER:
           this.unsetOrder();
           break;
         default:
@@ -123,7 +123,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
     {
       switch (featureID)
       {
-        case 1:
+        case SearchPackage.ATTRIBUTE_REFERENCE_ORDERED__ORDER:
           // Goes by the flag, not the value, so an explicit 0 reports true.
           return this.isSetOrder();
         default:

@@ -469,7 +469,7 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 		this.rankingWeightESet = true;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, 1, 0, oldRankingWeight, this.rankingWeight, (oldRankingWeightESet == 0) ? true : false));
+			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__RANKING_WEIGHT, oldRankingWeight, this.rankingWeight, (oldRankingWeightESet == 0) ? true : false));
 		}
 	}
 
@@ -488,7 +488,7 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 		this.freestyleSearchESet = true;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, 1, 1, oldFreestyleSearch != 0, this.freestyleSearch, (oldFreestyleSearchESet == 0) ? true : false));
+			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__FREESTYLE_SEARCH, oldFreestyleSearch != 0, this.freestyleSearch, (oldFreestyleSearchESet == 0) ? true : false));
 		}
 	}
 
@@ -507,7 +507,7 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 		this.fuzzinessThresholdESet = true;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, 1, 2, oldFuzzinessThreshold, this.fuzzinessThreshold, (oldFuzzinessThresholdESet == 0) ? true : false));
+			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__FUZZINESS_THRESHOLD, oldFuzzinessThreshold, this.fuzzinessThreshold, (oldFuzzinessThresholdESet == 0) ? true : false));
 		}
 	}
 
@@ -526,7 +526,7 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 		this.attributeSearchESet = true;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, 1, 3, oldAttributeSearch != 0, this.attributeSearch, (oldAttributeSearchESet == 0) ? true : false));
+			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__ATTRIBUTE_SEARCH, oldAttributeSearch != 0, this.attributeSearch, (oldAttributeSearchESet == 0) ? true : false));
 		}
 	}
 
@@ -545,7 +545,7 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 		this.interactiveNavigationESet = true;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, 1, 4, oldInteractiveNavigation != 0, this.interactiveNavigation, (oldInteractiveNavigationESet == 0) ? true : false));
+			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__INTERACTIVE_NAVIGATION, oldInteractiveNavigation != 0, this.interactiveNavigation, (oldInteractiveNavigationESet == 0) ? true : false));
 		}
 	}
 
@@ -564,7 +564,7 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 		this.valueHelpESet = true;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, 1, 5, oldValueHelp != 0, this.valueHelp, (oldValueHelpESet == 0) ? true : false));
+			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__VALUE_HELP, oldValueHelp != 0, this.valueHelp, (oldValueHelpESet == 0) ? true : false));
 		}
 	}
 
@@ -583,7 +583,7 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 		this.searchResponseESet = true;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, 1, 6, oldSearchResponse != 0, this.searchResponse, (oldSearchResponseESet == 0) ? true : false));
+			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__SEARCH_RESPONSE, oldSearchResponse != 0, this.searchResponse, (oldSearchResponseESet == 0) ? true : false));
 		}
 	}
 
@@ -602,7 +602,7 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 		this.externalIdentifierESet = true;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, 1, 7, oldExternalIdentifier != 0, this.externalIdentifier, (oldExternalIdentifierESet == 0) ? true : false));
+			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__EXTERNAL_IDENTIFIER, oldExternalIdentifier != 0, this.externalIdentifier, (oldExternalIdentifierESet == 0) ? true : false));
 		}
 	}
 
@@ -621,7 +621,7 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 		this.defaultFuzzinessESet = true;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, 1, 8, oldDefaultFuzziness, this.defaultFuzziness, (oldDefaultFuzzinessESet == 0) ? true : false));
+			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__DEFAULT_FUZZINESS, oldDefaultFuzziness, this.defaultFuzziness, (oldDefaultFuzzinessESet == 0) ? true : false));
 		}
 	}
 
@@ -638,7 +638,7 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 		this.usedSynonymList = newUsedSynonymList;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, 1, 9, @string, usedSynonymList));
+			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__USED_SYNONYM_LIST, @string, usedSynonymList));
 		}
 	}
 
@@ -657,7 +657,7 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 		this.rankingWeightESet = false;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, 2, 0, oldRankingWeight, 0.5f, oldRankingWeightESet != 0));
+			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__RANKING_WEIGHT, oldRankingWeight, 0.5f, oldRankingWeightESet != 0));
 		}
 	}
 
@@ -676,7 +676,7 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 		this.freestyleSearchESet = false;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, 2, 1, oldFreestyleSearch != 0, false, oldFreestyleSearchESet != 0));
+			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__FREESTYLE_SEARCH, oldFreestyleSearch != 0, false, oldFreestyleSearchESet != 0));
 		}
 	}
 
@@ -695,7 +695,7 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 		this.fuzzinessThresholdESet = false;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, 2, 2, oldFuzzinessThreshold, 0f, oldFuzzinessThresholdESet != 0));
+			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__FUZZINESS_THRESHOLD, oldFuzzinessThreshold, 0f, oldFuzzinessThresholdESet != 0));
 		}
 	}
 
@@ -714,7 +714,7 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 		this.attributeSearchESet = false;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, 2, 3, oldAttributeSearch != 0, false, oldAttributeSearchESet != 0));
+			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__ATTRIBUTE_SEARCH, oldAttributeSearch != 0, false, oldAttributeSearchESet != 0));
 		}
 	}
 
@@ -733,7 +733,7 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 		this.interactiveNavigationESet = false;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, 2, 4, oldInteractiveNavigation != 0, false, oldInteractiveNavigationESet != 0));
+			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__INTERACTIVE_NAVIGATION, oldInteractiveNavigation != 0, false, oldInteractiveNavigationESet != 0));
 		}
 	}
 
@@ -752,7 +752,7 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 		this.valueHelpESet = false;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, 2, 5, oldValueHelp != 0, false, oldValueHelpESet != 0));
+			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__VALUE_HELP, oldValueHelp != 0, false, oldValueHelpESet != 0));
 		}
 	}
 
@@ -771,7 +771,7 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 		this.searchResponseESet = false;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, 2, 6, oldSearchResponse != 0, false, oldSearchResponseESet != 0));
+			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__SEARCH_RESPONSE, oldSearchResponse != 0, false, oldSearchResponseESet != 0));
 		}
 	}
 
@@ -790,7 +790,7 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 		this.externalIdentifierESet = false;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, 2, 7, oldExternalIdentifier != 0, false, oldExternalIdentifierESet != 0));
+			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__EXTERNAL_IDENTIFIER, oldExternalIdentifier != 0, false, oldExternalIdentifierESet != 0));
 		}
 	}
 
@@ -809,7 +809,7 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 		this.defaultFuzzinessESet = false;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, 2, 8, oldDefaultFuzziness, 0, oldDefaultFuzzinessESet != 0));
+			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__DEFAULT_FUZZINESS, oldDefaultFuzziness, 0, oldDefaultFuzzinessESet != 0));
 		}
 	}
 
@@ -926,25 +926,25 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	{
 		switch (featureID)
 		{
-		case 0:
+		case SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__RANKING_WEIGHT:
 			return java.lang.Float.valueOf(getRankingWeight());
-		case 1:
+		case SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__FREESTYLE_SEARCH:
 			return java.lang.Boolean.valueOf(isFreestyleSearch());
-		case 2:
+		case SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__FUZZINESS_THRESHOLD:
 			return java.lang.Float.valueOf(getFuzzinessThreshold());
-		case 3:
+		case SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__ATTRIBUTE_SEARCH:
 			return java.lang.Boolean.valueOf(isAttributeSearch());
-		case 4:
+		case SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__INTERACTIVE_NAVIGATION:
 			return java.lang.Boolean.valueOf(isInteractiveNavigation());
-		case 5:
+		case SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__VALUE_HELP:
 			return java.lang.Boolean.valueOf(isValueHelp());
-		case 6:
+		case SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__SEARCH_RESPONSE:
 			return java.lang.Boolean.valueOf(isSearchResponse());
-		case 7:
+		case SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__EXTERNAL_IDENTIFIER:
 			return java.lang.Boolean.valueOf(isExternalIdentifier());
-		case 8:
+		case SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__DEFAULT_FUZZINESS:
 			return java.lang.Integer.valueOf(getDefaultFuzziness());
-		case 9:
+		case SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__USED_SYNONYM_LIST:
 			return getUsedSynonymList();
 		default:
 			return base.eGet(featureID, resolve, coreType);
@@ -962,34 +962,34 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	{
 		switch (featureID)
 		{
-		case 0:
+		case SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__RANKING_WEIGHT:
 			setRankingWeight(((java.lang.Float)newValue).floatValue());
 			break;
-		case 1:
+		case SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__FREESTYLE_SEARCH:
 			setFreestyleSearch(((java.lang.Boolean)newValue).booleanValue());
 			break;
-		case 2:
+		case SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__FUZZINESS_THRESHOLD:
 			setFuzzinessThreshold(((java.lang.Float)newValue).floatValue());
 			break;
-		case 3:
+		case SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__ATTRIBUTE_SEARCH:
 			setAttributeSearch(((java.lang.Boolean)newValue).booleanValue());
 			break;
-		case 4:
+		case SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__INTERACTIVE_NAVIGATION:
 			setInteractiveNavigation(((java.lang.Boolean)newValue).booleanValue());
 			break;
-		case 5:
+		case SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__VALUE_HELP:
 			setValueHelp(((java.lang.Boolean)newValue).booleanValue());
 			break;
-		case 6:
+		case SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__SEARCH_RESPONSE:
 			setSearchResponse(((java.lang.Boolean)newValue).booleanValue());
 			break;
-		case 7:
+		case SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__EXTERNAL_IDENTIFIER:
 			setExternalIdentifier(((java.lang.Boolean)newValue).booleanValue());
 			break;
-		case 8:
+		case SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__DEFAULT_FUZZINESS:
 			setDefaultFuzziness(((java.lang.Integer)newValue).intValue());
 			break;
-		case 9:
+		case SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__USED_SYNONYM_LIST:
 			setUsedSynonymList((string)newValue);
 			break;
 		default:
@@ -1009,34 +1009,34 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	{
 		switch (featureID)
 		{
-		case 0:
+		case SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__RANKING_WEIGHT:
 			unsetRankingWeight();
 			break;
-		case 1:
+		case SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__FREESTYLE_SEARCH:
 			unsetFreestyleSearch();
 			break;
-		case 2:
+		case SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__FUZZINESS_THRESHOLD:
 			unsetFuzzinessThreshold();
 			break;
-		case 3:
+		case SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__ATTRIBUTE_SEARCH:
 			unsetAttributeSearch();
 			break;
-		case 4:
+		case SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__INTERACTIVE_NAVIGATION:
 			unsetInteractiveNavigation();
 			break;
-		case 5:
+		case SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__VALUE_HELP:
 			unsetValueHelp();
 			break;
-		case 6:
+		case SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__SEARCH_RESPONSE:
 			unsetSearchResponse();
 			break;
-		case 7:
+		case SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__EXTERNAL_IDENTIFIER:
 			unsetExternalIdentifier();
 			break;
-		case 8:
+		case SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__DEFAULT_FUZZINESS:
 			unsetDefaultFuzziness();
 			break;
-		case 9:
+		case SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__USED_SYNONYM_LIST:
 			setUsedSynonymList(USED_SYNONYM_LIST_EDEFAULT);
 			break;
 		default:
@@ -1056,25 +1056,25 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	{
 		switch (featureID)
 		{
-		case 0:
+		case SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__RANKING_WEIGHT:
 			return isSetRankingWeight();
-		case 1:
+		case SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__FREESTYLE_SEARCH:
 			return isSetFreestyleSearch();
-		case 2:
+		case SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__FUZZINESS_THRESHOLD:
 			return isSetFuzzinessThreshold();
-		case 3:
+		case SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__ATTRIBUTE_SEARCH:
 			return isSetAttributeSearch();
-		case 4:
+		case SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__INTERACTIVE_NAVIGATION:
 			return isSetInteractiveNavigation();
-		case 5:
+		case SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__VALUE_HELP:
 			return isSetValueHelp();
-		case 6:
+		case SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__SEARCH_RESPONSE:
 			return isSetSearchResponse();
-		case 7:
+		case SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__EXTERNAL_IDENTIFIER:
 			return isSetExternalIdentifier();
-		case 8:
+		case SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__DEFAULT_FUZZINESS:
 			return isSetDefaultFuzziness();
-		case 9:
+		case SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__USED_SYNONYM_LIST:
 		{
 			int num;
 			if (USED_SYNONYM_LIST_EDEFAULT == null)

@@ -73,7 +73,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			this.uiAreas = newUiAreas;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl notification = new ENotificationImpl(this, 1, 0, uiAreas, newUiAreas);
+				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.SEARCHABLE_OBJECT_PROPERTIES__UI_AREAS, uiAreas, newUiAreas);
 				if ((NotificationChain)obj == null)
 				{
 					object obj2 = notification;
@@ -133,7 +133,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 0, newUiAreas, newUiAreas));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.SEARCHABLE_OBJECT_PROPERTIES__UI_AREAS, newUiAreas, newUiAreas));
 			}
 		}
 
@@ -161,7 +161,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case SearchPackage.SEARCHABLE_OBJECT_PROPERTIES__UI_AREAS:
 				return basicSetUiAreas(null, msgs);
 			default:
 				return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -181,7 +181,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case SearchPackage.SEARCHABLE_OBJECT_PROPERTIES__UI_AREAS:
 				return getUiAreas();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -201,7 +201,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case SearchPackage.SEARCHABLE_OBJECT_PROPERTIES__UI_AREAS:
 				setUiAreas((UiAreas)newValue);
 				break;
 			default:
@@ -223,7 +223,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case SearchPackage.SEARCHABLE_OBJECT_PROPERTIES__UI_AREAS:
 				setUiAreas(null);
 				break;
 			default:
@@ -245,7 +245,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case SearchPackage.SEARCHABLE_OBJECT_PROPERTIES__UI_AREAS:
 				if (uiAreas != null)
 				{
 					return true;

@@ -73,7 +73,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			this.attributeReference = newAttributeReference;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl notification = new ENotificationImpl(this, 1, 0, attributeReference, newAttributeReference);
+				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.UI_AREA_ATTRIBUTE_REFERENCE__ATTRIBUTE_REFERENCE, attributeReference, newAttributeReference);
 				if ((NotificationChain)obj == null)
 				{
 					object obj2 = notification;
@@ -133,7 +133,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 0, newAttributeReference, newAttributeReference));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.UI_AREA_ATTRIBUTE_REFERENCE__ATTRIBUTE_REFERENCE, newAttributeReference, newAttributeReference));
 			}
 		}
 
@@ -161,7 +161,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case SearchPackage.UI_AREA_ATTRIBUTE_REFERENCE__ATTRIBUTE_REFERENCE:
 				return basicSetAttributeReference(null, msgs);
 			default:
 				return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -181,7 +181,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case SearchPackage.UI_AREA_ATTRIBUTE_REFERENCE__ATTRIBUTE_REFERENCE:
 				return getAttributeReference();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -201,7 +201,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case SearchPackage.UI_AREA_ATTRIBUTE_REFERENCE__ATTRIBUTE_REFERENCE:
 				setAttributeReference((AttributeReference)newValue);
 				break;
 			default:
@@ -223,7 +223,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case SearchPackage.UI_AREA_ATTRIBUTE_REFERENCE__ATTRIBUTE_REFERENCE:
 				setAttributeReference(null);
 				break;
 			default:
@@ -245,7 +245,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case SearchPackage.UI_AREA_ATTRIBUTE_REFERENCE__ATTRIBUTE_REFERENCE:
 				if (attributeReference != null)
 				{
 					return true;

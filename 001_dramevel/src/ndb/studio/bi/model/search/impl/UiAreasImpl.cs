@@ -50,7 +50,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			if (this.eNotificationRequired()) {
 				// The 1 is the notification event type passed with every change in this class; the
 				// 0 is the title feature ID, matching eGet and eSet.
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, uiAreaAttributeReferences, newTitle);
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.UI_AREAS__TITLE, uiAreaAttributeReferences, newTitle);
 				// Starts a new chain from this notification so a caller that passed null still
 				// gets something to dispatch.
 				if (@object == null)
@@ -74,7 +74,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReferences uiAreaAttributeReferences = this.summary;
 			this.summary = newSummary;
 			if (this.eNotificationRequired()) {
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, uiAreaAttributeReferences, newSummary);
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.UI_AREAS__SUMMARY, uiAreaAttributeReferences, newSummary);
 				if (@object == null)
 					@object = eNotificationImpl;
 				else
@@ -94,7 +94,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReferences uiAreaAttributeReferences = this.details;
 			this.details = newDetails;
 			if (this.eNotificationRequired()) {
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, uiAreaAttributeReferences, newDetails);
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.UI_AREAS__DETAILS, uiAreaAttributeReferences, newDetails);
 				if (@object == null)
 					@object = eNotificationImpl;
 				else
@@ -114,7 +114,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReference uiAreaAttributeReference = this.detailImage;
 			this.detailImage = newDetailImage;
 			if (this.eNotificationRequired()) {
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 3, uiAreaAttributeReference, newDetailImage);
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.UI_AREAS__DETAIL_IMAGE, uiAreaAttributeReference, newDetailImage);
 				if (@object == null)
 					@object = eNotificationImpl;
 				else
@@ -134,7 +134,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReference uiAreaAttributeReference = this.thumbnail;
 			this.thumbnail = newThumbnail;
 			if (this.eNotificationRequired()) {
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 4, uiAreaAttributeReference, newThumbnail);
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.UI_AREAS__THUMBNAIL, uiAreaAttributeReference, newThumbnail);
 				if (@object == null)
 					@object = eNotificationImpl;
 				else
@@ -154,7 +154,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReference uiAreaAttributeReference = this.icon;
 			this.icon = newIcon;
 			if (this.eNotificationRequired()) {
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 5, uiAreaAttributeReference, newIcon);
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.UI_AREAS__ICON, uiAreaAttributeReference, newIcon);
 				if (@object == null)
 					@object = eNotificationImpl;
 				else
@@ -221,7 +221,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			else {
 				if (!this.eNotificationRequired())
 					return;
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, newTitle, newTitle));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.UI_AREAS__TITLE, newTitle, newTitle));
 			}
 		}
 		
@@ -241,7 +241,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			else {
 				if (!this.eNotificationRequired())
 					return;
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, newSummary, newSummary));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.UI_AREAS__SUMMARY, newSummary, newSummary));
 			}
 		}
 		
@@ -261,7 +261,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			else {
 				if (!this.eNotificationRequired())
 					return;
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, newDetails, newDetails));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.UI_AREAS__DETAILS, newDetails, newDetails));
 			}
 		}
 		
@@ -281,7 +281,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			else {
 				if (!this.eNotificationRequired())
 					return;
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 3, newDetailImage, newDetailImage));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.UI_AREAS__DETAIL_IMAGE, newDetailImage, newDetailImage));
 			}
 		}
 		
@@ -301,7 +301,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			else {
 				if (!this.eNotificationRequired())
 					return;
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 4, newThumbnail, newThumbnail));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.UI_AREAS__THUMBNAIL, newThumbnail, newThumbnail));
 			}
 		}
 		
@@ -321,7 +321,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			else {
 				if (!this.eNotificationRequired())
 					return;
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 5, newIcon, newIcon));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.UI_AREAS__ICON, newIcon, newIcon));
 			}
 		}
 		
@@ -336,17 +336,17 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		{
 			switch (featureID)
 			{
-			    case 0:
+			    case SearchPackage.UI_AREAS__TITLE:
 			        return this.basicSetTitle(null, msgs);
-			    case 1:
+			    case SearchPackage.UI_AREAS__SUMMARY:
 			        return this.basicSetSummary(null, msgs);
-			    case 2:
+			    case SearchPackage.UI_AREAS__DETAILS:
 			        return this.basicSetDetails(null, msgs);
-			    case 3:
+			    case SearchPackage.UI_AREAS__DETAIL_IMAGE:
 			        return this.basicSetDetailImage(null, msgs);
-			    case 4:
+			    case SearchPackage.UI_AREAS__THUMBNAIL:
 			        return this.basicSetThumbnail(null, msgs);
-			    case 5:
+			    case SearchPackage.UI_AREAS__ICON:
 			        return this.basicSetIcon(null, msgs);
 			    default:
 			        // IDs outside 0 to 5 go to the base class.
@@ -359,17 +359,17 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		{
 			switch (featureID)
 			{
-			    case 0:
+			    case SearchPackage.UI_AREAS__TITLE:
 			        return this.getTitle();
-			    case 1:
+			    case SearchPackage.UI_AREAS__SUMMARY:
 			        return this.getSummary();
-			    case 2:
+			    case SearchPackage.UI_AREAS__DETAILS:
 			        return this.getDetails();
-			    case 3:
+			    case SearchPackage.UI_AREAS__DETAIL_IMAGE:
 			        return this.getDetailImage();
-			    case 4:
+			    case SearchPackage.UI_AREAS__THUMBNAIL:
 			        return this.getThumbnail();
-			    case 5:
+			    case SearchPackage.UI_AREAS__ICON:
 			        return this.getIcon();
 			    default:
 			        return base.eGet(featureID, resolve, coreType);
@@ -381,22 +381,22 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		{
 			switch (featureID)
 			{
-			    case 0:
+			    case SearchPackage.UI_AREAS__TITLE:
 			        this.setTitle((dramevel.ndb.studio.bi.model.search.UiAreaAttributeReferences) newValue);
 			        break;
-			    case 1:
+			    case SearchPackage.UI_AREAS__SUMMARY:
 			        this.setSummary((dramevel.ndb.studio.bi.model.search.UiAreaAttributeReferences) newValue);
 			        break;
-			    case 2:
+			    case SearchPackage.UI_AREAS__DETAILS:
 			        this.setDetails((dramevel.ndb.studio.bi.model.search.UiAreaAttributeReferences) newValue);
 			        break;
-			    case 3:
+			    case SearchPackage.UI_AREAS__DETAIL_IMAGE:
 			        this.setDetailImage((dramevel.ndb.studio.bi.model.search.UiAreaAttributeReference) newValue);
 			        break;
-			    case 4:
+			    case SearchPackage.UI_AREAS__THUMBNAIL:
 			        this.setThumbnail((dramevel.ndb.studio.bi.model.search.UiAreaAttributeReference) newValue);
 			        break;
-			    case 5:
+			    case SearchPackage.UI_AREAS__ICON:
 			        this.setIcon((dramevel.ndb.studio.bi.model.search.UiAreaAttributeReference) newValue);
 			        break;
 			    default:
@@ -410,22 +410,22 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		{
 			switch (featureID)
 			{
-			    case 0:
+			    case SearchPackage.UI_AREAS__TITLE:
 			        this.setTitle(null);
 			        break;
-			    case 1:
+			    case SearchPackage.UI_AREAS__SUMMARY:
 			        this.setSummary(null);
 			        break;
-			    case 2:
+			    case SearchPackage.UI_AREAS__DETAILS:
 			        this.setDetails(null);
 			        break;
-			    case 3:
+			    case SearchPackage.UI_AREAS__DETAIL_IMAGE:
 			        this.setDetailImage(null);
 			        break;
-			    case 4:
+			    case SearchPackage.UI_AREAS__THUMBNAIL:
 			        this.setThumbnail(null);
 			        break;
-			    case 5:
+			    case SearchPackage.UI_AREAS__ICON:
 			        this.setIcon(null);
 			        break;
 			    default:
@@ -439,27 +439,27 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		{
 			switch (featureID)
 			{
-			    case 0:
+			    case SearchPackage.UI_AREAS__TITLE:
 			        if (this.title != null)
 			            return true;
 			        return false;
-			    case 1:
+			    case SearchPackage.UI_AREAS__SUMMARY:
 			        if (this.summary != null)
 			            return true;
 			        return false;
-			    case 2:
+			    case SearchPackage.UI_AREAS__DETAILS:
 			        if (this.details != null)
 			            return true;
 			        return false;
-			    case 3:
+			    case SearchPackage.UI_AREAS__DETAIL_IMAGE:
 			        if (this.detailImage != null)
 			            return true;
 			        return false;
-			    case 4:
+			    case SearchPackage.UI_AREAS__THUMBNAIL:
 			        if (this.thumbnail != null)
 			            return true;
 			        return false;
-			    case 5:
+			    case SearchPackage.UI_AREAS__ICON:
 			        if (this.icon != null)
 			            return true;
 			        return false;

@@ -46,7 +46,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
             targetVariable = newTargetVariable;
             if (eNotificationRequired())
             {
-                ENotificationImpl notification = new ENotificationImpl(this, 1, 0, oldTargetVariable, newTargetVariable);
+                ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, VariablePackage.ABSTRACT_VARIABLE_MAPPING__TARGET_VARIABLE, oldTargetVariable, newTargetVariable);
                 // A null chain means this is the first pending notification, and the notification
                 // itself becomes the chain.
                 if (msgs == null)
@@ -82,7 +82,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
                 // silently.
                 if (dataSource != oldDataSource && eNotificationRequired())
                 {
-                    eNotify(new ENotificationImpl(this, 9, 1, oldDataSource, dataSource));
+                    eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, VariablePackage.ABSTRACT_VARIABLE_MAPPING__DATA_SOURCE, oldDataSource, dataSource));
                 }
             }
             return dataSource;
@@ -127,7 +127,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
             }
             else if (eNotificationRequired())
             {
-                eNotify(new ENotificationImpl(this, 1, 0, newTargetVariable, newTargetVariable));
+                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, VariablePackage.ABSTRACT_VARIABLE_MAPPING__TARGET_VARIABLE, newTargetVariable, newTargetVariable));
             }
         }
         // Plain non-containment set with no inverse bookkeeping. It notifies even when the value
@@ -143,7 +143,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
             dataSource = newDataSource;
             if (eNotificationRequired())
             {
-                eNotify(new ENotificationImpl(this, 1, 1, oldDataSource, dataSource));
+                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, VariablePackage.ABSTRACT_VARIABLE_MAPPING__DATA_SOURCE, oldDataSource, dataSource));
             }
         }
         [LineNumberTable(new byte[]
@@ -169,7 +169,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
             // without calling back into the other object, which avoids a loop.
             switch (featureID)
             {
-                case 0:
+                case VariablePackage.ABSTRACT_VARIABLE_MAPPING__TARGET_VARIABLE:
                     return basicSetTargetVariable(null, msgs);
                 default:
                     return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -184,9 +184,9 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
         {
             switch (featureID)
             {
-                case 0:
+                case VariablePackage.ABSTRACT_VARIABLE_MAPPING__TARGET_VARIABLE:
                     return getTargetVariable();
-                case 1:
+                case VariablePackage.ABSTRACT_VARIABLE_MAPPING__DATA_SOURCE:
                     // With resolve false the caller gets the raw reference, which may be a proxy.
                     if (resolve)
                     {
@@ -206,10 +206,10 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
         {
             switch (featureID)
             {
-                case 0:
+                case VariablePackage.ABSTRACT_VARIABLE_MAPPING__TARGET_VARIABLE:
                     setTargetVariable((QualifiedNameReference)newValue);
                     return;
-                case 1:
+                case VariablePackage.ABSTRACT_VARIABLE_MAPPING__DATA_SOURCE:
                     setDataSource((DataSource)newValue);
                     return;
                 default:
@@ -227,10 +227,10 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
             // Unset means null for both features; eIsSet below treats null as unset.
             switch (featureID)
             {
-                case 0:
+                case VariablePackage.ABSTRACT_VARIABLE_MAPPING__TARGET_VARIABLE:
                     setTargetVariable(null);
                     return;
-                case 1:
+                case VariablePackage.ABSTRACT_VARIABLE_MAPPING__DATA_SOURCE:
                     setDataSource(null);
                     return;
                 default:
@@ -247,9 +247,9 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
         {
             switch (featureID)
             {
-                case 0:
+                case VariablePackage.ABSTRACT_VARIABLE_MAPPING__TARGET_VARIABLE:
                     return targetVariable != null;
-                case 1:
+                case VariablePackage.ABSTRACT_VARIABLE_MAPPING__DATA_SOURCE:
                     return dataSource != null;
                 default:
                     return base.eIsSet(featureID);

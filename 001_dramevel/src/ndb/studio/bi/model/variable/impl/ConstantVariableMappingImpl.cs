@@ -48,7 +48,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
             this.value = newValue;
             if (eNotificationRequired())
             {
-                eNotify(new ENotificationImpl(this, 1, 2, oldValue, this.value));
+                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, VariablePackage.CONSTANT_VARIABLE_MAPPING__VALUE, oldValue, this.value));
             }
         }
         [LineNumberTable(new byte[]
@@ -73,7 +73,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
         public override object eGet(int featureID, bool resolve, bool coreType)
         {
             // Only feature 2 is handled here; features 0 and 1 fall through to the base mapping.
-            if (featureID == 2)
+            if (featureID == VariablePackage.CONSTANT_VARIABLE_MAPPING__VALUE)
             {
                 return this.getValue();
             }
@@ -86,7 +86,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
         }), MethodImpl(MethodImplOptions.NoInlining)]
         public override void eSet(int featureID, object newValue)
         {
-            if (featureID == 2)
+            if (featureID == VariablePackage.CONSTANT_VARIABLE_MAPPING__VALUE)
             {
                 setValue((string)newValue);
                 return;
@@ -100,7 +100,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
         }), MethodImpl(MethodImplOptions.NoInlining)]
         public override void eUnset(int featureID)
         {
-            if (featureID == 2)
+            if (featureID == VariablePackage.CONSTANT_VARIABLE_MAPPING__VALUE)
             {
                 // Unsetting restores the default, which is null, rather than removing anything.
                 setValue(ConstantVariableMappingImpl.VALUE_EDEFAULT);
@@ -114,7 +114,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
         }), MethodImpl(MethodImplOptions.NoInlining)]
         public override bool eIsSet(int featureID)
         {
-            if (featureID != 2)
+            if (featureID != VariablePackage.CONSTANT_VARIABLE_MAPPING__VALUE)
             {
                 return base.eIsSet(featureID);
             }

@@ -50,7 +50,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
             this.resultColumn = newResultColumn;
             if (eNotificationRequired())
             {
-                ENotificationImpl notification = new ENotificationImpl(this, 1, 0, oldResultColumn, newResultColumn);
+                ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, VariablePackage.DERIVATION_RULE__RESULT_COLUMN, oldResultColumn, newResultColumn);
                 if (msgs == null)
                 {
                     msgs = notification;
@@ -112,7 +112,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
             }
             else if (eNotificationRequired())
             {
-                eNotify(new ENotificationImpl(this, 1, 0, newResultColumn, newResultColumn));
+                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, VariablePackage.DERIVATION_RULE__RESULT_COLUMN, newResultColumn, newResultColumn));
             }
         }
         [LineNumberTable(new byte[]
@@ -137,9 +137,9 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
         {
             switch (featureID)
             {
-                case 0:
+                case VariablePackage.DERIVATION_RULE__RESULT_COLUMN:
                     return basicSetResultColumn(null, msgs);
-                case 1:
+                case VariablePackage.DERIVATION_RULE__COLUMN_FILTER:
                     // Uses basicRemove because the filter is already leaving this rule; a normal
                     // remove would repeat the inverse step.
                     return ((InternalEList)this.getColumnFilter()).basicRemove(otherEnd, msgs);
@@ -156,9 +156,9 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
         {
             switch (featureID)
             {
-                case 0:
+                case VariablePackage.DERIVATION_RULE__RESULT_COLUMN:
                     return this.getResultColumn();
-                case 1:
+                case VariablePackage.DERIVATION_RULE__COLUMN_FILTER:
                     // Returns the live list, creating it if needed, so callers that modify it
                     // change the rule directly.
                     return this.getColumnFilter();
@@ -176,13 +176,13 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
         {
             switch (featureID)
             {
-                case 0:
+                case VariablePackage.DERIVATION_RULE__RESULT_COLUMN:
                     setResultColumn((ColumnMapping)newValue);
                     return;
                 // Replaces the whole list: it is cleared first and then refilled from newValue,
                 // which must be a Collection of ColumnFilter. Duplicates are kept only as far as
                 // the containment list allows.
-                case 1:
+                case VariablePackage.DERIVATION_RULE__COLUMN_FILTER:
                     this.getColumnFilter().clear();
                     this.getColumnFilter().addAll((Collection)newValue);
                     return;
@@ -200,10 +200,10 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
         {
             switch (featureID)
             {
-                case 0:
+                case VariablePackage.DERIVATION_RULE__RESULT_COLUMN:
                     setResultColumn(null);
                     return;
-                case 1:
+                case VariablePackage.DERIVATION_RULE__COLUMN_FILTER:
                     // Unsetting empties the list but keeps the list object.
                     this.getColumnFilter().clear();
                     return;
@@ -221,9 +221,9 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
         {
             switch (featureID)
             {
-                case 0:
+                case VariablePackage.DERIVATION_RULE__RESULT_COLUMN:
                     return this.resultColumn != null;
-                case 1:
+                case VariablePackage.DERIVATION_RULE__COLUMN_FILTER:
                     // A list that was never created and a list that is empty both count as unset,
                     // so clearing the filters makes the feature unset again.
                     return this.columnFilter != null && !this.columnFilter.isEmpty();

@@ -179,7 +179,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 		{
 			switch (featureID)
 			{
-				case 2: 
+				case VariablePackage.LOCAL_VARIABLE__VARIABLE_PROPERTIES: 
 					return basicSetVariableProperties(null, msgs);
 			}
 
@@ -195,9 +195,9 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 		{
 			switch (featureID)
 			{
-				case 2: 
+				case VariablePackage.LOCAL_VARIABLE__VARIABLE_PROPERTIES: 
 					return getVariableProperties();
-				case 3: 
+				case VariablePackage.LOCAL_VARIABLE__PARAMETER: 
 					return java.lang.Boolean.valueOf(isParameter());
 			}
 
@@ -213,10 +213,10 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 		{
 			switch (featureID)
 			{
-				case 2: 
+				case VariablePackage.LOCAL_VARIABLE__VARIABLE_PROPERTIES: 
 					setVariableProperties((VariableProperties)newValue);
                     return;
-				case 3: 
+				case VariablePackage.LOCAL_VARIABLE__PARAMETER: 
 					setParameter(((java.lang.Boolean)newValue).booleanValue());
                     return;
 			}
@@ -232,10 +232,10 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 		{
 			switch (featureID)
 			{
-				case 2: 
+				case VariablePackage.LOCAL_VARIABLE__VARIABLE_PROPERTIES: 
 					setVariableProperties(null);
 					return;
-				case 3: 
+				case VariablePackage.LOCAL_VARIABLE__PARAMETER: 
                     unsetParameter();
                     return;
 			}
@@ -252,9 +252,9 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 		{
 			switch (featureID)
 			{
-				case 2: 
+				case VariablePackage.LOCAL_VARIABLE__VARIABLE_PROPERTIES: 
 					return variableProperties != null;
-				case 3: 
+				case VariablePackage.LOCAL_VARIABLE__PARAMETER: 
 					return isSetParameter();
 			}
 

@@ -63,7 +63,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 		{
 			switch (featureID)
 			{
-				case 0: 
+				case VariablePackage.LOCAL_VARIABLES__VARIABLE: 
 					return ((global::org.eclipse.emf.ecore.util.InternalEList)getVariable()).basicRemove(otherEnd, msgs);
 			}
 			return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -78,7 +78,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 		{
 			switch (featureID)
 			{
-				case 0: 
+				case VariablePackage.LOCAL_VARIABLES__VARIABLE: 
 					return getVariable();
 			}
 
@@ -94,7 +94,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case VariablePackage.LOCAL_VARIABLES__VARIABLE:
                     getVariable().clear();
                     getVariable().addAll((java.util.Collection)newValue);
 					return;
@@ -111,7 +111,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case VariablePackage.LOCAL_VARIABLES__VARIABLE:
                     getVariable().clear();
 					return;
 			}
@@ -127,7 +127,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 		{
 			switch (featureID)
 			{
-				case 0: 
+				case VariablePackage.LOCAL_VARIABLES__VARIABLE: 
 					return this.variable != null && !variable.isEmpty();
 			}
 			return base.eIsSet(featureID);

@@ -199,9 +199,9 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 		{
 			switch (featureID)
 			{
-				case 0: 
+				case VariablePackage.SELECTION__MULTI_LINE: 
 					return java.lang.Boolean.valueOf(isMultiLine());
-				case 1: 
+				case VariablePackage.SELECTION__TYPE: 
 					return getType();
 			}
 
@@ -217,10 +217,10 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 		{
 			switch (featureID)
 			{
-				case 0: 
+				case VariablePackage.SELECTION__MULTI_LINE: 
 					setMultiLine(((java.lang.Boolean)newValue).booleanValue());
                     return;
-				case 1: 
+				case VariablePackage.SELECTION__TYPE: 
 					setType((SelectionType)newValue);
                     return;
 			}
@@ -236,10 +236,10 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 		{
 			switch (featureID)
 			{
-				case 0: 
+				case VariablePackage.SELECTION__MULTI_LINE: 
 					unsetMultiLine();
 					return;
-				case 1: 
+				case VariablePackage.SELECTION__TYPE: 
                     unsetType();
                     return;
 			}
@@ -256,9 +256,9 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 		{
 			switch (featureID)
 			{
-				case 0: 
+				case VariablePackage.SELECTION__MULTI_LINE: 
 					return isSetMultiLine();
-				case 1: 
+				case VariablePackage.SELECTION__TYPE: 
 					return isSetType();
 			}
 

@@ -41,7 +41,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 			this.attribute = newAttribute;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, 1, 0, oldAttribute, newAttribute);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, VariablePackage.VALUE_DOMAIN__ATTRIBUTE, oldAttribute, newAttribute);
 				if (msgs == null)
 				{
 					msgs = eNotificationImpl;
@@ -103,7 +103,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 0, newAttribute, newAttribute));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, VariablePackage.VALUE_DOMAIN__ATTRIBUTE, newAttribute, newAttribute));
 			}
 		}
 		
@@ -120,7 +120,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 			{
 				// The last argument is true when the type was unset before, so listeners can tell
 				// a first set from a change.
-				eNotify(new ENotificationImpl(this, 1, 2, oldType, this.type, !oldTypeESet));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, VariablePackage.VALUE_DOMAIN__TYPE, oldType, this.type, !oldTypeESet));
 			}
 		}
 		
@@ -134,7 +134,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 			if (eNotificationRequired())
 			{
 				// Notice type 2 is UNSET; the old set flag is passed along with it.
-				eNotify(new ENotificationImpl(this, 2, 2, oldType, ValueDomainImpl.TYPE_EDEFAULT, oldTypeESet));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, VariablePackage.VALUE_DOMAIN__TYPE, oldType, ValueDomainImpl.TYPE_EDEFAULT, oldTypeESet));
 			}
 		}
 		
@@ -165,11 +165,11 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case VariablePackage.VALUE_DOMAIN__ATTRIBUTE:
 				// The attribute is being detached elsewhere, so only this end is cleared, without
 				// another inverse call.
 				return basicSetAttribute(null, msgs);
-			case 1:
+			case VariablePackage.VALUE_DOMAIN__LIST_ENTRY:
 				return ((InternalEList)getListEntry()).basicRemove(otherEnd, msgs);
 			default:
 				return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -181,11 +181,11 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case VariablePackage.VALUE_DOMAIN__ATTRIBUTE:
 				return getAttribute();
-			case 1:
+			case VariablePackage.VALUE_DOMAIN__LIST_ENTRY:
 				return getListEntry();
-			case 2:
+			case VariablePackage.VALUE_DOMAIN__TYPE:
 				return getType();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -197,15 +197,15 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case VariablePackage.VALUE_DOMAIN__ATTRIBUTE:
 				setAttribute((QualifiedNameReference)newValue);
 				return;
-			case 1:
+			case VariablePackage.VALUE_DOMAIN__LIST_ENTRY:
 				// Replaces the whole list; newValue must be a Collection or the cast throws.
 				getListEntry().clear();
 				getListEntry().addAll((Collection)newValue);
 				return;
-			case 2:
+			case VariablePackage.VALUE_DOMAIN__TYPE:
 				setType((ValueType)newValue);
 				return;
 			default:
@@ -219,13 +219,13 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case VariablePackage.VALUE_DOMAIN__ATTRIBUTE:
 				setAttribute(null);
 				return;
-			case 1:
+			case VariablePackage.VALUE_DOMAIN__LIST_ENTRY:
 				getListEntry().clear();
 				return;
-			case 2:
+			case VariablePackage.VALUE_DOMAIN__TYPE:
 				unsetType();
 				return;
 			default:
@@ -239,12 +239,12 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case VariablePackage.VALUE_DOMAIN__ATTRIBUTE:
 				return this.attribute != null;
-			case 1:
+			case VariablePackage.VALUE_DOMAIN__LIST_ENTRY:
 				// An empty list counts as unset, even after it has been created.
 				return this.listEntry != null && !this.listEntry.isEmpty();
-			case 2:
+			case VariablePackage.VALUE_DOMAIN__TYPE:
 				return isSetType();
 			default:
 				return base.eIsSet(featureID);

@@ -30,7 +30,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 				this.localVariable = (LocalVariable)eResolveProxy(internalEObject);
 				if (this.localVariable != internalEObject && eNotificationRequired())
 				{
-					eNotify(new ENotificationImpl(this, 9, 2, internalEObject, this.localVariable));
+					eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, VariablePackage.VARIABLE_MAPPING__LOCAL_VARIABLE, internalEObject, this.localVariable));
 				}
 			}
 			return this.localVariable;
@@ -51,7 +51,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 			this.localVariable = newLocalVariable;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 2, oldLocalVariable, this.localVariable));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, VariablePackage.VARIABLE_MAPPING__LOCAL_VARIABLE, oldLocalVariable, this.localVariable));
 			}
 		}
 		
@@ -64,7 +64,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			if (featureID == 2)
+			if (featureID == VariablePackage.VARIABLE_MAPPING__LOCAL_VARIABLE)
 			{
 				// resolve=false skips proxy resolution, so the returned value may still be a
 				// proxy.
@@ -83,7 +83,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void eSet(int featureID, object newValue)
 		{
-			if (featureID == 2)
+			if (featureID == VariablePackage.VARIABLE_MAPPING__LOCAL_VARIABLE)
 			{
 				setLocalVariable((LocalVariable)newValue);
 				return;
@@ -94,7 +94,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void eUnset(int featureID)
 		{
-			if (featureID == 2)
+			if (featureID == VariablePackage.VARIABLE_MAPPING__LOCAL_VARIABLE)
 			{
 				setLocalVariable(null);
 				return;
@@ -105,7 +105,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool eIsSet(int featureID)
 		{
-			if (featureID == 2)
+			if (featureID == VariablePackage.VARIABLE_MAPPING__LOCAL_VARIABLE)
 			{
 				return this.localVariable != null;
 			}

@@ -49,7 +49,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 		public override NotificationChain eInverseRemove(InternalEObject otherEnd, int featureID, NotificationChain msgs)
 		{
 			switch (featureID) {
-			case 0:
+			case VariablePackage.VARIABLE_MAPPINGS__MAPPING:
 				// Called when a contained mapping drops its link back; basicRemove takes it out of
 				// the list without firing the inverse update again.
 				return ((InternalEList)this.getMapping()).basicRemove(otherEnd, msgs);
@@ -65,7 +65,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 			int a = resolve ? 1 : 0;
 			int b = coreType ? 1 : 0;
 			switch (featureID) {
-			case 0:
+			case VariablePackage.VARIABLE_MAPPINGS__MAPPING:
 				return this.getMapping();
 			default:
 				return base.eGet(featureID, a != 0, b != 0);
@@ -79,7 +79,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 			switch (featureID) {
 			// Replacing means clear then add all, so the old mappings are released first; newValue
 			// must be a collection.
-			case 0:
+			case VariablePackage.VARIABLE_MAPPINGS__MAPPING:
                     this.getMapping().clear();
                     this.getMapping().addAll((java.util.Collection)newValue);
 				return;
@@ -94,7 +94,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 		public override void eUnset(int featureID)
 		{
 			switch (featureID) {
-			case 0:
+			case VariablePackage.VARIABLE_MAPPINGS__MAPPING:
                     this.getMapping().clear();
 				break;
 			default:
@@ -108,7 +108,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 		public override bool eIsSet(int featureID)
 		{
 			switch (featureID) {
-			case 0:
+			case VariablePackage.VARIABLE_MAPPINGS__MAPPING:
 				// A list never created and an empty list both count as not set, so this check does
 				// not create the list.
 				if (this.mapping != null && !mapping.isEmpty())

@@ -88,7 +88,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             {
                 // Event type 1 is SET and 4 is the value-domain feature ID; old and new values let
                 // listeners undo or diff the change.
-                ENotificationImpl notification2 = new ENotificationImpl(this, 1, 4, valueDomain, newValueDomain);
+                ENotificationImpl notification2 = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, VariablePackage.VARIABLE_PROPERTIES__VALUE_DOMAIN, valueDomain, newValueDomain);
                 // With no existing chain, the new notification becomes the chain itself, because a
                 // single ENotificationImpl is also a NotificationChain.
                 if (notification == null)
@@ -111,7 +111,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             this.selection = newSelection;
             if (eNotificationRequired())
             {
-                ENotificationImpl notification2 = new ENotificationImpl(this, 1, 5, selection, newSelection);
+                ENotificationImpl notification2 = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, VariablePackage.VARIABLE_PROPERTIES__SELECTION, selection, newSelection);
                 if (notification == null)
                 {
                     notification = notification2;
@@ -132,7 +132,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             this.derivationRule = newDerivationRule;
             if (eNotificationRequired())
             {
-                ENotificationImpl notification2 = new ENotificationImpl(this, 1, 6, derivationRule, newDerivationRule);
+                ENotificationImpl notification2 = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, VariablePackage.VARIABLE_PROPERTIES__DERIVATION_RULE, derivationRule, newDerivationRule);
                 if (notification == null)
                 {
                     notification = notification2;
@@ -339,7 +339,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             }
             else if (eNotificationRequired())
             {
-                eNotify(new ENotificationImpl(this, 1, 4, newValueDomain, newValueDomain));
+                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, VariablePackage.VARIABLE_PROPERTIES__VALUE_DOMAIN, newValueDomain, newValueDomain));
             }
         }
 
@@ -366,7 +366,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             }
             else if (eNotificationRequired())
             {
-                eNotify(new ENotificationImpl(this, 1, 5, newSelection, newSelection));
+                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, VariablePackage.VARIABLE_PROPERTIES__SELECTION, newSelection, newSelection));
             }
         }
 
@@ -393,7 +393,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             }
             else if (eNotificationRequired())
             {
-                eNotify(new ENotificationImpl(this, 1, 6, newDerivationRule, newDerivationRule));
+                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, VariablePackage.VARIABLE_PROPERTIES__DERIVATION_RULE, newDerivationRule, newDerivationRule));
             }
         }
 
@@ -405,7 +405,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             this.defaultValue = newDefaultValue;
             if (eNotificationRequired())
             {
-                eNotify(new ENotificationImpl(this, 1, 7, oldDefaultValue, this.defaultValue));
+                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, VariablePackage.VARIABLE_PROPERTIES__DEFAULT_VALUE, oldDefaultValue, this.defaultValue));
             }
         }
 
@@ -458,7 +458,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             this.columnStoreDatatypeESet = false;
             if (eNotificationRequired())
             {
-                eNotify(new ENotificationImpl(this, 2, 0, primitiveTypeNative, COLUMN_STORE_DATATYPE_EDEFAULT, oldColumnStoreDatatypeESet != 0));
+                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, VariablePackage.VARIABLE_PROPERTIES__COLUMN_STORE_DATATYPE, primitiveTypeNative, COLUMN_STORE_DATATYPE_EDEFAULT, oldColumnStoreDatatypeESet != 0));
             }
         }
 
@@ -470,7 +470,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             this.datatypeESet = false;
             if (eNotificationRequired())
             {
-                eNotify(new ENotificationImpl(this, 2, 1, primitiveTypeSQL, DATATYPE_EDEFAULT, oldDatatypeESet != 0));
+                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, VariablePackage.VARIABLE_PROPERTIES__DATATYPE, primitiveTypeSQL, DATATYPE_EDEFAULT, oldDatatypeESet != 0));
             }
         }
 
@@ -484,7 +484,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             this.lengthESet = false;
             if (eNotificationRequired())
             {
-                eNotify(new ENotificationImpl(this, 2, 2, (short)oldLength, 0, oldLengthESet != 0));
+                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, VariablePackage.VARIABLE_PROPERTIES__LENGTH, (short)oldLength, 0, oldLengthESet != 0));
             }
         }
 
@@ -496,7 +496,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             this.scaleESet = false;
             if (eNotificationRequired())
             {
-                eNotify(new ENotificationImpl(this, 2, 3, (short)oldScale, 0, oldScaleESet != 0));
+                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, VariablePackage.VARIABLE_PROPERTIES__SCALE, (short)oldScale, 0, oldScaleESet != 0));
             }
         }
 
@@ -509,7 +509,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             this.mandatoryESet = false;
             if (eNotificationRequired())
             {
-                eNotify(new ENotificationImpl(this, 2, 8, oldMandatory != 0, false, oldMandatoryESet != 0));
+                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, VariablePackage.VARIABLE_PROPERTIES__MANDATORY, oldMandatory != 0, false, oldMandatoryESet != 0));
             }
         }
 
@@ -543,15 +543,15 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
         // basicSet, because the child already handles its own side.
         public override NotificationChain eInverseRemove(InternalEObject otherEnd, int featureID, NotificationChain msgs)
         {
-            if (featureID == 4)
+            if (featureID == VariablePackage.VARIABLE_PROPERTIES__VALUE_DOMAIN)
             {
                 return basicSetValueDomain(null, msgs);
             }
-            if (featureID == 5)
+            if (featureID == VariablePackage.VARIABLE_PROPERTIES__SELECTION)
             {
                 return basicSetSelection(null, msgs);
             }
-            if (featureID == 6)
+            if (featureID == VariablePackage.VARIABLE_PROPERTIES__DERIVATION_RULE)
             {
                 return basicSetDerivationRule(null, msgs);
             }
@@ -564,39 +564,39 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
         public override object eGet(int featureID, bool resolve, bool coreType)
         {
             int resolve2 = resolve ? 1 : 0;
-            if (featureID == 0)
+            if (featureID == VariablePackage.VARIABLE_PROPERTIES__COLUMN_STORE_DATATYPE)
             {
                 return getColumnStoreDatatype();
             }
-            if (featureID == 1)
+            if (featureID == VariablePackage.VARIABLE_PROPERTIES__DATATYPE)
             {
                 return getDatatype();
             }
-            if (featureID == 2)
+            if (featureID == VariablePackage.VARIABLE_PROPERTIES__LENGTH)
             {
                 return Short.valueOf(getLength());
             }
-            if (featureID == 3)
+            if (featureID == VariablePackage.VARIABLE_PROPERTIES__SCALE)
             {
                 return Short.valueOf(getScale());
             }
-            if (featureID == 4)
+            if (featureID == VariablePackage.VARIABLE_PROPERTIES__VALUE_DOMAIN)
             {
                 return getValueDomain();
             }
-            if (featureID == 5)
+            if (featureID == VariablePackage.VARIABLE_PROPERTIES__SELECTION)
             {
                 return getSelection();
             }
-            if (featureID == 6)
+            if (featureID == VariablePackage.VARIABLE_PROPERTIES__DERIVATION_RULE)
             {
                 return getDerivationRule();
             }
-            if (featureID == 7)
+            if (featureID == VariablePackage.VARIABLE_PROPERTIES__DEFAULT_VALUE)
             {
                 return getDefaultValue();
             }
-            if (featureID != 8)
+            if (featureID != VariablePackage.VARIABLE_PROPERTIES__MANDATORY)
             {
                 return base.eGet(featureID, resolve2 != 0, coreType);
             }
@@ -607,39 +607,39 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
         // scale or mandatory fails when it is unboxed.
         public override void eSet(int featureID, object newValue)
         {
-            if (featureID == 0)
+            if (featureID == VariablePackage.VARIABLE_PROPERTIES__COLUMN_STORE_DATATYPE)
             {
                 setColumnStoreDatatype((PrimitiveTypeNative)newValue);
             }
-            else if (featureID == 1)
+            else if (featureID == VariablePackage.VARIABLE_PROPERTIES__DATATYPE)
             {
                 setDatatype((PrimitiveTypeSQL)newValue);
             }
-            else if (featureID == 2)
+            else if (featureID == VariablePackage.VARIABLE_PROPERTIES__LENGTH)
             {
                 setLength(((Short)newValue).shortValue());
             }
-            else if (featureID == 3)
+            else if (featureID == VariablePackage.VARIABLE_PROPERTIES__SCALE)
             {
                 setScale(((Short)newValue).shortValue());
             }
-            else if (featureID == 4)
+            else if (featureID == VariablePackage.VARIABLE_PROPERTIES__VALUE_DOMAIN)
             {
                 setValueDomain((ValueDomain)newValue);
             }
-            else if (featureID == 5)
+            else if (featureID == VariablePackage.VARIABLE_PROPERTIES__SELECTION)
             {
                 setSelection((Selection)newValue);
             }
-            else if (featureID == 6)
+            else if (featureID == VariablePackage.VARIABLE_PROPERTIES__DERIVATION_RULE)
             {
                 setDerivationRule((DerivationRule)newValue);
             }
-            else if (featureID == 7)
+            else if (featureID == VariablePackage.VARIABLE_PROPERTIES__DEFAULT_VALUE)
             {
                 setDefaultValue((string)newValue);
             }
-            else if (featureID == 8)
+            else if (featureID == VariablePackage.VARIABLE_PROPERTIES__MANDATORY)
             {
                 setMandatory(((Boolean)newValue).booleanValue());
             }
@@ -653,39 +653,39 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
         // the contained child.
         public override void eUnset(int featureID)
         {
-            if (featureID == 0)
+            if (featureID == VariablePackage.VARIABLE_PROPERTIES__COLUMN_STORE_DATATYPE)
             {
                 unsetColumnStoreDatatype();
             }
-            else if (featureID == 1)
+            else if (featureID == VariablePackage.VARIABLE_PROPERTIES__DATATYPE)
             {
                 unsetDatatype();
             }
-            else if (featureID == 2)
+            else if (featureID == VariablePackage.VARIABLE_PROPERTIES__LENGTH)
             {
                 unsetLength();
             }
-            else if (featureID == 3)
+            else if (featureID == VariablePackage.VARIABLE_PROPERTIES__SCALE)
             {
                 unsetScale();
             }
-            else if (featureID == 4)
+            else if (featureID == VariablePackage.VARIABLE_PROPERTIES__VALUE_DOMAIN)
             {
                 setValueDomain(null);
             }
-            else if (featureID == 5)
+            else if (featureID == VariablePackage.VARIABLE_PROPERTIES__SELECTION)
             {
                 setSelection(null);
             }
-            else if (featureID == 6)
+            else if (featureID == VariablePackage.VARIABLE_PROPERTIES__DERIVATION_RULE)
             {
                 setDerivationRule(null);
             }
-            else if (featureID == 7)
+            else if (featureID == VariablePackage.VARIABLE_PROPERTIES__DEFAULT_VALUE)
             {
                 setDefaultValue(DEFAULT_VALUE_EDEFAULT);
             }
-            else if (featureID == 8)
+            else if (featureID == VariablePackage.VARIABLE_PROPERTIES__MANDATORY)
             {
                 unsetMandatory();
             }
@@ -700,35 +700,35 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
         // still be reported as set.
         public override bool eIsSet(int featureID)
         {
-            if (featureID == 0)
+            if (featureID == VariablePackage.VARIABLE_PROPERTIES__COLUMN_STORE_DATATYPE)
             {
                 return isSetColumnStoreDatatype();
             }
-            if (featureID == 1)
+            if (featureID == VariablePackage.VARIABLE_PROPERTIES__DATATYPE)
             {
                 return isSetDatatype();
             }
-            if (featureID == 2)
+            if (featureID == VariablePackage.VARIABLE_PROPERTIES__LENGTH)
             {
                 return isSetLength();
             }
-            if (featureID == 3)
+            if (featureID == VariablePackage.VARIABLE_PROPERTIES__SCALE)
             {
                 return isSetScale();
             }
-            if (featureID == 4)
+            if (featureID == VariablePackage.VARIABLE_PROPERTIES__VALUE_DOMAIN)
             {
                 return this.valueDomain != null;
             }
-            if (featureID == 5)
+            if (featureID == VariablePackage.VARIABLE_PROPERTIES__SELECTION)
             {
                 return this.selection != null;
             }
-            if (featureID == 6)
+            if (featureID == VariablePackage.VARIABLE_PROPERTIES__DERIVATION_RULE)
             {
                 return this.derivationRule != null;
             }
-            if (featureID == 7)
+            if (featureID == VariablePackage.VARIABLE_PROPERTIES__DEFAULT_VALUE)
             {
                 // With a null default, any non-null string, including the empty string, counts as
                 // set.
@@ -740,7 +740,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             }
             else
             {
-                if (featureID != 8)
+                if (featureID != VariablePackage.VARIABLE_PROPERTIES__MANDATORY)
                 {
                     return base.eIsSet(featureID);
                 }
