@@ -184,7 +184,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 			{
 				// String features keep no "set" flag. Whether they count as set depends only on
 				// whether the value differs from the default.
-				this.eNotify(new ENotificationImpl(this, 1, 8, oldAuthoringSchemaName, this.authoringSchemaName));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, EntityPackage.ENTITY__AUTHORING_SCHEMA_NAME, oldAuthoringSchemaName, this.authoringSchemaName));
 			}
 		}
 
@@ -202,7 +202,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 			{
 				// The last argument reports whether this call is the first one to set the feature.
 				// Listeners use it to tell a first set apart from a change of value.
-				this.eNotify(new ENotificationImpl(this, 1, 9, oldCatalogOnly, this.catalogOnly, !oldCatalogOnlyESet));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, EntityPackage.ENTITY__CATALOG_ONLY, oldCatalogOnly, this.catalogOnly, !oldCatalogOnlyESet));
 			}
 		}
 
@@ -221,7 +221,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 			this.dataCategoryESet = true;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 10, oldDataCategory, this.dataCategory, !oldDataCategoryESet));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, EntityPackage.ENTITY__DATA_CATEGORY, oldDataCategory, this.dataCategory, !oldDataCategoryESet));
 			}
 		}
 
@@ -235,7 +235,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 			this.defaultMember = newDefaultMember;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 11, oldDefaultMember, this.defaultMember));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, EntityPackage.ENTITY__DEFAULT_MEMBER, oldDefaultMember, this.defaultMember));
 			}
 		}
 
@@ -252,7 +252,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 			this.dimensionTypeESet = true;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 12, oldDimensionType, this.dimensionType, !oldDimensionTypeESet));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, EntityPackage.ENTITY__DIMENSION_TYPE, oldDimensionType, this.dimensionType, !oldDimensionTypeESet));
 			}
 		}
 
@@ -268,7 +268,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 			this.hiddenESet = true;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 13, oldHidden, this.hidden, !oldHiddenESet));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, EntityPackage.ENTITY__HIDDEN, oldHidden, this.hidden, !oldHiddenESet));
 			}
 		}
 
@@ -282,7 +282,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 			this.physicalSchemaName = newPhysicalSchemaName;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 14, oldPhysicalSchemaName, this.physicalSchemaName));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, EntityPackage.ENTITY__PHYSICAL_SCHEMA_NAME, oldPhysicalSchemaName, this.physicalSchemaName));
 			}
 		}
 
@@ -298,7 +298,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 			this.readOnlyESet = true;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 15, oldReadOnly, this.readOnly, !oldReadOnlyESet));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, EntityPackage.ENTITY__READ_ONLY, oldReadOnly, this.readOnly, !oldReadOnlyESet));
 			}
 		}
 
@@ -314,7 +314,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 			this.replicationEnabledESet = true;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 16, oldReplicationEnabled, this.replicationEnabled, !oldReplicationEnabledESet));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, EntityPackage.ENTITY__REPLICATION_ENABLED, oldReplicationEnabled, this.replicationEnabled, !oldReplicationEnabledESet));
 			}
 		}
 
@@ -331,7 +331,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 			this.tableTypeESet = true;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 17, oldTableType, this.tableType, !oldTableTypeESet));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, EntityPackage.ENTITY__TABLE_TYPE, oldTableType, this.tableType, !oldTableTypeESet));
 			}
 		}
 
@@ -351,7 +351,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 			{
 				// Event type 2 means unset. The old set flag is passed along so listeners can tell
 				// whether anything was really set before.
-				this.eNotify(new ENotificationImpl(this, 2, 9, oldCatalogOnly, false, oldCatalogOnlyESet));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, EntityPackage.ENTITY__CATALOG_ONLY, oldCatalogOnly, false, oldCatalogOnlyESet));
 			}
 		}
 
@@ -367,7 +367,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 			this.dataCategoryESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 2, 10, oldDataCategory, EntityImpl.DATA_CATEGORY_EDEFAULT, oldDataCategoryESet));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, EntityPackage.ENTITY__DATA_CATEGORY, oldDataCategory, EntityImpl.DATA_CATEGORY_EDEFAULT, oldDataCategoryESet));
 			}
 		}
 
@@ -383,7 +383,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 			this.dimensionTypeESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 2, 12, oldDimensionType, EntityImpl.DIMENSION_TYPE_EDEFAULT, oldDimensionTypeESet));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, EntityPackage.ENTITY__DIMENSION_TYPE, oldDimensionType, EntityImpl.DIMENSION_TYPE_EDEFAULT, oldDimensionTypeESet));
 			}
 		}
 
@@ -399,7 +399,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 			this.hiddenESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 2, 13, oldHidden, false, oldHiddenESet));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, EntityPackage.ENTITY__HIDDEN, oldHidden, false, oldHiddenESet));
 			}
 		}
 
@@ -415,7 +415,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 			this.readOnlyESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 2, 15, oldReadOnly, false, oldReadOnlyESet));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, EntityPackage.ENTITY__READ_ONLY, oldReadOnly, false, oldReadOnlyESet));
 			}
 		}
 
@@ -431,7 +431,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 			this.replicationEnabledESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 2, 16, oldReplicationEnabled, false, oldReplicationEnabledESet));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, EntityPackage.ENTITY__REPLICATION_ENABLED, oldReplicationEnabled, false, oldReplicationEnabledESet));
 			}
 		}
 
@@ -447,7 +447,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 			this.tableTypeESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 2, 17, oldTableType, EntityImpl.TABLE_TYPE_EDEFAULT, oldTableTypeESet));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, EntityPackage.ENTITY__TABLE_TYPE, oldTableType, EntityImpl.TABLE_TYPE_EDEFAULT, oldTableTypeESet));
 			}
 		}
 
@@ -661,7 +661,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 		{
 			switch (featureID)
 			{
-				case 7:
+				case EntityPackage.ENTITY__INLINE_HIERARCHIES:
 					// Called when a contained hierarchy is moved or removed from the other side,
 					// so the containment list stays in step with it.
 					return ((InternalEList)this.getInlineHierarchies()).basicRemove(otherEnd, msgs);
@@ -679,27 +679,27 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 		{
 			switch (featureID)
 			{
-				case 7:
+				case EntityPackage.ENTITY__INLINE_HIERARCHIES:
 					return this.getInlineHierarchies();
-				case 8:
+				case EntityPackage.ENTITY__AUTHORING_SCHEMA_NAME:
 					return this.getAuthoringSchemaName();
-				case 9:
+				case EntityPackage.ENTITY__CATALOG_ONLY:
 					return Boolean.valueOf(this.isCatalogOnly());
-				case 10:
+				case EntityPackage.ENTITY__DATA_CATEGORY:
 					return this.getDataCategory();
-				case 11:
+				case EntityPackage.ENTITY__DEFAULT_MEMBER:
 					return this.getDefaultMember();
-				case 12:
+				case EntityPackage.ENTITY__DIMENSION_TYPE:
 					return this.getDimensionType();
-				case 13:
+				case EntityPackage.ENTITY__HIDDEN:
 					return Boolean.valueOf(this.isHidden());
-				case 14:
+				case EntityPackage.ENTITY__PHYSICAL_SCHEMA_NAME:
 					return this.getPhysicalSchemaName();
-				case 15:
+				case EntityPackage.ENTITY__READ_ONLY:
 					return Boolean.valueOf(this.isReadOnly());
-				case 16:
+				case EntityPackage.ENTITY__REPLICATION_ENABLED:
 					return Boolean.valueOf(this.isReplicationEnabled());
-				case 17:
+				case EntityPackage.ENTITY__TABLE_TYPE:
 					return this.getTableType();
 				default:
 					return base.eGet(featureID, resolve, coreType);
@@ -719,40 +719,40 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 				// Replacing the list clears it and then adds the new items. Listeners therefore
 				// see a removal followed by additions, not a single replace. A null newValue fails
 				// after the list has already been cleared.
-				case 7:
+				case EntityPackage.ENTITY__INLINE_HIERARCHIES:
                     this.getInlineHierarchies().clear();
                     this.getInlineHierarchies().addAll((Collection)newValue);
 					break;
-				case 8:
+				case EntityPackage.ENTITY__AUTHORING_SCHEMA_NAME:
 					this.setAuthoringSchemaName((string)newValue);
 					break;
-				case 9:
+				case EntityPackage.ENTITY__CATALOG_ONLY:
 					// Boolean features need a java.lang.Boolean here. A null value fails when it
 					// is unboxed.
 					this.setCatalogOnly(((Boolean)newValue).booleanValue());
 					break;
-				case 10:
+				case EntityPackage.ENTITY__DATA_CATEGORY:
 					this.setDataCategory((DataCategory)newValue);
 					break;
-				case 11:
+				case EntityPackage.ENTITY__DEFAULT_MEMBER:
 					this.setDefaultMember((string)newValue);
 					break;
-				case 12:
+				case EntityPackage.ENTITY__DIMENSION_TYPE:
 					this.setDimensionType((DimensionType)newValue);
 					break;
-				case 13:
+				case EntityPackage.ENTITY__HIDDEN:
 					this.setHidden(((Boolean)newValue).booleanValue());
 					break;
-				case 14:
+				case EntityPackage.ENTITY__PHYSICAL_SCHEMA_NAME:
 					this.setPhysicalSchemaName((string)newValue);
 					break;
-				case 15:
+				case EntityPackage.ENTITY__READ_ONLY:
 					this.setReadOnly(((Boolean)newValue).booleanValue());
 					break;
-				case 16:
+				case EntityPackage.ENTITY__REPLICATION_ENABLED:
 					this.setReplicationEnabled(((Boolean)newValue).booleanValue());
 					break;
-				case 17:
+				case EntityPackage.ENTITY__TABLE_TYPE:
 					this.setTableType((TableType)newValue);
 					break;
 				default:
@@ -771,39 +771,39 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 		{
 			switch (featureID)
 			{
-				case 7:
+				case EntityPackage.ENTITY__INLINE_HIERARCHIES:
                     this.getInlineHierarchies().clear();
 					break;
-				case 8:
+				case EntityPackage.ENTITY__AUTHORING_SCHEMA_NAME:
 					// The string features have no unset method. Setting them back to their default
 					// null is what makes eIsSet return false.
 					this.setAuthoringSchemaName(EntityImpl.AUTHORING_SCHEMA_NAME_EDEFAULT);
 					break;
-				case 9:
+				case EntityPackage.ENTITY__CATALOG_ONLY:
 					this.unsetCatalogOnly();
 					break;
-				case 10:
+				case EntityPackage.ENTITY__DATA_CATEGORY:
 					this.unsetDataCategory();
 					break;
-				case 11:
+				case EntityPackage.ENTITY__DEFAULT_MEMBER:
 					this.setDefaultMember(EntityImpl.DEFAULT_MEMBER_EDEFAULT);
 					break;
-				case 12:
+				case EntityPackage.ENTITY__DIMENSION_TYPE:
 					this.unsetDimensionType();
 					break;
-				case 13:
+				case EntityPackage.ENTITY__HIDDEN:
 					this.unsetHidden();
 					break;
-				case 14:
+				case EntityPackage.ENTITY__PHYSICAL_SCHEMA_NAME:
 					this.setPhysicalSchemaName(EntityImpl.PHYSICAL_SCHEMA_NAME_EDEFAULT);
 					break;
-				case 15:
+				case EntityPackage.ENTITY__READ_ONLY:
 					this.unsetReadOnly();
 					break;
-				case 16:
+				case EntityPackage.ENTITY__REPLICATION_ENABLED:
 					this.unsetReplicationEnabled();
 					break;
-				case 17:
+				case EntityPackage.ENTITY__TABLE_TYPE:
 					this.unsetTableType();
 					break;
 				default:
@@ -821,11 +821,11 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 		{
 			switch (featureID)
 			{
-				case 7:
+				case EntityPackage.ENTITY__INLINE_HIERARCHIES:
 					// An empty list counts as unset, whether or not it was ever created. Reading
 					// the field directly avoids creating the list just to check it.
 					return this.inlineHierarchies != null && !inlineHierarchies.isEmpty();
-				case 8:
+				case EntityPackage.ENTITY__AUTHORING_SCHEMA_NAME:
 					// The defaults for the string features are null, so a string feature counts as
 					// set exactly when its value is not null.
 					if (EntityImpl.AUTHORING_SCHEMA_NAME_EDEFAULT == null)
@@ -833,33 +833,33 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 						return this.authoringSchemaName != null;
 					}
 					return !String.instancehelper_equals(EntityImpl.AUTHORING_SCHEMA_NAME_EDEFAULT, this.authoringSchemaName);
-				case 9:
+				case EntityPackage.ENTITY__CATALOG_ONLY:
 					// Enum and boolean features count as set based on their flags, not their
 					// values. A value explicitly set to the default still counts as set.
 					return this.isSetCatalogOnly();
-				case 10:
+				case EntityPackage.ENTITY__DATA_CATEGORY:
 					return this.isSetDataCategory();
-				case 11:
+				case EntityPackage.ENTITY__DEFAULT_MEMBER:
 					if (EntityImpl.DEFAULT_MEMBER_EDEFAULT == null)
 					{
 						return this.defaultMember != null;
 					}
 					return !String.instancehelper_equals(EntityImpl.DEFAULT_MEMBER_EDEFAULT, this.defaultMember);
-				case 12:
+				case EntityPackage.ENTITY__DIMENSION_TYPE:
 					return this.isSetDimensionType();
-				case 13:
+				case EntityPackage.ENTITY__HIDDEN:
 					return this.isSetHidden();
-				case 14:
+				case EntityPackage.ENTITY__PHYSICAL_SCHEMA_NAME:
 					if (EntityImpl.PHYSICAL_SCHEMA_NAME_EDEFAULT == null)
 					{
 						return this.physicalSchemaName != null;
 					}
 					return !String.instancehelper_equals(EntityImpl.PHYSICAL_SCHEMA_NAME_EDEFAULT, this.physicalSchemaName);
-				case 15:
+				case EntityPackage.ENTITY__READ_ONLY:
 					return this.isSetReadOnly();
-				case 16:
+				case EntityPackage.ENTITY__REPLICATION_ENABLED:
 					return this.isSetReplicationEnabled();
-				case 17:
+				case EntityPackage.ENTITY__TABLE_TYPE:
 					return this.isSetTableType();
 				default:
 					return base.eIsSet(featureID);

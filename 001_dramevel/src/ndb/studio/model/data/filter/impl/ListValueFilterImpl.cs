@@ -55,7 +55,7 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 		})]
 		public override NotificationChain eInverseRemove(InternalEObject otherEnd, int featureID, NotificationChain msgs)
 		{
-			if (featureID != 2)
+			if (featureID != FilterPackage.LIST_VALUE_FILTER__OPERANDS)
 			{
 				return base.eInverseRemove(otherEnd, featureID, msgs);
 			}
@@ -72,7 +72,7 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
 			object result;
-			if (featureID != 2)
+			if (featureID != FilterPackage.LIST_VALUE_FILTER__OPERANDS)
 			{
 				result = base.eGet(featureID, resolve, coreType);
 			}
@@ -92,7 +92,7 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 		})]
 		public override void eSet(int featureID, object newValue)
 		{
-			if (featureID != 2)
+			if (featureID != FilterPackage.LIST_VALUE_FILTER__OPERANDS)
 			{
 				// Feature 2 is cleared first and then every element of newValue is added, so the
 				// result holds exactly the given collection; newValue must be a collection of
@@ -116,7 +116,7 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 			switch (featureID)
 			{
 			// Unsetting the operand list empties it but keeps the list object.
-			case 2:
+			case FilterPackage.LIST_VALUE_FILTER__OPERANDS:
 				((java.util.List)((object)getOperands())).clear();
 				return;
 			default:
@@ -132,7 +132,7 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 		public override bool eIsSet(int featureID)
 		{
 			bool result;
-			if (featureID != 2)
+			if (featureID != FilterPackage.LIST_VALUE_FILTER__OPERANDS)
 			{
 				result = base.eIsSet(featureID);
 			}

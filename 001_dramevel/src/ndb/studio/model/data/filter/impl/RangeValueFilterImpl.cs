@@ -60,7 +60,7 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 			{
 				// The notification is a SET on feature 2 and carries the old and new values, and
 				// it is built only when an adapter is listening.
-				eNotify(new ENotificationImpl(this, 1, 2, oldHighValue, highValue));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, FilterPackage.RANGE_VALUE_FILTER__HIGH_VALUE, oldHighValue, highValue));
 			}
 		}
 
@@ -77,7 +77,7 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 			{
 				// Same as setHighValue, but for feature 3; a listener can tell the bounds apart
 				// only by the feature ID.
-				eNotify(new ENotificationImpl(this, 1, 3, oldLowValue, lowValue));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, FilterPackage.RANGE_VALUE_FILTER__LOW_VALUE, oldLowValue, lowValue));
 			}
 		}
 
@@ -97,9 +97,9 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 			object result;
 			// Feature IDs 2 and 3 must match the order in the package literals; any other ID goes
 			// to the base class.
-			if (featureID != 2)
+			if (featureID != FilterPackage.RANGE_VALUE_FILTER__HIGH_VALUE)
 			{
-				if (featureID != 3)
+				if (featureID != FilterPackage.RANGE_VALUE_FILTER__LOW_VALUE)
 				{
 					result = base.eGet(featureID, resolve, coreType);
 				}
@@ -122,9 +122,9 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 		})]
 		public override void eSet(int featureID, object newValue)
 		{
-			if (featureID != 2)
+			if (featureID != FilterPackage.RANGE_VALUE_FILTER__HIGH_VALUE)
 			{
-				if (featureID != 3)
+				if (featureID != FilterPackage.RANGE_VALUE_FILTER__LOW_VALUE)
 				{
 					base.eSet(featureID, newValue);
 					return;
@@ -148,11 +148,11 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 		{
 			switch (featureID)
 			{
-			case 2:
+			case FilterPackage.RANGE_VALUE_FILTER__HIGH_VALUE:
 				// Unset goes through the setters, so listeners are told of the reset as well.
 				setHighValue(HIGH_VALUE_EDEFAULT);
 				return;
-			case 3:
+			case FilterPackage.RANGE_VALUE_FILTER__LOW_VALUE:
 				setLowValue(LOW_VALUE_EDEFAULT);
 				return;
 			default:
@@ -169,9 +169,9 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 		public override bool eIsSet(int featureID)
 		{
 			bool result;
-			if (featureID != 2)
+			if (featureID != FilterPackage.RANGE_VALUE_FILTER__HIGH_VALUE)
 			{
-				if (featureID != 3)
+				if (featureID != FilterPackage.RANGE_VALUE_FILTER__LOW_VALUE)
 				{
 					result = base.eIsSet(featureID);
 				}

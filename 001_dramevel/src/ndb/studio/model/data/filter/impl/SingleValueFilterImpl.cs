@@ -49,7 +49,7 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 			{
 				// Fires a SET notification on feature 2 only when an adapter is attached; the
 				// value is stored even when no adapter is listening.
-				eNotify(new ENotificationImpl(this, 1, 2, oldValue, value));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, FilterPackage.SINGLE_VALUE_FILTER__VALUE, oldValue, value));
 			}
 		}
 
@@ -67,7 +67,7 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
 			object result;
-			if (featureID != 2)
+			if (featureID != FilterPackage.SINGLE_VALUE_FILTER__VALUE)
 			{
 				result = base.eGet(featureID, resolve, coreType);
 			}
@@ -85,7 +85,7 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 		})]
 		public override void eSet(int featureID, object newValue)
 		{
-			if (featureID != 2)
+			if (featureID != FilterPackage.SINGLE_VALUE_FILTER__VALUE)
 			{
 				base.eSet(featureID, newValue);
 			}
@@ -105,7 +105,7 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 		{
 			switch (featureID)
 			{
-			case 2:
+			case FilterPackage.SINGLE_VALUE_FILTER__VALUE:
 				// Unset routes through setValue so that listeners see the change back to null.
 				setValue(VALUE_EDEFAULT);
 				return;
@@ -122,7 +122,7 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 		public override bool eIsSet(int featureID)
 		{
 			bool result;
-			if (featureID != 2)
+			if (featureID != FilterPackage.SINGLE_VALUE_FILTER__VALUE)
 			{
 				result = base.eIsSet(featureID);
 			}

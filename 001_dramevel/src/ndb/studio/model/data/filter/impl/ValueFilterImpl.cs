@@ -69,7 +69,7 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 			{
 				// Feature ID 0 matches VALUE_FILTER__INCLUDING; the last flag marks a first
 				// explicit set, so listeners can tell it apart from an ordinary change.
-				eNotify(new ENotificationImpl(this, 1, 0, oldIncluding, including, !oldIncludingESet));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, FilterPackage.VALUE_FILTER__INCLUDING, oldIncluding, including, !oldIncludingESet));
 			}
 		}
 
@@ -89,7 +89,7 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 			this.@operator = ((newOperator != null) ? newOperator : ValueFilterImpl.OPERATOR_EDEFAULT);
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 1, valueFilterOperator, this.@operator));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, FilterPackage.VALUE_FILTER__OPERATOR, valueFilterOperator, this.@operator));
 			}
 		}
 
@@ -114,7 +114,7 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 			includingESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 2, 0, oldIncluding, true, oldIncludingESet));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, FilterPackage.VALUE_FILTER__INCLUDING, oldIncluding, true, oldIncludingESet));
 			}
 		}
 
@@ -179,9 +179,9 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 			// goes to the base class.
 			switch (featureID)
 			{
-			case 0:
+			case FilterPackage.VALUE_FILTER__INCLUDING:
 				return java.lang.Boolean.valueOf(isIncluding());
-			case 1:
+			case FilterPackage.VALUE_FILTER__OPERATOR:
 				return getOperator();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -204,11 +204,11 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case FilterPackage.VALUE_FILTER__INCLUDING:
 				// Casts and unboxes without a check, so a null or non-Boolean value here throws.
 				setIncluding(((java.lang.Boolean)newValue).booleanValue());
 				break;
-			case 1:
+			case FilterPackage.VALUE_FILTER__OPERATOR:
 				setOperator((ValueFilterOperator)newValue);
 				break;
 			default:
@@ -233,10 +233,10 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case FilterPackage.VALUE_FILTER__INCLUDING:
 				unsetIncluding();
 				break;
-			case 1:
+			case FilterPackage.VALUE_FILTER__OPERATOR:
 				// Operator has no set flag of its own, so unsetting it just restores EQUAL.
 				setOperator(ValueFilterImpl.OPERATOR_EDEFAULT);
 				break;
@@ -259,9 +259,9 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case FilterPackage.VALUE_FILTER__INCLUDING:
 				return isSetIncluding();
-			case 1:
+			case FilterPackage.VALUE_FILTER__OPERATOR:
 				// An operator counts as set only when it differs from EQUAL, so an explicit EQUAL
 				// reads as unset.
 				if (@operator != OPERATOR_EDEFAULT)

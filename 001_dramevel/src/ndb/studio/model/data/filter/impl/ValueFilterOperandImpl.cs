@@ -48,7 +48,7 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 			if (eNotificationRequired())
 			{
 				// The feature ID here is 0, unlike filters, where the value lives at 2.
-				eNotify(new ENotificationImpl(this, 1, 0, oldValue, value));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, FilterPackage.VALUE_FILTER_OPERAND__VALUE, oldValue, value));
 			}
 		}
 
@@ -67,7 +67,7 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 		{
 			object result;
 			// Only feature 0 is handled here; every other ID is left to EObjectImpl.
-			if (featureID != 0)
+			if (featureID != FilterPackage.VALUE_FILTER_OPERAND__VALUE)
 			{
 				result = base.eGet(featureID, resolve, coreType);
 			}
@@ -85,7 +85,7 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 		})]
 		public override void eSet(int featureID, object newValue)
 		{
-			if (featureID != 0)
+			if (featureID != FilterPackage.VALUE_FILTER_OPERAND__VALUE)
 			{
 				base.eSet(featureID, newValue);
 			}
@@ -105,7 +105,7 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case FilterPackage.VALUE_FILTER_OPERAND__VALUE:
 				// Unset is sent through setValue, so listeners are notified of the return to null.
 				setValue(VALUE_EDEFAULT);
 				return;
@@ -122,7 +122,7 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 		public override bool eIsSet(int featureID)
 		{
 			bool result;
-			if (featureID != 0)
+			if (featureID != FilterPackage.VALUE_FILTER_OPERAND__VALUE)
 			{
 				result = base.eIsSet(featureID);
 			}

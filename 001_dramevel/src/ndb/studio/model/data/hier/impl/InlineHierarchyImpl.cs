@@ -67,7 +67,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			{
 				// Event type 1 is SET on feature 2; the final flag tells listeners this call
 				// turned the feature from unset to set.
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, oldAddUniqueRootNode != 0, addUniqueRootNode, ((oldAddUniqueRootNodeESet != 0) ? 0 : 1) != 0));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, HierPackage.INLINE_HIERARCHY__ADD_UNIQUE_ROOT_NODE, oldAddUniqueRootNode != 0, addUniqueRootNode, ((oldAddUniqueRootNodeESet != 0) ? 0 : 1) != 0));
 			}
 		}
 
@@ -81,7 +81,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			aggregateAllNodesESet = true;
 			if (eNotificationRequired())
 			{
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 3, oldAggregateAllNodes != 0, aggregateAllNodes, ((oldAggregateAllNodesESet != 0) ? 0 : 1) != 0));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, HierPackage.INLINE_HIERARCHY__AGGREGATE_ALL_NODES, oldAggregateAllNodes != 0, aggregateAllNodes, ((oldAggregateAllNodesESet != 0) ? 0 : 1) != 0));
 			}
 		}
 
@@ -94,7 +94,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			{
 				// Default member has no set flag, so its notification carries only the old and new
 				// value.
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 4, oldDefaultMember, defaultMember));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, HierPackage.INLINE_HIERARCHY__DEFAULT_MEMBER, oldDefaultMember, defaultMember));
 			}
 		}
 
@@ -110,7 +110,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			if (eNotificationRequired())
 			{
 				// Event type 2 is UNSET on feature 2.
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 2, oldAddUniqueRootNode != 0, false, oldAddUniqueRootNodeESet != 0));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, HierPackage.INLINE_HIERARCHY__ADD_UNIQUE_ROOT_NODE, oldAddUniqueRootNode != 0, false, oldAddUniqueRootNodeESet != 0));
 			}
 		}
 
@@ -123,7 +123,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			aggregateAllNodesESet = false;
 			if (eNotificationRequired())
 			{
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 3, oldAggregateAllNodes != 0, false, oldAggregateAllNodesESet != 0));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, HierPackage.INLINE_HIERARCHY__AGGREGATE_ALL_NODES, oldAggregateAllNodes != 0, false, oldAggregateAllNodesESet != 0));
 			}
 		}
 
@@ -161,17 +161,17 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			// to defaultMember; other IDs go to the base class.
 			switch (featureID)
 			{
-				case 2:
+				case HierPackage.INLINE_HIERARCHY__ADD_UNIQUE_ROOT_NODE:
 				{
 					// Booleans are boxed as java.lang.Boolean because EMF reflective values are
 					// Java objects.
 					return global::java.lang.Boolean.valueOf(this.isAddUniqueRootNode());
 				}
-				case 3:
+				case HierPackage.INLINE_HIERARCHY__AGGREGATE_ALL_NODES:
 				{
 					return global::java.lang.Boolean.valueOf(this.isAggregateAllNodes());
 				}
-				case 4:
+				case HierPackage.INLINE_HIERARCHY__DEFAULT_MEMBER:
 				{
 					return this.getDefaultMember();
 				}
@@ -184,18 +184,18 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 		{
 			switch (featureID)
 			{
-				case 2:
+				case HierPackage.INLINE_HIERARCHY__ADD_UNIQUE_ROOT_NODE:
 				{
 					// A null or non-Boolean value throws here; callers must pass a boxed Boolean.
 					this.setAddUniqueRootNode(((global::java.lang.Boolean)newValue).booleanValue());
 					return;
 				}
-				case 3:
+				case HierPackage.INLINE_HIERARCHY__AGGREGATE_ALL_NODES:
 				{
 					this.setAggregateAllNodes(((global::java.lang.Boolean)newValue).booleanValue());
 					return;
 				}
-				case 4:
+				case HierPackage.INLINE_HIERARCHY__DEFAULT_MEMBER:
 				{
 					this.setDefaultMember((string)newValue);
 					return;
@@ -209,17 +209,17 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 		{
 			switch (featureID)
 			{
-				case 2:
+				case HierPackage.INLINE_HIERARCHY__ADD_UNIQUE_ROOT_NODE:
 				{
 					this.unsetAddUniqueRootNode();
 					return;
 				}
-				case 3:
+				case HierPackage.INLINE_HIERARCHY__AGGREGATE_ALL_NODES:
 				{
 					this.unsetAggregateAllNodes();
 					return;
 				}
-				case 4:
+				case HierPackage.INLINE_HIERARCHY__DEFAULT_MEMBER:
 				{
 					// The default member has no unset method, so unsetting means restoring the
 					// null default.
@@ -235,17 +235,17 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 		{
 			switch (featureID)
 			{
-				case 2:
+				case HierPackage.INLINE_HIERARCHY__ADD_UNIQUE_ROOT_NODE:
 				{
 					return this.isSetAddUniqueRootNode();
 				}
-				case 3:
+				case HierPackage.INLINE_HIERARCHY__AGGREGATE_ALL_NODES:
 				{
 					return this.isSetAggregateAllNodes();
 				}
 				// Set means differing from the default; with the null default, any non-null value
 				// counts as set.
-				case 4:
+				case HierPackage.INLINE_HIERARCHY__DEFAULT_MEMBER:
 				{
 					int isSet;
 					if (DEFAULT_MEMBER_EDEFAULT == null)

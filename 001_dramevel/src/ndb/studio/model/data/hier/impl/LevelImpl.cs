@@ -77,7 +77,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			this.elementName = newElementName;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 0, oldElementName, elementName));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, HierPackage.LEVEL__ELEMENT_NAME, oldElementName, elementName));
 			}
 		}
 	
@@ -96,7 +96,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			this.levelTypeESet = true;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 1, oldLevelType, levelType, !oldLevelTypeESet));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, HierPackage.LEVEL__LEVEL_TYPE, oldLevelType, levelType, !oldLevelTypeESet));
 			}
 		}
 
@@ -115,7 +115,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			this.levelTypeESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 2, 1, oldLevelType, LEVEL_TYPE_EDEFAULT, oldLevelTypeESet != false));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, HierPackage.LEVEL__LEVEL_TYPE, oldLevelType, LEVEL_TYPE_EDEFAULT, oldLevelTypeESet != false));
 			}
 		}
 
@@ -153,9 +153,9 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case HierPackage.LEVEL__ELEMENT_NAME:
 				return this.getElementName();
-			case 1:
+			case HierPackage.LEVEL__LEVEL_TYPE:
 				return this.getLevelType();
 			}
 			return base.eGet(featureID, resolve, coreType);
@@ -172,10 +172,10 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case HierPackage.LEVEL__ELEMENT_NAME:
 				this.setElementName((string)newValue);
 				return;
-			case 1:
+			case HierPackage.LEVEL__LEVEL_TYPE:
 				this.setLevelType((LevelType)newValue);
 				return;
 			default:
@@ -195,10 +195,10 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case HierPackage.LEVEL__ELEMENT_NAME:
 				this.setElementName(ELEMENT_NAME_EDEFAULT);
 				return;
-			case 1:
+			case HierPackage.LEVEL__LEVEL_TYPE:
 				this.unsetLevelType();
 				return;
 			default:
@@ -218,7 +218,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case HierPackage.LEVEL__ELEMENT_NAME:
 			{
 				bool result;
 				if (ELEMENT_NAME_EDEFAULT != null)
@@ -231,7 +231,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 				}
 				return result;
 			}
-			case 1:
+			case HierPackage.LEVEL__LEVEL_TYPE:
 				return this.isSetLevelType();
 			}
 			return base.eIsSet(featureID);

@@ -58,7 +58,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			nodeStyleESet = true;
 			if (eNotificationRequired())
 			{
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 6, oldNodeStyle, nodeStyle, ((oldNodeStyleESet != 0) ? 0 : 1) != 0));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, HierPackage.LEVELED_HIERARCHY__NODE_STYLE, oldNodeStyle, nodeStyle, ((oldNodeStyleESet != 0) ? 0 : 1) != 0));
 			}
 		}
 
@@ -73,7 +73,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			{
 				// Unset notifications always report the default as the new value, whatever was
 				// stored before.
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 6, oldNodeStyle, NODE_STYLE_EDEFAULT, oldNodeStyleESet != 0));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, HierPackage.LEVELED_HIERARCHY__NODE_STYLE, oldNodeStyle, NODE_STYLE_EDEFAULT, oldNodeStyleESet != 0));
 			}
 		}
 
@@ -94,7 +94,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 		{
 			switch (featureID)
 			{
-				case 5:
+				case HierPackage.LEVELED_HIERARCHY__LEVELS:
 				{
 					// Called when a contained level is moved elsewhere, so it is dropped from this
 					// list without triggering another inverse call.
@@ -111,11 +111,11 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			int coreType_ = (coreType ? 1 : 0);
 			switch (featureID)
 			{
-				case 5:
+				case HierPackage.LEVELED_HIERARCHY__LEVELS:
 				{
 					return this.getLevels();
 				}
-				case 6:
+				case HierPackage.LEVELED_HIERARCHY__NODE_STYLE:
 				{
 					return this.getNodeStyle();
 				}
@@ -128,13 +128,13 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 		{
 			switch (featureID)
 			{
-				case 5:
+				case HierPackage.LEVELED_HIERARCHY__LEVELS:
 				{
 					((global::java.util.List)(object)this.getLevels()).clear();
 					((global::java.util.List)(object)this.getLevels()).addAll((global::java.util.Collection)newValue);
 					return;
 				}
-				case 6:
+				case HierPackage.LEVELED_HIERARCHY__NODE_STYLE:
 				{
 					this.setNodeStyle((global::dramevel.ndb.studio.model.@base.NodeStyle)newValue);
 					return;
@@ -148,12 +148,12 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 		{
 			switch (featureID)
 			{
-				case 5:
+				case HierPackage.LEVELED_HIERARCHY__LEVELS:
 				{
 					((global::java.util.List)(object)this.getLevels()).clear();
 					return;
 				}
-				case 6:
+				case HierPackage.LEVELED_HIERARCHY__NODE_STYLE:
 				{
 					this.unsetNodeStyle();
 					return;
@@ -167,13 +167,13 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 		{
 			switch (featureID)
 			{
-				case 5:
+				case HierPackage.LEVELED_HIERARCHY__LEVELS:
 				{
 					// Checks the field directly so asking never creates the empty list; an empty
 					// list counts as not set.
 					return (levels != null) && (!((global::java.util.List)(object)levels).isEmpty());
 				}
-				case 6:
+				case HierPackage.LEVELED_HIERARCHY__NODE_STYLE:
 				{
 					return this.isSetNodeStyle();
 				}

@@ -56,7 +56,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 		{
 			switch (featureID)
 			{
-			case 5:
+			case HierPackage.PARENT_CHILD_HIERARCHY__PARENT_DEFINITIONS:
 				// Called when a contained definition is moved elsewhere; basicRemove drops it from
 				// the list and only adds a notification to the chain instead of starting a second
 				// inverse update.
@@ -72,7 +72,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 		{
 			switch (featureID)
 			{
-			case 5:
+			case HierPackage.PARENT_CHILD_HIERARCHY__PARENT_DEFINITIONS:
 				return this.getParentDefinitions();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -88,7 +88,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			// Setting replaces the whole list: it is cleared first and then filled from newValue,
 			// which must be a collection, so a null or non-collection value fails after the old
 			// contents are already gone.
-			case 5:
+			case HierPackage.PARENT_CHILD_HIERARCHY__PARENT_DEFINITIONS:
                     this.getParentDefinitions().clear();
                     this.getParentDefinitions().addAll((global::java.util.Collection)newValue);
 				break;
@@ -104,7 +104,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 		{
 			switch (featureID)
 			{
-			case 5:
+			case HierPackage.PARENT_CHILD_HIERARCHY__PARENT_DEFINITIONS:
                     this.getParentDefinitions().clear();
 				break;
 			default:
@@ -119,7 +119,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 		{
 			switch (featureID)
 			{
-			case 5:
+			case HierPackage.PARENT_CHILD_HIERARCHY__PARENT_DEFINITIONS:
 				// A list that was never created and one that is empty both count as unset, so
 				// reading the getter alone does not mark the feature as set.
 				if (this.parentDefinitions == null || parentDefinitions.isEmpty())

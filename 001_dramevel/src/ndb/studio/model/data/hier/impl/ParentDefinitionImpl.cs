@@ -69,7 +69,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			// feature ID 0.
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, oldElementName, elementName));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, HierPackage.PARENT_DEFINITION__ELEMENT_NAME, oldElementName, elementName));
 			}
 		}
 
@@ -82,7 +82,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			if (this.eNotificationRequired())
 			{
 				// Same pattern as the element name, but with feature ID 1.
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, oldNextName, nextName));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, HierPackage.PARENT_DEFINITION__NEXT_NAME, oldNextName, nextName));
 			}
 		}
 
@@ -95,7 +95,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			if (this.eNotificationRequired())
 			{
 				// Same pattern as the element name, but with feature ID 2.
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, oldParentName, parentName));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, HierPackage.PARENT_DEFINITION__PARENT_NAME, oldParentName, parentName));
 			}
 		}
 
@@ -119,11 +119,11 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case HierPackage.PARENT_DEFINITION__ELEMENT_NAME:
 				return this.getElementName();
-			case 1:
+			case HierPackage.PARENT_DEFINITION__NEXT_NAME:
 				return this.getNextName();
-			case 2:
+			case HierPackage.PARENT_DEFINITION__PARENT_NAME:
 				return this.getParentName();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -136,15 +136,15 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case HierPackage.PARENT_DEFINITION__ELEMENT_NAME:
 				// The cast means a non-string value throws here before any state changes; null is
 				// allowed and clears the name.
 				this.setElementName((string)newValue);
 				break;
-			case 1:
+			case HierPackage.PARENT_DEFINITION__NEXT_NAME:
 				this.setNextName((string)newValue);
 				break;
-			case 2:
+			case HierPackage.PARENT_DEFINITION__PARENT_NAME:
 				this.setParentName((string)newValue);
 				break;
 			default:
@@ -159,15 +159,15 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case HierPackage.PARENT_DEFINITION__ELEMENT_NAME:
 				// Unsetting goes through the setter, so listeners see the change back to the
 				// default like any other set.
 				this.setElementName(ParentDefinitionImpl.ELEMENT_NAME_EDEFAULT);
 				break;
-			case 1:
+			case HierPackage.PARENT_DEFINITION__NEXT_NAME:
 				this.setNextName(ParentDefinitionImpl.NEXT_NAME_EDEFAULT);
 				break;
-			case 2:
+			case HierPackage.PARENT_DEFINITION__PARENT_NAME:
 				this.setParentName(ParentDefinitionImpl.PARENT_NAME_EDEFAULT);
 				break;
 			default:
@@ -182,7 +182,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case HierPackage.PARENT_DEFINITION__ELEMENT_NAME:
 			{
 				// With a null default, a feature counts as set whenever the field is non-null, so
 				// even an empty string counts as set.
@@ -196,7 +196,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 				// assigned above it is never taken.
 				return !global::java.lang.String.instancehelper_equals((string)obj, obj2);
 			}
-			case 1:
+			case HierPackage.PARENT_DEFINITION__NEXT_NAME:
 			{
 				if (ParentDefinitionImpl.NEXT_NAME_EDEFAULT == null)
 				{
@@ -206,7 +206,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 				object obj2 = this.nextName;
 				return !global::java.lang.String.instancehelper_equals((string)obj, obj2);
 			}
-			case 2:
+			case HierPackage.PARENT_DEFINITION__PARENT_NAME:
 			{
 				if (ParentDefinitionImpl.PARENT_NAME_EDEFAULT == null)
 				{

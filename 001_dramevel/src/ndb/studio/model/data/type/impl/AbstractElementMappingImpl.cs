@@ -40,7 +40,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 			if (this.eNotificationRequired()) {
 				// Event type 1 is a set and feature ID 0 is targetName; a set is reported even
 				// when the new name equals the old one.
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, oldTargetName, this.targetName));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.ABSTRACT_ELEMENT_MAPPING__TARGET_NAME, oldTargetName, this.targetName));
 			}
 		}
 		
@@ -82,7 +82,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 			int eGet_boolConversionTemp = resolve ? 1 : 0;
 			int eGet_boolConversionTemp2 = coreType ? 1 : 0;
 			switch (featureID) {
-				case 0:
+				case TypePackage.ABSTRACT_ELEMENT_MAPPING__TARGET_NAME:
 				{
 					return this.getTargetName();
 				}
@@ -104,7 +104,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
                 104})]
 		public override void eSet(int featureID, object newValue) {
 			switch (featureID) {
-				case 0:
+				case TypePackage.ABSTRACT_ELEMENT_MAPPING__TARGET_NAME:
 				{
 					this.setTargetName(((string)(newValue)));
 					break;
@@ -126,7 +126,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
                 103})]
 		public override void eUnset(int featureID) {
 			switch (featureID) {
-				case 0:
+				case TypePackage.ABSTRACT_ELEMENT_MAPPING__TARGET_NAME:
 				{
 					// Unsetting writes the default through the setter, so observers get an
 					// ordinary set notification rather than an unset one.
@@ -149,7 +149,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
                 13})]
 		public override bool eIsSet(int featureID) {
 			switch (featureID) {
-				case 0:
+				case TypePackage.ABSTRACT_ELEMENT_MAPPING__TARGET_NAME:
 				{
 					// With a null default, "set" means any non-null name; an empty string
 					// therefore counts as set.

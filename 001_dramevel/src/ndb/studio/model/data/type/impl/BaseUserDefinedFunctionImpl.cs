@@ -38,7 +38,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 			UDFParameter oldClient = this.client;
 			this.client = newClient;
 			if (this.eNotificationRequired()) {
-				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, oldClient, newClient);
+				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.BASE_USER_DEFINED_FUNCTION__CLIENT, oldClient, newClient);
 				// When a chain already exists, the notification is appended so that all changes
 				// are dispatched together after the whole operation.
 				if (((org.eclipse.emf.common.notify.NotificationChain)(coreResult)) == null) {
@@ -74,7 +74,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 			if (this.eNotificationRequired()) {
 				// Feature ID 1 marks the schema in the notification; it must match the index used
 				// by eGet and eSet.
-				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, oldSchema, newSchema);
+				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.BASE_USER_DEFINED_FUNCTION__SCHEMA, oldSchema, newSchema);
 				if (((org.eclipse.emf.common.notify.NotificationChain)(coreResult)) == null) {
 					coreResult = notification;
 				} else {
@@ -106,7 +106,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 			if (this.eNotificationRequired()) {
 				// Feature ID 2 marks the error handling in the notification; it must match the
 				// index used by eGet and eSet.
-				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, oldErrorHandling, newErrorHandling);
+				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.BASE_USER_DEFINED_FUNCTION__ERROR_HANDLING, oldErrorHandling, newErrorHandling);
 				if (((org.eclipse.emf.common.notify.NotificationChain)(coreResult)) == null) {
 					coreResult = notification;
 				} else {
@@ -170,7 +170,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 			} else if (this.eNotificationRequired()) {
 				// With old and new values equal, observers can tell this call apart from a real
 				// change.
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, newClient, newClient));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.BASE_USER_DEFINED_FUNCTION__CLIENT, newClient, newClient));
 			}
 		}
 		
@@ -203,7 +203,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 					msgs.dispatch();
 				}
 			} else if (this.eNotificationRequired()) {
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, newSchema, newSchema));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.BASE_USER_DEFINED_FUNCTION__SCHEMA, newSchema, newSchema));
 			}
 		}
 		
@@ -237,7 +237,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 					msgs.dispatch();
 				}
 			} else if (this.eNotificationRequired()) {
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, newErrorHandling, newErrorHandling));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.BASE_USER_DEFINED_FUNCTION__ERROR_HANDLING, newErrorHandling, newErrorHandling));
 			}
 		}
 		
@@ -267,15 +267,15 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 			// This is called by the other end when it detaches; only this side's field is cleared,
 			// with no further inverse call, to avoid recursion.
 			switch (featureID) {
-				case 0:
+				case TypePackage.BASE_USER_DEFINED_FUNCTION__CLIENT:
 				{
 					return this.basicSetClient(null, msgs);
 				}
-				case 1:
+				case TypePackage.BASE_USER_DEFINED_FUNCTION__SCHEMA:
 				{
 					return this.basicSetSchema(null, msgs);
 				}
-				case 2:
+				case TypePackage.BASE_USER_DEFINED_FUNCTION__ERROR_HANDLING:
 				{
 					return this.basicSetErrorHandling(null, msgs);
 				}
@@ -299,15 +299,15 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 			int eGet_boolConversionTemp = resolve ? 1 : 0;
 			int eGet_boolConversionTemp2 = coreType ? 1 : 0;
 			switch (featureID) {
-				case 0:
+				case TypePackage.BASE_USER_DEFINED_FUNCTION__CLIENT:
 				{
 					return this.getClient();
 				}
-				case 1:
+				case TypePackage.BASE_USER_DEFINED_FUNCTION__SCHEMA:
 				{
 					return this.getSchema();
 				}
-				case 2:
+				case TypePackage.BASE_USER_DEFINED_FUNCTION__ERROR_HANDLING:
 				{
 					return this.getErrorHandling();
 				}
@@ -332,17 +332,17 @@ namespace dramevel.ndb.studio.model.data.type.impl {
                 104})]
 		public override void eSet(int featureID, object newValue) {
 			switch (featureID) {
-				case 0:
+				case TypePackage.BASE_USER_DEFINED_FUNCTION__CLIENT:
 				{
 					this.setClient(((UDFParameter)(newValue)));
 					break;
 				}
-				case 1:
+				case TypePackage.BASE_USER_DEFINED_FUNCTION__SCHEMA:
 				{
 					this.setSchema(((dramevel.ndb.studio.model.@base.SchemaMappingBasedObject)(newValue)));
 					break;
 				}
-				case 2:
+				case TypePackage.BASE_USER_DEFINED_FUNCTION__ERROR_HANDLING:
 				{
 					this.setErrorHandling(((UDFParameter)(newValue)));
 					break;
@@ -369,19 +369,19 @@ namespace dramevel.ndb.studio.model.data.type.impl {
                 103})]
 		public override void eUnset(int featureID) {
 			switch (featureID) {
-				case 0:
+				case TypePackage.BASE_USER_DEFINED_FUNCTION__CLIENT:
 				{
 					// Unsetting goes through the full setter, so the old object gets an inverse
 					// remove as well.
 					this.setClient(null);
 					break;
 				}
-				case 1:
+				case TypePackage.BASE_USER_DEFINED_FUNCTION__SCHEMA:
 				{
 					this.setSchema(null);
 					break;
 				}
-				case 2:
+				case TypePackage.BASE_USER_DEFINED_FUNCTION__ERROR_HANDLING:
 				{
 					this.setErrorHandling(null);
 					break;
@@ -404,16 +404,16 @@ namespace dramevel.ndb.studio.model.data.type.impl {
                 140})]
 		public override bool eIsSet(int featureID) {
 			switch (featureID) {
-				case 0:
+				case TypePackage.BASE_USER_DEFINED_FUNCTION__CLIENT:
 				{
 					// None of the references has a default, so only non-null counts as set.
 					return ((this.client) != null);
 				}
-				case 1:
+				case TypePackage.BASE_USER_DEFINED_FUNCTION__SCHEMA:
 				{
 					return ((this.schema) != null);
 				}
-				case 2:
+				case TypePackage.BASE_USER_DEFINED_FUNCTION__ERROR_HANDLING:
 				{
 					return ((this.errorHandling) != null);
 				}

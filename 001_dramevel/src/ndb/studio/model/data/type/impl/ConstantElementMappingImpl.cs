@@ -56,7 +56,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 			if (this.eNotificationRequired()) {
 				// The last argument is true when the flag was unset before, so observers can tell
 				// a first set from a change.
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, wasNull != 0, this.null_, wasNullESet == 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.CONSTANT_ELEMENT_MAPPING__NULL, wasNull != 0, this.null_, wasNullESet == 0));
 			}
 		}
 		
@@ -71,7 +71,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 			string oldValue = this.value;
 			this.value = newValue;
 			if (this.eNotificationRequired()) {
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, oldValue, this.value));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.CONSTANT_ELEMENT_MAPPING__VALUE, oldValue, this.value));
 			}
 		}
 		
@@ -94,7 +94,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 			if (this.eNotificationRequired()) {
 				// Event type 2 is an unset; the last argument reports whether the flag had been
 				// set before this call.
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 1, wasNull != 0, (bool.Parse("false")), wasNullESet != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, TypePackage.CONSTANT_ELEMENT_MAPPING__NULL, wasNull != 0, (bool.Parse("false")), wasNullESet != 0));
 			}
 		}
 		
@@ -142,11 +142,11 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 			int eGet_boolConversionTemp = resolve ? 1 : 0;
 			int eGet_boolConversionTemp2 = coreType ? 1 : 0;
 			switch (featureID) {
-				case 1:
+				case TypePackage.CONSTANT_ELEMENT_MAPPING__NULL:
 				{
 					return java.lang.Boolean.valueOf(this.isNull());
 				}
-				case 2:
+				case TypePackage.CONSTANT_ELEMENT_MAPPING__VALUE:
 				{
 					return this.getValue();
 				}
@@ -169,14 +169,14 @@ namespace dramevel.ndb.studio.model.data.type.impl {
                 104})]
 		public override void eSet(int featureID, object newValue) {
 			switch (featureID) {
-				case 1:
+				case TypePackage.CONSTANT_ELEMENT_MAPPING__NULL:
 				{
 					// The value must be a java.lang.Boolean; a null or another type fails on the
 					// cast or on unboxing.
 					this.setNull(((java.lang.Boolean)(newValue)).booleanValue());
 					break;
 				}
-				case 2:
+				case TypePackage.CONSTANT_ELEMENT_MAPPING__VALUE:
 				{
 					this.setValue(((string)(newValue)));
 					break;
@@ -201,12 +201,12 @@ namespace dramevel.ndb.studio.model.data.type.impl {
                 103})]
 		public override void eUnset(int featureID) {
 			switch (featureID) {
-				case 1:
+				case TypePackage.CONSTANT_ELEMENT_MAPPING__NULL:
 				{
 					this.unsetNull();
 					break;
 				}
-				case 2:
+				case TypePackage.CONSTANT_ELEMENT_MAPPING__VALUE:
 				{
 					this.setValue(ConstantElementMappingImpl.VALUE_EDEFAULT);
 					break;
@@ -229,13 +229,13 @@ namespace dramevel.ndb.studio.model.data.type.impl {
                 13})]
 		public override bool eIsSet(int featureID) {
 			switch (featureID) {
-				case 1:
+				case TypePackage.CONSTANT_ELEMENT_MAPPING__NULL:
 				{
 					// For the null flag, "set" comes from the explicit marker and not from the
 					// value, so an explicit false still counts as set.
 					return this.isSetNull();
 				}
-				case 2:
+				case TypePackage.CONSTANT_ELEMENT_MAPPING__VALUE:
 				{
 					// With a null default, any non-null value counts as set, including an empty
 					// string.

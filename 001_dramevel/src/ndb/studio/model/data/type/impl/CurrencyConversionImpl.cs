@@ -60,7 +60,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			{
 				// Event type 1 is SET and feature ID 3 is the source currency. eGet, eSet, eUnset
 				// and eIsSet must use the same ID.
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl enotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 3, udfparameter, newSourceCurrency);
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl enotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.CURRENCY_CONVERSION__SOURCE_CURRENCY, udfparameter, newSourceCurrency);
 				// With no chain passed in, the notification itself starts the chain. Otherwise it
 				// is appended, and the caller must dispatch it.
 				if (msgs == null)
@@ -94,7 +94,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			if (eNotificationRequired())
 			{
 				// Feature ID 4 is the target currency.
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl enotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 4, udfparameter, newTargetCurrency);
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl enotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.CURRENCY_CONVERSION__TARGET_CURRENCY, udfparameter, newTargetCurrency);
 				if (msgs == null)
 				{
 					msgs = enotificationImpl;
@@ -125,7 +125,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			if (eNotificationRequired())
 			{
 				// Feature ID 5 is the reference date.
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl enotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 5, udfparameter, newReferenceDate);
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl enotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.CURRENCY_CONVERSION__REFERENCE_DATE, udfparameter, newReferenceDate);
 				if (msgs == null)
 				{
 					msgs = enotificationImpl;
@@ -156,7 +156,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			if (eNotificationRequired())
 			{
 				// Feature ID 6 is the exchange rate type.
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl enotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 6, udfparameter, newExchangeRateType);
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl enotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.CURRENCY_CONVERSION__EXCHANGE_RATE_TYPE, udfparameter, newExchangeRateType);
 				if (msgs == null)
 				{
 					msgs = enotificationImpl;
@@ -240,7 +240,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 3, newSourceCurrency, newSourceCurrency));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.CURRENCY_CONVERSION__SOURCE_CURRENCY, newSourceCurrency, newSourceCurrency));
 			}
 		}
 
@@ -272,7 +272,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 4, newTargetCurrency, newTargetCurrency));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.CURRENCY_CONVERSION__TARGET_CURRENCY, newTargetCurrency, newTargetCurrency));
 			}
 		}
 
@@ -304,7 +304,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 5, newReferenceDate, newReferenceDate));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.CURRENCY_CONVERSION__REFERENCE_DATE, newReferenceDate, newReferenceDate));
 			}
 		}
 
@@ -336,7 +336,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 6, newExchangeRateType, newExchangeRateType));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.CURRENCY_CONVERSION__EXCHANGE_RATE_TYPE, newExchangeRateType, newExchangeRateType));
 			}
 		}
 
@@ -429,7 +429,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			{
 				// Event type 2 is UNSET. The last argument reports whether the flag had been set
 				// before, so unsetting twice gives false the second time.
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 7, oldErpDecimalShift, true, oldErpDecimalShiftESet));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, TypePackage.CURRENCY_CONVERSION__ERP_DECIMAL_SHIFT, oldErpDecimalShift, true, oldErpDecimalShiftESet));
 			}
 		}
 
@@ -447,7 +447,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			roundESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 8, oldRound, false, oldRoundESet));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, TypePackage.CURRENCY_CONVERSION__ROUND, oldRound, false, oldRoundESet));
 			}
 		}
 
@@ -491,19 +491,19 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			// This is called when a contained parameter is removed from this object. It clears
 			// only the field and its notification. No further inverse call is made, because the
 			// other end is already detaching.
-			if (featureID == 3)
+			if (featureID == TypePackage.CURRENCY_CONVERSION__SOURCE_CURRENCY)
 			{
 				return basicSetSourceCurrency(null, msgs);
 			}
-			if (featureID == 4)
+			if (featureID == TypePackage.CURRENCY_CONVERSION__TARGET_CURRENCY)
 			{
 				return basicSetTargetCurrency(null, msgs);
 			}
-			if (featureID == 5)
+			if (featureID == TypePackage.CURRENCY_CONVERSION__REFERENCE_DATE)
 			{
 				return basicSetReferenceDate(null, msgs);
 			}
-			if (featureID != 6)
+			if (featureID != TypePackage.CURRENCY_CONVERSION__EXCHANGE_RATE_TYPE)
 			{
 				// IDs outside 3 to 6 belong to the base class.
 				return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -523,17 +523,17 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			// outside 3 to 8 fall to the base class.
 			switch (featureID)
 			{
-			case 3:
+			case TypePackage.CURRENCY_CONVERSION__SOURCE_CURRENCY:
 				return getSourceCurrency();
-			case 4:
+			case TypePackage.CURRENCY_CONVERSION__TARGET_CURRENCY:
 				return getTargetCurrency();
-			case 5:
+			case TypePackage.CURRENCY_CONVERSION__REFERENCE_DATE:
 				return getReferenceDate();
-			case 6:
+			case TypePackage.CURRENCY_CONVERSION__EXCHANGE_RATE_TYPE:
 				return getExchangeRateType();
-			case 7:
+			case TypePackage.CURRENCY_CONVERSION__ERP_DECIMAL_SHIFT:
 				return java.lang.Boolean.valueOf(isErpDecimalShift());
-			case 8:
+			case TypePackage.CURRENCY_CONVERSION__ROUND:
 				return java.lang.Boolean.valueOf(isRound());
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -551,26 +551,26 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		{
 			switch (featureID)
 			{
-			case 3:
+			case TypePackage.CURRENCY_CONVERSION__SOURCE_CURRENCY:
 				// This goes through the full setter, so containment moves and notifications fire,
 				// just as with a direct call.
 				setSourceCurrency((global::dramevel.ndb.studio.model.data.type.UDFParameter)newValue);
 				break;
-			case 4:
+			case TypePackage.CURRENCY_CONVERSION__TARGET_CURRENCY:
 				setTargetCurrency((global::dramevel.ndb.studio.model.data.type.UDFParameter)newValue);
 				break;
-			case 5:
+			case TypePackage.CURRENCY_CONVERSION__REFERENCE_DATE:
 				setReferenceDate((global::dramevel.ndb.studio.model.data.type.UDFParameter)newValue);
 				break;
-			case 6:
+			case TypePackage.CURRENCY_CONVERSION__EXCHANGE_RATE_TYPE:
 				setExchangeRateType((global::dramevel.ndb.studio.model.data.type.UDFParameter)newValue);
 				break;
-			case 7:
+			case TypePackage.CURRENCY_CONVERSION__ERP_DECIMAL_SHIFT:
 				// This cast needs a non-null java.lang.Boolean. A null or another type throws
 				// before any state changes.
 				setErpDecimalShift(((java.lang.Boolean)newValue).booleanValue());
 				break;
-			case 8:
+			case TypePackage.CURRENCY_CONVERSION__ROUND:
 				setRound(((java.lang.Boolean)newValue).booleanValue());
 				break;
 			default:
@@ -590,26 +590,26 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		{
 			switch (featureID)
 			{
-			case 3:
+			case TypePackage.CURRENCY_CONVERSION__SOURCE_CURRENCY:
 				// For references, unset means setting null through the setter. The old child is
 				// still detached from this container.
 				setSourceCurrency(null);
 				break;
-			case 4:
+			case TypePackage.CURRENCY_CONVERSION__TARGET_CURRENCY:
 				setTargetCurrency(null);
 				break;
-			case 5:
+			case TypePackage.CURRENCY_CONVERSION__REFERENCE_DATE:
 				setReferenceDate(null);
 				break;
-			case 6:
+			case TypePackage.CURRENCY_CONVERSION__EXCHANGE_RATE_TYPE:
 				setExchangeRateType(null);
 				break;
-			case 7:
+			case TypePackage.CURRENCY_CONVERSION__ERP_DECIMAL_SHIFT:
 				// For booleans, unset restores the default and clears the set flag. It does not
 				// just write false.
 				unsetErpDecimalShift();
 				break;
-			case 8:
+			case TypePackage.CURRENCY_CONVERSION__ROUND:
 				unsetRound();
 				break;
 			default:
@@ -630,19 +630,19 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			{
 			// A reference counts as set whenever it is non-null. There is no separate flag, unlike
 			// the boolean features.
-			case 3:
+			case TypePackage.CURRENCY_CONVERSION__SOURCE_CURRENCY:
 				return sourceCurrency != null;
-			case 4:
+			case TypePackage.CURRENCY_CONVERSION__TARGET_CURRENCY:
 				return targetCurrency != null;
-			case 5:
+			case TypePackage.CURRENCY_CONVERSION__REFERENCE_DATE:
 				return referenceDate != null;
-			case 6:
+			case TypePackage.CURRENCY_CONVERSION__EXCHANGE_RATE_TYPE:
 				return exchangeRateType != null;
 			// A boolean counts as set by its ESet flag, not by its value. For example,
 			// erpDecimalShift = true after unset reports false.
-			case 7:
+			case TypePackage.CURRENCY_CONVERSION__ERP_DECIMAL_SHIFT:
 				return isSetErpDecimalShift();
-			case 8:
+			case TypePackage.CURRENCY_CONVERSION__ROUND:
 				return isSetRound();
 			default:
 				return base.eIsSet(featureID);

@@ -101,15 +101,15 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case TypePackage.DOCUMENT_ROOT__MIXED:
 				return ((InternalEList)getMixed()).basicRemove(otherEnd, msgs);
-			case 1:
+			case TypePackage.DOCUMENT_ROOT__XMLNS_PREFIX_MAP:
 				return ((InternalEList)getXMLNSPrefixMap()).basicRemove(otherEnd, msgs);
-			case 2:
+			case TypePackage.DOCUMENT_ROOT__XSI_SCHEMA_LOCATION:
 				return ((InternalEList)getXSISchemaLocation()).basicRemove(otherEnd, msgs);
-			case 3:
+			case TypePackage.DOCUMENT_ROOT__SIMPLE_TYPE:
 				return basicSetSimpleType(null, msgs);
-			case 4:
+			case TypePackage.DOCUMENT_ROOT__STRUCTURE_TYPE:
 				return basicSetStructureType(null, msgs);
 			default:
 				return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -120,7 +120,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case TypePackage.DOCUMENT_ROOT__MIXED:
 				// With coreType the raw map is returned; otherwise callers get the wrapper view of
 				// the feature map.
 				if (coreType)
@@ -128,7 +128,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 					return getMixed();
 				}
 				return ((FeatureMap.Internal)getMixed()).getWrapper();
-			case 1:
+			case TypePackage.DOCUMENT_ROOT__XMLNS_PREFIX_MAP:
 				if (coreType)
 				{
 					return getXMLNSPrefixMap();
@@ -136,15 +136,15 @@ namespace dramevel.ndb.studio.model.data.type.impl
 				// Without coreType the map is returned as a plain map view, not as the list of
 				// entries.
 				return getXMLNSPrefixMap().map();
-			case 2:
+			case TypePackage.DOCUMENT_ROOT__XSI_SCHEMA_LOCATION:
 				if (coreType)
 				{
 					return getXSISchemaLocation();
 				}
 				return getXSISchemaLocation().map();
-			case 3:
+			case TypePackage.DOCUMENT_ROOT__SIMPLE_TYPE:
 				return getSimpleType();
-			case 4:
+			case TypePackage.DOCUMENT_ROOT__STRUCTURE_TYPE:
 				return getStructureType();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -155,19 +155,19 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case TypePackage.DOCUMENT_ROOT__MIXED:
 				((EStructuralFeature.Setting)getMixed()).set(newValue);
 				return;
-			case 1:
+			case TypePackage.DOCUMENT_ROOT__XMLNS_PREFIX_MAP:
 				((EStructuralFeature.Setting)getXMLNSPrefixMap()).set(newValue);
 				return;
-			case 2:
+			case TypePackage.DOCUMENT_ROOT__XSI_SCHEMA_LOCATION:
 				((EStructuralFeature.Setting)getXSISchemaLocation()).set(newValue);
 				return;
-			case 3:
+			case TypePackage.DOCUMENT_ROOT__SIMPLE_TYPE:
 				setSimpleType((SimpleType)newValue);
 				return;
-			case 4:
+			case TypePackage.DOCUMENT_ROOT__STRUCTURE_TYPE:
 				setStructureType((StructureType)newValue);
 				return;
 			default:
@@ -180,19 +180,19 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case TypePackage.DOCUMENT_ROOT__MIXED:
                     getMixed().clear();
 				return;
-			case 1:
+			case TypePackage.DOCUMENT_ROOT__XMLNS_PREFIX_MAP:
                     getXMLNSPrefixMap().clear();
 				return;
-			case 2:
+			case TypePackage.DOCUMENT_ROOT__XSI_SCHEMA_LOCATION:
                     getXSISchemaLocation().clear();
 				return;
-			case 3:
+			case TypePackage.DOCUMENT_ROOT__SIMPLE_TYPE:
 				setSimpleType(null);
 				return;
-			case 4:
+			case TypePackage.DOCUMENT_ROOT__STRUCTURE_TYPE:
 				setStructureType(null);
 				return;
 			default:
@@ -205,7 +205,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case TypePackage.DOCUMENT_ROOT__MIXED:
 				// Checks the fields directly instead of calling the getters, so asking whether a
 				// map is set never creates it.
 				if (this.mixed != null && !this.mixed.isEmpty())
@@ -213,19 +213,19 @@ namespace dramevel.ndb.studio.model.data.type.impl
 					return true;
 				}
 				return false;
-			case 1:
+			case TypePackage.DOCUMENT_ROOT__XMLNS_PREFIX_MAP:
 				if (this.xMLNSPrefixMap != null && !this.xMLNSPrefixMap.isEmpty())
 				{
 					return true;
 				}
 				return false;
-			case 2:
+			case TypePackage.DOCUMENT_ROOT__XSI_SCHEMA_LOCATION:
 				if (this.xSISchemaLocation != null && !this.xSISchemaLocation.isEmpty())
 				{
 					return true;
 				}
 				return false;
-			case 3:
+			case TypePackage.DOCUMENT_ROOT__SIMPLE_TYPE:
 				// Unlike the maps, this goes through getMixed and so creates the mixed map if it
 				// is still null.
 				if (getSimpleType() != null)
@@ -233,7 +233,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 					return true;
 				}
 				return false;
-			case 4:
+			case TypePackage.DOCUMENT_ROOT__STRUCTURE_TYPE:
 				if (getStructureType() != null)
 				{
 					return true;

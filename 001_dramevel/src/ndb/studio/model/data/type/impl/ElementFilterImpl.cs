@@ -39,7 +39,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			{
 				// Notification uses feature 1 and event type 1, carrying both the old and the new
 				// name.
-				eNotify(new ENotificationImpl(this, 1, 1, oldElementName, elementName));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.ELEMENT_FILTER__ELEMENT_NAME, oldElementName, elementName));
 			}
 		}
 
@@ -60,7 +60,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 
 		public override NotificationChain eInverseRemove(InternalEObject otherEnd, int featureID, NotificationChain msgs)
 		{
-			if (featureID == 0)
+			if (featureID == TypePackage.ELEMENT_FILTER__VALUE_FILTERS)
 			{
 				return ((InternalEList)getValueFilters()).basicRemove(otherEnd, msgs);
 			}
@@ -71,9 +71,9 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case TypePackage.ELEMENT_FILTER__VALUE_FILTERS:
 				return getValueFilters();
-			case 1:
+			case TypePackage.ELEMENT_FILTER__ELEMENT_NAME:
 				return getElementName();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -86,11 +86,11 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			{
 			// Replaces the whole list: it is cleared first, then every value from the given
 			// collection is added in order.
-			case 0:
+			case TypePackage.ELEMENT_FILTER__VALUE_FILTERS:
                     getValueFilters().clear();
                     getValueFilters().addAll((Collection)newValue);
 				return;
-			case 1:
+			case TypePackage.ELEMENT_FILTER__ELEMENT_NAME:
 				setElementName((string)newValue);
 				return;
 			default:
@@ -103,10 +103,10 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case TypePackage.ELEMENT_FILTER__VALUE_FILTERS:
                     getValueFilters().clear();
 				return;
-			case 1:
+			case TypePackage.ELEMENT_FILTER__ELEMENT_NAME:
 				setElementName(ELEMENT_NAME_EDEFAULT);
 				return;
 			default:
@@ -117,7 +117,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 
 		public override bool eIsSet(int featureID)
 		{
-			if (featureID == 0)
+			if (featureID == TypePackage.ELEMENT_FILTER__VALUE_FILTERS)
 			{
 				if (this.valueFilters != null && !this.valueFilters.isEmpty())
 				{
@@ -126,7 +126,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 				return false;
 			}
 			// Any ID other than 0 or 1 is passed on to the base class.
-			if (featureID != 1)
+			if (featureID != TypePackage.ELEMENT_FILTER__ELEMENT_NAME)
 			{
 				return base.eIsSet(featureID);
 			}

@@ -131,7 +131,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		public override global::org.eclipse.emf.common.notify.NotificationChain eInverseRemove(global::org.eclipse.emf.ecore.InternalEObject otherEnd, int featureID, global::org.eclipse.emf.common.notify.NotificationChain msgs)
 		{
 			switch (featureID) {
-				case 1:
+				case TypePackage.ELEMENT_MAPPING__TARGET_END_USER_TEXTS:
 					return this.basicSetTargetEndUserTexts(null, msgs);
 				default:
 					return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -149,9 +149,9 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			int resolve1 = resolve ? 1 : 0;
 			int coreType1 = coreType ? 1 : 0;
 			switch (featureID) {
-				case 1:
+				case TypePackage.ELEMENT_MAPPING__TARGET_END_USER_TEXTS:
 					return this.getTargetEndUserTexts();
-				case 2:
+				case TypePackage.ELEMENT_MAPPING__SOURCE_NAME:
 					return this.getSourceName();
 				default:
 					return base.eGet(featureID, resolve1 != 0, coreType1 != 0);
@@ -165,10 +165,10 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		public override void eSet(int featureID, object newValue)
 		{
 			switch (featureID) {
-				case 1:
+				case TypePackage.ELEMENT_MAPPING__TARGET_END_USER_TEXTS:
                     this.setTargetEndUserTexts((global::dramevel.ndb.studio.model.@base.EndUserTexts)newValue);
 					return;
-				case 2:
+				case TypePackage.ELEMENT_MAPPING__SOURCE_NAME:
                     this.setSourceName((string)newValue);
 					return;
 				default:
@@ -184,10 +184,10 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		public override void eUnset(int featureID)
 		{
 			switch (featureID) {
-				case 1:
+				case TypePackage.ELEMENT_MAPPING__TARGET_END_USER_TEXTS:
                     this.setTargetEndUserTexts(null);
 					return;
-				case 2:
+				case TypePackage.ELEMENT_MAPPING__SOURCE_NAME:
                     this.setSourceName(global::dramevel.ndb.studio.model.data.type.impl.ElementMappingImpl.SOURCE_NAME_EDEFAULT);
 					return;
 				default:
@@ -203,9 +203,9 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		public override bool eIsSet(int featureID)
 		{
 			switch (featureID) {
-				case 1:
+				case TypePackage.ELEMENT_MAPPING__TARGET_END_USER_TEXTS:
 					return targetEndUserTexts != null;
-				case 2:
+				case TypePackage.ELEMENT_MAPPING__SOURCE_NAME:
 					// With a null default this reduces to "sourceName is not null"; an empty
 					// string still counts as set.
 					return global::dramevel.ndb.studio.model.data.type.impl.ElementMappingImpl.SOURCE_NAME_EDEFAULT == null ? sourceName != null : !global::java.lang.String.instancehelper_equals(global::dramevel.ndb.studio.model.data.type.impl.ElementMappingImpl.SOURCE_NAME_EDEFAULT, sourceName);

@@ -145,11 +145,11 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			int resolve1 = resolve ? 1 : 0;
 			int coreType1 = coreType ? 1 : 0;
 			switch (featureID) {
-				case 0:
+				case TypePackage.ELEMENT_RELATIONSHIP__PARENT:
 					if (resolve1 != 0)
 						return this.getParent();
 					return this.basicGetParent();
-				case 1:
+				case TypePackage.ELEMENT_RELATIONSHIP__TYPE:
 					return this.getType();
 				default:
 					return base.eGet(featureID, resolve1 != 0, coreType1 != 0);
@@ -163,10 +163,10 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		public override void eSet(int featureID, object newValue)
 		{
 			switch (featureID) {
-				case 0:
+				case TypePackage.ELEMENT_RELATIONSHIP__PARENT:
                     this.setParent((global::dramevel.ndb.studio.model.data.type.Element)newValue);
 					return;
-				case 1:
+				case TypePackage.ELEMENT_RELATIONSHIP__TYPE:
                     this.setType((global::dramevel.ndb.studio.model.data.type.ElementRelationshipType)newValue);
 					return;
 				default:
@@ -182,10 +182,10 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		public override void eUnset(int featureID)
 		{
 			switch (featureID) {
-				case 0:
+				case TypePackage.ELEMENT_RELATIONSHIP__PARENT:
                     this.setParent(null);
 					return;
-				case 1:
+				case TypePackage.ELEMENT_RELATIONSHIP__TYPE:
                     this.unsetType();
 					return;
 				default:
@@ -201,10 +201,10 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		public override bool eIsSet(int featureID)
 		{
 			switch (featureID) {
-				case 0:
+				case TypePackage.ELEMENT_RELATIONSHIP__PARENT:
 					// A proxy parent still counts as set because only the stored field is checked.
 					return parent != null;
-				case 1:
+				case TypePackage.ELEMENT_RELATIONSHIP__TYPE:
 					return this.isSetType();
 				default:
 					return base.eIsSet(featureID);

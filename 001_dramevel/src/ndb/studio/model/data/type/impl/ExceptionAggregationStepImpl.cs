@@ -120,9 +120,9 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			int resolve1 = resolve ? 1 : 0;
 			int coreType1 = coreType ? 1 : 0;
 			switch (featureID) {
-				case 0:
+				case TypePackage.EXCEPTION_AGGREGATION_STEP__REFERENCE_ELEMENTS:
 					return this.getReferenceElements();
-				case 1:
+				case TypePackage.EXCEPTION_AGGREGATION_STEP__EXCEPTION_AGGREGATION_BEHAVIOR:
 					return this.getExceptionAggregationBehavior();
 				default:
 					return base.eGet(featureID, resolve1 != 0, coreType1 != 0);
@@ -139,11 +139,11 @@ namespace dramevel.ndb.studio.model.data.type.impl
 				// Replaces the whole list: clearing first and adding the new collection means each
 				// element appears as a remove and an add to listeners, and a null value fails on
 				// addAll after the list is already empty.
-				case 0:
+				case TypePackage.EXCEPTION_AGGREGATION_STEP__REFERENCE_ELEMENTS:
                     this.getReferenceElements().clear();
                     this.getReferenceElements().addAll((global::java.util.Collection)newValue);
 					return;
-				case 1:
+				case TypePackage.EXCEPTION_AGGREGATION_STEP__EXCEPTION_AGGREGATION_BEHAVIOR:
                     this.setExceptionAggregationBehavior((global::dramevel.ndb.studio.model.data.type.ExceptionAggregationBehavior)newValue);
 					return;
 				default:
@@ -160,10 +160,10 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		{
 			switch (featureID) {
 				// Clearing creates the list if it does not yet exist.
-				case 0:
+				case TypePackage.EXCEPTION_AGGREGATION_STEP__REFERENCE_ELEMENTS:
                     this.getReferenceElements().clear();
 					return;
-				case 1:
+				case TypePackage.EXCEPTION_AGGREGATION_STEP__EXCEPTION_AGGREGATION_BEHAVIOR:
                     this.unsetExceptionAggregationBehavior();
 					return;
 				default:
@@ -179,11 +179,11 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		public override bool eIsSet(int featureID)
 		{
 			switch (featureID) {
-				case 0:
+				case TypePackage.EXCEPTION_AGGREGATION_STEP__REFERENCE_ELEMENTS:
 					// An empty list counts as unset, so a list that was created but never filled
 					// reads as unset.
 					return referenceElements != null && !referenceElements.isEmpty();
-				case 1:
+				case TypePackage.EXCEPTION_AGGREGATION_STEP__EXCEPTION_AGGREGATION_BEHAVIOR:
 					return this.isSetExceptionAggregationBehavior();
 				default:
 					return base.eIsSet(featureID);

@@ -131,7 +131,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			this.formula = newFormula;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 0, oldFormula, this.formula));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.EXPRESSION__FORMULA, oldFormula, this.formula));
 			}
 		}
 
@@ -162,7 +162,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			this.languageESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 1, oldLanguage, this.language, !oldLanguageESet));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.EXPRESSION__LANGUAGE, oldLanguage, this.language, !oldLanguageESet));
 			}
 		}
 
@@ -184,7 +184,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			this.languageESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 2, 1, oldLanguage, LANGUAGE_EDEFAULT, oldLanguageESet));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, TypePackage.EXPRESSION__LANGUAGE, oldLanguage, LANGUAGE_EDEFAULT, oldLanguageESet));
 			}
 		}
 
@@ -240,9 +240,9 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case TypePackage.EXPRESSION__FORMULA:
 					return getFormula();
-				case 1:
+				case TypePackage.EXPRESSION__LANGUAGE:
 					return getLanguage();
 			}
 			return base.eGet(featureID, resolve, coreType);
@@ -258,10 +258,10 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case TypePackage.EXPRESSION__FORMULA:
 					setFormula((string)newValue);
 					return;
-				case 1:
+				case TypePackage.EXPRESSION__LANGUAGE:
 					setLanguage((ExpressionLanguage)newValue);
 					return;
 			}
@@ -278,10 +278,10 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case TypePackage.EXPRESSION__FORMULA:
 					setFormula(FORMULA_EDEFAULT);
 					return;
-				case 1:
+				case TypePackage.EXPRESSION__LANGUAGE:
 					unsetLanguage();
 					return;
 			}
@@ -298,7 +298,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case TypePackage.EXPRESSION__FORMULA:
 				{
 					bool isSet;
 					if (FORMULA_EDEFAULT == null)
@@ -311,7 +311,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 					}
 					return isSet;
 				}
-				case 1:
+				case TypePackage.EXPRESSION__LANGUAGE:
 				{
 					bool result = isSetLanguage();
 					return result;

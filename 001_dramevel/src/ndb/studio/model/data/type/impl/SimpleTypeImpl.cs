@@ -121,7 +121,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
                 if (((checkEntity != oldCheckEntity) 
                             && this.eNotificationRequired()))
                 {
-                    this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 7, oldCheckEntity, this.checkEntity));
+                    this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, TypePackage.SIMPLE_TYPE__CHECK_ENTITY, oldCheckEntity, this.checkEntity));
                 }
             }
             return this.checkEntity;
@@ -178,7 +178,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
             this.checkEntity = newCheckEntity;
             if (this.eNotificationRequired())
             {
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 7, oldCheckEntity, this.checkEntity));
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.SIMPLE_TYPE__CHECK_ENTITY, oldCheckEntity, this.checkEntity));
             }
         }
         
@@ -202,7 +202,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
                 // The last argument is "was unset before". It is true only on the first set after
                 // construction or after an unset, so listeners can tell a first assignment from a
                 // change.
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 8, oldDefaultAggregationBehavior, this.defaultAggregationBehavior, !oldDefaultAggregationBehaviorESet));
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.SIMPLE_TYPE__DEFAULT_AGGREGATION_BEHAVIOR, oldDefaultAggregationBehavior, this.defaultAggregationBehavior, !oldDefaultAggregationBehaviorESet));
             }
         }
         
@@ -215,7 +215,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
             this.globalElementName = newGlobalElementName;
             if (this.eNotificationRequired())
             {
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 9, oldGlobalElementName, this.globalElementName));
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.SIMPLE_TYPE__GLOBAL_ELEMENT_NAME, oldGlobalElementName, this.globalElementName));
             }
         }
         
@@ -234,7 +234,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
             {
                 // Event type 1 is SET and 10 is the feature number of length. The same numbers are
                 // used in eGet, eSet, eUnset and eIsSet and must stay in step with them.
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 10, oldLength, this.length, !oldLengthESet));
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.SIMPLE_TYPE__LENGTH, oldLength, this.length, !oldLengthESet));
             }
         }
         
@@ -249,7 +249,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
             this.precisionESet = true;
             if (this.eNotificationRequired())
             {
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 11, oldPrecision, this.precision, !oldPrecisionESet));
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.SIMPLE_TYPE__PRECISION, oldPrecision, this.precision, !oldPrecisionESet));
             }
         }
         
@@ -267,7 +267,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
             this.primitiveTypeESet = true;
             if (this.eNotificationRequired())
             {
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 12, oldPrimitiveType, this.primitiveType, !oldPrimitiveTypeESet));
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.SIMPLE_TYPE__PRIMITIVE_TYPE, oldPrimitiveType, this.primitiveType, !oldPrimitiveTypeESet));
             }
         }
         
@@ -282,7 +282,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
             this.scaleESet = true;
             if (this.eNotificationRequired())
             {
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 13, oldScale, this.scale, !oldScaleESet));
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.SIMPLE_TYPE__SCALE, oldScale, this.scale, !oldScaleESet));
             }
         }
         
@@ -299,7 +299,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
             this.semanticTypeESet = true;
             if (this.eNotificationRequired())
             {
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 14, oldSemanticType, this.semanticType, !oldSemanticTypeESet));
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.SIMPLE_TYPE__SEMANTIC_TYPE, oldSemanticType, this.semanticType, !oldSemanticTypeESet));
             }
         }
         
@@ -318,7 +318,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
             {
                 // Here the last argument is "was set before", the reverse of the flag passed by
                 // the setters.
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 8, oldDefaultAggregationBehavior, SimpleTypeImpl.DEFAULT_AGGREGATION_BEHAVIOR_EDEFAULT, oldDefaultAggregationBehaviorESet));
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, TypePackage.SIMPLE_TYPE__DEFAULT_AGGREGATION_BEHAVIOR, oldDefaultAggregationBehavior, SimpleTypeImpl.DEFAULT_AGGREGATION_BEHAVIOR_EDEFAULT, oldDefaultAggregationBehaviorESet));
             }
         }
         
@@ -335,7 +335,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
             this.lengthESet = false;
             if (this.eNotificationRequired())
             {
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 10, oldLength, 0, oldLengthESet));
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, TypePackage.SIMPLE_TYPE__LENGTH, oldLength, 0, oldLengthESet));
             }
         }
         
@@ -350,7 +350,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
             this.precisionESet = false;
             if (this.eNotificationRequired())
             {
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 11, oldPrecision, 0, oldPrecisionESet));
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, TypePackage.SIMPLE_TYPE__PRECISION, oldPrecision, 0, oldPrecisionESet));
             }
         }
         
@@ -365,7 +365,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
             this.primitiveTypeESet = false;
             if (this.eNotificationRequired())
             {
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 12, oldPrimitiveType, SimpleTypeImpl.PRIMITIVE_TYPE_EDEFAULT, oldPrimitiveTypeESet));
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, TypePackage.SIMPLE_TYPE__PRIMITIVE_TYPE, oldPrimitiveType, SimpleTypeImpl.PRIMITIVE_TYPE_EDEFAULT, oldPrimitiveTypeESet));
             }
         }
         
@@ -380,7 +380,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
             this.scaleESet = false;
             if (this.eNotificationRequired())
             {
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 13, oldScale, 0, oldScaleESet));
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, TypePackage.SIMPLE_TYPE__SCALE, oldScale, 0, oldScaleESet));
             }
         }
         
@@ -395,7 +395,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
             this.semanticTypeESet = false;
             if (this.eNotificationRequired())
             {
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 14, oldSemanticType, SimpleTypeImpl.SEMANTIC_TYPE_EDEFAULT, oldSemanticTypeESet));
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, TypePackage.SIMPLE_TYPE__SEMANTIC_TYPE, oldSemanticType, SimpleTypeImpl.SEMANTIC_TYPE_EDEFAULT, oldSemanticTypeESet));
             }
         }
         
@@ -476,7 +476,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
         {
             switch (featureID)
             {
-                case 5:
+                case TypePackage.SIMPLE_TYPE__VALUE_RANGES:
                     return ((org.eclipse.emf.ecore.util.InternalEList)(this.getValueRanges())).basicRemove(otherEnd, msgs);
                 default:
                     return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -493,11 +493,11 @@ namespace dramevel.ndb.studio.model.data.type.impl
         {
             switch (featureID)
             {
-                case 5:
+                case TypePackage.SIMPLE_TYPE__VALUE_RANGES:
                     return this.getValueRanges();
-                case 6:
+                case TypePackage.SIMPLE_TYPE__DATA_ELEMENT_NAME:
                     return this.getDataElementName();
-                case 7:
+                case TypePackage.SIMPLE_TYPE__CHECK_ENTITY:
                     // When resolve is false the raw reference is returned, which avoids triggering
                     // proxy resolution and its notification.
                     if (resolve)
@@ -505,19 +505,19 @@ namespace dramevel.ndb.studio.model.data.type.impl
                         return this.getCheckEntity();
                     }
                     return this.basicGetCheckEntity();
-                case 8:
+                case TypePackage.SIMPLE_TYPE__DEFAULT_AGGREGATION_BEHAVIOR:
                     return this.getDefaultAggregationBehavior();
-                case 9:
+                case TypePackage.SIMPLE_TYPE__GLOBAL_ELEMENT_NAME:
                     return this.getGlobalElementName();
-                case 10:
+                case TypePackage.SIMPLE_TYPE__LENGTH:
                     return Short.valueOf(this.getLength());
-                case 11:
+                case TypePackage.SIMPLE_TYPE__PRECISION:
                     return Short.valueOf(this.getPrecision());
-                case 12:
+                case TypePackage.SIMPLE_TYPE__PRIMITIVE_TYPE:
                     return this.getPrimitiveType();
-                case 13:
+                case TypePackage.SIMPLE_TYPE__SCALE:
                     return Short.valueOf(this.getScale());
-                case 14:
+                case TypePackage.SIMPLE_TYPE__SEMANTIC_TYPE:
                     return this.getSemanticType();
                 default:
                     return base.eGet(featureID, resolve, coreType);
@@ -532,41 +532,41 @@ namespace dramevel.ndb.studio.model.data.type.impl
         {
             switch (featureID)
             {
-                case 5:
+                case TypePackage.SIMPLE_TYPE__VALUE_RANGES:
                     // Lists are replaced by clearing and then adding all items, so newValue must
                     // be a java.util.Collection. For the containment list, the added value ranges
                     // are moved under this object.
                     this.getValueRanges().clear();
                     this.getValueRanges().addAll(((java.util.Collection)(newValue)));
                     return;
-                case 6:
+                case TypePackage.SIMPLE_TYPE__DATA_ELEMENT_NAME:
                     this.getDataElementName().clear();
                     this.getDataElementName().addAll(((java.util.Collection)(newValue)));
                     return;
-                case 7:
+                case TypePackage.SIMPLE_TYPE__CHECK_ENTITY:
                     this.setCheckEntity(((dramevel.ndb.studio.model.data.entity.Entity)(newValue)));
                     return;
-                case 8:
+                case TypePackage.SIMPLE_TYPE__DEFAULT_AGGREGATION_BEHAVIOR:
                     this.setDefaultAggregationBehavior(((dramevel.ndb.studio.model.data.type.AggregationBehavior)(newValue)));
                     return;
-                case 9:
+                case TypePackage.SIMPLE_TYPE__GLOBAL_ELEMENT_NAME:
                     this.setGlobalElementName(((string)(newValue)));
                     return;
-                case 10:
+                case TypePackage.SIMPLE_TYPE__LENGTH:
                     // newValue must be a java.lang.Short. A boxed value of another type, or null,
                     // fails the cast or the unboxing.
                     this.setLength(((java.lang.Short)(newValue)).shortValue());
                     return;
-                case 11:
+                case TypePackage.SIMPLE_TYPE__PRECISION:
                     this.setPrecision(((java.lang.Short)(newValue)).shortValue());
                     return;
-                case 12:
+                case TypePackage.SIMPLE_TYPE__PRIMITIVE_TYPE:
                     this.setPrimitiveType(((dramevel.ndb.studio.model.data.type.PrimitiveType)(newValue)));
                     return;
-                case 13:
+                case TypePackage.SIMPLE_TYPE__SCALE:
                     this.setScale(((java.lang.Short)(newValue)).shortValue());
                     return;
-                case 14:
+                case TypePackage.SIMPLE_TYPE__SEMANTIC_TYPE:
                     this.setSemanticType(((dramevel.ndb.studio.model.data.type.SemanticType)(newValue)));
                     return;
                 default:
@@ -583,36 +583,36 @@ namespace dramevel.ndb.studio.model.data.type.impl
         {
             switch (featureID)
             {
-                case 5:
+                case TypePackage.SIMPLE_TYPE__VALUE_RANGES:
                     this.getValueRanges().clear();
                     return;
-                case 6:
+                case TypePackage.SIMPLE_TYPE__DATA_ELEMENT_NAME:
                     this.getDataElementName().clear();
                     return;
-                case 7:
+                case TypePackage.SIMPLE_TYPE__CHECK_ENTITY:
                     // Check entity and global element name have no ESet flag. Unsetting them just
                     // assigns null or the default, and eIsSet then reports them as unset.
                     this.setCheckEntity(null);
                     return;
-                case 8:
+                case TypePackage.SIMPLE_TYPE__DEFAULT_AGGREGATION_BEHAVIOR:
                     this.unsetDefaultAggregationBehavior();
                     return;
-                case 9:
+                case TypePackage.SIMPLE_TYPE__GLOBAL_ELEMENT_NAME:
                     this.setGlobalElementName(SimpleTypeImpl.GLOBAL_ELEMENT_NAME_EDEFAULT);
                     return;
-                case 10:
+                case TypePackage.SIMPLE_TYPE__LENGTH:
                     this.unsetLength();
                     return;
-                case 11:
+                case TypePackage.SIMPLE_TYPE__PRECISION:
                     this.unsetPrecision();
                     return;
-                case 12:
+                case TypePackage.SIMPLE_TYPE__PRIMITIVE_TYPE:
                     this.unsetPrimitiveType();
                     return;
-                case 13:
+                case TypePackage.SIMPLE_TYPE__SCALE:
                     this.unsetScale();
                     return;
-                case 14:
+                case TypePackage.SIMPLE_TYPE__SEMANTIC_TYPE:
                     this.unsetSemanticType();
                     return;
                 default:
@@ -629,7 +629,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
         {
             switch (featureID)
             {
-                case 5:
+                case TypePackage.SIMPLE_TYPE__VALUE_RANGES:
                     // The lists are created lazily on first access. A list never created and an
                     // empty list both count as unset, and this check does not force the list to be
                     // created.
@@ -639,22 +639,22 @@ namespace dramevel.ndb.studio.model.data.type.impl
                         return true;
                     }
                     return false;
-                case 6:
+                case TypePackage.SIMPLE_TYPE__DATA_ELEMENT_NAME:
                     if (((this.dataElementName != null) 
                                 && !this.dataElementName.isEmpty()))
                     {
                         return true;
                     }
                     return false;
-                case 7:
+                case TypePackage.SIMPLE_TYPE__CHECK_ENTITY:
                     if ((this.checkEntity != null))
                     {
                         return true;
                     }
                     return false;
-                case 8:
+                case TypePackage.SIMPLE_TYPE__DEFAULT_AGGREGATION_BEHAVIOR:
                     return this.isSetDefaultAggregationBehavior();
-                case 9:
+                case TypePackage.SIMPLE_TYPE__GLOBAL_ELEMENT_NAME:
                     bool eIsSet;
                     // GLOBAL_ELEMENT_NAME_EDEFAULT is null, so in practice only the first branch
                     // runs: any non-null name counts as set, including an empty one.
@@ -669,15 +669,15 @@ namespace dramevel.ndb.studio.model.data.type.impl
                     return eIsSet;
                 // For flagged attributes the answer comes from the flag, not the value. A length
                 // explicitly set to 0 counts as set, and eUnset is the only way back to unset.
-                case 10:
+                case TypePackage.SIMPLE_TYPE__LENGTH:
                     return this.isSetLength();
-                case 11:
+                case TypePackage.SIMPLE_TYPE__PRECISION:
                     return this.isSetPrecision();
-                case 12:
+                case TypePackage.SIMPLE_TYPE__PRIMITIVE_TYPE:
                     return this.isSetPrimitiveType();
-                case 13:
+                case TypePackage.SIMPLE_TYPE__SCALE:
                     return this.isSetScale();
-                case 14:
+                case TypePackage.SIMPLE_TYPE__SEMANTIC_TYPE:
                     return this.isSetSemanticType();
                 default:
                     return base.eIsSet(featureID);

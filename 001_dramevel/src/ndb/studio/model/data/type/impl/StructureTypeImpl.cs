@@ -668,7 +668,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override NotificationChain eInverseRemove(InternalEObject otherEnd, int featureID, NotificationChain msgs)
 		{
-			if ( featureID == 5 )
+			if ( featureID == TypePackage.STRUCTURE_TYPE__ELEMENTS )
 			{
 				return ((InternalEList) getElements()).basicRemove(otherEnd, msgs);
 			}
@@ -688,9 +688,9 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 		{
 			switch ( featureID )
 			{
-				case 5:
+				case TypePackage.STRUCTURE_TYPE__ELEMENTS:
 					return getElements();
-				case 6:
+				case TypePackage.STRUCTURE_TYPE__KEY_ELEMENTS:
 					return getKeyElements();
 				default:
 					return base.eGet(featureID, resolve, coreType);
@@ -706,11 +706,11 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 		{
 			switch ( featureID )
 			{
-				case 5:
+				case TypePackage.STRUCTURE_TYPE__ELEMENTS:
 					getElements().clear();
 					getElements().addAll((Collection) newValue);
 					break;
-				case 6:
+				case TypePackage.STRUCTURE_TYPE__KEY_ELEMENTS:
 					getKeyElements().clear();
 					getKeyElements().addAll((Collection) newValue);
 					break;
@@ -729,10 +729,10 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 		{
 			switch ( featureID )
 			{
-				case 5:
+				case TypePackage.STRUCTURE_TYPE__ELEMENTS:
 					getElements().clear();
 					break;
-				case 6:
+				case TypePackage.STRUCTURE_TYPE__KEY_ELEMENTS:
 					getKeyElements().clear();
 					break;
 				default:
@@ -750,13 +750,13 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 		{
 			switch ( featureID )
 			{
-				case 5:
+				case TypePackage.STRUCTURE_TYPE__ELEMENTS:
 					if ( elements != null && !elements.isEmpty() )
 					{
 						return true;
 					}
 					return false;
-				case 6:
+				case TypePackage.STRUCTURE_TYPE__KEY_ELEMENTS:
 					if ( keyElements != null && !keyElements.isEmpty() )
 					{
 						return true;

@@ -46,7 +46,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			this.inlineType = newInlineType;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, 1, 3, inlineType, newInlineType);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.TYPED_OBJECT__INLINE_TYPE, inlineType, newInlineType);
 				if (notificationChain == null)
 				{
 					notificationChain = eNotificationImpl;
@@ -74,7 +74,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 				{
 					if (eNotificationRequired())
 					{
-						eNotify(new ENotificationImpl(this, 9, 2, internalEObject, type));
+						eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, TypePackage.TYPED_OBJECT__TYPE, internalEObject, type));
 					}
 				}
 			}
@@ -106,7 +106,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 				{
 					if (eNotificationRequired())
 					{
-						eNotify(new ENotificationImpl(this, 9, 4, internalEObject, likeElement));
+						eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, TypePackage.TYPED_OBJECT__LIKE_ELEMENT, internalEObject, likeElement));
 					}
 				}
 			}
@@ -133,7 +133,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 				{
 					if (eNotificationRequired())
 					{
-						eNotify(new ENotificationImpl(this, 9, 5, internalEObject, likeStructureType));
+						eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, TypePackage.TYPED_OBJECT__LIKE_STRUCTURE_TYPE, internalEObject, likeStructureType));
 					}
 				}
 			}
@@ -155,7 +155,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			type = newType;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 2, dataType, type));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.TYPED_OBJECT__TYPE, dataType, type));
 			}
 		}
 
@@ -186,7 +186,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 3, newInlineType, newInlineType));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.TYPED_OBJECT__INLINE_TYPE, newInlineType, newInlineType));
 			}
 		}
 
@@ -201,7 +201,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			likeElement = newLikeElement;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 4, element, likeElement));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.TYPED_OBJECT__LIKE_ELEMENT, element, likeElement));
 			}
 		}
 
@@ -216,7 +216,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			likeStructureType = newLikeStructureType;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 5, structureType, likeStructureType));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.TYPED_OBJECT__LIKE_STRUCTURE_TYPE, structureType, likeStructureType));
 			}
 		}
 
@@ -228,7 +228,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		{
 			switch (featureID)
 			{
-			case 3:
+			case TypePackage.TYPED_OBJECT__INLINE_TYPE:
 				return basicSetInlineType(null, msgs);
 			default:
 				return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -245,21 +245,21 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		{
 			switch (featureID)
 			{
-			case 2:
+			case TypePackage.TYPED_OBJECT__TYPE:
 				if (resolve)
 				{
 					return getType();
 				}
 				return basicGetType();
-			case 3:
+			case TypePackage.TYPED_OBJECT__INLINE_TYPE:
 				return getInlineType();
-			case 4:
+			case TypePackage.TYPED_OBJECT__LIKE_ELEMENT:
 				if (resolve)
 				{
 					return getLikeElement();
 				}
 				return basicGetLikeElement();
-			case 5:
+			case TypePackage.TYPED_OBJECT__LIKE_STRUCTURE_TYPE:
 				if (resolve)
 				{
 					return getLikeStructureType();
@@ -280,16 +280,16 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		{
 			switch (featureID)
 			{
-			case 2:
+			case TypePackage.TYPED_OBJECT__TYPE:
 				setType((DataType)newValue);
 				break;
-			case 3:
+			case TypePackage.TYPED_OBJECT__INLINE_TYPE:
 				setInlineType((SimpleType)newValue);
 				break;
-			case 4:
+			case TypePackage.TYPED_OBJECT__LIKE_ELEMENT:
 				setLikeElement((Element)newValue);
 				break;
-			case 5:
+			case TypePackage.TYPED_OBJECT__LIKE_STRUCTURE_TYPE:
 				setLikeStructureType((StructureType)newValue);
 				break;
 			default:
@@ -308,16 +308,16 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		{
 			switch (featureID)
 			{
-			case 2:
+			case TypePackage.TYPED_OBJECT__TYPE:
 				setType(null);
 				break;
-			case 3:
+			case TypePackage.TYPED_OBJECT__INLINE_TYPE:
 				setInlineType(null);
 				break;
-			case 4:
+			case TypePackage.TYPED_OBJECT__LIKE_ELEMENT:
 				setLikeElement(null);
 				break;
-			case 5:
+			case TypePackage.TYPED_OBJECT__LIKE_STRUCTURE_TYPE:
 				setLikeStructureType(null);
 				break;
 			default:
@@ -336,16 +336,16 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			bool result;
 			switch (featureID)
 			{
-			case 2:
+			case TypePackage.TYPED_OBJECT__TYPE:
 				result = type != null;
 				break;
-			case 3:
+			case TypePackage.TYPED_OBJECT__INLINE_TYPE:
 				result = (inlineType != null);
 				break;
-			case 4:
+			case TypePackage.TYPED_OBJECT__LIKE_ELEMENT:
 				result = (likeElement != null);
 				break;
-			case 5:
+			case TypePackage.TYPED_OBJECT__LIKE_STRUCTURE_TYPE:
 				result = (likeStructureType != null);
 				break;
 			default:

@@ -54,7 +54,7 @@ public class UDFParameterImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.ecli
                 // Listeners are told of the swap with event type 9 only when resolution produced a
                 // different object, so a failed resolve stays silent.
                 if (!ReferenceEquals(this.element, element) && this.eNotificationRequired()) {
-                    this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 1, element, this.element));
+                    this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, TypePackage.UDF_PARAMETER__ELEMENT, element, this.element));
                 }
             }
         }
@@ -79,7 +79,7 @@ public class UDFParameterImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.ecli
                 TypedObject typedObject = this.parameter;
                 this.parameter = (TypedObject) this.eResolveProxy((org.eclipse.emf.ecore.InternalEObject) typedObject);
                 if (!ReferenceEquals(this.parameter, typedObject) && this.eNotificationRequired()) {
-                    this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 2, typedObject, parameter));
+                    this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, TypePackage.UDF_PARAMETER__PARAMETER, typedObject, parameter));
                 }
             }
         }
@@ -100,7 +100,7 @@ public class UDFParameterImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.ecli
         string constantValue = this.constantValue;
         this.constantValue = newConstantValue;
         if (this.eNotificationRequired()) {
-            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, constantValue, this.constantValue));
+            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.UDF_PARAMETER__CONSTANT_VALUE, constantValue, this.constantValue));
         }
     }
     
@@ -114,7 +114,7 @@ public class UDFParameterImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.ecli
         Element element = this.element;
         this.element = newElement;
         if (this.eNotificationRequired()) {
-            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, element, this.element));
+            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.UDF_PARAMETER__ELEMENT, element, this.element));
         }
     }
     
@@ -126,7 +126,7 @@ public class UDFParameterImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.ecli
         TypedObject parameter = this.parameter;
         this.parameter = newParameter;
         if (this.eNotificationRequired()) {
-            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, parameter, this.parameter));
+            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.UDF_PARAMETER__PARAMETER, parameter, this.parameter));
         }
     }
     
@@ -144,11 +144,11 @@ public class UDFParameterImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.ecli
         // The flags become ints but are passed on unchanged to the base class for features it
         // owns.
         switch (featureID) {
-            case 0: {
+            case TypePackage.UDF_PARAMETER__CONSTANT_VALUE: {
                 return this.getConstantValue();
             }
             
-            case 1: {
+            case TypePackage.UDF_PARAMETER__ELEMENT: {
                 // With resolve false, callers get the raw field, which may still be a proxy.
                 if (resolve) {
                     return this.getElement();
@@ -156,7 +156,7 @@ public class UDFParameterImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.ecli
                 return this.basicGetElement();
             }
             
-            case 2: {
+            case TypePackage.UDF_PARAMETER__PARAMETER: {
                 if (resolve) {
                     return this.getParameter();
                 }
@@ -176,17 +176,17 @@ public class UDFParameterImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.ecli
     [MethodImpl(MethodImplOptions.NoInlining)]
     public override void eSet(int featureID, object newValue) {
         switch (featureID) {
-            case 0: {
+            case TypePackage.UDF_PARAMETER__CONSTANT_VALUE: {
                 this.setConstantValue((string) newValue);
                 break;
             }
             
-            case 1: {
+            case TypePackage.UDF_PARAMETER__ELEMENT: {
                 this.setElement((Element) newValue);
                 break;
             }
             
-            case 2: {
+            case TypePackage.UDF_PARAMETER__PARAMETER: {
                 this.setParameter((TypedObject) newValue);
                 break;
             }
@@ -205,19 +205,19 @@ public class UDFParameterImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.ecli
     [MethodImpl(MethodImplOptions.NoInlining)]
     public override void eUnset(int featureID) {
         switch (featureID) {
-            case 0: {
+            case TypePackage.UDF_PARAMETER__CONSTANT_VALUE: {
                 // Unsetting restores the default, which is null, and still sends a change
                 // notification.
                 this.setConstantValue(CONSTANT_VALUE_EDEFAULT);
                 break;
             }
             
-            case 1: {
+            case TypePackage.UDF_PARAMETER__ELEMENT: {
                 this.setElement(null);
                 break;
             }
             
-            case 2: {
+            case TypePackage.UDF_PARAMETER__PARAMETER: {
                 this.setParameter(null);
                 break;
             }
@@ -235,7 +235,7 @@ public class UDFParameterImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.ecli
     [MethodImpl(MethodImplOptions.NoInlining)]
     public override bool eIsSet(int featureID) {
         switch (featureID) {
-            case 0: {
+            case TypePackage.UDF_PARAMETER__CONSTANT_VALUE: {
                 // Kept general so the check still works if the default ever becomes non-null; with
                 // the null default only non-null counts as set.
                 if (CONSTANT_VALUE_EDEFAULT == null) {
@@ -244,11 +244,11 @@ public class UDFParameterImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.ecli
                 return !CONSTANT_VALUE_EDEFAULT.Equals(this.constantValue);
             }
             
-            case 1: {
+            case TypePackage.UDF_PARAMETER__ELEMENT: {
                 return this.element != null;
             }
             
-            case 2: {
+            case TypePackage.UDF_PARAMETER__PARAMETER: {
                 return this.parameter != null;
             }
             

@@ -39,7 +39,7 @@ public class UnitConversionImpl : BaseUserDefinedFunctionImpl, org.eclipse.emf.c
         if (this.eNotificationRequired()) {
             // The notice is built only when listeners exist, so with none the incoming chain is
             // returned untouched.
-            org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 3, sourceUnit, newSourceUnit);
+            org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.UNIT_CONVERSION__SOURCE_UNIT, sourceUnit, newSourceUnit);
             if ((org.eclipse.emf.common.notify.NotificationChain) msgs2 == null) {
                 msgs2 = eNotificationImpl;
             }
@@ -69,7 +69,7 @@ public class UnitConversionImpl : BaseUserDefinedFunctionImpl, org.eclipse.emf.c
         UDFParameter targetUnit = this.targetUnit;
         this.targetUnit = newTargetUnit;
         if (this.eNotificationRequired()) {
-            org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 4, targetUnit, newTargetUnit);
+            org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.UNIT_CONVERSION__TARGET_UNIT, targetUnit, newTargetUnit);
             if ((org.eclipse.emf.common.notify.NotificationChain) msgs2 == null) {
                 msgs2 = eNotificationImpl;
             }
@@ -120,7 +120,7 @@ public class UnitConversionImpl : BaseUserDefinedFunctionImpl, org.eclipse.emf.c
             }
         }
         else if (this.eNotificationRequired()) {
-            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 3, newSourceUnit, newSourceUnit));
+            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.UNIT_CONVERSION__SOURCE_UNIT, newSourceUnit, newSourceUnit));
         }
     }
     
@@ -145,7 +145,7 @@ public class UnitConversionImpl : BaseUserDefinedFunctionImpl, org.eclipse.emf.c
             }
         }
         else if (this.eNotificationRequired()) {
-            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 4, newTargetUnit, newTargetUnit));
+            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.UNIT_CONVERSION__TARGET_UNIT, newTargetUnit, newTargetUnit));
         }
     }
     
@@ -163,11 +163,11 @@ public class UnitConversionImpl : BaseUserDefinedFunctionImpl, org.eclipse.emf.c
         // Called by a child unit when it is moved elsewhere; only the local field is cleared so
         // the child's own removal is not repeated.
         switch (featureID) {
-            case 3: {
+            case TypePackage.UNIT_CONVERSION__SOURCE_UNIT: {
                 return this.basicSetSourceUnit(null, msgs);
             }
             
-            case 4: {
+            case TypePackage.UNIT_CONVERSION__TARGET_UNIT: {
                 return this.basicSetTargetUnit(null, msgs);
             }
             
@@ -185,11 +185,11 @@ public class UnitConversionImpl : BaseUserDefinedFunctionImpl, org.eclipse.emf.c
         switch (featureID) {
             // No proxy resolution here: the units are contained objects, so the resolve flag is
             // ignored for them.
-            case 3: {
+            case TypePackage.UNIT_CONVERSION__SOURCE_UNIT: {
                 return this.getSourceUnit();
             }
             
-            case 4: {
+            case TypePackage.UNIT_CONVERSION__TARGET_UNIT: {
                 return this.getTargetUnit();
             }
             
@@ -205,12 +205,12 @@ public class UnitConversionImpl : BaseUserDefinedFunctionImpl, org.eclipse.emf.c
     [MethodImpl(MethodImplOptions.NoInlining)]
     public override void eSet(int featureID, object newValue) {
         switch (featureID) {
-            case 3: {
+            case TypePackage.UNIT_CONVERSION__SOURCE_UNIT: {
                 this.setSourceUnit((UDFParameter) newValue);
                 break;
             }
             
-            case 4: {
+            case TypePackage.UNIT_CONVERSION__TARGET_UNIT: {
                 this.setTargetUnit((UDFParameter) newValue);
                 break;
             }
@@ -228,14 +228,14 @@ public class UnitConversionImpl : BaseUserDefinedFunctionImpl, org.eclipse.emf.c
     [MethodImpl(MethodImplOptions.NoInlining)]
     public override void eUnset(int featureID) {
         switch (featureID) {
-            case 3: {
+            case TypePackage.UNIT_CONVERSION__SOURCE_UNIT: {
                 // Setting null runs the full detach path, so the old unit is released by its
                 // container and a notice is sent.
                 this.setSourceUnit(null);
                 break;
             }
             
-            case 4: {
+            case TypePackage.UNIT_CONVERSION__TARGET_UNIT: {
                 this.setTargetUnit(null);
                 break;
             }
@@ -253,11 +253,11 @@ public class UnitConversionImpl : BaseUserDefinedFunctionImpl, org.eclipse.emf.c
     [MethodImpl(MethodImplOptions.NoInlining)]
     public override bool eIsSet(int featureID) {
         switch (featureID) {
-            case 3: {
+            case TypePackage.UNIT_CONVERSION__SOURCE_UNIT: {
                 return this.sourceUnit != null;
             }
             
-            case 4: {
+            case TypePackage.UNIT_CONVERSION__TARGET_UNIT: {
                 return this.targetUnit != null;
             }
             

@@ -49,7 +49,7 @@ public class ValueRangeImpl : DataTypeImpl, org.eclipse.emf.common.notify.Notifi
         dramevel.ndb.studio.model.@base.EndUserTexts endUserTexts1 = this.endUserTexts1;
         this.endUserTexts1 = newEndUserTexts1;
         if (this.eNotificationRequired()) {
-            org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 7, endUserTexts1, newEndUserTexts1);
+            org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.VALUE_RANGE__END_USER_TEXTS1, endUserTexts1, newEndUserTexts1);
             if ((org.eclipse.emf.common.notify.NotificationChain) msgs2 == null) {
                 msgs2 = eNotificationImpl;
             }
@@ -89,7 +89,7 @@ public class ValueRangeImpl : DataTypeImpl, org.eclipse.emf.common.notify.Notifi
         string value = this.value;
         this.value = newValue;
         if (this.eNotificationRequired()) {
-            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 5, value, this.value));
+            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.VALUE_RANGE__VALUE, value, this.value));
         }
     }
     
@@ -101,7 +101,7 @@ public class ValueRangeImpl : DataTypeImpl, org.eclipse.emf.common.notify.Notifi
         string highValue = this.highValue;
         this.highValue = newHighValue;
         if (this.eNotificationRequired()) {
-            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 6, highValue, this.highValue));
+            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.VALUE_RANGE__HIGH_VALUE, highValue, this.highValue));
         }
     }
     
@@ -130,7 +130,7 @@ public class ValueRangeImpl : DataTypeImpl, org.eclipse.emf.common.notify.Notifi
             }
         }
         else if (this.eNotificationRequired()) {
-            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 7, newEndUserTexts1, newEndUserTexts1));
+            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.VALUE_RANGE__END_USER_TEXTS1, newEndUserTexts1, newEndUserTexts1));
         }
     }
     
@@ -148,7 +148,7 @@ public class ValueRangeImpl : DataTypeImpl, org.eclipse.emf.common.notify.Notifi
         // Only the contained texts have an inverse; the string bounds fall through to the base
         // class.
         switch (featureID) {
-            case 7: {
+            case TypePackage.VALUE_RANGE__END_USER_TEXTS1: {
                 return this.basicSetEndUserTexts1(null, msgs);
             }
             
@@ -164,15 +164,15 @@ public class ValueRangeImpl : DataTypeImpl, org.eclipse.emf.common.notify.Notifi
     [MethodImpl(MethodImplOptions.NoInlining)]
     public override object eGet(int featureID, bool resolve, bool coreType) {
         switch (featureID) {
-            case 5: {
+            case TypePackage.VALUE_RANGE__VALUE: {
                 return this.getValue();
             }
             
-            case 6: {
+            case TypePackage.VALUE_RANGE__HIGH_VALUE: {
                 return this.getHighValue();
             }
             
-            case 7: {
+            case TypePackage.VALUE_RANGE__END_USER_TEXTS1: {
                 return this.getEndUserTexts1();
             }
             
@@ -189,17 +189,17 @@ public class ValueRangeImpl : DataTypeImpl, org.eclipse.emf.common.notify.Notifi
     [MethodImpl(MethodImplOptions.NoInlining)]
     public override void eSet(int featureID, object newValue) {
         switch (featureID) {
-            case 5: {
+            case TypePackage.VALUE_RANGE__VALUE: {
                 this.setValue((string) newValue);
                 break;
             }
             
-            case 6: {
+            case TypePackage.VALUE_RANGE__HIGH_VALUE: {
                 this.setHighValue((string) newValue);
                 break;
             }
             
-            case 7: {
+            case TypePackage.VALUE_RANGE__END_USER_TEXTS1: {
                 this.setEndUserTexts1((dramevel.ndb.studio.model.@base.EndUserTexts) newValue);
                 break;
             }
@@ -218,17 +218,17 @@ public class ValueRangeImpl : DataTypeImpl, org.eclipse.emf.common.notify.Notifi
     [MethodImpl(MethodImplOptions.NoInlining)]
     public override void eUnset(int featureID) {
         switch (featureID) {
-            case 5: {
+            case TypePackage.VALUE_RANGE__VALUE: {
                 this.setValue(VALUE_EDEFAULT);
                 break;
             }
             
-            case 6: {
+            case TypePackage.VALUE_RANGE__HIGH_VALUE: {
                 this.setHighValue(HIGH_VALUE_EDEFAULT);
                 break;
             }
             
-            case 7: {
+            case TypePackage.VALUE_RANGE__END_USER_TEXTS1: {
                 this.setEndUserTexts1(null);
                 break;
             }
@@ -246,7 +246,7 @@ public class ValueRangeImpl : DataTypeImpl, org.eclipse.emf.common.notify.Notifi
     [MethodImpl(MethodImplOptions.NoInlining)]
     public override bool eIsSet(int featureID) {
         switch (featureID) {
-            case 5: {
+            case TypePackage.VALUE_RANGE__VALUE: {
                 // With a null default, an empty string still counts as set.
                 if (VALUE_EDEFAULT == null) {
                     return this.value != null;
@@ -254,14 +254,14 @@ public class ValueRangeImpl : DataTypeImpl, org.eclipse.emf.common.notify.Notifi
                 return !VALUE_EDEFAULT.Equals(this.value);
             }
             
-            case 6: {
+            case TypePackage.VALUE_RANGE__HIGH_VALUE: {
                 if (HIGH_VALUE_EDEFAULT == null) {
                     return this.highValue != null;
                 }
                 return !HIGH_VALUE_EDEFAULT.Equals(this.highValue);
             }
             
-            case 7: {
+            case TypePackage.VALUE_RANGE__END_USER_TEXTS1: {
                 return this.endUserTexts1 != null;
             }
             
