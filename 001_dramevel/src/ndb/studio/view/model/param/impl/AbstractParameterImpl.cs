@@ -55,7 +55,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 			defaultValueESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 6, oldDefaultValue, defaultValue, !oldDefaultValueESet));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ParamPackage.ABSTRACT_PARAMETER__DEFAULT_VALUE, oldDefaultValue, defaultValue, !oldDefaultValueESet));
 			}
 		}
 		
@@ -69,7 +69,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 			mandatoryESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 7, oldMandatory, mandatory, !oldMandatoryESet));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ParamPackage.ABSTRACT_PARAMETER__MANDATORY, oldMandatory, mandatory, !oldMandatoryESet));
 			}
 		}
 		
@@ -83,7 +83,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 			defaultValueESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 6, oldDefaultValue, DEFAULT_VALUE_EDEFAULT, oldDefaultValueESet));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ParamPackage.ABSTRACT_PARAMETER__DEFAULT_VALUE, oldDefaultValue, DEFAULT_VALUE_EDEFAULT, oldDefaultValueESet));
 			}
 		}
 		
@@ -97,7 +97,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 			mandatoryESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 7, oldMandatory, false, oldMandatoryESet));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ParamPackage.ABSTRACT_PARAMETER__MANDATORY, oldMandatory, false, oldMandatoryESet));
 			}
 		}
 		
@@ -140,10 +140,10 @@ namespace dramevel.ndb.studio.view.model.param.impl
 			switch (featureID)
 			{
 				
-				case 6: 
+				case ParamPackage.ABSTRACT_PARAMETER__DEFAULT_VALUE: 
 					return getDefaultValue();
 				
-				case 7: 
+				case ParamPackage.ABSTRACT_PARAMETER__MANDATORY: 
 					return isMandatory() ? java.lang.Boolean.TRUE : java.lang.Boolean.FALSE;
 				
 				default: 
@@ -159,11 +159,11 @@ namespace dramevel.ndb.studio.view.model.param.impl
 			switch (featureID)
 			{
 				
-				case 6: 
+				case ParamPackage.ABSTRACT_PARAMETER__DEFAULT_VALUE: 
 					setDefaultValue((string) newValue);
 					return ;
 				
-				case 7: 
+				case ParamPackage.ABSTRACT_PARAMETER__MANDATORY: 
 					setMandatory(((java.lang.Boolean) newValue).booleanValue());
 					return ;
 				
@@ -181,11 +181,11 @@ namespace dramevel.ndb.studio.view.model.param.impl
 			switch (featureID)
 			{
 				
-				case 6: 
+				case ParamPackage.ABSTRACT_PARAMETER__DEFAULT_VALUE: 
 					unsetDefaultValue();
 					return ;
 				
-				case 7: 
+				case ParamPackage.ABSTRACT_PARAMETER__MANDATORY: 
 					unsetMandatory();
 					return ;
 				
@@ -203,10 +203,10 @@ namespace dramevel.ndb.studio.view.model.param.impl
 			switch (featureID)
 			{
 				
-				case 6: 
+				case ParamPackage.ABSTRACT_PARAMETER__DEFAULT_VALUE: 
 					return isSetDefaultValue();
 				
-				case 7: 
+				case ParamPackage.ABSTRACT_PARAMETER__MANDATORY: 
 					return isSetMandatory();
 				
 				default: 

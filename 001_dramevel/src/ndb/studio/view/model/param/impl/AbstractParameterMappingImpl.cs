@@ -45,7 +45,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 			{
 				// Event type 1 is a set and feature 0 is parameterNameOfInput, matching the
 				// eGet/eSet/eUnset switches below.
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, oldParameterNameOfInput, parameterNameOfInput));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ParamPackage.ABSTRACT_PARAMETER_MAPPING__PARAMETER_NAME_OF_INPUT, oldParameterNameOfInput, parameterNameOfInput));
 			}
 		}
 
@@ -95,7 +95,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 			// with higher IDs.
 			switch (featureID)
 			{
-			case 0:
+			case ParamPackage.ABSTRACT_PARAMETER_MAPPING__PARAMETER_NAME_OF_INPUT:
 				return this.getParameterNameOfInput();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -115,7 +115,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case ParamPackage.ABSTRACT_PARAMETER_MAPPING__PARAMETER_NAME_OF_INPUT:
 				this.setParameterNameOfInput((string)newValue);
 				return;
 			default:
@@ -137,7 +137,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case ParamPackage.ABSTRACT_PARAMETER_MAPPING__PARAMETER_NAME_OF_INPUT:
 				// Unsetting restores the default (null) through the setter, so listeners still see
 				// the change.
 				this.setParameterNameOfInput(AbstractParameterMappingImpl.PARAMETER_NAME_OF_INPUT_EDEFAULT);
@@ -160,7 +160,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case ParamPackage.ABSTRACT_PARAMETER_MAPPING__PARAMETER_NAME_OF_INPUT:
 			{
 				int num;
 				// A feature counts as set only when it differs from its default; with a null

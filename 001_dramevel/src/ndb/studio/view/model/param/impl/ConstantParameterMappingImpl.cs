@@ -41,7 +41,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 			if (this.eNotificationRequired())
 			{
 				// Feature ID 1 is value; ID 0 stays with the inherited parameterNameOfInput.
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, oldValue, value));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ParamPackage.CONSTANT_PARAMETER_MAPPING__VALUE, oldValue, value));
 			}
 		}
 
@@ -88,7 +88,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 			switch (featureID)
 			{
 			// Only feature 1 is handled here; feature 0 and any others go to the base class.
-			case 1:
+			case ParamPackage.CONSTANT_PARAMETER_MAPPING__VALUE:
 				return this.getValue();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -108,7 +108,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 		{
 			switch (featureID)
 			{
-			case 1:
+			case ParamPackage.CONSTANT_PARAMETER_MAPPING__VALUE:
 				this.setValue((string)newValue);
 				return;
 			default:
@@ -130,7 +130,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 		{
 			switch (featureID)
 			{
-			case 1:
+			case ParamPackage.CONSTANT_PARAMETER_MAPPING__VALUE:
 				// Resetting goes through setValue so a notification is sent even though the
 				// default is null.
 				this.setValue(ConstantParameterMappingImpl.VALUE_EDEFAULT);
@@ -153,7 +153,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 		{
 			switch (featureID)
 			{
-			case 1:
+			case ParamPackage.CONSTANT_PARAMETER_MAPPING__VALUE:
 			{
 				int num;
 				// With a null default, value counts as set whenever it is non-null.

@@ -69,7 +69,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 				{
 					// Event type 9 is a proxy resolution, sent only if resolution produced a
 					// different object.
-					this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 0, internalEObject, this.lookupEntity));
+					this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, ParamPackage.DERIVATION_RULE__LOOKUP_ENTITY, internalEObject, this.lookupEntity));
 				}
 			}
 			return this.lookupEntity;
@@ -105,7 +105,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 			{
 				// Feature 0 is lookupEntity; it is a plain reference, so unlike the filters no
 				// containment bookkeeping is done.
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, oldLookupEntity, this.lookupEntity));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ParamPackage.DERIVATION_RULE__LOOKUP_ENTITY, oldLookupEntity, this.lookupEntity));
 			}
 		}
 
@@ -124,7 +124,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 			this.resultElementName = newResultElementName;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, oldResultElementName, this.resultElementName));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ParamPackage.DERIVATION_RULE__RESULT_ELEMENT_NAME, oldResultElementName, this.resultElementName));
 			}
 		}
 
@@ -169,7 +169,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 			{
 			// When a filter leaves this container, it is removed from the list without a second
 			// inverse call back to it.
-			case 2:
+			case ParamPackage.DERIVATION_RULE__ELEMENT_FILTERS:
 				return ((org.eclipse.emf.ecore.util.InternalEList)this.getElementFilters()).basicRemove(otherEnd, msgs);
 			default:
 				return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -192,7 +192,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case ParamPackage.DERIVATION_RULE__LOOKUP_ENTITY:
 				// resolve=false lets generic callers inspect a reference without loading the
 				// resource behind it.
 				if (resolve)
@@ -200,9 +200,9 @@ namespace dramevel.ndb.studio.view.model.param.impl
 					return this.getLookupEntity();
 				}
 				return this.basicGetLookupEntity();
-			case 1:
+			case ParamPackage.DERIVATION_RULE__RESULT_ELEMENT_NAME:
 				return this.getResultElementName();
-			case 2:
+			case ParamPackage.DERIVATION_RULE__ELEMENT_FILTERS:
 				return this.getElementFilters();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -228,15 +228,15 @@ namespace dramevel.ndb.studio.view.model.param.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case ParamPackage.DERIVATION_RULE__LOOKUP_ENTITY:
 				this.setLookupEntity((dramevel.ndb.studio.model.data.entity.Entity)newValue);
 				return;
-			case 1:
+			case ParamPackage.DERIVATION_RULE__RESULT_ELEMENT_NAME:
 				this.setResultElementName((string)newValue);
 				return;
 			// Setting the filters replaces the whole list: it is cleared first, then the new
 			// collection is added in order.
-			case 2:
+			case ParamPackage.DERIVATION_RULE__ELEMENT_FILTERS:
                     this.getElementFilters().clear();
                     this.getElementFilters().addAll((global::java.util.Collection)newValue);
 				return;
@@ -264,13 +264,13 @@ namespace dramevel.ndb.studio.view.model.param.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case ParamPackage.DERIVATION_RULE__LOOKUP_ENTITY:
 				this.setLookupEntity(null);
 				return;
-			case 1:
+			case ParamPackage.DERIVATION_RULE__RESULT_ELEMENT_NAME:
 				this.setResultElementName(DerivationRuleImpl.RESULT_ELEMENT_NAME_EDEFAULT);
 				return;
-			case 2:
+			case ParamPackage.DERIVATION_RULE__ELEMENT_FILTERS:
                     this.getElementFilters().clear();
 				return;
 			default:
@@ -294,13 +294,13 @@ namespace dramevel.ndb.studio.view.model.param.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case ParamPackage.DERIVATION_RULE__LOOKUP_ENTITY:
 				if (this.lookupEntity != null)
 				{
 					return true;
 				}
 				return false;
-			case 1:
+			case ParamPackage.DERIVATION_RULE__RESULT_ELEMENT_NAME:
 			{
 				int num;
 				if (DerivationRuleImpl.RESULT_ELEMENT_NAME_EDEFAULT == null)
@@ -317,7 +317,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 				}
 				return num != 0;
 			}
-			case 2:
+			case ParamPackage.DERIVATION_RULE__ELEMENT_FILTERS:
 				// An empty list counts as unset, the same state as a list that was never created.
 				if (this.elementFilters != null && !elementFilters.isEmpty())
 				{

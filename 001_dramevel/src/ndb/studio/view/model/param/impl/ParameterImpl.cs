@@ -49,7 +49,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 			this.derivationRule = newDerivationRule;
 			if (this.eNotificationRequired())
 			{
-				org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 8, derivationRule, newDerivationRule);
+				org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ParamPackage.PARAMETER__DERIVATION_RULE, derivationRule, newDerivationRule);
 				// With no chain yet, the single notification becomes the chain.
 				if (msgs == null)
 				{
@@ -115,7 +115,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 			}
 			else if (this.eNotificationRequired())
 			{
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 8, newDerivationRule, newDerivationRule));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ParamPackage.PARAMETER__DERIVATION_RULE, newDerivationRule, newDerivationRule));
 			}
 		}
 
@@ -137,7 +137,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 		{
 			switch (featureID)
 			{
-			case 8:
+			case ParamPackage.PARAMETER__DERIVATION_RULE:
 				// Called when the contained rule is moved elsewhere; the field is cleared without
 				// calling back to the rule.
 				return this.basicSetDerivationRule(null, msgs);
@@ -159,7 +159,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 		{
 			switch (featureID)
 			{
-			case 8:
+			case ParamPackage.PARAMETER__DERIVATION_RULE:
 				return this.getDerivationRule();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -179,7 +179,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 		{
 			switch (featureID)
 			{
-			case 8:
+			case ParamPackage.PARAMETER__DERIVATION_RULE:
 				this.setDerivationRule((DerivationRule)newValue);
 				return;
 			default:
@@ -201,7 +201,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 		{
 			switch (featureID)
 			{
-			case 8:
+			case ParamPackage.PARAMETER__DERIVATION_RULE:
 				// Unsetting goes through setDerivationRule so the rule is detached and listeners
 				// are notified.
 				this.setDerivationRule(null);
@@ -223,7 +223,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 		{
 			switch (featureID)
 			{
-			case 8:
+			case ParamPackage.PARAMETER__DERIVATION_RULE:
 				if (this.derivationRule != null)
 				{
 					return true;

@@ -40,7 +40,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
             // The field is assigned before the notification check, so the value changes even when
             // no listener is attached.
             if (eNotificationRequired())
-                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, oldParameterName, parameterName));
+                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ParamPackage.PARAMETER_MAPPING__PARAMETER_NAME, oldParameterName, parameterName));
         }
         
         static ParameterMappingImpl()
@@ -62,7 +62,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
             bool z = coreType;
             switch (featureID)
             {
-                case 1:
+                case ParamPackage.PARAMETER_MAPPING__PARAMETER_NAME:
                     return this.getParameterName();
                 default:
                     return base.eGet(featureID, resolve, z);
@@ -74,7 +74,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
         {
             switch (featureID)
             {
-                case 1:
+                case ParamPackage.PARAMETER_MAPPING__PARAMETER_NAME:
                     // A non-string newValue throws an invalid cast here; null is accepted and
                     // clears the name.
                     this.setParameterName((string)newValue);
@@ -90,7 +90,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
         {
             switch (featureID)
             {
-                case 1:
+                case ParamPackage.PARAMETER_MAPPING__PARAMETER_NAME:
                     // Unsetting stores the default through the setter, so listeners receive a
                     // normal set notification rather than an unset event.
                     this.setParameterName(PARAMETER_NAME_EDEFAULT);
@@ -106,7 +106,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
         {
             switch (featureID)
             {
-                case 1:
+                case ParamPackage.PARAMETER_MAPPING__PARAMETER_NAME:
                     int num1;
                     // With a null default, any non-null name counts as set, including an empty
                     // string; otherwise the name is compared to the default with Equals.

@@ -127,7 +127,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
             this.multipleSelections = false;
             this.multipleSelectionsESet = false;
             if (eNotificationRequired())
-                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 9, (oldMultipleSelections != 0), (false), (oldMultipleSelectionsESet != 0)));
+                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ParamPackage.VARIABLE__MULTIPLE_SELECTIONS, (oldMultipleSelections != 0), (false), (oldMultipleSelectionsESet != 0)));
         }
         [LineNumberTable(new byte[]{160, 97, 103, 103, 107, 103, 104, 118})]
         [MethodImpl (MethodImplOptions.NoInlining)]
@@ -140,7 +140,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
             this.selectionType = SELECTION_TYPE_EDEFAULT;
             this.selectionTypeESet = false;
             if (eNotificationRequired())
-                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 10, selectionType, SELECTION_TYPE_EDEFAULT, (oldSelectionTypeESet != 0)));
+                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ParamPackage.VARIABLE__SELECTION_TYPE, selectionType, SELECTION_TYPE_EDEFAULT, (oldSelectionTypeESet != 0)));
         }
         
         public virtual bool isSetMultipleSelections()
@@ -172,12 +172,12 @@ namespace dramevel.ndb.studio.view.model.param.impl
         {
             switch (featureID)
             {
-                case 8:
+                case ParamPackage.VARIABLE__ASSIGNED_ELEMENT_NAMES:
                     return this.getAssignedElementNames();
-                case 9:
+                case ParamPackage.VARIABLE__MULTIPLE_SELECTIONS:
                     // The primitive is boxed because EMF's reflective get returns an object.
                     return java.lang.Boolean.valueOf(this.isMultipleSelections());
-                case 10:
+                case ParamPackage.VARIABLE__SELECTION_TYPE:
                     return this.getSelectionType();
                 default:
                     return base.eGet(featureID, resolve, coreType);
@@ -192,17 +192,17 @@ namespace dramevel.ndb.studio.view.model.param.impl
                 // eSet replaces the whole contents rather than the list instance, so references
                 // held by callers stay valid; newValue must be a collection, and null fails in
                 // addAll.
-                case 8:
+                case ParamPackage.VARIABLE__ASSIGNED_ELEMENT_NAMES:
                     java.util.List objectList1 = this.getAssignedElementNames();
                     objectList1.clear();
                     objectList1.addAll((java.util.Collection)newValue);
                     break;
-                case 9:
+                case ParamPackage.VARIABLE__MULTIPLE_SELECTIONS:
                     // newValue must be a boxed java.lang.Boolean; null or another type throws
                     // here.
                     this.setMultipleSelections(((java.lang.Boolean)newValue).booleanValue());
                     break;
-                case 10:
+                case ParamPackage.VARIABLE__SELECTION_TYPE:
                     this.setSelectionType((SelectionType)newValue);
                     break;
                 default:
@@ -218,14 +218,14 @@ namespace dramevel.ndb.studio.view.model.param.impl
             {
                 // Clearing also creates the list if it did not exist, leaving an empty list that
                 // eIsSet still treats as unset.
-                case 8:
+                case ParamPackage.VARIABLE__ASSIGNED_ELEMENT_NAMES:
                     java.util.List objectList = this.getAssignedElementNames();
                     objectList.clear();
                     break;
-                case 9:
+                case ParamPackage.VARIABLE__MULTIPLE_SELECTIONS:
                     this.unsetMultipleSelections();
                     break;
-                case 10:
+                case ParamPackage.VARIABLE__SELECTION_TYPE:
                     this.unsetSelectionType();
                     break;
                 default:
@@ -239,15 +239,15 @@ namespace dramevel.ndb.studio.view.model.param.impl
         {
             switch (featureID)
             {
-                case 8:
+                case ParamPackage.VARIABLE__ASSIGNED_ELEMENT_NAMES:
                     // The list counts as set only when it exists and holds at least one name; a
                     // null list and an empty list both report false.
                     if (this.assignedElementNames != null && !assignedElementNames.isEmpty())
                         return true;
                     return false;
-                case 9:
+                case ParamPackage.VARIABLE__MULTIPLE_SELECTIONS:
                     return this.isSetMultipleSelections();
-                case 10:
+                case ParamPackage.VARIABLE__SELECTION_TYPE:
                     return this.isSetSelectionType();
                 default:
                     return base.eIsSet(featureID);
