@@ -42,7 +42,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			origin = newOrigin;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, 1, 1, oldOrigin, newOrigin);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ResourcePackage.ABSTRACT_REPOSITORY_OBJECT__ORIGIN, oldOrigin, newOrigin);
 				if (msgs == null)
 				{
 					msgs = eNotificationImpl;
@@ -238,7 +238,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			schemaVersion = newSchemaVersion;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 0, oldSchemaVersion, schemaVersion));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ResourcePackage.ABSTRACT_REPOSITORY_OBJECT__SCHEMA_VERSION, oldSchemaVersion, schemaVersion));
 			}
 		}
 
@@ -268,7 +268,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 1, newOrigin, newOrigin));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ResourcePackage.ABSTRACT_REPOSITORY_OBJECT__ORIGIN, newOrigin, newOrigin));
 			}
 		}
 
@@ -363,7 +363,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		{
 			switch (featureID)
 			{
-				case 1:
+				case ResourcePackage.ABSTRACT_REPOSITORY_OBJECT__ORIGIN:
 					return basicSetOrigin(null, msgs);
 				default:
 					break;
@@ -377,11 +377,11 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case ResourcePackage.ABSTRACT_REPOSITORY_OBJECT__SCHEMA_VERSION:
 				{
 					return getSchemaVersion();
 				}
-				case 1:
+				case ResourcePackage.ABSTRACT_REPOSITORY_OBJECT__ORIGIN:
 				{
 					return getOrigin();
 				}
@@ -395,12 +395,12 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case ResourcePackage.ABSTRACT_REPOSITORY_OBJECT__SCHEMA_VERSION:
 				{
 					setSchemaVersion((string)newValue);
 					return;
 				}
-				case 1:
+				case ResourcePackage.ABSTRACT_REPOSITORY_OBJECT__ORIGIN:
 				{
 					setOrigin((Origin)newValue);
 					return;
@@ -415,12 +415,12 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case ResourcePackage.ABSTRACT_REPOSITORY_OBJECT__SCHEMA_VERSION:
 				{
 					setSchemaVersion(SCHEMA_VERSION_EDEFAULT);
 					return;
 				}
-				case 1:
+				case ResourcePackage.ABSTRACT_REPOSITORY_OBJECT__ORIGIN:
 				{
 					setOrigin(null);
 					return;
@@ -435,7 +435,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case ResourcePackage.ABSTRACT_REPOSITORY_OBJECT__SCHEMA_VERSION:
 				{
 					if (SCHEMA_VERSION_EDEFAULT == null)
 					{
@@ -444,7 +444,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 
 					return !SCHEMA_VERSION_EDEFAULT.Equals(schemaVersion);
 				}
-				case 1:
+				case ResourcePackage.ABSTRACT_REPOSITORY_OBJECT__ORIGIN:
 				{
 					if (origin != null)
 					{

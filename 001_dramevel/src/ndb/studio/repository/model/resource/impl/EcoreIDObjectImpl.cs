@@ -43,7 +43,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			{
 				// Listeners receive the id change as a SET on feature 0 whenever notification is
 				// required.
-				this.eNotify(new ENotificationImpl(this, 1, 0, oldId, this.id));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ResourcePackage.ECORE_ID_OBJECT__ID, oldId, this.id));
 			}
 		}
 
@@ -102,7 +102,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case ResourcePackage.ECORE_ID_OBJECT__ID:
 				return this.getId();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -121,7 +121,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case ResourcePackage.ECORE_ID_OBJECT__ID:
 				this.setId((string)newValue);
 				break;
 			default:
@@ -142,7 +142,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case ResourcePackage.ECORE_ID_OBJECT__ID:
 				// Unset goes through setId so that clearing to null is observable.
 				this.setId(EcoreIDObjectImpl.ID_EDEFAULT);
 				break;
@@ -163,7 +163,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case ResourcePackage.ECORE_ID_OBJECT__ID:
 				// The default is null, so the id counts as set exactly when it is non-null.
 				if (EcoreIDObjectImpl.ID_EDEFAULT == null)
 				{

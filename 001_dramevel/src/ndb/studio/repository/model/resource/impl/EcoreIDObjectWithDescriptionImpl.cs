@@ -37,7 +37,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			NotificationChain result;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, 1, 1, descriptions, newDescriptions);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ResourcePackage.ECORE_ID_OBJECT_WITH_DESCRIPTION__DESCRIPTIONS, descriptions, newDescriptions);
 				if (msgs == null)
 				{
 					msgs = eNotificationImpl;
@@ -108,7 +108,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 1, newDescriptions, newDescriptions));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ResourcePackage.ECORE_ID_OBJECT_WITH_DESCRIPTION__DESCRIPTIONS, newDescriptions, newDescriptions));
 			}
 		}
 
@@ -139,7 +139,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			// The contained child calls this when it is moved elsewhere; only the field is cleared
 			// here, because the child has already handled its own side.
 			NotificationChain result;
-			if (featureID == 1)
+			if (featureID == ResourcePackage.ECORE_ID_OBJECT_WITH_DESCRIPTION__DESCRIPTIONS)
 			{
 				result = basicSetDescriptions(null, msgs);
 			}
@@ -161,7 +161,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
 			object result;
-			if (featureID == 1)
+			if (featureID == ResourcePackage.ECORE_ID_OBJECT_WITH_DESCRIPTION__DESCRIPTIONS)
 			{
 				result = getDescriptions();
 			}
@@ -182,7 +182,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		}), MethodImpl(MethodImplOptions.NoInlining)]
 		public override void eSet(int featureID, object newValue)
 		{
-			if (featureID != 1)
+			if (featureID != ResourcePackage.ECORE_ID_OBJECT_WITH_DESCRIPTION__DESCRIPTIONS)
 			{
 				base.eSet(featureID, newValue);
 			}
@@ -204,7 +204,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		}), MethodImpl(MethodImplOptions.NoInlining)]
 		public override void eUnset(int featureID)
 		{
-			if (featureID != 1)
+			if (featureID != ResourcePackage.ECORE_ID_OBJECT_WITH_DESCRIPTION__DESCRIPTIONS)
 			{
 				base.eUnset(featureID);
 			}
@@ -223,7 +223,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		public override bool eIsSet(int featureID)
 		{
 			bool result;
-			if (featureID != 1)
+			if (featureID != ResourcePackage.ECORE_ID_OBJECT_WITH_DESCRIPTION__DESCRIPTIONS)
 			{
 				result = base.eIsSet(featureID);
 			}

@@ -40,7 +40,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			id = newId;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 0, fTEMP_id, id));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ResourcePackage.ID_OBJECT__ID, fTEMP_id, id));
 			}
 		}
 
@@ -80,7 +80,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case ResourcePackage.ID_OBJECT__ID:
 				return getId();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -92,7 +92,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case ResourcePackage.ID_OBJECT__ID:
 				setId((string) newValue);
 				break;
 			default:
@@ -108,7 +108,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case ResourcePackage.ID_OBJECT__ID:
 				setId(IDObjectImpl.ID_EDEFAULT);
 				break;
 			default:
@@ -124,7 +124,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case ResourcePackage.ID_OBJECT__ID:
 				int num;
 				if (IDObjectImpl.ID_EDEFAULT == null)
 				{

@@ -23,7 +23,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			this.descriptions = newDescriptions;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, 1, 1, oldDescriptions, newDescriptions);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ResourcePackage.ID_OBJECT_WITH_DESCRIPTION__DESCRIPTIONS, oldDescriptions, newDescriptions);
 				if (msgs == null)
 				{
 					msgs = eNotificationImpl;
@@ -66,7 +66,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 1, newDescriptions, newDescriptions));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ResourcePackage.ID_OBJECT_WITH_DESCRIPTION__DESCRIPTIONS, newDescriptions, newDescriptions));
 			}
 		}
 		
@@ -84,7 +84,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override NotificationChain eInverseRemove(InternalEObject otherEnd, int featureID, NotificationChain msgs)
 		{
-			if (featureID == 1)
+			if (featureID == ResourcePackage.ID_OBJECT_WITH_DESCRIPTION__DESCRIPTIONS)
 			{
 				// Called while Descriptions leaves this container, so only the field is cleared.
 				return basicSetDescriptions(null, msgs);
@@ -95,7 +95,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			if (featureID == 1)
+			if (featureID == ResourcePackage.ID_OBJECT_WITH_DESCRIPTION__DESCRIPTIONS)
 			{
 				return getDescriptions();
 			}
@@ -105,7 +105,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void eSet(int featureID, object newValue)
 		{
-			if (featureID == 1)
+			if (featureID == ResourcePackage.ID_OBJECT_WITH_DESCRIPTION__DESCRIPTIONS)
 			{
 				setDescriptions((Descriptions)newValue);
 				return;
@@ -116,7 +116,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void eUnset(int featureID)
 		{
-			if (featureID == 1)
+			if (featureID == ResourcePackage.ID_OBJECT_WITH_DESCRIPTION__DESCRIPTIONS)
 			{
 				// Unsetting detaches the current Descriptions through the normal setter path, so
 				// its inverse side is updated too.
@@ -129,7 +129,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool eIsSet(int featureID)
 		{
-			if (featureID == 1)
+			if (featureID == ResourcePackage.ID_OBJECT_WITH_DESCRIPTION__DESCRIPTIONS)
 			{
 				return this.descriptions != null;
 			}

@@ -79,7 +79,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			this.name = newName;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 0, oldName, this.name));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ResourcePackage.NAMED_OBJECT__NAME, oldName, this.name));
 			}
 		}
 	
@@ -94,7 +94,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case ResourcePackage.NAMED_OBJECT__NAME:
 				return this.getName();
 			}
 			return base.eGet(featureID, resolve, coreType);
@@ -111,7 +111,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case ResourcePackage.NAMED_OBJECT__NAME:
 				this.setName((string)newValue);
 				return;
 			default:
@@ -131,7 +131,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case ResourcePackage.NAMED_OBJECT__NAME:
 				this.setName(NAME_EDEFAULT);
 				return;
 			default:
@@ -151,7 +151,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case ResourcePackage.NAMED_OBJECT__NAME:
 			{
 				bool result;
 				if (NAME_EDEFAULT != null)

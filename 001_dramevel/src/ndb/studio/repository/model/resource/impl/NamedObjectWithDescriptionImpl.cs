@@ -25,7 +25,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			global::org.eclipse.emf.ecore.impl.ENotificationImpl notification;
 			if (eNotificationRequired())
 			{
-				notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, oldDescriptions, newDescriptions);
+				notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ResourcePackage.NAMED_OBJECT_WITH_DESCRIPTION__DESCRIPTIONS, oldDescriptions, newDescriptions);
 				if (msgs_ == null)
 				{
 					msgs_ = notification;
@@ -71,7 +71,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			else if (eNotificationRequired())
 			{
 				// Setting the same instance still notifies, with identical old and new values.
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, newDescriptions, newDescriptions));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ResourcePackage.NAMED_OBJECT_WITH_DESCRIPTION__DESCRIPTIONS, newDescriptions, newDescriptions));
 			}
 		}
 
@@ -94,7 +94,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		{
 			switch (featureID)
 			{
-				case 1:
+				case ResourcePackage.NAMED_OBJECT_WITH_DESCRIPTION__DESCRIPTIONS:
 				{
 					// Called when the contained Descriptions is taken by another container; only
 					// the field is cleared, because the other side handles its own link.
@@ -112,7 +112,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			int coreType_ = (coreType ? 1 : 0);
 			switch (featureID)
 			{
-				case 1:
+				case ResourcePackage.NAMED_OBJECT_WITH_DESCRIPTION__DESCRIPTIONS:
 				{
 					return this.getDescriptions();
 				}
@@ -126,7 +126,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		{
 			switch (featureID)
 			{
-				case 1:
+				case ResourcePackage.NAMED_OBJECT_WITH_DESCRIPTION__DESCRIPTIONS:
 				{
 					this.setDescriptions((global::dramevel.ndb.studio.model.@base.Descriptions)newValue);
 					return;
@@ -141,7 +141,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		{
 			switch (featureID)
 			{
-				case 1:
+				case ResourcePackage.NAMED_OBJECT_WITH_DESCRIPTION__DESCRIPTIONS:
 				{
 					// Unset goes through the full setter, so the old Descriptions is detached and
 					// listeners are notified.
@@ -158,7 +158,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		{
 			switch (featureID)
 			{
-				case 1:
+				case ResourcePackage.NAMED_OBJECT_WITH_DESCRIPTION__DESCRIPTIONS:
 				{
 					return descriptions != null;
 				}

@@ -25,7 +25,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			this.endUserTexts = newEndUserTexts;
 			if (this.eNotificationRequired())
 			{
-				ENotificationImpl notification = new ENotificationImpl(this, 1, 1, oldEndUserTexts, newEndUserTexts);
+				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ResourcePackage.NAMED_OBJECT_WITH_END_USER_TEXTS__END_USER_TEXTS, oldEndUserTexts, newEndUserTexts);
 				if (msgs == null)
 				{
 					msgs = notification;
@@ -70,7 +70,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			}
 			else if (this.eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 1, newEndUserTexts, newEndUserTexts));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ResourcePackage.NAMED_OBJECT_WITH_END_USER_TEXTS__END_USER_TEXTS, newEndUserTexts, newEndUserTexts));
 			}
 		}
 
@@ -87,7 +87,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		{
 			// Reached when the child is removed from elsewhere; clears the field and does not call
 			// back into the child.
-			if (featureID == 1)
+			if (featureID == ResourcePackage.NAMED_OBJECT_WITH_END_USER_TEXTS__END_USER_TEXTS)
 			{
 				return basicSetEndUserTexts(null, msgs);
 			}
@@ -96,7 +96,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			if (featureID == 1)
+			if (featureID == ResourcePackage.NAMED_OBJECT_WITH_END_USER_TEXTS__END_USER_TEXTS)
 			{
 				return getEndUserTexts();
 			}
@@ -105,7 +105,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 
 		public override void eSet(int featureID, object newValue)
 		{
-			if (featureID == 1)
+			if (featureID == ResourcePackage.NAMED_OBJECT_WITH_END_USER_TEXTS__END_USER_TEXTS)
 			{
 				this.setEndUserTexts((EndUserTexts)newValue);
 				return;
@@ -115,7 +115,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 
 		public override void eUnset(int featureID)
 		{
-			if (featureID == 1)
+			if (featureID == ResourcePackage.NAMED_OBJECT_WITH_END_USER_TEXTS__END_USER_TEXTS)
 			{
 				this.setEndUserTexts(null);
 				return;
@@ -125,7 +125,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 
 		public override bool eIsSet(int featureID)
 		{
-			if (featureID == 1)
+			if (featureID == ResourcePackage.NAMED_OBJECT_WITH_END_USER_TEXTS__END_USER_TEXTS)
 			{
 				if (this.endUserTexts != null)
 				{

@@ -663,7 +663,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			{
 				// This is called when Descriptions is moved away from this package. It only clears
 				// the field, because the child already handles its own side.
-				case 0:
+				case ResourcePackage.PACKAGE__DESCRIPTIONS:
 					return basicSetDescriptions(null, msgs);
 			}
 			return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -682,24 +682,24 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			// the matching setter's notification. Ids outside this range go to the base class.
 			switch (featureID)
 			{
-				case 0:
+				case ResourcePackage.PACKAGE__DESCRIPTIONS:
 					return getDescriptions();
-				case 1:
+				case ResourcePackage.PACKAGE__ID:
 					return getId();
-				case 2:
+				case ResourcePackage.PACKAGE__ORIGINAL_LANGUAGE:
 					return getOriginalLanguage();
-				case 3:
+				case ResourcePackage.PACKAGE__RESPONSIBLE:
 					return getResponsible();
-				case 4:
+				case ResourcePackage.PACKAGE__SCHEMA_VERSION:
 					return getSchemaVersion();
-				case 5:
+				case ResourcePackage.PACKAGE__SOURCE_SYSTEM:
 					return getSourceSystem();
-				case 6:
+				case ResourcePackage.PACKAGE__STRUCTURAL:
 					// A primitive bool is boxed, because generic access works only with objects.
 					return Boolean.valueOf(isStructural());
-				case 7:
+				case ResourcePackage.PACKAGE__TERMINOLOGY_DOMAIN:
 					return getTerminologyDomain();
-				case 8:
+				case ResourcePackage.PACKAGE__HINTS_FOR_TRANSLATION:
 					return getHintsForTranslation();
 			}
 			return base.eGet(featureID, resolve, coreType);
@@ -717,33 +717,33 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			// than being ignored.
 			switch (featureID)
 			{
-				case 0:
+				case ResourcePackage.PACKAGE__DESCRIPTIONS:
 					setDescriptions((Descriptions) newValue);
 					return;
-				case 1:
+				case ResourcePackage.PACKAGE__ID:
 					setId((string) newValue);
 					return;
-				case 2:
+				case ResourcePackage.PACKAGE__ORIGINAL_LANGUAGE:
 					setOriginalLanguage((string) newValue);
 					return;
-				case 3:
+				case ResourcePackage.PACKAGE__RESPONSIBLE:
 					setResponsible((string) newValue);
 					return;
-				case 4:
+				case ResourcePackage.PACKAGE__SCHEMA_VERSION:
 					setSchemaVersion((string) newValue);
 					return;
-				case 5:
+				case ResourcePackage.PACKAGE__SOURCE_SYSTEM:
 					setSourceSystem((string) newValue);
 					return;
-				case 6:
+				case ResourcePackage.PACKAGE__STRUCTURAL:
 					// newValue must be a boxed boolean. Null or another type throws when it is
 					// cast or unboxed.
 					setStructural(((Boolean) newValue).booleanValue());
 					return;
-				case 7:
+				case ResourcePackage.PACKAGE__TERMINOLOGY_DOMAIN:
 					setTerminologyDomain((TerminologyDomain) newValue);
 					return;
-				case 8:
+				case ResourcePackage.PACKAGE__HINTS_FOR_TRANSLATION:
 					setHintsForTranslation((string) newValue);
 					return;
 			}
@@ -763,33 +763,33 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			// instead of an UNSET.
 			switch (featureID)
 			{
-				case 0:
+				case ResourcePackage.PACKAGE__DESCRIPTIONS:
 					// Setting null detaches the contained object through its inverse end, the same
 					// as clearing it in code.
 					setDescriptions(null);
 					return;
-				case 1:
+				case ResourcePackage.PACKAGE__ID:
 					setId(ID_EDEFAULT);
 					return;
-				case 2:
+				case ResourcePackage.PACKAGE__ORIGINAL_LANGUAGE:
 					setOriginalLanguage(ORIGINAL_LANGUAGE_EDEFAULT);
 					return;
-				case 3:
+				case ResourcePackage.PACKAGE__RESPONSIBLE:
 					setResponsible(RESPONSIBLE_EDEFAULT);
 					return;
-				case 4:
+				case ResourcePackage.PACKAGE__SCHEMA_VERSION:
 					setSchemaVersion(SCHEMA_VERSION_EDEFAULT);
 					return;
-				case 5:
+				case ResourcePackage.PACKAGE__SOURCE_SYSTEM:
 					setSourceSystem(SOURCE_SYSTEM_EDEFAULT);
 					return;
-				case 6:
+				case ResourcePackage.PACKAGE__STRUCTURAL:
 					unsetStructural();
 					return;
-				case 7:
+				case ResourcePackage.PACKAGE__TERMINOLOGY_DOMAIN:
 					unsetTerminologyDomain();
 					return;
-				case 8:
+				case ResourcePackage.PACKAGE__HINTS_FOR_TRANSLATION:
 					setHintsForTranslation(HINTS_FOR_TRANSLATION_EDEFAULT);
 					return;
 			}
@@ -806,32 +806,32 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case ResourcePackage.PACKAGE__DESCRIPTIONS:
 					// A containment counts as set whenever an object is present, whatever that
 					// object contains.
 					return descriptions != null;
-				case 1:
+				case ResourcePackage.PACKAGE__ID:
 					// Features 1 to 5 and 8 have no set flag, so they count as set only when they
 					// differ from their default. All of these defaults are null, so the plain null
 					// test applies, and a value set to null reads as unset. The equals branch only
 					// matters if a default is ever made non-null.
 					return ID_EDEFAULT == null ? id != null : !String.instancehelper_equals(ID_EDEFAULT, id);
-				case 2:
+				case ResourcePackage.PACKAGE__ORIGINAL_LANGUAGE:
 					return ORIGINAL_LANGUAGE_EDEFAULT == null ? originalLanguage != null : !String.instancehelper_equals(ORIGINAL_LANGUAGE_EDEFAULT, originalLanguage);
-				case 3:
+				case ResourcePackage.PACKAGE__RESPONSIBLE:
 					return RESPONSIBLE_EDEFAULT == null ? responsible != null : !String.instancehelper_equals(RESPONSIBLE_EDEFAULT, responsible);
-				case 4:
+				case ResourcePackage.PACKAGE__SCHEMA_VERSION:
 					return SCHEMA_VERSION_EDEFAULT == null ? schemaVersion != null : !String.instancehelper_equals(SCHEMA_VERSION_EDEFAULT, schemaVersion);
-				case 5:
+				case ResourcePackage.PACKAGE__SOURCE_SYSTEM:
 					return SOURCE_SYSTEM_EDEFAULT == null ? sourceSystem != null : !String.instancehelper_equals(SOURCE_SYSTEM_EDEFAULT, sourceSystem);
-				case 6:
+				case ResourcePackage.PACKAGE__STRUCTURAL:
 					// These two features use explicit flags, so a value equal to its default can
 					// still count as set. For example, setStructural(false) makes this return
 					// true.
 					return isSetStructural();
-				case 7:
+				case ResourcePackage.PACKAGE__TERMINOLOGY_DOMAIN:
 					return isSetTerminologyDomain();
-				case 8:
+				case ResourcePackage.PACKAGE__HINTS_FOR_TRANSLATION:
 					return HINTS_FOR_TRANSLATION_EDEFAULT == null ? hintsForTranslation != null : !String.instancehelper_equals(HINTS_FOR_TRANSLATION_EDEFAULT, hintsForTranslation);
 			}
 			return base.eIsSet(featureID);

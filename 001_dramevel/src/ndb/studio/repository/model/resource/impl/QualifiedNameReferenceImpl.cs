@@ -66,7 +66,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
             {
                 // Event type 1 with feature ID 0 marks a set of the name feature; the IDs must
                 // match those used in eGet, eSet, eUnset and eIsSet.
-                base.eNotify(new ENotificationImpl(this, 1, 0, oldName, name));
+                base.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ResourcePackage.QUALIFIED_NAME_REFERENCE__NAME, oldName, name));
             }
         }
 
@@ -87,7 +87,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
             {
                 // Feature ID 1 is the resource URI; a set to the same value still notifies, since
                 // old and new are not compared.
-                base.eNotify(new ENotificationImpl(this, 1, 1, oldResourceUri, resourceUri));
+                base.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ResourcePackage.QUALIFIED_NAME_REFERENCE__RESOURCE_URI, oldResourceUri, resourceUri));
             }
         }
 
@@ -140,9 +140,9 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
             int num = (!resolve) ? 0 : 1;
             int num2 = (!coreType) ? 0 : 1;
             object result;
-            if (featureID != 0)
+            if (featureID != ResourcePackage.QUALIFIED_NAME_REFERENCE__NAME)
             {
-                if (featureID != 1)
+                if (featureID != ResourcePackage.QUALIFIED_NAME_REFERENCE__RESOURCE_URI)
                 {
                     result = base.eGet(featureID, num != 0, num2 != 0);
                 }
@@ -171,9 +171,9 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
         })]
         public override void eSet(int featureID, object newValue)
         {
-            if (featureID != 0)
+            if (featureID != ResourcePackage.QUALIFIED_NAME_REFERENCE__NAME)
             {
-                if (featureID != 1)
+                if (featureID != ResourcePackage.QUALIFIED_NAME_REFERENCE__RESOURCE_URI)
                 {
                     base.eSet(featureID, newValue);
                 }
@@ -203,9 +203,9 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
         })]
         public override void eUnset(int featureID)
         {
-            if (featureID != 0)
+            if (featureID != ResourcePackage.QUALIFIED_NAME_REFERENCE__NAME)
             {
-                if (featureID != 1)
+                if (featureID != ResourcePackage.QUALIFIED_NAME_REFERENCE__RESOURCE_URI)
                 {
                     base.eUnset(featureID);
                 }
@@ -236,9 +236,9 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
         public override bool eIsSet(int featureID)
         {
             bool result;
-            if (featureID != 0)
+            if (featureID != ResourcePackage.QUALIFIED_NAME_REFERENCE__NAME)
             {
-                if (featureID != 1)
+                if (featureID != ResourcePackage.QUALIFIED_NAME_REFERENCE__RESOURCE_URI)
                 {
                     result = base.eIsSet(featureID);
                 }

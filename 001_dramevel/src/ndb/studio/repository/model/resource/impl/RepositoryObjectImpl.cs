@@ -143,7 +143,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 {
 			switch (featureID)
 			{
-				case 3: 
+				case ResourcePackage.REPOSITORY_OBJECT__END_USER_TEXTS: 
 				{
 					return basicSetEndUserTexts(null, msgs);
 				}
@@ -156,17 +156,17 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 {
 			switch (featureID)
 			{
-				case 2: 
+				case ResourcePackage.REPOSITORY_OBJECT__NAME: 
 				{
 					return getName();
 				}
 				
-				case 3: 
+				case ResourcePackage.REPOSITORY_OBJECT__END_USER_TEXTS: 
 				{
 					return getEndUserTexts();
 				}
 				
-				case 4: 
+				case ResourcePackage.REPOSITORY_OBJECT__NAME_QUALIFIER: 
 				{
 					return getNameQualifier();
 				}
@@ -180,19 +180,19 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 {
 			switch (featureID)
 			{
-				case 2: 
+				case ResourcePackage.REPOSITORY_OBJECT__NAME: 
 				{
 					setName((global::System.String)newValue);
 					return;
 				}
 				
-				case 3: 
+				case ResourcePackage.REPOSITORY_OBJECT__END_USER_TEXTS: 
 				{
 					setEndUserTexts((global::dramevel.ndb.studio.model.@base.EndUserTexts)newValue);
 					return;
 				}
 				
-				case 4: 
+				case ResourcePackage.REPOSITORY_OBJECT__NAME_QUALIFIER: 
 				{
 					setNameQualifier((global::System.String)newValue);
 					return;
@@ -208,19 +208,19 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 {
 			switch (featureID)
 			{
-				case 2: 
+				case ResourcePackage.REPOSITORY_OBJECT__NAME: 
 				{
 					setName(NAME_EDEFAULT);
 					return;
 				}
 				
-				case 3: 
+				case ResourcePackage.REPOSITORY_OBJECT__END_USER_TEXTS: 
 				{
 					setEndUserTexts(null);
 					return;
 				}
 				
-				case 4: 
+				case ResourcePackage.REPOSITORY_OBJECT__NAME_QUALIFIER: 
 				{
 					setNameQualifier(NAME_QUALIFIER_EDEFAULT);
 					return;
@@ -236,19 +236,19 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 {
 			switch (featureID)
 			{
-				case 2: 
+				case ResourcePackage.REPOSITORY_OBJECT__NAME: 
 				{
 					// Null-safe default check: with a null default only a non-null name counts as
 					// set; otherwise uses Equals.
 					return NAME_EDEFAULT == null ? name != null : !NAME_EDEFAULT.Equals((global::System.Object)(name));
 				}
 				
-				case 3: 
+				case ResourcePackage.REPOSITORY_OBJECT__END_USER_TEXTS: 
 				{
 					return endUserTexts != null;
 				}
 				
-				case 4: 
+				case ResourcePackage.REPOSITORY_OBJECT__NAME_QUALIFIER: 
 				{
 					return NAME_QUALIFIER_EDEFAULT == null ? nameQualifier != null : !NAME_QUALIFIER_EDEFAULT.Equals((global::System.Object)(nameQualifier));
 				}

@@ -192,7 +192,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			{
 				// Event type 1 is a set notification for feature 0. The feature ID has to match
 				// the case in eGet and eSet for listeners that dispatch on it.
-				this.eNotify(new ENotificationImpl(this, 1, 0, oldActivatedAt, this.activatedAt));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ResourcePackage.RESOURCE_METADATA__ACTIVATED_AT, oldActivatedAt, this.activatedAt));
 			}
 		}
 
@@ -212,7 +212,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			this.activatedBy = newActivatedBy;
 			if (eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 1, oldActivatedBy, this.activatedBy));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ResourcePackage.RESOURCE_METADATA__ACTIVATED_BY, oldActivatedBy, this.activatedBy));
 			}
 		}
 
@@ -232,7 +232,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			this.changedAt = newChangedAt;
 			if (eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 2, oldChangedAt, this.changedAt));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ResourcePackage.RESOURCE_METADATA__CHANGED_AT, oldChangedAt, this.changedAt));
 			}
 		}
 
@@ -252,7 +252,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			this.changedBy = newChangedBy;
 			if (eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 3, oldChangedBy, this.changedBy));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ResourcePackage.RESOURCE_METADATA__CHANGED_BY, oldChangedBy, this.changedBy));
 			}
 		}
 
@@ -272,7 +272,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			this.createdAt = newCreatedAt;
 			if (eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 4, oldCreatedAt, this.createdAt));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ResourcePackage.RESOURCE_METADATA__CREATED_AT, oldCreatedAt, this.createdAt));
 			}
 		}
 
@@ -292,7 +292,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			this.createdBy = newCreatedBy;
 			if (eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 5, oldCreatedBy, this.createdBy));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ResourcePackage.RESOURCE_METADATA__CREATED_BY, oldCreatedBy, this.createdBy));
 			}
 		}
 
@@ -312,7 +312,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			this.packageName = newPackageName;
 			if (eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 6, oldPackageName, this.packageName));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ResourcePackage.RESOURCE_METADATA__PACKAGE_NAME, oldPackageName, this.packageName));
 			}
 		}
 
@@ -341,7 +341,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			{
 				// The last argument tells listeners whether the feature was unset before this
 				// call. It is true only on the first set after construction or after an unset.
-				this.eNotify(new ENotificationImpl(this, 1, 7, oldStatus, this.status, !oldStatusESet));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ResourcePackage.RESOURCE_METADATA__STATUS, oldStatus, this.status, !oldStatusESet));
 			}
 		}
 
@@ -368,7 +368,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			this.versionESet = true;
 			if (eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 8, oldVersion, this.version, !oldVersionESet));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ResourcePackage.RESOURCE_METADATA__VERSION, oldVersion, this.version, !oldVersionESet));
 			}
 		}
 
@@ -392,7 +392,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			this.versionNumberESet = true;
 			if (eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 9, oldVersionNumber, this.versionNumber, !oldVersionNumberESet));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ResourcePackage.RESOURCE_METADATA__VERSION_NUMBER, oldVersionNumber, this.versionNumber, !oldVersionNumberESet));
 			}
 		}
 
@@ -421,7 +421,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 				// Event type 2 is an unset notification. The old value and the previous set flag
 				// are captured before the fields are reset, so listeners see the true prior state
 				// even when the feature was already unset.
-				this.eNotify(new ENotificationImpl(this, 2, 7, value, newValue, wasSet != 0));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ResourcePackage.RESOURCE_METADATA__STATUS, value, newValue, wasSet != 0));
 			}
 		}
 
@@ -447,7 +447,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			{
 				Version newValue = VERSION_EDEFAULT;
 				int wasSet = oldVersionESet;
-				this.eNotify(new ENotificationImpl(this, 2, 8, value, newValue, wasSet != 0));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ResourcePackage.RESOURCE_METADATA__VERSION, value, newValue, wasSet != 0));
 			}
 		}
 
@@ -473,7 +473,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			{
 				int newValue = 0;
 				int wasSet = oldVersionNumberESet;
-				this.eNotify(new ENotificationImpl(this, 2, 9, oldValue, newValue, wasSet != 0));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ResourcePackage.RESOURCE_METADATA__VERSION_NUMBER, oldValue, newValue, wasSet != 0));
 			}
 		}
 
@@ -564,25 +564,25 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			// setters and in eSet, eUnset and eIsSet. Any other ID is delegated to the base class.
 			switch (featureID)
 			{
-			case 0:
+			case ResourcePackage.RESOURCE_METADATA__ACTIVATED_AT:
 				return this.getActivatedAt();
-			case 1:
+			case ResourcePackage.RESOURCE_METADATA__ACTIVATED_BY:
 				return this.getActivatedBy();
-			case 2:
+			case ResourcePackage.RESOURCE_METADATA__CHANGED_AT:
 				return this.getChangedAt();
-			case 3:
+			case ResourcePackage.RESOURCE_METADATA__CHANGED_BY:
 				return this.getChangedBy();
-			case 4:
+			case ResourcePackage.RESOURCE_METADATA__CREATED_AT:
 				return this.getCreatedAt();
-			case 5:
+			case ResourcePackage.RESOURCE_METADATA__CREATED_BY:
 				return this.getCreatedBy();
-			case 6:
+			case ResourcePackage.RESOURCE_METADATA__PACKAGE_NAME:
 				return this.getPackageName();
-			case 7:
+			case ResourcePackage.RESOURCE_METADATA__STATUS:
 				return this.getStatus();
-			case 8:
+			case ResourcePackage.RESOURCE_METADATA__VERSION:
 				return this.getVersion();
-			case 9:
+			case ResourcePackage.RESOURCE_METADATA__VERSION_NUMBER:
 				// The int is boxed as a java.lang.Integer because reflective callers receive an
 				// object. eSet unboxes the same type.
 				return Integer.valueOf(this.getVersionNumber());
@@ -624,34 +624,34 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case ResourcePackage.RESOURCE_METADATA__ACTIVATED_AT:
 				this.setActivatedAt((string)newValue);
 				return;
-			case 1:
+			case ResourcePackage.RESOURCE_METADATA__ACTIVATED_BY:
 				this.setActivatedBy((string)newValue);
 				return;
-			case 2:
+			case ResourcePackage.RESOURCE_METADATA__CHANGED_AT:
 				this.setChangedAt((string)newValue);
 				return;
-			case 3:
+			case ResourcePackage.RESOURCE_METADATA__CHANGED_BY:
 				this.setChangedBy((string)newValue);
 				return;
-			case 4:
+			case ResourcePackage.RESOURCE_METADATA__CREATED_AT:
 				this.setCreatedAt((string)newValue);
 				return;
-			case 5:
+			case ResourcePackage.RESOURCE_METADATA__CREATED_BY:
 				this.setCreatedBy((string)newValue);
 				return;
-			case 6:
+			case ResourcePackage.RESOURCE_METADATA__PACKAGE_NAME:
 				this.setPackageName((string)newValue);
 				return;
-			case 7:
+			case ResourcePackage.RESOURCE_METADATA__STATUS:
 				this.setStatus((Status)newValue);
 				return;
-			case 8:
+			case ResourcePackage.RESOURCE_METADATA__VERSION:
 				this.setVersion((Version)newValue);
 				return;
-			case 9:
+			case ResourcePackage.RESOURCE_METADATA__VERSION_NUMBER:
 				// The value must be a java.lang.Integer. A null or any other type fails in the
 				// cast or in the unboxing before the setter runs.
 				this.setVersionNumber(((Integer)newValue).intValue());
@@ -693,38 +693,38 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case ResourcePackage.RESOURCE_METADATA__ACTIVATED_AT:
 				this.setActivatedAt(ACTIVATED_AT_EDEFAULT);
 				return;
-			case 1:
+			case ResourcePackage.RESOURCE_METADATA__ACTIVATED_BY:
 				this.setActivatedBy(ACTIVATED_BY_EDEFAULT);
 				return;
-			case 2:
+			case ResourcePackage.RESOURCE_METADATA__CHANGED_AT:
 				this.setChangedAt(CHANGED_AT_EDEFAULT);
 				return;
-			case 3:
+			case ResourcePackage.RESOURCE_METADATA__CHANGED_BY:
 				this.setChangedBy(CHANGED_BY_EDEFAULT);
 				return;
-			case 4:
+			case ResourcePackage.RESOURCE_METADATA__CREATED_AT:
 				// This resets createdAt with a value equal to CREATED_AT_EDEFAULT. Afterwards
 				// eIsSet(4) compares equal to the default and reports false.
 				this.setCreatedAt("");
 				return;
-			case 5:
+			case ResourcePackage.RESOURCE_METADATA__CREATED_BY:
 				this.setCreatedBy(CREATED_BY_EDEFAULT);
 				return;
-			case 6:
+			case ResourcePackage.RESOURCE_METADATA__PACKAGE_NAME:
 				this.setPackageName(PACKAGE_NAME_EDEFAULT);
 				return;
-			case 7:
+			case ResourcePackage.RESOURCE_METADATA__STATUS:
 				// Unsettable features go through unset methods rather than the setters. A setter
 				// call would leave the set flag true and eIsSet would keep reporting them as set.
 				this.unsetStatus();
 				return;
-			case 8:
+			case ResourcePackage.RESOURCE_METADATA__VERSION:
 				this.unsetVersion();
 				return;
-			case 9:
+			case ResourcePackage.RESOURCE_METADATA__VERSION_NUMBER:
 				this.unsetVersionNumber();
 				return;
 			}
@@ -760,34 +760,34 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case ResourcePackage.RESOURCE_METADATA__ACTIVATED_AT:
 				// For plain string features "set" means "differs from the default" and no flag is
 				// kept. With a null default, any non-null string, including an empty one, counts
 				// as set.
 				return (ACTIVATED_AT_EDEFAULT == null) ? (this.activatedAt != null) : !ACTIVATED_AT_EDEFAULT.Equals(this.activatedAt);
-			case 1:
+			case ResourcePackage.RESOURCE_METADATA__ACTIVATED_BY:
 				return (ACTIVATED_BY_EDEFAULT == null) ? (this.activatedBy != null) : !ACTIVATED_BY_EDEFAULT.Equals(this.activatedBy);
-			case 2:
+			case ResourcePackage.RESOURCE_METADATA__CHANGED_AT:
 				return (CHANGED_AT_EDEFAULT == null) ? (this.changedAt != null) : !CHANGED_AT_EDEFAULT.Equals(this.changedAt);
-			case 3:
+			case ResourcePackage.RESOURCE_METADATA__CHANGED_BY:
 				return (CHANGED_BY_EDEFAULT == null) ? (this.changedBy != null) : !CHANGED_BY_EDEFAULT.Equals(this.changedBy);
-			case 4:
+			case ResourcePackage.RESOURCE_METADATA__CREATED_AT:
 				// CREATED_AT_EDEFAULT is a non-null constant, so this compares by Equals.
 				// createdAt reports unset whenever it equals that constant, and a null createdAt
 				// reports set.
 				return (CREATED_AT_EDEFAULT == null) ? (this.createdAt != null) : !CREATED_AT_EDEFAULT.Equals(this.createdAt);
-			case 5:
+			case ResourcePackage.RESOURCE_METADATA__CREATED_BY:
 				return (CREATED_BY_EDEFAULT == null) ? (this.createdBy != null) : !CREATED_BY_EDEFAULT.Equals(this.createdBy);
-			case 6:
+			case ResourcePackage.RESOURCE_METADATA__PACKAGE_NAME:
 				return (PACKAGE_NAME_EDEFAULT == null) ? (this.packageName != null) : !PACKAGE_NAME_EDEFAULT.Equals(this.packageName);
-			case 7:
+			case ResourcePackage.RESOURCE_METADATA__STATUS:
 				// Status, version and version number are unsettable features. They report the
 				// explicit flag, not a comparison with the default, so an explicit set to the
 				// default value still counts as set.
 				return this.isSetStatus();
-			case 8:
+			case ResourcePackage.RESOURCE_METADATA__VERSION:
 				return this.isSetVersion();
-			case 9:
+			case ResourcePackage.RESOURCE_METADATA__VERSION_NUMBER:
 				return this.isSetVersionNumber();
 			}
 			return base.eIsSet(featureID);

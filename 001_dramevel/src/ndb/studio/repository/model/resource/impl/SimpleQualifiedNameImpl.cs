@@ -65,7 +65,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
             {
                 // Feature ID 0 is the name; listeners get both the previous and the new value,
                 // even when they are equal.
-                base.eNotify(new ENotificationImpl(this, 1, 0, oldName, name));
+                base.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ResourcePackage.SIMPLE_QUALIFIED_NAME__NAME, oldName, name));
             }
         }
 
@@ -90,7 +90,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
             int num = (!resolve) ? 0 : 1;
             int num2 = (!coreType) ? 0 : 1;
             object result;
-            if (featureID != 0)
+            if (featureID != ResourcePackage.SIMPLE_QUALIFIED_NAME__NAME)
             {
                 result = base.eGet(featureID, num != 0, num2 != 0);
             }
@@ -112,7 +112,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
         })]
         public override void eSet(int featureID, object newValue)
         {
-            if (featureID != 0)
+            if (featureID != ResourcePackage.SIMPLE_QUALIFIED_NAME__NAME)
             {
                 base.eSet(featureID, newValue);
             }
@@ -135,7 +135,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
         })]
         public override void eUnset(int featureID)
         {
-            if (featureID != 0)
+            if (featureID != ResourcePackage.SIMPLE_QUALIFIED_NAME__NAME)
             {
                 base.eUnset(featureID);
             }
@@ -157,7 +157,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
         public override bool eIsSet(int featureID)
         {
             bool result;
-            if (featureID != 0)
+            if (featureID != ResourcePackage.SIMPLE_QUALIFIED_NAME__NAME)
             {
                 result = base.eIsSet(featureID);
             }

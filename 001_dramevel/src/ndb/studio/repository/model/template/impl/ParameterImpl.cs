@@ -56,7 +56,7 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 			{
 				// The arguments are 1 for a set event and 0 for PARAMETER__KEY, followed by the
 				// old and new values.
-				eNotify(new ENotificationImpl(this, 1, 0, oldKey, key));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TemplatePackage.PARAMETER__KEY, oldKey, key));
 			}
 		}
 
@@ -70,7 +70,7 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 			if (eNotificationRequired())
 			{
 				// The arguments are 1 for a set event and 1 for PARAMETER__VALUE.
-				eNotify(new ENotificationImpl(this, 1, 1, oldValue, value));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TemplatePackage.PARAMETER__VALUE, oldValue, value));
 			}
 		}
 
@@ -112,9 +112,9 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 			{
 			// Feature 0 is the key and feature 1 is the value. Any other ID is delegated to the
 			// base class.
-			case 0:
+			case TemplatePackage.PARAMETER__KEY:
 				return getKey();
-			case 1:
+			case TemplatePackage.PARAMETER__VALUE:
 				return getValue();
 			}
 			return base.eGet(featureID, resolve, coreType);
@@ -130,11 +130,11 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case TemplatePackage.PARAMETER__KEY:
 				// The casts throw if a non-string is passed for the key or the value.
 				setKey((string)newValue);
 				break;
-			case 1:
+			case TemplatePackage.PARAMETER__VALUE:
 				setValue((string)newValue);
 				break;
 			default:
@@ -153,12 +153,12 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case TemplatePackage.PARAMETER__KEY:
 				// Unsetting restores the null default through the setter, so listeners still
 				// receive a notification.
 				setKey(KEY_EDEFAULT);
 				break;
-			case 1:
+			case TemplatePackage.PARAMETER__VALUE:
 				setValue(VALUE_EDEFAULT);
 				break;
 			default:
@@ -177,7 +177,7 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case TemplatePackage.PARAMETER__KEY:
 			{
 				int num2;
 				// With a null default, a feature counts as set whenever it is non-null. An empty
@@ -197,7 +197,7 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 				}
 				return num2 != 0;
 			}
-			case 1:
+			case TemplatePackage.PARAMETER__VALUE:
 			{
 				int num4;
 				if (ParameterImpl.VALUE_EDEFAULT == null)

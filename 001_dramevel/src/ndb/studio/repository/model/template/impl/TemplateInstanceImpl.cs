@@ -68,7 +68,7 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 			// incoming chain comes back unchanged, possibly null.
 			if (eNotificationRequired()) 
 			{
-				notification = new ENotificationImpl(this, 1, 7, oldTemplateObject, newTemplateObject);
+				notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TemplatePackage.TEMPLATE_INSTANCE__TEMPLATE_OBJECT, oldTemplateObject, newTemplateObject);
 				// With no chain yet, the single notification becomes the chain itself; otherwise
 				// it is queued behind the inverse-end notifications.
 				if (_msgs == null) 
@@ -162,7 +162,7 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 			{
 				// Assigning the same object still fires a touch notification whose old and new
 				// values are equal.
-				eNotify(new ENotificationImpl(this, 1, 7, newTemplateObject, newTemplateObject));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TemplatePackage.TEMPLATE_INSTANCE__TEMPLATE_OBJECT, newTemplateObject, newTemplateObject));
 			}
 		}
 		
@@ -184,7 +184,7 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 			{
 				// The new value is read back from the field after assignment, so listeners see
 				// exactly what is stored, null included.
-				eNotify(new ENotificationImpl(this, 1, 9, oldDefaultSchema, this.defaultSchema));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TemplatePackage.TEMPLATE_INSTANCE__DEFAULT_SCHEMA, oldDefaultSchema, this.defaultSchema));
 			}
 		}
 		
@@ -258,11 +258,11 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 			// call.
 			switch (featureID)
 			{
-				case 7:
+				case TemplatePackage.TEMPLATE_INSTANCE__TEMPLATE_OBJECT:
 				{
 					return this.basicSetTemplateObject(null, msgs);
 				}
-				case 8:
+				case TemplatePackage.TEMPLATE_INSTANCE__PARAMETERS:
 				{
 					return ((InternalEList) this.getParameters()).basicRemove(otherEnd, msgs);
 				}
@@ -286,15 +286,15 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 		{
 			switch (featureID)
 			{
-				case 7:
+				case TemplatePackage.TEMPLATE_INSTANCE__TEMPLATE_OBJECT:
 				{
 					return this.getTemplateObject();
 				}
-				case 8:
+				case TemplatePackage.TEMPLATE_INSTANCE__PARAMETERS:
 				{
 					return this.getParameters();
 				}
-				case 9:
+				case TemplatePackage.TEMPLATE_INSTANCE__DEFAULT_SCHEMA:
 				{
 					return this.getDefaultSchema();
 				}
@@ -322,12 +322,12 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 		{
 			switch (featureID)
 			{
-				case 7:
+				case TemplatePackage.TEMPLATE_INSTANCE__TEMPLATE_OBJECT:
 				{
 					this.setTemplateObject((TemplateObject) newValue);
 					return;
 				}
-				case 8:
+				case TemplatePackage.TEMPLATE_INSTANCE__PARAMETERS:
 				{
 					// Replacement clears the list and then adds everything, so a null newValue
 					// leaves the list empty before the add call fails on it.
@@ -335,7 +335,7 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 					this.getParameters().addAll((java.util.Collection) newValue);
 					return;
 				}
-				case 9:
+				case TemplatePackage.TEMPLATE_INSTANCE__DEFAULT_SCHEMA:
 				{
 					this.setDefaultSchema((string) newValue);
 					return;
@@ -363,19 +363,19 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 		{
 			switch (featureID)
 			{
-				case 7:
+				case TemplatePackage.TEMPLATE_INSTANCE__TEMPLATE_OBJECT:
 				{
 					this.setTemplateObject(null);
 					return;
 				}
-				case 8:
+				case TemplatePackage.TEMPLATE_INSTANCE__PARAMETERS:
 				{
 					// Unsetting the parameters empties the list but keeps the list object, so
 					// eIsSet reports false because the list is empty, not because it is null.
 					this.getParameters().clear();
 					return;
 				}
-				case 9:
+				case TemplatePackage.TEMPLATE_INSTANCE__DEFAULT_SCHEMA:
 				{
 					this.setDefaultSchema(DEFAULT_SCHEMA_EDEFAULT);
 					return;
@@ -400,16 +400,16 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 		{
 			switch (featureID)
 			{
-				case 7:
+				case TemplatePackage.TEMPLATE_INSTANCE__TEMPLATE_OBJECT:
 				{
 					return this.templateObject != null;
 				}
-				case 8:
+				case TemplatePackage.TEMPLATE_INSTANCE__PARAMETERS:
 				{
 					// A list that was never created and a list that is empty both count as unset.
 					return this.parameters != null && !this.parameters.isEmpty();
 				}
-				case 9:
+				case TemplatePackage.TEMPLATE_INSTANCE__DEFAULT_SCHEMA:
 				{
 					// With a null default, any non-null schema counts as set, including an empty
 					// string.

@@ -85,7 +85,7 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 			// no equality check is made, so setting the same value notifies again.
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 0, oldPackageId, this.packageId));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TemplatePackage.TEMPLATE_OBJECT__PACKAGE_ID, oldPackageId, this.packageId));
 			}
 		}
 		
@@ -105,7 +105,7 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 			this.objectName = newObjectName;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 1, oldObjectName, this.objectName));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TemplatePackage.TEMPLATE_OBJECT__OBJECT_NAME, oldObjectName, this.objectName));
 			}
 		}
 		
@@ -125,7 +125,7 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 			this.objectType = newObjectType;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 2, oldObjectType, this.objectType));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TemplatePackage.TEMPLATE_OBJECT__OBJECT_TYPE, oldObjectType, this.objectType));
 			}
 		}
 		
@@ -161,15 +161,15 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case TemplatePackage.TEMPLATE_OBJECT__PACKAGE_ID:
 				{
 					return this.getPackageId();
 				}
-				case 1:
+				case TemplatePackage.TEMPLATE_OBJECT__OBJECT_NAME:
 				{
 					return this.getObjectName();
 				}
-				case 2:
+				case TemplatePackage.TEMPLATE_OBJECT__OBJECT_TYPE:
 				{
 					return this.getObjectType();
 				}
@@ -198,17 +198,17 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 			// being ignored.
 			switch (featureID)
 			{
-				case 0:
+				case TemplatePackage.TEMPLATE_OBJECT__PACKAGE_ID:
 				{
 					this.setPackageId((string) newValue);
 					return;
 				}
-				case 1:
+				case TemplatePackage.TEMPLATE_OBJECT__OBJECT_NAME:
 				{
 					this.setObjectName((string) newValue);
 					return;
 				}
-				case 2:
+				case TemplatePackage.TEMPLATE_OBJECT__OBJECT_TYPE:
 				{
 					this.setObjectType((string) newValue);
 					return;
@@ -238,17 +238,17 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 			{
 				// Unset goes back through the setter, so listeners get a notification whose new
 				// value is the null default.
-				case 0:
+				case TemplatePackage.TEMPLATE_OBJECT__PACKAGE_ID:
 				{
 					this.setPackageId(PACKAGE_ID_EDEFAULT);
 					return;
 				}
-				case 1:
+				case TemplatePackage.TEMPLATE_OBJECT__OBJECT_NAME:
 				{
 					this.setObjectName(OBJECT_NAME_EDEFAULT);
 					return;
 				}
-				case 2:
+				case TemplatePackage.TEMPLATE_OBJECT__OBJECT_TYPE:
 				{
 					this.setObjectType(OBJECT_TYPE_EDEFAULT);
 					return;
@@ -275,7 +275,7 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case TemplatePackage.TEMPLATE_OBJECT__PACKAGE_ID:
 				{
 					// The null branch applies because every default is null; the Equals branch
 					// only matters if a default becomes non-null.
@@ -285,7 +285,7 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 					}
 					return !PACKAGE_ID_EDEFAULT.Equals(this.packageId);
 				}
-				case 1:
+				case TemplatePackage.TEMPLATE_OBJECT__OBJECT_NAME:
 				{
 					if (OBJECT_NAME_EDEFAULT == null)
 					{
@@ -293,7 +293,7 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 					}
 					return !OBJECT_NAME_EDEFAULT.Equals(this.objectName);
 				}
-				case 2:
+				case TemplatePackage.TEMPLATE_OBJECT__OBJECT_TYPE:
 				{
 					if (OBJECT_TYPE_EDEFAULT == null)
 					{
