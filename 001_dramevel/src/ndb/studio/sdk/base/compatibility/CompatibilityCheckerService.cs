@@ -57,14 +57,14 @@ namespace dramevel.ndb.studio.sdk.@base.compatibility
 				return (java.util.List)mapOfServerFeatures.get(systemURI);
 			}
 			java.util.ArrayList arrayList = new java.util.ArrayList();
-			string text = "SELECT * FROM PUBLIC.M_FEATURES";
+			string query = "SELECT * FROM PUBLIC.M_FEATURES";
 			// The connection is checked only on a cache miss; a null connection still works for a
 			// URI that is already cached.
 			if (connection == null || connection.isClosed())
 			{
 				throw new dramevel.ndb.studio.sdk.@base.exceptions.ConnectionException();
 			}
-			java.sql.PreparedStatement preparedStatement = connection.prepareStatement(text);
+			java.sql.PreparedStatement preparedStatement = connection.prepareStatement(query);
 			java.sql.ResultSet resultSet = preparedStatement.executeQuery();
 			// An empty result returns an empty list without caching it, so the next call queries
 			// again.
@@ -78,10 +78,10 @@ namespace dramevel.ndb.studio.sdk.@base.compatibility
 			{
 				for (; ; )
 				{
-					string text2 = resultSet.getString("COMPONENT_NAME");
-					string text3 = resultSet.getString("FEATURE_NAME");
-					int num = resultSet.getInt("FEATURE_VERSION");
-					ServerFeature serverFeature = new ServerFeature(this, text2, text3, num);
+					string componentName = resultSet.getString("COMPONENT_NAME");
+					string featureName = resultSet.getString("FEATURE_NAME");
+					int featureVersion = resultSet.getInt("FEATURE_VERSION");
+					ServerFeature serverFeature = new ServerFeature(this, componentName, featureName, featureVersion);
 					arrayList.add(serverFeature);
 					if (!resultSet.next())
 					{
@@ -213,7 +213,7 @@ namespace dramevel.ndb.studio.sdk.@base.compatibility
 			java.lang.Boolean analyticPrivilegesSetting = null;
 			if (!mapOfANActivationSetting.containsKey(systemURI))
 			{
-				string text = "SELECT * FROM _SYS_BI.BIMC_CONFIGURATION";
+				string query = "SELECT * FROM _SYS_BI.BIMC_CONFIGURATION";
 				try
 				{
 					if (connection == null || connection.isClosed())
@@ -227,7 +227,7 @@ namespace dramevel.ndb.studio.sdk.@base.compatibility
 				}
 				try
 				{
-					java.sql.PreparedStatement preparedStatement = connection.prepareStatement(text);
+					java.sql.PreparedStatement preparedStatement = connection.prepareStatement(query);
 					java.sql.ResultSet resultSet = preparedStatement.executeQuery();
 					// An empty result returns false before anything is cached, so the table is
 					// queried again next time.
@@ -274,9 +274,9 @@ namespace dramevel.ndb.studio.sdk.@base.compatibility
 						}
 					}
 				}
-				catch (java.sql.SQLException ex2)
+				catch (java.sql.SQLException sqlException)
 				{
-					throw new dramevel.ndb.studio.sdk.@base.exceptions.ConnectionException(ex2);
+					throw new dramevel.ndb.studio.sdk.@base.exceptions.ConnectionException(sqlException);
 				}
 				// Null values are cached too, recording "setting absent" so the table is not read
 				// again.
@@ -398,23 +398,23 @@ namespace dramevel.ndb.studio.sdk.@base.compatibility
 					string valueOfCommandLineParameter = Configuration.getValueOfCommandLineParameter("-overrideServerCompatibility");
 					// Expects "min;max", either part optional. For example "5;80" gives server
 					// range 5 to 80 and maxSupportedVersion "80"; ";80" keeps min null.
-					string[] array = java.lang.String.instancehelper_split(valueOfCommandLineParameter, ";");
-					if (array.Length != 0)
+					string[] versionBounds = java.lang.String.instancehelper_split(valueOfCommandLineParameter, ";");
+					if (versionBounds.Length != 0)
 					{
 						try
 						{
-							if (!java.lang.String.instancehelper_equals("", array[0]))
+							if (!java.lang.String.instancehelper_equals("", versionBounds[0]))
 							{
 								// Parsed only to validate; a non-numeric part jumps to the catch
 								// and falls through to the database query, leaving any min already
 								// set in place.
-								java.lang.Integer.valueOf(array[0]).intValue();
-								this.serverMinVersion = array[0];
+								java.lang.Integer.valueOf(versionBounds[0]).intValue();
+								this.serverMinVersion = versionBounds[0];
 							}
-							if (array.Length > 1 && !java.lang.String.instancehelper_equals("", array[1]))
+							if (versionBounds.Length > 1 && !java.lang.String.instancehelper_equals("", versionBounds[1]))
 							{
-								java.lang.Integer.valueOf(array[1]).intValue();
-								this.serverMaxVersion = array[1];
+								java.lang.Integer.valueOf(versionBounds[1]).intValue();
+								this.serverMaxVersion = versionBounds[1];
 							}
 							this.compatible = true;
 							// Null when no max was given, even though the system is marked
@@ -427,14 +427,14 @@ namespace dramevel.ndb.studio.sdk.@base.compatibility
 						}
 					}
 				}
-				int num = -1;
-				string text = "SELECT * FROM M_CLIENT_VERSIONS WHERE CLIENT_TYPE='InformationModeler' AND CLIENT_RELEASE_ID=2";
-				// With a null connection num stays -1, so the result is incompatible.
+				int supportedVersion = -1;
+				string query = "SELECT * FROM M_CLIENT_VERSIONS WHERE CLIENT_TYPE='InformationModeler' AND CLIENT_RELEASE_ID=2";
+				// With a null connection supportedVersion stays -1, so the result is incompatible.
 				if (connection != null)
 				{
 					try
 					{
-						java.sql.PreparedStatement preparedStatement = connection.prepareStatement(text);
+						java.sql.PreparedStatement preparedStatement = connection.prepareStatement(query);
 						java.sql.ResultSet resultSet = preparedStatement.executeQuery();
 						// No matching row leaves the system incompatible with null server
 						// versions.
@@ -447,27 +447,27 @@ namespace dramevel.ndb.studio.sdk.@base.compatibility
 						{
 							this.serverMinVersion = resultSet.getString("MIN_VERSION");
 							this.serverMaxVersion = resultSet.getString("MAX_VERSION");
-							int num2 = java.lang.Integer.valueOf(this.serverMinVersion).intValue();
-							int num3 = java.lang.Integer.valueOf(this.serverMaxVersion).intValue();
-							int num4 = java.lang.Integer.valueOf("3").intValue();
-							int num5 = java.lang.Integer.valueOf("999").intValue();
+							int serverMin = java.lang.Integer.valueOf(this.serverMinVersion).intValue();
+							int serverMax = java.lang.Integer.valueOf(this.serverMaxVersion).intValue();
+							int clientMin = java.lang.Integer.valueOf("3").intValue();
+							int clientMax = java.lang.Integer.valueOf("999").intValue();
 							// Ranges overlap when the tool's 3..999 intersects the server's
 							// min..max. For example server 1..56 overlaps and gives 56; server
 							// 1000..1200 gives 999; server 1..2 gives -1.
-							if (num4 <= num3 && num5 >= num2)
+							if (clientMin <= serverMax && clientMax >= serverMin)
 							{
-								if (num5 <= num3)
+								if (clientMax <= serverMax)
 								{
-									num = num5;
+									supportedVersion = clientMax;
 								}
 								else
 								{
-									num = num3;
+									supportedVersion = serverMax;
 								}
 							}
 							else
 							{
-								num = -1;
+								supportedVersion = -1;
 							}
 						}
 						resultSet.close();
@@ -480,10 +480,10 @@ namespace dramevel.ndb.studio.sdk.@base.compatibility
 					}
 				}
 				// Only a non-negative overlap marks the system compatible.
-				if (num >= 0)
+				if (supportedVersion >= 0)
 				{
 					this.compatible = true;
-					this.maxSupportedVersion = java.lang.String.valueOf(num);
+					this.maxSupportedVersion = java.lang.String.valueOf(supportedVersion);
 				}
 			}
 			public java.net.URI getSystemURI()

@@ -42,8 +42,8 @@ public class EMFCompatibilityCheckerService : global::java.lang.Object, global::
 	private int getVersion(global::org.eclipse.emf.ecore.ENamedElement ele)
 	{
 		global::org.eclipse.emf.ecore.EAnnotation eAnnotation = ele.getEAnnotation(global::dramevel.ndb.studio.repository.model.resource.AnnotationConstants.SOURCE_NDB_MODEL.getLiteral());
-		string text = ((eAnnotation != null) ? ((string)eAnnotation.getDetails().get(global::dramevel.ndb.studio.repository.model.resource.AnnotationConstants.DETAIL_KEY_VERSION.getLiteral())) : null);
-		if (text == null)
+		string versionText = ((eAnnotation != null) ? ((string)eAnnotation.getDetails().get(global::dramevel.ndb.studio.repository.model.resource.AnnotationConstants.DETAIL_KEY_VERSION.getLiteral())) : null);
+		if (versionText == null)
 		{
 			// A missing annotation or missing version detail gives 0, which callers read as "no
 			// version mark".
@@ -51,12 +51,12 @@ public class EMFCompatibilityCheckerService : global::java.lang.Object, global::
 		}
 		try
 		{
-			return new global::java.lang.Integer(text).intValue();
+			return new global::java.lang.Integer(versionText).intValue();
 		}
 		catch (global::java.lang.NumberFormatException)
 		{
 		}
-		// A version text that is not a number is also treated as 0 rather than failing the check.
+		// A version versionText that is not a number is also treated as 0 rather than failing the check.
 		return 0;
 	}
 
@@ -71,23 +71,23 @@ public class EMFCompatibilityCheckerService : global::java.lang.Object, global::
 	private bool isServerFeatureSupported(global::org.eclipse.emf.ecore.ENamedElement ele)
 	{
 		global::org.eclipse.emf.ecore.EAnnotation eAnnotation = ele.getEAnnotation(global::dramevel.ndb.studio.repository.model.resource.AnnotationConstants.SOURCE_NDB_MODEL.getLiteral());
-		string text = ((eAnnotation != null) ? ((string)eAnnotation.getDetails().get(global::dramevel.ndb.studio.sdk.@base.emf.EMFCompatibilityCheckerService.COMPONENT_NAME)) : null);
-		string text2 = ((eAnnotation != null) ? ((string)eAnnotation.getDetails().get(global::dramevel.ndb.studio.sdk.@base.emf.EMFCompatibilityCheckerService.FEATURE_NAME)) : null);
-		string text3 = ((eAnnotation != null) ? ((string)eAnnotation.getDetails().get(global::dramevel.ndb.studio.sdk.@base.emf.EMFCompatibilityCheckerService.FEATURE_VERSION)) : null);
+		string componentName = ((eAnnotation != null) ? ((string)eAnnotation.getDetails().get(global::dramevel.ndb.studio.sdk.@base.emf.EMFCompatibilityCheckerService.COMPONENT_NAME)) : null);
+		string featureName = ((eAnnotation != null) ? ((string)eAnnotation.getDetails().get(global::dramevel.ndb.studio.sdk.@base.emf.EMFCompatibilityCheckerService.FEATURE_NAME)) : null);
+		string versionText = ((eAnnotation != null) ? ((string)eAnnotation.getDetails().get(global::dramevel.ndb.studio.sdk.@base.emf.EMFCompatibilityCheckerService.FEATURE_VERSION)) : null);
 		// A value of -1 means no feature version was given. The check below treats that the same
 		// as a missing name.
-		int num = -1;
-		if (text3 != null)
+		int requiredVersion = -1;
+		if (versionText != null)
 		{
-			num = global::java.lang.Integer.valueOf(text3).intValue();
+			requiredVersion = global::java.lang.Integer.valueOf(versionText).intValue();
 		}
-		if (text == null)
+		if (componentName == null)
 		{
 			throw new global::java.lang.UnsupportedOperationException();
 		}
 		// Only complete component, feature and version marks can be matched. Any missing part
 		// makes the caller fall back to treating the element as supported.
-		if (text == null || text2 == null || num == -1)
+		if (componentName == null || featureName == null || requiredVersion == -1)
 		{
 			throw new global::java.lang.UnsupportedOperationException();
 		}
@@ -120,7 +120,7 @@ public class EMFCompatibilityCheckerService : global::java.lang.Object, global::
 			// An element is supported when any listed server feature matches both the component
 			// and feature name and its version is at least the required one. For example, a
 			// required version of 3 is met by a server feature at version 3 or 4, but not 2.
-			if (global::java.lang.String.instancehelper_equals(serverFeature.getComponentName(), text) && global::java.lang.String.instancehelper_equals(serverFeature.getFeatureName(), text2) && serverFeature.getFeatureVersion() >= num)
+			if (global::java.lang.String.instancehelper_equals(serverFeature.getComponentName(), componentName) && global::java.lang.String.instancehelper_equals(serverFeature.getFeatureName(), featureName) && serverFeature.getFeatureVersion() >= requiredVersion)
 			{
 				return true;
 			}
@@ -135,10 +135,10 @@ public class EMFCompatibilityCheckerService : global::java.lang.Object, global::
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private int getMaxSupportedVersion()
 	{
-		string text = global::dramevel.ndb.studio.sdk.@base.compatibility.CompatibilityCheckerService.getInstance().getMaximumSupportedVersion(this.systemURI, this.connection);
+		string maxVersionText = global::dramevel.ndb.studio.sdk.@base.compatibility.CompatibilityCheckerService.getInstance().getMaximumSupportedVersion(this.systemURI, this.connection);
 		try
 		{
-			return global::java.lang.Integer.valueOf(text).intValue();
+			return global::java.lang.Integer.valueOf(maxVersionText).intValue();
 		}
 		catch (global::java.lang.NumberFormatException)
 		{
@@ -155,10 +155,10 @@ public class EMFCompatibilityCheckerService : global::java.lang.Object, global::
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public virtual bool isClassSupported(global::org.eclipse.emf.ecore.EClass eClass)
 	{
-		int num = this.getVersion(eClass);
+		int version = this.getVersion(eClass);
 		// A version of 0 means the element has no usable version mark. In that case the check
 		// falls back to the server feature list instead of comparing versions.
-		if (num == 0)
+		if (version == 0)
 		{
 			try
 			{
@@ -173,7 +173,7 @@ public class EMFCompatibilityCheckerService : global::java.lang.Object, global::
 		}
 		// A version mark takes precedence, and the feature mark is not consulted. For example, a
 		// mark of 5 passes only if the server's maximum supported version is 5 or higher.
-		return this.getMaxSupportedVersion() >= num;
+		return this.getMaxSupportedVersion() >= version;
 	}
 
 	[LineNumberTable(new byte[]
@@ -189,8 +189,8 @@ public class EMFCompatibilityCheckerService : global::java.lang.Object, global::
 			// A feature ID that the class does not define is reported as unsupported.
 			return false;
 		}
-		int num = this.getVersion(eStructuralFeature);
-		if (num == 0)
+		int version = this.getVersion(eStructuralFeature);
+		if (version == 0)
 		{
 			try
 			{
@@ -201,7 +201,7 @@ public class EMFCompatibilityCheckerService : global::java.lang.Object, global::
 			}
 			return true;
 		}
-		return this.getMaxSupportedVersion() >= num;
+		return this.getMaxSupportedVersion() >= version;
 	}
 
 	[LineNumberTable(new byte[]
@@ -243,8 +243,8 @@ public class EMFCompatibilityCheckerService : global::java.lang.Object, global::
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public virtual bool isClassSupported(global::org.eclipse.emf.ecore.EClassifier eClassifier)
 	{
-		int num = this.getVersion(eClassifier);
-		if (num == 0)
+		int version = this.getVersion(eClassifier);
+		if (version == 0)
 		{
 			try
 			{
@@ -255,7 +255,7 @@ public class EMFCompatibilityCheckerService : global::java.lang.Object, global::
 			}
 			return true;
 		}
-		return this.getMaxSupportedVersion() >= num;
+		return this.getMaxSupportedVersion() >= version;
 	}
 
 	[LineNumberTable(99)]
