@@ -65,10 +65,10 @@ namespace dramevel.ndb.studio.common
 				// Matching is exact and case-sensitive against the "-name" strings below. A null
 				// or unknown option throws IllegalArgumentException rather than returning null.
 				CMD_LINE_ARG[] cMD_LINE_ARGS = values();
-				int num = cMD_LINE_ARGS.Length;
+				int count = cMD_LINE_ARGS.Length;
 
 				int i = 0;
-				for (; i < num; i++)
+				for (; i < count; i++)
 				{
 					CMD_LINE_ARG cMD_LINE_ARG = cMD_LINE_ARGS[i];
 					if (java.lang.String.instancehelper_equals(cMD_LINE_ARG.option(), option))
@@ -119,11 +119,11 @@ namespace dramevel.ndb.studio.common
 				// Returns a copy so callers cannot reorder or overwrite the shared array.
 				CMD_LINE_ARG[] sourceValues = CMD_LINE_ARG.enumValues;
 				CMD_LINE_ARG[] array = sourceValues;
-				int num = 0;
-				int num2;
-				CMD_LINE_ARG[] array2 = new CMD_LINE_ARG[num2 = array.Length];
-				CMD_LINE_ARG[] result = array2;
-				ByteCodeHelper.arraycopy_fast(sourceValues, num, array2, 0, num2);
+				int offset = 0;
+				int length;
+				CMD_LINE_ARG[] copy = new CMD_LINE_ARG[length = array.Length];
+				CMD_LINE_ARG[] result = copy;
+				ByteCodeHelper.arraycopy_fast(sourceValues, offset, copy, 0, length);
 				return result;
 			}
 			public string option()
@@ -203,11 +203,11 @@ namespace dramevel.ndb.studio.common
 			{
 				CMD_LINE_ARG_SHOW_NEW_FEATURE[] sourceValues = CMD_LINE_ARG_SHOW_NEW_FEATURE.enumValues;
 				CMD_LINE_ARG_SHOW_NEW_FEATURE[] array = sourceValues;
-				int num = 0;
-				int num2;
-				CMD_LINE_ARG_SHOW_NEW_FEATURE[] array2 = new CMD_LINE_ARG_SHOW_NEW_FEATURE[num2 = array.Length];
-				CMD_LINE_ARG_SHOW_NEW_FEATURE[] result = array2;
-				ByteCodeHelper.arraycopy_fast(sourceValues, num, array2, 0, num2);
+				int offset = 0;
+				int length;
+				CMD_LINE_ARG_SHOW_NEW_FEATURE[] copy = new CMD_LINE_ARG_SHOW_NEW_FEATURE[length = array.Length];
+				CMD_LINE_ARG_SHOW_NEW_FEATURE[] result = copy;
+				ByteCodeHelper.arraycopy_fast(sourceValues, offset, copy, 0, length);
 				return result;
 			}
 
@@ -295,15 +295,15 @@ namespace dramevel.ndb.studio.common
 			// no value follows it. Example: {"-host","db1","-mmc","x"} gives HOST="db1" and
 			// MMC="x". {"-mmc","-host"} gives both options with null values. args must not be
 			// null.
-			int num = 0;
-			while (num < args.Length)
+			int argIndex = 0;
+			while (argIndex < args.Length)
 			{
 				CMD_LINE_ARG cMD_LINE_ARG = null;
 				try
 				{
 					// An unknown token throws, and the catch below turns that into "not an
 					// option".
-					cMD_LINE_ARG = CMD_LINE_ARG.valueOfOption(args[num]);
+					cMD_LINE_ARG = CMD_LINE_ARG.valueOfOption(args[argIndex]);
 				}
 				catch (java.lang.IllegalArgumentException)
 				{
@@ -314,22 +314,22 @@ namespace dramevel.ndb.studio.common
 					// A repeated option replaces the earlier entry. The last occurrence wins, and
 					// if it has no value, an earlier value is lost.
 					map.put(cMD_LINE_ARG, commandLineArgument);
-					// The last token cannot have a value, and this guard keeps args[num + 1] in
+					// The last token cannot have a value, and this guard keeps args[argIndex + 1] in
 					// range.
-					if (num != args.Length - 1)
+					if (argIndex != args.Length - 1)
 					{
 						// A following token that starts with "-" is never taken as a value, so a
 						// value such as "-1" cannot be passed. That token is then examined as an
 						// option itself.
-						if (!java.lang.String.instancehelper_startsWith(args[num + 1], "-"))
+						if (!java.lang.String.instancehelper_startsWith(args[argIndex + 1], "-"))
 						{
 							// Advances past the consumed value so it is not examined again as an
 							// option.
-							CommandLineArgument.accessSetValue(commandLineArgument, args[num += 1]);
+							CommandLineArgument.accessSetValue(commandLineArgument, args[argIndex += 1]);
 						}
 					}
 				}
-				num++;
+				argIndex++;
 			}
 		}
 
@@ -442,13 +442,12 @@ namespace dramevel.ndb.studio.common
 					}
 					// Items are not trimmed and are compared case-sensitively, so "REPTAB,
 					// BACKINT" does not match BACKINT.
-					string[] array = java.lang.String.instancehelper_split(value, ",");
-					string[] array2 = array;
-					int num = array2.Length;
-					for (int i = 0; i < num; i++)
+					string[] featureNames = java.lang.String.instancehelper_split(value, ",");
+					int count = featureNames.Length;
+					for (int i = 0; i < count; i++)
 					{
-						string text = array2[i];
-						if (java.lang.String.instancehelper_equals(text, feature.name()))
+						string featureName = featureNames[i];
+						if (java.lang.String.instancehelper_equals(featureName, feature.name()))
 						{
 							return true;
 						}

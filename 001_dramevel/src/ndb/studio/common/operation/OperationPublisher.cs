@@ -13,7 +13,6 @@ namespace dramevel.ndb.studio.common.operation
 		public static global::dramevel.ndb.studio.common.operation.OperationPublisher getInstance()
 		{
 			global::java.lang.Class clazz = global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.common.operation.OperationPublisher>.Value;
-			global::System.Object obj = clazz;
 			global::System.Threading.Monitor.Enter(clazz);
 			object result;
 			try
@@ -27,7 +26,7 @@ namespace dramevel.ndb.studio.common.operation
 			}
 			finally
 			{
-				global::System.Threading.Monitor.Exit(obj);
+				global::System.Threading.Monitor.Exit(clazz);
 			}
 			return (global::dramevel.ndb.studio.common.operation.OperationPublisher)result;
 		}
@@ -72,13 +71,13 @@ namespace dramevel.ndb.studio.common.operation
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		public virtual global::System.Object addingService(global::org.osgi.framework.ServiceReference reference)
 		{
-			global::System.Object obj = this.tracker.addingService(reference);
-			if (obj is global::dramevel.ndb.studio.common.operation.IOperationPublisher)
+			global::System.Object service = this.tracker.addingService(reference);
+			if (service is global::dramevel.ndb.studio.common.operation.IOperationPublisher)
 			{
-				global::dramevel.ndb.studio.common.operation.IOperationPublisher listener = (global::dramevel.ndb.studio.common.operation.IOperationPublisher)obj;
+				global::dramevel.ndb.studio.common.operation.IOperationPublisher listener = (global::dramevel.ndb.studio.common.operation.IOperationPublisher)service;
 				this.listener.add(listener);
 			}
-			return obj;
+			return service;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -136,15 +135,15 @@ namespace dramevel.ndb.studio.common.operation
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			internal static int[] eventSwitchMap()
 			{
-				int[] array = global::dramevel.ndb.studio.common.operation.OperationPublisher.PublisherSafeRunnable.switchMap;
-				if (array != null)
+				int[] cachedMap = global::dramevel.ndb.studio.common.operation.OperationPublisher.PublisherSafeRunnable.switchMap;
+				if (cachedMap != null)
 				{
-					return array;
+					return cachedMap;
 				}
-				int[] array2 = new int[global::dramevel.ndb.studio.common.operation.OperationPublisher.EVENT.values().Length];
+				int[] newMap = new int[global::dramevel.ndb.studio.common.operation.OperationPublisher.EVENT.values().Length];
 				try
 				{
-					array2[global::dramevel.ndb.studio.common.operation.OperationPublisher.EVENT.ABOUT_TO_RUN.ordinal()] = 1;
+					newMap[global::dramevel.ndb.studio.common.operation.OperationPublisher.EVENT.ABOUT_TO_RUN.ordinal()] = 1;
 				}
 				catch (global::System.Exception x)
 				{
@@ -155,7 +154,7 @@ namespace dramevel.ndb.studio.common.operation
 				}
 				try
 				{
-					array2[global::dramevel.ndb.studio.common.operation.OperationPublisher.EVENT.DONE.ordinal()] = 2;
+					newMap[global::dramevel.ndb.studio.common.operation.OperationPublisher.EVENT.DONE.ordinal()] = 2;
 				}
 				catch (global::System.Exception x2)
 				{
@@ -164,7 +163,7 @@ namespace dramevel.ndb.studio.common.operation
 						throw;
 					}
 				}
-				return global::dramevel.ndb.studio.common.operation.OperationPublisher.PublisherSafeRunnable.switchMap = array2;
+				return global::dramevel.ndb.studio.common.operation.OperationPublisher.PublisherSafeRunnable.switchMap = newMap;
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -178,15 +177,15 @@ namespace dramevel.ndb.studio.common.operation
 			{
 				global::dramevel.ndb.studio.common.operation.OperationPublisher operationPublisher;
 				global::System.Threading.Monitor.Enter(operationPublisher = this.owner);
-				bool flag = false;
+				bool exited = false;
 				try
 				{
 					global::java.util.List listeners = global::dramevel.ndb.studio.common.operation.OperationPublisher.accessListener(this.owner);
-					global::dramevel.ndb.studio.common.operation.IOperationPublisher[] array = (global::dramevel.ndb.studio.common.operation.IOperationPublisher[])listeners.toArray(new global::dramevel.ndb.studio.common.operation.IOperationPublisher[listeners.size()]);
-					int num = array.Length;
-					for (int i = 0; i < num; i++)
+					global::dramevel.ndb.studio.common.operation.IOperationPublisher[] publishers = (global::dramevel.ndb.studio.common.operation.IOperationPublisher[])listeners.toArray(new global::dramevel.ndb.studio.common.operation.IOperationPublisher[listeners.size()]);
+					int publisherCount = publishers.Length;
+					for (int i = 0; i < publisherCount; i++)
 					{
-						global::dramevel.ndb.studio.common.operation.IOperationPublisher publisher = array[i];
+						global::dramevel.ndb.studio.common.operation.IOperationPublisher publisher = publishers[i];
 						// An event whose slot holds 0 falls through and reaches no listener.
 						switch (global::dramevel.ndb.studio.common.operation.OperationPublisher.PublisherSafeRunnable.eventSwitchMap()[this.@event.ordinal()])
 						{
@@ -199,11 +198,11 @@ namespace dramevel.ndb.studio.common.operation
 						}
 					}
 					global::System.Threading.Monitor.Exit(operationPublisher);
-					flag = true;
+					exited = true;
 				}
 				finally
 				{
-					if (!flag)
+					if (!exited)
 					{
 						global::System.Threading.Monitor.Exit(operationPublisher);
 					}

@@ -23,11 +23,11 @@ namespace dramevel.ndb.studio.common.operation
 		private void notifyListeners(global::dramevel.ndb.studio.common.operation.OperationQueueEvent.EVENT_TYPE type, global::dramevel.ndb.studio.common.operation.IOperation operation, global::org.eclipse.core.runtime.IStatus status)
 		{
 			global::dramevel.ndb.studio.common.operation.OperationQueueEvent operationQueueEvent = new global::dramevel.ndb.studio.common.operation.OperationQueueEvent(type, operation, status);
-			global::System.Object[] array;
-			int num = (array = this.listeners.getListeners()).Length;
-			for (int i = 0; i < num; i++)
+			global::System.Object[] currentListeners;
+			int listenerCount = (currentListeners = this.listeners.getListeners()).Length;
+			for (int i = 0; i < listenerCount; i++)
 			{
-				global::System.Object listener = array[i];
+				global::System.Object listener = currentListeners[i];
 				((global::dramevel.ndb.studio.common.operation.OperationQueueListener)listener).handleOperationQueueEvent(operationQueueEvent);
 			}
 		}
@@ -39,10 +39,10 @@ namespace dramevel.ndb.studio.common.operation
 			this.suspended = suspended;
 			this.queue = new global::java.util.LinkedList();
 			this.threads = new global::dramevel.ndb.studio.common.operation.OperationQueue.OperationThread[numberOfWorkerThreads];
-			for (int num = 0; num < numberOfWorkerThreads; num++)
+			for (int i = 0; i < numberOfWorkerThreads; i++)
 			{
-				this.threads[num] = new global::dramevel.ndb.studio.common.operation.OperationQueue.OperationThread(this, global::dramevel.ndb.studio.common.operation.OperationManager.getThreadGroup(), new global::java.lang.StringBuilder("OperationThread#").append(global::java.lang.Integer.toString(num)).toString());
-				this.threads[num].start();
+				this.threads[i] = new global::dramevel.ndb.studio.common.operation.OperationQueue.OperationThread(this, global::dramevel.ndb.studio.common.operation.OperationManager.getThreadGroup(), new global::java.lang.StringBuilder("OperationThread#").append(global::java.lang.Integer.toString(i)).toString());
+				this.threads[i].start();
 			}
 			this.listeners = new global::org.eclipse.core.runtime.ListenerList();
 		}
@@ -78,20 +78,20 @@ namespace dramevel.ndb.studio.common.operation
 		public virtual void resume()
 		{
 			this.suspended = false;
-			global::java.util.LinkedList obj;
-			global::System.Threading.Monitor.Enter(obj = this.queue);
-			bool flag = false;
+			global::java.util.LinkedList queueLock;
+			global::System.Threading.Monitor.Enter(queueLock = this.queue);
+			bool exited = false;
 			try
 			{
 				global::java.lang.Object.instancehelper_notify(this.queue);
-				global::System.Threading.Monitor.Exit(obj);
-				flag = true;
+				global::System.Threading.Monitor.Exit(queueLock);
+				exited = true;
 			}
 			finally
 			{
-				if (!flag)
+				if (!exited)
 				{
-					global::System.Threading.Monitor.Exit(obj);
+					global::System.Threading.Monitor.Exit(queueLock);
 				}
 			}
 		}
@@ -99,21 +99,21 @@ namespace dramevel.ndb.studio.common.operation
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void execute(global::dramevel.ndb.studio.common.operation.IOperation operation)
 		{
-			global::java.util.LinkedList obj;
-			global::System.Threading.Monitor.Enter(obj = this.queue);
-			bool flag = false;
+			global::java.util.LinkedList queueLock;
+			global::System.Threading.Monitor.Enter(queueLock = this.queue);
+			bool exited = false;
 			try
 			{
 				this.queue.addLast(operation);
 				global::java.lang.Object.instancehelper_notify(this.queue);
-				global::System.Threading.Monitor.Exit(obj);
-				flag = true;
+				global::System.Threading.Monitor.Exit(queueLock);
+				exited = true;
 			}
 			finally
 			{
-				if (!flag)
+				if (!exited)
 				{
-					global::System.Threading.Monitor.Exit(obj);
+					global::System.Threading.Monitor.Exit(queueLock);
 				}
 			}
 		}
@@ -128,20 +128,20 @@ namespace dramevel.ndb.studio.common.operation
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void clear()
 		{
-			global::java.util.LinkedList obj;
-			global::System.Threading.Monitor.Enter(obj = this.queue);
-			bool flag = false;
+			global::java.util.LinkedList queueLock;
+			global::System.Threading.Monitor.Enter(queueLock = this.queue);
+			bool exited = false;
 			try
 			{
 				this.queue.clear();
-				global::System.Threading.Monitor.Exit(obj);
-				flag = true;
+				global::System.Threading.Monitor.Exit(queueLock);
+				exited = true;
 			}
 			finally
 			{
-				if (!flag)
+				if (!exited)
 				{
-					global::System.Threading.Monitor.Exit(obj);
+					global::System.Threading.Monitor.Exit(queueLock);
 				}
 			}
 		}
@@ -178,8 +178,8 @@ namespace dramevel.ndb.studio.common.operation
 				while (true)
 				{
 					global::dramevel.ndb.studio.common.operation.IOperation operation;
-					global::java.util.LinkedList obj;
-					global::System.Threading.Monitor.Enter(obj = global::dramevel.ndb.studio.common.operation.OperationQueue.accessQueue(this.operationQueue));
+					global::java.util.LinkedList queueLock;
+					global::System.Threading.Monitor.Enter(queueLock = global::dramevel.ndb.studio.common.operation.OperationQueue.accessQueue(this.operationQueue));
 					try
 					{
 						// Checks again after every wake-up, because the queue may be empty or
@@ -198,7 +198,7 @@ namespace dramevel.ndb.studio.common.operation
 					}
 					finally
 					{
-						global::System.Threading.Monitor.Exit(obj);
+						global::System.Threading.Monitor.Exit(queueLock);
 					}
 					// Notification and execution happen after the lock is released, so other
 					// workers can take operations meanwhile.
