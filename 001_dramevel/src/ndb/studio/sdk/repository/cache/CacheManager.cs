@@ -145,7 +145,7 @@ namespace dramevel.ndb.studio.sdk.repository.cache
 				{
 					throw new dramevel.ndb.studio.sdk.repository.exception.ObjectNotFoundInCacheException();
 				}
-				bool flag = false;
+				bool descended = false;
 				java.util.Iterator iterator = list.iterator();
 				while (iterator.hasNext())
 				{
@@ -160,13 +160,13 @@ namespace dramevel.ndb.studio.sdk.repository.cache
 					if (java.lang.String.instancehelper_startsWith(packageName, new java.lang.StringBuilder(java.lang.String.valueOf(child.getName())).append(".").toString()))
 					{
 						currentFolder = child;
-						flag = true;
+						descended = true;
 						break;
 					}
 				}
 				// If no child at this level matches, the search stops here rather than
 				// backtracking to another branch.
-				if (!flag)
+				if (!descended)
 				{
 					throw new dramevel.ndb.studio.sdk.repository.exception.ObjectNotFoundInCacheException();
 				}
@@ -254,18 +254,18 @@ namespace dramevel.ndb.studio.sdk.repository.cache
 		{
 			// The dot is escaped because split takes a regular expression. Example: "a.b.c" gives
 			// "a.b"; "a" gives null, meaning the parent is the root folder.
-			string[] array = java.lang.String.instancehelper_split(objName, "\\.");
-			if (array == null || array.Length == 1)
+			string[] nameParts = java.lang.String.instancehelper_split(objName, "\\.");
+			if (nameParts == null || nameParts.Length == 1)
 			{
 				return null;
 			}
 			java.lang.StringBuilder stringBuilder = new java.lang.StringBuilder();
-			int num = 0;
-			int num2 = array.Length - 1;
-			while (num < num2)
+			int partIndex = 0;
+			int lastPart = nameParts.Length - 1;
+			while (partIndex < lastPart)
 			{
-				stringBuilder.append(((num != 0) ? new java.lang.StringBuilder(".").append(array[num]).toString() : array[num]));
-				num++;
+				stringBuilder.append(((partIndex != 0) ? new java.lang.StringBuilder(".").append(nameParts[partIndex]).toString() : nameParts[partIndex]));
+				partIndex++;
 			}
 			return stringBuilder.toString();
 		}
@@ -407,7 +407,7 @@ namespace dramevel.ndb.studio.sdk.repository.cache
 			// The parent name is worked out from the dotted name rather than from getParent, so
 			// the package is removed from the cached parent, not the caller's parent object. A
 			// null parent name means the package sits directly under the root.
-			string text = deriveParentFolderName(repoPackage.getName());
+			string parentName = deriveParentFolderName(repoPackage.getName());
 			dramevel.ndb.studio.sdk.repository.model.IRepositoryPackage cachedPackage;
 			try
 			{
@@ -419,7 +419,7 @@ namespace dramevel.ndb.studio.sdk.repository.cache
 				return;
 			}
 			object parentFolder;
-			if (text == null)
+			if (parentName == null)
 			{
 				try
 				{
@@ -434,7 +434,7 @@ namespace dramevel.ndb.studio.sdk.repository.cache
 			{
 				try
 				{
-					parentFolder = getSharedCacheRepositoryPackage(repoPackage.getRepository(), text);
+					parentFolder = getSharedCacheRepositoryPackage(repoPackage.getRepository(), parentName);
 				}
 				catch (dramevel.ndb.studio.sdk.repository.exception.ObjectNotFoundInCacheException)
 				{
@@ -460,7 +460,7 @@ namespace dramevel.ndb.studio.sdk.repository.cache
 		public virtual dramevel.ndb.studio.sdk.repository.model.IRepositoryFile addFileToSharedCacheIfNotPresent(dramevel.ndb.studio.sdk.repository.model.IRepositoryFile repoFile)
 		{
 			object cachedFile = null;
-			bool flag = false;
+			bool alreadyCached = false;
 			// The parent package branch is added first, so the file always has a cached package to
 			// go into. That package may be null if the branch could not be added.
 			dramevel.ndb.studio.sdk.repository.model.IRepositoryPackage cachedPackage = addPackageToSharedCacheIfNotPresent((dramevel.ndb.studio.sdk.repository.model.IRepositoryPackage)(object)repoFile.getParent());
@@ -476,13 +476,13 @@ namespace dramevel.ndb.studio.sdk.repository.cache
 					dramevel.ndb.studio.sdk.repository.model.IRepositoryFile repositoryFile = (dramevel.ndb.studio.sdk.repository.model.IRepositoryFile)iterator.next();
 					if (repositoryFile.getType() == repoFile.getType() && java.lang.String.instancehelper_equals(repositoryFile.getName(), repoFile.getName()))
 					{
-						flag = true;
+						alreadyCached = true;
 						cachedFile = repositoryFile;
 						break;
 					}
 				}
 			}
-			if (!flag)
+			if (!alreadyCached)
 			{
 				// The cached file is a clone, so the cache never holds the caller's object. The
 				// caller's file must be a NewDBRepositoryFile.
@@ -505,7 +505,7 @@ namespace dramevel.ndb.studio.sdk.repository.cache
 			// parent package. Nothing is done if that package is not cached or holds no such file.
 			dramevel.ndb.studio.sdk.repository.model.IRepositoryPackage cachedPackage = null;
 			dramevel.ndb.studio.sdk.repository.model.IRepositoryFile cachedFile = null;
-			bool flag = false;
+			bool found = false;
 			dramevel.ndb.studio.sdk.repository.model.IRepositoryPackage parentPackage = (dramevel.ndb.studio.sdk.repository.model.IRepositoryPackage)(object)repoFile.getParent();
 			try
 			{
@@ -521,14 +521,14 @@ namespace dramevel.ndb.studio.sdk.repository.cache
 				dramevel.ndb.studio.sdk.repository.model.IRepositoryFile repositoryFile = (dramevel.ndb.studio.sdk.repository.model.IRepositoryFile)iterator.next();
 				if (repositoryFile.getType() == repoFile.getType() && java.lang.String.instancehelper_equals(repositoryFile.getName(), repoFile.getName()))
 				{
-					flag = true;
+					found = true;
 					cachedFile = repositoryFile;
 					break;
 				}
 			}
 			// Removal happens after the loop, not while iterating, so the plain list remove is
 			// used without disturbing the iterator.
-			if (flag)
+			if (found)
 			{
                 cachedPackage.getChildFiles().remove(cachedFile);
 			}

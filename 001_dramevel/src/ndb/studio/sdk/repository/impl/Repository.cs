@@ -61,17 +61,17 @@ namespace dramevel.ndb.studio.sdk.repository.impl
             string parentFolderName = this.deriveParentFolderName( packageName );
             // The top-level package hangs under the root folder. Every other package hangs under
             // its parent package.
-            object obj = parentFolderName == null ? this.getRootFolder() : this.getPackage(parentFolderName);
-            if ( obj is IRootFolder )
+            object parentFolder = parentFolderName == null ? this.getRootFolder() : this.getPackage(parentFolderName);
+            if ( parentFolder is IRootFolder )
             {
-                IRootFolder iRootFolder = (IRootFolder)obj;
+                IRootFolder iRootFolder = (IRootFolder)parentFolder;
                 // The children are copied into a snapshot, so the loop below reads a stable list
                 // while other calls may add children to the parent.
                 copyOnWriteArrayList = new CopyOnWriteArrayList(iRootFolder.getChildPackages());
             }
-            else if ( obj is IRepositoryPackage )
+            else if ( parentFolder is IRepositoryPackage )
             {
-                IRepositoryPackage iRepositoryPackage = (IRepositoryPackage)obj;
+                IRepositoryPackage iRepositoryPackage = (IRepositoryPackage)parentFolder;
                 copyOnWriteArrayList = new CopyOnWriteArrayList(iRepositoryPackage.getChildPackages());
             }
             List list = copyOnWriteArrayList;
@@ -110,7 +110,7 @@ namespace dramevel.ndb.studio.sdk.repository.impl
                     // Attaching the shared instance would give it this repository's parent.
                     o1 = ( ( RepositoryPackage )fromCacheManager ).clone();
                     RepositoryPackage clonedPackage = ( RepositoryPackage )o1;
-                    IRepositoryFolder iRepositoryFolder = obj as IRepositoryFolder;
+                    IRepositoryFolder iRepositoryFolder = parentFolder as IRepositoryFolder;
                     clonedPackage.setParent(iRepositoryFolder);
                     // These getters are called only for their side effect on the clone, and their
                     // results are discarded.
@@ -125,15 +125,15 @@ namespace dramevel.ndb.studio.sdk.repository.impl
                 // FolderDoesNotExistException follows.
                 if ( o1 != null )
                 {
-                    if ( obj is RootFolder )
+                    if ( parentFolder is RootFolder )
                     {
-                        RootFolder rootFolder = (RootFolder)obj;
+                        RootFolder rootFolder = (RootFolder)parentFolder;
                         IRepositoryFolder iRepositoryFolder = o1 as IRepositoryFolder;
                         rootFolder.addChildPackage(iRepositoryFolder);
                     }
-                    else if ( obj is RepositoryPackage )
+                    else if ( parentFolder is RepositoryPackage )
                     {
-                        RepositoryPackage repositoryPackage = (RepositoryPackage)obj;
+                        RepositoryPackage repositoryPackage = (RepositoryPackage)parentFolder;
                         IRepositoryPackage iRepositoryPackage = o1 as IRepositoryPackage;
                         repositoryPackage.addChildPackage(iRepositoryPackage);
                     }
@@ -187,7 +187,7 @@ namespace dramevel.ndb.studio.sdk.repository.impl
         [Throws( new string[] {"dramevel.ndb.studio.sdk.repository.exception.FileDoesNotExistException"})]
         public virtual IRepositoryFile getFile( URI fileUri )
         {
-            object obj1 = null;
+            object file = null;
             string objectName;
             try
             {
@@ -228,7 +228,7 @@ namespace dramevel.ndb.studio.sdk.repository.impl
                     // the same instance.
                     if ( String.instancehelper_equalsIgnoreCase( iRepositoryFile.getName(), objectName ) && String.instancehelper_equalsIgnoreCase( iRepositoryFile.getParent().getName(), packageName ) && iRepositoryFile.getType() == resourceType)
                     {
-                        obj1 = iRepositoryFile;
+                        file = iRepositoryFile;
                         break;
                     }
                 }
@@ -251,38 +251,38 @@ namespace dramevel.ndb.studio.sdk.repository.impl
             {
                 fromProvider = this.getRepositoryProvider().getFile( objectName, resourceType, packageName );
             }
-            if ( obj1 == null )
+            if ( file == null )
             {
                 if ( cacheIsUsed.booleanValue() )
                 {
                     // The clone is attached to the resolved package rather than to whatever parent
                     // the cached copy holds.
-                    obj1 = ( ( RepositoryFile )fromCacheManager ).clone();
-                    ( ( RepositoryFile )obj1 ).setParent( repositoryPackage );
+                    file = ( ( RepositoryFile )fromCacheManager ).clone();
+                    ( ( RepositoryFile )file ).setParent( repositoryPackage );
                 }
                 else if ( !cacheIsUsed.booleanValue() )
-                    obj1 = fromProvider;
+                    file = fromProvider;
                 // The file is added to the tree only when the parent is a RepositoryPackage. For
                 // other package types, the file is still returned but is not added.
-                if ( obj1 != null && repositoryPackage is RepositoryPackage )
+                if ( file != null && repositoryPackage is RepositoryPackage )
                 {
                     RepositoryPackage parentPackage = (RepositoryPackage)repositoryPackage;
-                    IRepositoryFile repositoryFile = obj1 as IRepositoryFile;
+                    IRepositoryFile repositoryFile = file as IRepositoryFile;
                     parentPackage.addChildFile( repositoryFile );
                 }
             }
-            else if ( obj1 != null && cacheIsUsed.booleanValue() )
+            else if ( file != null && cacheIsUsed.booleanValue() )
             {
-                if ( obj1 is NewDBRepositoryFile )
-                    ( ( NewDBRepositoryFile )obj1 ).setMetadataFromFile( fromCacheManager, ( IRepositoryFile )obj1 );
+                if ( file is NewDBRepositoryFile )
+                    ( ( NewDBRepositoryFile )file ).setMetadataFromFile( fromCacheManager, ( IRepositoryFile )file );
             }
-            else if ( obj1 != null && !cacheIsUsed.booleanValue() && fromProvider != null && obj1 is NewDBRepositoryFile )
-                ( ( NewDBRepositoryFile )obj1 ).setMetadataFromFile( fromProvider, ( IRepositoryFile )obj1 );
-            if ( obj1 == null )
+            else if ( file != null && !cacheIsUsed.booleanValue() && fromProvider != null && file is NewDBRepositoryFile )
+                ( ( NewDBRepositoryFile )file ).setMetadataFromFile( fromProvider, ( IRepositoryFile )file );
+            if ( file == null )
             {
                 throw new FileDoesNotExistException();
             }
-            IRepositoryFile repositoryFile1 = obj1 as IRepositoryFile;
+            IRepositoryFile repositoryFile1 = file as IRepositoryFile;
             return repositoryFile1;
         }
 
