@@ -205,19 +205,19 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					enumerator3 = join.getLeftElementNames().iterator();
 					while (enumerator3.hasNext())
 					{
-						string text = (string)enumerator3.next();
-						Element elementByName = join.getLeftInput().getStructure().getElementByName(text);
+						string columnName = (string)enumerator3.next();
+						Element elementByName = join.getLeftInput().getStructure().getElementByName(columnName);
 						if (elementByName != null && elementByName is ElementDeletedProxy)
 						{
 							arrayList.add(join);
-							string text2 = NLS.bind(Messages.JOIN_REMOVED_JOIN_COLUMN_MISSING_YMSG, new string[]
+							string message = NLS.bind(Messages.JOIN_REMOVED_JOIN_COLUMN_MISSING_YMSG, new string[]
                 {
                     join.getLeftInput().getName(),
                     join.getRightInput().getName(),
-                    text,
+                    columnName,
                     join.getLeftInput().getName()
                 });
-							statusMessage.getChildren().add(new MissingElementStatusMessage(IStatusMessage.StatusType.ERROR, text2, text, join.getLeftInput().getEntity().getName(), join.getLeftInput().getEntity().getNameQualifier(), true));
+							statusMessage.getChildren().add(new MissingElementStatusMessage(IStatusMessage.StatusType.ERROR, message, columnName, join.getLeftInput().getEntity().getName(), join.getLeftInput().getEntity().getNameQualifier(), true));
 							removed = true;
 							break;
 						}
@@ -229,19 +229,19 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					enumerator3 = join.getRightElementNames().iterator();
 					while (enumerator3.hasNext())
 					{
-						string text = (string)enumerator3.next();
-						Element elementByName2 = join.getRightInput().getStructure().getElementByName(text);
+						string columnName = (string)enumerator3.next();
+						Element elementByName2 = join.getRightInput().getStructure().getElementByName(columnName);
 						if (elementByName2 != null && elementByName2 is ElementDeletedProxy)
 						{
 							arrayList.add(join);
-							string text2 = NLS.bind(Messages.JOIN_REMOVED_JOIN_COLUMN_MISSING_YMSG, new string[]
+							string message = NLS.bind(Messages.JOIN_REMOVED_JOIN_COLUMN_MISSING_YMSG, new string[]
                 {
                     join.getLeftInput().getName(),
                     join.getRightInput().getName(),
-                    text,
+                    columnName,
                     join.getRightInput().getName()
                 });
-							statusMessage.getChildren().add(new MissingElementStatusMessage(IStatusMessage.StatusType.ERROR, text2, text, join.getRightInput().getEntity().getName(), join.getRightInput().getEntity().getNameQualifier(), true));
+							statusMessage.getChildren().add(new MissingElementStatusMessage(IStatusMessage.StatusType.ERROR, message, columnName, join.getRightInput().getEntity().getName(), join.getRightInput().getEntity().getNameQualifier(), true));
 							removed = true;
 							break;
 						}
@@ -250,7 +250,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					{
 						continue;
 					}
-					// Only text-table joins carry a language column. It is looked up on the right
+					// Only columnName-table joins carry a language column. It is looked up on the right
 					// input.
 					if (join.getJoinType() == JoinType.TEXT_TABLE)
 					{
@@ -259,14 +259,14 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 						if (elementByName3 != null && elementByName3 is ElementDeletedProxy)
 						{
 							arrayList.add(join);
-							string text3 = NLS.bind(Messages.JOIN_REMOVED_LANGU_COLUMN_MISSING_YMSG, new string[]
+							string message = NLS.bind(Messages.JOIN_REMOVED_LANGU_COLUMN_MISSING_YMSG, new string[]
                 {
                     join.getLeftInput().getName(),
                     join.getRightInput().getName(),
                     textJoinLanguageElementName,
                     join.getRightInput().getName()
                 });
-							statusMessage.getChildren().add(new MissingElementStatusMessage(IStatusMessage.StatusType.ERROR, text3, textJoinLanguageElementName, join.getRightInput().getEntity().getName(), join.getRightInput().getEntity().getNameQualifier(), true));
+							statusMessage.getChildren().add(new MissingElementStatusMessage(IStatusMessage.StatusType.ERROR, message, textJoinLanguageElementName, join.getRightInput().getEntity().getName(), join.getRightInput().getEntity().getNameQualifier(), true));
 							continue;
 						}
 					}
@@ -281,14 +281,14 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 						if (elementByName2 != null && elementByName2 is ElementDeletedProxy)
 						{
 							arrayList.add(join);
-							string text4 = NLS.bind(Messages.JOIN_REMOVED_TEMPORAL_COLUMN_MISSING_YMSG, new string[]
+							string message = NLS.bind(Messages.JOIN_REMOVED_TEMPORAL_COLUMN_MISSING_YMSG, new string[]
                 {
                     join.getLeftInput().getName(),
                     join.getRightInput().getName(),
                     temporalElementName,
                     join.getLeftInput().getName()
                 });
-							statusMessage.getChildren().add(new MissingElementStatusMessage(IStatusMessage.StatusType.ERROR, text4, temporalElementName, join.getLeftInput().getEntity().getName(), join.getLeftInput().getEntity().getNameQualifier(), true));
+							statusMessage.getChildren().add(new MissingElementStatusMessage(IStatusMessage.StatusType.ERROR, message, temporalElementName, join.getLeftInput().getEntity().getName(), join.getLeftInput().getEntity().getNameQualifier(), true));
 							continue;
 						}
 						else
@@ -298,14 +298,14 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 							if (elementByName2 != null && elementByName2 is ElementDeletedProxy)
 							{
 								arrayList.add(join);
-								string text5 = NLS.bind(Messages.JOIN_REMOVED_TEMPORAL_COLUMN_MISSING_YMSG, new string[]
+								string message = NLS.bind(Messages.JOIN_REMOVED_TEMPORAL_COLUMN_MISSING_YMSG, new string[]
                     {
                         join.getLeftInput().getName(),
                         join.getRightInput().getName(),
                         temporalElementName,
                         join.getRightInput().getName()
                     });
-								statusMessage.getChildren().add(new MissingElementStatusMessage(IStatusMessage.StatusType.ERROR, text5, temporalElementName, join.getRightInput().getEntity().getName(), join.getRightInput().getEntity().getNameQualifier(), true));
+								statusMessage.getChildren().add(new MissingElementStatusMessage(IStatusMessage.StatusType.ERROR, message, temporalElementName, join.getRightInput().getEntity().getName(), join.getRightInput().getEntity().getNameQualifier(), true));
 								continue;
 							}
 							else
@@ -315,14 +315,14 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 								if (elementByName2 != null && elementByName2 is ElementDeletedProxy)
 								{
 									arrayList.add(join);
-									string text6 = NLS.bind(Messages.JOIN_REMOVED_TEMPORAL_COLUMN_MISSING_YMSG, new string[]
+									string message = NLS.bind(Messages.JOIN_REMOVED_TEMPORAL_COLUMN_MISSING_YMSG, new string[]
                         {
                             join.getLeftInput().getName(),
                             join.getRightInput().getName(),
                             temporalElementName,
                             join.getRightInput().getName()
                         });
-									statusMessage.getChildren().add(new MissingElementStatusMessage(IStatusMessage.StatusType.ERROR, text6, temporalElementName, join.getRightInput().getEntity().getName(), join.getRightInput().getEntity().getNameQualifier(), true));
+									statusMessage.getChildren().add(new MissingElementStatusMessage(IStatusMessage.StatusType.ERROR, message, temporalElementName, join.getRightInput().getEntity().getName(), join.getRightInput().getEntity().getNameQualifier(), true));
 									continue;
 								}
 							}
@@ -383,8 +383,8 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				Shape shape = (Shape)enumerator.next();
 				if (objectName == null && shape.getModelObjectName() == null || objectName.Equals(shape.getModelObjectName()))
 				{
-					bool flag6 = isShapeConceptPrefixed && shape.getNameSpace() == null;
-					if (!flag6)
+					bool matchesUnprefixed = isShapeConceptPrefixed && shape.getNameSpace() == null;
+					if (!matchesUnprefixed)
 					{
 						if (nameSpace == null && shape.getNameSpace() == null || nameSpace != null && nameSpace.Equals(shape.getNameSpace()))
 						{
@@ -488,17 +488,17 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 						// fixed client.
 						if (!informationModel.getDefaultClient().Equals("$$client$$"))
 						{
-							string text = informationModel.getDefaultClient();
+							string defaultClient = informationModel.getDefaultClient();
 							try
 							{
 								// The client must fit a short. For example, "800" becomes 800,
 								// while "70000" or "abc" throws. The view then stays client
 								// dependent with no fixed client, and only a log line records it.
-								columnView.setFixedClient(java.lang.Short.parseShort(text));
+								columnView.setFixedClient(java.lang.Short.parseShort(defaultClient));
 							}
 							catch (java.lang.NumberFormatException)
 							{
-								M2MLogManager.getLogger().severe("Default client " + text + " is incompatible, hence ignored");
+								M2MLogManager.getLogger().severe("Default client " + defaultClient + " is incompatible, hence ignored");
 							}
 
 						}
@@ -574,24 +574,24 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				}
 				else
 				{
-					// The text stays null unless the owner is catalog-only, or is a column view
+					// The message stays null unless the owner is catalog-only, or is a column view
 					// whose execution engine is JOIN. A child message is still added for every
 					// entry.
 					java.util.Iterator enumerator2 = elementDeletedProxies.entrySet().iterator();
 					while (enumerator2.hasNext())
 					{
 						java.util.Map.Entry dictionaryEntry2 = (java.util.Map.Entry)enumerator2.next();
-						string text = null;
+						string message = null;
 						// valueOf keeps a null qualifier or name readable as "null" instead of
 						// throwing.
-						string text2 = java.lang.String.valueOf(((Entity)dictionaryEntry2.getValue()).getNameQualifier()) + "." + java.lang.String.valueOf(((Entity)dictionaryEntry2.getValue()).getName());
+						string qualifiedEntityName = java.lang.String.valueOf(((Entity)dictionaryEntry2.getValue()).getNameQualifier()) + "." + java.lang.String.valueOf(((Entity)dictionaryEntry2.getValue()).getName());
 						bool catalogOnly2 = ((Entity)dictionaryEntry2.getValue()).isCatalogOnly();
 						if (catalogOnly2)
 						{
-							text = NLS.bind(Messages.TABLE_COLUMN_MISSING_YMSG, new string[]
+							message = NLS.bind(Messages.TABLE_COLUMN_MISSING_YMSG, new string[]
                 {
                     ((ElementDeletedProxy)dictionaryEntry2.getKey()).getName(),
-                    text2
+                    qualifiedEntityName
                 });
 						}
 						else
@@ -601,15 +601,15 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 								ExecutionHints executionHints = ((ColumnView)dictionaryEntry2.getValue()).getExecutionHints();
 								if (executionHints.getEngine() == ColumnEngine.JOIN)
 								{
-									text = NLS.bind(Messages.ATV_COLUMN_MISSING_YMSG, new string[]
+									message = NLS.bind(Messages.ATV_COLUMN_MISSING_YMSG, new string[]
                     {
                         ((ElementDeletedProxy)dictionaryEntry2.getKey()).getName(),
-                        text2
+                        qualifiedEntityName
                     });
 								}
 							}
 						}
-						MissingElementStatusMessage child = new MissingElementStatusMessage(IStatusMessage.StatusType.ERROR, text, ((ElementDeletedProxy)dictionaryEntry2.getKey()).getName(), ((Entity)dictionaryEntry2.getValue()).getName(), ((Entity)dictionaryEntry2.getValue()).getNameQualifier(), ((Entity)dictionaryEntry2.getValue()).isCatalogOnly());
+						MissingElementStatusMessage child = new MissingElementStatusMessage(IStatusMessage.StatusType.ERROR, message, ((ElementDeletedProxy)dictionaryEntry2.getKey()).getName(), ((Entity)dictionaryEntry2.getValue()).getName(), ((Entity)dictionaryEntry2.getValue()).getNameQualifier(), ((Entity)dictionaryEntry2.getValue()).isCatalogOnly());
 						statusMessage.getChildren().add(child);
 					}
 				}
