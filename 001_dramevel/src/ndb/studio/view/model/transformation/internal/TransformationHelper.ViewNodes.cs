@@ -85,14 +85,14 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
                 // resolved adds no name for its side.
                 for (int i = 0; i < dfJoin.getLeftColumns().getColumnName().size(); i++)
                 {
-                    string text = (string)dfJoin.getLeftColumns().getColumnName().get(i);
-                    Element elementByColumnName = getElementByColumnName(entity, text);
+                    string leftColumnName = (string)dfJoin.getLeftColumns().getColumnName().get(i);
+                    Element elementByColumnName = getElementByColumnName(entity, leftColumnName);
                     if (elementByColumnName != null)
                     {
                         join.getLeftElementNames().add(elementByColumnName.getName());
                     }
-                    string text2 = (string)dfJoin.getRightColumns().getColumnName().get(i);
-                    Element elementByColumnName2 = getElementByColumnName(entity2, text2);
+                    string rightColumnName = (string)dfJoin.getRightColumns().getColumnName().get(i);
+                    Element elementByColumnName2 = getElementByColumnName(entity2, rightColumnName);
                     if (elementByColumnName2 != null)
                     {
                         join.getRightElementNames().add(elementByColumnName2.getName());
@@ -101,13 +101,13 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
             }
             join.setCardinality(dfJoin.getProperties().getCardinality());
             join.setJoinType(dfJoin.getProperties().getJoinType());
-            // A text join is recognised only by the join type TEXT_TABLE. The language column is
+            // A leftColumnName join is recognised only by the join type TEXT_TABLE. The language column is
             // only read in that case, and it is resolved against the right table's entity.
             join.setTextJoin(object.ReferenceEquals(JoinType.TEXT_TABLE, dfJoin.getProperties().getJoinType()));
             if (join.isTextJoin() && dfJoin.getLanguageColumn() != null && !String.instancehelper_isEmpty(dfJoin.getLanguageColumn()))
             {
-                string text3 = dfJoin.getLanguageColumn();
-                Element elementByColumnName3 = getElementByColumnName(entity2, text3);
+                string languageColumnName = dfJoin.getLanguageColumn();
+                Element elementByColumnName3 = getElementByColumnName(entity2, languageColumnName);
                 join.setTextJoinLanguageElementName(elementByColumnName3.getName());
             }
             return join;
@@ -140,12 +140,12 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
         })]
         public InlineHierarchy createInlineHierarchyForHierarchy(Hierarchy hier, Dimension dime, ViewNode viewNode, ColumnView view)
         {
-            object obj = null;
+            object inlineHierarchy = null;
             if (hier is LeveledHierarchy)
             {
                 LeveledHierarchy leveledHierarchy = (LeveledHierarchy)hier;
                 dramevel.ndb.studio.model.data.hier.LeveledHierarchy leveledHierarchy2 = HierFactory.eINSTANCE.createLeveledHierarchy();
-                obj = leveledHierarchy2;
+                inlineHierarchy = leveledHierarchy2;
                 // Optional flags are copied only when set on the source, so unset flags keep the
                 // target's defaults.
                 if (leveledHierarchy.isSetAggregateAllNodes())
@@ -186,7 +186,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
             {
                 ParentChildHierarchy parentChildHierarchy = (ParentChildHierarchy)hier;
                 dramevel.ndb.studio.model.data.hier.ParentChildHierarchy parentChildHierarchy2 = HierFactory.eINSTANCE.createParentChildHierarchy();
-                obj = parentChildHierarchy2;
+                inlineHierarchy = parentChildHierarchy2;
                 if (parentChildHierarchy.isSetAggregateAllNodes())
                 {
                     parentChildHierarchy2.setAggregateAllNodes(parentChildHierarchy.isAggregateAllNodes());
@@ -247,15 +247,15 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
             }
             // The name and description are applied only when a hierarchy was created, so an
             // unsupported type leaves the view unchanged.
-            if (obj != null)
+            if (inlineHierarchy != null)
             {
                 string name = hier.getName();
-                ((InlineHierarchy)obj).setName(name);
+                ((InlineHierarchy)inlineHierarchy).setName(name);
                 EcoreIDObjectWithDescription hierarchy = hier;
-                base.setDescription((IObjectWithDescription)obj, hierarchy);
-                view.getInlineHierarchies().add(obj);
+                base.setDescription((IObjectWithDescription)inlineHierarchy, hierarchy);
+                view.getInlineHierarchies().add(inlineHierarchy);
             }
-            return (InlineHierarchy)obj;
+            return (InlineHierarchy)inlineHierarchy;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -328,12 +328,12 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
         [Throws(new string[] { "dramevel.ndb.studio.view.model.transformation.TransformationException" })]
         public AbstractParameterMapping createAbstractParameterMapping(AbstractVariableMapping absVarMapping, ColumnView view)
         {
-            object obj2;
+            object newMapping;
             if (absVarMapping is VariableMapping)
             {
                 VariableMapping variableMapping = (VariableMapping)(object)absVarMapping;
                 ParameterMapping parameterMapping = ParamFactory.eINSTANCE.createParameterMapping();
-                obj2 = parameterMapping;
+                newMapping = parameterMapping;
                 if (variableMapping.getLocalVariable() != null)
                 {
                     parameterMapping.setParameterName(variableMapping.getLocalVariable().getName());
@@ -345,7 +345,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
                 // Another subtype would fail this cast.
                 ConstantVariableMapping constantVariableMapping = (ConstantVariableMapping)(object)absVarMapping;
                 ConstantParameterMapping constantParameterMapping = ParamFactory.eINSTANCE.createConstantParameterMapping();
-                obj2 = constantParameterMapping;
+                newMapping = constantParameterMapping;
                 if (constantVariableMapping.getValue() != null)
                 {
                     constantParameterMapping.setValue(constantVariableMapping.getValue());
@@ -358,17 +358,17 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
             {
                 QualifiedNameReference targetVariable = absVarMapping.getTargetVariable();
                 string name = targetVariable.getName();
-                ((AbstractParameterMapping)obj2).setParameterNameOfInput(name);
+                ((AbstractParameterMapping)newMapping).setParameterNameOfInput(name);
                 if (targetVariable.getResourceUri() != null)
                 {
                     // The URI is split on "/" and read by position: segment 1 is the name
                     // qualifier, segment 2 the server object type and segment 3 the object name.
                     // With a leading slash, "/a/b/c" splits into "", "a", "b", "c". A URI with
                     // fewer than four segments throws an index exception here.
-                    string[] array = String.instancehelper_split(targetVariable.getResourceUri(), "/");
-                    string text = array[1];
-                    ResourceType byServerObjectType = ResourceType.getByServerObjectType(array[2]);
-                    string text2 = array[3];
+                    string[] uriSegments = String.instancehelper_split(targetVariable.getResourceUri(), "/");
+                    string nameQualifier = uriSegments[1];
+                    ResourceType byServerObjectType = ResourceType.getByServerObjectType(uriSegments[2]);
+                    string objectName = uriSegments[3];
                     Input input = null;
                     Iterator iterator = view.getViewNodes().iterator();
                     while (iterator.hasNext())
@@ -387,7 +387,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
                                     // resource type (taken from its execution hints) and its name
                                     // qualifier all equal the URI's segments. A name match alone
                                     // is not enough.
-                                    if (String.instancehelper_equals(columnView.getName(), text2) && Object.instancehelper_equals(getResourceTypeByExecutionHint(columnView.getExecutionHints()), byServerObjectType) && String.instancehelper_equals(columnView.getNameQualifier(), text))
+                                    if (String.instancehelper_equals(columnView.getName(), objectName) && Object.instancehelper_equals(getResourceTypeByExecutionHint(columnView.getExecutionHints()), byServerObjectType) && String.instancehelper_equals(columnView.getNameQualifier(), nameQualifier))
                                     {
                                         input = input2;
                                         // The break leaves only the inner loop over this node's
@@ -403,7 +403,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
                     // match the whole conversion fails rather than leaving the mapping unattached.
                     if (input != null)
                     {
-                        input.getParameterMappings().add(obj2);
+                        input.getParameterMappings().add(newMapping);
                     }
                     else
                     {
@@ -417,7 +417,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
                 string detailMessage2 = "Variable Mapping does not have URI of target resource";
                 throw new TransformationException(detailMessage2);
             }
-            return (AbstractParameterMapping)obj2;
+            return (AbstractParameterMapping)newMapping;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
