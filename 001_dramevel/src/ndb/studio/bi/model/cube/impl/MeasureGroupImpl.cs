@@ -348,13 +348,13 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				iterator = ((Set)hashSet).iterator();
 				while (iterator.hasNext())
 				{
-					string text = (string)iterator.next();
+					string attributeName = (string)iterator.next();
 					// Removing at index j shifts the next element into j, and the loop then
 					// advances past it, so two adjacent attributes with the same name leave the
 					// second one in the list.
 					for (int j = 0; j < ((List)basicInternalEList).size(); j++)
 					{
-						if (((Attribute)((List)basicInternalEList).get(j)).getName().Equals(text))
+						if (((Attribute)((List)basicInternalEList).get(j)).getName().Equals(attributeName))
 						{
 							((List)basicInternalEList).remove(j);
 						}
@@ -646,10 +646,10 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			{
 				return;
 			}
-			string text = (parameterization.getAttribute() != null) ? parameterization.getAttribute().getDimensionUri() : null;
-			if (text != null)
+			string dimensionUri = (parameterization.getAttribute() != null) ? parameterization.getAttribute().getDimensionUri() : null;
+			if (dimensionUri != null)
 			{
-				string refactoredUri = refactoringParameterization.getRefactoredUri(text);
+				string refactoredUri = refactoringParameterization.getRefactoredUri(dimensionUri);
 				if (refactoredUri != null)
 				{
 					parameterization.getAttribute().setDimensionUri(refactoredUri);
@@ -1128,10 +1128,10 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			while (iterator3.hasNext())
 			{
 				Measure measure = (Measure)iterator3.next();
-				string text = (measure.getUnitCurrencyAttribute() != null) ? measure.getUnitCurrencyAttribute().getDimensionUri() : null;
-				if (text != null)
+				string dimensionUri = (measure.getUnitCurrencyAttribute() != null) ? measure.getUnitCurrencyAttribute().getDimensionUri() : null;
+				if (dimensionUri != null)
 				{
-					string refactoredUri3 = refactoringParameterization.getRefactoredUri(text);
+					string refactoredUri3 = refactoringParameterization.getRefactoredUri(dimensionUri);
 					if (refactoredUri3 != null)
 					{
 						measure.getUnitCurrencyAttribute().setDimensionUri(refactoredUri3);
@@ -1157,10 +1157,10 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 					while (iterator4.hasNext())
 					{
 						Restriction restriction = (Restriction)iterator4.next();
-						text = restriction.getDimensionUri();
-						if (text != null)
+						dimensionUri = restriction.getDimensionUri();
+						if (dimensionUri != null)
 						{
-							string refactoredUri4 = refactoringParameterization.getRefactoredUri(text);
+							string refactoredUri4 = refactoringParameterization.getRefactoredUri(dimensionUri);
 							if (refactoredUri4 != null)
 							{
 								restriction.setDimensionUri(refactoredUri4);
@@ -1178,10 +1178,10 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 						while (iterator6.hasNext())
 						{
 							QualifiedAttributeReference qualifiedAttributeReference = (QualifiedAttributeReference)iterator6.next();
-							text = qualifiedAttributeReference.getDimensionUri();
-							if (text != null)
+							dimensionUri = qualifiedAttributeReference.getDimensionUri();
+							if (dimensionUri != null)
 							{
-								string refactoredUri5 = refactoringParameterization.getRefactoredUri(text);
+								string refactoredUri5 = refactoringParameterization.getRefactoredUri(dimensionUri);
 								if (refactoredUri5 != null)
 								{
 									qualifiedAttributeReference.setDimensionUri(refactoredUri5);
@@ -1337,13 +1337,13 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				{
 					objectNameFromURI = URIToolKit.getObjectNameFromURI(uRIfromString);
 				}
-				catch (InvalidURIException ex2)
+				catch (InvalidURIException uriException)
 				{
-					Throwable.instancehelper_printStackTrace(ex2);
+					Throwable.instancehelper_printStackTrace(uriException);
 				}
 				return NamingUtil.buildTechnicalColumnName(packageNameFromURI, objectNameFromURI, attributeName);
 			}
-			string text = null;
+			string columnName = null;
 			if (logicalJoin != null && logicalJoin.getAssociatedAttributeFeatures() != null)
 			{
 				Iterator iterator = logicalJoin.getAssociatedAttributeFeatures().getAttributeReference().iterator();
@@ -1355,14 +1355,14 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 					// attribute name.
 					if (featuredAttributeReference.getAttributeName().Equals(attributeName) && featuredAttributeReference.getAlias() != null && !"".Equals(featuredAttributeReference.getAlias()))
 					{
-						text = featuredAttributeReference.getAlias();
+						columnName = featuredAttributeReference.getAlias();
 						break;
 					}
 				}
 			}
-			if (text == null)
+			if (columnName == null)
 			{
-				text = attributeName;
+				columnName = attributeName;
 			}
 			if (columnType == ColumnType.DESCRIPTION)
 			{
@@ -1390,9 +1390,9 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				}
 				// Outside script-based scenarios the description column is the resolved name plus
 				// a fixed suffix, e.g. alias "REGION" gives "REGION.description".
-				return new StringBuilder().append(text).append(".description").toString();
+				return new StringBuilder().append(columnName).append(".description").toString();
 			}
-			return text;
+			return columnName;
 		}
 
 		[LineNumberTable(new byte[]
