@@ -91,17 +91,17 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 						}
 						table.setDescriptions(descriptions);
 						global::dramevel.ndb.studio.sql.model.tables.TableType tableType;
-						// A user-defined type wins over the column-table flag; a table is row
+						// A user-defined type wins over the column-table typeFlag; a table is row
 						// store only when both flags are false.
-						global::java.lang.Boolean flag = global::java.lang.Boolean.valueOf(resultSet.getBoolean(4));
-						if (flag.booleanValue())
+						global::java.lang.Boolean typeFlag = global::java.lang.Boolean.valueOf(resultSet.getBoolean(4));
+						if (typeFlag.booleanValue())
 						{
 							tableType = global::dramevel.ndb.studio.sql.model.tables.TableType.USERDEFINED;
 						}
 						else
 						{
-							flag = global::java.lang.Boolean.valueOf(resultSet.getBoolean(5));
-							if (flag.booleanValue())
+							typeFlag = global::java.lang.Boolean.valueOf(resultSet.getBoolean(5));
+							if (typeFlag.booleanValue())
 							{
 								tableType = global::dramevel.ndb.studio.sql.model.tables.TableType.COLUMNSTORE;
 							}
@@ -124,7 +124,7 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 			}
 			// The left outer join keeps every column and adds constraint data only for primary-key
 			// columns, so T1.POSITION and T1.IS_PRIMARY_KEY are null for the rest. getInt returns
-			// 0 for a null position and getString returns null for the flag.
+			// 0 for a null position and getString returns null for the typeFlag.
 			query = string.Concat(new string[]
 			{
 				"select T0.SCHEMA_NAME,T0.TABLE_NAME,T0.COLUMN_NAME,T0.POSITION,T0.DATA_TYPE_NAME,T0.LENGTH,T0.SCALE,T0.IS_NULLABLE,T0.COMMENTS,T0.DEFAULT_VALUE,T1.POSITION,T1.IS_PRIMARY_KEY from",
@@ -480,13 +480,13 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public static global::java.sql.ResultSet getTableColumns(global::java.sql.Connection connection, string schema, string table)
 		{
-			string text = "SELECT column_name COLUMN_NAME,position ORDINAL_POSITION,DATA_TYPE_NAME TYPE_NAME,length COLUMN_SIZE,scale DECIMAL_DIGITS,is_nullable NULLABLE,default_value COLUMN_DEF,comments REMARKS,cs_data_type_id,cs_data_type_name,compression_type,index_type FROM SYS.TABLE_COLUMNS WHERE schema_name = ? and table_name = ? order by ORDINAL_POSITION";
+			string query = "SELECT column_name COLUMN_NAME,position ORDINAL_POSITION,DATA_TYPE_NAME TYPE_NAME,length COLUMN_SIZE,scale DECIMAL_DIGITS,is_nullable NULLABLE,default_value COLUMN_DEF,comments REMARKS,cs_data_type_id,cs_data_type_name,compression_type,index_type FROM SYS.TABLE_COLUMNS WHERE schema_name = ? and table_name = ? order by ORDINAL_POSITION";
 			if (global::dramevel.ndb.studio.sql.model.debug.Debug.DEBUG)
 			{
 				global::org.eclipse.emf.ecore.plugin.EcorePlugin instance = global::org.eclipse.emf.ecore.plugin.EcorePlugin.INSTANCE;
-				instance.log(string.Concat("getTableColumns:", text));
+				instance.log(string.Concat("getTableColumns:", query));
 			}
-			global::java.sql.PreparedStatement preparedStatement = connection.prepareStatement(text);
+			global::java.sql.PreparedStatement preparedStatement = connection.prepareStatement(query);
 			preparedStatement.setString(1, schema);
 			preparedStatement.setString(2, table);
 			return preparedStatement.executeQuery();
@@ -676,37 +676,37 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 		{
 			// Slot 0 holds the comment and slot 1 the TableType; both stay null when no row is
 			// found.
-			object[] array = new object[2];
+			object[] commentAndType = new object[2];
 			global::java.sql.ResultSet resultSet = null;
 			global::java.sql.PreparedStatement preparedStatement = null;
 			try
 			{
-				string text = "SELECT COMMENTS,IS_COLUMN_TABLE,IS_USER_DEFINED_TYPE FROM SYS.TABLES WHERE schema_name = ? and table_name = ?";
+				string query = "SELECT COMMENTS,IS_COLUMN_TABLE,IS_USER_DEFINED_TYPE FROM SYS.TABLES WHERE schema_name = ? and table_name = ?";
 				if (global::dramevel.ndb.studio.sql.model.debug.Debug.DEBUG)
 				{
 					global::org.eclipse.emf.ecore.plugin.EcorePlugin instance = global::org.eclipse.emf.ecore.plugin.EcorePlugin.INSTANCE;
-					instance.log(string.Concat("getTableCommentAndType:", text));
+					instance.log(string.Concat("getTableCommentAndType:", query));
 				}
-				preparedStatement = connection.prepareStatement(text);
+				preparedStatement = connection.prepareStatement(query);
 				preparedStatement.setString(1, schema);
 				preparedStatement.setString(2, table);
 				resultSet = preparedStatement.executeQuery();
 				if (resultSet != null && resultSet.next())
 				{
 					string comments = resultSet.getString("COMMENTS");
-					array[0] = comments;
+					commentAndType[0] = comments;
 					global::dramevel.ndb.studio.sql.model.tables.TableType tableType;
 					// Same priority as in populateTables: user-defined first, then column store,
 					// otherwise row store.
-					global::java.lang.Boolean flag = global::java.lang.Boolean.valueOf(resultSet.getBoolean("IS_USER_DEFINED_TYPE"));
-					if (flag.booleanValue())
+					global::java.lang.Boolean typeFlag = global::java.lang.Boolean.valueOf(resultSet.getBoolean("IS_USER_DEFINED_TYPE"));
+					if (typeFlag.booleanValue())
 					{
 						tableType = global::dramevel.ndb.studio.sql.model.tables.TableType.USERDEFINED;
 					}
 					else
 					{
-						flag = global::java.lang.Boolean.valueOf(resultSet.getBoolean("IS_COLUMN_TABLE"));
-						if (flag.booleanValue())
+						typeFlag = global::java.lang.Boolean.valueOf(resultSet.getBoolean("IS_COLUMN_TABLE"));
+						if (typeFlag.booleanValue())
 						{
 							tableType = global::dramevel.ndb.studio.sql.model.tables.TableType.COLUMNSTORE;
 						}
@@ -715,7 +715,7 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 							tableType = global::dramevel.ndb.studio.sql.model.tables.TableType.ROWSTORE;
 						}
 					}
-					array[1] = tableType;
+					commentAndType[1] = tableType;
 				}
 			}
 			finally
@@ -729,7 +729,7 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 					preparedStatement.close();
 				}
 			}
-			return array;
+			return commentAndType;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -741,13 +741,13 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 			global::java.sql.PreparedStatement preparedStatement = null;
 			try
 			{
-				string text = "SELECT COMMENTS FROM SYS.VIEWS WHERE schema_name = ? and view_name = ?";
+				string query = "SELECT COMMENTS FROM SYS.VIEWS WHERE schema_name = ? and view_name = ?";
 				if (global::dramevel.ndb.studio.sql.model.debug.Debug.DEBUG)
 				{
 					global::org.eclipse.emf.ecore.plugin.EcorePlugin instance = global::org.eclipse.emf.ecore.plugin.EcorePlugin.INSTANCE;
-					instance.log(string.Concat("getViewComment:", text));
+					instance.log(string.Concat("getViewComment:", query));
 				}
-				preparedStatement = connection.prepareStatement(text);
+				preparedStatement = connection.prepareStatement(query);
 				preparedStatement.setString(1, schema);
 				preparedStatement.setString(2, table);
 				resultSet = preparedStatement.executeQuery();
@@ -777,13 +777,13 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 			// The monitor-view branch matches only on view_name and ignores schema, so the
 			// parameters are view, then schema and view. UNION removes duplicate rows. The caller
 			// must close the returned ResultSet.
-			string text = "select * from (SELECT view_column_name COLUMN_NAME,position ORDINAL_POSITION,DATA_TYPE_NAME TYPE_NAME,length COLUMN_SIZE,scale DECIMAL_DIGITS,is_nullable NULLABLE,default_value COLUMN_DEF,description REMARKS,null CS_DATA_TYPE_ID,null CS_DATA_TYPE_NAME FROM SYS.M_MONITOR_COLUMNS WHERE view_name = ? UNION SELECT column_name COLUMN_NAME,position ORDINAL_POSITION,DATA_TYPE_NAME TYPE_NAME,length COLUMN_SIZE,scale DECIMAL_DIGITS,is_nullable NULLABLE,default_value COLUMN_DEF,comments REMARKS,cs_data_type_id,cs_data_type_name FROM SYS.VIEW_COLUMNS WHERE schema_name = ? and view_name = ? ) order by ORDINAL_POSITION";
+			string query = "select * from (SELECT view_column_name COLUMN_NAME,position ORDINAL_POSITION,DATA_TYPE_NAME TYPE_NAME,length COLUMN_SIZE,scale DECIMAL_DIGITS,is_nullable NULLABLE,default_value COLUMN_DEF,description REMARKS,null CS_DATA_TYPE_ID,null CS_DATA_TYPE_NAME FROM SYS.M_MONITOR_COLUMNS WHERE view_name = ? UNION SELECT column_name COLUMN_NAME,position ORDINAL_POSITION,DATA_TYPE_NAME TYPE_NAME,length COLUMN_SIZE,scale DECIMAL_DIGITS,is_nullable NULLABLE,default_value COLUMN_DEF,comments REMARKS,cs_data_type_id,cs_data_type_name FROM SYS.VIEW_COLUMNS WHERE schema_name = ? and view_name = ? ) order by ORDINAL_POSITION";
 			if (global::dramevel.ndb.studio.sql.model.debug.Debug.DEBUG)
 			{
 				global::org.eclipse.emf.ecore.plugin.EcorePlugin instance = global::org.eclipse.emf.ecore.plugin.EcorePlugin.INSTANCE;
-				instance.log(string.Concat("getViewColumns:", text));
+				instance.log(string.Concat("getViewColumns:", query));
 			}
-			global::java.sql.PreparedStatement preparedStatement = connection.prepareStatement(text);
+			global::java.sql.PreparedStatement preparedStatement = connection.prepareStatement(query);
 			preparedStatement.setString(1, view);
 			preparedStatement.setString(2, schema);
 			preparedStatement.setString(3, view);
