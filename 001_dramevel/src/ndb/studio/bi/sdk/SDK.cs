@@ -67,37 +67,37 @@ namespace dramevel.ndb.studio.bi.sdk
 		{
 			// Maps each resource type's ordinal to a fixed case number for find(); built once and
 			// reused. Ordinals missing from the list stay 0 and match no case.
-			int[] array = global::dramevel.ndb.studio.bi.sdk.SDK.resourceTypeSwitchTable;
-			if (array != null)
+			int[] cachedTable = global::dramevel.ndb.studio.bi.sdk.SDK.resourceTypeSwitchTable;
+			if (cachedTable != null)
 			{
-				return array;
+				return cachedTable;
 			}
-			int[] array2 = new int[global::dramevel.ndb.studio.bi.sdk.resource.SDKResourceType.values().Length];
+			int[] newTable = new int[global::dramevel.ndb.studio.bi.sdk.resource.SDKResourceType.values().Length];
 			// Case numbers must agree with the switch in find(), not with the enum order.
-			array2[global::dramevel.ndb.studio.bi.sdk.resource.SDKResourceType.AnalyticPrivilege.ordinal()] = 5;
-			array2[global::dramevel.ndb.studio.bi.sdk.resource.SDKResourceType.AnalyticView.ordinal()] = 4;
-			array2[global::dramevel.ndb.studio.bi.sdk.resource.SDKResourceType.AttributeView.ordinal()] = 3;
-			array2[global::dramevel.ndb.studio.bi.sdk.resource.SDKResourceType.CalculationView.ordinal()] = 6;
-			array2[global::dramevel.ndb.studio.bi.sdk.resource.SDKResourceType.CalculationViewWeb.ordinal()] = 7;
-			array2[global::dramevel.ndb.studio.bi.sdk.resource.SDKResourceType.DeliveryUnit.ordinal()] = 2;
-			array2[global::dramevel.ndb.studio.bi.sdk.resource.SDKResourceType.Package.ordinal()] = 1;
-			array2[global::dramevel.ndb.studio.bi.sdk.resource.SDKResourceType.Procedures.ordinal()] = 8;
-			return global::dramevel.ndb.studio.bi.sdk.SDK.resourceTypeSwitchTable = array2;
+			newTable[global::dramevel.ndb.studio.bi.sdk.resource.SDKResourceType.AnalyticPrivilege.ordinal()] = 5;
+			newTable[global::dramevel.ndb.studio.bi.sdk.resource.SDKResourceType.AnalyticView.ordinal()] = 4;
+			newTable[global::dramevel.ndb.studio.bi.sdk.resource.SDKResourceType.AttributeView.ordinal()] = 3;
+			newTable[global::dramevel.ndb.studio.bi.sdk.resource.SDKResourceType.CalculationView.ordinal()] = 6;
+			newTable[global::dramevel.ndb.studio.bi.sdk.resource.SDKResourceType.CalculationViewWeb.ordinal()] = 7;
+			newTable[global::dramevel.ndb.studio.bi.sdk.resource.SDKResourceType.DeliveryUnit.ordinal()] = 2;
+			newTable[global::dramevel.ndb.studio.bi.sdk.resource.SDKResourceType.Package.ordinal()] = 1;
+			newTable[global::dramevel.ndb.studio.bi.sdk.resource.SDKResourceType.Procedures.ordinal()] = 8;
+			return global::dramevel.ndb.studio.bi.sdk.SDK.resourceTypeSwitchTable = newTable;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Signature("(Ljava/lang/String;)Ljava/util/List<Lcom/sap/ndb/studio/bi/sdk/resource/ISDKResource;>;")]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 86, 98, 104, 134, 146, 
 			118, 111, 111, 233, 61, 232, 70 })]
-		private global::java.util.List findDeliveryUnits(string text)
+		private global::java.util.List findDeliveryUnits(string token)
 		{
 			// The wildcard pattern is applied again to the names the repository returns, so only
 			// full-name matches survive, e.g. "DU*" becomes "^DU.*$".
-			string pattern = this.getPattern(text);
+			string pattern = this.getPattern(token);
 			global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
 			global::dramevel.ndb.studio.sdk.repository.newdbrepository.INewDBRepository newDBRepository = (global::dramevel.ndb.studio.sdk.repository.newdbrepository.INewDBRepository)(object)this.getRepository();
 			// The raw token, not the regex, is what the repository is asked for.
-			global::java.util.List list = newDBRepository.findDeliveryUnits(text);
+			global::java.util.List list = newDBRepository.findDeliveryUnits(token);
 			global::java.util.Iterator iterator = list.iterator();
 			while (iterator.hasNext())
 			{
@@ -115,12 +115,12 @@ namespace dramevel.ndb.studio.bi.sdk
 		[global::IKVM.Attributes.Signature("(Ljava/lang/String;)Ljava/util/List<Lcom/sap/ndb/studio/bi/sdk/resource/ISDKResource;>;")]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 102, 130, 102, 109, 117, 
 			110, 9, 200 })]
-		private global::java.util.List findModelerPackages(string text)
+		private global::java.util.List findModelerPackages(string token)
 		{
 			global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
 			// Unlike delivery units, packages returned here are not filtered again against the
 			// pattern.
-			global::java.util.List list = this.getRepository().findPackages(text);
+			global::java.util.List list = this.getRepository().findPackages(token);
 			global::java.util.Iterator iterator = list.iterator();
 			while (iterator.hasNext())
 			{
@@ -154,11 +154,11 @@ namespace dramevel.ndb.studio.bi.sdk
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 114, 127, 1, 159, 20 })]
 		private string getPattern(string token)
 		{
-			string text = new global::java.lang.StringBuilder("^").append(token).append("$")
+			string anchoredPattern = new global::java.lang.StringBuilder("^").append(token).append("$")
 				.toString();
 			global::java.lang.CharSequence charSequence = global::java.lang.CharSequence.Cast("*");
 			global::java.lang.CharSequence charSequence2 = global::java.lang.CharSequence.Cast(".*");
-			return global::java.lang.String.instancehelper_replace(text, charSequence, charSequence2);
+			return global::java.lang.String.instancehelper_replace(anchoredPattern, charSequence, charSequence2);
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -320,8 +320,8 @@ namespace dramevel.ndb.studio.bi.sdk
 			// fetched in one findFiles call.
 			global::java.util.ArrayList arrayList = new global::java.util.ArrayList(1);
 			global::java.util.List list = null;
-			global::java.util.List list2 = null;
-			global::java.util.List list3 = null;
+			global::java.util.List packages = null;
+			global::java.util.List deliveryUnits = null;
 			global::java.util.Iterator iterator = resourceTypes.iterator();
 			while (iterator.hasNext())
 			{
@@ -332,15 +332,15 @@ namespace dramevel.ndb.studio.bi.sdk
 				{
 				case 2:
 					// The null checks keep a type listed twice from being searched twice.
-					if (list3 == null)
+					if (deliveryUnits == null)
 					{
-						list3 = this.findDeliveryUnits(token);
+						deliveryUnits = this.findDeliveryUnits(token);
 					}
 					break;
 				case 1:
-					if (list2 == null)
+					if (packages == null)
 					{
-						list2 = this.findModelerPackages(token);
+						packages = this.findModelerPackages(token);
 					}
 					break;
 				case 3:
@@ -363,13 +363,13 @@ namespace dramevel.ndb.studio.bi.sdk
 			{
 				((global::java.util.List)(object)arrayList2).addAll(list);
 			}
-			if (list2 != null)
+			if (packages != null)
 			{
-				((global::java.util.List)(object)arrayList2).addAll(list2);
+				((global::java.util.List)(object)arrayList2).addAll(packages);
 			}
-			if (list3 != null)
+			if (deliveryUnits != null)
 			{
-				((global::java.util.List)(object)arrayList2).addAll(list3);
+				((global::java.util.List)(object)arrayList2).addAll(deliveryUnits);
 			}
 			return (global::java.util.List)(object)arrayList2;
 		}
