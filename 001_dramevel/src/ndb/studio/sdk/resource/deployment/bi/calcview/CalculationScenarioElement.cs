@@ -80,8 +80,8 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview
 		{
 			// The node name is the aggregation prefix plus the model name; for a model named
 			// "Sales" it is "aggregation_Sales".
-			string text = new StringBuilder("aggregation_").append(cubeElement.getModelAdapter().modelObject.getName()).toString();
-			AggregationViewElement aggregationViewElement = new AggregationViewElement(text, false, context);
+			string viewName = new StringBuilder("aggregation_").append(cubeElement.getModelAdapter().modelObject.getName()).toString();
+			AggregationViewElement aggregationViewElement = new AggregationViewElement(viewName, false, context);
 			calculationViewCollectionElement.addElement(aggregationViewElement);
 			InputCollectionElement inputCollectionElement = aggregationViewElement.addInputs();
 			inputCollectionElement.addInput(dataSourceElement.getNodeName());
@@ -108,8 +108,8 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview
 
 		private void addConversionView(Measure measure, NodeElement aggregationViewElement, DeploymentContext context)
 		{
-			string text = new StringBuilder("conversion_").append(measure.getName()).toString();
-			ConversionViewElement conversionViewElement = new ConversionViewElement(text, cubeElement, aggregationViewElement, measure, variableCollectionElement, this.context);
+			string viewName = new StringBuilder("conversion_").append(measure.getName()).toString();
+			ConversionViewElement conversionViewElement = new ConversionViewElement(viewName, cubeElement, aggregationViewElement, measure, variableCollectionElement, this.context);
 			// Measures whose conversion view reports itself invalid are dropped entirely. They get
 			// no node, no datatype conversion view and no branch in the vertical union.
 			if (!conversionViewElement.isValid()) {
@@ -166,19 +166,19 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview
 			AttributeCollectionElement attributeCollectionElement = element.getAttributeCollectionElement(AttributeCollectionElement.AttributeType.VIEW_ATTRIBUTE);
 			attributeCollectionElement.addAllAttribute();
 			IServerCompatibilityChecker instance = CompatibilityCheckerService.getInstance();
-			string text;
+			string versionText;
 			try {
 				// The supported server version is parsed as an integer. A null or non-numeric
 				// value counts as 0, so version-dependent column hints are skipped; a checker that
 				// is not initialized aborts the deployment.
-				text = instance.getMaxSupportedServerVersion(context.getSystemURI());
+				versionText = instance.getMaxSupportedServerVersion(context.getSystemURI());
 			} catch (NotInitializedException exception) {
 				throw new DeploymentException(context, exception);
 			}
 			int serverVersion = 0;
-			if (text != null) {
+			if (versionText != null) {
 				try {
-					serverVersion = new Integer(text).intValue();
+					serverVersion = new Integer(versionText).intValue();
 				} catch (NumberFormatException) {
 					serverVersion = 0;
 				}
@@ -270,8 +270,8 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview
 			if (currencyParameterization.getAttribute() == null) {
 				return;
 			}
-			string text = hlpBuildQualifiedAttributeName(currencyParameterization.getAttribute().getAttributeName(), currencyParameterization.getAttribute().getDimensionUri());
-			currencyAttributeNames.add(text);
+			string qualifiedName = hlpBuildQualifiedAttributeName(currencyParameterization.getAttribute().getAttributeName(), currencyParameterization.getAttribute().getDimensionUri());
+			currencyAttributeNames.add(qualifiedName);
 		}
 
 		/// <summary>
@@ -295,15 +295,15 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview
 				}
 				object item = iterator.next();
 				CalculationViewFeatures.CalculatedAttributeMapEntry calculatedAttributeMapEntry = (CalculationViewFeatures.CalculatedAttributeMapEntry)(item);
-				string text;
+				string dimensionUri;
 				if (calculatedAttributeMapEntry.logicalJoin != null) {
-					text = calculatedAttributeMapEntry.logicalJoin.getAssociatedObjectUri();
+					dimensionUri = calculatedAttributeMapEntry.logicalJoin.getAssociatedObjectUri();
 				} else {
-					text = null;
+					dimensionUri = null;
 				}
 				// This name must be built the same way as in hlpAddCurrencyAttribute, or the
 				// membership test below never matches.
-				string qualifiedName = hlpBuildQualifiedAttributeName(calculatedAttributeMapEntry.calculatedAttribute.getName(), text);
+				string qualifiedName = hlpBuildQualifiedAttributeName(calculatedAttributeMapEntry.calculatedAttribute.getName(), dimensionUri);
 				bool contains = currencyAttributeNames.contains(qualifiedName);
 				// An attribute is kept only when its currency use equals summarizable. Each
 				// calculated attribute therefore lands in exactly one of the two calls.
@@ -350,13 +350,13 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview
 					break;
 				}
 				object item = iterator.next();
-				string text = (string)item;
+				string variableName = (string)item;
 				LocalVariable localVariable = null;
 				Iterator iterator2 = variable.iterator();
 				while (iterator2.hasNext()) {
 					object candidate = iterator2.next();
 					LocalVariable localVariable2 = (LocalVariable)(candidate);
-					if (localVariable2.getName().Equals(text)) {
+					if (localVariable2.getName().Equals(variableName)) {
 						localVariable = localVariable2;
 						break;
 					}
@@ -364,7 +364,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview
 				if (localVariable != null) {
 					variableCollectionElement.addVariable(localVariable, VariableCollectionElement.Type.CALCULATED_ATTRIBUTE, context);
 				} else {
-					context.addItem(IApplicationLog.Severity.WARNING, NLS.bind(Messages.VARIABLE_NOT_FOUND_XMSG, text));
+					context.addItem(IApplicationLog.Severity.WARNING, NLS.bind(Messages.VARIABLE_NOT_FOUND_XMSG, variableName));
 				}
 			}
 		}

@@ -95,7 +95,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview {
 
 			[LineNumberTable(new byte[] { 159, 180, 106, 103, 104 })]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			private Type(string text, int ordinal, string value, int bitmask) : base(text, ordinal) {
+			private Type(string enumName, int ordinal, string value, int bitmask) : base(enumName, ordinal) {
 				this.typeValue = value;
 				this.typeBitmask = bitmask;
 				GC.KeepAlive(this);
@@ -132,8 +132,8 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview {
 
 			[LineNumberTable(1)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public static Type valueOf(string text) {
-				return (Type)global::java.lang.Enum.valueOf(ClassLiteral<Type>.Value, text);
+			public static Type valueOf(string name) {
+				return (Type)global::java.lang.Enum.valueOf(ClassLiteral<Type>.Value, name);
 			}
 
 			/// <summary>
@@ -229,13 +229,13 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview {
 				if (list.size() == 1) {
 					attributes.addAttribute(null, "type", null, ElementImpl.TYPE_STRING, ((Type)list.get(0)).value());
 				} else if (list.size() > 1) {
-					int num = 0;
+					int typeMask = 0;
 					global::java.util.Iterator iterator = list.iterator();
 					while (iterator.hasNext()) {
 						Type type = (Type)iterator.next();
-						num += Type.getBitmask(type);
+						typeMask += Type.getBitmask(type);
 					}
-					attributes.addAttribute(null, "typeMask", null, ElementImpl.TYPE_INTEGER, new global::java.lang.Integer(num).toString());
+					attributes.addAttribute(null, "typeMask", null, ElementImpl.TYPE_INTEGER, new global::java.lang.Integer(typeMask).toString());
 				}
 				// Usage is always written as optional. REQUIRED is never chosen here.
 				attributes.addAttribute(null, "usage", null, ElementImpl.TYPE_STRING, Usage.OPTIONAL.value());
@@ -252,15 +252,15 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview {
 			[Signature("()Ljava/util/List<Lcom/sap/ndb/studio/sdk/resource/deployment/bi/xml/Element;>;")]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public override global::java.util.List getElements() {
-				string text;
+				string defaultValue;
 				// The default value becomes an empty string when the variable has no properties or
 				// its default is null, so a defaultValue child is always emitted.
-				if ((text = ((variable.getVariableProperties() != null) ? variable.getVariableProperties().getDefaultValue() : "")) == null)
+				if ((defaultValue = ((variable.getVariableProperties() != null) ? variable.getVariableProperties().getDefaultValue() : "")) == null)
 				{
-					text = "";
+					defaultValue = "";
 				}
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-				((global::java.util.List)arrayList).add(new CharacterElement("defaultValue", text, null));
+				((global::java.util.List)arrayList).add(new CharacterElement("defaultValue", defaultValue, null));
 				return arrayList;
 			}
 		}
@@ -287,7 +287,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview {
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(new byte[] { 17, 106, 103 })]
-			private Usage(string text, int ordinal, string value) : base(text, ordinal) {
+			private Usage(string enumName, int ordinal, string value) : base(enumName, ordinal) {
 				this.usageValue = value;
 				GC.KeepAlive(this);
 			}
@@ -313,8 +313,8 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview {
 
 			[LineNumberTable(1)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public static Usage valueOf(string text) {
-				return (Usage)global::java.lang.Enum.valueOf(ClassLiteral<Usage>.Value, text);
+			public static Usage valueOf(string name) {
+				return (Usage)global::java.lang.Enum.valueOf(ClassLiteral<Usage>.Value, name);
 			}
 		}
 	}
