@@ -42,7 +42,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
         // Returns null for an empty map, which callers treat as "no statement".
         private string credentialsToString()
         {
-            string text = null;
+            string clauses = null;
             Map map = (Map)this.credentials;
             Iterator iterator = map.entrySet().iterator();
             while (iterator.hasNext())
@@ -57,15 +57,15 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
                 {
                     value = new StringBuilder("'").append(String.valueOf(value).Replace("'", "''")).append("'").toString();
                 }
-                if (text == null)
+                if (clauses == null)
                 {
-                    text = "";
+                    clauses = "";
                 }
                 // Each provider adds one clause, e.g. " 'bob' FOR SAML PROVIDER "IDP1"", appended
                 // in map iteration order.
-                text = new StringBuilder(String.valueOf(text)).append(" ").append(value).append(" FOR SAML PROVIDER ").append(quoteIdentifier((string)entry.getKey())).toString();
+                clauses = new StringBuilder(String.valueOf(clauses)).append(" ").append(value).append(" FOR SAML PROVIDER ").append(quoteIdentifier((string)entry.getKey())).toString();
             }
-            return text;
+            return clauses;
         }
 
         private string dropCredentialsToString()
@@ -75,21 +75,21 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
             {
                 return null;
             }
-            string text = null;
+            string clauses = null;
             Map map = (Map)this.originalMethod.getCredentials();
             Iterator iterator = map.entrySet().iterator();
             while (iterator.hasNext())
             {
                 Map.Entry entry = (Map.Entry)iterator.next();
-                if (text == null)
+                if (clauses == null)
                 {
-                    text = "";
+                    clauses = "";
                 }
                 // Drop clauses name only the provider; the identity is not needed to remove a
                 // mapping.
-                text = new StringBuilder(String.valueOf(text)).append(" FOR SAML PROVIDER ").append(quoteIdentifier((string)entry.getKey())).toString();
+                clauses = new StringBuilder(String.valueOf(clauses)).append(" FOR SAML PROVIDER ").append(quoteIdentifier((string)entry.getKey())).toString();
             }
-            return text;
+            return clauses;
         }
 
         private static string quoteIdentifier(string name)
@@ -164,13 +164,13 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
         public override string getModifyDDL()
         {
             // Every current mapping is added again, whether or not it changed since the snapshot.
-            string text = this.credentialsToString();
-            if (text != null)
+            string credentialsText = this.credentialsToString();
+            if (credentialsText != null)
             {
                 StringBuffer dataBuffer = new StringBuffer("ALTER USER ");
                 dataBuffer.append(quoteIdentifier(this.getUser().getName()));
                 dataBuffer.append(" ADD IDENTITY ");
-                dataBuffer.append(text);
+                dataBuffer.append(credentialsText);
                 return dataBuffer.toString();
             }
             return null;
@@ -184,13 +184,13 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
         {
             // Every mapping in the snapshot is dropped, so a modify is expected to pair this drop
             // with the add from getModifyDDL.
-            string text = this.dropCredentialsToString();
-            if (text != null)
+            string dropText = this.dropCredentialsToString();
+            if (dropText != null)
             {
                 StringBuffer dataBuffer = new StringBuffer("ALTER USER ");
                 dataBuffer.append(quoteIdentifier(this.getUser().getName()));
                 dataBuffer.append(" DROP IDENTITY ");
-                dataBuffer.append(text);
+                dataBuffer.append(dropText);
                 return dataBuffer.toString();
             }
             return null;
