@@ -135,11 +135,11 @@ namespace dramevel.ndb.studio.sdk.@base
 		}), MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
 		public virtual long startLog(string message)
 		{
-			long num = 0L;
+			long startNanos = 0L;
 			if (Configuration.existsCommandLineParameter("-performanceLoggerDebugEnabled"))
 			{
-				num = java.lang.System.nanoTime();
-				Long value = new Long(num);
+				startNanos = java.lang.System.nanoTime();
+				Long value = new Long(startNanos);
 				StackTraceElement[] stackTrace = java.lang.Thread.currentThread().getStackTrace();
 				// Index 2 skips getStackTrace and startLog itself, naming the caller's class and
 				// method.
@@ -148,7 +148,7 @@ namespace dramevel.ndb.studio.sdk.@base
 				// An empty or null message logs an empty entry without the handle.
 				perfLogger.logp(Level.INFO, s ?? "", s2 ?? "", (message != null && message.Length != 0) ? new StringBuilder(java.lang.String.valueOf(message)).append(" Handle:").append(value.toString()).toString() : "");
 			}
-			return num;
+			return startNanos;
 		}
 
 		[LineNumberTable(new byte[]
@@ -165,30 +165,30 @@ namespace dramevel.ndb.studio.sdk.@base
 			if (Configuration.existsCommandLineParameter("-performanceLoggerDebugEnabled"))
 			{
 				Long value = new Long(startTime);
-				long num = java.lang.System.nanoTime();
-				long num2 = 0L;
+				long now = java.lang.System.nanoTime();
+				long elapsedNanos = 0L;
 				// A handle of 0 (logging off at start) or a clock that appears to go backwards
 				// reports zero elapsed time.
 				if (startTime == 0L)
 				{
-					num2 = 0L;
+					elapsedNanos = 0L;
 				}
-				else if (num < startTime)
+				else if (now < startTime)
 				{
-					num2 = 0L;
+					elapsedNanos = 0L;
 				}
-				else if (num > startTime)
+				else if (now > startTime)
 				{
-					num2 = num - startTime;
+					elapsedNanos = now - startTime;
 				}
-				Long value2 = new Long(num2);
-				double num3 = value2.doubleValue();
+				Long value2 = new Long(elapsedNanos);
+				double elapsed = value2.doubleValue();
 				// Nanoseconds to seconds: 2,500,000,000 ns gives 2.5 seconds.
-				double num4 = num3 / 1000000000.0;
+				double elapsedSeconds = elapsed / 1000000000.0;
 				StackTraceElement[] stackTrace = java.lang.Thread.currentThread().getStackTrace();
 				string s = stackTrace[2].getClassName();
 				string s2 = stackTrace[2].getMethodName();
-				perfLogger.logp(Level.INFO, s ?? "", s2 ?? "", new StringBuilder("Handle:").append(value.toString()).append(" Elapsed Time: ").append(num4).append(" seconds \n").toString());
+				perfLogger.logp(Level.INFO, s ?? "", s2 ?? "", new StringBuilder("Handle:").append(value.toString()).append(" Elapsed Time: ").append(elapsedSeconds).append(" seconds \n").toString());
 			}
 		}
 	}

@@ -210,14 +210,14 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 		{
 			// Outside an INewDBRepository this stays empty, so activateAll is called with an empty
 			// list.
-			object obj = new java.util.ArrayList();
+			object files = new java.util.ArrayList();
 			java.util.ArrayList arrayList = new java.util.ArrayList();
 			if (this.getRepository() is INewDBRepository)
 			{
 				// Files are read from the current user's workspace only.
-				obj = ((INewDBRepository)this.getRepository()).getFiles(new Workspace(this.getInput().getRepositoryInput().getUser()));
+				files = ((INewDBRepository)this.getRepository()).getFiles(new Workspace(this.getInput().getRepositoryInput().getUser()));
 			}
-			Iterator iterator = ((List)obj).iterator();
+			Iterator iterator = ((List)files).iterator();
 			while (iterator.hasNext())
 			{
 				IRepositoryFile repositoryFile = (IRepositoryFile)iterator.next();
