@@ -125,20 +125,20 @@ namespace dramevel.ndb.studio.model.@base.impl
 			}
 			else
 			{
-				StringBuffer obj = new StringBuffer(base.toString());
-				obj.append(" (alias: ");
+				StringBuffer buffer = new StringBuffer(base.toString());
+				buffer.append(" (alias: ");
 				// A set alias prints as its value, even when that value is null; an unset alias
 				// prints as <unset>.
 				if (this.aliasESet)
 				{
-					obj.append(this.@alias);
+					buffer.append(this.@alias);
 				}
 				else
 				{
-					obj.append("<unset>");
+					buffer.append("<unset>");
 				}
-				obj.append(')');
-				result = obj.toString();
+				buffer.append(')');
+				result = buffer.toString();
 			}
 			return (string)result;
 		}
@@ -164,14 +164,14 @@ namespace dramevel.ndb.studio.model.@base.impl
 			bool result;
 			if (obj is QualifiedColumnObjectName)
 			{
-				QualifiedColumnObjectName obj2 = (QualifiedColumnObjectName)obj;
+				QualifiedColumnObjectName other = (QualifiedColumnObjectName)obj;
 				// Both objects must agree on whether an alias is set; without aliases, the SQL
 				// names decide.
-				if (!obj2.isSetAlias() && !isSetAlias() && base.equals(obj2))
+				if (!other.isSetAlias() && !isSetAlias() && base.equals(other))
 				{
 					result = true;
 				}
-				else if (obj2.isSetAlias() && isSetAlias() && (obj2.getAlias() == null ? getAlias() == null : java.lang.String.instancehelper_equals(obj2.getAlias(), getAlias())) && base.equals(obj2))
+				else if (other.isSetAlias() && isSetAlias() && (other.getAlias() == null ? getAlias() == null : java.lang.String.instancehelper_equals(other.getAlias(), getAlias())) && base.equals(other))
 				{
 					result = true;
 				}

@@ -141,43 +141,43 @@ namespace dramevel.ndb.studio.model.@base.impl
 			switch (featureID)
 			{
 			case 2:
-				int num;
+				int columnObjectNameSet;
 				if (COLUMN_OBJECT_NAME_EDEFAULT == null)
 				{
-					num = ((columnObjectName != null) ? 1 : 0);
+					columnObjectNameSet = ((columnObjectName != null) ? 1 : 0);
 				}
 				else
 				{
-					num = (!java.lang.String.instancehelper_equals(COLUMN_OBJECT_NAME_EDEFAULT, columnObjectName) ? 1 : 0);
+					columnObjectNameSet = (!java.lang.String.instancehelper_equals(COLUMN_OBJECT_NAME_EDEFAULT, columnObjectName) ? 1 : 0);
 				}
-				result = (num != 0);
+				result = (columnObjectNameSet != 0);
 				break;
 			case 3:
-				int num2;
+				int concatenatedNameSet;
 				if (CONCATENATED_NAME_EDEFAULT == null)
 				{
-					num2 = ((getConcatenatedName() != null) ? 1 : 0);
+					concatenatedNameSet = ((getConcatenatedName() != null) ? 1 : 0);
 				}
 				else
 				{
-					num2 = (!java.lang.String.instancehelper_equals(CONCATENATED_NAME_EDEFAULT, getConcatenatedName()) ? 1 : 0);
+					concatenatedNameSet = (!java.lang.String.instancehelper_equals(CONCATENATED_NAME_EDEFAULT, getConcatenatedName()) ? 1 : 0);
 				}
-				result = (num2 != 0);
+				result = (concatenatedNameSet != 0);
 				break;
 			case 4:
-				int num3;
+				int sqlNameSet;
 				if (SQL_NAME_EDEFAULT == null)
 				{
 					// getSqlName never returns null, so feature 4 always reports as set; feature 3
 					// is set whenever the column object name is non-null or a physical schema
 					// exists.
-					num3 = ((getSqlName() != null) ? 1 : 0);
+					sqlNameSet = ((getSqlName() != null) ? 1 : 0);
 				}
 				else
 				{
-					num3 = (!java.lang.String.instancehelper_equals(SQL_NAME_EDEFAULT, getSqlName()) ? 1 : 0);
+					sqlNameSet = (!java.lang.String.instancehelper_equals(SQL_NAME_EDEFAULT, getSqlName()) ? 1 : 0);
 				}
-				result = (num3 != 0);
+				result = (sqlNameSet != 0);
 				break;
 			default:
 				result = base.eIsSet(featureID);

@@ -120,30 +120,30 @@ namespace dramevel.ndb.studio.model.@base.impl
 			switch (featureID)
 			{
 			case 0:
-				int num;
+				int physicalSchemaNameSet;
 				// A feature counts as set when it differs from its default; with a null default,
 				// any non-null value, including an empty string, is set.
 				if (PHYSICAL_SCHEMA_NAME_EDEFAULT == null)
 				{
-					num = ((physicalSchemaName != null) ? 1 : 0);
+					physicalSchemaNameSet = ((physicalSchemaName != null) ? 1 : 0);
 				}
 				else
 				{
-					num = (!java.lang.String.instancehelper_equals(PHYSICAL_SCHEMA_NAME_EDEFAULT, physicalSchemaName) ? 1 : 0);
+					physicalSchemaNameSet = (!java.lang.String.instancehelper_equals(PHYSICAL_SCHEMA_NAME_EDEFAULT, physicalSchemaName) ? 1 : 0);
 				}
-				result = (num != 0);
+				result = (physicalSchemaNameSet != 0);
 				break;
 			case 1:
-				int num2;
+				int schemaNameSet;
 				if (SCHEMA_NAME_EDEFAULT == null)
 				{
-					num2 = ((schemaName != null) ? 1 : 0);
+					schemaNameSet = ((schemaName != null) ? 1 : 0);
 				}
 				else
 				{
-					num2 = (!java.lang.String.instancehelper_equals(SCHEMA_NAME_EDEFAULT, schemaName) ? 1 : 0);
+					schemaNameSet = (!java.lang.String.instancehelper_equals(SCHEMA_NAME_EDEFAULT, schemaName) ? 1 : 0);
 				}
-				result = (num2 != 0);
+				result = (schemaNameSet != 0);
 				break;
 			default:
 				result = base.eIsSet(featureID);
@@ -174,13 +174,13 @@ namespace dramevel.ndb.studio.model.@base.impl
 			else
 			{
 				// Appends the two names to the base text; a null name appears as "null".
-				StringBuffer obj = new StringBuffer(base.toString());
-				obj.append(" (physicalSchemaName: ");
-				obj.append(physicalSchemaName);
-				obj.append(", schemaName: ");
-				obj.append(schemaName);
-				obj.append(')');
-				result = obj.toString();
+				StringBuffer buffer = new StringBuffer(base.toString());
+				buffer.append(" (physicalSchemaName: ");
+				buffer.append(physicalSchemaName);
+				buffer.append(", schemaName: ");
+				buffer.append(schemaName);
+				buffer.append(')');
+				result = buffer.toString();
 			}
 			return result;
 		}
