@@ -178,7 +178,6 @@ namespace dramevel.db.jdbc
 		})]
 		protected internal virtual ReplyPacket sendSQL(string sql, int resultSetType, int resultSetConcurrency, bool parseAgain, JdbcCommunication session)
 		{
-			int parseInfo = parseAgain ? 1 : 0;
 			string cmdl = sql;
 			int qrymod = 0;
 			// 1008 is JDBC CONCUR_UPDATABLE and 1004 is TYPE_SCROLL_INSENSITIVE. Each appends a
@@ -226,7 +225,7 @@ namespace dramevel.db.jdbc
 				// Plain SQL text is always sent with non-Unicode packet encoding. getFetchInfo
 				// passes this flag on to every result set created from the reply.
 				this.packetEncodingUnicode = false;
-				return this.sendCommand(request, cmdl, 1, parseInfo != 0, session);
+				return this.sendCommand(request, cmdl, 1, parseAgain, session);
 			}
 			if (java.lang.String.instancehelper_length(sql) * 3 < maxSize)
 			{
@@ -245,7 +244,7 @@ namespace dramevel.db.jdbc
 				}
 			}
 			this.packetEncodingUnicode = false;
-			return this.sendCommand(request, sql, 1, parseInfo != 0, session);
+			return this.sendCommand(request, sql, 1, parseAgain, session);
 		}
 		[LineNumberTable(595), MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[]
