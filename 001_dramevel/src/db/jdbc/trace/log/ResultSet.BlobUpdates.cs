@@ -325,16 +325,11 @@ namespace dramevel.db.jdbc.trace.log
 			98, 112, 109, 136, 98, 112, 109, 136})]
 		public virtual void updateBoolean(string columnLabel, bool x)
 		{
-			// The bool is held as 0 or 1 and turned back with flag != 0 both times it is used. The
-			// traced value and the forwarded value are therefore always the same, for example true
-			// becomes 1 and then true again.
-			int flag = x ? 1 : 0;
-			// The trace shows the value as true or false and not as the 0 or 1 held in flag.
 			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateBoolean (").append(columnLabel).append(
-			", ").append(flag != 0).append(")").toString());
+			", ").append(x).append(")").toString());
 			try
 			{
-				_inner.updateBoolean(columnLabel, flag != 0);
+				_inner.updateBoolean(columnLabel, x);
 			}
 			catch (global::System.Exception ex)
 			{
@@ -365,16 +360,13 @@ namespace dramevel.db.jdbc.trace.log
 			"java.sql.SQLException"})]
 		public virtual void updateBoolean(int columnIndex, bool x)
 		{
-			// This index variant uses the same 0/1 round trip as the label variant, so true
-			// becomes 1 and is forwarded as true.
-			int flag = x ? 1 : 0;
 			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateBoolean (").append(columnIndex).append(
-			", ").append(flag != 0).append(")").toString());
+			", ").append(x).append(")").toString());
 			try
 			{
 				// The value forwarded is rebuilt from flag, which keeps it identical to the one
 				// written in the trace line above.
-				_inner.updateBoolean(columnIndex, flag != 0);
+				_inner.updateBoolean(columnIndex, x);
 			}
 			catch (global::System.Exception ex)
 			{
