@@ -35,14 +35,12 @@ namespace dramevel.db.jdbc.translators
 		{
 			// Direct record passing ignores the type code entirely and always yields a
 			// DirectRecordInsertTranslator.
-			int readOnlyFlag = readOnly ? 1 : 0;
-			int autoIncreFlag = autoIncre ? 1 : 0;
 			// The index passed to every translator is always 0 here.
 			int index = 0;
 			dramevel.db.jdbc.translators.DBTechTranslator result;
 			if (directRecordPassing)
 			{
-				result = new dramevel.db.jdbc.translators.DirectRecordInsertTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+				result = new dramevel.db.jdbc.translators.DirectRecordInsertTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnly, autoIncre);
 			}
 			else
 			{
@@ -51,16 +49,16 @@ namespace dramevel.db.jdbc.translators
 				// Unlike create, each integer width gets its own translator here instead of
 				// sharing BigIntegerTranslator.
 				case DataType.TypeCode_TINYINT:
-					result = new dramevel.db.jdbc.translators.TinyIntegerTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					result = new dramevel.db.jdbc.translators.TinyIntegerTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnly, autoIncre);
 					break;
 				case DataType.TypeCode_SMALLINT:
-					result = new dramevel.db.jdbc.translators.ShortTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					result = new dramevel.db.jdbc.translators.ShortTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnly, autoIncre);
 					break;
 				case DataType.TypeCode_INT:
-					result = new dramevel.db.jdbc.translators.IntegerTranslater(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					result = new dramevel.db.jdbc.translators.IntegerTranslater(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnly, autoIncre);
 					break;
 				case DataType.TypeCode_BIGINT:
-					result = new dramevel.db.jdbc.translators.BigIntegerTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					result = new dramevel.db.jdbc.translators.BigIntegerTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnly, autoIncre);
 					break;
 				// Codes 52 and 55 are accepted only by this factory; create rejects them.
 				case DataType.TypeCode_CHAR:
@@ -72,55 +70,55 @@ namespace dramevel.db.jdbc.translators
 				case DataType.TypeCode_VARCHAR2:
 				case DataType.TypeCode_SHORTTEXT:
 				case DataType.TypeCode_ALPHANUM:
-					result = new dramevel.db.jdbc.translators.StringTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					result = new dramevel.db.jdbc.translators.StringTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnly, autoIncre);
 					break;
 				case DataType.TypeCode_BINARY:
 				case DataType.TypeCode_VARBINARY:
 				case DataType.TypeCode_BSTRING:
-					result = new dramevel.db.jdbc.translators.BytesTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					result = new dramevel.db.jdbc.translators.BytesTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnly, autoIncre);
 					break;
 				// Codes 14, 15, 61, 62, 63 and 64 map to the newer date and time translators;
 				// create maps only 14, 15 and 16.
 				case DataType.TypeCode_DATE:
-					result = new dramevel.db.jdbc.translators.Date2Translator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					result = new dramevel.db.jdbc.translators.Date2Translator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnly, autoIncre);
 					break;
 				case DataType.TypeCode_DAYDATE:
-					result = new dramevel.db.jdbc.translators.DayDateTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					result = new dramevel.db.jdbc.translators.DayDateTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnly, autoIncre);
 					break;
 				case DataType.TypeCode_TIME:
-					result = new dramevel.db.jdbc.translators.Time2Translator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					result = new dramevel.db.jdbc.translators.Time2Translator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnly, autoIncre);
 					break;
 				case DataType.TypeCode_SECONDTIME:
-					result = new dramevel.db.jdbc.translators.SecondTimeTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					result = new dramevel.db.jdbc.translators.SecondTimeTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnly, autoIncre);
 					break;
 				case DataType.TypeCode_TIMESTAMP:
-					result = new dramevel.db.jdbc.translators.TimestampTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					result = new dramevel.db.jdbc.translators.TimestampTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnly, autoIncre);
 					break;
 				case DataType.TypeCode_LONGDATE:
-					result = new dramevel.db.jdbc.translators.LongDateTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					result = new dramevel.db.jdbc.translators.LongDateTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnly, autoIncre);
 					break;
 				case DataType.TypeCode_SECONDDATE:
-					result = new dramevel.db.jdbc.translators.SecondDateTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					result = new dramevel.db.jdbc.translators.SecondDateTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnly, autoIncre);
 					break;
 				case DataType.TypeCode_BLOB:
 				case DataType.TypeCode_LOCATOR:
-					result = new dramevel.db.jdbc.translators.LOBTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					result = new dramevel.db.jdbc.translators.LOBTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnly, autoIncre);
 					break;
 				// Code 51 is NCLOB only in this factory.
 				case DataType.TypeCode_CLOB:
 				case DataType.TypeCode_NCLOB:
 				case DataType.TypeCode_NLOCATOR:
 				case DataType.TypeCode_TEXT:
-					result = new dramevel.db.jdbc.translators.NCLOBTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					result = new dramevel.db.jdbc.translators.NCLOBTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnly, autoIncre);
 					break;
 				case DataType.TypeCode_DOUBLE:
-					result = new dramevel.db.jdbc.translators.DoubleTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					result = new dramevel.db.jdbc.translators.DoubleTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnly, autoIncre);
 					break;
 				case DataType.TypeCode_REAL:
-					result = new dramevel.db.jdbc.translators.RealTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					result = new dramevel.db.jdbc.translators.RealTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnly, autoIncre);
 					break;
 				case DataType.TypeCode_DECIMAL:
-					result = new dramevel.db.jdbc.translators.DecimalTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					result = new dramevel.db.jdbc.translators.DecimalTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnly, autoIncre);
 					break;
 				default:
 					// Codes within the DataType.stringValuesC table are reported by name; codes at
@@ -154,13 +152,11 @@ namespace dramevel.db.jdbc.translators
 		public static dramevel.db.jdbc.translators.DBTechTranslator create(int mode, int ioType, int dataType, int frac, int len, int bufpos_in, int bufpos_out, bool isDBProcedure, dramevel.db.jdbc.packet.DBProcParameterInfo procParamInfo, bool readOnly, bool autoIncre, bool directRecordPassing)
 		{
 			// Same flow as createCompleteDataTypes but over a smaller set of type codes.
-			int readOnlyFlag = readOnly ? 1 : 0;
-			int autoIncreFlag = autoIncre ? 1 : 0;
 			int index = 0;
 			dramevel.db.jdbc.translators.DBTechTranslator result;
 			if (directRecordPassing)
 			{
-				result = new dramevel.db.jdbc.translators.DirectRecordInsertTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+				result = new dramevel.db.jdbc.translators.DirectRecordInsertTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnly, autoIncre);
 			}
 			else
 			{
@@ -171,7 +167,7 @@ namespace dramevel.db.jdbc.translators
 				case DataType.TypeCode_SMALLINT:
 				case DataType.TypeCode_INT:
 				case DataType.TypeCode_BIGINT:
-					result = new dramevel.db.jdbc.translators.BigIntegerTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					result = new dramevel.db.jdbc.translators.BigIntegerTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnly, autoIncre);
 					break;
 				case DataType.TypeCode_CHAR:
 				case DataType.TypeCode_VARCHAR1:
@@ -180,41 +176,41 @@ namespace dramevel.db.jdbc.translators
 				case DataType.TypeCode_STRING:
 				case DataType.TypeCode_NSTRING:
 				case DataType.TypeCode_VARCHAR2:
-					result = new dramevel.db.jdbc.translators.StringTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					result = new dramevel.db.jdbc.translators.StringTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnly, autoIncre);
 					break;
 				case DataType.TypeCode_BINARY:
 				case DataType.TypeCode_VARBINARY:
 				case DataType.TypeCode_BSTRING:
-					result = new dramevel.db.jdbc.translators.BytesTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					result = new dramevel.db.jdbc.translators.BytesTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnly, autoIncre);
 					break;
 				// Dates and times use the older Date, Time and Timestamp translators; codes 61 to
 				// 64 are rejected.
 				case DataType.TypeCode_DATE:
-					result = new dramevel.db.jdbc.translators.DateTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					result = new dramevel.db.jdbc.translators.DateTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnly, autoIncre);
 					break;
 				case DataType.TypeCode_TIME:
-					result = new dramevel.db.jdbc.translators.TimeTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					result = new dramevel.db.jdbc.translators.TimeTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnly, autoIncre);
 					break;
 				case DataType.TypeCode_TIMESTAMP:
-					result = new dramevel.db.jdbc.translators.TimestampTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					result = new dramevel.db.jdbc.translators.TimestampTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnly, autoIncre);
 					break;
 				case DataType.TypeCode_BLOB:
 				case DataType.TypeCode_LOCATOR:
-					result = new dramevel.db.jdbc.translators.LOBTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					result = new dramevel.db.jdbc.translators.LOBTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnly, autoIncre);
 					break;
 				case DataType.TypeCode_CLOB:
 				case DataType.TypeCode_NCLOB:
 				case DataType.TypeCode_NLOCATOR:
-					result = new dramevel.db.jdbc.translators.NCLOBTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					result = new dramevel.db.jdbc.translators.NCLOBTranslator(mode, ioType, dataType, len, index, bufpos_in, bufpos_out, readOnly, autoIncre);
 					break;
 				case DataType.TypeCode_DOUBLE:
-					result = new dramevel.db.jdbc.translators.DoubleTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					result = new dramevel.db.jdbc.translators.DoubleTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnly, autoIncre);
 					break;
 				case DataType.TypeCode_REAL:
-					result = new dramevel.db.jdbc.translators.RealTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					result = new dramevel.db.jdbc.translators.RealTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnly, autoIncre);
 					break;
 				case DataType.TypeCode_DECIMAL:
-					result = new dramevel.db.jdbc.translators.DecimalTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnlyFlag != 0, autoIncreFlag != 0);
+					result = new dramevel.db.jdbc.translators.DecimalTranslator(mode, ioType, dataType, len, frac, index, bufpos_in, bufpos_out, readOnly, autoIncre);
 					break;
 				default:
 					throw SQLExceptionWelriMex.generateSQLException("error.notranslator", new object[]
