@@ -1038,8 +1038,7 @@ namespace dramevel.db.jdbc
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void setByte(int parameterIndex, byte x)
         {
-            int num = (sbyte)x;
-            object value = this.findColInfo(parameterIndex).transByteForInput((byte)num);
+            object value = this.findColInfo(parameterIndex).transByteForInput(x);
             this.inputArgs[parameterIndex - 1] = value;
         }
 
@@ -1052,8 +1051,7 @@ namespace dramevel.db.jdbc
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void setShort(int parameterIndex, short x)
         {
-            int num = x;
-            object value = this.findColInfo(parameterIndex).transShortForInput((short)num);
+            object value = this.findColInfo(parameterIndex).transShortForInput(x);
             this.inputArgs[parameterIndex - 1] = value;
         }
 
@@ -2191,8 +2189,7 @@ namespace dramevel.db.jdbc
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void setByte(string parameterName, byte x)
         {
-            int num = (sbyte)x;
-            this.setByte(this.findParamInfo(parameterName).getColIndex() + 1, (byte)num);
+            this.setByte(this.findParamInfo(parameterName).getColIndex() + 1, x);
         }
 
         [LineNumberTable(new byte[] {
@@ -2204,8 +2201,7 @@ namespace dramevel.db.jdbc
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void setShort(string parameterName, short x)
         {
-            int num = x;
-            this.setShort(this.findParamInfo(parameterName).getColIndex() + 1, (short)num);
+            this.setShort(this.findParamInfo(parameterName).getColIndex() + 1, x);
         }
 
         [Throws(new string[] {
