@@ -174,10 +174,7 @@ namespace dramevel.db.jdbc.trace
         [LineNumberTable(new byte[] { 159, 122, 100, 109 })]
         public virtual void setByte(int parameterIndex, byte x)
         {
-            // The cast to sbyte and back keeps the bit pattern, so the inner statement gets the
-            // same byte. For example, 200 becomes -56 and then 200 again.
-            sbyte b = (sbyte)x;
-            _inner.setByte(parameterIndex, (byte)b);
+            _inner.setByte(parameterIndex, x);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -218,8 +215,7 @@ namespace dramevel.db.jdbc.trace
         public virtual void setShort(int parameterIndex, short x)
         {
             // Widening to int and narrowing back gives the original short for every input.
-            int num = x;
-            _inner.setShort(parameterIndex, (short)num);
+            _inner.setShort(parameterIndex, x);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
