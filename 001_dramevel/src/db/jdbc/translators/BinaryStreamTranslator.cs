@@ -102,9 +102,8 @@ namespace dramevel.db.jdbc.translators
         /// </summary>
         public override Object transByteForInput(byte val)
         {
-            int num = val;
             byte[] value = new byte[1];
-            value[0] = (byte)num;
+            value[0] = val;
             return transBytesForInput(value);
         }
 

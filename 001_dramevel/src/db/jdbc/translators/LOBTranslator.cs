@@ -302,11 +302,9 @@ namespace dramevel.db.jdbc.translators
 		}), MethodImpl(MethodImplOptions.NoInlining)]
 		public override object transByteForInput(byte val)
 		{
-			// The byte is sent as a one-element binary LOB; the sbyte round trip keeps the same
-			// bit pattern.
-			int num = (sbyte)val;
+			// The byte is sent as a one-element binary LOB.
 			byte[] bytes = new byte[1];
-			bytes[0] = (byte)num;
+			bytes[0] = val;
 			return transBytesForInput(bytes);
 		}
 
