@@ -422,8 +422,7 @@ namespace dramevel.db.jdbc.trace.log
 				{
 					// The inner boolean is passed through as is. The result is logged as "=> true"
 					// or "=> false".
-					int num = (_inner.wasNull() ? 1 : 0);
-					result = num != 0;
+					result = _inner.wasNull();
 					m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 				}
 				catch (global::System.Exception ex)
