@@ -131,22 +131,22 @@ namespace dramevel.db.jdbc.translators
                 return memberTranslator[0].getObject(rawData, (int)i * recordSize);
             }
 
-            object[] array = new object[memberTranslator.Length];
-            int i2 = 0;
+            object[] members = new object[memberTranslator.Length];
+            int member = 0;
 
             while (true)
             {
-                if (i2 >= memberTranslator.Length)
+                if (member >= memberTranslator.Length)
                 {
                     break;
                 }
                 // Every member is read at the same record start offset; each translator applies
                 // its own position inside the record.
-                array[i2] = memberTranslator[i2].getObject(rawData, (int)i * recordSize);
-                i2++;
+                members[member] = memberTranslator[member].getObject(rawData, (int)i * recordSize);
+                member++;
             }
             Structure.ensureInitialized();
-            Structure result = new Structure(array, baseTypeName);
+            Structure result = new Structure(members, baseTypeName);
             return result;
         }
 
@@ -249,7 +249,7 @@ namespace dramevel.db.jdbc.translators
         })]
         public override string toString()
         {
-            object[] array;
+            object[] values;
             java.io.StringWriter stringWriter;
             java.io.PrintWriter printWriter;
             int i;
@@ -258,14 +258,14 @@ namespace dramevel.db.jdbc.translators
             {
                 // Forces decoding of all elements, so printing has the same cost and side effects
                 // as getArray.
-                array = (object[])getArray();
+                values = (object[])getArray();
                 stringWriter = new java.io.StringWriter();
                 printWriter = new java.io.PrintWriter(stringWriter);
-                printWriter.println("ARRAY [" + array.Length + "] = {");
+                printWriter.println("ARRAY [" + values.Length + "] = {");
                 i = 0;
                 while (true)
                 {
-                    if (i >= array.Length)
+                    if (i >= values.Length)
                     {
                         break;
                     }
@@ -275,7 +275,7 @@ namespace dramevel.db.jdbc.translators
                     {
                         printWriter.println(",");
                     }
-                    printWriter.print(java.lang.Object.instancehelper_toString(array[i]));
+                    printWriter.print(java.lang.Object.instancehelper_toString(values[i]));
                     i++;
                 }
                 printWriter.println("");

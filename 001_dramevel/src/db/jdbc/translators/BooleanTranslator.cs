@@ -32,9 +32,9 @@ namespace dramevel.db.jdbc.translators
         /// </summary>
         public override Object transBooleanForInput(bool value)
         {
-            byte[] array = new byte[1];
-            array[0] = value ? (byte)1 : (byte)0;
-            return array;
+            byte[] bytes = new byte[1];
+            bytes[0] = value ? (byte)1 : (byte)0;
+            return bytes;
         }
 
         public override BigDecimal getBigDecimal(SQLParamController controller, DataPart mem)
