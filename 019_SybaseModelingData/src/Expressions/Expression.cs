@@ -138,7 +138,7 @@ namespace Sybase.Modeling.Data.Expressions
 			}
 			if (expressionType.Equals(typeof(StringExpression)))
 			{
-				return this.AsStringExpression(transient);
+				return ((IExpression)this).AsStringExpression(transient);
 			}
 
 			throw new NotSupportedException();
