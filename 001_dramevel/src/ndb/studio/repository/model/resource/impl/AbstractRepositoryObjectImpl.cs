@@ -90,18 +90,18 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 				return;
 			}
 
-			string text = null;
+			string physicalSchemaName = null;
 			if (hlpGetSchemaMapping() != null)
 			{
-				text = hlpGetSchemaMapping().getPhysicalSchema(schemaBasedObject.getSchemaName());
+				physicalSchemaName = hlpGetSchemaMapping().getPhysicalSchema(schemaBasedObject.getSchemaName());
 			}
 
-			if (text == null || "".Equals(text))
+			if (physicalSchemaName == null || "".Equals(physicalSchemaName))
 			{
-				text = schemaBasedObject.getSchemaName();
+				physicalSchemaName = schemaBasedObject.getSchemaName();
 			}
 
-			schemaBasedObject.setPhysicalSchemaName(text);
+			schemaBasedObject.setPhysicalSchemaName(physicalSchemaName);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[]{160, 158, 111, 103, 131, 37, 139, 108, 
@@ -120,12 +120,12 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 				throw new RuntimeException(message);
 			}
 
-			string text2 = resource.getURI().toString();
-			java.net.URI resourceURI = URIToolKit.getURIfromString(text2);
+			string uriText = resource.getURI().toString();
+			java.net.URI resourceURI = URIToolKit.getURIfromString(uriText);
 			if (resourceURI == null)
 			{
-				string text3 = "Schema mapping can not be instanciated";
-				throw new RuntimeException(text3);
+				string message = "Schema mapping can not be instanciated";
+				throw new RuntimeException(message);
 			}
 
 			java.net.URI systemURI;
@@ -136,15 +136,15 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			catch (InvalidURIException ex)
 			{
 				Throwable.instancehelper_printStackTrace(ex);
-				string text4 = "Schema mapping can not be instanciated";
-				throw new RuntimeException(text4, ex);
+				string message = "Schema mapping can not be instanciated";
+				throw new RuntimeException(message, ex);
 			}
 
 			schemaMapping = SchemaMappingService.getSchemaMapping(systemURI);
 			if (schemaMapping == null)
 			{
-				string text5 = "Schema mapping can not be instanciated";
-				throw new RuntimeException(text5);
+				string message = "Schema mapping can not be instanciated";
+				throw new RuntimeException(message);
 			}
 
 			return schemaMapping;
@@ -200,8 +200,8 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 
 			if (schemaBasedObject.getSchemaName() != null)
 			{
-				string text = schemaBasedObject.getSchemaName();
-				if (list.contains(text))
+				string currentSchemaName = schemaBasedObject.getSchemaName();
+				if (list.contains(currentSchemaName))
 				{
 					return;
 				}

@@ -137,14 +137,12 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
         {
             // Flags are passed through unchanged to the base class for feature IDs other than 0
             // and 1.
-            int num = (!resolve) ? 0 : 1;
-            int num2 = (!coreType) ? 0 : 1;
             object result;
             if (featureID != ResourcePackage.QUALIFIED_NAME_REFERENCE__NAME)
             {
                 if (featureID != ResourcePackage.QUALIFIED_NAME_REFERENCE__RESOURCE_URI)
                 {
-                    result = base.eGet(featureID, num != 0, num2 != 0);
+                    result = base.eGet(featureID, resolve, coreType);
                 }
                 else
                 {
@@ -244,32 +242,32 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
                 }
                 else
                 {
-                    int num2;
+                    int resourceUriSet;
                     // With a null default, "set" means non-null; an empty string therefore counts
                     // as set.
                     if (QualifiedNameReferenceImpl.RESOURCE_URI_EDEFAULT == null)
                     {
-                        num2 = ((this.resourceUri == null) ? 0 : 1);
+                        resourceUriSet = ((this.resourceUri == null) ? 0 : 1);
                     }
                     else
                     {
-                        num2 = ((!java.lang.String.instancehelper_equals(QualifiedNameReferenceImpl.RESOURCE_URI_EDEFAULT, this.resourceUri)) ? 1 : 0);
+                        resourceUriSet = ((!java.lang.String.instancehelper_equals(QualifiedNameReferenceImpl.RESOURCE_URI_EDEFAULT, this.resourceUri)) ? 1 : 0);
                     }
-                    result = (num2 != 0);
+                    result = (resourceUriSet != 0);
                 }
             }
             else
             {
-                int num3;
+                int nameSet;
                 if (QualifiedNameReferenceImpl.NAME_EDEFAULT == null)
                 {
-                    num3 = ((this.name == null) ? 0 : 1);
+                    nameSet = ((this.name == null) ? 0 : 1);
                 }
                 else
                 {
-                    num3 = ((!java.lang.String.instancehelper_equals(QualifiedNameReferenceImpl.NAME_EDEFAULT, this.name)) ? 1 : 0);
+                    nameSet = ((!java.lang.String.instancehelper_equals(QualifiedNameReferenceImpl.NAME_EDEFAULT, this.name)) ? 1 : 0);
                 }
-                result = (num3 != 0);
+                result = (nameSet != 0);
             }
             return result;
         }

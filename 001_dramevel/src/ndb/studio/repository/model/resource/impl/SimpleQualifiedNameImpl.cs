@@ -163,20 +163,20 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
             }
             else
             {
-                int num2;
+                int nameSet;
                 // This branch is never taken because the default is a non-null literal; the
                 // comparison below decides.
                 if ("" == null)
                 {
-                    num2 = ((this.name == null) ? 0 : 1);
+                    nameSet = ((this.name == null) ? 0 : 1);
                 }
                 else
                 {
                     // A null name counts as set because it differs from the empty default; for
                     // example, name "" gives false and null gives true.
-                    num2 = ((!java.lang.String.instancehelper_equals("", this.name)) ? 1 : 0);
+                    nameSet = ((!java.lang.String.instancehelper_equals("", this.name)) ? 1 : 0);
                 }
-                result = (num2 != 0);
+                result = (nameSet != 0);
             }
             return result;
         }
