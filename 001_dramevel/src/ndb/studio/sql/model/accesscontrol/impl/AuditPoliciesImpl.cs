@@ -225,7 +225,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		private DeployResult transactionHandling(AuditPolicy current, bool commitATransaction, Connection jdbcConnection)
 		{
 			DeployResult deployResult = InterfacesFactory.eINSTANCE.createDeployResult();
-			string text = dramevel.ndb.studio.sql.model.i18n.Messages.ERROR_AUDIT_POLICY_ALTER_xmsg;
+			string errorMessage = dramevel.ndb.studio.sql.model.i18n.Messages.ERROR_AUDIT_POLICY_ALTER_xmsg;
 			try
 			{
 				if (commitATransaction)
@@ -239,9 +239,9 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			}
 			catch (SQLException exc)
 			{
-				SQLCoreModelPlugin.getLogger().log(text, exc, 4);
+				SQLCoreModelPlugin.getLogger().log(errorMessage, exc, 4);
 				DeployError deployError = InterfacesFactory.eINSTANCE.createDeployError();
-				deployError.setMessage(text);
+				deployError.setMessage(errorMessage);
 				deployError.setException(exc);
 				deployError.setObject(this);
 				deployResult.setResultCode(DeployResultCode.FAILURE);
@@ -467,14 +467,14 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			// Matching uses object.Equals, which goes through the policy's own equality, so this
 			// finds an equal policy and not only the same instance.
-			int num = -1;
+			int index = -1;
 			Iterator iterator = this.getPolicies().iterator();
 			while (iterator != null && iterator.hasNext())
 			{
-				num++;
+				index++;
 				if (object.Equals((AuditPolicy)iterator.next(), policy))
 				{
-					return num;
+					return index;
 				}
 			}
 			return -1;
@@ -715,10 +715,10 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		
 		public override int hashCode()
 		{
-			int num = 1;
+			int result = 1;
 			// Only the policies list feeds the hash and version is left out, in line with equals.
-			num = 31 * num + ((this.policies != null) ? global::java.lang.Object.instancehelper_hashCode(this.policies) : 0);
-			return num;
+			result = 31 * result + ((this.policies != null) ? global::java.lang.Object.instancehelper_hashCode(this.policies) : 0);
+			return result;
 		}
 		
 		public override bool equals(object obj)

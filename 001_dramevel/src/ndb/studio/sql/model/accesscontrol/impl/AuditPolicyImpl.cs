@@ -436,20 +436,20 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			}
 			// Example for the general form: SELECT and INSERT on S.T for U1 gives CREATE AUDIT
 			// POLICY "p" AUDITING <state> SELECT, INSERT ON "S"."T" FOR U1 LEVEL <level>.
-			string text = new global::java.lang.StringBuilder("CREATE AUDIT POLICY ").append(getQuotedName(policyName)).append(" AUDITING ").append(getEventState().getLiteral()).append(" ")
+			string statement = new global::java.lang.StringBuilder("CREATE AUDIT POLICY ").append(getQuotedName(policyName)).append(" AUDITING ").append(getEventState().getLiteral()).append(" ")
 				.append(actions.toString())
 				.append(" ")
 				.toString();
 			if (hasObjectActions)
 			{
-				text = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text)).append("ON ").append(targets.toString()).append(" ").toString();
+				statement = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(statement)).append("ON ").append(targets.toString()).append(" ").toString();
 			}
 			if (users.length() > 0)
 			{
-				text = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text)).append("FOR ").append(users.toString()).toString();
+				statement = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(statement)).append("FOR ").append(users.toString()).toString();
 			}
-			text = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text)).append(" LEVEL ").append(getAuditLevel().getLiteral()).toString();
-			return text;
+			statement = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(statement)).append(" LEVEL ").append(getAuditLevel().getLiteral()).toString();
+			return statement;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

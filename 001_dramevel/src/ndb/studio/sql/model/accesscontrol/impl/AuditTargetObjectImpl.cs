@@ -269,11 +269,11 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			// Combined as ((1*31 + h(name))*31 + h(schema))*31 + h(type), with null counting as 0;
 			// for all-null values and a null type hash this gives 29791. Overflow wraps, as int
 			// arithmetic does.
-			int num = 1;
-			num = 31 * num + ((name == null) ? 0 : java.lang.String.instancehelper_hashCode(name));
-			num = 31 * num + ((schema == null) ? 0 : java.lang.String.instancehelper_hashCode(schema));
-			num = 31 * num + ((type != null) ? type.hashCode() : 0);
-			return num;
+			int result = 1;
+			result = 31 * result + ((name == null) ? 0 : java.lang.String.instancehelper_hashCode(name));
+			result = 31 * result + ((schema == null) ? 0 : java.lang.String.instancehelper_hashCode(schema));
+			result = 31 * result + ((type != null) ? type.hashCode() : 0);
+			return result;
 		}
 
 		[LineNumberTable(new byte[] { 159, 132, 133, 230, 84, 230, 84, 234, 15 })]

@@ -386,13 +386,13 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
         [LineNumberTable(new byte[] { 161, 80, 98, 124, 124 }), MethodImpl(MethodImplOptions.NoInlining)]
         public override int hashCode()
         {
-            int num = 1;
+            int result = 1;
             // The hash mixes only grantee and grantor, matching equals. Grant option and quoting
             // are left out, so privileges that differ only in those flags collide and compare
             // equal. Example with both null: 31 * (31 * 1 + 0) + 0 = 961.
-            num = 31 * num + ((grantee != null) ? global::java.lang.Object.instancehelper_hashCode(grantee) : 0);
-            num = 31 * num + ((grantor != null) ? global::java.lang.Object.instancehelper_hashCode(grantor) : 0);
-            return num;
+            result = 31 * result + ((grantee != null) ? global::java.lang.Object.instancehelper_hashCode(grantee) : 0);
+            result = 31 * result + ((grantor != null) ? global::java.lang.Object.instancehelper_hashCode(grantor) : 0);
+            return result;
         }
 
 

@@ -339,9 +339,9 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
             // Only the provider name feeds the hash, matching equals, which compares only that
             // field; two providers with the same name and different subject or issuer hash and
             // compare equal.
-            int num = 1;
-            num = 31 * num + ((samlProviderName != null) ? java.lang.String.instancehelper_hashCode(samlProviderName) : 0);
-            return num;
+            int result = 1;
+            result = 31 * result + ((samlProviderName != null) ? java.lang.String.instancehelper_hashCode(samlProviderName) : 0);
+            return result;
         }
 
         [LineNumberTable(new byte[] { 161, 76, 100, 98, 99, 98, 110, 98, 103, 104, 104, 98, 115, 98 })]

@@ -336,11 +336,11 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 			if (this.eIsProxy()) {
 				return base.toString();
 			}
-			global::java.lang.StringBuffer text = new global::java.lang.StringBuffer(base.toString());
-			text.append(" (type: ");
-			text.append(type);
-			text.append(')');
-			return text.toString();
+			global::java.lang.StringBuffer buffer = new global::java.lang.StringBuffer(base.toString());
+			buffer.append(" (type: ");
+			buffer.append(type);
+			buffer.append(')');
+			return buffer.toString();
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 248, 98, 124 })]
