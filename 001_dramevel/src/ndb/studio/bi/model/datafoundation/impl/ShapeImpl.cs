@@ -727,58 +727,58 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			}
 			case DatafoundationPackage.SHAPE__MODEL_OBJECT_NAME:
 			{
-				int flag;
+				int modelObjectNameSet;
 				// With a null default, any non-null name, including an empty string, counts as
 				// set.
 				if (ShapeImpl.MODEL_OBJECT_NAME_EDEFAULT == null)
 				{
-					flag = ((this.modelObjectName == null) ? 0 : 1);
+					modelObjectNameSet = ((this.modelObjectName == null) ? 0 : 1);
 				}
 				else if (ShapeImpl.MODEL_OBJECT_NAME_EDEFAULT.Equals(this.modelObjectName))
 				{
-					flag = 0;
+					modelObjectNameSet = 0;
 				}
 				else
 				{
-					flag = 1;
+					modelObjectNameSet = 1;
 				}
-				return flag != 0;
+				return modelObjectNameSet != 0;
 			}
 			case DatafoundationPackage.SHAPE__MODEL_OBJECT_NAME_SPACE:
 			{
-				int flag2;
+				int modelObjectNameSpaceSet;
 				if (ShapeImpl.MODEL_OBJECT_NAME_SPACE_EDEFAULT == null)
 				{
-					flag2 = ((this.modelObjectNameSpace == null) ? 0 : 1);
+					modelObjectNameSpaceSet = ((this.modelObjectNameSpace == null) ? 0 : 1);
 				}
 				else if (ShapeImpl.MODEL_OBJECT_NAME_SPACE_EDEFAULT.Equals(this.modelObjectNameSpace))
 				{
-					flag2 = 0;
+					modelObjectNameSpaceSet = 0;
 				}
 				else
 				{
-					flag2 = 1;
+					modelObjectNameSpaceSet = 1;
 				}
-				return flag2 != 0;
+				return modelObjectNameSpaceSet != 0;
 			}
 			case DatafoundationPackage.SHAPE__MODEL_OBJECT_TYPE:
 				return this.isSetModelObjectType();
 			case DatafoundationPackage.SHAPE__PHYSICAL_MODEL_OBJECT_NAME_SPACE:
 			{
-				int flag3;
+				int physicalModelObjectNameSpaceSet;
 				if (ShapeImpl.PHYSICAL_MODEL_OBJECT_NAME_SPACE_EDEFAULT == null)
 				{
-					flag3 = ((this.physicalModelObjectNameSpace == null) ? 0 : 1);
+					physicalModelObjectNameSpaceSet = ((this.physicalModelObjectNameSpace == null) ? 0 : 1);
 				}
 				else if (ShapeImpl.PHYSICAL_MODEL_OBJECT_NAME_SPACE_EDEFAULT.Equals(this.physicalModelObjectNameSpace))
 				{
-					flag3 = 0;
+					physicalModelObjectNameSpaceSet = 0;
 				}
 				else
 				{
-					flag3 = 1;
+					physicalModelObjectNameSpaceSet = 1;
 				}
-				return flag3 != 0;
+				return physicalModelObjectNameSpaceSet != 0;
 			}
 			case DatafoundationPackage.SHAPE__VISIBLE_IN_DETAIL_PANE:
 				return this.isSetVisibleInDetailPane();
