@@ -179,41 +179,41 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 			{
 			case TemplatePackage.PARAMETER__KEY:
 			{
-				int num2;
+				int keySet;
 				// With a null default, a feature counts as set whenever it is non-null. An empty
 				// string therefore counts as set.
 				if (ParameterImpl.KEY_EDEFAULT == null)
 				{
-					int num = ((key != null) ? 1 : 0);
-					num2 = num;
+					int hasKey = ((key != null) ? 1 : 0);
+					keySet = hasKey;
 				}
 				else if (String.instancehelper_equals(ParameterImpl.KEY_EDEFAULT, key))
 				{
-					num2 = 0;
+					keySet = 0;
 				}
 				else
 				{
-					num2 = 1;
+					keySet = 1;
 				}
-				return num2 != 0;
+				return keySet != 0;
 			}
 			case TemplatePackage.PARAMETER__VALUE:
 			{
-				int num4;
+				int valueSet;
 				if (ParameterImpl.VALUE_EDEFAULT == null)
 				{
-					int num3 = ((value != null) ? 1 : 0);
-					num4 = num3;
+					int hasValue = ((value != null) ? 1 : 0);
+					valueSet = hasValue;
 				}
 				else if (String.instancehelper_equals(ParameterImpl.VALUE_EDEFAULT, value))
 				{
-					num4 = 0;
+					valueSet = 0;
 				}
 				else
 				{
-					num4 = 1;
+					valueSet = 1;
 				}
-				return num4 != 0;
+				return valueSet != 0;
 			}
 			}
 			return base.eIsSet(featureID);
