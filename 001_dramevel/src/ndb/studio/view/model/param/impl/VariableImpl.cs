@@ -83,8 +83,8 @@ namespace dramevel.ndb.studio.view.model.param.impl
                 int num6 = this.multipleSelections ? 1 : 0;
                 // The notification flag is the inverse of the previous set flag, so it is true
                 // only on the first assignment since construction or the last unset.
-                int num7 = oldMultipleSelectionsESet != 0 ? 0 : 1;
-                variableImpl1.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(variableImpl2, eventType, featureID, (num5 != 0), (num6 != 0), (num7 != 0)));
+                int isSetChange = oldMultipleSelectionsESet != 0 ? 0 : 1;
+                variableImpl1.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(variableImpl2, eventType, featureID, (num5 != 0), (num6 != 0), (isSetChange != 0)));
             }
         }
         [LineNumberTable(new byte[]{160, 83, 103, 113, 103, 103, 104, 125})]
@@ -108,13 +108,13 @@ namespace dramevel.ndb.studio.view.model.param.impl
             if (eNotificationRequired())
             {
                 VariableImpl variableImpl = this;
-                VariableImpl obj2 = this;
+                VariableImpl notifier = this;
                 int eventType = 1;
                 int featureID = 10;
                 SelectionType selectionType1 = selectionType;
                 SelectionType selectionType2 = this.selectionType;
-                int num3 = oldSelectionTypeESet != 0 ? 0 : 1;
-                variableImpl.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(obj2, eventType, featureID, selectionType1, selectionType2, (num3 != 0)));
+                int isSetChange = oldSelectionTypeESet != 0 ? 0 : 1;
+                variableImpl.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(notifier, eventType, featureID, selectionType1, selectionType2, (isSetChange != 0)));
             }
         }
         
