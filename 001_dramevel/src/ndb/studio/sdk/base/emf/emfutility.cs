@@ -29,21 +29,21 @@ namespace dramevel.ndb.studio.sdk.@base.emf
 			{
 				return null;
 			}
-			string text = getDocumentation(eStructuralFeature);
-			if (text != null)
+			string featureDoc = getDocumentation(eStructuralFeature);
+			if (featureDoc != null)
 			{
-				text = new java.lang.StringBuilder().append("<b> Feature / Property documentation</b>: \r").append(text).toString();
+				featureDoc = new java.lang.StringBuilder().append("<b> Feature / Property documentation</b>: \r").append(featureDoc).toString();
 			}
-			string text2 = getDocumentation(eStructuralFeature.getEContainingClass());
-			if (text2 != null)
+			string classDoc = getDocumentation(eStructuralFeature.getEContainingClass());
+			if (classDoc != null)
 			{
-				text2 = new java.lang.StringBuilder().append("<b> Class documentation</b>: \r").append(text2).toString();
+				classDoc = new java.lang.StringBuilder().append("<b> Class documentation</b>: \r").append(classDoc).toString();
 			}
-			if (text == null && text2 == null)
+			if (featureDoc == null && classDoc == null)
 			{
 				return null;
 			}
-			return new java.lang.StringBuilder().append(text != null ? text : "").append(text2 != null ? text2 : "").toString();
+			return new java.lang.StringBuilder().append(featureDoc != null ? featureDoc : "").append(classDoc != null ? classDoc : "").toString();
 		}
 	}
 }

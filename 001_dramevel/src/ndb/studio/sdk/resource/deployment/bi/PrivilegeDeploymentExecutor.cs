@@ -109,8 +109,8 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 				resultSet = preparedStatement.executeQuery();
 				while (resultSet.next())
 				{
-					string text = resultSet.getString("GRANTEE");
-					this.granteeSet.add(text);
+					string grantee = resultSet.getString("GRANTEE");
+					this.granteeSet.add(grantee);
 				}
 			}
 			finally
@@ -179,14 +179,13 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 		protected internal override string templateGetAndExecuteDropSql(bool testMode, bool activation)
 		{
 			// Activation decides whether grantees are saved before the drop, and test mode decides
-			// whether the drop really runs; the drop text is returned either way.
-			int num2 = testMode ? 1 : 0;
-			// Without a connection nothing can be checked, so no drop text is returned.
+			// whether the drop really runs; the drop dropStatement is returned either way.
+			// Without a connection nothing can be checked, so no drop dropStatement is returned.
 			if (this.jdbcConnection == null)
 			{
 				return null;
 			}
-			string text = null;
+			string dropStatement = null;
 			string columnObjectName = this.analyticPrivilege.getConsumptionSQLObject(dramevel.ndb.studio.bi.model.datafoundation.ConsumptionUsage.PRIVILEGE).getColumnObjectName();
 			global::java.sql.ResultSet resultSet = null;
 			global::java.sql.PreparedStatement preparedStatement;
@@ -205,7 +204,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 					}
 					// Doubling the embedded double quotes keeps the name as one quoted identifier,
 					// so a name with a quote in the middle still quotes the right object.
-					text = new global::java.lang.StringBuilder().append("DROP STRUCTURED PRIVILEGE \"").append(columnObjectName.Replace("\"", "\"\"")).append("\"").toString();
+					dropStatement = new global::java.lang.StringBuilder().append("DROP STRUCTURED PRIVILEGE \"").append(columnObjectName.Replace("\"", "\"\"")).append("\"").toString();
 				}
 			}
 			finally
@@ -217,12 +216,12 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 			}
 			// In test mode the statement is only built and returned, never run, so callers still
 			// see what would be dropped.
-			if (num2 == 0 && text != null)
+			if (!testMode && dropStatement != null)
 			{
-				preparedStatement = this.jdbcConnection.prepareStatement(text);
+				preparedStatement = this.jdbcConnection.prepareStatement(dropStatement);
 				preparedStatement.execute();
 			}
-			return text;
+			return dropStatement;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -300,11 +299,11 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 			global::java.util.Iterator iterator = this.granteeSet.iterator();
 			while (iterator.hasNext())
 			{
-				string text = (string)iterator.next();
+				string grantee = (string)iterator.next();
 				if (this.jdbcConnection == null)
 				{
 					// Without a connection the grant is only reported, not carried out.
-					this.context.addItem(IApplicationLog.Severity.INFO, org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sdk.resource.deployment.bi.i18n.Messages.PRIVILEGE_GRANTED_TO_USER_XMSG, text));
+					this.context.addItem(IApplicationLog.Severity.INFO, org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sdk.resource.deployment.bi.i18n.Messages.PRIVILEGE_GRANTED_TO_USER_XMSG, grantee));
 				}
 				else
 				{
@@ -313,17 +312,17 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 					// The procedure gets the privilege name wrapped in double quotes. Embedded
 					// quotes are not doubled here as they are in the drop statement.
 					preparedStatement.setString(1, new global::java.lang.StringBuilder().append("\"").append(columnObjectName).append("\"").toString());
-					preparedStatement.setString(2, text);
+					preparedStatement.setString(2, grantee);
 					try
 					{
 						preparedStatement.execute();
-						this.context.addItem(IApplicationLog.Severity.SUCCESS, org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sdk.resource.deployment.bi.i18n.Messages.PRIVILEGE_GRANTED_TO_ROLE_XMSG, text));
+						this.context.addItem(IApplicationLog.Severity.SUCCESS, org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sdk.resource.deployment.bi.i18n.Messages.PRIVILEGE_GRANTED_TO_ROLE_XMSG, grantee));
 					}
 					catch (global::java.sql.SQLException ex)
 					{
 						// A failed grant is logged and the loop goes on, so one bad grantee does
 						// not stop the rest from being granted.
-						this.context.addItem(IApplicationLog.Severity.ERROR, org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sdk.resource.deployment.bi.i18n.Messages.PRIVILEGE_NOT_GRANTED_TO_USER_YMSG, text, ex.getMessage()));
+						this.context.addItem(IApplicationLog.Severity.ERROR, org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sdk.resource.deployment.bi.i18n.Messages.PRIVILEGE_NOT_GRANTED_TO_USER_YMSG, grantee, ex.getMessage()));
 					}
 				}
 			}

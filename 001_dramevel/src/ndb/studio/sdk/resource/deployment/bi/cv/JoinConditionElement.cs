@@ -86,26 +86,26 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 			dramevel.ndb.studio.model.@base.Cardinality cardinality = joinWrapper.getCardinality();
 			// Stays empty if the cardinality is none of the four known values, so the attribute is
 			// still written but blank.
-			string text = "";
+			string cardinalityText = "";
 			if (cardinality.equals(Cardinality.C11))
 			{
-				text = "1:1";
+				cardinalityText = "1:1";
 			}
 			else if (cardinality.equals(Cardinality.CN1))
 			{
-				text = "n:1";
+				cardinalityText = "n:1";
 			}
 			else if (cardinality.equals(Cardinality.C1N))
 			{
-				text = "1:n";
+				cardinalityText = "1:n";
 			}
 			else if (cardinality.equals(Cardinality.CNN))
 			{
-				text = "n:m";
+				cardinalityText = "n:m";
 			}
-			attributes.addAttribute(null, "cardinality", null, TYPE_STRING, text);
+			attributes.addAttribute(null, "cardinality", null, TYPE_STRING, cardinalityText);
 			dramevel.ndb.studio.model.@base.JoinType joinType = joinWrapper.getJoinType();
-			// A text table join is written as a left outer join in the XML.
+			// A cardinalityText table join is written as a left outer join in the XML.
 			if (joinType == JoinType.TEXT_TABLE)
 			{
 				joinType = JoinType.LEFT_OUTER;
@@ -146,25 +146,25 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 			// The flag is the join type code plus 16 unless the join is referential: inner 0, left
 			// outer or text table 1, right outer 2, full outer 3. A left outer join gives 17, a
 			// referential join gives 0.
-			int num = 0;
+			int joinFlag = 0;
 			dramevel.ndb.studio.model.@base.JoinType joinType = joinWrapper.getJoinType();
 			if (joinType == JoinType.LEFT_OUTER || joinType == JoinType.TEXT_TABLE)
 			{
-				num = 1;
+				joinFlag = 1;
 			}
 			else if (joinType == JoinType.RIGHT_OUTER)
 			{
-				num = 2;
+				joinFlag = 2;
 			}
 			else if (joinType == JoinType.FULL_OUTER)
 			{
-				num = 3;
+				joinFlag = 3;
 			}
 			// This reads the join type directly, because the local value above never holds
 			// REFERENTIAL and so cannot be used for this check.
 			if (joinWrapper.getJoinType() != JoinType.REFERENTIAL)
 			{
-				num += 16;
+				joinFlag += 16;
 			}
 			// Writes one tuple: name, inner table, inner column, outer table, outer column, an
 			// empty string, the flag and 0, ending with a comma and a carriage return.
@@ -179,7 +179,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 			ddlWriter.append(", ");
 			ddlWriter.append(DdlRenderer.DdlUtil.getColumnName(((JoinWrapper.JoinCondition)joinWrapper.getJoinConditions().get(columnIndex)).getOuterColumn()));
 			ddlWriter.append(", '', ");
-			ddlWriter.append(num);
+			ddlWriter.append(joinFlag);
 			ddlWriter.append(", 0),\r");
 		}
 

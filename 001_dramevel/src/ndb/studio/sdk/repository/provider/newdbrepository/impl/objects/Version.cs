@@ -198,9 +198,9 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
 		{
 			if (!elements.containsKey("versionType"))
 			{
-				string text = "Response does not contain all attributes";
+				string message = "Response does not contain all attributes";
 				java.lang.Throwable.__n350b49d78442d68bfb57f494();
-				throw new InvalidResponseObjectException(text);
+				throw new InvalidResponseObjectException(message);
 			}
 			// An unknown type number stores null here, and none of the later type checks match
 			// null, so such a response passes without error.
@@ -221,17 +221,17 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
 			// as empty here; an equal empty string built elsewhere would not.
 			if (this.getVersionType() == Version.VersionType.Inactive && (this.getOwner() == null || this.getOwner() == "") && (this.getWorkspace() == null || this.getWorkspace() == ""))
 			{
-				string text2 = "Response does not contain all attributes";
+				string message = "Response does not contain all attributes";
 				java.lang.Throwable.__n350b49d78442d68bfb57f494();
-				throw new InvalidResponseObjectException(text2);
+				throw new InvalidResponseObjectException(message);
 			}
 			// A missing "versionNr" leaves the field at its default 0, which fails this check for
 			// a Historical version.
 			if (this.getVersionType() == Version.VersionType.Historical && this.getVersionNumber() <= 0)
 			{
-				string text3 = "Response does not contain all attributes";
+				string message = "Response does not contain all attributes";
 				java.lang.Throwable.__n350b49d78442d68bfb57f494();
-				throw new InvalidResponseObjectException(text3);
+				throw new InvalidResponseObjectException(message);
 			}
 		}
 
