@@ -190,11 +190,11 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 				{
 					return this.elementName != null;
 				}
-				object obj = ParentDefinitionImpl.ELEMENT_NAME_EDEFAULT;
-				object obj2 = this.elementName;
+				object defaultName = ParentDefinitionImpl.ELEMENT_NAME_EDEFAULT;
+				object currentName = this.elementName;
 				// This branch compares by value against a non-null default; with the defaults as
 				// assigned above it is never taken.
-				return !global::java.lang.String.instancehelper_equals((string)obj, obj2);
+				return !global::java.lang.String.instancehelper_equals((string)defaultName, currentName);
 			}
 			case HierPackage.PARENT_DEFINITION__NEXT_NAME:
 			{
@@ -202,9 +202,9 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 				{
 					return this.nextName != null;
 				}
-				object obj = ParentDefinitionImpl.NEXT_NAME_EDEFAULT;
-				object obj2 = this.nextName;
-				return !global::java.lang.String.instancehelper_equals((string)obj, obj2);
+				object defaultName = ParentDefinitionImpl.NEXT_NAME_EDEFAULT;
+				object currentName = this.nextName;
+				return !global::java.lang.String.instancehelper_equals((string)defaultName, currentName);
 			}
 			case HierPackage.PARENT_DEFINITION__PARENT_NAME:
 			{
@@ -212,9 +212,9 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 				{
 					return this.parentName != null;
 				}
-				object obj = ParentDefinitionImpl.PARENT_NAME_EDEFAULT;
-				object obj2 = this.parentName;
-				return !global::java.lang.String.instancehelper_equals((string)obj, obj2);
+				object defaultName = ParentDefinitionImpl.PARENT_NAME_EDEFAULT;
+				object currentName = this.parentName;
+				return !global::java.lang.String.instancehelper_equals((string)defaultName, currentName);
 			}
 			default:
 				return base.eIsSet(featureID);
