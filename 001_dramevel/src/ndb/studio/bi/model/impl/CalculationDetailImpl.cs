@@ -245,11 +245,11 @@ namespace dramevel.ndb.studio.bi.model.impl
 				java.util.Iterator iterator = calculated.getOperands().iterator();
 				while (iterator.hasNext())
 				{
-					var text = (string)iterator.next();
+					var operand = (string)iterator.next();
 					// Operands are added to the existing sets, so calling this twice merges the
 					// operand names of both columns.
-					operandSet.add(text);
-					allOperandSet.add(text);
+					operandSet.add(operand);
+					allOperandSet.add(operand);
 				}
 
 				// A calculated column always starts at nesting level 1; other columns stay at 0.
@@ -265,8 +265,8 @@ namespace dramevel.ndb.studio.bi.model.impl
 			if (logicalColumn is Measure)
 			{
 				var measure = (Measure)logicalColumn;
-				bool flag3 = measure.getCurrencyConversion() != null;
-				currencyConversion = (flag3 ? true : false);
+				bool measureHasConversion = measure.getCurrencyConversion() != null;
+				currencyConversion = (measureHasConversion ? true : false);
 			}
 		}
 
@@ -275,11 +275,11 @@ namespace dramevel.ndb.studio.bi.model.impl
 		public override string toString()
 		{
 			// No separator is put between the name and the label; for a name "A" with operands [x,
-			// y] the text is "AAll Operands: [x, y]".
-			var text = java.lang.String.valueOf(operandName);
-			var text2 = allOperandSet.ToString();
-			return new java.lang.StringBuilder(text).append("All Operands: ")
-				.append(text2).toString();
+			// y] the operandText is "AAll Operands: [x, y]".
+			var operandText = java.lang.String.valueOf(operandName);
+			var allOperandsText = allOperandSet.ToString();
+			return new java.lang.StringBuilder(operandText).append("All Operands: ")
+				.append(allOperandsText).toString();
 		}
 	}
 }
