@@ -153,23 +153,23 @@ namespace dramevel.ndb.studio.sdk.resource.@base.version
 		
 		public override string toString()
 		{
-			global::java.lang.StringBuilder text = new global::java.lang.StringBuilder();
-			text.append(this.major).append(".").append(this.minor);
+			global::java.lang.StringBuilder builder = new global::java.lang.StringBuilder();
+			builder.append(this.major).append(".").append(this.minor);
 			// A zero micro is omitted, so build(1,2,0,"") prints "1.2" and build(1,2,3,"x") prints
 			// "1.2.3.x".
 			if (this.micro != 0)
 			{
-				text.append(".").append(this.micro);
+				builder.append(".").append(this.micro);
 			}
 			
 			// With micro zero and a qualifier, the output "1.2.x" parses back with "x" as micro
 			// and throws.
 			if ((this.qualifier != null) && (global::java.lang.String.instancehelper_length(this.qualifier) != 0))
 			{
-				text.append(".").append(this.qualifier);
+				builder.append(".").append(this.qualifier);
 			}
 			
-			return text.toString();
+			return builder.toString();
 		}
 		
 		/// <summary>
