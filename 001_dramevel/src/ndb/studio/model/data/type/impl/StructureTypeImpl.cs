@@ -251,16 +251,16 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 					{
 						if ( whereUsedMode || !elementInfos.isUnique )
 						{
-							string text = NLS.bind(Messages.USAGE_RESTRICTION_RESTRICTED_COLUMN_YINF,new string[]
+							string message = NLS.bind(Messages.USAGE_RESTRICTION_RESTRICTED_COLUMN_YINF,new string[]
 							{
 								elementNameOrAlias,
 								current.getName()
 							});
 							if ( !whereUsedMode )
 							{
-								text = text + " " + NLS.bind(Messages.USAGE_RESTRICTION_RESTRICTED_COLUMN_MANUALLY_YINF, current.getName());
+								message = message + " " + NLS.bind(Messages.USAGE_RESTRICTION_RESTRICTED_COLUMN_MANUALLY_YINF, current.getName());
 							}
-							messages.add(text);
+							messages.add(message);
 						}
 						else if ( current.getRestrictions().size()>1 )
 						{
@@ -492,28 +492,28 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 			{
 				return;
 			}
-			bool flag = false;
-			string str = "";
+			bool isReferenced = false;
+			string objectKind = "";
 			if ( objectToBeDeleted is Element )
 			{
 				if ( objectToBeDeleted == udfParameter.getElement() )
 				{
-					flag = true;
+					isReferenced = true;
 				}
-				str = Messages.COLUMN;
+				objectKind = Messages.COLUMN;
 			}
 			else if ( objectToBeDeleted is TypedObject && objectToBeDeleted == udfParameter.getParameter() )
 			{
-				flag = true;
-				str = Messages.PARAMETER;
+				isReferenced = true;
+				objectKind = Messages.PARAMETER;
 			}
-			if ( flag )
+			if ( isReferenced )
 			{
 				if ( whereUsedMode )
 				{
 					messages.add(NLS.bind(Messages.USAGE_CONVERSION_COLUMN_YINF, new string[]
 					{
-						str,
+						objectKind,
 						nameOrAliasToBeDeleted,
 						partText,
 						elementWithConversion
@@ -531,7 +531,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 					}
 					messages.add(NLS.bind(Messages.USAGE_CONVERSION_COLUMN_DELETED_YINF, new string[]
 					{
-						str,
+						objectKind,
 						nameOrAliasToBeDeleted,
 						partText,
 						elementWithConversion
@@ -611,11 +611,11 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 			hlpDeleteElement(element, false, analyzeElement(element, messages), messages);
 			getElements().remove(element);
 			basicInternalEList.add(element);
-			int num = 1;
+			int pass = 1;
 			while ( !hlpElementsToBeDeleted.isEmpty() )
 			{
-				num++;
-				if ( num > 100 )
+				pass++;
+				if ( pass > 100 )
 				{
 					break;
 				}
