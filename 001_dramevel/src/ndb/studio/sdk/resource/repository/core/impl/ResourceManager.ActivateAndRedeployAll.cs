@@ -50,14 +50,14 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 			while (iterator.hasNext())
 			{
 				URI uRI = (URI)iterator.next();
-				string text = null;
-				string text2 = null;
+				string packageName = null;
+				string objectName = null;
 				try
 				{
 					// If the URI cannot be parsed, the package and object names stay null, and the
 					// per-object message below is still built with them.
-					text = global::dramevel.ndb.studio.sdk.@base.URIToolKit.getPackageNameFromURI(uRI);
-					text2 = global::dramevel.ndb.studio.sdk.@base.URIToolKit.getObjectNameFromURI(uRI);
+					packageName = global::dramevel.ndb.studio.sdk.@base.URIToolKit.getPackageNameFromURI(uRI);
+					objectName = global::dramevel.ndb.studio.sdk.@base.URIToolKit.getObjectNameFromURI(uRI);
 				}
 				catch (global::dramevel.ndb.studio.sdk.@base.exceptions.InvalidURIException)
 				{
@@ -65,7 +65,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 				}
 				// This message is listed under the summary before activation runs. Its status is
 				// filled in afterwards from the activation result.
-				global::dramevel.ndb.studio.sdk.@base.StatusMessage objectMessage = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.NONE, global::dramevel.ndb.studio.sdk.resource.repository.i18n.Messages.ACTIVATION_YMSG + text + "." + text2);
+				global::dramevel.ndb.studio.sdk.@base.StatusMessage objectMessage = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.NONE, global::dramevel.ndb.studio.sdk.resource.repository.i18n.Messages.ACTIVATION_YMSG + packageName + "." + objectName);
 				if (objectMessage != null && summaryMessage != null)
 				{
 					((global::dramevel.ndb.studio.sdk.@base.IStatusMessage)summaryMessage).getChildren().add(objectMessage);
