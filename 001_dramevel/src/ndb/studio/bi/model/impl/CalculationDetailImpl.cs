@@ -275,7 +275,7 @@ namespace dramevel.ndb.studio.bi.model.impl
 		public override string toString()
 		{
 			// No separator is put between the name and the label; for a name "A" with operands [x,
-			// y] the operandText is "AAll Operands: [x, y]".
+			// y] the text is "AAll Operands: [x, y]".
 			var operandText = java.lang.String.valueOf(operandName);
 			var allOperandsText = allOperandSet.ToString();
 			return new java.lang.StringBuilder(operandText).append("All Operands: ")
