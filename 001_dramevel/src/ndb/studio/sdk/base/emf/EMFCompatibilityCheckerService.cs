@@ -56,7 +56,7 @@ public class EMFCompatibilityCheckerService : global::java.lang.Object, global::
 		catch (global::java.lang.NumberFormatException)
 		{
 		}
-		// A version versionText that is not a number is also treated as 0 rather than failing the check.
+		// A version text that is not a number is also treated as 0 rather than failing the check.
 		return 0;
 	}
 

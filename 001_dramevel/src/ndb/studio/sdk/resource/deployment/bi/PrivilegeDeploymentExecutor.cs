@@ -179,8 +179,8 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 		protected internal override string templateGetAndExecuteDropSql(bool testMode, bool activation)
 		{
 			// Activation decides whether grantees are saved before the drop, and test mode decides
-			// whether the drop really runs; the drop dropStatement is returned either way.
-			// Without a connection nothing can be checked, so no drop dropStatement is returned.
+			// whether the drop really runs; the drop text is returned either way.
+			// Without a connection nothing can be checked, so no drop text is returned.
 			if (this.jdbcConnection == null)
 			{
 				return null;

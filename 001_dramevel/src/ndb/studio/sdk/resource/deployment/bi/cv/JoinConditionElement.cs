@@ -105,7 +105,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 			}
 			attributes.addAttribute(null, "cardinality", null, TYPE_STRING, cardinalityText);
 			dramevel.ndb.studio.model.@base.JoinType joinType = joinWrapper.getJoinType();
-			// A cardinalityText table join is written as a left outer join in the XML.
+			// A text table join is written as a left outer join in the XML.
 			if (joinType == JoinType.TEXT_TABLE)
 			{
 				joinType = JoinType.LEFT_OUTER;
