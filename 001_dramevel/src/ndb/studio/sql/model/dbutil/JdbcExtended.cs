@@ -91,7 +91,7 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 						}
 						table.setDescriptions(descriptions);
 						global::dramevel.ndb.studio.sql.model.tables.TableType tableType;
-						// A user-defined type wins over the column-table typeFlag; a table is row
+						// A user-defined type wins over the column-table flag; a table is row
 						// store only when both flags are false.
 						global::java.lang.Boolean typeFlag = global::java.lang.Boolean.valueOf(resultSet.getBoolean(4));
 						if (typeFlag.booleanValue())
@@ -124,7 +124,7 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 			}
 			// The left outer join keeps every column and adds constraint data only for primary-key
 			// columns, so T1.POSITION and T1.IS_PRIMARY_KEY are null for the rest. getInt returns
-			// 0 for a null position and getString returns null for the typeFlag.
+			// 0 for a null position and getString returns null for the flag.
 			query = string.Concat(new string[]
 			{
 				"select T0.SCHEMA_NAME,T0.TABLE_NAME,T0.COLUMN_NAME,T0.POSITION,T0.DATA_TYPE_NAME,T0.LENGTH,T0.SCALE,T0.IS_NULLABLE,T0.COMMENTS,T0.DEFAULT_VALUE,T1.POSITION,T1.IS_PRIMARY_KEY from",

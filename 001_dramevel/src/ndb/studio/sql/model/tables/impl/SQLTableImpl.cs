@@ -652,7 +652,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				string yMSG2 = dramevel.ndb.studio.sql.model.i18n.Messages.Table_Col_YMSG;
 				throw new UnsupportedOperationException(yMSG2);
 			}
-			// getKeySQL ends in ",", then LINE_SEP, or is empty. Either way the escapedSchema now ends in a
+			// getKeySQL ends in ",", then LINE_SEP, or is empty. Either way the text now ends in a
 			// trailing comma and separator, which the next step strips. For example, "\tA int," +
 			// LINE_SEP becomes "\tA int" before the ")" is added.
 			ddl = new StringBuilder().append(ddl).append(this.getKeySQL()).ToString();
