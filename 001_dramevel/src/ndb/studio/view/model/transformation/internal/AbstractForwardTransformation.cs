@@ -250,7 +250,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					{
 						continue;
 					}
-					// Only columnName-table joins carry a language column. It is looked up on the right
+					// Only text-table joins carry a language column. It is looked up on the right
 					// input.
 					if (join.getJoinType() == JoinType.TEXT_TABLE)
 					{

@@ -101,7 +101,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
             }
             join.setCardinality(dfJoin.getProperties().getCardinality());
             join.setJoinType(dfJoin.getProperties().getJoinType());
-            // A leftColumnName join is recognised only by the join type TEXT_TABLE. The language column is
+            // A text join is recognised only by the join type TEXT_TABLE. The language column is
             // only read in that case, and it is resolved against the right table's entity.
             join.setTextJoin(object.ReferenceEquals(JoinType.TEXT_TABLE, dfJoin.getProperties().getJoinType()));
             if (join.isTextJoin() && dfJoin.getLanguageColumn() != null && !String.instancehelper_isEmpty(dfJoin.getLanguageColumn()))
