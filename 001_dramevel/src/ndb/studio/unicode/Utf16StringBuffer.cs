@@ -203,8 +203,8 @@ namespace dramevel.ndb.studio.unicode
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void removePrefix(java.lang.StringBuffer str, string prefix)
         {
-            string text = str.toString();
-            if (text.StartsWith(prefix, StringComparison.Ordinal))
+            string content = str.toString();
+            if (content.StartsWith(prefix, StringComparison.Ordinal))
             {
                 str.delete(0, prefix.Length);
             }
@@ -213,8 +213,8 @@ namespace dramevel.ndb.studio.unicode
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void removePostfix(java.lang.StringBuffer str, string postfix)
         {
-            string text = str.toString();
-            if (text.EndsWith(postfix, StringComparison.Ordinal))
+            string content = str.toString();
+            if (content.EndsWith(postfix, StringComparison.Ordinal))
             {
                 // Delete by length from the end, so the indices stay in units and match the
                 // ordinal EndsWith check.
@@ -225,8 +225,8 @@ namespace dramevel.ndb.studio.unicode
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static string substringBefore(java.lang.StringBuffer str, char delim)
         {
-            string text = str.toString();
-            int pos = text.IndexOf(delim);
+            string content = str.toString();
+            int pos = content.IndexOf(delim);
             if (pos != -1)
             {
                 return str.substring(0, pos);
@@ -239,8 +239,8 @@ namespace dramevel.ndb.studio.unicode
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static string substringBefore(java.lang.StringBuffer str, string delimstr)
         {
-            string text = str.toString();
-            int pos = text.IndexOf(delimstr, StringComparison.Ordinal);
+            string content = str.toString();
+            int pos = content.IndexOf(delimstr, StringComparison.Ordinal);
             if (pos != -1)
             {
                 return str.substring(0, pos);
@@ -251,8 +251,8 @@ namespace dramevel.ndb.studio.unicode
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static string substringAfter(java.lang.StringBuffer str, char delim)
         {
-            string text = str.toString();
-            int pos = text.IndexOf(delim);
+            string content = str.toString();
+            int pos = content.IndexOf(delim);
             if (pos != -1)
             {
                 return str.substring(pos + 1);
@@ -263,8 +263,8 @@ namespace dramevel.ndb.studio.unicode
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static string substringAfter(java.lang.StringBuffer str, string delimstr)
         {
-            string text = str.toString();
-            int pos = text.IndexOf(delimstr, StringComparison.Ordinal);
+            string content = str.toString();
+            int pos = content.IndexOf(delimstr, StringComparison.Ordinal);
             if (pos != -1)
             {
                 return str.substring(pos + delimstr.Length);
@@ -337,9 +337,9 @@ namespace dramevel.ndb.studio.unicode
         public static void foldCase(java.lang.StringBuffer str)
         {
             // The true flag selects ICU's default folding rather than the Turkic one.
-            string text = com.ibm.icu.lang.UCharacter.foldCase(str.toString(), true);
+            string folded = com.ibm.icu.lang.UCharacter.foldCase(str.toString(), true);
             str.setLength(0);
-            str.append(text);
+            str.append(folded);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
