@@ -512,12 +512,11 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.xml
             List list = getElements();
             if (list != null)
             {
-                List list2 = list;
                 // Each child is cast to Element, so every list entry must be a non-null Element. A
                 // null entry throws before the end tag of this element is written.
-                for (int elementIndex = 0; elementIndex < list2.size(); elementIndex++)
+                for (int elementIndex = 0; elementIndex < list.size(); elementIndex++)
                 {
-                    ((Element)list2.get(elementIndex)).render(xmlWriter);
+                    ((Element)list.get(elementIndex)).render(xmlWriter);
                 }
             }
             // The description is written after the children, so it always ends up as the last
@@ -533,10 +532,9 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.xml
             List list = getElements();
             if (list != null)
             {
-                List list2 = list;
-                for (int index = 0; index < list2.size(); index++)
+                for (int index = 0; index < list.size(); index++)
                 {
-                    ((Element)list2.get(index)).renderJoinViewDdl(ddlWriter);
+                    ((Element)list.get(index)).renderJoinViewDdl(ddlWriter);
                 }
             }
         }
@@ -547,21 +545,21 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.xml
             // as "name=value;" pairs after one "Attributes: " prefix, and the child count. For
             // example, it gives "<cubeSchema>\rAttributes:
             // version=3;operation=createDradarelCube;\r#Elements:1".
-            string text = new java.lang.StringBuilder().append('<').append(getName()).append('>').append('\r').toString();
+            string description = new java.lang.StringBuilder().append('<').append(getName()).append('>').append('\r').toString();
             int index = 0;
             while (index < attributes.getLength())
             {
                 if (index == 0)
                 {
-                    text = new java.lang.StringBuilder().append(text).append("Attributes: ").toString();
+                    description = new java.lang.StringBuilder().append(description).append("Attributes: ").toString();
                 }
-                text = new java.lang.StringBuilder().append(text).append(attributes.getLocalName(index)).append('=').append(attributes.getValue(index)).append(';').toString();
+                description = new java.lang.StringBuilder().append(description).append(attributes.getLocalName(index)).append('=').append(attributes.getValue(index)).append(';').toString();
                 index++;
             }
             // This calls getElements() again. In CubeSchemaRoot the list always has one entry,
             // even before initialize() has set cubeElement.
-            text = new java.lang.StringBuilder().append(text).append('\r').append("#Elements:").append(new java.lang.Integer(getElements().size())).toString();
-            return text;
+            description = new java.lang.StringBuilder().append(description).append('\r').append("#Elements:").append(new java.lang.Integer(getElements().size())).toString();
+            return description;
         }
     }
 }
