@@ -43,26 +43,23 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 			
 			try
 			{
-				global::System.String str1 = global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.RepositoryUtility.getString(value);
-				global::System.String str2 = str1;
+				global::System.String valueText = global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.RepositoryUtility.getString(value);
 				int i = 0;
 				
 				// Cuts the text to the pattern length, 19 characters, which drops any trailing
 				// part. For example, "2020-01-02 03:04:05.123" becomes "2020-01-02 03:04:05".
 				int j = global::java.lang.String.instancehelper_length(dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.RepositoryUtility.DATE_FORMAT_RESP);
 				// A shorter string makes substring throw instead of parse.
-				global::System.String str3 = global::java.lang.String.instancehelper_substring(str1, i, j);
-				global::System.String str4 = str3;
-				return simpleDateFormat.parse(str4);
+				global::System.String datePart = global::java.lang.String.instancehelper_substring(valueText, i, j);
+				return simpleDateFormat.parse(datePart);
 			}
 			catch (global::java.text.ParseException parseException1)
 			{
 				// Parse errors are rethrown as ClassCastException, keeping the parser's message,
 				// so callers handle a single exception type.
 				global::java.text.ParseException parseException2 = parseException1;
-				global::System.String str5 = global::java.lang.Throwable.instancehelper_getMessage(parseException2);
-				global::System.String str6 = str5;
-				throw new global::java.lang.ClassCastException(str6);
+				global::System.String message = global::java.lang.Throwable.instancehelper_getMessage(parseException2);
+				throw new global::java.lang.ClassCastException(message);
 			}
 			catch (global::System.Exception ex)
 			{
@@ -113,9 +110,8 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 		[global::IKVM.Attributes.Throws("java.lang.ClassCastException")]
 		public static int getInteger(global::System.Object value)
 		{
-			global::System.String str1 = global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.RepositoryUtility.getString(value);
-			global::System.String str2 = str1;
-			int i = global::java.lang.Integer.parseInt(str2);
+			global::System.String valueText = global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.RepositoryUtility.getString(value);
+			int i = global::java.lang.Integer.parseInt(valueText);
 			return i;
 		}
 		
@@ -123,10 +119,9 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 		[global::IKVM.Attributes.Throws("java.lang.ClassCastException")]
 		public static bool getBoolean(global::System.Object value)
 		{
-			global::System.String str1 = global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.RepositoryUtility.getString(value);
-			global::System.String str2 = str1;
-			bool flag = global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.RepositoryUtility.getBooleanFromString(str2);
-			return flag;
+			global::System.String valueText = global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.RepositoryUtility.getString(value);
+			bool result = global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.RepositoryUtility.getBooleanFromString(valueText);
+			return result;
 		}
 		
 		/// <summary>
@@ -151,9 +146,8 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 					throw;
 				}
 				global::java.lang.Exception exception2 = exception1;
-				global::System.String str1 = global::java.lang.Throwable.instancehelper_getMessage(exception2);
-				global::System.String str2 = str1;
-				throw new global::java.lang.ClassCastException(str2);
+				global::System.String message = global::java.lang.Throwable.instancehelper_getMessage(exception2);
+				throw new global::java.lang.ClassCastException(message);
 			}
 			return str;
 		}
@@ -181,10 +175,9 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 		[global::IKVM.Attributes.Throws("java.lang.ClassCastException")]
 		public static bool getBooleanFromNumber(global::System.Object value)
 		{
-			global::System.String str1 = global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.RepositoryUtility.getString(value);
-			global::System.String str2 = str1;
-			bool flag = global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.RepositoryUtility.getBooleanFromNumber(str2);
-			return flag;
+			global::System.String valueText = global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.RepositoryUtility.getString(value);
+			bool result = global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.RepositoryUtility.getBooleanFromNumber(valueText);
+			return result;
 		}
 
 		/// <summary>
