@@ -234,10 +234,10 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 			{
 				return false;
 			}
-			string[] array;
+			string[] serverTypes;
 			try
 			{
-				array = new string[]
+				serverTypes = new string[]
 				{
 					URIToolKit.getResourceTypeFromURI(fileURI).getServerObjectType()
 				};
@@ -257,7 +257,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 				request.put("action", "list");
 			}
 			request.put("what", "objects");
-			request.put("types", array);
+			request.put("types", serverTypes);
 			request.put("name", objectNameFromURI);
 			request.put("package", packageNameFromURI);
 			// The session uses "*" as its user and the default workspace, so the lookup is not
@@ -286,8 +286,8 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 			}
 			// The method reports true only when the server returns at least one object; a null or
 			// empty array counts as no version.
-			dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.ObjectId[] array2 = (dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.ObjectId[])response.getAttributeValues("objects", new dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.ObjectId());
-			return array2 != null && array2.Length > 0;
+			dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.ObjectId[] objectIds = (dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.ObjectId[])response.getAttributeValues("objects", new dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.ObjectId());
+			return objectIds != null && objectIds.Length > 0;
 		}
 
 		public virtual IRepositoryInput getRepositoryInput()
@@ -520,8 +520,8 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 			for (int i = 0; i < availableLocales.Length; i++)
 			{
 				Locale dotnetLocale = availableLocales[i];
-				string text = getLanguageCodeRepositoryFormat(dotnetLocale);
-				if (java.lang.String.instancehelper_equals(text, repositoryLocaleCode))
+				string languageCode = getLanguageCodeRepositoryFormat(dotnetLocale);
+				if (java.lang.String.instancehelper_equals(languageCode, repositoryLocaleCode))
 				{
 					result = dotnetLocale;
 					break;
@@ -561,7 +561,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 		{
 			// The array is sized from the list up front, and a null type list yields an empty
 			// array that is never sent, so the search then covers all types.
-			string[] array = new string[types != null ? types.size() : 0];
+			string[] serverTypes = new string[types != null ? types.size() : 0];
 			dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.Request request = new dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.Request();
 			request.put("action", "find");
 			request.put("what", "objects");
@@ -569,9 +569,9 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 			{
 				for (int i = 0; i < types.size(); i++)
 				{
-					array[i] = ((dramevel.ndb.studio.sdk.@base.ResourceType)types.get(i)).getServerObjectType();
+					serverTypes[i] = ((dramevel.ndb.studio.sdk.@base.ResourceType)types.get(i)).getServerObjectType();
 				}
-				request.put("types", array);
+				request.put("types", serverTypes);
 			}
 			// Searches run in an inactive session owned by the current user with an empty
 			// workspace.
@@ -657,11 +657,11 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 		}), Signature("(Lcom/sap/ndb/studio/sdk/repository/provider/newdbrepository/impl/objects/Response;)Ljava/util/List<Lcom/sap/ndb/studio/sdk/repository/model/IRepositoryFile;>;")]
 		private List getFilesFromResponse(dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.Response response)
 		{
-			dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.FindResult[] array = (dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.FindResult[])response.getAttributeValues("objects", new dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.FindResult());
+			dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.FindResult[] findResults = (dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.FindResult[])response.getAttributeValues("objects", new dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.FindResult());
 			ArrayList arrayList;
-			if (array != null)
+			if (findResults != null)
 			{
-				arrayList = new ArrayList(array.Length);
+				arrayList = new ArrayList(findResults.Length);
 			}
 			else
 			{
@@ -671,9 +671,9 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 			}
 			// Walks the results from last to first, so the returned list holds the files in the
 			// reverse of the server's order; callers that rely on order see that reversal.
-			for (int i = array.Length - 1; i >= 0; i--)
+			for (int i = findResults.Length - 1; i >= 0; i--)
 			{
-				dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.FindResult findResult = array[i];
+				dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.FindResult findResult = findResults[i];
 				URI uri;
 				try
 				{

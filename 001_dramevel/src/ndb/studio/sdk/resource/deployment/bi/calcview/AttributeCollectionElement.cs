@@ -147,8 +147,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview
 
             public virtual void setPushDownCountOnAttributeFlag(bool pushDownCountOnAttributeFlag)
 			{
-				int num = pushDownCountOnAttributeFlag ? 1 : 0;
-				this.pushDownCountOnAttributeFlag = (num != 0);
+				this.pushDownCountOnAttributeFlag = pushDownCountOnAttributeFlag;
 			}
 
 			[LineNumberTable(new byte[]
@@ -239,12 +238,12 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview
 				// Order of children is restriction, then keyfigure properties, then hints.
 				if (aggregationType != null)
 				{
-					List obj = arrayList;
+					List children = arrayList;
 					string elementName = AttributeCollectionElement.NAME_KEYFIGURE_PROPERTIES;
 					string attrName = "aggregationType";
 					string value = aggregationType.getName();
 					DeploymentContext context = this.context;
-					obj.add(new dramevel.ndb.studio.sdk.resource.deployment.bi.xml.ElementWithOneAttribute(elementName, attrName, value, context));
+					children.add(new dramevel.ndb.studio.sdk.resource.deployment.bi.xml.ElementWithOneAttribute(elementName, attrName, value, context));
 				}
 				if (pushDownCountOnAttributeFlag)
 				{
