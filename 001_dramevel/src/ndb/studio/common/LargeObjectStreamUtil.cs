@@ -47,21 +47,21 @@ namespace dramevel.ndb.studio.common
 				{
 					// count must be zero or more; a negative value throws when the buffer is
 					// allocated.
-					char[] array = new char[count];
+					char[] buffer = new char[count];
 					java.io.Reader characterStream = resultSet.getCharacterStream(columnIndex);
 					if (characterStream != null)
 					{
 						// A single read may return fewer than count characters even if more exist,
 						// so reads repeat until count characters are read or the stream ends.
-						int num = 0;
+						int charsRead = 0;
 						int n;
-						while (num < count && (n = characterStream.read(array, num, count - num)) > 0)
+						while (charsRead < count && (n = characterStream.read(buffer, charsRead, count - charsRead)) > 0)
 						{
-							num += n;
+							charsRead += n;
 						}
-						if (num > 0)
+						if (charsRead > 0)
 						{
-							return java.lang.@String.newhelper(array, 0, num);
+							return java.lang.@String.newhelper(buffer, 0, charsRead);
 						}
 						return dramevel.ndb.studio.common.LargeObjectStreamUtil.EMPTY_STRING;
 					}
