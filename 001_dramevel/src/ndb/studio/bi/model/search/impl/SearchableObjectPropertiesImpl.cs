@@ -68,27 +68,27 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		})]
 		public virtual NotificationChain basicSetUiAreas(UiAreas newUiAreas, NotificationChain msgs)
 		{
-			object obj = msgs;
+			object chain = msgs;
 			UiAreas uiAreas = this.uiAreas;
 			this.uiAreas = newUiAreas;
 			if (eNotificationRequired())
 			{
 				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.SEARCHABLE_OBJECT_PROPERTIES__UI_AREAS, uiAreas, newUiAreas);
-				if ((NotificationChain)obj == null)
+				if ((NotificationChain)chain == null)
 				{
-					object obj2 = notification;
-					obj = (obj2 as NotificationChain);
-					if (!(obj2 is NotificationChain) && obj2 != null)
+					object notificationObject = notification;
+					chain = (notificationObject as NotificationChain);
+					if (!(notificationObject is NotificationChain) && notificationObject != null)
 					{
 						throw new global::java.lang.IncompatibleClassChangeError();
 					}
 				}
 				else
 				{
-					((NotificationChain)obj).add(notification);
+					((NotificationChain)chain).add(notification);
 				}
 			}
-			object result = obj;
+			object result = chain;
 			return (result as NotificationChain);
 		}
 

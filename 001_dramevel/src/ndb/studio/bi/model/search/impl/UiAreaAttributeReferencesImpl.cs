@@ -68,27 +68,27 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		})]
 		public virtual NotificationChain basicSetAttributeReference(AttributeReferenceOrdered newAttributeReference, NotificationChain msgs)
 		{
-			object obj = msgs;
+			object chain = msgs;
 			AttributeReferenceOrdered attributeReference = this.attributeReference;
 			this.attributeReference = newAttributeReference;
 			if (eNotificationRequired())
 			{
 				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.UI_AREA_ATTRIBUTE_REFERENCES__ATTRIBUTE_REFERENCE, attributeReference, newAttributeReference);
-				if ((NotificationChain)obj == null)
+				if ((NotificationChain)chain == null)
 				{
-					object obj2 = notification;
-					obj = (obj2 as NotificationChain);
-					if (!(obj2 is NotificationChain) && obj2 != null)
+					object notificationObject = notification;
+					chain = (notificationObject as NotificationChain);
+					if (!(notificationObject is NotificationChain) && notificationObject != null)
 					{
 						throw new global::java.lang.IncompatibleClassChangeError();
 					}
 				}
 				else
 				{
-					((NotificationChain)obj).add(notification);
+					((NotificationChain)chain).add(notification);
 				}
 			}
-			object result = obj;
+			object result = chain;
 			return (result as NotificationChain);
 		}
 
