@@ -111,13 +111,13 @@ namespace dramevel.ndb.studio.sql.model.ude
 		{
 			// Linear search by literal; an unknown or null literal gives null rather than an
 			// exception.
-			int num = 0;
-			while (num < AccessMode.VALUES_ARRAY.Length)
+			int index = 0;
+			while (index < AccessMode.VALUES_ARRAY.Length)
 			{
-				AccessMode accessMode = AccessMode.VALUES_ARRAY[num];
+				AccessMode accessMode = AccessMode.VALUES_ARRAY[index];
 				if (!java.lang.String.instancehelper_equals(accessMode.toString(), literal))
 				{
-					num++;
+					index++;
 					continue;
 				}
 				return accessMode;
@@ -132,13 +132,13 @@ namespace dramevel.ndb.studio.sql.model.ude
 		})]
 		public static AccessMode getByName(string name)
 		{
-			int num = 0;
-			while (num < AccessMode.VALUES_ARRAY.Length)
+			int index = 0;
+			while (index < AccessMode.VALUES_ARRAY.Length)
 			{
-				AccessMode accessMode = AccessMode.VALUES_ARRAY[num];
+				AccessMode accessMode = AccessMode.VALUES_ARRAY[index];
 				if (!java.lang.String.instancehelper_equals(accessMode.getName(), name))
 				{
-					num++;
+					index++;
 					continue;
 				}
 				return accessMode;

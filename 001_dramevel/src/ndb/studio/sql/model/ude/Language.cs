@@ -116,13 +116,13 @@ namespace dramevel.ndb.studio.sql.model.ude
 		{
 			// Returns the first entry whose literal equals the argument, or null when none matches
 			// or the argument is null.
-			int num = 0;
-			while (num < Language.VALUES_ARRAY.Length)
+			int index = 0;
+			while (index < Language.VALUES_ARRAY.Length)
 			{
-				Language language = Language.VALUES_ARRAY[num];
+				Language language = Language.VALUES_ARRAY[index];
 				if (!java.lang.String.instancehelper_equals(language.toString(), literal))
 				{
-					num++;
+					index++;
 					continue;
 				}
 				return language;
@@ -137,13 +137,13 @@ namespace dramevel.ndb.studio.sql.model.ude
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static Language getByName(string name)
 		{
-			int num = 0;
-			while (num < Language.VALUES_ARRAY.Length)
+			int index = 0;
+			while (index < Language.VALUES_ARRAY.Length)
 			{
-				Language language = Language.VALUES_ARRAY[num];
+				Language language = Language.VALUES_ARRAY[index];
 				if (!java.lang.String.instancehelper_equals(language.getName(), name))
 				{
-					num++;
+					index++;
 					continue;
 				}
 				return language;

@@ -127,13 +127,13 @@ namespace dramevel.ndb.studio.sql.model.ude
 		{
 			// Compares against the literal; with no match, including a null argument, the result
 			// is null.
-			int num = 0;
-			while (num < ParamType.VALUES_ARRAY.Length)
+			int index = 0;
+			while (index < ParamType.VALUES_ARRAY.Length)
 			{
-				ParamType paramType = ParamType.VALUES_ARRAY[num];
+				ParamType paramType = ParamType.VALUES_ARRAY[index];
 				if (!java.lang.String.instancehelper_equals(paramType.toString(), literal))
 				{
-					num++;
+					index++;
 					continue;
 				}
 				return paramType;
@@ -148,13 +148,13 @@ namespace dramevel.ndb.studio.sql.model.ude
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static ParamType getByName(string name)
 		{
-			int num = 0;
-			while (num < ParamType.VALUES_ARRAY.Length)
+			int index = 0;
+			while (index < ParamType.VALUES_ARRAY.Length)
 			{
-				ParamType paramType = ParamType.VALUES_ARRAY[num];
+				ParamType paramType = ParamType.VALUES_ARRAY[index];
 				if (!java.lang.String.instancehelper_equals(paramType.getName(), name))
 				{
-					num++;
+					index++;
 					continue;
 				}
 				return paramType;
