@@ -92,9 +92,9 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 	            160, 136, 103, 98, 98, 116,
 	            106, 132, 228, 59, 233, 71
 	        }), MethodImpl(MethodImplOptions.NoInlining)]
-			private string escape(string text)
+			private string escape(string raw)
 			{
-				StringBuffer res = new StringBuffer(text);
+				StringBuffer res = new StringBuffer(raw);
 				for (int i = 0; i < res.length(); i++)
 				{
 					if (java.lang.String.instancehelper_indexOf(ConstraintCollectionElement.CHARS_TO_BE_ESCPAED, res.charAt(i)) >= 0)
@@ -219,9 +219,9 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 	        {
 	            1, 106, 103
 	        }), MethodImpl(MethodImplOptions.NoInlining)]
-			private Operator(string name, int num, string text) : base(name, num)
+			private Operator(string name, int ordinal, string operatorValue) : base(name, ordinal)
 			{
-				this.operatorValue = text;
+				this.operatorValue = operatorValue;
 				GC.KeepAlive(this);
 			}
 
@@ -261,9 +261,9 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 			}
 			
 			[LineNumberTable(1), MethodImpl(MethodImplOptions.NoInlining)]
-			public static ConstraintCollectionElement.Operator valueOf(string text)
+			public static ConstraintCollectionElement.Operator valueOf(string name)
 			{
-				return (ConstraintCollectionElement.Operator) java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<Operator>.Value, text);
+				return (ConstraintCollectionElement.Operator) java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<Operator>.Value, name);
 			}
 		}
 		

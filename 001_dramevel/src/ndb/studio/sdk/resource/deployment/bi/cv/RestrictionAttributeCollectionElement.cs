@@ -144,31 +144,31 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 			[Throws("dramevel.ndb.studio.sdk.resource.deployment.bi.DeploymentException")]
 			public override void initialize()
 			{
-				string text;
+				string columnName;
 				// With a logical object the name is resolved as a key consumption column, which
 				// uses the JDBC connection; without one the raw attribute name is used.
 				if (logicalObject != null)
 				{
-					text = logicalObject.getConsumptionColumnName(ColumnType.KEY, logicalJoin, filter.getAttributeName(), context.getJdbcConnection());
+					columnName = logicalObject.getConsumptionColumnName(ColumnType.KEY, logicalJoin, filter.getAttributeName(), context.getJdbcConnection());
 				}
 				else
 				{
-					text = filter.getAttributeName();
+					columnName = filter.getAttributeName();
 				}
-				string text2 = filter.getAttributeName();
+				string qualifiedAttributeName = filter.getAttributeName();
 				// The selections get the attribute qualified by the dimension URI, for example
 				// "dim.attr", while the name attribute gets the consumption name.
 				if (logicalJoin != null)
 				{
-					text2 = new java.lang.StringBuilder().append(logicalJoin.getAssociatedObjectUri()).append('.').append(text2).toString();
+					qualifiedAttributeName = new java.lang.StringBuilder().append(logicalJoin.getAssociatedObjectUri()).append('.').append(qualifiedAttributeName).toString();
 				}
-				attributes.addAttribute(null, "name", null, TYPE_STRING, text);
+				attributes.addAttribute(null, "name", null, TYPE_STRING, columnName);
 				selectionCollectionElement = new SelectionCollectionElement(context);
 				java.util.Iterator iterator = filter.getValueFilter().iterator();
 				while (iterator.hasNext())
 				{
 					ValueFilter valueFilter = (ValueFilter)iterator.next();
-					SelectionElement selectionElement = new SelectionElement(valueFilter, text2, context);
+					SelectionElement selectionElement = new SelectionElement(valueFilter, qualifiedAttributeName, context);
 					selectionElement.initialize();
 					selectionCollectionElement.addElement(selectionElement);
 				}
