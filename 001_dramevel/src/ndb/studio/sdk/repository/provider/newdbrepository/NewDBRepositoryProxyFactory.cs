@@ -32,12 +32,12 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository
 			{
 				// The version tag given here must match the proxy class chosen, "repoV2" for V2
 				// and "repoV1" for V1.
-				object obj = new dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.NewDBRepositoryProxyV2(repoInput.getConnection(), "repoV2");
-				INewDBRepositoryProxy newDBRepositoryProxy = obj as INewDBRepositoryProxy;
+				object proxy = new dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.NewDBRepositoryProxyV2(repoInput.getConnection(), "repoV2");
+				INewDBRepositoryProxy newDBRepositoryProxy = proxy as INewDBRepositoryProxy;
 				// A null object passes this check, and a constructed object that does not
 				// implement the interface throws IncompatibleClassChangeError instead of yielding
 				// null.
-				if (!(obj is INewDBRepositoryProxy) && obj != null)
+				if (!(proxy is INewDBRepositoryProxy) && proxy != null)
 				{
 					throw new IncompatibleClassChangeError();
 				}
@@ -45,9 +45,9 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository
 			}
 			else
 			{
-				object obj = new dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.NewDBRepositoryProxyV1(repoInput.getConnection(), "repoV1");
-				INewDBRepositoryProxy newDBRepositoryProxy2 = obj as INewDBRepositoryProxy;
-				if (!(obj is INewDBRepositoryProxy) && obj != null)
+				object proxy = new dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.NewDBRepositoryProxyV1(repoInput.getConnection(), "repoV1");
+				INewDBRepositoryProxy newDBRepositoryProxy2 = proxy as INewDBRepositoryProxy;
+				if (!(proxy is INewDBRepositoryProxy) && proxy != null)
 				{
 					throw new IncompatibleClassChangeError();
 				}
