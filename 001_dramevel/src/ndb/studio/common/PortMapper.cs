@@ -33,8 +33,8 @@ namespace dramevel.ndb.studio.common
 				throw new java.lang.IllegalArgumentException(message);
 			}
 			// Example: 30215 / 100 = 302, and 302 % 100 = 2.
-			int num = port / INSTANCE_OFFSET_FACTOR;
-			return num % INSTANCE_OFFSET_FACTOR;
+			int portBlock = port / INSTANCE_OFFSET_FACTOR;
+			return portBlock % INSTANCE_OFFSET_FACTOR;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[]
@@ -67,8 +67,8 @@ namespace dramevel.ndb.studio.common
 				throw new java.lang.IllegalArgumentException(message);
 			}
 			int instance = dramevel.ndb.studio.common.PortMapper.getInstance(port);
-			int num = instance * INSTANCE_OFFSET_FACTOR;
-			int result = port - num;
+			int instanceOffset = instance * INSTANCE_OFFSET_FACTOR;
+			int result = port - instanceOffset;
 			return result;
 		}
 		[global::IKVM.Attributes.LineNumberTable(new byte[]
@@ -102,15 +102,15 @@ namespace dramevel.ndb.studio.common
 				string message2 = new java.lang.StringBuilder("Instance numbers 98, 99 are not allowed see note 21960, instance number: ").append(instanceNumber).toString();
 				throw new java.lang.IllegalArgumentException(message2);
 			}
-			int num = basePort + instanceNumber * INSTANCE_OFFSET_FACTOR;
+			int port = basePort + instanceNumber * INSTANCE_OFFSET_FACTOR;
 			// Example: base 50013 with instance 97 gives 59713, which is allowed; only larger
 			// bases can exceed 65535.
-			if (num > MAX_PORT)
+			if (port > MAX_PORT)
 			{
-				string message3 = new java.lang.StringBuilder("Port must be between 0 and 65535, but was ").append(num).toString();
+				string message3 = new java.lang.StringBuilder("Port must be between 0 and 65535, but was ").append(port).toString();
 				throw new java.lang.IllegalArgumentException(message3);
 			}
-			return num;
+			return port;
 		}
 	}
 }
