@@ -32,19 +32,19 @@ namespace dramevel.ndb.studio.bi.model
 			{
 				return false;
 			}
-			string[] array = Platform.getCommandLineArgs();
-			int num = array.Length;
-			int num2 = 0;
-			while (num2 < num)
+			string[] args = Platform.getCommandLineArgs();
+			int argCount = args.Length;
+			int argIndex = 0;
+			while (argIndex < argCount)
 			{
-				string text = array[num2];
+				string arg = args[argIndex];
 				// A prefix match, so an argument such as "-NewDbNMJoinsSupported=x" also counts;
 				// the first match ends the scan.
-				if (String.instancehelper_indexOf(text, "-NewDbNMJoinsSupported") == 0)
+				if (String.instancehelper_indexOf(arg, "-NewDbNMJoinsSupported") == 0)
 				{
 					return true;
 				}
-				num2++;
+				argIndex++;
 			}
 			return false;
 		}

@@ -28,13 +28,13 @@ namespace dramevel.ndb.studio.bi.model
 		}), MethodImpl(MethodImplOptions.NoInlining)]
 		private static string buildColumnViewDimensionAttributeName(string dimensionName, string dimensionAttributeName)
 		{
-			string text = "";
+			string qualifiedName = "";
 			if (dimensionName != null)
 			{
-				text = new StringBuilder(String.valueOf(dimensionName)).append("$").toString();
+				qualifiedName = new StringBuilder(String.valueOf(dimensionName)).append("$").toString();
 			}
-			text = new StringBuilder(String.valueOf(text)).append(dimensionAttributeName).toString();
-			return text;
+			qualifiedName = new StringBuilder(String.valueOf(qualifiedName)).append(dimensionAttributeName).toString();
+			return qualifiedName;
 		}
 
 		[LineNumberTable(18), MethodImpl(MethodImplOptions.NoInlining)]
