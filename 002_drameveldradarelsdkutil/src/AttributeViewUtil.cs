@@ -777,17 +777,17 @@ namespace dramevel.dradarel.sdk.util
         /// 
         /// <param name="obj">Attribute view required SQL object</param>
         /// <returns>None</returns>  
-        public static void DisplayRequiredSQLObject(QualifiedSQLObjectName obj)
+        public static void DisplayRequiredSQLObject(QualifiedSQLObjectName sqlObjectName)
         {
-            if (null != obj)
+            if (null != sqlObjectName)
             {
                 // All four name parts are printed as returned, so unset parts show up as empty
                 // fields rather than being left out.
                 Console.WriteLine("        Qualified SQL Object: column object name={0}, schema={1}, SQL name={2}, concatenated name={3}",
-                    obj.getColumnObjectName(),
-                    obj.getPhysicalSchemaName(),
-                    obj.getSqlName(),
-                    obj.getConcatenatedName()
+                    sqlObjectName.getColumnObjectName(),
+                    sqlObjectName.getPhysicalSchemaName(),
+                    sqlObjectName.getSqlName(),
+                    sqlObjectName.getConcatenatedName()
                     );
             }
         }

@@ -293,12 +293,12 @@ namespace dramevel.dradarel.sdk.util
             if (null != resPackage)
             {
                 List childObjects = resPackage.getChildObjects();
-                foreach (ISDKObject obj in ListUtil.ToEnumerableList<ISDKObject>(childObjects))
+                foreach (ISDKObject child in ListUtil.ToEnumerableList<ISDKObject>(childObjects))
                 {
                     // Children are deleted in list order and the first non-OK status stops the
                     // loop, so earlier children stay deleted. Exceptions from delete() are not
                     // caught here.
-                    statusMessage = obj.delete();
+                    statusMessage = child.delete();
                     if (statusMessage.getStatus() != IStatusMessage.StatusType.OK)
                     {
                         return statusMessage;
@@ -318,9 +318,9 @@ namespace dramevel.dradarel.sdk.util
             {
                 // Every object is disposed before the Java list is cleared, so the list holds no
                 // disposed entries afterwards.
-                foreach (ISDKObject obj in ListUtil.ToEnumerableList<ISDKObject>(listObjects))
+                foreach (ISDKObject sdkObject in ListUtil.ToEnumerableList<ISDKObject>(listObjects))
                 {
-                    obj.dispose();
+                    sdkObject.dispose();
                 }
                 listObjects.clear();
             }          

@@ -233,9 +233,9 @@ namespace dramevel.dradarel.sdk.util
 			IStatusMessage sm = new StatusMessage(IStatusMessage.StatusType.OK);
 			if (resPackage != null) {
 				java.util.List listChilds = resPackage.GetChildObjectsEx();
-				foreach (ISDKObject obj in ListUtil.ToEnumerableList<ISDKResource>(listChilds)) {
+				foreach (ISDKObject child in ListUtil.ToEnumerableList<ISDKResource>(listChilds)) {
 					try {
-						sm = obj.delete();
+						sm = child.delete();
 						if (sm.getStatus() != IStatusMessage.StatusType.OK) {
 							return sm;
 						}
@@ -364,8 +364,8 @@ namespace dramevel.dradarel.sdk.util
 				}
 				// The child objects are disposed after printing, so the list must not be used
 				// afterwards.
-				foreach (ISDKObject obj in ListUtil.ToEnumerableList<ISDKResource>(listObjects)) {
-					ObjectUtil.DisplayObject(obj);
+				foreach (ISDKObject sdkObject in ListUtil.ToEnumerableList<ISDKResource>(listObjects)) {
+					ObjectUtil.DisplayObject(sdkObject);
 				}
 				ObjectUtil.DisposeObjectResources(listObjects);
 				Console.WriteLine("");
