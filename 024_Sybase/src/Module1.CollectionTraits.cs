@@ -989,8 +989,8 @@ internal unsafe partial class Module1
 
   internal static void CopyNy(ClassColDefsTable* a, void* pTo, void* pFrom)
   {
-    nx* table;
-    bgf* k = (bgf*) pTo;
+    ColDefTable* table;
+    ColDefEntry* k = (ColDefEntry*) pTo;
     bool constructed = false;
     try
     {
@@ -999,7 +999,7 @@ internal unsafe partial class Module1
       if (pTo != null)
       {
         *(int*) pTo = *(int*) pFrom;
-        table = (nx*) ((void*) ((nint) pTo + 4));
+        table = (ColDefTable*) ((void*) ((nint) pTo + 4));
         Module1.gwv((__STableDumb*) table, (__STableDumb*) ((void*) ((nint) pFrom + 4)));
       }
       constructed = true;
@@ -1013,7 +1013,7 @@ internal unsafe partial class Module1
 
   internal static void ReleaseNy(ClassColDefsTable* a, void* p)
   {
-    Module1.gsw((bgf*) p);
+    Module1.DestroyColDefEntry((ColDefEntry*) p);
   }
 
   internal static int NyToInt(ClassColDefsTable* a, void* pv)
@@ -1021,7 +1021,7 @@ internal unsafe partial class Module1
     return (int) pv;
   }
 
-  internal static int AddColDef(acu* a, ISRepClassColDef** t)
+  internal static int AddColDef(ColDefList* a, ISRepClassColDef** t)
   {
     // The column is appended at the current count, so the new entry's index is the count minus
     // one; for an empty list the result is 0.
@@ -1041,8 +1041,8 @@ internal unsafe partial class Module1
 
   internal static void CopyOa(ObjAttrDefsTable* a, void* pTo, void* pFrom)
   {
-    nz* table;
-    bgi* k = (bgi*) pTo;
+    AttrDefTable* table;
+    AttrDefEntry* k = (AttrDefEntry*) pTo;
     bool constructed = false;
     try
     {
@@ -1050,7 +1050,7 @@ internal unsafe partial class Module1
       if (pTo != null)
       {
         *(int*) pTo = *(int*) pFrom;
-        table = (nz*) ((void*) ((nint) pTo + 4));
+        table = (AttrDefTable*) ((void*) ((nint) pTo + 4));
         Module1.gwv((__STableDumb*) table, (__STableDumb*) ((void*) ((nint) pFrom + 4)));
       }
       constructed = true;
@@ -1064,7 +1064,7 @@ internal unsafe partial class Module1
 
   internal static void ReleaseOa(ObjAttrDefsTable* a, void* p)
   {
-    Module1.gsx((bgi*) p);
+    Module1.DestroyAttrDefEntry((AttrDefEntry*) p);
   }
 
   internal static int OaToInt(ObjAttrDefsTable* a, void* pv)
@@ -1072,14 +1072,14 @@ internal unsafe partial class Module1
     return (int) pv;
   }
 
-  internal static int AddAttrDef(bgc* a, ISRepClassAttrDef** t)
+  internal static int AddAttrDef(AttrDefList* a, ISRepClassAttrDef** t)
   {
     // Appends at the end, just like AddColDef, and returns the index of the new attribute.
     Module1.gwu((__STableDumb*) a, Module1.gwt((__STableDumb*) a), t);
     return Module1.gwt((__STableDumb*) a) - 1;
   }
 
-  internal static ISRepClassAttrDef** GetAttrDefAt(bgc* a, int nPos)
+  internal static ISRepClassAttrDef** GetAttrDefAt(AttrDefList* a, int nPos)
   {
     return (ISRepClassAttrDef**) Module1.hja((__STableDumb*) a, nPos);
   }
@@ -1095,7 +1095,7 @@ internal unsafe partial class Module1
     return isValid != 0;
   }
 
-  internal static bge* InitBgeIterator(bge* a, bgc* table)
+  internal static bge* InitBgeIterator(bge* a, AttrDefList* table)
   {
     *(int*) a = (int) table;
     *(int*) ((nint) a + 4) = 0;
@@ -1112,14 +1112,14 @@ internal unsafe partial class Module1
     return a;
   }
 
-  internal static nx* InitColDefTable(nx* a)
+  internal static ColDefTable* InitColDefTable(ColDefTable* a)
   {
     // Here gwv is given 4 rather than a source table, which sets the table up for 4-byte elements.
     Module1.gwv((__STableDumb*) a, 4);
     return a;
   }
 
-  internal static nz* InitAttrDefTable(nz* a)
+  internal static AttrDefTable* InitAttrDefTable(AttrDefTable* a)
   {
     Module1.gwv((__STableDumb*) a, 4);
     return a;
@@ -1129,31 +1129,31 @@ internal unsafe partial class Module1
   /// Builds an entry from a key and a copied table; the table is copied, so the source t2 stays
   /// owned by the caller.
   /// </summary>
-  internal static bgf* InitColDefEntry(bgf* a, int* t1, nx* t2)
+  internal static ColDefEntry* InitColDefEntry(ColDefEntry* a, int* t1, ColDefTable* t2)
   {
     *(int*) a = *t1;
-    nx* table = (nx*) ((nint) a + 4);
+    ColDefTable* table = (ColDefTable*) ((nint) a + 4);
     Module1.gwv((__STableDumb*) table, (__STableDumb*) t2);
     return a;
   }
 
-  internal static bgi* InitAttrDefEntry(bgi* a, int* t1, nz* t2)
+  internal static AttrDefEntry* InitAttrDefEntry(AttrDefEntry* a, int* t1, AttrDefTable* t2)
   {
     *(int*) a = *t1;
-    nz* table = (nz*) ((nint) a + 4);
+    AttrDefTable* table = (AttrDefTable*) ((nint) a + 4);
     Module1.gwv((__STableDumb*) table, (__STableDumb*) t2);
     return a;
   }
 
   [SpecialName]
-  internal static nx* AssignColDefTable(nx* a, nx* B)
+  internal static ColDefTable* AssignColDefTable(ColDefTable* a, ColDefTable* B)
   {
     Module1.gwv((__STableDumb*) a, (__STableDumb*) B);
     return a;
   }
 
   [SpecialName]
-  internal static nz* AssignAttrDefTable(nz* a, nz* B)
+  internal static AttrDefTable* AssignAttrDefTable(AttrDefTable* a, AttrDefTable* B)
   {
     Module1.gwv((__STableDumb*) a, (__STableDumb*) B);
     return a;
@@ -1185,13 +1185,13 @@ internal unsafe partial class Module1
   }
 
   [SpecialName]
-  internal static acu* AssignColDefList(acu* a, acu* rhs)
+  internal static ColDefList* AssignColDefList(ColDefList* a, ColDefList* rhs)
   {
     Module1.gwv((__STableDumb*) a, (__STableDumb*) rhs);
     return a;
   }
 
-  internal static acu* InitColDefList(acu* a)
+  internal static ColDefList* InitColDefList(ColDefList* a)
   {
     Module1.gwv((__STableDumb*) a, 4);
     return a;
@@ -1203,24 +1203,24 @@ internal unsafe partial class Module1
   }
 
   [SpecialName]
-  internal static bgc* AssignAttrDefList(bgc* a, bgc* rhs)
+  internal static AttrDefList* AssignAttrDefList(AttrDefList* a, AttrDefList* rhs)
   {
     Module1.gwv((__STableDumb*) a, (__STableDumb*) rhs);
     return a;
   }
 
-  internal static bgc* InitAttrDefList(bgc* a)
+  internal static AttrDefList* InitAttrDefList(AttrDefList* a)
   {
     Module1.gwv((__STableDumb*) a, 4);
     return a;
   }
 
-  internal static ISRepClassAttrDef** GetAttrDefAtBase(bgc* a, int nPos)
+  internal static ISRepClassAttrDef** GetAttrDefAtBase(AttrDefList* a, int nPos)
   {
     return (ISRepClassAttrDef**) Module1.hbd((__STableDumb*) a, nPos);
   }
 
-  internal static bgd* InitBgdIterator(bgd* a, bgc* table)
+  internal static bgd* InitBgdIterator(bgd* a, AttrDefList* table)
   {
     *(int*) a = (int) table;
     *(int*) ((nint) a + 4) = 0;
@@ -1238,19 +1238,19 @@ internal unsafe partial class Module1
   }
 
   [SpecialName]
-  internal static bgf* AssignColDefEntry(bgf* a, bgf* p)
+  internal static ColDefEntry* AssignColDefEntry(ColDefEntry* a, ColDefEntry* p)
   {
     *(int*) a = *(int*) p;
-    nx* table = (nx*) ((nint) a + 4);
+    ColDefTable* table = (ColDefTable*) ((nint) a + 4);
     Module1.gwv((__STableDumb*) table, (__STableDumb*) ((nint) p + 4));
     return a;
   }
 
   [SpecialName]
-  internal static bgi* AssignAttrDefEntry(bgi* a, bgi* p)
+  internal static AttrDefEntry* AssignAttrDefEntry(AttrDefEntry* a, AttrDefEntry* p)
   {
     *(int*) a = *(int*) p;
-    nz* table = (nz*) ((nint) a + 4);
+    AttrDefTable* table = (AttrDefTable*) ((nint) a + 4);
     Module1.gwv((__STableDumb*) table, (__STableDumb*) ((nint) p + 4));
     return a;
   }

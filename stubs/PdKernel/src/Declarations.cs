@@ -468,7 +468,7 @@ public struct _bstr_t
     public struct Data_t { }
 }
 public struct _variant_t { }
-public struct acu { }
+public struct ColDefList { }
 public struct alx { }
 public struct ant { }
 public struct asp { }
@@ -537,18 +537,18 @@ public struct bfk { }
 public struct bfw { }
 public struct bfx { }
 public struct bfy { }
-public struct bgc { }
+public struct AttrDefList { }
 public struct bgd { }
 public struct bge { }
-public struct bgf { }
+public struct ColDefEntry { }
 public struct bgg { }
 public struct bgh { }
-public struct bgi { }
+public struct AttrDefEntry { }
 public struct bgj { }
 public struct bgk { }
 public struct ej { }
-public struct nx { }
-public struct nz { }
+public struct ColDefTable { }
+public struct AttrDefTable { }
 public struct rs { }
 public struct tagSREPRLSH { }
 public struct tagVARIANT { }

@@ -204,8 +204,8 @@ namespace PdKernel
         public static int gqu(void* a, void* b) => throw NotHere();
         public static void gqx(void* a, void* b) => throw NotHere();
         public static void gqy(void* a, uint flags) => throw NotHere();
-        public static void gsw(void* a) => throw NotHere();
-        public static void gsx(void* a) => throw NotHere();
+        public static void DestroyColDefEntry(void* a) => throw NotHere();
+        public static void DestroyAttrDefEntry(void* a) => throw NotHere();
         public static void hfa(void* a) => throw NotHere();
         public static void hfa(int a) => throw NotHere();
         public static int hez(void* a, void* b) => throw NotHere();
