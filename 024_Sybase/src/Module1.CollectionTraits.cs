@@ -244,14 +244,14 @@ internal unsafe partial class Module1
 
   internal static void CopyEntry(awt* a, void* pTo, void* pFrom)
   {
-    awy* target = (awy*) pTo;
+    TreeMapEntry* target = (TreeMapEntry*) pTo;
     bool constructed = false;
     try
     {
-      // The entry copy is delegated to gnd; a null target leaves the table entry untouched.
+      // The entry copy is delegated to CopyTreeMapEntry; a null target leaves the table entry untouched.
       if (pTo != null)
       {
-        Module1.gnd((awy*) pTo, (awy*) pFrom);
+        Module1.CopyTreeMapEntry((TreeMapEntry*) pTo, (TreeMapEntry*) pFrom);
       }
       constructed = true;
     }
@@ -264,9 +264,9 @@ internal unsafe partial class Module1
 
   internal static void ReleaseEntryContents(awt* a, void* p)
   {
-    // Passing 0 to gnb releases the entry's contents but leaves the 36-byte block itself to
+    // Passing 0 to DestroyTreeMapEntry releases the entry's contents but leaves the 36-byte block itself to
     // FreeEntry.
-    Module1.gnb((awy*) p, 0U);
+    Module1.DestroyTreeMapEntry((TreeMapEntry*) p, 0U);
   }
 
   internal static int EntryToInt(awt* a, void* pv)
@@ -298,29 +298,29 @@ internal unsafe partial class Module1
     Module1.free(pArray);
   }
 
-  internal static void* AllocateNode24(awv* a)
+  internal static void* AllocateNode24(StringTree* a)
   {
     // Nodes are 24 bytes; string nodes are freed through gyq before the block is returned with
     // FreeNode.
     return Module1.malloc((uint) 24);
   }
 
-  internal static void FreeNode(awv* a, void* pEntry)
+  internal static void FreeNode(StringTree* a, void* pEntry)
   {
     Module1.free(pEntry);
   }
 
-  internal static void ReleaseStringNode(awv* a, void* p)
+  internal static void ReleaseStringNode(StringTree* a, void* p)
   {
     Module1.gyq((SString*) p);
   }
 
-  internal static int CompareStringNodes(awv* a, int k1, int k2)
+  internal static int CompareStringNodes(StringTree* a, int k1, int k2)
   {
     return Module1.gyc(k1, Module1.gyp(k2));
   }
 
-  internal static int NodeToInt(awv* a, void* pv)
+  internal static int NodeToInt(StringTree* a, void* pv)
   {
     return (int) pv;
   }
@@ -555,7 +555,7 @@ internal unsafe partial class Module1
     return a;
   }
 
-  internal static awv.const_iterator* InitTreeConstIteratorAlt(awv.const_iterator* a, awv* map)
+  internal static StringTree.const_iterator* InitTreeConstIteratorAlt(StringTree.const_iterator* a, StringTree* map)
   {
     *(int*) a = (int) map;
     *(int*) ((nint) a + 4) = Module1.gxf((__STree*) map);

@@ -518,13 +518,13 @@ public struct awt
     public struct const_iterator { }
 }
 public struct awu { }
-public struct awv
+public struct StringTree
 {
     public struct const_iterator { }
 }
 public struct aww { }
 public struct awx { }
-public struct awy { }
+public struct TreeMapEntry { }
 public struct axb { }
 public struct axc { }
 public struct axe { }

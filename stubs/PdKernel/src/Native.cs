@@ -195,8 +195,8 @@ namespace PdKernel
         public static void gkt(void* a) => throw NotHere();
         public static void gko(void* a, void* b) => throw NotHere();
         public static void gmu(void* a) => throw NotHere();
-        public static void gnd(void* a, void* b) => throw NotHere();
-        public static void gnb(void* a, uint flags) => throw NotHere();
+        public static void CopyTreeMapEntry(void* a, void* b) => throw NotHere();
+        public static void DestroyTreeMapEntry(void* a, uint flags) => throw NotHere();
         public static void gmx(void* a, void* b) => throw NotHere();
         public static void fxn(void* a, void* b) => throw NotHere();
         public static void eap(void* a, void* b) => throw NotHere();
