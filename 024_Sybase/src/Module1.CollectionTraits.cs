@@ -898,7 +898,7 @@ internal unsafe partial class Module1
     return found != 0;
   }
 
-  internal static void CopyAttrColInfo(bfx* a, void* pTo, void* pFrom)
+  internal static void CopyAttrColInfo(AttrColInfoTable* a, void* pTo, void* pFrom)
   {
     SObjExtCollDefaultColFilterHelper.SAttrColInfo* target = (SObjExtCollDefaultColFilterHelper.SAttrColInfo*) pTo;
     bool constructed = false;
@@ -906,7 +906,7 @@ internal unsafe partial class Module1
     {
       if (pTo != null)
       {
-        Module1.gqx((SObjExtCollDefaultColFilterHelper.SAttrColInfo*) pTo, (SObjExtCollDefaultColFilterHelper.SAttrColInfo*) pFrom);
+        Module1.CopyConstructAttrColInfo((SObjExtCollDefaultColFilterHelper.SAttrColInfo*) pTo, (SObjExtCollDefaultColFilterHelper.SAttrColInfo*) pFrom);
       }
       constructed = true;
     }
@@ -917,12 +917,12 @@ internal unsafe partial class Module1
     }
   }
 
-  internal static void ReleaseAttrColInfo(bfx* a, void* p)
+  internal static void ReleaseAttrColInfo(AttrColInfoTable* a, void* p)
   {
-    Module1.gqy((SObjExtCollDefaultColFilterHelper.SAttrColInfo*) p, 0U);
+    Module1.DestroyAttrColInfo((SObjExtCollDefaultColFilterHelper.SAttrColInfo*) p, 0U);
   }
 
-  internal static void* AllocateAttrColInfoArray(bfx* a, int nCount)
+  internal static void* AllocateAttrColInfoArray(AttrColInfoTable* a, int nCount)
   {
     nint count = nCount;
     // A negative count is clamped to zero; each record takes 92 bytes, so 3 records need 276
@@ -932,25 +932,25 @@ internal unsafe partial class Module1
     return Module1.malloc((uint) (count * 92));
   }
 
-  internal static void FreeAttrColInfoArray(bfx* a, void* pArray)
+  internal static void FreeAttrColInfoArray(AttrColInfoTable* a, void* pArray)
   {
     Module1.free(pArray);
   }
 
-  internal static bfy* InitBfyIterator(bfy* a, bfx* table)
+  internal static AttrColInfoIterator* InitAttrColInfoIterator(AttrColInfoIterator* a, AttrColInfoTable* table)
   {
     *(int*) a = (int) table;
     *(int*) ((nint) a + 4) = 0;
     return a;
   }
 
-  internal static SObjExtCollDefaultColFilterHelper.SAttrColInfo* GetCurrentAttrColInfo(bfy* a)
+  internal static SObjExtCollDefaultColFilterHelper.SAttrColInfo* GetCurrentAttrColInfo(AttrColInfoIterator* a)
   {
     nint position = *(int*) ((nint) a + 4);
     return (SObjExtCollDefaultColFilterHelper.SAttrColInfo*) Module1.gze(*(int*) a, (int) position);
   }
 
-  internal static bfy* AdvanceBfy(bfy* a)
+  internal static AttrColInfoIterator* AdvanceAttrColInfoIterator(AttrColInfoIterator* a)
   {
     nint position = *(int*) ((nint) a + 4);
     if (position < 0)
@@ -961,7 +961,7 @@ internal unsafe partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static bool IsBfyIteratorValid(bfy* a)
+  internal static bool IsAttrColInfoIteratorValid(AttrColInfoIterator* a)
   {
     sbyte isValid;
     if (*(int*) ((nint) a + 4) >= 0 && *(int*) ((nint) a + 4) < Module1.gzh(*(int*) a))
@@ -971,7 +971,7 @@ internal unsafe partial class Module1
     return isValid != 0;
   }
 
-  internal static SObjExtCollDefaultColFilterHelper.SAttrColInfo* GetAttrColInfoAtPos(bfx* a, int nPos)
+  internal static SObjExtCollDefaultColFilterHelper.SAttrColInfo* GetAttrColInfoAtPos(AttrColInfoTable* a, int nPos)
   {
     return (SObjExtCollDefaultColFilterHelper.SAttrColInfo*) Module1.gze((__STable*) a, nPos);
   }

@@ -535,8 +535,8 @@ public struct bfi { }
 public struct bfj { }
 public struct bfk { }
 public struct bfw { }
-public struct bfx { }
-public struct bfy { }
+public struct AttrColInfoTable { }
+public struct AttrColInfoIterator { }
 public struct AttrDefList { }
 public struct bgd { }
 public struct bge { }

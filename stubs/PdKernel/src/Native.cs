@@ -202,8 +202,8 @@ namespace PdKernel
         public static void eap(void* a, void* b) => throw NotHere();
         public static int goy(void* a, void* b) => throw NotHere();
         public static int gqu(void* a, void* b) => throw NotHere();
-        public static void gqx(void* a, void* b) => throw NotHere();
-        public static void gqy(void* a, uint flags) => throw NotHere();
+        public static void CopyConstructAttrColInfo(void* a, void* b) => throw NotHere();
+        public static void DestroyAttrColInfo(void* a, uint flags) => throw NotHere();
         public static void DestroyColDefEntry(void* a) => throw NotHere();
         public static void DestroyAttrDefEntry(void* a) => throw NotHere();
         public static void hfa(void* a) => throw NotHere();
