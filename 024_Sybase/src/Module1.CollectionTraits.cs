@@ -274,17 +274,17 @@ internal unsafe partial class Module1
     return (int) pv;
   }
 
-  internal static void CopyIntValue(awu* a, void* pTo, void* pFrom)
+  internal static void CopyIntValue(ContextTable* a, void* pTo, void* pFrom)
   {
     if (pTo != (void*) null)
       *(int*) pTo = *(int*) pFrom;
   }
 
-  internal static void ReleaseIntValue(awu* a, void* p)
+  internal static void ReleaseIntValue(ContextTable* a, void* p)
   {
   }
 
-  internal static void* AllocateIntArray(awu* a, int nCount)
+  internal static void* AllocateIntArray(ContextTable* a, int nCount)
   {
     nint count = nCount;
     // A negative count is clamped to zero before sizing; 5 ints take 20 bytes.
@@ -293,7 +293,7 @@ internal unsafe partial class Module1
     return Module1.malloc((uint) count << 2);
   }
 
-  internal static void FreeIntArray(awu* a, void* pArray)
+  internal static void FreeIntArray(ContextTable* a, void* pArray)
   {
     Module1.free(pArray);
   }
@@ -366,8 +366,8 @@ internal unsafe partial class Module1
   internal static awd* AssignTreeHandle(awd* a, awd* p)
   {
     *(int*) a = *(int*) p;
-    // Only the first field is a plain value; the table at offset 4 is copied through gmx.
-    Module1.gmx((awu*) ((nint) a + 4), (awu*) ((nint) p + 4));
+    // Only the first field is a plain value; the table at offset 4 is copied through AssignContextTable.
+    Module1.AssignContextTable((ContextTable*) ((nint) a + 4), (ContextTable*) ((nint) p + 4));
     return a;
   }
 
@@ -598,7 +598,7 @@ internal unsafe partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static bool IsInRange(axf* a)
+  internal static bool IsInRange(ContextTableIteratorAlt* a)
   {
     sbyte inRange;
     // Valid only while the position is at least zero and below the table's count from gzh; a
@@ -610,20 +610,20 @@ internal unsafe partial class Module1
     return inRange != 0;
   }
 
-  internal static axg* InitTableIterator(axg* a, awu* table)
+  internal static ContextTableIterator* InitTableIterator(ContextTableIterator* a, ContextTable* table)
   {
     *(int*) a = (int) table;
     *(int*) ((nint) a + 4) = 0;
     return a;
   }
 
-  internal static ISRepContext** GetCurrentContext(axg* a)
+  internal static ISRepContext** GetCurrentContext(ContextTableIterator* a)
   {
     nint position = *(int*) ((nint) a + 4);
     return (ISRepContext**) Module1.gze(*(int*) a, (int) position);
   }
 
-  internal static axg* AdvanceIterator(axg* a)
+  internal static ContextTableIterator* AdvanceIterator(ContextTableIterator* a)
   {
     // A negative position p means "step onto index -1 - p", so -1 goes to 0 and -3 goes to 2; a
     // position of zero or more simply moves to the next index.
@@ -640,20 +640,20 @@ internal unsafe partial class Module1
     Module1.ReleaseBag(_P);
   }
 
-  internal static axf* InitTableIteratorAlt(axf* a, awu* table)
+  internal static ContextTableIteratorAlt* InitTableIteratorAlt(ContextTableIteratorAlt* a, ContextTable* table)
   {
     *(int*) a = (int) table;
     *(int*) ((nint) a + 4) = 0;
     return a;
   }
 
-  internal static ISRepContext** GetCurrentContextAlt(axf* a)
+  internal static ISRepContext** GetCurrentContextAlt(ContextTableIteratorAlt* a)
   {
     nint position = *(int*) ((nint) a + 4);
     return (ISRepContext**) Module1.gze(*(int*) a, (int) position);
   }
 
-  internal static axf* AdvanceIteratorAlt(axf* a)
+  internal static ContextTableIteratorAlt* AdvanceIteratorAlt(ContextTableIteratorAlt* a)
   {
     nint position = *(int*) ((nint) a + 4);
     if (position < 0)
@@ -673,7 +673,7 @@ internal unsafe partial class Module1
     return a;
   }
 
-  internal static ISRepContext** GetContextAt(awu* a, int nPos)
+  internal static ISRepContext** GetContextAt(ContextTable* a, int nPos)
   {
     return (ISRepContext**) Module1.gze((__STable*) a, nPos);
   }

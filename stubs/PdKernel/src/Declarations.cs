@@ -517,7 +517,7 @@ public struct awt
 {
     public struct const_iterator { }
 }
-public struct awu { }
+public struct ContextTable { }
 public struct StringTree
 {
     public struct const_iterator { }
@@ -528,8 +528,8 @@ public struct TreeMapEntry { }
 public struct axb { }
 public struct axc { }
 public struct axe { }
-public struct axf { }
-public struct axg { }
+public struct ContextTableIteratorAlt { }
+public struct ContextTableIterator { }
 public struct bfh { }
 public struct bfi { }
 public struct bfj { }

@@ -197,7 +197,7 @@ namespace PdKernel
         public static void gmu(void* a) => throw NotHere();
         public static void CopyTreeMapEntry(void* a, void* b) => throw NotHere();
         public static void DestroyTreeMapEntry(void* a, uint flags) => throw NotHere();
-        public static void gmx(void* a, void* b) => throw NotHere();
+        public static void AssignContextTable(void* a, void* b) => throw NotHere();
         public static void fxn(void* a, void* b) => throw NotHere();
         public static void eap(void* a, void* b) => throw NotHere();
         public static int goy(void* a, void* b) => throw NotHere();
