@@ -245,28 +245,28 @@ internal static _GUID* GetGuidRef(SRepVariant* self) { return (_GUID*)(*(int*)((
 internal static uint GetTypeTag(SRepVariant* self) { return (uint)(*(int*)self); }
 internal static _GUID* GetRegistryTarget(SRepRegistry* self) { return (_GUID*)(*(int*)((nint)self + 8)); }
 /// <summary>
-/// Every setter releases the current value through gyy before writing the new type tag, so the old
+/// Every setter releases the current value through SRepVariant_Clear before writing the new type tag, so the old
 /// payload is not lost.
 /// </summary>
-internal static void SetPointList(SRepVariant* self, SRep_PtList* lstPt) { gyy(self); *(int*)self = (int)PdRepresentationDataType.enumPointList; hcu(self, lstPt); }
-internal static void SetBlob(SRepVariant* self, SBlob* blob) { gyy(self); *(int*)self = (int)PdRepresentationDataType.enumBlob; hcb(self, blob); }
-internal static void SetString(SRepVariant* self, SString* sChar) { gyy(self); *(int*)self = (int)PdRepresentationDataType.enumText; hcc(self, sChar); }
+internal static void SetPointList(SRepVariant* self, SRep_PtList* lstPt) { SRepVariant_Clear(self); *(int*)self = (int)PdRepresentationDataType.enumPointList; SRepVariant_StorePointList(self, lstPt); }
+internal static void SetBlob(SRepVariant* self, SBlob* blob) { SRepVariant_Clear(self); *(int*)self = (int)PdRepresentationDataType.enumBlob; SRepVariant_StoreBlob(self, blob); }
+internal static void SetString(SRepVariant* self, SString* sChar) { SRepVariant_Clear(self); *(int*)self = (int)PdRepresentationDataType.enumText; SRepVariant_StoreString(self, sChar); }
 /// <summary>
 /// The low 8 bits of the tag hold the maximum length, so 300 is stored as 44; higher bits of
 /// dwMaxLen are dropped.
 /// </summary>
-internal static void SetFixedString(SRepVariant* self, SString* sChar, uint dwMaxLen) { gyy(self); *(int*)self = (((int)dwMaxLen & 255)) | (int)PdRepresentationDataType.enumString; hcc(self, sChar); }
-internal static void SetDate(SRepVariant* self, int date) { gyy(self); *(int*)self = (int)PdRepresentationDataType.enumDateTime; *(int*)((nint)self + 4) = date; }
-internal static void SetFlags(SRepVariant* self, uint bf) { gyy(self); *(int*)self = (int)PdRepresentationDataType.enumUnsignedInt; *(int*)((nint)self + 4) = (int)bf; }
+internal static void SetFixedString(SRepVariant* self, SString* sChar, uint dwMaxLen) { SRepVariant_Clear(self); *(int*)self = (((int)dwMaxLen & 255)) | (int)PdRepresentationDataType.enumString; SRepVariant_StoreString(self, sChar); }
+internal static void SetDate(SRepVariant* self, int date) { SRepVariant_Clear(self); *(int*)self = (int)PdRepresentationDataType.enumDateTime; *(int*)((nint)self + 4) = date; }
+internal static void SetFlags(SRepVariant* self, uint bf) { SRepVariant_Clear(self); *(int*)self = (int)PdRepresentationDataType.enumUnsignedInt; *(int*)((nint)self + 4) = (int)bf; }
 /// <summary>
 /// Stored as a full 32-bit 0 or 1, while GetBoolValue reads only the first byte at offset 4.
 /// </summary>
-internal static void SetBool(SRepVariant* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool bVal) { gyy(self); *(int*)self = (int)PdRepresentationDataType.enumBoolean; *(int*)((nint)self + 4) = bVal ? 1 : 0; }
-internal static void SetInt(SRepVariant* self, int nVal) { gyy(self); *(int*)self = (int)PdRepresentationDataType.enumSmallint; *(int*)((nint)self + 4) = nVal; }
+internal static void SetBool(SRepVariant* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool bVal) { SRepVariant_Clear(self); *(int*)self = (int)PdRepresentationDataType.enumBoolean; *(int*)((nint)self + 4) = bVal ? 1 : 0; }
+internal static void SetInt(SRepVariant* self, int nVal) { SRepVariant_Clear(self); *(int*)self = (int)PdRepresentationDataType.enumSmallint; *(int*)((nint)self + 4) = nVal; }
 /// <summary>
 /// Writes only 16 bits at offset 4; the upper half of the value word keeps whatever was there.
 /// </summary>
-internal static void SetShort(SRepVariant* self, short sVal) { gyy(self); *(int*)self = (int)PdRepresentationDataType.enumByte; *(short*)((nint)self + 4) = sVal; }
+internal static void SetShort(SRepVariant* self, short sVal) { SRepVariant_Clear(self); *(int*)self = (int)PdRepresentationDataType.enumByte; *(short*)((nint)self + 4) = sVal; }
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 internal static bool IsPresent(ClassColHandle* self, int @null) { return *(int*)self != 0; }
 internal static SRepClassColPtr* AssignColPtr(SRepClassColPtr* self, SRepClassColPtr_* rhs) { fqt((ClassColHandle*)self, rhs); return self; }
@@ -280,7 +280,7 @@ internal static SStringTable* GetStringTable(SRepVariant* self) { return (SStrin
 /// Unlike SetPointList this does not release a previous value, so it suits uninitialised storage
 /// only.
 /// </summary>
-internal static SRepVariant* InitPointList(SRepVariant* self, SRep_PtList* lstPt) { *(int*)self = (int)PdRepresentationDataType.enumPointList; hcu(self, lstPt); return self; }
+internal static SRepVariant* InitPointList(SRepVariant* self, SRep_PtList* lstPt) { *(int*)self = (int)PdRepresentationDataType.enumPointList; SRepVariant_StorePointList(self, lstPt); return self; }
 /// <summary>
 /// Orders by the first coordinate, then by the second; (1,5) against (1,2) gives 3. The difference
 /// can overflow for values far apart.

@@ -52,7 +52,7 @@ internal partial class Module1
 
     /// <summary>
     /// Each entry is a 4-byte key followed by the value at offset 4; pTo is raw storage, so the
-    /// value's first word is zeroed before gyv copies into it.
+    /// value's first word is zeroed before SRepVariant_Copy copies into it.
     /// </summary>
     internal static unsafe void CopyConstructEntry(VariantOps* ops, void* pTo, void* pFrom)
     {
@@ -67,7 +67,7 @@ internal partial class Module1
             *(int*)pTo = *(int*)pFrom;
             SRepVariant* value = (SRepVariant*)((byte*)pTo + 4);
             *(int*)value = 0;
-            gyv(value, (SRepVariant*)((byte*)pFrom + 4));
+            SRepVariant_Copy(value, (SRepVariant*)((byte*)pFrom + 4));
             constructed = true;
         }
         finally
@@ -82,7 +82,7 @@ internal partial class Module1
         SRepVariant* value = (SRepVariant*)((byte*)p + 4);
         // The variant's first word is zeroed after release so a repeated destruct or a later reuse
         // does not release it twice.
-        gyy(value);
+        SRepVariant_Clear(value);
         *(int*)value = 0;
     }
 
@@ -136,7 +136,7 @@ internal partial class Module1
         *(int*)target = *(int*)source;
         SRepVariant* value = (SRepVariant*)((byte*)target + 4);
         *(int*)value = 0;
-        gyv(value, (SRepVariant*)((byte*)source + 4));
+        SRepVariant_Copy(value, (SRepVariant*)((byte*)source + 4));
         return target;
     }
 
@@ -246,7 +246,7 @@ internal partial class Module1
     internal static unsafe SRepVariant* Construct(SRepVariant* variant, SRepVariant* source)
     {
         *(int*)variant = 0;
-        gyv(variant, source);
+        SRepVariant_Copy(variant, source);
         return variant;
     }
 
@@ -313,13 +313,13 @@ internal partial class Module1
 
     internal static unsafe void Destruct(SRepVariant* variant)
     {
-        gyy(variant);
+        SRepVariant_Clear(variant);
         *(int*)variant = 0;
     }
 
     internal static unsafe void Clear(SRepVariant* variant)
     {
-        gyy(variant);
+        SRepVariant_Clear(variant);
         *(int*)variant = 0;
     }
 

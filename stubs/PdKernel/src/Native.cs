@@ -56,9 +56,9 @@ namespace PdKernel
         public static void gyq(void* s) => Str.Release(s);
 
         // --- SRepVariant ---
-        public static void gyy(void* v) => SRepVariant.Clear((SRepVariant*)v);
-        public static void gyv(void* dst, void* src) => SRepVariant.Copy((SRepVariant*)dst, (SRepVariant*)src);
-        public static void hcc(void* v, void* s) => Str.Copy(&((SRepVariant*)v)->Value, s);
+        public static void SRepVariant_Clear(void* v) => SRepVariant.Clear((SRepVariant*)v);
+        public static void SRepVariant_Copy(void* dst, void* src) => SRepVariant.Copy((SRepVariant*)dst, (SRepVariant*)src);
+        public static void SRepVariant_StoreString(void* v, void* s) => Str.Copy(&((SRepVariant*)v)->Value, s);
 
         // --- process, sessions, type libraries ---
         public static SRepModuleDescriptor* SRep_GetDefaultProcessDescriptor(int index) => SRepModuleDescriptor.Get(index);
@@ -133,7 +133,7 @@ namespace PdKernel
         public static void fou(void* a, void* b) => throw NotHere();
         public static int gxf(void* tree) => throw NotHere();
         /// <summary>Stores a copy of the point list in the variant.</summary>
-        public static void hcu(void* v, void* list) => ((SRepVariant*)v)->Value = (int)CopyList((SRep_PtList*)list);
+        public static void SRepVariant_StorePointList(void* v, void* list) => ((SRepVariant*)v)->Value = (int)CopyList((SRep_PtList*)list);
         public static void SetStringList(void* v, SStringTable* list)
         {
             SRepVariant.Clear((SRepVariant*)v);
@@ -152,7 +152,7 @@ namespace PdKernel
             for (int i = 0; i < list->GetSize(); i++) copy->Add(list->GetAt(i));
             return copy;
         }
-        public static void hcb(void* v, void* blob) => throw NotHere();
+        public static void SRepVariant_StoreBlob(void* v, void* blob) => throw NotHere();
         public static void fqt(void* a, void* b) => throw NotHere();
         public static void gxe(void* a) => throw NotHere();
         public static void har(void* a) => throw NotHere();

@@ -143,7 +143,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 				}
 				finally
 				{
-					Module1.gyy(&v);
+					Module1.SRepVariant_Clear(&v);
 				}
 			}
 			int dispid = MemberDispid(feature);
@@ -154,7 +154,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 			}
 			finally
 			{
-				Module1.gyy(&v);
+				Module1.SRepVariant_Clear(&v);
 			}
 		}
 
@@ -175,7 +175,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 				}
 				finally
 				{
-					Module1.gyy(&x);
+					Module1.SRepVariant_Clear(&x);
 				}
 				return;
 			}
@@ -193,7 +193,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 			}
 			finally
 			{
-				Module1.gyy(&v);
+				Module1.SRepVariant_Clear(&v);
 			}
 		}
 
@@ -235,7 +235,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 			{
 				for (int i = 0; i <= count; i++)
 				{
-					Module1.gyy(args + i);
+					Module1.SRepVariant_Clear(args + i);
 				}
 			}
 		}
@@ -324,7 +324,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 		/// </summary>
 		internal void ConvertValue(object value, uint dwType, SRepVariant* pv, bool bTrimToMaxLen)
 		{
-			Module1.gyy(pv);
+			Module1.SRepVariant_Clear(pv);
 			switch ((PdRepresentationDataType)(dwType & 0xFFFF0000))
 			{
 				case PdRepresentationDataType.enumBoolean:
@@ -418,7 +418,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 			}
 			finally
 			{
-				Module1.gyy(&v);
+				Module1.SRepVariant_Clear(&v);
 			}
 		}
 

@@ -34,7 +34,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
             }
             finally
             {
-                Module1.gyy(&v);
+                Module1.SRepVariant_Clear(&v);
             }
         }
     }
