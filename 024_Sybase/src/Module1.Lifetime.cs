@@ -400,12 +400,12 @@ internal partial class Module1
 
     internal static unsafe int Disconnect(SNotificationSink* sink)
     {
-        return gyo((ISNotificationSink*)sink);
+        return DisconnectSink((ISNotificationSink*)sink);
     }
 
     internal static unsafe void Destruct(SNotificationSink* sink)
     {
-        gyo((ISNotificationSink*)sink);
+        DisconnectSink((ISNotificationSink*)sink);
     }
 
     /// <summary>
@@ -575,7 +575,7 @@ internal partial class Module1
 
     internal static unsafe void Destruct(TargetSink* sink)
     {
-        gyo((ISNotificationSink*)sink);
+        DisconnectSink((ISNotificationSink*)sink);
     }
 
     internal static unsafe SNotificationSink* Construct(SNotificationSink* sink)
@@ -684,17 +684,17 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The number passed to hav, hau and hat selects which notification a sink registers for;
+    /// The number passed to AdviseSink, UnadviseSink and QuerySink selects which notification a sink registers for;
     /// Advise, Unadvise and Query for one sink type must use the same number.
     /// </summary>
     internal static unsafe int Advise(TargetSink* sink, ISObjTarget* item)
     {
-        return hav((ISNotificationSink*)sink, 29, item);
+        return AdviseSink((ISNotificationSink*)sink, 29, item);
     }
 
     internal static unsafe int Disconnect(TargetSink* sink)
     {
-        return gyo((ISNotificationSink*)sink);
+        return DisconnectSink((ISNotificationSink*)sink);
     }
 
     internal static unsafe CellSb* Construct(CellSb* cell)
@@ -768,7 +768,7 @@ internal partial class Module1
 
     internal static unsafe void Destruct(SessionSinkFr* sink)
     {
-        gyo((ISNotificationSink*)sink);
+        DisconnectSink((ISNotificationSink*)sink);
     }
 
     internal static unsafe SessionSinkFt* Construct(SessionSinkFt* sink)
@@ -778,7 +778,7 @@ internal partial class Module1
 
     internal static unsafe void Destruct(SessionSinkFt* sink)
     {
-        gyo((ISNotificationSink*)sink);
+        DisconnectSink((ISNotificationSink*)sink);
     }
 
     internal static unsafe SessionSinkFv* Construct(SessionSinkFv* sink)
@@ -788,7 +788,7 @@ internal partial class Module1
 
     internal static unsafe void Destruct(SessionSinkFv* sink)
     {
-        gyo((ISNotificationSink*)sink);
+        DisconnectSink((ISNotificationSink*)sink);
     }
 
     internal static unsafe SessionSinkFx* Construct(SessionSinkFx* sink)
@@ -798,7 +798,7 @@ internal partial class Module1
 
     internal static unsafe void Destruct(SessionSinkFx* sink)
     {
-        gyo((ISNotificationSink*)sink);
+        DisconnectSink((ISNotificationSink*)sink);
     }
 
     internal static unsafe SessionSinkFz* Construct(SessionSinkFz* sink)
@@ -808,7 +808,7 @@ internal partial class Module1
 
     internal static unsafe void Destruct(SessionSinkFz* sink)
     {
-        gyo((ISNotificationSink*)sink);
+        DisconnectSink((ISNotificationSink*)sink);
     }
 
     internal static unsafe HostFrameSink* Construct(HostFrameSink* sink)
@@ -818,7 +818,7 @@ internal partial class Module1
 
     internal static unsafe void Destruct(HostFrameSink* sink)
     {
-        gyo((ISNotificationSink*)sink);
+        DisconnectSink((ISNotificationSink*)sink);
     }
 
     internal static unsafe DefaultSink* Construct(DefaultSink* sink)
@@ -828,137 +828,137 @@ internal partial class Module1
 
     internal static unsafe void Destruct(DefaultSink* sink)
     {
-        gyo((ISNotificationSink*)sink);
+        DisconnectSink((ISNotificationSink*)sink);
     }
 
     internal static unsafe int Advise(SessionSinkFr* sink, ISRepSession* item)
     {
-        return hav((ISNotificationSink*)sink, 15, item);
+        return AdviseSink((ISNotificationSink*)sink, 15, item);
     }
 
     internal static unsafe int Unadvise(SessionSinkFr* sink, ISRepSession* item)
     {
-        return hau((ISNotificationSink*)sink, 15, item);
+        return UnadviseSink((ISNotificationSink*)sink, 15, item);
     }
 
     internal static unsafe int Query(SessionSinkFr* sink, ISRepSession* item)
     {
-        return hat((ISNotificationSink*)sink, 15, item);
+        return QuerySink((ISNotificationSink*)sink, 15, item);
     }
 
     internal static unsafe int Disconnect(SessionSinkFr* sink)
     {
-        return gyo((ISNotificationSink*)sink);
+        return DisconnectSink((ISNotificationSink*)sink);
     }
 
     internal static unsafe int Advise(SessionSinkFt* sink, ISRepSession* item)
     {
-        return hav((ISNotificationSink*)sink, 6, item);
+        return AdviseSink((ISNotificationSink*)sink, 6, item);
     }
 
     internal static unsafe int Unadvise(SessionSinkFt* sink, ISRepSession* item)
     {
-        return hau((ISNotificationSink*)sink, 6, item);
+        return UnadviseSink((ISNotificationSink*)sink, 6, item);
     }
 
     internal static unsafe int Query(SessionSinkFt* sink, ISRepSession* item)
     {
-        return hat((ISNotificationSink*)sink, 6, item);
+        return QuerySink((ISNotificationSink*)sink, 6, item);
     }
 
     internal static unsafe int Disconnect(SessionSinkFt* sink)
     {
-        return gyo((ISNotificationSink*)sink);
+        return DisconnectSink((ISNotificationSink*)sink);
     }
 
     internal static unsafe int Advise(SessionSinkFv* sink, ISRepSession* item)
     {
-        return hav((ISNotificationSink*)sink, 7, item);
+        return AdviseSink((ISNotificationSink*)sink, 7, item);
     }
 
     internal static unsafe int Unadvise(SessionSinkFv* sink, ISRepSession* item)
     {
-        return hau((ISNotificationSink*)sink, 7, item);
+        return UnadviseSink((ISNotificationSink*)sink, 7, item);
     }
 
     internal static unsafe int Query(SessionSinkFv* sink, ISRepSession* item)
     {
-        return hat((ISNotificationSink*)sink, 7, item);
+        return QuerySink((ISNotificationSink*)sink, 7, item);
     }
 
     internal static unsafe int Disconnect(SessionSinkFv* sink)
     {
-        return gyo((ISNotificationSink*)sink);
+        return DisconnectSink((ISNotificationSink*)sink);
     }
 
     internal static unsafe int Advise(SessionSinkFx* sink, ISRepSession* item)
     {
-        return hav((ISNotificationSink*)sink, 5, item);
+        return AdviseSink((ISNotificationSink*)sink, 5, item);
     }
 
     internal static unsafe int Unadvise(SessionSinkFx* sink, ISRepSession* item)
     {
-        return hau((ISNotificationSink*)sink, 5, item);
+        return UnadviseSink((ISNotificationSink*)sink, 5, item);
     }
 
     internal static unsafe int Query(SessionSinkFx* sink, ISRepSession* item)
     {
-        return hat((ISNotificationSink*)sink, 5, item);
+        return QuerySink((ISNotificationSink*)sink, 5, item);
     }
 
     internal static unsafe int Disconnect(SessionSinkFx* sink)
     {
-        return gyo((ISNotificationSink*)sink);
+        return DisconnectSink((ISNotificationSink*)sink);
     }
 
     internal static unsafe int Advise(SessionSinkFz* sink, ISRepSession* item)
     {
-        return hav((ISNotificationSink*)sink, 30, item);
+        return AdviseSink((ISNotificationSink*)sink, 30, item);
     }
 
     internal static unsafe int Unadvise(SessionSinkFz* sink, ISRepSession* item)
     {
-        return hau((ISNotificationSink*)sink, 30, item);
+        return UnadviseSink((ISNotificationSink*)sink, 30, item);
     }
 
     internal static unsafe int Query(SessionSinkFz* sink, ISRepSession* item)
     {
-        return hat((ISNotificationSink*)sink, 30, item);
+        return QuerySink((ISNotificationSink*)sink, 30, item);
     }
 
     internal static unsafe int Disconnect(SessionSinkFz* sink)
     {
-        return gyo((ISNotificationSink*)sink);
+        return DisconnectSink((ISNotificationSink*)sink);
     }
 
     internal static unsafe int Unadvise(TargetSink* sink, ISObjTarget* item)
     {
-        return hau((ISNotificationSink*)sink, 29, item);
+        return UnadviseSink((ISNotificationSink*)sink, 29, item);
     }
 
     internal static unsafe int Query(TargetSink* sink, ISObjTarget* item)
     {
-        return hat((ISNotificationSink*)sink, 29, item);
+        return QuerySink((ISNotificationSink*)sink, 29, item);
     }
 
     internal static unsafe int Advise(HostFrameSink* sink, ISShellHostFrame* item)
     {
-        return hav((ISNotificationSink*)sink, 36, item);
+        return AdviseSink((ISNotificationSink*)sink, 36, item);
     }
 
     internal static unsafe int Unadvise(HostFrameSink* sink, ISShellHostFrame* item)
     {
-        return hau((ISNotificationSink*)sink, 36, item);
+        return UnadviseSink((ISNotificationSink*)sink, 36, item);
     }
 
     internal static unsafe int Query(HostFrameSink* sink, ISShellHostFrame* item)
     {
-        return hat((ISNotificationSink*)sink, 36, item);
+        return QuerySink((ISNotificationSink*)sink, 36, item);
     }
 
     internal static unsafe int Disconnect(HostFrameSink* sink)
     {
-        return gyo((ISNotificationSink*)sink);
+        return DisconnectSink((ISNotificationSink*)sink);
     }
 
     /// <summary>
@@ -966,22 +966,22 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int Advise(DefaultSink* sink)
     {
-        return hav((ISNotificationSink*)sink, 1, null);
+        return AdviseSink((ISNotificationSink*)sink, 1, null);
     }
 
     internal static unsafe int Unadvise(DefaultSink* sink)
     {
-        return hau((ISNotificationSink*)sink, 1, null);
+        return UnadviseSink((ISNotificationSink*)sink, 1, null);
     }
 
     internal static unsafe int Query(DefaultSink* sink)
     {
-        return hat((ISNotificationSink*)sink, 1, null);
+        return QuerySink((ISNotificationSink*)sink, 1, null);
     }
 
     internal static unsafe int Disconnect(DefaultSink* sink)
     {
-        return gyo((ISNotificationSink*)sink);
+        return DisconnectSink((ISNotificationSink*)sink);
     }
 
     internal static unsafe SxPointerType* Construct(SxPointerType* value)

@@ -98,7 +98,7 @@ internal unsafe partial class Module1
 	static T* Advised<T>(T* sink, int code, SinkVtbl vtbl) where T : unmanaged
 	{
 		ISNotificationSink.Construct((ISNotificationSink*)sink, vtbl);
-		hav(sink, code, null);
+		AdviseSink(sink, code, null);
 		return sink;
 	}
 

@@ -12,7 +12,7 @@ namespace PdKernel
     public unsafe class Native
     {
         public const int E_FAIL = unchecked((int)0x80004005), E_INVALIDARG = unchecked((int)0x80070057);
-        /// <summary>Codes of the kernel's general notifications (hav/hau/hat).</summary>
+        /// <summary>Codes of the kernel's general notifications (AdviseSink/UnadviseSink/QuerySink).</summary>
         public const int SessionChanged = 11, SessionClosing = 12, SessionClosed = 13, SessionOpened = 14, TargetChanged = 29,
             TargetModified = 30, ShutDown = 31, Idle = 32;
 
@@ -103,11 +103,11 @@ namespace PdKernel
 
         public static ISRepTypeLib* SRep_GetTypeLib(string publicName) => KClass.Modules.Exists(m => m.Lib == publicName) ? K.Ptr<ISRepTypeLib>(TypeLib.Of(publicName)) : null;
 
-        // --- notifications: hav advises a sink of an event code for an item (null: any), hau unadvises, hat asks, gyo disconnects ---
-        public static int hav(void* sink, int code, void* item) => K.Advise((ISNotificationSink*)sink, code, item == null ? null : K.Of(item));
-        public static int hau(void* sink, int code, void* item) => K.Unadvise((ISNotificationSink*)sink, code, item == null ? null : K.Of(item));
-        public static int hat(void* sink, int code, void* item) => K.IsAdvised((ISNotificationSink*)sink, code, item == null ? null : K.Of(item)) ? 0 : 1;
-        public static int gyo(void* sink) => K.Unadvise((ISNotificationSink*)sink, 0, null);
+        // --- notifications: AdviseSink advises a sink of an event code for an item (null: any), UnadviseSink unadvises, QuerySink asks, DisconnectSink disconnects ---
+        public static int AdviseSink(void* sink, int code, void* item) => K.Advise((ISNotificationSink*)sink, code, item == null ? null : K.Of(item));
+        public static int UnadviseSink(void* sink, int code, void* item) => K.Unadvise((ISNotificationSink*)sink, code, item == null ? null : K.Of(item));
+        public static int QuerySink(void* sink, int code, void* item) => K.IsAdvised((ISNotificationSink*)sink, code, item == null ? null : K.Of(item)) ? 0 : 1;
+        public static int DisconnectSink(void* sink) => K.Unadvise((ISNotificationSink*)sink, 0, null);
 
         // --- kernel internals that are not rebuilt ---
         public static void gxl(void* a) => throw NotHere();
