@@ -298,12 +298,12 @@ internal static void ClearStack(SComObjectStack* self) { return; }
 internal static void DumpStack(SComObjectStack* self, SDump* dump) { return; }
 internal static void ReleaseStack(SComObjectStack* self) { return; }
 internal static void FlushCharWriter(SAbstractIO.SIOCharWriter* self) { return; }
-internal static void ReleaseOutput(SOutputStream* self) { har((SObject*)self); }
+internal static void ReleaseOutput(SOutputStream* self) { SObject_Release((SObject*)self); }
 internal static void FlushOutput(SOutputStream* self) { return; }
 /// <summary>
-/// Adds a reference through has and returns the same stream so calls can be chained.
+/// Adds a reference through SObject_AddRef and returns the same stream so calls can be chained.
 /// </summary>
-internal static SOutputStream* AddRefOutput(SOutputStream* self) { has((SObject*)self); return self; }
+internal static SOutputStream* AddRefOutput(SOutputStream* self) { SObject_AddRef((SObject*)self); return self; }
 internal static SAbstractIO.SIOCharWriter* AsCharWriter(SAbstractIO.SIOCharWriter* self) { return self; }
 internal static SObjPictureManager* AsPictureManager(SObjPictureManager* self) { return self; }
 internal static void ReleasePictureManager(SObjPictureManager* self) { return; }

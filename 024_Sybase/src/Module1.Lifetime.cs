@@ -472,12 +472,12 @@ internal partial class Module1
 
     internal static unsafe void Destruct(SInputStream* stream)
     {
-        har((SObject*)stream);
+        SObject_Release((SObject*)stream);
     }
 
     internal static unsafe SInputStream* Construct(SInputStream* stream)
     {
-        has((SObject*)stream);
+        SObject_AddRef((SObject*)stream);
         return stream;
     }
 

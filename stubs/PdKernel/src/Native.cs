@@ -155,8 +155,8 @@ namespace PdKernel
         public static void SRepVariant_StoreBlob(void* v, void* blob) => throw NotHere();
         public static void fqt(void* a, void* b) => throw NotHere();
         public static void gxe(void* a) => throw NotHere();
-        public static void har(void* a) => throw NotHere();
-        public static void has(void* a) => throw NotHere();
+        public static void SObject_Release(void* a) => throw NotHere();
+        public static void SObject_AddRef(void* a) => throw NotHere();
         public static PictureTable* hdm() => throw NotHere();
         public static void fte(void* a, void* b) => throw NotHere();
         public static int fvg(void* a, void* b) => throw NotHere();
