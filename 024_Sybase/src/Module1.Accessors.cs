@@ -78,12 +78,12 @@ internal static void SortRange(GrowArrayHeader* self, delegate*<ISRepObject*,ISR
 /// Inserts at the current count, which appends, and returns the new count minus one, the index of
 /// the item just added; the count is read again after the insert.
 /// </summary>
-internal static int Append(PointTable* self, SRep_Point* t) { gwu((__STableDumb*)self, gwt((__STableDumb*)self), t); return (gwt((__STableDumb*)self)) - 1; }
-internal static void InsertAt(PointTable* self, int nPos, SRep_Point* t) { gwu((__STableDumb*)self, nPos, t); }
-internal static void RemoveAt(PointTable* self, int nPos) { hbl((__STableDumb*)self, nPos); }
+internal static int Append(PointTable* self, SRep_Point* t) { DumbTableInsertAt((__STableDumb*)self, DumbTableCount((__STableDumb*)self), t); return (DumbTableCount((__STableDumb*)self)) - 1; }
+internal static void InsertAt(PointTable* self, int nPos, SRep_Point* t) { DumbTableInsertAt((__STableDumb*)self, nPos, t); }
+internal static void RemoveAt(PointTable* self, int nPos) { DumbTableRemoveAt((__STableDumb*)self, nPos); }
 internal static SRep_Point* GetAt(PointTable* self, int nPos) { return (SRep_Point*)hbd((__STableDumb*)self, nPos); }
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-internal static bool IsInRange(TableRange* self) { return (*(int*)((nint)self + 4)) >= 0 && (*(int*)((nint)self + 4)) < (gwt((__STableDumb*)(*(int*)self))); }
+internal static bool IsInRange(TableRange* self) { return (*(int*)((nint)self + 4)) >= 0 && (*(int*)((nint)self + 4)) < (DumbTableCount((__STableDumb*)(*(int*)self))); }
 internal static TableIterator* InitIterator(TableIterator* self, PointTable* table) { *(int*)self = (int)table; *(int*)((nint)self + 4) = 0; return self; }
 /// <summary>
 /// A negative position n moves to -1 - n, so -1 becomes 0 and -4 becomes 3; a position of zero or

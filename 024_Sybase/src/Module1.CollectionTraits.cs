@@ -601,9 +601,9 @@ internal unsafe partial class Module1
   internal static bool IsInRange(ContextTableIteratorAlt* a)
   {
     sbyte inRange;
-    // Valid only while the position is at least zero and below the table's count from gzh; a
+    // Valid only while the position is at least zero and below the table's count from TableCount; a
     // negative position set by a removal counts as not valid.
-    if (*(int*) ((nint) a + 4) >= 0 && *(int*) ((nint) a + 4) < Module1.gzh(*(int*) a))
+    if (*(int*) ((nint) a + 4) >= 0 && *(int*) ((nint) a + 4) < Module1.TableCount(*(int*) a))
       inRange = 1;
     else
       inRange = 0;
@@ -620,7 +620,7 @@ internal unsafe partial class Module1
   internal static ISRepContext** GetCurrentContext(ContextTableIterator* a)
   {
     nint position = *(int*) ((nint) a + 4);
-    return (ISRepContext**) Module1.gze(*(int*) a, (int) position);
+    return (ISRepContext**) Module1.TableElementAt(*(int*) a, (int) position);
   }
 
   internal static ContextTableIterator* AdvanceIterator(ContextTableIterator* a)
@@ -650,7 +650,7 @@ internal unsafe partial class Module1
   internal static ISRepContext** GetCurrentContextAlt(ContextTableIteratorAlt* a)
   {
     nint position = *(int*) ((nint) a + 4);
-    return (ISRepContext**) Module1.gze(*(int*) a, (int) position);
+    return (ISRepContext**) Module1.TableElementAt(*(int*) a, (int) position);
   }
 
   internal static ContextTableIteratorAlt* AdvanceIteratorAlt(ContextTableIteratorAlt* a)
@@ -675,7 +675,7 @@ internal unsafe partial class Module1
 
   internal static ISRepContext** GetContextAt(ContextTable* a, int nPos)
   {
-    return (ISRepContext**) Module1.gze((__STable*) a, nPos);
+    return (ISRepContext**) Module1.TableElementAt((__STable*) a, nPos);
   }
 
   internal static FlagHandle* ResetFf(FlagHandle* a)
@@ -706,9 +706,9 @@ internal unsafe partial class Module1
   internal static bool IsBfhIteratorValid(bfh* a)
   {
     sbyte isValid;
-    // Same range test as IsInRange, but the count comes from gwt on the table stored in the first
+    // Same range test as IsInRange, but the count comes from DumbTableCount on the table stored in the first
     // field.
-    if (*(int*) ((nint) a + 4) >= 0 && *(int*) ((nint) a + 4) < Module1.gwt(*(int*) a))
+    if (*(int*) ((nint) a + 4) >= 0 && *(int*) ((nint) a + 4) < Module1.DumbTableCount(*(int*) a))
       isValid = 1;
     else
       isValid = 0;
@@ -736,7 +736,7 @@ internal unsafe partial class Module1
   internal static bool IsBfjIteratorValid(bfj* a)
   {
     sbyte isValid;
-    if (*(int*) ((nint) a + 4) >= 0 && *(int*) ((nint) a + 4) < Module1.gwt(*(int*) a))
+    if (*(int*) ((nint) a + 4) >= 0 && *(int*) ((nint) a + 4) < Module1.DumbTableCount(*(int*) a))
       isValid = 1;
     else
       isValid = 0;
@@ -947,7 +947,7 @@ internal unsafe partial class Module1
   internal static SObjExtCollDefaultColFilterHelper.SAttrColInfo* GetCurrentAttrColInfo(AttrColInfoIterator* a)
   {
     nint position = *(int*) ((nint) a + 4);
-    return (SObjExtCollDefaultColFilterHelper.SAttrColInfo*) Module1.gze(*(int*) a, (int) position);
+    return (SObjExtCollDefaultColFilterHelper.SAttrColInfo*) Module1.TableElementAt(*(int*) a, (int) position);
   }
 
   internal static AttrColInfoIterator* AdvanceAttrColInfoIterator(AttrColInfoIterator* a)
@@ -964,7 +964,7 @@ internal unsafe partial class Module1
   internal static bool IsAttrColInfoIteratorValid(AttrColInfoIterator* a)
   {
     sbyte isValid;
-    if (*(int*) ((nint) a + 4) >= 0 && *(int*) ((nint) a + 4) < Module1.gzh(*(int*) a))
+    if (*(int*) ((nint) a + 4) >= 0 && *(int*) ((nint) a + 4) < Module1.TableCount(*(int*) a))
       isValid = 1;
     else
       isValid = 0;
@@ -973,7 +973,7 @@ internal unsafe partial class Module1
 
   internal static SObjExtCollDefaultColFilterHelper.SAttrColInfo* GetAttrColInfoAtPos(AttrColInfoTable* a, int nPos)
   {
-    return (SObjExtCollDefaultColFilterHelper.SAttrColInfo*) Module1.gze((__STable*) a, nPos);
+    return (SObjExtCollDefaultColFilterHelper.SAttrColInfo*) Module1.TableElementAt((__STable*) a, nPos);
   }
 
   internal static void* AllocateNy(ClassColDefsTable* a)
@@ -1025,8 +1025,8 @@ internal unsafe partial class Module1
   {
     // The column is appended at the current count, so the new entry's index is the count minus
     // one; for an empty list the result is 0.
-    Module1.gwu((__STableDumb*) a, Module1.gwt((__STableDumb*) a), t);
-    return Module1.gwt((__STableDumb*) a) - 1;
+    Module1.DumbTableInsertAt((__STableDumb*) a, Module1.DumbTableCount((__STableDumb*) a), t);
+    return Module1.DumbTableCount((__STableDumb*) a) - 1;
   }
 
   internal static void* AllocateOa(ObjAttrDefsTable* a)
@@ -1075,8 +1075,8 @@ internal unsafe partial class Module1
   internal static int AddAttrDef(AttrDefList* a, ISRepClassAttrDef** t)
   {
     // Appends at the end, just like AddColDef, and returns the index of the new attribute.
-    Module1.gwu((__STableDumb*) a, Module1.gwt((__STableDumb*) a), t);
-    return Module1.gwt((__STableDumb*) a) - 1;
+    Module1.DumbTableInsertAt((__STableDumb*) a, Module1.DumbTableCount((__STableDumb*) a), t);
+    return Module1.DumbTableCount((__STableDumb*) a) - 1;
   }
 
   internal static ISRepClassAttrDef** GetAttrDefAt(AttrDefList* a, int nPos)
@@ -1088,7 +1088,7 @@ internal unsafe partial class Module1
   internal static bool IsBgdValid(bgd* a)
   {
     sbyte isValid;
-    if (*(int*) ((nint) a + 4) >= 0 && *(int*) ((nint) a + 4) < Module1.gwt(*(int*) a))
+    if (*(int*) ((nint) a + 4) >= 0 && *(int*) ((nint) a + 4) < Module1.DumbTableCount(*(int*) a))
       isValid = 1;
     else
       isValid = 0;

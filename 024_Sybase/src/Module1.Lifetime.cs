@@ -1103,8 +1103,8 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int AddTypeLib(TypeLibTable* table, ISRepTypeLib** t)
     {
-        gwu((__STableDumb*)table, gwt((__STableDumb*)table), t);
-        return gwt((__STableDumb*)table) - 1;
+        DumbTableInsertAt((__STableDumb*)table, DumbTableCount((__STableDumb*)table), t);
+        return DumbTableCount((__STableDumb*)table) - 1;
     }
 
     /// <summary>
@@ -1126,8 +1126,8 @@ internal partial class Module1
     internal static unsafe bool IsValid(UrIteratorCheck* check)
     {
         int index = *(int*)((byte*)check + 4);
-        // Valid only while the index lies in [0, count) of the table that gzh reports on.
-        return index >= 0 && index < gzh(*(int*)check);
+        // Valid only while the index lies in [0, count) of the table that TableCount reports on.
+        return index >= 0 && index < TableCount(*(int*)check);
     }
 
     internal static unsafe UrIterator* Construct(UrIterator* iterator, UpTable* table)
@@ -1140,7 +1140,7 @@ internal partial class Module1
     internal static unsafe rs* GetCurrent(UrIterator* iterator)
     {
         int index = *(int*)((byte*)iterator + 4);
-        return (rs*)gze(*(int*)iterator, index);
+        return (rs*)TableElementAt(*(int*)iterator, index);
     }
 
     internal static unsafe UrIterator* Increment(UrIterator* iterator)

@@ -93,7 +93,7 @@ internal partial class Module1
     {
       // This decodes the miss encoding of SearchIntTable. A result of -3 gives insert position 2.
       pos = -1 - found;
-      gwu((__STableDumb*)self, pos, key);
+      DumbTableInsertAt((__STableDumb*)self, pos, key);
     }
     return pos;
   }
@@ -579,7 +579,7 @@ internal partial class Module1
 
   internal static unsafe void SetIntSortedTableEntry(IntSortedTable* self, int nPos, int* item)
   {
-    gwu((__STableDumb*)self, nPos, item);
+    DumbTableInsertAt((__STableDumb*)self, nPos, item);
   }
 
   /// <summary>
@@ -597,10 +597,10 @@ internal partial class Module1
     int* mid;
     int value;
 
-    count = (uint)gwt((__STableDumb*)self);
+    count = (uint)DumbTableCount((__STableDumb*)self);
     if (count == 0u)
       return -1;
-    begin = (int*)gwq((__STableDumb*)self);
+    begin = (int*)DumbTableData((__STableDumb*)self);
     low = begin;
     high = begin + count;
     // The first probe is the middle element. With count 3, mid is begin + 1.
@@ -822,7 +822,7 @@ internal partial class Module1
 
   internal static unsafe int* GetIntSortedTableData(IntSortedTable* self)
   {
-    return (int*)gwq((__STableDumb*)self);
+    return (int*)DumbTableData((__STableDumb*)self);
   }
 
   internal static unsafe int IntKeyToInt(int* key)
@@ -1008,7 +1008,7 @@ internal partial class Module1
 
   internal static unsafe int* GetIntSortedTableRoot(IntSortedTable* self)
   {
-    return (int*)gwq((__STableDumb*)self);
+    return (int*)DumbTableData((__STableDumb*)self);
   }
 
   [SpecialName]

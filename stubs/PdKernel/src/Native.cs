@@ -116,10 +116,10 @@ namespace PdKernel
         public static void hbj(void* a, uint n) => throw NotHere();
         public static void ebe(void* a) => throw NotHere();
         public static void fkq(void* a, delegate*<ISRepObject*, ISRepObject*, int> comp, int lo, int hi) => throw NotHere();
-        public static void gwu(void* t, int pos, void* item) => throw NotHere();
-        public static int gwt(void* t) => throw NotHere();
-        public static int gwt(int t) => throw NotHere();
-        public static void hbl(void* t, int pos) => throw NotHere();
+        public static void DumbTableInsertAt(void* t, int pos, void* item) => throw NotHere();
+        public static int DumbTableCount(void* t) => throw NotHere();
+        public static int DumbTableCount(int t) => throw NotHere();
+        public static void DumbTableRemoveAt(void* t, int pos) => throw NotHere();
         public static void* hbd(void* t, int pos) => throw NotHere();
         public static void flf(void* a) => throw NotHere();
         public static void* gwz(void* tree, void* key) => throw NotHere();
@@ -167,7 +167,7 @@ namespace PdKernel
         public static void gwv(void* t, void* source) => throw NotHere();
         public static bool gww(void* tree, void* key) => throw NotHere();
         public static void dpr(void* a) => throw NotHere();
-        public static void* gwq(void* t) => throw NotHere();
+        public static void* DumbTableData(void* t) => throw NotHere();
         public static void dsy(void* a, void* b) => throw NotHere();
         public static void dsv(void* a, void* b) => throw NotHere();
         public static int gxt(void* tree, void* node) => throw NotHere();
@@ -188,9 +188,9 @@ namespace PdKernel
         public static void epe(void* a) => throw NotHere();
         public static void eot(void* a, void* b) => throw NotHere();
         public static void epc(void* a, uint flags) => throw NotHere();
-        public static int gzh(int a) => throw NotHere();
-        public static void* gze(int a, int index) => throw NotHere();
-        public static void* gze(void* a, int index) => throw NotHere();
+        public static int TableCount(int a) => throw NotHere();
+        public static void* TableElementAt(int a, int index) => throw NotHere();
+        public static void* TableElementAt(void* a, int index) => throw NotHere();
         public static void gks(void* a, void* b) => throw NotHere();
         public static void gkt(void* a) => throw NotHere();
         public static void gko(void* a, void* b) => throw NotHere();
