@@ -110,7 +110,7 @@ internal static StringKeyMap* FindValue(NodeTree* self, SString* k) { TreeNode* 
 internal static void* AllocateNode(NodeTree* self) { return malloc(((nint)(nuint)(uint)32)); }
 internal static void FreeNode(NodeTree* self, void* pEntry) { free(pEntry); }
 internal static void DestroyNode(NodeTree* self, void* p) { flk((TreeNode*)p, 0); }
-internal static int CompareKeys(NodeTree* self, int k1, int k2) { return gyc(k1, gyp(k2)); }
+internal static int CompareKeys(NodeTree* self, int k1, int k2) { return SString_CompareChars(k1, SString_Chars(k2)); }
 internal static int NodeHashCode(NodeTree* self, void* pv) { return (int)pv; }
 /// <summary>
 /// Returns null when the key is absent; otherwise the object pointer slot sits 4 bytes into the
@@ -137,7 +137,7 @@ try { if (pTo == null) { committed = true; return; } fpa((MapEntry*)pTo, (MapEnt
 finally { if (!(committed)) { delete(pThis, pTo); } }
 }
 internal static void DestroyMapEntry(Map* self, void* p) { foz((MapEntry*)p); }
-internal static int CompareMapKeys(Map* self, int k1, int k2) { return gyc(k1, gyp(k2)); }
+internal static int CompareMapKeys(Map* self, int k1, int k2) { return SString_CompareChars(k1, SString_Chars(k2)); }
 internal static int MapEntryHashCode(Map* self, void* pv) { return (int)pv; }
 /// <summary>
 /// Bag entries are fixed at 20 bytes.

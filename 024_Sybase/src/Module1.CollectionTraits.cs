@@ -128,8 +128,8 @@ internal unsafe partial class Module1
 
   internal static int CompareStringKeys(atv* a, int k1, int k2)
   {
-    // The first key is passed as is and the second is first converted with gyp before comparison.
-    return Module1.gyc(k1, Module1.gyp(k2));
+    // The first key is passed as is and the second is first converted with SString_Chars before comparison.
+    return Module1.SString_CompareChars(k1, Module1.SString_Chars(k2));
   }
 
   internal static int StringSlotToInt(atv* a, void* pv)
@@ -317,7 +317,7 @@ internal unsafe partial class Module1
 
   internal static int CompareStringNodes(StringTree* a, int k1, int k2)
   {
-    return Module1.gyc(k1, Module1.gyp(k2));
+    return Module1.SString_CompareChars(k1, Module1.SString_Chars(k2));
   }
 
   internal static int NodeToInt(StringTree* a, void* pv)

@@ -1089,7 +1089,7 @@ internal partial class Module1
 
     internal static unsafe int CompareKeys(UnTable* table, int k1, int k2)
     {
-        return gyc(k1, gyp(k2));
+        return SString_CompareChars(k1, SString_Chars(k2));
     }
 
     internal static unsafe int GetHashKey(UnTable* table, void* pv)

@@ -518,11 +518,11 @@ internal partial class Module1
   }
 
   /// <summary>
-  /// k2 is treated as a string handle and its characters are passed to gyc together with k1.
+  /// k2 is treated as a string handle and its characters are passed to SString_CompareChars together with k1.
   /// </summary>
   internal static unsafe int CompareStringKeys(EntryTable* self, int k1, int k2)
   {
-    return gyc(k1, gyp((SString*)k2));
+    return SString_CompareChars(k1, SString_Chars((SString*)k2));
   }
 
   /// <summary>
@@ -1272,7 +1272,7 @@ internal partial class Module1
 
   internal static unsafe int CompareStringEntryKeys(StringKeyMap* self, int k1, int k2)
   {
-    return gyc(k1, gyp((SString*)k2));
+    return SString_CompareChars(k1, SString_Chars((SString*)k2));
   }
 
   internal static unsafe int GetStringEntryHash(StringKeyMap* self, void* pv)
@@ -1409,7 +1409,7 @@ internal partial class Module1
   /// </summary>
   internal static unsafe char* GetExceptionMessage(SException* self)
   {
-    return gyp((SString*)((nint)self + 4));
+    return SString_Chars((SString*)((nint)self + 4));
   }
 
   /// <summary>

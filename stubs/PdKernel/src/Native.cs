@@ -124,9 +124,9 @@ namespace PdKernel
         public static void flf(void* a) => throw NotHere();
         public static void* gwz(void* tree, void* key) => throw NotHere();
         public static void flk(void* a, uint flags) => throw NotHere();
-        public static int gyc(int a, char* b) => throw NotHere();
-        public static char* gyp(void* s) => throw NotHere();
-        public static char* gyp(int s) => throw NotHere();
+        public static int SString_CompareChars(int a, char* b) => throw NotHere();
+        public static char* SString_Chars(void* s) => throw NotHere();
+        public static char* SString_Chars(int s) => throw NotHere();
         public static void fpa(void* a, void* b) => throw NotHere();
         public static void foz(void* a) => throw NotHere();
         public static void* hja(void* t, int pos) => throw NotHere();
