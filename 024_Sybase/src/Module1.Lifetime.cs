@@ -590,17 +590,17 @@ internal partial class Module1
 
     internal static unsafe int QueryInterface(ShellCallback* callback, _GUID* riid, void** ppv)
     {
-        return gzn((SCOMObject*)callback, riid, ppv);
+        return SCOMObject_QueryInterface((SCOMObject*)callback, riid, ppv);
     }
 
     internal static unsafe uint AddRef(ShellCallback* callback)
     {
-        return gzm((SCOMObject*)callback);
+        return SCOMObject_AddRef((SCOMObject*)callback);
     }
 
     internal static unsafe uint Release(ShellCallback* callback)
     {
-        return gzl((SCOMObject*)callback);
+        return SCOMObject_Release((SCOMObject*)callback);
     }
 
     /// <summary>
@@ -641,7 +641,7 @@ internal partial class Module1
             return TYPE_E_ELEMENTNOTFOUND;
         // The callback pointer is moved back 8 bytes to the start of the object before the type
         // info is looked up for the given locale.
-        ITypeInfo* typeInfo = efu((ShellCallback*)((byte*)callback - 8), lcid);
+        ITypeInfo* typeInfo = ShellCallback_GetTypeInfo((ShellCallback*)((byte*)callback - 8), lcid);
         *ppITypeInfo = typeInfo;
         // A null type info from the lookup is reported as an unknown locale.
         return typeInfo != null ? 0 : DISP_E_UNKNOWNLCID;

@@ -178,12 +178,12 @@ namespace PdKernel
         public static void ebr(void* a, int b, int c) => throw NotHere();
         public static void eby(void* a, int n) => throw NotHere();
         public static void eoj(void* a, void* b) => throw NotHere();
-        public static int gzn(void* a, _GUID* riid, void** ppv) => throw NotHere();
-        public static uint gzm(void* a) => throw NotHere();
-        public static uint gzl(void* a) => throw NotHere();
+        public static int SCOMObject_QueryInterface(void* a, _GUID* riid, void** ppv) => throw NotHere();
+        public static uint SCOMObject_AddRef(void* a) => throw NotHere();
+        public static uint SCOMObject_Release(void* a) => throw NotHere();
         public static void ejy(void* a, int b) => throw NotHere();
         public static void ejz(void* a, int b) => throw NotHere();
-        public static ITypeInfo* efu(void* a, uint lcid) => throw NotHere();
+        public static ITypeInfo* ShellCallback_GetTypeInfo(void* a, uint lcid) => throw NotHere();
         public static void eow(void* a, void* b) => throw NotHere();
         public static void epe(void* a) => throw NotHere();
         public static void eot(void* a, void* b) => throw NotHere();
