@@ -68,7 +68,7 @@ internal static ISRepObjectCol* GetObjectList(ListRef* self) { return (ISRepObje
 /// Tears down the list contents first; the memory itself is freed only when bit 0 of flags is set,
 /// and the pointer is returned in either case.
 /// </summary>
-internal static void* Destroy(SRepListObject* self, uint flags) { ebe(self); if (((flags & 0x01)) != 0) { delete(self); } return self; }
+internal static void* Destroy(SRepListObject* self, uint flags) { DestroyListObject(self); if (((flags & 0x01)) != 0) { delete(self); } return self; }
 /// <summary>
 /// Sorts the whole array, from index 0 to the count at offset 8 minus one; an empty array passes
 /// the range 0 to -1.
@@ -95,7 +95,7 @@ internal static TableIterator* MoveIterator(TableIterator* self) { int n = (*(in
 /// </summary>
 internal static void* AllocateEntry(EntryPool* self) { return malloc(((nint)(nuint)(uint)44)); }
 internal static void FreeEntry(EntryPool* self, void* pEntry) { free(pEntry); }
-internal static void DestroyEntry(EntryPool* self, void* p) { flf((PoolEntry*)p); }
+internal static void DestroyEntry(EntryPool* self, void* p) { DestroyPoolEntry((PoolEntry*)p); }
 /// <summary>
 /// The hash is the pointer value itself, so equal contents at different addresses hash differently.
 /// </summary>
@@ -109,7 +109,7 @@ internal static StringKeyMap* FindValue(NodeTree* self, SString* k) { TreeNode* 
 /// </summary>
 internal static void* AllocateNode(NodeTree* self) { return malloc(((nint)(nuint)(uint)32)); }
 internal static void FreeNode(NodeTree* self, void* pEntry) { free(pEntry); }
-internal static void DestroyNode(NodeTree* self, void* p) { flk((TreeNode*)p, 0); }
+internal static void DestroyNode(NodeTree* self, void* p) { DestroyTreeNode((TreeNode*)p, 0); }
 internal static int CompareKeys(NodeTree* self, int k1, int k2) { return SString_CompareChars(k1, SString_Chars(k2)); }
 internal static int NodeHashCode(NodeTree* self, void* pv) { return (int)pv; }
 /// <summary>
@@ -127,16 +127,16 @@ internal static Position* AsPosition(Position* self) { return self; }
 internal static void* AllocateMapEntry(Map* self) { return malloc(((nint)(nuint)(uint)36)); }
 internal static void FreeMapEntry(Map* self, void* pEntry) { free(pEntry); }
 /// <summary>
-/// If fpa throws, the finally block releases the target entry; a null target counts as done and is
+/// If CopyConstructMapEntry throws, the finally block releases the target entry; a null target counts as done and is
 /// left alone.
 /// </summary>
 internal static void CopyMapEntry(Map* self, void* pTo, void* pFrom) { MapEntry* pThis = (MapEntry*)pTo;
 bool committed = false;
-// The flag is set only after fpa returns, so the cleanup runs only when the copy fails.
-try { if (pTo == null) { committed = true; return; } fpa((MapEntry*)pTo, (MapEntry*)pFrom); committed = true; }
+// The flag is set only after CopyConstructMapEntry returns, so the cleanup runs only when the copy fails.
+try { if (pTo == null) { committed = true; return; } CopyConstructMapEntry((MapEntry*)pTo, (MapEntry*)pFrom); committed = true; }
 finally { if (!(committed)) { delete(pThis, pTo); } }
 }
-internal static void DestroyMapEntry(Map* self, void* p) { foz((MapEntry*)p); }
+internal static void DestroyMapEntry(Map* self, void* p) { DestructMapEntry((MapEntry*)p); }
 internal static int CompareMapKeys(Map* self, int k1, int k2) { return SString_CompareChars(k1, SString_Chars(k2)); }
 internal static int MapEntryHashCode(Map* self, void* pv) { return (int)pv; }
 /// <summary>
@@ -174,7 +174,7 @@ internal static Couple* CopyCouple(Couple* self, Couple* p) { *(int*)self = *(in
 [System.Runtime.CompilerServices.SpecialName]
 internal static Sample* CopySample(Sample* self, Sample* p) { *(int*)self = *(int*)p; *(int*)((nint)self + 4) = *(int*)((nint)p + 4); return self; }
 [System.Runtime.CompilerServices.SpecialName]
-internal static Pair* CopyPair(Pair* self, Pair* p) { *(int*)self = *(int*)p; fou((Map*)((nint)self + 4), (Map*)((nint)p + 4)); return self; }
+internal static Pair* CopyPair(Pair* self, Pair* p) { *(int*)self = *(int*)p; CopyMap((Map*)((nint)self + 4), (Map*)((nint)p + 4)); return self; }
 /// <summary>
 /// Sets the container pointer, the first node from gxf, and a zero state word, in that order.
 /// </summary>
@@ -321,7 +321,7 @@ internal static PictureTable.const_iterator* InitPictureIterator(PictureTable.co
 /// The picture slot sits 16 bytes past the current node address.
 /// </summary>
 internal static SPictureInfo** CurrentPictureSlot(PictureTable.const_iterator* self) { return (SPictureInfo**)((*(int*)((nint)self + 4)) + 16); }
-internal static void CopyImageFile(ImageSink* self, void* pTo, void* pFrom) { fte((SImageFile*)pTo, (SImageFile*)pFrom); }
+internal static void CopyImageFile(ImageSink* self, void* pTo, void* pFrom) { CopyConstructImageFile((SImageFile*)pTo, (SImageFile*)pFrom); }
 [System.Runtime.CompilerServices.SpecialName]
 internal static Mark* CopyMark(Mark* self, Mark* p) { *(int*)self = *(int*)p; *(int*)((nint)self + 4) = *(int*)((nint)p + 4); return self; }
 [System.Runtime.CompilerServices.SpecialName]
@@ -368,7 +368,7 @@ internal static MemTable.const_iterator* InitMemIter(MemTable.const_iterator* se
 internal static StringKeyMap* FindMapEntry(ClsidStringMap* self, _GUID* k) { MapNode* node = (MapNode*)gwz((__STree*)self, k); return node == null ? null : (StringKeyMap*)((nint)node + 16); }
 internal static void* AllocateMapNode(ClsidStringMap* self) { return malloc(((nint)(nuint)(uint)44)); }
 internal static void FreeMapNode(ClsidStringMap* self, void* pEntry) { free(pEntry); }
-internal static void DestroyMapNode(ClsidStringMap* self, void* p) { fvq((MapNode*)p); }
+internal static void DestroyMapNode(ClsidStringMap* self, void* p) { DestructMapNode((MapNode*)p); }
 internal static int MapNodeHashCode(ClsidStringMap* self, void* pv) { return (int)pv; }
 internal static NodeView* AsNodeView(NodeView* self) { return self; }
 internal static NodeRef* AsNodeRef(NodeRef* self) { return self; }

@@ -383,9 +383,9 @@ internal unsafe partial class Module1
   internal static ant* AssignAntHandle(ant* a, ant* p)
   {
     *(int*) a = *(int*) p;
-    // The string-map entry at offset 4 is assigned through fxn; a plain copy would share its
+    // The string-map entry at offset 4 is assigned through AssignStringMapEntry; a plain copy would share its
     // contents.
-    fxn((StringMapEntry*)((nint) a + 4), (StringMapEntry*)((nint) p + 4));
+    AssignStringMapEntry((StringMapEntry*)((nint) a + 4), (StringMapEntry*)((nint) p + 4));
     return a;
   }
 
@@ -566,7 +566,7 @@ internal unsafe partial class Module1
   [SpecialName]
   internal static BagHeader* AssignPxHandle(BagHeader* a, BagHeader* rhs)
   {
-    Module1.eap((GrowArrayHeader*) a, (GrowArrayHeader*) rhs);
+    Module1.AssignGrowArray((GrowArrayHeader*) a, (GrowArrayHeader*) rhs);
     return a;
   }
 
@@ -583,7 +583,7 @@ internal unsafe partial class Module1
   [SpecialName]
   internal static ArrayHeader* AssignQaHandle(ArrayHeader* a, ArrayHeader* rhs)
   {
-    Module1.eap((GrowArrayHeader*) a, (GrowArrayHeader*) rhs);
+    Module1.AssignGrowArray((GrowArrayHeader*) a, (GrowArrayHeader*) rhs);
     return a;
   }
 

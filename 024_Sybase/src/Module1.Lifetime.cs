@@ -95,7 +95,7 @@ internal partial class Module1
         {
             *(int*)pTo = *(int*)pFrom;
             SRepListObject* list = (SRepListObject*)((byte*)pTo + 4);
-            eax((ArrayHeader*)list, (SRepListObject*)((byte*)pFrom + 4));
+            CopyListObject((ArrayHeader*)list, (SRepListObject*)((byte*)pFrom + 4));
             constructed = true;
         }
         finally
@@ -144,14 +144,14 @@ internal partial class Module1
     {
         *(int*)target = *(int*)source;
         SRepListObject* list = (SRepListObject*)((byte*)target + 4);
-        eax((ArrayHeader*)list, (SRepListObject*)((byte*)source + 4));
+        CopyListObject((ArrayHeader*)list, (SRepListObject*)((byte*)source + 4));
         return target;
     }
 
     internal static unsafe ObjDataOps* Assign(ObjDataOps* target, ObjDataOps* source)
     {
         *(int*)target = *(int*)source;
-        eaa((SRepObjData*)((byte*)target + 4), (SRepObjData*)((byte*)source + 4));
+        AssignObjData((SRepObjData*)((byte*)target + 4), (SRepObjData*)((byte*)source + 4));
         return target;
     }
 
@@ -239,7 +239,7 @@ internal partial class Module1
 
     internal static unsafe SRepListObject* Construct(SRepListObject* list, SRepListObject* source)
     {
-        eax((ArrayHeader*)list, source);
+        CopyListObject((ArrayHeader*)list, source);
         return list;
     }
 
@@ -1046,7 +1046,7 @@ internal partial class Module1
         bool constructed = false;
         try
         {
-            eow((SSymFonts*)pTo, (SSymFonts*)pFrom);
+            CopyConstructSymFonts((SSymFonts*)pTo, (SSymFonts*)pFrom);
             constructed = true;
         }
         finally
@@ -1058,7 +1058,7 @@ internal partial class Module1
 
     internal static unsafe void DestructEntry(TqTable* table, void* p)
     {
-        epe((SSymFonts*)p);
+        DestroySymFonts((SSymFonts*)p);
     }
 
     internal static unsafe SRepObjectPtr* Assign(SRepObjectPtr* target, SSymbolPtr* pI)
@@ -1079,12 +1079,12 @@ internal partial class Module1
 
     internal static unsafe void CopyConstructEntry(UnTable* table, void* pTo, void* pFrom)
     {
-        eot((UnEntryData*)pTo, (UnEntryData*)pFrom);
+        CopyConstructUnEntryData((UnEntryData*)pTo, (UnEntryData*)pFrom);
     }
 
     internal static unsafe void DestructEntry(UnTable* table, void* p)
     {
-        epc((UnEntryData*)p, 0u);
+        DestroyUnEntryData((UnEntryData*)p, 0u);
     }
 
     internal static unsafe int CompareKeys(UnTable* table, int k1, int k2)

@@ -410,12 +410,12 @@ internal partial class Module1
   }
 
   /// <summary>
-  /// Runs gxe first. The memory is freed only when bit 0 of flags is set, so callers that own the
+  /// Runs DestroySpyHelper first. The memory is freed only when bit 0 of flags is set, so callers that own the
   /// storage themselves pass 0. The pointer is returned either way.
   /// </summary>
   internal static unsafe void* DisposeSpyHelper(SRepObjectMapOwnerSpyHelper* self, uint flags)
   {
-    gxe(self);
+    DestroySpyHelper(self);
     if ((flags & 1u) != 0)
       @delete(self);
     return self;
@@ -563,7 +563,7 @@ internal partial class Module1
 
   internal static unsafe void DisposeClassDefEntry(ClassDefTable* self, void* p)
   {
-    dpr((ClassDefEntry*)p);
+    DestroyClassDefEntry((ClassDefEntry*)p);
   }
 
   internal static unsafe int GetClassDefEntryHash(ClassDefTable* self, void* pv)
@@ -735,7 +735,7 @@ internal partial class Module1
   }
 
   /// <summary>
-  /// Copies the entry with dsy into preallocated storage. The done flag stays false only if dsy
+  /// Copies the entry with CopyConstructFixedSizeHandle into preallocated storage. The done flag stays false only if CopyConstructFixedSizeHandle
   /// throws, and only then does the placement delete run.
   /// </summary>
   internal static unsafe void CopyIpEntry(EntryFactory* self, void* pTo, void* pFrom)
@@ -748,7 +748,7 @@ internal partial class Module1
     try
     {
       if (pTo != null)
-        dsy((FixedSizeHandle*)pTo, (FixedSizeHandle*)pFrom);
+        CopyConstructFixedSizeHandle((FixedSizeHandle*)pTo, (FixedSizeHandle*)pFrom);
       done = true;
     }
     finally

@@ -262,7 +262,7 @@ internal class SpyHelperManagedPtr : ManagedPtrBase, IDisposable
         {
             // The native cleanup call runs before the memory is freed, in this order, for both
             // Attach and Destroy.
-            Module1.gxe(oldPtr);
+            Module1.DestroySpyHelper(oldPtr);
             Module1.delete(oldPtr);
         }
         m_ptr = ptr;
@@ -273,7 +273,7 @@ internal class SpyHelperManagedPtr : ManagedPtrBase, IDisposable
         SRepObjectMapOwnerSpyHelper* ptr = m_ptr;
         if (ptr != null)
         {
-            Module1.gxe(ptr);
+            Module1.DestroySpyHelper(ptr);
             Module1.delete(ptr);
             // The pointer is cleared after deletion so a second Destroy or Dispose does nothing.
             m_ptr = null;
