@@ -43,14 +43,14 @@ internal static CounterRef* ResetCounter(CounterRef* self) { *(int*)self = 0; re
 internal static VariantArray* Reset(VariantArray* self) { *(int*)self = 0; return self; }
 /// <summary>
 /// Clears the slot before sizing so a zero size leaves it null; only a nonzero size allocates
-/// through fhf.
+/// through AllocateVariants.
 /// </summary>
-internal static VariantArray* ResetWithSize(VariantArray* self, int n) { *(int*)self = 0; if (n != 0) { fhf(self, (uint)(n)); } return self; }
+internal static VariantArray* ResetWithSize(VariantArray* self, int n) { *(int*)self = 0; if (n != 0) { AllocateVariants(self, (uint)(n)); } return self; }
 /// <summary>
 /// The slot is cleared before the array is released, so a second call sees zero and does nothing;
-/// the 3 passed to hbj is kept as written.
+/// the 3 passed to DestroyVariants is kept as written.
 /// </summary>
-internal static void ReleaseVariant(VariantArray* self) { uint ptr = (uint)(*(int*)self); if (ptr != 0) { SVariant* variants = (SVariant*)ptr; *(int*)self = 0; if (variants != null) { hbj(variants, 3); } } }
+internal static void ReleaseVariant(VariantArray* self) { uint ptr = (uint)(*(int*)self); if (ptr != 0) { SVariant* variants = (SVariant*)ptr; *(int*)self = 0; if (variants != null) { DestroyVariants(variants, 3); } } }
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 internal static bool IsAllocated(VariantArray* self) { return *(int*)self != 0; }
 /// <summary>
@@ -61,7 +61,7 @@ internal static SVariant* ItemAt(VariantArray* self, int n) { return (SVariant*)
 /// <summary>
 /// Same steps as ReleaseVariant: zero the slot first, then release, so repeated calls are harmless.
 /// </summary>
-internal static void ClearVariant(VariantArray* self) { uint ptr = (uint)(*(int*)self); if (ptr != 0) { SVariant* variants = (SVariant*)ptr; *(int*)self = 0; if (variants != null) { hbj(variants, 3); } } }
+internal static void ClearVariant(VariantArray* self) { uint ptr = (uint)(*(int*)self); if (ptr != 0) { SVariant* variants = (SVariant*)ptr; *(int*)self = 0; if (variants != null) { DestroyVariants(variants, 3); } } }
 internal static ListRef* ResetList(ListRef* self) { *(int*)self = 0; return self; }
 internal static ISRepObjectCol* GetObjectList(ListRef* self) { return (ISRepObjectCol*)(*(int*)self); }
 /// <summary>
@@ -308,9 +308,9 @@ internal static SAbstractIO.SIOCharWriter* AsCharWriter(SAbstractIO.SIOCharWrite
 internal static SObjPictureManager* AsPictureManager(SObjPictureManager* self) { return self; }
 internal static void ReleasePictureManager(SObjPictureManager* self) { return; }
 /// <summary>
-/// Returns the shared table from hdm; the manager passed in is not used.
+/// Returns the shared table from GetSharedPictureTable; the manager passed in is not used.
 /// </summary>
-internal static PictureTable* GetSharedPictures(SSharedPictureManager* self) { return hdm(); }
+internal static PictureTable* GetSharedPictures(SSharedPictureManager* self) { return GetSharedPictureTable(); }
 internal static SSharedPictureManager* AsSharedPictures(SSharedPictureManager* self) { return self; }
 internal static void ReleaseSharedPictures(SSharedPictureManager* self) { return; }
 internal static ISSymPictureFile* GetPictureFile(PictureFileRef* self) { return (ISSymPictureFile*)(*(int*)self); }
@@ -374,7 +374,7 @@ internal static NodeView* AsNodeView(NodeView* self) { return self; }
 internal static NodeRef* AsNodeRef(NodeRef* self) { return self; }
 internal static int HashOfId(_GUID* k) { return (int)k; }
 internal static char* GetBstrChars(SStringBSTR* self) { return (char*)(*(int*)self); }
-internal static void FreeBstr(SStringBSTR* self) { hdx(self); }
+internal static void FreeBstr(SStringBSTR* self) { FreeStringBSTR(self); }
 internal static SStringBSTR* ResetBstr(SStringBSTR* self) { *(int*)self = 0; return self; }
 internal static SessionTable* GetSessionTable(SRepSession* self) { return (SessionTable*)((nint)self + 20); }
 }

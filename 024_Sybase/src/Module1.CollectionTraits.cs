@@ -1265,15 +1265,15 @@ internal unsafe partial class Module1
     // The lock handle at offset 4 is zero when nothing is held; release runs only for a live
     // handle, and the field is always cleared so a second release does nothing.
     if (*(int*) ((nint) a + 4) != (nint) 0)
-      Module1.hfa((SBlob*) *(int*) a);
+      Module1.SBlob_Unlock((SBlob*) *(int*) a);
     *(int*) ((nint) a + 4) = 0;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
   internal static bool BlobEquals(SBlob* a, SBlob* blob)
   {
-    int comparison = Module1.hez(a, blob);
-    // hez returns zero for equal blobs, as in a three-way compare.
+    int comparison = Module1.SBlob_Compare(a, blob);
+    // SBlob_Compare returns zero for equal blobs, as in a three-way compare.
     return comparison == 0;
   }
 
@@ -1284,23 +1284,23 @@ internal unsafe partial class Module1
 
   internal static void ReleaseBlobLock(SBlobLock* a)
   {
-    // Like the read-only lock, this one passes the blob stored in the first field to hfa.
+    // Like the read-only lock, this one passes the blob stored in the first field to SBlob_Unlock.
     if (*(int*) ((nint) a + 4) != (nint) 0)
-      Module1.hfa(*(int*) a);
+      Module1.SBlob_Unlock(*(int*) a);
     *(int*) ((nint) a + 4) = 0;
   }
 
   internal static void ReleaseBlobLockAlt(SBlobLock* a)
   {
     if (*(int*) ((nint) a + 4) != (nint) 0)
-      Module1.hfa(*(int*) a);
+      Module1.SBlob_Unlock(*(int*) a);
     *(int*) ((nint) a + 4) = 0;
   }
 
   internal static SBlobLock* InitBlobLock(SBlobLock* a, SBlob* blob)
   {
     *(int*) a = (int) blob;
-    *(int*) ((nint) a + 4) = Module1.hfb(blob);
+    *(int*) ((nint) a + 4) = Module1.SBlob_Lock(blob);
     return a;
   }
 

@@ -115,7 +115,7 @@ internal partial class Module1
         SRepListObject* list = (SRepListObject*)((byte*)element + 4);
         if (*(int*)list != 0)
         {
-            eba((GrowArrayHeader*)list);
+            RemoveAllElements((GrowArrayHeader*)list);
             int* data = (int*)((byte*)list + 12);
             free((void*)*data);
             // After the buffer is freed, offset 12 no longer holds a data pointer and takes the
@@ -251,15 +251,15 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same release sequence as Destruct: elements go through eba first, then the buffer is freed,
+    /// Same release sequence as Destruct: elements go through RemoveAllElements first, then the buffer is freed,
     /// then the count is zeroed so a second call does nothing.
     /// </summary>
     internal static unsafe void RemoveAll(GrowArrayHeader* array)
     {
-        // A zero count is taken as nothing allocated, so neither eba nor free is called.
+        // A zero count is taken as nothing allocated, so neither RemoveAllElements nor free is called.
         if (*(int*)array != 0)
         {
-            eba(array);
+            RemoveAllElements(array);
             free((void*)*(int*)((byte*)array + 12));
             int growBy = *(int*)((byte*)array + 4);
             *(int*)((byte*)array + 12) = growBy > 0 ? growBy : *(int*)array;
@@ -271,7 +271,7 @@ internal partial class Module1
     {
         if (*(int*)array != 0)
         {
-            eba(array);
+            RemoveAllElements(array);
             free((void*)*(int*)((byte*)array + 12));
             int growBy = *(int*)((byte*)array + 4);
             *(int*)((byte*)array + 12) = growBy > 0 ? growBy : *(int*)array;
@@ -283,7 +283,7 @@ internal partial class Module1
     {
         if (*(int*)array != 0)
         {
-            eba((GrowArrayHeader*)array);
+            RemoveAllElements((GrowArrayHeader*)array);
             int* data = (int*)((byte*)array + 12);
             free((void*)*data);
             int growBy = *(int*)((byte*)array + 4);
@@ -296,7 +296,7 @@ internal partial class Module1
     {
         if (*(int*)list != 0)
         {
-            eba((GrowArrayHeader*)list);
+            RemoveAllElements((GrowArrayHeader*)list);
             int* data = (int*)((byte*)list + 12);
             free((void*)*data);
             int growBy = *(int*)((byte*)list + 4);
@@ -353,11 +353,11 @@ internal partial class Module1
     internal static unsafe void Grow(GrowArrayHeader* array)
     {
         int count = *(int*)array;
-        // An empty array is set up through ebr with the saved value at offset 12 and the step at
+        // An empty array is set up through AllocateGrowArray with the saved value at offset 12 and the step at
         // offset 4, rather than resized.
         if (count == 0)
         {
-            ebr(array, *(int*)((byte*)array + 12), *(int*)((byte*)array + 4));
+            AllocateGrowArray(array, *(int*)((byte*)array + 12), *(int*)((byte*)array + 4));
         }
         else
         {
@@ -366,7 +366,7 @@ internal partial class Module1
             {
                 if (count > growBy << 3)
                     *(int*)((byte*)array + 4) = growBy << 1;
-                eby(array, *(int*)((byte*)array + 4) + count);
+                ResizeGrowArray(array, *(int*)((byte*)array + 4) + count);
             }
             else
             {
@@ -379,7 +379,7 @@ internal partial class Module1
                 // small count that rounds down; forcing count + 1 ensures every call adds room.
                 if (newSize <= count)
                     newSize = count + 1;
-                eby(array, newSize);
+                ResizeGrowArray(array, newSize);
             }
         }
     }

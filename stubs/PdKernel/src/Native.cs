@@ -112,8 +112,8 @@ namespace PdKernel
         // --- kernel internals that are not rebuilt ---
         public static void gxl(void* a) => throw NotHere();
         public static int fjs(void* a, void* b) => throw NotHere();
-        public static void fhf(void* a, uint n) => throw NotHere();
-        public static void hbj(void* a, uint n) => throw NotHere();
+        public static void AllocateVariants(void* a, uint n) => throw NotHere();
+        public static void DestroyVariants(void* a, uint n) => throw NotHere();
         public static void DestroyListObject(void* a) => throw NotHere();
         public static void fkq(void* a, delegate*<ISRepObject*, ISRepObject*, int> comp, int lo, int hi) => throw NotHere();
         public static void DumbTableInsertAt(void* t, int pos, void* item) => throw NotHere();
@@ -157,11 +157,11 @@ namespace PdKernel
         public static void DestroySpyHelper(void* a) => throw NotHere();
         public static void SObject_Release(void* a) => throw NotHere();
         public static void SObject_AddRef(void* a) => throw NotHere();
-        public static PictureTable* hdm() => throw NotHere();
+        public static PictureTable* GetSharedPictureTable() => throw NotHere();
         public static void CopyConstructImageFile(void* a, void* b) => throw NotHere();
         public static int fvg(void* a, void* b) => throw NotHere();
         public static void DestructMapNode(void* a) => throw NotHere();
-        public static void hdx(void* a) => throw NotHere();
+        public static void FreeStringBSTR(void* a) => throw NotHere();
         public static void* gyn() => throw NotHere();
         public static void gwv(void* t, int size) => throw NotHere();
         public static void gwv(void* t, void* source) => throw NotHere();
@@ -173,10 +173,10 @@ namespace PdKernel
         public static int gxt(void* tree, void* node) => throw NotHere();
         public static void CopyListObject(void* a, void* b) => throw NotHere();
         /// <summary>Empties a growing array of kernel objects (the kernel keeps its objects).</summary>
-        public static void eba(void* a) => ((GrowArrayHeader*)a)->m_nSize = 0;
+        public static void RemoveAllElements(void* a) => ((GrowArrayHeader*)a)->m_nSize = 0;
         public static void AssignObjData(void* a, void* b) => throw NotHere();
-        public static void ebr(void* a, int b, int c) => throw NotHere();
-        public static void eby(void* a, int n) => throw NotHere();
+        public static void AllocateGrowArray(void* a, int b, int c) => throw NotHere();
+        public static void ResizeGrowArray(void* a, int n) => throw NotHere();
         public static void eoj(void* a, void* b) => throw NotHere();
         public static int SCOMObject_QueryInterface(void* a, _GUID* riid, void** ppv) => throw NotHere();
         public static uint SCOMObject_AddRef(void* a) => throw NotHere();
@@ -206,12 +206,12 @@ namespace PdKernel
         public static void DestroyAttrColInfo(void* a, uint flags) => throw NotHere();
         public static void DestroyColDefEntry(void* a) => throw NotHere();
         public static void DestroyAttrDefEntry(void* a) => throw NotHere();
-        public static void hfa(void* a) => throw NotHere();
-        public static void hfa(int a) => throw NotHere();
-        public static int hez(void* a, void* b) => throw NotHere();
-        public static int hfb(void* a) => throw NotHere();
+        public static void SBlob_Unlock(void* a) => throw NotHere();
+        public static void SBlob_Unlock(int a) => throw NotHere();
+        public static int SBlob_Compare(void* a, void* b) => throw NotHere();
+        public static int SBlob_Lock(void* a) => throw NotHere();
         /// <summary>Whether the spy helper observes; none (null) does not.</summary>
-        public static bool gyk(void* a) => a != null ? throw NotHere() : false;
+        public static bool IsSpyHelperObserving(void* a) => a != null ? throw NotHere() : false;
         public static int GdipCloneStringFormat(void* format, void* clone) => throw NotHere();
         public static int VariantCopy(void* dst, void* src) => throw NotHere();
         public static void VariantInit(void* v) => throw NotHere();

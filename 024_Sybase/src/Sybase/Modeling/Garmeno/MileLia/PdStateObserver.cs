@@ -138,7 +138,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
             get
             {
                 // This needs both a spy helper and a native state check to report true.
-                return !!m_pSpyHelper && Module1.gyk(SpyHelperManagedPtr.op_MemberSelection(m_pSpyHelper));
+                return !!m_pSpyHelper && Module1.IsSpyHelperObserving(SpyHelperManagedPtr.op_MemberSelection(m_pSpyHelper));
             }
         }
 
