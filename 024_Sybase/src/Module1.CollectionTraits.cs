@@ -160,7 +160,7 @@ internal unsafe partial class Module1
     return hasValue != 0;
   }
 
-  internal static auf* InitPointerPair(auf* a, ISRepObject** t1, ISRepObject** t2)
+  internal static ObjectPointerPair* InitPointerPair(ObjectPointerPair* a, ISRepObject** t1, ISRepObject** t2)
   {
     *(int*) a = *(int*) t1;
     *(int*) ((nint) a + 4) = *(int*) t2;
@@ -342,7 +342,7 @@ internal unsafe partial class Module1
   }
 
   [SpecialName]
-  internal static auf* AssignPointerPair(auf* a, auf* p)
+  internal static ObjectPointerPair* AssignPointerPair(ObjectPointerPair* a, ObjectPointerPair* p)
   {
     *(int*) a = *(int*) p;
     *(int*) ((nint) a + 4) = *(int*) ((nint) p + 4);
@@ -703,7 +703,7 @@ internal unsafe partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static bool IsBfhIteratorValid(bfh* a)
+  internal static bool IsTypeLibTableIteratorValid(TypeLibTableIterator* a)
   {
     sbyte isValid;
     // Same range test as IsInRange, but the count comes from DumbTableCount on the table stored in the first
@@ -715,14 +715,14 @@ internal unsafe partial class Module1
     return isValid != 0;
   }
 
-  internal static bfi* InitBfiIterator(bfi* a, TypeLibTable* table)
+  internal static TypeLibTableIteratorAlt* InitTypeLibTableIteratorAlt(TypeLibTableIteratorAlt* a, TypeLibTable* table)
   {
     *(int*) a = (int) table;
     *(int*) ((nint) a + 4) = 0;
     return a;
   }
 
-  internal static bfi* AdvanceBfi(bfi* a)
+  internal static TypeLibTableIteratorAlt* AdvanceTypeLibTableIteratorAlt(TypeLibTableIteratorAlt* a)
   {
     nint position = *(int*) ((nint) a + 4);
     if (position < 0)
@@ -733,7 +733,7 @@ internal unsafe partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static bool IsBfjIteratorValid(bfj* a)
+  internal static bool IsIntSortedTableIteratorValid(IntSortedTableIterator* a)
   {
     sbyte isValid;
     if (*(int*) ((nint) a + 4) >= 0 && *(int*) ((nint) a + 4) < Module1.DumbTableCount(*(int*) a))
@@ -743,14 +743,14 @@ internal unsafe partial class Module1
     return isValid != 0;
   }
 
-  internal static bfk* InitBfkIterator(bfk* a, IntSortedTable* table)
+  internal static IntSortedTableIteratorAlt* InitIntSortedTableIteratorAlt(IntSortedTableIteratorAlt* a, IntSortedTable* table)
   {
     *(int*) a = (int) table;
     *(int*) ((nint) a + 4) = 0;
     return a;
   }
 
-  internal static bfk* AdvanceBfk(bfk* a)
+  internal static IntSortedTableIteratorAlt* AdvanceIntSortedTableIteratorAlt(IntSortedTableIteratorAlt* a)
   {
     nint position = *(int*) ((nint) a + 4);
     if (position < 0)
@@ -760,14 +760,14 @@ internal unsafe partial class Module1
     return a;
   }
 
-  internal static bfh* InitBfhIterator(bfh* a, TypeLibTable* table)
+  internal static TypeLibTableIterator* InitTypeLibTableIterator(TypeLibTableIterator* a, TypeLibTable* table)
   {
     *(int*) a = (int) table;
     *(int*) ((nint) a + 4) = 0;
     return a;
   }
 
-  internal static bfh* AdvanceBfh(bfh* a)
+  internal static TypeLibTableIterator* AdvanceTypeLibTableIterator(TypeLibTableIterator* a)
   {
     nint position = *(int*) ((nint) a + 4);
     if (position < 0)
@@ -798,14 +798,14 @@ internal unsafe partial class Module1
     return (int*) Module1.hbd((__STableDumb*) a, nPos);
   }
 
-  internal static bfj* InitBfjIterator(bfj* a, IntSortedTable* table)
+  internal static IntSortedTableIterator* InitIntSortedTableIterator(IntSortedTableIterator* a, IntSortedTable* table)
   {
     *(int*) a = (int) table;
     *(int*) ((nint) a + 4) = 0;
     return a;
   }
 
-  internal static bfj* AdvanceBfj(bfj* a)
+  internal static IntSortedTableIterator* AdvanceIntSortedTableIterator(IntSortedTableIterator* a)
   {
     nint position = *(int*) ((nint) a + 4);
     if (position < 0)
@@ -1085,7 +1085,7 @@ internal unsafe partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static bool IsBgdValid(bgd* a)
+  internal static bool IsAttrDefListIteratorValid(AttrDefListIterator* a)
   {
     sbyte isValid;
     if (*(int*) ((nint) a + 4) >= 0 && *(int*) ((nint) a + 4) < Module1.DumbTableCount(*(int*) a))
@@ -1095,14 +1095,14 @@ internal unsafe partial class Module1
     return isValid != 0;
   }
 
-  internal static bge* InitBgeIterator(bge* a, AttrDefList* table)
+  internal static AttrDefListIteratorAlt* InitAttrDefListIteratorAlt(AttrDefListIteratorAlt* a, AttrDefList* table)
   {
     *(int*) a = (int) table;
     *(int*) ((nint) a + 4) = 0;
     return a;
   }
 
-  internal static bge* AdvanceBge(bge* a)
+  internal static AttrDefListIteratorAlt* AdvanceAttrDefListIteratorAlt(AttrDefListIteratorAlt* a)
   {
     nint position = *(int*) ((nint) a + 4);
     if (position < 0)
@@ -1220,14 +1220,14 @@ internal unsafe partial class Module1
     return (ISRepClassAttrDef**) Module1.hbd((__STableDumb*) a, nPos);
   }
 
-  internal static bgd* InitBgdIterator(bgd* a, AttrDefList* table)
+  internal static AttrDefListIterator* InitAttrDefListIterator(AttrDefListIterator* a, AttrDefList* table)
   {
     *(int*) a = (int) table;
     *(int*) ((nint) a + 4) = 0;
     return a;
   }
 
-  internal static bgd* AdvanceBgd(bgd* a)
+  internal static AttrDefListIterator* AdvanceAttrDefListIterator(AttrDefListIterator* a)
   {
     nint position = *(int*) ((nint) a + 4);
     if (position < 0)
