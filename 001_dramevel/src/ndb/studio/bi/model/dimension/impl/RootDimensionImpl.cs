@@ -55,9 +55,9 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			// Created on first access so that an unused root carries no empty map. The 0 passed to
 			// BasicFeatureMap is this feature's ID, and it must match case 0 in eGet, eSet,
 			// eUnset, eIsSet and eInverseRemove.
-			bool flag = this.mixed == null;
+			bool mixedMissing = this.mixed == null;
 			FeatureMap result;
-			if (flag)
+			if (mixedMissing)
 			{
 				this.mixed = new BasicFeatureMap(this, 0);
 			}
@@ -75,9 +75,9 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		})]
 		public virtual EMap getXMLNSPrefixMap()
 		{
-			bool flag = this.xMLNSPrefixMap == null;
+			bool prefixMapMissing = this.xMLNSPrefixMap == null;
 			EMap result;
-			if (flag)
+			if (prefixMapMissing)
 			{
 				// The trailing 1 is the feature ID and must match case 1 in the reflective
 				// methods. Change both together, or notifications and inverse removal will go to
@@ -98,9 +98,9 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		})]
 		public virtual EMap getXSISchemaLocation()
 		{
-			bool flag = this.xSISchemaLocation == null;
+			bool schemaLocationMissing = this.xSISchemaLocation == null;
 			EMap result;
-			if (flag)
+			if (schemaLocationMissing)
 			{
 				// The trailing 2 is the feature ID and must match case 2 in the reflective
 				// methods.
@@ -357,9 +357,9 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		public override string toString()
 		{
 			// A proxy prints only its base form, so that printing it does not touch the mixed map.
-			bool flag = this.eIsProxy();
+			bool isProxy = this.eIsProxy();
 			string result;
-			if (flag)
+			if (isProxy)
 			{
 				result = base.toString();
 			}
