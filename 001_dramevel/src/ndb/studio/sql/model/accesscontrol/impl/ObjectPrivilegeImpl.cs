@@ -498,9 +498,9 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 
 	public override string toString()
 	{
-		bool flag = base.eIsProxy();
+		bool isProxy = base.eIsProxy();
 		string result;
-		if (flag)
+		if (isProxy)
 		{
 			result = base.toString();
 		}
