@@ -602,8 +602,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 				case CalculationPackage.VIEW_ATTRIBUTE__ID:
 					// ID_EDEFAULT is null, so the first branch applies: id counts as set whenever
 					// it is non-null, including when it is an empty string.
-					bool flag = ID_EDEFAULT == null ? this.id != null : !java.lang.String.instancehelper_equals(ID_EDEFAULT, id);
-					return flag;
+					return ID_EDEFAULT == null ? this.id != null : !java.lang.String.instancehelper_equals(ID_EDEFAULT, id);
 				case CalculationPackage.VIEW_ATTRIBUTE__IS_MEASURE:
 					return this.isIsMeasure();
 				case CalculationPackage.VIEW_ATTRIBUTE__KEEP_FLAG:

@@ -35,9 +35,9 @@ namespace dramevel.ndb.studio.bi.model.cube.util
 		{
 			// This is a reference comparison, so the package singleton itself counts as a
 			// supported type.
-			bool flag = @object == modelPackage;
+			bool isModelPackage = @object == modelPackage;
 			bool result2;
-			if (flag)
+			if (isModelPackage)
 			{
 				result2 = true;
 			}

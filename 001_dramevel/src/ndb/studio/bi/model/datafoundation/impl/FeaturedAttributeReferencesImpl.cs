@@ -97,8 +97,8 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				// clears it.
 				if (attributeReference != null)
 				{
-					bool flag = ((global::java.util.List)(object)attributeReference).isEmpty();
-					if (!flag)
+					bool isEmpty = ((global::java.util.List)(object)attributeReference).isEmpty();
+					if (!isEmpty)
 					{
 						return true;
 					}

@@ -216,8 +216,8 @@ namespace dramevel.ndb.studio.bi.model.dimension.util
 		{
 			// Only classes from this dimension package are dispatched here. The base Switch
 			// handles objects from other packages, which typically reach defaultCase.
-			bool flag = ePackage == DimensionSwitch.modelPackage;
-			return flag || false;
+			bool isModelPackage = ePackage == DimensionSwitch.modelPackage;
+			return isModelPackage || false;
 		}
 
 		[IKVM.Attributes.LineNumberTable(new byte[]
