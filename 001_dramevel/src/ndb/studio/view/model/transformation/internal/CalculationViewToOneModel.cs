@@ -95,7 +95,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 		{
 			// The flag starts true, so with no calculation views, or none that read this source,
 			// the source is reported as hanging.
-			bool flag = true;
+			bool isHanging = true;
 			dramevel.ndb.studio.bi.model.calculation.CalculationViews calculationViews = calculationScenario.getCalculationViews();
 			if (calculationViews != null && calculationViews.getCalculationView() != null)
 			{
@@ -112,19 +112,19 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 						// name does not count.
 						if (input.getNode() == dataSource)
 						{
-							flag = false;
+							isHanging = false;
 							break;
 						}
 					}
 					// This ends the outer loop once any input matches, because one reference is
 					// enough to rule the source out.
-					if (!flag)
+					if (!isHanging)
 					{
 						break;
 					}
 				}
 			}
-			return flag;
+			return isHanging;
 		}
 
 		[LineNumberTable(70), Modifiers(Modifiers.Static)]

@@ -23,8 +23,8 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
             }
             // The variable properties are dereferenced without a null check, so a local variable
             // without properties fails here.
-            bool flag = localVariable.getVariableProperties().isMandatory();
-            result.setMandatory(flag);
+            bool mandatory = localVariable.getVariableProperties().isMandatory();
+            result.setMandatory(mandatory);
             string name = localVariable.getName();
             result.setName(name);
             if (localVariable.getDescriptions() != null)
