@@ -87,12 +87,10 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
         })]
         public override object eGet(int featureID, bool resolve, bool coreType)
         {
-            int num = (!resolve) ? 0 : 1;
-            int num2 = (!coreType) ? 0 : 1;
             object result;
             if (featureID != ResourcePackage.SIMPLE_QUALIFIED_NAME__NAME)
             {
-                result = base.eGet(featureID, num != 0, num2 != 0);
+                result = base.eGet(featureID, resolve, coreType);
             }
             else
             {
