@@ -84,14 +84,12 @@ namespace dramevel.ndb.studio.view.model.view.impl
 	    // unchanged.
 	    public override object eGet(int featureID, bool resolve, bool coreType)
 	    {
-	        int num1 = resolve ? 1 : 0;
-	        int num2 = coreType ? 1 : 0;
 	        switch (featureID)
 	        {
 	            case 29:
-	                return num1 != 0 ? this.getBaseView() : this.basicGetBaseView();
+	                return resolve ? this.getBaseView() : this.basicGetBaseView();
 	            default:
-	                return base.eGet(featureID, num1 != 0, num2 != 0);
+	                return base.eGet(featureID, resolve, coreType);
 	        }
 	    }
 
