@@ -45,7 +45,6 @@ namespace dramevel.ndb.studio.sdk.resource.@base
 		[Throws(new string[] {"java.io.IOException"})]
 		public virtual InputStream createInputStream(URI uri, string repositoryVersion, int historyVersion, dramevel.ndb.studio.sdk.repository.capability.IWorkspace foreignWorkspace, bool withBulkRead, Map parameters)
 		{
-			int num = withBulkRead ? 1 : 0;
 			// A foreign workspace works only with the latest or inactive version; any other
 			// version fails with IOException wrapping UnsupportedOperationException.
 			if (foreignWorkspace != null && !java.lang.String.instancehelper_equals(MDResourceType.REPOSITORY_LATEST, repositoryVersion) && !java.lang.String.instancehelper_equals(MDResourceType.REPOSITORY_INACTIVE, repositoryVersion))
@@ -80,7 +79,7 @@ namespace dramevel.ndb.studio.sdk.resource.@base
 					this.fileVersion = ((dramevel.ndb.studio.sdk.repository.newdbrepository.INewDBRepositoryFile)repositoryFile).getVersion();
 					// Plain read when bulk read is off or no parameter map is given to carry the
 					// handle.
-					if (num == 0 || parameters == null)
+					if (!withBulkRead || parameters == null)
 					{
 						this.fileContent = ((dramevel.ndb.studio.sdk.repository.newdbrepository.INewDBRepositoryFile)repositoryFile).getContent();
 						result = new ByteArrayInputStream(java.lang.String.instancehelper_getBytes(this.fileContent.getTextData(), "UTF-8"));
@@ -154,7 +153,7 @@ namespace dramevel.ndb.studio.sdk.resource.@base
 					// Foreign-workspace content is always treated as the inactive version.
 					this.fileVersion = dramevel.ndb.studio.sdk.repository.capability.IActivable.ObjectVersion.Inactive;
 				}
-				if (num == 0 || parameters == null)
+				if (!withBulkRead || parameters == null)
 				{
 					this.fileContent = ((dramevel.ndb.studio.sdk.repository.capability.IWorkspaceAware)repositoryFile).getContent(foreignWorkspace);
 					result = new ByteArrayInputStream(java.lang.String.instancehelper_getBytes(this.fileContent.getTextData(), "UTF-8"));

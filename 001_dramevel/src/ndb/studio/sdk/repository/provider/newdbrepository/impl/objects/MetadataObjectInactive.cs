@@ -27,10 +27,8 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
 		public MetadataObjectInactive(bool isEdit, bool isDelete, string lastChanged, int versionId) : 
 				this()
 		{
-			int num = (isEdit ? 1 : 0);
-			int num2 = (isDelete ? 1 : 0);
-			this.setEdit(num != 0);
-			this.setDeletion(num2 != 0);
+			this.setEdit(isEdit);
+			this.setDeletion(isDelete);
 			this.setLastChangedAt(lastChanged);
 			this.setVersionId(versionId);
 		}
