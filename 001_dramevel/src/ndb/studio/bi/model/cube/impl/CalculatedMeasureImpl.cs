@@ -228,11 +228,10 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		[LineNumberTable(new byte[] { 159, 71, 99, 103, 103, 103, 103, 104, 125 }), MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void setCalculateBeforeAggregation(bool newCalculateBeforeAggregation)
 		{
-			int num = Convert.ToInt32(newCalculateBeforeAggregation);
-			int num2 = Convert.ToInt32(this.calculateBeforeAggregation);
+			int oldCalculateBeforeAggregation = Convert.ToInt32(this.calculateBeforeAggregation);
 			// The flag is set even when the value is unchanged. Setting false explicitly therefore
 			// differs from the unset state, although both hold false.
-			this.calculateBeforeAggregation = (num != 0);
+			this.calculateBeforeAggregation = newCalculateBeforeAggregation;
 			bool oldCalculateBeforeAggregationESet = this.calculateBeforeAggregationESet;
 			this.calculateBeforeAggregationESet = true;
 			if (this.eNotificationRequired())
@@ -241,7 +240,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				CalculatedMeasureImpl calculatedMeasureImpl2 = this;
 				int notifier = 1;
 				int featureID = 18;
-				bool @object = num2 != 0;
+				bool @object = oldCalculateBeforeAggregation != 0;
 				bool newValue = this.calculateBeforeAggregation;
 				int ifFalse;
 				if (oldCalculateBeforeAggregationESet)
