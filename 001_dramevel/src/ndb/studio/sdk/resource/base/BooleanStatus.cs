@@ -27,11 +27,11 @@ namespace dramevel.ndb.studio.sdk.resource.@base
 
 		public override int hashCode()
 		{
-			int num = 1;
+			int result = 1;
 			// Only the flag feeds the hash, using the java.lang.Boolean values 1231 for true and
 			// 1237 for false; the message is ignored.
-			num = 31 * num + (!this.isEditable ? 1237 : 1231);
-			return num;
+			result = 31 * result + (!this.isEditable ? 1237 : 1231);
+			return result;
 		}
 
 		public override bool equals(object obj)

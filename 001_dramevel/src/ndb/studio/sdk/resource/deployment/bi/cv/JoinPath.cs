@@ -64,9 +64,9 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 	    }), MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual JoinWrapper getLastJoinWrapper()
 		{
-			int num = size();
+			int count = size();
 			// Returns null instead of throwing when the path is empty.
-			return (num != 0) ? (JoinWrapper) this.joinList.get(num - 1) : null;
+			return (count != 0) ? (JoinWrapper) this.joinList.get(count - 1) : null;
 		}
 		
 		/// <summary>
