@@ -77,7 +77,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			// returned unchanged, and it may be null.
 			if (eNotificationRequired())
 			{
-				eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 22, expression, newQueryExpression);
+				eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.COLUMN_VIEW__QUERY_EXPRESSION, expression, newQueryExpression);
 
 				// When the caller passed no chain, this single notification becomes the chain.
 				// Whoever receives the return value must dispatch it.
@@ -110,7 +110,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl;
 			if (eNotificationRequired())
 			{
-				eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 18, schemaMappingBasedObject, newDefaultSchema);
+				eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.COLUMN_VIEW__DEFAULT_SCHEMA, schemaMappingBasedObject, newDefaultSchema);
 
 				if (msgs == null)
 				{
@@ -139,7 +139,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl;
 			if (eNotificationRequired())
 			{
-				eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 19, executionHints, newExecutionHints);
+				eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.COLUMN_VIEW__EXECUTION_HINTS, executionHints, newExecutionHints);
 
 				if (msgs == null)
 				{
@@ -229,7 +229,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			defaultNode = (ViewNode)(this.eResolveProxy((global::org.eclipse.emf.ecore.InternalEObject)(object)defaultNode));
 				if (defaultNode != internalEObject && this.eNotificationRequired())
 				{
-					this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 25, internalEObject, defaultNode));
+					this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, ViewPackage.COLUMN_VIEW__DEFAULT_NODE, internalEObject, defaultNode));
 				}
 			}
 			return defaultNode;
@@ -288,7 +288,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		else if (eNotificationRequired())
 
 			{
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 18, newDefaultSchema, newDefaultSchema));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.COLUMN_VIEW__DEFAULT_SCHEMA, newDefaultSchema, newDefaultSchema));
 			}
 		}
 		
@@ -316,7 +316,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		else if (eNotificationRequired())
 
 			{
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 19, newExecutionHints, newExecutionHints));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.COLUMN_VIEW__EXECUTION_HINTS, newExecutionHints, newExecutionHints));
 			}
 		}
 		
@@ -344,7 +344,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		else if (eNotificationRequired())
 
 			{
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 22, newQueryExpression, newQueryExpression));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.COLUMN_VIEW__QUERY_EXPRESSION, newQueryExpression, newQueryExpression));
 			}
 		}
 		
@@ -359,7 +359,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			clientDependentESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 24, oldClientDependent, clientDependent, !oldClientDependentESet));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.COLUMN_VIEW__CLIENT_DEPENDENT, oldClientDependent, clientDependent, !oldClientDependentESet));
 			}
 		}
 		
@@ -371,7 +371,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			defaultNode = newDefaultNode;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 25, viewNode, defaultNode));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.COLUMN_VIEW__DEFAULT_NODE, viewNode, defaultNode));
 			}
 		}
 		
@@ -387,7 +387,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			fixedClientESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 26, (short)oldFixedClient, fixedClient, !oldFixedClientESet));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.COLUMN_VIEW__FIXED_CLIENT, (short)oldFixedClient, fixedClient, !oldFixedClientESet));
 			}
 		}
 		
@@ -400,7 +400,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			principalKeyElementName = newPrincipalKeyElementName;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 27, pke, principalKeyElementName));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.COLUMN_VIEW__PRINCIPAL_KEY_ELEMENT_NAME, pke, principalKeyElementName));
 			}
 		}
 		
@@ -414,7 +414,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			scriptParametersCaseSensitiveESet = true;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 28, oldScriptParametersCaseSensitive, scriptParametersCaseSensitive, !oldScriptParametersCaseSensitiveESet));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.COLUMN_VIEW__SCRIPT_PARAMETERS_CASE_SENSITIVE, oldScriptParametersCaseSensitive, scriptParametersCaseSensitive, !oldScriptParametersCaseSensitiveESet));
 			}
 		}
 		
@@ -429,7 +429,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			clientDependentESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 24, oldClientDependent, true, oldClientDependentESet));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ViewPackage.COLUMN_VIEW__CLIENT_DEPENDENT, oldClientDependent, true, oldClientDependentESet));
 			}
 		}
 		
@@ -443,7 +443,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			fixedClientESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 26, (short)oldFixedClient, 0, oldFixedClientESet));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ViewPackage.COLUMN_VIEW__FIXED_CLIENT, (short)oldFixedClient, 0, oldFixedClientESet));
 			}
 		}
 		
@@ -457,7 +457,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			scriptParametersCaseSensitiveESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 28, oldScriptParametersCaseSensitive, false, oldScriptParametersCaseSensitiveESet));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ViewPackage.COLUMN_VIEW__SCRIPT_PARAMETERS_CASE_SENSITIVE, oldScriptParametersCaseSensitive, false, oldScriptParametersCaseSensitiveESet));
 			}
 		}
 		
@@ -722,17 +722,17 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		{
 			switch (featureID)
 			{
-				case 18:
+				case ViewPackage.COLUMN_VIEW__DEFAULT_SCHEMA:
 					return basicSetDefaultSchema(null, msgs);
-				case 19:
+				case ViewPackage.COLUMN_VIEW__EXECUTION_HINTS:
 					return basicSetExecutionHints(null, msgs);
-				case 20:
+				case ViewPackage.COLUMN_VIEW__PARAMETERS:
 					return ((global::org.eclipse.emf.ecore.util.InternalEList)(object)getParameters()).basicRemove(otherEnd, msgs);
-				case 21:
+				case ViewPackage.COLUMN_VIEW__VARIABLES:
 					return ((global::org.eclipse.emf.ecore.util.InternalEList)(object)getVariables()).basicRemove(otherEnd, msgs);
-				case 22:
+				case ViewPackage.COLUMN_VIEW__QUERY_EXPRESSION:
 					return basicSetQueryExpression(null, msgs);
-				case 23:
+				case ViewPackage.COLUMN_VIEW__VIEW_NODES:
 					return ((global::org.eclipse.emf.ecore.util.InternalEList)(object)getViewNodes()).basicRemove(otherEnd, msgs);
 			}
 			return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -747,32 +747,32 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			int coreType2 = coreType ? 1 : 0;
 			switch (featureID)
 			{
-				case 18:
+				case ViewPackage.COLUMN_VIEW__DEFAULT_SCHEMA:
 					return getDefaultSchema();
-				case 19:
+				case ViewPackage.COLUMN_VIEW__EXECUTION_HINTS:
 					return getExecutionHints();
-				case 20:
+				case ViewPackage.COLUMN_VIEW__PARAMETERS:
 					return getParameters();
-				case 21:
+				case ViewPackage.COLUMN_VIEW__VARIABLES:
 					return getVariables();
-				case 22:
+				case ViewPackage.COLUMN_VIEW__QUERY_EXPRESSION:
 					return getQueryExpression();
-				case 23:
+				case ViewPackage.COLUMN_VIEW__VIEW_NODES:
 					return getViewNodes();
-				case 24:
+				case ViewPackage.COLUMN_VIEW__CLIENT_DEPENDENT:
 					return global::java.lang.Boolean.valueOf(isClientDependent());
 				// Resolving a proxy happens only when the caller asks for it.
-				case 25:
+				case ViewPackage.COLUMN_VIEW__DEFAULT_NODE:
 					if (resolve2 != 0)
 				{
 					return getDefaultNode();
 				}
 					return basicGetDefaultNode();
-				case 26:
+				case ViewPackage.COLUMN_VIEW__FIXED_CLIENT:
 					return global::java.lang.Short.valueOf(getFixedClient());
-				case 27:
+				case ViewPackage.COLUMN_VIEW__PRINCIPAL_KEY_ELEMENT_NAME:
 					return getPrincipalKeyElementName();
-				case 28:
+				case ViewPackage.COLUMN_VIEW__SCRIPT_PARAMETERS_CASE_SENSITIVE:
 					return global::java.lang.Boolean.valueOf(isScriptParametersCaseSensitive());
 			}
 			return base.eGet(featureID, resolve2 != 0, coreType2 != 0);
@@ -786,47 +786,47 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		{
 			switch (featureID)
 			{
-			case 18:
+			case ViewPackage.COLUMN_VIEW__DEFAULT_SCHEMA:
 				setDefaultSchema((dramevel.ndb.studio.model.@base.SchemaMappingBasedObject)newValue);
 				
 				break;
-			case 19:
+			case ViewPackage.COLUMN_VIEW__EXECUTION_HINTS:
 				setExecutionHints((ExecutionHints)newValue);
 				
 				break;
-			case 20:
+			case ViewPackage.COLUMN_VIEW__PARAMETERS:
                     getParameters().clear();
                     getParameters().addAll((global::java.util.Collection)newValue);
 				return;
-			case 21:
+			case ViewPackage.COLUMN_VIEW__VARIABLES:
                     getVariables().clear();
                     getVariables().addAll((global::java.util.Collection)newValue);
 				return;
-			case 22:
+			case ViewPackage.COLUMN_VIEW__QUERY_EXPRESSION:
 				setQueryExpression((dramevel.ndb.studio.model.data.type.Expression)newValue);
 				
 				break;
-			case 23:
+			case ViewPackage.COLUMN_VIEW__VIEW_NODES:
                     getViewNodes().clear();
                     getViewNodes().addAll((global::java.util.Collection)newValue);
 				return;
-			case 24:
+			case ViewPackage.COLUMN_VIEW__CLIENT_DEPENDENT:
 				setClientDependent(((global::java.lang.Boolean)newValue).booleanValue());
 				
 				break;
-			case 25:
+			case ViewPackage.COLUMN_VIEW__DEFAULT_NODE:
 				setDefaultNode((ViewNode)newValue);
 				
 				break;
-			case 26:
+			case ViewPackage.COLUMN_VIEW__FIXED_CLIENT:
 				setFixedClient(((global::java.lang.Short)newValue).shortValue());
 				
 				break;
-			case 27:
+			case ViewPackage.COLUMN_VIEW__PRINCIPAL_KEY_ELEMENT_NAME:
 				setPrincipalKeyElementName((string)newValue);
 				
 				break;
-			case 28:
+			case ViewPackage.COLUMN_VIEW__SCRIPT_PARAMETERS_CASE_SENSITIVE:
 				setScriptParametersCaseSensitive(((global::java.lang.Boolean)newValue).booleanValue());
 				
 				break;
@@ -844,42 +844,42 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		{
 			switch (featureID)
 			{
-			case 18:
+			case ViewPackage.COLUMN_VIEW__DEFAULT_SCHEMA:
 				setDefaultSchema(null);
 				
 				break;
-			case 19:
+			case ViewPackage.COLUMN_VIEW__EXECUTION_HINTS:
 				setExecutionHints(null);
 				break;
-			case 20:
+			case ViewPackage.COLUMN_VIEW__PARAMETERS:
                     getParameters().clear();
 				return;
-			case 21:
+			case ViewPackage.COLUMN_VIEW__VARIABLES:
                     getVariables().clear();
 				return;
-			case 22:
+			case ViewPackage.COLUMN_VIEW__QUERY_EXPRESSION:
 				setQueryExpression(null);
 				break;
-			case 23:
+			case ViewPackage.COLUMN_VIEW__VIEW_NODES:
                     getViewNodes().clear();
 				
 				return;
-			case 24:
+			case ViewPackage.COLUMN_VIEW__CLIENT_DEPENDENT:
 				unsetClientDependent();
 				break;
-			case 25:
+			case ViewPackage.COLUMN_VIEW__DEFAULT_NODE:
 				setDefaultNode(null);
 				
 				break;
-			case 26:
+			case ViewPackage.COLUMN_VIEW__FIXED_CLIENT:
 				unsetFixedClient();
 				
 				break;
-			case 27:
+			case ViewPackage.COLUMN_VIEW__PRINCIPAL_KEY_ELEMENT_NAME:
 				setPrincipalKeyElementName(ColumnViewImpl.PRINCIPAL_KEY_ELEMENT_NAME_EDEFAULT);
 				
 				break;
-			case 28:
+			case ViewPackage.COLUMN_VIEW__SCRIPT_PARAMETERS_CASE_SENSITIVE:
 				unsetScriptParametersCaseSensitive();
 				
 				break;
@@ -896,53 +896,53 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		{
 			switch (featureID)
 			{
-				case 18:
+				case ViewPackage.COLUMN_VIEW__DEFAULT_SCHEMA:
 					if (defaultSchema != null)
 					{
 						return true;
 					}
 					return false;
-				case 19:
+				case ViewPackage.COLUMN_VIEW__EXECUTION_HINTS:
 					if (executionHints != null)
 					{
 						return true;
 					}
 					return false;
-				case 20:
+				case ViewPackage.COLUMN_VIEW__PARAMETERS:
 					if (parameters != null && !parameters.isEmpty())
 					{
 						return true;
 					}
 					return false;
-				case 21:
+				case ViewPackage.COLUMN_VIEW__VARIABLES:
 					if (variables != null && !variables.isEmpty())
 					{
 						return true;
 					}
 					return false;
-				case 22:
+				case ViewPackage.COLUMN_VIEW__QUERY_EXPRESSION:
 					if (queryExpression != null)
 					{
 						return true;
 					}
 					return false;
-				case 23:
+				case ViewPackage.COLUMN_VIEW__VIEW_NODES:
 					if (viewNodes != null && !viewNodes.isEmpty())
 					{
 						return true;
 					}
 					return false;
-				case 24:
+				case ViewPackage.COLUMN_VIEW__CLIENT_DEPENDENT:
 					return isSetClientDependent();
-				case 25:
+				case ViewPackage.COLUMN_VIEW__DEFAULT_NODE:
 					if (defaultNode != null)
 					{
 						return true;
 					}
 					return false;
-				case 26:
+				case ViewPackage.COLUMN_VIEW__FIXED_CLIENT:
 					return isSetFixedClient();
-				case 27:
+				case ViewPackage.COLUMN_VIEW__PRINCIPAL_KEY_ELEMENT_NAME:
 				{
 					bool isSet;
 					// The default is null, so this branch decides: the attribute counts as set
@@ -961,7 +961,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 					}
 					return isSet;
 				}
-				case 28:
+				case ViewPackage.COLUMN_VIEW__SCRIPT_PARAMETERS_CASE_SENSITIVE:
 					return isSetScriptParametersCaseSensitive();
 			}
 			return base.eIsSet(featureID);

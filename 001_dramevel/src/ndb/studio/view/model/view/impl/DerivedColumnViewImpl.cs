@@ -49,7 +49,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 	        // Listeners are notified only when eNotificationRequired reports any; the field is
 	        // assigned either way.
 	        if (eNotificationRequired())
-	            eNotify(new ENotificationImpl(this, 1, 29, columnView, baseView));
+	            eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.DERIVED_COLUMN_VIEW__BASE_VIEW, columnView, baseView));
 	    }
 
 	    public virtual ColumnView getBaseView()
@@ -63,7 +63,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 	            // The RESOLVE notification (type 9) is sent only when resolution produced a
 	            // different object; an unresolvable proxy comes back as itself and raises nothing.
 	            if (this.baseView != internalEObject && this.eNotificationRequired())
-	                this.eNotify(new ENotificationImpl(this, 9, 29, internalEObject, baseView));
+	                this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, ViewPackage.DERIVED_COLUMN_VIEW__BASE_VIEW, internalEObject, baseView));
 	        }
 	        return this.baseView;
 	    }
@@ -86,7 +86,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 	    {
 	        switch (featureID)
 	        {
-	            case 29:
+	            case ViewPackage.DERIVED_COLUMN_VIEW__BASE_VIEW:
 	                return resolve ? this.getBaseView() : this.basicGetBaseView();
 	            default:
 	                return base.eGet(featureID, resolve, coreType);
@@ -97,7 +97,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 	    {
 	        switch (featureID)
 	        {
-	            case 29:
+	            case ViewPackage.DERIVED_COLUMN_VIEW__BASE_VIEW:
 	                this.setBaseView((ColumnView) newValue);
 	                break;
 	            default:
@@ -110,7 +110,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 	    {
 	        switch (featureID)
 	        {
-	            case 29:
+	            case ViewPackage.DERIVED_COLUMN_VIEW__BASE_VIEW:
 	                // Unsetting clears the reference through setBaseView, so listeners get a SET
 	                // notification with a null new value.
 	                this.setBaseView(null);
@@ -125,7 +125,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 	    {
 	        switch (featureID)
 	        {
-	            case 29:
+	            case ViewPackage.DERIVED_COLUMN_VIEW__BASE_VIEW:
 	                // Counts as set whenever the field is non-null, including an unresolved proxy.
 	                return this.baseView != null;
 	            default:

@@ -66,7 +66,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				countStarElement = eResolveProxy(internalEObject);
 				if (countStarElement != internalEObject && eNotificationRequired())
 				{
-					eNotify(new ENotificationImpl(this, 9, 0, internalEObject, countStarElement));
+					eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, ViewPackage.EXECUTION_HINTS__COUNT_STAR_ELEMENT, internalEObject, countStarElement));
 				}
 			}
 			return countStarElement;
@@ -115,7 +115,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			countStarElement = newCountStarElement;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 0, eObject, countStarElement));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.EXECUTION_HINTS__COUNT_STAR_ELEMENT, eObject, countStarElement));
 			}
 		}
 
@@ -130,7 +130,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			enforceSqlExecutionESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 1, oldEnforceSqlExecution, enforceSqlExecution, !oldEnforceSqlExecutionESet));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.EXECUTION_HINTS__ENFORCE_SQL_EXECUTION, oldEnforceSqlExecution, enforceSqlExecution, !oldEnforceSqlExecutionESet));
 			}
 		}
 
@@ -147,7 +147,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			engineESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 2, columnEngine, engine, isSetChange != 0));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.EXECUTION_HINTS__ENGINE, columnEngine, engine, isSetChange != 0));
 			}
 		}
 
@@ -161,7 +161,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			preferredEngineESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 3, columnEngine, preferredEngine, isSetChange != 0));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.EXECUTION_HINTS__PREFERRED_ENGINE, columnEngine, preferredEngine, isSetChange != 0));
 			}
 		}
 
@@ -174,7 +174,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			runWithInvokerPrivilegesESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 4, oldRunWithInvokerPrivileges, runWithInvokerPrivileges, !oldRunWithInvokerPrivilegesESet));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.EXECUTION_HINTS__RUN_WITH_INVOKER_PRIVILEGES, oldRunWithInvokerPrivileges, runWithInvokerPrivileges, !oldRunWithInvokerPrivilegesESet));
 			}
 		}
 
@@ -188,7 +188,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			semanticESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 5, executionSemantic, semantic, isSetChange != 0));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.EXECUTION_HINTS__SEMANTIC, executionSemantic, semantic, isSetChange != 0));
 			}
 		}
 
@@ -204,7 +204,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			enforceSqlExecutionESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 2, 1, oldValue != 0, false, oldEnforceSqlExecutionESet != 0));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ViewPackage.EXECUTION_HINTS__ENFORCE_SQL_EXECUTION, oldValue != 0, false, oldEnforceSqlExecutionESet != 0));
 			}
 		}
 
@@ -219,7 +219,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			engineESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 2, 2, columnEngine, ENGINE_EDEFAULT, oldEngineESet != 0));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ViewPackage.EXECUTION_HINTS__ENGINE, columnEngine, ENGINE_EDEFAULT, oldEngineESet != 0));
 			}
 		}
 
@@ -232,7 +232,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			preferredEngineESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 2, 3, columnEngine, PREFERRED_ENGINE_EDEFAULT, oldPreferredEngineESet != 0));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ViewPackage.EXECUTION_HINTS__PREFERRED_ENGINE, columnEngine, PREFERRED_ENGINE_EDEFAULT, oldPreferredEngineESet != 0));
 			}
 		}
 
@@ -245,7 +245,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			runWithInvokerPrivilegesESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 2, 4, oldValue != 0, false, oldRunWithInvokerPrivilegesESet != 0));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ViewPackage.EXECUTION_HINTS__RUN_WITH_INVOKER_PRIVILEGES, oldValue != 0, false, oldRunWithInvokerPrivilegesESet != 0));
 			}
 		}
 
@@ -258,7 +258,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			semanticESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 2, 5, executionSemantic, SEMANTIC_EDEFAULT, oldSemanticESet != 0));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ViewPackage.EXECUTION_HINTS__SEMANTIC, executionSemantic, SEMANTIC_EDEFAULT, oldSemanticESet != 0));
 			}
 		}
 
@@ -322,22 +322,22 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			// implementation.
 			switch (featureID)
 			{
-			case 0:
+			case ViewPackage.EXECUTION_HINTS__COUNT_STAR_ELEMENT:
 				if (resolve)
 				{
 					return getCountStarElement();
 				}
 				return basicGetCountStarElement();
-			case 1:
+			case ViewPackage.EXECUTION_HINTS__ENFORCE_SQL_EXECUTION:
 				// Booleans are boxed as java.lang.Boolean, which is the type eSet expects back.
 				return java.lang.Boolean.valueOf(isEnforceSqlExecution());
-			case 2:
+			case ViewPackage.EXECUTION_HINTS__ENGINE:
 				return getEngine();
-			case 3:
+			case ViewPackage.EXECUTION_HINTS__PREFERRED_ENGINE:
 				return getPreferredEngine();
-			case 4:
+			case ViewPackage.EXECUTION_HINTS__RUN_WITH_INVOKER_PRIVILEGES:
 				return java.lang.Boolean.valueOf(isRunWithInvokerPrivileges());
-			case 5:
+			case ViewPackage.EXECUTION_HINTS__SEMANTIC:
 				return getSemantic();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -349,25 +349,25 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case ViewPackage.EXECUTION_HINTS__COUNT_STAR_ELEMENT:
 				setCountStarElement((EObject)newValue);
 				return;
-			case 1:
+			case ViewPackage.EXECUTION_HINTS__ENFORCE_SQL_EXECUTION:
 				// A value that is not a java.lang.Boolean fails the cast. A null value fails when
 				// booleanValue is called on it.
 				setEnforceSqlExecution(((java.lang.Boolean)newValue).booleanValue());
 				return;
-			case 2:
+			case ViewPackage.EXECUTION_HINTS__ENGINE:
 				// A null engine is allowed here and becomes the default through setEngine.
 				setEngine((ColumnEngine)newValue);
 				return;
-			case 3:
+			case ViewPackage.EXECUTION_HINTS__PREFERRED_ENGINE:
 				setPreferredEngine((ColumnEngine)newValue);
 				return;
-			case 4:
+			case ViewPackage.EXECUTION_HINTS__RUN_WITH_INVOKER_PRIVILEGES:
 				setRunWithInvokerPrivileges(((java.lang.Boolean)newValue).booleanValue());
 				return;
-			case 5:
+			case ViewPackage.EXECUTION_HINTS__SEMANTIC:
 				setSemantic((ExecutionSemantic)newValue);
 				return;
 			}
@@ -379,23 +379,23 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case ViewPackage.EXECUTION_HINTS__COUNT_STAR_ELEMENT:
 				// The count-star element has no unset flag, so unsetting it just stores null.
 				setCountStarElement(null);
 				break;
-			case 1:
+			case ViewPackage.EXECUTION_HINTS__ENFORCE_SQL_EXECUTION:
 				unsetEnforceSqlExecution();
 				break;
-			case 2:
+			case ViewPackage.EXECUTION_HINTS__ENGINE:
 				unsetEngine();
 				break;
-			case 3:
+			case ViewPackage.EXECUTION_HINTS__PREFERRED_ENGINE:
 				unsetPreferredEngine();
 				break;
-			case 4:
+			case ViewPackage.EXECUTION_HINTS__RUN_WITH_INVOKER_PRIVILEGES:
 				unsetRunWithInvokerPrivileges();
 				break;
-			case 5:
+			case ViewPackage.EXECUTION_HINTS__SEMANTIC:
 				unsetSemantic();
 				break;
 			default:
@@ -409,22 +409,22 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case ViewPackage.EXECUTION_HINTS__COUNT_STAR_ELEMENT:
 				// For the count-star element, "set" means non-null. Proxies are not resolved here.
 				if (countStarElement != null)
 				{
 					return true;
 				}
 				return false;
-			case 1:
+			case ViewPackage.EXECUTION_HINTS__ENFORCE_SQL_EXECUTION:
 				return isSetEnforceSqlExecution();
-			case 2:
+			case ViewPackage.EXECUTION_HINTS__ENGINE:
 				return isSetEngine();
-			case 3:
+			case ViewPackage.EXECUTION_HINTS__PREFERRED_ENGINE:
 				return isSetPreferredEngine();
-			case 4:
+			case ViewPackage.EXECUTION_HINTS__RUN_WITH_INVOKER_PRIVILEGES:
 				return isSetRunWithInvokerPrivileges();
-			case 5:
+			case ViewPackage.EXECUTION_HINTS__SEMANTIC:
 				return isSetSemantic();
 			default:
 				return base.eIsSet(featureID);

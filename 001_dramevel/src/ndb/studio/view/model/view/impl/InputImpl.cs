@@ -31,7 +31,7 @@ namespace dramevel.ndb.studio.view.model.view.impl {
             var oldLayout = layout;
             layout = newLayout;
             if (eNotificationRequired()) {
-                var notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 6, oldLayout, newLayout);
+                var notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.INPUT__LAYOUT, oldLayout, newLayout);
                 if (notificationChain == null)
                 {
                     notificationChain = notification;
@@ -50,7 +50,7 @@ namespace dramevel.ndb.studio.view.model.view.impl {
                 var oldViewNode = (org.eclipse.emf.ecore.InternalEObject)this.viewNode;
                 this.viewNode = (ViewNode)eResolveProxy(oldViewNode);
                 if (viewNode != oldViewNode && eNotificationRequired()) {
-                    eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 1, oldViewNode, this.viewNode));
+                    eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, ViewPackage.INPUT__VIEW_NODE, oldViewNode, this.viewNode));
                 }
             }
             return this.viewNode;
@@ -67,7 +67,7 @@ namespace dramevel.ndb.studio.view.model.view.impl {
                 var oldEntity = (org.eclipse.emf.ecore.InternalEObject)this.entity;
                 this.entity = (dramevel.ndb.studio.model.data.entity.Entity)eResolveProxy(oldEntity);
                 if (entity != oldEntity && eNotificationRequired()) {
-                    eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 0, oldEntity, this.entity));
+                    eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, ViewPackage.INPUT__ENTITY, oldEntity, this.entity));
                 }
             }
             return this.entity;
@@ -129,7 +129,7 @@ namespace dramevel.ndb.studio.view.model.view.impl {
             var oldEntity = this.entity;
             this.entity = newEntity;
             if (eNotificationRequired()) {
-                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, oldEntity, this.entity));
+                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.INPUT__ENTITY, oldEntity, this.entity));
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -137,7 +137,7 @@ namespace dramevel.ndb.studio.view.model.view.impl {
             var oldViewNode = this.viewNode;
             this.viewNode = newViewNode;
             if (eNotificationRequired()) {
-                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, oldViewNode, this.viewNode));
+                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.INPUT__VIEW_NODE, oldViewNode, this.viewNode));
             }
         }
 
@@ -160,7 +160,7 @@ namespace dramevel.ndb.studio.view.model.view.impl {
                     notificationChain.dispatch();
                 }
             } else if (eNotificationRequired()) {
-                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 6, newLayout, newLayout));
+                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.INPUT__LAYOUT, newLayout, newLayout));
             }
         }
 
@@ -169,7 +169,7 @@ namespace dramevel.ndb.studio.view.model.view.impl {
             var oldAlias = this.alias;
             alias = newAlias;
             if (eNotificationRequired()) {
-                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 7, oldAlias, this.alias));
+                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.INPUT__ALIAS, oldAlias, this.alias));
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -179,7 +179,7 @@ namespace dramevel.ndb.studio.view.model.view.impl {
             bool oldSelectAllESet = this.selectAllESet;
             selectAllESet = true;
             if (eNotificationRequired()) {
-                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 8, oldSelectAll, this.selectAll, !oldSelectAllESet));
+                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.INPUT__SELECT_ALL, oldSelectAll, this.selectAll, !oldSelectAllESet));
             }
         }
 
@@ -190,7 +190,7 @@ namespace dramevel.ndb.studio.view.model.view.impl {
             selectAll = false;
             selectAllESet = false;
             if (eNotificationRequired()) {
-                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 8, oldSelectAll, false, oldSelectAllESet));
+                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ViewPackage.INPUT__SELECT_ALL, oldSelectAll, false, oldSelectAllESet));
             }
         }
 
@@ -247,13 +247,13 @@ namespace dramevel.ndb.studio.view.model.view.impl {
             // Only contained features need inverse removal; case 6 clears the layout without a
             // fresh inverse call because the layout is already detaching itself.
             switch (featureID) {
-            case 2:
+            case ViewPackage.INPUT__ELEMENT_FILTERS:
                 return ((org.eclipse.emf.ecore.util.InternalEList)getElementFilters()).basicRemove(otherEnd, msgs);
-            case 3:
+            case ViewPackage.INPUT__MAPPINGS:
                 return ((org.eclipse.emf.ecore.util.InternalEList)getMappings()).basicRemove(otherEnd, msgs);
-            case 5:
+            case ViewPackage.INPUT__PARAMETER_MAPPINGS:
                 return ((org.eclipse.emf.ecore.util.InternalEList)getParameterMappings()).basicRemove(otherEnd, msgs);
-            case 6:
+            case ViewPackage.INPUT__LAYOUT:
                 return basicSetLayout(null, msgs);
             }
             return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -262,31 +262,31 @@ namespace dramevel.ndb.studio.view.model.view.impl {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override object eGet(int featureID, bool resolve, bool coreType) {
             switch (featureID) {
-            case 0:
+            case ViewPackage.INPUT__ENTITY:
                 // resolve=false returns the stored reference, which may still be an unresolved
                 // proxy.
                 if (resolve) {
                     return getEntity();
                 }
                 return basicGetEntity();
-            case 1:
+            case ViewPackage.INPUT__VIEW_NODE:
                 if (resolve) {
                     return getViewNode();
                 }
                 return basicGetViewNode();
-            case 2:
+            case ViewPackage.INPUT__ELEMENT_FILTERS:
                 return getElementFilters();
-            case 3:
+            case ViewPackage.INPUT__MAPPINGS:
                 return getMappings();
-            case 4:
+            case ViewPackage.INPUT__EXCLUDED_ELEMENT_NAMES:
                 return getExcludedElementNames();
-            case 5:
+            case ViewPackage.INPUT__PARAMETER_MAPPINGS:
                 return getParameterMappings();
-            case 6:
+            case ViewPackage.INPUT__LAYOUT:
                 return getLayout();
-            case 7:
+            case ViewPackage.INPUT__ALIAS:
                 return getAlias();
-            case 8:
+            case ViewPackage.INPUT__SELECT_ALL:
                 return java.lang.Boolean.valueOf(isSelectAll());
             }
             return base.eGet(featureID, resolve, coreType);
@@ -295,37 +295,37 @@ namespace dramevel.ndb.studio.view.model.view.impl {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void eSet(int featureID, object newValue) {
             switch (featureID) {
-            case 0:
+            case ViewPackage.INPUT__ENTITY:
                 setEntity((dramevel.ndb.studio.model.data.entity.Entity)newValue);
                 return;
-            case 1:
+            case ViewPackage.INPUT__VIEW_NODE:
                 setViewNode((ViewNode)newValue);
                 return;
-            case 2:
+            case ViewPackage.INPUT__ELEMENT_FILTERS:
                 // Whole-list assignment replaces contents; newValue must be a Collection of the
                 // list's element type.
                 getElementFilters().clear();
                 getElementFilters().addAll((java.util.Collection)newValue);
                 return;
-            case 3:
+            case ViewPackage.INPUT__MAPPINGS:
                 getMappings().clear();
                 getMappings().addAll((java.util.Collection)newValue);
                 return;
-            case 4:
+            case ViewPackage.INPUT__EXCLUDED_ELEMENT_NAMES:
                 getExcludedElementNames().clear();
                 getExcludedElementNames().addAll((java.util.Collection)newValue);
                 return;
-            case 5:
+            case ViewPackage.INPUT__PARAMETER_MAPPINGS:
                 getParameterMappings().clear();
                 getParameterMappings().addAll((java.util.Collection)newValue);
                 return;
-            case 6:
+            case ViewPackage.INPUT__LAYOUT:
                 setLayout((ShapeLayoutProperties)newValue);
                 return;
-            case 7:
+            case ViewPackage.INPUT__ALIAS:
                 setAlias((string)newValue);
                 return;
-            case 8:
+            case ViewPackage.INPUT__SELECT_ALL:
                 // newValue must be a boxed java.lang.Boolean; a null cast would throw on unboxing.
                 setSelectAll(((java.lang.Boolean)newValue).booleanValue());
                 return;
@@ -336,31 +336,31 @@ namespace dramevel.ndb.studio.view.model.view.impl {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void eUnset(int featureID) {
             switch (featureID) {
-            case 0:
+            case ViewPackage.INPUT__ENTITY:
                 setEntity(null);
                 return;
-            case 1:
+            case ViewPackage.INPUT__VIEW_NODE:
                 setViewNode(null);
                 return;
-            case 2:
+            case ViewPackage.INPUT__ELEMENT_FILTERS:
                 getElementFilters().clear();
                 return;
-            case 3:
+            case ViewPackage.INPUT__MAPPINGS:
                 getMappings().clear();
                 return;
-            case 4:
+            case ViewPackage.INPUT__EXCLUDED_ELEMENT_NAMES:
                 getExcludedElementNames().clear();
                 return;
-            case 5:
+            case ViewPackage.INPUT__PARAMETER_MAPPINGS:
                 getParameterMappings().clear();
                 return;
-            case 6:
+            case ViewPackage.INPUT__LAYOUT:
                 setLayout(null);
                 return;
-            case 7:
+            case ViewPackage.INPUT__ALIAS:
                 setAlias(ALIAS_EDEFAULT);
                 return;
-            case 8:
+            case ViewPackage.INPUT__SELECT_ALL:
                 unsetSelectAll();
                 return;
             }
@@ -370,48 +370,48 @@ namespace dramevel.ndb.studio.view.model.view.impl {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool eIsSet(int featureID) {
             switch (featureID) {
-            case 0:
+            case ViewPackage.INPUT__ENTITY:
                 if (this.entity != null) {
                     return true;
                 }
                 return false;
-            case 1:
+            case ViewPackage.INPUT__VIEW_NODE:
                 if (this.viewNode != null) {
                     return true;
                 }
                 return false;
-            case 2:
+            case ViewPackage.INPUT__ELEMENT_FILTERS:
                 if (this.elementFilters != null && !this.elementFilters.isEmpty()) {
                     return true;
                 }
                 return false;
-            case 3:
+            case ViewPackage.INPUT__MAPPINGS:
                 if (this.mappings != null && !this.mappings.isEmpty()) {
                     return true;
                 }
                 return false;
-            case 4:
+            case ViewPackage.INPUT__EXCLUDED_ELEMENT_NAMES:
                 if (this.excludedElementNames != null && !this.excludedElementNames.isEmpty()) {
                     return true;
                 }
                 return false;
-            case 5:
+            case ViewPackage.INPUT__PARAMETER_MAPPINGS:
                 if (this.parameterMappings != null && !this.parameterMappings.isEmpty()) {
                     return true;
                 }
                 return false;
-            case 6:
+            case ViewPackage.INPUT__LAYOUT:
                 if (this.layout != null) {
                     return true;
                 }
                 return false;
-            case 7:
+            case ViewPackage.INPUT__ALIAS:
                 // Alias counts as set whenever it differs from its default of null.
                 if (ALIAS_EDEFAULT == null) {
                     return this.alias != null;
                 }
                 return !object.Equals(ALIAS_EDEFAULT, this.alias);
-            case 8:
+            case ViewPackage.INPUT__SELECT_ALL:
                 // selectAll uses the explicit set flag, so an explicit false still counts as set.
                 return isSetSelectAll();
             }

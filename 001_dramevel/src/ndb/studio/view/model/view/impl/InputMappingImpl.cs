@@ -16,7 +16,7 @@ namespace dramevel.ndb.studio.view.model.view.impl {
                 var oldSourceInput = (org.eclipse.emf.ecore.InternalEObject)this.sourceInput;
                 this.sourceInput = (Input)eResolveProxy(oldSourceInput);
                 if (sourceInput != oldSourceInput && eNotificationRequired()) {
-                    eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 3, oldSourceInput, this.sourceInput));
+                    eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, ViewPackage.INPUT_MAPPING__SOURCE_INPUT, oldSourceInput, this.sourceInput));
                 }
             }
             return this.sourceInput;
@@ -31,7 +31,7 @@ namespace dramevel.ndb.studio.view.model.view.impl {
             var oldSourceInput = this.sourceInput;
             this.sourceInput = newSourceInput;
             if (eNotificationRequired()) {
-                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 3, oldSourceInput, this.sourceInput));
+                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.INPUT_MAPPING__SOURCE_INPUT, oldSourceInput, this.sourceInput));
             }
         }
 
@@ -46,7 +46,7 @@ namespace dramevel.ndb.studio.view.model.view.impl {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override object eGet(int featureID, bool resolve, bool coreType) {
             switch (featureID) {
-            case 3:
+            case ViewPackage.INPUT_MAPPING__SOURCE_INPUT:
                 // Without resolve the stored reference is returned as is, possibly an unresolved
                 // proxy.
                 if (resolve) {
@@ -60,7 +60,7 @@ namespace dramevel.ndb.studio.view.model.view.impl {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void eSet(int featureID, object newValue) {
             switch (featureID) {
-            case 3:
+            case ViewPackage.INPUT_MAPPING__SOURCE_INPUT:
                 setSourceInput((Input)newValue);
                 return;
             }
@@ -70,7 +70,7 @@ namespace dramevel.ndb.studio.view.model.view.impl {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void eUnset(int featureID) {
             switch (featureID) {
-            case 3:
+            case ViewPackage.INPUT_MAPPING__SOURCE_INPUT:
                 setSourceInput(null);
                 return;
             }
@@ -80,7 +80,7 @@ namespace dramevel.ndb.studio.view.model.view.impl {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool eIsSet(int featureID) {
             switch (featureID) {
-            case 3:
+            case ViewPackage.INPUT_MAPPING__SOURCE_INPUT:
                 if (this.sourceInput != null) {
                     return true;
                 }

@@ -87,7 +87,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				// Event type 1 is a SET on feature 2. The notification is chained rather than
 				// sent, so the caller owns dispatch; setTemporalJoinProperties dispatches it,
 				// while eInverseRemove hands it back to the framework.
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, 1, 2, temporalJoinProperties, newTemporalJoinProperties);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.JOIN__TEMPORAL_JOIN_PROPERTIES, temporalJoinProperties, newTemporalJoinProperties);
 				if (notificationChain == null)
 				{
 					notificationChain = eNotificationImpl;
@@ -183,7 +183,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				// A proxy that cannot be resolved comes back unchanged and raises no event.
 				if (this.leftInput != internalEObject && this.eNotificationRequired())
 				{
-					this.eNotify(new ENotificationImpl(this, 9, 6, internalEObject, this.leftInput));
+					this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, ViewPackage.JOIN__LEFT_INPUT, internalEObject, this.leftInput));
 				}
 			}
 			return this.leftInput;
@@ -217,7 +217,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				this.rightInput = (Input)this.eResolveProxy(internalEObject);
 				if (this.rightInput != internalEObject && this.eNotificationRequired())
 				{
-					this.eNotify(new ENotificationImpl(this, 9, 7, internalEObject, this.rightInput));
+					this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, ViewPackage.JOIN__RIGHT_INPUT, internalEObject, this.rightInput));
 				}
 			}
 			return this.rightInput;
@@ -282,7 +282,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			{
 				// Setting the same instance still sends a SET event whose old and new values are
 				// identical, so listeners see every call even when nothing changed.
-				this.eNotify(new ENotificationImpl(this, 1, 2, newTemporalJoinProperties, newTemporalJoinProperties));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.JOIN__TEMPORAL_JOIN_PROPERTIES, newTemporalJoinProperties, newTemporalJoinProperties));
 			}
 		}
 
@@ -311,7 +311,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				// The final argument is true only on the first set since construction or the last
 				// unset. That lets listeners tell a first set apart from a change between two set
 				// values.
-				this.eNotify(new ENotificationImpl(this, 1, 3, cardinality, this.cardinality, !oldCardinalityESet));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.JOIN__CARDINALITY, cardinality, this.cardinality, !oldCardinalityESet));
 			}
 		}
 
@@ -339,7 +339,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			{
 				// Even writing false, the default, marks the feature as set, so isSetDimensionJoin
 				// becomes true.
-				this.eNotify(new ENotificationImpl(this, 1, 4, oldDimensionJoin, this.dimensionJoin, !oldDimensionJoinESet));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.JOIN__DIMENSION_JOIN, oldDimensionJoin, this.dimensionJoin, !oldDimensionJoinESet));
 			}
 		}
 
@@ -365,7 +365,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			this.joinTypeESet = true;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 5, joinType, this.joinType, !oldJoinTypeESet));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.JOIN__JOIN_TYPE, joinType, this.joinType, !oldJoinTypeESet));
 			}
 		}
 
@@ -387,7 +387,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			this.leftInput = newLeftInput;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 6, oldLeftInput, this.leftInput));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.JOIN__LEFT_INPUT, oldLeftInput, this.leftInput));
 			}
 		}
 
@@ -407,7 +407,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			this.rightInput = newRightInput;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 7, oldRightInput, this.rightInput));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.JOIN__RIGHT_INPUT, oldRightInput, this.rightInput));
 			}
 		}
 
@@ -434,7 +434,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			if (this.eNotificationRequired())
 			{
 				// Even writing false marks textJoin as set; only unsetTextJoin clears the flag.
-				this.eNotify(new ENotificationImpl(this, 1, 8, oldTextJoin, this.textJoin, !oldTextJoinESet));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.JOIN__TEXT_JOIN, oldTextJoin, this.textJoin, !oldTextJoinESet));
 			}
 		}
 
@@ -456,7 +456,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			this.textJoinLanguageElementName = newTextJoinLanguageElementName;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 9, oldTextJoinLanguageElementName, this.textJoinLanguageElementName));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.JOIN__TEXT_JOIN_LANGUAGE_ELEMENT_NAME, oldTextJoinLanguageElementName, this.textJoinLanguageElementName));
 			}
 		}
 
@@ -482,7 +482,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			this.cardinalityESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 2, 3, cardinality, JoinImpl.CARDINALITY_EDEFAULT, oldCardinalityESet));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ViewPackage.JOIN__CARDINALITY, cardinality, JoinImpl.CARDINALITY_EDEFAULT, oldCardinalityESet));
 			}
 		}
 
@@ -508,7 +508,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			this.dimensionJoinESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 2, 4, oldDimensionJoin, false, oldDimensionJoinESet));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ViewPackage.JOIN__DIMENSION_JOIN, oldDimensionJoin, false, oldDimensionJoinESet));
 			}
 		}
 
@@ -533,7 +533,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			this.joinTypeESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 2, 5, joinType, JoinImpl.JOIN_TYPE_EDEFAULT, oldJoinTypeESet));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ViewPackage.JOIN__JOIN_TYPE, joinType, JoinImpl.JOIN_TYPE_EDEFAULT, oldJoinTypeESet));
 			}
 		}
 
@@ -558,7 +558,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			this.textJoinESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 2, 8, oldTextJoin, false, oldTextJoinESet));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ViewPackage.JOIN__TEXT_JOIN, oldTextJoin, false, oldTextJoinESet));
 			}
 		}
 
@@ -659,7 +659,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				// calling the public setter.
 				switch (featureID)
 				{
-				case 2:
+				case ViewPackage.JOIN__TEMPORAL_JOIN_PROPERTIES:
 					return this.basicSetTemporalJoinProperties(null, msgs);
 				default:
 					return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -696,21 +696,21 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			{
 				switch (featureID)
 				{
-				case 0:
+				case ViewPackage.JOIN__LEFT_ELEMENT_NAMES:
 					return this.getLeftElementNames();
-				case 1:
+				case ViewPackage.JOIN__RIGHT_ELEMENT_NAMES:
 					return this.getRightElementNames();
-				case 2:
+				case ViewPackage.JOIN__TEMPORAL_JOIN_PROPERTIES:
 					return this.getTemporalJoinProperties();
-				case 3:
+				case ViewPackage.JOIN__CARDINALITY:
 					return this.getCardinality();
-				case 4:
+				case ViewPackage.JOIN__DIMENSION_JOIN:
 					// Booleans are boxed as java.lang.Boolean, and eSet expects the same boxed
 					// type when casting back.
 					return java.lang.Boolean.valueOf(this.isDimensionJoin());
-				case 5:
+				case ViewPackage.JOIN__JOIN_TYPE:
 					return this.getJoinType();
-				case 6:
+				case ViewPackage.JOIN__LEFT_INPUT:
 					// With resolve false the stored reference comes back as is, possibly a proxy,
 					// and no RESOLVE event fires.
 					if (resolve)
@@ -718,15 +718,15 @@ namespace dramevel.ndb.studio.view.model.view.impl
 						return this.getLeftInput();
 					}
 					return this.basicGetLeftInput();
-				case 7:
+				case ViewPackage.JOIN__RIGHT_INPUT:
 					if (resolve)
 					{
 						return this.getRightInput();
 					}
 					return this.basicGetRightInput();
-				case 8:
+				case ViewPackage.JOIN__TEXT_JOIN:
 					return java.lang.Boolean.valueOf(this.isTextJoin());
-				case 9:
+				case ViewPackage.JOIN__TEXT_JOIN_LANGUAGE_ELEMENT_NAME:
 					return this.getTextJoinLanguageElementName();
 				default:
 					return base.eGet(featureID, resolve, coreType);
@@ -769,39 +769,39 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case ViewPackage.JOIN__LEFT_ELEMENT_NAMES:
 				// Replaces the whole content. A null value passes the clear but fails in addAll,
 				// leaving the list empty.
 				this.getLeftElementNames().clear();
 				this.getLeftElementNames().addAll((java.util.Collection)newValue);
 				return;
-			case 1:
+			case ViewPackage.JOIN__RIGHT_ELEMENT_NAMES:
 				this.getRightElementNames().clear();
 				this.getRightElementNames().addAll((java.util.Collection)newValue);
 				return;
-			case 2:
+			case ViewPackage.JOIN__TEMPORAL_JOIN_PROPERTIES:
 				this.setTemporalJoinProperties((TemporalJoinProperties)newValue);
 				return;
-			case 3:
+			case ViewPackage.JOIN__CARDINALITY:
 				this.setCardinality((Cardinality)newValue);
 				return;
-			case 4:
+			case ViewPackage.JOIN__DIMENSION_JOIN:
 				// A null or non-Boolean value throws here before any state changes.
 				this.setDimensionJoin(((java.lang.Boolean)newValue).booleanValue());
 				return;
-			case 5:
+			case ViewPackage.JOIN__JOIN_TYPE:
 				this.setJoinType((JoinType)newValue);
 				return;
-			case 6:
+			case ViewPackage.JOIN__LEFT_INPUT:
 				this.setLeftInput((Input)newValue);
 				return;
-			case 7:
+			case ViewPackage.JOIN__RIGHT_INPUT:
 				this.setRightInput((Input)newValue);
 				return;
-			case 8:
+			case ViewPackage.JOIN__TEXT_JOIN:
 				this.setTextJoin(((java.lang.Boolean)newValue).booleanValue());
 				return;
-			case 9:
+			case ViewPackage.JOIN__TEXT_JOIN_LANGUAGE_ELEMENT_NAME:
 				this.setTextJoinLanguageElementName((string)newValue);
 				return;
 			}
@@ -841,38 +841,38 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case ViewPackage.JOIN__LEFT_ELEMENT_NAMES:
 				this.getLeftElementNames().clear();
 				return;
-			case 1:
+			case ViewPackage.JOIN__RIGHT_ELEMENT_NAMES:
 				this.getRightElementNames().clear();
 				return;
-			case 2:
+			case ViewPackage.JOIN__TEMPORAL_JOIN_PROPERTIES:
 				// Clearing containment goes through the setter, so the old child's inverse link is
 				// removed and a notification is sent.
 				this.setTemporalJoinProperties(null);
 				return;
-			case 3:
+			case ViewPackage.JOIN__CARDINALITY:
 				// Enum and boolean features use their unset methods so that the set flag drops;
 				// lists and references are simply emptied or nulled.
 				this.unsetCardinality();
 				return;
-			case 4:
+			case ViewPackage.JOIN__DIMENSION_JOIN:
 				this.unsetDimensionJoin();
 				return;
-			case 5:
+			case ViewPackage.JOIN__JOIN_TYPE:
 				this.unsetJoinType();
 				return;
-			case 6:
+			case ViewPackage.JOIN__LEFT_INPUT:
 				this.setLeftInput(null);
 				return;
-			case 7:
+			case ViewPackage.JOIN__RIGHT_INPUT:
 				this.setRightInput(null);
 				return;
-			case 8:
+			case ViewPackage.JOIN__TEXT_JOIN:
 				this.unsetTextJoin();
 				return;
-			case 9:
+			case ViewPackage.JOIN__TEXT_JOIN_LANGUAGE_ELEMENT_NAME:
 				this.setTextJoinLanguageElementName(JoinImpl.TEXT_JOIN_LANGUAGE_ELEMENT_NAME_EDEFAULT);
 				return;
 			default:
@@ -906,26 +906,26 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			{
 				switch (featureID)
 				{
-				case 0:
+				case ViewPackage.JOIN__LEFT_ELEMENT_NAMES:
 					// A list that was never created and a list that is empty both count as unset.
 					return this.leftElementNames != null && !this.leftElementNames.isEmpty();
-				case 1:
+				case ViewPackage.JOIN__RIGHT_ELEMENT_NAMES:
 					return this.rightElementNames != null && !this.rightElementNames.isEmpty();
-				case 2:
+				case ViewPackage.JOIN__TEMPORAL_JOIN_PROPERTIES:
 					return this.temporalJoinProperties != null;
-				case 3:
+				case ViewPackage.JOIN__CARDINALITY:
 					return this.isSetCardinality();
-				case 4:
+				case ViewPackage.JOIN__DIMENSION_JOIN:
 					return this.isSetDimensionJoin();
-				case 5:
+				case ViewPackage.JOIN__JOIN_TYPE:
 					return this.isSetJoinType();
-				case 6:
+				case ViewPackage.JOIN__LEFT_INPUT:
 					return this.leftInput != null;
-				case 7:
+				case ViewPackage.JOIN__RIGHT_INPUT:
 					return this.rightInput != null;
-				case 8:
+				case ViewPackage.JOIN__TEXT_JOIN:
 					return this.isSetTextJoin();
-				case 9:
+				case ViewPackage.JOIN__TEXT_JOIN_LANGUAGE_ELEMENT_NAME:
 					// The default is null, so this reduces to a non-null check on the name. The
 					// Equals branch applies only if the default changes.
 					return (JoinImpl.TEXT_JOIN_LANGUAGE_ELEMENT_NAME_EDEFAULT == null) ? (this.textJoinLanguageElementName != null) : !JoinImpl.TEXT_JOIN_LANGUAGE_ELEMENT_NAME_EDEFAULT.Equals(this.textJoinLanguageElementName);

@@ -56,7 +56,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 					centralEntity = (Input)(object)eResolveProxy(internalEObject);
 					if (centralEntity != internalEObject && eNotificationRequired())
 					{
-						eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 13, internalEObject, centralEntity));
+						eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, ViewPackage.JOIN_NODE__CENTRAL_ENTITY, internalEObject, centralEntity));
 					}
 				}
 				return centralEntity;
@@ -83,7 +83,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				{
 					// Listeners receive the old and new values even when they are equal, since no
 					// comparison is made first.
-					eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 13, input, centralEntity));
+					eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.JOIN_NODE__CENTRAL_ENTITY, input, centralEntity));
 				}
 			}
 		}
@@ -110,7 +110,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		{
 			switch (featureID)
 			{
-			case 12:
+			case ViewPackage.JOIN_NODE__JOINS:
 				// Detaching a contained join from this node removes it from the join list without
 				// a second inverse notification.
 				return ((org.eclipse.emf.ecore.util.InternalEList)(object)getJoins()).basicRemove(otherEnd, msgs);
@@ -127,9 +127,9 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		{
 			switch (featureID)
 			{
-			case 12:
+			case ViewPackage.JOIN_NODE__JOINS:
 				return getJoins();
-			case 13:
+			case ViewPackage.JOIN_NODE__CENTRAL_ENTITY:
 				// Generic reads resolve the proxy only when asked; otherwise the raw reference is
 				// returned.
 				if (resolve)
@@ -152,11 +152,11 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			{
 				switch (featureID)
 				{
-				case 12:
+				case ViewPackage.JOIN_NODE__JOINS:
                         getJoins().clear();
                         getJoins().addAll((java.util.Collection)newValue);
 					break;
-				case 13:
+				case ViewPackage.JOIN_NODE__CENTRAL_ENTITY:
 					setCentralEntity((Input)newValue);
 					break;
 				default:
@@ -174,10 +174,10 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		{
 			switch (featureID)
 			{
-			case 12:
+			case ViewPackage.JOIN_NODE__JOINS:
                     getJoins().clear();
 				break;
-			case 13:
+			case ViewPackage.JOIN_NODE__CENTRAL_ENTITY:
 				// Unsetting the central entity is the same as assigning null, because a reference
 				// has no separate "set" flag.
 				setCentralEntity(null);
@@ -196,10 +196,10 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		{
 			switch (featureID)
 			{
-			case 12:
+			case ViewPackage.JOIN_NODE__JOINS:
 				// An empty or never-created list counts as unset.
 				return joins != null && !joins.isEmpty();
-			case 13:
+			case ViewPackage.JOIN_NODE__CENTRAL_ENTITY:
 				return centralEntity != null;
 			default:
 				return base.eIsSet(featureID);

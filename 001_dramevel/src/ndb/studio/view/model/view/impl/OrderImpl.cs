@@ -47,7 +47,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 					element = (dramevel.ndb.studio.model.data.type.Element)(object)eResolveProxy(internalEObject);
 					if (element != internalEObject && eNotificationRequired())
 					{
-						eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 1, internalEObject, element));
+						eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, ViewPackage.ORDER__ELEMENT, internalEObject, element));
 					}
 				}
 				return element;
@@ -78,7 +78,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				{
 					// The last argument is true only when this set is the first one after an unset
 					// state.
-					this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, sortDirection, direction, oldDirectionESet == 0));
+					this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.ORDER__DIRECTION, sortDirection, direction, oldDirectionESet == 0));
 				}
 			}
 		}
@@ -93,7 +93,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			this.element = newElement;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, element, this.element));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.ORDER__ELEMENT, element, this.element));
 			}
 		}
 
@@ -113,7 +113,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				directionESet = false;
 				if (eNotificationRequired())
 				{
-					this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 0, sortDirection, DIRECTION_EDEFAULT, oldDirectionESet != 0));
+					this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ViewPackage.ORDER__DIRECTION, sortDirection, DIRECTION_EDEFAULT, oldDirectionESet != 0));
 				}
 			}
 		}
@@ -160,9 +160,9 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case ViewPackage.ORDER__DIRECTION:
 				return getDirection();
-			case 1:
+			case ViewPackage.ORDER__ELEMENT:
 				if (resolve)
 				{
 					return getElement();
@@ -183,10 +183,10 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			{
 				switch (featureID)
 				{
-				case 0:
+				case ViewPackage.ORDER__DIRECTION:
 					setDirection((dramevel.ndb.studio.model.data.type.SortDirection)newValue);
 					break;
-				case 1:
+				case ViewPackage.ORDER__ELEMENT:
 					setElement((dramevel.ndb.studio.model.data.type.Element)newValue);
 					break;
 				default:
@@ -204,10 +204,10 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case ViewPackage.ORDER__DIRECTION:
 				unsetDirection();
 				break;
-			case 1:
+			case ViewPackage.ORDER__ELEMENT:
 				// The element has no set flag, so unsetting means clearing it to null.
 				setElement(null);
 				break;
@@ -225,11 +225,11 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case ViewPackage.ORDER__DIRECTION:
 				// Reports the flag, not the value: a direction explicitly set to ASC counts as
 				// set.
 				return isSetDirection();
-			case 1:
+			case ViewPackage.ORDER__ELEMENT:
 				return element != null;
 			default:
 				return base.eIsSet(featureID);

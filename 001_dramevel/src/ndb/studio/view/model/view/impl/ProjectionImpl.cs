@@ -45,7 +45,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				if (eNotificationRequired())
 				{
 					// The final argument marks whether this call moved the flag from unset to set.
-					eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 12, oldDataSource != 0, dataSource, oldDataSourceESet == 0));
+					eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.PROJECTION__DATA_SOURCE, oldDataSource != 0, dataSource, oldDataSourceESet == 0));
 				}
 			}
 		}
@@ -64,7 +64,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			dataSourceESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 12, oldDataSource != 0, false, oldDataSourceESet != 0));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ViewPackage.PROJECTION__DATA_SOURCE, oldDataSource != 0, false, oldDataSourceESet != 0));
 			}
 		}
 
@@ -99,7 +99,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		{
 			switch (featureID)
 			{
-			case 12:
+			case ViewPackage.PROJECTION__DATA_SOURCE:
 				// Boxed as a Java Boolean, which is also the type eSet expects back.
 				return java.lang.Boolean.valueOf(isDataSource());
 			default:
@@ -117,7 +117,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			{
 				switch (featureID)
 				{
-				case 12:
+				case ViewPackage.PROJECTION__DATA_SOURCE:
 					// A null or non-Boolean value fails at this cast or unboxing.
 					setDataSource(((java.lang.Boolean)newValue).booleanValue());
 					break;
@@ -136,7 +136,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		{
 			switch (featureID)
 			{
-			case 12:
+			case ViewPackage.PROJECTION__DATA_SOURCE:
 				unsetDataSource();
 				break;
 			default:
@@ -153,7 +153,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		{
 			switch (featureID)
 			{
-			case 12:
+			case ViewPackage.PROJECTION__DATA_SOURCE:
 				// Set-ness follows the flag, so an explicit false is reported as set.
 				return isSetDataSource();
 			default:

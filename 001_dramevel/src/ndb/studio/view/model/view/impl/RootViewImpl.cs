@@ -122,18 +122,18 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				
 				// Cases 0 to 2 hand removal of a contained child to the owning list, so a removed
 				// child leaves the list and the list's own notifications fire.
-				case 0: 
+				case ViewPackage.ROOT_VIEW__MIXED: 
 					return ((InternalEList) getMixed()).basicRemove(otherEnd, msgs);
 				
-				case 1: 
+				case ViewPackage.ROOT_VIEW__XMLNS_PREFIX_MAP: 
 					return ((InternalEList) getXMLNSPrefixMap()).basicRemove(otherEnd, msgs);
 				
-				case 2: 
+				case ViewPackage.ROOT_VIEW__XSI_SCHEMA_LOCATION: 
 					return ((InternalEList) getXSISchemaLocation()).basicRemove(otherEnd, msgs);
 				
 				// Feature 3 lives inside the mixed map, so detaching it goes through basicSetView
 				// with null.
-				case 3: 
+				case ViewPackage.ROOT_VIEW__VIEW: 
 					return basicSetView(null, msgs);
 				
 				default: 
@@ -155,26 +155,26 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				
 				// With coreType set, the raw feature map is returned. Otherwise the wrapper is
 				// returned for generic callers.
-				case 0: 
+				case ViewPackage.ROOT_VIEW__MIXED: 
 					if (coreType_ != 0)
 						return getMixed();
 					return ((FeatureMap.Internal) getMixed()).getWrapper();
 				
 				// With coreType set, the EMap is returned. Otherwise its java.util.Map view is
 				// returned.
-				case 1: 
+				case ViewPackage.ROOT_VIEW__XMLNS_PREFIX_MAP: 
 					if (coreType_ != 0)
 						return getXMLNSPrefixMap();
 					else
 						return getXMLNSPrefixMap().map();
 				
-				case 2: 
+				case ViewPackage.ROOT_VIEW__XSI_SCHEMA_LOCATION: 
 					if (coreType_ != 0)
 						return getXSISchemaLocation();
 					else
 						return getXSISchemaLocation().map();
 				
-				case 3: 
+				case ViewPackage.ROOT_VIEW__VIEW: 
 					return getView();
 				
 			}
@@ -189,19 +189,19 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			{
 				
 				// The new value replaces the whole content of the mixed map, not a single entry.
-				case 0: 
+				case ViewPackage.ROOT_VIEW__MIXED: 
 					((FeatureMap.Internal)getMixed()).set(newValue);
 					return ;
 				
-				case 1: 
+				case ViewPackage.ROOT_VIEW__XMLNS_PREFIX_MAP: 
 					((org.eclipse.emf.ecore.EStructuralFeature.Setting) getXMLNSPrefixMap()).set(newValue);
 					return ;
 				
-				case 2: 
+				case ViewPackage.ROOT_VIEW__XSI_SCHEMA_LOCATION: 
 					((org.eclipse.emf.ecore.EStructuralFeature.Setting) getXSISchemaLocation()).set(newValue);
 					return ;
 				
-				case 3: 
+				case ViewPackage.ROOT_VIEW__VIEW: 
 					setView((ColumnView) newValue);
 					return ;
 				
@@ -218,19 +218,19 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				
 				// Clearing the mixed map also removes the view, because the view is stored as an
 				// entry inside it.
-				case 0:
+				case ViewPackage.ROOT_VIEW__MIXED:
                     getMixed().clear();
 					return ;
 				
-				case 1:
+				case ViewPackage.ROOT_VIEW__XMLNS_PREFIX_MAP:
                     getXMLNSPrefixMap().clear();
 					return ;
 				
-				case 2:
+				case ViewPackage.ROOT_VIEW__XSI_SCHEMA_LOCATION:
                     getXSISchemaLocation().clear();
 					return ;
 				
-				case 3: 
+				case ViewPackage.ROOT_VIEW__VIEW: 
 					setView(null);
 					return ;
 				
@@ -245,18 +245,18 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			switch (featureID)
 			{
 				
-				case 0: 
+				case ViewPackage.ROOT_VIEW__MIXED: 
 					// The field is checked rather than the getter, so asking whether a feature is
 					// set never creates an empty map.
 					return mixed != null && !(mixed.isEmpty());
 				
-				case 1: 
+				case ViewPackage.ROOT_VIEW__XMLNS_PREFIX_MAP: 
 					return xMLNSPrefixMap != null && !(xMLNSPrefixMap.isEmpty());
 				
-				case 2: 
+				case ViewPackage.ROOT_VIEW__XSI_SCHEMA_LOCATION: 
 					return xSISchemaLocation != null && !(xSISchemaLocation.isEmpty());
 				
-				case 3: 
+				case ViewPackage.ROOT_VIEW__VIEW: 
 					// Here the getter is used, which creates the mixed map if it is absent. The
 					// answer is still false when no view is present.
 					return getView() != null;

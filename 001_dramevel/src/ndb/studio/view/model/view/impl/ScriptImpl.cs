@@ -64,7 +64,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			System.String oldDefinition = definition;
 			definition = newDefinition;
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 12, oldDefinition, definition));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.SCRIPT__DEFINITION, oldDefinition, definition));
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -80,7 +80,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			// call changed the flag from unset to set.
 			languageESet = true;
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 13, oldLanguage, language, !oldLanguageESet));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.SCRIPT__LANGUAGE, oldLanguage, language, !oldLanguageESet));
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -93,7 +93,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			language = LANGUAGE_EDEFAULT;
 			languageESet = false;
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 13, oldLanguage, LANGUAGE_EDEFAULT, oldLanguageESet));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ViewPackage.SCRIPT__LANGUAGE, oldLanguage, LANGUAGE_EDEFAULT, oldLanguageESet));
 		}
 		
 		public virtual bool isSetLanguage()
@@ -135,10 +135,10 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			switch (featureID)
 			{
 				
-				case 12: 
+				case ViewPackage.SCRIPT__DEFINITION: 
 					return getDefinition();
 				
-				case 13: 
+				case ViewPackage.SCRIPT__LANGUAGE: 
 					return getLanguage();
 				
 			}
@@ -152,11 +152,11 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			switch (featureID)
 			{
 				
-				case 12: 
+				case ViewPackage.SCRIPT__DEFINITION: 
 					setDefinition((System.String) newValue);
 					return ;
 				
-				case 13: 
+				case ViewPackage.SCRIPT__LANGUAGE: 
 					setLanguage((ProcedureLanguage) newValue);
 					return ;
 				
@@ -171,13 +171,13 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			switch (featureID)
 			{
 				
-				case 12: 
+				case ViewPackage.SCRIPT__DEFINITION: 
 					// Unsetting the definition is the same as setting it to the default, which is
 					// null, so one notification of type 1 is sent.
 					setDefinition(DEFINITION_EDEFAULT);
 					return ;
 				
-				case 13: 
+				case ViewPackage.SCRIPT__LANGUAGE: 
 					// The language uses a true unset, which clears the set flag rather than just
 					// storing the default.
 					unsetLanguage();
@@ -194,12 +194,12 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			switch (featureID)
 			{
 				
-				case 12: 
+				case ViewPackage.SCRIPT__DEFINITION: 
 					// The definition counts as set whenever it differs from the default. With a
 					// null default, this means any non-null value, including an empty string.
 					return DEFINITION_EDEFAULT == null?definition != null:!DEFINITION_EDEFAULT.Equals(definition);
 				
-				case 13: 
+				case ViewPackage.SCRIPT__LANGUAGE: 
 					// Language uses the explicit flag, so a value set to SQLSCRIPT still counts as
 					// set.
 					return isSetLanguage();

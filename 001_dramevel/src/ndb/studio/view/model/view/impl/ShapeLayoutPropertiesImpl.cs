@@ -32,7 +32,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			{
 				// Feature ID 0 is height; the last argument is true when this call turned the flag
 				// from unset to set, even if the value did not change.
-				ENotificationImpl notification = new ENotificationImpl(this, 1, 0, height, this.height, !oldHeightESet);
+				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.SHAPE_LAYOUT_PROPERTIES__HEIGHT, height, this.height, !oldHeightESet);
 				this.eNotify(notification);
 			}
 		}
@@ -52,7 +52,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			{
 				// Feature ID 1 is visibility; the flag order mirrors setHeight so listeners see
 				// the set-state transition.
-				ENotificationImpl notification = new ENotificationImpl(this, 1, 1, oldVisibleInDetailPane, this.visibleInDetailPane, !oldVisibleInDetailPaneESet);
+				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.SHAPE_LAYOUT_PROPERTIES__VISIBLE_IN_DETAIL_PANE, oldVisibleInDetailPane, this.visibleInDetailPane, !oldVisibleInDetailPaneESet);
 				this.eNotify(notification);
 			}
 		}
@@ -71,7 +71,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			{
 				// Feature ID 2 is width; these IDs must match the cases in eGet, eSet, eUnset and
 				// eIsSet.
-				ENotificationImpl notification = new ENotificationImpl(this, 1, 2, oldWidth, this.width, !oldWidthESet);
+				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.SHAPE_LAYOUT_PROPERTIES__WIDTH, oldWidth, this.width, !oldWidthESet);
 				this.eNotify(notification);
 			}
 		}
@@ -88,7 +88,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			{
 				// Coordinates have no set flag, so the notification carries only old and new
 				// values.
-				this.eNotify(new ENotificationImpl(this, 1, 3, oldXCoordinate, this.xCoordinate));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.SHAPE_LAYOUT_PROPERTIES__XCOORDINATE, oldXCoordinate, this.xCoordinate));
 			}
 		}
 
@@ -102,7 +102,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			this.yCoordinate = newYCoordinate;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 1, 4, oldYCoordinate, this.yCoordinate));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.SHAPE_LAYOUT_PROPERTIES__YCOORDINATE, oldYCoordinate, this.yCoordinate));
 			}
 		}
 
@@ -122,7 +122,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			{
 				// Notification type 2 is unset; it fires even if the feature was already unset,
 				// with the old-set argument false.
-				this.eNotify(new ENotificationImpl(this, 2, 0, oldHeight, 0, oldHeightESet));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ViewPackage.SHAPE_LAYOUT_PROPERTIES__HEIGHT, oldHeight, 0, oldHeightESet));
 			}
 		}
 
@@ -138,7 +138,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			this.visibleInDetailPaneESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 2, 1, oldVisibleInDetailPane, false, oldVisibleInDetailPaneESet));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ViewPackage.SHAPE_LAYOUT_PROPERTIES__VISIBLE_IN_DETAIL_PANE, oldVisibleInDetailPane, false, oldVisibleInDetailPaneESet));
 			}
 		}
 
@@ -154,7 +154,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			this.widthESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, 2, 2, oldWidth, 0, oldWidthESet));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ViewPackage.SHAPE_LAYOUT_PROPERTIES__WIDTH, oldWidth, 0, oldWidthESet));
 			}
 		}
 
@@ -169,15 +169,15 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			// reflective API returns object.
 			switch (featureID)
 			{
-			case 0:
+			case ViewPackage.SHAPE_LAYOUT_PROPERTIES__HEIGHT:
 				return Integer.valueOf(this.getHeight());
-			case 1:
+			case ViewPackage.SHAPE_LAYOUT_PROPERTIES__VISIBLE_IN_DETAIL_PANE:
 				return Boolean.valueOf(this.isVisibleInDetailPane());
-			case 2:
+			case ViewPackage.SHAPE_LAYOUT_PROPERTIES__WIDTH:
 				return Integer.valueOf(this.getWidth());
-			case 3:
+			case ViewPackage.SHAPE_LAYOUT_PROPERTIES__XCOORDINATE:
 				return Integer.valueOf(this.getXCoordinate());
-			case 4:
+			case ViewPackage.SHAPE_LAYOUT_PROPERTIES__YCOORDINATE:
 				return Integer.valueOf(this.getYCoordinate());
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -193,21 +193,21 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case ViewPackage.SHAPE_LAYOUT_PROPERTIES__HEIGHT:
 				// newValue must be a boxed Java Integer; a null or another type throws on the
 				// cast.
 				this.setHeight(((Integer)newValue).intValue());
 				return;
-			case 1:
+			case ViewPackage.SHAPE_LAYOUT_PROPERTIES__VISIBLE_IN_DETAIL_PANE:
 				this.setVisibleInDetailPane(((Boolean)newValue).booleanValue());
 				return;
-			case 2:
+			case ViewPackage.SHAPE_LAYOUT_PROPERTIES__WIDTH:
 				this.setWidth(((Integer)newValue).intValue());
 				return;
-			case 3:
+			case ViewPackage.SHAPE_LAYOUT_PROPERTIES__XCOORDINATE:
 				this.setXCoordinate(((Integer)newValue).intValue());
 				return;
-			case 4:
+			case ViewPackage.SHAPE_LAYOUT_PROPERTIES__YCOORDINATE:
 				this.setYCoordinate(((Integer)newValue).intValue());
 				return;
 			default:
@@ -225,21 +225,21 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case ViewPackage.SHAPE_LAYOUT_PROPERTIES__HEIGHT:
 				this.unsetHeight();
 				return;
-			case 1:
+			case ViewPackage.SHAPE_LAYOUT_PROPERTIES__VISIBLE_IN_DETAIL_PANE:
 				this.unsetVisibleInDetailPane();
 				return;
-			case 2:
+			case ViewPackage.SHAPE_LAYOUT_PROPERTIES__WIDTH:
 				this.unsetWidth();
 				return;
 			// With no set flag, unsetting a coordinate just writes the default 0 through the
 			// setter, so a set notification fires instead of an unset one.
-			case 3:
+			case ViewPackage.SHAPE_LAYOUT_PROPERTIES__XCOORDINATE:
 				this.setXCoordinate(0);
 				return;
-			case 4:
+			case ViewPackage.SHAPE_LAYOUT_PROPERTIES__YCOORDINATE:
 				this.setYCoordinate(0);
 				return;
 			default:
@@ -256,17 +256,17 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case ViewPackage.SHAPE_LAYOUT_PROPERTIES__HEIGHT:
 				return this.isSetHeight();
-			case 1:
+			case ViewPackage.SHAPE_LAYOUT_PROPERTIES__VISIBLE_IN_DETAIL_PANE:
 				return this.isSetVisibleInDetailPane();
-			case 2:
+			case ViewPackage.SHAPE_LAYOUT_PROPERTIES__WIDTH:
 				return this.isSetWidth();
 			// A coordinate counts as set only when nonzero, so an explicit position of 0 reads as
 			// unset. For example, x = 0 after setXCoordinate(0) gives false.
-			case 3:
+			case ViewPackage.SHAPE_LAYOUT_PROPERTIES__XCOORDINATE:
 				return this.xCoordinate != 0;
-			case 4:
+			case ViewPackage.SHAPE_LAYOUT_PROPERTIES__YCOORDINATE:
 				return this.yCoordinate != 0;
 			default:
 				return base.eIsSet(featureID);

@@ -56,7 +56,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			filterExpression = newFilterExpression;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl notification = new ENotificationImpl(this, 1, 7, old, newFilterExpression);
+				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.VIEW_NODE__FILTER_EXPRESSION, old, newFilterExpression);
 				if (msgs == null) msgs = notification; else msgs.add(notification);
 			}
 			return msgs;
@@ -76,7 +76,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 7, newFilterExpression, newFilterExpression));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.VIEW_NODE__FILTER_EXPRESSION, newFilterExpression, newFilterExpression));
 			}
 		}
 
@@ -112,7 +112,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			layout = newLayout;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl notification = new ENotificationImpl(this, 1, 11, old, newLayout);
+				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.VIEW_NODE__LAYOUT, old, newLayout);
 				if (msgs == null) msgs = notification; else msgs.add(notification);
 			}
 			return msgs;
@@ -132,7 +132,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 11, newLayout, newLayout));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.VIEW_NODE__LAYOUT, newLayout, newLayout));
 			}
 		}
 
@@ -178,15 +178,15 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		{
 			switch (featureID)
 			{
-			case 7:
+			case ViewPackage.VIEW_NODE__FILTER_EXPRESSION:
 				return basicSetFilterExpression(null, msgs);
-			case 8:
+			case ViewPackage.VIEW_NODE__ELEMENT_FILTERS:
 				return ((InternalEList)getElementFilters()).basicRemove(otherEnd, msgs);
-			case 9:
+			case ViewPackage.VIEW_NODE__INPUTS:
 				return ((InternalEList)getInputs()).basicRemove(otherEnd, msgs);
-			case 10:
+			case ViewPackage.VIEW_NODE__ORDERS:
 				return ((InternalEList)getOrders()).basicRemove(otherEnd, msgs);
-			case 11:
+			case ViewPackage.VIEW_NODE__LAYOUT:
 				return basicSetLayout(null, msgs);
 			default:
 				return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -197,15 +197,15 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		{
 			switch (featureID)
 			{
-			case 7:
+			case ViewPackage.VIEW_NODE__FILTER_EXPRESSION:
 				return getFilterExpression();
-			case 8:
+			case ViewPackage.VIEW_NODE__ELEMENT_FILTERS:
 				return getElementFilters();
-			case 9:
+			case ViewPackage.VIEW_NODE__INPUTS:
 				return getInputs();
-			case 10:
+			case ViewPackage.VIEW_NODE__ORDERS:
 				return getOrders();
-			case 11:
+			case ViewPackage.VIEW_NODE__LAYOUT:
 				return getLayout();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -216,22 +216,22 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		{
 			switch (featureID)
 			{
-			case 7:
+			case ViewPackage.VIEW_NODE__FILTER_EXPRESSION:
 				setFilterExpression((Expression)newValue);
 				break;
-			case 8:
+			case ViewPackage.VIEW_NODE__ELEMENT_FILTERS:
 				getElementFilters().clear();
 				getElementFilters().addAll((java.util.Collection)newValue);
 				break;
-			case 9:
+			case ViewPackage.VIEW_NODE__INPUTS:
 				getInputs().clear();
 				getInputs().addAll((java.util.Collection)newValue);
 				break;
-			case 10:
+			case ViewPackage.VIEW_NODE__ORDERS:
 				getOrders().clear();
 				getOrders().addAll((java.util.Collection)newValue);
 				break;
-			case 11:
+			case ViewPackage.VIEW_NODE__LAYOUT:
 				setLayout((ShapeLayoutProperties)newValue);
 				break;
 			default:
@@ -244,19 +244,19 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		{
 			switch (featureID)
 			{
-			case 7:
+			case ViewPackage.VIEW_NODE__FILTER_EXPRESSION:
 				setFilterExpression(null);
 				break;
-			case 8:
+			case ViewPackage.VIEW_NODE__ELEMENT_FILTERS:
 				getElementFilters().clear();
 				break;
-			case 9:
+			case ViewPackage.VIEW_NODE__INPUTS:
 				getInputs().clear();
 				break;
-			case 10:
+			case ViewPackage.VIEW_NODE__ORDERS:
 				getOrders().clear();
 				break;
-			case 11:
+			case ViewPackage.VIEW_NODE__LAYOUT:
 				setLayout(null);
 				break;
 			default:
@@ -269,15 +269,15 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		{
 			switch (featureID)
 			{
-			case 7:
+			case ViewPackage.VIEW_NODE__FILTER_EXPRESSION:
 				return filterExpression != null;
-			case 8:
+			case ViewPackage.VIEW_NODE__ELEMENT_FILTERS:
 				return elementFilters != null && !elementFilters.isEmpty();
-			case 9:
+			case ViewPackage.VIEW_NODE__INPUTS:
 				return inputs != null && !inputs.isEmpty();
-			case 10:
+			case ViewPackage.VIEW_NODE__ORDERS:
 				return orders != null && !orders.isEmpty();
-			case 11:
+			case ViewPackage.VIEW_NODE__LAYOUT:
 				return layout != null;
 			default:
 				return base.eIsSet(featureID);
