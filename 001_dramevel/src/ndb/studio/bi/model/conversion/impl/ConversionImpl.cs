@@ -36,7 +36,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
             client = newClient;
             if (eNotificationRequired())
             {
-                ENotificationImpl notification = new ENotificationImpl(this, 1, 0, oldClient, newClient);
+                ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ConversionPackage.CONVERSION__CLIENT, oldClient, newClient);
                 if (msgs == null)
                     msgs = notification;
                 else 
@@ -51,7 +51,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
             schema = newSchema;
             if (eNotificationRequired())
             {
-                ENotificationImpl notification = new ENotificationImpl(this, 1, 1, oldSchema, newSchema);
+                ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ConversionPackage.CONVERSION__SCHEMA, oldSchema, newSchema);
                 if (msgs == null)
                     msgs = notification;
                 else 
@@ -91,7 +91,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 					msgs.dispatch();
 			}
 			else if (eNotificationRequired())
-				eNotify(new ENotificationImpl(this, 1, 0, newClient, newClient));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ConversionPackage.CONVERSION__CLIENT, newClient, newClient));
 		}
         
 		public virtual void setSchema(SchemaMappingBasedObject newSchema)
@@ -108,7 +108,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 					msgs.dispatch();
 			}
 			else if (eNotificationRequired())
-				eNotify(new ENotificationImpl(this, 1, 1, newSchema, newSchema));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ConversionPackage.CONVERSION__SCHEMA, newSchema, newSchema));
 		}
 
 		public virtual void setErrorHandling(ErrorHandling newErrorHandling)
@@ -120,7 +120,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			bool oldErrorHandlingESet = errorHandlingESet;
 			errorHandlingESet = true;
 			if (eNotificationRequired())
-				eNotify(new ENotificationImpl(this, 1, 2, oldErrorHandling, errorHandling, ! oldErrorHandlingESet));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ConversionPackage.CONVERSION__ERROR_HANDLING, oldErrorHandling, errorHandling, ! oldErrorHandlingESet));
 		}
 
 		public virtual void unsetErrorHandling()
@@ -130,7 +130,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			errorHandling = ERROR_HANDLING_EDEFAULT;
 			errorHandlingESet = false;
 			if (eNotificationRequired())
-				eNotify(new ENotificationImpl(this, 2, 2, oldErrorHandling, ERROR_HANDLING_EDEFAULT, oldErrorHandlingESet));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ConversionPackage.CONVERSION__ERROR_HANDLING, oldErrorHandling, ERROR_HANDLING_EDEFAULT, oldErrorHandlingESet));
         }
 
 		public virtual bool isSetErrorHandling()
@@ -160,9 +160,9 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			{
 				// Only clears the local field, because the other end is already removing its own
 				// reference.
-				case 0:
+				case ConversionPackage.CONVERSION__CLIENT:
 					return basicSetClient(null, msgs);
-				case 1:
+				case ConversionPackage.CONVERSION__SCHEMA:
 					return basicSetSchema(null, msgs);
 				default:
 					return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -173,11 +173,11 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case ConversionPackage.CONVERSION__CLIENT:
 					return getClient();
-				case 1:
+				case ConversionPackage.CONVERSION__SCHEMA:
 					return getSchema();
-				case 2:
+				case ConversionPackage.CONVERSION__ERROR_HANDLING:
 					return getErrorHandling();
 				default:
 					return base.eGet(featureID, resolve, coreType);
@@ -188,15 +188,15 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case ConversionPackage.CONVERSION__CLIENT:
 					setClient((Parameterization) newValue);
 					return ;
 
-				case 1:
+				case ConversionPackage.CONVERSION__SCHEMA:
 					setSchema((SchemaMappingBasedObject) newValue);
 					return ;
 
-				case 2:
+				case ConversionPackage.CONVERSION__ERROR_HANDLING:
 					setErrorHandling((ErrorHandling) newValue);
 					return ;
 
@@ -213,15 +213,15 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			{
 				// Unsetting a reference means setting it to null, so eIsSet then reports false for
 				// it.
-				case 0:
+				case ConversionPackage.CONVERSION__CLIENT:
 					setClient(null);
 					return ;
 
-				case 1:
+				case ConversionPackage.CONVERSION__SCHEMA:
 					setSchema(null);
 					return ;
 
-				case 2:
+				case ConversionPackage.CONVERSION__ERROR_HANDLING:
 					unsetErrorHandling();
 					return ;
 
@@ -236,13 +236,13 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 		{
 			switch (featureID)
 			{
-				case 0:
+				case ConversionPackage.CONVERSION__CLIENT:
 					// References count as set whenever they are not null. Error handling keeps a
 					// separate flag, since its default is a real value.
 					return client != null;
-				case 1:
+				case ConversionPackage.CONVERSION__SCHEMA:
 					return schema != null;
-				case 2:
+				case ConversionPackage.CONVERSION__ERROR_HANDLING:
 					return isSetErrorHandling();
 				default:
 					return base.eIsSet(featureID);

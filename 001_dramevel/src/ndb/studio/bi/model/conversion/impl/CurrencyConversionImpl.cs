@@ -106,7 +106,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			targetCurrency = newTargetCurrency;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl notification = new ENotificationImpl(this, 1, 6, oldTargetCurrency, newTargetCurrency);
+				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ConversionPackage.CURRENCY_CONVERSION__TARGET_CURRENCY, oldTargetCurrency, newTargetCurrency);
 				if (msgs == null)
 				{
 					msgs = notification;
@@ -125,7 +125,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			referenceDate = newReferenceDate;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl notification = new ENotificationImpl(this, 1, 7, oldReferenceDate, newReferenceDate);
+				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ConversionPackage.CURRENCY_CONVERSION__REFERENCE_DATE, oldReferenceDate, newReferenceDate);
 				if (msgs == null)
 				{
 					msgs = notification;
@@ -144,7 +144,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			sourceCurrency = newSourceCurrency;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl notification = new ENotificationImpl(this, 1, 3, oldSourceCurrency, newSourceCurrency);
+				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ConversionPackage.CURRENCY_CONVERSION__SOURCE_CURRENCY, oldSourceCurrency, newSourceCurrency);
 				if (msgs == null)
 				{
 					msgs = notification;
@@ -214,7 +214,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 3, newSourceCurrency, newSourceCurrency));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ConversionPackage.CURRENCY_CONVERSION__SOURCE_CURRENCY, newSourceCurrency, newSourceCurrency));
 			}
 		}
 
@@ -230,7 +230,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			{
 				// The last argument is true only on the first set. Observers use it to tell when
 				// the attribute first goes from unset to set.
-				eNotify(new ENotificationImpl(this, 1, 4, oldErpDecimalShift, erpDecimalShift, !oldErpDecimalShiftESet));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ConversionPackage.CURRENCY_CONVERSION__ERP_DECIMAL_SHIFT, oldErpDecimalShift, erpDecimalShift, !oldErpDecimalShiftESet));
 			}
 		}
 
@@ -242,7 +242,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			roundESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 5, oldRound, round, !oldRoundESet));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ConversionPackage.CURRENCY_CONVERSION__ROUND, oldRound, round, !oldRoundESet));
 			}
 		}
 
@@ -269,7 +269,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 6, newTargetCurrency, newTargetCurrency));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ConversionPackage.CURRENCY_CONVERSION__TARGET_CURRENCY, newTargetCurrency, newTargetCurrency));
 			}
 		}
 
@@ -296,7 +296,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 7, newReferenceDate, newReferenceDate));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ConversionPackage.CURRENCY_CONVERSION__REFERENCE_DATE, newReferenceDate, newReferenceDate));
 			}
 		}
 
@@ -310,7 +310,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			exchangeRateTypeESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, 8, oldExchangeRateType, exchangeRateType, !oldExchangeRateTypeESet));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ConversionPackage.CURRENCY_CONVERSION__EXCHANGE_RATE_TYPE, oldExchangeRateType, exchangeRateType, !oldExchangeRateTypeESet));
 			}
 		}
 
@@ -326,7 +326,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			erpDecimalShiftESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 2, 4, oldErpDecimalShift, ERP_DECIMAL_SHIFT_EDEFAULT, oldErpDecimalShiftESet));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ConversionPackage.CURRENCY_CONVERSION__ERP_DECIMAL_SHIFT, oldErpDecimalShift, ERP_DECIMAL_SHIFT_EDEFAULT, oldErpDecimalShiftESet));
 			}
 		}
 
@@ -338,7 +338,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			roundESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 2, 5, oldRound, ROUND_EDEFAULT, oldRoundESet));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ConversionPackage.CURRENCY_CONVERSION__ROUND, oldRound, ROUND_EDEFAULT, oldRoundESet));
 			}
 		}
 
@@ -350,7 +350,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			exchangeRateTypeESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 2, 8, oldExchangeRateType, EXCHANGE_RATE_TYPE_EDEFAULT, oldExchangeRateTypeESet));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ConversionPackage.CURRENCY_CONVERSION__EXCHANGE_RATE_TYPE, oldExchangeRateType, EXCHANGE_RATE_TYPE_EDEFAULT, oldExchangeRateTypeESet));
 			}
 		}
 
@@ -382,11 +382,11 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 		{
 			switch (featureID)
 			{
-			case 3:
+			case ConversionPackage.CURRENCY_CONVERSION__SOURCE_CURRENCY:
 				return basicSetSourceCurrency(null, msgs);
-			case 6:
+			case ConversionPackage.CURRENCY_CONVERSION__TARGET_CURRENCY:
 				return basicSetTargetCurrency(null, msgs);
-			case 7:
+			case ConversionPackage.CURRENCY_CONVERSION__REFERENCE_DATE:
 				return basicSetReferenceDate(null, msgs);
 			default:
 				// Feature numbers 0 to 2 belong to ConversionImpl, so every unknown id is passed
@@ -404,17 +404,17 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 		{
 			switch (featureID)
 			{
-			case 3:
+			case ConversionPackage.CURRENCY_CONVERSION__SOURCE_CURRENCY:
 				return getSourceCurrency();
-			case 4:
+			case ConversionPackage.CURRENCY_CONVERSION__ERP_DECIMAL_SHIFT:
 				return java.lang.Boolean.valueOf(isErpDecimalShift());
-			case 5:
+			case ConversionPackage.CURRENCY_CONVERSION__ROUND:
 				return java.lang.Boolean.valueOf(isRound());
-			case 6:
+			case ConversionPackage.CURRENCY_CONVERSION__TARGET_CURRENCY:
 				return getTargetCurrency();
-			case 7:
+			case ConversionPackage.CURRENCY_CONVERSION__REFERENCE_DATE:
 				return getReferenceDate();
-			case 8:
+			case ConversionPackage.CURRENCY_CONVERSION__EXCHANGE_RATE_TYPE:
 				return getExchangeRateType();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -425,22 +425,22 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 		{
 			switch (featureID)
 			{
-			case 3:
+			case ConversionPackage.CURRENCY_CONVERSION__SOURCE_CURRENCY:
 				setSourceCurrency((Parameterization)newValue);
 				break;
-			case 4:
+			case ConversionPackage.CURRENCY_CONVERSION__ERP_DECIMAL_SHIFT:
 				setErpDecimalShift(((java.lang.Boolean)newValue).booleanValue());
 				break;
-			case 5:
+			case ConversionPackage.CURRENCY_CONVERSION__ROUND:
 				setRound(((java.lang.Boolean)newValue).booleanValue());
 				break;
-			case 6:
+			case ConversionPackage.CURRENCY_CONVERSION__TARGET_CURRENCY:
 				setTargetCurrency((Parameterization)newValue);
 				break;
-			case 7:
+			case ConversionPackage.CURRENCY_CONVERSION__REFERENCE_DATE:
 				setReferenceDate((Parameterization)newValue);
 				break;
-			case 8:
+			case ConversionPackage.CURRENCY_CONVERSION__EXCHANGE_RATE_TYPE:
 				setExchangeRateType((string)newValue);
 				break;
 			default:
@@ -458,22 +458,22 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 		{
 			switch (featureID)
 			{
-			case 3:
+			case ConversionPackage.CURRENCY_CONVERSION__SOURCE_CURRENCY:
 				setSourceCurrency(null);
 				break;
-			case 4:
+			case ConversionPackage.CURRENCY_CONVERSION__ERP_DECIMAL_SHIFT:
 				unsetErpDecimalShift();
 				break;
-			case 5:
+			case ConversionPackage.CURRENCY_CONVERSION__ROUND:
 				unsetRound();
 				break;
-			case 6:
+			case ConversionPackage.CURRENCY_CONVERSION__TARGET_CURRENCY:
 				setTargetCurrency(null);
 				break;
-			case 7:
+			case ConversionPackage.CURRENCY_CONVERSION__REFERENCE_DATE:
 				setReferenceDate(null);
 				break;
-			case 8:
+			case ConversionPackage.CURRENCY_CONVERSION__EXCHANGE_RATE_TYPE:
 				unsetExchangeRateType();
 				break;
 			default:
@@ -490,17 +490,17 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 		{
 			switch (featureID)
 			{
-			case 3:
+			case ConversionPackage.CURRENCY_CONVERSION__SOURCE_CURRENCY:
 				return sourceCurrency != null;
-			case 4:
+			case ConversionPackage.CURRENCY_CONVERSION__ERP_DECIMAL_SHIFT:
 				return isSetErpDecimalShift();
-			case 5:
+			case ConversionPackage.CURRENCY_CONVERSION__ROUND:
 				return isSetRound();
-			case 6:
+			case ConversionPackage.CURRENCY_CONVERSION__TARGET_CURRENCY:
 				return targetCurrency != null;
-			case 7:
+			case ConversionPackage.CURRENCY_CONVERSION__REFERENCE_DATE:
 				return referenceDate != null;
-			case 8:
+			case ConversionPackage.CURRENCY_CONVERSION__EXCHANGE_RATE_TYPE:
 				return isSetExchangeRateType();
 			default:
 				return base.eIsSet(featureID);
