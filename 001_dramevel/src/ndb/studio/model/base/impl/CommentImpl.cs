@@ -142,17 +142,17 @@ namespace dramevel.ndb.studio.model.@base.impl
 			// IDs outside 0 to 2 go to the base class.
 			switch (featureID)
 			{
-			case 0:
+			case BasePackage.COMMENT__CONTENT:
 			{
 				return this.getContent();
 			}
 
-			case 1:
+			case BasePackage.COMMENT__USER:
 			{
 				return this.getUser();
 			}
 
-			case 2:
+			case BasePackage.COMMENT__TIMESTAMP:
 			{
 				return this.getTimestamp();
 			}
@@ -170,19 +170,19 @@ namespace dramevel.ndb.studio.model.@base.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case BasePackage.COMMENT__CONTENT:
 			{
 				this.setContent((string)newValue);
 				return;
 			}
 
-			case 1:
+			case BasePackage.COMMENT__USER:
 			{
 				this.setUser((string)newValue);
 				return;
 			}
 
-			case 2:
+			case BasePackage.COMMENT__TIMESTAMP:
 			{
 				this.setTimestamp((string)newValue);
 				return;
@@ -203,19 +203,19 @@ namespace dramevel.ndb.studio.model.@base.impl
 			// notification.
 			switch (featureID)
 			{
-			case 0:
+			case BasePackage.COMMENT__CONTENT:
 			{
 				this.setContent(CONTENT_EDEFAULT);
 				return;
 			}
 
-			case 1:
+			case BasePackage.COMMENT__USER:
 			{
 				this.setUser(USER_EDEFAULT);
 				return;
 			}
 
-			case 2:
+			case BasePackage.COMMENT__TIMESTAMP:
 			{
 				this.setTimestamp(TIMESTAMP_EDEFAULT);
 				return;
@@ -234,7 +234,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case BasePackage.COMMENT__CONTENT:
 			{
 				bool newValue;
 				// Every default is null, so this reduces to a non-null check; an empty string
@@ -250,7 +250,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 				return newValue;
 			}
 
-			case 1:
+			case BasePackage.COMMENT__USER:
 			{
 				bool newValue;
 				if (CommentImpl.USER_EDEFAULT == null)
@@ -264,7 +264,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 				return newValue;
 			}
 
-			case 2:
+			case BasePackage.COMMENT__TIMESTAMP:
 			{
 				bool newValue;
 				if (CommentImpl.TIMESTAMP_EDEFAULT == null)

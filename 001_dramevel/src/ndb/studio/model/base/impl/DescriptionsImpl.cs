@@ -87,7 +87,7 @@ namespace dramevel.ndb.studio.model.@base.impl
             defaultDescription = newDefaultDescription;
             if (eNotificationRequired())
             {
-                eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, oldDefaultDescription, defaultDescription));
+                eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, BasePackage.DESCRIPTIONS__DEFAULT_DESCRIPTION, oldDefaultDescription, defaultDescription));
             }
         }
 
@@ -98,7 +98,7 @@ namespace dramevel.ndb.studio.model.@base.impl
             textType = newTextType != null ? newTextType : TEXT_TYPE_EDEFAULT;
             if (eNotificationRequired())
             {
-                eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, oldTextType, textType));
+                eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, BasePackage.DESCRIPTIONS__TEXT_TYPE, oldTextType, textType));
             }
         }
 
@@ -110,7 +110,7 @@ namespace dramevel.ndb.studio.model.@base.impl
             maxLength = newMaxLength;
             if (eNotificationRequired())
             {
-                eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 3, oldMaxLength, maxLength));
+                eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, BasePackage.DESCRIPTIONS__MAX_LENGTH, oldMaxLength, maxLength));
             }
         }
 
@@ -128,12 +128,12 @@ namespace dramevel.ndb.studio.model.@base.impl
         {
             switch (featureID)
             {
-                case 0:
+                case BasePackage.DESCRIPTIONS__DESCRIPTION:
                     // Called by EMF when a contained item is moved away or removed from its other
                     // side. It takes the item out without sending the inverse call back.
                     return ((global::org.eclipse.emf.ecore.util.InternalEList)getDescription()).basicRemove(otherEnd, msgs);
 
-                case 4:
+                case BasePackage.DESCRIPTIONS__COMMENTS:
                     return ((global::org.eclipse.emf.ecore.util.InternalEList)getComments()).basicRemove(otherEnd, msgs);
             }
 
@@ -148,19 +148,19 @@ namespace dramevel.ndb.studio.model.@base.impl
         {
             switch (featureID)
             {
-                case 0:
+                case BasePackage.DESCRIPTIONS__DESCRIPTION:
                     return getDescription();
 
-                case 1:
+                case BasePackage.DESCRIPTIONS__DEFAULT_DESCRIPTION:
                     return getDefaultDescription();
 
-                case 2:
+                case BasePackage.DESCRIPTIONS__TEXT_TYPE:
                     return getTextType();
 
-                case 3:
+                case BasePackage.DESCRIPTIONS__MAX_LENGTH:
                     return global::java.lang.Integer.valueOf(getMaxLength());
 
-                case 4:
+                case BasePackage.DESCRIPTIONS__COMMENTS:
                     return getComments();
             }
 
@@ -178,26 +178,26 @@ namespace dramevel.ndb.studio.model.@base.impl
             {
                 // Replaces the whole contents. Items already in the collection are removed and
                 // then added again, and each step sends its own notification.
-                case 0:
+                case BasePackage.DESCRIPTIONS__DESCRIPTION:
                     getDescription().clear();
                     getDescription().addAll((global::java.util.Collection)newValue);
                     return;
 
-                case 1:
+                case BasePackage.DESCRIPTIONS__DEFAULT_DESCRIPTION:
                     setDefaultDescription((string)newValue);
                     return;
 
-                case 2:
+                case BasePackage.DESCRIPTIONS__TEXT_TYPE:
                     setTextType((global::dramevel.ndb.studio.model.@base.TextType)newValue);
                     return;
 
-                case 3:
+                case BasePackage.DESCRIPTIONS__MAX_LENGTH:
                     // Unboxes a java.lang.Integer. A null value or a value of another type throws
                     // here.
                     setMaxLength(((global::java.lang.Integer)newValue).intValue());
                     return;
 
-                case 4:
+                case BasePackage.DESCRIPTIONS__COMMENTS:
                     getComments().clear();
                     getComments().addAll((global::java.util.Collection)newValue);
                     return;
@@ -215,25 +215,25 @@ namespace dramevel.ndb.studio.model.@base.impl
         {
             switch (featureID)
             {
-                case 0:
+                case BasePackage.DESCRIPTIONS__DESCRIPTION:
                     getDescription().clear();
                     return;
 
-                case 1:
+                case BasePackage.DESCRIPTIONS__DEFAULT_DESCRIPTION:
                     // Literal form of DEFAULT_DESCRIPTION_EDEFAULT. The two must stay equal, or
                     // eIsSet will report true after an unset.
                     setDefaultDescription(" ");
                     return;
 
-                case 2:
+                case BasePackage.DESCRIPTIONS__TEXT_TYPE:
                     setTextType(TEXT_TYPE_EDEFAULT);
                     return;
 
-                case 3:
+                case BasePackage.DESCRIPTIONS__MAX_LENGTH:
                     setMaxLength(0);
                     return;
 
-                case 4:
+                case BasePackage.DESCRIPTIONS__COMMENTS:
                     getComments().clear();
                     return;
             }
@@ -249,7 +249,7 @@ namespace dramevel.ndb.studio.model.@base.impl
         {
             switch (featureID)
             {
-                case 0:
+                case BasePackage.DESCRIPTIONS__DESCRIPTION:
                     // An empty or never-created list counts as unset.
                     if (description != null && !description.isEmpty())
                     {
@@ -258,11 +258,11 @@ namespace dramevel.ndb.studio.model.@base.impl
 
                     return false;
 
-                case 1:
+                case BasePackage.DESCRIPTIONS__DEFAULT_DESCRIPTION:
                     // Compares with the single-space default. A null description counts as set.
                     return !global::java.lang.String.instancehelper_equals(DEFAULT_DESCRIPTION_EDEFAULT, defaultDescription);
 
-                case 2:
+                case BasePackage.DESCRIPTIONS__TEXT_TYPE:
                     // Reference comparison is enough because enum members are singletons.
                     if (textType != TEXT_TYPE_EDEFAULT)
                     {
@@ -271,7 +271,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 
                     return false;
 
-                case 3:
+                case BasePackage.DESCRIPTIONS__MAX_LENGTH:
                     if (maxLength != 0)
                     {
                         return true;
@@ -279,7 +279,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 
                     return false;
 
-                case 4:
+                case BasePackage.DESCRIPTIONS__COMMENTS:
                     if (comments != null && !comments.isEmpty())
                     {
                         return true;

@@ -224,7 +224,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 			// inverse-remove handling; everything else goes to the base class.
 			switch (featureID)
 			{
-			case 5:
+			case BasePackage.END_USER_TEXTS__COMMENTS:
 			{
 				// Removes the child without sending another inverse notification back to it, which
 				// avoids a loop when a comment is detached from this container.
@@ -248,32 +248,32 @@ namespace dramevel.ndb.studio.model.@base.impl
 			// exactly those types; a CLR int or bool would fail the cast there.
 			switch (featureID)
 			{
-			case 0:
+			case BasePackage.END_USER_TEXTS__LABEL:
 			{
 				return this.getLabel();
 			}
 
-			case 1:
+			case BasePackage.END_USER_TEXTS__LABEL_MAX_LENGTH:
 			{
 				return java.lang.Integer.valueOf(this.getLabelMaxLength());
 			}
 
-			case 2:
+			case BasePackage.END_USER_TEXTS__QUICK_INFO:
 			{
 				return this.getQuickInfo();
 			}
 
-			case 3:
+			case BasePackage.END_USER_TEXTS__QUICK_INFO_MAX_LENGTH:
 			{
 				return java.lang.Integer.valueOf(this.getQuickInfoMaxLength());
 			}
 
-			case 4:
+			case BasePackage.END_USER_TEXTS__DOCUMENTATION:
 			{
 				return java.lang.Boolean.valueOf(this.isDocumentation());
 			}
 
-			case 5:
+			case BasePackage.END_USER_TEXTS__COMMENTS:
 			{
 				return this.getComments();
 			}
@@ -294,32 +294,32 @@ namespace dramevel.ndb.studio.model.@base.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case BasePackage.END_USER_TEXTS__LABEL:
 			{
 				this.setLabel((string)newValue);
 				return;
 			}
 
-			case 1:
+			case BasePackage.END_USER_TEXTS__LABEL_MAX_LENGTH:
 			{
 				// newValue must be a java.lang.Integer; a null or other type throws here.
 				this.setLabelMaxLength(((java.lang.Integer)newValue).intValue());
 				return;
 			}
 
-			case 2:
+			case BasePackage.END_USER_TEXTS__QUICK_INFO:
 			{
 				this.setQuickInfo((string)newValue);
 				return;
 			}
 
-			case 3:
+			case BasePackage.END_USER_TEXTS__QUICK_INFO_MAX_LENGTH:
 			{
 				this.setQuickInfoMaxLength(((java.lang.Integer)newValue).intValue());
 				return;
 			}
 
-			case 4:
+			case BasePackage.END_USER_TEXTS__DOCUMENTATION:
 			{
 				this.setDocumentation(((java.lang.Boolean)newValue).booleanValue());
 				return;
@@ -327,7 +327,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 
 			// Replaces the whole list: clear first, then add every element of newValue, which must
 			// be a Collection of comments. Clearing detaches the old comments from this container.
-			case 5:
+			case BasePackage.END_USER_TEXTS__COMMENTS:
 			{
                         this.getComments().clear();
                         this.getComments().addAll((java.util.Collection)newValue);
@@ -350,37 +350,37 @@ namespace dramevel.ndb.studio.model.@base.impl
 			// the reset.
 			switch (featureID)
 			{
-			case 0:
+			case BasePackage.END_USER_TEXTS__LABEL:
 			{
 				this.setLabel(LABEL_EDEFAULT);
 				return;
 			}
 
-			case 1:
+			case BasePackage.END_USER_TEXTS__LABEL_MAX_LENGTH:
 			{
 				this.setLabelMaxLength(0);
 				return;
 			}
 
-			case 2:
+			case BasePackage.END_USER_TEXTS__QUICK_INFO:
 			{
 				this.setQuickInfo(QUICK_INFO_EDEFAULT);
 				return;
 			}
 
-			case 3:
+			case BasePackage.END_USER_TEXTS__QUICK_INFO_MAX_LENGTH:
 			{
 				this.setQuickInfoMaxLength(0);
 				return;
 			}
 
-			case 4:
+			case BasePackage.END_USER_TEXTS__DOCUMENTATION:
 			{
 				this.setDocumentation(false);
 				return;
 			}
 
-			case 5:
+			case BasePackage.END_USER_TEXTS__COMMENTS:
 			{
                         this.getComments().clear();
 				return;
@@ -400,7 +400,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 			// A feature counts as set only when it differs from its default.
 			switch (featureID)
 			{
-			case 0:
+			case BasePackage.END_USER_TEXTS__LABEL:
 			{
 				bool newValue;
 				// With a null default, any non-null label counts as set, including an empty
@@ -416,12 +416,12 @@ namespace dramevel.ndb.studio.model.@base.impl
 				return newValue;
 			}
 
-			case 1:
+			case BasePackage.END_USER_TEXTS__LABEL_MAX_LENGTH:
 			{
 				return this.labelMaxLength != 0;
 			}
 
-			case 2:
+			case BasePackage.END_USER_TEXTS__QUICK_INFO:
 			{
 				bool newValue;
 				if (EndUserTextsImpl.QUICK_INFO_EDEFAULT == null)
@@ -435,17 +435,17 @@ namespace dramevel.ndb.studio.model.@base.impl
 				return newValue;
 			}
 
-			case 3:
+			case BasePackage.END_USER_TEXTS__QUICK_INFO_MAX_LENGTH:
 			{
 				return this.quickInfoMaxLength != 0;
 			}
 
-			case 4:
+			case BasePackage.END_USER_TEXTS__DOCUMENTATION:
 			{
 				return this.documentation;
 			}
 
-			case 5:
+			case BasePackage.END_USER_TEXTS__COMMENTS:
 			{
 				// A list that was never created and an empty list both count as unset.
 				return this.comments != null && !comments.isEmpty();

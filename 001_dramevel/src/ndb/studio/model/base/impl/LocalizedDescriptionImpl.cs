@@ -112,12 +112,12 @@ namespace dramevel.ndb.studio.model.@base.impl
 			// Unknown IDs are delegated to the base class.
 			switch (featureID)
 			{
-			case 0:
+			case BasePackage.LOCALIZED_DESCRIPTION__DESCRIPTION:
 			{
 				return this.getDescription();
 			}
 
-			case 1:
+			case BasePackage.LOCALIZED_DESCRIPTION__LANGUAGE:
 			{
 				return this.getLanguage();
 			}
@@ -134,13 +134,13 @@ namespace dramevel.ndb.studio.model.@base.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case BasePackage.LOCALIZED_DESCRIPTION__DESCRIPTION:
 			{
 				this.setDescription((string)newValue);
 				return;
 			}
 
-			case 1:
+			case BasePackage.LOCALIZED_DESCRIPTION__LANGUAGE:
 			{
 				this.setLanguage((string)newValue);
 				return;
@@ -159,13 +159,13 @@ namespace dramevel.ndb.studio.model.@base.impl
 			// Resets to the null defaults through the setters, so listeners see the change.
 			switch (featureID)
 			{
-			case 0:
+			case BasePackage.LOCALIZED_DESCRIPTION__DESCRIPTION:
 			{
 				this.setDescription(LocalizedDescriptionImpl.DESCRIPTION_EDEFAULT);
 				return;
 			}
 
-			case 1:
+			case BasePackage.LOCALIZED_DESCRIPTION__LANGUAGE:
 			{
 				this.setLanguage(LocalizedDescriptionImpl.LANGUAGE_EDEFAULT);
 				return;
@@ -183,7 +183,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case BasePackage.LOCALIZED_DESCRIPTION__DESCRIPTION:
 			{
 				bool newValue;
 				// With a null default, an empty description or language still counts as set; only
@@ -199,7 +199,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 				return newValue;
 			}
 
-			case 1:
+			case BasePackage.LOCALIZED_DESCRIPTION__LANGUAGE:
 			{
 				bool newValue;
 				if (LocalizedDescriptionImpl.LANGUAGE_EDEFAULT == null)

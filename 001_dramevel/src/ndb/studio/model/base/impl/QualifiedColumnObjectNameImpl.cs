@@ -34,7 +34,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
 			object result;
-			if (featureID == 5)
+			if (featureID == BasePackage.QUALIFIED_COLUMN_OBJECT_NAME__ALIAS)
 			{
 				result = getAlias();
 			}
@@ -55,7 +55,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 		})]
 		public override void eSet(int featureID, object newValue)
 		{
-			if (featureID == 5)
+			if (featureID == BasePackage.QUALIFIED_COLUMN_OBJECT_NAME__ALIAS)
 			{
 				setAlias((string)newValue);
 			}
@@ -75,7 +75,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 		})]
 		public override void eUnset(int featureID)
 		{
-			if (featureID == 5)
+			if (featureID == BasePackage.QUALIFIED_COLUMN_OBJECT_NAME__ALIAS)
 			{
 				unsetAlias();
 			}
@@ -94,7 +94,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 		public override bool eIsSet(int featureID)
 		{
 			bool result;
-			if (featureID == 5)
+			if (featureID == BasePackage.QUALIFIED_COLUMN_OBJECT_NAME__ALIAS)
 			{
 				result = isSetAlias();
 			}
@@ -261,7 +261,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 			this.aliasESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 2, 5, oldAlias, ALIAS_EDEFAULT, oldAliasESet != 0));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, BasePackage.QUALIFIED_COLUMN_OBJECT_NAME__ALIAS, oldAlias, ALIAS_EDEFAULT, oldAliasESet != 0));
 			}
 		}
 

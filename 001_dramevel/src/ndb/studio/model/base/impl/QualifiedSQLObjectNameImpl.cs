@@ -37,15 +37,15 @@ namespace dramevel.ndb.studio.model.@base.impl
 			object result;
 			switch (featureID)
 			{
-			case 2:
+			case BasePackage.QUALIFIED_SQL_OBJECT_NAME__COLUMN_OBJECT_NAME:
 				result = getColumnObjectName();
 				break;
-			case 3:
+			case BasePackage.QUALIFIED_SQL_OBJECT_NAME__CONCATENATED_NAME:
 				// Features 3 and 4 are computed on every read from the physical schema name and
 				// the column object name.
 				result = getConcatenatedName();
 				break;
-			case 4:
+			case BasePackage.QUALIFIED_SQL_OBJECT_NAME__SQL_NAME:
 				result = getSqlName();
 				break;
 			default:
@@ -72,15 +72,15 @@ namespace dramevel.ndb.studio.model.@base.impl
 		{
 			switch (featureID)
 			{
-			case 2:
+			case BasePackage.QUALIFIED_SQL_OBJECT_NAME__COLUMN_OBJECT_NAME:
 				setColumnObjectName((string)newValue);
 				break;
-			case 3:
+			case BasePackage.QUALIFIED_SQL_OBJECT_NAME__CONCATENATED_NAME:
 				// Features 3 and 4 are derived, so setting them through eSet throws
 				// UnsupportedOperationException.
 				setConcatenatedName((string)newValue);
 				break;
-			case 4:
+			case BasePackage.QUALIFIED_SQL_OBJECT_NAME__SQL_NAME:
 				setSqlName((string)newValue);
 				break;
 			default:
@@ -106,15 +106,15 @@ namespace dramevel.ndb.studio.model.@base.impl
 		{
 			switch (featureID)
 			{
-			case 2:
+			case BasePackage.QUALIFIED_SQL_OBJECT_NAME__COLUMN_OBJECT_NAME:
 				setColumnObjectName(COLUMN_OBJECT_NAME_EDEFAULT);
 				break;
-			case 3:
+			case BasePackage.QUALIFIED_SQL_OBJECT_NAME__CONCATENATED_NAME:
 				// Unsetting a derived feature goes through a throwing setter, so eUnset(3) and
 				// eUnset(4) also throw.
 				setConcatenatedName(CONCATENATED_NAME_EDEFAULT);
 				break;
-			case 4:
+			case BasePackage.QUALIFIED_SQL_OBJECT_NAME__SQL_NAME:
 				setSqlName(SQL_NAME_EDEFAULT);
 				break;
 			default:
@@ -140,7 +140,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 			bool result;
 			switch (featureID)
 			{
-			case 2:
+			case BasePackage.QUALIFIED_SQL_OBJECT_NAME__COLUMN_OBJECT_NAME:
 				int columnObjectNameSet;
 				if (COLUMN_OBJECT_NAME_EDEFAULT == null)
 				{
@@ -152,7 +152,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 				}
 				result = (columnObjectNameSet != 0);
 				break;
-			case 3:
+			case BasePackage.QUALIFIED_SQL_OBJECT_NAME__CONCATENATED_NAME:
 				int concatenatedNameSet;
 				if (CONCATENATED_NAME_EDEFAULT == null)
 				{
@@ -164,7 +164,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 				}
 				result = (concatenatedNameSet != 0);
 				break;
-			case 4:
+			case BasePackage.QUALIFIED_SQL_OBJECT_NAME__SQL_NAME:
 				int sqlNameSet;
 				if (SQL_NAME_EDEFAULT == null)
 				{
@@ -287,7 +287,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 			{
 				// Changing feature 2 also changes the derived features 3 and 4, but only feature 2
 				// is notified.
-				eNotify(new ENotificationImpl(this, 1, 2, oldColumnObjectName, this.columnObjectName));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, BasePackage.QUALIFIED_SQL_OBJECT_NAME__COLUMN_OBJECT_NAME, oldColumnObjectName, this.columnObjectName));
 			}
 		}
 

@@ -27,10 +27,10 @@ namespace dramevel.ndb.studio.model.@base.impl
 			object result;
 			switch (featureID)
 			{
-			case 0:
+			case BasePackage.SCHEMA_MAPPING_BASED_OBJECT__PHYSICAL_SCHEMA_NAME:
 				result = getPhysicalSchemaName();
 				break;
-			case 1:
+			case BasePackage.SCHEMA_MAPPING_BASED_OBJECT__SCHEMA_NAME:
 				result = getSchemaName();
 				break;
 			default:
@@ -64,10 +64,10 @@ namespace dramevel.ndb.studio.model.@base.impl
 			// InvalidCastException.
 			switch (featureID)
 			{
-			case 0:
+			case BasePackage.SCHEMA_MAPPING_BASED_OBJECT__PHYSICAL_SCHEMA_NAME:
 				setPhysicalSchemaName((string)newValue);
 				break;
-			case 1:
+			case BasePackage.SCHEMA_MAPPING_BASED_OBJECT__SCHEMA_NAME:
 				setSchemaName((string)newValue);
 				break;
 			default:
@@ -90,12 +90,12 @@ namespace dramevel.ndb.studio.model.@base.impl
 		{
 			switch (featureID)
 			{
-			case 0:
+			case BasePackage.SCHEMA_MAPPING_BASED_OBJECT__PHYSICAL_SCHEMA_NAME:
 				// Unsetting restores the null default through the setter, so listeners still
 				// receive a SET notification.
 				setPhysicalSchemaName(PHYSICAL_SCHEMA_NAME_EDEFAULT);
 				break;
-			case 1:
+			case BasePackage.SCHEMA_MAPPING_BASED_OBJECT__SCHEMA_NAME:
 				setSchemaName(SCHEMA_NAME_EDEFAULT);
 				break;
 			default:
@@ -119,7 +119,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 			bool result;
 			switch (featureID)
 			{
-			case 0:
+			case BasePackage.SCHEMA_MAPPING_BASED_OBJECT__PHYSICAL_SCHEMA_NAME:
 				int physicalSchemaNameSet;
 				// A feature counts as set when it differs from its default; with a null default,
 				// any non-null value, including an empty string, is set.
@@ -133,7 +133,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 				}
 				result = (physicalSchemaNameSet != 0);
 				break;
-			case 1:
+			case BasePackage.SCHEMA_MAPPING_BASED_OBJECT__SCHEMA_NAME:
 				int schemaNameSet;
 				if (SCHEMA_NAME_EDEFAULT == null)
 				{
@@ -214,7 +214,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 			{
 				// Event type 1 is a SET and feature 0 is the physical schema name; it fires even
 				// when old and new are equal.
-				eNotify(new ENotificationImpl(this, 1, 0, oldPhysicalSchemaName, this.physicalSchemaName));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, BasePackage.SCHEMA_MAPPING_BASED_OBJECT__PHYSICAL_SCHEMA_NAME, oldPhysicalSchemaName, this.physicalSchemaName));
 			}
 		}
 
@@ -233,7 +233,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 			if (eNotificationRequired())
 			{
 				// Feature 1 is the schema name, matching the IDs used in eGet and eSet.
-				eNotify(new ENotificationImpl(this, 1, 1, oldSchemaName, this.schemaName));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, BasePackage.SCHEMA_MAPPING_BASED_OBJECT__SCHEMA_NAME, oldSchemaName, this.schemaName));
 			}
 		}
 

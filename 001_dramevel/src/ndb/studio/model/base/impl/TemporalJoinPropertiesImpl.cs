@@ -76,7 +76,7 @@ namespace dramevel.ndb.studio.model.@base.impl
             {
                 // Event type 1 is SET and feature 0 is the temporal element. Listeners get the old
                 // and new value even when both are the same.
-                eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, oldTemporalElementName, temporalElementName));
+                eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, BasePackage.TEMPORAL_JOIN_PROPERTIES__TEMPORAL_ELEMENT_NAME, oldTemporalElementName, temporalElementName));
             }
         }
 
@@ -89,7 +89,7 @@ namespace dramevel.ndb.studio.model.@base.impl
             fromElementName = newFromElementName;
             if (eNotificationRequired())
             {
-                eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, oldFromElementName, fromElementName));
+                eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, BasePackage.TEMPORAL_JOIN_PROPERTIES__FROM_ELEMENT_NAME, oldFromElementName, fromElementName));
             }
         }
 
@@ -102,7 +102,7 @@ namespace dramevel.ndb.studio.model.@base.impl
             toElementName = newToElementName;
             if (eNotificationRequired())
             {
-                eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, oldToElementName, toElementName));
+                eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, BasePackage.TEMPORAL_JOIN_PROPERTIES__TO_ELEMENT_NAME, oldToElementName, toElementName));
             }
         }
 
@@ -122,7 +122,7 @@ namespace dramevel.ndb.studio.model.@base.impl
             {
                 // The last argument tells listeners whether the feature was unset before this
                 // call. For example, the first set after construction passes true.
-                eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 3, oldTemporalCondition, temporalCondition, !oldTemporalConditionESet));
+                eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, BasePackage.TEMPORAL_JOIN_PROPERTIES__TEMPORAL_CONDITION, oldTemporalCondition, temporalCondition, !oldTemporalConditionESet));
             }
         }
 
@@ -144,7 +144,7 @@ namespace dramevel.ndb.studio.model.@base.impl
             temporalConditionESet = false;
             if (eNotificationRequired())
             {
-                eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 3, oldTemporalCondition, TEMPORAL_CONDITION_EDEFAULT, oldTemporalConditionESet));
+                eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, BasePackage.TEMPORAL_JOIN_PROPERTIES__TEMPORAL_CONDITION, oldTemporalCondition, TEMPORAL_CONDITION_EDEFAULT, oldTemporalConditionESet));
             }
         }
 
@@ -168,16 +168,16 @@ namespace dramevel.ndb.studio.model.@base.impl
         {
             switch (featureID)
             {
-                case 0:
+                case BasePackage.TEMPORAL_JOIN_PROPERTIES__TEMPORAL_ELEMENT_NAME:
                     return getTemporalElementName();
 
-                case 1:
+                case BasePackage.TEMPORAL_JOIN_PROPERTIES__FROM_ELEMENT_NAME:
                     return getFromElementName();
 
-                case 2:
+                case BasePackage.TEMPORAL_JOIN_PROPERTIES__TO_ELEMENT_NAME:
                     return getToElementName();
 
-                case 3:
+                case BasePackage.TEMPORAL_JOIN_PROPERTIES__TEMPORAL_CONDITION:
                     return getTemporalCondition();
             }
 
@@ -193,19 +193,19 @@ namespace dramevel.ndb.studio.model.@base.impl
         {
             switch (featureID)
             {
-                case 0:
+                case BasePackage.TEMPORAL_JOIN_PROPERTIES__TEMPORAL_ELEMENT_NAME:
                     setTemporalElementName((string)newValue);
                     return;
 
-                case 1:
+                case BasePackage.TEMPORAL_JOIN_PROPERTIES__FROM_ELEMENT_NAME:
                     setFromElementName((string)newValue);
                     return;
 
-                case 2:
+                case BasePackage.TEMPORAL_JOIN_PROPERTIES__TO_ELEMENT_NAME:
                     setToElementName((string)newValue);
                     return;
 
-                case 3:
+                case BasePackage.TEMPORAL_JOIN_PROPERTIES__TEMPORAL_CONDITION:
                     // Passing null here lands in setTemporalCondition, which stores the default
                     // but still marks the feature as set. Use eUnset to clear the flag.
                     setTemporalCondition((global::dramevel.ndb.studio.model.@base.TemporalCondition)newValue);
@@ -223,21 +223,21 @@ namespace dramevel.ndb.studio.model.@base.impl
         {
             switch (featureID)
             {
-                case 0:
+                case BasePackage.TEMPORAL_JOIN_PROPERTIES__TEMPORAL_ELEMENT_NAME:
                     // Name features have no set flag, so unsetting them means assigning the null
                     // default, which sends a SET notification rather than an UNSET.
                     setTemporalElementName(TEMPORAL_ELEMENT_NAME_EDEFAULT);
                     return;
 
-                case 1:
+                case BasePackage.TEMPORAL_JOIN_PROPERTIES__FROM_ELEMENT_NAME:
                     setFromElementName(FROM_ELEMENT_NAME_EDEFAULT);
                     return;
 
-                case 2:
+                case BasePackage.TEMPORAL_JOIN_PROPERTIES__TO_ELEMENT_NAME:
                     setToElementName(TO_ELEMENT_NAME_EDEFAULT);
                     return;
 
-                case 3:
+                case BasePackage.TEMPORAL_JOIN_PROPERTIES__TEMPORAL_CONDITION:
                     unsetTemporalCondition();
                     return;
             }
@@ -253,18 +253,18 @@ namespace dramevel.ndb.studio.model.@base.impl
         {
             switch (featureID)
             {
-                case 0:
+                case BasePackage.TEMPORAL_JOIN_PROPERTIES__TEMPORAL_ELEMENT_NAME:
                     // With a null default this is just a null check. A name counts as set whenever
                     // it is non-null, even when it is empty.
                     return TEMPORAL_ELEMENT_NAME_EDEFAULT == null ? temporalElementName != null : !global::java.lang.String.instancehelper_equals(TEMPORAL_ELEMENT_NAME_EDEFAULT, temporalElementName);
 
-                case 1:
+                case BasePackage.TEMPORAL_JOIN_PROPERTIES__FROM_ELEMENT_NAME:
                     return FROM_ELEMENT_NAME_EDEFAULT == null ? fromElementName != null : !global::java.lang.String.instancehelper_equals(FROM_ELEMENT_NAME_EDEFAULT, fromElementName);
 
-                case 2:
+                case BasePackage.TEMPORAL_JOIN_PROPERTIES__TO_ELEMENT_NAME:
                     return TO_ELEMENT_NAME_EDEFAULT == null ? toElementName != null : !global::java.lang.String.instancehelper_equals(TO_ELEMENT_NAME_EDEFAULT, toElementName);
 
-                case 3:
+                case BasePackage.TEMPORAL_JOIN_PROPERTIES__TEMPORAL_CONDITION:
                     // Uses the explicit flag, not a comparison with the default. Setting the
                     // default value on purpose still counts as set.
                     return isSetTemporalCondition();
