@@ -46,7 +46,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 			{
 				var notifier = this;
 				var source = this;
-				int eventType = 1;
+				int eventType = org.eclipse.emf.common.notify.Notification.SET;
 				int featureId = 3;
 				int oldValue = defaultView;
 				bool newValue = this.defaultView;

@@ -117,7 +117,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				CalculatedMeasureImpl calculatedMeasureImpl = this;
 				CalculatedMeasureImpl calculatedMeasureImpl2 = this;
 				int notifier = 1;
-				int featureID = 13;
+				int featureID = CubePackage.CALCULATED_MEASURE__COLUMN_STORE_DATATYPE;
 				object @object = primitiveTypeNative;
 				object object2 = this.columnStoreDatatype;
 				int ifFalse;
@@ -148,7 +148,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				CalculatedMeasureImpl calculatedMeasureImpl = this;
 				CalculatedMeasureImpl calculatedMeasureImpl2 = this;
 				int notifier = 1;
-				int featureID = 14;
+				int featureID = CubePackage.CALCULATED_MEASURE__DATATYPE;
 				object @object = primitiveTypeSQL;
 				object object2 = this.datatype;
 				int ifFalse;
@@ -179,7 +179,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				CalculatedMeasureImpl calculatedMeasureImpl = this;
 				CalculatedMeasureImpl calculatedMeasureImpl2 = this;
 				int notifier = 1;
-				int featureID = 15;
+				int featureID = CubePackage.CALCULATED_MEASURE__LENGTH;
 				int @object = oldLength;
 				short newValue = this.length;
 				int ifFalse;
@@ -209,7 +209,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				CalculatedMeasureImpl calculatedMeasureImpl = this;
 				CalculatedMeasureImpl calculatedMeasureImpl2 = this;
 				int notifier = 1;
-				int featureID = 16;
+				int featureID = CubePackage.CALCULATED_MEASURE__SCALE;
 				int @object = oldScale;
 				short newValue = this.scale;
 				int ifFalse;
@@ -239,7 +239,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				CalculatedMeasureImpl calculatedMeasureImpl = this;
 				CalculatedMeasureImpl calculatedMeasureImpl2 = this;
 				int notifier = 1;
-				int featureID = 18;
+				int featureID = CubePackage.CALCULATED_MEASURE__CALCULATE_BEFORE_AGGREGATION;
 				bool @object = oldCalculateBeforeAggregation != 0;
 				bool newValue = this.calculateBeforeAggregation;
 				int ifFalse;

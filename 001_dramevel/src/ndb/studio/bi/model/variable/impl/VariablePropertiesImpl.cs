@@ -205,8 +205,8 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             {
                 VariablePropertiesImpl _this = this;
                 VariablePropertiesImpl _this2 = this;
-                int eventType = 1;
-                int featureID = 0;
+                int eventType = org.eclipse.emf.common.notify.Notification.SET;
+                int featureID = VariablePackage.VARIABLE_PROPERTIES__COLUMN_STORE_DATATYPE;
                 object newValue = this.columnStoreDatatype;
                 int isSetChange;
                 if (oldColumnStoreDatatypeESet == 0)
@@ -233,8 +233,8 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             {
                 VariablePropertiesImpl _this = this;
                 VariablePropertiesImpl _this2 = this;
-                int eventType = 1;
-                int featureID = 1;
+                int eventType = org.eclipse.emf.common.notify.Notification.SET;
+                int featureID = VariablePackage.VARIABLE_PROPERTIES__DATATYPE;
                 object newValue = this.datatype;
                 int isSetChange;
                 if (oldDatatypeESet == 0)
@@ -262,8 +262,8 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             {
                 VariablePropertiesImpl _this = this;
                 VariablePropertiesImpl _this2 = this;
-                int eventType = 1;
-                int featureID = 2;
+                int eventType = org.eclipse.emf.common.notify.Notification.SET;
+                int featureID = VariablePackage.VARIABLE_PROPERTIES__LENGTH;
                 int j = oldLength;
                 int newValue = length;
                 int isSetChange;
@@ -291,8 +291,8 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             {
                 VariablePropertiesImpl _this = this;
                 VariablePropertiesImpl _this2 = this;
-                int eventType = 1;
-                int featureID = 3;
+                int eventType = org.eclipse.emf.common.notify.Notification.SET;
+                int featureID = VariablePackage.VARIABLE_PROPERTIES__SCALE;
                 int j = oldScale;
                 int newValue = scale;
                 int isSetChange;
@@ -421,8 +421,8 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             {
                 VariablePropertiesImpl _this = this;
                 VariablePropertiesImpl _this2 = this;
-                int eventType = 1;
-                int featureID = 8;
+                int eventType = org.eclipse.emf.common.notify.Notification.SET;
+                int featureID = VariablePackage.VARIABLE_PROPERTIES__MANDATORY;
                 int oldValue;
                 // The old value is converted back to bool for the notification. The final argument
                 // again means "was unset before".
