@@ -221,8 +221,8 @@ namespace dramevel.ndb.studio.model.@base.impl
 			{
 				QualifiedColumnObjectNameImpl qualifiedColumnObjectNameImpl = this;
 				QualifiedColumnObjectNameImpl qualifiedColumnObjectNameImpl2 = this;
-				int eventType = 1;
-				int featureID = 5;
+				int eventType = org.eclipse.emf.common.notify.Notification.SET;
+				int featureID = BasePackage.QUALIFIED_COLUMN_OBJECT_NAME__ALIAS;
 				string oldString = oldAlias;
 				string alias = this.@alias;
 				int isSetChange;

@@ -358,8 +358,8 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			{
 				CurrencyConversionImpl currencyConversionImpl = this;
 				CurrencyConversionImpl currencyConversionImpl2 = this;
-				int eventType = 1;
-				int featureID = 7;
+				int eventType = org.eclipse.emf.common.notify.Notification.SET;
+				int featureID = TypePackage.CURRENCY_CONVERSION__ERP_DECIMAL_SHIFT;
 				bool oldValue = oldErpDecimalShift;
 				bool newValue = erpDecimalShift;
 				bool isUnset;
@@ -394,8 +394,8 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			{
 				CurrencyConversionImpl currencyConversionImpl = this;
 				CurrencyConversionImpl currencyConversionImpl2 = this;
-				int eventType = 1;
-				int featureID = 8;
+				int eventType = org.eclipse.emf.common.notify.Notification.SET;
+				int featureID = TypePackage.CURRENCY_CONVERSION__ROUND;
 				bool oldValue = oldRound;
 				bool newValue = round;
 				bool isUnset;
