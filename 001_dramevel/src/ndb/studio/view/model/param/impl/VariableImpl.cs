@@ -77,8 +77,8 @@ namespace dramevel.ndb.studio.view.model.param.impl
             {
                 VariableImpl variableImpl1 = this;
                 VariableImpl variableImpl2 = this;
-                int eventType = 1;
-                int featureID = 9;
+                int eventType = org.eclipse.emf.common.notify.Notification.SET;
+                int featureID = ParamPackage.VARIABLE__MULTIPLE_SELECTIONS;
                 int num5 = multipleSelections ? 1 : 0;
                 int num6 = this.multipleSelections ? 1 : 0;
                 // The notification flag is the inverse of the previous set flag, so it is true
@@ -109,8 +109,8 @@ namespace dramevel.ndb.studio.view.model.param.impl
             {
                 VariableImpl variableImpl = this;
                 VariableImpl notifier = this;
-                int eventType = 1;
-                int featureID = 10;
+                int eventType = org.eclipse.emf.common.notify.Notification.SET;
+                int featureID = ParamPackage.VARIABLE__SELECTION_TYPE;
                 SelectionType selectionType1 = selectionType;
                 SelectionType selectionType2 = this.selectionType;
                 int isSetChange = oldSelectionTypeESet != 0 ? 0 : 1;
