@@ -140,11 +140,11 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 			var logicalOperator = LogicalOperator.get(initialValue);
 			if (logicalOperator == null)
 			{
-				var text =
+				var message =
 					new java.lang.StringBuilder("The value '").append(initialValue).append(
 						"' is not a valid enumerator of '")
 						.append(eDataType.getName()).append("'").toString();
-				throw new global::java.lang.IllegalArgumentException(text);
+				throw new global::java.lang.IllegalArgumentException(message);
 			}
 
 			return logicalOperator;
@@ -210,10 +210,10 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 					return createSecuredModels();
 				default:
 				{
-					var text =
+					var message =
 						new java.lang.StringBuilder("The class '").append(eClass.getName()).append(
 							"' is not a valid classifier").toString();
-					throw new global::java.lang.IllegalArgumentException(text);
+					throw new global::java.lang.IllegalArgumentException(message);
 				}
 			}
 		}
@@ -235,10 +235,10 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 					return createLogicalOperatorObjectFromString(eDataType, initialValue);
 				default:
 				{
-					var text =
+					var message =
 						new java.lang.StringBuilder("The datatype '").append(eDataType.getName()).append(
 							"' is not a valid classifier").toString();
-					throw new global::java.lang.IllegalArgumentException(text);
+					throw new global::java.lang.IllegalArgumentException(message);
 				}
 			}
 		}
@@ -250,7 +250,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override string convertToString(org.eclipse.emf.ecore.EDataType eDataType, object instanceValue)
 		{
-			// Must use the same classifier IDs as createFromString so that text converts back to
+			// Must use the same classifier IDs as createFromString so that message converts back to
 			// the same value.
 			switch (eDataType.getClassifierID())
 			{
@@ -260,10 +260,10 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 					return convertLogicalOperatorObjectToString(eDataType, instanceValue);
 				default:
 				{
-					var text =
+					var message =
 						new java.lang.StringBuilder("The datatype '").append(eDataType.getName()).append(
 							"' is not a valid classifier").toString();
-					throw new global::java.lang.IllegalArgumentException(text);
+					throw new global::java.lang.IllegalArgumentException(message);
 				}
 			}
 		}
