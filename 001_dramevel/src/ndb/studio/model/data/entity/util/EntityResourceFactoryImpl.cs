@@ -28,14 +28,14 @@ namespace dramevel.ndb.studio.model.data.entity.util
 		[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[] { 159, 182, 103, 118, 150, 150, 118, 150, 118 })]
 		public override Resource createResource(org.eclipse.emf.common.util.URI uri)
 		{
-			EntityResourceImpl obj = new EntityResourceImpl(uri);
-			((XMLResource) obj).getDefaultSaveOptions().put("EXTENDED_META_DATA", java.lang.Boolean.TRUE);
-			((XMLResource) obj).getDefaultLoadOptions().put("EXTENDED_META_DATA", java.lang.Boolean.TRUE);
-			((XMLResource) obj).getDefaultSaveOptions().put("SCHEMA_LOCATION", java.lang.Boolean.TRUE);
-			((XMLResource) obj).getDefaultLoadOptions().put("USE_ENCODED_ATTRIBUTE_STYLE", java.lang.Boolean.TRUE);
-			((XMLResource) obj).getDefaultSaveOptions().put("USE_ENCODED_ATTRIBUTE_STYLE", java.lang.Boolean.TRUE);
-			((XMLResource) obj).getDefaultLoadOptions().put("USE_LEXICAL_HANDLER", java.lang.Boolean.TRUE);
-			return obj;
+			EntityResourceImpl result = new EntityResourceImpl(uri);
+			((XMLResource) result).getDefaultSaveOptions().put("EXTENDED_META_DATA", java.lang.Boolean.TRUE);
+			((XMLResource) result).getDefaultLoadOptions().put("EXTENDED_META_DATA", java.lang.Boolean.TRUE);
+			((XMLResource) result).getDefaultSaveOptions().put("SCHEMA_LOCATION", java.lang.Boolean.TRUE);
+			((XMLResource) result).getDefaultLoadOptions().put("USE_ENCODED_ATTRIBUTE_STYLE", java.lang.Boolean.TRUE);
+			((XMLResource) result).getDefaultSaveOptions().put("USE_ENCODED_ATTRIBUTE_STYLE", java.lang.Boolean.TRUE);
+			((XMLResource) result).getDefaultLoadOptions().put("USE_LEXICAL_HANDLER", java.lang.Boolean.TRUE);
+			return result;
 		}
 	}
 }
