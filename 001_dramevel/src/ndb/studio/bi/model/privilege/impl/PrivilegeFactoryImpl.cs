@@ -250,7 +250,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override string convertToString(org.eclipse.emf.ecore.EDataType eDataType, object instanceValue)
 		{
-			// Must use the same classifier IDs as createFromString so that message converts back to
+			// Must use the same classifier IDs as createFromString so that text converts back to
 			// the same value.
 			switch (eDataType.getClassifierID())
 			{
